@@ -36,6 +36,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
+using Conversation = Highrise.Inbox.Conversation;
 
 namespace Highrise.UI;
 
@@ -180,7 +181,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private Highrise.Inbox.Message _activeMessage;
 
-    private string[] FilteredUserIds => Utils.Map<User, string>(_config.UsersWithoutLocalPlayer, (User it) => it.Id);
+    private string[] FilteredUserIds => _config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray();
 
     public static UIConversation Instantiate(ConversationConfiguration configuration)
     {
@@ -219,11 +220,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupNewConversation(ConversationConfiguration configuration)
     {
-        string[] array = Player.LocalPlayerInfo?.FriendList;
+        string[] array = User.Local?.FriendList;
         User[] users = configuration.Users;
         // Keeps only the users who are not in the local player's friend list. The result is null
         // when the friend list is unknown, and then no request prompt is shown.
-        User[] array2 = ((array != null) ? Utils.ApplyWhere(users, (User it) => !Utils.Contains((IEnumerable<string>)array, it.Id)) : null);
+        User[] array2 = ((array != null) ? users.Where((User it) => !Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
             _messageRequestPrompt.Setup(new UIMessageRequestPrompt.Configuration
@@ -241,7 +242,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
-            configuration.Users = Utils.ApplyWhere(users, (User it) => Utils.Contains((IEnumerable<string>)array, it.Id));
+            configuration.Users = users.Where((User it) => Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray();
         }
         SetupConversationTitle(configuration);
     }
@@ -345,7 +346,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         else
         {
             _messageRequestPrompt.Users = (from p in _config.Users
-                where !p.IsLocalPlayer
+                where !p.IsLocal
                 select p).ToArray();
         }
         _config.Refresh = false;
@@ -363,7 +364,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 action?.Invoke(Conversation);
                 return;
             }
-            Highrise.Inbox.Conversation conversation = await Resources.inboxModel.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
+            Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
             ConversationConfiguration paramName = _config;
             paramName.Id = conversation.Id;
             paramName.Users = conversation.GetUsers().ToArray();
@@ -410,7 +411,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (string.IsNullOrEmpty(configuration.Text))
         {
-            _conversationInput.text = string.Empty;
+            _conversationInput.value = string.Empty;
         }
         else
         {
@@ -429,7 +430,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // null user list shows "None".
         if (configuration.MaxUsersToDisplay <= 0)
         {
-            _conversationTitle.Text = ((configuration.Users == null) ? "None" : string.Join(", ", Utils.Map<User, string>(configuration.Users, (User user) => user.DisplayName)));
+            _conversationTitle.Text = ((configuration.Users == null) ? "None" : string.Join(", ", configuration.Users.Select((User user) => user.DisplayName).ToArray()));
         }
         else if (configuration.Users == null || configuration.Users.Length == 0)
         {
@@ -437,7 +438,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         else if (configuration.Users.Length <= configuration.MaxUsersToDisplay)
         {
-            _conversationTitle.Text = string.Join(", ", Utils.Map<User, string>(configuration.Users, (User user) => user.DisplayName));
+            _conversationTitle.Text = string.Join(", ", configuration.Users.Select((User user) => user.DisplayName).ToArray());
         }
         else
         {
@@ -446,17 +447,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // When the other users exceed the limit, the title is cut off. For example, 5
                 // other users with a limit of 3 give "A, B, C & 2 Others".
-                _conversationTitle.Text = string.Join(", ", Utils.Map<User, string>(array.SubArray(0, configuration.MaxUsersToDisplay), (User user) => user.DisplayName)) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
+                _conversationTitle.Text = string.Join(", ", array.SubArray(0, configuration.MaxUsersToDisplay).Select((User user) => user.DisplayName).ToArray()) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
             }
             else
             {
                 // This branch is reached when all users exceed the limit but the other users alone
                 // fit, so the local player is shown as "You".
-                _conversationTitle.Text = string.Join(", ", Utils.Map<User, string>(array, (User user) => user.DisplayName)) + " & You";
+                _conversationTitle.Text = string.Join(", ", array.Select((User user) => user.DisplayName).ToArray()) + " & You";
             }
         }
         _conversationTitle.SetVerifiedImageForUsers(configuration.Users);
-        var (onlineStatus, sub) = Player.OnlineStatus(Utils.Map<User, string>(configuration.UsersWithoutLocalPlayer, (User user) => user.Id));
+        var (onlineStatus, sub) = Player.OnlineStatus(configuration.UsersWithoutLocalPlayer.Select((User user) => user.Id).ToArray());
         // Returns when the online status is null or empty, so no participants sheet is built.
         if (onlineStatus is not { Length: > 0 })
         {
@@ -509,7 +510,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // An empty user list is loaded from the model before a mutual friend is searched for.
             if (_config.Users.Length == 0)
             {
-                _config.Users = await Resources.inboxModel.GetUsers(ctx, Conversation);
+                _config.Users = await InboxManager.Instance.GetUsers(ctx, Conversation);
             }
             User mutualFriend2 = null;
             if (_config.Users != null)
@@ -526,12 +527,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             // Falls back to the local friend list and marks the match as a mutual friend, so later
             // lookups find it in the first loop.
-            if (mutualFriend2 == null && Player.LocalPlayerInfo != null && _config.Users != null)
+            if (mutualFriend2 == null && User.Local != null && _config.Users != null)
             {
                 User[] users = _config.Users;
                 foreach (User user3 in users)
                 {
-                    if (Player.LocalPlayerInfo.FriendList.Contains(user3.Id))
+                    if (User.Local.FriendList.Contains(user3.Id))
                     {
                         mutualFriend2 = user3;
                         user3.RelationshipStatus = RelationshipStatus.MutualFriend;
@@ -544,7 +545,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             User user = ((_config.Mode == ConversationConfigurationMode.ShowMessage) ? _config.UsersWithoutLocalPlayer.FirstOrDefault() : mutualFriend2);
             if (user != null)
             {
-                InboxModel model = Resources.inboxModel;
+                InboxManager model = InboxManager.Instance;
                 string profileTrustLabelId = UITrust.GetProfileTrustLabelId(state: UIRoot.Instance.Trust.Context.GetPlayerSafetyState(user.Id, PlayerInteractionAction.ChatViewProfile)?.State ?? PlayerSafetyInteractionState.Unknown, user: user);
                 string safetyAction = UITrust.GetSafetyActionData(SafetyAction.ChatViewProfile);
                 // When this lookup returns true, navigation stops and no profile is opened.
@@ -555,7 +556,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ctx.Post(delegate
             {
-                ProfileParams profileParams = ((user == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(Utils.Map<User, string>(_config.UsersWithoutLocalPlayer, (User it) => it.Id)).WithConversationId(_config.Id).WithConversationReferrer(_config.Referrer)) : ((ProfileParams)new UserProfileParams(user.Id, "inbox_chat").WithCurrentConversationId(_config.Id).WithCurrentConversationReferrer(_config.Referrer)));
+                ProfileParams profileParams = ((user == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray()).WithConversationId(_config.Id).WithConversationReferrer(_config.Referrer)) : ((ProfileParams)new UserProfileParams(user.Id, "inbox_chat").WithCurrentConversationId(_config.Id).WithCurrentConversationReferrer(_config.Referrer)));
                 KeepMediaPickingState keepMediaPickingState = (user?.RestoreVideoTabOnLoad ?? false) ? KeepMediaPickingState.VideoTabStayExpanded : KeepMediaPickingState.Non;
                 profileParams.ResumeVideoState = ((keepMediaPickingState == KeepMediaPickingState.VideoTabStayExpanded) ? VideoPlaybackState.Play : VideoPlaybackState.Pause);
                 profileParams.ResumeMediaPickingState = keepMediaPickingState;
@@ -592,7 +593,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void UpdateHasText()
     {
         string text = _conversationInput.text;
-        EnableClass("conversation--has-text", text != null && text.Length > 0);
+        EnableInClassList("conversation--has-text", text != null && text.Length > 0);
     }
 
     private void HandleTextChangeForTypingIndicator()
@@ -627,7 +628,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
-                string id = Player.LocalPlayerInfo?.Id;
+                string id = User.Local?.Id;
                 if (id == null)
                 {
                     return;
@@ -642,11 +643,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         return;
                     }
                 }
-                InboxModel inboxModel = Resources.inboxModel;
+                InboxManager inboxModel = InboxManager.Instance;
                 string id2 = _config.Id;
                 User[] users = _config.Users;
                 // Typing is always reported as false while any other participant is blocked.
-                inboxModel.SetUserTyping(ctx, id2, (users != null && users.Any((User u) => u != null && !u.IsLocalPlayer && u.IsBlocked)) ? false : typing);
+                inboxModel.SetUserTyping(ctx, id2, (users != null && users.Any((User u) => u != null && !u.IsLocal && u.IsBlocked)) ? false : typing);
             });
         }
     }
@@ -681,7 +682,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     ctx.Async(async delegate
                     {
                         Highrise.Inbox.Conversation conversation = Conversation;
-                        await Resources.inboxModel.GetUsers(ctx, conversation);
+                        await InboxManager.Instance.GetUsers(ctx, conversation);
                         config.Users = conversation.GetUsers().ToArray();
                         // A conversation with more than two users is treated as public.
                         conversation.IsPublic = conversation.UsersCount > 2;
@@ -708,7 +709,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             AsyncContext ctx3 = AsyncContext.Foreground();
             ctx3.Async(async delegate
             {
-                InboxMediaAvailabilityInfo availabilityForUser = await Resources.inboxModel.GetAvailabilityForUser(ctx3);
+                InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx3);
                 _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
                 _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
                 ctx3.Post(OpenStreakPopup);
@@ -722,10 +723,10 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 UpdateUserTyping(isTyping);
             }
         });
-        Record(Resources.signals.Get<CrewProfileUpdateSignal>().Listen(delegate
+        Record(Signal.Get<CrewProfileUpdateSignal>().Listen(delegate
         {
-            _conversationTitle.DisplayVerifiedImageFor(Player.LocalPlayerInfo);
-            User user = Array.Find(_config.Users, (User u) => u != null && u.IsLocalPlayer);
+            _conversationTitle.DisplayVerifiedImageFor(User.Local);
+            User user = Array.Find(_config.Users, (User u) => u != null && u.IsLocal);
             user?.DisplayWith(_streakInfo.StreakText.text, user.DisplayName, user.Username);
         }));
         AsyncContext promptCtx = AsyncContext.Foreground();
@@ -747,7 +748,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         AsyncContext streaksCtx = AsyncContext.Foreground();
         streaksCtx.Async(async delegate
         {
-            (InboxModel.GetStreaksResult result, Error err) = await Resources.inboxModel.GetStreaksAsync(streaksCtx);
+            (InboxManager.GetStreaksResult result, Error err) = await InboxManager.Instance.GetStreaksAsync(streaksCtx);
             if (result != null)
             {
                 // Only a streak that is being earned, good for today or at risk fills in the mini
@@ -868,7 +869,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // The status previously stored on the conversation becomes the message's previous status.
         StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.StreakStatus, newStatus: updatedStreakInfo.StreakStatus, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
-        Highrise.Inbox.Message message = Resources.inboxModel.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
+        Highrise.Inbox.Message message = InboxManager.Instance.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
         AddMessage(message);
         _cells.SetData();
         UpdateLastReadMessageForLocalPlayer(message);
@@ -924,13 +925,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // The signal matches when its id equals either the current id or the deprecated id.
         if (!_config.Refresh && Conversation != null && (!(signal.ConversationId != Conversation.Id) || !(signal.ConversationId != Conversation.DeprecatedId)))
         {
-            User localPlayer = foundation.model.LocalPlayer;
+            User localPlayer = User.Local;
             // Trading counts as allowed unless the local player carries the TradingDisabled tag.
             // Null tags also count as allowed.
             bool flag = localPlayer.Tags == null || !Array.Exists(localPlayer.Tags, (string t) => PlayerTag.TradingDisabled == t);
             TradeInfo tradeInfo = signal.TradeInfo;
             // The trade must involve the first other user in the configuration.
-            bool num = tradeInfo != null && tradeInfo.otherUserId == _config.Users.FirstOrDefault((User user) => !user.IsLocalPlayer)?.Id;
+            bool num = tradeInfo != null && tradeInfo.otherUserId == _config.Users.FirstOrDefault((User user) => !user.IsLocal)?.Id;
             bool flag2 = signal.State == TradeState.Requested;
             if (num && flag && flag2)
             {
@@ -1016,7 +1017,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // While displayed the message is handled immediately. Otherwise it is deferred to the
         // foreground context.
-        if (base.isDisplayed)
+        if (IsDisplayed)
         {
             HandleNewMessageMainThread();
             return;
@@ -1054,19 +1055,19 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         base.OnDispose();
         ConversationChanged();
-        Resources.signals.Get<ReactionSelected>().RemoveListener(OnReactionSelected);
-        Resources.signals.Get<NewInboxMessage>().RemoveListener(OnNewInboxMessage);
-        Resources.signals.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
-        Resources.signals.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
-        Resources.signals.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Resources.signals.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Resources.signals.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
-        Resources.signals.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
-        Resources.signals.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
-        Resources.signals.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
-        Resources.signals.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
-        Resources.signals.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
-        Resources.signals.Get<StreakInfoUpdated>().RemoveListener(OnStreakUpdatedEvent);
+        Signal.Get<ReactionSelected>().RemoveListener(OnReactionSelected);
+        Signal.Get<NewInboxMessage>().RemoveListener(OnNewInboxMessage);
+        Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
+        Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
+        Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
+        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
+        Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
+        Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
+        Signal.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
+        Signal.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
+        Signal.Get<StreakInfoUpdated>().RemoveListener(OnStreakUpdatedEvent);
         _actionsDrawer.Clean();
     }
 
@@ -1119,13 +1120,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             switch (signal.Message.MessageType)
             {
                 case MessageType.Video:
-                    Resources.inboxModel.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "video", signal.Media.ThumbnailPath);
+                    InboxManager.Instance.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "video", signal.Media.ThumbnailPath);
                     break;
                 case MessageType.Audio:
-                    Resources.inboxModel.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "video", null, null, signal.Media.Metadata?.Thumbs, signal.Media.Metadata?.BlurUri);
+                    InboxManager.Instance.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "video", null, null, signal.Media.Metadata?.Thumbs, signal.Media.Metadata?.BlurUri);
                     break;
                 default:
-                    Resources.inboxModel.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "image", signal.Media.OriginalPath);
+                    InboxManager.Instance.SaveMediaForScrollActivity(_config?.Id, signal.Message.Id, "image", signal.Media.OriginalPath);
                     break;
             }
             _scrollBack.ShowWithActivityType(ScrollActivityType.LocalUpload, scrollToBottom: false);
@@ -1164,7 +1165,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // reset sets _activeMessage to null.
             Highrise.Inbox.Message activeMessage = _activeMessage;
             string replyToMessageId = ((_messageMode == MessageMode.Reply) ? _activeMessage.Id : null);
-            _conversationInput.text = string.Empty;
+            _conversationInput.value = string.Empty;
             _messageMode = MessageMode.Regular;
             _activeMessage = null;
             SetClass("conversation--edit-mode", newValue: false);
@@ -1220,7 +1221,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
-                await foundation.model.RequestTradeFromUser(ctx, new UIMediaPickerResource(), Conversation, _config.Users.FirstOrDefault((User user) => !user.IsLocalPlayer), _config.Name, delegate
+                await foundation.model.RequestTradeFromUser(ctx, new UIMediaPickerResource(), Conversation, _config.Users.FirstOrDefault((User user) => !user.IsLocal), _config.Name, delegate
                 {
                     _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
                     _actionsDrawer.HideDrawer();
@@ -1297,7 +1298,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _conversationInput.ClearAttachments();
         if (gif != null)
         {
-            _conversationInput.text = text;
+            _conversationInput.value = text;
             _conversationInput.textElement.MarkDirtyLayout();
             _conversationInput.AddAttachment(gif);
         }
@@ -1405,20 +1406,20 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             throw new ArgumentNullException("media");
         }
-        Highrise.Inbox.SelectedMedia[] photos = Utils.Map(Utils.Where(media, (UIMediaPickerAsset asset) => asset.IsPhoto), delegate(UIMediaPickerAsset m)
+        Highrise.Inbox.SelectedMedia[] photos = media.Where((UIMediaPickerAsset asset) => asset.IsPhoto).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.AssetPath = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
-        });
-        Highrise.Inbox.SelectedMedia[] videos = Utils.Map(Utils.Where(media, (UIMediaPickerAsset asset) => asset.IsVideo), delegate(UIMediaPickerAsset m)
+        }).ToArray();
+        Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.AssetPath = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
-        });
+        }).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
@@ -1426,7 +1427,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // configuration has the new id.
             if (string.IsNullOrEmpty(_config.Id))
             {
-                Highrise.Inbox.Conversation conversation = await Resources.inboxModel.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
+                Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
                 _config.Id = conversation.Id;
                 _config.Users = conversation.GetUsers().ToArray();
                 _config.Name = conversation.Name;
@@ -1454,7 +1455,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
             string messageId = (await UploadImageMessageAsync(ctx, selectedMedia.AssetPath, selectedMedia.FileSize, selectedMedia.Timestamp, conversation.Id, users.Select((User u) => u.Id))).Id;
-            Resources.inboxModel.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.AssetPath, null, null, null);
+            InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.AssetPath, null, null, null);
         }
         foreach (Highrise.Inbox.SelectedMedia video in videos)
         {
@@ -1465,15 +1466,15 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 UIPopup.ShowNeutralError("Error", Localization.GetString("inbox_media_error_uploading_video", UploadVideoMessageParams.MaxFileSize / 1024 / 1024), Localization.GetString("core_words_confirm_cancel_done"));
                 break;
             }
-            await Resources.inboxModel.UploadVideoMessage(ctx, video.AssetPath, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
+            await InboxManager.Instance.UploadVideoMessage(ctx, video.AssetPath, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
             {
-                Resources.inboxModel.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.AssetPath ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.AssetPath ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
             }, onPendingRequestAvailable: delegate(Highrise.Inbox.PendingVideoMessageRequest request)
             {
-                Resources.inboxModel.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.AssetPath, null, null);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.AssetPath, null, null);
             }, onScrollActivityMediaReady: delegate
             {
-                Resources.inboxModel.SaveMediaForScrollActivity(conversationId, null, null, null);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversationId, null, null, null);
             });
         }
     }
@@ -1491,7 +1492,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             if (_config.Users.Length == 0)
             {
-                _config.Users = await Resources.inboxModel.GetUsers(ctx, Conversation);
+                _config.Users = await InboxManager.Instance.GetUsers(ctx, Conversation);
             }
             ctx.Post(delegate
             {
@@ -1557,7 +1558,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // The conversation is created or fetched and its job queue re-run before the tip is
             // shown.
-            await AsyncExtensions.Await((await Resources.inboxModel.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken)).inboxJobSource.Requeue(ctx, alwaysRequeue: true));
+            await AsyncExtensions.Await((await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken)).inboxJobSource.Requeue(ctx, alwaysRequeue: true));
             if (!conversationAlreadyExists)
             {
                 Resources.appActions.DidCreateConversation();
@@ -1579,7 +1580,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // The tip is added to the list locally with a temporary tip view.
                     _cells.AppendData(new Highrise.Inbox.Message
                     {
-                        SenderUserId = foundation.model.LocalPlayer.Id,
+                        SenderUserId = User.Local.Id,
                         Sticker = tipValue.MarketPlaceGroupValue,
                         Tip = tipValue,
                         Content = tipMessage,
@@ -1596,7 +1597,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
-            Highrise.Inbox.Message message = await Resources.inboxModel.SendLocationInvitation(ctx, _config.Users, _config.Id);
+            Highrise.Inbox.Message message = await InboxManager.Instance.SendLocationInvitation(ctx, _config.Users, _config.Id);
             ctx.Post(delegate
             {
                 _messagesProvider.OnLocationTaggedMessageSent(message);
@@ -1636,9 +1637,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             ScrollToLatestMessageIfAtBeginning();
             _cells.AppendData(newMessage);
             _messagesProvider.OnMessageSent(newMessage);
-            if (Player.LocalPlayerInfo != null)
+            if (User.Local != null)
             {
-                Conversation.SetUserLastSeenMessageId(Player.LocalPlayerInfo.Id, newMessage.Id);
+                Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
             }
             _cells.RefreshData(RefreshType.FirstVisible | RefreshType.LastVisible);
             AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
@@ -1696,24 +1697,24 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (_conversationInput != null)
         {
             // Surrounding whitespace is trimmed from the input on each display.
-            _conversationInput.text = _conversationInput.text.Trim();
+            _conversationInput.value = _conversationInput.text.Trim();
             _conversationInput.FocusAndOpenKeyboard();
             FocusInputFieldIfNeeded();
         }
         _inputContainer.Q(null, "conversation-input-actions").RegisterCallback<FocusInEvent>(OnInputFocusedIn);
-        Record(Resources.signals.Get<ReactionSelected>().AddListener(OnReactionSelected));
-        Record(Resources.signals.Get<NewInboxMessage>().AddListener(OnNewInboxMessage));
-        Record(Resources.signals.Get<ConversationUpdated>().AddListener(OnConversationUpdated));
-        Record(Resources.signals.Get<LocalTradeUpdated>().AddListener(OnLocalTradeUpdateSignal));
-        Record(Resources.signals.Get<CurrencyAvailabilityChanged>().AddListener(OnLocalTradeUpdateSignal));
-        Record(Resources.signals.Get<MessageUpdatedEvent>().AddListener(OnMessageUpdatedEvent));
-        Record(Resources.signals.Get<PinnedMessageUpdatedEvent>().AddListener(OnPinnedMessageUpdated));
-        Record(Resources.signals.Get<ConversationLeft>().AddListener(OnConversationLeft));
-        Record(Resources.signals.Get<VoiceCallUpdated>().AddListener(OnVoiceCallUpdated));
-        Record(Resources.signals.Get<PendingMediaUploadStarted>().AddListener(OnPendingMediaUploadStarted));
-        Record(Resources.signals.Get<PendingMediaUploadFinished>().AddListener(OnPendingMediaUploadFinished));
-        Record(Resources.signals.Get<InboxMediaAvailabilityChanged>().AddListener(OnInboxMediaAvailabilityChanged));
-        Record(Resources.signals.Get<StreakInfoUpdated>().AddListener(OnStreakUpdatedEvent));
+        Signal.Get<ReactionSelected>().AddListener(OnReactionSelected);
+        Signal.Get<NewInboxMessage>().AddListener(OnNewInboxMessage);
+        Signal.Get<ConversationUpdated>().AddListener(OnConversationUpdated);
+        Signal.Get<LocalTradeUpdated>().AddListener(OnLocalTradeUpdateSignal);
+        Signal.Get<CurrencyAvailabilityChanged>().AddListener(OnLocalTradeUpdateSignal);
+        Signal.Get<MessageUpdatedEvent>().AddListener(OnMessageUpdatedEvent);
+        Signal.Get<PinnedMessageUpdatedEvent>().AddListener(OnPinnedMessageUpdated);
+        Signal.Get<ConversationLeft>().AddListener(OnConversationLeft);
+        Signal.Get<VoiceCallUpdated>().AddListener(OnVoiceCallUpdated);
+        Signal.Get<PendingMediaUploadStarted>().AddListener(OnPendingMediaUploadStarted);
+        Signal.Get<PendingMediaUploadFinished>().AddListener(OnPendingMediaUploadFinished);
+        Signal.Get<InboxMediaAvailabilityChanged>().AddListener(OnInboxMediaAvailabilityChanged);
+        Signal.Get<StreakInfoUpdated>().AddListener(OnStreakUpdatedEvent);
         // The first display skips the relayout, and only later displays relayout the cells.
         if (_initialDisplay)
         {
@@ -1729,7 +1730,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void UpdateUnseenConversationsIndicator()
     {
-        Task<int> numberOfUnseenPrivateConversationsAsync = foundation.model.GetNumberOfUnseenPrivateConversationsAsync(AsyncContext.Foreground(), foundation.model.LocalPlayer);
+        Task<int> numberOfUnseenPrivateConversationsAsync = foundation.model.GetNumberOfUnseenPrivateConversationsAsync(AsyncContext.Foreground(), User.Local);
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
@@ -1773,25 +1774,25 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         UIButton.ResetButtonSpamControl();
         _pinStatus.Display = false;
-        Resources.signals.Get<ReactionSelected>().RemoveListener(OnReactionSelected);
-        Resources.signals.Get<NewInboxMessage>().RemoveListener(OnNewInboxMessage);
-        Resources.signals.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
-        Resources.signals.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
-        Resources.signals.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Resources.signals.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Resources.signals.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
-        Resources.signals.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
-        Resources.signals.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
-        Resources.signals.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
-        Resources.signals.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
-        Resources.signals.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
+        Signal.Get<ReactionSelected>().RemoveListener(OnReactionSelected);
+        Signal.Get<NewInboxMessage>().RemoveListener(OnNewInboxMessage);
+        Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
+        Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
+        Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
+        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
+        Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
+        Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
+        Signal.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
+        Signal.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
         ConversationChanged();
         _actionsDrawer.Hide();
         _conversationInput.Unfocus();
-        EnableClass("conversation--has-text", _conversationInput?.text != null && _conversationInput.text.Length > 0);
+        EnableInClassList("conversation--has-text", _conversationInput?.text != null && _conversationInput.text.Length > 0);
         base.onDisplayBegin.CancelAll();
         _typingUsernames.Clear();
-        User localPlayerInfo = Player.LocalPlayerInfo;
+        User localPlayerInfo = User.Local;
         if (localPlayerInfo != null)
         {
             _cells.ScrollViewState.streakPersistenceData?.SetSeenStreak(localPlayerInfo.StreakValue >= localPlayerInfo.FinishedStreakAchievementDisplayThreshold);
@@ -1802,7 +1803,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         string userId = signal.data.UserId;
         // The local player's own typing events are ignored.
-        if (userId == Player.LocalPlayerInfo?.Id)
+        if (userId == User.Local?.Id)
         {
             return;
         }
@@ -1846,7 +1847,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] users = _config.UsersWithoutLocalPlayer;
         string[] typingParticipantsNames = typingUsernames.SelectWhere(delegate(string id)
         {
-            User user = Utils.Find(users, (User u) => u.Id == id);
+            User user = users.FirstOrDefault((User u) => u.Id == id);
             if (user != null)
             {
                 return user.DisplayName;
@@ -1883,7 +1884,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 case RuntimePlatform.WebGLPlayer:
                     // Enter sends only when this query returns true. Otherwise text commands are
                     // checked.
-                    if (((bool?)await Query.HasFriendTier2SubscriptionAction(ctx, foundation.model.LocalPlayer)) == true)
+                    if (((bool?)await Query.HasFriendTier2SubscriptionAction(ctx, User.Local)) == true)
                     {
                         SendCurrentInputMessage();
                         evt.StopPropagation();
@@ -1938,7 +1939,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Postbox.TryPurge(conversationId: (Conversation == null || Conversation.Id == _conversationToken) ? null : Conversation.Id, errbuf: out Error errbuf);
             ctx2.Async(async delegate
             {
-                (Highrise.Inbox.Conversation, Error) tuple = await Resources.inboxModel.CreateConversationAndSendMessageAsync(ctx2, _config.Users, _config.Name, _conversationToken, text, replyToMessageId, updateLocalInstantly: true);
+                (Highrise.Inbox.Conversation, Error) tuple = await InboxManager.Instance.CreateConversationAndSendMessageAsync(ctx2, _config.Users, _config.Name, _conversationToken, text, replyToMessageId, updateLocalInstantly: true);
                 Highrise.Inbox.Conversation item = tuple.Item1;
                 Error item2 = tuple.Item2;
                 // Configuration fields are copied only for a conversation created by this send.
@@ -2005,7 +2006,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         User.UpdateLastInteractionAsync(AsyncContext.Foreground(), conversation.GetUsers().Select((User u) => u.Id));
                         List<User> users = Conversation.Users.ToList();
-                        users.Remove(foundation.model.LocalPlayer);
+                        users.Remove(User.Local);
                         foundation.model.RecordRecentInteractions(users);
                     }
                 }
@@ -2074,8 +2075,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             throw new ArgumentNullException("configuration");
         }
-        EnableClass("conversation--edit-mode", newValue: false);
-        EnableClass("conversation--reply-mode", newValue: false);
+        EnableInClassList("conversation--edit-mode", newValue: false);
+        EnableInClassList("conversation--reply-mode", newValue: false);
         // The media state defaults to Restricted when a conversation already exists, until
         // availability is fetched.
         _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Available : UIConversationActionsDrawer.ActionState.Restricted);
@@ -2087,7 +2088,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 AsyncContext ctx2 = AsyncContext.Foreground();
                 ctx2.Async(async delegate
                 {
-                    InboxMediaAvailabilityInfo availabilityForUser = await Resources.inboxModel.GetAvailabilityForUser(ctx2);
+                    InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx2);
                     _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
                     ctx2.Post(delegate
                     {
@@ -2172,9 +2173,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     AsyncContext ctx = AsyncContext.Foreground();
                     ctx.Async(async delegate
                     {
-                        UserResult userResult = await Resources.inboxModel.GetUser(ctx, message.SenderUserId);
+                        UserResult userResult = await InboxManager.Instance.GetUser(ctx, message.SenderUserId);
                         // Options are never shown for the local player's own messages.
-                        if (userResult != null && userResult.Ok() && !userResult.User.IsLocalPlayer)
+                        if (userResult != null && userResult.Ok() && !userResult.User.IsLocal)
                         {
                             await ShowMessageOptionsActionSheet(ctx, userResult.User, press);
                         }
@@ -2271,7 +2272,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 User[] users2 = _config.Users;
                 foreach (User user3 in users2)
                 {
-                    if (Player.LocalPlayerInfo.FriendList.Contains(user3.Id))
+                    if (User.Local.FriendList.Contains(user3.Id))
                     {
                         mutualFriend = user3;
                         user3.RelationshipStatus = RelationshipStatus.MutualFriend;
@@ -2281,7 +2282,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             // Without a mutual friend, the first other user is used.
             User user = mutualFriend ?? _config.UsersWithoutLocalPlayer.FirstOrDefault();
-            InboxModel model = Resources.inboxModel;
+            InboxManager model = InboxManager.Instance;
             string safetyAction = UITrust.GetSafetyActionData(SafetyAction.Gift);
             if (await model.IsSafetyLookupAllowedAsync(ctx, new string[2] { UITrust.GetProfileTrustLabelId(state: UIRoot.Instance.Trust.Context.GetPlayerSafetyState(user.Id, PlayerInteractionAction.Gift)?.State ?? PlayerSafetyInteractionState.Unknown, user: user), safetyAction }))
             {
@@ -2289,7 +2290,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ctx.Post(delegate
             {
-                ProfileParams profileParams = ((mutualFriend == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(Utils.Map<User, string>(_config.UsersWithoutLocalPlayer, (User it) => it.Id))) : ((ProfileParams)new UserProfileParams(mutualFriend.Id, "private_chat")));
+                ProfileParams profileParams = ((mutualFriend == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray())) : ((ProfileParams)new UserProfileParams(mutualFriend.Id, "private_chat")));
                 profileParams.NavTo = NavigableSection.GiftStore;
                 RenderTexture activeVideoTexture;
                 string activeVideoPath = GetActiveVideoPath(out activeVideoTexture);
@@ -2322,7 +2323,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
-            InboxMediaAvailabilityInfo availabilityForUser = await Resources.inboxModel.GetAvailabilityForUser(ctx);
+            InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx);
             ctx.Post(delegate
             {
                 switch (message.MessageType)
@@ -2440,7 +2441,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 AsyncContext.Foreground().Async(delegate
                 {
-                    Resources.inboxModel.GetOrCreateDmConversation(AsyncContext.Foreground(), user);
+                    InboxManager.Instance.GetOrCreateDmConversation(AsyncContext.Foreground(), user);
                 });
             }
         };
@@ -2483,7 +2484,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Text = Localization.GetString("core_social_options_sheet_hide_conversation"),
             onActivate = delegate
             {
-                Resources.inboxModel.HideConversation(AsyncContext.Foreground(), _config.Id);
+                InboxManager.Instance.HideConversation(AsyncContext.Foreground(), _config.Id);
                 GoBack();
             }
         };
@@ -2507,7 +2508,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         // A conversation with an id is muted before the feedback popup is shown.
                         if (!string.IsNullOrEmpty(_config.Id))
                         {
-                            await Resources.inboxModel.SetConversationMuted(ctx3, _config.Id, isMuted: true);
+                            await InboxManager.Instance.SetConversationMuted(ctx3, _config.Id, isMuted: true);
                             Resources.authentication.trackVisit("inbox", "mute_conversation");
                         }
                         ctx3.Post(delegate
@@ -2586,7 +2587,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _conversationInput.Focus();
         _messagesProvider.OnMessageWithScrollActivity(message);
         _cells.RelayoutData();
-        EnableClass("conversation--reply-mode", message != null);
+        EnableInClassList("conversation--reply-mode", message != null);
     }
 
     private void HighlightMessage(Highrise.Inbox.Message message, bool highlight)
@@ -2620,9 +2621,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // The reaction is added locally only when the server result marks none as the
                 // local player's own.
-                if (array.FirstOrDefault((ReactionStatus r) => r.IsMy ?? false) == null && Player.LocalPlayerInfo != null)
+                if (array.FirstOrDefault((ReactionStatus r) => r.IsMy ?? false) == null && User.Local != null)
                 {
-                    message.AddReaction(reaction, Player.LocalPlayerInfo?.Id, Player.LocalPlayerInfo?.Username);
+                    message.AddReaction(reaction, User.Local?.Id, User.Local?.Username);
                 }
                 _messagesProvider.TriggerMessageUpdated(message);
             });
@@ -2748,20 +2749,20 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _messageMode = MessageMode.Edit;
         _activeMessage = message;
         // Edit mode loads the message content into the input.
-        _conversationInput.text = _activeMessage.Content;
+        _conversationInput.value = _activeMessage.Content;
         _conversationInput.textElement.MarkDirtyLayout();
         _conversationInput.Focus();
-        EnableClass("conversation--edit-mode", message != null);
+        EnableInClassList("conversation--edit-mode", message != null);
     }
 
     private void StopMessageActionModes()
     {
-        EnableClass("conversation--edit-mode", newValue: false);
-        EnableClass("conversation--reply-mode", newValue: false);
+        EnableInClassList("conversation--edit-mode", newValue: false);
+        EnableInClassList("conversation--reply-mode", newValue: false);
         _messageMode = MessageMode.Regular;
         _activeMessage = null;
         // Leaving a mode always clears the input text.
-        _conversationInput.text = string.Empty;
+        _conversationInput.value = string.Empty;
         _conversationInput.textElement.MarkDirtyLayout();
     }
 
