@@ -1,6 +1,7 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
 // their text messages, kept in memory; a message sent to a conversation is pushed to its other
-// members' sessions (NewMessageEventV2).
+// members' sessions (NewMessageEventV2); a trade between two users (each one's offer and state),
+// kept and pushed to the partner's session (TradeUpdateEventV2).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -192,6 +193,94 @@ namespace GameServer
 			fbb.AddOffset(1, content.Value, 0);
 			fbb.AddOffset(0, messageId.Value, 0);
 			fbb.AddSbyte(3, message.Type, 0);
+			return fbb.EndTable();
+		}
+
+		/// <summary>A trade: the user who started it (trader one) and the partner, each one's offer and state.</summary>
+		private sealed class TradeState
+		{
+			public string[] Traders;
+			public readonly List<ItemDefinition>[] Offers = { new List<ItemDefinition>(), new List<ItemDefinition>() };
+			public readonly byte[] States = new byte[2];
+		}
+
+		private readonly List<TradeState> _trades = new List<TradeState>();
+
+		/// <summary>
+		/// The trade requests { PartnerId, ... }: StartTradeRequest opens the user's trade with the
+		/// partner (the one kept, else a new one); SetTradeOfferRequest { Offers } sets the user's
+		/// offer and SetTraderStateRequest { State } the user's state; GetTradeRequest reads it;
+		/// CancelTradeRequest drops it.
+		/// Each answers { Trade } (Cancel an empty answer), and a change is pushed to the partner's
+		/// sessions as TradeUpdateEventV2 { Trade }. A partner it does not know gets the error answer.
+		/// </summary>
+		private async Task TradeAsync(Connection connection, string id, Table request, Inbox.AnyClientContent type)
+		{
+			var partnerId = String(request, 0);
+			TradeState trade;
+			lock (_gate)
+			{
+				trade = _trades.Find(t => t.Traders.Contains(connection.User.Id) && t.Traders.Contains(partnerId));
+				if (trade == null && type == Inbox.AnyClientContent.StartTradeRequest && partnerId != connection.User.Id && _users.Any(u => u.Id == partnerId))
+					_trades.Add(trade = new TradeState { Traders = new[] { connection.User.Id, partnerId } });
+				if (trade != null)
+				{
+					var mine = Array.IndexOf(trade.Traders, connection.User.Id);
+					if (type == Inbox.AnyClientContent.SetTradeOfferRequest)
+					{
+						trade.Offers[mine].Clear();
+						trade.Offers[mine].AddRange(Vector(request, 1).Select(item => new ItemDefinition { Id = String(item, 0), Amount = Int(item, 2) }));
+					}
+					else if (type == Inbox.AnyClientContent.SetTraderStateRequest)
+						trade.States[mine] = (byte)Int(request, 1);
+					else if (type == Inbox.AnyClientContent.CancelTradeRequest)
+						_trades.Remove(trade);
+				}
+			}
+			if (trade == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no trade with {partnerId}", id)));
+				return;
+			}
+			_log?.WriteLine($"trade {string.Join("-", trade.Traders)}: {connection.User.Username} {type}");
+			var answer = (byte)Enum.Parse<Inbox.AnyServerContent>(type.ToString().Replace("Request", "Response"));
+			await PushAsync(connection, id, ServerServiceType.Inbox, answer, fbb =>
+			{
+				var table = type == Inbox.AnyClientContent.CancelTradeRequest ? 0 : TradeTable(fbb, trade);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, table, 0);
+				return fbb.EndTable();
+			});
+			if (type == Inbox.AnyClientContent.GetTradeRequest)
+				return;
+			Connection[] partners;
+			lock (_gate)
+				partners = _connections.Where(c => c.User.Id == partnerId).ToArray();
+			foreach (var partner in partners)
+				await PushAsync(partner, "TradeUpdateEventV2", ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.TradeUpdateEventV2, fbb =>
+				{
+					var table = TradeTable(fbb, trade);
+					fbb.StartTable(2);
+					fbb.AddOffset(0, table, 0);
+					return fbb.EndTable();
+				});
+		}
+
+		/// <summary>fbs.inbox.Trade { TraderOneId, TraderTwoId, TraderOneOffers, TraderTwoOffers, TraderOneState, TraderTwoState }.</summary>
+		private int TradeTable(FlatBufferBuilder fbb, TradeState trade)
+		{
+			ItemDefinition[][] offers;
+			lock (_gate)
+				offers = trade.Offers.Select(o => o.ToArray()).ToArray();
+			var ids = trade.Traders.Select(t => fbb.CreateString(t)).ToArray();
+			var vectors = offers.Select(o => fbb.CreateVectorOfTables(o.Select(item => ItemTable(fbb, item)).ToArray())).ToArray();
+			fbb.StartTable(6);
+			fbb.AddOffset(0, ids[0].Value, 0);
+			fbb.AddOffset(1, ids[1].Value, 0);
+			fbb.AddOffset(2, vectors[0].Value, 0);
+			fbb.AddOffset(3, vectors[1].Value, 0);
+			fbb.AddByte(4, trade.States[0], 0);
+			fbb.AddByte(5, trade.States[1], 0);
 			return fbb.EndTable();
 		}
 

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and messages, pushed to their members; the unseen indicators; the room directory and room search; each room's voice channel; the season pass), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; each room's voice channel; the season pass), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -101,6 +101,11 @@ namespace GameServer
 			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;
 			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
+			_socketRequests["StartTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.StartTradeRequest);
+			_socketRequests["SetTradeOfferRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTradeOfferRequest);
+			_socketRequests["SetTraderStateRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTraderStateRequest);
+			_socketRequests["GetTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.GetTradeRequest);
+			_socketRequests["CancelTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.CancelTradeRequest);
 			_socketRequests["GetDirectoryRequest"] = DirectoryAsync;
 			_socketRequests["GetDirectorySectionRequest"] = DirectorySectionAsync;
 			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;

@@ -37,8 +37,8 @@ namespace fbs.networking.socket.inbox
     public struct StartTradeResponse : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
-        public fbs.inbox.Trade? Trade => default;
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public fbs.inbox.Trade? Trade { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.Trade?)(new fbs.inbox.Trade()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
     }
 
     /// <summary>
@@ -48,9 +48,9 @@ namespace fbs.networking.socket.inbox
     public struct TradeUpdateEventV2 : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
-        public fbs.inbox.Trade? Trade => default;
-        public NewMessageEventV2? MessageEvent => default;
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public fbs.inbox.Trade? Trade { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.Trade?)(new fbs.inbox.Trade()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public NewMessageEventV2? MessageEvent { get { int o = __p.__offset(6); return o != 0 ? (NewMessageEventV2?)(new NewMessageEventV2()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
     }
 
     /// <summary>
