@@ -18,7 +18,8 @@ namespace Highrise.Tests
 	/// <summary>
 	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
-	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox.
+	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox. A
+	/// trade's offers and states reach the partner's session.
 	/// </summary>
 	[Collection("Start")]
 	public class InboxTests
@@ -60,6 +61,37 @@ namespace Highrise.Tests
 			Assert.Contains("bob sends \"hi ada\"", log.ToString());
 		}
 
+		[Fact]
+		public void ATradeOfferSetByOneSideReachesTheOther()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Highrise.UI.Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// ada opens a trade with bob and offers an item: bob's session gets the trade with her offer.
+			var ctx = new AsyncContext(nameof(InboxTests));
+			var started = InboxManager.Instance.StartTradeAsync(ctx, bob.UserId);
+			Assert.True(LoginTests.Run.Until(() => started.IsCompleted), "the trade was not started");
+			var offered = InboxManager.Instance.UpdateTradeOfferAsync(ctx, bob.UserId, new[] { new Highrise.GameItem("hat-1", 1) });
+			Assert.True(LoginTests.Run.Until(() => offered.IsCompleted), "the offer was not set");
+			Assert.Equal(("hat-1", 1), (offered.Result.TraderOneOffers.Single().Id, offered.Result.TraderOneOffers.Single().Amount));
+			var update = bob.Wait(InboxService.AnyServerContent.TradeUpdateEventV2, c => c.Content<InboxService.TradeUpdateEventV2>().Value.Trade.Value.TraderOneOffersLength == 1);
+			Assert.Equal("hat-1", update.Content<InboxService.TradeUpdateEventV2>().Value.Trade.Value.TraderOneOffers(0).Value.Id);
+
+			// bob offers one back and accepts: ada's session hears both.
+			Highrise.Trade heard = null;
+			SignalDelegate<ServerMessage<InboxService.TradeUpdateEventV2>> onUpdate = signal => heard = new Highrise.Trade(signal.payload.Trade.Value);
+			Peltabex.Signal.AddListener(onUpdate);
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.SetTradeOfferRequest.CreateSetTradeOfferRequest(fbb, fbb.CreateString(Highrise.User.Local.Id), InboxService.SetTradeOfferRequest.CreateOffersVector(fbb, new[] { new Highrise.GameItem("shoe-2", 2).Serialize(fbb) })));
+			fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.SetTraderStateRequest.CreateSetTraderStateRequest(fbb, fbb.CreateString(Highrise.User.Local.Id), fbs.inbox.TraderState.Accepted));
+			Assert.True(LoginTests.Run.Until(() => heard?.TraderTwoState == fbs.inbox.TraderState.Accepted), "ada did not hear bob's trade");
+			Peltabex.Signal.RemoveListener(onUpdate);
+			Assert.Equal(("shoe-2", 2, "hat-1"), (heard.TraderTwoOffers.Single().Id, heard.TraderTwoOffers.Single().Amount, heard.TraderOneOffers.Single().Id));
+		}
+
 		/// <summary>
 		/// A second session on the wire contract: signs up over HTTP, opens the socket with the token,
 		/// sends requests in ClientMessages and keeps the ServerMessages it gets.
@@ -93,13 +125,13 @@ namespace Highrise.Tests
 				_socket.SendAsync(FlatBufferUtility.Serialize(new FlatBufferBuilder(256), request), WebSocketMessageType.Binary, true, default).Wait();
 			}
 
-			/// <summary>The content of the first inbox message of that type received, waiting for it.</summary>
-			public InboxService.ServerContent Wait(InboxService.AnyServerContent type)
+			/// <summary>The content of the first inbox message of that type (that matches) received, waiting for it.</summary>
+			public InboxService.ServerContent Wait(InboxService.AnyServerContent type, Func<InboxService.ServerContent, bool> match = null)
 			{
 				InboxService.ServerContent Find()
 				{
 					lock (_received)
-						return _received.Where(m => m.Type == ServerServiceType.Inbox).Select(m => InboxService.ServerContent.GetRootAsServerContent(new ByteBuffer(m.GetPayloadArray()))).FirstOrDefault(c => c.ContentType == type);
+						return _received.Where(m => m.Type == ServerServiceType.Inbox).Select(m => InboxService.ServerContent.GetRootAsServerContent(new ByteBuffer(m.GetPayloadArray()))).FirstOrDefault(c => c.ContentType == type && (match == null || match(c)));
 				}
 				Assert.True(LoginTests.Run.Until(() => !Find().Equals(default(InboxService.ServerContent))), $"no {type} came");
 				return Find();
