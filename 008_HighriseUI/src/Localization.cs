@@ -15,6 +15,11 @@ namespace Highrise.UI
         public static string Get(string key) => Strings.Get(key);
 
         /// <summary>
+        /// The localized text of a key (a LocalizedString, which reads as its text).
+        /// </summary>
+        public static Highrise.Localization.LocalizedString LT(string key) => Highrise.Localization.LocalizationKeyExtensions.AsLocalizedKey(key);
+
+        /// <summary>
         /// A text (not a key) with its {0}, {1}, ... places filled from args.
         /// </summary>
         public static string Format(string text, params object[] args) => Localize.Format(text, args);

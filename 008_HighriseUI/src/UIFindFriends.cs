@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// Friend suggestion screen. Registration mode drives a back/next/done button bar and an
     /// optional contacts-sync prompt; default mode uses plain navigation with a back icon.
     /// </summary>
-    public class UIFindFriends : UINavigationView
+    public partial class UIFindFriends : UINavigationView
     {
         public enum UIFindFriendsMode
         {

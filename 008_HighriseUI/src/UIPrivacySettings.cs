@@ -8,7 +8,7 @@ using UserAccountStatus = fbs.user.UserAccountStatus;
 
 namespace Highrise.UI
 {
-    public class UIPrivacySettings : UINavigationView
+    public partial class UIPrivacySettings : UINavigationView
     {
         [Bind] private UISettingButton  _syncContactsButton;
         [Bind] private UISettingButton  _findMeButton;

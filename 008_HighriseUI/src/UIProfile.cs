@@ -313,7 +313,7 @@ namespace Highrise.UI
                 NavigationItem.Left = _collapse.IsDisplayed() ? _collapse : _back;
             
             if(_user.IsMe)
-                NavigationItem.Right = new UIBarButtonItem { Title = new UITextContent(Localize.Key("Navigation.Settings")), onClick = () => UIManager.PushView(Constants.SettingsUIPanel) }.CreateButton();
+                NavigationItem.Right = new UIBarButtonItem { Title = new UITextContent(Localize.Key("Navigation.Settings")), onClick = () => Game.Instance.OpenInFullScreen(UISettings.Instantiate()) }.CreateButton();
             
             UpdateCreatePostButtonVisibility();
         }
@@ -875,6 +875,13 @@ namespace Highrise.UI
 
         private void OnMorePress()
         {
+            // Another user's profile offers that user's options.
+            if (IsRemoteUser)
+            {
+                ShowRemoteUserActionSheet();
+                return;
+            }
+
             if (_avatarView.Character == null)
             {
                 ShowLocalUserActionSheet();
@@ -884,6 +891,23 @@ namespace Highrise.UI
             ShowLocalUserActionSheet();
         }
         
+        /// <summary>
+        /// Blocks the user shown, or unblocks a blocked one.
+        /// </summary>
+        private void ShowRemoteUserActionSheet()
+        {
+            UIActionSheet actionSheet = null;
+            actionSheet = UIActionSheet.Instantiate(new[]
+            {
+                new UIActionSheet.Button { Title = Localize.Key(_user.IsBlocked ? "ProfileDropdown.Unblock" : "ProfileDropdown.Block"), Icon = "block", Action = () =>
+                {
+                    _ = UserService.ToggleBlockUser(_user, !_user.IsBlocked);
+                    actionSheet.Close();
+                }}
+            });
+            Game.Instance.OpenPopup(actionSheet);
+        }
+
         private void ShowLocalUserActionSheet()
         {
             UIActionSheet actionSheet = null;
@@ -916,7 +940,7 @@ namespace Highrise.UI
                     }),
                     action(Localize.Key("Navigation.Settings"), "settings", ImpressionAction.Click_Settings, () =>
                     {
-                        UIManager.PushView(Constants.SettingsUIPanel);
+                        Game.Instance.OpenInFullScreen(UISettings.Instantiate());
                         actionSheet.Close();
                     }),
                 });

@@ -138,7 +138,7 @@ namespace Highrise.UI
         /// </summary>
         public static UISettings Instantiate()
         {
-            var ui = UIUtility.Instantiate<UISettings>(UIId.Settings);
+            var ui = Instantiate<UISettings>();
             return ui.Setup();
         }
 
@@ -149,139 +149,144 @@ namespace Highrise.UI
             base.Bind();
             _version.text = "v" + Application.version;
 
-            _soundButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _soundButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UISound>();
+                NavigationController.Show<UISoundSettings>();
             });
-            _accountManagementButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _accountManagementButton.RegisterCallback<ClickEvent>(_ =>
             {
                 OnAccountManagementPress();
             });
 
-            _connectedAccountsButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _connectedAccountsButton.RegisterCallback<ClickEvent>(_ =>
             {
                 OnConnectedAccountsPress();
             });
                 
             // This is the only registration guarded for null, yet UpdateUI calls SetDisplay on
             // _privacyButton without a guard.
-            _privacyButton?.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _privacyButton?.RegisterCallback<ClickEvent>(_ =>
             {
                 OnPrivacyButtonPress();
             });
 
-            _transactionHistoryButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _transactionHistoryButton.RegisterCallback<ClickEvent>(_ =>
             {
                 OnTransactionHistoryPressed();
             });
 
-            _languageButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _languageButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UILanguage>();
+                NavigationController.Show<UILanguageSettings>();
             });
 
-            _signOutButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _signOutButton.RegisterCallback<ClickEvent>(_ =>
             {
                 OnSignOut();
             });
 
             // Check only sets the badge and may reveal the install entry; it does not contact the
             // update manager.
-            _checkUpdatesButton.RegisterCallback<NavigationSubmitEvent>(_ => CheckUpdates());
+            _checkUpdatesButton.RegisterCallback<ClickEvent>(_ => CheckUpdates());
 
-            _installUpdatesButton.RegisterCallback<NavigationSubmitEvent>(_ => InstallUpdates());
+            _installUpdatesButton.RegisterCallback<ClickEvent>(_ => InstallUpdates());
             
-            _performanceButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _performanceButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIPerformance>();
-            });
-            
-            _appIconButton.RegisterCallback<NavigationSubmitEvent>(_ =>
-            {
-                UIHelper.GetController().Show<UIAppIconSelect>();
+                NavigationController.Show<UIPerformanceSettings>();
             });
             
-            _moderatorButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _appIconButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIModerationMain>();
+                NavigationController.Show<UIAppIconSelect>();
+            });
+            
+            _moderatorButton.RegisterCallback<ClickEvent>(_ => 
+            {
+                NavigationController.Show<UIModerationMain>();
             });
 
-            _developerButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _developerButton.RegisterCallback<ClickEvent>(_ => 
             {
-                UIHelper.GetController().Show<UIDeveloper>();
+                NavigationController.Show<UIDeveloper>();
             });
 
-            _grabsButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _grabsButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIGrabPreferenceSelect>();
+                NavigationController.Show<UIGrabSettings>();
             });
 
-            _homeSpawnButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _homeSpawnButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIChooseSpawnPoint>();
+                NavigationController.Show<UIHomeSpawnSettings>();
             });
 
-            _appearanceButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _appearanceButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIChangeSkinTonePrompt>();
+                NavigationController.Show<UIAppearanceSettings>();
             });
 
-            _accessibilityButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _accessibilityButton.RegisterCallback<ClickEvent>(_ => 
             {
-                UIHelper.GetController().Show<UIAccessibility>();
+                NavigationController.Show<UIAccessibilitySettings>();
             }); 
 
-            _manageSubscriptionButton.RegisterCallback<NavigationSubmitEvent>(_ => OnManageSubscriptionPress());
+            _manageSubscriptionButton.RegisterCallback<ClickEvent>(_ => OnManageSubscriptionPress());
 
-            _manageRoomSubscriptionsButton.RegisterCallback<NavigationSubmitEvent>(_ => OnManageRoomSubscriptionsPress());
+            _manageRoomSubscriptionsButton.RegisterCallback<ClickEvent>(_ => OnManageRoomSubscriptionsPress());
 
-            _findFriendsButton.RegisterCallback<NavigationSubmitEvent>(_ => OnFindFriendsPress());
+            _findFriendsButton.RegisterCallback<ClickEvent>(_ => OnFindFriendsPress());
 
-            _inviteButton.RegisterCallback<NavigationSubmitEvent>(_ => OnInvitePress());
+            _inviteButton.RegisterCallback<ClickEvent>(_ => OnInvitePress());
 
-            _shareUserButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _shareUserButton.RegisterCallback<ClickEvent>(_ => 
             {
-                UIHelper.GetController().Show<UIShareUser>();
+                NavigationController.Show<UIShareUser>();
             });
             
-            _facebookButton.RegisterCallback<NavigationSubmitEvent>(_ => OpenUrl(SocialMediaUrl.Facebook));
+            _facebookButton.RegisterCallback<ClickEvent>(_ => OpenUrl(SocialMediaUrl.Facebook));
             
-            _instagramButton.RegisterCallback<NavigationSubmitEvent>(_ => OpenUrl(SocialMediaUrl.Instagram));
+            _instagramButton.RegisterCallback<ClickEvent>(_ => OpenUrl(SocialMediaUrl.Instagram));
             
-            _discordButton.RegisterCallback<NavigationSubmitEvent>(_ => OpenUrl(SocialMediaUrl.Discord));
+            _discordButton.RegisterCallback<ClickEvent>(_ => OpenUrl(SocialMediaUrl.Discord));
             
-            _twitterButton.RegisterCallback<NavigationSubmitEvent>(_ => OpenUrl(SocialMediaUrl.Twitter));
+            _twitterButton.RegisterCallback<ClickEvent>(_ => OpenUrl(SocialMediaUrl.Twitter));
 
-            _redeemPromoCodeButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _redeemPromoCodeButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UIPromoCode>();
+                NavigationController.Show<UIPromoCode>();
             });
 
-            _notificationsButton.RegisterCallback<NavigationSubmitEvent>(_ =>
+            _notificationsButton.RegisterCallback<ClickEvent>(_ =>
             {
-                UIHelper.GetController().Show<UINotificationSettings>();
+                NavigationController.Show<UINotificationSettings>();
             });
 
-            _communityGuidelinesButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _communityGuidelinesButton.RegisterCallback<ClickEvent>(_ => 
             {
                 OnCommunityGuidelinesPressed();
             });
             
-            _faqButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _faqButton.RegisterCallback<ClickEvent>(_ => 
             {
                 OnFaqPressed();
             });
 
-            _supportCenterButton.RegisterCallback<NavigationSubmitEvent>(_ => 
+            _supportCenterButton.RegisterCallback<ClickEvent>(_ => 
             {
                 OnSupportCenterPressed();
             });
         }
         
 
+        private void OnPrivacyButtonPress()
+        {
+            NavigationController.Show<UIPrivacySettings>();
+        }
+
         private void OnTransactionHistoryPressed()
         {
-            UIHelper.GetController().Show<UITransactions>();
+            NavigationController.Show<UITransactions>();
         }
 
         /// <summary>
@@ -292,16 +297,15 @@ namespace Highrise.UI
         {
             switch (preference)
             {
-                case StylePreference.HM:
-                case StylePreference.UNDEFINED:
+                case StylePreference.Anything:
                     {
                         return Localization.LT(UIKeys.BOTH_SETTINGS_BUTTON);
                     }
-                case StylePreference.H:
+                case StylePreference.Masculine:
                     {
                         return Localization.LT(UIKeys.MAN_SETTINGS_BUTTON);
                     }
-                case StylePreference.M:
+                case StylePreference.Feminine:
                     {
                         return Localization.LT(UIKeys.WOMAN_SETTINGS_BUTTON);
                     }
@@ -322,7 +326,7 @@ namespace Highrise.UI
             _checkUpdatesButton.EnableInClassList(UssWarningBadge, true);
 
             //Android updates auto-downloads
-            if (!App.Update.IsAndroidUpdateAvailable)
+            if (!UpdateManager.Instance.IsAndroidUpdateAvailable)
             {
                 _installUpdatesButton.SetDisplay(true);
             }
@@ -335,12 +339,12 @@ namespace Highrise.UI
             _checkUpdatesButton.EnableInClassList(UssWarningBadge, false);
             
             //Android updates auto-downloads
-            if (!App.Update.IsAndroidUpdateAvailable)
+            if (!UpdateManager.Instance.IsAndroidUpdateAvailable)
             {
                 _installUpdatesButton.SetDisplay(false);
             }
             // This runs whatever the platform branch above decided.
-            App.Update.InstallUpdate();
+            UpdateManager.Instance.InstallUpdate();
         }
         
         private void OnManageSubscriptionPress()
@@ -349,7 +353,7 @@ namespace Highrise.UI
            // screen opens from the callback, not directly.
            ShowNotifier("UIManageSubscription", "My Membership", () =>
            {
-               UIHelper.GetController().Show<UIManageSubscription>();
+               NavigationController.Show<UIManageSubscription>();
            });  
         }
 
@@ -357,7 +361,7 @@ namespace Highrise.UI
         {
             ShowNotifier("UIMyRoomSubscriptions", "My Room Subscriptions", () =>
            {
-               UIHelper.GetController().Show<UIMyRoomSubscriptions>();
+               NavigationController.Show<UIMyRoomSubscriptions>();
            });  
         }
 
@@ -365,7 +369,7 @@ namespace Highrise.UI
         {
             ShowNotifier("UIFindFriends", "Find Friends", () =>
             {
-                UIHelper.GetController().Show<UIFindFriends>();
+                NavigationController.Show<UIFindFriends>();
             });
         }
 
@@ -375,8 +379,8 @@ namespace Highrise.UI
             // settings, so invite is gated apart from the rest.
             ShowNotifier("UISettingsInvite", "Invite Friends", () =>
            {
-               UIHelper.GetController().Show<UIInvite>();
-           }, false, App.Settings.InviteFeatureKeyword);
+               NavigationController.Show<UIInvite>();
+           }, false, App.Config.InviteFeatureKeyword);
         }
 
         private void OnAccountManagementPress()
@@ -385,15 +389,15 @@ namespace Highrise.UI
         {
             // Registration is read when the callback runs, not when the button is bound, so it
             // reflects the latest state.
-            bool registered = App.User.IsRegistered;
+            bool registered = User.Local.IsRegistered;
 
             if (registered)
             {
-               UIHelper.GetController().Show<UIAccountManagement>();
+               NavigationController.Show<UIAccountManagement>();
             } 
             else
             {
-               UIHelper.GetController().Show<UIAccountManagementUnregistered>();
+               NavigationController.Show<UIAccountManagementUnregistered>();
             }
         });
         }
@@ -402,7 +406,7 @@ namespace Highrise.UI
         {
             ShowNotifier("UIConnectedAccounts", "Connected Accounts", () =>
            {
-               UIHelper.GetController().Show<UIConnectedAccounts>();
+               NavigationController.Show<UIConnectedAccounts>();
            });
         }
 
@@ -420,7 +424,7 @@ namespace Highrise.UI
                         Notifier = true,
                         Callback = (_) =>
                         {
-                            UIHelper.GetController().Show<UIAccountManagementUnregistered>();
+                            NavigationController.Show<UIAccountManagementUnregistered>();
                         }
                     },
                     CancelVisible = false
@@ -444,7 +448,7 @@ namespace Highrise.UI
             // rebuilding.
             Signal.AddListener<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
             Signal.AddListener<NotificationSettingsUpdated>(OnNotificationSettingsUpdated);
-            App.Update.OnUpdate += UpdateUI;
+            UpdateManager.Instance.OnUpdate += UpdateUI;
         }
 
         protected override void OnDisplayEnd()
@@ -453,7 +457,7 @@ namespace Highrise.UI
 
             Signal.RemoveListener<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
             Signal.RemoveListener<NotificationSettingsUpdated>(OnNotificationSettingsUpdated);
-            App.Update.OnUpdate -= UpdateUI;
+            UpdateManager.Instance.OnUpdate -= UpdateUI;
         }
 
         protected override void OnDispose()
@@ -461,7 +465,7 @@ namespace Highrise.UI
             // The registration listener is removed again in case disposal happens without
             // OnDisplayEnd. The notification listener is not removed here.
             Signal.RemoveListener<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
-            _stylePreferenceButton.ValueChanged -= UpdateStylePreference;
+            _stylePreferenceButton.Initialize<StylePreference>();
         }
 
         private UISettings Setup()
@@ -469,17 +473,17 @@ namespace Highrise.UI
             // UpdateUI runs before the style handler is attached, so setting the selected index
             // does not send a preference update or a toast.
             UpdateUI();
-            _stylePreferenceButton.ValueChanged += UpdateStylePreference;
+            _stylePreferenceButton.Initialize<StylePreference>(onValueChanged: UpdateStylePreference, toLocalizedString: TranslateGenderPreferences);
             return this;
         }
 
         private void UpdateUI()
         {
-            // _updateManager is assigned only here. If App.Update is null it stays unset, and
+            // _updateManager is assigned only here. If UpdateManager.Instance is null it stays unset, and
             // UpdateStylePreference depends on it.
-            if (App.Update != null)
+            if (UpdateManager.Instance != null)
             {
-                _updateManager = App.Update;
+                _updateManager = UpdateManager.Instance;
                 if (_updateManager.IsUpdateAvailable)
                 {
                     _checkUpdatesButton.EnableInClassList(UssWarningBadge, true);
@@ -517,9 +521,9 @@ namespace Highrise.UI
                 // The entry's visibility depends on the player's own subscriber level, while its
                 // value text comes from the highest room subscription. The callback can arrive
                 // after this method returns.
-                _manageRoomSubscriptionsButton.SetVisible(App.User.CurrentSubscriberLevel > 0);
+                _manageRoomSubscriptionsButton.SetVisible(User.Local.CurrentSubscriberLevel > 0);
 
-                App.User.GetHighestRoomSubscriptionLevel((highestSubscriptionLevel) => {
+                User.Local.GetHighestRoomSubscriptionLevel((highestSubscriptionLevel) => {
                     // At level 0 or below the previous value text is left unchanged.
                     if (highestSubscriptionLevel > 0)
                     {
@@ -535,7 +539,7 @@ namespace Highrise.UI
             _manageSubscriptionButton.SetVisible(App.Config.SubscriptionFeatures.Active == OnOffType.On);
 
             // update player
-            _stylePreferenceButton.SetSelectedIndex((int)App.Session.Player.FuturePreference);
+            _stylePreferenceButton.SetValue(User.Local.Gender.ToStylePreference());
 
             // Find Friends
             _findFriendsButton.SetVisible(!App.Config.FindFriendsPage.IsOff);
@@ -555,7 +559,7 @@ namespace Highrise.UI
             // show/hide notifications button
             _notificationsSection.SetDisplay(App.Config.NotificationSettings.Active == OnOffType.On);
 
-            _shareUserButton.SetDisplay(!App.Settings.ShareUser.IsOff);
+            _shareUserButton.SetDisplay(!App.Config.ShareUser.IsOff);
 
             // With connected accounts off, sign-out and its warning are moved to follow room
             // subscriptions. They are never moved back if the config changes later.
@@ -568,9 +572,9 @@ namespace Highrise.UI
                 _signOutWarningLabel.PlaceInFront(_signOutButton);
             }
             // Setup Help
-            _helpGroup.SetButtonVisibility(SettingsButtonType.CommunityGuidelines, !App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.CommunityGuidelinesButtonVisible == OnOffType.On);
-            _helpGroup.SetButtonVisibility(SettingsButtonType.Faq, !App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.FAQButtonVisible == OnOffType.On);
-            _helpGroup.SetButtonVisibility(SettingsButtonType.SupportCenter, !App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.SupportCenterButtonVisible == OnOffType.On);
+            _communityGuidelinesButton.SetDisplay(!App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.CommunityGuidelinesButtonVisible == OnOffType.On);
+            _faqButton.SetDisplay(!App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.FAQButtonVisible == OnOffType.On);
+            _supportCenterButton.SetDisplay(!App.Config.HelpWebview.Type.IsOffOrDefault && App.Config.HelpWebview.SupportCenterButtonVisible == OnOffType.On);
         }
 
         private void OnRegistrationStatusUpdated(RegistrationStatusUpdated signal)
@@ -596,7 +600,7 @@ namespace Highrise.UI
                 },
                 OnCancel = () => 
                 {
-                    UIHelper.GetController().HideModal();
+                    NavigationController.Pop();
                 }
             });
         }
@@ -623,9 +627,9 @@ namespace Highrise.UI
 
         private void UpdateStylePreference(StylePreference stylePreference)
         {
-            // The new preference is sent as its enum name, e.g. "HM".
-            _updateManager.TriggerUpdate(UpdateType.PlayerStylePreference, stylePreference.ToString());
-            UIHelper.ShowToast(Localization.LT(UIKeys.PROMPT_SETTINGS_SUCCESS_TOAST));
+            // The new preference is sent as the user's gender.
+            _ = UserManager.Instance.UpdateGenderAsync(stylePreference.ToGender());
+            Toast.Show(Localization.LT(UIKeys.PROMPT_SETTINGS_SUCCESS_TOAST));
         }
 
         /// <summary>
@@ -633,7 +637,7 @@ namespace Highrise.UI
         /// </summary>
         public override void Reset()
         {
-            UIHelper.GetController().ShowModal<UISettingsModal>();
+            NavigationController.Show<UISettingsModal>();
         }
     }
 }

@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-	public class UIManageSubscription : UINavigationView
+	public partial class UIManageSubscription : UINavigationView
 	{
 #region Widgets
 

@@ -52,6 +52,16 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Blocks or unblocks user: the UserBlocked signal tells the game, which sends the block to
+        /// the server. True once it is told.
+        /// </summary>
+        public static Task<bool> ToggleBlockUser(User user, bool block)
+        {
+            Signal.Send(new Highrise.Signals.UserBlocked { Blocker = User.Local, User = user, Blocked = block });
+            return Task.FromResult(true);
+        }
+
+        /// <summary>
         /// Asks the server for the local user's unseen indicators.
         /// </summary>
         public async Task<UnseenIndicators> GetUnseenIndicators()

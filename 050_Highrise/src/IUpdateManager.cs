@@ -19,6 +19,11 @@ namespace Highrise
         public string NewVersionBuildNumber { get; }
         
         public bool IsUpdateAvailable { get; }
+
+        /// <summary>
+        /// Where the download of the available update stands.
+        /// </summary>
+        public UpdateState CurrentState { get; }
         
         public Task CheckForUpdatesAsync(AsyncContext ctx);
         

@@ -32,6 +32,21 @@ namespace Highrise
                            InternalAppUrl        = "https://discord.com/invite/exampleapp",
                            AndroidAppPackageName = "com.discord" };
     
+    /// <summary>
+    /// The help pages open in the browser only.
+    /// </summary>
+    public static SocialMediaUrl HelpCommunityGuidelines => new SocialMediaUrl { BrowserUrl = "https://help.example.app/community-guidelines" };
+
+    public static SocialMediaUrl HelpFAQ => new SocialMediaUrl { BrowserUrl = "https://help.example.app/faq" };
+
+    public static SocialMediaUrl HelpSupportCenter => new SocialMediaUrl { BrowserUrl = "https://help.example.app/support" };
+
+    /// <summary>
+    /// The localization key of the link: its browser address, which a language may point
+    /// elsewhere.
+    /// </summary>
+    public string AsKey() => BrowserUrl;
+
     public static SocialMediaUrl Twitter => 
       new SocialMediaUrl { BrowserUrl            = "https://x.com/ExampleApp", 
                            InternalAppUrl        = "x://user?screen_name=ExampleApp",

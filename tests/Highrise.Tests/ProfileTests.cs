@@ -1,6 +1,8 @@
+using System.IO;
 using System.Linq;
 using Highrise.Notifications.Views;
 using Highrise.UI;
+using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 
@@ -36,6 +38,45 @@ namespace Highrise.Tests
 
 			var entries = Game.Instance.Q("popups").Q<UIActionSheet>().Query<TextElement>("title-label").ToList().Select(l => l.text);
 			Assert.Contains("Navigation.Settings", entries);
+		}
+
+		[Fact]
+		public void HapticsTurnedOffOnTheSoundSettingsStayOffInThePlayerPrefs()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			// The profile's more menu ends with the settings, whose sound page holds the haptics switch.
+			run.Input(() => Game.Instance.Q<UISoundSettingsContent>() != null, "tap more", "tap title-label", "tap sound-button");
+			var haptics = Game.Instance.Q<UISoundSettingsContent>().Q<UISettingToggle>("haptic-feedback");
+			Assert.True(haptics.Value);
+
+			run.Input(() => !haptics.Value, "tap toggle");
+			Assert.Equal(0, PlayerPrefs.GetInt("Highrise.Audio.HapticFeedback", 1));
+			Assert.False(haptics.Q("toggle").ClassListContains("toggle--on"));
+			PlayerPrefs.DeleteKey("Highrise.Audio.HapticFeedback");
+		}
+
+		[Fact]
+		public void BlockingAnotherUserFromTheirProfileReachesTheServerAndTheirBlockedListHoldsThem()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+
+			// ada opens bob's profile; its more menu blocks him.
+			var profile = UIProfile.Instantiate(User.Get(bob.UserId));
+			Game.Instance.OpenPopup(profile);
+			Assert.True(LoginTests.Run.Until(() => profile.Q<UIUserFollowButton>("follow")?.User != null), "bob's profile did not load");
+			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
+			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
+
+			var blocked = UserManager.Instance.GetBlockedUsers(Peltabex.AsyncContext.Default);
+			Assert.True(LoginTests.Run.Until(() => blocked.IsCompleted), "the blocked list did not come");
+			Assert.Equal("bob", Assert.Single(blocked.Result.users).Username);
 		}
 	}
 }

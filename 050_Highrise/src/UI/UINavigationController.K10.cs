@@ -32,6 +32,14 @@ namespace Highrise.UI
 			(_contentContainer ?? this).Add(view);
 		}
 
+		/// <summary>Pushes a new TView, built from the layout named after its type.</summary>
+		public TView Show<TView>() where TView : UIView, new()
+		{
+			var view = UIView.Instantiate<TView>();
+			Push(view);
+			return view;
+		}
+
 		/// <summary>Pops every view above the bottom one.</summary>
 		public void PopToRoot()
 		{

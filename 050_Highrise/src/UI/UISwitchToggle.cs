@@ -16,6 +16,9 @@ namespace Highrise.UI
 
         public UISwitchToggle()
         {
+            _thumb = new VisualElement { name = "thumb" };
+            Add(_thumb);
+            this.AddManipulator(new Clickable(OnToggleClicked));
         }
 
         /// <summary>
@@ -24,18 +27,23 @@ namespace Highrise.UI
         /// </summary>
         public bool Value
         {
-            get => false;
+            get => _value;
             set
             {
+                if (_value == value)
+                    return;
+
+                using var evt = ChangeEvent<bool>.GetPooled(_value, value);
+                evt.target = this;
+                SetValueWithoutNotify(value);
+                SendEvent(evt);
             }
         }
 
         bool INotifyValueChanged<bool>.value
         {
-            get => false;
-            set
-            {
-            }
+            get => Value;
+            set => Value = value;
         }
 
         /// <summary>
@@ -43,6 +51,8 @@ namespace Highrise.UI
         /// </summary>
         public void SetValueWithoutNotify(bool newValue)
         {
+            _value = newValue;
+            EnableInClassList("toggle--on", newValue);
         }
 
         /// <summary>
@@ -50,6 +60,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnToggleClicked()
         {
+            Value = !Value;
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The settings page that invites friends.
+    /// </summary>
+    public class UIInvite : UINavigationView
+    {
+    }
+}

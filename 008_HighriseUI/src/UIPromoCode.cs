@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The settings page that redeems a promo code.
+    /// </summary>
+    public class UIPromoCode : UINavigationView
+    {
+    }
+}

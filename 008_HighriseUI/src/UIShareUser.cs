@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The settings page that shares the user's profile.
+    /// </summary>
+    public class UIShareUser : UINavigationView
+    {
+    }
+}

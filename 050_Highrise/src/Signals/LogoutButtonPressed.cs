@@ -1,0 +1,9 @@
+namespace Highrise.Signals
+{
+    /// <summary>
+    /// The user confirmed signing out in the settings.
+    /// </summary>
+    public struct LogoutButtonPressed : ISignal
+    {
+    }
+}

@@ -1,0 +1,79 @@
+// The game server's stand-in, its users' blocks: a user blocks or unblocks another
+// (BlockUserRequest) and lists the users it blocks (GetBlockedUsersRequest); the server keeps each
+// user's blocked users in memory and answers from them.
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		// The users each user has blocked, by the blocker's id, in the order blocked.
+		private readonly Dictionary<string, List<Account>> _blocked = new Dictionary<string, List<Account>>();
+
+		/// <summary>
+		/// BlockUserRequest { UserId (slot 0), Block (1) }: keeps the block (or drops it) and answers
+		/// BlockUserResponse { Profile { Status } } of the user addressed.
+		/// </summary>
+		private async Task BlockUserAsync(Connection connection, string id, Table request)
+		{
+			var userId = String(request, 0);
+			bool block = SByte(request, 1, 0) != 0;
+			Account account;
+			lock (_gate)
+			{
+				account = _users.Find(u => u.Id == userId);
+				if (account != null)
+				{
+					if (!_blocked.TryGetValue(connection.User.Id, out var blocked))
+						_blocked[connection.User.Id] = blocked = new List<Account>();
+					blocked.Remove(account);
+					if (block)
+						blocked.Add(account);
+				}
+			}
+			if (account == null)
+			{
+				_log?.WriteLine($"block refused: no user {userId}");
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no user {userId}", id)));
+				return;
+			}
+			_log?.WriteLine($"{connection.User.Username} {(block ? "blocks" : "unblocks")} {account.Username}");
+			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.BlockUserResponse, fbb =>
+			{
+				var status = UserStatusTable(fbb, account, connection.User);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, status, 0);
+				var profile = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, profile, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetBlockedUsersRequest { LastBlockedId (slot 0) }: answers GetBlockedUsersResponse
+		/// { BlockedUsers (0), LastBlockedId (1) } with the users the sender blocks, after the one
+		/// named (all of them when none is); no later page follows.
+		/// </summary>
+		private async Task BlockedUsersAsync(Connection connection, string id, Table request)
+		{
+			var after = String(request, 0);
+			List<Account> page;
+			lock (_gate)
+			{
+				page = _blocked.TryGetValue(connection.User.Id, out var blocked) ? new List<Account>(blocked) : new List<Account>();
+				page.RemoveRange(0, page.FindIndex(u => u.Id == after) + 1);
+			}
+			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetBlockedUsersResponse, fbb =>
+			{
+				var users = fbb.CreateVectorOfTables(page.ConvertAll(u => UserTable(fbb, u)).ToArray());
+				fbb.StartTable(2);
+				fbb.AddOffset(0, users.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+	}
+}
