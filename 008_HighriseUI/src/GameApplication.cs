@@ -46,7 +46,6 @@ namespace Highrise.UI
         private AsyncContext _startContext;
         private AsyncContext _registrationContext;
         private bool _gameLoaded;
-        private bool _firstSession;
         private IPlazaManager _plazaManager;
 
 
@@ -109,7 +108,6 @@ namespace Highrise.UI
 
             // Subscriptions are tied to ctx, so they last only as long as the start context does.
             Signal.Subscribe<SessionBegin>(ctx, OnSessionBegin);
-            Signal.Subscribe<SessionMetadata>(ctx, OnSessionMetadata);
             Signal.Subscribe<SessionEnd>(ctx, OnSessionEnd);
             Signal.Subscribe<SessionConnectionLost>(ctx, OnSessionConnectionLost);
 
@@ -189,17 +187,8 @@ namespace Highrise.UI
 
             Task.Run(SetUpAnalytics);
 
-            _firstSession = sessionBegin.FirstSession;
-        }
-
-        /// <summary>
-        /// The game has loaded for the session that began once its metadata has told the local
-        /// user (GameLoaded's receivers read it).
-        /// </summary>
-        private void OnSessionMetadata(SessionMetadata metadata)
-        {
-            if (!_gameLoaded)
-                OnGameLoaded(_firstSession);
+            // The game has loaded for the session that began.
+            OnGameLoaded(sessionBegin.FirstSession);
         }
 
         private void OnGameLoaded(bool firstSession)
