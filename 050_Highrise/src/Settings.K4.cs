@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Highrise
@@ -13,6 +14,11 @@ namespace Highrise
         /// Layout values shared by user lists.
         /// </summary>
         public static MiscSettings Misc { get; } = new MiscSettings();
+
+        /// <summary>
+        /// The ids of the emotes that the user pinned in the emotes panel.
+        /// </summary>
+        public List<string> PinnedEmotes { get; } = new List<string>();
 
         public class AvatarSettings
         {

@@ -11,6 +11,17 @@ namespace Highrise.UI
         public EmoteItem Item => _item;
         public bool IsPinned => _isPinned;
 
+        /// <summary>Whether the user owns the emote.</summary>
+        public bool IsOwned { get; set; }
+
+        /// <summary>The emote's animation asset.</summary>
+        public string AssetPath => _item.Descriptor?.animationName;
+
+        /// <summary>Looping emotes are the ones whose asset is a looping emote bundle.</summary>
+        public EmoteItem.EmoteItemType Type => AssetPath?.StartsWith("Bundles/loopingemotes_") == true ? EmoteItem.EmoteItemType.LoopingEmote : EmoteItem.EmoteItemType.Emote;
+
+        public EmoteItem ToEmoteItem() => _item;
+
         public EmoteDisplayItem(EmoteItem item, bool isPinned)
         {
             _item = item;

@@ -4,7 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using AssetManagement;
 using Highrise.Client;
+using Highrise.VirtualWorld;
 using CaltaNia;
+using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
@@ -33,6 +35,29 @@ namespace Highrise.UI
         {
             _room = room;
         }
+
+        /// <summary>
+        /// Loads the emotes of the current room each time the panel shows.
+        /// </summary>
+        protected override void OnDisplayBegin()
+        {
+            base.OnDisplayBegin();
+            _room ??= RoomManager.Instance.Room;
+            _ = LoadEmotesAsync(AsyncContext.Create());
+        }
+
+        /// <summary>
+        /// Shows the emotes in the section, each a cell that plays its emote when tapped.
+        /// </summary>
+        private void RenderEmotes(IEmoteDisplayItem[] items)
+        {
+            _emoteSection.SetProvider(new EmotesProvider(items, OnPlayLoopingEmote, OnEmoteLongTap, OnAddMoreEmotes));
+        }
+
+        /// <summary>
+        /// Loads the emotes again (after the inventory or a pin changed).
+        /// </summary>
+        private void UpdateEmotes() => _ = LoadEmotesAsync(AsyncContext.Create());
 
         //----------------------------------------------------
         private class EmotesProvider : UICollectionProvider
@@ -65,8 +90,8 @@ namespace Highrise.UI
                 {
                     // With no match (or a null list) the item is updated with null, and UpdateWith
                     // decides what that means.
-                    var emoteAsset = items?.FirstOrDefault(e => e.AssetPath == emote.AssetPath);
-                    if (emote.UpdateWith(emoteAsset))
+                    var emoteAsset = items?.FirstOrDefault(e => e.GetKey() == emote.GetKey());
+                    if (emoteAsset != emote)
                         changed = true;
                 }
 
@@ -82,12 +107,11 @@ namespace Highrise.UI
                 // more-button case.
                 var item = Items[index];
 
-                switch (GetIndexType(index))
+                switch (item is AddNewEmoteItem ? IndexType.MoreButton : IndexType.Item)
                 {
                     case IndexType.MoreButton:
                     {
-                        var emoteSection = _sections[SectionIndexForIndex(index)];
-                        return UICollectionSection.DequeueSection(emoteSection);
+                        return new UIAddEmoteCell { onClick = _onAddMoreEmotes };
                     }
 
                     case IndexType.Item:
@@ -96,10 +120,7 @@ namespace Highrise.UI
                         {
                             case EmoteDisplayItem emoteDisplayItem:
                             {
-                                var emoteSection = _sections[SectionIndexForIndex(index)];
-                                // Linear sections ask for the linear cell variant; other layouts
-                                // get the default cell.
-                                var emoteCell = UIEmoteCell.Dequeue(emoteSection.Layout == SectionLayoutType.Linear);
+                                var emoteCell = DequeueCell<UIEmoteCell>();
                                 emoteCell.Bind(emoteDisplayItem, _onPlayLoopingEmote, _onEmoteLongTap);
                                 return emoteCell;
                             }
@@ -115,20 +136,25 @@ namespace Highrise.UI
                         return null;
                 }
             }
+
+            private enum IndexType { Item, MoreButton }
         }
 
         private async Task LoadEmotesAsync(AsyncContext ctx)
         {
             if (_room == null)
             {
-                Finish(UIResult.Canceled.WithData(this));
+                Hide();
                 return;
             }
 
             // The cast assumes the bound room is a Room; any other IRoom gives null here and
             // room.Player then throws.
             Room room = _room as Room;
-            string[] ownedEmotes = await room.Player.Data.GetOwnedEmotes(ctx);
+            // The creator's default emotes are every user's own.
+            IEnumerable<EmoteItem> emotes = AvatarManager.Instance.CreatorItems.GetEmotes();
+            string[] ownedEmotes = emotes.Select(e => e.Id).ToArray();
+            await Task.Yield();
             // Stops once cancellation is requested during the await, so a closed view is never
             // rendered.
             if (ctx.IsCancellationRequested)
@@ -136,9 +162,7 @@ namespace Highrise.UI
 
             var myPlayerId = room.LocalPlayer.UserId;
 
-            IEnumerable<EmoteItem> emotes = room.Emote.GetEmotes();
-
-            var pinnedEmoteIds = Settings.Instance.UI.PinnedEmotes;
+            var pinnedEmoteIds = Settings.Instance.PinnedEmotes;
 
             // The pin state is read from local settings when the items are built, so a later pin
             // needs a rebuild to show.
@@ -148,9 +172,7 @@ namespace Highrise.UI
 
                     return new EmoteDisplayItem(
                         e,
-                        owned,
-                        pinned,
-                        false);
+                        pinned) { IsOwned = owned };
                 })
                 .Where(e => e != null)
                 .OrderByDescending(e => e.IsOwned)
@@ -178,7 +200,7 @@ namespace Highrise.UI
         /// </summary>
         private EmotesProvider GetOrCreateProvider()
         {
-            var emotes = (from item in _emoteSection.Items
+            var emotes = (from item in (_emoteSection.Provider as EmotesProvider)?.Items ?? Array.Empty<IEmoteDisplayItem>()
                 where item != null
                 select item).ToList();
 
@@ -191,7 +213,7 @@ namespace Highrise.UI
         
         private void OnAddMoreEmotes()
         {
-            _room.PageController.Open(Page.Shop, _room.LocalPlayer.Id);
+            PageController.Default.Open(Page.Shop, _room.LocalPlayer.Id);
         }
 
         
@@ -203,7 +225,7 @@ namespace Highrise.UI
             Debug.Assert(emoteDisplayItem.AssetPath.StartsWith("Bundles"),
                 "Addressable assets path must start with 'Bundles'");
             
-            var focusedPlayer = _room.GetLocalOrPeekedPlayer();
+            var focusedPlayer = _room.LocalPlayer;
             if (focusedPlayer is null)
                 return;
             
@@ -214,13 +236,13 @@ namespace Highrise.UI
             var window = PageController.Default.ActiveWindow;
             // The active window is closed before the branch, so it closes even when no emote gets
             // played.
-            window.Close();
+            window?.Close();
 
             // A peeked player can't be made to emote from here; the branch only changes pages,
             // based on that player's emote state.
             if (focusedPlayer != localPlayer)
             {
-                if (focusedPlayer.GetSignalSender() is {IsEmoting: false})
+                if (!EmoteStateMachine.IsCurrentState(focusedPlayer as Avatar2D, EmoteState.Playing))
                 {
                     PageController.Default.Close();
                     PageController.Default.Open(Page.MHStore);
@@ -234,7 +256,7 @@ namespace Highrise.UI
             }
 
             // Discarded on purpose: the select task runs without being awaited.
-            _ = _room.User.SelectLoopingEmote(emoteDisplayItem);
+            ((Room)_room).Controller.PlayEmote(emoteDisplayItem.Item, true, true);
         }
 
         private void OnEmoteLongTap(EmoteDisplayItem emoteDisplayItem, VisualElement origin)
@@ -243,10 +265,10 @@ namespace Highrise.UI
             if (emoteItem == null)
                 return;
 
-            UIEmote emote = origin as UIEmote;
+            UIEmoteCell emote = origin as UIEmoteCell;
             
             // Clears the highlight under the tapped emote before the long-tap menu opens.
-            var highlightedEmote = emote?.Element.Q(className: "uiemotes__emote--highlighted");
+            var highlightedEmote = emote?.Q(className: "uiemotes__emote--highlighted");
             highlightedEmote?.RemoveFromClassList("uiemotes__emote--highlighted");
 
             // The tap may start on a child element; walk up the parents to the nearest cell and
@@ -263,24 +285,19 @@ namespace Highrise.UI
                     break;
                 }
 
-                emote = cell?.Q<UIEmote>();
+                emote = cell;
             }
-            emote?.DoScaleAnimation(1f);
+            emote?.ScaleTo(Vector3.one, 0.15f).Play();
             
-            // emote is dereferenced with no null check, so a tap outside both a UIEmote and a cell
-            // throws here.
-            var mouseOverlay = new ActionOverlay(MouseOverlayAction.Hold, origin, emote.parent, Vector2.zero,
-                disposeOnMouseUp: false, unholdOnDispose: false)
-            {
-                displayItemLabel = false,
-                offset = new Vector2(-22 - 15, -62 - 15)
-            };
+            // The long-tap menu: an action sheet of the emote's actions.
+            var mouseOverlay = new List<UIActionSheet.Button>();
+            void ContextMenuButton(string icon, string title, Action action) => mouseOverlay.Add(new UIActionSheet.Button { Icon = icon, Title = title, Action = action });
 
             // The icon shows the current state and the action toggles it: a pinned emote gets the
             // filled pin and unpins.
             if (emoteDisplayItem.IsPinned)
             {
-                mouseOverlay.ContextMenuButton("UI/Button/Pin-Fill", "FAVORITE EMOTE",
+                ContextMenuButton("UI/Button/Pin-Fill", "FAVORITE EMOTE",
                     () =>
                     {
                         PinEmote(emoteItem, false);
@@ -288,7 +305,7 @@ namespace Highrise.UI
             }
             else
             {
-                mouseOverlay.ContextMenuButton("UI/Button/Pin", "FAVORITE EMOTE",
+                ContextMenuButton("UI/Button/Pin", "FAVORITE EMOTE",
                     () =>
                     {
                         PinEmote(emoteItem, true);
@@ -299,36 +316,34 @@ namespace Highrise.UI
             // with id "...abc123" gives "Emote_CoolDance_abc123". The id must be at least six
             // characters or the range throws.
             var copyLink = $"Emote_{emoteItem.Name.Replace(" ", "")}_{emoteItem.Id[^6..]}";
-            if (emoteItem.Type == EmoteItem.EmoteItemType.LoopingEmote)
+            if (emoteDisplayItem.Type == EmoteItem.EmoteItemType.LoopingEmote)
                 copyLink = $"LoopEmote_{emoteItem.Name.Replace(" ", "")}_{emoteItem.Id[^6..]}";
             
-            mouseOverlay.ContextMenuButton("UI/Button/Copy", Keys.KEY_EMOTE_PREVIEW_COPY_LINK.Term(copyLink),
+            ContextMenuButton("UI/Button/Copy", Strings.Get("KEY_EMOTE_PREVIEW_COPY_LINK", copyLink),
                 () =>
                 {
                     CopyEmoteLink(emoteItem);
                 });
 
-            mouseOverlay.ContextMenuButton("UI/Button/Info", Keys.KEY_EMOTE_PREVIEW_INFO.Term(),
+            ContextMenuButton("UI/Button/Info", Strings.Get("KEY_EMOTE_PREVIEW_INFO"),
                 () =>
                 {
                     OpenEmoteInfo(emoteItem);
                 });
+            UIPopup.Open(UIActionSheet.Instantiate(mouseOverlay));
         }
 
         private void PinEmote(EmoteItem item, bool pin)
         {
             if (pin)
             {
-                // Pins both in EmoteData and in the local settings list, which LoadEmotesAsync
-                // reads for the pinned flag.
-                EmoteData.Pin(_room.LocalPlayer, item.AssetPath);
-                Settings.Instance.UI.PinnedEmotes.Add(item.Id);
+                // Pins in the local settings list, which LoadEmotesAsync reads for the pinned flag.
+                Settings.Instance.PinnedEmotes.Add(item.Id);
                 Debug.Log("Pinned emote " + item.Id);
             }
             else
             {
-                EmoteData.Unpin(_room.LocalPlayer, item.AssetPath);
-                Settings.Instance.UI.PinnedEmotes.Remove(item.Id);
+                Settings.Instance.PinnedEmotes.Remove(item.Id);
                 Debug.Log("Unpinned emote " + item.Id);
             }
 
@@ -338,10 +353,10 @@ namespace Highrise.UI
         private void OpenEmoteInfo(EmoteItem emoteItem)
         {
             // Only loads details when the page actually opened.
-            if(!_room.PageController.Open(Page.EmotePreview))
+            if(!PageController.Default.Open(Page.EmotePreview))
                 return;
         
-            var page = _room.PageController.GetPage<UIEmotePreview>();
+            var page = PageController.Default.GetPage<UIEmotePreview>();
             page.LoadEmoteDetails(emoteItem);
         }
 
@@ -349,8 +364,7 @@ namespace Highrise.UI
         {
             // ToClipboard
             GUIUtility.systemCopyBuffer =
-                _room.GetFocusedPlayer().GetFollowXLink(emoteItem.Name, emoteItem.Id,
-                    emoteItem.Type == EmoteItem.EmoteItemType.LoopingEmote);
+                $"Emote_{emoteItem.Name.Replace(" ", "")}_{emoteItem.Id[^6..]}";
         }
     }
 }

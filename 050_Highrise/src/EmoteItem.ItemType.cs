@@ -1,0 +1,14 @@
+namespace Highrise
+{
+    public partial class EmoteItem
+    {
+        /// <summary>
+        /// Whether an emote plays once or loops until stopped.
+        /// </summary>
+        public enum EmoteItemType
+        {
+            Emote,
+            LoopingEmote,
+        }
+    }
+}
