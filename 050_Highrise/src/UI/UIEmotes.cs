@@ -233,10 +233,9 @@ namespace Highrise.UI
             if (localPlayer is null)
                 return;
 
-            var window = PageController.Default.ActiveWindow;
             // The active window is closed before the branch, so it closes even when no emote gets
             // played.
-            window?.Close();
+            PageController.Default.Close();
 
             // A peeked player can't be made to emote from here; the branch only changes pages,
             // based on that player's emote state.
@@ -255,8 +254,8 @@ namespace Highrise.UI
                 return;
             }
 
-            // Discarded on purpose: the select task runs without being awaited.
-            ((Room)_room).Controller.PlayEmote(emoteDisplayItem.Item, true, true);
+            // The room's controller plays it on the local avatar and tells the room.
+            ((Room)_room).Controller.PlayEmote(emoteDisplayItem.Item, emoteDisplayItem.Type == EmoteItem.EmoteItemType.LoopingEmote, true);
         }
 
         private void OnEmoteLongTap(EmoteDisplayItem emoteDisplayItem, VisualElement origin)
