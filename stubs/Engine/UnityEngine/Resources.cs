@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Resources and JsonUtility: assets load as blank placeholders of the asked type
-// (one per path and type; a layout (VisualTreeAsset) reads its uxml, a style sheet its uss, from the program's Resources folder; a component's serialized Camera fields get a camera on its object; a ScriptableObject's serialized layouts read <its name>/<field>.uxml); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
+// (one per path and type; a layout (VisualTreeAsset) reads its uxml, a style sheet its uss, a TextAsset its .json, .txt or .bytes file, from the program's Resources folder; a component's serialized Camera fields get a camera on its object; a ScriptableObject's serialized layouts read <its name>/<field>.uxml); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,9 +21,12 @@ namespace UnityEngine
 			lock (s_Loaded)
 			{
 				if (s_Loaded.TryGetValue((path, systemTypeInstance), out var existing) && existing != null) return existing;
-				Object asset = CreatePlaceholder(systemTypeInstance, System.IO.Path.GetFileName(path));
-				// A layout reads the uxml file that ships under the program's Resources folder.
+				// A layout reads the uxml file that ships under the program's Resources folder, a text asset its text file.
 				string uxml = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".uxml");
+				string text = new[] { ".json", ".txt", ".bytes" }.Select(e => System.IO.Path.ChangeExtension(uxml, e)).FirstOrDefault(System.IO.File.Exists);
+				Object asset = systemTypeInstance == typeof(TextAsset) && text != null
+					? new TextAsset(System.IO.File.ReadAllBytes(text)) { name = System.IO.Path.GetFileName(path) }
+					: CreatePlaceholder(systemTypeInstance, System.IO.Path.GetFileName(path));
 				if (asset is UIElements.VisualTreeAsset layout && System.IO.File.Exists(uxml)) layout.m_Uxml = System.IO.File.ReadAllText(uxml);
 				string uss = System.IO.Path.ChangeExtension(uxml, "uss");
 				if (asset is UIElements.StyleSheet sheet && System.IO.File.Exists(uss)) sheet.Read(System.IO.File.ReadAllText(uss));
