@@ -141,7 +141,7 @@ namespace Highrise.UI
         {
             async Task SignUpAsync()
             {
-                var userInfo = new NewUserInfo { Name = _username.value, Password = _password.value };
+                var userInfo = new NewUserInfo { Name = _username.value, Password = _password.value, ReferralCode = Deeplinks.PastDeeplink?.ReferralCode };
                 var responseCode = await UserManager.Instance.CreateUserAsync(AsyncContext.Default, userInfo);
                 if (responseCode != fbs.networking.http.CreateUserResponseCodeType.Success)
                 {

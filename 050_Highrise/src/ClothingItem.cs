@@ -59,6 +59,6 @@ namespace Highrise
 		/// </summary>
 		public ClothingItem(ClothingDescriptor descriptor, bool accountBound = false, ItemMetaData metadata = null, bool isInRemoteInventory = false, int count = 1, ColorId activePalette = new ColorId(), uint styleIndex = 0) : base(descriptor) { _accountBound = accountBound; _metaData = metadata; _activePalette = activePalette.Raw; _styleIndex = styleIndex; }
 
-		public ClothingItem(GameItem gameItem, bool isInRemoteInventory) : base(default(string)) { }
+		public ClothingItem(GameItem gameItem, bool isInRemoteInventory) : base(gameItem.Id) { _accountBound = gameItem.IsAccountBound; _count = gameItem.Amount; }
 	}
 }

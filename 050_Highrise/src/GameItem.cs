@@ -259,7 +259,21 @@ namespace Highrise
 
         public Item ToItem(bool isInRemoteInventory = default)
         {
-            return default;
+            // The owned item of the game item's kind; a kind with no item class of its own is known
+            // by its id and type only.
+            switch (Type)
+            {
+                case fbs.item.GameItemType.Clothing:
+                    return new ClothingItem(this, isInRemoteInventory);
+                case fbs.item.GameItemType.Collectible:
+                    return new CollectibleItem(this);
+                case fbs.item.GameItemType.Gold:
+                case fbs.item.GameItemType.Bubbles:
+                case fbs.item.GameItemType.CustomCurrency:
+                    return new CurrencyItem(this);
+                default:
+                    return new MissingItem(Id, Type);
+            }
         }
 
         public bool IsStarrable()

@@ -1,6 +1,7 @@
 using Highrise.Analytics;
 using Highrise.Signals;
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Google.FlatBuffers;
 using Debug = UnityEngine.Debug;
@@ -41,9 +42,8 @@ namespace Highrise
             // during load is not missed.
             SignalBus.Subscribe<SingularDeeplinkResolved>(OnDeferredDeeplinkResolved);
 
-            // Not awaited, so loading never blocks on deeplink info. Failures go to the context
-            // under REFERRALS_LOAD_ASYNC_FAILED.
-            GetDeeplinkInfoAsync().AwaitWithExceptionHandling(context, CoreExceptions.REFERRALS_LOAD_ASYNC_FAILED );
+            // Not awaited, so loading never blocks on deeplink info. Failures are logged.
+            GetDeeplinkInfoAsync().Forget();
 
             return Task.CompletedTask;
         }
@@ -76,7 +76,7 @@ namespace Highrise
 
         private void OnDeferredDeeplinkResolved(SingularDeeplinkResolved signal)
         {
-            if (IsReferralDeeplink(signal.deeplink))
+            if (IsReferralDeeplink(signal.DeeplinkUrl))
             {
                 // A completed source cannot take a second SetResult, so a fresh one is made for
                 // each later referral deeplink.
@@ -88,13 +88,13 @@ namespace Highrise
                 // The referral code is the host part of the absolute URI. If parsing fails,
                 // _deeplinkInfo keeps whatever it held before, and that value is still written
                 // back below.
-                var referralCode = Uri.TryCreate(signal.deeplink, UriKind.Absolute, out Uri uri)
+                var referralCode = Uri.TryCreate(signal.DeeplinkUrl, UriKind.Absolute, out Uri uri)
                     ? uri.Host
                     : null;
 
 				if (referralCode != null)
 				{
-					_deeplinkInfo = new ReferralDeeplinkInfo(referralCode, signal.deeplink);
+					_deeplinkInfo = new ReferralDeeplinkInfo { ReferralCode = referralCode };
 				}
 
 				Deeplinks.PastDeeplink = _deeplinkInfo;
@@ -105,7 +105,7 @@ namespace Highrise
 
 				// Completes with the raw deeplink string, not the parsed code, which releases any
 				// GetReferralCodeAsync waiter.
-				_deeplinkInfoTaskSource.SetResult(signal.deeplink);
+				_deeplinkInfoTaskSource.SetResult(signal.DeeplinkUrl);
             }
         }
 
@@ -127,22 +127,20 @@ namespace Highrise
 
         public async Task<ReferralStatus> GetReferralStatusAsync()
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
-            {
-                GetInviteStatusRequest.StartGetInviteStatusRequest(fbb);
-                return GetInviteStatusRequest.EndGetInviteStatusRequest(fbb).Value;
-            }, (r) => GetInviteStatusResponse.GetRootAsGetInviteStatusResponse(r));
+            var fbb = new FlatBufferBuilder(32);
+            GetInviteStatusRequest.StartGetInviteStatusRequest(fbb);
+            fbb.Finish(GetInviteStatusRequest.EndGetInviteStatusRequest(fbb).Value);
+            var response = await AsyncContext.Default.Request<GetInviteStatusResponse>(fbb);
 
-            return new ReferralStatus(response.Fbs.Value);
+            return new ReferralStatus(response.Status.Value);
         }
 
         public async Task<InviteGift[]> GetInviteGiftsAsync()
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
-            {
-                GetInviteGiftsRequest.StartGetInviteGiftsRequest(fbb);
-                return GetInviteGiftsRequest.EndGetInviteGiftsRequest(fbb).Value;
-            }, (r) => GetInviteGiftsResponse.GetRootAsGetInviteGiftsResponse(r));
+            var fbb = new FlatBufferBuilder(32);
+            GetInviteGiftsRequest.StartGetInviteGiftsRequest(fbb);
+            fbb.Finish(GetInviteGiftsRequest.EndGetInviteGiftsRequest(fbb).Value);
+            var response = await AsyncContext.Default.Request<GetInviteGiftsResponse>(fbb);
 
             // An empty list from the server yields an empty array, never null.
             var count = response.InviteGiftsLength;
@@ -158,80 +156,49 @@ namespace Highrise
 
         public async Task<string> GetInviteLinkAsync(InviteGift inviteGift)
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
-            {
-                CreateInviteLinkRequest.StartCreateInviteLinkRequest(fbb);
-                CreateInviteLinkRequest.AddGameItem(fbb, inviteGift.GameItem);
-                return CreateInviteLinkRequest.EndCreateInviteLinkRequest(fbb).Value;
-            }, (r) => CreateInviteLinkResponse.GetRootAsCreateInviteLinkResponse(r));
-            return response.InviteLink;
+            var fbb = new FlatBufferBuilder(128);
+            var rewards = CreateInviteLinkRequest.CreateRewardsVector(fbb, (inviteGift?.Rewards ?? Array.Empty<GameItem>()).Select(r => r.Serialize(fbb)).ToArray());
+            fbb.Finish(CreateInviteLinkRequest.CreateCreateInviteLinkRequest(fbb, rewards).Value);
+            var response = await AsyncContext.Default.Request<CreateInviteLinkResponse>(fbb);
+            return response.Link;
         }
 
         public async Task<GetUserInvitesResponse> GetUserInvitesAsync()
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
-            {
-                GetUserInvitesRequest.StartGetUserInvitesRequest(fbb);
-                return GetUserInvitesRequest.EndGetUserInvitesRequest(fbb).Value;
-            }, (r) => fbs.networking.socket.user.invite.GetUserInvitesResponse.GetRootAsGetUserInvitesResponse(r));
+            var fbb = new FlatBufferBuilder(32);
+            GetUserInvitesRequest.StartGetUserInvitesRequest(fbb);
+            fbb.Finish(GetUserInvitesRequest.EndGetUserInvitesRequest(fbb).Value);
+            var response = await AsyncContext.Default.Request<fbs.networking.socket.user.invite.GetUserInvitesResponse>(fbb);
 
             return new GetUserInvitesResponse(response);
         }
 
         public async Task<ReferralInfo> GetReferralInfoAsync(string referralCode)
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
+            // An HTTP table: posted to the HTTP API, not sent on the socket.
+            var fbb = new FlatBufferBuilder(64);
+            var c = fbb.CreateString(referralCode);
+            var request = fbs.networking.http.GetReferralInfoRequest.CreateGetReferralInfoRequest(fbb, c);
+            var response = await RemoteEnvironment.Current.PostAsync(fbb,
+                fbs.networking.http.HTTPRequest.CreateHTTPRequest(fbb, fbs.networking.http.HTTPRequestContent.GetReferralInfoRequest, request.Value),
+                "referrals/info");
+            if (!response.IsSuccess || !response.TryGetResponse<fbs.networking.http.GetReferralInfoResponse>(out var info))
             {
-                // FlatBuffers strings must be created before StartGetReferralInfoRequest, because
-                // nested objects cannot be built while a table is open.
-                var c = fbb.CreateString(referralCode);
-                GetReferralInfoRequest.StartGetReferralInfoRequest(fbb);
-                GetReferralInfoRequest.AddReferralCode(fbb, c);
-                return GetReferralInfoRequest.EndGetReferralInfoRequest(fbb).Value;
-            }, (r) => GetReferralInfoResponse.GetRootAsGetReferralInfoResponse(r));
-
-            var fbs = response.Value.Fbs.Value;
-            // The items are copied out of the buffer into a managed array, so the result does not
-            // index back into the response.
-            var referrerItems = new GameItem[fbs.ReferrerItemsLength];
-            for (int i = 0; i < referrerItems.Length; i++)
-            {
-                referrerItems[i] = fbs.ReferrerItems(i).Value;
+                return null;
             }
 
-            var referralStatus = new ReferralStatus(response.Value.ReferralStatus.Value);
-
-            return new ReferralInfo(referrerItems, referralStatus);
+            return new ReferralInfo(info);
         }
 
         public async Task<ReferralStatus> ClaimReferralRewardAsync(string rewardId)
         {
-            var response = await NetworkingService.SendWithResponse((fbb) =>
-            {
-                // Created before the table is started, for the same FlatBuffers ordering rule.
-                var r = fbb.CreateString(rewardId);
-                ClaimReferralRewardRequest.StartClaimReferralRewardRequest(fbb);
-                ClaimReferralRewardRequest.AddRewardId(fbb, r);
-                return ClaimReferralRewardRequest.EndClaimReferralRewardRequest(fbb).Value;
-            }, (r) => ClaimReferralRewardResponse.GetRootAsClaimReferralRewardResponse(r));
-
-            // Only NotAllRecruited gets its own error code. Every result other than Success is
-            // reported as EConnectionError.
-            switch (response.Error)
-            {
-                case ClaimReferralRewardResult.NotAllRecruited:
-                {
-                    throw new ResultException((int)ReferralsResult.NotAllRecruited);
-                }
-                case ClaimReferralRewardResult.Success:
-                {
-                    return new ReferralStatus(response.Status.Value);
-                }
-                default:
-                {
-                    throw new ResultException((int)ReferralsResult.EConnectionError);
-                }
-            }
+            // Created before the table is started, for the FlatBuffers ordering rule. A refused
+            // claim comes back as the request's error.
+            var fbb = new FlatBufferBuilder(64);
+            var r = fbb.CreateString(rewardId);
+            fbb.Finish(ClaimReferralRewardRequest.CreateClaimReferralRewardRequest(fbb, r).Value);
+            var response = await AsyncContext.Default.Request<ClaimReferralRewardResponse>(fbb);
+            return new ReferralStatus(response.Status.Value);
         }
 
         public ReferralsManager() { }
@@ -265,7 +232,7 @@ namespace Highrise
             {
                 if (Rewards == null || Rewards.Length == 0) { return 0; }
                 // The last reward's milestone is taken as the cap. With no rewards the cap is 0.
-                return Rewards[Rewards.Length - 1].Milestone;
+                return Rewards[Rewards.Length - 1].AwardsAt;
             }
         }
 
@@ -276,7 +243,7 @@ namespace Highrise
                 // With no rewards, nothing counts as fully recruited, even though MaxRecruits is
                 // then 0.
                 if (Rewards == null || Rewards.Length == 0) { return false; }
-                return Rewards[Rewards.Length - 1].Milestone <= NumRecruited;
+                return Rewards[Rewards.Length - 1].AwardsAt <= NumRecruited;
             }
         }
     }

@@ -509,7 +509,9 @@ namespace Highrise {
                     contactOpts_: fbs.networking.http.CreateUserRequest.CreateContactOptsVector(fbb, new[] {
                         fbs.networking.http.ContactOpt.NONE
                     }),
-                    pose: new Pose().ToDefaultQuest().Serialize(fbb)
+                    pose: new Pose().ToDefaultQuest().Serialize(fbb),
+                    // The invite code of the link the user came by, counted for its maker.
+                    referralCode: userInfo.ReferralCode != null ? fbb.CreateString(userInfo.ReferralCode) : default
                 ).Value
             ));
 

@@ -38,17 +38,19 @@ namespace GameServer
 		private sealed class ItemDefinition
 		{
 			public string Id { get; set; }
+			public fbs.item.GameItemType Type { get; set; }
 			public int Amount { get; set; }
 		}
 
 		private sealed class EventsData
 		{
 			public SeasonDefinition Season { get; set; }
+			public ReferralsDefinition Referrals { get; set; }
 		}
 
 		private static readonly EventsData EventsFile = JsonSerializer.Deserialize<EventsData>(
 			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "events.json")),
-			new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+			new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } });
 
 		// When the season began here (its window runs Days from then).
 		private readonly DateTimeOffset _seasonStart = DateTimeOffset.UtcNow;
@@ -162,12 +164,13 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.item.GameItem { Id, Amount }.</summary>
+		/// <summary>fbs.item.GameItem { Id, Type, Amount }.</summary>
 		private static Offset<fbs.item.GameItem> ItemTable(FlatBufferBuilder fbb, ItemDefinition item)
 		{
 			var id = fbb.CreateString(item.Id);
 			fbb.StartTable(3);
 			fbb.AddInt(2, item.Amount, 0);
+			fbb.AddInt(1, (int)item.Type, 0);
 			fbb.AddOffset(0, id.Value, 0);
 			return new Offset<fbs.item.GameItem>(fbb.EndTable());
 		}

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and messages, pushed to their members; the unseen indicators; the room directory and room search; each room's voice channel; the season pass), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles; the inbox's conversations and messages, pushed to their members; the unseen indicators; the room directory and room search; each room's voice channel; the season pass; invite links and referrals), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -107,6 +107,10 @@ namespace GameServer
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
+			_socketRequests["invite_CreateInviteLinkRequest"] = CreateInviteLinkAsync;
+			_socketRequests["invite_GetInviteStatusRequest"] = InviteStatusAsync;
+			_socketRequests["invite_GetUserInvitesRequest"] = UserInvitesAsync;
+			_socketRequests["invite_ClaimReferralRewardRequest"] = ClaimReferralRewardAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -194,6 +198,7 @@ namespace GameServer
 				HTTPRequestContent.LoginRequest => SignOn(request.Content<LoginRequest>().Value, out user),
 				HTTPRequestContent.CreateUserRequest => SignUp(request.Content<CreateUserRequest>().Value, out user),
 				HTTPRequestContent.GetLocalUsersRequest => LocalUsers(request.Content<GetLocalUsersRequest>().Value),
+				HTTPRequestContent.GetReferralInfoRequest => ReferralInfo(request.Content<GetReferralInfoRequest>().Value),
 				_ => HttpError(400, $"unsupported request {request.ContentType}"),
 			};
 			_log?.WriteLine($"http {context.Request.Url.AbsolutePath} {request.ContentType} {user ?? "-"}");
@@ -276,6 +281,7 @@ namespace GameServer
 					if (request.Metadata?.VendorId is { } vendorId)
 						account.VendorIds.Add(vendorId);
 					_users.Add(account);
+					CountReferral(account, request.ReferralCode);
 					token = Issue(account);
 					user = account.Username;
 				}

@@ -2,6 +2,7 @@ using System.IO;
 using System.Threading.Tasks;
 using fbs.networking.socket.user.season;
 using Google.FlatBuffers;
+using Highrise.Analytics;
 using Highrise.UI;
 using Peltabex;
 using UnityEngine.UIElements;
@@ -10,9 +11,10 @@ using Xunit;
 namespace Highrise.Tests
 {
 	/// <summary>
-	/// The season pass against the game server's stand-in: a signed-in session gets the season the
-	/// server keeps, and the claim the season pass sends for a reached tier is given once and
-	/// refused the second time.
+	/// The season pass and referrals against the game server's stand-in: a signed-in session gets
+	/// the season the server keeps, and the claim the season pass sends for a reached tier is given
+	/// once and refused the second time; an invite link made by one user counts for it once a new
+	/// user signs up by it.
 	/// </summary>
 	[Collection("Start")]
 	public class EventsTests
@@ -41,6 +43,43 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => again.IsCompleted), "the second claim was not answered");
 			Assert.True(again.IsFaulted);
 			Assert.Contains("ada is refused tier 0/1 (tier already claimed)", log.ToString());
+		}
+
+		[Fact]
+		public void AnInviteLinkIsMadeAndCountedForItsMakerWhenANewUserSignsUpWithIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			string link;
+			using (var run = new LoginTests.Run(port))
+			{
+				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
+				var made = ReferralsManager.Instance.GetInviteLinkAsync(null);
+				Assert.True(LoginTests.Run.Until(() => made.IsCompleted), "the invite link was not made");
+				link = made.Result;
+			}
+			Assert.StartsWith(Deeplinks.ReferralDeeplinkBaseUrl, link);
+
+			// A new user comes by the link (resolved as the app opens, as the attribution SDK hands it on) and signs up.
+			using (var run = new LoginTests.Run(port))
+			{
+				Assert.True(LoginTests.Run.Until(() => ReferralsManager.IsLoaded), "the referrals module did not load");
+				SignalBus.Dispatch(new SingularDeeplinkResolved(link, null));
+				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected bo"), "type username bo", "type password secret-2", "tap create-account-button");
+			}
+			var referred = Deeplinks.PastDeeplink?.ReferralCode;
+			Deeplinks.PastDeeplink = null;
+			Assert.Equal(link.Substring(Deeplinks.ReferralDeeplinkBaseUrl.Length), referred);
+			Assert.Contains("of ada used by bo (1 recruited)", log.ToString());
+
+			// The maker's referral status counts the new user.
+			using (var run = new LoginTests.Run(port))
+			{
+				run.Input(() => Session.Instance.IsConnected && log.ToString().Split("socket connected ada").Length == 3, "type username ada", "type password secret-1", "tap login");
+				var status = ReferralsManager.Instance.GetReferralStatusAsync();
+				Assert.True(LoginTests.Run.Until(() => status.IsCompleted), "the referral status was not answered");
+				Assert.Equal(1u, status.Result.NumRecruited);
+			}
 		}
 	}
 }

@@ -32,8 +32,9 @@ namespace Highrise.Client
         }
 
         /// <summary>
-        /// The catalog's item for a game item, found by its id.
+        /// The catalog's item for a game item, found by its id; one the catalog does not hold is
+        /// the game item's own (GameItem.ToItem).
         /// </summary>
-        public static Item GetItem(GameItem gameItem) => gameItem == null ? null : GetItem(gameItem.Id);
+        public static Item GetItem(GameItem gameItem) => gameItem == null ? null : GetItem(gameItem.Id) ?? gameItem.ToItem();
     }
 }

@@ -16,6 +16,7 @@ public struct CreateUserRequest : IFlatbufferObject
   public string Username { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public fbs.networking.ClientMetadata? Metadata { get { int o = __p.__offset(10); if (o == 0) return null; var metadata = new fbs.networking.ClientMetadata(); metadata.__init(__p.__indirect(o + __p.bb_pos), __p.bb); return metadata; } }
   public string Password { get { int o = __p.__offset(28); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string ReferralCode { get { int o = __p.__offset(26); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 
   /// <summary>The outfit comes as the offset value of a finished ClothingEntityList.</summary>
   public static Offset<CreateUserRequest> CreateCreateUserRequest(FlatBufferBuilder builder,
@@ -25,9 +26,11 @@ public struct CreateUserRequest : IFlatbufferObject
       int outfitHash = 0,
       VectorOffset optBits_ = default(VectorOffset),
       VectorOffset contactOpts_ = default(VectorOffset),
-      Offset<fbs.user.Pose> pose = default(Offset<fbs.user.Pose>)) {
+      Offset<fbs.user.Pose> pose = default(Offset<fbs.user.Pose>),
+      StringOffset referralCode = default(StringOffset)) {
     builder.StartTable(16);
     AddPose(builder, pose);
+    AddReferralCode(builder, referralCode);
     AddContactOpts(builder, contactOpts_);
     AddOptBits(builder, optBits_);
     AddPassword(builder, password);
@@ -40,6 +43,7 @@ public struct CreateUserRequest : IFlatbufferObject
   public static void AddUsername(FlatBufferBuilder builder, StringOffset usernameOffset) { builder.AddOffset(0, usernameOffset.Value, 0); }
   public static void AddOutfit(FlatBufferBuilder builder, Offset<fbs.clothing.ClothingEntityList> outfitOffset) { builder.AddOffset(2, outfitOffset.Value, 0); }
   public static void AddMetadata(FlatBufferBuilder builder, Offset<fbs.networking.ClientMetadata> metadataOffset) { builder.AddOffset(3, metadataOffset.Value, 0); }
+  public static void AddReferralCode(FlatBufferBuilder builder, StringOffset referralCodeOffset) { builder.AddOffset(11, referralCodeOffset.Value, 0); }
   public static void AddPassword(FlatBufferBuilder builder, StringOffset passwordOffset) { builder.AddOffset(12, passwordOffset.Value, 0); }
   public static void AddOptBits(FlatBufferBuilder builder, VectorOffset optBitsOffset) { builder.AddOffset(13, optBitsOffset.Value, 0); }
   public static VectorOffset CreateOptBitsVector(FlatBufferBuilder builder, byte[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte(data[i]); return builder.EndVector(); }

@@ -8,6 +8,7 @@ public struct GetReferralInfoRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string ReferralCode { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public static Offset<fbs.networking.http.GetReferralInfoRequest> CreateGetReferralInfoRequest(FlatBufferBuilder builder,
       StringOffset referralCodeOffset = default(StringOffset)) {
     // Two vtable slots are reserved, but only the referral code in slot 0 is ever set.
