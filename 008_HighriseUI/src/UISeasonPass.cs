@@ -137,7 +137,17 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             Subscribe<SeasonUpdated>(OnSeasonUpdated);
-            SetUpSeason(SeasonClient.Instance.CurrentSeason, false);
+        }
+
+        /// <summary>
+        /// The season is set up once the views below have begun their display too (a reward tile
+        /// clears its state as it begins), so what it binds on them stays.
+        /// </summary>
+        protected override void OnDisplayChanged()
+        {
+            base.OnDisplayChanged();
+            if (IsDisplayed)
+                SetUpSeason(SeasonClient.Instance.CurrentSeason, false);
         }
 
         protected override void OnDisplayEnd()
