@@ -45,7 +45,7 @@ namespace fbs.networking.socket.feed
     public struct CreateCommentRequest : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
         /// <summary>
         /// Leaving screenContext at ScreenContext.None keeps the schema default.
@@ -54,26 +54,30 @@ namespace fbs.networking.socket.feed
             StringOffset postIdOffset = default, StringOffset contentOffset = default,
             fbs.feed.ScreenContext screenContext = fbs.feed.ScreenContext.None)
         {
-            return new Offset<CreateCommentRequest>();
+            builder.StartTable(3);
+            AddScreenContext(builder, screenContext);
+            AddContent(builder, contentOffset);
+            AddPostId(builder, postIdOffset);
+            return EndCreateCommentRequest(builder);
         }
 
-        public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { }
+        public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { builder.AddOffset(0, postIdOffset.Value, 0); }
 
-        public static void AddContent(FlatBufferBuilder builder, StringOffset contentOffset) { }
+        public static void AddContent(FlatBufferBuilder builder, StringOffset contentOffset) { builder.AddOffset(1, contentOffset.Value, 0); }
 
-        public static void AddScreenContext(FlatBufferBuilder builder, fbs.feed.ScreenContext screenContext) { }
+        public static void AddScreenContext(FlatBufferBuilder builder, fbs.feed.ScreenContext screenContext) { builder.AddInt(2, (int)screenContext, (int)fbs.feed.ScreenContext.None); }
 
         public static Offset<CreateCommentRequest> EndCreateCommentRequest(FlatBufferBuilder builder)
         {
-            return new Offset<CreateCommentRequest>();
+            return new Offset<CreateCommentRequest>(builder.EndTable());
         }
     }
 
     public struct CreateCommentResponse : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
-        public fbs.feed.Comment? Comment => default;
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public fbs.feed.Comment? Comment { get { int o = __p.__offset(4); return o != 0 ? (fbs.feed.Comment?)(new fbs.feed.Comment()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
     }
 
     public struct CreatePostRequest : IFlatbufferObject
