@@ -30,11 +30,17 @@ namespace Highrise.UI
         /// </summary>
         public static UIDirectorySearch Instantiate(Tab selectedTab = Tab.Rooms)
         {
-            return null;
+            var view = Instantiate<UIDirectorySearch>();
+            view._searchTabs.SetPage((int)selectedTab, false);
+            return view;
         }
 
         protected override void Bind()
         {
+            _search.RegisterValueChangedCallback(OnSearchChanged);
+            _searchTabs.RegisterCallback<PageChanged>(OnPageChanged);
+            _searchTabs.Provider = this;
+            _searchTabs.AddPages(2);
         }
 
         protected override void OnDisplayBegin()
@@ -47,17 +53,19 @@ namespace Highrise.UI
         
         private void OnSearchChanged(ChangeEvent<string> evt)
         {
+            GetActiveSearchPage()?.UpdateQuery(evt.newValue);
         }
 
         private void OnPageChanged(PageChanged evt)
         {
+            GetActiveSearchPage()?.UpdateQuery(_search.value);
         }
 
         private void OnSuggestedTagSelected(string tag)
         {
         }
 
-        private ISearchPage GetActiveSearchPage() { return null; }
+        private ISearchPage GetActiveSearchPage() { return _searchTabs.Page as ISearchPage; }
 
         private void OnCancelPress()
         {
@@ -75,11 +83,15 @@ namespace Highrise.UI
         
         public UIView ViewForPage(int index)
         {
-            return null;
+            // The rooms page (UIRoomsSearch) is not in the build yet, so that page stays empty.
+            return (Tab)index == Tab.Worlds
+                ? _worldsSearch ??= UIWorldsSearch.Instantiate(OnSuggestedTagSelected, OnWorldSelected)
+                : _roomsSearch;
         }
 
         private void OnWorldSelected(WorldInfo world)
         {
+            UIExploreTab.OnWorldSelected(world);
         }
         
         private void OnWillHideVirtualWorldPlayer(Highrise.Signals.WillHideVirtualWorldPlayer a)

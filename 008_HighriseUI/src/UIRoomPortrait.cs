@@ -127,6 +127,7 @@ namespace Highrise.UI
             {
                 _roomInfoButton.Hide();
             }
+            _roomInfoButton.OnClick(ToggleRoomInfo);
 
             // The edit and camera buttons start non-clickable; OnRoomLoaded later decides their
             // picking mode.
@@ -291,7 +292,7 @@ namespace Highrise.UI
         {
             // The room directory is created once and reused for later opens and for the
             // screenshot's return action.
-            _roomDirectory ??= Instantiate<UIDirectorySearch>();
+            _roomDirectory ??= UIDirectorySearch.Instantiate(UIDirectorySearch.Tab.Worlds);
             UIPopup.Open(_roomDirectory);
             _roomDirectory.Display(true);
         }

@@ -48,6 +48,7 @@ namespace Highrise.UI
 
             EnableInClassList(UssClasses.Hoverable, true);
             EnableInClassList(UssClasses.Pressable, true);
+            this.OnClick(OnPress);
         }
 
         public void BindWorld(WorldInfo info, Action onPress, Action onLongPress = null)

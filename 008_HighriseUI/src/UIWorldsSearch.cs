@@ -23,14 +23,17 @@ namespace Highrise.UI
         /// The debouncer is shared with the search provider so that rapid typing results in one
         /// query, not a request per keystroke.
         /// </summary>
-        private readonly CallsDebouncer _debouncer;
+        private readonly CallsDebouncer _debouncer = new(0.5f);
         private string _query;
         private Action<string> _onTagSelected;
         private Action<WorldInfo> _onWorldSelected;
 
         public static UIWorldsSearch Instantiate(Action<string> onTagSelected, Action<WorldInfo> onWorldSelected)
         {
-            return null;
+            var view = UIView.Instantiate<UIWorldsSearch>();
+            view._onTagSelected = onTagSelected;
+            view._onWorldSelected = onWorldSelected;
+            return view;
         }
 
         protected override void Bind()
@@ -42,6 +45,10 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
+            _debouncer.Dispose();
+            _onTagSelected = null;
+            _onWorldSelected = null;
+            base.OnDispose();
         }
 
         /// <summary>
@@ -49,10 +56,15 @@ namespace Highrise.UI
         /// </summary>
         public void UpdateQuery(string query)
         {
+            if (query == _query) return;
+
+            _query = query;
+            _debouncer.CallDebounced(PerformSearch);
         }
 
         private void PerformSearch()
         {
+            _searchWorlds.Cells.Provider = new UIWorldsSearchProvider(_debouncer, _query, OnWorldSelected, OnSuggestionsChanged);
         }
 
         private void OnSuggestionsChanged(string[] tags, WorldInfo[] recentWorlds)
@@ -76,6 +88,7 @@ namespace Highrise.UI
 
         private void OnWorldSelected(WorldInfo world)
         {
+            _onWorldSelected?.Invoke(world);
         }
 
         [Preserve]

@@ -19,6 +19,10 @@ namespace Highrise.UI
 
         public UIWorldsSearchProvider(CallsDebouncer debouncer, string search, Action<WorldInfo> onWorldSelected, Action<string[], WorldInfo[]> onSuggestionsChanged)
         {
+            _debouncer = debouncer;
+            _query = search;
+            _onWorldSelected = onWorldSelected;
+            _onSuggestionsChanged = onSuggestionsChanged;
         }
 
         /// <summary>
@@ -26,16 +30,24 @@ namespace Highrise.UI
         /// </summary>
         public override async Task<PrefetchResult<WorldInfo>?> FetchPageAsync(int pageIndex, WorldInfo lastKnownItem)
         {
-            return null;
+            // The search's pages count from 1; its answer holds the worlds (rooms) whose name holds
+            // the query, ten a page.
+            var response = await RoomDirectoryManager.Instance.SearchRoomsAsync(FetchContext, _query, pageIndex + 1);
+            var worlds = new WorldInfo[response?.ResultLength ?? 0];
+            for (var i = 0; i < worlds.Length; i++)
+                worlds[i] = new WorldInfo(response.Value.Result(i).Value);
+            return new PrefetchResult<WorldInfo>(worlds, worlds.Length == 10);
         }
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            return null;
+            return UIView.Instantiate<UIWorldCell>();
         }
 
         public override void BindCell(UIView cell, int index)
         {
+            var world = Items[index];
+            ((UIWorldCell)cell).BindWorld(world, () => _onWorldSelected?.Invoke(world));
         }
 
         /// <summary>
