@@ -40,7 +40,6 @@ namespace Highrise.UI
             _search.RegisterValueChangedCallback(OnSearchChanged);
             _searchTabs.RegisterCallback<PageChanged>(OnPageChanged);
             _searchTabs.Provider = this;
-            _searchTabs.AddPages(2);
         }
 
         protected override void OnDisplayBegin()
@@ -71,6 +70,11 @@ namespace Highrise.UI
         {
         }
         
+        /// <summary>
+        /// One page a tab: rooms and worlds.
+        /// </summary>
+        public int TabPageCount => 2;
+
         public VisualElement TabForPage(int index)
         {
             return null;

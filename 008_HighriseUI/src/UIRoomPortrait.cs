@@ -293,7 +293,7 @@ namespace Highrise.UI
             // The room directory is created once and reused for later opens and for the
             // screenshot's return action.
             _roomDirectory ??= UIDirectorySearch.Instantiate(UIDirectorySearch.Tab.Worlds);
-            UIPopup.Open(_roomDirectory);
+            Game.Instance.OpenModal(_roomDirectory, true);
             _roomDirectory.Display(true);
         }
 

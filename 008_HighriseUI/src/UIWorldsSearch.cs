@@ -64,7 +64,7 @@ namespace Highrise.UI
 
         private void PerformSearch()
         {
-            _searchWorlds.Cells.Provider = new UIWorldsSearchProvider(_debouncer, _query, OnWorldSelected, OnSuggestionsChanged);
+            _searchWorlds.BindProvider(new UIWorldsSearchProvider(_debouncer, _query, OnWorldSelected, OnSuggestionsChanged));
         }
 
         private void OnSuggestionsChanged(string[] tags, WorldInfo[] recentWorlds)

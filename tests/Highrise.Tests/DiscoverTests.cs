@@ -60,6 +60,25 @@ namespace Highrise.Tests
 			Assert.Equal(0, none.Result.Value.ResultLength);
 		}
 
+		[Fact]
+		public void TheDirectorySearchListsARoomAPeerIsInAndTappingItsCellJoinsIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			using var bob = Peer(port, "bob", "rooftop");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The directory search as the room screen's room-info button opens it: its worlds page lists
+			// the rooms whose name holds the query, and a tap on a world cell joins its room.
+			Game.Instance.OpenModal(UIDirectorySearch.Instantiate(UIDirectorySearch.Tab.Worlds), true);
+			run.Input(() => Room.Current?.Address?.Id == "rooftop", "tap tab-shop", "type search roof", "tap name");
+			Assert.Contains("search rooms \"roof\" page 1 for ada: 1 found", log.ToString());
+			Assert.Contains("room rooftop: ada joined (2 in it)", log.ToString());
+			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
 		private static RoomTests.Peer Peer(int port, string username, string roomId)
 		{
