@@ -37,7 +37,7 @@ namespace Highrise.UI
 
             // The chat is shown right away if a room is already loaded when binding runs, since
             // the RoomLoaded signal for it has already gone.
-            if (RoomManager.Instance.Room != null && Local.User.HasPreferencesLoaded)
+            if (RoomManager.Instance.Room != null && User.Local != null)
             {
                 UpdateChatDisplay();
             }

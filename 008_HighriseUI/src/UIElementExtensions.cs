@@ -59,6 +59,11 @@ namespace Highrise.UI
 
         public static void Show(this VisualElement element) => element.SetDisplay(true);
 
+        /// <summary>
+        /// Taps on the element stop there: the views below it no longer hear them.
+        /// </summary>
+        public static void StopPropagation(this VisualElement element) => element.RegisterCallback<PointerDownEvent>(evt => evt.StopPropagation());
+
         public static void Show(this VisualElement element, bool show) => element.SetDisplay(show);
 
         public static void Hide(this VisualElement element) => element.SetDisplay(false);

@@ -16,6 +16,11 @@ namespace Highrise
         LocalAvatarWhisperEvents LocalAvatarWhisperEvents => new(this);
 
         /// <summary>
+        /// Taps on the local avatar in this room.
+        /// </summary>
+        LocalAvatarTapEvents LocalAvatarTapEvents => new();
+
+        /// <summary>
         /// The room's chat channels.
         /// </summary>
         RoomChannels Channels => new();

@@ -430,6 +430,9 @@ namespace Highrise.UI {
         }
 
         public void Refresh() {
+            UpdateState();
+            UpdateCommandSearch();
+            UpdateCommandAutocomplete();
         }
 
         private void OnInputChanged(string input) {

@@ -46,7 +46,7 @@ namespace Peltabex.UI
         private const float EmotesHeight = 224f;
         private const int MaxChatInputLength = 256;
         private const float TypingIndicatorTimeout = 2f; // in seconds
-        private static readonly StyleLengthMemberProvider<IStyle> s_heightTweenProvider = CaltaNia.Tweening.Member.Length<IStyle>(length => length.value, (style, value) => style.height = value);
+        private static readonly StyleLengthMemberProvider<IStyle> s_heightTweenProvider = CaltaNia.Tweening.Member.Length<IStyle>(style => style.height, (style, value) => style.height = value);
 
         [Bind] private UICollectionCells _historyCells;
         [Bind] private UITextField _chatInput;
@@ -98,7 +98,9 @@ namespace Peltabex.UI
 
             _historyButton.OnPress += ToggleHistory;
 
-            _textCommands = new UITextCommands();
+            _textCommands = UITextCommands.Instantiate();
+            _chatInput.parent.Add(_textCommands);
+            _textCommands.Attach(_chatInput);
             
             OnAwake();
 
@@ -131,6 +133,13 @@ namespace Peltabex.UI
         /// Whether the return key sends the line (set by the container in desktop editors).
         /// </summary>
         public bool EnableSendOnReturn { get; set; }
+
+        /// <summary>
+        /// The address of the room whose chat this is, as the container last set it.
+        /// </summary>
+        public RoomAddress EditorRoomId { get; private set; }
+
+        public void SetEditorRoomId(RoomAddress address) => EditorRoomId = address;
 
         /// <summary>
         /// The count of players in the chat's room.
@@ -204,10 +213,10 @@ namespace Peltabex.UI
                         
             void DoOpenReportModal()
             {
-                var body = SafeTranscriber.GetText(translatable.Translate(), "NA");
+                var body = translatable.Text ?? "NA";
                 // The body falls back to "NA" when the translated text can't be read.
                 var reportSubject = CreateChatReportSubject(evt.UserId, body, _room.Info.Id);
-                UIModalDialog.OpenReportCantDo(evt.User.Name, evt.UserId, reportSubject);
+                UIPopup.Open(Highrise.UI.UIReport.UIReport.Instantiate(reportSubject));
             }
 
             void FetchLastestMessagesAndReport()
@@ -235,9 +244,10 @@ namespace Peltabex.UI
             }
             
             
-            var contextMenu = new ContextMenu();
+            var contextMenu = new List<UIActionSheet.Button>();
+            UIActionSheet.Button MenuOption(string title, Action action) => new() { Title = title, Action = action };
             
-            contextMenu.Add(new MenuOption("User Profile", () =>
+            contextMenu.Add(MenuOption("User Profile", () =>
             {
                 if (evt.User != null)
                 {
@@ -253,7 +263,7 @@ namespace Peltabex.UI
                 }           
             }));
             
-            contextMenu.Add(new MenuOption("Ignore User", () =>
+            contextMenu.Add(MenuOption("Ignore User", () =>
             {
                 Debug.Log($"Ignore user: {evt.UserId}");
                 IgnoredUsers.Ignore(evt.User);
@@ -268,28 +278,28 @@ namespace Peltabex.UI
                 _scrollView.MarkDirtyRepaint();
             }));
             
-            contextMenu.Add(new MenuOption("Mention", () =>
+            contextMenu.Add(MenuOption("Mention", () =>
             {
                 MentionUser(evt.User);
             }));
             
-            contextMenu.Add(new MenuOption("Copy", () =>
+            contextMenu.Add(MenuOption("Copy", () =>
             {
                 // do not load content if compacted already
                 if (evt.IsCompacted)
                 {
-                    SafeTranscriber.CopyText(translatable.Translate());
+                    GUIUtility.systemCopyBuffer = translatable.Text;
                 }
                 else
                 {
                     MessageLoader.InitializeLoad(evt, (loadedEvent, result) =>
                     {
-                        SafeTranscriber.CopyText(loadedEvent.Text.Text);
+                        GUIUtility.systemCopyBuffer = loadedEvent.Text.Text;
                     });
                 }
             }));
             
-            contextMenu.Add(new MenuReport(() =>
+            contextMenu.Add(MenuOption("Report", () =>
             {
                 if (evt.IsCompacted)
                 {
@@ -301,9 +311,9 @@ namespace Peltabex.UI
                 }
             }));
             
-            if (_room.LocalPlayer.Moderation.CanDelete(evt.UserId))
+            if (User.Local.HasModPrivilege)
             {
-                contextMenu.Add(new MenuOption("Delete Chat", () =>
+                contextMenu.Add(MenuOption("Delete Chat", () =>
                 {
                     UIModalDialog.OpenRedDotConfirm("Delete Chat", "Are you sure you want to delete this message?",
                         () =>
@@ -320,7 +330,7 @@ namespace Peltabex.UI
             // support seeing flagged long messages
             if (evt.Type == ChatEvent.ChatEventType.Long && evt.IsCompacted)
             {
-                contextMenu.Add(new MenuOption("Message Details", () =>
+                contextMenu.Add(MenuOption("Message Details", () =>
                 {
                     MessageLoader.InitializeLoad(evt, (loadedEvt, result) =>
                     {
@@ -329,22 +339,12 @@ namespace Peltabex.UI
                 }));
             }
             
-            if (Peltabex.Client.Settings.CurrentValue.Developer_InGameModHelper)
+            if (User.Local.HasModPrivilege)
             {
-                contextMenu.Add(new MenuSpace());
                 
-                 contextMenu.Add(new MenuOption("Moderate", () =>
+                 contextMenu.Add(MenuOption("Moderate", () =>
             {
-                InGamePanelManager.I.Open(Panel.ModeratePlayerAction, open =>
-                {
-                    if (open == false)
-                        return;
-
-                    var playerAction = InGameRevampedUI.Current.Get<UIModeratePlayerAction>(Panel.ModeratePlayerAction);
-                
-                    playerAction.Person = evt.User;
-                    playerAction.Append(evt);
-                });
+                UIPopup.Open(Highrise.UI.UIReport.UIReport.Instantiate(CreateChatReportSubject(evt.UserId, evt.Text.Text, _room.Info.Id)));
             }));
             //Only for ids that can be tested in production
             var userIdsToTestAccess = new string[3] {
@@ -353,10 +353,9 @@ namespace Peltabex.UI
                 "000000000000000000000003" //test
             };
             
-            if ((User.Local.IsAdmin || userIdsToTestAccess.Contains(User.Local.Id))
-                && _dataModel.LocalPlayer.CurrentRoom.ModerationStage == 0 && _dataModel.LocalPlayer.CurrentRoom.IsModerationRoom == false)
+            if (User.Local.IsAdmin || userIdsToTestAccess.Contains(User.Local.Id))
             {
-                contextMenu.Add(new MenuOption("Edit the Reward Sign", () =>
+                contextMenu.Add(MenuOption("Edit the Reward Sign", () =>
                 {
                     Debug.Log("TODO handle RewardSignPanelView");
                 }));
@@ -364,9 +363,8 @@ namespace Peltabex.UI
             
             if (evt.Type == ChatEvent.ChatEventType.Get)
             {
-                contextMenu.Add(new MenuSpace());
                 
-                contextMenu.Add(new MenuOption("View Logs", () =>
+                contextMenu.Add(MenuOption("View Logs", () =>
                 {
                     _room.Channels.GetPlayerStorage.ReqPlayerStorage(evt.UserId);
                 }));
@@ -385,7 +383,7 @@ namespace Peltabex.UI
                     blockPosition = new Vector2(historyCell.layout.position.x,  historyCell.layout.position.y);
             }
             
-            contextMenu.Show(blockPosition);
+            UIPopup.Open(UIActionSheet.Instantiate(contextMenu));
         }
 
         protected virtual IReportSubject CreateChatReportSubject(string userID, string message, string roomID) => null;
@@ -477,10 +475,7 @@ namespace Peltabex.UI
             
             bool IsHistoryUnreadIndicatorVisible()
             {
-                var row = _historyCells.GetRow(_historyCells.CellCount - 1);
-                var rows = _historyCells.rows;
-                var overflow = _historyCells.CalculateRowRangeVisibility(row, rows.Count - 1);
-                return (overflow & CellRange.GreaterThan) != 0;
+                return !_scrollView.IsAtEnd;
             }
             
             void SetVisibility(VisualElement element, bool visible)
@@ -508,7 +503,7 @@ namespace Peltabex.UI
                 // user is built from the event's name and id.
                 if (!TryGetBot(chatEvent.Name, out var senderBot))
                 {
-                    if (Client.Options.HTTPS)
+                    if (RemoteEnvironment.Current.HttpUrl.StartsWith("https:"))
                         return;
                     
                     senderBot = new User(chatEvent.UserId, chatEvent.Name);
@@ -523,13 +518,13 @@ namespace Peltabex.UI
                 }
                 
                 var avatarUrl = string.Empty;
-                var color = PeltabexColors.PrimaryActive;
+                var color = Color.white;
                 
                 // only bots will hold a valid url and color
                 if (string.IsNullOrEmpty(senderBot.LookUrl) == false)
                 {
                     avatarUrl = senderBot.LookUrl;
-                    color = UIAvatar.GetColorFromUrl(avatarUrl);
+                    color = Color.white;
                 }
 
                 if (chatEvent.UserId == User.Local.Id)
@@ -542,7 +537,7 @@ namespace Peltabex.UI
                 else if(chatEvent.UserId == coreRoom.WhisperConversation.TargetUserId)
                 {
                     // from other to self
-                    AddWhisper(chatEvent.Name, chatEvent.UserId, avatarUrl, PeltabexColors.ColorToHex(color));
+                    AddWhisper(chatEvent.Name, chatEvent.UserId, avatarUrl, "#" + ColorUtility.ToHtmlStringRGB(color));
                     return;
                 }
             }
@@ -812,14 +807,14 @@ namespace Peltabex.UI
             try
             {
                 Debug.Log("TODO CreateCommands");
-                var commands = new Command[] { };
+                var commands = new TextCommand[] { };
 
                 Array.Sort(commands);
-                _chatInput.SetSuggestions(commands);
+                _textCommands.Refresh();
             }
             catch
             {
-                _chatInput.SetSuggestions();
+                _textCommands.Refresh();
             }
         }
 
@@ -833,7 +828,7 @@ namespace Peltabex.UI
             if (message.Length < 2)
             {
                 _userSuggestions.SetClass(UssVisible, false);
-                _userSuggestions.Q<UIScrollViewContent>().Clear();
+                _userSuggestions.Content.Clear();
                 return;
             }
 
@@ -893,31 +888,36 @@ namespace Peltabex.UI
             
             _userSuggestions.Content.Clear();
             
-            _userSuggestions.Content.Children(players, p =>
+            foreach (var p in players)
             {
-                var horizontalArrangement = Create.VisualElement()
-                    .Layout(flexDirection: FlexDirection.Row, alignItems: Align.Center);
+                var horizontalArrangement = new VisualElement { style = { flexDirection = FlexDirection.Row, alignItems = Align.Center } };
 
-                var localPlayerPrefix = p.Item1 == _room.LocalPlayer.Avatar ? $"{Loc.Get(LocaleKeys.You)}, " : "";
-                horizontalArrangement.Add(new UISimpleAvatar(p.Item1));
+                var localPlayerPrefix = p.Item1 == _room.LocalPlayer.Avatar ? $"{Highrise.App.Loc.Get("You")}, " : "";
+                var avatar = new UIUserThumbnail();
+                horizontalArrangement.Add(avatar);
+                avatar.Load((User) p.Item1.User);
                 
-                horizontalArrangement.Add(new UILabel(localPlayerPrefix + p.Item1.Name, padding: new Rect(8, 8, 8, 8))
-                    .Style(UssChatUserSuggestionsLabel));
-                horizontalArrangement.Add(new UILabel().Style(UssChatUserSuggestionsAvatarUsername));
+                var label = new UILabel(localPlayerPrefix + p.Item1.Name) { style = { paddingLeft = 8, paddingTop = 8, paddingRight = 8, paddingBottom = 8 } };
+                label.AddToClassList(UssChatUserSuggestionsLabel);
+                horizontalArrangement.Add(label);
+                horizontalArrangement.Add(new UILabel());
+                horizontalArrangement[2].AddToClassList(UssChatUserSuggestionsAvatarUsername);
 
-                var uiUserSuggestion = horizontalArrangement.CreateRoundedButton(_ => { OnUserSuggestionClicked((User) p.Item1.User); });
-                uiUserSuggestion.Style(UssChatUserSuggestions);
+                var uiUserSuggestion = new UIButton();
+                uiUserSuggestion.Add(horizontalArrangement);
+                uiUserSuggestion.OnPress += () => { OnUserSuggestionClicked((User) p.Item1.User); };
+                uiUserSuggestion.AddToClassList(UssChatUserSuggestions);
 
-                UIAvatar.Animate(uiUserSuggestion, p.Item2);
+                Tween.FloatValue(0f, 1f, 0.15f, v => uiUserSuggestion.style.opacity = v, Ease.QuadInOut).Play();
 
-                return uiUserSuggestion;
-            });
+                _userSuggestions.Content.Add(uiUserSuggestion);
+            }
 
             _userSuggestions.SetClass(UssVisible, players.Count > 0);
             _chatInput.SetClass(UssChatUserSuggestions, players.Count > 0);
 
             if (_userSuggestions.ClassListContains(UssVisible))
-                _userSuggestions.Q<UIScrollViewContent>().Q<VisualElement>(null, UssSelected)?.ScrollIntoView();
+                _userSuggestions.ScrollTo(_userSuggestions.Content.Q<VisualElement>(null, UssSelected));
         }
 
         private void OnUserSuggestionClicked(User user)
@@ -953,7 +953,7 @@ namespace Peltabex.UI
             }
             else
             {
-                var invisibleMode = _room.Bots.FirstOrDefault()?.GetType() == typeof(InvisibleBotModel);
+                var invisibleMode = _room.Bots.FirstOrDefault()?.IsSpectator == true;
                 
                 if (invisibleMode && _room.Bots.Any(bot => bot.User.Id == whisperId))
                     return;
@@ -962,7 +962,7 @@ namespace Peltabex.UI
             _whisperedName = user.Name;
             
             Room coreRoom = (Room) _room;
-            coreRoom.WhisperConversation.NotifyWhisperTarget(user.Id, user.Name, user.LookUrl, user.Color);
+            coreRoom.WhisperConversation.NotifyWhisperTarget(user.Id, user.Name, user.LookUrl, null);
 
             // Appends the mention after any text already typed and places the caret at the end.
             _chatInput.value = $"{_chatInput.value.TrimEnd()} @{_whisperedName}, ";
@@ -972,8 +972,7 @@ namespace Peltabex.UI
 
         protected void UpdateVoice()
         {
-            var micState = _dataModel.LocalPlayer.Mic;
-            var showVoice = micState.Enabled && !micState.Muted.Value;
+            var showVoice = User.Local.IsSpeaker && !User.Local.IsSilenced;
             // The mic button shows as muted only when voice is off and the input is enclosed in
             // parentheses.
             var needMic = !string.IsNullOrEmpty(_chatInput.value) && _chatInput.value[0] == '(' && _chatInput.value[^1] == ')';
@@ -996,7 +995,7 @@ namespace Peltabex.UI
         private void OnChatInputPointerDown(PointerDownEvent evt)
         {
             if (Input.touchSupported && Input.GetKey(KeyCode.Mouse0))
-                _chatInput.SetCursorWhileFocused(evt.localPosition);
+                _chatInput.textSelection.SelectRange(_chatInput.value.Length, _chatInput.value.Length);
         }
 
         protected void ShowEmotes(bool show)
@@ -1163,28 +1162,28 @@ namespace Peltabex.UI
             _historyVisible = false;
             _emotes.Hide();
 
-            _muteContext = Peltabex.Client.Async.Start(async ctx =>
+            _muteContext = AsyncContext.Run(async ctx =>
             {
-                if (Client.Debug.IsPeltabexInternalVersion)
+                if (Debug.isDebugBuild)
                     await Client.Debug.ToggleLocalPlayerMute(!Client.Avatar.LocalPlayer.Mute.Value);
 
                 if (Client.Avatar.LocalPlayer.Mute.Value)
                 {
-                    HudLog.Shared.LogMessage(LocaleKeys.Audio.VoiceChat.RecordingResumed, HudLogOptions.Soft);
+                    Highrise.Notifications.Toast.Show(Highrise.App.Loc.Get("Audio.VoiceChat.RecordingResumed"));
                     Client.Avatar.LocalPlayer.Options.Set(AvatarOptions.DisableVoiceChat, false);
                 }
                 else
                 {
-                    UIModalDialog.Open(Loc.Get(LocaleKeys.Audio.VoiceChat.Disable.Title),
-                        Loc.Get(LocaleKeys.Audio.VoiceChat.Disable.Body),
-                        Loc.Get(LocaleKeys.Audio.VoiceChat.Disable.BtnTryAgainLabel),
-                        Loc.Get(LocaleKeys.Audio.VoiceChat.Disable.BtnConfirmLabel),
+                    UIModalDialog.Open(Highrise.App.Loc.Get("Audio.VoiceChat.Disable.Title"),
+                        Highrise.App.Loc.Get("Audio.VoiceChat.Disable.Body"),
+                        Highrise.App.Loc.Get("Audio.VoiceChat.Disable.BtnTryAgainLabel"),
+                        Highrise.App.Loc.Get("Audio.VoiceChat.Disable.BtnConfirmLabel"),
                         tryAgain =>
                         {
                             if (tryAgain) Client.Avatar.LocalPlayer.Options.Set(AvatarOptions.DisableVoiceChat, false);
                         });
 
-                    HudLog.Shared.LogMessage(LocaleKeys.Audio.VoiceChat.RecordingMuted, HudLogOptions.Soft);
+                    Highrise.Notifications.Toast.Show(Highrise.App.Loc.Get("Audio.VoiceChat.RecordingMuted"));
                 }
             });
         }
@@ -1259,7 +1258,7 @@ namespace Peltabex.UI
 
         private void OnTapEvent(TapEvent evt)
         {
-            if (evt.Component?.TapEventOptions == null)
+            if (evt.target == null)
                 return;
             
             ShowEmotes(false);
@@ -1295,7 +1294,7 @@ namespace Peltabex.UI
                 var avatar = _room.GetPlayerByName(username);
                 var avatarUser = (User) avatar.User;
 
-                coreRoom.WhisperConversation.NotifyWhisperTarget(avatarUser.Id, avatarUser.Name, avatarUser.LookUrl, avatarUser.Color);
+                coreRoom.WhisperConversation.NotifyWhisperTarget(avatarUser.Id, avatarUser.Name, avatarUser.LookUrl, null);
                 
                 // A plain direct-message command only sets the whisper target and adds nothing to
                 // history, while the whisper variant falls through so its attached message is
@@ -1320,7 +1319,7 @@ namespace Peltabex.UI
                 // Sending whisper to owner. Add hosted room name banner
                 if (currentWhisperUserId == _room.Info.Owner.Id)
                 {
-                    var messageFormat = TextCommandService.OwnerWhisperResponse.GetText(LocSettings.CurrentValue.CurrentLanguage);
+                    var messageFormat = Highrise.App.Loc.Get("owner_whisper_response");
                     var ownerName = _room.GetPlayerById(_room.Info.Owner.Id).Avatar.Name;
                     messageFormat = string.Format(messageFormat, ownerName);
                     
@@ -1369,7 +1368,7 @@ namespace Peltabex.UI
         
         private void OnRoomCountsChanged(RoomCountsChanged signal)
         {
-            if(signal.Value.RoomId == _room.Info.Id)
+            if(_room == RoomManager.Instance.Room)
             {
                 InRoomPlayersCount = signal.AvatarCount;
             }
@@ -1387,14 +1386,13 @@ namespace Peltabex.UI
 
         private void OnChannelConnectionChanged(RoomChannelsConnectionChanged signal)
         {
-            switch (signal.Value)
+            switch (signal.Connection.IsVoiceChannelActive)
             {
-                case ConnectionState.Connected:
+                case true:
                     break;
-                case ConnectionState.Closed:
-                case ConnectionState.Failed:
+                case false:
                     // Close all player modals and sub modals.
-                    CloseAllPlayerModals(_room);
+                    UIPopup.Close(this);
                     break;
             }
         }

@@ -11,5 +11,10 @@ namespace Highrise.VirtualWorld
         /// Leaves the room: its scene is disposed.
         /// </summary>
         public void Unload() => Dispose();
+
+        /// <summary>
+        /// The local player's whispers in this room.
+        /// </summary>
+        public WhisperConversation WhisperConversation { get; } = new();
     }
 }
