@@ -25,9 +25,9 @@ namespace Highrise.UI
     {
         [Bind] private VisualElement _roomCustom;
         [Bind] private UIRoom _room;
-        // The chat container, live button, widgets and world info are views of classes the build
-        // leaves out (their chains are held nowhere); they are bound as plain views.
-        [Bind] private UIView _roomChat;
+        // The live button, widgets and world info are views of classes the build leaves out (their
+        // chains are held nowhere); they are bound as plain views.
+        [Bind] private UIChatContainer _roomChat;
         [Bind] private UIRoomInfoButton _roomInfoButton;
         [Bind] private VisualElement _touchBlocker;
         [Bind] private VisualElement _editRoomButton;
@@ -462,7 +462,7 @@ namespace Highrise.UI
             }
         }
 
-        public UIView ChatContainer => _roomChat;
+        public UIChatContainer ChatContainer => _roomChat;
 
         public void ShowVirtualWorld()
         {

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 using Highrise.Signals;
 using Highrise.UI;
 using Highrise.VirtualWorld;
@@ -34,5 +35,32 @@ namespace Highrise
             add => MessageBus.Default.AddListener(value.Target, value);
             remove => MessageBus.Default.RemoveListener(value);
         }
+
+        /// <summary>
+        /// The room's chat history, its chat events and its players' storage, served by these channels.
+        /// </summary>
+        public RoomChannels ChatEventHistory => this;
+
+        public RoomChannels ChatEvents => this;
+
+        public RoomChannels GetPlayerStorage => this;
+
+        /// <summary>
+        /// A user's chat events as the server keeps them (each with its guid): the protocol has no
+        /// request for them, so the answer fails and the caller keeps its own copy.
+        /// </summary>
+        public void RequestUserEvents(string userId, Action<AsyncTask<(ChatHistoryMessage, string)[]>> callback) =>
+            callback(AsyncTask<(ChatHistoryMessage, string)[]>.Failed(new NotSupportedException("chat history of " + userId)));
+
+        /// <summary>
+        /// Hides a chat message for the room: the protocol has no request for it; the caller removes
+        /// it from its own history.
+        /// </summary>
+        public void Hide(string guid) => Debug.Log($"[RoomChannels] hide chat {guid}: not sent, the protocol has no request for it");
+
+        /// <summary>
+        /// Asks for a player's storage logs: the protocol has no request for them.
+        /// </summary>
+        public void ReqPlayerStorage(string userId) => Debug.Log($"[RoomChannels] player storage of {userId}: not sent, the protocol has no request for it");
     }
 }

@@ -373,7 +373,7 @@ namespace Highrise.UI {
         }
 
         public static UITextCommands Instantiate() {
-            var view = (UITextCommands)UIAssets.Default.textCommandsUxml.CloneTree()[0];
+            var view = Instantiate<UITextCommands>(UIAssets.Default.textCommandsUxml);
             return view;
         }
 

@@ -83,10 +83,9 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// Players is null rather than an empty sequence, so enumerating it without a null check
-        /// throws.
+        /// The room's avatars.
         /// </summary>
-        public override IEnumerable<IPlayer> Players => null;
+        public override IEnumerable<IPlayer> Players => Avatars.Values;
 
         public override void SetIndicatorContainer(VisualElement container)
         {

@@ -90,11 +90,8 @@ namespace Peltabex.UI
 
             _emotesButton.OnPress(ToggleEmotes);
 
-            _emotes.OnEmote += emote =>
-            {
-                for (var i = 0; i < emote.Repeats; ++i)
-                    _room.LocalPlayer.Avatar.Emote(emote);
-            };
+            // A tapped emote: the emotes panel plays it on the local avatar itself, through the
+            // room's controller (UIEmotes.OnPlayLoopingEmote).
 
             _historyButton.OnPress += ToggleHistory;
 
@@ -643,9 +640,7 @@ namespace Peltabex.UI
                 UpdateNewMessagesIndicator();
 
             _typingUsernames.Remove(message.UserName);
-            // UpdateChat clears the input and the typing set, and re-runs OnAwake, after each
-            // message added.
-            UpdateChat();
+            UpdateHistoryUI();
         }
 
         private void UpdateHistoryPadding()
@@ -1164,13 +1159,14 @@ namespace Peltabex.UI
 
             _muteContext = AsyncContext.Run(async ctx =>
             {
+                var channels = Module.Get<IRoomChannelManager>();
                 if (Debug.isDebugBuild)
-                    await Client.Debug.ToggleLocalPlayerMute(!Client.Avatar.LocalPlayer.Mute.Value);
+                    await channels.ToggleMute();
 
-                if (Client.Avatar.LocalPlayer.Mute.Value)
+                if (channels.ConnectionState().IsMuted)
                 {
                     Highrise.Notifications.Toast.Show(Highrise.App.Loc.Get("Audio.VoiceChat.RecordingResumed"));
-                    Client.Avatar.LocalPlayer.Options.Set(AvatarOptions.DisableVoiceChat, false);
+                    await channels.ToggleMute();
                 }
                 else
                 {
@@ -1180,7 +1176,7 @@ namespace Peltabex.UI
                         Highrise.App.Loc.Get("Audio.VoiceChat.Disable.BtnConfirmLabel"),
                         tryAgain =>
                         {
-                            if (tryAgain) Client.Avatar.LocalPlayer.Options.Set(AvatarOptions.DisableVoiceChat, false);
+                            if (tryAgain) _ = channels.ToggleMute();
                         });
 
                     Highrise.Notifications.Toast.Show(Highrise.App.Loc.Get("Audio.VoiceChat.RecordingMuted"));
