@@ -34,7 +34,7 @@ namespace Highrise.UI
 
 		public static UIChatHistoryCell Instantiate()
 		{
-			return new UIChatHistoryCell();
+			return Instantiate<UIChatHistoryCell>();
 		}
 
 		public void BindContent(ChatHistoryMessage evt)
