@@ -373,7 +373,7 @@ namespace Highrise.UI {
         }
 
         public static UITextCommands Instantiate() {
-            var view = (UITextCommands)UIAssets.Default.textCommandsUxml.CloneTree()[0];
+            var view = Instantiate<UITextCommands>(UIAssets.Default.textCommandsUxml);
             return view;
         }
 
@@ -430,6 +430,9 @@ namespace Highrise.UI {
         }
 
         public void Refresh() {
+            UpdateState();
+            UpdateCommandSearch();
+            UpdateCommandAutocomplete();
         }
 
         private void OnInputChanged(string input) {
