@@ -23,8 +23,9 @@ namespace UnityEngine
 				if (s_Loaded.TryGetValue((path, systemTypeInstance), out var existing) && existing != null) return existing;
 				// A layout reads the uxml file that ships under the program's Resources folder, a text asset its text file.
 				string uxml = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", path + ".uxml");
-				string text = new[] { ".json", ".txt", ".bytes" }.Select(e => System.IO.Path.ChangeExtension(uxml, e)).FirstOrDefault(System.IO.File.Exists);
-				Object asset = systemTypeInstance == typeof(TextAsset) && text != null
+				string text = systemTypeInstance != typeof(TextAsset) ? null
+					: new[] { ".json", ".txt", ".bytes" }.Select(e => System.IO.Path.ChangeExtension(uxml, e)).FirstOrDefault(System.IO.File.Exists);
+				Object asset = text != null
 					? new TextAsset(System.IO.File.ReadAllBytes(text)) { name = System.IO.Path.GetFileName(path) }
 					: CreatePlaceholder(systemTypeInstance, System.IO.Path.GetFileName(path));
 				if (asset is UIElements.VisualTreeAsset layout && System.IO.File.Exists(uxml)) layout.m_Uxml = System.IO.File.ReadAllText(uxml);
