@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Google.FlatBuffers;
 using Highrise.VirtualWorld;
@@ -51,6 +52,38 @@ namespace Highrise.Tests
 			Assert.Equal(("psst", true, "hello", false), (heard[0].Message, heard[0].IsWhisper, heard[1].Message, heard[1].IsWhisper));
 			Assert.Same(join.Result.LocalAvatar, heard[0].From);
 			Highrise.UI.MessageBus.Default.UnsubscribeAll(heard);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void ALineAndASlashCommandSentFromTheRoomsChatBarReachAPeerAndTheBarEmpties()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
+				"tap tab-inbox", "tap tab-shop", "tap tab-directory", "tap home-button");
+			IRoom room = RoomManager.Instance.Room;
+			using var bob = Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Info.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+			var root = Highrise.UI.UIApplication.Root;
+			var input = root.Q<Highrise.UI.UITextField>("chat-input");
+			string Heard(string message) => bob.Wait(fbs.networking.socket.ServerServiceType.IsoRoom, bb => Iso.ServerContent.GetRootAsServerContent(bb),
+				c => c.ContentType == Iso.AnyServerContent.room_VWChatEvent && c.Content<RoomService.VWChatEvent>().Value.Message == message).Content<RoomService.VWChatEvent>().Value.Message;
+
+			// The line reaches bob, comes back into ada's history, and the bar empties.
+			run.Input(() => root.Q<Highrise.UI.UIChatMessage>() != null, "type chat-input hello everyone", "tap send-message-button");
+			Assert.Equal("hello everyone", Heard("hello everyone"));
+			Assert.Equal(("ada: hello everyone", ""), (root.Q<Highrise.UI.UIChatMessage>().Q<Highrise.UI.UITranslatableLabel>().text, input.value));
+
+			// "/copy" shows the suggestions (both commands named "copy outfit"); "/roll" sent is said in the room.
+			var commands = root.Q<Highrise.UI.UITextCommands>();
+			run.Input(() => commands.Query<Highrise.UI.UITextCommandsSearchCell>().ToList().Count == 2, "type chat-input /copy");
+			Assert.NotEqual(DisplayStyle.None, commands.resolvedStyle.display);
+			Assert.All(commands.Query<Highrise.UI.UITextCommandsSearchCell>().ToList(), cell => Assert.Equal("copy outfit", cell.Q<Highrise.UI.UILabel>("command-name").text));
+			run.Input(() => input.value == "", "type chat-input /roll", "tap send-message-button");
+			Assert.Equal("/roll", Heard("/roll"));
 			RoomManager.Instance.UnloadRoom();
 		}
 

@@ -8,6 +8,8 @@ namespace Highrise.UI {
 		/// </summary>
 		public void SetData(int count, Func<int, UIView> cellForIndex, Action<UIView, int> bindCell, bool hideWhenEmpty) {
 			_hideWhenEmpty = hideWhenEmpty;
+			// The cells of the data before leave the list while their provider still holds them.
+			Cells?.RemoveAllCells();
 			Cells?.SetProvider(new UICollectionDelegateProvider(cellForIndex, bindCell));
 			RemoveCells(0, CellCount);
 			InsertCells(0, count);

@@ -421,15 +421,22 @@ namespace Highrise.UI {
         }
 
         /// <summary>
-        /// True when the message is a whole slash command of this list (the room's chat then
-        /// does not send it as a chat line).
+        /// True when the message is a whole slash command of this list. Given the room, the command
+        /// is said there (its server acts on text commands and answers with a chat event naming the
+        /// command), so the room's chat neither sends it again nor keeps it in its input.
         /// </summary>
-        public bool Process(string message, IRoom room = null) => ParseInput(message) is { IsComplete: true };
+        public bool Process(string message, IRoom room = null) {
+            if (ParseInput(message) is not { IsComplete: true }) return false;
+            room?.LocalAvatarChatEvents.SetAvatarChat(message);
+            return true;
+        }
 
         public void Detach() {
         }
 
         public void Refresh() {
+            // The chat refreshes while a slash command is typed: the suggestions show.
+            SetScreenDisplay(true);
             UpdateState();
             UpdateCommandSearch();
             UpdateCommandAutocomplete();

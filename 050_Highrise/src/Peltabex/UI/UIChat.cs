@@ -149,7 +149,7 @@ namespace Peltabex.UI
             if(_chatInput.focusController.IsFocused(_chatInput))
                 _chatInput.Blur();
 
-            ClearHistory();
+            UpdateHistoryUI();
             ClearTyping();
             
             OnAwake();
@@ -640,7 +640,9 @@ namespace Peltabex.UI
                 UpdateNewMessagesIndicator();
 
             _typingUsernames.Remove(message.UserName);
-            UpdateHistoryUI();
+            // UpdateChat clears the input and the typing set, and re-runs OnAwake, after each
+            // message added.
+            UpdateChat();
         }
 
         private void UpdateHistoryPadding()
