@@ -422,8 +422,9 @@ namespace Highrise.UI {
 
         /// <summary>
         /// True when the message is a whole slash command of this list. Given the room, the command
-        /// is said there (its server acts on text commands and answers with a chat event naming the
-        /// command), so the room's chat neither sends it again nor keeps it in its input.
+        /// is said there, for the room's server to act on (a chat event that answers a command names
+        /// it: ChatEvent.AssociatedCommandName); the room's chat then neither sends it again nor
+        /// keeps it in its input.
         /// </summary>
         public bool Process(string message, IRoom room = null) {
             if (ParseInput(message) is not { IsComplete: true }) return false;
