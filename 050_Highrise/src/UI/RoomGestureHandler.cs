@@ -25,11 +25,11 @@ public class RoomGestureHandler : IGestureHandler {
 	private bool DragShouldRotateTheCamera => false;
 	private VirtualCamera AvatarCamera {
 		get {
-			// Falls back to null when there is no user avatar or it has no EntityComponent, so
+			// Falls back to null when there is no user avatar or it is in no room, so
 			// callers must null-check the result.
 			if (!(GameModule.UserAvatar is { } virtualEntity)) return null;
-			if (!(virtualEntity.Scene.GetComponent<EntityComponent>(virtualEntity) is {} component)) return null;
-			return component.VirtualCamera;
+			if (!(virtualEntity.Room is {} component)) return null;
+			return component.AvatarCamera;
 		}
 	}
 
@@ -46,7 +46,7 @@ public class RoomGestureHandler : IGestureHandler {
 	/// </summary>
 	private void UpdateUseVirtualCamera() {
 		var roomCamera = RoomCamera.From(_virtualScene);
-		_controller.UseVirtualCamera(roomCamera != null ? roomCamera.Camera : null);
+		_virtualScene.UseVirtualCamera(roomCamera != null ? roomCamera.Camera : null);
 	}
 
 	public void SetOverrideVirtualCamera(VirtualCamera camera) {
@@ -65,33 +65,33 @@ public class RoomGestureHandler : IGestureHandler {
 			// Scrolling down (positive delta.y) gives a negative zoom delta; for example a delta
 			// of 10 becomes -1.5.
 			var zoomDelta = evt.delta.y * -0.15f;
-			RoomCamera.From(_virtualScene)?.Camera?.Zoom(zoomDelta, Time.deltaTime, true);
+			RoomCamera.From(_virtualScene)?.Camera?.ZoomScaled(zoomDelta, 1f, Time.deltaTime);
 		}
 	}
 
 	/// <summary>
 	/// These handlers only claim the event so other handlers do not act on it.
 	/// </summary>
-	public void HandleTap(TapEvent evt) => evt.Claim();
+	public void HandleTap(TapEvent evt) => evt.StopPropagation();
 
-	public void HandleLongPressBegan(LongPressBeganEvent evt) => evt.Claim();
+	public void HandleLongPressBegan(LongPressBeganEvent evt) => evt.StopPropagation();
 
-	public void HandleLongPressContinue(LongPressContinueEvent evt) => evt.Claim();
+	public void HandleLongPressContinue(LongPressContinueEvent evt) => evt.StopPropagation();
 
-	public void HandleLongPressEnded(LongPressEndedEvent evt) => evt.Claim();
+	public void HandleLongPressEnded(LongPressEndedEvent evt) => evt.StopPropagation();
 
 	public void HandlePinchBegan(PinchGestureBegan evt) {
 		// Records the camera's starting zoom so ResetZoomStartValues can restore it; 0 when there
 		// is no camera.
-		_startZoom = RoomCamera.From(_virtualScene)?.Camera?.StartZoom ?? 0;
-		evt.Claim();
+		_startZoom = RoomCamera.From(_virtualScene)?.Camera?.Zoom ?? 0;
+		evt.StopPropagation();
 		// Cleared so the next pan step begins a new controller gesture.
 		_wasPinching = false;
 	}
 
 	public void HandlePinchChanged(PinchGestureChanged evt) {
-		var deltaDistance = evt.DeltaDistance;
-		var fingerCount = evt.FingerCount;
+		var deltaDistance = evt.Distance;
+		var fingerCount = evt.IsPinching ? 2 : 1;
 		// Zoom needs exactly two fingers and a non-zero distance change; any other case, including
 		// zooming disabled, falls through to panning.
 		if (Mathf.Abs(deltaDistance) > 0 && fingerCount == 2 && _zoomingEnabled) {
@@ -109,50 +109,50 @@ public class RoomGestureHandler : IGestureHandler {
 		// Panning is skipped when the room or scene is gone, when another handler already
 		// processed the gesture, or when more than one finger is down.
 		if (_room == null ||
-			_room.IsDestroyed ||
-			GestureEvent.GestureProcessed == true ||
-			evt.Scene == null ||
-			evt.Scene.IsDestroyed ||
-			evt.FingerCount > 1)
+			_room.IsDisposed ||
+			evt.isPropagationStopped ||
+			_virtualScene == null ||
+			_virtualScene.IsDisposed ||
+			evt.IsPinching)
 			return;
 		// Only a controlled controller pans; otherwise the drag rotates the camera.
-		if (_controller != null && _controller.Controlled) {
+		if (_controller != null && GameModule.UserController.Controlled) {
 			if (!DragShouldRotateTheCamera)
 			{
 				var virtualCamera = _overrideCamera ?? RoomCamera.From(_virtualScene)?.Camera;
 				if (virtualCamera == null)
 					return;
-				var currentWorld = LocalToWorld(evt.CurrentLocalPosition);
+				var currentWorld = LocalToWorld(evt.Position);
 				// beginGesture is true only on the first pan step after a reset of _wasPinching,
 				// so the controller anchors the touch start once per gesture.
-				_controller.Control(currentWorld, touchBeganWorld: LocalToWorld(evt.LocalTouchBeganPosition), beginGesture: !_wasPinching);
+				_controller.Control(currentWorld, touchBeganWorld: LocalToWorld(evt.StartPosition), beginGesture: !_wasPinching);
 				_wasPinching = true;
-				// Resetting the start position each step keeps the camera from adding its own
-				// offset on top of the controller's move.
-				virtualCamera.ResetStartPos();
+				// Stopping the camera's inertia each step keeps the camera from adding its own
+				// move on top of the controller's.
+				virtualCamera.ResetInertia();
 			}
 			else {
 				RotateCamera(evt);
-				RoomCamera.From(_virtualScene)?.Camera?.ResetStartPos();
+				RoomCamera.From(_virtualScene)?.Camera?.ResetInertia();
 			}
 		}
 		else {
 			RotateCamera(evt);
-			RoomCamera.From(_virtualScene)?.Camera?.ResetStartPos();
+			RoomCamera.From(_virtualScene)?.Camera?.ResetInertia();
 		}
 	}
 
 	private Vector2 AdjustValueForRoomBounds(Vector2 deltaValue) {
 		// On small screens the delta is returned unclamped.
-		if (WindowModule.IsSmallScreenSize())
+		if (!DeviceUtility.IsTablet())
 			return deltaValue;
 		var size = new Vector3(1f, _scale, 2f);
 		var virtualCamera = _overrideCamera ?? RoomCamera.From(_virtualScene)?.Camera;
-		var cameraOffset = virtualCamera != null ? virtualCamera.Position(1) : (GameModule.UserAvatar != null ? GameModule.UserAvatar.Position2D(1) : Vector2.zero);
+		var cameraOffset = virtualCamera != null ? virtualCamera.Position : (GameModule.UserAvatar != null ? GameModule.UserAvatar.transform.position : Vector3.zero);
 		var roomExtentCameraOffset = _room.RoomExtent.center - cameraOffset.XZ();
 		// Both rectangles are shifted by the same offset, so they are compared in camera-relative
 		// space.
-		Rect viewRect = new Rect(_room.BoundingBox.Min.Vector2() - roomExtentCameraOffset, size.XZ());
+		Rect viewRect = new Rect(_room.RoomExtent.min - roomExtentCameraOffset, size.XZ());
 		Rect roomRect = new Rect(_room.RoomExtent.min - roomExtentCameraOffset, _room.RoomExtent.size);
 		// While the view still overlaps the room, no correction is applied.
 		if (viewRect.Overlaps(roomRect))
@@ -175,13 +175,13 @@ public class RoomGestureHandler : IGestureHandler {
 	}
 
 	private void ZoomCamera(PinchGestureChanged evt) {
-		var deltaDistance = evt.DeltaDistance * -0.1f;
+		var deltaDistance = evt.Distance * -0.1f;
 		var roomCamera = RoomCamera.From(_virtualScene);
-		var storedTime = evt.StoredTime;
+		var storedTime = evt.timestamp / 1000.0;
 		// Events stored less than a second ago use a time delta of 0; older ones use the frame
 		// delta.
-		var timeDelta = (double)Time.ElapsedTime - storedTime < 1.0 ? 0.0f : Time.deltaTime;
-		roomCamera?.Camera?.Zoom(deltaDistance, timeDelta, false);
+		var timeDelta = Time.realtimeSinceStartupAsDouble - storedTime < 1.0 ? 0.0f : Time.deltaTime;
+		roomCamera?.Camera?.ZoomScaled(deltaDistance, 1f, timeDelta);
 	}
 
 	public void ResetZoomStartValues() {
@@ -189,46 +189,46 @@ public class RoomGestureHandler : IGestureHandler {
 		// A start zoom of 0 means no pinch has recorded one, so there is nothing to restore.
 		if (_startZoom == 0 || roomCamera?.Camera == null)
 			return;
-		roomCamera.Camera.ResetZoom(_startZoom);
+		roomCamera.Camera.Zoom = _startZoom;
 	}
 
 	private void RotateCamera(PinchGestureChanged evt) {
 		// A rotation needs a single finger, a drag longer than Epsilon, and no earlier handler
 		// processing the gesture.
-		if (GestureEvent.GestureProcessed != true && evt.FingerCount <= 1 && evt.DragDistance > Mathf.Epsilon)
-			RoomCamera.From(_virtualScene)?.Camera?.RotateZero(evt.DragDelta.x, _room.RoomBounds.center, _room.RoomBounds.center, 300f);
+		if (!evt.isPropagationStopped && !evt.IsPinching && evt.DeltaPosition.magnitude > Mathf.Epsilon)
+			RoomCamera.From(_virtualScene)?.Camera?.Rotate(new Vector2(evt.DeltaPosition.x, 0f));
 	}
 
 	private void ApplyInertia(PinchGestureEnded evt) {
 		var roomCamera = RoomCamera.From(_virtualScene);
 		if (roomCamera == null)
 			return;
-		roomCamera.Camera?.SetDecelerationVelocity(CalculateWorldVelocity(evt));
+		roomCamera.Camera?.ApplyInertia(CalculateWorldVelocity(evt));
 	}
 
 	private Vector3 CalculateWorldVelocity(PinchGestureEnded evt) {
-		var startingLocalTouch = evt.CurrentLocalPosition;
+		var startingLocalTouch = evt.Position;
 		// Projects the touch 50 units of velocity ahead, and the world difference between that
 		// point and the current one becomes the deceleration velocity.
-		var localTouchPos = startingLocalTouch + evt.CurrentVelocity * 50f;
+		var localTouchPos = startingLocalTouch + evt.Velocity * 50f;
 		var xzResult = LocalToWorld(localTouchPos);
-		return VirtualScene.PointOfIntersectionWithYAxis(evt.Scene.As<VirtualScene>().ToRenderTarget(xzResult), 0f, GameModule.VirtualScene.RenderCamera) -
-			VirtualScene.PointOfIntersectionWithYAxis(evt.Scene.As<VirtualScene>().ToRenderTarget(LocalToWorld(startingLocalTouch)), 0f, GameModule.VirtualScene.RenderCamera);
+		var velocity = xzResult - LocalToWorld(startingLocalTouch);
+		return new Vector3(velocity.x, 0f, velocity.y);
 	}
 
 	private Vector2 LocalToWorld(Vector2 local) {
-		var localToWorldMatrix = _element.localToWorldMatrix;
+		var localToWorldMatrix = _element.worldTransform;
 		var screenRect = _element.worldBound;
-		var normalizedScreenPos = local.xy01();
+		Vector3 normalizedScreenPos = local;
 		var cameraPlaneVector = localToWorldMatrix.MultiplyPoint(normalizedScreenPos);
-		var screenPos = Offset.Fit(screenRect, cameraPlaneVector.XY());
+		var screenPos = Rect.PointToNormalized(screenRect, cameraPlaneVector);
 		var avatarCamera = AvatarCamera;
 		// Without an avatar camera there is no physics camera to project through, so the origin is
 		// returned.
 		if (avatarCamera == null)
 			return default(Vector2);
-		var physicsCamera = avatarCamera.PhysicsCamera;
-		return physicsCamera.ToWorld(physicsCamera.ViewportToCameraPoint(screenPos)).XZ();
+		var physicsCamera = _virtualScene.Camera;
+		return avatarCamera.ScreenPositionToWorldPoint(physicsCamera, physicsCamera.ViewportToScreenPoint(screenPos)).XZ();
 	}
 }
 

@@ -17,9 +17,10 @@ namespace Highrise.UI
         public VisualElement CharacterIndicatorParent => this.Q<VisualElement>("character-indicators") ?? this;
 
         /// <summary>
-        /// Handles the gestures made over the world; null until one is set.
+        /// Handles the gestures made over the world: the current room's handler, made for this
+        /// view; null outside a room.
         /// </summary>
-        public IGestureHandler GestureHandler { get; set; }
+        public IGestureHandler GestureHandler => Highrise.VirtualWorld.Room.Current?.CreateGestureHandler(this);
 
         /// <summary>
         /// Whether indicators of players off the screen show.

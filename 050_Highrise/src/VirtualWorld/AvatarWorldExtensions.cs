@@ -24,6 +24,9 @@ namespace Highrise.VirtualWorld
 
         public static float SqrDistance(this Vector2 a, Vector2 b) => (a - b).sqrMagnitude;
 
+        /// <summary>The point's place on the ground (x and z).</summary>
+        public static Vector2 XZ(this Vector3 point) => new Vector2(point.x, point.z);
+
         /// <summary>The id the app names the object by.</summary>
         public static string ToAppObjectID(this ObjectId id) => id.ToString();
 

@@ -57,6 +57,11 @@ namespace Highrise.VirtualWorld
         public BoundsInt DesignBounds { get; private set; }
 
         /// <summary>
+        /// The room's ground: the x and z of its world bounds.
+        /// </summary>
+        public Rect RoomExtent => new Rect(WorldBounds.min.XZ(), WorldBounds.size.XZ());
+
+        /// <summary>
         /// Current furniture backdrop.
         /// </summary>
         public FurnitureEntity? Backdrop { get; private set; }
@@ -108,8 +113,7 @@ namespace Highrise.VirtualWorld
 
         public override IGestureHandler CreateGestureHandler(VisualElement inputReceiver)
         {
-            // No gesture handler is created, so callers get null.
-            return null;
+            return new Highrise.UI.RoomGestureHandler(this, inputReceiver);
         }
 
         private async Task InstantiateAsyncInternal(fbs.room.iso.Room serializedRoom, bool designing, ConnectRoomResponse? connectRoomResponse)

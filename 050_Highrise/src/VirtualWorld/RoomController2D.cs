@@ -33,6 +33,7 @@ namespace Highrise.VirtualWorld
 		readonly VirtualWorldInteractionManager _interactionHandlers;
 
 		const float CenterCameraDuration = 0.5f;
+		Vector3 _dragStartTarget;
 
 		public RoomController2D(Room2D room) : base(room)
 		{
@@ -811,6 +812,20 @@ namespace Highrise.VirtualWorld
 
 			// For the local avatar, centering the camera is done by entering the jump emote state.
 			EmoteStateMachine.SetState(LocalAvatar, EmoteState.Jump);
+		}
+
+		/// <summary>
+		/// Drags the room's camera over the floor: a gesture's first step keeps where the camera
+		/// looks, and each step moves that by the floor distance from where the touch began to
+		/// where it is now.
+		/// </summary>
+		public void Control(Vector2 world, Vector2 touchBeganWorld, bool beginGesture)
+		{
+			var camera = Room.Manager.ActiveCamera;
+			if (beginGesture)
+				_dragStartTarget = camera.Target;
+			var drag = touchBeganWorld - world;
+			camera.SetTarget(_dragStartTarget + new Vector3(drag.x, 0f, drag.y));
 		}
 
 		private void OnRoomModeratorsUpdated(
