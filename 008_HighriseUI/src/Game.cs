@@ -875,7 +875,19 @@ namespace Highrise.UI
 
         public void UpdateMusic()
         {
-            
+            // The current room's own station plays through the application's radio; a room
+            // without one (or no room) stops it.
+            var radio = UIApplication.Radio;
+            if (radio == null)
+                return;
+            var musicUrl = Highrise.VirtualWorld.Room.Current?.Info?.MusicUrl;
+            if (string.IsNullOrEmpty(musicUrl))
+            {
+                radio.Stop(null);
+                return;
+            }
+            radio.SetMusicVolume(Highrise.Settings.MusicVolume);
+            radio.Play(musicUrl, null);
         }
 
         private static void ReduceMusicAndSfxVolume()
@@ -999,7 +1011,7 @@ namespace Highrise.UI
         
         private void OnRadioError(RadioError signal)
         {
-            
+            Debug.LogWarning($"Radio: {signal.Message}");
         }
 
         #endregion

@@ -24,13 +24,15 @@ namespace Highrise
         /// </summary>
         private float _volume;
 
-        private float _fadeVolume;
+        private float _fadeVolume = 1f;
 
         public override float FadeVolume
         {
-            get => 0f;
+            get => _fadeVolume;
             set
             {
+                _fadeVolume = value;
+                UpdateVolume();
             }
         }
 
@@ -41,24 +43,40 @@ namespace Highrise
 
         public override void Play(string url, AudioSource audioSource, Action callback = null)
         {
+            _startCallback = callback;
+            GetPlayer().OpenMedia(MediaPathType.AbsolutePathOrURL, url, true);
+            UpdateVolume();
         }
 
         public override void SetMusicVolume(float volume)
         {
+            _volume = volume;
+            UpdateVolume();
         }
 
         private void UpdateVolume()
         {
+            if (_player != null)
+                _player.AudioVolume = _volume * _fadeVolume * MaxVolume;
         }
 
         private MediaPlayer GetPlayer()
         {
-            return null;
+            if (_player == null)
+            {
+                _player = Instantiate(_audioPlayerPrefab);
+                DontDestroyOnLoad(_player.gameObject);
+                _player.Events.AddListener(OnEvent);
+            }
+            return _player;
         }
 
 
         public override void Stop(AudioSource source, Action callback = null)
         {
+            if (_player != null)
+                _player.CloseMedia();
+            callback?.Invoke();
         }
 
         /// <summary>
@@ -66,6 +84,16 @@ namespace Highrise
         /// </summary>
         private void OnEvent(RenderHeads.Media.AVProVideo.MediaPlayer player, RenderHeads.Media.AVProVideo.MediaPlayerEvent.EventType eventType, RenderHeads.Media.AVProVideo.ErrorCode errorCode)
         {
+            switch (eventType)
+            {
+                case MediaPlayerEvent.EventType.Started:
+                    _startCallback?.Invoke();
+                    _startCallback = null;
+                    break;
+                case MediaPlayerEvent.EventType.Error:
+                    Peltabex.Signal.Send(new Highrise.Signals.RadioError { Message = $"{errorCode}: {player.MediaPath}" });
+                    break;
+            }
         }
     }
 }

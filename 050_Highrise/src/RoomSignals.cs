@@ -6,15 +6,20 @@ namespace Highrise
     // The room manager's room events, sent as the game's room signals.
 
     /// <summary>
-    /// A room was joined and its assets loaded: RoomLoaded goes out with the room.
+    /// A room was joined and its assets loaded: RoomLoaded goes out with the room, then RoomChanged.
     /// </summary>
     public static class RoomJoinedSignal
     {
-        public static void Dispatch(Highrise.VirtualWorld.Room room) => Peltabex.Signal.Send(new RoomLoaded { Room = room });
+        public static void Dispatch(Highrise.VirtualWorld.Room room)
+        {
+            Peltabex.Signal.Send(new RoomLoaded { Room = room });
+            Peltabex.Signal.Send(new RoomChanged { Room = room });
+        }
     }
 
     /// <summary>
-    /// The room was left and torn down: RoomUnloading goes out with the room, then RoomUnloaded.
+    /// The room was left and torn down: RoomUnloading goes out with the room, then RoomUnloaded and
+    /// RoomChanged (to no room).
     /// </summary>
     public static class RoomLeftSignal
     {
@@ -22,6 +27,7 @@ namespace Highrise
         {
             Peltabex.Signal.Send(new RoomUnloading { Room = room });
             Peltabex.Signal.Send(new RoomUnloaded { SessionEnded = false });
+            Peltabex.Signal.Send(new RoomChanged());
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using fbs.networking.socket.world;
 using Highrise.Feed;
 
@@ -20,26 +21,21 @@ namespace Highrise
         public WorldReviews(GetWorldReviewsResponse response)
         {
             _hasMore = response.HasMore;
-            _specialPostIds = response.SpecialPostIds;
+            _specialPostIds = Enumerable.Range(0, response.SpecialPostsLength).Select(response.SpecialPosts).ToArray();
 
             // A missing or empty review list yields an empty array, so callers never get null
             // posts.
-            if (response.WorldReviews == null || response.WorldReviews.Length == 0)
+            if (response.ReviewPostsLength == 0)
             {
                 _reviewPosts = Array.Empty<TextPost>();
                 return;
             }
 
-            _reviewPosts = new TextPost[response.WorldReviews.Length];
+            _reviewPosts = new TextPost[response.ReviewPostsLength];
 
-            var reviewPostConverter = new WorldReviewTextPostConverter();
-
-            for (var i = 0; i < response.WorldReviews.Length; i++)
+            for (var i = 0; i < response.ReviewPostsLength; i++)
             {
-                var wr = response.WorldReviews[i];
-                var wrWp = wr.WrappedReview;
-
-                _reviewPosts[i] = reviewPostConverter.ConvertTo(wr.WorldReview, wrWp.Member, wrWp.Metadata, wrWp.Stats);
+                _reviewPosts[i] = new TextPost(response.ReviewPosts(i).Value);
             }
         }
 

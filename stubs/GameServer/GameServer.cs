@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; each room's voice channel; the season pass; invite links and referrals), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and reviews, and a room's station; each room's voice channel; the season pass; invite links and referrals), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -56,6 +56,8 @@ namespace GameServer
 			public string Id;
 			public string CodeName;
 			public uint Actors;
+			// The station its owner set (null for none).
+			public string MusicUrl, MusicName;
 			public readonly List<Connection> Present = new List<Connection>();
 		}
 
@@ -111,6 +113,10 @@ namespace GameServer
 			_socketRequests["GetDirectoryRequest"] = DirectoryAsync;
 			_socketRequests["GetDirectorySectionRequest"] = DirectorySectionAsync;
 			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;
+			_socketRequests["GetWorldProfileRequest"] = WorldProfileAsync;
+			_socketRequests["ReviewWorldRequest"] = ReviewWorldAsync;
+			_socketRequests["GetWorldReviewsRequest"] = WorldReviewsAsync;
+			_socketRequests["UpdateRoomProfileRequest"] = UpdateRoomProfileAsync;
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
@@ -871,13 +877,17 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.room.RoomInfo { Name, Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount }.</summary>
+		/// <summary>fbs.room.RoomInfo { Name, Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount, MusicDispName, MusicUrl }.</summary>
 		private static int RoomInfoTable(FlatBufferBuilder fbb, RoomState room, int occupancy)
 		{
 			var name = fbb.CreateString(room.CodeName ?? room.Id);
 			var address = fbs.room.RoomAddress.CreateRoomAddress(fbb, fbb.CreateString(room.Id), fbs.room.RoomType.Iso,
 				room.CodeName == null ? default : fbb.CreateString(room.CodeName), fbb.CreateString(room.CodeName ?? room.Id));
-			fbb.StartTable(6);
+			var musicName = room.MusicName == null ? default : fbb.CreateString(room.MusicName);
+			var musicUrl = room.MusicUrl == null ? default : fbb.CreateString(room.MusicUrl);
+			fbb.StartTable(11);
+			fbb.AddOffset(10, musicUrl.Value, 0);
+			fbb.AddOffset(9, musicName.Value, 0);
 			fbb.AddInt(5, occupancy, 0);
 			fbb.AddOffset(1, address.Value, 0);
 			fbb.AddOffset(0, name.Value, 0);

@@ -104,6 +104,9 @@ namespace RenderHeads.Media.AVProVideo
 
 		public bool Loop { get; set; }
 
+		/// <summary>The volume (0 to 1) that the audio would play at.</summary>
+		public float AudioVolume { get; set; } = 1f;
+
 		public bool AutoStart { get; set; } = true;
 
 		public MediaPathType MediaPathType { get; private set; }

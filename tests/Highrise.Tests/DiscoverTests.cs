@@ -6,8 +6,10 @@ using Google.FlatBuffers;
 using Highrise.UI;
 using Highrise.VirtualWorld;
 using Xunit;
+using fbs.networking.socket;
 using Iso = fbs.networking.socket.room.iso;
 using RoomService = fbs.networking.socket.room;
+using WorldService = fbs.networking.socket.world;
 
 namespace Highrise.Tests
 {
@@ -76,6 +78,56 @@ namespace Highrise.Tests
 			Assert.Contains("search rooms \"roof\" page 1 for ada: 1 found", log.ToString());
 			Assert.Contains("room rooftop: ada joined (2 in it)", log.ToString());
 			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void AWorldsReviewWrittenByOneSessionIsListedForAnother()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Great music")));
+			bob.Wait(ServerServiceType.World, bb => WorldService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == WorldService.AnyServerContent.ReviewWorldResponse);
+
+			// The world's profile and its reviews, as the other session asks for them.
+			var profile = HighriseClient.Instance.API.Venue.GetWorld("lounge", null);
+			var reviews = HighriseClient.Instance.API.Venue.GetReviews("lounge", 0);
+			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted && reviews.IsCompleted), "the profile or the reviews did not come");
+			Assert.Equal(("lounge", 1), (profile.Result.Info.Id, profile.Result.Info.ActiveUsersCount));
+			var review = Assert.IsType<Highrise.Feed.TextPost>(Assert.Single(reviews.Result.ReviewPosts));
+			Assert.Equal(("bob", "Great music"), (review.Author.Username, review.Text));
+		}
+
+		[Fact]
+		public void ARoomsStationSetByItsOwnerPlaysForASessionThatJoinsIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var home = "home-" + bob.UserId;
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(home)));
+			bob.Wait(Iso.AnyServerContent.ConnectRoomResponse);
+			const string station = "http://127.0.0.1/radio/lofi";
+			fbb = new FlatBufferBuilder(64);
+			StringOffset roomId = fbb.CreateString(home), name = fbb.CreateString("Lo-fi"), url = fbb.CreateString(station);
+			RoomService.UpdateRoomProfileRequest.StartUpdateRoomProfileRequest(fbb);
+			RoomService.UpdateRoomProfileRequest.AddRoomId(fbb, roomId);
+			RoomService.UpdateRoomProfileRequest.AddMusicDispName(fbb, name);
+			RoomService.UpdateRoomProfileRequest.AddMusicUrl(fbb, url);
+			bob.Send(fbb, RoomService.UpdateRoomProfileRequest.EndUpdateRoomProfileRequest(fbb));
+			bob.Wait(RoomService.AnyServerContent.UpdateRoomProfileResponse);
+
+			// Joining the room plays its station through the application's radio (its player opens the station).
+			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, home), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted && Room.Current?.Info?.MusicUrl == station), "the room was not joined");
+			Assert.Contains(UnityEngine.Object.FindObjectsOfType<RenderHeads.Media.AVProVideo.MediaPlayer>(), p => p.MediaPath == station);
 			RoomManager.Instance.UnloadRoom();
 		}
 
