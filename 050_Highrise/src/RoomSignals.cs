@@ -6,14 +6,15 @@ namespace Highrise
     // The room manager's room events, sent as the game's room signals.
 
     /// <summary>
-    /// A room was joined and its assets loaded: RoomLoaded goes out with the room, then RoomChanged.
+    /// A room was joined and its assets loaded: RoomChanged (to it) goes out, then RoomLoaded with
+    /// the room.
     /// </summary>
     public static class RoomJoinedSignal
     {
         public static void Dispatch(Highrise.VirtualWorld.Room room)
         {
-            Peltabex.Signal.Send(new RoomLoaded { Room = room });
             Peltabex.Signal.Send(new RoomChanged { Room = room });
+            Peltabex.Signal.Send(new RoomLoaded { Room = room });
         }
     }
 

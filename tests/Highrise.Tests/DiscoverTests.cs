@@ -128,7 +128,9 @@ namespace Highrise.Tests
 			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, home), showLoading: false);
 			Assert.True(LoginTests.Run.Until(() => join.IsCompleted && Room.Current?.Info?.MusicUrl == station), "the room was not joined");
 			Assert.Contains(UnityEngine.Object.FindObjectsOfType<RenderHeads.Media.AVProVideo.MediaPlayer>(), p => p.MediaPath == station);
+			// Leaving the room stops it.
 			RoomManager.Instance.UnloadRoom();
+			Assert.DoesNotContain(UnityEngine.Object.FindObjectsOfType<RenderHeads.Media.AVProVideo.MediaPlayer>(), p => p.MediaPath == station);
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
