@@ -35,21 +35,6 @@ namespace Highrise
                 return response.Profile is { } profile ? new WorldProfile(profile) : null;
             }
 
-            /// <summary>A page (from 0) of a world's reviews, newest first.</summary>
-            public async Task<WorldReviews> GetReviews(string worldId, int page)
-            {
-                var fbb = new FlatBufferBuilder(128);
-                fbb.Finish(GetWorldReviewsRequest.CreateGetWorldReviewsRequest(fbb, fbb.CreateString(worldId ?? string.Empty), page).Value);
-                return new WorldReviews(await AsyncContext.Default.Request<GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, fbb));
-            }
-
-            /// <summary>Reviews a world as the signed-in user (also as a feed post when postToFeed).</summary>
-            public async Task Review(string worldId, string content, bool postToFeed)
-            {
-                var fbb = new FlatBufferBuilder(128);
-                fbb.Finish(ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(worldId ?? string.Empty), fbb.CreateString(content ?? string.Empty), postToFeed).Value);
-                await AsyncContext.Default.Request<ReviewWorldResponse>(fbs.networking.socket.world.AnyClientContent.ReviewWorldRequest, fbb);
-            }
         }
     }
 }

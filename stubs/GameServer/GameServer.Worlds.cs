@@ -1,7 +1,6 @@
 // The game server's stand-in, its worlds and the rooms' profiles: a world's profile
-// (GetWorldProfileRequest: a world is a room it keeps), the reviews that users write of a world
-// (ReviewWorldRequest, GetWorldReviewsRequest) and the station that a room's owner sets for it
-// (UpdateRoomProfileRequest), kept in memory and answered from there.
+// (GetWorldProfileRequest: a world is a room it keeps) and the station that a room's owner sets
+// for it (UpdateRoomProfileRequest), kept in memory and answered from there.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,9 +12,6 @@ namespace GameServer
 {
 	public sealed partial class GameServer
 	{
-		// The reviews of each world (by id), newest first.
-		private readonly Dictionary<string, List<PostState>> _reviews = new Dictionary<string, List<PostState>>();
-
 		/// <summary>The owner of a room: the user whose home it is (none for other rooms).</summary>
 		private Account Owner(RoomState room)
 		{
@@ -60,53 +56,6 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// ReviewWorldRequest { Id, Content, PostToFeed }: the connection's user's review of that
-		/// world is kept (and posted to the feed when PostToFeed); ReviewWorldResponse.
-		/// </summary>
-		private Task ReviewWorldAsync(Connection connection, string id, Table request)
-		{
-			var worldId = String(request, 0) ?? string.Empty;
-			var content = String(request, 1);
-			lock (_gate)
-			{
-				var review = new PostState { Id = $"post-{++_postCount}", Author = connection.User, Type = fbs.feed.PostType.Text, Text = content, Caption = content };
-				if (!_reviews.TryGetValue(worldId, out var reviews))
-					_reviews[worldId] = reviews = new List<PostState>();
-				reviews.Insert(0, review);
-				if (Byte(request, 2) != 0)
-					_posts.Insert(0, review);
-			}
-			_log?.WriteLine($"world {worldId}: review by {connection.User.Username}: {content}");
-			return EmptyAnswerAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.ReviewWorldResponse);
-		}
-
-		/// <summary>
-		/// GetWorldReviewsRequest { Id, Page (from 0), PageSize }: GetWorldReviewsResponse
-		/// { ReviewPosts (that page of the world's reviews, newest first), HasMore }.
-		/// </summary>
-		private Task WorldReviewsAsync(Connection connection, string id, Table request)
-		{
-			var worldId = String(request, 0) ?? string.Empty;
-			int page = Int(request, 1, 0), pageSize = Int(request, 2, 32);
-			PostState[] reviews;
-			bool hasMore;
-			lock (_gate)
-			{
-				var all = _reviews.TryGetValue(worldId, out var kept) ? kept : new List<PostState>();
-				reviews = all.Skip(page * pageSize).Take(pageSize).ToArray();
-				hasMore = all.Count > (page + 1) * pageSize;
-			}
-			return PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.GetWorldReviewsResponse, fbb =>
-			{
-				var posts = PostsVector(fbb, reviews, connection.User);
-				fbb.StartTable(3);
-				fbb.AddBool(1, hasMore, false);
-				fbb.AddOffset(0, posts.Value, 0);
-				return fbb.EndTable();
-			});
-		}
-
-		/// <summary>
 		/// UpdateRoomProfileRequest { RoomId, ..., MusicDispName, MusicUrl }: the room's owner sets its
 		/// station, which the room's info carries from then on; UpdateRoomProfileResponse. Another
 		/// user, or a room it does not keep, gets the error answer.
@@ -129,12 +78,6 @@ namespace GameServer
 			}
 			_log?.WriteLine($"room {room.Id}: station \"{room.MusicName}\" {room.MusicUrl}");
 			await EmptyAnswerAsync(connection, id, ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.UpdateRoomProfileResponse);
-		}
-
-		private static int Int(Table table, int slot, int fallback)
-		{
-			var o = table.__offset(4 + 2 * slot);
-			return o != 0 ? table.bb.GetInt(o + table.bb_pos) : fallback;
 		}
 	}
 }

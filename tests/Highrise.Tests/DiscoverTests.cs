@@ -82,24 +82,17 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void AWorldsReviewWrittenByOneSessionIsListedForAnother()
+		public void AWorldsProfileNamesTheRoomAndTheUsersInIt()
 		{
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer(port, "bob", "lounge");
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Great music")));
-			bob.Wait(ServerServiceType.World, bb => WorldService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == WorldService.AnyServerContent.ReviewWorldResponse);
-
-			// The world's profile and its reviews, as the other session asks for them.
+			// The world's profile, as the other session asks for it.
 			var profile = HighriseClient.Instance.API.Venue.GetWorld("lounge", null);
-			var reviews = HighriseClient.Instance.API.Venue.GetReviews("lounge", 0);
-			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted && reviews.IsCompleted), "the profile or the reviews did not come");
+			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted), "the profile did not come");
 			Assert.Equal(("lounge", 1), (profile.Result.Info.Id, profile.Result.Info.ActiveUsersCount));
-			var review = Assert.IsType<Highrise.Feed.TextPost>(Assert.Single(reviews.Result.ReviewPosts));
-			Assert.Equal(("bob", "Great music"), (review.Author.Username, review.Text));
 		}
 
 		[Fact]
