@@ -10,6 +10,7 @@ using fbs.networking.socket;
 using Google.FlatBuffers;
 using Highrise.Inbox;
 using Peltabex;
+using UnityEngine.UIElements;
 using Xunit;
 using InboxService = fbs.networking.socket.inbox;
 
@@ -59,6 +60,29 @@ namespace Highrise.Tests
 			Peltabex.Signal.RemoveListener(heard);
 			Assert.Equal((created.Result.Id, "hi ada", "hi ada"), (replied.Id, replied.LastMessage.Content, replied.LastMessage.Preview(false, false, "bob")));
 			Assert.Contains("bob sends \"hi ada\"", log.ToString());
+		}
+
+		[Fact]
+		public void TheInboxListsAConversationThatAnotherUserStartedWithItsLastMessage()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Highrise.UI.Game.Instance != null && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// bob writes to ada: her inbox lists the conversation with his message.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse);
+			Highrise.Inbox.Conversation heard = null;
+			SignalDelegate<NewInboxMessage> onMessage = signal => heard = signal.Conversation;
+			Peltabex.Signal.AddListener(onMessage);
+			Assert.True(LoginTests.Run.Until(() => heard != null), "ada's inbox did not hear bob's message");
+			Peltabex.Signal.RemoveListener(onMessage);
+			var game = Highrise.UI.Game.Instance;
+			run.Input(() => game.Q<Highrise.UI.UIConversationCell>() != null, "tap tab-inbox");
+			var cell = game.Q<Highrise.UI.UIConversationCell>();
+			Assert.Equal(("@bob", "hi ada"), (cell.Q<Highrise.UI.UILabel>("from-username-label").text, cell.Q<Highrise.UI.UILabel>("preview-label").text));
 		}
 
 		[Fact]

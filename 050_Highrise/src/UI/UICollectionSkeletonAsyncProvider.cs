@@ -87,10 +87,10 @@ namespace Highrise.UI
         public sealed override void BindCell(UIView cell, int index)
         {
             // Skeleton cells carry no data, so binding is skipped rather than handing them an
-            // index with no backing item.
-            if(_showingSkeletonCells) return;
+            // index with no backing item; so are cells beyond the loaded items.
+            if(_showingSkeletonCells || Items.Count <= index) return;
 
-            base.BindCell(cell, index);
+            Bind(cell, index);
         }
 
         private void SetSkeletonCells(bool showSkeletons)

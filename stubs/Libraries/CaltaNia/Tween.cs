@@ -265,6 +265,8 @@ namespace CaltaNia.Tweening
 			CurrentState = State.Completed;
 			Unregister(this);
 			_onComplete?.Invoke();
+			// A tween stops when it completes too: the callers' OnStop handlers mark its end.
+			_onStop?.Invoke();
 			_onEnd?.Invoke();
 			_done?.TrySetResult(true);
 			if (_next != null)
