@@ -10,6 +10,7 @@ using fbs.networking.socket;
 using Google.FlatBuffers;
 using Highrise.VirtualWorld;
 using UnityEngine;
+using UnityEngine.UIElements;
 using Xunit;
 using Iso = fbs.networking.socket.room.iso;
 using RoomService = fbs.networking.socket.room;
@@ -94,6 +95,24 @@ namespace Highrise.Tests
 			fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, RoomService.LeaveCurrentRoomEvent.CreateLeaveCurrentRoomEvent(fbb, fbb.CreateString("lobby")));
 			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) == null), "ada did not see bob leave");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void FromTheGameScreenTheHomeRoomShowsAndATapOnItsFloorMovesTheAvatar()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The directory tab's home button joins the home room, and the room view shows it with the room's gesture handler.
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			Assert.IsType<Highrise.UI.RoomGestureHandler>(Highrise.UI.Game.Instance.Q<Highrise.UI.UIWorld>().GestureHandler);
+			var avatar = Room.Current.LocalAvatar;
+			var before = avatar.transform.position;
+			run.Input(() => avatar.transform.position != before, "tap-at 160 280");
+			Assert.Contains($"room {Room.Current.Address.Id}: ada moves to (", log.ToString());
 			RoomManager.Instance.UnloadRoom();
 		}
 
