@@ -12,7 +12,7 @@ namespace Highrise.UI
         /// </summary>
         public static void OpenMyFriendsList()
         {
-            UIView.Push<UIFriendsList>();
+            UIView.Push<UIFriendsList>(OnFriendPress);
         }
 
         /// <summary>
@@ -21,7 +21,15 @@ namespace Highrise.UI
         public static void OpenUserFriendsList(User user)
         {
             FriendsListUser = user;
-            UIView.Push<UIFriendsList>();
+            UIView.Push<UIFriendsList>(OnFriendPress);
+        }
+
+        /// <summary>
+        /// A friend tapped in the list opens their profile.
+        /// </summary>
+        private static void OnFriendPress(UIFriendsList list)
+        {
+            list.OnUserClicked = user => Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
     }
 }

@@ -892,13 +892,18 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// Blocks the user shown, or unblocks a blocked one.
+        /// Reports the user shown, or blocks them (unblocks a blocked one).
         /// </summary>
         private void ShowRemoteUserActionSheet()
         {
             UIActionSheet actionSheet = null;
             actionSheet = UIActionSheet.Instantiate(new[]
             {
+                new UIActionSheet.Button { Title = Localize.Key("ProfileDropdown.Report"), Icon = "report", Action = () =>
+                {
+                    Signal.Send(new OpenReport(ReportSubject.FromUser(_user)));
+                    actionSheet.Close();
+                }},
                 new UIActionSheet.Button { Title = Localize.Key(_user.IsBlocked ? "ProfileDropdown.Unblock" : "ProfileDropdown.Block"), Icon = "block", Action = () =>
                 {
                     _ = UserService.ToggleBlockUser(_user, !_user.IsBlocked);

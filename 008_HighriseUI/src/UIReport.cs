@@ -48,7 +48,7 @@ namespace Highrise.UI.UIReport
                     continue;
                 }
 
-                UIButton button = new UIButton().WithLocalizedText(reason.GetNameLocKey());
+                UIButton button = new UIButton { name = reason.Offense }.WithLocalizedText(reason.GetNameLocKey());
 
                 // The reason is copied into a local per iteration so each button reports its own
                 // reason.

@@ -3,7 +3,8 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// The step after a report reason is chosen: the reason and who or what is reported.
+    /// The step after a report reason is chosen: the reason and who or what is reported, and the
+    /// button that sends the report.
     /// </summary>
     public class UIReportProfileAndSpeak : UIView
     {
@@ -21,6 +22,10 @@ namespace Highrise.UI
             AddToClassList(UssReportProfileAndSpeak);
             Add(new Label(reason.GetNameLocKey().SmartLocalize()));
             Add(new Label(subject?.ContentID ?? subject?.UserID));
+
+            var submit = new UIButton { name = "submit" }.WithLocalizedText("report.submit");
+            submit.OnPress += () => _ = UserManager.Instance.Report(AsyncContext.Default, new ReportConfig { UserId = Subject.UserID, Offense = Reason.Offense });
+            Add(submit);
         }
     }
 }

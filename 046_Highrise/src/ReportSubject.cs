@@ -20,6 +20,11 @@ namespace Highrise
         public ReportReason[] PossibleReasons { get; private set; }
         public bool ShowsInstructions { get; private set; }
         public bool CanHaveVoiceHint { get; private set; }
+
+        /// <summary>
+        /// A user's profile as the subject: reportable for every reason.
+        /// </summary>
+        public static ReportSubject FromUser(User user) => new ReportSubject { ContentType = ReportedContentType.Profile, UserID = user.Id, Chats = new string[0], Title = LocalizedString.None };
     }
 
     public class ClaimUserGrabResult

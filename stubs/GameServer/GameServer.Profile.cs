@@ -1,6 +1,7 @@
-// The game server's stand-in, its users' blocks: a user blocks or unblocks another
-// (BlockUserRequest) and lists the users it blocks (GetBlockedUsersRequest); the server keeps each
-// user's blocked users in memory and answers from them.
+// The game server's stand-in, its users' blocks and reports: a user blocks or unblocks another
+// (BlockUserRequest), lists the users it blocks (GetBlockedUsersRequest) and reports a user
+// (ReportUserRequest); the server keeps each user's blocked users and the reports in memory and
+// answers from them.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using fbs.networking.socket;
@@ -12,6 +13,9 @@ namespace GameServer
 	{
 		// The users each user has blocked, by the blocker's id, in the order blocked.
 		private readonly Dictionary<string, List<Account>> _blocked = new Dictionary<string, List<Account>>();
+
+		// The reports received, in order: who reported whom, for what.
+		private readonly List<(Account Reporter, string OffenderId, string Offense)> _reports = new List<(Account, string, string)>();
 
 		/// <summary>
 		/// BlockUserRequest { UserId (slot 0), Block (1) }: keeps the block (or drops it) and answers
@@ -72,6 +76,29 @@ namespace GameServer
 				var users = fbb.CreateVectorOfTables(page.ConvertAll(u => UserTable(fbb, u)).ToArray());
 				fbb.StartTable(2);
 				fbb.AddOffset(0, users.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// ReportUserRequest { OffenderId (slot 0), Offense (1), ... }: keeps the report and answers
+		/// ReportUserResponse { Status = Success }.
+		/// </summary>
+		private async Task ReportUserAsync(Connection connection, string id, Table request)
+		{
+			var offenderId = String(request, 0);
+			var offense = String(request, 1);
+			Account offender;
+			lock (_gate)
+			{
+				offender = _users.Find(u => u.Id == offenderId);
+				_reports.Add((connection.User, offenderId, offense));
+			}
+			_log?.WriteLine($"{connection.User.Username} reports {offender?.Username ?? offenderId} for {offense}");
+			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.ReportUserResponse, fbb =>
+			{
+				fbb.StartTable(1);
+				fbb.AddByte(0, (byte)fbs.networking.socket.user.ReportUserStatus.Success, 0);
 				return fbb.EndTable();
 			});
 		}

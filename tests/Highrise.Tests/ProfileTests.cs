@@ -1,10 +1,13 @@
 using System.IO;
 using System.Linq;
+using fbs.networking.socket;
+using Google.FlatBuffers;
 using Highrise.Notifications.Views;
 using Highrise.UI;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
+using FeedService = fbs.networking.socket.feed;
 
 namespace Highrise.Tests
 {
@@ -59,24 +62,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void BlockingAnotherUserFromTheirProfileReachesTheServerAndTheirBlockedListHoldsThem()
+		public void AFriendOpenedFromTheFriendsListIsBlockedAndReportedFromTheirProfile()
 		{
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, FeedService.FollowUserRequest.CreateFollowUserRequest(fbb, fbb.CreateString(Session.Instance.UserId), true));
+			bob.Wait(ServerServiceType.Feed, bb => FeedService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == FeedService.AnyServerContent.FollowUserResponse);
+			var follow = UserManager.Instance.RequestFollow(Peltabex.AsyncContext.Default, bob.UserId, true, fbs.feed.ScreenContext.Profile, null);
+			Assert.True(LoginTests.Run.Until(() => follow.IsCompleted), "the follow did not come");
 
-			// ada opens bob's profile; its more menu blocks him.
-			var profile = UIProfile.Instantiate(User.Get(bob.UserId));
-			Game.Instance.OpenPopup(profile);
-			Assert.True(LoginTests.Run.Until(() => profile.Q<UIUserFollowButton>("follow")?.User != null), "bob's profile did not load");
+			// ada's friends list (from her profile's friends count) opens bob's profile; its more menu blocks him.
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			run.Input(() => Game.Instance.Q<UIFriendsList>()?.Q<UIFriendCell>()?.Q<UILabel>("username")?.text == "bob", "tap friends-stat");
+			run.Input(() => Game.Instance.Q("popups").Q<UIProfile>()?.Q<UIUserFollowButton>("follow")?.User != null, "tap username");
 			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
 			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
 
 			var blocked = UserManager.Instance.GetBlockedUsers(Peltabex.AsyncContext.Default);
 			Assert.True(LoginTests.Run.Until(() => blocked.IsCompleted), "the blocked list did not come");
 			Assert.Equal("bob", Assert.Single(blocked.Result.users).Username);
+
+			// The menu's first entry reports him: a reason, then the report is sent.
+			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
+			Game.Instance.Q("popups").Q<UIActionSheet>().Q<UIActionSheetButton>().OnPress();
+			run.Input(() => log.ToString().Contains("ada reports bob for harassment"), "tap harassment", "tap submit");
 		}
 	}
 }
