@@ -1357,6 +1357,13 @@ namespace Highrise {
         {
             if (metadata.User.LocalUser is { } localUser)
                 LocalUser = GetUser(localUser);
+            // The local user's balances come with the session's wallet.
+            if (metadata.User.Wallet is { } wallet)
+            {
+                Highrise.UI.HighriseAppManager.SetBalance(Highrise.UI.PurchasableItemCostCurrency.Gold, wallet.Gold);
+                Highrise.UI.HighriseAppManager.SetBalance(Highrise.UI.PurchasableItemCostCurrency.RoomBoostTokens, wallet.RoomBoostTokens);
+                Highrise.UI.HighriseAppManager.SetBalance(Highrise.UI.PurchasableItemCostCurrency.VoiceTokens, wallet.RoomVoiceTokens);
+            }
 
             var userList = metadata.UserList;
             // Metadata without a user list is ignored.

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; each room's voice channel; the season pass; invite links and referrals), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; each room's voice channel; the season pass; invite links and referrals; each user's wallet), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -380,11 +380,13 @@ namespace GameServer
 			{
 				await PushAsync(connection, "SessionMetadataEvent", ServerServiceType.System, (byte)fbs.networking.socket.system.AnyServerContent.SessionMetadataEvent, fbb =>
 				{
-					// user_session_metadata: a finished fbs.user.UserSessionMetadata { LocalUser }.
+					// user_session_metadata: a finished fbs.user.UserSessionMetadata { LocalUser, Wallet }.
 					var metadata = new FlatBufferBuilder(128);
 					var localUser = UserTable(metadata, account);
-					metadata.StartTable(1);
+					var wallet = WalletTable(metadata, account);
+					metadata.StartTable(2);
 					metadata.AddOffset(0, localUser.Value, 0);
+					metadata.AddOffset(1, wallet, 0);
 					metadata.Finish(metadata.EndTable());
 					var userSessionMetadata = ServerMessage.CreatePayloadVector(fbb, metadata.SizedByteArray());
 					fbb.StartTable(1);

@@ -70,6 +70,7 @@ namespace Highrise.UI {
 		}
 
 		private void UpdateAmountLabel() {
+			_amountLabel.text = _amount.ToString("N0");
 		}
 
 		public new class UxmlFactory : UxmlFactory<UICurrency, VisualElement.UxmlTraits> {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using fbs.item;
 using Highrise.Indicators;
 using Highrise.Inventory;
@@ -176,6 +177,7 @@ namespace Highrise.UI
 			Signal.Subscribe<InventoryUpdated>( OnInventoryUpdated );
 			Signal.Subscribe<EventWalletUpdated>( OnEventWalletUpdated );
 			Signal.Subscribe<UnseenIndicatorsUpdated>( OnUnseenIndicatorsUpdated );
+			UpdateWallet();
 
 			// The token source is never cancelled here, so the unseen lookup is not cut short when
 			// display ends.
@@ -224,6 +226,17 @@ namespace Highrise.UI
 
 		public void AddCurrency( CurrencyType currencyType, string customCurrencyId = null )
 		{
+			// The local user's balance of that currency, as the session's wallet gave it; a currency
+			// the wallet holds no balance of (no custom id) shows no entry.
+			var currency = currencyType.ToPurchasableCurrency();
+			if ( currency == PurchasableItemCostCurrency.Unknown && customCurrencyId == null )
+			{
+				return;
+			}
+
+			var uiCurrency = new UICurrency( currencyType, customCurrencyId, (int)HighriseAppManager.GetBalance( currency ) );
+			uiCurrency.name = $"{currencyType}";
+			Add( uiCurrency );
 		}
 
 		void OnCurrencyTap( CurrencyType type, string customCurrencyId )
@@ -232,6 +245,10 @@ namespace Highrise.UI
 
 		public void ClearAllCurrencies()
 		{
+			foreach ( var currency in Children().OfType<UICurrency>().ToList() )
+			{
+				currency.RemoveFromHierarchy();
+			}
 		}
 
 		public void Configure( WalletConfig config )
