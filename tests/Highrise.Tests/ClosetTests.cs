@@ -1,0 +1,35 @@
+using Highrise.UI;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The closet's and the inventory's jobs as a user meets them on the game screen, against the
+	/// game server's stand-in.
+	/// </summary>
+	[Collection("Start")]
+	public class ClosetTests
+	{
+		[Fact]
+		public void TheInventorysCollectionsListTheCollectionsTheServerKeepsForANewUser()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The inventory's collections page asks for the user's inventory when it is set up.
+			int loaded = -1;
+			var view = UIView.Push<UIInventoryCollections>();
+			view.SetUp(UIInventoryCollections.Mode.Browse, null, null, null, count => loaded = count);
+			Assert.True(LoginTests.Run.Until(() => loaded >= 0), "the collections did not load");
+			Assert.Equal(3, loaded);
+
+			// Each counts the new user's items in it (data/closet.json).
+			var collections = InventoryCollectionsManager.Instance.GetInventoryCollectionsAsync();
+			Assert.True(LoginTests.Run.Until(() => collections.IsCompleted), "the collections did not come");
+			var starter = Assert.Single(collections.Result, c => c.Name == "Starter Outfit");
+			Assert.Equal(3u, starter.NumOfItems);
+			Assert.True(Assert.Single(collections.Result, c => c.Name == "Favourites").IsFavoriteCollection);
+		}
+	}
+}
