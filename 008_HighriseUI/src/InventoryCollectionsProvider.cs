@@ -13,6 +13,7 @@ namespace Highrise.UI
         {
             // Items are copied, so later changes to the source sequence do not affect this list.
             _items = new List<InventoryCollectionDisplayItem>(items);
+            SetNumberOfCells(_items.Count);
             _onCellPress = onCellPress;
             _onAddPress = onAddPress;
         }

@@ -188,6 +188,7 @@ namespace Highrise.UI
         {
             // Materialised once because the lazy sequence is read by both Any and Length.
             var filteredItems = FilteredItems().ToArray();
+            _section.SetProvider(new InventoryCollectionsProvider(filteredItems, OnCellPress, OnAddPress));
 
             // The class applies when any filtered item is the hidden or favourite collection.
             if (filteredItems.Any(c => c.Collection.IsHiddenCollection || c.Collection.IsFavoriteCollection))

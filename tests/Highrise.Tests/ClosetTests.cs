@@ -1,4 +1,6 @@
+using System.Linq;
 using Highrise.UI;
+using UnityEngine.UIElements;
 using Xunit;
 
 namespace Highrise.Tests
@@ -23,6 +25,10 @@ namespace Highrise.Tests
 			view.SetUp(UIInventoryCollections.Mode.Browse, null, null, null, count => loaded = count);
 			Assert.True(LoginTests.Run.Until(() => loaded >= 0), "the collections did not load");
 			Assert.Equal(3, loaded);
+			// Its cells show each collection's name and the count of the user's items in it.
+			Assert.True(LoginTests.Run.Until(() => view.Query<UIInventoryCollectionCell>().ToList().Count == 3), "the collections' cells did not show");
+			var cells = view.Query<UIInventoryCollectionCell>().ToList().Select(c => c.Q<TextElement>("title").text + ": " + c.Q<TextElement>("subtitle").text);
+			Assert.Contains("Starter Outfit: 3 Items", cells);
 
 			// Each counts the new user's items in it (data/closet.json).
 			var collections = InventoryCollectionsManager.Instance.GetInventoryCollectionsAsync();
