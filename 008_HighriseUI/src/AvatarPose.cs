@@ -12,5 +12,10 @@ namespace Highrise.UI {
 		/// </summary>
 		public float Time;
 		public string AnimationName;
+
+		/// <summary>
+		/// The poses a text post's avatar takes: standing (no animation), gesturing, resting.
+		/// </summary>
+		public static readonly AvatarPose Neutral = new AvatarPose(), Gesture = new AvatarPose { AnimationName = "gesture" }, Resting = new AvatarPose { AnimationName = "resting" };
 	}
 }

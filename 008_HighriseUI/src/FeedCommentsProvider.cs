@@ -13,7 +13,7 @@ namespace Highrise.UI
     {
         private Post _post;
         private Action<Comment> _onLongTap;
-        protected internal override UIView EmptyCell => new UIView(ComponentResources.Instance.FindComponent("is_feed_comment_row_empty", "is_feed_comments_empty").Container);
+        protected internal override UIView EmptyCell => new UIView();
         public FeedCommentsProvider(Post post, Action<Comment> onLongTap)
         {
             _post = post;
@@ -22,18 +22,20 @@ namespace Highrise.UI
 
         protected internal override void Bind()
         {
-            Game.Instance.EventBus.Listen<CommentCreated>(OnCommentCreated);
-            Game.Instance.EventBus.Listen<CommentUpdated>(OnCommentUpdated);
-            Game.Instance.EventBus.Listen<CommentPinned>(OnCommentPinned);
-            Game.Instance.EventBus.Listen<CommentDeleted>(OnCommentDeleted);
+            base.Bind();
+            Peltabex.Signal.Subscribe<CommentCreated>(OnCommentCreated);
+            Peltabex.Signal.Subscribe<CommentUpdated>(OnCommentUpdated);
+            Peltabex.Signal.Subscribe<CommentPinned>(OnCommentPinned);
+            Peltabex.Signal.Subscribe<CommentDeleted>(OnCommentDeleted);
         }
 
         protected internal override void Unbind()
         {
-            Game.Instance.EventBus.Remove<CommentCreated>(OnCommentCreated);
-            Game.Instance.EventBus.Remove<CommentUpdated>(OnCommentUpdated);
-            Game.Instance.EventBus.Remove<CommentPinned>(OnCommentPinned);
-            Game.Instance.EventBus.Remove<CommentDeleted>(OnCommentDeleted);
+            base.Unbind();
+            Peltabex.Signal.Unsubscribe<CommentCreated>(OnCommentCreated);
+            Peltabex.Signal.Unsubscribe<CommentUpdated>(OnCommentUpdated);
+            Peltabex.Signal.Unsubscribe<CommentPinned>(OnCommentPinned);
+            Peltabex.Signal.Unsubscribe<CommentDeleted>(OnCommentDeleted);
         }
 
         public override async Task<PrefetchResult<Comment>?> FetchPageAsync(int pageIndex, Comment lastKnownItem)
@@ -45,7 +47,7 @@ namespace Highrise.UI
             {
                 // Page 1 is always returned as the next index, because one request is meant to
                 // cover all comments.
-                return new PrefetchResult<Comment>(comments, /** we're loading all comments up to 100 always, so the next page index should always 1 */ 1);
+                return new PrefetchResult<Comment>(comments, /** we're loading all comments up to 100 always, so the next page index should always 1 */ 1, false);
             }
             else
             {
@@ -55,9 +57,6 @@ namespace Highrise.UI
 
         private void OnCommentCreated(CommentCreated signal)
         {
-            // We can't show this item here because we didn't get the backup profile name.
-            if (signal.BackupProfileNameMissing) { return; }
-
             var newComment = signal.Comment;
 
             // New comments go to the top, so a pinned comment can end up below them until it is
@@ -70,7 +69,7 @@ namespace Highrise.UI
         {
             // Pin changes go through OnCommentPinned so the list order and other pins are kept
             // consistent there.
-            if (signal.IsPinned) { return; }
+            if (signal.Comment.IsPinned) { return; }
 
             var updatedComment = signal.Comment;
 
@@ -81,7 +80,7 @@ namespace Highrise.UI
 
             Items[index] = updatedComment;
 
-            Refresh(index);
+            Refresh();
         }
 
         private void OnCommentPinned(CommentPinned signal)
@@ -120,7 +119,7 @@ namespace Highrise.UI
             }
             else
             {
-                Refresh(index);
+                Refresh();
             }
         }
 
@@ -133,15 +132,15 @@ namespace Highrise.UI
                 {
                     // SetPinned returns the comment to store; the result replaces the entry in
                     // place.
-                    Items[i] = comment.SetPinned(false);
-                    Refresh(i);
+                    Items[i] = comment.UpdatePinned(false);
+                    Refresh();
                 }
             }
         }
 
         private void OnCommentDeleted(CommentDeleted signal)
         {
-            var index = Items.FindIndex(p => p.Id == signal.CommentId);
+            var index = Items.FindIndex(p => p.Id == signal.Comment.Id);
 
             // we don't know this comment
             if (index < 0) { return; }
@@ -150,60 +149,44 @@ namespace Highrise.UI
             Refresh();
         }
 
-        protected override UIView AsyncCellForIndex(int index) => null;
+        protected override UIView AsyncCellForIndex(int index) => UICommentCell.Instantiate();
 
         public override void BindCell(UIView cell, int index)
         {
-            var commentCell = cell as UIPostComment;
+            // As in the base: cells beyond the loaded comments stay unbound, as loading placeholders.
+            if (index >= Items.Count)
+                return;
+
+            var commentCell = cell as UICommentCell;
             var comment = Items[index];
-            commentCell.Post = _post;
-            commentCell.Comment = comment;
-            // The time shown is the post's age, not the comment's.
-            commentCell.CommentCreatedTimeAgo = _post.CreatedAt.ElapsedString();
+            commentCell.BindComment(comment, _onLongTap);
             
-            if (comment.Actor.IsOwner)
+            if (comment.Author?.IsLocal == true)
             {
-                commentCell.AddToClassList(UIPostComment.ownerCommentClassName);
+                commentCell.AddToClassList(UICommentCell.ownerCommentClassName);
             }
             else
             {
-                commentCell.RemoveFromClassList(UIPostComment.ownerCommentClassName);
+                commentCell.RemoveFromClassList(UICommentCell.ownerCommentClassName);
             }
             
-            if (comment.Actor.IsAuthor)
+            if (comment.AuthorId == (_post as UserPost)?.Author?.Id)
             {
-                commentCell.AddToClassList(UIPostComment.authorCommentClassName);
+                commentCell.AddToClassList(UICommentCell.authorCommentClassName);
             }
             else
             {
-                commentCell.RemoveFromClassList(UIPostComment.authorCommentClassName);
+                commentCell.RemoveFromClassList(UICommentCell.authorCommentClassName);
             }
 
             if (comment.IsPinned)
             {
-                commentCell.AddToClassList(UIPostComment.pinnedClassName);
+                commentCell.AddToClassList(UICommentCell.pinnedClassName);
             }
             else
             {
-                commentCell.RemoveFromClassList(UIPostComment.pinnedClassName);
+                commentCell.RemoveFromClassList(UICommentCell.pinnedClassName);
             }
-
-            // Check if we are the author of the comment or have editor permissions
-            if (Board.MemberCanModifyComment(Game.Instance.UserAccounts.CurrentUserId, _post.Author, comment))
-            {
-                // A width of zero disables left swipe; only users allowed to modify the comment
-                // get the full width.
-                commentCell.SwipeView.leftSwipeSettings.amount = commentCell.SwipeLeftWidth;
-            }
-            else
-            {
-                // Disable the ability to swipe
-                commentCell.SwipeView.leftSwipeSettings.amount = 0;
-            }
-
-            // The closure captures this comment, so each rebind replaces the handler for a reused
-            // cell.
-            commentCell.OnLongTap = () => _onLongTap?.Invoke(comment);
         }
     }
 }

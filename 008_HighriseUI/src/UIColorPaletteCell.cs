@@ -16,6 +16,13 @@ namespace Highrise.UI
 
         public Color Color => _color;
 
+        /// <summary>
+        /// The USS classes that give an element the cell's colour (its light shade) and the padding
+        /// that goes with it.
+        /// </summary>
+        public string StyleClassLight => $"color-{ColorUtility.ToHtmlStringRGB(_color)}--light";
+        public string StyleClassPadding => $"color-{ColorUtility.ToHtmlStringRGB(_color)}--padding";
+
         public static UIColorPaletteCell Instantiate(Color color)
         {
             var visualTree = Resources.Load<VisualTreeAsset>("UI/Components/UIColorPaletteCell");

@@ -26,10 +26,17 @@ namespace Highrise.UI
         public Action<Comment> _onLongTap;
 
         /// <summary>
+        /// USS classes of a comment by the local user, by the post's author, and a pinned one.
+        /// </summary>
+        public const string ownerCommentClassName = "comment-cell--owner";
+        public const string authorCommentClassName = "comment-cell--author";
+        public const string pinnedClassName = "comment-cell--pinned";
+
+        /// <summary>
         /// Instantiates a UI
         /// </summary>
         /// <returns></returns>
-        public static UICommentCell Instantiate() => new UICommentCell();
+        public static UICommentCell Instantiate() => Instantiate<UICommentCell>();
 
         /// <summary>
         /// Run bindings
@@ -40,10 +47,9 @@ namespace Highrise.UI
             // this cell.
             _commentLabel.RegisterValueChangedCallback(OnCommentLabelValueChange);
 
-            Register(_user.button, OnClickUser);
-            Register(_commentLabel.container);
-            Register(_like, OnLike);
-            Register(_likesLabel, OnLikes);
+            _user.RegisterCallback<ClickEvent>(_ => OnClickUser());
+            _like.OnClick(OnLike);
+            _likesLabel.RegisterCallback<ClickEvent>(_ => OnLikes());
         }
 
         /// <summary>
@@ -58,11 +64,9 @@ namespace Highrise.UI
             // while those tasks are pending.
             UpdateUI();
 
-            var user = _comment.Author;
-            // Both tasks are discarded rather than awaited, so the cell can show before they
-            // finish and their exceptions are not seen here.
-            _ = user.UpdateLikeInfo();
-            _ = UpdateUser(user);
+            // The thumbnail loads by the author's id without being awaited, so the cell can show
+            // before it is there.
+            _user.Load(_comment.AuthorId);
         }
 
         /// <summary>
@@ -87,18 +91,14 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateUI()
         {
-            // The theme is loaded and applied on every bind, because recycled cells are rebound to
-            // new comments.
-            Asset.Load<UITheme>("Theme").ApplyTo(this);
-
             // The pinned state drives both the container's visibility and the "cell-pinned" class
             // below, so the two stay in step.
             _pinnedContainer.style.display = _comment.IsPinned ? DisplayStyle.Flex : DisplayStyle.None;
-            _nameLabel.text = _comment.Author.ClubUser.Tag.Name;
-            _commentLabel.SetText(_comment.Text);
-            _timeLabel.text = _comment.CreatedAt.ToRelativeFormat();
+            _nameLabel.text = _comment.AuthorName;
+            _commentLabel.SetText(_comment.Content);
+            _timeLabel.text = _comment.Time.ToRelativeTime(System.DateTime.UtcNow);
 
-            EnableClassWithCondition("cell-pinned", _comment.IsPinned);
+            EnableInClassList("cell-pinned", _comment.IsPinned);
         }
 
         protected override void OnDispose()
@@ -117,7 +117,7 @@ namespace Highrise.UI
         private void OnClickUser()
         {
             // Reads the comment from the last bind, so it requires that BindComment has run first.
-            _ = UserClick(_comment.Author);
+            Game.Instance.OpenPopup(UIProfile.Instantiate(_comment.Author));
         }
 
         public TranslationState TranslationState { get { return _commentLabel.TranslationState; } }
@@ -126,7 +126,7 @@ namespace Highrise.UI
         /// Copies the comment's own text from the bound comment rather than from the label,
         /// whatever translation is shown.
         /// </summary>
-        public string TextToCopy() { return _comment.Text; }
+        public string TextToCopy() { return _comment.Content; }
 
         /// <summary>
         /// The UXML factory for UI creation

@@ -37,8 +37,8 @@ namespace Highrise.UI
                 _textState = _postText.value;
 
                 var originalText = "\n" +
-                                   Experience.i.GetDisplayName().Replace("<", "\\<").Replace(">", "\\>") + " " +
-                                   Regex.Replace(Experience.i.DisplayUserHandle(),
+                                   User.Local.DisplayName.Replace("<", "\\<").Replace(">", "\\>") + " " +
+                                   Regex.Replace($"@{User.Local.Username}",
                                        @"<[^\>]*>",
                                        string.Empty);
 
@@ -56,29 +56,17 @@ namespace Highrise.UI
 
             _postText.RegisterValueChangedCallback(e =>
             {
-                _postTextCounter.SetCounterWithLimit(e.newValue, RemoteConfigManager.FeedPostMaxCharacters, PackagingTextProvider
-                    .FormattingHints);
+                _postTextCounter.ForceUpdate();
 
                 _userSuggestions?.ProcessText(e.newValue);
 
-                _postTextCounter.SetHidden(_userSuggestions != null && _userSuggestions.Visible);
+                _postTextCounter.SetDisplay(!(_userSuggestions != null && _userSuggestions.Visible));
             });
-            _postTextCounter.SetCounterWithLimit(RemoteConfigManager.FeedPostMaxCharacters, RemoteConfigManager.FeedPostMaxCharacters);
+            _postTextCounter.BindTextField(_postText);
 
-            _userSuggestions = new UIUserSuggestions(
-                _container,
-                _backgroundCells,
-                _postText,
-                true);
+            _userSuggestions = new UIUserSuggestions();
 
-            FillCollectionView(
-                UIUtility.CreateColorToggleSubPalette(R3Colors.palette_2, R3Colors.palette_3),
-                i => new UIColorPaletteCell(
-                    R3Colors.palette_2[i],
-                    R3Colors.palette_3[i]),
-                (i, v) => SelectColorCell(i, v as UIColorPaletteCell),
-                0,
-                _backgroundCells);
+            _backgroundCells.CellSelectionChanged += (v, i, selected) => SelectColorCell(i, v as UIColorPaletteCell);
 
             _close.OnClick(OnClose);
 
@@ -96,14 +84,12 @@ namespace Highrise.UI
             _share.clickable.Reset();
             _postText.SetEnabled(true);
             _close.clickable.Reset();
-            _pose = Experience.i.AvatarPose.Pose;
+            _pose = AvatarPose.Neutral;
         }
 
         public static UICreateTextPost Instantiate(TextPost currentPost = null)
         {
-            var tpost = UISystem.Instance.CreateVisualElementView<UICreateTextPost>(
-                UILevel.BaseFaded,
-                UIGroup.GroupF);
+            var tpost = Instantiate<UICreateTextPost>();
             tpost.SetCurrentPost(currentPost);
             return tpost;
         }
@@ -118,40 +104,31 @@ namespace Highrise.UI
         {
             if (_currentPost != null)
             {
-                _shareLabel.text = I18n.__("UI_FEED_SAVE_LABEL");
-                _selectedColorCell = UICollectionCells.Cells[_selectedIndex] as UIColorPaletteCell;
+                _shareLabel.text = "UI_FEED_SAVE_LABEL".Loc();
+                _selectedColorCell = _backgroundCells.GetVisibleCell(_selectedIndex) as UIColorPaletteCell;
 
                 UpdateUI();
 
-                var complexControl = 
-                    Experience.i.AssetsManager.CreateComplexLookDisplay(_currentPost.Look);
-                
-                _userImage.Image = complexControl.Avatar.Image;
-                _pose = (AvatarPose) _currentPost.Pose;
+                _pose = AvatarPose.Neutral;
 
-                _backgroundCells.SelectedItem = _selectedColorCell;
+                _backgroundCells.Select(_selectedColorCell);
 
                 _postText.value = _postText.value.Substring(0, _postText.value.Length - 1);
 
-                _postTextCounter.SetCounterWithLimit(_textState.TrimStart());
+                _postTextCounter.ForceUpdate();
 
                 return;
             }
 
-            _pose = Experience.i.AvatarPose.Pose;
-            _selectedColorCell = UICollectionCells.Cells[_selectedIndex] as UIColorPaletteCell;
+            _pose = AvatarPose.Neutral;
+            _selectedColorCell = _backgroundCells.GetVisibleCell(_selectedIndex) as UIColorPaletteCell;
 
             UpdateUI();
 
             if (_selectedColorCell != null)
             {
-                _userImage.SetStyleClasses(_selectedColorCell.StyleClassLight);
+                _userImage.AddToClassList(_selectedColorCell.StyleClassLight);
             }
-
-            var myappearancecontrol =
-                Experience.i.AssetsManager.CreateComplexLookDisplay(
-                    Experience.i.AvatarEditor.GetCurrentMainLook());
-            _userImage.Image = myappearancecontrol.Avatar.Image;
         }
 
         void UpdateUserImage()
@@ -171,9 +148,9 @@ namespace Highrise.UI
             }
             
             #if !UNITY_EDITOR && UNITY_SWITCH
-                _backgroundCells.experimental.scroller.ScrollTo(UICollectionCells.Cells[collumnNumber * 3]);
+                _backgroundCells.Collection.ScrollTo(_backgroundCells, collumnNumber * 3);
             #else
-                _backgroundCells.experimental.scroller.ScrollTo(UICollectionCells.Cells[collumnNumber * 3]);
+                _backgroundCells.Collection.ScrollTo(_backgroundCells, collumnNumber * 3);
             #endif
 
             if (_pose == AvatarPose.Gesture)
@@ -187,7 +164,7 @@ namespace Highrise.UI
 
             if (! _userImage.ClassListContains(_selectedColorCell.StyleClassLight))
             {
-                _userImage.SetStyleClasses(_selectedColorCell.StyleClassLight);
+                _userImage.AddToClassList(_selectedColorCell.StyleClassLight);
             }
 
             _userImage.EnableInClassList(UIUtility.ToImageAvatarPoseNeutral, _pose == AvatarPose.Neutral);
@@ -198,7 +175,7 @@ namespace Highrise.UI
         void UpdateUI()
         {
             var paddingContainer = _userImage.parent.Q(classes: UIUtility.ToImageAvatarPaddingContainer);
-            paddingContainer.SetStyleClasses(_selectedColorCell.StyleClassPadding);
+            paddingContainer.AddToClassList(_selectedColorCell.StyleClassPadding);
 
             _share.SetEnabled(_pose != AvatarPose.Neutral);
 
@@ -208,7 +185,6 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             base.OnDispose();        
-            this.Post(new TextPostPoseChanged {Pose = AvatarPose.Neutral});
             _share.clickable.Reset();
             _postText.SetEnabled(true);
             _close.clickable.Reset();
@@ -216,6 +192,7 @@ namespace Highrise.UI
 
         void OnAvatarPoseUpdated(AvatarPoseUpdated signal)
         {
+            _pose = signal.AvatarPose;
             OnChangePose();
         }
 
@@ -231,7 +208,6 @@ namespace Highrise.UI
 
             UpdateUI();
 
-            this.Post(new TextPostBackgroundChanged {Index = index});
         }
 
         void OnClose()
@@ -244,65 +220,30 @@ namespace Highrise.UI
             if (_postText.ClassListContains(UITextField.UssError))
                 return;
 
-            var scope = new SharedEffectScope();
-            scope.Run(async ctx =>
+            AsyncContext.Run(async ctx =>
             {
-                if (UIUtility.ShowingLoadingCancelJobPopUp(ctx))
-                {
-                    return;
-                }
-
                 var postText = $"{_postText.value.Trim()}";
 
-                postText = $"{postText}\n{Experience.i.GetDisplayName().Replace("<", "\\<").Replace(">", "\\>")} {Experience.i.DisplayUserHandle()}";
+                postText = $"{postText}\n{User.Local.DisplayName.Replace("<", "\\<").Replace(">", "\\>")} {$"@{User.Local.Username}"}";
 
                 var bgIndex = _selectedIndex + 1;
 
                 var avatarPose = _pose;
 
-                var newPost = new ImagePost 
-                {
-                    AvatarPose = avatarPose, 
-                    Description = postText,
-                    Look = Experience.i.AvatarEditor.GetCurrentMainLook(), 
-                    BackgroundIndex = bgIndex
-                };
+                var output = await Highrise.Network.Feed.CreatePostAsync(ctx, fbs.feed.PostType.Text, postText);
 
-                Experience.i.AssetsCache.Feed.Clear(ctx);
-                var output = await Experience.i.PostManager.CreatePost(newPost, ctx);
-
-                this.Post(new EditedPostSignal());
-                this.Post(new ResetPostContent {Source = ResetPostSource.Look});
-
-                var postEvent = new RealtimeDataPublisher.PostEvent
-                {
-                    Action = "Post",
-                    DisplayType = "All Posts",
-                    PostId = output.Id,
-                    PostType = "TextPost"
-                };
-                this.Post(new TrackData
-                {
-                    target = TrackDataTargets.MyFeed.Button.ShareFeedPost,
-                    action = TrackDataActions.Onclick,
-                    actionData = postEvent.ToString()
-                });
-
-                this.Post(new NotificationSignal(
-                    "UI_FEED_UPDATED_POST_LOCAL_NOTIFICATION_TITLE"));
+                Peltabex.Signal.Emit(new Highrise.Signals.PostCreated(output));
             });
         }
 
         void OnChangePose()
         {
-            _pose = Experience.i.AvatarPose.Pose;
-
             UpdateUI();
         }
 
         void OnTextCommandHeightChange(TextCommandsHeightChange change)
         {
-            _container.EnableInClassList( "create-post--container-command-height-adjust", change.Open);
+            _container.EnableInClassList( "create-post--container-command-height-adjust", change.To > 0);
         }
         
         public void AttachToController(ICreatePostController controller)

@@ -102,6 +102,8 @@ namespace Highrise.UI
 
             NavigationItem.OnSwipeBack = OnSwipeBack;
 
+            _createPostButton.RegisterCallback<ClickEvent>(_ => Push<UICreateTextPost>());
+
             _search.OnClick(() =>
             {
                 var view = UIUserSearch.Instantiate();

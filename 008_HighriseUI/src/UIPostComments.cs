@@ -57,14 +57,20 @@ namespace Highrise.UI
 
         public static UIPostComments Instantiate(Post post, FeedLooksDwellTracker tracker, ScreenContext context)
         {
-            return null;
+            var view = Instantiate<UIPostComments>();
+            view._post = post;
+            view._tracker = tracker;
+            view._context = context;
+            view.Setup(post);
+            return view;
         }
 
         private void Setup(Post post)
         {
             // The count comes from the post passed in at setup and is not recomputed here.
-            _title.text = "Comment - " + post.CommentCount;
+            _title.text = "Comment - " + (post as UserPost)?.CommentCount;
             _cells.Clear();
+            _cells.SetProvider(new FeedCommentsProvider(post, OnCommentLongTap));
             // Runs before SetupInput restores the draft, so the button reflects the field's value
             // at this point rather than the draft.
             UpdateCreateCommentButton();
@@ -87,28 +93,28 @@ namespace Highrise.UI
         {
             // A long tap replaces the whole field text with the comment author's username; any
             // unsent text is lost.
-            _commentText.value = (comment.Profile?.Username).Ref();
+            _commentText.value = comment.Author?.Username ?? string.Empty;
         }
 
         private void SetupDrawer()
         {
-            _drawer.OnStateChange = OnDrawerStateChange;
-            _drawer.OnClose = () => PopupManager.Instance.Back();
-            _drawer.OnHeightChange = h =>
+            _drawer.OnStateChange += OnDrawerStateChange;
+            _drawer.OnCollapse += () => PopupManager.Instance.CloseCurrentPopup();
+            _drawer.OnTranslationChange += h =>
             {
                 _cells.style.marginBottom = h;
                 // Both overlays sit 10 units above the drawer's top edge, e.g. a 300 drawer puts
                 // them at bottom 310.
-                _userSuggestions.style.bottom = _drawer.DrawerHeight + 10;
-                _textCommands.style.bottom = _drawer.DrawerHeight + 10;
+                _userSuggestions.style.bottom = _drawer.Translation + 10;
+                _textCommands.style.bottom = _drawer.Translation + 10;
             };
         }
 
         private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
         {
             // Opening the drawer puts text commands straight into mention mode.
-            if (state == UIBottomDrawer.DrawerStateChange.WillOpen)
-                _textCommands.SetImmediateState(UITextCommands.Command.Mention);
+            if (state.NewState == UIBottomDrawer.DrawerState.Expanded)
+                _textCommands.Refresh();
         }
 
         private void OnCreateComment()
@@ -130,7 +136,7 @@ namespace Highrise.UI
 
                 // The field is cleared only after the comment was added successfully.
                 _commentText.value = "";
-                _userSuggestions.SetUsernameMatching(null);
+                _userSuggestions.ProcessText(_commentText.value);
             });
         }
 
@@ -141,28 +147,18 @@ namespace Highrise.UI
 
             _create.OnClick(OnCreateComment);
 
-            // Cells are detached while the cell factory is replaced, then re-attached to the
-            // collection.
-            _cells.Detach();
-            _cells.SetCell<UICommentCell>(cell => cell.OnLongTapComment = OnCommentLongTap);
-            _cells.Attach(_collection);
-
-            // Detached again in OnDispose; the pair must stay balanced.
-            PlayerDataManager.CommentCount.Attach(SetupCommentCount);
-
-
-            Emit(new UpdateFeedPhotoModePlacementState(true));
         }
 
         private void SetupTextCommands()
         {
-            _textCommands = UITextCommands.Instantiate(_commentText, _commentInputContainer, true);
-            _textCommands.OnCommandChange += OnMentionUserRequested;
+            _textCommands = UITextCommands.Instantiate();
+            _textCommands.Attach(_commentText);
+            Subscribe<MentionUserInComment>(OnMentionUserRequested);
         }
 
         private void SetupSuggestions()
         {
-            _userSuggestions = UIUserSuggestions.Instantiate(_commentText, _commentInputContainer, true);
+            _userSuggestions = new UIUserSuggestions();
         }
 
         protected override void OnDispose()
@@ -170,29 +166,19 @@ namespace Highrise.UI
             base.OnDispose();
             _textCommands?.Dispose();
             _userSuggestions?.Dispose();
-
-            PlayerDataManager.CommentCount.Detach(SetupCommentCount);
-            // Blank input clears the stored draft instead of keeping whitespace.
-            if (_commentText.value.IsNullOrWhiteSpace())
-            {
-                PlayerDataManager.CommentDraft.Value = string.Empty;
-                return;
-            }
-
-            PlayerDataManager.CommentDraft.Value = _commentText.value;
         }
 
-        private void OnPostUpdated(PostUpdated signal) => signal.CommentCountChange(_post, SetupCommentCount);
+        private void OnPostUpdated(PostUpdated signal) => SetupCommentCount(_post);
 
         private void OnScrollChange(ChangeEvent<float> evt)
         {
             if (_userSuggestions == null) return;
-            _userSuggestions.style.bottom = _drawer.DrawerHeight + 10;
+            _userSuggestions.style.bottom = _drawer.Translation + 10;
 
             // Text commands are only moved once suggestions exist, since the first null check
             // returns early.
             if (_textCommands == null) return;
-            _textCommands.style.bottom = _drawer.DrawerHeight + 10;
+            _textCommands.style.bottom = _drawer.Translation + 10;
         }
 
         private void SetupInput()
@@ -200,12 +186,10 @@ namespace Highrise.UI
             // Caps comment length at 1000 characters.
             _commentText.maxLength = 1000;
 
-            _commentText.BindValueChangedCallback(OnInputValueChanged);
+            _commentText.RegisterValueChangedCallback(OnInputValueChanged);
             _commentText.RegisterCallback<FocusInEvent>(OnCommentFocusInEvent);
             _commentText.RegisterCallback<FocusOutEvent>(OnCommentFocusOutEvent);
             var initialValue = string.Empty;
-            if (PlayerDataManager.CommentDraft.HasSyncValue())
-                initialValue = PlayerDataManager.CommentDraft.SyncValue;
 
             // Restores the draft without raising a change event, so OnInputValueChanged does not
             // run for it.
@@ -213,14 +197,13 @@ namespace Highrise.UI
         }
 
         private void UpdateCreateCommentButton()
-            => _create.SetDisplay(!_commentText.value.IsNullOrWhiteSpace());
+            => _create.SetDisplay(!string.IsNullOrWhiteSpace(_commentText.value));
 
         private void OnMentionUserRequested(MentionUserInComment signal)
         {
-            var activatedState = _commentText.EditSource(() =>
             {
                 // Finds the last '@' before the caret.
-                var positionOfString = _commentText.text.LastIndexOfString("@", 0, _commentText.keyboardClickedIndex);
+                var positionOfString = _commentText.text.Substring(0, _commentText.cursorIndex).LastIndexOf("@");
 
                 var safeSolution = _commentText.value.Length;
                 // A position past the end of the value is clamped to the length, so Substring
@@ -231,8 +214,8 @@ namespace Highrise.UI
                 var commentBeforeMention = _commentText.value.Substring(0, positionOfString); // string before '@'
                 // For "hi @bo" with the '@' at 3 and username "bob", this gives "hi @bob @bo"; the
                 // text from the '@' onward is kept after the inserted mention.
-                _commentText.value = commentBeforeMention + "@" + signal.Username + " " + _commentText.value.Substring(positionOfString);
-            });
+                _commentText.value = commentBeforeMention + "@" + signal.User.Username + " " + _commentText.value.Substring(positionOfString);
+            }
         }
 
         protected override void OnDisplayBegin()
@@ -247,18 +230,15 @@ namespace Highrise.UI
         /// </summary>
         private void OnInputValueChanged(ChangeEvent<string> evt)
         {
-            // Only user typing updates the button; programmatic edits such as mention inserts are
-            // ignored.
-            if (_commentText.GetEditSource() != UITextField.EditSource.User) return;
             UpdateCreateCommentButton();
         }
 
         /// <summary>
         /// Focus pushes an expanded state and focus loss pops it, so the two must stay paired.
         /// </summary>
-        private void OnCommentFocusInEvent(FocusInEvent evt) => _drawer.PushState(UIBottomDrawer.DrawerState.Expanded);
+        private void OnCommentFocusInEvent(FocusInEvent evt) => _drawer.Expand();
 
-        private void OnCommentFocusOutEvent(FocusOutEvent evt) => _drawer.PopState();
+        private void OnCommentFocusOutEvent(FocusOutEvent evt) => _drawer.HalfExpand();
 
         #endregion
 

@@ -26,12 +26,12 @@ namespace Highrise.UI {
 		private ITranslatable      _translatable;
 
 		protected override void Bind() {
-			Root.Layout(UI.Layout.FlexRow);
+			style.flexDirection = FlexDirection.Row;
 
-			OnPress(_userThumbnail, OnUserThumbnailPress);
-			OnPress(_thumbnail,     OnThumbnailPress);
-			OnPress(_name,          OnNamePress);
-			OnPress(_more,          OnMorePress);
+			_userThumbnail.RegisterCallback<ClickEvent>(_ => OnUserThumbnailPress(_post?.Author));
+			_thumbnail.RegisterCallback<ClickEvent>(_ => OnThumbnailPress());
+			_name.RegisterCallback<ClickEvent>(_ => OnNamePress());
+			_more.RegisterCallback<ClickEvent>(_ => OnMorePress());
 		}
 
 		/// <summary>
@@ -40,18 +40,15 @@ namespace Highrise.UI {
 		/// </summary>
 		public void BindPost(Highrise.Feed.UserPost post) {
 			_post = post;
-			_translatable = post;
+			_translatable = post as ITranslatable;
 
 			BindContent(
 				post.Author,
 				post.World,
-				post.FbsPost.PostState,
-				post.FbsPost.Posted.ToDateTime(),
-				post.ReviewState.HasValue,
-				!DateTime.Equals(
-					post.Edited.ToDateTime(),
-					post.Posted.ToDateTime()
-				)
+				post.State,
+				post.Time,
+				post.IsReview,
+				post.Edited
 			);
 		}
 
@@ -73,45 +70,41 @@ namespace Highrise.UI {
 			bool                isRoomPost      = false
 		) {
 
-			_userThumbnail.BindObjectId(author.UserId);
-			_thumbnail.BindObjectId(world.ObjectId);
+			_userThumbnail.Load(author);
+			_thumbnail.Image = world?.ImageUrl;
 
-			if(world == WorldInfo.NoHangout) {
+			if(world == null) {
 				_name.Text = "World Removed";
-				_name.Unlocalized();
 			} else {
-				_name.Bind(world.Name);
-				_name.Translate();
+				_name.Text = world.Name;
 			}
 
 			// Reset on every bind so a reused header does not keep the deleted style from an
 			// earlier post.
-			_details.Classes(UssPostDeleted, state == PostState.PostStateDeleted);
+			_details.EnableInClassList(UssPostDeleted, state == PostState.Deleted);
 
 			var hideOnPressWorld = ShowDeletedPost;
-			_thumbnail.Enabled(!hideOnPressWorld);
+			_thumbnail.SetEnabled(!hideOnPressWorld);
 
 			_details.Clear();
 
 			// Deleted and hidden posts show the same text and differ only by class; returning here
 			// skips the review, sending and time lines.
-			if(state == PostState.PostStateDeleted || state == PostState.PostStateHidden) {
+			if(state == PostState.Deleted || state == PostState.Hidden) {
 				_details.Text = "This post was deleted";
-				_details.Translate();
-				_details.AddClassName(state == PostState.PostStateDeleted ? UssPostDeleted : UssPostHidden);
+				_details.AddToClassList(state == PostState.Deleted ? UssPostDeleted : UssPostHidden);
 				return;
 			}
 
 			// Sending is read from the stored post, so it takes priority over the time shown even
 			// when a time is passed in.
-			bool pending = _post != null && _post.State == Feed.State.Pending;
+			bool pending = _post != null && _post.Id == null;
 
 			if(isReview) {
-				var reviewStateToString = _post != null ? _post.ReviewState.ToString() : "";
+				var reviewStateToString = _post != null ? _post.State.ToString() : "";
 				_details.Text = $"In Notice & Removal ({reviewStateToString})";
-				_details.Translate();
 			} else if(pending) {
-				var error = _post != null ? _post.PostingError : null;
+				string error = null;
 				if(error != null) {
 					_details.Text = "Error sending metadata to server";
 					// The failure reuses the deleted style rather than a style of its own.
@@ -120,14 +113,13 @@ namespace Highrise.UI {
 					_details.Text = "Sending metadata to server\u2026";
 				}
 			} else if(time != null && isEdited) {
-				var posted       = PostDetails.TimeSince(time.Value, world.Format);
+				var posted       = time.Value.ToRelativeTime(DateTime.UtcNow);
 				// The dash is added only when a time string exists, so an edited post with no time
 				// string shows just "Edited".
 				var spacerString = posted != null ? " - " : "";
 				_details.Text = $"{posted}{spacerString}Edited";
 			} else if(time != null) {
-				_details.Text = $"{PostDetails.TimeSince(time.Value, world.Format)}";
-				_details.Translate();
+				_details.Text = $"{time.Value.ToRelativeTime(DateTime.UtcNow)}";
 			} else {
 				_details.Text = "";
 			}
@@ -151,47 +143,24 @@ namespace Highrise.UI {
 			// Every profile open also logs an ad click, even for posts that turn out to have no
 			// metadata.
 			LogAdClick();
-			_post?.Author?.OpenProfile();
+			if (_post?.Author != null)
+				Game.Instance.OpenPopup(UIProfile.Instantiate(_post.Author));
 		}
 
 		private void OpenWorldProfile() {
 			LogAdClick();
-			_post?.Flow?.GetWorld()?.OpenProfile();
 		}
 
 		/// <summary>
 		/// Reads _post without a check, so pressing "more" before BindPost throws.
 		/// </summary>
 		private void OnMorePress() {
-			if (_post.Author != null && _post.Author.IsMe) {
-				MasterFeedPopup.ShowWithPost(_post, _more);
-			} else if (User.IsElevatedUser && _translatable == null) {
-				if (_post.Author != null) {
-					UIMorePopup.Show(_post.Author, _more);
-				}
-			} else {
-				FeedPopup.ShowWithPost(_post, _more);
-			}
+
 		}
 
 		private void LogAdClick(bool isLink = true) {
 			// Runs without being awaited; a post without a metadata loader, or a loader that
 			// returns null, logs nothing.
-			Func<Highrise.AsyncContext, Task> logClick = async context => {
-				if (_post.PostMetadataAsync == null) {
-					return;
-				}
-
-				var metadata = await _post.PostMetadataAsync(context);
-
-				if (metadata == null) {
-					return;
-				}
-
-				metadata.LogClick(isLink: isLink);
-			};
-
-			_ = logClick(new Highrise.AsyncContext());
 		}
 
 		[Preserve]

@@ -109,8 +109,12 @@ namespace Highrise.UI
 		{
 		}
 
+		/// <summary>
+		/// Opens the post's comments on the game screen.
+		/// </summary>
 		private void OnComment()
 		{
+			Game.Instance.OpenPopup(UIPostComments.Instantiate(Post, null, _context));
 		}
 
 		private void OnExpand()

@@ -13,6 +13,7 @@ namespace Highrise.UI
         public static readonly string UssTextFieldClear = "ui-text-field__clear";
         public static readonly string UssTextFieldSearch = "ui-text-field__search";
         public static readonly string UssTextFieldPlaceholder = "ui-text-field__placeholder";
+        public static readonly string UssError = "ui-text-field--error";
 
         private readonly Label _placeholder;
         private readonly Image _clearButton;

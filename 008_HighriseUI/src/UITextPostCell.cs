@@ -20,7 +20,7 @@ namespace Highrise.UI
 		{
 			get
 			{
-				return null;
+				return _item?.Post as TextPost;
 			}
 		}
 
@@ -28,7 +28,7 @@ namespace Highrise.UI
 		{
 			get
 			{
-				return false;
+				return _item != null && _item.IsExpanded;
 			}
 		}
 
@@ -69,7 +69,10 @@ namespace Highrise.UI
 		/// </summary>
 		public static UITextPostCell Instantiate(ScreenContext context, Action<UIFeedPostDisplayItem> onExpand = null)
 		{
-			return null;
+			var cell = Instantiate<UITextPostCell>();
+			cell._screenContext = context;
+			cell._onExpand = onExpand;
+			return cell;
 		}
 
 		protected override void Bind()
@@ -82,14 +85,21 @@ namespace Highrise.UI
 
 		public override void BindItem(UIFeedPostDisplayItem item)
 		{
+			_item = item;
+			UpdateContent();
 		}
 
 		public void UpdateResizeableCell()
 		{
 		}
 
+		/// <summary>
+		/// Shows the post's text, and its reaction bar for the post.
+		/// </summary>
 		private void UpdateContent()
 		{
+			_text.Text = Post?.Text ?? string.Empty;
+			_reaction.BindItem(_item, _screenContext, _onExpand);
 		}
 
 		/// <summary>

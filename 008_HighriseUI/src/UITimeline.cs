@@ -237,8 +237,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Picks the cell type from the post's kind: follow suggestions get their feed cell, every
-        /// other post shows as its thumbnail cell. The playback manager and ad tracker are for
+        /// Picks the cell type from the post's kind: follow suggestions get their feed cell, a text
+        /// post its text cell (with its reaction bar), every other post shows as its thumbnail cell. The playback manager and ad tracker are for
         /// cells that play media or show ads; these cells do neither.
         /// </summary>
         public static UIRecyclableCell InstantiatePostCell(Highrise.Feed.Post post, Action<UIFeedPostDisplayItem> onExpand, FeedVideoPlaybackManager playbackManager, AdsTracker adsTracker, fbs.feed.ScreenContext context) {
@@ -246,6 +246,7 @@ namespace Highrise.UI
 
             switch (post) {
                 case FollowPost: cell = UIFollowPostCell.Instantiate(); break;
+                case TextPost: cell = UITextPostCell.Instantiate(context, onExpand); break;
                 default: cell = UIPostThumbnailCell.Instantiate(); break;
             }
 

@@ -12,8 +12,9 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// The feed against the game server's stand-in: a second session (a test-side protocol client)
-	/// posts, the signed-in user follows it from its profile and finds the post in her timeline, and
-	/// her like reaches the server, where the author's page of posts counts it.
+	/// posts, the signed-in user follows it from its profile and finds the post in her timeline; she
+	/// posts from the feed, likes and comments on her post from its cell, and the second session
+	/// finds them.
 	/// </summary>
 	[Collection("Start")]
 	public class FeedTests
@@ -39,39 +40,33 @@ namespace Highrise.Tests
 			// refresh (what its pull-to-refresh runs) loads it again, and it holds bob's post in a cell.
 			run.Input(() => Game.Instance.Q<UIFeed>() != null, "tap tab-feed");
 			Game.Instance.Q<UIFeed>().Refresh();
-			Assert.True(LoginTests.Run.Until(() => Shown("hello from bob")), "the timeline does not show the post");
+			Assert.True(LoginTests.Run.Until(() => Cell("hello from bob") != null), "the timeline does not show the post");
 		}
 
 		[Fact]
-		public void ALikeReachesTheServerAndTheAuthorsPostsCountIt()
+		public void APostMadeOnTheFeedIsLikedAndCommentedOnFromItsCell()
 		{
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// ada writes a text post with the feed's create-post button: the server keeps it, her timeline shows it in its cell.
+			run.Input(() => log.ToString().Contains("post post-1 by ada: hello feed"), "tap tab-feed", "tap create-post-button", "type post-text hello feed", "tap share");
+			run.Input(() => Cell("hello feed") != null, "tap close");
+
+			// She likes it and comments on it from the cell's reaction bar.
+			run.Input(() => Cell("hello feed").Q<UILabel>("likes").text == "1", "tap like");
+			run.Input(() => UIApplication.Root.Q<UIPostComments>()?.Q<UICommentCell>()?.Q<UILabel>("comment-label")?.text == "nice post",
+				"tap comment", "type comment-text nice post", "tap create");
+
+			// A second session finds her post with the like and the comment.
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			string postId = PostText(bob, "hello from bob");
-
-			var page = Highrise.Network.Feed.GetPostsAsync(Peltabex.AsyncContext.Default);
-			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the posts did not come");
-			var post = Assert.IsType<Highrise.Feed.TextPost>(page.Result.items.Single());
-			Assert.Equal(("hello from bob", 0), (post.Text, post.LikeCount));
-
-			// ada taps like under the post: the server keeps it, her reaction shows it.
-			var reaction = new UIPostReaction();
-			Game.Instance.OpenPopup(reaction);
-			Assert.True(LoginTests.Run.Until(() => reaction.Q<UIButton>("like") != null), "the reaction did not bind");
-			reaction.BindItem(new UIFeedPostDisplayItem(post), fbs.feed.ScreenContext.Timeline);
-			run.Input(() => reaction.Q<UILabel>("likes").text == "1", "tap like");
-			Assert.True(post.Liked);
-			Assert.Contains($"post {postId}: ada likes it (1 likes)", log.ToString());
-
-			// bob's page of his posts counts ada's like.
 			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, FeedService.GetPostsRequest.CreateGetPostsRequest(fbb, fbb.CreateString(bob.UserId)));
-			var posts = bob.Wait(ServerServiceType.Feed, bb => FeedService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == FeedService.AnyServerContent.GetPostsResponse)
-				.Content<FeedService.GetPostsResponse>().Value;
-			Assert.Equal((postId, 1, false), (posts.Posts(0).Value.Id, posts.Posts(0).Value.NumLikes, posts.Posts(0).Value.Liked));
+			bob.Send(fbb, FeedService.GetPostsRequest.CreateGetPostsRequest(fbb, fbb.CreateString(Session.Instance.UserId)));
+			var post = bob.Wait(ServerServiceType.Feed, bb => FeedService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == FeedService.AnyServerContent.GetPostsResponse)
+				.Content<FeedService.GetPostsResponse>().Value.Posts(0).Value;
+			Assert.Equal(("hello feed\nada @ada", 1, 1, "nice post"), (post.Text, post.NumLikes, post.NumComments, post.Comments(0).Value.Content));
 		}
 
 		[Fact]
@@ -106,8 +101,8 @@ namespace Highrise.Tests
 			return created.Content<FeedService.CreatePostResponse>().Value.Post.Value.Id;
 		}
 
-		/// <summary>Whether a post cell of the timeline (not of the discover page, which shows everyone's posts) shows the text.</summary>
-		private static bool Shown(string text) =>
-			UIApplication.Root.Q<UITimeline>().Query<UIPostThumbnailCell>().ToList().Any(cell => cell.Q<UILabel>("text")?.text == text);
+		/// <summary>The timeline's (not the discover page's, which shows everyone's posts) text post cell whose text starts with text.</summary>
+		private static UITextPostCell Cell(string text) =>
+			UIApplication.Root.Q<UITimeline>().Query<UITextPostCell>().ToList().FirstOrDefault(cell => cell.Q<UIExpandableText>("text").Text?.StartsWith(text) == true);
 	}
 }

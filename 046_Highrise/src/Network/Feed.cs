@@ -49,6 +49,19 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// Makes a post of the local user's with the caption (a text post's text) through the
+        /// session: the post as the server kept it.
+        /// </summary>
+        public static async Task<Highrise.Feed.Post> CreatePostAsync(AsyncContext ctx, fbs.feed.PostType type, string caption)
+        {
+            var fbb = new FlatBufferBuilder(1024);
+            var request = CreatePostRequestV2.CreateCreatePostRequestV2(fbb, type, fbb.CreateString(caption));
+
+            var response = await Session.Instance.SendAsync<CreatePostRequestV2, CreatePostResponse>(ctx, fbb, request);
+            return ToPost(response.Post.Value);
+        }
+
+        /// <summary>
         /// A page of the local user's timeline: the page after the post lastPostId (null for the
         /// first), with the page number, through the session.
         /// </summary>

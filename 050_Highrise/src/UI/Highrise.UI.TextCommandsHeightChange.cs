@@ -4,7 +4,7 @@ namespace Highrise.UI {
     /// <summary>
     /// Target height for the text commands panel, together with the panel's rect.
     /// </summary>
-    public partial struct TextCommandsHeightChange
+    public partial struct TextCommandsHeightChange : ISignal
     {
         public float To { get; }
         public Rect TextCommandsRect { get; }

@@ -611,7 +611,7 @@ namespace Highrise.UI
 
             // Positions are not re-applied while a settle tween runs, because the tween owns the
             // translation until it finishes.
-            if (!_initialized || _settleAnimation.HasValue || !(FullHeight > 0))
+            if (!_initialized || _settleAnimation != null || !(FullHeight > 0))
             {
                 return;
             }

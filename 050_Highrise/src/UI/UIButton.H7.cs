@@ -14,10 +14,16 @@ namespace Highrise.UI
 
 		/// <summary>
 		/// The manipulator that turns presses into clicks, as the engine button has it: setting one
-		/// puts it on the button in place of the previous one.
+		/// puts it on the button in place of the previous one. A button has one from the first ask.
 		/// </summary>
 		public Clickable clickable {
-			get => _clickable;
+			get {
+				if (_clickable == null) {
+					clickable = new Clickable((Action)null);
+				}
+
+				return _clickable;
+			}
 			set {
 				if (_clickable != null && _clickable.target == this) {
 					this.RemoveManipulator(_clickable);

@@ -452,9 +452,9 @@ namespace Highrise.UI
         public UIView InstantiateCell(int cellIndex)
         {
             {
-                // The empty cell always occupies item index 0, and it is moved to the head of the
-                // visible list so index 0 resolves to it.
-                if (cellIndex == 0 && _emptyCell != null)
+                // While the collection is empty, the empty cell occupies item index 0, and it is moved
+                // to the head of the visible list so index 0 resolves to it.
+                if (cellIndex == 0 && _emptyCell != null && IsEmpty)
                 {
                     if (TryGetCellInfoIndex(_emptyCell, out var oldIndex))
                     {

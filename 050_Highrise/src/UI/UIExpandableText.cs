@@ -61,10 +61,13 @@ namespace Highrise.UI
             set => _maxLines = value;
         }
 
+        /// <summary>
+        /// The text its label shows.
+        /// </summary>
         public string Text
         {
-            get => null!;
-            set { }
+            get => _label!.text;
+            set => _label!.text = value;
         }
 
         /// <summary>
@@ -90,11 +93,20 @@ namespace Highrise.UI
         private int _maxLines = DefaultMaxLines;
         private bool _isExpanded;
         public bool IsExpanded => _isExpanded;
-        public UIExpandableText() { }
+        public UIExpandableText()
+        {
+            AddToClassList(UssExpandableText);
+            AddLabel();
+        }
         public void Dispose() { }
         public void Expand(bool notify = true) { }
         private void OnGeometryChangedEvent(GeometryChangedEvent evt) { }
-        private void AddLabel() { }
+        private void AddLabel()
+        {
+            _label = new UITranslatableLabel();
+            _label.AddToClassList(UssExpandableTextLabel);
+            Add(_label);
+        }
         private void AddSeeMore() { }
         private StyleLength UpdateLabel(bool notify = true) => default;
         private bool HasSizeTags(string text) => false;

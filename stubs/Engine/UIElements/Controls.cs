@@ -468,6 +468,9 @@ namespace UnityEngine.UIElements
 			m_Repeater = null;
 		}
 
+		/// <summary>Ends a press in progress, as if it were cancelled; the handlers stay.</summary>
+		public void Reset() => Stop();
+
 		/// <summary>Runs the click handlers as if the target were clicked.</summary>
 		internal void SimulateSingleClick(EventBase evt) => Invoke(evt);
 

@@ -115,6 +115,11 @@ namespace Peltabex.UI
             HideUserSuggestions();
         }
 
+        /// <summary>
+        /// Takes the field's new text as typed: a link word at its end looks for users.
+        /// </summary>
+        public void ProcessText(string text) => Update(text);
+
         public void Detach()
         {
             if (_textField == null)

@@ -1,0 +1,13 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// USS class names that views share: an avatar image's pose, and the container that pads it.
+    /// </summary>
+    public static class UIUtility
+    {
+        public const string ToImageAvatarPoseNeutral = "image-avatar--pose-neutral";
+        public const string ToImageAvatarPoseGestures = "image-avatar--pose-gestures";
+        public const string ToImageAvatarPoseResting = "image-avatar--pose-resting";
+        public const string ToImageAvatarPaddingContainer = "image-avatar__padding-container";
+    }
+}
