@@ -234,7 +234,7 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Focus pushes an expanded state and focus loss pops it, so the two must stay paired.
+        /// Focus expands the drawer and focus loss half expands it again.
         /// </summary>
         private void OnCommentFocusInEvent(FocusInEvent evt) => _drawer.Expand();
 

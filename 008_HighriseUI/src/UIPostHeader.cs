@@ -152,15 +152,13 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
-		/// Reads _post without a check, so pressing "more" before BindPost throws.
+		/// The post's "more" menu: the build holds none of its popups, so it opens nothing.
 		/// </summary>
 		private void OnMorePress() {
-
 		}
 
 		private void LogAdClick(bool isLink = true) {
-			// Runs without being awaited; a post without a metadata loader, or a loader that
-			// returns null, logs nothing.
+			// The build holds no ad click log, so nothing is logged.
 		}
 
 		[Preserve]
