@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles and blocks; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; the item tables' downloads), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -178,6 +178,8 @@ namespace GameServer
 					await SessionAsync(context);
 				else if (context.Request.HttpMethod == "POST")
 					await AnswerHttpAsync(context);
+				else if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.StartsWith("/descriptors/"))
+					await AnswerTableAsync(context);
 				else
 					Refuse(context, 404);
 			}

@@ -17,25 +17,25 @@ public struct UBytesArray : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x60017D9")]
   [Cpp2ILInjected.Address(RVA = "0xF6C770", Offset = "0xF6AF70", Length = "0xAD")]
-  public static UBytesArray GetRootAsUBytesArray(ByteBuffer _bb) { return default(UBytesArray); }
+  public static UBytesArray GetRootAsUBytesArray(ByteBuffer _bb) { return GetRootAsUBytesArray(_bb, new UBytesArray()); }
   [Cpp2ILInjected.Token(Token = "0x60017DA")]
   [Cpp2ILInjected.Address(RVA = "0xF6C6C0", Offset = "0xF6AEC0", Length = "0xAE")]
-  public static UBytesArray GetRootAsUBytesArray(ByteBuffer _bb, UBytesArray obj) { return default(UBytesArray); }
+  public static UBytesArray GetRootAsUBytesArray(ByteBuffer _bb, UBytesArray obj) { return obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017DB")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017DC")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public UBytesArray __assign(int _i, ByteBuffer _bb) { return default(UBytesArray); }
+  public UBytesArray __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x60017DD")]
   [Cpp2ILInjected.Address(RVA = "0xFE84B0", Offset = "0xFE6CB0", Length = "0x177")]
-  public UBytes? Content(int j) { return default(UBytes? ); }
+  public UBytes? Content(int j) { int o = __p.__offset(4); return o != 0 ? (UBytes?)(new UBytes()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   [Cpp2ILInjected.Token(Token = "0x170006CB")]
   public int ContentLength { [Cpp2ILInjected.Token(Token = "0x60017DE")]
   [Cpp2ILInjected.Address(RVA = "0xF73A40", Offset = "0xF72240", Length = "0x34")]
   get
   {
-    return 0;
+    int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0;
   }
   }
 }

@@ -10,8 +10,6 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Assertions;
 
-using fbs = Highrise.Client;
-
 namespace Highrise.Descriptors {
 	public partial class LegacyDescriptorProvider : IDescriptorProvider, ICachedDescriptorProvider {
 		public const string ClothesTableId = "avatar_items";
@@ -25,7 +23,7 @@ namespace Highrise.Descriptors {
 		/// <summary>
 		/// Resolved from the context on each access rather than cached.
 		/// </summary>
-		private IFileManager FileManager => Context.Service<IFileManager>();
+		private IFileManager FileManager => Module.Get<IFileManager>();
 
 		public async Task LoadAsync() {
 			var skipUpdateRequest = false;
@@ -92,7 +90,7 @@ namespace Highrise.Descriptors {
 			// downloaded one.
 			FileManager.Delete(downloadChecksumPath);
 
-			await FileManager.DownloadAsync(downloadUrl, downloadChecksumPath);
+			await FileManager.DownloadAsync(downloadUrl + ".checksum", downloadChecksumPath);
 			var hash = TableHash(tableId);
 			var response = JsonConvert.DeserializeObject<HashObject>(File.ReadAllText(downloadChecksumPath));
 			// A different checksum means the server has a newer table. The table is moved into
@@ -118,17 +116,17 @@ namespace Highrise.Descriptors {
 		}
 
 		private IEnumerable<IItemDescriptor> DefaultEnumerator(byte[] bytes, Func<ByteBuffer, IItemDescriptor> parser) {
-			var f = new fbs.misc.UBytesArray(new ByteBuffer(bytes));
-			for (var i = 0; i < f.ItemsLength; i++) {
-				var item = f.Items(i);
+			var f = fbs.misc.UBytesArray.GetRootAsUBytesArray(new ByteBuffer(bytes));
+			for (var i = 0; i < f.ContentLength; i++) {
+				var item = f.Content(i);
 				// Entries without a value yield null instead of being skipped, which keeps yielded
 				// positions aligned with item indices.
-				yield return item.HasValue ? parser(new ByteBuffer(item.Value.ToArray())) : null;
+				yield return item.HasValue ? parser(new ByteBuffer(item.Value.GetValueArray())) : null;
 			}
 		}
 
 		private IEnumerable<IItemDescriptor> CharactersEnumerator(byte[] bytes) {
-			var descriptor = new fbs.character.CharacterDescriptorFile(new ByteBuffer(bytes));
+			var descriptor = fbs.character.CharacterDescriptorFile.GetRootAsCharacterDescriptorFile(new ByteBuffer(bytes));
 			// The one character file always produces exactly these two descriptors.
 			yield return new HugAnimation(descriptor);
 			yield return new MintAnimation(descriptor);
@@ -198,7 +196,7 @@ namespace Highrise.Descriptors {
 		/// failing.
 		/// </summary>
 		public AsyncTask<T[]> LoadDescriptors<T>(IEnumerable<string> descriptorIds) where T : class, IItemDescriptor
-			=> Task.FromResult(descriptorIds.Select(id => _descriptors.TryGetValue(id, out var d) ? d as T : null).ToArray());
+			=> AsyncTask<T[]>.FromResult(descriptorIds.Select(id => _descriptors.TryGetValue(id, out var d) ? d as T : null).ToArray());
 
 		public bool TryGetDescriptors<T>(IEnumerable<string> descriptorIds, out T[] descriptors) where T : class, IItemDescriptor {
 			// The ids are enumerated once per index, so a lazy sequence is re-evaluated each time.
@@ -230,36 +228,28 @@ namespace Highrise.Descriptors {
 		#region Parsers
 
 		private static ClothingDescriptor ParseCloth(ByteBuffer byteBuffer) {
-			var item = new fbs.clothing.ClothingDescriptorItem(byteBuffer);
-			var sds = new ClothingDescriptor {
-				Id = item.Id
-			};
+			var item = fbs.clothing.ClothingDescriptor.GetRootAsClothingDescriptor(byteBuffer);
+			var sds = new ClothingDescriptor(item.Id, item);
 
 			return sds;
 		}
 
 		private static FurnitureDescriptor ParseFurniture(ByteBuffer byteBuffer) {
-			var item = new fbs.furniture.FurnitureDescriptorItem(byteBuffer);
-			var sds = new FurnitureDescriptor {
-				Id = item.Id
-			};
+			var item = fbs.furniture.FurnitureDescriptor.GetRootAsFurnitureDescriptor(byteBuffer);
+			var sds = new FurnitureDescriptor(item.Id, item);
 			return sds;
 		}
 
 		private static EmoteDescriptor ParseEmote(ByteBuffer byteBuffer) {
-			var item = new fbs.emote.EmoteDescriptorItem(byteBuffer);
-			var sds = new EmoteDescriptor {
-				Id = item.Id
-			};
+			var item = fbs.emote.EmoteDescriptor.GetRootAsEmoteDescriptor(byteBuffer);
+			var sds = new EmoteDescriptor(item.Id, item);
 
 			return sds;
 		}
 
 		private static CurrencyDescriptor ParseCustomCurrency(ByteBuffer byteBuffer) {
-			var item = new fbs.currency.CurrencyDescriptorItem(byteBuffer);
-			var sds = new CurrencyDescriptor {
-				Id = item.Id,
-			};
+			var item = fbs.item.CustomCurrencyDescriptor.GetRootAsCustomCurrencyDescriptor(byteBuffer);
+			var sds = new CurrencyDescriptor(item.Id, item);
 
 			return sds;
 		}

@@ -16,7 +16,15 @@ namespace Highrise.UI
 
         public T Get(UICollectionCells cells)
         {
-            return cells?.TakeScrappedCell<T>() ?? Activator.CreateInstance<T>();
+            var cell = cells?.TakeScrappedCell<T>();
+            if (cell != null)
+                return cell;
+
+            // A new cell is bound as it is made, so its bound elements are there when it is bound
+            // to its row.
+            cell = Activator.CreateInstance<T>();
+            UIView.BindHierarchy(cell);
+            return cell;
         }
     }
 }

@@ -73,6 +73,7 @@ namespace Highrise.UI
                 // A null list becomes empty, so Items is never null and UpdateItems can always
                 // iterate it.
                 Items = items ?? Array.Empty<EmoteDisplayItem>();
+                SetNumberOfCells(Items.Length);
                 _onPlayLoopingEmote = onPlayLoopingEmote;
                 _onEmoteLongTap = onEmoteLongTap;
                 _onAddMoreEmotes = onAddMoreEmotes;

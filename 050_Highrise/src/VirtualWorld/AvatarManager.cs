@@ -66,6 +66,11 @@ namespace Highrise.VirtualWorld
             // Load CreatorItems data
             if (_creatorItems != null)
             {
+                // The creator items are read through the item tables, so those load first.
+                var descriptorProvider = new Highrise.Descriptors.LegacyDescriptorProvider();
+                await descriptorProvider.LoadAsync();
+                Peltabex.ClothingDescriptor.ProviderCachedStatic = descriptorProvider;
+
                 // Throws on malformed JSON, which aborts the rest of LoadAsync including the plaza
                 // items.
                 CreatorItemsData creatorData = JsonConvert.DeserializeObject<CreatorItemsData>(_creatorItems.text);

@@ -1,0 +1,88 @@
+// Stands in for the game's item table downloads: the tables of item descriptors (data/tables.json
+// beside the stand-in), each served over HTTP GET as a finished fbs.misc.UBytesArray whose entries
+// are finished descriptor tables, and its checksum (the MD5 of those bytes) as JSON.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
+using Google.FlatBuffers;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		private sealed class TableEntry
+		{
+			public string Id { get; set; }
+			public string Name { get; set; }
+		}
+
+		private static readonly Dictionary<string, TableEntry[]> TablesFile = JsonSerializer.Deserialize<Dictionary<string, TableEntry[]>>(
+			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "tables.json")),
+			new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+
+		/// <summary>GET /descriptors/{table}.bin: the table; with ".checksum" after it: { Checksum }.</summary>
+		private async Task AnswerTableAsync(HttpListenerContext context)
+		{
+			var name = Path.GetFileName(context.Request.Url.AbsolutePath);
+			var checksum = name.EndsWith(".checksum");
+			var tableId = Path.GetFileNameWithoutExtension(checksum ? Path.GetFileNameWithoutExtension(name) : name);
+			if (!TablesFile.TryGetValue(tableId, out var entries))
+			{
+				Refuse(context, 404);
+				return;
+			}
+
+			var table = TableBytes(tableId, entries);
+			var answer = checksum
+				? Encoding.UTF8.GetBytes(JsonSerializer.Serialize(new { Checksum = Convert.ToHexString(MD5.HashData(table)).ToLowerInvariant() }))
+				: table;
+			_log?.WriteLine($"get {context.Request.Url.AbsolutePath}");
+			context.Response.StatusCode = 200;
+			await context.Response.OutputStream.WriteAsync(answer);
+			context.Response.Close();
+		}
+
+		/// <summary>A UBytesArray { Content: [UBytes { Value }] }, each Value a finished descriptor table.</summary>
+		private static byte[] TableBytes(string tableId, TableEntry[] entries)
+		{
+			var fbb = new FlatBufferBuilder(256);
+			var items = entries.Select(e =>
+			{
+				var bytes = EntryBytes(tableId, e);
+				fbb.StartVector(1, bytes.Length, 1);
+				for (var i = bytes.Length - 1; i >= 0; i--)
+					fbb.AddByte(bytes[i]);
+				var value = fbb.EndVector();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, value.Value, 0);
+				return new Offset<fbs.misc.UBytes>(fbb.EndTable());
+			}).ToArray();
+			var content = fbb.CreateVectorOfTables(items);
+			fbb.StartTable(1);
+			fbb.AddOffset(0, content.Value, 0);
+			fbb.Finish(fbb.EndTable());
+			return fbb.SizedByteArray();
+		}
+
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }; the other tables hold no entries.</summary>
+		private static byte[] EntryBytes(string tableId, TableEntry entry)
+		{
+			if (tableId != "emotes")
+				throw new InvalidOperationException($"no entries are served for table {tableId}");
+			var fbb = new FlatBufferBuilder(64);
+			var id = fbb.CreateString(entry.Id);
+			var name = fbb.CreateString(entry.Name);
+			fbb.StartTable(4);
+			fbb.AddOffset(3, name.Value, 0);
+			fbb.AddOffset(0, id.Value, 0);
+			fbb.Finish(fbb.EndTable());
+			return fbb.SizedByteArray();
+		}
+	}
+}
