@@ -9,13 +9,20 @@ namespace Highrise.UI
     public partial class UIView
     {
         /// <summary>Shows the view (display flex).</summary>
-        public void Show() => this.SetDisplay(true);
+        public void Show() => Show(true);
 
-        /// <summary>Shows the view when show is true, hides it (display none) otherwise.</summary>
-        public void Show(bool show) => this.SetDisplay(show);
+        /// <summary>
+        /// Shows the view when show is true, hides it (display none) otherwise; being shown is part of
+        /// being displayed, so its display begins or ends with it.
+        /// </summary>
+        public void Show(bool show)
+        {
+            this.SetDisplay(show);
+            UpdateDisplay();
+        }
 
         /// <summary>Hides the view (display none).</summary>
-        public void Hide() => this.SetDisplay(false);
+        public void Hide() => Show(false);
 
         /// <summary>Adds the style class when enable is true, removes it otherwise.</summary>
         public void ToggleClass(string className, bool enable) => EnableInClassList(className, enable);

@@ -122,16 +122,14 @@ namespace Highrise.Tests
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
-			Task<Room> join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, "lobby"), showLoading: false);
-			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada did not join");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 			using var bob = Peer.SignUp(port, "bob");
 			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString("lobby")));
-			Assert.True(LoginTests.Run.Until(() => join.Result.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(Room.Current.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => Room.Current.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 
-			// The panel, opened as the chat bar's emotes button does, holds the creator's default emotes: a tap plays one for the room.
-			Highrise.UI.Game.Instance.OpenPopup(Highrise.UI.UIView.Instantiate<Highrise.UI.UIEmotes>());
-			run.Input(() => true, "tap emote-wave");
+			// The room chat bar's emotes button opens the emotes panel, which holds the creator's default emotes: a tap plays one for the room.
+			run.Input(() => true, "tap emotes-button", "tap emote-wave");
 			var emote = bob.Wait(RoomService.AnyServerContent.AvatarEmoteEvent).Content<RoomService.AvatarEmoteEvent>().Value;
 			Assert.Equal((Session.Instance.UserId, "emote-wave"), (emote.ClientId, emote.EmoteId));
 			RoomManager.Instance.UnloadRoom();

@@ -305,7 +305,7 @@ namespace UnityEngine.UIElements
 	/// <summary>
 	/// A style sheet: the rules of its uss text, each a selector (#name, .class or a type name) and
 	/// its declarations, of which the plain flow's own properties (width, height, flex-grow,
-	/// position, top, left, right, bottom) are read. A panel's theme gives them to each element
+	/// position, top, left, right, bottom, display) are read. A panel's theme gives them to each element
 	/// that joins the panel and leaves that property unset inline.
 	/// </summary>
 	public class StyleSheet : ScriptableObject
@@ -344,6 +344,7 @@ namespace UnityEngine.UIElements
 					case "bottom": e.style.bottom = length; break;
 					case "flex-grow": e.style.flexGrow = number; break;
 					case "position": e.style.position = value == "absolute" ? Position.Absolute : Position.Relative; break;
+					case "display": e.style.display = value == "none" ? DisplayStyle.None : DisplayStyle.Flex; break;
 				}
 			}
 		}
