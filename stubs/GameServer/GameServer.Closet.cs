@@ -3,9 +3,7 @@
 // GetInventoryRequest answers with the user's collections, each counting the user's items in it.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -36,9 +34,7 @@ namespace GameServer
 		private ClosetData ClosetOf(Account user)
 		{
 			if (!_closets.TryGetValue(user.Id, out var closet))
-				_closets[user.Id] = closet = JsonSerializer.Deserialize<ClosetData>(
-					File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "closet.json")),
-					new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } });
+				_closets[user.Id] = closet = DataFile<ClosetData>("closet.json");
 			return closet;
 		}
 

@@ -22,9 +22,7 @@ namespace GameServer
 			public string Name { get; set; }
 		}
 
-		private static readonly Dictionary<string, TableEntry[]> TablesFile = JsonSerializer.Deserialize<Dictionary<string, TableEntry[]>>(
-			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "tables.json")),
-			new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+		private static readonly Dictionary<string, TableEntry[]> TablesFile = DataFile<Dictionary<string, TableEntry[]>>("tables.json");
 
 		/// <summary>GET /descriptors/{table}.bin: the table; with ".checksum" after it: { Checksum }.</summary>
 		private async Task AnswerTableAsync(HttpListenerContext context)
@@ -49,15 +47,13 @@ namespace GameServer
 		}
 
 		/// <summary>A UBytesArray { Content: [UBytes { Value }] }, each Value a finished descriptor table.</summary>
-		private static byte[] TableBytes(string tableId, TableEntry[] entries)
+		private static byte[] TableBytes(string tableId, TableEntry[] entries) => Finish(fbb =>
 		{
-			var fbb = new FlatBufferBuilder(256);
 			var items = entries.Select(e =>
 			{
 				var bytes = EntryBytes(tableId, e);
 				fbb.StartVector(1, bytes.Length, 1);
-				for (var i = bytes.Length - 1; i >= 0; i--)
-					fbb.AddByte(bytes[i]);
+				fbb.Add(bytes);
 				var value = fbb.EndVector();
 				fbb.StartTable(1);
 				fbb.AddOffset(0, value.Value, 0);
@@ -66,23 +62,23 @@ namespace GameServer
 			var content = fbb.CreateVectorOfTables(items);
 			fbb.StartTable(1);
 			fbb.AddOffset(0, content.Value, 0);
-			fbb.Finish(fbb.EndTable());
-			return fbb.SizedByteArray();
-		}
+			return fbb.EndTable();
+		});
 
 		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
 			if (tableId != "emotes")
 				throw new InvalidOperationException($"no entries are served for table {tableId}");
-			var fbb = new FlatBufferBuilder(64);
-			var id = fbb.CreateString(entry.Id);
-			var name = fbb.CreateString(entry.Name);
-			fbb.StartTable(4);
-			fbb.AddOffset(3, name.Value, 0);
-			fbb.AddOffset(0, id.Value, 0);
-			fbb.Finish(fbb.EndTable());
-			return fbb.SizedByteArray();
+			return Finish(fbb =>
+			{
+				var id = fbb.CreateString(entry.Id);
+				var name = fbb.CreateString(entry.Name);
+				fbb.StartTable(4);
+				fbb.AddOffset(3, name.Value, 0);
+				fbb.AddOffset(0, id.Value, 0);
+				return fbb.EndTable();
+			});
 		}
 	}
 }

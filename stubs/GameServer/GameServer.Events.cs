@@ -4,9 +4,7 @@
 // reached tier once (ClaimSeasonTierRequest); a second claim is refused.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -48,9 +46,7 @@ namespace GameServer
 			public ReferralsDefinition Referrals { get; set; }
 		}
 
-		private static readonly EventsData EventsFile = JsonSerializer.Deserialize<EventsData>(
-			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "events.json")),
-			new JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } });
+		private static readonly EventsData EventsFile = DataFile<EventsData>("events.json");
 
 		// When the season began here (its window runs Days from then).
 		private readonly DateTimeOffset _seasonStart = DateTimeOffset.UtcNow;

@@ -2,8 +2,6 @@
 // data/shop.json beside the stand-in), kept in memory and sent with the session's metadata.
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text.Json;
 using Google.FlatBuffers;
 
 namespace GameServer
@@ -20,9 +18,7 @@ namespace GameServer
 			public WalletDefinition Wallet { get; set; }
 		}
 
-		private static readonly ShopData ShopFile = JsonSerializer.Deserialize<ShopData>(
-			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "shop.json")),
-			new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
+		private static readonly ShopData ShopFile = DataFile<ShopData>("shop.json");
 
 		// Per user id: its gold.
 		private readonly Dictionary<string, uint> _gold = new Dictionary<string, uint>();

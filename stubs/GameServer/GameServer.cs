@@ -924,6 +924,11 @@ namespace GameServer
 			return fbb.SizedByteArray();
 		}
 
+		/// <summary>A JSON file of the data folder beside the stand-in (names in any case, enums by name).</summary>
+		private static T DataFile<T>(string name) => System.Text.Json.JsonSerializer.Deserialize<T>(
+			File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", name)),
+			new System.Text.Json.JsonSerializerOptions { PropertyNameCaseInsensitive = true, Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() } });
+
 		/// <summary>The root table of a finished buffer.</summary>
 		private static Table Root(ByteBuffer bytes) => new Table(bytes.GetInt(bytes.Position) + bytes.Position, bytes);
 
