@@ -106,8 +106,7 @@ namespace Highrise.UI
 
             _search.OnClick(() =>
             {
-                var view = UIUserSearch.Instantiate();
-                NavigationController.Push(view);
+                Push<UISimpleUserSearch>(view => view.SetUserClickDelegate(user => Game.Instance.OpenPopup(UIProfile.Instantiate(user))));
             });
             
             this.Subscribe<PostPinned>(evt =>

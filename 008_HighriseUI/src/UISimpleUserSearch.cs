@@ -21,6 +21,7 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
+			_searchText.RegisterValueChangedCallback(AddTextFieldSearchDelay);
 		}
 
 		protected override void OnDisplayBegin()
@@ -29,15 +30,17 @@ namespace Highrise.UI
 
 		public void SearchChangedCallback(string oldValue, string newValue)
 		{
+			_search.UpdateQuery(newValue);
 		}
 
 		public static UISimpleUserSearch Instantiate()
 		{
-			return null;
+			return Instantiate<UISimpleUserSearch>();
 		}
 
 		public void SetUserClickDelegate(Action<User> userDelegate)
 		{
+			_search.SetUserClickDelegate(userDelegate);
 		}
 
 		public UISimpleUserSearch()
@@ -49,6 +52,7 @@ namespace Highrise.UI
 		/// </summary>
 		private void AddTextFieldSearchDelay(ChangeEvent<string> evt)
 		{
+			SearchChangedCallback(evt.previousValue, evt.newValue);
 		}
 	}
 }

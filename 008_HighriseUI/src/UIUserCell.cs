@@ -4,7 +4,8 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// A row for one user (display name and username); a press on it reports the user.
+    /// A row for one user (display name and username); a press on it reports the user. Until it is
+    /// bound to a user (a row past the loaded ones) it shows nothing.
     /// </summary>
     public class UIUserCell : UIView
     {
@@ -20,6 +21,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
+            visible = false;
             this.AddPressListener(() =>
             {
                 if (_user != null)
@@ -30,6 +32,7 @@ namespace Highrise.UI
         public void Bind(UserStatus status, string source)
         {
             _user = status?.User;
+            visible = _user != null;
             _displayName.text = _user?.DisplayName ?? _user?.Username;
             _username.text = _user?.Username;
         }

@@ -24,7 +24,7 @@ namespace Highrise.UI
         System.Action<Highrise.User> _userClickDelegate;
 
         string _oldQuery;
-        string _newQuery;
+        string _newQuery = "";
 
         CallsDebouncer _debouncer;
 
@@ -77,7 +77,7 @@ namespace Highrise.UI
 
             // Created after the OnInit lambda is assigned, but that lambda reads _debouncer only
             // when it runs.
-            _debouncer = new CallsDebouncer(400);
+            _debouncer = new CallsDebouncer(0.4f);
 
             _oldQuery = "";
         }

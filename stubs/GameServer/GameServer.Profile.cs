@@ -1,8 +1,10 @@
-// The game server's stand-in, its users' blocks and reports: a user blocks or unblocks another
-// (BlockUserRequest), lists the users it blocks (GetBlockedUsersRequest) and reports a user
-// (ReportUserRequest); the server keeps each user's blocked users and the reports in memory and
-// answers from them.
+// The game server's stand-in, its users' search, blocks and reports: a user finds users by name
+// (SearchUsersRequest), blocks or unblocks another (BlockUserRequest), lists the users it blocks
+// (GetBlockedUsersRequest) and reports a user (ReportUserRequest); the server keeps each user's
+// blocked users and the reports in memory and answers from them.
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -99,6 +101,29 @@ namespace GameServer
 			{
 				fbb.StartTable(1);
 				fbb.AddByte(0, (byte)fbs.networking.socket.user.ReportUserStatus.Success, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// SearchUsersRequest { Text (slot 0), Page (1) }: the text holds filter terms (key:"value"),
+		/// a user matching any of them is found: starts_with_* terms by the start of its name, the
+		/// others by the whole name. Answers SearchUsersResponse { Result [UserStatus] (0), HasMore (3) }
+		/// with every user found on page 0, none on later pages.
+		/// </summary>
+		private Task SearchUsersAsync(Connection connection, string id, Table request)
+		{
+			var terms = Regex.Matches(String(request, 0) ?? "", "(\\w+):\"([^\"]*)\"").Select(m => (Key: m.Groups[1].Value, Value: m.Groups[2].Value)).ToArray();
+			Account[] found;
+			lock (_gate)
+				found = Int(request, 1) > 0 ? new Account[0] : _users.Where(u => terms.Any(t => t.Key.StartsWith("starts_with_")
+					? u.Username.StartsWith(t.Value, System.StringComparison.OrdinalIgnoreCase)
+					: string.Equals(u.Username, t.Value, System.StringComparison.OrdinalIgnoreCase))).ToArray();
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.SearchUsersResponse, fbb =>
+			{
+				var result = fbb.CreateVectorOfTables(found.Select(u => new Offset<fbs.user.UserStatus>(UserStatusTable(fbb, u, connection.User))).ToArray());
+				fbb.StartTable(4);
+				fbb.AddOffset(0, result.Value, 0);
 				return fbb.EndTable();
 			});
 		}

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, search, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -98,6 +98,7 @@ namespace GameServer
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 			_socketRequests["room_VWChatEvent"] = (connection, id, request) => ChatAsync(connection, request);
 			_socketRequests["GetUserProfileRequest"] = UserProfileAsync;
+			_socketRequests["SearchUsersRequest"] = SearchUsersAsync;
 			_socketRequests["BlockUserRequest"] = BlockUserAsync;
 			_socketRequests["GetBlockedUsersRequest"] = BlockedUsersAsync;
 			_socketRequests["ReportUserRequest"] = ReportUserAsync;

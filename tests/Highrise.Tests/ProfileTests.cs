@@ -91,5 +91,21 @@ namespace Highrise.Tests
 			Game.Instance.Q("popups").Q<UIActionSheet>().Q<UIActionSheetButton>().OnPress();
 			run.Input(() => log.ToString().Contains("ada reports bob for harassment"), "tap harassment", "tap submit");
 		}
+
+		[Fact]
+		public void AUserFoundByTheFeedsSearchIsBlockedFromTheirProfile()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+
+			// The feed's search finds bob by his name; his cell opens his profile, whose more menu blocks him.
+			run.Input(() => Game.Instance.Q<UIUserSearch>()?.Q<UIUserCell>()?.Q<UILabel>("username")?.text == "bob", "tap tab-feed", "tap search", "type search-text bob");
+			run.Input(() => Game.Instance.Q("popups").Q<UIProfile>()?.Q<UIUserFollowButton>("follow")?.User != null, "tap username");
+			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
+			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
+		}
 	}
 }
