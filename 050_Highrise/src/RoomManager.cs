@@ -309,6 +309,25 @@ namespace Highrise
             }
         }
 
+        /// <summary>
+        /// The room's owner acts on a user in it (ModerateRoomRequest: kick, ban or mute for
+        /// durationSec, unban). Every exception becomes false: callers get only success or failure.
+        /// </summary>
+        public async Task<bool> ModerateRoomAsync(AsyncContext context, string userId, string roomId, RoomModerationAction moderationAction, int durationSec)
+        {
+            try
+            {
+                var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+                await Session.Instance.SendAsync<ModerateRoomRequest, ModerateRoomResponse>(context, fbb,
+                    ModerateRoomRequest.CreateModerateRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString(userId), moderationAction, durationSec));
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         //Begin loading
         private void BeginLoading(RoomAddress address, LoadingInfo? loadingInfo, bool showLoading)
         {
@@ -331,6 +350,8 @@ namespace Highrise
         [Preserve]
         private void OnLeaveRoomResponse(ServerMessage<fbs.networking.socket.world.LeaveRoomResponse> signal)
         {
+            //The server took the user out of the room (a kick): tear it down without telling the server again
+            UnloadRoom(sessionEnded: true);
         }
 
         //Handles room avatar joined event

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation by its owner), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -58,6 +58,8 @@ namespace GameServer
 			public uint Actors;
 			// The station its owner set (null for none).
 			public string MusicUrl, MusicName;
+			// The ids of the users its owner banned from it.
+			public readonly HashSet<string> Banned = new HashSet<string>();
 			public readonly List<Connection> Present = new List<Connection>();
 		}
 
@@ -124,6 +126,7 @@ namespace GameServer
 			_socketRequests["invite_GetUserInvitesRequest"] = UserInvitesAsync;
 			_socketRequests["invite_ClaimReferralRewardRequest"] = ClaimReferralRewardAsync;
 			_socketRequests["GetInventoryRequest"] = InventoryAsync;
+			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -602,8 +605,9 @@ namespace GameServer
 		/// <summary>
 		/// ConnectRoomRequest { RoomId, Codename, OwnerId, ... }: leaves the room the user is in, joins
 		/// the one addressed (by id, code name or its owner's home; made on its first join) and
-		/// answers ConnectRoomResponse { Room { Info, LocalAvatar, RemoteAvatars } }; the others in
-		/// the room get AvatarJoinedEvent.
+		/// answers ConnectRoomResponse { Room { Info, LocalAvatar, RemoteAvatars, CanModerate and
+		/// CanDesign (for its owner) } }; the others in the room get AvatarJoinedEvent. A user that
+		/// the room's owner banned gets the error answer.
 		/// </summary>
 		private async Task ConnectRoomAsync(Connection connection, string id, Table request)
 		{
@@ -619,6 +623,14 @@ namespace GameServer
 			RoomState room;
 			Connection[] others;
 			int occupancy;
+			lock (_gate)
+				_rooms.TryGetValue(key, out room);
+			if (room != null && room.Banned.Contains(connection.User.Id))
+			{
+				_log?.WriteLine($"room {room.Id}: {connection.User.Username} is refused (banned)");
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"banned from room {room.Id}", id)));
+				return;
+			}
 			lock (_gate)
 			{
 				if (!_rooms.TryGetValue(key, out room))
@@ -637,8 +649,11 @@ namespace GameServer
 				var localAvatar = AvatarTable(fbb, connection);
 				var info = RoomInfoTable(fbb, room, occupancy);
 				var channels = fbb.CreateVectorOfTables(new[] { new Offset<fbs.room.channel.Channel>(VoiceChannelTable(fbb, room)) });
+				var owner = Owner(room) == connection.User;
 				fbb.StartTable(10);
 				fbb.AddOffset(9, channels.Value, 0);
+				fbb.AddBool(6, owner, false);
+				fbb.AddBool(5, owner, false);
 				fbb.AddOffset(4, remoteAvatars.Value, 0);
 				fbb.AddOffset(3, localAvatar, 0);
 				fbb.AddOffset(0, info, 0);

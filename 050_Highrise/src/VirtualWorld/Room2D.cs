@@ -71,10 +71,10 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public override IPlayer LocalPlayer => LocalAvatar;
         /// <summary>
-        /// Design and moderation are both reported as unavailable for this room type.
+        /// Whether the local user may design and moderate this room, as the server's room says.
         /// </summary>
-        public override bool CanDesign => false;
-        public override bool CanModerate => false;
+        public override bool CanDesign => _canDesign;
+        public override bool CanModerate => _canModerate;
         /// <summary>
         /// The setter ignores the value, so reading IsDesigning always gives false.
         /// </summary>

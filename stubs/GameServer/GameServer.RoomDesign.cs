@@ -1,0 +1,65 @@
+// The game server's stand-in, a room's hosting: what its owner may do there. The owner
+// moderates the users in it (ModerateRoomRequest: a kick takes one out of the room, a ban also
+// keeps them out of it until unbanned), kept in memory with the room and answered from there.
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using Iso = fbs.networking.socket.room.iso;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		/// <summary>
+		/// ModerateRoomRequest { RoomId, UserId, Action (Kick, Ban, Mute, Unban), ActionLength }: the
+		/// room's owner acts on a user. A kick or a ban takes the user out of the room (the others
+		/// there get AvatarLeftEvent, the user world_LeaveRoomResponse); a ban keeps them out of it
+		/// (their joins are refused) until an unban. Answers ModerateRoomResponse; another user, a
+		/// room it does not keep or a user not known get the error answer.
+		/// </summary>
+		private async Task ModerateRoomAsync(Connection connection, string id, Table request)
+		{
+			string roomId = String(request, 0), userId = String(request, 1);
+			var action = (Iso.RoomModerationAction)Byte(request, 2);
+			RoomState room;
+			Account target;
+			Connection present;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				target = _users.Find(u => u.Id == userId);
+				present = room?.Present.Find(c => c.User == target);
+			}
+			if (room == null || Owner(room) != connection.User || target == null)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"cannot moderate {userId} in room {roomId}", id)));
+				return;
+			}
+			lock (_gate)
+			{
+				if (action == Iso.RoomModerationAction.Ban)
+					room.Banned.Add(target.Id);
+				else if (action == Iso.RoomModerationAction.Unban)
+					room.Banned.Remove(target.Id);
+			}
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} {action.ToString().ToLowerInvariant()}s {target.Username}");
+
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.ModerateRoomResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			}, room.Id);
+			if (present != null && (action == Iso.RoomModerationAction.Kick || action == Iso.RoomModerationAction.Ban))
+			{
+				await LeaveRoomAsync(present);
+				await PushAsync(present, "LeaveRoomResponse", ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.world_LeaveRoomResponse, fbb =>
+				{
+					fbb.StartTable(0);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+	}
+}
