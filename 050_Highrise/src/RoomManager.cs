@@ -328,6 +328,18 @@ namespace Highrise
             }
         }
 
+        /// <summary>
+        /// The room's owner changes its settings (UpdateOwnedRoomRequest: its title); the answer is
+        /// the room as the server now keeps it.
+        /// </summary>
+        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title)
+        {
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+            var response = await Session.Instance.SendAsync<UpdateOwnedRoomRequest, UpdateOwnedRoomResponse>(null, fbb,
+                UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString(title)));
+            return response.WorldInfo.HasValue ? new WorldInfo(response.WorldInfo.Value) : null;
+        }
+
         //Begin loading
         private void BeginLoading(RoomAddress address, LoadingInfo? loadingInfo, bool showLoading)
         {

@@ -87,7 +87,7 @@ namespace GameServer
 			});
 		}
 
-		private static string RoomName(RoomState room) => room.CodeName ?? room.Id;
+		private static string RoomName(RoomState room) => room.Title ?? room.CodeName ?? room.Id;
 
 		/// <summary>fbs.room.directory.DirectoryEntry { Id, World, Room } a room, LocationType Room.</summary>
 		private static VectorOffset DirectoryEntries(FlatBufferBuilder fbb, (RoomState Room, int Occupancy)[] rooms)

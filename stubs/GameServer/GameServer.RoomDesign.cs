@@ -1,6 +1,7 @@
 // The game server's stand-in, a room's hosting: what its owner may do there. The owner
 // moderates the users in it (ModerateRoomRequest: a kick takes one out of the room, a ban also
-// keeps them out of it until unbanned), kept in memory with the room and answered from there.
+// keeps them out of it until unbanned) and changes its settings (UpdateOwnedRoomRequest: its
+// title), kept in memory with the room and answered from there.
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -57,6 +58,55 @@ namespace GameServer
 				await PushAsync(present, "LeaveRoomResponse", ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.world_LeaveRoomResponse, fbb =>
 				{
 					fbb.StartTable(0);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+
+		/// <summary>
+		/// UpdateOwnedRoomRequest { OwnedRoomId, Title, ... }: the room's owner names it (its info and
+		/// the directory carry the title from then on); answers UpdateOwnedRoomResponse { WorldInfo },
+		/// and the users in the room get RoomChangedEventV2 { RoomInfo, CanDesign, CanModerate }.
+		/// Another user, or a room it does not keep, gets the error answer.
+		/// </summary>
+		private async Task UpdateOwnedRoomAsync(Connection connection, string id, Table request)
+		{
+			var roomId = String(request, 0);
+			RoomState room;
+			Connection[] present;
+			int occupancy;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				present = room?.Present.ToArray();
+				occupancy = present?.Length ?? 0;
+			}
+			if (room == null || Owner(room) != connection.User)
+			{
+				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"cannot change room {roomId}", id)));
+				return;
+			}
+			lock (_gate)
+				room.Title = String(request, 1) ?? room.Title;
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} names it \"{room.Title}\"");
+
+			await PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.UpdateOwnedRoomResponse, fbb =>
+			{
+				var info = WorldInfoTable(fbb, room, occupancy);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, info, 0);
+				return fbb.EndTable();
+			});
+			foreach (var other in present)
+			{
+				var owner = other.User == connection.User;
+				await PushAsync(other, "RoomChangedEventV2", ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.RoomChangedEventV2, fbb =>
+				{
+					var info = RoomInfoTable(fbb, room, occupancy);
+					fbb.StartTable(7);
+					fbb.AddOffset(2, info, 0);
+					fbb.AddBool(4, owner, false);
+					fbb.AddBool(3, owner, false);
 					return fbb.EndTable();
 				}, room.Id);
 			}

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation by its owner), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation and title by its owner), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -58,7 +58,8 @@ namespace GameServer
 			public uint Actors;
 			// The station its owner set (null for none).
 			public string MusicUrl, MusicName;
-			// The ids of the users its owner banned from it.
+			// The title its owner gave it (null for none) and the ids of the users its owner banned from it.
+			public string Title;
 			public readonly HashSet<string> Banned = new HashSet<string>();
 			public readonly List<Connection> Present = new List<Connection>();
 		}
@@ -127,6 +128,7 @@ namespace GameServer
 			_socketRequests["invite_ClaimReferralRewardRequest"] = ClaimReferralRewardAsync;
 			_socketRequests["GetInventoryRequest"] = InventoryAsync;
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
+			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -896,12 +898,12 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.room.RoomInfo { Name, Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount, MusicDispName, MusicUrl }.</summary>
+		/// <summary>fbs.room.RoomInfo { Name (its title, else its code name or id), Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount, MusicDispName, MusicUrl }.</summary>
 		private static int RoomInfoTable(FlatBufferBuilder fbb, RoomState room, int occupancy)
 		{
-			var name = fbb.CreateString(room.CodeName ?? room.Id);
+			var name = fbb.CreateString(RoomName(room));
 			var address = fbs.room.RoomAddress.CreateRoomAddress(fbb, fbb.CreateString(room.Id), fbs.room.RoomType.Iso,
-				room.CodeName == null ? default : fbb.CreateString(room.CodeName), fbb.CreateString(room.CodeName ?? room.Id));
+				room.CodeName == null ? default : fbb.CreateString(room.CodeName), fbb.CreateString(RoomName(room)));
 			var musicName = room.MusicName == null ? default : fbb.CreateString(room.MusicName);
 			var musicUrl = room.MusicUrl == null ? default : fbb.CreateString(room.MusicUrl);
 			fbb.StartTable(11);

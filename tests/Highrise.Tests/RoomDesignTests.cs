@@ -63,5 +63,27 @@ namespace Highrise.Tests
 			Assert.Null(room.GetPlayerById(bob.UserId));
 			RoomManager.Instance.UnloadRoom();
 		}
+
+		[Fact]
+		public void TheOwnerRenamesTheRoomAndTheOthersInItSeeTheNewName()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+
+			var rename = RoomManager.Instance.SendOwnedRoomSettingsAsync(room.Address.Id, "Ada's loft");
+			Assert.True(LoginTests.Run.Until(() => rename.IsCompleted), "the settings were not answered");
+			Assert.Equal("Ada's loft", rename.Result.Name);
+			Assert.Equal("Ada's loft", bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.RoomInfo.Value.Name);
+			Assert.True(LoginTests.Run.Until(() => room.Info.Name == "Ada's loft"), "ada's room kept its old name");
+			Assert.True(room.CanModerate && room.CanDesign);
+			RoomManager.Instance.UnloadRoom();
+		}
 	}
 }

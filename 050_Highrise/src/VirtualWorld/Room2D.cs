@@ -155,8 +155,14 @@ namespace Highrise.VirtualWorld
         {
         }
 
+        /// <summary>
+        /// The server changed the room: its info and the local user's rights are the event's.
+        /// </summary>
         public void UpdateRoom(RoomChangedEventV2 message)
         {
+            Info = new RoomInfo(message.RoomInfo.Value, null);
+            _canDesign = message.CanDesign;
+            _canModerate = message.CanModerate;
         }
 
         private void UpdateBackdrop(FurnitureEntity? fbs)
