@@ -65,6 +65,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AUserKickedFromAnotherUsersRoomLeavesIt()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			string roomId = "home-" + bob.UserId;
+			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada did not join bob's room");
+			Assert.False(join.Result.CanModerate || join.Result.CanDesign);
+
+			// bob, the room's owner, kicks ada: her room is torn down.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, Iso.ModerateRoomRequest.CreateModerateRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString(Session.Instance.UserId)));
+			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
+		}
+
+		[Fact]
 		public void TheOwnerRenamesTheRoomAndTheOthersInItSeeTheNewName()
 		{
 			using var server = LoginTests.Run.Server(out int port);
