@@ -309,37 +309,6 @@ namespace Highrise
             }
         }
 
-        /// <summary>
-        /// The room's owner acts on a user in it (ModerateRoomRequest: kick, ban or mute for
-        /// durationSec, unban). Every exception becomes false: callers get only success or failure.
-        /// </summary>
-        public async Task<bool> ModerateRoomAsync(AsyncContext context, string userId, string roomId, RoomModerationAction moderationAction, int durationSec)
-        {
-            try
-            {
-                var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
-                await Session.Instance.SendAsync<ModerateRoomRequest, ModerateRoomResponse>(context, fbb,
-                    ModerateRoomRequest.CreateModerateRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString(userId), moderationAction, durationSec));
-                return true;
-            }
-            catch
-            {
-                return false;
-            }
-        }
-
-        /// <summary>
-        /// The room's owner changes its settings (UpdateOwnedRoomRequest: its title); the answer is
-        /// the room as the server now keeps it.
-        /// </summary>
-        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title)
-        {
-            var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
-            var response = await Session.Instance.SendAsync<UpdateOwnedRoomRequest, UpdateOwnedRoomResponse>(null, fbb,
-                UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString(title)));
-            return response.WorldInfo.HasValue ? new WorldInfo(response.WorldInfo.Value) : null;
-        }
-
         //Begin loading
         private void BeginLoading(RoomAddress address, LoadingInfo? loadingInfo, bool showLoading)
         {
