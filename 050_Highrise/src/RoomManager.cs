@@ -331,6 +331,8 @@ namespace Highrise
         [Preserve]
         private void OnLeaveRoomResponse(ServerMessage<fbs.networking.socket.world.LeaveRoomResponse> signal)
         {
+            //The server took the user out of the room (a kick): tear it down without telling the server again
+            UnloadRoom(sessionEnded: true);
         }
 
         //Handles room avatar joined event

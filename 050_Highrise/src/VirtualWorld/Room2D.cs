@@ -71,10 +71,10 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public override IPlayer LocalPlayer => LocalAvatar;
         /// <summary>
-        /// Design and moderation are both reported as unavailable for this room type.
+        /// Whether the local user may design and moderate this room, as the server's room says.
         /// </summary>
-        public override bool CanDesign => false;
-        public override bool CanModerate => false;
+        public override bool CanDesign => _canDesign;
+        public override bool CanModerate => _canModerate;
         /// <summary>
         /// The setter ignores the value, so reading IsDesigning always gives false.
         /// </summary>
@@ -155,8 +155,14 @@ namespace Highrise.VirtualWorld
         {
         }
 
+        /// <summary>
+        /// The server changed the room: its info and the local user's rights are the event's.
+        /// </summary>
         public void UpdateRoom(RoomChangedEventV2 message)
         {
+            Info = new RoomInfo(message.RoomInfo.Value, null);
+            _canDesign = message.CanDesign;
+            _canModerate = message.CanModerate;
         }
 
         private void UpdateBackdrop(FurnitureEntity? fbs)

@@ -1,0 +1,72 @@
+using System.IO;
+using fbs.networking;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using Highrise.VirtualWorld;
+using UnityEngine.UIElements;
+using Xunit;
+using Iso = fbs.networking.socket.room.iso;
+using RoomService = fbs.networking.socket.room;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// Hosting a room against the game server's stand-in: its owner, in the home room joined from
+	/// the game screen, moderates a second session (a test-side protocol client) there.
+	/// </summary>
+	[Collection("Start")]
+	public class RoomDesignTests
+	{
+		[Fact]
+		public void TheServersRoomGivesItsOwnerTheRightsToHostIt()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			Assert.True(Room.Current.CanModerate && Room.Current.CanDesign, "the owner may not host their home room");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void AUserInAnotherUsersRoomSeesItRenamedAndLeavesItWhenKickedAndBanned()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			string roomId = "home-" + bob.UserId;
+			Room Join()
+			{
+				var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
+				Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's join was not answered");
+				return join.IsCompletedSuccessfully ? join.Result : null;
+			}
+			var room = Join();
+			Assert.False(room.CanModerate || room.CanDesign);
+
+			// bob, the room's owner, names it: ada's room takes the new name.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, fbs.networking.socket.world.UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, fbb.CreateString(roomId), fbb.CreateString("Bob's loft")));
+			Assert.True(LoginTests.Run.Until(() => room.Info.Name == "Bob's loft"), "ada's room kept its old name");
+
+			// bob kicks ada: her room is torn down.
+			void Moderate(Iso.RoomModerationAction action)
+			{
+				var request = new FlatBufferBuilder(64);
+				bob.Send(request, Iso.ModerateRoomRequest.CreateModerateRoomRequest(request, request.CreateString(roomId), request.CreateString(Session.Instance.UserId), action, 600));
+			}
+			Moderate(Iso.RoomModerationAction.Kick);
+			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
+
+			// ada comes back and bob bans her: she is out again, and her next join is refused.
+			room = Join();
+			Assert.NotNull(room);
+			Moderate(Iso.RoomModerationAction.Ban);
+			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
+			Assert.Null(Join());
+			Assert.Contains($"room {roomId}: ada is refused (banned)", log.ToString());
+		}
+	}
+}
