@@ -1,3 +1,4 @@
+using System.Linq;
 using JetBrains.Annotations;
 
 namespace Highrise.Event;
@@ -16,5 +17,8 @@ public class EventLeaderboard
 
 	public EventLeaderboard(fbs.networking.socket.events.GetLeaderboardResponseV2 fbs)
 	{
+		LocalRank = fbs.LocalRank.HasValue ? new EventRank(fbs.LocalRank.Value) : null;
+		LocalTicketsToNextRank = fbs.LocalTicketsToNextRank;
+		Ranks = Enumerable.Range(0, fbs.RanksLength).Select(i => new EventRank(fbs.Ranks(i).Value)).ToArray();
 	}
 }

@@ -18,5 +18,11 @@ namespace Highrise.Event {
 		public EventRank Entry {
 			get { return entry; }
 		}
+
+		public LocalEventRanks(fbs.networking.socket.events.GetLocalRanksResponse fbs) {
+			user = fbs.User.HasValue ? new EventRank(fbs.User.Value) : null;
+			crew = fbs.Crew.HasValue ? new EventRank(fbs.Crew.Value) : null;
+			entry = fbs.Entry.HasValue ? new EventRank(fbs.Entry.Value) : null;
+		}
 	}
 }

@@ -478,19 +478,19 @@ public struct GetEventInfoRequest : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001567")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   [Cpp2ILInjected.Token(Token = "0x6001568")]
   [Cpp2ILInjected.Address(RVA = "0xFD0790", Offset = "0xFCEF90", Length = "0x87")]
-  public static Offset<GetEventInfoRequest> CreateGetEventInfoRequest(FlatBufferBuilder builder, StringOffset eventIdOffset = default) { return default; }
+  public static Offset<GetEventInfoRequest> CreateGetEventInfoRequest(FlatBufferBuilder builder, StringOffset eventIdOffset = default) { builder.StartTable(1); AddEventId(builder, eventIdOffset); return EndGetEventInfoRequest(builder); }
 
   [Cpp2ILInjected.Token(Token = "0x6001569")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { }
+  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { builder.AddOffset(0, eventIdOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x600156A")]
   [Cpp2ILInjected.Address(RVA = "0xFD0820", Offset = "0xFCF020", Length = "0x60")]
-  public static Offset<GetEventInfoRequest> EndGetEventInfoRequest(FlatBufferBuilder builder) { return default; }
+  public static Offset<GetEventInfoRequest> EndGetEventInfoRequest(FlatBufferBuilder builder) { return new Offset<GetEventInfoRequest>(builder.EndTable()); }
 }
 
 [Cpp2ILInjected.Token(Token = "0x20004C9")]
@@ -502,7 +502,7 @@ public struct GetEventInfoResponse : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600156B")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Null when the reply carries no event info.
@@ -512,7 +512,7 @@ public struct GetEventInfoResponse : IFlatbufferObject
   {
     [Cpp2ILInjected.Token(Token = "0x600156C")]
     [Cpp2ILInjected.Address(RVA = "0xFD0890", Offset = "0xFCF090", Length = "0x156")]
-    get { return default; }
+    get { int o = __p.__offset(4); return o != 0 ? (fbs.events.EventInfo?)(new fbs.events.EventInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; }
   }
 }
 
@@ -594,7 +594,7 @@ public struct GetLeaderboardRequestV2 : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001574")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// A type equal to LeaderboardType.User is the default and may be left out of the buffer. The
@@ -602,26 +602,26 @@ public struct GetLeaderboardRequestV2 : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001575")]
   [Cpp2ILInjected.Address(RVA = "0xFD1D10", Offset = "0xFD0510", Length = "0xFD")]
-  public static Offset<GetLeaderboardRequestV2> CreateGetLeaderboardRequestV2(FlatBufferBuilder builder, StringOffset eventIdOffset = default, byte themeIdx = 0, ushort page = 0, fbs.events.LeaderboardType type = fbs.events.LeaderboardType.User) { return default; }
+  public static Offset<GetLeaderboardRequestV2> CreateGetLeaderboardRequestV2(FlatBufferBuilder builder, StringOffset eventIdOffset = default, byte themeIdx = 0, ushort page = 0, fbs.events.LeaderboardType type = fbs.events.LeaderboardType.User) { builder.StartTable(4); AddEventId(builder, eventIdOffset); AddPage(builder, page); AddThemeIdx(builder, themeIdx); AddType(builder, type); return EndGetLeaderboardRequestV2(builder); }
 
   [Cpp2ILInjected.Token(Token = "0x6001576")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { }
+  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { builder.AddOffset(0, eventIdOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001577")]
   [Cpp2ILInjected.Address(RVA = "0xF80BA0", Offset = "0xF7F3A0", Length = "0x2D")]
-  public static void AddThemeIdx(FlatBufferBuilder builder, byte themeIdx) { }
+  public static void AddThemeIdx(FlatBufferBuilder builder, byte themeIdx) { builder.AddByte(1, themeIdx, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001578")]
   [Cpp2ILInjected.Address(RVA = "0xF94660", Offset = "0xF92E60", Length = "0x29")]
-  public static void AddPage(FlatBufferBuilder builder, ushort page) { }
+  public static void AddPage(FlatBufferBuilder builder, ushort page) { builder.AddUshort(2, page, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001579")]
   [Cpp2ILInjected.Address(RVA = "0xF80D10", Offset = "0xF7F510", Length = "0x2D")]
-  public static void AddType(FlatBufferBuilder builder, fbs.events.LeaderboardType type) { }
+  public static void AddType(FlatBufferBuilder builder, fbs.events.LeaderboardType type) { builder.AddByte(3, (byte)type, 0); }
   /// <summary>
   /// Closes the table. The event id string must have been created before the table was started.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x600157A")]
   [Cpp2ILInjected.Address(RVA = "0xFD1E10", Offset = "0xFD0610", Length = "0x60")]
-  public static Offset<GetLeaderboardRequestV2> EndGetLeaderboardRequestV2(FlatBufferBuilder builder) { return default; }
+  public static Offset<GetLeaderboardRequestV2> EndGetLeaderboardRequestV2(FlatBufferBuilder builder) { return new Offset<GetLeaderboardRequestV2>(builder.EndTable()); }
 }
 
 } // end fbs.networking.socket.events
