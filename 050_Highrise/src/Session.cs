@@ -901,12 +901,14 @@ namespace Highrise
 
         private void OnSessionMetadataEvent(ServerMessage<fbs.networking.socket.system.SessionMetadataEvent> metadata)
         {
-            // Each area's metadata is a nested buffer; the user's is handed on with the event.
+            // Each area's metadata is a nested buffer; the user's and the events' are handed on with the event.
             var user = metadata.Value.GetUserSessionMetadataArray();
+            var events = metadata.Value.GetEventSessionMetadataArray();
             Signals.Send(new SessionMetadata
             {
                 MetaData = metadata.Value,
                 User = user is { Length: > 0 } ? fbs.user.UserSessionMetadata.GetRootAsUserSessionMetadata(new ByteBuffer(user)) : default,
+                Event = events is { Length: > 0 } ? fbs.events.EventSessionMetadata.GetRootAsEventSessionMetadata(new ByteBuffer(events)) : default,
             });
 
             if (metadata.Value.PaymentIdsLength == 0)

@@ -1,7 +1,8 @@
-// The game server's plain stand-in, its season pass: the current season (its definition read from
-// data/events.json beside the stand-in) with each user's claimed tiers and the rewards the claims
-// gave, kept in memory. A user gets the season on connecting (SeasonUpdatedEvent) and claims a
-// reached tier once (ClaimSeasonTierRequest); a second claim is refused.
+// The game server's plain stand-in, its events and season pass: the current event and the current
+// season (their definitions read from data/events.json beside the stand-in), each user's claimed
+// tiers and the rewards the claims gave, kept in memory. A user gets the event with the session's
+// metadata and the season on connecting (SeasonUpdatedEvent), and claims a reached tier once
+// (ClaimSeasonTierRequest); a second claim is refused.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,19 +41,50 @@ namespace GameServer
 			public int Amount { get; set; }
 		}
 
+		private sealed class EventDefinition
+		{
+			public string Id { get; set; }
+			public string Title { get; set; }
+			public string HudImageUrl { get; set; }
+			public int Days { get; set; }
+		}
+
 		private sealed class EventsData
 		{
+			public EventDefinition Event { get; set; }
 			public SeasonDefinition Season { get; set; }
 			public ReferralsDefinition Referrals { get; set; }
 		}
 
 		private static readonly EventsData EventsFile = DataFile<EventsData>("events.json");
 
-		// When the season began here (its window runs Days from then).
+		// When the season and the event began here (each window runs its Days from then).
 		private readonly DateTimeOffset _seasonStart = DateTimeOffset.UtcNow;
 		// Per user id: the (section, tier) claimed, and the rewards the claims gave (item id -> amount).
 		private readonly Dictionary<string, HashSet<(int Section, int Tier)>> _seasonClaims = new Dictionary<string, HashSet<(int, int)>>();
 		private readonly Dictionary<string, Dictionary<string, int>> _rewards = new Dictionary<string, Dictionary<string, int>>();
+
+		/// <summary>
+		/// The session metadata's events part: a finished fbs.events.EventSessionMetadata { Event
+		/// { EventId, Title, HudImageUrl, StartsIn, EndsIn } } of the current event.
+		/// </summary>
+		private byte[] EventSessionMetadata() => Finish(fbb =>
+		{
+			var current = EventsFile.Event;
+			var id = fbb.CreateString(current.Id);
+			var title = fbb.CreateString(current.Title);
+			var image = fbb.CreateString(current.HudImageUrl);
+			fbb.StartTable(17);
+			fbb.AddInt(7, (int)(_seasonStart.AddDays(current.Days) - DateTimeOffset.UtcNow).TotalSeconds, 0);
+			fbb.AddInt(6, (int)(_seasonStart - DateTimeOffset.UtcNow).TotalSeconds, 0);
+			fbb.AddOffset(3, image.Value, 0);
+			fbb.AddOffset(2, title.Value, 0);
+			fbb.AddOffset(0, id.Value, 0);
+			var eventOffset = fbb.EndTable();
+			fbb.StartTable(1);
+			fbb.AddOffset(0, eventOffset, 0);
+			return fbb.EndTable();
+		});
 
 		/// <summary>The season as the user has it: SeasonUpdatedEvent { Season }.</summary>
 		private Task PushSeasonAsync(Connection connection) =>

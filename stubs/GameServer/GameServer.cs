@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -397,7 +397,10 @@ namespace GameServer
 					metadata.AddOffset(1, wallet, 0);
 					metadata.Finish(metadata.EndTable());
 					var userSessionMetadata = ServerMessage.CreatePayloadVector(fbb, metadata.SizedByteArray());
-					fbb.StartTable(1);
+					// event_session_metadata: the current event (GameServer.Events.cs).
+					var eventSessionMetadata = ServerMessage.CreatePayloadVector(fbb, EventSessionMetadata());
+					fbb.StartTable(6);
+					fbb.AddOffset(5, eventSessionMetadata.Value, 0);
 					fbb.AddOffset(0, userSessionMetadata.Value, 0);
 					return fbb.EndTable();
 				});

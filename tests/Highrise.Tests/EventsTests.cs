@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using fbs.networking.socket.user.season;
 using Google.FlatBuffers;
 using Highrise.Analytics;
+using Highrise.Signals;
 using Highrise.UI;
 using Peltabex;
 using UnityEngine.UIElements;
@@ -11,14 +12,40 @@ using Xunit;
 namespace Highrise.Tests
 {
 	/// <summary>
-	/// The season pass and referrals against the game server's stand-in: a signed-in session gets
-	/// the season the server keeps, and the claim the season pass sends for a reached tier is given
-	/// once and refused the second time; an invite link made by one user counts for it once a new
-	/// user signs up by it.
+	/// Events, the season pass and referrals against the game server's stand-in: a signed-in
+	/// session gets the current event with its metadata; it gets the season the server keeps, and
+	/// the claim the season pass sends for a reached tier is given once and refused the second time;
+	/// an invite link made by one user counts for it once a new user signs up by it.
 	/// </summary>
 	[Collection("Start")]
 	public class EventsTests
 	{
+		[Fact]
+		public void ASessionGetsTheCurrentEventWithItsMetadata()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			Highrise.Event.Event current = null;
+			SignalDelegate<SessionMetadata> metadata = signal =>
+			{
+				if (signal.Event.Event is { } received)
+					current = new Highrise.Event.Event(received);
+			};
+			Signal.Subscribe(metadata);
+			try
+			{
+				using var run = new LoginTests.Run(port);
+				run.Input(() => current != null, "type username ada", "type password secret-1", "tap create-account-button");
+			}
+			finally
+			{
+				Signal.Unsubscribe(metadata);
+			}
+			Assert.Equal("event-spring-party", current.EventId);
+			Assert.Equal("Spring Party", current.Title);
+			Assert.True(current.StartsAt <= System.DateTime.UtcNow && current.EndsAt > System.DateTime.UtcNow.AddDays(6));
+		}
+
 		[Fact]
 		public void ASeasonTierIsClaimedOnceAndASecondClaimIsRefused()
 		{
