@@ -140,6 +140,15 @@ namespace Highrise.UI
 			cell?.BindTier(_getTierDisplayItem(index), _onTierClaimPress);
 			return cell;
 		}
+
+		/// <summary>
+		/// The cell placed at its row is bound again to that row's tier: its reward tiles cleared
+		/// their state as they began their display in the collection.
+		/// </summary>
+		public override void BindCell(UIView cell, int index)
+		{
+			((UISeasonPassTierCell)cell).BindTier(_getTierDisplayItem(index), _onTierClaimPress);
+		}
 	}
 
 	public struct SeasonQuestDisplayItem
@@ -262,13 +271,13 @@ namespace Highrise.UI
 		private bool IsReached => _state is TierState.Reached or TierState.Current or TierState.LastRegularReached or TierState.LastReached;
 
 		/// <summary>
-		/// A tier defaults to NotReached; TierIndex is not set here and stays 0 until assigned from
-		/// inside this class.
+		/// A tier defaults to NotReached; TierIndex is its place among its section's tiers.
 		/// </summary>
 		public SeasonTierDisplayItem(SeasonSectionTier tier, SeasonSection section, Color seasonColor, bool userHasPremium, GameItem finalReward, TierState state = TierState.NotReached)
 		{
 			_tier = tier;
 			_section = section;
+			_tierIndex = Array.IndexOf(section.Tiers, tier);
 			_seasonColor = seasonColor;
 			_userHasPremium = userHasPremium;
 			_finalReward = finalReward;

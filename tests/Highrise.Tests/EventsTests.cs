@@ -1,5 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
-using System.Threading.Tasks;
+using System.Linq;
 using fbs.networking.socket.user.season;
 using Google.FlatBuffers;
 using Highrise.Analytics;
@@ -13,9 +14,10 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// Events, the season pass and referrals against the game server's stand-in: a signed-in
-	/// session gets the current event with its metadata; it gets the season the server keeps, and
-	/// the claim the season pass sends for a reached tier is given once and refused the second time;
-	/// an invite link made by one user counts for it once a new user signs up by it.
+	/// session gets the current event with its metadata; the season pass opened from the game
+	/// screen shows the season the server keeps, and a reached tier tapped there is given once and
+	/// refused the second time; an invite link made by one user counts for it once a new user signs
+	/// up by it.
 	/// </summary>
 	[Collection("Start")]
 	public class EventsTests
@@ -47,29 +49,38 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void ASeasonTierIsClaimedOnceAndASecondClaimIsRefused()
+		public void ASeasonTierIsClaimedOnceFromThePassAndASecondClaimIsRefused()
 		{
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => Session.Instance.IsConnected && SeasonClient.Instance.CurrentSeason?.Sections.Length == 1 && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
 
-			// The claim the season pass sends for the last tier: the server gives it once and refuses it after.
-			Task<ClaimSeasonTierResponse> Claim()
+			// The game screen's season pass button opens the pass: a cell a tier, numbered, the first one's reward claimable.
+			List<UISeasonPassTierCell> Cells() => Game.Instance.Q<UISeasonPass>()?.Q<UICollectionCells>("tiers")?.Query<UISeasonPassTierCell>().ToList() ?? new List<UISeasonPassTierCell>();
+			bool FirstTierCollected() => Cells().Any(cell => cell.Q<UILabel>("tier-index-label").text == "1" && cell.Q("basic-reward").ClassListContains("season-tier-reward--collected"));
+			run.Input(() => Cells().Count == 2, "tap container");
+			Assert.Equal(new[] { "1", "2" }, Cells().Select(cell => cell.Q<UILabel>("tier-index-label").text));
+			Assert.True(Cells()[0].Q("basic-reward").ClassListContains("season-tier-reward--claimable"));
+
+			// A tap on its reward claims the tier: the server gives it and the tile shows it collected.
+			var item = Cells()[0].Q("basic-reward").Q("main-item");
+			using (var click = ClickEvent.GetPooled())
 			{
-				var fbb = new FlatBufferBuilder(128);
-				var seasonId = fbb.CreateString("season-spring");
-				fbb.Finish(ClaimSeasonTierRequest.CreateClaimSeasonTierRequest(fbb, seasonId, 0, 1).Value);
-				return AsyncContext.Default.Request<ClaimSeasonTierResponse>(fbb);
+				click.target = item;
+				item.SendEvent(click);
 			}
-			var first = Claim();
-			Assert.True(LoginTests.Run.Until(() => first.IsCompleted), "the claim was not answered");
-			Assert.True(first.Result.Season.Value.Sections(0).Value.Tiers(1).Value.BasicCollected);
-			Assert.Equal("shirt-spring-tee", first.Result.Rewards(0).Value.Id);
-			var again = Claim();
+			Assert.True(LoginTests.Run.Until(FirstTierCollected), "the claimed tier does not show collected");
+			Assert.Contains("season season-spring: ada claims tier 0/0", log.ToString());
+
+			// The same claim again is refused.
+			var fbb = new FlatBufferBuilder(128);
+			var seasonId = fbb.CreateString("season-spring");
+			fbb.Finish(ClaimSeasonTierRequest.CreateClaimSeasonTierRequest(fbb, seasonId, 0, 0).Value);
+			var again = AsyncContext.Default.Request<ClaimSeasonTierResponse>(fbb);
 			Assert.True(LoginTests.Run.Until(() => again.IsCompleted), "the second claim was not answered");
 			Assert.True(again.IsFaulted);
-			Assert.Contains("ada is refused tier 0/1 (tier already claimed)", log.ToString());
+			Assert.Contains("ada is refused tier 0/0 (tier already claimed)", log.ToString());
 		}
 
 		[Fact]

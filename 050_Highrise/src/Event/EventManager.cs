@@ -531,7 +531,7 @@ namespace Highrise.Event
             
             // Session metadata is the source of truth for the active event, so the controller and
             // info are reset on every session.
-            UpdateEventData(metadata.ActiveEvent);
+            UpdateEventData(metadata.Event.Event is { } activeEvent ? new Event(activeEvent) : null);
 
             // The stored boost is replaced only when both expiry and bonus are positive. Otherwise
             // an earlier boost is kept.
@@ -791,7 +791,9 @@ namespace Highrise.Event
 
         public async Task<EventInfo> GetAndCacheEventInfoAsync(AsyncContext ctx, string eventId)
         {
-            var response = await FlatApi.GetEventInfo(ctx, eventId);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetEventInfoRequest.CreateGetEventInfoRequest(fbb, fbb.CreateString(eventId)).Value);
+            var response = await ctx.Request<GetEventInfoResponse>(fbb);
 
             if (response.EventInfo == null)
             {
@@ -807,9 +809,11 @@ namespace Highrise.Event
         
         public async Task<EventLeaderboard> GetLeaderboardAsync(AsyncContext ctx, fbs.events.LeaderboardType leaderboardType, string eventId, int themeIndex, int page)
         {
-            var response = await FlatApi.GetLeaderboard(ctx, leaderboardType, eventId, themeIndex, page);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetLeaderboardRequestV2.CreateGetLeaderboardRequestV2(fbb, fbb.CreateString(eventId), (byte)themeIndex, (ushort)page, leaderboardType).Value);
+            var response = await ctx.Request<GetLeaderboardResponseV2>(fbb);
 
-            return new EventLeaderboard(response, leaderboardType);
+            return new EventLeaderboard(response);
         }
         
         ///<summary>
@@ -820,14 +824,13 @@ namespace Highrise.Event
             string eventId,
             int themeIndex)
         {
-            var response = await FlatApi.GetLocalRanks(
-                ctx,
-                eventId,
-                themeIndex);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetLocalRanksRequest.CreateGetLocalRanksRequest(fbb, fbb.CreateString(eventId), (byte)themeIndex).Value);
+            var response = await ctx.Request<GetLocalRanksResponse>(fbb);
 
-            return response.RankedUser == null 
+            return response.User == null 
                 ? null 
-                : new LocalEventRanks(response.RankedUser.GetValueOrDefault());
+                : new LocalEventRanks(response);
         }
         
         ///<summary>
