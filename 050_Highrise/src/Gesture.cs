@@ -93,6 +93,7 @@ namespace Highrise
 
         internal void CancelInternal()
         {
+            Cancel();
         }
 
         protected virtual void OnEnabled(bool enabled)
