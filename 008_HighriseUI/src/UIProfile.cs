@@ -1029,7 +1029,7 @@ namespace Highrise.UI
             
             // The closet opens in the bottom drawer only when no modal is open and the world
             // controller is not on top.
-            bool allowOpenClosetInBottomMenu = Game.Instance.LastPopup == null && !Game.Instance.IsShowingVirtualWorld();
+            bool allowOpenClosetInBottomMenu = Game.Instance.LastPopup == null && Game.Instance.CurrentTopNavigationController == null;
 
             if (allowOpenClosetInBottomMenu)
             {
@@ -1147,8 +1147,10 @@ namespace Highrise.UI
             
             if (!_outfitDrawer.IsOpen)
             {
+                // A profile that is a page of the game screen (a main tab) stands in no navigation
+                // controller: no view is above it.
                 var navigator = NavigationController;
-                var navigationStack = navigator.Views.ToArray();
+                var navigationStack = navigator?.Views.ToArray() ?? Array.Empty<UIView>();
 
                 // Index 0 is kept. Every controller above the first page is removed, from a
                 // snapshot taken with ToArray because the stack changes during the loop.

@@ -13,6 +13,20 @@ namespace Highrise.Tests
 	public class ClosetTests
 	{
 		[Fact]
+		public void TheOwnProfilesClosetButtonOpensTheOutfitDrawer()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+
+			// The profile's avatar menu's closet button opens the outfit drawer on the user's outfit.
+			var drawer = Game.Instance.Q<UIProfile>().Q<UIBottomDrawer>("outfit-drawer");
+			run.Input(() => drawer.Content.Q<UIAvatarView>() != null, "tap closet-button");
+			Assert.Equal(DisplayStyle.Flex, drawer.resolvedStyle.display);
+		}
+
+		[Fact]
 		public void TheInventorysCollectionsListTheCollectionsTheServerKeepsForANewUser()
 		{
 			using var server = LoginTests.Run.Server(out int port);
