@@ -1141,8 +1141,8 @@ namespace Highrise.UI
 
         private void OnConversationClicked(Highrise.Inbox.Conversation conversation)
         {
-            Dismiss();
             Signal.Send(new RequestOpenConversation { Conversation = conversation });
+            Dismiss();
         }
 
         private void OnMessageRequestsClicked()
