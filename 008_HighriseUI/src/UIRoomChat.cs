@@ -5,7 +5,8 @@ using UIChat = Peltabex.UI.UIChat;
 namespace Highrise.UI
 {
     /// <summary>
-    /// The room screen's chat: the chat of the room the local player is in.
+    /// The room screen's chat: the chat of the room the local player is in (it follows the player
+    /// to each room loaded).
     /// </summary>
     public class UIRoomChat : UIChat
     {
@@ -19,6 +20,7 @@ namespace Highrise.UI
             _room = RoomManager.Instance.Room;
             base.Bind();
             _room.Channels.OnChatEvent += OnChatEvent;
+            AddSignal<Highrise.Signals.RoomLoaded>(signal => _room = signal.Room);
         }
     }
 }

@@ -83,7 +83,7 @@ namespace Highrise
         /// </summary>
         public RoomType GetRoomType() => Address?.RoomType ?? RoomType.Iso;
 
-        public RoomInfo(fbs.room.RoomInfo info)
+        public RoomInfo(fbs.room.RoomInfo info) : this(info, null)
         {
         }
 

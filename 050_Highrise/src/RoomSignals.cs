@@ -7,14 +7,14 @@ namespace Highrise
 
     /// <summary>
     /// A room was joined and its assets loaded: RoomChanged (to it) goes out, then RoomLoaded with
-    /// the room.
+    /// the room (and a world's room with its game client).
     /// </summary>
     public static class RoomJoinedSignal
     {
         public static void Dispatch(Highrise.VirtualWorld.Room room)
         {
             Peltabex.Signal.Send(new RoomChanged { Room = room });
-            Peltabex.Signal.Send(new RoomLoaded { Room = room });
+            Peltabex.Signal.Send(new RoomLoaded { Room = room, GameClient = (room as Highrise.Client.WorldRoom)?.Client });
         }
     }
 

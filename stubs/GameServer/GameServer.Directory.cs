@@ -1,6 +1,6 @@
 // The game server's stand-in, its room directory and room search: the directory's sections
 // (GetDirectoryRequest, GetDirectorySectionRequest) and the search by name (SearchRoomsRequestV3),
-// answered from the rooms it keeps (those with users in them).
+// answered from the rooms it keeps (those with users in them) and, in the search, its worlds.
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -69,18 +69,19 @@ namespace GameServer
 
 		/// <summary>
 		/// SearchRoomsRequestV3 { Query, Page, ... }: SearchRoomsResponseV3 { Result } the page (from 1)
-		/// of the rooms with users in them whose name holds the query (any case).
+		/// of the worlds it holds, then the rooms with users in them, whose name holds the query (any case).
 		/// </summary>
 		private Task SearchRoomsAsync(Connection connection, string id, Table request)
 		{
 			var query = String(request, 0) ?? string.Empty;
 			var page = (int)Math.Max(1, UInt(request, 1));
-			var found = OccupiedRooms().Where(r => RoomName(r.Room).Contains(query, StringComparison.OrdinalIgnoreCase))
+			var found = WorldsFile.Where(w => w.Name.Contains(query, StringComparison.OrdinalIgnoreCase)).Select(w => (Func<FlatBufferBuilder, int>)(fbb => WorldTable(fbb, w)))
+				.Concat(OccupiedRooms().Where(r => RoomName(r.Room).Contains(query, StringComparison.OrdinalIgnoreCase)).Select(r => (Func<FlatBufferBuilder, int>)(fbb => WorldInfoTable(fbb, r.Room, r.Occupancy))))
 				.Skip((page - 1) * SearchPageSize).Take(SearchPageSize).ToArray();
 			_log?.WriteLine($"search rooms \"{query}\" page {page} for {connection.User.Username}: {found.Length} found");
 			return PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)fbs.networking.socket.room.iso.AnyServerContent.SearchRoomsResponseV3, fbb =>
 			{
-				var result = fbb.CreateVectorOfTables(found.Select(r => new Offset<fbs.world.WorldInfo>(WorldInfoTable(fbb, r.Room, r.Occupancy))).ToArray());
+				var result = fbb.CreateVectorOfTables(found.Select(f => new Offset<fbs.world.WorldInfo>(f(fbb))).ToArray());
 				fbb.StartTable(2);
 				fbb.AddOffset(0, result.Value, 0);
 				return fbb.EndTable();

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -124,12 +124,14 @@ namespace GameServer
 			_socketRequests["invite_GetUserInvitesRequest"] = UserInvitesAsync;
 			_socketRequests["invite_ClaimReferralRewardRequest"] = ClaimReferralRewardAsync;
 			_socketRequests["GetInventoryRequest"] = InventoryAsync;
+			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
 		public void Start(string host, int port, string socketPath = "/ws")
 		{
 			_socketPath = socketPath.TrimEnd('/');
+			_realmUrl = $"ws://{host}:{port}/realm/";
 			_stopping = new CancellationTokenSource();
 			_listener = new HttpListener();
 			_listener.Prefixes.Add($"http://{host}:{port}/");
@@ -178,6 +180,8 @@ namespace GameServer
 			{
 				if (context.Request.IsWebSocketRequest && context.Request.Url.AbsolutePath.TrimEnd('/') == _socketPath)
 					await SessionAsync(context);
+				else if (context.Request.IsWebSocketRequest && context.Request.Url.AbsolutePath.StartsWith("/realm/"))
+					await RealmAsync(context);
 				else if (context.Request.HttpMethod == "POST")
 					await AnswerHttpAsync(context);
 				else if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.StartsWith("/descriptors/"))

@@ -374,13 +374,13 @@ namespace Highrise.Client
                     _tweens = null;
 
                     if (_preloadContext?.IsActive == true)
-                        _preloadContext.Cancel();
+                        _preloadContext.Dispose();
 
                     if (_dequeueContext?.IsActive == true)
-                        _dequeueContext.Cancel();
+                        _dequeueContext.Dispose();
 
                     if (_enqueueContext?.IsActive == true)
-                        _enqueueContext.Cancel();
+                        _enqueueContext.Dispose();
 
                     while (_preloadContext?.IsActive == true)
                         Thread.Sleep(0);
@@ -886,7 +886,7 @@ namespace Highrise.Client
 
         private void HandleAddPlayer(fbs.game.AddPlayer message)
         {
-            var player = new CoTPlayer(_players, _playersByUserId, ActiveScene.Assets, _sequence++);
+            var player = new CoTPlayer(_players, _playersByUserId, ActiveScene.Assets, message.SessionId);
             player.OnAdded(message.User);
             player.State = PlayerState.Standing;
             player.AvatarProller.TargetPosition = message.Transform.Value.Position.ToUnity();
@@ -1226,7 +1226,7 @@ namespace Highrise.Client
                 RoomInfo = content.Info.Value.UnpackInfo(ObjectRegistry.entity.NextId);
                 OwnedRoomId = RoomInfo.RoomId;
 
-                LocalPlayer = new CoTPlayer(_players,_playersByUserId, ActiveScene.Assets, _sequence++)
+                LocalPlayer = new CoTPlayer(_players,_playersByUserId, ActiveScene.Assets, SessionId)
                 {
                     UserId = Room.VM.UserId
                 };
@@ -1244,6 +1244,9 @@ namespace Highrise.Client
                         entity.ShouldLocalSimulate();
                     }
                 }
+
+                // The session has started: the world is loaded (the game's join of it completes).
+                Peltabex.Signal.Send(new Highrise.Signals.WorldLoaded());
             }
             catch (Exception err)
             {
@@ -1377,6 +1380,7 @@ namespace Highrise.Client
                         GameInterop.host_game_message(&state, content, payload.Length);
                     }
                 }
+                HandleGameMessage(fbs.game.GameMessage.GetRootAsGameMessage(new ByteBuffer(payload)));
             }
             catch (Exception e)
             {

@@ -29,7 +29,7 @@ namespace Highrise.Client
         
         private static readonly Bounds MinBounds;
         
-        private readonly List<GameClient> _clients;
+        private readonly List<GameClient> _clients = new List<GameClient>();
 
         /// <summary>
         /// Accepts any INavManager implementation, chosen by the caller through the type parameter.
@@ -47,12 +47,22 @@ namespace Highrise.Client
         {
         }
 
+        /// <summary>
+        /// Leaving the world: its clients end (their realm sessions close), then the room itself.
+        /// </summary>
         public override void Dispose()
         {
+            foreach (var client in _clients.ToArray())
+            {
+                UnregisterClient(client);
+                client.Dispose();
+            }
+            base.Dispose();
         }
 
         /// <summary>
-        /// Every body here is empty, so this always returns null and no room is created.
+        /// The room of a world's instance at the address, run by its own game client for the local
+        /// user (the client loads and connects after).
         /// </summary>
         public static WorldRoom Instantiate(
             RoomAddress address,
@@ -60,11 +70,23 @@ namespace Highrise.Client
             fbs.world.WorldInstance? instance
         )
         {
-            return null;
+            var room = Instantiate(Resources.Load<WorldRoom>(nameof(WorldRoom)));
+            room.Info = new RoomInfo(address.Name, address, null) { MaxCount = playerLimit };
+            room.VM.UserId = User.Local?.Id;
+            room.VM.UserName = User.Local?.Username;
+            room.Client = new GameClient(room);
+            room.RegisterClient(room.Client);
+            room.Controller = new WorldController(room);
+            return room;
         }
 
+        /// <summary>
+        /// Each frame the room's clients run: they handle what their realm sessions received.
+        /// </summary>
         private void Update()
         {
+            foreach (var client in _clients.ToArray())
+                client.Update();
         }
 
         private void OnPlayerJoined(IPlayer player)
@@ -93,10 +115,12 @@ namespace Highrise.Client
 
         internal void RegisterClient(GameClient client)
         {
+            _clients.Add(client);
         }
 
         internal void UnregisterClient(GameClient client)
         {
+            _clients.Remove(client);
         }
 
         /// <summary>

@@ -25,13 +25,31 @@ namespace Highrise.VirtualWorld
     {
         private WorldRoom Room
         {
-            get { return null; }
+            get { return (WorldRoom)base.Room; }
         }
 
         public override EmoteItem LoopingEmote { get; protected set; }
 
-        public WorldController(Room room) : base(null)
+        /// <summary>
+        /// The world's chat lines, as its game client shows them, reach the room's views (the chat,
+        /// the bubbles) on the message bus.
+        /// </summary>
+        public WorldController(Room room) : base(room)
         {
+            Room.Client.LuaUi.BubbleShown += OnBubbleShown;
+        }
+
+        private void OnBubbleShown(LuaUiService.ChatBubble bubble)
+        {
+            Highrise.UI.MessageBus.Default.SendSignal(new ChatEvent
+            {
+                From = bubble.From,
+                Message = bubble.Message,
+                RoomId = Room.Id,
+                WasSuccessful = true,
+                IsWhisper = bubble.Channel?.ChannelType == fbs.game.ChannelType.Private,
+                ReceivedAt = DateTime.UtcNow
+            });
         }
 
         private void OnRoomBoostedEvent(ServerMessage<RoomBoostedEvent> message)
@@ -80,9 +98,13 @@ namespace Highrise.VirtualWorld
             return null;
         }
 
+        /// <summary>
+        /// A line said in the world goes through its game client's chat (to a user: a whisper).
+        /// </summary>
         public override Task SendChatAsync(User fromUser, User toUser, string message)
         {
-            return null;
+            ((IRoom)Room.Client).SendChat(fromUser, toUser, message);
+            return Task.CompletedTask;
         }
 
         public override void Reset()
@@ -107,6 +129,7 @@ namespace Highrise.VirtualWorld
 
         public override void Dispose()
         {
+            Room.Client.LuaUi.BubbleShown -= OnBubbleShown;
             base.Dispose();
         }
     }

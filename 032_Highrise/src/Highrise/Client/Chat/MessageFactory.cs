@@ -89,12 +89,14 @@ namespace fbs.ChatClient
         }
 
         /// <summary>
-        /// Finishes the buffer with the request as its root and puts the prefix byte in front.
+        /// Finishes the buffer with the request as its root and puts the prefix byte in front; the
+        /// bytes, prefix first, start at the buffer's position.
         /// </summary>
         public FlatBufferBuilder Finish(MessagePrefix prefix)
         {
             _builder.Finish(_table);
             _builder.AddByte((byte)prefix);
+            _builder.DataBuffer.Position = _builder.DataBuffer.Length - _builder.Offset;
             return _builder;
         }
     }
