@@ -8,8 +8,8 @@ using UnityEngine.UIElements;
 namespace Highrise.Client
 {
     /// <summary>
-    /// The overrides return fixed values: a 2D room with no design, moderation, camera, local
-    /// player or client id, and a null player list.
+    /// The overrides return fixed values (a 2D room with no design, moderation, camera or client
+    /// id) but for the players: the local player and the players of the room's game client.
     /// </summary>
     public partial class WorldRoom : Room
     {
@@ -23,9 +23,9 @@ namespace Highrise.Client
 
         public override uint ClientId => 0;
         
-        public override IPlayer LocalPlayer => null;
+        public override IPlayer LocalPlayer => Client?.LocalPlayer;
         
-        public override IEnumerable<IPlayer> Players => null;
+        public override IEnumerable<IPlayer> Players => Client?.Players;
         
         private static readonly Bounds MinBounds;
         
@@ -40,7 +40,7 @@ namespace Highrise.Client
 
         public override IGestureHandler CreateGestureHandler(VisualElement inputReceiver)
         {
-            return null;
+            return new Highrise.UI.RoomGestureHandler(this, inputReceiver);
         }
 
         public override void SetIndicatorContainer(VisualElement container)
