@@ -91,6 +91,7 @@ namespace Highrise.Tests
 				Game.Unload();
 				((ModuleLoader)typeof(UIApplication).GetField("_modules", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_application)).UnloadModules();
 				UnityEngine.Object.Destroy(_application.gameObject);
+				typeof(UIApplication).GetProperty("IsLoaded").SetValue(null, false); // as the application's Dispose leaves it: the next start waits for its own load
 				// As a new process would: what this run left queued for the main thread (the session's
 				// per-frame message loop among it) ends with the run, and the thread has its context back.
 				// A loop pumped later on a thread without the engine's context would spin on the thread pool.
