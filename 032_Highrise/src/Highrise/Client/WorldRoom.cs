@@ -8,8 +8,8 @@ using UnityEngine.UIElements;
 namespace Highrise.Client
 {
     /// <summary>
-    /// The overrides return fixed values: a 2D room with no design, moderation, camera, local
-    /// player or client id, and a null player list.
+    /// The overrides return fixed values (a 2D room with no design, moderation, camera or client
+    /// id) but for the players: the local player and the players of the room's game client.
     /// </summary>
     public partial class WorldRoom : Room
     {
@@ -23,13 +23,13 @@ namespace Highrise.Client
 
         public override uint ClientId => 0;
         
-        public override IPlayer LocalPlayer => null;
+        public override IPlayer LocalPlayer => Client?.LocalPlayer;
         
-        public override IEnumerable<IPlayer> Players => null;
+        public override IEnumerable<IPlayer> Players => Client?.Players;
         
         private static readonly Bounds MinBounds;
         
-        private readonly List<GameClient> _clients;
+        private readonly List<GameClient> _clients = new List<GameClient>();
 
         /// <summary>
         /// Accepts any INavManager implementation, chosen by the caller through the type parameter.
@@ -40,19 +40,29 @@ namespace Highrise.Client
 
         public override IGestureHandler CreateGestureHandler(VisualElement inputReceiver)
         {
-            return null;
+            return new Highrise.UI.RoomGestureHandler(this, inputReceiver);
         }
 
         public override void SetIndicatorContainer(VisualElement container)
         {
         }
 
+        /// <summary>
+        /// Leaving the world: its clients end (their realm sessions close), then the room itself.
+        /// </summary>
         public override void Dispose()
         {
+            foreach (var client in _clients.ToArray())
+            {
+                UnregisterClient(client);
+                client.Dispose();
+            }
+            base.Dispose();
         }
 
         /// <summary>
-        /// Every body here is empty, so this always returns null and no room is created.
+        /// The room of a world's instance at the address, run by its own game client for the local
+        /// user (the client loads and connects after).
         /// </summary>
         public static WorldRoom Instantiate(
             RoomAddress address,
@@ -60,11 +70,23 @@ namespace Highrise.Client
             fbs.world.WorldInstance? instance
         )
         {
-            return null;
+            var room = Instantiate(Resources.Load<WorldRoom>(nameof(WorldRoom)));
+            room.Info = new RoomInfo(address.Name, address, null) { MaxCount = playerLimit };
+            room.VM.UserId = User.Local?.Id;
+            room.VM.UserName = User.Local?.Username;
+            room.Client = new GameClient(room);
+            room.RegisterClient(room.Client);
+            room.Controller = new WorldController(room);
+            return room;
         }
 
+        /// <summary>
+        /// Each frame the room's clients run: they handle what their realm sessions received.
+        /// </summary>
         private void Update()
         {
+            foreach (var client in _clients.ToArray())
+                client.Update();
         }
 
         private void OnPlayerJoined(IPlayer player)
@@ -93,10 +115,12 @@ namespace Highrise.Client
 
         internal void RegisterClient(GameClient client)
         {
+            _clients.Add(client);
         }
 
         internal void UnregisterClient(GameClient client)
         {
+            _clients.Remove(client);
         }
 
         /// <summary>
