@@ -1053,7 +1053,7 @@ namespace Highrise.UI
             // Inside the bottom menu the camera opens as a page of the outfit drawer. Otherwise it
             // is pushed as a notification view, but only while this is the active navigation
             // controller.
-            bool allowOpenCamerInBottomMenu = Game.Instance.LastPopup == null && !Game.Instance.IsShowingVirtualWorld();
+            bool allowOpenCamerInBottomMenu = Game.Instance.LastPopup == null && Game.Instance.CurrentTopNavigationController == null;
             
             if (allowOpenCamerInBottomMenu)
             {
