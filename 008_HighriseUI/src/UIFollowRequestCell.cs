@@ -42,7 +42,7 @@ namespace Highrise.UI
 
         private void BindUser()
         {
-            _thumbnail.SetProfile(_user.Id, _user.Position);
+            _thumbnail.Load(_user);
             _nameLabel.text = _user.Name;
         }
 
@@ -74,9 +74,7 @@ namespace Highrise.UI
 
         private void OpenUserProfile()
         {
-            var onParentViewController = UIViewController.current;
-            var userProfileParams = new UIUserProfileParams { User = _user };
-            onParentViewController.Present(ShopAppId.userProfile(_user.Id), userProfileParams);
+            Game.Instance.OpenPopup(UIProfile.Instantiate(_user));
         }
 
         public new class UxmlFactory : UxmlViewFactory<UIFollowRequestCell, UxmlTraits> { }
