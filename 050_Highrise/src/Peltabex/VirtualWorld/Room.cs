@@ -275,6 +275,9 @@ namespace Highrise.VirtualWorld
 
             base.Awake();
             Current = this;
+            // The room makes its ground nav grid, the navigation manager its characters' agents come from.
+            _navManager = gameObject.AddComponent<AI.Navigation.NavGrid>();
+            ServiceProvider.Register(_navManager);
        }
 
         public override void Dispose() {
@@ -283,6 +286,7 @@ namespace Highrise.VirtualWorld
             if (!ReferenceEquals(Current, this)) return;
             
             Current = null;
+            ServiceProvider.Unregister(_navManager);
             base.Dispose();
         }
 
