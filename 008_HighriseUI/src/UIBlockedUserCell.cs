@@ -49,35 +49,57 @@ namespace Highrise.UI
 
 		public static UIBlockedUserCell Instantiate()
 		{
-			return null;
+			return Instantiate<UIBlockedUserCell>();
 		}
 
 		protected override void Bind()
 		{
+			base.Bind();
+			_name.AddPressListener(OnClickUser);
+			_button.clicked += OnClickButton;
 		}
 
 		public void BindUser(User user)
 		{
+			_user = user;
+			_isBlocked = true;
+			_name.text = user.Username;
+			_thumbnail.SetUser(user, OnThumbnailClicked);
+			UpdateButton();
 		}
 
 		public void UnbindUser()
 		{
+			_user = null;
+			_thumbnail.ResetUser();
 		}
 
 		protected override void OnDispose()
 		{
+			base.OnDispose();
+			_button.clicked -= OnClickButton;
 		}
 
 		private void UpdateButton()
 		{
+			_button.EnableInClassList(UssActionUnblock, _isBlocked);
+			_button.EnableInClassList(UssActionBlock, !_isBlocked);
+			_button.EnableInClassList(UssDisabled, _requestInProgress);
+			_buttonLabel.text = _isBlocked ? "Unblock" : "Block";
 		}
 
 		private void OnClickUser()
 		{
+			OnThumbnailClicked(_user);
 		}
 
 		private void OnClickButton()
 		{
+			if (_requestInProgress)
+			{
+				return;
+			}
+			_ = ToggleBlock(AsyncContext.Default);
 		}
 
 		public UIBlockedUserCell()
@@ -86,11 +108,19 @@ namespace Highrise.UI
 
 		private void OnThumbnailClicked(User user)
 		{
+			Game.Instance.OpenPopup(UIProfile.Instantiate(user));
 		}
 
-		private Task ToggleBlock(AsyncContext ctx)
+		private async Task ToggleBlock(AsyncContext ctx)
 		{
-			return null;
+			_requestInProgress = true;
+			UpdateButton();
+			if (await UserService.ToggleBlockUser(_user, !_isBlocked))
+			{
+				_isBlocked = !_isBlocked;
+			}
+			_requestInProgress = false;
+			UpdateButton();
 		}
 	}
 }

@@ -25,23 +25,35 @@ namespace Highrise.UI
 
 		public static UIBlockedUserList Instantiate()
 		{
-			return null;
+			var view = Instantiate<UIBlockedUserList>();
+			view.SetUp();
+			return view;
 		}
 
 		private void SetUp()
 		{
+			SetUpNavigationItem();
+			SetUpCollection();
+			Refresh();
 		}
 
 		private void SetUpCollection()
 		{
+			_emptyState = Instantiate<UIEmptyState>().Bind("No blocked users");
+			_provider = new UIBlockedUsersProvider<UIBlockedUserCell>(_emptyState);
+			_provider.RefreshEndHandler = () => _pullToRefresh.SetRefreshing(false);
+			_pullToRefresh.OnRefresh = OnPullToRefresh;
+			_cells.SetProvider(_provider);
 		}
 
 		private void Refresh()
 		{
+			_provider.Refresh();
 		}
 
 		private void SetUpNavigationItem()
 		{
+			Title = "Blocked Accounts";
 		}
 
 		public UIBlockedUserList()

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Highrise.Model;
+using UnityEngine;
 
 namespace Highrise.UI
 {
@@ -21,15 +22,15 @@ namespace Highrise.UI
         /// </summary>
         public sealed override async Task<PrefetchResult<User>?> FetchPageAsync(int pageIndex, User lastKnownUser)
         {
-            (var blocked, var next) = await Network.Moderation.GetBlockedUsers(_lastBlockedId ?? "");
+            (var blocked, var next) = await UserManager.Instance.GetBlockedUsers(AsyncContext.Default, _lastBlockedId ?? "");
 
             // The cursor returned by the server is kept for the next page; a null cursor starts
             // again from the first page.
             _lastBlockedId = next;
 
-            var result = CreateResult(blocked, next);
+            var result = PrefetchResult<User>.Success(blocked, next == null);
 
-            return new PrefetchResult<User>(lastKnownUser, result.Items, result.IsLastPage);
+            return new PrefetchResult<User>(lastKnownUser, result.Items, !result.HasMore);
         }
 
         protected override void OnRefreshEnd() => RefreshEndHandler?.Invoke();
@@ -46,10 +47,11 @@ namespace Highrise.UI
             // Placeholder cells get an index-based id and name, a yellow color and a fixed 256x64
             // size.
             var view = Activator.CreateInstance<TCell>();
-            view.Id = "user" + index;
-            view.Name = "user " + index;
-            view.Color = UIColor.Yellow;
-            view.Size = new Size(256, 64);
+            view.name = "user" + index;
+            view.tooltip = "user " + index;
+            view.style.backgroundColor = Color.yellow;
+            view.style.width = 256;
+            view.style.height = 64;
 
             return view;
         }
@@ -57,7 +59,7 @@ namespace Highrise.UI
         protected override bool? IsLast(int index)
         {
             // Only the final async cell reports itself as last; other indices return null.
-            if (index >= NumberOfAsyncCell - 1)
+            if (index >= Items.Count - 1)
             {
                 return true;
             }
@@ -67,8 +69,7 @@ namespace Highrise.UI
 
         protected override UIView SkeletonCell => new UISkeletonView(256, 64)
         {
-            Color = UIColor.White,
-            Size = new Size(256, 64)
+            style = { backgroundColor = Color.white, width = 256, height = 64 }
         };
 
         /// <summary>
@@ -83,6 +84,7 @@ namespace Highrise.UI
         
         public override void Bind(UIView cell, int index)
         {
+            ((TCell)cell).BindUser(Item(index));
         }
     }
 }
