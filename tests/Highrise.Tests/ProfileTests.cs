@@ -106,6 +106,10 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance.Q("popups").Q<UIProfile>()?.Q<UIUserFollowButton>("follow")?.User != null, "tap username");
 			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
 			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
+
+			// The blocked list shows him (its way in from the settings, the privacy page, is left out).
+			Game.Instance.OpenPopup(UIBlockedUserList.Instantiate());
+			run.Input(() => Game.Instance.Q<UIBlockedUserList>()?.Q<UIBlockedUserCell>()?.Q<UILabel>("name")?.text == "bob");
 		}
 	}
 }
