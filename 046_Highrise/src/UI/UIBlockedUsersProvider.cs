@@ -44,11 +44,10 @@ namespace Highrise.UI
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            // Placeholder cells get an index-based id and name, a yellow color and a fixed 256x64
+            // Placeholder cells get an index-based name, a yellow color and a fixed 256x64
             // size.
             var view = Activator.CreateInstance<TCell>();
             view.name = "user" + index;
-            view.tooltip = "user " + index;
             view.style.backgroundColor = Color.yellow;
             view.style.width = 256;
             view.style.height = 64;
