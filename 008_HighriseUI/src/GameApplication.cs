@@ -187,8 +187,8 @@ namespace Highrise.UI
 
             Task.Run(SetUpAnalytics);
 
-            // The game has loaded for the session that began.
-            OnGameLoaded(sessionBegin.FirstSession);
+            // The game has loaded for the session that began once its metadata names the local user.
+            Signal.Get<SessionMetadata>().AddListener(_ => OnGameLoaded(sessionBegin.FirstSession), true);
         }
 
         private void OnGameLoaded(bool firstSession)
