@@ -180,15 +180,14 @@ namespace Highrise.UI
         {
             Log.Info("GameApp Session Begin Callback Received! User: " + Highrise.Session.Instance.UserId);
 
-            UpdateLoading(sessionBegin);
             GetVideoAdService();
 
             NetworkManager.Instance.RecordBeginSession();
 
             Task.Run(SetUpAnalytics);
 
-            // The game has loaded for the session that began once its metadata names the local user.
-            Signal.Get<SessionMetadata>().AddListener(_ => OnGameLoaded(sessionBegin.FirstSession), true);
+            // The game loads for the session that began once its metadata names the local user.
+            Signal.Get<SessionMetadata>().AddListener(_ => { UpdateLoading(sessionBegin); OnGameLoaded(sessionBegin.FirstSession); }, true);
         }
 
         private void OnGameLoaded(bool firstSession)
