@@ -25,7 +25,7 @@ namespace Highrise.Tests
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
 			PostText(bob, "hello from bob");
 
@@ -49,7 +49,7 @@ namespace Highrise.Tests
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 
 			// ada writes a text post with the feed's create-post button: the server keeps it, her timeline shows it in its cell.
 			run.Input(() => log.ToString().Contains("post post-1 by ada: hello feed"), "tap tab-feed", "tap create-post-button", "type post-text hello feed", "tap share");

@@ -16,7 +16,7 @@ namespace Highrise.Tests
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 
 			var game = Assert.IsType<GamePortrait>(Game.Instance);
 			Assert.Same(UIApplication.Root, game.parent);

@@ -31,7 +31,7 @@ namespace Highrise.Tests
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Highrise.UI.Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer.SignUp(port, "bob");
 
 			// ada starts a conversation with bob and sends him a message, through the inbox's requests.
@@ -67,7 +67,7 @@ namespace Highrise.Tests
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Highrise.UI.Game.Instance != null && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer.SignUp(port, "bob");
 
 			// bob writes to ada: her inbox lists the conversation with his message.
@@ -90,7 +90,7 @@ namespace Highrise.Tests
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => Highrise.UI.Game.Instance != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer.SignUp(port, "bob");
 
 			// ada opens a trade with bob and offers an item: bob's session gets the trade with her offer.
