@@ -6,7 +6,6 @@
 // leave, and the chat it relays (a whisper to its target only), all kept in memory.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.WebSockets;
@@ -134,20 +133,9 @@ namespace GameServer
 				var buffer = new byte[8192];
 				while (player.Socket.State == WebSocketState.Open)
 				{
-					var frame = new MemoryStream();
-					WebSocketReceiveResult received;
-					do
-					{
-						received = await player.Socket.ReceiveAsync(buffer, _stopping.Token);
-						if (received.MessageType == WebSocketMessageType.Close)
-						{
-							await player.Socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None);
-							return;
-						}
-						frame.Write(buffer, 0, received.Count);
-					}
-					while (!received.EndOfMessage);
-					var bytes = frame.ToArray();
+					var bytes = await ReceiveFrameAsync(player.Socket, buffer);
+					if (bytes == null)
+						return;
 					// A session start is a size-prefixed fbs.game.Message; a chat request is the
 					// upstream prefix (1) before a finished request table.
 					if (bytes.Length >= 4 && BitConverter.ToInt32(bytes, 0) == bytes.Length - 4 && player.SessionId == 0)

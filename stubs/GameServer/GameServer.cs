@@ -440,25 +440,37 @@ namespace GameServer
 			var buffer = new byte[8192];
 			while (connection.Socket.State == WebSocketState.Open)
 			{
-				var frame = new MemoryStream();
-				WebSocketReceiveResult received;
-				do
-				{
-					received = await connection.Socket.ReceiveAsync(buffer, _stopping.Token);
-					if (received.MessageType == WebSocketMessageType.Close)
-					{
-						await connection.Socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None);
-						return;
-					}
-					frame.Write(buffer, 0, received.Count);
-				}
-				while (!received.EndOfMessage);
+				var frame = await ReceiveFrameAsync(connection.Socket, buffer);
+				if (frame == null)
+					return;
 
 				if (frame.Length == 0)
 					await SendAsync(connection, Array.Empty<byte>()); // keep-alive
 				else
-					await RequestAsync(connection, ClientMessage.GetRootAsClientMessage(new ByteBuffer(frame.ToArray())));
+					await RequestAsync(connection, ClientMessage.GetRootAsClientMessage(new ByteBuffer(frame)));
 			}
+		}
+
+		/// <summary>
+		/// The socket's next whole message (its fragments joined, through buffer), or null when the
+		/// other side closes (the close is answered).
+		/// </summary>
+		private async Task<byte[]> ReceiveFrameAsync(WebSocket socket, byte[] buffer)
+		{
+			var frame = new MemoryStream();
+			WebSocketReceiveResult received;
+			do
+			{
+				received = await socket.ReceiveAsync(buffer, _stopping.Token);
+				if (received.MessageType == WebSocketMessageType.Close)
+				{
+					await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None);
+					return null;
+				}
+				frame.Write(buffer, 0, received.Count);
+			}
+			while (!received.EndOfMessage);
+			return frame.ToArray();
 		}
 
 		/// <summary>

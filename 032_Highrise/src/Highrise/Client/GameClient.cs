@@ -1809,7 +1809,6 @@ namespace Highrise.Client
         private readonly Dictionary<string, Player> _playersByUserId = new Dictionary<string, Player>();
         private readonly ConcurrentQueue<byte[]> _messageQueue = new ConcurrentQueue<byte[]>();
         private IWorldSceneManager _sceneManager;
-        private uint _sequence;
         private AsyncContext _enqueueContext;
         private AsyncContext _dequeueContext;
         private AsyncContext _preloadContext;
