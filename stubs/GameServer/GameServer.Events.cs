@@ -129,7 +129,7 @@ namespace GameServer
 			if (refused != null)
 			{
 				_log?.WriteLine($"season {season.Id}: {connection.User.Username} is refused tier {sectionIndex}/{tierIndex} ({refused})");
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, refused, id)));
+				await ErrorAnswerAsync(connection, id, 409, refused);
 				return;
 			}
 			_log?.WriteLine($"season {season.Id}: {connection.User.Username} claims tier {sectionIndex}/{tierIndex}");

@@ -142,7 +142,7 @@ namespace GameServer
 			}
 			if (post == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no post {postId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no post {postId}");
 				return;
 			}
 			_log?.WriteLine($"post {post.Id}: {connection.User.Username} {(liked ? "likes" : "no longer likes")} it ({post.Likers.Count} likes)");
@@ -169,7 +169,7 @@ namespace GameServer
 			}
 			if (post == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no post {postId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no post {postId}");
 				return;
 			}
 			_log?.WriteLine($"post {post.Id}: {connection.User.Username} comments \"{comment.Content}\" ({post.Comments.Count} comments)");
@@ -226,7 +226,7 @@ namespace GameServer
 			}
 			if (followed == null || followed == connection.User)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 400, $"cannot follow {userId}", id)));
+				await ErrorAnswerAsync(connection, id, 400, $"cannot follow {userId}");
 				return;
 			}
 			_log?.WriteLine($"{connection.User.Username} {(follow ? "follows" : "no longer follows")} {followed.Username}");

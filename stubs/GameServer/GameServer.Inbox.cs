@@ -81,7 +81,7 @@ namespace GameServer
 			}
 			if (!known)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, "no such member", id)));
+				await ErrorAnswerAsync(connection, id, 404, "no such member");
 				return;
 			}
 			_log?.WriteLine($"inbox {conversation.Id}: {connection.User.Username} opens it with {members.Length - 1} other(s)");
@@ -109,7 +109,7 @@ namespace GameServer
 				conversation = _conversations.Find(c => c.Id == conversationId && c.Members.Contains(connection.User.Id));
 			if (conversation == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no conversation {conversationId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no conversation {conversationId}");
 				return;
 			}
 			var message = await PostAsync(connection, conversation, SByte(request, 1, 0), String(request, 2));
@@ -239,7 +239,7 @@ namespace GameServer
 			}
 			if (trade == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no trade with {partnerId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no trade with {partnerId}");
 				return;
 			}
 			_log?.WriteLine($"trade {string.Join("-", trade.Traders)}: {connection.User.Username} {type}");

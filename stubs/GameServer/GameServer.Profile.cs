@@ -43,7 +43,7 @@ namespace GameServer
 			if (account == null)
 			{
 				_log?.WriteLine($"block refused: no user {userId}");
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no user {userId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no user {userId}");
 				return;
 			}
 			_log?.WriteLine($"{connection.User.Username} {(block ? "blocks" : "unblocks")} {account.Username}");

@@ -82,7 +82,7 @@ namespace GameServer
 			var world = WorldsFile.FirstOrDefault(w => w.Id == worldId);
 			if (world == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no world {worldId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no world {worldId}");
 				return;
 			}
 			Instance instance;

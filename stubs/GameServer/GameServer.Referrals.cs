@@ -96,7 +96,7 @@ namespace GameServer
 			_log?.WriteLine($"referral reward {rewardId}: {connection.User.Username} {(refused == null ? "claims it" : $"is refused ({refused})")}");
 			if (refused != null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, refused, id)));
+				await ErrorAnswerAsync(connection, id, 409, refused);
 				return;
 			}
 			await PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.invite_ClaimReferralRewardResponse, fbb =>

@@ -35,7 +35,7 @@ namespace GameServer
 			}
 			if (room == null || Owner(room) != connection.User || target == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"cannot moderate {userId} in room {roomId}", id)));
+				await ErrorAnswerAsync(connection, id, 403, $"cannot moderate {userId} in room {roomId}");
 				return;
 			}
 			lock (_gate)
@@ -83,7 +83,7 @@ namespace GameServer
 			}
 			if (room == null || Owner(room) != connection.User)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"cannot change room {roomId}", id)));
+				await ErrorAnswerAsync(connection, id, 403, $"cannot change room {roomId}");
 				return;
 			}
 			lock (_gate)

@@ -58,7 +58,7 @@ namespace GameServer
 			}
 			if (member == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, "no such channel in the room", id)));
+				await ErrorAnswerAsync(connection, id, 404, "no such channel in the room");
 				return;
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} joined voice channel {channelId}");
@@ -101,7 +101,7 @@ namespace GameServer
 			}
 			if (member == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, "not in that channel", id)));
+				await ErrorAnswerAsync(connection, id, 404, "not in that channel");
 				return;
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} in {channelId}: muted {member.IsMuted}, deafened {member.IsDeafened}");

@@ -36,7 +36,7 @@ namespace GameServer
 			}
 			if (room == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no world {worldId}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no world {worldId}");
 				return;
 			}
 			var owner = Owner(room);
@@ -68,7 +68,7 @@ namespace GameServer
 				_rooms.TryGetValue(roomId ?? string.Empty, out room);
 			if (room == null || Owner(room) != connection.User)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"cannot change room {roomId}", id)));
+				await ErrorAnswerAsync(connection, id, 403, $"cannot change room {roomId}");
 				return;
 			}
 			lock (_gate)

@@ -486,7 +486,7 @@ namespace GameServer
 			if (name != null && _socketRequests.TryGetValue(name, out var handle))
 				await handle(connection, message.Id, Union(content.Value, 1));
 			else
-				await SendMessageAsync(connection, message.Id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 400, $"unsupported request {name ?? message.Type.ToString()}", message.Id)));
+				await ErrorAnswerAsync(connection, message.Id, 400, $"unsupported request {name ?? message.Type.ToString()}");
 		}
 
 		/// <summary>
@@ -604,7 +604,7 @@ namespace GameServer
 			if (account == null)
 			{
 				_log?.WriteLine($"profile refused: no user {userId ?? username}");
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 404, $"no user {userId ?? username}", id)));
+				await ErrorAnswerAsync(connection, id, 404, $"no user {userId ?? username}");
 				return;
 			}
 			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUserProfileResponse, fbb =>
@@ -637,7 +637,7 @@ namespace GameServer
 			var key = roomId ?? codeName ?? (ownerId == null ? null : "home-" + ownerId);
 			if (key == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 400, "no room addressed", id)));
+				await ErrorAnswerAsync(connection, id, 400, "no room addressed");
 				return;
 			}
 
@@ -650,7 +650,7 @@ namespace GameServer
 			if (room != null && room.Banned.Contains(connection.User.Id))
 			{
 				_log?.WriteLine($"room {room.Id}: {connection.User.Username} is refused (banned)");
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 403, $"banned from room {room.Id}", id)));
+				await ErrorAnswerAsync(connection, id, 403, $"banned from room {room.Id}");
 				return;
 			}
 			lock (_gate)
@@ -768,7 +768,7 @@ namespace GameServer
 			}
 			if (room == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, "not in a room", id)));
+				await ErrorAnswerAsync(connection, id, 409, "not in a room");
 				return;
 			}
 			var at = connection.Location;
@@ -817,7 +817,7 @@ namespace GameServer
 			}
 			if (room == null)
 			{
-				await SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, 409, "not in a room", id)));
+				await ErrorAnswerAsync(connection, id, 409, "not in a room");
 				return;
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} {(held ? "is refused" : "takes")} anchor {index} of {entityId}");
@@ -884,6 +884,12 @@ namespace GameServer
 		private static Offset<fbs.user.User> UserTable(FlatBufferBuilder fbb, Account account)
 		{
 			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username));
+		}
+
+		/// <summary>The error answer to request id: an Error frame of an ErrorResponse with code and message.</summary>
+		private Task ErrorAnswerAsync(Connection connection, string id, int code, string message)
+		{
+			return SendMessageAsync(connection, id, ServerServiceType.Error, Finish(fbb => ErrorTable(fbb, code, message, id)));
 		}
 
 		/// <summary>fbs.networking.ErrorResponse { Message (slot 0), Code (10), Id (11) }.</summary>
