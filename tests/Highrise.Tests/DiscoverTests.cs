@@ -56,7 +56,9 @@ namespace Highrise.Tests
 			Assert.Equal(new[] { "lounge" }, Enumerable.Range(0, found.Result.Value.ResultLength).Select(i => found.Result.Value.Result(i).Value.RoomAddress.Value.Id));
 
 			// A blank query asks nothing; a name no occupied room has finds none.
-			Assert.Null(RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "  ", 1).Result);
+			var blank = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "  ", 1);
+			Assert.True(LoginTests.Run.Until(() => blank.IsCompleted), "the blank search did not end");
+			Assert.Null(blank.Result);
 			var none = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "attic", 1);
 			Assert.True(LoginTests.Run.Until(() => none.IsCompleted), "the search was not answered");
 			Assert.Equal(0, none.Result.Value.ResultLength);
