@@ -12,7 +12,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Privacy Center >> Find Me screen - Contacts flow
 	/// </summary>
-	public class UIContactsFindMe : UINavigationView, IPhoneNumberNavigator, IFlowTrackerReporter<UploadContactsResponse>
+	public partial class UIContactsFindMe : UINavigationView, IPhoneNumberNavigator, IFlowTrackerReporter<UploadContactsResponse>
 	{
 		[Bind] private UILabel _description;
 		[Bind] private UILabel _disabledCaption;

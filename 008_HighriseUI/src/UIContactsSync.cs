@@ -9,7 +9,7 @@ using UnityEngine.Scripting;
 
 namespace Highrise.UI
 {
-    public class UIContactsSync : UINavigationView, IPhoneNumberNavigator, IFlowTrackerReporter<UploadContactsResponse>
+    public partial class UIContactsSync : UINavigationView, IPhoneNumberNavigator, IFlowTrackerReporter<UploadContactsResponse>
     {
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIContactsSync, UxmlTraits>

@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 using Highrise.Localization;
 using Highrise.Client;
 using Highrise.Signals;
-using UserAccountStatus = fbs.user.UserAccountStatus;
+using UserAccountStatus = Highrise.UserAccountStatus;
 
 namespace Highrise.UI
 {
@@ -64,13 +64,13 @@ namespace Highrise.UI
             // or on reload drops that response.
             _loadContext = new AsyncContext();
 
-            _settings = await Request.GetPrivacySettings().Create(Client!).BindContext(_loadContext).NetAwait();
+            _settings = await UserPrivacyManager.Instance.GetPrivacySettings(_loadContext);
             UpdateUI();
         }
 
         private async Task LoadAccountStatusAsync()
         {
-            _accountStatus = await Request.AccountStatus().Create(Client!).NetAwait();
+            _accountStatus = await UserAccountStatusManager.Instance.LoadStatusAsync();
             UpdateUI();
         }
 
@@ -85,11 +85,11 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateUI()
         {
-            SetBooleanValue(_findMeButton, _settings?.ContactDiscovery);
-            SetBooleanValue(_syncContactsButton, _settings?.ContactDiscovery);
+            SetBooleanValue(_findMeButton, _settings?.FriendsCanFindMe);
+            SetBooleanValue(_syncContactsButton, _settings?.ContactSyncEnabled);
 
             // With no account status yet, or an unconfirmed age, the sub-text is cleared.
-            _verifyAgeButton.SetSubText(_accountStatus?.IsAgeConfirmed == true ? UIString.PrivacySettings_AgeVerified : null);
+            _verifyAgeButton.SetValue(_accountStatus?.VerifyAgeCompleted == true ? Localization.LT(UIKeys.PRIVACY_SETTINGS_AGE_VERIFIED) : null);
         }
 
         private void SetBooleanValue(UISettingButton button, bool? value)
@@ -98,32 +98,32 @@ namespace Highrise.UI
             // second sub-text.
             if (value == true)
             {
-                button.SetSubText(button.subText1Text.Enable().Text());
+                button.SetValue(Localization.LT(UIKeys.SETTING_ON));
             }
             else
             {
-                button.SetSubText(button.subText2Text.Enable().Text());
+                button.SetValue(Localization.LT(UIKeys.SETTING_OFF));
             }
         }
 
         private void OnFindMeButtonPress()
         {
-            ViewManager.NavigateTo<UIFindMeContactsSetting>();
+            NavigationController.Show<UIContactsFindMe>();
         }
 
         private void OnSyncContactsButtonPress()
         {
-            ViewManager.NavigateTo<UISyncContactsSettings>();
+            NavigationController.Show<UIContactsSync>();
         }
 
         private void OnVerifyAgePress()
         {
-            ViewManager.ShowLegalPage(UnauthenticatedWebLinks.AgeVerification, UIString.Settings_AgeVerification, showBackButton: true, toast: false);
+            RunAsync(async _ => OpenWebpage(await UserAccountStatusManager.Instance.GenerateVerifyAgeUrl()));
         }
 
         private void OnBlockedAccountsButtonPress()
         {
-            ViewManager.NavigateTo<UIBlockedAccounts>();
+            NavigationController.Push(UIBlockedUserList.Instantiate());
         }
 
         private void OnUserPrivacyUpdated(Highrise.Signals.UserPrivacyUpdated signal)
@@ -136,7 +136,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIPrivacySettings Instantiate()
         {
-            return UINavigationView.Instantiate<UIPrivacySettings>(ViewFlags.RootView);
+            return UINavigationView.Instantiate<UIPrivacySettings>();
         }
 
         [UnityEngine.Scripting.Preserve]

@@ -46,6 +46,11 @@ namespace Highrise.UI
             set => SetValue(value);
         }
 
+        /// <summary>
+        /// Calls callback each time the row is clicked (see Clicked).
+        /// </summary>
+        public void RegisterButtonCallback(Action callback) => Clicked += callback;
+
         private void OnRowClick(ClickEvent evt)
         {
             if (DisableClick)

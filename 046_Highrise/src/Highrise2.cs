@@ -28,5 +28,17 @@ namespace Highrise
 			_updateContext = null;
 			_privacySettings = null;
 		}
+
+		/// <summary>
+		/// Asks the server for the local user's privacy settings in ctx and keeps them.
+		/// </summary>
+		public async System.Threading.Tasks.Task<PrivacySettings> GetPrivacySettings(AsyncContext ctx)
+		{
+			var fbb = new Google.FlatBuffers.FlatBufferBuilder(16);
+			fbb.StartTable(0);
+			fbb.Finish(fbb.EndTable());
+			var response = await ctx.Request<fbs.networking.socket.user.GetPrivacySettingsResponse>(fbb);
+			return _privacySettings = new PrivacySettings(response.Settings.Value);
+		}
 	}
 }

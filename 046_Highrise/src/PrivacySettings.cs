@@ -10,5 +10,12 @@ namespace Highrise
 		public bool ContactSyncHasData { get; private set; }
 
 		public bool FriendsCanFindMe { get; private set; }
+
+		public PrivacySettings(fbs.user.PrivacySettings fbs)
+		{
+			ContactSyncEnabled = fbs.ContactSync?.Enabled ?? false;
+			ContactSyncHasData = fbs.ContactSync?.HasData ?? false;
+			FriendsCanFindMe = fbs.FriendsCanFindMe;
+		}
 	}
 }

@@ -1,7 +1,8 @@
 // The game server's stand-in, its users' search, blocks and reports: a user finds users by name
 // (SearchUsersRequest), blocks or unblocks another (BlockUserRequest), lists the users it blocks
-// (GetBlockedUsersRequest) and reports a user (ReportUserRequest); the server keeps each user's
-// blocked users and the reports in memory and answers from them.
+// (GetBlockedUsersRequest), reports a user (ReportUserRequest) and reads its privacy settings
+// (GetPrivacySettingsRequest); the server keeps each user's blocked users and the reports in memory
+// and answers from them.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -55,6 +56,23 @@ namespace GameServer
 				var profile = fbb.EndTable();
 				fbb.StartTable(1);
 				fbb.AddOffset(0, profile, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetPrivacySettingsRequest {}: answers GetPrivacySettingsResponse { Settings (slot 0):
+		/// PrivacySettings { ContactSync (0), FriendsCanFindMe (1) } } with every flag off, as no
+		/// request that the client sends changes them.
+		/// </summary>
+		private Task PrivacySettingsAsync(Connection connection, string id, Table request)
+		{
+			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetPrivacySettingsResponse, fbb =>
+			{
+				fbb.StartTable(2);
+				var settings = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, settings, 0);
 				return fbb.EndTable();
 			});
 		}

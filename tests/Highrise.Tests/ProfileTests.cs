@@ -107,9 +107,17 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance.Q("popups").Q<UIActionSheet>() != null, "tap more");
 			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
 
-			// The blocked list shows him (its way in from the settings, the privacy page, is left out).
-			Game.Instance.OpenPopup(UIBlockedUserList.Instantiate());
-			run.Input(() => Game.Instance.Q<UIBlockedUserList>()?.Q<UIBlockedUserCell>()?.Q<UILabel>("name")?.text == "bob");
+			// Her settings' privacy page (on in the remote config) lists him among the blocked accounts.
+			App.Config.PrivacySettings.Active = OnOffType.On;
+			try
+			{
+				run.Input(() => Game.Instance.Q<UIPrivacySettings>() != null, "tap back", "tap tab-profile", "tap more", "tap title-label", "tap privacy-button");
+				run.Input(() => Game.Instance.Q<UIBlockedUserList>()?.Q<UIBlockedUserCell>()?.Q<UILabel>("name")?.text == "bob", "tap blocked-accounts");
+			}
+			finally
+			{
+				App.Config.PrivacySettings.Active = OnOffType.Default;
+			}
 		}
 	}
 }
