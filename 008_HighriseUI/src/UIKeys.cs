@@ -15,8 +15,5 @@ namespace Highrise.UI
         public const string PROMPT_SIGN_OUT_MESSAGE = nameof(PROMPT_SIGN_OUT_MESSAGE);
         public const string PROMPT_SIGN_OUT_BUTTON = nameof(PROMPT_SIGN_OUT_BUTTON);
         public const string PROMPT_SETTINGS_SUCCESS_TOAST = nameof(PROMPT_SETTINGS_SUCCESS_TOAST);
-        public const string PRIVACY_SETTINGS_AGE_VERIFIED = nameof(PRIVACY_SETTINGS_AGE_VERIFIED);
-        public const string SETTING_ON = nameof(SETTING_ON);
-        public const string SETTING_OFF = nameof(SETTING_OFF);
     }
 }

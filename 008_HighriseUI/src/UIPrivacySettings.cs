@@ -89,7 +89,7 @@ namespace Highrise.UI
             SetBooleanValue(_syncContactsButton, _settings?.ContactSyncEnabled);
 
             // With no account status yet, or an unconfirmed age, the sub-text is cleared.
-            _verifyAgeButton.SetValue(_accountStatus?.VerifyAgeCompleted == true ? Localization.LT(UIKeys.PRIVACY_SETTINGS_AGE_VERIFIED) : null);
+            _verifyAgeButton.SetValue(_accountStatus?.VerifyAgeCompleted == true ? Localize.Key("PrivacySettings_AgeVerified") : null);
         }
 
         private void SetBooleanValue(UISettingButton button, bool? value)
@@ -98,11 +98,11 @@ namespace Highrise.UI
             // second sub-text.
             if (value == true)
             {
-                button.SetValue(Localization.LT(UIKeys.SETTING_ON));
+                button.SetValue(Localize.Key("Settings.On"));
             }
             else
             {
-                button.SetValue(Localization.LT(UIKeys.SETTING_OFF));
+                button.SetValue(Localize.Key("Settings.Off"));
             }
         }
 

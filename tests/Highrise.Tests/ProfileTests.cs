@@ -111,7 +111,8 @@ namespace Highrise.Tests
 			App.Config.PrivacySettings.Active = OnOffType.On;
 			try
 			{
-				run.Input(() => Game.Instance.Q<UIPrivacySettings>() != null, "tap back", "tap tab-profile", "tap more", "tap title-label", "tap privacy-button");
+				// The page shows the settings the server keeps for her (finding her by her contacts is off).
+				run.Input(() => Game.Instance.Q<UIPrivacySettings>()?.Q<UISettingButton>("find-me-button").Subtitle == "Settings.Off", "tap back", "tap tab-profile", "tap more", "tap title-label", "tap privacy-button");
 				run.Input(() => Game.Instance.Q<UIBlockedUserList>()?.Q<UIBlockedUserCell>()?.Q<UILabel>("name")?.text == "bob", "tap blocked-accounts");
 			}
 			finally
