@@ -1,5 +1,5 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
-// their text messages, kept in memory; a message sent to a conversation is pushed to its other
+// their text messages, kept in memory and listed (GetMessagesRequest); a message sent to a conversation is pushed to its other
 // members' sessions (NewMessageEventV2); a trade between two users (each one's offer and state),
 // kept and pushed to the partner's session (TradeUpdateEventV2).
 using System;
@@ -118,6 +118,44 @@ namespace GameServer
 				var table = MessageTable(fbb, message);
 				fbb.StartTable(1);
 				fbb.AddOffset(0, table, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetMessagesRequest { ConversationId, LastMessageId }: the messages of the user's
+		/// conversation, newest first, those older than LastMessageId when given (the next page),
+		/// GetMessagesResponse { Messages, Members }; a conversation it is not in gets the error answer.
+		/// </summary>
+		private async Task GetMessagesAsync(Connection connection, string id, Table request)
+		{
+			var conversationId = String(request, 0);
+			var before = String(request, 1);
+			ConversationState conversation;
+			MessageState[] page = null;
+			Account[] members = null;
+			lock (_gate)
+			{
+				conversation = _conversations.Find(c => c.Id == conversationId && c.Members.Contains(connection.User.Id));
+				if (conversation != null)
+				{
+					var newestFirst = Enumerable.Reverse(conversation.Messages).ToList();
+					page = newestFirst.Skip(before == null ? 0 : newestFirst.FindIndex(m => m.Id == before) + 1).ToArray();
+					members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
+				}
+			}
+			if (conversation == null)
+			{
+				await ErrorAnswerAsync(connection, id, 404, $"no conversation {conversationId}");
+				return;
+			}
+			await PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.GetMessagesResponse, fbb =>
+			{
+				var messages = fbb.CreateVectorOfTables(page.Select(m => new Offset<fbs.inbox.Message>(MessageTable(fbb, m))).ToArray());
+				var users = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
+				fbb.StartTable(2);
+				fbb.AddOffset(1, users.Value, 0);
+				fbb.AddOffset(0, messages.Value, 0);
 				return fbb.EndTable();
 			});
 		}

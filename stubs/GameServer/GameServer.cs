@@ -110,6 +110,7 @@ namespace GameServer
 			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;
 			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
+			_socketRequests["GetMessagesRequest"] = GetMessagesAsync;
 			_socketRequests["StartTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.StartTradeRequest);
 			_socketRequests["SetTradeOfferRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTradeOfferRequest);
 			_socketRequests["SetTraderStateRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTraderStateRequest);

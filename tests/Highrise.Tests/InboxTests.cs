@@ -19,8 +19,8 @@ namespace Highrise.Tests
 	/// <summary>
 	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
-	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox. A
-	/// trade's offers and states reach the partner's session.
+	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox, and
+	/// her conversation lists both. A trade's offers and states reach the partner's session.
 	/// </summary>
 	[Collection("Start")]
 	public class InboxTests
@@ -60,6 +60,11 @@ namespace Highrise.Tests
 			Peltabex.Signal.RemoveListener(heard);
 			Assert.Equal((created.Result.Id, "hi ada", "hi ada"), (replied.Id, replied.LastMessage.Content, replied.LastMessage.Preview(false, false, "bob")));
 			Assert.Contains("bob sends \"hi ada\"", log.ToString());
+
+			// ada's conversation lists both messages, newest first.
+			var messages = InboxManager.Instance.GetMessagesAsync(ctx, created.Result.Id);
+			Assert.True(LoginTests.Run.Until(() => messages.IsCompleted), "the messages were not listed");
+			Assert.Equal(new[] { "hi ada", "hi bob" }, messages.Result.Select(m => m.Content));
 		}
 
 		[Fact]
