@@ -644,6 +644,7 @@ namespace Highrise.UI
                 switch (item)
                 {
                     case Separator emptyItem:
+                    case SearchHeaderDisplayItem:
                         break;
                     case ConversationDisplayItem conversationItem:
                         switch (conversationItem.sectionType)
@@ -737,15 +738,15 @@ namespace Highrise.UI
         private bool _invalidate;
         private bool _shouldScrollToBeginning;
         private string _searchQuery;
-        private readonly CallsDebouncer _searchDebouncer;
+        private readonly CallsDebouncer _searchDebouncer = new CallsDebouncer(0.4f);
         private bool _isInitialLoadFinished;
         private Tween? _collectionFadeTween;
         protected override void Bind()
         {
             AddToClassList(UssConversations);
 
-            // The debouncer is read-only, is never assigned in this class and is disposed here
-            // before use. Search calls Debounce on it later.
+            // A search still waiting from an earlier bind is dropped. Search calls Debounce on it
+            // later.
             _searchDebouncer?.Dispose();
 
             _searchInput.RegisterCallback<FocusInEvent>(OnSearchInputFocused);

@@ -1,5 +1,6 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
-// their text messages, kept in memory and listed (GetMessagesRequest); a message sent to a conversation is pushed to its other
+// their text messages, kept in memory, listed (GetMessagesRequest) and searched by a member's
+// name (SearchConversationsRequest); a message sent to a conversation is pushed to its other
 // members' sessions (NewMessageEventV2); a trade between two users (each one's offer and state),
 // kept and pushed to the partner's session (TradeUpdateEventV2).
 using System;
@@ -161,6 +162,28 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// SearchConversationsRequest { Query }: for each other user whose name holds the query, the
+		/// user's direct conversation with them, or one not kept yet (no id, the two as members),
+		/// SearchConversationsResponse { SearchResults }.
+		/// </summary>
+		private Task SearchConversationsAsync(Connection connection, string id, Table request)
+		{
+			var query = String(request, 0) ?? "";
+			ConversationState[] found;
+			lock (_gate)
+				found = _users.Where(u => u.Id != connection.User.Id && u.Username.Contains(query, StringComparison.OrdinalIgnoreCase))
+					.Select(u => _conversations.Find(c => c.Members.Length == 2 && c.Members.Contains(u.Id) && c.Members.Contains(connection.User.Id))
+						?? new ConversationState { Members = new[] { connection.User.Id, u.Id } }).ToArray();
+			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.SearchConversationsResponse, fbb =>
+			{
+				var results = fbb.CreateVectorOfTables(found.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
+				fbb.StartTable(3);
+				fbb.AddOffset(0, results.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
 		/// Keeps a message the user sends to the conversation; the sessions of its other members get
 		/// NewMessageEventV2 { Sender, Conversation (its last message this one) }.
 		/// </summary>
@@ -202,7 +225,7 @@ namespace GameServer
 				members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
 				last = conversation.Messages.LastOrDefault();
 			}
-			var conversationId = fbb.CreateString(conversation.Id);
+			var conversationId = conversation.Id == null ? default : fbb.CreateString(conversation.Id);
 			var recentMembers = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
 			var lastMessage = last == null ? 0 : MessageTable(fbb, last);
 			var memberIds = Inbox.CreateConversationRequest.CreateMemberIdsVector(fbb, conversation.Members.Select(m => fbb.CreateString(m)).ToArray());

@@ -111,6 +111,7 @@ namespace GameServer
 			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
 			_socketRequests["GetMessagesRequest"] = GetMessagesAsync;
+			_socketRequests["SearchConversationsRequest"] = SearchConversationsAsync;
 			_socketRequests["StartTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.StartTradeRequest);
 			_socketRequests["SetTradeOfferRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTradeOfferRequest);
 			_socketRequests["SetTraderStateRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.SetTraderStateRequest);

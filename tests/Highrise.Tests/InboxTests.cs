@@ -20,7 +20,8 @@ namespace Highrise.Tests
 	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
 	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox, and
-	/// her conversation lists both. A trade's offers and states reach the partner's session.
+	/// her conversation lists both. Her inbox's search finds a user, whose cell asks for the
+	/// conversation with him. A trade's offers and states reach the partner's session.
 	/// </summary>
 	[Collection("Start")]
 	public class InboxTests
@@ -88,6 +89,23 @@ namespace Highrise.Tests
 			run.Input(() => game.Q<Highrise.UI.UIConversationCell>() != null, "tap tab-inbox");
 			var cell = game.Q<Highrise.UI.UIConversationCell>();
 			Assert.Equal(("@bob", "hi ada"), (cell.Q<Highrise.UI.UILabel>("from-username-label").text, cell.Q<Highrise.UI.UILabel>("preview-label").text));
+		}
+
+		[Fact]
+		public void TheInboxSearchFindsAUserWhoseCellAsksToOpenTheConversationWithThem()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// ada searches her inbox for bob: his cell shows, and its tap asks for the conversation with him.
+			Highrise.Inbox.Conversation opened = null;
+			SignalDelegate<RequestOpenConversation> onOpen = signal => opened = signal.Conversation;
+			Peltabex.Signal.AddListener(onOpen);
+			run.Input(() => opened != null, "tap tab-inbox", "type search-input bob", "tap from-username-label");
+			Peltabex.Signal.RemoveListener(onOpen);
+			Assert.Contains(opened.RecentMembers, user => user.Username == "bob");
 		}
 
 		[Fact]
