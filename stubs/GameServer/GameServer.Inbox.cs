@@ -1,5 +1,6 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
-// their text messages, kept in memory; a message sent to a conversation is pushed to its other
+// their text messages, kept in memory, listed (GetMessagesRequest) and searched by a member's
+// name (SearchConversationsRequest); a message sent to a conversation is pushed to its other
 // members' sessions (NewMessageEventV2); a trade between two users (each one's offer and state),
 // kept and pushed to the partner's session (TradeUpdateEventV2).
 using System;
@@ -123,6 +124,66 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// GetMessagesRequest { ConversationId, LastMessageId }: the messages of the user's
+		/// conversation, newest first, those older than LastMessageId when given (the next page),
+		/// GetMessagesResponse { Messages, Members }; a conversation it is not in gets the error answer.
+		/// </summary>
+		private async Task GetMessagesAsync(Connection connection, string id, Table request)
+		{
+			var conversationId = String(request, 0);
+			var before = String(request, 1);
+			ConversationState conversation;
+			MessageState[] page = null;
+			Account[] members = null;
+			lock (_gate)
+			{
+				conversation = _conversations.Find(c => c.Id == conversationId && c.Members.Contains(connection.User.Id));
+				if (conversation != null)
+				{
+					var newestFirst = Enumerable.Reverse(conversation.Messages).ToList();
+					page = newestFirst.Skip(before == null ? 0 : newestFirst.FindIndex(m => m.Id == before) + 1).ToArray();
+					members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
+				}
+			}
+			if (conversation == null)
+			{
+				await ErrorAnswerAsync(connection, id, 404, $"no conversation {conversationId}");
+				return;
+			}
+			await PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.GetMessagesResponse, fbb =>
+			{
+				var messages = fbb.CreateVectorOfTables(page.Select(m => new Offset<fbs.inbox.Message>(MessageTable(fbb, m))).ToArray());
+				var users = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
+				fbb.StartTable(2);
+				fbb.AddOffset(1, users.Value, 0);
+				fbb.AddOffset(0, messages.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// SearchConversationsRequest { Query }: for each other user whose name holds the query, the
+		/// user's direct conversation with them, or one not kept yet (no id, the two as members),
+		/// SearchConversationsResponse { SearchResults }.
+		/// </summary>
+		private Task SearchConversationsAsync(Connection connection, string id, Table request)
+		{
+			var query = String(request, 0) ?? "";
+			ConversationState[] found;
+			lock (_gate)
+				found = _users.Where(u => u.Id != connection.User.Id && u.Username.Contains(query, StringComparison.OrdinalIgnoreCase))
+					.Select(u => _conversations.Find(c => c.Members.Length == 2 && c.Members.Contains(u.Id) && c.Members.Contains(connection.User.Id))
+						?? new ConversationState { Members = new[] { connection.User.Id, u.Id } }).ToArray();
+			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.SearchConversationsResponse, fbb =>
+			{
+				var results = fbb.CreateVectorOfTables(found.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
+				fbb.StartTable(3);
+				fbb.AddOffset(0, results.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
 		/// Keeps a message the user sends to the conversation; the sessions of its other members get
 		/// NewMessageEventV2 { Sender, Conversation (its last message this one) }.
 		/// </summary>
@@ -164,7 +225,7 @@ namespace GameServer
 				members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
 				last = conversation.Messages.LastOrDefault();
 			}
-			var conversationId = fbb.CreateString(conversation.Id);
+			var conversationId = conversation.Id == null ? default : fbb.CreateString(conversation.Id);
 			var recentMembers = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
 			var lastMessage = last == null ? 0 : MessageTable(fbb, last);
 			var memberIds = Inbox.CreateConversationRequest.CreateMemberIdsVector(fbb, conversation.Members.Select(m => fbb.CreateString(m)).ToArray());
