@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; the users' profiles, search, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation and title by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks and reports; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation and title by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -95,6 +95,9 @@ namespace GameServer
 			_socketRequests["FollowUserRequest"] = FollowUserAsync;
 			_socketRequests["GetFollowsRequest"] = FollowsAsync;
 			_socketRequests["GetFriendsRequest"] = FriendsAsync;
+			// Crews (GameServer.Crews.cs): making one and joining one.
+			_socketRequests["CreateCrewRequest"] = CreateCrewAsync;
+			_socketRequests["JoinCrewRequest"] = JoinCrewAsync;
 			// The outfit-of-the-day event (no hashtag, items or banner): it keeps no event.
 			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse);
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
@@ -591,7 +594,7 @@ namespace GameServer
 
 		/// <summary>
 		/// GetUserProfileRequest { UserId, Username }: the profile the server keeps for the user of
-		/// that id (else of that name), GetUserProfileResponse { Profile { UserStatus { User, IsFollower, IsFollowing }, JoinedAt } };
+		/// that id (else of that name), GetUserProfileResponse { Profile { UserStatus { User, IsFollower, IsFollowing }, Crew, JoinedAt } };
 		/// a user it does not know gets the error answer.
 		/// </summary>
 		private async Task UserProfileAsync(Connection connection, string id, Table request)
@@ -599,8 +602,12 @@ namespace GameServer
 			var userId = String(request, 0);
 			var username = String(request, 1);
 			Account account;
+			CrewState crew;
 			lock (_gate)
+			{
 				account = userId != null ? _users.Find(u => u.Id == userId) : FindByName(username ?? string.Empty);
+				crew = account == null ? null : CrewOf(account);
+			}
 			if (account == null)
 			{
 				_log?.WriteLine($"profile refused: no user {userId ?? username}");
@@ -610,7 +617,9 @@ namespace GameServer
 			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUserProfileResponse, fbb =>
 			{
 				var status = UserStatusTable(fbb, account, connection.User);
+				var crewOffset = crew == null ? 0 : CrewTable(fbb, crew);
 				fbb.StartTable(7);
+				fbb.AddOffset(5, crewOffset, 0);
 				fbb.AddLong(6, account.JoinedAt, 0);
 				fbb.AddOffset(0, status, 0);
 				var profile = fbb.EndTable();

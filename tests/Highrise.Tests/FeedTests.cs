@@ -6,6 +6,7 @@ using Google.FlatBuffers;
 using Highrise.UI;
 using UnityEngine.UIElements;
 using Xunit;
+using CrewService = fbs.networking.socket.crew;
 using FeedService = fbs.networking.socket.feed;
 
 namespace Highrise.Tests
@@ -14,7 +15,7 @@ namespace Highrise.Tests
 	/// The feed against the game server's stand-in: a second session (a test-side protocol client)
 	/// posts, the signed-in user follows it from its profile and finds the post in her timeline; she
 	/// posts from the feed, likes and comments on her post from its cell, and the second session
-	/// finds them.
+	/// finds them. A crew made from her profile is joined by a second session, and she joins one from its page.
 	/// </summary>
 	[Collection("Start")]
 	public class FeedTests
@@ -90,6 +91,52 @@ namespace Highrise.Tests
 			// Her own profile's friends count opens her friends list on the game screen, and it shows bob.
 			run.Input(() => UIApplication.Root.Q<UIProfile>()?.Q<UILabel>("name-label")?.text == "ada", "tap tab-profile");
 			run.Input(() => UIApplication.Root.Q<UIFriendsList>()?.Q<UIFriendCell>()?.Q<UILabel>("username")?.text == "bob", "tap friends-stat");
+		}
+
+		[Fact]
+		public void ACrewMadeFromTheProfileIsJoinedByAnotherUser()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// ada makes a crew with the crew button of her profile (expanded, as the crew button shows): the server keeps it.
+			var profile = UIProfile.Instantiate(User.Local, UserProfileMode.ProfileDrawerExpandedDefault);
+			Game.Instance.OpenPopup(profile);
+			Assert.True(LoginTests.Run.Until(() => profile.Q<UIProfileDetails>()?.Q<UILabel>("name-label")?.text == "ada"), "her profile did not load");
+			run.Input(() => log.ToString().Contains("crew crew-1 'ada crew' by ada") && User.Local.UserProfile?.Crew?.Name == "ada crew",
+				"tap crew", "type crew-name-field ada crew", "tap create-crew");
+
+			// Her profile, loaded again, opens the crew's page; bob joins the crew, and the crew he gets back counts them both.
+			run.Input(() => UIApplication.Root.Q<UICrewPage>()?.Q<UILabel>("crew-name")?.text == "ada crew", "tap crew");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, CrewService.JoinCrewRequest.CreateJoinCrewRequest(fbb, fbb.CreateString("crew-1")));
+			var joined = bob.Wait(ServerServiceType.Crew, bb => CrewService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == CrewService.AnyServerContent.JoinCrewResponse);
+			var crew = joined.Content<CrewService.JoinCrewResponse>().Value.Crew.Value;
+			Assert.Equal(("ada crew", 2), (crew.Name, crew.MembersCount));
+		}
+
+		[Fact]
+		public void AUserJoinsAnotherUsersCrewFromItsPage()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(128);
+			bob.Send(fbb, CrewService.CreateCrewRequest.CreateCreateCrewRequest(fbb, fbb.CreateString("bob crew"), new CrewFlag().Serialize(fbb), fbb.CreateString(""), true));
+			bob.Wait(ServerServiceType.Crew, bb => CrewService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == CrewService.AnyServerContent.CreateCrewResponse);
+
+			// ada opens bob's profile, his crew's page, and joins: the server keeps her in the crew, the page counts her.
+			var profile = UIProfile.Instantiate(User.Get(bob.UserId), UserProfileMode.ProfileDrawerExpandedDefault);
+			Game.Instance.OpenPopup(profile);
+			Assert.True(LoginTests.Run.Until(() => profile.Q<UIProfileDetails>()?.Q<UILabel>("name-label")?.text == "bob"), "bob's profile did not load");
+			run.Input(() => UIApplication.Root.Q<UICrewPage>()?.Q<UILabel>("crew-members")?.text == "2", "tap crew", "tap join-crew");
+			Assert.Contains("crew crew-1: ada joins (2 members)", log.ToString());
+			Assert.Equal("crew-1", User.Local.Crew.Id);
 		}
 
 		/// <summary>The peer's text post, as the server kept it: its id.</summary>
