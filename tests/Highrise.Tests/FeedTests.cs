@@ -116,6 +116,7 @@ namespace Highrise.Tests
 			var joined = bob.Wait(ServerServiceType.Crew, bb => CrewService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == CrewService.AnyServerContent.JoinCrewResponse);
 			var crew = joined.Content<CrewService.JoinCrewResponse>().Value.Crew.Value;
 			Assert.Equal(("ada crew", 2), (crew.Name, crew.MembersCount));
+			CloseCrewSheets();
 		}
 
 		[Fact]
@@ -137,7 +138,14 @@ namespace Highrise.Tests
 			run.Input(() => UIApplication.Root.Q<UICrewPage>()?.Q<UILabel>("crew-members")?.text == "2", "tap crew", "tap join-crew");
 			Assert.Contains("crew crew-1: ada joins (2 members)", log.ToString());
 			Assert.Equal("crew-1", User.Local.Crew.Id);
+			CloseCrewSheets();
 		}
+
+		/// <summary>
+		/// The crew button of a profile whose user has a crew also opens the profile content's crew
+		/// sheet (it keeps no crew of its own): closed, so that no sheet hears a later run's crews.
+		/// </summary>
+		private static void CloseCrewSheets() => UIApplication.Root.Query<UICreateCrewBottomsheet>().ForEach(sheet => sheet.Close());
 
 		/// <summary>The peer's text post, as the server kept it: its id.</summary>
 		private static string PostText(RoomTests.Peer peer, string text)
