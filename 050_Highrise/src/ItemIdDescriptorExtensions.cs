@@ -14,6 +14,13 @@ namespace Highrise
             return provider.TryGetDescriptors<T>(new[] { id }, out var descriptors) ? descriptors?.FirstOrDefault() : null;
         }
 
+        /// <summary>The cached descriptor of the id as T; false when the id is blank or not cached.</summary>
+        public static bool TryGetDescriptor<T>(this ICachedDescriptorProvider provider, string id, out T descriptor) where T : class, IItemDescriptor
+        {
+            descriptor = GetDescriptor<T>(id, provider);
+            return descriptor != null;
+        }
+
         public static ClothingDescriptor GetClothingDescriptor(this string id, ICachedDescriptorProvider provider)
             => GetDescriptor<ClothingDescriptor>(id, provider);
 
