@@ -173,5 +173,11 @@ namespace fbs.clothing
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000D84")]
 		Nametag = 32,
+		// Slots that the analytics names (Highrise.Analytics.ClothingTypeFormatting) report and the twin lacks.
+		Back = 33,
+		Chest = 34,
+		Face_Accessory = 35,
+		Hair_Bottom = 36,
+		Underwear = 37,
 	}
 }

@@ -26,15 +26,15 @@ namespace Highrise.Analytics
                     return "Eyebrow";
                 case ClothingType.Face_Accessory:
                     return "Face_Accessory";
-                case ClothingType.Fullsuit:
+                case ClothingType.FullSuit:
                     return "Fullsuit";
                 case ClothingType.Gloves:
                     return "Gloves";
-                case ClothingType.Hair_Back:
+                case ClothingType.HairBack:
                     return "Hair_Back";
                 case ClothingType.Hair_Bottom:
                     return "Hair_Bottom";
-                case ClothingType.Hair_Front:
+                case ClothingType.HairFront:
                     return "Hair_Front";
                 case ClothingType.Handbag:
                     return "Handbag";
@@ -50,13 +50,13 @@ namespace Highrise.Analytics
                     return "Shoes";
                 case ClothingType.Sock:
                     return "Sock";
-                case ClothingType.Tshirt:
+                case ClothingType.Shirt:
                     return "Tshirt";
                 case ClothingType.Pants:
                     return "Pants";
                 case ClothingType.Watch:
                     return "Watch";
-                case ClothingType.Earring:
+                case ClothingType.Earrings:
                     return "Earring";
                 case ClothingType.Skirt:
                     return "Skirt";
