@@ -49,11 +49,14 @@ namespace Highrise.UI
 
 		private bool _showUnseenIndicator;
 
+		private bool _showAdd;
+
 		public bool ShouldShowAdd
 		{
-			get => false;
+			get => _showAdd;
 			set 
 			{
+				_showAdd = value;
 			}
 		}
 
@@ -160,6 +163,9 @@ namespace Highrise.UI
 				UIModal.Close(this);
 				return;
 			}
+
+			// The add button buys more of the currency: it opens the shop's gold section.
+			Signal.Send( new MarketplaceRequested { Section = Section.Gold, LeaveRoom = false } );
 		}
 
 		void SetUp()
@@ -236,11 +242,13 @@ namespace Highrise.UI
 
 			var uiCurrency = new UICurrency( currencyType, customCurrencyId, (int)HighriseAppManager.GetBalance( currency ) );
 			uiCurrency.name = $"{currencyType}";
+			uiCurrency.RegisterCallback<ClickEvent>( ( e ) => OnCurrencyTap( currencyType, customCurrencyId ) );
 			Add( uiCurrency );
 		}
 
 		void OnCurrencyTap( CurrencyType type, string customCurrencyId )
 		{
+			Signal.Send( new Peltabex.UI.WalletTap { CurrencyType = type, CustomCurrencyId = customCurrencyId } );
 		}
 
 		public void ClearAllCurrencies()
@@ -311,6 +319,9 @@ namespace Highrise.UI
 
 		void UpdateUnseenIndicator( UnseenIndicators indicators )
 		{
+			// A wallet set to show the marker shows it while gifts wait unopened (a wallet tap opens
+			// the gift hub).
+			EnableInClassList( "unseen", _showUnseenIndicator && indicators.UnopenedGifts > 0 );
 		}
 
 		async System.Threading.Tasks.Task EvaluateUnseen( AsyncContext ctx )
