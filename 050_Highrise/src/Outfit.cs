@@ -384,12 +384,13 @@ namespace Highrise {
     }
 
     public Offset<ClothingEntityList> Serialize(FlatBufferBuilder fbb) {
+      var entities = _clothing.Select(c => c.Serialize(fbb)).ToArray();
       ClothingEntityList.StartItemsVector(fbb, _clothing.Length);
       // FlatBuffers builds vectors back to front, so the items are written in reverse to keep
       // their order on read. The vector has to be finished before StartClothingEntityList, because
       // nested objects cannot be built while a table is open.
       for(int i = _clothing.Length - 1; i >= 0; i--) {
-        _clothing[i].Serialize(fbb);
+        fbb.AddOffset(entities[i].Value);
       }
 
       var items = fbb.EndVector();

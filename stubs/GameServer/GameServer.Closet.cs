@@ -1,6 +1,7 @@
 // The game server's plain stand-in, its inventory: each user's items and item collections, a new
 // user's read from data/closet.json beside the stand-in and kept in memory from its first request.
 // GetInventoryRequest answers with the user's collections, each counting the user's items in it.
+// SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,8 @@ namespace GameServer
 		{
 			public List<ItemDefinition> Items { get; set; }
 			public List<CollectionDefinition> Collections { get; set; }
+			// The descriptor ids of the outfit the user wears (none for a new user).
+			public List<string> Outfit { get; set; }
 		}
 
 		// Per user id: its items and collections.
@@ -65,6 +68,56 @@ namespace GameServer
 				fbb.AddOffset(9, vector.Value, 0);
 				return fbb.EndTable();
 			});
+		}
+
+		/// <summary>
+		/// SetUserOutfitRequest { Outfit { Entities [ClothingEntity { DescriptorId }] }, Pet }: keeps the
+		/// entities' descriptor ids as the user's outfit and answers SetUserOutfitResponse { Outfit };
+		/// the others in each realm instance the user plays in get UpdateOutfit { SessionId, Outfit }.
+		/// </summary>
+		private async Task SetUserOutfitAsync(Connection connection, string id, Table request)
+		{
+			var outfit = Vector(Union(request, 0), 0).Select(entity => String(entity, 0)).ToList();
+			(RealmPlayer Player, RealmPlayer[] Others)[] seen;
+			lock (_gate)
+			{
+				ClosetOf(connection.User).Outfit = outfit;
+				seen = _instances.SelectMany(i => i.Players.Where(p => p.User == connection.User).Select(p => (p, i.Players.Where(o => o != p).ToArray()))).ToArray();
+			}
+			_log?.WriteLine($"{connection.User.Username} wears {string.Join(", ", outfit)}");
+			await PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.SetUserOutfitResponse, fbb =>
+			{
+				var list = OutfitTable(fbb, outfit);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, list, 0);
+				return fbb.EndTable();
+			});
+			foreach (var (player, others) in seen)
+				foreach (var other in others)
+					await RealmSendAsync(other, fbs.game.AnyGameMessage.UpdateOutfit, fbb =>
+					{
+						var list = OutfitTable(fbb, outfit);
+						fbb.StartTable(3);
+						fbb.AddOffset(1, list, 0);
+						fbb.AddUint(0, player.SessionId, 0);
+						return fbb.EndTable();
+					});
+		}
+
+		/// <summary>fbs.clothing.ClothingEntityList { Entities [ClothingEntity { DescriptorId }] } of descriptor ids.</summary>
+		private static int OutfitTable(FlatBufferBuilder fbb, List<string> outfit)
+		{
+			var entities = outfit.Select(descriptorId =>
+			{
+				var text = fbb.CreateString(descriptorId);
+				fbb.StartTable(6);
+				fbb.AddOffset(0, text.Value, 0);
+				return new Offset<fbs.clothing.ClothingEntity>(fbb.EndTable());
+			}).ToArray();
+			var vector = fbb.CreateVectorOfTables(entities);
+			fbb.StartTable(1);
+			fbb.AddOffset(0, vector.Value, 0);
+			return fbb.EndTable();
 		}
 	}
 }

@@ -1,5 +1,9 @@
+using System.IO;
 using System.Linq;
+using fbs.game;
+using Highrise.Client;
 using Highrise.UI;
+using Highrise.VirtualWorld;
 using UnityEngine.UIElements;
 using Xunit;
 
@@ -50,6 +54,41 @@ namespace Highrise.Tests
 			var starter = Assert.Single(collections.Result, c => c.Name == "Starter Outfit");
 			Assert.Equal(3u, starter.NumOfItems);
 			Assert.True(Assert.Single(collections.Result, c => c.Name == "Favourites").IsFavoriteCollection);
+		}
+
+		[Fact]
+		public void AnOutfitSavedInAWorldIsKeptAndTheOthersInItSeeIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = WorldTests.Realm.Join(port, "bob", "world-meadow");
+			var found = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "meadow", 1);
+			Assert.True(LoginTests.Run.Until(() => found.IsCompleted), "the search was not answered");
+			UIExploreTab.OnWorldSelected(new WorldInfo(found.Result.Value.Result(0).Value));
+			try
+			{
+				Assert.True(LoginTests.Run.Until(() => Room.Current is WorldRoom { Client: { PlayerCount: 2 } }), "the world's players did not come");
+				var client = ((WorldRoom)Room.Current).Client;
+				Assert.True(client.IsInRoom);
+
+				// ada puts on the cap of her inventory (data/closet.json) and saves the outfit, as the closet's save does in a room.
+				var saved = client.SetAvatarOutfit(Avatar.Outfits.Normal, new Outfit(new[] { new ClothingEntity("hat-n_starter_cap") }, includeFallbacks: false), true, false);
+				Assert.True(LoginTests.Run.Until(() => saved.IsCompleted), "the outfit was not saved");
+				Assert.Null(saved.Exception);
+				Assert.Contains("ada wears hat-n_starter_cap", log.ToString());
+
+				// bob, in the same world, sees her wear it.
+				var update = bob.Wait(m => m.ContentType == AnyGameMessage.UpdateOutfit).Content<UpdateOutfit>().Value;
+				Assert.Equal(client.SessionId, update.SessionId);
+				Assert.Equal(new[] { "hat-n_starter_cap" }, update.Items.Select(i => i.Value.ItemId));
+			}
+			finally
+			{
+				RoomManager.Instance.UnloadRoom();
+			}
+			bob.Wait(m => m.ContentType == AnyGameMessage.RemovePlayer);
 		}
 	}
 }

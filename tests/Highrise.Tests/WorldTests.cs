@@ -65,7 +65,7 @@ namespace Highrise.Tests
 		}
 
 		/// <summary>A test-side session in a world: signed up, connected and in its realm session.</summary>
-		private sealed class Realm : IDisposable
+		internal sealed class Realm : IDisposable
 		{
 			private readonly RoomTests.Peer _peer;
 			private readonly ClientWebSocket _socket = new ClientWebSocket();

@@ -9,6 +9,12 @@ namespace Highrise.VirtualWorld
     /// </summary>
     public partial class Avatar
     {
+        /// <summary>The outfits an avatar wears; the one the user dresses is Normal.</summary>
+        public enum Outfits
+        {
+            Normal,
+        }
+
         /// <summary>
         /// The animations an avatar's behaviours pick from, kept in the blackboard under
         /// "animations".

@@ -1629,6 +1629,22 @@ namespace Highrise.Client
             PushMessage(fbb);
         }
 
+        /// <summary>Whether the client's session has started: the user stands in its room.</summary>
+        public bool IsInRoom => LocalPlayer != null;
+
+        /// <summary>
+        /// The user's outfit in the room; saved, the game server keeps it as the user's outfit
+        /// (SetUserOutfitRequest) and the others in the room see it.
+        /// </summary>
+        public Task SetAvatarOutfit(Highrise.VirtualWorld.Avatar.Outfits slot, Outfit outfit, bool save, bool isPreview = false)
+        {
+            if (!save)
+                return Task.CompletedTask;
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(fbs.networking.socket.user.SetUserOutfitRequest.CreateSetUserOutfitRequest(fbb, outfit.Serialize(fbb)).Value);
+            return Peltabex.AsyncContext.Default.Request<fbs.networking.socket.user.SetUserOutfitResponse>(fbb);
+        }
+
         public string GetNetworkObjectName(uint networkId)
         {
             if (ObjectRegistry.file.TryGetValue(networkId, out var obj))
