@@ -26,5 +26,12 @@ namespace Highrise.App
         /// The keyword of the invite feature that gates the invite entry; null while unset.
         /// </summary>
         public static string InviteFeatureKeyword { get; set; }
+
+        /// <summary>
+        /// The avatar the user was last in a room as; null until one is set.
+        /// </summary>
+        public static string AvatarId { get; private set; }
+
+        public static void SetAvatar(string avatarId) => AvatarId = avatarId;
     }
 }

@@ -9,7 +9,7 @@ namespace Highrise
     /// Voice and broadcast channels for the current room, with permission checks paired to each
     /// action.
     /// </summary>
-    public interface IRoomChannelManager
+    public interface IRoomChannelManager : IModule
     {
         /// <summary>
         /// Replaces channel state from the server list, whose entries may be null.

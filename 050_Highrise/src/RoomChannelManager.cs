@@ -81,54 +81,54 @@ namespace Highrise {
 
       Insights.Instance.AddVoiceInfo(this);
 
-      Signals.Subscribe<RoomUnloading>(OnRoomUnloadingEvent);
-      Signals.Subscribe<SessionEnd>(OnSessionEndEvent);
-      Signals.Subscribe<RoomLoaded>(OnRoomLoadedEvent);
-      Signals.Subscribe<RoomBoosted>(OnRoomBoosted);
-      Signals.Subscribe<PlayerJoinedRoom>(OnAvatarJoinedEvent);
-      Signals.Subscribe<PlayerLeftRoom>(OnAvatarLeftEvent);
-      Signals.Subscribe<PlayerStatusChanged>(OnPlayerStatusChanged);
-      Signals.Subscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
-      Signals.Subscribe<RoomVoiceUserClicked>(OnRoomVoiceUserClicked);
+      Peltabex.Signal.AddListener<RoomUnloading>(OnRoomUnloadingEvent);
+      Peltabex.Signal.AddListener<SessionEnd>(OnSessionEndEvent);
+      Peltabex.Signal.AddListener<RoomLoaded>(OnRoomLoadedEvent);
+      Peltabex.Signal.AddListener<RoomBoosted>(OnRoomBoosted);
+      Peltabex.Signal.AddListener<PlayerJoinedRoom>(OnAvatarJoinedEvent);
+      Peltabex.Signal.AddListener<PlayerLeftRoom>(OnAvatarLeftEvent);
+      Peltabex.Signal.AddListener<PlayerStatusChanged>(OnPlayerStatusChanged);
+      Peltabex.Signal.AddListener<Peltabex.Signals.VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
+      Peltabex.Signal.AddListener<RoomVoiceUserClicked>(OnRoomVoiceUserClicked);
 
       _activeChannel = Framework.Instance.Get<Highrise.Voice.VoiceChannel>();
       _activeChannel.OnActiveSpeakersUpdated += UpdateSpeakers;
-      _activeChannel.OnUserJoined += OnVoiceChannelUserJoined;
+      _activeChannel.UserJoined += OnVoiceChannelUserJoined;
 
-      Net.OnMessage(OnChannelUserChangedEvent);
-      Net.OnMessage(OnChannelsUpdatedEvent);
+      ServerMessageDispatcher.Listen<ChannelUserChangedEvent>(OnChannelUserChangedEvent);
+      ServerMessageDispatcher.Listen<ChannelsUpdatedEvent>(OnChannelsUpdatedEvent);
 
       // Load active voice channel tutorial from Player Preferences
       VoiceTutorialShown = PlayerPrefs.GetInt(Constants.VoiceTutorialShown, 0) == 1;
 
-      context.Succeed();
+      context.SetResult(null);
       return Task.CompletedTask;
     }
 
     void IModule.Unload() {
       Insights.Instance.RemoveVoiceInfo(this);
 
-      Signals.Unsubscribe<RoomUnloading>(OnRoomUnloadingEvent);
-      Signals.Unsubscribe<SessionEnd>(OnSessionEndEvent);
-      Signals.Unsubscribe<RoomLoaded>(OnRoomLoadedEvent);
-      Signals.Unsubscribe<RoomBoosted>(OnRoomBoosted);
-      Signals.Unsubscribe<PlayerJoinedRoom>(OnAvatarJoinedEvent);
-      Signals.Unsubscribe<PlayerLeftRoom>(OnAvatarLeftEvent);
-      Signals.Unsubscribe<PlayerStatusChanged>(OnPlayerStatusChanged);
-      Signals.Unsubscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
-      Signals.Unsubscribe<RoomVoiceUserClicked>(OnRoomVoiceUserClicked);
+      Peltabex.Signal.RemoveListener<RoomUnloading>(OnRoomUnloadingEvent);
+      Peltabex.Signal.RemoveListener<SessionEnd>(OnSessionEndEvent);
+      Peltabex.Signal.RemoveListener<RoomLoaded>(OnRoomLoadedEvent);
+      Peltabex.Signal.RemoveListener<RoomBoosted>(OnRoomBoosted);
+      Peltabex.Signal.RemoveListener<PlayerJoinedRoom>(OnAvatarJoinedEvent);
+      Peltabex.Signal.RemoveListener<PlayerLeftRoom>(OnAvatarLeftEvent);
+      Peltabex.Signal.RemoveListener<PlayerStatusChanged>(OnPlayerStatusChanged);
+      Peltabex.Signal.RemoveListener<Peltabex.Signals.VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
+      Peltabex.Signal.RemoveListener<RoomVoiceUserClicked>(OnRoomVoiceUserClicked);
 
-      Net.RemoveMessageCallback(OnChannelUserChangedEvent);
-      Net.RemoveMessageCallback(OnChannelsUpdatedEvent);
+      Peltabex.Signal.RemoveListener<ServerMessage<ChannelUserChangedEvent>>(OnChannelUserChangedEvent);
+      Peltabex.Signal.RemoveListener<ServerMessage<ChannelsUpdatedEvent>>(OnChannelsUpdatedEvent);
 
       // Leave the voice layer while the handlers are still attached, then detach them and drop the
       // reference.
-      if (_activeChannel) {
+      if (_activeChannel != null) {
         if (_activeChannel.IsJoined) {
           LeaveCurrentVoiceChannel();
         }
         _activeChannel.OnActiveSpeakersUpdated -= UpdateSpeakers;
-        _activeChannel.OnUserJoined -= OnVoiceChannelUserJoined;
+        _activeChannel.UserJoined -= OnVoiceChannelUserJoined;
         _activeChannel = null;
       }
 
@@ -157,16 +157,15 @@ namespace Highrise {
     /// once, so the UI does not wait on the server.
     /// </summary>
     private void Disconnect() {
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.LeaveOccupiedChannel);
-      var builder = File.Rent();
+      var builder = new FlatBufferBuilder(64);
+      var originEntityId = builder.CreateString(User.Local.Id);
 
       LeaveOccupiedChannelRequest.StartLeaveOccupiedChannelRequest(builder);
-      LeaveOccupiedChannelRequest.AddRequestId(builder, requestId);
-      LeaveOccupiedChannelRequest.AddOriginEntityId(builder, Net.Net.Id);
+      LeaveOccupiedChannelRequest.AddOriginEntityId(builder, originEntityId);
 
       var offset = LeaveOccupiedChannelRequest.EndLeaveOccupiedChannelRequest(builder);
 
-      Net.AddFastRequest(builder, offset, File.Namespace, File.Event.LeaveOccupiedChannel, requestId);
+      Session.Instance.Send(builder, offset);
       _connectionState.state = ConnectionState.Disconnected;
       UpdateConnectionStateInternal(_connectionState);
     }
@@ -190,7 +189,7 @@ namespace Highrise {
       // We need to filter out any channels that don't correspond 
       // to entities in the Room.
       return _channels
-        .Where(c => _users.Any(u => u.channelId == c.channelId))
+        .Where(c => _users.Any(u => u.ChannelId == c.ChannelId))
         .ToArray();
     }
 
@@ -199,7 +198,7 @@ namespace Highrise {
       var users = new HashSet<RoomChannelUser>();
 
       foreach (var user in _users) {
-        if (users.Contains(user) || user.channelId != channelId) {
+        if (users.Contains(user) || user.ChannelId != channelId) {
           continue;
         }
         users.Add(user);
@@ -227,13 +226,13 @@ namespace Highrise {
     }
 
     //might be not connected yet to the channel, something like "sendJoinRequestSent"
-    public void JoinChannel(string channelId, bool force = false, ChannelJoinType joinType = ChannelJoinType.None) {
+    public void JoinChannel(string channelId, bool force = false, ChannelJoinType joinType = ChannelJoinType.Default) {
       // Fire-and-forget. The force argument is not passed on, and errors are only logged inside
       // JoinChannelAsync.
       _ = JoinChannelAsync(channelId, joinType);
     }
 
-    public async Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.None) {
+    public async Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.Default) {
       // Asking for the channel the user already wants is a no-op. Switching to another channel
       // first leaves the current non-default voice channel.
       if (_connectionState.desiredState == ConnectionState.Connected) {
@@ -249,15 +248,16 @@ namespace Highrise {
       // new request goes out.
       CancelAsyncContext(_joinContext);
       _joinContext = new AsyncContext();
+      _connectionState.desiredState = ConnectionState.Connected;
 
       try {
         await JoinChannelInternal(channelId, joinType);
       }
-      catch(AsyncTaskCanceledException){
-        Logging.Info("JoinChannelInternal was cancelled");
+      catch(OperationCanceledException){
+        Peltabex.Log.Info("JoinChannelInternal was cancelled");
       }
       catch(Exception ex){
-        Logging.Error($"Failed to join the channel {channelId}", ex);
+        Peltabex.Log.Error($"Failed to join the channel {channelId}", ex);
       }
     }
 
@@ -266,14 +266,14 @@ namespace Highrise {
       // After a failed join the user's local entry is forced to non-speaker and muted, unless the
       // caller asks to skip this.
       if (exception.RoomChannelUser != null && exception.SkipUserUpdate == false) {
-        UpdateChannelUser(exception.RoomChannelUser.userId, exception.RoomChannelUser.channelId,isSpeaker:false, isMuted:true, isDeafened:false);
+        UpdateChannelUser(exception.RoomChannelUser.UserId, exception.RoomChannelUser.ChannelId,isSpeaker:false, isMuted:true, isDeafened:false);
       }
 
       if (exception.ChannelJoinStatus == ChannelJoinStatus.BlockedByUser) {
-        CoreUI.Instance.Popup(Localization.GetString(Localization.Key._you_can_t_join_this_voice_channel), Localization.GetString(Localization.Key.voice));
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_you_can_t_join_this_voice_channel"), Highrise.App.Loc.Get("ok"), null, null);
       }
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.BlockingUser) {
-        CoreUI.Instance.Popup(Localization.GetString(Localization.Key._you_can_t_join_this_voice_channel_because_you_have_blocked_one_of_the_attendees_), Localization.GetString(Localization.Key.voice));
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_you_can_t_join_this_voice_channel_because_you_have_blocked_one_of_the_attendees_"), Highrise.App.Loc.Get("ok"), null, null);
       }
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.Banned) {
         //player is banned from one of the channels by the user
@@ -286,24 +286,24 @@ namespace Highrise {
         }
 
         var message = string.IsNullOrEmpty(hostName)
-          ? Localization.GetString(Localization.Key._unable_join_channel_host_banned)
-          : string.Format(Localization.GetString(Localization.Key._unable_join_channel_host_name_banned), hostName);
-        CoreUI.Instance.Popup(message, Localization.GetString(Localization.Key.voice));
+          ? Highrise.App.Loc.Get("_unable_join_channel_host_banned")
+          : string.Format(Highrise.App.Loc.Get("_unable_join_channel_host_name_banned"), hostName);
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), message, Highrise.App.Loc.Get("ok"), null, null);
       } 
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.InviteOnly) {
-        CoreUI.Instance.Popup(Localization.GetString(Localization.Key._this_private_live_broadcast_is_invite_only), Localization.GetString(Localization.Key.voice));
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_this_private_live_broadcast_is_invite_only"), Highrise.App.Loc.Get("ok"), null, null);
       }
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.Offline) {
-        CoreUI.Instance.Popup(Localization.GetString(Localization.Key._unable_join_channel_moderator_offline), Localization.GetString(Localization.Key.voice));
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_unable_join_channel_moderator_offline"), Highrise.App.Loc.Get("ok"), null, null);
       }
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.ServerError) {
-        CoreUI.Instance.Popup(Localization.GetString(Localization.Key._we_re_having_trouble_connecting_you_to_this_voice_channel_), Localization.GetString(Localization.Key.voice));
+        Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_we_re_having_trouble_connecting_you_to_this_voice_channel_"), Highrise.App.Loc.Get("ok"), null, null);
       }
       else if (exception.ChannelJoinStatus == ChannelJoinStatus.PermissionDenied
                || exception.ChannelJoinStatus == ChannelJoinStatus.NotAllowed
              ) {
         //need to show join request
-        Signals.Publish(new LiveBroadcastJoinRequestRequired(exception.ChannelId, exception.JoinContext));
+        Peltabex.Signal.Send(new LiveBroadcastJoinRequestRequired(exception.ChannelId, exception.JoinContext));
       }
     }
 
@@ -318,20 +318,19 @@ namespace Highrise {
       string[] removedUserIds = null,
       bool isEnabled = true) { 
       
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.UpdateChannel);
-      var builder = File.Rent();
+      var builder = new FlatBufferBuilder(256);
       // Null invite or remove lists are sent as empty vector offsets, which FlatBuffers treats as
       // absent fields.
       var offset = UpdateChannelRequest.CreateUpdateChannelRequest(builder,
-        requestId,
-        builder.CreateString(channelId),
-        accessPolicy,
-        isEnabled,
-        invitedUserIds == null ? default(VectorOffset) : UpdateChannelRequest.CreateInvitedUserIdsVector(builder, invitedUserIds.Select(u => builder.CreateString(u)).ToArray()),
-        removedUserIds == null ? default(VectorOffset) : UpdateChannelRequest.CreateRemovedUserIdsVector(builder, removedUserIds.Select(u => builder.CreateString(u)).ToArray())
+        builder.CreateString(_currentRoomId),
+        channelIdOffset: builder.CreateString(channelId),
+        accessPolicy: accessPolicy,
+        isEnabled: isEnabled,
+        invitedUserIdsOffset: invitedUserIds == null ? default(VectorOffset) : UpdateChannelRequest.CreateInvitedUserIdsVector(builder, invitedUserIds.Select(u => builder.CreateString(u)).ToArray()),
+        removedUserIdsOffset: removedUserIds == null ? default(VectorOffset) : UpdateChannelRequest.CreateRemovedUserIdsVector(builder, removedUserIds.Select(u => builder.CreateString(u)).ToArray())
       );
 
-      await Net.FastRequestAsync(builder, offset, File.Namespace, File.Event.UpdateChannel, requestId);
+      await Session.Instance.SendAsync<UpdateChannelRequest, UpdateChannelResponse>(null, builder, offset);
     }
 
     UserChannelConnection IRoomChannelManager.ConnectionState() {
@@ -345,14 +344,14 @@ namespace Highrise {
       //we will toggle the 'muted' parameter which is used
       //while connecting to the voice channel
 
-      _connectionState.isMuted = !_connectionState.isMuted;
+      _connectionState.IsMuted = !_connectionState.IsMuted;
       CheckDeafen();
       UpdateConnectionStateInternal(_connectionState);
 
       // The server only learns about the change while the user wants to be connected. Otherwise
       // the flag is kept locally for the next join.
       if (_connectionState.desiredState != ConnectionState.Disconnected) {
-        await UpdateChannelUserInternal(Net.Net.Id, _connectionState.CurrentChannelId(), isMuted: _connectionState.isMuted, isDeafened: _connectionState.isDeafened);
+        await UpdateChannelUserInternal(User.Local.Id, _connectionState.CurrentChannelId(), isMuted: _connectionState.IsMuted, isDeafened: _connectionState.IsDeafened);
       }
     }
 
@@ -363,12 +362,12 @@ namespace Highrise {
       //we will toggle the 'muted' parameter which is used
       //while connecting to the voice channel
 
-      _connectionState.isDeafened = !_connectionState.isDeafened;
+      _connectionState.IsDeafened = !_connectionState.IsDeafened;
       CheckDeafen();
       UpdateConnectionStateInternal(_connectionState);
 
       if (_connectionState.desiredState != ConnectionState.Disconnected) {
-        await UpdateChannelUserInternal(Net.Net.Id, _connectionState.CurrentChannelId(), isMuted:_connectionState.isMuted, isDeafened:_connectionState.isDeafened);
+        await UpdateChannelUserInternal(User.Local.Id, _connectionState.CurrentChannelId(), isMuted:_connectionState.IsMuted, isDeafened:_connectionState.IsDeafened);
       }
     }
     
@@ -379,7 +378,7 @@ namespace Highrise {
       CancelAsyncContext(_updateUserContext);
 
       var users = _users
-        .Where(u => u.userId == userId)
+        .Where(u => u.UserId == userId)
         .ToList();
 
       // A player in the room but missing from _users is added to the default channel. With no
@@ -395,12 +394,12 @@ namespace Highrise {
         // If the player is in the Room but somehow missing from this list
         // then we need to find the default channelId (if there is one) and
         // add the player to that channel.
-        var defaultChannelId = GetDefaultChannel()?.channelId;
+        var defaultChannelId = GetDefaultChannel()?.ChannelId;
         if (string.IsNullOrEmpty(defaultChannelId)) {
           return;
         }
 
-        var user = new RoomChannelUser(userId, defaultChannelId);
+        var user = new RoomChannelUser(userId, defaultChannelId, false, false, false);
         AppendUser(user);
         users.Add(user);
       }
@@ -414,7 +413,7 @@ namespace Highrise {
     }
 
     public bool CanManageLiveBroadcast() {
-      var userId = Net.Net.Id;
+      var userId = User.Local.Id;
       var channel = GetUserChannel(userId);
 
       if (channel == null) {
@@ -427,52 +426,41 @@ namespace Highrise {
     private bool IsLiveBroadcast() {
       RoomChannel channel = JoinedChannel();
 
-      if (channel != null && !channel.isDefaultChannel) {
-        return channel.isLiveBroadcast;
+      if (channel != null && !channel.IsDefault) {
+        return channel.IsLiveBroadcast;
       } 
       
       // Outside a joined non-default channel, this is true only while the user wants to be
       // connected and the voice connection's channel is a live broadcast.
-      return _connectionState.desiredState != ConnectionState.Disconnected && _connectionState.GetVoiceConnection(_channels)?.channel.isLiveBroadcast == true;
+      return _connectionState.desiredState != ConnectionState.Disconnected && _connectionState.GetVoiceConnection(_channels)?.channel.IsLiveBroadcast == true;
     }
 
     async Task JoinChannelInternal(string channelId, ChannelJoinType joinType) {
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.JoinChannel);
-      var builder = File.Rent();
+      var builder = new FlatBufferBuilder(256);
 
-      // The request id is passed twice: once as the request id and once for the second id field of
-      // the request.
       var offset = JoinChannelRequest.CreateJoinChannelRequest(
         builder,
-        requestId,
+        builder.CreateString(User.Local.Id),
         builder.CreateString(channelId),
-        requestId,
-        _isFriendsWithOwner,
+        builder.CreateString(_currentRoomId),
+        builder.CreateString(_currentInstanceId),
         joinType);
 
-      var result = await Net.FastRequestAsync(builder, offset, File.Namespace, File.Event.JoinChannel, requestId);
-
-      if (result.value.IsError) {
-        // The popup is started without waiting, and the exception is still thrown so
-        // JoinChannelAsync logs it.
-        var exception = new JoinErrorException(result.value.JoinError.Value.JoinStatus, result.value.JoinError.Value.UserId);
-        _ = HandleJoinException(exception);
-        throw exception;
-      }
-
-      var response = result.value.Response.Value;
+      // A refused join throws the server's error, which JoinChannelAsync logs.
+      var response = await Session.Instance.SendAsync<JoinChannelRequest, JoinChannelResponse>(_joinContext, builder, offset);
 
       // Applies the server's record of this user before the connection state changes, so UI
       // reading _users already sees the new channel.
-      if (response.RoomChannelUser.HasValue) {
+      if (response.User.HasValue) {
 
-        var user = new RoomChannelUser(response.RoomChannelUser.Value);
-        UpdateChannelUser(user.userId, user.channelId, isSpeaker:user.isSpeaker, isMuted:user.isMuted, isDeafened:user.isDeafened);
+        var user = new RoomChannelUser(response.User.Value);
+        UpdateChannelUser(user.UserId, user.ChannelId, isSpeaker:user.IsSpeaker, isMuted:user.IsMuted, isDeafened:user.IsDeafened);
       }
-      _connectionState.token = response.Token;
+      _connectionState.token = response.VoiceToken;
+      _connectionState.ChannelId = channelId;
 
       try {
-        var channel = _channels?.FirstOrDefault(c => c.channelId == channelId);
+        var channel = _channels?.FirstOrDefault(c => c.ChannelId == channelId);
         ShowTrustAndSafetyPopup(channelId, joinType);
         
         //original idea to set the state here is that
@@ -480,13 +468,13 @@ namespace Highrise {
         //so that the client can start clicking it to change the state
         _connectionState.state = ConnectionState.Connected;
         // Live broadcast joins always start muted, whatever the user had toggled before.
-        if (channel != null && channel.isLiveBroadcast) {
-          _connectionState.isMuted = true;
+        if (channel != null && channel.IsLiveBroadcast) {
+          _connectionState.IsMuted = true;
         }
 
-        Logging.Info($"Authorized to join voice channel {channel?.channelId} with access policy {channel?.accessPolicy}");
+        Peltabex.Log.Info($"Authorized to join voice channel {channel?.ChannelId} with access policy {channel?.AccessPolicy}");
         // On live broadcasts the forced mute must not be reported back as a user action.
-        UpdateConnectionStateInternal(_connectionState, preventMuteDeafenReport: channel != null && channel.isLiveBroadcast);
+        UpdateConnectionStateInternal(_connectionState, preventMuteDeafenReport: channel != null && channel.IsLiveBroadcast);
 
         var connection = _connectionState.GetVoiceConnection(_channels);
         //if we are crossing between voice channels - double check the agora was connected correctly
@@ -501,39 +489,34 @@ namespace Highrise {
         // Any failure after authorisation tears down the voice layer only. The server-side channel
         // membership stays as it is.
         LeaveCurrentVoiceChannel();
-        Logging.Error($"Error joining voice channel {channelId} - {ex}");
+        Peltabex.Log.Error($"Error joining voice channel {channelId} - {ex}");
       }
     }
 
 
     async Task UpdateChannelUserInternal(string userId, string channelId, bool? isSpeaker = null, bool? isMuted = null, bool? isDeafened = null) {
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.UpdateChannelUser);
-      var builder = File.Rent();
+      var builder = new FlatBufferBuilder(256);
+      Offset<fbs.misc.NullableBool> Flag(bool? value) => value == null ? default : fbs.misc.NullableBool.CreateNullableBool(builder, value.Value);
 
-      // Each optional value is sent as a bool plus an "is null" flag, so the server can tell
-      // "leave unchanged" from "set to false". For example, passing only isSpeaker: true sends
-      // (true, false, false) with the flags (false, true, true).
+      // Each optional value is sent as a NullableBool that is left out when null, so the server can
+      // tell "leave unchanged" from "set to false".
       var offset = UpdateChannelUserRequest.CreateUpdateChannelUserRequest(builder,
-        requestId,
-        builder.CreateString(userId),            
-        builder.CreateString(channelId),
-        isSpeaker ?? false,
-        isMuted ?? false,
-        isDeafened ?? false,
-        isSpeaker == null,
-        isMuted == null,
-        isDeafened == null);
+        builder.CreateString(_currentRoomId),
+        userIdOffset: builder.CreateString(userId),
+        channelIdOffset: builder.CreateString(channelId),
+        isSpeakerOffset: Flag(isSpeaker),
+        isMutedOffset: Flag(isMuted),
+        isDeafenedOffset: Flag(isDeafened));
 
 
       //NOTE: the 'channelId' is not whatever room channel that the user is currently in, but the channel that is being updated
       //for example whenever the user switches from default to the room channel or vice versa
 
-      if (!_connectionState.ExitChannel && Net.Net.Id == userId) {
+      if (!_connectionState.ExitChannel && User.Local.Id == userId) {
         // Only updates to the user's own entry are checked for failure. A failed request restarts
         // the live broadcast end watcher.
-        if (await Net.TryFastRequestAsync(builder, offset, File.Namespace, File.Event.UpdateChannelUser, requestId) is (false, _, _)) {
-          StartLiveBroadcastCoroutine();
-        } else if(!string.IsNullOrEmpty(channelId) && IsLiveBroadcast()) {
+        await Session.Instance.SendAsync<UpdateChannelUserRequest, UpdateChannelUserResponse>(null, builder, offset);
+        if(!string.IsNullOrEmpty(channelId) && IsLiveBroadcast()) {
           LiveBroadcastLeftReason.Instance.SetReason(LiveBroadcastLeftReason.UserLeftAction.HostSelfJoinFail);
         }
         return;
@@ -542,7 +525,7 @@ namespace Highrise {
 
       //Server doesn't support updating channel users that are not in the channel yet. 
       //Therefore we will have to keep this operation fast and fire and  forget.
-      await Net.TryFastRequestAsync(builder, offset, File.Namespace, File.Event.UpdateChannelUser, requestId);
+      await Session.Instance.SendAsync<UpdateChannelUserRequest, UpdateChannelUserResponse>(null, builder, offset);
     }
 
     void ReportVoiceStateChanged() {
@@ -579,9 +562,9 @@ namespace Highrise {
       //and then loses the mute state somewhere during this time, causing the update state to flip-flop
       //to avoid that, we will wait until we will (the client) actually publish the mute state and only then update the state
       //NOTE: there is no need in doing the same deafen
-      if (_connectionState.isMuted != _activeChannel.IsMuted && _connectionState.state == ConnectionState.Connected) {
-        state.isMuted = _activeChannel.IsMuted;
-        _connectionState.isMuted = _activeChannel.IsMuted;
+      if (_connectionState.IsMuted != _activeChannel.Muted && _connectionState.state == ConnectionState.Connected) {
+        state.IsMuted = _activeChannel.Muted;
+        _connectionState.IsMuted = _activeChannel.Muted;
       }
 
       UpdateConnectionStateInternal(_connectionState);
@@ -589,23 +572,23 @@ namespace Highrise {
 
     void JoinCurrentVoiceChannel(string token) {
       var channel = _connectionState.GetVoiceConnectionChannel(_channels);
-      Logging.Info($"JoinCurrentVoiceChannel {_connectionState.voiceChannelId} -> {channel.partnerData}");
-      Insights.Instance.Track("call_joined", ("channel_id", channel.channelId));
+      Peltabex.Log.Info($"JoinCurrentVoiceChannel {_connectionState.VoiceChannelId} -> {channel.partnerData}");
+      Insights.Instance.Track("call_joined", ("channel_id", channel.ChannelId));
 
       // FYI: We can reconnect without leaving the channel
       // to the server. Just update the voice channel layer.
       _activeChannel.JoinChannel(
         token,
-        channel.channelId,
+        channel.ChannelId,
         channel.partnerData,
-        JoinedChannel()?.isLiveBroadcast == true,
+        JoinedChannel()?.IsLiveBroadcast == true,
         !_connectionState.isVoiceDebug
       );
 
       // Mute and deafen are applied after the join call, so toggles made during connecting carry
       // over.
-      _activeChannel.SetMute(_connectionState.isMuted);
-      _activeChannel.SetSpeakerMute(_connectionState.isDeafened);
+      _activeChannel.SetMute(_connectionState.IsMuted);
+      _activeChannel.SetSpeakerMute(_connectionState.IsDeafened);
     }
 
     void OnVoiceChannelActivated() {
@@ -664,20 +647,20 @@ namespace Highrise {
     void OnVoiceChannelStateChanged(string voiceChannelId, bool isActive) {
       // Only a deactivation of the connected channel matters, and only outside live broadcasts,
       // where a partner leaving ends the p2p call.
-      if (voiceChannelId == _connectionState.voiceChannelId &&
+      if (voiceChannelId == _connectionState.VoiceChannelId &&
          _connectionState.state == ConnectionState.Connected &&
          !isActive) {
 
         var channel = VoiceChannel();
-        if (channel != null && !channel.isLiveBroadcast) {
-          Logging.Info($"User {voiceChannelId} left p2p call, clean-up the state");
+        if (channel != null && !channel.IsLiveBroadcast) {
+          Peltabex.Log.Info($"User {voiceChannelId} left p2p call, clean-up the state");
           LeaveCurrentVoiceChannel();
         }
       }
     }
 
     void OnRoomVoiceUserClicked(RoomVoiceUserClicked evt) {
-      VoiceUserMenu.Open(evt.AvatarId);
+      VoiceUserMenu.Open(evt.User);
     }
 
     public RoomChannel JoinedChannel() {
@@ -693,15 +676,15 @@ namespace Highrise {
       if (channel == null)
         return false;
       
-      if (channel.isDefaultChannel)
+      if (channel.IsDefault)
         return false;
       
       return !string.IsNullOrEmpty(_activeChannel.ActiveChannelId);
     }
 
-    public bool CanJoinChannel(string channelId, bool skipAgeCheck = false, ChannelJoinType joinType = ChannelJoinType.None) {
+    public bool CanJoinChannel(string channelId, bool skipAgeCheck = false, ChannelJoinType joinType = ChannelJoinType.Default) {
       // Channel needs to exist in cache to check.      
-      return CanUserJoinChannel(Net.Net.Id, channelId);     
+      return CanUserJoinChannel(User.Local.Id, channelId);     
     }
 
     public bool CanUserJoinChannel(string userId, string channelId) {
@@ -710,7 +693,7 @@ namespace Highrise {
          return false;
        }
        
-      var channel = _channels?.SingleOrDefault(c => c.channelId == channelId);
+      var channel = _channels?.SingleOrDefault(c => c.ChannelId == channelId);
       // Unknown channels always refuse. So does a channel whose partnerData equals the user
       // asking.
       if (channel == null || channel.partnerData == userId) {
@@ -721,11 +704,11 @@ namespace Highrise {
         return false;
       }
 
-      var isInviteOnly = channel.accessPolicy == ChannelAccessPolicy.InviteOnly;
-      var isModerator = RoomPlayers.Instance.HasPermission(Net.Net.Id, User.PERMISSION_MODERATE_CAMERA);
+      var isInviteOnly = channel.AccessPolicy == ChannelAccessPolicy.Private;
+      var isModerator = RoomPlayers.Instance.HasPermission(User.Local.Id, User.PERMISSION_MODERATE_CAMERA);
       var isLiveBroadcastModerator = CanModerateChannels(user);
 
-      var isAllowed = channel.allowedUserIds.ContainsKey(userId);
+      var isAllowed = channel.AllowedUserIds.Contains(userId);
       // An allow-list entry counts as an invitation only on invite-only channels.
       var isInvited = isAllowed && isInviteOnly;
 
@@ -734,15 +717,15 @@ namespace Highrise {
         //The only thing that bypasses the blocklist is living in the Room
         //blocked users should not be able to join any voice room aside their default one they're sharing with their blocker
         //no need to check if the user is blocked, because we are in the default room actually
-        !channel.isDefaultChannel &&
-        !channel.IsLiveBroadcast() &&
+        !channel.IsDefault &&
+        !channel.IsLiveBroadcast &&
         UserBlocks.IsUserBlocked(userId) &&
         !(isModerator || isLiveBroadcastModerator || isOwner)
       ) {
         return false;
       }
 
-      if (channel.isHidden && !(isModerator || isLiveBroadcastModerator) && !channel.isDefaultChannel) {
+      if (channel.isHidden && !(isModerator || isLiveBroadcastModerator) && !channel.IsDefault) {
         return false;
       }
 
@@ -808,52 +791,35 @@ namespace Highrise {
         return false;
       }
 
-      return IsChannelOwner(Net.Net.Id, channel) || CanModerateChannels(Net.Net.Id, channel);
+      return IsChannelOwner(User.Local.Id, channel) || CanModerateChannels(User.Local.Id, channel);
     }
 
     public async Task<(User[], bool)> GetAllowedUsersAsync(string channelId, int pageId) {
       // Send FB request
 
-      var builder = File.Rent();
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.GetChannelAllowedUsers);
+      var builder = new FlatBufferBuilder(256);
 
       var offset = GetChannelAllowedUsersRequest.CreateGetChannelAllowedUsersRequest(builder,
-        requestId,
-        builder.CreateString(channelId),
-        pageId);
+        builder.CreateString(_currentRoomId),
+        channelIdOffset: builder.CreateString(channelId),
+        page: (uint)pageId);
 
-      var response = await Net.FastRequestAsync(builder, offset, File.Namespace, File.Event.GetChannelAllowedUsers, requestId);
-      var result = response.value;
-
-      // An empty result value is treated like a success, not an error.
-      if (result.GetValueOrDefault().IsError) {
-        ClientAnalytics.Instance.LogEvent(EventNames.VoiceChannelAllowlistFailure);
-        return (null, false);
-      }
+      var result = await Session.Instance.SendAsync<GetChannelAllowedUsersRequest, GetChannelAllowedUsersResponse>(null, builder, offset);
 
       // One page of users. The caller asks for the next pageId while hasNextPage is true.
-      var users = new User[result.Response.Value.UsersLength];
-      bool hasNextPage = result.Response.Value.HasNextPage;
+      var users = new User[result.UsersLength];
+      bool hasNextPage = result.HasMore;
 
-      for (int i = 0; i < result.Response.Value.UsersLength; ++i) {
-        var user = result.Response.Value.Users(i);
-        users[i] = new User {
-          id = user.Value.Id,
-          label = user.Value.Id,
-          img = null,
-          displayName = user.Value.Username,
-          caption = $"{user.Value.Username}#{user.Value.UniqueName}",
-          variant = User.VARIANT_AVATAR,
-          Permissions = new string[] { },
-          thumbnailUrl = null
-        };
+      for (int i = 0; i < result.UsersLength; ++i) {
+        var user = result.Users(i);
+        users[i] = new User(user.Value.User);
       }
 
       return (users, hasNextPage);
     }
 
     public bool CanModerateChannels() {
-      var userId = Net.Net.Id;
+      var userId = User.Local.Id;
 
       //Only moderator/owner can see the hidden channels
 
@@ -874,7 +840,7 @@ namespace Highrise {
       // Room owners and channel owners pass without the moderate permission.
       if (user.Permissions.Any(pid => pid == User.PERMISSION_ROOM_OWNER)) return true;
       if (user.Permissions.Any(pid => pid == User.PERMISSION_CHANNEL_OWNER)) return true;
-      if (RoomPlayers.Instance.HasPermission(user.id, moderateChannelsPermissionSlug)) return true;
+      if (RoomPlayers.Instance.HasPermission(user.Id, moderateChannelsPermissionSlug)) return true;
 
       return false;
     }
@@ -883,24 +849,13 @@ namespace Highrise {
 
       bool success = false;
 
-      var builder = File.Rent();
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.AddLiveTime);
-      var offset = AddLiveTimeRequest.CreateAddLiveTimeRequest(builder, requestId);
+      var builder = new FlatBufferBuilder(64);
+      var offset = AddLiveTimeRequest.CreateAddLiveTimeRequest(builder, builder.CreateString(_currentRoomId), builder.CreateString(_currentInstanceId));
 
-      var result = await Net.FastRequestAsync(builder, offset, File.Namespace, File.Event.AddLiveTime, requestId);
-      // Only an explicit error or an explicit Success == false counts as failure.
-      if (result.value?.IsError == true) {
-        Logging.Error($"ExtendLiveBroadcastTimeAsync is returned and error {result.value?.Error}");
-        success = false;
-      } 
-      else if (result.value?.Response.Value.Success == false) {
-        Logging.Warning($"ExtendLiveBroadcastTimeAsync failed with success = false");
-        success = false;
-      }
-      else {
-        Logging.Info($"ExtendLiveBroadcastTimeAsync result = true");
-        success = true;
-      }
+      // A refusal throws the server's error.
+      await Session.Instance.SendAsync(builder, offset);
+      Peltabex.Log.Info($"ExtendLiveBroadcastTimeAsync result = true");
+      success = true;
 
       return success;
     }
@@ -909,18 +864,13 @@ namespace Highrise {
 
       bool success = false;
 
-      var builder = File.Rent();
-      var requestId = Net.CreateRequestId(File.Namespace, File.Event.EndLive);
+      var builder = new FlatBufferBuilder(64);
 
-      var offset = EndLiveRequest.CreateEndLiveRequest(builder, requestId);
+      var offset = EndLiveRequest.CreateEndLiveRequest(builder, builder.CreateString(_currentRoomId), builder.CreateString(_currentInstanceId));
 
-      var result = await Net.FastRequestAsync(builder, offset, File.Namespace, File.Event.EndLive, requestId);
-      if (result.value?.IsError == true) {
-        success = false;
-      }
-      else if (result.value?.Response.Value.Success == true) {
-        success = true;
-      }
+      // A refusal throws the server's error.
+      await Session.Instance.SendAsync(builder, offset);
+      success = true;
 
       return success;
     }
@@ -929,31 +879,31 @@ namespace Highrise {
       //can the user manage this live broadcast
 
       //check if I can manage the live broadcast if I am trying to do it with someone else
-      if (userId != Net.Net.Id && !CanManageLiveBroadcast())
+      if (userId != User.Local.Id && !CanManageLiveBroadcast())
         return false;
 
       // Management never applies to the default channel, and the target must be in that channel.
-      var channel = _channels?.SingleOrDefault(c => c.channelId == channelId);
-      if (channel == null || channel.channelId == GetDefaultChannel()?.channelId) {
+      var channel = _channels?.SingleOrDefault(c => c.ChannelId == channelId);
+      if (channel == null || channel.ChannelId == GetDefaultChannel()?.ChannelId) {
         return false;
       }
 
-      var user = _users.SingleOrDefault(c => c.userId == userId);
-      if (user == null || user.channelId != channelId) {
+      var user = _users.SingleOrDefault(c => c.UserId == userId);
+      if (user == null || user.ChannelId != channelId) {
         return false;
       }
 
       //can change owner role
-      var isGameMaster = RoomPlayers.Instance.HasPermission(Net.Net.Id, User.PERMISSION_SERVER_ADMIN);
+      var isGameMaster = RoomPlayers.Instance.HasPermission(User.Local.Id, User.PERMISSION_SERVER_ADMIN);
       // Only server admins can change the role of the user whose id is the channel's partnerData.
       if (!isGameMaster && channel.partnerData == userId) {
         return false;
       }
 
-      var isModerator = RoomPlayers.Instance.HasPermission(Net.Net.Id, User.PERMISSION_MODERATE_CAMERA);
+      var isModerator = RoomPlayers.Instance.HasPermission(User.Local.Id, User.PERMISSION_MODERATE_CAMERA);
       if (!(isModerator 
-              || IsChannelOwner(Net.Net.Id, channel)
-              || CanModerateChannels(Net.Net.Id, channel))) {
+              || IsChannelOwner(User.Local.Id, channel)
+              || CanModerateChannels(User.Local.Id, channel))) {
         return false;
       }
 
@@ -965,17 +915,17 @@ namespace Highrise {
       if (!CanManageVoiceUser(userId, channelId))
         return false;
 
-      var user = _users.SingleOrDefault(c => c.userId == userId);
-      if (user == null || user.channelId != channelId) {
+      var user = _users.SingleOrDefault(c => c.UserId == userId);
+      if (user == null || user.ChannelId != channelId) {
         return false;
       }
 
-      var channel = _channels.SingleOrDefault(c => c.channelId == channelId);
-      if (channel == null || channel.channelId == GetDefaultChannel()?.channelId) {
+      var channel = _channels.SingleOrDefault(c => c.ChannelId == channelId);
+      if (channel == null || channel.ChannelId == GetDefaultChannel()?.ChannelId) {
         return false;
       }
 
-      if (user.isSpeaker) {
+      if (user.IsSpeaker) {
         return false;
       }
 
@@ -986,17 +936,17 @@ namespace Highrise {
       if (!CanManageVoiceUser(userId, channelId))
         return false;
 
-      var user = _users.SingleOrDefault(c => c.userId == userId);
-      if (user == null || user.channelId != channelId) {
+      var user = _users.SingleOrDefault(c => c.UserId == userId);
+      if (user == null || user.ChannelId != channelId) {
         return false;
       }
 
-      var channel = _channels.SingleOrDefault(c => c.channelId == channelId);
-      if (channel == null || channel.channelId == GetDefaultChannel()?.channelId) {
+      var channel = _channels.SingleOrDefault(c => c.ChannelId == channelId);
+      if (channel == null || channel.ChannelId == GetDefaultChannel()?.ChannelId) {
         return false;
       }
 
-      if (!user.isSpeaker) {
+      if (!user.IsSpeaker) {
         return false;
       }
 
@@ -1005,45 +955,45 @@ namespace Highrise {
 
     public bool CanInviteUserToPrivateVoiceChannel(string userId, string channelId) {
 
-      if (userId != Net.Net.Id && !CanManageChannel(userId))
+      if (userId != User.Local.Id && !CanManageChannel(userId))
         return false;
 
-      var user = _users.SingleOrDefault(c => c.userId == userId);
+      var user = _users.SingleOrDefault(c => c.UserId == userId);
       if (user == null) {
         return false;
       }
 
-      var channel = _channels.SingleOrDefault(c => c.channelId == channelId);
-      if (channel == null || channel.isDefaultChannel) {
+      var channel = _channels.SingleOrDefault(c => c.ChannelId == channelId);
+      if (channel == null || channel.IsDefault) {
         return false;
       }
 
-      if (channel.allowedUserIds.ContainsKey(userId))
+      if (channel.AllowedUserIds.Contains(userId))
         return false;
 
       // When friends with the owner, nobody may be invited into a channel whose partnerData is the
       // local user.
-      if (_isFriendsWithOwner && channel.partnerData == Net.Net.Id)
+      if (_isFriendsWithOwner && channel.partnerData == User.Local.Id)
         return false;
 
       return true;
     }
 
     public bool CanRemoveUserFromPrivateVoiceChannel(string userId, string channelId) {
-      if (userId != Net.Net.Id && !CanManageChannel(userId))
+      if (userId != User.Local.Id && !CanManageChannel(userId))
         return false;
 
-      var user = _users.SingleOrDefault(c => c.userId == userId);
+      var user = _users.SingleOrDefault(c => c.UserId == userId);
       if (user == null) {
         return false;
       }
 
-      var channel = _channels.SingleOrDefault(c => c.channelId == channelId);
-      if (channel == null || channel.isDefaultChannel) {
+      var channel = _channels.SingleOrDefault(c => c.ChannelId == channelId);
+      if (channel == null || channel.IsDefault) {
         return false;
       }
 
-      if (!channel.allowedUserIds.ContainsKey(userId))
+      if (!channel.AllowedUserIds.Contains(userId))
         return false;
 
       return true;
@@ -1052,17 +1002,17 @@ namespace Highrise {
     public bool CanSilenceUser(string userId) {
       // Users cannot silence themselves. Room owners or camera moderators can silence others, and
       // only while connected to a channel both users are in.
-      if (userId == Net.Net.Id) return false;
-      if (!RoomPlayers.Instance.IsRoomOwner(Net.Net.Id) &&
-          !RoomPlayers.Instance.HasPermission(Net.Net.Id, User.PERMISSION_MODERATE_CAMERA))
+      if (userId == User.Local.Id) return false;
+      if (!RoomPlayers.Instance.IsRoomOwner(User.Local.Id) &&
+          !RoomPlayers.Instance.HasPermission(User.Local.Id, User.PERMISSION_MODERATE_CAMERA))
         return false;
 
       var connection = _connectionState.GetVoiceConnection(_channels);
       if (connection == null || connection.state != ConnectionState.Connected) return false;
-      var channelId = connection.channel.channelId;
+      var channelId = connection.channel.ChannelId;
 
-      var user = _users.FirstOrDefault(u => u.userId == userId && u.channelId == channelId);
-      if(user == null || user.isSilenced) return false;
+      var user = _users.FirstOrDefault(u => u.UserId == userId && u.ChannelId == channelId);
+      if(user == null || user.IsSilenced) return false;
 
       return true;
     }
@@ -1078,12 +1028,12 @@ namespace Highrise {
     }
 
     public async Task InviteTheUserToPrivateVoiceChannel(string userId, string channelId) {
-      var accessPolicy = ChannelAccessPolicy.InviteOnly;
+      var accessPolicy = ChannelAccessPolicy.Private;
       await UpdateChannel(channelId, accessPolicy, new[] { userId });
     }
 
     public async Task RemoveUserFromPrivateVoiceChannel(string userId, string channelId) {
-      await UpdateChannel(channelId, ChannelAccessPolicy.InviteOnly, removedUserIds: new[] {userId});
+      await UpdateChannel(channelId, ChannelAccessPolicy.Private, removedUserIds: new[] {userId});
     }
 
     public RoomChannel GetUserChannel(string userId) {
@@ -1092,10 +1042,10 @@ namespace Highrise {
       var channel = _channels.Where(c => c.partnerData == userId)?.FirstOrDefault();
 
       if (channel == null) {
-        var userChannel = _users.FirstOrDefault(u => u.userId == userId);
+        var userChannel = _users.FirstOrDefault(u => u.UserId == userId);
         
-        var channelId = userChannel?.channelId ?? GetDefaultChannel()?.channelId;
-        return _channels.Where(c => c.channelId == channelId)?.FirstOrDefault();
+        var channelId = userChannel?.ChannelId ?? GetDefaultChannel()?.ChannelId;
+        return _channels.Where(c => c.ChannelId == channelId)?.FirstOrDefault();
       } else {
         return channel;
       }
@@ -1103,7 +1053,8 @@ namespace Highrise {
 
     void OnChannelUserChangedEvent(ServerMessage<ChannelUserChangedEvent> evt) {
       // always parse 
-      var updatedUser = new RoomChannelUser(evt.value.ChannelUser.Value);
+      var updatedUser = new RoomChannelUser(evt.Value.User.Value);
+      UpdateUsers(new[] { updatedUser });
 
       OnChannelUserChangedInternal(updatedUser);
     }
@@ -1115,29 +1066,29 @@ namespace Highrise {
       if (_speakers != null) {
 
         // The speaker set mirrors the isSpeaker flag of every change received, across channels.
-        if (user.isSpeaker && !_speakers.Contains(user.userId)) {
-          _speakers.Add(user.userId);
-        } else if (!user.isSpeaker && _speakers.Contains(user.userId)) {
-          _speakers.Remove(user.userId);
+        if (user.IsSpeaker && !_speakers.Contains(user.UserId)) {
+          _speakers.Add(user.UserId);
+        } else if (!user.IsSpeaker && _speakers.Contains(user.UserId)) {
+          _speakers.Remove(user.UserId);
         }
       
       }
 
-      if (user.userId == Net.Net.Id) {
-        if (user.isSilenced) {
-          ToggleUserSilenced(user.userId, user.isSilenced, UserSilenceReason.Moderation);
+      if (user.UserId == User.Local.Id) {
+        if (user.IsSilenced) {
+          ToggleUserSilenced(user.UserId, user.IsSilenced, UserSilenceReason.Moderation);
         } 
         else if (_connectionState.state == ConnectionState.Disconnected
           //this user was kicked from the channel by the host, however, user can be in the unleash state too in p2p calls
-          && (ActiveVoiceChannelId() != user.channelId || (user.role == ChannelUserRole.Unleashed && HasTransformPermissions()))
+          && (ActiveVoiceChannelId() != user.ChannelId || (user.UserRole == ChannelUserRole.Unleashed && HasTransformPermissions()))
           //prevent join after call if state has desiredState == disconnected
           && _connectionState.desiredState == ConnectionState.Connected) {
           // Set before the rejoin so other handlers skip their own join or leave logic during it.
           // The rejoin is not awaited.
           _connectionState.ExitChannel = true;
-          JoinChannelAsync(user.channelId);
-        } else if(user.role == ChannelUserRole.Speaker && !user.isSilenced) {
-          ToggleUserSilenced(user.userId, false, UserSilenceReason.Moderation);
+          JoinChannelAsync(user.ChannelId);
+        } else if(user.UserRole == ChannelUserRole.Speaker && !user.IsSilenced) {
+          ToggleUserSilenced(user.UserId, false, UserSilenceReason.Moderation);
         }
 
         //no more processing on the join result
@@ -1156,29 +1107,29 @@ namespace Highrise {
 
       // Silence changes for other users apply only inside the voice channel the local user is
       // connected to.
-      if (user.channelId != voiceChannel.channelId)
+      if (user.ChannelId != voiceChannel.ChannelId)
          return;
 
-      if (user.userId != Net.Net.Id) {
-        if (user.isSilenced) {
-          ToggleUserSilenced(user.userId, user.isSilenced, UserSilenceReason.Moderation);
+      if (user.UserId != User.Local.Id) {
+        if (user.IsSilenced) {
+          ToggleUserSilenced(user.UserId, user.IsSilenced, UserSilenceReason.Moderation);
         } 
-        else if (user.role == ChannelUserRole.Speaker && !user.isSilenced) {
-          ToggleUserSilenced(user.userId, false, UserSilenceReason.Moderation);
+        else if (user.UserRole == ChannelUserRole.Speaker && !user.IsSilenced) {
+          ToggleUserSilenced(user.UserId, false, UserSilenceReason.Moderation);
         }
       }
     }
 
     private string ActiveVoiceChannelId() {
-      return GetDefaultChannel()?.channelId;
+      return GetDefaultChannel()?.ChannelId;
     }
 
     private void OnChannelsUpdatedEvent(ServerMessage<ChannelsUpdatedEvent> evt) {
 
-      var channels = new Channel?[evt.value.ChannelsLength];
+      var channels = new Channel?[evt.Value.ChannelsLength];
 
       for(int i = 0; i < channels.Length; ++i) {
-        channels[i] = evt.value.Channels(i);
+        channels[i] = evt.Value.Channels(i);
       }
 
       // A channel push carries no room or instance id, so these are cleared and the current
@@ -1202,7 +1153,7 @@ namespace Highrise {
     }
 
     private void OnRoomLoadedEvent(RoomLoaded evt) {
-      var channelsOffset = evt.Response.ChannelStateBuffer();
+      var channelsOffset = evt.Room.ChannelStateBuffer();
 
       if (channelsOffset != null) {
         var channels = new Channel?[channelsOffset.Value.ChannelsLength];
@@ -1211,7 +1162,8 @@ namespace Highrise {
           channels[i] = channelsOffset.Value.Channels(i);
         }
 
-        UpdateChannels(channels, evt.Response.RoomId, evt.InstanceId, evt.Response.IsFriendsWithOwner);
+        UpdateChannels(channels, evt.Room.Address?.Id, evt.Room.InstanceId, channelsOffset.Value.IsFriendsWithOwner);
+        JoinChannel(ActiveVoiceChannelId());
       }
 
       _roomLoaded = true;
@@ -1220,17 +1172,17 @@ namespace Highrise {
       // list below.
       _playerUserIds.Clear();
 
-      PlayerStatusChanged statusEvent = new(new(), Net.Net.Id, PlayerDataChange.PlayerStatus);
+      PlayerStatusChanged statusEvent = new(new(), User.Local.Id, PlayerDataChange.PlayerStatus);
 
-      foreach(var id in evt.Response.RoomPlayers.PlayerIdsList) {
+      foreach(var id in evt.Room.Players.Select(p => p.UserId)) {
 
         // The default room channel has no partnerData, which sets it apart from p2p channels.
-        _channels.TryGetFirst(c => string.IsNullOrEmpty(c.partnerData) && c.isDefaultChannel, out var defaultChannel);
+        var defaultChannel = _channels?.FirstOrDefault(c => string.IsNullOrEmpty(c.partnerData) && c.IsDefault);
         statusEvent.SenderUserId = id;
 
         // One status event is reused for every player, with only the sender changed before each
         // replay.
-        OnAvatarJoinedEvent(new(id, defaultChannel?.channelId, statusEvent));
+        OnAvatarJoinedEvent(new(id, defaultChannel?.ChannelId, statusEvent));
       }
 
       // Silences are kept only for users still in the room. When any are dropped, the refresh
@@ -1240,7 +1192,7 @@ namespace Highrise {
       ConcurrentDictionary<string, UserSilenceReason> newSilencedPlayerIds = new();
       
       foreach(var uid in _silencedPlayerIds) {
-        if(RoomPlayers.Instance.IsUserInRoom(uid.Key, out PlayerAvatar avatar) == false) {
+        if(RoomPlayers.Instance.IsUserInRoom(uid.Key, out IPlayer avatar) == false) {
           idsToUnsilence.Add(uid.Key);
           continue;
         }
@@ -1261,7 +1213,7 @@ namespace Highrise {
 
       var channel = evt.ChannelId == null
         ? null
-        : _channels?.FirstOrDefault(c => c.channelId == evt.ChannelId);
+        : _channels?.FirstOrDefault(c => c.ChannelId == evt.ChannelId);
 
       var state = evt.StatusEvent;
 
@@ -1270,10 +1222,10 @@ namespace Highrise {
         // A sender's first known channel is recorded only if the sender has no entry yet. Later
         // entries for the same sender are skipped.
         foreach(var idChannel in state.NewUserStatus.Value.RoomChannelUser) {
-          var mappedChannel = _channels.FirstOrDefault(c => c.channelId == idChannel.Value.ChannelId);
+          var mappedChannel = _channels.FirstOrDefault(c => c.ChannelId == idChannel.Value.ChannelId);
           if (mappedChannel != null) {
-            if (_users?.Any(u => u.userId == state.SenderUserId) == false) {
-              AppendUser(new RoomChannelUser() { userId = state.SenderUserId, channelId = mappedChannel.channelId });
+            if (_users?.Any(u => u.UserId == state.SenderUserId) == false) {
+              AppendUser(new RoomChannelUser(state.SenderUserId, mappedChannel.ChannelId, false, false, false));
             }
           }
         }
@@ -1289,7 +1241,7 @@ namespace Highrise {
       var id = evt.AvatarId;
       // Counts as an avatar change when no avatar is set yet or the event is for a different
       // avatar.
-      var isAvatarChange = string.IsNullOrEmpty(Config.AvatarId) || id != Config.AvatarId;
+      var isAvatarChange = string.IsNullOrEmpty(Highrise.App.Config.AvatarId) || id != Highrise.App.Config.AvatarId;
 
       if (state.NewUserStatus.HasValue) {
 
@@ -1300,10 +1252,10 @@ namespace Highrise {
 
         if (isAvatarChange) {
 
-          //Net.Net.Id does not have to be associated with an avatarId, for example it could be an internal service account
+          //User.Local.Id does not have to be associated with an avatarId, for example it could be an internal service account
           //we will need to fix this when when/if we will actually add such a user but for now we can ignore as we know
-          if (!court.highriseusers.HighriseUsers.PlayerIdToAvatarId(_currentInstanceId, Net.Net.Id, out string avatarId)) {
-            Logging.Error($"incorrect implementation for room_channel_manager, player id connected to the room, does not have a live avatar {Net.Net.Id}");
+          if (!court.highriseusers.HighriseUsers.PlayerIdToAvatarId(_currentInstanceId, User.Local.Id, out string avatarId)) {
+            Peltabex.Log.Error($"incorrect implementation for room_channel_manager, player id connected to the room, does not have a live avatar {User.Local.Id}");
             return;
           }
 
@@ -1312,13 +1264,13 @@ namespace Highrise {
           }
 
           if (_userRef == null || !court.highriseusers.HighriseUsers.AvatarIdToPlayerId(_currentInstanceId, _userRef.Value.avatarId, out var avatarPlayerId)) {
-            Logging.Error($"incorrect implementation for room_channel_manager, [connection to {state.SenderUserId} for networking player {id} from {_connectionState.CurrentChannel()} for instance {_currentInstanceId}] for room channel manage does not have a live avatar {id}");
+            Peltabex.Log.Error($"incorrect implementation for room_channel_manager, [connection to {state.SenderUserId} for networking player {id} from {_connectionState.CurrentChannel()} for instance {_currentInstanceId}] for room channel manage does not have a live avatar {id}");
             return;
           }
 
-          avatarUser = new RoomChannelUser() { avatarId = avatarId, role = _userRef.Value.role, isMuted = _userRef.Value.isMuted, isDeafened = _userRef.Value.isDeafened, isSpeaker = _userRef.Value.isSpeaker, channelId = _userRef.Value.channelId, userId = avatarPlayerId };
+          avatarUser = new RoomChannelUser(avatarPlayerId, _userRef.Value.ChannelId, _userRef.Value.IsSpeaker, _userRef.Value.IsMuted, _userRef.Value.IsDeafened) { avatarId = avatarId, UserRole = _userRef.Value.UserRole };
 
-          if (string.IsNullOrEmpty(avatarUser?.userId)) {
+          if (string.IsNullOrEmpty(avatarUser?.UserId)) {
             return;
           }
         }
@@ -1326,7 +1278,7 @@ namespace Highrise {
         //handle the change only when avatarId is defined
         if (isAvatarChange && avatarUser != null) {
           // Remembers the avatar so later events for the same avatar are not treated as changes.
-          Config.SetAvatar(avatarUser?.avatarId);
+          Highrise.App.Config.SetAvatar(avatarUser?.avatarId);
         }
 
         if (_channels == null) {
@@ -1342,25 +1294,25 @@ namespace Highrise {
 
         } else if (channel == null) { 
           //fallback, will be set to the default channel later on
-          channel = _channels.FirstOrDefault(c => string.IsNullOrEmpty(c.partnerData) && c.isDefaultChannel);
+          channel = _channels.FirstOrDefault(c => string.IsNullOrEmpty(c.partnerData) && c.IsDefault);
         }
 
-        var defaultChannel = _channels.FirstOrDefault(c => string.IsNullOrEmpty(c.partnerData) && c.isDefaultChannel);
+        var defaultChannel = _channels.FirstOrDefault(c => string.IsNullOrEmpty(c.partnerData) && c.IsDefault);
 
         if (defaultChannel != null) {
-          AppendUser(new RoomChannelUser() { userId = id, channelId = defaultChannel.channelId });
+          AppendUser(new RoomChannelUser(id, defaultChannel.ChannelId, false, false, false));
         }
 
         if (avatarUser != null) {
           OnChannelUserChangedInternal(avatarUser);
         } else {
-          OnChannelUserChangedInternal(new RoomChannelUser() { userId = id, channelId = state.NewUserStatus.Value.RoomChannelId });
+          OnChannelUserChangedInternal(new RoomChannelUser(id, state.NewUserStatus.Value.RoomChannelId, false, false, false));
         }
 
-        if (id == Net.Net.Id) {
+        if (id == User.Local.Id) {
 
           if (channel == null) {
-            Logging.Error($"channel {state.NewUserStatus.Value.RoomChannelId} does not exist");
+            Peltabex.Log.Error($"channel {state.NewUserStatus.Value.RoomChannelId} does not exist");
             return;
           }
 
@@ -1391,7 +1343,7 @@ namespace Highrise {
 
       // Non-owners rejoin when their partner check passes. Owners rejoin when the room's
       // friends-allowed setting differs from the value stored with the connection.
-      if (!RoomPlayers.Instance.IsRoomOwner(Net.Net.Id)) {
+      if (!RoomPlayers.Instance.IsRoomOwner(User.Local.Id)) {
         //partner is the room owner
         return _connectionState.ValidateChannelPartner(_channels, _currentRoomId);
       }
@@ -1402,18 +1354,18 @@ namespace Highrise {
 
     private void OnAvatarLeftEvent(PlayerLeftRoom evt) {
 
-      var id = evt.AvatarId;
+      var id = evt.Player.UserId;
 
       _playerUserIds.Remove(id);
 
       if (_roomLoaded == false)
         return;
 
-      var user = _users?.FirstOrDefault(u => u.userId == id);
+      var user = _users?.FirstOrDefault(u => u.UserId == id);
 
       // The local user leaves only once the departing entry is the main player. Before that the
       // leave is ignored.
-      if (user != null && user.userId == Net.Net.Id) {
+      if (user != null && user.UserId == User.Local.Id) {
         //do not call Leave immediately as there is main player is still members of the players list when IsMainAvatar 
         //is updated        
 
@@ -1428,10 +1380,10 @@ namespace Highrise {
 
       _silencedPlayerIds.TryRemove(id, out _);
 
-      _users = _users?.Where(u => u.userId != id).ToArray();
+      _users = _users?.Where(u => u.UserId != id).ToArray();
 
       //lets make sure it's the same player
-      if (evt.AvatarId != _connectionState.partnerHint && !string.IsNullOrEmpty(_connectionState.partnerHint)) {
+      if (evt.Player.UserId != _connectionState.partnerHint && !string.IsNullOrEmpty(_connectionState.partnerHint)) {
         return;
       }
 
@@ -1445,9 +1397,9 @@ namespace Highrise {
         return;
       }
 
-      var isInRoom = RoomPlayers.Instance.IsUserInRoom(Net.Net.Id, out _);
+      var isInRoom = RoomPlayers.Instance.IsUserInRoom(User.Local.Id, out _);
       if (!isInRoom) {
-        Logging.Info($"leave player {id} because we're not in the room");
+        Peltabex.Log.Info($"leave player {id} because we're not in the room");
         _connectionState.ExitChannel = true;
         LeaveCurrentVoiceChannel();
       }
@@ -1457,7 +1409,7 @@ namespace Highrise {
       var users = GetAllChannelUsers();
 
       // A default channel counts only if its id is among the ids returned by GetAllChannelUsers.
-      return _channels.FirstOrDefault(x => x.isDefaultChannel && users.Contains(x.channelId));
+      return _channels.FirstOrDefault(x => x.IsDefault && users.Contains(x.ChannelId));
     }
 
     private void UpdateChannelsInternal(IEnumerable<Channel?> fbsChannels) {
@@ -1480,7 +1432,7 @@ namespace Highrise {
 
         RoomChannel copy = new RoomChannel(fbsChannels.ElementAt(i).Value);
 
-        string channelIdCopy = copy.channelId;
+        string channelIdCopy = copy.ChannelId;
         // The first copy of a duplicate channel id wins. Later duplicates leave their slot null,
         // and the slot is filtered out when _channels is stored.
         channelIdCopy = channelIds.Add(channelIdCopy) ? channelIdCopy : null;
@@ -1489,7 +1441,7 @@ namespace Highrise {
 
         channels[i] = copy;
 
-        var currentUserIds = new HashSet<string>(channels[i].allowedUserIds.Count, StringComparer.Ordinal);
+        var currentUserIds = new HashSet<string>(channels[i].AllowedUserIds.Length, StringComparer.Ordinal);
         var previousUserIds = dummyPreviousIds ?? new HashSet<string>();
 
         // In channels that need speaker invitations, speakers not on the allow-list lose speaker
@@ -1498,37 +1450,37 @@ namespace Highrise {
           //if speaker invitation was revoked, then just remove the speaker
           var speakersCopy = new HashSet<string>(_speakers, StringComparer.Ordinal);
           foreach (var speaker in speakersCopy) {
-            if (!channels[i].allowedUserIds.Keys.Contains(speaker))
+            if (!channels[i].AllowedUserIds.Contains(speaker))
               _speakers.Remove(speaker);
           }
         }
 
         bool unableToBeInTheChannel = !channels[i].ignoreAge && IsChannelInAgeRange(channels[i]);
 
-        string currentChannelId = JoinedChannel()?.channelId;
-        if (channels[i].channelId == currentChannelId) {
+        string currentChannelId = JoinedChannel()?.ChannelId;
+        if (channels[i].ChannelId == currentChannelId) {
           //we need to know who the host of the live broadcast is
           string hostId = channels[i].GetLiveBroadcastHostId();
           // In the joined channel, a user who is allowed in or friends with the owner is never
           // removed for being out of the age range. Otherwise the ban check alone decides.
-          bool isChannelAllowed = _isFriendsWithOwner || channels[i].allowedUserIds.ContainsKey(Net.Net.Id);
+          bool isChannelAllowed = _isFriendsWithOwner || channels[i].AllowedUserIds.Contains(User.Local.Id);
 
           if (hostId != null && !isChannelAllowed) {
 
             //check if we haven't been banned from this channel
-            unableToBeInTheChannel = EagleEyeDataHolder.Instance.IsUserBanned(Net.Net.Id);
+            unableToBeInTheChannel = EagleEyeDataHolder.Instance.IsUserBanned(User.Local.Id);
           }
         }
 
         //check if this particular channel has banned me
-        if (unableToBeInTheChannel || EagleEyeDataHolder.Instance.IsUserBanned(Net.Net.Id)) {
+        if (unableToBeInTheChannel || EagleEyeDataHolder.Instance.IsUserBanned(User.Local.Id)) {
           // Leaving stops the loop. Channels after this one are not copied into _channels.
           _connectionState.ExitChannel = true;
           LeaveCurrentVoiceChannel();
           break;
         }
 
-        foreach (var user in channels[i].allowedUserIds.Keys) {
+        foreach (var user in channels[i].AllowedUserIds) {
           if (userIds.Add(user))
             currentUserIds.Add(user);
           newSpeakers.Add(user);
@@ -1538,19 +1490,20 @@ namespace Highrise {
         // Find removed users
         foreach (var prevId in previousUserIds) {
           if (currentUserIds.Contains(prevId)) continue;
-          if (channels[i].allowedUserIds.Keys.Contains(prevId))
+          if (channels[i].AllowedUserIds.Contains(prevId))
             continue;
           newSpeakers.Remove(prevId);
           userIds.Remove(prevId);
 
-          if (_activeChannel.ActiveChannelId == channels[i].channelId && prevId == Net.Net.Id) {
-            _ = CoreUI.Instance.AlertAsync(Localization.Key._you_were_kicked_from_the_invite_only_channel);
+          if (_activeChannel.ActiveChannelId == channels[i].ChannelId && prevId == User.Local.Id) {
+            Peltabex.UI.UIModalDialog.Open(Highrise.App.Loc.Get("voice"), Highrise.App.Loc.Get("_you_were_kicked_from_the_invite_only_channel"), Highrise.App.Loc.Get("ok"), null, null);
           }
 
         }
       }
 
       _channels = channels.Where(c => c != null).ToArray();
+      UpdateUsers(fbsChannels.Where(c => c != null).SelectMany(c => RoomChannelUser.FromChannel(c.Value)).Where(u => u != null).ToArray());
 
       //remove the speakers that left
       if (_speakers != null) {
@@ -1575,7 +1528,7 @@ namespace Highrise {
       } else if (_connectionState.desiredState == ConnectionState.Connected) {
 
         var channel = VoiceChannel() ?? GetDefaultChannel();
-        if (channel != null && channel.isLiveBroadcast) {
+        if (channel != null && channel.IsLiveBroadcast) {
           _isFriendsWithOwner = RoomPermission.Instance.IsFriendsAllowed;
           // Entering a live broadcast from outside resets the connection and takes the friends
           // flag from the room permissions.
@@ -1594,23 +1547,23 @@ namespace Highrise {
         return;
       }
 
-      if (channel.isLiveBroadcast) {
+      if (channel.IsLiveBroadcast) {
         LiveBroadcastLeftReason.Instance.SetReason(LiveBroadcastLeftReason.UserLeftAction.Left);
         HeadlessLauncher.Instance.StartLiveBroadcastHandlers();
         BroadcastCountDown.Instance.StartTimer();
       }
 
-      bool updateSelf = users.Any(u => u.userId == Net.Net.Id);
-      var user = users.FirstOrDefault(u => u.userId == Net.Net.Id);
+      bool updateSelf = users.Any(u => u.UserId == User.Local.Id);
+      var user = users.FirstOrDefault(u => u.UserId == User.Local.Id);
 
       // Rejoin when the user is transformed, when the owner-friend relation of the current channel
       // changed, or when the server's channel differs from the joined connection.
-      if ((user != null && user.role == ChannelUserRole.Unleashed) ||
+      if ((user != null && user.UserRole == ChannelUserRole.Unleashed) ||
         (updateSelf == false &&
          _isFriendsWithOwner != channel.isFriendsWithOwner &&
-         channel.channelId == _connectionState.CurrentChannelId()) ||
+         channel.ChannelId == _connectionState.CurrentChannelId()) ||
          (_isFriendsWithOwner && !channel.isFriendsWithOwner) || !_connectionState.ExitChannel && _connectionState.state != ConnectionState.Joining &&
-         _channels != null && _connectionState.GetVoiceConnection(_channels)?.channelId != channel.channelId &&
+         _channels != null && _connectionState.GetVoiceConnection(_channels)?.ChannelId != channel.ChannelId &&
          _connectionState.GetVoiceConnection(_channels)?.status == ChannelJoinStatus.Joined) {
 
         CancelAsyncContext(_joinContext);
@@ -1618,8 +1571,8 @@ namespace Highrise {
 
         // Transformed users join with the Transform type, which also switches the popup shown on
         // join.
-        var needPopup = user != null && user.role == ChannelUserRole.Unleashed;
-        _ = JoinChannelInternal(channel.channelId, needPopup ? ChannelJoinType.Transform : ChannelJoinType.None);
+        var needPopup = user != null && user.UserRole == ChannelUserRole.Unleashed;
+        _ = JoinChannelInternal(channel.ChannelId, needPopup ? ChannelJoinType.Transform : ChannelJoinType.Default);
       }
 
       if (_channels == null || updateSelf == false)
@@ -1628,7 +1581,7 @@ namespace Highrise {
       foreach (var c in _channels) {
 
         //change only the connection status as we want to update the UI button as soon as it's possible
-        if (c.channelId == channel.channelId) {
+        if (c.ChannelId == channel.ChannelId) {
           UpdateUsers(users);
           break;
         }
@@ -1642,16 +1595,16 @@ namespace Highrise {
     void StartLiveBroadcastCoroutine() {
       // Only one end watcher runs at a time. A new start stops the old one.
       if (_liveBroadcastCoroutine != null) {
-        StopCoroutine(_liveBroadcastCoroutine);
+        UserInterfaceSystem.StopCoroutine(_liveBroadcastCoroutine);
         _liveBroadcastCoroutine = null;
       }
 
-      _liveBroadcastCoroutine = StartCoroutine(EndLiveBroadcastCoroutine());
+      _liveBroadcastCoroutine = UserInterfaceSystem.RunCoroutine(EndLiveBroadcastCoroutine());
     }
 
     private bool HasJoinedLiveBroadcastExpired() {
       var channel = JoinedChannel();
-      if (channel == null || !channel.IsLiveBroadcast()) {
+      if (channel == null || !channel.IsLiveBroadcast) {
         return false;
       }
 
@@ -1666,7 +1619,7 @@ namespace Highrise {
     }
 
     void LeaveCurrentVoiceChannel() {
-      Logging.Info($"LeaveCurrentVoiceChannel {_connectionState.state} {_connectionState.voiceChannelId}");
+      Peltabex.Log.Info($"LeaveCurrentVoiceChannel {_connectionState.state} {_connectionState.VoiceChannelId}");
 
       // Repeated leaves are no-ops. The server is not told, only the voice layer and the local
       // state change.
@@ -1695,6 +1648,7 @@ namespace Highrise {
 
     // Ends the live broadcast coroutine if no one is in the channel OR it is time
     private IEnumerator EndLiveBroadcastCoroutine() {
+      yield return new WaitUntil(IsLiveBroadcast);
       yield return new WaitUntil(() => HasJoinedLiveBroadcastExpired() || !IsLiveBroadcast());
 
       // Waits until the broadcast expires or stops. A broadcast still running is ended on the
@@ -1717,14 +1671,14 @@ namespace Highrise {
       }
       
       //reward listeners by gifting bonus time -> +1 extra minute per gift
-      string userId = Net.Net.Id;
+      string userId = User.Local.Id;
 
       //only host gets extra time when the listener gifts
-      if (channel.IsHostInLiveBroadcast() && evt.SenderUserId != userId) {
+      if (channel.IsHostInLiveBroadcast() && evt.RoomBoost.UserId != userId) {
 
         ExtendLiveBroadcastTimeAsync();
 
-      } else if (evt.SenderUserId != userId && BroadcastCountDown.Instance != null) {
+      } else if (evt.RoomBoost.UserId != userId && BroadcastCountDown.Instance != null) {
         //for the listener, update the client side countdown visualization
 
         BroadcastCountDown.Instance.StartTimer();
@@ -1734,18 +1688,18 @@ namespace Highrise {
         return;
       
       //handle the gift notification for the currently opened liveBroadcast channel
-      ChannelsUpdatedHandler.instance.NotifyFeedback(channel.channelId, $"{RoomPlayers.Instance.GetDisplayName(evt.SenderUserId)} has boosted this live broadcast! You now have +1 minute!", false);
+      ChannelsUpdatedHandler.instance.NotifyFeedback(channel.ChannelId, $"{RoomPlayers.Instance.GetDisplayName(evt.RoomBoost.UserId)} has boosted this live broadcast! You now have +1 minute!", false);
       
       //when timer is dead launch the popup
       if (LiveBroadcastClosed.instance != null && LiveBroadcastClosed.instance.isActiveAndEnabled){
         //if you gifted to the live broadcast you are in,
         //if you are gifting with a linklet from my room or another room, for example in search results, don't bother
-        StartCoroutine(CloseLiveBroadcast.CloseLiveBroadcastAfterOneFrame());
+        UserInterfaceSystem.RunCoroutine(CloseLiveBroadcast.CloseLiveBroadcastAfterOneFrame());
       }
 
     }
 
-    void OnVoiceSpeakersUpdated(VoiceSpeakersUpdated evt) { 
+    void OnVoiceSpeakersUpdated(Peltabex.Signals.VoiceSpeakersUpdated evt) { 
       // Ignored unless proximity speakers are tracked or a live broadcast is joined.
       if (_proximitySpeakerCount == 0 && !IsLiveBroadcast()) {
         return;
@@ -1753,7 +1707,7 @@ namespace Highrise {
 
       //NOTE: maybe instead count RoomChannelUsers that are inactive and terminate only them?
       //RoomChannelUsers could be connected to the voice channel for whatever reason while also not being in the speakers list
-      if (evt.Count > 0) {
+      if (evt.Speakers.Length > 0) {
         // Only an empty speaker list triggers clean-up. The debounced action ends the live
         // broadcast if no channel is current.
         return;
@@ -1772,15 +1726,15 @@ namespace Highrise {
 
     void OnPlayerStatusChanged(PlayerStatusChanged evt) {
       bool needUpdateSilenceUsers = false;
-      Logging.Info($"OnPlayerStatusChanged senderUserId:{evt.SenderUserId} otherPlayerId:{evt.OtherPlayerId} HasSilenced:{evt.Change.HasMask(PlayerDataChange.IsSilenced)}");
+      Peltabex.Log.Info($"OnPlayerStatusChanged senderUserId:{evt.SenderUserId} otherPlayerId:{evt.OtherPlayerId} HasSilenced:{evt.Change.HasFlag(PlayerDataChange.IsSilenced)}");
       // Status changes sent by the local user come from its own moderation actions and are ignored
       // here.
-      if(evt.SenderUserId == Net.Net.Id) {
+      if(evt.SenderUserId == User.Local.Id) {
         // moderating other players
         return;
       }
            
-      if(evt.Change.HasMask(PlayerDataChange.IsSilenced)) {
+      if(evt.Change.HasFlag(PlayerDataChange.IsSilenced)) {
         var toggledPlayerId = evt.OtherPlayerId;
         // An OtherPlayerId of 0 means the change is about the event's main player.
         if(toggledPlayerId == 0) {
@@ -1792,7 +1746,7 @@ namespace Highrise {
 
           // if it's livebroadcast - just silence the user the remaining logic only useful for desktop clients
 
-          ToggleUserSilenced(data.userId, data.isMuted, UserSilenceReason.Moderation);
+          ToggleUserSilenced(data.UserId, data.IsMuted, UserSilenceReason.Moderation);
         }
 
         if (IsLiveBroadcast()) {
@@ -1802,25 +1756,25 @@ namespace Highrise {
                 
         // need update on people that are already in voice chat here
         int count = evt.IdEvent.Value.NewUserStatus.Value.RoomChannelUser.Count;
-        Logging.Info($"Update silence state count:{count}");
+        Peltabex.Log.Info($"Update silence state count:{count}");
         for(int i = 0; i < count; ++i) {
 
           if (!court.highriseusers.HighriseUsers.AvatarIdToPlayerId(_currentInstanceId, evt.IdEvent.Value.NewUserStatus.Value.RoomChannelUser.Keys[i], out var playerId)) {
-            Logging.Warning($"Can't get player data for avatarId {evt.IdEvent.Value.NewUserStatus.Value.RoomChannelUser.Keys[i]} on player mute - probabaly playerId has changed");
+            Peltabex.Log.Warning($"Can't get player data for avatarId {evt.IdEvent.Value.NewUserStatus.Value.RoomChannelUser.Keys[i]} on player mute - probabaly playerId has changed");
             continue;
           }
 
           var player = RoomPlayers.Instance.GetPlayer(playerId);
 
-          Logging.Info($"Try update silence status on player userId:{player.userId},{player.isMuted} prev status:{_silencedPlayerIds.ContainsKey(player.userId)}");
+          Peltabex.Log.Info($"Try update silence status on player userId:{player.UserId},{player.IsMuted} prev status:{_silencedPlayerIds.ContainsKey(player.UserId)}");
           needUpdateSilenceUsers = true;
           
           // Only users already silenced here are released. Every listed user still triggers a
           // refresh.
-          if(!_silencedPlayerIds.ContainsKey(player.userId)) {
+          if(!_silencedPlayerIds.ContainsKey(player.UserId)) {
             continue;
           }
-          ToggleUserSilenced(player.userId, false, UserSilenceReason.Moderation);
+          ToggleUserSilenced(player.UserId, false, UserSilenceReason.Moderation);
         }
         
       } else if(IsLiveBroadcast() == false) {
@@ -1836,24 +1790,24 @@ namespace Highrise {
           // users known only from the room get channel entries.
           playerData.wasOnTheServer = true;
           if(!wasOnServer) {
-            Logging.Info($"Player {playerData.userId} status was updated but wasOnServer was false - refire avatar joined event");
+            Peltabex.Log.Info($"Player {playerData.UserId} status was updated but wasOnServer was false - refire avatar joined event");
             if(playerData != null) {
-              UpdateUser(playerData.userId);
-              OnAvatarJoinedEvent(new PlayerJoinedRoom(playerData.userId, user.channelId, evt));
+              UpdateUser(playerData.UserId);
+              OnAvatarJoinedEvent(new PlayerJoinedRoom(playerData.UserId, user.ChannelId, evt));
             }
           }
         }
       }
 
       if(needUpdateSilenceUsers) {
-        Logging.Info($"NEED UPDATE SILENCED_USERS -> REFRESH");
+        Peltabex.Log.Info($"NEED UPDATE SILENCED_USERS -> REFRESH");
         RefreshSilencedUsers();
       }
     }
 
     public bool VoiceTutorialShown {
-      get { return Config.GetBool(Constants.VoiceTutorialShown); }
-      set { Config.SetBool(Constants.VoiceTutorialShown, value); }
+      get { return PlayerPrefs.GetInt(Constants.VoiceTutorialShown, 0) == 1; }
+      set { PlayerPrefs.SetInt(Constants.VoiceTutorialShown, value ? 1 : 0); }
     }
 
     public bool IsUserInRoom(string userId) {
@@ -1863,18 +1817,18 @@ namespace Highrise {
     public void SilenceUser(User user, bool isSilenced) {
       var connection = _connectionState.GetVoiceConnection(_channels);
       if (connection == null || connection.state != ConnectionState.Connected) return;
-      var channelId = connection.channel.channelId;
+      var channelId = connection.channel.ChannelId;
 
-      var roomUser = _users.FirstOrDefault(u => u.userId == user.id && u.channelId == channelId);
-      roomUser.isSilenced = isSilenced;
-      roomUser.silenceReason = UserSilenceReason.Moderation;
+      var roomUser = _users.FirstOrDefault(u => u.UserId == user.Id && u.ChannelId == channelId);
+      roomUser.IsSilenced = isSilenced;
+      roomUser.SilenceReason = UserSilenceReason.Moderation;
       // Replaces the matching entry in place, so other users keep their positions.
-      _users = _users.Select(u => u.userId == user.id && u.channelId == channelId ? roomUser : u).ToArray();
+      _users = _users.Select(u => u.UserId == user.Id && u.ChannelId == channelId ? roomUser : u).ToArray();
 
       if (isSilenced) {
-        ToggleUserSilenced(roomUser.userId, true, UserSilenceReason.Moderation, user);
+        ToggleUserSilenced(roomUser.UserId, true, UserSilenceReason.Moderation, user);
       } else {
-        ToggleUserSilenced(roomUser.userId, false, UserSilenceReason.Moderation, user);
+        ToggleUserSilenced(roomUser.UserId, false, UserSilenceReason.Moderation, user);
       }
     }
 
@@ -1889,36 +1843,36 @@ namespace Highrise {
     public bool IsUserBlocked(string userId) {
       if (!_connectionState.ExitChannel && _users != null) {
         foreach (var user in _users) {
-          if (user.userId != Net.Net.Id) continue;
+          if (user.UserId != User.Local.Id) continue;
 
           var connection = _connectionState.GetVoiceConnection(_channels);
 
           if (connection == null) return false;
-          return (connection.channelId == user.channelId && connection.channel.isDefaultChannel == false);
+          return (connection.ChannelId == user.ChannelId && connection.channel.IsDefault == false);
         }
       }
       return false;
     }
 
     private void ShowTrustAndSafetyPopup(string channelId, ChannelJoinType joinType) {
-      var channel = _channels?.FirstOrDefault(c => c.channelId == channelId);
+      var channel = _channels?.FirstOrDefault(c => c.ChannelId == channelId);
 
-      if (channel != null && !channel.isDefaultChannel) {
-        var title = channel.accessPolicy == ChannelAccessPolicy.InviteOnly ? Localization.Key.private_room : Localization.Key.manage_private;
-        title = channel.isLiveBroadcast ? Localization.Key.manage_condo : title;
-        title = joinType == ChannelJoinType.Transform ? Localization.Key.unleashed_voice_transform : title;
-        var header = Localization.GetString(title);
+      if (channel != null && !channel.IsDefault) {
+        var title = channel.AccessPolicy == ChannelAccessPolicy.Private ? "private_room" : "manage_private";
+        title = channel.IsLiveBroadcast ? "manage_condo" : title;
+        title = joinType == ChannelJoinType.Transform ? "unleashed_voice_transform" : title;
+        var header = Highrise.App.Loc.Get(title);
 
         string description;
         if (joinType == ChannelJoinType.Transform) {
-          description = Localization.GetString(Localization.Key.unleashed_transform_desc);
+          description = Highrise.App.Loc.Get("unleashed_transform_desc");
         } else {
-          var key = channel.isLiveBroadcast ? Localization.Key._joined_channel_live_broadcast_welcome : Localization.Key._joined_channel_welcome;
-          var message = Localization.GetString(key);
-          description = channel.isLiveBroadcast ? message : string.Format(message, channel.displayName);
+          var key = channel.IsLiveBroadcast ? "_joined_channel_live_broadcast_welcome" : "_joined_channel_welcome";
+          var message = Highrise.App.Loc.Get(key);
+          description = channel.IsLiveBroadcast ? message : string.Format(message, channel.Name);
         }
 
-        CoreUI.Instance.ShowVoiceRoomTrustAndSafetyPopup(header, description, joinType == ChannelJoinType.Transform);
+        Peltabex.UI.UIModalDialog.Open(header, description, Highrise.App.Loc.Get("ok"), null, null);
       }
     }
 
@@ -1930,7 +1884,7 @@ namespace Highrise {
 
       foreach (var oldUser in _users) {
         foreach (var userId in userIds) {
-          if (oldUser.userId == userId) {
+          if (oldUser.UserId == userId) {
             users.Add(oldUser);
           }
         }
@@ -1939,9 +1893,9 @@ namespace Highrise {
       string connectionChannelId = _connectionState.CurrentChannelId();
       //Insert missing values to the users
       foreach (var userId in userIds) {
-        if (!_users.Any(u => u.userId == userId)) {
+        if (!_users.Any(u => u.UserId == userId)) {
           // Users missing from _users are placed in the channel of the current connection.
-          users.Add(new RoomChannelUser() { userId = userId, channelId = connectionChannelId });
+          users.Add(new RoomChannelUser(userId, connectionChannelId, false, false, false));
         }
       }
 
@@ -1951,30 +1905,30 @@ namespace Highrise {
     void UpdateUsers(IEnumerable<RoomChannelUser> users) {
       var copy = _users?.ToList() ?? new List<RoomChannelUser>();
       foreach (var user in users) {
-        if (user.userId != Net.Net.Id)
+        if (user.UserId != User.Local.Id)
           continue;
 
         var currentChannelId = _connectionState.CurrentChannelId();
-        if (currentChannelId == null || user.channelId != currentChannelId)
+        if (currentChannelId == null || user.ChannelId != currentChannelId)
           continue;
 
         var lastConnectedUser = _connectionState.GetVoiceConnectionUser(_channels);
-        if (lastConnectedUser != null && lastConnectedUser.role != user.role) {
-          ToggleUserSilenced(user.userId, user.isSilenced, UserSilenceReason.Moderation);
+        if (lastConnectedUser != null && lastConnectedUser.UserRole != user.UserRole) {
+          ToggleUserSilenced(user.UserId, user.IsSilenced, UserSilenceReason.Moderation);
         }
       }
 
       // Incoming users are placed first and UnionBy keeps the first entry per userId, so they
       // replace stored entries. With stored [a1, b1] and incoming [b2], the result is [b2, a1].
-      _users = users.OrderBy(u => u.userId).UnionBy(copy.OrderBy(u => u.userId), u => u.userId)
+      _users = users.OrderBy(u => u.UserId).UnionBy(copy.OrderBy(u => u.UserId), u => u.UserId)
         .ToArray();
     }
 
     bool AppendUser(RoomChannelUser user) {
       // Adds only users not yet listed. The transform version is copied from the room player data.
-      if (_users == null || _users?.Any(u => u.userId == user.userId) == false) {
+      if (_users == null || _users?.Any(u => u.UserId == user.UserId) == false) {
 
-        user.transformVersion = RoomPlayers.Instance.GetPlayer(user.userId).transformVersion;
+        user.transformVersion = RoomPlayers.Instance.GetPlayer(user.UserId).transformVersion;
 
         UpdateUsers(new[] { user });
         return true;
@@ -1984,14 +1938,14 @@ namespace Highrise {
 
 
     private void OnUserBlocked(UserBlocked evt) {
-      ShouldSilenceOnBlock(evt.BlockedUserId);
+      ShouldSilenceOnBlock(evt.User?.Id);
     }
 
     private void RefreshSilencedUsers() {
       CancelAsyncContext(_silencedUpdateContext);
       _silencedUpdateContext = new AsyncContext();
 
-      if (LocalPlayer.singleton == null) {
+      if (Highrise.VirtualWorld.Room.Current?.LocalPlayer == null) {
         return;
       }
 
@@ -1999,9 +1953,9 @@ namespace Highrise {
       if (connection == null || connection.state != ConnectionState.Connected) {
         return;
       }
-      var channelId = connection.channel.channelId;
+      var channelId = connection.channel.ChannelId;
 
-      var players = new Dictionary<string, PlayerData>();
+      var players = new Dictionary<string, RoomPlayers.Player>();
       HashSet<string> userIdsToUpdate = new(16);
 
       BuildSilencedUsersList(channelId, userIdsToUpdate, players);
@@ -2011,33 +1965,28 @@ namespace Highrise {
       foreach (var id in _users) {
         // Only users being refreshed are dropped, and only when they are no longer among the
         // room's player ids.
-        if (!userIdsToUpdate.Contains(id.userId)) continue;
-        if (_playerUserIds.Contains(id.userId)) continue;
+        if (!userIdsToUpdate.Contains(id.UserId)) continue;
+        if (_playerUserIds.Contains(id.UserId)) continue;
 
-        _users = _users.Where(u => u.userId != id.userId).ToArray();
+        _users = _users.Where(u => u.UserId != id.UserId).ToArray();
       }
 
-      Logging.Info($"CHECK SILENCED PLAYERS {userIdsToUpdate.Count}");
+      Peltabex.Log.Info($"CHECK SILENCED PLAYERS {userIdsToUpdate.Count}");
 
       foreach (var id in userIdsToUpdate) {
         if (!players.TryGetValue(id, out var player)) {
-          Logging.Error($"Can't find player data on user {id}");
+          Peltabex.Log.Error($"Can't find player data on user {id}");
           continue;
         }
 
-        Logging.Info($"Update silenced state userId:{id} won't create reason {player.isMuted}");
+        Peltabex.Log.Info($"Update silenced state userId:{id} won't create reason {player.IsMuted}");
 
-        if (_users?.Any(u => u.userId == id) == false) {
-          AppendUser(new RoomChannelUser {
-            userId = player.userId,
-            channelId = channelId,
-            isSilenced = player.isMuted,
-            silenceReason = UserSilenceReason.Moderation
-          });
+        if (_users?.Any(u => u.UserId == id) == false) {
+          AppendUser(new RoomChannelUser(player.UserId, channelId, false, false, false) { IsSilenced = player.IsMuted, SilenceReason = UserSilenceReason.Moderation });
         }
 
         // Each refreshed user is silenced locally, even if their player data shows them unmuted.
-        ToggleUserSilenced(player.userId, true, UserSilenceReason.Moderation);
+        ToggleUserSilenced(player.UserId, true, UserSilenceReason.Moderation);
       }
     }
 
@@ -2059,8 +2008,8 @@ namespace Highrise {
 
       // In live broadcasts, silencing the local user mutes it. The next mute or deafen event is
       // then ignored, so it is not taken as a user toggle.
-      if (VoiceChannel()?.isLiveBroadcast == true) {
-        if (userId == Net.Net.Id) {
+      if (VoiceChannel()?.IsLiveBroadcast == true) {
+        if (userId == User.Local.Id) {
           _connectionState.SetMute(isSilenced);
           _ignoreLocalMuteDeafenUpdate = true;
         }
@@ -2081,7 +2030,7 @@ namespace Highrise {
       }
 
       var channelId = GetCurrentChannelId();
-      if (channelId.IsNullOrEmpty()) {
+      if (string.IsNullOrEmpty(channelId)) {
         return;
       }
 
@@ -2091,23 +2040,15 @@ namespace Highrise {
 
       var newUsers = new List<RoomChannelUser>();
       foreach (var u in _users) {
-        var isSilenced = _silencedPlayerIds.ContainsKey(u.userId);
-        var silenceReason = isSilenced ? _silencedPlayerIds[u.userId] : UserSilenceReason.Moderation;
+        var isSilenced = _silencedPlayerIds.ContainsKey(u.UserId);
+        var silenceReason = isSilenced ? _silencedPlayerIds[u.UserId] : UserSilenceReason.Moderation;
 
         // The local user's entry is kept as is. Others are rebuilt with mute and deafen cleared
         // and silence taken from the dictionary.
-        if (u.userId == Net.Net.Id) {
+        if (u.UserId == User.Local.Id) {
           newUsers.Add(u);
         } else {
-          newUsers.Add(new RoomChannelUser {
-            userId = u.userId,
-            channelId = u.channelId,
-            isMuted = false,
-            isDeafened = false,
-            isSilenced = isSilenced,
-            silenceReason = silenceReason,
-            isSpeaker = u.isSpeaker
-          });
+          newUsers.Add(new RoomChannelUser(u.UserId, u.ChannelId, u.IsSpeaker, false, false) { IsSilenced = isSilenced, SilenceReason = silenceReason });
         }
       }
       UpdateUsers(newUsers);
@@ -2115,7 +2056,7 @@ namespace Highrise {
 
     private void UpdateSilencedUsersStateOnConnect() {
       var channelId = GetCurrentChannelId();
-      if (channelId.IsNullOrEmpty()) {
+      if (string.IsNullOrEmpty(channelId)) {
         return;
       }
 
@@ -2125,21 +2066,157 @@ namespace Highrise {
 
       var newUsers = new List<RoomChannelUser>();
       foreach(var u in _users) {
-        var isSilenced = _silencedPlayerIds.ContainsKey(u.userId);
-        var silenceReason = isSilenced ? _silencedPlayerIds[u.userId] : UserSilenceReason.Moderation;
+        var isSilenced = _silencedPlayerIds.ContainsKey(u.UserId);
+        var silenceReason = isSilenced ? _silencedPlayerIds[u.UserId] : UserSilenceReason.Moderation;
         // Before connecting, silenced users are marked muted so the voice layer starts with them
         // muted.
-        newUsers.Add(new RoomChannelUser {
-          userId = u.userId,
-          channelId = u.channelId,
-          isMuted = isSilenced,
-          isDeafened = false,
-          isSilenced = isSilenced,
-          silenceReason = silenceReason,
-          isSpeaker = u.isSpeaker
-        });
+        newUsers.Add(new RoomChannelUser(u.UserId, u.ChannelId, u.IsSpeaker, isSilenced, false) { IsSilenced = isSilenced, SilenceReason = silenceReason });
       }
       UpdateUsers(newUsers);
+    }
+
+    /// <summary>
+    /// Keeps the connection, hands its mute and deafen to the voice layer unless told not to, and
+    /// tells the views.
+    /// </summary>
+    private void UpdateConnectionStateInternal(UserChannelConnection connection, bool preventMuteDeafenReport = false) {
+      _connectionState = connection;
+
+      if (!preventMuteDeafenReport && !_ignoreLocalMuteDeafenUpdate && _activeChannel != null) {
+        _activeChannel.SetMute(connection.IsMuted);
+        _activeChannel.SetSpeakerMute(connection.IsDeafened);
+      }
+      _ignoreLocalMuteDeafenUpdate = false;
+
+      Peltabex.Signal.Send(new RoomChannelsConnectionChanged { Connection = connection });
+    }
+
+    private static void CancelAsyncContext(AsyncContext context) {
+      context?.Cancel();
+    }
+
+    /// <summary>
+    /// A deafened user hears no one and is heard by no one: deafening mutes too.
+    /// </summary>
+    private void CheckDeafen() {
+      if (_connectionState.IsDeafened) {
+        _connectionState.IsMuted = true;
+      }
+    }
+
+    private string GetCurrentChannelId() {
+      return _connectionState.CurrentChannelId();
+    }
+
+    /// <summary>
+    /// The user no longer wants to be in a channel: the voice layer leaves and the server is told.
+    /// </summary>
+    private void LeaveChannel() {
+      _connectionState.desiredState = ConnectionState.Disconnected;
+      LeaveCurrentVoiceChannel();
+      Disconnect();
+    }
+
+    /// <summary>
+    /// The session ended: the room's channels and users are dropped and the connection is reset.
+    /// </summary>
+    private void Logout() {
+      CancelAsyncContext(_joinContext);
+      _joinContext = null;
+      _channels = null;
+      _users = null;
+      UpdateConnectionStateInternal(new UserChannelConnection {
+        state = ConnectionState.Disconnected,
+        desiredState = ConnectionState.Disconnected
+      });
+    }
+
+    /// <summary>
+    /// The voice layer's active speakers: how many speak in the proximity channel.
+    /// </summary>
+    private void UpdateSpeakers(string[] speakerIds) {
+      _proximitySpeakerCount = speakerIds.Length;
+    }
+
+    /// <summary>
+    /// Takes the speaker role from everyone this user made a speaker, and forgets them.
+    /// </summary>
+    private void RemoveSpeakersFromVoiceChannel() {
+      var channelId = _connectionState.CurrentChannelId();
+      foreach (var speaker in _speakers.ToArray()) {
+        _ = UpdateChannelUserInternal(speaker, channelId, isSpeaker: false);
+      }
+      _speakers.Clear();
+      _proximitySpeakerCount = 0;
+    }
+
+    /// <summary>
+    /// A live broadcast whose host is no longer in the room is to be left.
+    /// </summary>
+    private bool ShouldJoinLiveBroadcast() {
+      var hostId = JoinedChannel()?.GetLiveBroadcastHostId();
+      return !string.IsNullOrEmpty(hostId) && !_playerUserIds.Contains(hostId);
+    }
+
+    private bool CanFriendJoinLiveBroadcast(RoomChannel channel) {
+      return channel.IsLiveBroadcast && channel.isFriendsWithOwner && _isFriendsWithOwner;
+    }
+
+    /// <summary>
+    /// The owner of a channel: the partner of a call, or the room's owner for the room's channels.
+    /// </summary>
+    private bool IsChannelOwner(string userId, RoomChannel channel) {
+      return string.IsNullOrEmpty(channel.partnerData) ? RoomPlayers.Instance.IsRoomOwner(userId) : channel.partnerData == userId;
+    }
+
+    private bool CanModerateChannels(string userId, RoomChannel channel) {
+      return RoomPlayers.Instance.TryGetPlayer(userId, out var user) && CanModerateChannels(user);
+    }
+
+    private bool HasTransformPermissions() {
+      return HasPerms(User.PERMISSION_MODERATE_CAMERA);
+    }
+
+    private bool HasPerms(string permission) {
+      return RoomPlayers.Instance.HasPermission(User.Local.Id, permission);
+    }
+
+    /// <summary>
+    /// The ids of the channels that have users in them.
+    /// </summary>
+    private HashSet<string> GetAllChannelUsers() {
+      return new HashSet<string>((_users ?? new RoomChannelUser[0]).Select(u => u.ChannelId));
+    }
+
+    /// <summary>
+    /// The users of the channel that the room has silenced, with their players.
+    /// </summary>
+    private void BuildSilencedUsersList(string channelId, HashSet<string> userIdsToUpdate, Dictionary<string, RoomPlayers.Player> players) {
+      foreach (var id in _silencedPlayerIds.Keys) {
+        var player = RoomPlayers.Instance.GetPlayer(id);
+        if (player == null) continue;
+        players[id] = player;
+        userIdsToUpdate.Add(id);
+      }
+    }
+
+    private bool MyChannelUser(out RoomChannelUser user) {
+      user = _users?.FirstOrDefault(u => u.UserId == User.Local.Id);
+      return user != null;
+    }
+
+    /// <summary>
+    /// A blocked user in the channel this user is in is silenced for this user.
+    /// </summary>
+    private void ShouldSilenceOnBlock(string userId) {
+      if (string.IsNullOrEmpty(userId) || _users == null) return;
+      if (_users.Any(u => u.UserId == userId && u.ChannelId == _connectionState.CurrentChannelId())) {
+        ToggleUserSilenced(userId, true, UserSilenceReason.Block);
+      }
+    }
+
+    private bool CanManageChannel(string userId) {
+      return CanManageChannel(GetUserChannel(userId));
     }
   }
 }

@@ -9,6 +9,14 @@ namespace Highrise
         public bool IsSpeaker { get; private set; }
         public bool IsMuted { get; private set; }
         public bool IsDeafened { get; private set; }
+        public bool IsSilenced { get; set; }
+        internal UserSilenceReason SilenceReason { get; set; }
+        public ChannelUserRole UserRole { get; set; }
+        /// <summary>
+        /// The avatar the user is in the room as, and the version of its transformation.
+        /// </summary>
+        public string avatarId { get; set; }
+        public int transformVersion { get; set; }
 
         public RoomChannelUser(string userId, string channelId, bool isSpeaker, bool isMuted, bool isDeafened)
         {
@@ -19,13 +27,10 @@ namespace Highrise
             IsDeafened = isDeafened;
         }
 
-        /// <summary>
-        /// Leaves ChannelId null; FromChannel sets it afterwards, because the FlatBuffers user
-        /// entry carries no channel id of its own.
-        /// </summary>
         public RoomChannelUser(fbs.room.channel.ChannelUser channel)
         {
             UserId = channel.UserId;
+            ChannelId = channel.ChannelId;
             IsSpeaker = channel.IsSpeaker;
             IsMuted = channel.IsMuted;
             IsDeafened = channel.IsDeafened;

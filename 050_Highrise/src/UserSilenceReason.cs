@@ -8,5 +8,6 @@ namespace Highrise;
 enum UserSilenceReason
 {
     Block,
-    Deafen
+    Deafen,
+    Moderation
 }

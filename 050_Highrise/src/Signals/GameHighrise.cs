@@ -18,6 +18,19 @@ namespace Highrise.Signals {
   public struct PlayerJoinedRoom : ISignal {
     public IPlayer Player;
     public Highrise.VirtualWorld.Room Room;
+    public string ChannelId;
+    public PlayerStatusChanged StatusEvent;
+    private string _avatarId;
+    /// <summary>
+    /// The user id the player is in the room as.
+    /// </summary>
+    public string AvatarId => _avatarId ?? Player?.UserId;
+
+    public PlayerJoinedRoom(string avatarId, string channelId, PlayerStatusChanged statusEvent) : this() {
+      _avatarId = avatarId;
+      ChannelId = channelId;
+      StatusEvent = statusEvent;
+    }
     /// <summary>
     /// Always null; the signal carries no avatar reference, so handlers must not rely on this to
     /// reach the player's avatar.

@@ -121,6 +121,7 @@ namespace Highrise.VirtualWorld
             // The room as the server describes it: its info (and address), layout, rights and moderators.
             Info = serializedRoom.Info.HasValue ? new RoomInfo(serializedRoom.Info.Value, null) : new RoomInfo();
             LayoutName = serializedRoom.LayoutName;
+            Serialized = serializedRoom;
             _canModerate = serializedRoom.CanModerate;
             _canDesign = serializedRoom.CanDesign;
             ModeratorIds = Enumerable.Range(0, connectRoomResponse?.ModeratorIdsLength ?? 0).Select(i => connectRoomResponse.Value.ModeratorIds(i)).ToArray();

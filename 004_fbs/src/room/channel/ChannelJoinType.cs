@@ -9,6 +9,7 @@ namespace fbs.room.channel
 		Default,
 		// Token: 0x040001DF RID: 479
 		[Cpp2ILInjected.Token(Token = "0x40001DF")]
-		Speaker
+		Speaker,
+		Transform
 	}
 }

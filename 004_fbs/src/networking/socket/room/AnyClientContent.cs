@@ -53,5 +53,6 @@ namespace fbs.networking.socket.room
 		channel_UpdateChannelRequest = 41,
 		channel_UpdateChannelUserRequest = 42,
 		channel_GetChannelAllowedUsersRequest = 43,
+		channel_LeaveOccupiedChannelRequest = 44,
 	}
 }
