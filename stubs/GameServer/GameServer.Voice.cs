@@ -1,8 +1,9 @@
 // The game server's stand-in, room voice: each room's voice channel (room.channel's
-// JoinChannelRequest, UpdateChannelUserRequest, ChannelUserChangedEvent, ChannelsUpdatedEvent).
+// JoinChannelRequest, UpdateChannelUserRequest, LeaveOccupiedChannelRequest, ChannelUserChangedEvent,
+// ChannelsUpdatedEvent).
 // It keeps each room's channel members and their mute/deafen state in memory, issues a voice
 // token on each join, tells the others in the room of a join or change, and of a leave when
-// the member leaves the room.
+// the member leaves the channel or the room. The channel lists all those in the room.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -117,6 +118,23 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// LeaveOccupiedChannelRequest { OriginEntityId }: the user leaves its room's voice channel,
+		/// unanswered (the client does not wait); the others are told as on a room leave.
+		/// </summary>
+		private async Task LeaveOccupiedChannelAsync(Connection connection, string id, Table request)
+		{
+			RoomState room;
+			Connection[] others;
+			lock (_gate)
+			{
+				room = connection.Room;
+				others = room?.Present.Where(c => c != connection).ToArray();
+			}
+			if (room != null)
+				await LeaveVoiceChannelAsync(connection, room, others);
+		}
+
+		/// <summary>
 		/// Takes a user leaving its room out of the room's voice channel; the others get
 		/// ChannelsUpdatedEvent with the channel as it is now.
 		/// </summary>
@@ -151,14 +169,14 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The room's voice channel { Id, Name, VoiceChannelId, ChannelType, Users, IsDefault, IsEnabled }
-		/// with its members as they are kept.
+		/// The room's voice channel { Id, Name, VoiceChannelId, ChannelType, Users, IsDefault, IsEnabled }:
+		/// the room's default channel, whose users are all those in the room, the members as they are kept.
 		/// </summary>
 		private int VoiceChannelTable(FlatBufferBuilder fbb, RoomState room)
 		{
 			ChannelMember[] members;
 			lock (_gate)
-				members = _voiceMembers.TryGetValue(room.Id, out var kept) ? kept.Values.ToArray() : Array.Empty<ChannelMember>();
+				members = room.Present.Select(c => _voiceMembers.TryGetValue(room.Id, out var kept) && kept.TryGetValue(c.User.Id, out var member) ? member : new ChannelMember { UserId = c.User.Id }).ToArray();
 			var channelId = VoiceChannelId(room);
 			var users = fbb.CreateVectorOfTables(members.Select(m => new Offset<fbs.room.channel.ChannelUser>(ChannelUserTable(fbb, m, channelId))).ToArray());
 			var id = fbb.CreateString(channelId);

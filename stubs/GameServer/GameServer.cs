@@ -122,6 +122,7 @@ namespace GameServer
 			_socketRequests["UpdateRoomProfileRequest"] = UpdateRoomProfileAsync;
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
+			_socketRequests["channel_LeaveOccupiedChannelRequest"] = LeaveOccupiedChannelAsync;
 			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
 			_socketRequests["invite_CreateInviteLinkRequest"] = CreateInviteLinkAsync;
 			_socketRequests["invite_GetInviteStatusRequest"] = InviteStatusAsync;
