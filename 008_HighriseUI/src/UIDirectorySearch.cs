@@ -87,10 +87,9 @@ namespace Highrise.UI
         
         public UIView ViewForPage(int index)
         {
-            // The rooms page (UIRoomsSearch) is not in the build yet, so that page stays empty.
             return (Tab)index == Tab.Worlds
                 ? _worldsSearch ??= UIWorldsSearch.Instantiate(OnSuggestedTagSelected, OnWorldSelected)
-                : _roomsSearch;
+                : _roomsSearch ??= UIRoomsSearch.Instantiate();
         }
 
         private void OnWorldSelected(WorldInfo world)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using fbs.core.room;
@@ -39,16 +40,16 @@ namespace Highrise.UI
 
             // Page size 10 matches the per-page size passed to every PrefetchResult below and the
             // room total worked out from _v3PagesFetched.
-            var response = await HighriseServices.RoomsSearchService.SearchRoomsV3(_query, _v3PagesFetched + 1, 10);
+            var response = await RoomDirectoryManager.Instance.SearchRoomsAsync(FetchContext, _query, _v3PagesFetched + 1);
             // The await may outlive this provider; throwing here stops a cancelled fetch from
             // adding stale rooms.
-            CancellationTokenSource.Token.ThrowIfCancellationRequested();
+            FetchContext.Token.ThrowIfCancellationRequested();
 
             var list = new List<ILocationInfo>();
 
-            if (response?.Rooms != null && response.Value.Rooms.Count > 0)
+            if (response?.ResultLength > 0)
             {
-                list.AddRange(response.Value.Rooms);
+                list.AddRange(Enumerable.Range(0, response.Value.ResultLength).Select(i => new WorldInfo(response.Value.Result(i).Value)));
                 // Bumped only on a non-empty page, so an empty reply is retried as the same page
                 // number on the next fetch.
                 _v3PagesFetched++;
@@ -75,17 +76,17 @@ namespace Highrise.UI
                     var world = new WorldInfo
                     {
                         WorldType = WorldType.Home,
-                        RoomIds = new List<long>()
+                        RoomIds = new List<string>()
                     };
 
-                    var legacyResponse = await HighriseServices.RoomsService.SearchPlayerRoomsLegacy();
+                    var legacyResponse = await RoomDirectoryManager.Instance.SearchLegacyRoomsAsync(FetchContext, _query, 1);
 
-                    if (legacyResponse != null && legacyResponse.Value.Data.Rooms != null)
+                    if (legacyResponse != null && legacyResponse.Value.ResultLength > 0)
                     {
-                        var roomsData = legacyResponse.Value.Data.Rooms.Data;
+                        var roomsData = Enumerable.Range(0, legacyResponse.Value.ResultLength).Select(i => legacyResponse.Value.Result(i).Value);
                         foreach (var roomInfo in roomsData)
                         {
-                            world.RoomIds.Add(roomInfo.RoomId);
+                            world.RoomIds.Add(roomInfo.Address.Value.Id);
                         }
                     }
 
@@ -116,7 +117,7 @@ namespace Highrise.UI
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            return Get<UIWorldCell>();
+            return DequeueCell<UIWorldCell>();
         }
 
         public override void BindCell(UIView cell, int index)
@@ -127,18 +128,18 @@ namespace Highrise.UI
             // below.
             if (EmptyItem == GetItem(index))
             {
-                cell.Gone();
+                cell.Hide();
                 return;
             }
             else
             {
-                cell.Visible();
+                cell.Show();
             }
 
             var world = (WorldInfo)GetItem(index);
             var worldCell = (UIWorldCell)cell;
 
-            worldCell.Bind(world);
+            worldCell.BindWorld(world, () => UIExploreTab.OnWorldSelected(world));
             // Cells are reused, so the previous binding's handler is cleared before one is added
             // for this world.
             worldCell.OnFavouriteStatusChange = null;
@@ -159,6 +160,6 @@ namespace Highrise.UI
             };
         }
 
-        protected internal override UIView EmptyCell => Get<UIEmptyCell>();
+        protected internal override UIView EmptyCell => DequeueCell<UIEmptyState>();
     }
 }

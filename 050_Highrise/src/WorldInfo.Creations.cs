@@ -26,5 +26,11 @@ namespace Highrise
         public fbs.user.User User { get; init; }
 
         public bool IsOpenHouse { get; init; }
+
+        /// <summary>The kind of world the entry lists.</summary>
+        public WorldType WorldType { get; init; }
+
+        /// <summary>The ids of the rooms the entry lists (those a room search found).</summary>
+        public System.Collections.Generic.List<string> RoomIds { get; init; }
     }
 }

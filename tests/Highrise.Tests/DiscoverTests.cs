@@ -84,6 +84,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheDirectorySearchsRoomsPageListsARoomAPeerIsInAndTappingItsCellJoinsIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			using var bob = Peer(port, "bob", "terrace");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The directory search on its rooms page, as it opens by default (UIRoomsSearch): the query
+			// lists the rooms whose name holds it, and a tap on a room's cell joins that room.
+			Game.Instance.OpenModal(UIDirectorySearch.Instantiate(), true);
+			run.Input(() => Room.Current?.Address?.Id == "terrace", "tap tab-shop", "type search terr", "tap name");
+			Assert.Contains("search rooms \"terr\" page 1 for ada: 1 found", log.ToString());
+			Assert.Contains("room terrace: ada joined (2 in it)", log.ToString());
+			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void AWorldsProfileNamesTheRoomAndTheUsersInIt()
 		{
 			var log = new StringWriter();

@@ -7,5 +7,8 @@ namespace Highrise.UI
 
         /// <summary>The fetched item at index; default past the fetched items.</summary>
         protected TData GetItem(int index) => Item(index);
+
+        /// <summary>The item that a cell past the fetched items stands for (GetItem's default): its cell is hidden.</summary>
+        protected TData EmptyItem => default;
     }
 }

@@ -1,0 +1,10 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The menus that UIManager.OpenMenu opens.
+    /// </summary>
+    public enum UIScreenId
+    {
+        WorldList
+    }
+}
