@@ -95,7 +95,7 @@ namespace Highrise.Tests
 			// The directory search on its rooms page, as it opens by default (UIRoomsSearch): the query
 			// lists the rooms whose name holds it, and a tap on a room's cell joins that room.
 			Game.Instance.OpenModal(UIDirectorySearch.Instantiate(), true);
-			run.Input(() => Room.Current?.Address?.Id == "terrace", "tap tab-shop", "type search terr", "tap name");
+			run.Input(() => RoomManager.Instance.Room?.Address?.Id == "terrace", "tap tab-shop", "type search terr", "tap name");
 			Assert.Contains("search rooms \"terr\" page 1 for ada: 1 found", log.ToString());
 			Assert.Contains("room terrace: ada joined (2 in it)", log.ToString());
 			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
