@@ -6,11 +6,16 @@ namespace Highrise.UI
     public static class InboxHelper
     {
         /// <summary>
-        /// A new message makes the conversation list stale: ask for it to be reloaded.
+        /// A new message makes the conversation list stale: ask for it to be reloaded. It changes
+        /// the unseen indicators too (the inbox's unread count): fetch them and tell their listeners
+        /// on the main thread.
         /// </summary>
-        public static void HandleReceivedInboxMessage(InboxReceivedMessage message)
+        public static async void HandleReceivedInboxMessage(InboxReceivedMessage message)
         {
             Peltabex.Signal.Send(new InvalidateConversations { ForceRefresh = true });
+            var indicators = await UserService.Instance.GetUnseenIndicators();
+            await Peltabex.AsyncContext.SwitchToMainThread(null);
+            Peltabex.Signal.Send(new Highrise.Indicators.UnseenIndicatorsUpdated { Indicators = indicators });
         }
     }
 }

@@ -41,7 +41,11 @@ namespace Highrise.UI
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);
 
-        public static void SetShown(this VisualElement element, bool shown) => element.SetDisplay(shown);
+        /// <summary>
+        /// Shows or hides the element; an indicator that the layout lacks (Game's virtual ones are
+        /// null where a layout has none) is left alone.
+        /// </summary>
+        public static void SetShown(this VisualElement element, bool shown) => element?.SetDisplay(shown);
 
         /// <summary>
         /// Shows a count on a badge: the badge's label reads the count (99+ above 99), and the

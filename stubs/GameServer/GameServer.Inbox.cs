@@ -1,8 +1,9 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
 // their text messages, kept in memory, listed (GetMessagesRequest) and searched by a member's
 // name (SearchConversationsRequest); a message sent to a conversation is pushed to its other
-// members' sessions (NewMessageEventV2); a trade between two users (each one's offer and state),
-// kept and pushed to the partner's session (TradeUpdateEventV2).
+// members' sessions (NewMessageEventV2); the user's unread conversations (GetUnseenIndicatorsRequest);
+// a trade between two users (each one's offer and state), kept and pushed to the partner's session
+// (TradeUpdateEventV2).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -179,6 +180,24 @@ namespace GameServer
 				var results = fbb.CreateVectorOfTables(found.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
 				fbb.StartTable(3);
 				fbb.AddOffset(0, results.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetUnseenIndicatorsRequest: GetUnseenIndicatorsResponse { NumUnreadConversations }: the user's
+		/// conversations whose last message another member sent (it knows a user has read what came
+		/// before his own message, and no other read).
+		/// </summary>
+		private Task UnseenIndicatorsAsync(Connection connection, string id, Table request)
+		{
+			int unread;
+			lock (_gate)
+				unread = _conversations.Count(c => c.Members.Contains(connection.User.Id) && c.Messages.Count > 0 && c.Messages[^1].SenderId != connection.User.Id);
+			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse, fbb =>
+			{
+				fbb.StartTable(1);
+				fbb.AddByte(0, (byte)Math.Min(unread, byte.MaxValue), 0);
 				return fbb.EndTable();
 			});
 		}

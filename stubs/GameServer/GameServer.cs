@@ -109,8 +109,8 @@ namespace GameServer
 			_socketRequests["GetBlockedUsersRequest"] = BlockedUsersAsync;
 			_socketRequests["ReportUserRequest"] = ReportUserAsync;
 			_socketRequests["GetPrivacySettingsRequest"] = PrivacySettingsAsync;
-			// The unseen counts (all 0): it keeps no gift, activity or offer for a user.
-			_socketRequests["GetUnseenIndicatorsRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse);
+			// The unseen counts: the unread conversations; it keeps no gift, activity or offer for a user (0).
+			_socketRequests["GetUnseenIndicatorsRequest"] = UnseenIndicatorsAsync;
 			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;
 			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;

@@ -20,7 +20,7 @@ namespace Highrise.Tests
 	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
 	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox, and
-	/// her conversation lists both. Her inbox's search finds a user, whose cell asks for the
+	/// her conversation lists both; a message to her counts on her inbox tab's badge. Her inbox's search finds a user, whose cell asks for the
 	/// conversation with him. A trade's offers and states reach the partner's session.
 	/// </summary>
 	[Collection("Start")]
@@ -89,6 +89,22 @@ namespace Highrise.Tests
 			run.Input(() => game.Q<Highrise.UI.UIConversationCell>() != null, "tap tab-inbox");
 			var cell = game.Q<Highrise.UI.UIConversationCell>();
 			Assert.Equal(("@bob", "hi ada"), (cell.Q<Highrise.UI.UILabel>("from-username-label").text, cell.Q<Highrise.UI.UILabel>("preview-label").text));
+		}
+
+		[Fact]
+		public void AMessageFromAnotherUserShowsTheUnreadCountOnTheInboxTab()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// bob writes to ada: her inbox tab's badge shows one unread conversation.
+			var badge = Highrise.UI.Game.Instance.InboxActivityIndicator;
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			Assert.True(LoginTests.Run.Until(() => badge.Q<Label>().text == "1"), "ada's inbox badge did not count bob's message");
+			Assert.Equal(DisplayStyle.Flex, badge.resolvedStyle.display);
 		}
 
 		[Fact]

@@ -788,6 +788,7 @@ namespace Highrise.Inbox
             // The views that list conversations are told on the main thread.
             await AsyncContext.SwitchToMainThread(null);
             Peltabex.Signal.Send(new NewInboxMessage(conversation));
+            Peltabex.Signal.Send(new Highrise.UI.Inbox.Signals.InboxReceivedMessage { ConversationId = conversation.Id, MessageId = conversation.LastMessage?.Id });
 
             // Everything after this applies only to the conversation open on screen.
             if (ActiveConversation == null || !ActiveConversation.Id.Equals(conversation.Id))
