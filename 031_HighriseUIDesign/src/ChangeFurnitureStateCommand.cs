@@ -17,12 +17,14 @@ namespace Highrise.UI.Design
         public ChangeFurnitureStateCommand(IContext context, Furniture furniture, string state) : base(context, furniture)
         {
             State = state;
+            // The state the piece is in before the change, which an undo sets again.
+            _state = furniture.State.Name;
         }
 
         protected override void Apply()
         {
             // Not awaited; the state change goes ahead without the command waiting on it.
-            Furniture.ChangeStateAsync(State, DefaultAsyncContext);
+            Furniture.ChangeStateAsync(IsUndo ? _state : State, DefaultAsyncContext);
         }
     }
 }

@@ -22,5 +22,10 @@ namespace Highrise.UI.Design
             // anything.
             _previousConfiguration = Furniture.TeleportConfiguration;
         }
+
+        protected override void Apply()
+        {
+            Furniture.TeleportConfiguration = IsUndo ? _previousConfiguration : _configuration;
+        }
     }
 }

@@ -30,10 +30,13 @@ namespace Highrise.UI.Design
 
 		protected FurnitureCommand(IContext context, Furniture furniture)
 		{
+			_context = context;
+			_furniture = furniture;
 		}
 
 		protected override void Apply()
 		{
+			_context.Do(this);
 		}
 	}
 }

@@ -20,11 +20,12 @@ namespace Highrise.UI.Design
 
 		public static FurnitureTransform FromFurniture(Furniture furniture)
 		{
-			return default(FurnitureTransform);
+			return new FurnitureTransform { Position = furniture.Position, Rotation = furniture.transform.rotation };
 		}
 
 		public void Apply(Furniture furniture)
 		{
+			furniture.MoveTo(Position ?? furniture.Position, Rotation ?? furniture.transform.rotation);
 		}
 
 		/// <summary>
@@ -32,22 +33,22 @@ namespace Highrise.UI.Design
 		/// </summary>
 		public static bool operator ==(FurnitureTransform transform1, FurnitureTransform transform2)
 		{
-			return false;
+			return AreEqual(transform1, transform2);
 		}
 
 		public static bool operator !=(FurnitureTransform transform1, FurnitureTransform transform2)
 		{
-			return false;
+			return !AreEqual(transform1, transform2);
 		}
 
 		private static bool AreEqual(FurnitureTransform transform1, FurnitureTransform transform2)
 		{
-			return false;
+			return transform1.Position == transform2.Position && transform1.Rotation == transform2.Rotation;
 		}
 
 		public override bool Equals(object obj)
 		{
-			return false;
+			return obj is FurnitureTransform transform && AreEqual(this, transform);
 		}
 
 		/// <summary>
@@ -55,12 +56,12 @@ namespace Highrise.UI.Design
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return 0;
+			return System.HashCode.Combine(Position, Rotation);
 		}
 
 		public override string ToString()
 		{
-			return null;
+			return $"({Position}, {Rotation})";
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Highrise.UI.Design
 	{
 		public static RemoveFurnitureCommand Create(IContext ctx, Furniture furniture)
 		{
-			return null;
+			return new RemoveFurnitureCommand(ctx, furniture);
 		}
 
 		/// <summary>
@@ -18,7 +18,7 @@ namespace Highrise.UI.Design
 		public override bool IsDestructive => false;
 
 		protected RemoveFurnitureCommand(IContext ctx, Furniture furniture)
-			: base(null, null)
+			: base(ctx, furniture)
 		{
 		}
 	}

@@ -21,13 +21,15 @@ namespace Highrise.UI.Design
 		}
 
 		public TransformFurnitureCommand(IContext ctx, Furniture entity, Vector3 position)
-			: base(null, null)
+			: base(ctx, entity)
 		{
+			Transform = new FurnitureTransform { Position = position };
 		}
 
 		public TransformFurnitureCommand(IContext ctx, Furniture entity, FurnitureTransform transform)
-			: base(null, null)
+			: base(ctx, entity)
 		{
+			Transform = transform;
 		}
 
 		/// <summary>
@@ -35,6 +37,12 @@ namespace Highrise.UI.Design
 		/// </summary>
 		protected override void Apply()
 		{
+			// The piece's transform before this one is kept in its place, so the next apply (an undo,
+			// then a redo) swaps it back.
+			var previous = FurnitureTransform.FromFurniture(Furniture);
+			Transform.Apply(Furniture);
+			base.Apply();
+			Transform = previous;
 		}
 
 		/// <summary>
@@ -42,7 +50,7 @@ namespace Highrise.UI.Design
 		/// </summary>
 		protected override bool CollapseInto(UndoCommand previousCommand)
 		{
-			return false;
+			return previousCommand is TransformFurnitureCommand previous && previous.Furniture == Furniture;
 		}
 	}
 }

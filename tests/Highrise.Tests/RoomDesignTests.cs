@@ -1,8 +1,13 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using fbs.networking;
 using fbs.networking.socket;
 using Google.FlatBuffers;
+using Highrise.Design;
+using Highrise.UI.Design;
 using Highrise.VirtualWorld;
+using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 using Iso = fbs.networking.socket.room.iso;
@@ -67,6 +72,55 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
 			Assert.Null(Join());
 			Assert.Contains($"room {roomId}: ada is refused (banned)", log.ToString());
+		}
+
+		/// <summary>
+		/// The designer's side of the furniture commands: a placed piece is in the room until its
+		/// placing is undone.
+		/// </summary>
+		private sealed class Designer : FurnitureCommand.IContext
+		{
+			public readonly List<Furniture> Placed = new List<Furniture>();
+
+			public void Do(FurnitureCommand command)
+			{
+				if (command is AddFurnitureCommand)
+				{
+					if (command.IsUndo)
+						Placed.Remove(command.Furniture);
+					else
+						Placed.Add(command.Furniture);
+				}
+			}
+		}
+
+		[Fact]
+		public void UndoingAMovePutsThePieceBackAndUndoingItsPlacingTakesItOut()
+		{
+			var designer = new Designer();
+			var chair = new GameObject("chair").AddComponent<Furniture>();
+			var undo = new UndoStack();
+			var transformCommand = typeof(FurnitureCommand).Assembly.GetType("Highrise.UI.Design.TransformFurnitureCommand");
+			void Move(float x, float z) => undo.Add((UndoCommand)Activator.CreateInstance(transformCommand, designer, chair, new Vector3(x, 0f, z)));
+
+			undo.BeginGroup();
+			undo.Add(AddFurnitureCommand.Create(designer, chair));
+			Move(1f, 1f);
+			// One drag, two steps of it: undone as one move.
+			undo.BeginGroup();
+			Move(2f, 3f);
+			Move(4f, 3f);
+			Assert.Equal(new Vector3(4f, 0f, 3f), chair.Position);
+
+			undo.Undo();
+			Assert.Equal(new Vector3(1f, 0f, 1f), chair.Position);
+			Assert.Contains(chair, designer.Placed);
+			undo.Redo();
+			Assert.Equal(new Vector3(4f, 0f, 3f), chair.Position);
+			undo.UndoAll();
+			Assert.Empty(designer.Placed);
+			Assert.Equal(Vector3.zero, chair.Position);
+			UnityEngine.Object.Destroy(chair.gameObject);
 		}
 	}
 }
