@@ -1,7 +1,8 @@
 // The game server's stand-in, a room's hosting: what its owner may do there. The owner
 // moderates the users in it (ModerateRoomRequest: a kick takes one out of the room, a ban also
 // keeps them out of it until unbanned) and changes its settings (UpdateOwnedRoomRequest: its
-// title), kept in memory with the room and answered from there.
+// title) and its furniture (DeployRoomStructuresRequest), kept in memory with the room and answered
+// from there.
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -104,6 +105,68 @@ namespace GameServer
 				{
 					var info = RoomInfoTable(fbb, room, occupancy);
 					fbb.StartTable(7);
+					fbb.AddOffset(2, info, 0);
+					fbb.AddBool(4, owner, false);
+					fbb.AddBool(3, owner, false);
+					return fbb.EndTable();
+				}, room.Id);
+			}
+		}
+
+		/// <summary>
+		/// DeployRoomStructuresRequest { RoomId, Structures [FurnitureEntity { Id, DescriptorId, ...,
+		/// Position }] }: the room's owner saves its layout (the full one): the room keeps each piece
+		/// (one without an id gets one), answers DeployRoomStructuresResponse, and the users in the
+		/// room get RoomChangedEventV2 with the pieces as its ChangedFurniture. Another user, or a room
+		/// it does not keep, gets the error answer.
+		/// </summary>
+		private async Task DeployRoomStructuresAsync(Connection connection, string id, Table request)
+		{
+			var roomId = String(request, 0);
+			RoomState room;
+			Connection[] present;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				present = room?.Present.ToArray();
+			}
+			if (room == null || Owner(room) != connection.User)
+			{
+				await ErrorAnswerAsync(connection, id, 403, $"cannot design room {roomId}");
+				return;
+			}
+			(string Id, string Descriptor, float X, float Y, float Z)[] pieces;
+			lock (_gate)
+			{
+				room.Furniture.Clear();
+				foreach (var structure in Vector(request, 1))
+				{
+					var position = Union(structure, 3);
+					room.Furniture[String(structure, 0) ?? Guid.NewGuid().ToString("N").Substring(0, 24)] = (String(structure, 1), Float(position, 0), Float(position, 1), Float(position, 2));
+				}
+				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
+			}
+			_log?.WriteLine($"room {room.Id}: {connection.User.Username} deploys {pieces.Length} piece(s): " + string.Join(", ", pieces.Select(p => $"{p.Descriptor} at ({p.X}, {p.Y}, {p.Z})")));
+
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.DeployRoomStructuresResponse, fbb =>
+			{
+				fbb.StartTable(0);
+				return fbb.EndTable();
+			}, room.Id);
+			foreach (var other in present)
+			{
+				var owner = other.User == connection.User;
+				await PushAsync(other, "RoomChangedEventV2", ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.RoomChangedEventV2, fbb =>
+				{
+					var changed = fbb.CreateVectorOfTables(pieces.Select(p =>
+					{
+						var pieceId = fbb.CreateString(p.Id);
+						var descriptor = fbb.CreateString(p.Descriptor ?? string.Empty);
+						return fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, pieceId, descriptor, 0, fbs.geometry.Vec3.CreateVec3(fbb, p.X, p.Y, p.Z));
+					}).ToArray());
+					var info = RoomInfoTable(fbb, room, present.Length);
+					fbb.StartTable(7);
+					fbb.AddOffset(1, changed.Value, 0);
 					fbb.AddOffset(2, info, 0);
 					fbb.AddBool(4, owner, false);
 					fbb.AddBool(3, owner, false);

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation and title by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -61,6 +61,8 @@ namespace GameServer
 			// The title its owner gave it (null for none) and the ids of the users its owner banned from it.
 			public string Title;
 			public readonly HashSet<string> Banned = new HashSet<string>();
+			// The furniture its owner deployed, by the piece's id: its descriptor and position.
+			public readonly Dictionary<string, (string Descriptor, float X, float Y, float Z)> Furniture = new Dictionary<string, (string, float, float, float)>();
 			public readonly List<Connection> Present = new List<Connection>();
 		}
 
@@ -136,6 +138,7 @@ namespace GameServer
 			_socketRequests["GetInventoryRequest"] = InventoryAsync;
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
+			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
 		}
 

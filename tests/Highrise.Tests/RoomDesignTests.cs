@@ -17,7 +17,8 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// Hosting a room against the game server's stand-in: its owner, in the home room joined from
-	/// the game screen, moderates a second session (a test-side protocol client) there.
+	/// the game screen, moderates a second session (a test-side protocol client) there and saves
+	/// its furniture; the furniture commands undo.
 	/// </summary>
 	[Collection("Start")]
 	public class RoomDesignTests
@@ -72,6 +73,32 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
 			Assert.Null(Join());
 			Assert.Contains($"room {roomId}: ada is refused (banned)", log.ToString());
+		}
+
+		[Fact]
+		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoom()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			string roomId = "home-" + bob.UserId;
+			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's join was not answered");
+			var room = join.Result;
+
+			// bob, the room's owner, saves a chair he placed, then saves it moved: ada's room has it where he left it.
+			void Deploy(float x, float z)
+			{
+				var fbb = new FlatBufferBuilder(128);
+				var chair = fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, fbb.CreateString("0123456789abcdef01234567"), fbb.CreateString("chair"), 0, fbs.geometry.Vec3.CreateVec3(fbb, x, 0f, z));
+				bob.Send(fbb, Iso.DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, fbb.CreateString(roomId), Iso.DeployRoomStructuresRequest.CreateStructuresVector(fbb, new[] { chair })));
+			}
+			Deploy(2f, 3f);
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(2f, 0f, 3f)), "ada does not see bob's chair");
+			Deploy(5f, 1f);
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(5f, 0f, 1f)), "ada does not see bob's chair moved");
+			RoomManager.Instance.UnloadRoom();
 		}
 
 		/// <summary>

@@ -140,7 +140,21 @@ namespace Highrise.VirtualWorld
 
         private async Task UpdateFurnitureAsync(IEnumerable<FurnitureEntity> furnitureEntities, bool isHomeRoom)
         {
-
+            // Each piece the server sends stands where it says: one the room has not got yet is made
+            // under the room's furniture, with the server's id.
+            foreach (var entity in furnitureEntities)
+            {
+                var furniture = Furnitures.Find(f => f.Id.ToString() == entity.Id);
+                if (furniture == null)
+                {
+                    furniture = new GameObject(entity.DescriptorId).AddComponent<Furniture>();
+                    furniture.Id = ObjectId.Parse(entity.Id);
+                    furniture.transform.SetParent(FurnitureRoot, false);
+                    AddEntity(furniture);
+                }
+                var position = entity.Position.Value;
+                furniture.MoveTo(new Vector3(position.X, position.Y, position.Z), furniture.transform.rotation);
+            }
         }
 
         private void RenderBackdrop(FurnitureEntity? backdrop, Action onCompleted = null)
@@ -156,13 +170,14 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// The server changed the room: its info and the local user's rights are the event's.
+        /// The server changed the room: its info, the local user's rights and the changed furniture are the event's.
         /// </summary>
         public void UpdateRoom(RoomChangedEventV2 message)
         {
             Info = new RoomInfo(message.RoomInfo.Value, null);
             _canDesign = message.CanDesign;
             _canModerate = message.CanModerate;
+            _ = UpdateFurnitureAsync(Enumerable.Range(0, message.ChangedFurnitureLength).Select(i => message.ChangedFurniture(i).Value), false);
         }
 
         private void UpdateBackdrop(FurnitureEntity? fbs)
