@@ -1,8 +1,13 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using fbs.networking;
 using fbs.networking.socket;
 using Google.FlatBuffers;
+using Highrise.Design;
+using Highrise.UI.Design;
 using Highrise.VirtualWorld;
+using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 using Iso = fbs.networking.socket.room.iso;
@@ -12,7 +17,8 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// Hosting a room against the game server's stand-in: its owner, in the home room joined from
-	/// the game screen, moderates a second session (a test-side protocol client) there.
+	/// the game screen, moderates a second session (a test-side protocol client) there and saves
+	/// its furniture; the furniture commands undo.
 	/// </summary>
 	[Collection("Start")]
 	public class RoomDesignTests
@@ -67,6 +73,81 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Room.Current == null), "ada stayed in bob's room");
 			Assert.Null(Join());
 			Assert.Contains($"room {roomId}: ada is refused (banned)", log.ToString());
+		}
+
+		[Fact]
+		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoom()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			string roomId = "home-" + bob.UserId;
+			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's join was not answered");
+			var room = join.Result;
+
+			// bob, the room's owner, saves a chair he placed, then saves it moved: ada's room has it where he left it.
+			void Deploy(float x, float z)
+			{
+				var fbb = new FlatBufferBuilder(128);
+				var chair = fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, fbb.CreateString("0123456789abcdef01234567"), fbb.CreateString("chair"), 0, fbs.geometry.Vec3.CreateVec3(fbb, x, 0f, z));
+				bob.Send(fbb, Iso.DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, fbb.CreateString(roomId), Iso.DeployRoomStructuresRequest.CreateStructuresVector(fbb, new[] { chair })));
+			}
+			Deploy(2f, 3f);
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(2f, 0f, 3f)), "ada does not see bob's chair");
+			Deploy(5f, 1f);
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(5f, 0f, 1f)), "ada does not see bob's chair moved");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		/// <summary>
+		/// The designer's side of the furniture commands: a placed piece is in the room until its
+		/// placing is undone.
+		/// </summary>
+		private sealed class Designer : FurnitureCommand.IContext
+		{
+			public readonly List<Furniture> Placed = new List<Furniture>();
+
+			public void Do(FurnitureCommand command)
+			{
+				if (command is AddFurnitureCommand)
+				{
+					if (command.IsUndo)
+						Placed.Remove(command.Furniture);
+					else
+						Placed.Add(command.Furniture);
+				}
+			}
+		}
+
+		[Fact]
+		public void UndoingAMovePutsThePieceBackAndUndoingItsPlacingTakesItOut()
+		{
+			var designer = new Designer();
+			var chair = new GameObject("chair").AddComponent<Furniture>();
+			var undo = new UndoStack();
+			var transformCommand = typeof(FurnitureCommand).Assembly.GetType("Highrise.UI.Design.TransformFurnitureCommand");
+			void Move(float x, float z) => undo.Add((UndoCommand)Activator.CreateInstance(transformCommand, designer, chair, new Vector3(x, 0f, z)));
+
+			undo.BeginGroup();
+			undo.Add(AddFurnitureCommand.Create(designer, chair));
+			Move(1f, 1f);
+			// One drag, two steps of it: undone as one move.
+			undo.BeginGroup();
+			Move(2f, 3f);
+			Move(4f, 3f);
+			Assert.Equal(new Vector3(4f, 0f, 3f), chair.Position);
+
+			undo.Undo();
+			Assert.Equal(new Vector3(1f, 0f, 1f), chair.Position);
+			Assert.Contains(chair, designer.Placed);
+			undo.Redo();
+			Assert.Equal(new Vector3(4f, 0f, 3f), chair.Position);
+			undo.UndoAll();
+			Assert.Empty(designer.Placed);
+			Assert.Equal(Vector3.zero, chair.Position);
+			UnityEngine.Object.Destroy(chair.gameObject);
 		}
 	}
 }
