@@ -65,17 +65,17 @@ namespace GameServer
 			return fbb.EndTable();
 		});
 
-		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }; the other tables hold no entries.</summary>
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1) }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
-			if (tableId != "emotes")
+			if (tableId != "emotes" && tableId != "avatar_items")
 				throw new InvalidOperationException($"no entries are served for table {tableId}");
 			return Finish(fbb =>
 			{
 				var id = fbb.CreateString(entry.Id);
 				var name = fbb.CreateString(entry.Name);
 				fbb.StartTable(4);
-				fbb.AddOffset(3, name.Value, 0);
+				fbb.AddOffset(tableId == "emotes" ? 3 : 1, name.Value, 0);
 				fbb.AddOffset(0, id.Value, 0);
 				return fbb.EndTable();
 			});

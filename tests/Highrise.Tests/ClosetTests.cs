@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using fbs.game;
+using Google.FlatBuffers;
 using Highrise.Client;
 using Highrise.UI;
 using Highrise.VirtualWorld;
@@ -59,6 +60,8 @@ namespace Highrise.Tests
 		[Fact]
 		public void AnOutfitSavedInAWorldIsKeptAndTheOthersInItSeeIt()
 		{
+			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.
+			File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
@@ -83,6 +86,12 @@ namespace Highrise.Tests
 				var update = bob.Wait(m => m.ContentType == AnyGameMessage.UpdateOutfit).Content<UpdateOutfit>().Value;
 				Assert.Equal(client.SessionId, update.SessionId);
 				Assert.Equal(new[] { "hat-n_starter_cap" }, update.Items.Select(i => i.Value.ItemId));
+
+				// bob puts the cap on too, and ada's client keeps it on him: the item tables hold its descriptor.
+				var fbb = new FlatBufferBuilder(256);
+				bob.Peer.Send(fbb, fbs.networking.socket.user.SetUserOutfitRequest.CreateSetUserOutfitRequest(fbb, new Outfit(new[] { new ClothingEntity("hat-n_starter_cap") }, includeFallbacks: false).Serialize(fbb)));
+				Assert.True(client.TryGetPlayer(bob.SessionId, out var bobs));
+				Assert.True(LoginTests.Run.Until(() => bobs.User.Outfit?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true), "ada's client did not keep bob's cap");
 			}
 			finally
 			{

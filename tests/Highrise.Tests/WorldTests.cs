@@ -73,6 +73,8 @@ namespace Highrise.Tests
 
 			public uint SessionId { get; private set; }
 
+			public RoomTests.Peer Peer => _peer;
+
 			private Realm(RoomTests.Peer peer) { _peer = peer; }
 
 			public static Realm Join(int port, string username, string worldId)

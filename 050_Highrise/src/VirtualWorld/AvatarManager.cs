@@ -68,7 +68,8 @@ namespace Highrise.VirtualWorld
             {
                 // The creator items are read through the item tables, so those load first.
                 var descriptorProvider = new Highrise.Descriptors.LegacyDescriptorProvider();
-                await descriptorProvider.LoadAsync();
+                foreach (var clothing in await descriptorProvider.LoadClothingDescriptorsAsync())
+                    ClothingManager.Register(clothing);
                 Peltabex.ClothingDescriptor.ProviderCachedStatic = descriptorProvider;
 
                 // Throws on malformed JSON, which aborts the rest of LoadAsync including the plaza
