@@ -377,6 +377,7 @@ namespace Highrise.UI
             Signal.Bind<Highrise.Signals.RoomUnloaded>(OnRoomUnloaded);
             Signal.Bind<Highrise.Signals.RoomChanged>(OnRoomChanged);
             Signal.Bind<WalletTap>(OnWalletTapEvent);
+            Subscribe<MarketplaceRequested>(_ => OpenShopFullscreen());
             Signal.Bind<UserBlocked>(OnUserBlocked);
             
             Signal.Bind<IndicatorTapped>(OnIndicatorAction);

@@ -23,5 +23,26 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold") != null), "the wallet shows no gold");
 			Assert.Equal("500", Game.Instance.Q<UIHamburgerMenu>().Q<UIWallet>().Q<UICurrency>("Gold").Q<UILabel>("amount").text);
 		}
+
+		[Fact]
+		public void TappingTheWalletsAddButtonOpensTheShopTab()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// As above, the test opens the menu whose header holds the wallet; the tap is on the wallet's add button.
+			var game = Assert.IsType<GamePortrait>(Game.Instance);
+			game.OpenHamburgerMenu();
+			Assert.True(LoginTests.Run.Until(() => game.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q(className: "add")?.panel != null), "the wallet shows no add button");
+			var add = game.Q<UIHamburgerMenu>().Q<UIWallet>().Q(className: "add");
+			using (var click = ClickEvent.GetPooled())
+			{
+				click.target = add;
+				add.SendEvent(click);
+			}
+
+			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShopOffersCollection>()?.panel != null), "the shop tab did not open");
+		}
 	}
 }
