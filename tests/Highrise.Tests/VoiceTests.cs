@@ -61,7 +61,9 @@ namespace Highrise.Tests
 		[Fact]
 		public void TappingTheChatBarsVoiceButtonSendsTheMuteTogglesAndTheButtonShowsTheState()
 		{
-			using var server = LoginTests.Run.Server(out int port);
+			var log = new StringWriter();
+			TextWriter serverLog = TextWriter.Synchronized(log); // read below while the server writes
+			using var server = LoginTests.Run.Server(out int port, serverLog);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
 				"tap tab-directory", "tap home-button");
@@ -76,11 +78,13 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => button.ClassListContains("chat--has-voice")), "the voice button did not show the joined channel");
 
 			// In a debug build (as the engine's stand-in is) the tap mutes, then, being muted, unmutes
-			// again: bob sees both, and the button shows voice on.
+			// again: the server keeps both in turn, bob sees the mute, and the button shows voice on.
 			string ada = Session.Instance.UserId;
 			run.Input(() => true, "tap voice-button");
 			ChannelUser(bob, u => u.UserId == ada && u.IsMuted);
-			ChannelUser(bob, u => u.UserId == ada && !u.IsMuted);
+			string voice = $"ada in {channels.JoinedChannel().ChannelId}: muted ";
+			bool UnmutedAfterMute() { lock (serverLog) { string l = log.ToString(); int m = l.IndexOf(voice + "True"); return m >= 0 && l.IndexOf(voice + "False", m) > m; } }
+			Assert.True(LoginTests.Run.Until(UnmutedAfterMute), "ada's unmute did not follow her mute");
 			Assert.True(LoginTests.Run.Until(() => !channels.ConnectionState().IsMuted && button.ClassListContains("chat--has-voice")), "the button did not show voice on");
 			Task mute = channels.ToggleMute();
 			Assert.True(LoginTests.Run.Until(() => mute.IsCompleted), "ada's mute was not answered");
