@@ -109,11 +109,10 @@ namespace Highrise
     public ChannelConnectionState GetVoiceConnection(RoomChannel[] channels)
     {
       var channelId = ChannelId;
-      var connection = connections?.FirstOrDefault(c => c.ChannelId == channelId);
+      var connection = connections.FirstOrDefault(c => c.ChannelId == channelId);
       var channel = channels?.FirstOrDefault(c => c.ChannelId == channelId);
       if (connection == null && channel != null)
       {
-        connections ??= new List<ChannelConnectionState>();
         connections.Add(connection = new ChannelConnectionState { ChannelId = channelId, state = state, status = ChannelJoinStatus.Joined });
       }
       if (connection != null)
@@ -148,7 +147,7 @@ namespace Highrise
     public UserChannelConnection Clone()
     {
       var copy = this;
-      copy.connections = connections?.Select(c => c.Clone()).ToList() ?? new List<ChannelConnectionState>();
+      copy.connections = connections.Select(c => c.Clone()).ToList();
       return copy;
     }
 
