@@ -14,7 +14,7 @@ namespace Highrise.UI
         {
             Peltabex.Signal.Send(new InvalidateConversations { ForceRefresh = true });
             var indicators = await UserService.Instance.GetUnseenIndicators();
-            await Peltabex.AsyncContext.SwitchToMainThread(null);
+            await default(Peltabex.SwitchToMainThreadAwaiter);
             Peltabex.Signal.Send(new Highrise.Indicators.UnseenIndicatorsUpdated { Indicators = indicators });
         }
     }

@@ -661,9 +661,9 @@ namespace Highrise.UI
                 if (TryGetCellInfoIndex(cellIndex, out var cellInfoIndex) == false)
                     continue;
 
-                // A found position at or past the visible count would mean a scrapped entry, which
-                // is treated as not visible.
-                var isVisible = cellInfoIndex < _visibleCells.Count;
+                // The position found may be a scrapped entry's (TryGetCellInfoIndex looks there
+                // too), which is not visible and stays out of the visible list.
+                var isVisible = _visibleCells.FindIndex(i => i.Index == cellIndex) == cellInfoIndex;
                 
                 var childIndex = -1;
 
@@ -707,7 +707,8 @@ namespace Highrise.UI
                     return (nextFlags & UICollectionCellFlags.Last) == UICollectionCellFlags.Last;
                 }
                 
-                _visibleCells.RemoveAt(cellInfoIndex);
+                if (isVisible)
+                    _visibleCells.RemoveAt(cellInfoIndex);
                 
                 // If we are applying a last flag, then we have to notify the cells so they can correctly update their visuals
                 if (wasLast && index > 0 && !LastCellIsFlagged() && TryGetCellInfoIndex(nextIndex, out var nextCellIndex))
