@@ -8,7 +8,7 @@ namespace Highrise.Shop
 {
 	public static class NextLuckWheelSpinExtensions
 	{
-		public static LocalizedString ToLocalizedLabel(this NextLuckyWheelSpin spin)
+		public static string ToLocalizedLabel(this NextLuckyWheelSpin spin)
 		{
 			// Both sides are in local time, so the time zone offset cancels out.
 			TimeSpan timeSpan = spin.Time.InLocalTime() - DateTime.Now;
