@@ -14,20 +14,20 @@ namespace Highrise.UI
         {
             switch (sortOption)
             {
-                case SortOption.Newest:
-                    return "marketplace.sort.newest".TL(16);
+                case SortOption.NewestFirst:
+                    return "marketplace.sort.newest".AsLocalizedKey();
                 
                 case SortOption.Trending:
-                    return "marketplace.sort.trending".TL(16);
+                    return "marketplace.sort.trending".AsLocalizedKey();
                 
-                case SortOption.PriceLowestHighest:
-                    return "marketplace.sort.low_to_high".TL(16);
+                case SortOption.LowestPriceFirst:
+                    return "marketplace.sort.low_to_high".AsLocalizedKey();
                 
-                case SortOption.PriceHighestLowest:
-                    return "marketplace.sort.high_to_low".TL(16);
+                case SortOption.HighestPriceFirst:
+                    return "marketplace.sort.high_to_low".AsLocalizedKey();
                 
                 case SortOption.Origin:
-                    return "marketplace.sort.inventory_order".TL(16);
+                    return "marketplace.sort.inventory_order".AsLocalizedKey();
                 
                 default:
                     throw new ArgumentOutOfRangeException(nameof(sortOption), sortOption, null);

@@ -1,4 +1,5 @@
 using System;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {
@@ -13,16 +14,16 @@ namespace Highrise.UI
             switch (sortOption)
             {
                 case fbs.networking.socket.shop.SortOption.TotalAmountSold:
-                    return loc["sort_best_sellers"];
+                    return "sort_best_sellers".AsLocalizedKey();
 
-                case fbs.networking.socket.shop.SortOption.CreatedDate:
-                    return loc["sort_newest"];
+                case fbs.networking.socket.shop.SortOption.NewestFirst:
+                    return "sort_newest".AsLocalizedKey();
 
                 case fbs.networking.socket.shop.SortOption.NameAscending:
-                    return loc["sort_name_az"];
+                    return "sort_name_az".AsLocalizedKey();
 
                 case fbs.networking.socket.shop.SortOption.NameDescending:
-                    return loc["sort_name_za"];
+                    return "sort_name_za".AsLocalizedKey();
                     
                 default:
                     throw new ArgumentOutOfRangeException();

@@ -15,4 +15,7 @@ public enum SortOption : byte
 	RarityFirst = 2,
 	[Cpp2ILInjected.Token(Token = "0x4000635")]
 	RarityLast = 3,
+	TotalAmountSold = 4,
+	NameAscending = 5,
+	NameDescending = 6,
 }

@@ -11,5 +11,7 @@ namespace fbs.networking.socket.shop.marketplace
         OldestFirst = 1,
         LowestPriceFirst = 2,
         HighestPriceFirst = 3,
+        Trending = 4,
+        Origin = 5,
     };
 }
