@@ -16,14 +16,14 @@ namespace Highrise.UI
         public static LocalizedString RewardAnimationTitle(this GachaBonusRewardType type) =>
             type switch
             {
-                GachaBonusRewardType.GachaBonusRewardTypeChloCoins => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CHLO_COINS_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeVideoAd => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.VIDEO_AD_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeHot20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.HOT_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeCasinoPartyTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CASINO_PARTY_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeCyberTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CYBER_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeEnchantedTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.ENCHANTED_TITLE".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeTriangle20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.TRIANGLE_TITLE".Loc(),
-                _ => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.DEFAULT_TITLE".Loc(),
+                GachaBonusRewardType.GachaBonusRewardTypeChloCoins => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CHLO_COINS_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeVideoAd => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.VIDEO_AD_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeHot20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.HOT_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeCasinoPartyTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CASINO_PARTY_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeCyberTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CYBER_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeEnchantedTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.ENCHANTED_TITLE".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeTriangle20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.TRIANGLE_TITLE".AsLocalizedKey(),
+                _ => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.DEFAULT_TITLE".AsLocalizedKey(),
             };
 
         /// <summary>
@@ -33,14 +33,14 @@ namespace Highrise.UI
         public static LocalizedString RewardAnimationDescription(this GachaBonusRewardType type) =>
             type switch
             {
-                GachaBonusRewardType.GachaBonusRewardTypeChloCoins => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CHLO_COINS_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeVideoAd => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.VIDEO_AD_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeHot20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.HOT_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeCasinoPartyTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CASINO_PARTY_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeCyberTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CYBER_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeEnchantedTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.ENCHANTED_DESCRIPTION".Loc(),
-                GachaBonusRewardType.GachaBonusRewardTypeTriangle20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.TRIANGLE_DESCRIPTION".Loc(),
-                _ => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.DEFAULT_DESCRIPTION".Loc(),
+                GachaBonusRewardType.GachaBonusRewardTypeChloCoins => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CHLO_COINS_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeVideoAd => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.VIDEO_AD_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeHot20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.HOT_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeCasinoPartyTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CASINO_PARTY_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeCyberTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.CYBER_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeEnchantedTableToken20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.ENCHANTED_DESCRIPTION".AsLocalizedKey(),
+                GachaBonusRewardType.GachaBonusRewardTypeTriangle20mix => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.TRIANGLE_DESCRIPTION".AsLocalizedKey(),
+                _ => "PS_STATION.STATION_NEW.GACHA.BASE_BONUS.DEFAULT_DESCRIPTION".AsLocalizedKey(),
             };
     }
 }

@@ -1,4 +1,5 @@
 using Highrise.Lib.Database;
+using Highrise.Localization;
 using Highrise.Model;
 using fbs.networking.socket.shop;
 
@@ -66,7 +67,7 @@ namespace Highrise.UI
 
             // Lookup happens once after the switch, so adding a type only needs a new case with
             // its key.
-            return L.Get(str);
+            return str.Localized();
         }
 
         /// <summary>
@@ -127,7 +128,7 @@ namespace Highrise.UI
 
             // item is dereferenced here, so callers must pass a non-null GameItem even for types
             // whose text may not use the name.
-            return L.Get(str, item.Name);
+            return str.Localized(item.Name);
         }
     }
 }

@@ -7,6 +7,12 @@ namespace Highrise.Event
         /// </summary>
         Individual = 0,
         Judge,
-        Model
+        Model,
+        Red,
+        Yellow,
+        Green,
+        Blue,
+        Purple,
+        Pink
     }
 }
