@@ -235,7 +235,7 @@ namespace Highrise.UI
         private void OnInviteFriendsPressed()
         {
             this.OnWalletTapEvent(default);
-            Module.Get<IAppCommandExecutor>().Execute(new RouteToFindFriends());
+            UGui.InviteFriends();
         }
 
         private void OnSupportCenterPressed()

@@ -187,6 +187,7 @@ namespace Highrise.UI
                 // If the drawer is opening we need to close the avatar menu
                 if (opening)
                 {
+                    Game.Instance.OpenHamburgerMenu();
                     _avatarMenuDrawer?.Collapse();
                     _outfitDrawer?.Collapse();
                     _characterDrawer?.Collapse();
