@@ -18,7 +18,7 @@ namespace Highrise.Tests
 			// The user's wallet comes with the session's metadata (a new user's gold from the stand-in's data).
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 
-			// No tap reaches the screen's menu yet: the test opens it; its header holds the wallet.
+			// The screen's menu (the profile tab's menu button opens it) holds the wallet in its header.
 			Game.Instance.OpenHamburgerMenu();
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold") != null), "the wallet shows no gold");
 			Assert.Equal("500", Game.Instance.Q<UIHamburgerMenu>().Q<UIWallet>().Q<UICurrency>("Gold").Q<UILabel>("amount").text);
