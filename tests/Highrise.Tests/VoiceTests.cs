@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
 using Highrise.VirtualWorld;
+using UnityEngine.UIElements;
 using Xunit;
 using Channel = fbs.networking.socket.room.channel;
 using Iso = fbs.networking.socket.room.iso;
@@ -55,6 +56,46 @@ namespace Highrise.Tests
 				userIdOffset: fbb.CreateString(bob.UserId), isMutedOffset: fbs.misc.NullableBool.CreateNullableBool(fbb, true)));
 			Assert.True(LoginTests.Run.Until(() => channels.GetUsers("lobby-voice").Any(u => u.UserId == bob.UserId && u.IsMuted)), "ada did not see bob's mute");
 			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void TappingTheChatBarsVoiceButtonSendsTheMuteTogglesAndTheButtonShowsTheState()
+		{
+			var log = new StringWriter();
+			TextWriter serverLog = TextWriter.Synchronized(log); // read below while the server writes
+			using var server = LoginTests.Run.Server(out int port, serverLog);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
+				"tap tab-directory", "tap home-button");
+			try
+			{
+				IRoom room = RoomManager.Instance.Room;
+				IRoomChannelManager channels = RoomChannelManager.Instance;
+				Assert.True(LoginTests.Run.Until(() => channels.JoinedChannel() != null), "ada did not join the voice channel");
+				using var bob = RoomTests.Peer.SignUp(port, "bob");
+				var fbb = new FlatBufferBuilder(64);
+				bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Info.Id)));
+				Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+				var button = Highrise.UI.UIApplication.Root.Q("voice-button");
+				Assert.True(LoginTests.Run.Until(() => button.ClassListContains("chat--has-voice")), "the voice button did not show the joined channel");
+
+				// In a debug build (as the engine's stand-in is) the tap mutes, then, being muted, unmutes
+				// again: the server keeps both in turn, bob sees the mute, and the button shows voice on.
+				string ada = Session.Instance.UserId;
+				run.Input(() => true, "tap voice-button");
+				ChannelUser(bob, u => u.UserId == ada && u.IsMuted);
+				string voice = $"ada in {channels.JoinedChannel().ChannelId}: muted ";
+				bool UnmutedAfterMute() { lock (serverLog) { string l = log.ToString(); int m = l.IndexOf(voice + "True"); return m >= 0 && l.IndexOf(voice + "False", m) > m; } }
+				Assert.True(LoginTests.Run.Until(UnmutedAfterMute), "ada's unmute did not follow her mute");
+				Assert.True(LoginTests.Run.Until(() => !channels.ConnectionState().IsMuted && button.ClassListContains("chat--has-voice")), "the button did not show voice on");
+				Task mute = channels.ToggleMute();
+				Assert.True(LoginTests.Run.Until(() => mute.IsCompleted), "ada's mute was not answered");
+				Assert.False(button.ClassListContains("chat--has-voice"));
+			}
+			finally
+			{
+				RoomManager.Instance.UnloadRoom();
+			}
 		}
 
 		/// <summary>The first ChannelUserChangedEvent the peer got whose user matches, waiting for it.</summary>

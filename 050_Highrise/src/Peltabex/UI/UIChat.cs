@@ -89,6 +89,8 @@ namespace Peltabex.UI
             });
 
             _emotesButton.OnPress(ToggleEmotes);
+            _voiceButton.OnPress(OnMuteButtonPressed);
+            _room.Channels.OnConnectionChanged += OnChannelConnectionChanged;
 
             // A tapped emote: the emotes panel plays it on the local avatar itself, through the
             // room's controller (UIEmotes.OnPlayLoopingEmote).
@@ -969,7 +971,8 @@ namespace Peltabex.UI
 
         protected void UpdateVoice()
         {
-            var showVoice = User.Local.IsSpeaker && !User.Local.IsSilenced;
+            var connection = Module.Get<IRoomChannelManager>().ConnectionState();
+            var showVoice = connection.state == Highrise.ConnectionState.Connected && !connection.IsMuted;
             // The mic button shows as muted only when voice is off and the input is enclosed in
             // parentheses.
             var needMic = !string.IsNullOrEmpty(_chatInput.value) && _chatInput.value[0] == '(' && _chatInput.value[^1] == ')';
@@ -1384,6 +1387,7 @@ namespace Peltabex.UI
 
         private void OnChannelConnectionChanged(RoomChannelsConnectionChanged signal)
         {
+            UpdateVoice();
             switch (signal.Connection.IsVoiceChannelActive)
             {
                 case true:
