@@ -1,7 +1,8 @@
 // The game server's plain stand-in for the inbox service: direct conversations between users and
 // their text messages, kept in memory, listed (GetMessagesRequest) and searched by a member's
 // name (SearchConversationsRequest); a message sent to a conversation is pushed to its other
-// members' sessions (NewMessageEventV2); the user's unread conversations (GetUnseenIndicatorsRequest);
+// members' sessions (NewMessageEventV2); the user's unread conversations (GetUnseenIndicatorsRequest),
+// all marked read (MarkAllReadRequest);
 // a trade between two users (each one's offer and state), kept and pushed to the partner's session
 // (TradeUpdateEventV2).
 using System;
@@ -22,6 +23,8 @@ namespace GameServer
 			public string Id;
 			public string[] Members;
 			public readonly List<MessageState> Messages = new List<MessageState>();
+			// How many of its messages each member has read (a sender has read up to his own message).
+			public readonly Dictionary<string, int> Read = new Dictionary<string, int>();
 		}
 
 		private sealed class MessageState
@@ -53,7 +56,7 @@ namespace GameServer
 			}
 			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.GetConversationsResponse, fbb =>
 			{
-				var conversations = fbb.CreateVectorOfTables(page.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
+				var conversations = fbb.CreateVectorOfTables(page.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c, connection.User.Id))).ToArray());
 				fbb.StartTable(1);
 				fbb.AddOffset(0, conversations.Value, 0);
 				return fbb.EndTable();
@@ -92,7 +95,7 @@ namespace GameServer
 
 			await PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.CreateConversationResponse, fbb =>
 			{
-				var table = ConversationTable(fbb, conversation);
+				var table = ConversationTable(fbb, conversation, connection.User.Id);
 				fbb.StartTable(1);
 				fbb.AddOffset(0, table, 0);
 				return fbb.EndTable();
@@ -177,7 +180,7 @@ namespace GameServer
 						?? new ConversationState { Members = new[] { connection.User.Id, u.Id } }).ToArray();
 			return PushAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.SearchConversationsResponse, fbb =>
 			{
-				var results = fbb.CreateVectorOfTables(found.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c))).ToArray());
+				var results = fbb.CreateVectorOfTables(found.Select(c => new Offset<fbs.inbox.Conversation>(ConversationTable(fbb, c, connection.User.Id))).ToArray());
 				fbb.StartTable(3);
 				fbb.AddOffset(0, results.Value, 0);
 				return fbb.EndTable();
@@ -186,14 +189,13 @@ namespace GameServer
 
 		/// <summary>
 		/// GetUnseenIndicatorsRequest: GetUnseenIndicatorsResponse { NumUnreadConversations }: the user's
-		/// conversations whose last message another member sent (it knows a user has read what came
-		/// before his own message, and no other read).
+		/// conversations with messages he has not read.
 		/// </summary>
 		private Task UnseenIndicatorsAsync(Connection connection, string id, Table request)
 		{
 			int unread;
 			lock (_gate)
-				unread = _conversations.Count(c => c.Members.Contains(connection.User.Id) && c.Messages.Count > 0 && c.Messages[^1].SenderId != connection.User.Id);
+				unread = _conversations.Count(c => c.Members.Contains(connection.User.Id) && Unread(c, connection.User.Id) > 0);
 			return PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.GetUnseenIndicatorsResponse, fbb =>
 			{
 				fbb.StartTable(1);
@@ -201,6 +203,18 @@ namespace GameServer
 				return fbb.EndTable();
 			});
 		}
+
+		/// <summary>MarkAllReadRequest: the user has read each of his conversations to its last message, MarkAllReadResponse.</summary>
+		private Task MarkAllReadAsync(Connection connection, string id, Table request)
+		{
+			lock (_gate)
+				foreach (var conversation in _conversations.Where(c => c.Members.Contains(connection.User.Id)))
+					conversation.Read[connection.User.Id] = conversation.Messages.Count;
+			return EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.MarkAllReadResponse);
+		}
+
+		/// <summary>The conversation's messages that the user has not read (those after the ones he read).</summary>
+		private static int Unread(ConversationState conversation, string userId) => conversation.Messages.Count - conversation.Read.GetValueOrDefault(userId);
 
 		/// <summary>
 		/// Keeps a message the user sends to the conversation; the sessions of its other members get
@@ -213,6 +227,7 @@ namespace GameServer
 			lock (_gate)
 			{
 				conversation.Messages.Add(message);
+				conversation.Read[connection.User.Id] = conversation.Messages.Count;
 				others = _connections.Where(c => c.User != connection.User && conversation.Members.Contains(c.User.Id)).ToArray();
 			}
 			_log?.WriteLine($"inbox {conversation.Id}: {connection.User.Username} sends \"{content}\"");
@@ -221,7 +236,7 @@ namespace GameServer
 				await PushAsync(other, "NewMessageEventV2", ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.NewMessageEventV2, fbb =>
 				{
 					var sender = UserTable(fbb, connection.User);
-					var table = ConversationTable(fbb, conversation);
+					var table = ConversationTable(fbb, conversation, other.User.Id);
 					fbb.StartTable(2);
 					fbb.AddOffset(1, table, 0);
 					fbb.AddOffset(0, sender.Value, 0);
@@ -232,17 +247,19 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// fbs.inbox.Conversation { Id, Type Direct (a pair) or Group, DidJoin, RecentMembers, MemberCount,
-		/// LastMessage, MemberIds, FromId (who opened it) }.
+		/// fbs.inbox.Conversation { Id, Type Direct (a pair) or Group, DidJoin, UnreadCount (the viewer's),
+		/// RecentMembers, MemberCount, LastMessage, MemberIds, FromId (who opened it) }.
 		/// </summary>
-		private int ConversationTable(FlatBufferBuilder fbb, ConversationState conversation)
+		private int ConversationTable(FlatBufferBuilder fbb, ConversationState conversation, string viewerId)
 		{
 			Account[] members;
 			MessageState last;
+			int unread;
 			lock (_gate)
 			{
 				members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
 				last = conversation.Messages.LastOrDefault();
+				unread = Unread(conversation, viewerId);
 			}
 			var conversationId = conversation.Id == null ? default : fbb.CreateString(conversation.Id);
 			var recentMembers = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
@@ -254,6 +271,7 @@ namespace GameServer
 			fbb.AddOffset(9, memberIds.Value, 0);
 			fbb.AddOffset(7, lastMessage, 0);
 			fbb.AddInt(6, members.Length, 0);
+			fbb.AddInt(4, unread, 0);
 			fbb.AddOffset(5, recentMembers.Value, 0);
 			fbb.AddOffset(0, conversationId.Value, 0);
 			fbb.AddBool(2, true, false);

@@ -20,7 +20,7 @@ namespace Highrise.Tests
 	/// The inbox against the game server's stand-in: the signed-in user starts a conversation with
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
 	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox, and
-	/// her conversation lists both; a message to her counts on her inbox tab's badge. Her inbox's search finds a user, whose cell asks for the
+	/// her conversation lists both, unread until she marks all read; a message to her counts on her inbox tab's badge. Her inbox's search finds a user, whose cell asks for the
 	/// conversation with him. A trade's offers and states reach the partner's session.
 	/// </summary>
 	[Collection("Start")]
@@ -69,9 +69,10 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheInboxListsAConversationThatAnotherUserStartedWithItsLastMessage()
+		public void TheInboxListsAConversationThatAnotherUserStartedWithItsLastMessageUnreadUntilAllAreMarkedRead()
 		{
-			using var server = LoginTests.Run.Server(out int port);
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer.SignUp(port, "bob");
@@ -88,7 +89,14 @@ namespace Highrise.Tests
 			var game = Highrise.UI.Game.Instance;
 			run.Input(() => game.Q<Highrise.UI.UIConversationCell>() != null, "tap tab-inbox");
 			var cell = game.Q<Highrise.UI.UIConversationCell>();
-			Assert.Equal(("@bob", "hi ada"), (cell.Q<Highrise.UI.UILabel>("from-username-label").text, cell.Q<Highrise.UI.UILabel>("preview-label").text));
+			Assert.Equal(("@bob", "hi ada", false), (cell.Q<Highrise.UI.UILabel>("from-username-label").text, cell.Q<Highrise.UI.UILabel>("preview-label").text, cell.Q("unread-badge").ClassListContains("hidden")));
+
+			// ada marks all read: her conversations come back with nothing unread.
+			game.Q<Highrise.UI.UIConversations>().ReadAll();
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("MarkAllReadRequest ada")), "the list did not ask to mark all read");
+			var listed = InboxManager.Instance.GetConversationsAsync(new AsyncContext(nameof(InboxTests)));
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the conversations were not listed");
+			Assert.Equal(0, listed.Result.Conversations.Single().UnreadCount);
 		}
 
 		[Fact]
