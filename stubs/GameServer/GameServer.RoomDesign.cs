@@ -158,12 +158,7 @@ namespace GameServer
 				var owner = other.User == connection.User;
 				await PushAsync(other, "RoomChangedEventV2", ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.RoomChangedEventV2, fbb =>
 				{
-					var changed = fbb.CreateVectorOfTables(pieces.Select(p =>
-					{
-						var pieceId = fbb.CreateString(p.Id);
-						var descriptor = fbb.CreateString(p.Descriptor ?? string.Empty);
-						return fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, pieceId, descriptor, 0, fbs.geometry.Vec3.CreateVec3(fbb, p.X, p.Y, p.Z));
-					}).ToArray());
+					var changed = FurnitureVector(fbb, pieces);
 					var info = RoomInfoTable(fbb, room, present.Length);
 					fbb.StartTable(7);
 					fbb.AddOffset(1, changed.Value, 0);
@@ -173,6 +168,17 @@ namespace GameServer
 					return fbb.EndTable();
 				}, room.Id);
 			}
+		}
+
+		/// <summary>The room's pieces as FurnitureEntity { Id, DescriptorId, Position } tables.</summary>
+		private static VectorOffset FurnitureVector(FlatBufferBuilder fbb, (string Id, string Descriptor, float X, float Y, float Z)[] pieces)
+		{
+			return fbb.CreateVectorOfTables(pieces.Select(p =>
+			{
+				var pieceId = fbb.CreateString(p.Id);
+				var descriptor = fbb.CreateString(p.Descriptor ?? string.Empty);
+				return fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, pieceId, descriptor, 0, fbs.geometry.Vec3.CreateVec3(fbb, p.X, p.Y, p.Z));
+			}).ToArray());
 		}
 	}
 }

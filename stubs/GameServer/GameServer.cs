@@ -645,7 +645,7 @@ namespace GameServer
 		/// <summary>
 		/// ConnectRoomRequest { RoomId, Codename, OwnerId, ... }: leaves the room the user is in, joins
 		/// the one addressed (by id, code name or its owner's home; made on its first join) and
-		/// answers ConnectRoomResponse { Room { Info, LocalAvatar, RemoteAvatars, CanModerate and
+		/// answers ConnectRoomResponse { Room { Info, Furniture, LocalAvatar, RemoteAvatars, CanModerate and
 		/// CanDesign (for its owner) } }; the others in the room get AvatarJoinedEvent. A user that
 		/// the room's owner banned gets the error answer.
 		/// </summary>
@@ -662,6 +662,7 @@ namespace GameServer
 			await LeaveRoomAsync(connection);
 			RoomState room;
 			Connection[] others;
+			(string Id, string Descriptor, float X, float Y, float Z)[] pieces;
 			int occupancy;
 			lock (_gate)
 				_rooms.TryGetValue(key, out room);
@@ -676,6 +677,7 @@ namespace GameServer
 				if (!_rooms.TryGetValue(key, out room))
 					_rooms[key] = room = new RoomState { Id = key, CodeName = codeName };
 				others = room.Present.ToArray();
+				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
 				room.Present.Add(connection);
 				connection.Room = room;
 				connection.ActorId = ++room.Actors;
@@ -689,6 +691,7 @@ namespace GameServer
 				var localAvatar = AvatarTable(fbb, connection);
 				var info = RoomInfoTable(fbb, room, occupancy);
 				var channels = fbb.CreateVectorOfTables(new[] { new Offset<fbs.room.channel.Channel>(VoiceChannelTable(fbb, room)) });
+				var furniture = FurnitureVector(fbb, pieces);
 				var owner = Owner(room) == connection.User;
 				fbb.StartTable(10);
 				fbb.AddOffset(9, channels.Value, 0);
@@ -696,6 +699,7 @@ namespace GameServer
 				fbb.AddBool(5, owner, false);
 				fbb.AddOffset(4, remoteAvatars.Value, 0);
 				fbb.AddOffset(3, localAvatar, 0);
+				fbb.AddOffset(2, furniture.Value, 0);
 				fbb.AddOffset(0, info, 0);
 				var serializedRoom = fbb.EndTable();
 				fbb.StartTable(1);

@@ -126,6 +126,8 @@ namespace Highrise.VirtualWorld
             _canDesign = serializedRoom.CanDesign;
             ModeratorIds = Enumerable.Range(0, connectRoomResponse?.ModeratorIdsLength ?? 0).Select(i => connectRoomResponse.Value.ModeratorIds(i)).ToArray();
             Controller = new RoomController2D(this);
+            // Its furniture, where the server keeps it
+            await UpdateFurnitureAsync(Enumerable.Range(0, serializedRoom.FurnitureLength).Select(i => serializedRoom.Furniture(i).Value), false);
             // The avatars in it: the local user's and those already there
             if (serializedRoom.LocalAvatar is { } localAvatar)
                 AddAvatar(localAvatar, isLocal: true);
