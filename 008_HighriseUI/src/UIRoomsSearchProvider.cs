@@ -36,7 +36,7 @@ namespace Highrise.UI
             // another page of rooms from v3 — this avoids an infinite fetch loop while the legacy search
             // is still in flight.
             if (_isFetchingLegacyRooms)
-                return new PrefetchResult<ILocationInfo>(null, 10, true);
+                return new PrefetchResult<ILocationInfo>(null, 10, false);
 
             // Page size 10 matches the per-page size passed to every PrefetchResult below and the
             // room total worked out from _v3PagesFetched.
@@ -53,7 +53,7 @@ namespace Highrise.UI
                 // Bumped only on a non-empty page, so an empty reply is retried as the same page
                 // number on the next fetch.
                 _v3PagesFetched++;
-                return new PrefetchResult<ILocationInfo>(list, 10, false);
+                return new PrefetchResult<ILocationInfo>(list, 10, true);
             }
 
             // V3 returned nothing — v3 is exhausted. Hide v3-incompatible filter buttons immediately,
@@ -112,7 +112,7 @@ namespace Highrise.UI
             }
 
             // Reports an empty, not-final page, both after the fallback and when it was skipped.
-            return new PrefetchResult<ILocationInfo>(null, 10, false);
+            return new PrefetchResult<ILocationInfo>(null, 10, true);
         }
 
         protected override UIView AsyncCellForIndex(int index)
