@@ -15,6 +15,9 @@ namespace Highrise.Client
     public async Task<Room> InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
     {
       var result = await ConnectAsync(address, deepLinkUrl, inviteId, adminOverride, password);
+      // The room runs its client each frame from when it is made: it is made, and its client set
+      // loading, on the main thread, between two frames.
+      await default(Peltabex.SwitchToMainThreadAwaiter);
       var room = WorldRoom.Instantiate(result.Address, result.PlayerLimit, result.Instance);
       await room.Client.LoadAsync(result.ManifestUrl, result.RealmUrl);
       return room;
