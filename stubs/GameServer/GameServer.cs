@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections and the user's outfit; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, read marks, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections and the user's outfit; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -116,6 +116,7 @@ namespace GameServer
 			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;
 			_socketRequests["CreateConversationRequest"] = CreateConversationAsync;
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
+			_socketRequests["MarkAllReadRequest"] = MarkAllReadAsync;
 			_socketRequests["GetMessagesRequest"] = GetMessagesAsync;
 			_socketRequests["SearchConversationsRequest"] = SearchConversationsAsync;
 			_socketRequests["StartTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.StartTradeRequest);
@@ -644,7 +645,7 @@ namespace GameServer
 		/// <summary>
 		/// ConnectRoomRequest { RoomId, Codename, OwnerId, ... }: leaves the room the user is in, joins
 		/// the one addressed (by id, code name or its owner's home; made on its first join) and
-		/// answers ConnectRoomResponse { Room { Info, LocalAvatar, RemoteAvatars, CanModerate and
+		/// answers ConnectRoomResponse { Room { Info, Furniture, LocalAvatar, RemoteAvatars, CanModerate and
 		/// CanDesign (for its owner) } }; the others in the room get AvatarJoinedEvent. A user that
 		/// the room's owner banned gets the error answer.
 		/// </summary>
@@ -661,6 +662,7 @@ namespace GameServer
 			await LeaveRoomAsync(connection);
 			RoomState room;
 			Connection[] others;
+			(string Id, string Descriptor, float X, float Y, float Z)[] pieces;
 			int occupancy;
 			lock (_gate)
 				_rooms.TryGetValue(key, out room);
@@ -675,6 +677,7 @@ namespace GameServer
 				if (!_rooms.TryGetValue(key, out room))
 					_rooms[key] = room = new RoomState { Id = key, CodeName = codeName };
 				others = room.Present.ToArray();
+				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
 				room.Present.Add(connection);
 				connection.Room = room;
 				connection.ActorId = ++room.Actors;
@@ -688,6 +691,7 @@ namespace GameServer
 				var localAvatar = AvatarTable(fbb, connection);
 				var info = RoomInfoTable(fbb, room, occupancy);
 				var channels = fbb.CreateVectorOfTables(new[] { new Offset<fbs.room.channel.Channel>(VoiceChannelTable(fbb, room)) });
+				var furniture = FurnitureVector(fbb, pieces);
 				var owner = Owner(room) == connection.User;
 				fbb.StartTable(10);
 				fbb.AddOffset(9, channels.Value, 0);
@@ -695,6 +699,7 @@ namespace GameServer
 				fbb.AddBool(5, owner, false);
 				fbb.AddOffset(4, remoteAvatars.Value, 0);
 				fbb.AddOffset(3, localAvatar, 0);
+				fbb.AddOffset(2, furniture.Value, 0);
 				fbb.AddOffset(0, info, 0);
 				var serializedRoom = fbb.EndTable();
 				fbb.StartTable(1);
