@@ -327,6 +327,16 @@ namespace Highrise.UI
                 NotifyCellsInserted(_state.items.Count - cellsAdded, cellsAdded);
         }
 
+        /// <summary>
+        /// The data set changed (reordered, replaced or emptied): every cell goes and one a loaded
+        /// item comes back.
+        /// </summary>
+        protected override void NotifyDataSetChanged()
+        {
+            base.NotifyDataSetChanged();
+            NotifyCellsInserted(0, _state.items.Count);
+        }
+
         protected virtual void OnItemInserted(int itemIndex)
         {
             NotifyCellsInserted(itemIndex, 1);

@@ -133,9 +133,9 @@ namespace Highrise.UI
             NeedsSectionReload?.Invoke();
         }
 
-        protected void NotifyDataSetChanged()
+        protected virtual void NotifyDataSetChanged()
         {
-            // Every cell goes: the new data announces its own cells.
+            // Every cell goes: a provider that holds its data puts its cells back (the async one).
             RemoveCells(0, CellCount);
             NeedsSectionReload?.Invoke();
         }
