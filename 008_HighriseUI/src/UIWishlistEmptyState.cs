@@ -38,14 +38,12 @@ namespace Highrise.UI
             // SetUp runs right after instantiation and uses both bound elements, so the button and
             // label must be present.
             _goToShopButton.Show(showButton);
-            _messageLabel.LocalizedString = message;
+            _messageLabel.SetText(message);
         }
 
         private void OnGoToShop()
         {
-            UIManager.Instance.OpenSections(
-                UIPageType.Shop,
-                UIManager.GetContent(UIPageType.Shop).Clone(ShopCategory.MyWishlist));
+            Game.Instance.OpenShopFullscreen();
         }
     }
 }
