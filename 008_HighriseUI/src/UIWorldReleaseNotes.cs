@@ -78,10 +78,8 @@ namespace Highrise.UI
 
         private void OnVersionHistoryPress()
         {
-            // Uses the current cell's published world when one exists, otherwise a world built
-            // from the id alone.
-            var worldInfo = (AppContext.CurrentCellData as PublishedWorldInfo) ?? new PublishedWorldInfo(_worldId);
-            LaunchManager.OpenFM("versionHistory", ("worldInfo", worldInfo));
+            // Opens the version history of this cell's world, in full screen.
+            Game.Instance.OpenInFullScreen(UIWorldVersionHistory.Instantiate(_worldId));
         }
         private void OnExpandedInternal()
         {
