@@ -31,8 +31,8 @@ namespace Highrise
         internal static bool TryGetModule<TModule>(out TModule module)
             where TModule: class
         {
-            // Cached entries are never cleared on unregister, so an unbound module can still be
-            // returned from this cache.
+            // UnregisterModule clears the cached entry, so an unbound module is not returned from
+            // this cache.
             TModule moduleGetter = ModuleInterfaceGetter<TModule>.IsModuleSet ?
                 ModuleInterfaceGetter<TModule>.Module :
                 default( TModule );
@@ -93,6 +93,7 @@ namespace Highrise
                 throw new InvalidOperationException($"Tried to unregister module {module} which is not registerd or not registered with the same instance.");
 
             s_modules.Remove(module.GetType());
+            ClearCachedModule(module.GetType());
 
             foreach (Type interfaceType in GetInterfaceTypes(module))
             {
@@ -100,7 +101,18 @@ namespace Highrise
                     throw new InvalidOperationException($"Tried to unregister module interface {interfaceType} for module {module} which is not registered or not registered with the same instance.");            
 
                 s_modules.Remove(interfaceType);
+                ClearCachedModule(interfaceType);
             }
+        }
+
+        /// <summary>
+        /// Empties the lookup cache of type, so the next lookup finds the module bound then.
+        /// </summary>
+        private static void ClearCachedModule(Type type)
+        {
+            Type getter = typeof(ModuleInterfaceGetter<>).MakeGenericType(type);
+            getter.GetProperty(nameof(ModuleInterfaceGetter<object>.IsModuleSet)).SetValue(null, false);
+            getter.GetProperty(nameof(ModuleInterfaceGetter<object>.Module)).SetValue(null, null);
         }
 
         public static void Inject(object obj, Type stopAtType = null)

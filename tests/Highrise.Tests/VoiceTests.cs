@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -67,10 +66,6 @@ namespace Highrise.Tests
 			TextWriter serverLog = TextWriter.Synchronized(log); // read below while the server writes
 			using var server = LoginTests.Run.Server(out int port, serverLog);
 			using var run = new LoginTests.Run(port);
-			// Module.Get keeps the first module it found for a type, also once its run has unbound it: the
-			// chat bar would read and mute an earlier run's channel manager. This run's is looked up anew.
-			Type cached = typeof(ModuleInjector).GetNestedType("ModuleInterfaceGetter`1", BindingFlags.NonPublic).MakeGenericType(typeof(IRoomChannelManager));
-			cached.GetProperty("IsModuleSet").SetValue(null, false);
 			run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
 				"tap tab-directory", "tap home-button");
 			try
