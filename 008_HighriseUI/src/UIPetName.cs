@@ -138,6 +138,7 @@ namespace Highrise.UI
 
         private void OnRenamingFinished()
         {
+            Close<UIPetName>();
         }
 
         private void OnCancelPress()

@@ -33,7 +33,7 @@ namespace Highrise.UI
 
         public static UIPetNameConfirmation Instantiate(Pet pet, CharacterInventoryItem nametag, string name, System.Action onFinished)
         {
-            var instance = UIScreenStack.current.Push<UIPetNameConfirmation>(null);
+            var instance = Push<UIPetNameConfirmation>(null);
             instance.SetUp(pet, nametag, name, onFinished);
             return instance;
         }
@@ -43,7 +43,7 @@ namespace Highrise.UI
             base.Bind();
             // Hold time for the confirm button, presumably in seconds, going by the 0.8 value.
             _confirm.holdTime = 0.8f;
-            _confirm.clicked += OnConfirmPress;
+            _confirm.OnTouchAndHold += OnConfirmPress;
             _back.clicked += OnBackPress;
         }
 
@@ -62,22 +62,21 @@ namespace Highrise.UI
         {
             // A null name falls back to the pet's stored name. An empty string is kept and shown
             // as empty.
-            _nameLabel.text = _petName ?? ClientManager.Instance.PetSimCollect.GetPetName(_pet);
+            _nameLabel.text = _petName ?? _pet.Metadata?.PetMetadata?.PetName;
             switch (_mode)
             {
                 case Mode.Renaming:
                     _descriptionLabel.text = LocalizationManager.GetText("UIPetNameConfirmation.Description.PetName");
                     break;
                 case Mode.RenamingWithNametag:
-                    // The name-tag mode expects the pet to already carry a PetNametag child,
-                    // because its name is read without a null check.
-                    var currentNametag = _pet.FindChildMatching(i => i.HasEquipmentType(ItemType.PetNametag));
+                    // The name-tag mode compares the chosen name with the name tag in use.
+                    var currentNametag = _nametag;
                     _descriptionLabel.text =
-                        LocalizationManager.GetText(
-                            !_nameLabel.text.Equals(currentNametag.GetName(), System.StringComparison.CurrentCultureIgnoreCase)
+                        Locale.Get(
+                            !_nameLabel.text.Equals(currentNametag.Name, System.StringComparison.CurrentCultureIgnoreCase)
                             ? "UIPetNameConfirmation.Descrfiption.Pet"
                             : "UIPetNameConfirmation.Description.PetNameNoun",
-                            Arg("pet_nametag", currentNametag.GetName()));
+                            currentNametag.Name);
                     break;
             }
         }
@@ -99,7 +98,7 @@ namespace Highrise.UI
         private void OnConfirmPress()
         {
             // Every press creates a new context, and it replaces the reference to any earlier one.
-            _renameContext = CreateAsyncContextWithErrorHandling();
+            _renameContext = new AsyncContext();
             RenameAsync(_renameContext);
         }
 
@@ -111,15 +110,15 @@ namespace Highrise.UI
                 {
                     // An empty or null name is sent as ItemType.PetName and any other name as
                     // PetNoun.
-                    var itemType = _petName.IsNullOrEmpty() ? ItemType.PetName : ItemType.PetNoun;
+                    var itemType = string.IsNullOrEmpty(_petName) ? ItemType.PetName : ItemType.PetNoun;
                     // In plain rename mode the screen is closed with true before the request
                     // starts. The later Close() without arguments runs only after a successful
                     // result.
-                    Close(true);
-                    var context = new AsyncContext(parentContext, true);
+                    Close();
+                    var context = parentContext;
                     using (context.ShowLoadingScreen())
                     {
-                        var renamed = await ClientManager.Instance.PetSimCollect.RenamePet(context, null, _pet, itemType, _petName);
+                        var renamed = await UserManager.Instance.RenameCharacterAsync(_pet, _petName, _nametag);
                         // A null result leaves the screen and callback untouched. In name-tag mode
                         // the screen therefore stays open for another try.
                         if (renamed != null)
@@ -134,16 +133,16 @@ namespace Highrise.UI
 
                 case Mode.RenamingWithNametag:
                 {
-                    var context = new AsyncContext(parentContext, true);
+                    var context = parentContext;
                     using (context.ShowLoadingScreen())
                     {
-                        var renamed = await ClientManager.Instance.PetSimCollect.RenamePet(context, null, _pet, ItemType.PetNoun, _petName);
+                        var renamed = await UserManager.Instance.RenameCharacterAsync(_pet, _petName, _nametag);
                         if (renamed != null)
                         {
-                            Close(true);
+                            Close();
                             // The toast shows the requested name, not a value taken from the
                             // server result.
-                            ClientManager.Instance.Notifications.SendPlayToast(LocalizationManager.GetText("UIPetName.Notification.PetRenamed", Arg("pet_name", _petName)));
+                            UIToastManager.Present(new UIToastManager.Toast() { Title = Locale.Get("UIPetName.Notification.PetRenamed", _petName) });
                             _onFinished?.Invoke();
                         }
                     }

@@ -78,6 +78,7 @@ namespace Highrise
             IsPinned = item.IsPinned;
             IsWon = isWon;
             ProductId = item.ProductId;
+            Metadata = item.Metadata is { } metadata ? (Highrise.ItemMetaData)metadata : null;
         }
 
         /// <summary>

@@ -27,5 +27,8 @@ namespace Highrise
         CustomCurrency,
         Quest,
         Banner,
+        // A pet's name and its noun, as a rename sets them.
+        PetName,
+        PetNoun,
     }
 }

@@ -9,9 +9,7 @@ namespace Highrise
 
         public PetMetadata(fbs.item.PetMetadata fbs)
         {
-            // The FlatBuffers argument is not read, so PetName is always null after this
-            // constructor.
-            PetName = null;
+            PetName = fbs.Name;
         }
 
         public Offset<fbs.item.PetMetadata> Serialize(FlatBufferBuilder fbb)

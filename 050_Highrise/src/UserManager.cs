@@ -1276,7 +1276,7 @@ namespace Highrise {
                 (b, fbb) => b.AddData(new fbs.networking.socket.user.RenameCharacterRequest.Builder(fbb) {
                     CharacterId = fbb.CreateString(pet.Id),
                     NewName = fbb.CreateString(newName),
-                    NameTagItemId = fbb.CreateString(nametagItem.Id)
+                    NameTagItemId = fbb.CreateString(nametagItem?.Id)
                 }.Finish().Value)
             );
             

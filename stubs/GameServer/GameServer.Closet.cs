@@ -28,6 +28,7 @@ namespace GameServer
 			public List<CollectionDefinition> Collections { get; set; }
 			// The descriptor ids of the outfit the user wears (none for a new user).
 			public List<string> Outfit { get; set; }
+			public List<PetDefinition> Pets { get; set; }
 		}
 
 		// Per user id: its items and collections.

@@ -58,6 +58,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void APetRenamedOnItsNamingScreenIsKeptByTheServer()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// ada's pet (data/closet.json) on its naming screen: she types a name, continues and holds the confirm button.
+			UIPetName.Instantiate(new GameItem("pet-n_starter_puppy", 1), null, false);
+			run.Input(() => UIView.Contains<UIPetNameConfirmation>(), "type input Rex", "tap continue");
+			Assert.Equal("Rex", Game.Instance.Q<UIPetNameConfirmation>().Q<TextElement>("name-label").text);
+			// A hold on the confirm button: its long press begins (as the button's gesture sends it once held).
+			using (var hold = LongPressBeganEvent.GetPooled())
+				Game.Instance.Q<UIPetNameConfirmation>().Q<UITouchAndHoldButton>("confirm").SendEvent(hold);
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("ada renamed pet pet-n_starter_puppy to Rex")), "the rename did not come");
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIPetName>() == null), "the naming screen did not close");
+		}
+
+		[Fact]
 		public void AnOutfitSavedInAWorldIsKeptAndTheOthersInItSeeIt()
 		{
 			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.

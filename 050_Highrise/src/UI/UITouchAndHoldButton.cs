@@ -30,6 +30,9 @@ public class UITouchAndHoldButton : UIView
     /// </summary>
     private const float DefaultTouchAndHoldCancelThreshold = 80;
     
+    /// <summary>Seconds the button is held before it fires.</summary>
+    public float holdTime { get; set; } = DefaultTouchAndHoldDuration;
+
     /// <summary>Invoked when the user touch and holds.</summary>
     public event Action OnTouchAndHold
     {
@@ -137,7 +140,7 @@ public class UITouchAndHoldButton : UIView
             // Simplifies to startProgress / 100 * duration, so with a start of 0 the duration is 0
             // and completion fires at once.
             _progressButton.progress = pct;
-        }, DefaultTouchAndHoldDuration - (DefaultTouchAndHoldDuration - startProgress / 100.0f * DefaultTouchAndHoldDuration)).
+        }, holdTime - (holdTime - startProgress / 100.0f * holdTime)).
             SetOnComplete(OnLongPress);
     }
 

@@ -434,7 +434,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008E1")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// Null when the response omits the character table. Check it before reading any item
 		/// fields.
@@ -446,7 +446,7 @@ namespace fbs.networking.socket.user
 			[Cpp2ILInjected.Address(RVA = "0xF9DC60", Offset = "0xF9C460", Length = "0x156")]
 			get
 			{
-				return default(global::System.Nullable<fbs.item.GameItem>);
+				int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
 			}
 		}
 	}
