@@ -63,7 +63,7 @@ namespace Highrise.Tests
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 
 			// ada's pet (data/closet.json) on its naming screen: she types a name, continues and holds the confirm button.
 			UIPetName.Instantiate(new GameItem("pet-n_starter_puppy", 1), null, false);
