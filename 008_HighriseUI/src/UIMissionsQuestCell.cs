@@ -39,7 +39,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            Clicked = OnPress;
+            onClick = OnPress;
         } 
         
 #endregion
@@ -61,8 +61,7 @@ namespace Highrise.UI
             
             if (isValid)
             {
-                var expQuestExtra = quest.extra as ExpQuestExtra;
-                var expAmount = expQuestExtra?.amount_per_claim ?? 0;
+                var expAmount = quest.ExpReward;
                 _exp.text = $"+ {expAmount}";
 
                 // When there's no progress or no goal, display only the progress
@@ -98,7 +97,7 @@ namespace Highrise.UI
                 
                 // The missing-icon class is toggled both ways, so a reused cell does not keep a
                 // stale state.
-                if (_image.TryLoadSprite(quest.icon_id)) _image.RemoveFromClassList(UIDesignConstants.QuestMissingIcon);
+                if (_image.TryLoadSprite(quest.ImageUrl)) _image.RemoveFromClassList(UIDesignConstants.QuestMissingIcon);
                 else _image.AddToClassList(UIDesignConstants.QuestMissingIcon);
             }
 

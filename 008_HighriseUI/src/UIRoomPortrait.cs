@@ -128,6 +128,7 @@ namespace Highrise.UI
                 _roomInfoButton.Hide();
             }
             _roomInfoButton.OnClick(ToggleRoomInfo);
+            _questsButton.RegisterCallback<ClickEvent>(_ => ToggleQuests());
 
             // The edit and camera buttons start non-clickable; OnRoomLoaded later decides their
             // picking mode.
@@ -280,6 +281,50 @@ namespace Highrise.UI
         private void ToggleQuests()
         {
             ToggleStartDrawer();
+            if (_startDrawerOpened)
+            {
+                ShowQuests();
+            }
+        }
+
+        /// <summary>
+        /// The start drawer lists the quests of the user's campaigns that are ongoing or completed
+        /// (collected and locked ones are left out); a press on a completed one claims it.
+        /// </summary>
+        private void ShowQuests()
+        {
+            var quests = _left.Q("quests");
+            quests.Clear();
+            foreach (var campaign in MissionsManager.Instance.Campaigns ?? Array.Empty<CampaignV2>())
+            {
+                foreach (var chapter in campaign.Chapters)
+                {
+                    foreach (var quest in chapter.Quests)
+                    {
+                        if (!quest.IsLocked && quest.State != QuestV2State.Collected)
+                        {
+                            var cell = UIMissionsQuestCell.Instantiate(quest, _ => OnQuestPressed(campaign, chapter, quest));
+                            cell.name = quest.Id;
+                            quests.Add(cell);
+                        }
+                    }
+                }
+            }
+        }
+
+        private void OnQuestPressed(CampaignV2 campaign, Chapter chapter, QuestV2 quest)
+        {
+            if (quest.State != QuestV2State.Completed)
+            {
+                return;
+            }
+
+            RunAsync(async () =>
+            {
+                await MissionsManager.Instance.ClaimQuestAsync(campaign.UserCampaignId, chapter.Index, quest.Index);
+                await default(Peltabex.SwitchToMainThreadAwaiter);
+                ShowQuests();
+            });
         }
 
         private void CloseDrawers()

@@ -50,6 +50,8 @@ namespace Highrise
 
         void IModule.Unload()
         {
+            Signal.Unsubscribe<SessionMetadata>(OnSessionMetadata);
+            SignalBus.RemoveListener<ServerMessage<CampaignV2UpdatedEvent>>(OnCampaignUpdated);
         }
 
         void OnSessionMetadata(SessionMetadata signal)

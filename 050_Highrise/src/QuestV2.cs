@@ -27,18 +27,38 @@ namespace Highrise
 		public bool IsLocked { get; private set; }
 
 		/// <summary>
+		/// The quest's data of its kind (an NftQuestExtra for an outfit's quest); the quest table
+		/// carries none, so it stays null.
+		/// </summary>
+		public object extra { get; private set; }
+
+		/// <summary>
 		/// Read-only, with no setter or backing field.
 		/// </summary>
 		public QuestV2State State
 		{
 			get
 			{
-				return default(QuestV2State);
+				if (IsCollected)
+				{
+					return QuestV2State.Collected;
+				}
+				return ProgressAt >= ProgressMax ? QuestV2State.Completed : QuestV2State.InProgress;
 			}
 		}
 
 		public QuestV2(fbs.mission.QuestV2 fbs, int index, bool locked)
 		{
+			Id = fbs.QuestId;
+			Index = index;
+			Text = fbs.Text;
+			DeepLink = fbs.Deeplink;
+			ImageUrl = fbs.ImageUrl;
+			ProgressAt = fbs.ProgressAt;
+			ProgressMax = fbs.ProgressMax;
+			IsCollected = fbs.IsCollected;
+			ExpReward = fbs.ExpReward;
+			IsLocked = locked;
 		}
 	}
 }

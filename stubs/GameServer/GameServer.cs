@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, read marks, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections and the user's outfit; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, read marks, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; the missions' campaign and each user's quests; each user's wallet; the inventory's collections and the user's outfit; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -143,6 +143,9 @@ namespace GameServer
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
+			_socketRequests["GetCampaignInfoRequest"] = CampaignInfoAsync;
+			_socketRequests["ActivateCampaignRequest"] = ActivateCampaignAsync;
+			_socketRequests["ClaimQuestV2Request"] = ClaimQuestAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>
@@ -410,13 +413,15 @@ namespace GameServer
 			{
 				await PushAsync(connection, "SessionMetadataEvent", ServerServiceType.System, (byte)fbs.networking.socket.system.AnyServerContent.SessionMetadataEvent, fbb =>
 				{
-					// user_session_metadata: a finished fbs.user.UserSessionMetadata { LocalUser, Wallet }.
+					// user_session_metadata: a finished fbs.user.UserSessionMetadata { LocalUser, Wallet, CampaignsV2 }.
 					var metadata = new FlatBufferBuilder(128);
 					var localUser = UserTable(metadata, account);
 					var wallet = WalletTable(metadata, account);
-					metadata.StartTable(2);
+					var campaigns = metadata.CreateVectorOfTables(new[] { new Offset<fbs.mission.CampaignV2>(CampaignTable(metadata, account)) });
+					metadata.StartTable(9);
 					metadata.AddOffset(0, localUser.Value, 0);
 					metadata.AddOffset(1, wallet, 0);
+					metadata.AddOffset(8, campaigns.Value, 0);
 					metadata.Finish(metadata.EndTable());
 					var userSessionMetadata = ServerMessage.CreatePayloadVector(fbb, metadata.SizedByteArray());
 					// event_session_metadata: the current event (GameServer.Events.cs).
@@ -495,6 +500,7 @@ namespace GameServer
 			var content = payload.Length < sizeof(int) ? default(Table?) : Root(new ByteBuffer(payload));
 			var name = content == null ? null : ContentName(message.Type, Byte(content.Value, 0));
 			_log?.WriteLine($"socket {message.Type} {name ?? "-"} {connection.User.Username}");
+			await CountQuestsAsync(connection, name);
 			if (name != null && _socketRequests.TryGetValue(name, out var handle))
 				await handle(connection, message.Id, Union(content.Value, 1));
 			else

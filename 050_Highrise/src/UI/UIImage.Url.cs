@@ -24,6 +24,13 @@ namespace Highrise.UI
         /// <summary>Downloads url and shows it (the same as setting Url).</summary>
         public void SetImage(string url) => SetImageFromUrl(url);
 
+        /// <summary>Downloads url and shows it; false when there is no url to show.</summary>
+        public bool TryLoadSprite(string url)
+        {
+            SetImageFromUrl(url);
+            return !string.IsNullOrEmpty(url);
+        }
+
         /// <summary>
         /// Whether the image takes part in the layout and shows (display flex) or not (none).
         /// </summary>

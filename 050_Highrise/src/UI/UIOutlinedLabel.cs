@@ -45,6 +45,7 @@ namespace Highrise.UI
 
         public UIOutlinedLabel()
         {
+            SetUp();
         }
 
         // Builds three stacked labels in one centered container: shadow behind, then border, then
