@@ -37,6 +37,11 @@ namespace Highrise.UI
         /// </summary>
         public static string RoomMusic { get; private set; }
 
+        /// <summary>
+        /// True where audio may only start from the user's own action (a web player).
+        /// </summary>
+        public static bool IsAutoPlayOnly => Application.platform == RuntimePlatform.WebGLPlayer;
+
         public static void PlayRoomMusic(RoomViewContext context, string trait)
         {
             RoomMusic = trait;

@@ -97,6 +97,10 @@ namespace Highrise.Voice.Agora
             _engine.EnableAudioVolumeIndication((int)(_volumeUpdateInterval * 1000), 3, true);
         }
 
+        public override bool IsLoaded() => _engine != null;
+
+        public override bool IsConnected => _lastJoinedChannel != null;
+
         public override void Unload()
         {
             _processQueueContext?.Cancel();
@@ -183,10 +187,14 @@ namespace Highrise.Voice.Agora
         {
         }
 
+        /// <summary>
+        /// A mute set before the engine is made is kept for the join (JoinChannelInternalAsync).
+        /// </summary>
         public override void UpdateMute(bool mute)
         {
             _muted = mute;
-            _engine.MuteLocalAudioStream(mute);
+            if (_engine != null)
+                _engine.MuteLocalAudioStream(mute);
         }
 
         internal void UpdateSpeaking(RtcConnection connection, AudioVolumeInfo[] speakers)

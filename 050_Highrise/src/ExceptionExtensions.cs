@@ -12,5 +12,11 @@ namespace Highrise
             if (exception != null)
                 Debug.LogException(exception);
         }
+
+        /// <summary>Writes where the exception was caught (e.g. "[VoiceChannel.JoinChannel]"), then the exception.</summary>
+        public static void LogException(this Exception exception, string context)
+        {
+            Debug.LogError($"{context} {exception}");
+        }
     }
 }

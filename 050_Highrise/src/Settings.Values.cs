@@ -31,6 +31,22 @@ namespace Highrise
             return (T)value;
         }
 
+        /// <summary>A stored set of settings by key (as Get); false when none is stored.</summary>
+        public static bool Load<T>(string key, out T settings)
+        {
+            settings = Get<T>(key);
+            return G.Client.StorageProvider.HasKey(key);
+        }
+
+        /// <summary>
+        /// Settings stored under key take effect where their owner reads them (Load), so storing
+        /// them again is all there is to apply.
+        /// </summary>
+        public static void Apply(string key)
+        {
+            G.Client.StorageProvider.Save();
+        }
+
         /// <summary>Stores a preference under key (in the same forms Get reads) and saves.</summary>
         public static void Set<T>(string key, T value)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Agora voice SDK (Agora.Rtc, Agora.Util, Agora.Rtc.LitJson): the video surface and audio-frame observer bases, the media-player observer types, event parameters and JSON data that the SDK's managed glue uses. There is no native engine: no event arrives and no audio flows.
+// Stand-in for the Agora voice SDK (Agora.Rtc, Agora.Util, Agora.Rtc.LitJson): the video surface and audio-frame observer bases, the media-player observer types, event parameters and JSON data that the SDK's managed glue uses. There is no native engine: no event arrives and no audio flows; the engine writes its joins, leaves and mutes to the log, as the SDK to its log file.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -238,16 +238,22 @@ namespace Agora.Rtc
 			{
 				if (string.IsNullOrEmpty(channelId)) return -2;
 				CurrentChannel = channelId;
+				UnityEngine.Debug.Log($"[Agora] joined channel {channelId} as uid {uid} with token {token}");
 				return 0;
 			}
 
 			public int LeaveChannel()
 			{
+				if (CurrentChannel != null) UnityEngine.Debug.Log($"[Agora] left channel {CurrentChannel}");
 				CurrentChannel = null;
 				return 0;
 			}
 
-			public int MuteLocalAudioStream(bool mute) => 0;
+			public int MuteLocalAudioStream(bool mute)
+			{
+				UnityEngine.Debug.Log($"[Agora] {(mute ? "muted" : "unmuted")} the microphone in {CurrentChannel}");
+				return 0;
+			}
 			public int SetEnableSpeakerphone(bool speakerOn) => 0;
 			public int EnableAudioVolumeIndication(int interval, int smooth, bool reportVad) => 0;
 			public void Dispose() => CurrentChannel = null;

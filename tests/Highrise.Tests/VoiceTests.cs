@@ -99,6 +99,37 @@ namespace Highrise.Tests
 			}
 		}
 
+		[Fact]
+		public void TheVoiceProviderJoinsTheRoomsVoiceChannelWithItsTokenAndMutes()
+		{
+			// The voice SDK's stand-in writes its joins and mutes to the engine's log.
+			var lines = new System.Collections.Concurrent.ConcurrentQueue<string>();
+			UnityEngine.Application.LogCallback hear = (line, stack, type) => { if (line.StartsWith("[Agora]")) lines.Enqueue(line); };
+			UnityEngine.Application.logMessageReceivedThreaded += hear;
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			try
+			{
+				run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
+					"tap tab-directory", "tap home-button");
+				IRoomChannelManager channels = RoomChannelManager.Instance;
+				Assert.True(LoginTests.Run.Until(() => channels.JoinedChannel() != null), "ada did not join the voice channel");
+				string channel = channels.JoinedChannel().ChannelId, token = channels.ConnectionState().token;
+				Assert.False(string.IsNullOrEmpty(token));
+				Assert.True(LoginTests.Run.Until(() => lines.Any(l => l.StartsWith($"[Agora] joined channel {channel} ") && l.EndsWith($" with token {token}"))),
+					"the voice SDK did not join the room's channel with its token");
+
+				Task mute = channels.ToggleMute();
+				Assert.True(LoginTests.Run.Until(() => mute.IsCompleted), "ada's mute was not answered");
+				Assert.True(LoginTests.Run.Until(() => lines.Contains($"[Agora] muted the microphone in {channel}")), "the voice SDK was not muted");
+			}
+			finally
+			{
+				RoomManager.Instance.UnloadRoom();
+				UnityEngine.Application.logMessageReceivedThreaded -= hear;
+			}
+		}
+
 		/// <summary>The first ChannelUserChangedEvent the peer got whose user matches, waiting for it.</summary>
 		private static fbs.room.channel.ChannelUser ChannelUser(RoomTests.Peer peer, System.Func<fbs.room.channel.ChannelUser, bool> match)
 		{

@@ -7,5 +7,8 @@ namespace Highrise.Voice
 
         /// <summary>The speaker's volume scaled to 0..1 (as NormalizedVolume).</summary>
         public float Value => NormalizedVolume;
+
+        /// <summary>The reported volume, 0 to 255.</summary>
+        public uint Volume => _volume;
     }
 }

@@ -30,10 +30,22 @@ namespace Highrise.Voice
 		/// </summary>
 		public event Action<string[]> OnActiveSpeakersUpdated;
 
+		/// <summary>
+		/// The voice manager's copy of the joined channel, which joins the voice provider when
+		/// this one is enabled (VoiceChannelUpdated) and leaves it when removed.
+		/// </summary>
+		private VoiceChannel _joined;
+
 		public void JoinChannel(string token, string channelId, string partnerData, bool isLiveBroadcast, bool enableAudio)
 		{
+			// A channel still joined (the room was left without leaving it) is left first.
+			if (_joined != null)
+				LeaveChannel();
 			Token = token;
 			ActiveChannelId = channelId;
+			ChannelId = channelId;
+			_joined = VoiceManager.Instance.AddVoiceChannel(channelId, Type, false, Muted, Speaker, Priority, token);
+			Enabled = true;
 			Activate();
 		}
 
@@ -41,6 +53,9 @@ namespace Highrise.Voice
 		{
 			ActiveChannelId = null;
 			Deactivate();
+			if (_joined != null)
+				VoiceManager.Instance.RemoveChannel(_joined);
+			_joined = null;
 		}
 
 		public void SetMute(bool muted) => Muted = muted;

@@ -23,7 +23,7 @@ namespace Highrise.Voice
 		/// <summary>
 		/// Unique identifier for this voice channel.
 		/// </summary>
-		public string ChannelId { get; }
+		public string ChannelId { get; private set; }
 		
 		/// <summary>
 		/// The type of this voice channel (Global, Team, Located, or Proximity).
@@ -177,6 +177,17 @@ namespace Highrise.Voice
 		/// <param name="property">The properties that changed</param>
 		private void DispatchUpdate(VoiceChannelProperty property)
 		{
+			Signal.Send(new Highrise.Signals.VoiceChannelUpdated
+			{
+				ChannelId = ChannelId,
+				Type = Type,
+				NewChannelType = Type,
+				NewPriority = Priority,
+				IsEnabled = Enabled,
+				IsActiveUser = Active,
+				IsMuted = Muted,
+				IsSpeaker = Speaker
+			});
 		}
 		
 		/// <summary>

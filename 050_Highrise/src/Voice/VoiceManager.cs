@@ -62,7 +62,7 @@ namespace Highrise.Voice
 
         public string BackgroundOptionsUrl => _backgroundOptionsUrl;
 
-        public int DefaultVideoFrameRate => _provider?.DefaultFrameRate ?? -1;
+        public int DefaultVideoFrameRate => _provider?.DefaultVideoFrameRate ?? -1;
         public Vector2 DefaultLandscapeResolution => _provider?.DefaultLandscapeResolution ?? default(Vector2);
 
         public bool IsConnected
@@ -82,7 +82,7 @@ namespace Highrise.Voice
 
         public Task LoadAsync(AsyncContext ctx)
         {
-            var scopedLog = ctx.Log.With(nameof(VoiceManager));
+            var scopedLog = this.Log();
             scopedLog.Info("Loading");
 
             _voiceChannels = new List<VoiceChannel>();
@@ -97,7 +97,7 @@ namespace Highrise.Voice
             {
                 // Reset selected resolution
                 settings.ResolutionOption = -1;
-                Settings.Save(_provider.SettingsId, settings);
+                Settings.Set(_provider.SettingsId, settings);
             }
 
             // Check if connected to shared channel and create if not
@@ -113,7 +113,7 @@ namespace Highrise.Voice
                     // Request camera/microphone permissions if they don't exist
                     if (!VoiceXRHandler.HasAllXRPermissions())
                     {
-                        if (!AudioManager.IsAutoPlayOnly)
+                        if (!Highrise.UI.AudioManager.IsAutoPlayOnly)
                         {
                             VoiceXRHandler.RequestAllXRPermissions();
                         }
@@ -140,11 +140,11 @@ namespace Highrise.Voice
                     JoinProviderWithChannel(_voiceChannels.First(x => x.Type == VoiceChannelType.Global));
 
                     // Subscribe to signals
-                    var context = new SignalReceiverGroup();
-                    Signal.Receiver(context, OnSessionEnd);
-                    Signal.Receiver(context, OnUserUpdated);
-                    Signal.Receiver(context, OnVoiceChannelUpdated);
-                    Signal.Receiver(context, OnAppPauseChanged);
+                    var context = Signal.Receiver(this);
+                    context.OnSignal<SessionEnd>(OnSessionEnd);
+                    context.OnSignal<UserUpdated>(OnUserUpdated);
+                    context.OnSignal<VoiceChannelUpdated>(OnVoiceChannelUpdated);
+                    context.OnSignal<AppPauseChanged>(OnAppPauseChanged);
                 }
                 // Spaces channel
                 else
@@ -168,7 +168,7 @@ namespace Highrise.Voice
             StopBroadcasting();
 
             // Unsubscribe to signals
-            this.ReleaseDispatches();
+            Signal.DisconnectAll(this);
 
             // Clear proximity chat
             DisableProximityChat();
@@ -184,7 +184,7 @@ namespace Highrise.Voice
                 var channelsToRemove = new List<VoiceChannel>(_voiceChannels);
                 foreach (var channel in channelsToRemove)
                 {
-                    LeaveVoiceChannel(channel.Id);
+                    LeaveVoiceChannel(channel.ChannelId);
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Highrise.Voice
             {
                 foreach (var channel in _voiceChannels)
                 {
-                    Signal.Send(new VoiceChannelRemoved { ChannelId = channel.Id, ChannelType = channel.Type });
+                    Signal.Send(new VoiceChannelRemoved { ChannelId = channel.ChannelId, ChannelType = channel.Type });
                 }
             }
 
@@ -222,7 +222,8 @@ namespace Highrise.Voice
                 if (!webcam)
                     webcam = new WebCamTexture();
 
-                _loaded = _provider.Load(go, webcam);
+                _provider.Load(UpdateSpeakingUsers, UpdateProximityChat, UserJoinedChannel);
+                _loaded = _provider.IsLoaded();
                 if (_loaded)
                 {
                     Signal.Send(new VoiceProviderLoaded());
@@ -238,7 +239,7 @@ namespace Highrise.Voice
         internal void RemoveChannel(VoiceChannel channel)
         {
             _voiceChannels.Remove(channel);
-            Signal.Send(new VoiceChannelRemoved { ChannelId = channel.Id, ChannelType = channel.Type });
+            Signal.Send(new VoiceChannelRemoved { ChannelId = channel.ChannelId, ChannelType = channel.Type });
 
             LeaveProviderChannel();
         }
@@ -254,12 +255,12 @@ namespace Highrise.Voice
 
             if (_activeChannel != null)
             {
-                _provider.Channel.LeaveAllChannels();
+                _provider.LeaveChannel();
 
                 CheckProviderLoaded();
 
                 _provider?.ClearAudioSources();
-                _provider.Channel.SetUserLocation(Vector3.zero, Vector3.forward, Vector3.up);
+                _provider.SetUserLocation(Vector3.zero, Vector3.forward, Vector3.up);
                 ResumeChannel();
             }
 
@@ -274,7 +275,7 @@ namespace Highrise.Voice
             foreach (var each in leaving)
             {
                 Signal.Send(new ActiveVoiceChannelChanged { Channel = null });
-                Signal.Send(new VoiceChannelRemoved { ChannelId = each.Id, ChannelType = each.Type });
+                Signal.Send(new VoiceChannelRemoved { ChannelId = each.ChannelId, ChannelType = each.Type });
                 each.ChangeState(VoiceChannel.LoadState.NOT_LOADED);
             }
         }
@@ -285,10 +286,10 @@ namespace Highrise.Voice
             {
                 this.Log().Info($"[VoiceChannel.AddChannel] {channelId}");
 
-                if (EnvironmentConfig.IsVerbose)
+                if (Debug.isDebugBuild)
                     Assert.IsNotNull(_voiceChannels, "Channel not yet loaded");
 
-                var voiceChannel = new VoiceChannel(channelId, type, enabled, muted, speaker, priority, isProximity);
+                var voiceChannel = new VoiceChannel(channelId, type, enabled, muted, speaker, priority, token, isProximity);
 
                 _voiceChannels.Add(voiceChannel);
 
@@ -311,10 +312,10 @@ namespace Highrise.Voice
             {
                 this.Log().Info($"[LeaveVoiceChannel] {channelId}");
 
-                if (EnvironmentConfig.IsVerbose)
+                if (Debug.isDebugBuild)
                     Assert.IsNotNull(_voiceChannels, "Channel not yet loaded");
 
-                var channel = _voiceChannels.FirstOrDefault(c => c.Id.Equals(channelId));
+                var channel = _voiceChannels.FirstOrDefault(c => c.ChannelId.Equals(channelId));
                 if (channel == null)
                 {
                     this.Log().Info($"[LeaveVoiceChannel] Channel not found {channelId}");
@@ -342,7 +343,7 @@ namespace Highrise.Voice
 
         private void RefreshActiveChannel()
         {
-            var fromChannelId = ActiveChannel?.Id;
+            var fromChannelId = ActiveChannel?.ChannelId;
             var fromChannelType = ActiveChannel?.Type;
 
             var orderedChannels = OrderedChannels;
@@ -390,7 +391,7 @@ namespace Highrise.Voice
             if (!IsConnected)
                 return false;
 
-            if (EnvironmentConfig.IsVerbose)
+            if (Debug.isDebugBuild)
                 Assert.IsNotNull(_voiceChannels, "Channel not yet loaded");
 
             foreach (var vc in _voiceChannels)
@@ -409,15 +410,15 @@ namespace Highrise.Voice
         {
             try
             {
-                this.Log().Info($"[VoiceChannel.JoinChannel] {channel.Id}");
+                this.Log().Info($"[VoiceChannel.JoinChannel] {channel.ChannelId}");
 
                 if (!channel.Enabled)
                 {
-                    this.Log().Info($"[VoiceChannel.JoinChannel] Channel not enabled {channel.Id}");
+                    this.Log().Info($"[VoiceChannel.JoinChannel] Channel not enabled {channel.ChannelId}");
                     return;
                 }
 
-                if (EnvironmentConfig.IsVerbose)
+                if (Debug.isDebugBuild)
                     Assert.IsNotNull(channel, "channel is null");
 
                 _joinContext = new AsyncContext();
@@ -426,23 +427,23 @@ namespace Highrise.Voice
                     IsConnecting = true;
 
                 var scopedLog = this.Log().With("VoiceChannel");
-                scopedLog.Info($"[VoiceChannel.JoinChannel] {channel.Id} Async");
+                scopedLog.Info($"[VoiceChannel.JoinChannel] {channel.ChannelId} Async");
 
-                this.PerformSafeAsync(async ctx =>
+                AsyncContext.Run(async ctx =>
                     {
                         try
                         {
                             try
                             {
-                                if (!channel.IdToken.SafeEmpty())
+                                if (!string.IsNullOrEmpty(channel.Token))
                                 {
-                                    await _provider.Channel.LoginAsync(channel.IdToken);
+                                    await _provider.LoginAsync(channel.Token);
                                 }
                                 else
                                 {
-                                    Session.ResetWebSocket();
-                                    await Session.WaitForTokenAsync();
-                                    await _provider.Channel.LoginAsync(Session.RealtimeToken);
+                                    Session.Instance.Reconnect();
+                                    await Session.Instance.WaitForConnection();
+                                    await _provider.LoginAsync(Session.Instance.SessionToken);
                                 }
                             }
                             catch (Exception exception)
@@ -450,24 +451,18 @@ namespace Highrise.Voice
                                 exception.LogException("[VoiceChannel.JoinChannel]");
                             }
 
-                            if (EnvironmentConfig.IsVerbose)
+                            if (Debug.isDebugBuild)
                                 Assert.IsNotNull(_voiceChannels, "Channel is not loaded");
 
                             await channel.Rebind();
 
                             CheckProviderLoaded();
 
-                            _provider.Channel.ChangeLocalSpeakerVolume(-13);
+                            _provider.ChangeLocalSpeakerVolume(-13);
 
-                            _provider.Channel.SpeakingUser -= UpdateSpeakingUsers;
-                            _provider.Channel.SpeakingUser += UpdateSpeakingUsers;
-
-                            _provider.Channel.UserJoined -= UserJoinedChannel;
-                            _provider.Channel.UserJoined += UserJoinedChannel;
-
-                            _joinContext.CheckCancel();
-                            await _provider.Channel.JoinChannelAsync(_joinContext, channel.Id);
-                            _joinContext.CheckCancel();
+                            _joinContext.ThrowIfCanceled();
+                            await _provider.JoinChannelAsync(_joinContext, channel.ChannelId, Session.Instance.UserId, channel.Token);
+                            _joinContext.ThrowIfCanceled();
 
                             if (_proximityChatEnabled)
                                 EnableProximityChat();
@@ -481,10 +476,10 @@ namespace Highrise.Voice
 
 
                             channel.CheckCancel();
-                            this.Log().Info($"[VoiceChannel.JoinChannel] {channel.Id} Successful");
+                            this.Log().Info($"[VoiceChannel.JoinChannel] {channel.ChannelId} Successful");
                             Signal.Send(new VoiceChannelLoaded());
                         }
-                        catch (AsyncException)
+                        catch (OperationCanceledException)
                         {
                             // nop
                         }
@@ -508,7 +503,7 @@ namespace Highrise.Voice
         private void UpdateSpeakingUsers(string channelId, SpeakingUser[] speakers)
         {
             // Look up appropriate channel and assign speaking users
-            var channel = _voiceChannels.FirstOrDefault(c => c.Id == channelId);
+            var channel = _voiceChannels.FirstOrDefault(c => c.ChannelId == channelId);
             if (channel == null)
             {
                 Debug.LogError($"[VoiceChannel.UpdateSpeakingUsers] Channel {channelId} is not available");
@@ -516,16 +511,16 @@ namespace Highrise.Voice
             }
 
             // Update speaking
-            channel.UpdateActiveSpeakers(speakers.Select(s => s.UserId).ToArray());
+            channel.UpdateActiveSpeakers(speakers.Select(s => s.Id).ToArray());
 
             // Filter list to users that are not local and done speaking
-            var speakerIds = speakers.Where(s => s.Volume >= MinSpeakerVolume).Select(s => s.UserId).ToArray();
-            var silentUsers = speakers.Where(s => s.Volume < MinSpeakerVolume && !Avatar.IsLocalUser(s.UserId)).ToArray();
+            var speakerIds = speakers.Where(s => s.Volume >= MinSpeakerVolume).Select(s => s.Id).ToArray();
+            var silentUsers = speakers.Where(s => s.Volume < MinSpeakerVolume && !Avatar.IsLocalUser(s.Id)).ToArray();
 
             // Update proximity chat volumes
-            var additionalProximityChatUsers = Population?.SpatialUsers?
+            var additionalProximityChatUsers = Highrise.VirtualWorld.Room.Current?.Players?
                 .Where(u => !_proximityChatVolumes.ContainsKey(u))
-                .Select(user => user.Id)
+                .Select(user => user.UserId)
                 .ToArray();
 
             if (additionalProximityChatUsers != null && additionalProximityChatUsers.Length > 0)
@@ -537,7 +532,7 @@ namespace Highrise.Voice
             Signal.Send(new VoiceChannelSpeakingChanged
             {
                 ActiveSpeakerUserIds = speakerIds,
-                SilentUserIds = silentUsers.Select(s => s.UserId).ToArray()
+                SilentUserIds = silentUsers.Select(s => s.Id).ToArray()
             });
         }
 
@@ -572,12 +567,12 @@ namespace Highrise.Voice
         private void UpdateMute()
         {
             this.Log().Info($"[UpdateMute] {IsMuted}");
-            _provider.Channel.Mute(IsMuted);
+            _provider.UpdateMute(IsMuted);
         }
 
         private void OnUserUpdated(UserUpdated signal)
         {
-            if (signal.User.Id != Session.Id)
+            if (signal.User.Id != Session.Instance.UserId)
                 return;
 
             UpdateMute();
@@ -585,10 +580,10 @@ namespace Highrise.Voice
 
         public bool SilenceUser(string userId, bool silenced)
         {
-            if (Avatar.IsLocalUser(userId) || !_provider.Channel.IsConnected)
+            if (Avatar.IsLocalUser(userId) || !_provider.IsConnected)
                 return false;
 
-            _provider.Channel.PlaybackMuteUser(userId, silenced);
+            _provider.MuteUser(userId, silenced);
             return true;
         }
 
@@ -599,7 +594,7 @@ namespace Highrise.Voice
 
             this.Log().Info($"[OnVoiceChannelUpdated] {channelId} {type}");
 
-            var channel = _voiceChannels.FirstOrDefault(c => c.Type == type && c.Id == channelId);
+            var channel = _voiceChannels.FirstOrDefault(c => c.Type == type && c.ChannelId == channelId);
             if (channel == null)
             {
                 this.Log().Info($"[OnVoiceChannelUpdateate] {channelId} {type} channel not found");
@@ -624,7 +619,7 @@ namespace Highrise.Voice
                     if (signal.IsEnabled)
                         JoinProviderWithChannel(channel);
                     else
-                        LeaveVoiceChannel(channel.Id);
+                        LeaveVoiceChannel(channel.ChannelId);
 
                     return;
                 }
@@ -634,6 +629,7 @@ namespace Highrise.Voice
             {
                 this.Log().Info($"[OnVoiceChannelUpdated] will update mute, current channel is_muted {signal.IsMuted}");
                 channel.UpdateMute(signal.IsMuted);
+                UpdateMute();
             }
 
             var speaker = signal.IsSpeaker;
@@ -658,40 +654,40 @@ namespace Highrise.Voice
             if (channel == null)
                 return;
 
-            _provider.LocalVolume = channel.VoiceVolume;
+            _provider.SetVolume(channel.VoiceVolume);
 
             // Set background volume
-            _provider.Channel.VolumeMultiplier = channel.BackgroundVolume;
+            _provider.VolumeMultiplier = channel.BackgroundVolume;
         }
 
         public bool SetSpatialVolume(User user, float volume)
         {
-            if (user.Id.Equals(Session.Id) || !_provider.Channel.IsConnected)
+            if (user.Id.Equals(Session.Instance.UserId) || !_provider.IsConnected)
                 return false;
 
-            _provider.Channel.UpdateRemoteVolumeModifier(user.Id, Mathf.RoundToInt(volume * 100));
+            _provider.SetSpatialVolume(user.Id, volume);
             return true;
         }
 
         public void EnableVideo()
         {
-            _provider.Video.EnableVideo();
+            _provider.EnableVideo();
         }
 
         public void DisableVideo()
         {
-            _provider.Video.DisableVideo();
+            _provider.DisableVideo();
         }
 
         public void ApplyVideoToSurface(string userId, GameObject go)
         {
-            _provider.Video.ApplyVideoToSurface(userId, go);
+            _provider.ApplyVideoToSurface(userId, go);
         }
 
         public void SelectWebcamDevice(string deviceName)
         {
             var currentDevice = SelectedWebcamDeviceName;
-            if (currentDevice.SafeEmpty())
+            if (string.IsNullOrEmpty(currentDevice))
                 return;
 
             if (!currentDevice.Equals(deviceName))
@@ -700,41 +696,41 @@ namespace Highrise.Voice
 
                 var device = allDevices.FirstOrDefault(d=>d.name.Equals(deviceName));
 
-                if (device.name.SafeEmpty())
+                if (string.IsNullOrEmpty(device.name))
                 {
-                    PlayerData.SetString("WebCamName", currentDevice);
+                    PlayerPrefs.SetString("WebCamName", currentDevice);
                 }
                 else
                 {
-                    PlayerData.SetString("WebCamName", deviceName);
-                    _provider.Video.StartPreview();
+                    PlayerPrefs.SetString("WebCamName", deviceName);
+                    _provider.StartPreview();
                 }
             }
         }
 
         private void EnableProximityChat()
         {
-            _provider.Channel.EnableProximityChat();
+            _provider.EnableProximityChat();
         }
 
         private void DisableProximityChat()
         {
-            _provider.Channel.DisableProximityChat();
+            _provider.DisableProximityChat();
         }
 
         private void UpdateProximityChat(IEnumerable<string> userIds)
         {
-            if (userIds.IsEmpty())
+            if (!userIds.Any())
                 Users.Current?.GenerateProximityAudioSources();
 
             var userIdsToUpdate = userIds.ToArray();
 
             if (userIdsToUpdate.Any())
             {
-                this.PerformSafeAsync(async _ =>
+                AsyncContext.Run(async _ =>
                 {
-                    var spatialUsers = Population?.SpatialUsers
-                        ?.Where(u => userIdsToUpdate.Contains(u.Id))
+                    var spatialUsers = Highrise.VirtualWorld.Room.Current?.Players
+                        ?.Where(u => userIdsToUpdate.Contains(u.UserId))
                         .ToArray();
 
                     if (spatialUsers != null && spatialUsers.Any())
@@ -747,27 +743,27 @@ namespace Highrise.Voice
 
         public void StartPreview()
         {
-            _provider.Video.StartPreview();
+            _provider.StartPreview();
         }
 
         public void StopPreview()
         {
-            _provider.Video.StopPreview();
+            _provider.StopPreview();
         }
 
         public void StartBroadcasting()
         {
-            _provider.Video.StartBroadcasting();
+            _provider.StartBroadcasting();
         }
 
         public void StopBroadcasting()
         {
-            _provider.Video.StopBroadcasting();
+            _provider.StopBroadcasting();
         }
 
         public void SetVideoEncoding(int width, int height, int frameRate)
         {
-            _provider.Video.SetVideoEncoding(width, height, frameRate);
+            _provider.SetVideoEncoding(width, height, frameRate);
         }
 
         public void EnableVirtualBackgroundImage(bool enabled, string path = "", bool usingGreenScreen = false, float greenRange = 0.5f)
@@ -775,26 +771,26 @@ namespace Highrise.Voice
             if (_provider == null)
                 return;
 
-            _provider.Video.EnableVirtualBackgroundImage(enabled, path, usingGreenScreen, greenRange);
+            _provider.EnableVirtualBackgroundImage(enabled, path, usingGreenScreen, greenRange);
         }
 
         private void UserJoinedChannel(string channelId, string userId)
         {
-            var channel = _voiceChannels.FirstOrDefault(c => c.Id.Equals(channelId));
+            var channel = _voiceChannels.FirstOrDefault(c => c.ChannelId.Equals(channelId));
             if (channel == null)
             {
                 Debug.LogWarning($"[VoiceChannel.UserJoinedChannel] Channel {channelId} is not available");
                 return;
             }
 
-            if (userId.SafeEmpty())
+            if (string.IsNullOrEmpty(userId))
                 return;
 
             var user = Users.Current;
 
-            user.ReleaseDispatches();
+            Signal.DisconnectAll(user);
 
-            user.PerformSafeAsync(async scope =>
+            AsyncContext.Run(async scope =>
             {
                 try
                 {

@@ -25,6 +25,61 @@ namespace Highrise.Voice
         public virtual Vector2 DefaultLandscapeResolution => new Vector2(1280f, 720f);
 
         /// <summary>
+        /// No webcam texture until a backend captures one.
+        /// </summary>
+        public virtual WebCamTexture WebcamTexture => null;
+
+        /// <summary>
+        /// The key the backend's settings are stored under (Settings.Get/Set): its type's name.
+        /// </summary>
+        public virtual string SettingsId => GetType().Name;
+
+        /// <summary>
+        /// Scales what the channel plays besides voices (1 leaves it as it is).
+        /// </summary>
+        public float VolumeMultiplier { get; set; } = 1f;
+
+        /// <summary>
+        /// True once Load has made the backend's engine, until Unload.
+        /// </summary>
+        public abstract bool IsLoaded();
+
+        /// <summary>
+        /// True while the backend is in a channel.
+        /// </summary>
+        public abstract bool IsConnected { get; }
+
+        /// <summary>
+        /// A backend that signs in before it joins does so here; the default joins with the
+        /// channel's token alone, so there is nothing to sign in to.
+        /// </summary>
+        public virtual Task LoginAsync(string token) => Task.CompletedTask;
+
+        /// <summary>
+        /// Moves the reported volume of the local speaker by change (on the 0 to 255 scale); a
+        /// backend without volume reports has none to move.
+        /// </summary>
+        public virtual void ChangeLocalSpeakerVolume(int change)
+        {
+        }
+
+        /// <summary>
+        /// Drops the audio sources made for the channel's users; a backend that plays through its
+        /// engine has none.
+        /// </summary>
+        public virtual void ClearAudioSources()
+        {
+        }
+
+        /// <summary>
+        /// Places the listener for spatial voices; a backend without spatial audio has no listener
+        /// to place.
+        /// </summary>
+        public virtual void SetUserLocation(Vector3 position, Vector3 forward, Vector3 up)
+        {
+        }
+
+        /// <summary>
         /// The three callbacks are handed over once here; Unload is the counterpart that releases
         /// what Load set up.
         /// </summary>
