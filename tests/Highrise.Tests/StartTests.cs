@@ -68,6 +68,9 @@ namespace Highrise.Tests
 			Module[] modules = app.GetProperty("modules").EnumerateArray()
 				.Select(n => (Module)ScriptableObject.CreateInstance(FindType(n.GetString())))
 				.ToArray();
+			// The voice manager's asset holds its provider (the scene's moduleFields): it loads none without.
+			foreach (Module module in modules.Where(m => m is Highrise.Voice.VoiceManager))
+				global::Start.Scene.Fill(module, app.GetProperty("moduleFields").GetProperty(module.GetType().FullName));
 			ModuleLoader loader = ModuleLoader.CreateInstance(new ModuleLoader[0], modules);
 			SetField(application, "_modules", loader);
 			SetField(application, "_panel", ScriptableObject.CreateInstance<UnityEngine.UIElements.PanelSettings>());
