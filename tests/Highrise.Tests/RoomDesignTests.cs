@@ -35,6 +35,38 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ATapOnAnotherUsersAvatarOpensTheirProfileWhoseOptionsBlockThem()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+
+			// ada's tap on the floor takes her there; she steps aside and bob goes to that point.
+			var before = room.LocalAvatar.transform.position;
+			run.Input(() => room.LocalAvatar.transform.position != before, "tap-at 160 280");
+			var point = room.LocalAvatar.transform.position;
+			run.Input(() => room.LocalAvatar.transform.position != point, "tap-at 100 220");
+			fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, Iso.FloorHitRequest.CreateFloorHitRequest(fbb, fbb.CreateString(room.Address.Id),
+				fbb.CreateVectorOfTables(new[] { fbs.geometry.Vec3.CreateVec3(fbb, point.x, point.z, point.y) })));
+			var bobAvatar = (Avatar2D)room.GetPlayerById(bob.UserId);
+			Assert.True(LoginTests.Run.Until(() => bobAvatar.transform.position == point), "bob's move did not show");
+
+			// A tap on bob's avatar opens his profile; its options block him.
+			run.Input(() => Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIProfile>()?.Q<Highrise.UI.UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "bob", "tap-at 160 280");
+			run.Input(() => Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIActionSheet>() != null, "tap more");
+			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void AUserInAnotherUsersRoomSeesItRenamedAndLeavesItWhenKickedAndBanned()
 		{
 			var log = new StringWriter();

@@ -97,6 +97,7 @@ namespace Highrise.VirtualWorld
 
 				LongPressBeganEvent.Event += HandleLongPressBegan;
 				Highrise.UI.MessageBus.Default.AddListener<TapEvent>(this, HandleTap);
+				interactionHandlers.TapHandlers.Add(new RoomUserTapHandler(this));
 				interactionHandlers.TapHandlers.Add(new FloorTapHandler(this));
 
 				worldInteractionHandlers.PropertyChanged += OnInteractionTypeChange;
