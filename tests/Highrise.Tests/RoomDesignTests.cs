@@ -48,7 +48,7 @@ namespace Highrise.Tests
 			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
 			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 
-			// ada's tap on the floor takes her there; she steps aside and bob goes to that point.
+			// ada's tap on the floor takes her there; she steps aside, out of reach of a tap there, and bob goes to that point.
 			var before = room.LocalAvatar.transform.position;
 			run.Input(() => room.LocalAvatar.transform.position != before, "tap-at 160 280");
 			var point = room.LocalAvatar.transform.position;
@@ -57,7 +57,7 @@ namespace Highrise.Tests
 			bob.Send(fbb, Iso.FloorHitRequest.CreateFloorHitRequest(fbb, fbb.CreateString(room.Address.Id),
 				fbb.CreateVectorOfTables(new[] { fbs.geometry.Vec3.CreateVec3(fbb, point.x, point.z, point.y) })));
 			var bobAvatar = (Avatar2D)room.GetPlayerById(bob.UserId);
-			Assert.True(LoginTests.Run.Until(() => bobAvatar.transform.position == point), "bob's move did not show");
+			Assert.True(LoginTests.Run.Until(() => bobAvatar.transform.position == point && Vector3.Distance(room.LocalAvatar.transform.position, point) > room.LocalAvatar.Radius), "bob's move did not show");
 
 			// A tap on bob's avatar opens his profile; its options block him.
 			run.Input(() => Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIProfile>()?.Q<Highrise.UI.UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "bob", "tap-at 160 280");
