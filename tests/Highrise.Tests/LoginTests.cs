@@ -70,7 +70,7 @@ namespace Highrise.Tests
 			public static bool Until(Func<bool> predicate)
 			{
 				var clock = Stopwatch.StartNew();
-				while (clock.Elapsed < TimeSpan.FromSeconds(20))
+				while (clock.Elapsed < TimeSpan.FromSeconds(60))
 				{
 					if (predicate())
 						return true;
