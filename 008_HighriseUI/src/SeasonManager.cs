@@ -1,3 +1,6 @@
+using System.Threading.Tasks;
+using fbs.networking.socket.user.season;
+using Google.FlatBuffers;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -25,5 +28,21 @@ namespace Highrise.UI
         public bool HasSeenOnboarding() => PlayerPrefs.GetInt(SeenOnboardingKey, 0) == 1;
 
         public void CloseSkylineController() => IsSkylineOpen = false;
+
+        /// <summary>
+        /// The quest of that id from the server, or null when it has none.
+        /// </summary>
+        public static async Task<SeasonQuest> GetSeasonQuest(string questId)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(GetSeasonQuestRequest.CreateGetSeasonQuestRequest(fbb, fbb.CreateString(questId)).Value);
+            var response = await AsyncContext.Default.Request<GetSeasonQuestResponse>(fbb);
+            return response.Quest is { } quest ? new SeasonQuest(quest) : null;
+        }
+
+        /// <summary>
+        /// Whether the environment runs the second season pass.
+        /// </summary>
+        public static bool HasSeasonPassV2() => RemoteEnvironment.Current != null && RemoteEnvironment.Current.HasFeature("SeasonPassV2");
     }
 }

@@ -11,4 +11,9 @@ public class RouteToConversation : IAppCommand
     {
         ConversationId = conversationId;
     }
+
+    /// <summary>
+    /// The app's link to the conversation.
+    /// </summary>
+    public string ToDeepLink() => DeepLink.HIGHRISE_URL_SCHEMA + "conversation/" + ConversationId;
 }

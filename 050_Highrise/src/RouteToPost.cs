@@ -11,4 +11,9 @@ public class RouteToPost : IAppCommand
 	{
 		PostId = postId;
 	}
+
+	/// <summary>
+	/// The app's link to the post.
+	/// </summary>
+	public string ToDeepLink() => DeepLink.HIGHRISE_URL_SCHEMA + "post/" + PostId;
 }

@@ -13,4 +13,9 @@ public class RouteToPostComment : IAppCommand
 		PostId = postId;
 		CommentId = commentId;
 	}
+
+	/// <summary>
+	/// The app's link to the comment under its post.
+	/// </summary>
+	public string ToDeepLink() => DeepLink.HIGHRISE_URL_SCHEMA + "post/" + PostId + "/comment/" + CommentId;
 }

@@ -18,6 +18,7 @@ namespace Highrise
         /// </summary>
         public RouteToSeasonQuests(string questId = null)
         {
+            _questId = questId;
         }
     }
 }

@@ -230,6 +230,8 @@ namespace GameServer
 				return;
 			}
 			_log?.WriteLine($"{connection.User.Username} {(follow ? "follows" : "no longer follows")} {followed.Username}");
+			if (follow)
+				await NotifyAsync(followed, fbs.inbox.InAppNotificationType.UniversalTemplate, connection.User.Username, $"{connection.User.Username} follows you", new { user_id = connection.User.Id });
 			await EmptyAnswerAsync(connection, id, ServerServiceType.Feed, (byte)FeedService.AnyServerContent.FollowUserResponse);
 		}
 

@@ -243,6 +243,8 @@ namespace GameServer
 					return fbb.EndTable();
 				});
 			}
+			foreach (var member in others.Select(o => o.User).Distinct())
+				await NotifyAsync(member, fbs.inbox.InAppNotificationType.ConversationMessageReceived, connection.User.Username, content, new { conversation_id = conversation.Id });
 			return message;
 		}
 

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 using FeedService = fbs.networking.socket.feed;
+using InboxService = fbs.networking.socket.inbox;
 
 namespace Highrise.Tests
 {
@@ -27,6 +28,24 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance?.Q("notifications")?.Q<UIToast>() != null, "type username ada", "type password secret-1", "tap create-account-button");
 
 			Assert.Equal("No Posts", Game.Instance.Q("notifications").Q<UIToast>().Message.text);
+		}
+
+		[Fact]
+		public void AMessageFromAnotherUserShowsAsABannerInTheGameScreensNotifications()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+
+			// bob writes to ada: the server notifies her session, and her game screen shows a banner with his message.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q("notifications").Q<UIBanner>() != null), "no banner showed");
+			var banner = Game.Instance.Q("notifications").Q<UIBanner>().Q<UIUniversalBannerContent>();
+			Assert.Equal(("bob", "hi ada"), (banner.Q<UILabel>("title-label").text, banner.Q<UILabel>("message-label").text));
+			Assert.Contains("notifies ada: ConversationMessageReceived \"hi ada\"", log.ToString());
 		}
 
 		[Fact]

@@ -20,6 +20,8 @@ public struct InAppNotification : IFlatbufferObject
   public int RichComponentsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
   public string Title { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string DeeplinkUrl { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public InAppNotificationType Type { get { int o = __p.__offset(14); return o != 0 ? (InAppNotificationType)__p.bb.Get(o + __p.bb_pos) : InAppNotificationType.UniversalTemplate; } }
+  public string EventParamsJson { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

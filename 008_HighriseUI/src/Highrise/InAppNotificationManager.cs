@@ -15,6 +15,7 @@ using Highrise.UI;
 using Highrise.UI.PresenceSystem;
 using SignalsFramework;
 using UnityEngine;
+using InAppNotificationType = fbs.inbox.InAppNotificationType;
 
 namespace Highrise
 {
@@ -47,7 +48,7 @@ namespace Highrise
             _notificationQueue = new Stack<InAppNotification>();
             _notificationCache = new Dictionary<string, object>();
 
-            SubscribeSocketDispatcher<InAppNotificationEvent>.AddCallback(OnInAppNotificationEvent);
+            SignalBus.AddListener<ServerMessage<InAppNotificationEvent>>(OnInAppNotificationEvent);
             Signal.Add<LocalNotificationTriggered>(OnLocalNotificationTriggeredEvent);
             Signal.Add<NotificationDisplayed>(this.OnNotificationDisplayed);
             Signal.Add<NotificationsCleared>(this.OnNotificationCleared);
@@ -61,7 +62,7 @@ namespace Highrise
         /// </summary>
         void IModule.Unload()
         {
-            SubscribeSocketDispatcher<InAppNotificationEvent>.RemoveCallback(OnInAppNotificationEvent);
+            SignalBus.RemoveListener<ServerMessage<InAppNotificationEvent>>(OnInAppNotificationEvent);
             Signal.Remove<LocalNotificationTriggered>(OnLocalNotificationTriggeredEvent);
             Signal.Remove<NotificationDisplayed>(this.OnNotificationDisplayed);
             Signal.Remove<NotificationsCleared>(this.OnNotificationCleared);
@@ -78,9 +79,8 @@ namespace Highrise
             switch (notification.Type)
             {
                 case InAppNotificationType.VoiceCallStarted:
-                    var routeToVoiceCall = new RouteToVoiceCall()
+                    var routeToVoiceCall = new RouteToVoiceCall(notification.VoiceCallStarted.voice_call_id, null)
                     {
-                        voiceCallId = notification.VoiceCallStarted.voice_call_id,
                         isAccepted = true
                     };
                     banner = await VoiceCallBannerAsync(notification, routeToVoiceCall);
@@ -91,34 +91,34 @@ namespace Highrise
                 case InAppNotificationType.UniversalTemplate:
                     break;
                 case InAppNotificationType.FeedReactionAdded:
-                    var routeToPost = new RouteToPost() { PostId = notification.FeedReactionAdded.post_id };
+                    var routeToPost = new RouteToPost(null) { PostId = notification.FeedReactionAdded.post_id };
                     banner = await FeedBannerAsync(notification, routeToPost);
                     break;
                 case InAppNotificationType.FeedCommentAdded:
-                    var routeToPostComment = new RouteToPostComment()
+                    var routeToPostComment = new RouteToPostComment(null, null)
                         { PostId = notification.FeedCommentAdded.post_id, CommentId = notification.FeedCommentAdded.comment_id };
                     banner = await FeedCommentBannerAsync(notification, routeToPostComment);
                     break;
                 case InAppNotificationType.FeedPostMention:
-                    var mentionPostMention = new RouteToPost() { PostId = notification.FeedPostMention.post_id };
+                    var mentionPostMention = new RouteToPost(null) { PostId = notification.FeedPostMention.post_id };
                     banner = await FeedBannerAsync(notification, mentionPostMention);
                     break;
                 case InAppNotificationType.FeedCommentMention:
-                    var routeToMentionPostComment = new RouteToPostComment()
+                    var routeToMentionPostComment = new RouteToPostComment(null, null)
                     {
                         PostId = notification.FeedCommentMention.post_id, CommentId = notification.FeedCommentMention.comment_id
                     };
                     banner = await FeedCommentBannerAsync(notification, routeToMentionPostComment);
                     break;
                 case InAppNotificationType.ConversationMessageReceived:
-                    var routeToConversation = new RouteToConversation()
+                    var routeToConversation = new RouteToConversation(null)
                     {
                         ConversationId = notification.ConversationMessageReceived.conversation_id,
                     };
                     banner = await ConversationBannerAsync(notification, routeToConversation);
                     break;
                 case InAppNotificationType.SeasonTaskProgress:
-                    var routeToSeasonQuests = new RouteToSeasonQuests { QuestId = notification.SeasonTaskProgress.quest_id };
+                    var routeToSeasonQuests = new RouteToSeasonQuests(notification.SeasonTaskProgress.quest_id);
                     banner = await QuestProgressBannerAsync(notification, routeToSeasonQuests);
                     break;
                 default:
@@ -133,11 +133,11 @@ namespace Highrise
 
         private void OnInAppNotificationEvent(ServerMessage<InAppNotificationEvent> message)
         {
-            var inAppNot = new InAppNotification(message.Model.notification);
+            var inAppNot = new InAppNotification(message.Content.Notification.Value);
 
             // Only pending entries are checked, so an ID that was already popped and shown can be
             // queued again.
-            if (_notificationQueue.Select(n => n.ID).Contains(inAppNot.ID))
+            if (_notificationQueue.Select(n => n.Identifier).Contains(inAppNot.Identifier))
             {
                 return;
             }
@@ -171,7 +171,7 @@ namespace Highrise
         private async void ShowNextNotificationAsync()
         {
             // Check Final Blockers before showing notification
-            if (_notificationQueue.Count == 0 || _isShowingNotification || ContactStore.IsContactSyncing || !UIService.CanviewModalLocal || !CanvasController.Instance.IsBannerVisible)
+            if (_notificationQueue.Count == 0 || _isShowingNotification || ContactStore.IsContactSyncing || UI.UIManager.AnimationLocks > 0 || NotificationManager.Instance.BannersContainer == null)
             {
                 return;
             }
@@ -228,7 +228,7 @@ namespace Highrise
                         // an invite-only notification lacks it.
                         if (!VoiceCallManager.Instance.CanShowVoiceCallBanner(notification.VoiceCallStarted.voice_call_id))
                         {
-                            banner.Dismiss(true);
+                            banner.Dismiss();
                             _notificationCache.Remove(id);
                         }
                         break;
@@ -243,11 +243,11 @@ namespace Highrise
                 return;
             }
             
-            CanvasController.Instance.QueueBanner(banner);
+            NotificationManager.Instance.Queue(banner);
             
             if (banner.Notification != null)
             {
-                Analytics.Track(new InboxNotificationBannerTrigger() {notification = banner.Notification.ToAnalytcisProperties()});
+                Analytics.AnalyticsManager.Instance?.Log(new InboxNotificationBannerTrigger() {notification = banner.Notification.ToAnalytcisProperties()});
             }
         }
 
@@ -264,7 +264,7 @@ namespace Highrise
             
             // Unlike server events, these are pushed without an ID check, so repeats can queue
             // twice.
-            var inAppNot = new InAppNotification(new Notification()
+            var inAppNot = new InAppNotification(new Models.Notification()
             {
                 inbox_notification_id = signal.id,
                 event_type = signal.eventType,
@@ -328,7 +328,7 @@ namespace Highrise
                 }
             }
 
-            var vcRoom = VoiceCallManager.Instance.GetRoomById(routeToVoiceCall.voiceCallId);
+            var vcRoom = VoiceCallManager.Instance.GetRoomById(routeToVoiceCall.CallId);
             if (vcRoom == null)
             {
                 voiceCallEnded = true;
@@ -336,11 +336,11 @@ namespace Highrise
 
             if (MouseController.Instance.IsProfanityKeyboardOpen)
             {
-                LogUtility.Instance.Log("InAppNotificationManager", "Mouse controller is open so do not show in app notifications");
+                Debug.Log("InAppNotificationManager: " + "Mouse controller is open so do not show in app notifications");
                 return null;
             }
             
-            if (UIService.Instance.GetModal<VoiceCallConnect>() != null)
+            if (UI.UIManager.IsViewActive<VoiceCallConnect>())
             {
                 voiceCallAccepted = true;
             }
@@ -349,8 +349,8 @@ namespace Highrise
             // without any VoiceCallStarted data nothing is shown.
             if (notification.VoiceCallStarted?.creator == null)
             {
-                var vcId = notification.VoiceCallStarted?.voice_call_id ?? routeToVoiceCall.voiceCallId;
-                LogUtility.Instance.LogError("InAppNotificationManager", $"Notification creator is null for Banner:VCId {vcId}:NotificationId {notification.ID}");
+                var vcId = notification.VoiceCallStarted?.voice_call_id ?? routeToVoiceCall.CallId;
+                Debug.LogError("InAppNotificationManager: " + $"Notification creator is null for Banner:VCId {vcId}:NotificationId {notification.Identifier}");
                 if(notification.VoiceCallStarted == null)
                 {
                     return null;
@@ -407,19 +407,19 @@ namespace Highrise
                 return null;
             }
             
-            if (UIService.Instance.GetModal<ReportModal>() != null)
+            if (UI.UIManager.IsViewActive<UI.UIReport.UIReport>())
             {
                 Debug.Log("Blocked by Report Modal of " + routeToPost.PostId);
                 return null;
             }
 
-            if (UIService.Instance.GetModal<FullscreenMedia>() != null)
+            if (UI.UIManager.IsViewActive<FullscreenMedia>())
             {
                 Debug.Log("Blocked by Full Screen Media Modal of " + routeToPost.PostId);
                 return null;
             }
 
-            if (UIService.Instance.GetModal<MediaCarousel>() != null)
+            if (UI.UIManager.IsViewActive<MediaCarousel>())
             {
                 Debug.Log("Blocked by Media Carousel Modal of " + routeToPost.PostId);
                 return null;
@@ -428,13 +428,13 @@ namespace Highrise
             var postViewPage = UIController.Instance.CurrentView.Page?.PageSection;
             // The user's own post on their profile counts as already visible only while its card
             // is active.
-            if (post.Creator.IsSelf && postViewPage == PageSection.Profile)
+            if (post.Author.IsLocal && postViewPage == PageSection.Profile)
             {
                 var profilePage = UIController.Instance.CurrentView.Page as ProfilePage;
                 if (profilePage != null)
                 {
                     var selfFeed = profilePage.GetFeedByRoute(route: routeToPost);
-                    if (selfFeed.isCardActive(post.ID))
+                    if (selfFeed.isCardActive(post.Id))
                     {
                         return null;
                     }
@@ -446,7 +446,7 @@ namespace Highrise
                 var postPage = UIController.Instance.CurrentView.Page as PostPage;
                 if (postPage != null)
                 {
-                    if (postPage.Post.ID == routeToPost.PostId)
+                    if (postPage.Post.Id == routeToPost.PostId)
                     {
                         return null;
                     }
@@ -490,19 +490,19 @@ namespace Highrise
                 return null;
             }
             
-            if (UIService.Instance.GetModal<ReportModal>() != null)
+            if (UI.UIManager.IsViewActive<UI.UIReport.UIReport>())
             {
                 Debug.Log("Blocked by Report Modal of " + routeToPostComment.PostId);
                 return null;
             }
 
-            if (UIService.Instance.GetModal<FullscreenMedia>() != null)
+            if (UI.UIManager.IsViewActive<FullscreenMedia>())
             {
                 Debug.Log("Blocked by Full Screen Media Modal of " + routeToPostComment.PostId);
                 return null;
             }
 
-            if (UIService.Instance.GetModal<MediaCarousel>() != null)
+            if (UI.UIManager.IsViewActive<MediaCarousel>())
             {
                 Debug.Log("Blocked by Media Carousel Modal of " + routeToPostComment.PostId);
                 return null;
@@ -514,7 +514,7 @@ namespace Highrise
                 var postPage = UIController.Instance.CurrentView.Page as CommentPage;
                 if (postPage != null)
                 {
-                    if (postPage.Post.ID == routeToPostComment.PostId)
+                    if (postPage.Post.Id == routeToPostComment.PostId)
                     {
                         return null;
                     }
@@ -553,7 +553,7 @@ namespace Highrise
                 return null;
             }
 
-            var conversation = await InboxManager.Instance.GetConversationById(routeToConversation.ConversationId);
+            var conversation = await InboxManager.Instance.GetConversationAsync(AsyncContext.Default, routeToConversation.ConversationId);
             if (conversation == null)
             {
                 return null;
@@ -562,7 +562,7 @@ namespace Highrise
             // No banner for a conversation that is already open.
             if(UIController.Instance.CurrentView.Page is ConversationPage conversationPage)
             {
-                if (conversationPage.ConversationID == conversation.ConversationId)
+                if (conversationPage.ConversationID == conversation.Id)
                 {
                     return null;
                 }
@@ -580,7 +580,7 @@ namespace Highrise
                 }
             }
             
-            conversationBanner = new UniversalBanner(notification, conversationId: conversation.ConversationId);
+            conversationBanner = new UniversalBanner(notification);
             _notificationCache[conversationBannerViewId] = conversationBanner;
 
             return conversationBanner;
@@ -598,7 +598,7 @@ namespace Highrise
             // started calls.
             if (notification.VoiceCallInvite?.creator == null) return null;
             
-            var route = new RouteToVoiceCall() { voiceCallId = notification.VoiceCallInvite.voice_call_id, isAccepted = true };
+            var route = new RouteToVoiceCall(notification.VoiceCallInvite.voice_call_id, null) { isAccepted = true };
             var inviteToSpeakBannerViewId = route.ToDeepLink();
             InviteToSpeakBanner inviteToSpeakBanner;
             if (_notificationCache.TryGetValue(inviteToSpeakBannerViewId, out var cachedBanner))
@@ -612,7 +612,7 @@ namespace Highrise
             }
 
             // An invite to a room that no longer exists is dropped, not shown as ended.
-            var vcRoom = VoiceCallManager.Instance.GetRoomById(route.voiceCallId);
+            var vcRoom = VoiceCallManager.Instance.GetRoomById(route.CallId);
             if (vcRoom == null)
             {
                 return null;
@@ -636,7 +636,7 @@ namespace Highrise
             }
             
             // The quest is attached only with the V2 season pass; otherwise the banner gets null.
-            return new UniversalBanner(notification, null, SeasonsManager.HasSeasonPassV2() ?  quest : null);
+            return new QuestProgressBanner(notification, SeasonManager.HasSeasonPassV2() ?  quest : null);
         }
         
         /// <summary>
@@ -644,7 +644,7 @@ namespace Highrise
         /// </summary>
         private bool ShouldShowNotification(string notificationId)
         {
-            return !_controllers.Any(c => c != null && c.IsShowingNotification(notificationId));
+            return !_controllers.Any(c => c != null && !c.ShouldShowNotification(notificationId));
         }
     }
 }

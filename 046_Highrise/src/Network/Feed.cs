@@ -62,6 +62,18 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// The post of that id through the session, or null when the server has none.
+        /// </summary>
+        public static async Task<Highrise.Feed.Post> GetPostAsync(AsyncContext ctx, string postId)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var request = GetPostRequest.CreateGetPostRequest(fbb, fbb.CreateString(postId));
+
+            var response = await Session.Instance.SendAsync<GetPostRequest, GetPostResponse>(ctx, fbb, request);
+            return response.Post is { } post ? ToPost(post) : null;
+        }
+
+        /// <summary>
         /// A page of the local user's timeline: the page after the post lastPostId (null for the
         /// first), with the page number, through the session.
         /// </summary>

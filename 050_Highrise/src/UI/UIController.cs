@@ -15,5 +15,17 @@ namespace Highrise.UI
         {
             return UIManager.Instance.Push<TView>();
         }
+
+        /// <summary>
+        /// The view on top, and the same as a page (null when it is no page).
+        /// </summary>
+        public (UIView View, PageView Page) CurrentView
+        {
+            get
+            {
+                var top = ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
+                return (top, top as PageView);
+            }
+        }
     }
 }

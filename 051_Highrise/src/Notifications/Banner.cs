@@ -12,6 +12,11 @@ namespace Highrise.Notifications
 		/// </summary>
 		private UIBanner _uiBanner;
 
+		/// <summary>
+		/// The in-app notification the banner shows, if it shows one.
+		/// </summary>
+		public Highrise.Inbox.InAppNotification Notification { get; protected set; }
+
 		public override NotificationType GetNotificationType() => NotificationType.Banner;
 
 		internal override UIView InstantiateView() {

@@ -22,6 +22,7 @@ namespace Highrise.Notifications
         {
             Content = content;
             Duration = duration;
+            Notification = content as Highrise.Inbox.InAppNotification;
         }
 
         /// <summary>
@@ -29,9 +30,7 @@ namespace Highrise.Notifications
         /// </summary>
         protected override UIBannerContent InstantiateBannerContent()
         {
-            // Returns null if the content is not a UIBannerContent, and then no banner content is
-            // built.
-            return Content as UIBannerContent;
+            return UIUniversalBannerContent.Instantiate(this);
         }
 
         /// <summary>

@@ -48,6 +48,61 @@ namespace Highrise.Inbox
 		}
 
 		/// <summary>
+		/// What the notice tells of; it picks the banner. The matching one of the members below
+		/// holds its parameters, the others are null.
+		/// </summary>
+		public InAppNotificationType Type { get; private set; }
+
+		private InAppNotificationEventParams _params;
+
+		public InAppNotificationEventParams VoiceCallStarted => Type == InAppNotificationType.VoiceCallStarted ? _params : null;
+		public InAppNotificationEventParams VoiceCallInvite => Type == InAppNotificationType.VoiceCallInvite ? _params : null;
+		public InAppNotificationEventParams FeedReactionAdded => Type == InAppNotificationType.FeedReactionAdded ? _params : null;
+		public InAppNotificationEventParams FeedCommentAdded => Type == InAppNotificationType.FeedCommentAdded ? _params : null;
+		public InAppNotificationEventParams FeedPostMention => Type == InAppNotificationType.FeedPostMention ? _params : null;
+		public InAppNotificationEventParams FeedCommentMention => Type == InAppNotificationType.FeedCommentMention ? _params : null;
+		public InAppNotificationEventParams ConversationMessageReceived => Type == InAppNotificationType.ConversationMessageReceived ? _params : null;
+		public InAppNotificationEventParams SeasonTaskProgress => Type == InAppNotificationType.SeasonTaskProgress ? _params : null;
+
+		/// <summary>
+		/// The notice's values as an analytics event carries them.
+		/// </summary>
+		public System.Collections.Generic.Dictionary<string, object> ToAnalytcisProperties() => new System.Collections.Generic.Dictionary<string, object>
+		{
+			["notification_id"] = Identifier,
+			["notification_type"] = Type.ToString(),
+			["title"] = Title,
+		};
+
+		/// <summary>
+		/// A notice from the server.
+		/// </summary>
+		public InAppNotification(fbs.inbox.InAppNotification notification)
+		{
+			_identifier = notification.Identifier;
+			_title = notification.Title;
+			_message = notification.Message;
+			_components = new IUniversalBannerComponent[0];
+			_deeplinkUrl = notification.DeeplinkUrl;
+			_receivedAt = DateTime.UtcNow;
+			Type = notification.Type;
+			_params = Newtonsoft.Json.JsonConvert.DeserializeObject<InAppNotificationEventParams>(notification.EventParamsJson ?? "{}");
+		}
+
+		/// <summary>
+		/// A notice raised on the device.
+		/// </summary>
+		public InAppNotification(Highrise.Models.Notification notification)
+		{
+			_identifier = notification.inbox_notification_id;
+			_title = notification.event_name;
+			_components = new IUniversalBannerComponent[0];
+			_receivedAt = DateTime.UtcNow;
+			Type = notification.event_type;
+			_params = Newtonsoft.Json.JsonConvert.DeserializeObject<InAppNotificationEventParams>(notification.event_params_json ?? "{}");
+		}
+
+		/// <summary>
 		/// Pressing the banner follows the notice's deep link; a notice without one has no command.
 		/// </summary>
 		public IAppCommand Command

@@ -62,4 +62,22 @@ public class UIUniversalBannerContent : UIBannerContent
 			_banner = value;
 		}
 	}
+
+	public static UIUniversalBannerContent Instantiate(UniversalBanner banner)
+	{
+		var content = Instantiate<UIUniversalBannerContent>();
+		content.Bind(banner);
+		return content;
+	}
+
+	/// <summary>
+	/// Shows the banner's title (styled as having none when it is empty) and message.
+	/// </summary>
+	protected virtual void Bind(UniversalBanner banner)
+	{
+		Banner = banner;
+		_titleLabel.text = banner.Content.Title;
+		EnableInClassList(UssNoTitle, string.IsNullOrEmpty(banner.Content.Title));
+		_messageLabel.text = banner.Content.Message;
+	}
 }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+	/// <summary>
+	/// Photos and videos shown one after another on the whole screen.
+	/// </summary>
+	public class MediaCarousel : UIView
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+	/// <summary>
+	/// The sheet that connects to a voice call.
+	/// </summary>
+	public class VoiceCallConnect : UIView
+	{
+	}
+}
