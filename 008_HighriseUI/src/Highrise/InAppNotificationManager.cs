@@ -171,7 +171,7 @@ namespace Highrise
         private async void ShowNextNotificationAsync()
         {
             // Check Final Blockers before showing notification
-            if (_notificationQueue.Count == 0 || _isShowingNotification || ContactStore.IsContactSyncing || UI.UIManager.AnimationLocks > 0 || NotificationManager.Instance.BannersContainer == null)
+            if (_notificationQueue.Count == 0 || _isShowingNotification || ContactStore.IsContactSyncing || !Client.UIService.CanviewModalLocal || NotificationManager.Instance.BannersContainer == null)
             {
                 return;
             }

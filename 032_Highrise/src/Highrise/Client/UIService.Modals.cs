@@ -1,0 +1,14 @@
+using System.Linq;
+using Highrise.UI;
+
+namespace Highrise.Client
+{
+    public partial class UIService
+    {
+        /// <summary>
+        /// Whether a modal (a banner) may show over the app here and now: not while the loading
+        /// screen is on top.
+        /// </summary>
+        public static bool CanviewModalLocal => ViewCoordinator.Views.LastOrDefault()?.name != UIView.LoadingScreen;
+    }
+}
