@@ -1,7 +1,7 @@
 // The game server's plain stand-in, its missions: the campaign (its definition in data/missions.json:
 // chapters of quests, each counting one kind of the user's requests) and each user's progress in it
 // (made on the user's first session: the counts, the quests claimed and the exp they gave), kept in
-// memory; the campaign's info, its activation, and a completed quest's claim, once.
+// memory; a completed quest's claim, once.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,12 +50,11 @@ namespace GameServer
 			public CampaignDefinition Campaign { get; set; }
 		}
 
-		/// <summary>A user's campaign: when it started, the rewards track chosen, each quest's count and the quests claimed.</summary>
+		/// <summary>A user's campaign: when it started, each quest's count and the quests claimed.</summary>
 		private sealed class UserCampaign
 		{
 			public string Id;
 			public long StartedAt;
-			public string TrackId;
 			public int Exp;
 			public readonly Dictionary<string, int> Progress = new Dictionary<string, int>();
 			public readonly HashSet<string> Claimed = new HashSet<string>();
@@ -65,39 +64,6 @@ namespace GameServer
 
 		// Per user id: its campaign.
 		private readonly Dictionary<string, UserCampaign> _campaigns = new Dictionary<string, UserCampaign>();
-
-		/// <summary>GetCampaignInfoRequest { CampaignId }: GetCampaignInfoResponse { Rewards } (the campaign's rewards tracks).</summary>
-		private Task CampaignInfoAsync(Connection connection, string id, Table request)
-		{
-			var campaign = MissionsFile.Campaign;
-			if (String(request, 0) != campaign.Id)
-				return ErrorAnswerAsync(connection, id, 404, "no such campaign");
-			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetCampaignInfoResponse, fbb =>
-			{
-				var tracks = fbb.CreateVectorOfTables(campaign.Tracks.Select(track => new Offset<fbs.mission.CampaignRewards>(TrackTable(fbb, track))).ToArray());
-				fbb.StartTable(1);
-				fbb.AddOffset(0, tracks.Value, 0);
-				return fbb.EndTable();
-			});
-		}
-
-		/// <summary>ActivateCampaignRequest { CampaignId, CampaignRewardsId }: the user's campaign on that track, ActivateCampaignResponse { Campaign }.</summary>
-		private Task ActivateCampaignAsync(Connection connection, string id, Table request)
-		{
-			var track = MissionsFile.Campaign.Tracks.FirstOrDefault(t => t.Id == String(request, 1));
-			if (String(request, 0) != MissionsFile.Campaign.Id || track == null)
-				return ErrorAnswerAsync(connection, id, 404, "no such campaign");
-			lock (_gate)
-				UserCampaignOf(connection.User).TrackId = track.Id;
-			_log?.WriteLine($"campaign {MissionsFile.Campaign.Id} on {track.Id} activated by {connection.User.Username}");
-			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.ActivateCampaignResponse, fbb =>
-			{
-				var campaign = CampaignTable(fbb, connection.User);
-				fbb.StartTable(1);
-				fbb.AddOffset(0, campaign, 0);
-				return fbb.EndTable();
-			});
-		}
 
 		/// <summary>
 		/// ClaimQuestV2Request { UserCampaignId, ChapterIdx, QuestIdx }: a quest of the user's that is
@@ -169,7 +135,7 @@ namespace GameServer
 			});
 		}
 
-		/// <summary>The user's campaign, made (started now, on the first track) when it has none. Under _gate.</summary>
+		/// <summary>The user's campaign, made (started now) when it has none. Under _gate.</summary>
 		private UserCampaign UserCampaignOf(Account account)
 		{
 			if (!_campaigns.TryGetValue(account.Id, out var campaign))
@@ -177,7 +143,6 @@ namespace GameServer
 				{
 					Id = "uc-" + account.Id,
 					StartedAt = DateTimeOffset.UtcNow.ToUnixTimeSeconds(),
-					TrackId = MissionsFile.Campaign.Tracks[0].Id,
 				};
 			return campaign;
 		}
@@ -227,7 +192,7 @@ namespace GameServer
 				chapterStart += chapter.UnlockNextThresholdHours * 3600L;
 			}
 			var chaptersOffset = fbb.CreateVectorOfTables(chapters);
-			var track = TrackTable(fbb, definition.Tracks.First(t => t.Id == campaign.TrackId));
+			var track = TrackTable(fbb, definition.Tracks[0]);
 			var userCampaignId = fbb.CreateString(campaign.Id);
 			var campaignId = fbb.CreateString(definition.Id);
 			var title = fbb.CreateString(definition.Title);

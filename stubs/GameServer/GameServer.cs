@@ -145,8 +145,6 @@ namespace GameServer
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
-			_socketRequests["GetCampaignInfoRequest"] = CampaignInfoAsync;
-			_socketRequests["ActivateCampaignRequest"] = ActivateCampaignAsync;
 			_socketRequests["ClaimQuestV2Request"] = ClaimQuestAsync;
 		}
 

@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 public struct GetCampaignInfoRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
 
   /// <summary>
   /// The campaign id string must be created on the builder before this table is opened.
@@ -17,15 +17,14 @@ public struct GetCampaignInfoRequest : IFlatbufferObject
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
   public static Offset<GetCampaignInfoRequest> CreateGetCampaignInfoRequest(FlatBufferBuilder builder,
       StringOffset campaignIdOffset = default(StringOffset)) {
-    builder.StartTable(1);
-    AddCampaignId(builder, campaignIdOffset);
-    return EndGetCampaignInfoRequest(builder);
+    Offset<GetCampaignInfoRequest> result = default(Offset<GetCampaignInfoRequest>);
+    return result;
   }
   /// <summary>
   /// Belongs between the table start and EndGetCampaignInfoRequest calls.
   /// </summary>
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddCampaignId(FlatBufferBuilder builder, StringOffset campaignIdOffset) { builder.AddOffset(0, campaignIdOffset.Value, 0); }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetCampaignInfoRequest> EndGetCampaignInfoRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<GetCampaignInfoRequest>(o); }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddCampaignId(FlatBufferBuilder builder, StringOffset campaignIdOffset) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetCampaignInfoRequest> EndGetCampaignInfoRequest(FlatBufferBuilder builder) { Offset<GetCampaignInfoRequest> result = default(Offset<GetCampaignInfoRequest>); return result; }
 }
 
 
