@@ -160,6 +160,7 @@ namespace Highrise
             if (user is not { } u)
                 return;
             DisplayName = u.DisplayName ?? u.Username;
+            Outfit = u.Outfit is { } outfit ? new Outfit(outfit) : null;
             Gender = u.Gender;
             Badge = u.Badge;
             Privilege = u.Privilege;

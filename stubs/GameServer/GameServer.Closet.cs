@@ -1,7 +1,8 @@
 // The game server's plain stand-in, its inventory: each user's items and item collections, a new
 // user's read from data/closet.json beside the stand-in and kept in memory from its first request.
 // GetInventoryRequest answers with the user's collections, each counting the user's items in it.
-// SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms.
+// SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms; the
+// user's table (UserTable) carries it from then on, wherever the server describes the user.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,8 +27,6 @@ namespace GameServer
 		{
 			public List<ItemDefinition> Items { get; set; }
 			public List<CollectionDefinition> Collections { get; set; }
-			// The descriptor ids of the outfit the user wears (none for a new user).
-			public List<string> Outfit { get; set; }
 			public List<PetDefinition> Pets { get; set; }
 		}
 
@@ -82,7 +81,7 @@ namespace GameServer
 			(RealmPlayer Player, RealmPlayer[] Others)[] seen;
 			lock (_gate)
 			{
-				ClosetOf(connection.User).Outfit = outfit;
+				connection.User.Outfit = outfit;
 				seen = _instances.SelectMany(i => i.Players.Where(p => p.User == connection.User).Select(p => (p, i.Players.Where(o => o != p).ToArray()))).ToArray();
 			}
 			_log?.WriteLine($"{connection.User.Username} wears {string.Join(", ", outfit)}");

@@ -33,6 +33,8 @@ namespace GameServer
 			public long JoinedAt;
 			// The vendor ids it signed up or signed on from.
 			public readonly HashSet<string> VendorIds = new HashSet<string>();
+			// The descriptor ids of the outfit it saved (SetUserOutfitRequest), null before.
+			public List<string> Outfit;
 		}
 
 		private sealed class Connection
@@ -908,10 +910,11 @@ namespace GameServer
 
 		#region Tables
 
-		/// <summary>fbs.user.User { Id, Username }.</summary>
+		/// <summary>fbs.user.User { Id, Username, Outfit (the one it saved, none before) }.</summary>
 		private static Offset<fbs.user.User> UserTable(FlatBufferBuilder fbb, Account account)
 		{
-			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username));
+			var outfit = account.Outfit is { } items ? new Offset<fbs.clothing.ClothingEntityList>(OutfitTable(fbb, items)) : default;
+			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username), outfit);
 		}
 
 		/// <summary>The error answer to request id: an Error frame of an ErrorResponse with code and message.</summary>

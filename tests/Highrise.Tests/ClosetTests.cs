@@ -118,5 +118,37 @@ namespace Highrise.Tests
 			}
 			bob.Wait(m => m.ContentType == AnyGameMessage.RemovePlayer);
 		}
+
+		[Fact]
+		public void AnOutfitSavedBeforeOthersComeIsWhatTheySeeItWear()
+		{
+			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.
+			File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			// bob, in the world, saves an outfit with the cap before ada comes.
+			using var bob = WorldTests.Realm.Join(port, "bob", "world-meadow");
+			var fbb = new FlatBufferBuilder(256);
+			bob.Peer.Send(fbb, fbs.networking.socket.user.SetUserOutfitRequest.CreateSetUserOutfitRequest(fbb, new Outfit(new[] { new ClothingEntity("hat-n_starter_cap") }, includeFallbacks: false).Serialize(fbb)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob wears hat-n_starter_cap")), "the outfit was not saved");
+
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			var found = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "meadow", 1);
+			Assert.True(LoginTests.Run.Until(() => found.IsCompleted), "the search was not answered");
+			UIExploreTab.OnWorldSelected(new WorldInfo(found.Result.Value.Result(0).Value));
+			try
+			{
+				// ada, coming into the world, sees bob in the outfit the server kept for him.
+				Assert.True(LoginTests.Run.Until(() => Room.Current is WorldRoom { Client: { PlayerCount: 2 } }), "the world's players did not come");
+				Assert.True(((WorldRoom)Room.Current).Client.TryGetPlayer(bob.SessionId, out var bobs));
+				Assert.Contains(bobs.User.Outfit.Clothing, c => c.DescriptorId == "hat-n_starter_cap");
+			}
+			finally
+			{
+				RoomManager.Instance.UnloadRoom();
+			}
+			bob.Wait(m => m.ContentType == AnyGameMessage.RemovePlayer);
+		}
 	}
 }
