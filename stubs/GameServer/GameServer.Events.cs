@@ -2,7 +2,9 @@
 // season (their definitions read from data/events.json beside the stand-in), each user's claimed
 // tiers and the rewards the claims gave, kept in memory. A user gets the event with the session's
 // metadata and the season on connecting (SeasonUpdatedEvent), and claims a reached tier once
-// (ClaimSeasonTierRequest); a second claim is refused.
+// (ClaimSeasonTierRequest); a second claim is refused. Each user's points in the event, which its
+// donations give (DonateRequest: one a donated item), rank it on the event's leaderboard
+// (GetEventInfoRequest, GetLeaderboardRequestV2, GetLocalRanksRequest).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +12,7 @@ using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
 using UserService = fbs.networking.socket.user;
+using EventService = fbs.networking.socket.events;
 
 namespace GameServer
 {
@@ -85,6 +88,139 @@ namespace GameServer
 			fbb.AddOffset(0, eventOffset, 0);
 			return fbb.EndTable();
 		});
+
+		// Per user id: the user's points in the current event.
+		private readonly Dictionary<string, (Account User, long Points)> _eventPoints = new Dictionary<string, (Account, long)>();
+
+		/// <summary>
+		/// DonateRequest { EventId, Track, HelperType, ItemId, ItemAmount }: the user's points in the
+		/// current event grow by the items donated; DonateResponse { Tickets } holds them. Another
+		/// event's id gets the error answer.
+		/// </summary>
+		private async Task DonateAsync(Connection connection, string id, Table request)
+		{
+			if (String(request, 0) != EventsFile.Event.Id)
+			{
+				await ErrorAnswerAsync(connection, id, 404, "no such event");
+				return;
+			}
+			long points;
+			lock (_gate)
+			{
+				points = EventPoints(connection.User) + Int(request, 4);
+				_eventPoints[connection.User.Id] = (connection.User, points);
+			}
+			_log?.WriteLine($"event {EventsFile.Event.Id}: {connection.User.Username} donates {String(request, 3)} x{Int(request, 4)} ({points} points)");
+			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.donate_DonateResponse, fbb =>
+			{
+				fbb.StartTable(13);
+				fbb.AddLong(2, points, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		private long EventPoints(Account account) => _eventPoints.TryGetValue(account.Id, out var entry) ? entry.Points : 0;
+
+		/// <summary>The users with points in the current event, most points first (ties by name).</summary>
+		private List<(Account User, long Points)> EventStandings()
+		{
+			lock (_gate)
+				return _eventPoints.Values.Where(entry => entry.Points > 0).OrderByDescending(entry => entry.Points).ThenBy(entry => entry.User.Username).ToList();
+		}
+
+		/// <summary>fbs.events.Rank { User, Rank, Tickets } of the user at that place (1 for the first).</summary>
+		private static Offset<fbs.events.Rank> RankTable(FlatBufferBuilder fbb, Account account, long rank, long points)
+		{
+			var user = UserTable(fbb, account);
+			fbb.StartTable(6);
+			fbb.AddLong(3, points, 0);
+			fbb.AddLong(2, rank, 0);
+			fbb.AddOffset(0, user.Value, 0);
+			return new Offset<fbs.events.Rank>(fbb.EndTable());
+		}
+
+		/// <summary>
+		/// GetEventInfoRequest { EventId }: GetEventInfoResponse { EventInfo { Title, ImageUrl,
+		/// CurrentTickets (the user's points), CurrentRank (0 without points) } } of the current event;
+		/// another event's id gets the error answer.
+		/// </summary>
+		private async Task GetEventInfoAsync(Connection connection, string id, Table request)
+		{
+			var current = EventsFile.Event;
+			if (String(request, 0) != current.Id)
+			{
+				await ErrorAnswerAsync(connection, id, 404, "no such event");
+				return;
+			}
+			var standings = EventStandings();
+			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetEventInfoResponse, fbb =>
+			{
+				var title = fbb.CreateString(current.Title);
+				var image = fbb.CreateString(current.HudImageUrl);
+				fbb.StartTable(14);
+				fbb.AddLong(11, place + 1, 0);
+				fbb.AddLong(10, place < 0 ? 0 : standings[place].Points, 0);
+				fbb.AddOffset(1, image.Value, 0);
+				fbb.AddOffset(0, title.Value, 0);
+				var info = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, info, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetLeaderboardRequestV2 { EventId, ThemeIdx, Page, Type }: the current event's user
+		/// leaderboard, GetLeaderboardResponseV2 { Ranks (a page of 20), LocalRank (the user's, when
+		/// it has points), LocalTicketsToNextRank }.
+		/// </summary>
+		private async Task GetLeaderboardAsync(Connection connection, string id, Table request)
+		{
+			if (String(request, 0) != EventsFile.Event.Id)
+			{
+				await ErrorAnswerAsync(connection, id, 404, "no such event");
+				return;
+			}
+			const int pageSize = 20;
+			var o = request.__offset(8);
+			int page = o != 0 ? request.bb.GetUshort(o + request.bb_pos) : 0;
+			var standings = EventStandings();
+			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetLeaderboardResponseV2, fbb =>
+			{
+				var ranks = fbb.CreateVectorOfTables(standings.Skip(page * pageSize).Take(pageSize)
+					.Select((entry, i) => RankTable(fbb, entry.User, page * pageSize + i + 1, entry.Points)).ToArray());
+				var local = place < 0 ? default : RankTable(fbb, connection.User, place + 1, standings[place].Points);
+				fbb.StartTable(3);
+				fbb.AddUlong(2, place > 0 ? (ulong)(standings[place - 1].Points - standings[place].Points + 1) : 0, 0);
+				fbb.AddOffset(1, local.Value, 0);
+				fbb.AddOffset(0, ranks.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// GetLocalRanksRequest { EventId, ThemeIdx }: GetLocalRanksResponse { User } the user's rank in
+		/// the current event, none when it has no points.
+		/// </summary>
+		private async Task GetLocalRanksAsync(Connection connection, string id, Table request)
+		{
+			if (String(request, 0) != EventsFile.Event.Id)
+			{
+				await ErrorAnswerAsync(connection, id, 404, "no such event");
+				return;
+			}
+			var standings = EventStandings();
+			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetLocalRanksResponse, fbb =>
+			{
+				var user = place < 0 ? default : RankTable(fbb, connection.User, place + 1, standings[place].Points);
+				fbb.StartTable(3);
+				fbb.AddOffset(0, user.Value, 0);
+				return fbb.EndTable();
+			});
+		}
 
 		/// <summary>The season as the user has it: SeasonUpdatedEvent { Season }.</summary>
 		private Task PushSeasonAsync(Connection connection) =>

@@ -49,6 +49,31 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ASessionsDonatedPointsPutItOnTheEventLeaderboard()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Session.Instance.IsConnected && Highrise.Event.EventManager.Instance?.ActiveEvent != null, "type username ada", "type password secret-1", "tap create-account-button");
+			var events = Highrise.Event.EventManager.Instance;
+
+			// Five donated items give five points in the event.
+			var donated = events.DonateAsync(AsyncContext.Default, "event-spring-party", fbs.networking.socket.events.donate.DonateTrack.TrackA, fbs.networking.socket.events.donate.DonateHelperType.NONE, "gold", 5);
+			Assert.True(LoginTests.Run.Until(() => donated.IsCompleted), "the donation was not answered");
+			Assert.Contains("event event-spring-party: ada donates gold x5 (5 points)", log.ToString());
+
+			// The event info's refresh brings the info, the leaderboard and the local ranks: the session first, with its points.
+			var refreshed = events.RefreshEventInfo();
+			Assert.True(LoginTests.Run.Until(() => refreshed.IsCompleted), "the event info was not refreshed");
+			Assert.Null(refreshed.Exception);
+			Assert.Equal("Spring Party", events.ActiveEventInfo.Title);
+			Assert.Equal(5, events.ActiveEventInfo.CurrentTickets);
+			Assert.Equal(new[] { ("ada", 1L, 5L) }, events.Leaderboard.Ranks.Select(rank => (rank.User.Username, rank.Rank, rank.Tickets)));
+			Assert.Equal(1, events.Leaderboard.LocalRank.Rank);
+			Assert.Equal(5, events.localEventRanks.User.Tickets);
+		}
+
+		[Fact]
 		public void ASeasonTierIsClaimedOnceFromThePassAndASecondClaimIsRefused()
 		{
 			var log = new StringWriter();

@@ -22,5 +22,8 @@ namespace fbs.events
 		studio_StudioEvent = 4,
 		StyleChallengeEvent = 5,
 		LimitedItemCardPackEvent = 6,
+		LuckyGachaEvent = 7,
+		PvPEvent = 8,
+		TournamentEvent = 9,
 	}
 }

@@ -30,5 +30,17 @@ namespace fbs.events
         /// </summary>
         public fbs.avatar.Avatar? Bots(int j) { return default; }
         public int BotsLength { get { return 0; } }
+        /// <summary>
+        /// The room of the event, the user as it stands in it, and where the room's content entries
+        /// put the host (npc) and the user (JSON of a position and a rotation).
+        /// </summary>
+        public string RoomId { get { return null; } }
+        public fbs.user.User? User { get { return default; } }
+        public string NpcRoomPlacementEntryId { get { return null; } }
+        public string NpcWorldLocationJson { get { return null; } }
+        public string NpcWorldRotationJson { get { return null; } }
+        public string UserRoomPlacementEntryId { get { return null; } }
+        public string UserWorldLocationJson { get { return null; } }
+        public string UserWorldRotationJson { get { return null; } }
     }
 }

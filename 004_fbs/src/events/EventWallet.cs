@@ -18,5 +18,6 @@ namespace fbs.events
         /// Null when the energy table is absent.
         /// </summary>
         public Energy? Energy { get { return default; } }
+        public uint YuuTokens { get { return 0; } }
     }
 }

@@ -86,6 +86,26 @@ namespace Highrise.Event
 		{
 		}
 
+		public void SetEventWallet(EventWallet wallet)
+		{
+			Wallet = wallet;
+		}
+
+		public void UpdateTimedBarProgress(float progress)
+		{
+			TimedBarProgress = progress;
+		}
+
+		public void UpdateBarProgress(float progress)
+		{
+			BarProgress = progress;
+		}
+
+		public void SetMilestoneBarProgress(float progress)
+		{
+			MilestoneBarProgress = progress;
+		}
+
 		// Properties
 		private Avatar2D TrackABot { get; set; }
 		/// <summary>
@@ -100,6 +120,12 @@ namespace Highrise.Event
 		private DonateOrder BonusBotNextOrder { get; set; }
 
 		private string IndicatorUrl { get; set; }
+
+		// The user's event wallet and where the timed, plain and milestone bars stand (0 to 1).
+		private EventWallet Wallet { get; set; }
+		private float TimedBarProgress { get; set; }
+		private float BarProgress { get; set; }
+		private float MilestoneBarProgress { get; set; }
 
 		// Fields
 		private HashSet<string> _scavengeAvatars;

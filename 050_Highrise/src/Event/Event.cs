@@ -13,6 +13,23 @@ namespace Highrise.Event
     {
         public string EventId { get; }
 
+        /// <summary>
+        /// The same as EventId.
+        /// </summary>
+        public string Id => EventId;
+
+        /// <summary>
+        /// The kind of the event's content (an AnyEvent); null when it carries none.
+        /// </summary>
+        public object Data => Type == AnyEvent.NONE ? null : Type;
+
+        /// <summary>
+        /// The id of the theme the event runs now (its first theme's title); null when it has none.
+        /// </summary>
+        public string ThemeId => Themes.FirstOrDefault()?.Title;
+
+        public bool IsActive => StartsAt <= DateTime.UtcNow && DateTime.UtcNow < EndsAt;
+
         public string RoomCodename { get; }
 
         public string WorldId { get; }

@@ -8,5 +8,6 @@ namespace Highrise.Event
         None = 0,
         Collapsed,
         Expanded,
+        DonateHelper,
     }
 }

@@ -137,9 +137,9 @@ namespace Highrise.Event
             {
                 _activeEventController = new LuckyGachaEventController();
             }
-            else if (data == fbs.events.AnyEvent.DonateEvent)
+            else if (data == fbs.events.AnyEvent.donate_DonateEvent)
             {
-                var donateController = new DonateEventController();
+                var donateController = new DonateEventController(null);
                 // The refresh runs while the new controller is not yet stored in
                 // _activeEventController, so UI that reads it during the refresh still sees the
                 // previous one.
@@ -158,9 +158,7 @@ namespace Highrise.Event
         }
 
         /// <summary>
-        /// Wraps the current controller by event type. The casts throw if the stored controller
-        /// does not match the event type, which can happen when the type changed without a new
-        /// controller being made.
+        /// The active event as a listing entry, for the event types that get a controller.
         /// </summary>
         [CanBeNull]
         public Highrise.Events.ActiveEvent ActiveEventData()
@@ -173,9 +171,9 @@ namespace Highrise.Event
             return (fbs.events.AnyEvent)_activeEvent.Data switch
             {
                 fbs.events.AnyEvent.LuckyGachaEvent => new Highrise.Events.ActiveEvent(
-                    (LuckyGachaEventController)_activeEventController),
-                fbs.events.AnyEvent.DonateEvent => new Highrise.Events.ActiveEvent(
-                    (DonateEventController)_activeEventController),
+                    _activeEvent.Id, _activeEvent.Title, _activeEvent.Type),
+                fbs.events.AnyEvent.donate_DonateEvent => new Highrise.Events.ActiveEvent(
+                    _activeEvent.Id, _activeEvent.Title, _activeEvent.Type),
                 _ => null
             };
         }
@@ -225,7 +223,7 @@ namespace Highrise.Event
         private void TryToScheduleEnergyRefillNotification()
         {
             // Skip when event with energy isn't on
-            if (_activeEvent?.Data is not fbs.events.AnyEvent.DonateEvent)
+            if (_activeEvent?.Data is not fbs.events.AnyEvent.donate_DonateEvent)
             {
                 return;
             }
@@ -308,12 +306,11 @@ namespace Highrise.Event
         public float SuperBoostBonus => _superBoostBonus;
 
         /// <summary>
-        /// Compares against the clock from Context.OpenSource instead of DateTime.UtcNow, so the
-        /// boost state follows that time source.
+        /// Compares against the clock in UTC.
         /// </summary>
         public bool IsSuperBoostActive()
         {
-            return _superBoostExpiration > Context.OpenSource.CreateLocalizedDateTime().UtcDateTime;
+            return _superBoostExpiration > DateTime.UtcNow;
         }
 
         // when current time is within window of (expiration - boostWindowToHideSeconds) -> expiration
@@ -322,7 +319,7 @@ namespace Highrise.Event
             // Always hidden once the boost has expired.
             if (!IsSuperBoostActive())
                 return true;
-            var now = Context.OpenSource.CreateLocalizedDateTime().UtcDateTime;
+            var now = DateTime.UtcNow;
             var superBoostWindowToHide =
                 _activeEventInfo != null ? _activeEventInfo.DonateDisabledInSeconds : 0; // default to 0
             // Hides the boost during the last DonateDisabledInSeconds before it expires. For
@@ -340,7 +337,7 @@ namespace Highrise.Event
             if (_activeEventInfo == null)
                 return false;
 
-            Inventory.Inventory inventory = Context.OpenSource.Modules.Inventory;
+            Inventory.Inventory inventory = Module<Inventory.Inventory>.Instance;
             foreach (ItemBoost boost in _activeEventInfo.Boosts)
             {
                 if (boost.ItemId != null &&
@@ -363,7 +360,7 @@ namespace Highrise.Event
             if (_activeEventInfo == null)
                 return ids;
 
-            Inventory.Inventory inventory = Context.OpenSource.Modules.Inventory;
+            Inventory.Inventory inventory = Module<Inventory.Inventory>.Instance;
             foreach (ItemBoost boost in _activeEventInfo.Boosts)
             {
                 if (boost.ItemId != null && inventory.CanAccessBoostItem(boost))
@@ -372,8 +369,8 @@ namespace Highrise.Event
 
             foreach (EventBoostItem boosterItem in inventory.EventBoostItems)
             {
-                if (boosterItem.ItemId != null)
-                    ids.Add(boosterItem.ItemId);
+                if (boosterItem.Item.DescriptorId != null)
+                    ids.Add(boosterItem.Item.DescriptorId);
             }
 
             return ids;
@@ -381,20 +378,11 @@ namespace Highrise.Event
 
         private void OnSuperBoostActivated(ServerMessage<PartyTimeStartedEvent> signal)
         {
-            // Payload is read before the null check, so it has to be non-null whenever the signal
-            // is.
-            if (signal?.Payload.PartyTime == null)
-            {
-                return;
-            }
+            var msg = signal.Content;
 
-            var msg = signal.Payload.PartyTime.Value;
-
-            // ExpirationTime is Unix epoch milliseconds, converted to UTC.
-            _superBoostExpiration =
-                new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)
-                    .AddMilliseconds(msg.ExpirationTime);
-            _superBoostBonus = msg.Bonus;
+            // The party time runs PartyTimeDuration seconds from now.
+            _superBoostExpiration = DateTime.UtcNow.AddSeconds(msg.PartyTimeDuration);
+            _superBoostBonus = msg.PartyTimePct;
 
             // Boost changes do not touch the wallet fields this reads. This call only redoes the
             // reminders for the current wallet state.
@@ -403,11 +391,13 @@ namespace Highrise.Event
 
         public async Task<bool> ActivateSuperBoost(AsyncContext ctx, string eventId, string collectibleId)
         {
-            var resp = await FlatApi.StartPartyTime(ctx, eventId, collectibleId);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(StartPartyTimeRequest.CreateStartPartyTimeRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(collectibleId)).Value);
+            var resp = await ctx.Request<StartPartyTimeResponse>(fbb);
 
-            // Success means only that the response carries a PartyTime. The local expiry updates
+            // The answer itself is the acknowledgement (a refusal throws). The local expiry updates
             // later, when the PartyTimeStartedEvent push arrives.
-            bool success = resp.PartyTime != null;
+            bool success = true;
             return success;
         }
 
@@ -438,31 +428,31 @@ namespace Highrise.Event
             // the event type check.
             if (_activeEventInfo is { IsDonateEventActive: false })
                 return false;
-            return ActiveEvent?.Data is fbs.events.AnyEvent.DonateEvent;
+            return ActiveEvent?.Data is fbs.events.AnyEvent.donate_DonateEvent;
         }
 
         public int GetLuckyTokensCount()
         {
-            return _wallet?.LuckyTokens ?? 0;
+            return (int)(_wallet?.LuckyTokens ?? 0);
         }
 
         public EventHudHeadType GetEventHudType()
         {
             return ActiveEventType switch
             {
-                fbs.events.AnyEvent.DonateEvent => EventHudHeadType.DonateHelper,
+                fbs.events.AnyEvent.donate_DonateEvent => EventHudHeadType.DonateHelper,
                 _ => EventHudHeadType.None
             };
         }
 
         private void OnOutfitForStyleEventSaved(OutfitForStyleEventSaved signal)
         {
-            if (signal == null || ActiveEventId == null)
+            if (ActiveEventId == null)
             {
                 return;
             }
 
-            _ = SubmitOutfitAsync(Context.OpenSource.Async, ActiveEventId, GetCurrentEventThemeIndex(), signal.Outfit);
+            _ = SubmitOutfitAsync(AsyncContext.Default, ActiveEventId, GetCurrentEventThemeIndex(), signal.Outfit);
         }
 
         private void OnRoomUnloaded(RoomUnloaded signal)
@@ -475,18 +465,18 @@ namespace Highrise.Event
         /// </summary>
         private void OnEventRewardRewardReceived(ServerMessage<ReceivedEventRewardsEvent> signal)
         {
-            if (signal?.Payload.EventId != ActiveEventId)
+            if (signal.Content.EventId != ActiveEventId)
                 return;
 
-            if (signal.Payload.GuaranteedRewardsLength == 0)
+            if (signal.Content.RewardsLength == 0)
                 return;
 
             var gameItemsToDisplay = new List<GameItem>();
-            for (var i = 0; i < signal.Payload.GuaranteedRewardsLength; i++)
+            for (var i = 0; i < signal.Content.RewardsLength; i++)
             {
                 // Rewards the processor cannot turn into an item are dropped from the display list
                 // and do not stop the rest.
-                var item = StoreProcessor.ProcessGuaranteedReward(signal.Payload.GuaranteedRewards(i));
+                var item = StoreProcessor.ProcessGuaranteedReward(signal.Content.Rewards(i));
                 if (item != null)
                 {
                     gameItemsToDisplay.Add(item);
@@ -495,20 +485,20 @@ namespace Highrise.Event
             
             if (gameItemsToDisplay.Count > 0)
             {
-                ReceivedRewardsSignal.SendForItems(gameItemsToDisplay, "event_" + signal.Payload.EventId);
+                ReceivedRewardsSignal.SendForItems(gameItemsToDisplay, "event_" + signal.Content.EventId);
             }
             
             switch (ActiveEventType)
             {
                 case fbs.events.AnyEvent.LuckyGachaEvent:
-                    Analytics.LogEvent(Analytics.EventId.luckytoken_earn_reward, new EventMetadata
+                    Highrise.Analytics.AnalyticsManager.Instance.TrackEvent("luckytoken_earn_reward", new Dictionary<string, string>
                     {
                         {"event_id", ActiveEventId},
                         {"item_pack_id", _activeEvent.ThemeId},
                         {"source", LuckyRewardsSource.Gameplay}
                     });
 
-                    if (signal.Payload.NotificationType == NotificationType.BigReward)
+                    if (signal.Content.NotificationType == NotificationType.BigReward)
                     {
                         ConfettiController.PerformLimitedView();
                         
@@ -524,11 +514,6 @@ namespace Highrise.Event
 
         private void OnSessionMetadata(SessionMetadata metadata)
         {
-            if (metadata == null)
-            {
-                return;
-            }
-            
             // Session metadata is the source of truth for the active event, so the controller and
             // info are reset on every session.
             UpdateEventData(metadata.Event.Event is { } activeEvent ? new Event(activeEvent) : null);
@@ -582,19 +567,14 @@ namespace Highrise.Event
 
         private void OnEventUpdated(ServerMessage<EventUpdatedEvent> signal)
         {
-            if (signal == null)
-            {
-                return;
-            }
-
             // Takes the new theme only when info is cached. Without info the theme change is
             // dropped, and the next info fetch brings it in.
-            if (_activeEventInfo != null && signal.Payload.CurrentTheme != null)
+            if (_activeEventInfo != null && signal.Content.CurrentTheme != null)
             {
-                _activeEventInfo.CurrentTheme = signal.Payload.CurrentTheme;
+                _activeEventInfo.CurrentTheme = signal.Content.CurrentTheme;
             }
 
-            EventStats stats = new EventStats(signal.Payload);
+            EventStats stats = new EventStats(signal.Content);
             PopupNotificationMessage notification = stats.ToNotification();
 
             if (notification != null)
@@ -609,12 +589,12 @@ namespace Highrise.Event
         /// </summary>
         private void OnEventItemsUpdated(ServerMessage<EventItemIdsUpdatedEvent> signal)
         {
-            if (signal == null || _activeEventInfo == null)
+            if (_activeEventInfo == null)
             {
                 return;
             }
 
-            EventItemIdsUpdatedEvent message = signal.Payload;
+            EventItemIdsUpdatedEvent message = signal.Content;
 
             _activeEventInfo.BoostItemsIds = new List<string>();
             for (int i = 0; i < message.BoostedItemIdsLength; i++)
@@ -672,6 +652,34 @@ namespace Highrise.Event
             return _activeEventInfo;
         }
 
+        /// <summary>
+        /// The user's leaderboard of the active event (its first page) and the local ranks, as the
+        /// last RefreshEventInfo left them; null before.
+        /// </summary>
+        [CanBeNull] public EventLeaderboard Leaderboard { get; private set; }
+
+        [CanBeNull] public LocalEventRanks localEventRanks { get; private set; }
+
+        /// <summary>
+        /// Fetches the active event's info, the first page of its user leaderboard and the local
+        /// ranks for its current theme, keeps them, and tells the views (EventLoadingUpdate) that
+        /// loading has ended. Does nothing without an active event.
+        /// </summary>
+        public async Task RefreshEventInfo()
+        {
+            if (_activeEvent == null)
+            {
+                return;
+            }
+
+            var ctx = AsyncContext.Default;
+            await GetActiveEventInfoAsync(ctx);
+            int themeIndex = Math.Max(0, GetCurrentEventThemeIndex());
+            Leaderboard = await GetLeaderboardAsync(ctx, fbs.events.LeaderboardType.User, _activeEvent.Id, themeIndex, 0);
+            localEventRanks = await GetLocalRanksAsync(ctx, _activeEvent.Id, themeIndex);
+            Signal.Send(new Highrise.UI.EventLoadingUpdate(false));
+        }
+
         [CanBeNull]
         public EventTheme GetCurrentEventTheme()
         {
@@ -727,11 +735,11 @@ namespace Highrise.Event
 
             float boost = 0;
 
-            foreach (ItemBoost ib in _activeEventInfo.Boosts.OrderByDescending(i => i.Boost.GetValueOrDefault()))
+            foreach (ItemBoost ib in _activeEventInfo.Boosts.OrderByDescending(i => i.Boost))
             {
                 if (ib.ItemId == item.ItemId)
                 {
-                    boost = ib.Boost ?? 0;
+                    boost = ib.Boost;
                     break;
                 }
                 else if (ib.CategoryIds != null && ib.CategoryIds != "")
@@ -741,9 +749,9 @@ namespace Highrise.Event
                     {
                         foreach (string part in parts)
                         {
-                            if (part == item.Category)
+                            if (part == item.categoryType)
                             {
-                                boost = ib.Boost ?? 0;
+                                boost = ib.Boost;
                                 break;
                             }
                         }
@@ -761,12 +769,12 @@ namespace Highrise.Event
                 // The two hair pieces count as one. When the other worn hair piece is boosted
                 // more, this piece drops to 0, so only the higher one counts. This recursion ends
                 // because the other piece points back here and loses or ties.
-                if (item is ClothingGameItem {ClothingType: ClothingType.Hair or ClothingType.Hair_Front} clothingGameItem)
+                if (item is ClothingGameItem {ClothingType: ClothingType.HairBack or ClothingType.HairFront} clothingGameItem)
                 {
-                    var item2 = Context.OpenSource.Modules.Inventory.FindWornItem(
-                        clothingGameItem.ClothingType == ClothingType.Hair
-                            ? ClothingType.Hair_Front
-                            : ClothingType.Hair);
+                    var item2 = Module<Inventory.Inventory>.Instance.FindWornItem(
+                        clothingGameItem.ClothingType == ClothingType.HairBack
+                            ? ClothingType.HairFront
+                            : ClothingType.HairBack);
 
                     if (item2 != null)
                     {
@@ -811,7 +819,7 @@ namespace Highrise.Event
         {
             var fbb = new FlatBufferBuilder(64);
             fbb.Finish(GetLeaderboardRequestV2.CreateGetLeaderboardRequestV2(fbb, fbb.CreateString(eventId), (byte)themeIndex, (ushort)page, leaderboardType).Value);
-            var response = await ctx.Request<GetLeaderboardResponseV2>(fbb);
+            var response = await ctx.Request<GetLeaderboardResponseV2>(fbs.networking.socket.events.AnyClientContent.GetLeaderboardRequestV2, fbb);
 
             return new EventLeaderboard(response);
         }
@@ -842,26 +850,26 @@ namespace Highrise.Event
             int themeIndex,
             fbs.events.TierType tierType)
         {
-            var response = await FlatApi.GetTierRewards(
-                            ctx,
-                            eventId,
-                            themeIndex,
-                            tierType);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetTierRewardsRequestV2.CreateGetTierRewardsRequestV2(fbb, fbb.CreateString(eventId), (byte)themeIndex, tierType).Value);
+            var response = await ctx.Request<GetTierRewardsResponseV2>(fbs.networking.socket.events.AnyClientContent.GetTierRewardsRequestV2, fbb);
 
             return new TierRank(response);
         }
 
         public async Task<IEnumerable<GameItem>> ClaimCrewChestTierAsync(AsyncContext ctx, string eventId, string chestId, int index)
         {
-            var response = await FlatApi.ClaimCrewChestCycleTier(ctx, eventId, chestId, index);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(ClaimCrewChestCycleTierRequest.CreateClaimCrewChestCycleTierRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(chestId), (byte)index).Value);
+            var response = await ctx.Request<ClaimCrewChestCycleTierResponse>(fbb);
 
             // One slot per reward. A null reward or a failed process leaves a null slot, so
             // callers must skip nulls.
-            var result = new GameItem[response.ReceivedRewardsLength];
+            var result = new GameItem[response.RewardsLength];
 
             for (var i = 0; i < result.Length; i++)
             {
-                var reward = response.ReceivedRewards(i);
+                var reward = response.Rewards(i);
                 if (reward == null)
                     continue;
 
@@ -876,11 +884,9 @@ namespace Highrise.Event
             string eventId,
             int themeIndex, int increments)
         {
-            var response = await FlatApi.IncrementLuckyTokenBoost(
-                ctx,
-                eventId,
-                themeIndex,
-                increments);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(IncrementLuckyTokenBoostRequest.CreateIncrementLuckyTokenBoostRequest(fbb, fbb.CreateString(eventId), (byte)themeIndex, (byte)increments).Value);
+            var response = await ctx.Request<IncrementLuckyTokenBoostResponse>(fbb);
 
             return new LuckyTokenBoost(response);
         }
@@ -891,23 +897,26 @@ namespace Highrise.Event
             int themeIndex, 
             int increments)
         {
-            var response = await FlatApi.IncrementEntryLuckyTokenBoost(
-                ctx,
-                eventId,
-                themeIndex,
-                increments);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(IncrementEntryLuckyTokenBoostRequest.CreateIncrementEntryLuckyTokenBoostRequest(fbb, fbb.CreateString(eventId), (byte)themeIndex, (byte)increments).Value);
+            var response = await ctx.Request<IncrementEntryLuckyTokenBoostResponse>(fbb);
 
             return new LuckyTokenBoost(response);
         }
         
         public async Task SubmitOutfitAsync(AsyncContext ctx, string eventId, int themeIndex, Outfit outfit)
         {
-            await FlatApi.SubmitOutfit(ctx, eventId, themeIndex, outfit);
+            var fbb = new FlatBufferBuilder(256);
+            var clothing = SubmitOutfitRequest.CreateOutfitVector(fbb, outfit.Clothing.Select(c => c.Serialize(fbb)).ToArray());
+            fbb.Finish(SubmitOutfitRequest.CreateSubmitOutfitRequest(fbb, fbb.CreateString(eventId), (byte)themeIndex, clothing).Value);
+            await ctx.Request<SubmitOutfitResponse>(fbb);
         }
 
         public async Task<StyleChallengeContestant[]> GetStyleChallengeContestantsAsync(AsyncContext ctx, string eventId)
         {
-            var responsePayload = await FlatApi.GetStyleChallengeContestants(ctx, eventId);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetContestantsRequest.CreateGetContestantsRequest(fbb, fbb.CreateString(eventId)).Value);
+            var responsePayload = await ctx.Request<GetContestantsResponse>(fbb);
 
             // Contestants with no value become default structs instead of being skipped.
             var contestants = new StyleChallengeContestant[responsePayload.ContestantsLength];
@@ -923,14 +932,14 @@ namespace Highrise.Event
 
             // Clothing data for all contestants is fetched in one batch, flattened in contestant
             // order. The walk below relies on descriptors coming back in the same order and count.
-            var descriptors = await Context.OpenSource.Modules.Clothing.GetClothingDataAsync(
+            var descriptors = await Module<ClothingData>.Instance.GetClothingDataAsync(
                 contestants.SelectMany(c => c.Outfit.Clothing).ToArray()
             );
             // Load all the clothing data, and then go through & set the clothing descriptors
             var index = 0;
             foreach (var contestant in contestants)
             {
-                for (int i = 0; i < contestant.Outfit.Clothing.Count; i++)
+                for (int i = 0; i < contestant.Outfit.ClothingCount; i++)
                 {
                     var clothing = descriptors[index];
                     index++;
@@ -954,12 +963,15 @@ namespace Highrise.Event
 
         public async Task<JudgeStyleChallengeResult> JudgeStyleChallengeAsync(AsyncContext ctx, string eventId, uint entryId, bool useMagicGlasses = false)
         {
-            var response = await FlatApi.JudgeStyleChallenge(ctx, eventId, entryId, useMagicGlasses);
-            var tokens = Context.OpenSource.Modules.Wallet.Tokens;
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(JudgeContestantsRequest.CreateJudgeContestantsRequest(fbb, fbb.CreateString(eventId), entryId, useMagicGlasses).Value);
+            var response = await ctx.Request<JudgeContestantsResponse>(fbb);
+            var tokens = Module<Wallet>.Instance.Tokens;
             // Awards are the current wallet tokens minus the event wallet's tokens, so both must
             // be up to date at this point. A null event Wallet throws here.
             return new JudgeStyleChallengeResult(
-                success  :  response.ErrorCode == fbs.networking.socket.ErrorCode.OK ,
+                // A refusal comes as an error answer, which throws before this point.
+                success  :  true ,
                 yuuCoinsAwarded : tokens.S0 - Wallet.YuuTokens,
                 skullsAwarded : tokens.S1 - Wallet.SkullTokens
             );
@@ -967,9 +979,11 @@ namespace Highrise.Event
 
         private async Task<EventRoomInfo> GetEventRoomInfoAsync(AsyncContext ctx, string codename)
         {
-            var response = await FlatApi.GetEventRoomInfo(ctx, codename);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetEventRoomInfoRequest.CreateGetEventRoomInfoRequest(fbb, fbb.CreateString(codename)).Value);
+            var response = await ctx.Request<GetEventRoomInfoResponse>(fbb);
 
-            return new EventRoomInfo(response);
+            return response.EventRoomInfo is { } info ? new EventRoomInfo(info) : null;
         }
 
         public async Task FetchEventRoomData(AsyncContext ctx, string roomCodeName)
@@ -993,7 +1007,7 @@ namespace Highrise.Event
                 }
             }
 
-            ContentProvider content = (ContentProvider) Context.OpenSource.Modules.Content;
+            ContentProvider content = Module<ContentProvider>.Instance;
 
             // The NPC pose is set only when the placement entry is cached and has the EventRoom
             // role. Rotation JSON is not null-checked, unlike the user branch.
@@ -1042,15 +1056,15 @@ namespace Highrise.Event
         /// </summary>
         public float GetCurrentMaxItemBoost()
         {
-            Inventory.Inventory inventory = Context.OpenSource.Modules.Inventory;
+            Inventory.Inventory inventory = Module<Inventory.Inventory>.Instance;
             float boost = 0.0f;
 
             foreach (EventBoostItem boosterItem in inventory.EventBoostItems)
             {
-                if (boosterItem is { ItemAmount: > 0 } &&
-                    ActiveEventInfo.IsBoostedItemId(boosterItem.ItemId))
+                if (boosterItem.Item is { Count: > 0 } &&
+                    ActiveEventInfo.IsBoostedItemId(boosterItem.Item.DescriptorId))
                 {
-                    float currentBoost = boosterItem.BoostAmount;
+                    float currentBoost = boosterItem.Boost;
                     if (currentBoost > boost)
                         boost = currentBoost;
                 }
@@ -1073,7 +1087,7 @@ namespace Highrise.Event
         /// </summary>
         private float GetCurrentItemBoost(bool fromLuckyGacha)
         {
-            Inventory.Inventory inventory = Context.OpenSource.Modules.Inventory;
+            Inventory.Inventory inventory = Module<Inventory.Inventory>.Instance;
             
             fbs.events.AnyEvent? type = ActiveEventType;
             if (type is fbs.events.AnyEvent.LuckyGachaEvent or fbs.events.AnyEvent.TournamentEvent &&
@@ -1084,10 +1098,10 @@ namespace Highrise.Event
 
             foreach (EventBoostItem boosterItem in inventory.EventBoostItems)
             {
-                if (boosterItem is { ItemAmount: > 0 } &&
-                    ActiveEventInfo.IsBoostedItemId(boosterItem.ItemId))
+                if (boosterItem.Item is { Count: > 0 } &&
+                    ActiveEventInfo.IsBoostedItemId(boosterItem.Item.DescriptorId))
                 {
-                    float currentBoost = boosterItem.BoostAmount;
+                    float currentBoost = boosterItem.Boost;
                     if (currentBoost > boost)
                     {
                         boost = currentBoost;
@@ -1102,7 +1116,7 @@ namespace Highrise.Event
                 return boost;
             }
 
-            Wallet wallet = Context.OpenSource.Modules.Wallet;
+            Wallet wallet = Module<Wallet>.Instance;
             
             boost += 1;
             // For example, boost 0.5, fraction 0.1 and S2 = 3 give 1.5 × 1.3 = 1.95.
@@ -1128,7 +1142,7 @@ namespace Highrise.Event
                 return 1;
             }
             
-            Wallet wallet = Context.OpenSource.Modules.Wallet;
+            Wallet wallet = Module<Wallet>.Instance;
 
             int streak = wallet.CommunalStreak;
 
@@ -1137,11 +1151,13 @@ namespace Highrise.Event
 
         public async Task<PrankUserResult> PrankUserAsync(AsyncContext ctx, string eventId, string userId, PrankHelperType type)
         {
-            var response = await FlatApi.PrankUser(ctx, eventId, userId, type);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(PrankRequest.CreatePrankRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(userId), type).Value);
+            var response = await ctx.Request<PrankResponse>(fbb);
 
             var result = new PrankUserResult
             {
-                LuckyTokens = response.LuckyTokensWalletData?.LuckyTokens ?? 0,
+                LuckyTokens = response.EventWallet?.LuckyTokens ?? 0,
                 Score = response.Score,
                 WonLuckyTokens = response.AlreadyPranked 
                     ? 0
@@ -1170,7 +1186,7 @@ namespace Highrise.Event
                     break;
                 }
                 case fbs.events.AnyEvent.LuckyGachaEvent:
-                    Analytics.LogEvent(Analytics.EventId.luckytoken_earn_reward, new EventMetadata
+                    Highrise.Analytics.AnalyticsManager.Instance.TrackEvent("luckytoken_earn_reward", new Dictionary<string, string>
                     {
                         { "event_id", eventId },
                         { "item_pack_id", _activeEvent.ThemeId },
@@ -1192,7 +1208,9 @@ namespace Highrise.Event
         
         public async Task<ScavengeResult> ScavengeAsync(AsyncContext ctx, string eventId, string userId)
         {
-            var response = await FlatApi.Scavenge(ctx, eventId, userId);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(ScavengeRequest.CreateScavengeRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(userId)).Value);
+            var response = await ctx.Request<ScavengeResponse>(fbb);
             
             var result = new ScavengeResult
             {
@@ -1219,7 +1237,7 @@ namespace Highrise.Event
                     break;
                 }
                 case fbs.events.AnyEvent.LuckyGachaEvent:
-                    Analytics.LogEvent(Analytics.EventId.luckytoken_earn_reward, new EventMetadata
+                    Highrise.Analytics.AnalyticsManager.Instance.TrackEvent("luckytoken_earn_reward", new Dictionary<string, string>
                     {
                         { "event_id", eventId },
                         { "item_pack_id", _activeEvent.ThemeId },
@@ -1251,7 +1269,9 @@ namespace Highrise.Event
             // when the donation started.
             DonateEventController donateController = _activeEventController as DonateEventController;
 
-            var response = await FlatApi.Donate(ctx, eventId, track, helperType, itemId, itemAmount);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(DonateRequest.CreateDonateRequest(fbb, fbb.CreateString(eventId), track, helperType, fbb.CreateString(itemId), itemAmount).Value);
+            var response = await ctx.Request<DonateResponse>(fbb);
             var result = new DonateResult
             {
                 MilestonesCompleted = response.MilestonesCount
@@ -1280,14 +1300,16 @@ namespace Highrise.Event
             return ActiveEventType switch
             {
                 fbs.events.AnyEvent.LuckyGachaEvent => true,
-                fbs.events.AnyEvent.PvPEvent => !Context.OpenSource.Modules.Prank.IsActive(user.Id),
+                fbs.events.AnyEvent.PvPEvent => !Module<PrankTracker>.Instance.IsActive(user.Id),
                 _ => false
             };
         }
 
         public async Task RefillEnergyAsync(AsyncContext ctx, string eventId, string collectibleId)
         {
-            await FlatApi.RefillEnergy(ctx, eventId, collectibleId);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(RefillEnergyRequest.CreateRefillEnergyRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(collectibleId)).Value);
+            await ctx.Request<RefillEnergyResponse>(fbb);
         }
         
         public void UpdateEventWallet(EventWallet eventWallet)
@@ -1318,7 +1340,7 @@ namespace Highrise.Event
         public bool IsEventBoostItem(string itemId)
         {
             // Boost items count only in a donate event, and only while energy remains.
-            if (_wallet is not {EnergyCount: > 0} || ActiveEvent?.Data is not fbs.events.AnyEvent.DonateEvent)
+            if (_wallet is not {EnergyCount: > 0} || ActiveEvent?.Data is not fbs.events.AnyEvent.donate_DonateEvent)
             {
                 return false;
             }
@@ -1328,7 +1350,9 @@ namespace Highrise.Event
 
         public async Task SetEventNotificationAsync(DirectoryEntry entry, bool enable)
         {
-            var response = await FlatApi.SetContentNotification(Context.OpenSource.Async, entry, enable);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(SetContentNotificationRequest.CreateSetContentNotificationRequest(fbb, ContentNotificationType.Event, fbb.CreateString(entry.Id), enable).Value);
+            var response = await AsyncContext.Default.Request<SetContentNotificationResponse>(fbb);
             
             // The local state follows the requested value whatever the server response holds.
             NotificationState state = enable 

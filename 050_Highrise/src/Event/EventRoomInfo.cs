@@ -45,6 +45,19 @@ namespace Highrise.Event
         /// </summary>
         public Avatar2D[] Bots { get; }
 
+        /// <summary>
+        /// The event's room, the user there (null when it is not in it), and the placement entries
+        /// and JSON positions and rotations of the host (npc) and the user.
+        /// </summary>
+        public string RoomId { get; }
+        public fbs.user.User? User { get; }
+        public string NpcRoomPlacementEntryId { get; }
+        public string NpcWorldLocationJson { get; }
+        public string NpcWorldRotationJson { get; }
+        public string UserRoomPlacementEntryId { get; }
+        public string UserWorldLocationJson { get; }
+        public string UserWorldRotationJson { get; }
+
         #endregion
 
         /// <summary>
@@ -54,6 +67,14 @@ namespace Highrise.Event
         {
             EventId = fbs.EventId;
             ActionSuccessImageUrl = fbs.ActionSuccessImageUrl;
+            RoomId = fbs.RoomId;
+            User = fbs.User;
+            NpcRoomPlacementEntryId = fbs.NpcRoomPlacementEntryId;
+            NpcWorldLocationJson = fbs.NpcWorldLocationJson;
+            NpcWorldRotationJson = fbs.NpcWorldRotationJson;
+            UserRoomPlacementEntryId = fbs.UserRoomPlacementEntryId;
+            UserWorldLocationJson = fbs.UserWorldLocationJson;
+            UserWorldRotationJson = fbs.UserWorldRotationJson;
 
             // The array length always equals the flatbuffer's Bots vector length, so indices line
             // up with the server's order.
@@ -71,10 +92,10 @@ namespace Highrise.Event
             // unrecognised id leaves Content null without touching any table.
             Content = EventId switch
             {
-                EventInfo.Style => new StyleEventRoomInfo(fbs.StyleEvent!.Value),
-                EventInfo.Prank => new PrankEventRoomInfo(fbs.PrankEvent!.Value),
-                EventInfo.Donate => new DonateEventRoomInfo(fbs.DonateEvent!.Value),
-                EventInfo.Studio => new StudioEventRoomInfo(fbs.StudioEvent!.Value),
+                global::fbs.events.EventInfo.Style => new StyleEventRoomInfo(fbs.StyleEvent!.Value),
+                global::fbs.events.EventInfo.Prank => new PrankEventRoomInfo(fbs.PrankEvent!.Value),
+                global::fbs.events.EventInfo.Donate => new DonateEventRoomInfo(fbs.DonateEvent!.Value),
+                global::fbs.events.EventInfo.Studio => new StudioEventRoomInfo(fbs.StudioEvent!.Value),
                 _ => null
             };
         }

@@ -17,6 +17,11 @@ namespace Highrise.Event
     public class EventTheme
     {
         public string Title { get; }
+
+        /// <summary>
+        /// The theme's place among its event's themes.
+        /// </summary>
+        public int Index { get; }
         
         public AnyEventTheme Type { get; }
         

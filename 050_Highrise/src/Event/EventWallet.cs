@@ -5,7 +5,24 @@ namespace Highrise.Event
 {
     public class EventWallet
     {
-        public long LuckyTokens { get; }
+        public long LuckyTokens { get; set; }
+
+        /// <summary>
+        /// Energy the user holds now, the most it can hold and how much comes back an hour.
+        /// </summary>
+        public int EnergyCount { get; set; }
+
+        public int MaxEnergy { get; set; }
+
+        public float RefillPerHour { get; set; }
+
+        public long YuuTokens { get; set; }
+
+        public long SkullTokens { get; set; }
+
+        public EventWallet()
+        {
+        }
 
         public Energy Energy { get; private set; }
 

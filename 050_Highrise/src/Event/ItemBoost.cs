@@ -14,5 +14,10 @@ namespace Highrise.Event {
 		public float Boost {
 			get { return boost; }
 		}
+
+		/// <summary>
+		/// The ";"-separated categories the boost counts for besides its item; null for none.
+		/// </summary>
+		public string CategoryIds { get; }
 	}
 }

@@ -90,5 +90,20 @@ namespace Highrise.Event {
 		public uint CurrentBaseTickets {
 			get { return currentBaseTickets; }
 		}
+
+		/// <summary>
+		/// Whether the judging was taken, and the yuu coins and skulls it gave.
+		/// </summary>
+		public bool Success { get; }
+
+		public long YuuCoinsAwarded { get; }
+
+		public long SkullsAwarded { get; }
+
+		public JudgeStyleChallengeResult(bool success, long yuuCoinsAwarded, long skullsAwarded) {
+			Success = success;
+			YuuCoinsAwarded = yuuCoinsAwarded;
+			SkullsAwarded = skullsAwarded;
+		}
 	}
 }

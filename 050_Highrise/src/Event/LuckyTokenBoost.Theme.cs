@@ -1,4 +1,5 @@
 using System;
+using Highrise.Extensions;
 
 namespace Highrise.Event {
 	/// <summary>
@@ -10,5 +11,25 @@ namespace Highrise.Event {
 		public string Type { get; set; }
 
 		public DateTime ExpiresAt { get; set; }
+
+		public LuckyTokenBoost() {
+		}
+
+		/// <summary>
+		/// The boost as an increment left it.
+		/// </summary>
+		public LuckyTokenBoost(fbs.networking.socket.events.IncrementLuckyTokenBoostResponse response) : this(response.Ltb) {
+		}
+
+		public LuckyTokenBoost(fbs.networking.socket.events.style.IncrementEntryLuckyTokenBoostResponse response) : this(response.Ltb) {
+		}
+
+		private LuckyTokenBoost(fbs.events.LuckyTokenBoost? boost) {
+			if (boost == null)
+				return;
+			Boost = boost.Value.Boost;
+			Type = boost.Value.Type;
+			ExpiresAt = boost.Value.ExpiresAt.FromRfc3339();
+		}
 	}
 }

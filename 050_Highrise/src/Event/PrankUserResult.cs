@@ -19,6 +19,14 @@ public class PrankUserResult
   public byte CurrentStreak { get; private set; }
   public float CurrentStreakBonus { get; private set; }
   public EventWallet EventWallet { get; private set; }
+  public long LuckyTokens { get; set; }
+  public long Score { get; set; }
+  public int WonLuckyTokens { get; set; }
+  public long YuuCoins { get; set; }
+  public long SkullCoins { get; set; }
+  public PrankUserResult()
+  {
+  }
   public PrankUserResult(PrankResponse fbs)
   {
     Success = fbs.Success;

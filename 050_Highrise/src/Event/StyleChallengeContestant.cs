@@ -13,24 +13,16 @@ public class StyleChallengeContestant
   public StyleChallengeContestant(StyleContestant fbs)
   {
     EntryId = fbs.EntryId;
-    Outfit = fbs.DetailedOutfit(AvatarLoadContext.AvatarProfile).Value.Convert();
+    Outfit = new Outfit(fbs.Outfit);
     // Server positions are shifted by a fixed offset (-2, -1, +0.4); a server (5, 3, 0) becomes
     // (3, 2, 0.4).
-    StartPosition = new(fbs.StartPos.X - 2f, fbs.StartPos.Y - 1f, fbs.StartPos.Z + 0.4f);
-    EndPosition = new(fbs.EndPos.X - 2f, fbs.EndPos.Y - 1f, fbs.EndPos.Z + 0.4f);
+    StartPosition = new(fbs.StartPos.Value.X - 2f, fbs.StartPos.Value.Y - 1f, fbs.StartPos.Value.Z + 0.4f);
+    EndPosition = new(fbs.EndPos.Value.X - 2f, fbs.EndPos.Value.Y - 1f, fbs.EndPos.Value.Z + 0.4f);
   }
   public void RemoveForbiddenItems(ClothingDescriptor[] descriptors)
   {
-    // Only the last Width slots of Items are checked; with 10 items and Width 4, indexes 6 to 9.
-    for (int i = 0; i < Outfit.Width; ++i)
-    {
-      int index = i + Outfit.Items.Length - Outfit.Width;
-      if (descriptors.Contains(Outfit.Items[index].Descriptor, ByType.Instance))
-      {
-        // Matched slots are cleared to default rather than removed, keeping the array length
-        // fixed.
-        Outfit.Items[index] = default;
-      }
-    }
+    // Clothing with a forbidden descriptor is taken out of the outfit.
+    Outfit = Outfit.RemoveClothingOfType(fbs.clothing.ClothingType.NONE, descriptors);
   }
+
 }

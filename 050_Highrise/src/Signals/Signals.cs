@@ -184,6 +184,14 @@ namespace Highrise.Signals
         public RoomSessionMetadata Room;
         public FeedSessionMetadata Feed;
         /// <summary>
+        /// The event's super boost as the session started: when it ends (ms since 1970, UTC; 0 for
+        /// none) and what it multiplies by; the user's event wallet and the event it is for.
+        /// </summary>
+        public long SuperBoostExpirationEpochMs;
+        public float SuperBoostBonus;
+        public Highrise.Event.EventWallet Wallet;
+        public Highrise.Event.Event CurrentEvent;
+        /// <summary>
         /// Translations the server holds for this session, by key; null when it sent none.
         /// </summary>
         public System.Collections.Generic.IReadOnlyDictionary<string, string> CachedMap;

@@ -236,22 +236,28 @@ public struct EventItemIdsUpdatedEvent : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600154A")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Returns string j, decoded from UTF-8 on every call. Cache the value when reading it in a loop.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x600154B")]
   [Cpp2ILInjected.Address(RVA = "0xF8A4F0", Offset = "0xF88CF0", Length = "0x52")]
-  public string EventItemIds(int j) { return null; }
+  public string EventItemIds(int j) { int o = __p.__offset(4); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
 
   [Cpp2ILInjected.Token(Token = "0x17000621")]
   public int EventItemIdsLength
   {
     [Cpp2ILInjected.Token(Token = "0x600154C")]
     [Cpp2ILInjected.Address(RVA = "0xF73A40", Offset = "0xF72240", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; }
   }
+  public string BoostedItemIds(int j) { int o = __p.__offset(6); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int BoostedItemIdsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public string SuperBoostItemIds(int j) { int o = __p.__offset(8); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int SuperBoostItemIdsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public string BannedItemIds(int j) { int o = __p.__offset(10); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int BannedItemIdsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
 }
 
 /// <summary>
@@ -266,15 +272,19 @@ public struct EventUpdatedEvent : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600154D")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   [Cpp2ILInjected.Token(Token = "0x17000622")]
   public fbs.events.Event? Event
   {
     [Cpp2ILInjected.Token(Token = "0x600154E")]
     [Cpp2ILInjected.Address(RVA = "0xFCE570", Offset = "0xFCCD70", Length = "0x156")]
-    get { return default; }
+    get { int o = __p.__offset(4); return o != 0 ? (fbs.events.Event?)(new fbs.events.Event()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; }
   }
+  /// <summary>
+  /// The title of the theme the event runs now.
+  /// </summary>
+  public string CurrentTheme { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 }
 
 /// <summary>

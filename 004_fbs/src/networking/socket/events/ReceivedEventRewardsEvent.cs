@@ -19,6 +19,11 @@ public struct ReceivedEventRewardsEvent : IFlatbufferObject
   public fbs.misc.NullableInt? ParticipationTickets { get { int o = __p.__offset(6); return o != 0 ? (fbs.misc.NullableInt?)(new fbs.misc.NullableInt()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public fbs.item.GameItem? Rewards(int j) { int o = __p.__offset(8); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int RewardsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  /// <summary>
+  /// The event the rewards are for, and how loudly the client shows them.
+  /// </summary>
+  public string EventId { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public NotificationType NotificationType { get { int o = __p.__offset(12); return o != 0 ? (NotificationType)__p.bb.Get(o + __p.bb_pos) : NotificationType.Default; } }
 };
 
 

@@ -14,8 +14,12 @@ public struct DonateRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.events.donate.DonateRequest> CreateDonateRequest(FlatBufferBuilder builder,
       StringOffset eventIdOffset = default(StringOffset),
       DonateTrack track = DonateTrack.TrackA,
-      DonateHelperType helperType = DonateHelperType.NONE) {
-    builder.StartTable(3);
+      DonateHelperType helperType = DonateHelperType.NONE,
+      StringOffset itemIdOffset = default(StringOffset),
+      int itemAmount = 0) {
+    builder.StartTable(5);
+    DonateRequest.AddItemAmount(builder, itemAmount);
+    DonateRequest.AddItemId(builder, itemIdOffset);
     DonateRequest.AddEventId(builder, eventIdOffset);
     DonateRequest.AddHelperType(builder, helperType);
     DonateRequest.AddTrack(builder, track);
@@ -28,6 +32,11 @@ public struct DonateRequest : IFlatbufferObject
   /// </summary>
   public static void AddTrack(FlatBufferBuilder builder, DonateTrack track) { builder.AddSbyte(1, (sbyte)track, 0); }
   public static void AddHelperType(FlatBufferBuilder builder, DonateHelperType helperType) { builder.AddSbyte(2, (sbyte)helperType, 0); }
+  /// <summary>
+  /// The item donated and how many of it.
+  /// </summary>
+  public static void AddItemId(FlatBufferBuilder builder, StringOffset itemIdOffset) { builder.AddOffset(3, itemIdOffset.Value, 0); }
+  public static void AddItemAmount(FlatBufferBuilder builder, int itemAmount) { builder.AddInt(4, itemAmount, 0); }
   public static Offset<fbs.networking.socket.events.donate.DonateRequest> EndDonateRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     // Offset 4 is eventId; building without it throws at end of table.

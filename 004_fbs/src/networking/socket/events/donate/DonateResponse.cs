@@ -28,5 +28,11 @@ public struct DonateResponse : IFlatbufferObject
   public fbs.avatar.Avatar? BonusBot { get { int o = __p.__offset(18); return o != 0 ? (fbs.avatar.Avatar?)new fbs.avatar.Avatar().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public fbs.events.donate.DonateOrder? BonusBotNextOrder { get { int o = __p.__offset(20); return o != 0 ? (fbs.events.donate.DonateOrder?)new fbs.events.donate.DonateOrder().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public fbs.avatar.Avatar? NextBot { get { int o = __p.__offset(22); return o != 0 ? (fbs.avatar.Avatar?)new fbs.avatar.Avatar().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  /// <summary>
+  /// Milestones the donation completed, and where the timed and milestone bars stand after it.
+  /// </summary>
+  public int MilestonesCount { get { int o = __p.__offset(24); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
+  public float TimedTrackProgress { get { int o = __p.__offset(26); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0f; } }
+  public float MilestoneTrackProgress { get { int o = __p.__offset(28); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0f; } }
 };
 }

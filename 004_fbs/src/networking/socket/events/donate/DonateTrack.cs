@@ -7,6 +7,10 @@ namespace fbs.networking.socket.events.donate {
         [Cpp2ILInjected.Token(Token = "0x4000A8A")]
         TrackB = 1,
         [Cpp2ILInjected.Token(Token = "0x4000A8B")]
-        BonusTrack = 2
+        BonusTrack = 2,
+        DonateTimed = 3,
+        Timed = 4,
+        NoBar = 5,
+        Milestone = 6
     }
 }

@@ -26,6 +26,16 @@ public struct PrankResponse : IFlatbufferObject
   public byte CurrentStreak { get { int o = __p.__offset(20); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
   public float CurrentStreakBonus { get { int o = __p.__offset(22); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0.0f; } }
   public fbs.events.EventWallet? EventWallet { get { int o = __p.__offset(24); return o != 0 ? (fbs.events.EventWallet?)(new fbs.events.EventWallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  /// <summary>
+  /// The points the prank gave, whether the user was pranked before (then it gives nothing), the
+  /// prankster's yuu tokens and skulls after it, its own score and how many ranks it moved.
+  /// </summary>
+  public long Score { get { int o = __p.__offset(26); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public bool AlreadyPranked { get { int o = __p.__offset(28); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public fbs.events.EventWallet? YuuTokensWalletData { get { int o = __p.__offset(30); return o != 0 ? (fbs.events.EventWallet?)(new fbs.events.EventWallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public long Skulls { get { int o = __p.__offset(32); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public long MyScore { get { int o = __p.__offset(34); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public int RankChangeAmount { get { int o = __p.__offset(36); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 };
 
 

@@ -1,0 +1,11 @@
+namespace Highrise.Event
+{
+    /// <summary>
+    /// What a room placement entry is for.
+    /// </summary>
+    public enum RoleType
+    {
+        None,
+        EventRoom,
+    }
+}

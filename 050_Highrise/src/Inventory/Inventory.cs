@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.clothing;
+using Highrise.Event;
+
+namespace Highrise.Inventory
+{
+    /// <summary>
+    /// What the user holds for events: the items that boost an event, the clothing it wears, and
+    /// whether its kit is complete.
+    /// </summary>
+    public class Inventory : Module<Inventory>, IModule
+    {
+        private readonly List<EventBoostItem> _eventBoostItems = new List<EventBoostItem>();
+        private readonly List<ClothingGameItem> _worn = new List<ClothingGameItem>();
+
+        Task IModule.LoadAsync(AsyncContext context)
+        {
+            return Task.CompletedTask;
+        }
+
+        void IModule.Unload()
+        {
+        }
+
+        public IEnumerable<EventBoostItem> EventBoostItems => _eventBoostItems;
+
+        /// <summary>
+        /// The user holds the boost's item.
+        /// </summary>
+        public bool CanAccessBoostItem(ItemBoost boost) => _eventBoostItems.Any(item => item.Item?.DescriptorId == boost.ItemId);
+
+        public ClothingGameItem FindWornItem(ClothingType type) => _worn.FirstOrDefault(item => item.ClothingType == type);
+
+        /// <summary>
+        /// The user holds every item of the event's kit: each boost item, at least one of each.
+        /// </summary>
+        public bool ContainsKitComplete() => _eventBoostItems.Count > 0 && _eventBoostItems.All(item => item.Item is { Count: > 0 });
+    }
+}
