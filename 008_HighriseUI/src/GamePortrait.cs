@@ -927,11 +927,11 @@ namespace Highrise.UI
 
         public override void ShowGifts()
         {
-            // The feed is shown on the next frame, not right away; the feed holds no gifts tab, so
-            // it opens on the tab it shows.
+            // The gifts are shown on the next frame, not right away: the inbox's gifts tab.
             UiScheduler.ScheduleNextFrame(_ =>
             {
-                ShowFeed(null);
+                ShowInbox();
+                _inbox.OpenTab(UIInbox.InboxTab.Gifts);
             });
         }
         

@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, in-app notifications of follows and messages, read marks, and trades; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections, the user's outfit and pets' names; the missions' campaign and each user's quests; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, in-app notifications of follows and messages, read marks, and trades; gifts given, listed and claimed; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event and the season pass; invite links and referrals; each user's wallet; the inventory's collections, the user's outfit and pets' names; the missions' campaign and each user's quests; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -146,6 +146,9 @@ namespace GameServer
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
 			_socketRequests["ClaimQuestV2Request"] = ClaimQuestAsync;
+			_socketRequests["UseContainerRequest"] = UseContainerAsync;
+			_socketRequests["GetGiftsRequestV2"] = GetGiftsAsync;
+			_socketRequests["RedeemGiftRequest"] = RedeemGiftAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>

@@ -229,5 +229,41 @@ namespace Highrise.Tests
 
 			public void Dispose() => _socket.Abort();
 		}
+
+		[Fact]
+		public void AGiftSentToTheUserIsListedAndClaimedOnceAndTheGameScreenTurnsHerInboxToItsGifts()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// bob gives ada his cap.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, fbs.networking.socket.user.UseContainerRequest.CreateUseContainerRequest(fbb, fbs.item.GameItem.CreateGameItem(fbb, fbb.CreateString("hat-n_starter_cap")), fbb.CreateString(Highrise.User.Local.Id)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob gives hat-n_starter_cap")), "bob's gift was not made");
+
+			// the game screen's ShowGifts (the menu's daily rewards cell, for a subscriber) turns her inbox to its gifts tab.
+			var game = Highrise.UI.Game.Instance;
+			run.Input(() => game.Q<Highrise.UI.UIConversations>()?.panel != null, "tap tab-inbox");
+			game.ShowGifts();
+			Assert.True(LoginTests.Run.Until(() => game.Q<Highrise.UI.UIInbox>().Q<Highrise.UI.UITabPageView>().PageIndex == (int)Highrise.UI.UIInbox.InboxTab.Gifts), "the inbox did not turn to its gifts");
+
+			// her unopened gifts list it; she claims it: the server adds the cap to her items (she held one); a second claim is refused.
+			var ctx = new AsyncContext(nameof(InboxTests));
+			var listed = InboxManager.Instance.GetGiftsAsync(ctx, null, showUnopened: true);
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the gifts were not listed");
+			var gift = listed.Result.Gifts.Single();
+			Assert.Equal(("hat-n_starter_cap", false), (gift.Rewards.Single().Id, gift.IsRedeemed));
+			var claimed = InboxManager.Instance.RedeemGiftAsync(ctx, gift.Id);
+			Assert.True(LoginTests.Run.Until(() => claimed.IsCompleted), "the claim was not answered");
+			Assert.Equal("hat-n_starter_cap", claimed.Result.Single().Id);
+			Assert.Contains("ada claims hat-n_starter_cap (holds 2)", log.ToString());
+			var again = InboxManager.Instance.RedeemGiftAsync(ctx, gift.Id);
+			Assert.True(LoginTests.Run.Until(() => again.IsCompleted), "the second claim was not answered");
+			Assert.True(again.IsFaulted);
+			Assert.DoesNotContain("(holds 3)", log.ToString());
+		}
 	}
 }
