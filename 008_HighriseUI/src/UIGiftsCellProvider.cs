@@ -25,7 +25,7 @@ public class UIGiftsCellProvider : UICollectionSkeletonAsyncProvider<Gift>
 
 	protected override UIView AsyncCellForIndex(int index)
 	{
-		return UIGiftableItemsSkeletonCell.Instantiate();
+		return UIGiftCell.Instantiate();
 	}
 
 	protected internal override UIView EmptyCell

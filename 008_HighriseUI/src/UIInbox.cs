@@ -383,6 +383,7 @@ namespace Highrise.UI
         /// </summary>
         public void OpenTab(InboxTab tab)
         {
+            _tabPageView.PageView.GetPage((int)tab);
             _tabPageView.SetPage((int)tab, false);
         }
         

@@ -250,16 +250,14 @@ namespace Highrise.Tests
 			game.ShowGifts();
 			Assert.True(LoginTests.Run.Until(() => game.Q<Highrise.UI.UIInbox>().Q<Highrise.UI.UITabPageView>().PageIndex == (int)Highrise.UI.UIInbox.InboxTab.Gifts), "the inbox did not turn to its gifts");
 
-			// her unopened gifts list it; she claims it: the server adds the cap to her items (she held one); a second claim is refused.
+			// her unopened gifts list it, and her gifts page shows it as a cell; a tap on its claim button claims it: the server adds the cap to her items (she held one); a second claim is refused.
 			var ctx = new AsyncContext(nameof(InboxTests));
 			var listed = InboxManager.Instance.GetGiftsAsync(ctx, null, showUnopened: true);
 			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the gifts were not listed");
 			var gift = listed.Result.Gifts.Single();
 			Assert.Equal(("hat-n_starter_cap", false), (gift.Rewards.Single().Id, gift.IsRedeemed));
-			var claimed = InboxManager.Instance.RedeemGiftAsync(ctx, gift.Id);
-			Assert.True(LoginTests.Run.Until(() => claimed.IsCompleted), "the claim was not answered");
-			Assert.Equal("hat-n_starter_cap", claimed.Result.Single().Id);
-			Assert.Contains("ada claims hat-n_starter_cap (holds 2)", log.ToString());
+			Assert.True(LoginTests.Run.Until(() => game.Q<Highrise.UI.UIGifts>()?.Q<Highrise.UI.UIGiftCell>()?.panel != null), "the gifts page shows no gift cell");
+			run.Input(() => log.ToString().Contains("ada claims hat-n_starter_cap (holds 2)"), "tap claim-button");
 			var again = InboxManager.Instance.RedeemGiftAsync(ctx, gift.Id);
 			Assert.True(LoginTests.Run.Until(() => again.IsCompleted), "the second claim was not answered");
 			Assert.True(again.IsFaulted);
