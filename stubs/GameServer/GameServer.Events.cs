@@ -121,11 +121,17 @@ namespace GameServer
 
 		private long EventPoints(Account account) => _eventPoints.TryGetValue(account.Id, out var entry) ? entry.Points : 0;
 
-		/// <summary>The users with points in the current event, most points first (ties by name).</summary>
-		private List<(Account User, long Points)> EventStandings()
+		/// <summary>
+		/// The users with points in the current event, most points first (ties by name), and the
+		/// user's index among them (-1 without points).
+		/// </summary>
+		private List<(Account User, long Points)> EventStandings(Account user, out int place)
 		{
+			List<(Account User, long Points)> standings;
 			lock (_gate)
-				return _eventPoints.Values.Where(entry => entry.Points > 0).OrderByDescending(entry => entry.Points).ThenBy(entry => entry.User.Username).ToList();
+				standings = _eventPoints.Values.Where(entry => entry.Points > 0).OrderByDescending(entry => entry.Points).ThenBy(entry => entry.User.Username).ToList();
+			place = standings.FindIndex(entry => entry.User.Id == user.Id);
+			return standings;
 		}
 
 		/// <summary>fbs.events.Rank { User, Rank, Tickets } of the user at that place (1 for the first).</summary>
@@ -152,8 +158,7 @@ namespace GameServer
 				await ErrorAnswerAsync(connection, id, 404, "no such event");
 				return;
 			}
-			var standings = EventStandings();
-			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			var standings = EventStandings(connection.User, out var place);
 			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetEventInfoResponse, fbb =>
 			{
 				var title = fbb.CreateString(current.Title);
@@ -185,8 +190,7 @@ namespace GameServer
 			const int pageSize = 20;
 			var o = request.__offset(8);
 			int page = o != 0 ? request.bb.GetUshort(o + request.bb_pos) : 0;
-			var standings = EventStandings();
-			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			var standings = EventStandings(connection.User, out var place);
 			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetLeaderboardResponseV2, fbb =>
 			{
 				var ranks = fbb.CreateVectorOfTables(standings.Skip(page * pageSize).Take(pageSize)
@@ -211,8 +215,7 @@ namespace GameServer
 				await ErrorAnswerAsync(connection, id, 404, "no such event");
 				return;
 			}
-			var standings = EventStandings();
-			var place = standings.FindIndex(entry => entry.User.Id == connection.User.Id);
+			var standings = EventStandings(connection.User, out var place);
 			await PushAsync(connection, id, ServerServiceType.Event, (byte)EventService.AnyServerContent.GetLocalRanksResponse, fbb =>
 			{
 				var user = place < 0 ? default : RankTable(fbb, connection.User, place + 1, standings[place].Points);
