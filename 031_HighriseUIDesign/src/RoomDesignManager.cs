@@ -47,9 +47,9 @@ namespace Highrise.UI.Design
 			return planesRenderer;
 		}
 
-		public void PlaySelectFurnitureSound() => Context.Audio.PlayUI(_selectFurnitureSound);
-		public void PlayPlaceFurnitureSound() => Context.Audio.PlayUI(_placeFurnitureSound);
-		public void PlayMoveFurnitureSound() => Context.Audio.PlayUI(_moveFurnitureSound);
+		public void PlaySelectFurnitureSound() => AudioPlayer.PlayGlobal(_selectFurnitureSound);
+		public void PlayPlaceFurnitureSound() => AudioPlayer.PlayGlobal(_placeFurnitureSound);
+		public void PlayMoveFurnitureSound() => AudioPlayer.PlayGlobal(_moveFurnitureSound);
 
 		public async Task<RoomAddress> CreateRoomAsync(RoomProfile roomProfile, string thumbnailFileKey, string imageFileKey)
 		{
@@ -226,13 +226,13 @@ namespace Highrise.UI.Design
 				furnitureArray[i] = BuildFurnitureEntity(room.Furnitures[i]);
 			}
 
-			var furnitureVector = DeployRoomStructuresRequest.CreateFurnitureArrayVector(fbb, furnitureArray);
+			var furnitureVector = DeployRoomStructuresRequest.CreateStructuresVector(fbb, furnitureArray);
 			// The vector offset has to be finished before the request table that references it.
-			var request = DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, room.RoomId, furnitureVector);
+			var request = DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, fbb.CreateString(room.Address.Id), furnitureVector);
 
 			//Sending request to the server
-			var response = await Context.Room.Server.SendAsync<DeployRoomStructuresResponse>(
-				SocketRequestData.MessageType.eDeployRoomStructuresRequest, request.Value);
+			var response = await Session.Instance.SendAsync<DeployRoomStructuresRequest, DeployRoomStructuresResponse>(
+				null, fbb, request);
 			Debug.Log("DeployRoomStructuresResponse: " + response);
 			return response;
 		}
