@@ -191,7 +191,7 @@ namespace Highrise.UI.Design
 				if (furniture is InstanceTrigger trigger)
 					extended = new[] { Extended.CreateExtended(fbb, fbb.CreateString("holdingSize"), fbb.CreateString(((int) trigger.InstanceData.HoldingSize).ToString())), };
 
-				var fb = fbb.CreateString(furniture.FurnitureObjectId);
+				var fb = fbb.CreateString(furniture.DescriptorId);
 				// Stays the default offset when Tags is null, which leaves the field unset in the
 				// table rather than writing an empty string.
 				var tags = default(StringOffset);
@@ -239,7 +239,7 @@ namespace Highrise.UI.Design
 
 		public async Task<UIView> InstantiateAsync(Room2D room)
 		{
-			return await UIRoomDesigner.Instantiate(room);
+			return await UIRoomDesigner.InstantiateAsync(room);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace Highrise.UI.Design
 			_uiComponent = designer.Instantiate("Instances.Component.Designers.ToolbarComponent", designer.AttachToRoot())
 											.GetComponentOrThrow<UIFurnitureToolbarComponent>();
 
-			Name = $"Toolbar {furniture.FurnitureObjectId}";
+			Name = $"Toolbar {furniture.DescriptorId}";
 			Root.SetActive(true);
 			IsVisible = true;
 
@@ -26,7 +26,7 @@ namespace Highrise.UI.Design
 				{ TeleportType: fbs.superdecoration.TeleportType.Voided })
 				teleportFurniture.TeleportConfiguration.TeleportType = fbs.superdecoration.TeleportType.Global;
 
-			var specs = Highrise.Client.SpecsManager.GetFurnitureSpecs(furniture.FurnitureObjectId);
+			var specs = Highrise.Client.SpecsManager.GetFurnitureSpecs(furniture.DescriptorId);
 
 			if (furniture is IStateFurniture stateFurniture)
 			{
@@ -109,8 +109,8 @@ namespace Highrise.UI.Design
 				for (int index = 0; index < Room2D.Current.Furnitures.Count; index++)
 				{
 					var obj = Room2D.Current.Furnitures[index];
-					var fid = obj.FurnitureObjectId;
-					if (fid != StateBrickFurniture.BrickId && fid != teleport.FurnitureObjectId) continue;
+					var fid = obj.DescriptorId;
+					if (fid != StateBrickFurniture.BrickId && fid != teleport.DescriptorId) continue;
 					configuration.TeleportType = fbs.superdecoration.TeleportType.InRoomId;
 					configuration.TeleportId = obj.Uid;
 					break;
@@ -152,7 +152,7 @@ namespace Highrise.UI.Design
 			_uiComponent.SpeedlButton.SetActive(false);
 			// The cadence button depends only on the object ID, while the speed button and the
 			// change events also require the ShufflePlatformFurniture type.
-			if (furniture.FurnitureObjectId == ShufflePlatformFurniture.ObjectId)
+			if (furniture.DescriptorId == ShufflePlatformFurniture.ObjectId)
 			{
 				_uiComponent.CadenceButton.SetActive(true);
 				_uiComponent.CadenceButton.onClick.AddListener(OnCadenceButton);

@@ -1268,7 +1268,7 @@ namespace Highrise.UI.Design
 
         public static Task<UIRoomDesigner> InstantiateAsync(Room2D room)
         {
-            var designer = UI.Show<UIRoomDesigner>();
+            var designer = UIView.Push<UIRoomDesigner>();
             return designer.BindAsync(room);
         }
 

@@ -8,5 +8,8 @@ namespace Highrise.Client
         public static ClientCamera Camera { get; } = new ClientCamera();
 
         public static ClientUI UI { get; } = new ClientUI();
+
+        /// <summary>The 2D room the user is in (the one the designer edits); null outside one.</summary>
+        public static Highrise.VirtualWorld.Room2D Room => Highrise.VirtualWorld.Room.Current as Highrise.VirtualWorld.Room2D;
     }
 }
