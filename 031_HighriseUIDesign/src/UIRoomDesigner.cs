@@ -19,6 +19,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Color = UnityEngine.Color;
 using Element = UnityEngine.UIElements.VisualElement;
+using Loc = Highrise.App.Loc;
 
 namespace Highrise.UI.Design
 {
@@ -330,7 +331,7 @@ namespace Highrise.UI.Design
                 // with or reverted to where the piece started.
                 Selection.Get<FurnitureDesignerState>().StorePosition();
                 if (sound)
-                    UI.Audio.PlaySelectFurnitureSound();
+                    RoomDesignManager.Instance.PlaySelectFurnitureSound();
 
                 const float moveDownAmount = 50f;
 
