@@ -249,5 +249,8 @@ namespace Highrise.UI
             _currentFilter = filter;
             RefreshItems();
         }
+
+        /// <summary>Lists the loaded collections whose name holds query (all for an empty one).</summary>
+        public void SetSearch(string query) => ApplyFilter(new InventoryCollectionFilter { ShowSpecialCollections = _currentFilter?.ShowSpecialCollections ?? true, SearchQuery = query });
     }
 }

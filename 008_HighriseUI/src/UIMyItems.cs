@@ -107,7 +107,7 @@ namespace Highrise.UI
         {
             _inventoryContext = new InventoryContext();
 
-            _pageView.SetProvider(this);
+            _pageView.Provider = this;
             _tabsView.Init();
             
             // If settings are still pending, the drawer shows a loading state and is filled by the
@@ -120,8 +120,8 @@ namespace Highrise.UI
                 else
                     SetUpRecycleDrawer();
             }
-            _doneButton.OnTap += OnDone;
-            _closeButton.OnTap += OnClose;
+            _doneButton.OnTap(OnDone);
+            _closeButton.OnTap(OnClose);
             _itemSelectionMenu.OnSelectionChanged += OnItemSelectionChanged;
             _recycleDrawer.OnStateChange += OnToolDrawerStateChange;
             
@@ -148,13 +148,13 @@ namespace Highrise.UI
             // The tool from the context is applied only when the page shown is the one that
             // context targets. Forcing it also reapplies the drawer and visibility state when the
             // tool has not changed.
-            if (_pageView.SelectedPageIndex == ((int) context.Tab))
+            if (_pageView.PageIndex == ((int) context.Tab))
             {
                 SelectTool(context.Tool, true);
             }
             // The tab bar follows the page view's index, not _selectedTab, so a page restored by
             // the page view stays in sync.
-            SetSelectedTab((Tab)_pageView.SelectedPageIndex);
+            SetSelectedTab((Tab)_pageView.PageIndex);
             
             SetUpItemSelectionMenu();
         }

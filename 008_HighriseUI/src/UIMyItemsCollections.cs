@@ -67,7 +67,7 @@ namespace Highrise.UI
             _searchField.RegisterCallback<ChangeEvent<string>>(OnSearchValueChanged);
             _searchField.RegisterCallback<FocusInEvent>(OnSearchFieldFocusedIn);
             _searchField.RegisterCallback<FocusOutEvent>(OnSearchFieldFocusedOut);
-            _cancelLabel.OnTap += OnCancel;
+            _cancelLabel.OnTap(OnCancel);
         }
 
         protected override void OnDispose()
@@ -169,7 +169,7 @@ namespace Highrise.UI
 
         private void UpdateCancelLabel(bool showCancel)
         {
-            _cancelLabel.IsVisible = showCancel;
+            _cancelLabel.SetDisplay(showCancel);
         }
         
         private void OnCancel()

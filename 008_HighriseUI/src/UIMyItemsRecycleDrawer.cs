@@ -45,7 +45,7 @@ namespace Highrise.UI
 
             _recycleButton.AddPressListener(HandleRecyclePress);
             // Both a click on the drawer and a press on its expand receiver expand the drawer.
-            _drawer.ClickEventReceiver.RegisterCallback<ClickEvent>(evt => Expand());
+            _drawer.RegisterCallback<ClickEvent>(evt => Expand());
             _drawer.ExpandEventReceiver.AddPressListener(Expand, press: false);
 
             // The drawer's current state change is forwarded to OnStateChange.
@@ -79,7 +79,7 @@ namespace Highrise.UI
 
         public void Expand()
         {
-            _drawer.ExpandAnimated();
+            _drawer.Expand();
         }
 
         public void Collapse()
@@ -97,7 +97,7 @@ namespace Highrise.UI
             _label.label = GetTitle(_selectedItems.Length);
 
             bool hasSellableItem  = _selectedItems.Any(i => i.IsSellable);
-            bool hasRecyclableItem = _selectedItems.Any(i => i.IsRecyclable);
+            bool hasRecyclableItem = _selectedItems.Any(i => i.IsRecyclable());
 
             // A single shop item is always labelled as a sale, whatever its sellable or recyclable
             // flags say.
@@ -133,7 +133,7 @@ namespace Highrise.UI
                 return "Select your items to Sell or Recycle";
 
             bool hasSellableItem   = _selectedItems.Any(i => i.IsSellable);
-            bool hasRecyclableItem = _selectedItems.Any(i => i.IsRecyclable);
+            bool hasRecyclableItem = _selectedItems.Any(i => i.IsRecyclable());
             // Shop items are checked separately from the sellable flag.
             bool hasShopItem       = _selectedItems.Any(i => i.IsRecyclableShop);
 

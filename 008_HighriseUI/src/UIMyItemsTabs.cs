@@ -36,6 +36,8 @@ namespace Highrise.UI
             _collectionsButton.EnableInClassList("selected", tab == UIMyItems.Tab.Collections);
         }
 
+        public void SetTab(UIMyItems.Tab tab) => SetSelectedTab(tab);
+
         public void SetTitle(string title)
         {
             _titleLabel.text = title;

@@ -11,5 +11,11 @@ namespace Highrise.UI
             RemoveFromHierarchy();
             Dispose();
         }
+
+        /// <summary>Goes back to the first view of this view's navigation controller.</summary>
+        protected void PopToRoot() => NavigationController?.PopToRoot();
+
+        /// <summary>A page of owner: it navigates in owner's navigation controller.</summary>
+        public void SetNavigation(UINavigationView owner) => NavigationController = owner.NavigationController;
     }
 }
