@@ -12,5 +12,8 @@ public enum InventoryTool
 	[Token(Token = "0x400162A")]
 	Organise,
 	[Token(Token = "0x400162B")]
-	Recycle
+	Recycle,
+	Favorite,
+	CollectionAdd,
+	SelectAll
 }

@@ -52,7 +52,7 @@ namespace Highrise.UI
             VisualElement view = uxml.Instantiate();
             
             UIMyItemsCollections collectionsView = new UIMyItemsCollections();
-            collectionsView.Attach(view);
+            collectionsView.Add(view);
             collectionsView.Bind();
             
             return collectionsView;
@@ -60,9 +60,9 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _inventoryCollections.ContentProvider = this;
-            _inventoryCollections.OnCreateButtonAction += RouteToCollectionCreation;
-            _inventoryCollections.OnSelect += RouteToCollection;
+            _inventoryCollections.SetUp(UIInventoryCollections.Mode.Browse, null,
+                onAddCollection: RouteToCollectionCreation,
+                onCollectionSelected: RouteToCollection, onCollectionsLoaded: null);
 
             _searchField.RegisterCallback<ChangeEvent<string>>(OnSearchValueChanged);
             _searchField.RegisterCallback<FocusInEvent>(OnSearchFieldFocusedIn);

@@ -49,8 +49,8 @@ namespace Highrise.UI
             _drawer.ExpandEventReceiver.AddPressListener(Expand, press: false);
 
             // The drawer's current state change is forwarded to OnStateChange.
-            _drawer.RegisterValueChangedCallback(_ =>
-                OnStateChangeInternal(_drawer.CurrentDrawerStateChange));
+            _drawer.OnDrawerStateChange(change =>
+                OnStateChangeInternal(change), this);
         }
 
         protected override void OnDispose()
@@ -106,24 +106,24 @@ namespace Highrise.UI
                 item != null &&
                 item.IsRecyclableShop)
             {
-                _recycleButton.SetTitle("Sell Item");
+                _recycleButton.text = "Sell Item";
             }
             else if (hasSellableItem && hasRecyclableItem)
             {
-                _recycleButton.SetTitle("Sell & Recycle");
+                _recycleButton.text = "Sell & Recycle";
             }
             else if (hasSellableItem)
             {
-                _recycleButton.SetTitle("Sell Items");
+                _recycleButton.text = "Sell Items";
             }
             else if (hasRecyclableItem)
             {
-                _recycleButton.SetTitle("Recycle Items");
+                _recycleButton.text = "Recycle Items";
             }
             else
             {
                 // All items are not recyclable and not sellable
-                _recycleButton.SetTitle("Sell/Recycle");
+                _recycleButton.text = "Sell/Recycle";
             }
         }
 
