@@ -37,6 +37,25 @@ public class UIInlinePicker : UIView
     public int SelectedIndex { get => SelectedIndices[0]; set => SetIndex(value); }
     public string Title { get => _label.text; set => _label.text = value; }
 
+    /// <summary>An option shown by Name and selected by Id.</summary>
+    public class Choice
+    {
+        public int Id;
+        public string Name;
+    }
+
+    private List<Choice> _choices = new List<Choice>();
+    /// <summary>The options, in order; setting them rebuilds the option elements.</summary>
+    public List<Choice> Choices { get => _choices; set { _choices = value; SetChoices(value.Select(c => c.Name).ToList()); } }
+    /// <summary>The Ids of the selected choices.</summary>
+    public List<int> Selection
+    {
+        get => SelectedIndices.Where(i => i < _choices.Count).Select(i => _choices[i].Id).ToList();
+        set { SelectedIndices = value.Select(id => _choices.FindIndex(c => c.Id == id)).Where(i => i >= 0).ToList(); RefreshSelectionState(); }
+    }
+    /// <summary>Raised with Selection after each tap.</summary>
+    public event Action<List<int>> SelectionChanged;
+
     public void SetChoices(List<string> choiceKeys)
     {
         _choiceContainer.Clear();
@@ -150,6 +169,7 @@ public class UIInlinePicker : UIView
 
         // Listeners receive the live list, not a copy.
         OnSelectionChange?.Invoke(_selectedIndices);
+        SelectionChanged?.Invoke(Selection);
     }
 
     /// <summary>
@@ -201,6 +221,7 @@ public class UIInlinePicker : UIView
         RefreshSelectionState();
 
         OnSelectionChange?.Invoke(_selectedIndices);
+        SelectionChanged?.Invoke(Selection);
     }
 
     /// <summary>

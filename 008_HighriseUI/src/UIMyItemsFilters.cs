@@ -118,7 +118,7 @@ public class UIMyItemsFilters : UIView
         // The "ALL" caption is set only when at least one type remains after filtering. With no
         // types, the previous caption stays.
         if (filteredTypes.Count() > 0)
-            _clothingTypePicker.Display = "ALL";
+            _clothingTypePicker.DisplayTitle = "ALL";
 
         foreach (var type in filteredTypes)
         {
@@ -227,7 +227,7 @@ public class UIMyItemsFilters : UIView
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.FACE_HAIR.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.EXPRESSION.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.SWIMSUIT.ToString() });
-        _clothingGroupTypePicker.Display = "ALL";
+        _clothingGroupTypePicker.DisplayTitle = "ALL";
     }
 
     private void SetUpFurnitureTypePicker()
@@ -257,7 +257,7 @@ public class UIMyItemsFilters : UIView
         // The caption for a furniture key is the category filter it maps to, not the raw enum
         // name.
         _furnitureTypePicker.DisplayProcessor = (name) => Highrise.EnumMapping.FurnitureType.CategoryFilterForKey(name).ToString();
-        _furnitureTypePicker.Display = "ALL";
+        _furnitureTypePicker.DisplayTitle = "ALL";
     }
 
     private void SetUpColorPicker()
@@ -281,7 +281,7 @@ public class UIMyItemsFilters : UIView
         _sortPicker.AddOption(new UIPopupPickerOption { Key = SortOptions.REVERSE_NAME.ToString() });
         _sortPicker.DisplayProcessor = (name) => Highrise.EnumMapping.SortOption.NameForValue(name);
         // The initial caption shows OLDEST, matching the sort that SetFilters seeds.
-        _sortPicker.Display = Highrise.EnumMapping.SortOption.NameForValue(SortOptions.OLDEST);
+        _sortPicker.DisplayTitle = Highrise.EnumMapping.SortOption.NameForValue(SortOptions.OLDEST);
     }
 
     private void SetUpGenderPicker()
@@ -324,7 +324,7 @@ public class UIMyItemsFilters : UIView
         // show "ALL"; with one, show its name; otherwise show a count. For example, three picks
         // display "3 Selected".
         var display = types.Contains(ClothingGroupType.All) == true ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(ClothingGroupType.All) : types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ClothingGroupType.NameForClothingGroupType(types[0]) : $"{types.Count} Selected";
-        _clothingGroupTypePicker.Display = display;
+        _clothingGroupTypePicker.DisplayTitle = display;
         _filterSettings.ClothingGroupTypes = types;
         _onFiltersChange(_filterSettings);
     }
@@ -333,7 +333,7 @@ public class UIMyItemsFilters : UIView
     {
         var types = _clothingTypePicker.Options.Where(t => t.Selected).Select(t => (fbs.clothing.ClothingType)Enum.Parse(typeof(fbs.clothing.ClothingType), t.Key)).ToList();
         var display = types.Contains(ClothingType.ALL) == true ? Highrise.EnumMapping.ClothingType.NameForClothingType(ClothingType.ALL) : types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ClothingType.NameForClothingType(types[0]) : $"{types.Count} Selected";
-        _clothingTypePicker.Display = display;
+        _clothingTypePicker.DisplayTitle = display;
         _filterSettings.ClothingTypes = types;
         _onFiltersChange(_filterSettings);
     }
@@ -353,7 +353,7 @@ public class UIMyItemsFilters : UIView
         var types = _furnitureTypePicker.Options.Where(t => t.Selected).Select(t => (fbs.furniture.FurnitureType)Enum.Parse(typeof(fbs.furniture.FurnitureType), t.Key)).ToList();
         // Unlike the clothing pickers, a selected ALL shows the literal "ALL", and a single type
         // uses TitleForValue.
-        _furnitureTypePicker.Display = types.Contains(fbs.furniture.FurnitureType.ALL) == true ? "ALL" : types.Count() == 0 ? "ALL" : types.Count() == 1 ? Highrise.EnumMapping.FurnitureType.TitleForValue(types.First()) : $"{types.Count()} Selected";
+        _furnitureTypePicker.DisplayTitle = types.Contains(fbs.furniture.FurnitureType.ALL) == true ? "ALL" : types.Count() == 0 ? "ALL" : types.Count() == 1 ? Highrise.EnumMapping.FurnitureType.TitleForValue(types.First()) : $"{types.Count()} Selected";
         _filterSettings.FurnitureTypes = types;
         _onFiltersChange(_filterSettings);
     }
@@ -363,7 +363,7 @@ public class UIMyItemsFilters : UIView
         // First() throws if no sort option is selected, so the sort picker must always keep one
         // selection.
         var option = (SortOptions)Enum.Parse(typeof(SortOptions), _sortPicker.Options.Where(t => t.Selected).Select(t => t.Key).First());
-        _sortPicker.Display = Highrise.EnumMapping.SortOption.NameForValue(option);
+        _sortPicker.DisplayTitle = Highrise.EnumMapping.SortOption.NameForValue(option);
         _filterSettings.Sort = option;
         _onFiltersChange(_filterSettings);
     }
@@ -372,7 +372,7 @@ public class UIMyItemsFilters : UIView
     {
         // Same requirement as sort: exactly one gender option must be selected when this fires.
         var option = (Highrise.Lib.Model.Gender)Enum.Parse(typeof(Highrise.Lib.Model.Gender), _genderPicker.Options.Where(t => t.Selected).Select(t => t.Key).First());
-        _genderPicker.Display = $"Gender: {Highrise.EnumMapping.Gender.NameForValue(option)}";
+        _genderPicker.DisplayTitle = $"Gender: {Highrise.EnumMapping.Gender.NameForValue(option)}";
         _filterSettings.Gender = option;
         _onFiltersChange(_filterSettings);
     }
@@ -383,7 +383,7 @@ public class UIMyItemsFilters : UIView
         // Consumables have no ALL option, so an empty selection is the only path to the "ALL"
         // caption.
         var display = types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ConsumableType.TitleForKey(types[0].ToString()) : $"{types.Count} Selected";
-        _consumableTypePicker.Display = display;
+        _consumableTypePicker.DisplayTitle = display;
         _filterSettings.ConsumableTypes = types;
         _onFiltersChange(_filterSettings);
     }
@@ -403,18 +403,18 @@ public class UIMyItemsFilters : UIView
 
         _rarityPicker.Deselect();
 
-        _clothingGroupTypePicker.Display = "ALL";
+        _clothingGroupTypePicker.DisplayTitle = "ALL";
         for (int i = 0; i < _clothingGroupTypePicker.Options.Count; i++)
             _clothingGroupTypePicker.Options[i].Selected = false;
 
-        _clothingTypePicker.Display = "ALL";
+        _clothingTypePicker.DisplayTitle = "ALL";
         for (int i = 0; i < _clothingTypePicker.Options.Count; i++)
             _clothingTypePicker.Options[i].Selected = false;
 
         // The furniture caption comes from the filter display name, not from the literal "ALL"
         // used by the other pickers.
         var display = Highrise.EnumMapping.FurnitureType.FilterDisplayName(FURNITURE_TYPE_FILTER.ALL);
-        _furnitureTypePicker.Display = display;
+        _furnitureTypePicker.DisplayTitle = display;
         for (int i = 0; i < _furnitureTypePicker.Options.Count; i++)
             _furnitureTypePicker.Options[i].Selected = false;
 

@@ -434,5 +434,34 @@ namespace Highrise.UI
 
             RefreshState();
         }
+
+        private readonly List<UIPopupPickerOption> _options = new List<UIPopupPickerOption>();
+
+        /// <summary>The added options, each Selected as the picker's value holds its index.</summary>
+        public IEnumerable<UIPopupPickerOption> Options
+        {
+            get
+            {
+                for (var i = 0; i < _options.Count; i++)
+                    _options[i].Selected = _indices?.Contains(i) ?? false;
+                return _options;
+            }
+        }
+
+        /// <summary>Adds a choice by its key, sending no change event.</summary>
+        public void AddOption(UIPopupPickerOption option)
+        {
+            _options.Add(option);
+            if (option.AutoSelect)
+                (_indices ??= new List<int>()).Add(_options.Count - 1);
+            ChoiceKeys = _options.Select(o => o.Key).ToList();
+        }
+
+        public void ClearOptions()
+        {
+            _options.Clear();
+            _indices = new List<int>();
+            ChoiceKeys = new List<string>();
+        }
     }
 }
