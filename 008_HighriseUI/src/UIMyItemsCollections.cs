@@ -52,7 +52,7 @@ namespace Highrise.UI
             VisualElement view = uxml.Instantiate();
             
             UIMyItemsCollections collectionsView = new UIMyItemsCollections();
-            collectionsView.Attach(view);
+            collectionsView.Add(view);
             collectionsView.Bind();
             
             return collectionsView;
@@ -60,14 +60,14 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _inventoryCollections.ContentProvider = this;
-            _inventoryCollections.OnCreateButtonAction += RouteToCollectionCreation;
-            _inventoryCollections.OnSelect += RouteToCollection;
+            _inventoryCollections.SetUp(UIInventoryCollections.Mode.Browse, null,
+                onAddCollection: RouteToCollectionCreation,
+                onCollectionSelected: RouteToCollection, onCollectionsLoaded: null);
 
             _searchField.RegisterCallback<ChangeEvent<string>>(OnSearchValueChanged);
             _searchField.RegisterCallback<FocusInEvent>(OnSearchFieldFocusedIn);
             _searchField.RegisterCallback<FocusOutEvent>(OnSearchFieldFocusedOut);
-            _cancelLabel.OnTap += OnCancel;
+            _cancelLabel.OnTap(OnCancel);
         }
 
         protected override void OnDispose()
@@ -169,7 +169,7 @@ namespace Highrise.UI
 
         private void UpdateCancelLabel(bool showCancel)
         {
-            _cancelLabel.IsVisible = showCancel;
+            _cancelLabel.SetDisplay(showCancel);
         }
         
         private void OnCancel()
