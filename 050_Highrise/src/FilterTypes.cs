@@ -41,7 +41,22 @@ namespace Highrise
             Black = 9,
             White = 10,
             Grey = 11,
-            None = 12 // no colour: the picker's exclusive "none" choice, beside All
+            None = 12, // no colour: the picker's exclusive "none" choice, beside All
+            Ambers = 13,
+            GreyBlue = 14,
+            BlueGreen = 15,
+            Cyan = 16,
+            Beige = 17,
+            DarkBrowns = 18,
+            Lavender = 19,
+            Aqua = 20,
+            Olives = 21,
+            Rainbow = 22,
+            Platinum = 23,
+            Gold = 24,
+            Steel = 25,
+            Copper = 26,
+            Colorful = 27
         }
 
         /// <summary>

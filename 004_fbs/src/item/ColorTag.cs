@@ -15,6 +15,22 @@ namespace fbs.item
         Brown = 7,
         Black = 8,
         White = 9,
-        Gray = 10
+        Gray = 10,
+        Grey = Gray,
+        Ambers = 11,
+        GreyBlue = 12,
+        BlueGreen = 13,
+        Cyan = 14,
+        Beige = 15,
+        DarkBrowns = 16,
+        Lavender = 17,
+        Aqua = 18,
+        Olives = 19,
+        Rainbow = 20,
+        Platinum = 21,
+        Gold = 22,
+        Steel = 23,
+        Copper = 24,
+        Colorful = 25
     }
 }

@@ -103,7 +103,7 @@ namespace Highrise.Shop
         {
             // When the app regains focus, the token shop, sales and features are refreshed. These
             // calls are not awaited, so their faults are not observed here.
-            if(signal.In)
+            if(signal.HasFocus)
             {
                 GetTokenShopAsync();
                 GetIAPSalesAsync();
@@ -173,8 +173,8 @@ namespace Highrise.Shop
         public async Task<Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>> RequestBuyOfferAsync(
             AsyncContext context, ItemCollection collection, int sectionIndex, int offerIndex, int amount)
         {
-            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
-            FlatBufferBuilder fbb = fbbw.Fbb;
+            FlatBufferBuilder fbbw = new FlatBufferBuilder(1024);
+            FlatBufferBuilder fbb = fbbw;
             // Section index, offer index and amount are narrowed to a byte; values above 255 wrap.
             // For example, 256 is sent as 0.
             Offset<BuyItemCollectionOfferRequest> rq =
@@ -196,7 +196,7 @@ namespace Highrise.Shop
                 : Enumerable.Range(0, success.Value.WardrobeLength)
                     .Select(i => success.Value.Wardrobe(i))
                     .Where(r => r != null)
-                    .Select(r => GameItem.Create(r.Value))
+                    .Select(r => GameItem.From(r.Value))
                     .ToList();
             var descriptorProvider = Module.Get<IDescriptorProvider>();
             var rewards = success is null
@@ -208,7 +208,7 @@ namespace Highrise.Shop
             if (code == BuyItemCollectionOfferCodeType.Success)
             {
                 foreach (GameItem item in wardrobe)
-                    Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item.ItemStruct);
+                    Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item);
             }
 
             return new Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>(code, rewards);
@@ -216,17 +216,17 @@ namespace Highrise.Shop
 
         public async Task<GameItem> RequestBuyItemAsync(AsyncContext context, Item item)
         {
-            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
-            FlatBufferBuilder fbb = fbbw.Fbb;
+            FlatBufferBuilder fbbw = new FlatBufferBuilder(1024);
+            FlatBufferBuilder fbb = fbbw;
             Offset<BuyItemRequest> rq =
-                BuyItemRequest.CreateBuyItemRequest(fbb, fbb.CreateString(item.Id),
-                    (byte) item.CurrencyType,
-                    item.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.CustomCurrencyId));
+                BuyItemRequest.CreateBuyItemRequest(fbb, new GameItem(item).Serialize(fbb),
+                    (byte) (item.Cost?.Type ?? 0),
+                    item.Cost?.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.Cost.CustomCurrencyId));
             fbb.Finish(rq.Value);
 
             BuyItemResponse response =
                 await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
-            return GameItem.Create(response.GameItem!.Value);
+            return GameItem.From(response.Item!.Value);
         }
 
         public async Task<SpinGachaResponseV2> RequestSpinGachaAsync(AsyncContext context, string gachaId,
@@ -525,11 +525,11 @@ namespace Highrise.Shop
                 .Select(i => IAPSaleV2.Create(response.IapSales(i)!.Value)));
 
             GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(i => GameItem.Create(response.Wardrobe(i)!.Value))
+                .Select(i => GameItem.From(response.Wardrobe(i)!.Value))
                 .ToArray();
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
 
             Peltabex.Signal.Send(new SalePurchased()
             {
@@ -548,16 +548,16 @@ namespace Highrise.Shop
 
             // This query is lazy; the items are created as the foreach below runs.
             var items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(idx => GameItem.Create(response.Wardrobe(idx)!.Value));
+                .Select(idx => GameItem.From(response.Wardrobe(idx)!.Value));
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
         }
 
         public async Task BuyItem(AsyncContext context, GameItem item)
         {
             var fbb = new FlatBufferBuilder(10240);
-            var itemEntity = item.CreateGameItem(fbb);
+            var itemEntity = item.Serialize(fbb);
             var req = BuyItemRequest.CreateBuyItemRequest(fbb,
                 itemEntity);
             fbb.Finish(req.Value);
@@ -565,10 +565,10 @@ namespace Highrise.Shop
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // The buy request is sent only for items not already owned, so buying an owned item
             // makes no network call. The request buffer is still built either way.
-            if (!wardrobeManager.OwnedItems.ContainsKey(item.ObjectName))
+            if (!wardrobeManager.OwnedItems.ContainsKey(item.Id))
             {
                 var response = await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
             }
         }
 
@@ -577,7 +577,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(50);
             var exchangedItems = new Offset<fbs.item.GameItem>[items.Length];
             for (var i = 0; i < items.Length; i++)
-                exchangedItems[i] = items[i].CreateGameItem(fbb);
+                exchangedItems[i] = items[i].Serialize(fbb);
             var req = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, exchangedItems));
             fbb.Finish(req.Value);
@@ -588,7 +588,7 @@ namespace Highrise.Shop
             // wardrobe and crowns stay unchanged.
             foreach (var item in items)
             {
-                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             }
 
             // Crowns are credited locally as the item count times GoldBar.VALUE. For example, 3
@@ -690,7 +690,7 @@ namespace Highrise.Shop
             var itemOffsets = new Offset<fbs.item.GameItem>[itemsCount];
             var enumerator = items.GetEnumerator();
             for (var i = 0; i < itemsCount && enumerator.MoveNext(); i++)
-                itemOffsets[i] = enumerator.Current.CreateGameItem(fbb);
+                itemOffsets[i] = enumerator.Current.Serialize(fbb);
             
             var sellItemsRequest = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, itemOffsets)
@@ -702,7 +702,7 @@ namespace Highrise.Shop
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // Items leave the wardrobe only after the sell request completes.
             foreach (var item in items)
-                wardrobeManager.RemoveOwnedItem(item.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             return response.TransactionId;
         }
 
@@ -790,7 +790,7 @@ namespace Highrise.Shop
         private async Task<WishlistItem> SetWishListItem(AsyncContext context, GameItem item, bool add)
         {
             var fbb = new FlatBufferBuilder(512);
-            var offset = item.CreateGameItem(fbb);
+            var offset = item.Serialize(fbb);
 
             var req = SetWishListItemRequest.CreateSetWishListItemRequest(fbb, offset, add);
             fbb.Finish(req.Value);
@@ -875,7 +875,7 @@ namespace Highrise.Shop
         public async Task<ItemDetails> GetItemDetailsAsync(AsyncContext context, GameItem item)
         {
             var fbb = new FlatBufferBuilder(512);
-            var itemOffset = item.CreateGameItem(fbb);
+            var itemOffset = item.Serialize(fbb);
             
             var offset = GetItemDetailsRequest.CreateGetItemDetailsRequest(fbb, itemOffset);
             fbb.Finish(offset.Value);
@@ -966,7 +966,7 @@ namespace Highrise.Shop
         public async Task<GameItem[]> SwapGachaRewardsAsync(AsyncContext ctx, string swapRewardsId, string gachaId, GameItem[] itemsToSwap)
         {
             FlatBufferBuilder fbb = new FlatBufferBuilder(10240);
-            Offset<fbs.item.GameItem>[] items = itemsToSwap.Select(item => item.CreateGameItem(fbb)).ToArray();
+            Offset<fbs.item.GameItem>[] items = itemsToSwap.Select(item => item.Serialize(fbb)).ToArray();
 
             Offset<SwapGachaRewardsRequest> request =
                 SwapGachaRewardsRequest.CreateSwapGachaRewardsRequest(fbb, fbb.CreateString(swapRewardsId),
@@ -976,7 +976,7 @@ namespace Highrise.Shop
             SwapGachaRewardsResponse response =
                 await ctx.Request<SwapGachaRewardsResponse>(MessageType.SwapGachaRewardsRequest, fbb);
             GameItem[] swappedItems = Enumerable.Range(0, response.ReplacementItemsLength)
-                .Select(idx => GameItem.Create(response.ReplacementItems(idx)!.Value))
+                .Select(idx => GameItem.From(response.ReplacementItems(idx)!.Value))
                 .ToArray();
 
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
@@ -992,12 +992,12 @@ namespace Highrise.Shop
             // debited locally before the server balances overwrite it.
             foreach (GameItem item in swappedItems)
             {
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
             }
             
             foreach (GameItem item in itemsToSwap)
             {
-                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             }
 
             Module.Get<IWalletManager>().RemoveBalances(cost);
@@ -1090,7 +1090,7 @@ namespace Highrise.Shop
                 await context.Request<fbs.networking.socket.shop.SearchItemsResponse>(MessageType.SearchItemsRequest, fbb);
 
             var gameItems = Enumerable.Range(0, response.ResultsLength)
-                .Select(idx => GameItem.Create(response.Results(idx)!.Value))
+                .Select(idx => GameItem.From(response.Results(idx)!.Value))
                 .ToArray();
 
             return gameItems;
@@ -1197,7 +1197,7 @@ namespace Highrise.Shop
             // Every cart item is sent as an exchange or crowns product with no sale offer or
             // award, and the last three flags are fixed to false, false and true.
             var closetItems = cart.Select(i => ClosetShopItem.CreateClosetShopItem(fbb,
-                i.Item.CreateGameItem(fbb), i.Value.DiscountedValue,
+                i.Item.Serialize(fbb), i.Value.DiscountedValue,
                 i.Value.FullValue, 0UL, ProductType.EXCHANGE_OR_CROWNS_BASED,
                 SaleOfferType.NONE,
                 AwardType.NONE, false, false, true)).ToArray();
@@ -1214,7 +1214,7 @@ namespace Highrise.Shop
         public async Task<ClosetItem[]> GetCartPricesAsync(IEnumerable<GameItem> items)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var closetItems = items.Select(i => i.CreateGameItem(fbb)).ToArray();
+            var closetItems = items.Select(i => i.Serialize(fbb)).ToArray();
             var offset =
                 GetCartPricesRequest.CreateGetCartPricesRequest(fbb,
                     GetCartPricesRequest.CreateItemsVector(fbb, closetItems));
@@ -1382,7 +1382,7 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
-                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.CreateGameItem(fbb)).ToArray()));
+                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =

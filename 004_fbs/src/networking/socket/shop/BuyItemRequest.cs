@@ -16,13 +16,19 @@ public struct BuyItemRequest : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public static Offset<BuyItemRequest> CreateBuyItemRequest(FlatBufferBuilder builder,
-      Offset<GameItem> itemOffset = default(Offset<GameItem>)) {
-    builder.StartTable(1);
+      Offset<GameItem> itemOffset = default(Offset<GameItem>),
+      byte currencyType = 0,
+      StringOffset customCurrencyIdOffset = default(StringOffset)) {
+    builder.StartTable(3);
+    BuyItemRequest.AddCustomCurrencyId(builder, customCurrencyIdOffset);
     BuyItemRequest.AddItem(builder, itemOffset);
+    BuyItemRequest.AddCurrencyType(builder, currencyType);
     return BuyItemRequest.EndBuyItemRequest(builder);
   }
 
   public static void AddItem(FlatBufferBuilder builder, Offset<GameItem> itemOffset) { builder.AddOffset(0, itemOffset.Value, 0); }
+  public static void AddCurrencyType(FlatBufferBuilder builder, byte currencyType) { builder.AddByte(1, currencyType, 0); }
+  public static void AddCustomCurrencyId(FlatBufferBuilder builder, StringOffset customCurrencyIdOffset) { builder.AddOffset(2, customCurrencyIdOffset.Value, 0); }
   public static Offset<BuyItemRequest> EndBuyItemRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<BuyItemRequest>(o);
