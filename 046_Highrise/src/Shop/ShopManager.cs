@@ -277,28 +277,28 @@ namespace Highrise.Shop
             switch (paymentMethod)
             {
                 case PaymentMethod.Core:
-                    Module.Get<IAnalyticsService>().Track(new IAPButtonPressData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.GooglePlay:
-                    Module.Get<IAnalyticsService>().Track(new GooglePlayButtonPressData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.Steam:
-                    Module.Get<IAnalyticsService>().Track(new SteamButtonPressedData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.AppStore:
-                    Module.Get<IAnalyticsService>().Track(
+                    Analytics.AnalyticsManager.Instance.Log(
                         new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
                 case PaymentMethod.MiliCore:
-                    Module.Get<IAnalyticsService>().Track(new MilicoreButtonPressedData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
@@ -318,11 +318,11 @@ namespace Highrise.Shop
                 switch (gachaSpinResult.Costs[0].item)
                 {
                     case string itemName:
-                        Module.Get<IAnalyticsService>().Track(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
+                        Analytics.AnalyticsManager.Instance.Log(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                     case CurrencyCostType currencyCostType:
-                        Module.Get<IAnalyticsService>().Track(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
+                        Analytics.AnalyticsManager.Instance.Log(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                 }
@@ -337,8 +337,8 @@ namespace Highrise.Shop
         /// <param name="signal">Session Begin signal</param>
         private void OnSessionBegin(SessionBegin signal)
         {
-            // A session restored by recovery is not reported again as a new session begin.
-            if (signal.FromRecovery)
+            // Only the app's first session is reported; a later begin restores a lost one.
+            if (!signal.FirstSession)
                 return;
 
             this.RequestVoid(MessageType.TrackSessionBeginRequest);
@@ -350,11 +350,11 @@ namespace Highrise.Shop
         /// <param name="signal">Session End signal</param>
         private void OnSessionEnd(SessionEnd signal)
         {
-            if (signal.IsCheckpoint)
+            if (signal.Background)
                 return;
 
-            // Only a real session end clears the impression set; checkpoint ends keep it, so sales
-            // seen before a checkpoint are not logged again afterwards.
+            // Only a real session end clears the impression set; a background end keeps it, so sales
+            // seen before going to the background are not logged again afterwards.
             _saleImpressionsLogged.Clear();
         }
 
@@ -1039,15 +1039,16 @@ namespace Highrise.Shop
         private async Task<IAPSalesResponse> GetIAPSalesAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetIAPSalesRequest.CreateGetIAPSalesRequest(fbb);
+            GetIAPSalesRequest.StartGetIAPSalesRequest(fbb);
+            var req = GetIAPSalesRequest.EndGetIAPSalesRequest(fbb);
             fbb.Finish(req.Value);
 
             // Uses the context stored at load, because this also runs on focus changes.
             var context = _salesContext;
             var response = await context.Request<GetIAPSalesResponse>(MessageType.GetIAPSalesRequest, fbb);
 
-            UpdateSales(IAPSalesResponse.Create(response).Sales);
-            return IAPSalesResponse.Create(response);
+            UpdateSales(new IAPSalesResponse(response).Sales);
+            return new IAPSalesResponse(response);
         }
 
         public async Task<ShopFeatures> GetShopFeaturesAsync()
@@ -1257,36 +1258,36 @@ namespace Highrise.Shop
 
         private void ReportSuccessfulShopLinkNotificationSettingChange(ShopPageLink link, bool enable)
         {
-            switch (link.Id)
+            switch (link.LinkId)
             {
                 // The cases are checked in order: with an owner id, a backpack or wardrobe link
                 // counts as another player's, and without one it counts as the user's own.
                 // Reordering these cases would change which one is reported.
                 case ShopDeepLinkFriendTarget.BackpackId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_BACKPACK, enable);
-                    Module.Get<IAnalyticsService>().Track(playerBackpackToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(playerBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.BackpackId:
                     var myBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_BACKPACK, enable);
-                    Module.Get<IAnalyticsService>().Track(myBackpackToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(myBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerWardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_WARDROBE, enable);
-                    Module.Get<IAnalyticsService>().Track(playerWardrobeToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(playerWardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId:
                     var wardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_WARDROBE, enable);
-                    Module.Get<IAnalyticsService>().Track(wardrobeToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(wardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.RoomId:
                     var roomToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.ROOM, enable);
-                    Module.Get<IAnalyticsService>().Track(roomToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(roomToggleData);
                     break;
                 // Any other link id is reported as a shop drop and includes the link itself.
                 default:
                 {
                     var shopDropToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.SHOP, enable, link);
-                    Module.Get<IAnalyticsService>().Track(shopDropToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(shopDropToggleData);
                     break;
                 }
             }

@@ -295,10 +295,10 @@ public struct GetIAPSalesRequest : IFlatbufferObject
   /// <summary>
   /// Like the IAP definitions request, this has no fields, only the Start/End pair.
   /// </summary>
-  public static void StartGetIAPSalesRequest(FlatBufferBuilder builder) { }
+  public static void StartGetIAPSalesRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<GetIAPSalesRequest> EndGetIAPSalesRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetIAPSalesRequest>);
+        return new Offset<GetIAPSalesRequest>(builder.EndTable());
     }
 }
 
@@ -311,15 +311,9 @@ public struct GetIAPSalesResponse : IFlatbufferObject
         __p = new Table(_i, _bb);
     }
 
-  /// <summary>
-  /// SalesLength is 0, so no index into Sales is valid.
-  /// </summary>
-  public global::fbs.shop.IAPSaleV2? Sales(int j) { return default; }
-  public int SalesLength { get { return 0; } }
-  /// <summary>
-  /// Always false, so callers never show the automatic sale popup from this response.
-  /// </summary>
-  public bool ShouldShowAutoPopup { get { return false; } }
+  public global::fbs.shop.IAPSaleV2? Sales(int j) { int o = __p.__offset(4); return o != 0 ? (global::fbs.shop.IAPSaleV2?)(new global::fbs.shop.IAPSaleV2()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int SalesLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public bool ShouldShowAutoPopup { get { int o = __p.__offset(6); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 }
 
 
