@@ -11,6 +11,9 @@ namespace Highrise.Shop
         /// Gold granted in place of rewards, as an unsigned amount that is never negative.
         /// </summary>
         public readonly uint ReceivedFallbackGold;
+        public string SaleId;
+        public string PhysicalItemId;
+        public string PhysicalItemName;
 
 
         public SalePurchased(IEnumerable<GameItem> rewards, uint receivedFallbackGold) {

@@ -166,7 +166,7 @@ namespace Highrise.Shop
             fbb.Finish(rq.Value);
 
             var response = await context.Request<GetItemCollectionResponse>(MessageType.GetItemCollectionRequest, fbb);
-            ItemCollection collection = ItemCollection.Create(response.Collection!.Value);
+            ItemCollection collection = new ItemCollection(response.Ic!.Value);
             return collection;
         }
 
@@ -361,7 +361,8 @@ namespace Highrise.Shop
         public async Task<CashShop> GetCashShop(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(15 * 1024);
-            var req = GetCashShopRequest.CreateGetCashShopRequest(fbb);
+            GetCashShopRequest.StartGetCashShopRequest(fbb);
+            var req = GetCashShopRequest.EndGetCashShopRequest(fbb);
             fbb.Finish(req.Value);
 
             var response = await context.Request<GetCashShopResponse>(MessageType.GetCashShopRequest, fbb);
@@ -430,7 +431,7 @@ namespace Highrise.Shop
             var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPRequest, fbb);
 
             HandleBuyIapResponse(response);
-            return PurchaseIapResult.Create(response);
+            return new PurchaseIapResult(response);
         }
 
         public async Task<PurchaseIapResult> BuyIapSale(AsyncContext context, IapIdSaleIdPair sale, string receipt)
@@ -445,7 +446,7 @@ namespace Highrise.Shop
             var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPSaleRequest, fbb);
 
             HandleBuyIapResponse(response);
-            return PurchaseIapResult.Create(response);
+            return new PurchaseIapResult(response);
         }
 
         public async Task MakePurchase(PaymentMethod method, string saleId,
@@ -517,12 +518,12 @@ namespace Highrise.Shop
             // The sale is looked up before UpdateSales replaces Sales, so the SalePurchased signal
             // describes the sale as it was before the purchase. If the id is not in the list, the
             // signal fields are null.
-            var sale = Sales.FirstOrDefault(s => s.Id == saleId);
+            var sale = Sales.FirstOrDefault(s => s.SaleId == saleId);
 
             // The sale list is replaced as a whole with the server's list, and UpdateSales raises
             // UpdateIAP for listeners.
             UpdateSales(Enumerable.Range(0, response.IapSalesLength)
-                .Select(i => IAPSaleV2.Create(response.IapSales(i)!.Value)));
+                .Select(i => new IAPSaleV2(response.IapSales(i)!.Value)));
 
             GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
                 .Select(i => GameItem.From(response.Wardrobe(i)!.Value))
@@ -533,7 +534,7 @@ namespace Highrise.Shop
 
             Peltabex.Signal.Send(new SalePurchased()
             {
-                SaleId = sale?.Id,
+                SaleId = sale?.SaleId,
                 PhysicalItemId = sale?.PhysicalId,
                 PhysicalItemName = sale?.Name
             });
@@ -544,7 +545,7 @@ namespace Highrise.Shop
             // Both IAP buy paths replace the sale list and add the granted wardrobe items, so the
             // client stays in step with the server.
             UpdateSales(Enumerable.Range(0, response.ManyIapSalesLength)
-                .Select(i => IAPSaleV2.Create(response.ManyIapSales(i)!.Value)));
+                .Select(i => new IAPSaleV2(response.ManyIapSales(i)!.Value)));
 
             // This query is lazy; the items are created as the foreach below runs.
             var items = Enumerable.Range(0, response.WardrobeLength)
@@ -599,11 +600,12 @@ namespace Highrise.Shop
         public async Task<DailyVideoRewardList> GetDailyVideoRewardList(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = GetDailyVideoRewardRequest.CreateGetDailyVideoRewardRequest(fbb);
+            GetDailyVideoRewardRequest.StartGetDailyVideoRewardRequest(fbb);
+            var req = GetDailyVideoRewardRequest.EndGetDailyVideoRewardRequest(fbb);
             fbb.Finish(req.Value);
 
             var res = await context.Request<GetDailyVideoRewardResponse>(MessageType.GetDailyVideoRewardRequest, fbb);
-            return DailyVideoRewardList.Create(res.Value);
+            return new DailyVideoRewardList(res);
         }
         public async Task<bool> ClaimDailyVideoReward(AsyncContext context, DailyVideoReward reward)
         {
@@ -617,11 +619,12 @@ namespace Highrise.Shop
         public async Task<LuckyWheel> GetLuckyWheel(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = GetLuckyWheelRequest.CreateGetLuckyWheelRequest(fbb);
+            GetLuckyWheelRequest.StartGetLuckyWheelRequest(fbb);
+            var req = GetLuckyWheelRequest.EndGetLuckyWheelRequest(fbb);
             fbb.Finish(req.Value);
 
             var res = await context.Request<GetLuckyWheelResponse>(MessageType.GetLuckyWheelRequest, fbb);
-            return LuckyWheel.Create(res.Value);
+            return new LuckyWheel(res);
         }
         public async Task<LuckyWheelSpinResult> SpinLuckyWheel(AsyncContext context, LuckyWheelSpinType type)
         {
@@ -677,7 +680,7 @@ namespace Highrise.Shop
 
             var iapSale = response.Sale!.Value;
 
-            return IAPSaleV2.Create(iapSale);
+            return new IAPSaleV2(iapSale);
         }
 
         public async Task<string> SellItems(AsyncContext ctx, IEnumerable<GameItem> items)
@@ -734,9 +737,9 @@ namespace Highrise.Shop
         
         private void ShowSavedItems()
         {
-            // The Unity null check covers a destroyed component; an inactive or destroyed module
+            // The Unity null check covers a destroyed module; an unloaded or destroyed module
             // skips the UI refresh.
-            if ( this == null || !this.isActiveAndEnabled)
+            if ( this == null || !IsLoaded)
             {
                 return;
             }
@@ -824,13 +827,14 @@ namespace Highrise.Shop
         private async Task<List<WishlistItemSimple>> LoadWishlist(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(128);
-            var req = LoadWishListRequest.CreateLoadWishListRequest(fbb);
+            LoadWishListRequest.StartLoadWishListRequest(fbb);
+            var req = LoadWishListRequest.EndLoadWishListRequest(fbb);
             fbb.Finish(req.Value);
 
             var response = await context.Request<LoadWishListResponse>(MessageType.LoadWishListRequest, fbb);
 
-            return Enumerable.Range(0, response.WishlistItemsLength)
-                .Select(idx => WishlistItemSimple.Create(response.WishlistItems(idx).Value))
+            return Enumerable.Range(0, response.ItemsLength)
+                .Select(idx => new WishlistItemSimple(response.Items(idx).Value))
                 .ToList();
         }
 
@@ -869,7 +873,7 @@ namespace Highrise.Shop
 
             var response = await context.Request<GetWishListResponse>(MessageType.GetWishListRequest, fbb);
 
-            return WishlistResponse.Create(response);
+            return new WishlistResponse(response);
         }
 
         public async Task<ItemDetails> GetItemDetailsAsync(AsyncContext context, GameItem item)
@@ -883,7 +887,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetItemDetailsResponse>(MessageType.GetItemDetailsRequest, fbb);
 
-            return ItemDetails.Create(response.ItemDetails!.Value);
+            return new ItemDetails(response);
         }
 
         public async Task LogSaleImpression(SaleAnalyticsData saleData)
@@ -931,7 +935,7 @@ namespace Highrise.Shop
 
             var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
 
-            return GachaProbabilitiesResponse.Create(response);
+            return new GachaProbabilitiesResponse(response);
         }
 
         public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
@@ -1000,10 +1004,10 @@ namespace Highrise.Shop
                 wardrobeManager.RemoveOwnedItem(item.Id);
             }
 
-            Module.Get<IWalletManager>().RemoveBalances(cost);
+            Module.Get<WalletManager.IWalletManager>().RemoveBalances(cost);
             // Server balances are applied after the local deduction, so the server values are what
             // remain.
-            Module.Get<IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
+            Module.Get<WalletManager.IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
             
             return swappedItems;
         }
@@ -1011,12 +1015,13 @@ namespace Highrise.Shop
         public async Task<TokenShop> GetTokenShopAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetTokenShopRequest.CreateGetTokenShopRequest(fbb);
+            GetTokenShopRequest.StartGetTokenShopRequest(fbb);
+            var req = GetTokenShopRequest.EndGetTokenShopRequest(fbb);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response = await context.Request<GetTokenShopResponse>(MessageType.GetTokenShopRequest, fbb);
-            var tokenShop = TokenShop.Create(response, context);
+            var tokenShop = new TokenShop(response);
             _tokenShop = tokenShop;
             // If the token shop has no maximum-purchase entry, negative infinity is passed as the
             // limit.
@@ -1054,13 +1059,14 @@ namespace Highrise.Shop
         public async Task<ShopFeatures> GetShopFeaturesAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetShopFeaturesRequest.CreateGetShopFeaturesRequest(fbb);
+            GetShopFeaturesRequest.StartGetShopFeaturesRequest(fbb);
+            var req = GetShopFeaturesRequest.EndGetShopFeaturesRequest(fbb);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response = await context.Request<GetShopFeaturesResponse>(MessageType.GetShopFeaturesRequest, fbb);
             
-            var shopFeatures = ShopFeatures.Create(response);
+            var shopFeatures = new ShopFeatures(response);
             _shopFeatures = shopFeatures;
             
             // These flags are only ever set to true here, never reset to false, for as long as the
@@ -1083,15 +1089,15 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(1024);
             var offset = fbb.CreateString(query);
             var req = fbs.networking.socket.shop.SearchItemsRequest.CreateSearchItemsRequest(fbb,
-                offset, (ushort) page);
+                offset, (byte) page);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response =
                 await context.Request<fbs.networking.socket.shop.SearchItemsResponse>(MessageType.SearchItemsRequest, fbb);
 
-            var gameItems = Enumerable.Range(0, response.ResultsLength)
-                .Select(idx => GameItem.From(response.Results(idx)!.Value))
+            var gameItems = Enumerable.Range(0, response.ItemsLength)
+                .Select(idx => GameItem.From(response.Items(idx)!.Value))
                 .ToArray();
 
             return gameItems;
@@ -1107,8 +1113,9 @@ namespace Highrise.Shop
         public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
         {
             var fbb = new FlatBufferBuilder(1024);
+            GetClosetShopCategoriesRequest.StartGetClosetShopCategoriesRequest(fbb);
             var req =
-                GetClosetShopCategoriesRequest.CreateGetClosetShopCategoriesRequest(fbb);
+                GetClosetShopCategoriesRequest.EndGetClosetShopCategoriesRequest(fbb);
             
             fbb.Finish(req.Value);
             
@@ -1296,14 +1303,14 @@ namespace Highrise.Shop
         public async Task<GiftPage> GetGiftPage(int page)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, page);
+            var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, (uint) page);
             fbb.Finish(request.Value);
 
             var context = AsyncContext.Default;
             var response =
                 await context.Request<GetGiftPageResponse>(MessageType.GetGiftPageRequest, fbb);
 
-            return GiftPage.Create(context, response.Value);
+            return new GiftPage(response);
         }
         
         public Task<ShopPageLink[]> GetCurrencyShopLinks(fbs.item.CurrencyType type, string customCurrencyId)
@@ -1311,12 +1318,11 @@ namespace Highrise.Shop
             // A single currency is wrapped in a one-element array for the batch request.
             return GetCurrenciesShopLinks(new[]
             {
-                new CurrencyCost
-                {
-                    // Only type and custom currency id are set; the amount stays at its default.
-                    type = type,
-                    custom_currency_id = customCurrencyId
-                }
+                new CurrencyCost(
+                    // Only type and custom currency id are set; the amount is 0.
+                    type, 0,
+                    customCurrencyId
+                )
             });
         }
 
@@ -1326,7 +1332,7 @@ namespace Highrise.Shop
 
             var request = GetCurrencyShopRequest.CreateGetCurrencyShopRequest(fbb,
                 GetCurrencyShopRequest.CreateCurrenciesVector(fbb,
-                    currencies.Select(currency => currency.CreateCurrencyCost(fbb)).ToArray()));
+                    currencies.Select(currency => currency.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =
@@ -1334,13 +1340,13 @@ namespace Highrise.Shop
 
             // Shops with the same id are reduced to the first one, so their links are returned
             // only once.
-            var groupedResult = Enumerable.Range(0, response.ShopsLength)
-                .Select(idx => CurrencyShop.Create(response.Shops(idx)!.Value))
+            var groupedResult = Enumerable.Range(0, response.CurrenciesLength)
+                .Select(idx => new CurrencyShop(response.Currencies(idx)!.Value))
                 .GroupBy(shop => shop.Id)
                 .ToDictionary(k => k.Key, v => v.First());
 
             return groupedResult.Keys
-                .Select(key => groupedResult[key].Links)
+                .Select(key => groupedResult[key].Pages)
                 .SelectMany(links => links)
                 .ToArray();
         }
@@ -1358,8 +1364,8 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetShopItemTabResponse>(MessageType.GetShopItemTabRequest, fbb);
 
-            var entries = Enumerable.Range(0, response.ItemEntriesLength)
-                .Select(i => ShopItemEntry.Create(response.ItemEntries(i)!.Value, shopPageId, sectionId))
+            var entries = Enumerable.Range(0, response.EntriesLength)
+                .Select(i => new ShopItemEntry(response.Entries(i)!.Value, shopPageId, sectionId))
                 .ToArray();
             
             return entries;
@@ -1375,7 +1381,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<ClaimPaymentCardResponse>(MessageType.ClaimPaymentCardRequest, fbb);
 
-            return ClaimPaymentCardResult.Create(response);
+            return new ClaimPaymentCardResult(response);
         }
 
         public static async Task<BlindboxOpenRewardResult> OpenBlindboxGachaRewardsAsync(AsyncContext context, string gachaId,
@@ -1434,7 +1440,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetShopOfferDetailsResponse>(MessageType.GetShopOfferDetailsRequest, fbb);
 
-            return Highrise.ShopPageOfferDetails.Create(response);
+            return new Highrise.ShopPageOfferDetails(response.Details!.Value);
         }
 
         private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)

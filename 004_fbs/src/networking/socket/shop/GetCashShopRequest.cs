@@ -9,7 +9,7 @@ public struct GetCashShopRequest : IFlatbufferObject
   /// <summary>
   /// Empty request; no fields to add between start and end.
   /// </summary>
-  public static void StartGetCashShopRequest(FlatBufferBuilder builder) { }
-  public static Offset<GetCashShopRequest> EndGetCashShopRequest(FlatBufferBuilder builder) { return default(Offset<GetCashShopRequest>); }
+  public static void StartGetCashShopRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
+  public static Offset<GetCashShopRequest> EndGetCashShopRequest(FlatBufferBuilder builder) { return new Offset<GetCashShopRequest>(builder.EndTable()); }
 }
 }

@@ -348,10 +348,7 @@ public struct GetItemCollectionResponse : IFlatbufferObject
         __p = new Table(_i, _bb);
     }
 
-  /// <summary>
-  /// Always null, so guard with HasValue before reading the collection.
-  /// </summary>
-  public global::fbs.shop.ItemCollection? Ic { get { return default; } }
+  public global::fbs.shop.ItemCollection? Ic { get { int o = __p.__offset(4); return o != 0 ? (global::fbs.shop.ItemCollection?)(new global::fbs.shop.ItemCollection()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 
 
