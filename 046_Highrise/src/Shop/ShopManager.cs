@@ -237,7 +237,7 @@ namespace Highrise.Shop
             var offset = SpinGachaRequestV2.CreateSpinGachaRequestV2(fbb,
                 fbb.CreateString(gachaId),
                 freeSpinType,
-                (byte)count);
+                count: (byte)count);
             fbb.Finish(offset.Value);
 
             SpinGachaResponseV2 response =
@@ -610,7 +610,7 @@ namespace Highrise.Shop
         public async Task<bool> ClaimDailyVideoReward(AsyncContext context, DailyVideoReward reward)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, fbb.CreateString(reward.Id));
+            var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, (byte) reward.Index);
             fbb.Finish(req.Value);
 
             var res = await context.Request<ClaimDailyVideoRewardResponse>(MessageType.ClaimDailyVideoRewardRequest, fbb);
@@ -638,7 +638,7 @@ namespace Highrise.Shop
 
         private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
         {
-            ItemCollectionStockUpdateEvent message = signal.Message;
+            ItemCollectionStockUpdateEvent message = signal.Content;
             var itemCollectionStockUpdated = new ItemCollectionStockUpdated();
             ItemCollectionOffersInfo[] offersInfos =
                 new ItemCollectionOffersInfo[message.ItemCollectionOffersInfoLength];
@@ -726,7 +726,7 @@ namespace Highrise.Shop
             {
                 span.Add(wishlistItem);
             }
-            span.Add(result);
+            span.Add(new WishlistItemSimple(result.Item));
 
             _wishlist = span;
             
@@ -783,7 +783,7 @@ namespace Highrise.Shop
 
             // Only the first match is removed. If none matches, Remove is passed null and nothing
             // is removed.
-            span.Remove(_wishlist.FirstOrDefault(x => item == x.Item));
+            span.Remove(_wishlist.FirstOrDefault(x => x.Equals(item)));
 
             _wishlist = span;
             
@@ -801,7 +801,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<SetWishListItemResponse>(MessageType.SetWishListItemRequest, fbb);
 
-            var wishlistItem = WishlistItem.Create(response.Response.Value);
+            var wishlistItem = new WishlistItem(response.Item.Value);
 
             return wishlistItem;
         }
@@ -821,7 +821,7 @@ namespace Highrise.Shop
 
         private bool IsItemOnWishlist(GameItem item)
         {
-            return _wishlist.Any(wishlistItem => wishlistItem.Item == item);
+            return _wishlist.Any(wishlistItem => wishlistItem.Equals(item));
         }
 
         private async Task<List<WishlistItemSimple>> LoadWishlist(AsyncContext context)
@@ -1107,7 +1107,7 @@ namespace Highrise.Shop
         {
             var cashShop = await GetCashShop(ctx);
 
-            return cashShop.SubscriptionProducts;
+            return cashShop.SubscriptionItems;
         }
 
         public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)

@@ -27,6 +27,7 @@ namespace Highrise.Shop
 
 
         public WishlistItemSimple(GameItem item) {
+            id = item?.Id;
         }
 
         public WishlistItemSimple(WishListItemSimple item) {
@@ -35,6 +36,6 @@ namespace Highrise.Shop
         /// <summary>
         /// Compares against a game item; this is not an override of object.Equals.
         /// </summary>
-        public bool Equals(GameItem item) => false;
+        public bool Equals(GameItem item) => item != null && item.Id == id;
     }
 }

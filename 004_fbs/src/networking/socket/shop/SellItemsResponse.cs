@@ -11,7 +11,7 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public fbs.user.Wallet? Wallet
     {
@@ -31,5 +31,7 @@ namespace fbs.networking.socket.shop
         return null;
       }
     }
+
+    public string TransactionId { get { int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   }
 }
