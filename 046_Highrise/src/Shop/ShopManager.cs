@@ -26,6 +26,8 @@ using MessageType = fbs.networking.socket.MessageType;
 using fbs.networking.socket.shop.daily_videos;
 using fbs.networking.socket.shop.lucky_wheel;
 using Highrise.Analytics.Events.Client;
+using Peltabex.Shop;
+using BuyClosetCartResponse = Peltabex.Shop.BuyClosetCartResponse;
 
 namespace Highrise.Shop
 {
@@ -244,7 +246,7 @@ namespace Highrise.Shop
                 await context.Request<SpinGachaResponseV2>(MessageType.SpinGachaRequestV2, fbb);
             var descriptorProvider = Module.Get<IDescriptorProvider>();
             var description = await descriptorProvider.GetDescription(response.CostsLength,
-                i => CurrencyCost.Create(response.Costs(i)!.Value));
+                i => CurrencyCost.From(response.Costs(i)!.Value));
 
             var walletManager = Module.Get<WalletManager.IWalletManager>();
             walletManager.UpdateBalances(
@@ -390,10 +392,10 @@ namespace Highrise.Shop
             var descriptorProvider = Module.Get<IDescriptorProvider>();
 
             var ladies = await descriptorProvider.GetDescription(response.LadiesLength,
-                i => CurrencyCost.Create(response.Ladies(i)!.Value));
+                i => CurrencyCost.From(response.Ladies(i)!.Value));
 
             var twinkles = await descriptorProvider.GetDescription(response.TwinklesLength,
-                i => CurrencyCost.Create(response.Twinkles(i)!.Value));
+                i => CurrencyCost.From(response.Twinkles(i)!.Value));
 
             // The features and token shop fields must already be loaded; this reads _shopFeatures
             // directly.
@@ -974,7 +976,7 @@ namespace Highrise.Shop
 
             Offset<SwapGachaRewardsRequest> request =
                 SwapGachaRewardsRequest.CreateSwapGachaRewardsRequest(fbb, fbb.CreateString(swapRewardsId),
-                    fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsVector(fbb, items));
+                    fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsToBeSwappedVector(fbb, items));
             fbb.Finish(request.Value);
 
             SwapGachaRewardsResponse response =
@@ -989,7 +991,7 @@ namespace Highrise.Shop
             {
                 var costItem = response.Cost(i);
                 if (costItem != null)
-                    cost.Add(CurrencyCost.Create(costItem.Value));
+                    cost.Add(CurrencyCost.From(costItem.Value));
             }
 
             // New items are added before the swapped-out ones are removed. The wallet is then
@@ -1211,12 +1213,12 @@ namespace Highrise.Shop
                 AwardType.NONE, false, false, true)).ToArray();
             var offset =
                 BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
-                    BuyClosetCartRequest.CreateItemsVector(fbb, closetItems));
+                    BuyClosetCartRequest.CreateCartVector(fbb, closetItems));
             fbb.Finish(offset.Value);
             
             var response = await AsyncContext.Default.Request<fbs.networking.socket.shop.closet.BuyClosetCartResponse>(MessageType.BuyClosetCartRequest, fbb);
             
-            return BuyClosetCartResponse.Create(response);
+            return new BuyClosetCartResponse(response);
         }
 
         public async Task<ClosetItem[]> GetCartPricesAsync(IEnumerable<GameItem> items)
