@@ -1356,7 +1356,7 @@ namespace Highrise.Shop
         public async Task<ShopItemEntry[]> GetShopItemTabAsync(ShopPageIdentifier shopPageId, string sectionId)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ShopId),
+            var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ToRawId()),
                 shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
                 fbb.CreateString(sectionId));
             
@@ -1432,7 +1432,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(1024);
 
             var request = fbs.networking.socket.shop.GetShopOfferDetailsRequest.CreateGetShopOfferDetailsRequest(fbb,
-                fbb.CreateString(shopPage.ShopId),
+                fbb.CreateString(shopPage.ToRawId()),
                 fbb.CreateString(shopPage.OwnerId),
                 fbb.CreateString(offerId));
             
