@@ -26,6 +26,8 @@ using MessageType = fbs.networking.socket.MessageType;
 using fbs.networking.socket.shop.daily_videos;
 using fbs.networking.socket.shop.lucky_wheel;
 using Highrise.Analytics.Events.Client;
+using Peltabex.Shop;
+using BuyClosetCartResponse = Peltabex.Shop.BuyClosetCartResponse;
 
 namespace Highrise.Shop
 {
@@ -103,7 +105,7 @@ namespace Highrise.Shop
         {
             // When the app regains focus, the token shop, sales and features are refreshed. These
             // calls are not awaited, so their faults are not observed here.
-            if(signal.In)
+            if(signal.HasFocus)
             {
                 GetTokenShopAsync();
                 GetIAPSalesAsync();
@@ -166,15 +168,15 @@ namespace Highrise.Shop
             fbb.Finish(rq.Value);
 
             var response = await context.Request<GetItemCollectionResponse>(MessageType.GetItemCollectionRequest, fbb);
-            ItemCollection collection = ItemCollection.Create(response.Collection!.Value);
+            ItemCollection collection = new ItemCollection(response.Ic!.Value);
             return collection;
         }
 
         public async Task<Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>> RequestBuyOfferAsync(
             AsyncContext context, ItemCollection collection, int sectionIndex, int offerIndex, int amount)
         {
-            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
-            FlatBufferBuilder fbb = fbbw.Fbb;
+            FlatBufferBuilder fbbw = new FlatBufferBuilder(1024);
+            FlatBufferBuilder fbb = fbbw;
             // Section index, offer index and amount are narrowed to a byte; values above 255 wrap.
             // For example, 256 is sent as 0.
             Offset<BuyItemCollectionOfferRequest> rq =
@@ -196,7 +198,7 @@ namespace Highrise.Shop
                 : Enumerable.Range(0, success.Value.WardrobeLength)
                     .Select(i => success.Value.Wardrobe(i))
                     .Where(r => r != null)
-                    .Select(r => GameItem.Create(r.Value))
+                    .Select(r => GameItem.From(r.Value))
                     .ToList();
             var descriptorProvider = Module.Get<IDescriptorProvider>();
             var rewards = success is null
@@ -208,7 +210,7 @@ namespace Highrise.Shop
             if (code == BuyItemCollectionOfferCodeType.Success)
             {
                 foreach (GameItem item in wardrobe)
-                    Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item.ItemStruct);
+                    Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item);
             }
 
             return new Tuple<BuyItemCollectionOfferCodeType, List<ItemCollectionReward>>(code, rewards);
@@ -216,17 +218,17 @@ namespace Highrise.Shop
 
         public async Task<GameItem> RequestBuyItemAsync(AsyncContext context, Item item)
         {
-            FlatBufferBuilderWrapper fbbw = FlatBufferBuilderWrapper.Create();
-            FlatBufferBuilder fbb = fbbw.Fbb;
+            FlatBufferBuilder fbbw = new FlatBufferBuilder(1024);
+            FlatBufferBuilder fbb = fbbw;
             Offset<BuyItemRequest> rq =
-                BuyItemRequest.CreateBuyItemRequest(fbb, fbb.CreateString(item.Id),
-                    (byte) item.CurrencyType,
-                    item.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.CustomCurrencyId));
+                BuyItemRequest.CreateBuyItemRequest(fbb, new GameItem(item).Serialize(fbb),
+                    (byte) (item.Cost?.Type ?? 0),
+                    item.Cost?.CustomCurrencyId == null ? new StringOffset() : fbb.CreateString(item.Cost.CustomCurrencyId));
             fbb.Finish(rq.Value);
 
             BuyItemResponse response =
                 await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
-            return GameItem.Create(response.GameItem!.Value);
+            return GameItem.From(response.Item!.Value);
         }
 
         public async Task<SpinGachaResponseV2> RequestSpinGachaAsync(AsyncContext context, string gachaId,
@@ -237,14 +239,14 @@ namespace Highrise.Shop
             var offset = SpinGachaRequestV2.CreateSpinGachaRequestV2(fbb,
                 fbb.CreateString(gachaId),
                 freeSpinType,
-                (byte)count);
+                count: (byte)count);
             fbb.Finish(offset.Value);
 
             SpinGachaResponseV2 response =
                 await context.Request<SpinGachaResponseV2>(MessageType.SpinGachaRequestV2, fbb);
             var descriptorProvider = Module.Get<IDescriptorProvider>();
             var description = await descriptorProvider.GetDescription(response.CostsLength,
-                i => CurrencyCost.Create(response.Costs(i)!.Value));
+                i => CurrencyCost.From(response.Costs(i)!.Value));
 
             var walletManager = Module.Get<WalletManager.IWalletManager>();
             walletManager.UpdateBalances(
@@ -277,28 +279,28 @@ namespace Highrise.Shop
             switch (paymentMethod)
             {
                 case PaymentMethod.Core:
-                    Module.Get<IAnalyticsService>().Track(new IAPButtonPressData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.GooglePlay:
-                    Module.Get<IAnalyticsService>().Track(new GooglePlayButtonPressData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.Steam:
-                    Module.Get<IAnalyticsService>().Track(new SteamButtonPressedData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case PaymentMethod.AppStore:
-                    Module.Get<IAnalyticsService>().Track(
+                    Analytics.AnalyticsManager.Instance.Log(
                         new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
                 case PaymentMethod.MiliCore:
-                    Module.Get<IAnalyticsService>().Track(new MilicoreButtonPressedData(pageId.OwnerId,
+                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
@@ -318,11 +320,11 @@ namespace Highrise.Shop
                 switch (gachaSpinResult.Costs[0].item)
                 {
                     case string itemName:
-                        Module.Get<IAnalyticsService>().Track(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
+                        Analytics.AnalyticsManager.Instance.Log(new GachaSpinItemData(itemName, gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                     case CurrencyCostType currencyCostType:
-                        Module.Get<IAnalyticsService>().Track(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
+                        Analytics.AnalyticsManager.Instance.Log(new GachaSpinPoseData(gachaSpinResult.GachaItemWonEvent,
                             GachaType.RECYCLABLE, gachaSpinResult.FreeSpinType, gachaSpinResult.DeactivateSharedGachaBonus, dropAnalyticsData, shownMultiSpinConfirmation));
                         break;
                 }
@@ -337,8 +339,8 @@ namespace Highrise.Shop
         /// <param name="signal">Session Begin signal</param>
         private void OnSessionBegin(SessionBegin signal)
         {
-            // A session restored by recovery is not reported again as a new session begin.
-            if (signal.FromRecovery)
+            // Only the app's first session is reported; a later begin restores a lost one.
+            if (!signal.FirstSession)
                 return;
 
             this.RequestVoid(MessageType.TrackSessionBeginRequest);
@@ -350,18 +352,19 @@ namespace Highrise.Shop
         /// <param name="signal">Session End signal</param>
         private void OnSessionEnd(SessionEnd signal)
         {
-            if (signal.IsCheckpoint)
+            if (signal.Background)
                 return;
 
-            // Only a real session end clears the impression set; checkpoint ends keep it, so sales
-            // seen before a checkpoint are not logged again afterwards.
+            // Only a real session end clears the impression set; a background end keeps it, so sales
+            // seen before going to the background are not logged again afterwards.
             _saleImpressionsLogged.Clear();
         }
 
         public async Task<CashShop> GetCashShop(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(15 * 1024);
-            var req = GetCashShopRequest.CreateGetCashShopRequest(fbb);
+            GetCashShopRequest.StartGetCashShopRequest(fbb);
+            var req = GetCashShopRequest.EndGetCashShopRequest(fbb);
             fbb.Finish(req.Value);
 
             var response = await context.Request<GetCashShopResponse>(MessageType.GetCashShopRequest, fbb);
@@ -389,10 +392,10 @@ namespace Highrise.Shop
             var descriptorProvider = Module.Get<IDescriptorProvider>();
 
             var ladies = await descriptorProvider.GetDescription(response.LadiesLength,
-                i => CurrencyCost.Create(response.Ladies(i)!.Value));
+                i => CurrencyCost.From(response.Ladies(i)!.Value));
 
             var twinkles = await descriptorProvider.GetDescription(response.TwinklesLength,
-                i => CurrencyCost.Create(response.Twinkles(i)!.Value));
+                i => CurrencyCost.From(response.Twinkles(i)!.Value));
 
             // The features and token shop fields must already be loaded; this reads _shopFeatures
             // directly.
@@ -430,7 +433,7 @@ namespace Highrise.Shop
             var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPRequest, fbb);
 
             HandleBuyIapResponse(response);
-            return PurchaseIapResult.Create(response);
+            return new PurchaseIapResult(response);
         }
 
         public async Task<PurchaseIapResult> BuyIapSale(AsyncContext context, IapIdSaleIdPair sale, string receipt)
@@ -445,7 +448,7 @@ namespace Highrise.Shop
             var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPSaleRequest, fbb);
 
             HandleBuyIapResponse(response);
-            return PurchaseIapResult.Create(response);
+            return new PurchaseIapResult(response);
         }
 
         public async Task MakePurchase(PaymentMethod method, string saleId,
@@ -517,23 +520,23 @@ namespace Highrise.Shop
             // The sale is looked up before UpdateSales replaces Sales, so the SalePurchased signal
             // describes the sale as it was before the purchase. If the id is not in the list, the
             // signal fields are null.
-            var sale = Sales.FirstOrDefault(s => s.Id == saleId);
+            var sale = Sales.FirstOrDefault(s => s.SaleId == saleId);
 
             // The sale list is replaced as a whole with the server's list, and UpdateSales raises
             // UpdateIAP for listeners.
             UpdateSales(Enumerable.Range(0, response.IapSalesLength)
-                .Select(i => IAPSaleV2.Create(response.IapSales(i)!.Value)));
+                .Select(i => new IAPSaleV2(response.IapSales(i)!.Value)));
 
             GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(i => GameItem.Create(response.Wardrobe(i)!.Value))
+                .Select(i => GameItem.From(response.Wardrobe(i)!.Value))
                 .ToArray();
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
 
             Peltabex.Signal.Send(new SalePurchased()
             {
-                SaleId = sale?.Id,
+                SaleId = sale?.SaleId,
                 PhysicalItemId = sale?.PhysicalId,
                 PhysicalItemName = sale?.Name
             });
@@ -544,20 +547,20 @@ namespace Highrise.Shop
             // Both IAP buy paths replace the sale list and add the granted wardrobe items, so the
             // client stays in step with the server.
             UpdateSales(Enumerable.Range(0, response.ManyIapSalesLength)
-                .Select(i => IAPSaleV2.Create(response.ManyIapSales(i)!.Value)));
+                .Select(i => new IAPSaleV2(response.ManyIapSales(i)!.Value)));
 
             // This query is lazy; the items are created as the foreach below runs.
             var items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(idx => GameItem.Create(response.Wardrobe(idx)!.Value));
+                .Select(idx => GameItem.From(response.Wardrobe(idx)!.Value));
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
         }
 
         public async Task BuyItem(AsyncContext context, GameItem item)
         {
             var fbb = new FlatBufferBuilder(10240);
-            var itemEntity = item.CreateGameItem(fbb);
+            var itemEntity = item.Serialize(fbb);
             var req = BuyItemRequest.CreateBuyItemRequest(fbb,
                 itemEntity);
             fbb.Finish(req.Value);
@@ -565,10 +568,10 @@ namespace Highrise.Shop
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // The buy request is sent only for items not already owned, so buying an owned item
             // makes no network call. The request buffer is still built either way.
-            if (!wardrobeManager.OwnedItems.ContainsKey(item.ObjectName))
+            if (!wardrobeManager.OwnedItems.ContainsKey(item.Id))
             {
                 var response = await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
             }
         }
 
@@ -577,7 +580,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(50);
             var exchangedItems = new Offset<fbs.item.GameItem>[items.Length];
             for (var i = 0; i < items.Length; i++)
-                exchangedItems[i] = items[i].CreateGameItem(fbb);
+                exchangedItems[i] = items[i].Serialize(fbb);
             var req = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, exchangedItems));
             fbb.Finish(req.Value);
@@ -588,7 +591,7 @@ namespace Highrise.Shop
             // wardrobe and crowns stay unchanged.
             foreach (var item in items)
             {
-                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             }
 
             // Crowns are credited locally as the item count times GoldBar.VALUE. For example, 3
@@ -599,16 +602,17 @@ namespace Highrise.Shop
         public async Task<DailyVideoRewardList> GetDailyVideoRewardList(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = GetDailyVideoRewardRequest.CreateGetDailyVideoRewardRequest(fbb);
+            GetDailyVideoRewardRequest.StartGetDailyVideoRewardRequest(fbb);
+            var req = GetDailyVideoRewardRequest.EndGetDailyVideoRewardRequest(fbb);
             fbb.Finish(req.Value);
 
             var res = await context.Request<GetDailyVideoRewardResponse>(MessageType.GetDailyVideoRewardRequest, fbb);
-            return DailyVideoRewardList.Create(res.Value);
+            return new DailyVideoRewardList(res);
         }
         public async Task<bool> ClaimDailyVideoReward(AsyncContext context, DailyVideoReward reward)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, fbb.CreateString(reward.Id));
+            var req = ClaimDailyVideoRewardRequest.CreateClaimDailyVideoRewardRequest(fbb, (byte) reward.Index);
             fbb.Finish(req.Value);
 
             var res = await context.Request<ClaimDailyVideoRewardResponse>(MessageType.ClaimDailyVideoRewardRequest, fbb);
@@ -617,11 +621,12 @@ namespace Highrise.Shop
         public async Task<LuckyWheel> GetLuckyWheel(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(100);
-            var req = GetLuckyWheelRequest.CreateGetLuckyWheelRequest(fbb);
+            GetLuckyWheelRequest.StartGetLuckyWheelRequest(fbb);
+            var req = GetLuckyWheelRequest.EndGetLuckyWheelRequest(fbb);
             fbb.Finish(req.Value);
 
             var res = await context.Request<GetLuckyWheelResponse>(MessageType.GetLuckyWheelRequest, fbb);
-            return LuckyWheel.Create(res.Value);
+            return new LuckyWheel(res);
         }
         public async Task<LuckyWheelSpinResult> SpinLuckyWheel(AsyncContext context, LuckyWheelSpinType type)
         {
@@ -635,7 +640,7 @@ namespace Highrise.Shop
 
         private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
         {
-            ItemCollectionStockUpdateEvent message = signal.Message;
+            ItemCollectionStockUpdateEvent message = signal.Content;
             var itemCollectionStockUpdated = new ItemCollectionStockUpdated();
             ItemCollectionOffersInfo[] offersInfos =
                 new ItemCollectionOffersInfo[message.ItemCollectionOffersInfoLength];
@@ -677,7 +682,7 @@ namespace Highrise.Shop
 
             var iapSale = response.Sale!.Value;
 
-            return IAPSaleV2.Create(iapSale);
+            return new IAPSaleV2(iapSale);
         }
 
         public async Task<string> SellItems(AsyncContext ctx, IEnumerable<GameItem> items)
@@ -690,7 +695,7 @@ namespace Highrise.Shop
             var itemOffsets = new Offset<fbs.item.GameItem>[itemsCount];
             var enumerator = items.GetEnumerator();
             for (var i = 0; i < itemsCount && enumerator.MoveNext(); i++)
-                itemOffsets[i] = enumerator.Current.CreateGameItem(fbb);
+                itemOffsets[i] = enumerator.Current.Serialize(fbb);
             
             var sellItemsRequest = SellItemsRequest.CreateSellItemsRequest(fbb,
                 SellItemsRequest.CreateItemsVector(fbb, itemOffsets)
@@ -702,7 +707,7 @@ namespace Highrise.Shop
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             // Items leave the wardrobe only after the sell request completes.
             foreach (var item in items)
-                wardrobeManager.RemoveOwnedItem(item.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             return response.TransactionId;
         }
 
@@ -723,7 +728,7 @@ namespace Highrise.Shop
             {
                 span.Add(wishlistItem);
             }
-            span.Add(result);
+            span.Add(new WishlistItemSimple(result.Item));
 
             _wishlist = span;
             
@@ -734,9 +739,9 @@ namespace Highrise.Shop
         
         private void ShowSavedItems()
         {
-            // The Unity null check covers a destroyed component; an inactive or destroyed module
+            // The Unity null check covers a destroyed module; an unloaded or destroyed module
             // skips the UI refresh.
-            if ( this == null || !this.isActiveAndEnabled)
+            if ( this == null || !IsLoaded)
             {
                 return;
             }
@@ -780,7 +785,7 @@ namespace Highrise.Shop
 
             // Only the first match is removed. If none matches, Remove is passed null and nothing
             // is removed.
-            span.Remove(_wishlist.FirstOrDefault(x => item == x.Item));
+            span.Remove(_wishlist.FirstOrDefault(x => x.Equals(item)));
 
             _wishlist = span;
             
@@ -790,7 +795,7 @@ namespace Highrise.Shop
         private async Task<WishlistItem> SetWishListItem(AsyncContext context, GameItem item, bool add)
         {
             var fbb = new FlatBufferBuilder(512);
-            var offset = item.CreateGameItem(fbb);
+            var offset = item.Serialize(fbb);
 
             var req = SetWishListItemRequest.CreateSetWishListItemRequest(fbb, offset, add);
             fbb.Finish(req.Value);
@@ -798,7 +803,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<SetWishListItemResponse>(MessageType.SetWishListItemRequest, fbb);
 
-            var wishlistItem = WishlistItem.Create(response.Response.Value);
+            var wishlistItem = new WishlistItem(response.Item.Value);
 
             return wishlistItem;
         }
@@ -818,19 +823,20 @@ namespace Highrise.Shop
 
         private bool IsItemOnWishlist(GameItem item)
         {
-            return _wishlist.Any(wishlistItem => wishlistItem.Item == item);
+            return _wishlist.Any(wishlistItem => wishlistItem.Equals(item));
         }
 
         private async Task<List<WishlistItemSimple>> LoadWishlist(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(128);
-            var req = LoadWishListRequest.CreateLoadWishListRequest(fbb);
+            LoadWishListRequest.StartLoadWishListRequest(fbb);
+            var req = LoadWishListRequest.EndLoadWishListRequest(fbb);
             fbb.Finish(req.Value);
 
             var response = await context.Request<LoadWishListResponse>(MessageType.LoadWishListRequest, fbb);
 
-            return Enumerable.Range(0, response.WishlistItemsLength)
-                .Select(idx => WishlistItemSimple.Create(response.WishlistItems(idx).Value))
+            return Enumerable.Range(0, response.ItemsLength)
+                .Select(idx => new WishlistItemSimple(response.Items(idx).Value))
                 .ToList();
         }
 
@@ -869,13 +875,13 @@ namespace Highrise.Shop
 
             var response = await context.Request<GetWishListResponse>(MessageType.GetWishListRequest, fbb);
 
-            return WishlistResponse.Create(response);
+            return new WishlistResponse(response);
         }
 
         public async Task<ItemDetails> GetItemDetailsAsync(AsyncContext context, GameItem item)
         {
             var fbb = new FlatBufferBuilder(512);
-            var itemOffset = item.CreateGameItem(fbb);
+            var itemOffset = item.Serialize(fbb);
             
             var offset = GetItemDetailsRequest.CreateGetItemDetailsRequest(fbb, itemOffset);
             fbb.Finish(offset.Value);
@@ -883,7 +889,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetItemDetailsResponse>(MessageType.GetItemDetailsRequest, fbb);
 
-            return ItemDetails.Create(response.ItemDetails!.Value);
+            return new ItemDetails(response);
         }
 
         public async Task LogSaleImpression(SaleAnalyticsData saleData)
@@ -931,7 +937,7 @@ namespace Highrise.Shop
 
             var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
 
-            return GachaProbabilitiesResponse.Create(response);
+            return new GachaProbabilitiesResponse(response);
         }
 
         public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
@@ -966,17 +972,17 @@ namespace Highrise.Shop
         public async Task<GameItem[]> SwapGachaRewardsAsync(AsyncContext ctx, string swapRewardsId, string gachaId, GameItem[] itemsToSwap)
         {
             FlatBufferBuilder fbb = new FlatBufferBuilder(10240);
-            Offset<fbs.item.GameItem>[] items = itemsToSwap.Select(item => item.CreateGameItem(fbb)).ToArray();
+            Offset<fbs.item.GameItem>[] items = itemsToSwap.Select(item => item.Serialize(fbb)).ToArray();
 
             Offset<SwapGachaRewardsRequest> request =
                 SwapGachaRewardsRequest.CreateSwapGachaRewardsRequest(fbb, fbb.CreateString(swapRewardsId),
-                    fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsVector(fbb, items));
+                    fbb.CreateString(gachaId), SwapGachaRewardsRequest.CreateItemsToBeSwappedVector(fbb, items));
             fbb.Finish(request.Value);
 
             SwapGachaRewardsResponse response =
                 await ctx.Request<SwapGachaRewardsResponse>(MessageType.SwapGachaRewardsRequest, fbb);
             GameItem[] swappedItems = Enumerable.Range(0, response.ReplacementItemsLength)
-                .Select(idx => GameItem.Create(response.ReplacementItems(idx)!.Value))
+                .Select(idx => GameItem.From(response.ReplacementItems(idx)!.Value))
                 .ToArray();
 
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
@@ -985,25 +991,25 @@ namespace Highrise.Shop
             {
                 var costItem = response.Cost(i);
                 if (costItem != null)
-                    cost.Add(CurrencyCost.Create(costItem.Value));
+                    cost.Add(CurrencyCost.From(costItem.Value));
             }
 
             // New items are added before the swapped-out ones are removed. The wallet is then
             // debited locally before the server balances overwrite it.
             foreach (GameItem item in swappedItems)
             {
-                wardrobeManager.AddOwnedItem(item.ItemStruct);
+                wardrobeManager.AddOwnedItem(item);
             }
             
             foreach (GameItem item in itemsToSwap)
             {
-                wardrobeManager.RemoveOwnedItem(item.ItemStruct.ObjectName);
+                wardrobeManager.RemoveOwnedItem(item.Id);
             }
 
-            Module.Get<IWalletManager>().RemoveBalances(cost);
+            Module.Get<WalletManager.IWalletManager>().RemoveBalances(cost);
             // Server balances are applied after the local deduction, so the server values are what
             // remain.
-            Module.Get<IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
+            Module.Get<WalletManager.IWalletManager>().UpdateBalances(response.NewBalanceLength, (x)=> response.NewBalance(x));
             
             return swappedItems;
         }
@@ -1011,12 +1017,13 @@ namespace Highrise.Shop
         public async Task<TokenShop> GetTokenShopAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetTokenShopRequest.CreateGetTokenShopRequest(fbb);
+            GetTokenShopRequest.StartGetTokenShopRequest(fbb);
+            var req = GetTokenShopRequest.EndGetTokenShopRequest(fbb);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response = await context.Request<GetTokenShopResponse>(MessageType.GetTokenShopRequest, fbb);
-            var tokenShop = TokenShop.Create(response, context);
+            var tokenShop = new TokenShop(response);
             _tokenShop = tokenShop;
             // If the token shop has no maximum-purchase entry, negative infinity is passed as the
             // limit.
@@ -1039,27 +1046,29 @@ namespace Highrise.Shop
         private async Task<IAPSalesResponse> GetIAPSalesAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetIAPSalesRequest.CreateGetIAPSalesRequest(fbb);
+            GetIAPSalesRequest.StartGetIAPSalesRequest(fbb);
+            var req = GetIAPSalesRequest.EndGetIAPSalesRequest(fbb);
             fbb.Finish(req.Value);
 
             // Uses the context stored at load, because this also runs on focus changes.
             var context = _salesContext;
             var response = await context.Request<GetIAPSalesResponse>(MessageType.GetIAPSalesRequest, fbb);
 
-            UpdateSales(IAPSalesResponse.Create(response).Sales);
-            return IAPSalesResponse.Create(response);
+            UpdateSales(new IAPSalesResponse(response).Sales);
+            return new IAPSalesResponse(response);
         }
 
         public async Task<ShopFeatures> GetShopFeaturesAsync()
         {
             var fbb = new FlatBufferBuilder(1024);
-            var req = GetShopFeaturesRequest.CreateGetShopFeaturesRequest(fbb);
+            GetShopFeaturesRequest.StartGetShopFeaturesRequest(fbb);
+            var req = GetShopFeaturesRequest.EndGetShopFeaturesRequest(fbb);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response = await context.Request<GetShopFeaturesResponse>(MessageType.GetShopFeaturesRequest, fbb);
             
-            var shopFeatures = ShopFeatures.Create(response);
+            var shopFeatures = new ShopFeatures(response);
             _shopFeatures = shopFeatures;
             
             // These flags are only ever set to true here, never reset to false, for as long as the
@@ -1082,15 +1091,15 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(1024);
             var offset = fbb.CreateString(query);
             var req = fbs.networking.socket.shop.SearchItemsRequest.CreateSearchItemsRequest(fbb,
-                offset, (ushort) page);
+                offset, (byte) page);
             fbb.Finish(req.Value);
 
             var context = AsyncContext.Default;
             var response =
                 await context.Request<fbs.networking.socket.shop.SearchItemsResponse>(MessageType.SearchItemsRequest, fbb);
 
-            var gameItems = Enumerable.Range(0, response.ResultsLength)
-                .Select(idx => GameItem.Create(response.Results(idx)!.Value))
+            var gameItems = Enumerable.Range(0, response.ItemsLength)
+                .Select(idx => GameItem.From(response.Items(idx)!.Value))
                 .ToArray();
 
             return gameItems;
@@ -1100,14 +1109,15 @@ namespace Highrise.Shop
         {
             var cashShop = await GetCashShop(ctx);
 
-            return cashShop.SubscriptionProducts;
+            return cashShop.SubscriptionItems;
         }
 
         public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
         {
             var fbb = new FlatBufferBuilder(1024);
+            GetClosetShopCategoriesRequest.StartGetClosetShopCategoriesRequest(fbb);
             var req =
-                GetClosetShopCategoriesRequest.CreateGetClosetShopCategoriesRequest(fbb);
+                GetClosetShopCategoriesRequest.EndGetClosetShopCategoriesRequest(fbb);
             
             fbb.Finish(req.Value);
             
@@ -1197,24 +1207,24 @@ namespace Highrise.Shop
             // Every cart item is sent as an exchange or crowns product with no sale offer or
             // award, and the last three flags are fixed to false, false and true.
             var closetItems = cart.Select(i => ClosetShopItem.CreateClosetShopItem(fbb,
-                i.Item.CreateGameItem(fbb), i.Value.DiscountedValue,
+                i.Item.Serialize(fbb), i.Value.DiscountedValue,
                 i.Value.FullValue, 0UL, ProductType.EXCHANGE_OR_CROWNS_BASED,
                 SaleOfferType.NONE,
                 AwardType.NONE, false, false, true)).ToArray();
             var offset =
                 BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
-                    BuyClosetCartRequest.CreateItemsVector(fbb, closetItems));
+                    BuyClosetCartRequest.CreateCartVector(fbb, closetItems));
             fbb.Finish(offset.Value);
             
             var response = await AsyncContext.Default.Request<fbs.networking.socket.shop.closet.BuyClosetCartResponse>(MessageType.BuyClosetCartRequest, fbb);
             
-            return BuyClosetCartResponse.Create(response);
+            return new BuyClosetCartResponse(response);
         }
 
         public async Task<ClosetItem[]> GetCartPricesAsync(IEnumerable<GameItem> items)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var closetItems = items.Select(i => i.CreateGameItem(fbb)).ToArray();
+            var closetItems = items.Select(i => i.Serialize(fbb)).ToArray();
             var offset =
                 GetCartPricesRequest.CreateGetCartPricesRequest(fbb,
                     GetCartPricesRequest.CreateItemsVector(fbb, closetItems));
@@ -1257,36 +1267,36 @@ namespace Highrise.Shop
 
         private void ReportSuccessfulShopLinkNotificationSettingChange(ShopPageLink link, bool enable)
         {
-            switch (link.Id)
+            switch (link.LinkId)
             {
                 // The cases are checked in order: with an owner id, a backpack or wardrobe link
                 // counts as another player's, and without one it counts as the user's own.
                 // Reordering these cases would change which one is reported.
                 case ShopDeepLinkFriendTarget.BackpackId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_BACKPACK, enable);
-                    Module.Get<IAnalyticsService>().Track(playerBackpackToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(playerBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.BackpackId:
                     var myBackpackToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_BACKPACK, enable);
-                    Module.Get<IAnalyticsService>().Track(myBackpackToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(myBackpackToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId when !string.IsNullOrEmpty(link.OwnerId):
                     var playerWardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.PLAYER_WARDROBE, enable);
-                    Module.Get<IAnalyticsService>().Track(playerWardrobeToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(playerWardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.WardrobeId:
                     var wardrobeToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.MY_WARDROBE, enable);
-                    Module.Get<IAnalyticsService>().Track(wardrobeToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(wardrobeToggleData);
                     break;
                 case ShopDeepLinkFriendTarget.RoomId:
                     var roomToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.ROOM, enable);
-                    Module.Get<IAnalyticsService>().Track(roomToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(roomToggleData);
                     break;
                 // Any other link id is reported as a shop drop and includes the link itself.
                 default:
                 {
                     var shopDropToggleData = new NotifyOnSaleToggledData(NotifyOnSaleToggledData.SaleType.SHOP, enable, link);
-                    Module.Get<IAnalyticsService>().Track(shopDropToggleData);
+                    Analytics.AnalyticsManager.Instance.Log(shopDropToggleData);
                     break;
                 }
             }
@@ -1295,14 +1305,14 @@ namespace Highrise.Shop
         public async Task<GiftPage> GetGiftPage(int page)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, page);
+            var request = GetGiftPageRequest.CreateGetGiftPageRequest(fbb, (uint) page);
             fbb.Finish(request.Value);
 
             var context = AsyncContext.Default;
             var response =
                 await context.Request<GetGiftPageResponse>(MessageType.GetGiftPageRequest, fbb);
 
-            return GiftPage.Create(context, response.Value);
+            return new GiftPage(response);
         }
         
         public Task<ShopPageLink[]> GetCurrencyShopLinks(fbs.item.CurrencyType type, string customCurrencyId)
@@ -1310,12 +1320,11 @@ namespace Highrise.Shop
             // A single currency is wrapped in a one-element array for the batch request.
             return GetCurrenciesShopLinks(new[]
             {
-                new CurrencyCost
-                {
-                    // Only type and custom currency id are set; the amount stays at its default.
-                    type = type,
-                    custom_currency_id = customCurrencyId
-                }
+                new CurrencyCost(
+                    // Only type and custom currency id are set; the amount is 0.
+                    type, 0,
+                    customCurrencyId
+                )
             });
         }
 
@@ -1325,7 +1334,7 @@ namespace Highrise.Shop
 
             var request = GetCurrencyShopRequest.CreateGetCurrencyShopRequest(fbb,
                 GetCurrencyShopRequest.CreateCurrenciesVector(fbb,
-                    currencies.Select(currency => currency.CreateCurrencyCost(fbb)).ToArray()));
+                    currencies.Select(currency => currency.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =
@@ -1333,13 +1342,13 @@ namespace Highrise.Shop
 
             // Shops with the same id are reduced to the first one, so their links are returned
             // only once.
-            var groupedResult = Enumerable.Range(0, response.ShopsLength)
-                .Select(idx => CurrencyShop.Create(response.Shops(idx)!.Value))
+            var groupedResult = Enumerable.Range(0, response.CurrenciesLength)
+                .Select(idx => new CurrencyShop(response.Currencies(idx)!.Value))
                 .GroupBy(shop => shop.Id)
                 .ToDictionary(k => k.Key, v => v.First());
 
             return groupedResult.Keys
-                .Select(key => groupedResult[key].Links)
+                .Select(key => groupedResult[key].Pages)
                 .SelectMany(links => links)
                 .ToArray();
         }
@@ -1347,7 +1356,7 @@ namespace Highrise.Shop
         public async Task<ShopItemEntry[]> GetShopItemTabAsync(ShopPageIdentifier shopPageId, string sectionId)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ShopId),
+            var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ToRawId()),
                 shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
                 fbb.CreateString(sectionId));
             
@@ -1357,8 +1366,8 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetShopItemTabResponse>(MessageType.GetShopItemTabRequest, fbb);
 
-            var entries = Enumerable.Range(0, response.ItemEntriesLength)
-                .Select(i => ShopItemEntry.Create(response.ItemEntries(i)!.Value, shopPageId, sectionId))
+            var entries = Enumerable.Range(0, response.EntriesLength)
+                .Select(i => new ShopItemEntry(response.Entries(i)!.Value, shopPageId, sectionId))
                 .ToArray();
             
             return entries;
@@ -1374,7 +1383,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<ClaimPaymentCardResponse>(MessageType.ClaimPaymentCardRequest, fbb);
 
-            return ClaimPaymentCardResult.Create(response);
+            return new ClaimPaymentCardResult(response);
         }
 
         public static async Task<BlindboxOpenRewardResult> OpenBlindboxGachaRewardsAsync(AsyncContext context, string gachaId,
@@ -1382,7 +1391,7 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
-                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.CreateGameItem(fbb)).ToArray()));
+                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =
@@ -1423,7 +1432,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(1024);
 
             var request = fbs.networking.socket.shop.GetShopOfferDetailsRequest.CreateGetShopOfferDetailsRequest(fbb,
-                fbb.CreateString(shopPage.ShopId),
+                fbb.CreateString(shopPage.ToRawId()),
                 fbb.CreateString(shopPage.OwnerId),
                 fbb.CreateString(offerId));
             
@@ -1433,7 +1442,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<GetShopOfferDetailsResponse>(MessageType.GetShopOfferDetailsRequest, fbb);
 
-            return Highrise.ShopPageOfferDetails.Create(response);
+            return new Highrise.ShopPageOfferDetails(response.Details!.Value);
         }
 
         private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)
