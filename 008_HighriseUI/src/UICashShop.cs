@@ -214,7 +214,7 @@ namespace Highrise.UI
 
             _offersContext.Run(async ctx =>
             {
-                _cashShop = await Workspace.Get<ShopService>().GetCashShopAsync(shopPage, ctx);
+                _cashShop = await ShopManager.Instance.GetCashShop(ctx);
 
                 // A cancelled or empty result leaves the previous sections untouched rather than
                 // hiding everything.
@@ -381,7 +381,7 @@ namespace Highrise.UI
         {
             try
             {
-                ShopFeatures features = await Workspace.Get<ShopService>().GetFeaturesAsync();
+                ShopFeatures features = await ShopManager.Instance.GetShopFeaturesAsync();
 
                 if (features is null)
                     return;

@@ -12,7 +12,7 @@ namespace Highrise.UI
         [BindAttribute] private UIButton _seePlans;
         [BindAttribute] private UIImage _logo;
 
-        public static UICashShopSubscriptionCell Instantiate() => Assets.Instantiate<UICashShopSubscriptionCell>();
+        public static UICashShopSubscriptionCell Instantiate() => Instantiate<UICashShopSubscriptionCell>();
 
         protected override void Bind() => this.Bind(this);
 

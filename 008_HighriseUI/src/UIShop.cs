@@ -54,14 +54,14 @@ namespace Highrise.UI
         {
             // Cancel any earlier load before starting a new one, so a stale page result cannot
             // overwrite a newer one.
-            _loadContext = AsyncContext.Cancel(_loadContext);
-            _loadContext = AsyncContext.RunOnFastPath(LoadAsync);
+            AsyncContext.Cancel(ref _loadContext);
+            _loadContext = AsyncContext.Run(LoadAsync);
         }
 
         protected override void OnDispose()
         {
             // Cancels a load still in flight so it does not touch bindings after disposal.
-            _loadContext = AsyncContext.Cancel(_loadContext);
+            AsyncContext.Cancel(ref _loadContext);
         }
 
         private void OnSalePurchased(SalePurchased signal)
@@ -106,8 +106,8 @@ namespace Highrise.UI
         private async Task LoadAsync(AsyncContext ctx)
         {
             // The main shop screen always loads the home page, regardless of how it was opened.
-            var pageId = ShopPageIdentifier.Home;
-            var page = await ShopData.Instance.GetPageAsync(pageId);
+            var pageId = ShopPageIdentifier.Shop;
+            var page = await ShopManager.Instance.GetShopPageAsync(ctx, pageId);
             // Checked after the await because the view may have been disposed or reloaded while
             // the page was fetched.
             if (ctx.IsCancelled)

@@ -80,8 +80,8 @@ namespace Highrise.UI
 
             SetUpUI();
 
-            dispatcher.Subscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
-            dispatcher.Subscribe<GachaSpun>(OnGachaSpun);
+            Subscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
+            Subscribe<GachaSpun>(OnGachaSpun);
 
             // Showing waits until data is ready; Refresh(false) below still loads only if the view
             // is already active.
@@ -103,14 +103,14 @@ namespace Highrise.UI
             // Disposing the previous context before creating a new one means only the latest load
             // owns the current context, so rapid refreshes do not stack.
             _loadContext?.Dispose();
-            _loadContext = AsyncContext.Create(this);
+            _loadContext = AsyncContext.Create();
 
             OnDataLoading(true);
 
             Func<AsyncContext, Task> load = async ctx =>
             {
                 // The result overwrites _shopPage, and SetUpUI then pushes it to every provider.
-                _shopPage = await ServiceLocator.Get<IShopProvider>().GetShopPage(_shopPageId, force, ctx);
+                _shopPage = await ShopManager.Instance.GetShopPageAsync(ctx, _shopPageId);
 
                 OnDataLoading(false);
                 _pullToRefresh.CloseRefreshLoading();
@@ -153,8 +153,8 @@ namespace Highrise.UI
         {
             base.OnDispose();
 
-            dispatcher.UnSubscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
-            dispatcher.UnSubscribe<GachaSpun>(OnGachaSpun);
+            Unsubscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
+            Unsubscribe<GachaSpun>(OnGachaSpun);
 
             _loadContext?.Dispose();
             _loadContext = null;

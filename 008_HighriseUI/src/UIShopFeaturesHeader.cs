@@ -36,16 +36,16 @@ namespace Highrise.UI {
             SetUp(_features);
 
             _sales?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Sales));
-            _marketplace?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Store));
+            _marketplace?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Marketplace));
             _collections?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Collections));
             _grabs?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Grabs));
             _concepts?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Concepts));
-            _saved?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Saves));
+            _saved?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Saved));
             _ideas?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Ideas));
             _furniture?.RegisterCallback<ClickEvent>(_ => HandleItemPress(ShopFeature.Furniture));
 
-            Register<OpenToShopToFeature>(OnOpenToFeature);
-            Register<NewUserJourneyStateChanged>(OnNewUserJourneyStateChanged);
+            Subscribe<OpenToShopToFeature>(OnOpenToFeature);
+            Subscribe<NewUserJourneyStateChanged>(OnNewUserJourneyStateChanged);
         }
 
         protected override void OnDispose() {
@@ -135,7 +135,7 @@ namespace Highrise.UI {
             cashShop.UIAnimator.SetChild(CashShopUIAnimator.UIChild.Shop);
         }
 
-        private UICashShop GetCashShop() => GetAncestor<UICashShop>();
+        private UICashShop GetCashShop() => GetFirstAncestorOfType<UICashShop>();
 
         private void OnNewUserJourneyStateChanged(NewUserJourneyStateChanged signal) {
             // Journey steps are ignored when no manager was injected or the journey is switched
@@ -146,13 +146,13 @@ namespace Highrise.UI {
             // Each handled step opens the shop and then moves the journey to the next step. Any
             // other step is ignored.
             if (signal.State.Step == NewUserJourneyStep.OpenShop) {
-                HandleItemPress(ShopFeature.FeaturedFurniture);
+                HandleItemPress(ShopFeature.Furniture);
                 _newUserJourneyManager.SetStep(NewUserJourneyStep.ShopMonetize);
             } else if (signal.State.Step == NewUserJourneyStep.ShopFashionButton) {
-                HandleItemPress(ShopFeature.Store);
+                HandleItemPress(ShopFeature.Marketplace);
                 _newUserJourneyManager.SetStep(NewUserJourneyStep.ShopCategoryStarter);
             } else if (signal.State.Step == NewUserJourneyStep.ShopMonetizeCatalog) {
-                HandleItemPress(ShopFeature.FeaturedFurniture);
+                HandleItemPress(ShopFeature.Furniture);
                 _newUserJourneyManager.SetStep(NewUserJourneyStep.ShopPromotedCatalog);
             }
         }
