@@ -343,7 +343,7 @@ namespace Highrise.UI
 
             // Store products may be null before the store has initialised; each pack then gets no
             // matching product.
-            UnityEngine.Purchasing.Product[] products = Workspace.Get<ShopService>().StoreProducts;
+            UnityEngine.Purchasing.Product[] products = ShopService.Instance.StoreProducts;
 
             var goldPackItems = iapItems
                 .Select(iapItem => new GoldPackItem(iapItem, products?.FirstOrDefault(product => product.definition.id == iapItem.Id)))
@@ -366,7 +366,7 @@ namespace Highrise.UI
 
             _purchaseContext.Run(async a =>
             {
-                await Workspace.Get<ShopService>().PurchaseAsync(item.IapItem, paymentMethod, a);
+                await ShopService.Instance.PurchaseAsync(item.IapItem, paymentMethod, a);
             });
         }
 

@@ -65,7 +65,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            AppEvent.Unregister<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
+            MessageBus.Default.Unsubscribe<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
         }
 
         public void BindPurchaseClick(Action<GoldPackItem> action)
@@ -297,7 +297,7 @@ namespace Highrise.UI
             }
             
             // Runs on both open and close, so the listener is registered again on each click.
-            AppEvent.Register<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
+            MessageBus.Default.Subscribe<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
         }
         
         private void OnBuyButtonClicked(GoldPackItem item, PaymentMethod paymentMethod)
@@ -312,7 +312,7 @@ namespace Highrise.UI
             }
 
             // Hides the info popup when the purchase flow finishes.
-            AppEvent.Register<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
+            MessageBus.Default.Subscribe<InAppPurchaseFlowEnded>(this, OnInAppPurchaseFlowEnded);
             _onPurchaseClicked?.Invoke(item);
         }
         

@@ -1,4 +1,6 @@
+using Highrise.Shop;
 using Highrise.UI;
+using UnityEngine.Purchasing;
 using UnityEngine.UIElements;
 using Xunit;
 
@@ -43,6 +45,25 @@ namespace Highrise.Tests
 			}
 
 			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShopOffersCollection>()?.panel != null), "the shop tab did not open");
+		}
+
+		[Fact]
+		public void AGoldPackTheStoreDoesNotChargeEndsTheFlowUnpaid()
+		{
+			var pack = new Product(new ProductDefinition("gold_pack_1", ProductType.Consumable), null);
+			ShopService.Instance.OnInitialized(new StoreController(ShopService.Instance, pack));
+			bool? paid = null;
+			SignalDelegate<InAppPurchaseFlowEnded> onEnded = s => paid = s.IsSuccess;
+			Peltabex.Signal.Subscribe(onEnded);
+			try
+			{
+				Assert.Null(ShopService.Instance.PurchaseAsync(new IapItem("gold_pack_1"), null, null).Result);
+				Assert.False(paid);
+			}
+			finally
+			{
+				Peltabex.Signal.Unsubscribe(onEnded);
+			}
 		}
 	}
 }

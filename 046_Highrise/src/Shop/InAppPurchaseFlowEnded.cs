@@ -14,15 +14,15 @@ namespace Highrise.Shop
 
         
         public InAppPurchaseFlowEnded(bool isSuccess, IapItem? iap) {
-            IsSuccess = false;
-            this.Iap = default;
+            IsSuccess = isSuccess;
+            this.Iap = iap;
         }
 
 
         /// <summary>
         /// Shorthand for a successful flow with its item.
         /// </summary>
-        public static InAppPurchaseFlowEnded Success(IapItem iap) => default;
+        public static InAppPurchaseFlowEnded Success(IapItem iap) => new InAppPurchaseFlowEnded(true, iap);
 
         /// <summary>
         /// A single shared instance serves every failure.

@@ -1,4 +1,4 @@
-// Stand-in for the engine's in-app purchasing (UnityEngine.Purchasing): products, definitions and subscription info. Billing answers unpaid: no product has a receipt or a live subscription unless a test builds one with a receipt itself.
+// Stand-in for the engine's in-app purchasing (UnityEngine.Purchasing): products, definitions, subscription info and the store's controller. Billing answers unpaid: no product has a receipt or a live subscription unless a test builds one with a receipt itself, and a purchase of a product without one fails as declined.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -134,6 +134,59 @@ namespace UnityEngine.Purchasing
 			this.receipt = receipt;
 			transactionID = receipt == null ? null : Guid.NewGuid().ToString("N");
 			this.subscriptionInfo = subscriptionInfo ?? new SubscriptionInfo(definition?.id);
+		}
+	}
+
+	public class PurchaseEventArgs
+	{
+		public Product purchasedProduct { get; }
+
+		public PurchaseEventArgs(Product purchasedProduct) => this.purchasedProduct = purchasedProduct;
+	}
+
+	public class ProductCollection
+	{
+		public Product[] all { get; }
+
+		public ProductCollection(Product[] all) => this.all = all ?? Array.Empty<Product>();
+
+		public Product WithID(string id) => Array.Find(all, p => p.definition.id == id);
+	}
+
+	/// <summary>What the store calls back on a purchase.</summary>
+	public interface IStoreListener
+	{
+		PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e);
+		void OnPurchaseFailed(Product product, PurchaseFailureReason reason);
+	}
+
+	public interface IStoreController
+	{
+		ProductCollection products { get; }
+		void InitiatePurchase(Product product);
+	}
+
+	/// <summary>The device's store with the products it sells: a product bought (with a receipt) is processed, any other purchase is declined.</summary>
+	public class StoreController : IStoreController
+	{
+		readonly IStoreListener _listener;
+
+		public ProductCollection products { get; }
+
+		public StoreController(IStoreListener listener, params Product[] products)
+		{
+			_listener = listener;
+			this.products = new ProductCollection(products);
+		}
+
+		public void InitiatePurchase(Product product)
+		{
+			if (product == null || !product.availableToPurchase)
+				_listener.OnPurchaseFailed(product, PurchaseFailureReason.ProductUnavailable);
+			else if (!product.hasReceipt)
+				_listener.OnPurchaseFailed(product, PurchaseFailureReason.PaymentDeclined);
+			else
+				_listener.ProcessPurchase(new PurchaseEventArgs(product));
 		}
 	}
 }

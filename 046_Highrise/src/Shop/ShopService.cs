@@ -1,0 +1,53 @@
+using System.Threading.Tasks;
+using UnityEngine.Purchasing;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// The store side of real-money purchases: the store's products and a purchase through it.
+    /// A purchase the store declines ends the flow as failed and grants nothing.
+    /// </summary>
+    public class ShopService : IStoreListener
+    {
+        public static ShopService Instance { get; } = new ShopService();
+
+        private IStoreController _store;
+        private TaskCompletionSource<Product> _purchase;
+
+        /// <summary>
+        /// Null until the store has initialised.
+        /// </summary>
+        public Product[] StoreProducts => _store?.products.all;
+
+        public void OnInitialized(IStoreController store) => _store = store;
+
+        /// <summary>
+        /// Returns the bought product with its receipt, or null when the store declined it; the
+        /// receipt is granted by the server's answer to the IAP buy request.
+        /// </summary>
+        public async Task<Product> PurchaseAsync(IapItem iap, PaymentMethod method, AsyncContext ctx)
+        {
+            var product = _store?.products.WithID(iap.ProductId);
+            Product bought = null;
+            if (product != null && _purchase == null)
+            {
+                _purchase = new TaskCompletionSource<Product>();
+                _store.InitiatePurchase(product);
+                bought = await _purchase.Task;
+                _purchase = null;
+            }
+
+            if (bought == null)
+                Peltabex.Signal.Send(InAppPurchaseFlowEnded.Failure);
+            return bought;
+        }
+
+        public PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e)
+        {
+            _purchase?.TrySetResult(e.purchasedProduct);
+            return PurchaseProcessingResult.Pending;
+        }
+
+        public void OnPurchaseFailed(Product product, PurchaseFailureReason reason) => _purchase?.TrySetResult(null);
+    }
+}
