@@ -27,7 +27,7 @@ namespace Highrise.UI
 
         private UIShopFeaturedProvider GetProvider(UICollectionCells cells)
         {
-            return cells?.DataProvider as UIShopFeaturedProvider;
+            return cells?.Provider as UIShopFeaturedProvider;
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace Highrise.UI
             var provider = GetProvider(cells);
             if (provider != null || cells == null) return provider;
 
-            provider = new UIShopFeaturedProvider(cells, OnLinkSelected, OnOfferSelected);
-            cells.DataProvider = provider;
+            provider = new UIShopFeaturedProvider(OnLinkSelected, OnOfferSelected);
+            cells.Provider = provider;
 
             return provider;
         }
@@ -128,10 +128,10 @@ namespace Highrise.UI
             // providers with no data.
             if (_shopPage == null) return;
 
-            GetInitializedProvider(_portraitCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_offerLandscapeCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_bigLandscapeCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_smallLandscapeCells)?.SetShopPage(_shopPage);
+            GetInitializedProvider(_portraitCells)?.Reload(_shopPage, true);
+            GetInitializedProvider(_offerLandscapeCells)?.Reload(_shopPage, true, includeLinks: false);
+            GetInitializedProvider(_bigLandscapeCells)?.Reload(_shopPage, false, fbs.shop.ShopPageLinkStyle.Big);
+            GetInitializedProvider(_smallLandscapeCells)?.Reload(_shopPage, false, fbs.shop.ShopPageLinkStyle.Small);
         }
 
         private void OnLinkSelected(ShopPageLink link)
@@ -166,10 +166,10 @@ namespace Highrise.UI
         /// </summary>
         private void OnItemCollectionStockUpdated(ItemCollectionStockUpdate signal)
         {
-            GetProvider(_portraitCells)?.NotifyItemsChanged();
-            GetProvider(_offerLandscapeCells)?.NotifyItemsChanged();
-            GetProvider(_bigLandscapeCells)?.NotifyItemsChanged();
-            GetProvider(_smallLandscapeCells)?.NotifyItemsChanged();
+            GetProvider(_portraitCells)?.ReloadData();
+            GetProvider(_offerLandscapeCells)?.ReloadData();
+            GetProvider(_bigLandscapeCells)?.ReloadData();
+            GetProvider(_smallLandscapeCells)?.ReloadData();
         }
 
         private void OnGachaSpun(GachaSpun signal)

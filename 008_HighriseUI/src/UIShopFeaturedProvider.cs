@@ -34,7 +34,7 @@ namespace Highrise.UI
             /// </summary>
             public FeaturedEntryType Type => Offer != null
                 ? FeaturedEntryType.Offer
-                : Link.Style == fbs.shop.ShopPageLinkStyle.BIG ? FeaturedEntryType.BigLink : FeaturedEntryType.SmallLink;
+                : Link.Style == fbs.shop.ShopPageLinkStyle.Big ? FeaturedEntryType.BigLink : FeaturedEntryType.SmallLink;
         }
 
         //-------------------------------------------------------------------------
@@ -103,7 +103,7 @@ namespace Highrise.UI
 
             // Get available offers, if needed
             if (includeOffers)
-                entries.AddRange(page.CatalogItemCollections.Where(o => o.IsAvailable).Select(o => new FeaturedEntry { Offer = o }));
+                entries.AddRange(page.Offers.Where(o => o.IsAvailable).Select(o => new FeaturedEntry { Offer = o }));
 
             // Add links after the offers, if needed
             if (includeLinks)
@@ -118,8 +118,8 @@ namespace Highrise.UI
             var entry = _entries[index];
             var view = entry.Type switch
             {
-                FeaturedEntryType.Offer => UIFeaturedOffer.Instantiate(),
-                _ => UIFeaturedLink.Instantiate(),
+                FeaturedEntryType.Offer => UIShopOfferCell.Instantiate(OnOfferClicked),
+                _ => UIShopFeaturedCell.Instantiate(OnLinkClicked),
             };
             return view;
         }
@@ -131,12 +131,12 @@ namespace Highrise.UI
             switch (entry.Type)
             {
                 case FeaturedEntryType.Offer:
-                    ((UIFeaturedOffer)cell).SetOffer(entry.Offer, OnOfferClicked);
+                    ((UIShopOfferCell)cell).Bind(entry.Offer);
                     break;
 
                 case FeaturedEntryType.BigLink:
-                    var featuredView = ((UIFeaturedLink)cell);
-                    featuredView.Tag = entry.Link.Id;
+                    var featuredView = ((UIShopFeaturedCell)cell);
+                    featuredView.Tag = entry.Link.LinkId;
 
                     // Big links always call SetImage, passing a null URI when ImageUri is not
                     // absolute, so the placeholder still applies. Small links call it only when
@@ -158,8 +158,8 @@ namespace Highrise.UI
                     break;
 
                 case FeaturedEntryType.SmallLink:
-                    featuredView = ((UIFeaturedLink)cell);
-                    featuredView.Tag = entry.Link.Id;
+                    featuredView = ((UIShopFeaturedCell)cell);
+                    featuredView.Tag = entry.Link.LinkId;
 
                     var cellPlaceholderSprite = ((UICollection)collection).PlaceholderSprite;
                     if (Uri.TryCreate(entry.Link.ImageUri, UriKind.Absolute, out var imageUri))
@@ -176,9 +176,9 @@ namespace Highrise.UI
         //-------------------------------------------------------------------------
         protected override UIView[] SkeletonCells => new UIView[]
         {
-                UIFeaturedLink.Instantiate(), // big
-                UIFeaturedLink.Instantiate(),
-                UIFeaturedLink.Instantiate(), // small
+                UIShopFeaturedCell.Instantiate(), // big
+                UIShopFeaturedCell.Instantiate(),
+                UIShopFeaturedCell.Instantiate(), // small
         };
 
         //-------------------------------------------------------------------------
@@ -274,7 +274,7 @@ namespace Highrise.UI
             if (link.IsAd)
                 return;
 
-            RemoveNewBadge(link.Id);
+            RemoveNewBadge(link.LinkId);
         }
 
         //-------------------------------------------------------------------------
@@ -284,7 +284,7 @@ namespace Highrise.UI
                 return;
 
             // remove the badge from the link view
-            var index = Array.FindIndex(_entries, link => link.Link?.Id == linkId);
+            var index = Array.FindIndex(_entries, link => link.Link?.LinkId == linkId);
             if (index >= 0)
                 RefreshCell(index);
         }

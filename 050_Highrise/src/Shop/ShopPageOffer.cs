@@ -11,6 +11,7 @@ namespace Highrise.Shop
         public System.DateTime AvailableInUtc { get; private set; }
         public ShopPageOfferEntry[] Entries { get; private set; }
         public bool IsUnseen { get; private set; }
+        public bool IsAvailable => System.DateTime.UtcNow >= AvailableInUtc;
         
         public ShopPageOffer(fbs.shop.ShopPageOffer fbs, ShopPageIdentifier shopPage)
         {
