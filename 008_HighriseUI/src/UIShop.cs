@@ -116,7 +116,7 @@ namespace Highrise.UI
             }
 
             _features.Set(page, pageId);
-            _drops.Set(page);
+            _drops.SetUp(pageId, page);
         }
 
         /// <summary>
