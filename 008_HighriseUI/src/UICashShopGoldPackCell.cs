@@ -75,7 +75,7 @@ namespace Highrise.UI
 
         private void BindContent(GoldPackItem item)
         {
-            _image.SetHighriseImage(item.Photo);
+            _image.SetImage(item.IapItem.IconUrl);
             _info.OnClick(() => OnInfoClicked(item));
             
             // Only null texts are replaced, so text already set on the labels is kept unless a
@@ -85,17 +85,17 @@ namespace Highrise.UI
             
             // Reward text is built only when the item has exactly one reward and it is a gold
             // pack; any other shape leaves the reward label as it was.
-            var singleGoldPackReward = item.Rewards.Length == 1 && item.Rewards[0].Type == "gold_pack";
+            var singleGoldPackReward = item.IapItem.Reward.Rewards.Length == 1 && item.IapItem.Reward.Rewards[0].Type == "gold_pack";
             
             if (singleGoldPackReward) 
-                SetUpRewardsLabel(item);
+                SetUpRewardsLabel(item.IapItem);
             
             // Items with no shop page show the bonus reward and put the store's localized price in
             // the sale tag; items with a shop page show their bulk discount there instead.
             if (string.IsNullOrEmpty(item.ShopPageId))
             {
-                SetUpBonusRewards(item.Rewards);
-                SetUpSale(item.AppleProductDetails.LocalizedPriceString);
+                SetUpBonusRewards(item.IapItem.Reward.Rewards);
+                SetUpSale(item.Product.metadata.localizedPriceString);
             }
             else
             {
@@ -120,7 +120,7 @@ namespace Highrise.UI
             if (item.PriceDetails.Any(it => it.PaymentMethod == PaymentMethod.IOS))
             {
                 _purchaseButton.SetData(item, OnBuyButtonClicked);
-                _purchaseButtonLabel.text = item.AppleProductDetails.LocalizedPriceString;
+                _purchaseButtonLabel.text = item.Product.metadata.localizedPriceString;
                 _purchaseButton.OnInProgress(IsInProgress(PaymentMethod.IOS));
             }
             else if (item.PriceDetails.Any(it => it.PaymentMethod == PaymentMethod.Steam))
@@ -128,13 +128,13 @@ namespace Highrise.UI
                 _purchaseButton.SetData(item, OnBuyButtonClicked);
                 // The Steam label uses the Apple product price times the exchange rate, truncated
                 // by the long cast; a price of 4.99 at a rate of 100 shows "$499".
-                _purchaseButtonLabel.text = $"${((long)(item.AppleProductDetails.Price * Economy.ExchangeDollarsOnGoldCoins)).ToString()}";
+                _purchaseButtonLabel.text = $"${((long)(item.Product.metadata.localizedPrice * Economy.ExchangeDollarsOnGoldCoins)).ToString()}";
                 _purchaseButton.OnInProgress(IsInProgress(PaymentMethod.Steam));
             }
             else if (item.PriceDetails.Any(it => it.PaymentMethod == PaymentMethod.Android))
             {
                 _purchaseButton.SetData(item, OnBuyButtonClicked);
-                _purchaseButtonLabel.text = item.GooglePlayProductDetails.LocalizedPriceString;
+                _purchaseButtonLabel.text = item.Product.metadata.localizedPriceString;
                 _purchaseButton.OnInProgress(IsInProgress(PaymentMethod.Android));
             }
             else 
@@ -155,7 +155,7 @@ namespace Highrise.UI
             
             var builder = new StringBuilder();
             
-            BuildRewardsString(builder, iapItem.Rewards, goldColor);
+            BuildRewardsString(builder, iapItem.Reward.Rewards, goldColor);
             BuildRewardsString(builder, iapItem.Content, vipColor, "VIP", true);
 
             _rewardLabel.text = builder.ToString();
