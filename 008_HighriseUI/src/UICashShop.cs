@@ -218,7 +218,7 @@ namespace Highrise.UI
 
                 // A cancelled or empty result leaves the previous sections untouched rather than
                 // hiding everything.
-                if (ctx.isCancellationRequested || _cashShop is null)
+                if (ctx.IsCancellationRequested || _cashShop is null)
                     return;
 
                 _source = source;
@@ -346,7 +346,7 @@ namespace Highrise.UI
             UnityEngine.Purchasing.Product[] products = ShopService.Instance.StoreProducts;
 
             var goldPackItems = iapItems
-                .Select(iapItem => new GoldPackItem(iapItem, products?.FirstOrDefault(product => product.definition.id == iapItem.Id)))
+                .Select(iapItem => new GoldPackItem(iapItem, products?.FirstOrDefault(product => product.definition.id == iapItem.ProductId)))
                 .ToArray();
 
             return goldPackItems;
