@@ -19,6 +19,8 @@ namespace Highrise.UI
 
         private IapItem _iap;
 
+        public IapItem IapItem => _iap;
+
         public static UISubscriptionPlanCell Instantiate(IapItem iap)
         {
             var view = UIView.Instantiate<UISubscriptionPlanCell>();
@@ -43,7 +45,7 @@ namespace Highrise.UI
 
             // Gold gets the "Most Popular" badge and Platinum "Best Value"; any other tier string
             // hides the badge.
-            switch (_iap.Product.subscriptionInfo.getSubscriptionTierString())
+            switch (ShopService.Instance.GetProduct(_iap.ProductId).subscriptionInfo.getSubscriptionTierString())
             {
                 case "Gold":
                     _additionalValue.text = "Most Popular";
@@ -68,7 +70,7 @@ namespace Highrise.UI
 #pragma warning disable 618
             // Uses obsolete payout data, hence the warning is silenced. It reads, for example,
             // "$9.99 /1 Mo" when the payout quantity is 1.
-            _price.text = $"{iap.Product.metadata.localizedPrice} /{iap.Product.definition.payout.quantity} Mo";
+            _price.text = $"{ShopService.Instance.GetProduct(iap.ProductId).metadata.localizedPrice} /{ShopService.Instance.GetProduct(iap.ProductId).definition.payout.quantity} Mo";
 #pragma warning restore 618
         }
 

@@ -200,7 +200,7 @@ namespace Highrise.UI
                     // alone, so it keeps the selected state it set itself.
                     if (!sub.CurrentProductName.Equals(plan.IapItem.CurrentProductName))
                     {
-                        plan.SetSelected(false);
+                        plan.Select(false);
                     }
                 }
             }

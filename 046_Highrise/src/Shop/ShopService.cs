@@ -21,13 +21,15 @@ namespace Highrise.Shop
 
         public void OnInitialized(IStoreController store) => _store = store;
 
+        public Product GetProduct(string productId) => _store?.products.WithID(productId);
+
         /// <summary>
         /// Returns the bought product with its receipt, or null when the store declined it; the
         /// receipt is granted by the server's answer to the IAP buy request.
         /// </summary>
         public async Task<Product> PurchaseAsync(IapItem iap, PaymentMethod method, AsyncContext ctx)
         {
-            var product = _store?.products.WithID(iap.ProductId);
+            var product = GetProduct(iap.ProductId);
             Product bought = null;
             if (product != null && _purchase == null)
             {
