@@ -51,7 +51,7 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
-            ViewLifetime.Add(Game.Service<IapService>().RegisterEventHandler(OnPurchaseFlowEnded));
+            Subscribe<InAppPurchaseFlowEnded>(OnPurchaseFlowEnded);
             // Bind runs again inside the load task, so the click manipulators it adds are attached
             // once more each time this screen is displayed.
             Game.OpenScreenTask(GetType().Name, async (context) =>
@@ -64,7 +64,7 @@ namespace Highrise.UI
                     // of it.
                     await SubscriptionManager.WaitForIsInitializing();
 
-                    var shop = await context.GetCashShopAsync();
+                    var shop = await ShopManager.Instance.GetCashShop(context);
                     var activeSubscription = shop.ActiveSubscription;
                     _activeSubInfo = SubscriptionManager.GetActiveSubscriptionInfo();
                     // No active subscription lists every plan. An active one that will not renew
