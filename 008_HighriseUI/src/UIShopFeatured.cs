@@ -136,7 +136,7 @@ namespace Highrise.UI
 
         private void OnLinkSelected(ShopPageLink link)
         {
-            link?.HandleLinkClick(uiController);
+            if (link != null) ShopLinkNavigator.OpenLink(link);
         }
 
         private void OnOfferSelected(ShopPageOffer offer, ShopPageOfferEntry entry)
