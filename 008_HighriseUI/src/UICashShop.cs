@@ -214,11 +214,11 @@ namespace Highrise.UI
 
             _offersContext.Run(async ctx =>
             {
-                _cashShop = await Workspace.Get<ShopService>().GetCashShopAsync(shopPage, ctx);
+                _cashShop = await ShopManager.Instance.GetCashShop(ctx);
 
                 // A cancelled or empty result leaves the previous sections untouched rather than
                 // hiding everything.
-                if (ctx.isCancellationRequested || _cashShop is null)
+                if (ctx.IsCancellationRequested || _cashShop is null)
                     return;
 
                 _source = source;
@@ -343,10 +343,10 @@ namespace Highrise.UI
 
             // Store products may be null before the store has initialised; each pack then gets no
             // matching product.
-            UnityEngine.Purchasing.Product[] products = Workspace.Get<ShopService>().StoreProducts;
+            UnityEngine.Purchasing.Product[] products = ShopService.Instance.StoreProducts;
 
             var goldPackItems = iapItems
-                .Select(iapItem => new GoldPackItem(iapItem, products?.FirstOrDefault(product => product.definition.id == iapItem.Id)))
+                .Select(iapItem => new GoldPackItem(iapItem, products?.FirstOrDefault(product => product.definition.id == iapItem.ProductId)))
                 .ToArray();
 
             return goldPackItems;
@@ -366,7 +366,7 @@ namespace Highrise.UI
 
             _purchaseContext.Run(async a =>
             {
-                await Workspace.Get<ShopService>().PurchaseAsync(item.IapItem, paymentMethod, a);
+                await ShopService.Instance.PurchaseAsync(item.IapItem, paymentMethod, a);
             });
         }
 
@@ -381,7 +381,7 @@ namespace Highrise.UI
         {
             try
             {
-                ShopFeatures features = await Workspace.Get<ShopService>().GetFeaturesAsync();
+                ShopFeatures features = await ShopManager.Instance.GetShopFeaturesAsync();
 
                 if (features is null)
                     return;

@@ -27,7 +27,7 @@ namespace Highrise.UI
 
         private UIShopFeaturedProvider GetProvider(UICollectionCells cells)
         {
-            return cells?.DataProvider as UIShopFeaturedProvider;
+            return cells?.Provider as UIShopFeaturedProvider;
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace Highrise.UI
             var provider = GetProvider(cells);
             if (provider != null || cells == null) return provider;
 
-            provider = new UIShopFeaturedProvider(cells, OnLinkSelected, OnOfferSelected);
-            cells.DataProvider = provider;
+            provider = new UIShopFeaturedProvider(OnLinkSelected, OnOfferSelected);
+            cells.Provider = provider;
 
             return provider;
         }
@@ -80,8 +80,8 @@ namespace Highrise.UI
 
             SetUpUI();
 
-            dispatcher.Subscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
-            dispatcher.Subscribe<GachaSpun>(OnGachaSpun);
+            Subscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
+            Subscribe<GachaSpun>(OnGachaSpun);
 
             // Showing waits until data is ready; Refresh(false) below still loads only if the view
             // is already active.
@@ -103,14 +103,14 @@ namespace Highrise.UI
             // Disposing the previous context before creating a new one means only the latest load
             // owns the current context, so rapid refreshes do not stack.
             _loadContext?.Dispose();
-            _loadContext = AsyncContext.Create(this);
+            _loadContext = AsyncContext.Create();
 
             OnDataLoading(true);
 
             Func<AsyncContext, Task> load = async ctx =>
             {
                 // The result overwrites _shopPage, and SetUpUI then pushes it to every provider.
-                _shopPage = await ServiceLocator.Get<IShopProvider>().GetShopPage(_shopPageId, force, ctx);
+                _shopPage = await ShopManager.Instance.GetShopPageAsync(ctx, _shopPageId);
 
                 OnDataLoading(false);
                 _pullToRefresh.CloseRefreshLoading();
@@ -128,15 +128,15 @@ namespace Highrise.UI
             // providers with no data.
             if (_shopPage == null) return;
 
-            GetInitializedProvider(_portraitCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_offerLandscapeCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_bigLandscapeCells)?.SetShopPage(_shopPage);
-            GetInitializedProvider(_smallLandscapeCells)?.SetShopPage(_shopPage);
+            GetInitializedProvider(_portraitCells)?.Reload(_shopPage, true);
+            GetInitializedProvider(_offerLandscapeCells)?.Reload(_shopPage, true, includeLinks: false);
+            GetInitializedProvider(_bigLandscapeCells)?.Reload(_shopPage, false, fbs.shop.ShopPageLinkStyle.Big);
+            GetInitializedProvider(_smallLandscapeCells)?.Reload(_shopPage, false, fbs.shop.ShopPageLinkStyle.Small);
         }
 
         private void OnLinkSelected(ShopPageLink link)
         {
-            link?.HandleLinkClick(uiController);
+            if (link != null) ShopLinkNavigator.OpenLink(link);
         }
 
         private void OnOfferSelected(ShopPageOffer offer, ShopPageOfferEntry entry)
@@ -153,8 +153,8 @@ namespace Highrise.UI
         {
             base.OnDispose();
 
-            dispatcher.UnSubscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
-            dispatcher.UnSubscribe<GachaSpun>(OnGachaSpun);
+            Unsubscribe<ItemCollectionStockUpdate>(OnItemCollectionStockUpdated);
+            Unsubscribe<GachaSpun>(OnGachaSpun);
 
             _loadContext?.Dispose();
             _loadContext = null;
@@ -166,10 +166,10 @@ namespace Highrise.UI
         /// </summary>
         private void OnItemCollectionStockUpdated(ItemCollectionStockUpdate signal)
         {
-            GetProvider(_portraitCells)?.NotifyItemsChanged();
-            GetProvider(_offerLandscapeCells)?.NotifyItemsChanged();
-            GetProvider(_bigLandscapeCells)?.NotifyItemsChanged();
-            GetProvider(_smallLandscapeCells)?.NotifyItemsChanged();
+            GetProvider(_portraitCells)?.ReloadData();
+            GetProvider(_offerLandscapeCells)?.ReloadData();
+            GetProvider(_bigLandscapeCells)?.ReloadData();
+            GetProvider(_smallLandscapeCells)?.ReloadData();
         }
 
         private void OnGachaSpun(GachaSpun signal)
