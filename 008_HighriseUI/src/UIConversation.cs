@@ -181,6 +181,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private Highrise.Inbox.Message _activeMessage;
 
+    private Conversation Conversation { get; set; }
+
     private string[] FilteredUserIds => _config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray();
 
     public static UIConversation Instantiate(ConversationConfiguration configuration)
@@ -2142,6 +2144,15 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Binding is queued for display begin. OnNewConversationCreated cancels it.
         base.onDisplayBegin.Add(FindAndBindConversation, configuration);
         _config = configuration;
+    }
+
+    private void SetupConversation(Highrise.Inbox.Conversation conversation)
+    {
+        Conversation = conversation;
+        _config.Id = conversation.Id;
+        _config.Name = conversation.Name;
+        _config.Users = conversation.RecentMembers;
+        SetupMessages(conversation);
     }
 
     private void SetupMessages(Highrise.Inbox.Conversation conversation)

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.Inbox.UI
 {
@@ -46,6 +48,39 @@ namespace Highrise.Inbox.UI
 		{
 			get { return _popToInboxOnBack; }
 			private set { _popToInboxOnBack = value; }
+		}
+
+		public ConversationConfigurationMode Mode { get; set; }
+
+		public string Id { get; set; }
+
+		public string DeprecatedId { get; set; }
+
+		public string Name { get; set; }
+
+		public string Referrer { get; set; }
+
+		public string ReplyToMessageId { get; set; }
+
+		public DateTime Date { get; set; }
+
+		public bool IsPublic { get; set; }
+
+		public bool Refresh { get; set; }
+
+		public int MaxUsersToDisplay { get; set; }
+
+		/// <summary>All members, the local player among them.</summary>
+		public User[] Users { get; set; }
+
+		public User[] UsersWithoutLocalPlayer => Users.Where(it => !it.IsLocal).ToArray();
+
+		public bool IsGroup => UsersWithoutLocalPlayer.Length > 1;
+
+		public string Text
+		{
+			get { return _initialMessage; }
+			set { _initialMessage = value; }
 		}
 	}
 }
