@@ -254,7 +254,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (Conversation?.PinnedMessage != null)
         {
             _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.PinnedMessage.PinType);
-            _pinStatus.Display = Conversation.PinnedMessage.IsPinned;
+            _pinStatus.SetDisplay(Conversation.PinnedMessage.IsPinned);
             if (_pinStatus.isDisplayed)
             {
                 // Raises the pin strip by the input container's current height so it sits above
@@ -271,7 +271,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupInput(ConversationConfiguration configuration)
     {
-        _messageRequestPrompt.Display = configuration.Mode == ConversationConfigurationMode.NewConversation;
+        _messageRequestPrompt.SetDisplay(configuration.Mode == ConversationConfigurationMode.NewConversation);
         _inputContainer.SetDisplay(_messageRequestPrompt.isHidden);
     }
 
@@ -369,7 +369,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
             ConversationConfiguration paramName = _config;
             paramName.Id = conversation.Id;
-            paramName.Users = conversation.GetUsers().ToArray();
+            paramName.Users = conversation.RecentMembers.ToArray();
             paramName.Name = conversation.Name;
             paramName.IsPublic = conversation.IsPublic;
             OnNewConversationCreated(conversation);
@@ -640,7 +640,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     Highrise.Inbox.Conversation conversation = await Query.ConversationExists(ctx, _config.Users.Select((User u) => u.Id), id);
                     // For a new conversation, nothing is sent if an existing conversation with
                     // these users contains a blocked user.
-                    if (conversation?.Users != null && conversation.Users.Any((User u) => u.IsBlocked))
+                    if (conversation?.RecentMembers != null && conversation.RecentMembers.Any((User u) => u.IsBlocked))
                     {
                         return;
                     }
@@ -685,7 +685,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         Highrise.Inbox.Conversation conversation = Conversation;
                         await InboxManager.Instance.GetUsers(ctx, conversation);
-                        config.Users = conversation.GetUsers().ToArray();
+                        config.Users = conversation.RecentMembers.ToArray();
                         // A conversation with more than two users is treated as public.
                         conversation.IsPublic = conversation.UsersCount > 2;
                         ctx.Post(delegate
@@ -993,7 +993,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     else
                     {
-                        config.Users = conversation.Users;
+                        config.Users = conversation.RecentMembers;
                         config.Id = conversation.Id;
                         config.Name = conversation.Name;
                         // A found conversation switches the configuration to ShowMessage mode.
@@ -1085,7 +1085,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _pinStatus.Arm((Highrise.Inbox.PinType)message.PinType);
             EnableInClassList("conversation__has_pinned_message", message.IsPinned);
-            _messagesProvider.OnPinnedMessageUpdated(data, Conversation.Users);
+            _messagesProvider.OnPinnedMessageUpdated(data, Conversation.RecentMembers);
             _cells.RefreshData();
             if (message.IsPinned)
             {
@@ -1350,11 +1350,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 return;
             case UIConversationActionsDrawer.ActionState.Restricted:
                 _actionsDrawer.HideDrawer();
-                UIPopup.ShowMessage(Localization.GetString("chat_media_unavailable_title"), Localization.GetString("chat_media_unavailable_text"), "yellow", Localization.GetString("chat_media_unavailable_contact"), "white", Localization.GetString("core_no"), "gray", OpenSupportMenu);
+                UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                 return;
             case UIConversationActionsDrawer.ActionState.Disabled:
                 _actionsDrawer.HideDrawer();
-                UIPopup.ShowMessage(Localization.GetString("inbox_media_upload_pending"), Localization.GetString("inbox_media_upload_wait_for_finish"), Localization.GetString("snipe_popup_action_ok"));
+                UIPopup.ShowMessage(Highrise.App.Loc.Get("inbox_media_upload_pending"), Highrise.App.Loc.Get("inbox_media_upload_wait_for_finish"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 return;
         }
         // Reached only for states not handled above.
@@ -1393,7 +1393,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         if (r.Result.DeserializeAs<string>() == "open_settings")
                         {
                             _actionsDrawer.HideDrawer();
-                            UIPopup.ShowMessage(Localization.GetString("chat_media_unavailable_title"), Localization.GetString("chat_media_unavailable_text"), "yellow", Localization.GetString("chat_media_unavailable_contact"), "white", Localization.GetString("core_no"), "gray", OpenSupportMenu);
+                            UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                         }
                         break;
                 }
@@ -1431,7 +1431,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
                 _config.Id = conversation.Id;
-                _config.Users = conversation.GetUsers().ToArray();
+                _config.Users = conversation.RecentMembers.ToArray();
                 _config.Name = conversation.Name;
                 _config.IsPublic = conversation.IsPublic;
                 OnNewConversationCreated(conversation);
@@ -1452,7 +1452,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private async Task UploadMediaAsync(Highrise.Inbox.SelectedMedia[] photos, Highrise.Inbox.SelectedMedia[] videos, string conversationId)
     {
         Highrise.Inbox.Conversation conversation = Resources.conversationModel.FindByID(conversationId);
-        User[] users = conversation.GetUsers().WithoutLocalPlayer();
+        User[] users = conversation.RecentMembers.WithoutLocalPlayer();
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
@@ -1465,7 +1465,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // uploaded. The error shows the limit in MB, which is MaxFileSize / 1024 / 1024.
             if (video.FileSize > UploadVideoMessageParams.MaxFileSize)
             {
-                UIPopup.ShowNeutralError("Error", Localization.GetString("inbox_media_error_uploading_video", UploadVideoMessageParams.MaxFileSize / 1024 / 1024), Localization.GetString("core_words_confirm_cancel_done"));
+                UIPopup.ShowNeutralError("Error", Highrise.App.Loc.Get("inbox_media_error_uploading_video", UploadVideoMessageParams.MaxFileSize / 1024 / 1024), Highrise.App.Loc.Get("core_words_confirm_cancel_done"));
                 break;
             }
             await InboxManager.Instance.UploadVideoMessage(ctx, video.AssetPath, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
@@ -1775,7 +1775,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _cells.RemoveData();
         }
         UIButton.ResetButtonSpamControl();
-        _pinStatus.Display = false;
+        _pinStatus.SetDisplay(false);
         Signal.Get<ReactionSelected>().RemoveListener(OnReactionSelected);
         Signal.Get<NewInboxMessage>().RemoveListener(OnNewInboxMessage);
         Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
@@ -1864,7 +1864,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // The indicator is applied one frame later, and hidden when no names are left.
             _typingIndicator.SetText(Localization.GetTypingIndicatorText(typingParticipantsNames));
-            _typingIndicator.Display = typingParticipantsNames.Length > 0;
+            _typingIndicator.SetDisplay(typingParticipantsNames.Length > 0);
         });
     }
 
@@ -1948,7 +1948,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (!conversationExisted && item != null)
                 {
                     _config.Id = item.Id;
-                    _config.Users = item.GetUsers().ToArray();
+                    _config.Users = item.RecentMembers.ToArray();
                     _config.Name = item.Name;
                     _config.IsPublic = item.IsPublic;
                     Resources.appActions.DidCreateConversation();
@@ -2006,8 +2006,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // Recent interactions are recorded only on WebGL, iPhone and Android.
                     if ((Utils.CurrentPlatform() == RuntimePlatform.WebGLPlayer || Utils.CurrentPlatform() == RuntimePlatform.IPhonePlayer || Utils.CurrentPlatform() == RuntimePlatform.Android) && Conversation != null)
                     {
-                        User.UpdateLastInteractionAsync(AsyncContext.Foreground(), conversation.GetUsers().Select((User u) => u.Id));
-                        List<User> users = Conversation.Users.ToList();
+                        User.UpdateLastInteractionAsync(AsyncContext.Foreground(), conversation.RecentMembers.Select((User u) => u.Id));
+                        List<User> users = Conversation.RecentMembers.ToList();
                         users.Remove(User.Local);
                         foundation.model.RecordRecentInteractions(users);
                     }
@@ -2028,7 +2028,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         _textCommands.OnDrawingNotAllowed = delegate
         {
-            UIPopup.ShowMessage(Localization.GetString("drawings_not_active_text_1"), Localization.GetString("drawings_not_active_text_2"), Localization.GetString("drawings_learn_more"), Localization.GetString("core_words_got_it"), delegate
+            UIPopup.ShowMessage(Highrise.App.Loc.Get("drawings_not_active_text_1"), Highrise.App.Loc.Get("drawings_not_active_text_2"), Highrise.App.Loc.Get("drawings_learn_more"), Highrise.App.Loc.Get("core_words_got_it"), delegate
             {
                 WebViewManager.Instance.NavigateToHubPath("support");
             });
@@ -2077,8 +2077,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             throw new ArgumentNullException("configuration");
         }
-        EnableInClassList("conversation--edit-mode", newValue: false);
-        EnableInClassList("conversation--reply-mode", newValue: false);
+        EnableInClassList("conversation--edit-mode", false);
+        EnableInClassList("conversation--reply-mode", false);
         // The media state defaults to Restricted when a conversation already exists, until
         // availability is fetched.
         _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Available : UIConversationActionsDrawer.ActionState.Restricted);
@@ -2204,7 +2204,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 // handling.
                 if (message?.Tip != null && message.Tip.intValue > 0 && message.Tip.category == fbs.commons.TipCategory.CategoryLove)
                 {
-                    UIPopup.ShowNeutralError(Localization.GetString("inbox_tip_title"), Localization.GetString("inbox_tip_balance", message.Tip.intValue), Localization.GetString("core_words_got_it"));
+                    UIPopup.ShowNeutralError(Highrise.App.Loc.Get("inbox_tip_title"), Highrise.App.Loc.Get("inbox_tip_balance", message.Tip.intValue), Highrise.App.Loc.Get("core_words_got_it"));
                     return;
                 }
                 // A press on a reply strip runs again with the linked message as its target.
@@ -2356,7 +2356,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         }
                         else
                         {
-                            UIPopup.ShowMessage(Localization.GetString("inbox_media_unavailable_sent"), Localization.GetString("inbox_media_unavailable_explanation"), Localization.GetString("core_words_got_it"));
+                            UIPopup.ShowMessage(Highrise.App.Loc.Get("inbox_media_unavailable_sent"), Highrise.App.Loc.Get("inbox_media_unavailable_explanation"), Highrise.App.Loc.Get("core_words_got_it"));
                         }
                         break;
                     case MessageType.Video:
@@ -2374,7 +2374,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         }
                         else
                         {
-                            UIPopup.ShowMessage(Localization.GetString("inbox_media_unavailable_sent"), Localization.GetString("inbox_media_unavailable_explanation"), Localization.GetString("core_words_got_it"));
+                            UIPopup.ShowMessage(Highrise.App.Loc.Get("inbox_media_unavailable_sent"), Highrise.App.Loc.Get("inbox_media_unavailable_explanation"), Highrise.App.Loc.Get("core_words_got_it"));
                         }
                         break;
                 }
@@ -2446,9 +2446,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         List<UIActionSheet.Category> list = new List<UIActionSheet.Category>();
         UIActionSheet.Button button = new UIActionSheet.Button
         {
-            id = "start_dm",
-            Text = Localization.GetString("core_social_options_sheet_send_dm"),
-            onActivate = delegate
+            Id = "start_dm",
+            Title = Highrise.App.Loc.Get("core_social_options_sheet_send_dm"),
+            Action = delegate
             {
                 AsyncContext.Foreground().Async(delegate
                 {
@@ -2458,9 +2458,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         };
         UIActionSheet.Button button2 = new UIActionSheet.Button
         {
-            id = "add_friend",
-            Text = Localization.GetString("core_social_options_sheet_add_friend"),
-            onActivate = delegate
+            Id = "add_friend",
+            Title = Highrise.App.Loc.Get("core_social_options_sheet_add_friend"),
+            Action = delegate
             {
                 AsyncContext.Foreground().Async(delegate
                 {
@@ -2470,18 +2470,18 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         };
         UIActionSheet.Button button3 = new UIActionSheet.Button
         {
-            id = "send_tip",
-            Text = Localization.GetString("conversation_action_tip"),
-            onActivate = delegate
+            Id = "send_tip",
+            Title = Highrise.App.Loc.Get("conversation_action_tip"),
+            Action = delegate
             {
                 OpenTipModal(_config);
             }
         };
         UIActionSheet.Button button4 = new UIActionSheet.Button
         {
-            id = "sending_streak_gifts",
-            Text = Localization.GetString("core_social_options_sheet_gift_streak_rewards"),
-            onActivate = delegate
+            Id = "sending_streak_gifts",
+            Title = Highrise.App.Loc.Get("core_social_options_sheet_gift_streak_rewards"),
+            Action = delegate
             {
                 AsyncContext.Foreground().Async(delegate
                 {
@@ -2491,9 +2491,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         };
         UIActionSheet.Button button5 = new UIActionSheet.Button
         {
-            id = "hide_conversation",
-            Text = Localization.GetString("core_social_options_sheet_hide_conversation"),
-            onActivate = delegate
+            Id = "hide_conversation",
+            Title = Highrise.App.Loc.Get("core_social_options_sheet_hide_conversation"),
+            Action = delegate
             {
                 InboxManager.Instance.HideConversation(AsyncContext.Foreground(), _config.Id);
                 GoBack();
@@ -2501,9 +2501,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         };
         UIActionSheet.Button button6 = new UIActionSheet.Button
         {
-            id = "report_user",
-            Text = Localization.GetString("conversation_action_user_report"),
-            onActivate = delegate
+            Id = "report_user",
+            Title = Highrise.App.Loc.Get("conversation_action_user_report"),
+            Action = delegate
             {
                 Analytics.UITap("report_user", Analytics.SourcePageReject);
                 PopupView.Instance.Ask(default_return_result: false, "inbox_chat").Navigate(PopupView.PopupType.ReportPlayer, delegate(PopupParams r)
@@ -2576,9 +2576,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         list.Add(new UIActionSheet.Category(button6));
         list.Add(new UIActionSheet.Category(new UIActionSheet.Button
         {
-            id = "cancel",
-            Text = Localization.GetString("form_base_cancel_button"),
-            onActivate = delegate
+            Id = "cancel",
+            Title = Highrise.App.Loc.Get("form_base_cancel_button"),
+            Action = delegate
             {
             }
         }));
@@ -2664,9 +2664,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (pin)
                 {
                     ActionSheetView.Button pinKeepForTwentyFourHoursButton = default(ActionSheetView.Button);
-                    pinKeepForTwentyFourHoursButton.id = "keep_for_24h";
-                    pinKeepForTwentyFourHoursButton.text = Highrise.Inbox.UI.Localization.GetPinKeepForTwentyFourHoursText();
-                    pinKeepForTwentyFourHoursButton.onActivate = delegate
+                    pinKeepForTwentyFourHoursButton.Id = "keep_for_24h";
+                    pinKeepForTwentyFourHoursButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForTwentyFourHoursText();
+                    pinKeepForTwentyFourHoursButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours);
                     };
@@ -2675,18 +2675,18 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     if (!_config.IsGroup)
                     {
                         ActionSheetView.Button pinKeepForSevenDaysButton = default(ActionSheetView.Button);
-                        pinKeepForSevenDaysButton.id = "keep_for_7days";
-                        pinKeepForSevenDaysButton.text = Highrise.Inbox.UI.Localization.GetPinKeepForSevenDaysText();
-                        pinKeepForSevenDaysButton.onActivate = delegate
+                        pinKeepForSevenDaysButton.Id = "keep_for_7days";
+                        pinKeepForSevenDaysButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForSevenDaysText();
+                        pinKeepForSevenDaysButton.Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForSevenDays);
                         };
                         list.Add(pinKeepForSevenDaysButton);
                     }
                     ActionSheetView.Button pinKeepForeverButton = default(ActionSheetView.Button);
-                    pinKeepForeverButton.id = "keep_forever";
-                    pinKeepForeverButton.text = Highrise.Inbox.UI.Localization.GetPinKeepForeverText();
-                    pinKeepForeverButton.onActivate = delegate
+                    pinKeepForeverButton.Id = "keep_forever";
+                    pinKeepForeverButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForeverText();
+                    pinKeepForeverButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForever);
                     };
@@ -2698,9 +2698,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // false.
                     ActionSheetView.Button unpinMessageButton = new ActionSheetView.Button
                     {
-                        id = "keep_for_24h",
+                        Id = "keep_for_24h",
                         text = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
-                        onActivate = delegate
+                        Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours, pin: false);
                         }
@@ -2713,8 +2713,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     actions = list.ToArray(),
                     cancel = new ActionSheetView.Button
                     {
-                        id = "cancel",
-                        text = Localization.GetString("form_base_cancel_button")
+                        Id = "cancel",
+                        text = Highrise.App.Loc.Get("form_base_cancel_button")
                     }
                 };
                 ActionSheetView.Clear();
@@ -2768,8 +2768,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void StopMessageActionModes()
     {
-        EnableInClassList("conversation--edit-mode", newValue: false);
-        EnableInClassList("conversation--reply-mode", newValue: false);
+        EnableInClassList("conversation--edit-mode", false);
+        EnableInClassList("conversation--reply-mode", false);
         _messageMode = MessageMode.Regular;
         _activeMessage = null;
         // Leaving a mode always clears the input text.
@@ -2866,7 +2866,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 _mediaState = UIConversationActionsDrawer.ActionState.Disabled;
                 break;
             case InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.InitialVerificationStarted:
-                UIPopup.ShowMessage(Localization.GetString("progress_activity_content_data_wait"), Localization.GetString("progress_activity_photo_verification"), Localization.GetString("snipe_popup_action_ok"));
+                UIPopup.ShowMessage(Highrise.App.Loc.Get("progress_activity_content_data_wait"), Highrise.App.Loc.Get("progress_activity_photo_verification"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 break;
         }
     }

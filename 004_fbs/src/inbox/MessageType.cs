@@ -25,6 +25,12 @@ namespace fbs.inbox
         TRADE_REQUEST = 16,
         TRADE_COMPLETE = 17,
         TRADE_INTERACTIVE = 18,
-        STICKER = 19
+        STICKER = 19,
+        Reply = 20,
+        Gif = 21,
+        Edit = 22,
+        Video = 23,
+        Audio = 24,
+        Scroll = 25
     }
 }

@@ -22,6 +22,8 @@ namespace Highrise.UI
       public string Content { readonly get => Title; set => Title = value; }
 
       public ButtonStyle Style { readonly get; set; }
+
+      public string Id { readonly get; set; }
     }
 
     /// <summary>
