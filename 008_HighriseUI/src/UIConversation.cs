@@ -2660,10 +2660,10 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             if (await CanPinMessage(ctx, message, pin))
             {
                 ScrollEffectData data = new ScrollEffectData(message.Id);
-                List<ActionSheetView.Button> list = new List<ActionSheetView.Button>();
+                List<UIActionSheet.Button> list = new List<UIActionSheet.Button>();
                 if (pin)
                 {
-                    ActionSheetView.Button pinKeepForTwentyFourHoursButton = default(ActionSheetView.Button);
+                    UIActionSheet.Button pinKeepForTwentyFourHoursButton = default(UIActionSheet.Button);
                     pinKeepForTwentyFourHoursButton.Id = "keep_for_24h";
                     pinKeepForTwentyFourHoursButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForTwentyFourHoursText();
                     pinKeepForTwentyFourHoursButton.Action = delegate
@@ -2674,7 +2674,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // The seven-day pin is not offered in group conversations.
                     if (!_config.IsGroup)
                     {
-                        ActionSheetView.Button pinKeepForSevenDaysButton = default(ActionSheetView.Button);
+                        UIActionSheet.Button pinKeepForSevenDaysButton = default(UIActionSheet.Button);
                         pinKeepForSevenDaysButton.Id = "keep_for_7days";
                         pinKeepForSevenDaysButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForSevenDaysText();
                         pinKeepForSevenDaysButton.Action = delegate
@@ -2683,7 +2683,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         };
                         list.Add(pinKeepForSevenDaysButton);
                     }
-                    ActionSheetView.Button pinKeepForeverButton = default(ActionSheetView.Button);
+                    UIActionSheet.Button pinKeepForeverButton = default(UIActionSheet.Button);
                     pinKeepForeverButton.Id = "keep_forever";
                     pinKeepForeverButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForeverText();
                     pinKeepForeverButton.Action = delegate
@@ -2696,7 +2696,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 {
                     // Unpinning reuses the "keep_for_24h" id and the 24-hour type, with pin set to
                     // false.
-                    ActionSheetView.Button unpinMessageButton = new ActionSheetView.Button
+                    UIActionSheet.Button unpinMessageButton = new UIActionSheet.Button
                     {
                         Id = "keep_for_24h",
                         text = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
@@ -2711,7 +2711,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 {
                     title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
                     actions = list.ToArray(),
-                    cancel = new ActionSheetView.Button
+                    cancel = new UIActionSheet.Button
                     {
                         Id = "cancel",
                         text = Highrise.App.Loc.Get("form_base_cancel_button")
