@@ -366,7 +366,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 action?.Invoke(Conversation);
                 return;
             }
-            Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
+            Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, FilteredUserIds);
             ConversationConfiguration paramName = _config;
             paramName.Id = conversation.Id;
             paramName.Users = conversation.RecentMembers.ToArray();
@@ -1429,7 +1429,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // configuration has the new id.
             if (string.IsNullOrEmpty(_config.Id))
             {
-                Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken);
+                Highrise.Inbox.Conversation conversation = await InboxManager.Instance.CreateConversationAsync(ctx, FilteredUserIds);
                 _config.Id = conversation.Id;
                 _config.Users = conversation.RecentMembers.ToArray();
                 _config.Name = conversation.Name;
@@ -1560,7 +1560,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // The conversation is created or fetched and its job queue re-run before the tip is
             // shown.
-            await AsyncExtensions.Await((await InboxManager.Instance.CreateConversationAsync(ctx, _config.Users, _config.Name, _conversationToken)).inboxJobSource.Requeue(ctx, alwaysRequeue: true));
+            await AsyncExtensions.Await((await InboxManager.Instance.CreateConversationAsync(ctx, FilteredUserIds)).inboxJobSource.Requeue(ctx, alwaysRequeue: true));
             if (!conversationAlreadyExists)
             {
                 Resources.appActions.DidCreateConversation();
