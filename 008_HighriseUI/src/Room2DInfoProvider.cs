@@ -18,7 +18,7 @@ namespace Highrise.UI
         private AsyncContext _radioContext;
         
         public Room2DInfoProvider(IRoom room) :
-            base(null)
+            base(room)
         {
         }
 

@@ -19,15 +19,15 @@ namespace Highrise.UI
         {
             Room = room;
 
-            var eventBus = Room.GetEventBus();
+            var eventBus = Signal.Receiver(this);
 
             // The subscriptions are made only on a live bus, yet Dispose always unsubscribes from
             // the Room events, which is harmless when nothing was added.
-            if (!eventBus.IsDisposed)
+            if (Room != null)
             {
-                eventBus.RegisterEventCallback<PlayerJoinedRoom>(OnPlayerJoined);
-                eventBus.RegisterEventCallback<PlayerLeftRoom>(OnPlayerLeft);
-                eventBus.RegisterEventCallback<RoomCountsChanged>(OnRoomCountsChanged);
+                eventBus.OnSignal<PlayerJoinedRoom>(OnPlayerJoined);
+                eventBus.OnSignal<PlayerLeftRoom>(OnPlayerLeft);
+                eventBus.OnSignal<RoomCountsChanged>(OnRoomCountsChanged);
 
                 Room.PlayerJoined += OnPlayerJoined;
                 Room.PlayerLeft += OnPlayerLeft;
@@ -43,28 +43,28 @@ namespace Highrise.UI
             // queued, so none fire after disposal.
             _boostContext.Cancel();
 
-            var eventBus = Room.GetEventBus();
-            if (!eventBus.IsDisposed)
+            var eventBus = Signal.Receiver(this);
+            if (Room != null)
             {
-                eventBus.UnregisterAllCallbacksForObject(this);
+                Signal.DisconnectAll(this);
             }
         }
 
         public void CreateBoostTicker(IVisualElementScheduler scheduler)
         {
-            BoostTicker = new RoomBoostTicker(Room);
+            BoostTicker = new RoomBoostTicker((IRoomInfoProvider)this, scheduler);
             // The ticker runs once per second on the UI scheduler. Its tier and duration callbacks
             // are deferred to the next frame and cancelled through _boostContext.
-            scheduler.Execute(BoostTicker.Tick).Every(1000);
+            BoostTicker.Start();
 
-            BoostTicker.OnTierChange += tier =>
+            BoostTicker.BoostTickerUpdated += tier =>
             {
-                AsyncScheduler.DispatchNextFrame(() => { RoomInfoUpdated?.Invoke(Room); }, _boostContext.Token);
+                UiScheduler.ScheduleNextFrame(_ => { if (!_boostContext.Token.IsCancellationRequested) RoomInfoUpdated?.Invoke(Room); });
             };
 
-            BoostTicker.OnDurationChange += duration =>
+            BoostTicker.BoostTickerUpdated += duration =>
             {
-                AsyncScheduler.DispatchNextFrame(() => { RoomInfoUpdated?.Invoke(Room); }, _boostContext.Token);
+                UiScheduler.ScheduleNextFrame(_ => { if (!_boostContext.Token.IsCancellationRequested) RoomInfoUpdated?.Invoke(Room); });
             };
         }
 
