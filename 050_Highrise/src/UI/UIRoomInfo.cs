@@ -62,7 +62,7 @@ namespace Highrise.UI
         {
             base.Bind();
             _spectatorSection.OnPress = OnSpectatorsPress;
-            _leaveButton.OnPress = OnLeavePress;
+            _leaveButton.OnPress += OnLeavePress;
             Session.Current.SignalBus.Subscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _roomBoost.Bind(_provider);
             _voiceControls.Bind(Session.Current.MicrophoneManager);
@@ -77,8 +77,8 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             // Removes the handlers added in Bind(provider), so _provider must already be set.
-            _provider.OnRoomInfoChanged -= OnRoomInfoChanged;
-            _provider.OnRoomPlayerCountUpdated -= OnRoomPlayerCountUpdated;
+            _provider.RoomInfoUpdated -= OnRoomInfoChanged;
+            _provider.RoomPlayerCountUpdated -= OnRoomPlayerCountUpdated;
             Session.Current.SignalBus.Unsubscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _voiceControls.Unbind();
             _roomLeaveContext?.Cancel();
@@ -88,8 +88,8 @@ namespace Highrise.UI
         public void Bind(IRoomInfoProvider provider)
         {
             _provider = provider;
-            _provider.OnRoomInfoChanged += OnRoomInfoChanged;
-            _provider.OnRoomPlayerCountUpdated += OnRoomPlayerCountUpdated;
+            _provider.RoomInfoUpdated += OnRoomInfoChanged;
+            _provider.RoomPlayerCountUpdated += OnRoomPlayerCountUpdated;
 
             SetUpUI();
         }
