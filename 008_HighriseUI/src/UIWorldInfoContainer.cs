@@ -23,7 +23,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            _roomInfo.Unbind();
+            _roomInfo.Dispose();
             _roomInfo = null;
 
             Signal.Unbind<Signals.RoomLoaded>(OnRoomLoaded);
@@ -35,7 +35,7 @@ namespace Highrise.UI
         private void OnRoomLoaded(Highrise.Signals.RoomLoaded signal)
         {
             _roomInfo
-                .SetUp(Client.World.Room, Client.World.IsLocalUserRoomOwner);
+                .SetUp(signal.Room, Client.World.IsLocalUserRoomOwner);
             // Description and category are only applied for custom rooms that carry room data;
             // otherwise the values from SetUp stand.
             if (signal.IsCustomRoom && signal.RoomData != null)

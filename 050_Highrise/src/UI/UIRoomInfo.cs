@@ -52,7 +52,7 @@ namespace Highrise.UI
 
         public static UIRoomInfo Instantiate(IRoomInfoProvider provider)
         {
-            var roomInfo = Client.UIUtility.LoadVisualTreeAsset<UIRoomInfo>();
+            var roomInfo = Instantiate<UIRoomInfo>();
             roomInfo.Bind(provider);
 
             return roomInfo;
