@@ -1,3 +1,4 @@
+using Highrise.Assets;
 using Highrise.Notifications;
 using System;
 using System.Collections.Generic;
@@ -46,7 +47,7 @@ namespace Highrise.UI
         {
             // Always pushed in the drawer layout; SetUpDrawer relies on a bottom drawer being
             // present or creatable.
-            return UINavigationManager.instance.Push<UIEventInfo>(WindowLayout.Drawer);
+            return UIManager.PushScreen<UIEventInfo>(nameof(UIEventInfo), null);
         }
 
         public UIView ViewForPage(int index)
@@ -70,39 +71,39 @@ namespace Highrise.UI
             base.Bind();
             this.BindAll();
 
-            _closeButton.AddManipulator(new ButtonPressManipulator(OnClosePress));
+            _closeButton.AddManipulator(new TapManipulator(OnClosePress));
 
-            _pageView.viewController = this;
+            _pageView.Provider = this;
             // The page count is fixed at 4 and must match the tabs and the _pages array built in
             // SetUpTabs.
             _pageView.SetPageCount(4);
             _pageView.RegisterCallback<PageChanged>(OnPageChanged);
 
             EventManager instance = EventManager.Instance;
-            instance.signalEventLoadingUpdate.Listen(OnEventLoadingUpdate);
+            Signal.Subscribe<EventLoadingUpdate>(OnEventLoadingUpdate);
 
             // The loads are started and not awaited. SetUpTabs instantiates these prefabs later,
             // so it depends on them having finished by then.
             Task.WhenAll(
-                AssetManager.instance.LoadManyFromLabel<EventTickets>("Event", "Prefabs/Event/EventTickets"),
-                AssetManager.instance.LoadManyFromLabel<EventScore>("Event", "Prefabs/Event/EventScore"),
-                AssetManager.instance.LoadManyFromLabel<EventGifts>("Event", "Prefabs/Event/EventGifts"),
-                AssetManager.instance.LoadManyFromLabel<EventLeaderboard>("Event", "Prefabs/Event/EventLeaderboard"),
-                AssetManager.instance.LoadManyFromLabel<UIView>("UI", "Prefabs/Event/Page/EventInfoUI"));
+                AssetManager.Instance.LoadManyFromLabel<UIEventTickets>("Event", "Prefabs/Event/EventTickets"),
+                AssetManager.Instance.LoadManyFromLabel<UIEventTicketAndRankResults>("Event", "Prefabs/Event/EventScore"),
+                AssetManager.Instance.LoadManyFromLabel<UIDonateEvent>("Event", "Prefabs/Event/EventGifts"),
+                AssetManager.Instance.LoadManyFromLabel<UIEventLeaderboard>("Event", "Prefabs/Event/EventLeaderboard"),
+                AssetManager.Instance.LoadManyFromLabel<UIView>("UI", "Prefabs/Event/Page/EventInfoUI"));
         }
 
         protected override void OnDispose()
         {
             EventManager instance = EventManager.Instance;
-            instance.signalEventLoadingUpdate.Remove(OnEventLoadingUpdate);
+            Signal.Unsubscribe<EventLoadingUpdate>(OnEventLoadingUpdate);
 
             // Each Release here pairs with a label load in Bind; adding a page type means adding
             // both.
-            AssetManager.instance.ReleaseAll<EventTickets>();
-            AssetManager.instance.ReleaseAll<EventScore>();
-            AssetManager.instance.ReleaseAll<EventGifts>();
-            AssetManager.instance.ReleaseAll<EventLeaderboard>();
-            AssetManager.instance.ReleaseAll<UIView>();
+            AssetManager.Instance.ReleaseAll<UIEventTickets>();
+            AssetManager.Instance.ReleaseAll<UIEventTicketAndRankResults>();
+            AssetManager.Instance.ReleaseAll<UIDonateEvent>();
+            AssetManager.Instance.ReleaseAll<UIEventLeaderboard>();
+            AssetManager.Instance.ReleaseAll<UIView>();
 
             base.OnDispose();
         }
@@ -114,7 +115,7 @@ namespace Highrise.UI
 
         private void Setup()
         {
-            this.BindAsync(async ctx =>
+            RunAsync(async ctx =>
             {
                 // Header
                 EventManager instance = EventManager.instance;
@@ -135,7 +136,7 @@ namespace Highrise.UI
 
                 // This adds a new press handler on every Setup call. Repeated loading updates
                 // therefore stack handlers on the same button.
-                _goToEventRoomButton.AddManipulator(new ButtonPressManipulator(() => GoToEventRoom(EventManager.instance.currentEvent.EventRoomAddress)));
+                _goToEventRoomButton.AddManipulator(new TapManipulator(() => GoToEventRoom(EventManager.instance.currentEvent.EventRoomAddress)));
                 // The DidShow and DidHide subscription is also added on each call, so handlers
                 // pile up on a reused drawer.
                 SetUpDrawer();
@@ -231,10 +232,10 @@ namespace Highrise.UI
             AddTab(3, EventStrings.instance.tabLeaderboard);
             
             _pages = new UIView[4];
-            _pages[0] = AssetManager.instance.Instantiate<EventTickets>();
-            _pages[1] = AssetManager.instance.Instantiate<EventGifts>();
-            _pages[2] = AssetManager.instance.Instantiate<EventScore>();
-            _pages[3] = AssetManager.instance.Instantiate<EventLeaderboard>();
+            _pages[0] = AssetManager.Instance.Instantiate<UIEventTickets>();
+            _pages[1] = AssetManager.Instance.Instantiate<UIDonateEvent>();
+            _pages[2] = AssetManager.Instance.Instantiate<UIEventTicketAndRankResults>();
+            _pages[3] = AssetManager.Instance.Instantiate<UIEventLeaderboard>();
         }
 
         private void AddTab(int index, LocalizedString text)
@@ -257,7 +258,7 @@ namespace Highrise.UI
         
         private void OnTabPress(int index)
         {
-            this._pageView.SelectPage(index);
+            this._pageView.SetPage(index);
         }
 
         private void SelectTab(int selectedIndex)
@@ -270,7 +271,7 @@ namespace Highrise.UI
 
         private void OnClosePress()
         {
-            HapticsManager.instance.Play(GameHaptics.UIButton);
+            Highrise.App.HapticService.Play(HapticAsset.ButtonClick);
         }
 
         private void OnPageChanged(PageChanged evt)
@@ -279,23 +280,23 @@ namespace Highrise.UI
             // updates in either case.
             if (EventManager.Instance.state != EventState.Ended)
             {
-                switch (evt.pageIndex)
+                switch (evt.NewPage)
                 {
                     case 0:
-                        LuaService.instance.LogEventPageSwitch("event_ticket_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_ticket_screen");
                         break;
                     case 1:
-                        LuaService.instance.LogEventPageSwitch("event_gift_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_gift_screen");
                         break;
                     case 2:
-                        LuaService.instance.LogEventPageSwitch("event_score_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_score_screen");
                         break;
                     case 3:
-                        LuaService.instance.LogEventPageSwitch("event_leaderboard_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_leaderboard_screen");
                         break;
                 }
             }
-            SelectTab(evt.pageIndex);
+            SelectTab(evt.NewPage);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIEventInfo, VisualElement.UxmlTraits>
@@ -325,7 +326,7 @@ namespace Highrise.UI
         {
             base.Bind();
             this.BindAll();
-            this.BindAsync(async ctx =>
+            RunAsync(async ctx =>
             {
                 Highrise.Event.Event activeEvent = EventManager.instance.currentEvent;
                 int themeIndex = activeEvent.EventTheme;
@@ -428,7 +429,7 @@ namespace Highrise.UI
             {
                 // int.Parse throws if the crew school is not numeric. For tiers that are not yet
                 // filled, this also runs when school is null.
-                var firstNode = AssetManager.instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), "Event/EventRank1");
+                var firstNode = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), "Event/EventRank1");
                 firstNode.AddToClassList(firstNode.uss.event_ranking_success);
                 firstNode.dataIntent.id = "bot";
                 firstNode.dataIntent.tint = ColorPalette.instance.green2;
@@ -446,7 +447,7 @@ namespace Highrise.UI
                     continue;
                 }
 
-                var node = AssetManager.instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), $"Event/EventRank{tierRank.index + 1}");
+                var node = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), $"Event/EventRank{tierRank.index + 1}");
                 node.AddToClassList(node.uss.event_ranking_error);
                 node.dataIntent.id = "bot";
                 node.dataIntent.tint = ColorPalette.instance.red2;
@@ -501,7 +502,7 @@ namespace Highrise.UI
             }
 
             var eventCrewChest =
-                AssetManager.instance.Instantiate<EventCrewChest>(
+                AssetManager.Instance.Instantiate<EventCrewChest>(
                     int.Parse(EventEventManager.instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.currentEvent.EventTheme + 1}");
             eventCrewChest.Setup();
             eventCrewChest.bgImage.AddToClassList(UssEventOverview + "-crew-chest" + UssSuffix.Background);
@@ -517,7 +518,7 @@ namespace Highrise.UI
 
             // Loads the hint prefabs for this theme, keeps those matching the current event, and
             // inserts the one of the given type at the front. First throws if none matches.
-            AssetManager.instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
+            AssetManager.Instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
                     int.Parse(EventEventManager.instance.MyCrewSchool),
                     EventManager.Instance.currentEvent.ActiveEventId, EventManager.Instance.currentEvent.Tabs, font: UIStyleBook.instance.font,
                     $"Event/EventHint{EventManager.Instance.currentEvent.EventTheme + 1}")

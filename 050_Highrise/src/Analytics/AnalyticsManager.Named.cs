@@ -10,6 +10,12 @@ namespace Highrise.Analytics
 		{
 			Log(new NamedAnalyticsEvent(name, properties));
 		}
+
+		/// <summary>Logs that an event's view turned to the named page.</summary>
+		public void LogEventPageSwitch(string page)
+		{
+			TrackEvent("event_page_switch", new Dictionary<string, string> { ["page"] = page });
+		}
 	}
 
 	/// <summary>An analytics event given by name and text properties (none when null).</summary>

@@ -40,6 +40,16 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// The page count used while the provider gives none of its own (see PageCount).
+        /// </summary>
+        private int _pageCount;
+
+        public void SetPageCount(int count)
+        {
+            _pageCount = count;
+        }
+
+        /// <summary>
         /// The page whose PageIndex is index. A page not made yet is made by the provider when the
         /// index is in range, sized to the view and put in the container; otherwise null.
         /// </summary>

@@ -100,9 +100,9 @@ namespace Highrise.UI
         /// </summary>
         public UIView Page => GetPage(GetActualPageIndex(_pageIndex));
         /// <summary>
-        /// Zero when there is no provider, which turns the clamps to 0..-1 elsewhere.
+        /// The provider's count, else the one SetPageCount gave (zero turns the clamps to 0..-1 elsewhere).
         /// </summary>
-        public int PageCount => Provider?.GetPageCount() ?? 0;
+        public int PageCount => Provider?.GetPageCount() is > 0 and var count ? count : _pageCount;
         public UIPageViewProvider Provider
         {
             get => _provider;
