@@ -28,5 +28,13 @@ namespace Highrise.UI
             // The span text is derived from both the start and end times.
             _eventTimespan.Text = startsAt.ToRelativeTime(endsAt);
         }
+
+        /// <summary>
+        /// The timer label counts the span from one time to the other.
+        /// </summary>
+        public void SetTimerPanel(DateTime from, DateTime to)
+        {
+            _timer.Text = from.ToRelativeTime(to);
+        }
     }
 }

@@ -118,25 +118,25 @@ namespace Highrise.UI
             RunAsync(async ctx =>
             {
                 // Header
-                EventManager instance = EventManager.instance;
-                Highrise.Event.Event currentEvent = instance.currentEvent;
+                EventManager instance = EventManager.Instance;
+                Highrise.Event.Event currentEvent = instance.ActiveEvent;
                 // While the event runs, the timer counts from start to end. Once it has ended, it
                 // counts from the end to the last day to claim rewards.
                 if (instance.state != EventState.Ended)
                 {
-                    _banner.SetTimerPanel(currentEvent.Start, currentEvent.End);
+                    _banner.SetTimerPanel(currentEvent.StartsAt, currentEvent.EndsAt);
                 }
                 else
                 {
-                    _banner.SetTimerPanel(currentEvent.End, currentEvent.LastDayToClaimRewards);
+                    _banner.SetTimerPanel(currentEvent.EndsAt, currentEvent.LastDayToClaimRewards);
                 }
 
-                DrawerManager.instance.hideHud = true;
+                Game.Instance.HideRoomUI(RoomUIChangeMode.Default);
                 SetUpTabs();
 
                 // This adds a new press handler on every Setup call. Repeated loading updates
                 // therefore stack handlers on the same button.
-                _goToEventRoomButton.AddManipulator(new TapManipulator(() => GoToEventRoom(EventManager.instance.currentEvent.EventRoomAddress)));
+                _goToEventRoomButton.AddManipulator(new TapManipulator(() => GoToEventRoom(EventManager.Instance.ActiveEvent.EventRoomAddress)));
                 // The DidShow and DidHide subscription is also added on each call, so handlers
                 // pile up on a reused drawer.
                 SetUpDrawer();
@@ -148,14 +148,14 @@ namespace Highrise.UI
             // The room theme follows the event type. A tropic event takes its colour from the
             // current weekly meta event, and any unlisted type falls back to theme 0.
             int themeIndex = 0;
-            switch (EventManager.Instance.currentEvent.EventType)
+            switch (EventManager.Instance.ActiveEvent.Type)
             {
                 case fbs.events.AnyEvent.TowerDefenseEvent:
                     themeIndex = UIStyleBook.instance.eventGreenThemeIndex;
                     break;
                 case fbs.events.AnyEvent.TropicEvent:
                     var weeklyMetaEvent = EventManager.Instance.currentWeeklyMetaEvent;
-                    switch (weeklyMetaEvent.EventType)
+                    switch (weeklyMetaEvent.Type)
                     {
                         case fbs.events.AnyEvent.TowerDefenseEvent:
                             themeIndex = UIStyleBook.instance.eventGreenThemeIndex;
@@ -181,17 +181,15 @@ namespace Highrise.UI
                     themeIndex = 0;
                     break;
             }
-            // Replaces the whole navigation stack with the loading screen, so this drawer is
-            // discarded rather than left underneath.
-            UINavigationManager.instance.ReplaceAll<UILoading>(x => x.Setup(address, themeIndex));
+            // The room manager shows the loading screen while the event room is joined.
+            _ = RoomManager.Instance.JoinRoomAsync(address);
         }
 
         private void SetUpWallet()
         {
-            // The currency key comes from the localization lookup on the ticket's currency type
-            // and is then used to find the player's balance.
-            string message = LocalizationManager.Instance.GetLocalizedStringForGem(EventManager.Instance.currentTicket.CurrencyType);
-            _eventWallet.Balance = Player.instance.ItemCollections.GetCurrency(message).Balance;
+            // The wallet shows the event's own currency, named by the event.
+            string message = EventManager.Instance.ActiveEventId;
+            _eventWallet.AddCurrency(fbs.item.CurrencyType.Event, message);
         }
 
         private void SetUpDrawer()
@@ -328,12 +326,12 @@ namespace Highrise.UI
             this.BindAll();
             RunAsync(async ctx =>
             {
-                Highrise.Event.Event activeEvent = EventManager.instance.currentEvent;
+                Highrise.Event.Event activeEvent = EventManager.Instance.ActiveEvent;
                 int themeIndex = activeEvent.EventTheme;
                 // The tier ranks are awaited before the participation rank, and both are needed
                 // before any node is built.
                 LocalEventRanks localRanks = await GetRanks(ctx, activeEvent.ActiveEventId, themeIndex);
-                TierRank rank = await EventManager.instance.GetParticipationRank(activeEvent.ActiveEventId);
+                TierRank rank = await EventManager.Instance.GetParticipationRank(activeEvent.ActiveEventId);
                 Setup(activeEvent, localRanks, rank);
             });
         }
@@ -375,7 +373,7 @@ namespace Highrise.UI
 
         private void SetupRanks(Highrise.Event.Event activeEvent, LocalEventRanks localRanks, Highrise.Event.TierRank participationRank)
         {
-            var school = EventEventManager.instance.MyCrewSchool;
+            var school = EventEventManager.Instance.MyCrewSchool;
             var repository = localRanks.Repository;
             var view = _scrollView.Content;
             var rank = repository;
@@ -503,7 +501,7 @@ namespace Highrise.UI
 
             var eventCrewChest =
                 AssetManager.Instance.Instantiate<EventCrewChest>(
-                    int.Parse(EventEventManager.instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.currentEvent.EventTheme + 1}");
+                    int.Parse(EventEventManager.Instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.ActiveEvent.EventTheme + 1}");
             eventCrewChest.Setup();
             eventCrewChest.bgImage.AddToClassList(UssEventOverview + "-crew-chest" + UssSuffix.Background);
             view.Insert(0, eventCrewChest);
@@ -513,15 +511,15 @@ namespace Highrise.UI
         {
             bool query(UIRankableEvent x)
             {
-                return x.Classify(EventManager.Instance.currentEvent);
+                return x.Classify(EventManager.Instance.ActiveEvent);
             }
 
             // Loads the hint prefabs for this theme, keeps those matching the current event, and
             // inserts the one of the given type at the front. First throws if none matches.
             AssetManager.Instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
-                    int.Parse(EventEventManager.instance.MyCrewSchool),
-                    EventManager.Instance.currentEvent.ActiveEventId, EventManager.Instance.currentEvent.Tabs, font: UIStyleBook.instance.font,
-                    $"Event/EventHint{EventManager.Instance.currentEvent.EventTheme + 1}")
+                    int.Parse(EventEventManager.Instance.MyCrewSchool),
+                    EventManager.Instance.ActiveEvent.ActiveEventId, EventManager.Instance.ActiveEvent.Tabs, font: UIStyleBook.instance.font,
+                    $"Event/EventHint{EventManager.Instance.ActiveEvent.EventTheme + 1}")
                 .Then(result => result.Where(query))
                 .Then(result => result.First(x => x.eventType == eventType))
                 .Then(tabComponent => _scrollView.Add(0, tabComponent, UssEventOverview + UssSuffix.RankedEvent));

@@ -9,5 +9,12 @@ namespace Highrise.UI
 
         /// <summary>The visible window the items scroll through (the content viewport).</summary>
         public VisualElement viewport => contentViewport;
+
+        /// <summary>Adds an item to the scrolled items with the given class.</summary>
+        public void Add(VisualElement item, string className)
+        {
+            item.AddToClassList(className);
+            Add(item);
+        }
     }
 }

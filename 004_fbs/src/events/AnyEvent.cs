@@ -25,5 +25,10 @@ namespace fbs.events
 		LuckyGachaEvent = 7,
 		PvPEvent = 8,
 		TournamentEvent = 9,
+		TowerDefenseEvent = 10,
+		TropicEvent = 11,
+		PartyEvent = 12,
+		HockeyEvent = 13,
+		DuetEvent = 14,
 	}
 }

@@ -83,6 +83,16 @@ namespace Highrise.Event
         /// </summary>
         public bool IsIndividual => string.IsNullOrEmpty(RoomCodename) && string.IsNullOrEmpty(WorldId);
 
+        /// <summary>
+        /// The last day its rewards can be claimed: the protocol gives none later than its end.
+        /// </summary>
+        public DateTime LastDayToClaimRewards => EndsAt;
+
+        /// <summary>
+        /// The event's room by its code name; null for an event without one.
+        /// </summary>
+        public RoomAddress EventRoomAddress => string.IsNullOrEmpty(RoomCodename) ? null : new RoomAddress(RoomAddressType.CodeName, RoomCodename);
+
         public Event(fbs.events.Event fbs)
         {
             var now = DateTime.UtcNow;

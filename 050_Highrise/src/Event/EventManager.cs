@@ -111,6 +111,15 @@ namespace Highrise.Event
 
         public bool IsEventActive => ActiveEvent is { IsActive: true };
 
+        /// <summary>Ended once the active event's end has passed; running before.</summary>
+        public EventState state => ActiveEvent != null && ActiveEvent.EndsAt <= DateTime.UtcNow ? EventState.Ended : EventState.Running;
+
+        /// <summary>Whether the user holds tickets in the active event (its info's count).</summary>
+        public bool hasTicket => ActiveEventInfo?.CurrentTickets > 0;
+
+        /// <summary>The week's meta event: the server runs one event at a time, the active one.</summary>
+        public Event currentWeeklyMetaEvent => ActiveEvent;
+
         /// <summary>
         /// Replaces the active event and picks a controller for its type. A null event or null Data
         /// clears both the cached info and the controller, so later lookups see "no event".
