@@ -227,6 +227,19 @@ namespace Highrise.UI
         public virtual VisualElement ItemMentionsContainer => null;
         public virtual IRoomContainer RoomContainer => null;
         public virtual VisualElement EventUIContainer => null;
+
+        private BottomSheetContainer _bottomSheetContainer;
+
+        /// <summary>The screen's bottom sheets, laid over it when first asked for.</summary>
+        public BottomSheetContainer BottomSheetContainer
+        {
+            get
+            {
+                if (_bottomSheetContainer == null)
+                    Add(_bottomSheetContainer = new BottomSheetContainer());
+                return _bottomSheetContainer;
+            }
+        }
         public virtual VisualElement EventPopupContainer => null;
 
         public virtual VisualElement CoachMarkContainer => null;

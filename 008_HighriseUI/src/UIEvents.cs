@@ -202,16 +202,16 @@ namespace Highrise.UI
                 // is shown, so the event info always has a drawer to live in.
                 drawer = bottomSheet.HideCurrentDrawer().ShowDrawer<UIBottomDrawer>();
             }
-            drawer.statesChanged += change =>
+            drawer.OnStateChange += change =>
             {
                 switch (change)
                 {
-                    case UIBottomDrawer.DrawerStateChange.DidHide:
+                    case { NewState: UIBottomDrawer.DrawerState.Collapsed }:
                         // Hiding the drawer pops this view, which keeps the navigation stack in
                         // step with the drawer.
-                        base.pageContainer.Pop();
+                        UIManager.PopView();
                         break;
-                    case UIBottomDrawer.DrawerStateChange.DidShow:
+                    case { OldState: UIBottomDrawer.DrawerState.Collapsed }:
                         // The wallet is refreshed each time the drawer shows, so the balance stays
                         // current across repeated openings.
                         SetUpWallet();

@@ -9,6 +9,9 @@ namespace Highrise.UI
 		/// <summary>The room filters' navigation (made when first asked for).</summary>
 		public RoomFilterNavigationView RoomFilterNavigationView => _roomFilterNavigationView ??= UIView.Instantiate<RoomFilterNavigationView>();
 
+		/// <summary>The HUD's layout: the game screen.</summary>
+		public Game HudLayout => Game.Instance;
+
 		/// <summary>Marks the room filters' rooms button active or not.</summary>
 		public void UpdateRoomsFilterButtonState(bool active) => RoomFilterNavigationView.EnableInClassList(UssActive, active);
 
