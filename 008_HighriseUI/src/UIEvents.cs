@@ -317,7 +317,7 @@ namespace Highrise.UI
 
         public static UIEventOverview Instantiate()
         {
-            return UINavigationManager.instance.Push<UIEventOverview>();
+            return UIManager.PushScreen<UIEventOverview>(nameof(UIEventOverview), null);
         }
 
         protected override void Bind()
@@ -367,7 +367,7 @@ namespace Highrise.UI
             // crew chest is inserted at index 0 of the content, so they end up in front of the
             // rank nodes.
             SetupRanks(activeEvent, localRanks, rank);
-            SetupEventHint(activeEvent.EventType);
+            SetupEventHint(activeEvent.Type);
             SetupCrewChest();
         }
 

@@ -22,7 +22,7 @@ namespace Highrise.UI
     /// Event head that drives the vertical head's energy text: a bar while the wallet level is
     /// above zero, a recharge countdown otherwise.
     /// </summary>
-    public class UIExpandedEventHudHead : UIView
+    public class UIExpandedEventHudHead : UIExpandedHudHead
     {
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIExpandedEventHudHead, VisualElement.UxmlTraits>
@@ -64,7 +64,7 @@ namespace Highrise.UI
 
         private void OpenEventInfo()
         {
-            var eventInfo = new EventInfo(Game.Instance.Room.currentEvent.location);
+            var eventInfo = new EventInfo(Game.Room.currentEvent.location);
             Game.Instance.PushView(eventInfo);
         }
         
