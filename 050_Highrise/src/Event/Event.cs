@@ -30,6 +30,8 @@ namespace Highrise.Event
 
         public bool IsActive => StartsAt <= DateTime.UtcNow && DateTime.UtcNow < EndsAt;
 
+        public bool IsFinished => EndsAt <= DateTime.UtcNow;
+
         public string RoomCodename { get; }
 
         public string WorldId { get; }

@@ -34,9 +34,17 @@ namespace Highrise.Event
             LuckyTokens = fbs.LuckyTokens;
         }
 
+        /// <summary>When the wallet last changed: made, or its energy updated.</summary>
+        public System.DateTime LastUpdated { get; private set; } = System.DateTime.Now;
+
+        /// <summary>Raised when the wallet's energy is updated.</summary>
+        public event System.Action affected;
+
         public EventWallet UpdateEnergy(Energy energy)
         {
             Energy = energy;
+            LastUpdated = System.DateTime.Now;
+            affected?.Invoke();
             // Returns this instance so the call can be chained.
             return this;
         }

@@ -15,6 +15,7 @@ using Task = System.Threading.Tasks.Task;
 using EventInfo = Highrise.Event.EventInfo;
 using Object = UnityEngine.Object;
 using Date = System.DateTime;
+using Locales = Highrise.UI.Locale;
 
 namespace Highrise.UI
 {
@@ -96,7 +97,7 @@ namespace Highrise.UI
             
             // Wallet is set before Setup so the countdown end time exists before the vertical
             // timer starts ticking.
-            SetupWallet(Currencies.Instance.eventWallet.GetWallet(room.currentEvent.seasonIdentifier));
+            SetupWallet(room.currentEvent.EventWallet);
             Setup(room.currentEvent);
             
             StartVerticalTimer();
@@ -120,12 +121,12 @@ namespace Highrise.UI
 
         private void OnEventWalletUpdated(Highrise.Signals.EventWalletUpdated signal)
         {
-            Refresh(signal.CurrentRoom);
+            Refresh(Game.Room);
         }
         
         private void OnEventUpdatedEvent(ServerMessage<EventUpdatedEvent> signal)
         {
-            Refresh(signal.CurrentRoom);    
+            Refresh(Game.Room);    
         }
 
         #endregion
@@ -179,7 +180,7 @@ namespace Highrise.UI
                     
                     // The state field limits label writes to state changes; the countdown digits
                     // are written by OnVerticalTick.
-                    if (eventWallet.level > 0)
+                    if (eventWallet.EnergyCount > 0)
                     {
                         if (_additionalTextState != VerticalAdditionalTextState.EnergyLevel)
                         {
@@ -221,8 +222,8 @@ namespace Highrise.UI
                 GradientColor = customColors == null ? (Color?) null : customColors.Item2,
                 CompetitionFrameColor =  customColors == null ? (Color?) null : customColors.Item2,
                 Gradient =  customColors == null ? (string) null : customColors.gradient,
-                Thumbnail = data.imageUrl,
-                Title = customColors?.title ?? data.title,
+                Thumbnail = data.HudImageUrl,
+                Title = customColors?.title ?? data.Title,
                 AdditionalIcon = data.currency.id,
                 AdditionalText = "some text",
                 Type = AbstractWidgetType.EventInfo,
@@ -319,7 +320,7 @@ namespace Highrise.UI
 
         private VerticalAdditionalTextState GetAdditionalTextState()
         {
-            if (_currentWallet != null && _currentWallet.level > 0)
+            if (_currentWallet != null && _currentWallet.EnergyCount > 0)
                 return VerticalAdditionalTextState.EnergyLevel;
 
             return VerticalAdditionalTextState.EnergyRechargeTimeleft;
@@ -343,7 +344,7 @@ namespace Highrise.UI
 
             // Bar count is the currency maximum minus one, e.g. max 5 draws 4 squares, filled up
             // to the level.
-            return GenerateBar((int) eventWallet.level, (int) eventWallet.currency.GetMaxValue(null) - 1);
+            return GenerateBar(eventWallet.EnergyCount, eventWallet.MaxEnergy - 1);
         }
         
         #endregion
