@@ -18,6 +18,8 @@ namespace Highrise.UI
         {
         }
         
+        private const string UssLive = "hud-head--live";
+
         public Action OnTap
         {
             get;
@@ -91,6 +93,24 @@ namespace Highrise.UI
             }
         }
         
+        /// <summary>
+        /// Marks the head live (what it shows is under way) or not; a head that is not live is
+        /// left out of the layout.
+        /// </summary>
+        protected void SetLive(bool live)
+        {
+            EnableInClassList(UssLive, live);
+            this.Display(live);
+        }
+
+        /// <summary>
+        /// What the head shows has finished: its additional text is cleared.
+        /// </summary>
+        protected void OnFinished()
+        {
+            UpdateAdditionalText(null);
+        }
+
         public void UpdateIconClass(string iconClass)
         {
             _icon.SetClass(iconClass, !string.IsNullOrEmpty(iconClass));

@@ -21,6 +21,6 @@ namespace Highrise.UI
         /// <summary>
         /// Puts the element in the layout or leaves it out (its display; as SetDisplay).
         /// </summary>
-        public static void Display(this VisualElement element, bool display) => element.SetDisplay(display);
+        public static void Display(this VisualElement element, bool display = true) => element.SetDisplay(display);
     }
 }
