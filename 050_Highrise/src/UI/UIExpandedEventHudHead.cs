@@ -222,14 +222,14 @@ namespace Highrise.UI
                 GradientColor = customColors == null ? (Color?) null : customColors.Item2,
                 CompetitionFrameColor =  customColors == null ? (Color?) null : customColors.Item2,
                 Gradient =  customColors == null ? (string) null : customColors.gradient,
-                Thumbnail = data.HudImageUrl,
+                ImageUrl = data.HudImageUrl,
                 Title = customColors?.title ?? data.Title,
-                AdditionalIcon = data.currency.id,
+                AdditionalIconUrl = data.currency.id,
                 AdditionalText = "some text",
                 Type = AbstractWidgetType.EventInfo,
-                ID = data.location.itemId,
+                Id = data.location.itemId,
                 Target = "live_chanel",
-                Deeplink = data.deeplink,
+                DeeplinkUrl = data.deeplink,
                 Action = WidgetAction.GoToRoom.ToString()
             };
 

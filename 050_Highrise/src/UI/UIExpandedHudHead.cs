@@ -74,13 +74,13 @@ namespace Highrise.UI
             this.UpdateIconClass(widget.Icon);
             this.UpdateAdditionalText(widget.AdditionalText);
             this.UpdateTitle(widget.Title);
-            this.UpdateThumbnail(widget.Thumbnail);
+            this.UpdateThumbnail(widget.ImageUrl);
             // A missing widget colour falls back to the theme's "uiPrimary" scheme colour.
             this.UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
 
             this.UpdateGradientColor(widget.GradientColor);
 
-            _deeplinkUrl = widget.Deeplink;
+            _deeplinkUrl = widget.DeeplinkUrl;
 
             // Clears any earlier gradient class so reused heads do not keep a previous event's
             // gradient.
@@ -130,12 +130,12 @@ namespace Highrise.UI
         {
             // The "has-image" class follows whether a thumbnail url was given.
             _thumbnailContainer.SetClass("has-image", !string.IsNullOrEmpty(thumbnailUrl));
-            this._thumbnail.SetThumbnail(thumbnailUrl);
+            this._thumbnail.AssetUrl = thumbnailUrl;
         }
 
         public void UpdateBackgroundColor(Color backgroundColor)
         {
-            this.BackgroundColor = backgroundColor;
+            this.style.backgroundColor = backgroundColor;
         }
 
         public void UpdateGradientColor(Color? gradientColor)

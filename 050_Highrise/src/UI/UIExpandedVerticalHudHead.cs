@@ -55,17 +55,17 @@ namespace Highrise.UI
             UpdateIconClass(widget.Icon);
             UpdateAdditionalText(widget.AdditionalText);
             UpdateTitle(widget.Title);
-            UpdateThumbnail(widget.Thumbnail);
+            UpdateThumbnail(widget.ImageUrl);
             UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
             UpdateGradientColor(widget.GradientColor);
 
-            _deeplinkUrl = widget.Deeplink;
+            _deeplinkUrl = widget.DeeplinkUrl;
             
             // The gradient image is optional in the layout, so its absence is tolerated.
             if (this._mainGradient != null) {
                 // Here Gradient is passed as a thumbnail source, unlike the horizontal head's
                 // class name.
-                this._mainGradient.SetThumbnail(widget.Gradient);
+                this._mainGradient.AssetUrl = widget.Gradient;
             }
         }
 
@@ -86,12 +86,12 @@ namespace Highrise.UI
 
         public void UpdateThumbnail(string thumbnailUrl)
         {
-            this._image.SetThumbnail(thumbnailUrl);
+            this._image.AssetUrl = thumbnailUrl;
         }
 
         public void UpdateBackgroundColor(Color backgroundColor)
         {
-            BackgroundColor = backgroundColor;
+            style.backgroundColor = backgroundColor;
         }
 
         public void UpdateGradientColor(Color? gradientColor)
