@@ -20,6 +20,11 @@ namespace Highrise.UI
         /// <summary>
         /// Opens the app's link url; an empty url opens nothing.
         /// </summary>
+        /// <summary>
+        /// Opens the app's link url; where the tap came from does not change what opens.
+        /// </summary>
+        public static void OpenDeeplink(string url, DeepLinkSource source) => OpenDeeplink(url);
+
         public static void OpenDeeplink(string url)
         {
             var path = url != null && url.StartsWith(DeepLink.HIGHRISE_URL_SCHEMA)

@@ -98,6 +98,18 @@ namespace Highrise {
             set { btk = value; }
         }
 
+        /// <summary>
+        /// The class of the icon its head shows.
+        /// </summary>
+        public string Icon { get; set; }
+
+        public string AdditionalText { get; set; }
+
+        /// <summary>
+        /// The gradient its head shows: a class on the horizontal head, an image on the vertical.
+        /// </summary>
+        public string Gradient { get; set; }
+
         protected AbstractWidget() { }
     }
 }

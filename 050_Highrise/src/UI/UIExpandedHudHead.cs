@@ -40,6 +40,7 @@ namespace Highrise.UI
         [Bind] private VisualElement   _thumbnailContainer;
         
         private string _deeplinkUrl;
+        private string _backgroundClass;
 
         #region lifecycle
         
@@ -76,7 +77,7 @@ namespace Highrise.UI
             this.UpdateTitle(widget.Title);
             this.UpdateThumbnail(widget.ImageUrl);
             // A missing widget colour falls back to the theme's "uiPrimary" scheme colour.
-            this.UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
+            this.UpdateBackgroundColor(widget.BackgroundColor.a > 0 ? widget.BackgroundColor : UIStyle.Current["uiPrimary"].color);
 
             this.UpdateGradientColor(widget.GradientColor);
 
@@ -84,12 +85,12 @@ namespace Highrise.UI
 
             // Clears any earlier gradient class so reused heads do not keep a previous event's
             // gradient.
-            BackgroundClass.Remove();
+            RemoveFromClassList(_backgroundClass);
             
             if (!string.IsNullOrEmpty(widget.Gradient)){
                 // Gradient names become classes with the widget prefix; empty names leave no
                 // gradient class.
-                BackgroundClass.Add(WidgetExtension.WidgetPrefix + widget.Gradient);
+                AddToClassList(_backgroundClass = WidgetExtension.WidgetPrefix + widget.Gradient);
             }
         }
         
@@ -152,7 +153,7 @@ namespace Highrise.UI
             // Empty or null deeplinks make the tap do nothing.
             if(string.IsNullOrEmpty(_deeplinkUrl)) return;
             
-            DataManager.Remote.OpenDeeplink(_deeplinkUrl, 
+            NativeClient.OpenDeeplink(_deeplinkUrl, 
                 DeepLinkSource.PageClose);
         }
     }

@@ -56,7 +56,7 @@ namespace Highrise.UI
             UpdateAdditionalText(widget.AdditionalText);
             UpdateTitle(widget.Title);
             UpdateThumbnail(widget.ImageUrl);
-            UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
+            UpdateBackgroundColor(widget.BackgroundColor.a > 0 ? widget.BackgroundColor : UIStyle.Current["uiPrimary"].color);
             UpdateGradientColor(widget.GradientColor);
 
             _deeplinkUrl = widget.DeeplinkUrl;
@@ -104,16 +104,16 @@ namespace Highrise.UI
             // Each element's sheets are cleared and reloaded before the inline colour is set, so
             // only the named variable sheet applies beneath it.
             _titleLabel.styleSheets.Clear();
-            _titleLabel.styleSheets.Add(Style("Variables/HudHead-UserName"));
+            _titleLabel.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserName"));
             _titleLabel.style.color = color;
             
             _additionalIcon.styleSheets.Clear();
-            _additionalIcon.styleSheets.Add(Style("Variables/HudHead-UserAdditionalIcon"));
+            _additionalIcon.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserAdditionalIcon"));
             // The icon uses the background image tint because it is an image, not text.
             _additionalIcon.style.unityBackgroundImageTintColor = new StyleColor(color);
             
             _additionalTextLabel.styleSheets.Clear();
-            _additionalTextLabel.styleSheets.Add(Style("Variables/HudHead-UserAdditionalText"));
+            _additionalTextLabel.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserAdditionalText"));
             _additionalTextLabel.style.color = color;
         }
 
@@ -122,7 +122,7 @@ namespace Highrise.UI
             // Missing deeplink means the tap is ignored.
             if(string.IsNullOrEmpty(_deeplinkUrl)) return;
             
-            DataManager.Remote.OpenDeeplink(_deeplinkUrl, 
+            NativeClient.OpenDeeplink(_deeplinkUrl, 
                 DeepLinkSource.PageClose);
         }
         
