@@ -1,3 +1,4 @@
+using Highrise.Assets;
 using Highrise.Notifications;
 using System;
 using System.Collections.Generic;
@@ -46,7 +47,7 @@ namespace Highrise.UI
         {
             // Always pushed in the drawer layout; SetUpDrawer relies on a bottom drawer being
             // present or creatable.
-            return UINavigationManager.instance.Push<UIEventInfo>(WindowLayout.Drawer);
+            return UIManager.PushScreen<UIEventInfo>(nameof(UIEventInfo), null);
         }
 
         public UIView ViewForPage(int index)
@@ -70,39 +71,39 @@ namespace Highrise.UI
             base.Bind();
             this.BindAll();
 
-            _closeButton.AddManipulator(new ButtonPressManipulator(OnClosePress));
+            _closeButton.AddManipulator(new TapManipulator(OnClosePress));
 
-            _pageView.viewController = this;
+            _pageView.Provider = this;
             // The page count is fixed at 4 and must match the tabs and the _pages array built in
             // SetUpTabs.
             _pageView.SetPageCount(4);
             _pageView.RegisterCallback<PageChanged>(OnPageChanged);
 
             EventManager instance = EventManager.Instance;
-            instance.signalEventLoadingUpdate.Listen(OnEventLoadingUpdate);
+            Signal.Subscribe<EventLoadingUpdate>(OnEventLoadingUpdate);
 
             // The loads are started and not awaited. SetUpTabs instantiates these prefabs later,
             // so it depends on them having finished by then.
             Task.WhenAll(
-                AssetManager.instance.LoadManyFromLabel<EventTickets>("Event", "Prefabs/Event/EventTickets"),
-                AssetManager.instance.LoadManyFromLabel<EventScore>("Event", "Prefabs/Event/EventScore"),
-                AssetManager.instance.LoadManyFromLabel<EventGifts>("Event", "Prefabs/Event/EventGifts"),
-                AssetManager.instance.LoadManyFromLabel<EventLeaderboard>("Event", "Prefabs/Event/EventLeaderboard"),
-                AssetManager.instance.LoadManyFromLabel<UIView>("UI", "Prefabs/Event/Page/EventInfoUI"));
+                AssetManager.Instance.LoadManyFromLabel<UIEventTickets>("Event", "Prefabs/Event/EventTickets"),
+                AssetManager.Instance.LoadManyFromLabel<UIEventTicketAndRankResults>("Event", "Prefabs/Event/EventScore"),
+                AssetManager.Instance.LoadManyFromLabel<UIDonateEvent>("Event", "Prefabs/Event/EventGifts"),
+                AssetManager.Instance.LoadManyFromLabel<UIEventLeaderboard>("Event", "Prefabs/Event/EventLeaderboard"),
+                AssetManager.Instance.LoadManyFromLabel<UIView>("UI", "Prefabs/Event/Page/EventInfoUI"));
         }
 
         protected override void OnDispose()
         {
             EventManager instance = EventManager.Instance;
-            instance.signalEventLoadingUpdate.Remove(OnEventLoadingUpdate);
+            Signal.Unsubscribe<EventLoadingUpdate>(OnEventLoadingUpdate);
 
             // Each Release here pairs with a label load in Bind; adding a page type means adding
             // both.
-            AssetManager.instance.ReleaseAll<EventTickets>();
-            AssetManager.instance.ReleaseAll<EventScore>();
-            AssetManager.instance.ReleaseAll<EventGifts>();
-            AssetManager.instance.ReleaseAll<EventLeaderboard>();
-            AssetManager.instance.ReleaseAll<UIView>();
+            AssetManager.Instance.ReleaseAll<UIEventTickets>();
+            AssetManager.Instance.ReleaseAll<UIEventTicketAndRankResults>();
+            AssetManager.Instance.ReleaseAll<UIDonateEvent>();
+            AssetManager.Instance.ReleaseAll<UIEventLeaderboard>();
+            AssetManager.Instance.ReleaseAll<UIView>();
 
             base.OnDispose();
         }
@@ -114,28 +115,28 @@ namespace Highrise.UI
 
         private void Setup()
         {
-            this.BindAsync(async ctx =>
+            RunAsync(async ctx =>
             {
                 // Header
-                EventManager instance = EventManager.instance;
-                Highrise.Event.Event currentEvent = instance.currentEvent;
+                EventManager instance = EventManager.Instance;
+                Highrise.Event.Event currentEvent = instance.ActiveEvent;
                 // While the event runs, the timer counts from start to end. Once it has ended, it
                 // counts from the end to the last day to claim rewards.
                 if (instance.state != EventState.Ended)
                 {
-                    _banner.SetTimerPanel(currentEvent.Start, currentEvent.End);
+                    _banner.SetTimerPanel(currentEvent.StartsAt, currentEvent.EndsAt);
                 }
                 else
                 {
-                    _banner.SetTimerPanel(currentEvent.End, currentEvent.LastDayToClaimRewards);
+                    _banner.SetTimerPanel(currentEvent.EndsAt, currentEvent.LastDayToClaimRewards);
                 }
 
-                DrawerManager.instance.hideHud = true;
+                Game.Instance.HideRoomUI(RoomUIChangeMode.Default);
                 SetUpTabs();
 
                 // This adds a new press handler on every Setup call. Repeated loading updates
                 // therefore stack handlers on the same button.
-                _goToEventRoomButton.AddManipulator(new ButtonPressManipulator(() => GoToEventRoom(EventManager.instance.currentEvent.EventRoomAddress)));
+                _goToEventRoomButton.AddManipulator(new TapManipulator(() => GoToEventRoom(EventManager.Instance.ActiveEvent.EventRoomAddress)));
                 // The DidShow and DidHide subscription is also added on each call, so handlers
                 // pile up on a reused drawer.
                 SetUpDrawer();
@@ -147,14 +148,14 @@ namespace Highrise.UI
             // The room theme follows the event type. A tropic event takes its colour from the
             // current weekly meta event, and any unlisted type falls back to theme 0.
             int themeIndex = 0;
-            switch (EventManager.Instance.currentEvent.EventType)
+            switch (EventManager.Instance.ActiveEvent.Type)
             {
                 case fbs.events.AnyEvent.TowerDefenseEvent:
                     themeIndex = UIStyleBook.instance.eventGreenThemeIndex;
                     break;
                 case fbs.events.AnyEvent.TropicEvent:
                     var weeklyMetaEvent = EventManager.Instance.currentWeeklyMetaEvent;
-                    switch (weeklyMetaEvent.EventType)
+                    switch (weeklyMetaEvent.Type)
                     {
                         case fbs.events.AnyEvent.TowerDefenseEvent:
                             themeIndex = UIStyleBook.instance.eventGreenThemeIndex;
@@ -180,17 +181,15 @@ namespace Highrise.UI
                     themeIndex = 0;
                     break;
             }
-            // Replaces the whole navigation stack with the loading screen, so this drawer is
-            // discarded rather than left underneath.
-            UINavigationManager.instance.ReplaceAll<UILoading>(x => x.Setup(address, themeIndex));
+            // The room manager shows the loading screen while the event room is joined.
+            _ = RoomManager.Instance.JoinRoomAsync(address);
         }
 
         private void SetUpWallet()
         {
-            // The currency key comes from the localization lookup on the ticket's currency type
-            // and is then used to find the player's balance.
-            string message = LocalizationManager.Instance.GetLocalizedStringForGem(EventManager.Instance.currentTicket.CurrencyType);
-            _eventWallet.Balance = Player.instance.ItemCollections.GetCurrency(message).Balance;
+            // The wallet shows the event's own currency, named by the event.
+            string message = EventManager.Instance.ActiveEventId;
+            _eventWallet.AddCurrency(fbs.item.CurrencyType.Event, message);
         }
 
         private void SetUpDrawer()
@@ -203,16 +202,16 @@ namespace Highrise.UI
                 // is shown, so the event info always has a drawer to live in.
                 drawer = bottomSheet.HideCurrentDrawer().ShowDrawer<UIBottomDrawer>();
             }
-            drawer.statesChanged += change =>
+            drawer.OnStateChange += change =>
             {
                 switch (change)
                 {
-                    case UIBottomDrawer.DrawerStateChange.DidHide:
+                    case { NewState: UIBottomDrawer.DrawerState.Collapsed }:
                         // Hiding the drawer pops this view, which keeps the navigation stack in
                         // step with the drawer.
-                        base.pageContainer.Pop();
+                        UIManager.PopView();
                         break;
-                    case UIBottomDrawer.DrawerStateChange.DidShow:
+                    case { OldState: UIBottomDrawer.DrawerState.Collapsed }:
                         // The wallet is refreshed each time the drawer shows, so the balance stays
                         // current across repeated openings.
                         SetUpWallet();
@@ -231,10 +230,10 @@ namespace Highrise.UI
             AddTab(3, EventStrings.instance.tabLeaderboard);
             
             _pages = new UIView[4];
-            _pages[0] = AssetManager.instance.Instantiate<EventTickets>();
-            _pages[1] = AssetManager.instance.Instantiate<EventGifts>();
-            _pages[2] = AssetManager.instance.Instantiate<EventScore>();
-            _pages[3] = AssetManager.instance.Instantiate<EventLeaderboard>();
+            _pages[0] = AssetManager.Instance.Instantiate<UIEventTickets>();
+            _pages[1] = AssetManager.Instance.Instantiate<UIDonateEvent>();
+            _pages[2] = AssetManager.Instance.Instantiate<UIEventTicketAndRankResults>();
+            _pages[3] = AssetManager.Instance.Instantiate<UIEventLeaderboard>();
         }
 
         private void AddTab(int index, LocalizedString text)
@@ -257,7 +256,7 @@ namespace Highrise.UI
         
         private void OnTabPress(int index)
         {
-            this._pageView.SelectPage(index);
+            this._pageView.SetPage(index);
         }
 
         private void SelectTab(int selectedIndex)
@@ -270,7 +269,7 @@ namespace Highrise.UI
 
         private void OnClosePress()
         {
-            HapticsManager.instance.Play(GameHaptics.UIButton);
+            Highrise.App.HapticService.Play(HapticAsset.ButtonClick);
         }
 
         private void OnPageChanged(PageChanged evt)
@@ -279,23 +278,23 @@ namespace Highrise.UI
             // updates in either case.
             if (EventManager.Instance.state != EventState.Ended)
             {
-                switch (evt.pageIndex)
+                switch (evt.NewPage)
                 {
                     case 0:
-                        LuaService.instance.LogEventPageSwitch("event_ticket_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_ticket_screen");
                         break;
                     case 1:
-                        LuaService.instance.LogEventPageSwitch("event_gift_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_gift_screen");
                         break;
                     case 2:
-                        LuaService.instance.LogEventPageSwitch("event_score_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_score_screen");
                         break;
                     case 3:
-                        LuaService.instance.LogEventPageSwitch("event_leaderboard_screen");
+                        Highrise.Analytics.AnalyticsManager.Instance.LogEventPageSwitch("event_leaderboard_screen");
                         break;
                 }
             }
-            SelectTab(evt.pageIndex);
+            SelectTab(evt.NewPage);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIEventInfo, VisualElement.UxmlTraits>
@@ -318,21 +317,21 @@ namespace Highrise.UI
 
         public static UIEventOverview Instantiate()
         {
-            return UINavigationManager.instance.Push<UIEventOverview>();
+            return UIManager.PushScreen<UIEventOverview>(nameof(UIEventOverview), null);
         }
 
         protected override void Bind()
         {
             base.Bind();
             this.BindAll();
-            this.BindAsync(async ctx =>
+            RunAsync(async ctx =>
             {
-                Highrise.Event.Event activeEvent = EventManager.instance.currentEvent;
+                Highrise.Event.Event activeEvent = EventManager.Instance.ActiveEvent;
                 int themeIndex = activeEvent.EventTheme;
                 // The tier ranks are awaited before the participation rank, and both are needed
                 // before any node is built.
                 LocalEventRanks localRanks = await GetRanks(ctx, activeEvent.ActiveEventId, themeIndex);
-                TierRank rank = await EventManager.instance.GetParticipationRank(activeEvent.ActiveEventId);
+                TierRank rank = await EventManager.Instance.GetParticipationRank(activeEvent.ActiveEventId);
                 Setup(activeEvent, localRanks, rank);
             });
         }
@@ -368,13 +367,13 @@ namespace Highrise.UI
             // crew chest is inserted at index 0 of the content, so they end up in front of the
             // rank nodes.
             SetupRanks(activeEvent, localRanks, rank);
-            SetupEventHint(activeEvent.EventType);
+            SetupEventHint(activeEvent.Type);
             SetupCrewChest();
         }
 
         private void SetupRanks(Highrise.Event.Event activeEvent, LocalEventRanks localRanks, Highrise.Event.TierRank participationRank)
         {
-            var school = EventEventManager.instance.MyCrewSchool;
+            var school = EventEventManager.Instance.MyCrewSchool;
             var repository = localRanks.Repository;
             var view = _scrollView.Content;
             var rank = repository;
@@ -428,7 +427,7 @@ namespace Highrise.UI
             {
                 // int.Parse throws if the crew school is not numeric. For tiers that are not yet
                 // filled, this also runs when school is null.
-                var firstNode = AssetManager.instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), "Event/EventRank1");
+                var firstNode = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), "Event/EventRank1");
                 firstNode.AddToClassList(firstNode.uss.event_ranking_success);
                 firstNode.dataIntent.id = "bot";
                 firstNode.dataIntent.tint = ColorPalette.instance.green2;
@@ -446,7 +445,7 @@ namespace Highrise.UI
                     continue;
                 }
 
-                var node = AssetManager.instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), $"Event/EventRank{tierRank.index + 1}");
+                var node = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), $"Event/EventRank{tierRank.index + 1}");
                 node.AddToClassList(node.uss.event_ranking_error);
                 node.dataIntent.id = "bot";
                 node.dataIntent.tint = ColorPalette.instance.red2;
@@ -501,8 +500,8 @@ namespace Highrise.UI
             }
 
             var eventCrewChest =
-                AssetManager.instance.Instantiate<EventCrewChest>(
-                    int.Parse(EventEventManager.instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.currentEvent.EventTheme + 1}");
+                AssetManager.Instance.Instantiate<EventCrewChest>(
+                    int.Parse(EventEventManager.Instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.ActiveEvent.EventTheme + 1}");
             eventCrewChest.Setup();
             eventCrewChest.bgImage.AddToClassList(UssEventOverview + "-crew-chest" + UssSuffix.Background);
             view.Insert(0, eventCrewChest);
@@ -512,15 +511,15 @@ namespace Highrise.UI
         {
             bool query(UIRankableEvent x)
             {
-                return x.Classify(EventManager.Instance.currentEvent);
+                return x.Classify(EventManager.Instance.ActiveEvent);
             }
 
             // Loads the hint prefabs for this theme, keeps those matching the current event, and
             // inserts the one of the given type at the front. First throws if none matches.
-            AssetManager.instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
-                    int.Parse(EventEventManager.instance.MyCrewSchool),
-                    EventManager.Instance.currentEvent.ActiveEventId, EventManager.Instance.currentEvent.Tabs, font: UIStyleBook.instance.font,
-                    $"Event/EventHint{EventManager.Instance.currentEvent.EventTheme + 1}")
+            AssetManager.Instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
+                    int.Parse(EventEventManager.Instance.MyCrewSchool),
+                    EventManager.Instance.ActiveEvent.ActiveEventId, EventManager.Instance.ActiveEvent.Tabs, font: UIStyleBook.instance.font,
+                    $"Event/EventHint{EventManager.Instance.ActiveEvent.EventTheme + 1}")
                 .Then(result => result.Where(query))
                 .Then(result => result.First(x => x.eventType == eventType))
                 .Then(tabComponent => _scrollView.Add(0, tabComponent, UssEventOverview + UssSuffix.RankedEvent));

@@ -30,6 +30,8 @@ namespace Highrise.Event
 
         public bool IsActive => StartsAt <= DateTime.UtcNow && DateTime.UtcNow < EndsAt;
 
+        public bool IsFinished => EndsAt <= DateTime.UtcNow;
+
         public string RoomCodename { get; }
 
         public string WorldId { get; }
@@ -82,6 +84,16 @@ namespace Highrise.Event
         /// Events without a room of their own are played by each user alone.
         /// </summary>
         public bool IsIndividual => string.IsNullOrEmpty(RoomCodename) && string.IsNullOrEmpty(WorldId);
+
+        /// <summary>
+        /// The last day its rewards can be claimed: the protocol gives none later than its end.
+        /// </summary>
+        public DateTime LastDayToClaimRewards => EndsAt;
+
+        /// <summary>
+        /// The event's room by its code name; null for an event without one.
+        /// </summary>
+        public RoomAddress EventRoomAddress => string.IsNullOrEmpty(RoomCodename) ? null : new RoomAddress(RoomAddressType.CodeName, RoomCodename);
 
         public Event(fbs.events.Event fbs)
         {

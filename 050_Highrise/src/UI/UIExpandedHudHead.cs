@@ -18,6 +18,8 @@ namespace Highrise.UI
         {
         }
         
+        private const string UssLive = "hud-head--live";
+
         public Action OnTap
         {
             get;
@@ -38,6 +40,7 @@ namespace Highrise.UI
         [Bind] private VisualElement   _thumbnailContainer;
         
         private string _deeplinkUrl;
+        private string _backgroundClass;
 
         #region lifecycle
         
@@ -72,25 +75,43 @@ namespace Highrise.UI
             this.UpdateIconClass(widget.Icon);
             this.UpdateAdditionalText(widget.AdditionalText);
             this.UpdateTitle(widget.Title);
-            this.UpdateThumbnail(widget.Thumbnail);
+            this.UpdateThumbnail(widget.ImageUrl);
             // A missing widget colour falls back to the theme's "uiPrimary" scheme colour.
-            this.UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
+            this.UpdateBackgroundColor(widget.BackgroundColor.a > 0 ? widget.BackgroundColor : UIStyle.Current["uiPrimary"].color);
 
             this.UpdateGradientColor(widget.GradientColor);
 
-            _deeplinkUrl = widget.Deeplink;
+            _deeplinkUrl = widget.DeeplinkUrl;
 
             // Clears any earlier gradient class so reused heads do not keep a previous event's
             // gradient.
-            BackgroundClass.Remove();
+            RemoveFromClassList(_backgroundClass);
             
             if (!string.IsNullOrEmpty(widget.Gradient)){
                 // Gradient names become classes with the widget prefix; empty names leave no
                 // gradient class.
-                BackgroundClass.Add(WidgetExtension.WidgetPrefix + widget.Gradient);
+                AddToClassList(_backgroundClass = WidgetExtension.WidgetPrefix + widget.Gradient);
             }
         }
         
+        /// <summary>
+        /// Marks the head live (what it shows is under way) or not; a head that is not live is
+        /// left out of the layout.
+        /// </summary>
+        protected void SetLive(bool live)
+        {
+            EnableInClassList(UssLive, live);
+            this.Display(live);
+        }
+
+        /// <summary>
+        /// What the head shows has finished: its additional text is cleared.
+        /// </summary>
+        protected void OnFinished()
+        {
+            UpdateAdditionalText(null);
+        }
+
         public void UpdateIconClass(string iconClass)
         {
             _icon.SetClass(iconClass, !string.IsNullOrEmpty(iconClass));
@@ -110,12 +131,12 @@ namespace Highrise.UI
         {
             // The "has-image" class follows whether a thumbnail url was given.
             _thumbnailContainer.SetClass("has-image", !string.IsNullOrEmpty(thumbnailUrl));
-            this._thumbnail.SetThumbnail(thumbnailUrl);
+            this._thumbnail.AssetUrl = thumbnailUrl;
         }
 
         public void UpdateBackgroundColor(Color backgroundColor)
         {
-            this.BackgroundColor = backgroundColor;
+            this.style.backgroundColor = backgroundColor;
         }
 
         public void UpdateGradientColor(Color? gradientColor)
@@ -132,7 +153,7 @@ namespace Highrise.UI
             // Empty or null deeplinks make the tap do nothing.
             if(string.IsNullOrEmpty(_deeplinkUrl)) return;
             
-            DataManager.Remote.OpenDeeplink(_deeplinkUrl, 
+            NativeClient.OpenDeeplink(_deeplinkUrl, 
                 DeepLinkSource.PageClose);
         }
     }

@@ -55,17 +55,17 @@ namespace Highrise.UI
             UpdateIconClass(widget.Icon);
             UpdateAdditionalText(widget.AdditionalText);
             UpdateTitle(widget.Title);
-            UpdateThumbnail(widget.Thumbnail);
-            UpdateBackgroundColor(widget.BackgroundColor ?? ColorMappings.ResolveSchemeColor("uiPrimary"));
+            UpdateThumbnail(widget.ImageUrl);
+            UpdateBackgroundColor(widget.BackgroundColor.a > 0 ? widget.BackgroundColor : UIStyle.Current["uiPrimary"].color);
             UpdateGradientColor(widget.GradientColor);
 
-            _deeplinkUrl = widget.Deeplink;
+            _deeplinkUrl = widget.DeeplinkUrl;
             
             // The gradient image is optional in the layout, so its absence is tolerated.
             if (this._mainGradient != null) {
                 // Here Gradient is passed as a thumbnail source, unlike the horizontal head's
                 // class name.
-                this._mainGradient.SetThumbnail(widget.Gradient);
+                this._mainGradient.AssetUrl = widget.Gradient;
             }
         }
 
@@ -86,12 +86,12 @@ namespace Highrise.UI
 
         public void UpdateThumbnail(string thumbnailUrl)
         {
-            this._image.SetThumbnail(thumbnailUrl);
+            this._image.AssetUrl = thumbnailUrl;
         }
 
         public void UpdateBackgroundColor(Color backgroundColor)
         {
-            BackgroundColor = backgroundColor;
+            style.backgroundColor = backgroundColor;
         }
 
         public void UpdateGradientColor(Color? gradientColor)
@@ -104,16 +104,16 @@ namespace Highrise.UI
             // Each element's sheets are cleared and reloaded before the inline colour is set, so
             // only the named variable sheet applies beneath it.
             _titleLabel.styleSheets.Clear();
-            _titleLabel.styleSheets.Add(Style("Variables/HudHead-UserName"));
+            _titleLabel.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserName"));
             _titleLabel.style.color = color;
             
             _additionalIcon.styleSheets.Clear();
-            _additionalIcon.styleSheets.Add(Style("Variables/HudHead-UserAdditionalIcon"));
+            _additionalIcon.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserAdditionalIcon"));
             // The icon uses the background image tint because it is an image, not text.
             _additionalIcon.style.unityBackgroundImageTintColor = new StyleColor(color);
             
             _additionalTextLabel.styleSheets.Clear();
-            _additionalTextLabel.styleSheets.Add(Style("Variables/HudHead-UserAdditionalText"));
+            _additionalTextLabel.styleSheets.Add(Resources.Load<StyleSheet>("Variables/HudHead-UserAdditionalText"));
             _additionalTextLabel.style.color = color;
         }
 
@@ -122,7 +122,7 @@ namespace Highrise.UI
             // Missing deeplink means the tap is ignored.
             if(string.IsNullOrEmpty(_deeplinkUrl)) return;
             
-            DataManager.Remote.OpenDeeplink(_deeplinkUrl, 
+            NativeClient.OpenDeeplink(_deeplinkUrl, 
                 DeepLinkSource.PageClose);
         }
         
