@@ -12,5 +12,12 @@ public enum DirectorySectionStyle
 	[Token(Token = "0x40025B5")]
 	Specific,
 	[Token(Token = "0x40025B6")]
-	DatesEmphasized
+	DatesEmphasized,
+	List,
+	TradingPost,
+	Unknown,
+	Multiple,
+	Small,
+	Medium,
+	ExtraLarge
 }

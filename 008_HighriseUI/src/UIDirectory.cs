@@ -95,7 +95,7 @@ namespace Highrise.UI
 
             _directoryContainer.UnregisterCallback<ChangeEvent<float>>(OnCollectionScroll);
             _scrollUp.Button.onClick.RemoveListener(OnScrollUpTap);
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
             
             // Each carousel view is disposed here because the directory owns them.
             foreach (UIDirectoryCarousel.ICarouselView carouselView in _carousel.CarouselViews)
@@ -131,7 +131,7 @@ namespace Highrise.UI
         private void OnSessionMetadata(SessionMetadata a)
         {
             // Removes itself so only the first session metadata completes the connection task.
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
 
             _sessionConnectionCompletionSource?.TrySetResult(default);
         }
@@ -146,8 +146,8 @@ namespace Highrise.UI
             ShowSkeletons(true);
 
             // Removing before adding keeps a single subscription when SetUp runs more than once.
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
-            Signal<SessionMetadata>.Add(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
+            Signal<SessionMetadata>.AddListener(OnSessionMetadata);
         }
 
         private Task SessionConnection()
@@ -752,6 +752,23 @@ namespace Highrise.UI
            
             SetUpScrollUp();
             OnScrollUp?.Invoke();
+        }
+
+        private void LoadHangoutPage(RoomDirectoryPlacement placement) => LoadPage(placement, null);
+        private void LoadMyWorldsPage() => LoadPage(RoomDirectoryPlacement.MyWorlds, null);
+        private void LoadSimilarWorldsPage(string roomId) => LoadPage(RoomDirectoryPlacement.SimilarWorlds, roomId);
+        private void LoadSimilarWorldsOtherPage(string roomId) => LoadPage(RoomDirectoryPlacement.SimilarWorldsOther, roomId);
+        // Content from all languages: the manager's request carries no language choice of its own.
+        private void LoadDataBySFA(RoomDirectoryPlacement placement) => LoadPage(placement, null);
+
+        private async void LoadPage(RoomDirectoryPlacement placement, string placementId)
+        {
+            await SessionConnection();
+            var response = await RoomDirectoryManager.Instance.GetDirectoryAsync(placement, placementId,
+                _selectedFilter == null ? null : new[] { _selectedFilter.Id });
+            SetFilters(response.Filters);
+            RefreshUI(response.Sections);
+            OnLoadingFinished();
         }
 
         public void Reload(bool forceRefresh = false)

@@ -17,6 +17,7 @@ namespace Highrise
         public string NextPageId { get; private set; }
         public bool HasLanguageFilter { get; private set; }
         public DirectoryFilter[] Filters { get; private set; }
+        public Highrise.UI.DirectorySectionStyle layout { get; private set; }
 
         public DirectorySection(fbs.room.directory.DirectorySection fbs)
         {
@@ -37,6 +38,7 @@ namespace Highrise
             // before requesting another page.
             NextPageId = fbs.NextPageId;
             HasLanguageFilter = fbs.LanguageFilter;
+            layout = (Highrise.UI.DirectorySectionStyle)fbs.Layout;
 
             Filters = new DirectoryFilter[fbs.FiltersLength];
             for (int i = 0; i < fbs.FiltersLength; i++)

@@ -23,6 +23,16 @@ namespace fbs.room.directory
         }
 
         /// <summary>
+        /// The section's card layout, a Highrise.UI.DirectorySectionStyle value; 0 (Default) when absent.
+        /// </summary>
+        public int Layout {
+            get {
+                int o = __p.__offset(20);
+                return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
+            }
+        }
+
+        /// <summary>
         /// j must be in [0, FiltersLength). A null element should be skipped.
         /// </summary>
         [global::Cpp2ILInjected.Token(Token = "0x60005A3")]

@@ -15,5 +15,11 @@ namespace fbs.networking.socket.room
 		Travel,
 		StarterRooms,
 		Unknown,
+		MyWorlds,
+		SimilarWorlds,
+		SimilarWorldsOther,
+		PreviewRoom,
+		RoomDirectory,
+		RoomManager,
 	}
 }
