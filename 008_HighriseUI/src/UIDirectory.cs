@@ -62,6 +62,7 @@ namespace Highrise.UI
         private Tween? _fadeTween;
         private readonly CallsDebouncer _carouselVisibilityDebouncer;
         private bool _isCarouselVisible;
+        private bool _isValid = true;
 
         private string[] SelectedContentLanguages =>
             UserSettingsManager.Settings.contentTranslationFromAll? 
@@ -86,6 +87,7 @@ namespace Highrise.UI
             // Guards against disposing twice; listeners are only removed on the first call.
             if (!_isValid) 
                 return;
+            _isValid = false;
             base.OnDispose();
             
             OnSkeletonsHidden = null;
@@ -270,7 +272,7 @@ namespace Highrise.UI
                     carouselCollection.ScrollView.SendToBack();
                     _carouselSection = new UICollectionSection(carouselCollection, new UIDirectoryCarouselProvider(this, carouselSections.ToArray()));
                     carouselSections.Clear();
-                    _carouselSection.MarkedDirty();
+                    _carouselSection.InvalidateLayout();
                 }
                 else
                 {
@@ -339,7 +341,7 @@ namespace Highrise.UI
                         provider
                     ) { Foldable = true };
                     collections.Clear();
-                    multiCollection.MarkedDirty();
+                    multiCollection.InvalidateLayout();
                 }
                 else
                 {
@@ -752,6 +754,13 @@ namespace Highrise.UI
            
             SetUpScrollUp();
             OnScrollUp?.Invoke();
+        }
+
+        private UICollection DequeueCollection()
+        {
+            var collection = new UICollection();
+            _directoryContainer.Add(collection);
+            return collection;
         }
 
         private void LoadHangoutPage(RoomDirectoryPlacement placement) => LoadPage(placement, null);

@@ -73,6 +73,16 @@ namespace Highrise.UI
         public static void Hide(this VisualElement element) => element.SetDisplay(false);
 
         /// <summary>
+        /// Removes the element's children but those named.
+        /// </summary>
+        public static void RemoveAllChildren(this VisualElement element, params VisualElement[] keep)
+        {
+            foreach (var child in System.Linq.Enumerable.ToArray(element.Children()))
+                if (System.Array.IndexOf(keep, child) < 0)
+                    child.RemoveFromHierarchy();
+        }
+
+        /// <summary>
         /// Shows or hides the element while it keeps its place in the layout.
         /// </summary>
         public static void SetVisibility(this VisualElement element, bool visible)

@@ -11,6 +11,8 @@ namespace Highrise
         /// <summary>A number of seconds as a span of time.</summary>
         public static TimeSpan InSeconds(this int seconds) => TimeSpan.FromSeconds(seconds);
 
+        public static TimeSpan MilliToTimeSpan(this int milliseconds) => TimeSpan.FromMilliseconds(milliseconds);
+
         /// <summary>
         /// The span in its two largest whole units, lower case: "1 hour 30 minutes", "45 minutes",
         /// "20 seconds"; "0 seconds" for none.

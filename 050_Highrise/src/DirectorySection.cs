@@ -18,6 +18,7 @@ namespace Highrise
         public bool HasLanguageFilter { get; private set; }
         public DirectoryFilter[] Filters { get; private set; }
         public Highrise.UI.DirectorySectionStyle layout { get; private set; }
+        public DirectorySectionAttributes attributes { get; private set; } = new DirectorySectionAttributes(null);
 
         public DirectorySection(fbs.room.directory.DirectorySection fbs)
         {
@@ -39,6 +40,7 @@ namespace Highrise
             NextPageId = fbs.NextPageId;
             HasLanguageFilter = fbs.LanguageFilter;
             layout = (Highrise.UI.DirectorySectionStyle)fbs.Layout;
+            attributes = new DirectorySectionAttributes(fbs.Attributes);
 
             Filters = new DirectoryFilter[fbs.FiltersLength];
             for (int i = 0; i < fbs.FiltersLength; i++)
@@ -64,6 +66,14 @@ namespace Highrise
             Filters = filters;
         }
         
+        public DirectorySection(string id, Highrise.UI.DirectorySectionStyle layout, DirectorySectionAttributes attributes, DirectoryEntry[] entries)
+        {
+            Id = id;
+            this.layout = layout;
+            this.attributes = attributes;
+            Entries = entries;
+        }
+
         /// <summary>
         /// Page form: Type keeps its default value, and Title, Subtitle and Filters stay null, so
         /// callers must not expect them.

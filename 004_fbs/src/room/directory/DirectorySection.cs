@@ -32,6 +32,13 @@ namespace fbs.room.directory
             }
         }
 
+        public DirectorySectionAttributes? Attributes {
+            get {
+                int o = __p.__offset(22);
+                return o != 0 ? (DirectorySectionAttributes?)(new DirectorySectionAttributes()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
+            }
+        }
+
         /// <summary>
         /// j must be in [0, FiltersLength). A null element should be skipped.
         /// </summary>
