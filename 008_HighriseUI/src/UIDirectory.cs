@@ -184,13 +184,13 @@ namespace Highrise.UI
                     if (_worldProfile == null)
                         return;
 
-                    LoadSimilarWorldsPage(_worldProfile.room_id);
+                    LoadSimilarWorldsPage(_worldProfile.Id);
                     break;
                 case RoomDirectoryPlacement.SimilarWorldsOther:
                     if (_worldProfile == null)
                         return;
 
-                    LoadSimilarWorldsOtherPage(_worldProfile.room_id);
+                    LoadSimilarWorldsOtherPage(_worldProfile.Id);
                     break;
                 case RoomDirectoryPlacement.MyWorlds:
                     LoadMyWorldsPage();
@@ -241,7 +241,7 @@ namespace Highrise.UI
 
             // A copy is cached so Reset can restore the same filters later.
             _cachedFilters = filters.ToArray();
-            _filters.SetUp(_cachedFilters);
+            _filters.SetUpFilters(_cachedFilters);
             _filtersContainer.Show();
             _directoryContainer.AddToClassList(UssHasCarousel);
             _pullToRefresh.ScrollView = _filters.ScrollView;
@@ -289,7 +289,7 @@ namespace Highrise.UI
             {
                 if(filterSections.Count > 0)
                 {
-                    SetFilters(filterSections.ToArray());
+                    SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                     filterSections.Clear();
                     _pullToRefresh.ScrollView = _filters.ScrollView;
                 }
@@ -324,7 +324,7 @@ namespace Highrise.UI
                         ClearCarousel();
                         break;
                     case CarouselType.External:
-                        SetFilters(filterSections.ToArray());
+                        SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                         break;
                 }
 
@@ -678,7 +678,7 @@ namespace Highrise.UI
                 force = true;
             }
             
-            _skeletonContent.MarkedDirty();
+            _skeletonContent.MarkDirtyRepaint();
             // Skip when the overlay is already in the requested state, unless forced above.
             if (show == _directoryContainerOverlay.visible && !force)
                 return;
@@ -809,7 +809,7 @@ namespace Highrise.UI
         {
             // Restores the last filters before skeletons are shown again.
             if (_cachedFilters != null)
-                _filters.SetUp(_cachedFilters);
+                _filters.SetUpFilters(_cachedFilters);
             ShowSkeletons(true);
         }
 

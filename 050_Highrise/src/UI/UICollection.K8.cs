@@ -13,6 +13,15 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
+		/// Adds the section at the collection's end, bound to it.
+		/// </summary>
+		public void AddSection(UICollectionSection section) {
+			(_sections ??= new List<UICollectionSection>()).Add(section);
+			hierarchy.Add(section);
+			section.Bind(this);
+		}
+
+		/// <summary>
 		/// A collection holding the given sections in order, each bound to it.
 		/// </summary>
 		public static UICollection Instantiate(UICollectionSection[] sections) {

@@ -34,6 +34,14 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
+		/// A section of the collection's, whose cells the provider gives.
+		/// </summary>
+		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells()) {
+			collection.AddSection(this);
+			SetProvider(provider);
+		}
+
+		/// <summary>
 		/// The collection takes the section in: a section from a layout has its cells as a child.
 		/// </summary>
 		internal void Bind( UICollection view) {
