@@ -6,6 +6,8 @@ namespace Highrise.UI
         public System.Action<IDirectoryFilter> OnFilterChanged;
 
         [Bind] private UIScrollView _scrollView;
+
+        public UIScrollView ScrollView { get => _scrollView; set => _scrollView = value; }
         [Bind] private UnityEngine.UIElements.VisualElement _filtersContainer;
 
         private IDirectoryFilter _selectedFilter;
@@ -103,6 +105,24 @@ namespace Highrise.UI
     public class UIDirectorySkeletonContent : UIView
     {
         private SkeletonLoadingAnimator _skeletonLoadingAnimator;
+        private readonly UnityEngine.UIElements.VisualElement _content;
+
+        public enum SkeletonTemplate { HorizontalCard, VerticalBillboard }
+
+        public SkeletonTemplate template;
+        public System.Action OnAnimationFinished;
+
+        public UIDirectorySkeletonContent() { }
+
+        /// <summary>Skeletons standing in for the content the container will hold.</summary>
+        public UIDirectorySkeletonContent(UnityEngine.UIElements.VisualElement content) => _content = content;
+
+        /// <summary>Takes the skeletons away; animated or not, the content then shows.</summary>
+        public void HideSkeletons(bool animated)
+        {
+            RemoveFromHierarchy();
+            OnAnimationFinished?.Invoke();
+        }
 
         protected override void OnDisplayBegin() { }
 

@@ -39,7 +39,7 @@ namespace Highrise.UI {
                 // the world state, where any tap visits.
                 if (Client.Instance.Target == ClientState.World || Client.Instance.CurrentRoomInfo.RoomAddress != _roomAddress) {
                     App.Sound.PlayUiSound(SoundSource.UiClick, transform: null, subtriggers: null, forceSpatial: false);
-                    Signal.Send(new VisitRoom(_roomAddress.RoomId));
+                    Signal.Send(new Highrise.Signals.JoinRoomRequest { Address = _roomAddress });
                 }
                 // Stopped even when no visit is sent, so parent elements never get the click.
                 evt.StopPropagation();
