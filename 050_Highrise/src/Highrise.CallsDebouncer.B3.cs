@@ -19,6 +19,11 @@ public partial class CallsDebouncer
     }
 
     /// <summary>
+    /// Runs action after the delay, as CallAfter.
+    /// </summary>
+    public void Call(Action action, TimeSpan delay) => CallAfter(action, (int)delay.TotalMilliseconds);
+
+    /// <summary>
     /// Drops the pending CallAfter action and every debounced or throttled call (as Terminate).
     /// </summary>
     public void CancelAll() => Terminate();

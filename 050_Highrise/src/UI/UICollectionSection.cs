@@ -15,6 +15,7 @@ namespace Highrise.UI {
 
 		public UICollection Collection { get; private set; }
 		public UICollectionCells Cells { get; private set; }
+		public UIView View => Collection;
 
 		internal bool IsEmpty => false;
 
