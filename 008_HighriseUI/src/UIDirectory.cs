@@ -62,6 +62,7 @@ namespace Highrise.UI
         private Tween? _fadeTween;
         private readonly CallsDebouncer _carouselVisibilityDebouncer;
         private bool _isCarouselVisible;
+        private bool _isValid = true;
 
         private string[] SelectedContentLanguages =>
             UserSettingsManager.Settings.contentTranslationFromAll? 
@@ -86,6 +87,7 @@ namespace Highrise.UI
             // Guards against disposing twice; listeners are only removed on the first call.
             if (!_isValid) 
                 return;
+            _isValid = false;
             base.OnDispose();
             
             OnSkeletonsHidden = null;
@@ -95,7 +97,7 @@ namespace Highrise.UI
 
             _directoryContainer.UnregisterCallback<ChangeEvent<float>>(OnCollectionScroll);
             _scrollUp.Button.onClick.RemoveListener(OnScrollUpTap);
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
             
             // Each carousel view is disposed here because the directory owns them.
             foreach (UIDirectoryCarousel.ICarouselView carouselView in _carousel.CarouselViews)
@@ -131,7 +133,7 @@ namespace Highrise.UI
         private void OnSessionMetadata(SessionMetadata a)
         {
             // Removes itself so only the first session metadata completes the connection task.
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
 
             _sessionConnectionCompletionSource?.TrySetResult(default);
         }
@@ -146,8 +148,8 @@ namespace Highrise.UI
             ShowSkeletons(true);
 
             // Removing before adding keeps a single subscription when SetUp runs more than once.
-            Signal<SessionMetadata>.Remove(OnSessionMetadata);
-            Signal<SessionMetadata>.Add(OnSessionMetadata);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
+            Signal<SessionMetadata>.AddListener(OnSessionMetadata);
         }
 
         private Task SessionConnection()
@@ -182,13 +184,13 @@ namespace Highrise.UI
                     if (_worldProfile == null)
                         return;
 
-                    LoadSimilarWorldsPage(_worldProfile.room_id);
+                    LoadSimilarWorldsPage(_worldProfile.Id);
                     break;
                 case RoomDirectoryPlacement.SimilarWorldsOther:
                     if (_worldProfile == null)
                         return;
 
-                    LoadSimilarWorldsOtherPage(_worldProfile.room_id);
+                    LoadSimilarWorldsOtherPage(_worldProfile.Id);
                     break;
                 case RoomDirectoryPlacement.MyWorlds:
                     LoadMyWorldsPage();
@@ -239,7 +241,7 @@ namespace Highrise.UI
 
             // A copy is cached so Reset can restore the same filters later.
             _cachedFilters = filters.ToArray();
-            _filters.SetUp(_cachedFilters);
+            _filters.SetUpFilters(_cachedFilters);
             _filtersContainer.Show();
             _directoryContainer.AddToClassList(UssHasCarousel);
             _pullToRefresh.ScrollView = _filters.ScrollView;
@@ -270,7 +272,7 @@ namespace Highrise.UI
                     carouselCollection.ScrollView.SendToBack();
                     _carouselSection = new UICollectionSection(carouselCollection, new UIDirectoryCarouselProvider(this, carouselSections.ToArray()));
                     carouselSections.Clear();
-                    _carouselSection.MarkedDirty();
+                    _carouselSection.InvalidateLayout();
                 }
                 else
                 {
@@ -287,7 +289,7 @@ namespace Highrise.UI
             {
                 if(filterSections.Count > 0)
                 {
-                    SetFilters(filterSections.ToArray());
+                    SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                     filterSections.Clear();
                     _pullToRefresh.ScrollView = _filters.ScrollView;
                 }
@@ -322,7 +324,7 @@ namespace Highrise.UI
                         ClearCarousel();
                         break;
                     case CarouselType.External:
-                        SetFilters(filterSections.ToArray());
+                        SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                         break;
                 }
 
@@ -339,7 +341,7 @@ namespace Highrise.UI
                         provider
                     ) { Foldable = true };
                     collections.Clear();
-                    multiCollection.MarkedDirty();
+                    multiCollection.InvalidateLayout();
                 }
                 else
                 {
@@ -676,7 +678,7 @@ namespace Highrise.UI
                 force = true;
             }
             
-            _skeletonContent.MarkedDirty();
+            _skeletonContent.MarkDirtyRepaint();
             // Skip when the overlay is already in the requested state, unless forced above.
             if (show == _directoryContainerOverlay.visible && !force)
                 return;
@@ -754,6 +756,30 @@ namespace Highrise.UI
             OnScrollUp?.Invoke();
         }
 
+        private UICollection DequeueCollection()
+        {
+            var collection = new UICollection();
+            _directoryContainer.Add(collection);
+            return collection;
+        }
+
+        private void LoadHangoutPage(RoomDirectoryPlacement placement) => LoadPage(placement, null);
+        private void LoadMyWorldsPage() => LoadPage(RoomDirectoryPlacement.MyWorlds, null);
+        private void LoadSimilarWorldsPage(string roomId) => LoadPage(RoomDirectoryPlacement.SimilarWorlds, roomId);
+        private void LoadSimilarWorldsOtherPage(string roomId) => LoadPage(RoomDirectoryPlacement.SimilarWorldsOther, roomId);
+        // Content from all languages: the manager's request carries no language choice of its own.
+        private void LoadDataBySFA(RoomDirectoryPlacement placement) => LoadPage(placement, null);
+
+        private async void LoadPage(RoomDirectoryPlacement placement, string placementId)
+        {
+            await SessionConnection();
+            var response = await RoomDirectoryManager.Instance.GetDirectoryAsync(placement, placementId,
+                _selectedFilter == null ? null : new[] { _selectedFilter.Id });
+            SetFilters(response.Filters);
+            RefreshUI(response.Sections);
+            OnLoadingFinished();
+        }
+
         public void Reload(bool forceRefresh = false)
         {
             // Clears the pending flag first, since this load covers any queued changes.
@@ -783,7 +809,7 @@ namespace Highrise.UI
         {
             // Restores the last filters before skeletons are shown again.
             if (_cachedFilters != null)
-                _filters.SetUp(_cachedFilters);
+                _filters.SetUpFilters(_cachedFilters);
             ShowSkeletons(true);
         }
 

@@ -15,6 +15,7 @@ namespace Highrise.UI {
 
 		public UICollection Collection { get; private set; }
 		public UICollectionCells Cells { get; private set; }
+		public UIView View => Collection;
 
 		internal bool IsEmpty => false;
 
@@ -31,6 +32,14 @@ namespace Highrise.UI {
 			// Cells is told its owning section right away, so any section built with cells is
 			// already linked to them.
 			Cells.BindSection( this);
+		}
+
+		/// <summary>
+		/// A section of the collection's, whose cells the provider gives.
+		/// </summary>
+		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells()) {
+			collection.AddSection(this);
+			SetProvider(provider);
 		}
 
 		/// <summary>
