@@ -74,12 +74,11 @@ namespace Highrise.VirtualWorld {
         /// carries null fields.
         /// </summary>
         public async Task<RoomProfile> GetRoomProfileAsync(AsyncContext context, string roomId, string codeName = null) {
-            var response = await context.SendAsync<GetRoomProfileResponse>(
-                new GetRoomProfileRequest()
-                {
-                    Id = roomId ?? string.Empty,
-                    CodeName = codeName ?? string.Empty
-                });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetRoomProfileRequest.CreateGetRoomProfileRequest(fbb,
+                    fbb.CreateString(roomId ?? string.Empty),
+                    fbb.CreateString(codeName ?? string.Empty)).Value);
+            var response = await context.Request<GetRoomProfileResponse>(fbb);
 
             // A transfer result is not expected for a profile read. It is only logged, and the
             // Result switch below still decides the outcome.
@@ -97,8 +96,8 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.Config.HasValue
-                        ? new RoomProfile(response.Config.Value)
+                    return response.Profile.HasValue
+                        ? new RoomProfile(response.Profile.Value)
                         : new RoomProfile();
                 }
                 default: return new RoomProfile();
@@ -478,12 +477,13 @@ namespace Highrise.VirtualWorld {
             RoomModerationAction moderationAction, 
             int durationSec) {
             try {
-                var response = await context.SendAsync<ModerateRoomResponse>(new ModerateRoomRequest {
-                    UserId = userId,
-                    RoomId = roomId,
-                    ModerationAction = moderationAction,
-                    DurationSec = durationSec
-                });
+                var fbb = new FlatBufferBuilder(64);
+                fbb.Finish(ModerateRoomRequest.CreateModerateRoomRequest(fbb,
+                    userIdOffset: fbb.CreateString(userId),
+                    roomIdOffset: fbb.CreateString(roomId),
+                    action: moderationAction,
+                    actionLength: durationSec).Value);
+                var response = await context.Request<ModerateRoomResponse>(fbb);
 
                 CheckResponse(response);
                 return true;
