@@ -61,7 +61,7 @@ namespace Highrise.VirtualWorld {
         /// object.
         /// </summary>
         async Task<Room> IRoomFactory.InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password) {
-            var room = await MnUserInterface.Room.ConnectRoomAsync(address.ID, deepLinkUrl, inviteId, adminOverride, password);
+            var room = await MnUserInterface.Room.ConnectRoomAsync(address.Id, deepLinkUrl, inviteId, adminOverride, password);
             if (room == null) {
                 return null;
             }
@@ -333,9 +333,9 @@ namespace Highrise.VirtualWorld {
                     // those 2 are recycled and the third is skipped.
                     var removed = response.RemovedFurnitureInstanceIds;
 
-                    // Room._room is the room currently loaded on the client. Removals apply to it,
+                    // Room.Current is the room currently loaded on the client. Removals apply to it,
                     // not to a room looked up from roomID.
-                    var room = Room._room;
+                    var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
                         var n = removed.Value(i);
@@ -383,7 +383,7 @@ namespace Highrise.VirtualWorld {
                 {
                     var removed = response.RemovedFurnitureInstanceIds;
                     
-                    var room = Room._room;
+                    var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
                         var n = removed.Value(i);
@@ -402,14 +402,15 @@ namespace Highrise.VirtualWorld {
         /// CheckResponse runs on the awaited response, so any failure it reports surfaces from this
         /// task.
         /// </summary>
-        public async Task ChangeRoomPrivilegeAsync(AsyncContext context, string roomId, string userId, bool isDesigner, bool isModerator) =>
-            CheckResponse(await context.SendAsync<ChangeRoomPrivilegeResponse>(new ChangeRoomPrivilegeRequest
-            {
-                RoomId = roomId,
-                UserId = userId,
-                IsDesigner = isDesigner,
-                IsModerator = isModerator
-            }));
+        public async Task ChangeRoomPrivilegeAsync(AsyncContext context, string roomId, string userId, bool isDesigner, bool isModerator) {
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(ChangeRoomPrivilegeRequest.CreateChangeRoomPrivilegeRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId),
+                userIdOffset: fbb.CreateString(userId),
+                isDesigner: isDesigner,
+                isModerator: isModerator).Value);
+            CheckResponse(await context.Request<ChangeRoomPrivilegeResponse>(fbb));
+        }
 
         /// <summary>
         /// Pages hold up to 10 users, and page is passed through unchanged. This never returns
@@ -455,7 +456,9 @@ namespace Highrise.VirtualWorld {
         /// gives an empty sequence.
         /// </summary>
         public async Task<IEnumerable<FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
-            var respone = await ctx.SendAsync<GetRoomTeleportsResponse>(new GetRoomTeleportsRequest {RoomId = roomId});
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetRoomTeleportsRequest.CreateGetRoomTeleportsRequest(fbb, fbb.CreateString(roomId)).Value);
+            var respone = await ctx.Request<GetRoomTeleportsResponse>(fbb);
 
             switch(respone.Result) {
                 case Result.SUCCESS:
@@ -499,7 +502,7 @@ namespace Highrise.VirtualWorld {
             // reacts even if the request later fails.
             WorldManager.Instance.OnAction(action ?? FurnitureVWAction.Use);
             await MnUserInterface.Furniture.RequestFurnitureUse(
-                Room._room?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
+                Room.Current?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
                 descriptor,
                 action ?? FurnitureVWAction.Use,
                 default, 
@@ -517,7 +520,7 @@ namespace Highrise.VirtualWorld {
             var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
             // With no room loaded, the title is interpolated from null and appears empty in the
             // share text.
-            CaltaNia.Platform.Share.Present($"Highrise ({Room._room?.Title})", url);
+            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Title})", url);
             
             if (shareButton != null)
                 shareButton.SetEnabled(true);
