@@ -159,26 +159,27 @@ namespace Highrise.VirtualWorld {
         }
         
         /// <summary>
-        /// This uses the shared MnUserInterface context instead of one passed in by the caller. It
+        /// This uses the shared default context instead of one passed in by the caller. It
         /// returns null on failure, on an unrecognised result, or when the server sends no
         /// OwnedRoom.
         /// </summary>
-        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title, string languageCode, int maxUsers, OwnedRoomAccess access, string[] moderators, string description, bool requires18Plus, string thumbnailFileKey, string imageFileKey, string subcategoryKey, ManagedRoomSettings managedRoomSettings) {
-            var context = MnUserInterface.Instance.Context;
-            var result =  await context.SendAsync<UpdateOwnedRoomResponse>(new UpdateOwnedRoomRequest() {
-                RoomId = roomId,
-                Title = title,
-                LanguageCode = languageCode,
-                Access = access,
-                Moderators = moderators,
-                Description = description,
-                MaxUsers = maxUsers,
-                Requires18Plus = requires18Plus,
-                ImageFileKey = imageFileKey,
-                ThumbnailFileKey = thumbnailFileKey,
-                SubcategoryKey = subcategoryKey,
-                ManagedRoomSettings = managedRoomSettings.ToFlatBuffer()
-            });
+        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title, string languageCode, int maxUsers, OwnedRoomAccess access, string[] moderators, string description, bool requires18Plus, string thumbnailFileKey, string imageFileKey, string subcategoryKey, Peltabex.ManagedRoomSettings managedRoomSettings) {
+            var context = AsyncContext.Default;
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb,
+                ownedRoomIdOffset: fbb.CreateString(roomId),
+                titleOffset: fbb.CreateString(title),
+                languageOffset: fbb.CreateString(languageCode),
+                accessOffset: fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, access.All, access.Friends, access.Followers, access.Crew),
+                moderatorIdsOffset: UpdateOwnedRoomRequest.CreateModeratorIdsVector(fbb, moderators.Select(fbb.CreateString).ToArray()),
+                descriptionOffset: fbb.CreateString(description),
+                maxUsers: maxUsers,
+                requires18Plus: requires18Plus,
+                iconFileKeyOffset: fbb.CreateString(imageFileKey),
+                thumbnailFileKeyOffset: fbb.CreateString(thumbnailFileKey),
+                subcategoryKeyOffset: fbb.CreateString(subcategoryKey),
+                managedRoomSettingsOffset: managedRoomSettings.Serialize(fbb)).Value);
+            var result = await context.Request<UpdateOwnedRoomResponse>(fbb);
 
             switch (result.Result) {
                 case Result.FAILURE:
@@ -187,7 +188,7 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return result.OwnedRoom != null ? new WorldInfo(result.OwnedRoom.Value) : null;
+                    return result.WorldInfo != null ? new WorldInfo(result.WorldInfo.Value) : null;
                 }
                 default: return null;
             }

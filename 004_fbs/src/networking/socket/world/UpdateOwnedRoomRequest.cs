@@ -62,6 +62,7 @@ public struct UpdateOwnedRoomRequest : IFlatbufferObject
   /// while a table is open.
   /// </summary>
   public static void AddModeratorIds(FlatBufferBuilder builder, VectorOffset moderatorIdsOffset) { builder.AddOffset(5, moderatorIdsOffset.Value, 0); }
+  public static VectorOffset CreateModeratorIdsVector(FlatBufferBuilder builder, StringOffset[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
   public static void AddDescription(FlatBufferBuilder builder, StringOffset descriptionOffset) { builder.AddOffset(6, descriptionOffset.Value, 0); }
   /// <summary>
   /// AddBool with default false writes nothing for false, so an explicit false looks the same as a
