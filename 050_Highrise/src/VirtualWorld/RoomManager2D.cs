@@ -240,11 +240,13 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<RoomProfile> MakeHomeRoomRequestAsync(AsyncContext ctx, RoomProfile roomProfile)
         {
-            var response = await ctx.SendAsync<UpdateRoomProfileResponse>(new UpdateRoomProfileRequest()
-            {
-                Id = roomProfile.Id,
-                MakeRoomProHome = true
-            });
+            var fbb = new FlatBufferBuilder(64);
+            var id = fbb.CreateString(roomProfile.RoomInfo.RoomId);
+            UpdateRoomProfileRequest.StartUpdateRoomProfileRequest(fbb);
+            UpdateRoomProfileRequest.AddRoomId(fbb, id);
+            UpdateRoomProfileRequest.AddIsHome(fbb, true);
+            fbb.Finish(UpdateRoomProfileRequest.EndUpdateRoomProfileRequest(fbb).Value);
+            var response = await ctx.Request<UpdateRoomProfileResponse>(fbb);
             
             switch (response.Result)
             {
@@ -254,7 +256,7 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.Config != null ? new RoomProfile(response.Config.Value) : null;
+                    return response.Profile != null ? new RoomProfile(response.Profile.Value) : null;
                 }
                 default: return null;
             }

@@ -22,6 +22,7 @@ public struct UpdateRoomProfileRequest : IFlatbufferObject
   public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
   public static void AddMusicDispName(FlatBufferBuilder builder, StringOffset musicDispNameOffset) { builder.AddOffset(6, musicDispNameOffset.Value, 0); }
   public static void AddMusicUrl(FlatBufferBuilder builder, StringOffset musicUrlOffset) { builder.AddOffset(7, musicUrlOffset.Value, 0); }
+  public static void AddIsHome(FlatBufferBuilder builder, bool isHome) { builder.AddBool(10, isHome, false); }
   public static Offset<UpdateRoomProfileRequest> EndUpdateRoomProfileRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<UpdateRoomProfileRequest>(o);

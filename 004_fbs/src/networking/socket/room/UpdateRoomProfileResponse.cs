@@ -1,0 +1,19 @@
+namespace fbs.networking.socket.room
+{
+
+using global::System;
+using global::Google.FlatBuffers;
+
+public struct UpdateRoomProfileResponse : IFlatbufferObject
+{
+  private Table __p;
+  public void __init(int _i, ByteBuffer _bb) { this.__p = new Table(_i, _bb); }
+  /// <summary>
+  /// Null when no profile field is present; the struct shares this buffer and stays valid only
+  /// while it does.
+  /// </summary>
+  public fbs.room.RoomProfile? Profile { get { int o = this.__p.__offset(4); return o != 0 ? (fbs.room.RoomProfile?)(new fbs.room.RoomProfile()).__assign(this.__p.__indirect(o + this.__p.bb_pos), this.__p.bb) : null; } }
+};
+
+
+}
