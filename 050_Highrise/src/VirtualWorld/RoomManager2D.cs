@@ -61,7 +61,7 @@ namespace Highrise.VirtualWorld {
         /// object.
         /// </summary>
         async Task<Room> IRoomFactory.InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password) {
-            var room = await MnUserInterface.Room.ConnectRoomAsync(address.ID, deepLinkUrl, inviteId, adminOverride, password);
+            var room = await MnUserInterface.Room.ConnectRoomAsync(address.Id, deepLinkUrl, inviteId, adminOverride, password);
             if (room == null) {
                 return null;
             }
@@ -74,12 +74,11 @@ namespace Highrise.VirtualWorld {
         /// carries null fields.
         /// </summary>
         public async Task<RoomProfile> GetRoomProfileAsync(AsyncContext context, string roomId, string codeName = null) {
-            var response = await context.SendAsync<GetRoomProfileResponse>(
-                new GetRoomProfileRequest()
-                {
-                    Id = roomId ?? string.Empty,
-                    CodeName = codeName ?? string.Empty
-                });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetRoomProfileRequest.CreateGetRoomProfileRequest(fbb,
+                    fbb.CreateString(roomId ?? string.Empty),
+                    fbb.CreateString(codeName ?? string.Empty)).Value);
+            var response = await context.Request<GetRoomProfileResponse>(fbb);
 
             // A transfer result is not expected for a profile read. It is only logged, and the
             // Result switch below still decides the outcome.
@@ -97,8 +96,8 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.Config.HasValue
-                        ? new RoomProfile(response.Config.Value)
+                    return response.Profile.HasValue
+                        ? new RoomProfile(response.Profile.Value)
                         : new RoomProfile();
                 }
                 default: return new RoomProfile();
@@ -160,26 +159,27 @@ namespace Highrise.VirtualWorld {
         }
         
         /// <summary>
-        /// This uses the shared MnUserInterface context instead of one passed in by the caller. It
+        /// This uses the shared default context instead of one passed in by the caller. It
         /// returns null on failure, on an unrecognised result, or when the server sends no
         /// OwnedRoom.
         /// </summary>
-        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title, string languageCode, int maxUsers, OwnedRoomAccess access, string[] moderators, string description, bool requires18Plus, string thumbnailFileKey, string imageFileKey, string subcategoryKey, ManagedRoomSettings managedRoomSettings) {
-            var context = MnUserInterface.Instance.Context;
-            var result =  await context.SendAsync<UpdateOwnedRoomResponse>(new UpdateOwnedRoomRequest() {
-                RoomId = roomId,
-                Title = title,
-                LanguageCode = languageCode,
-                Access = access,
-                Moderators = moderators,
-                Description = description,
-                MaxUsers = maxUsers,
-                Requires18Plus = requires18Plus,
-                ImageFileKey = imageFileKey,
-                ThumbnailFileKey = thumbnailFileKey,
-                SubcategoryKey = subcategoryKey,
-                ManagedRoomSettings = managedRoomSettings.ToFlatBuffer()
-            });
+        public async Task<WorldInfo> SendOwnedRoomSettingsAsync(string roomId, string title, string languageCode, int maxUsers, OwnedRoomAccess access, string[] moderators, string description, bool requires18Plus, string thumbnailFileKey, string imageFileKey, string subcategoryKey, Peltabex.ManagedRoomSettings managedRoomSettings) {
+            var context = AsyncContext.Default;
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb,
+                ownedRoomIdOffset: fbb.CreateString(roomId),
+                titleOffset: fbb.CreateString(title),
+                languageOffset: fbb.CreateString(languageCode),
+                accessOffset: fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, access.All, access.Friends, access.Followers, access.Crew),
+                moderatorIdsOffset: UpdateOwnedRoomRequest.CreateModeratorIdsVector(fbb, moderators.Select(fbb.CreateString).ToArray()),
+                descriptionOffset: fbb.CreateString(description),
+                maxUsers: maxUsers,
+                requires18Plus: requires18Plus,
+                iconFileKeyOffset: fbb.CreateString(imageFileKey),
+                thumbnailFileKeyOffset: fbb.CreateString(thumbnailFileKey),
+                subcategoryKeyOffset: fbb.CreateString(subcategoryKey),
+                managedRoomSettingsOffset: managedRoomSettings.Serialize(fbb)).Value);
+            var result = await context.Request<UpdateOwnedRoomResponse>(fbb);
 
             switch (result.Result) {
                 case Result.FAILURE:
@@ -188,7 +188,7 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return result.OwnedRoom != null ? new WorldInfo(result.OwnedRoom.Value) : null;
+                    return result.WorldInfo != null ? new WorldInfo(result.WorldInfo.Value) : null;
                 }
                 default: return null;
             }
@@ -240,11 +240,13 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<RoomProfile> MakeHomeRoomRequestAsync(AsyncContext ctx, RoomProfile roomProfile)
         {
-            var response = await ctx.SendAsync<UpdateRoomProfileResponse>(new UpdateRoomProfileRequest()
-            {
-                Id = roomProfile.Id,
-                MakeRoomProHome = true
-            });
+            var fbb = new FlatBufferBuilder(64);
+            var id = fbb.CreateString(roomProfile.RoomInfo.RoomId);
+            UpdateRoomProfileRequest.StartUpdateRoomProfileRequest(fbb);
+            UpdateRoomProfileRequest.AddRoomId(fbb, id);
+            UpdateRoomProfileRequest.AddIsHome(fbb, true);
+            fbb.Finish(UpdateRoomProfileRequest.EndUpdateRoomProfileRequest(fbb).Value);
+            var response = await ctx.Request<UpdateRoomProfileResponse>(fbb);
             
             switch (response.Result)
             {
@@ -254,7 +256,7 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.Config != null ? new RoomProfile(response.Config.Value) : null;
+                    return response.Profile != null ? new RoomProfile(response.Profile.Value) : null;
                 }
                 default: return null;
             }
@@ -334,9 +336,9 @@ namespace Highrise.VirtualWorld {
                     // those 2 are recycled and the third is skipped.
                     var removed = response.RemovedFurnitureInstanceIds;
 
-                    // Room._room is the room currently loaded on the client. Removals apply to it,
+                    // Room.Current is the room currently loaded on the client. Removals apply to it,
                     // not to a room looked up from roomID.
-                    var room = Room._room;
+                    var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
                         var n = removed.Value(i);
@@ -384,7 +386,7 @@ namespace Highrise.VirtualWorld {
                 {
                     var removed = response.RemovedFurnitureInstanceIds;
                     
-                    var room = Room._room;
+                    var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
                         var n = removed.Value(i);
@@ -403,14 +405,15 @@ namespace Highrise.VirtualWorld {
         /// CheckResponse runs on the awaited response, so any failure it reports surfaces from this
         /// task.
         /// </summary>
-        public async Task ChangeRoomPrivilegeAsync(AsyncContext context, string roomId, string userId, bool isDesigner, bool isModerator) =>
-            CheckResponse(await context.SendAsync<ChangeRoomPrivilegeResponse>(new ChangeRoomPrivilegeRequest
-            {
-                RoomId = roomId,
-                UserId = userId,
-                IsDesigner = isDesigner,
-                IsModerator = isModerator
-            }));
+        public async Task ChangeRoomPrivilegeAsync(AsyncContext context, string roomId, string userId, bool isDesigner, bool isModerator) {
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(ChangeRoomPrivilegeRequest.CreateChangeRoomPrivilegeRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId),
+                userIdOffset: fbb.CreateString(userId),
+                isDesigner: isDesigner,
+                isModerator: isModerator).Value);
+            CheckResponse(await context.Request<ChangeRoomPrivilegeResponse>(fbb));
+        }
 
         /// <summary>
         /// Pages hold up to 10 users, and page is passed through unchanged. This never returns
@@ -456,7 +459,9 @@ namespace Highrise.VirtualWorld {
         /// gives an empty sequence.
         /// </summary>
         public async Task<IEnumerable<FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
-            var respone = await ctx.SendAsync<GetRoomTeleportsResponse>(new GetRoomTeleportsRequest {RoomId = roomId});
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetRoomTeleportsRequest.CreateGetRoomTeleportsRequest(fbb, fbb.CreateString(roomId)).Value);
+            var respone = await ctx.Request<GetRoomTeleportsResponse>(fbb);
 
             switch(respone.Result) {
                 case Result.SUCCESS:
@@ -478,12 +483,13 @@ namespace Highrise.VirtualWorld {
             RoomModerationAction moderationAction, 
             int durationSec) {
             try {
-                var response = await context.SendAsync<ModerateRoomResponse>(new ModerateRoomRequest {
-                    UserId = userId,
-                    RoomId = roomId,
-                    ModerationAction = moderationAction,
-                    DurationSec = durationSec
-                });
+                var fbb = new FlatBufferBuilder(64);
+                fbb.Finish(ModerateRoomRequest.CreateModerateRoomRequest(fbb,
+                    userIdOffset: fbb.CreateString(userId),
+                    roomIdOffset: fbb.CreateString(roomId),
+                    action: moderationAction,
+                    actionLength: durationSec).Value);
+                var response = await context.Request<ModerateRoomResponse>(fbb);
 
                 CheckResponse(response);
                 return true;
@@ -499,7 +505,7 @@ namespace Highrise.VirtualWorld {
             // reacts even if the request later fails.
             WorldManager.Instance.OnAction(action ?? FurnitureVWAction.Use);
             await MnUserInterface.Furniture.RequestFurnitureUse(
-                Room._room?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
+                Room.Current?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
                 descriptor,
                 action ?? FurnitureVWAction.Use,
                 default, 
@@ -517,7 +523,7 @@ namespace Highrise.VirtualWorld {
             var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
             // With no room loaded, the title is interpolated from null and appears empty in the
             // share text.
-            CaltaNia.Platform.Share.Present($"Highrise ({Room._room?.Title})", url);
+            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Title})", url);
             
             if (shareButton != null)
                 shareButton.SetEnabled(true);
