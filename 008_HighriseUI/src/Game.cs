@@ -228,6 +228,11 @@ namespace Highrise.UI
         public virtual IRoomContainer RoomContainer => null;
         public virtual VisualElement EventUIContainer => null;
 
+        /// <summary>
+        /// Opens the event info view (its layout) over the game screen; the view fetches the info.
+        /// </summary>
+        public void PushView(Highrise.Event.EventInfo info) => UIManager.PushView("UIEventInfo");
+
         private BottomSheetContainer _bottomSheetContainer;
 
         /// <summary>The screen's bottom sheets, laid over it when first asked for.</summary>

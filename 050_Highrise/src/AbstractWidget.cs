@@ -7,7 +7,7 @@ namespace Highrise {
     /// Base for every home-screen tile. All members have public setters, so any holder of a
     /// reference can change a tile after it is built.
     /// </summary>
-    public abstract class AbstractWidget : IWidget {
+    public class AbstractWidget : IWidget {
         private string btb;
 
         private string btc;
@@ -110,6 +110,16 @@ namespace Highrise {
         /// </summary>
         public string Gradient { get; set; }
 
-        protected AbstractWidget() { }
+        public Color? CompetitionFrameColor { get; set; }
+
+        public AbstractWidgetType Type { get; set; }
+
+        public string Target { get; set; }
+
+        public string Action { get; set; }
+
+        public AbstractWidgetConfiguration Configuration { get; set; }
+
+        public AbstractWidget() { }
     }
 }

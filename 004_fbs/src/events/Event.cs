@@ -35,6 +35,11 @@ public struct Event : IFlatbufferObject
   public string EventItemIds(int j) { int o = __p.__offset(34); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
   public int EventItemIdsLength { get { int o = __p.__offset(34); return o != 0 ? __p.__vector_len(o) : 0; } }
   public string WorldId { get { int o = __p.__offset(36); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public EventLocation? Location { get { int o = __p.__offset(38); return o != 0 ? (EventLocation?)(new EventLocation()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public EventCustomColors? CustomColors { get { int o = __p.__offset(40); return o != 0 ? (EventCustomColors?)(new EventCustomColors()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public EventCurrency? Currency { get { int o = __p.__offset(42); return o != 0 ? (EventCurrency?)(new EventCurrency()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public string Deeplink { get { int o = __p.__offset(44); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public PlayerSeasonData? PlayerSeasonData { get { int o = __p.__offset(46); return o != 0 ? (PlayerSeasonData?)(new PlayerSeasonData()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 

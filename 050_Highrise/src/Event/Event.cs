@@ -75,6 +75,16 @@ namespace Highrise.Event
         /// </summary>
         public string[] EventItemIds { get; private set; }
 
+        public EventLocation location { get; }
+
+        public EventCustomColors customColors { get; }
+
+        public EventCurrency currency { get; }
+
+        public string deeplink { get; }
+
+        public PlayerSeasonData playerSeasonData { get; }
+
         /// <summary>
         /// Null for kinds that carry no extra content.
         /// </summary>
@@ -124,11 +134,32 @@ namespace Highrise.Event
                 .ToArray();
             ItemCollectionId = fbs.ItemCollectionId;
             EventItemIds = Enumerable.Range(0, fbs.EventItemIdsLength).Select(fbs.EventItemIds).ToArray();
+            location = fbs.Location.HasValue ? new EventLocation(fbs.Location.Value) : null;
+            customColors = fbs.CustomColors.HasValue ? new EventCustomColors(fbs.CustomColors.Value) : null;
+            currency = fbs.Currency.HasValue ? new EventCurrency(fbs.Currency.Value) : null;
+            deeplink = fbs.Deeplink;
+            playerSeasonData = fbs.PlayerSeasonData.HasValue ? new PlayerSeasonData(fbs.PlayerSeasonData.Value) : null;
             if (fbs.ContentType == AnyEvent.prank_PrankEvent)
             {
                 var prank = fbs.Content<global::fbs.events.prank.PrankEvent>();
                 Content = prank.HasValue ? new PrankEventAdditionalContent(prank.Value) : null;
             }
+        }
+
+        /// <summary>
+        /// The head shown on the event's wall panel and the space of that panel; null when none.
+        /// </summary>
+        public UnityEngine.UIElements.VisualElement WallPanelHead { get; private set; }
+
+        public string WallPanelSpaceId { get; private set; }
+
+        /// <summary>
+        /// Puts head on the wall panel of the space; a null head leaves the panel.
+        /// </summary>
+        public void JoinCurrentWallPanel(UnityEngine.UIElements.VisualElement head, string spaceId = null)
+        {
+            WallPanelHead = head;
+            WallPanelSpaceId = head == null ? null : spaceId;
         }
 
         public void UpdateEventItemIds(fbs.networking.socket.events.EventItemIdsUpdatedEvent content)

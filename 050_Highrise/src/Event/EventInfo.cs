@@ -62,6 +62,16 @@ namespace Highrise.Event
 
         public Vector3 UserWorldRotationEuler { get; set; }
 
+        /// <summary>
+        /// Where the event stands in the world, for info opened from there.
+        /// </summary>
+        public EventLocation Location { get; }
+
+        public EventInfo(EventLocation location)
+        {
+            Location = location;
+        }
+
         public EventInfo(fbs.events.EventInfo fbs)
         {
             Title = fbs.Title;

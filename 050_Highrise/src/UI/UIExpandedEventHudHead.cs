@@ -65,7 +65,7 @@ namespace Highrise.UI
 
         private void OpenEventInfo()
         {
-            var eventInfo = new EventInfo(Game.Room.currentEvent.location);
+            var eventInfo = new EventInfo(((IRoom)Game.Room).currentEvent.location);
             Game.Instance.PushView(eventInfo);
         }
         
@@ -218,7 +218,7 @@ namespace Highrise.UI
             var widget = new AbstractWidget()
             {
                 Icon = data.currency.id,
-                BackgroundColor = customColors == null ? (Color?) null : customColors.mainColor,
+                BackgroundColor = customColors == null ? default : customColors.mainColor,
                 GradientColor = customColors == null ? (Color?) null : customColors.Item2,
                 CompetitionFrameColor =  customColors == null ? (Color?) null : customColors.Item2,
                 Gradient =  customColors == null ? (string) null : customColors.gradient,

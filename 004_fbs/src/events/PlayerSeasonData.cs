@@ -1,0 +1,19 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.events
+{
+
+using global::Google.FlatBuffers;
+
+public struct PlayerSeasonData : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public PlayerSeasonData __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public bool IsFinished { get { int o = __p.__offset(4); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+};
+
+
+}

@@ -1,0 +1,8 @@
+namespace Highrise {
+    /// <summary>
+    /// What a tile shows.
+    /// </summary>
+    public enum AbstractWidgetType {
+        EventInfo
+    }
+}
