@@ -50,6 +50,10 @@ namespace GameServer
 			public string Title { get; set; }
 			public string HudImageUrl { get; set; }
 			public int Days { get; set; }
+			public string ItemId { get; set; }
+			public string SpaceId { get; set; }
+			public string CurrencyId { get; set; }
+			public string Deeplink { get; set; }
 		}
 
 		private sealed class EventsData
@@ -69,7 +73,8 @@ namespace GameServer
 
 		/// <summary>
 		/// The session metadata's events part: a finished fbs.events.EventSessionMetadata { Event
-		/// { EventId, Title, HudImageUrl, StartsIn, EndsIn } } of the current event.
+		/// { EventId, Title, HudImageUrl, StartsIn, EndsIn, Location { ItemId, SpaceId }, Currency
+		/// { Id }, Deeplink } } of the current event.
 		/// </summary>
 		private byte[] EventSessionMetadata() => Finish(fbb =>
 		{
@@ -77,7 +82,21 @@ namespace GameServer
 			var id = fbb.CreateString(current.Id);
 			var title = fbb.CreateString(current.Title);
 			var image = fbb.CreateString(current.HudImageUrl);
-			fbb.StartTable(17);
+			var itemId = fbb.CreateString(current.ItemId);
+			var spaceId = fbb.CreateString(current.SpaceId);
+			fbb.StartTable(2);
+			fbb.AddOffset(1, spaceId.Value, 0);
+			fbb.AddOffset(0, itemId.Value, 0);
+			var location = fbb.EndTable();
+			var currencyId = fbb.CreateString(current.CurrencyId);
+			fbb.StartTable(1);
+			fbb.AddOffset(0, currencyId.Value, 0);
+			var currency = fbb.EndTable();
+			var deeplink = fbb.CreateString(current.Deeplink);
+			fbb.StartTable(22);
+			fbb.AddOffset(20, deeplink.Value, 0);
+			fbb.AddOffset(19, currency, 0);
+			fbb.AddOffset(17, location, 0);
 			fbb.AddInt(7, (int)(_seasonStart.AddDays(current.Days) - DateTimeOffset.UtcNow).TotalSeconds, 0);
 			fbb.AddInt(6, (int)(_seasonStart - DateTimeOffset.UtcNow).TotalSeconds, 0);
 			fbb.AddOffset(3, image.Value, 0);

@@ -49,6 +49,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheEventHeadOpensTheEventInfoAndShowsTheCurrentEvent()
+		{
+			using var server = LoginTests.Run.Server(out int port, new StringWriter());
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Highrise.Event.EventManager.Instance?.ActiveEvent != null && run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, "lobby"), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "the room was not joined");
+
+			// On the game screen's event container the head's tap opens the event info; a refresh with the room shows the event.
+			var head = new UIExpandedEventHudHead();
+			Game.Instance.EventUIContainer.Add(head);
+			head.OnTap();
+			Assert.Equal("UIEventInfo", ViewCoordinator.Views.Last().name);
+			head.Refresh(join.Result);
+			Assert.True(head.ClassListContains("hud-head--live"));
+			Assert.Contains(head.Query<UILabel>().ToList(), label => label.text == "Spring Party");
+			Assert.Equal("plaza-wall", Island.CurrentEvent.WallPanelSpaceId);
+		}
+
+		[Fact]
 		public void ASessionsDonatedPointsPutItOnTheEventLeaderboard()
 		{
 			var log = new StringWriter();
