@@ -229,7 +229,7 @@ namespace Highrise.UI
         public virtual VisualElement EventUIContainer => null;
 
         /// <summary>
-        /// Opens the event info view (its layout) over the game screen; the view fetches the info.
+        /// Opens the event info's layout over the game screen (UIEventInfo itself, in UIEvents.cs, is left out).
         /// </summary>
         public void PushView(Highrise.Event.EventInfo info) => UIManager.PushView("UIEventInfo");
 
