@@ -66,6 +66,7 @@ namespace Highrise.Tests
 			Assert.True(head.ClassListContains("hud-head--live"));
 			Assert.Contains(head.Query<UILabel>().ToList(), label => label.text == "Spring Party");
 			Assert.Equal("plaza-wall", Island.CurrentEvent.WallPanelSpaceId);
+			RoomManager.Instance.UnloadRoom();
 		}
 
 		[Fact]
