@@ -458,7 +458,7 @@ namespace Highrise.VirtualWorld {
         /// again, so callers that walk it more than once should materialise it. Any other result
         /// gives an empty sequence.
         /// </summary>
-        public async Task<IEnumerable<FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
+        public async Task<IEnumerable<fbs.furniture.FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
             var fbb = new FlatBufferBuilder(64);
             fbb.Finish(GetRoomTeleportsRequest.CreateGetRoomTeleportsRequest(fbb, fbb.CreateString(roomId)).Value);
             var respone = await ctx.Request<GetRoomTeleportsResponse>(fbb);
@@ -468,7 +468,7 @@ namespace Highrise.VirtualWorld {
                     return Enumerable.Range(0, respone.TeleportsLength)
                         .Select(i => respone.Teleports(i).Value);
                 default:
-                    return Enumerable.Empty<FurnitureEntity>();
+                    return Enumerable.Empty<fbs.furniture.FurnitureEntity>();
             }
                 
         }
@@ -496,6 +496,13 @@ namespace Highrise.VirtualWorld {
             } catch {
                 return false;
             }
+        }
+
+        private static void CheckResponse(ChangeRoomPrivilegeResponse response) => CheckResponse(response.Result);
+        private static void CheckResponse(ModerateRoomResponse response) => CheckResponse(response.Result);
+        private static void CheckResponse(Result result) {
+            if (result != Result.SUCCESS)
+                throw new Exception($"Room request failed: {result}");
         }
 
         // Request furniture use

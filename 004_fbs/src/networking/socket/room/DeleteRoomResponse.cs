@@ -22,6 +22,8 @@ public struct DeleteRoomResponse : IFlatbufferObject
   /// </summary>
   public Nullable<fbs.item.GameItem> Furniture(int j) { return default(Nullable<fbs.item.GameItem>); }
   public int FurnitureLength { get { return 0; } }
+  public Result Result { get { int o = __p.__offset(6); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
+  public Result? TransferResult { get { int o = __p.__offset(8); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : null; } }
 };
 
 

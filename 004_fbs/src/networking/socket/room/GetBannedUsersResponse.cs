@@ -22,6 +22,7 @@ public struct GetBannedUsersResponse : IFlatbufferObject
   /// </summary>
   public Nullable<fbs.user.User> Users(int j) { return default(Nullable<fbs.user.User>); }
   public int UsersLength { get { return 0; } }
+  public Result Result { get { int o = __p.__offset(6); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
 };
 
 

@@ -13,6 +13,8 @@ public struct UpdateRoomProfileResponse : IFlatbufferObject
   /// while it does.
   /// </summary>
   public fbs.room.RoomProfile? Profile { get { int o = this.__p.__offset(4); return o != 0 ? (fbs.room.RoomProfile?)(new fbs.room.RoomProfile()).__assign(this.__p.__indirect(o + this.__p.bb_pos), this.__p.bb) : null; } }
+  public Result Result { get { int o = this.__p.__offset(6); return o != 0 ? (Result)this.__p.bb.GetSbyte(o + this.__p.bb_pos) : Result.SUCCESS; } }
+  public Result? TransferResult { get { int o = this.__p.__offset(8); return o != 0 ? (Result)this.__p.bb.GetSbyte(o + this.__p.bb_pos) : null; } }
 };
 
 

@@ -17,6 +17,7 @@ public struct GetRoomTeleportsResponse : IFlatbufferObject
   /// </summary>
   public fbs.furniture.FurnitureEntity? Teleports(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.furniture.FurnitureEntity?)(new fbs.furniture.FurnitureEntity()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int TeleportsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public Result Result { get { int o = __p.__offset(6); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
 }
 
 }

@@ -46,12 +46,13 @@ public struct ModerateRoomRequest : IFlatbufferObject
 };
 
 /// <summary>
-/// This response has no fields, so receiving it is itself the result.
+/// Its Result tells the outcome; an answer without one is a success.
 /// </summary>
 public struct ModerateRoomResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public Result Result { get { int o = __p.__offset(4); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
 };
 
 

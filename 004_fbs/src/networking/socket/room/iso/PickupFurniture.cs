@@ -48,6 +48,8 @@ public struct PickupFurnitureResponse : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public fbs.item.GameItem? Furniture(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int FurnitureLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public Result Result { get { int o = __p.__offset(6); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
+  public Result? TransferResult { get { int o = __p.__offset(8); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : null; } }
 };
 
 

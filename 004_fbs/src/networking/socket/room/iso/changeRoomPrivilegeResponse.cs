@@ -8,10 +8,11 @@ using global::Google.FlatBuffers;
 public struct ChangeRoomPrivilegeResponse : IFlatbufferObject
 {
   /// <summary>
-  /// An empty table; no fields are read from this response.
+  /// Its one field is the Result.
   /// </summary>
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public Result Result { get { int o = __p.__offset(4); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
 };
 
 
