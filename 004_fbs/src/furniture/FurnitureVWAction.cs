@@ -31,5 +31,6 @@ namespace fbs.furniture
 		OpenCrew = 8,
 		[Cpp2ILInjected.Token(Token = "0x4000CC8")]
 		SpinWheel = 9,
+		Use = 10,
 	}
 }

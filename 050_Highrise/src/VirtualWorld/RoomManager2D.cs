@@ -269,11 +269,11 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task DeleteRoomAsync(AsyncContext ctx, string roomID)
         {
-            var response = await ctx.SendAsync<DeleteRoomResponse>(new DeleteRoomRequest()
-            {
-                Id = roomID,
-                UserId = MnUserInterface.Me.Id
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(DeleteRoomRequest.CreateDeleteRoomRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomID),
+                userIdOffset: fbb.CreateString(Session.Instance.UserId)).Value);
+            var response = await ctx.Request<DeleteRoomResponse>(fbb);
 
             if (response.TransferResult != null)
             {
@@ -421,12 +421,12 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<User[]> GetBannedUsersAsync(AsyncContext context, string roomId, int page)
         {
-            var response = await context.SendAsync<GetBannedUsersResponse>(new GetBannedUsersRequest
-            {
-                RoomId = roomId ?? string.Empty,
-                Page = page,
-                PageSize = 10
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(fbs.networking.socket.room.GetBannedUsersRequest.CreateGetBannedUsersRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId ?? string.Empty),
+                page: (byte)page,
+                pageSize: 10).Value);
+            var response = await context.Request<fbs.networking.socket.room.GetBannedUsersResponse>(fbb);
 
             return response.Result switch
             {
@@ -442,12 +442,12 @@ namespace Highrise.VirtualWorld {
         /// SpectatorsListResponse sees failures too.
         /// </summary>
         public async Task<SpectatorsListResponse> GetSpectatorsListAsync(AsyncContext context, string roomId, int page) {
-            var response = await context.SendAsync<GetSpectatorListResponse>(new GetSpectatorListRequest
-            {
-                RoomId = roomId ?? string.Empty,
-                Page = page,
-                PageSize = 32
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetSpectatorListRequest.CreateGetSpectatorListRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId ?? string.Empty),
+                page: (uint)page,
+                pageSize: 32).Value);
+            var response = await context.Request<GetSpectatorListResponse>(fbb);
 
 
             return new SpectatorsListResponse(response);
@@ -530,7 +530,7 @@ namespace Highrise.VirtualWorld {
             var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
             // With no room loaded, the title is interpolated from null and appears empty in the
             // share text.
-            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Title})", url);
+            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Name})", url);
             
             if (shareButton != null)
                 shareButton.SetEnabled(true);

@@ -19,14 +19,20 @@ public struct DeleteRoomRequest : IFlatbufferObject
   /// With a default roomIdOffset, no room id is written at all.
   /// </summary>
   public static Offset<DeleteRoomRequest> CreateDeleteRoomRequest(FlatBufferBuilder builder,
-      StringOffset roomIdOffset = default(StringOffset)) {
-    return default(Offset<DeleteRoomRequest>);
+      StringOffset roomIdOffset = default(StringOffset),
+      StringOffset userIdOffset = default(StringOffset)) {
+    builder.StartTable(2);
+    DeleteRoomRequest.AddUserId(builder, userIdOffset);
+    DeleteRoomRequest.AddRoomId(builder, roomIdOffset);
+    return DeleteRoomRequest.EndDeleteRoomRequest(builder);
   }
 
-  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { }
+  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
+  public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(1, userIdOffset.Value, 0); }
 
   public static Offset<DeleteRoomRequest> EndDeleteRoomRequest(FlatBufferBuilder builder) {
-    return default(Offset<DeleteRoomRequest>);
+    int o = builder.EndTable();
+    return new Offset<DeleteRoomRequest>(o);
   }
 };
 

@@ -20,19 +20,26 @@ public struct GetBannedUsersRequest : IFlatbufferObject
   /// </summary>
   public static Offset<GetBannedUsersRequest> CreateGetBannedUsersRequest(FlatBufferBuilder builder,
       StringOffset roomIdOffset = default(StringOffset),
-      byte page = 0) {
-    return default(Offset<GetBannedUsersRequest>);
+      byte page = 0,
+      byte pageSize = 0) {
+    builder.StartTable(3);
+    GetBannedUsersRequest.AddRoomId(builder, roomIdOffset);
+    GetBannedUsersRequest.AddPageSize(builder, pageSize);
+    GetBannedUsersRequest.AddPage(builder, page);
+    return GetBannedUsersRequest.EndGetBannedUsersRequest(builder);
   }
 
-  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { }
+  public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
 
   /// <summary>
   /// Values above 255 cannot be passed, because the field is a byte.
   /// </summary>
-  public static void AddPage(FlatBufferBuilder builder, byte page) { }
+  public static void AddPage(FlatBufferBuilder builder, byte page) { builder.AddByte(1, page, 0); }
+  public static void AddPageSize(FlatBufferBuilder builder, byte pageSize) { builder.AddByte(2, pageSize, 0); }
 
   public static Offset<GetBannedUsersRequest> EndGetBannedUsersRequest(FlatBufferBuilder builder) {
-    return default(Offset<GetBannedUsersRequest>);
+    int o = builder.EndTable();
+    return new Offset<GetBannedUsersRequest>(o);
   }
 };
 

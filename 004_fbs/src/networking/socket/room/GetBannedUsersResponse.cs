@@ -20,9 +20,10 @@ public struct GetBannedUsersResponse : IFlatbufferObject
   /// <summary>
   /// Read only indices 0 to UsersLength minus 1.
   /// </summary>
-  public Nullable<fbs.user.User> Users(int j) { return default(Nullable<fbs.user.User>); }
-  public int UsersLength { get { return 0; } }
+  public Nullable<fbs.user.User> Users(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int UsersLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   public Result Result { get { int o = __p.__offset(6); return o != 0 ? (Result)__p.bb.GetSbyte(o + __p.bb_pos) : Result.SUCCESS; } }
+  public int TotalSearchResult { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 };
 
 

@@ -19,8 +19,10 @@ public struct GetSpectatorListRequest : IFlatbufferObject
   /// </summary>
   public static Offset<GetSpectatorListRequest> CreateGetSpectatorListRequest(FlatBufferBuilder builder,
       StringOffset roomIdOffset = default(StringOffset),
-      uint page = 0) {
-    builder.StartTable(2);
+      uint page = 0,
+      uint pageSize = 0) {
+    builder.StartTable(3);
+    GetSpectatorListRequest.AddPageSize(builder, pageSize);
     GetSpectatorListRequest.AddPage(builder, page);
     GetSpectatorListRequest.AddRoomId(builder, roomIdOffset);
     return GetSpectatorListRequest.EndGetSpectatorListRequest(builder);
@@ -36,6 +38,7 @@ public struct GetSpectatorListRequest : IFlatbufferObject
   /// way.
   /// </summary>
   public static void AddPage(FlatBufferBuilder builder, uint page) { builder.AddUint(1, page, 0); }
+  public static void AddPageSize(FlatBufferBuilder builder, uint pageSize) { builder.AddUint(2, pageSize, 0); }
   public static Offset<GetSpectatorListRequest> EndGetSpectatorListRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetSpectatorListRequest>(o);
