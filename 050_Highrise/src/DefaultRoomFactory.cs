@@ -16,6 +16,18 @@ namespace Highrise
     {
         public async Task<Room> InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
         {
+            var response = await ConnectRoomAsync(address, deepLinkUrl, inviteId, adminOverride, password);
+            if (response == null)
+                return null;
+
+            return await Room2D.InstantiateAsync(response.Value.Room.Value, connectRoomResponse: response);
+        }
+
+        /// <summary>
+        /// The server's answer to the connect, or null when it names no room.
+        /// </summary>
+        public static async Task<ConnectRoomResponse?> ConnectRoomAsync(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
+        {
             if (address == null)
                 throw new ArgumentNullException(nameof(address));
 
@@ -32,10 +44,7 @@ namespace Highrise
                 passwordOffset: Text(password));
 
             var response = await Session.Instance.SendAsync<ConnectRoomRequest, ConnectRoomResponse>(null, fbb, request);
-            if (!response.Room.HasValue)
-                return null;
-
-            return await Room2D.InstantiateAsync(response.Room.Value, connectRoomResponse: response);
+            return response.Room.HasValue ? response : null;
         }
     }
 }

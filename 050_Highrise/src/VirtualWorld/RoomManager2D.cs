@@ -61,7 +61,7 @@ namespace Highrise.VirtualWorld {
         /// object.
         /// </summary>
         async Task<Room> IRoomFactory.InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password) {
-            var room = await MnUserInterface.Room.ConnectRoomAsync(address.Id, deepLinkUrl, inviteId, adminOverride, password);
+            var room = await DefaultRoomFactory.ConnectRoomAsync(address, deepLinkUrl, inviteId, adminOverride, password);
             if (room == null) {
                 return null;
             }
