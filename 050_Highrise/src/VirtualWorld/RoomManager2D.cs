@@ -61,7 +61,7 @@ namespace Highrise.VirtualWorld {
         /// object.
         /// </summary>
         async Task<Room> IRoomFactory.InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password) {
-            var room = await MnUserInterface.Room.ConnectRoomAsync(address.Id, deepLinkUrl, inviteId, adminOverride, password);
+            var room = await DefaultRoomFactory.ConnectRoomAsync(address, deepLinkUrl, inviteId, adminOverride, password);
             if (room == null) {
                 return null;
             }
@@ -269,11 +269,11 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task DeleteRoomAsync(AsyncContext ctx, string roomID)
         {
-            var response = await ctx.SendAsync<DeleteRoomResponse>(new DeleteRoomRequest()
-            {
-                Id = roomID,
-                UserId = MnUserInterface.Me.Id
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(DeleteRoomRequest.CreateDeleteRoomRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomID),
+                userIdOffset: fbb.CreateString(Session.Instance.UserId)).Value);
+            var response = await ctx.Request<DeleteRoomResponse>(fbb);
 
             if (response.TransferResult != null)
             {
@@ -421,12 +421,12 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<User[]> GetBannedUsersAsync(AsyncContext context, string roomId, int page)
         {
-            var response = await context.SendAsync<GetBannedUsersResponse>(new GetBannedUsersRequest
-            {
-                RoomId = roomId ?? string.Empty,
-                Page = page,
-                PageSize = 10
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(fbs.networking.socket.room.GetBannedUsersRequest.CreateGetBannedUsersRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId ?? string.Empty),
+                page: (byte)page,
+                pageSize: 10).Value);
+            var response = await context.Request<fbs.networking.socket.room.GetBannedUsersResponse>(fbb);
 
             return response.Result switch
             {
@@ -442,12 +442,12 @@ namespace Highrise.VirtualWorld {
         /// SpectatorsListResponse sees failures too.
         /// </summary>
         public async Task<SpectatorsListResponse> GetSpectatorsListAsync(AsyncContext context, string roomId, int page) {
-            var response = await context.SendAsync<GetSpectatorListResponse>(new GetSpectatorListRequest
-            {
-                RoomId = roomId ?? string.Empty,
-                Page = page,
-                PageSize = 32
-            });
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(GetSpectatorListRequest.CreateGetSpectatorListRequest(fbb,
+                roomIdOffset: fbb.CreateString(roomId ?? string.Empty),
+                page: (uint)page,
+                pageSize: 32).Value);
+            var response = await context.Request<GetSpectatorListResponse>(fbb);
 
 
             return new SpectatorsListResponse(response);
@@ -458,7 +458,7 @@ namespace Highrise.VirtualWorld {
         /// again, so callers that walk it more than once should materialise it. Any other result
         /// gives an empty sequence.
         /// </summary>
-        public async Task<IEnumerable<FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
+        public async Task<IEnumerable<fbs.furniture.FurnitureEntity>> GetRoomTeleportsAsync(AsyncContext ctx, string roomId) {
             var fbb = new FlatBufferBuilder(64);
             fbb.Finish(GetRoomTeleportsRequest.CreateGetRoomTeleportsRequest(fbb, fbb.CreateString(roomId)).Value);
             var respone = await ctx.Request<GetRoomTeleportsResponse>(fbb);
@@ -468,7 +468,7 @@ namespace Highrise.VirtualWorld {
                     return Enumerable.Range(0, respone.TeleportsLength)
                         .Select(i => respone.Teleports(i).Value);
                 default:
-                    return Enumerable.Empty<FurnitureEntity>();
+                    return Enumerable.Empty<fbs.furniture.FurnitureEntity>();
             }
                 
         }
@@ -498,6 +498,13 @@ namespace Highrise.VirtualWorld {
             }
         }
 
+        private static void CheckResponse(ChangeRoomPrivilegeResponse response) => CheckResponse(response.Result);
+        private static void CheckResponse(ModerateRoomResponse response) => CheckResponse(response.Result);
+        private static void CheckResponse(Result result) {
+            if (result != Result.SUCCESS)
+                throw new Exception($"Room request failed: {result}");
+        }
+
         // Request furniture use
         public async Task RequestFurnitureUse(string furnitureId, FurnitureDescriptor descriptor, FurnitureVWAction? action = null, bool isInstant = false)
         {
@@ -523,7 +530,7 @@ namespace Highrise.VirtualWorld {
             var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
             // With no room loaded, the title is interpolated from null and appears empty in the
             // share text.
-            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Title})", url);
+            CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Name})", url);
             
             if (shareButton != null)
                 shareButton.SetEnabled(true);
