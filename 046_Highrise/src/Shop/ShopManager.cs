@@ -527,8 +527,8 @@ namespace Highrise.Shop
             UpdateSales(Enumerable.Range(0, response.IapSalesLength)
                 .Select(i => new IAPSaleV2(response.IapSales(i)!.Value)));
 
-            GameItem[] items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(i => GameItem.From(response.Wardrobe(i)!.Value))
+            GameItem[] items = Enumerable.Range(0, response.PurchasedItemsLength)
+                .Select(i => GameItem.From(response.PurchasedItems(i)!.Value))
                 .ToArray();
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)

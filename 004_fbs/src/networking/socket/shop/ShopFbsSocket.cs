@@ -117,10 +117,7 @@ public struct GetGachaResponse : IFlatbufferObject
         __p = new Table(_i, _bb);
     }
 
-  /// <summary>
-  /// Always null, so callers need a HasValue check before reading the loot box.
-  /// </summary>
-  public global::fbs.shop.Gacha? Gacha { get { return default; } }
+  public global::fbs.shop.Gacha? Gacha { get { int o = __p.__offset(4); return o != 0 ? (new global::fbs.shop.Gacha()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 
 
