@@ -136,7 +136,7 @@ namespace Highrise.Shop
 
             var descriptorProvider = Module.Get<IDescriptorProvider>();
             var response = await context.Request<GetGachaResponse>(MessageType.GetGachaRequest, fbb);
-            var gacha = Gacha.Create(response.Gacha);
+            var gacha = new Gacha(response.Gacha.Value, descriptorProvider);
             // Rewards and bonuses start empty and are filled below in the server's order.
             gacha.Rewards = new List<ItemCollectionReward>(response.RewardsLength);
             gacha.GachaBonuses = new List<GachaBonusRewards>(response.GachaBonusesLength);
@@ -981,8 +981,8 @@ namespace Highrise.Shop
 
             SwapGachaRewardsResponse response =
                 await ctx.Request<SwapGachaRewardsResponse>(MessageType.SwapGachaRewardsRequest, fbb);
-            GameItem[] swappedItems = Enumerable.Range(0, response.ReplacementItemsLength)
-                .Select(idx => GameItem.From(response.ReplacementItems(idx)!.Value))
+            GameItem[] swappedItems = Enumerable.Range(0, response.RewardsLength)
+                .Select(idx => GameItem.From(response.Rewards(idx)!.Value))
                 .ToArray();
 
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
@@ -1424,7 +1424,7 @@ namespace Highrise.Shop
             var response =
                 await context.Request<WishGachaItemResponse>(MessageType.WishGachaItemRequest, fbb);
 
-            return Gacha.Create(response.Gacha);
+            return response.Gacha is { } g ? new Gacha(g, Module.Get<IDescriptorProvider>()) : null;
         }
 
         public async Task<Highrise.ShopPageOfferDetails> FetchShopOfferDetailsRequest(ShopPageIdentifier shopPage, string offerId)

@@ -31,5 +31,17 @@ public partial class GachaSpinResult {
     /// Needs the descriptor provider to resolve item data from the response.
     /// </summary>
     public GachaSpinResult(SpinGachaResponseV2 fbs, int spinCount, FreeSpinType type, ICachedDescriptorProvider descriptorProvider, CurrencyCostDescriptor spinCost) {}
+
+    public CurrencyCostDescriptor[] Costs { get; }
+    public bool DeactivateSharedGachaBonus { get; }
+    public bool UseBlindboxUi { get; }
+
+    /// <summary>A spin as the shop reports it: its costs and the answer's flags.</summary>
+    public GachaSpinResult(CurrencyCostDescriptor[] costs, FreeSpinType type, bool deactivateSharedGachaBonus, bool useBlindboxUi) {
+        Costs = costs;
+        _freeSpinType = type;
+        DeactivateSharedGachaBonus = deactivateSharedGachaBonus;
+        UseBlindboxUi = useBlindboxUi;
+    }
 }
 }

@@ -21,5 +21,7 @@ public struct BuyItemCollectionOfferSuccessResponse : IFlatbufferObject
   public int RewardsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   public Wallet? Wallet { get { int o = __p.__offset(6); return o != 0 ? new Wallet?((new Wallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb)) : null; } }
   public GachaBonusRewards? GachaBonusRewards { get { int o = __p.__offset(8); return o != 0 ? new GachaBonusRewards?((new GachaBonusRewards()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb)) : null; } }
+  public GameItem? Wardrobe(int j) { int o = __p.__offset(10); return o != 0 ? new GameItem?((new GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb)) : null; }
+  public int WardrobeLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
 }
 }
