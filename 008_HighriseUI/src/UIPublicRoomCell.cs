@@ -2,7 +2,7 @@ using I2.Loc;
 using CaltaNia;
 using UnityEngine;
 using UnityEngine.UIElements;
-using DirectoryRoomBanner = fbs.room.directory.DirectoryRoomBanner;
+using DirectoryRoomBanner = Highrise.DirectoryRoomBanner;
 
 namespace Highrise.UI {
     /// <summary>
@@ -37,8 +37,8 @@ namespace Highrise.UI {
             RegisterCallback<ClickEvent>(evt => {
                 // Tapping the room the player is already in does nothing, unless the client is in
                 // the world state, where any tap visits.
-                if (Client.Instance.Target == ClientState.World || Client.Instance.CurrentRoomInfo.RoomAddress != _roomAddress) {
-                    App.Sound.PlayUiSound(SoundSource.UiClick, transform: null, subtriggers: null, forceSpatial: false);
+                if (Game.Instance.IsShowingVirtualWorld() || Game.Instance.LastRoomAddress != _roomAddress) {
+                    AudioManager.SFX.Play(null, "core_ui_onbuttonpress");
                     Signal.Send(new Highrise.Signals.JoinRoomRequest { Address = _roomAddress });
                 }
                 // Stopped even when no visit is sent, so parent elements never get the click.
@@ -49,17 +49,17 @@ namespace Highrise.UI {
         protected override void Bind() {
             // Resets the thumbnail on bind; Instantiate sets the real one only when the room has a
             // thumbnail asset.
-            _image.SetRoomThumb(default);
+            _image.SetImage(default);
         }
 
         public static UIPublicRoomCell Instantiate(DirectoryRoomBanner room) {
             var view = UIView.Instantiate<UIPublicRoomCell>("public-room-cell");
-            view._roomName.text = room.Name;
+            view._roomName.text = room.Title;
             view._avatarCount.text = I2.Loc.LocalizationManager.GetTermTranslation("{[0]} Here Now");
             view._roomAddress = room.RoomAddress;
 
-            if (room.ThumbnailAssetID != null) {
-                view._image.SetRoomThumb(room.RoomAddress);
+            if (room.HasImage) {
+                view._image.SetImage(room.ImageUrl);
             }
 
             return view;
