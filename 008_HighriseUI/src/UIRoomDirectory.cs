@@ -377,7 +377,7 @@ namespace Highrise.UI
         private void OnRefreshDirectory(RefreshDirectory signal) {
             // While in the world, starter rooms are turned off, and permission to open them in the
             // parent is restored for a later open from the world.
-            if (Client.Instance.Target == ClientState.World) {
+            if (Game.Instance.IsShowingVirtualWorld()) {
                 _directory.IsStarterRoomsEnabled = false;
                 _starterRoomsInfo.Hide();
                 // reset for opening the directory from world later in the load room flow.
