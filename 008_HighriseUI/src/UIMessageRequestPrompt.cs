@@ -26,7 +26,7 @@ namespace Highrise.UI
         
         public UIMessageRequestPrompt()
         {
-            AddToUssClassList(UssMessageRequestPrompt);
+            AddToClassList(UssMessageRequestPrompt);
         }
 
         /// <summary>
@@ -44,10 +44,10 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _acceptButton.AddManipulator(new ButtonManipulator(OnAccept));
+            _acceptButton.AddManipulator(new Clickable(OnAccept));
             
-            _deleteButton.AddManipulator(new ButtonManipulator(OnDelete));
-            _blockButton.AddManipulator(new ButtonManipulator(OnBlock));
+            _deleteButton.AddManipulator(new Clickable(OnDelete));
+            _blockButton.AddManipulator(new Clickable(OnBlock));
         }
 
         protected override void OnDispose()

@@ -17,6 +17,9 @@ namespace Peltabex
             return this;
         }
 
+        /// <summary>Runs the step in this context (see Async).</summary>
+        public void Schedule(Func<AsyncContext, Task> step) => Async(() => step(this));
+
         /// <summary>
         /// Runs the steps added with Then one after the other with this context, stopping when it
         /// is cancelled; the steps are used up.
