@@ -67,8 +67,8 @@ namespace Highrise.UI
             {
                 // The other participant is the first user id that differs from the current user.
                 // If there is none, this gets the default value.
-                var otherUserRef = _conversation.UserIds.FirstOrDefault(it => it != VoiceChatService.CurrentUserRef);
-                var result = await GameService.Friendships.BlockUser(otherUserRef);
+                var otherUserRef = _conversation.MemberIds.FirstOrDefault(it => it != UserManager.Instance.LocalUser.Id);
+                var result = await UserManager.Instance.BlockUserAsync(ctx, otherUserRef, true);
                 
                 // The dialog is dismissed only when the block returns a result. The voice chat
                 // refresh and the callback run either way.
@@ -113,7 +113,7 @@ namespace Highrise.UI
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
-                var result = await GameService.Inbox.DeleteConversation(_conversation);
+                var result = await Highrise.Inbox.InboxManager.Instance.DeleteConversationAsync(ctx, _conversation.Id);
                 
                 if (result)
                 {
