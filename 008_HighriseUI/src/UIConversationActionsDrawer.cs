@@ -50,8 +50,8 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-	        Html.LoadTemplate(this, "conversation-actions-drawer");
-	        Html.Bind(this);
+	        Resources.Load<VisualTreeAsset>("conversation-actions-drawer")?.CloneTree(this);
+	        this.Bind(this);
 	        AddToClassList(UssConversationActionsDrawer);
 
 	        // Callbacks read the handler field when clicked, so a handler set after Bind still
