@@ -26,7 +26,7 @@ namespace Highrise.UI
         
         public UIMessageRequestPrompt()
         {
-            AddToUssClassList(UssMessageRequestPrompt);
+            AddToClassList(UssMessageRequestPrompt);
         }
 
         /// <summary>
@@ -44,10 +44,10 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _acceptButton.AddManipulator(new ButtonManipulator(OnAccept));
+            _acceptButton.AddManipulator(new Clickable(OnAccept));
             
-            _deleteButton.AddManipulator(new ButtonManipulator(OnDelete));
-            _blockButton.AddManipulator(new ButtonManipulator(OnBlock));
+            _deleteButton.AddManipulator(new Clickable(OnDelete));
+            _blockButton.AddManipulator(new Clickable(OnBlock));
         }
 
         protected override void OnDispose()
@@ -67,8 +67,8 @@ namespace Highrise.UI
             {
                 // The other participant is the first user id that differs from the current user.
                 // If there is none, this gets the default value.
-                var otherUserRef = _conversation.UserIds.FirstOrDefault(it => it != VoiceChatService.CurrentUserRef);
-                var result = await GameService.Friendships.BlockUser(otherUserRef);
+                var otherUserRef = _conversation.MemberIds.FirstOrDefault(it => it != UserManager.Instance.LocalUser.Id);
+                var result = await UserManager.Instance.BlockUserAsync(ctx, otherUserRef, true);
                 
                 // The dialog is dismissed only when the block returns a result. The voice chat
                 // refresh and the callback run either way.
@@ -113,7 +113,7 @@ namespace Highrise.UI
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
-                var result = await GameService.Inbox.DeleteConversation(_conversation);
+                var result = await Highrise.Inbox.InboxManager.Instance.DeleteConversationAsync(ctx, _conversation.Id);
                 
                 if (result)
                 {
