@@ -15,6 +15,8 @@ namespace Highrise
         /// The display name is built once from the code. A null or empty code throws in
         /// ParseDisplayName.
         /// </summary>
+        public static ContentLanguage English { get; } = new ContentLanguage("english");
+
         public ContentLanguage(string code)
         {
             _code = code;

@@ -8,20 +8,14 @@ using Highrise.VirtualWorld;
 namespace Highrise
 {
     /// <summary>
-    /// Makes the basic rooms: connects to the room at the address through the session (by room
-    /// id, code name or owner, with the deep link, invite, admin override and password given),
-    /// then builds the 2D room the server's answer describes.
+    /// Makes the basic rooms through the 2D room manager, which connects to the room at the address
+    /// through the session (by room id, code name or owner, with the deep link, invite, admin
+    /// override and password given) and builds the 2D room the server's answer describes.
     /// </summary>
     public class DefaultRoomFactory : IRoomFactory
     {
-        public async Task<Room> InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
-        {
-            var response = await ConnectRoomAsync(address, deepLinkUrl, inviteId, adminOverride, password);
-            if (response == null)
-                return null;
-
-            return await Room2D.InstantiateAsync(response.Value.Room.Value, connectRoomResponse: response);
-        }
+        public Task<Room> InstantiateRoom(RoomAddress address, string deepLinkUrl, string inviteId, bool adminOverride, string password)
+            => ((IRoomFactory)RoomManager2D.Instance).InstantiateRoom(address, deepLinkUrl, inviteId, adminOverride, password);
 
         /// <summary>
         /// The server's answer to the connect, or null when it names no room.

@@ -24,6 +24,7 @@ namespace Highrise
         public OwnedRoomAccess OwnedRoomAccess { get; private set; }
         public string DescriptionLanguage { get; private set; }
         public fbs.room.RoomType RoomType { get; set; }
+        public RoomMusic RoomMusic { get; private set; }
 
         public RoomProfile() { }
 
@@ -31,15 +32,15 @@ namespace Highrise
         {
             RoomInfo = new RoomInfo
             {
-                RoomId = worldInfo.WorldId,
-                UserCount = (int)worldInfo.NumUsers,
-                ContainsPlayer = worldInfo.ContainsUser,
+                Id = worldInfo.WorldId,
+                CurrentCount = worldInfo.ActiveUsersCount,
+                ContainsPlayer = Highrise.VirtualWorld.Room.Current?.Info?.Id == worldInfo.WorldId,
                 IsVerified = false,
                 IsPartner = false,
                 Description = worldInfo.Description,
-                RoomName = worldInfo.Name,
-                Thumbnail = worldInfo.Thumbnail,
-                CreatorName = worldInfo.UserInfoExpandable.Description.Username,
+                Name = worldInfo.Name,
+                Thumbnail = worldInfo.ThumbnailIconUrl,
+                Owner = worldInfo.OwnedRoom?.Owner,
                 IsOnline = false,
                 NumLikes = 0
             };
@@ -53,23 +54,21 @@ namespace Highrise
         {
             fbs.room.RoomProfile profile = roomProfile;
             CreatedAt = (long) profile.CreatedAt;
-            // The category's ids are read inside this block, so a profile with an owner but no
-            // category throws here.
-            if (profile.OwnerUser != null)
+            if (profile.Info?.Owner != null)
             {
-                RoomInfo = new RoomInfo
+                RoomInfo = new RoomInfo(profile.Info.Value)
                 {
-                    RoomId = profile.RoomId,
-                    UserCount = (int) profile.CurrentVisitorCount,
+                    Id = profile.Info.Value.Address.HasValue ? new RoomAddress(profile.Info.Value.Address).Id : null,
+                    CurrentCount = profile.Info.Value.CurrentCount,
                     ContainsPlayer = profile.ContainsUser,
                     IsVerified = profile.IsVerified,
                     IsPartner = profile.IsPartner,
-                    CategoryId = profile.Category.CategoryId,
-                    SubCategoryId = profile.Category.SubCategoryId,
+                    CategoryId = profile.DirectoryCategory.ToString(),
+                    SubcategoryKey = profile.Info.Value.SubcategoryKey,
                     Description = profile.RoomDescription,
-                    RoomName = profile.RoomName,
-                    Thumbnail = profile.Thumbnail,
-                    CreatorName = profile.OwnerUser.Username,
+                    Name = profile.Info.Value.Name,
+                    Thumbnail = profile.Info.Value.ImageUrl,
+                    Owner = new User(profile.Info.Value.Owner),
                     IsOnline = false,
                     NumLikes = 0
                 };
@@ -77,54 +76,44 @@ namespace Highrise
 
             // With no privileges in the source, Privileges stays null, and Update, AddPrivilege
             // and RemovePrivilege all enumerate it.
-            if (roomProfile.Privileges != null) Privileges = roomProfile.Privileges.Select((t, i) => new RoomPrivilege(roomProfile.Privileges[i])).ToArray();
+            if (roomProfile.PrivilegesLength > 0) Privileges = Enumerable.Range(0, roomProfile.PrivilegesLength).Select(i => new RoomPrivilege(roomProfile.Privileges(i).Value)).ToArray();
 
             LayoutName = profile.LayoutName;
             RoomDescription = profile.RoomDescription;
             AllowsSpectating = profile.AllowsSpectating;
-            BannedUserCount = profile.BannedUserCount;
+            BannedUserCount = profile.BannedUsersCount;
             CanEdit = profile.CanEdit;
             CanDelete = profile.CanDelete;
-            Category = profile.Category;
-            OwnedRoomAccess = profile.OwnedRoomAccess;
+            Category = profile.DirectoryCategory;
+            OwnedRoomAccess = profile.OwnedRoomAccess.HasValue ? new OwnedRoomAccess(profile.OwnedRoomAccess.Value) : null;
             DescriptionLanguage = profile.DescriptionLanguage;
             RoomType = profile.RoomType;
         }
 
         /// <summary>
-        /// Builds a full serialized profile from the arguments and current state, then parses it
-        /// back so every derived field is rebuilt together.
+        /// Builds a new profile from the arguments and current state.
         /// </summary>
         public RoomProfile Update(bool allowSpectating, fbs.room.AccessPolicy accessPolicy, int maxVisitors, ContentLanguage language, string name, string description, string subCategory)
         {
-            fbs.room.RoomProfile roomProfile = new fbs.room.RoomProfile();
+            RoomProfile roomProfile = new RoomProfile { RoomInfo = new RoomInfo() };
             roomProfile.AllowsSpectating = allowSpectating;
-            roomProfile.CreatedAt = (ulong)CreatedAt;
-            roomProfile.AccessPolicy = accessPolicy;
-            roomProfile.DescriptionLanguage = language.LanguageId;
+            roomProfile.CreatedAt = CreatedAt;
+            roomProfile.RoomInfo.AccessPolicy = accessPolicy;
+            roomProfile.DescriptionLanguage = language.Code;
             // Only the creator name is kept for the owner, and it goes into the id field; the
             // other owner fields are emptied.
-            roomProfile.OwnerUser = new UserInfo
-            {
-                Id = RoomInfo.CreatorName,
-                Username = "",
-                CreatedAt = 0,
-                DisplayName = ""
-            };
+            roomProfile.RoomInfo.Owner = new User(
+                RoomInfo.OwnerName,
+                ""
+            );
             // The privileges are copied without an owner flag, so every privilege in the result
             // has IsOwner false.
-            roomProfile.Privileges = Privileges.Select((t, i) => new fbs.room.RoomPrivilege
-            {
-                IsDesigner = Privileges[i].IsDesigner,
-                IsModerator = Privileges[i].IsModerator,
-                User = new fbs.user.UserInfo
-                {
-                    Id = Privileges[i].User.Id,
-                    Username = Privileges[i].User.Username,
-                    CreatedAt = (ulong) Privileges[i].User.CreatedAt,
-                    DisplayName = Privileges[i].User.DisplayName
-                }
-            }).ToArray();
+            roomProfile.Privileges = Privileges.Select((t, i) => new RoomPrivilege(
+                Privileges[i].User,
+                Privileges[i].IsDesigner,
+                Privileges[i].IsModerator,
+                false
+            )).ToArray();
             fbs.room.RoomType roomType = RoomType;
             roomProfile.RoomMusic = new RoomMusic
             {
@@ -132,27 +121,24 @@ namespace Highrise
                 MusicUrl = "",
                 MusicName = ""
             };
-            roomProfile.MaxUsersAllowed = (uint)maxVisitors;
+            roomProfile.RoomInfo.MaxCount = maxVisitors;
             roomProfile.RoomDescription = description;
             // The layout name is always cleared here rather than carried over.
             roomProfile.LayoutName = "";
-            roomProfile.IsPartner = false;
+            roomProfile.RoomInfo.IsPartner = false;
             roomProfile.OwnedRoomAccess = OwnedRoomAccess;
             roomProfile.RoomType = roomType;
             // The category is replaced only when a subcategory is given, always under category id
             // "1"; with null the new profile has no category.
             if (subCategory != null)
             {
-                roomProfile.Category = new fbs.room.directory.DirectoryRoomCategory
-                {
-                    CategoryId = "1",
-                    SubCategoryId = subCategory
-                };
+                roomProfile.RoomInfo.CategoryId = "1";
+                roomProfile.RoomInfo.SubcategoryKey = subCategory;
             }
 
             // A null or empty name leaves the room name unset rather than clearing it.
-            if (!string.IsNullOrEmpty(name)) roomProfile.RoomName = name;
-            return new RoomProfile(roomProfile);
+            if (!string.IsNullOrEmpty(name)) roomProfile.RoomInfo.Name = name;
+            return roomProfile;
         }
         
         /// <summary>
@@ -163,30 +149,21 @@ namespace Highrise
         {
             if (Privileges.Any(item => item.User.Username == roomPrivilege.User.Username))
             {
-                fbs.room.RoomProfile roomProfile = new fbs.room.RoomProfile();
+                RoomProfile roomProfile = new RoomProfile { RoomInfo = new RoomInfo() };
                 roomProfile.AllowsSpectating = AllowsSpectating;
-                roomProfile.CreatedAt = (ulong)CreatedAt;
-                roomProfile.AccessPolicy = RoomInfo.AccessPolicy;
+                roomProfile.CreatedAt = CreatedAt;
+                roomProfile.RoomInfo.AccessPolicy = RoomInfo.AccessPolicy;
                 roomProfile.DescriptionLanguage = DescriptionLanguage;
-                roomProfile.OwnerUser = new UserInfo
-                {
-                    Id = RoomInfo.CreatorName,
-                    Username = "",
-                    CreatedAt = 0,
-                    DisplayName = ""
-                };
-                roomProfile.Privileges = Privileges.Where(item => item.User.Username != roomPrivilege.User.Username).Select(t => new fbs.room.RoomPrivilege
-                {
-                    IsDesigner = t.IsDesigner,
-                    IsModerator = t.IsModerator,
-                    User = new fbs.user.UserInfo
-                    {
-                        Id = t.User.Id,
-                        Username = t.User.Username,
-                        CreatedAt = (ulong)t.User.CreatedAt,
-                        DisplayName = t.User.DisplayName
-                    }
-                }).ToArray();
+                roomProfile.RoomInfo.Owner = new User(
+                    RoomInfo.OwnerName,
+                    ""
+                );
+                roomProfile.Privileges = Privileges.Where(item => item.User.Username != roomPrivilege.User.Username).Select(t => new RoomPrivilege(
+                    t.User,
+                    t.IsDesigner,
+                    t.IsModerator,
+                    false
+                )).ToArray();
 
                 roomProfile.RoomMusic = new RoomMusic
                 {
@@ -195,25 +172,22 @@ namespace Highrise
                 };
                 // The visitor limit is taken from the current visitor count, not from a stored
                 // limit.
-                roomProfile.MaxUsersAllowed = (uint)RoomInfo.UserCount;
+                roomProfile.RoomInfo.MaxCount = RoomInfo.CurrentCount;
                 roomProfile.RoomDescription = RoomDescription;
                 roomProfile.LayoutName = "";
                 roomProfile.OwnedRoomAccess = OwnedRoomAccess;
                 roomProfile.RoomType = RoomType;
 
                 // When the room info has no category, the rebuilt profile has none either.
-                var category = RoomInfo.Category;
+                var category = RoomInfo.SubcategoryKey;
                 if (category != null)
                 {
-                    roomProfile.Category = new fbs.room.directory.DirectoryRoomCategory
-                    {
-                        CategoryId = "1",
-                        SubCategoryId = category
-                    };
+                    roomProfile.RoomInfo.CategoryId = "1";
+                    roomProfile.RoomInfo.SubcategoryKey = category;
                 }
                 
-                roomProfile.RoomName = RoomInfo.RoomName;
-                return new RoomProfile(roomProfile);
+                roomProfile.RoomInfo.Name = RoomInfo.Name;
+                return roomProfile;
             }
 
             return this;
@@ -227,58 +201,46 @@ namespace Highrise
         {
             if (Privileges.All(item => item.User.Username != roomPrivilege.User.Username))
             {
-                fbs.room.RoomProfile roomProfile = new fbs.room.RoomProfile();
+                RoomProfile roomProfile = new RoomProfile { RoomInfo = new RoomInfo() };
                 roomProfile.AllowsSpectating = AllowsSpectating;
-                roomProfile.CreatedAt = (ulong)CreatedAt;
-                roomProfile.AccessPolicy = RoomInfo.AccessPolicy;
+                roomProfile.CreatedAt = CreatedAt;
+                roomProfile.RoomInfo.AccessPolicy = RoomInfo.AccessPolicy;
                 roomProfile.DescriptionLanguage = DescriptionLanguage;
-                roomProfile.OwnerUser = new UserInfo
-                {
-                    Id = RoomInfo.CreatorName,
-                    Username = "",
-                    CreatedAt = 0,
-                    DisplayName = ""
-                };
+                roomProfile.RoomInfo.Owner = new User(
+                    RoomInfo.OwnerName,
+                    ""
+                );
 
                 // This also changes the current instance's array before the copy is built, so the
                 // old profile lists the new user as well.
                 Privileges = Privileges.Append(roomPrivilege).ToArray();
 
-                roomProfile.Privileges = Privileges.Select((t, i) => new fbs.room.RoomPrivilege
-                {
-                    IsDesigner = Privileges[i].IsDesigner,
-                    IsModerator = Privileges[i].IsModerator,
-                    User = new fbs.user.UserInfo
-                    {
-                        Id = Privileges[i].User.Id,
-                        Username = Privileges[i].User.Username,
-                        CreatedAt = (ulong)Privileges[i].User.CreatedAt,
-                        DisplayName = Privileges[i].User.DisplayName
-                    }
-                }).ToArray();
+                roomProfile.Privileges = Privileges.Select((t, i) => new RoomPrivilege(
+                    Privileges[i].User,
+                    Privileges[i].IsDesigner,
+                    Privileges[i].IsModerator,
+                    false
+                )).ToArray();
                 roomProfile.RoomMusic = new RoomMusic
                 {
                     MusicName = "",
                     MusicUrl = ""
                 };
-                roomProfile.MaxUsersAllowed = (uint)RoomInfo.UserCount;
+                roomProfile.RoomInfo.MaxCount = RoomInfo.CurrentCount;
                 roomProfile.RoomDescription = RoomDescription;
                 roomProfile.LayoutName = "";
                 roomProfile.OwnedRoomAccess = OwnedRoomAccess;
                 roomProfile.RoomType = RoomType;
 
-                var category = RoomInfo.Category;
+                var category = RoomInfo.SubcategoryKey;
                 if (category != null)
                 {
-                    roomProfile.Category = new fbs.room.directory.DirectoryRoomCategory
-                    {
-                        CategoryId = "1",
-                        SubCategoryId = category
-                    };
+                    roomProfile.RoomInfo.CategoryId = "1";
+                    roomProfile.RoomInfo.SubcategoryKey = category;
                 }
 
-                roomProfile.RoomName = RoomInfo.RoomName;
-                return new RoomProfile(roomProfile);
+                roomProfile.RoomInfo.Name = RoomInfo.Name;
+                return roomProfile;
             }
 
             return this;
@@ -291,23 +253,22 @@ namespace Highrise
         /// </summary>
         public RoomProfile UpdateMusic(string musicUrl, string musicName)
         {
-            return Room.Visiting == RoomInfo && Privileges.All(item => item.User.Username != Player.Username) ? this : Update(AllowsSpectating, RoomInfo.AccessPolicy, 0, ContentLanguage.English, null, null, null);
+            return Highrise.VirtualWorld.Room.Current?.Info == RoomInfo && Privileges.All(item => item.User.Username != User.Local?.Username) ? this : Update(AllowsSpectating, RoomInfo.AccessPolicy, 0, ContentLanguage.English, null, null, null);
         }
 
         public RoomProfile UpdateRoomName(string roomName)
         {
             // Only a user who holds a privilege in the room being visited can rename it; any other
             // caller gets the same instance back.
-            if (Room.Visiting != RoomInfo || Privileges.All(item => item.User.Username != Player.Username))
+            if (Highrise.VirtualWorld.Room.Current?.Info != RoomInfo || Privileges.All(item => item.User.Username != User.Local?.Username))
             {
                 return this;
             }
 
-            // Starts from the visiting room's stored profile, not from this instance, so only the
-            // name differs from that profile.
-            fbs.room.RoomProfile roomProfile = (fbs.room.RoomProfile) Room.Profile;
-            roomProfile.RoomName = roomName;
-            return new RoomProfile(roomProfile);
+            // A copy of this profile: its room info is the visiting room's, renamed in place.
+            RoomProfile roomProfile = (RoomProfile) MemberwiseClone();
+            roomProfile.RoomInfo.Name = roomName;
+            return roomProfile;
         }
         
         /// <summary>

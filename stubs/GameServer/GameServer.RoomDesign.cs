@@ -18,8 +18,8 @@ namespace GameServer
 		/// ModerateRoomRequest { RoomId, UserId, Action (Kick, Ban, Mute, Unban), ActionLength }: the
 		/// room's owner acts on a user. A kick or a ban takes the user out of the room (the others
 		/// there get AvatarLeftEvent, the user world_LeaveRoomResponse); a ban keeps them out of it
-		/// (their joins are refused) until an unban. Answers ModerateRoomResponse; another user, a
-		/// room it does not keep or a user not known get the error answer.
+		/// (their joins are refused) until an unban. Answers ModerateRoomResponse { Result }: FAILURE for
+		/// another user, a room it does not keep or a user not known.
 		/// </summary>
 		private async Task ModerateRoomAsync(Connection connection, string id, Table request)
 		{
@@ -34,9 +34,16 @@ namespace GameServer
 				target = _users.Find(u => u.Id == userId);
 				present = room?.Present.Find(c => c.User == target);
 			}
+			Task Answer(fbs.networking.socket.room.Result result) => PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.ModerateRoomResponse, fbb =>
+			{
+				fbb.StartTable(1);
+				fbb.AddSbyte(0, (sbyte)result, 0);
+				return fbb.EndTable();
+			}, roomId);
 			if (room == null || Owner(room) != connection.User || target == null)
 			{
-				await ErrorAnswerAsync(connection, id, 403, $"cannot moderate {userId} in room {roomId}");
+				_log?.WriteLine($"cannot moderate {userId} in room {roomId}");
+				await Answer(fbs.networking.socket.room.Result.FAILURE);
 				return;
 			}
 			lock (_gate)
@@ -47,12 +54,7 @@ namespace GameServer
 					room.Banned.Remove(target.Id);
 			}
 			_log?.WriteLine($"room {room.Id}: {connection.User.Username} {action.ToString().ToLowerInvariant()}s {target.Username}");
-
-			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.ModerateRoomResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			}, room.Id);
+			await Answer(fbs.networking.socket.room.Result.SUCCESS);
 			if (present != null && (action == Iso.RoomModerationAction.Kick || action == Iso.RoomModerationAction.Ban))
 			{
 				await LeaveRoomAsync(present);

@@ -26,6 +26,11 @@ public struct RoomProfile : IFlatbufferObject
   public fbs.room.directory.DirectoryRoomCategory DirectoryCategory { get { int o = __p.__offset(20); return o != 0 ? (fbs.room.directory.DirectoryRoomCategory)__p.bb.Get(o + __p.bb_pos) : (fbs.room.directory.DirectoryRoomCategory)0; } }
   public bool AllowsSpectating { get { int o = __p.__offset(22); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public string DescriptionLanguage { get { int o = __p.__offset(24); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public bool ContainsUser { get { int o = __p.__offset(26); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsVerified { get { int o = __p.__offset(28); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsPartner { get { int o = __p.__offset(30); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public fbs.world.OwnedRoomAccess? OwnedRoomAccess { get { int o = __p.__offset(32); return o != 0 ? (fbs.world.OwnedRoomAccess?)(new fbs.world.OwnedRoomAccess()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public RoomType RoomType { get { int o = __p.__offset(34); return o != 0 ? (RoomType)__p.bb.Get(o + __p.bb_pos) : RoomType.Iso; } }
 };
 
 

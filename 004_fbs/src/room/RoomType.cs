@@ -17,6 +17,7 @@ namespace fbs.room
 		// room with every feature, and a template room that can be decorated.
 		Basic = 6,
 		FullBasic = 7,
-		Template = 8
+		Template = 8,
+		Reactor = 9
 	}
 }

@@ -296,15 +296,6 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// Builds this room from the server's answer to its connect.
-        /// </summary>
-        public async Task<Room2D> Enter(RoomAddress address, ConnectRoomResponse? response)
-        {
-            await InstantiateAsyncInternal(response.Value.Room.Value, false, response);
-            return this;
-        }
-
-        /// <summary>
         /// All arguments but the server's room are optional: the room is made from the prefab (else
         /// the loaded one) and built from the server's room.
         /// </summary>

@@ -66,7 +66,7 @@ namespace Highrise.VirtualWorld {
                 return null;
             }
             
-            return await Instantiate(_room2DPrefab).Enter(address, room);
+            return await Room2D.InstantiateAsync(room.Value.Room.Value, _room2DPrefab, connectRoomResponse: room);
         }
         /// <summary>
         /// This never returns null. A failure, an unknown result or a success without Config all
@@ -111,30 +111,25 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<RoomProfile> SendRoomSettingsAsync(AsyncContext ctx, RoomSettings settings)
         {
-            var response = await ctx.SendAsync<UpdateRoomProfileResponse>(new UpdateRoomProfileRequest()
-            {
-                Id = settings.Id,
-                Title = settings.Title,
-                MaxUsers = settings.MaxUsers,
-                Access = settings.Access,
-                LanguageCode = settings.LanguageCode,
-                Description = settings.Description,
-                FanCount = settings.FanCount,
-                ThumbnailFileKey = settings.ThumbnailFileKey,
-                ImageFileKey = settings.ImageFileKey,
-                Requires18Plus = settings.Requires18Plus,
-                HomePageInfo = settings.HomePageInfo,
-                HideAvatars = settings.HideAvatars,
-                HideNotes = settings.HideNotes,
-                HideEmotes = settings.HideEmotes,
-                HideChat = settings.HideChat,
-                HideAll = settings.HideAll,
-                HideHighriseLogo = settings.HideHighriseLogo,
-                Category = settings.Category,
-                Subcategory = settings.Subcategory,
-                ChatSlowMode = settings.ChatSlowMode,
-                AmbienceSounds = settings.AmbienceSounds
-            });
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(UpdateRoomProfileRequest.CreateUpdateRoomProfileRequest(fbb,
+                roomIdOffset: fbb.CreateString(settings.RoomId ?? string.Empty),
+                nameOffset: fbb.CreateString(settings.Name ?? string.Empty),
+                maxCount: settings.MaxUsersCount,
+                accessPolicy: settings.AccessPolicy,
+                contentLanguageOffset: fbb.CreateString(settings.Language ?? string.Empty),
+                roomDescriptionOffset: fbb.CreateString(settings.RoomDescription ?? string.Empty),
+                thumbnailFileKeyOffset: settings.ThumbnailFileKey == null ? default : fbb.CreateString(settings.ThumbnailFileKey),
+                imageFileKeyOffset: settings.ImageFileKey == null ? default : fbb.CreateString(settings.ImageFileKey),
+                requires18Plus: settings.Requires18Plus,
+                isHome: settings.IsHome,
+                allowsSpectating: settings.AllowsSpectating,
+                musicDispNameOffset: fbb.CreateString(settings.MusicDisplayName ?? string.Empty),
+                musicUrlOffset: fbb.CreateString(settings.MusicUrl ?? string.Empty),
+                directorySubcategoryOffset: fbb.CreateString(settings.SubcategoryKey ?? string.Empty)
+                // FanCount, HomePageInfo, the Hide flags, Category, ChatSlowMode, AmbienceSounds: neither the table nor RoomSettings holds them
+            ).Value);
+            var response = await ctx.Request<UpdateRoomProfileResponse>(fbb);
 
             if (response.TransferResult.HasValue)
             {
@@ -150,8 +145,8 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.Config.HasValue
-                        ? new RoomProfile(response.Config.Value)
+                    return response.Profile.HasValue
+                        ? new RoomProfile(response.Profile.Value)
                         : new RoomProfile();
                 }
                 default: return null;
@@ -201,21 +196,21 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task<WorldInfo> MakeHomeRoomRequestAsync(AsyncContext ctx, WorldInfo worldInfo)
         {
-            var response = await ctx.SendAsync<UpdateOwnedRoomResponse>(new UpdateOwnedRoomRequest()
-            {
-                RoomId = worldInfo.RoomId,
-                MakeRoomProHome = true,
-                Title = worldInfo.Title,
-                LanguageCode = worldInfo.LanguageCode,
-                Access = worldInfo.Access,
-                Moderators = worldInfo.Moderators,
-                Description = worldInfo.Description,
-                MaxUsers = worldInfo.MaxUsers,
-                Requires18Plus = worldInfo.Requires18Plus,
-                ImageFileKey = worldInfo.ImageFileKey,
-                ThumbnailFileKey = worldInfo.ThumbnailFileKey,
-                SubcategoryKey = worldInfo.SubcategoryKey,
-            });
+            var room = worldInfo.OwnedRoom;
+            var fbb = new FlatBufferBuilder(256);
+            fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb,
+                ownedRoomIdOffset: fbb.CreateString(room.Id),
+                isHome: true,
+                titleOffset: fbb.CreateString(room.Title ?? string.Empty),
+                languageOffset: fbb.CreateString(room.Language ?? string.Empty),
+                accessOffset: fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, room.Access.All, room.Access.Friends, room.Access.Followers, room.Access.Crew),
+                moderatorIdsOffset: UpdateOwnedRoomRequest.CreateModeratorIdsVector(fbb, (room.Moderators ?? new User[0]).Select(m => fbb.CreateString(m.Id)).ToArray()),
+                descriptionOffset: fbb.CreateString(room.Description ?? string.Empty),
+                maxUsers: room.MaxUsers,
+                requires18Plus: room.Requires18Plus,
+                // the world holds its icon and thumbnail as urls, not file keys: those stay as they are
+                subcategoryKeyOffset: fbb.CreateString(room.SubcategoryKey ?? string.Empty)).Value);
+            var response = await ctx.Request<UpdateOwnedRoomResponse>(fbb);
 
             if (response.TransferResult != null) {
                 Debug.LogWarning($"[{nameof(MakeHomeRoomRequestAsync)}] Received unexpected transfer result");
@@ -228,7 +223,7 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    return response.OwnedRoom != null ? new WorldInfo(response.OwnedRoom.Value) : null;
+                    return response.WorldInfo != null ? new WorldInfo(response.WorldInfo.Value) : null;
                 }
                 default: return null;
             }
@@ -294,19 +289,18 @@ namespace Highrise.VirtualWorld {
         // Picks up all the furnitures that belong to user
         public async Task PickUpMyFurnitureRoomAsync(AsyncContext ctx, string roomID, string userID, string instanceID)
         {
-            var message = new MessageBufferWriter();
+            var message = new FlatBufferBuilder(64);
             
             // making request
-            message.Write(new PickupFurnitureRequest()
-            {
-                RoomID = roomID,
-                PickupOption = FurniturePickupOption.ALL_MY_FURNITURE,
-                InstanceID = instanceID,
-                UserID = userID
-            });
+            message.Finish(PickupFurnitureRequest.CreatePickupFurnitureRequest(message,
+                roomIdOffset: message.CreateString(roomID),
+                pickupOption: FurniturePickupOption.ALL_MY_FURNITURE,
+                instanceIdOffset: message.CreateString(instanceID),
+                userIdOffset: message.CreateString(userID)
+            ).Value);
             
             // waiting for response
-            var response = await ctx.SendAsync<PickupFurnitureResponse>(message);
+            var response = await ctx.Request<PickupFurnitureResponse>(message);
 
             // checking response
             if (response.TransferResult.HasValue)
@@ -325,7 +319,7 @@ namespace Highrise.VirtualWorld {
                 {
                     // A success without an id vector is logged and ignored, so no local furniture
                     // is removed.
-                    if (response.RemovedFurnitureInstanceIds == null)
+                    if (response.RemovedFurnitureInstanceIdsLength == 0)
                     {
                         Debug.LogWarning("NULL ?");
                         return;
@@ -334,17 +328,17 @@ namespace Highrise.VirtualWorld {
                     // Only the furniture ids confirmed by the server are removed locally. For
                     // example, if the server returns 3 ids and only 2 exist in the current room,
                     // those 2 are recycled and the third is skipped.
-                    var removed = response.RemovedFurnitureInstanceIds;
+                    var removed = Enumerable.Range(0, response.RemovedFurnitureInstanceIdsLength).Select(response.RemovedFurnitureInstanceIds).ToList();
 
                     // Room.Current is the room currently loaded on the client. Removals apply to it,
                     // not to a room looked up from roomID.
                     var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
-                        var n = removed.Value(i);
-                        if (room.GetFurnitureById(n.Value) is {} value)
+                        var n = removed[i];
+                        if (room.GetFurnitureById(n) is {} value)
                         {
-                            value.RecycleDestroy();
+                            value.Dispose();
                         }
                     }
                     
@@ -358,18 +352,17 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task PickUpAllFurnitureRoomAsync(AsyncContext ctx, string roomID, string instanceId)
         {
-            var message = new MessageBufferWriter();
+            var message = new FlatBufferBuilder(64);
             
             // making request
-            message.Write(new PickupFurnitureRequest()
-            {
-                RoomID = roomID,
-                PickupOption = FurniturePickupOption.ALL_FURNITURE,
-                InstanceID = instanceId
-            });
+            message.Finish(PickupFurnitureRequest.CreatePickupFurnitureRequest(message,
+                roomIdOffset: message.CreateString(roomID),
+                pickupOption: FurniturePickupOption.ALL_FURNITURE,
+                instanceIdOffset: message.CreateString(instanceId)
+            ).Value);
             
             // waiting for response
-            var response = await ctx.SendAsync<PickupFurnitureResponse>(message);
+            var response = await ctx.Request<PickupFurnitureResponse>(message);
             
             // checking response
             if (response.TransferResult.HasValue)
@@ -384,15 +377,15 @@ namespace Highrise.VirtualWorld {
                 }
                 case Result.SUCCESS:
                 {
-                    var removed = response.RemovedFurnitureInstanceIds;
+                    var removed = Enumerable.Range(0, response.RemovedFurnitureInstanceIdsLength).Select(response.RemovedFurnitureInstanceIds).ToList();
                     
                     var room = Room.Current;
                     for (int i = 0; i < response.RemovedFurnitureInstanceIdsLength; i++)
                     {
-                        var n = removed.Value(i);
-                        if (room.GetFurnitureById(n.Value) is {} value)
+                        var n = removed[i];
+                        if (room.GetFurnitureById(n) is {} value)
                         {
-                            value.RecycleDestroy();
+                            value.Dispose();
                         }
                     }
                     
@@ -510,14 +503,15 @@ namespace Highrise.VirtualWorld {
         {
             // The world manager is told about the action before the request is awaited, so it
             // reacts even if the request later fails.
-            WorldManager.Instance.OnAction(action ?? FurnitureVWAction.Use);
-            await MnUserInterface.Furniture.RequestFurnitureUse(
-                Room.Current?.FurnitureSystem?.GetFurniture(furnitureId)?.LocalAsset,
-                descriptor,
+            Highrise.Client.WorldManager.Instance.OnAction(action ?? FurnitureVWAction.Use);
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(FurnitureUseRequest.CreateFurnitureUseRequest(fbb,
+                fbb.CreateString(Room.Current?.Info?.Id),
+                fbb.CreateString(Room.Current?.GetFurnitureById(furnitureId)?.Id.ToString()),
                 action ?? FurnitureVWAction.Use,
-                default, 
-                isInstant: isInstant
-            );
+                instant: isInstant
+            ).Value);
+            await AsyncContext.Default.Request<FurnitureUseResponse>(fbb);
         }
         
         /// <summary>
@@ -527,7 +521,7 @@ namespace Highrise.VirtualWorld {
         public async Task ShareRoomAsync(RoomAddress address, VisualElement shareButton = null) {
             if (shareButton != null)
                 shareButton.SetEnabled(false);
-            var url = await WorldSharingUrlGenerator.GenerateRoomShareURL(address);
+            var url = address.GetRoomUrl(app_link: true);
             // With no room loaded, the title is interpolated from null and appears empty in the
             // share text.
             CaltaNia.Platform.Share.Present($"Highrise ({Room.Current?.Name})", url);

@@ -8,6 +8,13 @@ namespace Highrise.Client
   public partial class WorldManager
   {
     /// <summary>
+    /// The furniture action the local user last asked for; told before its request goes out.
+    /// </summary>
+    public fbs.furniture.FurnitureVWAction? LastAction { get; private set; }
+
+    public void OnAction(fbs.furniture.FurnitureVWAction action) => LastAction = action;
+
+    /// <summary>
     /// A world's room: the server places the user in an instance of the world (the connect), the
     /// room and its game client are made for it, and the client loads and opens the instance's
     /// realm session.

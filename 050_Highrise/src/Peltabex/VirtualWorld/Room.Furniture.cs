@@ -53,6 +53,8 @@ namespace Highrise.VirtualWorld
 
         public OwnerInfo RoomOwner => new OwnerInfo { userId = Info?.Owner?.Id };
 
+        public Furniture GetFurnitureById(string id) => Furnitures.Find(f => f.Id.ToString() == id);
+
         public Room2D GetActiveRoom2D() => this as Room2D;
 
         public IEnumerable<Room2D> GetRoom2Ds()
