@@ -108,6 +108,31 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheOwnersKickThroughTheRoomManagerTakesTheOtherSessionOutOfTheRoom()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+
+			bool Kick(string userId)
+			{
+				var kick = RoomManager2D.Instance.ModerateRoomAsync(Peltabex.AsyncContext.Default, userId, room.Address.Id, Iso.RoomModerationAction.Kick, 0);
+				Assert.True(LoginTests.Run.Until(() => kick.IsCompleted), "the kick was not answered");
+				return kick.Result;
+			}
+			Assert.True(Kick(bob.UserId));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) == null), "bob stayed in ada's room");
+			Assert.False(Kick("nobody"));
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoomAndOnItsNextJoin()
 		{
 			using var server = LoginTests.Run.Server(out int port);
