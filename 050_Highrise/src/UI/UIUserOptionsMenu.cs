@@ -657,9 +657,9 @@ namespace Highrise.UI
             // request and cannot observe its result or exceptions.
             static async void Action(Room room, ModerateProfileTransitionProperties transitionProperties, User user, int durationSec)
             {
-                // The action is sent through the room session's own connection and the room's
-                // entity id, not through the app-wide connection.
-                await RoomRobe.SendModerationAction(room.Session.ClientConnection, room.RoomInfo.entity_id, transitionProperties.WorldModerationAction, user, durationSec);
+                // The action goes to the given room's id through the room manager; the world's
+                // action numbers are the room's.
+                await RoomManager2D.Instance.ModerateRoomAsync(Peltabex.AsyncContext.Default, user.Id, room.Info.Id, (RoomModerationAction)transitionProperties.WorldModerationAction, durationSec);
             }
 
             Action(room, new ModerateProfileTransitionProperties
@@ -912,9 +912,9 @@ namespace Highrise.UI
         {
             static async void Action(User user, RoomModerationAction action, int durationSec)
             {
-                // The send is started on the thread pool, so App.Room is read there when the
+                // The send is started on the thread pool, so the current room is read there when the
                 // request is built, not when this method was called.
-                await Task.Run(async () => await RoomRobe.SendModerationAction(App.ClientConnection, App.Room.RoomInfo.entity_id, action, user, durationSec));
+                await Task.Run(async () => await RoomManager2D.Instance.ModerateRoomAsync(Peltabex.AsyncContext.Default, user.Id, Highrise.VirtualWorld.Room.Current.Info.Id, action, durationSec));
             }
 
             Action(user, action, durationSec);

@@ -112,21 +112,22 @@ namespace Highrise.VirtualWorld {
         public async Task<RoomProfile> SendRoomSettingsAsync(AsyncContext ctx, RoomSettings settings)
         {
             var fbb = new FlatBufferBuilder(256);
+            StringOffset Text(string value) => value == null ? default : fbb.CreateString(value);
             fbb.Finish(UpdateRoomProfileRequest.CreateUpdateRoomProfileRequest(fbb,
-                roomIdOffset: fbb.CreateString(settings.RoomId ?? string.Empty),
-                nameOffset: fbb.CreateString(settings.Name ?? string.Empty),
+                roomIdOffset: Text(settings.RoomId),
+                nameOffset: Text(settings.Name),
                 maxCount: settings.MaxUsersCount,
                 accessPolicy: settings.AccessPolicy,
-                contentLanguageOffset: fbb.CreateString(settings.Language ?? string.Empty),
-                roomDescriptionOffset: fbb.CreateString(settings.RoomDescription ?? string.Empty),
-                thumbnailFileKeyOffset: settings.ThumbnailFileKey == null ? default : fbb.CreateString(settings.ThumbnailFileKey),
-                imageFileKeyOffset: settings.ImageFileKey == null ? default : fbb.CreateString(settings.ImageFileKey),
+                contentLanguageOffset: Text(settings.Language),
+                roomDescriptionOffset: Text(settings.RoomDescription),
+                thumbnailFileKeyOffset: Text(settings.ThumbnailFileKey),
+                imageFileKeyOffset: Text(settings.ImageFileKey),
                 requires18Plus: settings.Requires18Plus,
                 isHome: settings.IsHome,
                 allowsSpectating: settings.AllowsSpectating,
-                musicDispNameOffset: fbb.CreateString(settings.MusicDisplayName ?? string.Empty),
-                musicUrlOffset: fbb.CreateString(settings.MusicUrl ?? string.Empty),
-                directorySubcategoryOffset: fbb.CreateString(settings.SubcategoryKey ?? string.Empty)
+                musicDispNameOffset: Text(settings.MusicDisplayName),
+                musicUrlOffset: Text(settings.MusicUrl),
+                directorySubcategoryOffset: Text(settings.SubcategoryKey)
                 // FanCount, HomePageInfo, the Hide flags, Category, ChatSlowMode, AmbienceSounds: neither the table nor RoomSettings holds them
             ).Value);
             var response = await ctx.Request<UpdateRoomProfileResponse>(fbb);
@@ -198,18 +199,19 @@ namespace Highrise.VirtualWorld {
         {
             var room = worldInfo.OwnedRoom;
             var fbb = new FlatBufferBuilder(256);
+            StringOffset Text(string value) => value == null ? default : fbb.CreateString(value);
             fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb,
                 ownedRoomIdOffset: fbb.CreateString(room.Id),
                 isHome: true,
-                titleOffset: fbb.CreateString(room.Title ?? string.Empty),
-                languageOffset: fbb.CreateString(room.Language ?? string.Empty),
+                titleOffset: Text(room.Title),
+                languageOffset: Text(room.Language),
                 accessOffset: fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, room.Access.All, room.Access.Friends, room.Access.Followers, room.Access.Crew),
                 moderatorIdsOffset: UpdateOwnedRoomRequest.CreateModeratorIdsVector(fbb, (room.Moderators ?? new User[0]).Select(m => fbb.CreateString(m.Id)).ToArray()),
-                descriptionOffset: fbb.CreateString(room.Description ?? string.Empty),
+                descriptionOffset: Text(room.Description),
                 maxUsers: room.MaxUsers,
                 requires18Plus: room.Requires18Plus,
                 // the world holds its icon and thumbnail as urls, not file keys: those stay as they are
-                subcategoryKeyOffset: fbb.CreateString(room.SubcategoryKey ?? string.Empty)).Value);
+                subcategoryKeyOffset: Text(room.SubcategoryKey)).Value);
             var response = await ctx.Request<UpdateOwnedRoomResponse>(fbb);
 
             if (response.TransferResult != null) {
