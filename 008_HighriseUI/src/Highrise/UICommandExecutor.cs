@@ -3173,7 +3173,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				var requestSuccess = await GameServices.Get().ModerateUserWithAction(user.Id, moderationAction, durationSec, ctx);
+				var requestSuccess = await RoomManager2D.Instance.ModerateRoomAsync(ctx, user.Id, Highrise.VirtualWorld.Room.Current?.Info?.Id, moderationAction, durationSec);
 
 				if (requestSuccess)
 				{
