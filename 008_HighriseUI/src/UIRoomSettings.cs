@@ -250,7 +250,7 @@ namespace Highrise.UI
                 // held.
                 roomProfile.RoomGoMode = RoomProfile.RoomGoModeValue.NotAllowed;
                 
-                var result = await App.SocialClient.RoomsLiveOps.Set(roomProfile);
+                var result = await Highrise.VirtualWorld.RoomManager2D.Instance.SendRoomSettingsAsync(ctx, new RoomSettings(roomProfile));
                 
                 Analytics.Analytics.LogEditRoom(roomProfile);
                 
