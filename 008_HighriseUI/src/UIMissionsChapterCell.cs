@@ -66,7 +66,7 @@ namespace Highrise.UI
                 var missionsManager = MissionsManager.Instance;
                 // An empty quest list yields false, leaving every non-current day locked and
                 // disabled.
-                var areAvailableQuests = missionsManager.MissionsDataProvider.Quests.Any(q => !q.IsCollected && q.Id < MissionsManager.Instance.CurrentChapter.Id);
+                var areAvailableQuests = missionsManager.Campaigns[0].Chapters.Where(c => c.Id < MissionsManager.Instance.CurrentChapter.Id).SelectMany(c => c.Quests).Any(q => !q.IsCollected);
 
                 _lockedIndicator.Visible = !areAvailableQuests;
                 _day.SetEnabled(areAvailableQuests);

@@ -41,6 +41,9 @@ namespace Highrise
         public CampaignV2[] Campaigns { get; private set; }
         public CampaignSelection[] AvailableCampaigns { get; private set; }
 
+        /// <summary>The chapter of the user's campaign that started last.</summary>
+        public Chapter CurrentChapter => Campaigns?.FirstOrDefault()?.Chapters.LastOrDefault(c => c.StartedAt.HasValue);
+
         Task IModule.LoadAsync(AsyncContext context)
         {
             Signal.Subscribe<SessionMetadata>(OnSessionMetadata);
