@@ -26,6 +26,13 @@ namespace Highrise.UI
         public bool ShowCurrentExp { get => _showCurrentExp; set => _showCurrentExp = value; }
         public int UltimateDecimalDigits => _ultimateDecimalDigits;
         public bool AreProgressRewardsClaimable => _isProgressRewardsClaimable;
+        /// <summary>The last milestone's threshold, and its first item as the ultimate reward.</summary>
+        public int ExpThreshold => _intervalRewards.LastOrDefault()?.ExpThreshold ?? 0;
+        public GameItem ExpReward => _intervalRewards.LastOrDefault()?.Rewards.FirstOrDefault();
+        public bool IsComplete => _intervalRewards.Length > 0 && _intervalRewards.All(r => r.IsCollected);
+        /// <summary>When the campaign ends; null for a track without an end.</summary>
+        public DateTime? Endsin { get; }
+        public bool IsExpired => Endsin < DateTime.UtcNow;
 
         public CampaignProgressConfig(CampaignV2 campaign)
         {
@@ -44,6 +51,8 @@ namespace Highrise.UI
             // Campaign rewards can be claimed from the track; referral rewards can't and instead
             // run the custom press action.
             _isProgressRewardsClaimable = true;
+            Endsin = campaign.StartedAt.AddDays(campaign.CycleInDays);
+            SetPercentages();
         }
 
         public CampaignProgressConfig(
@@ -62,6 +71,16 @@ namespace Highrise.UI
             _ultimateDecimalDigits = 0;
             _showCurrentExp = true;
             _isProgressRewardsClaimable = false;
+            SetPercentages();
+        }
+
+        /// <summary>Each milestone's place on the bar, 0 to 100, by its share of the last threshold.</summary>
+        private void SetPercentages()
+        {
+            foreach (var reward in _intervalRewards)
+            {
+                reward.Percentage = ExpThreshold > 0 ? 100f * reward.ExpThreshold / ExpThreshold : 100f;
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -24,6 +26,11 @@ namespace Highrise.UI
         public GameItem[] Rewards => _rewards;
         public bool IsCollectable => _isCollectable;
         public Action<VisualElement, IntervalRewardInfo> CustomPressAction => _customPressAction;
+        /// <summary>The milestone's place on its track's bar, 0 to 100.</summary>
+        public float Percentage { get; set; }
+        /// <summary>Positions in Rewards of the items collected, and of those that can be collected now.</summary>
+        public List<int> Collected => Enumerable.Range(0, _isCollected ? _rewards.Length : 0).ToList();
+        public List<int> Collectables => Enumerable.Range(0, _isCollectable && !_isCollected ? _rewards.Length : 0).ToList();
 
         /// <summary>
         /// Campaign intervals carry no custom press action, so CustomPressAction stays null.

@@ -7,5 +7,9 @@ namespace Highrise.UI
     {
         /// <summary>A quest's icon that has no image to show.</summary>
         public const string QuestMissingIcon = "quest-missing-icon";
+
+        public const string ExpUltimateRewardEmpty = "exp-ultimate-reward-empty";
+        public const string SmallGreenOutline = "small-green-outline";
+        public const string IntervalRewardHidden = "interval-reward-hidden";
     }
 }

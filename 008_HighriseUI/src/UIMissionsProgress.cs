@@ -61,7 +61,7 @@ namespace Highrise.UI
 
             // The empty ultimate-reward icon is set once at bind time; later state changes only
             // toggle classes on it.
-            _expIcon.SetImage(UIService.Get.GetSpriteBundle(UIDesignConstants.SpriteBundle)[name: UIDesignConstants.ExpUltimateRewardEmpty]);
+            _expIcon.AddToClassList(UIDesignConstants.ExpUltimateRewardEmpty);
             
             // Registering in the trickle-down phase lets this handler run before children and stop
             // the click early.
@@ -100,7 +100,7 @@ namespace Highrise.UI
                 _expLabel.text = $"{expCollected}";
 
                 // Determine: exp percentage calculation
-                var intervals = _campaignProgressConfig.IntervalRewardInfo;
+                var intervals = _campaignProgressConfig.Rewards;
                 // The result is on the same 0 to 100 scale as the interval percentages, which
                 // UpdateProgress divides by 100.
                 var normalizedPercentage = CalculateProgress(expCollected, intervals);
@@ -109,11 +109,11 @@ namespace Highrise.UI
 
                 // Determine: which indicator to bind the ultimate reward to. The last interval counts unless there are
                 // multiple of them, in which case the second to last should be chosen.
-                var canCollectReward = intervals.Length > 0 && intervals[^1].CanCollect;
+                var canCollectReward = intervals.Length > 0 && intervals[^1].IsCollectable;
                 // With several intervals the second to last one stands for the ultimate reward,
                 // matching the comment above.
-                var hasUltimateRewardBeenCollected = intervals.Length == 1 && intervals[^1].HasCollected ||
-                                                     intervals.Length > 1 && intervals[^2].HasCollected;
+                var hasUltimateRewardBeenCollected = intervals.Length == 1 && intervals[^1].IsCollected ||
+                                                     intervals.Length > 1 && intervals[^2].IsCollected;
 
                 // Bind: the ultimate reward item
                 var isCollectable = !hasUltimateRewardBeenCollected && canCollectReward;
@@ -189,7 +189,7 @@ namespace Highrise.UI
             {
                 // Any failure is logged against this object, leaving the view partly updated
                 // rather than crashing the screen.
-                Debug.LogErrorFormat(gameObject, "Error happened while trying to update Missions Display: {0}", e);
+                Debug.LogErrorFormat("Error happened while trying to update Missions Display: {0}", e);
             }
         }
 
@@ -202,6 +202,9 @@ namespace Highrise.UI
         /// <param name="expThreshold">Threshold to display when this campaign should've been complete</param>
         /// <param name="isCollectable">Whether this campaign was completed already or not</param>
         /// <returns>Localized text appropriate for this situation</returns>
+        /// <summary>The text, which is its own key, with args filled in.</summary>
+        private static string Localize(string key, string text, params object[] args) => string.Format(text.SmartLocalize(), args);
+
         private string GetUltimateLabelText(int expThreshold, bool isCollectable)
         {
             // If the campaign is complete, the outfit reward is on its way
@@ -318,11 +321,11 @@ namespace Highrise.UI
                 // See if we should start our interval at the current bounds - this means that the exp collected is either
                 // lower than the threshold (if it's the first threshold, for example), or between the last interval and the
                 // current one
-                var threshold = intervals[fromInterval].Threshold;
+                var threshold = intervals[fromInterval].ExpThreshold;
                 // With thresholds 10, 15, 20 and 12 exp, the first check fails at 10 and the
                 // second holds, so fromInterval is 0 and toInterval 1.
                 if (expCollected <= threshold || 
-                    fromInterval < intervals.Length - 1 && expCollected > threshold && expCollected <= intervals[fromInterval + 1].Threshold)
+                    fromInterval < intervals.Length - 1 && expCollected > threshold && expCollected <= intervals[fromInterval + 1].ExpThreshold)
                 {
                     // The last interval maps to itself, since there is nothing after it.
                     toInterval = fromInterval == intervals.Length - 1 ? fromInterval : fromInterval + 1;
@@ -342,9 +345,9 @@ namespace Highrise.UI
             // If the exp collected is, for example, half way through the ultimate reward, then get the middle percentage between the
             // previous reward (toInterval) and the ultimate reward (the next pieces).
             
-            var expStartedAt = fromInterval == 0 ? 0 : intervals[fromInterval - 1].Threshold;
+            var expStartedAt = fromInterval == 0 ? 0 : intervals[fromInterval - 1].ExpThreshold;
             // Continuing, the exp range is 0 to 15, so 12 exp gives a progress of 0.8.
-            var expFinishedAt = intervals[toInterval].Threshold;
+            var expFinishedAt = intervals[toInterval].ExpThreshold;
             // Equal consecutive thresholds make this 0, and the division below then gives infinity
             // or NaN.
             var exp = expFinishedAt - expStartedAt;
@@ -380,7 +383,7 @@ namespace Highrise.UI
             if (notches == null || notches.Count == 0) return;
 
             // Determine: interval rewards
-            var intervals = _campaignProgressConfig.IntervalRewardInfo;
+            var intervals = _campaignProgressConfig.Rewards;
             if (intervals == null) return;
             
             // Filter: the ultimate reward (if it exists within the intervals) as it should be displayed individually
@@ -389,7 +392,7 @@ namespace Highrise.UI
             var timeout = _campaignProgressConfig.Endsin;
             // Indicators line up with notches by index, which assumes at least as many notches as
             // bundles.
-            var missionBundles = CampaignProgressionExtensions.GetOrCreateCollectables(intervals, timeout);
+            var missionBundles = intervals;
             
             // Determine: on which prefab to instantiate
             for (var i = 0; i < missionBundles.Length; i++)
@@ -441,8 +444,8 @@ namespace Highrise.UI
                 // Each percentage point takes 25ms; close to the end of the bar a 20% buffer is added.
                 // Display: only display this reward indicator if it's not collectable, as collectables already have appeared.
                 // The last reward config check prevents double animating indicators, as they get sorted in the order they appear
-                var isCollectable = intervalInfo.CanCollect && !intervalInfo.HasCollected || index == intervals.Length - 1;
-                var isStartedAnimatingAtThreshold = intervalInfo.Threshold;
+                var isCollectable = intervalInfo.IsCollectable && !intervalInfo.IsCollected || index == intervals.Length - 1;
+                var isStartedAnimatingAtThreshold = intervalInfo.ExpThreshold;
                 var threshold = ExpBounceTimePerPercent * isStartedAnimatingAtThreshold;
                 // Thresholds within 5 of 100 wait 20% longer, e.g. 98 becomes 117.6 points, or
                 // about 2.94 seconds.
@@ -454,7 +457,7 @@ namespace Highrise.UI
                         {
                             // Early quit if  disposed while animating
                             // This can happen if, for example, the user has regressed back to the original view
-                            Debug.LogFormat(gameObject, "Cancelling animating indicator mid-way as it has been disposed");
+                            Debug.LogFormat("Cancelling animating indicator mid-way as it has been disposed");
                             // A null config means the view was disposed while waiting, so the
                             // indicator is not animated.
                             return;
@@ -480,7 +483,7 @@ namespace Highrise.UI
             {
                 var itemViews = indicator.GenerateViews();
                 var haveAnySocialPoints = itemViews.Any(itemView => 
-                    itemView is UIMissionsList.ItemView view && view.Item?.point is {Value: >= 0});
+                    itemView is UIMissionsList.ItemView view && view.Item?.point is >= 0);
                 var popoverStyle = haveAnySocialPoints ? UIMissionsPopover.Style.Light : UIMissionsPopover.Style.Default;
                 var popover = UIMissionsPopover.Instantiate(itemViews, _progressBar, indicator, popoverStyle);
                 ShowPopover(popover);
@@ -504,19 +507,16 @@ namespace Highrise.UI
             // Determine: make an aggregate view for multiple bundles.
             // This assumes that there are SlotSegments, which we use to display the rarity and which all
             // individual items point towards to
-            var itemView = UIMissionsList.GenerateItemView(new MissionsClickableItem
-            {
-                item_type = gameItem.type,
-                lookup_id = gameItem.identifier,
-                quantity = gameItem.quantity.value,
-                gameItem = gameItem,
-            });
+            var itemView = UIMissionsList.GenerateItemView(new MissionsClickableItem(gameItem));
             var itemViews = new[] { itemView };
-            var haveAnySocialPoints = itemView.Item is {point: {Value: >= 0}};
+            var haveAnySocialPoints = itemView.Item is {point: >= 0};
             var popoverStyle = haveAnySocialPoints ? UIMissionsPopover.Style.Light : UIMissionsPopover.Style.Default;
             var popover = UIMissionsPopover.Instantiate(itemViews, _progressBar, _ultimateItemContainer, popoverStyle);
             ShowPopover(popover);
         }
+
+        private UIMissionsRewardIndicator.Config CreateIndicatorConfig(IntervalRewardInfo intervalInfo, VisualElement notch) =>
+            new UIMissionsRewardIndicator.Config { IntervalInfo = intervalInfo, Origin = notch, Container = _indicatorsContainer, ExpSprite = _campaignProgressConfig.ExpSprite };
 
         /// <summary>
         /// Hides the current popover if visible
@@ -558,7 +558,7 @@ namespace Highrise.UI
             popoverTransform.scale = Vector3.zero;
             // The popover is added to the visual root rather than here, so it can draw above the
             // cells.
-            UIService.Get.GetVisualRoot().Add(popover);
+            panel.visualTree.Add(popover);
             _activePopover = popover;
             
             // Animate: display in 50ms
@@ -576,7 +576,7 @@ namespace Highrise.UI
         private void OnItemPress(VisualElement origin, MissionsClickableItem item)
         {
             // Only the pressed item's game item is used; the other fields are not read here.
-            ShowSingleItemInfo(item.gameItem, origin);
+            ShowSingleItemInfo(item.Item, origin);
         }
 
         /// <summary>
@@ -591,23 +591,17 @@ namespace Highrise.UI
         private void ShowSingleItemInfo(GameItem gameItem, VisualElement origin)
         {
             // Determine: either way it's a bundle now hence why we call the API that will equally work for a single item
-            var bundles = AssetLoaderService.Get.GetAPI().GetBundledItems(gameItem);
+            var bundles = gameItem.Items.DefaultIfEmpty(gameItem);
             // The rarest bundled item is picked, and an empty result leaves nothing to show.
-            var bundle = bundles.MaxBy(item => item.bundled_item_rarity.rarity);
+            var bundle = bundles.MaxBy(item => item.rarity);
             if (bundle == null) return;
             
             // Determine: make an aggregate view for multiple bundles.
             // This assumes that there are SlotSegments, which we use to display the rarity and which all
             // individual items point towards to
-            var itemView = UIMissionsList.GenerateItemView(new MissionsClickableItem
-            {
-                item_type = gameItem.type,
-                lookup_id = gameItem.identifier,
-                quantity = gameItem.Quantity.value,
-                gameItem = gameItem,
-            });
+            var itemView = UIMissionsList.GenerateItemView(new MissionsClickableItem(gameItem));
             var itemViews = new[] { itemView };
-            var haveAnySocialPoints = itemView.Item is {point: {Value: >= 0}};
+            var haveAnySocialPoints = itemView.Item is {point: >= 0};
             var popoverStyle = haveAnySocialPoints ? UIMissionsPopover.Style.Light : UIMissionsPopover.Style.Default;
             var popover = UIMissionsPopover.Instantiate(itemViews, _progressBar, origin, popoverStyle);
             ShowPopover(popover);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Highrise;
 using UnityEngine;
 using UnityEngine.UIElements;
@@ -46,15 +47,15 @@ namespace Highrise.UI
             UpdatePosition();
         }
         
-        void SetUp(Config config)
+        public void SetUp(Config config)
         {
             // The reward is looked up by the local user's mission_interval, not by anything stored
             // on this marker. A null entry in Rewards leaves itemsReward null, which hides the
             // label.
-            var reward = config.IntervalInfo.Rewards[UI.DependencyInjector.LocalUser.User.mission_interval];
-            var itemsReward = reward?.Item;
-            var isCollectable = config.IntervalInfo.Collectables.Contains(UI.DependencyInjector.LocalUser.User.mission_interval);
-            var isCollected = config.IntervalInfo.Collected.Contains(UI.DependencyInjector.LocalUser.User.mission_interval);
+            var reward = config.IntervalInfo.Rewards.FirstOrDefault();
+            var itemsReward = reward;
+            var isCollectable = config.IntervalInfo.IsCollectable;
+            var isCollected = config.IntervalInfo.IsCollected;
 
             // The threshold label is shown only while the reward still has an item and has not
             // been collected. Otherwise only the state classes are applied.
@@ -62,16 +63,15 @@ namespace Highrise.UI
             {
                 string thresholdText = null;
 
-                if (itemsReward.IsCurrency)
+                if (itemsReward.Type is fbs.item.GameItemType.Gold or fbs.item.GameItemType.Cash)
                 {
-                    // Cash takes priority. Gold is used whenever IsCash is false.
-                    var amount = itemsReward.IsCash ? itemsReward.Cash : itemsReward.Gold;
+                    var amount = itemsReward.Amount;
                     thresholdText = GetThresholdText(config.ExpSprite, amount, isCollectable);
                 }
                 else
                 {
-                    var item = DependencyInjector.InventoryManager.GetItemById(itemsReward.Objectid);
-                    var itemImage = new UIImage { Sprite = item.Thumbnail.Sprite, Tint = Color.white };
+                    var item = itemsReward;
+                    var itemImage = new UIImage { ImageUrl = item.ThumbnailUrl };
                     // Item rewards show the item thumbnail inline, converted to rich text, in
                     // place of an amount.
                     thresholdText = itemImage.ToXmlString();
@@ -97,6 +97,26 @@ namespace Highrise.UI
             UpdatePosition();
         }
 
+        /// <summary>Places the marker over notch.</summary>
+        public void SetNotchAndUpdate(VisualElement notch)
+        {
+            _config.Origin = notch;
+            UpdatePosition();
+        }
+
+        /// <summary>Runs on a press of the marker.</summary>
+        public Action Clicked { set => this.AddManipulator(new Clickable(value)); }
+
+        /// <summary>Shows the marker, marked collectable when it is.</summary>
+        public void AppearOnAnimationFrame(UIView owner, bool isCollectable)
+        {
+            visible = true;
+            _rewardContainer.SetClass(UssMissionsRewardIndicatorCollectable, isCollectable);
+        }
+
+        /// <summary>The cards of the marker's reward items.</summary>
+        public VisualElement[] GenerateViews() => _config.IntervalInfo.Rewards.Select(item => new UIMissionsList.ItemView(item)).ToArray();
+
         string GetThresholdText(string sprite, int expThreshold, bool isCollectable)
         {
             // Example: a sprite tag with amount 50 gives the sprite, a 1.75 space, then "50".
@@ -120,7 +140,7 @@ namespace Highrise.UI
 
                 for (int i = 0; i < 8; i++)
                 {
-                    var reward = _config.IntervalInfo.Rewards[i];
+                    var reward = _config.IntervalInfo.Rewards.ElementAtOrDefault(i);
                 
                     if (reward == null)
                         continue;
@@ -150,7 +170,7 @@ namespace Highrise.UI
 
                 for (int i = 0; i < 8; i++)
                 {
-                    var reward = _config.IntervalInfo.Rewards[i];
+                    var reward = _config.IntervalInfo.Rewards.ElementAtOrDefault(i);
                 
                     if (reward == null)
                         continue;
@@ -164,7 +184,7 @@ namespace Highrise.UI
                 
                 for (int i = 0; i < 8; i++)
                 {
-                    var reward = _config.IntervalInfo.Rewards[i];
+                    var reward = _config.IntervalInfo.Rewards.ElementAtOrDefault(i);
                 
                     if (reward == null)
                         continue;

@@ -27,6 +27,8 @@ namespace Highrise
         /// quantity.
         /// </summary>
         public int Amount { get; private set; }
+        /// <summary>The points an experience item gives; null for any other item.</summary>
+        public int? point => Type == fbs.item.GameItemType.Xp ? Amount : null;
         public string Text { get; }
         public string SubText { get; }
         public bool IsAccountBound { get; private init; }

@@ -8,5 +8,8 @@ namespace Highrise.UI
             get => Url;
             set => Url = value;
         }
+
+        /// <summary>The image as an inline rich-text sprite, for a label's text.</summary>
+        public string ToXmlString() => $"<sprite name=\"{Url}\" tint=1>";
     }
 }
