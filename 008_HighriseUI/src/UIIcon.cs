@@ -10,6 +10,8 @@ namespace Highrise.UI
     {
         public const string UssIcon = "icon";
         public const string NavigateIcon = "icon-navigate";
+        public const string Gold = "icon-gold";
+        public const string Key = "icon-key";
 
         public UIIcon(string iconClass)
         {

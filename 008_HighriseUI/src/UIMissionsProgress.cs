@@ -29,6 +29,7 @@ namespace Highrise.UI
         
         private const string UssLastRewardCollectable = "missions-progress__last-reward-collectable";
         private const string UssLastRewardCollected = "missions-progress__last-reward-collected";
+        private const string UssActiveReward = "missions-progress__active-reward";
         
 #endregion
         
@@ -46,6 +47,37 @@ namespace Highrise.UI
             // values.
             _campaignProgressConfig = progress;
             UpdateUI();
+        }
+
+        /// <summary>Fills the bar to progress (0 to 1), then runs onComplete.</summary>
+        public void SetValue(float progress, Func<System.Threading.Tasks.Task> onComplete)
+        {
+            _progressBar.UpdateProgress(progress * 100f);
+            onComplete?.Invoke();
+        }
+
+        /// <summary>Shows text among the rewards the track's owner has running.</summary>
+        public void AddActiveReward(string text)
+        {
+            var label = new Label(text);
+            label.AddToClassList(UssActiveReward);
+            _ultimateContainer.Add(label);
+        }
+
+        public void RemoveActiveRewards() => _ultimateContainer.Query(className: UssActiveReward).ToList().ForEach(label => label.RemoveFromHierarchy());
+
+        /// <summary>Removes the reward markers.</summary>
+        public new void Clear() => _indicatorsContainer.Clear();
+
+        /// <summary>Adds a reward marker with its icon and threshold, marked claimed or claimable; a press runs onPress.</summary>
+        public void AddReward(string threshold, Action onPress, bool claimed, bool requirementMet, string iconClass)
+        {
+            var marker = new UIIcon(iconClass);
+            marker.Add(new Label(threshold));
+            marker.EnableInClassList(UssLastRewardCollected, claimed);
+            marker.EnableInClassList(UssLastRewardCollectable, requirementMet && !claimed);
+            marker.AddManipulator(new Clickable(onPress));
+            _indicatorsContainer.Add(marker);
         }
         
 #endregion

@@ -22,7 +22,9 @@ namespace Highrise.UI
             TopRight,
             BottomLeft,
             BottomRight,
-            Center
+            Center,
+            LowerCenter,
+            UpperCenter
         }
 
         /// <summary>
@@ -65,6 +67,8 @@ namespace Highrise.UI
                 case Alignment.TopRight: return new Vector2(rect.xMax, rect.yMin);
                 case Alignment.BottomLeft: return new Vector2(rect.xMin, rect.yMax);
                 case Alignment.BottomRight: return new Vector2(rect.xMax, rect.yMax);
+                case Alignment.LowerCenter: return new Vector2(rect.center.x, rect.yMax);
+                case Alignment.UpperCenter: return new Vector2(rect.center.x, rect.yMin);
                 default: return rect.center;
             }
         }

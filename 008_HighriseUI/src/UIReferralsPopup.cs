@@ -70,16 +70,16 @@ namespace Highrise.UI
         
         private void UpdateUI()
         {
-            using var pooled = Pool.Get(out StringBuilder sb);
+            using var pooled = UnityEngine.Pool.GenericPool<StringBuilder>.Get(out StringBuilder sb);
                         
             // Shows the progress as bold "recruited/required".
-            sb.Append($"<b>{_status.interval.recruited.pretty()}/{_status.interval.required.pretty()}</b>");
+            sb.Clear().Append($"<b>{_status.NumRecruited:N0}/{_status.MaxRecruits:N0}</b>");
             
-            _friendsRecruitedLabel.SetText(sb);
+            _friendsRecruitedLabel.SetText(sb.ToString());
             
             // The ratio is clamped to 1 once the requirement is met, and integer division is
             // avoided: 3 recruited of 4 required gives 0.75, 6 of 4 gives 1.
-            float progress = _status.interval.recruited < _status.interval.required ? 1f * _status.interval.recruited / _status.interval.required : 1f;
+            float progress = _status.NumRecruited < _status.MaxRecruits ? 1f * _status.NumRecruited / _status.MaxRecruits : 1f;
 
             _progress.SetValue(progress, () =>
             {
@@ -89,7 +89,7 @@ namespace Highrise.UI
             _progress.RemoveActiveRewards();
             // A status whose created and last values are equal counts as a new user; anything else
             // gets the returning-user reward text.
-            if (_status.created == _status.last)
+            if (_status.Created == _status.Last)
             {
                 _progress.AddActiveReward(L10n.Get("referrals.progress.active-reward.new-user"));
             }
@@ -101,24 +101,25 @@ namespace Highrise.UI
             // Reward markers are rebuilt from scratch each update so a claim refresh does not add
             // duplicates.
             _progress.Clear();
+            var rewards = new CampaignProgressConfig(_status, OnRewardPress).Rewards;
             
-            if (_status.interval.rewards is { Length: > 0 })
+            if (rewards is { Length: > 0 })
             {
-                for (int i = 0; i < _status.interval.rewards.Length; i++)
+                for (int i = 0; i < rewards.Length; i++)
                 {
-                    IntervalRewardInfo reward = _status.interval.rewards[i];
+                    IntervalRewardInfo reward = rewards[i];
                     // Each reward captures its own info in the closure, so pressing a marker opens
                     // that reward, not the last one in the loop.
                     _progress.AddReward(
-                        reward.required.pretty(),
+                        reward.ExpThreshold.ToString("N0"),
                         () => OnRewardPress(_progress, reward),
-                        reward.claimed,
-                        reward.requirementMet,
-                        reward.currency == CurrencyTypes.Gold ? UIIcon.Gold : UIIcon.Key);
+                        reward.IsCollected,
+                        reward.IsCollectable,
+                        reward.Rewards[0].Type == GameItemType.Gold ? UIIcon.Gold : UIIcon.Key);
                 }
             }
             
-            _progress.SetDirty();
+            _progress.MarkDirtyRepaint();
         }
         
         private void OnClosePress() => Hide();
@@ -137,7 +138,7 @@ namespace Highrise.UI
         
         private void OnDetailsPress()
         {
-            UIManager.Instance.Root.BeginInstantiate<UIReferralsInvited>();
+            UIApplication.Root.BeginInstantiate<UIReferralsInvited>();
         }
         
         //---- Event handling
@@ -159,17 +160,17 @@ namespace Highrise.UI
         
         private void OnRewardPress(VisualElement origin, IntervalRewardInfo rewardInfo)
         {
-            CurrencyType tokenCurrency = rewardInfo.currency == CurrencyTypes.Gold ? CurrencyType.GOLD : CurrencyType.KEYS;
+            CurrencyType tokenCurrency = rewardInfo.Rewards[0].Type == GameItemType.Gold ? CurrencyType.GOLD : CurrencyType.KEYS;
 
             // Claiming is allowed only when the requirement is met and the reward is not yet
             // claimed.
-            UIManager.Instance.Root.BeginInstantiate<UIReward>()
+            UIApplication.Root.BeginInstantiate<UIReward>()
                 .Setup(instance =>
                 {
-                    instance.SetReward(new SingleTokenReward(tokenCurrency, rewardInfo.reward));
-                    instance.SetClaimAction(a => ClaimReward(origin, rewardInfo.id));
-                    instance.SetCanClaim(rewardInfo.requirementMet && !rewardInfo.claimed);
-                    instance.SetIsClaimed(rewardInfo.claimed);
+                    instance.SetReward(new SingleTokenReward(tokenCurrency, rewardInfo.Rewards[0].Amount));
+                    instance.SetClaimAction(a => ClaimReward(origin, rewardInfo.Id));
+                    instance.SetCanClaim(rewardInfo.IsCollectable && !rewardInfo.IsCollected);
+                    instance.SetIsClaimed(rewardInfo.IsCollected);
                 });
 
             // Earlier reward windows are removed so only the newest sits above the pressed marker.
@@ -182,9 +183,9 @@ namespace Highrise.UI
                 MaxSize = new Vector2(380, -1)
             };
             
-            UIReward window = (UIReward)UIDesktop.Current.GetLastWindow<UIReward>();
-            window.UpdateUI();
-            UIPosition.Position(window, origin.worldBound, alignment);
+            UIWindow window = UIDesktop.Current.GetLastWindow<UIReward>();
+            ((UIReward)window.Content).UpdateUI();
+            UIPosition.Position(window, origin, alignment);
         }
         
         private void ClaimReward(VisualElement origin, string rewardId)
@@ -197,10 +198,10 @@ namespace Highrise.UI
             {
                 ReferralStatus status;
 
-                try { status = await ReferralStatus.ClaimReward(rewardId, context); }
+                try { status = await ReferralsManager.Instance.ClaimReferralRewardAsync(rewardId); }
                 catch (Exception e)
                 {
-                    _ = UINotification.Show(ErrorManager.GetMessageFor(e));
+                    UIToast.Show(e.Message);
                     return;
                 }
                 
@@ -208,7 +209,7 @@ namespace Highrise.UI
                 // does not show success or change the status.
                 if (context.IsCancellationRequested) return;
                 
-                _ = UINotification.Show(L10n.Get("referrals.popup.reward-claimed"));
+                UIToast.Show(L10n.Get("referrals.popup.reward-claimed"));
 
                 _status = status;
                 UpdateUI();
@@ -219,7 +220,7 @@ namespace Highrise.UI
 
         private async Task LoadStatus(AsyncContext context)
         {
-            ReferralStatus status = await ReferralStatus.Get(context);
+            ReferralStatus status = await ReferralsManager.Instance.GetReferralStatusAsync();
             
             if (context.IsCancellationRequested) return;
             

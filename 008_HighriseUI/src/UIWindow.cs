@@ -49,6 +49,18 @@ namespace Highrise.UI
         /// The most recently opened window that holds a view of the given kind, or null.
         /// </summary>
         public UIWindow GetLastWindow<T>() where T : UIView => _windows.LastOrDefault(w => w.Content is T);
+
+        /// <summary>
+        /// Closes every window that holds a view of the given kind.
+        /// </summary>
+        public void RemoveWindows<T>() where T : UIView
+        {
+            foreach (var window in _windows.Where(w => w.Content is T).ToList())
+            {
+                _windows.Remove(window);
+                window.RemoveFromHierarchy();
+            }
+        }
     }
 
     /// <summary>

@@ -9,6 +9,15 @@ public partial class CallsDebouncer : IDisposable
     /// </summary>
     public void Debounce(Action action) => CallDebounced(action);
 
+    /// <summary>Runs onReady once presses have paused for delayMilliseconds.</summary>
+    public CallsDebouncer(Action onReady, int delayMilliseconds) : this(delayMilliseconds / 1000f) => OnReady = onReady;
+
+    public void OnClick()
+    {
+        IsCallInProgress = true;
+        Start();
+    }
+
     /// <summary>
     /// Drops the pending call, so its action does not run (as Terminate).
     /// </summary>

@@ -211,11 +211,17 @@ namespace Highrise
 
         public uint NumRecruited => numRecruited;
 
+        /// <summary>When the user's referrals began, and when it last recruited someone (Unix seconds).</summary>
+        public long Created { get; }
+        public long Last { get; }
+
         public ReferralReward[] Rewards => rewards;
 
         public ReferralStatus(fbs.networking.socket.user.invite.ReferralStatus fbs)
         {
             numRecruited = fbs.NumRecruited;
+            Created = fbs.Created;
+            Last = fbs.Last;
 
             var rewardsLength = fbs.RewardsLength;
             rewards = new ReferralReward[rewardsLength];

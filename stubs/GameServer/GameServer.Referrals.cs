@@ -153,14 +153,16 @@ namespace GameServer
 			return claims;
 		}
 
-		/// <summary>ReferralStatus { NumRecruited, Rewards [ReferralReward { Id, Reward, AwardsAt, IsClaimed }] } of the user.</summary>
+		/// <summary>ReferralStatus { NumRecruited, Rewards [ReferralReward { Id, Reward, AwardsAt, IsClaimed }], Created, Last } of the user.</summary>
 		private int ReferralStatusTable(FlatBufferBuilder fbb, Account account)
 		{
 			int count;
+			long last;
 			HashSet<string> claims;
 			lock (_gate)
 			{
 				count = Recruited(account).Count;
+				last = Recruited(account).Select(a => a.JoinedAt).DefaultIfEmpty(account.JoinedAt).Max();
 				claims = new HashSet<string>(ReferralClaims(account));
 			}
 			var rewards = EventsFile.Referrals.Rewards.Select(r =>
@@ -175,7 +177,9 @@ namespace GameServer
 				return new Offset<UserService.invite.ReferralReward>(fbb.EndTable());
 			}).ToArray();
 			var rewardsOffset = fbb.CreateVectorOfTables(rewards);
-			fbb.StartTable(2);
+			fbb.StartTable(4);
+			fbb.AddLong(2, account.JoinedAt, 0);
+			fbb.AddLong(3, last, 0);
 			fbb.AddOffset(1, rewardsOffset.Value, 0);
 			fbb.AddUshort(0, (ushort)count, 0);
 			return fbb.EndTable();

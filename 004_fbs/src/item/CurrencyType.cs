@@ -36,6 +36,8 @@ namespace fbs.item
         // The names an inbox tip counts its currencies by: bolts are the second standard currency
         // beside gold; tickets follow the other values.
         BOLTS = Bling,
-        TICKETS = 17
+        TICKETS = 17,
+        // The keys a referral reward grants where it grants no gold.
+        KEYS = 18
     }
 }

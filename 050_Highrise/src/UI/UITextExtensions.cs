@@ -19,6 +19,9 @@ namespace Highrise.UI
             return key ?? string.Empty;
         }
 
+        /// <summary>The text in double quotes.</summary>
+        public static string Quoted(this string text) => $"\"{text}\"";
+
         /// <summary>
         /// The words of value in lower case joined by underscores ("PosterWide" gives
         /// "poster_wide").

@@ -23,6 +23,12 @@ public struct ReferralStatus : IFlatbufferObject
   /// </summary>
   public fbs.networking.socket.user.invite.ReferralReward? Rewards(int j) { int o = __p.__offset(6); return o != 0 ? (fbs.networking.socket.user.invite.ReferralReward?)(new fbs.networking.socket.user.invite.ReferralReward()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int RewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  /// <summary>
+  /// Unix seconds: when the user's referrals began (its sign-up), and when it last recruited
+  /// someone (the same while it has recruited no one).
+  /// </summary>
+  public long Created { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : (long)0; } }
+  public long Last { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : (long)0; } }
 }
 
 
