@@ -32,6 +32,8 @@ namespace Highrise.UI
         /// <summary>
         /// Puts the element in the layout when visible, takes it out of the layout otherwise.
         /// </summary>
+        public static void SetFlexGrow(this VisualElement element, float grow) => element.style.flexGrow = grow;
+
         public static void SetDisplay(this VisualElement element, bool display = true)
         {
             element.style.display = display ? DisplayStyle.Flex : DisplayStyle.None;

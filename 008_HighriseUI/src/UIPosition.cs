@@ -12,6 +12,8 @@ namespace Highrise.UI
         public UIPosition.Alignment UIAlignment;
         public UIPosition.Alignment TargetAlignment;
         public Vector2 MaxSize = new Vector2(-1, -1);
+        /// <summary>A point to place the window at, in place of the target's corner.</summary>
+        public Vector2? Offset;
     }
 
     public static class UIPosition
@@ -39,7 +41,7 @@ namespace Highrise.UI
             }
 
             var bounds = target.worldBound;
-            var anchor = Corner(bounds, alignment.TargetAlignment);
+            var anchor = alignment.Offset ?? Corner(bounds, alignment.TargetAlignment);
 
             var size = window.layout.size;
             if (alignment.MaxSize.x >= 0)

@@ -395,6 +395,8 @@ namespace Highrise.UI
         {
         }
         
+        public void SetUser(User user) => BindUser(user, false);
+
         private UIProfile BindUser(User user, bool isMainTab)
         {
             _user = user;

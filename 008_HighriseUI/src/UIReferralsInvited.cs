@@ -81,8 +81,8 @@ namespace Highrise.UI
             int recruitedCount = 0;
             int notRecruitedCount = 0;
 
-            _recruitedList = Pool.Get<List<User>>();
-            _notRecruitedList = Pool.Get<List<User>>();
+            _recruitedList = UnityEngine.Pool.ListPool<User>.Get();
+            _notRecruitedList = UnityEngine.Pool.ListPool<User>.Get();
             
             foreach (User user in recruited)
             {
@@ -132,13 +132,13 @@ namespace Highrise.UI
 
         private async Task LoadInvites(AsyncContext context)
         {
-            GetUserInvitesResponse response = await new GetUserInvitesRequest().Send(context);
+            GetUserInvitesResponse response = await ReferralsManager.Instance.GetUserInvitesAsync();
             
             // A cancelled load must not touch the lists, since a newer load or disposal has taken
             // over.
             if (context.IsCancellationRequested) return;
             
-            UpdateCollections(response.Recruited, response.notRecruited);
+            UpdateCollections(response.Recruited, response.Pending);
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _messageButton.OnPress += OnMessagePress;
-            _thumbnail.OnPress += OnThumbnailPress;
-            _namesContainer.AddManipulator(new ClickOnMouseUpManipulator().WithOnPress(OnNamesPress));
+            _thumbnail.SetUserClickListener(OnThumbnailPress);
+            _namesContainer.AddManipulator(new Clickable(OnNamesPress));
         }
         
         /// <summary>
@@ -60,17 +60,17 @@ namespace Highrise.UI
         /// </summary>
         private void OpenMiniProfile(User user)
         {
-            UIManager.Instance.Root.BeginInstantiate<UIMiniProfile>().Setup(m =>
+            UIApplication.Root.BeginInstantiate<UIProfile>().Setup(m =>
             {
                 m.SetUser(user);
             });
-            UIDesktop.Current.RemoveWindows<UIMiniProfile>();
+            UIDesktop.Current.RemoveWindows<UIProfile>();
 
-            UIPosition.Position(UIDesktop.Current.GetLastWindow<UIMiniProfile>(), KnowledgePanel.Minimized, new Alignment()
+            UIPosition.Position(UIDesktop.Current.GetLastWindow<UIProfile>(), UIApplication.Root, new Alignment()
             {
                 UIAlignment = UIPosition.Alignment.Center,
                 TargetAlignment = UIPosition.Alignment.Center,
-                Offset = new PixelPoint(UIRoot.Current.Size.width / 2, UIRoot.Current.Size.height / 2)
+                Offset = new Vector2(UIApplication.Root.layout.width / 2, UIApplication.Root.layout.height / 2)
             });
         }
 

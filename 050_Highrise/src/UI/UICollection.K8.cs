@@ -4,6 +4,16 @@ namespace Highrise.UI {
 	public partial class UICollection {
 		private bool _bounces = true;
 
+		/// <summary>Raised as the cells are rebuilt: first to set the sections up again, then to give their counts.</summary>
+		public event System.Action OnCellsClear;
+		public event System.Action OnCellsShowBegin;
+
+		public void SetDirty() {
+			OnCellsClear?.Invoke();
+			OnCellsShowBegin?.Invoke();
+			Rebuild();
+		}
+
 		/// <summary>
 		/// Whether scrolling may go past the ends and spring back; on unless turned off.
 		/// </summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 
 namespace Highrise.UI
@@ -12,6 +13,26 @@ namespace Highrise.UI
         {
             RemoveCells(0, CellCount);
             InsertCells(0, items?.Count ?? 0);
+        }
+
+        /// <summary>Makes the view of an index, fills it, and how much each cell grows.</summary>
+        public Func<int, UIView> cellFactory;
+        public Action<UIView, int> cellBindIndex;
+        public float cellFlexGrow;
+
+        /// <summary>
+        /// Shows count cells, made by cellFactory and filled by cellBindIndex.
+        /// </summary>
+        public void SetCellCount(int count)
+        {
+            SetProvider(new UICollectionDelegateProvider(index =>
+            {
+                var cell = cellFactory(index);
+                cell.style.flexGrow = cellFlexGrow;
+                return cell;
+            }, cellBindIndex));
+            RemoveCells(0, CellCount);
+            InsertCells(0, count);
         }
     }
 }

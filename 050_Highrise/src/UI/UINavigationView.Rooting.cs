@@ -15,5 +15,11 @@ namespace Highrise.UI
 			NavigationItem.Right = null;
 			NavigationItem.Title = null;
 		}
+
+		/// <summary>The page's width as a column beside others: its flex basis.</summary>
+		protected void SetDefaultColumnFlexBasis(float basis)
+		{
+			style.flexBasis = basis;
+		}
 	}
 }
