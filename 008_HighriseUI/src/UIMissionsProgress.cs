@@ -225,6 +225,9 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>The text, which is its own key, with args filled in.</summary>
+        private static string Localize(string key, string text, params object[] args) => string.Format(text.SmartLocalize(), args);
+
         /// <summary>
         /// Retrieves the adequate text to display in the ultimate reward label.
         /// When it's missed, we display a special text informing the user that they did not complete
@@ -234,9 +237,6 @@ namespace Highrise.UI
         /// <param name="expThreshold">Threshold to display when this campaign should've been complete</param>
         /// <param name="isCollectable">Whether this campaign was completed already or not</param>
         /// <returns>Localized text appropriate for this situation</returns>
-        /// <summary>The text, which is its own key, with args filled in.</summary>
-        private static string Localize(string key, string text, params object[] args) => string.Format(text.SmartLocalize(), args);
-
         private string GetUltimateLabelText(int expThreshold, bool isCollectable)
         {
             // If the campaign is complete, the outfit reward is on its way

@@ -13,6 +13,9 @@ namespace Highrise.UI
 
         public UIView Content { get; }
 
+        /// <summary>The frame the window was opened in.</summary>
+        public int OpenedFrame { get; } = UnityEngine.Time.frameCount;
+
         public UIWindow(UIView content)
         {
             Content = content;
@@ -51,11 +54,12 @@ namespace Highrise.UI
         public UIWindow GetLastWindow<T>() where T : UIView => _windows.LastOrDefault(w => w.Content is T);
 
         /// <summary>
-        /// Closes every window that holds a view of the given kind.
+        /// Closes the windows that hold a view of the given kind, but for one whose instantiation
+        /// began this frame.
         /// </summary>
         public void RemoveWindows<T>() where T : UIView
         {
-            foreach (var window in _windows.Where(w => w.Content is T).ToList())
+            foreach (var window in _windows.Where(w => w.Content is T && w.OpenedFrame < UnityEngine.Time.frameCount).ToList())
             {
                 _windows.Remove(window);
                 window.RemoveFromHierarchy();
