@@ -73,7 +73,7 @@ public class UIMissionsQuesting : UIView {
 		styleSheets.Add(UIMissionsCommon.skin);
 		// Chapter tabs call back into SelectChapter, so a tab press and the initial selection in
 		// BindCampaign follow the same path.
-		_chapters.SelectChapter = SelectChapter;
+		_chapters.OnChapterSelected = SelectChapter;
 		
 		_remindMeButton.clicked += OnRemindMeButtonPress;
 		_popup.Layout.Marker = new UIMarker {
@@ -91,13 +91,13 @@ public class UIMissionsQuesting : UIView {
 	/// </summary>
 	private void BindCampaign(CampaignV2 campaign) {
 		_campaign = campaign;
-		_caption.text = campaign.Config.Title;
+		_caption.text = campaign.Title;
 		
 		// Timer
 		RefreshTimer();
 		
 		// Chapters
-		_chapters.Setup(campaign.Config.Chapters.Select(c => c.Id).ToList(), campaign.CurrentChapter);
+		_chapters.SetChapters(campaign.Chapters, campaign.CurrentChapter);
 		
 		// Status Circles
 		foreach (var statusCircle in campaign.Config.Statuses) {
@@ -150,10 +150,10 @@ public class UIMissionsQuesting : UIView {
 		_popup.Dismiss(true);
 		
 		// Quests
-		var relevantQuests = _selectedChapter.Quests.Where(q => q.State is QuestV2State.Completed or QuestV2State.Ongoing).ToList();
+		var relevantQuests = _selectedChapter.Quests.Where(q => q.State is QuestV2State.Completed or QuestV2State.InProgress).ToList();
 		// When no ongoing quest is left, including when the list is empty, the "no more quests"
 		// label is shown.
-		var hasAnyNotCompleted = relevantQuests.Any(q => q.State == QuestV2State.Ongoing);
+		var hasAnyNotCompleted = relevantQuests.Any(q => q.State == QuestV2State.InProgress);
 		
 		_quests.Clear();
 		
@@ -182,7 +182,7 @@ public class UIMissionsQuesting : UIView {
 					// per duration.
 					var questReveal = _selectedChapter
 						.Quests
-						.Where(q => q.State == QuestV2State.Ongoing)
+						.Where(q => q.State == QuestV2State.InProgress)
 						.FirstOrDefault(q => q.HasRevealAnimationForCurrentDuration);
 					
 					if (questReveal != null) {
@@ -296,7 +296,7 @@ public class UIMissionsQuesting : UIView {
 			case QuestV2State.Completed:
 				CollectQuestRewards(quest, origin);
 				break;
-			case QuestV2State.Ongoing:
+			case QuestV2State.InProgress:
 				OpenQuestDeepLink(quest);
 				break;
 		}
@@ -332,7 +332,7 @@ public class UIMissionsQuesting : UIView {
 	/// </summary>
 	private void OnRemindMeButtonPress() {
 
-		if (_campaign.CurrentChapter.State != QuestV2State.Ongoing) { return; }
+		if (_campaign.CurrentChapter.State != QuestV2State.InProgress) { return; }
 
 		var remindAnalytics = new (string, string)[] {
 			("Chapter_ID", _campaign.CurrentChapter.Id.ToString()),
@@ -437,7 +437,7 @@ public class UIMissionsQuesting : UIView {
 	/// still belong to the updated campaign.
 	/// </summary>
 	private void OnCampaignUpdated(CampaignV2Updated signal) {
-		_campaign = signal.campaign;
+		_campaign = signal.Campaign;
 		RefreshQuests();
 	}
 

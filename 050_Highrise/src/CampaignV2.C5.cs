@@ -26,6 +26,9 @@ namespace Highrise
                 .ToArray();
         }
 
+        /// <summary>The chapter that started last.</summary>
+        public Chapter CurrentChapter => Chapters.LastOrDefault(c => c.StartedAt.HasValue);
+
         /// <summary>
         /// Takes the values of an update of this campaign, so references to this instance see
         /// them.

@@ -42,7 +42,7 @@ namespace Highrise
         public CampaignSelection[] AvailableCampaigns { get; private set; }
 
         /// <summary>The chapter of the user's campaign that started last.</summary>
-        public Chapter CurrentChapter => Campaigns?.FirstOrDefault()?.Chapters.LastOrDefault(c => c.StartedAt.HasValue);
+        public Chapter CurrentChapter => Campaigns?.FirstOrDefault()?.CurrentChapter;
 
         Task IModule.LoadAsync(AsyncContext context)
         {
