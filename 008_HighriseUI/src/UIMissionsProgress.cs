@@ -420,7 +420,7 @@ namespace Highrise.UI
             
             // Filter: the ultimate reward (if it exists within the intervals) as it should be displayed individually
             // from the others and, thus, should be ignored here
-            // Sync: Requesting the collectables to retrieve them from the API
+            // Each interval is the bundle of its indicator
             var timeout = _campaignProgressConfig.Endsin;
             // Indicators line up with notches by index, which assumes at least as many notches as
             // bundles.

@@ -49,9 +49,8 @@ namespace Highrise.UI
         
         public void SetUp(Config config)
         {
-            // The reward is looked up by the local user's mission_interval, not by anything stored
-            // on this marker. A null entry in Rewards leaves itemsReward null, which hides the
-            // label.
+            // The marker shows its milestone's first reward item; with none, itemsReward is null,
+            // which hides the label.
             var reward = config.IntervalInfo.Rewards.FirstOrDefault();
             var itemsReward = reward;
             var isCollectable = config.IntervalInfo.IsCollectable;
