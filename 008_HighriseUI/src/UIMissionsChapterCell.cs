@@ -54,7 +54,7 @@ namespace Highrise.UI
             _day.text = chapter.DayNumber.ToString();
 
             // The current day always unlocks. Any other day unlocks only while some uncollected
-            // quest has an Id below the current chapter's Id, which is a check on quests, not on
+            // quest lies in a chapter before the current one, which is a check on quests, not on
             // the chapter itself.
             if (MissionsManager.Instance.CurrentChapter.DayNumber == chapter.DayNumber)
             {
