@@ -54,7 +54,7 @@ namespace Highrise.UI
             _day.text = chapter.DayNumber.ToString();
 
             // The current day always unlocks. Any other day unlocks only while some uncollected
-            // quest has an Id below the current chapter's Id, which is a check on quests, not on
+            // quest lies in a chapter before the current one, which is a check on quests, not on
             // the chapter itself.
             if (MissionsManager.Instance.CurrentChapter.DayNumber == chapter.DayNumber)
             {
@@ -66,7 +66,7 @@ namespace Highrise.UI
                 var missionsManager = MissionsManager.Instance;
                 // An empty quest list yields false, leaving every non-current day locked and
                 // disabled.
-                var areAvailableQuests = missionsManager.MissionsDataProvider.Quests.Any(q => !q.IsCollected && q.Id < MissionsManager.Instance.CurrentChapter.Id);
+                var areAvailableQuests = missionsManager.Campaigns[0].Chapters.Where(c => c.Id < MissionsManager.Instance.CurrentChapter.Id).SelectMany(c => c.Quests).Any(q => !q.IsCollected);
 
                 _lockedIndicator.Visible = !areAvailableQuests;
                 _day.SetEnabled(areAvailableQuests);

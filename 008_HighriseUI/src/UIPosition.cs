@@ -12,6 +12,8 @@ namespace Highrise.UI
         public UIPosition.Alignment UIAlignment;
         public UIPosition.Alignment TargetAlignment;
         public Vector2 MaxSize = new Vector2(-1, -1);
+        /// <summary>A point to place the window at, in place of the target's corner.</summary>
+        public Vector2? Offset;
     }
 
     public static class UIPosition
@@ -22,7 +24,9 @@ namespace Highrise.UI
             TopRight,
             BottomLeft,
             BottomRight,
-            Center
+            Center,
+            LowerCenter,
+            UpperCenter
         }
 
         /// <summary>
@@ -37,7 +41,7 @@ namespace Highrise.UI
             }
 
             var bounds = target.worldBound;
-            var anchor = Corner(bounds, alignment.TargetAlignment);
+            var anchor = alignment.Offset ?? Corner(bounds, alignment.TargetAlignment);
 
             var size = window.layout.size;
             if (alignment.MaxSize.x >= 0)
@@ -65,6 +69,8 @@ namespace Highrise.UI
                 case Alignment.TopRight: return new Vector2(rect.xMax, rect.yMin);
                 case Alignment.BottomLeft: return new Vector2(rect.xMin, rect.yMax);
                 case Alignment.BottomRight: return new Vector2(rect.xMax, rect.yMax);
+                case Alignment.LowerCenter: return new Vector2(rect.center.x, rect.yMax);
+                case Alignment.UpperCenter: return new Vector2(rect.center.x, rect.yMin);
                 default: return rect.center;
             }
         }

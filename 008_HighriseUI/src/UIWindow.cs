@@ -13,6 +13,9 @@ namespace Highrise.UI
 
         public UIView Content { get; }
 
+        /// <summary>The frame the window was opened in.</summary>
+        public int OpenedFrame { get; } = UnityEngine.Time.frameCount;
+
         public UIWindow(UIView content)
         {
             Content = content;
@@ -49,6 +52,19 @@ namespace Highrise.UI
         /// The most recently opened window that holds a view of the given kind, or null.
         /// </summary>
         public UIWindow GetLastWindow<T>() where T : UIView => _windows.LastOrDefault(w => w.Content is T);
+
+        /// <summary>
+        /// Closes the windows that hold a view of the given kind, but for one whose instantiation
+        /// began this frame.
+        /// </summary>
+        public void RemoveWindows<T>() where T : UIView
+        {
+            foreach (var window in _windows.Where(w => w.Content is T && w.OpenedFrame < UnityEngine.Time.frameCount).ToList())
+            {
+                _windows.Remove(window);
+                window.RemoveFromHierarchy();
+            }
+        }
     }
 
     /// <summary>
