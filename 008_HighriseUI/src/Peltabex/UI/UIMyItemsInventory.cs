@@ -61,7 +61,7 @@ namespace Peltabex.UI
             _tabBar.FilterBackgroundPress += ShowFilters;
             _tabBar.SearchBackgroundPress += ShowSearchBar;
             _tabBar.AddBackgroundPress += OnAdd;
-            _addLabel.Text = LocalMessages.Header_Add;
+            _addLabel.Text = Locale.Get("Header_Add");
             
             _organiseButton.RegisterCallback<ClickEvent>(_ => OnOrganisePress());
             _recycleButton.RegisterCallback<ClickEvent>(_ => OnRecyclePress());
@@ -246,18 +246,18 @@ namespace Peltabex.UI
         /// </summary>
         private string GetNavigationTitle(UIMyItems.MyItemsMode mode) => mode switch
         {
-            UIMyItems.MyItemsMode.Equipment => LocalMessages.MyItems_MyAvatar_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "featured" } => LocalMessages.MyItems_Browse_Featured_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "home-screen" } => LocalMessages.MyItems_Browse_HomeScreen_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "wild-west" } => LocalMessages.MyItems_Browse_WildWest_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "spring-bloom" } => LocalMessages.MyItems_Browse_SpringBloom_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "halloween-2025" } => LocalMessages.MyItems_Browse_Halloween_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "season-halloween-tricks-or-treats" } => LocalMessages.MyItems_Browse_Halloween_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "harvest" } => LocalMessages.MyItems_Browse_Harvest_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "new" } => LocalMessages.MyItems_Browse_New_Title,
-            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "winter-2024" } => LocalMessages.MyItems_Browse_Winter_Title,
-            UIMyItems.MyItemsMode.Catalog => LocalMessages.MyItems_Browse_Store_Title,
-            _ => LocalMessages.MyItems_History_Title
+            UIMyItems.MyItemsMode.Equipment => Locale.Get("MyItems_MyAvatar_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "featured" } => Locale.Get("MyItems_Browse_Featured_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "home-screen" } => Locale.Get("MyItems_Browse_HomeScreen_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "wild-west" } => Locale.Get("MyItems_Browse_WildWest_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "spring-bloom" } => Locale.Get("MyItems_Browse_SpringBloom_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "halloween-2025" } => Locale.Get("MyItems_Browse_Halloween_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "season-halloween-tricks-or-treats" } => Locale.Get("MyItems_Browse_Halloween_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "harvest" } => Locale.Get("MyItems_Browse_Harvest_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "new" } => Locale.Get("MyItems_Browse_New_Title"),
+            UIMyItems.MyItemsMode.Catalog when _context is CatalogContextChannel { Channel: "winter-2024" } => Locale.Get("MyItems_Browse_Winter_Title"),
+            UIMyItems.MyItemsMode.Catalog => Locale.Get("MyItems_Browse_Store_Title"),
+            _ => Locale.Get("MyItems_History_Title")
         };
         
         private void SetUpAvailablePages()
@@ -275,7 +275,7 @@ namespace Peltabex.UI
             };
             
             // The search labels are built in the same order as the tabs.
-            _searchBar.SetUp(available.Select(p => LocalMessages.MyItems_Tabs_Label(GetLabelForType(p))).ToArray());
+            _searchBar.SetUp(available.Select(p => Locale.Get("MyItems_Tabs_Label", GetLabelForType(p))).ToArray());
             _tabBar.SetUp(available, other: _mode == UIMyItems.MyItemsMode.Equipment);
 
             // tabBar.SetUp detaches the page view, so it is appended back to its own parent to
@@ -303,37 +303,37 @@ namespace Peltabex.UI
         
         private static Highrise.Localization.LocalizedString GetLabelForType(MyItemsType type) => type switch
         {
-            MyItemsType.Clothes => LocalMessages.MyItems_Clothes,
-            MyItemsType.Poses => LocalMessages.MyItems_Poses,
-            MyItemsType.Pets => LocalMessages.MyItems_Pets_Label,
-            MyItemsType.Food => LocalMessages.MyItems_Food_Label,
-            MyItemsType.Places => LocalMessages.MyItems_Places_Label,
-            MyItemsType.Hats => LocalMessages.MyItems_Hats,
-            MyItemsType.Bags => LocalMessages.MyItems_Bags,
-            MyItemsType.Eyes => LocalMessages.MyItems_Eyes,
-            MyItemsType.Makeup => LocalMessages.MyItems_Makeup,
-            MyItemsType.Mouths => LocalMessages.MyItems_Mouths,
-            MyItemsType.Gestures => LocalMessages.MyItems_Gestures_Label,
-            MyItemsType.Furniture => LocalMessages.MyItems_Furniture,
-            MyItemsType.Charms => LocalMessages.MyItems_Charms,
-            MyItemsType.Hands => LocalMessages.MyItems_Hands,
-            MyItemsType.Aura => LocalMessages.MyItems_Auras_Label,
-            MyItemsType.Vehicles => LocalMessages.MyItems_Vehicles,
-            MyItemsType.Paint => LocalMessages.MyItems_Paint_Label,
-            MyItemsType.Items => LocalMessages.MyItems_CommonItems,
-            MyItemsType.Photos => LocalMessages.MyItems_Photos,
-            MyItemsType.Voice => LocalMessages.MyItems_Voices_Label,
-            MyItemsType.Songs => LocalMessages.MyItems_Songs_Label,
-            MyItemsType.Audio => LocalMessages.MyItems_Audio_Label,
-            MyItemsType.Hangouts => LocalMessages.MyItems_Hangouts,
-            MyItemsType.Weapons => LocalMessages.MyItems_Weapons_Label,
-            MyItemsType.MapObjects => LocalMessages.MyItems_Map_Objects_Label,
-            MyItemsType.Roles => LocalMessages.MyItems_Roles,
-            MyItemsType.Octecopter => LocalMessages.MyItems_Octecopter_Label,
-            MyItemsType.Quotes => LocalMessages.MyItems_Quotes_Label,
-            MyItemsType.Turrets => LocalMessages.MyItems_Turret_Label,
-            MyItemsType.SlashFX => LocalMessages.MyItems_SlashFX_Label,
-            _ => LocalMessages.MyItems_History_Title
+            MyItemsType.Clothes => Locale.Get("MyItems_Clothes"),
+            MyItemsType.Poses => Locale.Get("MyItems_Poses"),
+            MyItemsType.Pets => Locale.Get("MyItems_Pets_Label"),
+            MyItemsType.Food => Locale.Get("MyItems_Food_Label"),
+            MyItemsType.Places => Locale.Get("MyItems_Places_Label"),
+            MyItemsType.Hats => Locale.Get("MyItems_Hats"),
+            MyItemsType.Bags => Locale.Get("MyItems_Bags"),
+            MyItemsType.Eyes => Locale.Get("MyItems_Eyes"),
+            MyItemsType.Makeup => Locale.Get("MyItems_Makeup"),
+            MyItemsType.Mouths => Locale.Get("MyItems_Mouths"),
+            MyItemsType.Gestures => Locale.Get("MyItems_Gestures_Label"),
+            MyItemsType.Furniture => Locale.Get("MyItems_Furniture"),
+            MyItemsType.Charms => Locale.Get("MyItems_Charms"),
+            MyItemsType.Hands => Locale.Get("MyItems_Hands"),
+            MyItemsType.Aura => Locale.Get("MyItems_Auras_Label"),
+            MyItemsType.Vehicles => Locale.Get("MyItems_Vehicles"),
+            MyItemsType.Paint => Locale.Get("MyItems_Paint_Label"),
+            MyItemsType.Items => Locale.Get("MyItems_CommonItems"),
+            MyItemsType.Photos => Locale.Get("MyItems_Photos"),
+            MyItemsType.Voice => Locale.Get("MyItems_Voices_Label"),
+            MyItemsType.Songs => Locale.Get("MyItems_Songs_Label"),
+            MyItemsType.Audio => Locale.Get("MyItems_Audio_Label"),
+            MyItemsType.Hangouts => Locale.Get("MyItems_Hangouts"),
+            MyItemsType.Weapons => Locale.Get("MyItems_Weapons_Label"),
+            MyItemsType.MapObjects => Locale.Get("MyItems_Map_Objects_Label"),
+            MyItemsType.Roles => Locale.Get("MyItems_Roles"),
+            MyItemsType.Octecopter => Locale.Get("MyItems_Octecopter_Label"),
+            MyItemsType.Quotes => Locale.Get("MyItems_Quotes_Label"),
+            MyItemsType.Turrets => Locale.Get("MyItems_Turret_Label"),
+            MyItemsType.SlashFX => Locale.Get("MyItems_SlashFX_Label"),
+            _ => Locale.Get("MyItems_History_Title")
         };
         
         private void SetUpNewItemsIndicators()
@@ -486,9 +486,9 @@ namespace Peltabex.UI
             // When the catalog was opened from the profile with exactly one pick-list type, the
             // button reads Save instead of Add.
             if (_mode == UIMyItems.MyItemsMode.Catalog && CatalogManager.CatalogReferrer == CatalogReferrer.Profile && InventoryBag.MyItemsInventory.PickListTypes.Length == 1)
-                _addLabel.Text = LocalMessages.MyItems_ContextMenu_Save;
+                _addLabel.Text = Locale.Get("MyItems_ContextMenu_Save");
             else
-                _addLabel.Text = isCatalog ? LocalMessages.Header_Add : LocalMessages.Header_SelectedItems(selectedItemCount);
+                _addLabel.Text = isCatalog ? Locale.Get("Header_Add") : Locale.Get("Header_SelectedItems", selectedItemCount);
         }
 
         private void OpenPage(MyItemsType type)
