@@ -27,7 +27,7 @@ namespace Highrise.UI
         /// </summary>
         public UpdateResult Update(GameItem item)
         {
-            var index = _items.FindIndex((it) => it.CompareKey(item.ItemKey));
+            var index = _items.FindIndex((it) => it.CompareKey(item.Key));
             if (index == -1)
             {
                 // if the item is not in our list then ignore it.
@@ -35,7 +35,7 @@ namespace Highrise.UI
             }
 
             // if this is an item that we can't use and the count is < 1 then remove it from the list
-            if (item is CreditsItem || item is GoldBarsItem || item is TimeCrystalItem)
+            if (item.ItemType == ItemType.Currency)
             {
                 // Currency entries are removed once the amount drops below 1, so a single
                 // remaining unit still shows.
@@ -49,16 +49,16 @@ namespace Highrise.UI
             }
 
             // if the item expired or is a basic item that has a count < 1 then remove it.
-            if (item.IsTimeExpired() || item.GetItemData().Amount <= 0)
+            if (item.IsExpired || item.Amount <= 0)
             {
                 _items.RemoveAt(index);
                 return new UpdateResult(UpdateResultAction.Delete, index);
             }
 
-            var existingClothingItems = Main.LocalPlayer.Inventory.GetFromArray(_items);
+            var existingClothingItems = Client.Catalog.GetFromArray(_items);
             // The entry is replaced with the inventory's current instance; First throws if the
             // inventory no longer holds the key.
-            _items[index] = existingClothingItems.First((it) => it.CompareKey(item.ItemKey));
+            _items[index] = existingClothingItems.First((it) => it.CompareKey(item.Key));
 
             return new UpdateResult(UpdateResultAction.Update, index);
         }
@@ -74,7 +74,7 @@ namespace Highrise.UI
                 : UICellTypeProvider.GenericCard.Pop();
 
             cell.name = $"CELL FOR INDEX {index}";
-            cell.SetDataIndex(index);
+            cell.CollectionIndex = index;
             BindCell(cell, index);
 
             return cell;

@@ -25,6 +25,9 @@ namespace Highrise {
             get => _key ??= new ItemKey(Type, DescriptorId, IsAccountBound, StackId, SetId);
         }
 
+        /// <summary>Whether the item is the one key names.</summary>
+        public bool CompareKey(ItemKey key) => Key == key;
+
         public string DescriptorId {
             get => _descriptorId;
             private set => _descriptorId = value;

@@ -36,5 +36,16 @@ namespace Highrise.Client
         /// the game item's own (GameItem.ToItem).
         /// </summary>
         public static Item GetItem(GameItem gameItem) => gameItem == null ? null : GetItem(gameItem.Id) ?? gameItem.ToItem();
+
+        /// <summary>
+        /// The catalog's item for each of items, in order; one the catalog does not hold is itself.
+        /// </summary>
+        public static Item[] GetFromArray(IEnumerable<Item> items)
+        {
+            var result = new List<Item>();
+            foreach (var item in items)
+                result.Add(GetItem(item?.DescriptorId) ?? item);
+            return result.ToArray();
+        }
     }
 }
