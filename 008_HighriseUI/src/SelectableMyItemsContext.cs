@@ -84,10 +84,10 @@ namespace Highrise.UI
                 .ToDictionary((keySelector) =>
                 {
                     var key = keySelector.Key;
-                    if (keySelector is ClothingItem clothingItem && clothingItem.ShouldDisplayAsColored)
+                    if ((Item)keySelector is ClothingItem clothingItem && clothingItem.ShouldDisplayAsColored)
                     {
-                        key.ColoredTags = Highrise.Client.Systems.KernelSystem.Player.GetClothColors(clothingItem.category, clothingItem.categoryIndex);
-                        key.ColorToken = Highrise.Client.Systems.GameUISystem.CurrentClothColorItemToken;
+                        key.ColoredTags = User.Local?.Outfit?.GetClothColors(clothingItem.category, clothingItem.categoryIndex);
+                        key.ColorToken = clothingItem.Active_Palette;
 
                     }
 
@@ -106,19 +106,19 @@ namespace Highrise.UI
 
             // The first selected item decides the mode, so a selection mixing outfits and other
             // categories follows only the first entry's rule.
-            var category = _selectedItems.Values.First().Category;
+            var category = _selectedItems.Values.First().ItemType;
 
             var result = new Dictionary<ItemKey, int>();
-            if (category == InventoryCategories.Outfit)
+            if (category == ItemType.Set)
             {
                 // For outfits, wearable gifts are mapped to their clothing form, non-clothing
                 // entries are dropped, and each piece counts as one.
                 var mappedItems = _selectedItems.Select((it) =>
                 {
                     var item = it.Value;
-                    if (item.Category == InventoryCategories.Clothing)
+                    if (item.ItemType == ItemType.Clothing)
                     {
-                        if (item is GiftItem gift && gift.IsWearable())
+                        if (item is { ItemType: ItemType.GiftPack } gift && gift.IsWearable())
                         {
                             return gift.AsClothingItem();
                         }
@@ -129,7 +129,7 @@ namespace Highrise.UI
                     return null;
                 });
 
-                var invItems = Main.LocalPlayer.Inventory.GetFromArray(mappedItems.Where((it) => it != null).ToArray());
+                var invItems = Client.Catalog.GetFromArray(mappedItems.Where((it) => it != null).ToArray());
 
                 return invItems.ToDictionary((it) => it.Key, (keyPair) => 1);
             }
@@ -181,7 +181,7 @@ namespace Highrise.UI
                 // Currency always uses a fixed key, and the new amount replaces the old one
                 // instead of adding to it, capped at the amount owned; for example, 50 owned with
                 // diff 80 selects 50.
-                var key = new ItemKey("credits", null);
+                var key = new ItemKey(null, "credits");
                 var newCredits = new CreditsItem
                 {
                     id = "credits",
@@ -196,7 +196,7 @@ namespace Highrise.UI
 
             if (item is GoldBarsItem goldBars)
             {
-                var key = new ItemKey("gold_bar", null);
+                var key = new ItemKey(null, "gold_bar");
                 var newGoldBars = new GoldBarsItem
                 {
                     id = "gold_bar",
@@ -217,7 +217,7 @@ namespace Highrise.UI
                     amount = Mathf.Min(timeCrystal.Amount, diff),
                 };
 
-                selectedItems[new ("time_crystal", null)] = newTimeCrystal;
+                selectedItems[new (null, "time_crystal")] = newTimeCrystal;
 
                 UpdateSelectedItems(selectedItems.Values);
                 return;

@@ -37,6 +37,13 @@ namespace Highrise
 		/// <summary>The active palette (-1: none chosen), as the outfit code names it.</summary>
 		public int Active_Palette => _activePalette;
 
+		/// <summary>Whether the piece comes in more than one colour.</summary>
+		public bool ShouldDisplayAsColored => Descriptor?.ColorIds.Length > 1;
+
+		/// <summary>The piece's outfit category and clothing type (its index there).</summary>
+		public ClothingDescriptor.Category category => Descriptor?.category ?? default;
+		public int categoryIndex => (int)(Descriptor?.ClothingType ?? default);
+
 		public override bool IsAccountBound => false;
 		/// <summary>
 		/// Only code in this assembly can relink an item to another.

@@ -70,6 +70,12 @@ namespace Highrise
         /// <summary>The items a gift box holds, first shown first; empty when it holds none.</summary>
         public GiftBoxItem[] GiftBoxItems { get; set; } = Array.Empty<GiftBoxItem>();
 
+        /// <summary>Whether the item is a box of one piece of clothing, which can be worn.</summary>
+        public bool IsWearable() => GiftBoxItems is { Length: 1 } && GiftBoxItems[0].item?.ItemType == Highrise.ItemType.Clothing;
+
+        /// <summary>The piece of clothing a wearable box holds.</summary>
+        public GameItem AsClothingItem() => IsWearable() ? GiftBoxItems[0].item : null;
+
         /// <summary>When a pinned gift expires, as the server gave it; null when not given.</summary>
         public DateTime? expiresAt { get; set; }
 

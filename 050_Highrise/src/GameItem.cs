@@ -23,10 +23,10 @@ namespace Highrise
         /// </summary>
         public fbs.item.GameItemType Type { get; private set; }
         /// <summary>
-        /// The amount is set privately; use WithAmount, which returns a GameItem, to change the
-        /// quantity.
+        /// The amount is set within the game assembly (a selection's own copy); WithAmount returns
+        /// a GameItem with another quantity.
         /// </summary>
-        public int Amount { get; private set; }
+        public int Amount { get; internal set; }
         public string Text { get; }
         public string SubText { get; }
         public bool IsAccountBound { get; private init; }
@@ -375,7 +375,13 @@ namespace Highrise
         /// <summary>
         /// Lower-case form of Id, as the gacha code reads it.
         /// </summary>
-        public string id => Id;
+        public string id { get => Id; init => Id = value; }
+
+        /// <summary>Lower-case form of Amount, as item initializers set it.</summary>
+        public int amount { get => Amount; init => Amount = value; }
+
+        /// <summary>A copy of the item, its amount its own.</summary>
+        public Highrise.GameItem Clone() => new Highrise.GameItem(this);
 
         /// <summary>A game item where an owned item is wanted: its item (null for none).</summary>
         public static implicit operator Item(Highrise.GameItem gameItem) => gameItem?.ToItem();

@@ -44,6 +44,12 @@ namespace Highrise
         public string ContractId;
 
         /// <summary>
+        /// The colours a coloured piece is selected in, and its palette; not compared.
+        /// </summary>
+        public ColorId[] ColoredTags;
+        public int ColorToken;
+
+        /// <summary>
         /// All optional parts default to null or false, so a key built from type and id alone
         /// matches only other keys with no stack, set or account binding.
         /// </summary>

@@ -51,6 +51,10 @@ namespace Highrise {
 
     public int ClothingCount => _clothing.Length;
     public IEnumerable<ClothingEntity> Clothing => _clothing;
+
+    /// <summary>The colours of the worn pieces of a category and clothing type (index).</summary>
+    public ColorId[] GetClothColors(ClothingDescriptor.Category category, int index) =>
+      Clothing.Where(c => c.Category == category && (int)c.Type == index).Select(c => c.ColorId).ToArray();
     [System.Runtime.CompilerServices.IndexerName("ClothingAt")] public ClothingEntity this[int index] => _clothing[index];
 
     public bool IncludeFallbacks { get; private set; }

@@ -47,5 +47,16 @@ namespace Highrise.Client
                 result.Add(GetItem(item?.DescriptorId) ?? item);
             return result.ToArray();
         }
+
+        /// <summary>
+        /// The catalog's item for each of the game items, in order (GetItem).
+        /// </summary>
+        public static Item[] GetFromArray(IEnumerable<GameItem> gameItems)
+        {
+            var result = new List<Item>();
+            foreach (var gameItem in gameItems)
+                result.Add(GetItem(gameItem));
+            return result.ToArray();
+        }
     }
 }
