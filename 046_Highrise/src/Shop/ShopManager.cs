@@ -278,28 +278,28 @@ namespace Highrise.Shop
 
             switch (paymentMethod)
             {
-                case PaymentMethod.Core:
+                case { MethodType: AnyPaymentMethod.PaymentMethodCurrency }:
                     Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.GooglePlay:
+                case { MethodType: AnyPaymentMethod.PaymentMethodIAP }:
                     Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.Steam:
+                case { MethodType: AnyPaymentMethod.PaymentMethodWeb }:
                     Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.AppStore:
+                case { MethodType: AnyPaymentMethod.PaymentCardPaymentMethod }:
                     Analytics.AnalyticsManager.Instance.Log(
                         new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
-                case PaymentMethod.MiliCore:
+                case { MethodType: AnyPaymentMethod.PaymentMethodFree }:
                     Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId,
                         pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
@@ -456,37 +456,37 @@ namespace Highrise.Shop
         {
             switch (method)
             {
-                case PaymentMethod.Core:
+                case { MethodType: AnyPaymentMethod.PaymentMethodCurrency }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.Core, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.GooglePlay:
+                case { MethodType: AnyPaymentMethod.PaymentMethodIAP }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.GooglePlay, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.Steam:
+                case { MethodType: AnyPaymentMethod.PaymentMethodWeb }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.Steam, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.AppStore:
+                case { MethodType: AnyPaymentMethod.PaymentCardPaymentMethod }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.AppStore, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.MiliCore:
+                case { MethodType: AnyPaymentMethod.PaymentMethodFree }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.MiliCore, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
@@ -503,7 +503,7 @@ namespace Highrise.Shop
 
             var req = BuySaleRequest.CreateBuySaleRequest(fbb,
                 fbb.CreateString(saleId),
-                (byte)method);
+                method.Serialize(fbb));
             fbb.Finish(req.Value);
 
             var response = await AsyncContext.Default.Request<BuySaleResponse>(MessageType.BuySaleRequest, fbb);
@@ -932,7 +932,7 @@ namespace Highrise.Shop
         {
             FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
             Offset<GetGachaProbabilitiesRequest> offset =
-                GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Key));
+                GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Id));
             fbb.Finish(offset.Value);
 
             var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);

@@ -24,45 +24,44 @@ namespace Highrise.Shop
         public ShopPage(GetShopPageResponse fbs, ShopPageIdentifier pageId)
         {
             PageId = pageId;
-            DisplayId = fbs.DisplayId;
+            DisplayId = fbs.Page?.DispId;
 
-            var fbsLinks = fbs.Links;
+            var fbsLinks = fbs.Page;
             // A missing vector in the reply yields an empty array, never null, so callers can
             // iterate without checks.
-            var linksCount = fbsLinks.HasValue ? fbsLinks.Value.Length : 0;
+            var linksCount = fbsLinks.HasValue ? fbsLinks.Value.LinksLength : 0;
             Links = new ShopPageLink[linksCount];
             for (var i = 0; i < linksCount; i++)
             {
                 // The null-forgiving operator is sound here because the loop only runs when the
                 // vector has a value.
-                var link = fbsLinks!.Value[i];
-                // Purchaseable-item links get their own subclass; any other union type falls back
-                // to the generic link.
+                var link = fbsLinks!.Value.Links(i);
+                // The link table has no union: item-collection links and the rest build the same link.
                 Links[i] = link.Value switch
                 {
-                    PurchaseableItemsLink purchaseableItemsLinkFbs =>
-                        new ShopPageLink_PurchaseableItems(this, purchaseableItemsLinkFbs),
-                    _ => new ShopPageLink(this, link)
+                    { Category: ShopPageLinkCategory.ItemCollection } purchaseableItemsLinkFbs =>
+                        new ShopPageLink(purchaseableItemsLinkFbs),
+                    _ => new ShopPageLink(link.Value)
                 };
             }
 
-            var fbsItemTabs = fbs.ItemTabs;
-            var tabsCount = fbsItemTabs.HasValue ? fbsItemTabs.Value.Length : 0;
+            var fbsItemTabs = (GetShopPageResponse?)fbs;
+            var tabsCount = fbsItemTabs.HasValue ? fbsItemTabs.Value.TabsLength : 0;
             ItemTabs = new ShopItemTab[tabsCount];
             for (var i = 0; i < tabsCount; i++)
             {
-                var fbsTab = fbsItemTabs!.Value[i];
+                var fbsTab = fbsItemTabs!.Value.Tabs(i)!.Value;
                 ItemTabs[i] = new ShopItemTab(fbsTab);
             }
 
-            // Offers receive this page as owner, so they can see PageId and the other page data.
-            var fbsOffers = fbs.Offers;
-            var offersCount = fbsOffers.HasValue ? fbsOffers.Value.Length : 0;
+            // Offers receive this page's id; the page table holds its free offers.
+            var fbsOffers = fbs.Page;
+            var offersCount = fbsOffers.HasValue ? fbsOffers.Value.FreeOffersLength : 0;
             Offers = new ShopPageOffer[offersCount];
             for (var i = 0; i < offersCount; i++)
             {
-                var fbsOffer = fbsOffers!.Value[i];
-                Offers[i] = new ShopPageOffer(this, fbsOffer);
+                var fbsOffer = fbsOffers!.Value.FreeOffers(i)!.Value;
+                Offers[i] = new ShopPageOffer(fbsOffer, PageId);
             }
         }
     }

@@ -374,6 +374,13 @@ public partial interface ShopTracking
         public string[] Rulesets { get; }
         public string[] RuleNames { get; }
         public IapSaleSource Source { get; }
+        public string Owner { get; }
+        public string Shop { get; }
+        public string CurrentSubshop { get; }
+        public string SaleName { get; }
+        public string CrownCost { get; }
+        public Tuple<string, string> CurrencyCost { get; }
+        public string ReferrerTracking { get; }
         
         /// <summary>
         /// The constructor body is empty, so every property keeps its default: the strings and
