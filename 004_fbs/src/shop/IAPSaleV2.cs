@@ -39,6 +39,10 @@ public partial struct IAPSaleV2 : IFlatbufferObject
   public string BgImageUrlV2 { get { int o = __p.__offset(36); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string GroupId { get { int o = __p.__offset(38); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public bool IsGroupDefault { get { int o = __p.__offset(40); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public string PhysicalId { get { int o = __p.__offset(42); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string Name { get { int o = __p.__offset(44); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public byte Category { get { int o = __p.__offset(46); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+  public int CashCost { get { int o = __p.__offset(48); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 };
 
 

@@ -279,29 +279,29 @@ namespace Highrise.Shop
             switch (paymentMethod)
             {
                 case { MethodType: AnyPaymentMethod.PaymentMethodCurrency }:
-                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case { MethodType: AnyPaymentMethod.PaymentMethodIAP }:
-                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case { MethodType: AnyPaymentMethod.PaymentMethodWeb }:
-                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 case { MethodType: AnyPaymentMethod.PaymentCardPaymentMethod }:
                     Analytics.AnalyticsManager.Instance.Log(
-                        new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
+                        new AppStoreButtonPressedData(pageId.OwnerId(), pageId.SubShopId(), saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
                 case { MethodType: AnyPaymentMethod.PaymentMethodFree }:
-                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 default:
@@ -635,7 +635,7 @@ namespace Highrise.Shop
             fbb.Finish(req.Value);
 
             var res = await context.Request<SpinLuckyWheelResponse>(MessageType.SpinLuckyWheelRequest, fbb);
-            return new LuckyWheelSpinResult(res.Reward, res.RewardNotifierText, res.RewardSegmentIndex, res.RandomStopOffset);
+            return new LuckyWheelSpinResult(res);
         }
 
         private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
@@ -861,7 +861,7 @@ namespace Highrise.Shop
                 fbb.CreateString(userId),
                 fbb.CreateString(query),
                 sortOption,
-                GetWishListRequest.CreateRaritiesVector(fbb,
+                GetWishListRequest.CreateRarityVector(fbb,
                     rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
                 CreateClothesFilter(),
                 CreateFurnitureFilter(),
@@ -1151,7 +1151,7 @@ namespace Highrise.Shop
                     sortOption,
                     currencyFilter,
                     gender,
-                    GetClosetShopItemsRequest.CreateRaritiesVector(fbb,
+                    GetClosetShopItemsRequest.CreateRarityVector(fbb,
                         rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
                     GetClosetShopItemsRequest.CreateColorTagsVector(fbb,
                         colors.Select(c => c switch
@@ -1357,7 +1357,7 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ToRawId()),
-                shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
+                shopPageId.OwnerId() == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId()), 
                 fbb.CreateString(sectionId));
             
             fbb.Finish(request.Value);
@@ -1391,14 +1391,14 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
-                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
+                OpenBlindboxGachaRewardsRequest.CreateRewardsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =
                 await context.Request<OpenBlindboxGachaRewardsResponse>(MessageType.OpenBlindboxGachaRewardsRequest, fbb);
 
-            // The reward result also includes how many rewards were already owned.
-            return new BlindboxOpenRewardResult(ItemCollection.ParseRewards(response), response.AlreadyOwnedRewardsLength);
+            // The reward result reads the response's rewards and updated gacha.
+            return new BlindboxOpenRewardResult(response);
         }
 
         /// <summary>
@@ -1406,12 +1406,12 @@ namespace Highrise.Shop
         /// </summary>
         private void OnSalePurchased(SalePurchased a)
         {
-            Peltabex.Signal.Send(new ForceShopRefresh());
+            Peltabex.Signal.Send(new RefreshCashShop());
         }
         
         private void OnInAppPurchaseFlowEnded(InAppPurchaseFlowEnded a)
         {
-            Peltabex.Signal.Send(new ForceShopRefresh());
+            Peltabex.Signal.Send(new RefreshCashShop());
         }
 
         public async Task<Gacha> WishGachaRewardAsync(string gachaId, string itemId)
@@ -1433,7 +1433,7 @@ namespace Highrise.Shop
 
             var request = fbs.networking.socket.shop.GetShopOfferDetailsRequest.CreateGetShopOfferDetailsRequest(fbb,
                 fbb.CreateString(shopPage.ToRawId()),
-                fbb.CreateString(shopPage.OwnerId),
+                fbb.CreateString(shopPage.OwnerId()),
                 fbb.CreateString(offerId));
             
             fbb.Finish(request.Value);

@@ -34,6 +34,16 @@ namespace Highrise.Shop
         private DateTime? _startsAt;
         private string _groupId;
         private bool _isGroupDefault;
+
+        /// <summary>Where the cash shop lists a sale.</summary>
+        public enum SaleCategory : byte { Regular, JustForYou }
+
+        public string PhysicalId { get; }
+        public string Name { get; }
+        public SaleCategory Category { get; }
+
+        /// <summary>The sale's price in cents.</summary>
+        public int CashCost { get; }
         
         /// <summary>
         /// User-defined ID for a sale.
@@ -215,6 +225,10 @@ namespace Highrise.Shop
                 _startsAt = DateTime.UnixEpoch + TimeSpan.FromMilliseconds(sale.StartsAt);
             _groupId = sale.GroupId;
             _isGroupDefault = sale.IsDefaultInGroup;
+            PhysicalId = sale.PhysicalId;
+            Name = sale.Name;
+            Category = (SaleCategory) sale.Category;
+            CashCost = sale.CashCost;
         }
         
         /// <summary>

@@ -4,6 +4,11 @@ namespace Highrise.Shop
 {
     public static class ShopPageIdentifierExtensions
     {
+        /// <summary>These pages are the shop's own: no user owns them and none is a sub-shop.</summary>
+        public static string OwnerId(this ShopPageIdentifier identifier) => null;
+
+        public static string SubShopId(this ShopPageIdentifier identifier) => null;
+
         /// <summary>
         /// Maps each page identifier to the lowercase snake_case text id, for example
         /// BedroomFurniture becomes "bedroom_furniture".

@@ -10,6 +10,7 @@ public struct SpinLuckyWheelRequest : IFlatbufferObject
   /// builder.
   /// </summary>
   public static void StartSpinLuckyWheelRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
+  public static Offset<SpinLuckyWheelRequest> CreateSpinLuckyWheelRequest(FlatBufferBuilder builder, fbs.shop.LuckyWheelSpinType type) { builder.StartTable(1); builder.AddSbyte(0, (sbyte)type, 0); return EndSpinLuckyWheelRequest(builder); }
   public static Offset<SpinLuckyWheelRequest> EndSpinLuckyWheelRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<SpinLuckyWheelRequest>(o);
