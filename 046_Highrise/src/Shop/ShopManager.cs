@@ -138,14 +138,14 @@ namespace Highrise.Shop
             var response = await context.Request<GetGachaResponse>(MessageType.GetGachaRequest, fbb);
             var gacha = new Gacha(response.Gacha.Value, descriptorProvider);
             // Rewards and bonuses start empty and are filled below in the server's order.
-            gacha.Rewards = new List<ItemCollectionReward>(response.RewardsLength);
+            gacha.CollectionRewards = new List<ItemCollectionReward>(response.RewardsLength);
             gacha.GachaBonuses = new List<GachaBonusRewards>(response.GachaBonusesLength);
             for (int i = 0; i < response.RewardsLength; i++)
             {
                 ItemCollectionReward createdReward = ItemCollectionReward.Create(response.Rewards(i));
-                // Each reward's cost text is fetched by its index, one await at a time.
-                createdReward.CostText = await descriptorProvider.GetDescription(new CurrencyCostDescriptor(), i);
-                gacha.Rewards.Add(createdReward);
+                // Each reward's cost text describes the items it holds.
+                createdReward.CostText = new CurrencyCostDescriptor(createdReward.Rewards);
+                gacha.CollectionRewards.Add(createdReward);
             }
 
             for (var i = 0; i < response.GachaBonusesLength; i++)
@@ -153,7 +153,7 @@ namespace Highrise.Shop
                 var bonus = response.GachaBonuses(i);
                 // Null bonus entries are skipped.
                 if (bonus != null)
-                    gacha.GachaBonuses.Add(GachaBonusRewards.Create(bonus.Value));
+                    gacha.GachaBonuses.Add(bonus.Value);
             }
 
             return gacha;
@@ -409,10 +409,10 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(50);
             var stringOffset = fbb.CreateString(productId);
             var req = StartSteamTransactionRequest.CreateStartSteamTransactionRequest(fbb, stringOffset,
-                description == null ? new StringOffset() : fbb.CreateString(description), StartSteamTransactionRequest.CreateVariationModel(fbb, steamProductId),
-                steamId, appId,
-                language == null ? new StringOffset() : fbb.CreateString(language),
-                currency == null ? new StringOffset() : fbb.CreateString(currency)
+                descriptionOffset: description == null ? new StringOffset() : fbb.CreateString(description), steamProductId: steamProductId,
+                steamId: steamId, appId: appId,
+                languageOffset: language == null ? new StringOffset() : fbb.CreateString(language),
+                currencyOffset: currency == null ? new StringOffset() : fbb.CreateString(currency)
             );
 
             fbb.Finish(req.Value);
@@ -439,13 +439,13 @@ namespace Highrise.Shop
         public async Task<PurchaseIapResult> BuyIapSale(AsyncContext context, IapIdSaleIdPair sale, string receipt)
         {
             var fbb = new FlatBufferBuilder(2048);
-            var req = BuyIAPSaleRequest.CreateBuyIAPSaleRequest(fbb,
-                fbb.CreateString(sale.SaleId),
-                fbb.CreateString(sale.IapId),
-                fbb.CreateString(receipt));
+            var req = BuyIAPRequest.CreateBuyIAPRequest(fbb, saleIdMapOffset: BuyIAPRequest.CreateSaleIdMapVector(fbb, new[] { IAPIdSaleIdPair.CreateIAPIdSaleIdPair(fbb,
+                saleIdOffset: fbb.CreateString(sale.SaleId),
+                iapIdOffset: fbb.CreateString(sale.IapId)) }),
+                receiptOffset: fbb.CreateString(receipt));
             fbb.Finish(req.Value);
 
-            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPSaleRequest, fbb);
+            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPRequest, fbb);
 
             HandleBuyIapResponse(response);
             return new PurchaseIapResult(response);
@@ -513,7 +513,7 @@ namespace Highrise.Shop
             if (!response.Success)
             {
                 Debug.LogError($"Failed to purchase sale: {saleId}");
-                this.ShowMessageDialog("Purchase Failed", response.Error);
+                Notifications.Toast.ShowError("purchasing the sale", response.Error);
                 return;
             }
 
@@ -546,12 +546,12 @@ namespace Highrise.Shop
         {
             // Both IAP buy paths replace the sale list and add the granted wardrobe items, so the
             // client stays in step with the server.
-            UpdateSales(Enumerable.Range(0, response.ManyIapSalesLength)
-                .Select(i => new IAPSaleV2(response.ManyIapSales(i)!.Value)));
+            UpdateSales(Enumerable.Range(0, response.IapSalesLength)
+                .Select(i => new IAPSaleV2(response.IapSales(i)!.Value)));
 
             // This query is lazy; the items are created as the foreach below runs.
-            var items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(idx => GameItem.From(response.Wardrobe(idx)!.Value));
+            var items = Enumerable.Range(0, response.AdditionalItemsLength)
+                .Select(idx => GameItem.From(response.AdditionalItems(idx)!.Value));
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
                 wardrobeManager.AddOwnedItem(item);

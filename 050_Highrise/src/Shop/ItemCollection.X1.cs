@@ -15,5 +15,11 @@ namespace Highrise.Shop
         /// The kind of the collection; the server record carries none, so it is Items.
         /// </summary>
         public ItemCollectionType Type => ItemCollectionType.Items;
+
+        /// <summary>The rewards of a buy's answer, one reward a granted item (count read by index).</summary>
+        public static System.Threading.Tasks.Task<System.Collections.Generic.List<ItemCollectionReward>> ParseRewardsAsync(
+            Highrise.Descriptors.IDescriptorProvider provider, int count, System.Func<int, fbs.item.GameItem?> rewardAt) =>
+            System.Threading.Tasks.Task.FromResult(System.Linq.Enumerable.ToList(
+                System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, count), i => ItemCollectionReward.Create(rewardAt(i)))));
     }
 }

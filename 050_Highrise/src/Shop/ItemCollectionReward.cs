@@ -20,6 +20,11 @@ namespace Highrise.Shop
 
         public Gacha Gacha => _gacha;
 
+        /// <summary>What the reward's items are worth, as the shop shows it.</summary>
+        public CurrencyCostDescriptor CostText { get; set; }
+
+        public static ItemCollectionReward Create(fbs.item.GameItem? item) => new ItemCollectionReward(new[] { GameItem.From(item!.Value) });
+
         /// <param name="rewards"> The rewards that will be given from the ShopItemCollection</param>
         /// <param name="type">The original source of the reward</param>
         public ItemCollectionReward(GameItem[] rewards, GachaBonusRewardType? type = null, Gacha gacha = null)

@@ -12,5 +12,19 @@ public struct BuyItemCollectionOfferRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string ItemCollectionId { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public byte SectionIdx { get { int o = __p.__offset(6); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+  public byte OfferIdx { get { int o = __p.__offset(8); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+  public byte Amount { get { int o = __p.__offset(10); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+
+  public static Offset<BuyItemCollectionOfferRequest> CreateBuyItemCollectionOfferRequest(FlatBufferBuilder builder,
+      StringOffset itemCollectionIdOffset = default(StringOffset), byte sectionIdx = 0, byte offerIdx = 0, byte amount = 0) {
+    builder.StartTable(4);
+    builder.AddOffset(0, itemCollectionIdOffset.Value, 0);
+    builder.AddByte(3, amount, 0);
+    builder.AddByte(2, offerIdx, 0);
+    builder.AddByte(1, sectionIdx, 0);
+    return new Offset<BuyItemCollectionOfferRequest>(builder.EndTable());
+  }
 };
 }

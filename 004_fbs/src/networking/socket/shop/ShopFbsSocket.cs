@@ -118,6 +118,10 @@ public struct GetGachaResponse : IFlatbufferObject
     }
 
   public global::fbs.shop.Gacha? Gacha { get { int o = __p.__offset(4); return o != 0 ? (new global::fbs.shop.Gacha()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public global::fbs.item.GameItem? Rewards(int j) { int o = __p.__offset(6); return o != 0 ? (new global::fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public GachaBonusRewards? GachaBonuses(int j) { int o = __p.__offset(8); return o != 0 ? (new GachaBonusRewards()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int GachaBonusesLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
 }
 
 
