@@ -27,5 +27,8 @@ namespace Highrise
 
 		/// <summary>The items a reward bundle holds; empty for a price.</summary>
 		public GameItem[] Rewards { get; } = System.Array.Empty<GameItem>();
+
+		/// <summary>What the cost is paid in: an item's id for a custom currency, else the kind of currency.</summary>
+		public object item => Cost == null ? null : Cost.Type == fbs.item.CurrencyType.Custom ? Cost.CustomCurrencyId : Cost.CostType;
 	}
 }

@@ -12,6 +12,29 @@ namespace Highrise.Shop
         public CashShopItem[] GoldBarOffers;
         public CashShopPageSection[] ShopSections;
         public PaymentCard PaymentCard;
+        public CashShopGroup[] Groups;
+        public CurrencyCostDescriptor[] Ladies;
+        public CurrencyCostDescriptor[] Twinkles;
+        public TokenShop TokenShop;
+        public long LastWardrobeWornTimestamp;
+        public int[] CrownPrices;
+
+        /// <summary>
+        /// The cash shop as GetCashShop's answer lists it: the sales' store items, its groups, the
+        /// currency packs, with the token shop, the sales and the features the shop loaded before.
+        /// </summary>
+        public CashShop(IapItem[] iapItems, CashShopGroup[] groups, CurrencyCostDescriptor[] ladies, CurrencyCostDescriptor[] twinkles,
+            TokenShop tokenShop, IAPSaleV2[] iapSales, long lastWardrobeWornTimestamp, int[] crownPrices)
+        {
+            IapItems = iapItems;
+            Groups = groups;
+            Ladies = ladies;
+            Twinkles = twinkles;
+            TokenShop = tokenShop;
+            IapSales = iapSales;
+            LastWardrobeWornTimestamp = lastWardrobeWornTimestamp;
+            CrownPrices = crownPrices;
+        }
 
         /// <summary>
         /// Builds every list from the flatbuffer; missing vectors become empty arrays. PaymentCard

@@ -25,8 +25,28 @@ namespace Highrise.Shop
 
         public MarketplaceConfiguration Marketplace { get; private set; }
 
+        public long LastWardrobeWornTimestamp { get; private set; }
+        public int[] CrownPrices { get; private set; }
+        private bool _anyWearableSaleGiftable;
+        private bool _anyAvailableSaleGiftable;
+
+        public bool IsAnyWearableSaleGifable() => _anyWearableSaleGiftable;
+        public bool IsAnyOfAvailableSalesGiftable() => _anyAvailableSaleGiftable;
+
         public ShopFeatures(GetShopFeaturesResponse response)
         {
+            LuckyWheelEnabled = response.LuckyWheelEnabled;
+            DailyVideosEnabled = response.DailyVideosEnabled;
+            VideoAdsEnabled = response.VideoAdsEnabled;
+            OfferwallsEnabled = response.OfferWallsEnabled;
+            ConceptsUrl = response.ConceptsUrl;
+            IdeasUrl = response.IdeasUrl;
+            LastWardrobeWornTimestamp = response.LastWardrobeWornTimestamp;
+            CrownPrices = new int[response.CrownPricesLength];
+            for (var i = 0; i < CrownPrices.Length; i++)
+                CrownPrices[i] = response.CrownPrices(i);
+            _anyWearableSaleGiftable = response.AnyWearableSaleGiftable;
+            _anyAvailableSaleGiftable = response.AnyAvailableSaleGiftable;
         }
     }
 }

@@ -370,7 +370,7 @@ namespace Highrise.Shop
             var response = await context.Request<GetCashShopResponse>(MessageType.GetCashShopRequest, fbb);
             var iapSales = new IapItem[response.IapSalesLength];
             for (var i = 0; i < response.IapSalesLength; i++)
-                iapSales[i] = response.IapSales(i)?.Item;
+                iapSales[i] = new IapItem(response.IapSales(i)!.Value.IAPId);
 
             var categoryGroups = new CashShopGroup[response.GroupsLength];
             for (var i = 0; i < response.GroupsLength; i++)

@@ -36,6 +36,9 @@ public partial class GachaSpinResult {
     public bool DeactivateSharedGachaBonus { get; }
     public bool UseBlindboxUi { get; }
 
+    /// <summary>Whether the spin won any item.</summary>
+    public bool GachaItemWonEvent => _rewards is { Length: > 0 };
+
     /// <summary>A spin as the shop reports it: its costs and the answer's flags.</summary>
     public GachaSpinResult(CurrencyCostDescriptor[] costs, FreeSpinType type, bool deactivateSharedGachaBonus, bool useBlindboxUi) {
         Costs = costs;

@@ -1,0 +1,7 @@
+namespace fbs.shop
+{
+	public enum CashShopGroupType : byte
+	{
+		COINS,
+	}
+}
