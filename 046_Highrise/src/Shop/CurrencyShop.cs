@@ -9,6 +9,9 @@ namespace Highrise.Shop
     {
         public CurrencyCost Currency { get; private set; }
         public ShopPageLink[] Pages { get; private set; }
+
+        /// <summary>The shop's currency: a custom currency's id, else the currency type.</summary>
+        public string Id => Currency?.CustomCurrencyId ?? Currency?.Type.ToString();
         
         public CurrencyShop(fbs.shop.CurrencyShop fbs)
         {

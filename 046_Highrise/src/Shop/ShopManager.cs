@@ -860,16 +860,16 @@ namespace Highrise.Shop
             var req = GetWishListRequest.CreateGetWishListRequest(fbb,
                 fbb.CreateString(userId),
                 fbb.CreateString(query),
-                sortOption,
-                GetWishListRequest.CreateRarityVector(fbb,
+                sortBy: sortOption,
+                rarityOffset: GetWishListRequest.CreateRarityVector(fbb,
                     rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
-                CreateClothesFilter(),
-                CreateFurnitureFilter(),
-                CreatePetsFilter(),
-                CreateEmotesFilter(),
-                fbb.CreateString(CreateCostValue(minPrice)),
-                fbb.CreateString(CreateCostValue(maxPrice)),
-                fbb.CreateString(lastKnownItemId));
+                clothesFilterOffset: CreateClothesFilter(),
+                furnitureFilterOffset: CreateFurnitureFilter(),
+                petsFilterOffset: CreatePetsFilter(),
+                emotesFilterOffset: CreateEmotesFilter(),
+                minPriceOffset: minPrice == null ? default : minPrice.Serialize(fbb),
+                maxPriceOffset: maxPrice == null ? default : maxPrice.Serialize(fbb),
+                lastItemIdOffset: fbb.CreateString(lastKnownItemId));
 
             fbb.Finish(req.Value);
 
@@ -1146,14 +1146,14 @@ namespace Highrise.Shop
             var request = GetClosetShopItemsRequest.CreateGetClosetShopItemsRequest(fbb,
                     fbb.CreateString(categoryId),
                     subcategoryId == null ? new StringOffset() : fbb.CreateString(subcategoryId),
-                    lastItemId == null ? new StringOffset() : fbb.CreateString(lastItemId),
-                    query == null ? new StringOffset() : fbb.CreateString(query),
-                    sortOption,
-                    currencyFilter,
-                    gender,
-                    GetClosetShopItemsRequest.CreateRarityVector(fbb,
+                    lastPageOffset: lastItemId == null ? new StringOffset() : fbb.CreateString(lastItemId),
+                    queryOffset: query == null ? new StringOffset() : fbb.CreateString(query),
+                    sortBy: sortOption,
+                    currency: currencyFilter,
+                    gender: gender,
+                    rarityOffset: GetClosetShopItemsRequest.CreateRarityVector(fbb,
                         rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
-                    GetClosetShopItemsRequest.CreateColorTagsVector(fbb,
+                    colorTagOffset: GetClosetShopItemsRequest.CreateColorTagVector(fbb,
                         colors.Select(c => c switch
                                 {
                                     ColorType.Black => ColorTag.Black,
@@ -1188,8 +1188,8 @@ namespace Highrise.Shop
                             .Where(c => c is not null)
                             .Select(c => (ColorTag) c!)
                             .ToArray()),
-                    fbb.CreateString(CreateCostValue(minPrice)),
-                    fbb.CreateString(CreateCostValue(maxPrice))
+                    minPriceOffset: minPrice == null ? default : minPrice.Serialize(fbb),
+                    maxPriceOffset: maxPrice == null ? default : maxPrice.Serialize(fbb)
                     );
             fbb.Finish(request.Value);
             
@@ -1253,7 +1253,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(512);
             var request =
                 fbs.networking.socket.user.SetContentNotificationRequest.CreateSetContentNotificationRequest(fbb,
-                    ShopPageLink.CreateShopPageLink(fbb, fbb.CreateString(link.Id),
+                    fbs.shop.ShopPageLinkRef.CreateShopPageLinkRef(fbb, fbb.CreateString(link.LinkId),
                         link.OwnerId == null ? new StringOffset() : fbb.CreateString(link.OwnerId),
                         link.SubShopId == null ? new StringOffset() : fbb.CreateString(link.SubShopId)),
                     enable);

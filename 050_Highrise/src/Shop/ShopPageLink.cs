@@ -78,7 +78,13 @@ namespace Highrise.Shop
             IsNotificationSet = link.IsNotificationSet;
             Sale = link.Sale;
             DeepLinkUrl = link.DeepLinkUrl;
+            OwnerId = link.OwnerId;
+            SubShopId = link.SubShopId;
         }
+
+        /// <summary>The user whose shop (backpack, wardrobe) the link opens, and the sub-shop it opens; null for the shop's own.</summary>
+        public string OwnerId { get; }
+        public string SubShopId { get; }
 
         public bool IsActive
         {

@@ -15,6 +15,14 @@ public struct GetShopItemTabRequest : IFlatbufferObject
   public GetShopItemTabRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 
+  /// <summary>The page of a user's shop: its owner after the other fields (slot 2).</summary>
+  public static Offset<GetShopItemTabRequest> CreateGetShopItemTabRequest(FlatBufferBuilder builder, StringOffset pageIdOffset, StringOffset ownerIdOffset, StringOffset tabIdOffset) {
+    builder.StartTable(3);
+    builder.AddOffset(2, ownerIdOffset.Value, 0);
+    GetShopItemTabRequest.AddTabId(builder, tabIdOffset);
+    GetShopItemTabRequest.AddPageId(builder, pageIdOffset);
+    return GetShopItemTabRequest.EndGetShopItemTabRequest(builder);
+  }
   public static Offset<GetShopItemTabRequest> CreateGetShopItemTabRequest(FlatBufferBuilder builder,
       StringOffset pageIdOffset = default(StringOffset),
       StringOffset tabIdOffset = default(StringOffset)) {

@@ -15,6 +15,14 @@ public struct GetShopOfferDetailsRequest : IFlatbufferObject
   public GetShopOfferDetailsRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 
+  /// <summary>The page of a user's shop: its owner after the other fields (slot 2).</summary>
+  public static Offset<GetShopOfferDetailsRequest> CreateGetShopOfferDetailsRequest(FlatBufferBuilder builder, StringOffset pageIdOffset, StringOffset ownerIdOffset, StringOffset offerIdOffset) {
+    builder.StartTable(3);
+    builder.AddOffset(2, ownerIdOffset.Value, 0);
+    GetShopOfferDetailsRequest.AddOfferId(builder, offerIdOffset);
+    GetShopOfferDetailsRequest.AddPageId(builder, pageIdOffset);
+    return GetShopOfferDetailsRequest.EndGetShopOfferDetailsRequest(builder);
+  }
   public static Offset<GetShopOfferDetailsRequest> CreateGetShopOfferDetailsRequest(FlatBufferBuilder builder,
       StringOffset pageIdOffset = default(StringOffset),
       StringOffset offerIdOffset = default(StringOffset)) {

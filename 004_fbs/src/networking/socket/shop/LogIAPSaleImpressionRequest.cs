@@ -25,6 +25,22 @@ public struct LogIAPSaleImpressionRequest : IFlatbufferObject
   }
 
   public static void AddSaleId(FlatBufferBuilder builder, StringOffset saleIdOffset) { builder.AddOffset(0, saleIdOffset.Value, 0); }
+  /// <summary>The impression with the page it was seen on and the sale's prices: owner, shop, sub-shop, name, crown cost, currency, amount and referrer after the source.</summary>
+  public static Offset<global::fbs.networking.socket.shop.LogIAPSaleImpressionRequest> CreateLogIAPSaleImpressionRequest(FlatBufferBuilder builder,
+      StringOffset ownerOffset, StringOffset shopOffset, StringOffset currentSubshopOffset, StringOffset saleIdOffset, StringOffset saleNameOffset,
+      StringOffset crownCostOffset, StringOffset currencyTypeOffset, StringOffset currencyAmountOffset, StringOffset referrerTrackingOffset) {
+    builder.StartTable(10);
+    builder.AddOffset(9, referrerTrackingOffset.Value, 0);
+    builder.AddOffset(8, currencyAmountOffset.Value, 0);
+    builder.AddOffset(7, currencyTypeOffset.Value, 0);
+    builder.AddOffset(6, crownCostOffset.Value, 0);
+    builder.AddOffset(5, saleNameOffset.Value, 0);
+    builder.AddOffset(4, currentSubshopOffset.Value, 0);
+    builder.AddOffset(3, shopOffset.Value, 0);
+    builder.AddOffset(2, ownerOffset.Value, 0);
+    AddSaleId(builder, saleIdOffset);
+    return EndLogIAPSaleImpressionRequest(builder);
+  }
   /// <summary>
   /// The enum is written as a 4-byte int at field id 1.
   /// </summary>

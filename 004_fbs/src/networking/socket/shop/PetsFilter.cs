@@ -7,6 +7,8 @@ namespace fbs.networking.socket.shop
   /// </summary>
   public struct PetsFilter : IFlatbufferObject
   {
+  /// <summary>The filter's empty table when its kind is shown; none otherwise.</summary>
+  public static Offset<PetsFilter> CreatePetsFilter(FlatBufferBuilder builder, bool show) { if (!show) return default; builder.StartTable(0); return new Offset<PetsFilter>(builder.EndTable()); }
     private Table __p;
 
     public void __init(int _i, ByteBuffer _bb) { }

@@ -27,6 +27,13 @@ public struct SetContentNotificationRequest : IFlatbufferObject
   }
 
   public static void StartSetContentNotificationRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
+  /// <summary>A shop link's notification: the link (slot 3, after the others) and whether it is on.</summary>
+  public static Offset<SetContentNotificationRequest> CreateSetContentNotificationRequest(FlatBufferBuilder builder, Offset<fbs.shop.ShopPageLinkRef> linkOffset, bool enabled) {
+    builder.StartTable(4);
+    builder.AddOffset(3, linkOffset.Value, 0);
+    AddEnabled(builder, enabled);
+    return EndSetContentNotificationRequest(builder);
+  }
   public static void AddType(FlatBufferBuilder builder, ContentNotificationType type) { builder.AddSbyte(0, (sbyte)type, (sbyte)0); }
   public static void AddContentId(FlatBufferBuilder builder, StringOffset contentIdOffset) { builder.AddOffset(1, contentIdOffset.Value, 0); }
   public static void AddEnabled(FlatBufferBuilder builder, bool enabled) { builder.AddBool(2, enabled, false); }

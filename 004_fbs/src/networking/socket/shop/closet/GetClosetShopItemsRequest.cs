@@ -63,6 +63,7 @@ public struct GetClosetShopItemsRequest : IFlatbufferObject
   /// </summary>
   public static void AddCurrency(FlatBufferBuilder builder, fbs.networking.socket.shop.closet.ClosetCurrencyFilter currency) { builder.AddSbyte(5, (sbyte)currency, 2); }
   public static void AddColorTag(FlatBufferBuilder builder, VectorOffset colorTagOffset) { builder.AddOffset(6, colorTagOffset.Value, 0); }
+  public static VectorOffset CreateColorTagVector(FlatBufferBuilder builder, fbs.item.ColorTag[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte((byte)data[i]); return builder.EndVector(); }
   public static void AddGender(FlatBufferBuilder builder, fbs.user.Gender gender) { builder.AddSbyte(7, (sbyte)gender, 0); }
   public static void AddMinPrice(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> minPriceOffset) { builder.AddOffset(8, minPriceOffset.Value, 0); }
   public static void AddMaxPrice(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> maxPriceOffset) { builder.AddOffset(9, maxPriceOffset.Value, 0); }
