@@ -11,6 +11,8 @@ namespace Highrise.Shop {
 		public uint OfferIndex;
 		public uint Stock;
 		public uint TotalCollectionStock;
+		public fbs.networking.socket.shop.ItemCollectionOffersInfo[] ItemCollectionOffersInfo;
+		public fbs.shop.ShopPageOffer[] ShopPageBundleOffers;
 	}
 
 }

@@ -343,7 +343,7 @@ namespace Highrise.Shop
             if (!signal.FirstSession)
                 return;
 
-            this.RequestVoid(MessageType.TrackSessionBeginRequest);
+            _ = AsyncContext.Default.Request<TrackSessionBeginResponse>((ulong)MessageType.TrackSessionBeginRequest, out _);
         }
 
         /// <summary>
@@ -641,7 +641,7 @@ namespace Highrise.Shop
         private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
         {
             ItemCollectionStockUpdateEvent message = signal.Content;
-            var itemCollectionStockUpdated = new ItemCollectionStockUpdated();
+            var itemCollectionStockUpdated = new ItemCollectionStockUpdate { CollectionId = message.ItemCollectionId, SectionIndex = message.SectionIdx, OfferIndex = message.OfferIdx, Stock = message.Stock, TotalCollectionStock = message.TotalCollectionStock };
             ItemCollectionOffersInfo[] offersInfos =
                 new ItemCollectionOffersInfo[message.ItemCollectionOffersInfoLength];
             for (int i = 0; i < message.ItemCollectionOffersInfoLength; i++)

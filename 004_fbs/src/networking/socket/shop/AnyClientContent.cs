@@ -209,4 +209,5 @@ public enum AnyClientContent : byte
 	/// </summary>
 	[Cpp2ILInjected.Token(Token = "0x4000543")]
 	GetShopOfferDetailsRequest = 90,
+	TrackSessionBeginRequest = 91,
 }

@@ -221,4 +221,5 @@ public enum AnyServerContent : byte
 	/// </summary>
 	[Cpp2ILInjected.Token(Token = "0x40005A4")]
 	GetShopOfferDetailsResponse = 95,
+	TrackSessionBeginResponse = 96,
 }

@@ -23,6 +23,9 @@ public struct ItemCollectionStockUpdateEvent : IFlatbufferObject
   /// </summary>
   public uint Stock { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : (uint)0; } }
   public uint TotalCollectionStock { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : (uint)0; } }
+  public ItemCollectionOffersInfo? ItemCollectionOffersInfo(int j) { int o = __p.__offset(14); return o != 0 ? (new ItemCollectionOffersInfo()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int ItemCollectionOffersInfoLength { get { int o = __p.__offset(14); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public ShopPageBundleOffers? ShopPageBundleOffers { get { int o = __p.__offset(16); return o != 0 ? (new ShopPageBundleOffers()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 
 
