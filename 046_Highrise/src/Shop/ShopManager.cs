@@ -1448,7 +1448,7 @@ namespace Highrise.Shop
         private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)
         {
             OneSignalConfig oneSignalConfig =
-                Module.Get<IEnvironment>().OneSignalConfig;
+                Module.Get<PushNotifications.PushNotificationManager>().OneSignalConfig;
             // Without a OneSignal config no payload keys are known, so scheduling is skipped
             // entirely.
             if (oneSignalConfig == null)
@@ -1456,28 +1456,26 @@ namespace Highrise.Shop
                 return;
             }
 
-            // Only a future REFRESH_SHOP event counts, since DateTime.Now must be earlier than its
-            // timestamp.
-            StateEvent refreshEvent = page.StateEvents.FirstOrDefault(x =>
-                x.Name.Equals(StateEventName.REFRESH_SHOP) && DateTime.Now < x.Timestamp);
-            // FirstOrDefault on a struct sequence returns default when nothing matches, so this
-            // check assumes the default StateEvent carries the NONE name. It covers both an empty
-            // list and a refresh event that is already in the past.
-            if (refreshEvent.Name.Equals(StateEventName.NONE))
+            // Only a free spin that becomes available later counts: DateTime.UtcNow must be earlier
+            // than its time.
+            ShopPageOffer refreshEvent = page.Offers.FirstOrDefault(x =>
+                x.Type == ShopPageOfferType.FreeSpin && DateTime.UtcNow < x.AvailableInUtc);
+            // Covers both a page without free spins and a free spin that is already available.
+            if (refreshEvent == null)
             {
                 return;
             }
 
-            Offer freeBlindBoxOffer = page.Sections.Where(x =>
-                x.ContainerType == ShopPageSectionType.GACHA &&
-                x.Gacha().GachaWheelSpinType == GachaWheelSpinType.BLINDBOX_V2 &&
-                x.Gacha().WheelType == WheelType.FREE).SelectMany(x => x.Offers).FirstOrDefault();
+            ShopPageOffer freeBlindBoxOffer = page.Offers.Where(x =>
+                x.Type == ShopPageOfferType.FreeSpin &&
+                x.Entries.Any(e => e.GachaId != null) &&
+                !x.IsAvailable).FirstOrDefault();
             if (freeBlindBoxOffer == null)
             {
                 return;
             }
 
-            DailyReward dailyReward = freeBlindBoxOffer.DailyReward;
+            DateTime? dailyReward = freeBlindBoxOffer.AvailableInUtc;
             if (dailyReward == null)
             {
                 return;
@@ -1485,32 +1483,32 @@ namespace Highrise.Shop
 
             // A blind box reminder is scheduled only once; if one was already posted, none is
             // added.
-            if (Module.Get<IPushNotificationsManager>().HasNotificationBeenPosted(NotificationId.BLIND_BOXES_FREE))
+            if (Module.Get<PushNotifications.PushNotificationManager>().HasNotificationBeenPosted(PushNotifications.LocalNotifications.FreeBlindBox))
             {
                 return;
             }
 
-            DateTime nextFreeBlindBoxAt = dailyReward.NextFreeSpinAt();
+            DateTime nextFreeBlindBoxAt = dailyReward.Value;
             // The notification is scheduled eight hours before the next free spin. For example, a
             // free spin at 20:00 gives a send time of 12:00.
             DateTime sendAtDateTime = nextFreeBlindBoxAt - TimeSpan.FromHours(8);
             string dateTimeString =
-                sendAtDateTime.ToString(OneSignalPushPlugin.NOTIFICATION_DATE_TIME_STRING_FORMAT);
+                sendAtDateTime.ToString(OneSignalConfig.NOTIFICATION_DATE_TIME_STRING_FORMAT);
 
-            string url = BuildShopOfferDeeplink(0, 0, oneSignalConfig);
+            string url = OneSignalConfig.BuildShopOfferDeeplink(0, 0, oneSignalConfig);
 
-            Environment.GameEnvironmentInfo environmentInfo =
-                Module.Get<IEnvironment>().EnvironmentInfo;
-            string langKey = environmentInfo.LocalizedStrings.LocalizedStringsLanguageKey;
+            string environmentInfo =
+                Localization.LocalizationManager.LocalLanguageCode;
+            string langKey = environmentInfo;
             Dictionary<string, string> payload = new Dictionary<string, string>
             {
                 {oneSignalConfig.LangKeyName, langKey},
                 {oneSignalConfig.TargetUrlKeyName, oneSignalConfig.TargetUrlAppPrefix + url},
-                {oneSignalConfig.WheelTypeKeyName, WheelType.FREE.ToString()},
+                {oneSignalConfig.WheelTypeKeyName, ShopPageOfferType.FreeSpin.ToString()},
                 {oneSignalConfig.ShopPageCTAUrlKeyName, nameof(OneSignalConfig.CallToAction.ShopDeepLink)},
             };
-            PushNotificationData notificationData = new PushNotificationData(NotificationId.BLIND_BOXES_FREE, payload, dateTimeString);
-            Module.Get<IPushNotificationsManager>().SchedulePushNotification(notificationData);
+            PushNotificationData notificationData = new PushNotificationData(PushNotifications.LocalNotifications.FreeBlindBox, payload, dateTimeString);
+            Module.Get<PushNotifications.PushNotificationManager>().SchedulePushNotification(notificationData);
         }
 
         internal static string CreateCostValue(CurrencyCost currency)

@@ -28,6 +28,23 @@ public class PushNotificationManager : Module<PushNotificationManager>, IModule 
 
     private INotificationScheduler _notificationScheduler;
 
+    [SerializeField] private OneSignalConfig _oneSignalConfig;
+
+    private readonly HashSet<LocalNotifications> _posted = new HashSet<LocalNotifications>();
+
+    /// <summary>The push service's settings; null where none is configured.</summary>
+    public OneSignalConfig OneSignalConfig => _oneSignalConfig;
+
+    public bool HasNotificationBeenPosted(LocalNotifications notification) => _posted.Contains(notification);
+
+    /// <summary>Schedules the notification at its send time and remembers that it was posted.</summary>
+    public void SchedulePushNotification(PushNotificationData data) {
+        _posted.Add(data.Id);
+        var fireTime = DateTime.TryParse(data.SendAt, out var at) ? at : DateTime.UtcNow;
+        data.Payload.TryGetValue(_oneSignalConfig?.TargetUrlKeyName ?? "", out var url);
+        ScheduleNotification(data.Id, null, fireTime, null, url);
+    }
+
     async Task IModule.LoadAsync(AsyncContext ctx) {
     }
 
