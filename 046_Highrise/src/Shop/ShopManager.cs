@@ -1112,7 +1112,7 @@ namespace Highrise.Shop
             return cashShop.SubscriptionItems;
         }
 
-        public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
+        public async Task<fbs.networking.socket.shop.closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
         {
             var fbb = new FlatBufferBuilder(1024);
             GetClosetShopCategoriesRequest.StartGetClosetShopCategoriesRequest(fbb);
@@ -1124,7 +1124,7 @@ namespace Highrise.Shop
             var response = await AsyncContext.Default.Request<GetClosetShopCategoriesResponse>(MessageType.GetClosetShopCategoriesRequest, fbb);
 
             var gameCategories = Enumerable.Range(0, response.CategoriesLength)
-                .Select(idx => Highrise.Closet.ClosetCategory.Create(response.Categories(idx)!.Value))
+                .Select(idx => response.Categories(idx)!.Value)
                 .ToArray();
 
             return gameCategories;
@@ -1204,13 +1204,13 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
 
-            // Every cart item is sent as an exchange or crowns product with no sale offer or
-            // award, and the last three flags are fixed to false, false and true.
+            // Every cart item is sent with its item, price and grab id, as neither NFI nor a
+            // marketplace listing.
             var closetItems = cart.Select(i => ClosetShopItem.CreateClosetShopItem(fbb,
-                i.Item.Serialize(fbb), i.Value.DiscountedValue,
-                i.Value.FullValue, 0UL, ProductType.EXCHANGE_OR_CROWNS_BASED,
-                SaleOfferType.NONE,
-                AwardType.NONE, false, false, true)).ToArray();
+                i.Item.Serialize(fbb), i.Price.Serialize(fbb),
+                false, false,
+                i.AvailableInGrabId == null ? default : fbb.CreateString(i.AvailableInGrabId)
+                )).ToArray();
             var offset =
                 BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
                     BuyClosetCartRequest.CreateCartVector(fbb, closetItems));
@@ -1239,9 +1239,9 @@ namespace Highrise.Shop
                 // A null item entry would throw here.
                 var currentItem = response.Items(i).Value;
 
-                results[i] = new(currentItem.Name,
-                    new ClosetPrice(currentItem.DiscountedPrice,
-                        currentItem.FullPrice)
+                results[i] = new(GameItem.From(currentItem.Item),
+                    new CurrencyCost(currentItem.Price!.Value
+                        )
                     );
             }
 

@@ -312,10 +312,6 @@ namespace Highrise.Descriptors
         }
 
 
-        /// <summary>The descriptors of count costs, the cost at each index read by costAt.</summary>
-        public static AsyncTask<CurrencyCostDescriptor[]> GetDescription(this IDescriptorProvider provider, int count, Func<int, CurrencyCost> costAt) =>
-            provider.LoadCurrencies(Enumerable.Range(0, count).Select(costAt).ToArray());
-
         public static AsyncTask<CurrencyCostDescriptor[]> LoadCurrencies(this IDescriptorProvider provider, IEnumerable<CurrencyCost> currencies)
         {
             async AsyncTask<CurrencyCostDescriptor[]> LoadAsync()
