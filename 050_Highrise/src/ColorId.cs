@@ -15,5 +15,14 @@ namespace Highrise
 		public static readonly ColorId Default;
 		public static readonly ColorId Invalid;
 		public int Raw;
+
+		/// <summary>A colour set (Invalid is the unset one).</summary>
+		public bool IsValid => this != Invalid;
+
+		public int ColorIndex => Raw;
+
+		public static explicit operator ColorId(int raw) => new ColorId { Raw = raw };
+
+		public static explicit operator ColorId(uint raw) => new ColorId { Raw = unchecked((int)raw) };
 	}
 }

@@ -22,5 +22,13 @@ namespace Highrise
 
         /// <summary>Which of the descriptor's pieces the key is of.</summary>
         public int Piece { get; set; }
+
+        /// <summary>The style and colour a shop entry shows (not part of the key's identity).</summary>
+        public uint? SelectedStyle { get; set; }
+
+        public ColorId? ColorId { get; set; }
+
+        /// <summary>The key of the owned copy: the item itself, whatever style or colour is shown.</summary>
+        public ItemKey OwnedItemKey => new ItemKey(Type, Id, IsAccountBound, StackId, SetId, TokenId, ContractId);
     }
 }

@@ -80,6 +80,12 @@ public partial struct GameItem : IFlatbufferObject
   /// </summary>
   public GameItemDescriptorDepencency? Dependencies(int j) { int o = __p.__offset(40); return o != 0 ? (GameItemDescriptorDepencency?)(new GameItemDescriptorDepencency()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DependenciesLength { get { int o = __p.__offset(40); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public bool HasColorId => __p.__offset(42) != 0;
+  public int ColorId { get { int o = __p.__offset(42); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public bool IsNfi { get { int o = __p.__offset(44); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsOwned { get { int o = __p.__offset(46); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool HasSelectedStyle => __p.__offset(48) != 0;
+  public uint SelectedStyle { get { int o = __p.__offset(48); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0u; } }
 
   /// <summary>
   /// Field order follows FlatBuffers practice: offsets and 4-byte scalars go first, then 1-byte

@@ -59,6 +59,8 @@ namespace fbs.item
         // money, a kind of its own).
         none = Unknown,
         currency_gold = Gold,
-        currency_usd = 41
+        currency_usd = 41,
+        Holdable = 42,
+        HeldDecoration = 43
     }
 }

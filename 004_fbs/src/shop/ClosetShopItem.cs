@@ -55,6 +55,9 @@ public struct ClosetShopItem : IFlatbufferObject
   public static void AddIsNFI(FlatBufferBuilder builder, bool isNFI) { builder.AddBool(2, isNFI, false); }
   public static void AddIsMarketplace(FlatBufferBuilder builder, bool isMarketplace) { builder.AddBool(3, isMarketplace, false); }
   public static void AddAvailableInGrabId(FlatBufferBuilder builder, StringOffset availableInGrabIdOffset) { builder.AddOffset(4, availableInGrabIdOffset.Value, 0); }
+  public fbs.item.CurrencyCost? PreviousPrice { get { int o = __p.__offset(14); return o != 0 ? (fbs.item.CurrencyCost?)(new fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public static void AddPreviousPrice(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> previousPriceOffset) { builder.AddOffset(5, previousPriceOffset.Value, 0); }
+  public static void StartClosetShopItem(FlatBufferBuilder builder) { builder.StartTable(6); }
   public static Offset<ClosetShopItem> EndClosetShopItem(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<ClosetShopItem>(o);

@@ -53,10 +53,9 @@ namespace Peltabex.Shop
         }
 
         /// <summary>
-        /// Wrong clothing type: the asset check runs through the clothing manager for any item
-        /// type.
+        /// The asset check runs through the clothing manager for any item type.
         /// </summary>
-        public bool IsAvailable => ((ICachedDescriptorProvider)ClothingManager.Instance).ContainsMeshAssetByAssetId(Item.AssetId);
+        public bool IsAvailable => ClothingManager.TryGetClothing(Item.AssetId, out _);
 
         public ItemKey Key => new ItemKey(Item)
         {
@@ -66,7 +65,7 @@ namespace Peltabex.Shop
 
         public bool IsNew()
         {
-            if (Item.IsPassive && Item.IsNew)
+            if (Item.Type != GameItemType.Clothing && Highrise.GameItemExtensions.IsNewlyAcquired(Item))
             {
                 return true;
             }
@@ -83,13 +82,13 @@ namespace Peltabex.Shop
                 {
                     return false;
                 }
-                var category = LayerManager.Instance.GetLayer(ClothingInfo.GetLayerLevel(entity.Value.Layer), ClothingInfo.GetLayerGender(entity.Value.Layer)).Category;
+                var category = (int)entity.Value.Category;
                 if (category == 13)
                 {
                     return false;
                 }
             }
-            return Item.IsNew && !Item.IsDiscounted;
+            return Highrise.GameItemExtensions.IsNewlyAcquired(Item) && !Item.IsDiscounted();
         }
 
         public bool IsOwned
@@ -100,7 +99,7 @@ namespace Peltabex.Shop
                 // state.
                 if (Item.Type == GameItemType.Background)
                 {
-                    var obj = ((ICachedDescriptorProvider)ProfileBackgroundManager.Instance).GetBackgroundItemByAssetId(Item.AssetId);
+                    var obj = Item.LegacyBgOneOf is { } bg ? (Highrise.Background.ProfileBackground)bg.Id : null;
                     if (obj == null)
                     {
                         return false;
@@ -122,7 +121,7 @@ namespace Peltabex.Shop
                 {
                     return Item.IsOwned(_colorId);
                 }
-                if (ClosetManager.IsUnlocked(entity.Value.Id))
+                if (Highrise.WardrobeManager.Instance?.OwnedItems.ContainsKey(entity.Value.Id) == true)
                 {
                     return true;
                 }
@@ -153,7 +152,7 @@ namespace Peltabex.Shop
         {
             Item = new GameItem(fbs.Item.Value);
             Price = new CurrencyCost(fbs.Price.Value);
-            AvailableInGrabId = fbs.MarketplaceAvailableInGrabId;
+            AvailableInGrabId = fbs.AvailableInGrabId;
             PreviousPrice = fbs.PreviousPrice == null ? null : new CurrencyCost(fbs.PreviousPrice.Value);
             // Optional wire fields become null when absent, so a missing colour or style is never
             // read as zero.
@@ -168,18 +167,18 @@ namespace Peltabex.Shop
 
         public ClosetItem(ClothingItem clothing, bool ownedOverride = false)
         {
-            Item = new GameItem(clothing);
-            Price = new CurrencyCost(clothing);
+            Item = new GameItem((Highrise.Item)clothing);
+            Price = clothing.Cost;
             // Seeding the cache skips the lookup in Clothing() for this item.
-            _clothingEntity = clothing;
+            _clothingEntity = new ClothingEntity(clothing);
             _isOwnedOverride = ownedOverride;
         }
 
         public ClosetItem(WishlistItem wishlist)
         {
-            Item = new GameItem(wishlist);
-            Price = new CurrencyCost(wishlist.CURRENCYTYPE, wishlist.CURRENCYAMOUNT);
-            _selectedStyle = wishlist.SELECTEDSTYLE;
+            Item = wishlist.Item;
+            Price = wishlist.MinPrice;
+            _selectedStyle = wishlist.Item?.SelectedStyle;
         }
 
         public ClosetItem WithPreviousPrice(CurrencyCost previousPrice)
@@ -202,7 +201,7 @@ namespace Peltabex.Shop
             fbs.shop.ClosetShopItem.StartClosetShopItem(fbb);
             fbs.shop.ClosetShopItem.AddItem(fbb, itemOffset);
             fbs.shop.ClosetShopItem.AddPrice(fbb, priceOffset);
-            fbs.shop.ClosetShopItem.AddMarketplaceAvailableInGrabId(fbb, availableInGrabIdOffset);
+            fbs.shop.ClosetShopItem.AddAvailableInGrabId(fbb, availableInGrabIdOffset);
             fbs.shop.ClosetShopItem.AddPreviousPrice(fbb, previousPriceOffset);
             // Colour, style, NFI and owned flags are not written here, so a round trip keeps only
             // the fields in this table.
@@ -284,7 +283,7 @@ namespace Peltabex.Shop
             // inventory copy, if one exists.
             _colorId = colorId != (ColorId)uint.MaxValue ? colorId : (ColorId?)null;
             // Key.OwnedItemKey is read after _colorId is set, so the lookup uses the new colour.
-            var inventoryItem = ((ICachedDescriptorProvider)ProfileManager.Instance).GetInventoryItem<ClosetInventoryItem>(Key.OwnedItemKey);
+            var inventoryItem = Highrise.WardrobeManager.Instance?.OwnedItems.TryGetValue(Key.OwnedItemKey.Id ?? "", out var owned) == true ? owned : null;
             if (inventoryItem != null)
             {
                 _colorId = inventoryItem.ColorId.IsValid ? inventoryItem.ColorId : (ColorId?)null;
@@ -298,16 +297,16 @@ namespace Peltabex.Shop
             if (item.Item.AssetId != Item.AssetId)
             {
                 Item = new GameItem(item.Item);
-                Price = new CurrencyCost(item.Price);
+                Price = item.Price;
                 AvailableInGrabId = null;
                 PreviousPrice = null;
             }
             else
             {
-                Price.Type = item.Price.Type;
+                var type = item.Price.Type;
                 // For the same asset the lower of the two amounts is kept, e.g. 120 and 90 leave
-                // 90. This changes Price in place, which also changes the hash.
-                Price.Amount = Math.Min(Price.Amount, item.Price.Amount);
+                // 90. This replaces Price, which also changes the hash.
+                Price = new CurrencyCost(type, Math.Min(Price.Amount, item.Price.Amount));
             }
             _colorId = item._colorId;
             _selectedStyle = item._selectedStyle;
@@ -321,14 +320,14 @@ namespace Peltabex.Shop
         /// </summary>
         public bool IsLinked(Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {
-            var clothingItem = ((ICachedDescriptorProvider)ClothingManager.Instance).GetClothingItemByAssetId(Item.AssetId);
+            var clothingItem = ClothingManager.TryGetClothing(Item.AssetId, out var byAsset) ? byAsset : null;
             if (clothingItem != null)
             {
-                Item.StyleInstanceId = clothingItem.StyleInstanceId;
+                Item.StyleInstanceId = clothingItem.Id;
                 return true;
             }
             var id = Item.CreateHardlinkID();
-            var clothingItem2 = ((ICachedDescriptorProvider)ClothingManager.Instance).GetClothingItemExact(id);
+            var clothingItem2 = ClothingManager.TryGetClothing(id, out var exact) ? exact : null;
             if (clothingItem2 != null)
             {
                 Item.AssetId = clothingItem2.AssetId;

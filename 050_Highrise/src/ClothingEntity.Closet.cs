@@ -1,0 +1,15 @@
+namespace Highrise
+{
+	public partial struct ClothingEntity
+	{
+		/// <summary>A restricted (limited) clothing, as its descriptor marks it.</summary>
+		public bool IsLimited => Descriptor?.IsRestricted ?? false;
+
+		/// <summary>The colours the clothing comes in (its descriptor's).</summary>
+		public ColorId[] Colors => Descriptor?.ColorIds ?? System.Array.Empty<ColorId>();
+
+		public ColorId[] ColorData => Colors;
+
+		public bool IsHairEntity() => Type is fbs.clothing.ClothingType.HairBack or fbs.clothing.ClothingType.HairFront;
+	}
+}
