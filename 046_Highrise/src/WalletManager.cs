@@ -11,7 +11,7 @@ namespace Highrise
     [ModuleInterface(typeof(IWalletManager))]
     public class WalletManager : Module<WalletManager>, IModule, WalletManager.IWalletManager
     {
-        public interface IWalletManager
+        public interface IWalletManager : IModule
         {
             void UpdateBalances(int count, Func<int, fbs.item.CurrencyCost?> balanceAt);
             void RemoveBalances(IEnumerable<CurrencyCost> costs);

@@ -9,7 +9,7 @@ namespace Highrise
     [ModuleInterface(typeof(IWardrobeManager))]
     public class WardrobeManager : Module<WardrobeManager>, IModule, WardrobeManager.IWardrobeManager
     {
-        public interface IWardrobeManager
+        public interface IWardrobeManager : IModule
         {
             Dictionary<string, GameItem> OwnedItems { get; }
             HashSet<GameItem> OwnedGameItems { get; }

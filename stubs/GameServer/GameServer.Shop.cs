@@ -1,8 +1,14 @@
 // The game server's plain stand-in, its shop: each user's wallet (a new user's balances from
-// data/shop.json beside the stand-in), kept in memory and sent with the session's metadata.
+// data/shop.json beside the stand-in), kept in memory and sent with the session's metadata; the
+// shop pages and the catalog (each item's price in gold) of that file. A buy takes the price from
+// the wallet and adds the item to the user's closet.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
 using Google.FlatBuffers;
+using ShopService = fbs.networking.socket.shop;
 
 namespace GameServer
 {
@@ -13,9 +19,31 @@ namespace GameServer
 			public uint Gold { get; set; }
 		}
 
+		private sealed class TabDefinition
+		{
+			public string Id { get; set; }
+			public string Title { get; set; }
+		}
+
+		private sealed class PageDefinition
+		{
+			public string Id { get; set; }
+			public string DisplayId { get; set; }
+			public List<TabDefinition> Tabs { get; set; }
+		}
+
+		private sealed class CatalogItem
+		{
+			public string Id { get; set; }
+			public fbs.item.GameItemType Type { get; set; }
+			public uint Gold { get; set; }
+		}
+
 		private sealed class ShopData
 		{
 			public WalletDefinition Wallet { get; set; }
+			public List<PageDefinition> Pages { get; set; }
+			public List<CatalogItem> Catalog { get; set; }
 		}
 
 		private static readonly ShopData ShopFile = DataFile<ShopData>("shop.json");
@@ -32,6 +60,68 @@ namespace GameServer
 					_gold[account.Id] = gold = ShopFile.Wallet.Gold;
 				return gold;
 			}
+		}
+
+		/// <summary>GetShopPageRequest { PageId }: GetShopPageResponse { Page { DispId }, Tabs [{ TabId, Title }] } of the data file's page.</summary>
+		private Task ShopPageAsync(Connection connection, string id, Table request)
+		{
+			var page = ShopFile.Pages.FirstOrDefault(p => p.Id == String(request, 0));
+			if (page == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such shop page");
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.GetShopPageResponse, fbb =>
+			{
+				var tabs = page.Tabs.Select(t =>
+				{
+					var tabId = fbb.CreateString(t.Id);
+					var title = fbb.CreateString(t.Title);
+					fbb.StartTable(2);
+					fbb.AddOffset(1, title.Value, 0);
+					fbb.AddOffset(0, tabId.Value, 0);
+					return fbb.EndTable();
+				}).ToArray();
+				fbb.StartVector(4, tabs.Length, 4);
+				for (var i = tabs.Length - 1; i >= 0; i--)
+					fbb.AddOffset(tabs[i]);
+				var tabVector = fbb.EndVector();
+				var displayId = fbb.CreateString(page.DisplayId);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, displayId.Value, 0);
+				var pageTable = fbb.EndTable();
+				fbb.StartTable(2);
+				fbb.AddOffset(1, tabVector.Value, 0);
+				fbb.AddOffset(0, pageTable, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// BuyItemRequest { Item { Id } }: the catalog's price in gold comes off the user's wallet and the
+		/// item goes to the user's closet; BuyItemResponse { Item, Wallet }. An item not in the catalog or
+		/// more than the wallet holds is refused.
+		/// </summary>
+		private Task BuyItemAsync(Connection connection, string id, Table request)
+		{
+			var item = ShopFile.Catalog.FirstOrDefault(c => c.Id == String(Union(request, 0), 0));
+			if (item == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such item for sale");
+			var bought = new ItemDefinition { Id = item.Id, Type = item.Type, Amount = 1 };
+			lock (_gate)
+			{
+				var gold = Gold(connection.User);
+				if (gold < item.Gold)
+					return ErrorAnswerAsync(connection, id, 402, "not enough gold");
+				_gold[connection.User.Id] = gold - item.Gold;
+				ClosetOf(connection.User).Items.Add(bought);
+			}
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.BuyItemResponse, fbb =>
+			{
+				var itemTable = ItemTable(fbb, bought);
+				var wallet = WalletTable(fbb, connection.User);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, wallet, 0);
+				fbb.AddOffset(0, itemTable.Value, 0);
+				return fbb.EndTable();
+			});
 		}
 
 		/// <summary>fbs.user.Wallet { Gold } of the user.</summary>

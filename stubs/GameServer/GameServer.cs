@@ -155,6 +155,9 @@ namespace GameServer
 			_socketRequests["UseContainerRequest"] = UseContainerAsync;
 			_socketRequests["GetGiftsRequestV2"] = GetGiftsAsync;
 			_socketRequests["RedeemGiftRequest"] = RedeemGiftAsync;
+			_socketRequests["GetShopPageRequest"] = ShopPageAsync;
+			_socketRequests["BuyItemRequest"] = BuyItemAsync;
+			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>

@@ -48,6 +48,27 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ASessionBuysAnItemWithGoldAndItsWalletShowsTheGoldLeft()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The shop page of the stand-in's data (data/shop.json), through the shop's manager.
+			var page = ShopManager.Instance.GetShopPageAsync(Peltabex.AsyncContext.Default, ShopPageIdentifier.Shop);
+			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the shop page did not come");
+			Assert.Equal("Shop", page.Result.DisplayId);
+			Assert.Equal("Hats", Assert.Single(page.Result.ItemTabs).Title);
+
+			// The catalog's 150 gold come off a new user's 500; the item is the user's and the wallet shows the rest.
+			Game.Instance.OpenHamburgerMenu();
+			var buy = ShopManager.Instance.BuyItem(Peltabex.AsyncContext.Default, new GameItem("hat-n_shop_beret", 1));
+			Assert.True(LoginTests.Run.Until(() => buy.IsCompleted), "the buy was not answered");
+			Assert.True(WardrobeManager.Instance.OwnedItems.ContainsKey("hat-n_shop_beret"));
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "350"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
 		public void AGoldPackTheStoreDoesNotChargeEndsTheFlowUnpaid()
 		{
 			var pack = new Product(new ProductDefinition("gold_pack_1", ProductType.Consumable), null);

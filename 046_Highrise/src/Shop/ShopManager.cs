@@ -83,7 +83,8 @@ namespace Highrise.Shop
             SignalBus.AddListener<SalePurchased>(OnSalePurchased);
             SignalBus.AddListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
 
-            return RefreshSalesAsync(context);
+            // Without a session (the app's load before login) no request can go out yet.
+            return AsyncContextRequests.SocketTransport != null ? RefreshSalesAsync(context) : Task.CompletedTask;
         }
 
         void IModule.Unload()
@@ -571,6 +572,7 @@ namespace Highrise.Shop
             if (!wardrobeManager.OwnedItems.ContainsKey(item.Id))
             {
                 var response = await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
+                if (response.Wallet is { } wallet) HighriseAppManager.SetBalance(PurchasableItemCostCurrency.Gold, wallet.Gold);
                 wardrobeManager.AddOwnedItem(item);
             }
         }

@@ -7,7 +7,7 @@ namespace Highrise.UI
 	/// Contract for shop search, subscription products and item details.
 	/// </summary>
 	[Token(Token = "0x20009FE")]
-	public interface IShopManager
+	public interface IShopManager : IModule
 	{
 		/// <summary>
 		/// page selects which page of search results is returned.
