@@ -83,7 +83,8 @@ namespace Highrise.Shop
             SignalBus.AddListener<SalePurchased>(OnSalePurchased);
             SignalBus.AddListener<InAppPurchaseFlowEnded>(OnInAppPurchaseFlowEnded);
 
-            return RefreshSalesAsync(context);
+            // Without a session (the app's load before login) no request can go out yet.
+            return AsyncContextRequests.SocketTransport != null ? RefreshSalesAsync(context) : Task.CompletedTask;
         }
 
         void IModule.Unload()
@@ -138,14 +139,14 @@ namespace Highrise.Shop
             var response = await context.Request<GetGachaResponse>(MessageType.GetGachaRequest, fbb);
             var gacha = new Gacha(response.Gacha.Value, descriptorProvider);
             // Rewards and bonuses start empty and are filled below in the server's order.
-            gacha.Rewards = new List<ItemCollectionReward>(response.RewardsLength);
+            gacha.CollectionRewards = new List<ItemCollectionReward>(response.RewardsLength);
             gacha.GachaBonuses = new List<GachaBonusRewards>(response.GachaBonusesLength);
             for (int i = 0; i < response.RewardsLength; i++)
             {
                 ItemCollectionReward createdReward = ItemCollectionReward.Create(response.Rewards(i));
-                // Each reward's cost text is fetched by its index, one await at a time.
-                createdReward.CostText = await descriptorProvider.GetDescription(new CurrencyCostDescriptor(), i);
-                gacha.Rewards.Add(createdReward);
+                // Each reward's cost text describes the items it holds.
+                createdReward.CostText = new CurrencyCostDescriptor(createdReward.Rewards);
+                gacha.CollectionRewards.Add(createdReward);
             }
 
             for (var i = 0; i < response.GachaBonusesLength; i++)
@@ -153,7 +154,7 @@ namespace Highrise.Shop
                 var bonus = response.GachaBonuses(i);
                 // Null bonus entries are skipped.
                 if (bonus != null)
-                    gacha.GachaBonuses.Add(GachaBonusRewards.Create(bonus.Value));
+                    gacha.GachaBonuses.Add(bonus.Value);
             }
 
             return gacha;
@@ -278,30 +279,30 @@ namespace Highrise.Shop
 
             switch (paymentMethod)
             {
-                case PaymentMethod.Core:
-                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                case { MethodType: AnyPaymentMethod.PaymentMethodCurrency }:
+                    Analytics.AnalyticsManager.Instance.Log(new IAPButtonPressData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.GooglePlay:
-                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                case { MethodType: AnyPaymentMethod.PaymentMethodIAP }:
+                    Analytics.AnalyticsManager.Instance.Log(new GooglePlayButtonPressData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.Steam:
-                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                case { MethodType: AnyPaymentMethod.PaymentMethodWeb }:
+                    Analytics.AnalyticsManager.Instance.Log(new SteamButtonPressedData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
-                case PaymentMethod.AppStore:
+                case { MethodType: AnyPaymentMethod.PaymentCardPaymentMethod }:
                     Analytics.AnalyticsManager.Instance.Log(
-                        new AppStoreButtonPressedData(pageId.OwnerId, pageId.SubShopId, saleIds, justForYouSaleIds,
+                        new AppStoreButtonPressedData(pageId.OwnerId(), pageId.SubShopId(), saleIds, justForYouSaleIds,
                             saleValueCents,
                             referrerTracking));
                     break;
-                case PaymentMethod.MiliCore:
-                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId,
-                        pageId.SubShopId, saleIds, justForYouSaleIds, saleValueCents,
+                case { MethodType: AnyPaymentMethod.PaymentMethodFree }:
+                    Analytics.AnalyticsManager.Instance.Log(new MilicoreButtonPressedData(pageId.OwnerId(),
+                        pageId.SubShopId(), saleIds, justForYouSaleIds, saleValueCents,
                         referrerTracking));
                     break;
                 default:
@@ -343,7 +344,7 @@ namespace Highrise.Shop
             if (!signal.FirstSession)
                 return;
 
-            this.RequestVoid(MessageType.TrackSessionBeginRequest);
+            _ = AsyncContext.Default.Request<TrackSessionBeginResponse>((ulong)MessageType.TrackSessionBeginRequest, out _);
         }
 
         /// <summary>
@@ -370,7 +371,7 @@ namespace Highrise.Shop
             var response = await context.Request<GetCashShopResponse>(MessageType.GetCashShopRequest, fbb);
             var iapSales = new IapItem[response.IapSalesLength];
             for (var i = 0; i < response.IapSalesLength; i++)
-                iapSales[i] = response.IapSales(i)?.Item;
+                iapSales[i] = new IapItem(response.IapSales(i)!.Value.IAPId);
 
             var categoryGroups = new CashShopGroup[response.GroupsLength];
             for (var i = 0; i < response.GroupsLength; i++)
@@ -409,10 +410,10 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(50);
             var stringOffset = fbb.CreateString(productId);
             var req = StartSteamTransactionRequest.CreateStartSteamTransactionRequest(fbb, stringOffset,
-                description == null ? new StringOffset() : fbb.CreateString(description), StartSteamTransactionRequest.CreateVariationModel(fbb, steamProductId),
-                steamId, appId,
-                language == null ? new StringOffset() : fbb.CreateString(language),
-                currency == null ? new StringOffset() : fbb.CreateString(currency)
+                descriptionOffset: description == null ? new StringOffset() : fbb.CreateString(description), steamProductId: steamProductId,
+                steamId: steamId, appId: appId,
+                languageOffset: language == null ? new StringOffset() : fbb.CreateString(language),
+                currencyOffset: currency == null ? new StringOffset() : fbb.CreateString(currency)
             );
 
             fbb.Finish(req.Value);
@@ -439,13 +440,13 @@ namespace Highrise.Shop
         public async Task<PurchaseIapResult> BuyIapSale(AsyncContext context, IapIdSaleIdPair sale, string receipt)
         {
             var fbb = new FlatBufferBuilder(2048);
-            var req = BuyIAPSaleRequest.CreateBuyIAPSaleRequest(fbb,
-                fbb.CreateString(sale.SaleId),
-                fbb.CreateString(sale.IapId),
-                fbb.CreateString(receipt));
+            var req = BuyIAPRequest.CreateBuyIAPRequest(fbb, saleIdMapOffset: BuyIAPRequest.CreateSaleIdMapVector(fbb, new[] { IAPIdSaleIdPair.CreateIAPIdSaleIdPair(fbb,
+                saleIdOffset: fbb.CreateString(sale.SaleId),
+                iapIdOffset: fbb.CreateString(sale.IapId)) }),
+                receiptOffset: fbb.CreateString(receipt));
             fbb.Finish(req.Value);
 
-            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPSaleRequest, fbb);
+            var response = await context.Request<BuyIAPResponse>(MessageType.BuyIAPRequest, fbb);
 
             HandleBuyIapResponse(response);
             return new PurchaseIapResult(response);
@@ -456,37 +457,37 @@ namespace Highrise.Shop
         {
             switch (method)
             {
-                case PaymentMethod.Core:
+                case { MethodType: AnyPaymentMethod.PaymentMethodCurrency }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.Core, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.GooglePlay:
+                case { MethodType: AnyPaymentMethod.PaymentMethodIAP }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.GooglePlay, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.Steam:
+                case { MethodType: AnyPaymentMethod.PaymentMethodWeb }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.Steam, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.AppStore:
+                case { MethodType: AnyPaymentMethod.PaymentCardPaymentMethod }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.AppStore, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
 
-                case PaymentMethod.MiliCore:
+                case { MethodType: AnyPaymentMethod.PaymentMethodFree }:
                     {
-                        await BuyRegularSale(saleId, PaymentMethod.MiliCore, dropAnalyticsData);
+                        await BuyRegularSale(saleId, method, dropAnalyticsData);
 
                         break;
                     }
@@ -503,7 +504,7 @@ namespace Highrise.Shop
 
             var req = BuySaleRequest.CreateBuySaleRequest(fbb,
                 fbb.CreateString(saleId),
-                (byte)method);
+                method.Serialize(fbb));
             fbb.Finish(req.Value);
 
             var response = await AsyncContext.Default.Request<BuySaleResponse>(MessageType.BuySaleRequest, fbb);
@@ -513,7 +514,7 @@ namespace Highrise.Shop
             if (!response.Success)
             {
                 Debug.LogError($"Failed to purchase sale: {saleId}");
-                this.ShowMessageDialog("Purchase Failed", response.Error);
+                Notifications.Toast.ShowError("purchasing the sale", response.Error);
                 return;
             }
 
@@ -546,12 +547,12 @@ namespace Highrise.Shop
         {
             // Both IAP buy paths replace the sale list and add the granted wardrobe items, so the
             // client stays in step with the server.
-            UpdateSales(Enumerable.Range(0, response.ManyIapSalesLength)
-                .Select(i => new IAPSaleV2(response.ManyIapSales(i)!.Value)));
+            UpdateSales(Enumerable.Range(0, response.IapSalesLength)
+                .Select(i => new IAPSaleV2(response.IapSales(i)!.Value)));
 
             // This query is lazy; the items are created as the foreach below runs.
-            var items = Enumerable.Range(0, response.WardrobeLength)
-                .Select(idx => GameItem.From(response.Wardrobe(idx)!.Value));
+            var items = Enumerable.Range(0, response.AdditionalItemsLength)
+                .Select(idx => GameItem.From(response.AdditionalItems(idx)!.Value));
             var wardrobeManager = Module.Get<WardrobeManager.IWardrobeManager>();
             foreach (var item in items)
                 wardrobeManager.AddOwnedItem(item);
@@ -571,6 +572,7 @@ namespace Highrise.Shop
             if (!wardrobeManager.OwnedItems.ContainsKey(item.Id))
             {
                 var response = await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
+                if (response.Wallet is { } wallet) HighriseAppManager.SetBalance(PurchasableItemCostCurrency.Gold, wallet.Gold);
                 wardrobeManager.AddOwnedItem(item);
             }
         }
@@ -635,13 +637,13 @@ namespace Highrise.Shop
             fbb.Finish(req.Value);
 
             var res = await context.Request<SpinLuckyWheelResponse>(MessageType.SpinLuckyWheelRequest, fbb);
-            return new LuckyWheelSpinResult(res.Reward, res.RewardNotifierText, res.RewardSegmentIndex, res.RandomStopOffset);
+            return new LuckyWheelSpinResult(res);
         }
 
         private void OnItemCollectionStockUpdate(ServerMessage<ItemCollectionStockUpdateEvent> signal)
         {
             ItemCollectionStockUpdateEvent message = signal.Content;
-            var itemCollectionStockUpdated = new ItemCollectionStockUpdated();
+            var itemCollectionStockUpdated = new ItemCollectionStockUpdate { CollectionId = message.ItemCollectionId, SectionIndex = message.SectionIdx, OfferIndex = message.OfferIdx, Stock = message.Stock, TotalCollectionStock = message.TotalCollectionStock };
             ItemCollectionOffersInfo[] offersInfos =
                 new ItemCollectionOffersInfo[message.ItemCollectionOffersInfoLength];
             for (int i = 0; i < message.ItemCollectionOffersInfoLength; i++)
@@ -860,16 +862,16 @@ namespace Highrise.Shop
             var req = GetWishListRequest.CreateGetWishListRequest(fbb,
                 fbb.CreateString(userId),
                 fbb.CreateString(query),
-                sortOption,
-                GetWishListRequest.CreateRaritiesVector(fbb,
+                sortBy: sortOption,
+                rarityOffset: GetWishListRequest.CreateRarityVector(fbb,
                     rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
-                CreateClothesFilter(),
-                CreateFurnitureFilter(),
-                CreatePetsFilter(),
-                CreateEmotesFilter(),
-                fbb.CreateString(CreateCostValue(minPrice)),
-                fbb.CreateString(CreateCostValue(maxPrice)),
-                fbb.CreateString(lastKnownItemId));
+                clothesFilterOffset: CreateClothesFilter(),
+                furnitureFilterOffset: CreateFurnitureFilter(),
+                petsFilterOffset: CreatePetsFilter(),
+                emotesFilterOffset: CreateEmotesFilter(),
+                minPriceOffset: minPrice == null ? default : minPrice.Serialize(fbb),
+                maxPriceOffset: maxPrice == null ? default : maxPrice.Serialize(fbb),
+                lastItemIdOffset: fbb.CreateString(lastKnownItemId));
 
             fbb.Finish(req.Value);
 
@@ -932,7 +934,7 @@ namespace Highrise.Shop
         {
             FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
             Offset<GetGachaProbabilitiesRequest> offset =
-                GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Key));
+                GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gacha.Id));
             fbb.Finish(offset.Value);
 
             var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
@@ -1112,7 +1114,7 @@ namespace Highrise.Shop
             return cashShop.SubscriptionItems;
         }
 
-        public async Task<Highrise.Closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
+        public async Task<fbs.networking.socket.shop.closet.ClosetCategory[]> GetClosetShopCategoriesAsync(AsyncContext ctx)
         {
             var fbb = new FlatBufferBuilder(1024);
             GetClosetShopCategoriesRequest.StartGetClosetShopCategoriesRequest(fbb);
@@ -1124,7 +1126,7 @@ namespace Highrise.Shop
             var response = await AsyncContext.Default.Request<GetClosetShopCategoriesResponse>(MessageType.GetClosetShopCategoriesRequest, fbb);
 
             var gameCategories = Enumerable.Range(0, response.CategoriesLength)
-                .Select(idx => Highrise.Closet.ClosetCategory.Create(response.Categories(idx)!.Value))
+                .Select(idx => response.Categories(idx)!.Value)
                 .ToArray();
 
             return gameCategories;
@@ -1146,14 +1148,14 @@ namespace Highrise.Shop
             var request = GetClosetShopItemsRequest.CreateGetClosetShopItemsRequest(fbb,
                     fbb.CreateString(categoryId),
                     subcategoryId == null ? new StringOffset() : fbb.CreateString(subcategoryId),
-                    lastItemId == null ? new StringOffset() : fbb.CreateString(lastItemId),
-                    query == null ? new StringOffset() : fbb.CreateString(query),
-                    sortOption,
-                    currencyFilter,
-                    gender,
-                    GetClosetShopItemsRequest.CreateRaritiesVector(fbb,
+                    lastPageOffset: lastItemId == null ? new StringOffset() : fbb.CreateString(lastItemId),
+                    queryOffset: query == null ? new StringOffset() : fbb.CreateString(query),
+                    sortBy: sortOption,
+                    currency: currencyFilter,
+                    gender: gender,
+                    rarityOffset: GetClosetShopItemsRequest.CreateRarityVector(fbb,
                         rarities.Select(rarity => (fbs.item.ItemRarity) rarity).ToArray()),
-                    GetClosetShopItemsRequest.CreateColorTagsVector(fbb,
+                    colorTagOffset: GetClosetShopItemsRequest.CreateColorTagVector(fbb,
                         colors.Select(c => c switch
                                 {
                                     ColorType.Black => ColorTag.Black,
@@ -1188,8 +1190,8 @@ namespace Highrise.Shop
                             .Where(c => c is not null)
                             .Select(c => (ColorTag) c!)
                             .ToArray()),
-                    fbb.CreateString(CreateCostValue(minPrice)),
-                    fbb.CreateString(CreateCostValue(maxPrice))
+                    minPriceOffset: minPrice == null ? default : minPrice.Serialize(fbb),
+                    maxPriceOffset: maxPrice == null ? default : maxPrice.Serialize(fbb)
                     );
             fbb.Finish(request.Value);
             
@@ -1204,13 +1206,13 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
 
-            // Every cart item is sent as an exchange or crowns product with no sale offer or
-            // award, and the last three flags are fixed to false, false and true.
+            // Every cart item is sent with its item, price and grab id, as neither NFI nor a
+            // marketplace listing.
             var closetItems = cart.Select(i => ClosetShopItem.CreateClosetShopItem(fbb,
-                i.Item.Serialize(fbb), i.Value.DiscountedValue,
-                i.Value.FullValue, 0UL, ProductType.EXCHANGE_OR_CROWNS_BASED,
-                SaleOfferType.NONE,
-                AwardType.NONE, false, false, true)).ToArray();
+                i.Item.Serialize(fbb), i.Price.Serialize(fbb),
+                false, false,
+                i.AvailableInGrabId == null ? default : fbb.CreateString(i.AvailableInGrabId)
+                )).ToArray();
             var offset =
                 BuyClosetCartRequest.CreateBuyClosetCartRequest(fbb,
                     BuyClosetCartRequest.CreateCartVector(fbb, closetItems));
@@ -1239,9 +1241,9 @@ namespace Highrise.Shop
                 // A null item entry would throw here.
                 var currentItem = response.Items(i).Value;
 
-                results[i] = new(currentItem.Name,
-                    new ClosetPrice(currentItem.DiscountedPrice,
-                        currentItem.FullPrice)
+                results[i] = new(GameItem.From(currentItem.Item),
+                    new CurrencyCost(currentItem.Price!.Value
+                        )
                     );
             }
 
@@ -1253,7 +1255,7 @@ namespace Highrise.Shop
             var fbb = new FlatBufferBuilder(512);
             var request =
                 fbs.networking.socket.user.SetContentNotificationRequest.CreateSetContentNotificationRequest(fbb,
-                    ShopPageLink.CreateShopPageLink(fbb, fbb.CreateString(link.Id),
+                    fbs.shop.ShopPageLinkRef.CreateShopPageLinkRef(fbb, fbb.CreateString(link.LinkId),
                         link.OwnerId == null ? new StringOffset() : fbb.CreateString(link.OwnerId),
                         link.SubShopId == null ? new StringOffset() : fbb.CreateString(link.SubShopId)),
                     enable);
@@ -1357,7 +1359,7 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = GetShopItemTabRequest.CreateGetShopItemTabRequest(fbb, fbb.CreateString(shopPageId.ToRawId()),
-                shopPageId.OwnerId == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId), 
+                shopPageId.OwnerId() == null ? new StringOffset() : fbb.CreateString(shopPageId.OwnerId()), 
                 fbb.CreateString(sectionId));
             
             fbb.Finish(request.Value);
@@ -1391,14 +1393,14 @@ namespace Highrise.Shop
         {
             var fbb = new FlatBufferBuilder(1024);
             var request = OpenBlindboxGachaRewardsRequest.CreateOpenBlindboxGachaRewardsRequest(fbb, fbb.CreateString(gachaId),
-                OpenBlindboxGachaRewardsRequest.CreateSeenItemsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
+                OpenBlindboxGachaRewardsRequest.CreateRewardsVector(fbb, seenItems.Select(i => i.Serialize(fbb)).ToArray()));
             fbb.Finish(request.Value);
 
             var response =
                 await context.Request<OpenBlindboxGachaRewardsResponse>(MessageType.OpenBlindboxGachaRewardsRequest, fbb);
 
-            // The reward result also includes how many rewards were already owned.
-            return new BlindboxOpenRewardResult(ItemCollection.ParseRewards(response), response.AlreadyOwnedRewardsLength);
+            // The reward result reads the response's rewards and updated gacha.
+            return new BlindboxOpenRewardResult(response);
         }
 
         /// <summary>
@@ -1406,12 +1408,12 @@ namespace Highrise.Shop
         /// </summary>
         private void OnSalePurchased(SalePurchased a)
         {
-            Peltabex.Signal.Send(new ForceShopRefresh());
+            Peltabex.Signal.Send(new RefreshCashShop());
         }
         
         private void OnInAppPurchaseFlowEnded(InAppPurchaseFlowEnded a)
         {
-            Peltabex.Signal.Send(new ForceShopRefresh());
+            Peltabex.Signal.Send(new RefreshCashShop());
         }
 
         public async Task<Gacha> WishGachaRewardAsync(string gachaId, string itemId)
@@ -1433,7 +1435,7 @@ namespace Highrise.Shop
 
             var request = fbs.networking.socket.shop.GetShopOfferDetailsRequest.CreateGetShopOfferDetailsRequest(fbb,
                 fbb.CreateString(shopPage.ToRawId()),
-                fbb.CreateString(shopPage.OwnerId),
+                fbb.CreateString(shopPage.OwnerId()),
                 fbb.CreateString(offerId));
             
             fbb.Finish(request.Value);
@@ -1448,7 +1450,7 @@ namespace Highrise.Shop
         private void ScheduleFreeBlindBoxLocalNotification(ShopPage page)
         {
             OneSignalConfig oneSignalConfig =
-                Module.Get<IEnvironment>().OneSignalConfig;
+                Module.Get<PushNotifications.PushNotificationManager>().OneSignalConfig;
             // Without a OneSignal config no payload keys are known, so scheduling is skipped
             // entirely.
             if (oneSignalConfig == null)
@@ -1456,28 +1458,26 @@ namespace Highrise.Shop
                 return;
             }
 
-            // Only a future REFRESH_SHOP event counts, since DateTime.Now must be earlier than its
-            // timestamp.
-            StateEvent refreshEvent = page.StateEvents.FirstOrDefault(x =>
-                x.Name.Equals(StateEventName.REFRESH_SHOP) && DateTime.Now < x.Timestamp);
-            // FirstOrDefault on a struct sequence returns default when nothing matches, so this
-            // check assumes the default StateEvent carries the NONE name. It covers both an empty
-            // list and a refresh event that is already in the past.
-            if (refreshEvent.Name.Equals(StateEventName.NONE))
+            // Only a free spin that becomes available later counts: DateTime.UtcNow must be earlier
+            // than its time.
+            ShopPageOffer refreshEvent = page.Offers.FirstOrDefault(x =>
+                x.Type == ShopPageOfferType.FreeSpin && DateTime.UtcNow < x.AvailableInUtc);
+            // Covers both a page without free spins and a free spin that is already available.
+            if (refreshEvent == null)
             {
                 return;
             }
 
-            Offer freeBlindBoxOffer = page.Sections.Where(x =>
-                x.ContainerType == ShopPageSectionType.GACHA &&
-                x.Gacha().GachaWheelSpinType == GachaWheelSpinType.BLINDBOX_V2 &&
-                x.Gacha().WheelType == WheelType.FREE).SelectMany(x => x.Offers).FirstOrDefault();
+            ShopPageOffer freeBlindBoxOffer = page.Offers.Where(x =>
+                x.Type == ShopPageOfferType.FreeSpin &&
+                x.Entries.Any(e => e.GachaId != null) &&
+                !x.IsAvailable).FirstOrDefault();
             if (freeBlindBoxOffer == null)
             {
                 return;
             }
 
-            DailyReward dailyReward = freeBlindBoxOffer.DailyReward;
+            DateTime? dailyReward = freeBlindBoxOffer.AvailableInUtc;
             if (dailyReward == null)
             {
                 return;
@@ -1485,32 +1485,32 @@ namespace Highrise.Shop
 
             // A blind box reminder is scheduled only once; if one was already posted, none is
             // added.
-            if (Module.Get<IPushNotificationsManager>().HasNotificationBeenPosted(NotificationId.BLIND_BOXES_FREE))
+            if (Module.Get<PushNotifications.PushNotificationManager>().HasNotificationBeenPosted(PushNotifications.LocalNotifications.FreeBlindBox))
             {
                 return;
             }
 
-            DateTime nextFreeBlindBoxAt = dailyReward.NextFreeSpinAt();
+            DateTime nextFreeBlindBoxAt = dailyReward.Value;
             // The notification is scheduled eight hours before the next free spin. For example, a
             // free spin at 20:00 gives a send time of 12:00.
             DateTime sendAtDateTime = nextFreeBlindBoxAt - TimeSpan.FromHours(8);
             string dateTimeString =
-                sendAtDateTime.ToString(OneSignalPushPlugin.NOTIFICATION_DATE_TIME_STRING_FORMAT);
+                sendAtDateTime.ToString(OneSignalConfig.NOTIFICATION_DATE_TIME_STRING_FORMAT);
 
-            string url = BuildShopOfferDeeplink(0, 0, oneSignalConfig);
+            string url = OneSignalConfig.BuildShopOfferDeeplink(0, 0, oneSignalConfig);
 
-            Environment.GameEnvironmentInfo environmentInfo =
-                Module.Get<IEnvironment>().EnvironmentInfo;
-            string langKey = environmentInfo.LocalizedStrings.LocalizedStringsLanguageKey;
+            string environmentInfo =
+                Localization.LocalizationManager.LocalLanguageCode;
+            string langKey = environmentInfo;
             Dictionary<string, string> payload = new Dictionary<string, string>
             {
                 {oneSignalConfig.LangKeyName, langKey},
                 {oneSignalConfig.TargetUrlKeyName, oneSignalConfig.TargetUrlAppPrefix + url},
-                {oneSignalConfig.WheelTypeKeyName, WheelType.FREE.ToString()},
+                {oneSignalConfig.WheelTypeKeyName, ShopPageOfferType.FreeSpin.ToString()},
                 {oneSignalConfig.ShopPageCTAUrlKeyName, nameof(OneSignalConfig.CallToAction.ShopDeepLink)},
             };
-            PushNotificationData notificationData = new PushNotificationData(NotificationId.BLIND_BOXES_FREE, payload, dateTimeString);
-            Module.Get<IPushNotificationsManager>().SchedulePushNotification(notificationData);
+            PushNotificationData notificationData = new PushNotificationData(PushNotifications.LocalNotifications.FreeBlindBox, payload, dateTimeString);
+            Module.Get<PushNotifications.PushNotificationManager>().SchedulePushNotification(notificationData);
         }
 
         internal static string CreateCostValue(CurrencyCost currency)
