@@ -37,9 +37,9 @@ namespace Highrise.UI
         {
             _conversation = conversation;
             
-            _title.text = LocalizationService.GetParams(Tag.Get("2307c7fd-cc74-49c4-9ff0-de66bc065600", "Explicación del sistema de Icebreaker del confirmation."), 
-                new LocParamArg(conversation.OtherUserDisplayName));
-            _message.text = LocalizationService.Get(Tag.Get("2a106186-c8ab-4fee-8ecd-ab7d0e9163c3", "Sistema: Bandejas"));
+            _title.text = string.Format(UILocalization.Get("2307c7fd-cc74-49c4-9ff0-de66bc065600", "Explicación del sistema de Icebreaker del confirmation."), 
+                conversation.OtherUserDisplayName);
+            _message.text = UILocalization.Get("2a106186-c8ab-4fee-8ecd-ab7d0e9163c3", "Sistema: Bandejas");
         }
 
         protected override void Bind()
@@ -74,15 +74,15 @@ namespace Highrise.UI
                 // refresh and the callback run either way.
                 if (result != null)
                 {
-                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    if (TryGetAncestor(out UIAlert dialog))
                     {
-                        dialog?.Dismiss();
+                        dialog?.Close();
                     }
                 }
 
                 // The refresh is awaited before reporting, so the callback sees the refreshed
                 // state. A block is reported as false, meaning not accepted.
-                await VoiceChatService.DelayedRefresh();
+                await Highrise.App.VoiceChatService.DelayedRefresh();
                 _responseAction?.Invoke(false);
             });
         }
@@ -92,13 +92,13 @@ namespace Highrise.UI
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
-                var result = await GameService.Inbox.UpdateConversation(_conversation);
+                var result = await Highrise.Inbox.InboxManager.Instance.JoinConversationAsync(ctx, _conversation.Id);
                 
                 if (result)
                 {
-                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    if (TryGetAncestor(out UIAlert dialog))
                     {
-                        dialog?.Dismiss();
+                        dialog?.Close();
                     }
                 }
 
@@ -117,9 +117,9 @@ namespace Highrise.UI
                 
                 if (result)
                 {
-                    if (TryGetAncestor(out UIConfirmDialog dialog))
+                    if (TryGetAncestor(out UIAlert dialog))
                     {
-                        dialog?.Dismiss();
+                        dialog?.Close();
                     }
                 }
                 

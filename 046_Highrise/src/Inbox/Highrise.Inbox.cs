@@ -226,6 +226,8 @@ public class Conversation
 		return this.conversationType == fbs.inbox.ConversationType.Group;
 	}
 
+	public string OtherUserDisplayName => this.recentMembers?.FirstOrDefault(it => it.Id != User.Local?.Id)?.DisplayName;
+
 	public int MaxMemberCount
 	{
 		get
