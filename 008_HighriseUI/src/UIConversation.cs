@@ -187,7 +187,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     public static UIConversation Instantiate(ConversationConfiguration configuration)
     {
-        return UIView.Instantiate<UIConversation>(nameof(UIConversation), configuration);
+        return UIView.Instantiate<UIConversation>(view => view.Setup(configuration));
     }
 
     private void Setup(ConversationConfiguration configuration)
@@ -226,7 +226,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] users = configuration.Users;
         // Keeps only the users who are not in the local player's friend list. The result is null
         // when the friend list is unknown, and then no request prompt is shown.
-        User[] array2 = ((array != null) ? users.Where((User it) => !Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
+        User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
             _messageRequestPrompt.Setup(new UIMessageRequestPrompt.Configuration
@@ -244,17 +244,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
-            configuration.Users = users.Where((User it) => Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray();
+            configuration.Users = users.Where((User it) => Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray();
         }
         SetupConversationTitle(configuration);
     }
 
     private void SetupPinnedMessage()
     {
-        if (Conversation?.PinnedMessage != null)
+        if (Conversation?.LatestPinnedMessage != null)
         {
-            _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.PinnedMessage.PinType);
-            _pinStatus.SetDisplay(Conversation.PinnedMessage.IsPinned);
+            _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.LatestPinnedMessage.PinType);
+            _pinStatus.SetDisplay(Conversation.LatestPinnedMessage.IsPinned);
             if (_pinStatus.isDisplayed)
             {
                 // Raises the pin strip by the input container's current height so it sits above
@@ -1062,8 +1062,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().RemoveListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
@@ -1709,8 +1709,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().AddListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().AddListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().AddListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().AddListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().AddListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().AddListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().AddListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().AddListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().AddListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().AddListener(OnPendingMediaUploadStarted);
@@ -1781,8 +1781,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().RemoveListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
@@ -2337,7 +2337,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx);
             ctx.Post(delegate
             {
-                switch (message.MessageType)
+                switch (message.Type)
                 {
                     case MessageType.Image:
                         if (availabilityForUser.IsAvailable)
@@ -2614,7 +2614,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanReplyToMessage(Highrise.Inbox.Message message)
     {
         // Only text and GIF messages accept replies.
-        return message is { MessageType: MessageType.Text or MessageType.Gif };
+        return message is { Type: MessageType.Text or MessageType.Gif };
     }
 
     private void QuickReactionSelected(Highrise.Inbox.Message message, string reactionId)
@@ -2745,7 +2745,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanEditMessage(Highrise.Inbox.Message message)
     {
         // Editable messages are the local player's own text or GIF messages without an image.
-        return message is { MessageType: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
+        return message is { Type: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
     }
 
     private bool CanDeleteMessage(Highrise.Inbox.Message message)
@@ -2798,7 +2798,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (success)
         {
             string conversation_id = Postbox.ConversationIdForMessage(messageId: message.Id, errbuf: out Error errbuf);
-            if (message.MessageType == MessageType.Scroll || message.Metadata?.AchievementType == "scroll" || Postbox.GetScrollMedia(conversation_id) != null)
+            if (message.Type == MessageType.Scroll || message.Metadata?.AchievementType == "scroll" || Postbox.GetScrollMedia(conversation_id) != null)
             {
                 // The first translation parameter is used when it parses as an int. Otherwise "-1"
                 // is saved.

@@ -58,7 +58,7 @@ namespace Highrise.Inbox.UI
 
             // Cursor pagination
             // Get last key
-            var sentAt = lastKnownItem == null ? DateTime.Now : (lastKnownItem as MessageDisplayItem)?.Message.SentAt ?? (lastKnownItem as TimestampMessageDisplayItem)?.Timestamp;
+            var sentAt = lastKnownItem == null ? DateTime.Now : (lastKnownItem as MessageDisplayItem)?.Message.Received ?? (lastKnownItem as TimestampMessageDisplayItem)?.Timestamp;
             Debug.Log($"[UIInboxMessageProvider] <b>FetchPage</b> {pageIndex} {lastKnownItem} -> {sentAt} ");
 
             // Page 0 is the newest page; only then are streak cards and pending messages added, so
@@ -73,7 +73,7 @@ namespace Highrise.Inbox.UI
             // The cursor is sent in UTC. A null cursor (an item that is neither kind) also falls
             // back to now.
             var updatedAt = (sentAt ?? DateTime.Now).ToUniversalTime();
-            var messages = await ClientObject.Inbox.GetConversationChat(_conversation.Id, updatedAt, reachEnd);
+            var messages = await InboxManager.Instance.GetMessagesAsync(FetchContext, _conversation.Id, (lastKnownItem as MessageDisplayItem)?.MessageId);
             if (reachEnd)
             {
                 var streakInfo = await ClientObject.Ugc.StreakService.GetUserStreakStatusAsync(_conversation.PartnerInfo.UserInfo.Id);
@@ -94,7 +94,7 @@ namespace Highrise.Inbox.UI
             // Every message yields one timestamp row. All timestamp rows come first, then all
             // message rows, in the order of the message list.
             var items = messages
-                .Select(msg => new TimestampMessageDisplayItem(msg.SentAt) as IConversationMessageDisplayItem)
+                .Select(msg => new TimestampMessageDisplayItem(msg.Received) as IConversationMessageDisplayItem)
                 .Concat(messages.Select(msg => msg.Sender == _conversation.PartnerInfo.UserInfo.Id
                 ? new MessageDisplayItem(msg) { Bubble = _conversation.PartnerInfo.AvatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem
                 : new MessageDisplayItem(msg) { Avatar = ClientObject.PlayerProfile.avatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem));
@@ -164,7 +164,7 @@ namespace Highrise.Inbox.UI
 
             foreach (var message in messages)
             {
-                Debug.Log($"[MSG MSG] {message.SentAt} {message.Text}");
+                Debug.Log($"[MSG MSG] {message.Received} {message.Content}");
             }
 
             return messages;
@@ -177,12 +177,12 @@ namespace Highrise.Inbox.UI
         /// </summary>
         bool HasLocalUserSentMessageAfter(DateTime streakInfoUpdatedAt, List<Message> messages)
         {
-            var lastMessageSentAfterUpdated = messages.LastOrDefault(m => m.Sender == ClientObject.PlayerProfile.userInfo.Id);
+            var lastMessageSentAfterUpdated = messages.LastOrDefault(m => m.Sender?.Id == User.Local?.Id);
             if (lastMessageSentAfterUpdated != null)
             {
                 // Both times are moved to local time so the difference is not skewed by mixed
                 // DateTime kinds.
-                var actualDelay = lastMessageSentAfterUpdated.SentAt.ToLocalTime() - streakInfoUpdatedAt.ToLocalTime();
+                var actualDelay = lastMessageSentAfterUpdated.Received.ToLocalTime() - streakInfoUpdatedAt.ToLocalTime();
                 var withinValidRange = actualDelay.TotalMilliseconds <= TimeSpan.FromHours(8).TotalMilliseconds;
                 if (withinValidRange)
                 {
@@ -199,13 +199,13 @@ namespace Highrise.Inbox.UI
         /// </summary>
         public bool HasLocalUserSentMessageAfter(DateTime timestamp)
         {
-            var hasMessageSentAfter = (_displayItems as List<IConversationMessageDisplayItem>).Any(it =>
+            var hasMessageSentAfter = (Items as List<IConversationMessageDisplayItem>).Any(it =>
             {
                 if (it is ITemporaryInboxDisplayItem)
                     return false;
 
                 var delay = it.AssociatedTimestamp.ToLocalTime() - timestamp.ToLocalTime();
-                var messageSent = it is MessageDisplayItem { Message: { Sender: var sender } } && sender == ClientObject.PlayerProfile.userInfo.Id;
+                var messageSent = it is MessageDisplayItem { Message: { Sender: var sender } } && sender?.Id == User.Local?.Id;
 
                 var withinValidRange = delay.TotalMilliseconds <= TimeSpan.FromHours(8).TotalMilliseconds;
 
@@ -251,9 +251,9 @@ namespace Highrise.Inbox.UI
         /// </summary>
         /// <returns>A <see cref="IConversationMessageDisplayItem"/> as the last item or null</returns>
         protected override IConversationMessageDisplayItem LastKnownItem() =>
-            _displayItems.Count > 0
-                ? (_displayItems as List<IConversationMessageDisplayItem>)
-                    .FirstOrDefault(it => (it as MessageDisplayItem)?.Message.SentAt != null) ?? _displayItems[_displayItems.Count - 1]
+            Items.Count > 0
+                ? (Items as List<IConversationMessageDisplayItem>)
+                    .FirstOrDefault(it => (it as MessageDisplayItem)?.Message.Received != null) ?? Items[Items.Count - 1]
                 : default;
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace Highrise.Inbox.UI
         /// <param name="index">The index of data to create the cell for</param>
         /// <returns>A created <see cref="UIView"/></returns>
         protected override UIView AsyncCellForIndex(int index) =>
-            _displayItems[index] switch
+            Items[index] switch
             {
                 MessageDisplayItem message => UIConversationMessageBubbleCell.Generate(),
                 TimestampMessageDisplayItem timestamp => UIMessageTimestampView.Generate(),
@@ -278,28 +278,28 @@ namespace Highrise.Inbox.UI
         {
             // The match is by sender and UTC send time, because a message object may be replaced
             // after updates.
-            var messageIndex = _displayItems.FindIndex(it => it is MessageDisplayItem { Message: { SentAt: var sendAt, Sender: var sender } } 
-                && sender == startMessage.Sender && sendAt.ToUniversalTime() == startMessage.SentAt.ToUniversalTime());
+            var messageIndex = Items.FindIndex(it => it is MessageDisplayItem { Message: { Received: var sendAt, Sender: var sender } } 
+                && sender == startMessage.Sender && sendAt.ToUniversalTime() == startMessage.Received.ToUniversalTime());
 
             if (messageIndex == -1)
                 return default;
 
             // count limits the items looked at, not the texts returned, so timestamp rows and
             // other senders use up the window.
-            var contentsBelowLimit = _displayItems
+            var contentsBelowLimit = Items
                 .Take(messageIndex)
                 .TakeLast(count)
                 .OfType<MessageDisplayItem>()
                 .Where(it => it.Message.Sender == startMessage.Sender 
                 && it.Message is not PendingMessage { Failed: true } 
                 && it.Message is Message { IsDeleted: false } 
-                && it.Message.Text is { Length: > 0 } text)
+                && it.Message.Content is { Length: > 0 } text)
                 .Select(it => it.Message)
                 .Append(startMessage)
                 .ToArray();
 
             return contentsBelowLimit
-                .Select(it => it.Text)
+                .Select(it => it.Content)
                 .ToArray();
         }
 
@@ -312,12 +312,12 @@ namespace Highrise.Inbox.UI
         {
             // Guards against binding after the list has shrunk. An index out of range leaves the
             // cell unchanged.
-            if (index >= _displayItems.Count)
+            if (index >= Items.Count)
             {
                 return;
             }
 
-            var item = _displayItems[index];
+            var item = Items[index];
             switch (item)
             {
                 case MessageDisplayItem messageItem:
@@ -328,7 +328,7 @@ namespace Highrise.Inbox.UI
                     {
                         Avatar = messageItem.Avatar,
                         Bubble = messageItem.Bubble,
-                        IsSender = messageItem.Message.Sender == ClientObject.PlayerProfile.userInfo.Id,
+                        IsSender = messageItem.Message.Sender?.Id == User.Local?.Id,
                         InteractionHandler = this
                     };
                     cell.Data = cellItem;
@@ -347,7 +347,7 @@ namespace Highrise.Inbox.UI
         /// for timestamps.
         /// </summary>
         public override int TypeForIndex(int index) =>
-           _displayItems[index] switch
+           Items[index] switch
            {
                MessageDisplayItem => 0,
                TimestampMessageDisplayItem => 1,
@@ -362,13 +362,13 @@ namespace Highrise.Inbox.UI
         {
             // Only messages from others raise the new-message trigger; the user's own sends do
             // not.
-            if (newDisplayItem is MessageDisplayItem messageItem && messageItem.Message.Sender != ClientObject.PlayerProfile.userInfo.Id)
+            if (newDisplayItem is MessageDisplayItem messageItem && messageItem.Message.Sender?.Id != User.Local?.Id)
             {
                 TriggerNewMessageReceived();
             }
 
             // Index 0 is the newest end of the list, matching the page order.
-            InsertDisplayItem(0, newDisplayItem, true);
+            InsertItem(0, newDisplayItem);
         }
 
         /// <summary>
@@ -379,8 +379,8 @@ namespace Highrise.Inbox.UI
         {
             // Matched by sender and exact SentAt, so the incoming message must keep the time it
             // was shown with.
-            var updated = _displayItems.FirstOrDefault(it => (it as MessageDisplayItem)?.Message is Message msg && msg.Sender == message.Sender && msg.SentAt == message.SentAt);
-            var index = _displayItems.IndexOf(updated);
+            var updated = Items.FirstOrDefault(it => (it as MessageDisplayItem)?.Message is Message msg && msg.Sender == message.Sender && msg.Received == message.Received);
+            var index = Items.IndexOf(updated);
 
             if (updated != null)
             {
@@ -393,15 +393,15 @@ namespace Highrise.Inbox.UI
                 }
 
                 item.Message = message;
-                _displayItems[index] = item.ToUIDisplayItem();
+                Items[index] = item.ToUIDisplayItem();
 
-                NotifyCellChange(index);
+                UpdateCell(index);
             }
         }
 
         public void UpdateMessageDisplayItem(MessageDisplayItem item)
         {
-            var index = _displayItems.FindIndex(it =>
+            var index = Items.FindIndex(it =>
             {
                 if (it is not MessageDisplayItem message)
                 {
@@ -415,7 +415,7 @@ namespace Highrise.Inbox.UI
 
             if (index >= 0)
             {
-                NotifyCellChange(index);
+                UpdateCell(index);
             }
         }
 
@@ -425,7 +425,7 @@ namespace Highrise.Inbox.UI
         /// <param name="messageId">The message id</param>
         public void RemoveMessage(string messageId)
         {
-            var updated = (_displayItems as List<IConversationMessageDisplayItem>)
+            var updated = (Items as List<IConversationMessageDisplayItem>)
                 .FirstOrDefault(it =>
                 {
                     if (it is not MessageDisplayItem { Message: var message })
@@ -442,14 +442,14 @@ namespace Highrise.Inbox.UI
             // The removed message is wrapped as deleted before removal, keeping the original
             // reachable through UIDeletedMessage.
             updated.Message = new UIDeletedMessage(updated.Message);
-            var index = _displayItems.IndexOf(updated.ToUIDisplayItem());
+            var index = Items.IndexOf(updated.ToUIDisplayItem());
 
-            RemoveDisplayItem(index);
+            RemoveItem(index);
         }
 
         public MessageDisplayItem GetDisplayItem(string messageId)
         {
-            var displayItem = (_displayItems as List<IConversationMessageDisplayItem>)
+            var displayItem = (Items as List<IConversationMessageDisplayItem>)
                 .FirstOrDefault(it =>
                 {
                     if (it is not MessageDisplayItem { Message: var message })
