@@ -755,7 +755,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // Only a streak that is being earned, good for today or at risk fills in the mini
                 // info.
-                Highrise.Streaks.StreakMetadata streakMetadata = result.StreaksMeta.Find((Highrise.Streaks.StreakMetadata meta) => meta.Status == StreakStatus.StreakBeingEarned || meta.Status == StreakStatus.GoodForToday || meta.Status == StreakStatus.StreakAtRisk);
+                Highrise.Streaks.StreakMetadata streakMetadata = result.StreaksMeta.Find((Highrise.Streaks.StreakMetadata meta) => meta.Status == StreakStatus.StreakBeingEarned || meta.Status == StreakStatus.GoodForToday || meta.Status == StreakStatus.AtRisk);
                 if (streakMetadata != null)
                 {
                     _streakInfo.MaxValue = (int)result.Params.AchievementMaxValue;
@@ -804,7 +804,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // The old status is read before Conversation.StreakInfo is overwritten below, so the
             // popup compares the old status with the new one.
-            ShowStreakChangePopupIfNeeded(Conversation.StreakInfo?.StreakStatus, Conversation);
+            ShowStreakChangePopupIfNeeded(Conversation.StreakInfo?.Status, Conversation);
         }
         else if (signal.TriggerType == 9)
         {
@@ -815,11 +815,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Must run after the popup checks above and before InsertUpdatedStreakMessage, which reads
         // the previous status.
         Conversation.StreakInfo = streakInfo;
-        if (streakInfo.StreakStatus != StreakStatus.Recovering)
+        if (streakInfo.Status != StreakStatus.Recovering)
         {
-            RemoveTemporaryStreakMessage(streakInfo.StreakStatus);
+            RemoveTemporaryStreakMessage(streakInfo.Status);
         }
-        if (streakInfo.StreakStatus.IsStreakEarned() || signal.TriggerType == 4)
+        if (streakInfo.Status.IsStreakEarned() || signal.TriggerType == 4)
         {
             InsertUpdatedStreakMessage(streakInfo);
         }
@@ -829,7 +829,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         Highrise.Streaks.StreakInfo streakInfo = updatedConversation.StreakInfo;
         // No change popup is shown while the new status is GoodForToday or StreakAtRisk.
-        if (streakInfo == null || streakInfo.StreakStatus == StreakStatus.GoodForToday || streakInfo.StreakStatus == StreakStatus.StreakAtRisk)
+        if (streakInfo == null || streakInfo.Status == StreakStatus.GoodForToday || streakInfo.Status == StreakStatus.AtRisk)
         {
             return;
         }
@@ -860,7 +860,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             Resources.authentication.trackVisit("inbox", "streak_gifted");
         }
-        else if (!_shownStreakAtRiskPopup && !_actionsDrawer.HasAvailableAction() && ((oldStatus == StreakStatus.Active && streakInfo.StreakStatus == StreakStatus.StreakAtRisk) || (oldStatus == StreakStatus.GoodForToday && streakInfo.StreakStatus == StreakStatus.StreakAtRisk)))
+        else if (!_shownStreakAtRiskPopup && !_actionsDrawer.HasAvailableAction() && ((oldStatus == StreakStatus.Active && streakInfo.Status == StreakStatus.AtRisk) || (oldStatus == StreakStatus.GoodForToday && streakInfo.Status == StreakStatus.AtRisk)))
         {
             _shownStreakAtRiskPopup = true;
             _streakInfo.OpenStreakAtRiskPopup();
@@ -870,7 +870,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void InsertUpdatedStreakMessage(Highrise.Streaks.StreakInfo updatedStreakInfo)
     {
         // The status previously stored on the conversation becomes the message's previous status.
-        StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.StreakStatus, newStatus: updatedStreakInfo.StreakStatus, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
+        StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.Status, newStatus: updatedStreakInfo.Status, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
         Highrise.Inbox.Message message = InboxManager.Instance.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
         AddMessage(message);
         _cells.SetData();
@@ -1660,7 +1660,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void RemoveTemporaryStreakMessage(StreakStatus status)
     {
-        if ((status == StreakStatus.Active || status == StreakStatus.StreakAtRisk || status == StreakStatus.GoodForToday || status == StreakStatus.None) && _messagesProvider.TryGetTemporaryStreakMessage(out var messages))
+        if ((status == StreakStatus.Active || status == StreakStatus.AtRisk || status == StreakStatus.GoodForToday || status == StreakStatus.None) && _messagesProvider.TryGetTemporaryStreakMessage(out var messages))
         {
             // Temporary streak messages are removed only for Active, StreakAtRisk, GoodForToday
             // and None.
@@ -2122,7 +2122,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 case Highrise.Streaks.StreakInfo.PromptDisplayOption.ShowExpired:
                                     // ShowExpired opens the at-risk popup only when the status is
                                     // StreakAtRisk. Otherwise the popup is hidden.
-                                    if (Conversation.StreakInfo == null || Conversation.StreakInfo.StreakStatus != StreakStatus.StreakAtRisk)
+                                    if (Conversation.StreakInfo == null || Conversation.StreakInfo.Status != StreakStatus.AtRisk)
                                     {
                                         _streakInfo.HideStreakPopup = true;
                                     }
@@ -2242,7 +2242,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             return;
         }
-        switch (conversation.StreakInfo?.StreakStatus ?? StreakStatus.None)
+        switch (conversation.StreakInfo?.Status ?? StreakStatus.None)
         {
             case StreakStatus.Private:
                 _streakInfo.ResetProgressBar("ğŸŒ");

@@ -487,7 +487,7 @@ namespace Highrise.UI
                 _traderOneIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderOneIcon.EnableInClassList(UssTradeIconAccepted, true);
             }
-            else if (stateOne is TraderState.locked)
+            else if (stateOne is TraderState.Locked)
             {
                 _traderOneIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderOneIcon.EnableInClassList(UssTradeIconUnlocked, true);
@@ -498,7 +498,7 @@ namespace Highrise.UI
                 _traderTwoIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderTwoIcon.EnableInClassList(UssTradeIconAccepted, true);
             }
-            else if (stateTwo is TraderState.locked)
+            else if (stateTwo is TraderState.Locked)
             {
                 _traderTwoIcon.EnableInClassList(UssTradeIconLocked, false);
                 _traderTwoIcon.EnableInClassList(UssTradeIconUnlocked, true);

@@ -9,6 +9,10 @@ namespace fbs.inbox
         NONE = 0,
         Locked = 1,
         Accepted = 2,
-        Collected = 3
+        Collected = 3,
+        created = 4,
+        committed = 5,
+        Rejected = 6,
+        Cancelled = 7
     }
 }

@@ -21,6 +21,14 @@ namespace fbs.streak
 		AtRisk,
 		Initial,
 		Ended,
-		Resumable
+		Resumable,
+		StreakBeingEarned,
+		GoodForToday,
+		Recovering,
+		Active,
+		Private,
+		ActiveGifted,
+		PermanentlyBroken,
+		None
 	}
 }
