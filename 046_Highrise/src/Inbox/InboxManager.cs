@@ -373,6 +373,27 @@ namespace Highrise.Inbox
         }
 
         /// <summary>
+        /// The conversation with these users (the one the server keeps, else a new one) with the text
+        /// sent in it; on failure no conversation and the error.
+        /// </summary>
+        public async Task<(Conversation, Error)> CreateConversationAndSendMessageAsync(AsyncContext ctx, User[] users, string name,
+            string conversationToken, string text, string replyToMessageId, bool updateLocalInstantly)
+        {
+            try
+            {
+                var conversation = await CreateConversationAsync(ctx, users.Where(u => !u.IsLocal).Select(u => u.Id));
+                if (conversation == null)
+                    return (null, new Error("No conversation"));
+                conversation.UpdateLastMessage(await SendMessageAsync(ctx, conversation.Id, MessageType.Text, text, replyToMessageId: replyToMessageId));
+                return (conversation, default);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                return (null, new Error(e.Message));
+            }
+        }
+
+        /// <summary>
         /// Returns false and logs a warning when the server reports an error.
         /// </summary>
         public async Task<bool> DeleteMessageAsync(

@@ -151,6 +151,9 @@ namespace Highrise.Inbox
 			Contacts = contacts;
 		}
 
+		/// <summary>The local user's text as shown while it is being sent.</summary>
+		public static Message InMemorySubmittedMessage(string text, string replyToMessageId) => new Message(User.Local, DateTime.UtcNow, text) { IsLocallyGenerated = true };
+
 		public Message(fbs.inbox.Message message)
 		{
 			// A null body becomes empty, so server messages never carry null Content.
