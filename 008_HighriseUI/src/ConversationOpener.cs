@@ -24,7 +24,7 @@ namespace Highrise.UI
             // group and posts no message.
             async Task Impl(AsyncContext ctx)
             {
-                var maybeConversation = await Client.Load().TryGetConversationWithReceiversAsync(ctx, receivers);
+                var maybeConversation = await InboxManager.Instance.FindConversationAsync(ctx, receivers?.Select(it => it.Id) ?? new string[0]);
 
                 if (ctx.CancellationToken.IsCancellationRequested)
                 {
@@ -33,9 +33,9 @@ namespace Highrise.UI
 
                 // An existing conversation with these receivers is reused; a new group is created
                 // only when the lookup returns nothing.
-                if (!maybeConversation)
+                if (maybeConversation == null)
                 {
-                    maybeConversation = await Conversation.CreateNewGroupConversation(ctx, receivers);
+                    maybeConversation = await InboxManager.Instance.CreateConversationAsync(ctx, receivers?.Select(it => it.Id) ?? new string[0]);
 
                     if (ctx.CancellationToken.IsCancellationRequested)
                     {
@@ -45,7 +45,7 @@ namespace Highrise.UI
 
                 // Both the lookup and the creation can come back empty; in that case only an error
                 // is logged and nothing opens.
-                if (!maybeConversation)
+                if (maybeConversation == null)
                 {
                     // receivers may be null here, so the join falls back to an empty list rather
                     // than throwing.
@@ -57,7 +57,7 @@ namespace Highrise.UI
                 // there; popups and non-page views skip this.
                 if (!asPopup && popToInboxOnBack && view is UIPage)
                 {
-                    UIApp.Instance.OpenPage<UIInbox>(true, doNavigate: true, ctx: ctx);
+                    Game.Instance.ShowInbox();
                 }
 
                 Open(maybeConversation, asPopup, parentView: view);
@@ -66,7 +66,7 @@ namespace Highrise.UI
                 // is never sent.
                 if (!initialMessage.IsNullOrWhitespace())
                 {
-                    await maybeConversation.TryPostMessageAsync(ctx, initialMessage);
+                    await InboxManager.Instance.SendMessageAsync(ctx, maybeConversation.Id, fbs.inbox.MessageType.Text, initialMessage);
                 }
             }
 
@@ -79,15 +79,15 @@ namespace Highrise.UI
         /// </summary>
         private static void Open(UIView conversationView, UIView parentView = null)
         {
-            if (parentView)
+            if (parentView != null)
             {
-                if (conversationView is UIPopupView popup)
+                if (conversationView is UIPopup popup)
                 {
-                    parentView.ShowPopup(popup);
+                    Game.Instance.OpenPopup(popup, parentView: parentView);
                 }
                 else
                 {
-                    parentView.PushSubview(conversationView);
+                    Game.Instance.OpenInFullScreen(conversationView, parentView: parentView);
                 }
             }
             else
@@ -136,7 +136,7 @@ namespace Highrise.UI
                     return;
                 }
                 
-                if (!conversation)
+                if (conversation == null)
                 {
                     Debug.LogError($"ConversationOpener.OpenCrewConversation: Unable to fetch conversation '{loadResult.Result.CrewMetadata.CrewMetadata.conversation_id}'.");
                     return;

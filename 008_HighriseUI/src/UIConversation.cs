@@ -190,6 +190,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         return UIView.Instantiate<UIConversation>(view => view.Setup(configuration));
     }
 
+    public static UIConversation Instantiate(Conversation conversation)
+    {
+        return Instantiate(new ConversationConfiguration { Mode = ConversationConfigurationMode.JoinConversation, Id = conversation.Id, Name = conversation.Name, Users = conversation.RecentMembers });
+    }
+
     private void Setup(ConversationConfiguration configuration)
     {
         UIButton.ResetButtonSpamControl();
