@@ -642,7 +642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 }
                 if (_config.Mode == ConversationConfigurationMode.NewConversation)
                 {
-                    Highrise.Inbox.Conversation conversation = await Query.ConversationExists(ctx, _config.Users.Select((User u) => u.Id), id);
+                    Highrise.Inbox.Conversation conversation = await InboxManager.Instance.FindConversationAsync(ctx, _config.Users.Select((User u) => u.Id));
                     // For a new conversation, nothing is sent if an existing conversation with
                     // these users contains a blocked user.
                     if (conversation?.RecentMembers != null && conversation.RecentMembers.Any((User u) => u.IsBlocked))
@@ -971,7 +971,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
-                Highrise.Inbox.Conversation conversation = await Query.ConversationById(ctx, conversationId);
+                Highrise.Inbox.Conversation conversation = await InboxManager.Instance.GetConversationAsync(ctx, conversationId);
                 ctx.Post(delegate
                 {
                     // When no conversation is found, a local message is built from the
@@ -1930,6 +1930,30 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             UIRoot.Instance.Trust.SetFocusOnProtectionButton(_trustAndSafetyOverlayButton);
         }
+    }
+
+    private void SendMessage(MessageType type, string text, string replyToMessageId)
+    {
+        SendMessage(type, text, null, replyToMessageId);
+    }
+
+    /// <summary>Sends text of that type in this conversation; onSent hears the sent message, or null and false.</summary>
+    private void SendMessage(MessageType type, string text, Action<Highrise.Inbox.Message, bool> onSent, string replyToMessageId = null)
+    {
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Async(async delegate
+        {
+            Highrise.Inbox.Message sent = null;
+            try
+            {
+                sent = await InboxManager.Instance.SendMessageAsync(ctx, Conversation?.Id ?? _config.Id, type, text, replyToMessageId: replyToMessageId);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"SendMessage: {e.Message}");
+            }
+            ctx.Post(() => onSent?.Invoke(sent, sent != null));
+        });
     }
 
     private void SendTextMessage(string text, string replyToMessageId)
