@@ -58,7 +58,7 @@ namespace Highrise.Inbox.UI
 
             // Cursor pagination
             // Get last key
-            var sentAt = lastKnownItem == null ? DateTime.Now : (lastKnownItem as MessageDisplayItem)?.Message.Received ?? (lastKnownItem as TimestampMessageDisplayItem)?.Timestamp;
+            var sentAt = lastKnownItem == null ? DateTime.Now : (lastKnownItem as MessageDisplayItem)?.Message.Received ?? (lastKnownItem as DateHeaderDisplayItem)?.Date;
             Debug.Log($"[UIInboxMessageProvider] <b>FetchPage</b> {pageIndex} {lastKnownItem} -> {sentAt} ");
 
             // Page 0 is the newest page; only then are streak cards and pending messages added, so
@@ -94,7 +94,7 @@ namespace Highrise.Inbox.UI
             // Every message yields one timestamp row. All timestamp rows come first, then all
             // message rows, in the order of the message list.
             var items = messages
-                .Select(msg => new TimestampMessageDisplayItem(msg.Received) as IConversationMessageDisplayItem)
+                .Select(msg => new DateHeaderDisplayItem(msg.Received) as IConversationMessageDisplayItem)
                 .Concat(messages.Select(msg => msg.Sender == _conversation.PartnerInfo.UserInfo.Id
                 ? new MessageDisplayItem(msg) { Bubble = _conversation.PartnerInfo.AvatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem
                 : new MessageDisplayItem(msg) { Avatar = ClientObject.PlayerProfile.avatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem));
@@ -264,8 +264,8 @@ namespace Highrise.Inbox.UI
         protected override UIView AsyncCellForIndex(int index) =>
             Items[index] switch
             {
-                MessageDisplayItem message => UIConversationMessageBubbleCell.Generate(),
-                TimestampMessageDisplayItem timestamp => UIMessageTimestampView.Generate(),
+                MessageDisplayItem message => UIMessageCell.Instantiate(_conversation.Id, this),
+                DateHeaderDisplayItem timestamp => UIDateHeaderCell.Instantiate(),
                 _ => throw new ArgumentOutOfRangeException(nameof(index))
             };
 
@@ -334,8 +334,8 @@ namespace Highrise.Inbox.UI
                     cell.Data = cellItem;
 
                     break;
-                case TimestampMessageDisplayItem timestampItem:
-                    cell.Data = new UIMessageTimestampView.IntentData(timestampItem);
+                case DateHeaderDisplayItem timestampItem:
+                    ((UIDateHeaderCell)cell).Bind(timestampItem);
                     break;
                 default:
                     break;
@@ -350,7 +350,7 @@ namespace Highrise.Inbox.UI
            Items[index] switch
            {
                MessageDisplayItem => 0,
-               TimestampMessageDisplayItem => 1,
+               DateHeaderDisplayItem => 1,
                _ => throw new ArgumentOutOfRangeException(nameof(index))
            };
 
