@@ -168,16 +168,16 @@ namespace Highrise.UI
         /// </summary>
         public void Bind(MessageDisplayItem item, float collectionWidth)
         {
-            _inboxMessage = item.InboxMessage;
+            _inboxMessage = item.Message;
             _item = item;
             
             SetupAdditionalContent(collectionWidth);
             
-            SetupMessageTime(item.InboxMessage, item.DisplayTimestampFormat);
-            SetupSender(item.InboxMessage.Sender);
+            SetupMessageTime(item.Message, item.TimestampFormat);
+            SetupSender(item.Message.Sender);
             SetupReply();
             SetupMessage();
-            SetupGrouping(item.DisplayTimestampGroup);
+            SetupGrouping(item.Group);
             
             SetupPinned();
             SetupReactions();
@@ -237,7 +237,7 @@ namespace Highrise.UI
         private void SetupHighlight()
         {
             if (!_inboxMessage.IsDeleted &&
-                _item.InboxMessage.IsPinned)
+                _item.Message.IsPinned)
             {
                 AddToClassList("->message-cell--pinned");
             }
@@ -294,16 +294,16 @@ namespace Highrise.UI
 
         private void SetupReactions()
         {
-            _reactions.Populate(_item.InboxMessage.Reactions, _item.InboxMessage.LocalUserReaction != null, true);
+            _reactions.Populate(_item.Message.Reactions, _item.Message.LocalUserReaction != null, true);
         }
         
         private void SetupPinned()
         {
             _pinnedContainer.Clear();
             // Treats a null list and an empty list alike as not pinned.
-            if (_item.InboxMessage.PinnedByUsers?.Count is not (null or 0))
+            if (_item.Message.PinnedByUsers?.Count is not (null or 0))
             {
-                var pinnedIdxAndName = _item.InboxMessage.ResolveUserPinCount();
+                var pinnedIdxAndName = _item.Message.ResolveUserPinCount();
                 if (pinnedIdxAndName.Count == 1)
                 {
                     // With one pinner, a missing name falls back to empty text rather than "null".
@@ -353,7 +353,7 @@ namespace Highrise.UI
             _senderAvatar.EnableInClassList("collapsed", group);
             _header.EnableInClassList("collapsed", group);
 
-            var hasPinnedContent = _item.InboxMessage.PinnedByUsers?.Count is not (null or 0);
+            var hasPinnedContent = _item.Message.PinnedByUsers?.Count is not (null or 0);
             _pinnedContainer.EnableInClassList("collapsed", !hasPinnedContent);
         }
         
@@ -386,7 +386,7 @@ namespace Highrise.UI
                 return;
             }
             
-            switch (_item.InboxMessage)
+            switch (_item.Message)
             {
                 // Image messages show no text here; the image width is set through the additional
                 // content area.
@@ -581,7 +581,7 @@ namespace Highrise.UI
             }
 
             // Set after the switch so every successful message kind updates it.
-            _message.translatable = _item.InboxMessage.ShouldShowTranslation;
+            _message.translatable = _item.Message.ShouldShowTranslation;
         }
 
         private void ShowGiftIcon(bool isLocalUserSender)
@@ -665,7 +665,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetupAdditionalContent(float collectionWidth)
         {
-            switch (_item.InboxMessage)
+            switch (_item.Message)
             {
                 case ImageMessage _:
                     _additionalContent.style.width = UnityEngine.Mathf.Min(UIView.GetTotalWidth(_messageContainer) - AdditionalContentPadding, collectionWidth - SCREEN_HORIZONTAL_MARGIN);
