@@ -30,6 +30,7 @@ namespace GameServer
 		private sealed class MessageState
 		{
 			public string Id;
+			public string ConversationId;
 			public string SenderId;
 			public string Content;
 			public sbyte Type;
@@ -222,7 +223,7 @@ namespace GameServer
 		/// </summary>
 		private async Task<MessageState> PostAsync(Connection connection, ConversationState conversation, sbyte type, string content)
 		{
-			var message = new MessageState { Id = Guid.NewGuid().ToString("N"), SenderId = connection.User.Id, Content = content, Type = type, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+			var message = new MessageState { Id = Guid.NewGuid().ToString("N"), ConversationId = conversation.Id, SenderId = connection.User.Id, Content = content, Type = type, Timestamp = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
 			Connection[] others;
 			lock (_gate)
 			{
@@ -281,13 +282,15 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.inbox.Message { Id, Content, SenderId, Type, Timestamp (slot 22, ms) }.</summary>
+		/// <summary>fbs.inbox.Message { Id, Content, SenderId, Type, Timestamp (slot 22, ms), ConversationId (slot 24) }.</summary>
 		private static int MessageTable(FlatBufferBuilder fbb, MessageState message)
 		{
 			var messageId = fbb.CreateString(message.Id);
 			var content = message.Content == null ? default : fbb.CreateString(message.Content);
 			var senderId = fbb.CreateString(message.SenderId);
-			fbb.StartTable(23);
+			var conversationId = fbb.CreateString(message.ConversationId);
+			fbb.StartTable(25);
+			fbb.AddOffset(24, conversationId.Value, 0);
 			fbb.AddLong(22, message.Timestamp, 0);
 			fbb.AddOffset(2, senderId.Value, 0);
 			fbb.AddOffset(1, content.Value, 0);

@@ -66,6 +66,7 @@ namespace Highrise.Tests
 			var messages = InboxManager.Instance.GetMessagesAsync(ctx, created.Result.Id);
 			Assert.True(LoginTests.Run.Until(() => messages.IsCompleted), "the messages were not listed");
 			Assert.Equal(new[] { "hi ada", "hi bob" }, messages.Result.Select(m => m.Content));
+			Assert.All(messages.Result, m => Assert.Equal(created.Result.Id, m.ConversationId));
 		}
 
 		[Fact]

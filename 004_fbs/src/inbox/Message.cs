@@ -42,6 +42,7 @@ public struct Message : IFlatbufferObject
   public string Language { get { int o = __p.__offset(46); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public long Timestamp { get { int o = __p.__offset(48); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
   public bool IsLocallyGenerated { get { int o = __p.__offset(50); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public string ConversationId { get { int o = __p.__offset(52); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

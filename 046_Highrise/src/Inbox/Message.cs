@@ -96,6 +96,8 @@ namespace Highrise.Inbox
 
 		public string Content { get; private set; }
 
+		public string ConversationId { get; private set; }
+
 		public User Sender { get; private set; }
 
 		public MessageType Type { get; private set; }
@@ -159,6 +161,7 @@ namespace Highrise.Inbox
 			// A null body becomes empty, so server messages never carry null Content.
 			Content = message.Content ?? string.Empty;
 			Id = message.Id;
+			ConversationId = message.ConversationId;
 			// The timestamp is divided from milliseconds to whole seconds and the remainder is
 			// dropped: 12345 becomes 12.
 			Received = UnixTimestampUtils.ConvertTsToDateTime(message.Timestamp / 1000L);
