@@ -385,7 +385,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     action?.Invoke(conversation);
                 });
                 ConversationChanged();
-                ctx.Post(base.Back);
+                ctx.Post(Pop);
             });
         });
     }
@@ -1036,6 +1036,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         });
     }
 
+    /// <summary>Fetches the shown messages again, so a new one in this conversation shows.</summary>
+    private void HandleNewMessageMainThread()
+    {
+        _messagesProvider?.Fetch(forceReload: true);
+    }
+
     private void OnNewConversationCreated([NotNull] Highrise.Inbox.Conversation conversation)
     {
         if (conversation == null)
@@ -1105,7 +1111,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // display.
         if (!_initialDisplay && !(signal.Conversation.Id != _config?.Id))
         {
-            base.Navigation.Pop();
+            Pop();
         }
     }
 
@@ -1444,7 +1450,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 ctx.Post(delegate
                 {
                     UploadMediaAsync(photos, videos, conversation.Id);
-                    ctx.Post(base.Back);
+                    ctx.Post(Pop);
                 });
             }
             else
@@ -2459,7 +2465,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 Navigation.PopToRoot(null, UINavigation.Animation.Right);
                 break;
             default:
-                base.Back();
+                Pop();
                 break;
         }
     }
@@ -2573,7 +2579,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                                 }
                                                 else
                                                 {
-                                                    Navigation.Pop();
+                                                    Pop();
                                                 }
                                             });
                                         });
