@@ -454,7 +454,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // When the other users exceed the limit, the title is cut off. For example, 5
                 // other users with a limit of 3 give "A, B, C & 2 Others".
-                _conversationTitle.Text = string.Join(", ", array.SubArray(0, configuration.MaxUsersToDisplay).Select((User user) => user.DisplayName).ToArray()) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
+                _conversationTitle.Text = string.Join(", ", array.Take(configuration.MaxUsersToDisplay).Select((User user) => user.DisplayName).ToArray()) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
             }
             else
             {
@@ -1158,7 +1158,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         string text = _conversationInput.text;
         // Null or whitespace-only input sends nothing and drops any selected GIF.
-        if (text == null || !text.TrimStart().IsNotNullOrEmpty())
+        if (text == null || text.TrimStart().Length == 0)
         {
             _selectedGif = null;
         }
@@ -1339,7 +1339,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     Resources.appActions.DidCreateConversation();
                     _config.Refresh = false;
                     ConversationConfiguration conversationConfiguration = _config;
-                    conversationConfiguration.Users = conversationConfiguration.Users.WithLocalPlayer();
+                    conversationConfiguration.Users = conversationConfiguration.Users.Union(new[] { User.Local }).ToArray();
                     SetupConversationTitle(_config);
                 });
             }
@@ -1463,7 +1463,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private async Task UploadMediaAsync(Highrise.Inbox.SelectedMedia[] photos, Highrise.Inbox.SelectedMedia[] videos, string conversationId)
     {
         Highrise.Inbox.Conversation conversation = Resources.conversationModel.FindByID(conversationId);
-        User[] users = conversation.RecentMembers.WithoutLocalPlayer();
+        User[] users = conversation.RecentMembers.Where((User u) => !u.IsLocal).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
@@ -1773,7 +1773,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Throws if the panel has no root, because visualElement is used without a null check
         // here.
         visualElement.RegisterCallback(eventCallback);
-        bool condition = Utils.IsMobilePlatform() && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
+        bool condition = Application.isMobilePlatform && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
         _inputContainer.Next(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
     }
 
@@ -2039,7 +2039,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         _messagesProvider.OnNewConversationCreated();
                     }
                     // Recent interactions are recorded only on WebGL, iPhone and Android.
-                    if ((Utils.CurrentPlatform() == RuntimePlatform.WebGLPlayer || Utils.CurrentPlatform() == RuntimePlatform.IPhonePlayer || Utils.CurrentPlatform() == RuntimePlatform.Android) && Conversation != null)
+                    if ((Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.Android) && Conversation != null)
                     {
                         User.UpdateLastInteractionAsync(AsyncContext.Foreground(), conversation.RecentMembers.Select((User u) => u.Id));
                         List<User> users = Conversation.RecentMembers.ToList();
