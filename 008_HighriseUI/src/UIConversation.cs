@@ -1826,7 +1826,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             return;
         }
-        bool isTyping = signal.data.IsTyping;
+        bool isTyping = signal.data.Show;
         if (isTyping)
         {
             _typingUsernames.Add(userId);
