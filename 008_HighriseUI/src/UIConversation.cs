@@ -187,7 +187,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     public static UIConversation Instantiate(ConversationConfiguration configuration)
     {
-        return UIView.Instantiate<UIConversation>(nameof(UIConversation), configuration);
+        return UIView.Instantiate<UIConversation>(view => view.Setup(configuration));
+    }
+
+    public static UIConversation Instantiate(Conversation conversation)
+    {
+        return Instantiate(new ConversationConfiguration { Mode = ConversationConfigurationMode.JoinConversation, Id = conversation.Id, Name = conversation.Name, Users = conversation.RecentMembers });
     }
 
     private void Setup(ConversationConfiguration configuration)
@@ -226,7 +231,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] users = configuration.Users;
         // Keeps only the users who are not in the local player's friend list. The result is null
         // when the friend list is unknown, and then no request prompt is shown.
-        User[] array2 = ((array != null) ? users.Where((User it) => !Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
+        User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
             _messageRequestPrompt.Setup(new UIMessageRequestPrompt.Configuration
@@ -244,17 +249,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
-            configuration.Users = users.Where((User it) => Utils.Contains((IEnumerable<string>)array, it.Id)).ToArray();
+            configuration.Users = users.Where((User it) => Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray();
         }
         SetupConversationTitle(configuration);
     }
 
     private void SetupPinnedMessage()
     {
-        if (Conversation?.PinnedMessage != null)
+        if (Conversation?.LatestPinnedMessage != null)
         {
-            _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.PinnedMessage.PinType);
-            _pinStatus.SetDisplay(Conversation.PinnedMessage.IsPinned);
+            _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.LatestPinnedMessage.PinType);
+            _pinStatus.SetDisplay(Conversation.LatestPinnedMessage.IsPinned);
             if (_pinStatus.isDisplayed)
             {
                 // Raises the pin strip by the input container's current height so it sits above
@@ -380,7 +385,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     action?.Invoke(conversation);
                 });
                 ConversationChanged();
-                ctx.Post(base.Back);
+                ctx.Post(Pop);
             });
         });
     }
@@ -449,7 +454,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // When the other users exceed the limit, the title is cut off. For example, 5
                 // other users with a limit of 3 give "A, B, C & 2 Others".
-                _conversationTitle.Text = string.Join(", ", array.SubArray(0, configuration.MaxUsersToDisplay).Select((User user) => user.DisplayName).ToArray()) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
+                _conversationTitle.Text = string.Join(", ", array.Take(configuration.MaxUsersToDisplay).Select((User user) => user.DisplayName).ToArray()) + " & " + (array.Length - configuration.MaxUsersToDisplay) + " Others";
             }
             else
             {
@@ -637,7 +642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 }
                 if (_config.Mode == ConversationConfigurationMode.NewConversation)
                 {
-                    Highrise.Inbox.Conversation conversation = await Query.ConversationExists(ctx, _config.Users.Select((User u) => u.Id), id);
+                    Highrise.Inbox.Conversation conversation = await InboxManager.Instance.FindConversationAsync(ctx, _config.Users.Select((User u) => u.Id));
                     // For a new conversation, nothing is sent if an existing conversation with
                     // these users contains a blocked user.
                     if (conversation?.RecentMembers != null && conversation.RecentMembers.Any((User u) => u.IsBlocked))
@@ -755,7 +760,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // Only a streak that is being earned, good for today or at risk fills in the mini
                 // info.
-                Highrise.Streaks.StreakMetadata streakMetadata = result.StreaksMeta.Find((Highrise.Streaks.StreakMetadata meta) => meta.Status == StreakStatus.StreakBeingEarned || meta.Status == StreakStatus.GoodForToday || meta.Status == StreakStatus.StreakAtRisk);
+                Highrise.Streaks.StreakMetadata streakMetadata = result.StreaksMeta.Find((Highrise.Streaks.StreakMetadata meta) => meta.Status == StreakStatus.StreakBeingEarned || meta.Status == StreakStatus.GoodForToday || meta.Status == StreakStatus.AtRisk);
                 if (streakMetadata != null)
                 {
                     _streakInfo.MaxValue = (int)result.Params.AchievementMaxValue;
@@ -804,7 +809,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // The old status is read before Conversation.StreakInfo is overwritten below, so the
             // popup compares the old status with the new one.
-            ShowStreakChangePopupIfNeeded(Conversation.StreakInfo?.StreakStatus, Conversation);
+            ShowStreakChangePopupIfNeeded(Conversation.StreakInfo?.Status, Conversation);
         }
         else if (signal.TriggerType == 9)
         {
@@ -815,11 +820,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Must run after the popup checks above and before InsertUpdatedStreakMessage, which reads
         // the previous status.
         Conversation.StreakInfo = streakInfo;
-        if (streakInfo.StreakStatus != StreakStatus.Recovering)
+        if (streakInfo.Status != StreakStatus.Recovering)
         {
-            RemoveTemporaryStreakMessage(streakInfo.StreakStatus);
+            RemoveTemporaryStreakMessage(streakInfo.Status);
         }
-        if (streakInfo.StreakStatus.IsStreakEarned() || signal.TriggerType == 4)
+        if (streakInfo.Status.IsStreakEarned() || signal.TriggerType == 4)
         {
             InsertUpdatedStreakMessage(streakInfo);
         }
@@ -829,7 +834,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         Highrise.Streaks.StreakInfo streakInfo = updatedConversation.StreakInfo;
         // No change popup is shown while the new status is GoodForToday or StreakAtRisk.
-        if (streakInfo == null || streakInfo.StreakStatus == StreakStatus.GoodForToday || streakInfo.StreakStatus == StreakStatus.StreakAtRisk)
+        if (streakInfo == null || streakInfo.Status == StreakStatus.GoodForToday || streakInfo.Status == StreakStatus.AtRisk)
         {
             return;
         }
@@ -860,7 +865,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             Resources.authentication.trackVisit("inbox", "streak_gifted");
         }
-        else if (!_shownStreakAtRiskPopup && !_actionsDrawer.HasAvailableAction() && ((oldStatus == StreakStatus.Active && streakInfo.StreakStatus == StreakStatus.StreakAtRisk) || (oldStatus == StreakStatus.GoodForToday && streakInfo.StreakStatus == StreakStatus.StreakAtRisk)))
+        else if (!_shownStreakAtRiskPopup && !_actionsDrawer.HasAvailableAction() && ((oldStatus == StreakStatus.Active && streakInfo.Status == StreakStatus.AtRisk) || (oldStatus == StreakStatus.GoodForToday && streakInfo.Status == StreakStatus.AtRisk)))
         {
             _shownStreakAtRiskPopup = true;
             _streakInfo.OpenStreakAtRiskPopup();
@@ -870,7 +875,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void InsertUpdatedStreakMessage(Highrise.Streaks.StreakInfo updatedStreakInfo)
     {
         // The status previously stored on the conversation becomes the message's previous status.
-        StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.StreakStatus, newStatus: updatedStreakInfo.StreakStatus, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
+        StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.Status, newStatus: updatedStreakInfo.Status, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
         Highrise.Inbox.Message message = InboxManager.Instance.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
         AddMessage(message);
         _cells.SetData();
@@ -966,7 +971,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
-                Highrise.Inbox.Conversation conversation = await Query.ConversationById(ctx, conversationId);
+                Highrise.Inbox.Conversation conversation = await InboxManager.Instance.GetConversationAsync(ctx, conversationId);
                 ctx.Post(delegate
                 {
                     // When no conversation is found, a local message is built from the
@@ -1031,6 +1036,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         });
     }
 
+    /// <summary>Fetches the shown messages again, so a new one in this conversation shows.</summary>
+    private void HandleNewMessageMainThread()
+    {
+        _messagesProvider?.Fetch(forceReload: true);
+    }
+
     private void OnNewConversationCreated([NotNull] Highrise.Inbox.Conversation conversation)
     {
         if (conversation == null)
@@ -1062,8 +1073,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().RemoveListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
@@ -1100,7 +1111,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // display.
         if (!_initialDisplay && !(signal.Conversation.Id != _config?.Id))
         {
-            base.Navigation.Pop();
+            Pop();
         }
     }
 
@@ -1147,7 +1158,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         string text = _conversationInput.text;
         // Null or whitespace-only input sends nothing and drops any selected GIF.
-        if (text == null || !text.TrimStart().IsNotNullOrEmpty())
+        if (text == null || text.TrimStart().Length == 0)
         {
             _selectedGif = null;
         }
@@ -1328,7 +1339,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     Resources.appActions.DidCreateConversation();
                     _config.Refresh = false;
                     ConversationConfiguration conversationConfiguration = _config;
-                    conversationConfiguration.Users = conversationConfiguration.Users.WithLocalPlayer();
+                    conversationConfiguration.Users = conversationConfiguration.Users.Union(new[] { User.Local }).ToArray();
                     SetupConversationTitle(_config);
                 });
             }
@@ -1439,7 +1450,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 ctx.Post(delegate
                 {
                     UploadMediaAsync(photos, videos, conversation.Id);
-                    ctx.Post(base.Back);
+                    ctx.Post(Pop);
                 });
             }
             else
@@ -1452,7 +1463,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private async Task UploadMediaAsync(Highrise.Inbox.SelectedMedia[] photos, Highrise.Inbox.SelectedMedia[] videos, string conversationId)
     {
         Highrise.Inbox.Conversation conversation = Resources.conversationModel.FindByID(conversationId);
-        User[] users = conversation.RecentMembers.WithoutLocalPlayer();
+        User[] users = conversation.RecentMembers.Where((User u) => !u.IsLocal).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
@@ -1660,7 +1671,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void RemoveTemporaryStreakMessage(StreakStatus status)
     {
-        if ((status == StreakStatus.Active || status == StreakStatus.StreakAtRisk || status == StreakStatus.GoodForToday || status == StreakStatus.None) && _messagesProvider.TryGetTemporaryStreakMessage(out var messages))
+        if ((status == StreakStatus.Active || status == StreakStatus.AtRisk || status == StreakStatus.GoodForToday || status == StreakStatus.None) && _messagesProvider.TryGetTemporaryStreakMessage(out var messages))
         {
             // Temporary streak messages are removed only for Active, StreakAtRisk, GoodForToday
             // and None.
@@ -1709,8 +1720,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().AddListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().AddListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().AddListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().AddListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().AddListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().AddListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().AddListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().AddListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().AddListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().AddListener(OnPendingMediaUploadStarted);
@@ -1762,7 +1773,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Throws if the panel has no root, because visualElement is used without a null check
         // here.
         visualElement.RegisterCallback(eventCallback);
-        bool condition = Utils.IsMobilePlatform() && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
+        bool condition = Application.isMobilePlatform && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
         _inputContainer.Next(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
     }
 
@@ -1781,8 +1792,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<ConversationUpdated>().RemoveListener(OnConversationUpdated);
         Signal.Get<LocalTradeUpdated>().RemoveListener(OnLocalTradeUpdateSignal);
         Signal.Get<CurrencyAvailabilityChanged>().RemoveListener(OnLocalTradeUpdateSignal);
-        Signal.Get<MessageUpdatedEvent>().RemoveListener(OnMessageUpdatedEvent);
-        Signal.Get<PinnedMessageUpdatedEvent>().RemoveListener(OnPinnedMessageUpdated);
+        Signal.Get<ServerMessage<MessageUpdatedEvent>>().RemoveListener(OnMessageUpdatedEvent);
+        Signal.Get<ServerMessage<PinnedMessageUpdatedEvent>>().RemoveListener(OnPinnedMessageUpdated);
         Signal.Get<ConversationLeft>().RemoveListener(OnConversationLeft);
         Signal.Get<VoiceCallUpdated>().RemoveListener(OnVoiceCallUpdated);
         Signal.Get<PendingMediaUploadStarted>().RemoveListener(OnPendingMediaUploadStarted);
@@ -1815,7 +1826,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             return;
         }
-        bool isTyping = signal.data.IsTyping;
+        bool isTyping = signal.data.Show;
         if (isTyping)
         {
             _typingUsernames.Add(userId);
@@ -1927,6 +1938,30 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
     }
 
+    private void SendMessage(MessageType type, string text, string replyToMessageId)
+    {
+        SendMessage(type, text, null, replyToMessageId);
+    }
+
+    /// <summary>Sends text of that type in this conversation; onSent hears the sent message, or null and false.</summary>
+    private void SendMessage(MessageType type, string text, Action<Highrise.Inbox.Message, bool> onSent, string replyToMessageId = null)
+    {
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Async(async delegate
+        {
+            Highrise.Inbox.Message sent = null;
+            try
+            {
+                sent = await InboxManager.Instance.SendMessageAsync(ctx, Conversation?.Id ?? _config.Id, type, text, replyToMessageId: replyToMessageId);
+            }
+            catch (Exception e) when (e is not OperationCanceledException)
+            {
+                Debug.LogWarning($"SendMessage: {e.Message}");
+            }
+            ctx.Post(() => onSent?.Invoke(sent, sent != null));
+        });
+    }
+
     private void SendTextMessage(string text, string replyToMessageId)
     {
         bool conversationExisted = Conversation != null;
@@ -2004,7 +2039,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         _messagesProvider.OnNewConversationCreated();
                     }
                     // Recent interactions are recorded only on WebGL, iPhone and Android.
-                    if ((Utils.CurrentPlatform() == RuntimePlatform.WebGLPlayer || Utils.CurrentPlatform() == RuntimePlatform.IPhonePlayer || Utils.CurrentPlatform() == RuntimePlatform.Android) && Conversation != null)
+                    if ((Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.Android) && Conversation != null)
                     {
                         User.UpdateLastInteractionAsync(AsyncContext.Foreground(), conversation.RecentMembers.Select((User u) => u.Id));
                         List<User> users = Conversation.RecentMembers.ToList();
@@ -2122,7 +2157,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 case Highrise.Streaks.StreakInfo.PromptDisplayOption.ShowExpired:
                                     // ShowExpired opens the at-risk popup only when the status is
                                     // StreakAtRisk. Otherwise the popup is hidden.
-                                    if (Conversation.StreakInfo == null || Conversation.StreakInfo.StreakStatus != StreakStatus.StreakAtRisk)
+                                    if (Conversation.StreakInfo == null || Conversation.StreakInfo.Status != StreakStatus.AtRisk)
                                     {
                                         _streakInfo.HideStreakPopup = true;
                                     }
@@ -2242,7 +2277,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             return;
         }
-        switch (conversation.StreakInfo?.StreakStatus ?? StreakStatus.None)
+        switch (conversation.StreakInfo?.Status ?? StreakStatus.None)
         {
             case StreakStatus.Private:
                 _streakInfo.ResetProgressBar("ğŸŒ");
@@ -2337,7 +2372,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx);
             ctx.Post(delegate
             {
-                switch (message.MessageType)
+                switch (message.Type)
                 {
                     case MessageType.Image:
                         if (availabilityForUser.IsAvailable)
@@ -2430,7 +2465,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 Navigation.PopToRoot(null, UINavigation.Animation.Right);
                 break;
             default:
-                base.Back();
+                Pop();
                 break;
         }
     }
@@ -2544,7 +2579,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                                 }
                                                 else
                                                 {
-                                                    Navigation.Pop();
+                                                    Pop();
                                                 }
                                             });
                                         });
@@ -2614,7 +2649,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanReplyToMessage(Highrise.Inbox.Message message)
     {
         // Only text and GIF messages accept replies.
-        return message is { MessageType: MessageType.Text or MessageType.Gif };
+        return message is { Type: MessageType.Text or MessageType.Gif };
     }
 
     private void QuickReactionSelected(Highrise.Inbox.Message message, string reactionId)
@@ -2745,7 +2780,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanEditMessage(Highrise.Inbox.Message message)
     {
         // Editable messages are the local player's own text or GIF messages without an image.
-        return message is { MessageType: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
+        return message is { Type: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
     }
 
     private bool CanDeleteMessage(Highrise.Inbox.Message message)
@@ -2798,7 +2833,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (success)
         {
             string conversation_id = Postbox.ConversationIdForMessage(messageId: message.Id, errbuf: out Error errbuf);
-            if (message.MessageType == MessageType.Scroll || message.Metadata?.AchievementType == "scroll" || Postbox.GetScrollMedia(conversation_id) != null)
+            if (message.Type == MessageType.Scroll || message.Metadata?.AchievementType == "scroll" || Postbox.GetScrollMedia(conversation_id) != null)
             {
                 // The first translation parameter is used when it parses as an int. Otherwise "-1"
                 // is saved.

@@ -96,6 +96,8 @@ namespace Highrise.Inbox
 
 		public string Content { get; private set; }
 
+		public string ConversationId { get; private set; }
+
 		public User Sender { get; private set; }
 
 		public MessageType Type { get; private set; }
@@ -151,11 +153,15 @@ namespace Highrise.Inbox
 			Contacts = contacts;
 		}
 
+		/// <summary>The local user's text as shown while it is being sent.</summary>
+		public static Message InMemorySubmittedMessage(string text, string replyToMessageId) => new Message(User.Local, DateTime.UtcNow, text) { IsLocallyGenerated = true };
+
 		public Message(fbs.inbox.Message message)
 		{
 			// A null body becomes empty, so server messages never carry null Content.
 			Content = message.Content ?? string.Empty;
 			Id = message.Id;
+			ConversationId = message.ConversationId;
 			// The timestamp is divided from milliseconds to whole seconds and the remainder is
 			// dropped: 12345 becomes 12.
 			Received = UnixTimestampUtils.ConvertTsToDateTime(message.Timestamp / 1000L);
