@@ -42,8 +42,8 @@ namespace Highrise.UI
 			_muteButton.clicked += OnMutePressed;
 			_deafenButton.clicked += OnDeafenPressed;
 			_optionsButton.clicked += OnOptionsPressed;
-			subscriptions.Subscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
-			subscriptions.Subscribe<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+			Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
+			Signal.Bind<RoomChannelsUpdated>(OnRoomChannelsUpdated);
 		}
 
 		protected override void OnDispose()
@@ -63,7 +63,7 @@ namespace Highrise.UI
 		{
 			// Does nothing while no channel manager is current; the buttons keep whatever state
 			// they last had.
-			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			IRoomChannelManager manager = Module.Get<IRoomChannelManager>();
 			if (manager != null)
 			{
 				SetUpUI(manager);
@@ -72,11 +72,11 @@ namespace Highrise.UI
 
 		public void SetUpUI(IRoomChannelManager channelManager)
 		{
-			RoomLocalPlayerVoiceState roomLocalPlayerVoiceState = channelManager.GetRoomLocalPlayerVoiceState();
+			UserChannelConnection roomLocalPlayerVoiceState = channelManager.ConnectionState();
 			TooltipSpec val = default(TooltipSpec);
 			// When not joined, every button is disabled and shows its default tooltip with the
 			// muted and deafened styles cleared, so stale state is not left shown.
-			if (!roomLocalPlayerVoiceState.IsJoined)
+			if (!roomLocalPlayerVoiceState.IsConnectedToVoice)
 			{
 				_muteButton.SetEnabled(false);
 				_muteButton.EnableInClassList("room-info-voice-controls-muted", false);
@@ -98,10 +98,10 @@ namespace Highrise.UI
 			_muteButton.SetEnabled(true);
 			// The USS class and tooltip both follow IsMicrophoneMuted, so an unmuted button offers
 			// "mute" and a muted one offers "unmute".
-			_muteButton.EnableInClassList("room-info-voice-controls-muted", roomLocalPlayerVoiceState.IsMicrophoneMuted);
+			_muteButton.EnableInClassList("room-info-voice-controls-muted", roomLocalPlayerVoiceState.IsMuted);
 			SetToolTip(_muteButton, new TooltipSpec
 			{
-				TextKey = (roomLocalPlayerVoiceState.IsMicrophoneMuted ? "voice_chat_unmute" : "voice_chat_mute")
+				TextKey = (roomLocalPlayerVoiceState.IsMuted ? "voice_chat_unmute" : "voice_chat_mute")
 			});
 			_deafenButton.SetEnabled(true);
 			_deafenButton.EnableInClassList("room-info-voice-controls-deafened", roomLocalPlayerVoiceState.IsDeafened);
@@ -117,7 +117,7 @@ namespace Highrise.UI
 
 		private void OnMutePressed()
 		{
-			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			IRoomChannelManager manager = Module.Get<IRoomChannelManager>();
 			// The manager is captured at press time and may be null if no room channel manager is
 			// current.
 			RunAction(() => Mute(manager));
@@ -125,7 +125,7 @@ namespace Highrise.UI
 
 		private void OnDeafenPressed()
 		{
-			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
+			IRoomChannelManager manager = Module.Get<IRoomChannelManager>();
 			RunAction(() => Deafen(manager));
 		}
 
@@ -134,7 +134,7 @@ namespace Highrise.UI
 			// Only one mute or deafen action runs at a time; a new press disposes the previous
 			// context before starting another.
 			_actionContext?.Dispose();
-			_actionContext = _context.RunCore(async a =>
+			_actionContext = AsyncContext.Run(async a =>
 			{
 				await action();
 				// After the action finishes the buttons are rebuilt from the manager's current
@@ -148,24 +148,23 @@ namespace Highrise.UI
 			// Disabled until the action's follow-up refresh, so repeated presses cannot stack
 			// toggles.
 			_deafenButton.SetEnabled(false);
-			// Toggles relative to the state read now, so a deafened player gets Deafen(false).
-			await channelManager.Deafen(!channelManager.GetRoomLocalPlayerVoiceState().IsDeafened);
+			await channelManager.ToggleDeafen();
 		}
 
 		private async Task Mute(IRoomChannelManager channelManager)
 		{
 			_muteButton.SetEnabled(false);
-			await channelManager.Mute(!channelManager.GetRoomLocalPlayerVoiceState().IsMicrophoneMuted);
+			await channelManager.ToggleMute();
 		}
 
 		private void OnOptionsPressed()
 		{
-			_context.coreServices.UIService.Show(UIStaticCatalog.VoiceChatSettingsView, null);
+			Game.Instance.OpenModal(UISoundSettingsPopup.Instantiate(), true);
 		}
 
 		private void OnUserChannelConnectionChanged(RoomChannelsConnectionChanged evt)
 		{
-			_isVoiceChannelActive = evt.Local.IsConnected;
+			_isVoiceChannelActive = evt.Connection.IsConnectedToVoice;
 			SetUpUI();
 		}
 
