@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using JetBrains.Annotations;
 using UnityEngine;
 using UnityEngine.UIElements;
@@ -57,7 +58,7 @@ namespace Highrise.UI
             }
 
             // Closing always proceeds, whichever branch ran.
-            closeCallback(result: true);
+            closeCallback(shouldClose: true);
         }
 
         [BindAttribute]
@@ -115,27 +116,27 @@ namespace Highrise.UI
             
             _searchDebouncer = new CallsDebouncer(DoSearch);
             
-            _muteLabel._label.text = "Radio Active";
+            _muteLabel.text = "Radio Active";
             
             // Captured before any preview starts, so disposal can return the player to the state
             // it had when the dialog opened.
             _wasMusicPlaying = AppEntryPoint.instance.musicPlayer.isPlaying;
 
-            Signals.RadioError playbackError =
-                FunRuntime.ServiceLocator.instance.Resolve<SignalManager>().GetSignal<Signals.RadioError>();
+            SignalDelegate<Signals.RadioError> playbackError =
+                HandlePlaybackError;
 
-            playbackError.Subscribe(HandlePlaybackError);
+            Signal.Bind(playbackError);
             
             _stationsSection.scrollView.verticalScrollerVisibility = ScrollerVisibility.Hidden;
 
             _stationsSection.uIListAdapterPro.SetupCell =
                 (cell, index, category) => ((UIRadioStationCell)cell).BindStation(category);
 
-            _genrePicker.OnPickerItemSelected += OnSearchQueryChanged;
+            _genrePicker.RegisterCallback<ChangeEvent<IEnumerable<int>>>(e => OnSearchQueryChanged(_genrePicker.ChoiceKeys[_genrePicker.Index]));
 
-            _muteToggle.MuteSwitchCallback = OnMuteToggleChanged;
+            _muteToggle.RegisterValueChangedCallback(OnMuteToggleChanged);
 
-            _search.useLengthValidation = false;
+            _search.InputLengthLimit = 0;
 
             _search.RegisterValueChangedCallback(callback: OnSearchValueChanged);
 
@@ -148,7 +149,7 @@ namespace Highrise.UI
             // Starts as a search over the field's initial text; later changes go through the
             // debouncer.
             _radioStationsProvider =
-                new SearchedRadioStationsProvider(_search.value,
+                new RadioStationsSearchProvider(searchQuery: _search.value,
                     onPreviewAction: OnRadioStationPreview,
                     onStationSelection: OnRadioStationSelected);
             UIViewUtility.StartTaskWithExceptionHandling(task: _radioStationsProvider.ReloadDataAsync());
@@ -174,7 +175,7 @@ namespace Highrise.UI
 
             if (_searchQuery.Length >= MIN_SEARCH_LENGTH)
             {
-                _radioStationsProvider = new SearchedRadioStationsProvider(_searchQuery,
+                _radioStationsProvider = new RadioStationsSearchProvider(searchQuery: _searchQuery,
                     onPreviewAction: OnRadioStationPreview,
                     onStationSelection: OnRadioStationSelected);
             }
@@ -192,12 +193,12 @@ namespace Highrise.UI
         {
             base.OnDispose();
             
-            Signals.RadioError playbackError =
-                FunRuntime.ServiceLocator.instance.Resolve<SignalManager>().GetSignal<Signals.RadioError>();
+            SignalDelegate<Signals.RadioError> playbackError =
+                HandlePlaybackError;
 
             // Must match the subscription made in Bind, or the signal keeps calling a disposed
             // view.
-            playbackError.Unsubscribe(HandlePlaybackError);
+            Signal.Unbind(playbackError);
             
             // Settings are saved before the provider is torn down and before playback is restored,
             // while the current station is still known.
@@ -216,7 +217,7 @@ namespace Highrise.UI
 
         private void OnRadioStationPreview(RadioStation station)
         {
-            var task = AppEntryPoint.instance.musicPlayer.PreviewRadioStationAsync(station.url, cancel_existing: true);
+            var task = AppEntryPoint.instance.musicPlayer.PreviewRadioStationAsync(station.Url, cancel_existing: true);
             // We keep track of the latest radio station in case we need to do the final action
             _current = station;
 
@@ -254,7 +255,7 @@ namespace Highrise.UI
 
         private void HandlePlaybackError(Highrise.Signals.RadioError signal)
         {
-            _muteToggle.text = string.Empty;
+            _muteLabel.text = string.Empty;
         }
 
         private void OnSearchQueryChanged(string query)
@@ -303,7 +304,7 @@ namespace Highrise.UI
                 {
                     // Unmuting resumes the last station that was previewed or selected, cancelling
                     // any preview still in flight.
-                    UIViewUtility.StartTaskWithExceptionHandling(task: AppEntryPoint.instance.musicPlayer.PreviewRadioStationAsync(_current.url, cancel_existing: true));
+                    UIViewUtility.StartTaskWithExceptionHandling(task: AppEntryPoint.instance.musicPlayer.PreviewRadioStationAsync(_current.Url, cancel_existing: true));
                 }
 
                 RemoveFromClassList(UssRadioStationsMuted);
@@ -327,11 +328,11 @@ namespace Highrise.UI
                 CoreData.instance.radioSettings.Set(
                     value: old with
                     {
-                        radio_station = new RadioStation(name: _current.name,
-                            url: _current.url)
+                        radio_station = new RadioStation(name: _current.Name,
+                            url: _current.Url)
                     });
                 
-                Debug.Log($"Dismissing radio '{_current.name}', url: '{_current.url}', muted: {!_muteToggle.Value}");
+                Debug.Log($"Dismissing radio '{_current.Name}', url: '{_current.Url}', muted: {!_muteToggle.Value}");
             }
             else
             {
@@ -341,7 +342,7 @@ namespace Highrise.UI
                 });
                 
                 // Logs the previously stored station, read before it was overwritten.
-                Debug.Log($"Dismissing radio '{old.radio_station.name}', url: '{old.radio_station.url}', muted: {!_muteToggle.Value}");
+                Debug.Log($"Dismissing radio '{old.radio_station.Name}', url: '{old.radio_station.Url}', muted: {!_muteToggle.Value}");
             }
 
             CoreSaveData.instance.storage.Save();
