@@ -44,6 +44,7 @@ namespace Highrise
         public override void Play(string url, AudioSource audioSource, Action callback = null)
         {
             _startCallback = callback;
+            isPlaying = true;
             GetPlayer().OpenMedia(MediaPathType.AbsolutePathOrURL, url, true);
             UpdateVolume();
         }
@@ -76,6 +77,7 @@ namespace Highrise
         {
             if (_player != null)
                 _player.CloseMedia();
+            isPlaying = false;
             callback?.Invoke();
         }
 

@@ -18,4 +18,18 @@ public partial class CallsDebouncer : IDisposable
     /// Stops every pending wait and drops the action (as Terminate); the owner calls it when done.
     /// </summary>
     public void Dispose() => Terminate();
+
+    /// <summary>
+    /// A debouncer that runs onReady after each series of calls (Call).
+    /// </summary>
+    public CallsDebouncer(Action onReady) => OnReady = onReady;
+
+    /// <summary>
+    /// Restarts the wait; OnReady runs once the calls have stopped for the delay.
+    /// </summary>
+    public void Call()
+    {
+        IsCallInProgress = true;
+        Start();
+    }
 }

@@ -25,5 +25,32 @@ namespace Highrise {
         /// Volume ceiling set per asset, 0.45 by default.
         /// </summary>
         public float MaxVolume => _maxVolume;
+
+        /// <summary>
+        /// True from Play until Stop.
+        /// </summary>
+        public bool isPlaying { get; protected set; }
+
+        /// <summary>
+        /// Plays the station at url in place of what plays now.
+        /// </summary>
+        public System.Threading.Tasks.Task PreviewRadioStationAsync(string url, bool cancel_existing)
+        {
+            Play(url, null);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public void StopPlaying() => Stop(null);
+
+        /// <summary>
+        /// After previews: the room's own station plays again if music played before, else the radio stops.
+        /// </summary>
+        public void RestoreAfterRadioStationChange(bool wasPlaying)
+        {
+            if (wasPlaying && Highrise.UI.Game.Instance != null)
+                Highrise.UI.Game.Instance.UpdateMusic();
+            else
+                StopPlaying();
+        }
     }
 }

@@ -10,5 +10,8 @@ namespace Highrise.UI
 
         /// <summary>The bound radio module; null while it is not loaded.</summary>
         public RadioManager radio => RadioManager.Instance;
+
+        /// <summary>The application's music player (its radio).</summary>
+        public RadioProvider musicPlayer => UIApplication.Radio;
     }
 }

@@ -25,6 +25,8 @@ namespace Highrise.UI
 
         public RemoteEnvironment Environment { get; private set; }
 
+        public RadioSettings.Stored radioSettings { get; } = new RadioSettings.Stored();
+
         public static Task LoadAsync()
         {
             Unload();

@@ -127,10 +127,10 @@ namespace Highrise.UI
 
             Signal.Bind(playbackError);
             
-            _stationsSection.scrollView.verticalScrollerVisibility = ScrollerVisibility.Hidden;
+            if (_stationsSection.Collection?.ScrollView is ScrollView stationsScroll) stationsScroll.verticalScrollerVisibility = ScrollerVisibility.Hidden;
 
-            _stationsSection.uIListAdapterPro.SetupCell =
-                (cell, index, category) => ((UIRadioStationCell)cell).BindStation(category);
+            _stationsSection.RegisterCallback<AttachToPanelEvent>(
+                _ => _stationsSection.BindProvider(_radioStationsProvider));
 
             _genrePicker.RegisterCallback<ChangeEvent<IEnumerable<int>>>(e => OnSearchQueryChanged(_genrePicker.ChoiceKeys[_genrePicker.Index]));
 
@@ -186,6 +186,7 @@ namespace Highrise.UI
                     OnRadioStationSelected);
             }
 
+            _stationsSection.BindProvider(_radioStationsProvider);
             UIViewUtility.StartTaskWithExceptionHandling(task: _radioStationsProvider.ReloadDataAsync());
         }
 
@@ -223,8 +224,8 @@ namespace Highrise.UI
 
             UIViewUtility.StartTaskWithExceptionHandling(task);
 
-            // Setting the count to -1 forces the list adapter to refresh its cells.
-            _stationsSection.uIListAdapterPro.DataCount = -1;
+            // Binding the cells again refreshes what they show.
+            _stationsSection.Cells.Refresh();
         }
 
         private void OnRadioStationSelected(RadioStation station)
@@ -290,7 +291,7 @@ namespace Highrise.UI
                 AddToClassList(UssRadioStationsMuted);
                 // Only pooled station cells are disabled, so other cells in the pool stay
                 // interactive while muted.
-                foreach (var cell in _stationsSection.uIListAdapterPro.cellPool)
+                foreach (var cell in _stationsSection.Cells.VisibleCells)
                 {
                     if (cell is UIRadioStationCell)
                     {
@@ -308,7 +309,7 @@ namespace Highrise.UI
                 }
 
                 RemoveFromClassList(UssRadioStationsMuted);
-                foreach (var cell in _stationsSection.uIListAdapterPro.cellPool)
+                foreach (var cell in _stationsSection.Cells.VisibleCells)
                 {
                     if (cell is UIRadioStationCell)
                     {
@@ -345,7 +346,7 @@ namespace Highrise.UI
                 Debug.Log($"Dismissing radio '{old.radio_station.Name}', url: '{old.radio_station.Url}', muted: {!_muteToggle.Value}");
             }
 
-            CoreSaveData.instance.storage.Save();
+            G.Client.StorageProvider.Save();
         }
 
         private void OnMuteToggleChanged(ChangeEvent<bool> evt)

@@ -10,13 +10,29 @@ namespace Highrise.UI
   /// </summary>
   internal abstract class RadioStationsProvider : UICollectionAsyncProvider<RadioStation>
   {
-    private readonly Action<RadioStation> _onPreviewAction;
-    private readonly Action<RadioStation> _onStationSelection;
+    public Action<RadioStation> onPreviewAction;
+    public Action<RadioStation> onStationSelection;
+
+    /// <summary>Runs after each page of stations has come in.</summary>
+    public Action onPaginationUpdated;
 
     protected RadioStationsProvider(Action<RadioStation> onPreviewAction, Action<RadioStation> onStationSelection)
     {
-      _onPreviewAction = onPreviewAction;
-      _onStationSelection = onStationSelection;
+      this.onPreviewAction = onPreviewAction;
+      this.onStationSelection = onStationSelection;
+    }
+
+    /// <summary>Fetches the first page again, replacing the stations listed.</summary>
+    public Task ReloadDataAsync()
+    {
+      Fetch(forceReload: true);
+      return Task.CompletedTask;
+    }
+
+    protected override void OnPageInserted(bool replace, int cellsAdded, int pageIndex)
+    {
+      base.OnPageInserted(replace, cellsAdded, pageIndex);
+      onPaginationUpdated?.Invoke();
     }
 
     protected override UIView AsyncCellForIndex(int index)
@@ -64,7 +80,7 @@ namespace Highrise.UI
         cell.UpdateSelection(true);
       }
 
-      _onPreviewAction(cell.station);
+      onPreviewAction?.Invoke(cell.station);
     }
 
     private void OnStationSelected(int index)
@@ -76,7 +92,7 @@ namespace Highrise.UI
       // Clears every cell first, so only the tapped station stays selected.
       DeselectAll();
       cell.UpdateSelection(true);
-      _onStationSelection(cell.station);
+      onStationSelection?.Invoke(cell.station);
     }
   }
 
