@@ -1,5 +1,7 @@
 using System;
 using System.Threading.Tasks;
+using fbs.networking.socket.room;
+using Google.FlatBuffers;
 using Highrise.Notifications;
 using Highrise.Signals;
 using Highrise.Lib.Gameplay;
@@ -64,14 +66,27 @@ namespace Highrise.UI
 
         public void OpenRadioStationSearch()
         {
+            // Starts from the room's own station; leaving without a choice plays it again.
+            var info = Room?.Info;
+            var current = string.IsNullOrEmpty(info?.MusicUrl) ? null : new RadioStation(info.MusicDisplayName, info.MusicUrl);
+            UIRadioStations.Instantiate(OnRadioStationSelected, current, Game.Instance.UpdateMusic);
         }
 
         private void OnRadioStationSelected(RadioStation station)
         {
+            _radioContext?.Cancel();
+            _radioContext = AsyncContext.Run(ctx => UpdateRadioStationAsync(ctx, station));
         }
 
         private async Task UpdateRadioStationAsync(AsyncContext context, RadioStation station)
         {
+            var fbb = new FlatBufferBuilder(64);
+            StringOffset roomId = fbb.CreateString(Room.Info.RoomId), name = fbb.CreateString(station?.Name ?? ""), url = fbb.CreateString(station?.Url ?? "");
+            UpdateRoomProfileRequest.StartUpdateRoomProfileRequest(fbb);
+            UpdateRoomProfileRequest.AddRoomId(fbb, roomId);
+            UpdateRoomProfileRequest.AddMusicDispName(fbb, name);
+            UpdateRoomProfileRequest.AddMusicUrl(fbb, url);
+            await Session.Instance.SendAsync<UpdateRoomProfileRequest, UpdateRoomProfileResponse>(context, fbb, UpdateRoomProfileRequest.EndUpdateRoomProfileRequest(fbb));
         }
         
         public void OpenRadioActionSheet(VisualElement source)
