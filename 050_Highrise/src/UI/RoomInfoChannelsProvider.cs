@@ -52,9 +52,26 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>Raised once the channels have been loaded again.</summary>
+        public event Action OnResultsUpdated;
+
+        /// <summary>While the list is on screen, channel events apply at once.</summary>
+        public bool IsViewActive
+        {
+            get => _shouldUpdateInstantly;
+            set
+            {
+                if (value)
+                    EnableInstantUpdates();
+                else
+                    DisableInstantUpdates();
+            }
+        }
+
         public void LoadChannels()
         {
             _items = ComputeChannels().ToList();
+            OnResultsUpdated?.Invoke();
         }
 
         public void EnableInstantUpdates()

@@ -66,7 +66,7 @@ namespace Highrise.UI
             Session.Current.SignalBus.Subscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _roomBoost.Bind(_provider);
             _voiceControls.Bind(Session.Current.MicrophoneManager);
-            _channels.CreateChannels();
+            _channels.Bind(_provider);
 
             _hostControls.RoomInfo = _provider;
             _visitorInfo.Bind(_provider);

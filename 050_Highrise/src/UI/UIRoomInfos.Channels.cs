@@ -23,15 +23,15 @@ namespace Highrise.UI
         {
             _provider = provider;
             
-            _channelsProvider = new RoomInfoChannelsProvider(_provider, true);
+            _channelsProvider = new RoomInfoChannelsProvider(_provider, _channelCells);
             _channelsProvider.OnResultsUpdated += SetUpUI;
         }
 
         public void SetUpUI()
         {
-            _channelCells.ClearAll();
+            _channelCells.RemoveAllCells();
             _channelCells.SetProvider(_channelsProvider);
-            _channelCells.UpdateAll();
+            _channelCells.Refresh();
         }
 
         protected override void OnDispose()
