@@ -63,12 +63,12 @@ namespace Highrise.UI
             base.Bind();
             _spectatorSection.OnPress = OnSpectatorsPress;
             _leaveButton.OnPress += OnLeavePress;
-            Session.Current.SignalBus.Subscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
+            Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _roomBoost.Bind(_provider);
             _voiceControls.Bind(Session.Current.MicrophoneManager);
             _channels.Bind(_provider);
 
-            _hostControls.RoomInfo = _provider;
+            _hostControls.Bind(_provider);
             _visitorInfo.Bind(_provider);
 
             _voiceControls.RadioStationProvider = Session.Current.RadioStationManager;
@@ -79,7 +79,7 @@ namespace Highrise.UI
             // Removes the handlers added in Bind(provider), so _provider must already be set.
             _provider.RoomInfoUpdated -= OnRoomInfoChanged;
             _provider.RoomPlayerCountUpdated -= OnRoomPlayerCountUpdated;
-            Session.Current.SignalBus.Unsubscribe<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
+            Signal.Unbind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _voiceControls.Unbind();
             _roomLeaveContext?.Cancel();
             base.OnDispose();
