@@ -94,6 +94,16 @@ namespace Highrise.UI
             SetUpUI();
         }
 
+        /// <summary>
+        /// Shows the room through a provider for it; the host strip shows for its owner only.
+        /// </summary>
+        public void SetUp(IRoom room, bool isOwner)
+        {
+            _provider?.Dispose();
+            Bind(new Room2DInfoProvider(room));
+            _hostControls.Visible = isOwner;
+        }
+
         public void SetUpUI()
         {
             // Update the player count UI, the data in this may change so we need to update it

@@ -7,5 +7,9 @@ namespace Highrise.Client
     {
         /// <summary>Textures made for the interface, kept by their source.</summary>
         public static TextureManager TextureManager { get; } = new TextureManager();
+
+        /// <summary>Whether the local user owns the room they are in.</summary>
+        public static bool IsLocalUserRoomOwner =>
+            Highrise.User.Local != null && Highrise.VirtualWorld.Room.Current?.Info?.Owner?.Id == Highrise.User.Local.Id;
     }
 }
