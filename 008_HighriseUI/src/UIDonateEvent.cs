@@ -56,7 +56,7 @@ namespace Highrise.UI
 
 			// The results panel is hidden in favour of the donate panel until a donation
 			// completes.
-			_results.PlayEnterAnimation(false);
+			_results.Display(false);
 
 			_order = order;
 			_track = track;
@@ -101,7 +101,7 @@ namespace Highrise.UI
 				// replaces these buttons.
 				var ticketsButton = new Button(() => Donate(track, ticketsHelper.ToDonateHelperType(), order.ItemId, trackMinAmount));
 				ticketsButton.AddToClassList("donate-event__items__item__button");
-				ticketsButton.Add(UIItemView.Instantiate(ticketsHelper.RewardConfigGroup, false));
+				ticketsButton.Add(UIItemCard.Instantiate(ticketsHelper, null));
 				_itemsContainer.Add(ticketsButton);
 			}
 
@@ -109,7 +109,7 @@ namespace Highrise.UI
 			{
 				var successButton = new Button(() => Donate(track, successHelper.ToDonateHelperType(), order.ItemId, trackMinAmount));
 				successButton.AddToClassList("donate-event__items__item__button");
-				successButton.Add(UIItemView.Instantiate(successHelper.RewardConfigGroup, false));
+				successButton.Add(UIItemCard.Instantiate(successHelper, null));
 				_itemsContainer.Add(successButton);
 			}
 
@@ -117,7 +117,7 @@ namespace Highrise.UI
 			{
 				var donateButton = new Button(() => Donate(track, donateHelper.ToDonateHelperType(), order.ItemId, trackMinAmount));
 				donateButton.AddToClassList("donate-event__items__item__button");
-				donateButton.Add(UIItemView.Instantiate(donateHelper.RewardConfigGroup, false));
+				donateButton.Add(UIItemCard.Instantiate(donateHelper, null));
 				_itemsContainer.Add(donateButton);
 			}
 		}
@@ -149,10 +149,10 @@ namespace Highrise.UI
 			// Null and empty arrays are both skipped, so no empty notification is raised.
 			if (result.CustomNotificationItems != null && result.CustomNotificationItems.Length > 0)
 			{
-				NotifsManager.Instance.NotifyCustom(result.CustomNotificationItems);
+				Highrise.Notifications.NotificationManager.Instance.Queue(new Highrise.Notifications.GameItemToast(null, result.CustomNotificationItems));
 			}
 
-			Close(this);
+			UIPopup.Close(this);
 		}
 
 		private void SetupHearts(Highrise.Event.DonateOrder order, bool isBonus)
@@ -165,7 +165,7 @@ namespace Highrise.UI
 				if (item.CollectibleType != CollectibleType.Ticket)
 					continue;
 
-				var heart = new UIImage(AssetOriginType.Asset, string.Format("{0}_heart_picked", item.RewardConfigGroup), false);
+				var heart = UIImage.Instantiate(source: string.Format("{0}_heart_picked", item.RewardConfigGroup), shouldDispose: false);
 				heart.AddToClassList("donate-event__heart-image");
 				if (isBonus)
 					heart.AddToClassList("donate-event__heart-image--gift");
@@ -182,7 +182,7 @@ namespace Highrise.UI
 		void OnRoomChanged(RoomLoaded signal)
 		{
 			// Loading a room closes the popup, since the order belongs to the room just left.
-			Close(this);
+			UIPopup.Close(this);
 		}
 	}
 }

@@ -27,8 +27,8 @@ namespace Highrise.UI
             _ticketsTotal.text = $"{ticketsTotal}";
             _ticketsWon.text = $"{ticketsWon}";
 
-            _currentRank.text = $"{TelemetryEvent.Current.ActiveEventState.CurrentRank.DisplayString}";
-            _rankIcon.Bind(TelemetryEvent.Current.ActiveEventState.CurrentRank.RankIcon);
+            _currentRank.text = $"{EventManager.Instance.localEventRanks?.User?.Rank}";
+            _rankIcon.SetImage(EventManager.Instance.localEventRanks?.User?.IconUrl);
 
             // The order matters: newRank indexes straight into this array.
             var EventRankIds = new[] { "events_key_event_progression_stat_rank_0", "events_key_event_progression_stat_rank_1", "ui_generic_gold_dot_sm", "events_key_event_progression_stat_rank_2" };
@@ -63,8 +63,8 @@ namespace Highrise.UI
             }
 
             _actionRewardContainer.style.display = DisplayStyle.Flex;
-            _actionRewardLabel.text = string.Format("{0} {1}", actionReward.Count, actionReward.Id.ToString(Namespace.Item | Namespace.Display | Namespace.Count));
-            _actionRewardIcon.Bind(actionReward);
+            _actionRewardLabel.text = string.Format("{0} {1}", actionReward.Amount, actionReward.Name);
+            _actionRewardIcon.SetGameItemImage(actionReward);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIEventTicketAndRankResults, VisualElement.UxmlTraits> { }

@@ -113,5 +113,21 @@ namespace Highrise
         /// No lower bound or overflow check: a negative amount can drive the count below zero.
         /// </summary>
         public void AddAmount(int amount) => this.mOwnedAmount += amount;
+
+        /// <summary>
+        /// The event reward config the collectible comes from: its template (a
+        /// Highrise.Event.RewardConfigTemplate name) and group; null when it names none.
+        /// </summary>
+        public string RewardConfigTemplate { get; init; }
+        public string RewardConfigGroup { get; init; }
+        public Highrise.Event.CollectibleType CollectibleType { get; init; }
+
+        /// <summary>The donate helper the collectible is: ticket and success helpers by their template.</summary>
+        public fbs.networking.socket.events.donate.DonateHelperType ToDonateHelperType() => RewardConfigTemplate switch
+        {
+            nameof(Highrise.Event.RewardConfigTemplate.EventTicket) => fbs.networking.socket.events.donate.DonateHelperType.TicketHelper,
+            nameof(Highrise.Event.RewardConfigTemplate.DonateSuccess) => fbs.networking.socket.events.donate.DonateHelperType.SuccessHelper,
+            _ => fbs.networking.socket.events.donate.DonateHelperType.NONE,
+        };
     }
 }

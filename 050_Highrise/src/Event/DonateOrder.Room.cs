@@ -33,5 +33,17 @@ namespace Highrise.Event
 
         /// <summary>How the order's rewards are presented.</summary>
         public DonateOrderConfiguration Configuration { get; set; } = new DonateOrderConfiguration();
+
+        /// <summary>The collectibles the order asks for.</summary>
+        public CollectibleItem[] Items => new[] { Item };
+
+        public string ItemId => CollectibleId;
+
+        /// <summary>The amount a donation to the order gives on any track: the amount it asks for.</summary>
+        public int GetTrackMinAmount(fbs.networking.socket.events.donate.DonateTrack track) => Amount;
+
+        /// <summary>Donates itemAmount of itemId to the active event on track, with helper.</summary>
+        public System.Threading.Tasks.Task<DonateResult> Donate(fbs.networking.socket.events.donate.DonateTrack track, fbs.networking.socket.events.donate.DonateHelperType helper, string itemId, int itemAmount)
+            => EventManager.Instance.DonateAsync(Peltabex.AsyncContext.Default, EventManager.Instance.ActiveEvent.Id, track, helper, itemId, itemAmount);
     }
 }

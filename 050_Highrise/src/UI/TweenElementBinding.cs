@@ -29,5 +29,16 @@ namespace Highrise.UI
             element.RegisterCallback(onDetach);
             return tween;
         }
+
+        /// <summary>
+        /// Binds binding to element and draws it; a bindable element keeps it.
+        /// </summary>
+        public static void Bind(this VisualElement element, ElementBinding binding)
+        {
+            binding.Element = element;
+            if (element is BindableElement bindable)
+                bindable.binding = binding;
+            binding.Update();
+        }
     }
 }

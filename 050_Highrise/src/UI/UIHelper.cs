@@ -18,5 +18,10 @@ namespace Highrise.UI
         /// The class a field carries while it has the focus.
         /// </summary>
         public const string focused = "focused";
+
+        /// <summary>
+        /// The key's text, or the key itself while no text is known for it.
+        /// </summary>
+        public static string TranslateString(string key) => Locale.Find(key);
     }
 }

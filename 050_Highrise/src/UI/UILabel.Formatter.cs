@@ -25,5 +25,22 @@ namespace Highrise.UI
         {
             SetValue(_formatter is LabelFormatter<T> format ? format(in value) : value?.ToString());
         }
+
+        /// <summary>
+        /// The label's binding; an ElementBinding set here draws onto the label at once.
+        /// </summary>
+        public new UnityEngine.UIElements.IBinding binding
+        {
+            get => base.binding;
+            set
+            {
+                base.binding = value;
+                if (value is ElementBinding bound)
+                {
+                    bound.Element = this;
+                    bound.Update();
+                }
+            }
+        }
     }
 }
