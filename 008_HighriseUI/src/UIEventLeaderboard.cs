@@ -25,7 +25,7 @@ namespace Highrise.UI
         {
             var leaderboardType = page.ToLeaderboardType();
 
-            switch (page.LeaderboardPlace)
+            switch (page.ToLeaderboardPlace())
             {
                 case LeaderboardPlace.WorldEvents:
                     // The hint variant is picked from the derived leaderboard type, so a tab
@@ -81,7 +81,7 @@ namespace Highrise.UI
         {
             var leaderboardType = page.ToLeaderboardType();
 
-            switch (page.LeaderboardPlace)
+            switch (page.ToLeaderboardPlace())
             {
                 case LeaderboardPlace.WorldEvents:
                     return leaderboardType switch
@@ -126,7 +126,7 @@ namespace Highrise.UI
         {
             var leaderboardType = page.ToLeaderboardType();
 
-            switch (page.LeaderboardPlace)
+            switch (page.ToLeaderboardPlace())
             {
                 case LeaderboardPlace.WorldEvents:
                     return leaderboardType switch
@@ -228,9 +228,9 @@ namespace Highrise.UI
         /// </summary>
         public static LeaderboardType ToLeaderboardType(this EventLeaderboardPage page)
         {
-            var tabIndex = page.TabIndex;
+            var tabIndex = page.TabIndex();
 
-            switch (page.LeaderboardPlace)
+            switch (page.ToLeaderboardPlace())
             {
                 case LeaderboardPlace.WorldEvents:
                     return tabIndex switch
@@ -323,9 +323,9 @@ namespace Highrise.UI
         /// </summary>
         public static TierType ToTierType(this EventLeaderboardPage page)
         {
-            var tabIndex = page.TabIndex;
+            var tabIndex = page.TabIndex();
 
-            switch (page.LeaderboardPlace)
+            switch (page.ToLeaderboardPlace())
             {
                 case LeaderboardPlace.WorldEvents:
                     return tabIndex switch
@@ -419,6 +419,23 @@ namespace Highrise.UI
         {
             return false;
         }
+
+        /// <summary>
+        /// Where a page's leaderboard stands: the crew page in the crew directory, the others in
+        /// the event.
+        /// </summary>
+        public static LeaderboardPlace ToLeaderboardPlace(this EventLeaderboardPage page) =>
+            page == EventLeaderboardPage.Crew ? LeaderboardPlace.Directory : LeaderboardPlace.CustomEvent;
+
+        /// <summary>
+        /// The page's tab in its leaderboard (EventLeaderboardPages.IndividualEvents or StyleEvents).
+        /// </summary>
+        public static int TabIndex(this EventLeaderboardPage page) => page switch
+        {
+            EventLeaderboardPage.Judge or EventLeaderboardPage.Prank => 1,
+            EventLeaderboardPage.Crew => 2,
+            _ => 0,
+        };
     }
 
     /// <summary>
@@ -455,7 +472,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             // Bindings must resolve before the content is bound, since AddTab writes into _tabs.
-            FindBindings(this);
+            this.BindAll();
 
             // Ensure the tab scroll bar doesnt grow too large
             _tabs.style.maxHeight = ThemeConstants.Spacing4;
@@ -467,11 +484,11 @@ namespace Highrise.UI
             // EventLeaderboardPage leaves _tabs empty and _pages null.
             switch (initialPage)
             {
-                case EventLeaderboardPageIndividualEvent epie:
+                case EventLeaderboardPage.Donate or EventLeaderboardPage.Prank or EventLeaderboardPage.Crew:
                     BindIndividualEvent(initialPage);
                     break;
 
-                case EventLeaderboardPageStyleEvent epse:
+                case EventLeaderboardPage.Model or EventLeaderboardPage.Judge:
                     BindStyleEvent(initialPage);
                     break;
             }
@@ -497,12 +514,12 @@ namespace Highrise.UI
 
             // The requested tab is highlighted here, but the page view is not told to switch. The
             // visible page comes from the page view's own state.
-            SelectTab(initialPage.TabIndex);
+            SelectTab(initialPage.TabIndex());
         }
 
         private static bool IsActiveEventPrank()
         {
-            return SceneFeature.TryGetInstance(out var sceneFeature) && sceneFeature.ActivePrankScript != null;
+            return EventManager.Instance.ActiveEventType == AnyEvent.prank_PrankEvent;
         }
 
         private void BindStyleEvent(EventLeaderboardPage initialPage)
@@ -517,7 +534,7 @@ namespace Highrise.UI
 
             SetUpPages(EventLeaderboardPages.StyleEvents);
 
-            SelectTab(initialPage.TabIndex);
+            SelectTab(initialPage.TabIndex());
         }
 
         private void SetUpPages(IEnumerable<EventLeaderboardPage> eventLeaderboardPages)
@@ -533,7 +550,7 @@ namespace Highrise.UI
                 i++;
             }
 
-            CachedPageView.Refresh(_pageView, _pages);
+            _pageView.Provider = this; _pageView.SetPageCount(_pages.Length);
             // TrickleDown lets this view see page swipes before child handlers, so the tab
             // highlight follows gestures as well as taps.
             _pageView.RegisterCallback<PageChanged>(OnPageChanged, TrickleDown.TrickleDown);
@@ -543,8 +560,9 @@ namespace Highrise.UI
         {
             // The index is captured per tab, so each button selects its own page. The label is
             // upper-cased for display, and the accessible text keeps the original casing.
-            var tab = new UIButton(() => OnTabPress(index))
+            var tab = new UIButton
             {
+                onClick = () => OnTabPress(index),
                 text = text.CurrentString.ToUpper(),
                 AccessibleText = text.CurrentString
             };
@@ -563,12 +581,12 @@ namespace Highrise.UI
             // the same tab, which is harmless.
             SelectTab(index);
 
-            _pageView.ContentView.SelectPage(index, UITransitionType.Fade);
+            _pageView.SetPage(index);
         }
 
         private void OnPageChanged(PageChanged evt)
         {
-            SelectTab(evt.PageIndex);
+            SelectTab(evt.NewPage);
         }
 
         private void SelectTab(int selectedIndex)
@@ -680,6 +698,9 @@ namespace Highrise.UI
         /// The page number requested once this row scrolls into view.
         /// </summary>
         public uint NextPage;
+
+        /// <summary>The tier whose ranks the row loads more of.</summary>
+        public TierReward TierReward;
 
         public override int Type => 0;
 

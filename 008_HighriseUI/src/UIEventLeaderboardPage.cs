@@ -50,13 +50,13 @@ namespace Highrise.UI
             return new UIEventLeaderboardPage()
             {
                 _page = page,
-                _provider = new UIEventLeaderboardProvider(page)
+                _provider = new UIEventLeaderboardProvider(page, null, null, null)
             };
         }
 
         protected override void Bind()
         {
-            FindBindings(this);
+            this.BindAll();
             BindContent(_page);
 
             _scrollUpButton.OnPress += OnScrollUpPress;
@@ -86,14 +86,14 @@ namespace Highrise.UI
             // The hints are rebuilt and the data re-fetched every time the page is displayed, not
             // only once.
             _provider.Refresh();
-            RegisterSignal<Highrise.Event.EventThemeUpdated>(OnEventThemeUpdated);
+            Signal.Subscribe<Highrise.Event.EventThemeUpdated>(OnEventThemeUpdated);
         }
 
         private void SetUpHints()
         {
             var eventStarted = HasEventStarted();
-            var isCrewPage = _page.LeaderboardPlace == LeaderboardPlace.Directory;
-            var hasCrew = ProfileData.HasMainGroup;
+            var isCrewPage = _page.ToLeaderboardPlace() == LeaderboardPlace.Directory;
+            var hasCrew = UserManager.Instance.LocalUser?.Crew != null;
 
             var items = new List<UIView>();
 
@@ -144,18 +144,18 @@ namespace Highrise.UI
             // therefore built but hidden.
             if (eventStarted && (isCrewPage ? hasCrew : true))
             {
-                ShowElement(_hintCells);
+                _hintCells.Display();
             }
             else
             {
-                HideElement(_hintCells);
+                _hintCells.Display(false);
             }
         }
 
         private void OnScroll(UnityEngine.UIElements.ChangeEvent<float> changeEvent)
         {
             // Only Supreme pages get the back-to-top button.
-            if (_page.LeaderboardPlace != LeaderboardPlace.Supreme)
+            if (_page.ToLeaderboardPlace() != LeaderboardPlace.Supreme)
             {
                 return;
             }
@@ -217,20 +217,20 @@ namespace Highrise.UI
 
         private void OnScrollUpPress()
         {
-            ScrollTo(0f, animated: true);
+            _leaderboardCells.ScrollTo(0);
         }
 
         private void RefreshHints()
         {
             // On Supreme and Directory pages, the hint rows at indices 1 and 2 may not be the info
             // and submit hints.
-            if (_page.LeaderboardPlace == LeaderboardPlace.Supreme ||
-                _page.LeaderboardPlace == LeaderboardPlace.Directory)
+            if (_page.ToLeaderboardPlace() == LeaderboardPlace.Supreme ||
+                _page.ToLeaderboardPlace() == LeaderboardPlace.Directory)
             {
                 return;
             }
 
-            var hasCrew = ProfileData.HasMainGroup;
+            var hasCrew = UserManager.Instance.LocalUser?.Crew != null;
             // Index 1 is the page hint only when the waiting hint sits at index 0.
             var infoCell = _hintCells.GetCellAtIndex(1) as UIPageHintWithDetail;
             if (infoCell != null)
@@ -257,8 +257,8 @@ namespace Highrise.UI
         {
             return _page switch
             {
-                EventLeaderboardPageStyleEvent epse =>
-                    SceneFeature.TryGetInstance(out EventSceneFeature feature) && feature.Look1Submitted
+                EventLeaderboardPage.Model or EventLeaderboardPage.Judge =>
+                    EventManager.Instance.localEventRanks?.Entry != null
                     ? LocalizedStrings.EventLeaderboardPage_Submit2ndLookHint
                     : LocalizedStrings.EventLeaderboardPage_Submit1stLookHint,
                 _ => LocalizedString.FromMessage("Submit New Style")
@@ -267,20 +267,20 @@ namespace Highrise.UI
 
         private void OnJoinCrewPress()
         {
-            NavigateToURL(new Uri("https://community.example/guidelines/crews"));
+            UnityEngine.Application.OpenURL(new Uri("https://community.example/guidelines/crews").AbsoluteUri);
         }
 
         private void OnSubmitLookPress()
         {
-            NavigateToURL(new Uri("https://community.example/guidelines/styled-to-rank"));
+            UnityEngine.Application.OpenURL(new Uri("https://community.example/guidelines/styled-to-rank").AbsoluteUri);
         }
 
         private void SetUpLeaderboard()
         {
             // Waits until after display, and quietly skips setup when there is no event scene.
-            InvokePostDisplay(async ctx =>
+            RunAsync(async ctx =>
             {
-                var eventSceneFeature = await EventSceneFeature.GetInstanceAsync(ctx);
+                var eventSceneFeature = EventManager.Instance.ActiveEvent;
                 if (eventSceneFeature == null)
                 {
                     return;
@@ -294,7 +294,7 @@ namespace Highrise.UI
                 var hasNoItemsInLeaderboard = _provider.Count == 0;
                 // Only Directory boards page from 1. Other boards always count as the first page,
                 // so an empty load on those always shows the empty view.
-                var isFirstPage = _page.LeaderboardPlace != LeaderboardPlace.Directory || _provider.NextPage == 1;
+                var isFirstPage = _page.ToLeaderboardPlace() != LeaderboardPlace.Directory || _provider.NextPage == 1;
 
                 if (hasNoItemsInLeaderboard && isFirstPage)
                 {
@@ -306,10 +306,16 @@ namespace Highrise.UI
                 {
                     DisplayEventOverView();
                     // Each full load jumps back to the top without animation.
-                    ScrollTo(0f, animated: false);
+                    _leaderboardCells.ScrollTo(0);
                 }
             });
         }
+
+        /// <summary>Shows the page empty: the leaderboard list hidden.</summary>
+        private void NavigateToEmptyView() => _leaderboardCells.Display(false);
+
+        /// <summary>Shows the leaderboard list.</summary>
+        private void DisplayEventOverView() => _leaderboardCells.Display();
 
         private void OnCollapsePress(UIEventLeaderboardTierRewardItem item)
         {
@@ -338,7 +344,7 @@ namespace Highrise.UI
             // events on that cell cannot request the same page twice.
             _provider.RemoveLoadMoreItem();
 
-            _provider.LoadMore(item.NextPage);
+            _provider.LoadMore((int)item.NextPage);
         }
     }
 }

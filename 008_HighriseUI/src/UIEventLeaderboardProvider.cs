@@ -44,9 +44,9 @@ namespace Highrise.UI
             _tierRank = tierRank;
             _onCollapsePress = onCollapsePress;
             _onLoadMorePress = onLoadMorePress;
-            _localRank = _leaderboardPage?.localRank;
-            _eventId = _leaderboardPage?.eventId;
-            _themeIndex = _leaderboardPage?.themeIndex ?? 0;
+            _localRank = EventManager.Instance.Leaderboard?.LocalRank;
+            _eventId = EventManager.Instance.ActiveEvent?.Id;
+            _themeIndex = Math.Max(0, EventManager.Instance.GetCurrentEventThemeIndex());
         }
 
         public async override Task<PrefetchResult<UIEventLeaderboardDisplayItem>?> FetchPageAsync(int pageIndex, UIEventLeaderboardDisplayItem lastKnownItem)
@@ -55,16 +55,16 @@ namespace Highrise.UI
 
             // The pageIndex and lastKnownItem arguments are not used. Each call asks for ranks
             // from 1 up to PageSize and reports page 1.
-            EventLeaderboard listPage = await _leaderboardPage.client.event_clientService.leaderboard.GetOrDefaultTopRanks(_eventId, 1, PageSize);
+            EventLeaderboard listPage = await EventManager.Instance.GetLeaderboardAsync(AsyncContext.Default, LeaderboardType, _eventId, _themeIndex, 0);
 
             if (listPage != null && listPage.Ranks != null)
             {
                 // Create a rank item for each rank
                 foreach (EventRank rank in listPage.Ranks)
-                    itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+                    itemsToAdd.Add(new UIEventLeaderboardRankItem(_leaderboardPage, rank, false, false));
             }
 
-            return new(1, itemsToAdd);
+            return new(itemsToAdd, false);
         }
 
         public bool TryGetTierRewardItem(int index, out UIEventLeaderboardTierRewardItem item)
@@ -86,13 +86,66 @@ namespace Highrise.UI
             }
 
             // Has no collapsible items, no rank expand icon
-            if (item.tier.numPlayers == 1)
+            if (item.TierReward.Max == item.TierReward.Min)
             {
                 item = null;
                 return false;
             }
 
             return true;
+        }
+
+        public Action OnLeaderboardLoaded;
+
+        public int Count => Items.Count;
+
+        public int NextPage => NumberOfPages;
+
+        private List<UIEventLeaderboardDisplayItem> items => Items;
+
+        private int count => Items.Count;
+
+        /// <summary>The server's leaderboard a page ranks: crews on the crew page, users on the others.</summary>
+        private fbs.events.LeaderboardType LeaderboardType => _leaderboardPage == EventLeaderboardPage.Crew ? fbs.events.LeaderboardType.Crew : fbs.events.LeaderboardType.User;
+
+        public void SetUpCallbacks(Action<UIEventLeaderboardTierRewardItem> onCollapse, Action<UIEventLeaderboardLoadMoreItem> onLoadMore)
+        {
+            _onCollapsePress = onCollapse;
+            _onLoadMorePress = onLoadMore;
+        }
+
+        public void ExpandItem(UIEventLeaderboardTierRewardItem item) => ExpandTier(items.IndexOf(item));
+
+        public void CollapseItem(UIEventLeaderboardTierRewardItem item, int? collapseToIndex) => CollapseTier(collapseToIndex ?? items.IndexOf(item));
+
+        /// <summary>Finds an expanded tier other than item; its index is the one to collapse.</summary>
+        public bool RemovePrevious(UIEventLeaderboardTierRewardItem item, out int removedIndex)
+        {
+            removedIndex = items.FindIndex(other => other != item && other is UIEventLeaderboardTierRewardItem { IsCollapsed: false });
+            return removedIndex >= 0;
+        }
+
+        public void RemoveLoadMoreItem()
+        {
+            int index = items.FindIndex(item => item is UIEventLeaderboardLoadMoreItem);
+            if (index >= 0)
+                RemoveItem(index);
+        }
+
+        protected override void OnLoadingFinished(bool success) => OnLeaderboardLoaded?.Invoke();
+
+        /// <summary>Shows rows the caller put in the list at index, then runs done.</summary>
+        private void AddSectionItems(int section, int index, List<UIEventLeaderboardDisplayItem> added, Action done)
+        {
+            NotifyDataSetChanged();
+            done?.Invoke();
+        }
+
+        /// <summary>Runs done (which takes the rows out of the list), then shows the list without them.</summary>
+        private void RemoveSectionItems(int section, int index, int count, Action done)
+        {
+            done?.Invoke();
+            NotifyDataSetChanged();
         }
 
         #endregion
@@ -123,10 +176,7 @@ namespace Highrise.UI
 
                 // Load more control
                 case UIEventLeaderboardLoadMoreItem:
-                    cell = new UIEventLeaderboardListCell<UIEventLeaderboardLoadMoreItem>
-                    {
-                        onLoadMorePress = _onLoadMorePress,
-                    };
+                    cell = UIEventLeaderboardLoadMoreCell.Instantiate(_onLoadMorePress);
                     break;
 
                 // An empty tier reward
@@ -149,7 +199,7 @@ namespace Highrise.UI
 
             // The header stays at index, and its rank rows fill index + 1 up to index + count.
             int startIndex = index + 1;// Start after the header
-            int count = tierReward.loadedItemsCount;
+            int count = _fetchedRankItems.TryGetValue(tierReward.TierReward, out var loaded) ? loaded.Count : 0;
             // If nothing is loaded under the tier, nothing is removed and onCollapsed is never
             // called.
             if (count > 0)
@@ -164,7 +214,7 @@ namespace Highrise.UI
                     // The header is looked up again by index because the list changed. The
                     // expanded flag is cleared only once removal has finished.
                     if (TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem itemToCollapse))
-                        itemToCollapse.isExpanded = false;
+                        itemToCollapse.IsCollapsed = true;
 
                     onCollapsed?.Invoke();
                 });
@@ -176,7 +226,7 @@ namespace Highrise.UI
             if (!TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem tr))
                 return;
 
-            TierReward tierReward = tr.tier;
+            TierReward tierReward = tr.TierReward;
             List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
 
             // A tier's ranks are fetched once and cached in _fetchedRankItems. Later expands reuse
@@ -187,7 +237,7 @@ namespace Highrise.UI
                 {
                     // Asks for page 0 around the tier's first rank. The response can include ranks
                     // from neighbouring tiers, so it is filtered below.
-                    EventLeaderboard leaderboardPage = await _leaderboardPage.client.event_clientService.leaderboard.GetTopRanksAround(_eventId, tierReward.minRank, 0, PageSize);
+                    EventLeaderboard leaderboardPage = await EventManager.Instance.GetLeaderboardAsync(ctx, LeaderboardType, _eventId, _themeIndex, (int)0);
 
                     // On cancel or an empty response nothing is inserted, nothing is cached, and
                     // onExpanded is not called.
@@ -196,8 +246,8 @@ namespace Highrise.UI
 
                     // Convert to display items, keeping only the ranks of this tier
                     List<UIEventLeaderboardRankItem> rankItems = new();
-                    foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.Rank && candidate.Rank <= tierReward.maxRank))
-                        rankItems.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+                    foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.Min <= candidate.Rank && candidate.Rank <= tierReward.Max))
+                        rankItems.Add(new UIEventLeaderboardRankItem(_leaderboardPage, rank, false, false));
 
                     _fetchedRankItems[tierReward] = rankItems;
                 }
@@ -210,7 +260,7 @@ namespace Highrise.UI
                 AddSectionItems(0, index + 1, itemsToAdd, () =>
                 {
                     if (TryGetTierRewardItem(index, out UIEventLeaderboardTierRewardItem itemToExpand))
-                        itemToExpand.isExpanded = true;
+                        itemToExpand.IsCollapsed = false;
 
                     onExpanded?.Invoke();
                 });
@@ -218,7 +268,7 @@ namespace Highrise.UI
 
             // Assigning a new context replaces the stored one, so only the most recent fetch is
             // kept here.
-            _fetchContext = new AsyncContext(this, fetchItemsAndExpand);
+            _fetchContext = AsyncContext.Run(fetchItemsAndExpand);
         }
 
         public void LoadMore(int index)
@@ -233,20 +283,20 @@ namespace Highrise.UI
             TierReward tierReward = loadMoreItem.TierReward;
             // The page counter moves forward before the request. A failed or cancelled request
             // still uses up that page, so a page that was 0 will ask for page 1 next time.
-            uint nextPage = loadMoreItem.Page + 1;
-            loadMoreItem.Page = nextPage;
+            uint nextPage = loadMoreItem.NextPage + 1;
+            loadMoreItem.NextPage = nextPage;
             List<UIEventLeaderboardDisplayItem> itemsToAdd = new();
 
             async Task fetchPageAsync(AsyncContext ctx)
             {
-                EventLeaderboard leaderboardPage = await _leaderboardPage.client.event_clientService.leaderboard.GetTopRanksAround(_eventId, tierReward.minRank, nextPage, PageSize);
+                EventLeaderboard leaderboardPage = await EventManager.Instance.GetLeaderboardAsync(ctx, LeaderboardType, _eventId, _themeIndex, (int)nextPage);
 
                 if (ctx.IsCancelled || leaderboardPage == null || leaderboardPage.Ranks == null)
                     return;
 
                 // Filter out of tier ranks from the server response
-                foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.minRank <= candidate.Rank && candidate.Rank <= tierReward.maxRank))
-                    itemsToAdd.Add(new UIEventLeaderboardRankItem(rank, _themeIndex));
+                foreach (EventRank rank in leaderboardPage.Ranks.Where(candidate => tierReward.Min <= candidate.Rank && candidate.Rank <= tierReward.Max))
+                    itemsToAdd.Add(new UIEventLeaderboardRankItem(_leaderboardPage, rank, false, false));
 
                 // New rows go in at the load-more position. This places them above the control,
                 // which moves down by itemsToAdd.Count.
@@ -261,7 +311,7 @@ namespace Highrise.UI
                 });
             }
 
-            _fetchContext = new AsyncContext(this, fetchPageAsync);
+            _fetchContext = AsyncContext.Run(fetchPageAsync);
         }
 
         public override void BindCell(UIView cell, int index)
@@ -273,7 +323,7 @@ namespace Highrise.UI
                     {
                         // The header shows the local player's row only when their rank falls
                         // inside minRank..maxRank, with both ends included.
-                        UIEventLeaderboardDisplayItem localItem = _localRank != null && tierReward.tier.minRank <= _localRank.Rank && _localRank.Rank <= tierReward.tier.maxRank ? new UIEventLeaderboardRankItem(_localRank, _themeIndex) : null;
+                        UIEventLeaderboardDisplayItem localItem = _localRank != null && tierReward.TierReward.Min <= _localRank.Rank && _localRank.Rank <= tierReward.TierReward.Max ? new UIEventLeaderboardRankItem(_leaderboardPage, _localRank, false, false) : null;
                         tierRewardCell.BindItem(tierReward, localItem);
                     }
                     break;
@@ -282,7 +332,7 @@ namespace Highrise.UI
                     rankCell.BindItem(rankItem);
                     break;
 
-                case UIEventLeaderboardListCell<UIEventLeaderboardLoadMoreItem> loadMoreCell when rank is UIEventLeaderboardLoadMoreItem loadMoreItem:
+                case UIEventLeaderboardLoadMoreCell loadMoreCell when rank is UIEventLeaderboardLoadMoreItem loadMoreItem:
                     loadMoreCell.BindItem(loadMoreItem);
                     break;
 

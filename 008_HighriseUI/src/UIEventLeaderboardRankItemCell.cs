@@ -87,7 +87,7 @@ namespace Highrise.UI
             _rank.text = $"{item.Rank.Rank}";
             // Hidden keeps the divider's space, so rows with and without a divider stay the same
             // height.
-            _divider.style.visibility = item.displayDivider ? Visibility.Visible : Visibility.Hidden;
+            _divider.style.visibility = !item.IsLastInTier ? Visibility.Visible : Visibility.Hidden;
 
             // A rank with no user still shows its rank and points, with "-" in place of a name and
             // no thumbnail.
@@ -95,7 +95,7 @@ namespace Highrise.UI
             {
                 _thumbnail.style.display = DisplayStyle.None;
                 _name.text = "-";
-                _ticketsLabel.text = $"{item.Rank.points}";
+                _ticketsLabel.text = $"{item.Rank.Tickets}";
             }
             else
             {
@@ -103,7 +103,7 @@ namespace Highrise.UI
                 // Tapping the user or their crew both open the user's profile.
                 _thumbnail.SetUser(item.Rank.User, onUserPress: (a) => OnRankItemPress(), onCrewPress: (a) => OnRankItemPress());
                 _name.text = item.Rank.User.username;
-                _ticketsLabel.text = $"{item.Rank.points}";
+                _ticketsLabel.text = $"{item.Rank.Tickets}";
             }
         }
 
@@ -115,22 +115,22 @@ namespace Highrise.UI
         {
             // The rank is read from _item at tap time, so the tap follows whatever item the reused
             // cell is bound to now.
-            if (_item?.rank?.user != null)
+            if (_item?.Rank?.User != null)
                 GoToProfile(_item.Rank.User);
         }
 
         private void GoToCrew(Crew crew)
         {
-            UIManager uiManager = thisView.uiManager;
+            UIManager uiManager = UIManager.Instance;
             var crewItem = new UICrewListing(crew);
-            uiManager.goTo(thisView.screenNavigator, crewItem, null);
+            UIManager.PushView(crewItem);
         }
 
         private void GoToProfile(User user)
         {
-            UIManager uiManager = thisView.uiManager;
-            var profileItem = new UIUserVfmListingItem(user);
-            uiManager.goTo(thisView.screenNavigator, profileItem, null);
+            UIManager uiManager = UIManager.Instance;
+            var profileItem = UIProfile.Instantiate(user);
+            UIManager.PushView(profileItem);
         }
 
         #endregion

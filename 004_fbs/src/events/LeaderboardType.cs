@@ -16,5 +16,16 @@ namespace fbs.events
 		Crew = 1,
 		[Cpp2ILInjected.Token(Token = "0x4000D1E")]
 		Entry = 2,
+		Invalid = 3,
+		Hearts = 4,
+		Gifters = 5,
+		Shoppers = 6,
+		Chests = 7,
+		Points = 8,
+		Crewmates = 9,
+		Favorited = 10,
+		Logins = 11,
+		Looks = 12,
+		VideoMessages = 13,
 	}
 }

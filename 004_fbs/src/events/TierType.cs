@@ -18,5 +18,8 @@ namespace fbs.events
 		Crew = 2,
 		[Cpp2ILInjected.Token(Token = "0x4000D27")]
 		Entry = 3,
+		Invalid = 4,
+		None = 5,
+		CrewOrNone = 6,
 	}
 }

@@ -49,7 +49,7 @@ namespace Highrise.Localization
         /// </summary>
         public readonly string Format()
         {
-            return Format(LocalizedValue.None);
+            return _message ?? Format(LocalizedValue.None);
         }
 
         public readonly string Format(

@@ -21,6 +21,11 @@ namespace Highrise.UI
 			}
 		}
 	
+		/// <summary>
+		/// The text screen readers say for the button.
+		/// </summary>
+		public string AccessibleText { get; set; }
+
 		private Action _onClick;
 
 		/// <summary>

@@ -1,0 +1,13 @@
+namespace Highrise.Localization
+{
+    public partial struct LocalizedString
+    {
+        private string _message;
+
+        /// <summary>A string that shows message as it is, in every language.</summary>
+        public static LocalizedString FromMessage(string message) => new LocalizedString { _message = message };
+
+        /// <summary>The text in the current language; empty while none is known.</summary>
+        public readonly string CurrentString => Format() ?? string.Empty;
+    }
+}
