@@ -229,9 +229,9 @@ namespace Highrise.UI
         public virtual VisualElement EventUIContainer => null;
 
         /// <summary>
-        /// Opens the event info's layout over the game screen (UIEventInfo itself, in UIEvents.cs, is left out).
+        /// Opens the event info over the game screen.
         /// </summary>
-        public void PushView(Highrise.Event.EventInfo info) => UIManager.PushView("UIEventInfo");
+        public void PushView(Highrise.Event.EventInfo info) => UIEventInfo.Instantiate();
 
         private BottomSheetContainer _bottomSheetContainer;
 

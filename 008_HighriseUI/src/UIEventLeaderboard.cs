@@ -459,7 +459,7 @@ namespace Highrise.UI
         {
             // The content is bound right at construction, so tabs and pages exist before the view
             // is shown.
-            var view = new UIEventLeaderboard();
+            var view = Highrise.Assets.AssetManager.Instance.Instantiate<UIEventLeaderboard>();
             view.BindContent(initialPage);
             return view;
         }

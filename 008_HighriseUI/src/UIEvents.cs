@@ -233,7 +233,7 @@ namespace Highrise.UI
             _pages[0] = AssetManager.Instance.Instantiate<UIEventTickets>();
             _pages[1] = AssetManager.Instance.Instantiate<UIDonateEvent>();
             _pages[2] = AssetManager.Instance.Instantiate<UIEventTicketAndRankResults>();
-            _pages[3] = AssetManager.Instance.Instantiate<UIEventLeaderboard>();
+            _pages[3] = UIEventLeaderboard.Instantiate(EventLeaderboardPage.Donate);
         }
 
         private void AddTab(int index, LocalizedString text)
@@ -327,11 +327,11 @@ namespace Highrise.UI
             RunAsync(async ctx =>
             {
                 Highrise.Event.Event activeEvent = EventManager.Instance.ActiveEvent;
-                int themeIndex = activeEvent.EventTheme;
+                int themeIndex = EventManager.Instance.GetCurrentEventThemeIndex();
                 // The tier ranks are awaited before the participation rank, and both are needed
                 // before any node is built.
-                LocalEventRanks localRanks = await GetRanks(ctx, activeEvent.ActiveEventId, themeIndex);
-                TierRank rank = await EventManager.Instance.GetParticipationRank(activeEvent.ActiveEventId);
+                LocalEventRanks localRanks = await GetRanks(ctx, activeEvent.Id, themeIndex);
+                TierRank rank = await EventManager.Instance.GetTierRewardsAsync(ctx, activeEvent.Id, themeIndex, fbs.events.TierType.Participation);
                 Setup(activeEvent, localRanks, rank);
             });
         }
@@ -340,14 +340,14 @@ namespace Highrise.UI
         {
             var cachedValues = EventManager.Instance.localEventRanks;
             
-            var tierRankRepository = EventService.instance.eventTierRanksRepository;
-            await ctx.Defer(tierRankRepository.GetTierRanks(activeEventId));
+            var tierRankRepository = EventManager.Instance;
+            await tierRankRepository.GetTierRanks(activeEventId);
             var accessor = tierRankRepository.GetTierRanksAccessor(activeEventId);
 
             // Expects at least one tier row for the event; an empty tier table fails this
             // assertion in builds where assertions run.
             UnityEngine.Assertions.Assert.AreNotEqual(0, accessor.Rows.Count);
-            return new LocalEventRanks(cachedValues.ActiveEvent.EventType,
+            return new LocalEventRanks(cachedValues.ActiveEvent.Type,
                 cachedValues.TimePeriod, cachedValues.Repository, _scrollView.Content, _scrollView, accessor.Rows, themeIndex);
         }
         
@@ -373,7 +373,7 @@ namespace Highrise.UI
 
         private void SetupRanks(Highrise.Event.Event activeEvent, LocalEventRanks localRanks, Highrise.Event.TierRank participationRank)
         {
-            var school = EventEventManager.Instance.MyCrewSchool;
+            var school = UserManager.Instance.LocalUser?.Crew?.Id;
             var repository = localRanks.Repository;
             var view = _scrollView.Content;
             var rank = repository;
@@ -393,7 +393,7 @@ namespace Highrise.UI
                 x.dataIntent.rank = dataRank;
                 instantiateRanks.Add(dataTierRankIndex);
                 x.RemoveFromClassList(x.uss.event_ranking_empty, x.uss.event_ranking_error, x.uss.event_ranking_success);
-                if (dataRank.school_name == school)
+                if (dataRank.Crew?.Id == school)
                 {
                     x.AddToClassList(x.uss.event_ranking_success);
                     x.dataIntent.tint = ColorPalette.instance.green2;
@@ -410,7 +410,7 @@ namespace Highrise.UI
                     return false;
                 }
 
-                return localRanks.TierRanks.TryGetTierRank(dataTierRankIndex, out var tierRank) && tierRank.min_points <= rank.Points + participationRank.min_points;
+                return localRanks.TierRanks.TryGetTierRank(dataTierRankIndex, out var tierRank) && tierRank.Min <= rank.Points + (long)participationRank.Tickets;
             }
 
             var rankNodes = view.Query<RenderableItemComponent>()
@@ -427,7 +427,7 @@ namespace Highrise.UI
             {
                 // int.Parse throws if the crew school is not numeric. For tiers that are not yet
                 // filled, this also runs when school is null.
-                var firstNode = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), "Event/EventRank1");
+                var firstNode = AssetManager.Instance.Instantiate<RenderableItemComponent>(int.Parse(school), "Event/EventRank1");
                 firstNode.AddToClassList(firstNode.uss.event_ranking_success);
                 firstNode.dataIntent.id = "bot";
                 firstNode.dataIntent.tint = ColorPalette.instance.green2;
@@ -440,17 +440,17 @@ namespace Highrise.UI
             // prefab name uses a 1-based index.
             foreach (var tierRank in localRanks.TierRanks)
             {
-                if (instantiateRanks.Contains(tierRank.index))
+                if (instantiateRanks.Contains(localRanks.TierRanks.IndexOf(tierRank)))
                 {
                     continue;
                 }
 
-                var node = AssetManager.Instance.Instantiate<ItemNodeDataComponent>(int.Parse(school), $"Event/EventRank{tierRank.index + 1}");
+                var node = AssetManager.Instance.Instantiate<RenderableItemComponent>(int.Parse(school), $"Event/EventRank{localRanks.TierRanks.IndexOf(tierRank) + 1}");
                 node.AddToClassList(node.uss.event_ranking_error);
                 node.dataIntent.id = "bot";
                 node.dataIntent.tint = ColorPalette.instance.red2;
-                node.dataIntent.renderable = localRanks.PrefabStyleBook.renderables[tierRank.index];
-                node.dataIntent.pointRange = new PointRange((int)tierRank.min_points);
+                node.dataIntent.renderable = localRanks.PrefabStyleBook.renderables[localRanks.TierRanks.IndexOf(tierRank)];
+                node.dataIntent.pointRange = new PointRange((int)tierRank.Min);
 
                 if (firstNodeContainer is not null)
                 {
@@ -462,7 +462,7 @@ namespace Highrise.UI
                 }
             }
             
-            _scrollView.RegisterScrollCallback((evt) =>
+            _scrollView.RegisterValueChangedCallback((evt) =>
             {
                 // Elements are kept absolutely positioned only within four viewport widths, or
                 // eight for card backgrounds. Elements further out switch to relative positioning.
@@ -501,7 +501,7 @@ namespace Highrise.UI
 
             var eventCrewChest =
                 AssetManager.Instance.Instantiate<EventCrewChest>(
-                    int.Parse(EventEventManager.Instance.MyCrewSchool), $"School/Event/EventCrewChest{EventManager.Instance.ActiveEvent.EventTheme + 1}");
+                    int.Parse(UserManager.Instance.LocalUser?.Crew?.Id), $"School/Event/EventCrewChest{EventManager.Instance.GetCurrentEventThemeIndex() + 1}");
             eventCrewChest.Setup();
             eventCrewChest.bgImage.AddToClassList(UssEventOverview + "-crew-chest" + UssSuffix.Background);
             view.Insert(0, eventCrewChest);
@@ -517,9 +517,9 @@ namespace Highrise.UI
             // Loads the hint prefabs for this theme, keeps those matching the current event, and
             // inserts the one of the given type at the front. First throws if none matches.
             AssetManager.Instance.InstantiateWithRewardDataAsync<UIRankableEvent>(
-                    int.Parse(EventEventManager.Instance.MyCrewSchool),
-                    EventManager.Instance.ActiveEvent.ActiveEventId, EventManager.Instance.ActiveEvent.Tabs, font: UIStyleBook.instance.font,
-                    $"Event/EventHint{EventManager.Instance.ActiveEvent.EventTheme + 1}")
+                    int.Parse(UserManager.Instance.LocalUser?.Crew?.Id),
+                    EventManager.Instance.ActiveEvent.Id, EventManager.Instance.ActiveEventInfo?.Themes, font: UIStyleBook.instance.font,
+                    $"Event/EventHint{EventManager.Instance.GetCurrentEventThemeIndex() + 1}")
                 .Then(result => result.Where(query))
                 .Then(result => result.First(x => x.eventType == eventType))
                 .Then(tabComponent => _scrollView.Add(0, tabComponent, UssEventOverview + UssSuffix.RankedEvent));

@@ -11,6 +11,13 @@ namespace Highrise.UI
         public VisualElement viewport => contentViewport;
 
         /// <summary>Adds an item to the scrolled items with the given class.</summary>
+        /// <summary>Inserts item at index with the class className.</summary>
+        public void Add(int index, VisualElement item, string className)
+        {
+            item.AddToClassList(className);
+            Insert(index, item);
+        }
+
         public void Add(VisualElement item, string className)
         {
             item.AddToClassList(className);

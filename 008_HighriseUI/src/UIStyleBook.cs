@@ -16,5 +16,6 @@ namespace Highrise.UI
         public int eventRedThemeIndex;
         public int eventPurpleThemeIndex;
         public int eventSuitETTheme;
+        public Font font;
     }
 }

@@ -24,6 +24,12 @@ namespace Highrise
             return task.ContinueWith(t => Peltabex.AsyncContext.RunOnMainThread(() => continuation(t)), TaskScheduler.Default);
         }
 
+        /// <summary>A task with what then makes of the task's result.</summary>
+        public static async Task<TResult> Then<T, TResult>(this Task<T> task, Func<T, TResult> then) => then(await task);
+
+        /// <summary>Runs then with the task's result.</summary>
+        public static async Task Then<T>(this Task<T> task, Action<T> then) => then(await task);
+
         /// <summary>True once the task has failed or was cancelled.</summary>
         public static bool IsError(this Task task) => task.IsFaulted || task.IsCanceled;
 

@@ -866,6 +866,18 @@ namespace Highrise.Event
             return new TierRank(response);
         }
 
+        private readonly Dictionary<string, TierRanks> _tierRanks = new Dictionary<string, TierRanks>();
+
+        /// <summary>Fetches and keeps the crew tiers of the event's current theme.</summary>
+        public async Task GetTierRanks(string eventId)
+        {
+            var tiers = await GetTierRewardsAsync(AsyncContext.Default, eventId, Math.Max(0, GetCurrentEventThemeIndex()), fbs.events.TierType.Crew);
+            _tierRanks[eventId] = new TierRanks(tiers.Rewards);
+        }
+
+        /// <summary>The crew tiers GetTierRanks kept for the event; empty before.</summary>
+        public TierRanks GetTierRanksAccessor(string eventId) => _tierRanks.TryGetValue(eventId, out var tiers) ? tiers : new TierRanks();
+
         public async Task<IEnumerable<GameItem>> ClaimCrewChestTierAsync(AsyncContext ctx, string eventId, string chestId, int index)
         {
             var fbb = new FlatBufferBuilder(64);

@@ -29,6 +29,9 @@ namespace Highrise.Notifications {
 		public abstract NotificationType GetNotificationType();
 		internal abstract UIView InstantiateView();
 
+		/// <summary>The state a notification is told once its operation has completed.</summary>
+		public const string OperationCompleted = "operation_completed";
+
 		public enum NotificationType {
 			Banner,
 			Toast

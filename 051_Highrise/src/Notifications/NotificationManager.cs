@@ -90,6 +90,9 @@ namespace Highrise.Notifications
 			_notifications.Clear();
 		}
 
+		/// <summary>The queued notification whose type is named name; null when none is.</summary>
+		public object GetNotificationHandler(string name) => _notifications.Find(notification => notification.GetType().Name == name);
+
 		public void Queue(Notification notification)
 		{
 			// Clearing runs before the size check, so a clearing entry always lands in an empty

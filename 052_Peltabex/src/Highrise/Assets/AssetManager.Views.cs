@@ -28,6 +28,26 @@ namespace Highrise.Assets
                 Resources.UnloadAsset(layout);
         }
 
+        /// <summary>A new T laid out from the layout at path (for the crew school, named after it).</summary>
+        public T Instantiate<T>(int school, string path) where T : VisualElement, new()
+        {
+            var element = new T { name = $"{path}#{school}" };
+            Resources.Load<VisualTreeAsset>(path)?.CloneTree(element);
+            return element;
+        }
+
+        /// <summary>One T for each of the event's tabs (themes), laid out from the layout at path.</summary>
+        public Task<T[]> InstantiateWithRewardDataAsync<T>(int school, string eventId, Highrise.Event.EventTheme[] tabs, Font font, string path) where T : VisualElement, new()
+        {
+            var elements = new T[tabs?.Length ?? 0];
+            for (int i = 0; i < elements.Length; i++)
+            {
+                elements[i] = Instantiate<T>(school, path);
+                elements[i].AddToClassList($"{eventId}--{tabs[i].Title}");
+            }
+            return Task.FromResult(elements);
+        }
+
         /// <summary>A new bound TView from its kept layout, or from the layout named after the type.</summary>
         public TView Instantiate<TView>() where TView : UIView, new()
         {
