@@ -550,7 +550,7 @@ namespace Highrise.UI
                 i++;
             }
 
-            _pageView.Provider = this; _pageView.SetPageCount(_pages.Length);
+            _pageView.SetPageCount(_pages.Length); _pageView.Provider = this;
             // TrickleDown lets this view see page swipes before child handlers, so the tab
             // highlight follows gestures as well as taps.
             _pageView.RegisterCallback<PageChanged>(OnPageChanged, TrickleDown.TrickleDown);

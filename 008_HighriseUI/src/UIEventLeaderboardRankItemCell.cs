@@ -62,7 +62,7 @@ namespace Highrise.UI
 
         public static UIEventLeaderboardRankItemCell Instantiate()
         {
-            var item = new UIEventLeaderboardRankItemCell();
+            var item = UIView.Instantiate<UIEventLeaderboardRankItemCell>();
 
             return item;
         }

@@ -57,11 +57,24 @@ namespace Highrise.Tests
 			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, "lobby"), showLoading: false);
 			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "the room was not joined");
 
-			// On the game screen's event container the head's tap opens the event info; a refresh with the room shows the event.
+			var donated = Highrise.Event.EventManager.Instance.DonateAsync(AsyncContext.Default, "event-spring-party", fbs.networking.socket.events.donate.DonateTrack.TrackA, fbs.networking.socket.events.donate.DonateHelperType.NONE, "gold", 5);
+			Assert.True(LoginTests.Run.Until(() => donated.IsCompleted), "the donation was not answered");
+
+			// On the game screen's event container the head's tap opens the event info; its leaderboard tab lists the session's points; a refresh with the room shows the event.
 			var head = new UIExpandedEventHudHead();
 			Game.Instance.EventUIContainer.Add(head);
 			head.OnTap();
-			Assert.Equal("UIEventInfo", ViewCoordinator.Views.Last().name);
+			var info = Assert.IsType<UIEventInfo>(ViewCoordinator.Views.Last());
+			Assert.True(LoginTests.Run.Until(() => info.Query<UITab>().ToList().Any(t => t.index == 3)), "the event info shows no leaderboard tab");
+			var tab = info.Query<UITab>().ToList().Last(t => t.index == 3);
+			using (var down = PointerDownEvent.GetPooled())
+				tab.SendEvent(down);
+			using (var up = PointerUpEvent.GetPooled())
+				tab.SendEvent(up);
+			string[] Row() => info.Query<UIEventLeaderboardRankItemCell>().ToList().Select(cell => string.Join(" ", cell.Query<UILabel>().ToList().Select(label => label.text))).FirstOrDefault()?.Split(' ');
+			Assert.IsType<UIEventLeaderboard>(info.Q<UIPageView>("event-info__page").Page);
+			Assert.True(LoginTests.Run.Until(() => Row() != null), "the leaderboard lists no rank");
+			Assert.Equal(new[] { "1", "ada", "5" }, Row());
 			head.Refresh(join.Result);
 			Assert.True(head.ClassListContains("hud-head--live"));
 			Assert.Contains(head.Query<UILabel>().ToList(), label => label.text == "Spring Party");
