@@ -24,6 +24,7 @@ namespace Highrise.UI
         private const float MinimumColumnWidth = 350f;
         private const float ColumnMargin = 16f;
         private const float FadeInDuration = .4f;
+        private const int MaxColumns = 3;
 
         public Action OnPullToRefresh;
         public Action OnScrollUp;
@@ -65,21 +66,21 @@ namespace Highrise.UI
         private bool _isValid = true;
 
         private string[] SelectedContentLanguages =>
-            UserSettingsManager.Settings.contentTranslationFromAll? 
-                Study.GetLanguages().Select(l => l.strAlphaCountryCode).ToArray()
-                : HighriseClient.Instance.Localization.GetSelectedLanguageCodes();
+            Settings.Instance.contentTranslationFromAll? 
+                Settings.Instance.AvailableContentLanguages.Select(l => l.Code).ToArray()
+                : Settings.Instance.SelectedContentLanguages.Select(l => l.Code).ToArray();
 
         protected override void Bind()
         {
             base.Bind();
-            _adsTracker = RequireManager<AdsTracker>();
+            _adsTracker = new AdsTracker(_collection);
 
             _directoryContainer.RegisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.Button.onClick.AddListener(OnScrollUpTap);
+            _scrollUp.BindScrollView(_collection.ScrollView, OnScrollUpTap);
             _filters.OnFilterChanged = OnFilterChanged;
             OnInitialLoad();
 
-            HasPendingLoad(() => new DataLinkLoader(_directoryContainer));
+            HasPendingLoad(() => new LoadingIndicator());
         }
 
         protected override void OnDispose()
@@ -96,7 +97,7 @@ namespace Highrise.UI
             OnCarouselVisibilityChanged = null;
 
             _directoryContainer.UnregisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.Button.onClick.RemoveListener(OnScrollUpTap);
+            _scrollUp.BindScrollView(null, null);
             Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
             
             // Each carousel view is disposed here because the directory owns them.
@@ -105,7 +106,7 @@ namespace Highrise.UI
                 carouselView.OnDispose();
             }
 
-            _pullToRefresh.OnRefreshDone = null;
+            _pullToRefresh.OnRefresh = null;
             _adsTracker = null;
         }
 
@@ -171,7 +172,7 @@ namespace Highrise.UI
         private void LoadData(bool force = false)
         {
             // Loading content from all languages overrides the placement-specific pages.
-            if (UserSettingsManager.Settings.contentTranslationFromAll)
+            if (Settings.Instance.contentTranslationFromAll)
             {
                 LoadDataBySFA(_placement);
                 return;
@@ -208,7 +209,7 @@ namespace Highrise.UI
             // Clears the old collection before the skeletons and new sections are built.
             _directoryContainer.RemoveAllChildren();
             _directoryContainer.Children().OfType<UICollection>().FirstOrDefault()?.RemoveFromHierarchy();
-            _pullToRefresh ??= new UIPullToRefresh(_directoryContainer);
+            _pullToRefresh ??= new UIPullToRefresh { Container = _directoryContainer };
             _skeletonContent = new UIDirectorySkeletonContent(_directoryContainer);
             _skeletonContent.OnAnimationFinished = () =>
             {
@@ -218,11 +219,11 @@ namespace Highrise.UI
 
             if (_filtersContainer != null)
             {
-                _pullToRefresh.ScrollView = _directoryContainer;
+                _pullToRefresh.RebindScrollView();
             }
 
             RebuildCollection(directorySections);
-            HasPendingLoad(() => new LoaderLoader(_directoryContainer));
+            HasPendingLoad(() => new LoadingIndicator());
         }
 
         private void SetFilters(DirectorySectionFilter[] filters)
@@ -244,9 +245,9 @@ namespace Highrise.UI
             _filters.SetUpFilters(_cachedFilters);
             _filtersContainer.Show();
             _directoryContainer.AddToClassList(UssHasCarousel);
-            _pullToRefresh.ScrollView = _filters.ScrollView;
-            UICollection filtersCollection = DequeueCollection();
-            filtersCollection.ScrollView = _filters.ScrollView;
+            _pullToRefresh.RebindScrollView();
+            UICollection filtersCollection = DequeueCollection(
+                _filters.ScrollView);
         }
 
         private void RebuildCollection(DirectorySection[] directorySections)
@@ -255,7 +256,7 @@ namespace Highrise.UI
                 return;
 
             _collection = DequeueCollection();
-            _pullToRefresh.ScrollView = _collection.ScrollView;
+            _pullToRefresh.RebindScrollView();
 
             int index = 1;
             DirectorySectionStyle style = DirectorySectionStyle.Unknown;
@@ -269,7 +270,7 @@ namespace Highrise.UI
                 if(carouselSections.Count > 0)
                 {
                     UICollection carouselCollection = DequeueCollection();
-                    carouselCollection.ScrollView.SendToBack();
+                    carouselCollection.ScrollView.View.SendToBack();
                     _carouselSection = new UICollectionSection(carouselCollection, new UIDirectoryCarouselProvider(this, carouselSections.ToArray()));
                     carouselSections.Clear();
                     _carouselSection.InvalidateLayout();
@@ -291,7 +292,7 @@ namespace Highrise.UI
                 {
                     SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                     filterSections.Clear();
-                    _pullToRefresh.ScrollView = _filters.ScrollView;
+                    _pullToRefresh.RebindScrollView();
                 }
                 else
                 {
@@ -299,7 +300,7 @@ namespace Highrise.UI
                     // copy of it.
                     _directoryContainer.RemoveAllChildren(_filtersContainer);
                     _directoryContainer.Insert(0, _filtersContainer);
-                    _pullToRefresh.ScrollView = _directoryContainer;
+                    _pullToRefresh.RebindScrollView();
                 }
             }
 
@@ -331,7 +332,7 @@ namespace Highrise.UI
                 if (style == DirectorySectionStyle.Multiple)
                 {
                     if (_customHeaders != null)
-                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(_customHeaders)) { Foldable = true }));
+                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(() => _customHeaders[0])) { Foldable = true }));
                     UICollectionProvider provider =
                         collections.All(set => set.Item1.Entries.Length == 0)
                             ? new EmptyDirectoryProvider()
@@ -348,7 +349,7 @@ namespace Highrise.UI
                     // A header is added only when the group is non-empty, or when it is empty and
                     // this is the first section.
                     if (_customHeaders != null && ((collections.Count == 0 && index == 0) || collections.Count != 0))
-                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(_customHeaders)) { Foldable = true }));
+                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(() => _customHeaders[0])) { Foldable = true }));
                     _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectorySpacerProvider() ));
                     _collection.AddSection(new UICollectionSection(DequeueCollection(), new AnyHorizontalDirectoryProvider(style, this, collections.ToArray())) { Foldable = true });
                     collections.Clear();
@@ -433,7 +434,7 @@ namespace Highrise.UI
                             // The last row takes whatever remains, so it may be shorter than
                             // columnCount.
                             int count = Math.Min(columnCount, section.Entries.Length - j);
-                            var entries = new DirectorySectionEntry[count];
+                            var entries = new DirectoryEntry[count];
                             Array.Copy(section.Entries, j, entries, 0, count);
                             collections.Add(
                                 Tuple.Create(
@@ -475,7 +476,7 @@ namespace Highrise.UI
                 _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectoryMultiCollectionProvider(this, collections.ToArray())));
             else if (style == DirectorySectionStyle.Multiple && collections.Count == 0)
             {
-                _collection.provider = new EmptyDirectoryProvider();
+                _collection.AddSection(new UICollectionSection(DequeueCollection(), new EmptyDirectoryProvider()));
             }
         }
 
@@ -483,13 +484,13 @@ namespace Highrise.UI
         {
             if (_customHeaders != null)
                 foreach (var header in _customHeaders)
-                    header.Tween(.4f, m_Opacity, 0f, 1f, Easing.QuinticOut);
-            _fadeTween = _directoryContainer.Tween(.4f, m_Opacity, 0f, 1f, Easing.QuinticOut);
+                    header.TweenOpacity(1f, .4f);
+            _fadeTween = _directoryContainer.TweenOpacity(1f, .4f);
         }
 
         private void OnCollectionScroll(ChangeEvent<float> evt)
         {
-			if (gameObject == null) 
+			if (panel == null) 
 				return;
 
 			var scrollOffset = _collection.ScrollView.scrollOffset.y;
@@ -578,7 +579,7 @@ namespace Highrise.UI
         {
             _directoryContainer.Insert(0, _pullToRefresh);
             _pullToRefresh.SendToBack();
-            _pullToRefresh.ScrollView = _directoryContainer;
+            _pullToRefresh.RebindScrollView();
             _carouselVisibilityDebouncer?.Call(() =>
             {
                 NotifyCarouselVisibilityChanged(_isCarouselVisible);
@@ -603,11 +604,11 @@ namespace Highrise.UI
                     break;
                 case false when !_isCarouselVisible:
                     _directoryContainer.RemoveAllChildren(_filtersContainer);
-                    _pullToRefresh.ScrollView = _directoryContainer;
+                    _pullToRefresh.RebindScrollView();
                     _directoryContainer.Insert(0, _pullToRefresh);
                     _pullToRefresh.SendToBack();
                     // First throws if no ResponsiveLoader child exists at this point.
-                    _directoryContainer.Children().OfType<ResponsiveLoader>().First().SendToBack(); // Force the loader to go first
+                    _directoryContainer.Children().OfType<LoadingIndicator>().First().SendToBack(); // Force the loader to go first
                     break;
             }
         }
@@ -638,7 +639,7 @@ namespace Highrise.UI
                 {
                     // ReSharper disable once InconsistentNaming
                     Vector2 UITextElementSize =
-                        new UITextElement().CalculateLayout(new Vector2(TransformCoreToUIElement.Instance.GetUIScaling() * ((ScreenOrientation)core.configuration.displayOrientation == ScreenOrientation.Portrait ? Screen.width : Mathf.Max(Screen.width, Screen.height) * 4f / 5f), 0f), MeasureMode.AtMost, new Vector2(float.MaxValue, float.MaxValue), MeasureMode.AtMost);
+                        new Vector2(Screen.orientation == ScreenOrientation.Portrait ? Screen.width : Mathf.Max(Screen.width, Screen.height) * 4f / 5f, 0f);
                     
                     float width = UITextElementSize.x;
                     // Fits as many columns as the width allows, counting one margin per column;
@@ -718,7 +719,7 @@ namespace Highrise.UI
             // extra large or medium.
             return placement == RoomDirectoryPlacement.PreviewRoom 
                 ? DirectorySectionStyle.Small
-                :  UserSettingsManager.Settings.gameSize == UserSettings.GameSize.Large
+                :  Settings.Instance.gameSize == Settings.GameSize.Large
                     ? DirectorySectionStyle.ExtraLarge
                     : DirectorySectionStyle.Medium;
         }
@@ -729,7 +730,7 @@ namespace Highrise.UI
             {
                 // The back-to-top button appears only after scrolling past 8000 for large games or
                 // 6000 otherwise, and only on Home.
-                var minValue = UserSettingsManager.Settings.gameSize == UserSettings.GameSize.Large
+                var minValue = Settings.Instance.gameSize == Settings.GameSize.Large
                     ? 8000
                     : 6000;
                     
@@ -756,11 +757,18 @@ namespace Highrise.UI
             OnScrollUp?.Invoke();
         }
 
-        private UICollection DequeueCollection()
+        private UICollection DequeueCollection(IScrollView scrollView = null)
         {
-            var collection = new UICollection();
+            var collection = scrollView == null ? new UICollection() : new UICollection(scrollView);
             _directoryContainer.Add(collection);
             return collection;
+        }
+
+        /// <summary>Shows the loader in the container while a load is pending, once.</summary>
+        private void HasPendingLoad(Func<LoadingIndicator> loader)
+        {
+            if (!_directoryContainer.Children().OfType<LoadingIndicator>().Any())
+                _directoryContainer.Insert(0, loader());
         }
 
         private void LoadHangoutPage(RoomDirectoryPlacement placement) => LoadPage(placement, null);
@@ -817,18 +825,13 @@ namespace Highrise.UI
         {
             _directoryContainer.Insert(0, _pullToRefresh);
             _pullToRefresh.SendToBack();
-            _pullToRefresh.ScrollView = _directoryContainer;
+            _pullToRefresh.RebindScrollView();
         }
 
         private void OnFilterChanged(IDirectoryFilter filter)
         {
             // Copies the chosen filter's fields, then forces a reload to apply it.
-            _selectedFilter = new DirectorySectionFilter ()
-            {
-                DisplayName = filter.DisplayName,
-                HrKey = filter.HrKey,
-                SeriesId = filter.SeriesId,
-            };
+            _selectedFilter = new DirectorySectionFilter (filter.Id, filter.Name);
             LoadData(true);
         }
 

@@ -20,6 +20,15 @@ namespace Highrise.UI
         private string _pausedEntryId;
         private bool _isVisible;
 
+        /// <summary>A slide view that the directory owning the carousel hides and disposes.</summary>
+        public interface ICarouselView
+        {
+            VisualElement View { get; }
+            void OnDispose();
+        }
+
+        public List<ICarouselView> CarouselViews { get; } = new();
+
         #region Instantiate
 
         /// <summary>

@@ -16,6 +16,8 @@ namespace Highrise.UI {
 		public UICollection Collection { get; private set; }
 		public UICollectionCells Cells { get; private set; }
 		public UIView View => Collection;
+		/// <summary>Whether the section may fold away with its collection's scroll.</summary>
+		public bool Foldable { get; set; }
 
 		internal bool IsEmpty => false;
 
