@@ -226,6 +226,18 @@ namespace Highrise.UI
             HasPendingLoad(() => new LoadingIndicator());
         }
 
+        /// <summary>
+        /// Marks the container when the sections show in several columns, and shows the scroll-up
+        /// button where the placement has one.
+        /// </summary>
+        private void UpdateForPlacement(RoomDirectoryPlacement placement, DirectorySection[] directorySections)
+        {
+            _directoryContainer.EnableInClassList(UssDirectoryMultiColumnSection,
+                directorySections != null && directorySections.Any(s => s.layout == DirectorySectionStyle.Multiple));
+            if (_collection != null)
+                SetUpScrollUp();
+        }
+
         private void SetFilters(DirectorySectionFilter[] filters)
         {
             _filters.Clear();
@@ -271,7 +283,7 @@ namespace Highrise.UI
                 {
                     UICollection carouselCollection = DequeueCollection();
                     carouselCollection.ScrollView.View.SendToBack();
-                    _carouselSection = new UICollectionSection(carouselCollection, new UIDirectoryCarouselProvider(this, carouselSections.ToArray()));
+                    _carouselSection = new UICollectionSection(carouselCollection, new UIDirectorySectionProvider(this, carouselSections[0], carouselSections.SelectMany(s => s.Entries).ToArray()));
                     carouselSections.Clear();
                     _carouselSection.InvalidateLayout();
                 }
@@ -351,7 +363,7 @@ namespace Highrise.UI
                     if (_customHeaders != null && ((collections.Count == 0 && index == 0) || collections.Count != 0))
                         collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(() => _customHeaders[0])) { Foldable = true }));
                     _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectorySpacerProvider() ));
-                    _collection.AddSection(new UICollectionSection(DequeueCollection(), new AnyHorizontalDirectoryProvider(style, this, collections.ToArray())) { Foldable = true });
+                    _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectoryMultiCollectionProvider(this, collections.ToArray())) { Foldable = true });
                     collections.Clear();
                 }
 
@@ -619,10 +631,10 @@ namespace Highrise.UI
             switch (section.layout)
             {
                 case DirectorySectionStyle.Small:
-                    minimumColumnWidth = DetachedUIDirectoryCell.MinimumCellWidth;
+                    minimumColumnWidth = UIWorldCell.MinimumCellWidth;
                     break;
                 case DirectorySectionStyle.Medium:
-                    minimumColumnWidth = UIDirectoryCell.MinimumCellWidth;
+                    minimumColumnWidth = UIWorldCell.MinimumCellWidth;
                     break;
             }
 

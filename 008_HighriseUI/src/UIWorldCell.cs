@@ -14,6 +14,8 @@ namespace Highrise.UI
         public class UxmlFactory : UxmlViewFactory<UIWorldCell, VisualElement.UxmlTraits> { }
 
         private const string UssManagedRoom = "managed-room";
+        /// <summary>The narrowest a world cell is laid out in a directory's columns.</summary>
+        public const float MinimumCellWidth = 300f;
 
         [Bind] private UIImage _image;
         [Bind] private UILabel _name;
