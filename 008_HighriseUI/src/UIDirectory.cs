@@ -36,8 +36,8 @@ namespace Highrise.UI
         [Bind] private VisualElement _filtersContainer;
         private UICollectionSection _carouselSection;
         private UICollectionSection _filtersSection;
-        private UIDirectoryCarousel _carousel;
-        private UIDirectoryFilters _filters;
+        [Bind] private UIDirectoryCarousel _carousel;
+        [Bind] private UIDirectoryFilters _filters;
         private RoomDirectoryPlacement _placement;
         private DirectorySectionFilter[] _cachedFilters;
 
@@ -50,9 +50,9 @@ namespace Highrise.UI
         }
         [CanBeNull] private WorldProfile _worldProfile;
         private UIPullToRefresh _pullToRefresh;
-        private readonly UIScrollBackControl _scrollUp;
+        [Bind] private readonly UIScrollBackControl _scrollUp;
         private UICollection _collection;
-        private UIDirectorySkeletonContent _skeletonContent;
+        private UIDirectorySkeletonContent _skeletonContent = new UIDirectorySkeletonContent();
         private readonly System.Threading.Tasks.TaskCompletionSource<VoidResult> _sessionConnectionCompletionSource;
         private AdsTracker _adsTracker;
         private bool _needsReload;
@@ -76,7 +76,7 @@ namespace Highrise.UI
             _adsTracker = new AdsTracker(_collection);
 
             _directoryContainer.RegisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.BindScrollView(_collection.ScrollView, OnScrollUpTap);
+            _scrollUp.OnClick(OnScrollUpTap);
             _filters.OnFilterChanged = OnFilterChanged;
             OnInitialLoad();
 
@@ -97,7 +97,7 @@ namespace Highrise.UI
             OnCarouselVisibilityChanged = null;
 
             _directoryContainer.UnregisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.BindScrollView(null, null);
+            _scrollUp.OnClick(null);
             Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
             
             // Each carousel view is disposed here because the directory owns them.
@@ -146,6 +146,7 @@ namespace Highrise.UI
             _customHeaders = customHeaders;
             _showScrollUp = showScrollUp;
  
+            Initialize();
             ShowSkeletons(true);
 
             // Removing before adding keeps a single subscription when SetUp runs more than once.

@@ -29,7 +29,7 @@ namespace Highrise.UI
             
             // Without a collection view there is no geometry to watch, and tracking starts only
             // from explicit update calls.
-            var gridView = _collection.CollectionView;
+            var gridView = _collection?.CollectionView;
 
             if (gridView == null)
             {
