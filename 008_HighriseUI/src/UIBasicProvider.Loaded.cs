@@ -15,8 +15,8 @@ namespace Highrise.UI
 			if (Cells == null)
 				return;
 
-			Cells.RemoveAllCells();
-			Cells.AddCells(_count);
+			SetNumberOfCells(_count);
+			ReloadData();
 		}
 	}
 }

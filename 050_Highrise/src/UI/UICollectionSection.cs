@@ -37,9 +37,11 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
-		/// A section of the collection's, whose cells the provider gives.
+		/// A section of the collection's, whose cells (its child, as a layout's section has them) the
+		/// provider gives.
 		/// </summary>
-		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells()) {
+		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells(null)) {
+			Add(Cells);
 			collection.AddSection(this);
 			SetProvider(provider);
 		}
