@@ -24,6 +24,7 @@ namespace Highrise.UI
         private const float MinimumColumnWidth = 350f;
         private const float ColumnMargin = 16f;
         private const float FadeInDuration = .4f;
+        private const int MaxColumns = 3;
 
         public Action OnPullToRefresh;
         public Action OnScrollUp;
@@ -35,8 +36,8 @@ namespace Highrise.UI
         [Bind] private VisualElement _filtersContainer;
         private UICollectionSection _carouselSection;
         private UICollectionSection _filtersSection;
-        private UIDirectoryCarousel _carousel;
-        private UIDirectoryFilters _filters;
+        [Bind] private UIDirectoryCarousel _carousel;
+        [Bind] private UIDirectoryFilters _filters;
         private RoomDirectoryPlacement _placement;
         private DirectorySectionFilter[] _cachedFilters;
 
@@ -49,9 +50,9 @@ namespace Highrise.UI
         }
         [CanBeNull] private WorldProfile _worldProfile;
         private UIPullToRefresh _pullToRefresh;
-        private readonly UIScrollBackControl _scrollUp;
+        [Bind] private readonly UIScrollBackControl _scrollUp;
         private UICollection _collection;
-        private UIDirectorySkeletonContent _skeletonContent;
+        private UIDirectorySkeletonContent _skeletonContent = new UIDirectorySkeletonContent();
         private readonly System.Threading.Tasks.TaskCompletionSource<VoidResult> _sessionConnectionCompletionSource;
         private AdsTracker _adsTracker;
         private bool _needsReload;
@@ -65,21 +66,21 @@ namespace Highrise.UI
         private bool _isValid = true;
 
         private string[] SelectedContentLanguages =>
-            UserSettingsManager.Settings.contentTranslationFromAll? 
-                Study.GetLanguages().Select(l => l.strAlphaCountryCode).ToArray()
-                : HighriseClient.Instance.Localization.GetSelectedLanguageCodes();
+            Settings.Instance.contentTranslationFromAll? 
+                Settings.Instance.AvailableContentLanguages.Select(l => l.Code).ToArray()
+                : Settings.Instance.SelectedContentLanguages.Select(l => l.Code).ToArray();
 
         protected override void Bind()
         {
             base.Bind();
-            _adsTracker = RequireManager<AdsTracker>();
+            _adsTracker = new AdsTracker(_collection);
 
             _directoryContainer.RegisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.Button.onClick.AddListener(OnScrollUpTap);
+            _scrollUp.OnClick(OnScrollUpTap);
             _filters.OnFilterChanged = OnFilterChanged;
             OnInitialLoad();
 
-            HasPendingLoad(() => new DataLinkLoader(_directoryContainer));
+            HasPendingLoad(() => new LoadingIndicator());
         }
 
         protected override void OnDispose()
@@ -96,7 +97,7 @@ namespace Highrise.UI
             OnCarouselVisibilityChanged = null;
 
             _directoryContainer.UnregisterCallback<ChangeEvent<float>>(OnCollectionScroll);
-            _scrollUp.Button.onClick.RemoveListener(OnScrollUpTap);
+            _scrollUp.OnClick(null);
             Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
             
             // Each carousel view is disposed here because the directory owns them.
@@ -105,7 +106,7 @@ namespace Highrise.UI
                 carouselView.OnDispose();
             }
 
-            _pullToRefresh.OnRefreshDone = null;
+            _pullToRefresh.OnRefresh = null;
             _adsTracker = null;
         }
 
@@ -145,6 +146,7 @@ namespace Highrise.UI
             _customHeaders = customHeaders;
             _showScrollUp = showScrollUp;
  
+            Initialize();
             ShowSkeletons(true);
 
             // Removing before adding keeps a single subscription when SetUp runs more than once.
@@ -171,7 +173,7 @@ namespace Highrise.UI
         private void LoadData(bool force = false)
         {
             // Loading content from all languages overrides the placement-specific pages.
-            if (UserSettingsManager.Settings.contentTranslationFromAll)
+            if (Settings.Instance.contentTranslationFromAll)
             {
                 LoadDataBySFA(_placement);
                 return;
@@ -208,7 +210,7 @@ namespace Highrise.UI
             // Clears the old collection before the skeletons and new sections are built.
             _directoryContainer.RemoveAllChildren();
             _directoryContainer.Children().OfType<UICollection>().FirstOrDefault()?.RemoveFromHierarchy();
-            _pullToRefresh ??= new UIPullToRefresh(_directoryContainer);
+            _pullToRefresh ??= new UIPullToRefresh { Container = _directoryContainer };
             _skeletonContent = new UIDirectorySkeletonContent(_directoryContainer);
             _skeletonContent.OnAnimationFinished = () =>
             {
@@ -218,11 +220,23 @@ namespace Highrise.UI
 
             if (_filtersContainer != null)
             {
-                _pullToRefresh.ScrollView = _directoryContainer;
+                _pullToRefresh.RebindScrollView();
             }
 
             RebuildCollection(directorySections);
-            HasPendingLoad(() => new LoaderLoader(_directoryContainer));
+            HasPendingLoad(() => new LoadingIndicator());
+        }
+
+        /// <summary>
+        /// Marks the container when the sections show in several columns, and shows the scroll-up
+        /// button where the placement has one.
+        /// </summary>
+        private void UpdateForPlacement(RoomDirectoryPlacement placement, DirectorySection[] directorySections)
+        {
+            _directoryContainer.EnableInClassList(UssDirectoryMultiColumnSection,
+                directorySections != null && directorySections.Any(s => s.layout == DirectorySectionStyle.Multiple));
+            if (_collection != null)
+                SetUpScrollUp();
         }
 
         private void SetFilters(DirectorySectionFilter[] filters)
@@ -244,9 +258,9 @@ namespace Highrise.UI
             _filters.SetUpFilters(_cachedFilters);
             _filtersContainer.Show();
             _directoryContainer.AddToClassList(UssHasCarousel);
-            _pullToRefresh.ScrollView = _filters.ScrollView;
-            UICollection filtersCollection = DequeueCollection();
-            filtersCollection.ScrollView = _filters.ScrollView;
+            _pullToRefresh.RebindScrollView();
+            UICollection filtersCollection = DequeueCollection(
+                _filters.ScrollView);
         }
 
         private void RebuildCollection(DirectorySection[] directorySections)
@@ -255,7 +269,7 @@ namespace Highrise.UI
                 return;
 
             _collection = DequeueCollection();
-            _pullToRefresh.ScrollView = _collection.ScrollView;
+            _pullToRefresh.RebindScrollView();
 
             int index = 1;
             DirectorySectionStyle style = DirectorySectionStyle.Unknown;
@@ -269,8 +283,8 @@ namespace Highrise.UI
                 if(carouselSections.Count > 0)
                 {
                     UICollection carouselCollection = DequeueCollection();
-                    carouselCollection.ScrollView.SendToBack();
-                    _carouselSection = new UICollectionSection(carouselCollection, new UIDirectoryCarouselProvider(this, carouselSections.ToArray()));
+                    carouselCollection.ScrollView.View.SendToBack();
+                    _carouselSection = new UICollectionSection(carouselCollection, new UIDirectorySectionProvider(this, carouselSections[0], carouselSections.SelectMany(s => s.Entries).ToArray()));
                     carouselSections.Clear();
                     _carouselSection.InvalidateLayout();
                 }
@@ -291,7 +305,7 @@ namespace Highrise.UI
                 {
                     SetFilters(filterSections.Select(f => new DirectorySectionFilter(f.Id, f.Title)).ToArray());
                     filterSections.Clear();
-                    _pullToRefresh.ScrollView = _filters.ScrollView;
+                    _pullToRefresh.RebindScrollView();
                 }
                 else
                 {
@@ -299,7 +313,7 @@ namespace Highrise.UI
                     // copy of it.
                     _directoryContainer.RemoveAllChildren(_filtersContainer);
                     _directoryContainer.Insert(0, _filtersContainer);
-                    _pullToRefresh.ScrollView = _directoryContainer;
+                    _pullToRefresh.RebindScrollView();
                 }
             }
 
@@ -331,7 +345,7 @@ namespace Highrise.UI
                 if (style == DirectorySectionStyle.Multiple)
                 {
                     if (_customHeaders != null)
-                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(_customHeaders)) { Foldable = true }));
+                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(() => _customHeaders[0])) { Foldable = true }));
                     UICollectionProvider provider =
                         collections.All(set => set.Item1.Entries.Length == 0)
                             ? new EmptyDirectoryProvider()
@@ -348,9 +362,9 @@ namespace Highrise.UI
                     // A header is added only when the group is non-empty, or when it is empty and
                     // this is the first section.
                     if (_customHeaders != null && ((collections.Count == 0 && index == 0) || collections.Count != 0))
-                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(_customHeaders)) { Foldable = true }));
+                        collections.Insert(0, Tuple.Create<DirectorySection, UICollectionSection>(null, new UICollectionSection(DequeueCollection(), new UISingleCellProvider(() => _customHeaders[0])) { Foldable = true }));
                     _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectorySpacerProvider() ));
-                    _collection.AddSection(new UICollectionSection(DequeueCollection(), new AnyHorizontalDirectoryProvider(style, this, collections.ToArray())) { Foldable = true });
+                    _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectoryMultiCollectionProvider(this, collections.ToArray())) { Foldable = true });
                     collections.Clear();
                 }
 
@@ -433,7 +447,7 @@ namespace Highrise.UI
                             // The last row takes whatever remains, so it may be shorter than
                             // columnCount.
                             int count = Math.Min(columnCount, section.Entries.Length - j);
-                            var entries = new DirectorySectionEntry[count];
+                            var entries = new DirectoryEntry[count];
                             Array.Copy(section.Entries, j, entries, 0, count);
                             collections.Add(
                                 Tuple.Create(
@@ -475,7 +489,7 @@ namespace Highrise.UI
                 _collection.AddSection(new UICollectionSection(DequeueCollection(), new UIDirectoryMultiCollectionProvider(this, collections.ToArray())));
             else if (style == DirectorySectionStyle.Multiple && collections.Count == 0)
             {
-                _collection.provider = new EmptyDirectoryProvider();
+                _collection.AddSection(new UICollectionSection(DequeueCollection(), new EmptyDirectoryProvider()));
             }
         }
 
@@ -483,13 +497,13 @@ namespace Highrise.UI
         {
             if (_customHeaders != null)
                 foreach (var header in _customHeaders)
-                    header.Tween(.4f, m_Opacity, 0f, 1f, Easing.QuinticOut);
-            _fadeTween = _directoryContainer.Tween(.4f, m_Opacity, 0f, 1f, Easing.QuinticOut);
+                    header.TweenOpacity(1f, .4f);
+            _fadeTween = _directoryContainer.TweenOpacity(1f, .4f);
         }
 
         private void OnCollectionScroll(ChangeEvent<float> evt)
         {
-			if (gameObject == null) 
+			if (panel == null) 
 				return;
 
 			var scrollOffset = _collection.ScrollView.scrollOffset.y;
@@ -578,7 +592,7 @@ namespace Highrise.UI
         {
             _directoryContainer.Insert(0, _pullToRefresh);
             _pullToRefresh.SendToBack();
-            _pullToRefresh.ScrollView = _directoryContainer;
+            _pullToRefresh.RebindScrollView();
             _carouselVisibilityDebouncer?.Call(() =>
             {
                 NotifyCarouselVisibilityChanged(_isCarouselVisible);
@@ -603,11 +617,11 @@ namespace Highrise.UI
                     break;
                 case false when !_isCarouselVisible:
                     _directoryContainer.RemoveAllChildren(_filtersContainer);
-                    _pullToRefresh.ScrollView = _directoryContainer;
+                    _pullToRefresh.RebindScrollView();
                     _directoryContainer.Insert(0, _pullToRefresh);
                     _pullToRefresh.SendToBack();
                     // First throws if no ResponsiveLoader child exists at this point.
-                    _directoryContainer.Children().OfType<ResponsiveLoader>().First().SendToBack(); // Force the loader to go first
+                    _directoryContainer.Children().OfType<LoadingIndicator>().First().SendToBack(); // Force the loader to go first
                     break;
             }
         }
@@ -618,10 +632,10 @@ namespace Highrise.UI
             switch (section.layout)
             {
                 case DirectorySectionStyle.Small:
-                    minimumColumnWidth = DetachedUIDirectoryCell.MinimumCellWidth;
+                    minimumColumnWidth = UIWorldCell.MinimumCellWidth;
                     break;
                 case DirectorySectionStyle.Medium:
-                    minimumColumnWidth = UIDirectoryCell.MinimumCellWidth;
+                    minimumColumnWidth = UIWorldCell.MinimumCellWidth;
                     break;
             }
 
@@ -638,7 +652,7 @@ namespace Highrise.UI
                 {
                     // ReSharper disable once InconsistentNaming
                     Vector2 UITextElementSize =
-                        new UITextElement().CalculateLayout(new Vector2(TransformCoreToUIElement.Instance.GetUIScaling() * ((ScreenOrientation)core.configuration.displayOrientation == ScreenOrientation.Portrait ? Screen.width : Mathf.Max(Screen.width, Screen.height) * 4f / 5f), 0f), MeasureMode.AtMost, new Vector2(float.MaxValue, float.MaxValue), MeasureMode.AtMost);
+                        new Vector2(Screen.orientation == ScreenOrientation.Portrait ? Screen.width : Mathf.Max(Screen.width, Screen.height) * 4f / 5f, 0f);
                     
                     float width = UITextElementSize.x;
                     // Fits as many columns as the width allows, counting one margin per column;
@@ -718,7 +732,7 @@ namespace Highrise.UI
             // extra large or medium.
             return placement == RoomDirectoryPlacement.PreviewRoom 
                 ? DirectorySectionStyle.Small
-                :  UserSettingsManager.Settings.gameSize == UserSettings.GameSize.Large
+                :  Settings.Instance.gameSize == Settings.GameSize.Large
                     ? DirectorySectionStyle.ExtraLarge
                     : DirectorySectionStyle.Medium;
         }
@@ -729,7 +743,7 @@ namespace Highrise.UI
             {
                 // The back-to-top button appears only after scrolling past 8000 for large games or
                 // 6000 otherwise, and only on Home.
-                var minValue = UserSettingsManager.Settings.gameSize == UserSettings.GameSize.Large
+                var minValue = Settings.Instance.gameSize == Settings.GameSize.Large
                     ? 8000
                     : 6000;
                     
@@ -756,11 +770,18 @@ namespace Highrise.UI
             OnScrollUp?.Invoke();
         }
 
-        private UICollection DequeueCollection()
+        private UICollection DequeueCollection(IScrollView scrollView = null)
         {
-            var collection = new UICollection();
+            var collection = scrollView == null ? new UICollection() : new UICollection(scrollView);
             _directoryContainer.Add(collection);
             return collection;
+        }
+
+        /// <summary>Shows the loader in the container while a load is pending, once.</summary>
+        private void HasPendingLoad(Func<LoadingIndicator> loader)
+        {
+            if (!_directoryContainer.Children().OfType<LoadingIndicator>().Any())
+                _directoryContainer.Insert(0, loader());
         }
 
         private void LoadHangoutPage(RoomDirectoryPlacement placement) => LoadPage(placement, null);
@@ -817,18 +838,13 @@ namespace Highrise.UI
         {
             _directoryContainer.Insert(0, _pullToRefresh);
             _pullToRefresh.SendToBack();
-            _pullToRefresh.ScrollView = _directoryContainer;
+            _pullToRefresh.RebindScrollView();
         }
 
         private void OnFilterChanged(IDirectoryFilter filter)
         {
             // Copies the chosen filter's fields, then forces a reload to apply it.
-            _selectedFilter = new DirectorySectionFilter ()
-            {
-                DisplayName = filter.DisplayName,
-                HrKey = filter.HrKey,
-                SeriesId = filter.SeriesId,
-            };
+            _selectedFilter = new DirectorySectionFilter (filter.Id, filter.Name);
             LoadData(true);
         }
 

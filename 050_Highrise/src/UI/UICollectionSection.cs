@@ -16,6 +16,8 @@ namespace Highrise.UI {
 		public UICollection Collection { get; private set; }
 		public UICollectionCells Cells { get; private set; }
 		public UIView View => Collection;
+		/// <summary>Whether the section may fold away with its collection's scroll.</summary>
+		public bool Foldable { get; set; }
 
 		internal bool IsEmpty => false;
 
@@ -35,9 +37,11 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
-		/// A section of the collection's, whose cells the provider gives.
+		/// A section of the collection's, whose cells (its child, as a layout's section has them) the
+		/// provider gives.
 		/// </summary>
-		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells()) {
+		public UICollectionSection(UICollection collection, UICollectionProvider provider) : this(new UICollectionCells(null)) {
+			Add(Cells);
 			collection.AddSection(this);
 			SetProvider(provider);
 		}
