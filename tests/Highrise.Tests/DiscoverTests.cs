@@ -103,6 +103,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheDirectoryViewListsARoomAPeerIsInAndTappingItsCellJoinsIt()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			using var bob = Peer(port, "bob", "patio");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			Game.Instance.OpenModal(UIDirectory.Instantiate(RoomDirectoryPlacement.Discover), true);
+			run.Input(() => RoomManager.Instance.Room?.Address?.Id == "patio", "tap name");
+			Assert.Contains("room patio: ada joined (2 in it)", log.ToString());
+			bob.Wait(Iso.AnyServerContent.room_AvatarJoinedEvent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void AWorldsProfileNamesTheRoomAndTheUsersInIt()
 		{
 			var log = new StringWriter();
