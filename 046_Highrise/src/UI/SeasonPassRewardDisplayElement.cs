@@ -65,7 +65,7 @@ namespace Highrise.UI
                 {
                     var amount = group.Sum(i => i.Amount);
                     var firstItem = group.First();
-                    firstItem.Amount = amount;
+                    firstItem = firstItem.WithAmount(amount);
                     return firstItem;
                 });
         }
@@ -163,7 +163,7 @@ namespace Highrise.UI
         public static IEnumerable<CashShopSaleGroup> GroupSales(this IEnumerable<Highrise.Shop.IAPSaleV2> sales)
         {
             var groups = sales
-                .GroupBy(s => s.SKU)
+                .GroupBy(s => s.IAPId)
                 .ToDictionary(g => g.Key, g => g.ToArray());
 
             // Find the sales that belong to packages and take them out of the groups
@@ -173,8 +173,8 @@ namespace Highrise.UI
                 .SelectMany(p => p.SubItems);
 
             foreach (var type in subTypes)
-                if (groups.ContainsKey(type.SKU))
-                    groups.Remove(type.SKU);
+                if (groups.ContainsKey(type.IAPId))
+                    groups.Remove(type.IAPId);
 
             // Groups come out in dictionary enumeration order, not sorted.
             foreach (var group in groups) 
@@ -192,7 +192,7 @@ namespace Highrise.UI
         private string[] _choices;
         private List<int> _values;
 
-        public IScrollView ScrollView => _collection;
+        public IScrollView ScrollView => _collection.ScrollView;
 
         public void SetValueWithoutNotify(int[] newValue) 
         {
