@@ -1,7 +1,6 @@
 // Namespaces that World A files name in a `using` but that no file declares and nothing needs (DESIGN.md, "Builds").
 namespace AOT { }
 namespace AbstractClient { }
-namespace AddressableConfigs { }
 namespace Analytics.Events { }
 namespace Api { }
 namespace App.Highrise.Modules.Model.Types { }

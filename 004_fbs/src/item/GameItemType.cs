@@ -59,6 +59,11 @@ namespace fbs.item
         // money, a kind of its own).
         none = Unknown,
         currency_gold = Gold,
-        currency_usd = 41
+        currency_usd = 41,
+        // Names the season pass's reward groups use: gold the virtual currency, energy the
+        // consumable, clothing the wearable.
+        VirtualCurrency = Gold,
+        Consumable = Energy,
+        Wearable = Clothing
     }
 }

@@ -228,7 +228,7 @@ namespace Highrise.UI
             System.Action<int[]> onSelect
         )
         {
-            var result = Resources.LoadAssetFromCollection<UIMultiOptionListPicker>(UIConfigs.Prefabs, "UIMultiOptionListPicker");
+            var result = UIView.Instantiate<UIMultiOptionListPicker>($"{UIConfigs.Prefabs}/UIMultiOptionListPicker");
             result.SetUp(title, description, defaultValue, choices, onSelect);
             return result;
         }
@@ -251,6 +251,7 @@ namespace Highrise.UI
             {
                 Header = null,
                 Footer = null,
+                Count = _choices.Length,
                 Cell = new UICollectionSectionCell.FromResourceConfig()
                 {
                     Address = UIConfigs.Prefabs,
@@ -277,7 +278,7 @@ namespace Highrise.UI
                 // The callback receives a copy, so later taps cannot change the array the caller
                 // holds.
                 onSelect?.Invoke(_values.ToArray());
-                UIApp.Pop();
+                Pop();
             });
         }
 

@@ -44,6 +44,18 @@ namespace Highrise.UI
 		/// Places view in the middle of the controller's area: centred across, with the free space
 		/// shared above and below.
 		/// </summary>
+		/// <summary>
+		/// Titles the view, with a cancel that pops it and a done that runs onDone.
+		/// </summary>
+		public void AddConsumeCancel(string title, System.Action onDone)
+		{
+			SetNavigationItem(title, new List<NavigationAction>
+			{
+				new NavigationAction(NavigationAction.ActionType.Secondary, null, Pop),
+				new NavigationAction(NavigationAction.ActionType.Primary, null, onDone)
+			});
+		}
+
 		protected static void PlaceAtMiddle(UIView view, UINavigationController navigationController)
 		{
 			if (view == null || navigationController == null)

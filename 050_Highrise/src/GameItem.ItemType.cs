@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public partial class GameItem
+    {
+        public fbs.item.GameItemType GameItemType => Type;
+    }
+}

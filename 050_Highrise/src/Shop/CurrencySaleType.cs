@@ -1,0 +1,7 @@
+namespace Highrise.UI.Shop
+{
+    public enum CurrencySaleType
+    {
+        Default
+    }
+}
