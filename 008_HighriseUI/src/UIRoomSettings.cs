@@ -9,6 +9,7 @@ using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using Highrise.Core.Shared;
 using Highrise;
+using Logger = Highrise.Logging.Logger;
 
 namespace Highrise.UI
 {
@@ -34,6 +35,8 @@ namespace Highrise.UI
         private UIMediaPickerAsset _selectedThumbnailAsset;
 
         private AsyncContext _roomSettingsContext;
+
+        public Action OnSave;
 
         /// <summary>
         /// Create a new instance of the room settings page using the specified profile for the room being edited
@@ -61,10 +64,10 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            var name = GetChild<UITextField>("name");
+            var name = Get<UITextField>("name");
             name.Text = _roomProfile.Name;
 
-            var desc = GetChild<UITextField>("description");
+            var desc = Get<UITextField>("description");
             desc.Text = _roomProfile.RoomDescription;
             
             // For owned rooms the name and description fields stay visible but are disabled, and
@@ -81,15 +84,15 @@ namespace Highrise.UI
                 // keeps its default state.
                 if (_roomProfile.Vibe != null)
                 {
-                    var vibe = GetChild<UIRoomVibePicker>("vibe");
+                    var vibe = Get<UIRoomVibePicker>("vibe");
                     vibe.Render(_roomProfile.Vibe);
                 }
             }
 
-            var tagPicker = GetChild<UIRoomTagPicker>("tagPicker");
+            var tagPicker = Get<UIRoomTagPicker>("tagPicker");
             tagPicker.Profile = _roomProfile;
 
-            var thumbnailPicker = GetChild<UIRoomThumbnailPicker>("thumbnail");
+            var thumbnailPicker = Get<UIRoomThumbnailPicker>("thumbnail");
             // The handler is attached before RoomProfile is assigned, so any change raised while
             // the picker applies the profile is also seen here.
             thumbnailPicker.OnThumbnailChange += OnRoomThumbnailChange;
@@ -97,7 +100,7 @@ namespace Highrise.UI
             
             SetupDrawer();
             
-            _roomSettingSaveBtn.ClickAction += SaveRoomSettings;
+            _roomSettingSaveBtn.OnPress += SaveRoomSettings;
         }
 
         /// <summary>
@@ -321,6 +324,8 @@ namespace Highrise.UI
         private IScrollView _scrollView;
 
         private bool _isSetUp;
+
+        public Action OnClose;
         
         public static UIRoomSettingsBaseDrawer Instantiate(UIView childView, IScrollView scrollView, string title, string subtitle = null)
         {

@@ -11,6 +11,8 @@ namespace Highrise
     public class RoomProfile
     {
         public RoomInfo RoomInfo { get; private set; }
+        public string Id => RoomInfo?.Id;
+        public string Name => RoomInfo?.Name;
         public long CreatedAt { get; private set; }
         public string LayoutName { get; private set; }
 

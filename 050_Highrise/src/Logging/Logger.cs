@@ -8,6 +8,11 @@ namespace Highrise.Logging
     /// </summary>
     public static class Logger
     {
+        public static void Info(string message)
+        {
+            Debug.Log(message);
+        }
+
         public static void Error(Exception exception)
         {
             Debug.LogException(exception);

@@ -6,5 +6,7 @@ namespace Highrise.UI
         /// The change events of the scroll offset, sent by the scrolling element.
         /// </summary>
         ScrollOffsetSignal scrollOffsetChanged => new ScrollOffsetSignal(View);
+
+        void ScrollToStart() => ScrollToBeginning();
     }
 }
