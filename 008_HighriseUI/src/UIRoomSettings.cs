@@ -45,7 +45,7 @@ namespace Highrise.UI
         {
             // BindRoom only stores the profile; Bind reads _roomProfile, so it must be set before
             // the view is bound.
-            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
+            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>("UIRoomSettings")
                 .BindRoom(roomProfile);
         }
         
@@ -56,7 +56,7 @@ namespace Highrise.UI
         {
             // Owned rooms keep the world profile too, which later routes saving to
             // SendOwnedRoomSettings.
-            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>(Assets.RoomSettings)
+            return UIManager.Instance.RegisterInstantiate<UIRoomSettings>("UIRoomSettings")
                 .BindOwnedRoom(worldProfile);
         }
 
@@ -330,7 +330,7 @@ namespace Highrise.UI
         public static UIRoomSettingsBaseDrawer Instantiate(UIView childView, IScrollView scrollView, string title, string subtitle = null)
         {
             var result = UIManager.Instance
-                .RegisterInstantiate<UIRoomSettingsBaseDrawer>(Assets.RoomSettingsBaseDrawer);
+                .RegisterInstantiate<UIRoomSettingsBaseDrawer>("UIRoomSettingsBaseDrawer");
             
             result.Setup(childView, scrollView, title, subtitle);
             

@@ -7,6 +7,12 @@ namespace Highrise.UI
     {
         private VisualElement _unfocusArea;
 
+        public bool IsEnabled
+        {
+            get => enabledSelf;
+            set => SetEnabled(value);
+        }
+
         /// <summary>
         /// Gives the field the keyboard focus; the task is done once it has it.
         /// </summary>

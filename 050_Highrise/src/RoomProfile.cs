@@ -28,7 +28,19 @@ namespace Highrise
         public fbs.room.RoomType RoomType { get; set; }
         public RoomMusic RoomMusic { get; private set; }
 
+        // Settings the room settings view fills when unset; null until chosen.
+        public enum RoomVisibility { Location }
+        public enum BuildCopyModeValue { Enabled }
+        public enum RoomGoModeValue { NotAllowed }
+        public bool? IsCreatorControlDisabled { get; set; }
+        public RoomVisibility? RadarVisibility { get; set; }
+        public bool? IsLocked { get; set; }
+        public BuildCopyModeValue? CopyBuild { get; set; }
+        public RoomGoModeValue? RoomGoMode { get; set; }
+
         public RoomProfile() { }
+
+        public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
 
         public RoomProfile(WorldInfo worldInfo)
         {

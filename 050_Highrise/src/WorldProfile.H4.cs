@@ -5,5 +5,7 @@ namespace Highrise {
 
     /// <summary>The world's image (its icon url, as its info holds it); null without info.</summary>
     public string ImageId => Info?.ImageUrl;
+
+    public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
   }
 }

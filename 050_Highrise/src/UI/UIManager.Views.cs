@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -18,6 +20,19 @@ namespace Highrise.UI
 			var created = UIView.Instantiate<TView>();
 			_views[typeof(TView)] = created;
 			return created;
+		}
+
+		/// <summary>
+		/// A new TView from the layout at layoutPath, kept as the manager's view of its type. It
+		/// binds when it joins a panel, so the caller can hand it its data first.
+		/// </summary>
+		public TView RegisterInstantiate<TView>(string layoutPath) where TView : UIView, new()
+		{
+			var view = Resources.Load<VisualTreeAsset>(layoutPath)?.Instantiate().Q<TView>() ?? new TView();
+			view.RemoveFromHierarchy();
+			view.BindsOnAttach = true;
+			_views[typeof(TView)] = view;
+			return view;
 		}
 	}
 }
