@@ -15,6 +15,8 @@ namespace Highrise.UI
         /// </summary>
         public DrawerStateChange MostRecentStateChange { get; private set; }
 
+        public event Action OnContentChange;
+
         /// <summary>
         /// Replaces what the drawer shows with content; null leaves it empty.
         /// </summary>
@@ -24,6 +26,7 @@ namespace Highrise.UI
 
             if (content != null)
                 Content.Add(content);
+            OnContentChange?.Invoke();
         }
 
         private UICoachMark _coachMarkView;
