@@ -8,12 +8,14 @@ namespace Highrise
     /// </summary>
     public class RoomPrivilege
     {
-        public User User { get; private set; }
-        public bool IsDesigner { get; private set; }
-        public bool IsModerator { get; private set; }
+        public User User { get; set; }
+        public bool IsDesigner { get; set; }
+        public bool IsModerator { get; set; }
         public bool IsOwner { get; private set; }
 
         public int SortOrder => 0;
+
+        public RoomPrivilege() { }
 
         public RoomPrivilege(User user, bool isDesigner, bool isModerator, bool isOwner)
         {
