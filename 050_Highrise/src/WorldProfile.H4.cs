@@ -6,6 +6,9 @@ namespace Highrise {
     /// <summary>The world's image (its icon url, as its info holds it); null without info.</summary>
     public string ImageId => Info?.ImageUrl;
 
+    /// <summary>The world as a room's profile, from its info.</summary>
+    public RoomProfile GetRoomProfile() => new RoomProfile(Info);
+
     public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
   }
 }
