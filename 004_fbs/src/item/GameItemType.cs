@@ -61,6 +61,11 @@ namespace fbs.item
         currency_gold = Gold,
         currency_usd = 41,
         Holdable = 42,
-        HeldDecoration = 43
+        HeldDecoration = 43,
+        // Names the season pass's reward groups use: gold the virtual currency, energy the
+        // consumable, clothing the wearable.
+        VirtualCurrency = Gold,
+        Consumable = Energy,
+        Wearable = Clothing
     }
 }
