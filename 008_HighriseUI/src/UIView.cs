@@ -481,6 +481,7 @@ namespace Highrise.UI
             Signal.Clear(this);
             DisposeChildren(this);
             OnDispose();
+            _onDisposed?.Invoke();
             RemoveFromHierarchy();
         }
 
@@ -491,6 +492,11 @@ namespace Highrise.UI
         protected virtual void OnDispose()
         {
         }
+
+        private Action _onDisposed;
+
+        /// <summary>Runs action once the view is disposed, after OnDispose.</summary>
+        protected void OnDisposed(Action action) => _onDisposed += action;
 
         /// <summary>
         /// Disposes the views below element that have no other view between them and it.

@@ -13,6 +13,7 @@ using UnityEngine;
 
 namespace Highrise.UI.Design
 {
+	using FurnitureEntity = fbs.furniture.FurnitureEntity;
 	[ModuleInterface(typeof(IRoomDesignerManager))]
 	public class RoomDesignManager : Module<RoomDesignManager>, IModule, IRoomDesignerManager
 	{
@@ -205,18 +206,18 @@ namespace Highrise.UI.Design
 					? DeployRoomStructureOption.update_structure
 					: DeployRoomStructureOption.create_structure;
 				var structureUid = deployRoomStructureOption == DeployRoomStructureOption.update_structure
-					? fbb.CreateString(furniture.TargetUid) : fbb.CreateString(furniture.Uid);
+					? fbb.CreateString(furniture.EditorId) : fbb.CreateString(furniture.EditorId);
 
 				// The extended vector is only built when there are entries, so plain furniture
 				// goes out without one.
 				if (extended.Length <= 0)
 					return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-																 (ushort) furniture.Position.depth, (short) furniture.Elevation, furniture.Rotation,
+																 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
 																 furniture.ColorVariantIndex, tags, structureUid, options, default, furniture.StateId);
 
 				var ee = FurnitureEntity.CreateExtendedVector(fbb, extended);
 				return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-															 (ushort) furniture.Position.depth, (short) furniture.Elevation, furniture.Rotation,
+															 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
 															 furniture.ColorVariantIndex, tags, structureUid, options, ee, furniture.StateId);
 			}
 

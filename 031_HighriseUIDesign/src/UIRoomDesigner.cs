@@ -154,8 +154,8 @@ namespace Highrise.UI.Design
             // play its sound right away.
             _lastFurnitureMoveSound = Time.timeAsDouble - MinFurnitureMoveSoundInterval;
 
-            Signal.Listen<InventoryUpdated>(OnInventoryUpdated)
-                .DisposeWith(this);
+            Signal.Add<InventoryUpdated>(OnInventoryUpdated,
+                this);
 
             // worldRect is captured once here, and both map callbacks below change that same
             // captured value rather than reading the room rect again.

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+namespace Highrise.VirtualWorld
+{
+    public partial class Furniture
+    {
+        /// <summary>
+        /// The piece's turn as Euler angles in degrees; the room designer turns it in quarter turns
+        /// about the vertical axis.
+        /// </summary>
+        public Vector3 Rotation
+        {
+            get => transform.eulerAngles;
+            set => transform.eulerAngles = value;
+        }
+
+        /// <summary>
+        /// The container state that the designer last picked for this piece.
+        /// </summary>
+        public int StateId { get; set; }
+    }
+}
