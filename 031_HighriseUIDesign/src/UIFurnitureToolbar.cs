@@ -16,7 +16,7 @@ namespace Highrise.UI.Design
 			_uiComponent = designer.Instantiate("Instances.Component.Designers.ToolbarComponent", designer.AttachToRoot())
 											.GetComponentOrThrow<UIFurnitureToolbarComponent>();
 
-			Name = $"Toolbar {furniture.DescriptorId}";
+			name = $"Toolbar {furniture.DescriptorId}";
 			Root.SetActive(true);
 			IsVisible = true;
 
@@ -112,7 +112,7 @@ namespace Highrise.UI.Design
 					var fid = obj.DescriptorId;
 					if (fid != StateBrickFurniture.BrickId && fid != teleport.DescriptorId) continue;
 					configuration.TeleportType = fbs.superdecoration.TeleportType.InRoomId;
-					configuration.TeleportId = obj.Uid;
+					configuration.TeleportId = obj.EditorId;
 					break;
 				}
 
@@ -195,7 +195,7 @@ namespace Highrise.UI.Design
 
 			for (var index = 0; index < Room2D.Current.Furnitures.Count; index++)
 			{
-				if (Room2D.Current.Furnitures[index].Uid == configuration.TeleportId)
+				if (Room2D.Current.Furnitures[index].EditorId == configuration.TeleportId)
 					return;
 			}
 
@@ -241,7 +241,7 @@ namespace Highrise.UI.Design
 
 		private void OnRotateButton() => _furniture.RotateCw();
 
-		private void OnRemoveButton() => _designer.RemoveFurniture(_furniture);
+		private void OnRemoveButton() => _designer.Delete();
 
 		public static UIFurnitureToolbar Instantiate(UIRoomDesigner designer, Furniture furniture)
 		{

@@ -15,6 +15,15 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
+        /// The piece's place in its parent's space, which the room designer moves it in.
+        /// </summary>
+        public Vector3 LocalPosition
+        {
+            get => transform.localPosition;
+            set => transform.localPosition = value;
+        }
+
+        /// <summary>
         /// The container state that the designer last picked for this piece.
         /// </summary>
         public int StateId { get; set; }

@@ -175,7 +175,7 @@ namespace Highrise.VirtualWorld
 
         public IReadOnlyList<IndicatorEntry> Indicators => _indicators;
 
-        public Vector3 Position => transform.position;
+        public Vector3 Position { get => transform.position; set => transform.position = value; }
 
         public string Name => name;
 
