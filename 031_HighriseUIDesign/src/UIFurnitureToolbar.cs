@@ -239,7 +239,7 @@ namespace Highrise.UI.Design
 
 		private void OnMoveButton() => _designer.MoveFurniture(_furniture);
 
-		private void OnRotateButton() => _furniture.RotateCw();
+		private void OnRotateButton() => _designer.Rotate();
 
 		private void OnRemoveButton() => _designer.Delete();
 
