@@ -113,7 +113,7 @@ namespace Highrise.UI.Design
 				{
 					var teleportConfiguration = teleport.TeleportConfiguration;
 					
-					var data = fbs.superdecoration.TeleportOptionalData.CreateTeleportOptionalData(fbb, (int)teleportConfiguration.TeleportType, teleportConfiguration.TeleportId);
+					var data = fbs.superdecoration.TeleportOptionalData.CreateTeleportOptionalData(fbb, (int)teleportConfiguration.TeleportType, fbb.CreateString(teleportConfiguration.TeleportId));
 					options = new[] { DeployRoomStructureOptionalData.CreateDeployRoomStructureOptionalData(fbb, OptionalData.TeleportOptionalData, data.Value) };
 				}
 
