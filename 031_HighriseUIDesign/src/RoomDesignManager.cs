@@ -200,8 +200,8 @@ namespace Highrise.UI.Design
 				if (furniture.Tags is not null)
 					tags = fbb.CreateString(string.Concat(furniture.Tags));
 
-				// Furniture in the modified set is sent as an update under its TargetUid;
-				// everything else is sent as a create under its own Uid.
+				// Furniture in the modified set is sent as an update, everything else
+				// as a create; both under the piece's EditorId.
 				var deployRoomStructureOption = rd.Contains(furniture)
 					? DeployRoomStructureOption.update_structure
 					: DeployRoomStructureOption.create_structure;

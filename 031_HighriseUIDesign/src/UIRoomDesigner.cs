@@ -1207,7 +1207,7 @@ namespace Highrise.UI.Design
                     customization.InstantiateTemplate(colorCustomization.AssetSetId, colorCustomization.Bundle, 0);
             }
 
-            Disposable.Add(() => UnityEngine.Object.Destroy(shadow));
+            OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
         private void AddShadow(Vector3 position)
@@ -1258,7 +1258,7 @@ namespace Highrise.UI.Design
                 renderer.shadowCastingMode = UnityEngine.Rendering.ShadowCastingMode.Off;
             });
             
-            Disposable.Add(() => UnityEngine.Object.Destroy(shadow));
+            OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
         private void ClearShadows()
