@@ -585,8 +585,8 @@ namespace Highrise.UI.Design
         private async Task SaveAsync()
         {
             UI.Audio.PlayPrimaryButtonSound();
-            var response = await Client.Client.Service
-                .DeployRoomStructuresAsync(Client.Client.Room.State.Map.ToDictionary());
+            var response = await RoomDesignManager.Instance
+                .SaveRoomAsync(Room, Room.Furnitures);
             if (response.HasFailed)
             {
                 ToastView.ShowT("%RoomManagerErrorSave");
