@@ -13,6 +13,7 @@ using UnityEngine;
 
 namespace Highrise.UI.Design
 {
+	using FurnitureEntity = fbs.furniture.FurnitureEntity;
 	[ModuleInterface(typeof(IRoomDesignerManager))]
 	public class RoomDesignManager : Module<RoomDesignManager>, IModule, IRoomDesignerManager
 	{
@@ -112,7 +113,7 @@ namespace Highrise.UI.Design
 				{
 					var teleportConfiguration = teleport.TeleportConfiguration;
 					
-					var data = fbs.superdecoration.TeleportOptionalData.CreateTeleportOptionalData(fbb, (int)teleportConfiguration.TeleportType, teleportConfiguration.TeleportId);
+					var data = fbs.superdecoration.TeleportOptionalData.CreateTeleportOptionalData(fbb, (int)teleportConfiguration.TeleportType, fbb.CreateString(teleportConfiguration.TeleportId));
 					options = new[] { DeployRoomStructureOptionalData.CreateDeployRoomStructureOptionalData(fbb, OptionalData.TeleportOptionalData, data.Value) };
 				}
 
@@ -199,24 +200,24 @@ namespace Highrise.UI.Design
 				if (furniture.Tags is not null)
 					tags = fbb.CreateString(string.Concat(furniture.Tags));
 
-				// Furniture in the modified set is sent as an update under its TargetUid;
-				// everything else is sent as a create under its own Uid.
+				// Furniture in the modified set is sent as an update, everything else
+				// as a create; both under the piece's EditorId.
 				var deployRoomStructureOption = rd.Contains(furniture)
 					? DeployRoomStructureOption.update_structure
 					: DeployRoomStructureOption.create_structure;
 				var structureUid = deployRoomStructureOption == DeployRoomStructureOption.update_structure
-					? fbb.CreateString(furniture.TargetUid) : fbb.CreateString(furniture.Uid);
+					? fbb.CreateString(furniture.EditorId) : fbb.CreateString(furniture.EditorId);
 
 				// The extended vector is only built when there are entries, so plain furniture
 				// goes out without one.
 				if (extended.Length <= 0)
 					return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-																 (ushort) furniture.Position.depth, (short) furniture.Elevation, furniture.Rotation,
+																 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
 																 furniture.ColorVariantIndex, tags, structureUid, options, default, furniture.StateId);
 
 				var ee = FurnitureEntity.CreateExtendedVector(fbb, extended);
 				return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-															 (ushort) furniture.Position.depth, (short) furniture.Elevation, furniture.Rotation,
+															 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
 															 furniture.ColorVariantIndex, tags, structureUid, options, ee, furniture.StateId);
 			}
 

@@ -154,8 +154,8 @@ namespace Highrise.UI.Design
             // play its sound right away.
             _lastFurnitureMoveSound = Time.timeAsDouble - MinFurnitureMoveSoundInterval;
 
-            Signal.Listen<InventoryUpdated>(OnInventoryUpdated)
-                .DisposeWith(this);
+            Signal.Add<InventoryUpdated>(OnInventoryUpdated,
+                this);
 
             // worldRect is captured once here, and both map callbacks below change that same
             // captured value rather than reading the room rect again.
@@ -585,8 +585,8 @@ namespace Highrise.UI.Design
         private async Task SaveAsync()
         {
             UI.Audio.PlayPrimaryButtonSound();
-            var response = await Client.Client.Service
-                .DeployRoomStructuresAsync(Client.Client.Room.State.Map.ToDictionary());
+            var response = await RoomDesignManager.Instance
+                .SaveRoomAsync(Room, Room.Furnitures);
             if (response.HasFailed)
             {
                 ToastView.ShowT("%RoomManagerErrorSave");
@@ -1207,7 +1207,7 @@ namespace Highrise.UI.Design
                     customization.InstantiateTemplate(colorCustomization.AssetSetId, colorCustomization.Bundle, 0);
             }
 
-            Disposable.Add(() => UnityEngine.Object.Destroy(shadow));
+            OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
         private void AddShadow(Vector3 position)
@@ -1258,7 +1258,7 @@ namespace Highrise.UI.Design
                 renderer.shadowCastingMode = UnityEngine.Rendering.ShadowCastingMode.Off;
             });
             
-            Disposable.Add(() => UnityEngine.Object.Destroy(shadow));
+            OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
         private void ClearShadows()
