@@ -223,12 +223,12 @@ namespace Highrise.UI
 
                 _source = source;
 
-                _loyaltyWebShopSection.IsVisible(_cashShop.LoyaltyWebShopProduct is not null);
-                _hrPlusInactiveSection.IsVisible(false);
-                _seasonPremiumPassSection.IsVisible(_cashShop.SeasonPremiumPassIapProducts.IsNullOrEmpty() == false);
-                _seasonPremiumPass.IsVisible(_cashShop.SeasonPremiumPassIapProducts.IsNullOrEmpty() == false);
-                _dailyRewardsSection.IsVisible(_cashShop.DailyRewardsIapProducts is not null);
-                _hrPlusSection.IsVisible(_cashShop.HRPlusProduct is not null);
+                _loyaltyWebShopSection.SetVisible(_cashShop.LoyaltyWebShopProduct is not null);
+                _hrPlusInactiveSection.SetVisible(false);
+                _seasonPremiumPassSection.SetVisible(_cashShop.SeasonPremiumPassIapProducts.IsNullOrEmpty() == false);
+                _seasonPremiumPass.SetVisible(_cashShop.SeasonPremiumPassIapProducts.IsNullOrEmpty() == false);
+                _dailyRewardsSection.SetVisible(_cashShop.DailyRewardsIapProducts is not null);
+                _hrPlusSection.SetVisible(_cashShop.HRPlusProduct is not null);
 
                 // The payment card is shown only when at least one payment method is available; a
                 // null or empty list hides it.
@@ -238,7 +238,7 @@ namespace Highrise.UI
                 RefreshSales();
                 RefreshGoldPacks(_cashShop.GoldPacks);
 
-                _miscSection.IsVisible(_cashShop.MiscSections is { Length: > 0 });
+                _miscSection.SetVisible(_cashShop.MiscSections is { Length: > 0 });
                 if (_cashShop.MiscSections is { Length: > 0 })
                     RefreshMisc(_cashShop.MiscSections);
 
@@ -258,7 +258,7 @@ namespace Highrise.UI
 
         private void RefreshPaymentCard(PaymentCard paymentCard)
         {
-            _paymentCardSection.IsVisible(paymentCard is not null);
+            _paymentCardSection.SetVisible(paymentCard is not null);
 
             if (paymentCard is null)
                 return;
@@ -296,8 +296,8 @@ namespace Highrise.UI
 
             bool hasSales = _sales is { Length: > 0 };
 
-            _salesHeader.IsVisible(hasSales);
-            _salesSection.IsVisible(hasSales);
+            _salesHeader.SetVisible(hasSales);
+            _salesSection.SetVisible(hasSales);
 
             if (hasSales)
                 InsertSaleCells();
@@ -325,11 +325,11 @@ namespace Highrise.UI
         {
             var items = GetGoldPackItems(iapItems);
 
-            _goldPacksHeaderSection.IsVisible(items.Length > 0);
-            _goldPacksSection.IsVisible(items.Length > 0);
+            _goldPacksHeaderSection.SetVisible(items.Length > 0);
+            _goldPacksSection.SetVisible(items.Length > 0);
             // The banner only makes sense as a shortcut when there is more than one pack to scroll
             // through.
-            _goldPacksBanner.IsVisible(items.Length > 1);
+            _goldPacksBanner.SetVisible(items.Length > 1);
 
             _goldPacksSection.SetItems(count: items.Length,
                 createCell: index => new UICashShopGoldPackCell(items[index]),
@@ -389,7 +389,7 @@ namespace Highrise.UI
                 var offersProvider = new UICashShopOfferwallProvider(features);
                 bool hasOffers = offersProvider.HasOffers;
 
-                _offersSection.IsVisible(hasOffers);
+                _offersSection.SetVisible(hasOffers);
 
                 _packsBanner.EnableInClassList("cash-shop--packs-banner-offers", hasOffers);
                 _packsBanner.EnableInClassList("cash-shop--packs-banner-no-offers", !hasOffers);

@@ -1,6 +1,7 @@
 using System.Linq;
 using Highrise.Client;
 using Highrise.Inventory;
+using Highrise.Localization;
 using Highrise.Model;
 using Highrise.Notifications;
 using Highrise.Notifications.Typed;
