@@ -59,6 +59,13 @@ namespace Highrise.UI
             set => Visible = value;
         }
 
+        /// <summary>Whether the view takes input: BlockInput turns it off, EnableInput on.</summary>
+        public bool InteractionsEnabled => enabledSelf;
+
+        public void BlockInput() => SetEnabled(false);
+
+        public void EnableInput() => SetEnabled(true);
+
         /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>
         public void AddSignal<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Subscribe(handler);
 

@@ -9,6 +9,7 @@ namespace fbs.shop
 		Small,
 		// Token: 0x04000133 RID: 307
 		[Cpp2ILInjected.Token(Token = "0x4000133")]
-		Big
+		Big,
+		FEATURED
 	}
 }
