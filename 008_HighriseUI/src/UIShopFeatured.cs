@@ -69,7 +69,7 @@ namespace Highrise.UI
         {
             base.Bind();
             
-            _pullToRefresh.RefreshAction = () => Refresh(true);
+            _pullToRefresh.OnRefresh = () => Refresh(true);
             
             SetActionActive(ScreenActions.RESOURCE_COUNTERS, true);
             ResourceCounterView.DisplayCurrencies(new HashSet<string>()
@@ -113,7 +113,7 @@ namespace Highrise.UI
                 _shopPage = await ShopManager.Instance.GetShopPageAsync(ctx, _shopPageId);
 
                 OnDataLoading(false);
-                _pullToRefresh.CloseRefreshLoading();
+                _pullToRefresh.SetRefreshing(false);
                 SetUpUI();
             };
 
@@ -178,7 +178,7 @@ namespace Highrise.UI
             // page; null offers or ids never match.
             if (_shopPage?.Offers == null) return;
 
-            if (!_shopPage.Offers.Any(o => o != null && o.id != null && o.id.Equals(signal.shopOfferId))) return;
+            if (!_shopPage.Offers.Any(o => o != null && o.Id != null && o.Id.Equals(signal.shopOfferId))) return;
 
             Refresh(true);
         }

@@ -36,7 +36,7 @@ namespace Highrise.UI
 
             // The gold text is set before any await so it shows at once; the thumbnail and badge
             // come later.
-            _goldReward.text = _iap.Subscription.GoldStipend.ToString();
+            _goldReward.Amount = _iap.Subscription.GoldStipend;
             
             SetupPrice(iap);
             

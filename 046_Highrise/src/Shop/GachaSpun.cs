@@ -10,7 +10,7 @@ namespace Highrise.Shop
         public readonly GachaSpinResult Result => result;
 
         public GachaSpun(GachaSpinResult result){
-            this.result = null;
+            this.result = result;
         }
     }
 }
