@@ -612,7 +612,7 @@ namespace Highrise.UI
     /// </summary>
     public abstract class UIEventLeaderboardCell<T> : UIRecyclableCell where T : UIEventLeaderboardDisplayItem
     {
-        public abstract void BindItem(T item);
+        public virtual void BindItem(T item) { }
     }
 
     public abstract class UIEventLeaderboardDisplayItem
@@ -650,6 +650,8 @@ namespace Highrise.UI
         public TierReward TierReward;
         public bool IsCollapsed;
         public bool HasNoItems;
+        public bool IsWithinTier = true;
+        public uint PreviousRankTierTo;
 
         public override int Type => 0;
 

@@ -52,9 +52,9 @@ namespace Highrise.UI
         {
             _userThumbnail.SetUser(item.Rank?.User, onUserPress: (user) =>
             {
-                UIManager uiManager = thisView.uiManager;
-                var profileItem = new UIUserVfmListingItem(user);
-                uiManager.goTo(thisView.screenNavigator, profileItem, null);
+                UIManager uiManager = UIManager.Instance;
+                var profileItem = UIProfile.Instantiate(user);
+                UIManager.PushView(profileItem);
             });
 
             // Update the fetch data to match the value of the grid element bound to it
@@ -62,8 +62,8 @@ namespace Highrise.UI
 
             // _rank must be set before this call, because SetUpOverview reads its tierRank and
             // points.
-            SetUpOverview(item.leaderboardPage);
-            SetUpNextTierInfo(item.leaderboardPage, item.TicketsToNextRank);
+            SetUpOverview(item.Page);
+            SetUpNextTierInfo(item.Page, item.TicketsToNextRank);
         }
 
         #endregion
@@ -88,7 +88,7 @@ namespace Highrise.UI
             _rankLabel.text = rank;
             // FormatBigNumbers is used here for the ticket count, while the row cells print the
             // raw number.
-            _ticketsLabel.text = FormatBigNumbers(_rank.points);
+            _ticketsLabel.text = _rank.Tickets.ToAbbreviatedString();
         }
 
         private void SetUpNextTierInfo(EventLeaderboardPage page, ulong ticketsToNextRank)

@@ -40,7 +40,7 @@ namespace Highrise.UI
         {
             var cell = Client.GatewayImpl.GatewayCore.Resources.Load<VisualTreeAsset>("interface://UI/Event/UIEventView/UIEventLeaderboardTierRewardItemCell.uxml").CloneTree().Q<UIEventLeaderboardTierRewardItemCell>();
 
-            cell._collapseButton.AddAction(() => onCollapsePress?.Invoke(cell._item));
+            cell._collapseButton.AddManipulator(new TapManipulator(() => onCollapsePress?.Invoke(cell._item)));
 
             return cell;
         }
@@ -51,15 +51,15 @@ namespace Highrise.UI
             // the previous tier's end to this tier's start, e.g. previous ends at 10 and this
             // starts at 21 gives "#10-21".
             var (currentRank, nextRank) = item.IsWithinTier ?
-                (item.RankTierFrom, item.RankTierTo) :
-                (item.PreviousRankTierTo, item.RankTierFrom);
+                (item.TierReward.Min, item.TierReward.Max) :
+                (item.PreviousRankTierTo, item.TierReward.Min);
             
             base.BindItem(item);
             
-            BindRank(item.Tier.UserIconUrl, currentRank, nextRank);
-            BindRewards(item.Tier.TierRewards);
+            BindRank(item.TierReward.IconUrl, currentRank, nextRank);
+            BindRewards(item.TierReward.Rewards);
             // A tier with no rewards gets the "card-empty" class, whether it is folded or open.
-            BindCollapsedState(item.IsCollapsed, !item.Tier.TierRewards.Any());
+            BindCollapsedState(item.IsCollapsed, !item.TierReward.Rewards.Any());
             
             // Stored after binding so the collapse callback passes the item that is now on screen.
             this._item = item;
@@ -88,8 +88,8 @@ namespace Highrise.UI
                 {
                     // Copied into a local so each click handler keeps its own reward.
                     var reward = rewardsArray[i];
-                    var itemCell = UIEventItemCell.Instantiate(reward.UserIconUrl, 1, null);
-                    itemCell.AddAction(new Action(() => ShowItemPopup(reward)));
+                    var itemCell = UIEventItemCell.Instantiate(reward.ImageUrl, 1, null);
+                    itemCell.AddManipulator(new TapManipulator(new Action(() => ShowItemPopup(reward))));
                     _rewardsGrid.Add(itemCell);
                 }
                 _rewardsGrid.Add(new VisualElement()
@@ -112,7 +112,7 @@ namespace Highrise.UI
 
         private static void ShowItemPopup(GameItem gameItem)
         {
-            HapticFeedback.LightFeedback();
+            Haptic.TriggerLight();
             UIManager.ShowPopup<UIItemPopup>("ui://UserInventory/item-popup", async (itemPopup, ctx) =>
             {
                 var item = await EventItemIds.UserItemFor(gameItem.Id);
