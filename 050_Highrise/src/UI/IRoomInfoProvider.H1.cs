@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.UI
 {
@@ -15,5 +16,7 @@ namespace Highrise.UI
 
 		/// <summary>How many users the room takes.</summary>
 		int Capacity => Room?.Info?.MaxCount ?? 0;
+
+		IEnumerable<IPlayer> Spectators => Room?.Players?.Where(p => p.IsSpectator);
 	}
 }

@@ -61,7 +61,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _spectatorSection.OnPress = OnSpectatorsPress;
+            _spectatorSection.OnPress(OnSpectatorsPress);
             _leaveButton.OnPress += OnLeavePress;
             Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _roomBoost.Bind(_provider);
