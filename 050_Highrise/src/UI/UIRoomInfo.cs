@@ -221,7 +221,7 @@ namespace Highrise.UI
         {
             // This path counts RoomManager users and uses the Lua capacity instead of the
             // provider, and it rewrites only the count text.
-            _playerCount.text = $"{Session.Current.RoomManager.Room.RoomUsers.Count} OF {LuaRoomManager.GetCapacity(Session.Current.RoomManager.Room)}";
+            _playerCount.text = $"{RoomManager.Instance.Room.Players.Count()} OF {LuaRoomManager.GetCapacity(RoomManager.Instance.Room)}";
         }
 
         private void OnLeavePress()
