@@ -172,5 +172,11 @@ namespace Highrise.UI
 		{
 			SetUpUI();
 		}
+
+		public void Unbind()
+		{
+			Signal.Unbind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
+			Signal.Unbind<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+		}
 	}
 }
