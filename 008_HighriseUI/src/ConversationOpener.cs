@@ -55,7 +55,7 @@ namespace Highrise.UI
 
                 // Opening the inbox first places it beneath the conversation, so going back lands
                 // there; popups and non-page views skip this.
-                if (!asPopup && popToInboxOnBack && view is UIPage)
+                if (!asPopup && popToInboxOnBack && view is PageView)
                 {
                     Game.Instance.ShowInbox();
                 }
@@ -108,9 +108,8 @@ namespace Highrise.UI
         {
             async Task Impl(AsyncContext ctx)
             {
-                // A cancelled load yields the default value, which the null check below treats as
-                // a crew without a conversation.
-                var loadResult = await @CheckCraft.LoadCreationBySlug_Feature(slug: crewId).AwaitWithDefaultOnCanceled();
+                // A crew without a conversation comes back null.
+                var loadResult = await InboxManager.Instance.FindCrewConversationAsync(ctx, crewId);
 
                 if (ctx.CancellationToken.IsCancellationRequested)
                 {
@@ -119,17 +118,17 @@ namespace Highrise.UI
 
                 // A crew with no conversation id is logged as a warning, not an error, and nothing
                 // opens.
-                if (loadResult == null || !loadResult.Result.HasCrew || loadResult.Result.CrewMetadata.CrewMetadata.conversation_id.IsNullOrWhitespace())
+                if (loadResult == null || loadResult.Id.IsNullOrWhitespace())
                 {
                     Debug.LogWarning($"ConversationOpener.OpenCrewConversation: Crew '{crewId}' does not have a conversation");
                     return;
                 }
 
-                var conversation = new Conversation(loadResult.Result.CrewMetadata.CrewMetadata.conversation_id);
+                var conversation = loadResult;
             
                 // The conversation is refreshed before the truth check below, so an id that fails
                 // to load is rejected instead of opened.
-                await conversation.IncrementalRefreshAsync(ctx);
+                conversation = await InboxManager.Instance.GetConversationAsync(ctx, conversation.Id);
 
                 if (ctx.CancellationToken.IsCancellationRequested)
                 {
@@ -138,7 +137,7 @@ namespace Highrise.UI
                 
                 if (conversation == null)
                 {
-                    Debug.LogError($"ConversationOpener.OpenCrewConversation: Unable to fetch conversation '{loadResult.Result.CrewMetadata.CrewMetadata.conversation_id}'.");
+                    Debug.LogError($"ConversationOpener.OpenCrewConversation: Unable to fetch conversation '{loadResult.Id}'.");
                     return;
                 }
 
