@@ -5,6 +5,7 @@ using JetBrains.Annotations;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Text = fbs.networking.socket.Text;
+using MessageType = fbs.inbox.MessageType;
 
 namespace Highrise.UI
 {
@@ -45,7 +46,7 @@ namespace Highrise.UI
                 
                 if (_conversation.HasPinnedMessage)
                 {
-                    var message = _conversation.PinnedMessage;
+                    var message = _conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     if (mediaSystemMessageSent)
@@ -63,11 +64,11 @@ namespace Highrise.UI
 
                 // Runs even when nothing is pinned: a null message hides the button and clears the
                 // preview.
-                SetupMessage(this._conversation.PinnedMessage);
+                SetupMessage(this._conversation.LatestPinnedMessage);
 
                 if (this._conversation.HasPinnedMessage)
                 {
-                    var message = this._conversation.PinnedMessage;
+                    var message = this._conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     // Only media system messages are also watched for their own updates, since
@@ -101,16 +102,16 @@ namespace Highrise.UI
                     var mediaText = "Media";
                     var media = message.Media;
 
-                    if (media.Count > 0)
+                    if (media.Length > 0)
                     {
                         // The label follows the last attachment's type; a message with no
                         // attachments, or an unlisted type, shows plain "Media".
                         switch (media[^1].Type)
                         {
-                            case Media.MediaType.ServerImage:
+                            case fbs.inbox.MessageMediaType.Image:
                                 mediaText = "Image";
                                 break;
-                            case Media.MediaType.ServerVideo:
+                            case fbs.inbox.MessageMediaType.Video:
                                 mediaText = "Video";
                                 break;
                             case Media.MediaType.ServerAudio:
@@ -164,7 +165,7 @@ namespace Highrise.UI
 
             // The update event is shared by all conversations, so events for other conversations
             // are ignored.
-            if (conversationID != _conversation.ConversationID)
+            if (conversationID != _conversation.Id)
             {
                 return;
             }
@@ -175,7 +176,7 @@ namespace Highrise.UI
             {
                 if (conversation.HasPinnedMessage)
                 {
-                    var message = conversation.PinnedMessage;
+                    var message = conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     if (mediaSystemMessageSent)
@@ -186,7 +187,7 @@ namespace Highrise.UI
                     }
                 }
 
-                SetupMessage(conversation.PinnedMessage);
+                SetupMessage(conversation.LatestPinnedMessage);
             }
         }
 
@@ -235,7 +236,7 @@ namespace Highrise.UI
             if (_allPinnedMessages == null)
             {
                 _allPinnedMessages = UIPinnedMessages.Instantiate(_conversation, OnMessagePress);
-                UI.Show(_allPinnedMessages);
+                Game.Instance.OpenPopup(_allPinnedMessages);
             }
             else
             {
@@ -251,7 +252,7 @@ namespace Highrise.UI
         {
             if (_allPinnedMessages != null)
             {
-                UI.Hide(_allPinnedMessages);
+                _allPinnedMessages.Close();
                 _allPinnedMessages = null;
             }
         }

@@ -221,6 +221,8 @@ public class Conversation
 		}
 	}
 
+	public bool HasPinnedMessage => LatestPinnedMessage != null;
+
 	public bool IsGroup()
 	{
 		return this.conversationType == fbs.inbox.ConversationType.Group;
