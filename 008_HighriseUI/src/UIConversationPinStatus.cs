@@ -138,10 +138,10 @@ namespace Highrise.UI
                 else if (message.Type == MessageType.EventUpdate)
                 {
                     // The local user is named "You"; an unknown sender falls back to "Someone".
-                    var isUserMessage = message.Origin == UserIdentity.LocalUserID;
+                    var isUserMessage = message.Sender?.Id == Session.Instance.UserId;
                     var username = isUserMessage
                         ? "You"
-                        : message.OriginUser?.Name ?? "Someone";
+                        : message.Sender?.Username ?? "Someone";
 
                     text = $"{username} Updated a Room Event";
                 }
@@ -161,7 +161,7 @@ namespace Highrise.UI
 
         private void OnPinnedMessageUpdated(ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent> signal)
         {
-            var conversationID = signal.Message.ConversationId;
+            var conversationID = signal.data.ConversationId;
 
             // The update event is shared by all conversations, so events for other conversations
             // are ignored.
