@@ -90,11 +90,11 @@ namespace Highrise.UI
             {
                 text = string.Empty;
             }
-            else if (message.Text == Text.EmptyOrWhitespace)
+            else if (message.Content == Text.EmptyOrWhitespace)
             {
                 text = "Message type not supported. Update your app.";
             }
-            else if (message.Text == Text.Empty)
+            else if (message.Content == Text.Empty)
             {
                 // Media.
                 if (message.Type == MessageType.Media)
@@ -153,7 +153,7 @@ namespace Highrise.UI
             }
             else
             {
-                text = message.Text;
+                text = message.Content;
             }
 
             return text;

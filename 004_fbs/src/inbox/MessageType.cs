@@ -31,6 +31,8 @@ namespace fbs.inbox
         Edit = 22,
         Video = 23,
         Audio = 24,
-        Scroll = 25
+        Scroll = 25,
+        UserInvite = 26,
+        EventUpdate = 27
     }
 }
