@@ -114,8 +114,8 @@ namespace Highrise.UI
                             case fbs.inbox.MessageMediaType.Video:
                                 mediaText = "Video";
                                 break;
-                            case Media.MediaType.ServerAudio:
-                            case Media.MediaType.SocialClip:
+                            case fbs.inbox.MessageMediaType.Audio:
+                            case fbs.inbox.MessageMediaType.SocialClip:
                                 mediaText = "Audio";
                                 break;
                         }
