@@ -215,7 +215,7 @@ namespace Highrise.UI
             
             // The conversation is taken from the presenter at bind time and can be null, which
             // leaves the bar empty.
-            var conversation = Conversation.Get(ConversationPresenter.ConversationID);
+            var conversation = InboxManager.Instance.ActiveConversation;
             
             Setup(conversation);
         }
