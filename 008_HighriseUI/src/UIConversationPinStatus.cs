@@ -5,6 +5,7 @@ using JetBrains.Annotations;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Text = fbs.networking.socket.Text;
+using MessageType = fbs.inbox.MessageType;
 
 namespace Highrise.UI
 {
@@ -45,7 +46,7 @@ namespace Highrise.UI
                 
                 if (_conversation.HasPinnedMessage)
                 {
-                    var message = _conversation.PinnedMessage;
+                    var message = _conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     if (mediaSystemMessageSent)
@@ -63,11 +64,11 @@ namespace Highrise.UI
 
                 // Runs even when nothing is pinned: a null message hides the button and clears the
                 // preview.
-                SetupMessage(this._conversation.PinnedMessage);
+                SetupMessage(this._conversation.LatestPinnedMessage);
 
                 if (this._conversation.HasPinnedMessage)
                 {
-                    var message = this._conversation.PinnedMessage;
+                    var message = this._conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     // Only media system messages are also watched for their own updates, since
@@ -89,11 +90,11 @@ namespace Highrise.UI
             {
                 text = string.Empty;
             }
-            else if (message.Text == Text.EmptyOrWhitespace)
+            else if (message.Content == Text.EmptyOrWhitespace)
             {
                 text = "Message type not supported. Update your app.";
             }
-            else if (message.Text == Text.Empty)
+            else if (message.Content == Text.Empty)
             {
                 // Media.
                 if (message.Type == MessageType.Media)
@@ -101,20 +102,20 @@ namespace Highrise.UI
                     var mediaText = "Media";
                     var media = message.Media;
 
-                    if (media.Count > 0)
+                    if (media.Length > 0)
                     {
                         // The label follows the last attachment's type; a message with no
                         // attachments, or an unlisted type, shows plain "Media".
                         switch (media[^1].Type)
                         {
-                            case Media.MediaType.ServerImage:
+                            case fbs.inbox.MessageMediaType.Image:
                                 mediaText = "Image";
                                 break;
-                            case Media.MediaType.ServerVideo:
+                            case fbs.inbox.MessageMediaType.Video:
                                 mediaText = "Video";
                                 break;
-                            case Media.MediaType.ServerAudio:
-                            case Media.MediaType.SocialClip:
+                            case fbs.inbox.MessageMediaType.Audio:
+                            case fbs.inbox.MessageMediaType.SocialClip:
                                 mediaText = "Audio";
                                 break;
                         }
@@ -137,10 +138,10 @@ namespace Highrise.UI
                 else if (message.Type == MessageType.EventUpdate)
                 {
                     // The local user is named "You"; an unknown sender falls back to "Someone".
-                    var isUserMessage = message.Origin == UserIdentity.LocalUserID;
+                    var isUserMessage = message.Sender?.Id == Session.Instance.UserId;
                     var username = isUserMessage
                         ? "You"
-                        : message.OriginUser?.Name ?? "Someone";
+                        : message.Sender?.Username ?? "Someone";
 
                     text = $"{username} Updated a Room Event";
                 }
@@ -152,7 +153,7 @@ namespace Highrise.UI
             }
             else
             {
-                text = message.Text;
+                text = message.Content;
             }
 
             return text;
@@ -160,11 +161,11 @@ namespace Highrise.UI
 
         private void OnPinnedMessageUpdated(ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent> signal)
         {
-            var conversationID = signal.Message.ConversationId;
+            var conversationID = signal.data.ConversationId;
 
             // The update event is shared by all conversations, so events for other conversations
             // are ignored.
-            if (conversationID != _conversation.ConversationID)
+            if (conversationID != _conversation.Id)
             {
                 return;
             }
@@ -175,7 +176,7 @@ namespace Highrise.UI
             {
                 if (conversation.HasPinnedMessage)
                 {
-                    var message = conversation.PinnedMessage;
+                    var message = conversation.LatestPinnedMessage;
                     var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
 
                     if (mediaSystemMessageSent)
@@ -186,7 +187,7 @@ namespace Highrise.UI
                     }
                 }
 
-                SetupMessage(conversation.PinnedMessage);
+                SetupMessage(conversation.LatestPinnedMessage);
             }
         }
 
@@ -214,7 +215,7 @@ namespace Highrise.UI
             
             // The conversation is taken from the presenter at bind time and can be null, which
             // leaves the bar empty.
-            var conversation = Conversation.Get(ConversationPresenter.ConversationID);
+            var conversation = InboxManager.Instance.ActiveConversation;
             
             Setup(conversation);
         }
@@ -235,7 +236,7 @@ namespace Highrise.UI
             if (_allPinnedMessages == null)
             {
                 _allPinnedMessages = UIPinnedMessages.Instantiate(_conversation, OnMessagePress);
-                UI.Show(_allPinnedMessages);
+                Game.Instance.OpenPopup(_allPinnedMessages);
             }
             else
             {
@@ -251,7 +252,7 @@ namespace Highrise.UI
         {
             if (_allPinnedMessages != null)
             {
-                UI.Hide(_allPinnedMessages);
+                _allPinnedMessages.Close();
                 _allPinnedMessages = null;
             }
         }
