@@ -66,12 +66,12 @@ namespace Highrise.UI
 
         private void OnSalePurchased(SalePurchased signal)
         {
-            _drops.Activate();
+            _drops.Refresh(false);
         }
 
         private void OnDropShopUpdate(ServerMessage<fbs.networking.socket.shop.DropShopUpdateEvent> signal)
         {
-            _drops.Activate();
+            _drops.Refresh(false);
         }
 
         public override void Reset()
@@ -95,7 +95,7 @@ namespace Highrise.UI
                 || signal.HasAnyNotificationBeenFetchedForType(
                     type: UnseenIndicatorType.ShopGacha))
             {
-                _drops.Activate();
+                _drops.Refresh(false);
             }
         }
 

@@ -89,11 +89,11 @@ namespace Highrise.UI
             Refresh(false);
         }
 
-        private void Refresh(bool force)
+        public void Refresh(bool force)
         {
             // Non-forced refreshes are skipped while inactive; forced ones (pull, spin) always
             // reload.
-            if (!force && !IsActive()) return;
+            if (!force && !IsDisplayed) return;
 
             LoadData(force);
         }

@@ -117,7 +117,7 @@ namespace Highrise.UI {
         /// returns at the time it completes.
         /// </summary>
         private async Task UpdateIndicators() {
-            var indicators = await Game.shopFeaturesController.GetUnseenItems();
+            var indicators = await User.GetUnseenIndicators();
             UpdateIndicators(indicators);
         }
 
