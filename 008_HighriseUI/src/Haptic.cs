@@ -18,5 +18,8 @@ namespace Highrise.UI
 
         /// <summary>The light tap of a press.</summary>
         public static void TriggerLight() => Play(HapticType.Light);
+
+        /// <summary>The impact felt when a view bounces, as a drawer settling.</summary>
+        public static void PlayBounceHaptic(this UnityEngine.UIElements.VisualElement view) => Play(HapticType.Impact);
     }
 }

@@ -136,7 +136,7 @@ namespace Highrise.UI
 
         private void OnOwnedRoomUpdated(OwnedRoomUpdated signal)
         {
-            _worldProfile = signal.Profile;
+            _worldProfile?.Update(signal.WorldInfo);
         }
         
         private void SetupDrawer()

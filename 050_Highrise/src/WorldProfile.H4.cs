@@ -9,6 +9,9 @@ namespace Highrise {
     /// <summary>The world as a room's profile, from its info.</summary>
     public RoomProfile GetRoomProfile() => new RoomProfile(Info);
 
+    /// <summary>Takes the world's new info, as an owned room's update carries it.</summary>
+    public void Update(WorldInfo worldInfo) => Info = worldInfo;
+
     public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
   }
 }

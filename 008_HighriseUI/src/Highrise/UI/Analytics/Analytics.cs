@@ -17,5 +17,9 @@ namespace Highrise.UI.Analytics
 
             AnalyticsManager.Instance.Log(evt);
         }
+
+        public static void LogEditRoom(RoomProfile room) => EmitIfNeeded(new RoomEvent { Name = "edit_room", Profile = room });
+
+        public static void LogLoadRoom(RoomProfile room) => EmitIfNeeded(new RoomEvent { Name = "load_room", Profile = room });
     }
 }
