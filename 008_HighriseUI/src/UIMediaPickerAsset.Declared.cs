@@ -23,6 +23,11 @@ namespace Highrise.UI
         /// <summary>The picture shown for the asset before its own thumbnail is made.</summary>
         public Texture2D thumbnail;
 
+        public enum AssetState { Pending, Completed }
+
+        /// <summary>Completed once the asset's file is on this device.</summary>
+        public AssetState GetState() => file != null ? AssetState.Completed : AssetState.Pending;
+
         /// <summary>An asset whose fields are set one by one (an object initializer).</summary>
         public UIMediaPickerAsset()
         {

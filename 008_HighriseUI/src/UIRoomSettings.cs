@@ -118,7 +118,7 @@ namespace Highrise.UI
                 _roomProfile.Thumbnail = new MediaContent
                 {
                     source = "asset",
-                    id = asset.GetId()
+                    id = asset.Id
                 };
             }
 
@@ -274,7 +274,7 @@ namespace Highrise.UI
             var uploadLink = await App.SocialClient.MediaLiveOps.GetMediaUploadLinks(new[] {_roomProfile.Thumbnail});
 
             // Grab the file that was downloaded from the user's local storage.
-            var file = _selectedThumbnailAsset.GetFile();
+            var file = _selectedThumbnailAsset.file;
             // Upload the file to the link.
             await App.SocialClient.MediaLiveOps.UploadToS3CustomLink(uploadLink[0], file);
             

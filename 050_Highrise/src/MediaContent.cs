@@ -11,6 +11,12 @@ namespace Highrise {
         public bool IsVideo => ThumbnailData == null || ThumbnailMimeType == null || (ThumbnailData.Length == 0 && ThumbnailMimeType.Length == 0) ||
                                   (MediaData.Length > 0 && MediaMimeType.Length > 0);
 
+        /// <summary>Where the media is kept ("asset": a file on this device not yet uploaded) and its id there.</summary>
+        public string source;
+        public string id;
+
+        public MediaContent() { }
+
         public MediaContent(byte[] thumbnailData, string thumbnailMimeType, byte[] mediaData, string mediaMimeType)
         {
             _thumbnailData = thumbnailData;

@@ -27,6 +27,7 @@ namespace Highrise
         public string DescriptionLanguage { get; private set; }
         public fbs.room.RoomType RoomType { get; set; }
         public RoomMusic RoomMusic { get; private set; }
+        public MediaContent Thumbnail { get; set; }
 
         // Settings the room settings view fills when unset; null until chosen.
         public enum RoomVisibility { Location }
