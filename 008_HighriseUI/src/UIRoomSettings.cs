@@ -213,11 +213,11 @@ namespace Highrise.UI
                 // unchanged.
                 if (asset != null)
                 {
-                    // The new thumbnail carries only the id taken from the upload link; no source
+                    // The new thumbnail carries only the upload link's file key as id; no source
                     // is set.
                     room.Thumbnail = new MediaContent()
                     {
-                        id = AppUtil.GetIdFromS3UploadLink(asset[0].urlParam)
+                        id = asset[0].FileKey
                     };
                 }
                 
