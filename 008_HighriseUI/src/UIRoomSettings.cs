@@ -118,7 +118,7 @@ namespace Highrise.UI
                 _roomProfile.Thumbnail = new MediaContent
                 {
                     source = "asset",
-                    id = asset.GetId()
+                    id = asset.Id
                 };
             }
 
@@ -136,7 +136,7 @@ namespace Highrise.UI
 
         private void OnOwnedRoomUpdated(OwnedRoomUpdated signal)
         {
-            _worldProfile = signal.Profile;
+            _worldProfile?.Update(signal.WorldInfo);
         }
         
         private void SetupDrawer()
@@ -213,11 +213,11 @@ namespace Highrise.UI
                 // unchanged.
                 if (asset != null)
                 {
-                    // The new thumbnail carries only the id taken from the upload link; no source
+                    // The new thumbnail carries only the upload link's file key as id; no source
                     // is set.
                     room.Thumbnail = new MediaContent()
                     {
-                        id = AppUtil.GetIdFromS3UploadLink(asset[0].urlParam)
+                        id = asset[0].FileKey
                     };
                 }
                 
@@ -274,7 +274,7 @@ namespace Highrise.UI
             var uploadLink = await App.SocialClient.MediaLiveOps.GetMediaUploadLinks(new[] {_roomProfile.Thumbnail});
 
             // Grab the file that was downloaded from the user's local storage.
-            var file = _selectedThumbnailAsset.GetFile();
+            var file = _selectedThumbnailAsset.file;
             // Upload the file to the link.
             await App.SocialClient.MediaLiveOps.UploadToS3CustomLink(uploadLink[0], file);
             
