@@ -62,7 +62,7 @@ namespace Highrise.UI
 
             // FOR DEV ONLY
             if (ProductDefinitionExtensions.IsSingleTest)
-                RuntimeServiceLocator.Default.GetService<IInAppPurchaseService>().SetActiveSubscription(iap);
+                ServiceLocator.Get<IInAppPurchaseService>().SetActiveSubscription(iap);
         }
 
         private void SetupPrice(IapItem iap)

@@ -31,6 +31,8 @@ namespace Highrise.Shop
         public bool IsPaymentCard { get; }
         public bool IsPremiumPass { get; }
 
+        public IapItemSubscription Subscription => new IapItemSubscription(this);
+
         public PaymentMethod[] PaymentMethods { get; }
 
         /// <summary>

@@ -1,0 +1,18 @@
+using System.Linq;
+
+namespace Highrise.Shop
+{
+    /// <summary>
+    /// A subscription offer seen as a plan: the gold its reward grants and its thumbnail.
+    /// </summary>
+    public readonly struct IapItemSubscription
+    {
+        private readonly IapItem _iap;
+
+        public IapItemSubscription(IapItem iap) => _iap = iap;
+
+        public int GoldStipend => _iap.Reward.Rewards.Where(it => it.Type == fbs.item.GameItemType.Gold).Sum(it => it.Amount);
+
+        public AsyncTask<ImageAsset> Thumbnail => ImageAsset.LoadFromUrlAsync(_iap.IconUrl, AsyncContext.Default);
+    }
+}
