@@ -141,7 +141,7 @@ namespace Highrise.UI
             {
                 Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>()
                     .ShowSubscriptionFlow(SubscriptionFlowController.GetSubscriptionPurchaseOptionsForVisibleAds((IapItemSubscription) _selectedSubscriptionPlan,
-                        Config.Get("analytics.screen.subscription_plans")));
+                        Model.Config.Get("analytics.screen.subscription_plans")));
             }
         }
 
@@ -265,14 +265,14 @@ namespace Highrise.UI
             // purchase flow. Any other shape is handed to OpenURL.
             if (!link.Contains(Strings.Get("internal.url.app.scheme")))
             {
-                Game.OpenWebPageTask(link);
+                UIView.OpenWebpage(link);
                 return;
             }
 
             var split = link.Split(':');
             if (split.Length != 4)
             {
-                Game.OpenURL(link);
+                UIView.OpenWebpage(link);
                 return;
             }
 

@@ -13,6 +13,11 @@ namespace Highrise.Shop
 
         public int GoldStipend => _iap.Reward.Rewards.Where(it => it.Type == fbs.item.GameItemType.Gold).Sum(it => it.Amount);
 
+        public static explicit operator IapItemSubscription(IapItem iap) => new IapItemSubscription(iap);
+
+        /// <summary>A move to a plan that grants more gold.</summary>
+        public static bool IsUpgrade(IapItemSubscription from, IapItemSubscription to) => to.GoldStipend > from.GoldStipend;
+
         public AsyncTask<ImageAsset> Thumbnail => ImageAsset.LoadFromUrlAsync(_iap.IconUrl, AsyncContext.Default);
     }
 }
