@@ -54,7 +54,7 @@ namespace Highrise.UI
             Subscribe<InAppPurchaseFlowEnded>(OnPurchaseFlowEnded);
             // Bind runs again inside the load task, so the click manipulators it adds are attached
             // once more each time this screen is displayed.
-            Game.OpenScreenTask(GetType().Name, async (context) =>
+            RunAsync(async (context) =>
             {
                 Bind();
                 if (!_isInitialized)
@@ -85,7 +85,7 @@ namespace Highrise.UI
                     }
                     else
                     {
-                        Completed(ViewDisposeReason.Back);
+                        Close();
                     }
                 }
                 else
@@ -110,7 +110,7 @@ namespace Highrise.UI
             // a non-subscription flow leaves the screen open, with its button state refreshed.
             if (isSubscriptionFlow && !isUserCancelledFlow)
             {
-                Game.CloseModal();
+                Close();
             }
             else
             {
@@ -121,7 +121,7 @@ namespace Highrise.UI
         private void OnSubscribeButtonPress()
         {
             // Presses that arrive while this screen is not the active one are ignored.
-            if (UIManager.GetActiveScreen(GetType()) == null)
+            if (!UIManager.IsViewActive<UISubscriptionPlans>())
             {
                 return;
             }
@@ -141,7 +141,7 @@ namespace Highrise.UI
             {
                 Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>()
                     .ShowSubscriptionFlow(SubscriptionFlowController.GetSubscriptionPurchaseOptionsForVisibleAds((IapItemSubscription) _selectedSubscriptionPlan,
-                        Model.Config.Get("analytics.screen.subscription_plans")));
+                        Highrise.Model.Config.Get("analytics.screen.subscription_plans")));
             }
         }
 
@@ -173,7 +173,7 @@ namespace Highrise.UI
             {
                 _subscribeButtonLabel.text = Strings.Get("purchase.subscribe_tap_current");
             }
-            else if (!_selectedSubscriptionPlan.HasValue || _selectedSubscriptionPlan.Value.CurrentProductName.Equals(_activeSubInfo.IapItem.CurrentProductName))
+            else if (!_selectedSubscriptionPlan.HasValue || _selectedSubscriptionPlan.Value.ProductId.Equals(_activeSubInfo.IapItem.ProductId))
             {
                 if (_activeSubInfo.WillNotRenew())
                 {
@@ -198,7 +198,7 @@ namespace Highrise.UI
                 {
                     // Cells are matched by product name. The cell for the chosen product is left
                     // alone, so it keeps the selected state it set itself.
-                    if (!sub.CurrentProductName.Equals(plan.IapItem.CurrentProductName))
+                    if (!sub.ProductId.Equals(plan.IapItem.ProductId))
                     {
                         plan.Select(false);
                     }

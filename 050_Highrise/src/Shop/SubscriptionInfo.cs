@@ -23,6 +23,9 @@ namespace Highrise.Shop
         /// </summary>
         private const SubscriptionSource CurrentPlatformSource = SubscriptionSource.Unknown;
 
+        /// <summary>The active subscription ends at its period's end: it does not recur.</summary>
+        public static bool WillNotRenew(this ActiveSubscriptionInfo info) => !info.Subscription.IsSubscriptionRecurring;
+
         /// <summary>
         /// Picks a recurring monthly subscription, preferring the current platform. Otherwise it
         /// returns the first one from another platform, or null.
