@@ -102,9 +102,9 @@ namespace Highrise.UI
 
         private void OnPurchaseFlowEnded(InAppPurchaseFlowEnded signal)
         {
-            var isSubscriptionFlow = signal is InAppSubscriptionFlowEnded;
-            var userCanceledPurchase = signal.Flow.Context.Context as InAppContext.UserCanceledPurchaseContext;
-            var isUserCancelledFlow = userCanceledPurchase != null;
+            var isSubscriptionFlow = signal.Iap?.IsSubscription == true;
+            var userCanceledPurchase = !signal.IsSuccess;
+            var isUserCancelledFlow = userCanceledPurchase;
 
             // Only a subscription flow that the user did not cancel closes the modal. A cancel or
             // a non-subscription flow leaves the screen open, with its button state refreshed.
