@@ -54,7 +54,7 @@ namespace Highrise.UI
             Subscribe<InAppPurchaseFlowEnded>(OnPurchaseFlowEnded);
             // Bind runs again inside the load task, so the click manipulators it adds are attached
             // once more each time this screen is displayed.
-            Game.OpenScreenTask(GetType().Name, async (context) =>
+            RunAsync(async (context) =>
             {
                 Bind();
                 if (!_isInitialized)
@@ -85,7 +85,7 @@ namespace Highrise.UI
                     }
                     else
                     {
-                        Completed(ViewDisposeReason.Back);
+                        Close();
                     }
                 }
                 else
@@ -102,15 +102,15 @@ namespace Highrise.UI
 
         private void OnPurchaseFlowEnded(InAppPurchaseFlowEnded signal)
         {
-            var isSubscriptionFlow = signal is InAppSubscriptionFlowEnded;
-            var userCanceledPurchase = signal.Flow.Context.Context as InAppContext.UserCanceledPurchaseContext;
-            var isUserCancelledFlow = userCanceledPurchase != null;
+            var isSubscriptionFlow = signal.Iap?.IsSubscription == true;
+            var userCanceledPurchase = !signal.IsSuccess;
+            var isUserCancelledFlow = userCanceledPurchase;
 
             // Only a subscription flow that the user did not cancel closes the modal. A cancel or
             // a non-subscription flow leaves the screen open, with its button state refreshed.
             if (isSubscriptionFlow && !isUserCancelledFlow)
             {
-                Game.CloseModal();
+                Close();
             }
             else
             {
@@ -121,7 +121,7 @@ namespace Highrise.UI
         private void OnSubscribeButtonPress()
         {
             // Presses that arrive while this screen is not the active one are ignored.
-            if (UIManager.GetActiveScreen(GetType()) == null)
+            if (!UIManager.IsViewActive<UISubscriptionPlans>())
             {
                 return;
             }
@@ -141,7 +141,7 @@ namespace Highrise.UI
             {
                 Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>()
                     .ShowSubscriptionFlow(SubscriptionFlowController.GetSubscriptionPurchaseOptionsForVisibleAds((IapItemSubscription) _selectedSubscriptionPlan,
-                        Config.Get("analytics.screen.subscription_plans")));
+                        Highrise.Model.Config.Get("analytics.screen.subscription_plans")));
             }
         }
 
@@ -173,7 +173,7 @@ namespace Highrise.UI
             {
                 _subscribeButtonLabel.text = Strings.Get("purchase.subscribe_tap_current");
             }
-            else if (!_selectedSubscriptionPlan.HasValue || _selectedSubscriptionPlan.Value.CurrentProductName.Equals(_activeSubInfo.IapItem.CurrentProductName))
+            else if (!_selectedSubscriptionPlan.HasValue || _selectedSubscriptionPlan.Value.ProductId.Equals(_activeSubInfo.IapItem.ProductId))
             {
                 if (_activeSubInfo.WillNotRenew())
                 {
@@ -198,7 +198,7 @@ namespace Highrise.UI
                 {
                     // Cells are matched by product name. The cell for the chosen product is left
                     // alone, so it keeps the selected state it set itself.
-                    if (!sub.CurrentProductName.Equals(plan.IapItem.CurrentProductName))
+                    if (!sub.ProductId.Equals(plan.IapItem.ProductId))
                     {
                         plan.Select(false);
                     }
@@ -265,14 +265,14 @@ namespace Highrise.UI
             // purchase flow. Any other shape is handed to OpenURL.
             if (!link.Contains(Strings.Get("internal.url.app.scheme")))
             {
-                Game.OpenWebPageTask(link);
+                UIView.OpenWebpage(link);
                 return;
             }
 
             var split = link.Split(':');
             if (split.Length != 4)
             {
-                Game.OpenURL(link);
+                UIView.OpenWebpage(link);
                 return;
             }
 
