@@ -5,7 +5,8 @@ namespace Highrise.Shop
     /// </summary>
     public static class ProductDefinitionExtensions
     {
-        /// <summary>A dev build testing one subscription plan: showing a plan makes it the active one.</summary>
-        public static bool IsSingleTest { get; set; }
+        /// <summary>A dev build testing one subscription plan (showing a plan makes it the active
+        /// one); off, and nothing turns it on: a plan is had only through the store.</summary>
+        public static bool IsSingleTest { get; }
     }
 }
