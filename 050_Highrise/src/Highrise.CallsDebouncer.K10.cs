@@ -12,11 +12,8 @@ public partial class CallsDebouncer : IDisposable
     /// <summary>Runs onReady once presses have paused for delayMilliseconds.</summary>
     public CallsDebouncer(Action onReady, int delayMilliseconds) : this(delayMilliseconds / 1000f) => OnReady = onReady;
 
-    public void OnClick()
-    {
-        IsCallInProgress = true;
-        Start();
-    }
+    /// <summary>A press: the same as Call.</summary>
+    public void OnClick() => Call();
 
     /// <summary>
     /// Drops the pending call, so its action does not run (as Terminate).

@@ -1,27 +1,13 @@
 namespace Highrise.Analytics.Events.Client
 {
     /// <summary>
-    /// The user tapped the Google Play purchase button: the shop page it was on and the sales it showed.
+    /// The user tapped the Google Play purchase button.
     /// </summary>
-    public struct GooglePlayButtonPressData : IAnalyticsEvent
+    public sealed class GooglePlayButtonPressData : ShopButtonPressedData
     {
-        public string Name => "Shop.GooglePlayButtonPressed";
-
-        public string owner_id;
-        public string sub_shop_id;
-        public string[] sale_ids;
-        public string[] just_for_you_sale_ids;
-        public int sale_value_cents;
-        public string referrer;
-
         public GooglePlayButtonPressData(string ownerId, string subShopId, string[] saleIds, string[] justForYouSaleIds, int saleValueCents, string referrerTracking)
+            : base("Shop.GooglePlayButtonPressed", ownerId, subShopId, saleIds, justForYouSaleIds, saleValueCents, referrerTracking)
         {
-            owner_id = ownerId;
-            sub_shop_id = subShopId;
-            sale_ids = saleIds;
-            just_for_you_sale_ids = justForYouSaleIds;
-            sale_value_cents = saleValueCents;
-            referrer = referrerTracking;
         }
     }
 }

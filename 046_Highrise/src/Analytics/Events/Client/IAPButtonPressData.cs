@@ -1,27 +1,13 @@
 namespace Highrise.Analytics.Events.Client
 {
     /// <summary>
-    /// The user tapped the store purchase button: the shop page it was on and the sales it showed.
+    /// The user tapped the store purchase button.
     /// </summary>
-    public struct IAPButtonPressData : IAnalyticsEvent
+    public sealed class IAPButtonPressData : ShopButtonPressedData
     {
-        public string Name => "Shop.IAPButtonPressed";
-
-        public string owner_id;
-        public string sub_shop_id;
-        public string[] sale_ids;
-        public string[] just_for_you_sale_ids;
-        public int sale_value_cents;
-        public string referrer;
-
         public IAPButtonPressData(string ownerId, string subShopId, string[] saleIds, string[] justForYouSaleIds, int saleValueCents, string referrerTracking)
+            : base("Shop.IAPButtonPressed", ownerId, subShopId, saleIds, justForYouSaleIds, saleValueCents, referrerTracking)
         {
-            owner_id = ownerId;
-            sub_shop_id = subShopId;
-            sale_ids = saleIds;
-            just_for_you_sale_ids = justForYouSaleIds;
-            sale_value_cents = saleValueCents;
-            referrer = referrerTracking;
         }
     }
 }

@@ -1,27 +1,13 @@
 namespace Highrise.Analytics.Events.Client
 {
     /// <summary>
-    /// The user tapped the Steam purchase button: the shop page it was on and the sales it showed.
+    /// The user tapped the Steam purchase button.
     /// </summary>
-    public struct SteamButtonPressedData : IAnalyticsEvent
+    public sealed class SteamButtonPressedData : ShopButtonPressedData
     {
-        public string Name => "Shop.SteamButtonPressed";
-
-        public string owner_id;
-        public string sub_shop_id;
-        public string[] sale_ids;
-        public string[] just_for_you_sale_ids;
-        public int sale_value_cents;
-        public string referrer;
-
         public SteamButtonPressedData(string ownerId, string subShopId, string[] saleIds, string[] justForYouSaleIds, int saleValueCents, string referrerTracking)
+            : base("Shop.SteamButtonPressed", ownerId, subShopId, saleIds, justForYouSaleIds, saleValueCents, referrerTracking)
         {
-            owner_id = ownerId;
-            sub_shop_id = subShopId;
-            sale_ids = saleIds;
-            just_for_you_sale_ids = justForYouSaleIds;
-            sale_value_cents = saleValueCents;
-            referrer = referrerTracking;
         }
     }
 }
