@@ -24,7 +24,7 @@ namespace Highrise.UI
         public static UIShop Instantiate()
         {
             var view = new UIShop();
-            view.Construct(asset: UIResources.Instance.Game.ShopUxml, sorting: SortMode.MostRecent);
+            view.Initialize();
             return view;
         }
 
@@ -90,10 +90,10 @@ namespace Highrise.UI
             // Only shop category or gacha indicators trigger a refresh. Other indicator types are
             // ignored.
             if (signal.HasAnyNotificationBeenFetchedForType(
-                    type: UnseenIndicatorType.ShopCategory
+                    type: UnseenIndicatorsProperty.ShopItems
                 ) 
                 || signal.HasAnyNotificationBeenFetchedForType(
-                    type: UnseenIndicatorType.ShopGacha))
+                    type: UnseenIndicatorsProperty.FeaturedShop))
             {
                 _drops.Refresh(false);
             }

@@ -174,11 +174,11 @@ namespace Highrise.UI
 
         private void OnGachaSpun(GachaSpun signal)
         {
-            // A spin triggers a forced reload only when its offer id matches an offer on this
-            // page; null offers or ids never match.
+            // A spin triggers a forced reload only when its gacha is in an offer on this page;
+            // null offers or ids never match.
             if (_shopPage?.Offers == null) return;
 
-            if (!_shopPage.Offers.Any(o => o != null && o.Id != null && o.Id.Equals(signal.shopOfferId))) return;
+            if (!_shopPage.Offers.Any(o => o != null && o.Id != null && o.ContainsGacha(signal.Result?.Gacha?.Id))) return;
 
             Refresh(true);
         }

@@ -53,7 +53,7 @@ namespace Highrise.UI
             _onOfferSelected = onOfferSelected;
             // Link clicks are funneled through this throttler. The selection itself runs in
             // OnLinkThrottled, not in the click handler.
-            _linkThrottler = new Throttler(OnLinkThrottled, true, true);
+            _linkThrottler = new Throttler(1f) { ThrottledAction = OnLinkThrottled };
         }
 
         //-------------------------------------------------------------------------
@@ -138,11 +138,11 @@ namespace Highrise.UI
                     var featuredView = ((UIShopFeaturedCell)cell);
                     featuredView.Tag = entry.Link.LinkId;
 
-                    // Big links always call SetImage, passing a null URI when ImageUri is not
+                    // Big links always call SetImage, passing a null URI when its banner URL is not
                     // absolute, so the placeholder still applies. Small links call it only when
                     // the URI parses.
-                    var featuredCellPlaceholderSprite = ((UICollection)collection).PlaceholderSprite;
-                    if (Uri.TryCreate(entry.Link.ImageUri, UriKind.Absolute, out var featuredImageUri))
+                    var featuredCellPlaceholderSprite = _collection.Section?.Collection?.PlaceholderSprite;
+                    if (Uri.TryCreate(entry.Link.BigBannerUrl, UriKind.Absolute, out var featuredImageUri))
                     {
                         featuredView.SetImage(entry.Link, featuredImageUri, featuredCellPlaceholderSprite);
                     }
@@ -161,8 +161,8 @@ namespace Highrise.UI
                     featuredView = ((UIShopFeaturedCell)cell);
                     featuredView.Tag = entry.Link.LinkId;
 
-                    var cellPlaceholderSprite = ((UICollection)collection).PlaceholderSprite;
-                    if (Uri.TryCreate(entry.Link.ImageUri, UriKind.Absolute, out var imageUri))
+                    var cellPlaceholderSprite = _collection.Section?.Collection?.PlaceholderSprite;
+                    if (Uri.TryCreate(entry.Link.SmallBannerUrl, UriKind.Absolute, out var imageUri))
                     {
                         featuredView.SetImage(entry.Link, imageUri, cellPlaceholderSprite);
                     }
@@ -265,11 +265,11 @@ namespace Highrise.UI
         //-------------------------------------------------------------------------
         private void MarkLinkViewed(ShopPageLink link)
         {
-            if (link == null || !link.IsNew)
+            if (link == null || !link.HasBadge(ShopBadge.New))
                 return;
 
             // The flag is cleared for every link, but only non-ad links get their cell refreshed.
-            link.IsNew = false;
+            link.RemoveBadge(ShopBadge.New);
 
             if (link.IsAd)
                 return;
@@ -286,7 +286,7 @@ namespace Highrise.UI
             // remove the badge from the link view
             var index = Array.FindIndex(_entries, link => link.Link?.LinkId == linkId);
             if (index >= 0)
-                RefreshCell(index);
+                NotifyCellUpdated(index);
         }
 
         //-------------------------------------------------------------------------
@@ -302,7 +302,7 @@ namespace Highrise.UI
                 return;
 
             _entries[index].Offer.CatalogItemCollection.Stock = (int)stock;
-            RefreshCell(index);
+            NotifyCellUpdated(index);
         }
 
         //-------------------------------------------------------------------------

@@ -59,6 +59,12 @@ namespace Highrise.UI {
             _furniture?.MarkDirtyRepaint();
         }
 
+        /// <summary>Shows the row for the shop's page, then its unseen badges.</summary>
+        public void Set(ShopPage page, ShopPageIdentifier pageId) {
+            SetUp(_features);
+            _ = UpdateIndicators();
+        }
+
         /// <summary>
         /// This repaints every button without changing any state.
         /// </summary>
@@ -140,7 +146,7 @@ namespace Highrise.UI {
         private void OnNewUserJourneyStateChanged(NewUserJourneyStateChanged signal) {
             // Journey steps are ignored when no manager was injected or the journey is switched
             // off.
-            if (_newUserJourneyManager == null || !_newUserJourneyManager.NewUserJourneyEnabled.Value)
+            if (_newUserJourneyManager == null || !_newUserJourneyManager.NewUserJourneyEnabled)
                 return;
 
             // Each handled step opens the shop and then moves the journey to the next step. Any
@@ -157,7 +163,7 @@ namespace Highrise.UI {
             }
         }
 
-        private void OnOpenToFeature(OpenToShopToFeature signal) => SetUp(signal.Features);
+        private void OnOpenToFeature(OpenToShopToFeature signal) => HandleItemPress(signal.Feature);
 
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIShopFeaturesHeader, VisualElement.UxmlTraits> { }

@@ -1,9 +1,10 @@
 namespace Highrise
 {
 	/// <summary>
-	/// Raised when the new user journey moves to another state; it carries no data.
+	/// Raised when the new user journey moves to another state.
 	/// </summary>
 	public struct NewUserJourneyStateChanged : ISignal
 	{
+		public NewUserJourneyState State;
 	}
 }

@@ -24,5 +24,7 @@ namespace Highrise.Indicators
 		public bool PaymentCardChanged         => false;
 		public bool ReferralRewardChanged      => false;
 		public bool ShopChanged                => false;
+
+		public bool HasAnyNotificationBeenFetchedForType(UnseenIndicatorsProperty type) => (Properties & type) != 0;
 	}
 }

@@ -181,6 +181,24 @@ namespace Highrise.UI
         
         protected abstract UIView[] SkeletonCells { get; }
 
+        [System.Flags]
+        public enum Flags { None = 0, HideAd = 1, HideFavoriteButton = 2 }
+
+        /// <summary>The flags of the last Load, which cells read as they bind.</summary>
+        protected Flags LoadFlags { get; private set; }
+
+        /// <summary>Shows count cells of the given types in place of the skeletons.</summary>
+        protected void Load(int count, Flags flags, string[] types)
+        {
+            LoadFlags = flags;
+            _showingSkeletons = false;
+            SetNumberOfCells(count);
+            ReloadData();
+        }
+
+        /// <summary>Empties the collection.</summary>
+        protected void UnloadAll() => Load(0, Flags.None, null);
+
         public void ShowSkeletons(bool show)
         {
             if (_showingSkeletons == show) return;
