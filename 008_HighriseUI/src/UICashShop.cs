@@ -464,5 +464,11 @@ namespace Highrise.UI
         }
 
         public UICashShop() : base() { }
+
+        private CashShopUIAnimator _uiAnimator;
+        public CashShopUIAnimator UIAnimator => _uiAnimator ??= new CashShopUIAnimator(this);
+
+        /// <summary>Loads the shop's default page.</summary>
+        public void OpenShop() => SetUp(shopPage: null);
     }
 }

@@ -66,7 +66,7 @@ namespace Highrise.UI
         {
             // The click callback is set after loading and is cleared in PrepareForReuse, so a
             // recycled cell has no callback until Instantiate assigns one again.
-            var cell = UI<UIShopOfferCell>.Load(Design.GetUI, Design.UIPageShop);
+            var cell = Instantiate<UIShopOfferCell>();
             cell._onClick = onClick;
             return cell;
         }
@@ -362,8 +362,8 @@ namespace Highrise.UI
         {
             // Skips disabled offers and marks each new offer as viewed only once. It is called on
             // bind and on every display.
-            if(_isDisabled || !_offer.IsNew || _offer.IsViewed) return;
-            ShopOfferViewedCollection.Instance.SetAsViewed(_offer.Id);
+            if(_isDisabled || !_offer.IsUnseen) return;
+            _offer.MarkAsSeen();
         }
 
         public class UxmlFactory : UxmlViewFactory<UIShopOfferCell, UxmlTraits> { }

@@ -20,6 +20,9 @@ namespace Highrise.UI
             public const string LobbyPointer = "lobby-pointer";
         }
 
+        /// <summary>The modifier class that colours a label green.</summary>
+        public const string ussGreenModifier = "--green";
+
         public static UITheme Current { get; } = new UITheme();
 
         public AppViews AppView { get; set; } = AppViews.Game;

@@ -21,6 +21,8 @@ namespace Highrise.Shop
 
         public string ConceptsUrl { get; private set; }
 
+        public bool shopOpened { get; private set; }
+
         public string IdeasUrl { get; private set; }
 
         public MarketplaceConfiguration Marketplace { get; private set; }
@@ -40,6 +42,7 @@ namespace Highrise.Shop
             VideoAdsEnabled = response.VideoAdsEnabled;
             OfferwallsEnabled = response.OfferWallsEnabled;
             ConceptsUrl = response.ConceptsUrl;
+            shopOpened = response.ShopOpened;
             IdeasUrl = response.IdeasUrl;
             LastWardrobeWornTimestamp = response.LastWardrobeWornTimestamp;
             CrownPrices = new int[response.CrownPricesLength];

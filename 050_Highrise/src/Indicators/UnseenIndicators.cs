@@ -25,6 +25,9 @@ namespace Highrise.Indicators
 
 		public bool HasClaimablePaymentCard { get; private set; }
 
+		/// <summary>The shop features with unseen content; null when the server sent none.</summary>
+		public ShopUnseenContent? ShopUnseenContent { get; private set; }
+
 		/// <summary>
 		/// Unread conversations, as the inbox badge counts them.
 		/// </summary>
@@ -51,6 +54,7 @@ namespace Highrise.Indicators
 			HasNewPaymentCard = response.HasNewPaymentCard;
 			HasClaimablePaymentCard = response.HasClaimablePaymentCard;
 			_shop = new UnseenShopIndicators(response);
+			ShopUnseenContent = response.ShopUnseenContent;
 		}
 
 		UnseenIndicators(UnseenIndicators other, UnseenShopIndicators shop)

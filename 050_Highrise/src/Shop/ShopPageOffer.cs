@@ -48,6 +48,10 @@ namespace Highrise.Shop
             IsUnseen = false;
         }
 
+        /// <summary>The entry at position; null when the offer has none there.</summary>
+        public ShopPageOfferEntry GetEntry(ShopPageOfferBadgePosition position) =>
+            (int)position < Entries.Length ? Entries[(int)position] : null;
+
         public bool ContainsGacha(string gachaId)
         {
             foreach (var entry in Entries)

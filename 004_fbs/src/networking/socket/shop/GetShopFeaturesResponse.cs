@@ -27,6 +27,7 @@ public struct GetShopFeaturesResponse : IFlatbufferObject
   public bool AnyWearableSaleGiftable { get { int o = __p.__offset(22); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public bool AnyAvailableSaleGiftable { get { int o = __p.__offset(24); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public long? Timestamp { get { int o = __p.__offset(26); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : null; } }
+  public bool ShopOpened { get { int o = __p.__offset(28); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : true; } }
 };
 
 

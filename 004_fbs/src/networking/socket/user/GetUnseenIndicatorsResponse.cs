@@ -33,6 +33,7 @@ public struct GetUnseenIndicatorsResponse : IFlatbufferObject
   public bool HasUnseenAlertMessages { get { int o = __p.__offset(26); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
   public bool HasUnseenSeasonItems { get { int o = __p.__offset(28); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
   public byte NumUnseenShopOffers { get { int o = __p.__offset(30); return o != 0 ? __p.bb.Get(o + __p.bb_pos) : (byte)0; } }
+  public ShopUnseenContent? ShopUnseenContent { get { int o = __p.__offset(32); return o != 0 ? (ShopUnseenContent?)(new ShopUnseenContent()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 
 }
