@@ -13,6 +13,7 @@ namespace Highrise.UI
     /// </summary>
     public class UIShopFeaturedCell: UIRecyclableCell
     {
+        [Bind] private UIButton _button;
         [Bind] private UIImage _banner;
         [Bind] private VisualElement _scarcityBadge;
         [Bind] private UIImage _scarcityIcon;
@@ -181,7 +182,7 @@ namespace Highrise.UI
 
             // The countdown is started only for event links with more than zero days left; event
             // links with zero days leave the ticker in whatever state it had.
-            if (link.linkType == ShopPageLinkType.Event)
+            if (link.HasBadge(ShopBadge.Event))
             {
                 if (_link.Days() > 0)
                 {
@@ -203,12 +204,30 @@ namespace Highrise.UI
             return this;
         }
 
+        /// <summary>The id of the link the cell shows.</summary>
+        public string Tag { get; set; }
+
+        /// <summary>Binds link and shows its image from imageUri, the placeholder until then.</summary>
+        public void SetImage(ShopPageLink link, Uri imageUri, Sprite placeholder)
+        {
+            BindShopPageLink(link);
+            if (placeholder != null)
+                _banner.style.backgroundImage = new StyleBackground(placeholder);
+            if (imageUri != null)
+                _ = _banner.SetImageAsync(imageUri.AbsoluteUri);
+        }
+
+        public void OnClick(Action<ShopPageLink> onClick) => _onClick = onClick;
+
+        /// <summary>Shows the new badge while the link carries the New badge.</summary>
+        public void RefreshNewBadge() => _newBadge?.SetVisible(_link != null && _link.HasBadge(ShopBadge.New));
+
         private void SetupNotifyButton(ShopPageLink link)
         {
             if (_notifyButton == null) return;
 
-            // Links without a notification topic hide the button and skip the permission check.
-            if (string.IsNullOrEmpty(link.subscriptionNotifTopic))
+            // Links that have started hide the button and skip the permission check.
+            if (link.HasStarted)
             {
                 _notifyButton.style.display = DisplayStyle.None;
                 return;
@@ -264,14 +283,14 @@ namespace Highrise.UI
 
         private void SetUpCaption(ShopPageLink link)
         {
-            // The caption is shown only when it has a non-empty name.
-            _caption?.SetVisible(link.caption != null && !string.IsNullOrEmpty(link.caption.name));
-            _caption?.BindTextId(link.caption?.name);
+            // The caption is shown only when the link has a non-empty title.
+            _caption?.SetVisible(!string.IsNullOrEmpty(link.Title));
+            _caption?.SetText(link.Title);
         }
         
         private void SetUpPrice(ShopPageLink link)
         {
-            _price.ShopOffer = link.price;
+            _price.SetCurrency(link.Cost);
         }
 
         private void OnCellPress()
@@ -280,7 +299,7 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Subscribes to the link's topic, then shows the subscribed icon and gives a light
+        /// Turns the link's notification on, then shows the subscribed icon and gives a light
         /// vibration; both happen only if the subscribe call completes.
         /// </summary>
         private void OnNotifyPress()
@@ -288,10 +307,10 @@ namespace Highrise.UI
             if (_notifyButton == null) return;
             async Task TurnOn(AsyncContext a)
             {
-                await ServiceLocator.Get<ISubscribeNotificationsService>().Subscribe(_link.subscriptionNotifTopic, AsyncContext.Create(this));
+                await ShopManager.Instance.SetDropNotificationAsync(_link, true);
                 
                 _subscribedIcon.SetVisible(true);
-                PlayerVibration.Vibrate(PlayerVibration.NotificationStrength.Light);
+                Haptic.Vibrate(HapticType.Light);
             }
             
             _ = TurnOn(AsyncContext.Create(this));
@@ -302,10 +321,10 @@ namespace Highrise.UI
             if (_notifyButton == null) return;
             async Task TurnOff(AsyncContext a)
             {
-                await ServiceLocator.Get<ISubscribeNotificationsService>().Unsubscribe(_link.subscriptionNotifTopic, AsyncContext.Create(this));
+                await ShopManager.Instance.SetDropNotificationAsync(_link, false);
                 
                 _subscribedIcon.SetVisible(false);
-                PlayerVibration.Vibrate(PlayerVibration.NotificationStrength.Light);
+                Haptic.Vibrate(HapticType.Light);
             }
             
             _ = TurnOff(AsyncContext.Create(this));

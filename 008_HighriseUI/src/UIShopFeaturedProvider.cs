@@ -118,7 +118,7 @@ namespace Highrise.UI
             var entry = _entries[index];
             var view = entry.Type switch
             {
-                FeaturedEntryType.Offer => UIShopOfferCell.Instantiate(OnOfferClicked),
+                FeaturedEntryType.Offer => (UIView)UIShopOfferCell.Instantiate(OnOfferClicked),
                 _ => UIShopFeaturedCell.Instantiate(OnLinkClicked),
             };
             return view;

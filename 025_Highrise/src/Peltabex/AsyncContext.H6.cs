@@ -10,5 +10,13 @@ namespace Peltabex
         {
             return new AsyncContext();
         }
+
+        /// <summary>A new context that is cancelled once owner leaves its panel.</summary>
+        public static AsyncContext Create(UnityEngine.UIElements.VisualElement owner)
+        {
+            var context = new AsyncContext();
+            owner.RegisterCallback<UnityEngine.UIElements.DetachFromPanelEvent>(_ => context.Cancel());
+            return context;
+        }
     }
 }

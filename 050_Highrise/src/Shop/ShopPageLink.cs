@@ -97,6 +97,16 @@ namespace Highrise.Shop
             }
         }
 
+        /// <summary>Whole days until the link expires; 0 once it has.</summary>
+        public int Days() => System.Math.Max(0, (ExpiresAt - System.DateTime.UtcNow).Days);
+
+        /// <summary>The hours, minutes and seconds left past the whole days; zeros once expired.</summary>
+        public (int hours, int minutes, int seconds) Time()
+        {
+            var left = ExpiresAt - System.DateTime.UtcNow;
+            return left > System.TimeSpan.Zero ? (left.Hours, left.Minutes, left.Seconds) : (0, 0, 0);
+        }
+
         public void UpdateStock(uint stock)
         {
             Stock = stock;
