@@ -210,9 +210,9 @@ namespace Highrise.UI
             // Each call cancels the previous load; only the newest request may populate the
             // sections, so a slow older response cannot overwrite a newer one.
             _offersContext?.Dispose();
-            _offersContext = new AsyncContext(disposeToken);
+            _offersContext = AsyncContext.Create(this);
 
-            _offersContext.Run(async ctx =>
+            _offersContext.Schedule(async ctx =>
             {
                 _cashShop = await ShopManager.Instance.GetCashShop(ctx);
 
@@ -236,11 +236,11 @@ namespace Highrise.UI
                 RefreshPaymentCard(paymentMethods is { Length: > 0 } ? _cashShop.PaymentCard : null);
 
                 RefreshSales();
-                RefreshGoldPacks(_cashShop.GoldPacks);
+                RefreshGoldPacks(_cashShop.IapItems);
 
-                _miscSection.SetVisible(_cashShop.MiscSections is { Length: > 0 });
-                if (_cashShop.MiscSections is { Length: > 0 })
-                    RefreshMisc(_cashShop.MiscSections);
+                _miscSection.SetVisible(_cashShop.ShopSections is { Length: > 0 });
+                if (_cashShop.ShopSections is { Length: > 0 })
+                    RefreshMisc(_cashShop.ShopSections);
 
                 SetUpTopPadding();
 
@@ -292,7 +292,7 @@ namespace Highrise.UI
 
         private void RefreshSales()
         {
-            _sales = CashShopSaleGroup.GroupSales(_cashShop.Sales);
+            _sales = _cashShop.IapSales.GroupSales().ToArray();
 
             bool hasSales = _sales is { Length: > 0 };
 
@@ -362,9 +362,9 @@ namespace Highrise.UI
 
             // Starting a new purchase cancels any earlier one still in flight.
             _purchaseContext?.Dispose();
-            _purchaseContext = new AsyncContext(disposeToken);
+            _purchaseContext = AsyncContext.Create(this);
 
-            _purchaseContext.Run(async a =>
+            _purchaseContext.Schedule(async a =>
             {
                 await ShopService.Instance.PurchaseAsync(item.IapItem, paymentMethod, a);
             });
