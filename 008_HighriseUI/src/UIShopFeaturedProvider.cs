@@ -209,7 +209,7 @@ namespace Highrise.UI
             switch (_selectedLink.DataType)
             {
                 case ShopLinkDataType.Shop:
-                    string shopId = ((ShopPageShopLink)_selectedLink).ShopId;
+                    string shopId = _selectedLink.DataId;
                     // Shop, collection, world, event and outfit links are skipped when the menu
                     // already shows that target.
                     if (menu.selectedShopId != shopId)
@@ -217,14 +217,14 @@ namespace Highrise.UI
                     break;
 
                 case ShopLinkDataType.Collection:
-                    string collectionId = ((ShopPageCollectionLink)_selectedLink).ItemCollectionId;
+                    string collectionId = _selectedLink.DataId;
                     if (ShopUI.instance.CurrentMenuContext.selectedCollectionId != collectionId)
                         _onLinkSelected(_selectedLink);
 
                     break;
 
                 case ShopLinkDataType.World:
-                    string worldId = ((ShopPageWorldLink)_selectedLink).WorldId;
+                    string worldId = _selectedLink.DataId;
                     if (menu.selectedWorldId != worldId)
                         _onLinkSelected(_selectedLink);
                     break;
@@ -239,13 +239,13 @@ namespace Highrise.UI
                     break;
 
                 case ShopLinkDataType.Event:
-                    string eventId = ((ShopPageEventLink)_selectedLink).EventId;
+                    string eventId = _selectedLink.DataId;
                     if (menu.selectedEventId != eventId)
                         _onLinkSelected(_selectedLink);
                     break;
 
                 case ShopLinkDataType.Outfit:
-                    string outfitId = ((ShopPageOutfitLink)_selectedLink).OutfitId;
+                    string outfitId = _selectedLink.DataId;
                     if (menu.selectedOutfitId != outfitId)
                         _onLinkSelected(_selectedLink);
                     break;

@@ -39,5 +39,7 @@ namespace fbs.shop
         public IAPSaleV2? Sale { get { int o = __p.__offset(50); return o != 0 ? (IAPSaleV2?)(new IAPSaleV2()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
         public string OwnerId { get { int o = __p.__offset(52); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         public string SubShopId { get { int o = __p.__offset(54); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public ShopLinkDataType DataType { get { int o = __p.__offset(56); return o != 0 ? (ShopLinkDataType)__p.bb.Get(o + __p.bb_pos) : ShopLinkDataType.Shop; } }
+        public string DataId { get { int o = __p.__offset(58); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
     }
 }

@@ -80,7 +80,16 @@ namespace Highrise.Shop
             DeepLinkUrl = link.DeepLinkUrl;
             OwnerId = link.OwnerId;
             SubShopId = link.SubShopId;
+            DataType = (ShopLinkDataType)link.DataType;
+            DataId = link.DataId;
         }
+
+        public const ShopLinkDataType AdDataType = ShopLinkDataType.Ad;
+
+        /// <summary>What the link opens, and the id of that target.</summary>
+        public ShopLinkDataType DataType { get; }
+        public string DataId { get; }
+        public bool IsAd => DataType == AdDataType;
 
         /// <summary>The user whose shop (backpack, wardrobe) the link opens, and the sub-shop it opens; null for the shop's own.</summary>
         public string OwnerId { get; }
