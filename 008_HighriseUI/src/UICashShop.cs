@@ -92,7 +92,7 @@ namespace Highrise.UI
 
         public static UICashShop Instantiate(CashShopPage shopPage, IAPSaleV2 sale, IapSaleSource source)
         {
-            UICashShop iapSalePage = Instantiate(popupClass: UssCashShopPopupClass);
+            UICashShop iapSalePage = Instantiate<UICashShop>(view => view.AddToClassList(UssCashShopPopupClass));
             iapSalePage.SetUp(
                 shopPage: shopPage,
                 sale: sale,

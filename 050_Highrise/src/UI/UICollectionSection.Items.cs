@@ -1,0 +1,21 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+	public partial class UICollectionSection {
+		/// <summary>The index of the cell last pressed; -1 before any.</summary>
+		public int SelectedIndex { get; private set; } = -1;
+
+		/// <summary>Shows count cells that createCell makes; a press on one selects it and runs onSelected.</summary>
+		public void SetItems(int count, Func<int, UIView> createCell, Action onSelected) {
+			SetData(count, index => {
+				var cell = createCell(index);
+				cell.RegisterCallback<ClickEvent>(_ => {
+					SelectedIndex = index;
+					onSelected?.Invoke();
+				});
+				return cell;
+			}, null, false);
+		}
+	}
+}
