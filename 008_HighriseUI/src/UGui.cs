@@ -9,15 +9,23 @@ namespace Highrise.UI
     public static class UGui
     {
         /// <summary>
-        /// Invites friends: the local user's invite link is made and handed on to be opened and
-        /// shared. A failure is logged.
+        /// Invites friends: opens the referrals popup, whose invite button shares the link.
         /// </summary>
         public static void InviteFriends()
         {
-            InviteFriendsAsync().Forget();
+            UIApplication.Root.BeginInstantiate<UIReferralsPopup>();
         }
 
-        private static async Task InviteFriendsAsync()
+        /// <summary>
+        /// The local user's invite link is made and handed on to be opened and shared. A failure
+        /// is logged.
+        /// </summary>
+        public static void ShareInviteLink()
+        {
+            ShareInviteLinkAsync().Forget();
+        }
+
+        private static async Task ShareInviteLinkAsync()
         {
             var link = await ReferralsManager.Instance.GetInviteLinkAsync(null);
             Application.OpenURL(link);

@@ -53,7 +53,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            _loadContext.Cancel();
+            _loadContext?.Cancel();
             base.OnDispose();
         }
 
@@ -67,8 +67,8 @@ namespace Highrise.UI
         {
             // Cancels any load still in flight so that a slower earlier response cannot overwrite
             // the lists after a newer one arrives.
-            _loadContext.Cancel();
-            LoadInvites(_loadContext);
+            _loadContext?.Cancel();
+            LoadInvites(_loadContext = AsyncContext.Create());
         }
         
         /// <summary>
@@ -122,7 +122,7 @@ namespace Highrise.UI
 
         private void OnInvitePress()
         {
-            Application.OpenURL("https://referrals.example/invite");
+            UGui.ShareInviteLink();
         }
         
         private void OnInfoPress()

@@ -64,8 +64,8 @@ namespace Highrise.UI
         
         private void LoadData()
         {
-            _loadContext.Cancel();
-            LoadStatus(_loadContext);
+            _loadContext?.Cancel();
+            LoadStatus(_loadContext = AsyncContext.Create());
         }
         
         private void UpdateUI()
@@ -133,7 +133,7 @@ namespace Highrise.UI
         
         private void OnInvitePress()
         {
-            Application.OpenURL("https://referrals.example/invite");
+            UGui.ShareInviteLink();
         }
         
         private void OnDetailsPress()
@@ -144,8 +144,8 @@ namespace Highrise.UI
         //---- Event handling
         protected override void OnDispose()
         {
-            _loadContext.Cancel();
-            _claimContext.Cancel();
+            _loadContext?.Cancel();
+            _claimContext?.Cancel();
             
             // The debouncer is stopped before it is dropped so no delayed press opens the invited
             // list after disposal.
@@ -192,7 +192,7 @@ namespace Highrise.UI
         {
             // Only the latest claim request may update the popup; an earlier one still running is
             // cancelled.
-            _claimContext.Cancel();
+            _claimContext?.Cancel();
 
             Func<AsyncContext, Task> claim = async context =>
             {
@@ -215,7 +215,7 @@ namespace Highrise.UI
                 UpdateUI();
             };
 
-            _ = claim(_claimContext);
+            _ = claim(_claimContext = AsyncContext.Create());
         }
 
         private async Task LoadStatus(AsyncContext context)

@@ -60,11 +60,12 @@ namespace Highrise.Tests
 			var donated = Highrise.Event.EventManager.Instance.DonateAsync(AsyncContext.Default, "event-spring-party", fbs.networking.socket.events.donate.DonateTrack.TrackA, fbs.networking.socket.events.donate.DonateHelperType.NONE, "gold", 5);
 			Assert.True(LoginTests.Run.Until(() => donated.IsCompleted), "the donation was not answered");
 
-			// On the game screen's event container the head's tap opens the event info; its leaderboard tab lists the session's points; a refresh with the room shows the event.
-			var head = new UIExpandedEventHudHead();
-			Game.Instance.EventUIContainer.Add(head);
-			head.OnTap();
-			var info = Assert.IsType<UIEventInfo>(ViewCoordinator.Views.Last());
+			// The head on the game screen's event container shows the room's event; its tap opens the event info, whose leaderboard tab lists the session's points.
+			var head = Game.Instance.EventUIContainer.Q<UIExpandedEventHudHead>();
+			Assert.True(head.ClassListContains("hud-head--live"));
+			Assert.Contains(head.Query<UILabel>().ToList(), label => label.text == "Spring Party");
+			run.Input(() => ViewCoordinator.Views.LastOrDefault() is UIEventInfo, "tap event-hud-head");
+			var info = (UIEventInfo)ViewCoordinator.Views.Last();
 			Assert.True(LoginTests.Run.Until(() => info.Query<UITab>().ToList().Any(t => t.index == 3)), "the event info shows no leaderboard tab");
 			var tab = info.Query<UITab>().ToList().Last(t => t.index == 3);
 			using (var down = PointerDownEvent.GetPooled())
@@ -75,9 +76,6 @@ namespace Highrise.Tests
 			Assert.IsType<UIEventLeaderboard>(info.Q<UIPageView>("event-info__page").Page);
 			Assert.True(LoginTests.Run.Until(() => Row() != null), "the leaderboard lists no rank");
 			Assert.Equal(new[] { "1", "ada", "5" }, Row());
-			head.Refresh(join.Result);
-			Assert.True(head.ClassListContains("hud-head--live"));
-			Assert.Contains(head.Query<UILabel>().ToList(), label => label.text == "Spring Party");
 			Assert.Equal("plaza-wall", Island.CurrentEvent.WallPanelSpaceId);
 			RoomManager.Instance.UnloadRoom();
 		}

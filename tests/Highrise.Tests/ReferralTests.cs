@@ -12,14 +12,14 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// Referrals as a user meets them on the game screen, against the game server's stand-in: the
-	/// menu's "Invite friends" opens the user's invite link, and a new user who signs up by it
+	/// menu's "Invite friends" opens the referrals popup, whose invite button opens the user's invite link, and a new user who signs up by it
 	/// counts among the user's invites.
 	/// </summary>
 	[Collection("Start")]
 	public class ReferralTests
 	{
 		[Fact]
-		public void InviteFriendsInTheMenuOpensTheUsersInviteLinkAndANewUserSigningUpByItCountsAmongItsInvites()
+		public void InviteFriendsInTheMenuOpensTheReferralsPopupWhoseInviteLinkCountsANewUserSigningUpByIt()
 		{
 			var log = new StringWriter();
 			using var server = LoginTests.Run.Server(out int port, log);
@@ -31,12 +31,13 @@ namespace Highrise.Tests
 			Application.logMessageReceivedThreaded += onLog;
 			try
 			{
-				// The profile tab's menu button opens the screen's menu; its "Invite friends" cell makes the link and opens it.
+				// The profile tab's menu button opens the screen's menu; its "Invite friends" cell opens the referrals popup (the user's recruits), whose invite button makes the link and opens it.
 				using (var run = new LoginTests.Run(port))
 				{
 					run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
 					run.Input(() => Game.Instance.Q<UIHamburgerMenu>()?.Q("invite-friends-cell")?.panel != null, "tap tab-profile", "tap hamburger-button");
-					run.Input(() => !opened.IsEmpty, "tap invite-friends-cell");
+					run.Input(() => UIApplication.Root.Q<UIReferralsPopup>()?.Q<UILabel>("friends-recruited-label").text == "<b>0/5</b>", "tap invite-friends-cell");
+					run.Input(() => !opened.IsEmpty, "tap invite-button");
 				}
 			}
 			finally

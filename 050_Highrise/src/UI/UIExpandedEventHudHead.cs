@@ -51,6 +51,7 @@ namespace Highrise.UI
             Subscribe<Signals.RoomLoaded>(OnRoomLoaded);
             Subscribe<Signals.EventWalletUpdated>(OnEventWalletUpdated);
             Subscribe<ServerMessage<EventUpdatedEvent>>(OnEventUpdatedEvent);
+            this.OnPress(() => OnTap?.Invoke());
         }
         
         protected override void OnDisplayBegin()
@@ -254,7 +255,7 @@ namespace Highrise.UI
                 widget.Configuration = null;
             }
 
-            SetUp(widget);
+            SetUp(widget, OnTap);
 
             // Only locations whose item id begins with "widget." join a wall panel.
             if (!data.location.itemId.StartsWith("widget.")) return;
