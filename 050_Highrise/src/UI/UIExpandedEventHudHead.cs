@@ -52,6 +52,7 @@ namespace Highrise.UI
             Subscribe<Signals.EventWalletUpdated>(OnEventWalletUpdated);
             Subscribe<ServerMessage<EventUpdatedEvent>>(OnEventUpdatedEvent);
             this.OnPress(() => OnTap?.Invoke());
+            SetLive(false);
         }
         
         protected override void OnDisplayBegin()

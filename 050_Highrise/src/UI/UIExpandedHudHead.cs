@@ -102,6 +102,7 @@ namespace Highrise.UI
         {
             EnableInClassList(UssLive, live);
             this.Display(live);
+            UpdateDisplay();
         }
 
         /// <summary>
