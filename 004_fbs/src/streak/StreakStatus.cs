@@ -29,6 +29,9 @@ namespace fbs.streak
 		Private,
 		ActiveGifted,
 		PermanentlyBroken,
-		None
+		None,
+		STREAK_PEAK_STATUS,
+		STREAK_ENAGEMENT_STATUS,
+		STREAK_EXPIRE_STATUS
 	}
 }

@@ -223,6 +223,9 @@ public class Conversation
 
 	public bool HasPinnedMessage => LatestPinnedMessage != null;
 
+	/// <summary>The local user's messages sent in this conversation and not yet confirmed.</summary>
+	public System.Collections.Generic.List<PendingMessage> PendingMessages { get; } = new System.Collections.Generic.List<PendingMessage>();
+
 	public bool IsGroup()
 	{
 		return this.conversationType == fbs.inbox.ConversationType.Group;

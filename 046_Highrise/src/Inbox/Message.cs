@@ -126,7 +126,7 @@ namespace Highrise.Inbox
 
 		public ReactionStatus[] Reactions { get; private set; }
 
-		public bool IsLocallyGenerated { get; private set; }
+		public bool IsLocallyGenerated { get; init; }
 
 		public MessageMedia[] Media { get; private set; }
 

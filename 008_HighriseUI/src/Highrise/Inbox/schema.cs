@@ -10,6 +10,11 @@ namespace Highrise.Inbox
     public struct UIMessagePress
     {
         public Message Message;
+        /// <summary>
+        /// The message as it was before it was deleted, for a deleted one.
+        /// </summary>
+        public Message InnerMessage;
+        public bool IsFailed;
         public string[] Context;
         /// <summary>
         /// True for a long press, false for a plain tap.

@@ -33,6 +33,11 @@ namespace Highrise.Inbox.UI
         private HashSet<StreakStatus> _insertedLocalStreakMessages;
 
         /// <summary>
+        /// The local user's messages whose sending failed
+        /// </summary>
+        private readonly HashSet<Message> _failedMessages = new HashSet<Message>();
+
+        /// <summary>
         /// Creates a new <see cref="UIConversationMessageProvider"/> instance
         /// </summary>
         /// <param name="conversation">The <see cref="Conversation"/> turned on its <see cref="Conversation.ID"/></param>
@@ -76,7 +81,7 @@ namespace Highrise.Inbox.UI
             var messages = await InboxManager.Instance.GetMessagesAsync(FetchContext, _conversation.Id, (lastKnownItem as MessageDisplayItem)?.MessageId);
             if (reachEnd)
             {
-                var streakInfo = await ClientObject.Ugc.StreakService.GetUserStreakStatusAsync(_conversation.PartnerInfo.UserInfo.Id);
+                var streakInfo = _conversation.StreakInfo;
                 // Streak cards are appended after the server messages and get SentAt values
                 // derived from the streak update time, so they sort among real messages by time.
                 messages = InsertTemporaryLocalStreakMessage(messages.ToList(), streakInfo).ToArray();
@@ -95,11 +100,11 @@ namespace Highrise.Inbox.UI
             // message rows, in the order of the message list.
             var items = messages
                 .Select(msg => new DateHeaderDisplayItem(msg.Received) as IConversationMessageDisplayItem)
-                .Concat(messages.Select(msg => msg.Sender == _conversation.PartnerInfo.UserInfo.Id
-                ? new MessageDisplayItem(msg) { Bubble = _conversation.PartnerInfo.AvatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem
-                : new MessageDisplayItem(msg) { Avatar = ClientObject.PlayerProfile.avatarPreview }.ToUIDisplayItem() as IConversationMessageDisplayItem));
+                .Concat(messages.Select(msg => msg.Sender?.Id != User.Local?.Id
+                ? new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, _conversation) as IConversationMessageDisplayItem
+                : new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, _conversation) as IConversationMessageDisplayItem));
 
-            return items.ToList();
+            return new PrefetchResult<IConversationMessageDisplayItem>(items.ToList());
         }
 
         /// <summary>
@@ -109,17 +114,17 @@ namespace Highrise.Inbox.UI
         /// </summary>
         List<Message> InsertTemporaryLocalStreakMessage(List<Message> messages, StreakInfo streakInfo)
         {
-            if (!(streakInfo?.IsValid() ?? false))
+            if (!(streakInfo?.IsActive ?? false))
                 return messages;
 
-            var updatedAt = streakInfo.UpdatedAtRevised;
+            var updatedAt = streakInfo.UpdatedAt;
             var hasLocalUserSentMessageAfter = HasLocalUserSentMessageAfter(updatedAt, messages);
 
             // Set before the 12-hour check, so a valid but older streak still marks page 0 as
             // processed even though no cards are added.
             _insertedLocalStreakMessages = new HashSet<StreakStatus>();
             
-            var isActiveWithin12Hours = streakInfo.IsActiveWithin(TimeSpan.FromHours(12)); // 12 hours or not yet expired
+            var isActiveWithin12Hours = DateTime.UtcNow - updatedAt.ToUniversalTime() <= TimeSpan.FromHours(12) || DateTime.UtcNow < streakInfo.NextStreakUpdateAt.ToUniversalTime(); // 12 hours or not yet expired
             if (isActiveWithin12Hours)
             {
                 var currentSent = updatedAt;
@@ -132,9 +137,9 @@ namespace Highrise.Inbox.UI
                 // after the streak update.
                 if (!isStillLit) // when the message was either still lit or sent, no local message is needed
                 {
-                    messages.Add(new EmbeddedCardsMessage(_conversation.MessageSender, "StreakPeakInfoBanner", currentSent)
+                    messages.Add(new Message(User.Local, currentSent, "StreakPeakInfoBanner", type: fbs.inbox.MessageType.Streak)
                     {
-                        MirrorsBack = true,
+                        IsLocallyGenerated = true,
                     });
                     _insertedLocalStreakMessages.Add(StreakStatus.STREAK_PEAK_STATUS);
                     // Each card after the first is placed later than the one before. Example:
@@ -144,20 +149,20 @@ namespace Highrise.Inbox.UI
                 }
 
                 // The engagement image only appears while today's streak is under 7.
-                if (streakInfo.TodaysStreak < 7)
+                if (streakInfo.StreakCount < 7)
                 {
-                    messages.Add(new MediaMessage(_conversation.MessageSender, MediaMessage.TYPE_ASSET, "images/general/streak", currentSent)
+                    messages.Add(new Message(User.Local, currentSent, "images/general/streak", type: fbs.inbox.MessageType.Image)
                     {
-                        MirrorsBack = true,
+                        IsLocallyGenerated = true,
                     });
                     _insertedLocalStreakMessages.Add(StreakStatus.STREAK_ENAGEMENT_STATUS);
                     currentSent += TimeSpan.FromDays(7);
                 }
 
                 // The expiry banner is always added while the streak is active within 12 hours.
-                messages.Add(new EmbeddedCardsMessage(_conversation.MessageSender, "StreakExpireInfoBanner", currentSent)
+                messages.Add(new Message(User.Local, currentSent, "StreakExpireInfoBanner", type: fbs.inbox.MessageType.Streak)
                 {
-                    MirrorsBack = true,
+                    IsLocallyGenerated = true,
                 });
                 _insertedLocalStreakMessages.Add(StreakStatus.STREAK_EXPIRE_STATUS);
             }
@@ -201,10 +206,10 @@ namespace Highrise.Inbox.UI
         {
             var hasMessageSentAfter = (Items as List<IConversationMessageDisplayItem>).Any(it =>
             {
-                if (it is ITemporaryInboxDisplayItem)
+                if (it is MessageDisplayItem { Message.IsLocallyGenerated: true })
                     return false;
 
-                var delay = it.AssociatedTimestamp.ToLocalTime() - timestamp.ToLocalTime();
+                var delay = ((it as MessageDisplayItem)?.Message.Received ?? (it as DateHeaderDisplayItem)?.Date ?? default).ToLocalTime() - timestamp.ToLocalTime();
                 var messageSent = it is MessageDisplayItem { Message: { Sender: var sender } } && sender?.Id == User.Local?.Id;
 
                 var withinValidRange = delay.TotalMilliseconds <= TimeSpan.FromHours(8).TotalMilliseconds;
@@ -224,19 +229,19 @@ namespace Highrise.Inbox.UI
         {
             // only display on top
             var lookup = _conversation.PendingMessages
-                .ToLookup(it => it.AttemptId);
+                .ToLookup(it => it.LinkedRemoteMessageId);
 
             foreach (var message in messages)
             {
-                var attemptId = (message as PendingMessage)?.AttemptId;
-                // Non-pending messages give a null attemptId. Default on no match makes the null
-                // check skip them.
+                var attemptId = message.Id;
+                // A message that no pending message is linked to finds no match. Default on no
+                // match makes the null check skip it.
                 var matching = lookup.Contains(attemptId) ? lookup[attemptId] : default;
                 if (matching != null)
                 {
                     foreach (var pendingMessage in matching)
                     {
-                        yield return pendingMessage;
+                        yield return pendingMessage.Message;
                     }
                 }
 
@@ -291,7 +296,7 @@ namespace Highrise.Inbox.UI
                 .TakeLast(count)
                 .OfType<MessageDisplayItem>()
                 .Where(it => it.Message.Sender == startMessage.Sender 
-                && it.Message is not PendingMessage { Failed: true } 
+                && !_failedMessages.Contains(it.Message) 
                 && it.Message is Message { IsDeleted: false } 
                 && it.Message.Content is { Length: > 0 } text)
                 .Select(it => it.Message)
@@ -392,8 +397,8 @@ namespace Highrise.Inbox.UI
                     return;
                 }
 
-                item.Message = message;
-                Items[index] = item.ToUIDisplayItem();
+                item.UpdateMessage(message);
+                Items[index] = item;
 
                 UpdateCell(index);
             }
@@ -433,7 +438,7 @@ namespace Highrise.Inbox.UI
 
                     // Matches either a pending AttemptId or a server ID, so one call covers both
                     // unsent and sent messages.
-                    return (message as PendingMessage)?.AttemptId == messageId || message.Id == messageId;
+                    return _conversation.PendingMessages.Any(it => it.Message == message && it.LinkedRemoteMessageId == messageId) || message.Id == messageId;
                 }) as MessageDisplayItem;
 
             if (updated == null)
@@ -441,8 +446,8 @@ namespace Highrise.Inbox.UI
 
             // The removed message is wrapped as deleted before removal, keeping the original
             // reachable through UIDeletedMessage.
-            updated.Message = new UIDeletedMessage(updated.Message);
-            var index = Items.IndexOf(updated.ToUIDisplayItem());
+            updated.UpdateMessage(new UIDeletedMessage(updated.Message));
+            var index = Items.IndexOf(updated);
 
             RemoveItem(index);
         }
@@ -455,7 +460,7 @@ namespace Highrise.Inbox.UI
                     if (it is not MessageDisplayItem { Message: var message })
                         return false;
 
-                    return (message as PendingMessage)?.AttemptId == messageId || message.Id == messageId;
+                    return _conversation.PendingMessages.Any(it => it.Message == message && it.LinkedRemoteMessageId == messageId) || message.Id == messageId;
                 }) as MessageDisplayItem;
 
             return displayItem;
@@ -489,12 +494,12 @@ namespace Highrise.Inbox.UI
             {
                 // Failed pending messages report IsFailed so the screen can offer to resend. These
                 // presses never carry media context.
-                if (message is PendingMessage { AttemptId: var attemptId, Failed: true } pending)
+                if (_failedMessages.Contains(message) && message is { } pending)
                 {
                     _onMessagePress?.Invoke(new UIMessagePress()
                     {
                         Message = pending,
-                        IsFailed = pending.Failed,
+                        IsFailed = true,
                         IsLongPress = isLongPress,
                         Origin = origin
                     });
