@@ -11,6 +11,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Lib.Gameplay;
 using RepliedMessage = fbs.inbox.RepliedMessage;
+using MessageType = fbs.inbox.MessageType;
 
 namespace Highrise.UI
 {
@@ -194,7 +195,7 @@ namespace Highrise.UI
         private void SetupMessageAutoRefresh()
         {
             _timer?.Pause();
-            if (_inboxMessage is not StreakMessage streakMessage) return;
+            if (_inboxMessage is not { Type: MessageType.Streak }) return;
             // Refreshes the streak text once per second (1000 ms).
             _timer ??= schedule.Execute(OnUpdateStreakMessage).Every(1000);
             _timer.Resume();
@@ -339,7 +340,7 @@ namespace Highrise.UI
         {
             // Deleted messages hide every side element and stop any streak pulse, then skip normal
             // grouping.
-            if (_inboxMessage is DeletedMessage)
+            if (_inboxMessage is { IsDeleted: true })
             {
                 _senderAvatar.EnableInClassList("collapsed", true);
                 _header.EnableInClassList("collapsed", true);
@@ -390,7 +391,7 @@ namespace Highrise.UI
             {
                 // Image messages show no text here; the image width is set through the additional
                 // content area.
-                case ImageMessage _:
+                case { Type: MessageType.Image }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -402,7 +403,7 @@ namespace Highrise.UI
                 }
                 // Standard text keeps its tweenable label; only standard and streak cases leave it
                 // uncleared.
-                case StandardMessage standardMessage:
+                case { Type: MessageType.Text } standardMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -411,69 +412,69 @@ namespace Highrise.UI
                     _message.text = standardMessage.Content.ContentOrSetting();
                     break;
                 }
-                case GiftSentMessage giftSentMessage:
+                case { Type: MessageType.Gift, Sender.IsLocal: true } giftSentMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, true);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssGiftSenderContent);
-                    _message.text = giftSentMessage.Content.text;
+                    _message.text = giftSentMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case GiftAcceptedMessage giftAcceptedMessage:
+                case { Type: MessageType.Gift } giftAcceptedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, true);
 
                     _message.AddToClassList(UssGiftReceiverContent);
-                    _message.text = giftAcceptedMessage.Content.text;
+                    _message.text = giftAcceptedMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case GiftDeclinedMessage giftDeclinedMessage:
+                case { Type: MessageType.Giftable } giftDeclinedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = giftDeclinedMessage.Content.text;
+                    _message.text = giftDeclinedMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case LinkMessage linkMessage:
+                case { Type: MessageType.Url } linkMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssUrlContent);
-                    _message.text = linkMessage.Content.text;
+                    _message.text = linkMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case TradeSentMessage tradeSentMessage:
+                case { Type: MessageType.Trade, Content: not ("accepted" or "cancelled") } tradeSentMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssTradeContent);
-                    _message.text = tradeSentMessage.Content.Key;
+                    _message.text = tradeSentMessage.Content;
                     _message.tweenableLabel?.Clear();
-                    ShowTradeIcon(tradeSentMessage.Content.Key);
+                    ShowTradeIcon(tradeSentMessage.Content);
                     break;
                 }
-                case TradeAcceptedMessage tradeAcceptedMessage:
+                case { Type: MessageType.Trade, Content: "accepted" } tradeAcceptedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssTradeContent);
-                    _message.text = tradeAcceptedMessage.Content.Key;
+                    _message.text = tradeAcceptedMessage.Content;
                     _message.tweenableLabel?.Clear();
-                    ShowTradeIcon(tradeAcceptedMessage.Content.Key);
+                    ShowTradeIcon(tradeAcceptedMessage.Content);
                     break;
                 }
-                case TradeDeclinedMessage tradeDeclinedMessage:
+                case { Type: MessageType.Trade, Content: "cancelled" } tradeDeclinedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -483,7 +484,7 @@ namespace Highrise.UI
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case RoomInviteMessage _:
+                case { Type: MessageType.RoomInvite }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -495,7 +496,7 @@ namespace Highrise.UI
                     ShowTradeIcon("Hand_House");
                     break;
                 }
-                case GiftBoxMessage _:
+                case { Type: MessageType.Tip }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -506,17 +507,17 @@ namespace Highrise.UI
                     ShowTradeIcon("Gift_Gold");
                     break;
                 }
-                case ConversationUpdatedMessage updateMessage:
+                case { Type: MessageType.ConversationUpdated } updateMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssConversationUpdatedContent);
-                    _message.text = updateMessage.Content.text;
+                    _message.text = updateMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case VoiceMessage _:
+                case { Type: MessageType.VoiceCall }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -526,44 +527,44 @@ namespace Highrise.UI
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case ReactionMessage reactionMessage:
+                case { Type: MessageType.Reaction } reactionMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssReactionContent);
-                    _message.text = reactionMessage.Content.text;
+                    _message.text = reactionMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
                 // Streak text is recomputed on every timer tick, which is why SetupMessage is
                 // called from the timer.
-                case StreakMessage streakMessage:
+                case { Type: MessageType.Streak } streakMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStreakContent);
-                    _message.text = streakMessage.StreakText;
+                    _message.text = streakMessage.FormattedContent();
                     break;
                 }
-                case RollMessage rollMessage:
+                case { Type: MessageType.INTERACTABLE } rollMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = rollMessage.Content.Description;
+                    _message.text = rollMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case RoomInviteLiveStreamMessage roomInviteLiveStreamMessage:
+                case { Type: MessageType.UserInvite } roomInviteLiveStreamMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssRoomInviteContent);
-                    _message.text = roomInviteLiveStreamMessage.ToLongMessage();
+                    _message.text = roomInviteLiveStreamMessage.FormattedContent();
                     _message.tweenableLabel?.Clear();
                     ShowTradeIcon("Hand_House");
                     break;
@@ -597,28 +598,28 @@ namespace Highrise.UI
 
         private bool ShouldShowMessage(Message inboxMessage)
         {
-            return inboxMessage is not DeletedMessage;
+            return inboxMessage is not { IsDeleted: true };
         }
         
         private string UssContentStyle(Message message)
         {
             switch (message)
             {
-                case StandardMessage _: return UssStandardContent;
-                case GiftSentMessage _: return UssGiftSenderContent;
-                case GiftAcceptedMessage _: return UssGiftReceiverContent;
-                case GiftDeclinedMessage _: return UssGiftSenderContent;
-                case LinkMessage _: return UssUrlContent;
-                case TradeSentMessage _: return UssTradeContent;
-                case TradeAcceptedMessage _: return UssTradeContent;
-                case TradeDeclinedMessage _: return UssTradeContent;
-                case RoomInviteMessage _: return UssRoomInviteContent;
-                case GiftBoxMessage _: return UssGiftSenderContent;
-                case ConversationUpdatedMessage _: return UssConversationUpdatedContent;
-                case VoiceMessage _: return UssConversationVoiceContent;
-                case ReactionMessage _: return UssReactionContent;
-                case StreakMessage _: return UssStreakContent;
-                case RoomInviteLiveStreamMessage _: return UssRoomInviteContent;
+                case { Type: MessageType.Text }: return UssStandardContent;
+                case { Type: MessageType.Gift, Sender.IsLocal: true }: return UssGiftSenderContent;
+                case { Type: MessageType.Gift }: return UssGiftReceiverContent;
+                case { Type: MessageType.Giftable }: return UssGiftSenderContent;
+                case { Type: MessageType.Url }: return UssUrlContent;
+                case { Type: MessageType.Trade, Content: not ("accepted" or "cancelled") }: return UssTradeContent;
+                case { Type: MessageType.Trade, Content: "accepted" }: return UssTradeContent;
+                case { Type: MessageType.Trade, Content: "cancelled" }: return UssTradeContent;
+                case { Type: MessageType.RoomInvite }: return UssRoomInviteContent;
+                case { Type: MessageType.Tip }: return UssGiftSenderContent;
+                case { Type: MessageType.ConversationUpdated }: return UssConversationUpdatedContent;
+                case { Type: MessageType.VoiceCall }: return UssConversationVoiceContent;
+                case { Type: MessageType.Reaction }: return UssReactionContent;
+                case { Type: MessageType.Streak }: return UssStreakContent;
+                case { Type: MessageType.UserInvite }: return UssRoomInviteContent;
                 default: return "";
             }
         }
@@ -667,7 +668,7 @@ namespace Highrise.UI
         {
             switch (_item.Message)
             {
-                case ImageMessage _:
+                case { Type: MessageType.Image }:
                     _additionalContent.style.width = UnityEngine.Mathf.Min(UIView.GetTotalWidth(_messageContainer) - AdditionalContentPadding, collectionWidth - SCREEN_HORIZONTAL_MARGIN);
                     break;
                 default:
