@@ -94,12 +94,12 @@ namespace Highrise.UI
             // Text changes can change the row height, so the list is asked to remeasure this cell.
             _message.RegisterCallback<ChangeEvent<string>>(_ => OnInternalSizeChanged());
             
-            _messageContainer.RegisterManipulator(new DetectLongPress(OnMessageLongPress));
-            OnTap(OnMessagePress);
+            _messageContainer.RegisterLongPressCallback(OnMessageLongPress, sound: false);
+            this.OnTap(OnMessagePress);
 
-            // Reactions use half the usual long-press time so they open quicker than the message
-            // long press on the container.
-            _reactions.RegisterManipulator(new DetectLongPress(OnReactionsLongPress, DetectLongPress.DefaultLongPressTime/2));
+            // Reactions take their own long press, apart from the message long press on the
+            // container.
+            _reactions.RegisterLongPressCallback(OnReactionsLongPress);
             
             _senderDisplayName.OnTap(() => OpenUser(_inboxMessage.Sender));
             _senderAvatar.OnTap(() => OpenUser(_inboxMessage.Sender));
@@ -112,7 +112,7 @@ namespace Highrise.UI
         private void OnReactionsLongPress()
         {
             var rect = _reactions.worldBound;
-            UITooltip.Reactions(_inboxMessage.Reactions, _inboxMessage.LocalUserReaction?.Emote, new TooltipPlacement
+            UITooltip.Reactions(_inboxMessage.Reactions, _inboxMessage.Reactions?.FirstOrDefault(it => it.LocalUserReacted)?.ReactionId, new TooltipPlacement
             {
                 Anchor = new TooltipAnchor
                 {
@@ -126,8 +126,8 @@ namespace Highrise.UI
 
         private void OpenUser(User user)
         {
-            UIContentPanel.CloseAll();
-            UIUserPanel.Open(user);
+            var profile = UIProfile.Instantiate(user);
+            Game.Instance.ClosePopupsAndPushToNavigationStack(profile);
         }
 
         /// <summary>
@@ -136,11 +136,11 @@ namespace Highrise.UI
         /// </summary>
         private void OnMessagePress()
         {
-            UISound.Play(SoundCollection.Clicks.Small);
+            UIAudioController.Play("Clicks/Small");
 
             if (DetectLongPress.WasReset)
             {
-                IMessageInteractionHandler.CreateOptions(_inboxMessage.LocalUserReaction?.Emote, _conversationId).Handle(this, _inboxMessage, _interactor);
+                IMessageInteractionHandler.CreateOptions(_inboxMessage.Reactions?.FirstOrDefault(it => it.LocalUserReacted)?.ReactionId, _conversationId).Handle(this, _inboxMessage, _interactor);
             }
         }
 
@@ -149,7 +149,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnMessageLongPress()
         {
-            UISound.Play(SoundCollection.Clicks.Small);
+            UIAudioController.Play("Clicks/Small");
             Haptic.Vibrate(HapticType.Impact);
             UIContentPanel.CloseInbox();
             UINavigation.instance.PushPanel<UIReactPanel, PanelData<UIReactPanel.Data>>(new PanelData<UIReactPanel.Data>()
@@ -227,7 +227,7 @@ namespace Highrise.UI
                 UserImage = sender.Image,
                 UserLevel = UserTierInfo.GetBadgeLevel(sender.Tier).Position,
                 UserDescription = null,
-                UserOutlineColor = _inboxMessage.IsLocalUserMessage() ? UIColor.White : sender.OutlineColor,
+                UserOutlineColor = _inboxMessage.Sender?.IsLocal == true ? UIColor.White : sender.OutlineColor,
                 UserRole = sender.Role
             });
         }
@@ -252,14 +252,14 @@ namespace Highrise.UI
         {
             // True only when an answer exists and is not empty; a null answer collapses the reply
             // block.
-            if (_inboxMessage.Answer?.IsEmpty == false)
+            if (_inboxMessage.RepliedMessage?.Id is { Length: > 0 })
             {
                 var height = _message.resolvedStyle.height;
                 // Caps the reply preview at the current message height; before layout the height
                 // is 0 or less, so no cap applies.
                 _replyContainer.style.maxHeight = height <= 0f ? float.MaxValue : height;
                 _replyContainer.EnableInClassList("collapsed", false);
-                var repliedMessage = _inboxMessage.Answer;
+                var repliedMessage = _inboxMessage.RepliedMessage.Value;
                 // Clears the thumbnail first so a reused cell does not show the previous reply
                 // avatar.
                 _replyAvatar.Clear();
@@ -286,23 +286,23 @@ namespace Highrise.UI
         {
             // A reply deleted by its sender shows a fixed text; any other state shows its content
             // flattened to one line.
-            return repliedMessage.State switch
+            return repliedMessage.IsDeleted switch
             {
-                RepliedMessageState.DeletedBySender => "Message deleted",
+                true => "Message deleted",
                 _ => repliedMessage.Content.ContentOrSetting().DebugIfEmpty("Empty").ReplaceWhitespace(" ")
             };
         }
 
         private void SetupReactions()
         {
-            _reactions.Populate(_item.Message.Reactions, _item.Message.LocalUserReaction != null, true);
+            _reactions.Bind(_item.Message);
         }
         
         private void SetupPinned()
         {
             _pinnedContainer.Clear();
-            // Treats a null list and an empty list alike as not pinned.
-            if (_item.Message.PinnedByUsers?.Count is not (null or 0))
+            // Only a pinned message shows who pinned it.
+            if (_item.Message.IsPinned)
             {
                 var pinnedIdxAndName = _item.Message.ResolveUserPinCount();
                 if (pinnedIdxAndName.Count == 1)
@@ -354,7 +354,7 @@ namespace Highrise.UI
             _senderAvatar.EnableInClassList("collapsed", group);
             _header.EnableInClassList("collapsed", group);
 
-            var hasPinnedContent = _item.Message.PinnedByUsers?.Count is not (null or 0);
+            var hasPinnedContent = _item.Message.IsPinned;
             _pinnedContainer.EnableInClassList("collapsed", !hasPinnedContent);
         }
         
@@ -379,7 +379,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (_inboxMessage.IsSending)
+            if (_inboxMessage is { IsLocallyGenerated: true, Id: null, Type: MessageType.Text })
             {
                 _message.AddToClassList(FixedStyleNames.SendingMessage);
                 _message.text = "Sending...";
