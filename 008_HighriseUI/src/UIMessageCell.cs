@@ -329,7 +329,7 @@ namespace Highrise.UI
         private void SetupMessageTime(Message message, MessageTimestampFormat timestampFormat)
         {
             // The format argument is not used; time is always shown as short local time.
-            new TimestampProvider(message.Sent.ToLocalTime()).Register(_messageTime, TimestampFormat.ShortTimeLocal);
+            _messageTime.text = message.Received.ToLocalTime().ToShortTimeString();
         }
         
         /// <summary>
@@ -409,7 +409,7 @@ namespace Highrise.UI
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = standardMessage.Content.ContentOrSetting();
+                    _message.text = standardMessage.FormattedContent();
                     break;
                 }
                 case { Type: MessageType.Gift, Sender.IsLocal: true } giftSentMessage:
@@ -594,6 +594,18 @@ namespace Highrise.UI
         private void ShowTradeIcon(string contentKey)
         {
             SetMessageIcon(contentKey);
+        }
+
+        /// <summary>
+        /// Shows the icon named iconClass (a USS class) on the message icon, in place of the one
+        /// shown before.
+        /// </summary>
+        private void SetMessageIcon(string iconClass)
+        {
+            if (_messageIcon.userData is string previous)
+                _messageIcon.RemoveFromClassList(previous);
+            _messageIcon.userData = iconClass;
+            _messageIcon.AddToClassList(iconClass);
         }
 
         private bool ShouldShowMessage(Message inboxMessage)
