@@ -42,12 +42,12 @@ namespace Highrise.UI
             // removed before switching, so a disposed or rebound bar gets no stale updates.
             if (this._conversation != null)
             {
-                _conversation.onPinnedMessageUpdated -= OnPinnedMessageUpdated;
+                SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent>>(OnPinnedMessageUpdated);
                 
                 if (_conversation.HasPinnedMessage)
                 {
                     var message = _conversation.LatestPinnedMessage;
-                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.IsSystemMessage;
 
                     if (mediaSystemMessageSent)
                     {
@@ -60,7 +60,7 @@ namespace Highrise.UI
 
             if (this._conversation != null)
             {
-                this._conversation.onPinnedMessageUpdated += OnPinnedMessageUpdated;
+                SignalBus.AddListener<ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent>>(OnPinnedMessageUpdated);
 
                 // Runs even when nothing is pinned: a null message hides the button and clears the
                 // preview.
@@ -69,7 +69,7 @@ namespace Highrise.UI
                 if (this._conversation.HasPinnedMessage)
                 {
                     var message = this._conversation.LatestPinnedMessage;
-                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.IsSystemMessage;
 
                     // Only media system messages are also watched for their own updates, since
                     // their preview can change after pinning.
@@ -170,14 +170,14 @@ namespace Highrise.UI
                 return;
             }
             
-            var conversation = Conversation.Get(conversationID);
+            var conversation = InboxManager.Instance.ActiveConversation is { } active && active.Id == conversationID ? active : _conversation;
             
             if (conversation != null)
             {
                 if (conversation.HasPinnedMessage)
                 {
                     var message = conversation.LatestPinnedMessage;
-                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.System;
+                    var mediaSystemMessageSent = message.Type == MessageType.Media && message.IsSystemMessage;
 
                     if (mediaSystemMessageSent)
                     {
