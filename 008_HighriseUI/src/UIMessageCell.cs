@@ -11,6 +11,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Lib.Gameplay;
 using RepliedMessage = fbs.inbox.RepliedMessage;
+using MessageType = fbs.inbox.MessageType;
 
 namespace Highrise.UI
 {
@@ -93,12 +94,12 @@ namespace Highrise.UI
             // Text changes can change the row height, so the list is asked to remeasure this cell.
             _message.RegisterCallback<ChangeEvent<string>>(_ => OnInternalSizeChanged());
             
-            _messageContainer.RegisterManipulator(new DetectLongPress(OnMessageLongPress));
-            OnTap(OnMessagePress);
+            _messageContainer.RegisterLongPressCallback(OnMessageLongPress, sound: false);
+            this.OnTap(OnMessagePress);
 
-            // Reactions use half the usual long-press time so they open quicker than the message
-            // long press on the container.
-            _reactions.RegisterManipulator(new DetectLongPress(OnReactionsLongPress, DetectLongPress.DefaultLongPressTime/2));
+            // Reactions take their own long press, apart from the message long press on the
+            // container.
+            _reactions.RegisterLongPressCallback(OnReactionsLongPress);
             
             _senderDisplayName.OnTap(() => OpenUser(_inboxMessage.Sender));
             _senderAvatar.OnTap(() => OpenUser(_inboxMessage.Sender));
@@ -111,7 +112,7 @@ namespace Highrise.UI
         private void OnReactionsLongPress()
         {
             var rect = _reactions.worldBound;
-            UITooltip.Reactions(_inboxMessage.Reactions, _inboxMessage.LocalUserReaction?.Emote, new TooltipPlacement
+            UITooltip.Reactions(_inboxMessage.Reactions, _inboxMessage.Reactions?.FirstOrDefault(it => it.LocalUserReacted)?.ReactionId, new TooltipPlacement
             {
                 Anchor = new TooltipAnchor
                 {
@@ -125,8 +126,8 @@ namespace Highrise.UI
 
         private void OpenUser(User user)
         {
-            UIContentPanel.CloseAll();
-            UIUserPanel.Open(user);
+            var profile = UIProfile.Instantiate(user);
+            Game.Instance.ClosePopupsAndPushToNavigationStack(profile);
         }
 
         /// <summary>
@@ -135,11 +136,11 @@ namespace Highrise.UI
         /// </summary>
         private void OnMessagePress()
         {
-            UISound.Play(SoundCollection.Clicks.Small);
+            UIAudioController.Play("Clicks/Small");
 
             if (DetectLongPress.WasReset)
             {
-                IMessageInteractionHandler.CreateOptions(_inboxMessage.LocalUserReaction?.Emote, _conversationId).Handle(this, _inboxMessage, _interactor);
+                IMessageInteractionHandler.CreateOptions(_inboxMessage.Reactions?.FirstOrDefault(it => it.LocalUserReacted)?.ReactionId, _conversationId).Handle(this, _inboxMessage, _interactor);
             }
         }
 
@@ -148,7 +149,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnMessageLongPress()
         {
-            UISound.Play(SoundCollection.Clicks.Small);
+            UIAudioController.Play("Clicks/Small");
             Haptic.Vibrate(HapticType.Impact);
             UIContentPanel.CloseInbox();
             UINavigation.instance.PushPanel<UIReactPanel, PanelData<UIReactPanel.Data>>(new PanelData<UIReactPanel.Data>()
@@ -194,7 +195,7 @@ namespace Highrise.UI
         private void SetupMessageAutoRefresh()
         {
             _timer?.Pause();
-            if (_inboxMessage is not StreakMessage streakMessage) return;
+            if (_inboxMessage is not { Type: MessageType.Streak }) return;
             // Refreshes the streak text once per second (1000 ms).
             _timer ??= schedule.Execute(OnUpdateStreakMessage).Every(1000);
             _timer.Resume();
@@ -226,7 +227,7 @@ namespace Highrise.UI
                 UserImage = sender.Image,
                 UserLevel = UserTierInfo.GetBadgeLevel(sender.Tier).Position,
                 UserDescription = null,
-                UserOutlineColor = _inboxMessage.IsLocalUserMessage() ? UIColor.White : sender.OutlineColor,
+                UserOutlineColor = _inboxMessage.Sender?.IsLocal == true ? UIColor.White : sender.OutlineColor,
                 UserRole = sender.Role
             });
         }
@@ -251,14 +252,14 @@ namespace Highrise.UI
         {
             // True only when an answer exists and is not empty; a null answer collapses the reply
             // block.
-            if (_inboxMessage.Answer?.IsEmpty == false)
+            if (_inboxMessage.RepliedMessage?.Id is { Length: > 0 })
             {
                 var height = _message.resolvedStyle.height;
                 // Caps the reply preview at the current message height; before layout the height
                 // is 0 or less, so no cap applies.
                 _replyContainer.style.maxHeight = height <= 0f ? float.MaxValue : height;
                 _replyContainer.EnableInClassList("collapsed", false);
-                var repliedMessage = _inboxMessage.Answer;
+                var repliedMessage = _inboxMessage.RepliedMessage.Value;
                 // Clears the thumbnail first so a reused cell does not show the previous reply
                 // avatar.
                 _replyAvatar.Clear();
@@ -285,23 +286,23 @@ namespace Highrise.UI
         {
             // A reply deleted by its sender shows a fixed text; any other state shows its content
             // flattened to one line.
-            return repliedMessage.State switch
+            return repliedMessage.IsDeleted switch
             {
-                RepliedMessageState.DeletedBySender => "Message deleted",
+                true => "Message deleted",
                 _ => repliedMessage.Content.ContentOrSetting().DebugIfEmpty("Empty").ReplaceWhitespace(" ")
             };
         }
 
         private void SetupReactions()
         {
-            _reactions.Populate(_item.Message.Reactions, _item.Message.LocalUserReaction != null, true);
+            _reactions.Bind(_item.Message);
         }
         
         private void SetupPinned()
         {
             _pinnedContainer.Clear();
-            // Treats a null list and an empty list alike as not pinned.
-            if (_item.Message.PinnedByUsers?.Count is not (null or 0))
+            // Only a pinned message shows who pinned it.
+            if (_item.Message.IsPinned)
             {
                 var pinnedIdxAndName = _item.Message.ResolveUserPinCount();
                 if (pinnedIdxAndName.Count == 1)
@@ -328,7 +329,7 @@ namespace Highrise.UI
         private void SetupMessageTime(Message message, MessageTimestampFormat timestampFormat)
         {
             // The format argument is not used; time is always shown as short local time.
-            new TimestampProvider(message.Sent.ToLocalTime()).Register(_messageTime, TimestampFormat.ShortTimeLocal);
+            _messageTime.text = message.Received.ToLocalTime().ToShortTimeString();
         }
         
         /// <summary>
@@ -339,7 +340,7 @@ namespace Highrise.UI
         {
             // Deleted messages hide every side element and stop any streak pulse, then skip normal
             // grouping.
-            if (_inboxMessage is DeletedMessage)
+            if (_inboxMessage is { IsDeleted: true })
             {
                 _senderAvatar.EnableInClassList("collapsed", true);
                 _header.EnableInClassList("collapsed", true);
@@ -353,7 +354,7 @@ namespace Highrise.UI
             _senderAvatar.EnableInClassList("collapsed", group);
             _header.EnableInClassList("collapsed", group);
 
-            var hasPinnedContent = _item.Message.PinnedByUsers?.Count is not (null or 0);
+            var hasPinnedContent = _item.Message.IsPinned;
             _pinnedContainer.EnableInClassList("collapsed", !hasPinnedContent);
         }
         
@@ -378,7 +379,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (_inboxMessage.IsSending)
+            if (_inboxMessage is { IsLocallyGenerated: true, Id: null, Type: MessageType.Text })
             {
                 _message.AddToClassList(FixedStyleNames.SendingMessage);
                 _message.text = "Sending...";
@@ -390,7 +391,7 @@ namespace Highrise.UI
             {
                 // Image messages show no text here; the image width is set through the additional
                 // content area.
-                case ImageMessage _:
+                case { Type: MessageType.Image }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -402,78 +403,78 @@ namespace Highrise.UI
                 }
                 // Standard text keeps its tweenable label; only standard and streak cases leave it
                 // uncleared.
-                case StandardMessage standardMessage:
+                case { Type: MessageType.Text } standardMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = standardMessage.Content.ContentOrSetting();
+                    _message.text = standardMessage.FormattedContent();
                     break;
                 }
-                case GiftSentMessage giftSentMessage:
+                case { Type: MessageType.Gift, Sender.IsLocal: true } giftSentMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, true);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssGiftSenderContent);
-                    _message.text = giftSentMessage.Content.text;
+                    _message.text = giftSentMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case GiftAcceptedMessage giftAcceptedMessage:
+                case { Type: MessageType.Gift } giftAcceptedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, true);
 
                     _message.AddToClassList(UssGiftReceiverContent);
-                    _message.text = giftAcceptedMessage.Content.text;
+                    _message.text = giftAcceptedMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case GiftDeclinedMessage giftDeclinedMessage:
+                case { Type: MessageType.Giftable } giftDeclinedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = giftDeclinedMessage.Content.text;
+                    _message.text = giftDeclinedMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case LinkMessage linkMessage:
+                case { Type: MessageType.Url } linkMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssUrlContent);
-                    _message.text = linkMessage.Content.text;
+                    _message.text = linkMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case TradeSentMessage tradeSentMessage:
+                case { Type: MessageType.Trade, Content: not ("accepted" or "cancelled") } tradeSentMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssTradeContent);
-                    _message.text = tradeSentMessage.Content.Key;
+                    _message.text = tradeSentMessage.Content;
                     _message.tweenableLabel?.Clear();
-                    ShowTradeIcon(tradeSentMessage.Content.Key);
+                    ShowTradeIcon(tradeSentMessage.Content);
                     break;
                 }
-                case TradeAcceptedMessage tradeAcceptedMessage:
+                case { Type: MessageType.Trade, Content: "accepted" } tradeAcceptedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssTradeContent);
-                    _message.text = tradeAcceptedMessage.Content.Key;
+                    _message.text = tradeAcceptedMessage.Content;
                     _message.tweenableLabel?.Clear();
-                    ShowTradeIcon(tradeAcceptedMessage.Content.Key);
+                    ShowTradeIcon(tradeAcceptedMessage.Content);
                     break;
                 }
-                case TradeDeclinedMessage tradeDeclinedMessage:
+                case { Type: MessageType.Trade, Content: "cancelled" } tradeDeclinedMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -483,7 +484,7 @@ namespace Highrise.UI
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case RoomInviteMessage _:
+                case { Type: MessageType.RoomInvite }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -495,7 +496,7 @@ namespace Highrise.UI
                     ShowTradeIcon("Hand_House");
                     break;
                 }
-                case GiftBoxMessage _:
+                case { Type: MessageType.Tip }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -506,17 +507,17 @@ namespace Highrise.UI
                     ShowTradeIcon("Gift_Gold");
                     break;
                 }
-                case ConversationUpdatedMessage updateMessage:
+                case { Type: MessageType.ConversationUpdated } updateMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssConversationUpdatedContent);
-                    _message.text = updateMessage.Content.text;
+                    _message.text = updateMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case VoiceMessage _:
+                case { Type: MessageType.VoiceCall }:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
@@ -526,44 +527,44 @@ namespace Highrise.UI
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case ReactionMessage reactionMessage:
+                case { Type: MessageType.Reaction } reactionMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssReactionContent);
-                    _message.text = reactionMessage.Content.text;
+                    _message.text = reactionMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
                 // Streak text is recomputed on every timer tick, which is why SetupMessage is
                 // called from the timer.
-                case StreakMessage streakMessage:
+                case { Type: MessageType.Streak } streakMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStreakContent);
-                    _message.text = streakMessage.StreakText;
+                    _message.text = streakMessage.FormattedContent();
                     break;
                 }
-                case RollMessage rollMessage:
+                case { Type: MessageType.INTERACTABLE } rollMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssStandardContent);
-                    _message.text = rollMessage.Content.Description;
+                    _message.text = rollMessage.Content;
                     _message.tweenableLabel?.Clear();
                     break;
                 }
-                case RoomInviteLiveStreamMessage roomInviteLiveStreamMessage:
+                case { Type: MessageType.UserInvite } roomInviteLiveStreamMessage:
                 {
                     _messageIcon.EnableInClassList(UssGiftSenderIcon, false);
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
 
                     _message.AddToClassList(UssRoomInviteContent);
-                    _message.text = roomInviteLiveStreamMessage.ToLongMessage();
+                    _message.text = roomInviteLiveStreamMessage.FormattedContent();
                     _message.tweenableLabel?.Clear();
                     ShowTradeIcon("Hand_House");
                     break;
@@ -595,30 +596,42 @@ namespace Highrise.UI
             SetMessageIcon(contentKey);
         }
 
+        /// <summary>
+        /// Shows the icon named iconClass (a USS class) on the message icon, in place of the one
+        /// shown before.
+        /// </summary>
+        private void SetMessageIcon(string iconClass)
+        {
+            if (_messageIcon.userData is string previous)
+                _messageIcon.RemoveFromClassList(previous);
+            _messageIcon.userData = iconClass;
+            _messageIcon.AddToClassList(iconClass);
+        }
+
         private bool ShouldShowMessage(Message inboxMessage)
         {
-            return inboxMessage is not DeletedMessage;
+            return inboxMessage is not { IsDeleted: true };
         }
         
         private string UssContentStyle(Message message)
         {
             switch (message)
             {
-                case StandardMessage _: return UssStandardContent;
-                case GiftSentMessage _: return UssGiftSenderContent;
-                case GiftAcceptedMessage _: return UssGiftReceiverContent;
-                case GiftDeclinedMessage _: return UssGiftSenderContent;
-                case LinkMessage _: return UssUrlContent;
-                case TradeSentMessage _: return UssTradeContent;
-                case TradeAcceptedMessage _: return UssTradeContent;
-                case TradeDeclinedMessage _: return UssTradeContent;
-                case RoomInviteMessage _: return UssRoomInviteContent;
-                case GiftBoxMessage _: return UssGiftSenderContent;
-                case ConversationUpdatedMessage _: return UssConversationUpdatedContent;
-                case VoiceMessage _: return UssConversationVoiceContent;
-                case ReactionMessage _: return UssReactionContent;
-                case StreakMessage _: return UssStreakContent;
-                case RoomInviteLiveStreamMessage _: return UssRoomInviteContent;
+                case { Type: MessageType.Text }: return UssStandardContent;
+                case { Type: MessageType.Gift, Sender.IsLocal: true }: return UssGiftSenderContent;
+                case { Type: MessageType.Gift }: return UssGiftReceiverContent;
+                case { Type: MessageType.Giftable }: return UssGiftSenderContent;
+                case { Type: MessageType.Url }: return UssUrlContent;
+                case { Type: MessageType.Trade, Content: not ("accepted" or "cancelled") }: return UssTradeContent;
+                case { Type: MessageType.Trade, Content: "accepted" }: return UssTradeContent;
+                case { Type: MessageType.Trade, Content: "cancelled" }: return UssTradeContent;
+                case { Type: MessageType.RoomInvite }: return UssRoomInviteContent;
+                case { Type: MessageType.Tip }: return UssGiftSenderContent;
+                case { Type: MessageType.ConversationUpdated }: return UssConversationUpdatedContent;
+                case { Type: MessageType.VoiceCall }: return UssConversationVoiceContent;
+                case { Type: MessageType.Reaction }: return UssReactionContent;
+                case { Type: MessageType.Streak }: return UssStreakContent;
+                case { Type: MessageType.UserInvite }: return UssRoomInviteContent;
                 default: return "";
             }
         }
@@ -667,7 +680,7 @@ namespace Highrise.UI
         {
             switch (_item.Message)
             {
-                case ImageMessage _:
+                case { Type: MessageType.Image }:
                     _additionalContent.style.width = UnityEngine.Mathf.Min(UIView.GetTotalWidth(_messageContainer) - AdditionalContentPadding, collectionWidth - SCREEN_HORIZONTAL_MARGIN);
                     break;
                 default:
