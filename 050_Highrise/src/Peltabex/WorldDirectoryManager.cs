@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Peltabex;
+using Highrise;
 using Google.FlatBuffers;
 using fbs.networking.socket.world;
 using fbs.networking.socket.user;
@@ -36,49 +37,34 @@ namespace Peltabex
         #region Worlds
         public async Task<WorldsPage> GetFeaturedWorldsAsync(AsyncContext ctx, int page = 0)
         {
-            var request = new fbs.networking.socket.world.GetFeaturedWorldsRequestT
-            {
-                Pagination = new u.types.PaginationT { Page = page }
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetFeaturedWorldsRequest.CreateGetFeaturedWorldsRequest(request, page).Value);
 
-            // UnPack turns the FlatBuffers table into the object form, so the featured list can be
-            // read as ordinary objects. Each entry must carry a World, because the null-forgiving
-            // access would otherwise throw inside the mapping.
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFeaturedWorldsResponse>(w.csocketinputmessages.GetFeaturedWorldsRequest_v1, request)).UnPack();
+            // Each entry must carry a world, because the null-forgiving access would otherwise
+            // throw inside the mapping.
+            var response = await ctx.Request<fbs.networking.socket.world.GetFeaturedWorldsResponse>(request);
 
-            var totalPages = response.TotalPages;
+            var hasMore = response.HasMore;
             return new WorldsPage()
             {
-                Worlds = response.FeaturedWorlds.Select(x => WorldInfo.FromWorldDataT(x.World!)).ToArray(),
-                TotalPages = totalPages,
+                Worlds = Enumerable.Range(0, response.ResultLength).Select(i => new WorldInfo(response.Result(i)!.Value)).ToArray(),
+                HasMore = hasMore,
             };
         }
 
         public async Task<WorldsPage> GetWorldsAsync(AsyncContext ctx, string sectionId, int page = 0, int pageSize = 32)
         {
-            var request = new fbs.networking.socket.world.GetWorldsRequestT
-            {
-                SectionId = sectionId,
-                Pagination = new u.types.PaginationT { Page = page, PageSize = pageSize },
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetWorldsRequest.CreateGetWorldsRequest(request, page, pageSize, request.CreateString(sectionId)).Value);
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldsResponse>(w.csocketinputmessages.GetWorldsRequest_v1, request)).UnPack();
+            var response = await ctx.Request<fbs.networking.socket.world.GetWorldsResponse>(request);
 
-            var totalPages = response.TotalPages;
-            var worlds = response.Worlds.Select(x =>
+            var hasMore = response.HasMore;
+            var worlds = Enumerable.Range(0, response.ResultLength).Select(i =>
             {
-                // An entry without World data makes the conversion throw, and the whole page is
+                // An entry without world data makes the conversion throw, and the whole page is
                 // lost.
-                var worldInfo = WorldInfo.FromWorldDataT(x.World!);
-
-                var publishTimestamp = x.LastPublished?.Timestamp;
-                if (publishTimestamp != null)
-                {
-                    // The later of the two times wins. If the world data carries 100 ticks and
-                    // LastPublished carries 150, PublishDate becomes 150. LastPublished is read as
-                    // a tick count in UTC, and a missing value leaves PublishDate as it was.
-                    worldInfo.PublishDate = new DateTime(Math.Max(worldInfo.PublishDate.Ticks, publishTimestamp.Value), DateTimeKind.Utc);
-                }
+                var worldInfo = new WorldInfo(response.Result(i)!.Value);
 
                 return worldInfo;
             }).ToArray();
@@ -86,7 +72,7 @@ namespace Peltabex
             return new WorldsPage()
             {
                 Worlds = worlds,
-                TotalPages = totalPages
+                HasMore = hasMore
             };
         }
 
@@ -95,213 +81,113 @@ namespace Peltabex
         {
             try
             {
-                // The page size is fixed at 10 and cannot be set by the caller.
-                var request = new fbs.networking.socket.world.SearchWorldsRequestT
-                {
-                    SearchText = search,
-                    Pagination = new u.types.PaginationT { Page = page, PageSize = 10 },
-                };
+                // The page size is the server's; the caller sets only the page.
+                var request = new FlatBufferBuilder(64);
+                request.Finish(fbs.networking.socket.world.SearchWorldsRequest.CreateSearchWorldsRequest(request, request.CreateString(search), page).Value);
 
-                var response = await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.SearchWorldsResponse>(w.csocketinputmessages.SearchWorldsRequest_v1, request);
+                var response = await ctx.Request<fbs.networking.socket.world.SearchWorldsResponse>(request);
                 return response;
             }
             catch (System.Exception)
             {
                 // Any exception is swallowed and null is returned, so callers must check for null.
-                // On success the raw FlatBuffers response is returned without being unpacked.
+                // On success the raw FlatBuffers response is returned as it is.
                 return default;
             }
         }
 
         public async Task<WorldProfile> GetWorldProfileAsync(AsyncContext ctx, string worldId, string? ownedRoomId = null)
         {
-            // A null owned room id is sent as an empty string, never as null.
-            var request = new fbs.networking.socket.world.GetWorldProfileRequestT
-            {
-                WorldId = worldId,
-                OwnedRoomId = ownedRoomId ?? string.Empty,
-            };
+            // A null owned room id is left out of the request, so the server reads the world's own
+            // profile.
+            var request = new FlatBufferBuilder(128);
+            request.Finish(fbs.networking.socket.world.GetWorldProfileRequest.CreateGetWorldProfileRequest(request,
+                request.CreateString(worldId),
+                string.IsNullOrEmpty(ownedRoomId) ? default : request.CreateString(ownedRoomId)).Value);
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldProfileResponse>(w.csocketinputmessages.GetWorldProfileRequest_v1, request)).UnPack();
+            var response = await ctx.Request<fbs.networking.socket.world.GetWorldProfileResponse>(request);
 
-            var worldInfo = WorldInfo.FromWorldDataT(response.World!);
-            var publishTimestamp = response.LastPublished?.Timestamp;
-            // IsWatching is set when WatchInfo exists and its ContentWarningName is not null. The
-            // name itself is not kept.
-            var isWatching = response.WatchInfo?.ContentWarningName;
-            if (publishTimestamp != null)
-            {
-                worldInfo.PublishDate = new DateTime(Math.Max(worldInfo.PublishDate.Ticks, publishTimestamp.Value), DateTimeKind.Utc);
-            }
-            // When the response has no Followers block, the profile shows 0 subscribers and not
-            // followed.
-            var (subscriberCount, isFollowed) = response.Followers is {} followers ? (followers.FollowersCount, followers.IsCurrentUserFollowing) : (0, false);
-            // When the response has no Likes block, the counts fall back to 0 and the like status
-            // to NONE. The counts are narrowed to int when the profile is built.
-            var( likesCount, reviewCount, isLiked) = response.Likes is {} likes ? (likes.LikesCount, likes.ReviewsCount, likes.IsCurrentUserLiking) : (0, 0, w.LikeStatus.NONE);
-
-            return new()
-            {
-                WorldInfo = worldInfo,
-                Subscribers = (int)subscriberCount,
-                Likes = (int)likesCount,
-                Reviews = (int)reviewCount,
-
-                IsFollowed = isFollowed,
-                IsLiked = isLiked,
-                IsWatching = isWatching != null,
-            };
+            // The profile carries the world's info, its update time, its followers (count and
+            // whether the user follows it) and the user's like status; the world profile reads them
+            // as it is built. A response without a profile throws.
+            return new(response.Profile!.Value);
         }
 
         public async Task FollowWorldAsync(AsyncContext ctx, string worldId, bool follow)
         {
-            // The wire field is a byte, so true is sent as 1 and false as 0.
-            var request = new fbs.networking.socket.world.FollowWorldRequestT
-            {
-                WorldId = worldId,
-                Follow = (byte)(follow ? 1 : 0),
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.FollowWorldRequest.CreateFollowWorldRequest(request, request.CreateString(worldId), follow).Value);
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.FollowWorldResponse>(w.csocketinputmessages.FollowWorldRequest_v1, request);
+            await ctx.Request<fbs.networking.socket.world.FollowWorldResponse>(request);
         }
 
         public async Task LikeWorldAsync(AsyncContext ctx, string worldId, w.LikeStatus like)
         {
-            var request = new fbs.networking.socket.world.LikeWorldRequestT
-            {
-                WorldId = worldId,
-                Like = like,
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.LikeWorldRequest.CreateLikeWorldRequest(request, request.CreateString(worldId), like).Value);
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.LikeWorldResponse>(w.csocketinputmessages.LikeWorldRequest_v1, request);
+            await ctx.Request<fbs.networking.socket.world.LikeWorldResponse>(request);
         }
         
         public async Task ReviewWorldAsync(AsyncContext ctx, string worldId, string content, bool postToFeed)
         {
-            // postToFeed is encoded as a byte, 1 or 0, in the same way as the follow flag.
-            var request = new fbs.networking.socket.world.ReviewWorldRequestT
-            {
-                WorldId = worldId,
-                PostToFeed = (byte)(postToFeed ? 1 : 0),
-                Content = content,
-            };
+            var request = new FlatBufferBuilder(128);
+            request.Finish(fbs.networking.socket.world.ReviewWorldRequest.CreateReviewWorldRequest(request,
+                request.CreateString(worldId),
+                request.CreateString(content),
+                postToFeed).Value);
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.ReviewWorldResponse>(w.csocketinputmessages.ReviewWorldRequest_v1, request);
+            await ctx.Request<fbs.networking.socket.world.ReviewWorldResponse>(request);
         }
         
         public async Task EditWorldReviewAsync(AsyncContext ctx, string worldId, string reviewId, string content)
         {
-            var request = new fbs.networking.socket.world.EditWorldReviewRequestT
-            {
-                WorldId = worldId,
-                ReviewId = reviewId,
-                Content = content,
-            };
+            var request = new FlatBufferBuilder(128);
+            request.Finish(fbs.networking.socket.world.EditWorldReviewRequest.CreateEditWorldReviewRequest(request,
+                request.CreateString(worldId),
+                request.CreateString(reviewId),
+                request.CreateString(content)).Value);
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.EditWorldReviewResponse>(w.csocketinputmessages.EditWorldReviewRequest_v1, request);
+            await ctx.Request<fbs.networking.socket.world.EditWorldReviewResponse>(request);
         }
 
         public async Task<WorldReviews> GetWorldReviewsAsync(AsyncContext ctx, string worldId, int page = 0, int pageSize = 32)
         {
-            var request = new fbs.networking.socket.world.GetWorldReviewsRequestT
-            {
-                WorldId = worldId,
-                Pagination = new u.types.PaginationT { Page = page, PageSize = pageSize },
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetWorldReviewsRequest.CreateGetWorldReviewsRequest(request, request.CreateString(worldId), page, pageSize).Value);
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReviewsResponse>(w.csocketinputmessages.GetWorldReviewsRequest_v1, request)).UnPack();
+            var response = await ctx.Request<fbs.networking.socket.world.GetWorldReviewsResponse>(request);
 
-            
-            // A null review list gives an empty array. A review with no timestamp is dated at tick
-            // 0 UTC. The profile picture is built only when the author has at least four equipped
-            // items, taken in order as hair, eyes, mouth and body. Otherwise it is left at its
-            // default.
-            return new()
-            {
-                WorldReviewList = response.Reviews?.Select(review => new WorldReviewData()
-                {
-                    Id = review.Id,
-                    User = new()
-                    {
-                        Name = review.Author!.UserInfo!.Username, 
-                        Id = review.Author!.UserInfo!.Id,
-                    },
-                    Rating = review.Rating,
-                    ReviewContent = review.Content,
-                    Date = new DateTime(review.Timestamp?.Timestamp ?? 0, DateTimeKind.Utc),
-                    ProfilePicture = review.Author!.EquippedItems is { Length: >= 4 } items ? new()
-                    {
-                        Hair = items[0].ItemId,
-                        Eyes = items[1].ItemId,
-                        Mouth = items[2].ItemId,
-                        Body = items[3].ItemId,
-                    } : default,
-                }).ToArray() ?? Array.Empty<WorldReviewData>(),
-                TotalPages = response.TotalPages,
-            };
+            // The reviews are text posts; a missing review list gives an empty page.
+            return new(response);
         }
 
         public async Task<(UserStatus[] Users, bool HasMore)> GetWorldFollowersAsync(AsyncContext ctx, string worldId, int page = 0)
         {
-            var request = new fbs.networking.socket.world.GetWorldFollowersRequestT
-            {
-                WorldId = worldId,
-                Pagination = new u.types.PaginationT { Page = page, PageSize = 10 },
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetWorldFollowersRequest.CreateGetWorldFollowersRequest(request, request.CreateString(worldId), page, 10).Value);
 
             try
             {
-                var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldFollowersResponse>(w.csocketinputmessages.GetWorldFollowersRequest_v1, request)).UnPack();
+                var response = await ctx.Request<fbs.networking.socket.world.GetWorldFollowersResponse>(request);
 
-                // Statuses are matched to each follower by user id, not by position. A follower
-                // with no online entry counts as offline and gets a null Activity. An online
-                // follower with no lobby entry gets a Hangout activity. An online follower with a
-                // lobby entry gets a Joinable activity.
-                var users = response.Followers.Select((_, i) =>
-                {
-                    var follower = response.Followers[i];
-                    var followerStatus = response.FollowersOnlineStatus.FirstOrDefault(x => x.UserId == follower.Id);
-                    var lobbyStatus = response.FollowersLobbyStatus.FirstOrDefault(x => x.UserId == follower.Id);
+                // Each follower comes with its status: who they are, where they are and how the
+                // user and they follow each other.
+                var users = Enumerable.Range(0, response.ResultLength).Select(i => new UserStatus(response.Result(i)!.Value)).ToArray();
 
-                    return new UserStatus()
-                    {
-                        User = new User()
-                        {
-                            Id = follower.Id!,
-                            Name = follower.Username!,
-                        },
-                        IsOnline = followerStatus?.Status == UserActiveStatus.ONLINE,
-                        Activity = followerStatus?.Status != UserActiveStatus.ONLINE
-                            ? null
-                            : lobbyStatus == null
-                                ? new() { Type = series.user.Activity.Hangout }
-                                : new()
-                                {
-                                    Type = series.user.Activity.Joinable,
-                                    JoinableLocationId = lobbyStatus.RoomId,
-                                    CreatorId = lobbyStatus.RoomId,
-                                    WorldInstanceId = lobbyStatus.RoomId,
-                                    HasPartyRoom = false
-                                }
-                    };
-                }).ToArray();
-
-                // HasMore is true while followers remain past this page at 10 per page. With 25
-                // followers, page 0 gives 25 > 10 (true), page 1 gives 25 > 20 (true), and page 2
-                // gives 25 > 30 (false).
-                return (users, response.TotalCount > (page + 1) * request.Pagination.PageSize);
+                // HasMore is true while followers remain past this page at 10 per page.
+                return (users, response.HasMore);
             }
             catch (Exception e)
             {
-                // Any failure, whether sending, unpacking or mapping, is logged and yields an
-                // empty list with HasMore false. Callers cannot tell an error apart from a world
-                // with no followers.
-                Log.Warning(e, "Failed to load world followers");
+                // Any failure, whether sending or mapping, is logged and yields an empty list with
+                // HasMore false. Callers cannot tell an error apart from a world with no followers.
+                Log.Warning("Failed to load world followers: " + e);
                 return (Array.Empty<UserStatus>(), false);
             }
         }
 
-        public async Task<Peltabex.Feed.UserPost?> GetLatestWorldPostAsync(AsyncContext ctx, string worldId)
+        public async Task<Highrise.Feed.UserPost?> GetLatestWorldPostAsync(AsyncContext ctx, string worldId)
         {
             var posts = await GetWorldPostsAsync(ctx, worldId);
 
@@ -310,87 +196,55 @@ namespace Peltabex
             return posts.FirstOrDefault();
         }
 
-        public async Task<Peltabex.Feed.UserPost[]> GetWorldPostsAsync(AsyncContext ctx, string worldId, string? lastPostId = null)
+        public async Task<Highrise.Feed.UserPost[]> GetWorldPostsAsync(AsyncContext ctx, string worldId, string? lastPostId = null)
         {
-            var request = new fbs.networking.socket.world.GetWorldPostsRequestT
-            {
-                WorldId = worldId,
-                LastPostId = lastPostId,
-            };
+            // A world's posts are the feed's posts of that world, after lastPostId when it is set.
+            var request = new FlatBufferBuilder(64);
+            request.Finish(s.GetPostsRequest.CreateGetPostsRequest(request,
+                worldIdOffset: request.CreateString(worldId),
+                lastPostIdOffset: lastPostId == null ? default : request.CreateString(lastPostId)).Value);
             
-            var response = (await ctx.SocketClient.SendRequestAsync<s.GetPostsResponse>(w.csocketinputmessages.GetWorldPostsRequest_v1, request)).UnPack();
+            var response = await ctx.Request<s.GetPostsResponse>(request);
 
-            // A null post list from the server is turned into an empty array, so callers never
+            // An empty post list from the server is turned into an empty array, so callers never
             // receive null.
-            if (response.Posts == null)
+            if (response.PostsLength == 0)
             {
-                return Array.Empty<Peltabex.Feed.UserPost>();
+                return Array.Empty<Highrise.Feed.UserPost>();
             }
 
-            return response.Posts.Select(Peltabex.Feed.UserPost.FromModel).ToArray();
+            return Enumerable.Range(0, response.PostsLength).Select(i => new Highrise.Feed.UserPost(response.Posts(i)!.Value)).ToArray();
         }
 
         public async Task<WorldReleaseNotesPage> GetWorldReleaseNotesAsync(string worldId, int pageSize, int page = 0)
         {
-            var request = new fbs.networking.socket.world.GetWorldReleaseNotesRequestT
-            {
-                WorldId = worldId,
-                Pagination = new u.types.PaginationT() { Page = page, PageSize = pageSize}
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetWorldReleaseNotesRequest.CreateGetWorldReleaseNotesRequest(request, request.CreateString(worldId), page, pageSize).Value);
             
             // This call does not take a context, so it always goes through AsyncContext.Main.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReleaseNotesResponse>(w.csocketinputmessages.GetWorldReleaseNotesRequest_v1, request)).UnPack();
+            var response = await AsyncContext.Main().Request<fbs.networking.socket.world.GetWorldReleaseNotesResponse>(request);
 
-            // A missing release-notes list gives an empty page with TotalPages 0.
-            if (response.ReleaseNotes == null)
+            // A missing release-notes list gives an empty page with HasMore false.
+            if (response.ReleaseNotesLength == 0)
             {
-                return new WorldReleaseNotesPage{ Posts = Array.Empty<Peltabex.Feed.UserPost>(), TotalPages = 0};
+                return new WorldReleaseNotesPage(Array.Empty<WorldReleaseNotes>(), false);
             }
-            var posts = response.ReleaseNotes.Select(Peltabex.Feed.UserPost.FromModel).ToArray();
+            var posts = Enumerable.Range(0, response.ReleaseNotesLength).Select(i => new WorldReleaseNotes(response.ReleaseNotes(i)!.Value)).ToArray();
 
-            return new WorldReleaseNotesPage
-            {
-                Posts = posts,
-                TotalPages = response.TotalPages,
-            };
+            return new WorldReleaseNotesPage(
+                posts,
+                response.HasMore);
         }
 
         public async Task<FollowedWorldsResponse> GetWorldsFollowedByUserAsync(string userId, int pageSize, int page)
         {
-            var request = new fbs.networking.socket.world.GetFollowedWorldsRequestV2T()
-            {
-                Pagination = new u.types.PaginationT() { Page = page, PageSize = pageSize },
-                UserId = userId,
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.GetFollowedWorldsRequestV2.CreateGetFollowedWorldsRequestV2(request, page, pageSize, request.CreateString(userId)).Value);
             
-            // This uses the v2 message and the V2 request and response types. TotalCount is passed
-            // through next to the page listing.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFollowedWorldsResponseV2>(w.csocketinputmessages.GetFollowedWorldsRequest_v2, request)).UnPack();
-            
-            var totalPages = response.TotalPages;
+            // This uses the v2 message and the V2 request and response types.
+            var response = await AsyncContext.Main().Request<fbs.networking.socket.world.GetFollowedWorldsResponseV2>(fbs.networking.socket.world.AnyClientContent.GetFollowedWorldsRequestV2, request);
 
-            var worlds = response.Worlds.Select(x =>
-            {
-                var worldInfo = WorldInfo.FromWorldDataT(x.World!);
-
-                var publishTimestamp = x.LastPublished?.Timestamp;
-                if (publishTimestamp != null)
-                {
-                    worldInfo.PublishDate = new DateTime(Math.Max(worldInfo.PublishDate.Ticks, publishTimestamp.Value), DateTimeKind.Utc);
-                }
-
-                return worldInfo;
-            }).ToArray();
-
-            return new FollowedWorldsResponse()
-            {
-                FollowedWorlds = new()
-                {
-                    Listing = worlds,
-                    TotalPages = totalPages
-                },
-                TotalCount = response.TotalCount,
-            };
+            return new FollowedWorldsResponse(response);
         }
 
         public async Task<WorldInfo> CreateOwnedRoomAsync(
@@ -408,86 +262,57 @@ namespace Peltabex
             string imageFileKey
             )
         {
-            // If requires18Plus is true, the room is flagged and also given the "Adult" content
-            // warning. If it is false, no warning name is sent. The cost is always charged in
-            // GOLD, and friends of the owner are never made moderators here.
-            var request = new fbs.networking.socket.world.CreateOwnedRoomRequestT
-            {
-                WorldId = worldId,
-                
-                Title = title,
-                Language = languageCode,
-
-                MaxUsers = maxUsers,
-                Access = access.ToFlatbuffers(),
-                Moderators = moderators.Select<string?, string>(x => x!).ToArray(),
-
-                OwnerCost = new()
-                {
-                    Amount = price,
-                    CurrencyType = fbs.common.MegaphoneCurrency.GOLD,
-                },
-
-                Description = description,
-                IsContent18Plus = requires18Plus,
-                ContentWarningName = requires18Plus ? "Adult" : null,
-
-                ThumbnailFileObject = new u.types.FileObjectT()
-                {
-                    Key = thumbnailFileKey,
-                },
-                DisplayImageFileObject = new u.types.FileObjectT()
-                {
-                    Key = imageFileKey,
-                },
-                IsFriendsOfOwnerMod = false,
-            };
+            // The price is the owner's cost in gold; a null moderator id is sent as an empty one.
+            var request = new FlatBufferBuilder(256);
+            var moderatorIds = fbs.networking.socket.world.CreateOwnedRoomRequest.CreateModeratorIdsVector(request,
+                moderators.Select(x => request.CreateString(x ?? string.Empty)).ToArray());
+            request.Finish(fbs.networking.socket.world.CreateOwnedRoomRequest.CreateCreateOwnedRoomRequest(request,
+                request.CreateString(worldId),
+                request.CreateString(title),
+                request.CreateString(languageCode),
+                maxUsers,
+                w.OwnedRoomAccess.CreateOwnedRoomAccess(request, access.All, access.Friends, access.Followers, access.Crew),
+                moderatorIds,
+                price,
+                description == null ? default : request.CreateString(description),
+                requires18Plus,
+                request.CreateString(imageFileKey),
+                request.CreateString(thumbnailFileKey)).Value);
 
             // The returned world must be present, because it is converted without a null check.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.CreateOwnedRoomResponse>(w.csocketinputmessages.CreateOwnedRoomRequest_v1, request)).UnPack();
-            return WorldInfo.FromWorldDataT(response.World!);
+            var response = await AsyncContext.Main().Request<fbs.networking.socket.world.CreateOwnedRoomResponse>(request);
+            return new WorldInfo(response.WorldInfo!.Value);
         }
 
         public async Task DeleteOwnedRoomAsync(AsyncContext ctx, string roomID)
         {
-            var request = new fbs.networking.socket.world.DeleteOwnedRoomRequestT
-            {
-                OwnedRoomId = roomID
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.DeleteOwnedRoomRequest.CreateDeleteOwnedRoomRequest(request, request.CreateString(roomID)).Value);
         
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.DeleteOwnedRoomResponse>(w.csocketinputmessages.DeleteOwnedRoomRequest_v1, request);
+            await ctx.Request<fbs.networking.socket.world.DeleteOwnedRoomResponse>(request);
         }
 
         /// <summary>
         /// Renewal is addressed by world id, while cancel and delete are addressed by owned room
-        /// id. The renewal cost is also charged in GOLD.
+        /// id.
         /// </summary>
         public async Task<WorldInfo> RenewOwnedRoomAsync(string worldId, int price)
         {
-            var request = new fbs.networking.socket.world.RenewOwnedRoomRequestT
-            {
-                WorldId = worldId,
-                OwnerCost = new()
-                {
-                    Amount = price,
-                    CurrencyType = fbs.common.MegaphoneCurrency.GOLD,
-                },
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.RenewOwnedRoomRequest.CreateRenewOwnedRoomRequest(request, request.CreateString(worldId), price).Value);
         
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.RenewOwnedRoomResponse>(w.csocketinputmessages.RenewOwnedRoomRequest_v1, request)).UnPack();
-            return WorldInfo.FromWorldDataT(response.World!);
+            var response = await AsyncContext.Main().Request<fbs.networking.socket.world.RenewOwnedRoomResponse>(request);
+            return new WorldInfo(response.WorldInfo!.Value);
         }
 
         public async Task<WorldInfo> CancelOwnedRoomAsync(string ownedRoomId)
         {
-            var request = new fbs.networking.socket.world.CancelOwnedRoomRequestT
-            {
-                OwnedRoomId = ownedRoomId,
-            };
+            var request = new FlatBufferBuilder(64);
+            request.Finish(fbs.networking.socket.world.CancelOwnedRoomRequest.CreateCancelOwnedRoomRequest(request, request.CreateString(ownedRoomId)).Value);
 
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.CancelOwnedRoomResponse>(w.csocketinputmessages.CancelOwnedRoomRequest_v1, request)).UnPack();
+            var response = await AsyncContext.Main().Request<fbs.networking.socket.world.CancelOwnedRoomResponse>(request);
             
-            return WorldInfo.FromWorldDataT(response.World!);
+            return new WorldInfo(response.WorldInfo!.Value);
         }
         #endregion
     }
