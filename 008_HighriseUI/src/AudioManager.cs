@@ -16,6 +16,22 @@ namespace Highrise.UI
     /// </summary>
     public static class AudioManager
     {
+        /// <summary>
+        /// The sound a button makes when clicked.
+        /// </summary>
+        public enum ButtonAudioConfig
+        {
+            RegularButtonMute,
+            SmallButtonMute,
+            MediumButtonMute,
+            FollowButton,
+            FavoriteLikeButton,
+            ExpressSelectionButton,
+            DetailSelectionButton,
+            PrimaryVeryBigButton,
+            SecondaryVeryBigButton
+        }
+
         public class SfxPlayer
         {
             /// <summary>

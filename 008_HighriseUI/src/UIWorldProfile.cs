@@ -413,16 +413,16 @@ namespace Highrise.UI
         
         private async void OnFollowersPressed()
         {
-            var context = this.NewContext();
+            var context = AsyncContext.New();
             
-            var profiles = await Feed.FetchFollowProfiles(context, ObjectId.Create(_profile.Info));
+            var profiles = (await WorldDirectoryManager.Instance.GetWorldFollowersAsync(context, _profile.Info.Id)).Users;
             // If the view's context was cancelled while awaiting, this stops before any UI is
             // touched.
             context.ThrowIfCanceled();
             
             // The followers list opens only when at least one profile comes back. The analytics
             // click is sent either way.
-            if (profiles?.Count > 0)
+            if (profiles?.Length > 0)
             {
                 var followsView = this.OpenView<UIWorldFollows>(UI.Screen.WorldFollows);
                 followsView.Setup(profiles);
@@ -451,8 +451,8 @@ namespace Highrise.UI
                 _profile.Info.Slug,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
-            await Feed.FollowUser(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            await WorldDirectoryManager.Instance.FollowWorldAsync(context, _profile.Info.Id, true);
             // The local follow state and count change only after the server call returns without
             // cancellation, so a failed follow leaves the display unchanged.
             context.ThrowIfCanceled();
@@ -480,7 +480,7 @@ namespace Highrise.UI
                 _profile.Info.Slug,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
             // The action toggles based on the cached flag. The button and the cached count change
             // only after the server call completes. The analytics event always reports "added",
@@ -513,8 +513,8 @@ namespace Highrise.UI
                 _profile.Info.Slug,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
-            await Feed.UnfollowUser(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            await WorldDirectoryManager.Instance.FollowWorldAsync(context, _profile.Info.Id, false);
             context.ThrowIfCanceled();
             _profile.Info.IsFollowed = false;
             // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
@@ -569,7 +569,7 @@ namespace Highrise.UI
         
         private async void OnSeeAllPostsPressed()
         {
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             var discoveryFeed = _authManager.CurrentUser.Discovery.DiscoveryFeed;
 
             // The discovery feed is filled with up to 50 of the latest posts (PostId 0) before the
@@ -618,7 +618,7 @@ namespace Highrise.UI
                 _profile.Info.Slug,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
             TextPostRestrictions postRestriction = TextPostRestrictions.None;
             var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
@@ -726,11 +726,11 @@ namespace Highrise.UI
 
         private async void FetchWorldProfile(WorldInfo world)
         {
-            using var context = NewContext();
+            using var context = AsyncContext.New();
             
             // _profile is assigned before the cancellation check. A cancelled fetch can therefore
             // still replace the cached profile.
-            var profile = _profile = await Feed.FetchWorldProfile(context, ObjectId.Create(world));
+            var profile = _profile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, world.Id);
             context.ThrowIfCanceled();
             
             // The WorldInfo that was passed in replaces the fetched one. Later local edits, such
@@ -824,7 +824,7 @@ namespace Highrise.UI
             }
             
             // Load latest post and set up parent relationships for the post cell
-            _latestPost = ((await Feed.FetchWorldPosts(this.NewContext(), _profile.Info, 1, 0)).Entries)[0];
+            _latestPost = await WorldDirectoryManager.Instance.GetLatestWorldPostAsync(AsyncContext.New(), _profile.Info.Id);
             
             if (_latestPost == null)
             {
@@ -861,7 +861,7 @@ namespace Highrise.UI
         
         private async void RefreshReviews(WorldInfo world)
         {
-            var latestReviews = await this.FetchWorldReviews(world);
+            var latestReviews = await WorldDirectoryManager.Instance.GetWorldReviewsAsync(AsyncContext.New(), world.Id);
             // The review swap happens under the UpdateReviews semaphore, so that it does not
             // interleave with other holders of that key.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateReviews);
@@ -874,7 +874,7 @@ namespace Highrise.UI
 
         private async void RefreshReleaseNotes(WorldInfo world)
         {
-            var releaseNotes = await this.FetchRecentWorldReleaseNotes(world);
+            var releaseNotes = await WorldDirectoryManager.Instance.GetWorldReleaseNotesAsync(world.Id, 1);
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
             {
                 _profile.ReleaseNotes = releaseNotes;
@@ -1070,8 +1070,8 @@ namespace Highrise.UI
             // Add 'More Worlds' section, hidden until one of the sections is loaded
             _moreWorldsSection = _moreWorldsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.MoreWorldsHeader));
             
-            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(this.NewContext()));
-            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(this.NewContext()));
+            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(AsyncContext.New()));
+            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(AsyncContext.New()));
         }
         
         /// <summary>
@@ -1121,8 +1121,8 @@ namespace Highrise.UI
         
         private async void RefreshProfileAndReviews()
         {
-            using var context = this.NewContext();
-            var worldProfile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            var worldProfile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, _profile.Info.Id);
             // The whole profile is replaced under the UpdateAll key. The open reviews popup, if
             // any, is refreshed with the new reviews.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateAll);
@@ -1197,9 +1197,9 @@ namespace Highrise.UI
         /// </summary>
         private async void OnNewPost(ServerMessage<CreatePostResponse> signal)
         {
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
-            var profile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
+            var profile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, _profile.Info.Id);
             // Only the Posts field is taken from the refetched profile. Everything else in the
             // cached profile is kept.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateLatestPosts);
@@ -1228,7 +1228,7 @@ namespace Highrise.UI
 
         private async void OnWorldReviewLike(WorldReviewLike signal)
         {
-            _reviewPosts = await Feed.FetchReviewsForWorld(this.NewContext(), ObjectId.Create(_profile.Info));
+            _reviewPosts = await Feed.FetchReviewsForWorld(AsyncContext.New(), ObjectId.Create(_profile.Info));
             
             semaphore.Take(UI.Semaphores.UINavigationView.UpdatePosts);
             {

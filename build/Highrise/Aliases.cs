@@ -192,3 +192,4 @@ global using SwipeDistanceCanceled = Peltabex.UI.SwipeDistanceCanceled;
 // left out: target not in the build: global using UIMyItemsInventory = Peltabex.UI.UIMyItemsInventory;
 // left out: target not in the build: global using UIChat = Peltabex.UI.UIChat;
 // left out: target not in the build: global using CollectionOfferSection = Peltabex.UI.CollectionOfferSection;
+global using WorldDirectoryManager = Peltabex.WorldDirectoryManager;
