@@ -1,6 +1,7 @@
 using System;
 using fbs.networking.socket.feed;
 using Highrise.Analytics;
+using Highrise.App;
 using Highrise.Bridge;
 using Highrise.Client;
 using Highrise.Feed;
@@ -112,7 +113,7 @@ namespace Highrise.UI
         
         public static UIWorldProfile Instantiate(WorldInfo world, string password = null)
         {
-            var view = WindowManager.Open<UIWorldProfile>(UI.Screen.WorldProfile);
+            var view = UIView.Instantiate<UIWorldProfile>();
             view.BindContent(world, password);
             return view;
         }
@@ -178,7 +179,7 @@ namespace Highrise.UI
         {
             NavigationItem = new NavigationItem
             {
-                MainLabel = LocalizeKey("world.profile.about_this_world.header"),
+                MainLabel = Loc.Get("world.profile.about_this_world.header"),
                 BackArrowCallback = OnCollapse(),
                 BackButtonCallback = OnCollapse()
             };
@@ -225,7 +226,7 @@ namespace Highrise.UI
             
             var selectWorldScreen = WindowManager.Open<UISelectWorld>();
             selectWorldScreen.HideTopBarAndEdges();
-            selectWorldScreen.navigationHeader.MainLabel = UIUtilities.KeyToLoc("Room_Details");
+            selectWorldScreen.navigationHeader.MainLabel = Loc.Get("Room_Details");
             selectWorldScreen.ShowWorldForRoomManagement(worldInfo);
         }
         
@@ -392,13 +393,13 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
         private void OnReportPressed()
         {
-            WindowManager.PopupAlert(UIUtilities.LocalizedString("please_email_support_report_world"));
+            WindowManager.PopupAlert(Loc.Get("please_email_support_report_world"));
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
                 "world_profile_view",
@@ -407,7 +408,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
@@ -435,7 +436,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
@@ -448,7 +449,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             using var context = AsyncContext.New();
@@ -477,7 +478,7 @@ namespace Highrise.UI
                 "worlds",
                 _profile.Info.ObjectType.ToString(),
                 "added",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             using var context = AsyncContext.New();
@@ -510,7 +511,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             using var context = AsyncContext.New();
@@ -532,16 +533,16 @@ namespace Highrise.UI
                 "",
                 "",
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsAction,
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsHasReview,
-                _profile.Reviews.Entries > 0 ? "true" : "false");
+                _profile.Reviews.ReviewPosts.Length > 0 ? "true" : "false");
 
             // The review list is opened by a view displayed at the navigation manager level, so we need to get the
             // reference to the navigation manager to spawn the review popup, so that we can open the reviews list
             // from the reviews popup.
             _reviewsPopup = Parent.Parent.OpenView<UIWorldReviews>(UI.Screen.WorldReviewsPopup);
-            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.Entries);
+            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.ReviewPosts.Length);
             
             // The popup's ratings summary is found by element name "WorldRatingsSummary". Renaming
             // that element in the popup's layout breaks this lookup, and the same lookup in
@@ -559,12 +560,12 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
-                _profile.Info.Creator.Slug);
+                _profile.Creator.Name);
             
             WindowManager.Open<UIProfileInfo>(UI.Screen.UserProfile)
-                .BindProfile(_profile.Info.Creator);
+                .BindProfile(_profile.Creator);
         }
         
         private async void OnSeeAllPostsPressed()
@@ -594,7 +595,7 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
@@ -604,7 +605,7 @@ namespace Highrise.UI
             // analytics event is sent.
             if (!_authManager.CurrentUser.HasAccessToFeature(Feed.CreatePostFeatureGuid))
             {
-                WindowManager.PopupAlert(UIUtilities.KeyToLoc("level_up_create_post"));
+                WindowManager.PopupAlert(Loc.Get("level_up_create_post"));
                 return;
             }
 
@@ -615,7 +616,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             using var context = AsyncContext.New();
@@ -629,7 +630,7 @@ namespace Highrise.UI
             createPostView.Restrictions = restrictions;
             createPostView.Restriction = postRestriction;
             createPostView.PostItem = _profile.Info;
-            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, "reviews.suggested_post_text".LocalizeKey());
+            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, Loc.Get("reviews.suggested_post_text"));
         }
         
         private void OnEnterWorldPressed()
@@ -641,7 +642,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
                 _drawer.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
                 _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
@@ -687,7 +688,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             // Get users
@@ -739,8 +740,8 @@ namespace Highrise.UI
 
             _releaseNotes.worldInfo = world;
 
-            var creatorNameKey = _profile.Info.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
-            _creatorName.Text(creatorNameKey, _profile.Info.Creator);
+            var creatorNameKey = _profile.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
+            _creatorName.Text(creatorNameKey, _profile.Creator);
             _shortDescription.Text = _profile.Info.ShortDescription;
 
             _expandedName.Text = world.Name;
@@ -749,7 +750,7 @@ namespace Highrise.UI
             _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info).Time);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
-            _updatedAt.Text = UIUtilities.GetLocalTimeFromUtcIsoString(_profile.Info.UpdatedAt).ToString("MM/d/yyyy hh:mm tt");
+            _updatedAt.Text = _profile.LastUpdate.GetValueOrDefault().ToLocalTime().ToString("MM/d/yyyy hh:mm tt");
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -892,7 +893,7 @@ namespace Highrise.UI
             // indicator is hidden and auto scroll is turned off (null); otherwise the carousel
             // advances every 5 seconds.
             var hasOneImage = _profile.Info.DeviceImages.Length == 1;
-            UIUtilities.SetVisibility(_pageIndicator, !hasOneImage);
+            _pageIndicator.SetVisible(!hasOneImage);
             _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
@@ -960,9 +961,9 @@ namespace Highrise.UI
             // The follower count, the divider and the update time are all hidden when the count is
             // zero.
             _followers.Text("world.followers_count", _profile.Info.TotalFollowers).SetLocKey("world.followers_count");
-            UIUtilities.SetVisibility(_followersContainer, _profile.Info.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updateDivider, _profile.Info.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updatedAtContainer, _profile.Info.TotalFollowers > 0);
+            _followersContainer.SetVisible(_profile.Info.TotalFollowers > 0);
+            _updateDivider.SetVisible(_profile.Info.TotalFollowers > 0);
+            _updatedAtContainer.SetVisible(_profile.Info.TotalFollowers > 0);
         }
 
         /// <summary>
@@ -970,8 +971,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFollowStatus()
         {
-            UIUtilities.SetVisibility(_follow, !_profile.Info.IsFollowed);
-            UIUtilities.SetVisibility(_unfollow, _profile.Info.IsFollowed);
+            _follow.SetVisible(!_profile.Info.IsFollowed);
+            _unfollow.SetVisible(_profile.Info.IsFollowed);
         }
 
         /// <summary>
@@ -987,7 +988,7 @@ namespace Highrise.UI
             var fewActive = activeFriends.TotalEntries > 0 && activeFriends.TotalEntries <= minToShow;
             var someActive = activeFriends.TotalEntries > minToShow;
             
-            UIUtilities.SetVisibility(_activeFriends, !noneActive);
+            _activeFriends.SetVisible(!noneActive);
             _activeFriends.SetNumVisible(minToShow, maxToShow);
             _activeFriends.SetData(activeFriends);
             
@@ -1001,8 +1002,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateCreatorSection()
         {
-            var isClothingVendor = _profile.Info.Creator.Type == ProfileType.ClothingVendor;
-            var isSpecialProfile = _profile.Info.Creator.IsSpecialProfile;
+            var isClothingVendor = _profile.Creator.Type == ProfileType.ClothingVendor;
+            var isSpecialProfile = _profile.Creator.IsSpecialProfile;
             
             // Creator name, info and followers are hidden together for clothing vendors and
             // special profiles.
@@ -1017,13 +1018,13 @@ namespace Highrise.UI
         private void UpdateReviews()
         {
             // With no reviews the container is hidden and the ratings bar keeps its previous data.
-            UIUtilities.SetVisibility(_reviewsContainer, _profile.Reviews.Entries > 0);
-            if (_profile.Reviews.Entries == 0)
+            _reviewsContainer.SetVisible(_profile.Reviews.ReviewPosts.Length > 0);
+            if (_profile.Reviews.ReviewPosts.Length == 0)
             {
                 return;
             }
             
-            foreach (var review in _profile.Reviews.Reviews)
+            foreach (var review in _profile.Reviews.ReviewPosts)
             {
                 // Each review is linked back to this world before the bar reads the reviews.
                 review.WorldInfo = _profile.Info;
@@ -1037,7 +1038,7 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateActiveRooms(WorldInfo world)
         {
-            var activeRoomsFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            var activeRoomsFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Active);
             var activeRooms = _worldActiveRooms;
             var hasActiveRooms = activeRooms.Entries.Length > 0;
             
@@ -1051,7 +1052,7 @@ namespace Highrise.UI
                 _activeRoomsSection = _activeRoomsCollection.AddDirectorySection(activeRoomsFilter, activeRooms);
             }
             
-            var creatorFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Creator, creator: world.Creator);
+            var creatorFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Creator, creator: world.Creator);
             _activeRoomsCollection.AddDirectorySection(creatorFilter, world.Creator.CreatedRooms);
             
             _activeRoomsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.AddWorldRow));
@@ -1062,8 +1063,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateMoreWorlds(WorldInfo world)
         {
-            var mostVisitedFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.MostVisited);
-            var mostActiveFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            var mostVisitedFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.MostVisited);
+            var mostActiveFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Active);
             
             _moreWorldsCollection.ResetSections();
             
@@ -1082,7 +1083,7 @@ namespace Highrise.UI
         {
             // Show the 'More Worlds' header once either section has entries
             _shouldUpdateDirectory |= hasEntries;
-            UIUtilities.SetVisibility(_moreWorldsSection, _shouldUpdateDirectory);
+            _moreWorldsSection.SetVisible(_shouldUpdateDirectory);
         }
 
         /// <summary>
@@ -1166,19 +1167,19 @@ namespace Highrise.UI
 
                     case RoomStatus.AccessDenied:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.denied"));
+                        WindowManager.PopupAlert(Loc.Get("world.password.denied"));
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.UserLimit:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.limit"));
+                        WindowManager.PopupAlert(Loc.Get("world.password.limit"));
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.ServerFull:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("popup.room.limit"));
+                        WindowManager.PopupAlert(Loc.Get("popup.room.limit"));
                         Parent.RootContainer.Focus();
                         break;
                 }
@@ -1228,7 +1229,7 @@ namespace Highrise.UI
 
         private async void OnWorldReviewLike(WorldReviewLike signal)
         {
-            _reviewPosts = await Feed.FetchReviewsForWorld(AsyncContext.New(), ObjectId.Create(_profile.Info));
+            _reviewPosts = (await WorldDirectoryManager.Instance.GetWorldReviewsAsync(AsyncContext.New(), _profile.Info.Id)).ReviewPosts;
             
             semaphore.Take(UI.Semaphores.UINavigationView.UpdatePosts);
             {
@@ -1236,7 +1237,7 @@ namespace Highrise.UI
                 // before the container refreshes.
                 var review = Array.Find(_reviewPosts, t => t == signal.PostReview);
                 signal.PostReview.Copy(review);
-                _profile.Reviews.Reviews.Modify(signal.PostReview, review);
+                _profile.Reviews.ReviewPosts.Modify(signal.PostReview, review);
                 review.WorldInfo = _profile.Info;
                 UpdateReviews();
             }
@@ -1248,11 +1249,11 @@ namespace Highrise.UI
         /// </summary>
         public static void ShowWorldUpdateRequiredPopup(Action callback = null)
         {
-            var popup = WindowManager.PopupAlert("notify.update_req.title".LocalizeKey(), 
-                "world.upgrade.required.desc".LocalizeKey(),
-                "notify.update_req.action_update".LocalizeKey(),
+            var popup = WindowManager.PopupAlert(Loc.Get("notify.update_req.title"), 
+                Loc.Get("world.upgrade.required.desc"),
+                Loc.Get("notify.update_req.action_update"),
                 OnUpdateNow,
-                "global.cancel".LocalizeKey());
+                Loc.Get("global.cancel"));
 
             // The caller's callback runs when the BlockInput button is clicked. Both that button
             // and the popup's first button are set inactive.

@@ -12,7 +12,7 @@ namespace Peltabex
     /// Runs one delegate as a cancellable unit of work; once its task finishes (or right away if it
     /// never ran) Dispose marks it completed and frees its cancellation source.
     /// </summary>
-    public partial class AsyncContext
+    public partial class AsyncContext : IDisposable
     {
         internal static readonly AsyncLocal<AsyncContext> s_current = new AsyncLocal<AsyncContext>();
         internal static readonly AsyncLocal<bool> s_queued = new AsyncLocal<bool>();
