@@ -131,7 +131,7 @@ namespace Highrise.UI
             _drawer[UIBottomDrawer.MaxHeightProperty] = maxHeightFactor;
             
             _drawer.Expand();
-            _drawer.RegisterCallback<UIBottomDrawer.DrawerStateChange>(OnDrawerStateChange);
+            _drawer.OnStateChange += OnDrawerStateChange;
             // Only RetriggerOnExpand will properly disable NavBar buttons after
             // WorldInfo Panel is swiped upwards on mobile.
             _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
@@ -261,20 +261,20 @@ namespace Highrise.UI
             // Clearing the bottom row makes room for its elements to move into the expanded
             // layout. It is skipped once the toolbar fade-in tween exists, which BindContent
             // creates.
-            if (change == UIBottomDrawer.DrawerStateChange.DrawerExpandBegin && !_toolbarAnimation.HasValue)
+            if (change.NewState == UIBottomDrawer.DrawerState.Settling && !_toolbarAnimation.HasValue)
             {
                 _drawer.BottomRow.Clear();
             }
 
             // Everything below runs only on DrawerExpandFinished. It also fires after a collapse,
             // which is why Expanded is checked next.
-            if (change != UIBottomDrawer.DrawerStateChange.DrawerExpandFinished)
+            if (change.OldState != UIBottomDrawer.DrawerState.Settling)
             {
                 return;
             }
 
             // Restore bottom row on collapse
-            if (_drawer.Expanded == false)
+            if (_drawer.State != UIBottomDrawer.DrawerState.Expanded)
             {
                 // The scroll view is emptied first, so that each of the four elements below has a
                 // single parent when it is re-added. Their order here is the order shown in the
@@ -644,7 +644,7 @@ namespace Highrise.UI
                 "",
                 _profile.Info.WorldName,
                 _profile.Info.Id,
-                _drawer.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
+                _drawer.State == UIBottomDrawer.DrawerState.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
                 _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
             
             var roomPermissionData = new RoomPermissionData[]
@@ -788,7 +788,7 @@ namespace Highrise.UI
         private void UpdateTags(WorldProfile profile)
         {
             // A zero tag count leaves the container untouched, so nothing is added or removed.
-            if (profile.Tags.Entries > 0)
+            if (profile.Tags.Length > 0)
             {
                 // Each tag is capped to the container's inner width. For example, a 360 px width
                 // with 16 px padding on each side gives 328 px.
@@ -797,13 +797,13 @@ namespace Highrise.UI
                     _tagsContainer.resolvedStyle.paddingRight, 
                     LengthUnit.Pixel);
                 
-                foreach (var tag in profile.Tags.Tags)
+                foreach (var tag in profile.Tags)
                 {
                     var tagLabel = new UILabel();
                     tagLabel.AddToClassList(UssWorldProfileTag);
                     tagLabel.style.maxWidth = maxTagWidth;
                     // The "highrise.studio." prefix is stripped from the display text only.
-                    tagLabel.text = tag.Name.Replace("highrise.studio.", "");
+                    tagLabel.text = tag.Replace("highrise.studio.", "");
                     _tagsContainer.Add(tagLabel);
                 }
             }
