@@ -137,7 +137,7 @@ namespace Highrise.UI
             _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
             
             _carousel.SetDataSource(this);
-            _scrollView.verticalScroller.valueChanged += OnScrollChanged;
+            _scrollView.verticalScroller.valueChanged += _ => OnScrollChanged(null);
             
             _releaseNotes.Setup();
             
@@ -247,12 +247,12 @@ namespace Highrise.UI
         {
             return () =>
             {
-                HapticController.PlayOneShot(HapticController.HapticPatterns.ButtonTap);
+                Haptic.TriggerLight();
 
                 // NOTE - This needs to be animated along with the navigation header to work properly.
                 // The parent is currently animating in the opposite direction so can't do it easily till
                 // refactoring the navigation header to do navigation.
-                Parent.TransitionBackward();
+                Pop();
             };
         }
         
@@ -457,7 +457,7 @@ namespace Highrise.UI
             // The local follow state and count change only after the server call returns without
             // cancellation, so a failed follow leaves the display unchanged.
             context.ThrowIfCanceled();
-            _profile.Info.IsFollowed = true;
+            _profile.IsFollowing = true;
             // This is an optimistic +1 on the cached count. A later FollowedWorldsUpdate
             // overwrites it with the server's total.
             _profile.Info.TotalFollowers += 1;
@@ -517,7 +517,7 @@ namespace Highrise.UI
             using var context = AsyncContext.New();
             await WorldDirectoryManager.Instance.FollowWorldAsync(context, _profile.Info.Id, false);
             context.ThrowIfCanceled();
-            _profile.Info.IsFollowed = false;
+            _profile.IsFollowing = false;
             // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
             _profile.Info.TotalFollowers -= 1;
             UpdateFollowStatus();
@@ -945,12 +945,12 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateStats()
         {
-            _activeUsers.Text = _profile.Info.TotalActiveUsers.ToString();
+            _activeUsers.Text = _profile.Info.ActiveUsersCount.ToString();
             _stats.TryGetValue(_profile.Info.ObjectId(), out var stat);
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
-            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.Info.TotalVisits) + 1).ToString();
-            _likesCount.Text = _profile.Info.TotalLikes.ToString();
+            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.TotalVisits) + 1).ToString();
+            _likesCount.Text = _profile.Info.LikesCount.ToString();
         }
         
         /// <summary>
@@ -960,10 +960,10 @@ namespace Highrise.UI
         {
             // The follower count, the divider and the update time are all hidden when the count is
             // zero.
-            _followers.Text("world.followers_count", _profile.Info.TotalFollowers).SetLocKey("world.followers_count");
-            _followersContainer.SetVisible(_profile.Info.TotalFollowers > 0);
-            _updateDivider.SetVisible(_profile.Info.TotalFollowers > 0);
-            _updatedAtContainer.SetVisible(_profile.Info.TotalFollowers > 0);
+            _followers.Text("world.followers_count", _profile.FollowerCount).SetLocKey("world.followers_count");
+            _followersContainer.SetVisible(_profile.FollowerCount > 0);
+            _updateDivider.SetVisible(_profile.FollowerCount > 0);
+            _updatedAtContainer.SetVisible(_profile.FollowerCount > 0);
         }
 
         /// <summary>
@@ -971,8 +971,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFollowStatus()
         {
-            _follow.SetVisible(!_profile.Info.IsFollowed);
-            _unfollow.SetVisible(_profile.Info.IsFollowed);
+            _follow.SetVisible(!_profile.IsFollowing);
+            _unfollow.SetVisible(_profile.IsFollowing);
         }
 
         /// <summary>
@@ -1098,7 +1098,7 @@ namespace Highrise.UI
                 return;
             }
                 
-            _profile.Info.IsFollowed = followedWorld.IsFollowed;
+            _profile.IsFollowing = followedWorld.IsFollowed;
             _profile.Info.TotalFollowers = followedWorld.TotalFollowers;
 
             UpdateFollowStatus();

@@ -34,7 +34,7 @@ namespace Highrise {
     /// <summary>
     /// Whether the current user follows the world: as loaded, then as the last follow call left it.
     /// </summary>
-    public bool IsFollowing => isFollowingNow ?? IsFollowed;
+    public bool IsFollowing { get => isFollowingNow ?? IsFollowed; set => isFollowingNow = value; }
 
     public Task FollowAsync() => SetFollowAsync(true);
 
