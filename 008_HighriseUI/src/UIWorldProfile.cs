@@ -136,7 +136,7 @@ namespace Highrise.UI
             // WorldInfo Panel is swiped upwards on mobile.
             _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
             
-            _carousel.SetDataSource(this);
+            _carousel.DataSource = this;
             _scrollView.verticalScroller.valueChanged += _ => OnScrollChanged(null);
             
             _releaseNotes.Setup();
@@ -196,7 +196,7 @@ namespace Highrise.UI
         {
             // Signals for other items are ignored. Only this world's favourite state is mirrored
             // into the cached WorldInfo and the button.
-            if (signal.ObjectId != ObjectId.Create(_profile.Info)) return;
+            if (signal.ObjectId != ObjectId.Create(_profile.Info.Id)) return;
             
             _profile.Info.IsFavorited = signal.IsFavorited;
             UpdateFavoriteButton(signal.IsFavorited);
@@ -219,7 +219,7 @@ namespace Highrise.UI
 
             // If user has a published world, check if their content approval is pending, and allow them to view the
             // details in that context
-            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo), out WorldInfo info))
+            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo.Id), out WorldInfo info))
             {
                 worldInfo = info;
             }
@@ -488,14 +488,14 @@ namespace Highrise.UI
             // even when unfavoriting.
             if (!_profile.Info.IsFavorited)
             {
-                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info));
+                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info.Id));
                 UpdateFavoriteButton(true);
                 _profile.Info.IsFavorited = true;
                 _profile.Info.TotalFavorites += 1;
             }
             else
             {
-                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info));
+                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info.Id));
                 UpdateFavoriteButton(false);
                 _profile.Info.IsFavorited = false;
                 _profile.Info.TotalFavorites -= 1;
@@ -579,11 +579,11 @@ namespace Highrise.UI
             {
                 FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
                 PostId = 0, // Fetch latest posts
-                WorldId = ObjectId.Create(_profile.Info),
+                WorldId = ObjectId.Create(_profile.Info.Id),
                 PostCount = 50
             }, discoveryFeed);
 
-            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info));
+            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info.Id));
             var feedCurve = new UIStackView.StackCurveSettings(1f, 1f, 0.013f);
 
             await UIFeedPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
@@ -624,7 +624,7 @@ namespace Highrise.UI
             TextPostRestrictions postRestriction = TextPostRestrictions.None;
             var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
             // With no restrictions returned, posting defaults to TextPostRestrictions.None.
-            postRestriction = restrictions?.EnforceRestrictions(_profile.Info.ToObjectId()) ?? TextPostRestrictions.None;
+            postRestriction = restrictions?.EnforceRestrictions(ObjectId.Create(_profile.Info.Id)) ?? TextPostRestrictions.None;
             
             var createPostView = WindowManager.Open<UICreateFeedPost>(UI.Screen.CreateFeedPost);
             createPostView.Restrictions = restrictions;
@@ -747,7 +747,7 @@ namespace Highrise.UI
             _expandedName.Text = world.Name;
             _downloads.FetchWorldImage(_profile.Info, 0, _thumbnail);
             _name.Text = world.Name;
-            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info).Time);
+            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info.Id).Time);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
             _updatedAt.Text = _profile.LastUpdate.GetValueOrDefault().ToLocalTime().ToString("MM/d/yyyy hh:mm tt");
@@ -779,7 +779,7 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFavoriteButton(bool isFavorited)
         {
-            _favorite.value = isFavorited ? UIFavoriteButton.Status.Favorited : UIFavoriteButton.Status.Unfavorited;
+            _favorite.SetFavorited(isFavorited);
         }
         
         /// <summary>
@@ -833,7 +833,7 @@ namespace Highrise.UI
             }
             
             _latestPost.Parent = _profile.Info;
-            _latestPost.ParentId = ObjectId.Create(_profile.Info);
+            _latestPost.ParentId = ObjectId.Create(_profile.Info.Id);
             
             // An entry that is not a post with a comment is treated as having no post, and the
             // empty state stays shown.
@@ -897,8 +897,8 @@ namespace Highrise.UI
             _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
-            _pageIndicator.Count = Mathf.Abs(_profile.Info.DeviceImages.Length - 1);
-            _carousel.SetContentDataSourceWithState(this);
+            _pageIndicator.SetPageCount(Mathf.Abs(_profile.Info.DeviceImages.Length - 1));
+            _carousel.DataSource = this;
         }
         
         #region Carousel
@@ -923,7 +923,7 @@ namespace Highrise.UI
         /// </summary>
         void ICarouselDataSource.OnCarouselPageChanged(int index, UIImage[] images)
         {
-            _pageIndicator.Index = index;
+            _pageIndicator.UpdateIndicators(index);
         }
         
         #endregion
@@ -946,7 +946,7 @@ namespace Highrise.UI
         private void UpdateStats()
         {
             _activeUsers.Text = _profile.Info.ActiveUsersCount.ToString();
-            _stats.TryGetValue(_profile.Info.ObjectId(), out var stat);
+            _stats.TryGetValue(ObjectId.Create(_profile.Info.Id), out var stat);
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
             _totalVisits.Text = ((stat?.TotalVisits ?? _profile.TotalVisits) + 1).ToString();
@@ -980,17 +980,17 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateActiveFriends()
         {
-            var activeFriends = _worldActiveFriends;
+            var activeFriends = _profile.ActiveFriends;
             // Any non-zero friend count shows the control, which displays between 2 and 4 friends.
             const int minToShow = 2;
             const int maxToShow = 4;
-            var noneActive = activeFriends.TotalEntries == 0;
-            var fewActive = activeFriends.TotalEntries > 0 && activeFriends.TotalEntries <= minToShow;
-            var someActive = activeFriends.TotalEntries > minToShow;
+            var noneActive = activeFriends.Length == 0;
+            var fewActive = activeFriends.Length > 0 && activeFriends.Length <= minToShow;
+            var someActive = activeFriends.Length > minToShow;
             
             _activeFriends.SetVisible(!noneActive);
             _activeFriends.SetNumVisible(minToShow, maxToShow);
-            _activeFriends.SetData(activeFriends);
+            _activeFriends.BindUsers(activeFriends, OnActiveFriendsPressed);
             
             // Top and bottom margins of 4 are applied whenever at least one friend is active.
             // Otherwise both are 0.
@@ -1093,7 +1093,7 @@ namespace Highrise.UI
         {
             // Only the first entry of the update is checked. Updates for other worlds are ignored.
             var followedWorld = signal.FollowedWorlds.Entries[0].World;
-            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info))
+            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info.Id))
             {
                 return;
             }
@@ -1146,7 +1146,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnRoomLoading(RoomLoading signal)
         {
-            if (_profile.Info.ObjectId() != signal.World)
+            if (ObjectId.Create(_profile.Info.Id) != signal.World)
             {
                 return;
             }
@@ -1285,7 +1285,7 @@ namespace Highrise.UI
             // The session task is not awaited. The promo flow and the peak reset run immediately
             // after it is started.
             _ = StartRoomSession(new[] { roomAddress });
-            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, _profile.Info.ToObjectId());
+            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, ObjectId.Create(_profile.Info.Id));
             _profile.Info.CurrentPeak = 0;
         }
         
