@@ -741,13 +741,13 @@ namespace Highrise.UI
             _releaseNotes.worldInfo = world;
 
             var creatorNameKey = _profile.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
-            _creatorName.Text(creatorNameKey, _profile.Creator);
+            _creatorName.Text = Loc.Get(creatorNameKey, _profile.Creator.Name);
             _shortDescription.Text = _profile.Info.ShortDescription;
 
             _expandedName.Text = world.Name;
-            _downloads.FetchWorldImage(_profile.Info, 0, _thumbnail);
+            _thumbnail.SetImage(_profile.ImageId);
             _name.Text = world.Name;
-            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info.Id).Time);
+            _createdAt.Text = Loc.Get("profile.created_at", _profile.Info.CreationDate);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
             _updatedAt.Text = _profile.LastUpdate.GetValueOrDefault().ToLocalTime().ToString("MM/d/yyyy hh:mm tt");
@@ -892,12 +892,12 @@ namespace Highrise.UI
             // With exactly one device image there is nothing to page through. In that case the
             // indicator is hidden and auto scroll is turned off (null); otherwise the carousel
             // advances every 5 seconds.
-            var hasOneImage = _profile.Info.DeviceImages.Length == 1;
+            var hasOneImage = _profile.ImageUrls.Length == 1;
             _pageIndicator.SetVisible(!hasOneImage);
             _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
-            _pageIndicator.SetPageCount(Mathf.Abs(_profile.Info.DeviceImages.Length - 1));
+            _pageIndicator.SetPageCount(Mathf.Abs(_profile.ImageUrls.Length - 1));
             _carousel.DataSource = this;
         }
         
@@ -906,7 +906,7 @@ namespace Highrise.UI
         /// <summary>
         /// Gets the count total images that carousel should contain.
         /// </summary>
-        int ICarouselDataSource.ImageCount => _profile.Info.DeviceImages.Length - 1;
+        int ICarouselDataSource.ImageCount => _profile.ImageUrls.Length - 1;
         
         /// <summary>
         /// Called by the carousel to request a specific index image data.
@@ -915,7 +915,7 @@ namespace Highrise.UI
         {
             // Carousel index 0 maps to device image 1. Image 0 is shown separately as the
             // thumbnail, so the carousel only covers the remaining images.
-            _downloads.FetchWorldImage(_profile.Info, index + 1, image);
+            image.SetImage(_profile.ImageUrls[index + 1]);
         }
         
         /// <summary>
