@@ -399,7 +399,7 @@ namespace Highrise.UI
         
         private void OnReportPressed()
         {
-            WindowManager.PopupAlert(Loc.Get("please_email_support_report_world"));
+            Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("please_email_support_report_world"), Loc.Get("ok"), null, null);
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
                 "world_profile_view",
@@ -564,8 +564,8 @@ namespace Highrise.UI
                 _profile.Info.Id,
                 _profile.Creator.Name);
             
-            WindowManager.Open<UIProfileInfo>(UI.Screen.UserProfile)
-                .BindProfile(_profile.Creator);
+            Game.Instance.OpenPopup(UIProfile
+                .Instantiate(_profile.Creator));
         }
         
         private async void OnSeeAllPostsPressed()
@@ -605,7 +605,7 @@ namespace Highrise.UI
             // analytics event is sent.
             if (!_authManager.CurrentUser.HasAccessToFeature(Feed.CreatePostFeatureGuid))
             {
-                WindowManager.PopupAlert(Loc.Get("level_up_create_post"));
+                Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("level_up_create_post"), Loc.Get("ok"), null, null);
                 return;
             }
 
@@ -644,8 +644,8 @@ namespace Highrise.UI
                 "",
                 _profile.Info.WorldName,
                 _profile.Info.Id,
-                _drawer.State == UIBottomDrawer.DrawerState.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
-                _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
+                _drawer.State == UIBottomDrawer.DrawerState.Expanded ? "button" : "swipe",
+                _hasPublicWorld ? "cta" : "privateCTA");
             
             var roomPermissionData = new RoomPermissionData[]
             {
@@ -1167,19 +1167,19 @@ namespace Highrise.UI
 
                     case RoomStatus.AccessDenied:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(Loc.Get("world.password.denied"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.denied"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.UserLimit:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(Loc.Get("world.password.limit"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.limit"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.ServerFull:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(Loc.Get("popup.room.limit"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("popup.room.limit"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
                 }
