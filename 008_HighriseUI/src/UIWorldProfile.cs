@@ -1,6 +1,7 @@
 using System;
 using fbs.networking.socket.feed;
 using Highrise.Analytics;
+using Highrise.App;
 using Highrise.Bridge;
 using Highrise.Client;
 using Highrise.Feed;
@@ -112,7 +113,7 @@ namespace Highrise.UI
         
         public static UIWorldProfile Instantiate(WorldInfo world, string password = null)
         {
-            var view = WindowManager.Open<UIWorldProfile>(UI.Screen.WorldProfile);
+            var view = UIView.Instantiate<UIWorldProfile>();
             view.BindContent(world, password);
             return view;
         }
@@ -130,13 +131,13 @@ namespace Highrise.UI
             _drawer[UIBottomDrawer.MaxHeightProperty] = maxHeightFactor;
             
             _drawer.Expand();
-            _drawer.RegisterCallback<UIBottomDrawer.DrawerStateChange>(OnDrawerStateChange);
+            _drawer.OnStateChange += OnDrawerStateChange;
             // Only RetriggerOnExpand will properly disable NavBar buttons after
             // WorldInfo Panel is swiped upwards on mobile.
             _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
             
-            _carousel.SetDataSource(this);
-            _scrollView.verticalScroller.valueChanged += OnScrollChanged;
+            _carousel.DataSource = this;
+            _scrollView.verticalScroller.valueChanged += _ => OnScrollChanged(null);
             
             _releaseNotes.Setup();
             
@@ -178,7 +179,7 @@ namespace Highrise.UI
         {
             NavigationItem = new NavigationItem
             {
-                MainLabel = LocalizeKey("world.profile.about_this_world.header"),
+                MainLabel = Loc.Get("world.profile.about_this_world.header"),
                 BackArrowCallback = OnCollapse(),
                 BackButtonCallback = OnCollapse()
             };
@@ -195,7 +196,7 @@ namespace Highrise.UI
         {
             // Signals for other items are ignored. Only this world's favourite state is mirrored
             // into the cached WorldInfo and the button.
-            if (signal.ObjectId != ObjectId.Create(_profile.Info)) return;
+            if (signal.ObjectId != ObjectId.Create(_profile.Info.Id)) return;
             
             _profile.Info.IsFavorited = signal.IsFavorited;
             UpdateFavoriteButton(signal.IsFavorited);
@@ -218,14 +219,14 @@ namespace Highrise.UI
 
             // If user has a published world, check if their content approval is pending, and allow them to view the
             // details in that context
-            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo), out WorldInfo info))
+            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo.Id), out WorldInfo info))
             {
                 worldInfo = info;
             }
             
             var selectWorldScreen = WindowManager.Open<UISelectWorld>();
             selectWorldScreen.HideTopBarAndEdges();
-            selectWorldScreen.navigationHeader.MainLabel = UIUtilities.KeyToLoc("Room_Details");
+            selectWorldScreen.navigationHeader.MainLabel = Loc.Get("Room_Details");
             selectWorldScreen.ShowWorldForRoomManagement(worldInfo);
         }
         
@@ -246,12 +247,12 @@ namespace Highrise.UI
         {
             return () =>
             {
-                HapticController.PlayOneShot(HapticController.HapticPatterns.ButtonTap);
+                Haptic.TriggerLight();
 
                 // NOTE - This needs to be animated along with the navigation header to work properly.
                 // The parent is currently animating in the opposite direction so can't do it easily till
                 // refactoring the navigation header to do navigation.
-                Parent.TransitionBackward();
+                Pop();
             };
         }
         
@@ -260,20 +261,20 @@ namespace Highrise.UI
             // Clearing the bottom row makes room for its elements to move into the expanded
             // layout. It is skipped once the toolbar fade-in tween exists, which BindContent
             // creates.
-            if (change == UIBottomDrawer.DrawerStateChange.DrawerExpandBegin && !_toolbarAnimation.HasValue)
+            if (change.NewState == UIBottomDrawer.DrawerState.Settling && !_toolbarAnimation.HasValue)
             {
                 _drawer.BottomRow.Clear();
             }
 
             // Everything below runs only on DrawerExpandFinished. It also fires after a collapse,
             // which is why Expanded is checked next.
-            if (change != UIBottomDrawer.DrawerStateChange.DrawerExpandFinished)
+            if (change.OldState != UIBottomDrawer.DrawerState.Settling)
             {
                 return;
             }
 
             // Restore bottom row on collapse
-            if (_drawer.Expanded == false)
+            if (_drawer.State != UIBottomDrawer.DrawerState.Expanded)
             {
                 // The scroll view is emptied first, so that each of the four elements below has a
                 // single parent when it is re-added. Their order here is the order shown in the
@@ -392,13 +393,13 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
         private void OnReportPressed()
         {
-            WindowManager.PopupAlert(UIUtilities.LocalizedString("please_email_support_report_world"));
+            Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("please_email_support_report_world"), Loc.Get("ok"), null, null);
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
                 "world_profile_view",
@@ -407,22 +408,22 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
         private async void OnFollowersPressed()
         {
-            var context = this.NewContext();
+            var context = AsyncContext.New();
             
-            var profiles = await Feed.FetchFollowProfiles(context, ObjectId.Create(_profile.Info));
+            var profiles = (await WorldDirectoryManager.Instance.GetWorldFollowersAsync(context, _profile.Info.Id)).Users;
             // If the view's context was cancelled while awaiting, this stops before any UI is
             // touched.
             context.ThrowIfCanceled();
             
             // The followers list opens only when at least one profile comes back. The analytics
             // click is sent either way.
-            if (profiles?.Count > 0)
+            if (profiles?.Length > 0)
             {
                 var followsView = this.OpenView<UIWorldFollows>(UI.Screen.WorldFollows);
                 followsView.Setup(profiles);
@@ -435,7 +436,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
@@ -448,15 +449,15 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
-            await Feed.FollowUser(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            await WorldDirectoryManager.Instance.FollowWorldAsync(context, _profile.Info.Id, true);
             // The local follow state and count change only after the server call returns without
             // cancellation, so a failed follow leaves the display unchanged.
             context.ThrowIfCanceled();
-            _profile.Info.IsFollowed = true;
+            _profile.IsFollowing = true;
             // This is an optimistic +1 on the cached count. A later FollowedWorldsUpdate
             // overwrites it with the server's total.
             _profile.Info.TotalFollowers += 1;
@@ -477,24 +478,24 @@ namespace Highrise.UI
                 "worlds",
                 _profile.Info.ObjectType.ToString(),
                 "added",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
             // The action toggles based on the cached flag. The button and the cached count change
             // only after the server call completes. The analytics event always reports "added",
             // even when unfavoriting.
             if (!_profile.Info.IsFavorited)
             {
-                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info));
+                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info.Id));
                 UpdateFavoriteButton(true);
                 _profile.Info.IsFavorited = true;
                 _profile.Info.TotalFavorites += 1;
             }
             else
             {
-                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info));
+                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info.Id));
                 UpdateFavoriteButton(false);
                 _profile.Info.IsFavorited = false;
                 _profile.Info.TotalFavorites -= 1;
@@ -510,13 +511,13 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
-            await Feed.UnfollowUser(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            await WorldDirectoryManager.Instance.FollowWorldAsync(context, _profile.Info.Id, false);
             context.ThrowIfCanceled();
-            _profile.Info.IsFollowed = false;
+            _profile.IsFollowing = false;
             // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
             _profile.Info.TotalFollowers -= 1;
             UpdateFollowStatus();
@@ -532,16 +533,16 @@ namespace Highrise.UI
                 "",
                 "",
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsAction,
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsHasReview,
-                _profile.Reviews.Entries > 0 ? "true" : "false");
+                _profile.Reviews.ReviewPosts.Length > 0 ? "true" : "false");
 
             // The review list is opened by a view displayed at the navigation manager level, so we need to get the
             // reference to the navigation manager to spawn the review popup, so that we can open the reviews list
             // from the reviews popup.
             _reviewsPopup = Parent.Parent.OpenView<UIWorldReviews>(UI.Screen.WorldReviewsPopup);
-            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.Entries);
+            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.ReviewPosts.Length);
             
             // The popup's ratings summary is found by element name "WorldRatingsSummary". Renaming
             // that element in the popup's layout breaks this lookup, and the same lookup in
@@ -559,17 +560,17 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
-                _profile.Info.Creator.Slug);
+                _profile.Creator.Name);
             
-            WindowManager.Open<UIProfileInfo>(UI.Screen.UserProfile)
-                .BindProfile(_profile.Info.Creator);
+            Game.Instance.OpenPopup(UIProfile
+                .Instantiate(_profile.Creator));
         }
         
         private async void OnSeeAllPostsPressed()
         {
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             var discoveryFeed = _authManager.CurrentUser.Discovery.DiscoveryFeed;
 
             // The discovery feed is filled with up to 50 of the latest posts (PostId 0) before the
@@ -578,11 +579,11 @@ namespace Highrise.UI
             {
                 FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
                 PostId = 0, // Fetch latest posts
-                WorldId = ObjectId.Create(_profile.Info),
+                WorldId = ObjectId.Create(_profile.Info.Id),
                 PostCount = 50
             }, discoveryFeed);
 
-            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info));
+            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info.Id));
             var feedCurve = new UIStackView.StackCurveSettings(1f, 1f, 0.013f);
 
             await UIFeedPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
@@ -594,7 +595,7 @@ namespace Highrise.UI
                 "select_card",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
         }
         
@@ -604,7 +605,7 @@ namespace Highrise.UI
             // analytics event is sent.
             if (!_authManager.CurrentUser.HasAccessToFeature(Feed.CreatePostFeatureGuid))
             {
-                WindowManager.PopupAlert(UIUtilities.KeyToLoc("level_up_create_post"));
+                Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("level_up_create_post"), Loc.Get("ok"), null, null);
                 return;
             }
 
@@ -615,21 +616,21 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
             TextPostRestrictions postRestriction = TextPostRestrictions.None;
             var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
             // With no restrictions returned, posting defaults to TextPostRestrictions.None.
-            postRestriction = restrictions?.EnforceRestrictions(_profile.Info.ToObjectId()) ?? TextPostRestrictions.None;
+            postRestriction = restrictions?.EnforceRestrictions(ObjectId.Create(_profile.Info.Id)) ?? TextPostRestrictions.None;
             
             var createPostView = WindowManager.Open<UICreateFeedPost>(UI.Screen.CreateFeedPost);
             createPostView.Restrictions = restrictions;
             createPostView.Restriction = postRestriction;
             createPostView.PostItem = _profile.Info;
-            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, "reviews.suggested_post_text".LocalizeKey());
+            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, Loc.Get("reviews.suggested_post_text"));
         }
         
         private void OnEnterWorldPressed()
@@ -641,10 +642,10 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id,
-                _drawer.Expanded ? UIWindow.Interaction.button.ToString() : "swipe",
-                _hasPublicWorld ? UIWindow.Interaction.cta.ToString() : UIWindow.Interaction.privateCTA.ToString());
+                _drawer.State == UIBottomDrawer.DrawerState.Expanded ? "button" : "swipe",
+                _hasPublicWorld ? "cta" : "privateCTA");
             
             var roomPermissionData = new RoomPermissionData[]
             {
@@ -687,7 +688,7 @@ namespace Highrise.UI
                 "",
                 "",
                 "",
-                _profile.Info.Slug,
+                _profile.Info.WorldName,
                 _profile.Info.Id);
             
             // Get users
@@ -726,11 +727,11 @@ namespace Highrise.UI
 
         private async void FetchWorldProfile(WorldInfo world)
         {
-            using var context = NewContext();
+            using var context = AsyncContext.New();
             
             // _profile is assigned before the cancellation check. A cancelled fetch can therefore
             // still replace the cached profile.
-            var profile = _profile = await Feed.FetchWorldProfile(context, ObjectId.Create(world));
+            var profile = _profile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, world.Id);
             context.ThrowIfCanceled();
             
             // The WorldInfo that was passed in replaces the fetched one. Later local edits, such
@@ -739,17 +740,17 @@ namespace Highrise.UI
 
             _releaseNotes.worldInfo = world;
 
-            var creatorNameKey = _profile.Info.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
-            _creatorName.Text(creatorNameKey, _profile.Info.Creator);
+            var creatorNameKey = _profile.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
+            _creatorName.Text = Loc.Get(creatorNameKey, _profile.Creator.Name);
             _shortDescription.Text = _profile.Info.ShortDescription;
 
             _expandedName.Text = world.Name;
-            _downloads.FetchWorldImage(_profile.Info, 0, _thumbnail);
+            _thumbnail.SetImage(_profile.ImageId);
             _name.Text = world.Name;
-            _createdAt.Text("profile.created_at", ObjectId.Create(_profile.Info).Time);
+            _createdAt.Text = Loc.Get("profile.created_at", _profile.Info.CreationDate);
             // The update time is shown in local time, in month/day/year 12-hour format, regardless
             // of locale.
-            _updatedAt.Text = UIUtilities.GetLocalTimeFromUtcIsoString(_profile.Info.UpdatedAt).ToString("MM/d/yyyy hh:mm tt");
+            _updatedAt.Text = _profile.LastUpdate.GetValueOrDefault().ToLocalTime().ToString("MM/d/yyyy hh:mm tt");
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -778,7 +779,7 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFavoriteButton(bool isFavorited)
         {
-            _favorite.value = isFavorited ? UIFavoriteButton.Status.Favorited : UIFavoriteButton.Status.Unfavorited;
+            _favorite.SetFavorited(isFavorited);
         }
         
         /// <summary>
@@ -787,7 +788,7 @@ namespace Highrise.UI
         private void UpdateTags(WorldProfile profile)
         {
             // A zero tag count leaves the container untouched, so nothing is added or removed.
-            if (profile.Tags.Entries > 0)
+            if (profile.Tags.Length > 0)
             {
                 // Each tag is capped to the container's inner width. For example, a 360 px width
                 // with 16 px padding on each side gives 328 px.
@@ -796,13 +797,13 @@ namespace Highrise.UI
                     _tagsContainer.resolvedStyle.paddingRight, 
                     LengthUnit.Pixel);
                 
-                foreach (var tag in profile.Tags.Tags)
+                foreach (var tag in profile.Tags)
                 {
                     var tagLabel = new UILabel();
                     tagLabel.AddToClassList(UssWorldProfileTag);
                     tagLabel.style.maxWidth = maxTagWidth;
                     // The "highrise.studio." prefix is stripped from the display text only.
-                    tagLabel.text = tag.Name.Replace("highrise.studio.", "");
+                    tagLabel.text = tag.Replace("highrise.studio.", "");
                     _tagsContainer.Add(tagLabel);
                 }
             }
@@ -824,7 +825,7 @@ namespace Highrise.UI
             }
             
             // Load latest post and set up parent relationships for the post cell
-            _latestPost = ((await Feed.FetchWorldPosts(this.NewContext(), _profile.Info, 1, 0)).Entries)[0];
+            _latestPost = await WorldDirectoryManager.Instance.GetLatestWorldPostAsync(AsyncContext.New(), _profile.Info.Id);
             
             if (_latestPost == null)
             {
@@ -832,7 +833,7 @@ namespace Highrise.UI
             }
             
             _latestPost.Parent = _profile.Info;
-            _latestPost.ParentId = ObjectId.Create(_profile.Info);
+            _latestPost.ParentId = ObjectId.Create(_profile.Info.Id);
             
             // An entry that is not a post with a comment is treated as having no post, and the
             // empty state stays shown.
@@ -861,7 +862,7 @@ namespace Highrise.UI
         
         private async void RefreshReviews(WorldInfo world)
         {
-            var latestReviews = await this.FetchWorldReviews(world);
+            var latestReviews = await WorldDirectoryManager.Instance.GetWorldReviewsAsync(AsyncContext.New(), world.Id);
             // The review swap happens under the UpdateReviews semaphore, so that it does not
             // interleave with other holders of that key.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateReviews);
@@ -874,7 +875,7 @@ namespace Highrise.UI
 
         private async void RefreshReleaseNotes(WorldInfo world)
         {
-            var releaseNotes = await this.FetchRecentWorldReleaseNotes(world);
+            var releaseNotes = await WorldDirectoryManager.Instance.GetWorldReleaseNotesAsync(world.Id, 1);
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
             {
                 _profile.ReleaseNotes = releaseNotes;
@@ -891,13 +892,13 @@ namespace Highrise.UI
             // With exactly one device image there is nothing to page through. In that case the
             // indicator is hidden and auto scroll is turned off (null); otherwise the carousel
             // advances every 5 seconds.
-            var hasOneImage = _profile.Info.DeviceImages.Length == 1;
-            UIUtilities.SetVisibility(_pageIndicator, !hasOneImage);
+            var hasOneImage = _profile.ImageUrls.Length == 1;
+            _pageIndicator.SetVisible(!hasOneImage);
             _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
-            _pageIndicator.Count = Mathf.Abs(_profile.Info.DeviceImages.Length - 1);
-            _carousel.SetContentDataSourceWithState(this);
+            _pageIndicator.SetPageCount(Mathf.Abs(_profile.ImageUrls.Length - 1));
+            _carousel.DataSource = this;
         }
         
         #region Carousel
@@ -905,7 +906,7 @@ namespace Highrise.UI
         /// <summary>
         /// Gets the count total images that carousel should contain.
         /// </summary>
-        int ICarouselDataSource.ImageCount => _profile.Info.DeviceImages.Length - 1;
+        int ICarouselDataSource.ImageCount => _profile.ImageUrls.Length - 1;
         
         /// <summary>
         /// Called by the carousel to request a specific index image data.
@@ -914,7 +915,7 @@ namespace Highrise.UI
         {
             // Carousel index 0 maps to device image 1. Image 0 is shown separately as the
             // thumbnail, so the carousel only covers the remaining images.
-            _downloads.FetchWorldImage(_profile.Info, index + 1, image);
+            image.SetImage(_profile.ImageUrls[index + 1]);
         }
         
         /// <summary>
@@ -922,7 +923,7 @@ namespace Highrise.UI
         /// </summary>
         void ICarouselDataSource.OnCarouselPageChanged(int index, UIImage[] images)
         {
-            _pageIndicator.Index = index;
+            _pageIndicator.UpdateIndicators(index);
         }
         
         #endregion
@@ -944,12 +945,12 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateStats()
         {
-            _activeUsers.Text = _profile.Info.TotalActiveUsers.ToString();
-            _stats.TryGetValue(_profile.Info.ObjectId(), out var stat);
+            _activeUsers.Text = _profile.Info.ActiveUsersCount.ToString();
+            _stats.TryGetValue(ObjectId.Create(_profile.Info.Id), out var stat);
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
-            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.Info.TotalVisits) + 1).ToString();
-            _likesCount.Text = _profile.Info.TotalLikes.ToString();
+            _totalVisits.Text = ((stat?.TotalVisits ?? _profile.TotalVisits) + 1).ToString();
+            _likesCount.Text = _profile.Info.LikesCount.ToString();
         }
         
         /// <summary>
@@ -959,10 +960,10 @@ namespace Highrise.UI
         {
             // The follower count, the divider and the update time are all hidden when the count is
             // zero.
-            _followers.Text("world.followers_count", _profile.Info.TotalFollowers).SetLocKey("world.followers_count");
-            UIUtilities.SetVisibility(_followersContainer, _profile.Info.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updateDivider, _profile.Info.TotalFollowers > 0);
-            UIUtilities.SetVisibility(_updatedAtContainer, _profile.Info.TotalFollowers > 0);
+            _followers.Text("world.followers_count", _profile.FollowerCount).SetLocKey("world.followers_count");
+            _followersContainer.SetVisible(_profile.FollowerCount > 0);
+            _updateDivider.SetVisible(_profile.FollowerCount > 0);
+            _updatedAtContainer.SetVisible(_profile.FollowerCount > 0);
         }
 
         /// <summary>
@@ -970,8 +971,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateFollowStatus()
         {
-            UIUtilities.SetVisibility(_follow, !_profile.Info.IsFollowed);
-            UIUtilities.SetVisibility(_unfollow, _profile.Info.IsFollowed);
+            _follow.SetVisible(!_profile.IsFollowing);
+            _unfollow.SetVisible(_profile.IsFollowing);
         }
 
         /// <summary>
@@ -979,17 +980,17 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateActiveFriends()
         {
-            var activeFriends = _worldActiveFriends;
+            var activeFriends = _profile.ActiveFriends;
             // Any non-zero friend count shows the control, which displays between 2 and 4 friends.
             const int minToShow = 2;
             const int maxToShow = 4;
-            var noneActive = activeFriends.TotalEntries == 0;
-            var fewActive = activeFriends.TotalEntries > 0 && activeFriends.TotalEntries <= minToShow;
-            var someActive = activeFriends.TotalEntries > minToShow;
+            var noneActive = activeFriends.Length == 0;
+            var fewActive = activeFriends.Length > 0 && activeFriends.Length <= minToShow;
+            var someActive = activeFriends.Length > minToShow;
             
-            UIUtilities.SetVisibility(_activeFriends, !noneActive);
+            _activeFriends.SetVisible(!noneActive);
             _activeFriends.SetNumVisible(minToShow, maxToShow);
-            _activeFriends.SetData(activeFriends);
+            _activeFriends.BindUsers(activeFriends, OnActiveFriendsPressed);
             
             // Top and bottom margins of 4 are applied whenever at least one friend is active.
             // Otherwise both are 0.
@@ -1001,8 +1002,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateCreatorSection()
         {
-            var isClothingVendor = _profile.Info.Creator.Type == ProfileType.ClothingVendor;
-            var isSpecialProfile = _profile.Info.Creator.IsSpecialProfile;
+            var isClothingVendor = _profile.Creator.Type == ProfileType.ClothingVendor;
+            var isSpecialProfile = _profile.Creator.IsSpecialProfile;
             
             // Creator name, info and followers are hidden together for clothing vendors and
             // special profiles.
@@ -1017,13 +1018,13 @@ namespace Highrise.UI
         private void UpdateReviews()
         {
             // With no reviews the container is hidden and the ratings bar keeps its previous data.
-            UIUtilities.SetVisibility(_reviewsContainer, _profile.Reviews.Entries > 0);
-            if (_profile.Reviews.Entries == 0)
+            _reviewsContainer.SetVisible(_profile.Reviews.ReviewPosts.Length > 0);
+            if (_profile.Reviews.ReviewPosts.Length == 0)
             {
                 return;
             }
             
-            foreach (var review in _profile.Reviews.Reviews)
+            foreach (var review in _profile.Reviews.ReviewPosts)
             {
                 // Each review is linked back to this world before the bar reads the reviews.
                 review.WorldInfo = _profile.Info;
@@ -1037,7 +1038,7 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateActiveRooms(WorldInfo world)
         {
-            var activeRoomsFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            var activeRoomsFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Active);
             var activeRooms = _worldActiveRooms;
             var hasActiveRooms = activeRooms.Entries.Length > 0;
             
@@ -1051,7 +1052,7 @@ namespace Highrise.UI
                 _activeRoomsSection = _activeRoomsCollection.AddDirectorySection(activeRoomsFilter, activeRooms);
             }
             
-            var creatorFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Creator, creator: world.Creator);
+            var creatorFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Creator, creator: world.Creator);
             _activeRoomsCollection.AddDirectorySection(creatorFilter, world.Creator.CreatedRooms);
             
             _activeRoomsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.AddWorldRow));
@@ -1062,16 +1063,16 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateMoreWorlds(WorldInfo world)
         {
-            var mostVisitedFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.MostVisited);
-            var mostActiveFilter = new DirectoryWorldsFilter(world.Slug, DirectorySection.Kind.Active);
+            var mostVisitedFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.MostVisited);
+            var mostActiveFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Active);
             
             _moreWorldsCollection.ResetSections();
             
             // Add 'More Worlds' section, hidden until one of the sections is loaded
             _moreWorldsSection = _moreWorldsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.MoreWorldsHeader));
             
-            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(this.NewContext()));
-            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(this.NewContext()));
+            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(AsyncContext.New()));
+            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(AsyncContext.New()));
         }
         
         /// <summary>
@@ -1082,7 +1083,7 @@ namespace Highrise.UI
         {
             // Show the 'More Worlds' header once either section has entries
             _shouldUpdateDirectory |= hasEntries;
-            UIUtilities.SetVisibility(_moreWorldsSection, _shouldUpdateDirectory);
+            _moreWorldsSection.SetVisible(_shouldUpdateDirectory);
         }
 
         /// <summary>
@@ -1092,12 +1093,12 @@ namespace Highrise.UI
         {
             // Only the first entry of the update is checked. Updates for other worlds are ignored.
             var followedWorld = signal.FollowedWorlds.Entries[0].World;
-            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info))
+            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info.Id))
             {
                 return;
             }
                 
-            _profile.Info.IsFollowed = followedWorld.IsFollowed;
+            _profile.IsFollowing = followedWorld.IsFollowed;
             _profile.Info.TotalFollowers = followedWorld.TotalFollowers;
 
             UpdateFollowStatus();
@@ -1121,8 +1122,8 @@ namespace Highrise.UI
         
         private async void RefreshProfileAndReviews()
         {
-            using var context = this.NewContext();
-            var worldProfile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
+            using var context = AsyncContext.New();
+            var worldProfile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, _profile.Info.Id);
             // The whole profile is replaced under the UpdateAll key. The open reviews popup, if
             // any, is refreshed with the new reviews.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateAll);
@@ -1145,7 +1146,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnRoomLoading(RoomLoading signal)
         {
-            if (_profile.Info.ObjectId() != signal.World)
+            if (ObjectId.Create(_profile.Info.Id) != signal.World)
             {
                 return;
             }
@@ -1166,19 +1167,19 @@ namespace Highrise.UI
 
                     case RoomStatus.AccessDenied:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.denied"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.denied"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.UserLimit:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("world.password.limit"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.limit"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
 
                     case RoomStatus.ServerFull:
                         _loadingOverlay.Hide();
-                        WindowManager.PopupAlert(UIUtilities.KeyToLoc("popup.room.limit"));
+                        Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("popup.room.limit"), Loc.Get("ok"), null, null);
                         Parent.RootContainer.Focus();
                         break;
                 }
@@ -1197,9 +1198,9 @@ namespace Highrise.UI
         /// </summary>
         private async void OnNewPost(ServerMessage<CreatePostResponse> signal)
         {
-            using var context = this.NewContext();
+            using var context = AsyncContext.New();
             
-            var profile = await Feed.FetchWorldProfile(context, ObjectId.Create(_profile.Info));
+            var profile = await WorldDirectoryManager.Instance.GetWorldProfileAsync(context, _profile.Info.Id);
             // Only the Posts field is taken from the refetched profile. Everything else in the
             // cached profile is kept.
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateLatestPosts);
@@ -1228,7 +1229,7 @@ namespace Highrise.UI
 
         private async void OnWorldReviewLike(WorldReviewLike signal)
         {
-            _reviewPosts = await Feed.FetchReviewsForWorld(this.NewContext(), ObjectId.Create(_profile.Info));
+            _reviewPosts = (await WorldDirectoryManager.Instance.GetWorldReviewsAsync(AsyncContext.New(), _profile.Info.Id)).ReviewPosts;
             
             semaphore.Take(UI.Semaphores.UINavigationView.UpdatePosts);
             {
@@ -1236,7 +1237,7 @@ namespace Highrise.UI
                 // before the container refreshes.
                 var review = Array.Find(_reviewPosts, t => t == signal.PostReview);
                 signal.PostReview.Copy(review);
-                _profile.Reviews.Reviews.Modify(signal.PostReview, review);
+                _profile.Reviews.ReviewPosts.Modify(signal.PostReview, review);
                 review.WorldInfo = _profile.Info;
                 UpdateReviews();
             }
@@ -1248,11 +1249,11 @@ namespace Highrise.UI
         /// </summary>
         public static void ShowWorldUpdateRequiredPopup(Action callback = null)
         {
-            var popup = WindowManager.PopupAlert("notify.update_req.title".LocalizeKey(), 
-                "world.upgrade.required.desc".LocalizeKey(),
-                "notify.update_req.action_update".LocalizeKey(),
+            var popup = WindowManager.PopupAlert(Loc.Get("notify.update_req.title"), 
+                Loc.Get("world.upgrade.required.desc"),
+                Loc.Get("notify.update_req.action_update"),
                 OnUpdateNow,
-                "global.cancel".LocalizeKey());
+                Loc.Get("global.cancel"));
 
             // The caller's callback runs when the BlockInput button is clicked. Both that button
             // and the popup's first button are set inactive.
@@ -1284,7 +1285,7 @@ namespace Highrise.UI
             // The session task is not awaited. The promo flow and the peak reset run immediately
             // after it is started.
             _ = StartRoomSession(new[] { roomAddress });
-            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, _profile.Info.ToObjectId());
+            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, ObjectId.Create(_profile.Info.Id));
             _profile.Info.CurrentPeak = 0;
         }
         
