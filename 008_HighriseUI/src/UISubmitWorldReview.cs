@@ -53,12 +53,12 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _view.style.width = UIManager.Instance.Canvas.PixelSize.x;
-            _view.style.height = UIManager.Instance.Canvas.PixelSize.y;
+            style.width = Screen.width;
+            style.height = Screen.height;
 
-            _like.OnTouch(OnLikePressed);
-            _dislike.OnTouch(OnDislikePressed);
-            _submit.OnTouch(OnSubmitPressed);
+            _like.OnClick(OnLikePressed);
+            _dislike.OnClick(OnDislikePressed);
+            _submit.OnClick(OnSubmitPressed);
 
             _postToFeed.value = true;
             // Reset on every bind so a reused view deletes its old review again before
@@ -69,9 +69,9 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             // Clears the touch handlers so a disposed dialog no longer reacts to presses.
-            _like.OnTouch(null);
-            _dislike.OnTouch(null);
-            _submit.OnTouch(null);
+            _like.OnClick(null);
+            _dislike.OnClick(null);
+            _submit.OnClick(null);
 
             base.OnDispose();
         }
@@ -143,7 +143,7 @@ namespace Highrise.UI
             // sent.
             var content = _input.Text;
 
-            Exec.Async(async ctx =>
+            AsyncContext.Run(async ctx =>
             {
                 using var blockEvents = new DispatchedBlockEvents();
 

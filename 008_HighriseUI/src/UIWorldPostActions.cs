@@ -5,7 +5,7 @@ using Highrise.UIComponents;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using UITooltip = Highrise.Client.UITooltip;
+using UITooltip = Highrise.UI.UITooltip;
 using Object = UnityEngine.Object;
 
 namespace Highrise.UI
@@ -28,7 +28,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _like.OnTap = OnLikePress;
+            _like.OnTap(OnLikePress);
             _comments.RegisterCallback<PointerUpEvent>(evt =>
             {
                 if (evt.button != (int)MouseButton.LeftMouse)
@@ -53,16 +53,16 @@ namespace Highrise.UI
                     return;
                 }
 
-                var style = _post.IsLiked ? "like-button_active" : "like-button";
+                var style = _post.Liked ? "like-button_active" : "like-button";
                 // The container ignores pointer input so taps reach the like image and count label
                 // beneath it.
                 _likes.pickingMode = PickingMode.Ignore;
                 _like.SetStyle(style, _post.CanLike ? Color.white : disabled);
 
-                _likesCount.text = _post.Statistics.LikesCount.ToString();
+                _likesCount.text = _post.LikeCount.ToString();
                 _likesCount.style.color = _post.CanLike ? Color.white : disabled;
 
-                _commentsCount.text = _post.Statistics.CommentsCount.ToString();
+                _commentsCount.text = _post.CommentCount.ToString();
                 _commentsCount.style.color = _post.CanComment ? Color.white : disabled;
             };
 
@@ -90,7 +90,7 @@ namespace Highrise.UI
             // Rechecks every millisecond and re-shows the comment count if it has been hidden.
             _likes.schedule.Execute(() =>
             {
-                if (_commentsCount.isVisible == false)
+                if (_commentsCount.visible == false)
                 {
                     _commentsCount.style.display = DisplayStyle.Flex;
                 }
@@ -116,23 +116,26 @@ namespace Highrise.UI
             _post.NotifyStatsUpdated();
         }
 
+        /// <summary>Shows the bound post's counts again.</summary>
+        public void UpdateReactions() => _post?.NotifyStatsUpdated();
+
         private void OnLikePress()
         {
             if (_post.CanLike)
             {
                 UITooltip.HideActive();
-                if (_post.IsLiked)
+                if (_post.Liked)
                 {
-                    _post.UnlikeAsync();
+                    _ = Highrise.Network.Feed.LikePostAsync(AsyncContext.Default, _post, false, default);
                 }
                 else
                 {
                     // Unregistered users see a sign-in hint, but the like request is still sent.
-                    if (!SigninData.IsRegistered)
+                    if (!User.Local.IsRegistered)
                     {
                         UIPostActions.ShowLikeSigninTooltip();
                     }
-                    _post.LikeAsync();
+                    _ = Highrise.Network.Feed.LikePostAsync(AsyncContext.Default, _post, true, default);
                 }
             }
         }
@@ -143,7 +146,7 @@ namespace Highrise.UI
 
             // Pressing a count only shows a sign-in hint for unregistered users; registered users
             // get no further action here.
-            if (!SigninData.IsRegistered)
+            if (!User.Local.IsRegistered)
             {
                 UIPostActions.ShowLikesSigninTooltip();
                 return;
@@ -154,7 +157,7 @@ namespace Highrise.UI
         {
             UITooltip.HideActive();
 
-            if (!SigninData.IsRegistered)
+            if (!User.Local.IsRegistered)
             {
                 UIPostActions.ShowCommentsSigninTooltip();
                 return;

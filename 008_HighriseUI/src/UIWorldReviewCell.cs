@@ -33,8 +33,8 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            _more.OnPress(OnMorePress);
-            _userThumbnail.OnThumbnailSelected(OnThumbnailPress);
+            _more.OnPress = OnMorePress;
+            _userThumbnail.SetUserClickListener(OnThumbnailPress);
             _userName.OnPress(OnUserNamePress);
         }
 
@@ -42,31 +42,31 @@ namespace Highrise.UI
         {
             _post = post;
 
-            _userName.text = _post.author.name;
+            _userName.text = _post.Author.Username;
             // The " ago" suffix is fixed English and is not localized.
-            _time.text = Highrise.Time.FormatRelativeDateTimePrecise(_post.modifiedAt) + " ago";
-            _userThumbnail.SetUser(_post.author);
+            _time.text = (DateTime.UtcNow - _post.Time).FormatWordsCommaSpaceDuration() + " ago";
+            _userThumbnail.Load(_post.Author);
 
             // Rating and text are bound only for posts with "world_review" metadata. Other posts
             // keep whatever a recycled cell showed before.
-            if (_post.metadataDict != null && _post.metadataDict.ContainsKey("world_review"))
+            if (_post.WorldReview != null)
             {
                 // If a translation was showing, the cell shows the translated text (or the
                 // original) and toggles back, so the next toggle starts from a known state.
-                if (((ITranslatable)this).TranslationState == TranslationState.ShowTranslation)
+                if (((ITranslatable)this).TranslationState == TranslationState.Translated)
                 {
-                    _rating.SetUp(_post.metadataDict["world_review"]);
-                    _content.Bind(this, _post.translatedText.translated_text ?? _post.Text);
+                    _rating.SetUp(_post.WorldReview);
+                    _content.text = _content.TextToCopy() ?? _post.Text;
                     ((ITranslatable)this).ToggleTranslation();
                 }
                 else
                 {
-                    _rating.SetUp(_post.metadataDict["world_review"]);
-                    _content.Bind(this, _post.Text);
+                    _rating.SetUp(_post.WorldReview);
+                    _content.text = _post.Text;
                 }
             }
 
-            _postActions.Bind(_post, true);
+            _postActions.BindPost(_post);
             _divider.SetVisibility(showDivider);
             UpdateReactions();
         }
@@ -83,32 +83,32 @@ namespace Highrise.UI
         
         private void OnThumbnailPress(User user)
         {
-            Signal.Fire(new LoadUserProfile(user));
+            Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
         
         private void OnUserNamePress()
         {
-            Signal.Fire(new LoadUserProfile(_post.author));
+            Game.Instance.OpenPopup(UIProfile.Instantiate(_post.Author));
         }
 
         private void OnMorePress()
         {
             // A missing localized title gives an empty title rather than null.
             var titleTemplate = I18nController.Text("More/WorldReview/Title")?.Invoke();
-            var title = titleTemplate != null ? titleTemplate.Replace("{user_name}", _post.author.name) : "";
+            var title = titleTemplate != null ? titleTemplate.Replace("{user_name}", _post.Author.Username) : "";
             ActionSheet.Show(
                 title,
-                _post.author.id,
+                _post.Author,
                 "",
-                UIActionSheet.Action.Cancel,
-                UIActionSheet.Action.Report);
+                ActionSheet.Action.Cancel,
+                ActionSheet.Action.Report);
         }
         
         public TranslationState TranslationState => _content.TranslationState;
 
         public void ToggleTranslation()
         {
-            _ = _content.ToggleTranslation();
+            _content.ToggleTranslation();
         }
 
         public string TextToCopy()

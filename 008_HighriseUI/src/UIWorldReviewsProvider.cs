@@ -26,15 +26,15 @@ namespace Highrise.UI
             _worldId = string.IsNullOrWhiteSpace(worldId)? throw new ArgumentException("Cannot be null or empty", "worldId") : worldId;
             _remainingSpecialPostIds = new List<string>();
             
-            HighriseContext.Game.Signal.Subscribe<ServerMessage<fbs.networking.socket.feed.UpdatePostResponse>>(OnPostUpdate);
-            HighriseContext.Game.Signal.Subscribe<WorldReviewLike>(OnWorldReviewLike);
-            HighriseContext.HttpClient.SubscribeOnHttp(this);
+            Signal.Add<ServerMessage<fbs.networking.socket.feed.UpdatePostResponse>>(OnPostUpdate);
+            Signal.Add<WorldReviewLike>(OnWorldReviewLike);
+            HighriseClient.Instance.API.Venue.SubscribeOnHttp(this);
         }
 
         public override void Dispose() 
         {
-            HighriseContext.Game.Signal.Unsubscribe(this);
-            HighriseContext.HttpClient.Unsubscribe(this);
+            Signal.Clear(this);
+            HighriseClient.Instance.API.Venue.Unsubscribe(this);
             base.Dispose();
         }
 
@@ -42,9 +42,9 @@ namespace Highrise.UI
             int pageIndex,
             Post lastKnownItem)
         {
-            AsyncContext ctx = AsyncContext.Cancelled(this);
+            AsyncContext ctx = AsyncContext.Owned(this);
             var request = new WorldReviewsRequest(_worldId, pageIndex);
-            WorldReviews worldReviews = await HighriseContext.HttpClient.GetWorldReviewsAsync(request, ctx);
+            WorldReviews worldReviews = await HighriseClient.Instance.API.Venue.GetWorldReviewsAsync(request, ctx);
             
             if (worldReviews == null)
                 return default;
@@ -53,7 +53,7 @@ namespace Highrise.UI
             // change the list.
             if (_specialPostIds == null)
             {
-                _specialPostIds = worldReviews.special_posts;
+                _specialPostIds = worldReviews.SpecialPostIds;
                 int count = _specialPostIds.Length;
                 for(int index = 0; index < count; index++)
                 {
@@ -61,17 +61,17 @@ namespace Highrise.UI
                 }
             }
             
-            Post[] posts = worldReviews.posts;
+            Post[] posts = worldReviews.ReviewPosts;
             // Only the first matching special post on each page is removed from the remaining
             // list.
-            Post firstInRoomPost = posts.FirstOrDefault(item => _remainingSpecialPostIds.Contains(item.id));
+            Post firstInRoomPost = posts.FirstOrDefault(item => _remainingSpecialPostIds.Contains(item.Id));
             if (firstInRoomPost != null)
             {
-                _remainingSpecialPostIds.Remove(firstInRoomPost.id);
+                _remainingSpecialPostIds.Remove(firstInRoomPost.Id);
             }
             
             // A null response gives default, which the base type reads as "no page".
-            return new PrefetchResult<Post>(worldReviews.posts, worldReviews.total_root_posts_count);
+            return new PrefetchResult<Post>(worldReviews.ReviewPosts, worldReviews.HasMore);
         }
 
         protected override UIView AsyncCellForIndex(int index)
@@ -81,52 +81,52 @@ namespace Highrise.UI
 
         public override void BindCell(UIView cell, int index)
         {
-            Post post = index < ItemCount ? GetItem(index) : null;
+            Post post = index < Items.Count ? GetItem(index) : null;
             if (post == null)
                 return;
 
-            ((UIWorldReviewCell)cell).BindReview(post, index < ItemCount - 1);
+            ((UIWorldReviewCell)cell).BindReview(post, index < Items.Count - 1);
         }
         
         private void OnWorldReviewLike(WorldReviewLike signal)
         {
-            int itemIndex = _items.FindIndex(item => item.id == signal.postId);
+            int itemIndex = Items.FindIndex(item => item.Id == signal.ReviewId);
             if (itemIndex < 0)
                 return;
-            UIWorldReviewCell cell = GetCell(itemIndex) as UIWorldReviewCell;
+            UIWorldReviewCell cell = Cells?.GetCell(itemIndex) as UIWorldReviewCell;
 
-            Post review = _items[itemIndex];
+            Post review = Items[itemIndex];
             // Local toggle of the viewer's reaction: the count moves by one in the same direction.
             // It assumes the reaction key is already in both dictionaries.
-            review.reactionsSelf[signal.reaction] = !review.reactionsSelf[signal.reaction];
-            if (review.reactionsSelf[signal.reaction])
-                review.reactions[signal.reaction]++;
+            review.reactionsSelf["heart"] = !review.reactionsSelf["heart"];
+            if (review.reactionsSelf["heart"])
+                review.reactions["heart"]++;
             else
-                review.reactions[signal.reaction]--;
+                review.reactions["heart"]--;
 
             cell?.BindReview(review);
         }
         
         private void OnPostUpdate(ServerMessage<fbs.networking.socket.feed.UpdatePostResponse> signal)
         {
-            int itemIndex = _items.FindIndex(item => item.id == signal.body.PostId);
+            int itemIndex = Items.FindIndex(item => item.Id == signal.data.Post?.Id);
             if (itemIndex < 0)
                 return;
-            UIWorldReviewCell cell = GetCell(itemIndex) as UIWorldReviewCell;
+            UIWorldReviewCell cell = Cells?.GetCell(itemIndex) as UIWorldReviewCell;
             
-            Post review = _items[itemIndex];
+            Post review = Items[itemIndex];
             
             // Server update overwrites the local flags and counts for all five reaction kinds.
-            review.reactionsSelf["clap"] = signal.body.ReactedClap;
-            review.reactionsSelf["flame"] = signal.body.ReactedFlame;
-            review.reactionsSelf["heart"] = signal.body.ReactedHeart;
-            review.reactionsSelf["bully"] = signal.body.ReactedBully;
-            review.reactionsSelf["self"] = signal.body.ReactedSelf;
-            review.reactions["clap"] = (int)signal.body.ClapCount;
-            review.reactions["flame"] = (int)signal.body.FlameCount;
-            review.reactions["heart"] = (int)signal.body.HeartCount;
-            review.reactions["bully"] = (int)signal.body.BullyCount;
-            review.reactions["self"] = (int)signal.body.SelfCount;
+            review.reactionsSelf["clap"] = signal.data.ReactedClap;
+            review.reactionsSelf["flame"] = signal.data.ReactedFlame;
+            review.reactionsSelf["heart"] = signal.data.ReactedHeart;
+            review.reactionsSelf["bully"] = signal.data.ReactedBully;
+            review.reactionsSelf["self"] = signal.data.ReactedSelf;
+            review.reactions["clap"] = (int)signal.data.ClapCount;
+            review.reactions["flame"] = (int)signal.data.FlameCount;
+            review.reactions["heart"] = (int)signal.data.HeartCount;
+            review.reactions["bully"] = (int)signal.data.BullyCount;
+            review.reactions["self"] = (int)signal.data.SelfCount;
             
             cell?.BindReview(review);
         }

@@ -35,6 +35,24 @@ namespace Highrise
                 return response.Profile is { } profile ? new WorldProfile(profile) : null;
             }
 
+            /// <summary>
+            /// A page of the world's reviews (GetWorldReviewsRequest), asked in ctx.
+            /// </summary>
+            public async Task<WorldReviews> GetWorldReviewsAsync(WorldReviewsRequest request, AsyncContext ctx)
+            {
+                var fbb = new FlatBufferBuilder(128);
+                var id = fbb.CreateString(request.WorldId);
+                fbb.Finish(GetWorldReviewsRequest.CreateGetWorldReviewsRequest(fbb, id, request.Page).Value);
+                var response = await (ctx ?? AsyncContext.Default).Request<GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, fbb);
+                return new WorldReviews(response);
+            }
+
+            /// <summary>Gives owner a context of its own for its requests (AsyncContext.Owned(owner)).</summary>
+            public void SubscribeOnHttp(object owner) => AsyncContext.Owned(owner);
+
+            /// <summary>Cancels the owner's requests that are still waiting.</summary>
+            public void Unsubscribe(object owner) => AsyncContext.CancelOwned(owner);
+
         }
     }
 }

@@ -21,6 +21,8 @@ namespace GameServer
 			public fbs.feed.PostType Type;
 			public string Text;
 			public string Caption;
+			// A world review's verdict, sent as the post's WorldReview.
+			public fbs.world.LikeStatus? LikeStatus;
 			public readonly HashSet<string> Likers = new HashSet<string>();
 			public readonly List<CommentState> Comments = new List<CommentState>();
 		}
@@ -311,7 +313,16 @@ namespace GameServer
 				fbb.AddOffset(0, body, 0);
 				data = fbb.EndTable();
 			}
+			var review = 0;
+			if (post.LikeStatus is { } likeStatus)
+			{
+				fbb.StartTable(2);
+				fbb.AddByte(0, (byte)likeStatus, 0);
+				review = fbb.EndTable();
+			}
 			fbb.StartTable(38);
+			if (review != 0)
+				fbb.AddOffset(28, review, 0);
 			if (data != 0)
 			{
 				fbb.AddOffset(37, data, 0);

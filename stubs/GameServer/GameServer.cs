@@ -136,6 +136,8 @@ namespace GameServer
 			_socketRequests["SearchRoomsRequestV3"] = SearchRoomsAsync;
 			_socketRequests["GetWorldProfileRequest"] = WorldProfileAsync;
 			_socketRequests["UpdateRoomProfileRequest"] = UpdateRoomProfileAsync;
+			_socketRequests["ReviewWorldRequest"] = ReviewWorldAsync;
+			_socketRequests["GetWorldReviewsRequest"] = WorldReviewsAsync;
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 			_socketRequests["channel_LeaveOccupiedChannelRequest"] = LeaveOccupiedChannelAsync;

@@ -48,5 +48,20 @@ namespace Peltabex
 
         /// <summary>Whether work in the context may still go on: neither cancelled nor completed (as IsActive).</summary>
         public bool IsRunning => IsActive;
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, AsyncContext> s_owned = new();
+
+        /// <summary>The context of owner's work (one an owner), cancelled by CancelOwned(owner).</summary>
+        public static AsyncContext Owned(object owner) => s_owned.GetValue(owner, _ => Create());
+
+        /// <summary>Cancels owner's context (Owned) and forgets it.</summary>
+        public static void CancelOwned(object owner)
+        {
+            if (s_owned.TryGetValue(owner, out var context))
+            {
+                s_owned.Remove(owner);
+                context.Cancel();
+            }
+        }
     }
 }

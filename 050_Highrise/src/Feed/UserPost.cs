@@ -7,7 +7,7 @@ namespace Highrise.Feed
 	/// A post written by a user: its author, caption, counts, comments and what it shows (outfit,
 	/// pet, world, look). Update refreshes it in place from a newer server copy.
 	/// </summary>
-	public class UserPost : Post
+	public partial class UserPost : Post
 	{
 		public int CommentCount { get; private set; }
 

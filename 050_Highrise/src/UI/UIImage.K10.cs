@@ -23,5 +23,16 @@ namespace Highrise.UI
         /// Shows no image (as RestoreDefault): a load still running is dropped and the texture is cleared.
         /// </summary>
         public void ClearImage() => RestoreDefault();
+
+        private string _styleClass;
+
+        /// <summary>Shows the image in the style className (in place of the one set before), tinted.</summary>
+        public void SetStyle(string className, Color tint)
+        {
+            if (_styleClass != null)
+                RemoveFromClassList(_styleClass);
+            AddToClassList(_styleClass = className);
+            tintColor = tint;
+        }
     }
 }

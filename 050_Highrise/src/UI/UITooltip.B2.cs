@@ -21,7 +21,18 @@ namespace Highrise.UI
                 var content = new UITooltipContent();
                 build(content);
                 element.tooltip = content.Text;
+                s_active = element;
             });
+        }
+
+        private static VisualElement s_active;
+
+        /// <summary>Takes away the tooltip that BindElement showed last.</summary>
+        public static void HideActive()
+        {
+            if (s_active != null)
+                s_active.tooltip = null;
+            s_active = null;
         }
 
         /// <summary>An empty element that groups several tooltip lines.</summary>

@@ -14,12 +14,14 @@ public struct ReviewWorldRequest : IFlatbufferObject
   public static Offset<fbs.networking.socket.world.ReviewWorldRequest> CreateReviewWorldRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset),
       StringOffset contentOffset = default(StringOffset),
-      bool postToFeed = false) {
-    builder.StartTable(3);
+      bool postToFeed = false,
+      fbs.world.LikeStatus likeStatus = fbs.world.LikeStatus.None) {
+    builder.StartTable(4);
     // The content and id strings must be made before StartTable; this order only sets the layout.
     ReviewWorldRequest.AddContent(builder, contentOffset);
     ReviewWorldRequest.AddId(builder, idOffset);
     ReviewWorldRequest.AddPostToFeed(builder, postToFeed);
+    ReviewWorldRequest.AddLikeStatus(builder, likeStatus);
     return ReviewWorldRequest.EndReviewWorldRequest(builder);
   }
 
@@ -32,6 +34,7 @@ public struct ReviewWorldRequest : IFlatbufferObject
   /// false is the default and is not written, so readers see false when it is absent.
   /// </summary>
   public static void AddPostToFeed(FlatBufferBuilder builder, bool postToFeed) { builder.AddBool(2, postToFeed, false); }
+  public static void AddLikeStatus(FlatBufferBuilder builder, fbs.world.LikeStatus likeStatus) { builder.AddByte(3, (byte)likeStatus, 0); }
   public static Offset<fbs.networking.socket.world.ReviewWorldRequest> EndReviewWorldRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.ReviewWorldRequest>(o);

@@ -1,0 +1,35 @@
+using System.Linq;
+using Highrise.Signals;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Opens an action sheet about a user, a button an action.
+    /// </summary>
+    public static class ActionSheet
+    {
+        /// <summary>The actions that Show offers.</summary>
+        public enum Action
+        {
+            Cancel,
+            Report,
+        }
+
+        public static UIActionSheet Show(string title, User user, string description, params Action[] actions)
+        {
+            UIActionSheet sheet = null;
+            sheet = UIActionSheet.Instantiate(actions.Select(action => new UIActionSheet.Button
+            {
+                Title = action.ToString(),
+                Action = () =>
+                {
+                    if (action == Action.Report)
+                        Signal.Send(new OpenReport(ReportSubject.FromUser(user)));
+                    sheet.Close();
+                },
+            }));
+            Game.Instance.OpenPopup(sheet);
+            return sheet;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+// The game server's stand-in, world reviews: the reviews users write of a world (a room it keeps),
+// kept in memory and answered from there.
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		// Each world's reviews (by world id), newest first: text posts of their writers.
+		private readonly Dictionary<string, List<PostState>> _worldReviews = new Dictionary<string, List<PostState>>();
+
+		/// <summary>
+		/// ReviewWorldRequest { Id, Content, PostToFeed, LikeStatus }: the connection's user reviews
+		/// the world; ReviewWorldResponse. A world it does not keep gets the error answer.
+		/// </summary>
+		private async Task ReviewWorldAsync(Connection connection, string id, Table request)
+		{
+			var worldId = String(request, 0);
+			PostState review;
+			lock (_gate)
+			{
+				if (!_rooms.ContainsKey(worldId ?? string.Empty))
+					review = null;
+				else
+				{
+					if (!_worldReviews.TryGetValue(worldId, out var reviews))
+						_worldReviews[worldId] = reviews = new List<PostState>();
+					review = new PostState { Id = $"review-{++_postCount}", Author = connection.User, Type = fbs.feed.PostType.Text, Text = String(request, 1), LikeStatus = (fbs.world.LikeStatus)Byte(request, 3) };
+					reviews.Insert(0, review);
+				}
+			}
+			if (review == null)
+			{
+				await ErrorAnswerAsync(connection, id, 404, $"no world {worldId}");
+				return;
+			}
+			_log?.WriteLine($"world {worldId}: {connection.User.Username} reviews {review.LikeStatus}: {review.Text}");
+			await EmptyAnswerAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.ReviewWorldResponse);
+		}
+
+		/// <summary>
+		/// GetWorldReviewsRequest { Id, Page, PageSize }: that page of the world's reviews;
+		/// GetWorldReviewsResponse { ReviewPosts, HasMore }.
+		/// </summary>
+		private Task WorldReviewsAsync(Connection connection, string id, Table request)
+		{
+			var pageSize = Int(request, 2) is var size && size > 0 ? size : 32;
+			PostState[] page;
+			bool hasMore;
+			lock (_gate)
+			{
+				_worldReviews.TryGetValue(String(request, 0) ?? string.Empty, out var reviews);
+				var all = reviews ?? new List<PostState>();
+				page = all.Skip(Int(request, 1) * pageSize).Take(pageSize).ToArray();
+				hasMore = all.Count > (Int(request, 1) + 1) * pageSize;
+			}
+			return PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.GetWorldReviewsResponse, fbb =>
+			{
+				var vector = PostsVector(fbb, page, connection.User);
+				fbb.StartTable(2);
+				fbb.AddBool(1, hasMore, false);
+				fbb.AddOffset(0, vector.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+	}
+}
