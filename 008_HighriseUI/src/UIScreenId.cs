@@ -5,6 +5,7 @@ namespace Highrise.UI
     /// </summary>
     public enum UIScreenId
     {
-        WorldList
+        WorldList,
+        WorldDetails
     }
 }

@@ -7,6 +7,8 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using LikeStatus = fbs.world.LikeStatus;
+using PostType = fbs.feed.PostType;
+using ModerationType = Highrise.Moderate.ModerationType;
 
 namespace Highrise.UI
 {
@@ -152,7 +154,7 @@ namespace Highrise.UI
                 if (!_isOldReviewDeleted &&
                     !String.IsNullOrWhiteSpace(_reviewId))
                 {
-                    var response = await HighriseServices.WorldService.DeleteWorldReview(_world.WorldId);
+                    var response = await HighriseClient.Instance.API.Venue.DeleteWorldReview(_world.WorldId);
                     // Both failure branches return with submit picking still off, so the dialog
                     // stays locked until input or like state changes.
                     if (response == null)
@@ -174,8 +176,8 @@ namespace Highrise.UI
                     _isOldReviewDeleted = true;
                 }
 
-                var result = await HighriseServices.WorldReviewService.SubmitReview(
-                    IsEdit ? HighriseServices.WorldReviewService.Model.UpdateReview(_world) : HighriseServices.WorldReviewService.Model.SubmitReview(_world),
+                var result = await HighriseClient.Instance.API.Venue.SubmitReview(
+                    IsEdit ? HighriseClient.Instance.API.Venue.Model.UpdateReview(_world) : HighriseClient.Instance.API.Venue.Model.SubmitReview(_world),
                     _reviewId, _likeStatus, content);
 
                 if (result == null)
@@ -203,7 +205,7 @@ namespace Highrise.UI
                 else if (result?.Value != null)
                 {
                     {
-                        AppManager.GameClient.LocalPlayer.ApplyFlags(new string[] { ModerationType.Review.ToString() });
+                        User.Local.ApplyFlags(new string[] { ModerationType.Review.ToString() });
 
                         UIManager.Instance.Chat.PostLocalChatMessage(
                             "UI.SubmitWorldReview.NewReview".Localized().Replace("[rating]", _likeStatus.ToString()), "System.Review", true);
@@ -228,7 +230,7 @@ namespace Highrise.UI
                                 ImageSizeVariant = (long)ImageVariantSizeParse(_world.ThumbnailKey),
                                 Type = (int)PostType.DeepLink,
                                 TemplatesData = jsonTemplateData,
-                                DeepLink = World.BuildFinalWorldLink(_world),
+                                DeepLink = new RouteToWorldProfile(_world.WorldId, null).ToDeepLink(),
                                 SeenCount = 0,
                                 LikeCount = 0,
                                 ReportCount = 0
@@ -236,7 +238,7 @@ namespace Highrise.UI
 
                             // The post is created without waiting, so a failed feed post does not
                             // block closing back to world details.
-                            _ = HighriseServices.FeedService.Model.CreatePost(data);
+                            _ = Highrise.Network.Feed.CreatePost(data);
                         }
 
                         UIManager.Instance.ClearMenusTo(UIScreenId.WorldDetails);
@@ -244,6 +246,13 @@ namespace Highrise.UI
                     }
                 }
             });
+        }
+
+        /// <summary>The size variant that an image key names at its end ("..._256"), or 0.</summary>
+        private static int ImageVariantSizeParse(string key)
+        {
+            var index = key?.LastIndexOf('_') ?? -1;
+            return index >= 0 && int.TryParse(key.Substring(index + 1), out var size) ? size : 0;
         }
 
         private void OnInputChanged(ChangeEvent<string> evt)

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Http;
 using System.Threading.Tasks;
 using fbs.networking.socket.world;
 using Google.FlatBuffers;
@@ -45,6 +47,44 @@ namespace Highrise
                 fbb.Finish(GetWorldReviewsRequest.CreateGetWorldReviewsRequest(fbb, id, request.Page).Value);
                 var response = await (ctx ?? AsyncContext.Default).Request<GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, fbb);
                 return new WorldReviews(response);
+            }
+
+            /// <summary>What a review is: a new one or an update of the user's last (SubmitReview).</summary>
+            public WorldReviewModel Model { get; } = new WorldReviewModel(null, false);
+
+            /// <summary>
+            /// Sends the user's review of the world (ReviewWorldRequest; EditWorldReviewRequest for an
+            /// update of reviewId); the answer's status, error and the review kept.
+            /// </summary>
+            public async Task<WorldReviewResult?> SubmitReview(WorldReviewModel review, string reviewId, fbs.world.LikeStatus likeStatus, string content)
+            {
+                var fbb = new FlatBufferBuilder(256);
+                var worldId = fbb.CreateString(review.World?.WorldId ?? string.Empty);
+                var text = fbb.CreateString(content ?? string.Empty);
+                try
+                {
+                    if (review.IsUpdate && reviewId != null)
+                    {
+                        fbb.Finish(EditWorldReviewRequest.CreateEditWorldReviewRequest(fbb, worldId, fbb.CreateString(reviewId), text).Value);
+                        await AsyncContext.Default.Request<EditWorldReviewResponse>(fbs.networking.socket.world.AnyClientContent.EditWorldReviewRequest, fbb);
+                        return new WorldReviewResult(new HttpResponseMessage(HttpStatusCode.OK), null, (reviewId, review.World?.WorldId));
+                    }
+                    fbb.Finish(ReviewWorldRequest.CreateReviewWorldRequest(fbb, worldId, text, false, likeStatus).Value);
+                    var response = await AsyncContext.Default.Request<ReviewWorldResponse>(fbs.networking.socket.world.AnyClientContent.ReviewWorldRequest, fbb);
+                    return new WorldReviewResult(new HttpResponseMessage(HttpStatusCode.OK), null, (response.ReviewId, review.World?.WorldId));
+                }
+                catch (SocketRequestException e)
+                {
+                    return new WorldReviewResult(new HttpResponseMessage(HttpStatusCode.BadRequest), e, default);
+                }
+            }
+
+            /// <summary>
+            /// The protocol has no request that deletes a review, so the answer says so.
+            /// </summary>
+            public Task<HttpResponseMessage> DeleteWorldReview(string worldId)
+            {
+                return Task.FromResult(new HttpResponseMessage(HttpStatusCode.NotImplemented) { Content = new StringContent($"Reviews of {worldId} cannot be deleted") });
             }
 
             /// <summary>Gives owner a context of its own for its requests (AsyncContext.Owned(owner)).</summary>

@@ -23,5 +23,7 @@ namespace Highrise
 			PreventContainerHiding = preventContainerHiding;
 			Password = password;
 		}
+
+		public string ToDeepLink() => DeepLink.HIGHRISE_URL_SCHEMA + "world/" + WorldId;
 	}
 }

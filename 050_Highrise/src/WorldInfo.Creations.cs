@@ -14,6 +14,9 @@ namespace Highrise
 
         public string ImageUrl { get => iconUrl; init => iconUrl = value; }
 
+        /// <summary>The key of its thumbnail: the last part of the thumbnail's url.</summary>
+        public string ThumbnailKey => thumbnailIconUrl?.Substring(thumbnailIconUrl.LastIndexOf('/') + 1);
+
         public string Description { get => shortDescription; init => shortDescription = value; }
 
         /// <summary>How many days the world has run, as text; empty when not known.</summary>

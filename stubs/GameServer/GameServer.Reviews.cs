@@ -15,7 +15,7 @@ namespace GameServer
 
 		/// <summary>
 		/// ReviewWorldRequest { Id, Content, PostToFeed, LikeStatus }: the connection's user reviews
-		/// the world; ReviewWorldResponse. A world it does not keep gets the error answer.
+		/// the world; ReviewWorldResponse { ReviewId }. A world it does not keep gets the error answer.
 		/// </summary>
 		private async Task ReviewWorldAsync(Connection connection, string id, Table request)
 		{
@@ -39,7 +39,13 @@ namespace GameServer
 				return;
 			}
 			_log?.WriteLine($"world {worldId}: {connection.User.Username} reviews {review.LikeStatus}: {review.Text}");
-			await EmptyAnswerAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.ReviewWorldResponse);
+			await PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.ReviewWorldResponse, fbb =>
+			{
+				var reviewId = fbb.CreateString(review.Id);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, reviewId.Value, 0);
+				return fbb.EndTable();
+			});
 		}
 
 		/// <summary>

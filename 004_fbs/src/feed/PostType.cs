@@ -28,5 +28,6 @@ namespace fbs.feed
 		FeedRoom = 16,
 		FeedMarket = 17,
 		FeedFollow = 18,
+		DeepLink = 19,
 	}
 }

@@ -62,6 +62,12 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// Makes a post of the local user's from the data (its kind and text) in the default context.
+        /// </summary>
+        public static Task<Highrise.Feed.Post> CreatePost(Highrise.Feed.Post.CreationData data)
+            => CreatePostAsync(AsyncContext.Default, (fbs.feed.PostType)data.Type, data.Content);
+
+        /// <summary>
         /// The post of that id through the session, or null when the server has none.
         /// </summary>
         public static async Task<Highrise.Feed.Post> GetPostAsync(AsyncContext ctx, string postId)

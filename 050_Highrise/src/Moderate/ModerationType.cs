@@ -7,6 +7,7 @@ namespace Highrise.Moderate
 	public static class ModerationType
 	{
 		public static string Spam = "spam";
+		public static string Review = "review";
 		public static string SelfInjury = "self-injury";
 		public static string Bullying = "bullying";
 		public static string Drugs = "drugs";

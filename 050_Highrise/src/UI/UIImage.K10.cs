@@ -24,6 +24,9 @@ namespace Highrise.UI
         /// </summary>
         public void ClearImage() => RestoreDefault();
 
+        /// <summary>Loads the world's thumbnail (its icon when it has none).</summary>
+        public Task LoadThumbnailWorld(WorldInfo world) => SetImageAsync(world.ThumbnailIconUrl ?? world.IconUrl);
+
         private string _styleClass;
 
         /// <summary>Shows the image in the style className (in place of the one set before), tinted.</summary>

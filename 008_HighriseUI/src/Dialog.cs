@@ -1,0 +1,18 @@
+using System.Threading.Tasks;
+using Peltabex.UI;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Message dialogs (UIModalDialog) that answer which button was tapped: 0 for the first.
+    /// </summary>
+    public static class Dialog
+    {
+        public static Task<int> Message(string title, string text, string first = "OK", string second = null)
+        {
+            var answer = new TaskCompletionSource<int>();
+            UIModalDialog.Open(title, text, first, second, confirmed => answer.TrySetResult(confirmed ? 0 : 1));
+            return answer.Task;
+        }
+    }
+}
