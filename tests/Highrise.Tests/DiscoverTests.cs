@@ -163,6 +163,25 @@ namespace Highrise.Tests
 			Assert.DoesNotContain(UnityEngine.Object.FindObjectsOfType<RenderHeads.Media.AVProVideo.MediaPlayer>(), p => p.MediaPath == station);
 		}
 
+		[Fact]
+		public void AReviewSubmittedForAWorldIsListedInItsReviewsWithAnotherSessionsReview()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
+
+			UISubmitWorldReview.Instantiate(new WorldInfo("lounge", "Lounge"), fbs.world.LikeStatus.Disliked);
+			run.Input(() => log.ToString().Contains("ada reviews"), "type input Too loud", "tap submit");
+			var page = new UIWorldReviewsProvider("lounge").FetchPageAsync(0, null);
+			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the reviews did not come");
+			Assert.Equal(new[] { "Too loud", "Cosy" }, page.Result.Value.Items.Select(p => p.Text));
+		}
+
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
 		private static RoomTests.Peer Peer(int port, string username, string roomId)
 		{
