@@ -179,7 +179,7 @@ namespace Highrise.Tests
 			run.Input(() => log.ToString().Contains("ada reviews"), "type input Too loud", "tap submit");
 			var page = new UIWorldReviewsProvider("lounge").FetchPageAsync(0, null);
 			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the reviews did not come");
-			Assert.Equal(new[] { "Too loud", "Cosy" }, page.Result.Value.Items.Select(p => p.Text));
+			Assert.Equal(new[] { ("Too loud", false), ("Cosy", true) }, page.Result.Value.Items.Select(p => (p.Text, p.WorldReview.like)));
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>

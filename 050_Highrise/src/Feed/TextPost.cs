@@ -35,7 +35,7 @@ namespace Highrise.Feed
 			Pose = default;
 			BgColor = null;
 			AvatarState = null;
-			WorldReview = null;
+			WorldReview = post.WorldReview is { } review ? new WorldReview(review) : null;
 
 			BadgeUnion? badgeUnion;
 			FeedPostUnion? feedPostUnion;
