@@ -23,5 +23,19 @@ namespace Highrise.UI
         /// Shows no image (as RestoreDefault): a load still running is dropped and the texture is cleared.
         /// </summary>
         public void ClearImage() => RestoreDefault();
+
+        /// <summary>Loads the world's thumbnail (its icon when it has none).</summary>
+        public Task LoadThumbnailWorld(WorldInfo world) => SetImageAsync(world.ThumbnailIconUrl ?? world.IconUrl);
+
+        private string _styleClass;
+
+        /// <summary>Shows the image in the style className (in place of the one set before), tinted.</summary>
+        public void SetStyle(string className, Color tint)
+        {
+            if (_styleClass != null)
+                RemoveFromClassList(_styleClass);
+            AddToClassList(_styleClass = className);
+            tintColor = tint;
+        }
     }
 }
