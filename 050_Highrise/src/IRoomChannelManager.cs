@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using fbs.room.channel;
 using Highrise.VirtualWorld;
@@ -113,5 +114,21 @@ namespace Highrise
         bool IsUserSilenced(string userId);
 
         bool IsUserBlocked(string userId);
+
+        /// <summary>The room's enabled voice channel that is not a live broadcast, if any.</summary>
+        RoomChannel activeVoiceChannel => GetChannels().FirstOrDefault(c => c.IsVoiceChannel && !c.IsLiveBroadcast && c.IsEnabled);
+
+        /// <summary>The room's enabled live broadcast channel, if any.</summary>
+        RoomChannel activeLiveChannel => GetChannels().FirstOrDefault(c => c.IsLiveBroadcast && c.IsEnabled);
+
+        List<RoomChannel> voiceChannels => GetChannels().Where(c => c.IsVoiceChannel && !c.IsLiveBroadcast).ToList();
+
+        List<RoomChannel> liveChannels => GetChannels().Where(c => c.IsLiveBroadcast).ToList();
+
+        /// <summary>Whether the room's channels have arrived (the room sends them on join).</summary>
+        bool initialized => GetChannels().Any();
+
+        /// <summary>The channels come with the room; this waits for nothing more.</summary>
+        Task LoadChannels() => Task.CompletedTask;
     }
 }

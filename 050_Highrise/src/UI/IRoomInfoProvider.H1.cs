@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace Highrise.UI
 {
@@ -18,5 +19,13 @@ namespace Highrise.UI
 		int Capacity => Room?.Info?.MaxCount ?? 0;
 
 		IEnumerable<IPlayer> Spectators => Room?.Players?.Where(p => p.IsSpectator);
+
+		/// <summary>The voice and live channels of the room the user is in.</summary>
+		IRoomChannelManager channelManager => Module.Get<IRoomChannelManager>();
+
+		/// <summary>The station the room plays, as its info holds it.</summary>
+		RadioStation currentStation => string.IsNullOrEmpty(Room?.Info?.MusicUrl) ? RadioStation.None : new RadioStation(Room.Info.MusicDisplayName, Room.Info.MusicUrl);
+
+		Task<User> CurrentUser() => Task.FromResult(User.Local);
 	}
 }

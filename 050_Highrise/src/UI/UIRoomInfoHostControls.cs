@@ -105,9 +105,9 @@ namespace Highrise.UI
             if (_provider.radioTransport != null)
                 _provider.radioTransport.onRadioModeChange += UpdateRadio;
 
-           SignalBus.Get<RoomChannelsUpdated>().AddListener(OnRoomChannelsUpdated);
+           SignalBus.AddListener<RoomChannelsUpdated>(OnRoomChannelsUpdated);
 
-           SignalBus.Get<MusicVolumeChanged>().AddListener(OnMusicVolumeChanged);
+           SignalBus.AddListener<MusicVolumeChanged>(OnMusicVolumeChanged);
         }
 
         protected override void OnDisplayEnd()
@@ -211,7 +211,7 @@ namespace Highrise.UI
                 _radioButton.style.backgroundImage =
                     _actionContext == null ? _provider.GetUiMusicIconData() : _provider.GetLoadingSpinnerData();
                 _radioButton.EnableInClassList(UIRadioButtonBase.USSClassOff, false);
-                _radioLabel.text = _provider.hasSugggestedStation ? _provider.suggestedRadioStation.Name.ToLabel() : "Go Live".ToLabel();
+                _radioLabel.text = _provider.hasSugggestedStation ? _provider.suggestedRadioStation.Name.SmartLocalize() : "Go Live".SmartLocalize();
             }
             else
             {
@@ -236,7 +236,7 @@ namespace Highrise.UI
                         break;
                 }
 
-                _radioLabel.text = _actionContext == null ? _currentStation.Name : "Pending".ToLabel();
+                _radioLabel.text = _actionContext == null ? _currentStation.Name : "Pending".SmartLocalize();
             }
         }
         
@@ -254,12 +254,12 @@ namespace Highrise.UI
                 case true:
                     StopCountdownIfNeeded(channelManager);
                     _goLiveButton.clicked += OnGoLivePress;
-                    _goLiveLabel.text = "End Host".ToLabel();
+                    _goLiveLabel.text = "End Host".SmartLocalize();
                     break;
                 
                 case false:
                     _goLiveButton.SetEnabled(true);
-                    _goLiveLabel.text = "Go Live".ToLabel();
+                    _goLiveLabel.text = "Go Live".SmartLocalize();
                     break;
             }
             // Any active live channel hides both the voice and live buttons.
@@ -278,12 +278,12 @@ namespace Highrise.UI
                     StopCountdownIfNeeded(channelManager);
                     _enableVoiceButton.clicked += OnEnableVoicePress;
                     _enableVoiceButton.SetEnabled(true);
-                    _enableVoiceLabel.text = "End Voice".ToLabel();
+                    _enableVoiceLabel.text = "End Voice".SmartLocalize();
                     break;
                 
                 case false:
                     _enableVoiceButton.SetEnabled(true);
-                    _enableVoiceLabel.text = "Enable Voice".ToLabel();
+                    _enableVoiceLabel.text = "Enable Voice".SmartLocalize();
                     break;
             }
             EnableVoiceLiveButtons(channelManager?.activeLiveChannel != null);
@@ -351,7 +351,7 @@ namespace Highrise.UI
         }
 
         private void RunAction(Func<Task> action) =>
-            _actionContext.StartTask(async _ => await action()); 
+            _actionContext.Dispatch(async _ => await action()); 
             
         /// <summary>
         /// The argument means "a channel is active". True hides and disables both buttons, and
@@ -383,7 +383,7 @@ namespace Highrise.UI
             {
                 case (true, false):
                     StopCountdownIfNeeded(channelManager);
-                    _enableVoiceLabel.text = "Disable".ToLabel();
+                    _enableVoiceLabel.text = "Disable".SmartLocalize();
                     _enableVoiceButton.SetEnabled(true);
                     _enableVoiceButton.clicked += OnEnableVoicePress;
                     break;
@@ -391,15 +391,15 @@ namespace Highrise.UI
                 case (false, true):
                     EnableVoiceLiveButtons(true);
                     StopCountdownIfNeeded(channelManager);
-                    _goLiveLabel.text = "Disable".ToLabel();
+                    _goLiveLabel.text = "Disable".SmartLocalize();
                     _goLiveButton.SetEnabled(true);
                     _goLiveButton.clicked += OnGoLivePress;
                     break;
                 
                 default:
                     StopCountdownIfNeeded(channelManager);
-                    _enableVoiceLabel.text = "Enable Voice".ToLabel();
-                    _goLiveLabel.text = "Go Live".ToLabel();
+                    _enableVoiceLabel.text = "Enable Voice".SmartLocalize();
+                    _goLiveLabel.text = "Go Live".SmartLocalize();
                     _goLiveButton.SetEnabled(true);
                     _enableVoiceButton.SetEnabled(true);
                     if (_timer != null)
@@ -431,7 +431,7 @@ namespace Highrise.UI
 
         private void OnRadioButtonPress()
         {
-            FP.Interface.RadioController.ToggleRadioInterface();
+            _provider.OpenRadioStationSearch();
             PlayClickSound();
         }
 
@@ -450,7 +450,7 @@ namespace Highrise.UI
         private void ShowActiveVoiceChannelOptions(UIButton origin)
         {
             var manager = _provider.channelManager;
-            var user = FP.Users.LocalUser;
+            var user = User.Local;
 
             if(manager == null)
                 return;
@@ -465,30 +465,30 @@ namespace Highrise.UI
                 itemAnimationDelay = 0.2f
             });
             
-            menu.AddItem(FP.Localize("VOICE_CHANNEL_SUBMENU_DISABLE_VOICE"), "voice-end", () => ShowEndVoiceConfirmationDialog());
+            menu.AddItem(Strings.Get("VOICE_CHANNEL_SUBMENU_DISABLE_VOICE"), "voice-end", () => ShowEndVoiceConfirmationDialog());
           
             if (allowSpeakerControl)
             {
-                menu.AddItem(FP.Localize("Speaker Control"), "speaker-control", () => 
+                menu.AddItem(Strings.Get("Speaker Control"), "speaker-control", () => 
                     ShowCanvasChannelSpeakerControl(manager.activeVoiceChannel));
             }
                 
             if (requireListenerKick && allowListenerAccess)
             {
-                menu.AddItem(FP.Localize("Listener Control"), "listener-control", () =>  
+                menu.AddItem(Strings.Get("Listener Control"), "listener-control", () =>  
                     ShowVoiceChannelListenerAccess(manager.activeVoiceChannel));
             }
             
             if (allowSpeakerAccess)
             {
-                menu.AddItem(FP.Localize("NPE_VOICE_TAB_AVATAR_ACCESS_TEXT"), "edit-avatar-access", () => 
+                menu.AddItem(Strings.Get("NPE_VOICE_TAB_AVATAR_ACCESS_TEXT"), "edit-avatar-access", () => 
                     ShowVoiceChannelSpeakerAccess(manager.activeVoiceChannel));
             }
             
-            menu.AddItem(FP.Localize("Sound Settings"), "sound-settings", () => OpenSoundSettings());
+            menu.AddItem(Strings.Get("Sound Settings"), "sound-settings", () => OpenSoundSettings());
             
             if (allowReportChannel)
-                menu.AddItem(FP.Localize("EVENT_INFO_REPORT_BUTTON"), "report-2", () => OnReportVoicePress());
+                menu.AddItem(Strings.Get("EVENT_INFO_REPORT_BUTTON"), "report-2", () => OnReportVoicePress());
            
             menu.Open(origin, UserMenuLayout.Below, UserMenuPivot.BottomLeft);
         }
@@ -605,9 +605,9 @@ namespace Highrise.UI
                     },
                     title: "End voice?",
                     message: "Your voice will stop for attendees",
-                    confirmText: FP.Localize("CANVAS_END_CHANNEL_CONFIRM_END"),
+                    confirmText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_END"),
                     headerIconData: FP.Interface.Backdrop.Icons.ImgShuttersRound,
-                    cancelText: FP.Localize("CANVAS_END_CHANNEL_CONFIRM_CANCEL"));
+                    cancelText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_CANCEL"));
             }
         }
 

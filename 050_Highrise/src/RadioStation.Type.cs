@@ -1,0 +1,10 @@
+namespace Highrise {
+    public partial class RadioStation {
+        /// <summary>
+        /// No station: what a room without music plays.
+        /// </summary>
+        public static RadioStation None { get; } = new RadioStation(null, null);
+
+        public RadioStationType Type => string.IsNullOrEmpty(Url) ? RadioStationType.None : RadioStationType.Stream;
+    }
+}

@@ -1,0 +1,6 @@
+namespace Highrise {
+    public enum RadioStationType {
+        None,
+        Stream
+    }
+}
