@@ -18,6 +18,8 @@ namespace Highrise.UI
     public class Room2DInfoProvider : RoomInfoProviderBase, IRoomInfoProvider, IDisposable
     {
         private AsyncContext _radioContext;
+
+        public RadioStation suggestedRadioStation { get; private set; }
         
         public Room2DInfoProvider(IRoom room) :
             base(room)
@@ -75,6 +77,7 @@ namespace Highrise.UI
         private void OnRadioStationSelected(RadioStation station)
         {
             _radioContext?.Cancel();
+            suggestedRadioStation = station;
             _radioContext = AsyncContext.Run(ctx => UpdateRadioStationAsync(ctx, station));
         }
 
@@ -87,6 +90,7 @@ namespace Highrise.UI
             UpdateRoomProfileRequest.AddMusicDispName(fbb, name);
             UpdateRoomProfileRequest.AddMusicUrl(fbb, url);
             await Session.Instance.SendAsync<UpdateRoomProfileRequest, UpdateRoomProfileResponse>(context, fbb, UpdateRoomProfileRequest.EndUpdateRoomProfileRequest(fbb));
+            suggestedRadioStation = null;
         }
         
         public void OpenRadioActionSheet(VisualElement source)

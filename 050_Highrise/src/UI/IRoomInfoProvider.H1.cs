@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -23,8 +25,19 @@ namespace Highrise.UI
 		/// <summary>The voice and live channels of the room the user is in.</summary>
 		IRoomChannelManager channelManager => Module.Get<IRoomChannelManager>();
 
+		RoomRadioTransport radioTransport { get; }
+
 		/// <summary>The station the room plays, as its info holds it.</summary>
-		RadioStation currentStation => string.IsNullOrEmpty(Room?.Info?.MusicUrl) ? RadioStation.None : new RadioStation(Room.Info.MusicDisplayName, Room.Info.MusicUrl);
+		RadioStation currentStation => radioTransport.station;
+
+		/// <summary>The station the user picked for the room while the room has not taken it yet.</summary>
+		RadioStation suggestedRadioStation { get; }
+
+		bool hasSugggestedStation => suggestedRadioStation != null;
+
+		StyleBackground GetUiMusicIconData() => new StyleBackground(Resources.Load<Texture2D>("Icons/music"));
+
+		StyleBackground GetLoadingSpinnerData() => new StyleBackground(Resources.Load<Texture2D>("Icons/loading-spinner"));
 
 		Task<User> CurrentUser() => Task.FromResult(User.Local);
 	}

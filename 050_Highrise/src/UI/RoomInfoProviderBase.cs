@@ -9,6 +9,7 @@ namespace Highrise.UI
     {
         public IRoom Room { get; protected set; }
         public RoomBoostTicker BoostTicker { get; private set; }
+        public RoomRadioTransport radioTransport { get; }
 
         public event Action<IRoom> RoomInfoUpdated;
         public event Action RoomPlayerCountUpdated;
@@ -18,6 +19,7 @@ namespace Highrise.UI
         protected RoomInfoProviderBase(IRoom room)
         {
             Room = room;
+            radioTransport = new RoomRadioTransport(room);
 
             var eventBus = Signal.Receiver(this);
 
@@ -42,6 +44,7 @@ namespace Highrise.UI
             // Cancels next-frame RoomInfoUpdated dispatches that the boost ticker has already
             // queued, so none fire after disposal.
             _boostContext.Cancel();
+            radioTransport.Dispose();
 
             var eventBus = Signal.Receiver(this);
             if (Room != null)

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using CaltaNia;
 using CaltaNia.Tweening;
+using Highrise.Client;
 using Highrise.Signals;
 using UnityEngine;
 using UnityEngine.Scripting;

@@ -12,5 +12,8 @@ namespace Highrise.Client
         /// only its bubble shows.
         /// </summary>
         public Task SendChatAsync(string message) => Task.CompletedTask;
+
+        /// <summary>Whether the local user hosts a live broadcast in the current room.</summary>
+        public static bool HostedFrieveInCurrentRoom() => Module.Get<IRoomChannelManager>()?.activeLiveChannel?.IsHostInLiveBroadcast() == true;
     }
 }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    public enum RadioMode
+    {
+        Host,
+        Audio,
+        Video
+    }
+}
