@@ -130,5 +130,13 @@ namespace Highrise
 
         /// <summary>The channels come with the room; this waits for nothing more.</summary>
         Task LoadChannels() => Task.CompletedTask;
+
+        Task SelectChannel(RoomChannel channel) => JoinChannelAsync(channel.Id);
+
+        /// <summary>Turns the channel on or off for the room.</summary>
+        void SetActiveChannel(RoomChannel channel, bool active) => UpdateChannel(channel.Id, channel.AccessPolicy, isEnabled: active);
+
+        /// <summary>Takes the voice access of the users the active voice channel lets in back.</summary>
+        Task ClearVoiceAccess(User user) => activeVoiceChannel is { } channel ? UpdateChannel(channel.Id, channel.AccessPolicy, null, channel.AllowedUserIds) : Task.CompletedTask;
     }
 }

@@ -40,5 +40,14 @@ namespace Highrise.UI
 		StyleBackground GetLoadingSpinnerData() => new StyleBackground(Resources.Load<Texture2D>("Icons/loading-spinner"));
 
 		Task<User> CurrentUser() => Task.FromResult(User.Local);
+
+		void ReportCheckActiveChannel(string channelId) =>
+			Highrise.Analytics.AnalyticsManager.Instance?.Log(new Highrise.Analytics.RoomChannelEvent { Name = "room_channel_check_active", RoomId = Room?.Info?.Id, ChannelId = channelId });
+
+		Task Analyticsv2_LiveRoom()
+		{
+			Highrise.Analytics.AnalyticsManager.Instance?.Log(new Highrise.Analytics.RoomChannelEvent { Name = "room_go_live", RoomId = Room?.Info?.Id });
+			return Task.CompletedTask;
+		}
 	}
 }

@@ -157,7 +157,7 @@ namespace Highrise.UI
         private void SetUpVoiceButtonsUI()
         {
             // The voice label is marked unavailable when there are no interactables.
-            _enableVoiceLabel.EnableInClassList(UssRoomInfoRadioUnavailable, FP.Interactables.Count == 0);
+            _enableVoiceLabel.EnableInClassList(UssRoomInfoRadioUnavailable, (_provider.channelManager?.voiceChannels.Count ?? 0) == 0);
             _enableVoiceButton.EnableInClassList(UssRoomInfoButtonEnabled, false);
             _enableVoiceButton.SetEnabled(false);
             _goLiveButton.SetEnabled(false);
@@ -326,7 +326,7 @@ namespace Highrise.UI
             // Both buttons are re-enabled only later, by a tick or a channel update.
             EnableVoiceLiveButtons(false);
 
-            _provider.ReportCheckActiveChannel(voiceChannel.id);
+            _provider.ReportCheckActiveChannel(voiceChannel.Id);
             await ShowEnableVoiceConfirmationDialog(manager, voiceChannel);
         }
 
@@ -433,7 +433,7 @@ namespace Highrise.UI
         private void OnRadioButtonPress()
         {
             _provider.OpenRadioStationSearch();
-            PlayClickSound();
+            AudioManager.SFX.Play(null, "core_ui_onbuttonpress");
         }
 
         private void OnRoomChannelsUpdated(RoomChannelsUpdated signal) => SetUpUI();
@@ -624,7 +624,7 @@ namespace Highrise.UI
             // active, only the button visibility is refreshed.
             if (manager.activeVoiceChannel != null)
             {
-                _provider.ReportCheckActiveChannel(manager.activeVoiceChannel.id);
+                _provider.ReportCheckActiveChannel(manager.activeVoiceChannel.Id);
                 await manager.ClearVoiceAccess(user);
                 manager.SetActiveChannel(manager.activeVoiceChannel, false);
             }
