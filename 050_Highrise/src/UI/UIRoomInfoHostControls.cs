@@ -497,11 +497,11 @@ namespace Highrise.UI
         private void ShowVoiceAccess(RoomChannel channel)
         {
             var menu = new UIMenu()
-                .AddItem(中文.LANGUAGE_ADMINISTRATOR, () => ShowVoiceChannelAccess<RoomAccessLevelAdmin>(channel))
-                .AddItem(中文.ADMIN_RIGHTS_2, () => ShowVoiceChannelAccess<RoomAccessLevelJulyCan>(channel));
+                .AddItem(Strings.Get("LANGUAGE_ADMINISTRATOR"), () => ShowVoiceChannelAccess<RoomAccessLevelAdmin>(channel))
+                .AddItem(Strings.Get("ADMIN_RIGHTS_2"), () => ShowVoiceChannelAccess<RoomAccessLevelJulyCan>(channel));
                 
             if (FeatureFlags.Instance.UseSpeakerAccess())
-                menu.AddItem(中文.MENU_HOST_CHANNEL_SPEAKER_ACCESS, () => ShowVoiceChannelSpeakerAccess(channel));
+                menu.AddItem(Strings.Get("MENU_HOST_CHANNEL_SPEAKER_ACCESS"), () => ShowVoiceChannelSpeakerAccess(channel));
             menu.Open();
         }
 
