@@ -10,5 +10,8 @@ namespace Highrise
         /// </summary>
         VoiceChannel CreateSelfChannel() =>
             VoiceManager.Instance.AddVoiceChannel($"{Info.Id}-{Session.Instance.UserId}", VoiceChannelType.Global, true, false, true);
+
+        /// <summary>The voice and live channels of the room the user is in.</summary>
+        IRoomChannelManager GetChannelManager() => Module.Get<IRoomChannelManager>();
     }
 }

@@ -26,5 +26,8 @@ namespace Highrise
         /// The user's roles in the channel; the wire's channel user carries none, so the list starts empty.
         /// </summary>
         public List<Role> Roles { get; } = new List<Role>();
+
+        /// <summary>The user's name, as the users known to the client hold it.</summary>
+        public string Username => User.Get(UserId, false).Name;
     }
 }

@@ -136,7 +136,7 @@ namespace Highrise.UI
                 if (index >= _items.Count)
                 {
                     _items.Add(item);
-                    _cells.UpdateCellCount();
+                    _cells.AddCell();
                 }
                 else
                 {
@@ -231,7 +231,7 @@ namespace Highrise.UI
         {
             _pendingEvents.Enqueue(evt);
             if (_shouldUpdateInstantly)
-                AsyncScheduler.DispatchMainThread(PerformQueuedChanges);
+                AsyncContext.RunOnMainThread(PerformQueuedChanges);
         }
 
         private void PerformQueuedChanges()
@@ -305,7 +305,7 @@ namespace Highrise.UI
                 var item = _items[i];
                 // Matches by RoomUserId rather than by reference, because the event carries a new
                 // user object.
-                if (item.User != null && item.User.RoomUserId == user.RoomUserId)
+                if (item.User != null && item.User.UserId == user.UserId)
                 {
                     // The with expression on this struct makes a copy, so it has to be written
                     // back into the list.
@@ -333,11 +333,11 @@ namespace Highrise.UI
             for (var i=index; i<_items.Count; i++)
             {
                 var item = _items[i];
-                if (item.User == null || item.User.RoomUserId != previousUser.RoomUserId) continue;
+                if (item.User == null || item.User.UserId != previousUser.UserId) continue;
                 _items[i] = item with {User = user};
                 // Only the first matching row is updated. If the previous user has no row, nothing
                 // changes.
-                _cells.UpdateCell(i, false);
+                _cells.UpdateCell(i);
                 break;
             }
         }
@@ -381,19 +381,19 @@ namespace Highrise.UI
                     User = user
                 });
 
-                _cells.AddCell(channelCellIndex);
+                _cells.InsertCell(channelCellIndex);
                 return;
             }
 
             _items.Add(new RoomInfoChannelCellData {User = user});
-            _cells.AddCell(channelCellIndex);
+            _cells.InsertCell(channelCellIndex);
         }
 
         private void OnUserRemoved(RoomChannelUser user)
         {
             // Silently ignores users that have no row, for example ones already removed by a
             // rebuild.
-            var channelCellIndex = _items.FindIndex(i => i.User != null && i.User.RoomUserId == user.RoomUserId);
+            var channelCellIndex = _items.FindIndex(i => i.User != null && i.User.UserId == user.UserId);
             if (channelCellIndex < 0)
                 return;
 
