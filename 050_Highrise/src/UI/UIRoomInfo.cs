@@ -229,7 +229,7 @@ namespace Highrise.UI
             async Task LeaveRoom(AsyncContext ctx)
             {
                 //leave button sfx
-                UISFXController.Instance.Play(SFXAssetID.LeaveRoomClick);
+                AudioManager.SFX.Play(null, "core_ui_onbuttonpress");
 
                 // The click is logged before the leave is awaited, so it is recorded even if
                 // leaving fails or is cancelled.
@@ -245,7 +245,7 @@ namespace Highrise.UI
 
         public void UpdateRadio(RadioStation station)
         {
-            _voiceControls.UpdateRadio(station);
+            _hostControls.UpdateRadio(station);
         }
     }
 }
