@@ -45,10 +45,10 @@ namespace Highrise.UI
             if (channelManager != null)
                 LoadChannels();
 
-            var eventBus = _provider.Room.GetEventBus();
-            if (eventBus != null)
+            var eventBus = Signal.Receiver(this);
+            if (_provider.Room != null)
             {
-                eventBus.RegisterEventCallback<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+                eventBus.OnSignal<RoomChannelsUpdated>(OnRoomChannelsUpdated);
             }
         }
 
@@ -90,10 +90,10 @@ namespace Highrise.UI
             // early instead of touching the disposed provider.
             _isDisposed = true;
 
-            var eventBus = _provider.Room.GetEventBus();
-            if (eventBus != null && !eventBus.IsDisposed)
+            var eventBus = Signal.Receiver(this);
+            if (_provider.Room != null)
             {
-                eventBus.UnregisterAllCallbacksForObject(this);
+                Signal.DisconnectAll(this);
             }
         }
 
