@@ -11,7 +11,7 @@ namespace Highrise
 
         public static void HandleUpdatedChannel(RoomChannel[] channels)
         {
-            Peltabex.Signal.Send(new RoomChannelsUpdated { UpdatedChannels = channels });
+            Peltabex.Signal.Send(new RoomChannelsUpdated { UpdatedChannels = channels, Type = RoomChannelUpdateType.ChannelListChanged });
         }
 
         public void NotifyFeedback(string channelId, string message, bool isError)

@@ -459,5 +459,9 @@ namespace Highrise.Signals
         public RoomChannelUser[] UpdatedUsers;
         public RoomChannelUser[] AddedUsers;
         public RoomChannelUser[] RemovedUsers;
+        public RoomChannelUpdateType Type;
+        /// <summary>The user a user change is about, and who it was before a channel switch.</summary>
+        public RoomChannelUser User;
+        public RoomChannelUser PreviousUser;
     }
 }
