@@ -133,6 +133,12 @@ namespace Highrise
 
         Task SelectChannel(RoomChannel channel) => JoinChannelAsync(channel.Id);
 
+        /// <summary>The channel the user is in (or joining).</summary>
+        RoomChannel Channel => JoinedChannel();
+
+        /// <summary>The channel the user was in before the last join.</summary>
+        RoomChannel PreviousChannel { get; }
+
         /// <summary>Turns the channel on or off for the room.</summary>
         void SetActiveChannel(RoomChannel channel, bool active) => UpdateChannel(channel.Id, channel.AccessPolicy, isEnabled: active);
 

@@ -232,6 +232,8 @@ namespace Highrise {
       _ = JoinChannelAsync(channelId, joinType);
     }
 
+    public RoomChannel PreviousChannel { get; private set; }
+
     public async Task JoinChannelAsync(string channelId, ChannelJoinType joinType = ChannelJoinType.Default) {
       // Asking for the channel the user already wants is a no-op. Switching to another channel
       // first leaves the current non-default voice channel.
@@ -244,6 +246,8 @@ namespace Highrise {
         }
       }
       
+      PreviousChannel = JoinedChannel();
+
       // Only the newest join is tracked. An earlier pending join's context is cancelled before the
       // new request goes out.
       CancelAsyncContext(_joinContext);
