@@ -139,6 +139,8 @@ namespace Highrise
         /// <summary>The channel the user was in before the last join.</summary>
         RoomChannel PreviousChannel { get; }
 
+        RoomChannelMembers Game => new RoomChannelMembers(this);
+
         /// <summary>Turns the channel on or off for the room.</summary>
         void SetActiveChannel(RoomChannel channel, bool active) => UpdateChannel(channel.Id, channel.AccessPolicy, isEnabled: active);
 

@@ -31,5 +31,10 @@ namespace Highrise
         public string GetLiveBroadcastHostId() => IsLiveBroadcast ? partnerData : null;
 
         public bool IsHostInLiveBroadcast() => GetLiveBroadcastHostId() != null && GetLiveBroadcastHostId() == User.Local?.Id;
+
+        /// <summary>
+        /// Whether the user is on the way into this channel (the join sent, not yet connected).
+        /// </summary>
+        public bool IsSwitching => Module.Get<IRoomChannelManager>() is { } manager && manager.ConnectionState() is var connection && connection.ChannelId == Id && connection.state == ConnectionState.Joining;
     }
 }

@@ -104,7 +104,7 @@ namespace Highrise.UI
 
         public override UIView CellForIndex(int index)
         {
-            return _cells.DequeueCell(index);
+            return _items[index].User == null ? UIRoomInfoChannelSwitchedCell.Instantiate() : UIRoomInfoChannelCell.Instantiate();
         }
 
         public override void BindCell(UIView cell, int index)
