@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -18,5 +21,33 @@ namespace Highrise.UI
 		int Capacity => Room?.Info?.MaxCount ?? 0;
 
 		IEnumerable<IPlayer> Spectators => Room?.Players?.Where(p => p.IsSpectator);
+
+		/// <summary>The voice and live channels of the room the user is in.</summary>
+		IRoomChannelManager channelManager => Module.Get<IRoomChannelManager>();
+
+		RoomRadioTransport radioTransport { get; }
+
+		/// <summary>The station the room plays, as its info holds it.</summary>
+		RadioStation currentStation => radioTransport.station;
+
+		/// <summary>The station the user picked for the room while the room has not taken it yet.</summary>
+		RadioStation suggestedRadioStation { get; }
+
+		bool hasSugggestedStation => suggestedRadioStation != null;
+
+		StyleBackground GetUiMusicIconData() => new StyleBackground(Resources.Load<Texture2D>("Icons/music"));
+
+		StyleBackground GetLoadingSpinnerData() => new StyleBackground(Resources.Load<Texture2D>("Icons/loading-spinner"));
+
+		Task<User> CurrentUser() => Task.FromResult(User.Local);
+
+		void ReportCheckActiveChannel(string channelId) =>
+			Highrise.Analytics.AnalyticsManager.Instance?.Log(new Highrise.Analytics.RoomChannelEvent { Name = "room_channel_check_active", RoomId = Room?.Info?.Id, ChannelId = channelId });
+
+		Task Analyticsv2_LiveRoom()
+		{
+			Highrise.Analytics.AnalyticsManager.Instance?.Log(new Highrise.Analytics.RoomChannelEvent { Name = "room_go_live", RoomId = Room?.Info?.Id });
+			return Task.CompletedTask;
+		}
 	}
 }
