@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using JetBrains.Annotations;
 using Highrise.Client;
+using Highrise.Localization;
 using Highrise.Lua;
 using Highrise.Signals;
 using Highrise.Studio;
@@ -36,7 +37,7 @@ namespace Highrise.UI
         {
             if(petItemConfiguration == null) return;
             
-            _pet = item as Highrise.PetItem;
+            _pet = new Highrise.PetItem(item);
 
             var inventory = CharacterProvider.Inventory;
 
@@ -54,7 +55,7 @@ namespace Highrise.UI
             if ((hasNametag && !petHasName || isGoToClosetMode) && !hadNametagItem)
             {
                 RemoveFromClassList(UssDisabled);
-                _titleLabel.text = isGoToClosetMode ? R.Loc.GoToCloset : R.Loc.UseNametag;
+                _titleLabel.text = isGoToClosetMode ? LocalizationManager.GetText("GoToCloset") : LocalizationManager.GetText("UseNametag");
                 _onUseTap = isGoToClosetMode ? (Action) GoToCloset : UseTag;
             }
             else
@@ -75,7 +76,7 @@ namespace Highrise.UI
         
         private void GoToCloset()
         {
-            GameAnalytics.Haptic(HapticType.MediumImpact);
+            Haptic.Vibrate(HapticType.MediumImpact);
             
             UIManager.Instance.CloseAll();
             UIManager.GoToScreen(UIScreenNames.Closet);
@@ -89,7 +90,7 @@ namespace Highrise.UI
             Client.Pets.ApplyPetName(_pet, petName: CharacterProvider.Properties?.Name.Value);
             PetUpdatePositionAndPrompt.ApplyPlayerPropertiesWithPet(_pet);
             
-            GameAnalytics.Haptic(HapticType.MediumImpact);
+            Haptic.Vibrate(HapticType.MediumImpact);
             _onUseTap?.Invoke();
         }
         
@@ -110,7 +111,7 @@ namespace Highrise.UI
 
         private void OnButtonPress()
         {
-            GameAnalytics.Haptic(HapticType.Light);
+            Haptic.Vibrate(HapticType.Light);
         }
 
         #endregion

@@ -2,6 +2,8 @@ namespace Highrise.UI
 {
     public partial class UIView
     {
+        public const string UssDisabled = Styles.Disabled;
+
         /// <summary>
         /// USS class names that views put on their elements by state or role.
         /// </summary>

@@ -441,6 +441,7 @@ namespace Highrise
         {
             public PetItem Pet;
             public CharacterInventoryItem PetClothingItem;
+            public bool shouldHideNameTagButton;
 
             public PetItemInfo(PetItem pet, CharacterInventoryItem petClothingItem)
             {

@@ -24,6 +24,11 @@ namespace Highrise
         InventoryCollection,
         // An item that is picked by tapping it, and an item only shown (no actions).
         SelectableOnClick,
-        Preview
+        Preview,
+        UnpackNewStylePartial,
+        UnpackPartial,
+        UnlockTutorial,
+        AddOnTutorial,
+        UnlockCompleted
     }
 }

@@ -65,6 +65,8 @@ namespace Highrise
             }
         }
 
+        public ItemInfoConfiguration.PetItemInfo ToPetItemInfo() => new(this, null);
+
         public string GetStackId()
         {
             return StackId;
