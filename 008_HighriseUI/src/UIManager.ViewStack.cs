@@ -60,6 +60,13 @@ namespace Highrise.UI
 				ViewCoordinator.RemoveView(view);
 		}
 
+		/// <summary>Takes every view off the app's views, the top one first.</summary>
+		public void CloseAll()
+		{
+			for (var n = ViewCoordinator.Views.Count; n > 0; n--)
+				PopView();
+		}
+
 		/// <summary>True while the top view is a TView.</summary>
 		public static bool IsViewActive<TView>() where TView : UIView => Top is TView;
 
