@@ -169,6 +169,11 @@ namespace Highrise.UI
         private void SaveRoomSettings()
         {
             Logger.Info("Save button clicked -- saving assets...");
+            if (_roomProfile?.RoomInfo != null)
+            {
+                _roomProfile.RoomInfo.Name = Get<UITextField>("name").Text;
+                _roomProfile.RoomDescription = Get<UITextField>("description").Text;
+            }
             
             // Saving needs a room profile; with none, nothing is sent and only the logs run.
             if(_worldProfile == null && _roomProfile != null) 
@@ -227,7 +232,7 @@ namespace Highrise.UI
                 supplement.Set(room);
                 
                 // The supplement is stored under the room id, not under a world id.
-                await App.SocialClient.WorldsLiveOps.UpdateSupplement(_roomProfile.Id, supplement);
+                await Highrise.VirtualWorld.RoomManager2D.Instance.UpdateSupplement(_roomProfile.Id, supplement);
                 
                 Logger.Info($"World updated: {_worldProfile.ToJson()}");
                 
@@ -271,12 +276,12 @@ namespace Highrise.UI
             }
 
             // Get the link to upload the media content to.
-            var uploadLink = await App.SocialClient.MediaLiveOps.GetMediaUploadLinks(new[] {_roomProfile.Thumbnail});
+            var uploadLink = await Highrise.VirtualWorld.RoomManager2D.Instance.GetMediaUploadLinks(new[] {_roomProfile.Thumbnail});
 
             // Grab the file that was downloaded from the user's local storage.
             var file = _selectedThumbnailAsset.file;
             // Upload the file to the link.
-            await App.SocialClient.MediaLiveOps.UploadToS3CustomLink(uploadLink[0], file);
+            await Highrise.VirtualWorld.RoomManager2D.Instance.UploadToS3CustomLink(uploadLink[0], file);
             
             // The caller reads the first entry, matching the single thumbnail requested.
             return uploadLink;
@@ -348,6 +353,20 @@ namespace Highrise.UI
             _isSetUp = true;
 
             SetSelf(childView);
+        }
+
+        private UIView _child;
+
+        /// <summary>
+        /// Puts the page's child view in its content; before Bind there is no content, and Bind
+        /// puts the child there.
+        /// </summary>
+        private void SetSelf(UIView view)
+        {
+            if (view != this)
+                _child = view;
+            if (_content != null && _child != null)
+                _content.Add(_child);
         }
         
         protected override void Bind()

@@ -28,6 +28,7 @@ namespace Highrise
         public fbs.room.RoomType RoomType { get; set; }
         public RoomMusic RoomMusic { get; private set; }
         public MediaContent Thumbnail { get; set; }
+        public string Vibe { get; set; }
 
         // Settings the room settings view fills when unset; null until chosen.
         public enum RoomVisibility { Location }

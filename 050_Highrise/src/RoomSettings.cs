@@ -131,20 +131,20 @@ namespace Highrise
     {
       // Same assign-every-field rule as the other constructor. A new field must be added to both
       // constructors, or neither one compiles.
-      _roomId = null;
-      _name = null;
-      _roomDescription = null;
-      _maxUsersCount = 0;
-      _accessPolicy = default(AccessPolicy);
-      _musicDisplayName = null;
-      _musicUrl = null;
-      _language = null;
-      _subcategoryKey = null;
-      _isHome = false;
-      _thumbnailFileKey = null;
-      _imageFileKey = null;
-      _allowsSpectating = false;
-      _requires18Plus = false;
+      _roomId = roomProfile.Id;
+      _name = roomProfile.Name;
+      _roomDescription = roomProfile.RoomDescription;
+      _maxUsersCount = roomProfile.RoomInfo?.MaxCount ?? 0;
+      _accessPolicy = roomProfile.RoomInfo?.AccessPolicy ?? default(AccessPolicy);
+      _musicDisplayName = roomProfile.RoomInfo?.MusicDisplayName;
+      _musicUrl = roomProfile.RoomInfo?.MusicUrl;
+      _language = roomProfile.DescriptionLanguage;
+      _subcategoryKey = roomProfile.RoomInfo?.SubcategoryKey;
+      _isHome = roomProfile.RoomInfo?.IsHome ?? false;
+      _thumbnailFileKey = thumbnailFileKey;
+      _imageFileKey = imageFileKey;
+      _allowsSpectating = roomProfile.AllowsSpectating;
+      _requires18Plus = roomProfile.RoomInfo?.Requires18Plus ?? false;
     }
   }
 }

@@ -12,6 +12,13 @@ namespace Highrise {
     /// <summary>Takes the world's new info, as an owned room's update carries it.</summary>
     public void Update(WorldInfo worldInfo) => Info = worldInfo;
 
+    /// <summary>The owned room's settings to save: the world, with the room's profile as edited (Set).</summary>
+    public WorldProfile GetSupplement() => this;
+
+    public RoomProfile EditedRoom { get; private set; }
+
+    public void Set(RoomProfile room) => EditedRoom = room;
+
     public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
   }
 }

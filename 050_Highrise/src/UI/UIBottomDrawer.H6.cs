@@ -17,6 +17,10 @@ namespace Highrise.UI
 
         public event Action OnContentChange;
 
+        public event Action OnDispose;
+
+        public void Close() => Collapse();
+
         /// <summary>
         /// Replaces what the drawer shows with content; null leaves it empty.
         /// </summary>

@@ -1173,6 +1173,7 @@ namespace Highrise.UI
             // Cleared last so that geometry events arriving during teardown leave the translation
             // alone.
             _initialized = false;
+            OnDispose?.Invoke();
         }
 
         private void ClearSettleAnimation()

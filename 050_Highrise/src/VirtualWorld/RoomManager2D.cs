@@ -433,6 +433,42 @@ namespace Highrise.VirtualWorld {
         }
         
         /// <summary>
+        /// Saves an owned room's settings (UpdateOwnedRoomRequest): the world's own, with its edited
+        /// room's name, description and uploaded thumbnail.
+        /// </summary>
+        public Task<WorldInfo> UpdateSupplement(string roomId, WorldProfile world)
+        {
+            var room = world.Info.OwnedRoom;
+            var edit = world.EditedRoom;
+            return SendOwnedRoomSettingsAsync(roomId, edit?.Name ?? room.Title, room.Language, room.MaxUsers, room.Access,
+                (room.Moderators ?? new User[0]).Select(m => m.Id).ToArray(), edit?.RoomDescription ?? room.Description,
+                room.Requires18Plus, edit?.Thumbnail?.id, null, room.SubcategoryKey, new Peltabex.ManagedRoomSettings(null));
+        }
+
+        /// <summary>
+        /// One upload link (CreateUploadLinksRequest) for each image, in order; its FileKey names
+        /// the file once it is uploaded there.
+        /// </summary>
+        public async Task<UploadLink[]> GetMediaUploadLinks(MediaContent[] media)
+        {
+            var fbb = new FlatBufferBuilder(64);
+            var requests = media.Select(_ => fbs.networking.socket.feed.UploadLinkRequest.CreateUploadLinkRequest(fbb, mediaTypeOffset: fbb.CreateString("image"))).ToArray();
+            fbb.Finish(fbs.networking.socket.feed.CreateUploadLinksRequest.CreateCreateUploadLinksRequest(fbb,
+                fbs.networking.socket.feed.CreateUploadLinksRequest.CreateRequestsVector(fbb, requests)).Value);
+            var response = await AsyncContext.Default.Request<fbs.networking.socket.feed.CreateUploadLinksResponse>(fbb);
+            return Enumerable.Range(0, response.LinksLength).Select(i => new UploadLink(response.Links(i).Value)).ToArray();
+        }
+
+        /// <summary>Puts the file at the upload link's url.</summary>
+        public async Task UploadToS3CustomLink(UploadLink link, Highrise.UI.CloudFile file)
+        {
+            using var request = UnityEngine.Networking.UnityWebRequest.Put(link.Url, System.IO.File.ReadAllBytes(file.FilePath));
+            var done = new TaskCompletionSource<bool>();
+            request.SendWebRequest().completed += _ => done.TrySetResult(true);
+            await done.Task;
+        }
+
+        /// <summary>
         /// Pages hold up to 32 entries. The raw response is wrapped whatever its Result, so
         /// SpectatorsListResponse sees failures too.
         /// </summary>
