@@ -2261,7 +2261,7 @@ namespace Highrise.UI
 
         private void EditRoom(RoomProfile roomProfile)
         {
-            Nav.Push(UIRoomEditor.Instantiate(roomProfile));
+            Nav.Push(UIRoomSettings.Instantiate(roomProfile));
 
             Client.Analytics.Event(
                 Events.EditRoomButton,

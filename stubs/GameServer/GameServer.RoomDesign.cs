@@ -100,12 +100,18 @@ namespace GameServer
 				fbb.AddOffset(0, info, 0);
 				return fbb.EndTable();
 			});
+			await RoomChangedAsync(connection, room, present);
+		}
+
+		/// <summary>RoomChangedEventV2 { RoomInfo, CanDesign, CanModerate } to the users in the room.</summary>
+		private async Task RoomChangedAsync(Connection changer, RoomState room, Connection[] present)
+		{
 			foreach (var other in present)
 			{
-				var owner = other.User == connection.User;
+				var owner = other.User == changer.User;
 				await PushAsync(other, "RoomChangedEventV2", ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.RoomChangedEventV2, fbb =>
 				{
-					var info = RoomInfoTable(fbb, room, occupancy);
+					var info = RoomInfoTable(fbb, room, present.Length);
 					fbb.StartTable(7);
 					fbb.AddOffset(2, info, 0);
 					fbb.AddBool(4, owner, false);

@@ -1,5 +1,5 @@
 // The game server's stand-in, its worlds and the rooms' profiles: a world's profile
-// (GetWorldProfileRequest: a world is a room it keeps) and the station that a room's owner sets
+// (GetWorldProfileRequest: a world is a room it keeps) and the station and name that a room's owner sets
 // for it (UpdateRoomProfileRequest), kept in memory and answered from there.
 using System;
 using System.Collections.Generic;
@@ -56,8 +56,9 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// UpdateRoomProfileRequest { RoomId, ..., MusicDispName, MusicUrl }: the room's owner sets its
-		/// station, which the room's info carries from then on; UpdateRoomProfileResponse. Another
+		/// UpdateRoomProfileRequest { RoomId, Name, ..., MusicDispName, MusicUrl }: the room's owner sets its
+		/// station (and names it: RoomChangedEventV2 to the users in it, as UpdateOwnedRoomRequest
+		/// does), which the room's info carries from then on; UpdateRoomProfileResponse. Another
 		/// user, or a room it does not keep, gets the error answer.
 		/// </summary>
 		private async Task UpdateRoomProfileAsync(Connection connection, string id, Table request)
@@ -71,13 +72,22 @@ namespace GameServer
 				await ErrorAnswerAsync(connection, id, 403, $"cannot change room {roomId}");
 				return;
 			}
+			var name = String(request, 1);
+			Connection[] present;
 			lock (_gate)
 			{
 				room.MusicName = String(request, 6);
 				room.MusicUrl = String(request, 7);
+				room.Title = name ?? room.Title;
+				present = room.Present.ToArray();
 			}
 			_log?.WriteLine($"room {room.Id}: station \"{room.MusicName}\" {room.MusicUrl}");
 			await EmptyAnswerAsync(connection, id, ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.UpdateRoomProfileResponse);
+			if (name != null)
+			{
+				_log?.WriteLine($"room {room.Id}: {connection.User.Username} names it \"{room.Title}\"");
+				await RoomChangedAsync(connection, room, present);
+			}
 		}
 	}
 }

@@ -108,6 +108,27 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheOwnerRenamesTheRoomInItsSettingsAndAnotherSessionInItSeesTheNewName()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+
+			var world = HighriseClient.Instance.API.Venue.GetWorld(room.Address.Id, null);
+			Assert.True(LoginTests.Run.Until(() => world.IsCompleted), "no world profile");
+			Highrise.UI.Game.Instance.Q("popups").Add(Highrise.UI.UIRoomSettings.Instantiate(world.Result.GetRoomProfile()));
+			run.Input(() => room.Info.Name == "Loft", "type name Loft", "tap room-setting-save-btn");
+			Assert.Equal("Loft", bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.RoomInfo.Value.Name);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void TheOwnersKickThroughTheRoomManagerTakesTheOtherSessionOutOfTheRoom()
 		{
 			using var server = LoginTests.Run.Server(out int port);
