@@ -26,11 +26,10 @@ namespace Highrise.UI
 
 			_hiddenSpectator.RegisterValueChangedCallback(evt =>
 			{
-				// A player id of 0 means no player is signed in, so the change is dropped and the
-				// toggle keeps whatever it shows.
-				if (game.main.playerId == 0) return;
+				// With no user signed in the change is dropped and the toggle keeps whatever it shows.
+				if (User.Local == null) return;
 				
-				highrise.module.controls.game.spectatorOnSelf(evt.newValue);
+				Settings.HiddenSpectator = evt.newValue;
 			});
 			
 			_showDeletedPosts.RegisterValueChangedCallback(evt =>
@@ -44,13 +43,13 @@ namespace Highrise.UI
 		{
 			// The toggle is set again each time the page is shown, so a change made elsewhere
 			// replaces the last value the user picked here.
-			_hiddenSpectator.Value = game.world.removePlayer(game.main.playerId);
+			_hiddenSpectator.Value = Settings.HiddenSpectator;
 			_showDeletedPosts.Value = PlayerPrefs.GetInt(PlayerPrefsKey.SHOW_DELETED_POSTS, 0) == 1;
 		}
 
 		public static UIModeratorSettings Instantiate()
 		{
-            return UI.Instantiate<UIModeratorSettings>(UIScreen.ModeratorSettings);
+            return UIView.Instantiate<UIModeratorSettings>(UIScreenNames.ModeratorSettings);
 		}
 	}
 }

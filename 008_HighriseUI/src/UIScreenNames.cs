@@ -6,6 +6,7 @@ namespace Highrise.UI
     public static class UIScreenNames
     {
         public const string HomeBase = "HomeBase";
+        public const string ModeratorSettings = "ModeratorSettings";
         public const string Closet = "Closet";
         public const string ClosetSavedOutfitAdd = "ClosetSavedOutfitAdd";
         public const string OutfitNotOwnedAlert = "OutfitNotOwnedAlert";
