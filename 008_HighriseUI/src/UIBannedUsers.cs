@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Highrise.Lib.Gameplay;
 using Highrise.Lib.Gameplay.UI;
 using UnityEngine.UIElements;
+using fbs.networking.socket.room.iso;
 
 namespace Highrise.UI
 {
@@ -28,7 +29,7 @@ namespace Highrise.UI
         public UIView BindUser(User user, bool showSeparator, Action<User> unbanAction)
         {
             _separator.Toggle(showSeparator);
-            _unbanButton.RegisterButtonCallback(() => unbanAction(user));
+            _unbanButton.OnClick(() => unbanAction(user));
             _userThumbnail.Load(user);
             
             return this;
@@ -56,29 +57,30 @@ namespace Highrise.UI
             return view;
         }
 
-        public IScrollView ScrollView => _bannedUsers;
+        public IScrollView ScrollView => _bannedUsers.GetFirstAncestorOfType<UIScrollView>();
 
         protected override void Bind()
         {
             // Pages of banned users load on demand from the requested offset and count, using the
             // view's context token so loading stops with the view.
-            _bannedUsers.AsyncProvider(_provider = UICollectionAsyncProvider<User>.Create(async args => 
+            _bannedUsers.SetProvider(_provider = UICollectionAsyncProvider<User>.Create(async args => 
             {
-                return (await Services.Api.GetRoomBanlist(_worldId, _roomId, args.Next, args.Count, Context.Token)).Value;   
+                return await Highrise.VirtualWorld.RoomManager2D.Instance.GetBannedUsersAsync(_provider.FetchContext, _roomId, args.Next / args.Count);   
             }, user => UIBannedUserCell.Instantiate().BindUser(user, true, async u =>
             {
                 // The unban call gets its own 30-second timeout context rather than the view's
                 // token.
-                var context = Context.CreateTimeout(TimeSpan.FromSeconds(30));
-                await Services.Api.EditRoomBanlist(_worldId, _roomId, u.ObjectId, false, context.Token);
+                var context = AsyncContext.New(TimeSpan.FromSeconds(30));
+                await Highrise.VirtualWorld.RoomManager2D.Instance.ModerateRoomAsync(context, u.Id, _roomId, RoomModerationAction.Unban, 0);
                 // Refetching after the unban drops the removed user from the list.
-                _provider.Invalidate();
-            })), 0, 5);
-            _addCell.RegisterButtonCallback(ShowUserPicker);
+                _provider.Refresh();
+            })));
+            _addCell.OnClick(ShowUserPicker);
         }
 
         private void Setup()
         {
+            _searchView ??= UISimpleUserSearch.Instantiate();
         }
         
         private void ShowUserPicker()
@@ -87,32 +89,32 @@ namespace Highrise.UI
             _searchView.Setup(OnNewUserClicked,  () =>
             {
                 _searchView.SearchFriends = false;
-                _searchView.ScrollView.ResetScrollView();
-                _searchView.OpenInto(Parent.ActiveView.Parent);
+                _searchView.ScrollView.ScrollToStart();
+                _searchView.OpenInto(Parent);
                 _searchView.OverscrollView.Toggle(false);
             });
 
-            Parent.PushView(_searchView);
+            UIManager.PushView(_searchView);
         }
         
         private void OnNewUserClicked(User user)
         {
             // The search view is closed before the ban request starts, so the picker does not stay
             // open while it runs.
-            Parent.PopView();
-            UnityView.AsyncRun(ParentViewController, async ctx =>
+            UIManager.PopView();
+            AsyncContext.Run(async ctx =>
             {
-                var context = Context.CreateTimeout(TimeSpan.FromSeconds(30));
-                await Services.Api.EditRoomBanlist(_worldId, _roomId, user.ObjectId, true, context.Token);
+                var context = AsyncContext.New(TimeSpan.FromSeconds(30));
+                await Highrise.VirtualWorld.RoomManager2D.Instance.ModerateRoomAsync(context, user.Id, _roomId, RoomModerationAction.Ban, 0);
 
                 var scrollTask = Task.CompletedTask;
 
                 // Check to see if the item already exists
-                var index = Array.FindIndex(_bannedUsers.Data, (u) => u is User x && x.ObjectId == user.ObjectId);
+                var index = _provider.Items.FindIndex(u => u.Id == user.Id);
                 if (index != -1)
                 {
                     // An already-listed user is refreshed and scrolled to rather than added again.
-                    _provider.Invalidate();
+                    _provider.Refresh();
                     scrollTask = _bannedUsers.AsyncScrollToIndex(index, 0);
                 }
 
@@ -120,7 +122,7 @@ namespace Highrise.UI
                 // refreshes no sooner than half a second after the ban.
                 await Task.WhenAll(scrollTask, Task.Delay(500));
                 
-                _provider.Invalidate();
+                _provider.Refresh();
             });
         }
 

@@ -19,6 +19,22 @@ namespace Highrise.UI
 		[Bind]
 		private UIUserSearch _search;
 
+		[Bind]
+		private UIScrollView _scrollView;
+
+		[Bind]
+		private VisualElement _overscrollView;
+
+		/// <summary>Whether the search looks among the user's friends only.</summary>
+		public bool SearchFriends { get; set; }
+
+		public IScrollView ScrollView => _scrollView;
+
+		public VisualElement OverscrollView => _overscrollView;
+
+		/// <summary>Shows the search in container.</summary>
+		public void OpenInto(VisualElement container) => container.Add(this);
+
 		protected override void Bind()
 		{
 			_searchText.RegisterValueChangedCallback(AddTextFieldSearchDelay);
@@ -45,6 +61,13 @@ namespace Highrise.UI
 
 		public UISimpleUserSearch()
 		{
+		}
+
+		/// <summary>Tells of a user tapped in the results, and lets open set the view up as it opens.</summary>
+		public void Setup(Action<User> onUserClick, Action open)
+		{
+			SetUserClickDelegate(onUserClick);
+			open?.Invoke();
 		}
 
 		/// <summary>

@@ -1,6 +1,6 @@
 // The game server's stand-in, a room's hosting: what its owner may do there. The owner
 // moderates the users in it (ModerateRoomRequest: a kick takes one out of the room, a ban also
-// keeps them out of it until unbanned) and changes its settings (UpdateOwnedRoomRequest: its
+// keeps them out of it until unbanned, GetBannedUsersRequest lists them) and changes its settings (UpdateOwnedRoomRequest: its
 // title) and its furniture (DeployRoomStructuresRequest), kept in memory with the room and answered
 // from there.
 using System;
@@ -64,6 +64,32 @@ namespace GameServer
 					return fbb.EndTable();
 				}, room.Id);
 			}
+		}
+
+		/// <summary>
+		/// GetBannedUsersRequest { RoomId, Page, PageSize }: a page of the users banned from the room;
+		/// GetBannedUsersResponse { Users, Result, TotalSearchResult }, FAILURE for a room it does not keep.
+		/// </summary>
+		private async Task BannedUsersAsync(Connection connection, string id, Table request)
+		{
+			var roomId = String(request, 0);
+			int page = Byte(request, 1), size = Math.Max(1, (int)Byte(request, 2));
+			RoomState room;
+			Account[] banned;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				banned = room == null ? new Account[0] : _users.Where(u => room.Banned.Contains(u.Id)).ToArray();
+			}
+			await PushAsync(connection, id, ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.GetBannedUsersResponse, fbb =>
+			{
+				var users = fbb.CreateVectorOfTables(banned.Skip(page * size).Take(size).Select(u => UserTable(fbb, u)).ToArray());
+				fbb.StartTable(3);
+				fbb.AddInt(2, banned.Length, 0);
+				fbb.AddOffset(0, users.Value, 0);
+				fbb.AddSbyte(1, (sbyte)(room == null ? fbs.networking.socket.room.Result.FAILURE : fbs.networking.socket.room.Result.SUCCESS), 0);
+				return fbb.EndTable();
+			}, roomId);
 		}
 
 		/// <summary>

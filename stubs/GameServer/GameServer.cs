@@ -148,6 +148,7 @@ namespace GameServer
 			_socketRequests["SetUserOutfitRequest"] = SetUserOutfitAsync;
 			_socketRequests["RenameCharacterRequest"] = RenameCharacterAsync;
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
+			_socketRequests["GetBannedUsersRequest"] = BannedUsersAsync;
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;

@@ -64,6 +64,16 @@ namespace Peltabex
         }
 
         /// <summary>
+        /// A new context that is cancelled once timeout has passed.
+        /// </summary>
+        public static AsyncContext New(TimeSpan timeout)
+        {
+            var context = new AsyncContext();
+            context._cancellationSource.CancelAfter(timeout);
+            return context;
+        }
+
+        /// <summary>
         /// A new context for work on the main thread that the user is waiting on.
         /// </summary>
         public static AsyncContext Foreground()
