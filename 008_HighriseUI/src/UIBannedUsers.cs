@@ -81,6 +81,7 @@ namespace Highrise.UI
         private void Setup()
         {
             _searchView ??= UISimpleUserSearch.Instantiate();
+            _provider.Refresh();
         }
         
         private void ShowUserPicker()

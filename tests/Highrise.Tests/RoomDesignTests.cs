@@ -154,6 +154,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheBannedUsersListShowsAUserTheOwnerBannedAndUnbansThem()
+		{
+			var log = new StringWriter();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var ban = RoomManager2D.Instance.ModerateRoomAsync(Peltabex.AsyncContext.Default, bob.UserId, Room.Current.Address.Id, Iso.RoomModerationAction.Ban, 0);
+			Assert.True(LoginTests.Run.Until(() => ban.IsCompleted) && ban.Result, "the ban failed");
+
+			Highrise.UI.Game.Instance.Q("popups").Add(Highrise.UI.UIBannedUsers.Instantiate(Room.Current.Address.Id, null));
+			run.Input(() => log.ToString().Contains("ada unbans bob"), "tap unban-button");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoomAndOnItsNextJoin()
 		{
 			using var server = LoginTests.Run.Server(out int port);
