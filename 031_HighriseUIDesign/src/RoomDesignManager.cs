@@ -109,7 +109,7 @@ namespace Highrise.UI.Design
 				var options = new Offset<DeployRoomStructureOptionalData>[] { };
 				var extended = new Offset<Extended>[] { };
 				
-				if (furniture is TeleportFurniture teleport)
+				if (furniture is { TeleportConfiguration: not null } teleport)
 				{
 					var teleportConfiguration = teleport.TeleportConfiguration;
 					
@@ -197,8 +197,8 @@ namespace Highrise.UI.Design
 				// table rather than writing an empty string.
 				var tags = default(StringOffset);
 				// The tags are joined with no separator.
-				if (furniture.Tags is not null)
-					tags = fbb.CreateString(string.Concat(furniture.Tags));
+				if (furniture.Asset?.Tags is not null)
+					tags = fbb.CreateString(string.Concat(furniture.Asset.Tags));
 
 				// Furniture in the modified set is sent as an update, everything else
 				// as a create; both under the piece's EditorId.

@@ -47,6 +47,14 @@ namespace Highrise.VirtualWorld {
         
         public string RoomId;
         public string EntityId;
+
+        // An in-room teleport's id is its target piece's, a global one's its room's.
+        public fbs.superdecoration.TeleportType TeleportType;
+        public string TeleportId
+        {
+            get => TeleportType == fbs.superdecoration.TeleportType.InRoomId ? EntityId : RoomId;
+            set { if (TeleportType == fbs.superdecoration.TeleportType.InRoomId) EntityId = value; else RoomId = value; }
+        }
     }
 
     [AddComponentMenu(null)]

@@ -27,5 +27,10 @@ namespace Highrise.VirtualWorld
         /// The container state that the designer last picked for this piece.
         /// </summary>
         public int StateId { get; set; }
+
+        /// <summary>
+        /// The colour variant that the designer last picked for this piece.
+        /// </summary>
+        public int ColorVariantIndex { get; set; }
     }
 }
