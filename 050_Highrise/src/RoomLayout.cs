@@ -82,6 +82,23 @@ namespace Highrise
         public Vector2Int Size => _size;
 
         /// <summary>
+        /// World step of one tile: x gives a tile's world x from its (x, z), y its world z
+        /// </summary>
+        public (Vector2 x, Vector2 y) TileSize { get; set; } = (Vector2.right, Vector2.up);
+
+        /// <summary>
+        /// The tile under a position in the layout's space: x and z in x and z, the layer (0) in y
+        /// </summary>
+        public Vector3 GetTileFromWorldPosition(Vector3 position)
+        {
+            var (tx, ty) = TileSize;
+            float det = tx.x * ty.y - tx.y * ty.x;
+            float x = (ty.y * position.x - tx.y * position.z) / det;
+            float z = (tx.x * position.z - ty.x * position.x) / det;
+            return new Vector3(Mathf.Max(0, Mathf.Floor(x)), 0, Mathf.Max(0, Mathf.Floor(z)));
+        }
+
+        /// <summary>
         /// Create a room layout for the given size with a name
         /// </summary>
         public static RoomLayout Create(string name, Vector2Int size, string displayName=null)

@@ -47,7 +47,7 @@ namespace Highrise.VirtualWorld
             _planes.Clear();
         }
 
-        public void CreateWallBackPlanes(RoomLayout layout, int wallAxis, RoomLayout.Tile wallTile, Vector3 wallNormal, Vector3 wallPerp, int wallHeight)
+        public void CreateWallBackPlanes(RoomLayout layout, int wallAxis, Vector2Int wallTile, Vector3 wallNormal, Vector3 wallPerp, int wallHeight)
         {
             // Shifts by half a tile so positions refer to tile corners instead of tile centres.
             Vector3 adjPos = new(-0.5f * layout.TileSize.x.x, 0, -0.5f * layout.TileSize.y.y);
@@ -59,9 +59,9 @@ namespace Highrise.VirtualWorld
             Vector3 tileOffset = Vector3.zero;
             // Tile grid position mapped to world through the TileSize basis; for example with a
             // 2x2 basis of x=(4,0), y=(0,4), tile (3,1) lands at x 12, z 4.
-            tileOffset.x = wallTile.Position.x * layout.TileSize.x.x + wallTile.Position.y * layout.TileSize.x.y;
+            tileOffset.x = wallTile.x * layout.TileSize.x.x + wallTile.y * layout.TileSize.x.y;
             tileOffset.y = 0;
-            tileOffset.z = wallTile.Position.x * layout.TileSize.y.x + wallTile.Position.y * layout.TileSize.y.y;
+            tileOffset.z = wallTile.x * layout.TileSize.y.x + wallTile.y * layout.TileSize.y.y;
 
             // One tile step along the wall direction, halved so the origin sits at the side of the
             // tile the wall runs from; the sign depends on which axis the wall follows.
@@ -78,7 +78,7 @@ namespace Highrise.VirtualWorld
             CreatePlane("BG_W" + wallAxis, right, up, origin + (up * wallHeight * 4), new(layout.TileSize.x.x, 4), true);
 
             // Handle inner wall (front)
-            if (wallTile.Solid)
+            if (!layout.IsTile(wallTile, RoomLayout.Tile.Empty))
                 CreatePlane("BG_W" + wallAxis, right, up, origin - (wallNormal * layout.TileSize.y.y) + (up * (wallHeight + 1) * 4), new(layout.TileSize.x.x, 4));
 
             // Handle "Corner Guys" - wall bg used when the height changes (this won't include external top of step walls)
@@ -86,27 +86,27 @@ namespace Highrise.VirtualWorld
             Vector3 cornerBR_AdjPos = new(cornerBR_Pos.x * layout.TileSize.x.x + cornerBR_Pos.z * layout.TileSize.x.y, 0, cornerBR_Pos.x * layout.TileSize.y.x + cornerBR_Pos.z * layout.TileSize.y.y);
             // Grid coordinates of the neighbouring corner tiles; the result holds x, z and a layer
             // index in y.
-            Vector3 cornerBR_Tile = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, cornerBR_AdjPos);
+            Vector3 cornerBR_Tile = layout.GetTileFromWorldPosition(cornerBR_AdjPos);
 
             Vector3 cornerBL_Pos = new(-0.5f * layout.TileSize.x.x + perpOffset.x, 0, (-0.5f * layout.TileSize.y.y) + perpOffset.z);
             Vector3 cornerBL_AdjPos = new(cornerBL_Pos.x * layout.TileSize.x.x + cornerBL_Pos.z * layout.TileSize.x.y, 0, cornerBL_Pos.x * layout.TileSize.y.x + cornerBL_Pos.z * layout.TileSize.y.y);
-            Vector3 cornerBL_Tile = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, cornerBL_AdjPos);
+            Vector3 cornerBL_Tile = layout.GetTileFromWorldPosition(cornerBL_AdjPos);
 
             // Only the upper bounds are checked, so the corner lookup must never return a negative
             // index.
-            if (cornerBR_Tile.x < layout.TilesX && cornerBR_Tile.z < layout.TilesZ)
+            if (cornerBR_Tile.x < layout.Size.x && cornerBR_Tile.z < layout.Size.y)
             {
-                // Tiles store two wall entries per layer, indexed by layer * 2 + wall axis; stored
-                // height is one above wallHeight.
-                int cornerBR_Height = (int)(layout.Tiles[(int)cornerBR_Tile.x, (int)cornerBR_Tile.z, (int)cornerBR_Tile.y * 2 + wallAxis].z - 1);
+                // A flat layout's walls are all one height: a neighbour with a wall on this axis
+                // matches it, one without has none (-1).
+                int cornerBR_Height = layout.IsTile(new((int)cornerBR_Tile.x, (int)cornerBR_Tile.z), wallAxis == 0 ? RoomLayout.Tile.WallX : RoomLayout.Tile.WallZ) ? wallHeight : -1;
                 // A corner piece is only needed where the neighbouring wall height differs.
                 if (wallHeight != cornerBR_Height)
                     CreatePlane("BG_CH_R" + wallAxis, right, up, origin + tileOffset - new Vector3(0.5f * layout.TileSize.x.x, 0, (right.x * 0.5f * layout.TileSize.y.x) + (origin.z - adjPos.z)) + (new Vector3(0, wallHeight, 0) * 4), new(layout.TileSize.y.x > 0f ? layout.TileSize.y.x : layout.TileSize.x.x, 4));
             }
 
-            if (cornerBL_Tile.x < layout.TilesX && cornerBL_Tile.z < layout.TilesZ)
+            if (cornerBL_Tile.x < layout.Size.x && cornerBL_Tile.z < layout.Size.y)
             {
-                int cornerBL_Height = (int)(layout.Tiles[(int)cornerBL_Tile.x, (int)cornerBL_Tile.z, (int)cornerBL_Tile.y * 2 + wallAxis].z - 1);
+                int cornerBL_Height = layout.IsTile(new((int)cornerBL_Tile.x, (int)cornerBL_Tile.z), wallAxis == 0 ? RoomLayout.Tile.WallX : RoomLayout.Tile.WallZ) ? wallHeight : -1;
                 if (wallHeight != cornerBL_Height)
                     CreatePlane("BG_CH_L" + wallAxis, right, up, origin + tileOffset - new Vector3(-0.5f * layout.TileSize.x.x, 0, (-right.x * 0.5f * layout.TileSize.y.x) + (origin.z - adjPos.z)) + (new Vector3(0, wallHeight, 0) * 4), new(layout.TileSize.y.x > 0f ? layout.TileSize.y.x : layout.TileSize.x.x, 4));
             }
@@ -124,12 +124,12 @@ namespace Highrise.VirtualWorld
             // Internal plane on each tile edge that changes height to ensure the room closes
             const float size = 0.25f;
             // Only layer 0 of each tile is examined.
-            for (int z = 0; z < layout.TilesZ; z++)
+            for (int z = 0; z < layout.Size.y; z++)
             {
-                for (int x = 0; x < layout.TilesX; x++)
+                for (int x = 0; x < layout.Size.x; x++)
                 {
-                    RoomLayout.Tile tile = layout.Tiles[x, z, 0];
-                    if (!tile.Solid)
+                    RoomLayout.Tile tile = layout.GetTile(x, z);
+                    if (tile == RoomLayout.Tile.Empty)
                         continue;
 
                     // X
@@ -142,8 +142,8 @@ namespace Highrise.VirtualWorld
 
                         // Sample a small distance on either side of the tile edge; different
                         // results mean the edge separates two tiles and needs a closing strip.
-                        var lt = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, origin + tileEdge1 + edgeDir1 * (size / 2));
-                        var ht = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, origin + tileEdge1 - edgeDir1 * (size / 2));
+                        var lt = layout.GetTileFromWorldPosition(origin + tileEdge1 + edgeDir1 * (size / 2));
+                        var ht = layout.GetTileFromWorldPosition(origin + tileEdge1 - edgeDir1 * (size / 2));
 
                         if (lt != ht)
                             CreatePlane("IWL" + x + "_" + z, edgeDir1, up, (origin + tileEdge1 - (edgeDir1 * (size / 2)) - (edgeDir2 * (size / 2))), new(size, 4));
@@ -157,11 +157,11 @@ namespace Highrise.VirtualWorld
                         Vector3 edgeDir1 = (tileEdge2 - tileEdge1).normalized;
                         Vector3 edgeDir2 = new Vector3(-edgeDir1.z, 0, edgeDir1.x);
 
-                        var lt = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, origin + tileEdge1 + edgeDir1 * (size / 2));
-                        var ht = RoomLayout.GetTileFromWorldPosition(layout.Tiles, layout.TileSize, layout.TilesX, layout.TilesZ, origin + tileEdge1 - edgeDir1 * (size / 2));
+                        var lt = layout.GetTileFromWorldPosition(origin + tileEdge1 + edgeDir1 * (size / 2));
+                        var ht = layout.GetTileFromWorldPosition(origin + tileEdge1 - edgeDir1 * (size / 2));
 
                         if (ht != lt)
-                            CreatePlane("IWL" + (layout.TilesX + z) + "_" + (x), edgeDir2, up, (origin + tileEdge1 + (edgeDir1 * (size / 2)) + (edgeDir2 * (size / 2))), new(size, 4));
+                            CreatePlane("IWL" + (layout.Size.x + z) + "_" + (x), edgeDir2, up, (origin + tileEdge1 + (edgeDir1 * (size / 2)) + (edgeDir2 * (size / 2))), new(size, 4));
                     }
                 }
             }
