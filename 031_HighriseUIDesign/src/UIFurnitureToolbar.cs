@@ -22,7 +22,7 @@ namespace Highrise.UI.Design
 
 			// A Voided teleport is switched to Global as soon as its toolbar opens, before
 			// anything else reads it.
-			if (furniture is TeleportFurniture teleportFurniture && teleportFurniture.TeleportConfiguration is
+			if (furniture is { TeleportConfiguration: not null } teleportFurniture && teleportFurniture.TeleportConfiguration is
 				{ TeleportType: fbs.superdecoration.TeleportType.Voided })
 				teleportFurniture.TeleportConfiguration.TeleportType = fbs.superdecoration.TeleportType.Global;
 
@@ -77,7 +77,7 @@ namespace Highrise.UI.Design
 				OnDisposed(() => instanceTrigger.InstanceDataChanged -= OnHoldingSizeChanged);
 			}
 
-			if (furniture is TeleportFurniture teleport)
+			if (furniture is { TeleportConfiguration: not null } teleport)
 			{
 				_uiComponent.TeleportObjectButton.SetActive(true);
 
@@ -186,7 +186,7 @@ namespace Highrise.UI.Design
 		/// </summary>
 		private void EnsureDefaultTeleportLocation()
 		{
-			if (_furniture is not TeleportFurniture teleport)
+			if (_furniture is not { TeleportConfiguration: not null } teleport)
 				return;
 
 			var configuration = teleport.TeleportConfiguration;
@@ -250,7 +250,7 @@ namespace Highrise.UI.Design
 
 		private void ApplyTeleportConfiguration(TeleportConfiguration configuration)
 		{
-			if (_furniture is TeleportFurniture teleport)
+			if (_furniture is { TeleportConfiguration: not null } teleport)
 				teleport.TeleportConfiguration = configuration;
 		}
 	}
