@@ -422,7 +422,7 @@ namespace Highrise.UI
 
             // Desktop lays offers out in up to three columns, every other platform in one; the
             // spacing is derived from that count and the collection's current width.
-            int columnCount = DemoUI.IsDesktop ? DesktopOfferColumnMaxCount : 1;
+            int columnCount = UIApplication.IsDesktop ? DesktopOfferColumnMaxCount : 1;
             float spacing = columnCount.SpacingClamp(maxWidth: _offersSection.Collection.layout.width);
 
             _offersSection.Collection.SetUpGridLayout<IapItem>(minWidth: 350,

@@ -100,7 +100,7 @@ namespace Highrise.UI
             var asyncContext = AsyncContext.Create(this);
             // The styles are read only after the permission result arrives, so the colours follow
             // the theme at that time.
-            ServiceLocator.Get<ISubscribeNotificationsService>().HasNotificationsPermission(asyncContext).Then(hasPermission =>
+            Task.FromResult(Highrise.PushNotifications.PushNotificationManager.Instance.IsPermissionGranted).Then(hasPermission =>
             {
                 var customStylesService = ServiceLocator.Get<ICustomStylesService>();
                 var theme = uiController.HeaderBar.ShopTheme;
