@@ -187,7 +187,7 @@ namespace Highrise.UI
 
         private void OnCashShopOfferCanNotBeAfforded(Highrise.Shop.CashShopOfferCanNotBeAfforded signal)
         {
-            this.ShowErrorToast(LocalizationSystem.Error_InsufficientFunds.Text);
+            Highrise.Notifications.Toast.Show(LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Message));
         }
 
         private void OnVaultPress()
@@ -404,9 +404,9 @@ namespace Highrise.UI
             }
             catch (Exception ex)
             {
-                Log.Error(LogTag.UI, ex);
+                Log.Error("UI", ex);
 
-                this.ShowFailedToast();
+                Highrise.Notifications.Toast.ShowError("loading offers", ex.Message);
             }
         }
 
