@@ -71,8 +71,8 @@ namespace Highrise.UI
             _actionButton.onClick += DoTradeAction;
             _cancelTradeButton.RegisterCallback<PointerUpEvent>(_ => DoCancelTrade());
             _startATradeButton.RegisterCallback<PointerUpEvent>(_ => DoStartTrade());
-            _traderOneItems.RegisterCallback<GeometryChangedEvent>(_ => _traderOneItems.ReloadData());
-            _traderTwoItems.RegisterCallback<GeometryChangedEvent>(_ => _traderTwoItems.ReloadData());
+            _traderOneItems.RegisterCallback<GeometryChangedEvent>(_ => _traderOneItems.Reload());
+            _traderTwoItems.RegisterCallback<GeometryChangedEvent>(_ => _traderTwoItems.Reload());
         }
 
         protected override void OnDispose()
@@ -106,7 +106,7 @@ namespace Highrise.UI
         {
             // Skips updates whose token belongs to a different conversation from the one this view
             // is bound to.
-            if (message.Token != _conversation.id)
+            if (message.Token != _conversation.Id)
             {
                 return;
             }
@@ -127,7 +127,7 @@ namespace Highrise.UI
             
             async Task UpdateTradeButtons(AsyncContext ctx)
             {
-                var fetchTrade = await User.Current.GetTrade(_otherUser, ctx, true);
+                var fetchTrade = await InboxManager.Instance.FetchTradeAsync(ctx, _otherUser.id);
 
                 // The view may have been disposed while the fetch was awaiting. A null result
                 // leaves the current display unchanged.
@@ -146,7 +146,7 @@ namespace Highrise.UI
 
             async Task UpdateTradeButtons(AsyncContext ctx)
             {
-                var fetchTrade = await User.Current.GetTrade(_otherUser, ctx, true);
+                var fetchTrade = await InboxManager.Instance.FetchTradeAsync(ctx, _otherUser.id);
 
                 if (ctx.IsDisposed || fetchTrade == null)
                 {
@@ -184,20 +184,20 @@ namespace Highrise.UI
                     switch (_tradeButtonState)
                     {
                         case TradeButtonState.Lock:
-                            await Api.Instance.Service<IUserService>().Lock(_tradeToken, ctx);
+                            await InboxManager.Instance.UpdateTraderStateAsync(ctx, _otherUser.id, TraderState.Locked);
                             break;
                         case TradeButtonState.Unlock:
-                            await Api.Instance.Service<IUserService>().Unlock(_tradeToken, true, ctx);
+                            await InboxManager.Instance.UpdateTraderStateAsync(ctx, _otherUser.id, TraderState.created);
                             break;
                         case TradeButtonState.Confirm:
-                            await Api.Instance.Service<IUserService>().Unlock(_tradeToken, false, ctx);
+                            await InboxManager.Instance.UpdateTraderStateAsync(ctx, _otherUser.id, TraderState.Accepted);
                             break;
                         case TradeButtonState.Collect:
-                            await Api.Instance.Service<IUserService>().CommitTrade(_tradeToken, ctx);
+                            await InboxManager.Instance.UpdateTraderStateAsync(ctx, _otherUser.id, TraderState.committed);
                             break;
                         // Done closes the view locally and makes no service call.
                         case TradeButtonState.Done:
-                            CloseView();
+                            Close();
                             break;
                     }
                 }
@@ -264,7 +264,7 @@ namespace Highrise.UI
                 {
                     // Puts back the static icon named after the element, replacing the per-second
                     // countdown image.
-                    _actionButtonIcon.image = EditableAssetManager.GetAsset(_actionButtonIcon.name);
+                    _actionButtonIcon.image = Resources.Load<Texture2D>(_actionButtonIcon.name);
                 }
             });
             
@@ -304,7 +304,7 @@ namespace Highrise.UI
             // is "trade-icon-confirm-3".
             if (ShouldShowButtonIcon(_tradeButtonState) && _actionButtonIcon.name == "trade-icon-confirm")
             {
-                _actionButtonIcon.image = EditableAssetManager.GetAsset($"trade-icon-confirm-{remainingTime}");
+                _actionButtonIcon.image = Resources.Load<Texture2D>($"trade-icon-confirm-{remainingTime}");
             }
         }
 
@@ -324,7 +324,7 @@ namespace Highrise.UI
 
         private void DoCancelTrade()
         {
-            CloseView();
+            Close();
         }
 
         private void ReturnMyItemsToInventory(Highrise.Trade trade)
@@ -368,8 +368,8 @@ namespace Highrise.UI
             async Task DoStartTradeTask(AsyncContext ctx)
             {
                 // Both requests start before either is awaited, so they run at the same time.
-                var conversationTask = Messages.Instance.StartConversation(_otherUser.id);
-                var tradeTask = User.Current.GetTrade(_otherUser, ctx);
+                var conversationTask = InboxManager.Instance.CreateConversationAsync(ctx, new[] { _otherUser.id });
+                var tradeTask = InboxManager.Instance.StartTradeAsync(ctx, _otherUser.id);
                 _conversation = await conversationTask;
                 var trade = await tradeTask;
                 
@@ -399,7 +399,7 @@ namespace Highrise.UI
             {
                 // A missing trade shows the start-a-trade view. Unlike the other fetches, this one
                 // does not check ctx.IsDisposed.
-                var trade = await User.Current.GetTrade(otherUser, ctx, true);
+                var trade = await InboxManager.Instance.FetchTradeAsync(ctx, otherUser.id);
                 if(trade == null)
                 {
                     SetupNoTradeState();
@@ -432,8 +432,8 @@ namespace Highrise.UI
 
         private void SetupTradeState(Highrise.Trade trade)
         {
-            ToggleVisibility(_noTradeView, false);
-            ToggleVisibility(_activeTradeView, true);
+            _noTradeView.Toggle(false);
+            _activeTradeView.Toggle(true);
             
             // Requires at least two traders. Index 1 is read before the Count check further down.
             _traderOneName.text = trade.traders[0].username;
@@ -614,13 +614,13 @@ namespace Highrise.UI
 
             if (ShouldShowButtonIcon(traderState))
             {
-                _actionButtonIcon.image = EditableAssetManager.GetAsset(actionButtonIconName);
+                _actionButtonIcon.image = Resources.Load<Texture2D>(actionButtonIconName);
             }
 
-            ToggleVisibility(_actionButtonIcon, ShouldShowButtonIcon((traderState)));
-            ToggleVisibility(_cancelTradeButton, traderState != TradeButtonState.Done);
-            ToggleVisibility(_buttonContainer, traderState != TradeButtonState.Done);
-            ToggleVisibility(_waitingToCollectLabel, traderState == TradeButtonState.Done);
+            _actionButtonIcon.Toggle(ShouldShowButtonIcon((traderState)));
+            _cancelTradeButton.Toggle(traderState != TradeButtonState.Done);
+            _buttonContainer.Toggle(traderState != TradeButtonState.Done);
+            _waitingToCollectLabel.Toggle(traderState == TradeButtonState.Done);
         }
 
         private TradeButtonState EvaluateTradeButtonState(Highrise.Trade trade)
@@ -656,8 +656,8 @@ namespace Highrise.UI
 
         private void SetupNoTradeState()
         {
-            ToggleVisibility(_noTradeView, true);
-            ToggleVisibility(_activeTradeView, false);
+            _noTradeView.Toggle(true);
+            _activeTradeView.Toggle(false);
         }
 
         private void SetupUserTradeState(bool forLocalUser, TraderState traderState, Highrise.GameItem[] items)
@@ -677,7 +677,7 @@ namespace Highrise.UI
             
             if (forLocalUser)
             {
-                var statusIconTemplate = EditableAssetManager.GetAsset("trade-status-icon");
+                var statusIconTemplate = Resources.Load<VisualTreeAsset>("trade-status-icon");
                 
                 // The container is cleared on every update, so there is at most one status icon.
                 _traderOneStatusContainer.Clear();
@@ -690,7 +690,7 @@ namespace Highrise.UI
             }
             else
             {
-                var statusIconTemplate = EditableAssetManager.GetAsset("trade-status-icon");
+                var statusIconTemplate = Resources.Load<VisualTreeAsset>("trade-status-icon");
                 
                 _traderTwoStatusContainer.Clear();
                 if (state is not TraderState.committed)
@@ -715,16 +715,16 @@ namespace Highrise.UI
             // request is awaited.
             if (myTrader.state is not TraderState.created)
             {
-                Api.Instance.Service<IUserService>().Unlock(_tradeToken, true, _context);
+                _ = InboxManager.Instance.UpdateTraderStateAsync(_context, _otherUser.id, TraderState.created);
             }
 
             var oldItem = tradeItem.GameItem;
             // The clicked item is matched by id against the trade's item list. Nothing is removed
             // if there is no match.
-            var otherTradeItem = _activeTrade.items.FirstOrDefault(it => it.id == oldItem.id);
+            var otherTradeItem = myTrader.items.FirstOrDefault(it => it.id == oldItem.id);
             if (otherTradeItem != null)
             {
-                Api.Instance.Service<IUserService>().RemoveItemFromTrade(_tradeToken, otherTradeItem.id);
+                _ = InboxManager.Instance.UpdateTradeOfferAsync(_context, _otherUser.id, myTrader.items.Where(it => it != otherTradeItem).ToArray());
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using fbs.inbox;
 using UnityEngine;
 
@@ -17,6 +18,12 @@ namespace Highrise
         
         public TraderState TraderOneState { get; }
         public TraderState TraderTwoState { get; }
+
+        public List<Trader> traders => new List<Trader> { new Trader(TraderOneId, TraderOneState, TraderOneOffers), new Trader(TraderTwoId, TraderTwoState, TraderTwoOffers) };
+
+        public Trader GetTrader(User user) => traders.Find(it => it.id == user.Id);
+
+        public Trader GetPartner(User user) => traders.Find(it => it.id != user.Id);
 
         public Trade(fbs.inbox.Trade trade)
         {
