@@ -98,22 +98,22 @@ namespace Highrise.UI
             // keeps the original _cooldownStart, so time spent hidden counts toward the 5 seconds.
             if (_hasPendingCooldown)
             {
-                _cooldownItem = AddScheduledItem(OnCooldownTick, () => DateTime.Now - _cooldownStart, OnCooldownStop, int.MaxValue);
+                _cooldownItem = schedule.Execute(OnCooldownTick).Every(1000);
             }
         }
 
-        private void LocalTradeUpdated(Highrise.Trade trade, Highrise.Inbox.Message.TradeMessage message, [CanBeNull] Highrise.Inbox.TradeChange tradeChange = null)
+        private void LocalTradeUpdated(Highrise.Trade trade, Highrise.Inbox.Message message, [CanBeNull] Highrise.Inbox.TradeChange tradeChange = null)
         {
             // Skips updates whose token belongs to a different conversation from the one this view
             // is bound to.
-            if (message.Token != _conversation.Id)
+            if (message.ConversationId != _conversation.Id)
             {
                 return;
             }
             
             // Skips updates the local user sent. The view is refreshed for these through the trade
             // signals and fetches instead.
-            if (User.Current.id == message.SenderId)
+            if (User.Current.id == message.Sender?.Id)
             {
                 return;
             }
@@ -226,7 +226,7 @@ namespace Highrise.UI
             // scheduler update, not during this call.
             _actionButton.schedule.Execute(_ => _actionButton.SetEnabled(false));
             
-            _cooldownItem = AddScheduledItem(OnCooldownTick, () => DateTime.Now - _cooldownStart, OnCooldownStop, int.MaxValue);
+            _cooldownItem = schedule.Execute(OnCooldownTick).Every(1000);
             
             _cooldownStart = DateTime.Now;
             // The label text is saved so the countdown suffix can be added to it and removed
@@ -331,7 +331,7 @@ namespace Highrise.UI
         {
             // Only items whose model type is not already in the inventory are put back, so an item
             // type is never added twice.
-            var items = trade.ginv.Where(it => !User.Current.Inventory.ContainsModelType(it)).ToArray();
+            var items = trade.GetTrader(User.Current).items.Where(it => !User.Current.Inventory.ContainsModelType(it)).ToArray();
             
             foreach (var item in items)
             {
@@ -780,6 +780,10 @@ namespace Highrise.UI
             public bool IsMine { get; internal set; }
 
             public bool IsLocked { get; internal set; }
+
+            public bool MyUnlocked => IsMine && !IsLocked;
+
+            public bool PartnerUnlocked => !IsMine && !IsLocked;
         }
 
         public class TradeGameItem : ITradeItem

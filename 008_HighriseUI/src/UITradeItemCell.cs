@@ -89,7 +89,7 @@ namespace Highrise.UI
 
         private void SetupGameItem(UITrade.TradeGameItem tradeGameItem)
         {
-            var item = tradeGameItem.item;
+            var item = tradeGameItem.GameItem;
             // The image is rebound only when the item changes, so rebinding the same item does not
             // reload its icon.
             if (item != _itemImage.bindItem)
@@ -101,7 +101,7 @@ namespace Highrise.UI
 
             // The text is compared first so that an unchanged amount does not write a new label
             // value.
-            if (_itemAmount.text != tradeGameItem.amount.ToString()) _itemAmount.text = tradeGameItem.amount.ToString();
+            if (_itemAmount.text != item.amount.ToString()) _itemAmount.text = item.amount.ToString();
             _itemAmount.style.display = DisplayStyle.Flex;
 
             RemoveFromClassList(UssTradeItemCellAmountLocked);
