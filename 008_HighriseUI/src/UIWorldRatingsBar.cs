@@ -5,7 +5,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UnityEngine;
 using Highrise.UI.UIWorldPopups;
-using World = Highrise.Feed.World;
+using World = Highrise.WorldInfo;
 
 namespace Highrise.UI
 {
@@ -59,31 +59,31 @@ namespace Highrise.UI
             if (stats.totalReviewCount < 10)
             {
                 _ratings.text = ratingTexts[0];
-                _likes.HideView();
+                _likes.Visible = false;
             }
             else if (0 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent < (decimal)0.501)
             {
                 _ratings.text = ratingTexts[1];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
-                _likes.ShowView();
+                _likes.Visible = true;
             }
             else if ((decimal)0.501 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent < (decimal)0.751)
             {
                 _ratings.text = ratingTexts[2];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
-                _likes.ShowView();
+                _likes.Visible = true;
             }
             else if ((decimal)0.751 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent < (decimal)0.801)
             {
                 _ratings.text = ratingTexts[5];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
-                _likes.ShowView();
+                _likes.Visible = true;
             }
             else if ((decimal)0.801 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent <= (decimal)1)
             {
                 _ratings.text = ratingTexts[7];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
-                _likes.ShowView();
+                _likes.Visible = true;
             }
         }
 
@@ -93,12 +93,12 @@ namespace Highrise.UI
         /// </summary>
         private void OnLikePressed()
         {
-            LikeStatus oldLikeStatus = _profile.userLikeStatus;
-            AsyncContext.Run(this, async ctx =>
+            LikeStatus oldLikeStatus = _profile.LikeStatus;
+            AsyncContext.Run(async ctx =>
             {
                 // Optimistic status for the update signal. Every early return restores the status
                 // saved before and re-enables both buttons.
-                _profile.userLikeStatus = CanUserReviewWorld()? LikeStatus.USER_LIKE : LikeStatus.NONE;
+                _profile.LikeStatus = CanUserReviewWorld()? LikeStatus.Liked : LikeStatus.None;
 
                 // Both buttons stay disabled until the flow ends, so a second press cannot start
                 // an overlapping request.
@@ -108,10 +108,10 @@ namespace Highrise.UI
 
                 if (!CanUserReviewWorld())
                 {
-                    WorldProfileResult worldProfileResult = await HighriseContext.HttpClient.GetWorldPageByUnitIdAsync(_profile.world.roomId.id, ctx);
+                    WorldProfile worldProfileResult = await HighriseClient.Instance.API.Venue.GetWorld(_profile.Id, null);
                     if (ctx.IsCancelled || worldProfileResult == null)
                     {
-                        _profile.userLikeStatus = oldLikeStatus;
+                        _profile.LikeStatus = oldLikeStatus;
                         Signal.Fire(new WorldProfileUpdate(_profile));
                         _like.interactable = true;
                         _dislike.interactable =true;
@@ -119,12 +119,12 @@ namespace Highrise.UI
                     }
                     // Eligibility is rechecked against the server's like status before the
                     // ineligible popup is shown.
-                    _profile.userLikeStatus = worldProfileResult.userLikeStatus;
+                    _profile.LikeStatus = worldProfileResult.LikeStatus;
                     
                     if (!CanUserReviewWorld())
                     {
                         OpenCantReviewPopup();
-                        _profile.userLikeStatus = oldLikeStatus;
+                        _profile.LikeStatus = oldLikeStatus;
                         Signal.Fire(new WorldProfileUpdate(_profile));
                         _like.interactable = true;
                         _dislike.interactable =true;
@@ -137,7 +137,7 @@ namespace Highrise.UI
                 if (IsWorldJoinedAndCanBeReviewed())
                 {
                     OpenReviewPopup();
-                    _profile.userLikeStatus = oldLikeStatus;
+                    _profile.LikeStatus = oldLikeStatus;
                     Signal.Fire(new WorldProfileUpdate(_profile));
                     _like.interactable = true;
                     _dislike.interactable =true;
@@ -146,7 +146,7 @@ namespace Highrise.UI
 
                 _like.interactable = true;
                 _dislike.interactable = true;
-                EnterWorld(_profile.world.roomId);
+                EnterWorld(_profile.Info.Address);
             });
         }
 
@@ -156,18 +156,18 @@ namespace Highrise.UI
         /// </summary>
         private bool CanUserReviewWorld()
         {
-            World world = _profile.world;
+            WorldInfo world = _profile.Info;
             return world != null 
-                   && (world.owner != null && world.owner.id == LocalUser.local.identity || world.InstanceId == "vip-instance" || world.InstanceId == "exclusive-instance")
+                   && (_profile.OwnedByMe || world.InstanceId == "vip-instance" || world.InstanceId == "exclusive-instance")
                    && _profile.metadata.reviewsStats.totalReviewCount >= 10;
         }
 
         private bool IsWorldJoinedAndCanBeReviewed()
         {
             // A missing character identity means the user is not in game as a player.
-            bool isPlayer = HighriseContext.Game.Character?.Identity != null;
-            bool isOnCurrentWorld = HighriseContext.CurrentRoomAddress?.id == _profile.world?.roomId.id;
-            return _profile.userLikeStatus == LikeStatus.USER_LIKE && isPlayer && isOnCurrentWorld;
+            bool isPlayer = LocalPlayer.Id != 0;
+            bool isOnCurrentWorld = HighriseContext.Game.LastRoomAddress?.Id == _profile.Info?.Address.Id;
+            return _profile.LikeStatus == LikeStatus.Liked && isPlayer && isOnCurrentWorld;
         }
 
         /// <summary>
@@ -175,14 +175,14 @@ namespace Highrise.UI
         /// </summary>
         private void OnDislikePressed()
         {
-            UIWorldReportPopup.Show(_profile.world);
+            UIWorldReportPopup.Show(_profile.Info);
         }
         
         private void OpenCantReviewPopup()
         {
             void OnJoinWorldSelected()
             {
-                EnterWorld(_profile.world.roomId);
+                EnterWorld(_profile.Info.Address);
             }
 
             var popup = UIButtonNotification.Show(
@@ -193,14 +193,14 @@ namespace Highrise.UI
 
             // Both branches add a report button. They differ only in the label of the highlighted
             // button, which enters the world either way.
-            if (CanUserReviewWorld() && !_profile.world.IsInstance())
+            if (CanUserReviewWorld() && !_profile.Info.IsInstance())
             {
                 popup.AddButton(I18nController.Text("Reviews/NotEligible/ButtonLeaveReview")?.Invoke(),
                     UIButtonTheme.Highlighted,
                     OnJoinWorldSelected);
                 popup.AddButton(I18nController.Text("Reviews/NotEligible/ButtonReportWorld")?.Invoke(),
                     UIButtonTheme.Tertiary,
-                    () => UIWorldReportPopup.Show(_profile.world));
+                    () => UIWorldReportPopup.Show(_profile.Info));
             }
             else
             {
@@ -209,7 +209,7 @@ namespace Highrise.UI
                     OnJoinWorldSelected);
                 popup.AddButton(I18nController.Text("Reviews/NotEligible/ButtonReportWorld")?.Invoke(),
                     UIButtonTheme.Tertiary,
-                    () => UIWorldReportPopup.Show(_profile.world));
+                    () => UIWorldReportPopup.Show(_profile.Info));
             }
 
 
@@ -218,7 +218,7 @@ namespace Highrise.UI
 
         private void OpenReviewPopup()
         {
-            String title = _profile.userLikeStatus == LikeStatus.USER_LIKE
+            String title = _profile.LikeStatus == LikeStatus.Liked
                                 ? I18nController.Text("World/GiveFeedbackLikeTitle")?.Invoke()
                                 : I18nController.Text("World/GiveFeedbackDislikeTitle")?.Invoke();
 
@@ -226,23 +226,23 @@ namespace Highrise.UI
 
             // Non-instance worlds get the user subtitle; the owner variant is picked from the
             // local isOwner flag.
-            if (!_profile.world.IsInstance())
+            if (!_profile.Info.IsInstance())
             {
-                subtitle = _profile.userLikeStatus == LikeStatus.USER_LIKE
+                subtitle = _profile.LikeStatus == LikeStatus.Liked
                                ? LocalUser.local.isOwner
                                      ? I18nController.Text("World/GiveFeedbackLikeUserOwnSubtitle")?.Invoke()
                                      : I18nController.Text("World/GiveFeedbackLikeUserSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeUserSubtitle")?.Invoke();
             }
-            else if (_profile.world.InstanceId == "vip-instance")
+            else if (_profile.Info.InstanceId == "vip-instance")
             {
-                subtitle = _profile.userLikeStatus == LikeStatus.USER_LIKE
+                subtitle = _profile.LikeStatus == LikeStatus.Liked
                                ? I18nController.Text("World/GiveFeedbackLikeVipSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeVipSubtitle")?.Invoke();
             }
-            else if (_profile.world.InstanceId == "exclusive-instance")
+            else if (_profile.Info.InstanceId == "exclusive-instance")
             {
-                subtitle = _profile.userLikeStatus == LikeStatus.USER_LIKE
+                subtitle = _profile.LikeStatus == LikeStatus.Liked
                                ? I18nController.Text("World/GiveFeedbackLikeOnlyFriendsSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeOnlyFriendsSubtitle")?.Invoke();
             }
@@ -263,7 +263,7 @@ namespace Highrise.UI
             notificationArt.SetUp(
                 NotificationArtType.Emoji,
                 null,
-                _profile.userLikeStatus == LikeStatus.USER_LIKE ? "😊" : "😔");
+                _profile.LikeStatus == LikeStatus.Liked ? "😊" : "😔");
 
             String placeholderString = I18nController.Text("World/WriteACommentPlaceholder")?.Invoke();
             // The comment field takes up to 280 characters.
@@ -276,8 +276,8 @@ namespace Highrise.UI
                 {
                     Signal.Fire(new WorldReviewPopupSendReview(
                         (popup.panel as UIPopupPanel)?.GetValue("WriteAReview")?.ToString(),
-                        _profile.world.roomId.id,
-                        _profile.userLikeStatus == LikeStatus.USER_LIKE));
+                        _profile.Id,
+                        _profile.LikeStatus == LikeStatus.Liked));
                 });
         }
 

@@ -7,5 +7,10 @@ namespace Highrise
 
         /// <summary>How many visits the world has had, as its profile counts them; 0 without a profile.</summary>
         public int VisitCount => WorldProfile?.VisitCount ?? 0;
+
+        /// <summary>The instance of the world this entry points at; null for the world itself.</summary>
+        public string InstanceId => Address?.InstanceId;
+
+        public bool IsInstance() => InstanceId != null;
     }
 }

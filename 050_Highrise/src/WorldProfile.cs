@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 
 namespace Highrise {
   /// <summary>
-  /// Public profile of a world. Most fields are readonly, but Info, LikeStatus and ReviewId have
+  /// Public profile of a world. Most fields are readonly, but Info and ReviewId have
   /// private setters, so only code inside this class can change them after construction.
   /// </summary>
   public partial class WorldProfile {
@@ -48,7 +48,7 @@ namespace Highrise {
     public int TotalVisits => totalVisits;
     public int FollowerCount => followerCount;
     public bool IsFollowed => isFollowed;
-    public fbs.world.LikeStatus LikeStatus { get => likeStatus; private set => likeStatus = value; }
+    public fbs.world.LikeStatus LikeStatus { get => likeStatus; set => likeStatus = value; }
     public User[] ActiveFriends => activeFriends;
     public DateTime? LastUpdate => lastUpdate;
     public string ReviewId { get => reviewId; private set => reviewId = value; }
