@@ -46,7 +46,7 @@ namespace Highrise.UI
                 I18nController.Text("WorldRating/OverwhelminglyEnthusiasticAbout")?.Invoke()
             };
 
-            WorldReviewStats stats = profile.metadata.reviewsStats;
+            WorldReviewStats stats = profile.ReviewStats;
             // Singular form is made by trimming a trailing 's' from the localized plural, so it
             // only reads right where the plural ends in 's'.
             _ratings.text = stats.totalReviewCount + " " + (stats.totalReviewCount == 1 
@@ -102,8 +102,8 @@ namespace Highrise.UI
 
                 // Both buttons stay disabled until the flow ends, so a second press cannot start
                 // an overlapping request.
-                _like.interactable = false;
-                _dislike.interactable = false;
+                _like.Interactable = false;
+                _dislike.Interactable = false;
                 Signal.Fire(new WorldProfileUpdate(_profile));
 
                 if (!CanUserReviewWorld())
@@ -113,8 +113,8 @@ namespace Highrise.UI
                     {
                         _profile.LikeStatus = oldLikeStatus;
                         Signal.Fire(new WorldProfileUpdate(_profile));
-                        _like.interactable = true;
-                        _dislike.interactable =true;
+                        _like.Interactable = true;
+                        _dislike.Interactable =true;
                         return;
                     }
                     // Eligibility is rechecked against the server's like status before the
@@ -126,8 +126,8 @@ namespace Highrise.UI
                         OpenCantReviewPopup();
                         _profile.LikeStatus = oldLikeStatus;
                         Signal.Fire(new WorldProfileUpdate(_profile));
-                        _like.interactable = true;
-                        _dislike.interactable =true;
+                        _like.Interactable = true;
+                        _dislike.Interactable =true;
                         return;
                     }
                 }
@@ -139,13 +139,13 @@ namespace Highrise.UI
                     OpenReviewPopup();
                     _profile.LikeStatus = oldLikeStatus;
                     Signal.Fire(new WorldProfileUpdate(_profile));
-                    _like.interactable = true;
-                    _dislike.interactable =true;
+                    _like.Interactable = true;
+                    _dislike.Interactable =true;
                     return;
                 }
 
-                _like.interactable = true;
-                _dislike.interactable = true;
+                _like.Interactable = true;
+                _dislike.Interactable = true;
                 EnterWorld(_profile.Info.Address);
             });
         }
@@ -159,7 +159,7 @@ namespace Highrise.UI
             WorldInfo world = _profile.Info;
             return world != null 
                    && (_profile.OwnedByMe || world.InstanceId == "vip-instance" || world.InstanceId == "exclusive-instance")
-                   && _profile.metadata.reviewsStats.totalReviewCount >= 10;
+                   && _profile.ReviewStats.totalReviewCount >= 10;
         }
 
         private bool IsWorldJoinedAndCanBeReviewed()
@@ -229,7 +229,7 @@ namespace Highrise.UI
             if (!_profile.Info.IsInstance())
             {
                 subtitle = _profile.LikeStatus == LikeStatus.Liked
-                               ? LocalUser.local.isOwner
+                               ? _profile.OwnedByMe
                                      ? I18nController.Text("World/GiveFeedbackLikeUserOwnSubtitle")?.Invoke()
                                      : I18nController.Text("World/GiveFeedbackLikeUserSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeUserSubtitle")?.Invoke();
