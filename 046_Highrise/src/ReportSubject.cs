@@ -25,6 +25,9 @@ namespace Highrise
         /// A user's profile as the subject: reportable for every reason.
         /// </summary>
         public static ReportSubject FromUser(User user) => new ReportSubject { ContentType = ReportedContentType.Profile, UserID = user.Id, Chats = new string[0], Title = LocalizedString.None };
+
+        /// <summary>A room's voice channel as the subject.</summary>
+        public static ReportSubject FromChannel(RoomChannel channel) => new ReportSubject { ContentType = ReportedContentType.Voice, ContentID = channel.Id, Chats = new string[0], Title = LocalizedString.None };
     }
 
     public class ClaimUserGrabResult

@@ -8,9 +8,11 @@ namespace Highrise
     {
         public const string EndSessionEndpoint = "EndSessionEndpoint";
         public const string AudioSettings = "AudioSettings";
+        public const string SpeakerAccess = "SpeakerAccess";
 
         public static bool EndSessionEndpointEnabled => IsEnabled(EndSessionEndpoint);
         public static bool AudioSettingsEnabled => IsEnabled(AudioSettings);
+        public static bool SpeakerAccessEnabled => IsEnabled(SpeakerAccess);
 
         private static bool IsEnabled(string feature) => RemoteEnvironment.Current != null && RemoteEnvironment.Current.HasFeature(feature);
     }

@@ -30,6 +30,20 @@ namespace Highrise
         /// </summary>
         public string GetLiveBroadcastHostId() => IsLiveBroadcast ? partnerData : null;
 
+        /// <summary>
+        /// What the user may do with this channel: one who manages it controls, opens and ends it;
+        /// anyone else may report it.
+        /// </summary>
+        public void Management(User user, out bool allowSpeakerControl, out bool allowSpeakerAccess, out bool allowListenerAccess, out bool allowReportChannel, out bool allowEnd)
+        {
+            var manages = user != null && user.Id == User.Local?.Id && Module.Get<IRoomChannelManager>()?.CanManageChannel(this) == true;
+            allowSpeakerControl = allowSpeakerAccess = allowListenerAccess = allowEnd = manages;
+            allowReportChannel = !manages;
+        }
+
+        /// <summary>Listeners who lose access must be removed: channels that are not public.</summary>
+        public bool requireListenerKick => AccessPolicy != fbs.room.channel.ChannelAccessPolicy.Public;
+
         public bool IsHostInLiveBroadcast() => GetLiveBroadcastHostId() != null && GetLiveBroadcastHostId() == User.Local?.Id;
 
         /// <summary>

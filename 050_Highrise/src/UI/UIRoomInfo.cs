@@ -247,5 +247,9 @@ namespace Highrise.UI
         {
             _hostControls.UpdateRadio(station);
         }
+
+        public void ShowSoundSettings() => Game.Instance.OpenModal(UISoundSettingsPopup.Instantiate(), true);
+
+        public void ShowChannelReport(RoomChannel channel) => UIPopup.Open(UIReport.UIReport.Instantiate(ReportSubject.FromChannel(channel)));
     }
 }

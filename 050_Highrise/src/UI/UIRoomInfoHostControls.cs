@@ -500,16 +500,16 @@ namespace Highrise.UI
                 .AddItem(Strings.Get("LANGUAGE_ADMINISTRATOR"), () => ShowVoiceChannelAccess<RoomAccessLevelAdmin>(channel))
                 .AddItem(Strings.Get("ADMIN_RIGHTS_2"), () => ShowVoiceChannelAccess<RoomAccessLevelJulyCan>(channel));
                 
-            if (FeatureFlags.Instance.UseSpeakerAccess())
+            if (FeatureFlagsProvider.SpeakerAccessEnabled)
                 menu.AddItem(Strings.Get("MENU_HOST_CHANNEL_SPEAKER_ACCESS"), () => ShowVoiceChannelSpeakerAccess(channel));
             menu.Open();
         }
 
         private void OpenSoundSettings()
         {
-            // Settings and reports are routed to the enclosing UICanvasHostRoomInfo, which this
+            // Settings and reports are routed to the enclosing UIRoomInfo, which this
             // view expects as an ancestor.
-            var ui = GetComponentInParent<UICanvasHostRoomInfo>();
+            var ui = GetFirstAncestorOfType<UIRoomInfo>();
             ui.ShowSoundSettings();
         }
 
@@ -519,7 +519,7 @@ namespace Highrise.UI
             if (channel == null)
                 return;
 
-            var ui = GetComponentInParent<UICanvasHostRoomInfo>();
+            var ui = GetFirstAncestorOfType<UIRoomInfo>();
             ui.ShowChannelReport(channel);
         }
 
