@@ -578,7 +578,7 @@ namespace Highrise.UI
         {
             // Inside the event host window, the wording warns that voice stops for attendees of a
             // started event.
-            if (EventPhase.IsEventWithinHostWindow())
+            if (Event.EventManager.Instance.IsEventActive)
             {
                 ShowPromptDialog(
                     confirm: () =>
@@ -591,7 +591,7 @@ namespace Highrise.UI
                     title: "Event has started",
                     message: "Voice will stop for attendees",
                     confirmText: "End voice",
-                    headerIconData: FP.Interface.Backdrop.Icons.ImgShuttersRound,
+                    headerIconData: "Icons/shutters-round",
                     cancelText: "Cancel");
             }
             else
@@ -607,10 +607,23 @@ namespace Highrise.UI
                     title: "End voice?",
                     message: "Your voice will stop for attendees",
                     confirmText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_END"),
-                    headerIconData: FP.Interface.Backdrop.Icons.ImgShuttersRound,
+                    headerIconData: "Icons/shutters-round",
                     cancelText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_CANCEL"));
             }
         }
+
+        private static void ShowPromptDialog(Action confirm, string title, string message, string confirmText, string headerIconData, string cancelText) =>
+            DialogManager.Open(UIActionSheet.Instantiate(new[]
+            {
+                new UIActionSheet.Button { Title = $"{title}\n{message}" },
+                new UIActionSheet.Button { Title = confirmText, Type = UIActionSheet.ButtonType.Destructive, Action = confirm },
+                new UIActionSheet.Button { Title = cancelText, Action = DialogManager.Close },
+            }));
+
+        // The strip takes no taps while a dialog moves it on.
+        private void MenuTransitionEnd() => SetEnabled(false);
+
+        private void MenuTransitionComplete() => SetEnabled(true);
 
         private async Task DisableVoiceAsync()
         {
