@@ -591,7 +591,7 @@ namespace Highrise.UI
                     title: "Event has started",
                     message: "Voice will stop for attendees",
                     confirmText: "End voice",
-                    headerIconData: "Icons/shutters-round",
+                    headerIconData: "shutters-round",
                     cancelText: "Cancel");
             }
             else
@@ -607,7 +607,7 @@ namespace Highrise.UI
                     title: "End voice?",
                     message: "Your voice will stop for attendees",
                     confirmText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_END"),
-                    headerIconData: "Icons/shutters-round",
+                    headerIconData: "shutters-round",
                     cancelText: Strings.Get("CANVAS_END_CHANNEL_CONFIRM_CANCEL"));
             }
         }
@@ -615,7 +615,7 @@ namespace Highrise.UI
         private static void ShowPromptDialog(Action confirm, string title, string message, string confirmText, string headerIconData, string cancelText) =>
             DialogManager.Open(UIActionSheet.Instantiate(new[]
             {
-                new UIActionSheet.Button { Title = $"{title}\n{message}" },
+                new UIActionSheet.Button { Icon = headerIconData, Title = $"{title}\n{message}" },
                 new UIActionSheet.Button { Title = confirmText, Type = UIActionSheet.ButtonType.Destructive, Action = confirm },
                 new UIActionSheet.Button { Title = cancelText, Action = DialogManager.Close },
             }));
