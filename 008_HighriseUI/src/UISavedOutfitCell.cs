@@ -158,7 +158,7 @@ namespace Highrise.UI
             ClosetManager.Instance.SelectDefaultItems(false, false);
             UISwapManager.Instance.SetDefaultCategory();
             SelectOutfit(false);
-            UserShopManager.Instance.Remove(_outfit, _ => { });
+            OutfitManager.Instance.Remove(_outfit, _ => { });
         }
 
         /// <summary>

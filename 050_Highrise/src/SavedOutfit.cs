@@ -10,5 +10,15 @@ namespace Highrise
         /// Per-outfit flag for premium items, kept beside the outfit it applies to.
         /// </summary>
         private bool _allowPremium;
+
+        public string Id => _id;
+
+        public Outfit Outfit => _outfit;
+
+        public SavedOutfit(fbs.user.SavedOutfit outfit)
+        {
+            _id = outfit.Id;
+            _outfit = new Outfit(outfit.Outfit, outfit.Pet, false);
+        }
     }
 }

@@ -149,6 +149,9 @@ namespace GameServer
 			_socketRequests["GetInventoryRequest"] = InventoryAsync;
 			_socketRequests["SetUserOutfitRequest"] = SetUserOutfitAsync;
 			_socketRequests["RenameCharacterRequest"] = RenameCharacterAsync;
+			_socketRequests["AddSavedOutfitRequest"] = AddSavedOutfitAsync;
+			_socketRequests["GetSavedOutfitsRequest"] = SavedOutfitsAsync;
+			_socketRequests["RemoveSavedOutfitRequest"] = RemoveSavedOutfitAsync;
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
 			_socketRequests["GetBannedUsersRequest"] = BannedUsersAsync;
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;

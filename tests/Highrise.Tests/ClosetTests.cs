@@ -32,6 +32,28 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ASavedOutfitIsListedAndRemoved()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			var added = OutfitManager.Instance.AddSavedOutfitAsync("cap", new Outfit(new[] { new ClothingEntity("hat-n_starter_cap") }, includeFallbacks: false));
+			Assert.True(LoginTests.Run.Until(() => added.IsCompleted), "the outfit was not saved");
+			var listed = OutfitManager.Instance.GetSavedOutfitsAsync();
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the saved outfits did not come");
+			var outfit = Assert.Single(listed.Result);
+			Assert.Equal(new[] { "hat-n_starter_cap" }, outfit.Outfit.Clothing.Select(c => c.DescriptorId));
+
+			bool? removed = null;
+			_ = OutfitManager.Instance.Remove(outfit, r => removed = r);
+			Assert.True(LoginTests.Run.Until(() => removed == true), "the outfit was not removed");
+			listed = OutfitManager.Instance.GetSavedOutfitsAsync();
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the saved outfits did not come");
+			Assert.Empty(listed.Result);
+		}
+
+		[Fact]
 		public void TheInventorysCollectionsListTheCollectionsTheServerKeepsForANewUser()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -342,13 +342,13 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008D2")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D8E0", Offset = "0xF9C0E0", Length = "0x87")]
-		public static Offset<RemoveSavedOutfitRequest> CreateRemoveSavedOutfitRequest(FlatBufferBuilder builder, StringOffset savedOutfitIdOffset = default(StringOffset)) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveSavedOutfitRequest>(); }
+		public static Offset<RemoveSavedOutfitRequest> CreateRemoveSavedOutfitRequest(FlatBufferBuilder builder, StringOffset savedOutfitIdOffset = default(StringOffset)) { builder.StartTable(1); AddSavedOutfitId(builder, savedOutfitIdOffset); return EndRemoveSavedOutfitRequest(builder); }
 		[Cpp2ILInjected.Token(Token = "0x60008D3")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-		public static void AddSavedOutfitId(FlatBufferBuilder builder, StringOffset savedOutfitIdOffset) { }
+		public static void AddSavedOutfitId(FlatBufferBuilder builder, StringOffset savedOutfitIdOffset) { builder.AddOffset(0, savedOutfitIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008D4")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D970", Offset = "0xF9C170", Length = "0x60")]
-		public static Offset<RemoveSavedOutfitRequest> EndRemoveSavedOutfitRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveSavedOutfitRequest>(); }
+		public static Offset<RemoveSavedOutfitRequest> EndRemoveSavedOutfitRequest(FlatBufferBuilder builder) { return new Offset<RemoveSavedOutfitRequest>(builder.EndTable()); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A3")]
 	public struct RemoveSavedOutfitResponse : IFlatbufferObject
