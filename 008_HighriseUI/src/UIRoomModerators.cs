@@ -44,9 +44,9 @@ namespace Highrise.UI {
             RoomProfile profile = room;
             List<User> moderators = room.Moderators;
             bool isCurrentUserCreator = LocalPlayer.Player.IsOwner;
-            if (RoomManager.Instance.CurrentRoom != null && 
-                RoomManager.Instance.CurrentRoom.RoomProfile != null &&
-                RoomManager.Instance.CurrentRoom.RoomProfile == _roomProfile) {
+            if (RoomManager.Instance.Room != null && 
+                RoomManager.Instance.Room.Info != null &&
+                RoomManager.Instance.Room.Info.Id == _roomProfile.Id) {
                 // The local moderator flag is rewritten from this list only when it belongs to the
                 // room the player is in, so viewing another room's profile leaves it unchanged.
                 LocalPlayer.Player.Privilege.IsModerator = moderators.Any(moderator => moderator.Id == LocalPlayer.Player.Id);
@@ -65,7 +65,7 @@ namespace Highrise.UI {
                 User user = moderators[index];
                 // Options appear only while the player is inside a room, and never on the local
                 // player's own cell.
-                bool shouldShowUserOptions = RoomManager.Instance.CurrentRoom != null && user.Id != LocalPlayer.Player.Id;
+                bool shouldShowUserOptions = RoomManager.Instance.Room != null && user.Id != LocalPlayer.Player.Id;
                 RoomPrivilege privilege = new() {
                     User = user,
                     IsModerator = true,
@@ -199,7 +199,7 @@ namespace Highrise.UI {
         private void ShowUserOptions(RoomPrivilege privilege) {
             // The menu needs both a current room, to know its owner, and a navigation host to show
             // in.
-            if (RoomManager.Instance.CurrentRoom == null || UIContainer.LocalNavigation == null) {
+            if (RoomManager.Instance.Room == null || UIContainer.LocalNavigation == null) {
                 return;
             }
 
@@ -211,7 +211,7 @@ namespace Highrise.UI {
                 IsModerator = privilege.IsModerator,
                 IsDesigner = privilege.IsDesigner
             };
-            VisitRoomResponse currentRoom = RoomManager.Instance.CurrentRoom;
+            var currentRoom = RoomManager.Instance.Room;
             User user = privilege.User;
             menuItems.Add(new UIBottomSheetMenu.MenuItem {
                 Text = "View Profile",
@@ -223,7 +223,7 @@ namespace Highrise.UI {
             }); 
                         
             // Can't change the status of the owner
-            if (roomPrivilegeTemp.User.Id != currentRoom.Url.UserId &&
+            if (roomPrivilegeTemp.User.Id != currentRoom.OwnerId &&
                 RoomPrivilege.CanModerate(user, _roomProfile.CurrentPrivilege)) {
                 // A guest whose privilege ranks above the viewer's can only be removed; otherwise
                 // separate designer and moderator toggles are offered.
@@ -316,7 +316,7 @@ namespace Highrise.UI {
                 userCell.style.height = 0f;
             }
 
-            userCell.Bind(privilege, ShowUserOptions, RoomManager.Instance.CurrentRoom != null, OpenUserProfile);
+            userCell.Bind(privilege, ShowUserOptions, RoomManager.Instance.Room != null, OpenUserProfile);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Highrise.UI {
         /// </summary>
         private void AddUserToPrivilegeList(RoomPrivilege roomPrivilege) {
             UIRoomInfoMemberCell userCell = UIRoomInfoMemberCell.Instantiate();
-            userCell.Bind(roomPrivilege, ShowUserOptions, RoomManager.Instance.CurrentRoom != null, OpenUserProfile);
+            userCell.Bind(roomPrivilege, ShowUserOptions, RoomManager.Instance.Room != null, OpenUserProfile);
             _container.Add(userCell);
         }
 

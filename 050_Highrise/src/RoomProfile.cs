@@ -29,6 +29,8 @@ namespace Highrise
         public RoomMusic RoomMusic { get; private set; }
         public MediaContent Thumbnail { get; set; }
         public string Vibe { get; set; }
+        public System.Collections.Generic.List<User> Moderators => Privileges?.Where(p => p.IsModerator).Select(p => p.User).ToList() ?? new();
+        public User Creator => RoomInfo?.Owner;
 
         // Settings the room settings view fills when unset; null until chosen.
         public enum RoomVisibility { Location }
