@@ -104,7 +104,7 @@ namespace Highrise.UI {
                 List<User> previouslyAddedUsers = new();
                 // Users already shown are gathered from the userData of each cell, so picking an
                 // existing moderator does not send a second promotion.
-                _container.Content.ForEachChild( child => {
+                _container.Content.Children().ToList().ForEach( child => {
                     if (child is UIRoomInfoMemberCell roomInfoMemberCell &&
                         roomInfoMemberCell.userData is User addedUser) {
                         previouslyAddedUsers.Add(addedUser);
@@ -146,7 +146,7 @@ namespace Highrise.UI {
                         case PromoteResponse.PromotePermission.Forbidden:
                             // A forbidden promotion drops any cell for that user and skips the
                             // update below.
-                            _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                            _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                             return;
                         case PromoteResponse.PromotePermission.GrantModerator:
                             privilege.IsModerator = true;
@@ -173,13 +173,13 @@ namespace Highrise.UI {
                     User serverUPdatedUser = UserManager.Instance.GetUserById(user.Id);
                     // Staff targets have their cell removed on error.
                     if (serverUPdatedUser.IsStaff) {
-                        _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                        _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                     }
 
                     if (permission == PromoteResponse.PromotePermission.Revoke) {
                         // This is the case when the target user is Owner of a room.
                         // In this case server call has no effects.
-                        _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                        _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                         return;
                     }
                     // Reset everything to default because we had an error
@@ -304,7 +304,7 @@ namespace Highrise.UI {
         private void UpdateUserPrivilege(RoomPrivilege privilege, bool isDesigner, bool isModerator) {
             // The cell is looked up before the flags are written, but the flags are written even
             // when no cell is found.
-            UIRoomInfoMemberCell userCell = _container.GetDescendant<UIRoomInfoMemberCell>(element => ((element as UIRoomInfoMemberCell)?.userData as User)?.Id == privilege.User.Id);
+            UIRoomInfoMemberCell userCell = _container.Query<UIRoomInfoMemberCell>().Where(element => ((element as UIRoomInfoMemberCell)?.userData as User)?.Id == privilege.User.Id).First();
             privilege.IsModerator = isModerator;
             privilege.IsDesigner = isDesigner;
             if (userCell == null) {
