@@ -170,6 +170,9 @@ namespace Highrise.UI
         /// The client id of the local player in the current room; 0 outside a room.
         /// </summary>
         public static uint Id => Highrise.VirtualWorld.Room.Current?.Players?.FirstOrDefault(p => p != null && p.IsLocal)?.Id ?? 0;
+
+        /// <summary>The local player in the current room; null outside a room.</summary>
+        public static Highrise.Client.Player Player => Highrise.VirtualWorld.Room.Current?.Players?.OfType<Highrise.Client.Player>().FirstOrDefault(p => p.IsLocal);
     }
 
     public static class ExternalSwitchDecoder

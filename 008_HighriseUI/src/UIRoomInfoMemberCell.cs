@@ -56,7 +56,7 @@ namespace Highrise.UI {
             }
             _userName.Text = roomPrivilege.User.Username;
             Player local = LocalPlayer.Player;
-            bool isLocalUser = local.Id == roomPrivilege.User.Id;
+            bool isLocalUser = local.EntityId == roomPrivilege.User.Id;
             _userOptions.name = $"option-{roomPrivilege.User.Username}";
             // The local player never gets an options button for themselves, whatever the caller
             // passes.

@@ -6,7 +6,7 @@ using Highrise.Client.NetMessaging;
 using CaltaNia;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using Object = Highrise.Client.Object;
+using Object = Highrise.VirtualWorld.RoomManager2D;
 
 namespace Highrise.UI {
     /// <summary>
@@ -49,7 +49,7 @@ namespace Highrise.UI {
                 RoomManager.Instance.Room.Info.Id == _roomProfile.Id) {
                 // The local moderator flag is rewritten from this list only when it belongs to the
                 // room the player is in, so viewing another room's profile leaves it unchanged.
-                LocalPlayer.Player.Privilege.IsModerator = moderators.Any(moderator => moderator.Id == LocalPlayer.Player.Id);
+                LocalPlayer.Player.Privilege.IsModerator = moderators.Any(moderator => moderator.Id == LocalPlayer.Player.EntityId);
             }
           
             _container.verticalScrollerVisibility = ScrollerVisibility.Hidden;
@@ -65,7 +65,7 @@ namespace Highrise.UI {
                 User user = moderators[index];
                 // Options appear only while the player is inside a room, and never on the local
                 // player's own cell.
-                bool shouldShowUserOptions = RoomManager.Instance.Room != null && user.Id != LocalPlayer.Player.Id;
+                bool shouldShowUserOptions = RoomManager.Instance.Room != null && user.Id != LocalPlayer.Player.EntityId;
                 RoomPrivilege privilege = new() {
                     User = user,
                     IsModerator = true,
@@ -170,7 +170,7 @@ namespace Highrise.UI {
                 }),
                 (serverError => {
                     // Reply error from the Server
-                    User serverUPdatedUser = UserManager.Instance.GetUserById(user.Id);
+                    UserManager.Instance.TryGetUser(user.Id, out User serverUPdatedUser);
                     // Staff targets have their cell removed on error.
                     if (serverUPdatedUser.IsStaff) {
                         _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());

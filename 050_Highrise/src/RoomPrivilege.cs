@@ -43,5 +43,13 @@ namespace Highrise
         /// Returns a new instance and carries the current user and owner flag over unchanged.
         /// </summary>
         public RoomPrivilege Update(bool isDesigner, bool isModerator) => new RoomPrivilege(User, isDesigner, isModerator, IsOwner);
+
+        /// <summary>
+        /// What this user may ask for the target: an owner or moderator grants moderator, or revokes it.
+        /// </summary>
+        public Highrise.Client.NetMessaging.PromoteResponse.PromotePermission GetPromotePermission(RoomPrivilege target) =>
+            !IsOwner && !IsModerator ? Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Forbidden
+            : target.IsModerator ? Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Revoke
+            : Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.GrantModerator;
     }
 }

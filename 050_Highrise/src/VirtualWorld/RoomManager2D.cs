@@ -411,6 +411,22 @@ namespace Highrise.VirtualWorld {
         }
 
         /// <summary>
+        /// Grants or revokes a user's role in the current room; Forbidden sends nothing.
+        /// </summary>
+        public static async void SendServerCommandPromote(string userId, Highrise.Client.NetMessaging.PromoteResponse.PromotePermission permission, Action<Highrise.Client.NetMessaging.PromoteResponse> onResponse, Action<Exception> onError = null) {
+            try {
+                if (permission != Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Forbidden)
+                    await Instance.ChangeRoomPrivilegeAsync(Peltabex.AsyncContext.Default, Room.Current?.Info?.Id, userId,
+                        permission == Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.GrantDesigner,
+                        permission != Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Revoke);
+            } catch (Exception e) {
+                onError?.Invoke(e);
+                return;
+            }
+            onResponse?.Invoke(new Highrise.Client.NetMessaging.PromoteResponse { promotePermission = permission });
+        }
+
+        /// <summary>
         /// Pages hold up to 10 users, and page is passed through unchanged. This never returns
         /// null. A failure or a TotalSearchResult of 0 gives an empty array.
         /// </summary>

@@ -7,6 +7,13 @@ namespace Highrise.Client
         /// <summary>The player's entity id: its user's id.</summary>
         public string EntityId => User?.Id;
 
+        /// <summary>Whether the player owns the room they are in.</summary>
+        public bool IsOwner => User != null && User.Id == Highrise.VirtualWorld.Room.Current?.OwnerId;
+
+        /// <summary>The player's roles in the room they are in.</summary>
+        public RoomPrivilege Privilege => _privilege ??= new RoomPrivilege(User, false, false, IsOwner);
+        private RoomPrivilege _privilege;
+
         /// <summary>
         /// Says the message in the 2D room; the world's client has no room chat to send it on, so
         /// only its bubble shows.
