@@ -25,7 +25,7 @@ namespace Highrise.UI {
         /// Create a instance of this object, loads the UXML defintion file.
         /// </summary>
         public static UIRoomInfoMemberCell Instantiate() {
-            return Create<UIRoomInfoMemberCell>("UIRoomInfoMemberCell");
+            return Instantiate<UIRoomInfoMemberCell>("UIRoomInfoMemberCell");
         }
 
         /// <summary>
