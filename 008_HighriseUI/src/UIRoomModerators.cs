@@ -6,7 +6,7 @@ using Highrise.Client.NetMessaging;
 using CaltaNia;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using Object = Highrise.Client.Object;
+using Object = Highrise.VirtualWorld.RoomManager2D;
 
 namespace Highrise.UI {
     /// <summary>
@@ -44,12 +44,12 @@ namespace Highrise.UI {
             RoomProfile profile = room;
             List<User> moderators = room.Moderators;
             bool isCurrentUserCreator = LocalPlayer.Player.IsOwner;
-            if (RoomManager.Instance.CurrentRoom != null && 
-                RoomManager.Instance.CurrentRoom.RoomProfile != null &&
-                RoomManager.Instance.CurrentRoom.RoomProfile == _roomProfile) {
+            if (RoomManager.Instance.Room != null && 
+                RoomManager.Instance.Room.Info != null &&
+                RoomManager.Instance.Room.Info.Id == _roomProfile.Id) {
                 // The local moderator flag is rewritten from this list only when it belongs to the
                 // room the player is in, so viewing another room's profile leaves it unchanged.
-                LocalPlayer.Player.Privilege.IsModerator = moderators.Any(moderator => moderator.Id == LocalPlayer.Player.Id);
+                LocalPlayer.Player.Privilege.IsModerator = moderators.Any(moderator => moderator.Id == LocalPlayer.Player.EntityId);
             }
           
             _container.verticalScrollerVisibility = ScrollerVisibility.Hidden;
@@ -65,7 +65,7 @@ namespace Highrise.UI {
                 User user = moderators[index];
                 // Options appear only while the player is inside a room, and never on the local
                 // player's own cell.
-                bool shouldShowUserOptions = RoomManager.Instance.CurrentRoom != null && user.Id != LocalPlayer.Player.Id;
+                bool shouldShowUserOptions = RoomManager.Instance.Room != null && user.Id != LocalPlayer.Player.EntityId;
                 RoomPrivilege privilege = new() {
                     User = user,
                     IsModerator = true,
@@ -104,7 +104,7 @@ namespace Highrise.UI {
                 List<User> previouslyAddedUsers = new();
                 // Users already shown are gathered from the userData of each cell, so picking an
                 // existing moderator does not send a second promotion.
-                _container.Content.ForEachChild( child => {
+                _container.Content.Children().ToList().ForEach( child => {
                     if (child is UIRoomInfoMemberCell roomInfoMemberCell &&
                         roomInfoMemberCell.userData is User addedUser) {
                         previouslyAddedUsers.Add(addedUser);
@@ -146,7 +146,7 @@ namespace Highrise.UI {
                         case PromoteResponse.PromotePermission.Forbidden:
                             // A forbidden promotion drops any cell for that user and skips the
                             // update below.
-                            _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                            _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                             return;
                         case PromoteResponse.PromotePermission.GrantModerator:
                             privilege.IsModerator = true;
@@ -170,16 +170,16 @@ namespace Highrise.UI {
                 }),
                 (serverError => {
                     // Reply error from the Server
-                    User serverUPdatedUser = UserManager.Instance.GetUserById(user.Id);
+                    UserManager.Instance.TryGetUser(user.Id, out User serverUPdatedUser);
                     // Staff targets have their cell removed on error.
                     if (serverUPdatedUser.IsStaff) {
-                        _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                        _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                     }
 
                     if (permission == PromoteResponse.PromotePermission.Revoke) {
                         // This is the case when the target user is Owner of a room.
                         // In this case server call has no effects.
-                        _container.RemoveDescendant(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id));
+                        _container.Query<VisualElement>().Where(element => (((element as UIRoomInfoMemberCell)?.userData as User)?.Id == user.Id)).ForEach(e => e.RemoveFromHierarchy());
                         return;
                     }
                     // Reset everything to default because we had an error
@@ -199,7 +199,7 @@ namespace Highrise.UI {
         private void ShowUserOptions(RoomPrivilege privilege) {
             // The menu needs both a current room, to know its owner, and a navigation host to show
             // in.
-            if (RoomManager.Instance.CurrentRoom == null || UIContainer.LocalNavigation == null) {
+            if (RoomManager.Instance.Room == null || UIContainer.LocalNavigation == null) {
                 return;
             }
 
@@ -211,7 +211,7 @@ namespace Highrise.UI {
                 IsModerator = privilege.IsModerator,
                 IsDesigner = privilege.IsDesigner
             };
-            VisitRoomResponse currentRoom = RoomManager.Instance.CurrentRoom;
+            var currentRoom = RoomManager.Instance.Room;
             User user = privilege.User;
             menuItems.Add(new UIBottomSheetMenu.MenuItem {
                 Text = "View Profile",
@@ -223,7 +223,7 @@ namespace Highrise.UI {
             }); 
                         
             // Can't change the status of the owner
-            if (roomPrivilegeTemp.User.Id != currentRoom.Url.UserId &&
+            if (roomPrivilegeTemp.User.Id != currentRoom.OwnerId &&
                 RoomPrivilege.CanModerate(user, _roomProfile.CurrentPrivilege)) {
                 // A guest whose privilege ranks above the viewer's can only be removed; otherwise
                 // separate designer and moderator toggles are offered.
@@ -304,7 +304,7 @@ namespace Highrise.UI {
         private void UpdateUserPrivilege(RoomPrivilege privilege, bool isDesigner, bool isModerator) {
             // The cell is looked up before the flags are written, but the flags are written even
             // when no cell is found.
-            UIRoomInfoMemberCell userCell = _container.GetDescendant<UIRoomInfoMemberCell>(element => ((element as UIRoomInfoMemberCell)?.userData as User)?.Id == privilege.User.Id);
+            UIRoomInfoMemberCell userCell = _container.Query<UIRoomInfoMemberCell>().Where(element => ((element as UIRoomInfoMemberCell)?.userData as User)?.Id == privilege.User.Id).First();
             privilege.IsModerator = isModerator;
             privilege.IsDesigner = isDesigner;
             if (userCell == null) {
@@ -316,7 +316,7 @@ namespace Highrise.UI {
                 userCell.style.height = 0f;
             }
 
-            userCell.Bind(privilege, ShowUserOptions, RoomManager.Instance.CurrentRoom != null, OpenUserProfile);
+            userCell.Bind(privilege, ShowUserOptions, RoomManager.Instance.Room != null, OpenUserProfile);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Highrise.UI {
         /// </summary>
         private void AddUserToPrivilegeList(RoomPrivilege roomPrivilege) {
             UIRoomInfoMemberCell userCell = UIRoomInfoMemberCell.Instantiate();
-            userCell.Bind(roomPrivilege, ShowUserOptions, RoomManager.Instance.CurrentRoom != null, OpenUserProfile);
+            userCell.Bind(roomPrivilege, ShowUserOptions, RoomManager.Instance.Room != null, OpenUserProfile);
             _container.Add(userCell);
         }
 
