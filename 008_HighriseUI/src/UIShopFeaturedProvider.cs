@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Highrise.Shop;
+using ShopLinkDataType = fbs.shop.ShopLinkDataType;
 using UnityEngine;
 using Highrise;
 using Highrise.UI;

@@ -77,7 +77,7 @@ namespace GameServer
 		/// </summary>
 		private async Task SetUserOutfitAsync(Connection connection, string id, Table request)
 		{
-			var outfit = Vector(Union(request, 0), 0).Select(entity => String(entity, 0)).ToList();
+			var outfit = OutfitOf(request);
 			(RealmPlayer Player, RealmPlayer[] Others)[] seen;
 			lock (_gate)
 			{
@@ -103,6 +103,9 @@ namespace GameServer
 						return fbb.EndTable();
 					});
 		}
+
+		/// <summary>The descriptor ids of a request's outfit (slot 0: Outfit { Entities [ClothingEntity { DescriptorId }] }).</summary>
+		private static List<string> OutfitOf(Table request) => Vector(Union(request, 0), 0).Select(entity => String(entity, 0)).ToList();
 
 		/// <summary>fbs.clothing.ClothingEntityList { Entities [ClothingEntity { DescriptorId }] } of descriptor ids.</summary>
 		private static int OutfitTable(FlatBufferBuilder fbb, List<string> outfit)

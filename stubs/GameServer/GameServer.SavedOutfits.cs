@@ -28,18 +28,14 @@ namespace GameServer
 		/// <summary>AddSavedOutfitRequest { Outfit (slot 0), Pet (1), Name (2) }: keeps it under a new id.</summary>
 		private Task AddSavedOutfitAsync(Connection connection, string id, Table request)
 		{
-			var entry = new SavedOutfitEntry { Name = String(request, 2), Outfit = Vector(Union(request, 0), 0).Select(entity => String(entity, 0)).ToList() };
+			var entry = new SavedOutfitEntry { Name = String(request, 2), Outfit = OutfitOf(request) };
 			lock (_gate)
 			{
 				entry.Id = $"outfit-{++_savedOutfitCount}";
 				SavedOutfitsOf(connection.User).Add(entry);
 			}
 			_log?.WriteLine($"{connection.User.Username} saved outfit {entry.Id} {entry.Name}");
-			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.AddSavedOutfitResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
+			return EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.AddSavedOutfitResponse);
 		}
 
 		/// <summary>GetSavedOutfitsRequest: GetSavedOutfitsResponse { SavedOutfits [SavedOutfit { Id, Outfit, Name }] }.</summary>
@@ -69,11 +65,7 @@ namespace GameServer
 			if (removed == 0)
 				return ErrorAnswerAsync(connection, id, 404, $"no saved outfit {outfitId}");
 			_log?.WriteLine($"{connection.User.Username} removed saved outfit {outfitId}");
-			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.RemoveSavedOutfitResponse, fbb =>
-			{
-				fbb.StartTable(0);
-				return fbb.EndTable();
-			});
+			return EmptyAnswerAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.RemoveSavedOutfitResponse);
 		}
 	}
 }

@@ -609,8 +609,8 @@ namespace GameServer
 		#region Kept nothing
 
 		/// <summary>
-		/// The answer to a request for what the server keeps none of (no job of the build creates it):
-		/// the response table of that content type with no field, an empty last page.
+		/// The response table of that content type with no field: the answer to a request whose
+		/// response carries nothing, or to one for what the server keeps none of (an empty last page).
 		/// </summary>
 		private Task EmptyAnswerAsync(Connection connection, string id, ServerServiceType service, byte contentType)
 		{

@@ -80,14 +80,14 @@ namespace Highrise.Shop
             DeepLinkUrl = link.DeepLinkUrl;
             OwnerId = link.OwnerId;
             SubShopId = link.SubShopId;
-            DataType = (ShopLinkDataType)link.DataType;
+            DataType = link.DataType;
             DataId = link.DataId;
         }
 
-        public const ShopLinkDataType AdDataType = ShopLinkDataType.Ad;
+        public const fbs.shop.ShopLinkDataType AdDataType = fbs.shop.ShopLinkDataType.Ad;
 
         /// <summary>What the link opens, and the id of that target.</summary>
-        public ShopLinkDataType DataType { get; }
+        public fbs.shop.ShopLinkDataType DataType { get; }
         public string DataId { get; }
         public bool IsAd => DataType == AdDataType;
 
