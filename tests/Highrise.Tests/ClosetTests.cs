@@ -82,7 +82,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void APetRenamedOnItsNamingScreenIsKeptByTheServer()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -103,7 +103,7 @@ namespace Highrise.Tests
 		{
 			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.
 			File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -146,7 +146,7 @@ namespace Highrise.Tests
 		{
 			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.
 			File.Delete(Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			// bob, in the world, saves an outfit with the cap before ada comes.
 			using var bob = WorldTests.Realm.Join(port, "bob", "world-meadow");

@@ -24,7 +24,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheDirectoryListsARoomAPeerIsInAndPickingItJoinsIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -67,7 +67,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheDirectorySearchListsARoomAPeerIsInAndTappingItsCellJoinsIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			using var bob = Peer(port, "bob", "rooftop");
@@ -86,7 +86,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheDirectorySearchsRoomsPageListsARoomAPeerIsInAndTappingItsCellJoinsIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			using var bob = Peer(port, "bob", "terrace");
@@ -105,7 +105,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheDirectoryViewListsARoomAPeerIsInAndTappingItsCellJoinsIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			using var bob = Peer(port, "bob", "patio");
@@ -121,7 +121,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AWorldsProfileNamesTheRoomAndTheUsersInIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -135,7 +135,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ARoomsStationSetByItsOwnerPlaysForASessionThatJoinsIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -166,7 +166,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AReviewSubmittedForAWorldIsListedInItsReviewsWithAnotherSessionsReview()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");

@@ -25,7 +25,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ASessionGetsTheCurrentEventWithItsMetadata()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			Highrise.Event.Event current = null;
 			SignalDelegate<SessionMetadata> metadata = signal =>
@@ -83,7 +83,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ASessionsDonatedPointsPutItOnTheEventLeaderboard()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => Session.Instance.IsConnected && Highrise.Event.EventManager.Instance?.ActiveEvent != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -108,7 +108,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ASeasonTierIsClaimedOnceFromThePassAndASecondClaimIsRefused()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => Session.Instance.IsConnected && SeasonClient.Instance.CurrentSeason?.Sections.Length == 1 && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
@@ -143,7 +143,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AnInviteLinkIsMadeAndCountedForItsMakerWhenANewUserSignsUpWithIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			string link;
 			using (var run = new LoginTests.Run(port))

@@ -23,7 +23,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void APostShowsInTheTimelineOfAUserWhoFollowsItsAuthor()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -47,7 +47,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void APostMadeOnTheFeedIsLikedAndCommentedOnFromItsCell()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -73,7 +73,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AFollowBackMakesAFriendThatTheProfilesFriendsListShows()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -96,7 +96,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ACrewMadeFromTheProfileIsJoinedByAnotherUser()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -122,7 +122,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AUserJoinsAnotherUsersCrewFromItsPage()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");

@@ -29,7 +29,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AMessageToAUserReachesTheirSessionAndListAndTheirReplyReachesTheInbox()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -72,7 +72,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheInboxListsAConversationThatAnotherUserStartedWithItsLastMessageUnreadUntilAllAreMarkedRead()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -234,7 +234,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AGiftSentToTheUserIsListedAndClaimedOnceAndTheGameScreenTurnsHerInboxToItsGifts()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");

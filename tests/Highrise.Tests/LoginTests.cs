@@ -22,6 +22,13 @@ namespace Highrise.Tests
 	[Collection("Start")]
 	public class LoginTests
 	{
+		/// <summary>The game server's log as a test reads it while the server's threads write it.</summary>
+		internal sealed class Log : StringWriter
+		{
+			public override void WriteLine(string value) { lock (this) base.WriteLine(value); }
+			public override string ToString() { lock (this) return base.ToString(); }
+		}
+
 		internal sealed class Run : IDisposable
 		{
 			private readonly UnityEngine.Component _application;
@@ -85,6 +92,8 @@ namespace Highrise.Tests
 				Peltabex.Signal.RemoveListener<SessionBegin>(OnSessionBegin);
 				Peltabex.Signal.RemoveListener<GameLoaded>(OnGameLoaded);
 				Peltabex.Signal.RemoveListener<SessionEnd>(OnSessionEnd);
+				if (RoomManager.Instance?.Room != null)
+					RoomManager.Instance.UnloadRoom(); // a failed test's room goes with its run
 				if (Session.Instance.IsConnected)
 					Session.Instance.Logout();
 				// As the application's own Dispose does: no game screen stays open for the next run.

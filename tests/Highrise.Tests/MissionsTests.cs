@@ -18,7 +18,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheRoomsQuestsDrawerShowsTheCampaignsQuestsAndATapOnACompletedOneClaimsItOnce()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");

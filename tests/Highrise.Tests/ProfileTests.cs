@@ -33,7 +33,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AMessageFromAnotherUserShowsAsABannerInTheGameScreensNotifications()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -83,7 +83,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AFriendOpenedFromTheFriendsListIsBlockedAndReportedFromTheirProfile()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -114,7 +114,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AUserFoundByTheFeedsSearchIsBlockedFromTheirProfile()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");

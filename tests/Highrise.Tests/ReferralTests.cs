@@ -21,7 +21,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void InviteFriendsInTheMenuOpensTheReferralsPopupWhoseInviteLinkCountsANewUserSigningUpByIt()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			var opened = new ConcurrentQueue<string>();
 			Application.LogCallback onLog = (condition, _, _) =>

@@ -37,7 +37,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void ATapOnAnotherUsersAvatarOpensTheirProfileWhoseOptionsBlockThem()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
@@ -49,10 +49,15 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 
 			// ada's tap on the floor takes her there; she steps aside, out of reach of a tap there, and bob goes to that point.
-			var before = room.LocalAvatar.transform.position;
-			run.Input(() => room.LocalAvatar.transform.position != before, "tap-at 160 280");
+			Func<bool> Arrived(Vector3 from)
+			{
+				Vector3 last = from;
+				int still = 0;
+				return () => { var at = room.LocalAvatar.transform.position; still = at != from && at == last ? still + 1 : 0; last = at; return still >= 10; };
+			}
+			run.Input(Arrived(room.LocalAvatar.transform.position), "tap-at 160 280");
 			var point = room.LocalAvatar.transform.position;
-			run.Input(() => room.LocalAvatar.transform.position != point, "tap-at 100 220");
+			run.Input(Arrived(point), "tap-at 100 220");
 			fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, Iso.FloorHitRequest.CreateFloorHitRequest(fbb, fbb.CreateString(room.Address.Id),
 				fbb.CreateVectorOfTables(new[] { fbs.geometry.Vec3.CreateVec3(fbb, point.x, point.z, point.y) })));
@@ -69,7 +74,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void AUserInAnotherUsersRoomSeesItRenamedAndLeavesItWhenKickedAndBanned()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -156,7 +161,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TheBannedUsersListShowsAUserTheOwnerBannedAndUnbansThem()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");

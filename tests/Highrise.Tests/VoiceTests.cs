@@ -24,7 +24,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TwoSessionsInARoomJoinItsVoiceChannelAndSeeEachOtherAndTheirMutes()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
@@ -62,7 +62,7 @@ namespace Highrise.Tests
 		[Fact]
 		public void TappingTheChatBarsVoiceButtonSendsTheMuteTogglesAndTheButtonShowsTheState()
 		{
-			var log = new StringWriter();
+			var log = new LoginTests.Log();
 			TextWriter serverLog = TextWriter.Synchronized(log); // read below while the server writes
 			using var server = LoginTests.Run.Server(out int port, serverLog);
 			using var run = new LoginTests.Run(port);
