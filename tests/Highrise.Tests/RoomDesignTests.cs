@@ -49,15 +49,18 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 
 			// ada's tap on the floor takes her there; she steps aside, out of reach of a tap there, and bob goes to that point.
-			Func<bool> Arrived(Vector3 from)
+			// A tap is read in the room view's own space: the taps wait until the view stands still.
+			Func<bool> Still<T>(Func<T> value)
 			{
-				Vector3 last = from;
-				int still = 0;
-				return () => { var at = room.LocalAvatar.transform.position; still = at != from && at == last ? still + 1 : 0; last = at; return still >= 10; };
+				T last = value();
+				int frames = 0;
+				return () => { T now = value(); frames = Equals(now, last) ? frames + 1 : 0; last = now; return frames >= 10; };
 			}
-			run.Input(Arrived(room.LocalAvatar.transform.position), "tap-at 160 280");
+			Assert.True(LoginTests.Run.Until(Still(() => Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>().worldBound)), "the room's view kept moving");
+			var before = room.LocalAvatar.transform.position;
+			run.Input(() => room.LocalAvatar.transform.position != before, "tap-at 160 280");
 			var point = room.LocalAvatar.transform.position;
-			run.Input(Arrived(point), "tap-at 100 220");
+			run.Input(() => room.LocalAvatar.transform.position != point, "tap-at 100 220");
 			fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, Iso.FloorHitRequest.CreateFloorHitRequest(fbb, fbb.CreateString(room.Address.Id),
 				fbb.CreateVectorOfTables(new[] { fbs.geometry.Vec3.CreateVec3(fbb, point.x, point.z, point.y) })));
