@@ -29,7 +29,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
 
     [Bind] private UITabPageView _tabPageView;
     private AsyncContext _bindContext;
-    private UnseenIndicators _indicators;
+    private UnseenIndicators? _indicators;
 
     private List<UITabPageTitleView> _tabViews;
 
@@ -37,7 +37,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
     private Lazy<OpenMarketplace.MarketplacePage> _page;
     private Lazy<UIMarketplaceAllListings> _allListings;
     public static UIMarketplace Instantiate(OpenMarketplace.MarketplacePage marketplacePage = default(OpenMarketplace.MarketplacePage)) {
-        UIMarketplace newUI = AssetDatabase.InstantiateIndirect<UIMarketplace>();
+        UIMarketplace newUI = Instantiate<UIMarketplace>();
         
         // Order must match MarketplacePage: Featured, AllListings, MyListings. SetUp asserts the
         // count equals the number of enum values.
@@ -60,14 +60,14 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
         newUI._page = new Lazy<OpenMarketplace.MarketplacePage>(() =>
         {
             MarketplacePage page = newUI.GetMarketplacePage(marketplacePage);
-            newUI._tabPageView.SetCurrentPage((int) page, true);
+            newUI._tabPageView.SetPage((int) page, true);
             
             return marketplacePage;
         });
 
         // Lazy because the tab page view creates page views itself. The value is null if that page
         // is not a UIMarketplaceAllListings.
-        newUI._allListings = new Lazy<UIMarketplaceAllListings>(()=> newUI._tabPageView.ViewForPage((int)MarketplacePage.AllListings) as UIMarketplaceAllListings);
+        newUI._allListings = new Lazy<UIMarketplaceAllListings>(()=> newUI._tabPageView.PageView.GetPage((int)MarketplacePage.AllListings) as UIMarketplaceAllListings);
 
         newUI._pageCompletionSource = new Lazy<TaskCompletionSource<OpenMarketplace.MarketplacePage?>>(()=> new TaskCompletionSource<OpenMarketplace.MarketplacePage?>(), false);
         
@@ -119,7 +119,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
         UIMarketplaceAllListings listings = _allListings.Value;
         MarketplacePage tab = GetMarketplacePage(marketplacePage);
 
-        _tabPageView.SetCurrentPage((int)tab);
+        _tabPageView.SetPage((int)tab);
 
         // The Featured tab has no category, so listings are only configured for the other tabs.
         if (listings != null && tab != MarketplacePage.Featured) {
@@ -141,7 +141,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
                 return MarketplacePage.AllListings;
             case OpenMarketplace.MarketplacePage.BuyCredits:
                 return MarketplacePage.Featured;
-            case OpenMarketplace.MarketplacePage.Emotes:
+            case OpenMarketplace.MarketplacePage.AllListingsEmotes:
                 return MarketplacePage.AllListings;
             case OpenMarketplace.MarketplacePage.MyListings:
                 return MarketplacePage.MyListings;
@@ -161,7 +161,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
                 return default;
             case OpenMarketplace.MarketplacePage.MyListings:
                 return MarketplaceCategoryType.MyListings;
-            case OpenMarketplace.MarketplacePage.Emotes:
+            case OpenMarketplace.MarketplacePage.AllListingsEmotes:
                 return MarketplaceCategoryType.Emotes;
             case OpenMarketplace.MarketplacePage.Featured:
                 break;
@@ -192,7 +192,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
     
     private void OnItemPicked(MarketplaceItemPicked signal) {
         // Make sure in the UI tree.
-        if (!this.IsInUITree()) {
+        if (!this.IsAttached()) {
             return;
         }
 
@@ -201,7 +201,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
             return;
         }
 
-        _tabPageView.SetCurrentPage((int)GetMarketplacePage(OpenMarketplace.MarketplacePage.AllListings));
+        _tabPageView.SetPage((int)GetMarketplacePage(OpenMarketplace.MarketplacePage.AllListings));
         // TrySetResult does nothing if the source is already completed or canceled, so repeated
         // picks are harmless.
         _pageCompletionSource.Value.TrySetResult(OpenMarketplace.MarketplacePage.AllListings);
@@ -213,7 +213,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
 
         switch (page) {
             case MarketplacePage.Featured:
-                return CreateTab(UIMarketplaceViewFeatured.Instantiate());
+                return CreateTab(UIMarketplaceFeatured.Instantiate());
             case MarketplacePage.AllListings:
                 return CreateTab(UIMarketplaceAllListings.Instantiate());
             case MarketplacePage.MyListings:
@@ -224,10 +224,10 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
 
     private UIView CreateTab(UIView content) {
         UIScrollView scrollView = UIScrollView.Instantiate();
-        scrollView.ContentArea.Add(content);
+        scrollView.Content.Add(content);
 
         // Keeps the scroll position in step when the content resets its page.
-        content.PageReset += _ => scrollView.PageReset();
+        content.RegisterCallback<PageReset>(_ => scrollView.ScrollToStart());
 
         return scrollView;
     }
@@ -261,7 +261,7 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
     private void OnIndicatorsUpdated(UnseenIndicatorsUpdated signal) {
         // Work is posted through the bind context and happens only while the top-level
         // "Marketplace" key has unseen content.
-        if (_indicators != null && _indicators.HasUnseen("Marketplace")) {
+        if (_indicators != null && _indicators.Value.HasUnseen("Marketplace")) {
             _bindContext.Post(UpdateIndicators);
         }
     }
@@ -271,9 +271,9 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
 
         // Unseen "featured_catalog" content takes priority over the second page. The badge value
         // is 1 for the first and 2 for the second.
-        if (_indicators.HasUnseen("featured_catalog")) {
+        if (_indicators.Value.HasUnseen("featured_catalog")) {
             _tabViews[featuredPageIndex].SetBadgeIndicator(1);
-        } else if (_indicators.HasUnseen("featured_catalog_second_page")) {
+        } else if (_indicators.Value.HasUnseen("featured_catalog_second_page")) {
             _tabViews[featuredPageIndex].SetBadgeIndicator(2);
         } else {
             _tabViews[featuredPageIndex].ClearIndicators();

@@ -629,6 +629,9 @@ namespace Highrise.UI
         
         #endregion
 
+        /// <summary>Shows the listings of one category in listings, as a pick in its category picker would.</summary>
+        public void SetUpCategory(Highrise.MarketplaceCategoryType category, UIMarketplaceAllListings listings) => listings.OnCategorySelected(new[] { category });
+
         private void UpdateClearAllButton()
         {
 

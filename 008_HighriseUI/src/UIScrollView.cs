@@ -57,6 +57,16 @@ namespace Highrise.UI
             OnScrollEnd?.Invoke();
         }
 
+        public static UIScrollView Instantiate() => new UIScrollView();
+
+        /// <summary>A scroll view given where a view is wanted: a view that holds it.</summary>
+        public static implicit operator UIView(UIScrollView scrollView)
+        {
+            var view = new UIView();
+            view.Add(scrollView);
+            return view;
+        }
+
         private Tween? _animation;
 
         public bool IsReversed { get; set; }

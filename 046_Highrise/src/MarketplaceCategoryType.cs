@@ -11,6 +11,8 @@ namespace Highrise
         Pets,
         Furniture,
         Background,
-        Sets
+        Sets,
+        MyListings,
+        Clothing
     }
 }

@@ -11,7 +11,8 @@ namespace Highrise
             Featured = 0,
             AllListings = 1,
             AllListingsEmotes = 2,
-            MyListings = 3
+            MyListings = 3,
+            BuyCredits = 4
         }
         
         public MarketplacePage Page => _page;

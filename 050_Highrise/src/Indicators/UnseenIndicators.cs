@@ -72,6 +72,15 @@ namespace Highrise.Indicators
 
 		public bool HasUnseenItem(ShopUnseenItem item) => _shop.HasUnseenItem(item);
 
+		/// <summary>The local user's indicators, as the server has them now.</summary>
+		public static System.Threading.Tasks.Task<UnseenIndicators> ActiveIndicatorsAsync() => Highrise.User.GetUnseenIndicators();
+
+		/// <summary>Whether the feature named by key has unseen content; of the features named so, the indicators carry the marketplace's.</summary>
+		public bool HasUnseen(string key) => key == "Marketplace" && UnseenMyMarketplaceListings > 0;
+
+		/// <summary>A value holds nothing to release.</summary>
+		public void Dispose() { }
+
 		public UnseenIndicators RemoveSeenItems(IEnumerable<ShopUnseenItem> seenItems)
 			=> new UnseenIndicators(this, _shop.RemoveSeenItems(seenItems));
 

@@ -7,5 +7,8 @@ namespace Highrise.Localization
         /// nothing is loaded.
         /// </summary>
         public LocalizedString(string key) => Index = key.AsLocalizedKey().Index;
+
+        /// <summary>The text's string in the loaded database, or the text itself when it is not known there.</summary>
+        public LocalizedString(string context, string text) : this(text) => _message = Index == 0 ? text : null;
     }
 }

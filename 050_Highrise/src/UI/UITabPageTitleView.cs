@@ -47,6 +47,9 @@ namespace Highrise.UI
             return view;
         }
 
+        /// <summary>A title whose tab counts its unseen items, or shows none.</summary>
+        public static UITabPageTitleView Instantiate(string title, bool countsUnseen) => Instantiate(title, countsUnseen ? UnseenIndicatorMode.Count : UnseenIndicatorMode.None);
+
         private void SetUp(string title, UnseenIndicatorMode mode)
         {
             _titleLabel.text = title;
@@ -58,6 +61,7 @@ namespace Highrise.UI
         /// </summary>
         public void UpdateHasUnseen(bool unseen)
         {
+            _unseenDot.style.display = unseen && _mode == UnseenIndicatorMode.Dot ? DisplayStyle.Flex : DisplayStyle.None;
         }
 
         /// <summary>
@@ -65,6 +69,24 @@ namespace Highrise.UI
         /// </summary>
         public void UpdateUnseenCount(int count)
         {
+            _unseenCountLabel.text = count.ToString();
+            _unseenCountContainer.style.display = count > 0 && _mode == UnseenIndicatorMode.Count ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        /// <summary>Shows the count as the tab's badge.</summary>
+        public void SetBadgeIndicator(int count) => UpdateUnseenCount(count);
+
+        public void ClearIndicators()
+        {
+            UpdateHasUnseen(false);
+            UpdateUnseenCount(0);
+        }
+
+        /// <summary>Takes the title off its tab and releases it.</summary>
+        public void Destroy()
+        {
+            RemoveFromHierarchy();
+            Dispose();
         }
     }
 }

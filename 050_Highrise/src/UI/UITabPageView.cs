@@ -5,6 +5,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI {
     public class UITabPageView : UIView {
 		public const string UssTabPageViewTab = "tab-page-view__tab";
+		public const string UssTabPageViewHideEmpty = "tab-page-view--hide-empty";
 
 		[Bind] private UIPageView _pageView;
 		[Bind] private VisualElement _tabs;
@@ -190,6 +191,21 @@ namespace Highrise.UI {
 		public void RemovePages(int index) => RemovePages(index, 1);
 		public void RemovePages(int index, int count) => PerformUpdates(() => _pageView.RemovePages(index, count));
 		public void RemoveAllPages() => PerformUpdates(() => _pageView.RemoveAllPages());
+
+		public void SetTabProvider(UITabPageViewProvider provider) => Provider = provider;
+
+		/// <summary>This view keeps no sticky header above its tabs: there is none to clear.</summary>
+		public void ClearStickyHeader() { }
+
+		/// <summary>Shows count pages; hideEmpty marks the tabs to hide the ones whose pages are empty.</summary>
+		public void SetHideEmptyTabs(bool hideEmpty, int count) {
+			_tabs.EnableInClassList(UssTabPageViewHideEmpty, hideEmpty);
+			if(count > _pageView.PageCount)
+				AddPages(count - _pageView.PageCount);
+		}
+
+		/// <summary>Rebuilds the tab strip from the pages.</summary>
+		public void RefreshData() => UpdateTabs();
 
 	}
 }

@@ -40,6 +40,9 @@ namespace Peltabex.UI
 
         private bool _isInitialized;
 
+        /// <summary>The item view on display, if any.</summary>
+        public static UIMarketplaceItem Current { get; private set; }
+
         /// <summary>
         /// The item and mode are stored before the view is bound or displayed, so Bind and
         /// OnDisplayBegin can rely on both being set.
@@ -76,6 +79,7 @@ namespace Peltabex.UI
         protected override void OnDispose()
         {
             _listingsSection.SetProviderIfNotSame(null);
+            if (Current == this) Current = null;
         }
 
         /// <summary>
@@ -84,6 +88,7 @@ namespace Peltabex.UI
         /// </summary>
         protected override void OnDisplayBegin()
         {
+            Current = this;
             SetUp();
             HandleSignal<InventoryGameItemChangedSignal>(e =>
             {
