@@ -12,6 +12,8 @@ using SocketsShopMarket = fbs.networking.socket.shop.marketplace;
 
 namespace Highrise.UI
 {
+    using Clothing = fbs.clothing;
+
     public class UIMarketplaceAllListings : UIView
     {
         [Bind] UICollectionSection _section;
@@ -168,7 +170,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            _searchControl.QueryChanged -= OnSearchQueryChange;
+            _searchControl.OnQueryChange -= OnSearchQueryChange;
             
             base.OnDispose();
         }
@@ -188,13 +190,13 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpDebouncer()
         {
-            _debouncer?.Deconstruct();
+            _debouncer?.CancelAll();
             _debouncer = new Highrise.CallsDebouncer();
         }
         
         private void SetUpSearch()
         {
-            _searchControl.QueryChanged += OnSearchQueryChange;
+            _searchControl.OnQueryChange += OnSearchQueryChange;
             _searchControl.MaxWidth = GetWidthForExpandedSearch();
         }
         
@@ -597,7 +599,7 @@ namespace Highrise.UI
             
             // The furniture options are read back from the picker, so the selected index resolves
             // against exactly what was bound.
-            var options = _furnitureTypePicker.GetOptions().ToArray();
+            var options = _furnitureTypePicker.GetOptions<Highrise.FurnitureFilterData?>().ToArray();
 
             if (selectedValue is not null) _furnitureFilter = options[selectedValue.Value];
             LoadData();
@@ -645,7 +647,7 @@ namespace Highrise.UI
         {
             _section.Reload();
             UpdatePickersVisibility();
-            _filtersScrollView.ResetScrollValues();
+            _filtersScrollView.ScrollToStart();
             UpdateClearAllButton();
         }
 
@@ -709,7 +711,7 @@ namespace Highrise.UI
             _section.Reload();
             UpdatePickersVisibility();
             ResetPickersToCategory();
-            _filtersScrollView.ResetScrollValues();
+            _filtersScrollView.ScrollToStart();
             UpdateClearAllButton();
 
             // The clothing group is cleared last, after the reload has already been started.
@@ -721,11 +723,11 @@ namespace Highrise.UI
         {
             // Typing is debounced by 0.1 s, so only the last query within that window reloads the
             // list. If no debouncer exists, the change is dropped.
-            _debouncer?.AddSingleCall(() =>
+            _debouncer?.CallAfter(() =>
             {
                 _query = newQuery;
                 LoadData();
-            }, 0.1f);
+            }, 100);
         }
         
 

@@ -463,5 +463,49 @@ namespace Highrise.UI
             _indices = new List<int>();
             ChoiceKeys = new List<string>();
         }
+
+        private List<object> _values = new List<object>();
+
+        /// <summary>Adds one option a value, its text the value's; GetOptions gives the values back.</summary>
+        public void BindOptions<T>(IEnumerable<T> options)
+        {
+            foreach (var option in options)
+                AddOption(option?.ToString(), option);
+        }
+
+        public void AddOption(string key, object value = null)
+        {
+            if (_options.Count == 0)
+                _values.Clear();
+            _values.Add(value ?? key);
+            AddOption(new UIPopupPickerOption { Key = key });
+            DisplayKeys = ChoiceKeys.ToList();
+        }
+
+        public IEnumerable<T> GetOptions<T>() => _values.Cast<T>();
+
+        /// <summary>The text the picker shows while nothing is picked.</summary>
+        public void SetPlaceHolder(string key) => DisplayTitle = Highrise.Localization.LocalizationKeyExtensions.Localized(key);
+
+        public void SetStylePlaceholder(string key) => SetPlaceHolder(key);
+
+        /// <summary>Each option's shown text, by its index.</summary>
+        public void SetOptionsLabels(System.Func<int, string> label) => DisplayKeys = ChoiceKeys.Select((_, i) => label(i)).ToList();
+
+        public void SetSelectedOptions(IEnumerable<int> indices) => SetValueWithoutNotify(indices);
+
+        /// <summary>Picks the option at index, or none for null, sending no change event.</summary>
+        public void SetSelectedOption(int? index)
+        {
+            _indices = index is { } i ? new List<int> { i } : new List<int>();
+            RefreshState();
+        }
+
+        public int GetSelectedOptionIndex() => Index;
+
+        public IEnumerable<int> GetSelectedOptions() => value;
+
+        /// <summary>The picked option's index; null while none is picked.</summary>
+        public int? GetSelectedOption() => _indices is { Count: > 0 } ? _indices[0] : null;
     }
 }

@@ -16,6 +16,12 @@ namespace Highrise.UI
         public Action<string> OnQueryChange;
         public Action<bool> OnExpandedChange;
 
+        /// <summary>The widest the control grows; null leaves it unbounded.</summary>
+        public float? MaxWidth { set => style.maxWidth = value is { } width ? new StyleLength(width) : new StyleLength(StyleKeyword.None); }
+
+        /// <summary>Whether the field collapses when it loses focus.</summary>
+        public bool CollapseOnBlur { get; set; }
+
         // Bound automatically.
         [Bind] private VisualElement _collapsed;
         [Bind] private VisualElement _expanded;

@@ -13,5 +13,6 @@ namespace fbs.networking.socket.shop.marketplace
         HighestPriceFirst = 3,
         Trending = 4,
         Origin = 5,
+        SortUnset = 6,
     };
 }
