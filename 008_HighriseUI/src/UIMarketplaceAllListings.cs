@@ -61,7 +61,10 @@ namespace Highrise.UI
         
         public static UIMarketplaceAllListings Instantiate(Highrise.MarketplaceCategoryType? selectedCategory = null)
         {
-            return null;
+            var view = Instantiate<UIMarketplaceAllListings>();
+            if (selectedCategory is { } category)
+                view.SetUpCategory(category, view);
+            return view;
         }
         
 
@@ -248,9 +251,9 @@ namespace Highrise.UI
 
             // default
             var defaultOptionsIndices = new List<int> {
-                (int)Highrise.Rarity.Common,
-                (int)Highrise.Rarity.Uncommon,
-                (int)Highrise.Rarity.Rare
+                (int)Highrise.ItemRarity.Common,
+                (int)Highrise.ItemRarity.Uncommon,
+                (int)Highrise.ItemRarity.Rare
             };
 
             var options = defaultOptionsIndices.Select(i => Highrise.ExtraInfo.Rarity[i]);
@@ -265,7 +268,7 @@ namespace Highrise.UI
             // warped
             if (Highrise.FeatureFlags.IsOn(Highrise.FeatureFlag.MarketplaceWarpedShowOutdatedItems))
             {
-                _rarityPicker.AddOption(Highrise.ExtraInfo.Rarity[(int)Highrise.Rarity.Warped]);
+                _rarityPicker.AddOption(Highrise.ExtraInfo.Rarity[(int)Highrise.ItemRarity.Warped]);
             }
         }
         
@@ -389,12 +392,12 @@ namespace Highrise.UI
             _colorPicker.SetUpPlaceholder();
             _colorPicker.SetData(Highrise.FilterTypes.ColorTypeExt.AllValues.ToList());
             
-            _colorPicker.OnSelectionChange = OnColorsSelected;
+            _colorPicker.OnColorSelection = OnColorsSelected;
         }
         
         private void SetUpPriceFilterPicker()
         {
-            _priceFilter.OnConfirm = OnPriceRangeSet;
+            _priceFilter.OnPriceRangeSet = OnPriceRangeSet;
         }
         
         #region UpdateFilters
@@ -665,9 +668,9 @@ namespace Highrise.UI
             _rarityPicker.SetSelectedOptions(
                 new List<int>
                 {
-                    (int) Highrise.Rarity.Common,
-                    (int) Highrise.Rarity.Uncommon,
-                    (int) Highrise.Rarity.Rare
+                    (int) Highrise.ItemRarity.Common,
+                    (int) Highrise.ItemRarity.Uncommon,
+                    (int) Highrise.ItemRarity.Rare
                 }
             );
 
@@ -698,9 +701,9 @@ namespace Highrise.UI
             _furnitureTypePicker.SetSelectedOption(null);
             
             _colors = new List<Highrise.FilterTypes.ColorType>();
-            _colorPicker.ClearSelection();
+            _colorPicker.ClearFilter();
 
-            _priceFilter.Clear();
+            _priceFilter.ClearFilter();
             _minPrice = null;
             _maxPrice = null;
             
@@ -884,7 +887,7 @@ namespace Highrise.UI
                         
 
                         _colors = new List<Highrise.FilterTypes.ColorType>();
-                        _colorPicker.ClearSelection();
+                        _colorPicker.ClearFilter();
 
                         break;
 
@@ -893,7 +896,7 @@ namespace Highrise.UI
                         _furnitureTypePicker.SetSelectedOption(null);
                         
                         _colors = new List<Highrise.FilterTypes.ColorType>();
-                        _colorPicker.ClearSelection();
+                        _colorPicker.ClearFilter();
 
                         break;
                 }

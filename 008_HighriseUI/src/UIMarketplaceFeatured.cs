@@ -37,7 +37,7 @@ namespace Highrise.UI
 
         public static UIMarketplaceFeatured Instantiate()
         {
-            return UIManager.Instance.Push<UIMarketplaceFeatured>("marketplace-featured");
+            return Instantiate<UIMarketplaceFeatured>("marketplace-featured");
         }
 
         protected override void Bind()
@@ -61,7 +61,7 @@ namespace Highrise.UI
                 }
             };
 
-            _seeAllButton.AddPressAction(OnSeeAllPress);
+            _seeAllButton.OnPress += OnSeeAllPress;
 
             LoadData();
         }
