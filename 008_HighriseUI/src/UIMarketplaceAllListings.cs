@@ -781,7 +781,7 @@ namespace Highrise.UI
 
             // Pull to refresh stays off only when everything fits, no filter is active and the
             // list is Ready; in every other case the gesture is available.
-            _pullToRefresh.IsEnabled =  (!filtersFit || !AllFiltersCleared) || _section.ViewState is not UICollectionSection.State.Ready;
+            _pullToRefresh.SetEnabled((!filtersFit || !AllFiltersCleared) || _section.ViewState is not UICollectionSection.State.Ready);
             switch (_section.ViewState)
             {
                 // Compact layout: with no active filter and enough room, only the search field
