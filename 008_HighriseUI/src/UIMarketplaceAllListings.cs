@@ -929,13 +929,13 @@ namespace Highrise.UI
 
             Clothing.ClothingType? clothingSubType = _clothingGroup switch
             {
-                Clothing.ClothingGroupType.HAIR => Clothing.ClothingType.HAIR_FRONT,
-                Clothing.ClothingGroupType.TOP => Clothing.ClothingType.SHIRT,
-                Clothing.ClothingGroupType.BOTTOM => Clothing.ClothingType.PANTS,
-                Clothing.ClothingGroupType.ACCESSORY => Clothing.ClothingType.CHEST,
-                Clothing.ClothingGroupType.FACE_ACCESSORY => Clothing.ClothingType.EYE,
-                Clothing.ClothingGroupType.SHOES => Clothing.ClothingType.SHOE,
-                Clothing.ClothingGroupType.EXTRA => Clothing.ClothingType.EXTRA,
+                Clothing.ClothingGroupType.Hair => Clothing.ClothingType.HairFront,
+                Clothing.ClothingGroupType.Top => Clothing.ClothingType.Shirt,
+                Clothing.ClothingGroupType.Bottom => Clothing.ClothingType.Pants,
+                Clothing.ClothingGroupType.Accessory => Clothing.ClothingType.Chest,
+                Clothing.ClothingGroupType.FACE_ACCESSORY => Clothing.ClothingType.Eye,
+                Clothing.ClothingGroupType.Shoe => Clothing.ClothingType.Shoes,
+                Clothing.ClothingGroupType.Extras => Clothing.ClothingType.EXTRA,
                 _ => null
             };
 
