@@ -12,6 +12,8 @@ using SocketsShopMarket = fbs.networking.socket.shop.marketplace;
 
 namespace Highrise.UI
 {
+    using Clothing = fbs.clothing;
+
     public class UIMarketplaceAllListings : UIView
     {
         [Bind] UICollectionSection _section;
@@ -59,7 +61,10 @@ namespace Highrise.UI
         
         public static UIMarketplaceAllListings Instantiate(Highrise.MarketplaceCategoryType? selectedCategory = null)
         {
-            return null;
+            var view = Instantiate<UIMarketplaceAllListings>();
+            if (selectedCategory is { } category)
+                view.SetUpCategory(category, view);
+            return view;
         }
         
 
@@ -168,7 +173,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            _searchControl.QueryChanged -= OnSearchQueryChange;
+            _searchControl.OnQueryChange -= OnSearchQueryChange;
             
             base.OnDispose();
         }
@@ -188,13 +193,13 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpDebouncer()
         {
-            _debouncer?.Deconstruct();
+            _debouncer?.CancelAll();
             _debouncer = new Highrise.CallsDebouncer();
         }
         
         private void SetUpSearch()
         {
-            _searchControl.QueryChanged += OnSearchQueryChange;
+            _searchControl.OnQueryChange += OnSearchQueryChange;
             _searchControl.MaxWidth = GetWidthForExpandedSearch();
         }
         
@@ -246,9 +251,9 @@ namespace Highrise.UI
 
             // default
             var defaultOptionsIndices = new List<int> {
-                (int)Highrise.Rarity.Common,
-                (int)Highrise.Rarity.Uncommon,
-                (int)Highrise.Rarity.Rare
+                (int)Highrise.ItemRarity.Common,
+                (int)Highrise.ItemRarity.Uncommon,
+                (int)Highrise.ItemRarity.Rare
             };
 
             var options = defaultOptionsIndices.Select(i => Highrise.ExtraInfo.Rarity[i]);
@@ -263,7 +268,7 @@ namespace Highrise.UI
             // warped
             if (Highrise.FeatureFlags.IsOn(Highrise.FeatureFlag.MarketplaceWarpedShowOutdatedItems))
             {
-                _rarityPicker.AddOption(Highrise.ExtraInfo.Rarity[(int)Highrise.Rarity.Warped]);
+                _rarityPicker.AddOption(Highrise.ExtraInfo.Rarity[(int)Highrise.ItemRarity.Warped]);
             }
         }
         
@@ -387,12 +392,12 @@ namespace Highrise.UI
             _colorPicker.SetUpPlaceholder();
             _colorPicker.SetData(Highrise.FilterTypes.ColorTypeExt.AllValues.ToList());
             
-            _colorPicker.OnSelectionChange = OnColorsSelected;
+            _colorPicker.OnColorSelection = OnColorsSelected;
         }
         
         private void SetUpPriceFilterPicker()
         {
-            _priceFilter.OnConfirm = OnPriceRangeSet;
+            _priceFilter.OnPriceRangeSet = OnPriceRangeSet;
         }
         
         #region UpdateFilters
@@ -597,7 +602,7 @@ namespace Highrise.UI
             
             // The furniture options are read back from the picker, so the selected index resolves
             // against exactly what was bound.
-            var options = _furnitureTypePicker.GetOptions().ToArray();
+            var options = _furnitureTypePicker.GetOptions<Highrise.FurnitureFilterData?>().ToArray();
 
             if (selectedValue is not null) _furnitureFilter = options[selectedValue.Value];
             LoadData();
@@ -629,6 +634,9 @@ namespace Highrise.UI
         
         #endregion
 
+        /// <summary>Shows the listings of one category in listings, as a pick in its category picker would.</summary>
+        public void SetUpCategory(Highrise.MarketplaceCategoryType category, UIMarketplaceAllListings listings) => listings.OnCategorySelected(new[] { category });
+
         private void UpdateClearAllButton()
         {
 
@@ -642,7 +650,7 @@ namespace Highrise.UI
         {
             _section.Reload();
             UpdatePickersVisibility();
-            _filtersScrollView.ResetScrollValues();
+            _filtersScrollView.ScrollToStart();
             UpdateClearAllButton();
         }
 
@@ -660,9 +668,9 @@ namespace Highrise.UI
             _rarityPicker.SetSelectedOptions(
                 new List<int>
                 {
-                    (int) Highrise.Rarity.Common,
-                    (int) Highrise.Rarity.Uncommon,
-                    (int) Highrise.Rarity.Rare
+                    (int) Highrise.ItemRarity.Common,
+                    (int) Highrise.ItemRarity.Uncommon,
+                    (int) Highrise.ItemRarity.Rare
                 }
             );
 
@@ -693,9 +701,9 @@ namespace Highrise.UI
             _furnitureTypePicker.SetSelectedOption(null);
             
             _colors = new List<Highrise.FilterTypes.ColorType>();
-            _colorPicker.ClearSelection();
+            _colorPicker.ClearFilter();
 
-            _priceFilter.Clear();
+            _priceFilter.ClearFilter();
             _minPrice = null;
             _maxPrice = null;
             
@@ -706,7 +714,7 @@ namespace Highrise.UI
             _section.Reload();
             UpdatePickersVisibility();
             ResetPickersToCategory();
-            _filtersScrollView.ResetScrollValues();
+            _filtersScrollView.ScrollToStart();
             UpdateClearAllButton();
 
             // The clothing group is cleared last, after the reload has already been started.
@@ -718,11 +726,11 @@ namespace Highrise.UI
         {
             // Typing is debounced by 0.1 s, so only the last query within that window reloads the
             // list. If no debouncer exists, the change is dropped.
-            _debouncer?.AddSingleCall(() =>
+            _debouncer?.CallAfter(() =>
             {
                 _query = newQuery;
                 LoadData();
-            }, 0.1f);
+            }, 100);
         }
         
 
@@ -773,7 +781,7 @@ namespace Highrise.UI
 
             // Pull to refresh stays off only when everything fits, no filter is active and the
             // list is Ready; in every other case the gesture is available.
-            _pullToRefresh.IsEnabled =  (!filtersFit || !AllFiltersCleared) || _section.ViewState is not UICollectionSection.State.Ready;
+            _pullToRefresh.SetEnabled((!filtersFit || !AllFiltersCleared) || _section.ViewState is not UICollectionSection.State.Ready);
             switch (_section.ViewState)
             {
                 // Compact layout: with no active filter and enough room, only the search field
@@ -879,7 +887,7 @@ namespace Highrise.UI
                         
 
                         _colors = new List<Highrise.FilterTypes.ColorType>();
-                        _colorPicker.ClearSelection();
+                        _colorPicker.ClearFilter();
 
                         break;
 
@@ -888,7 +896,7 @@ namespace Highrise.UI
                         _furnitureTypePicker.SetSelectedOption(null);
                         
                         _colors = new List<Highrise.FilterTypes.ColorType>();
-                        _colorPicker.ClearSelection();
+                        _colorPicker.ClearFilter();
 
                         break;
                 }
@@ -921,13 +929,13 @@ namespace Highrise.UI
 
             Clothing.ClothingType? clothingSubType = _clothingGroup switch
             {
-                Clothing.ClothingGroupType.HAIR => Clothing.ClothingType.HAIR_FRONT,
-                Clothing.ClothingGroupType.TOP => Clothing.ClothingType.SHIRT,
-                Clothing.ClothingGroupType.BOTTOM => Clothing.ClothingType.PANTS,
-                Clothing.ClothingGroupType.ACCESSORY => Clothing.ClothingType.CHEST,
-                Clothing.ClothingGroupType.FACE_ACCESSORY => Clothing.ClothingType.EYE,
-                Clothing.ClothingGroupType.SHOES => Clothing.ClothingType.SHOE,
-                Clothing.ClothingGroupType.EXTRA => Clothing.ClothingType.EXTRA,
+                Clothing.ClothingGroupType.Hair => Clothing.ClothingType.HairFront,
+                Clothing.ClothingGroupType.Top => Clothing.ClothingType.Shirt,
+                Clothing.ClothingGroupType.Bottom => Clothing.ClothingType.Pants,
+                Clothing.ClothingGroupType.Accessory => Clothing.ClothingType.Chest,
+                Clothing.ClothingGroupType.FACE_ACCESSORY => Clothing.ClothingType.Eye,
+                Clothing.ClothingGroupType.Shoe => Clothing.ClothingType.Shoes,
+                Clothing.ClothingGroupType.Extras => Clothing.ClothingType.EXTRA,
                 _ => null
             };
 
