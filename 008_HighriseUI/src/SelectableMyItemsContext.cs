@@ -264,5 +264,11 @@ namespace Highrise.UI
 
             UpdateSelectedItems(selectedItems.Values);
         }
+
+        /// <summary>The items view's tool this context serves, and the items picked in it.</summary>
+        public InventoryTool Tool;
+        public List<GameItem> Items { get; } = new List<GameItem>();
+
+        public int GetCountItemsSelected() => Items.Count;
     }
 }

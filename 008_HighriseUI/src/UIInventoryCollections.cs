@@ -38,6 +38,7 @@ namespace Highrise.UI
         private Action<InventoryCollection> _onCollectionSelected;
         private Action _onAddCollection;
         private Action<int> _onCollectionsLoaded;
+        public CollectionContext Context { get; set; }
 
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIInventoryCollections, UxmlTraits> { }

@@ -77,6 +77,10 @@ namespace Highrise.UI
         private UIMyItemsTabs _tabsView;
         private InventoryTool _currentTool;
         private Peltabex.AsyncContext _asyncContext;
+        private SelectableMyItemsContext _context;
+
+        /// <summary>The context of the view's mode, made on first use.</summary>
+        private SelectableMyItemsContext context => _context ??= (SelectableMyItemsContext)GetContextForMode(_mode);
 
 
         /// <summary>
@@ -240,8 +244,8 @@ namespace Highrise.UI
                 Gateway.Setting.RemoveOnPendingSettingsReceivedCallback(SetUpRecycleDrawer);
             }
 
-            _doneButton.OnTap -= OnDone;
-            _closeButton.OnTap -= OnClose;
+            _doneButton.RemoveButtonCallback(OnDone);
+            _closeButton.RemoveButtonCallback(OnClose);
             _itemSelectionMenu.OnSelectionChanged -= OnItemSelectionChanged;
             // Detaches from child views and the drawer so they do not call back into this view
             // after disposal.
@@ -492,8 +496,8 @@ namespace Highrise.UI
         /// </summary>
         private void OnToolDrawerStateChange(UIBottomDrawer.DrawerStateChange stateChange)
         {
-            bool shouldFullyClose = (stateChange == UIBottomDrawer.DrawerStateChange.FinishedOpeningTransitioning)
-                                    || (stateChange == UIBottomDrawer.DrawerStateChange.FinishedClosingTransitioning);
+            bool shouldFullyClose = (stateChange.NewState == UIBottomDrawer.DrawerState.Expanded)
+                                    || (stateChange.NewState == UIBottomDrawer.DrawerState.Collapsed);
             if (shouldFullyClose)
             {
                 DispatchBottomPaddingChangeRequest();

@@ -15,10 +15,10 @@ namespace Highrise.UI
         [Bind] private UIInventoryCollections _inventoryCollections;
         [Bind] private UITextField _searchField;
         [Bind] private UILabel _cancelLabel;
-        private ICollectionContext _context;
+        private CollectionContext _context;
         private const string UssMyItemsCollectionsSearch = "my-items-collections__search";
 
-        public ICollectionContext Context
+        public CollectionContext Context
         {
             get => _context;
             // Moves the OnAction subscription from the old context to the new one, so creating a
@@ -39,12 +39,11 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Picker contexts list only the user's collections for the current platform. Other
-        /// contexts list all types.
+        /// Picker contexts hide the special collections. Other contexts list all types.
         /// </summary>
         private InventoryCollectionFilter DefaultFilter => Context.Type == InventoryCollectionContext.Picker
-            ? new InventoryCollectionFilter(Client.InventoryCollectionFilter.UserInventoryCollections, Gateway.AssetPacks.Platform)
-            : new InventoryCollectionFilter(Client.InventoryCollectionFilter.AllTypes);
+            ? InventoryCollectionFilter.SelectCollection(null)
+            : InventoryCollectionFilter.Default;
 
         public static UIMyItemsCollections Instantiate()
         {
@@ -75,7 +74,7 @@ namespace Highrise.UI
             _searchField.UnregisterCallback<ChangeEvent<string>>(OnSearchValueChanged);
             _searchField.UnregisterCallback<FocusInEvent>(OnSearchFieldFocusedIn);
             _searchField.UnregisterCallback<FocusOutEvent>(OnSearchFieldFocusedOut);
-            _cancelLabel.OnTap -= OnCancel;
+            _cancelLabel.RemoveButtonCallback(OnCancel);
             if (_context != null)
             {
                 _context.OnAction -= OnCollectionCreated;
@@ -97,7 +96,7 @@ namespace Highrise.UI
 
             // Default collections get no edit popup in manager mode. In picker mode every
             // collection gets one. The popup is cleared on pop only for the manager.
-            if (Context.Type == InventoryCollectionContext.Picker || !collection.IsDefault)
+            if (Context.Type == InventoryCollectionContext.Picker || !collection.IsSpecialCollection)
             {
                 child.WithEditPopup(Lifetime, collection,
                     clearOnPop: Context.Type == InventoryCollectionContext.Manager);
@@ -120,8 +119,8 @@ namespace Highrise.UI
                             Gateway.InventoryItems,
                             inventoryCollection),
                         dataCallback: result => result.InventoryCollectionCreated = OnCollectionCreated).Lifetime,
-                    new InventoryCollectionFilter(Client.InventoryCollectionFilter.UserInventoryCollections, Gateway.AssetPacks.Platform),
-                    new global::AsyncContext());
+                    InventoryCollectionFilter.SelectCollection(null),
+                    AsyncContext.Create());
             }
             else
             {
@@ -135,8 +134,8 @@ namespace Highrise.UI
                             Gateway.InventoryItems,
                             inventoryCollection,
                             Context.OnAction)).Lifetime,
-                    new InventoryCollectionFilter(Client.InventoryCollectionFilter.AllTypes),
-                    new global::AsyncContext());
+                    InventoryCollectionFilter.Default,
+                    AsyncContext.Create());
             }
         }
 

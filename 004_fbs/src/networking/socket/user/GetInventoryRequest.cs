@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 public struct GetInventoryRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// With the default InventoryRequestType.All the field equals its schema default and is not

@@ -1,0 +1,19 @@
+using System;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The collections page's context: what it is opened for, and who hears of a collection
+    /// created or changed on it.
+    /// </summary>
+    public class CollectionContext
+    {
+        public InventoryCollectionContext Type;
+        public Action<InventoryCollection> OnAction;
+
+        public CollectionContext(InventoryCollectionContext type = InventoryCollectionContext.Manager)
+        {
+            Type = type;
+        }
+    }
+}

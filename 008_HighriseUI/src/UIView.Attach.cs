@@ -1,0 +1,18 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public partial class UIView
+    {
+        /// <summary>
+        /// Puts a cloned layout into the view under the given name, with its style sheet when there is one.
+        /// </summary>
+        public void Attach(VisualElement view, string name, StyleSheet uss = null)
+        {
+            this.name = name;
+            if (uss != null)
+                styleSheets.Add(uss);
+            Add(view);
+        }
+    }
+}
