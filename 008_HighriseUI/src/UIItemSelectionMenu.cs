@@ -32,6 +32,32 @@ namespace Highrise.UI
         /// </summary>
         public Action OnActionSucceeded;
         public Action<UIBottomDrawer.DrawerStateChange> OnStateChange;
+        public Action<GameItem[]> OnSelectionChanged;
+        private SelectableMyItemsContext _itemsContext;
+
+        /// <summary>
+        /// The items context whose selection the menu follows: each change of it is passed on to
+        /// OnSelectionChanged.
+        /// </summary>
+        public SelectableMyItemsContext Context
+        {
+            get => _itemsContext;
+            set
+            {
+                if (_itemsContext != null)
+                    _itemsContext.OnItemSelectionChanged -= OnContextSelectionChanged;
+                _itemsContext = value;
+                if (value != null)
+                    value.OnItemSelectionChanged += OnContextSelectionChanged;
+            }
+        }
+
+        private void OnContextSelectionChanged(GameItem[] items)
+        {
+            items ??= Array.Empty<GameItem>();
+            SetSelectedItems(items);
+            OnSelectionChanged?.Invoke(items);
+        }
 
         [Bind] private UIBottomDrawer _drawer;
         [Bind] private UILabel _titleLabel;

@@ -211,8 +211,8 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            UINavigationBar.LeftItem navigationBarLeftItem = NavigationItem.LeftItem;
-            navigationBarLeftItem.OnTap += OnClose;
+            VisualElement navigationBarLeftItem = NavigationItem.Left;
+            navigationBarLeftItem.OnTap(OnClose);
         }
         
         private void SetSelectedTab(Tab tab)

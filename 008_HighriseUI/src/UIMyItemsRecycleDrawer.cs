@@ -64,6 +64,20 @@ namespace Highrise.UI
 
         public float ExpandedHeight => 0f;
 
+        public string Title
+        {
+            get => _label.label;
+            set => _label.label = value;
+        }
+
+        /// <summary>The owner lets go of the drawer: its callbacks no longer reach the owner.</summary>
+        public void Deinit()
+        {
+            OnDismiss = null;
+            OnMorePress = null;
+            OnStateChange = null;
+        }
+
         // ─────────────────────────────────────────────────────────────────────────
         // Visibility
         // ─────────────────────────────────────────────────────────────────────────
