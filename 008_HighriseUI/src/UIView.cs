@@ -478,6 +478,7 @@ namespace Highrise.UI
             _disposed = true;
             UpdateDisplay(null);
             CancelAsync();
+            AsyncContext.CancelOwned(this);
             Signal.Clear(this);
             DisposeChildren(this);
             OnDispose();

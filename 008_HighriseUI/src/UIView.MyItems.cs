@@ -14,5 +14,8 @@ namespace Highrise.UI
                 styleSheets.Add(uss);
             Add(view);
         }
+
+        /// <summary>The view's lifetime: a context that ends (is cancelled) when the view is disposed.</summary>
+        public AsyncContext Lifetime => AsyncContext.Owned(this);
     }
 }
