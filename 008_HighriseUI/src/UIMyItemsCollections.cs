@@ -39,7 +39,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Picker contexts hide the special collections. Other contexts list all types.
+        /// Picker contexts list only the user's own collections, not the special ones. Other
+        /// contexts list all types.
         /// </summary>
         private InventoryCollectionFilter DefaultFilter => Context.Type == InventoryCollectionContext.Picker
             ? InventoryCollectionFilter.SelectCollection(null)
