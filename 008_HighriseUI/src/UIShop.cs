@@ -30,6 +30,8 @@ namespace Highrise.UI
 
         private AsyncContext _loadContext;
 
+        public const string UssLoading = "shop--loading";
+
         protected override void Bind()
         {
             Link(
@@ -98,6 +100,9 @@ namespace Highrise.UI
                 _drops.Refresh(false);
             }
         }
+
+        /// <summary>Marks the shop loading while its featured page loads.</summary>
+        public void OnDataLoading(bool isLoading) => EnableInClassList(UssLoading, isLoading);
 
         private void OnSwipeBack()
         {

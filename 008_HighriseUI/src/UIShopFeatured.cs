@@ -146,7 +146,7 @@ namespace Highrise.UI
 
         private void OnDataLoading(bool isLoading)
         {
-            (uiController.HeaderBar as UIHomeHeader)?.OnDataLoading(isLoading);
+            GetFirstAncestorOfType<UIShop>()?.OnDataLoading(isLoading);
         }
         
         protected override void OnDispose()

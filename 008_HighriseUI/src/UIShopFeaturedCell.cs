@@ -72,11 +72,11 @@ namespace Highrise.UI
         /// </summary>
         private void PrepareTimer()
         {
-            var customStylesService = ServiceLocator.Get<ICustomStylesService>();
+            var customStylesService = UIStyle.Current;
             
-            var theme = uiController.HeaderBar.ShopTheme;
-            var unActiveColor = customStylesService.GetStyleValue<Color>(theme, theme, theme.switchKnobOffStyleKey);
-            var activeColor = customStylesService.GetStyleValue<Color>(theme, theme, theme.accentSecondaryStyleKey);
+            var theme = UITheme.Current;
+            var unActiveColor = customStylesService[UITheme.ColorKeys.SwitchKnobOff].color;
+            var activeColor = customStylesService[UITheme.ColorKeys.AccentSecondary].color;
             
             _hours.style.color = new StyleColor(activeColor);
             _hoursValue.style.color = new StyleColor(unActiveColor);
@@ -102,10 +102,10 @@ namespace Highrise.UI
             // the theme at that time.
             Task.FromResult(Highrise.PushNotifications.PushNotificationManager.Instance.IsPermissionGranted).Then(hasPermission =>
             {
-                var customStylesService = ServiceLocator.Get<ICustomStylesService>();
-                var theme = uiController.HeaderBar.ShopTheme;
-                var unActiveColor = customStylesService.GetStyleValue<Color>(theme, theme, theme.switchKnobOffStyleKey);
-                var activeColor = customStylesService.GetStyleValue<Color>(theme, theme, theme.accentSecondaryStyleKey);
+                var customStylesService = UIStyle.Current;
+                var theme = UITheme.Current;
+                var unActiveColor = customStylesService[UITheme.ColorKeys.SwitchKnobOff].color;
+                var activeColor = customStylesService[UITheme.ColorKeys.AccentSecondary].color;
 
                 // Colours are fetched before this check and unused when it fails.
                 if (!hasPermission)

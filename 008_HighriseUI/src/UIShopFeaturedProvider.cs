@@ -302,7 +302,7 @@ namespace Highrise.UI
             if (index < 0)
                 return;
 
-            _entries[index].Offer.CatalogItemCollection.Stock = (int)stock;
+            _entries[index].Offer.Stock = (int)stock;
             NotifyCellUpdated(index);
         }
 

@@ -18,6 +18,8 @@ namespace Highrise.UI
             public const string Gray20 = "gray-20";
             public const string LobbyTexture = "lobby-texture";
             public const string LobbyPointer = "lobby-pointer";
+            public const string SwitchKnobOff = "switch-knob-off";
+            public const string AccentSecondary = "accent-secondary";
         }
 
         /// <summary>The modifier class that colours a label green.</summary>

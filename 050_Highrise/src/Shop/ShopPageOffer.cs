@@ -12,6 +12,10 @@ namespace Highrise.Shop
         public ShopPageOfferEntry[] Entries { get; private set; }
         public bool IsUnseen { get; private set; }
         public bool IsAvailable => System.DateTime.UtcNow >= AvailableInUtc;
+        public string DisplayName { get; private set; }
+        public string CollectionId { get; private set; }
+        public System.DateTime EndsAtUtc { get; private set; }
+        public int Stock { get; set; }
         
         public ShopPageOffer(fbs.shop.ShopPageOffer fbs, ShopPageIdentifier shopPage)
         {
@@ -19,6 +23,9 @@ namespace Highrise.Shop
             ShopPage = shopPage;
             Type = fbs.Type;
             AvailableInUtc = fbs.AvailableInUtc;
+            DisplayName = fbs.DisplayName;
+            CollectionId = fbs.CollectionId;
+            EndsAtUtc = System.DateTime.UtcNow.AddSeconds(fbs.EndsIn);
             
             Entries = new ShopPageOfferEntry[fbs.EntriesLength];
             for(int i = 0; i < fbs.EntriesLength; i++)
@@ -51,6 +58,11 @@ namespace Highrise.Shop
         /// <summary>The entry at position; null when the offer has none there.</summary>
         public ShopPageOfferEntry GetEntry(ShopPageOfferBadgePosition position) =>
             (int)position < Entries.Length ? Entries[(int)position] : null;
+
+        public int GetSecondsUntilEnd() => System.Math.Max(0, (int)(EndsAtUtc - System.DateTime.UtcNow).TotalSeconds);
+
+        /// <summary>The localization key of the offer's type, the title where the offer has no name.</summary>
+        public string GetDefaultLocalizationKey() => $"shop_offer_{Type}".ToLowerInvariant();
 
         public bool ContainsGacha(string gachaId)
         {

@@ -16,6 +16,8 @@ namespace Highrise.Shop
 
         public ShopPageOfferEntry(fbs.shop.ShopPageOfferEntry fbs)
         {
+            GachaId = fbs.GachaId;
+            ThumbnailUrl = fbs.ThumbnailUrl;
         }
     }
 }
