@@ -24,8 +24,8 @@ namespace Highrise.UI
 
             // A blank deep link, or a root that refuses it, falls back to the drop page via
             // FallbackNavigate.
-            if (!string.IsNullOrWhiteSpace(link.DeepLink) &&
-                OpenDeepLink(link.DeepLink, link.DropStoreV2Id, link.DropStoreV2Title, navigationType))
+            if (!string.IsNullOrWhiteSpace(link.DeepLinkUrl) &&
+                OpenDeepLink(link.DeepLinkUrl, link.DropStoreV2Id, link.DropStoreV2Title, navigationType))
             {
                 return;
             }
@@ -224,7 +224,7 @@ namespace Highrise.UI
         {
             // The link id is resolved to a gacha asynchronously. A null result makes OpenGacha
             // return quietly.
-            AsyncContext.RunOnFastPath(async ctx =>
+            AsyncContext.Run(async ctx =>
             {
                 var gacha = await ShopData.Instance.GetGachaLinkAsync(gachaLinkId);
                 await OpenGacha(gacha, navigationType, analytics);
