@@ -14,5 +14,10 @@ namespace Highrise.UI
             UIModalDialog.Open(title, text, first, second, confirmed => answer.TrySetResult(confirmed ? 0 : 1));
             return answer.Task;
         }
+
+        /// <summary>
+        /// A prompt's dialog; the back button never closes one (the dialog manager's back has none).
+        /// </summary>
+        public static PromptDialog Create(UIEnableVoicePrompt content, float width, bool ignoreBackButton) => new PromptDialog(content, width);
     }
 }

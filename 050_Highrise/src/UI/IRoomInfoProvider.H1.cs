@@ -39,6 +39,14 @@ namespace Highrise.UI
 
 		StyleBackground GetLoadingSpinnerData() => new StyleBackground(Resources.Load<Texture2D>("Icons/loading-spinner"));
 
+		/// <summary>The enable-voice prompt, in a world-space box of its own.</summary>
+		Task<UIEnableVoicePrompt> CreateEnableVoicePrompt()
+		{
+			var prompt = new GameObject("EnableVoicePrompt").AddComponent<UIEnableVoicePrompt>();
+			prompt.transform.SetParent(new GameObject("Box").AddComponent<UIWorldSpaceBox>().transform);
+			return Task.FromResult(prompt);
+		}
+
 		Task<User> CurrentUser() => Task.FromResult(User.Local);
 
 		void ReportCheckActiveChannel(string channelId) =>

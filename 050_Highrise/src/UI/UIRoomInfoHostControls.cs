@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using CaltaNia;
 using CaltaNia.Tweening;
@@ -505,6 +506,27 @@ namespace Highrise.UI
             menu.Open();
         }
 
+        // Each access view lists the room's other users that the host may act on for the channel.
+        private void ShowChannelUsers(RoomChannel channel, Func<string, string, bool> can, Func<string, string, Task> act)
+        {
+            var menu = new UIMenu();
+            foreach (var player in _provider.Room.Players.Where(p => !p.IsLocal && can(p.UserId, channel.Id)))
+                menu.AddItem(player.Name, () => act(player.UserId, channel.Id));
+            menu.Open();
+        }
+
+        private void ShowCanvasChannelSpeakerControl(RoomChannel channel) =>
+            ShowChannelUsers(channel, _provider.channelManager.CanRevokeSpeakerPrivileges, _provider.channelManager.RevokeSpeakerPrivilegesInLiveBroadcast);
+
+        private void ShowVoiceChannelListenerAccess(RoomChannel channel) =>
+            ShowChannelUsers(channel, _provider.channelManager.CanRemoveUserFromPrivateVoiceChannel, _provider.channelManager.RemoveUserFromPrivateVoiceChannel);
+
+        private void ShowVoiceChannelSpeakerAccess(RoomChannel channel) =>
+            ShowChannelUsers(channel, _provider.channelManager.CanInviteUserToSpeak, _provider.channelManager.InviteUserToSpeakInLiveBroadcast);
+
+        private void ShowVoiceChannelAccess<T>(RoomChannel channel) where T : RoomAccessLevelAdmin, new() =>
+            ShowChannelUsers(channel, (user, id) => new T().Includes(_provider.Room.Players.First(p => p.UserId == user)) && _provider.channelManager.CanInviteUserToPrivateVoiceChannel(user, id), _provider.channelManager.InviteTheUserToPrivateVoiceChannel);
+
         private void OpenSoundSettings()
         {
             // Settings and reports are routed to the enclosing UIRoomInfo, which this
@@ -541,7 +563,7 @@ namespace Highrise.UI
             {
                 content.onLiveBroadcast += () =>
                 {
-                    Panels.GetPanel<CanvasRoomInfo>()?.Show<UICanvasHostRoomInfo>(UIPanelFlags.StopOnHide);
+                    UIApplication.Root?.Q<UIWorldInfoContainer>()?.Q<UIRoomInfoHostControls>()?.SetUpUI();
                     tcs.SetResult(true);
                     dialog.Close();
                 };
