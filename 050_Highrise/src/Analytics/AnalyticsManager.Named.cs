@@ -16,6 +16,13 @@ namespace Highrise.Analytics
 		{
 			TrackEvent("event_page_switch", new Dictionary<string, string> { ["page"] = page });
 		}
+
+		/// <summary>Logs a tap on a named element of the view on top; empty values are left out.</summary>
+		public void LogClickEvent(string name, string element, string section, string layer, string itemId, string extra)
+		{
+			var properties = new Dictionary<string, string> { ["element"] = element, ["section"] = section, ["layer"] = layer, ["item_id"] = itemId, ["extra"] = extra };
+			TrackEvent(name, properties.Where(p => !string.IsNullOrEmpty(p.Value)).ToDictionary(p => p.Key, p => p.Value));
+		}
 	}
 
 	/// <summary>An analytics event given by name and text properties (none when null).</summary>

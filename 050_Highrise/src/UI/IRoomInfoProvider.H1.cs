@@ -17,6 +17,9 @@ namespace Highrise.UI
 		/// <summary>The users in the room, as the room last reported them.</summary>
 		int RoomVisitorCount => Room?.Info?.CurrentCount ?? 0;
 
+		/// <summary>The room's paid capacity; no room's info carries one.</summary>
+		RoomPayment Payment => null;
+
 		/// <summary>How many users the room takes.</summary>
 		int Capacity => Room?.Info?.MaxCount ?? 0;
 

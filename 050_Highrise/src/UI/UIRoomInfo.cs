@@ -49,6 +49,7 @@ namespace Highrise.UI
 
         private IRoomInfoProvider _provider;
         private AsyncContext _roomLeaveContext;
+        private readonly LoadingContext loadingContext = new LoadingContext();
 
         public static UIRoomInfo Instantiate(IRoomInfoProvider provider)
         {
@@ -65,13 +66,13 @@ namespace Highrise.UI
             _leaveButton.OnPress += OnLeavePress;
             Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
             _roomBoost.Bind(_provider);
-            _voiceControls.Bind(Session.Current.MicrophoneManager);
+            _voiceControls.SetUpUI();
             _channels.Bind(_provider);
 
             _hostControls.Bind(_provider);
             _visitorInfo.Bind(_provider);
 
-            _voiceControls.RadioStationProvider = Session.Current.RadioStationManager;
+            _hostControls.UpdateRadio(_provider?.currentStation ?? RadioStation.None);
         }
 
         protected override void OnDispose()
@@ -196,9 +197,9 @@ namespace Highrise.UI
 
         private void OnSpectatorsPress()
         {
-            async Task Show()
+            async Task Show(AsyncContext _)
             {
-                await UISpectatorsPopover.Show(loadingContext, this, _roomLeaveContext);
+                _provider.OpenSpectatorList(_spectatorSection);
             }
             loadingContext.AttachProgressBarElement(_spectatorSection);
             loadingContext.DefaultDelay = TimeSpan.FromMilliseconds(500);
@@ -233,7 +234,7 @@ namespace Highrise.UI
 
                 // The click is logged before the leave is awaited, so it is recorded even if
                 // leaving fails or is cancelled.
-                AnalyticsManager.LogClickEvent(AnalyticsEvents.INROOM_LEAVEROOM_BUTTON_CLICK, "leave_roomlist_button", string.Empty, VisibilityManager.Instance.GetActiveLayerName(), string.Empty, string.Empty);
+                Highrise.Analytics.AnalyticsManager.Instance?.LogClickEvent(AnalyticsEvents.INROOM_LEAVEROOM_BUTTON_CLICK, "leave_roomlist_button", string.Empty, UIManager.ActiveLayerName, string.Empty, string.Empty);
                 await LuaRoomManager.LeaveCurrentRoomAsync(ctx);
             }
 

@@ -72,6 +72,9 @@ namespace Highrise.UI
             SetUpUI();
         }
 
+        /// <summary>Shows how many visitors the room holds of how many it takes.</summary>
+        public void SetCapacity(int count, int capacity) => tooltip = $"{count} OF {capacity}";
+
         public void SetUpUI() =>
             OnRoomInfoChanged(_provider?.Room);
 

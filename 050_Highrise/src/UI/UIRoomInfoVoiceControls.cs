@@ -24,6 +24,15 @@ namespace Highrise.UI
 
 		public const string UssRoomInfoVoiceControlsDeafened = "room-info-voice-controls-deafened";
 
+		public const string UssRoomInfoVoiceControlsPaidRQP = "room-info-voice-controls-paid-rqp";
+
+		/// <summary>How the room counts its visitors (RQPManager): a paid count styles the controls.</summary>
+		public string RQPMode
+		{
+			get => ClassListContains(UssRoomInfoVoiceControlsPaidRQP) ? Highrise.UI.RQP.RQPManager.PaidRQP : Highrise.UI.RQP.RQPManager.NormalRQP;
+			set => EnableInClassList(UssRoomInfoVoiceControlsPaidRQP, value == Highrise.UI.RQP.RQPManager.PaidRQP);
+		}
+
 		[Bind]
 		private UIButton _muteButton;
 

@@ -1,0 +1,14 @@
+namespace Peltabex
+{
+    public partial class AsyncContext
+    {
+        /// <summary>
+        /// Shows the work, which started when the context was made, on loading's element while it runs.
+        /// </summary>
+        public AsyncContext Go(Highrise.UI.LoadingContext loading = null)
+        {
+            loading?.Track(this);
+            return this;
+        }
+    }
+}
