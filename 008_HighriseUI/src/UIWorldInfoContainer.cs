@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// </summary>
     public class UIWorldInfoContainer : UIView
     {
-        private UIRoomInfo _roomInfo = default;
+        [Bind] private UIRoomInfo _roomInfo = default;
 
         protected override void Bind()
         {
@@ -42,7 +42,7 @@ namespace Highrise.UI
             {
                 _roomInfo.UpdateDescriptionText(signal.RoomData.Description);
                 // A missing subcategory passes null for both name and key.
-                _roomInfo.SetCategory(signal.RoomData.SubCategory?.Name, signal.RoomData.SubCategory?.Key);
+                _roomInfo.SetCategory(signal.RoomData.SubcategoryKey, signal.RoomData.SubcategoryKey);
             }
 
             Visible = true;

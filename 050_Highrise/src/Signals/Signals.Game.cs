@@ -99,6 +99,11 @@ namespace Highrise.Signals
         /// The client of the loaded room; null when the room was loaded without one.
         /// </summary>
         public Highrise.Client.GameClient GameClient;
+
+        /// <summary>A room that a user made: not a home; its info holds its description and category.</summary>
+        public bool IsCustomRoom => Room?.Info is { IsHome: false };
+
+        public RoomInfo RoomData => Room?.Info;
     }
 
     public partial struct UserInterfaceReady

@@ -46,6 +46,8 @@ namespace Highrise.UI
         [Bind] private UIButton _leaveButton;
         [Bind] private UIRoomInfoHostControls _hostControls;
         [Bind] private UIRoomInfoVisitorInfo _visitorInfo;
+        [Bind] private UILabel _description;
+        [Bind] private UILabel _category;
 
         private IRoomInfoProvider _provider;
         private AsyncContext _roomLeaveContext;
@@ -65,14 +67,7 @@ namespace Highrise.UI
             _spectatorSection.OnPress(OnSpectatorsPress);
             _leaveButton.OnPress += OnLeavePress;
             Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
-            _roomBoost.Bind(_provider);
             _voiceControls.SetUpUI();
-            _channels.Bind(_provider);
-
-            _hostControls.Bind(_provider);
-            _visitorInfo.Bind(_provider);
-
-            _hostControls.UpdateRadio(_provider?.currentStation ?? RadioStation.None);
         }
 
         protected override void OnDispose()
@@ -91,6 +86,14 @@ namespace Highrise.UI
             _provider = provider;
             _provider.RoomInfoUpdated += OnRoomInfoChanged;
             _provider.RoomPlayerCountUpdated += OnRoomPlayerCountUpdated;
+            // The parts take the provider once it is set (the view binds before it has one).
+            _roomBoost.Bind(_provider);
+            _channels.Bind(_provider);
+
+            _hostControls.Bind(_provider);
+            _visitorInfo.Bind(_provider);
+
+            _hostControls.UpdateRadio(_provider.currentStation);
 
             SetUpUI();
         }
@@ -243,6 +246,18 @@ namespace Highrise.UI
             _roomLeaveContext = new AsyncContext(LeaveRoom);
             _roomLeaveContext.Go(loadingContext);
         }
+
+        public void UpdateDescriptionText(string text) => _description.text = text;
+
+        /// <summary>Shows the room's category by name; none without a key.</summary>
+        public void SetCategory(string name, string key)
+        {
+            _category.text = name;
+            _category.visible = key != null;
+        }
+
+        /// <summary>Closes the menu or dialog that the room info opened.</summary>
+        public void CloseMenu() => DialogManager.Close();
 
         public void UpdateRadio(RadioStation station)
         {
