@@ -14,6 +14,12 @@ namespace Highrise.UI
 		/// </summary>
 		IEnumerable<RoomBoost> GetCachedBoosts() => (IEnumerable<RoomBoost>)Room?.Boosts ?? Array.Empty<RoomBoost>();
 
+		/// <summary>The room's boosts, as the room last reported them.</summary>
+		List<RoomBoost> Boosts => Room?.Boosts ?? new List<RoomBoost>();
+
+		/// <summary>Raised when the room's boosts change.</summary>
+		event Action OnBoostsChanged;
+
 		/// <summary>The users in the room, as the room last reported them.</summary>
 		int RoomVisitorCount => Room?.Info?.CurrentCount ?? 0;
 

@@ -13,6 +13,7 @@ namespace Highrise.UI
 
         public event Action<IRoom> RoomInfoUpdated;
         public event Action RoomPlayerCountUpdated;
+        public event Action OnBoostsChanged;
 
         private AsyncContext _boostContext = new AsyncContext();
 
@@ -62,6 +63,7 @@ namespace Highrise.UI
 
             BoostTicker.BoostTickerUpdated += tier =>
             {
+                UiScheduler.ScheduleNextFrame(_ => { if (!_boostContext.Token.IsCancellationRequested) OnBoostsChanged?.Invoke(); });
                 UiScheduler.ScheduleNextFrame(_ => { if (!_boostContext.Token.IsCancellationRequested) RoomInfoUpdated?.Invoke(Room); });
             };
 

@@ -4,6 +4,9 @@ namespace Highrise.UI
     {
         private float _progressPercent;
 
+        /// <summary>The currency that the button's price is in.</summary>
+        public fbs.item.CurrencyType MoneyType { get; set; }
+
         /// <summary>
         /// The fill in percent (0 to 100); setting it redraws the bar (SetProgress takes 0 to 1).
         /// </summary>

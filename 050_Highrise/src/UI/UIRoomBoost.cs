@@ -35,8 +35,8 @@ namespace Highrise.UI
         {
             base.Bind();
             // The boost button charges in gold.
-            _boostButton.OnPress = OnBoostPress;
-            _boostButton.MoneyType = Highrise.Client.MoneyCurrencyType.Gold;
+            _boostButton.MainButton.OnPress += OnBoostPress;
+            _boostButton.MoneyType = fbs.item.CurrencyType.Gold;
             AddToClassList(UssRoomBoost);
         }
 
@@ -76,7 +76,7 @@ namespace Highrise.UI
         {
             // Only boosts for the current room count. myBoost is the newest by CreatedAt and only
             // affects the label when no boost is live.
-            var myRoomAddress = Session.Current.Room.Address;
+            var myRoomAddress = RoomManager.Instance.Room.Info.Address;
             var boosts = roomBoosts.Where(boost => boost.RoomAddress == myRoomAddress).ToList();
             var myBoost = boosts.OrderByDescending(boost => boost.CreatedAt).FirstOrDefault();
 
@@ -150,7 +150,7 @@ namespace Highrise.UI
                 // this flow.
                 BoostRoomServices.PendingBoostItemList.Clear();
                 var boosts = _provider.Boosts;
-                var myRoomAddress = Session.Current.Room.Address;
+                var myRoomAddress = RoomManager.Instance.Room.Info.Address;
                 var boostPrice = await BoostRoomServices.GetBoostPriceDynamicAsync(ctx);
                 var boostDiscount = boosts.Count(boost =>
                 {
@@ -210,7 +210,7 @@ namespace Highrise.UI
         private void PresentRoomBoostContentTimeLeft()
         {
             var boosts = _provider.Boosts;
-            var myRoomAddress = Session.Current.Room.Address;
+            var myRoomAddress = RoomManager.Instance.Room.Info.Address;
             var myBoost = boosts.Where((RoomBoost boost) => boost.RoomAddress == myRoomAddress).OrderByDescending(
                 (RoomBoost boost) => boost.CreatedAt).FirstOrDefault();
 
@@ -243,7 +243,7 @@ namespace Highrise.UI
                 var boostObjectId = boost.ObjectId;
 
                 var newItems = new Dictionary<string, int> { { boost.RefItemId, 1 } };
-                objectid_unity.ObjectIdUnity boostRoomIdUnity = Session.Current.Room.ObjectId;
+                string boostRoomIdUnity = RoomManager.Instance.Room.Info.Id;
                 await PostDataServices.SetPingPostAsync(ctx, boostRoomIdUnity, boostObjectId, newItems, PostDataServices.PendingItemsKeyBoosts);
 
                 await UIRoomBoostDialog.PostBoostMessageToRoom();
