@@ -244,7 +244,7 @@ namespace Highrise.UI
 
                 var newItems = new Dictionary<string, int> { { boost.RefItemId, 1 } };
                 string boostRoomIdUnity = RoomManager.Instance.Room.Info.Id;
-                await PostDataServices.SetPingPostAsync(ctx, boostRoomIdUnity, boostObjectId, newItems, PostDataServices.PendingItemsKeyBoosts);
+                await RoomManager.Instance.BoostRoomAsync(ctx, boostRoomIdUnity, amount);
 
                 await UIRoomBoostDialog.PostBoostMessageToRoom();
 
