@@ -14,8 +14,17 @@ namespace Highrise.UI
 		/// </summary>
 		IEnumerable<RoomBoost> GetCachedBoosts() => (IEnumerable<RoomBoost>)Room?.Boosts ?? Array.Empty<RoomBoost>();
 
+		/// <summary>The room's boosts, as the room last reported them.</summary>
+		List<RoomBoost> Boosts => Room?.Boosts ?? new List<RoomBoost>();
+
+		/// <summary>Raised when the room's boosts change.</summary>
+		event Action OnBoostsChanged;
+
 		/// <summary>The users in the room, as the room last reported them.</summary>
 		int RoomVisitorCount => Room?.Info?.CurrentCount ?? 0;
+
+		/// <summary>The room's paid capacity; no room's info carries one.</summary>
+		RoomPayment Payment => null;
 
 		/// <summary>How many users the room takes.</summary>
 		int Capacity => Room?.Info?.MaxCount ?? 0;
@@ -38,6 +47,14 @@ namespace Highrise.UI
 		StyleBackground GetUiMusicIconData() => new StyleBackground(Resources.Load<Texture2D>("Icons/music"));
 
 		StyleBackground GetLoadingSpinnerData() => new StyleBackground(Resources.Load<Texture2D>("Icons/loading-spinner"));
+
+		/// <summary>The enable-voice prompt, in a world-space box of its own.</summary>
+		Task<UIEnableVoicePrompt> CreateEnableVoicePrompt()
+		{
+			var prompt = new GameObject("EnableVoicePrompt").AddComponent<UIEnableVoicePrompt>();
+			prompt.transform.SetParent(new GameObject("Box").AddComponent<UIWorldSpaceBox>().transform);
+			return Task.FromResult(prompt);
+		}
 
 		Task<User> CurrentUser() => Task.FromResult(User.Local);
 

@@ -46,9 +46,12 @@ namespace Highrise.UI
         [Bind] private UIButton _leaveButton;
         [Bind] private UIRoomInfoHostControls _hostControls;
         [Bind] private UIRoomInfoVisitorInfo _visitorInfo;
+        [Bind] private UILabel _description;
+        [Bind] private UILabel _category;
 
         private IRoomInfoProvider _provider;
         private AsyncContext _roomLeaveContext;
+        private readonly LoadingContext loadingContext = new LoadingContext();
 
         public static UIRoomInfo Instantiate(IRoomInfoProvider provider)
         {
@@ -64,14 +67,7 @@ namespace Highrise.UI
             _spectatorSection.OnPress(OnSpectatorsPress);
             _leaveButton.OnPress += OnLeavePress;
             Signal.Bind<RoomChannelsConnectionChanged>(OnUserChannelConnectionChanged);
-            _roomBoost.Bind(_provider);
-            _voiceControls.Bind(Session.Current.MicrophoneManager);
-            _channels.Bind(_provider);
-
-            _hostControls.Bind(_provider);
-            _visitorInfo.Bind(_provider);
-
-            _voiceControls.RadioStationProvider = Session.Current.RadioStationManager;
+            _voiceControls.SetUpUI();
         }
 
         protected override void OnDispose()
@@ -90,6 +86,14 @@ namespace Highrise.UI
             _provider = provider;
             _provider.RoomInfoUpdated += OnRoomInfoChanged;
             _provider.RoomPlayerCountUpdated += OnRoomPlayerCountUpdated;
+            // The parts take the provider once it is set (the view binds before it has one).
+            _roomBoost.Bind(_provider);
+            _channels.Bind(_provider);
+
+            _hostControls.Bind(_provider);
+            _visitorInfo.Bind(_provider);
+
+            _hostControls.UpdateRadio(_provider.currentStation);
 
             SetUpUI();
         }
@@ -196,9 +200,9 @@ namespace Highrise.UI
 
         private void OnSpectatorsPress()
         {
-            async Task Show()
+            async Task Show(AsyncContext _)
             {
-                await UISpectatorsPopover.Show(loadingContext, this, _roomLeaveContext);
+                _provider.OpenSpectatorList(_spectatorSection);
             }
             loadingContext.AttachProgressBarElement(_spectatorSection);
             loadingContext.DefaultDelay = TimeSpan.FromMilliseconds(500);
@@ -233,7 +237,7 @@ namespace Highrise.UI
 
                 // The click is logged before the leave is awaited, so it is recorded even if
                 // leaving fails or is cancelled.
-                AnalyticsManager.LogClickEvent(AnalyticsEvents.INROOM_LEAVEROOM_BUTTON_CLICK, "leave_roomlist_button", string.Empty, VisibilityManager.Instance.GetActiveLayerName(), string.Empty, string.Empty);
+                Highrise.Analytics.AnalyticsManager.Instance?.LogClickEvent(AnalyticsEvents.INROOM_LEAVEROOM_BUTTON_CLICK, "leave_roomlist_button", string.Empty, UIManager.ActiveLayerName, string.Empty, string.Empty);
                 await LuaRoomManager.LeaveCurrentRoomAsync(ctx);
             }
 
@@ -242,6 +246,18 @@ namespace Highrise.UI
             _roomLeaveContext = new AsyncContext(LeaveRoom);
             _roomLeaveContext.Go(loadingContext);
         }
+
+        public void UpdateDescriptionText(string text) => _description.text = text;
+
+        /// <summary>Shows the room's category by name; none without a key.</summary>
+        public void SetCategory(string name, string key)
+        {
+            _category.text = name;
+            _category.visible = key != null;
+        }
+
+        /// <summary>Closes the menu or dialog that the room info opened.</summary>
+        public void CloseMenu() => DialogManager.Close();
 
         public void UpdateRadio(RadioStation station)
         {
