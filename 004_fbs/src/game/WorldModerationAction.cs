@@ -15,5 +15,11 @@ namespace fbs.game
 		Mute = 2,
 		[Cpp2ILInjected.Token(Token = "0x4000C78")]
 		Unban = 3,
+		// A moderator's kick, timed ban and mute, and the end of such a ban; the room's numbers.
+		ModeratorsKick = 4,
+		ModeratorsBan = 5,
+		ModeratorsMute = 6,
+		ModeratorsUnban = 7,
+		Unknown = 8,
 	}
 }

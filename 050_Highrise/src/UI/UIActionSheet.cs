@@ -55,6 +55,27 @@ namespace Highrise.UI
       return Instantiate(new Configuration(categories));
     }
 
+    /// <summary>
+    /// Opens the sheet as a popup (on parentView when given); a press closes it, then runs the
+    /// button's action.
+    /// </summary>
+    public static UIActionSheet Show(Configuration configuration, VisualElement parentView = null)
+    {
+      UIActionSheet sheet = null;
+      foreach (var category in configuration.Categories ?? new List<Category>())
+        for (var i = 0; i < category.Buttons.Count; i++)
+        {
+          var button = category.Buttons[i];
+          var action = button.Action;
+          if (action != null)
+            button.Action = () => { sheet.Close(); action(); };
+          category.Buttons[i] = button;
+        }
+      sheet = Instantiate(configuration);
+      Game.Instance.OpenPopup(sheet, parentView: parentView);
+      return sheet;
+    }
+
     protected override void OnDisplayBegin()
     {
       base.OnDisplayBegin();
@@ -72,7 +93,11 @@ namespace Highrise.UI
 
       // Empty categories are dropped before counting, so they never produce a dangling or doubled
       // separator.
-      var categories = configuration.Categories
+      if (!string.IsNullOrEmpty(configuration.Title))
+        _container.Add(new Label(configuration.Title) { name = "action-sheet-title" });
+
+      var categories = (configuration.Categories ?? new List<Category>())
+        .Where(c => c.Buttons != null)
         .Where(c => c.Buttons.Count > 0)
         .ToList();
 
@@ -102,9 +127,12 @@ namespace Highrise.UI
 
     void AddButton(Button button)
     {
+      if (button.IsHidden)
+        return;
       var sheetIcon = UIActionSheetButton.Instantiate(button);
       // The button's Action may be null; the sheet button checks for that before invoking.
-      sheetIcon.OnPress = button.Action;
+      sheetIcon.OnPress = button.IsDisabled ? null : button.Action;
+      sheetIcon.SetEnabled(!button.IsDisabled);
       _container.Add(sheetIcon);
     }
 
@@ -127,6 +155,15 @@ namespace Highrise.UI
       public CurrencyCost[] Costs { readonly get; set; }
 
       public string Value { readonly get; set; }
+
+      public bool IsDisabled { readonly get; set; }
+      public bool IsHidden { readonly get; set; }
+      /// <summary>Text shown after the title.</summary>
+      public string Append { readonly get; set; }
+      /// <summary>The user the button acts on.</summary>
+      public string UserId { readonly get; set; }
+      public bool OfferModerationTelemetry { readonly get; set; }
+      public bool IsDestructive { readonly get => Type == ButtonType.Destructive; set => Type = value ? ButtonType.Destructive : ButtonType.Regular; }
     }
 
     public struct Category
@@ -148,6 +185,16 @@ namespace Highrise.UI
 
       public UIView CustomView { readonly get; set; }
       public Item Item { readonly get; set; }
+
+      /// <summary>The text shown over the buttons.</summary>
+      public string Title { readonly get; set; }
+
+      /// <summary>The buttons, in one category.</summary>
+      public Button[] Items
+      {
+        readonly get => Categories?.SelectMany(c => c.Buttons).ToArray();
+        set => Categories = new List<Category> { new Category(value.ToList()) };
+      }
 
       public Configuration(List<Category> categories, UIView customView = null, Item item = null)
       {

@@ -32,7 +32,7 @@ namespace Highrise.UI
     void SetUp(UIActionSheet.Button button)
     {
       _icon.SetIcon(button.Icon);
-      _titleLabel.SetText(button.Title);
+      _titleLabel.SetText(button.Append == null ? button.Title : $"{button.Title} {button.Append}");
       _rightArrow.visible = button.HasArrow;
       // Unknown ButtonType values throw here, before any other content is built.
       AddToClassList(ClassForButtonType(button.Type));

@@ -2,6 +2,9 @@ namespace Highrise.UI
 {
 	public sealed partial class UIManager
 	{
+		/// <summary>Set while the backpack opens for a gift (a user's options' Send Gift).</summary>
+		public static bool gettingBackpack;
+
 		/// <summary>
 		/// Opens a new TView in a popup (as UIView.Push) and returns it.
 		/// </summary>

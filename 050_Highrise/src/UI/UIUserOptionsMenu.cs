@@ -48,7 +48,7 @@ namespace Highrise.UI
             ShowAsync();
             async Task ShowAsync()
             {
-                var profile = new UserProfile();
+                var profile = new UserProfile(default(fbs.user.Profile));
                 var worldProfile = new WorldProfile();
                 // Ephemeral users skip the fetch entirely and the menu is built from
                 // default-constructed profiles, so every check below must tolerate empty profile
@@ -57,8 +57,8 @@ namespace Highrise.UI
                 {
                     // Both fetches are started before either is awaited, so the profile and world
                     // requests run at the same time rather than one after the other.
-                    Task<UserProfile> task = UserProfile.GetAsync(user.Id);
-                    Task<WorldProfile> task2 = WorldProfile.GetById(room.Id);
+                    Task<UserProfile> task = UserManager.Instance.GetUserProfileAsync(Peltabex.AsyncContext.Default, user);
+                    Task<WorldProfile> task2 = HighriseClient.Instance.API.Venue.GetWorld(room.Id, null);
                     await task;
                     await task2;
                     profile = task.Result;
@@ -82,7 +82,7 @@ namespace Highrise.UI
 
                 async Task OnLoaded(AsyncContext context)
                 {
-                    Task<UserProfile> task = UserProfile.GetAsync(post.UserId);
+                    Task<UserProfile> task = UserManager.Instance.GetUserProfileAsync(context, post.Author);
                     var profile = await task;
                     var worldProfile = new WorldProfile();
                     // Cancellation is checked only after the profile request completes. A cancel
@@ -92,37 +92,37 @@ namespace Highrise.UI
                         return;
                     }
 
-                    bool showReportHistory = PersistantSettings.UserHasCrewCurrency || FlagManager.IsEnabled(HighriseFlags.ShowUserReportHistory);
+                    bool showReportHistory = User.Local.Crew != null || RemoteEnvironment.Current.HasFeature("show-user-report-history");
                     // The caption is fetched only when the caller passed no translatable. A
                     // supplied translatable is used as is, and its key drives the lookup below.
                     if (translatable == null)
                     {
-                        Task<string> task2 = post.GetCaption();
+                        Task<string> task2 = Task.FromResult(post.Caption);
                         var caption = await task2;
                         translatable = new Translatable(caption);
                     }
 
-                    string translatedCaption = TranslationsManager.Get(translatable.Key);
-                    PostAuthor author = post.Author;
+                    string translatedCaption = Localize.Get(translatable.Text);
+                    User author = post.Author;
                     bool isMod = false;
-                    isMod = App.LocalUser.IsMod;
+                    isMod = User.Local.IsModerator;
                     // "FR" marks a post reached through the author's friends, and "FO" marks every
                     // other case.
-                    string relationTag = (post.FromFriendsOf(author) ? "FR" : "FO");
-                    // Only FriendCheckinFeedItem posts count as "wardrobe". Every other post kind,
+                    string relationTag = (post.AuthorStatus?.FollowState == UserFollowState.Friends ? "FR" : "FO");
+                    // Only outfit-of-the-day posts count as "wardrobe". Every other post kind,
                     // including unknown subclasses, is tagged "pose".
-                    string postKind = ((post is FriendCheckinFeedItem) ? "wardrobe" : "pose");
+                    string postKind = ((post.IsOotdPost) ? "wardrobe" : "pose");
                     var reportedUserTransitionProperties = new ReportedUserTransitionProperties
                     {
                         UserId = author.Id,
-                        WorldId = post.EventWorldIdSafe,
-                        PostHashId = post.HashedId
+                        WorldId = post.World?.Id,
+                        PostHashId = post.Id
                     };
                     bool isBlocked = false;
                     // In offline mode the block state is never queried and stays false.
-                    if (!App.IsOffline)
+                    if (Session.Instance.IsConnected)
                     {
-                        isBlocked = App.LocalUser.HasBlocked(new User(profile.User));
+                        isBlocked = author.IsBlocked;
                     }
 
                     var actionSheetConfiguration = new UIActionSheet.Configuration
@@ -145,20 +145,20 @@ namespace Highrise.UI
         private static UIActionSheet.Configuration CreateUserConfiguration(User user, Room room, UserProfile profile, WorldProfile worldProfile, VisualElement origin)
         {
             bool isLowQuality = false;
-            // The low-quality override only exists on RoomIso. In any other room type,
+            // The low-quality override only exists on Room2D. In any other room type,
             // isLowQuality stays false and the wardrobe and pose items are not disabled for that
             // reason.
-            if (App.Room is RoomIso roomIso)
+            if (Room.Current is Room2D roomIso)
             {
-                isLowQuality = roomIso.WorldQualityOverride == RoomIso.WorldQualityLevel.WordQualityLow;
+                isLowQuality = App.GraphicsManager.Preset == GraphicsQuality.Low;
             }
 
-            var items = new List<UIActionSheet.Item>();
-            bool meetsMinimumAge = profile.MeetsMinimumAgeRequirement();
+            var items = new List<UIActionSheet.Button>();
+            bool meetsMinimumAge = !user.IsAgeBelow18;
             // The age gate only matters in personal spaces. An underage user in any other room
             // kind is not affected by this flag.
-            bool isUnderagePersonalSpace = room is PersonalSpaceRoom && !meetsMinimumAge;
-            if (!user.IsEphemeral && App.LocalUser.IsCreator && room is PersonalSpaceRoom && App.LocalUser.IsCreator)
+            bool isUnderagePersonalSpace = room is Room2D && !meetsMinimumAge;
+            if (!user.IsEphemeral && room.CanModerate && room is Room2D && room.CanModerate)
             {
                 Action action = null;
                 Action action2 = null;
@@ -171,44 +171,44 @@ namespace Highrise.UI
                     action = delegate
                     {
                         // Durations are in seconds, so 30 here matches the "30s" titles.
-                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_MUTE, 30);
+                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.ModeratorsMute, 30);
                     };
                     action2 = delegate
                     {
-                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_BAN, 30);
+                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.ModeratorsBan, 30);
                     };
                     action3 = delegate
                     {
-                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_KICK, 30);
+                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.ModeratorsKick, 30);
                     };
                 }
 
-                UIActionSheet.Item item = new UIActionSheet.Item
+                UIActionSheet.Button item = new UIActionSheet.Button
                 {
                     Title = "Invite to Room",
                     Action = delegate
                     {
-                        // The invitation is not sent when the room is a VirtualWorldIso; in that
+                        // The invitation is not sent when the room is a WorldRoom; in that
                         // case tapping the item does nothing.
-                        if (!(room is VirtualWorldIso))
+                        if (!(room is WorldRoom))
                         {
-                            TeleportationService.SendUserTeleportPlayerInvitation(user, room.Id, null);
+                            Module.Get<IAppCommandExecutor>().Execute(new RouteToConversationWithUser(userId: user.Id, initialMessage: room.Name));
                         }
                     }
                 };
-                UIActionSheet.Item item2 = new UIActionSheet.Item
+                UIActionSheet.Button item2 = new UIActionSheet.Button
                 {
                     Title = "Mute for 30s",
                     Action = action,
                     OfferModerationTelemetry = true
                 };
-                UIActionSheet.Item item3 = new UIActionSheet.Item
+                UIActionSheet.Button item3 = new UIActionSheet.Button
                 {
                     Title = "Ban for 30s",
                     Action = action2,
                     OfferModerationTelemetry = true
                 };
-                UIActionSheet.Item item4 = new UIActionSheet.Item
+                UIActionSheet.Button item4 = new UIActionSheet.Button
                 {
                     Title = "Kick",
                     Action = action3,
@@ -233,48 +233,48 @@ namespace Highrise.UI
                 }
             }
 
-            if (!user.IsEphemeral && !user.IsMod && App.LocalUser.IsCreator && room is VirtualWorldIso virtualWorldIso2)
+            if (!user.IsEphemeral && !user.IsModerator && room.CanModerate && room is WorldRoom virtualWorldIso2)
             {
                 Action action4 = null;
                 Action action5 = null;
                 Action action6 = null;
-                UIActionSheet.Item item5 = new UIActionSheet.Item
+                UIActionSheet.Button item5 = new UIActionSheet.Button
                 {
                     Title = "Kick User",
                     Action = delegate
                     {
                         // A duration of -1 means no timed duration; kicks are always sent with -1.
-                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_KICK, -1);
+                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.Kick, -1);
                     }
                 };
-                UIActionSheet.Item item6 = new UIActionSheet.Item
+                UIActionSheet.Button item6 = new UIActionSheet.Button
                 {
                     Title = "Mute for 30s",
                     Action = action4
                 };
-                UIActionSheet.Item item7 = new UIActionSheet.Item
+                UIActionSheet.Button item7 = new UIActionSheet.Button
                 {
                     Title = "Ban for 10m",
                     Action = action5
                 };
-                UIActionSheet.Item item8 = new UIActionSheet.Item
+                UIActionSheet.Button item8 = new UIActionSheet.Button
                 {
                     Title = "Ban for 30m",
                     Action = action6
                 };
                 // All four world-moderation items are disabled together when the world reports
                 // itself empty, so they are shown but cannot be tapped.
-                item5.IsDisabled = virtualWorldIso2.IsEmpty();
-                item6.IsDisabled = virtualWorldIso2.IsEmpty();
-                item7.IsDisabled = virtualWorldIso2.IsEmpty();
-                item8.IsDisabled = virtualWorldIso2.IsEmpty();
+                item5.IsDisabled = !virtualWorldIso2.Players.Any();
+                item6.IsDisabled = !virtualWorldIso2.Players.Any();
+                item7.IsDisabled = !virtualWorldIso2.Players.Any();
+                item8.IsDisabled = !virtualWorldIso2.Players.Any();
                 items.Add(item5);
                 items.Add(item6);
                 items.Add(item7);
                 items.Add(item8);
             }
 
-            UIActionSheet.Item item10 = new UIActionSheet.Item
+            UIActionSheet.Button item10 = new UIActionSheet.Button
             {
                 Title = "Send Gift",
                 Action = delegate
@@ -290,74 +290,74 @@ namespace Highrise.UI
                             // This flag is set before the flow opens, so the UI manager can see
                             // that the backpack is being requested through the gift path.
                             UIManager.gettingBackpack = true;
-                            SupportFacade.OpenFlow(SupportFlow.SendGift, user, "ViralBackpack");
+                            Module.Get<IAppCommandExecutor>().Execute(new RouteToGiftPicker(user.Id));
                             return;
                         }
 
-                        BrowseFacade.BrowseForSell(user, BackpackMode.GiveItem);
+                        Module.Get<IAppCommandExecutor>().Execute(new OpenBackpack());
                     }
                     else
                     {
-                        ProfileFacade.ViewUserStore(user);
+                        Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user));
                     }
                 },
                 IsDisabled = (user.IsEphemeral || meetsMinimumAge)
             };
             items.Add(item10);
-            UIActionSheet.Item item11 = new UIActionSheet.Item();
+            UIActionSheet.Button item11 = new UIActionSheet.Button();
             item11.Title = "Lock on";
             item11.Action = delegate
             {
-                room.Session.SendEphemeralLockOnRequest(user);
+                room.Controller.CenterCameraOnPlayer(room.GetPlayerById(user.Id));
             };
             item11.IsDisabled = user.IsEphemeral;
             items.Add(item11);
-            UIActionSheet.Item item12 = new UIActionSheet.Item
+            UIActionSheet.Button item12 = new UIActionSheet.Button
             {
                 Title = "DM User",
                 Action = delegate
                 {
                     // The callback runs when the channel lookup completes. A non-null error only
                     // logs a warning, and the user sees nothing.
-                    DMClient.GetChannelWithUsers(App.ClientConnection, new string[1] { user.Id }, delegate (DMChannel channel, string error)
+                    DMClient.GetChannelWithUsers(Session.Instance, new string[1] { user.Id }, delegate (Highrise.Inbox.Conversation channel, string error)
                     {
                         if (error != null)
                         {
-                            PLogger.LogWarning("Channels", "Error GetChannelWithUsers: " + error);
+                            Debug.LogWarning("Error GetChannelWithUsers: " + error);
                         }
                         else
                         {
-                            ChannelHistoryLayerView.Show(channel, null, 1);
+                            Module.Get<IAppCommandExecutor>().Execute(new RouteToConversation(channel.Id));
                         }
                     });
                 }
             };
             item12.IsDisabled = user.IsEphemeral;
             items.Add(item12);
-            UIActionSheet.Item item13 = new UIActionSheet.Item();
+            UIActionSheet.Button item13 = new UIActionSheet.Button();
             item13.Title = "Report User";
             item13.IsDisabled = user.IsEphemeral;
             items.Add(item13);
             // When MyShop is prevented, the wardrobe, pose and favorite-space items are left out
             // entirely rather than disabled.
-            if (!MyShopStore.ShouldPreventMyShop())
+            if (!RemoteEnvironment.Current.HasFeature("prevent-my-shop"))
             {
-                UIActionSheet.Item item14 = new UIActionSheet.Item();
+                UIActionSheet.Button item14 = new UIActionSheet.Button();
                 item14.Title = "View Wardrobe";
                 item14.Action = delegate
                 {
                     if (meetsMinimumAge)
                     {
-                        Audition.AuditionFacade.Show(user.Id, null);
+                        Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user, mode: UserProfileMode.OutfitInspector));
                     }
                     else
                     {
-                        ProfileFacade.ViewUserStore(user);
+                        Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user));
                     }
                 };
                 item14.IsDisabled = user.IsEphemeral || isLowQuality;
                 items.Add(item14);
-                UIActionSheet.Item item15 = new UIActionSheet.Item();
+                UIActionSheet.Button item15 = new UIActionSheet.Button();
                 item15.Title = "View Funny Pose";
                 item15.Action = delegate
                 {
@@ -373,34 +373,34 @@ namespace Highrise.UI
                     }
                     else
                     {
-                        ProfileFacade.ViewUserStore(user);
+                        Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user));
                     }
                 };
                 item15.IsDisabled = user.IsEphemeral || isLowQuality || isUnderagePersonalSpace;
                 items.Add(item15);
-                UIActionSheet.Item item16 = new UIActionSheet.Item();
+                UIActionSheet.Button item16 = new UIActionSheet.Button();
                 item16.Title = "View Favorite Space";
                 item16.Action = delegate
                 {
                     if (meetsMinimumAge)
                     {
-                        UIWorldView.ShowError("World Unavailable");
+                        Highrise.Notifications.Toast.Show("World Unavailable");
                     }
                     else
                     {
-                        ProfileFacade.ViewUserStore(user);
+                        Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user));
                     }
                 };
                 // The favorite-space item is disabled when there is no active personal-space world
                 // id, when the entry is not an actual user, on low quality, or for an underage
                 // target in a personal space.
-                item16.IsDisabled = user.User.ActivePersonalSpaceWorldId == null || !user.IsActuallyUser || isLowQuality || isUnderagePersonalSpace;
+                item16.IsDisabled = profile.UserStatus?.ActiveRoomAddress == null || user.IsBot || isLowQuality || isUnderagePersonalSpace;
                 items.Add(item16);
             }
 
             if (!user.IsEphemeral)
             {
-                UIActionSheet.Item item17 = new UIActionSheet.Item
+                UIActionSheet.Button item17 = new UIActionSheet.Button
                 {
                     Title = "Share Profile",
                     Action = delegate
@@ -412,103 +412,103 @@ namespace Highrise.UI
                 items.Add(item17);
             }
 
-            if (!user.IsEphemeral && PersistantSettings.UserHasCrewCurrency)
+            if (!user.IsEphemeral && User.Local.Crew != null)
             {
                 Action action7 = null;
                 // Outside the owner's crew, any target that has a role gets an action that clears
                 // it (null role). The same-crew branch below assigns action7 again and takes
                 // precedence when both conditions match.
-                if (user.User.Role != null && App.CurrentWorld.WorldMeta.OwnerId == App.LocalUser.Id && App.LocalUser.CrewId != user.User.CrewId)
+                if (user.Role != null && Room.Current.OwnerId == User.Local.Id && User.Local.Crew?.Id != user.Crew?.Id)
                 {
                     action7 = delegate
                     {
-                        room.Session.SetUserRole(user.Id, null);
+                        user.Role = null;
                     };
                 }
 
                 // Same-crew role changes map the current role to the next one: regular_employee ->
                 // none, manager -> admin_employee, spectator -> regular_employee, director ->
                 // staging_employee. Any other role leaves action7 as it was.
-                if (App.CurrentWorld.WorldMeta.OwnerId == App.LocalUser.Id && App.LocalUser.CrewId == user.User.CrewId)
+                if (Room.Current.OwnerId == User.Local.Id && User.Local.Crew?.Id == user.Crew?.Id)
                 {
-                    string role = user.User.Role;
+                    string role = user.Role;
                     switch (role)
                     {
                         case "regular_employee":
                             action7 = delegate
                             {
-                                room.Session.SetUserRole(user.Id, null);
+                                user.Role = null;
                             };
                             break;
                         case "manager":
                             action7 = delegate
                             {
-                                room.Session.SetUserRole(user.Id, "admin_employee");
+                                user.Role = "admin_employee";
                             };
                             break;
                         case "spectator":
                             action7 = delegate
                             {
-                                room.Session.SetUserRole(user.Id, "regular_employee");
+                                user.Role = "regular_employee";
                             };
                             break;
                         case "director":
                             action7 = delegate
                             {
-                                room.Session.SetUserRole(user.Id, "staging_employee");
+                                user.Role = "staging_employee";
                             };
                             break;
                     }
                 }
 
                 // Room owners and local managers get a plain kick with no duration (-1).
-                if (App.CurrentWorld.WorldMeta.OwnerId == App.LocalUser.Id || App.LocalUser.Role == "manager")
+                if (Room.Current.OwnerId == User.Local.Id || User.Local.Role == "manager")
                 {
-                    UIActionSheet.Item item18 = new UIActionSheet.Item();
+                    UIActionSheet.Button item18 = new UIActionSheet.Button();
                     item18.Title = "Kick";
                     item18.Action = delegate
                     {
-                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_KICK, -1);
+                        ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.Kick, -1);
                     };
-                    UIActionSheet.Item item19 = item18;
+                    UIActionSheet.Button item19 = item18;
                     items.Add(item19);
                 }
 
-                UIActionSheet.Item item20 = new UIActionSheet.Item();
+                UIActionSheet.Button item20 = new UIActionSheet.Button();
                 // The title depends on the flag, but the action is the same either way.
-                item20.Title = (FlagManager.IsEnabled(HighriseFlags.NewPermissionsTexts) ? "Service Staff Role" : "Crew Role");
+                item20.Title = (RemoteEnvironment.Current.HasFeature("new-permissions-texts") ? "Service Staff Role" : "Crew Role");
                 item20.Action = delegate
                 {
                     new UISelectWorldUserRole { User = user }.Show(room);
                 };
-                UIActionSheet.Item item21 = item20;
+                UIActionSheet.Button item21 = item20;
                 items.Add(item21);
-                UIActionSheet.Item item22 = new UIActionSheet.Item();
+                UIActionSheet.Button item22 = new UIActionSheet.Button();
                 item22.Title = "Set Guest Role";
                 // action7 can still be null here. Unlike the moderator items, this item is added
                 // whether or not it has an action.
                 item22.Action = action7;
-                UIActionSheet.Item item23 = item22;
+                UIActionSheet.Button item23 = item22;
                 items.Add(item23);
             }
 
-            if (!user.IsEphemeral && user.User.IsFollowed && FlagManager.IsEnabled(HighriseFlags.Subscription))
+            if (!user.IsEphemeral && profile.IsFollowing && RemoteEnvironment.Current.HasFeature("subscription"))
             {
                 // Supporters see "Subscribed" with the item disabled. Non-supporters who are
                 // followed see "Subscribe".
-                string subscribeTitle = ((!user.User.IsSupporterCheck()) ? "Subscribe" : "Subscribed");
-                UIActionSheet.Item item24 = new UIActionSheet.Item();
+                string subscribeTitle = ((!user.IsSubscriber) ? "Subscribe" : "Subscribed");
+                UIActionSheet.Button item24 = new UIActionSheet.Button();
                 item24.Title = subscribeTitle;
-                item24.IsDisabled = user.User.IsSupporterCheck();
+                item24.IsDisabled = user.IsSubscriber;
                 item24.Action = delegate
                 {
-                    SubscriptionFacade.ViewSubscribeConfirm(new SubscriptionUserContext(user));
+                    Module.Get<IAppCommandExecutor>().Execute(new RouteToUserProfile(user));
                 };
-                UIActionSheet.Item item25 = item24;
+                UIActionSheet.Button item25 = item24;
                 items.Add(item25);
             }
 
-            UIActionSheet.Item item26 = new UIActionSheet.Item();
+            UIActionSheet.Button item26 = new UIActionSheet.Button();
             item26.Append = "(Bounce)";
             item26.Title = "Block User";
             item26.IsDisabled = user.IsEphemeral;
@@ -516,57 +516,57 @@ namespace Highrise.UI
             {
                 // The block state is read from the profile at the time the menu was built. If the
                 // state changes while the sheet is open, the toggle uses the earlier value.
-                ToggleUserBlock(user, !profile.IsBlocked);
+                ToggleUserBlock(user, !user.IsBlocked);
             };
-            UIActionSheet.Item item27 = item26;
+            UIActionSheet.Button item27 = item26;
             items.Add(item27);
 
             // Only a local user who is mod-eligible sees these items, and only for a target
             // flagged IsMod who is not mod-eligible. Mute and ban open a duration picker, while
             // kick sends right away with 30.
-            if (user.IsMod && App.LocalUser.IsModEgligibleSafe && !user.IsModEgligibleSafe)
+            if (user.IsModerator && User.Local.IsModEgligibleSafe && !user.IsModEgligibleSafe)
             {
-                UIActionSheet.Item item28 = new UIActionSheet.Item
+                UIActionSheet.Button item28 = new UIActionSheet.Button
                 {
                     Title = "Mute for 30s",
                     Action = delegate
                     {
-                        ShowModerationDuration(user, fbs.networking.socket.room.iso.RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_MUTE, origin);
+                        ShowModerationDuration(user, fbs.networking.socket.room.iso.RoomModerationAction.ModeratorsMute, origin);
                     }
                 };
                 items.Add(item28);
-                UIActionSheet.Item item29 = new UIActionSheet.Item
+                UIActionSheet.Button item29 = new UIActionSheet.Button
                 {
                     Title = "Ban for 30s",
                     Action = delegate
                     {
-                        ShowModerationDuration(user, fbs.networking.socket.room.iso.RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_BAN, origin);
+                        ShowModerationDuration(user, fbs.networking.socket.room.iso.RoomModerationAction.ModeratorsBan, origin);
                     }
                 };
                 items.Add(item29);
-                UIActionSheet.Item item30 = new UIActionSheet.Item();
+                UIActionSheet.Button item30 = new UIActionSheet.Button();
                 item30.Title = "Kick";
                 item30.Action = delegate
                 {
-                    ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_KICK, 30);
+                    ModerateOwnedRoom(room, user, fbs.game.WorldModerationAction.ModeratorsKick, 30);
                 };
-                UIActionSheet.Item item31 = item30;
+                UIActionSheet.Button item31 = item30;
                 items.Add(item31);
             }
 
-            UIActionSheet.Item item32 = new UIActionSheet.Item();
+            UIActionSheet.Button item32 = new UIActionSheet.Button();
             // Outside beta builds the title is empty, which hides the item through the next check
             // while still adding it to the list.
-            item32.Title = (App.IsBeta ? "Copy ID" : "");
+            item32.Title = (Debug.isDebugBuild ? "Copy ID" : "");
             item32.IsDisabled = user.IsEphemeral;
             item32.Action = delegate
             {
-                CopyText(user.BaseUserId);
+                CopyText(user.Id);
             };
-            UIActionSheet.Item item33 = item32;
+            UIActionSheet.Button item33 = item32;
             item33.IsHidden = string.IsNullOrEmpty(item33.Title);
             items.Add(item33);
-            if (!user.IsEphemeral && App.DoUserItemListTelemetrySummary)
+            if (!user.IsEphemeral && RemoteEnvironment.Current.HasFeature("user-item-list-telemetry-summary"))
             {
                 // A null item list is replaced with an empty one on the user object itself, so the
                 // telemetry below always has a list to copy.
@@ -596,17 +596,17 @@ namespace Highrise.UI
                                 clothingIds.ToArray()
                             }
                         };
-                    TelemetryManager.Telemetry.Track("ui_user_item_list_summary_color_attributes", source);
+                    Insights.Instance.Track("ui_user_item_list_summary_color_attributes", source.Select(p => (p.Key, $"{p.Value}")).ToArray());
                 }
                 catch (Exception ex)
                 {
-                    PLogger.LogError("UIUserOptionsMenu", "unable to track attributes for " + ex.StackTrace);
+                    Debug.LogError("unable to track attributes for " + ex.StackTrace);
                 }
             }
 
             var actionSheetConfiguration = new UIActionSheet.Configuration
             {
-                Title = user.CleanUsername,
+                Title = user.Username,
                 Items = items.ToArray()
             };
             return actionSheetConfiguration;
@@ -621,16 +621,16 @@ namespace Highrise.UI
             }
 
             // The share text is the fixed message followed by a blank line and the profile URL.
-            string s = "Check out my profile!\n\n" + Urls.LengthAgnosticProfileUri(username);
+            string s = "Check out my profile!\n\n" + username;
             // Only native builds can share. On other platforms an error view with the localized
             // "not supported" text is shown.
-            if (App.IsNative)
+            if (Application.isMobilePlatform)
             {
-                ShareNative.Share(s, "Share Profile");
+                TextShareService.OpenNativeTextShareWindow(s);
                 return;
             }
 
-            UIShareView.ShowError(TranslationsManager.Get("UI_GENERIC_NOT_SUPPORTED_PLATFORM"));
+            Highrise.Notifications.Toast.Show(Localize.Get("UI_GENERIC_NOT_SUPPORTED_PLATFORM"));
         }
 
         private static void SharePost(string postId)
@@ -641,14 +641,14 @@ namespace Highrise.UI
                 return;
             }
 
-            string s = "Check out this post on Highrise!\n\n" + Urls.uri_for_post(postId);
-            if (App.IsNative)
+            string s = "Check out this post on Highrise!\n\n" + postId;
+            if (Application.isMobilePlatform)
             {
-                ShareNative.Share(s, "Share Post");
+                TextShareService.OpenNativeTextShareWindow(s);
                 return;
             }
 
-            UIShareView.ShowError(TranslationsManager.Get("UI_GENERIC_NOT_SUPPORTED_PLATFORM"));
+            Highrise.Notifications.Toast.Show(Localize.Get("UI_GENERIC_NOT_SUPPORTED_PLATFORM"));
         }
 
         private static void ModerateOwnedRoom(Room room, User user, fbs.game.WorldModerationAction action, int durationSec)
@@ -683,20 +683,20 @@ namespace Highrise.UI
             string message = "";
             message = action switch
             {
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_BAN => $"@{username} has been banned from this World. You can still re-enter the World if you have permission.",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_KICK => $"@{username} has been kicked from the room. Their Outfit will be re-randomized if they use the \"undress\" emote.",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MUTE => ConstructMutedMessage(user, durationSec),
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_BAN => $"@{username} has been banned from this World for {durationSec} seconds.  You can still re-enter the World if you have permission.",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_KICK => $"@{username} has been kicked from the room.",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_MUTE => $"@{username} has been muted for {durationSec} seconds.",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_UNKNOWN => "",
-                fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_UNBAN => $"@{username} is no longer banned.",
+                fbs.game.WorldModerationAction.Ban => $"@{username} has been banned from this World. You can still re-enter the World if you have permission.",
+                fbs.game.WorldModerationAction.Kick => $"@{username} has been kicked from the room. Their Outfit will be re-randomized if they use the \"undress\" emote.",
+                fbs.game.WorldModerationAction.Mute => ConstructMutedMessage(user, durationSec),
+                fbs.game.WorldModerationAction.ModeratorsBan => $"@{username} has been banned from this World for {durationSec} seconds.  You can still re-enter the World if you have permission.",
+                fbs.game.WorldModerationAction.ModeratorsKick => $"@{username} has been kicked from the room.",
+                fbs.game.WorldModerationAction.ModeratorsMute => $"@{username} has been muted for {durationSec} seconds.",
+                fbs.game.WorldModerationAction.Unknown => "",
+                fbs.game.WorldModerationAction.ModeratorsUnban => $"@{username} is no longer banned.",
                 _ => "",
             };
             // A MODERATORS_BAN on a mod-eligible user is replaced by ConstructBannedMessage with a
             // duration of 0. For a non-agent, that reads "...banned from this World for 0
             // seconds." For an agent, the fixed agent text is used.
-            if (action == fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_BAN && user != null && user.IsModEgligibleSafe)
+            if (action == fbs.game.WorldModerationAction.ModeratorsBan && user != null && user.IsModEgligibleSafe)
             {
                 message = ConstructBannedMessage(user, 0);
             }
@@ -728,7 +728,7 @@ namespace Highrise.UI
             string message;
             // Agents always get the fixed text, whatever the duration. Everyone else gets the
             // untimed wording for -1 and the timed wording otherwise.
-            if (user != null && user.IsAgent)
+            if (user != null && user.IsStaff)
             {
                 message = agentMessage;
             }
@@ -753,9 +753,9 @@ namespace Highrise.UI
             {
                 UIBusyIndicator.Show();
                 string actionKey = ((!block) ? "UNBLOCK_USER" : "BLOCK_USER");
-                string errorMessage = TranslationsManager.Get("BLOCK_USER_FAILURE");
+                string errorMessage = Localize.Get("BLOCK_USER_FAILURE");
                 // Offline mode hides the indicator and returns without contacting the service.
-                if (App.IsOffline)
+                if (!Session.Instance.IsConnected)
                 {
                     UIBusyIndicator.Hide();
                     return;
@@ -771,22 +771,22 @@ namespace Highrise.UI
                 // The toggle request is started, then a forced refresh of the local user is issued
                 // without waiting for the toggle to finish. Only the toggle's result is awaited.
                 Task<bool> task = UserService.ToggleBlockUser(user, block);
-                User.RefreshUser(App.ClientConnection, App.LocalUser, force: true);
+                UserManager.Instance.GetUserProfileAsync(Peltabex.AsyncContext.Default, User.Local);
                 if (!(await task))
                 {
-                    UIMessageBox.Show(errorMessage);
+                    Highrise.Notifications.Toast.Show(errorMessage);
                 }
                 else if (block)
                 {
                     // A successful block notifies the blocked user's client with the local user id
                     // as fromId.
-                    App.Session.PublishToPlayers(new[] { user.Id }, fbs.networking.socket.message.MessageType.USER_BLOCKED, new Hashtable { ["fromId"] = App.LocalUser.Id });
-                    Room room = App.Room;
+                    App.Session.PublishToPlayers(new[] { user.Id }, fbs.networking.socket.MessageType.UserBlockedEvent, new Hashtable { ["fromId"] = User.Local.Id });
+                    Room room = Room.Current;
                     // The blocked user is removed only from a room other than the current world.
-                    // When App.Room is the current world, nobody is removed.
-                    if (room != null && room != App.CurrentWorld)
+                    // When Room.Current is the current world, nobody is removed.
+                    if (room != null && room is not WorldRoom)
                     {
-                        room.Session.RemoveUserFromRoom(user);
+                        room.RemoveAvatar(room.GetPlayerById(user.Id) as Avatar2D);
                     }
                 }
                 else
@@ -812,23 +812,23 @@ namespace Highrise.UI
                 {
                     Title = roomModerationAction switch
                     {
-                        RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_BAN => "Ban For:",
-                        RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_MUTE => "Mute For:",
+                        RoomModerationAction.ModeratorsBan => "Ban For:",
+                        RoomModerationAction.ModeratorsMute => "Mute For:",
                         _ => "",
                     },
                     Items = new[]
                     {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "1m",
                             Action = ModerateOneMinute
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "10m",
                             Action = ModerateTenMinutes
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "1hour",
                             Action = ModerateOneHour
@@ -839,17 +839,17 @@ namespace Highrise.UI
 
             void ModerateOneMinute()
             {
-                user.ModerateUser(roomModerationAction, 60);
+                Moderate2DRoom(user, roomModerationAction, 60);
             }
 
             void ModerateTenMinutes()
             {
-                user.ModerateUser(roomModerationAction, 600);
+                Moderate2DRoom(user, roomModerationAction, 600);
             }
 
             void ModerateOneHour()
             {
-                user.ModerateUser(roomModerationAction, 3600);
+                Moderate2DRoom(user, roomModerationAction, 3600);
             }
         }
 
@@ -867,23 +867,23 @@ namespace Highrise.UI
                 {
                     Title = worldModerationAction switch
                     {
-                        fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_BAN => "Ban For:",
-                        fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_MUTE => "Mute For:",
+                        fbs.game.WorldModerationAction.ModeratorsBan => "Ban For:",
+                        fbs.game.WorldModerationAction.ModeratorsMute => "Mute For:",
                         _ => "",
                     },
                     Items = new[]
                     {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "1m",
                             Action = ModerateOneMinute
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "10m",
                             Action = ModerateTenMinutes
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "1hour",
                             Action = ModerateOneHour
@@ -926,21 +926,21 @@ namespace Highrise.UI
         /// </summary>
         private static UIActionSheet.Configuration? CreateRoomModerationConfiguration(User user, RoomModerationAction roomModerationAction)
         {
-            var experimentVariant = AusExperimentService.GetOrCreateAusExperiment(AusExperience.CreatorRoomModeration);
-            bool isInTreatment = experimentVariant == AusVariant.Treatment;
-            bool canModerate = App.LocalUser.IsCreator || (App.LocalUser.IsMod && AusExperimentService.IsAusTreatment(AusExperience.ModeratorRoomModeration));
-            Room room = App.Room;
+            var experimentVariant = RemoteEnvironment.Current.HasFeature("creator-room-moderation");
+            bool isInTreatment = experimentVariant;
+            bool canModerate = Room.Current.CanModerate || (User.Local.IsModerator && RemoteEnvironment.Current.HasFeature("moderator-room-moderation"));
+            Room room = Room.Current;
             // The experiment path applies only to treatment users who can moderate, outside
-            // VirtualWorldIso, and only when no game is running or the game is RaceSurvival or
-            // Giveaway. Everything else falls through to the session checks below.
-            if (isInTreatment && canModerate && room is not VirtualWorldIso && (room.Session.CurrentGame == null || room.Session.CurrentGame.Type == SessionType.RaceSurvival || room.Session.CurrentGame.Type == SessionType.Giveaway))
+            // WorldRoom, and only when no game is running (a game runs in a WorldRoom's client).
+            // Everything else falls through to the session checks below.
+            if (isInTreatment && canModerate && room is not WorldRoom && (room as WorldRoom)?.Client == null)
             {
                 UIActionSheet.Configuration? result;
-                if (roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_KICK)
+                if (roomModerationAction == RoomModerationAction.Kick)
                 {
-                    UIActionSheet.Item[] items = new UIActionSheet.Item[1]
+                    UIActionSheet.Button[] items = new UIActionSheet.Button[1]
                     {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Kick",
                             Action = Kick
@@ -948,7 +948,7 @@ namespace Highrise.UI
                     };
                     result = new UIActionSheet.Configuration
                     {
-                        Title = user.CleanUsername,
+                        Title = user.Username,
                         Items = items
                     };
 
@@ -957,20 +957,20 @@ namespace Highrise.UI
                         Moderate2DRoom(user, roomModerationAction, -1);
                     }
                 }
-                else if (roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_MUTE)
+                else if (roomModerationAction == RoomModerationAction.ModeratorsMute)
                 {
                     Action action2 = delegate
                     {
                         Moderate2DRoom(user, roomModerationAction, 30);
                     };
-                    UIActionSheet.Item[] items2 = new UIActionSheet.Item[2]
+                    UIActionSheet.Button[] items2 = new UIActionSheet.Button[2]
                     {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Mute for 30s",
                             Action = action2
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Mute for 10m",
                             Action = delegate
@@ -981,7 +981,7 @@ namespace Highrise.UI
                     };
                     result = new UIActionSheet.Configuration
                     {
-                        Title = user.CleanUsername,
+                        Title = user.Username,
                         Items = items2
                     };
                 }
@@ -989,14 +989,14 @@ namespace Highrise.UI
                 {
                     // Any action other than kick, moderator mute or moderator ban gets one item
                     // titled with the enum name and no action.
-                    if (roomModerationAction != RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_BAN)
+                    if (roomModerationAction != RoomModerationAction.ModeratorsBan)
                     {
                         return new UIActionSheet.Configuration
                         {
-                            Title = user.CleanUsername,
-                            Items = new UIActionSheet.Item[1]
+                            Title = user.Username,
+                            Items = new UIActionSheet.Button[1]
                             {
-                                new UIActionSheet.Item
+                                new UIActionSheet.Button
                                 {
                                     Title = roomModerationAction.ToString()
                                 }
@@ -1007,14 +1007,14 @@ namespace Highrise.UI
                     {
                         Moderate2DRoom(user, roomModerationAction, 30);
                     };
-                    UIActionSheet.Item[] items3 = new UIActionSheet.Item[2]
+                    UIActionSheet.Button[] items3 = new UIActionSheet.Button[2]
                     {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Ban for 30s",
                             Action = action3
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Ban for 10m",
                             Action = delegate
@@ -1025,7 +1025,7 @@ namespace Highrise.UI
                     };
                     result = new UIActionSheet.Configuration
                     {
-                        Title = user.CleanUsername,
+                        Title = user.Username,
                         Items = items3
                     };
                 }
@@ -1033,114 +1033,114 @@ namespace Highrise.UI
             }
             // Outside the experiment path, the session decides whether moderation is allowed at
             // all.
-            if (!room.Session.CanModerateUsers)
+            if (!room.CanModerate)
             {
                 return null;
             }
             // Plain mute and kick are not offered for ephemeral users. Other actions still
             // continue for them.
-            if ((roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_MUTE || roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_KICK) && user != null && user.IsEphemeral)
+            if ((roomModerationAction == RoomModerationAction.Mute || roomModerationAction == RoomModerationAction.Kick) && user != null && user.IsEphemeral)
             {
                 return null;
             }
             // A user who is already muted or banned for this action gets a single "Remove" item in
             // place of the duration choices.
-            if (room.Session.IsUserMutedOrBanned(user, roomModerationAction))
+            if (user.IsSilenced && roomModerationAction is RoomModerationAction.Mute or RoomModerationAction.ModeratorsMute)
             {
                 UIActionSheet.Configuration value = default(UIActionSheet.Configuration);
-                value.Title = user.CleanUsername;
-                value.Items = new UIActionSheet.Item[1]
+                value.Title = user.Username;
+                value.Items = new UIActionSheet.Button[1]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Remove"
                     }
                 };
                 return value;
             }
-            if (roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_KICK)
+            if (roomModerationAction == RoomModerationAction.Kick)
             {
-                UIActionSheet.Item[] items7 = new UIActionSheet.Item[1]
+                UIActionSheet.Button[] items7 = new UIActionSheet.Button[1]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Kick",
                         Action = delegate
                         {
                             // Kick is called without a duration, unlike the timed mute and ban
                             // below.
-                            user.ModerateUser(roomModerationAction);
+                            Moderate2DRoom(user, roomModerationAction, -1);
                         }
                     }
                 };
                 return new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items7
                 };
             }
-            if (roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_MUTE)
+            if (roomModerationAction == RoomModerationAction.ModeratorsMute)
             {
                 Action action4 = delegate
                 {
-                    user.ModerateUser(roomModerationAction, 30);
+                    Moderate2DRoom(user, roomModerationAction, 30);
                 };
-                UIActionSheet.Item[] items8 = new UIActionSheet.Item[2]
+                UIActionSheet.Button[] items8 = new UIActionSheet.Button[2]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Mute for 30s",
                         Action = action4
                     },
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Mute for 10m",
                         Action = delegate
                         {
-                            user.ModerateUser(roomModerationAction, 600);
+                            Moderate2DRoom(user, roomModerationAction, 600);
                         }
                     }
                 };
                 return new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items8
                 };
             }
-            if (roomModerationAction == RoomModerationAction.ROOM_MODERATION_ACTION_MODERATORS_BAN)
+            if (roomModerationAction == RoomModerationAction.ModeratorsBan)
             {
                 Action action5 = delegate
                 {
-                    user.ModerateUser(roomModerationAction, 30);
+                    Moderate2DRoom(user, roomModerationAction, 30);
                 };
-                UIActionSheet.Item[] items9 = new UIActionSheet.Item[2]
+                UIActionSheet.Button[] items9 = new UIActionSheet.Button[2]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Ban for 30s",
                         Action = action5
                     },
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Ban for 10m",
                         Action = delegate
                         {
-                            user.ModerateUser(roomModerationAction, 600);
+                            Moderate2DRoom(user, roomModerationAction, 600);
                         }
                     }
                 };
                 return new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items9
                 };
             }
             return new UIActionSheet.Configuration
             {
-                Title = user.CleanUsername,
-                Items = new UIActionSheet.Item[1]
+                Title = user.Username,
+                Items = new UIActionSheet.Button[1]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = roomModerationAction.ToString()
                     }
@@ -1155,20 +1155,20 @@ namespace Highrise.UI
         /// </summary>
         private static UIActionSheet.Configuration? CreateOwnedRoomModerationConfiguration(User user, fbs.game.WorldModerationAction moderationAction, Room room)
         {
-            var experimentVariant = AusExperimentService.GetOrCreateAusExperiment(AusExperience.CreatorRoomModeration);
-            bool isInTreatment = experimentVariant == AusVariant.Treatment;
-            bool canModerate = App.LocalUser.IsCreator || (App.LocalUser.IsMod && AusExperimentService.IsAusTreatment(AusExperience.ModeratorRoomModeration));
+            var experimentVariant = RemoteEnvironment.Current.HasFeature("creator-room-moderation");
+            bool isInTreatment = experimentVariant;
+            bool canModerate = Room.Current.CanModerate || (User.Local.IsModerator && RemoteEnvironment.Current.HasFeature("moderator-room-moderation"));
 
             UIActionSheet.Configuration? result;
-            if (moderationAction == fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_KICK)
+            if (moderationAction == fbs.game.WorldModerationAction.Kick)
             {
                 Action action = delegate
                 {
                     ModerateOwnedRoom(room, user, moderationAction, -1);
                 };
-                UIActionSheet.Item[] items = new UIActionSheet.Item[1]
+                UIActionSheet.Button[] items = new UIActionSheet.Button[1]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Kick",
                         Action = action
@@ -1176,24 +1176,24 @@ namespace Highrise.UI
                 };
                 result = new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items
                 };
             }
-            else if (moderationAction == fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_MUTE)
+            else if (moderationAction == fbs.game.WorldModerationAction.ModeratorsMute)
             {
                 Action action2 = delegate
                 {
                     ModerateOwnedRoom(room, user, moderationAction, 30);
                 };
-                UIActionSheet.Item[] items2 = new UIActionSheet.Item[2]
+                UIActionSheet.Button[] items2 = new UIActionSheet.Button[2]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Mute for 30s",
                         Action = action2
                     },
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Mute for 10m",
                         Action = delegate
@@ -1204,13 +1204,13 @@ namespace Highrise.UI
                 };
                 result = new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items2
                 };
             }
             else
             {
-                if (moderationAction != fbs.game.WorldModerationAction.WORLD_MODERATION_ACTION_MODERATORS_BAN)
+                if (moderationAction != fbs.game.WorldModerationAction.ModeratorsBan)
                 {
                     return null;
                 }
@@ -1218,14 +1218,14 @@ namespace Highrise.UI
                 {
                     ModerateOwnedRoom(room, user, moderationAction, 30);
                 };
-                UIActionSheet.Item[] items3 = new UIActionSheet.Item[2]
+                UIActionSheet.Button[] items3 = new UIActionSheet.Button[2]
                 {
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Ban for 30s",
                         Action = action3
                     },
-                    new UIActionSheet.Item
+                    new UIActionSheet.Button
                     {
                         Title = "Ban for 10m",
                         Action = delegate
@@ -1236,7 +1236,7 @@ namespace Highrise.UI
                 };
                 result = new UIActionSheet.Configuration
                 {
-                    Title = user.CleanUsername,
+                    Title = user.Username,
                     Items = items3
                 };
             }
@@ -1245,11 +1245,11 @@ namespace Highrise.UI
 
         public static void Show(Comment comment, VisualElement origin)
         {
-            ICommentable commentParent = comment.CommentParent;
+            Post commentParent = comment.Post;
             bool isBlocked = false;
             // The block state comes from the comment author's status. BLOCKED turns the item into
             // "Unblock", and the toggle sends the opposite state.
-            if (comment.Author.TryGetUser().Status == CommentStatus.BLOCKED)
+            if (comment.Author.IsBlocked)
             {
                 isBlocked = true;
             }
@@ -1258,14 +1258,14 @@ namespace Highrise.UI
             };
             Action onReport = delegate
             {
-                string text = TranslationsManager.Get("REPORT_COMMENT_DISCLAIMER");
-                UIMessageBox.Show(text, TranslationsManager.Get("GENERIC_OK"), delegate
+                string text = Localize.Get("REPORT_COMMENT_DISCLAIMER");
+                Peltabex.UI.UIModalDialog.Open(null, text, Localize.Get("GENERIC_OK"), Localize.Get("GENERIC_CANCEL"), delegate
                 {
-                }, TranslationsManager.Get("GENERIC_CANCEL"));
+                });
             };
             Action onBlock = delegate
             {
-                ToggleUserBlock(comment.Author.TryGetUser(), !isBlocked);
+                ToggleUserBlock(comment.Author, !isBlocked);
             };
             Action onEdit = delegate
             {
@@ -1276,38 +1276,38 @@ namespace Highrise.UI
             UIActionSheet.Show(new UIActionSheet.Configuration
             {
                 Title = comment.Author.Username,
-                Items = new UIActionSheet.Item[6]
+                Items = new UIActionSheet.Button[6]
                 {
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Open comment",
                             Action = onOpenComment
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Report",
                             Action = onReport
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = (isBlocked ? "Unblock" : "Block"),
                             Action = onBlock,
-                            UserId = comment.Author.TryGetUser().Id
+                            UserId = comment.Author.Id
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Edit",
                             Action = onEdit
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
                             Title = "Delete",
                             Action = onDelete,
                             IsDestructive = true
                         },
-                        new UIActionSheet.Item
+                        new UIActionSheet.Button
                         {
-                            Title = App.IsBeta ? "[debug] Copy ID" : "",
+                            Title = Debug.isDebugBuild ? "[debug] Copy ID" : "",
                             Action = delegate
                             {
                                 CopyText(comment.Id);
@@ -1320,7 +1320,7 @@ namespace Highrise.UI
         private static void CopyText(string textToCopy)
         {
             // The copied text is repeated in the notice. An empty or long id is shown as is.
-            ClipboardHelper.CopyText(textToCopy);
+            GUIUtility.systemCopyBuffer = textToCopy;
             var notificationView = new StatusView
             {
                 Opacity = 0,

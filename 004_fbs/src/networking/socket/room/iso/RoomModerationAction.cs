@@ -15,4 +15,9 @@ public enum RoomModerationAction : byte
 	Mute = 2,
 	[Cpp2ILInjected.Token(Token = "0x4000836")]
 	Unban = 3,
+	// A moderator's kick, timed ban and mute, and the end of such a ban; the world's numbers.
+	ModeratorsKick = 4,
+	ModeratorsBan = 5,
+	ModeratorsMute = 6,
+	ModeratorsUnban = 7,
 }
