@@ -44,7 +44,7 @@ namespace Highrise.UI
             _nametagItem = inventory.GetItemByTypeAndVariant(Constants.Item.TypePetName, _pet.ToGameItem().VariantId);
 
             var hasNametag = _nametagItem != null;
-            var petHasName = CharacterProvider.Properties?.Name?.Value != PetItem.DefaultName;
+            var petHasName = !string.IsNullOrEmpty(item.Metadata?.PetMetadata?.PetName);
 
             var isGoToClosetMode = IsGoToClosetMode(mode);
             var hadNametagItem = petItemConfiguration.GetValueOrDefault().shouldHideNameTagButton;
@@ -85,9 +85,9 @@ namespace Highrise.UI
 
         private void UseTag()
         {
-            // Applies the name from the current character properties and then updates the player
+            // Opens the pet's naming screen with the name tag and then updates the player
             // properties with the pet.
-            Client.Pets.ApplyPetName(_pet, petName: CharacterProvider.Properties?.Name.Value);
+            UIPetName.Instantiate(_pet.ToGameItem(), _nametagItem, false);
             PetUpdatePositionAndPrompt.ApplyPlayerPropertiesWithPet(_pet);
             
             Haptic.Vibrate(HapticType.MediumImpact);

@@ -51,12 +51,12 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
-            if (VisualElement == null)
+            if (Element == null)
                 return;
 
-            VisualElement.AddToClassList(UssSavedOutfitCell);
-            VisualElement.RegisterCallback<ClickEvent>((evt) => OnPress());
-            Track(Game.Signals.Channel.Get<ClosetOutfitChanged>().Subscribe(OnOutfitChanged));
+            Element.AddToClassList(UssSavedOutfitCell);
+            Element.RegisterCallback<ClickEvent>((evt) => OnPress());
+            Peltabex.Signal.Add<ClosetOutfitChanged>(OnOutfitChanged);
 
             if (_outfit != null)
             {
@@ -69,7 +69,7 @@ namespace Highrise.UI
         {
             // Before the view exists there are no bound elements to fill, so the outfit is not
             // stored either; Bind only re-binds when _outfit is set.
-            if (VisualElement == null)
+            if (Element == null)
                 return;
 
             _outfitSource = outfitSource;
@@ -121,18 +121,19 @@ namespace Highrise.UI
 
         private void UpdateUI()
         {
-            if (VisualElement == null)
+            if (Element == null)
                 return;
-            VisualElement.WithoutClass(UssFragments.Loading);
+            Element.WithoutClass(UssFragments.Loading);
         }
 
         protected override void OnDispose()
         {
-            if (VisualElement == null)
+            if (Element == null)
                 return;
             
-            VisualElement.Disable();
-            VisualElement.RemoveFromClassList(UssSavedOutfitCell);
+            Element.Disable();
+            Element.RemoveFromClassList(UssSavedOutfitCell);
+            Peltabex.Signal.Clear(this);
             UICameraManager.Instance.SetDefaultPriority();
 
             _outfit = null;
@@ -183,7 +184,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnPress()
         {
-            var user = IUser.Local;
+            var user = User.Local;
             if (user == null)
             {
                 SelectOutfit(false);

@@ -42,19 +42,19 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            if (VisualElement == null)
+            if (Element == null)
                 return;
 
-            VisualElement.AddToClassList(UssSavedOutfitCellList);
+            Element.AddToClassList(UssSavedOutfitCellList);
             _saveOutfitButton?.RegisterCallback<ClickEvent>(_ => OnSaveButtonPress());
 
             // Only the closet source listens for changes and loads immediately; the dressing room
             // source is loaded from Instantiate instead.
             if (_outfitSource == SavedOutfitSource.Closet)
             {
-                Track(Game.Signals.Channel.Get<Highrise.Signals.SavedOutfitsChanged>().Subscribe(OnSavedOutfitsChanged));
-                Track(Game.Signals.Channel.Get<Highrise.Signals.CanSaveOutfitChanged>().Subscribe(OnCanSaveOutfitChanged));
-                Track(UserShopManager.Instance.CurrentActiveSubscription.OnChanged(OnActiveSubscriptionChanged));
+                Peltabex.Signal.Add<Highrise.Signals.SavedOutfitsChanged>(OnSavedOutfitsChanged);
+                Peltabex.Signal.Add<Highrise.Signals.CanSaveOutfitChanged>(OnCanSaveOutfitChanged);
+                Peltabex.Signal.Add<ActiveSubscriptionChanged>(OnActiveSubscriptionChanged);
                 // Triggers the first load at bind time, since no signal has arrived yet.
                 OnSavedOutfitsChanged(default);
             }
@@ -68,14 +68,14 @@ namespace Highrise.UI
 
         private void OnSaveButtonPress()
         {
-            _outfitSource.AddSavedOutfit();
+            _outfitSource.AddSavedOutfit(_outfits?.ToList() ?? new List<SavedOutfit>());
         }
 
         public ISavedOutfitSource OutfitSource => _outfitSource;
 
         private async Task PopulateSavedOutfits(AsyncContext ctx)
         {
-            var savedOutfits = await UISwapManager.Instance.SavedOutfitProvider.GetSavedOutfitsAsync();
+            var savedOutfits = await OutfitManager.Instance.GetSavedOutfitsAsync();
             // Item descriptors for every outfit are fetched, unavailable ones included, before
             // rendering so cells can flag missing items.
             await UISwapManager.Instance.SavedOutfitProvider.GetItemDescriptorsAsync(
@@ -89,13 +89,13 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
-            AccessControl.SubscribeSubscriptionActive(OnActiveSubscriptionChanged);
+            Peltabex.Signal.Add<ActiveSubscriptionChanged>(OnActiveSubscriptionChanged);
         }
 
         protected override void OnDisplayEnd()
         {
             _outfits = null;
-            AccessControl.UnsubscribeSubscriptionActive(OnActiveSubscriptionChanged);
+            Peltabex.Signal.Remove<ActiveSubscriptionChanged>(OnActiveSubscriptionChanged);
         }
 
         public override void Reset()
@@ -157,10 +157,11 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            if (VisualElement == null)
+            if (Element == null)
                 return;
             
-            VisualElement.RemoveFromClassList(UssSavedOutfitCellList);
+            Element.RemoveFromClassList(UssSavedOutfitCellList);
+            Peltabex.Signal.Clear(this);
             // Display end is called here as well so the subscription callback is removed and the
             // cached outfits dropped.
             OnDisplayEnd();

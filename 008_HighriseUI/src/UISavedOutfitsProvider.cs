@@ -26,14 +26,15 @@ namespace Highrise.UI
             _outfits = outfits;
             _allowAdd = allowAdd;
             _maxOutfitCount = maxOutfitCount;
+            SetNumberOfCells((allowAdd ? 1 : 0) + (outfits?.Length ?? 0));
         }
 
-        public int CellCount => ItemCount;
+        public int CellCount => NumberOfCells;
 
         public void AddSavedOutfit()
         {
             // Ignores the request while another modal is open, so two save forms cannot stack.
-            if (ModalPopup.IsPresented == true)
+            if (UIView.Contains<ModalPopup>() == true)
                 return;
 
             UISwapManager.Instance.HandlePlayerMenuVisibility();
@@ -76,7 +77,7 @@ namespace Highrise.UI
                     if (result is not string name)
                         return;
 
-                    var user = IUser.Local;
+                    var user = User.Local;
                     if (user == null)
                         return;
 

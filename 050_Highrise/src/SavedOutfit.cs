@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Highrise
 {
     public class SavedOutfit
@@ -14,6 +16,10 @@ namespace Highrise
         public string Id => _id;
 
         public Outfit Outfit => _outfit;
+
+        public string[] item_ids => _outfit.Clothing.Select(c => c.DescriptorId).ToArray();
+
+        public string client_item_id => _id;
 
         public SavedOutfit(fbs.user.SavedOutfit outfit)
         {

@@ -8,6 +8,9 @@ namespace Highrise.UI
         /// <summary>Rebuilds every cell from the provider's current data.</summary>
         public void Reload() => Provider?.ReloadData();
 
+        /// <summary>The provider's data changed: its cells are built again.</summary>
+        public void MarkDirty() => Reload();
+
         /// <summary>
         /// Moves the scroll view holding the cells to offset. There is no scroll animation, so
         /// animated jumps as well.
