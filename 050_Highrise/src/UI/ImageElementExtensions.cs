@@ -14,6 +14,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// The element with the USS class taken off.
+        /// </summary>
+        public static T WithoutClass<T>(this T element, string className) where T : VisualElement
+        {
+            element?.RemoveFromClassList(className);
+            return element;
+        }
+
+        /// <summary>
         /// Shows the icon named iconClass (a USS class that gives the background image) in place of
         /// the icon class the image had before.
         /// </summary>

@@ -1,10 +1,11 @@
 namespace Highrise.Signals
 {
     /// <summary>
-    /// Sent when the outfit being edited in the closet changed. It carries nothing: receivers read
-    /// any state they need themselves.
+    /// Sent when the outfit being edited in the closet changed: Id names the saved outfit it became
+    /// (null for any other change); receivers read any other state they need themselves.
     /// </summary>
     public struct ClosetOutfitChanged : ISignal
     {
+        public string Id;
     }
 }
