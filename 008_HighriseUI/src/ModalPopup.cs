@@ -4,7 +4,7 @@ namespace Highrise.UI
     /// A popup opened as a modal: it keeps its configuration, which the game view reads when it
     /// opens (IModalPopup).
     /// </summary>
-    public class ModalPopup : UIPopup, IModalPopup
+    public partial class ModalPopup : UIPopup, IModalPopup
     {
         public const string UssModalPopup = "modal-popup";
 

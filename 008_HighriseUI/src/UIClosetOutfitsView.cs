@@ -33,15 +33,22 @@ namespace Highrise.UI
 
         public static UIClosetOutfitsView Instantiate(ISavedOutfitSource savedOutfitSource, ISetSource setSource)
         {
-            return null;
+            var view = UIView.Instantiate<UIClosetOutfitsView>();
+            view.Setup(savedOutfitSource, setSource);
+            return view;
         }
 
         protected override void Bind()
         {
+            _savedOutfitsTab.RegisterCallback<UnityEngine.UIElements.ClickEvent>(_ => SetSelectedTab(Tab.SavedOutfits));
+            _setsTab.RegisterCallback<UnityEngine.UIElements.ClickEvent>(_ => SetSelectedTab(Tab.Sets));
         }
 
         void Setup(ISavedOutfitSource savedOutfitSource, ISetSource setSource)
         {
+            _savedOutfitSource = savedOutfitSource;
+            _setSource = setSource;
+            SetSelectedTab(Tab.SavedOutfits, true);
         }
 
         /// <summary>
@@ -73,6 +80,16 @@ namespace Highrise.UI
         /// </summary>
         void SetSelectedTab(Tab tab, bool force = false)
         {
+            if (tab == _currentTab && !force)
+                return;
+            _currentTab = tab;
+            // Each tab's list is made the first time the tab shows.
+            if (tab == Tab.SavedOutfits && _outfitList == null)
+                _savedOutfitsContainer.Add(_outfitList = UISavedOutfitCellList.Instantiate(_savedOutfitSource));
+            if (tab == Tab.Sets && _setsList == null)
+                _setsContainer.Add(_setsList = UIClosetSetsList.Instantiate(_setSource));
+            _savedOutfitsContainer.SetVisible(tab == Tab.SavedOutfits);
+            _setsContainer.SetVisible(tab == Tab.Sets);
         }
     }
 }

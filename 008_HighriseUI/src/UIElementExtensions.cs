@@ -43,6 +43,9 @@ namespace Highrise.UI
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);
 
+        /// <summary>Takes no more input.</summary>
+        public static void Disable(this VisualElement element) => element.SetEnabled(false);
+
         /// <summary>
         /// Shows or hides the element; an indicator that the layout lacks (Game's virtual ones are
         /// null where a layout has none) is left alone.

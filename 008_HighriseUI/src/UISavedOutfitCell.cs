@@ -191,7 +191,7 @@ namespace Highrise.UI
                 return;
             }
 
-            Analytics.SavedOutfitSelected(_outfit);
+            Analytics.Analytics.SavedOutfitSelected(_outfit);
 
             UISwapManager.Instance.HandlePlayerMenuVisibility();
             UISwapManager.Instance.CategoryKind = CategoryKind.SavedOutfits;

@@ -125,7 +125,7 @@ namespace Highrise.UI
             foreach (var cell in _outfitGrid)
                 cell.RemoveFromHierarchy();
 
-            var subscription = UserShopManager.Instance.CurrentActiveSubscription.Value;
+            var subscription = UserShopManager.Instance.CurrentActiveSubscription;
             var subscriptionFeature = ClosetManager.Instance.GetSubscriptionFeature<SubscriptionSavedOutfits>(subscription);
 
             // A null outfit array renders as zero outfits.

@@ -105,7 +105,7 @@ namespace Highrise.UI
                             // Analytics only records saves that finished without fault or
                             // cancellation and returned a result.
                             if (task is { IsFaulted: false, IsCanceled: false, Result: { } })
-                                Analytics.SavedOutfit(task.Result);
+                                Analytics.Analytics.SavedOutfit(task.Result);
 
                             ClosetManager.Instance.IsOutfitChanged = false;
                         });

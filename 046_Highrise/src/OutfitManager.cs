@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using fbs.networking.socket.user;
@@ -24,7 +25,26 @@ public class OutfitManager : Module<OutfitManager>, IModule
         GetSavedOutfitsRequest.StartGetSavedOutfitsRequest(fbb);
         fbb.Finish(GetSavedOutfitsRequest.EndGetSavedOutfitsRequest(fbb).Value);
         var response = await AsyncContext.Default.Request<GetSavedOutfitsResponse>(fbb);
-        return Enumerable.Range(0, response.SavedOutfitsLength).Select(i => new SavedOutfit(response.SavedOutfits(i).Value)).ToArray();
+        return _savedOutfits = Enumerable.Range(0, response.SavedOutfitsLength).Select(i => new SavedOutfit(response.SavedOutfits(i).Value)).ToArray();
+    }
+
+    private SavedOutfit[] _savedOutfits;
+
+    /// <summary>The saved outfits as last listed; null before the first list.</summary>
+    public SavedOutfit[] GetLocalSavedOutfits() => _savedOutfits;
+
+    /// <summary>The items' descriptors; items whose descriptor is not known only with includeUnavailableItems.</summary>
+    public Task<IItemDescriptor[]> GetItemDescriptorsAsync(IEnumerable<string> itemIds, bool includeUnavailableItems) =>
+        Task.FromResult(ItemDescriptorUtil.FindItems(itemIds.ToArray()).Where(d => includeUnavailableItems || d is not UnavailableItemDescriptor).ToArray());
+
+    public Task<IItemDescriptor[]> GetItemDescriptors(SavedOutfit outfit, bool includeUnavailableItems) =>
+        GetItemDescriptorsAsync(outfit.item_ids, includeUnavailableItems);
+
+    /// <summary>Shows the outfit through load: the image of its first known item.</summary>
+    public Task GetImage(SavedOutfit outfit, Func<string, Task> load, bool cacheLocal, System.Threading.CancellationToken token)
+    {
+        var url = ItemDescriptorUtil.FindItems(outfit.item_ids).Select(d => d.ImageUrl).FirstOrDefault(u => !string.IsNullOrEmpty(u));
+        return url == null || token.IsCancellationRequested ? Task.CompletedTask : load(url);
     }
 
     public Task AddSavedOutfitAsync(string name, Outfit outfit)
@@ -50,6 +70,8 @@ public class OutfitManager : Module<OutfitManager>, IModule
         {
             removed = false;
         }
+        if (removed)
+            Peltabex.Signal.Dispatch(new Highrise.Signals.SavedOutfitsChanged());
         onRemoved?.Invoke(removed);
     }
 

@@ -21,5 +21,8 @@ namespace Highrise {
     /// </summary>
     public OutfitItem[] OutfitItems =>
       _clothing.Select(c => new OutfitItem(new OutfitItemId(c.DescriptorId, c.Descriptor?.AssetVersion ?? 0))).ToArray();
+
+    /// <summary>The descriptor ids of the clothing the outfit wears.</summary>
+    public List<string> GetEquippedItemIds() => _clothing.Select(c => c.DescriptorId).ToList();
   }
 }

@@ -4,6 +4,9 @@ namespace Highrise
 {
     public class SavedOutfit
     {
+        /// <summary>The drag tag of a saved outfit.</summary>
+        public const string Tag = "saved-outfit";
+
         private string _id;
 
         private Outfit _outfit;

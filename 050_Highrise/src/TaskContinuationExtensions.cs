@@ -8,6 +8,9 @@ namespace Highrise
     /// </summary>
     public static class TaskContinuationExtensions
     {
+        /// <summary>Runs continuation once the task has ended, however it ended.</summary>
+        public static Task ContinueWith(this Task task, Action continuation) => task.ContinueWith(_ => continuation());
+
         /// <summary>
         /// A task with what continuation makes of the task once it has ended.
         /// </summary>

@@ -40,6 +40,10 @@ namespace Highrise.Tests
 
 			var added = OutfitManager.Instance.AddSavedOutfitAsync("cap", new Outfit(new[] { new ClothingEntity("hat-n_starter_cap") }, includeFallbacks: false));
 			Assert.True(LoginTests.Run.Until(() => added.IsCompleted), "the outfit was not saved");
+			// The closet's outfits view shows it as a cell, and the cell goes once it is removed.
+			var view = UIClosetOutfitsView.Instantiate(SavedOutfitSource.Closet, null);
+			Game.Instance.Add(view);
+			Assert.True(LoginTests.Run.Until(() => view.Query<UISavedOutfitCell>().ToList().Count == 1), "the saved outfit's cell did not show");
 			var listed = OutfitManager.Instance.GetSavedOutfitsAsync();
 			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the saved outfits did not come");
 			var outfit = Assert.Single(listed.Result);
@@ -48,6 +52,7 @@ namespace Highrise.Tests
 			bool? removed = null;
 			_ = OutfitManager.Instance.Remove(outfit, r => removed = r);
 			Assert.True(LoginTests.Run.Until(() => removed == true), "the outfit was not removed");
+			Assert.True(LoginTests.Run.Until(() => view.Query<UISavedOutfitCell>().ToList().Count == 0), "the removed outfit's cell stayed");
 			listed = OutfitManager.Instance.GetSavedOutfitsAsync();
 			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the saved outfits did not come");
 			Assert.Empty(listed.Result);

@@ -314,6 +314,9 @@ namespace Highrise.Shop
 
         public int SavedOutfitSlots => _savedOutfitSlots;
 
+        /// <summary>A feature that gives no slot count puts no cap on the saved outfits.</summary>
+        public bool IsUnlimitedSavedOutfits() => _savedOutfitSlots <= 0;
+
         public SubscriptionSavedOutfits(fbs.shop.SubscriptionSavedOutfits fbs)
         {
             _savedOutfitSlots = fbs.SavedOutfitSlots;

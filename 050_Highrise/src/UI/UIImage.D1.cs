@@ -4,5 +4,9 @@ namespace Highrise.UI
     {
         // With no image given, the view goes back to its default (empty) state.
         public void SetImage() => RestoreDefault();
+
+        /// <summary>Loads a url into the image while context runs.</summary>
+        public System.Func<string, System.Threading.Tasks.Task> LoadTexture2D(AsyncContext context) =>
+            url => context.IsCancellationRequested ? System.Threading.Tasks.Task.CompletedTask : SetImageAsync(url);
     }
 }

@@ -21,5 +21,9 @@ namespace Highrise.UI.Analytics
         public static void LogEditRoom(RoomProfile room) => EmitIfNeeded(new RoomEvent { Name = "edit_room", Profile = room });
 
         public static void LogLoadRoom(RoomProfile room) => EmitIfNeeded(new RoomEvent { Name = "load_room", Profile = room });
+
+        public static void SavedOutfit(SavedOutfit outfit) => EmitIfNeeded(new SavedOutfitEvent { Name = "saved_outfit", Outfit = outfit });
+
+        public static void SavedOutfitSelected(SavedOutfit outfit) => EmitIfNeeded(new SavedOutfitEvent { Name = "saved_outfit_selected", Outfit = outfit });
     }
 }
