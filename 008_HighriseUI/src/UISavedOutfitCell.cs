@@ -133,7 +133,6 @@ namespace Highrise.UI
             
             Element.Disable();
             Element.RemoveFromClassList(UssSavedOutfitCell);
-            Peltabex.Signal.Clear(this);
             UICameraManager.Instance.SetDefaultPriority();
 
             _outfit = null;

@@ -161,7 +161,6 @@ namespace Highrise.UI
                 return;
             
             Element.RemoveFromClassList(UssSavedOutfitCellList);
-            Peltabex.Signal.Clear(this);
             // Display end is called here as well so the subscription callback is removed and the
             // cached outfits dropped.
             OnDisplayEnd();

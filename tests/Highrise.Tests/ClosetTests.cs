@@ -53,6 +53,7 @@ namespace Highrise.Tests
 			_ = OutfitManager.Instance.Remove(outfit, r => removed = r);
 			Assert.True(LoginTests.Run.Until(() => removed == true), "the outfit was not removed");
 			Assert.True(LoginTests.Run.Until(() => view.Query<UISavedOutfitCell>().ToList().Count == 0), "the removed outfit's cell stayed");
+			view.Dispose();
 			listed = OutfitManager.Instance.GetSavedOutfitsAsync();
 			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the saved outfits did not come");
 			Assert.Empty(listed.Result);
