@@ -26,14 +26,15 @@ namespace Highrise.UI
             _outfits = outfits;
             _allowAdd = allowAdd;
             _maxOutfitCount = maxOutfitCount;
+            SetNumberOfCells((allowAdd ? 1 : 0) + (outfits?.Length ?? 0));
         }
 
-        public int CellCount => ItemCount;
+        public int CellCount => NumberOfCells;
 
         public void AddSavedOutfit()
         {
             // Ignores the request while another modal is open, so two save forms cannot stack.
-            if (ModalPopup.IsPresented == true)
+            if (UIView.Contains<ModalPopup>() == true)
                 return;
 
             UISwapManager.Instance.HandlePlayerMenuVisibility();
@@ -76,7 +77,7 @@ namespace Highrise.UI
                     if (result is not string name)
                         return;
 
-                    var user = IUser.Local;
+                    var user = User.Local;
                     if (user == null)
                         return;
 
@@ -104,7 +105,7 @@ namespace Highrise.UI
                             // Analytics only records saves that finished without fault or
                             // cancellation and returned a result.
                             if (task is { IsFaulted: false, IsCanceled: false, Result: { } })
-                                Analytics.SavedOutfit(task.Result);
+                                Analytics.Analytics.SavedOutfit(task.Result);
 
                             ClosetManager.Instance.IsOutfitChanged = false;
                         });

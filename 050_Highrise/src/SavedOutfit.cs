@@ -1,7 +1,12 @@
+using System.Linq;
+
 namespace Highrise
 {
     public class SavedOutfit
     {
+        /// <summary>The drag tag of a saved outfit.</summary>
+        public const string Tag = "saved-outfit";
+
         private string _id;
 
         private Outfit _outfit;
@@ -14,6 +19,10 @@ namespace Highrise
         public string Id => _id;
 
         public Outfit Outfit => _outfit;
+
+        public string[] item_ids => _outfit.Clothing.Select(c => c.DescriptorId).ToArray();
+
+        public string client_item_id => _id;
 
         public SavedOutfit(fbs.user.SavedOutfit outfit)
         {
