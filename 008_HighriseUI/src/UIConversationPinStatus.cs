@@ -4,7 +4,7 @@ using Highrise.Inbox.UI;
 using JetBrains.Annotations;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using Text = fbs.networking.socket.Text;
+using Text = System.String;
 using MessageType = fbs.inbox.MessageType;
 
 namespace Highrise.UI
@@ -90,7 +90,7 @@ namespace Highrise.UI
             {
                 text = string.Empty;
             }
-            else if (message.Content == Text.EmptyOrWhitespace)
+            else if (message.Content != Text.Empty && Text.IsNullOrWhiteSpace(message.Content))
             {
                 text = "Message type not supported. Update your app.";
             }

@@ -331,11 +331,11 @@ namespace Highrise.UI
         {
             // Only items whose model type is not already in the inventory are put back, so an item
             // type is never added twice.
-            var items = trade.GetTrader(User.Current).items.Where(it => !User.Current.Inventory.ContainsModelType(it)).ToArray();
+            var items = trade.GetTrader(User.Current).items.Where(it => !MyInventory.Current.ContainsModelType(it)).ToArray();
             
             foreach (var item in items)
             {
-                User.Current.Inventory.Put(item);
+                MyInventory.Current.Put(item);
             }
         }
 
@@ -750,7 +750,7 @@ namespace Highrise.UI
                     return null;
                 }
                 
-                var result = Item.CreateFor(tradeGameItem.GameItem);
+                var result = UITradeItemCell.Instantiate().Bind(tradeGameItem);
                 
                 result.ShowLockedImage = item.IsLocked;
 
@@ -807,6 +807,8 @@ namespace Highrise.UI
                 IsMine = isMine;
                 IsLocked = isLocked;
             }
+
+            public Texture2D Icon => Resources.Load<Texture2D>("icon-plus");
         }
 
         public new class UxmlFactory : UxmlViewFactory<UITrade, UxmlTraits> { }

@@ -39,7 +39,7 @@ namespace Highrise.UI
             imageContainer.style.width = Length.Percent(100);
             imageContainer.style.height = Length.Percent(100);
             var itemImage = new UIImage();
-            itemImage.bindIcon = (v, e) => Item.BindIcon(v, e, IconSize.Medium);
+            itemImage.bindIcon = (v, e) => v.SetGameItemImage(e);
             imageContainer.Add(itemImage);
             cell.Add(imageContainer);
 
@@ -52,6 +52,14 @@ namespace Highrise.UI
             cell.Add(itemAmount);
 
             return cell;
+        }
+
+        /// <summary>
+        /// Shows the lock over the item's amount; Bind clears it.
+        /// </summary>
+        public bool ShowLockedImage
+        {
+            set => EnableInClassList(UssTradeItemCellAmountLocked, value);
         }
 
         public UITradeItemCell Bind(UITrade.ITradeItem item)
@@ -95,7 +103,7 @@ namespace Highrise.UI
             if (item != _itemImage.bindItem)
             {
                 _itemImage.bindItem = item;
-                _itemImage.bindIcon = (v, e) => Item.BindIcon(v, e, IconSize.Medium);
+                _itemImage.bindIcon = (v, e) => v.SetGameItemImage(e);
             }
             _itemImage.style.display = DisplayStyle.Flex;
 

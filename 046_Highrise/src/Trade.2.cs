@@ -19,6 +19,8 @@ namespace Highrise
         public TraderState TraderOneState { get; }
         public TraderState TraderTwoState { get; }
 
+        public event System.Action<Trade, Highrise.Inbox.Message, Highrise.Inbox.TradeChange> onUpdated;
+
         public List<Trader> traders => new List<Trader> { new Trader(TraderOneId, TraderOneState, TraderOneOffers), new Trader(TraderTwoId, TraderTwoState, TraderTwoOffers) };
 
         public Trader GetTrader(User user) => traders.Find(it => it.id == user.Id);

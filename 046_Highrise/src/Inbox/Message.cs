@@ -142,6 +142,10 @@ namespace Highrise.Inbox
 
 		public bool IsInteractable => Type == MessageType.INTERACTABLE;
 
+		public bool Resolved => Content != null;
+
+		public event Action<ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent>> onUpdate;
+
 		public Message(User sender, DateTime time, string content, MessageContact[] contacts = null, MessageType type = MessageType.Text, StreakMetadata streakMetadata = null, RoomInfo roomInfo = null)
 		{
 			Content = content;

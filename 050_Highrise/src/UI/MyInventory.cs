@@ -22,6 +22,24 @@ namespace Highrise.UI
             return Task.CompletedTask;
         }
 
+        /// <summary>
+        /// Whether the inventory holds an item of the item's kind (its id).
+        /// </summary>
+        public bool ContainsModelType(GameItem item)
+        {
+            lock (_items)
+                return _items.ContainsKey(item.id);
+        }
+
+        /// <summary>
+        /// Adds the item's amount to the count kept under its id.
+        /// </summary>
+        public void Put(GameItem item)
+        {
+            lock (_items)
+                _items[item.id] = (_items.TryGetValue(item.id, out var count) ? count : 0) + item.amount;
+        }
+
         public void ClearCache()
         {
             lock (_items)

@@ -13,6 +13,11 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
+		/// Whether the section shows every item of its provider, with no cap on their count.
+		/// </summary>
+		public bool unrestrictedItemCount { get; set; }
+
+		/// <summary>
 		/// Asks the provider of this section's cells to reload its data.
 		/// </summary>
 		public void Reload() {

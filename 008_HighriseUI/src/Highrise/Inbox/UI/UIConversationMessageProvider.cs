@@ -23,6 +23,13 @@ namespace Highrise.Inbox.UI
         Conversation _conversation;
 
         /// <summary>
+        /// Raised when a message from another member is added
+        /// </summary>
+        public event Action NewMessageReceived;
+
+        private void TriggerNewMessageReceived() => NewMessageReceived?.Invoke();
+
+        /// <summary>
         /// The action to be called when a <see cref="Message"/> is pressed
         /// </summary>
         private Action<UIMessagePress> _onMessagePress;
@@ -326,17 +333,17 @@ namespace Highrise.Inbox.UI
             switch (item)
             {
                 case MessageDisplayItem messageItem:
-                    var avatar = messageItem.Avatar;
+                    var avatar = messageItem.Message.Sender;
 
-                    var cellItem = messageItem.ToUIDisplayItem();
-                    cellItem.Source = new UIConversationMessageBubbleCell.IntentData(_conversation)
+                    var cellItem = messageItem;
+                    var source = new
                     {
-                        Avatar = messageItem.Avatar,
-                        Bubble = messageItem.Bubble,
+                        Avatar = avatar,
+                        Bubble = messageItem.Group,
                         IsSender = messageItem.Message.Sender?.Id == User.Local?.Id,
                         InteractionHandler = this
                     };
-                    cell.Data = cellItem;
+                    ((UIMessageCell)cell).Bind(cellItem, Cells?.layout.width ?? 0f);
 
                     break;
                 case DateHeaderDisplayItem timestampItem:
