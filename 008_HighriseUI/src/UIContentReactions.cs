@@ -21,7 +21,7 @@ namespace Highrise.UI
 			// view.
 			this.ClearChildren();
 			// Disabled reactions leave the bar empty, with no add button.
-			if (message.contentReactions?.isDisabled == true)
+			if (message.IsDeleted)
 			{
 				return;
 			}
@@ -31,12 +31,12 @@ namespace Highrise.UI
 
 			var addEmoji = new VisualElement();
 			addEmoji.AddToClassList("flex-row");
-			addEmoji.TapEvent(OnAddReactionPressed);
+			addEmoji.OnTap(OnAddReactionPressed);
 
 			addEmoji.AddToClassList("content-reactions-category-emoji__add-button-container");
 			// With no reactions the add button becomes a standalone button showing a prompt label
 			// before the icon.
-			if (message.contentReactions?.reactions == null)
+			if (message.Reactions is not { Length: > 0 })
 			{
 				addEmoji.AddToClassList("content-reactions-category-emoji__add-only-button-container");
 				addEmoji.AddToClassList("button");
@@ -44,7 +44,7 @@ namespace Highrise.UI
 
 			addEmoji.ClearChildren();
 
-			if (message.contentReactions?.reactions == null)
+			if (message.Reactions is not { Length: > 0 })
 			{
 				var firstLabel = new UILabel();
 				firstLabel.AddToClassList("body-large");
@@ -54,19 +54,19 @@ namespace Highrise.UI
 
 			var addIcon = new UIImage();
 			addIcon.AddToClassList("content-reactions-category-emoji__add-reaction-icon");
-			addIcon.sprite = UIResourcesController.GetSpriteAsync("AddIcon24").SpriteReference();
+			addIcon.SetIcon("AddIcon24");
 			addEmoji.Add(addIcon);
 			container.Add(addEmoji);
 
 			addEmoji.SetEnabled(true);
 
 			// Without a reaction list only the add button is built.
-			if (message.contentReactions?.reactions == null)
+			if (message.Reactions is not { Length: > 0 })
 			{
 				return;
 			}
 
-			foreach (var reaction in message.contentReactions.reactions)
+			foreach (var reaction in message.Reactions)
 			{
 				var emojiContainer = new VisualElement();
 				emojiContainer.AddToClassList("content-reactions-category-emoji__emoji-container");
@@ -83,32 +83,37 @@ namespace Highrise.UI
 
 				// Each tap closure holds its own reaction, because foreach creates a fresh
 				// variable on every pass.
-				emojiContainer.TapEvent(() => OnReactionPressed(reaction));
+				emojiContainer.OnTap(() => OnReactionPressed(reaction));
 				container.Add(emojiContainer);
 			}
 		}
 
 		private void OnAddReactionPressed()
 		{
-			Selection.BeginClick();
+			UIAudioController.Play("Clicks/Small");
 
-			var screen = Services.app.Root.InScreen;
+			var screen = worldBound;
 
-			var reactionDialog = screen.ShowActionPopUp();
-			// Opens the popup without arguments, unlike a tap on an existing reaction, which
-			// passes the message and the reaction.
-			_ = reactionDialog.OpenAsync<UIContentReactionActionPopUp>();
+			var reactionDialog = AddReactionPressed;
+			// Hands on the message without a reaction, unlike a tap on an existing reaction, which
+			// shows the message's reactions.
+			reactionDialog?.Invoke(_message);
 		}
 
 		private void OnReactionPressed(ReactionStatus reaction)
 		{
-			Selection.BeginClick();
+			UIAudioController.Play("Clicks/Small");
 
-			var screen = Services.app.Root.InScreen;
+			var screen = worldBound;
 
-			var reactionDialog = screen.ShowActionPopUp();
-			_ = reactionDialog.OpenAsync<UIContentReactionActionPopUp>(new UIContentReactionActionPopUp.ScreenArgs(_message, reaction));
+			var reactionDialog = new TooltipPlacement { Anchor = new TooltipAnchor { X = screen.center.x, Y = screen.y }, AlignH = TooltipAlign.Center, AlignV = TooltipAlign.Before };
+			UITooltip.Reactions(_message.Reactions, reaction.ReactionId, reactionDialog);
 		}
+
+		/// <summary>
+		/// Raised with the message when the add button is pressed.
+		/// </summary>
+		public event System.Action<Message> AddReactionPressed;
 
 		public class UxmlFactory : UxmlViewFactory<UIContentReactions, UxmlTraits> { }
 	}

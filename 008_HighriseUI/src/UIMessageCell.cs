@@ -63,6 +63,7 @@ namespace Highrise.UI
         private IMessageInteractionHandler _interactor;
         private IVisualElementScheduledItem _timer;
         private string _conversationId;
+        private bool _longPressTaken;
         
         public int CellType { get; set; }
         public Action OnCellSizeUpdate { get; set; }
@@ -88,9 +89,9 @@ namespace Highrise.UI
         {
             // custom styling required for this type of touchscreenbutton
             // clear default button styling
-            UIDesign.ButtonStyle(this, false);
+            EnableInClassList(UIButton.UssButton, false);
             
-            UITooltip.ScrollEdge(_message);
+            _message.RegisterCallback<WheelEvent>(_ => UITooltip.HideActive());
             // Text changes can change the row height, so the list is asked to remeasure this cell.
             _message.RegisterCallback<ChangeEvent<string>>(_ => OnInternalSizeChanged());
             
@@ -138,29 +139,31 @@ namespace Highrise.UI
         {
             UIAudioController.Play("Clicks/Small");
 
-            if (DetectLongPress.WasReset)
+            if (!_longPressTaken)
             {
-                IMessageInteractionHandler.CreateOptions(_inboxMessage.Reactions?.FirstOrDefault(it => it.LocalUserReacted)?.ReactionId, _conversationId).Handle(this, _inboxMessage, _interactor);
+                _interactor.HandleTap(_inboxMessage, this);
             }
+            _longPressTaken = false;
         }
 
         /// <summary>
-        /// Closes the inbox before pushing the react panel, so the panel is shown on its own.
+        /// Opens the message's option sheet through the interactor; the tap that follows is skipped.
         /// </summary>
         private void OnMessageLongPress()
         {
             UIAudioController.Play("Clicks/Small");
             Haptic.Vibrate(HapticType.Impact);
-            UIContentPanel.CloseInbox();
-            UINavigation.instance.PushPanel<UIReactPanel, PanelData<UIReactPanel.Data>>(new PanelData<UIReactPanel.Data>()
+            _longPressTaken = true;
+            var panel = new
             {
-                Data = new UIReactPanel.Data()
+                Data = new
                 {
                     Interactor = _interactor,
                     Message = _inboxMessage,
                     ConversationId = _conversationId,
                 },
-            });
+            };
+            panel.Data.Interactor.ShowOptionSheet(panel.Data.Message, null, this);
         }
 
         /// <summary>
@@ -204,8 +207,8 @@ namespace Highrise.UI
         private void OnUpdateStreakMessage()
         {
             SetupMessage();
-            // Begin and end values of 1 give a pulse that ends at normal scale.
-            AnimationSheet.instance.StreakPulse.Play(_message, beginValue: 1, endValue: 1);
+            // The pulse class comes off again at the next message setup.
+            _message.AddToClassList("streak_pulse");
         }
 
         /// <summary>
@@ -219,17 +222,18 @@ namespace Highrise.UI
         private void SetupSender(User sender)
         {
             _senderDisplayName.text = sender.DisplayName;
-            _senderDisplayName.ShowEllipsis();
+            _senderDisplayName.style.overflow = Overflow.Hidden;
             _senderUsername.text = $"@{sender.Username}";
             
-            _senderAvatar.Bind(new UserThumbnailData()
+            var thumbnail = new
             {
-                UserImage = sender.Image,
-                UserLevel = UserTierInfo.GetBadgeLevel(sender.Tier).Position,
-                UserDescription = null,
-                UserOutlineColor = _inboxMessage.Sender?.IsLocal == true ? UIColor.White : sender.OutlineColor,
-                UserRole = sender.Role
-            });
+                UserImage = sender,
+                UserLevel = sender.CurrentSubscriberLevel,
+                UserDescription = (string)null,
+                UserOutlineColor = _inboxMessage.Sender?.IsLocal == true,
+                UserRole = sender.Privilege
+            };
+            _senderAvatar.Load(thumbnail.UserImage);
         }
 
         /// <summary>
@@ -263,15 +267,17 @@ namespace Highrise.UI
                 // Clears the thumbnail first so a reused cell does not show the previous reply
                 // avatar.
                 _replyAvatar.Clear();
-                _replyAvatar.Bind(new UserThumbnailData
+                var replySender = User.Get(repliedMessage.SenderId, callbackOnLoad: false);
+                var replyThumbnail = new
                 {
-                    UserImage = repliedMessage.Sender.Image,
-                    UserLevel = UserTierInfo.GetBadgeLevel(repliedMessage.Sender.Tier).Position,
-                    UserDescription = null,
-                    UserOutlineColor = repliedMessage.Sender.OutlineColor,
-                    UserRole = repliedMessage.Sender.Role
-                });
-                _replyUsername.text = repliedMessage.Sender.DisplayName;
+                    UserImage = replySender,
+                    UserLevel = replySender.CurrentSubscriberLevel,
+                    UserDescription = (string)null,
+                    UserOutlineColor = replySender.IsLocal,
+                    UserRole = replySender.Privilege
+                };
+                _replyAvatar.Load(replyThumbnail.UserImage);
+                _replyUsername.text = replySender.DisplayName;
                 var replyMessage = CreateReplyMessage(repliedMessage);
                 _replyText.text = replyMessage;
             }
@@ -289,7 +295,7 @@ namespace Highrise.UI
             return repliedMessage.IsDeleted switch
             {
                 true => "Message deleted",
-                _ => repliedMessage.Content.ContentOrSetting().DebugIfEmpty("Empty").ReplaceWhitespace(" ")
+                _ => (repliedMessage.Content ?? string.Empty).ReplaceWhitespace(" ")
             };
         }
 
@@ -304,7 +310,7 @@ namespace Highrise.UI
             // Only a pinned message shows who pinned it.
             if (_item.Message.IsPinned)
             {
-                var pinnedIdxAndName = _item.Message.ResolveUserPinCount();
+                var pinnedIdxAndName = (Count: 1, MessageList: new[] { _item.Message.PinnedBy?.DisplayName });
                 if (pinnedIdxAndName.Count == 1)
                 {
                     // With one pinner, a missing name falls back to empty text rather than "null".
@@ -347,7 +353,7 @@ namespace Highrise.UI
                 _pinnedContainer.EnableInClassList("collapsed", true);
                 _replyContainer.EnableInClassList("collapsed", true);
                 _reactions.EnableInClassList("collapsed", true);
-                _message.tween.Cancel("streak_pulse");
+                _message.RemoveFromClassList("streak_pulse");
                 return;
             }
                 
@@ -367,15 +373,15 @@ namespace Highrise.UI
             foreach (var style in AllUssContentStyles)
                 _message.RemoveFromClassList(style);
             
-            _message.tween.Cancel("streak_pulse");
+            _message.RemoveFromClassList("streak_pulse");
             
             // Failed and sending states take priority over the message kind and skip the
             // translation flag below.
-            if (_inboxMessage.IsFailedToSend)
+            if (_interactor is UIConversationMessageProvider provider && provider.IsFailedToSend(_inboxMessage))
             {
                 _message.AddToClassList(FixedStyleNames.FailedMessage);
                 _message.text = "Failed to send";
-                _message.tweenableLabel.Clear();
+                _message.Clear();
                 return;
             }
 
@@ -383,7 +389,7 @@ namespace Highrise.UI
             {
                 _message.AddToClassList(FixedStyleNames.SendingMessage);
                 _message.text = "Sending...";
-                _message.tweenableLabel.Clear();
+                _message.Clear();
                 return;
             }
             
@@ -398,7 +404,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssStandardContent);
                     _message.text = "";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 // Standard text keeps its tweenable label; only standard and streak cases leave it
@@ -419,7 +425,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssGiftSenderContent);
                     _message.text = giftSentMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.Gift } giftAcceptedMessage:
@@ -429,7 +435,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssGiftReceiverContent);
                     _message.text = giftAcceptedMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.Giftable } giftDeclinedMessage:
@@ -439,7 +445,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssStandardContent);
                     _message.text = giftDeclinedMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.Url } linkMessage:
@@ -449,7 +455,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssUrlContent);
                     _message.text = linkMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.Trade, Content: not ("accepted" or "cancelled") } tradeSentMessage:
@@ -459,7 +465,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssTradeContent);
                     _message.text = tradeSentMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     ShowTradeIcon(tradeSentMessage.Content);
                     break;
                 }
@@ -470,7 +476,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssTradeContent);
                     _message.text = tradeAcceptedMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     ShowTradeIcon(tradeAcceptedMessage.Content);
                     break;
                 }
@@ -481,7 +487,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssTradeContent);
                     _message.text = "Trade declined";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.RoomInvite }:
@@ -492,7 +498,7 @@ namespace Highrise.UI
                     _message.AddToClassList(UssRoomInviteContent);
                     // Invite text is fixed; the message content is not shown.
                     _message.text = $"hi, i'd like to invite you to my room";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     ShowTradeIcon("Hand_House");
                     break;
                 }
@@ -503,7 +509,7 @@ namespace Highrise.UI
                     
                     _message.AddToClassList(UssStandardContent);
                     _message.text = "Gifts Sent! \ud83c\udf89";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     ShowTradeIcon("Gift_Gold");
                     break;
                 }
@@ -514,7 +520,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssConversationUpdatedContent);
                     _message.text = updateMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.VoiceCall }:
@@ -524,7 +530,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssConversationVoiceContent);
                     _message.text = "new voice chat";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.Reaction } reactionMessage:
@@ -534,7 +540,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssReactionContent);
                     _message.text = reactionMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 // Streak text is recomputed on every timer tick, which is why SetupMessage is
@@ -555,7 +561,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssStandardContent);
                     _message.text = rollMessage.Content;
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
                 case { Type: MessageType.UserInvite } roomInviteLiveStreamMessage:
@@ -565,7 +571,7 @@ namespace Highrise.UI
 
                     _message.AddToClassList(UssRoomInviteContent);
                     _message.text = roomInviteLiveStreamMessage.FormattedContent();
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     ShowTradeIcon("Hand_House");
                     break;
                 }
@@ -576,13 +582,13 @@ namespace Highrise.UI
                     _messageIcon.EnableInClassList(UssGiftReceiverIcon, false);
                     _message.AddToClassList(UssDeletedContent);
                     _message.text = "Message Deleted";
-                    _message.tweenableLabel?.Clear();
+                    _message.Clear();
                     break;
                 }
             }
 
             // Set after the switch so every successful message kind updates it.
-            _message.translatable = _item.Message.ShouldShowTranslation;
+            if (_item.Message.Sender?.IsLocal != true && !string.IsNullOrEmpty(_item.Message.Language)) _message.EnableTranslation(_item.Message.Language); else _message.DisableTranslation();
         }
 
         private void ShowGiftIcon(bool isLocalUserSender)
@@ -681,7 +687,7 @@ namespace Highrise.UI
             switch (_item.Message)
             {
                 case { Type: MessageType.Image }:
-                    _additionalContent.style.width = UnityEngine.Mathf.Min(UIView.GetTotalWidth(_messageContainer) - AdditionalContentPadding, collectionWidth - SCREEN_HORIZONTAL_MARGIN);
+                    _additionalContent.style.width = UnityEngine.Mathf.Min(_messageContainer.resolvedStyle.width - AdditionalContentPadding, collectionWidth - AdditionalContentPadding);
                     break;
                 default:
                     _additionalContent.style.width = StyleKeyword.Null;

@@ -25,7 +25,7 @@ namespace Highrise.UI
         public static UIPinnedMessages Instantiate(Conversation conversation, Action<UIMessagePress> onMessagePress)
         {
             // The view is destroyed when hidden, so it cannot be shown again after closing.
-            var instance = UI.Load<UIPinnedMessages>().WithOptions(UIRemoveOptions.DestroyGameObjectOnHide);
+            var instance = Instantiate<UIPinnedMessages>();
 
             // Setup.
             {
@@ -39,7 +39,7 @@ namespace Highrise.UI
             
             // Show.
             {
-                UI.Show(instance);
+                instance.Show();
             }
 
             return instance;
@@ -49,18 +49,18 @@ namespace Highrise.UI
         {
             SetLocalizedText(_title, "Pinned Messages");
             
-            UI.Sound.SetSound(UISoundEvent.Default, clip: SFXManager.SFXType.MenuSelect);
-            UI.Haptic.SetHaptic(UIHapticEvent.Default, HapticManager.UIHapticType.Light);
+            RegisterCallback<ClickEvent>(_ => UIAudioController.Play("MenuSelect"));
+            RegisterCallback<ClickEvent>(_ => Haptic.Vibrate(HapticType.Light));
         }
         
         private void OnMessageReactionSent(ServerMessage<fbs.networking.socket.inbox.SetMessageReactionResponse> signal)
         {
-            Conversation.OnMessageReactionDidChange(signal.Message.MessageId, fbs.model.NotificationCategory.Inbox);
+            _provider.Refresh();
         }
         
         private void BindContent(Conversation conversation)
         {
-            _provider.Prefetch(true);
+            _provider.Fetch(true);
             
             // All pinned messages come back in one fetch, so the list always has a single page.
             const int totalPageCount = 1;
@@ -80,45 +80,47 @@ namespace Highrise.UI
             
             // Every handler added here is removed in OnDispose; the two lists must be kept in
             // step.
-            ServerPush.OnMessageReactionDidChange += OnMessageReactionSent;
-            ServerPush.OnPinnedMessageUpdated += OnPinnedMessageUpdated;
-            ServerPush.OnMessageUpdated += OnMessageUpdatedEvent;
+            SignalBus.AddListener<ServerMessage<fbs.networking.socket.inbox.SetMessageReactionResponse>>(OnMessageReactionSent);
+            SignalBus.AddListener<ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent>>(OnPinnedMessageUpdated);
+            SignalBus.AddListener<ServerMessage<fbs.networking.socket.inbox.MessageUpdatedEvent>>(OnMessageUpdatedEvent);
             
-            conversation.onOutgoingMessagesBulkFetched += OnFetched;
+            _provider.DataLoaded += OnDataLoaded;
         }
+
+        private void OnDataLoaded() => OnFetched(_provider.Items.Count);
 
         private void OnFetched(int count)
         {
             const int totalPageCount = 1;
             
-            _cells.Cells.RefreshStart(totalPageCount);
+            _cells.Reload();
         }
         
         private void OnPinnedMessageUpdated(ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent> signal)
         {
-            var conversationID = signal.Message.ConversationId;
+            var conversationID = signal.data.ConversationId;
 
             // Push events cover every conversation, so only this conversation's events go on to
             // the provider.
-            if (conversationID != _conversation.ConversationID)
+            if (conversationID != _conversation.Id)
             {
                 return;
             }
             
             // The message is read again by ID so the refreshed cell shows the updated message.
-            _provider.UpdateMessage(Inbox.Message.Read(signal.Message.MessageId));
+            _provider.UpdateMessage(new Message(signal.data.Message.Value));
         }
 
         private void OnMessageUpdatedEvent(ServerMessage<fbs.networking.socket.inbox.MessageUpdatedEvent> signal)
         {
-            var conversationID = signal.Message.ConversationId;
+            var conversationID = signal.data.ConversationId;
 
-            if (conversationID != _conversation.ConversationID)
+            if (conversationID != _conversation.Id)
             {
                 return;
             }
             
-            _provider.UpdateMessage(Inbox.Message.Read(signal.Message.MessageId));
+            _provider.UpdateMessage(new Message(signal.data.Message.Value));
         }
         
         private void OnMessagePress(UIMessagePress press)
@@ -128,11 +130,11 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            ServerPush.OnMessageReactionDidChange -= OnMessageReactionSent;
-            ServerPush.OnPinnedMessageUpdated -= OnPinnedMessageUpdated;
-            ServerPush.OnMessageUpdated -= OnMessageUpdatedEvent;
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.inbox.SetMessageReactionResponse>>(OnMessageReactionSent);
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.inbox.PinnedMessageUpdatedEvent>>(OnPinnedMessageUpdated);
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.inbox.MessageUpdatedEvent>>(OnMessageUpdatedEvent);
             
-            _conversation.onOutgoingMessagesBulkFetched -= OnFetched;
+            _provider.DataLoaded -= OnDataLoaded;
         }
 
         [Preserve]

@@ -30,7 +30,7 @@ namespace Highrise.UI
         {
             try
             {
-                var pinnedMessages = await _conversation.AllPinnedChatMessages();
+                var pinnedMessages = await InboxManager.Instance.GetPinnedMessagesAsync(FetchContext, _conversation.Id);
                 var displayItems = Array.ConvertAll(pinnedMessages, CreateDisplayItem);
                 
                 // The fetch callback fires on success and on failure alike, so the list refreshes
@@ -39,37 +39,37 @@ namespace Highrise.UI
                 
                 // An empty result returns null, meaning no page, rather than an empty page.
                 return pinnedMessages.Length > 0
-                    ? new PrefetchResult<MessageDisplayItem>(0, pageIndex, displayItems)
+                    ? new PrefetchResult<MessageDisplayItem>(displayItems, 0, false)
                     : null;
             }
             catch (Exception e)
             {
                 _onFetched(0);
-                PromiseExt.Exception(e);
+                UnityEngine.Debug.LogException(e);
                 return null;
             }
         }
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            return MessageCellPool.Obtain(this, _conversation, this);
+            return UIMessageCell.Instantiate(_conversation.Id, this);
         }
 
         public override void BindCell(UIView cell, int index)
         {
-            if (cell is UIChatMessageCell messageCell)
+            if (cell is UIMessageCell messageCell)
             {
                 var item = GetItem(index);
-                messageCell.BindMessageItem(item);
+                messageCell.Bind(item, Cells?.layout.width ?? 0f);
             }
         }
         
         public void UpdateMessage(Message message)
         {
             // Prefetched items are updated first so cells bound later also get the new message.
-            foreach (var it in PrefetchedPages.SelectMany(pag => pag.Items).Where(it => it.Message.ID == message.ID))
+            foreach (var it in Items.Where(it => it.Message.Id == message.Id))
             {
-                it.Message = message;
+                it.UpdateMessage(message);
             }
             
             // Cells on screen for the same message are rebound now; indices without a chat message
@@ -78,21 +78,21 @@ namespace Highrise.UI
             {
                 var item = GetItem(i);
                 
-                if (item.Message.ID != message.ID)
+                if (item.Message.Id != message.Id)
                 {
                     continue;
                 }
 
                 var cell = CellForIndex(i);
 
-                if (cell is not UIChatMessageCell messageCell)
+                if (cell is not UIMessageCell messageCell)
                 {
                     continue;
                 }
                 
-                item.Message = message;
+                item.UpdateMessage(message);
                 
-                messageCell.BindMessageItem(item);
+                messageCell.Bind(item, Cells?.layout.width ?? 0f);
             }
         }
         
@@ -111,30 +111,30 @@ namespace Highrise.UI
         {
             // The position is found among the prefetched items, then checked against the cell
             // count before GetItem is called.
-            var itemIndex = Array.FindIndex(PrefetchedPages.SelectMany(pag => pag.Items).ToArray(),
-                it => it.Message.ID == message.ID);
+            var itemIndex = Array.FindIndex(Items.ToArray(),
+                it => it.Message.Id == message.Id);
 
             // A message that is no longer in the list, or lies past the last cell, is reported and
             // the press dropped.
             if (itemIndex == -1 || CellCount <= itemIndex)
             {
-                PromiseExt.Exception("Could not find message in prefetched pages.");
+                UnityEngine.Debug.LogWarning("Could not find message in prefetched pages.");
                 return;
             }
 
             var item = GetItem(itemIndex);
             
-            var press = new UIMessagePress(
-                item,
-                origin,
-                isLongPress,
-                mediaContext);
+            var press = new UIMessagePress {
+                Message = item.Message,
+                Origin = origin,
+                IsLongPress = isLongPress,
+                MediaContext = mediaContext };
 
             _onMessagePress(press);
         }
 
         private MessageDisplayItem CreateDisplayItem(Message m) {
-            return new MessageDisplayItem(m);
+            return new MessageDisplayItem(m, false, MessageTimestampFormat.Time, _conversation);
         }
     }
 }

@@ -5,6 +5,12 @@ namespace Highrise
     public static class StringCaseExtensions
     {
         /// <summary>
+        /// Each run of white space (line breaks too) becomes replacement: "a \n b" gives "a b".
+        /// </summary>
+        public static string ReplaceWhitespace(this string text, string replacement) =>
+            text == null ? null : System.Text.RegularExpressions.Regex.Replace(text, @"\s+", replacement);
+
+        /// <summary>
         /// "MaxSelectionCount" becomes "max-selection-count": a dash before each capital that follows a
         /// lower-case letter or digit (or ends a run of capitals), everything lower-cased; spaces and
         /// underscores become dashes.

@@ -122,6 +122,8 @@ namespace Highrise.Inbox
 
 		public bool IsPinned => PinStatus == PinStatus.PINNED;
 
+		public User PinnedBy { get; private set; }
+
 		public WorldInfo WorldInfo { get; private set; }
 
 		public ReactionStatus[] Reactions { get; private set; }
@@ -190,6 +192,7 @@ namespace Highrise.Inbox
 			// A missing pin status means no pin state. One without a pinning user maps to UNPINNED,
 			// one with a pinning user to PINNED.
 			PinStatus = ((!message.PinStatus.HasValue) ? PinStatus.EMPTY : (string.IsNullOrEmpty(message.PinStatus.Value.PinnedByUserId) ? PinStatus.UNPINNED : PinStatus.PINNED));
+			PinnedBy = PinStatus == PinStatus.PINNED ? User.Get(message.PinStatus.Value.PinnedByUserId, callbackOnLoad: false) : null;
 			WorldInfo = (message.WorldInfo.HasValue ? new WorldInfo(message.WorldInfo.Value) : null);
 			RepliedMessage = message.RepliedMessage;
 			if (message.DeletedAt != 0)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -27,12 +28,35 @@ namespace Highrise.UI
 
         private static VisualElement s_active;
 
-        /// <summary>Takes away the tooltip that BindElement showed last.</summary>
+        /// <summary>Takes away the tooltip that BindElement or Reactions showed last.</summary>
         public static void HideActive()
         {
             if (s_active != null)
                 s_active.tooltip = null;
+            if (s_active is Label { name: ReactionsName } reactionsLabel)
+                reactionsLabel.RemoveFromHierarchy();
             s_active = null;
+        }
+
+        private const string ReactionsName = "reactions-tooltip";
+
+        /// <summary>
+        /// Shows on the active view a tooltip with a line a reaction (its id and count), at
+        /// placement's anchor; HideActive takes it away.
+        /// </summary>
+        public static void Reactions(ReactionStatus[] reactions, string localReactionId, TooltipPlacement placement)
+        {
+            HideActive();
+            var root = UINavigation.GetActiveRoot();
+            if (root == null)
+                return;
+            var label = CreateText(string.Join("\n", (reactions ?? Array.Empty<ReactionStatus>()).Select(it => $"{it.ReactionId} {it.Count}")));
+            label.name = ReactionsName;
+            label.style.position = Position.Absolute;
+            label.style.left = placement.Anchor.X;
+            label.style.top = placement.Anchor.Y;
+            root.Add(label);
+            s_active = label;
         }
 
         /// <summary>An empty element that groups several tooltip lines.</summary>

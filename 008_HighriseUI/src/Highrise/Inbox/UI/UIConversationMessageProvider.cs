@@ -30,6 +30,17 @@ namespace Highrise.Inbox.UI
         private void TriggerNewMessageReceived() => NewMessageReceived?.Invoke();
 
         /// <summary>
+        /// Marks the local user's message as not sent and shows it so
+        /// </summary>
+        public void OnSendingMessageFailed(Message message)
+        {
+            _failedMessages.Add(message);
+            UpdateMessage(message);
+        }
+
+        public bool IsFailedToSend(Message message) => _failedMessages.Contains(message);
+
+        /// <summary>
         /// The action to be called when a <see cref="Message"/> is pressed
         /// </summary>
         private Action<UIMessagePress> _onMessagePress;
