@@ -8,6 +8,20 @@ namespace Highrise.UI
         /// <summary>Sets the cells up with their provider.</summary>
         public void SetUp(UICollectionProvider provider) => Provider = provider;
 
+        public enum Direction { Vertical, Horizontal }
+
+        public enum SizingMode { DefaultSizeExpandMain }
+
+        /// <summary>
+        /// Sets the cells up with their provider, stacked in direction; the stack sizes the cells, so
+        /// the sizing mode, page count, first index, snapping and touch flag change nothing here.
+        /// </summary>
+        public void SetUp(UICollectionProvider provider, Direction direction, SizingMode sizingMode, int pageCount, int initialIndex, int snapping, bool virtualizedOnTouchDown)
+        {
+            Layout = new UICollectionStackLayout { Cells = this, Orientation = direction == Direction.Horizontal ? StackOrientation.Horizontal : StackOrientation.Vertical };
+            SetUp(provider);
+        }
+
         /// <summary>Cells in one page of data, as the host shows them; 0 leaves it to the provider.</summary>
         public int ItemsPerPage { get; private set; }
 
