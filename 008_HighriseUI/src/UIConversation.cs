@@ -892,7 +892,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Highrise.Inbox.Message message = signal.data?.Message;
         if (message != null)
         {
-            _messagesProvider.OnMessageUpdated(message);
+            _messagesProvider.UpdateMessage(message);
             _cells.RefreshData(RefreshType.Visible | RefreshType.Overwrite);
             if (message.Tip != null)
             {
@@ -1189,7 +1189,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             if ((messageType2 == MessageType.Edit || messageType2 == MessageType.Reply) && activeMessage != null)
             {
                 activeMessage.Content = text;
-                _messagesProvider.TriggerMessageUpdated(activeMessage);
+                _messagesProvider.UpdateMessage(activeMessage);
             }
             SendMessage(messageType, text, replyToMessageId);
         }
@@ -1649,7 +1649,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             ScrollToLatestMessageIfAtBeginning();
             _cells.AppendData(newMessage);
-            _messagesProvider.OnMessageSent(newMessage);
+            _messagesProvider.AddMessage(new MessageDisplayItem(newMessage, false, MessageTimestampFormat.Time, Conversation));
             if (User.Local != null)
             {
                 Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
@@ -1969,7 +1969,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(delegate
         {
-            _messagesProvider.OnSendingMessage(msg);
+            _messagesProvider.AddMessage(new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, Conversation));
             AsyncContext ctx2 = AsyncContext.Foreground();
             // When the conversation id still equals the token, the conversation has not been
             // created, so a null id is purged.
@@ -2022,10 +2022,10 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         void handleMessageSent(Highrise.Inbox.Conversation conversation, Error error)
         {
             // The in-memory message is reported as sent before the error is checked.
-            _messagesProvider?.OnMessageSent(msg);
+            _messagesProvider?.UpdateMessage(msg);
             if (error.IsOk())
             {
-                _messagesProvider.OnMessageUpdated(msg.Id);
+                _messagesProvider.UpdateMessage(msg);
                 if (conversation != null)
                 {
                     if (conversationExisted)
@@ -2641,7 +2641,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (message != null)
         {
             message.IsHighlighted = highlight;
-            _messagesProvider.RefreshMessage(message);
+            _messagesProvider.UpdateMessage(message);
             _cells.RefreshData();
         }
     }
@@ -2671,7 +2671,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 {
                     message.AddReaction(reaction, User.Local?.Id, User.Local?.Username);
                 }
-                _messagesProvider.TriggerMessageUpdated(message);
+                _messagesProvider.UpdateMessage(message);
             });
         });
     }
