@@ -258,7 +258,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (Conversation?.LatestPinnedMessage != null)
         {
-            _pinStatus.Arm((Highrise.Inbox.PinType)Conversation.LatestPinnedMessage.PinType);
+            _pinStatus.Setup(Conversation, OnMessagePress);
             _pinStatus.SetDisplay(Conversation.LatestPinnedMessage.IsPinned);
             if (_pinStatus.isDisplayed)
             {
@@ -889,11 +889,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnMessageUpdatedEvent(ServerMessage<MessageUpdatedEvent> signal)
     {
-        Highrise.Inbox.Message message = signal.data?.Message;
+        Highrise.Inbox.Message message = signal.data.Message is { } updated ? new Highrise.Inbox.Message(updated) : null;
         if (message != null)
         {
             _messagesProvider.UpdateMessage(message);
-            _cells.RefreshData(RefreshType.Visible | RefreshType.Overwrite);
+            _cells.Refresh(true);
             if (message.Tip != null)
             {
                 Feedback.Event(Feedback.TapLightFeedbackEvent);
@@ -1087,17 +1087,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnPinnedMessageUpdated(ServerMessage<PinnedMessageUpdatedEvent> signal)
     {
         PinnedMessageUpdatedEvent data = signal.data;
-        if (data?.Message == null)
+        if (data.Message == null)
         {
             return;
         }
-        Highrise.Inbox.Message message = data.Message;
+        Highrise.Inbox.Message message = new Highrise.Inbox.Message(data.Message.Value);
         if (message.ConversationId == _config.Id || message.ConversationId == _config.DeprecatedId)
         {
-            _pinStatus.Arm((Highrise.Inbox.PinType)message.PinType);
+            _pinStatus.Setup(Conversation, OnMessagePress);
             EnableInClassList("conversation__has_pinned_message", message.IsPinned);
             _messagesProvider.OnPinnedMessageUpdated(data, Conversation.RecentMembers);
-            _cells.RefreshData();
+            _cells.Refresh();
             if (message.IsPinned)
             {
                 Feedback.Event(Feedback.LightFeedbackEvent);
@@ -1211,7 +1211,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (success)
                 {
                     _messagesProvider.TriggerMessageEdited(newMessage);
-                    _cells.RefreshData();
+                    _cells.Refresh();
                 }
                 else
                 {
@@ -1654,7 +1654,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
             }
-            _cells.RefreshData(RefreshType.FirstVisible | RefreshType.LastVisible);
+            _cells.Refresh();
             AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
             ctx.Async(async delegate
             {
@@ -1663,7 +1663,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 await ctx.ForegroundTimer(0.5f);
                 ctx.Post(delegate
                 {
-                    _cells.RefreshData(RefreshType.LastVisible);
+                    _cells.Refresh();
                 });
             });
         }
@@ -2642,7 +2642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             message.IsHighlighted = highlight;
             _messagesProvider.UpdateMessage(message);
-            _cells.RefreshData();
+            _cells.Refresh();
         }
     }
 
@@ -2818,7 +2818,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             m.IsHighlighted = false;
             _messagesProvider.TriggerMessageUpdated(m);
-            _cells.RefreshData();
+            _cells.Refresh();
             MessageDeleted(m, s);
         });
     }
@@ -2847,7 +2847,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     if (scrollMedia != null)
                     {
                         _scrollBack.ShowWithActivityType(ScrollActivityType.Scroll, scrollToBottom: false);
-                        _cells.RefreshData(RefreshType.FirstVisible | RefreshType.LastVisible);
+                        _cells.Refresh();
                         _conversationInput.SetText(null);
                         _conversationInput.AddAttachment(scrollMedia);
                         _conversationInput.AttachmentChanged(scrollMedia, added: true);
