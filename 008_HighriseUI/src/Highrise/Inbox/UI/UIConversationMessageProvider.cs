@@ -41,6 +41,28 @@ namespace Highrise.Inbox.UI
         public bool IsFailedToSend(Message message) => _failedMessages.Contains(message);
 
         /// <summary>
+        /// Forgets that the message with this id failed to send, as it is sent again
+        /// </summary>
+        public void RemoveSendingMessageFailure(string messageId) => _failedMessages.RemoveWhere(it => it.Id == messageId);
+
+        /// <summary>
+        /// Deletes the message on the server and, once deleted, shows it deleted; onDeleted gets the
+        /// message as shown and whether the server deleted it
+        /// </summary>
+        public void DeleteMessage(Message message, MessageMedia mediaContext, Action<Message, bool> onDeleted)
+        {
+            var ctx = AsyncContext.Foreground();
+            ctx.Async(async delegate
+            {
+                var deleted = await InboxManager.Instance.DeleteMessageAsync(ctx, message.Id);
+                var shown = deleted ? message.Delete() : message;
+                if (deleted)
+                    UpdateMessage(shown);
+                onDeleted?.Invoke(shown, deleted);
+            });
+        }
+
+        /// <summary>
         /// The action to be called when a <see cref="Message"/> is pressed
         /// </summary>
         private Action<UIMessagePress> _onMessagePress;
