@@ -23,6 +23,46 @@ namespace Highrise.Inbox.UI
         Conversation _conversation;
 
         /// <summary>
+        /// Raised when a message from another member is added
+        /// </summary>
+        public event Action NewMessageReceived;
+
+        private void TriggerNewMessageReceived() => NewMessageReceived?.Invoke();
+
+        /// <summary>
+        /// Marks the local user's message as not sent and shows it so
+        /// </summary>
+        public void OnSendingMessageFailed(Message message)
+        {
+            _failedMessages.Add(message);
+            UpdateMessage(message);
+        }
+
+        public bool IsFailedToSend(Message message) => _failedMessages.Contains(message);
+
+        /// <summary>
+        /// Forgets that the message with this id failed to send, as it is sent again
+        /// </summary>
+        public void RemoveSendingMessageFailure(string messageId) => _failedMessages.RemoveWhere(it => it.Id == messageId);
+
+        /// <summary>
+        /// Deletes the message on the server and, once deleted, shows it deleted; onDeleted gets the
+        /// message as shown and whether the server deleted it
+        /// </summary>
+        public void DeleteMessage(Message message, MessageMedia mediaContext, Action<Message, bool> onDeleted)
+        {
+            var ctx = AsyncContext.Foreground();
+            ctx.Async(async delegate
+            {
+                var deleted = await InboxManager.Instance.DeleteMessageAsync(ctx, message.Id);
+                var shown = deleted ? message.Delete() : message;
+                if (deleted)
+                    UpdateMessage(shown);
+                onDeleted?.Invoke(shown, deleted);
+            });
+        }
+
+        /// <summary>
         /// The action to be called when a <see cref="Message"/> is pressed
         /// </summary>
         private Action<UIMessagePress> _onMessagePress;
@@ -326,17 +366,17 @@ namespace Highrise.Inbox.UI
             switch (item)
             {
                 case MessageDisplayItem messageItem:
-                    var avatar = messageItem.Avatar;
+                    var avatar = messageItem.Message.Sender;
 
-                    var cellItem = messageItem.ToUIDisplayItem();
-                    cellItem.Source = new UIConversationMessageBubbleCell.IntentData(_conversation)
+                    var cellItem = messageItem;
+                    var source = new
                     {
-                        Avatar = messageItem.Avatar,
-                        Bubble = messageItem.Bubble,
+                        Avatar = avatar,
+                        Bubble = messageItem.Group,
                         IsSender = messageItem.Message.Sender?.Id == User.Local?.Id,
                         InteractionHandler = this
                     };
-                    cell.Data = cellItem;
+                    ((UIMessageCell)cell).Bind(cellItem, Cells?.layout.width ?? 0f);
 
                     break;
                 case DateHeaderDisplayItem timestampItem:
