@@ -79,10 +79,19 @@ namespace Highrise.UI {
         SetupItemName(item);
         SetupFavorite(item);
 
-        SetVisible(true);
+        this.SetVisible(true);
       });
     }
     
+    private async void LoadFurnitureAsset(System.Action<FurnitureAsset> onLoaded) {
+      var item = _item;
+      var asset = await FurnitureAsset.LoadAsync(item.Descriptor);
+      if(item != _item)
+        return;
+      _asset = asset;
+      onLoaded(asset);
+    }
+
     private void SetupAccountBound(FurnitureItem item) {
     }
 
@@ -122,11 +131,11 @@ namespace Highrise.UI {
     }
 
     private void OnRotate() {
-      Client.BeginHold(_item);
+      Highrise.Client.GameClient.Current.BeginHold(_item);
     }
     
     private void OnClose() {
-      Client.Character.StopHold();
+      Highrise.Client.GameClient.Current.LocalCharacter?.StopHold();
     }
 
     private void OnChange() {

@@ -1929,6 +1929,13 @@ namespace Highrise.Client
         /// </summary>
         public Characters.Character LocalCharacter => (LocalPlayer as Player)?.Character;
 
+        /// <summary>The local character takes the item in hand (kept until it stops holding).</summary>
+        public void BeginHold(Highrise.FurnitureItem item)
+        {
+            if (LocalCharacter != null)
+                LocalCharacter.HeldItem = item;
+        }
+
         public bool IsLoadingScene => _loading;
 
         /// <summary>

@@ -29,6 +29,11 @@ namespace Highrise.Client.Characters
 
         public void SetLODGroup(LODSettings settings) => LODSettings = settings;
 
+        /// <summary>The furniture item the character holds; null when it holds none.</summary>
+        public Highrise.FurnitureItem HeldItem { get; set; }
+
+        public void StopHold() => HeldItem = null;
+
         /// <summary>Whether the player's input moves the character.</summary>
         public bool CanControl { get; set; } = true;
 
