@@ -15,6 +15,9 @@ public interface IFurniturePickerDelegate
 	/// Default members report nothing pending; implementers without pending state need not override
 	/// them.
 	/// </summary>
+	/// <summary>Whether a stack (stack id, descriptor id) may be picked; null lets every stack be picked.</summary>
+	public System.Func<string, string, bool> IsStackIdSelectable => null;
+
 	public bool IsStackIdPending(string stackId)
 	{
 		return false;

@@ -299,8 +299,8 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             evt.StopPropagation();
         });
 
-        _favoriteButton.AddClickGuardedCallback(OnToggleFavorite);
-        _accountBoundButton.AddClickGuardedCallback(OnToggleAccountBound);
+        _favoriteButton.OnClick(OnToggleFavorite);
+        _accountBoundButton.OnClick(OnToggleAccountBound);
 
         _searchControl.Query.RegisterQueryCallback(OnSearchQueryChanged);
         _searchControl.Expanded.RegisterValueChangedCallback(evt => OnSearchExpandedChanged(evt.newValue));
@@ -309,7 +309,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         _wallTypePicker.RegisterValueChangedCallback(OnWallTypeUpdated);
         _interactiveTypePicker.RegisterValueChangedCallback(OnInteractiveTypeUpdated);
 
-        _clearAllButton.AddClickGuardedCallback(OnClearAll);
+        _clearAllButton.OnClick(OnClearAll);
         
         _colorTags = ColorTag.GetValues(typeof(ColorTag)).Cast<ColorTag>().ToList();
 
@@ -433,7 +433,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         var allTab = new FurniturePickerTab(FurniturePickerTabType.All, 2);
         tab.dataSource = allTab;
         tab.Q<Label>().text = GetTabName(allTab.Type);
-        tab.AddClickGuardedCallback(() => OnTabSelected(tab, allTab));
+        tab.OnClick(() => OnTabSelected(tab, allTab));
 
         var tabItems = new List<FurniturePickerTab> { allTab };
         
@@ -442,7 +442,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             
             var newTab = CreateTab(GetTabName(backdropsTab.Type), IconBackdrops, backdropsTab);
             newTab.Q<Label>().text = GetTapLabel(Locale.Current.Shop.BackdropsTab);
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, backdropsTab));
+            newTab.OnClick(() => OnTabSelected(newTab, backdropsTab));
 
             tabItems.Add(backdropsTab);
 
@@ -458,7 +458,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             
             var newTab = CreateTab(GetTabName(petsTab.Type), IconPets, petsTab);
             newTab.Q<Label>().text = GetTapLabel(Locale.Current.Furniture.Pets);
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, petsTab));
+            newTab.OnClick(() => OnTabSelected(newTab, petsTab));
 
             tabItems.Add(petsTab);
 
@@ -473,7 +473,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             var furnitureTab = new FurniturePickerTab(FurniturePickerTabType.Furniture, 6);
             var newTab = CreateTab(GetTabName(FurniturePickerTabType.Furniture), IconAll, furnitureTab);
             newTab.Q<Label>().text = Locale.Current.Shop.TitleFurniture;
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, furnitureTab));
+            newTab.OnClick(() => OnTabSelected(newTab, furnitureTab));
             
             tabItems.Add(furnitureTab);
 
