@@ -302,8 +302,8 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         _favoriteButton.OnClick(OnToggleFavorite);
         _accountBoundButton.OnClick(OnToggleAccountBound);
 
-        _searchControl.Query.RegisterQueryCallback(OnSearchQueryChanged);
-        _searchControl.Expanded.RegisterValueChangedCallback(evt => OnSearchExpandedChanged(evt.newValue));
+        _searchControl.OnQueryChange += OnSearchQueryChanged;
+        _searchControl.OnExpandedChange += OnSearchExpandedChanged;
 
         _decorTypePicker.RegisterValueChangedCallback(OnDecorTypeUpdated);
         _wallTypePicker.RegisterValueChangedCallback(OnWallTypeUpdated);
@@ -401,9 +401,10 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             _interactiveTypePicker.UnregisterValueChangedCallback(OnInteractiveTypeUpdated);
         }
         
-        _searchControl?.Query.UnregisterQueryCallback(OnSearchQueryChanged);
-        // This lambda is a new delegate instance, not the one registered in Bind.
-        _searchControl?.Expanded.UnregisterValueChangedCallback(evt => OnSearchExpandedChanged(evt.newValue));
+        if (_searchControl != null) {
+            _searchControl.OnQueryChange -= OnSearchQueryChanged;
+            _searchControl.OnExpandedChange -= OnSearchExpandedChanged;
+        }
     }
 
     /// <summary>
@@ -602,9 +603,9 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         
         // Check if any other filters are enabled
         var anyFilterSelected = IsFavoriteFilterActive() || IsAccountBoundFilterActive() ||
-                               !string.IsNullOrEmpty(_searchControl.Query.Query.Value) ||
-                               _wallTypePicker.value != 0 || _decorTypePicker.value != 0 ||
-                               _interactiveTypePicker.value != 0 || anyColorSelected;
+                               !string.IsNullOrEmpty(_searchQuery) ||
+                               _wallTypePicker.Index != 0 || _decorTypePicker.Index != 0 ||
+                               _interactiveTypePicker.Index != 0 || anyColorSelected;
         
         return anyFilterSelected;
     }
@@ -728,9 +729,9 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }
         }
         
-        _wallTypePicker.value = 0;
-        _decorTypePicker.value = 0;
-        _interactiveTypePicker.value = 0;
+        _wallTypePicker.Index = 0;
+        _decorTypePicker.Index = 0;
+        _interactiveTypePicker.Index = 0;
     }
     
     private void OnSearchQueryChanged(string query) {
@@ -893,7 +894,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
         // Reads the picker's current value, not evt.newValue. Unknown values and All both mean no
         // filter.
-        _furnitureTypeFilter = this._decorTypePicker.value switch
+        _furnitureTypeFilter = this._decorTypePicker.Index switch
         {
             (int)DecorType.Misc => FurnitureType.misc,
             (int)DecorType.Seating => FurnitureType.seating,
@@ -913,7 +914,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     private void OnWallTypeUpdated(ChangeEvent<IEnumerable<int>> evt) {
         // Same switching rule as for decor types, but keyed on the Wall tab.
-        if (_currentTab.Type != FurniturePickerTabType.Wall && _wallTypePicker.value != 0) {
+        if (_currentTab.Type != FurniturePickerTabType.Wall && _wallTypePicker.Index != 0) {
             // If we have a filter applied to wall items and we're not on the wall tab, switch to the wall tab
             OnTabSelected(default, _tabItems.FirstOrDefault(t => t.Type == FurniturePickerTabType.Wall));
         }
