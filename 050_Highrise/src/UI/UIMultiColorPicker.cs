@@ -22,6 +22,8 @@ namespace Highrise.UI
 
     List<ColorType> _selectedColors = new List<ColorType>();
 
+    public IEnumerable<ColorType> SelectedColors => _selectedColors;
+
     public VisualElement PresentationParent;
 
     public void ClearFilter()

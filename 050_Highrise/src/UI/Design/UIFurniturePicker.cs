@@ -292,7 +292,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     protected override void Bind() {
         _toolbar.BringToFront();
         
-        _colorPicker.RegisterValueChangedCallback(evt => OnColorUpdated(_colorPicker.Value));
+        _colorPicker.OnColorSelection += OnColorUpdated;
         
         // Stops wheel scrolling on the tab strip from reaching the page view.
         _tabs.RegisterCallback<WheelEvent>(evt => {
@@ -599,7 +599,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     private bool IsAnyFilterActive() {
         // Check if any color is toggled on
-        var anyColorSelected = _colorPicker.options.Any(color => color.selected);
+        var anyColorSelected = _colorPicker.SelectedColors.Any();
         
         // Check if any other filters are enabled
         var anyFilterSelected = IsFavoriteFilterActive() || IsAccountBoundFilterActive() ||
@@ -721,7 +721,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     private void ResetFilters() {
         _searchQuery = null;
 
-        _colorPicker.Value = Array.Empty<ColorTag>();
+        _colorPicker.ClearFilter();
 
         foreach (var filter in new VisualElement[] { _favoriteButton, _accountBoundButton }) {
             if (filter.ClassListContains(UssClasses.Active)) {
@@ -792,7 +792,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
         // activeIndex stays -1 if the tab is not in _tabItems. It is a position in _tabItems, so
         // the pages must keep the same order as the tabs built in InitializeTabs.
-        _pages.SetActivePage(activeIndex);
+        _pages.SetPage(activeIndex);
         RenderLayerCamera.Active = renderLayers;
 
         _currentTab = tab;
