@@ -292,24 +292,24 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     protected override void Bind() {
         _toolbar.BringToFront();
         
-        _colorPicker.RegisterValueChangedCallback(evt => OnColorUpdated(_colorPicker.Value));
+        _colorPicker.OnColorSelection += OnColorUpdated;
         
         // Stops wheel scrolling on the tab strip from reaching the page view.
         _tabs.RegisterCallback<WheelEvent>(evt => {
             evt.StopPropagation();
         });
 
-        _favoriteButton.AddClickGuardedCallback(OnToggleFavorite);
-        _accountBoundButton.AddClickGuardedCallback(OnToggleAccountBound);
+        _favoriteButton.OnClick(OnToggleFavorite);
+        _accountBoundButton.OnClick(OnToggleAccountBound);
 
-        _searchControl.Query.RegisterQueryCallback(OnSearchQueryChanged);
-        _searchControl.Expanded.RegisterValueChangedCallback(evt => OnSearchExpandedChanged(evt.newValue));
+        _searchControl.OnQueryChange += OnSearchQueryChanged;
+        _searchControl.OnExpandedChange += OnSearchExpandedChanged;
 
         _decorTypePicker.RegisterValueChangedCallback(OnDecorTypeUpdated);
         _wallTypePicker.RegisterValueChangedCallback(OnWallTypeUpdated);
         _interactiveTypePicker.RegisterValueChangedCallback(OnInteractiveTypeUpdated);
 
-        _clearAllButton.AddClickGuardedCallback(OnClearAll);
+        _clearAllButton.OnClick(OnClearAll);
         
         _colorTags = ColorTag.GetValues(typeof(ColorTag)).Cast<ColorTag>().ToList();
 
@@ -401,9 +401,10 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             _interactiveTypePicker.UnregisterValueChangedCallback(OnInteractiveTypeUpdated);
         }
         
-        _searchControl?.Query.UnregisterQueryCallback(OnSearchQueryChanged);
-        // This lambda is a new delegate instance, not the one registered in Bind.
-        _searchControl?.Expanded.UnregisterValueChangedCallback(evt => OnSearchExpandedChanged(evt.newValue));
+        if (_searchControl != null) {
+            _searchControl.OnQueryChange -= OnSearchQueryChanged;
+            _searchControl.OnExpandedChange -= OnSearchExpandedChanged;
+        }
     }
 
     /// <summary>
@@ -433,7 +434,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         var allTab = new FurniturePickerTab(FurniturePickerTabType.All, 2);
         tab.dataSource = allTab;
         tab.Q<Label>().text = GetTabName(allTab.Type);
-        tab.AddClickGuardedCallback(() => OnTabSelected(tab, allTab));
+        tab.OnClick(() => OnTabSelected(tab, allTab));
 
         var tabItems = new List<FurniturePickerTab> { allTab };
         
@@ -442,7 +443,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             
             var newTab = CreateTab(GetTabName(backdropsTab.Type), IconBackdrops, backdropsTab);
             newTab.Q<Label>().text = GetTapLabel(Locale.Current.Shop.BackdropsTab);
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, backdropsTab));
+            newTab.OnClick(() => OnTabSelected(newTab, backdropsTab));
 
             tabItems.Add(backdropsTab);
 
@@ -458,7 +459,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             
             var newTab = CreateTab(GetTabName(petsTab.Type), IconPets, petsTab);
             newTab.Q<Label>().text = GetTapLabel(Locale.Current.Furniture.Pets);
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, petsTab));
+            newTab.OnClick(() => OnTabSelected(newTab, petsTab));
 
             tabItems.Add(petsTab);
 
@@ -473,7 +474,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             var furnitureTab = new FurniturePickerTab(FurniturePickerTabType.Furniture, 6);
             var newTab = CreateTab(GetTabName(FurniturePickerTabType.Furniture), IconAll, furnitureTab);
             newTab.Q<Label>().text = Locale.Current.Shop.TitleFurniture;
-            newTab.AddClickGuardedCallback(() => OnTabSelected(newTab, furnitureTab));
+            newTab.OnClick(() => OnTabSelected(newTab, furnitureTab));
             
             tabItems.Add(furnitureTab);
 
@@ -598,13 +599,13 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     private bool IsAnyFilterActive() {
         // Check if any color is toggled on
-        var anyColorSelected = _colorPicker.options.Any(color => color.selected);
+        var anyColorSelected = _colorPicker.SelectedColors.Any();
         
         // Check if any other filters are enabled
         var anyFilterSelected = IsFavoriteFilterActive() || IsAccountBoundFilterActive() ||
-                               !string.IsNullOrEmpty(_searchControl.Query.Query.Value) ||
-                               _wallTypePicker.value != 0 || _decorTypePicker.value != 0 ||
-                               _interactiveTypePicker.value != 0 || anyColorSelected;
+                               !string.IsNullOrEmpty(_searchQuery) ||
+                               _wallTypePicker.Index != 0 || _decorTypePicker.Index != 0 ||
+                               _interactiveTypePicker.Index != 0 || anyColorSelected;
         
         return anyFilterSelected;
     }
@@ -720,7 +721,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     private void ResetFilters() {
         _searchQuery = null;
 
-        _colorPicker.Value = Array.Empty<ColorTag>();
+        _colorPicker.ClearFilter();
 
         foreach (var filter in new VisualElement[] { _favoriteButton, _accountBoundButton }) {
             if (filter.ClassListContains(UssClasses.Active)) {
@@ -728,9 +729,9 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }
         }
         
-        _wallTypePicker.value = 0;
-        _decorTypePicker.value = 0;
-        _interactiveTypePicker.value = 0;
+        _wallTypePicker.Index = 0;
+        _decorTypePicker.Index = 0;
+        _interactiveTypePicker.Index = 0;
     }
     
     private void OnSearchQueryChanged(string query) {
@@ -791,7 +792,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
         // activeIndex stays -1 if the tab is not in _tabItems. It is a position in _tabItems, so
         // the pages must keep the same order as the tabs built in InitializeTabs.
-        _pages.SetActivePage(activeIndex);
+        _pages.SetPage(activeIndex);
         RenderLayerCamera.Active = renderLayers;
 
         _currentTab = tab;
@@ -893,7 +894,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
         // Reads the picker's current value, not evt.newValue. Unknown values and All both mean no
         // filter.
-        _furnitureTypeFilter = this._decorTypePicker.value switch
+        _furnitureTypeFilter = this._decorTypePicker.Index switch
         {
             (int)DecorType.Misc => FurnitureType.misc,
             (int)DecorType.Seating => FurnitureType.seating,
@@ -913,7 +914,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     private void OnWallTypeUpdated(ChangeEvent<IEnumerable<int>> evt) {
         // Same switching rule as for decor types, but keyed on the Wall tab.
-        if (_currentTab.Type != FurniturePickerTabType.Wall && _wallTypePicker.value != 0) {
+        if (_currentTab.Type != FurniturePickerTabType.Wall && _wallTypePicker.Index != 0) {
             // If we have a filter applied to wall items and we're not on the wall tab, switch to the wall tab
             OnTabSelected(default, _tabItems.FirstOrDefault(t => t.Type == FurniturePickerTabType.Wall));
         }
