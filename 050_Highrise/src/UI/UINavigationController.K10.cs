@@ -32,6 +32,22 @@ namespace Highrise.UI
 			(_contentContainer ?? this).Add(view);
 		}
 
+		/// <summary>Puts the top navigation view's bar items (left, middle, right) into the header.</summary>
+		public void UpdateNavigation()
+		{
+			var item = (_views.Count > 0 ? _views[_views.Count - 1] as UINavigationView : null)?.NavigationItem;
+			if (_header == null)
+			{
+				_header = new VisualElement();
+				_header.AddToClassList(UssNavigationControllerHeader);
+				hierarchy.Insert(0, _header);
+			}
+			_header.Clear();
+			foreach (var part in new[] { item?.Left, item?.Middle, item?.Right })
+				if (part != null)
+					_header.Add(part);
+		}
+
 		/// <summary>Pushes a new TView, built from the layout named after its type.</summary>
 		public TView Show<TView>() where TView : UIView, new()
 		{

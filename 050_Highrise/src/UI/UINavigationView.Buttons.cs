@@ -17,5 +17,22 @@ namespace Highrise.UI
 				onClick?.Invoke();
 			}));
 		}
+
+		/// <summary>The bar's title: the view's Title.</summary>
+		protected UIButton CreateTitleButton()
+		{
+			var button = new UIButton(Title);
+			button.AddToClassList(UINavigationController.UssNavigationControllerTitle);
+			return button;
+		}
+
+		/// <summary>The bar's back button: it pops this view off its navigation controller.</summary>
+		protected UIButton CreateBackButton()
+		{
+			var button = new UIButton();
+			button.AddToClassList(UINavigationController.UssNavigationBack);
+			SetUpButton(button, AudioManager.ButtonAudioConfig.RegularButtonMute, () => NavigationController?.Pop());
+			return button;
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Client;
@@ -20,6 +21,12 @@ namespace Highrise.UI
 		/// Created lazily on first access and then kept for the view's lifetime.
 		/// </summary>
 		public UINavigationItem NavigationItem => _navigation ??= new UINavigationItem();
+		/// <summary>The view's bar items; the first one is its NavigationItem.</summary>
+		protected List<UINavigationItem> Items
+		{
+			get => new List<UINavigationItem> { NavigationItem };
+			set => _navigation = value is { Count: > 0 } ? value[0] : null;
+		}
 		protected virtual bool HasBackground => false;
 		public System.Action CloseOverride;
 

@@ -12,7 +12,7 @@ namespace Highrise.UI
         public const string UssNavigator = "ui-navigator";
 
         private VisualElement _contentContainer;
-        private UIView _navigationView;
+        private VisualElement _navigationView;
 
         private UINavigationController _navigationController;
 
@@ -25,16 +25,16 @@ namespace Highrise.UI
             #if UNITY_EDITOR
             _contentContainer.name = nameof(UINavigator);
             #endif
-            contentViewContainer.Add(_contentContainer);
-            _navigationController = new UINavigationController(this);
-            _navigationView = _navigationController.NavigationView;
+            hierarchy.Add(_contentContainer);
+            _navigationController = new UINavigationController();
+            _navigationView = _navigationController;
         }
 
         protected override void Bind()
         {
             _contentContainer.Clear();
             _contentContainer.Add(_navigationView);
-            _navigationController.Bind();
+            BindHierarchy(_navigationController);
         }
 
         public void Push(UIView page)
@@ -70,8 +70,8 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            contentViewContainer.Clear();
-            contentViewContainer.Add(_contentContainer);
+            hierarchy.Clear();
+            hierarchy.Add(_contentContainer);
 
             var titleButton = CreateTitleButton();
             var closeButton = CreateCloseButton();
@@ -80,7 +80,7 @@ namespace Highrise.UI
                 Middle = titleButton
             };
 
-            if (_navigationController.Count == 1)
+            if ((NavigationController?.Views.Count ?? 1) == 1)
             {
                 if (_closeButton == true)
                 {
