@@ -41,5 +41,10 @@ namespace fbs.shop
         public string SubShopId { get { int o = __p.__offset(54); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         public ShopLinkDataType DataType { get { int o = __p.__offset(56); return o != 0 ? (ShopLinkDataType)__p.bb.Get(o + __p.bb_pos) : ShopLinkDataType.Shop; } }
         public string DataId { get { int o = __p.__offset(58); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string PageId { get { int o = __p.__offset(60); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string Shelf { get { int o = __p.__offset(62); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string DropStoreV2Id { get { int o = __p.__offset(64); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string DropStoreV2Title { get { int o = __p.__offset(66); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public bool ScrollToCategory { get { int o = __p.__offset(68); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
     }
 }

@@ -40,5 +40,12 @@ namespace Highrise.Shop
 		Room,
 		StartingRoom,
 		Gems,
+		Home,
+		Categories,
+		PlayZone,
+		Category,
+		World,
+		WorldPlaza,
+		Drop,
     }
 }

@@ -48,6 +48,13 @@ namespace Highrise.Shop
                 case ShopPageIdentifier.Room: return "room";
                 case ShopPageIdentifier.StartingRoom: return "starting_room";
                 case ShopPageIdentifier.Gems: return "gems";
+                case ShopPageIdentifier.Home: return "home";
+                case ShopPageIdentifier.Categories: return "categories";
+                case ShopPageIdentifier.PlayZone: return "play_zone";
+                case ShopPageIdentifier.Category: return "category";
+                case ShopPageIdentifier.World: return "world";
+                case ShopPageIdentifier.WorldPlaza: return "world_plaza";
+                case ShopPageIdentifier.Drop: return "drop";
                 // Any value not listed above throws, so every new ShopPageIdentifier member needs
                 // its own case added here, or calling this with it fails at runtime instead of
                 // producing a guessed id.

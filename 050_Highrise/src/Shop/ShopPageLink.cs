@@ -82,6 +82,11 @@ namespace Highrise.Shop
             SubShopId = link.SubShopId;
             DataType = link.DataType;
             DataId = link.DataId;
+            PageId = link.PageId;
+            Shelf = link.Shelf;
+            DropStoreV2Id = link.DropStoreV2Id;
+            DropStoreV2Title = link.DropStoreV2Title;
+            ScrollToCategory = link.ScrollToCategory;
         }
 
         public const fbs.shop.ShopLinkDataType AdDataType = fbs.shop.ShopLinkDataType.Ad;
@@ -94,6 +99,22 @@ namespace Highrise.Shop
         /// <summary>The user whose shop (backpack, wardrobe) the link opens, and the sub-shop it opens; null for the shop's own.</summary>
         public string OwnerId { get; }
         public string SubShopId { get; }
+
+        /// <summary>The shop page the link opens (its text id), the shelf to show there, and the drop it names.</summary>
+        public string PageId { get; }
+        public string Shelf { get; }
+        public bool ScrollToCategory { get; }
+        public string DropStoreV2Id { get; }
+        public string DropStoreV2Title { get; }
+
+        /// <summary>The page whose text id is PageId; None when it names no page.</summary>
+        public ShopPageIdentifier GetShopPageId()
+        {
+            foreach (ShopPageIdentifier page in System.Enum.GetValues(typeof(ShopPageIdentifier)))
+                if (page >= ShopPageIdentifier.None && page.ToRawId() == PageId)
+                    return page;
+            return ShopPageIdentifier.None;
+        }
 
         public bool IsActive
         {

@@ -43,6 +43,17 @@ namespace Highrise.UI
             _navigationController.UpdateNavigation();
         }
 
+        /// <summary>The app's navigator: the commands pushed on it go to the app's command scheduler.</summary>
+        public static UINavigator Instance => s_instance ??= new UINavigator();
+        private static UINavigator s_instance;
+
+        public const UIPopup.Animation NoAnimation = UIPopup.Animation.None;
+
+        public void Push(IAppCommand command) => Module.Get<IAppCommandScheduler>().Schedule(command);
+
+        /// <summary>The last open view of type TView on the application's screen; null when none is.</summary>
+        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Last();
+
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlFactory<UINavigator, VisualElement.UxmlTraits>
         {
