@@ -5,6 +5,7 @@ namespace Highrise.Shop
     /// </summary>
     public enum GachaType
     {
-        RECYCLABLE
+        RECYCLABLE,
+        Blindbox
     }
 }

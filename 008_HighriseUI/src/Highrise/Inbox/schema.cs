@@ -44,5 +44,8 @@ namespace Highrise.UI
         public double VideoTimestamp;
         public double VideoDuration;
         public bool IsFirstTime;
+        /// <summary>Whether the video was watched to its end, and else how it was closed.</summary>
+        public bool WatchedVideo;
+        public BlindboxGachaVideoCloseType CloseType;
     }
 }
