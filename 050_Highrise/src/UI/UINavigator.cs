@@ -12,7 +12,7 @@ namespace Highrise.UI
         public const string UssNavigator = "ui-navigator";
 
         private VisualElement _contentContainer;
-        private UIView _navigationView;
+        private VisualElement _navigationView;
 
         private UINavigationController _navigationController;
 
@@ -25,16 +25,16 @@ namespace Highrise.UI
             #if UNITY_EDITOR
             _contentContainer.name = nameof(UINavigator);
             #endif
-            contentViewContainer.Add(_contentContainer);
-            _navigationController = new UINavigationController(this);
-            _navigationView = _navigationController.NavigationView;
+            hierarchy.Add(_contentContainer);
+            _navigationController = new UINavigationController();
+            _navigationView = _navigationController;
         }
 
         protected override void Bind()
         {
             _contentContainer.Clear();
             _contentContainer.Add(_navigationView);
-            _navigationController.Bind();
+            BindHierarchy(_navigationController);
         }
 
         public void Push(UIView page)
@@ -42,6 +42,17 @@ namespace Highrise.UI
             _navigationController.Push(page);
             _navigationController.UpdateNavigation();
         }
+
+        /// <summary>The app's navigator: the commands pushed on it go to the app's command scheduler.</summary>
+        public static UINavigator Instance => s_instance ??= new UINavigator();
+        private static UINavigator s_instance;
+
+        public const UIPopup.Animation NoAnimation = UIPopup.Animation.None;
+
+        public void Push(IAppCommand command) => Module.Get<IAppCommandScheduler>().Schedule(command);
+
+        /// <summary>The last open view of type TView on the application's screen; null when none is.</summary>
+        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Last();
 
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlFactory<UINavigator, VisualElement.UxmlTraits>
@@ -70,8 +81,8 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            contentViewContainer.Clear();
-            contentViewContainer.Add(_contentContainer);
+            hierarchy.Clear();
+            hierarchy.Add(_contentContainer);
 
             var titleButton = CreateTitleButton();
             var closeButton = CreateCloseButton();
@@ -80,7 +91,7 @@ namespace Highrise.UI
                 Middle = titleButton
             };
 
-            if (_navigationController.Count == 1)
+            if ((NavigationController?.Views.Count ?? 1) == 1)
             {
                 if (_closeButton == true)
                 {
