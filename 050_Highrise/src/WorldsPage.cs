@@ -9,6 +9,7 @@ namespace Highrise
         public WorldInfo[] Worlds;
         public bool HasMore;
         public WorldSection[] Sections;
+        public int TotalPages;
 
         public WorldsPage(fbs.networking.socket.world.GetFeaturedWorldsResponse response)
         {

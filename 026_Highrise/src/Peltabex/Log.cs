@@ -148,6 +148,13 @@ namespace Peltabex
             Write(LogLevel.Warning, message);
         }
 
+        /// <summary>A Warning message after the exception that caused it.</summary>
+        [HideInCallstack]
+        public static void Warning(Exception exception, string message)
+        {
+            Write(LogLevel.Warning, exception == null ? message : $"{message}\n{exception}");
+        }
+
         [HideInCallstack]
         public static void Error(string message)
         {

@@ -9,6 +9,7 @@ using s = fbs.networking.socket.feed;
 using u = fbs.networking.socket.user;
 using Peltabex.Feed;
 using w = fbs.world;
+using Highrise;
 
 #nullable enable
 namespace Peltabex
@@ -44,7 +45,7 @@ namespace Peltabex
             // UnPack turns the FlatBuffers table into the object form, so the featured list can be
             // read as ordinary objects. Each entry must carry a World, because the null-forgiving
             // access would otherwise throw inside the mapping.
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFeaturedWorldsResponse>(w.csocketinputmessages.GetFeaturedWorldsRequest_v1, request)).UnPack();
+            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFeaturedWorldsResponse>(fbs.networking.socket.world.AnyClientContent.GetFeaturedWorldsRequest, request)).UnPack();
 
             var totalPages = response.TotalPages;
             return new WorldsPage()
@@ -62,7 +63,7 @@ namespace Peltabex
                 Pagination = new u.types.PaginationT { Page = page, PageSize = pageSize },
             };
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldsResponse>(w.csocketinputmessages.GetWorldsRequest_v1, request)).UnPack();
+            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldsRequest, request)).UnPack();
 
             var totalPages = response.TotalPages;
             var worlds = response.Worlds.Select(x =>
@@ -102,7 +103,7 @@ namespace Peltabex
                     Pagination = new u.types.PaginationT { Page = page, PageSize = 10 },
                 };
 
-                var response = await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.SearchWorldsResponse>(w.csocketinputmessages.SearchWorldsRequest_v1, request);
+                var response = await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.SearchWorldsResponse>(fbs.networking.socket.world.AnyClientContent.SearchWorldsRequest, request);
                 return response;
             }
             catch (System.Exception)
@@ -122,7 +123,7 @@ namespace Peltabex
                 OwnedRoomId = ownedRoomId ?? string.Empty,
             };
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldProfileResponse>(w.csocketinputmessages.GetWorldProfileRequest_v1, request)).UnPack();
+            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldProfileResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldProfileRequest, request)).UnPack();
 
             var worldInfo = WorldInfo.FromWorldDataT(response.World!);
             var publishTimestamp = response.LastPublished?.Timestamp;
@@ -162,7 +163,7 @@ namespace Peltabex
                 Follow = (byte)(follow ? 1 : 0),
             };
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.FollowWorldResponse>(w.csocketinputmessages.FollowWorldRequest_v1, request);
+            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.FollowWorldResponse>(fbs.networking.socket.world.AnyClientContent.FollowWorldRequest, request);
         }
 
         public async Task LikeWorldAsync(AsyncContext ctx, string worldId, w.LikeStatus like)
@@ -173,7 +174,7 @@ namespace Peltabex
                 Like = like,
             };
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.LikeWorldResponse>(w.csocketinputmessages.LikeWorldRequest_v1, request);
+            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.LikeWorldResponse>(fbs.networking.socket.world.AnyClientContent.LikeWorldRequest, request);
         }
         
         public async Task ReviewWorldAsync(AsyncContext ctx, string worldId, string content, bool postToFeed)
@@ -186,7 +187,7 @@ namespace Peltabex
                 Content = content,
             };
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.ReviewWorldResponse>(w.csocketinputmessages.ReviewWorldRequest_v1, request);
+            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.ReviewWorldResponse>(fbs.networking.socket.world.AnyClientContent.ReviewWorldRequest, request);
         }
         
         public async Task EditWorldReviewAsync(AsyncContext ctx, string worldId, string reviewId, string content)
@@ -198,7 +199,7 @@ namespace Peltabex
                 Content = content,
             };
 
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.EditWorldReviewResponse>(w.csocketinputmessages.EditWorldReviewRequest_v1, request);
+            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.EditWorldReviewResponse>(fbs.networking.socket.world.AnyClientContent.EditWorldReviewRequest, request);
         }
 
         public async Task<WorldReviews> GetWorldReviewsAsync(AsyncContext ctx, string worldId, int page = 0, int pageSize = 32)
@@ -209,7 +210,7 @@ namespace Peltabex
                 Pagination = new u.types.PaginationT { Page = page, PageSize = pageSize },
             };
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReviewsResponse>(w.csocketinputmessages.GetWorldReviewsRequest_v1, request)).UnPack();
+            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, request)).UnPack();
 
             
             // A null review list gives an empty array. A review with no timestamp is dated at tick
@@ -251,7 +252,7 @@ namespace Peltabex
 
             try
             {
-                var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldFollowersResponse>(w.csocketinputmessages.GetWorldFollowersRequest_v1, request)).UnPack();
+                var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldFollowersResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldFollowersRequest, request)).UnPack();
 
                 // Statuses are matched to each follower by user id, not by position. A follower
                 // with no online entry counts as offline and gets a null Activity. An online
@@ -301,7 +302,7 @@ namespace Peltabex
             }
         }
 
-        public async Task<Peltabex.Feed.UserPost?> GetLatestWorldPostAsync(AsyncContext ctx, string worldId)
+        public async Task<Highrise.Feed.UserPost?> GetLatestWorldPostAsync(AsyncContext ctx, string worldId)
         {
             var posts = await GetWorldPostsAsync(ctx, worldId);
 
@@ -310,7 +311,7 @@ namespace Peltabex
             return posts.FirstOrDefault();
         }
 
-        public async Task<Peltabex.Feed.UserPost[]> GetWorldPostsAsync(AsyncContext ctx, string worldId, string? lastPostId = null)
+        public async Task<Highrise.Feed.UserPost[]> GetWorldPostsAsync(AsyncContext ctx, string worldId, string? lastPostId = null)
         {
             var request = new fbs.networking.socket.world.GetWorldPostsRequestT
             {
@@ -318,16 +319,16 @@ namespace Peltabex
                 LastPostId = lastPostId,
             };
             
-            var response = (await ctx.SocketClient.SendRequestAsync<s.GetPostsResponse>(w.csocketinputmessages.GetWorldPostsRequest_v1, request)).UnPack();
+            var response = (await ctx.SocketClient.SendRequestAsync<s.GetPostsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldPostsRequest, request)).UnPack();
 
             // A null post list from the server is turned into an empty array, so callers never
             // receive null.
             if (response.Posts == null)
             {
-                return Array.Empty<Peltabex.Feed.UserPost>();
+                return Array.Empty<Highrise.Feed.UserPost>();
             }
 
-            return response.Posts.Select(Peltabex.Feed.UserPost.FromModel).ToArray();
+            return response.Posts.Select(Highrise.Feed.UserPost.FromModel).ToArray();
         }
 
         public async Task<WorldReleaseNotesPage> GetWorldReleaseNotesAsync(string worldId, int pageSize, int page = 0)
@@ -339,14 +340,14 @@ namespace Peltabex
             };
             
             // This call does not take a context, so it always goes through AsyncContext.Main.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReleaseNotesResponse>(w.csocketinputmessages.GetWorldReleaseNotesRequest_v1, request)).UnPack();
+            var response = (await AsyncContext.Main().SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReleaseNotesResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReleaseNotesRequest, request)).UnPack();
 
             // A missing release-notes list gives an empty page with TotalPages 0.
             if (response.ReleaseNotes == null)
             {
-                return new WorldReleaseNotesPage{ Posts = Array.Empty<Peltabex.Feed.UserPost>(), TotalPages = 0};
+                return new WorldReleaseNotesPage{ Posts = Array.Empty<Highrise.Feed.UserPost>(), TotalPages = 0};
             }
-            var posts = response.ReleaseNotes.Select(Peltabex.Feed.UserPost.FromModel).ToArray();
+            var posts = response.ReleaseNotes.Select(Highrise.Feed.UserPost.FromModel).ToArray();
 
             return new WorldReleaseNotesPage
             {
@@ -365,7 +366,7 @@ namespace Peltabex
             
             // This uses the v2 message and the V2 request and response types. TotalCount is passed
             // through next to the page listing.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFollowedWorldsResponseV2>(w.csocketinputmessages.GetFollowedWorldsRequest_v2, request)).UnPack();
+            var response = (await AsyncContext.Main().SocketClient.SendRequestAsync<fbs.networking.socket.world.GetFollowedWorldsResponseV2>(fbs.networking.socket.world.AnyClientContent.GetFollowedWorldsRequestV2, request)).UnPack();
             
             var totalPages = response.TotalPages;
 
@@ -444,7 +445,7 @@ namespace Peltabex
             };
 
             // The returned world must be present, because it is converted without a null check.
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.CreateOwnedRoomResponse>(w.csocketinputmessages.CreateOwnedRoomRequest_v1, request)).UnPack();
+            var response = (await AsyncContext.Main().SocketClient.SendRequestAsync<fbs.networking.socket.world.CreateOwnedRoomResponse>(fbs.networking.socket.world.AnyClientContent.CreateOwnedRoomRequest, request)).UnPack();
             return WorldInfo.FromWorldDataT(response.World!);
         }
 
@@ -455,7 +456,7 @@ namespace Peltabex
                 OwnedRoomId = roomID
             };
         
-            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.DeleteOwnedRoomResponse>(w.csocketinputmessages.DeleteOwnedRoomRequest_v1, request);
+            await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.DeleteOwnedRoomResponse>(fbs.networking.socket.world.AnyClientContent.DeleteOwnedRoomRequest, request);
         }
 
         /// <summary>
@@ -474,7 +475,7 @@ namespace Peltabex
                 },
             };
         
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.RenewOwnedRoomResponse>(w.csocketinputmessages.RenewOwnedRoomRequest_v1, request)).UnPack();
+            var response = (await AsyncContext.Main().SocketClient.SendRequestAsync<fbs.networking.socket.world.RenewOwnedRoomResponse>(fbs.networking.socket.world.AnyClientContent.RenewOwnedRoomRequest, request)).UnPack();
             return WorldInfo.FromWorldDataT(response.World!);
         }
 
@@ -485,7 +486,7 @@ namespace Peltabex
                 OwnedRoomId = ownedRoomId,
             };
 
-            var response = (await AsyncContext.Main.SocketClient.SendRequestAsync<fbs.networking.socket.world.CancelOwnedRoomResponse>(w.csocketinputmessages.CancelOwnedRoomRequest_v1, request)).UnPack();
+            var response = (await AsyncContext.Main().SocketClient.SendRequestAsync<fbs.networking.socket.world.CancelOwnedRoomResponse>(fbs.networking.socket.world.AnyClientContent.CancelOwnedRoomRequest, request)).UnPack();
             
             return WorldInfo.FromWorldDataT(response.World!);
         }
