@@ -12,6 +12,9 @@ namespace Peltabex
             return Foreground();
         }
 
+        /// <summary>Sends the context's requests in object form.</summary>
+        public SocketClient SocketClient => new SocketClient(this);
+
         /// <summary>
         /// After an await: stops the work here when the context was cancelled or disposed meanwhile.
         /// </summary>

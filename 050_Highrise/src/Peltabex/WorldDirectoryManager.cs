@@ -139,7 +139,7 @@ namespace Peltabex
             var (subscriberCount, isFollowed) = response.Followers is {} followers ? (followers.FollowersCount, followers.IsCurrentUserFollowing) : (0, false);
             // When the response has no Likes block, the counts fall back to 0 and the like status
             // to NONE. The counts are narrowed to int when the profile is built.
-            var( likesCount, reviewCount, isLiked) = response.Likes is {} likes ? (likes.LikesCount, likes.ReviewsCount, likes.IsCurrentUserLiking) : (0, 0, w.LikeStatus.NONE);
+            var( likesCount, reviewCount, isLiked) = response.Likes is {} likes ? (likes.LikesCount, likes.ReviewsCount, likes.IsCurrentUserLiking) : (0, 0, w.LikeStatus.None);
 
             return new()
             {
