@@ -35,6 +35,7 @@ namespace fbs.networking.socket.world
 		/// values do not line up for this pair.
 		/// </summary>
 		GetWorldsRequest,
-		GetBannedUsersRequest
+		GetBannedUsersRequest,
+		GetWorldPostsRequest
 	}
 }

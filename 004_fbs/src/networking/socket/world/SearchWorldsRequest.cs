@@ -13,11 +13,13 @@ public struct SearchWorldsRequest : IFlatbufferObject
 
   public static Offset<fbs.networking.socket.world.SearchWorldsRequest> CreateSearchWorldsRequest(FlatBufferBuilder builder,
       StringOffset textOffset = default(StringOffset),
-      int page = 0) {
-    builder.StartTable(2);
+      int page = 0,
+      int pageSize = 0) {
+    builder.StartTable(3);
     // The text string must exist before StartTable; a zero offset leaves it out.
     SearchWorldsRequest.AddText(builder, textOffset);
     SearchWorldsRequest.AddPage(builder, page);
+    SearchWorldsRequest.AddPageSize(builder, pageSize);
     return SearchWorldsRequest.EndSearchWorldsRequest(builder);
   }
 
@@ -26,6 +28,7 @@ public struct SearchWorldsRequest : IFlatbufferObject
   /// Page 0 is omitted as the default.
   /// </summary>
   public static void AddPage(FlatBufferBuilder builder, int page) { builder.AddInt(1, page, 0); }
+  public static void AddPageSize(FlatBufferBuilder builder, int pageSize) { builder.AddInt(2, pageSize, 0); }
   public static Offset<fbs.networking.socket.world.SearchWorldsRequest> EndSearchWorldsRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.SearchWorldsRequest>(o);
