@@ -48,7 +48,7 @@ namespace Highrise.UI {
             // Id.
             userData = user;
             _userThumbnail.SoundKey = "event:/UI/MainMenu/RoomInfoProfilePictureSelect";
-            _userThumbnail.SetUserThumbnail(roomPrivilege.User.Thumbnail, ImageSize.Small);
+            _userThumbnail.SetUser(roomPrivilege.User);
             if (roomPrivilege.User.IsSubscribedRoomCreator) {
                 // The class is only ever added and never removed, so a reused cell keeps the gold
                 // border from an earlier bind.
@@ -116,7 +116,7 @@ namespace Highrise.UI {
         public void BindOwnedRoomModerator(User moderator, Action<User> onUserClicked, Action<User> onUserOptionsClicked = null ) {
             userData = moderator;
             _userThumbnail.SoundKey = "event:/UI/MainMenu/RoomInfoProfilePictureSelect";
-            _userThumbnail.SetUserThumbnail(moderator.Thumbnail, ImageSize.Small);
+            _userThumbnail.SetUser(moderator);
             if (moderator.IsSubscribedRoomCreator) {
                 _userThumbnail.AddToClassList("gold-avatar-border");
             }
@@ -155,7 +155,7 @@ namespace Highrise.UI {
         /// </summary>
         public void BindWorldHost(User host, Action<User> onUserClicked ) {
             _userThumbnail.SoundKey = "event:/UI/MainMenu/RoomInfoProfilePictureSelect";
-            _userThumbnail.SetUserThumbnail(host.Thumbnail, ImageSize.Small);
+            _userThumbnail.SetUser(host);
             if (host.IsSubscribedRoomCreator) {
                 _userThumbnail.AddToClassList("gold-avatar-border");
             }
@@ -188,7 +188,7 @@ namespace Highrise.UI {
             _userName.Text = world.Name;
             
             // Setup the world thumbnail
-            World.Instance.Assets.Image(world.RoomThumbnail, _worldThumbnail.SetImage, ImageSize.Small);
+            _worldThumbnail.SetImage(world.ThumbnailIconUrl);
             
             _userName.RemoveFromClassList("verified");
             _userThumbnail.visible = false;
@@ -199,7 +199,7 @@ namespace Highrise.UI {
             _ownerBadge.visible = world.Featured;
             
             
-            _worldThumbnail.onClick = () => { onWorldClicked?.Invoke(world); };
+            _worldThumbnail.OnPress = () => { onWorldClicked?.Invoke(world); };
         }
 
         private string AppendPrivilegeIfAvailable(string currentPrivilegeLabel, string privilegeName) {

@@ -91,14 +91,14 @@ namespace Highrise.UI {
         /// Display the user profile ini an UI profile view
         /// </summary>
         private void OpenUserProfile(User user) {
-            World.Services.Get<INavigationService>().Push(UIUserProfile.Instantiate(user), indicateLoading: true);
+            Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
 
         /// <summary>
         /// Display the list of users that are selected to be moderators to help with rooms.
         /// </summary>
         private void ShowUserPicker() {
-            UIRoomModeratorsPicker roomModeratorsPicker = UIRoomModeratorsPicker.Create<UIRoomModeratorsPicker>("UIRoomModeratorsPicker");
+            UIRoomModeratorsPicker roomModeratorsPicker = Instantiate<UIRoomModeratorsPicker>("UIRoomModeratorsPicker");
             roomModeratorsPicker.PickModerators(_roomProfile, addedModerators => {
                 // Save the list of previously created users to avoid duplicates
                 List<User> previouslyAddedUsers = new();
@@ -199,7 +199,7 @@ namespace Highrise.UI {
         private void ShowUserOptions(RoomPrivilege privilege) {
             // The menu needs both a current room, to know its owner, and a navigation host to show
             // in.
-            if (RoomManager.Instance.Room == null || UIContainer.LocalNavigation == null) {
+            if (RoomManager.Instance.Room == null || Game.Instance == null) {
                 return;
             }
 
@@ -291,7 +291,7 @@ namespace Highrise.UI {
 
             UIBottomSheetMenu.Instantiate(menuItems)
                 .Show(
-                    UIContainer.LocalNavigation,
+                    Game.Instance,
                     "",
                     "UIBottomSheetMenu.ItemSpark,UIBottomSheetMenu.ItemSpark1"
                 );

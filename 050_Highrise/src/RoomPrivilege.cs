@@ -51,5 +51,11 @@ namespace Highrise
             !IsOwner && !IsModerator ? Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Forbidden
             : target.IsModerator ? Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.Revoke
             : Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.GrantModerator;
+
+        /// <summary>The rank of the user's role in the room: guest 0, moderator 1, designer 2, owner 3.</summary>
+        public int GuestPrivilege => IsOwner ? 3 : IsDesigner ? 2 : IsModerator ? 1 : 0;
+
+        /// <summary>Whether a viewer of that rank may change the user's role: a moderator or above, on another user.</summary>
+        public static bool CanModerate(User user, int privilege) => privilege > 0 && !user.IsLocal;
     }
 }

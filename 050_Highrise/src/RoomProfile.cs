@@ -31,6 +31,9 @@ namespace Highrise
         public string Vibe { get; set; }
         public System.Collections.Generic.List<User> Moderators => Privileges?.Where(p => p.IsModerator).Select(p => p.User).ToList() ?? new();
         public User Creator => RoomInfo?.Owner;
+        public bool IsEmployeeHosting => Creator?.IsEmployee ?? false;
+        /// <summary>The local user's rank in the room (see RoomPrivilege.GuestPrivilege).</summary>
+        public int CurrentPrivilege => Creator?.IsLocal == true ? 3 : Privileges?.FirstOrDefault(p => p.User.IsLocal)?.GuestPrivilege ?? 0;
 
         // Settings the room settings view fills when unset; null until chosen.
         public enum RoomVisibility { Location }
