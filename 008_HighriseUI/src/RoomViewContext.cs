@@ -171,8 +171,26 @@ namespace Highrise.UI
         /// </summary>
         public static uint Id => Highrise.VirtualWorld.Room.Current?.Players?.FirstOrDefault(p => p != null && p.IsLocal)?.Id ?? 0;
 
-        /// <summary>The local player in the current room; null outside a room.</summary>
-        public static Highrise.Client.Player Player => Highrise.VirtualWorld.Room.Current?.Players?.OfType<Highrise.Client.Player>().FirstOrDefault(p => p.IsLocal);
+        private static Highrise.Client.Player _avatarsPlayer;
+        private static object _avatarsRoom;
+
+        /// <summary>
+        /// The local player in the current room (in a room of avatars, one player for the local user
+        /// while the room lasts); null outside a room.
+        /// </summary>
+        public static Highrise.Client.Player Player
+        {
+            get
+            {
+                var room = Highrise.VirtualWorld.Room.Current;
+                var player = room?.Players?.OfType<Highrise.Client.Player>().FirstOrDefault(p => p.IsLocal);
+                if (player != null || room == null || User.Local == null)
+                    return player;
+                if (_avatarsRoom != room)
+                    (_avatarsPlayer, _avatarsRoom) = (new Highrise.Client.Player(User.Local), room);
+                return _avatarsPlayer;
+            }
+        }
     }
 
     public static class ExternalSwitchDecoder

@@ -1,6 +1,7 @@
 // The game server's stand-in, a room's hosting: what its owner may do there. The owner
 // moderates the users in it (ModerateRoomRequest: a kick takes one out of the room, a ban also
-// keeps them out of it until unbanned, GetBannedUsersRequest lists them) and changes its settings (UpdateOwnedRoomRequest: its
+// keeps them out of it until unbanned, GetBannedUsersRequest lists them), gives users roles there
+// (ChangeRoomPrivilegeRequest, read back in GetRoomProfileRequest's profile) and changes its settings (UpdateOwnedRoomRequest: its
 // title) and its furniture (DeployRoomStructuresRequest), kept in memory with the room and answered
 // from there.
 using System;
@@ -64,6 +65,83 @@ namespace GameServer
 					return fbb.EndTable();
 				}, room.Id);
 			}
+		}
+
+		/// <summary>
+		/// ChangeRoomPrivilegeRequest { RoomId, UserId, IsDesigner, IsModerator }: the room's owner
+		/// sets a user's roles there (neither drops the user's entry); ChangeRoomPrivilegeResponse
+		/// { Result }: FAILURE for another user, a room it does not keep or a user not known.
+		/// </summary>
+		private async Task ChangeRoomPrivilegeAsync(Connection connection, string id, Table request)
+		{
+			string roomId = String(request, 0), userId = String(request, 1);
+			bool designer = Byte(request, 2) != 0, moderator = Byte(request, 3) != 0;
+			RoomState room;
+			Account target;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				target = _users.Find(u => u.Id == userId);
+			}
+			var ok = room != null && Owner(room) == connection.User && target != null;
+			if (ok)
+				lock (_gate)
+				{
+					if (designer || moderator)
+						room.Privileges[target.Id] = (designer, moderator);
+					else
+						room.Privileges.Remove(target.Id);
+				}
+			_log?.WriteLine(ok ? $"room {room.Id}: {connection.User.Username} makes {target.Username} designer {designer}, moderator {moderator}" : $"cannot change {userId}'s roles in room {roomId}");
+			await PushAsync(connection, id, ServerServiceType.IsoRoom, (byte)Iso.AnyServerContent.ChangeRoomPrivilegeResponse, fbb =>
+			{
+				fbb.StartTable(1);
+				fbb.AddSbyte(0, (sbyte)(ok ? fbs.networking.socket.room.Result.SUCCESS : fbs.networking.socket.room.Result.FAILURE), 0);
+				return fbb.EndTable();
+			}, roomId);
+		}
+
+		/// <summary>
+		/// GetRoomProfileRequest { RoomId }: GetRoomProfileResponse { Profile { Info (with its Owner),
+		/// Privileges [{ User, IsDesigner, IsModerator }] }, Result }, FAILURE for a room it
+		/// does not keep.
+		/// </summary>
+		private async Task RoomProfileAsync(Connection connection, string id, Table request)
+		{
+			var roomId = String(request, 0);
+			RoomState room;
+			(Account User, bool Designer, bool Moderator)[] roles;
+			lock (_gate)
+			{
+				_rooms.TryGetValue(roomId ?? string.Empty, out room);
+				roles = room == null ? new (Account, bool, bool)[0] : room.Privileges.Select(p => (_users.Find(u => u.Id == p.Key), p.Value.Designer, p.Value.Moderator)).ToArray();
+			}
+			var owner = room == null ? null : Owner(room);
+			await PushAsync(connection, id, ServerServiceType.Room, (byte)fbs.networking.socket.room.AnyServerContent.GetRoomProfileResponse, fbb =>
+			{
+				var profile = 0;
+				if (room != null)
+				{
+					var privileges = fbb.CreateVectorOfTables(roles.Select(r =>
+					{
+						var user = UserTable(fbb, r.User);
+						fbb.StartTable(4);
+						fbb.AddOffset(0, user.Value, 0);
+						fbb.AddBool(1, r.Designer, false);
+						fbb.AddBool(2, r.Moderator, false);
+						return new Offset<fbs.room.RoomPrivilege>(fbb.EndTable());
+					}).ToArray());
+					var info = RoomInfoTable(fbb, room, 0, owner);
+					fbb.StartTable(3);
+					fbb.AddOffset(2, privileges.Value, 0);
+					fbb.AddOffset(0, info, 0);
+					profile = fbb.EndTable();
+				}
+				fbb.StartTable(2);
+				fbb.AddSbyte(1, (sbyte)(room == null ? fbs.networking.socket.room.Result.FAILURE : fbs.networking.socket.room.Result.SUCCESS), 0);
+				fbb.AddOffset(0, profile, 0);
+				return fbb.EndTable();
+			}, roomId);
 		}
 
 		/// <summary>

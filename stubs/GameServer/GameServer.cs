@@ -63,6 +63,8 @@ namespace GameServer
 			// The title its owner gave it (null for none) and the ids of the users its owner banned from it.
 			public string Title;
 			public readonly HashSet<string> Banned = new HashSet<string>();
+			// The roles its owner gave users there, by the user's id.
+			public readonly Dictionary<string, (bool Designer, bool Moderator)> Privileges = new Dictionary<string, (bool, bool)>();
 			// The furniture its owner deployed, by the piece's id: its descriptor and position.
 			public readonly Dictionary<string, (string Descriptor, float X, float Y, float Z)> Furniture = new Dictionary<string, (string, float, float, float)>();
 			public readonly List<Connection> Present = new List<Connection>();
@@ -154,6 +156,8 @@ namespace GameServer
 			_socketRequests["RemoveSavedOutfitRequest"] = RemoveSavedOutfitAsync;
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
 			_socketRequests["GetBannedUsersRequest"] = BannedUsersAsync;
+			_socketRequests["ChangeRoomPrivilegeRequest"] = ChangeRoomPrivilegeAsync;
+			_socketRequests["GetRoomProfileRequest"] = RoomProfileAsync;
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
 			_socketRequests["ConnectWorldRequest"] = ConnectWorldAsync;
@@ -713,7 +717,7 @@ namespace GameServer
 			{
 				var remoteAvatars = fbb.CreateVectorOfTables(others.Select(o => new Offset<fbs.avatar.Avatar>(AvatarTable(fbb, o))).ToArray());
 				var localAvatar = AvatarTable(fbb, connection);
-				var info = RoomInfoTable(fbb, room, occupancy);
+				var info = RoomInfoTable(fbb, room, occupancy, Owner(room));
 				var channels = fbb.CreateVectorOfTables(new[] { new Offset<fbs.room.channel.Channel>(VoiceChannelTable(fbb, room)) });
 				var furniture = FurnitureVector(fbb, pieces);
 				var owner = Owner(room) == connection.User;
@@ -971,9 +975,10 @@ namespace GameServer
 			return fbb.EndTable();
 		}
 
-		/// <summary>fbs.room.RoomInfo { Name (its title, else its code name or id), Address { Id, Type Iso, CodeName, DisplayName }, CurrentCount, MusicDispName, MusicUrl }.</summary>
-		private static int RoomInfoTable(FlatBufferBuilder fbb, RoomState room, int occupancy)
+		/// <summary>fbs.room.RoomInfo { Name (its title, else its code name or id), Address { Id, Type Iso, CodeName, DisplayName }, Owner (when given), CurrentCount, MusicDispName, MusicUrl }.</summary>
+		private static int RoomInfoTable(FlatBufferBuilder fbb, RoomState room, int occupancy, Account owner = null)
 		{
+			var ownerOffset = owner == null ? default : UserTable(fbb, owner);
 			var name = fbb.CreateString(RoomName(room));
 			var address = fbs.room.RoomAddress.CreateRoomAddress(fbb, fbb.CreateString(room.Id), fbs.room.RoomType.Iso,
 				room.CodeName == null ? default : fbb.CreateString(room.CodeName), fbb.CreateString(RoomName(room)));
@@ -983,6 +988,7 @@ namespace GameServer
 			fbb.AddOffset(10, musicUrl.Value, 0);
 			fbb.AddOffset(9, musicName.Value, 0);
 			fbb.AddInt(5, occupancy, 0);
+			fbb.AddOffset(2, ownerOffset.Value, 0);
 			fbb.AddOffset(1, address.Value, 0);
 			fbb.AddOffset(0, name.Value, 0);
 			return fbb.EndTable();

@@ -4,6 +4,13 @@ namespace Highrise.Client
 {
     public partial class Player
     {
+        /// <summary>The local user's player in a room of avatars (a 2D room): no character, that user.</summary>
+        public Player(User user)
+        {
+            User = user;
+            IsLocal = true;
+        }
+
         /// <summary>The player's entity id: its user's id.</summary>
         public string EntityId => User?.Id;
 
