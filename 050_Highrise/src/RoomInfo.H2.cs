@@ -13,7 +13,6 @@ namespace Highrise
                 ? new RoomAddress(info.Address.Value)
                 : world != null ? new RoomAddress(world) : null;
             Id = Address?.Id;
-            Owner = info.Owner.HasValue ? new User(info.Owner) : null;
             ImageUrl = info.ImageUrl;
             ThumbnailUrl = info.ImageUrl;
             CurrentCount = info.CurrentCount;
