@@ -13,6 +13,7 @@ namespace Highrise
                 ? new RoomAddress(info.Address.Value)
                 : world != null ? new RoomAddress(world) : null;
             Id = Address?.Id;
+            Owner = info.Owner.HasValue ? new User(info.Owner) : null;
             ImageUrl = info.ImageUrl;
             ThumbnailUrl = info.ImageUrl;
             CurrentCount = info.CurrentCount;

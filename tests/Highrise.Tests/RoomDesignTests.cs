@@ -176,6 +176,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheOwnerMakesAModeratorACreatorInTheRoomsModeratorList()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			bool promoted = false;
+			RoomManager2D.SendServerCommandPromote(bob.UserId, Highrise.Client.NetMessaging.PromoteResponse.PromotePermission.GrantModerator, _ => promoted = true);
+			Assert.True(LoginTests.Run.Until(() => promoted), "bob was not made a moderator");
+			var profile = RoomManager2D.Instance.GetRoomProfileAsync(Peltabex.AsyncContext.Default, Room.Current.Address.Id);
+			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted), "no room profile");
+
+			Highrise.UI.Game.Instance.Q("popups").Add(Highrise.UI.UIRoomModerators.Instantiate(profile.Result));
+			run.Input(() => log.ToString().Contains("ada makes bob designer True, moderator True"), "tap option-bob", "tap click.ui.RoomModerators.designer");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoomAndOnItsNextJoin()
 		{
 			using var server = LoginTests.Run.Server(out int port);
