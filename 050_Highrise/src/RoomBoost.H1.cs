@@ -11,5 +11,12 @@ namespace Highrise
         /// How many boosts this entry counts (as Amount).
         /// </summary>
         public uint boost_count => Amount;
+
+        public RoomAddress RoomAddress { get; set; }
+
+        public string ObjectId { get; set; }
+
+        /// <summary>The item a boost spends.</summary>
+        public string RefItemId { get; set; } = "booster_2";
     }
 }

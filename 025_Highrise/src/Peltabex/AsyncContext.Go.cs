@@ -10,5 +10,14 @@ namespace Peltabex
             loading?.Track(this);
             return this;
         }
+
+        /// <summary>
+        /// Ties the work, which started when the context was made, to parent: cancelling parent cancels it.
+        /// </summary>
+        public AsyncContext RunWith(AsyncContext parent)
+        {
+            parent?.CancellationToken.Register(Cancel);
+            return this;
+        }
     }
 }

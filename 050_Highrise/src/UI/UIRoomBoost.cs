@@ -228,7 +228,7 @@ namespace Highrise.UI
                 return;
 
             _roomBoostContent.PresentEndsAt(boostEndDateTime);
-            this.AddContent(_roomBoostContent, ContentAnchor.BelowLeft, 240, 10);
+            Game.Instance.OpenPopover(_roomBoostContent, this);
         }
 
         private void BoostRoom(uint amount)
