@@ -11,10 +11,11 @@ namespace Highrise.UI
         public static readonly List<BoostItemData> PendingBoostItemList = new List<BoostItemData>();
 
         /// <summary>
-        /// No request asks the server for a boost price; the room info's boost count stands for it.
+        /// A boost's price is the server's, and the protocol holds no request that asks for it: the
+        /// boost flow stops here with the failure that its caller logs.
         /// </summary>
         public static Task<uint> GetBoostPriceDynamicAsync(AsyncContext ctx) =>
-            Task.FromResult((uint)(RoomManager.Instance.Room?.Info?.BoostCount ?? 0));
+            Task.FromException<uint>(new System.NotSupportedException("no request asks the server for a room boost's price"));
 
         /// <summary>
         /// Marks the game screen with the boost effect's class for the given seconds.
