@@ -116,6 +116,7 @@ namespace Highrise
         public string BioLanguage => bioLanguage;
         public ProfileTag[] ProfileTags => profileTags;
         public bool IsStreamer => false;
+        public fbs.itemdata.BilledItemPriceRange PriceRange { get; }
 
         public UserProfile(Profile profile)
         {
@@ -141,6 +142,7 @@ namespace Highrise
             hideLooks = profile.HideLooks;
             isDeactivated = profile.IsDeactivated;
             bioLanguage = profile.BioLanguage;
+            PriceRange = profile.PriceRange.GetValueOrDefault();
         }
     }
 }

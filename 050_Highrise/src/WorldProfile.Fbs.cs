@@ -35,6 +35,7 @@ namespace Highrise {
       ownedRoomLimit = (int) fbs.OwnedRoomLimit;
       ownedRoomPlayerLimit = (int) fbs.OwnedRoomPlayerLimit;
       isArchived = fbs.IsArchived;
+      PriceRange = fbs.PriceRange.GetValueOrDefault();
     }
   }
 }

@@ -59,5 +59,6 @@ namespace Highrise {
     public int OwnedRoomLimit => ownedRoomLimit;
     public int OwnedRoomPlayerLimit => ownedRoomPlayerLimit;
     public bool IsArchived => isArchived;
+    public fbs.itemdata.BilledItemPriceRange PriceRange { get; }
   }
 }

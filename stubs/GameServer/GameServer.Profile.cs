@@ -22,7 +22,7 @@ namespace GameServer
 
 		/// <summary>
 		/// BlockUserRequest { UserId (slot 0), Block (1) }: keeps the block (or drops it) and answers
-		/// BlockUserResponse { Profile { Status } } of the user addressed.
+		/// BlockUserResponse { Profile { Status } } of the user addressed, and pushes it the block.
 		/// </summary>
 		private async Task BlockUserAsync(Connection connection, string id, Table request)
 		{
@@ -58,6 +58,19 @@ namespace GameServer
 				fbb.AddOffset(0, profile, 0);
 				return fbb.EndTable();
 			});
+			// The user addressed hears of it: UserBlockedEvent { UserId (slot 8): the blocker, TargetUserBlockedUser (9) }.
+			Connection[] targets;
+			lock (_gate)
+				targets = _connections.Where(c => c.User == account).ToArray();
+			foreach (var target in targets)
+				await PushAsync(target, "UserBlockedEvent", ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.UserBlockedEvent, fbb =>
+				{
+					var blocker = fbb.CreateString(connection.User.Id);
+					fbb.StartTable(10);
+					fbb.AddOffset(8, blocker.Value, 0);
+					fbb.AddBool(9, block, false);
+					return fbb.EndTable();
+				});
 		}
 
 		/// <summary>

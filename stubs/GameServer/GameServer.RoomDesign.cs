@@ -15,7 +15,7 @@ namespace GameServer
 	public sealed partial class GameServer
 	{
 		/// <summary>
-		/// ModerateRoomRequest { RoomId, UserId, Action (Kick, Ban, Mute, Unban), ActionLength }: the
+		/// ModerateRoomRequest { RoomId, UserId, Action (Kick, Ban, Mute, Unban; a moderator's kick, ban as those), ActionLength }: the
 		/// room's owner acts on a user. A kick or a ban takes the user out of the room (the others
 		/// there get AvatarLeftEvent, the user world_LeaveRoomResponse); a ban keeps them out of it
 		/// (their joins are refused) until an unban. Answers ModerateRoomResponse { Result }: FAILURE for
@@ -25,6 +25,7 @@ namespace GameServer
 		{
 			string roomId = String(request, 0), userId = String(request, 1);
 			var action = (Iso.RoomModerationAction)Byte(request, 2);
+			action = action == Iso.RoomModerationAction.ModeratorsKick ? Iso.RoomModerationAction.Kick : action == Iso.RoomModerationAction.ModeratorsBan ? Iso.RoomModerationAction.Ban : action;
 			RoomState room;
 			Account target;
 			Connection present;

@@ -36,6 +36,7 @@ public struct Profile : IFlatbufferObject
   public ProfileTag Tags(int j) { int o = __p.__offset(40); return o != 0 ? (ProfileTag)__p.bb.Get(__p.__vector(o) + j * 1) : (ProfileTag)0; }
   public int TagsLength { get { int o = __p.__offset(40); return o != 0 ? __p.__vector_len(o) : 0; } }
   public bool HideLooks { get { int o = __p.__offset(42); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public fbs.itemdata.BilledItemPriceRange? PriceRange { get { int o = __p.__offset(44); return o != 0 ? (fbs.itemdata.BilledItemPriceRange?)(new fbs.itemdata.BilledItemPriceRange()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 

@@ -36,6 +36,7 @@ public struct WorldProfile : IFlatbufferObject
   public uint OwnedRoomPlayerLimit { get { int o = __p.__offset(36); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0; } }
   public bool IsArchived { get { int o = __p.__offset(38); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public string DescriptionLanguage { get { int o = __p.__offset(40); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public fbs.itemdata.BilledItemPriceRange? PriceRange { get { int o = __p.__offset(42); return o != 0 ? (fbs.itemdata.BilledItemPriceRange?)(new fbs.itemdata.BilledItemPriceRange()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 

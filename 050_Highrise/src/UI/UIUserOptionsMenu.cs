@@ -284,7 +284,7 @@ namespace Highrise.UI
                         // The gift flow depends on the world's price range. When the profile's min
                         // and max both match the world's exactly, the support send-gift flow
                         // opens. Otherwise, the backpack opens in give mode.
-                        BilledItemPriceRange priceRange = App.CurrentWorld.WorldMeta.PriceRange;
+                        BilledItemPriceRange priceRange = worldProfile.PriceRange;
                         if (profile.PriceRange.MaxPrice.Value == priceRange.MaxPrice.Value && profile.PriceRange.MinPrice.Value == priceRange.MinPrice.Value)
                         {
                             // This flag is set before the flow opens, so the UI manager can see
@@ -779,8 +779,8 @@ namespace Highrise.UI
                 else if (block)
                 {
                     // A successful block notifies the blocked user's client with the local user id
-                    // as fromId.
-                    App.Session.PublishToPlayers(new[] { user.Id }, fbs.networking.socket.MessageType.UserBlockedEvent, new Hashtable { ["fromId"] = User.Local.Id });
+                    // as fromId: the server pushes it on the block request.
+                    // PublishToPlayers(new[] { user.Id }, fbs.networking.socket.MessageType.UserBlockedEvent, new Hashtable { ["fromId"] = User.Local.Id });
                     Room room = Room.Current;
                     // The blocked user is removed only from a room other than the current world.
                     // When Room.Current is the current world, nobody is removed.
