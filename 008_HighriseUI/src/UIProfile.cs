@@ -895,10 +895,16 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// Reports the user shown, or blocks them (unblocks a blocked one).
+        /// Reports the user shown, or blocks them (unblocks a blocked one); a room's host gets the
+        /// user's options in that room.
         /// </summary>
         private void ShowRemoteUserActionSheet()
         {
+            if (Highrise.VirtualWorld.Room.Current is { CanModerate: true } room)
+            {
+                UIUserOptionsMenu.Show(_user, room);
+                return;
+            }
             UIActionSheet actionSheet = null;
             actionSheet = UIActionSheet.Instantiate(new[]
             {

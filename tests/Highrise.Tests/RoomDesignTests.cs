@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using fbs.networking;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -70,7 +71,36 @@ namespace Highrise.Tests
 			// A tap on bob's avatar opens his profile; its options block him.
 			run.Input(() => Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIProfile>()?.Q<Highrise.UI.UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "bob", "tap-at 160 280");
 			run.Input(() => Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIActionSheet>() != null, "tap more");
-			run.Input(() => log.ToString().Contains("ada blocks bob"), "tap title-label");
+			Assert.True(LoginTests.Run.Until(() => Press("Block User (Bounce)")) && LoginTests.Run.Until(() => log.ToString().Contains("ada blocks bob")), "ada did not block bob");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		/// <summary>Presses the shown sheet's button of that title (a long sheet's rows have no height to tap).</summary>
+		private static bool Press(string title)
+		{
+			var label = Highrise.UI.Game.Instance.Q("popups").Q<Highrise.UI.UIActionSheet>()?.Query<TextElement>("title-label").Where(l => l.text == title).First();
+			label?.GetFirstAncestorOfType<Highrise.UI.UIActionSheetButton>().OnPress();
+			return label != null;
+		}
+
+		[Fact]
+		public void TheOwnerKicksAnotherUserFromTheirOptionsOnTheirProfile()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+
+			var popups = Highrise.UI.Game.Instance.Q("popups");
+			// bob's avatar clicked (as in ATapOnAnotherUsersAvatar...) opens his profile; "more" opens his options.
+			Peltabex.Signal.Send(new Highrise.Signals.RoomUserClicked { User = ((Avatar2D)room.GetPlayerById(bob.UserId)).User });
+			run.Input(() => popups.Q<Highrise.UI.UIActionSheet>() != null, "tap more");
+			Assert.True(LoginTests.Run.Until(() => Press("Kick")) && LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) == null), "bob stayed in ada's room");
 			RoomManager.Instance.UnloadRoom();
 		}
 
