@@ -779,8 +779,8 @@ namespace Highrise.UI
                 else if (block)
                 {
                     // A successful block notifies the blocked user's client with the local user id
-                    // as fromId: the server pushes it on the block request.
-                    // PublishToPlayers(new[] { user.Id }, fbs.networking.socket.MessageType.UserBlockedEvent, new Hashtable { ["fromId"] = User.Local.Id });
+                    // as fromId.
+                    Session.Instance.PublishToPlayers(new[] { user.Id }, fbs.networking.socket.MessageType.UserBlockedEvent, new Hashtable { ["fromId"] = User.Local.Id });
                     Room room = Room.Current;
                     // The blocked user is removed only from a room other than the current world.
                     // When Room.Current is the current world, nobody is removed.
