@@ -16,20 +16,17 @@ namespace Highrise.UI
         }
 
         public static UIActionSheet Show(string title, User user, string description, params Action[] actions)
-        {
-            UIActionSheet sheet = null;
-            sheet = UIActionSheet.Instantiate(actions.Select(action => new UIActionSheet.Button
+            => UIActionSheet.Show(new UIActionSheet.Configuration
             {
-                Title = action.ToString(),
-                Action = () =>
+                Items = actions.Select(action => new UIActionSheet.Button
                 {
-                    if (action == Action.Report)
-                        Signal.Send(new OpenReport(ReportSubject.FromUser(user)));
-                    sheet.Close();
-                },
-            }));
-            Game.Instance.OpenPopup(sheet);
-            return sheet;
-        }
+                    Title = action.ToString(),
+                    Action = () =>
+                    {
+                        if (action == Action.Report)
+                            Signal.Send(new OpenReport(ReportSubject.FromUser(user)));
+                    },
+                }).ToArray(),
+            });
     }
 }
