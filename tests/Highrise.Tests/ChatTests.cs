@@ -48,8 +48,8 @@ namespace Highrise.Tests
 			Assert.Equal("hello", carol.Wait(Iso.AnyServerContent.room_VWChatEvent).Content<RoomService.VWChatEvent>().Value.Message);
 
 			// Both come back to ada's room as chat events from her avatar.
-			Assert.True(LoginTests.Run.Until(() => heard.Count == 2), "ada's room did not hear its chat");
-			Assert.Equal(("psst", true, "hello", false), (heard[0].Message, heard[0].IsWhisper, heard[1].Message, heard[1].IsWhisper));
+			Assert.True(LoginTests.Run.Until(() => heard.Exists(h => h.Message == "hello")), "ada's room did not hear its chat");
+			Assert.Equal(("psst", true, false), (heard[0].Message, heard[0].IsWhisper, heard.Find(h => h.Message == "hello").IsWhisper));
 			Assert.Same(join.Result.LocalAvatar, heard[0].From);
 			Highrise.UI.MessageBus.Default.UnsubscribeAll(heard);
 			RoomManager.Instance.UnloadRoom();

@@ -80,7 +80,7 @@ namespace Highrise.Tests
 			{
 				go.SetActive(true);
 				PropertyInfo isLoaded = FindType("Highrise.UI.UIApplication").GetProperty("IsLoaded", BindingFlags.Public | BindingFlags.Static);
-				Assert.True(PlayerLoopRunner.RunUntil(() => (bool)isLoaded.GetValue(null), 3000), "the start path did not reach IsLoaded");
+				Assert.True(LoginTests.Run.Until(() => (bool)isLoaded.GetValue(null)), "the start path did not reach IsLoaded");
 
 				foreach (Module module in modules)
 				{
