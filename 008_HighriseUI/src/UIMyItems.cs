@@ -98,7 +98,7 @@ namespace Highrise.UI
             itemsView.Attach(view, "my-items", uss: uss);
 
             // Binding runs after Attach so the [Bind] fields are resolved before use.
-            itemsView.Bind();
+            itemsView.Initialize();
             
             return itemsView;
         }
@@ -112,7 +112,8 @@ namespace Highrise.UI
             _inventoryContext = new InventoryContext();
 
             _pageView.Provider = this;
-            _tabsView.Init();
+            Add(_tabsView = UIMyItemsTabs.Instantiate(tab => _pageView.SetPage((int)tab)));
+            _tabsView.Initialize();
             
             // If settings are still pending, the drawer shows a loading state and is filled by the
             // settings-received callback. Otherwise it is filled straight away.
@@ -527,7 +528,7 @@ namespace Highrise.UI
         {
             if (Tool == InventoryTool.CollectionAdd)
             {
-                return !item.IsInCollection || Items.Any(elementItem => elementItem.BaseItem.AssetName == item.BaseItem.AssetName);
+                return !item.IsInCollection || Items.Any(elementItem => elementItem.DescriptorId == item.DescriptorId);
             }
 
             return false;
