@@ -36,6 +36,7 @@ namespace Peltabex.UI
         private MyItemsType[] _pages;
         private UIMyItems.MyItemsMode _mode;
         private IMyItemsContext _context;
+        public IMyItemsContext Context { get => _context; set => _context = value; }
         private readonly HashSet<ItemKey> _newItemKeys = new ();
 
         public static UIMyItemsInventory Instantiate(UIMyItems.MyItemsMode mode = UIMyItems.MyItemsMode.Browser, IMyItemsContext context = null)
