@@ -28,6 +28,7 @@ namespace Highrise.UI
         private CashShopSaleGroup[] _sales;
         private const string UssCashShopPopupClass = "cash-shop--overlay-navigation-style";
         private const int DesktopOfferColumnMaxCount = 3;
+        private const string PanelName = "cash_shop";
 
         private Highrise.Shop.CashShop _cashShop;
         
@@ -80,7 +81,7 @@ namespace Highrise.UI
         private VisualElement _packsBanner;
 
         [Bind]
-        private UISeasonPremiumPass _seasonPremiumPass;
+        private VisualElement _seasonPremiumPass;
 
         [Bind]
         private UICollectionSection _goldPacksHeaderSection;
@@ -252,7 +253,7 @@ namespace Highrise.UI
                 // delays the rest of the shop; errors are handled inside BindOffersAsync.
                 _ = BindOffersAsync();
 
-                Analytics.Track(new ShopPageSeenEvent(PanelName));
+                Analytics.Analytics.EmitIfNeeded(new ShopPageSeenEvent(PanelName));
             });
         }
 
@@ -312,7 +313,11 @@ namespace Highrise.UI
                 return;
 
             foreach (var saleGroup in _sales)
-                _salesSection.Add(new UICashShopSaleCell(saleGroup, _source));
+            {
+                var saleCell = UICashShopSaleCell.Instantiate(horizontalPadding: 0f);
+                saleCell.BindGroup(saleGroup, null, _source);
+                _salesSection.Add(saleCell);
+            }
         }
 
         private void OnSalePurchased(SalePurchased signal)
@@ -332,7 +337,7 @@ namespace Highrise.UI
             _goldPacksBanner.SetVisible(items.Length > 1);
 
             _goldPacksSection.SetItems(count: items.Length,
-                createCell: index => new UICashShopGoldPackCell(items[index]),
+                createCell: index => UICashShopGoldPackCell.Instantiate(items[index]),
                 onSelected: () => OnGoldPackPurchasePress(items[_goldPacksSection.SelectedIndex]));
         }
 
@@ -354,7 +359,7 @@ namespace Highrise.UI
 
         private void OnGoldPackPurchasePress(GoldPackItem item)
         {
-            Analytics.Track(new IapItemSelectedEvent(pageName: PanelName, selectedIap: new IapDetailEventData(item.IapItem)));
+            Analytics.Analytics.EmitIfNeeded(new IapItemSelectedEvent(pageName: PanelName, selectedIap: new IapDetailEventData(item.IapItem)));
 
             // The payment method is captured before the async purchase starts so a later change of
             // selection does not affect this purchase.
@@ -396,7 +401,7 @@ namespace Highrise.UI
 
                 // Visibility follows later changes to the offer list; the banner classes are set
                 // only once, at bind time.
-                offersProvider.OffersChanged += () => _offersSection.IsVisible(offersProvider.HasOffers);
+                offersProvider.OffersChanged += () => _offersSection.SetVisible(offersProvider.HasOffers);
             }
             catch (OperationCanceledException)
             {

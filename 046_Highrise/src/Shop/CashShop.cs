@@ -18,6 +18,17 @@ namespace Highrise.Shop
         public TokenShop TokenShop;
         public long LastWardrobeWornTimestamp;
         public int[] CrownPrices;
+        public IapItem? LoyaltyWebShopProduct;
+        public IapItem[] SeasonPremiumPassIapProducts;
+        public IapItem[] DailyRewardsIapProducts;
+        public IapItem? HRPlusProduct;
+        public PaymentMethod[] PaymentMethods;
+
+        /// <summary>The payment a store purchase goes through; null for the store's own.</summary>
+        public PaymentMethod ActivePaymentMethod { get; private set; }
+
+        /// <summary>The card's store product becomes the active payment.</summary>
+        public void SelectPaymentCard(PaymentCard paymentCard) => ActivePaymentMethod = paymentCard.PaymentMethods(0);
 
         /// <summary>
         /// The cash shop as GetCashShop's answer lists it: the sales' store items, its groups, the

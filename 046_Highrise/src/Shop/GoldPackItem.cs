@@ -25,6 +25,8 @@ namespace Highrise.Shop
             }
         }
 
+        public readonly bool default_item => this.iapItem.IsDefault;
+
         /// <summary>
         /// Neither argument is checked, so either may be null.
         /// </summary>

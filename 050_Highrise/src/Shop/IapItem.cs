@@ -30,6 +30,7 @@ namespace Highrise.Shop
         public bool IsSubscription { get; }
         public bool IsPaymentCard { get; }
         public bool IsPremiumPass { get; }
+        public bool IsDefault { get; }
 
         public IapItemSubscription Subscription => new IapItemSubscription(this);
 
@@ -203,6 +204,7 @@ namespace Highrise.Shop
             IsSubscription = isSubscription;
             IsPaymentCard = iap.IsPaymentCard;
             IsPremiumPass = iap.IsPremiumPass;
+            IsDefault = iap.IsDefault;
 
             PaymentMethods = paymentMethods;
         }

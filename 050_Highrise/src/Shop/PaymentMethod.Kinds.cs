@@ -16,6 +16,9 @@ namespace Highrise.Shop {
 		/// <summary>A web purchase grants the offer's bonus rewards.</summary>
 		public bool IsBonusReward => _methodType == fbs.shop.AnyPaymentMethod.WebUSDPaymentMethod;
 
+		/// <summary>A store purchase is available once the store holds its product; the others always are.</summary>
+		public bool IsAvailable => _methodType != fbs.shop.AnyPaymentMethod.PremiumPaymentMethod || ShopService.Instance.GetProduct(_productId) != null;
+
 		public static explicit operator PaymentMethod(fbs.shop.PaymentMethod? method) => method is { } m ? new PaymentMethod(m) : null;
 
 		/// <summary>Two methods are the same kind of payment when their method types match.</summary>

@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {
 	public partial class UICollectionSection {
 		/// <summary>The index of the cell last pressed; -1 before any.</summary>
 		public int SelectedIndex { get; private set; } = -1;
+
+		/// <summary>The data of the section's cells, in their order.</summary>
+		public List<object> Items { get; } = new List<object>();
 
 		/// <summary>Shows count cells that createCell makes; a press on one selects it and runs onSelected.</summary>
 		public void SetItems(int count, Func<int, UIView> createCell, Action onSelected) {

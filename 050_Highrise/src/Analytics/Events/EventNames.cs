@@ -21,6 +21,8 @@ namespace Highrise.Analytics.Events
         public const string SaleImpression = "Shop.SaleImpression";
         public const string BoughtSale = "Shop.BoughtSale";
         public const string PurchaseButtonTapped = "Shop.PurchaseButtonTapped";
+        public const string ShopPageSeen = "Shop.PageSeen";
+        public const string IapItemSelected = "Shop.IapItemSelected";
         public const string VoiceChannelAllowlistFailure = "VoiceChannel.AllowlistFailure";
     }
 }
