@@ -51,14 +51,14 @@ namespace Highrise.UI
 
 		public static UICashShopSaleCell Instantiate(float horizontalPadding)
 		{
-			UICashShopSaleCell uICashShopSaleCell = UIView.Initialize<UICashShopSaleCell>("UICashShopSaleCell", UI.Instance);
+			UICashShopSaleCell uICashShopSaleCell = UIView.Instantiate<UICashShopSaleCell>();
 			uICashShopSaleCell._horizontalPadding = horizontalPadding;
 			return uICashShopSaleCell;
 		}
 
 		protected override void Bind()
 		{
-			_pageView.PageCount = 0;
+			_pageView.SetPageCount(0);
 		}
 
 		protected override void OnDispose()
@@ -71,12 +71,12 @@ namespace Highrise.UI
 		{
 			// Rebinding the same group skips page rebuilding and the impression signal, so each
 			// group logs one impression per bind.
-			if (_group != group)
+			if (!_group.Equals(group))
 			{
 				_source = source;
 				_dropAnalyticsData = dropAnalyticsData;
-				_pageIndicator.pageCount = group.Sales.Length;
-				_pageView.PageCount = group.Sales.Length;
+				_pageIndicator.SetPageCount(group.Sales.Length);
+				_pageView.SetPageCount(group.Sales.Length);
 				_pageView.ManuallyUpdatePages();
 				UpdateGroup(group);
 			}
@@ -125,8 +125,8 @@ namespace Highrise.UI
 
 		public override void PrepareForReuse()
 		{
-			_pageView.PageCount = 0;
-			_pageIndicator.ResetPageIndicator();
+			_pageView.SetPageCount(0);
+			_pageIndicator.ClearPages();
 		}
 
 		public UIView ViewForPage(int index)

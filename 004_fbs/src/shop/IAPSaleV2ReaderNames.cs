@@ -37,6 +37,12 @@ namespace fbs.shop
 
 		public bool IsDefaultInGroup => IsGroupDefault;
 
+		/// <summary>The sale's kind ("delivery" for a physical delivery).</summary>
+		public string SaleType { get { int o = __p.__offset(50); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+
+		/// <summary>The units the sale's pack shows.</summary>
+		public uint UnitDisplayAmount { get { int o = __p.__offset(52); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0; } }
+
 		/// <summary>A channel of the "#RRGGBB" (or "RRGGBB") colour; 0 when it is missing or not hex.</summary>
 		private byte HudHeadColorChannel(int channel)
 		{

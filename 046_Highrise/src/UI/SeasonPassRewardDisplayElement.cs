@@ -93,6 +93,8 @@ namespace Highrise.UI
     {
         public CashShopSaleEntry[] Entries;
 
+        public Highrise.Shop.CashShopSale[] Sales => Entries.Select(e => (Highrise.Shop.CashShopSale)e.Sale).ToArray();
+
         public CashShopSaleGroup(Highrise.Shop.IAPSaleV2 sale)
         {
             Entries = sale switch { 

@@ -14,7 +14,7 @@ namespace Highrise.Shop
     /// buffer is gone. Optional values are kept as nullable fields and exposed through Has flags
     /// and getters that fall back to defaults.
     /// </summary>
-    public partial class IAPSaleV2
+    public partial class IAPSaleV2 : CashShopSale
     {
         private string _saleId;
         private string _bgImageUrl;
@@ -44,6 +44,7 @@ namespace Highrise.Shop
 
         /// <summary>The sale's price in cents.</summary>
         public int CashCost { get; }
+        public string SaleType { get; }
         
         /// <summary>
         /// User-defined ID for a sale.
@@ -229,6 +230,8 @@ namespace Highrise.Shop
             Name = sale.Name;
             Category = (SaleCategory) sale.Category;
             CashCost = sale.CashCost;
+            SaleType = sale.SaleType;
+            UnitDisplayAmount = sale.UnitDisplayAmount;
         }
         
         /// <summary>

@@ -49,6 +49,9 @@ namespace Highrise.UI
             _pageCount = count;
         }
 
+        /// <summary>Drops the pages made so far, so the provider makes them again.</summary>
+        public void ManuallyUpdatePages() => RemoveAllPages();
+
         /// <summary>
         /// The page whose PageIndex is index. A page not made yet is made by the provider when the
         /// index is in range, sized to the view and put in the container; otherwise null.
