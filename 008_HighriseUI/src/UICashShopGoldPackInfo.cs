@@ -51,13 +51,13 @@ namespace Highrise.UI
                 BindId(viewName, field);
             
             // The listener is added in Bind and removed in OnDispose, so the two stay paired.
-            AppEvent.Register<RewardReceived>(this, OnPurchaseRewardReceived);
+            MessageBus.Default.Subscribe<RewardReceived>(this, OnPurchaseRewardReceived);
             RegisterCallback<GeometryChangedEvent>(OnGeometryChangedEvent);
         }
         
         protected override void OnDispose()
         {
-            AppEvent.Unregister<RewardReceived>(this, OnPurchaseRewardReceived);
+            MessageBus.Default.Unsubscribe<RewardReceived>(this, OnPurchaseRewardReceived);
             UnregisterCallback<GeometryChangedEvent>(OnGeometryChangedEvent);
         }
 
