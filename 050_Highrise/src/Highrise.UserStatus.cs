@@ -20,7 +20,7 @@ namespace Highrise;
 /// </summary>
 public class UserStatus
 {
-    public User User { get; private set; }
+    public User User { get; internal set; }
     public RoomAddress ActiveRoomAddress { get; private set; }
     public bool IsFollower { get; private set; }
     public bool IsFollowedByMe { get; private set; }
@@ -28,6 +28,10 @@ public class UserStatus
     public bool IsWaitingForRequest { get; private set; }
     public bool IsSpectating { get; private set; }
     public UserFollowState FollowState { get; private set; }
+    public bool IsOnline { get; init; }
+    public UserActivity Activity { get; init; }
+
+    public UserStatus() { }
 
     public UserStatus(fbs.user.UserStatus status)
     {

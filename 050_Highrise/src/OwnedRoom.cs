@@ -117,6 +117,8 @@ namespace Highrise {
 			Crew = fbs.Crew;
 		}
 
+		public fbs.world.OwnedRoomAccessT ToFlatbuffers() => new fbs.world.OwnedRoomAccessT { All = All, Friends = Friends, Followers = Followers, Crew = Crew };
+
 		public OwnedRoomAccess( bool all, bool friends, bool followers, bool crew ) {
 			All = all;
 			Friends = friends;

@@ -25,9 +25,9 @@ namespace Highrise
             }
         }
 
-        public string Id { get; private set; }
+        public string Id { get; internal set; }
 
-        public string Name { get; private set; }
+        public string Name { get; internal set; }
 
         public string DisplayName { get; private set; }
 

@@ -36,7 +36,7 @@ namespace Highrise {
     private readonly int ownedRoomPlayerLimit;
     private readonly bool isArchived;
 
-    public WorldInfo Info { get => info; private set => info = value; }
+    public WorldInfo Info { get => info; internal set => info = value; }
     public string Description => description;
     public User Owner => owner;
     /// <summary>
@@ -46,8 +46,8 @@ namespace Highrise {
     public string[] ImageUrls => imageUrls;
     public string[] Tags => tags;
     public int TotalVisits => totalVisits;
-    public int FollowerCount => followerCount;
-    public bool IsFollowed => isFollowed;
+    public int FollowerCount { get => followerCount; init => followerCount = value; }
+    public bool IsFollowed { get => isFollowed; init => isFollowed = value; }
     public fbs.world.LikeStatus LikeStatus { get => likeStatus; set => likeStatus = value; }
     public User[] ActiveFriends => activeFriends;
     public DateTime? LastUpdate => lastUpdate;

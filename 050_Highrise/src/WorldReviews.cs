@@ -17,6 +17,10 @@ namespace Highrise
         public TextPost[] ReviewPosts => _reviewPosts;
         public string[] SpecialPostIds => _specialPostIds;
         public bool HasMore => _hasMore;
+        public WorldReviewData[] WorldReviewList { get; init; }
+        public int TotalPages { get; init; }
+
+        public WorldReviews() : this(Array.Empty<TextPost>()) { }
 
         public WorldReviews(GetWorldReviewsResponse response)
         {

@@ -30,6 +30,8 @@ namespace Highrise
     {
         public WorldProfile[] Worlds;
         public bool HasMore;
+        public WorldListingPage FollowedWorlds;
+        public int TotalCount;
 
         /// <summary>
         /// Fields are set from the followed-worlds response, so Worlds is null rather than empty

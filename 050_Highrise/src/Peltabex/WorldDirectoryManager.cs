@@ -143,13 +143,13 @@ namespace Peltabex
 
             return new()
             {
-                WorldInfo = worldInfo,
-                Subscribers = (int)subscriberCount,
+                Info = worldInfo,
+                FollowerCount = (int)subscriberCount,
                 Likes = (int)likesCount,
-                Reviews = (int)reviewCount,
+                ReviewCount = (int)reviewCount,
 
                 IsFollowed = isFollowed,
-                IsLiked = isLiked,
+                LikeStatus = isLiked,
                 IsWatching = isWatching != null,
             };
         }

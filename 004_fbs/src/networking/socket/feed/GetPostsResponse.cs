@@ -23,6 +23,7 @@ public struct GetPostsResponse : IFlatbufferObject
   /// </summary>
   public fbs.item.GameItemDescriptor? Descriptors(int j) { int o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public GetPostsResponseT UnPack() => new GetPostsResponseT(this);
 }
 
 

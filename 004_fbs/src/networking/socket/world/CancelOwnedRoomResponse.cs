@@ -16,6 +16,7 @@ public struct CancelOwnedRoomResponse : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   public fbs.world.WorldInfo? WorldInfo { get { int o = __p.__offset(4); return o != 0 ? (fbs.world.WorldInfo?)(new fbs.world.WorldInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public OwnedRoomResponseT UnPack() => new OwnedRoomResponseT { World = WorldInfo };
 }
 
 

@@ -54,6 +54,9 @@ public struct CreateOwnedRoomRequest : IFlatbufferObject
   public static void AddRequires18Plus(FlatBufferBuilder builder, bool requires18Plus) { builder.AddBool(8, requires18Plus, false); }
   public static void AddIconFileKey(FlatBufferBuilder builder, StringOffset iconFileKeyOffset) { builder.AddOffset(9, iconFileKeyOffset.Value, 0); }
   public static void AddThumbnailFileKey(FlatBufferBuilder builder, StringOffset thumbnailFileKeyOffset) { builder.AddOffset(10, thumbnailFileKeyOffset.Value, 0); }
+  public static void AddContentWarningName(FlatBufferBuilder builder, StringOffset contentWarningNameOffset) { builder.AddOffset(11, contentWarningNameOffset.Value, 0); }
+  public static void AddOwnerCostCurrency(FlatBufferBuilder builder, fbs.common.MegaphoneCurrency currency) { builder.AddSbyte(12, (sbyte)currency, 0); }
+  public static void AddIsFriendsOfOwnerMod(FlatBufferBuilder builder, bool isFriendsOfOwnerMod) { builder.AddBool(13, isFriendsOfOwnerMod, false); }
   public static Offset<CreateOwnedRoomRequest> EndCreateOwnedRoomRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<CreateOwnedRoomRequest>(o);

@@ -25,6 +25,8 @@ public struct GetFeaturedWorldsResponse : IFlatbufferObject
   /// </summary>
   public fbs.world.WorldSection? Sections(int j) { int o = __p.__offset(8); return o != 0 ? (fbs.world.WorldSection?)(new fbs.world.WorldSection()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int SectionsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public int TotalPages { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetFeaturedWorldsResponseT UnPack() => new GetFeaturedWorldsResponseT(this);
 }
 
 

@@ -18,6 +18,9 @@ public struct GetFollowedWorldsResponseV2 : IFlatbufferObject
   /// Absent flag reads as false, which also signals the end when the field was never written.
   /// </summary>
   public bool HasMore { get { int o = __p.__offset(6); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+  public int TotalPages { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public int TotalCount { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetFollowedWorldsResponseV2T UnPack() => new GetFollowedWorldsResponseV2T(this);
 }
 
 

@@ -23,6 +23,8 @@ public struct GetWorldFollowersResponse : IFlatbufferObject
   /// </summary>
   public fbs.item.GameItemDescriptor? Descriptors(int j) { int o = __p.__offset(8); return o != 0 ? (fbs.item.GameItemDescriptor?)(new fbs.item.GameItemDescriptor()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int DescriptorsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public int TotalCount { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetWorldFollowersResponseT UnPack() => new GetWorldFollowersResponseT(this);
 }
 
 

@@ -20,6 +20,8 @@ public struct GetWorldReleaseNotesResponse : IFlatbufferObject
   /// Reads false when the field is absent, so an old or empty reply ends paging.
   /// </summary>
   public bool HasMore { get { int o = __p.__offset(6); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+  public int TotalPages { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetWorldReleaseNotesResponseT UnPack() => new GetWorldReleaseNotesResponseT(this);
 }
 
 

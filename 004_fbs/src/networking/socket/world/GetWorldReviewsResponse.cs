@@ -25,6 +25,8 @@ public struct GetWorldReviewsResponse : IFlatbufferObject
   /// </summary>
   public string SpecialPosts(int j) { int o = __p.__offset(8); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
   public int SpecialPostsLength { get { int o = __p.__offset(8); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public int TotalPages { get { int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetWorldReviewsResponseT UnPack() => new GetWorldReviewsResponseT(this);
 }
 
 

@@ -19,6 +19,8 @@ public struct GetWorldsResponse : IFlatbufferObject
   /// Absent field reads as false.
   /// </summary>
   public bool HasMore { get { int o = __p.__offset(6); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+  public int TotalPages { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public GetWorldsResponseT UnPack() => new GetWorldsResponseT(this);
 }
 
 

@@ -26,6 +26,8 @@ public struct RenewOwnedRoomRequest : IFlatbufferObject
   /// </summary>
   public static void AddOwnedRoomId(FlatBufferBuilder builder, StringOffset ownedRoomIdOffset) { builder.AddOffset(0, ownedRoomIdOffset.Value, 0); }
   public static void AddPrice(FlatBufferBuilder builder, int price) { builder.AddInt(1, price, 0); }
+  public static void AddWorldId(FlatBufferBuilder builder, StringOffset worldIdOffset) { builder.AddOffset(2, worldIdOffset.Value, 0); }
+  public static void AddOwnerCostCurrency(FlatBufferBuilder builder, fbs.common.MegaphoneCurrency currency) { builder.AddSbyte(3, (sbyte)currency, 0); }
   public static Offset<fbs.networking.socket.world.RenewOwnedRoomRequest> EndRenewOwnedRoomRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.world.RenewOwnedRoomRequest>(o);

@@ -14,6 +14,7 @@ public struct RenewOwnedRoomResponse : IFlatbufferObject
   /// Holds one table offset read through __indirect; null when the field is absent.
   /// </summary>
   public fbs.world.WorldInfo? WorldInfo { get { int o = __p.__offset(4); return o != 0 ? (fbs.world.WorldInfo?)(new fbs.world.WorldInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public OwnedRoomResponseT UnPack() => new OwnedRoomResponseT { World = WorldInfo };
 }
 
 
