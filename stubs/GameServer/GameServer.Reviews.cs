@@ -50,24 +50,27 @@ namespace GameServer
 
 		/// <summary>
 		/// GetWorldReviewsRequest { Id, Page, PageSize }: that page of the world's reviews;
-		/// GetWorldReviewsResponse { ReviewPosts, HasMore }.
+		/// GetWorldReviewsResponse { ReviewPosts, HasMore, TotalPages }.
 		/// </summary>
 		private Task WorldReviewsAsync(Connection connection, string id, Table request)
 		{
 			var pageSize = Int(request, 2) is var size && size > 0 ? size : 32;
 			PostState[] page;
 			bool hasMore;
+			int pages;
 			lock (_gate)
 			{
 				_worldReviews.TryGetValue(String(request, 0) ?? string.Empty, out var reviews);
 				var all = reviews ?? new List<PostState>();
 				page = all.Skip(Int(request, 1) * pageSize).Take(pageSize).ToArray();
 				hasMore = all.Count > (Int(request, 1) + 1) * pageSize;
+				pages = (all.Count + pageSize - 1) / pageSize;
 			}
 			return PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.GetWorldReviewsResponse, fbb =>
 			{
 				var vector = PostsVector(fbb, page, connection.User);
-				fbb.StartTable(2);
+				fbb.StartTable(4);
+				fbb.AddInt(3, pages, 0);
 				fbb.AddBool(1, hasMore, false);
 				fbb.AddOffset(0, vector.Value, 0);
 				return fbb.EndTable();

@@ -182,6 +182,24 @@ namespace Highrise.Tests
 			Assert.Equal(new[] { ("Too loud", false), ("Cosy", true) }, page.Result.Value.Items.Select(p => (p.Text, p.WorldReview.like)));
 		}
 
+		[Fact]
+		public void TheWorldDirectoryGivesAWorldsProfileAndItsReviews()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
+			var profile = Peltabex.WorldDirectoryManager.Instance.GetWorldProfileAsync(Peltabex.AsyncContext.New(), "lounge");
+			var reviews = Peltabex.WorldDirectoryManager.Instance.GetWorldReviewsAsync(Peltabex.AsyncContext.New(), "lounge");
+			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted && reviews.IsCompleted), "the profile did not come");
+			Assert.Equal(("lounge", 1), (profile.Result.Info.Id, profile.Result.Info.ActiveUsersCount));
+			Assert.Equal(("bob", "Cosy", fbs.world.LikeStatus.Liked, 1), reviews.Result.WorldReviewList.Select(r => (r.User.Name, r.ReviewContent, r.Rating, reviews.Result.TotalPages)).Single());
+		}
+
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
 		private static RoomTests.Peer Peer(int port, string username, string roomId)
 		{
