@@ -1,5 +1,6 @@
 // World A names that callers use without the namespace their one declaration stands in (DESIGN.md, "Names differ"): joined once here.
 global using AsyncContext = Peltabex.AsyncContext;
+global using WorldDirectoryManager = Peltabex.WorldDirectoryManager;
 global using Asset = Peltabex.Assets.Asset;
 // left out: target not in the build: global using Room = Highrise.VirtualWorld.Room;
 global using ClothingDescriptor = Peltabex.ClothingDescriptor;
