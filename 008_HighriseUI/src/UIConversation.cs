@@ -260,7 +260,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _pinStatus.Setup(Conversation, OnMessagePress);
             _pinStatus.SetDisplay(Conversation.LatestPinnedMessage.IsPinned);
-            if (_pinStatus.isDisplayed)
+            if (_pinStatus.IsDisplayed())
             {
                 // Raises the pin strip by the input container's current height so it sits above
                 // the input. This relies on the input already having been laid out.
@@ -277,7 +277,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void SetupInput(ConversationConfiguration configuration)
     {
         _messageRequestPrompt.SetDisplay(configuration.Mode == ConversationConfigurationMode.NewConversation);
-        _inputContainer.SetDisplay(_messageRequestPrompt.isHidden);
+        _inputContainer.SetDisplay(!_messageRequestPrompt.IsDisplayed());
     }
 
     private void SetupStreakInfo(ConversationConfiguration configuration)
@@ -321,7 +321,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         _scrollBack.Setup(this, _inputContainer, _cells, base.message_queue, _pinStatus);
         _scrollBack.ClickedActivityNotice += OnScrollBackTap;
-        _cells.ScrollView.contentContainer.RegisterCallback<PointerDownEvent>(delegate
+        _cells.contentContainer.RegisterCallback<PointerDownEvent>(delegate
         {
             _scrollBack.Hide();
         });
@@ -400,7 +400,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             UpdateTrustAndSafetyOverlayButton();
         };
         _drawerButton.Bind(this);
-        _drawerButton.SetTapHandlerWithFeedback(delegate
+        _drawerButton.OnTap(delegate
         {
             // The flag is flipped before the check so the check sees the requested state. The
             // drawer only toggles when closing, or when at least one action is available.
@@ -654,7 +654,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 string id2 = _config.Id;
                 User[] users = _config.Users;
                 // Typing is always reported as false while any other participant is blocked.
-                inboxModel.SetUserTyping(ctx, id2, (users != null && users.Any((User u) => u != null && !u.IsLocal && u.IsBlocked)) ? false : typing);
+                inboxModel.UpdateTypingIndicatorAsync(ctx, id2, User.Local?.DisplayName, users.Where((User u) => !u.IsLocal).Select((User u) => u.Id), (users != null && users.Any((User u) => u != null && !u.IsLocal && u.IsBlocked)) ? false : typing);
             });
         }
     }
@@ -709,7 +709,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ScrollToLatestMessageIfAtBeginning();
             AsyncContext ctx2 = AsyncContext.Foreground();
-            ctx2.Later().Async(delegate
+            ctx2.Post(delegate
             {
                 FocusInputFieldIfNeeded();
             });
@@ -878,13 +878,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.Status, newStatus: updatedStreakInfo.Status, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
         Highrise.Inbox.Message message = InboxManager.Instance.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
         AddMessage(message);
-        _cells.SetData();
+        _cells.Reload();
         UpdateLastReadMessageForLocalPlayer(message);
     }
 
     private void OnReactionSelected(ReactionSelected signal)
     {
-        _conversationInput.FocusAndOpenKeyboard();
+        _conversationInput.Focus();
     }
 
     private void OnMessageUpdatedEvent(ServerMessage<MessageUpdatedEvent> signal)
@@ -896,7 +896,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _cells.Refresh(true);
             if (message.Tip != null)
             {
-                Feedback.Event(Feedback.TapLightFeedbackEvent);
+                Haptic.TriggerLight();
             }
         }
     }
@@ -920,7 +920,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
             AsyncContext ctx = AsyncContext.Foreground();
-            ctx.Later().Async(delegate
+            ctx.Post(delegate
             {
                 UpdateTrustAndSafetyOverlayButton();
             });
@@ -1100,7 +1100,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _cells.Refresh();
             if (message.IsPinned)
             {
-                Feedback.Event(Feedback.LightFeedbackEvent);
+                Haptic.TriggerLight();
             }
         }
     }
@@ -1128,7 +1128,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // Media whose type is neither video nor audio is stored as an image. Audio is stored with
         // the "video" kind.
-        if (signal.ConversationId == _config?.Id)
+        if (signal.Upload.ConversationId == _config?.Id)
         {
             switch (signal.Message.MessageType)
             {
@@ -1148,7 +1148,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnPendingMediaUploadFinished(PendingMediaUploadFinished signal)
     {
-        if (!(signal.ConversationId != _config?.Id))
+        if (!(signal.Upload.ConversationId != _config?.Id))
         {
             _scrollBack.Hide();
         }
@@ -1181,8 +1181,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _conversationInput.value = string.Empty;
             _messageMode = MessageMode.Regular;
             _activeMessage = null;
-            SetClass("conversation--edit-mode", newValue: false);
-            SetClass("conversation--reply-mode", newValue: false);
+            this.SetClass("conversation--edit-mode", false);
+            this.SetClass("conversation--reply-mode", false);
             MessageType messageType2 = messageType;
             // The edited or replied-to message is updated locally before the send, so the list
             // changes without waiting for the server.
@@ -1270,7 +1270,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     _actionsDrawer.Hide();
                     break;
                 case PopupView.GifPickerCloseFlags.CloseKeyboard:
-                    _conversationInput.FocusAndOpenKeyboard();
+                    _conversationInput.Focus();
                     break;
             }
             if (r.Result != null)
@@ -1299,7 +1299,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         if (gif != null)
         {
-            HapticFeedback.Default.Apply();
+            Haptic.TriggerLight();
         }
         string text = "";
         if (gif != null)
@@ -1333,7 +1333,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // Polls every second until an id is assigned. There is no limit on attempts.
                     while (string.IsNullOrEmpty(_config.Id))
                     {
-                        await AsyncExtensions.Await(ctx.ForegroundTimer(1f));
+                        await ctx.WaitAsync(TimeSpan.FromSeconds(1f));
                     }
                     ConversationChanged();
                     Resources.appActions.DidCreateConversation();
@@ -1409,7 +1409,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         break;
                 }
             }
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
         });
     }
 
@@ -1599,7 +1599,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         Content = tipMessage,
                         TempTipView = tip
                     });
-                    new HapticNotificationTicket(HapticFeedback.Present.Success).Submit();
+                    Haptic.Play(HapticType.Success);
                 });
             });
         }
@@ -1655,12 +1655,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
             }
             _cells.Refresh();
-            AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
+            AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
                 // A second refresh after 0.5 seconds updates the last cell once its layout has
                 // settled.
-                await ctx.ForegroundTimer(0.5f);
+                await ctx.WaitAsync(TimeSpan.FromSeconds(0.5f));
                 ctx.Post(delegate
                 {
                     _cells.Refresh();
@@ -1696,7 +1696,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // Focus is delayed by 0.2 seconds.
         UTween.Delay(0.2f).OnStart(delegate
         {
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
         });
     }
 
@@ -1711,7 +1711,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // Surrounding whitespace is trimmed from the input on each display.
             _conversationInput.value = _conversationInput.text.Trim();
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
             FocusInputFieldIfNeeded();
         }
         _inputContainer.Q(null, "conversation-input-actions").RegisterCallback<FocusInEvent>(OnInputFocusedIn);
@@ -1735,7 +1735,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         else
         {
-            _cells.RelayoutData();
+            _cells.Refresh();
         }
         _scrollBack.ScrollToBottom();
         _scrollBack.SetAsActivityNotice(ScrollActivityType.None);
@@ -1844,8 +1844,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (isTyping)
                 {
                     // A typing user is removed after 5 seconds even if no stop event arrives.
-                    ctx.ForegroundTimer(5f).Async(delegate
+                    ctx.Async(async delegate
                     {
+                        await ctx.WaitAsync(TimeSpan.FromSeconds(5f));
                         _typingUsernames.Remove(userId);
                         UpdateTypingIndicator();
                     });
@@ -1870,8 +1871,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // check. Otherwise they are skipped.
             return !Highrise.Username.IsValidUsername(id) ? null : id;
         });
-        AsyncContext ctx = AsyncContext.Later();
-        ctx.Async(delegate
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
             // The indicator is applied one frame later, and hidden when no names are left.
             _typingIndicator.SetText(Localization.GetTypingIndicatorText(typingParticipantsNames));
@@ -1932,7 +1933,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void UpdateTrustAndSafetyOverlayButton(bool focusIfSafetyShown = false)
     {
         _trustAndSafetyOverlayButton.SetDisplay(_conversationInput.text_input.hasFocus && UIRoot.Instance.Trust.Conversation.ExistsLocalPlayerMessage(Conversation) == false);
-        if (focusIfSafetyShown && _trustAndSafetyOverlayButton.isDisplayed)
+        if (focusIfSafetyShown && _trustAndSafetyOverlayButton.IsDisplayed())
         {
             UIRoot.Instance.Trust.SetFocusOnProtectionButton(_trustAndSafetyOverlayButton);
         }
@@ -2031,8 +2032,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     if (conversationExisted)
                     {
                         AddMessage(msg);
-                        _cells.SetData();
-                        _cells.ListView.ScrollToItem(0);
+                        _cells.Reload();
+                        _cells.ScrollTo(0);
                     }
                     else
                     {
@@ -2091,7 +2092,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void ToggleTradeVisibility()
     {
-        _tradeView.Toggle();
+        _tradeView.Toggle(!_tradeView.IsDisplayed());
     }
 
     private void ToggleActionDrawerVisibility()
@@ -2192,11 +2193,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupMessages(Highrise.Inbox.Conversation conversation)
     {
-        _messagesProvider = new UIConversationMessageProvider(conversation);
+        _messagesProvider = new UIConversationMessageProvider(conversation, OnMessagePress);
         _messagesProvider.ArmTranslation(Player.Settings.Global.language, enableAfterDelay: true);
         _messagesProvider.OnMessagePress = OnMessagePress;
         _messagesProvider.OnStreakMessageTap = HandleStreakMessageTap;
-        _cells.ListView.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
+        _cells.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
     }
 
     private void OnMessagePress(UIMessagePress press)
@@ -2212,7 +2213,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 return;
             }
             _conversationInput.Unfocus();
-            if (press.isActionTap)
+            if (press.IsLongPress)
             {
                 if (message != null)
                 {
@@ -2230,7 +2231,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             else
             {
-                if (press.isMediaTap && message != null)
+                if (press.MediaContext != null && message != null)
                 {
                     await OpenMedia(press, message);
                     return;
@@ -2420,33 +2421,33 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void HandleMainContentTapped()
     {
         // Tapping the content toggles the input. Focus moves one frame after the input is shown.
-        if (_inputContainer.ContainsIfVisible(_conversationInput))
+        if (_inputContainer.IsDisplayed() && _inputContainer.Contains(_conversationInput))
         {
-            _inputContainer.RefreshAndHide();
+            _inputContainer.Hide();
             _actionsDrawer.Main.RefreshAndHide();
         }
         else
         {
-            _inputContainer.RefreshAndShow();
+            _inputContainer.Show();
             AsyncContext ctx = AsyncContext.Foreground();
-            ctx.Later().Async(delegate
+            ctx.Post(delegate
             {
                 _conversationInput.Focus();
             });
         }
-        AsyncContext ctx2 = AsyncContext.Later();
-        ctx2.Async(delegate
+        AsyncContext ctx2 = AsyncContext.Foreground();
+        ctx2.Post(delegate
         {
-            _cells.NotifySizeChange();
+            _cells.Refresh();
         });
     }
 
     public void HideKeyboard()
     {
-        AsyncContext ctx = AsyncContext.Later();
-        ctx.Async(delegate
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
-            _inputContainer.RefreshAndHide();
+            _inputContainer.Hide();
             _actionsDrawer.Main.RefreshAndHide();
         });
     }
@@ -2620,7 +2621,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // No new sheet opens while one is still set.
         if (_actionSheet == null)
         {
-            _actionSheet = ShowActionSheetWithCategories(list);
+            _actionSheet = UIActionSheet.Show(new UIActionSheet.Configuration(list), this);
         }
         return Task.CompletedTask;
     }
@@ -2632,7 +2633,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _activeMessage = message;
         _conversationInput.Focus();
         _messagesProvider.OnMessageWithScrollActivity(message);
-        _cells.RelayoutData();
+        _cells.Refresh();
         EnableInClassList("conversation--reply-mode", message != null);
     }
 
@@ -2734,7 +2735,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     UIActionSheet.Button unpinMessageButton = new UIActionSheet.Button
                     {
                         Id = "keep_for_24h",
-                        text = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
+                        Title = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
                         Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours, pin: false);
@@ -2749,7 +2750,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     cancel = new UIActionSheet.Button
                     {
                         Id = "cancel",
-                        text = Highrise.App.Loc.Get("form_base_cancel_button")
+                        Title = Highrise.App.Loc.Get("form_base_cancel_button")
                     }
                 };
                 ActionSheetView.Clear();
@@ -2851,7 +2852,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         _conversationInput.SetText(null);
                         _conversationInput.AddAttachment(scrollMedia);
                         _conversationInput.AttachmentChanged(scrollMedia, added: true);
-                        AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
+                        AsyncContext ctx = AsyncContext.Foreground();
                         ctx.Async(async delegate
                         {
                             // Polls every 0.5 seconds while the scroll media is missing, and stops
@@ -2863,7 +2864,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 {
                                     break;
                                 }
-                                await ctx.ForegroundTimer(0.5f);
+                                await ctx.WaitAsync(TimeSpan.FromSeconds(0.5f));
                                 ctx.Post(delegate
                                 {
                                     _conversationInput.SetText(null);

@@ -14,6 +14,10 @@ namespace Highrise
       _delay = delay;
     }
 
+    public bool Allowed() => Time.time - _lastCallTime >= _delay;
+
+    public void Start() => _lastCallTime = Time.time;
+
     public void Invoke()
     {
       // _lastCallTime starts at zero, so the first call runs only once Time.time reaches the

@@ -177,6 +177,10 @@ namespace Highrise.UI
       {
         Buttons = buttons;
       }
+
+      public Category(params Button[] buttons) : this(buttons.ToList())
+      {
+      }
     }
 
     public struct Configuration
