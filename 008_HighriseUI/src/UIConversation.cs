@@ -264,7 +264,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // Raises the pin strip by the input container's current height so it sits above
                 // the input. This relies on the input already having been laid out.
-                _pinStatus.Translation = new Vector2(0f, 0f - _inputContainer.layout.height);
+                _pinStatus.style.translate = new Translate(0f, 0f - _inputContainer.layout.height);
             }
         }
     }
@@ -332,6 +332,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         ScrollToLatestMessage();
     }
 
+    private void ScrollToLatestMessage()
+    {
+        _cells.ScrollTo(0);
+    }
+
     private void OnConversationJoinSelected(bool conversationJoined)
     {
         if (conversationJoined)
@@ -376,7 +381,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             paramName.Id = conversation.Id;
             paramName.Users = conversation.RecentMembers.ToArray();
             paramName.Name = conversation.Name;
-            paramName.IsPublic = conversation.IsPublic;
+            paramName.IsPublic = conversation.IsGroup();
             OnNewConversationCreated(conversation);
             ctx.Post(delegate
             {
@@ -719,7 +724,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx3);
                 _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
                 _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
-                ctx3.Post(OpenStreakPopup);
+                ctx3.Post(() => OpenStreakPopup(Conversation));
             });
             if (_conversationInput != null)
             {
@@ -741,7 +746,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             List<string> response = await User.GetHideStreakPromptSettings(promptCtx);
             // The view is displayed only when the hide-prompt settings come back null.
-            SetDisplayed(response == null);
+            this.SetDisplayed(response == null);
         });
         AsyncContext rewardsCtx = AsyncContext.Foreground();
         rewardsCtx.Async(async delegate
@@ -750,7 +755,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Rewards stay allowed only while the hide-rewards settings are null.
             _streakInfo.RewardsAllowed = response2 == null;
             _streakInfo.SetupWithAnimation(DateTime.Now.TimeOfDay);
-            rewardsCtx.Post(OpenStreakPopup);
+            rewardsCtx.Post(() => OpenStreakPopup(Conversation));
         });
         AsyncContext streaksCtx = AsyncContext.Foreground();
         streaksCtx.Async(async delegate
@@ -776,7 +781,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             // OpenStreakPopup is posted from several loaders, so it may run more than once per
             // display.
-            streaksCtx.Post(OpenStreakPopup);
+            streaksCtx.Post(() => OpenStreakPopup(Conversation));
         });
     }
 
@@ -1096,7 +1101,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _pinStatus.Setup(Conversation, OnMessagePress);
             EnableInClassList("conversation__has_pinned_message", message.IsPinned);
-            _messagesProvider.OnPinnedMessageUpdated(data, Conversation.RecentMembers);
+            _messagesProvider.UpdateMessage(message);
             _cells.Refresh();
             if (message.IsPinned)
             {
@@ -1117,7 +1122,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnVoiceCallUpdated(VoiceCallUpdated signal)
     {
-        if (!(signal.Conversation.Id != _config?.Id))
+        if (!(signal.Call.ConversationId != _config?.Id))
         {
             SetupVoiceCallButton();
             _voiceCallJoinButton.Focus();
@@ -1188,7 +1193,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // changes without waiting for the server.
             if ((messageType2 == MessageType.Edit || messageType2 == MessageType.Reply) && activeMessage != null)
             {
-                activeMessage.Content = text;
+                activeMessage = activeMessage.Update(text);
                 _messagesProvider.UpdateMessage(activeMessage);
             }
             SendMessage(messageType, text, replyToMessageId);
@@ -1210,7 +1215,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 if (success)
                 {
-                    _messagesProvider.TriggerMessageEdited(newMessage);
+                    _messagesProvider.UpdateMessage(newMessage);
                     _cells.Refresh();
                 }
                 else
@@ -1291,25 +1296,25 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnGifSelected(Gif gif)
     {
         // Selecting the GIF that is already selected clears it and hides the attachment.
-        if (_selectedGif == gif)
+        if (_selectedGif?.Url == gif.Url)
         {
             _conversationInput.attachmentContainer.SetDisplayed(false);
             _selectedGif = null;
             return;
         }
-        if (gif != null)
+        if (gif.Url != null)
         {
             Haptic.TriggerLight();
         }
         string text = "";
-        if (gif != null)
+        if (gif.Url != null)
         {
             // The input text carries the preview width, height and URL as markup. The sent content
             // is read back from the editor attachment.
-            text = $"<color=#0071ff>![{gif.previewRect.width},{gif.previewRect.height}].({gif.url})</color>";
+            text = $"<color=#0071ff>![{gif.Width},{gif.Height}].({gif.Url})</color>";
         }
         _conversationInput.ClearAttachments();
-        if (gif != null)
+        if (gif.Url != null)
         {
             _conversationInput.value = text;
             _conversationInput.textElement.MarkDirtyLayout();
@@ -1444,7 +1449,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 _config.Id = conversation.Id;
                 _config.Users = conversation.RecentMembers.ToArray();
                 _config.Name = conversation.Name;
-                _config.IsPublic = conversation.IsPublic;
+                _config.IsPublic = conversation.IsGroup();
                 OnNewConversationCreated(conversation);
                 ConversationChanged();
                 ctx.Post(delegate
@@ -1613,7 +1618,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message message = await InboxManager.Instance.SendLocationInvitation(ctx, _config.Users, _config.Id);
             ctx.Post(delegate
             {
-                _messagesProvider.OnLocationTaggedMessageSent(message);
+                _messagesProvider.AddMessage(new MessageDisplayItem(message, false, MessageTimestampFormat.Time, Conversation));
             });
         });
     }
@@ -1637,7 +1642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         if (should_scroll)
         {
-            _scrollBack.ScrollToBottom();
+            ScrollToLatestMessage();
         }
     }
 
@@ -1737,13 +1742,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _cells.Refresh();
         }
-        _scrollBack.ScrollToBottom();
+        ScrollToLatestMessage();
         _scrollBack.SetAsActivityNotice(ScrollActivityType.None);
     }
 
     private void UpdateUnseenConversationsIndicator()
     {
-        Task<int> numberOfUnseenPrivateConversationsAsync = foundation.model.GetNumberOfUnseenPrivateConversationsAsync(AsyncContext.Foreground(), User.Local);
+        Task<int> numberOfUnseenPrivateConversationsAsync = UserService.Instance.GetUnseenIndicators().ContinueWith(t => t.Result.UnreadConversations);
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
@@ -1859,7 +1864,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         HashSet<string> typingUsernames = _typingUsernames;
         User[] users = _config.UsersWithoutLocalPlayer;
-        string[] typingParticipantsNames = typingUsernames.SelectWhere(delegate(string id)
+        string[] typingParticipantsNames = typingUsernames.Select(delegate(string id)
         {
             User user = users.FirstOrDefault((User u) => u.Id == id);
             if (user != null)
@@ -1870,7 +1875,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Ids that do not belong to a participant are shown only when they pass the username
             // check. Otherwise they are skipped.
             return !Highrise.Username.IsValidUsername(id) ? null : id;
-        });
+        }).Where((string name) => name != null).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Post(delegate
         {
@@ -1986,7 +1991,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     _config.Id = item.Id;
                     _config.Users = item.RecentMembers.ToArray();
                     _config.Name = item.Name;
-                    _config.IsPublic = item.IsPublic;
+                    _config.IsPublic = item.IsGroup();
                     Resources.appActions.DidCreateConversation();
                     ctx2.Post(delegate
                     {
@@ -2267,7 +2272,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 break;
             case StreakStatus.ActiveGifted:
             case StreakStatus.PermanentlyBroken:
-                OpenStreakPopup();
+                OpenStreakPopup(Conversation);
                 break;
         }
     }
@@ -2456,14 +2461,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (_popToInboxOnBack)
         {
-            Navigation.PopToRoot(null, UINavigation.Animation.Right);
+            PopToRoot();
             return;
         }
         switch (Application.platform)
         {
             case RuntimePlatform.IPhonePlayer:
             case RuntimePlatform.Android:
-                Navigation.PopToRoot(null, UINavigation.Animation.Right);
+                PopToRoot();
                 break;
             default:
                 Pop();
@@ -2685,7 +2690,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private bool CanReactToMessage(Highrise.Inbox.Message message)
     {
-        return message.ImageUrl == null;
+        return message.MediaUrl == null;
     }
 
     private void PinMessage(Highrise.Inbox.Message message, bool pin)
@@ -2781,13 +2786,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanEditMessage(Highrise.Inbox.Message message)
     {
         // Editable messages are the local player's own text or GIF messages without an image.
-        return message is { Type: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
+        return message is { Type: MessageType.Text or MessageType.Gif, MediaUrl: null, Sender.IsLocal: true };
     }
 
     private bool CanDeleteMessage(Highrise.Inbox.Message message)
     {
         // Only undeleted messages sent by the local player can be deleted.
-        return message is { IsDeleted: false, IsCurrentUserOriginator: true };
+        return message is { IsDeleted: false, Sender.IsLocal: true };
     }
 
     private void StartMessageEdit(Highrise.Inbox.Message message)
@@ -2818,7 +2823,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _messagesProvider.DeleteMessage(message, null, delegate(Highrise.Inbox.Message m, bool s)
         {
             m.IsHighlighted = false;
-            _messagesProvider.TriggerMessageUpdated(m);
+            _messagesProvider.UpdateMessage(m);
             _cells.Refresh();
             MessageDeleted(m, s);
         });

@@ -137,6 +137,13 @@ namespace Highrise.Inbox
             return returnedConversation;
         }
 
+        /// <summary>The conversation's members, as the server holds them now.</summary>
+        public async Task<User[]> GetUsers(AsyncContext ctx, Conversation conversation)
+        {
+            Conversation fetched = conversation?.Id != null ? await GetConversationAsync(ctx, conversation.Id) : null;
+            return fetched?.RecentMembers ?? conversation?.RecentMembers ?? Array.Empty<User>();
+        }
+
         /// <summary>
         /// Null entries in media are skipped before serializing, so the count sent to the server
         /// can be less than media.Length.
