@@ -435,7 +435,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (_actionSheet != null)
         {
-            ActionSheetView.Clear();
+            _actionSheet?.Close();
             _actionSheet = null;
         }
         // A MaxUsersToDisplay of zero or less means there is no limit and every user is listed. A
@@ -496,7 +496,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 sub = sub[i]
             };
         }
-        ActionSheetView.Clear();
+        _actionSheet?.Close();
         _actionSheet = _conversationTitle.CreateIndicatorWithItems(new ActionSheetView.ActionSheetSubData
         {
             title = "Participants",
@@ -1424,17 +1424,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             throw new ArgumentNullException("media");
         }
-        Highrise.Inbox.SelectedMedia[] photos = media.Where((UIMediaPickerAsset asset) => asset.IsPhoto).ToArray().Select(delegate(UIMediaPickerAsset m)
+        Highrise.Inbox.SelectedMedia[] photos = media.Where((UIMediaPickerAsset asset) => !asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
-            result.AssetPath = m.Path;
+            result.Path = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
         }).ToArray();
         Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
-            result.AssetPath = m.Path;
+            result.Path = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
         }).ToArray();
@@ -1472,8 +1472,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
-            string messageId = (await UploadImageMessageAsync(ctx, selectedMedia.AssetPath, selectedMedia.FileSize, selectedMedia.Timestamp, conversation.Id, users.Select((User u) => u.Id))).Id;
-            InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.AssetPath, null, null, null);
+            string messageId = (await UploadImageMessageAsync(ctx, selectedMedia.Path, selectedMedia.FileSize, selectedMedia.Timestamp, conversation.Id, users.Select((User u) => u.Id))).Id;
+            InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.Path, null, null, null);
         }
         foreach (Highrise.Inbox.SelectedMedia video in videos)
         {
@@ -1484,12 +1484,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 UIPopup.ShowNeutralError("Error", Highrise.App.Loc.Get("inbox_media_error_uploading_video", UploadVideoMessageParams.MaxFileSize / 1024 / 1024), Highrise.App.Loc.Get("core_words_confirm_cancel_done"));
                 break;
             }
-            await InboxManager.Instance.UploadVideoMessage(ctx, video.AssetPath, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
+            await InboxManager.Instance.UploadVideoMessage(ctx, video.Path, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
             {
-                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.AssetPath ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.Path ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
             }, onPendingRequestAvailable: delegate(Highrise.Inbox.PendingVideoMessageRequest request)
             {
-                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.AssetPath, null, null);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.Path, null, null);
             }, onScrollActivityMediaReady: delegate
             {
                 InboxManager.Instance.SaveMediaForScrollActivity(conversationId, null, null, null);
@@ -1627,7 +1627,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (Conversation?.Id != null)
         {
-            Resources.appActions.ConversationsChanged(Conversation.Id);
+            Signal.Get<ConversationUpdated>().Dispatch(new ConversationUpdated(Conversation));
         }
     }
 
@@ -1992,7 +1992,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     _config.Users = item.RecentMembers.ToArray();
                     _config.Name = item.Name;
                     _config.IsPublic = item.IsGroup();
-                    Resources.appActions.DidCreateConversation();
+                    Signal.Get<NewConversationCreated>().Dispatch(new NewConversationCreated(item));
                     ctx2.Post(delegate
                     {
                         if (item2.IsOk())
@@ -2006,7 +2006,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                             _config.Refresh = true;
                         }
                         ConversationChanged();
-                        PopupView.Navigate(PopupView.PopupType.None, delegate
+                        ctx2.Post(delegate
                         {
                             handleMessageSent(item, item2);
                         });
@@ -2017,7 +2017,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     ctx2.Post(delegate
                     {
                         ConversationChanged();
-                        PopupView.Navigate(PopupView.PopupType.None, delegate
+                        ctx2.Post(delegate
                         {
                             handleMessageSent(item, item2);
                         });
@@ -2042,7 +2042,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     else
                     {
-                        _messagesProvider.OnNewConversationCreated();
+                        _messagesProvider.UpdateConversation(conversation);
                     }
                     // Recent interactions are recorded only on WebGL, iPhone and Android.
                     if ((Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.Android) && Conversation != null)
@@ -2391,7 +2391,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 {
                                     // A retry re-uploads from the locally stored path of the
                                     // failed message.
-                                    AssetPath = message.Metadata?.LocalPath
+                                    Path = message.Metadata?.LocalPath
                                 }
                             }, new Highrise.Inbox.SelectedMedia[0], message.ConversationId);
                         }
@@ -2409,7 +2409,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                             {
                                 new Highrise.Inbox.SelectedMedia
                                 {
-                                    AssetPath = message.Metadata?.LocalPath
+                                    Path = message.Metadata?.LocalPath
                                 }
                             }, message.ConversationId);
                         }
@@ -2748,18 +2748,18 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     };
                     list.Add(unpinMessageButton);
                 }
-                ActionSheetView.SubData sheetData = new ActionSheetView.SubData
+                UIActionSheet.Configuration sheetData = new UIActionSheet.Configuration
                 {
-                    title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
-                    actions = list.ToArray(),
+                    Title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
+                    Items = list.ToArray(),
                     cancel = new UIActionSheet.Button
                     {
                         Id = "cancel",
                         Title = Highrise.App.Loc.Get("form_base_cancel_button")
                     }
                 };
-                ActionSheetView.Clear();
-                _actionSheet = _cells.CreateIndicatorWithItems(sheetData);
+                _actionSheet?.Close();
+                _actionSheet = UIActionSheet.Show(sheetData, this);
                 _actionSheet.RegisterCallback<GeometryChangedEvent>(delegate
                 {
                     _scrollBack.SetupPosition();
