@@ -137,6 +137,10 @@ namespace Highrise.Inbox
             return returnedConversation;
         }
 
+        /// <summary>The direct conversation with the user: the one kept, else a new one.</summary>
+        public async Task<Conversation> GetOrCreateDmConversation(AsyncContext ctx, User user) =>
+            await FindConversationAsync(ctx, new[] { user.Id }) ?? await CreateConversationAsync(ctx, new[] { user.Id });
+
         /// <summary>The conversation's members, as the server holds them now.</summary>
         public async Task<User[]> GetUsers(AsyncContext ctx, Conversation conversation)
         {

@@ -12,5 +12,11 @@ namespace Highrise.UI
             Open(view);
             return view;
         }
+
+        /// <summary>A message under its title, with one button that closes it.</summary>
+        public static void ShowMessage(string title, string message, string button) =>
+            UIGenericMenuManager.Present(new UIActionSheet.Options { Title = title, Description = message, Buttons = new[] { new UIActionSheet.Button { Title = button } } });
+
+        public static void ShowNeutralError(string title, string message, string button) => ShowMessage(title, message, button);
     }
 }
