@@ -1467,7 +1467,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private async Task UploadMediaAsync(Highrise.Inbox.SelectedMedia[] photos, Highrise.Inbox.SelectedMedia[] videos, string conversationId)
     {
-        Highrise.Inbox.Conversation conversation = Resources.conversationModel.FindByID(conversationId);
+        Highrise.Inbox.Conversation conversation = await InboxManager.Instance.GetConversationAsync(AsyncContext.Foreground(), conversationId);
         User[] users = conversation.RecentMembers.Where((User u) => !u.IsLocal).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
