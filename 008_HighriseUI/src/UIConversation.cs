@@ -2291,7 +2291,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 break;
             case StreakStatus.ActiveGifted:
                 // Progress for a gifted streak is shown against a fixed total of 10.
-                _streakInfo.DisplayProgress(conversation.StreakInfo.Streak, (long)conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
+                _streakInfo.DisplayProgress(conversation.StreakInfo.StreakCount, (long)conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
                 _streakInfo.OpenPopupWithContent(_streakInfo.PopupContentContainers[2], delegate
                 {
                     _streakInfo.SayThanks = HavePlayerGiftedStreak();
@@ -2352,7 +2352,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
-                PopupView.Instance.Navigate(_config.UsersWithoutLocalPlayer.FirstOrDefault()?.Id, profileParams);
+                Game.Instance.OpenPopup(UIProfile.Instantiate(_config.UsersWithoutLocalPlayer.FirstOrDefault()));
             });
         });
     }
@@ -2363,7 +2363,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         switch (PlayerAur.model.HandlePotentialDeeplink(url.GetIntentFromUrl(), AurProfilePhase.None, DeeplinkSource.ActionableLink, out Uri _))
         {
             case DeepLinkResult.DeferredToWebView:
-                foundation.model.OpenBrowser(url);
+                Application.OpenURL(url);
                 break;
             case DeepLinkResult.NavigateImmediately:
                 break;
