@@ -1699,7 +1699,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void FocusInput()
     {
         // Focus is delayed by 0.2 seconds.
-        UTween.Delay(0.2f).OnStart(delegate
+        Tween.Delay(0.2f).Play().OnComplete(delegate
         {
             _conversationInput.Focus();
         });
@@ -1779,7 +1779,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // here.
         visualElement.RegisterCallback(eventCallback);
         bool condition = Application.isMobilePlatform && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
-        _inputContainer.Next(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
+        _inputContainer.Q(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
     }
 
     protected override void OnDisplayEnd()
