@@ -920,7 +920,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _conversationInput.RegisterCallback<ChangeEvent<string>>(OnInputValueChanged);
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
-            _userSuggestions?.EnteredTextDeleted();
+            _userSuggestions?.ProcessText(string.Empty);
         });
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
