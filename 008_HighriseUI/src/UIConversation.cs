@@ -1657,7 +1657,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _messagesProvider.AddMessage(new MessageDisplayItem(newMessage, false, MessageTimestampFormat.Time, Conversation));
             if (User.Local != null)
             {
-                Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
+                Conversation.ResetUnreadCount();
             }
             _cells.Refresh();
             AsyncContext ctx = AsyncContext.Foreground();
