@@ -1384,7 +1384,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // The drawer is hidden on the next timer tick unless the picker returns first and cancels
         // the timer.
-        AsyncContext ctx = AsyncContext.Timer(0f, 0f, delegate
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
             UIConversationActionsDrawer actionsDrawer = _actionsDrawer;
             actionsDrawer?.Hide();
