@@ -2214,7 +2214,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message message = translatable as Highrise.Inbox.Message;
             Highrise.Inbox.Message message2 = (translatable as MessageRepliedStrip)?.LinkedMessage;
             // Presses on a reply strip whose linked message has an attachment do nothing.
-            if (message2 != null && message2.HasAttachment)
+            if (message2 != null && message2.Media?.Length > 0)
             {
                 return;
             }
@@ -2674,7 +2674,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // The reaction is added locally only when the server result marks none as the
                 // local player's own.
-                if (array.FirstOrDefault((ReactionStatus r) => r.IsMy ?? false) == null && User.Local != null)
+                if (array.FirstOrDefault((ReactionStatus r) => r.LocalUserReacted) == null && User.Local != null)
                 {
                     message.AddReaction(reaction, User.Local?.Id, User.Local?.Username);
                 }
@@ -2686,7 +2686,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnEmojiSelected(EmojiUtils.EmojiData emoji, Highrise.Inbox.Message message)
     {
         _popToInboxOnBack = false;
-        SendReaction(message, emoji.id);
+        SendReaction(message, emoji.unified);
     }
 
     private bool CanReactToMessage(Highrise.Inbox.Message message)
