@@ -1912,7 +1912,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     else
                     {
-                        _textCommands.CheckCommands();
+                        _textCommands.Refresh();
                     }
                     _typingIndicator.SetDisplay(display: false);
                     break;
