@@ -260,11 +260,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _pinStatus.Setup(Conversation, OnMessagePress);
             _pinStatus.SetDisplay(Conversation.LatestPinnedMessage.IsPinned);
-            if (_pinStatus.isDisplayed)
+            if (_pinStatus.IsDisplayed())
             {
                 // Raises the pin strip by the input container's current height so it sits above
                 // the input. This relies on the input already having been laid out.
-                _pinStatus.Translation = new Vector2(0f, 0f - _inputContainer.layout.height);
+                _pinStatus.style.translate = new Translate(0f, 0f - _inputContainer.layout.height);
             }
         }
     }
@@ -277,7 +277,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void SetupInput(ConversationConfiguration configuration)
     {
         _messageRequestPrompt.SetDisplay(configuration.Mode == ConversationConfigurationMode.NewConversation);
-        _inputContainer.SetDisplay(_messageRequestPrompt.isHidden);
+        _inputContainer.SetDisplay(!_messageRequestPrompt.IsDisplayed());
     }
 
     private void SetupStreakInfo(ConversationConfiguration configuration)
@@ -321,7 +321,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         _scrollBack.Setup(this, _inputContainer, _cells, base.message_queue, _pinStatus);
         _scrollBack.ClickedActivityNotice += OnScrollBackTap;
-        _cells.ScrollView.contentContainer.RegisterCallback<PointerDownEvent>(delegate
+        _cells.contentContainer.RegisterCallback<PointerDownEvent>(delegate
         {
             _scrollBack.Hide();
         });
@@ -330,6 +330,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnScrollBackTap()
     {
         ScrollToLatestMessage();
+    }
+
+    private void ScrollToLatestMessage()
+    {
+        _cells.ScrollTo(0);
     }
 
     private void OnConversationJoinSelected(bool conversationJoined)
@@ -376,7 +381,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             paramName.Id = conversation.Id;
             paramName.Users = conversation.RecentMembers.ToArray();
             paramName.Name = conversation.Name;
-            paramName.IsPublic = conversation.IsPublic;
+            paramName.IsPublic = conversation.IsGroup();
             OnNewConversationCreated(conversation);
             ctx.Post(delegate
             {
@@ -400,7 +405,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             UpdateTrustAndSafetyOverlayButton();
         };
         _drawerButton.Bind(this);
-        _drawerButton.SetTapHandlerWithFeedback(delegate
+        _drawerButton.OnTap(delegate
         {
             // The flag is flipped before the check so the check sees the requested state. The
             // drawer only toggles when closing, or when at least one action is available.
@@ -430,7 +435,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (_actionSheet != null)
         {
-            ActionSheetView.Clear();
+            _actionSheet?.Close();
             _actionSheet = null;
         }
         // A MaxUsersToDisplay of zero or less means there is no limit and every user is listed. A
@@ -491,7 +496,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 sub = sub[i]
             };
         }
-        ActionSheetView.Clear();
+        _actionSheet?.Close();
         _actionSheet = _conversationTitle.CreateIndicatorWithItems(new ActionSheetView.ActionSheetSubData
         {
             title = "Participants",
@@ -654,7 +659,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 string id2 = _config.Id;
                 User[] users = _config.Users;
                 // Typing is always reported as false while any other participant is blocked.
-                inboxModel.SetUserTyping(ctx, id2, (users != null && users.Any((User u) => u != null && !u.IsLocal && u.IsBlocked)) ? false : typing);
+                inboxModel.UpdateTypingIndicatorAsync(ctx, id2, User.Local?.DisplayName, users.Where((User u) => !u.IsLocal).Select((User u) => u.Id), (users != null && users.Any((User u) => u != null && !u.IsLocal && u.IsBlocked)) ? false : typing);
             });
         }
     }
@@ -709,7 +714,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ScrollToLatestMessageIfAtBeginning();
             AsyncContext ctx2 = AsyncContext.Foreground();
-            ctx2.Later().Async(delegate
+            ctx2.Post(delegate
             {
                 FocusInputFieldIfNeeded();
             });
@@ -719,7 +724,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx3);
                 _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
                 _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
-                ctx3.Post(OpenStreakPopup);
+                ctx3.Post(() => OpenStreakPopup(Conversation));
             });
             if (_conversationInput != null)
             {
@@ -741,7 +746,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             List<string> response = await User.GetHideStreakPromptSettings(promptCtx);
             // The view is displayed only when the hide-prompt settings come back null.
-            SetDisplayed(response == null);
+            this.SetDisplayed(response == null);
         });
         AsyncContext rewardsCtx = AsyncContext.Foreground();
         rewardsCtx.Async(async delegate
@@ -750,7 +755,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Rewards stay allowed only while the hide-rewards settings are null.
             _streakInfo.RewardsAllowed = response2 == null;
             _streakInfo.SetupWithAnimation(DateTime.Now.TimeOfDay);
-            rewardsCtx.Post(OpenStreakPopup);
+            rewardsCtx.Post(() => OpenStreakPopup(Conversation));
         });
         AsyncContext streaksCtx = AsyncContext.Foreground();
         streaksCtx.Async(async delegate
@@ -776,7 +781,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             // OpenStreakPopup is posted from several loaders, so it may run more than once per
             // display.
-            streaksCtx.Post(OpenStreakPopup);
+            streaksCtx.Post(() => OpenStreakPopup(Conversation));
         });
     }
 
@@ -878,13 +883,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         StreakMessageInfo streakMessageInfo = StreakMessageInfo.Create(prevStatus: Conversation.StreakInfo?.Status, newStatus: updatedStreakInfo.Status, gifterId: updatedStreakInfo.LastGifterUserId, receiverId: updatedStreakInfo.StreakUserId);
         Highrise.Inbox.Message message = InboxManager.Instance.UpdateStreakMessageAsync(Conversation.Id, streakMessageInfo, isTemporary: false);
         AddMessage(message);
-        _cells.SetData();
+        _cells.Reload();
         UpdateLastReadMessageForLocalPlayer(message);
     }
 
     private void OnReactionSelected(ReactionSelected signal)
     {
-        _conversationInput.FocusAndOpenKeyboard();
+        _conversationInput.Focus();
     }
 
     private void OnMessageUpdatedEvent(ServerMessage<MessageUpdatedEvent> signal)
@@ -896,7 +901,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _cells.Refresh(true);
             if (message.Tip != null)
             {
-                Feedback.Event(Feedback.TapLightFeedbackEvent);
+                Haptic.TriggerLight();
             }
         }
     }
@@ -915,12 +920,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _conversationInput.RegisterCallback<ChangeEvent<string>>(OnInputValueChanged);
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
-            _userSuggestions?.EnteredTextDeleted();
+            _userSuggestions?.ProcessText(string.Empty);
         });
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
             AsyncContext ctx = AsyncContext.Foreground();
-            ctx.Later().Async(delegate
+            ctx.Post(delegate
             {
                 UpdateTrustAndSafetyOverlayButton();
             });
@@ -1096,11 +1101,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             _pinStatus.Setup(Conversation, OnMessagePress);
             EnableInClassList("conversation__has_pinned_message", message.IsPinned);
-            _messagesProvider.OnPinnedMessageUpdated(data, Conversation.RecentMembers);
+            _messagesProvider.UpdateMessage(message);
             _cells.Refresh();
             if (message.IsPinned)
             {
-                Feedback.Event(Feedback.LightFeedbackEvent);
+                Haptic.TriggerLight();
             }
         }
     }
@@ -1117,7 +1122,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnVoiceCallUpdated(VoiceCallUpdated signal)
     {
-        if (!(signal.Conversation.Id != _config?.Id))
+        if (!(signal.Call.ConversationId != _config?.Id))
         {
             SetupVoiceCallButton();
             _voiceCallJoinButton.Focus();
@@ -1128,7 +1133,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // Media whose type is neither video nor audio is stored as an image. Audio is stored with
         // the "video" kind.
-        if (signal.ConversationId == _config?.Id)
+        if (signal.Upload.ConversationId == _config?.Id)
         {
             switch (signal.Message.MessageType)
             {
@@ -1148,7 +1153,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnPendingMediaUploadFinished(PendingMediaUploadFinished signal)
     {
-        if (!(signal.ConversationId != _config?.Id))
+        if (!(signal.Upload.ConversationId != _config?.Id))
         {
             _scrollBack.Hide();
         }
@@ -1181,14 +1186,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _conversationInput.value = string.Empty;
             _messageMode = MessageMode.Regular;
             _activeMessage = null;
-            SetClass("conversation--edit-mode", newValue: false);
-            SetClass("conversation--reply-mode", newValue: false);
+            this.SetClass("conversation--edit-mode", false);
+            this.SetClass("conversation--reply-mode", false);
             MessageType messageType2 = messageType;
             // The edited or replied-to message is updated locally before the send, so the list
             // changes without waiting for the server.
             if ((messageType2 == MessageType.Edit || messageType2 == MessageType.Reply) && activeMessage != null)
             {
-                activeMessage.Content = text;
+                activeMessage = activeMessage.Update(text);
                 _messagesProvider.UpdateMessage(activeMessage);
             }
             SendMessage(messageType, text, replyToMessageId);
@@ -1210,7 +1215,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 if (success)
                 {
-                    _messagesProvider.TriggerMessageEdited(newMessage);
+                    _messagesProvider.UpdateMessage(newMessage);
                     _cells.Refresh();
                 }
                 else
@@ -1270,7 +1275,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     _actionsDrawer.Hide();
                     break;
                 case PopupView.GifPickerCloseFlags.CloseKeyboard:
-                    _conversationInput.FocusAndOpenKeyboard();
+                    _conversationInput.Focus();
                     break;
             }
             if (r.Result != null)
@@ -1291,25 +1296,25 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnGifSelected(Gif gif)
     {
         // Selecting the GIF that is already selected clears it and hides the attachment.
-        if (_selectedGif == gif)
+        if (_selectedGif?.Url == gif.Url)
         {
             _conversationInput.attachmentContainer.SetDisplayed(false);
             _selectedGif = null;
             return;
         }
-        if (gif != null)
+        if (gif.Url != null)
         {
-            HapticFeedback.Default.Apply();
+            Haptic.TriggerLight();
         }
         string text = "";
-        if (gif != null)
+        if (gif.Url != null)
         {
             // The input text carries the preview width, height and URL as markup. The sent content
             // is read back from the editor attachment.
-            text = $"<color=#0071ff>![{gif.previewRect.width},{gif.previewRect.height}].({gif.url})</color>";
+            text = $"<color=#0071ff>![{gif.Width},{gif.Height}].({gif.Url})</color>";
         }
         _conversationInput.ClearAttachments();
-        if (gif != null)
+        if (gif.Url != null)
         {
             _conversationInput.value = text;
             _conversationInput.textElement.MarkDirtyLayout();
@@ -1333,7 +1338,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     // Polls every second until an id is assigned. There is no limit on attempts.
                     while (string.IsNullOrEmpty(_config.Id))
                     {
-                        await AsyncExtensions.Await(ctx.ForegroundTimer(1f));
+                        await ctx.WaitAsync(TimeSpan.FromSeconds(1f));
                     }
                     ConversationChanged();
                     Resources.appActions.DidCreateConversation();
@@ -1379,7 +1384,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // The drawer is hidden on the next timer tick unless the picker returns first and cancels
         // the timer.
-        AsyncContext ctx = AsyncContext.Timer(0f, 0f, delegate
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
             UIConversationActionsDrawer actionsDrawer = _actionsDrawer;
             actionsDrawer?.Hide();
@@ -1409,7 +1415,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         break;
                 }
             }
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
         });
     }
 
@@ -1419,17 +1425,17 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             throw new ArgumentNullException("media");
         }
-        Highrise.Inbox.SelectedMedia[] photos = media.Where((UIMediaPickerAsset asset) => asset.IsPhoto).ToArray().Select(delegate(UIMediaPickerAsset m)
+        Highrise.Inbox.SelectedMedia[] photos = media.Where((UIMediaPickerAsset asset) => !asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
-            result.AssetPath = m.Path;
+            result.Path = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
         }).ToArray();
         Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
-            result.AssetPath = m.Path;
+            result.Path = m.Path;
             result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
             return result;
         }).ToArray();
@@ -1444,7 +1450,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 _config.Id = conversation.Id;
                 _config.Users = conversation.RecentMembers.ToArray();
                 _config.Name = conversation.Name;
-                _config.IsPublic = conversation.IsPublic;
+                _config.IsPublic = conversation.IsGroup();
                 OnNewConversationCreated(conversation);
                 ConversationChanged();
                 ctx.Post(delegate
@@ -1462,13 +1468,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private async Task UploadMediaAsync(Highrise.Inbox.SelectedMedia[] photos, Highrise.Inbox.SelectedMedia[] videos, string conversationId)
     {
-        Highrise.Inbox.Conversation conversation = Resources.conversationModel.FindByID(conversationId);
+        Highrise.Inbox.Conversation conversation = await InboxManager.Instance.GetConversationAsync(AsyncContext.Foreground(), conversationId);
         User[] users = conversation.RecentMembers.Where((User u) => !u.IsLocal).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
         foreach (Highrise.Inbox.SelectedMedia selectedMedia in photos)
         {
-            string messageId = (await UploadImageMessageAsync(ctx, selectedMedia.AssetPath, selectedMedia.FileSize, selectedMedia.Timestamp, conversation.Id, users.Select((User u) => u.Id))).Id;
-            InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.AssetPath, null, null, null);
+            string messageId = (await UploadImageMessageAsync(ctx, selectedMedia.Path, selectedMedia.FileSize, selectedMedia.Timestamp, conversation.Id, users.Select((User u) => u.Id))).Id;
+            InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, messageId, "image", selectedMedia.Path, null, null, null);
         }
         foreach (Highrise.Inbox.SelectedMedia video in videos)
         {
@@ -1479,12 +1485,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 UIPopup.ShowNeutralError("Error", Highrise.App.Loc.Get("inbox_media_error_uploading_video", UploadVideoMessageParams.MaxFileSize / 1024 / 1024), Highrise.App.Loc.Get("core_words_confirm_cancel_done"));
                 break;
             }
-            await InboxManager.Instance.UploadVideoMessage(ctx, video.AssetPath, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
+            await InboxManager.Instance.UploadVideoMessage(ctx, video.Path, video.FileSize, video.Timestamp, conversationId, userReceiverIds: users.Select((User u) => u.Id).ToArray(), onMessageAvailable: delegate(Highrise.Inbox.Message message)
             {
-                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.AssetPath ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, message.Id, "video", null, video.Path ?? conversation.ScrollActivityMediaUrl, message.Metadata?.Thumbs, message.Metadata?.BlurUri);
             }, onPendingRequestAvailable: delegate(Highrise.Inbox.PendingVideoMessageRequest request)
             {
-                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.AssetPath, null, null);
+                InboxManager.Instance.SaveMediaForScrollActivity(conversation.Id, request.Id, "video", video.ThumbnailPath, video.Path, null, null);
             }, onScrollActivityMediaReady: delegate
             {
                 InboxManager.Instance.SaveMediaForScrollActivity(conversationId, null, null, null);
@@ -1599,7 +1605,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         Content = tipMessage,
                         TempTipView = tip
                     });
-                    new HapticNotificationTicket(HapticFeedback.Present.Success).Submit();
+                    Haptic.Play(HapticType.Success);
                 });
             });
         }
@@ -1613,7 +1619,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message message = await InboxManager.Instance.SendLocationInvitation(ctx, _config.Users, _config.Id);
             ctx.Post(delegate
             {
-                _messagesProvider.OnLocationTaggedMessageSent(message);
+                _messagesProvider.AddMessage(new MessageDisplayItem(message, false, MessageTimestampFormat.Time, Conversation));
             });
         });
     }
@@ -1622,7 +1628,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (Conversation?.Id != null)
         {
-            Resources.appActions.ConversationsChanged(Conversation.Id);
+            Signal.Get<ConversationUpdated>().Dispatch(new ConversationUpdated(Conversation));
         }
     }
 
@@ -1637,7 +1643,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         if (should_scroll)
         {
-            _scrollBack.ScrollToBottom();
+            ScrollToLatestMessage();
         }
     }
 
@@ -1652,15 +1658,15 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _messagesProvider.AddMessage(new MessageDisplayItem(newMessage, false, MessageTimestampFormat.Time, Conversation));
             if (User.Local != null)
             {
-                Conversation.SetUserLastSeenMessageId(User.Local.Id, newMessage.Id);
+                Conversation.ResetUnreadCount();
             }
             _cells.Refresh();
-            AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
+            AsyncContext ctx = AsyncContext.Foreground();
             ctx.Async(async delegate
             {
                 // A second refresh after 0.5 seconds updates the last cell once its layout has
                 // settled.
-                await ctx.ForegroundTimer(0.5f);
+                await ctx.WaitAsync(TimeSpan.FromSeconds(0.5f));
                 ctx.Post(delegate
                 {
                     _cells.Refresh();
@@ -1694,9 +1700,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void FocusInput()
     {
         // Focus is delayed by 0.2 seconds.
-        UTween.Delay(0.2f).OnStart(delegate
+        Tween.Delay(0.2f).Play().OnComplete(delegate
         {
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
         });
     }
 
@@ -1711,7 +1717,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             // Surrounding whitespace is trimmed from the input on each display.
             _conversationInput.value = _conversationInput.text.Trim();
-            _conversationInput.FocusAndOpenKeyboard();
+            _conversationInput.Focus();
             FocusInputFieldIfNeeded();
         }
         _inputContainer.Q(null, "conversation-input-actions").RegisterCallback<FocusInEvent>(OnInputFocusedIn);
@@ -1735,15 +1741,15 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         else
         {
-            _cells.RelayoutData();
+            _cells.Refresh();
         }
-        _scrollBack.ScrollToBottom();
+        ScrollToLatestMessage();
         _scrollBack.SetAsActivityNotice(ScrollActivityType.None);
     }
 
     private void UpdateUnseenConversationsIndicator()
     {
-        Task<int> numberOfUnseenPrivateConversationsAsync = foundation.model.GetNumberOfUnseenPrivateConversationsAsync(AsyncContext.Foreground(), User.Local);
+        Task<int> numberOfUnseenPrivateConversationsAsync = UserService.Instance.GetUnseenIndicators().ContinueWith(t => t.Result.UnreadConversations);
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(async delegate
         {
@@ -1774,7 +1780,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // here.
         visualElement.RegisterCallback(eventCallback);
         bool condition = Application.isMobilePlatform && (visualElement != null || visualElement?.ContainsPoint(Input.mousePosition) == true);
-        _inputContainer.Next(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
+        _inputContainer.Q(null, "conversation-input-actions__inner-row")?.SetDisplayed(condition);
     }
 
     protected override void OnDisplayEnd()
@@ -1844,8 +1850,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (isTyping)
                 {
                     // A typing user is removed after 5 seconds even if no stop event arrives.
-                    ctx.ForegroundTimer(5f).Async(delegate
+                    ctx.Async(async delegate
                     {
+                        await ctx.WaitAsync(TimeSpan.FromSeconds(5f));
                         _typingUsernames.Remove(userId);
                         UpdateTypingIndicator();
                     });
@@ -1858,7 +1865,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         HashSet<string> typingUsernames = _typingUsernames;
         User[] users = _config.UsersWithoutLocalPlayer;
-        string[] typingParticipantsNames = typingUsernames.SelectWhere(delegate(string id)
+        string[] typingParticipantsNames = typingUsernames.Select(delegate(string id)
         {
             User user = users.FirstOrDefault((User u) => u.Id == id);
             if (user != null)
@@ -1869,9 +1876,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Ids that do not belong to a participant are shown only when they pass the username
             // check. Otherwise they are skipped.
             return !Highrise.Username.IsValidUsername(id) ? null : id;
-        });
-        AsyncContext ctx = AsyncContext.Later();
-        ctx.Async(delegate
+        }).Where((string name) => name != null).ToArray();
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
             // The indicator is applied one frame later, and hidden when no names are left.
             _typingIndicator.SetText(Localization.GetTypingIndicatorText(typingParticipantsNames));
@@ -1905,7 +1912,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     else
                     {
-                        _textCommands.CheckCommands();
+                        _textCommands.Refresh();
                     }
                     _typingIndicator.SetDisplay(display: false);
                     break;
@@ -1932,7 +1939,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void UpdateTrustAndSafetyOverlayButton(bool focusIfSafetyShown = false)
     {
         _trustAndSafetyOverlayButton.SetDisplay(_conversationInput.text_input.hasFocus && UIRoot.Instance.Trust.Conversation.ExistsLocalPlayerMessage(Conversation) == false);
-        if (focusIfSafetyShown && _trustAndSafetyOverlayButton.isDisplayed)
+        if (focusIfSafetyShown && _trustAndSafetyOverlayButton.IsDisplayed())
         {
             UIRoot.Instance.Trust.SetFocusOnProtectionButton(_trustAndSafetyOverlayButton);
         }
@@ -1985,8 +1992,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     _config.Id = item.Id;
                     _config.Users = item.RecentMembers.ToArray();
                     _config.Name = item.Name;
-                    _config.IsPublic = item.IsPublic;
-                    Resources.appActions.DidCreateConversation();
+                    _config.IsPublic = item.IsGroup();
+                    Signal.Get<NewConversationCreated>().Dispatch(new NewConversationCreated(item));
                     ctx2.Post(delegate
                     {
                         if (item2.IsOk())
@@ -2000,7 +2007,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                             _config.Refresh = true;
                         }
                         ConversationChanged();
-                        PopupView.Navigate(PopupView.PopupType.None, delegate
+                        ctx2.Post(delegate
                         {
                             handleMessageSent(item, item2);
                         });
@@ -2011,7 +2018,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     ctx2.Post(delegate
                     {
                         ConversationChanged();
-                        PopupView.Navigate(PopupView.PopupType.None, delegate
+                        ctx2.Post(delegate
                         {
                             handleMessageSent(item, item2);
                         });
@@ -2031,12 +2038,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     if (conversationExisted)
                     {
                         AddMessage(msg);
-                        _cells.SetData();
-                        _cells.ListView.ScrollToItem(0);
+                        _cells.Reload();
+                        _cells.ScrollTo(0);
                     }
                     else
                     {
-                        _messagesProvider.OnNewConversationCreated();
+                        _messagesProvider.UpdateConversation(conversation);
                     }
                     // Recent interactions are recorded only on WebGL, iPhone and Android.
                     if ((Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.Android) && Conversation != null)
@@ -2091,7 +2098,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void ToggleTradeVisibility()
     {
-        _tradeView.Toggle();
+        _tradeView.Toggle(!_tradeView.IsDisplayed());
     }
 
     private void ToggleActionDrawerVisibility()
@@ -2192,11 +2199,11 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupMessages(Highrise.Inbox.Conversation conversation)
     {
-        _messagesProvider = new UIConversationMessageProvider(conversation);
+        _messagesProvider = new UIConversationMessageProvider(conversation, OnMessagePress);
         _messagesProvider.ArmTranslation(Player.Settings.Global.language, enableAfterDelay: true);
         _messagesProvider.OnMessagePress = OnMessagePress;
         _messagesProvider.OnStreakMessageTap = HandleStreakMessageTap;
-        _cells.ListView.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
+        _cells.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
     }
 
     private void OnMessagePress(UIMessagePress press)
@@ -2207,12 +2214,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message message = translatable as Highrise.Inbox.Message;
             Highrise.Inbox.Message message2 = (translatable as MessageRepliedStrip)?.LinkedMessage;
             // Presses on a reply strip whose linked message has an attachment do nothing.
-            if (message2 != null && message2.HasAttachment)
+            if (message2 != null && message2.Media?.Length > 0)
             {
                 return;
             }
             _conversationInput.Unfocus();
-            if (press.isActionTap)
+            if (press.IsLongPress)
             {
                 if (message != null)
                 {
@@ -2230,7 +2237,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             else
             {
-                if (press.isMediaTap && message != null)
+                if (press.MediaContext != null && message != null)
                 {
                     await OpenMedia(press, message);
                     return;
@@ -2266,7 +2273,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 break;
             case StreakStatus.ActiveGifted:
             case StreakStatus.PermanentlyBroken:
-                OpenStreakPopup();
+                OpenStreakPopup(Conversation);
                 break;
         }
     }
@@ -2285,7 +2292,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 break;
             case StreakStatus.ActiveGifted:
                 // Progress for a gifted streak is shown against a fixed total of 10.
-                _streakInfo.DisplayProgress(conversation.StreakInfo.Streak, (long)conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
+                _streakInfo.DisplayProgress(conversation.StreakInfo.StreakCount, (long)conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
                 _streakInfo.OpenPopupWithContent(_streakInfo.PopupContentContainers[2], delegate
                 {
                     _streakInfo.SayThanks = HavePlayerGiftedStreak();
@@ -2346,7 +2353,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
-                PopupView.Instance.Navigate(_config.UsersWithoutLocalPlayer.FirstOrDefault()?.Id, profileParams);
+                Game.Instance.OpenPopup(UIProfile.Instantiate(_config.UsersWithoutLocalPlayer.FirstOrDefault()));
             });
         });
     }
@@ -2357,7 +2364,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         switch (PlayerAur.model.HandlePotentialDeeplink(url.GetIntentFromUrl(), AurProfilePhase.None, DeeplinkSource.ActionableLink, out Uri _))
         {
             case DeepLinkResult.DeferredToWebView:
-                foundation.model.OpenBrowser(url);
+                Application.OpenURL(url);
                 break;
             case DeepLinkResult.NavigateImmediately:
                 break;
@@ -2385,7 +2392,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 {
                                     // A retry re-uploads from the locally stored path of the
                                     // failed message.
-                                    AssetPath = message.Metadata?.LocalPath
+                                    Path = message.Metadata?.LocalPath
                                 }
                             }, new Highrise.Inbox.SelectedMedia[0], message.ConversationId);
                         }
@@ -2403,7 +2410,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                             {
                                 new Highrise.Inbox.SelectedMedia
                                 {
-                                    AssetPath = message.Metadata?.LocalPath
+                                    Path = message.Metadata?.LocalPath
                                 }
                             }, message.ConversationId);
                         }
@@ -2420,33 +2427,33 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void HandleMainContentTapped()
     {
         // Tapping the content toggles the input. Focus moves one frame after the input is shown.
-        if (_inputContainer.ContainsIfVisible(_conversationInput))
+        if (_inputContainer.IsDisplayed() && _inputContainer.Contains(_conversationInput))
         {
-            _inputContainer.RefreshAndHide();
+            _inputContainer.Hide();
             _actionsDrawer.Main.RefreshAndHide();
         }
         else
         {
-            _inputContainer.RefreshAndShow();
+            _inputContainer.Show();
             AsyncContext ctx = AsyncContext.Foreground();
-            ctx.Later().Async(delegate
+            ctx.Post(delegate
             {
                 _conversationInput.Focus();
             });
         }
-        AsyncContext ctx2 = AsyncContext.Later();
-        ctx2.Async(delegate
+        AsyncContext ctx2 = AsyncContext.Foreground();
+        ctx2.Post(delegate
         {
-            _cells.NotifySizeChange();
+            _cells.Refresh();
         });
     }
 
     public void HideKeyboard()
     {
-        AsyncContext ctx = AsyncContext.Later();
-        ctx.Async(delegate
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Post(delegate
         {
-            _inputContainer.RefreshAndHide();
+            _inputContainer.Hide();
             _actionsDrawer.Main.RefreshAndHide();
         });
     }
@@ -2455,14 +2462,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         if (_popToInboxOnBack)
         {
-            Navigation.PopToRoot(null, UINavigation.Animation.Right);
+            PopToRoot();
             return;
         }
         switch (Application.platform)
         {
             case RuntimePlatform.IPhonePlayer:
             case RuntimePlatform.Android:
-                Navigation.PopToRoot(null, UINavigation.Animation.Right);
+                PopToRoot();
                 break;
             default:
                 Pop();
@@ -2620,7 +2627,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         // No new sheet opens while one is still set.
         if (_actionSheet == null)
         {
-            _actionSheet = ShowActionSheetWithCategories(list);
+            _actionSheet = UIActionSheet.Show(new UIActionSheet.Configuration(list), this);
         }
         return Task.CompletedTask;
     }
@@ -2632,7 +2639,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _activeMessage = message;
         _conversationInput.Focus();
         _messagesProvider.OnMessageWithScrollActivity(message);
-        _cells.RelayoutData();
+        _cells.Refresh();
         EnableInClassList("conversation--reply-mode", message != null);
     }
 
@@ -2667,7 +2674,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             {
                 // The reaction is added locally only when the server result marks none as the
                 // local player's own.
-                if (array.FirstOrDefault((ReactionStatus r) => r.IsMy ?? false) == null && User.Local != null)
+                if (array.FirstOrDefault((ReactionStatus r) => r.LocalUserReacted) == null && User.Local != null)
                 {
                     message.AddReaction(reaction, User.Local?.Id, User.Local?.Username);
                 }
@@ -2679,12 +2686,12 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnEmojiSelected(EmojiUtils.EmojiData emoji, Highrise.Inbox.Message message)
     {
         _popToInboxOnBack = false;
-        SendReaction(message, emoji.id);
+        SendReaction(message, emoji.unified);
     }
 
     private bool CanReactToMessage(Highrise.Inbox.Message message)
     {
-        return message.ImageUrl == null;
+        return message.MediaUrl == null;
     }
 
     private void PinMessage(Highrise.Inbox.Message message, bool pin)
@@ -2734,7 +2741,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     UIActionSheet.Button unpinMessageButton = new UIActionSheet.Button
                     {
                         Id = "keep_for_24h",
-                        text = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
+                        Title = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
                         Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours, pin: false);
@@ -2742,18 +2749,18 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     };
                     list.Add(unpinMessageButton);
                 }
-                ActionSheetView.SubData sheetData = new ActionSheetView.SubData
+                UIActionSheet.Configuration sheetData = new UIActionSheet.Configuration
                 {
-                    title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
-                    actions = list.ToArray(),
+                    Title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
+                    Items = list.ToArray(),
                     cancel = new UIActionSheet.Button
                     {
                         Id = "cancel",
-                        text = Highrise.App.Loc.Get("form_base_cancel_button")
+                        Title = Highrise.App.Loc.Get("form_base_cancel_button")
                     }
                 };
-                ActionSheetView.Clear();
-                _actionSheet = _cells.CreateIndicatorWithItems(sheetData);
+                _actionSheet?.Close();
+                _actionSheet = UIActionSheet.Show(sheetData, this);
                 _actionSheet.RegisterCallback<GeometryChangedEvent>(delegate
                 {
                     _scrollBack.SetupPosition();
@@ -2780,13 +2787,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private bool CanEditMessage(Highrise.Inbox.Message message)
     {
         // Editable messages are the local player's own text or GIF messages without an image.
-        return message is { Type: MessageType.Text or MessageType.Gif, ImageUrl: null, IsCurrentUserOriginator: true };
+        return message is { Type: MessageType.Text or MessageType.Gif, MediaUrl: null, Sender.IsLocal: true };
     }
 
     private bool CanDeleteMessage(Highrise.Inbox.Message message)
     {
         // Only undeleted messages sent by the local player can be deleted.
-        return message is { IsDeleted: false, IsCurrentUserOriginator: true };
+        return message is { IsDeleted: false, Sender.IsLocal: true };
     }
 
     private void StartMessageEdit(Highrise.Inbox.Message message)
@@ -2817,7 +2824,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _messagesProvider.DeleteMessage(message, null, delegate(Highrise.Inbox.Message m, bool s)
         {
             m.IsHighlighted = false;
-            _messagesProvider.TriggerMessageUpdated(m);
+            _messagesProvider.UpdateMessage(m);
             _cells.Refresh();
             MessageDeleted(m, s);
         });
@@ -2851,7 +2858,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         _conversationInput.SetText(null);
                         _conversationInput.AddAttachment(scrollMedia);
                         _conversationInput.AttachmentChanged(scrollMedia, added: true);
-                        AsyncContext ctx = AsyncContext.Queued(Resources.gameplayJobSource);
+                        AsyncContext ctx = AsyncContext.Foreground();
                         ctx.Async(async delegate
                         {
                             // Polls every 0.5 seconds while the scroll media is missing, and stops
@@ -2863,7 +2870,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                                 {
                                     break;
                                 }
-                                await ctx.ForegroundTimer(0.5f);
+                                await ctx.WaitAsync(TimeSpan.FromSeconds(0.5f));
                                 ctx.Post(delegate
                                 {
                                     _conversationInput.SetText(null);
