@@ -53,7 +53,7 @@ namespace Highrise
         /// </summary>
         public async Task IsConfigurationFetched()
         {
-            await ShopManager.Main.WaitForFeatures();
+            await ShopManager.Instance.WaitForFeatures();
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace Highrise
             string searchAfter)
         {
             var fbb = new FlatBufferBuilder(128);
-            var responseTask = ShopManager.Main.Query(context, o =>
+            var responseTask = ShopManager.Instance.Query(context, fbb, o =>
             {
                 // FlatBuffers forbids building one object while another is open. So in every block
                 // below, strings, vectors and sub-filters are created first, and only then is a
@@ -280,7 +280,7 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryMyListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryMyListings(context, fbb, o =>
             {
                 StringOffset offset = default;
                 // An empty or null query leaves the field unset, so the server receives no query
@@ -309,7 +309,7 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryRemoveListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryRemoveListing(context, fbb, o =>
             {
                 var request = RemoveListingRequest.CreateRemoveListingRequest(
                     fbb,
@@ -328,7 +328,7 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(512);
-            var responseTask = ShopManager.Main.QueryCollectGoldFromListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryCollectGoldFromListings(context, fbb, o =>
             {
                 // A null or empty listingId is omitted. The request then relies on allUncollected
                 // to choose what to collect.
@@ -362,7 +362,7 @@ namespace Highrise
                 return metadataCache;
 
             var fbb = new FlatBufferBuilder(512);
-            var responseTask = ShopManager.Main.QueryGetListingMetadata(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetListingMetadata(context, fbb, o =>
             {
                 var request = GetListingMetadataRequest.CreateGetListingMetadataRequest(
                     fbb,
@@ -410,7 +410,7 @@ namespace Highrise
         {
             var fbb = new FlatBufferBuilder(256);
 
-            var responseTask = ShopManager.Main.QueryCreateListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryCreateListing(context, fbb, o =>
             {
                 // A null or empty previousListingId leaves the field unset, so no previous listing
                 // is sent with the request.
@@ -652,7 +652,7 @@ namespace Highrise
             byte page)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryListings(context, fbb, o =>
             {
                 var offset = fbb.CreateString(item.ItemReferenceHash);
 
@@ -676,7 +676,7 @@ namespace Highrise
             MarketplaceListing listing)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryBuyListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryBuyListing(context, fbb, o =>
             {
                 var offset = fbb.CreateString(listing.Id);
 
@@ -723,7 +723,7 @@ namespace Highrise
         public async Task<MarketplaceFeatured> GetFeaturedContentAsync(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryGetFeaturedContent(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetFeaturedContent(context, fbb, o =>
             {
                 var request = GetFeaturedContentRequest.CreateGetFeaturedContentRequest(
                     fbb,
@@ -733,13 +733,13 @@ namespace Highrise
             }, ServerTiming.Read);
 
             var result = await responseTask;
-            return result.MarketplaceFeatured;
+            return result;
         }
 
         public async Task<NewlyAvailableItems> GetNewlyAvailableItems(AsyncContext context, string collectionId)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryGetNewlyAvailableItems(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetNewlyAvailableItems(context, fbb, o =>
             {
                 StringOffset offset = default;
                 // A null or empty collectionId leaves the field unset.
@@ -754,7 +754,7 @@ namespace Highrise
             }, ServerTiming.Read);
 
             var result = await responseTask;
-            return result.NewlyAvailableItems;
+            return result;
         }
 
         public async Task<(IEnumerable<MarketplaceItem> items, bool isInitial)> GetHotItemsAsync(AsyncContext context,
@@ -762,7 +762,7 @@ namespace Highrise
         {
             var fbb = new FlatBufferBuilder(256);
 
-            var responseTask = ShopManager.Main.QueryGetHotItems(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetHotItems(context, fbb, o =>
             {
                 var request = GetHotItemsRequest.CreateGetHotItemsRequest(
                     fbb, page, o);
@@ -784,7 +784,7 @@ namespace Highrise
             var fbb = new FlatBufferBuilder(256);
             // Sent with a default context. The request takes no parameters and is written into the
             // captured fbb.
-            var responseTask = ShopManager.Main.QueryRelistAll(context: default, constructor: (builder =>
+            var responseTask = ShopManager.Instance.QueryRelistAll(context: default, fbb, constructor: (builder =>
             {
                 var request = RelistAllItemsRequest.CreateRelistAllItemsRequest(fbb);
                 return request;
