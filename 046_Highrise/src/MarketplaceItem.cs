@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using fbs.item;
 using fbs.shop;
 
 namespace Highrise;
@@ -36,39 +37,39 @@ public readonly struct MarketplaceItem
     private static GameItem NfiTemplateGameItem(GameItem item)
     {
         // Keys are definition ids; values are nullable so a null entry behaves like an absent one.
-        var collectableTemplates = new Dictionary<int, GameItem.Type?>
+        var collectableTemplates = new Dictionary<int, GameItemType?>
         {
-            { 226, GameItem.Type.Clothing },
-            { 229, GameItem.Type.Clothing },
-            { 230, GameItem.Type.Clothing },
-            { 254, GameItem.Type.Clothing },
-            { 268, GameItem.Type.Clothing },
-            { 299, GameItem.Type.Photo },
-            { 388, GameItem.Type.Background },
-            { 390, GameItem.Type.Pose },
-            { 391, GameItem.Type.Furniture },
-            { 392, GameItem.Type.Boombox },
-            { 393, GameItem.Type.Reaction },
-            { 394, GameItem.Type.Furniture },
-            { 395, GameItem.Type.Furniture },
-            { 396, GameItem.Type.Gem },
-            { 404, GameItem.Type.Collectible },
-            { 405, GameItem.Type.Bag },
-            { 407, GameItem.Type.Furniture },
-            { 408, GameItem.Type.Furniture },
-            { 409, GameItem.Type.Hair },
-            { 410, GameItem.Type.Hair },
-            { 411, GameItem.Type.Clothing },
-            { 412, GameItem.Type.Clothing },
-            { 413, GameItem.Type.Clothing },
-            { 414, GameItem.Type.Clothing },
-            { 415, GameItem.Type.Clothing },
-            { 416, GameItem.Type.Clothing },
-            { 417, GameItem.Type.Clothing },
-            { 418, GameItem.Type.Backpack },
-            { 419, GameItem.Type.Hand },
-            { 420, GameItem.Type.DanceEmote},
-            { 421, GameItem.Type.Furniture},
+            { 226, GameItemType.Clothing },
+            { 229, GameItemType.Clothing },
+            { 230, GameItemType.Clothing },
+            { 254, GameItemType.Clothing },
+            { 268, GameItemType.Clothing },
+            { 299, GameItemType.Photo },
+            { 388, GameItemType.Background },
+            { 390, GameItemType.Pose },
+            { 391, GameItemType.Furniture },
+            { 392, GameItemType.Boombox },
+            { 393, GameItemType.Reaction },
+            { 394, GameItemType.Furniture },
+            { 395, GameItemType.Furniture },
+            { 396, GameItemType.Gem },
+            { 404, GameItemType.Collectible },
+            { 405, GameItemType.Bag },
+            { 407, GameItemType.Furniture },
+            { 408, GameItemType.Furniture },
+            { 409, GameItemType.Hair },
+            { 410, GameItemType.Hair },
+            { 411, GameItemType.Clothing },
+            { 412, GameItemType.Clothing },
+            { 413, GameItemType.Clothing },
+            { 414, GameItemType.Clothing },
+            { 415, GameItemType.Clothing },
+            { 416, GameItemType.Clothing },
+            { 417, GameItemType.Clothing },
+            { 418, GameItemType.Backpack },
+            { 419, GameItemType.Hand },
+            { 420, GameItemType.DanceEmote},
+            { 421, GameItemType.Furniture},
         };
 
         // Unlisted definitions, or those mapped to null, come back unchanged, keeping their

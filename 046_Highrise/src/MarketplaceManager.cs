@@ -293,10 +293,9 @@ namespace Highrise
 
                 var request = GetMyListingsRequest.CreateGetMyListingsRequest(
                     fbb,
-                    page,
                     filter,
-                    offset,
-                    o);
+                    page,
+                    offset);
 
                 return request;
             }, ServerTiming.Read);
@@ -313,8 +312,7 @@ namespace Highrise
             {
                 var request = RemoveListingRequest.CreateRemoveListingRequest(
                     fbb,
-                    fbb.CreateString(listingId),
-                    o);
+                    fbb.CreateString(listingId));
 
                 return request;
             }, ServerTiming.Write);
@@ -332,17 +330,16 @@ namespace Highrise
             {
                 // A null or empty listingId is omitted. The request then relies on allUncollected
                 // to choose what to collect.
-                StringOffset listingIdOffset = default;
+                VectorOffset listingIdOffset = default;
                 if (!string.IsNullOrEmpty(listingId))
                 {
-                    listingIdOffset = fbb.CreateString(listingId);
+                    listingIdOffset = CollectListingsPaymentRequest.CreateListingIdsVector(fbb, new[] { fbb.CreateString(listingId) });
                 }
 
                 var request = CollectListingsPaymentRequest.CreateCollectListingsPaymentRequest(
                     fbb,
                     listingIdOffset,
-                    allUncollected,
-                    o);
+                    allUncollected);
 
                 return request;
             }, ServerTiming.Write);
@@ -366,17 +363,16 @@ namespace Highrise
             {
                 var request = GetListingMetadataRequest.CreateGetListingMetadataRequest(
                     fbb,
-                    fbb.CreateString(item.ItemId),
-                    isNfi,
-                    o);
+                    item.Serialize(fbb),
+                    isNfi);
 
                 return request;
             }, ServerTiming.Read);
 
             var response = await responseTask;
-            // Metadata is read through Value, which throws when the response carries no metadata.
-            // In that case nothing is cached and the exception reaches the caller.
-            var metadata = new ListingMetadata(response.Metadata.Value);
+            var metadata = new ListingMetadata(response.ListingsCount,
+                response.FloorPricesLength > 0 ? CurrencyCost.From(response.FloorPrices(0)) : null,
+                response.AvgPricesLength > 0 ? CurrencyCost.From(response.AvgPrices(0)) : null);
 
             UpdateMetadataCache(item.ItemId, metadata);
             return metadata;
@@ -654,13 +650,13 @@ namespace Highrise
             var fbb = new FlatBufferBuilder(1024);
             var responseTask = ShopManager.Instance.QueryListings(context, fbb, o =>
             {
-                var offset = fbb.CreateString(item.ItemReferenceHash);
+                var offset = item.Item.Serialize(fbb);
 
                 var request = GetListingsRequest.CreateGetListingsRequest(
                     fbb,
-                    page,
                     offset,
-                    o);
+                    page,
+                    item.IsNFI);
 
                 return request;
             }, ServerTiming.Write);
@@ -682,8 +678,7 @@ namespace Highrise
 
                 var request = BuyListingRequest.CreateBuyListingRequest(
                     fbb,
-                    offset,
-                    o);
+                    offset);
 
                 return request;
             }, ServerTiming.Write);
@@ -726,8 +721,7 @@ namespace Highrise
             var responseTask = ShopManager.Instance.QueryGetFeaturedContent(context, fbb, o =>
             {
                 var request = GetFeaturedContentRequest.CreateGetFeaturedContentRequest(
-                    fbb,
-                    o);
+                    fbb);
 
                 return request;
             }, ServerTiming.Read);
@@ -748,7 +742,7 @@ namespace Highrise
                     offset = fbb.CreateString(collectionId);
                 }
 
-                var request = GetNewlyAvailableItemsRequest.CreateGetNewlyAvailableItemsRequest(fbb, offset, o);
+                var request = GetNewlyAvailableItemsRequest.CreateGetNewlyAvailableItemsRequest(fbb, offset);
 
                 return request;
             }, ServerTiming.Read);
@@ -765,7 +759,7 @@ namespace Highrise
             var responseTask = ShopManager.Instance.QueryGetHotItems(context, fbb, o =>
             {
                 var request = GetHotItemsRequest.CreateGetHotItemsRequest(
-                    fbb, page, o);
+                    fbb, page);
 
                 return request;
             }, ServerTiming.Read);

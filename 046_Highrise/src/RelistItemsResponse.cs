@@ -16,5 +16,9 @@ public readonly struct RelistItemsResponse
 		this.NumRequested = numRequested;
 		this.NumRelisted = numRelisted;
 	}
+
+	public RelistItemsResponse(fbs.networking.socket.shop.marketplace.RelistAllItemsResponse fbs) : this(fbs.NumRequested, fbs.NumRelisted)
+	{
+	}
 }
 }

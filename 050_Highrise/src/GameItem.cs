@@ -81,6 +81,8 @@ namespace Highrise
             IsWon = isWon;
             ProductId = item.ProductId;
             Metadata = item.Metadata is { } metadata ? (Highrise.ItemMetaData)metadata : null;
+            DefinitionId = item.DefinitionId;
+            Tags = item.TagsLength.For(i => item.Tags(i));
         }
 
         /// <summary>
@@ -130,6 +132,9 @@ namespace Highrise
             IsPinned = gameItem.IsPinned;
             _petInfo = gameItem._petInfo;
             _descriptor = gameItem._descriptor;
+            DefinitionId = gameItem.DefinitionId;
+            Tags = gameItem.Tags;
+            CatalogItemType = gameItem.CatalogItemType;
         }
 
         public GameItem(Highrise.GameItem gameItem, bool accountBound) : this(gameItem)

@@ -86,6 +86,9 @@ public partial struct GameItem : IFlatbufferObject
   public bool IsOwned { get { int o = __p.__offset(46); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public bool HasSelectedStyle => __p.__offset(48) != 0;
   public uint SelectedStyle { get { int o = __p.__offset(48); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0u; } }
+  public int DefinitionId { get { int o = __p.__offset(50); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public string Tags(int j) { int o = __p.__offset(52); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int TagsLength { get { int o = __p.__offset(52); return o != 0 ? __p.__vector_len(o) : 0; } }
 
   /// <summary>
   /// Field order follows FlatBuffers practice: offsets and 4-byte scalars go first, then 1-byte

@@ -62,6 +62,16 @@ namespace fbs.item
         currency_usd = 41,
         Holdable = 42,
         HeldDecoration = 43,
+        Photo = 44,
+        Pose = 45,
+        Boombox = 46,
+        Reaction = 47,
+        Gem = 48,
+        Bag = 49,
+        Hair = 50,
+        Backpack = 51,
+        Hand = 52,
+        DanceEmote = 53,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

@@ -10,6 +10,7 @@ using Highrise.Signals;
 using Highrise.UI;
 using fbs.item;
 using fbs.networking.socket.shop;
+using marketplace = fbs.networking.socket.shop.marketplace;
 using fbs.shop;
 using Google.FlatBuffers;
 using Highrise.Client;
@@ -1519,5 +1520,64 @@ namespace Highrise.Shop
             // request. Otherwise the cost is sent as JSON.
             return currency == null ? null : JsonConvert.SerializeObject(currency);
         }
+
+        /// <summary>
+        /// A marketplace request: constructor writes it into fbb; its answer is the response that the
+        /// request's name pairs with.
+        /// </summary>
+        private static async Task<TResponse> QueryAsync<TRequest, TResponse>(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<TRequest>> constructor) where TRequest : struct where TResponse : struct, IFlatbufferObject
+        {
+            fbb.Finish(constructor(fbb).Value);
+            return await context.Request<TResponse>(fbb);
+        }
+
+        public async Task<MarketplaceItemsResponse> Query(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetMarketplaceItemsRequest>> constructor, ServerTiming timing) =>
+            new MarketplaceItemsResponse(await QueryAsync<marketplace.GetMarketplaceItemsRequest, marketplace.GetMarketplaceItemsResponse>(context, fbb, constructor));
+
+        public async Task<MyListingsData> QueryMyListings(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetMyListingsRequest>> constructor, ServerTiming timing) =>
+            new MyListingsData(await QueryAsync<marketplace.GetMyListingsRequest, marketplace.GetMyListingsResponse>(context, fbb, constructor));
+
+        public async Task<GameItem> QueryRemoveListing(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.RemoveListingRequest>> constructor, ServerTiming timing) =>
+            GameItem.From((await QueryAsync<marketplace.RemoveListingRequest, marketplace.RemoveListingResponse>(context, fbb, constructor)).Item);
+
+        public async Task<CurrencyCost> QueryCollectGoldFromListings(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.CollectListingsPaymentRequest>> constructor, ServerTiming timing) =>
+            CurrencyCost.From((await QueryAsync<marketplace.CollectListingsPaymentRequest, marketplace.CollectListingsPaymentResponse>(context, fbb, constructor)).CurrencyEarned);
+
+        public Task<marketplace.GetListingMetadataResponse> QueryGetListingMetadata(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetListingMetadataRequest>> constructor, ServerTiming timing) =>
+            QueryAsync<marketplace.GetListingMetadataRequest, marketplace.GetListingMetadataResponse>(context, fbb, constructor);
+
+        public async Task<MyListing> QueryCreateListing(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.CreateListingRequest>> constructor, ServerTiming timing) =>
+            new MyListing((await QueryAsync<marketplace.CreateListingRequest, marketplace.CreateListingResponse>(context, fbb, constructor)).Listing);
+
+        public async Task<MarketplaceListingsResponse> QueryListings(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetListingsRequest>> constructor, ServerTiming timing) =>
+            new MarketplaceListingsResponse(await QueryAsync<marketplace.GetListingsRequest, marketplace.GetListingsResponse>(context, fbb, constructor));
+
+        public async Task<BuyListingResult> QueryBuyListing(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.BuyListingRequest>> constructor, ServerTiming timing) =>
+            new BuyListingResult((await QueryAsync<marketplace.BuyListingRequest, marketplace.BuyListingResponse>(context, fbb, constructor)).Result.Value);
+
+        public async Task<MarketplaceFeatured> QueryGetFeaturedContent(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetFeaturedContentRequest>> constructor, ServerTiming timing) =>
+            new MarketplaceFeatured(await QueryAsync<marketplace.GetFeaturedContentRequest, marketplace.GetFeaturedContentResponse>(context, fbb, constructor));
+
+        public async Task<NewlyAvailableItems> QueryGetNewlyAvailableItems(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetNewlyAvailableItemsRequest>> constructor, ServerTiming timing) =>
+            new NewlyAvailableItems(await QueryAsync<marketplace.GetNewlyAvailableItemsRequest, marketplace.GetNewlyAvailableItemsResponse>(context, fbb, constructor));
+
+        public Task<marketplace.GetHotItemsResponse> QueryGetHotItems(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.GetHotItemsRequest>> constructor, ServerTiming timing) =>
+            QueryAsync<marketplace.GetHotItemsRequest, marketplace.GetHotItemsResponse>(context, fbb, constructor);
+
+        public Task<marketplace.RelistAllItemsResponse> QueryRelistAll(AsyncContext context, FlatBufferBuilder fbb,
+            Func<FlatBufferBuilder, Offset<marketplace.RelistAllItemsRequest>> constructor, ServerTiming timing) =>
+            QueryAsync<marketplace.RelistAllItemsRequest, marketplace.RelistAllItemsResponse>(context, fbb, constructor);
     }
 }

@@ -17,6 +17,7 @@ public struct GetHotItemsResponse : IFlatbufferObject
   public fbs.shop.MarketplaceItem? Items(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.shop.MarketplaceItem?)(new fbs.shop.MarketplaceItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int ItemsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
   public bool HasMore { get { int o = __p.__offset(6); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsInitialFetch { get { int o = __p.__offset(8); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 };
 
 

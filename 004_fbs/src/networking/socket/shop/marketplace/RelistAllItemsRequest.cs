@@ -11,6 +11,10 @@ public struct RelistAllItemsRequest : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   // Auto-generated flatbuffer serialization...
+  public static Offset<RelistAllItemsRequest> CreateRelistAllItemsRequest(FlatBufferBuilder builder) {
+    StartRelistAllItemsRequest(builder);
+    return EndRelistAllItemsRequest(builder);
+  }
   public static void StartRelistAllItemsRequest(FlatBufferBuilder builder) { builder.StartTable(0); }
   public static Offset<RelistAllItemsRequest> EndRelistAllItemsRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();

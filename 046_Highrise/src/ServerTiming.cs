@@ -1,0 +1,11 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Whether a request reads what the server keeps or changes it.
+    /// </summary>
+    public enum ServerTiming
+    {
+        Read,
+        Write
+    }
+}

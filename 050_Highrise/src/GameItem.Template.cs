@@ -1,0 +1,21 @@
+namespace Highrise
+{
+    public partial class GameItem
+    {
+        /// <summary>The catalog definition the item is made from; 0 when the server names none.</summary>
+        public int DefinitionId { get; private init; }
+        public string[] Tags { get; private init; }
+        public CatalogItemType? CatalogItemType { get; private init; }
+
+        /// <summary>
+        /// A template item of a collectible definition, of the type it shows as.
+        /// </summary>
+        public GameItem(int nfiDefinitionId, string[] tags, CatalogItemType itemType, fbs.item.GameItemType type)
+        {
+            DefinitionId = nfiDefinitionId;
+            Tags = tags;
+            CatalogItemType = itemType;
+            Type = type;
+        }
+    }
+}
