@@ -63,21 +63,21 @@ namespace Highrise
         /// </summary>
         private ListingPriceConstraints GetPriceConstraints(ItemRarity rarity)
         {
-            var priceConstraints = EconomyManager.Main?.EconomyConfiguration.PriceConstraints;
+            var priceConstraints = Configuration;
             if (priceConstraints == null) return null;
 
             var configRarityConstraints = priceConstraints.RarityPriceConstraints
                 .Where(rarityConstraints => rarityConstraints.Rarity == rarity)
-                .Select(item => item.ListingPriceConstraints)
+                .Select(item => item.Constraints)
                 .FirstOrDefault();
 
             if (configRarityConstraints == null) return null;
 
             // A null cost means no restriction
-            var hasNoMinimum = configRarityConstraints.MinimumCost == null
-                               || configRarityConstraints.MinimumCost.All(cost => cost == null);
-            var hasNoMaximum = configRarityConstraints.MaximumCost == null
-                               || configRarityConstraints.MaximumCost.All(cost => cost == null);
+            var hasNoMinimum = configRarityConstraints.MinPrices == null
+                               || configRarityConstraints.MinPrices.All(cost => cost == null);
+            var hasNoMaximum = configRarityConstraints.MaxPrices == null
+                               || configRarityConstraints.MaxPrices.All(cost => cost == null);
 
             return hasNoMinimum && hasNoMaximum ? null : configRarityConstraints;
         }
@@ -89,9 +89,9 @@ namespace Highrise
         public CurrencyCost GetMinPrice(ItemRarity rarity)
         {
             var priceConstraints = GetPriceConstraints(rarity);
-            return priceConstraints?.MinimumCost == null || priceConstraints.MinimumCost.Length == 0
+            return priceConstraints?.MinPrices == null || priceConstraints.MinPrices.Any() == false
                 ? null
-                : priceConstraints.MinimumCost[0];
+                : priceConstraints.MinPrices.First();
         }
 
         /// <summary>
@@ -101,9 +101,9 @@ namespace Highrise
         public CurrencyCost GetMaxPrice(ItemRarity rarity)
         {
             var priceConstraints = GetPriceConstraints(rarity);
-            return priceConstraints?.MaximumCost == null || priceConstraints.MaximumCost.Length == 0
+            return priceConstraints?.MaxPrices == null || priceConstraints.MaxPrices.Any() == false
                 ? null
-                : priceConstraints.MaximumCost[0];
+                : priceConstraints.MaxPrices.First();
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Highrise
                 // vector. Only null skips it.
                 if (rarities != null)
                 {
-                    var types = rarities.Select(rarity => Helpers.GetFlatbufferItemRarity(rarity)).ToArray();
+                    var types = rarities.Select(rarity => rarity.ToFlatBuffer()).ToArray();
                     var itemFilter = MarketplaceFilter.CreateItemRarityFilter(fbb, MarketplaceFilter.CreateRaritiesVector(fbb, types));
                     MarketplaceFilter.StartMarketplaceFilter(fbb);
                     MarketplaceFilter.AddItemRarity(fbb, itemFilter);
@@ -234,7 +234,7 @@ namespace Highrise
                         new CostCurrency()
                         {
                             Type = EconomyManager.Main.GoldCurrencyType,
-                            Value = minPrice?.Value ?? 0
+                            Value = minPrice?.Amount ?? 0
                         }
                     };
                     var maxCost = new[]
@@ -244,7 +244,7 @@ namespace Highrise
                             // MaxMarketplacePrice is a serialized inspector value, so this default
                             // upper bound comes from the scene or prefab setup, not from the
                             // per-rarity constraints.
-                            Type = EconomyManager.Main.GoldCurrencyType, Value = maxPrice?.Value ?? MaxMarketplacePrice
+                            Type = EconomyManager.Main.GoldCurrencyType, Value = maxPrice?.Amount ?? MaxMarketplacePrice
                         }
                     };
 
@@ -514,7 +514,7 @@ namespace Highrise
                         fbb,
                         item.Id,
                         item.Version,
-                        Helpers.GetFlatbufferItemRarity(item.Rarity),
+                        item.Rarity.ToFlatBuffer(),
                         item.ItemReferenceHash,
                         item.IsNfi,
                         petItemDefinition.BasePetId,
@@ -584,7 +584,7 @@ namespace Highrise
                         fbb,
                         item.Id,
                         item.Version,
-                        Helpers.GetFlatbufferItemRarity(item.Rarity),
+                        item.Rarity.ToFlatBuffer(),
                         item.ItemReferenceHash,
                         item.Rarity == ItemRarity.Playpass,
                         fbb.CreateString(setDefinition.UnifiedClosetSet.OutfitId),
@@ -695,7 +695,7 @@ namespace Highrise
             var item = result.Item.Definition;
             // Uses the listing owner's context, not the caller's. Resolving the user and the
             // metadata adds two more awaits, and the metadata fetch may hit the cache.
-            var user = await UserManager.Main.ResolveUserData(listing.Owner.Context, result.Owner.UserId);
+            var user = await UserManager.Instance.ResolveUserData(listing.Owner.Context, result.Owner.UserId);
             var itemMetadata = await GetListingMetadataAsync(listing.Owner.Context, item, listing.Ask.IsNfi);
 
             Analytics.ItemPurchased(item.CatalogItemId,
@@ -791,12 +791,12 @@ namespace Highrise
 
         public void UpdateShopFeatures(Shop.ShopFeatures shopFeatures)
         {
-            Configuration = shopFeatures.MarketplaceConfiguration;
+            Configuration = shopFeatures.Marketplace;
         }
 
         internal static Offset<ClothesFilter> CreateClothesFilter(FlatBufferBuilder fbb, fbs.clothing.ClothingType[] clothingTypes)
         {
-            return ClothesFilter.CreateClothesFilter(fbb, ClothesFilter.CreateClothingTypesVector(fbb, clothingTypes));
+            return ClothesFilter.CreateClothesFilter(fbb, ClothesFilter.CreateSubtypesVector(fbb, clothingTypes));
         }
 
         /// <summary>

@@ -1522,6 +1522,15 @@ namespace Highrise.Shop
         }
 
         /// <summary>
+        /// Completes once the shop features have arrived, asking for them when none have.
+        /// </summary>
+        public async Task WaitForFeatures()
+        {
+            if (_shopFeatures == null)
+                await GetShopFeaturesAsync();
+        }
+
+        /// <summary>
         /// A marketplace request: constructor writes it into fbb; its answer is the response that the
         /// request's name pairs with.
         /// </summary>

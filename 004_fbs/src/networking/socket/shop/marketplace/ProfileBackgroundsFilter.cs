@@ -2,7 +2,7 @@ using Google.FlatBuffers;
 
 namespace fbs.networking.socket.shop.marketplace {
 /// <summary>
-/// Empty table; its presence in a request is the whole signal, since it carries no values.
+/// Its presence in a request selects profile backgrounds; Show carries the same choice.
 /// </summary>
 public struct ProfileBackgroundsFilter : IFlatbufferObject
 {
@@ -10,7 +10,15 @@ public struct ProfileBackgroundsFilter : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   // Auto-generated flatbuffer serialization...
-  public static void StartProfileBackgroundsFilter(FlatBufferBuilder builder) { builder.StartTable(0); }
+  public bool Show { get { int o = __p.__offset(4); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+
+  public static Offset<ProfileBackgroundsFilter> CreateProfileBackgroundsFilter(FlatBufferBuilder builder, bool show = false) {
+    StartProfileBackgroundsFilter(builder);
+    AddShow(builder, show);
+    return EndProfileBackgroundsFilter(builder);
+  }
+  public static void AddShow(FlatBufferBuilder builder, bool show) { builder.AddBool(0, show, false); }
+  public static void StartProfileBackgroundsFilter(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static Offset<ProfileBackgroundsFilter> EndProfileBackgroundsFilter(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<ProfileBackgroundsFilter>(o);
