@@ -53,7 +53,7 @@ namespace Highrise
         /// </summary>
         public async Task IsConfigurationFetched()
         {
-            await ShopManager.Main.WaitForFeatures();
+            await ShopManager.Instance.WaitForFeatures();
         }
 
         /// <summary>
@@ -63,21 +63,21 @@ namespace Highrise
         /// </summary>
         private ListingPriceConstraints GetPriceConstraints(ItemRarity rarity)
         {
-            var priceConstraints = EconomyManager.Main?.EconomyConfiguration.PriceConstraints;
+            var priceConstraints = Configuration;
             if (priceConstraints == null) return null;
 
             var configRarityConstraints = priceConstraints.RarityPriceConstraints
                 .Where(rarityConstraints => rarityConstraints.Rarity == rarity)
-                .Select(item => item.ListingPriceConstraints)
+                .Select(item => item.Constraints)
                 .FirstOrDefault();
 
             if (configRarityConstraints == null) return null;
 
             // A null cost means no restriction
-            var hasNoMinimum = configRarityConstraints.MinimumCost == null
-                               || configRarityConstraints.MinimumCost.All(cost => cost == null);
-            var hasNoMaximum = configRarityConstraints.MaximumCost == null
-                               || configRarityConstraints.MaximumCost.All(cost => cost == null);
+            var hasNoMinimum = configRarityConstraints.MinPrices == null
+                               || configRarityConstraints.MinPrices.All(cost => cost == null);
+            var hasNoMaximum = configRarityConstraints.MaxPrices == null
+                               || configRarityConstraints.MaxPrices.All(cost => cost == null);
 
             return hasNoMinimum && hasNoMaximum ? null : configRarityConstraints;
         }
@@ -89,9 +89,9 @@ namespace Highrise
         public CurrencyCost GetMinPrice(ItemRarity rarity)
         {
             var priceConstraints = GetPriceConstraints(rarity);
-            return priceConstraints?.MinimumCost == null || priceConstraints.MinimumCost.Length == 0
+            return priceConstraints?.MinPrices == null || priceConstraints.MinPrices.Any() == false
                 ? null
-                : priceConstraints.MinimumCost[0];
+                : priceConstraints.MinPrices.First();
         }
 
         /// <summary>
@@ -101,9 +101,9 @@ namespace Highrise
         public CurrencyCost GetMaxPrice(ItemRarity rarity)
         {
             var priceConstraints = GetPriceConstraints(rarity);
-            return priceConstraints?.MaximumCost == null || priceConstraints.MaximumCost.Length == 0
+            return priceConstraints?.MaxPrices == null || priceConstraints.MaxPrices.Any() == false
                 ? null
-                : priceConstraints.MaximumCost[0];
+                : priceConstraints.MaxPrices.First();
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace Highrise
             string searchAfter)
         {
             var fbb = new FlatBufferBuilder(128);
-            var responseTask = ShopManager.Main.Query(context, o =>
+            var responseTask = ShopManager.Instance.Query(context, fbb, o =>
             {
                 // FlatBuffers forbids building one object while another is open. So in every block
                 // below, strings, vectors and sub-filters are created first, and only then is a
@@ -146,7 +146,7 @@ namespace Highrise
                 // vector. Only null skips it.
                 if (rarities != null)
                 {
-                    var types = rarities.Select(rarity => Helpers.GetFlatbufferItemRarity(rarity)).ToArray();
+                    var types = rarities.Select(rarity => rarity.ToFlatBuffer()).ToArray();
                     var itemFilter = MarketplaceFilter.CreateItemRarityFilter(fbb, MarketplaceFilter.CreateRaritiesVector(fbb, types));
                     MarketplaceFilter.StartMarketplaceFilter(fbb);
                     MarketplaceFilter.AddItemRarity(fbb, itemFilter);
@@ -234,7 +234,7 @@ namespace Highrise
                         new CostCurrency()
                         {
                             Type = EconomyManager.Main.GoldCurrencyType,
-                            Value = minPrice?.Value ?? 0
+                            Value = minPrice?.Amount ?? 0
                         }
                     };
                     var maxCost = new[]
@@ -244,7 +244,7 @@ namespace Highrise
                             // MaxMarketplacePrice is a serialized inspector value, so this default
                             // upper bound comes from the scene or prefab setup, not from the
                             // per-rarity constraints.
-                            Type = EconomyManager.Main.GoldCurrencyType, Value = maxPrice?.Value ?? MaxMarketplacePrice
+                            Type = EconomyManager.Main.GoldCurrencyType, Value = maxPrice?.Amount ?? MaxMarketplacePrice
                         }
                     };
 
@@ -280,7 +280,7 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryMyListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryMyListings(context, fbb, o =>
             {
                 StringOffset offset = default;
                 // An empty or null query leaves the field unset, so the server receives no query
@@ -293,10 +293,9 @@ namespace Highrise
 
                 var request = GetMyListingsRequest.CreateGetMyListingsRequest(
                     fbb,
-                    page,
                     filter,
-                    offset,
-                    o);
+                    page,
+                    offset);
 
                 return request;
             }, ServerTiming.Read);
@@ -309,12 +308,11 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryRemoveListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryRemoveListing(context, fbb, o =>
             {
                 var request = RemoveListingRequest.CreateRemoveListingRequest(
                     fbb,
-                    fbb.CreateString(listingId),
-                    o);
+                    fbb.CreateString(listingId));
 
                 return request;
             }, ServerTiming.Write);
@@ -328,21 +326,20 @@ namespace Highrise
         )
         {
             var fbb = new FlatBufferBuilder(512);
-            var responseTask = ShopManager.Main.QueryCollectGoldFromListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryCollectGoldFromListings(context, fbb, o =>
             {
                 // A null or empty listingId is omitted. The request then relies on allUncollected
                 // to choose what to collect.
-                StringOffset listingIdOffset = default;
+                VectorOffset listingIdOffset = default;
                 if (!string.IsNullOrEmpty(listingId))
                 {
-                    listingIdOffset = fbb.CreateString(listingId);
+                    listingIdOffset = CollectListingsPaymentRequest.CreateListingIdsVector(fbb, new[] { fbb.CreateString(listingId) });
                 }
 
                 var request = CollectListingsPaymentRequest.CreateCollectListingsPaymentRequest(
                     fbb,
                     listingIdOffset,
-                    allUncollected,
-                    o);
+                    allUncollected);
 
                 return request;
             }, ServerTiming.Write);
@@ -362,21 +359,20 @@ namespace Highrise
                 return metadataCache;
 
             var fbb = new FlatBufferBuilder(512);
-            var responseTask = ShopManager.Main.QueryGetListingMetadata(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetListingMetadata(context, fbb, o =>
             {
                 var request = GetListingMetadataRequest.CreateGetListingMetadataRequest(
                     fbb,
-                    fbb.CreateString(item.ItemId),
-                    isNfi,
-                    o);
+                    item.Serialize(fbb),
+                    isNfi);
 
                 return request;
             }, ServerTiming.Read);
 
             var response = await responseTask;
-            // Metadata is read through Value, which throws when the response carries no metadata.
-            // In that case nothing is cached and the exception reaches the caller.
-            var metadata = new ListingMetadata(response.Metadata.Value);
+            var metadata = new ListingMetadata(response.ListingsCount,
+                response.FloorPricesLength > 0 ? CurrencyCost.From(response.FloorPrices(0)) : null,
+                response.AvgPricesLength > 0 ? CurrencyCost.From(response.AvgPrices(0)) : null);
 
             UpdateMetadataCache(item.ItemId, metadata);
             return metadata;
@@ -410,7 +406,7 @@ namespace Highrise
         {
             var fbb = new FlatBufferBuilder(256);
 
-            var responseTask = ShopManager.Main.QueryCreateListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryCreateListing(context, fbb, o =>
             {
                 // A null or empty previousListingId leaves the field unset, so no previous listing
                 // is sent with the request.
@@ -518,7 +514,7 @@ namespace Highrise
                         fbb,
                         item.Id,
                         item.Version,
-                        Helpers.GetFlatbufferItemRarity(item.Rarity),
+                        item.Rarity.ToFlatBuffer(),
                         item.ItemReferenceHash,
                         item.IsNfi,
                         petItemDefinition.BasePetId,
@@ -588,7 +584,7 @@ namespace Highrise
                         fbb,
                         item.Id,
                         item.Version,
-                        Helpers.GetFlatbufferItemRarity(item.Rarity),
+                        item.Rarity.ToFlatBuffer(),
                         item.ItemReferenceHash,
                         item.Rarity == ItemRarity.Playpass,
                         fbb.CreateString(setDefinition.UnifiedClosetSet.OutfitId),
@@ -652,15 +648,15 @@ namespace Highrise
             byte page)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var responseTask = ShopManager.Main.QueryListings(context, o =>
+            var responseTask = ShopManager.Instance.QueryListings(context, fbb, o =>
             {
-                var offset = fbb.CreateString(item.ItemReferenceHash);
+                var offset = item.Item.Serialize(fbb);
 
                 var request = GetListingsRequest.CreateGetListingsRequest(
                     fbb,
-                    page,
                     offset,
-                    o);
+                    page,
+                    item.IsNFI);
 
                 return request;
             }, ServerTiming.Write);
@@ -676,14 +672,13 @@ namespace Highrise
             MarketplaceListing listing)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryBuyListing(context, o =>
+            var responseTask = ShopManager.Instance.QueryBuyListing(context, fbb, o =>
             {
                 var offset = fbb.CreateString(listing.Id);
 
                 var request = BuyListingRequest.CreateBuyListingRequest(
                     fbb,
-                    offset,
-                    o);
+                    offset);
 
                 return request;
             }, ServerTiming.Write);
@@ -700,7 +695,7 @@ namespace Highrise
             var item = result.Item.Definition;
             // Uses the listing owner's context, not the caller's. Resolving the user and the
             // metadata adds two more awaits, and the metadata fetch may hit the cache.
-            var user = await UserManager.Main.ResolveUserData(listing.Owner.Context, result.Owner.UserId);
+            var user = await UserManager.Instance.ResolveUserData(listing.Owner.Context, result.Owner.UserId);
             var itemMetadata = await GetListingMetadataAsync(listing.Owner.Context, item, listing.Ask.IsNfi);
 
             Analytics.ItemPurchased(item.CatalogItemId,
@@ -723,23 +718,22 @@ namespace Highrise
         public async Task<MarketplaceFeatured> GetFeaturedContentAsync(AsyncContext context)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryGetFeaturedContent(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetFeaturedContent(context, fbb, o =>
             {
                 var request = GetFeaturedContentRequest.CreateGetFeaturedContentRequest(
-                    fbb,
-                    o);
+                    fbb);
 
                 return request;
             }, ServerTiming.Read);
 
             var result = await responseTask;
-            return result.MarketplaceFeatured;
+            return result;
         }
 
         public async Task<NewlyAvailableItems> GetNewlyAvailableItems(AsyncContext context, string collectionId)
         {
             var fbb = new FlatBufferBuilder(256);
-            var responseTask = ShopManager.Main.QueryGetNewlyAvailableItems(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetNewlyAvailableItems(context, fbb, o =>
             {
                 StringOffset offset = default;
                 // A null or empty collectionId leaves the field unset.
@@ -748,13 +742,13 @@ namespace Highrise
                     offset = fbb.CreateString(collectionId);
                 }
 
-                var request = GetNewlyAvailableItemsRequest.CreateGetNewlyAvailableItemsRequest(fbb, offset, o);
+                var request = GetNewlyAvailableItemsRequest.CreateGetNewlyAvailableItemsRequest(fbb, offset);
 
                 return request;
             }, ServerTiming.Read);
 
             var result = await responseTask;
-            return result.NewlyAvailableItems;
+            return result;
         }
 
         public async Task<(IEnumerable<MarketplaceItem> items, bool isInitial)> GetHotItemsAsync(AsyncContext context,
@@ -762,10 +756,10 @@ namespace Highrise
         {
             var fbb = new FlatBufferBuilder(256);
 
-            var responseTask = ShopManager.Main.QueryGetHotItems(context, o =>
+            var responseTask = ShopManager.Instance.QueryGetHotItems(context, fbb, o =>
             {
                 var request = GetHotItemsRequest.CreateGetHotItemsRequest(
-                    fbb, page, o);
+                    fbb, page);
 
                 return request;
             }, ServerTiming.Read);
@@ -784,7 +778,7 @@ namespace Highrise
             var fbb = new FlatBufferBuilder(256);
             // Sent with a default context. The request takes no parameters and is written into the
             // captured fbb.
-            var responseTask = ShopManager.Main.QueryRelistAll(context: default, constructor: (builder =>
+            var responseTask = ShopManager.Instance.QueryRelistAll(context: default, fbb, constructor: (builder =>
             {
                 var request = RelistAllItemsRequest.CreateRelistAllItemsRequest(fbb);
                 return request;
@@ -797,12 +791,12 @@ namespace Highrise
 
         public void UpdateShopFeatures(Shop.ShopFeatures shopFeatures)
         {
-            Configuration = shopFeatures.MarketplaceConfiguration;
+            Configuration = shopFeatures.Marketplace;
         }
 
         internal static Offset<ClothesFilter> CreateClothesFilter(FlatBufferBuilder fbb, fbs.clothing.ClothingType[] clothingTypes)
         {
-            return ClothesFilter.CreateClothesFilter(fbb, ClothesFilter.CreateClothingTypesVector(fbb, clothingTypes));
+            return ClothesFilter.CreateClothesFilter(fbb, ClothesFilter.CreateSubtypesVector(fbb, clothingTypes));
         }
 
         /// <summary>
