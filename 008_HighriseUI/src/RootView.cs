@@ -3,7 +3,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// The views' way to open screens over the application's root and to ask about the local user.
 	/// </summary>
-	public static class RootView
+	public class RootView : UIView
 	{
 		/// <summary>
 		/// Opens a new TView in a popup after setup has run on it (as UIView.Push).
@@ -11,6 +11,15 @@ namespace Highrise.UI
 		public static TView Open<TView>(System.Action<TView> setup = null) where TView : UIView, new()
 		{
 			return UIView.Push(setup);
+		}
+
+		/// <summary>
+		/// Runs the command over this root (a popup route opens here); true once it is scheduled.
+		/// </summary>
+		public bool Navigate(IAppCommand command)
+		{
+			UINavigator.Instance.Push(command is IPopupRoute route ? route.WithParent(this) : command);
+			return true;
 		}
 
 		/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Shop;
+using Highrise.Analytics;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -212,9 +213,9 @@ namespace Highrise.UI
             NavigationWindowType navigationType,
             DropAnalyticsData analytics)
         {
-            // Fire-and-forget: the returned task is discarded, so exceptions from it are not
-            // observed here.
-            _ = OpenGacha(gachaRoute.Gacha, navigationType, analytics);
+            // The route carries the gacha's id, resolved as OpenGacha(string) does, fire-and-forget:
+            // exceptions from it are not observed here.
+            OpenGacha(gachaRoute.GachaId, navigationType, analytics);
         }
 
         public static void OpenGacha(
@@ -226,7 +227,7 @@ namespace Highrise.UI
             // return quietly.
             AsyncContext.Run(async ctx =>
             {
-                var gacha = await ShopData.Instance.GetGachaLinkAsync(gachaLinkId);
+                var gacha = await ShopManager.Instance.GetGachaAsync(ctx, gachaLinkId);
                 await OpenGacha(gacha, navigationType, analytics);
             });
         }
@@ -267,9 +268,9 @@ namespace Highrise.UI
                     // Completes the close wait first and then runs the caller's callback.
                     // TrySetResult lets repeated close checks pass without throwing.
                     closeCompletion.TrySetResult(true);
-                    callback();
+                    callback(true);
                 },
-                () => Track.Instance.OnGachaViewed(gacha, analytics));
+                () => AnalyticsManager.Instance.OnGachaViewed(gacha, analytics));
 
             if (openCommand == null)
             {
@@ -293,7 +294,7 @@ namespace Highrise.UI
             }
         }
 
-        private static async Task OpenGachaWithSpinAsync(IPopupRoute openCommand, GachaSpin spin, UIBlindboxGacha blindboxGacha)
+        private static async Task OpenGachaWithSpinAsync(GachaOpenRoute openCommand, GachaSpin spin, UIBlindboxGacha blindboxGacha)
         {
             if (blindboxGacha == null)
             {
@@ -312,7 +313,7 @@ namespace Highrise.UI
             }
         }
 
-        private static IPopupRoute GetOpenCommand(
+        private static GachaOpenRoute GetOpenCommand(
             UIView view,
             NavigationWindowType navigationType,
             UIPopup.Animation animation,
@@ -396,7 +397,7 @@ namespace Highrise.UI
             // A full watch is recorded as finished, whatever the close type.
             if (watched.WatchedVideo)
             {
-                Track.Instance.OnGachaIntroVideoFinished(gacha);
+                AnalyticsManager.Instance.OnGachaIntroVideoFinished(gacha);
                 return;
             }
 
@@ -405,11 +406,11 @@ namespace Highrise.UI
             switch (watched.CloseType)
             {
                 case BlindboxGachaVideoCloseType.DidNotStart:
-                    Track.Instance.OnGachaIntroVideoSkipped(gacha);
+                    AnalyticsManager.Instance.OnGachaIntroVideoSkipped(gacha);
                     break;
 
                 case BlindboxGachaVideoCloseType.Skipped:
-                    Track.Instance.OnGachaIntroVideoSkipped(gacha);
+                    AnalyticsManager.Instance.OnGachaIntroVideoSkipped(gacha);
                     break;
             }
         }

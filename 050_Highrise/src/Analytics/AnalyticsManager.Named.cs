@@ -23,6 +23,18 @@ namespace Highrise.Analytics
 			var properties = new Dictionary<string, string> { ["element"] = element, ["section"] = section, ["layer"] = layer, ["item_id"] = itemId, ["extra"] = extra };
 			TrackEvent(name, properties.Where(p => !string.IsNullOrEmpty(p.Value)).ToDictionary(p => p.Key, p => p.Value));
 		}
+
+		/// <summary>Logs that a gacha's view was shown, with the drop it was opened from.</summary>
+		public void OnGachaViewed(Shop.Gacha gacha, Events.ShopTracking.DropAnalyticsData? drop)
+		{
+			var d = drop.GetValueOrDefault();
+			TrackEvent("gacha_viewed", new Dictionary<string, string> { ["gacha_id"] = gacha.Id, ["shop_section"] = d.ShopSection?.ToString(), ["store_v2_id"] = d.StoreV2Id,
+				["active_drop"] = d.ActiveDrop, ["drop_status"] = d.DropStatus, ["buy_limit"] = d.BuyLimit?.ToString(), ["track"] = d.Track?.ToString(), ["drop_type"] = d.DropType?.ToString() });
+		}
+
+		public void OnGachaIntroVideoFinished(Shop.Gacha gacha) => TrackEvent("gacha_intro_video_finished", new Dictionary<string, string> { ["gacha_id"] = gacha.Id });
+
+		public void OnGachaIntroVideoSkipped(Shop.Gacha gacha) => TrackEvent("gacha_intro_video_skipped", new Dictionary<string, string> { ["gacha_id"] = gacha.Id });
 	}
 
 	/// <summary>An analytics event given by name and text properties (none when null).</summary>

@@ -28,6 +28,11 @@ namespace Highrise.Shop
             _progressRewards ?? Array.Empty<GachaProgressReward>());
 
         public GachaBonusInfo bonusInfo => new GachaBonusInfo(LimitedTimeKompu);
+
+        public GachaType GachaType => IsBlindbox() ? GachaType.Blindbox : GachaType.RECYCLABLE;
+
+        /// <summary>The offer's buy limit; null when it has none (the protocol carries none).</summary>
+        public GachaLimit Limit => null;
     }
 
     /// <summary>

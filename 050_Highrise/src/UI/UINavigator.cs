@@ -54,6 +54,9 @@ namespace Highrise.UI
         /// <summary>The last open view of type TView on the application's screen; null when none is.</summary>
         public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Last();
 
+        /// <summary>Where a window of the type opens: the top popup for a popup window, else the top root view; null when none is.</summary>
+        public VisualElement GetRoot(NavigationWindowType navigationType) => navigationType == NavigationWindowType.Popup ? GetTopView<UIPopup>() : GetTopView<RootView>();
+
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlFactory<UINavigator, VisualElement.UxmlTraits>
         {

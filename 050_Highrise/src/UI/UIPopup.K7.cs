@@ -12,5 +12,11 @@ namespace Highrise.UI
             Open(view);
             return view;
         }
+
+        /// <summary>The view the popup shows, with the views within it.</summary>
+        public UIView GetCurrentStack() => _content;
+
+        /// <summary>Runs the command over this popup (a popup route opens in it).</summary>
+        public void Push(IAppCommand command) => UINavigator.Instance.Push(command is IPopupRoute route ? route.WithParent(this) : command);
     }
 }

@@ -40,6 +40,11 @@ namespace Highrise.UI
         public UIView Parent => ParentViewOf(this);
 
         /// <summary>
+        /// This view when it is a TView, else the first TView within it; null when none is.
+        /// </summary>
+        public TView FindByView<TView>() where TView : UIView => this as TView ?? this.Q<TView>();
+
+        /// <summary>
         /// Names the kind of view: two instances of one view type share it, so opening a view can
         /// find and close the one opened before it.
         /// </summary>

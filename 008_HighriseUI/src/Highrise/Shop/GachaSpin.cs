@@ -17,5 +17,17 @@ namespace Highrise.Shop
 		public GameItem Item => _item;
 
 		public bool IsFree => _isFree;
+
+		private readonly string _id;
+
+		private readonly string _gachaStatus;
+
+		private readonly fbs.shop.DropType? _dropType;
+
+		public string Id => _id;
+
+		public string GachaStatus => _gachaStatus;
+
+		public fbs.shop.DropType? DropType => _dropType;
 	}
 }

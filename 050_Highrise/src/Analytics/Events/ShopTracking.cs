@@ -298,6 +298,14 @@ public partial interface ShopTracking
     }
 
     /// <summary>
+    /// The shop section an event came from.
+    /// </summary>
+    public enum AnalyticsShopSectionType
+    {
+        Drop
+    }
+
+    /// <summary>
     /// Optional drop attribution fields.
     /// </summary>
     public struct DropAnalyticsData
@@ -306,6 +314,13 @@ public partial interface ShopTracking
         public string DeepLinkUrl;
         public string ContentId;
         public string DropTitle;
+        public AnalyticsShopSectionType? ShopSection;
+        public string StoreV2Id;
+        public string ActiveDrop;
+        public string DropStatus;
+        public int? BuyLimit;
+        public GachaType? Track;
+        public fbs.shop.DropType? DropType;
         public DropAnalyticsData(string dropId, string deepLinkUrl, string contentId, string dropTitle)
         {
             DropId = dropId;
