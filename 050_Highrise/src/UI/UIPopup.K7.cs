@@ -18,5 +18,11 @@ namespace Highrise.UI
             UIGenericMenuManager.Present(new UIActionSheet.Options { Title = title, Description = message, Buttons = new[] { new UIActionSheet.Button { Title = button } } });
 
         public static void ShowNeutralError(string title, string message, string button) => ShowMessage(title, message, button);
+
+        /// <summary>The view the popup shows, with the views within it.</summary>
+        public UIView GetCurrentStack() => _content;
+
+        /// <summary>Runs the command over this popup (a popup route opens in it).</summary>
+        public void Push(IAppCommand command) => UINavigator.Instance.Push(command is IPopupRoute route ? route.WithParent(this) : command);
     }
 }
