@@ -150,7 +150,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     /// matches as selected, and clears the others.
     /// </summary>
     public void OnBackdropSelected(Highrise.Shop.BackdropItem item) {
-        if (_furnitureTypeFilter != FurnitureType.backdrop)
+        if (_furnitureTypeFilter != FurnitureType.Backdrop)
             return;
 
         foreach (var room in _filteredItems) {
@@ -232,7 +232,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             if (Delegate == null)
                 return false;
 
-            if (item is not UIFurnitureItem { StackId: { } stackId }) 
+            if (item is not FurnitureItem { StackId: { } stackId }) 
                 return false;
 
             return IsStackIdPending(stackId);
@@ -251,7 +251,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             if (Delegate == null)
                 return 0;
 
-            if (item is not UIFurnitureItem furnitureItem)
+            if (item is not FurnitureItem furnitureItem)
                 return 0;
 
             var selectedItems = Delegate.OnGetSelectedFurnitureStackIds();
@@ -620,7 +620,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         if (_delegate == null)
             return;
         
-        if (cell.item is not UIFurnitureItem item)
+        if (cell.Item is not FurnitureItem item)
             return;
 
         // A delegate can veto a drag per stack or descriptor. A null check means every item is
@@ -646,7 +646,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         if (_delegate == null)
             return;
         
-        if (card.item is not UIFurnitureItem item)
+        if (card.Item is not FurnitureItem item)
             return;
 
         if (_cancelled)
@@ -663,7 +663,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         if (_delegate == null)
             return;
         
-        if (card.item is not UIFurnitureItem item)
+        if (card.Item is not FurnitureItem item)
             return;
         
         if (_cancelled)
@@ -673,7 +673,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             !_delegate.IsStackIdSelectable(item.StackId, item.DescriptorId))
             return;
 
-        _delegate.OnEndDragItem(card, dragEvent.IsCancelled);
+        _delegate.OnEndDragItem(card, dragEvent.Cancelled);
     }
 
     public void OnLongPressEnded(LongPressEndedEvent e, UIItemCardRecyclable card) {
@@ -684,7 +684,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         if (card.slot.childCount == 0)
             return;
     
-        if (card.item is not UIFurnitureItem item)
+        if (card.Item is not FurnitureItem item)
             return;
 
         if (_delegate.IsStackIdSelectable != null &&
@@ -692,7 +692,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             return;
         
         // The preview opens only when the delegate returns true and hands back the bounds.
-        if (_delegate.OnLongPressFurnitureItem(item.StackId, item.CreationId, e.IsCanceled, out var bounds)) {
+        if (_delegate.OnLongPressFurnitureItem(item.StackId, item.CreationId, e.Cancelled, out var bounds)) {
             var preview = this.Q<UIFurniturePickerItemPreview>();
             Debug.Assert(preview != null, "Could not resolve furniture picker item preview.");
             Debug.Assert(item.StackId != null);
@@ -748,7 +748,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             child.ClassListAdd(UssClasses.MaterialHide);
         }
         var expandedSearchStyle = _searchControl.ClassListContains(UssClasses.Expanded);
-        _searchControl.ClassListSet(expandedSearchStyle, UssClasses.CollapsedExpanded);
+        _searchControl.SetClass(UssClasses.CollapsedExpanded, expandedSearchStyle);
         // Clearing the width with StyleKeyword.Null hands sizing back to the stylesheet.
         _searchControl.style.width = isExpanded ? new StyleLength(GetExpandedSearchWidth()) : new StyleLength(StyleKeyword.Null);
     }
@@ -896,15 +896,15 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         // filter.
         _furnitureTypeFilter = this._decorTypePicker.Index switch
         {
-            (int)DecorType.Misc => FurnitureType.misc,
-            (int)DecorType.Seating => FurnitureType.seating,
-            (int)DecorType.Table => FurnitureType.surface,
-            (int)DecorType.Exterior => FurnitureType.exterior,
-            (int)DecorType.Decor => FurnitureType.decoration,
-            (int)DecorType.Block => FurnitureType.block,
-            (int)DecorType.GoldBar => FurnitureType.goldBar,
-            (int)DecorType.CrewBanner => FurnitureType.crewBanner,
-            (int)DecorType.Portrait => FurnitureType.portrait,
+            (int)DecorType.Misc => FurnitureType.Misc,
+            (int)DecorType.Seating => FurnitureType.Seating,
+            (int)DecorType.Table => FurnitureType.Table,
+            (int)DecorType.Exterior => FurnitureType.Exterior,
+            (int)DecorType.Decor => FurnitureType.Decor,
+            (int)DecorType.Block => FurnitureType.Block,
+            (int)DecorType.GoldBar => FurnitureType.GoldBar,
+            (int)DecorType.CrewBanner => FurnitureType.CrewBanner,
+            (int)DecorType.Portrait => FurnitureType.Portrait,
             (int)DecorType.All => null,
             _ => null
         };
