@@ -623,26 +623,26 @@ namespace Highrise.UI.Design
             {
                 GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
                 
-                if (newBackdrop.Value.ItemId != base_catalog_room_default_backdrop)
+                if (newBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
                     GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.SourceItem, 1);
                 return;
             }
             
             if (newBackdrop == null)
             {
-                if (oldBackdrop.Value.ItemId != base_catalog_room_default_backdrop)
+                if (oldBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
                     GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
                 
                 GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, oldBackdrop.Value.SourceItem, -1);
                 return;
             }
             
-            if (oldBackdrop.Value.ItemId == base_catalog_room_default_backdrop)
+            if (oldBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
                 GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, -1);
             else
                 GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
 
-            if (newBackdrop.Value.ItemId == base_catalog_room_default_backdrop)
+            if (newBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
                 GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, +1);
             else
                 GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
@@ -792,13 +792,13 @@ namespace Highrise.UI.Design
 
             // Grab machines and tip jars need a confirmation before they are deleted; every other
             // type is removed at once.
-            if (Selection.Type == FurnitureType.Furniture && (Selection.ItemId == ConstGrabMachine || Selection.ItemId == ConstGrabMachine_GUID))
+            if (Selection.Type == FurnitureType.Furniture && (Selection.DescriptorId == ConstGrabMachine || Selection.DescriptorId == ConstGrabMachine_GUID))
             {
                 ConfirmDeleteGrabMachine();
                 return;
             }
             
-            if (Selection.Type == FurnitureType.Furniture && (Selection.ItemId == ConstTipJar || Selection.ItemId == ConstTipJar_GUID))
+            if (Selection.Type == FurnitureType.Furniture && (Selection.DescriptorId == ConstTipJar || Selection.DescriptorId == ConstTipJar_GUID))
             {
                 ConfirmDeleteTipJar();
                 return;
@@ -873,10 +873,10 @@ namespace Highrise.UI.Design
             _grid.Remove(cell => cell.Id == Selection.Id);
             Do(new RemoveFurnitureCommand(Selection));
             Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationEraseItem, new Analytics.VoyagePayloadBuilder(Selection.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, Selection.ItemId)
+                .SetProp(Analytics.VoyagePropType.ItemId, Selection.DescriptorId)
                 .SetProp(Analytics.VoyagePropType.ItemName, Selection.ItemName)
                 .SetProp(Analytics.VoyagePropType.ItemInInventory, Client.Client.Room.Map.Contains(_ => _.Get<FurnitureDesignerState>().IsInUse))
-                .SetProp(Analytics.VoyagePropType.IsVerified, Selection.ItemId.IsVerified())
+                .SetProp(Analytics.VoyagePropType.IsVerified, Selection.DescriptorId.IsVerified())
                 .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Erased)
             );
         }
@@ -1113,9 +1113,9 @@ namespace Highrise.UI.Design
 
             furniture.InteractionState.IsInteractableWith(Client.Client.Room.State.Player, true);
             Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationPlaceItem, new Analytics.VoyagePayloadBuilder(furniture.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, furniture.ItemId)
+                .SetProp(Analytics.VoyagePropType.ItemId, furniture.DescriptorId)
                 .SetProp(Analytics.VoyagePropType.ItemName, furniture.ItemName)
-                .SetProp(Analytics.VoyagePropType.IsVerified, furniture.ItemId.IsVerified())
+                .SetProp(Analytics.VoyagePropType.IsVerified, furniture.DescriptorId.IsVerified())
                 .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Placed)
             );
         }
@@ -1202,7 +1202,7 @@ namespace Highrise.UI.Design
             if (customization != null)
             {
                 if (furniture.TryGet(out FurnitureVariations variations))
-                    customization.InstantiateTemplate(furniture.ItemId, variations.Bundle, variations.Variation);
+                    customization.InstantiateTemplate(furniture.DescriptorId, variations.Bundle, variations.Variation);
                 else if (furniture.TryGet(out FurnitureColorCustomization colorCustomization))
                     customization.InstantiateTemplate(colorCustomization.AssetSetId, colorCustomization.Bundle, 0);
             }
@@ -1310,7 +1310,7 @@ namespace Highrise.UI.Design
             // The default backdrop is stored as null, so inventory updates treat it as having no
             // owned backdrop.
             _initialBackdrop = 
-                Room.Backdrop?.ItemId == ConstBackdropDefault 
+                Room.Backdrop?.DescriptorId == ConstBackdropDefault 
                     ? null 
                     : Room.Backdrop?.Item.SourceEntity;
             
@@ -1384,8 +1384,8 @@ namespace Highrise.UI.Design
         {
             // Only one grab machine or tip jar is allowed per room; dragging one in is refused if
             // either is already present.
-            if (item.ItemId == ConstGrabMachine || item.ItemId == ConstGrabMachine_GUID ||
-                item.ItemId == ConstTipJar || item.ItemId == ConstTipJar_GUID)
+            if (item.DescriptorId == ConstGrabMachine || item.DescriptorId == ConstGrabMachine_GUID ||
+                item.DescriptorId == ConstTipJar || item.DescriptorId == ConstTipJar_GUID)
             {
                 var shouldProceed = true;
                 foreach (var fu in Client.Client.Room.Map)

@@ -32,5 +32,10 @@ namespace Highrise.VirtualWorld
         /// The colour variant that the designer last picked for this piece.
         /// </summary>
         public int ColorVariantIndex { get; set; }
+
+        /// <summary>
+        /// The piece's item name, as its descriptor gives it.
+        /// </summary>
+        public string ItemName => Descriptor?.Name;
     }
 }
