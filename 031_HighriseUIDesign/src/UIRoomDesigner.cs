@@ -776,7 +776,7 @@ namespace Highrise.UI.Design
         internal void UndoAndClearRedo()
         {
             Undo();
-            _undoRedo.ClearRedo(this);
+            _undoRedo.ClearRedo();
         }
 
         private void Redo()
@@ -1060,19 +1060,19 @@ namespace Highrise.UI.Design
 
         void FurnitureCommand.IContext.Do(FurnitureCommand cmd)
         {
-            switch (cmd.Type)
+            switch (cmd)
             {
-                case FurnitureCommand.Types.Add:
+                case AddFurnitureCommand:
                 {
                     HandleAddFurniture((AddFurnitureCommand) cmd);
                     break;
                 }
-                case FurnitureCommand.Types.Remove:
+                case RemoveFurnitureCommand:
                 {
                     HandleRemoveFurniture((RemoveFurnitureCommand) cmd);
                     break;
                 }
-                case FurnitureCommand.Types.Transform:
+                case TransformFurnitureCommand:
                 {
                     HandleTransformFurniture((TransformFurnitureCommand) cmd);
                     break;
@@ -1082,12 +1082,12 @@ namespace Highrise.UI.Design
 
         private void HandleAddFurniture(AddFurnitureCommand cmd)
         {
-            AddFurniture(cmd.Data, cmd.Next);
+            AddFurniture(cmd.Furniture, cmd.Next);
         }
 
         private void HandleRemoveFurniture(RemoveFurnitureCommand cmd)
         {
-            RemoveFurniture(cmd.Data, cmd.Next, cmd.IsUndo);
+            RemoveFurniture(cmd.Furniture, cmd.Next, cmd.IsUndo);
         }
 
         private void AddFurniture(Furniture furniture, FurnitureDesignerState nextState)
@@ -1139,8 +1139,8 @@ namespace Highrise.UI.Design
 
         private void HandleTransformFurniture(TransformFurnitureCommand cmd)
         {
-            cmd.Data.WorldBounds = cmd.Next.Bounds;
-            cmd.Data.Get<FurnitureDesignerState>().Current = cmd.Next;
+            cmd.Furniture.WorldBounds = cmd.Next.Bounds;
+            cmd.Furniture.Get<FurnitureDesignerState>().Current = cmd.Next;
         }
 
         private void AddShadow(Furniture furniture)
