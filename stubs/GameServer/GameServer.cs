@@ -167,6 +167,8 @@ namespace GameServer
 			_socketRequests["RedeemGiftRequest"] = RedeemGiftAsync;
 			_socketRequests["GetShopPageRequest"] = ShopPageAsync;
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
+			_socketRequests["GetGachaRequest"] = GachaAsync;
+			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;
 			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
 		}
 

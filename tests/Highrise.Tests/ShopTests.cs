@@ -69,6 +69,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ASessionSpinsAGachaWithGoldAndWinsOneOfItsItems()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The stand-in's gacha (data/gacha.json): one of its two hats for 50 gold a spin.
+			var gacha = ShopManager.Instance.GetGachaAsync(Peltabex.AsyncContext.Default, "hat-grab");
+			Assert.True(LoginTests.Run.Until(() => gacha.IsCompleted), "the gacha did not come");
+			Game.Instance.OpenHamburgerMenu();
+			var spin = ShopManager.Instance.RequestSpinGachaAsync(Peltabex.AsyncContext.Default, gacha.Result.Id, gacha.Result.Costs[0], fbs.networking.socket.shop.FreeSpinType.None, 1, null, false);
+			Assert.True(LoginTests.Run.Until(() => spin.IsCompleted), "the spin was not answered");
+			Assert.Equal(1, spin.Result.RewardsLength);
+			Assert.Contains(gacha.Result.Rewards, r => r.Item.Id == spin.Result.Rewards(0).Value.Id);
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "450"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
 		public void AGoldPackTheStoreDoesNotChargeEndsTheFlowUnpaid()
 		{
 			var pack = new Product(new ProductDefinition("gold_pack_1", ProductType.Consumable), null);

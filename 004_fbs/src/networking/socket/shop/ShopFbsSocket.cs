@@ -97,14 +97,17 @@ public struct GetGachaRequest : IFlatbufferObject
   public static Offset<GetGachaRequest> CreateGetGachaRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset))
     {
-        return default(Offset<GetGachaRequest>);
+        builder.StartTable(1);
+        AddId(builder, idOffset);
+        return EndGetGachaRequest(builder);
     }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+        builder.AddOffset(0, idOffset.Value, 0);
     }
   public static Offset<GetGachaRequest> EndGetGachaRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetGachaRequest>);
+        return new Offset<GetGachaRequest>(builder.EndTable());
     }
 }
 

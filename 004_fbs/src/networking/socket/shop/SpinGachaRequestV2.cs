@@ -18,19 +18,28 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static Offset<SpinGachaRequestV2> CreateSpinGachaRequestV2(FlatBufferBuilder builder, StringOffset idOffset = default(StringOffset), FreeSpinType freeSpinType = FreeSpinType.None, GachaSpinType spinType = GachaSpinType.Default, byte count = (byte)0, Offset<fbs.item.CurrencyCost> costOffset = default(Offset<fbs.item.CurrencyCost>))
     {
-      return default(Offset<SpinGachaRequestV2>);
+      builder.StartTable(5);
+      AddCost(builder, costOffset);
+      AddId(builder, idOffset);
+      AddCount(builder, count);
+      AddSpinType(builder, spinType);
+      AddFreeSpinType(builder, freeSpinType);
+      return EndSpinGachaRequestV2(builder);
     }
 
     public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+      builder.AddOffset(0, idOffset.Value, 0);
     }
 
     public static void AddFreeSpinType(FlatBufferBuilder builder, FreeSpinType freeSpinType)
     {
+      builder.AddByte(1, (byte)freeSpinType, 0);
     }
 
     public static void AddSpinType(FlatBufferBuilder builder, GachaSpinType spinType)
     {
+      builder.AddByte(2, (byte)spinType, 0);
     }
 
     /// <summary>
@@ -38,6 +47,7 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static void AddCount(FlatBufferBuilder builder, byte count)
     {
+      builder.AddByte(3, count, 0);
     }
 
     /// <summary>
@@ -45,11 +55,12 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static void AddCost(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> costOffset)
     {
+      builder.AddOffset(4, costOffset.Value, 0);
     }
 
     public static Offset<SpinGachaRequestV2> EndSpinGachaRequestV2(FlatBufferBuilder builder)
     {
-      return default(Offset<SpinGachaRequestV2>);
+      return new Offset<SpinGachaRequestV2>(builder.EndTable());
     }
   }
 }

@@ -1,0 +1,115 @@
+// The game server's plain stand-in, its gachas: each gacha of data/gacha.json beside the stand-in
+// with its price in gold a spin and its items. A spin takes the price from the user's wallet and
+// gives one of the gacha's items, at random, to the user's closet.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using Google.FlatBuffers;
+using ShopService = fbs.networking.socket.shop;
+
+namespace GameServer
+{
+	public sealed partial class GameServer
+	{
+		private sealed class GachaDefinition
+		{
+			public string Id { get; set; }
+			public string Title { get; set; }
+			public uint Gold { get; set; }
+			public List<ItemDefinition> Items { get; set; }
+		}
+
+		private sealed class GachaData
+		{
+			public List<GachaDefinition> Gachas { get; set; }
+		}
+
+		private static readonly GachaData GachaFile = DataFile<GachaData>("gacha.json");
+
+		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha { Id, Title, Costs [gold a spin], RewardsV2 [{ Item }] } }.</summary>
+		private Task GachaAsync(Connection connection, string id, Table request)
+		{
+			var gacha = GachaFile.Gachas.FirstOrDefault(g => g.Id == String(request, 0));
+			if (gacha == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such gacha");
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.GetGachaResponse, fbb =>
+			{
+				var rewards = gacha.Items.Select(item =>
+				{
+					var itemTable = ItemTable(fbb, item);
+					fbb.StartTable(1);
+					fbb.AddOffset(0, itemTable.Value, 0);
+					return fbb.EndTable();
+				}).ToArray();
+				var rewardVector = OffsetVector(fbb, rewards);
+				var costVector = OffsetVector(fbb, GoldTable(fbb, gacha.Gold));
+				var gachaId = fbb.CreateString(gacha.Id);
+				var title = fbb.CreateString(gacha.Title);
+				fbb.StartTable(35);
+				fbb.AddOffset(31, rewardVector, 0);
+				fbb.AddOffset(28, costVector, 0);
+				fbb.AddOffset(8, title.Value, 0);
+				fbb.AddOffset(0, gachaId.Value, 0);
+				var gachaTable = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, gachaTable, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// SpinGachaRequestV2 { Id, Count }: the gacha's gold a spin times the count comes off the wallet and
+		/// as many of its items go to the closet; SpinGachaResponseV2 { Rewards, Costs, NewBalance }. More
+		/// than the wallet holds is refused.
+		/// </summary>
+		private Task SpinGachaAsync(Connection connection, string id, Table request)
+		{
+			var gacha = GachaFile.Gachas.FirstOrDefault(g => g.Id == String(request, 0));
+			if (gacha == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such gacha");
+			var spins = Math.Max(1, (int)Byte(request, 3));
+			var cost = gacha.Gold * (uint)spins;
+			var won = Enumerable.Range(0, spins).Select(_ => gacha.Items[Random.Shared.Next(gacha.Items.Count)])
+				.Select(item => new ItemDefinition { Id = item.Id, Type = item.Type, Amount = item.Amount }).ToList();
+			uint left;
+			lock (_gate)
+			{
+				var gold = Gold(connection.User);
+				if (gold < cost)
+					return ErrorAnswerAsync(connection, id, 402, "not enough gold");
+				_gold[connection.User.Id] = left = gold - cost;
+				ClosetOf(connection.User).Items.AddRange(won);
+			}
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.SpinGachaResponseV2, fbb =>
+			{
+				var rewardVector = OffsetVector(fbb, won.Select(item => ItemTable(fbb, item).Value).ToArray());
+				var costVector = OffsetVector(fbb, GoldTable(fbb, cost));
+				var balanceVector = OffsetVector(fbb, GoldTable(fbb, left));
+				fbb.StartTable(9);
+				fbb.AddOffset(6, balanceVector, 0);
+				fbb.AddOffset(5, costVector, 0);
+				fbb.AddOffset(2, rewardVector, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>fbs.item.CurrencyCost { Amount, Type Gold }.</summary>
+		private static int GoldTable(FlatBufferBuilder fbb, uint amount)
+		{
+			fbb.StartTable(3);
+			fbb.AddInt(0, (int)amount, 0);
+			fbb.AddByte(1, (byte)fbs.item.CurrencyType.Gold, 0);
+			return fbb.EndTable();
+		}
+
+		private static int OffsetVector(FlatBufferBuilder fbb, params int[] tables)
+		{
+			fbb.StartVector(4, tables.Length, 4);
+			for (var i = tables.Length - 1; i >= 0; i--)
+				fbb.AddOffset(tables[i]);
+			return fbb.EndVector().Value;
+		}
+	}
+}
