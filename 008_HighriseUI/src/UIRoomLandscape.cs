@@ -1,5 +1,6 @@
 using UnityEngine.Scripting;
 using Highrise.UI;
+using UnityEngine;
 using UnityEngine.UIElements;
 using System;
 using System.Collections.Generic;
@@ -57,8 +58,9 @@ namespace Highrise.UI {
 		[Bind]
 		private VisualElement _editRoomButton;
 
+		// Bound as plain views while UIRoomLiveButton and UIWidgets are left out of the build.
 		[Bind]
-		private UIRoomLiveButton _liveButton;
+		private UIView _liveButton;
 
 		[Bind]
 		private VisualElement _cameraButton;
@@ -67,7 +69,7 @@ namespace Highrise.UI {
 		private UIChatContainer _roomChat;
 
 		[Bind]
-		private UIWidgets _widgets;
+		private UIView _widgets;
 
 		[Bind]
 		private UIWorldInfoContainer _worldInfoContainer;
@@ -84,22 +86,36 @@ namespace Highrise.UI {
 		private bool _roomInfoOpened;
 
 		public static UIRoomLandscape Instantiate() {
-			return null;
+			return Instantiate<UIRoomLandscape>();
 		}
 
 		protected override void Bind() {
+			base.Bind();
+			AddToClassList(UssRoomLandscape);
+			_roomInfoButton.OnClick(ToggleRoomInfo);
+			SetRoomInfoOpened(false, false);
 		}
 
 		protected override void OnDispose() {
 		}
 
 		private void ToggleRoomInfo() {
+			SetRoomInfoOpened(!_roomInfoOpened, true);
 		}
 
 		/// <summary>
 		/// The animated flag chooses between a tweened change and an immediate one.
 		/// </summary>
 		public void SetRoomInfoOpened(bool opened, bool animated) {
+			_roomInfoOpened = opened;
+			OnRightPanelAnimationPlay(opened);
+			var position = new Vector2(opened ? -RightDrawerWidth : 0, 0);
+			if (!animated) {
+				_right.transform.position = position;
+				OnRightPanelAnimationStop(opened);
+				return;
+			}
+			_right.EasePosition(position, 0.3f).SetEase(Ease.QuadInOut).OnComplete(() => OnRightPanelAnimationStop(opened));
 		}
 
 		/// <summary>
@@ -107,9 +123,14 @@ namespace Highrise.UI {
 		/// started from.
 		/// </summary>
 		private void OnRightPanelAnimationPlay(bool roomInfoOpened) {
+			if (roomInfoOpened) {
+				_worldInfoContainer.visible = true;
+			}
 		}
 
 		private void OnRightPanelAnimationStop(bool roomInfoOpened) {
+			_worldInfoContainer.visible = roomInfoOpened;
+			EnableInClassList(UssRoomInfoVisible, roomInfoOpened);
 		}
 
 		private void TakeRoomSnapshot() {
@@ -146,6 +167,7 @@ namespace Highrise.UI {
 		}
 
 		public void UpdateRadio(RadioStation station) {
+			_worldInfoContainer.UpdateRadio(station);
 		}
 	}
 }

@@ -19,20 +19,22 @@ namespace Highrise.UI {
 		}
 
 		public static UIRoomLandscapeContainer Instantiate() {
-			return null;
+			return Instantiate<UIRoomLandscapeContainer>();
 		}
 
 		protected override void Bind() {
+			base.Bind();
 		}
 
 		protected override UIView CreateRoomView() {
-			return null;
+			return UIRoomLandscape.Instantiate();
 		}
 
 		protected override void CleanUpViewState() {
 		}
 
 		public void CloseRoomInfo() {
+			this.Q<UIRoomLandscape>()?.SetRoomInfoOpened(false, true);
 		}
 
 		/// <summary>
@@ -59,6 +61,7 @@ namespace Highrise.UI {
 		}
 
 		public override void UpdateRadio(RadioStation station) {
+			this.Q<UIRoomLandscape>()?.UpdateRadio(station);
 		}
 	}
 }
