@@ -28,6 +28,10 @@ namespace Highrise
 
         public void ClearCache() => Provider?.ClearCache();
 
+        System.Threading.Tasks.Task IModule.LoadAsync(Peltabex.AsyncContext ctx) => Provider?.LoadAsync(ctx) ?? System.Threading.Tasks.Task.CompletedTask;
+
+        void IModule.Unload() => Provider?.Unload();
+
         public bool IsDescriptorMissing(string descriptorId) => Provider != null && Provider.IsDescriptorMissing(descriptorId);
     }
 }

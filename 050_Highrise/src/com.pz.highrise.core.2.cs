@@ -32,10 +32,10 @@ namespace Highrise
             _loadThreadContext = context;
             // The load loop starts before the session listeners are added and runs until this
             // context is cancelled in Unload.
-            context.Start(LoadDescriptorsThread(context));
+            _ = LoadDescriptorsThread(context);
 
-            Signals.SessionBegin.AddListener(OnSessionBegin);
-            Signals.SessionEnd.AddListener(OnSessionEnd);
+            Peltabex.Signal.Subscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Subscribe<SessionEnd>(OnSessionEnd);
 
             return Task.FromResult(true);
         }
@@ -45,8 +45,8 @@ namespace Highrise
             _loadThreadContext?.Cancel();
             _loadThreadContext = null;
 
-            Signals.SessionBegin.RemoveListener(OnSessionBegin);
-            Signals.SessionEnd.RemoveListener(OnSessionEnd);
+            Peltabex.Signal.Unsubscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Unsubscribe<SessionEnd>(OnSessionEnd);
         }
 
         public void ClearCache()
@@ -71,7 +71,7 @@ namespace Highrise
             // load loop.
             if (descriptorIds == null || descriptorIds.Any() == false)
             {
-                return AsyncTask<T[]>.CreateSuccess(Array.Empty<T>());
+                return AsyncTask<T[]>.FromResult(Array.Empty<T>());
             }
 
             var ids = descriptorIds.ToArray();
@@ -80,7 +80,7 @@ namespace Highrise
                 // A null or empty id rejects the whole call before anything is queued.
                 if (string.IsNullOrEmpty(ids[i]))
                 {
-                    return AsyncTask<T[]>.CreateException(new Exception($"Can't load descriptors because item id at index {i} is {ids[i]}"));
+                    return AsyncTask<T[]>.FromException(new Exception($"Can't load descriptors because item id at index {i} is {ids[i]}"));
                 }
             }
 
@@ -92,7 +92,7 @@ namespace Highrise
             };
             _loadRequests.Enqueue(load);
 
-            return load.AsyncTask<T[]>();
+            return load.Task.Then(r => r.Cast<T>().ToArray());
         }
 
         public bool IsDescriptorMissing(string descriptorId)
@@ -112,15 +112,15 @@ namespace Highrise
 
         public bool TryGetDescriptors<T>(IEnumerable<string> descriptorIds, out T[] descriptors) where T : class, IItemDescriptor
         {
-            descriptors = null;
-            return false;
+            var found = TryGetDescriptorsInternal(descriptorIds, out descriptors, false, out _);
+            return found;
         }
 
         private bool TryGetDescriptorsInternal<T>(IEnumerable<string> descriptorIds, out T[] descriptors, bool includeMissingIds, out string[] missingDescriptorIds) where T : class, IItemDescriptor
         {
-            descriptors = null;
-            missingDescriptorIds = null;
-            return false;
+            descriptors = descriptorIds.Where(i => includeMissingIds || IsCached<T>(i)).Select(i => IsCached<T>(i) ? GetCachedDescriptor<T>(i) : null).ToArray();
+            missingDescriptorIds = descriptorIds.Where(IsNotCached<T>).ToArray();
+            return missingDescriptorIds.Length == 0;
         }
 
         private void UpdateDescriptors(IEnumerable<IItemDescriptor> descriptors)
@@ -138,7 +138,7 @@ namespace Highrise
 
         private async Task LoadDescriptorsThread(AsyncContext ctx)
         {
-            while (ctx.cancelled == false)
+            while (ctx.IsCancelled == false)
             {
                 // Peeking first lets the loop yield without allocating a batch list while the
                 // queue is empty.
@@ -174,7 +174,7 @@ namespace Highrise
                     // including requests whose ids were already cached.
                     foreach (var pendingRequest in requests)
                     {
-                        pendingRequest.SetException(ex);
+                        pendingRequest.Task.CompleteError(ex);
                     }
                 }
             }
@@ -182,7 +182,7 @@ namespace Highrise
             // forever; they are not dequeued here.
             foreach (var loadRequest2 in _loadRequests)
             {
-                loadRequest2.SetException(new Exception("Load cancelled"));
+                loadRequest2.Task.CompleteError(new Exception("Load cancelled"));
             }
         }
 
@@ -191,7 +191,7 @@ namespace Highrise
             // Ids from all requests in the batch are merged, already-cached ids are dropped and
             // duplicates removed, so one server call serves the whole batch; for example requests
             // [a,b] and [b,c] with a cached fetch only [b,c].
-            string[] array = requests.SelectMany((DescriptorLoadRequest r) => r.descriptorIds)
+            string[] array = requests.SelectMany((DescriptorLoadRequest r) => r.DescriptorIds)
                 .Where(ShouldLoad)
                 .Distinct()
                 .ToArray();
@@ -201,16 +201,13 @@ namespace Highrise
                 {
                     // Ids containing a newline are only asserted against; they are still sent to
                     // the server.
-                    Utilities.Assert(array[i].Contains("\n") == false, $"Requested descriptor id at index {i} contains invalid symbols '{array[i]}'");
+                    UnityEngine.Debug.Assert(array[i].Contains("\n") == false, $"Requested descriptor id at index {i} contains invalid symbols '{array[i]}'");
                 }
-                GameItemDescriptor[] array2 = await FetchDescriptors(array);
-                // Each fetched descriptor is cached together with its rollback descriptors, so
-                // those become lookups without a fetch of their own.
-                UpdateDescriptors(array2.SelectMany((GameItemDescriptor d) => new IItemDescriptor[1] { d }.Concat(d.RollbackItemDescriptors())));
+                IItemDescriptor[] array2 = await FetchDescriptors(array);
+                UpdateDescriptors(array2);
                 foreach (IItemDescriptor descriptor in array2)
                 {
-                    // Only the top-level fetched ids are cleared from the missing set; rollback
-                    // descriptors cached above keep any missing mark they had.
+                    // Only the fetched ids are cleared from the missing set.
                     _missingDescriptorIds.TryRemove(descriptor.Id, out var _);
                 }
             }
@@ -218,9 +215,8 @@ namespace Highrise
             foreach (DescriptorLoadRequest loadRequest in requests)
             {
                 // Success is decided from the cache after the fetch, not from the response, so an
-                // id the server did not return, or one cached under a type other than
-                // GameItemDescriptor, fails the whole request.
-                string[] missingLoadRequestIds = loadRequest.descriptorIds.Where(IsNotCached<GameItemDescriptor>).ToArray();
+                // id the server did not return fails the whole request.
+                string[] missingLoadRequestIds = loadRequest.DescriptorIds.Where(IsNotCached<IItemDescriptor>).ToArray();
                 if (missingLoadRequestIds.Length != 0)
                 {
                     foreach (string missingId in missingLoadRequestIds)
@@ -229,12 +225,12 @@ namespace Highrise
                         // successful fetch removes the mark.
                         _missingDescriptorIds[missingId] = 1;
                     }
-                    loadRequest.SetException(new Exception("Missing descriptors: " + $"[{string.Join(", ", missingLoadRequestIds)}]"));
+                    loadRequest.Task.CompleteError(new Exception("Missing descriptors: " + $"[{string.Join(", ", missingLoadRequestIds)}]"));
                     continue;
                 }
 
-                IItemDescriptor[] loadedDescriptors = loadRequest.descriptorIds.Select(GetCachedDescriptor<GameItemDescriptor>).ToArray<IItemDescriptor>();
-                loadRequest.SetSuccess(loadedDescriptors);
+                IItemDescriptor[] loadedDescriptors = loadRequest.DescriptorIds.Select(GetCachedDescriptor<IItemDescriptor>).ToArray<IItemDescriptor>();
+                loadRequest.Task.CompleteSuccess(loadedDescriptors);
             }
         }
 
@@ -243,14 +239,14 @@ namespace Highrise
             return IsCached<IItemDescriptor>(descriptorId) == false;
         }
 
-        private async Task<GameItemDescriptor[]> FetchDescriptors(IEnumerable<string> descriptorIds)
+        private async Task<IItemDescriptor[]> FetchDescriptors(IEnumerable<string> descriptorIds)
         {
             string[] array = descriptorIds.ToArray();
 
-            var request = connection.CreateContextBuilder();
+            var request = _loadThreadContext ?? AsyncContext.Default;
 
-            FlatBufferBuilder fbb = request.FBB;
-            request.FinishedInitializing = true;
+            FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
+            request.ThrowIfCancelled();
             StringOffset[] idOffsets = array.Select((string i) => fbb.CreateString(i)).ToArray();
             // Offsets are added in reverse because FlatBuffers builds vectors back to front; the
             // strings must be created before StartVector since nothing else may be written while a
@@ -262,12 +258,26 @@ namespace Highrise
             }
             VectorOffset idsVector = fbb.EndVector();
             Offset<GetDescriptorsRequest> value = GetDescriptorsRequest.CreateGetDescriptorsRequest(fbb, idsVector);
-            fbb.Finish(Message.CreateMessage(fbb, MessageType.GetDescriptorsRequest, request.GetRunnerId(), value.Value).Value);
-            using (Measure("GetDescriptors " + Request("GetDescriptors")))
+            fbb.Finish(value.Value);
+            using (new System.Diagnostics.Activity("GetDescriptors " + nameof(GetDescriptorsRequest)).Start())
             {
-                var response = await connection.SendAsync<fbs.networking.socket.user.GetDescriptorsResponse>(request);
-                return Enumerable.Range(0, response.DescriptorsLength).Select((int i) => fbb.ProcessDescriptor(response.Descriptors(i)))
-                    .ToArray();
+                var response = await request.Request<fbs.networking.socket.user.GetDescriptorsResponse>(fbb);
+                return Enumerable.Range(0, response.DescriptorsLength).Select((int i) => ProcessDescriptor(response.Descriptors(i)))
+                    .OfType<IItemDescriptor>().ToArray();
+            }
+        }
+
+        /// <summary>The item descriptor in the fetched union; null for a kind the client does not read.</summary>
+        private static IItemDescriptor ProcessDescriptor(fbs.item.GameItemDescriptor? descriptor)
+        {
+            var d = descriptor.Value;
+            switch (d.DescriptorType)
+            {
+                case fbs.item.GameItemDescriptorType.clothing_ClothingDescriptor: return new ClothingDescriptor(d.DescriptorAsclothing_ClothingDescriptor().Id, d.DescriptorAsclothing_ClothingDescriptor());
+                case fbs.item.GameItemDescriptorType.furniture_FurnitureDescriptor: return new FurnitureDescriptor(d.DescriptorAsfurniture_FurnitureDescriptor().Id, d.DescriptorAsfurniture_FurnitureDescriptor());
+                case fbs.item.GameItemDescriptorType.emote_EmoteDescriptor: return new EmoteDescriptor(d.DescriptorAsemote_EmoteDescriptor().Id, d.DescriptorAsemote_EmoteDescriptor());
+                case fbs.item.GameItemDescriptorType.item_CustomCurrencyDescriptor: return new CurrencyDescriptor(d.DescriptorAsitem_CustomCurrencyDescriptor().Id, d.DescriptorAsitem_CustomCurrencyDescriptor());
+                default: return null;
             }
         }
 
@@ -275,7 +285,7 @@ namespace Highrise
         {
             // Updated ids are evicted and flagged rather than refetched, so the next load request
             // for them goes back to the server.
-            string[] ids = Enumerable.Range(0, message.content.DescriptorIdsLength).Select((int i) => message.content.DescriptorIds(i)).ToArray();
+            string[] ids = Enumerable.Range(0, message.Content.DescriptorIdsLength).Select((int i) => message.Content.DescriptorIds(i)).ToArray();
             foreach (string id in ids)
             {
                 _descriptors.TryRemove(id, out var _);
@@ -287,7 +297,7 @@ namespace Highrise
 
         private void OnSessionBegin(SessionBegin signal)
         {
-            connection.Message(MessageType.DescriptorsUpdatedEvent, OnDescriptorsUpdated);
+            Peltabex.Signal.Subscribe<ServerMessage<DescriptorsUpdatedEvent>>(OnDescriptorsUpdated);
         }
 
         private void OnSessionEnd(SessionEnd signal)

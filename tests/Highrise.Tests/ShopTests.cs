@@ -68,7 +68,7 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "350"), "the wallet does not show the gold left");
 		}
 
-		[Fact(Skip = "No module is registered as IDescriptorProvider: DescriptorManager (050/com.pz.highrise.core.2.cs) is left out")]
+		[Fact]
 		public void ASessionSpinsAGachaWithGoldAndWinsOneOfItsItems()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -8,5 +8,15 @@ namespace Highrise.Descriptors
         internal string[] DescriptorIds { get; set; }
 
         internal AsyncTask<IItemDescriptor[]> Task { get; set; }
+
+        /// <summary>Whether the caller waits on the load.</summary>
+        internal bool blocking { get; set; }
+
+        internal DescriptorLoadRequest(System.Collections.Generic.List<string> descriptorIds)
+        {
+            DescriptorIds = descriptorIds.ToArray();
+            Task = AsyncTask<IItemDescriptor[]>.Create();
+            blocking = false;
+        }
     }
 }

@@ -3,7 +3,7 @@ using Highrise.Client.Descriptors;
 
 namespace Highrise.Descriptors
 {
-    public interface IDescriptorProvider : ICachedDescriptorProvider
+    public interface IDescriptorProvider : ICachedDescriptorProvider, IModule
     {
         /// <summary>
         /// Async load for ids the cache does not hold.

@@ -165,6 +165,10 @@ namespace Highrise.Descriptors {
 			return FileManager.Exists(TablePath(tableId));
 		}
 
+		Task IModule.LoadAsync(Peltabex.AsyncContext ctx) => LoadAsync();
+
+		void IModule.Unload() => ClearCache();
+
 		public void ClearCache() {
 		}
 
