@@ -21,14 +21,14 @@ namespace Highrise.UI.Design
         [UI.Bind] private UILabel _nameLabel;
         [UI.Bind] private UILabel _coordinatesLabel;
         
-        private FurnitureEntity _teleport;
+        private fbs.furniture.FurnitureEntity? _teleport;
 
         public static UISetTeleportDestinationCell Instantiate()
         {
-            return LoadAsCell();
+            return Instantiate<UISetTeleportDestinationCell>();
         }
 
-        public void BindTeleport(FurnitureEntity teleport)
+        public void BindTeleport(fbs.furniture.FurnitureEntity teleport)
         {
             _teleport = teleport;
             
@@ -42,8 +42,8 @@ namespace Highrise.UI.Design
 
         private void PresentTeleport()
         {
-            _nameLabel.text = _teleport?.description;
-            _coordinatesLabel.text = GetCoordinates(_teleport?.position);
+            _nameLabel.text = _teleport?.Description;
+            _coordinatesLabel.text = GetCoordinates(_teleport?.Position);
         }
         
         /// <summary>
@@ -52,7 +52,7 @@ namespace Highrise.UI.Design
         /// </summary>
         private string GetCoordinates(Vec3? position)
         {
-            return position != null ? $"({(int)position.Value.x}, {(int)position.Value.y}, {(int)position.Value.z})" : "Linked Teleport";
+            return position != null ? $"({(int)position.Value.X}, {(int)position.Value.Y}, {(int)position.Value.Z})" : "Linked Teleport";
         }
     }
 }

@@ -1,7 +1,8 @@
 // A placed piece as the furniture writes it: its descriptor id, position, state and facing,
 // owner, modifiers and sub-cell offsets in the table's slots, and what no schema slot held in
 // the next free slots: the vertical offset (14), the tag (15), the descriptor's offset (16), the
-// rotation (17), the indicator kind (18) and whether it stands outside the room's 2D rooms (19).
+// rotation (17), the indicator kind (18), whether it stands outside the room's 2D rooms (19) and
+// its description (20).
 
 namespace fbs.furniture
 {
@@ -16,6 +17,7 @@ public partial struct FurnitureEntity
   public fbs.geometry.Vec3? Rotation { get { int o = __p.__offset(38); return o != 0 ? (fbs.geometry.Vec3?)(new fbs.geometry.Vec3()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public sbyte IndicatorKind { get { int o = __p.__offset(40); return o != 0 ? __p.bb.GetSbyte(o + __p.bb_pos) : (sbyte)0; } }
   public bool OutsideRoom2D { get { int o = __p.__offset(42); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public string Description { get { int o = __p.__offset(44); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 
   public static Offset<FurnitureEntity> CreateFurnitureEntity(FlatBufferBuilder builder,
       StringOffset descriptorIdOffset,
