@@ -40,7 +40,7 @@ namespace Highrise.UI
         {
             if (_user != null)
             {
-                OnBecomeFriend(_user);
+                Game.Instance.OpenPopup(UIProfile.Instantiate(_user));
             }
         }
 
