@@ -41,10 +41,10 @@ namespace GameServer
 					var itemTable = ItemTable(fbb, item);
 					fbb.StartTable(1);
 					fbb.AddOffset(0, itemTable.Value, 0);
-					return fbb.EndTable();
+					return new Offset<fbs.shop.GachaReward>(fbb.EndTable());
 				}).ToArray();
-				var rewardVector = OffsetVector(fbb, rewards);
-				var costVector = OffsetVector(fbb, GoldTable(fbb, gacha.Gold));
+				var rewardVector = fbb.CreateVectorOfTables(rewards).Value;
+				var costVector = fbb.CreateVectorOfTables(new[] { GoldTable(fbb, gacha.Gold) }).Value;
 				var gachaId = fbb.CreateString(gacha.Id);
 				var title = fbb.CreateString(gacha.Title);
 				fbb.StartTable(35);
@@ -84,9 +84,9 @@ namespace GameServer
 			}
 			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.SpinGachaResponseV2, fbb =>
 			{
-				var rewardVector = OffsetVector(fbb, won.Select(item => ItemTable(fbb, item).Value).ToArray());
-				var costVector = OffsetVector(fbb, GoldTable(fbb, cost));
-				var balanceVector = OffsetVector(fbb, GoldTable(fbb, left));
+				var rewardVector = fbb.CreateVectorOfTables(won.Select(item => ItemTable(fbb, item)).ToArray()).Value;
+				var costVector = fbb.CreateVectorOfTables(new[] { GoldTable(fbb, cost) }).Value;
+				var balanceVector = fbb.CreateVectorOfTables(new[] { GoldTable(fbb, left) }).Value;
 				fbb.StartTable(9);
 				fbb.AddOffset(6, balanceVector, 0);
 				fbb.AddOffset(5, costVector, 0);
@@ -96,20 +96,12 @@ namespace GameServer
 		}
 
 		/// <summary>fbs.item.CurrencyCost { Amount, Type Gold }.</summary>
-		private static int GoldTable(FlatBufferBuilder fbb, uint amount)
+		private static Offset<fbs.item.CurrencyCost> GoldTable(FlatBufferBuilder fbb, uint amount)
 		{
 			fbb.StartTable(3);
 			fbb.AddInt(0, (int)amount, 0);
 			fbb.AddByte(1, (byte)fbs.item.CurrencyType.Gold, 0);
-			return fbb.EndTable();
-		}
-
-		private static int OffsetVector(FlatBufferBuilder fbb, params int[] tables)
-		{
-			fbb.StartVector(4, tables.Length, 4);
-			for (var i = tables.Length - 1; i >= 0; i--)
-				fbb.AddOffset(tables[i]);
-			return fbb.EndVector().Value;
+			return new Offset<fbs.item.CurrencyCost>(fbb.EndTable());
 		}
 	}
 }
