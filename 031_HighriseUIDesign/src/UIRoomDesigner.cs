@@ -20,6 +20,7 @@ using UnityEngine.UIElements;
 using Color = UnityEngine.Color;
 using Element = UnityEngine.UIElements.VisualElement;
 using Loc = Highrise.App.Loc;
+using FurnitureType = fbs.furniture.FurnitureType;
 
 namespace Highrise.UI.Design
 {
@@ -122,7 +123,7 @@ namespace Highrise.UI.Design
 
             _savedGroupIndex = -1;
             _undoRedo = new UndoStack();
-            Disposable.Add(_undoRedo.OnChanged.Subscribe(details =>
+            OnDisposed(_undoRedo.OnChanged.Subscribe(details =>
             {
                 _grid.Clear();
                 foreach (var furniture in details.Current.Furniture)
@@ -142,13 +143,13 @@ namespace Highrise.UI.Design
                 // UI have already been updated above.
                 try
                 {
-                    UI.Audio.PlayUISoundUndo();
+                    UIAudioController.Play("UI/Undo");
                 }
                 catch
                 {
                     // ignored
                 }
-            }));
+            }).Dispose);
 
             // Backdating the last move sound by one interval lets the very first furniture move
             // play its sound right away.
@@ -238,7 +239,7 @@ namespace Highrise.UI.Design
                 Disposable.Remove(ctx);
             }
 
-            UI.Audio.PlayExploreRoomEnterEditsSound();
+            UIAudioController.Play("UI/RoomEdits_Enter");
             Client.Client.DisableUpdate();
             // While the designer is open, back press goes to OnExit and is always reported as
             // handled.
@@ -283,7 +284,7 @@ namespace Highrise.UI.Design
             OnExit();
             _instantiateFurnitureContext?.Dispose();
             _instantiateFurnitureContext = null;
-            UI.Audio.PlayRoomEditsSound();
+            UIAudioController.Play("UI/RoomEdits");
             ToolsManager.DeleteTool<MoveTool>();
             Client.Client.Room.ToolsManager.DeleteTool<MirrorTool>();
             ToolsManager.DeleteTool<PanTool>();
@@ -311,8 +312,8 @@ namespace Highrise.UI.Design
 
             // Only one piece holds IsSelected at a time, so the previous selection is cleared
             // before the new one is set.
-            if (Selection != null && Selection.TryGet(out FurnitureDesignerState state))
-                state.IsSelected = false;
+            if (Selection != null)
+                Selection.IsSelected = false;
 
             Selection = furniture;
 
@@ -320,13 +321,13 @@ namespace Highrise.UI.Design
             {
                 ClearSelection();
                 if (sound)
-                    UI.Audio.PlayDeselectFurnitureSound();
+                    UIAudioController.Play("UI/Furniture_Deselect");
 
                 PlayerUtils.UpdateHometourBossPrompt(PlayerUtils.HometourBossPrompt.Edit_Hub_SelectFurniture);
             }
             else
             {
-                Selection.Get<FurnitureDesignerState>().IsSelected = true;
+                Selection.IsSelected = true;
                 // The position is stored as the selection is made, so later moves can be compared
                 // with or reverted to where the piece started.
                 Selection.Get<FurnitureDesignerState>().StorePosition();
@@ -499,7 +500,7 @@ namespace Highrise.UI.Design
             // here.
             if (!IsModified || _saved)
             {
-                UI.Audio.PlayExitRoomEditsSound();
+                UIAudioController.Play("UI/RoomEdits_Exit");
                 Room.OnAfterBuildableChanged?.Invoke(Room);
 
                 RestoreBackdropIfNeeded(() =>
@@ -584,12 +585,12 @@ namespace Highrise.UI.Design
         /// </summary>
         private async Task SaveAsync()
         {
-            UI.Audio.PlayPrimaryButtonSound();
+            UIAudioController.Play("UI/Button_Press");
             var response = await RoomDesignManager.Instance
                 .SaveRoomAsync(Room, Room.Furnitures);
             if (response.HasFailed)
             {
-                ToastView.ShowT("%RoomManagerErrorSave");
+                Highrise.Notifications.Toast.Show(Loc.Get("%RoomManagerErrorSave"));
                 _saved = false;
                 return;
             }
@@ -756,8 +757,8 @@ namespace Highrise.UI.Design
                         var room = Room;
                         Room = null;
                         room.OnAfterBuildableChanged?.Invoke(room);
-                        UI.Audio.PlayLeaveDesignModeSound();
-                        _ = Popups.ShowToastTAsync("%RoomDesign_Toast_Left");
+                        UIAudioController.Play("UI/DesignMode_Leave");
+                        Highrise.Notifications.Toast.Show(Loc.Get("%RoomDesign_Toast_Left"));
                     }
                 })
                 .Finally(() =>
@@ -769,7 +770,7 @@ namespace Highrise.UI.Design
 
         private void Undo()
         {
-            UI.Audio.PlayUISoundUndo();
+            UIAudioController.Play("UI/Undo");
             _undoRedo.Undo();
         }
 
@@ -781,7 +782,7 @@ namespace Highrise.UI.Design
 
         private void Redo()
         {
-            UI.Audio.PlayUISoundRedo();
+            UIAudioController.Play("UI/Redo");
             _undoRedo.Redo();
         }
 
@@ -798,7 +799,7 @@ namespace Highrise.UI.Design
                 return;
             }
             
-            if (Selection.Type == FurnitureType.Furniture && (Selection.DescriptorId == ConstTipJar || Selection.DescriptorId == ConstTipJar_GUID))
+            if (Selection.Descriptor.FurnitureType == FurnitureType.Tipjar)
             {
                 ConfirmDeleteTipJar();
                 return;
@@ -830,7 +831,7 @@ namespace Highrise.UI.Design
                     // closes; SetSelection returns early while _deleteContext is set, which keeps
                     // Selection pinned to the piece the user confirmed.
                     _grid.Remove(cell => cell.Id == Selection.Id);
-                    Do(new RemoveFurnitureCommand(Selection));
+                    Do(RemoveFurnitureCommand.Create(this, Selection));
                 }
 
                 if (_deleteContext == ac)
@@ -857,7 +858,7 @@ namespace Highrise.UI.Design
                 if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
                 {
                     _grid.Remove(cell => cell.Id == Selection.Id);
-                    Do(new RemoveFurnitureCommand(Selection));
+                    Do(RemoveFurnitureCommand.Create(this, Selection));
                 }
 
                 if (_deleteContext == ac)
@@ -871,7 +872,7 @@ namespace Highrise.UI.Design
             // The erase analytics are sent after the command has run, but they still read the
             // selected furniture.
             _grid.Remove(cell => cell.Id == Selection.Id);
-            Do(new RemoveFurnitureCommand(Selection));
+            Do(RemoveFurnitureCommand.Create(this, Selection));
             Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationEraseItem, new Analytics.VoyagePayloadBuilder(Selection.SourceItem)
                 .SetProp(Analytics.VoyagePropType.ItemId, Selection.DescriptorId)
                 .SetProp(Analytics.VoyagePropType.ItemName, Selection.ItemName)
@@ -897,7 +898,7 @@ namespace Highrise.UI.Design
                     return seq
                         .Set(Selection.Get<FurnitureTransition>())
                         .Execute(
-                        () => Animations.Delay(0f, onComplete: () => UI.Audio.PlayRotateSound()),
+                        () => Animations.Delay(0f, onComplete: () => UIAudioController.Play("UI/Furniture_Rotate")),
                         () =>
                         {
                             const float rotationInDegrees = 90;
@@ -960,7 +961,7 @@ namespace Highrise.UI.Design
                 return false;
 
             if (undo)
-                Do(new TransformFurnitureCommand(furniture, state.Current.Value, furnitureTransform));
+                Do(new TransformFurnitureCommand(this, furniture, furnitureTransform));
 
             furniture.LocalPosition = furnitureTransform.Position;
             furniture.LocalRotation = furnitureTransform.Rotation;
@@ -968,7 +969,7 @@ namespace Highrise.UI.Design
             ToolsManager.GetTool<MoveTool>()?.UpdateTransform();
 
             if (sound)
-                UI.Audio.PlayFurnitureMoveSoundWithPitch(ref _lastFurnitureMoveSound, MinFurnitureMoveSoundInterval);
+                if (Time.timeAsDouble - _lastFurnitureMoveSound >= MinFurnitureMoveSoundInterval) { _lastFurnitureMoveSound = Time.timeAsDouble; RoomDesignManager.Instance.PlayMoveFurnitureSound(); }
             
             return true;
         }
@@ -1055,7 +1056,7 @@ namespace Highrise.UI.Design
 
         internal void Do(UndoCommand cmd, bool group = false)
         {
-            _undoRedo.Do(cmd, group);
+            if (!group) _undoRedo.BeginGroup(); _undoRedo.Add(cmd);
         }
 
         void FurnitureCommand.IContext.Do(FurnitureCommand cmd)
@@ -1101,7 +1102,7 @@ namespace Highrise.UI.Design
             AddToGrid(furniture);
             // Backdrops are not added to the room state; they go only into the grid and the
             // selection.
-            if (furniture.Type != FurnitureType.Backdrop)
+            if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop)
                 Client.Client.Room.State.Add(furniture);
 
             furniture.Get<FurnitureDesignerState>().Current = nextState;
@@ -1176,7 +1177,7 @@ namespace Highrise.UI.Design
                     var newMesh = Mesh.Instantiate(mesh);
                     newMesh.bounds = new Bounds((mesh.bounds.min + mesh.bounds.max) * 0.5f, mesh.bounds.size);
                     filter.mesh = newMesh;
-                    Disposable.Add(newMesh);
+                    OnDisposed(() => UnityEngine.Object.Destroy(newMesh));
                 }
 
                 // Negative scales are flipped to positive so that mirrored parts do not render the
@@ -1240,7 +1241,7 @@ namespace Highrise.UI.Design
                     var newMesh = Mesh.Instantiate(mesh);
                     newMesh.bounds = new Bounds((mesh.bounds.min + mesh.bounds.max) * 0.5f, mesh.bounds.size);
                     filter.mesh = newMesh;
-                    Disposable.Add(newMesh);
+                    OnDisposed(() => UnityEngine.Object.Destroy(newMesh));
                 }
 
                 var scale = filter.transform.localScale;
@@ -1439,11 +1440,11 @@ namespace Highrise.UI.Design
             if (furniture == null)
                 return;
 
-            UI.Audio.PlayAddFurnitureSound();
+            RoomDesignManager.Instance.PlayPlaceFurnitureSound();
             // The facing depends on which side of the x = z diagonal the piece sits on. Example:
             // at x 5 and z 2 it faces South.
             furniture.Direction = furniture.WorldPosition.z < furniture.WorldPosition.x ? Direction.South : Direction.East;
-            Do(new AddFurnitureCommand(furniture));
+            Do(AddFurnitureCommand.Create(this, furniture));
         }
         
         private void OnLongPressItem(UIFurniturePicker.LongPressItem evt)
@@ -1565,7 +1566,7 @@ namespace Highrise.UI.Design
                 UserProfile.SetCurrentBackdrop(backdrop.SourceEntity);
             }
 
-            UI.Audio.PlayEquipClothingOrBackdropSound();
+            UIAudioController.Play("UI/Backdrop_Equip");
             UI.Audio.FadeClothingAmbient();
             AnalyticsUtil.EquipBackdropItemEvent(SelectedBackdrop);
         }

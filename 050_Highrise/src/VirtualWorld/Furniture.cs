@@ -52,7 +52,7 @@ namespace Highrise.VirtualWorld
         
         public bool IsAddedAndDeleted => DesignerState == FurnitureDesignerState.Deleted && HasCachedState;
         
-        public bool IsSelected { get => false; set { } }
+        public bool IsSelected { get => _selected; set => SetSelected(value); }
         
         public bool IsAtlasLoaded { get; set; }
         
@@ -1033,8 +1033,7 @@ namespace Highrise.VirtualWorld
                     for (int j = 0; j < state.Anchors.Count; j++)
                     {
                         Anchor2D anchor = FindAnchor(state.Anchors[j]);
-                        // IsSelected always reads false, so these anchors start hidden until
-                        // SetSelected shows them.
+                        // These anchors show only while the piece is selected.
                         anchor.gameObject.SetActive(IsSelected);
                         anchor.Collider.enabled = _selected;
                         switch (anchor.Type)
