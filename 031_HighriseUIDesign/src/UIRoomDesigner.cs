@@ -113,7 +113,7 @@ namespace Highrise.UI.Design
             base.Bind();
             TouchScreenKeyboard.hideInput = true;
             Gestures.EnhancedTouchSupport.Enable();
-            _gestureHandler = new RoomGestureHandler(this);
+            _gestureHandler = new RoomGestureHandler(Client.Client.Room, this);
 
             _bottomSection.style.translate = HideBottomTranslate;
             _undoRedoContainer.style.translate = HideUndoRedoTranslate;
@@ -1344,21 +1344,21 @@ namespace Highrise.UI.Design
 
         private void OnWheelEvent(WheelEvent evt)
         {
-            _gestureHandler?.OnWheelEvent(evt);
+            _gestureHandler?.HandleScrollWheel(evt, evt.mousePosition);
             evt.StopPropagation();
         }
 
         private void OnPinchGestureBegan(PinchGestureBegan evt)
         {
             _pinchGestureActive = true;
-            _gestureHandler?.OnPinchGestureStarted();
+            _gestureHandler?.HandlePinchBegan(evt);
         }
 
         private void OnPinchGestureChanged(PinchGestureChanged evt)
         {
             if (!_pinchGestureActive)
                 return;
-            _gestureHandler?.OnPinchGestureChanged(evt.Direction, evt.Ratio);
+            _gestureHandler?.HandlePinchChanged(evt);
         }
 
         private void OnPinchGestureEnded(PinchGestureEnded evt)
@@ -1366,7 +1366,7 @@ namespace Highrise.UI.Design
             if (!_pinchGestureActive)
                 return;
             _pinchGestureActive = false;
-            _gestureHandler?.OnPinchGestureEnded();
+            _gestureHandler?.HandlePinchEnded(evt);
         }
 
         private void OnTapEvent(Highrise.TapEvent evt)
@@ -1377,7 +1377,7 @@ namespace Highrise.UI.Design
                 return;
             
             // prioritize selection over toolbar
-            _gestureHandler.OnTap(evt.position);
+            _gestureHandler.OnTap(evt.Position);
             evt.StopPropagation();
         }
 
