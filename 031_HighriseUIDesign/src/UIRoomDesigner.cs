@@ -27,8 +27,7 @@ namespace Highrise.UI.Design
     public class UIRoomDesigner : UIView, FurnitureCommand.IContext, SelectBackdropCommand.IBackdropSelectionContext, IFurniturePickerDelegate
     {
         /// <summary>
-        /// Grid cell for one piece of furniture, keyed by object id. With the shown constructor,
-        /// bounds and id are always default and Equals always returns false.
+        /// Grid cell for one piece of furniture, keyed by object id.
         /// </summary>
         internal readonly struct FurnitureCell : StackGrid<FurnitureCell>.ICell, IEquatable<FurnitureCell>
         {
@@ -41,13 +40,13 @@ namespace Highrise.UI.Design
 
             public FurnitureCell(Furniture furniture)
             {
-                _worldBounds = default;
-                _id = default;
+                _worldBounds = furniture.WorldBounds;
+                _id = furniture.Id;
             }
 
             public bool Equals(FurnitureCell other)
             {
-                return false;
+                return _id == other._id;
             }
         }
 
@@ -119,13 +118,13 @@ namespace Highrise.UI.Design
             _undoRedoContainer.style.translate = HideUndoRedoTranslate;
             SetSelection(null);
 
-            _grid = new StackGrid<FurnitureCell>(Vector3Int.zero);
+            _grid = new StackGrid<FurnitureCell>(Client.Client.Room.WorldBounds);
 
             _savedGroupIndex = -1;
             _undoRedo = new UndoStack();
             OnDisposed(_undoRedo.OnChanged.Subscribe(details =>
             {
-                _grid.Clear();
+                _grid.RemoveAll();
                 foreach (var furniture in details.Current.Furniture)
                     if (furniture.Type != FurnitureType.Backdrop 
                         && !(furniture.Entity is BackdropEntity) 
@@ -419,7 +418,7 @@ namespace Highrise.UI.Design
                 case FurnitureType.Foundation:
                     break;
                 default:
-                    _grid.Remove(cell => cell.Id == id);
+                    _grid.Remove(new FurnitureCell(furniture));
                     break;
             }
         }
@@ -830,7 +829,7 @@ namespace Highrise.UI.Design
                     // The grid removal and the command use Selection as it is when the popup
                     // closes; SetSelection returns early while _deleteContext is set, which keeps
                     // Selection pinned to the piece the user confirmed.
-                    _grid.Remove(cell => cell.Id == Selection.Id);
+                    _grid.Remove(new FurnitureCell(Selection));
                     Do(RemoveFurnitureCommand.Create(this, Selection));
                 }
 
@@ -857,7 +856,7 @@ namespace Highrise.UI.Design
                 ac.Disposable.Dispose();
                 if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
                 {
-                    _grid.Remove(cell => cell.Id == Selection.Id);
+                    _grid.Remove(new FurnitureCell(Selection));
                     Do(RemoveFurnitureCommand.Create(this, Selection));
                 }
 
@@ -871,7 +870,7 @@ namespace Highrise.UI.Design
         {
             // The erase analytics are sent after the command has run, but they still read the
             // selected furniture.
-            _grid.Remove(cell => cell.Id == Selection.Id);
+            _grid.Remove(new FurnitureCell(Selection));
             Do(RemoveFurnitureCommand.Create(this, Selection));
             Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationEraseItem, new Analytics.VoyagePayloadBuilder(Selection.SourceItem)
                 .SetProp(Analytics.VoyagePropType.ItemId, Selection.DescriptorId)
@@ -1048,7 +1047,7 @@ namespace Highrise.UI.Design
             if (_instantiateFurnitureContext != null)
             {
                 RemoveShadow(furniture);
-                Client.Client.Room.State.Add(furniture);
+                Client.Client.Room.AddEntity(furniture);
             }
 
             return furniture;
@@ -1103,7 +1102,7 @@ namespace Highrise.UI.Design
             // Backdrops are not added to the room state; they go only into the grid and the
             // selection.
             if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop)
-                Client.Client.Room.State.Add(furniture);
+                Client.Client.Room.AddEntity(furniture);
 
             furniture.Get<FurnitureDesignerState>().Current = nextState;
 
@@ -1124,7 +1123,7 @@ namespace Highrise.UI.Design
         private void RemoveFurniture(Furniture furniture, FurnitureDesignerState nextState, bool isUndo)
         {
             RemoveFromGrid(furniture);
-            Client.Client.Room.State.Remove(furniture);
+            Client.Client.Room.RemoveEntity(furniture);
 
             // An undone add takes off the designer state and stops editing for the piece, so it is
             // as if it had never been placed; a normal remove keeps its state, so it can be
@@ -1430,7 +1429,7 @@ namespace Highrise.UI.Design
                 return;
 
             RemoveFromGrid(furniture);
-            RoomUtils.RemoveEntity(furniture);
+            furniture.Dispose();
             
             ClearSelection();
         }
