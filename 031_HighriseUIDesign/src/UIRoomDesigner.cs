@@ -383,8 +383,8 @@ namespace Highrise.UI.Design
         {
             // Undo and redo are shown when there is history on either side of the current group;
             // redo is also turned off once the stack has reached MaxCapacity.
-            var showUndoRedo = _undoRedo.CurrentGroupIndex > 0 || _undoRedo.CurrentGroupIndex < _undoRedo.Groups.Count - 1;
-            _redoButton.SetEnabled(_undoRedo.Groups.Count < _undoRedo.MaxCapacity && _undoRedo.CurrentGroupIndex < _undoRedo.Groups.Count - 1);
+            var showUndoRedo = _undoRedo.UndoCount > 0 || _undoRedo.RedoCount > 0;
+            _redoButton.SetEnabled(_undoRedo.Groups.Count < _undoRedo.MaxCapacity && _undoRedo.RedoCount > 0);
             _undoRedoContainer.style.translate = showUndoRedo 
                 ? Animations.Create(Vector3.zero, EaseType.CircOut, hideInactive: false) 
                 : Animations.Create(HideUndoRedoTranslate);
@@ -653,7 +653,7 @@ namespace Highrise.UI.Design
         private void ReportSaveToAnalytics()
         {
             // No analytics are sent when the session recorded no undoable actions.
-            if (_undoRedo.TotalAction == 0)
+            if (_undoRedo.IsEmpty)
                 return;
 
             var analyticsItemData = new List<AnalyticsItemData>();
