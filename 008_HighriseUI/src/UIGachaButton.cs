@@ -44,14 +44,14 @@ namespace Highrise.UI
             if (button.HasSubtitle)
             {
                 _subtitle.text = button.GetSubtitle();
-                _subtitle.display = true;
+                _subtitle.SetDisplay(true);
             }
 
             if (button.BundleType != Marketplace.BundleType.None)
             {
                 _currency.Bundle = button.Bundle;
                 _currency.BundleType = button.BundleType;
-                _currency.display = true;
+                _currency.SetDisplay(true);
             }
 
             // A free button shows exactly one badge: the video-ad image when it has an ad,
@@ -66,12 +66,12 @@ namespace Highrise.UI
                         "CLM_AD_REWARDS/ASPECT_RATIO/1/REWARDED_VIDEO_AD_CLM.PNG"
                     );
                     _videoAd.scaleMode = ScaleMode.StretchToFill;
-                    _videoAd.display = true;
+                    _videoAd.SetDisplay(true);
                 }
                 else
                 {
                     _freeSpin.text = "PS_STATION.STATION_NEW.GACHA.LIMITED_FREE_SPIN".Loc();
-                    _freeSpin.display = true;
+                    _freeSpin.SetDisplay(true);
                 }
             }
         }

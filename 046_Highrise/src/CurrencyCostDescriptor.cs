@@ -29,6 +29,19 @@ namespace Highrise
 		public GameItem[] Rewards { get; } = System.Array.Empty<GameItem>();
 
 		/// <summary>What the cost is paid in: an item's id for a custom currency, else the kind of currency.</summary>
+		public Shop.Currency Currency => Cost == null ? null : Shop.Currency.Of(Cost.Type);
+
+		public int Amount => Cost.Amount;
+
+		/// <summary>A gold price is a coin cost; any other price stands as it is.</summary>
+		public static CurrencyCostDescriptor Of(CurrencyCost cost, CurrencyDescriptor descriptor = null)
+		{
+			return cost?.Type == fbs.item.CurrencyType.Gold ? new Shop.GoldCoinCost(cost.Amount) : new CurrencyCostDescriptor(cost, descriptor);
+		}
+
+		/// <summary>The cost when it matches, else null.</summary>
+		public CurrencyCost Find(System.Predicate<CurrencyCost> match) => Cost != null && match(Cost) ? Cost : null;
+
 		public object item => Cost == null ? null : Cost.Type == fbs.item.CurrencyType.Custom ? Cost.CustomCurrencyId : Cost.CostType;
 	}
 }

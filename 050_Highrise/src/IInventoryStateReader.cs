@@ -9,5 +9,11 @@ namespace Highrise
         /// </summary>
         public int GetItemCount(CurrencyType type, string customCurrencyId = null);
         public int GetItemCount(CurrencyCost cost);
+
+        public int Coins => GetItemCount(CurrencyType.Gold);
+
+        public int Currency(Shop.Currency currency) => GetItemCount(currency.Type);
+
+        public bool CanAfford(CurrencyCostDescriptor cost) => cost.Cost == null || GetItemCount(cost.Cost) >= cost.Cost.Amount;
     }
 }

@@ -38,6 +38,12 @@ namespace fbs.item
         BOLTS = Bling,
         TICKETS = 17,
         // The keys a referral reward grants where it grants no gold.
-        KEYS = 18
+        KEYS = 18,
+        // The currencies a gacha's buttons are priced in beside gold; a promo code spends promo tokens.
+        Gift = 19,
+        Star = 20,
+        ItemFragment = 21,
+        Gemstone = 22,
+        Promocode = PromoTokens
     }
 }

@@ -16,7 +16,7 @@ namespace fbs.shop
 		public int costsLength => CostsLength;
 
 		/// <summary>The j-th price; its currency descriptor is not known to the table.</summary>
-		public Highrise.CurrencyCostDescriptor costs(int j) => new Highrise.CurrencyCostDescriptor(new Highrise.CurrencyCost(Costs(j)), null);
+		public Highrise.CurrencyCostDescriptor costs(int j) => Highrise.CurrencyCostDescriptor.Of(new Highrise.CurrencyCost(Costs(j)));
 
 		public string description => Description;
 

@@ -5,6 +5,7 @@ using Highrise.Analytics;
 using Highrise.Community;
 using JetBrains.Annotations;
 using Newtonsoft.Json;
+using CurrencyType = fbs.item.CurrencyType;
 
 namespace Highrise.Shop
 {
@@ -34,6 +35,24 @@ namespace Highrise.Shop
         public GachaAdSpin AdSpin { get; }
 
         public ItemRarity GuaranteedRarity { get; }
+
+        public Gacha Gacha { get; private set; }
+
+        public string Name => Spins == 1 ? "Single Spin" : $"X{Spins} Spin";
+
+        public bool IsFree => Type != ButtonType.Paid;
+
+        public bool HasVideoAd => AdSpin != null;
+
+        public GachaAdSpin VideoAdProperties => AdSpin;
+
+        public bool HasSubtitle => GuaranteedRarity != ItemRarity.None;
+
+        public string GetSubtitle() => GuaranteedRarity.ToString();
+
+        public CurrencyCostDescriptor Bundle => Cost;
+
+        public Highrise.UI.Marketplace.BundleType BundleType => IsFree ? Highrise.UI.Marketplace.BundleType.None : Highrise.UI.Marketplace.BundleType.Currency;
         
         public GachaButton(int spins,
                            CurrencyCostDescriptor cost,
@@ -84,7 +103,7 @@ namespace Highrise.Shop
 
         public static IEnumerable<GachaButton> ButtonsFor(Gacha gacha)
         {
-            return ButtonsFor(gacha, Inventory.StateReader);
+            return ButtonsFor(gacha, Inventory.Inventory.StateReader);
         }
         
         public static IEnumerable<GachaButton> ButtonsFor(Gacha gacha, IInventoryStateReader inventoryStateReader)
@@ -92,6 +111,7 @@ namespace Highrise.Shop
             // OrderBy and ThenBy are stable. Buttons with equal priority and type keep their
             // generation order: gold, then other currencies, then promo tokens, then grab tokens.
             return AllButtonsFor(gacha, inventoryStateReader)
+                .Select(button => { button.Gacha = gacha; return button; })
                 .OrderBy(GetButtonPriority)
                 .ThenBy(TypePriority);
         }
@@ -100,12 +120,12 @@ namespace Highrise.Shop
         {
             // Each source is a lazy iterator. The inventory is read when the result is enumerated,
             // not when ButtonsFor is called.
-            foreach (var button in GachaGoldButtons(gacha.CurrencyCosts, inventoryStateReader, gacha.PityRewards))
+            foreach (var button in GachaGoldButtons(gacha.Costs, inventoryStateReader, gacha.PityRewards))
             {
                 yield return button;
             }
             
-            foreach (var button in GachaCurrencyButtons(gacha.CurrencyCosts, inventoryStateReader, gacha.PityRewards))
+            foreach (var button in GachaCurrencyButtons(gacha.Costs, inventoryStateReader, gacha.PityRewards))
             {
                 yield return button;
             }
@@ -149,7 +169,7 @@ namespace Highrise.Shop
         {
             foreach (var cost in costs)
             {
-                var handled = cost is CurrencyCost
+                var handled = cost.Cost is CurrencyCost
                               && (cost.Currency.IsA<GiftCurrency>()
                                   || cost.Currency.IsA<StarCurrency>()
                                   || cost.Currency.IsA<FragmentCurrency>());
@@ -159,7 +179,7 @@ namespace Highrise.Shop
                     continue;
                 }
                 
-                var currencyCost = cost as CurrencyCost;
+                var currencyCost = cost;
                 var inventory = inventoryStateReader.Currency(currencyCost.Currency);
                 var currencyBase = currencyCost.Amount;
 
@@ -213,7 +233,7 @@ namespace Highrise.Shop
                 case CurrencyType.Gemstone:
                 case CurrencyType.ItemFragment:
                 {
-                    var currencyCost = spinCost as CurrencyCost;
+                    var currencyCost = spinCost;
                     var balance = (int) inventoryStateReader.Currency(currencyCost.Currency);
                     var amount = currencyCost.Amount;
 

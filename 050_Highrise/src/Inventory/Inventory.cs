@@ -12,6 +12,8 @@ namespace Highrise.Inventory
     /// </summary>
     public class Inventory : Module<Inventory>, IModule
     {
+        public static IInventoryStateReader StateReader { get; } = new InventoryStateReader();
+
         private readonly List<EventBoostItem> _eventBoostItems = new List<EventBoostItem>();
         private readonly List<ClothingGameItem> _worn = new List<ClothingGameItem>();
 

@@ -8,5 +8,26 @@ namespace Highrise.Shop
         public ulong Value { get; set; }
 
         public fbs.item.CurrencyType Type { get; set; }
+
+        public bool IsA<T>() where T : Currency => this is T;
+
+        public static Currency Of(fbs.item.CurrencyType type)
+        {
+            Currency currency = type switch
+            {
+                fbs.item.CurrencyType.Gold => new GoldCurrency(),
+                fbs.item.CurrencyType.Gift => new GiftCurrency(),
+                fbs.item.CurrencyType.Star => new StarCurrency(),
+                fbs.item.CurrencyType.ItemFragment => new FragmentCurrency(),
+                _ => new Currency(),
+            };
+            currency.Type = type;
+            return currency;
+        }
+
+        public static CurrencyCostDescriptor Cost(Currency currency, int amount) => CurrencyCostDescriptor.Of(new CurrencyCost(currency.Type, amount));
+
+        /// <summary>The price of that many units of this currency (a token a spin).</summary>
+        public CurrencyCostDescriptor Cost(int amount) => Cost(this, amount);
     }
 }

@@ -1,5 +1,19 @@
 namespace Highrise.UI {
 	public partial class UICurrency {
+		private CurrencyCostDescriptor _bundle;
+
+		/// <summary>The price shown: its currency and amount.</summary>
+		public CurrencyCostDescriptor Bundle {
+			get => _bundle;
+			set {
+				_bundle = value;
+				if (value?.Cost != null)
+					SetCurrency(value.Cost);
+			}
+		}
+
+		public Marketplace.BundleType BundleType { get; set; }
+
 		/// <summary>
 		/// Shows the cost (its currency and amount); the widget is shown again when show is true.
 		/// </summary>

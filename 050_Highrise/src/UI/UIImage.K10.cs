@@ -19,6 +19,9 @@ namespace Highrise.UI
         /// </summary>
         public Task SetImageAsync(string url) => LoadAsync(new Params { url = url });
 
+        /// <summary>Shows the sprite at that path of the asset sheet (loaded as SetImageAsync).</summary>
+        public Task FetchAndSetSpriteFromAssetSheetAsync(string path) => SetImageAsync(path);
+
         /// <summary>
         /// Shows no image (as RestoreDefault): a load still running is dropped and the texture is cleared.
         /// </summary>

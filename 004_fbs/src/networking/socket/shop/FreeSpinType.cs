@@ -17,4 +17,6 @@ public enum FreeSpinType : byte
 	PromoToken = 3,
 	[Cpp2ILInjected.Token(Token = "0x40005C7")]
 	AdSpin = 4,
+	// The free spin a gacha's button offers.
+	Default = GachaFreeSpin,
 }

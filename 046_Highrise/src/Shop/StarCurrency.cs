@@ -1,0 +1,6 @@
+namespace Highrise.Shop
+{
+    public class StarCurrency : Currency
+    {
+    }
+}
