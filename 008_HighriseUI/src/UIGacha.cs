@@ -55,7 +55,7 @@ namespace Highrise.UI
 
         public static UIGacha Instantiate(string link, DropAnalyticsData? dropAnalyticsData = null)
         {
-            return TrackedInstantiate<UIGacha>().Configure(view =>
+            return Instantiate<UIGacha>(view =>
             {
                 view._gachaCells.CellProvider = new UIGachaCellProvider();
 
@@ -70,7 +70,7 @@ namespace Highrise.UI
 
         public static UIGacha Instantiate(Gacha gacha, DropAnalyticsData? dropAnalyticsData = null)
         {
-            return TrackedInstantiate<UIGacha>().Configure(view =>
+            return Instantiate<UIGacha>(view =>
             {
                 view._gachaCells.CellProvider = new UIGachaCellProvider();
 
@@ -96,9 +96,9 @@ namespace Highrise.UI
             _gachaHeaderCells.DataSource = new PlaceholderDataSource(5);
 
             _closeButton.clicked += OnClosePress;
-            _buttons.OnGachaButtonSelected += OnGachaButtonClicked;
+            _buttons.OnButtonClicked += OnGachaButtonClicked;
             _gachaSwap.clicked += OnSwapPress;
-            _gachaWallet.Resolve(Game.Context);        
+            _gachaWallet.BindPlayerBalance();        
 
             _limitedTimeKompuBanner.OnRewardClicked += OnLimitedTimeKompuRewardClicked;
         }
@@ -118,7 +118,7 @@ namespace Highrise.UI
             _linkId = link;
             // The returned task is discarded. This method only records the link id and does not
             // set _gacha.
-            _ = UI.Context.ShopCatalog.GetGacha(_linkId);
+            _ = ShopManager.Instance.GetGachaAsync(AsyncContext.Default, _linkId);
         }
 
         private void BindContent(Gacha gacha)
@@ -138,11 +138,11 @@ namespace Highrise.UI
                 _context.Gacha.RefreshButtonDiscount();
             }
 
-            GameContext gameContext = Game.Context;
-            UI.Context.Shop.OnGachaUpdated += OnGachaUpdated;
-            _buttons.Wallet.BindWallet(UI.Context.Inventory, gameContext.Management, gameContext.AvatarContainer, gameContext.GamePlayer, null);
-            _buttons.BindGacha(_context.Gacha, _gacha, _context.Energy);
-            _buttons.UpdateButtonStates();
+            Game gameContext = Game.Instance;
+            Peltabex.Signal.Subscribe<GachaUpdated>(OnGachaUpdated);
+            _gachaWallet.BindPlayerBalance();
+            _buttons.Update(_gacha);
+            _buttons.Update(_gacha);
 
             // The swap button is enabled only while swaps remain. The label and style also depend
             // on whether swapping is ad-only.
@@ -153,20 +153,20 @@ namespace Highrise.UI
             {
                 if (Game.Context.Shop.SwapDropRateMode == SwapDropRateMode.AdOnly)
                 {
-                    _gachaSwap.LocalizeTextTerm("UI/Gacha/Switch_Ad");
+                    _gachaSwap.WithLocalizedText("UI/Gacha/Switch_Ad");
                     _gachaSwap.ClassListRemove("");
                     _gachaSwap.ClassListAdd("gacha__swap-text1");
                 }
                 else
                 {
-                    _gachaSwap.LocalizeTextTerm("UI/Gacha/Switch");
+                    _gachaSwap.WithLocalizedText("UI/Gacha/Switch");
                     _gachaSwap.ClassListRemove("");
                     _gachaSwap.ClassListAdd("gacha__swap-text");
                 }
             }
             else
             {
-                _gachaSwap.LocalizeTextTerm("UI/Gacha/Switch_Unavailable");
+                _gachaSwap.WithLocalizedText("UI/Gacha/Switch_Unavailable");
                 _gachaSwap.ClassListRemove("gacha__swap-text");
                 _gachaSwap.ClassListAdd("gacha__swap-text1");
             }
@@ -194,7 +194,7 @@ namespace Highrise.UI
             // Any promo-token cost sends the button through a confirmation popup first, even when
             // the same button also has other costs. Ad buttons never reach this check because they
             // return above.
-            CurrencyCost promocodeCost = button.Cost.Find(c => c.Currency == CurrencyType.Promocode);
+            CurrencyCost promocodeCost = button.Cost.Find(c => c.Type == CurrencyType.Promocode);
             if (promocodeCost != null)
             {
                 ShowPromoTokenConfirmationAlert(button);
@@ -204,7 +204,7 @@ namespace Highrise.UI
                 // A spin starts directly only when there is a cost and the wallet covers it.
                 // Otherwise SpinWithCurrency decides: with no cost it spins anyway, and with an
                 // unaffordable cost it opens the shop instead.
-                if (_context.Gacha.SpinCost(button) != null && _context.Wallet.CanAfford(_context.Gacha.SpinCost(button)))
+                if (button.Cost.Cost != null && Inventory.Inventory.StateReader.CanAfford(button.Cost))
                 {
                     SpinGacha(button);
                     return;
@@ -237,7 +237,7 @@ namespace Highrise.UI
                 // The last-spin time is recorded before the ad plays, so the button state updates
                 // right away. The cancel and error handlers below do not undo it.
                 _context.Gacha.SetNowAsLastSpin(button);
-                _buttons.UpdateButtonStates();
+                _buttons.Update(_gacha);
                 
                 _adService.ShowAd();
             }
@@ -296,10 +296,10 @@ namespace Highrise.UI
                 Locale.ReplaceToken(ref heading, "DRAW_AMOUNT", "10");
 
             var contentHeading = Locale.Find("UI/Promocode/PromocodeDrop_Heading");
-            Locale.ReplaceToken(ref contentHeading, "GACHA_TOKEN_NAME", _context.Drops.GetGacha(_gacha.GachaIdx).Name);
+            Locale.ReplaceToken(ref contentHeading, "GACHA_TOKEN_NAME", _gacha.Title);
 
             string contentBody = Locale.Find("UI/Promocode/PromocodeDrop_Body");
-            Locale.ReplaceToken(ref contentBody, "STRETCHER_NAME", _context.Drops.GetGacha(_gacha.GachaIdx).Name);
+            Locale.ReplaceToken(ref contentBody, "STRETCHER_NAME", _gacha.Title);
 
             popup.SetTitle(heading);
             popup.SetContent(contentHeading, contentBody, "PromocodeTokens");
@@ -307,7 +307,7 @@ namespace Highrise.UI
             string confirmBtnText = Locale.Find("UI/PromoTokenConfirmationPopup/ConfirmButton");
             // Value is read without a null check, so this path expects the button to have a spin
             // cost.
-            Locale.ReplaceToken(ref confirmBtnText, "SPIN_PRICE", _context.Gacha.SpinCost(button).Value.ToString());
+            Locale.ReplaceToken(ref confirmBtnText, "SPIN_PRICE", button.Cost.Amount.ToString());
             popup.SetConfirmLabel(confirmBtnText);
             popup.SetCancelLabel(Locale.Find("UI/PromoTokenConfirmationPopup/CancelButton"));
             popup.Confirmed += () => SpinWithCurrency(button);
@@ -316,10 +316,10 @@ namespace Highrise.UI
 
         private void SpinWithCurrency(GachaButton button)
         {
-            CurrencyCost currency = _context.Gacha.SpinCost(button);
-            if (currency != null && !_context.Wallet.CanAfford(currency))
+            CurrencyCost currency = button.Cost.Cost;
+            if (currency != null && !Inventory.Inventory.StateReader.CanAfford(button.Cost))
             {
-                UI.Context.Shop.GoToUnbundled(currency);
+                Game.Instance.OpenShopFullscreen();
                 return;
             }
 
@@ -330,13 +330,13 @@ namespace Highrise.UI
         {
             // Taps during a spin animation, either global or on this gacha, are ignored. This
             // keeps a second draw from starting mid-animation.
-            if (UI.IsAnimating || _context.Gacha.IsAnimating)
+            if (ClassListContains(UssGachaAnimating))
                 return;
 
             // Any earlier draw is cancelled before a new blocking context is made. Only the newest
             // spin can then apply its response.
             _drawContext?.Cancel();
-            _drawContext = UI.Context.BlockLoading();
+            _drawContext = AsyncContext.Create(this);
 
             Func<AsyncContext, Task> spin = async ctx =>
             {
@@ -350,7 +350,7 @@ namespace Highrise.UI
                 // and buttons read the post-spin state.
                 HandleResponse(response);
                 UpdateContent(_gacha);
-                Log.Debug($"Spin completed: {_gacha.GachaName}");
+                Log.Debug($"Spin completed: {_gacha.Title}");
             };
 
             _ = spin(_drawContext);
@@ -378,7 +378,7 @@ namespace Highrise.UI
                 // shop config.
                 if (currencyUpdated.Type == CurrencyType.Promocode)
                 {
-                    currencyName = _context.Drops.GetGacha(_gacha.GachaIdx).Name;
+                    currencyName = _gacha.Title;
                 }
                 else
                 {
@@ -422,7 +422,7 @@ namespace Highrise.UI
 
             view.OnDropRatesClicked = rarity =>
             {
-                var popupGacha = UIView.Instantiate<UIPopupGacha>().Configure(popup =>
+                var popupGacha = UIView.Instantiate<UIPopupGacha>(popup =>
                 {
                     popup.Gacha = _gacha;
                     popup.ForRarity = rarity;
@@ -466,9 +466,9 @@ namespace Highrise.UI
             // on the confirm choice.
             if (cost != null && cost.Value == 0)
             {
-                var popup = UIView.Instantiate<UIPopupChoice>().Configure(c =>
+                var popup = UIView.Instantiate<UIPopupChoice>(c =>
                 {
-                    c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", UI.Context.Drops.GetGacha(_gacha.GachaIdx).Name);
+                    c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
                     c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = UI.Context.Inventory.TakeItem(item); }).Focus();
                     c.Display();
@@ -476,9 +476,9 @@ namespace Highrise.UI
             }
             else
             {
-                var popup = UIView.Instantiate<UIPopupChoice>().Configure(c =>
+                var popup = UIView.Instantiate<UIPopupChoice>(c =>
                 {
-                    c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", UI.Context.Drops.GetGacha(_gacha.GachaIdx).Name);
+                    c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
                     c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = UI.Context.Inventory.TakeItem(item, cost); }).Focus();
                     c.Display();
@@ -493,7 +493,7 @@ namespace Highrise.UI
 
             if (AnimatedProgressSettingPage)
             {
-                UIPopupSimple reward = UIView.Instantiate<UIPopupSimple>().Configure(simple =>
+                UIPopupSimple reward = UIView.Instantiate<UIPopupSimple>(simple =>
                 {
                     simple.SetSimpleTitle("Really?");
                     simple.SetSimpleContent("This is not the real popup. Delete this popup for production.");
@@ -519,7 +519,7 @@ namespace Highrise.UI
 
             if (AnimatedProgressSettingPage)
             {
-                UIPopupSimple reward = UIView.Instantiate<UIPopupSimple>().Configure(simple =>
+                UIPopupSimple reward = UIView.Instantiate<UIPopupSimple>(simple =>
                 {
                     simple.SetSimpleTitle("Really?");
                     simple.SetSimpleContent("This is not the real popup. Delete this popup for production.");
@@ -543,9 +543,9 @@ namespace Highrise.UI
             // included, goes to the paid branch.
             if (cost != null && cost.Value == 0)
             {
-                var popup = UIView.Instantiate<UIPopupChoice>().Configure(c =>
+                var popup = UIView.Instantiate<UIPopupChoice>(c =>
                 {
-                    c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", UI.Context.Drops.GetGacha(_gacha.GachaIdx).Name);
+                    c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
                     c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = UI.Context.Inventory.TakeItem(item); }).Focus();
                     c.Display();
@@ -553,9 +553,9 @@ namespace Highrise.UI
             }
             else
             {
-                var popup = UIView.Instantiate<UIPopupChoice>().Configure(c =>
+                var popup = UIView.Instantiate<UIPopupChoice>(c =>
                 {
-                    c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", UI.Context.Drops.GetGacha(_gacha.GachaIdx).Name);
+                    c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
                     c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = UI.Context.Inventory.TakeItem(item, cost); }).Focus();
                     c.Display();
@@ -594,7 +594,7 @@ namespace Highrise.UI
             }
             
             _guaranteedRewards.Bind(_gacha);
-            _buttons.UpdateButtonStates();
+            _buttons.Update(_gacha);
             _gachaCells.RefreshCells();
             _gachaCells.RefreshVisibleCells(false);
 
@@ -604,7 +604,7 @@ namespace Highrise.UI
             {
                 _buttons.SetDate(_gacha.ButtonDiscountEndDate, _gacha.ButtonDiscountDuration);
                 _buttons.Clear();
-                _buttons.BindGacha(_context.Gacha, _gacha, _context.Energy);
+                _buttons.Update(_gacha);
                 _freeRemaining.Text = _context.Gacha.GetTokensRemainingText(_gacha.ButtonDiscountCurrency);
             }
 
@@ -638,7 +638,7 @@ namespace Highrise.UI
         private void UpdateWallet()
         {
             if (_gachaWallet != null)
-                _gachaWallet.BindWallet(UI.Context.Inventory, Game.Context.Management, Game.Context.AvatarContainer, Game.Context.GamePlayer, null);
+                _gachaWallet.BindPlayerBalance();
         }
 
         private void OnSwapPress()
@@ -675,7 +675,7 @@ namespace Highrise.UI
                     FooterText = Locale.Find("UI/ReplaceReward/Footer")
                 };
 
-                UIPaginatedListPopup.Instantiate<UIPaginatedListPopup>().Configure(popupView =>
+                UIPaginatedListPopup.Instantiate<UIPaginatedListPopup>(popupView =>
                 {
                     popupView.ApplyContext(popupContext);
                 }).Display();
@@ -718,7 +718,7 @@ namespace Highrise.UI
             base.OnDispose();
             // The view unsubscribes before its contexts are cancelled. Once disposed, it can no
             // longer receive gacha updates or finish a pending spin or load.
-            UI.Context.Shop.OnGachaUpdated -= OnGachaUpdated;
+            Peltabex.Signal.Unsubscribe<GachaUpdated>(OnGachaUpdated);
             _drawContext?.Cancel();
             _gachaContext?.Cancel();
         }
@@ -727,7 +727,7 @@ namespace Highrise.UI
         {
             if (_gacha == null)
             {
-                Log.Ex("0001:Missing gacha");
+                Log.MinorError("0001:Missing gacha");
                 return;
             }
 
