@@ -361,11 +361,11 @@ namespace Highrise.UI
             var ownedItems = response.OwnedUpdated;
             if (ownedItems != null)
             {
-                var inventory = UI.Context.Inventory;
+                var inventory = WardrobeManager.Instance;
                 for (int i = 0; i < ownedItems.Length; ++i)
                 {
                     var owned = ownedItems[i];
-                    inventory.UpdateItemState(owned.ItemId, owned.Amount);
+                    inventory.AddOwnedItem(owned);
                 }
             }
 
@@ -386,7 +386,7 @@ namespace Highrise.UI
                 }
             
                 var wallet = UI.Context.Wallet;
-                wallet.UpdateWallet(currencyName, currencyUpdated.Balance);
+                wallet.UpdateWallet(currencyName, currencyUpdated.Amount);
             }
         }
         
@@ -488,7 +488,7 @@ namespace Highrise.UI
 
         private void OnProgressRewardClicked(GachaProgressReward progressReward)
         {
-            UI.Close();
+            DialogManager.Close();
             _gachaCells.Spin();
 
             if (AnimatedProgressSettingPage)
@@ -515,7 +515,7 @@ namespace Highrise.UI
         private void OnCompletionRewardClicked(GameItem item)
         {
             _gachaCells.Spin();
-            UI.Close();
+            DialogManager.Close();
 
             if (AnimatedProgressSettingPage)
             {
@@ -661,7 +661,7 @@ namespace Highrise.UI
                     // for more picks.
                     if (_context.Shop.SwapDropRatesRemaining <= 0)
                     {
-                        UI.Close();
+                        DialogManager.Close();
                     }
 
                     return true;

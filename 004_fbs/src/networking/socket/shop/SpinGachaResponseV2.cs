@@ -4,7 +4,7 @@ namespace fbs.networking.socket.shop
   using global::System.Collections.Generic;
   using Google.FlatBuffers;
 
-  public struct SpinGachaResponseV2 : IFlatbufferObject
+  public partial struct SpinGachaResponseV2 : IFlatbufferObject
   {
     private Table __p;
 
