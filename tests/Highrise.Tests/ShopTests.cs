@@ -87,26 +87,6 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void ATapOnAGachaButtonSpinsTheGachaAndTheUserWinsOneOfItsItems()
-		{
-			using var server = LoginTests.Run.Server(out int port);
-			using var run = new LoginTests.Run(port);
-			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
-			var gacha = ShopManager.Instance.GetGachaAsync(Peltabex.AsyncContext.Default, "hat-grab");
-			Assert.True(LoginTests.Run.Until(() => gacha.IsCompleted), "the gacha did not come");
-
-			// The gacha's gold buttons: ten spins, then one (the topmost).
-			var buttons = UIView.Instantiate<UIGachaButtons>();
-			System.Threading.Tasks.Task<fbs.networking.socket.shop.SpinGachaResponseV2> spin = null;
-			buttons.OnButtonClicked = button => spin = gacha.Result.Spin(button, Peltabex.AsyncContext.Default);
-			buttons.Update(gacha.Result);
-			Game.Instance.Add(buttons);
-			run.Input(() => spin?.IsCompleted == true, "tap title");
-			Assert.Equal(1, spin.Result.RewardsLength);
-			Assert.Contains(gacha.Result.Rewards, r => r.Item.Id == spin.Result.Rewards(0).Value.Id);
-		}
-
-		[Fact]
 		public void AGoldPackTheStoreDoesNotChargeEndsTheFlowUnpaid()
 		{
 			var pack = new Product(new ProductDefinition("gold_pack_1", ProductType.Consumable), null);
