@@ -397,13 +397,13 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetUpActionsDrawer(ConversationConfiguration configuration)
     {
-        _actionsDrawer.Setup(Conversation, configuration.UsersWithoutLocalPlayer);
-        _actionsDrawer.ImageReady += OnMediaSelected;
-        _actionsDrawer.RequestGif += OpenGifPicker;
-        _actionsDrawer.DrawerReady += delegate
+        _actionsDrawer.Setup(UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active, _mediaState, UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active);
+        _actionsDrawer.OnMediaClick(HandleMediaActionTap);
+        _actionsDrawer.OnGifClick(OpenGifPicker);
+        _actionsDrawer.RegisterCallback<GeometryChangedEvent>(delegate
         {
             UpdateTrustAndSafetyOverlayButton();
-        };
+        });
         _drawerButton.Bind(this);
         _drawerButton.OnTap(delegate
         {
@@ -412,7 +412,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _drawerOpen = !_drawerOpen;
             if (!_drawerOpen || _actionsDrawer.HasAvailableAction())
             {
-                _actionsDrawer.ToggleDisplay();
+                _actionsDrawer.Show(!_actionsDrawer.IsDisplayed);
                 _drawerOpen = !_drawerOpen;
                 _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
             }
@@ -577,7 +577,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (!string.IsNullOrEmpty(activeVideoPath))
                 {
                     profileParams.ResumePreviousVideoPath = activeVideoPath;
-                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
+                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.worldBound);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
                 // Without a conversation, the key is built from the first other username, because
@@ -722,7 +722,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             ctx3.Async(async delegate
             {
                 InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx3);
-                _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
+                _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Inactive : UIConversationActionsDrawer.ActionState.Active);
                 _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
                 ctx3.Post(() => OpenStreakPopup(Conversation));
             });
@@ -908,7 +908,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void HandleContentPointerDown(PointerDownEvent evt)
     {
-        if (_actionsDrawer.Displayed)
+        if (_actionsDrawer.IsDisplayed)
         {
             _actionsDrawer.Hide();
         }
@@ -1086,7 +1086,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
         Signal.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
         Signal.Get<StreakInfoUpdated>().RemoveListener(OnStreakUpdatedEvent);
-        _actionsDrawer.Clean();
+        _actionsDrawer.Dispose();
     }
 
     private void OnPinnedMessageUpdated(ServerMessage<PinnedMessageUpdatedEvent> signal)
@@ -1229,7 +1229,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void SetUpActionsDrawerActions()
     {
         _actionsDrawer.ExecuteConversationAction = ExecuteConversationAction;
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdTrade, delegate
+        _actionsDrawer.OnTradeClick(delegate
         {
             if (Conversation == null)
             {
@@ -1242,16 +1242,16 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 await foundation.model.RequestTradeFromUser(ctx, new UIMediaPickerResource(), Conversation, _config.Users.FirstOrDefault((User user) => !user.IsLocal), _config.Name, delegate
                 {
                     _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
-                    _actionsDrawer.HideDrawer();
+                    _actionsDrawer.Hide();
                 });
             });
         });
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdTip, delegate
+        _actionsDrawer.OnTipClick(delegate
         {
             OpenTipModal(_config);
             _actionsDrawer.Hide();
         });
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdLocationInvite, delegate
+        _actionsDrawer.OnInviteClick(delegate
         {
             SendALocationInvite();
             _actionsDrawer.Hide();
@@ -1360,23 +1360,23 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         switch (_mediaState)
         {
-            case UIConversationActionsDrawer.ActionState.Available:
+            case UIConversationActionsDrawer.ActionState.Active:
                 OpenMediaPicker();
                 Analytics.UITap("chat_media", "inbox_chat_actions");
                 return;
-            case UIConversationActionsDrawer.ActionState.Restricted:
-                _actionsDrawer.HideDrawer();
+            case UIConversationActionsDrawer.ActionState.Inactive:
+                _actionsDrawer.Hide();
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                 return;
-            case UIConversationActionsDrawer.ActionState.Disabled:
-                _actionsDrawer.HideDrawer();
+            case UIConversationActionsDrawer.ActionState.Hidden:
+                _actionsDrawer.Hide();
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("inbox_media_upload_pending"), Highrise.App.Loc.Get("inbox_media_upload_wait_for_finish"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 return;
         }
         // Reached only for states not handled above.
         if (!_tradeView.HasPendingChanges || !IsTradeDisallowed(_tradeView.State))
         {
-            _actionsDrawer.HideDrawer();
+            _actionsDrawer.Hide();
         }
     }
 
@@ -1389,7 +1389,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             UIConversationActionsDrawer actionsDrawer = _actionsDrawer;
             actionsDrawer?.Hide();
-            actionsDrawer?.HideDrawer();
+            actionsDrawer?.Hide();
         });
         UIButton.ResetButtonSpamControl();
         PopupView.Navigate(PopupView.PopupType.MediaPicker, delegate(PopupParams r)
@@ -1409,7 +1409,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         // uploading.
                         if (r.Result.DeserializeAs<string>() == "open_settings")
                         {
-                            _actionsDrawer.HideDrawer();
+                            _actionsDrawer.Hide();
                             UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                         }
                         break;
@@ -2088,7 +2088,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 GoBack();
                 break;
             default:
-                _actionsDrawer.ToggleDisplay();
+                _actionsDrawer.Show(!_actionsDrawer.IsDisplayed);
                 _drawerOpen = !_drawerOpen;
                 _conversationInput.Focus();
                 _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
@@ -2110,7 +2110,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             return;
         }
         _actionsDrawer.Hide();
-        _actionsDrawer.onDisplayEnd = null;
+        _actionsDrawer.ClearOnDismissListener();
     }
 
     private void SetupExistingConversation([NotNull] ConversationConfiguration configuration)
@@ -2123,7 +2123,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         EnableInClassList("conversation--reply-mode", false);
         // The media state defaults to Restricted when a conversation already exists, until
         // availability is fetched.
-        _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Available : UIConversationActionsDrawer.ActionState.Restricted);
+        _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Active : UIConversationActionsDrawer.ActionState.Inactive);
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(delegate
         {
@@ -2133,7 +2133,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 ctx2.Async(async delegate
                 {
                     InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx2);
-                    _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
+                    _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Inactive : UIConversationActionsDrawer.ActionState.Active);
                     ctx2.Post(delegate
                     {
                         if (Conversation != null)
@@ -2177,7 +2177,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         }
                         if (!(Conversation != null) || !IsTradeDisallowed(_tradeView.State))
                         {
-                            _actionsDrawer.HideDrawer();
+                            _actionsDrawer.Hide();
                         }
                     });
                 });
@@ -2350,7 +2350,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (!string.IsNullOrEmpty(activeVideoPath))
                 {
                     profileParams.ResumePreviousVideoPath = activeVideoPath;
-                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
+                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.worldBound);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
                 Game.Instance.OpenPopup(UIProfile.Instantiate(_config.UsersWithoutLocalPlayer.FirstOrDefault()));
@@ -2430,7 +2430,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (_inputContainer.IsDisplayed() && _inputContainer.Contains(_conversationInput))
         {
             _inputContainer.Hide();
-            _actionsDrawer.Main.RefreshAndHide();
+            _actionsDrawer.Hide();
         }
         else
         {
@@ -2454,7 +2454,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         ctx.Post(delegate
         {
             _inputContainer.Hide();
-            _actionsDrawer.Main.RefreshAndHide();
+            _actionsDrawer.Hide();
         });
     }
 
@@ -2905,7 +2905,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             case InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.Unavailable:
                 // Unavailable disables media actions. Other states leave _mediaState unchanged.
-                _mediaState = UIConversationActionsDrawer.ActionState.Disabled;
+                _mediaState = UIConversationActionsDrawer.ActionState.Hidden;
                 break;
             case InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.InitialVerificationStarted:
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("progress_activity_content_data_wait"), Highrise.App.Loc.Get("progress_activity_photo_verification"), Highrise.App.Loc.Get("snipe_popup_action_ok"));

@@ -48,6 +48,10 @@ namespace Highrise.UI
         private Action _onMediaPremiumClicked;
         private Action _onGiftClicked;
 
+        private ActionState _tradeState = ActionState.Hidden;
+        private ActionState _mediaState = ActionState.Hidden;
+        private ActionState[] _otherStates = { };
+
         protected override void Bind()
         {
 	        Resources.Load<VisualTreeAsset>("conversation-actions-drawer")?.CloneTree(this);
@@ -142,6 +146,7 @@ namespace Highrise.UI
             _gif.Show();
             _invite.Show();
 
+            _otherStates = new[] { giftState, tipState, gifState, roomInviteState };
             UpdateTradeStyle(tradeState);
             UpdateGiftStyle(giftState);
             UpdateMediaStyle(mediaState);
@@ -149,6 +154,16 @@ namespace Highrise.UI
             LoadIconFromFileUi(gifState, UiHighriseIcon.Image);
             LoadIconFromFileUi(roomInviteState, UiHighriseIcon.RoomInvite);
         }
+
+        /// <summary>Styles the trade and media buttons for their new states.</summary>
+        public void UpdateActionStates(ActionState tradeState, ActionState mediaState)
+        {
+            UpdateTradeStyle(tradeState);
+            UpdateMediaStyle(mediaState);
+        }
+
+        /// <summary>Whether any action of the drawer can be taken now.</summary>
+        public bool HasAvailableAction() => _tradeState == ActionState.Active || _mediaState == ActionState.Active || Array.IndexOf(_otherStates, ActionState.Active) >= 0;
 
         public void OnTipClick(Action action)
         {
@@ -187,6 +202,7 @@ namespace Highrise.UI
 
         private void UpdateTradeStyle(ActionState tradeState)
         {
+            _tradeState = tradeState;
             // Clearing first leaves exactly one state class on the button, so repeated calls never
             // stack old states.
             _trade.ClearClassList();
@@ -204,11 +220,23 @@ namespace Highrise.UI
 
         private void UpdateMediaStyle(ActionState mediaState)
         {
+            _mediaState = mediaState;
             _media.ClearClassList();
             // The media prefix already ends in "--media-inactive", so Active gives
             // "conversation-actions-drawer--media-inactive_active"; the stylesheet must use these
             // exact names.
             _media.AddToClassList($"{UssConversationActionsDrawerMediaInactive}_{mediaState.ToString().ToLower()}");
+        }
+
+        private void PlayMediaAnimation() => _media.PlayAnimationContainer();
+
+        /// <summary>Shows the button of the icon in its state, with the icon's image from its file.</summary>
+        private void LoadIconFromFileUi(ActionState state, UiHighriseIcon icon)
+        {
+            VisualElement button = icon switch { UiHighriseIcon.Ticket => _tip, UiHighriseIcon.Image => _gif, _ => _invite };
+            button.SetDisplay(state != ActionState.Hidden);
+            button.SetEnabled(state == ActionState.Active);
+            button.style.backgroundImage = new StyleBackground(Resources.Load<Texture2D>("Icons/" + icon));
         }
     }
 }

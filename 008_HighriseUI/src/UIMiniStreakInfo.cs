@@ -4,7 +4,7 @@ using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {
-    public class UIMiniStreakInfo : UIView
+    public partial class UIMiniStreakInfo : UIView
     {
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIMiniStreakInfo, UxmlTraits>

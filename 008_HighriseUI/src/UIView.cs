@@ -497,7 +497,7 @@ namespace Highrise.UI
         private Action _onDisposed;
 
         /// <summary>Runs action once the view is disposed, after OnDispose.</summary>
-        protected void OnDisposed(Action action) => _onDisposed += action;
+        protected internal void OnDisposed(Action action) => _onDisposed += action;
 
         /// <summary>
         /// Disposes the views below element that have no other view between them and it.

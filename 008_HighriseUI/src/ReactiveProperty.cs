@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+namespace Highrise.UI
+{
+    /// <summary>A value that tells its subscribers each change.</summary>
+    public class ReactiveProperty<T>
+    {
+        private T _value;
+        private event Action<T> Changed;
+
+        public T Value
+        {
+            get => _value;
+            set
+            {
+                if (EqualityComparer<T>.Default.Equals(_value, value))
+                    return;
+                _value = value;
+                Changed?.Invoke(value);
+            }
+        }
+
+        /// <summary>Hears each change until the returned handle is disposed.</summary>
+        public IDisposable Subscribe(Action<T> onChanged)
+        {
+            Changed += onChanged;
+            return new Subscription(() => Changed -= onChanged);
+        }
+
+        private sealed class Subscription : IDisposable
+        {
+            private Action _dispose;
+
+            public Subscription(Action dispose) => _dispose = dispose;
+
+            public void Dispose()
+            {
+                _dispose?.Invoke();
+                _dispose = null;
+            }
+        }
+    }
+}
