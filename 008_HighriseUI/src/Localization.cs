@@ -24,6 +24,9 @@ namespace Highrise.UI
         /// </summary>
         public static string Format(string text, params object[] args) => Localize.Format(text, args);
 
+        /// <summary>"A is typing", "A, B are typing" for the names typing now; empty for none.</summary>
+        public static string GetTypingIndicatorText(string[] names) => names == null || names.Length == 0 ? string.Empty : GetString(names.Length == 1 ? "inbox_typing_one" : "inbox_typing_many", string.Join(", ", names));
+
         public static string UI_CLAIM => Strings.Get(nameof(UI_CLAIM));
         public static string UI_GIFTS_FROM => Strings.Get(nameof(UI_GIFTS_FROM));
         public static string UI_GIFTS_FROM_WITH_TITLE => Strings.Get(nameof(UI_GIFTS_FROM_WITH_TITLE));

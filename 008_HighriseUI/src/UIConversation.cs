@@ -234,18 +234,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
-            _messageRequestPrompt.Setup(new UIMessageRequestPrompt.Configuration
+            _messageRequestPrompt.BindUserResponse(delegate(bool conversationJoined)
             {
-                Users = array2
-            }, delegate
-            {
-                OnConversationJoinSelected(conversationJoined: false);
-            }, delegate
-            {
-                OnConversationJoinSelected(conversationJoined: true);
-            }, delegate
-            {
-                OpenConversationInfo();
+                OnConversationJoinSelected(conversationJoined);
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
@@ -404,7 +395,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             UpdateTrustAndSafetyOverlayButton();
         });
-        _drawerButton.Bind(this);
+        Bind(_drawerButton);
         _drawerButton.OnTap(delegate
         {
             // The flag is flipped before the check so the check sees the requested state. The
@@ -489,7 +480,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 elipsisMenu = ((configuration.MaxUsersToDisplay <= 0) ? null : (() => OpenUserOptionsMenu(user2))),
                 tapHandler = delegate
                 {
-                    Analytics.UITap("user_profile", "inbox_chat", null, userID);
+                    Analytics.Analytics.UITap("user_profile", "inbox_chat", null, userID);
                     OpenProfile(userID, "inbox_chat");
                 },
                 enabled = onlineStatus[i],
@@ -697,7 +688,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         await InboxManager.Instance.GetUsers(ctx, conversation);
                         config.Users = conversation.RecentMembers.ToArray();
                         // A conversation with more than two users is treated as public.
-                        conversation.IsPublic = conversation.UsersCount > 2;
+                        config.IsPublic = conversation.MemberCount > 2;
                         ctx.Post(delegate
                         {
                             if (config.Mode == ConversationConfigurationMode.JoinConversation)
@@ -824,7 +815,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         // Must run after the popup checks above and before InsertUpdatedStreakMessage, which reads
         // the previous status.
-        Conversation.StreakInfo = streakInfo;
+        Conversation.UpdateStreakInfo(streakInfo);
         if (streakInfo.Status != StreakStatus.Recovering)
         {
             RemoveTemporaryStreakMessage(streakInfo.Status);
@@ -916,7 +907,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetUpConversationInput()
     {
-        _conversationInput.Bind(this);
+        Bind(_conversationInput);
         _conversationInput.RegisterCallback<ChangeEvent<string>>(OnInputValueChanged);
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
@@ -935,7 +926,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnLocalTradeUpdateSignal(LocalTradeUpdated signal)
     {
         // The signal matches when its id equals either the current id or the deprecated id.
-        if (!_config.Refresh && Conversation != null && (!(signal.ConversationId != Conversation.Id) || !(signal.ConversationId != Conversation.DeprecatedId)))
+        if (!_config.Refresh && Conversation != null && (!(signal.ConversationId != Conversation.Id) || !(signal.ConversationId != _config.DeprecatedId)))
         {
             User localPlayer = User.Local;
             // Trading counts as allowed unless the local player carries the TradingDisabled tag.
@@ -1063,7 +1054,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // Ignored during the first display. The signal matches on the current id or the deprecated
         // id.
-        if (!_initialDisplay && (!(Conversation?.Id != signal.Conversation.Id) || !(Conversation?.Id != signal.Conversation.DeprecatedId)))
+        if (!_initialDisplay && (!(Conversation?.Id != signal.Conversation.Id) || !(_config?.DeprecatedId != signal.Conversation.Id)))
         {
             SetupConversation(signal.Conversation);
         }
@@ -1266,7 +1257,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             return;
         }
         _sendGifThrottler.Start();
-        Analytics.UITap("media_icon_gif", "inbox_chat");
+        Analytics.Analytics.UITap("media_icon_gif", "inbox_chat");
         PopupView.Navigate(PopupView.PopupType.GifPicker, delegate(PopupParams r)
         {
             switch (r.ResultValue)
@@ -1362,7 +1353,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             case UIConversationActionsDrawer.ActionState.Active:
                 OpenMediaPicker();
-                Analytics.UITap("chat_media", "inbox_chat_actions");
+                Analytics.Analytics.UITap("chat_media", "inbox_chat_actions");
                 return;
             case UIConversationActionsDrawer.ActionState.Inactive:
                 _actionsDrawer.Hide();
@@ -1651,7 +1642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // A message is appended only if it belongs to this conversation, under either id, and its
         // id is not already listed.
-        if (Conversation != null && (Conversation.Id == newMessage?.ConversationId || Conversation.DeprecatedId == newMessage?.ConversationId) && Conversation.Messages.FirstOrDefault((Highrise.Inbox.Message message) => message.Id == newMessage.Id) == null)
+        if (Conversation != null && (Conversation.Id == newMessage?.ConversationId || _config.DeprecatedId == newMessage?.ConversationId) && _messagesProvider.GetDisplayItem(newMessage.Id) == null)
         {
             ScrollToLatestMessageIfAtBeginning();
             _cells.AppendData(newMessage);
@@ -1682,7 +1673,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Temporary streak messages are removed only for Active, StreakAtRisk, GoodForToday
             // and None.
             _messagesProvider.RemoveTemporaryStreakMessage(removeLocal: true);
-            _cells.RemoveData(messages);
+            _cells.Reload();
         }
     }
 
@@ -1789,7 +1780,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (_messagesProvider != null && _messagesProvider.TryGetTemporaryStreakMessage(out var _))
         {
             _messagesProvider.RemoveTemporaryStreakMessage(removeLocal: true);
-            _cells.RemoveData();
+            _cells.Reload();
         }
         UIButton.ResetButtonSpamControl();
         _pinStatus.SetDisplay(false);
@@ -1820,9 +1811,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnTypingIndicatorEvent(ServerMessage<TypingIndicatorEvent> signal)
     {
-        string userId = signal.data.UserId;
+        string userId = signal.data.SenderName;
         // The local player's own typing events are ignored.
-        if (userId == User.Local?.Id)
+        if (userId == User.Local?.DisplayName)
         {
             return;
         }
@@ -2547,7 +2538,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Title = Highrise.App.Loc.Get("conversation_action_user_report"),
             Action = delegate
             {
-                Analytics.UITap("report_user", Analytics.SourcePageReject);
+                Analytics.Analytics.UITap("report_user", Analytics.Analytics.SourcePageReject);
                 PopupView.Instance.Ask(default_return_result: false, "inbox_chat").Navigate(PopupView.PopupType.ReportPlayer, delegate(PopupParams r)
                 {
                     // Continues only when the report popup returns a parsable true.
@@ -2568,7 +2559,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         {
                             PopupView.Instance.Ask(default_return_result: false, "inbox_chat").Navigate(PopupView.PopupType.ReportPlayerFeedback, delegate
                             {
-                                Analytics.UITap("block_user", Analytics.SourcePageReject);
+                                Analytics.Analytics.UITap("block_user", Analytics.Analytics.SourcePageReject);
                                 PopupView.Instance.Navigate(PopupView.PopupType.ReportPlayerBlock, delegate(PopupParams fr)
                                 {
                                     if (bool.TryParse(fr.ResultValue?.ToString(), out bool result3) && result3)
@@ -2892,7 +2883,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
         }
         // Deleting the last message resets the initial-message state.
-        if (success && (Conversation?.Messages.Count ?? 0) <= 0)
+        if (success && (_messagesProvider?.Items.Count ?? 0) <= 0)
         {
             _conversationTitle.DisplayVerifiedImageFor(_config?.Users);
             SetupInitialMessage(_config);
@@ -2911,5 +2902,38 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("progress_activity_content_data_wait"), Highrise.App.Loc.Get("progress_activity_photo_verification"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 break;
         }
+    }
+
+    private void HandleConversationFlowStepEvent(string step)
+    {
+        Analytics.Analytics.UITap(step, "inbox_chat", null, _config?.Id);
+    }
+
+    private void RefreshConversationList()
+    {
+        ConversationChanged();
+    }
+
+    private void UpdateLastReadMessageForLocalPlayer(Highrise.Inbox.Message message)
+    {
+        if (message?.ConversationId == Conversation?.Id)
+        {
+            Conversation?.ResetUnreadCount();
+        }
+    }
+
+    private void OnInputFocusedOut()
+    {
+        UpdateTrustAndSafetyOverlayButton();
+    }
+
+    private void OpenSupportMenu()
+    {
+        WebViewManager.Instance.NavigateToHubPath("support");
+    }
+
+    private void DisplayProgressOnEmojis()
+    {
+        _streakInfo.DisplayProgress(_streakInfo.StreakValue, _streakInfo.StreakValue, _streakInfo.MaxValue, forceUpdate: true);
     }
 }

@@ -130,6 +130,9 @@ namespace Highrise.Inbox
 
 		public bool IsLocallyGenerated { get; init; }
 
+		/// <summary>Shown highlighted while the user acts on it (a press, a reply).</summary>
+		public bool IsHighlighted { get; set; }
+
 		public MessageMedia[] Media { get; private set; }
 
 		public RepliedMessage? RepliedMessage { get; private set; }

@@ -492,6 +492,28 @@ namespace Highrise.Inbox.UI
             RemoveItem(index);
         }
 
+        /// <summary>The local streak cards (messages this provider inserted) now in the list, if any.</summary>
+        public bool TryGetTemporaryStreakMessage(out Message[] messages)
+        {
+            messages = _insertedLocalStreakMessages == null
+                ? Array.Empty<Message>()
+                : Items.OfType<MessageDisplayItem>().Select(it => it.Message)
+                    .Where(it => it.IsLocallyGenerated && (it.Type == fbs.inbox.MessageType.Streak || it.Content == "images/general/streak")).ToArray();
+            return messages.Length > 0;
+        }
+
+        /// <summary>Takes the local streak cards out of the list; removeLocal also forgets which were inserted.</summary>
+        public void RemoveTemporaryStreakMessage(bool removeLocal)
+        {
+            if (TryGetTemporaryStreakMessage(out var messages))
+            {
+                foreach (var message in messages)
+                    RemoveItem(Items.FindIndex(it => (it as MessageDisplayItem)?.Message == message));
+            }
+            if (removeLocal)
+                _insertedLocalStreakMessages = null;
+        }
+
         public MessageDisplayItem GetDisplayItem(string messageId)
         {
             var displayItem = (Items as List<IConversationMessageDisplayItem>)

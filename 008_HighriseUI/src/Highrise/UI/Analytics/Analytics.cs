@@ -8,6 +8,8 @@ namespace Highrise.UI.Analytics
     /// </summary>
     public static class Analytics
     {
+        public const string SourcePageReject = "reject";
+
         public static void EmitIfNeeded(IAnalyticsEvent evt)
         {
             if (evt == null || !AnalyticsManager.IsLoaded)
@@ -23,6 +25,8 @@ namespace Highrise.UI.Analytics
         public static void LogLoadRoom(RoomProfile room) => EmitIfNeeded(new RoomEvent { Name = "load_room", Profile = room });
 
         public static void SavedOutfit(SavedOutfit outfit) => EmitIfNeeded(new SavedOutfitEvent { Name = "saved_outfit", Outfit = outfit });
+
+        public static void UITap(string element, string source, string context = null, string targetId = null) => EmitIfNeeded(new UITapEvent { Element = element, Source = source, Context = context, TargetId = targetId });
 
         public static void SavedOutfitSelected(SavedOutfit outfit) => EmitIfNeeded(new SavedOutfitEvent { Name = "saved_outfit_selected", Outfit = outfit });
     }
