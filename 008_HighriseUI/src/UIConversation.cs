@@ -666,8 +666,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Record(base.onDisplayBegin, delegate
         {
             _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
-            _drawerButtonImage.SetChildDisplayed(_drawerOpen, 0);
-            _drawerButtonImage.SetChildDisplayed(!_drawerOpen, 1);
+            _drawerButtonImage.ElementAt(0).SetDisplay(_drawerOpen);
+            _drawerButtonImage.ElementAt(1).SetDisplay(!_drawerOpen);
             base.headerTimeGradient.Layout(Session.running.now);
             ConversationConfiguration config = _config;
             if (config.Refresh)
@@ -2602,7 +2602,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         // Hide is offered when the user came from the inbox, or when the pressed message was not
         // sent by the local player.
-        if (base.Navigation.Previous is UIInbox || (press.translatable is Highrise.Inbox.Message { IsCurrentUserOriginator: false }))
+        if (base.NavigationController?.Views.Reverse().Skip(1).FirstOrDefault() is UIInbox || (press.Message is { Sender.IsLocal: false }))
         {
             list[0].Buttons.Add(button5);
         }
