@@ -234,18 +234,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
-            _messageRequestPrompt.Setup(new UIMessageRequestPrompt.Configuration
+            _messageRequestPrompt.BindUserResponse(delegate(bool conversationJoined)
             {
-                Users = array2
-            }, delegate
-            {
-                OnConversationJoinSelected(conversationJoined: false);
-            }, delegate
-            {
-                OnConversationJoinSelected(conversationJoined: true);
-            }, delegate
-            {
-                OpenConversationInfo();
+                OnConversationJoinSelected(conversationJoined);
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
@@ -397,14 +388,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetUpActionsDrawer(ConversationConfiguration configuration)
     {
-        _actionsDrawer.Setup(Conversation, configuration.UsersWithoutLocalPlayer);
-        _actionsDrawer.ImageReady += OnMediaSelected;
-        _actionsDrawer.RequestGif += OpenGifPicker;
-        _actionsDrawer.DrawerReady += delegate
+        _actionsDrawer.Setup(UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active, _mediaState, UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active, UIConversationActionsDrawer.ActionState.Active);
+        _actionsDrawer.OnMediaClick(HandleMediaActionTap);
+        _actionsDrawer.OnGifClick(OpenGifPicker);
+        _actionsDrawer.RegisterCallback<GeometryChangedEvent>(delegate
         {
             UpdateTrustAndSafetyOverlayButton();
-        };
-        _drawerButton.Bind(this);
+        });
+        Bind(_drawerButton);
         _drawerButton.OnTap(delegate
         {
             // The flag is flipped before the check so the check sees the requested state. The
@@ -412,7 +403,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             _drawerOpen = !_drawerOpen;
             if (!_drawerOpen || _actionsDrawer.HasAvailableAction())
             {
-                _actionsDrawer.ToggleDisplay();
+                _actionsDrawer.Show(!_actionsDrawer.IsDisplayed);
                 _drawerOpen = !_drawerOpen;
                 _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
             }
@@ -489,7 +480,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 elipsisMenu = ((configuration.MaxUsersToDisplay <= 0) ? null : (() => OpenUserOptionsMenu(user2))),
                 tapHandler = delegate
                 {
-                    Analytics.UITap("user_profile", "inbox_chat", null, userID);
+                    Analytics.Analytics.UITap("user_profile", "inbox_chat", null, userID);
                     OpenProfile(userID, "inbox_chat");
                 },
                 enabled = onlineStatus[i],
@@ -577,7 +568,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (!string.IsNullOrEmpty(activeVideoPath))
                 {
                     profileParams.ResumePreviousVideoPath = activeVideoPath;
-                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
+                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.worldBound);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
                 // Without a conversation, the key is built from the first other username, because
@@ -675,8 +666,8 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Record(base.onDisplayBegin, delegate
         {
             _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
-            _drawerButtonImage.SetChildDisplayed(_drawerOpen, 0);
-            _drawerButtonImage.SetChildDisplayed(!_drawerOpen, 1);
+            _drawerButtonImage.ElementAt(0).SetDisplay(_drawerOpen);
+            _drawerButtonImage.ElementAt(1).SetDisplay(!_drawerOpen);
             base.headerTimeGradient.Layout(Session.running.now);
             ConversationConfiguration config = _config;
             if (config.Refresh)
@@ -697,7 +688,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         await InboxManager.Instance.GetUsers(ctx, conversation);
                         config.Users = conversation.RecentMembers.ToArray();
                         // A conversation with more than two users is treated as public.
-                        conversation.IsPublic = conversation.UsersCount > 2;
+                        config.IsPublic = conversation.MemberCount > 2;
                         ctx.Post(delegate
                         {
                             if (config.Mode == ConversationConfigurationMode.JoinConversation)
@@ -722,7 +713,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             ctx3.Async(async delegate
             {
                 InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx3);
-                _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
+                _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Inactive : UIConversationActionsDrawer.ActionState.Active);
                 _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
                 ctx3.Post(() => OpenStreakPopup(Conversation));
             });
@@ -824,7 +815,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         // Must run after the popup checks above and before InsertUpdatedStreakMessage, which reads
         // the previous status.
-        Conversation.StreakInfo = streakInfo;
+        Conversation.UpdateStreakInfo(streakInfo);
         if (streakInfo.Status != StreakStatus.Recovering)
         {
             RemoveTemporaryStreakMessage(streakInfo.Status);
@@ -908,7 +899,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void HandleContentPointerDown(PointerDownEvent evt)
     {
-        if (_actionsDrawer.Displayed)
+        if (_actionsDrawer.IsDisplayed)
         {
             _actionsDrawer.Hide();
         }
@@ -916,7 +907,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetUpConversationInput()
     {
-        _conversationInput.Bind(this);
+        Bind(_conversationInput);
         _conversationInput.RegisterCallback<ChangeEvent<string>>(OnInputValueChanged);
         _conversationInput.RegisterCallback<FocusOutEvent>(delegate
         {
@@ -935,7 +926,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void OnLocalTradeUpdateSignal(LocalTradeUpdated signal)
     {
         // The signal matches when its id equals either the current id or the deprecated id.
-        if (!_config.Refresh && Conversation != null && (!(signal.ConversationId != Conversation.Id) || !(signal.ConversationId != Conversation.DeprecatedId)))
+        if (!_config.Refresh && Conversation != null && (!(signal.ConversationId != Conversation.Id) || !(signal.ConversationId != _config.DeprecatedId)))
         {
             User localPlayer = User.Local;
             // Trading counts as allowed unless the local player carries the TradingDisabled tag.
@@ -1063,7 +1054,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // Ignored during the first display. The signal matches on the current id or the deprecated
         // id.
-        if (!_initialDisplay && (!(Conversation?.Id != signal.Conversation.Id) || !(Conversation?.Id != signal.Conversation.DeprecatedId)))
+        if (!_initialDisplay && (!(Conversation?.Id != signal.Conversation.Id) || !(_config?.DeprecatedId != signal.Conversation.Id)))
         {
             SetupConversation(signal.Conversation);
         }
@@ -1086,7 +1077,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         Signal.Get<PendingMediaUploadFinished>().RemoveListener(OnPendingMediaUploadFinished);
         Signal.Get<InboxMediaAvailabilityChanged>().RemoveListener(OnInboxMediaAvailabilityChanged);
         Signal.Get<StreakInfoUpdated>().RemoveListener(OnStreakUpdatedEvent);
-        _actionsDrawer.Clean();
+        _actionsDrawer.Dispose();
     }
 
     private void OnPinnedMessageUpdated(ServerMessage<PinnedMessageUpdatedEvent> signal)
@@ -1229,7 +1220,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void SetUpActionsDrawerActions()
     {
         _actionsDrawer.ExecuteConversationAction = ExecuteConversationAction;
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdTrade, delegate
+        _actionsDrawer.OnTradeClick(delegate
         {
             if (Conversation == null)
             {
@@ -1242,16 +1233,16 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 await foundation.model.RequestTradeFromUser(ctx, new UIMediaPickerResource(), Conversation, _config.Users.FirstOrDefault((User user) => !user.IsLocal), _config.Name, delegate
                 {
                     _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
-                    _actionsDrawer.HideDrawer();
+                    _actionsDrawer.Hide();
                 });
             });
         });
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdTip, delegate
+        _actionsDrawer.OnTipClick(delegate
         {
             OpenTipModal(_config);
             _actionsDrawer.Hide();
         });
-        _actionsDrawer.SetAction(UIConversationActionsDrawer.ActionIdLocationInvite, delegate
+        _actionsDrawer.OnInviteClick(delegate
         {
             SendALocationInvite();
             _actionsDrawer.Hide();
@@ -1266,7 +1257,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             return;
         }
         _sendGifThrottler.Start();
-        Analytics.UITap("media_icon_gif", "inbox_chat");
+        Analytics.Analytics.UITap("media_icon_gif", "inbox_chat");
         PopupView.Navigate(PopupView.PopupType.GifPicker, delegate(PopupParams r)
         {
             switch (r.ResultValue)
@@ -1360,23 +1351,23 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         switch (_mediaState)
         {
-            case UIConversationActionsDrawer.ActionState.Available:
+            case UIConversationActionsDrawer.ActionState.Active:
                 OpenMediaPicker();
-                Analytics.UITap("chat_media", "inbox_chat_actions");
+                Analytics.Analytics.UITap("chat_media", "inbox_chat_actions");
                 return;
-            case UIConversationActionsDrawer.ActionState.Restricted:
-                _actionsDrawer.HideDrawer();
+            case UIConversationActionsDrawer.ActionState.Inactive:
+                _actionsDrawer.Hide();
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                 return;
-            case UIConversationActionsDrawer.ActionState.Disabled:
-                _actionsDrawer.HideDrawer();
+            case UIConversationActionsDrawer.ActionState.Hidden:
+                _actionsDrawer.Hide();
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("inbox_media_upload_pending"), Highrise.App.Loc.Get("inbox_media_upload_wait_for_finish"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 return;
         }
         // Reached only for states not handled above.
         if (!_tradeView.HasPendingChanges || !IsTradeDisallowed(_tradeView.State))
         {
-            _actionsDrawer.HideDrawer();
+            _actionsDrawer.Hide();
         }
     }
 
@@ -1389,7 +1380,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             UIConversationActionsDrawer actionsDrawer = _actionsDrawer;
             actionsDrawer?.Hide();
-            actionsDrawer?.HideDrawer();
+            actionsDrawer?.Hide();
         });
         UIButton.ResetButtonSpamControl();
         PopupView.Navigate(PopupView.PopupType.MediaPicker, delegate(PopupParams r)
@@ -1409,7 +1400,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         // uploading.
                         if (r.Result.DeserializeAs<string>() == "open_settings")
                         {
-                            _actionsDrawer.HideDrawer();
+                            _actionsDrawer.Hide();
                             UIPopup.ShowMessage(Highrise.App.Loc.Get("chat_media_unavailable_title"), Highrise.App.Loc.Get("chat_media_unavailable_text"), "yellow", Highrise.App.Loc.Get("chat_media_unavailable_contact"), "white", Highrise.App.Loc.Get("core_no"), "gray", OpenSupportMenu);
                         }
                         break;
@@ -1651,7 +1642,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // A message is appended only if it belongs to this conversation, under either id, and its
         // id is not already listed.
-        if (Conversation != null && (Conversation.Id == newMessage?.ConversationId || Conversation.DeprecatedId == newMessage?.ConversationId) && Conversation.Messages.FirstOrDefault((Highrise.Inbox.Message message) => message.Id == newMessage.Id) == null)
+        if (Conversation != null && (Conversation.Id == newMessage?.ConversationId || _config.DeprecatedId == newMessage?.ConversationId) && _messagesProvider.GetDisplayItem(newMessage.Id) == null)
         {
             ScrollToLatestMessageIfAtBeginning();
             _cells.AppendData(newMessage);
@@ -1682,7 +1673,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             // Temporary streak messages are removed only for Active, StreakAtRisk, GoodForToday
             // and None.
             _messagesProvider.RemoveTemporaryStreakMessage(removeLocal: true);
-            _cells.RemoveData(messages);
+            _cells.Reload();
         }
     }
 
@@ -1789,7 +1780,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (_messagesProvider != null && _messagesProvider.TryGetTemporaryStreakMessage(out var _))
         {
             _messagesProvider.RemoveTemporaryStreakMessage(removeLocal: true);
-            _cells.RemoveData();
+            _cells.Reload();
         }
         UIButton.ResetButtonSpamControl();
         _pinStatus.SetDisplay(false);
@@ -1820,9 +1811,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void OnTypingIndicatorEvent(ServerMessage<TypingIndicatorEvent> signal)
     {
-        string userId = signal.data.UserId;
+        string userId = signal.data.SenderName;
         // The local player's own typing events are ignored.
-        if (userId == User.Local?.Id)
+        if (userId == User.Local?.DisplayName)
         {
             return;
         }
@@ -2088,7 +2079,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 GoBack();
                 break;
             default:
-                _actionsDrawer.ToggleDisplay();
+                _actionsDrawer.Show(!_actionsDrawer.IsDisplayed);
                 _drawerOpen = !_drawerOpen;
                 _conversationInput.Focus();
                 _drawerButtonImage.SetClass("button-image-x-off", _drawerOpen);
@@ -2110,7 +2101,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             return;
         }
         _actionsDrawer.Hide();
-        _actionsDrawer.onDisplayEnd = null;
+        _actionsDrawer.ClearOnDismissListener();
     }
 
     private void SetupExistingConversation([NotNull] ConversationConfiguration configuration)
@@ -2123,7 +2114,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         EnableInClassList("conversation--reply-mode", false);
         // The media state defaults to Restricted when a conversation already exists, until
         // availability is fetched.
-        _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Available : UIConversationActionsDrawer.ActionState.Restricted);
+        _mediaState = ((Conversation == null) ? UIConversationActionsDrawer.ActionState.Active : UIConversationActionsDrawer.ActionState.Inactive);
         AsyncContext ctx = AsyncContext.Foreground();
         ctx.Async(delegate
         {
@@ -2133,7 +2124,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 ctx2.Async(async delegate
                 {
                     InboxMediaAvailabilityInfo availabilityForUser = await InboxManager.Instance.GetAvailabilityForUser(ctx2);
-                    _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Restricted : UIConversationActionsDrawer.ActionState.Available);
+                    _mediaState = ((!availabilityForUser.IsAvailable) ? UIConversationActionsDrawer.ActionState.Inactive : UIConversationActionsDrawer.ActionState.Active);
                     ctx2.Post(delegate
                     {
                         if (Conversation != null)
@@ -2177,7 +2168,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         }
                         if (!(Conversation != null) || !IsTradeDisallowed(_tradeView.State))
                         {
-                            _actionsDrawer.HideDrawer();
+                            _actionsDrawer.Hide();
                         }
                     });
                 });
@@ -2350,7 +2341,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 if (!string.IsNullOrEmpty(activeVideoPath))
                 {
                     profileParams.ResumePreviousVideoPath = activeVideoPath;
-                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.VideoContainerRect);
+                    profileParams.ResumePreviousVideoDisplayInfo = new RestoreDisplayInfo(RectTransform.TransformSpaceContext.World, _actionsDrawer.worldBound);
                     profileParams.ResumePreviousVideoDisplayTexture = activeVideoTexture;
                 }
                 Game.Instance.OpenPopup(UIProfile.Instantiate(_config.UsersWithoutLocalPlayer.FirstOrDefault()));
@@ -2430,7 +2421,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         if (_inputContainer.IsDisplayed() && _inputContainer.Contains(_conversationInput))
         {
             _inputContainer.Hide();
-            _actionsDrawer.Main.RefreshAndHide();
+            _actionsDrawer.Hide();
         }
         else
         {
@@ -2454,7 +2445,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         ctx.Post(delegate
         {
             _inputContainer.Hide();
-            _actionsDrawer.Main.RefreshAndHide();
+            _actionsDrawer.Hide();
         });
     }
 
@@ -2547,7 +2538,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Title = Highrise.App.Loc.Get("conversation_action_user_report"),
             Action = delegate
             {
-                Analytics.UITap("report_user", Analytics.SourcePageReject);
+                Analytics.Analytics.UITap("report_user", Analytics.Analytics.SourcePageReject);
                 PopupView.Instance.Ask(default_return_result: false, "inbox_chat").Navigate(PopupView.PopupType.ReportPlayer, delegate(PopupParams r)
                 {
                     // Continues only when the report popup returns a parsable true.
@@ -2568,7 +2559,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                         {
                             PopupView.Instance.Ask(default_return_result: false, "inbox_chat").Navigate(PopupView.PopupType.ReportPlayerFeedback, delegate
                             {
-                                Analytics.UITap("block_user", Analytics.SourcePageReject);
+                                Analytics.Analytics.UITap("block_user", Analytics.Analytics.SourcePageReject);
                                 PopupView.Instance.Navigate(PopupView.PopupType.ReportPlayerBlock, delegate(PopupParams fr)
                                 {
                                     if (bool.TryParse(fr.ResultValue?.ToString(), out bool result3) && result3)
@@ -2611,7 +2602,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         }
         // Hide is offered when the user came from the inbox, or when the pressed message was not
         // sent by the local player.
-        if (base.Navigation.Previous is UIInbox || (press.translatable is Highrise.Inbox.Message { IsCurrentUserOriginator: false }))
+        if (base.NavigationController?.Views.Reverse().Skip(1).FirstOrDefault() is UIInbox || (press.Message is { Sender.IsLocal: false }))
         {
             list[0].Buttons.Add(button5);
         }
@@ -2892,7 +2883,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
         }
         // Deleting the last message resets the initial-message state.
-        if (success && (Conversation?.Messages.Count ?? 0) <= 0)
+        if (success && (_messagesProvider?.Items.Count ?? 0) <= 0)
         {
             _conversationTitle.DisplayVerifiedImageFor(_config?.Users);
             SetupInitialMessage(_config);
@@ -2905,11 +2896,44 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             case InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.Unavailable:
                 // Unavailable disables media actions. Other states leave _mediaState unchanged.
-                _mediaState = UIConversationActionsDrawer.ActionState.Disabled;
+                _mediaState = UIConversationActionsDrawer.ActionState.Hidden;
                 break;
             case InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.InitialVerificationStarted:
                 UIPopup.ShowMessage(Highrise.App.Loc.Get("progress_activity_content_data_wait"), Highrise.App.Loc.Get("progress_activity_photo_verification"), Highrise.App.Loc.Get("snipe_popup_action_ok"));
                 break;
         }
+    }
+
+    private void HandleConversationFlowStepEvent(string step)
+    {
+        Analytics.Analytics.UITap(step, "inbox_chat", null, _config?.Id);
+    }
+
+    private void RefreshConversationList()
+    {
+        ConversationChanged();
+    }
+
+    private void UpdateLastReadMessageForLocalPlayer(Highrise.Inbox.Message message)
+    {
+        if (message?.ConversationId == Conversation?.Id)
+        {
+            Conversation?.ResetUnreadCount();
+        }
+    }
+
+    private void OnInputFocusedOut()
+    {
+        UpdateTrustAndSafetyOverlayButton();
+    }
+
+    private void OpenSupportMenu()
+    {
+        WebViewManager.Instance.NavigateToHubPath("support");
+    }
+
+    private void DisplayProgressOnEmojis()
+    {
+        _streakInfo.DisplayProgress(_streakInfo.StreakValue, _streakInfo.StreakValue, _streakInfo.MaxValue, forceUpdate: true);
     }
 }
