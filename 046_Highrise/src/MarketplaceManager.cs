@@ -130,16 +130,20 @@ namespace Highrise
             var responseTask = ShopManager.Instance.Query(context, fbb, o =>
             {
                 // FlatBuffers forbids building one object while another is open. So in every block
-                // below, strings, vectors and sub-filters are created first, and only then is a
-                // MarketplaceFilter started and ended. Swapping that order makes the builder
-                // throw. Each active criterion becomes its own MarketplaceFilter entry.
-                var filterOffsets = new List<Offset<MarketplaceFilter>>();
+                // below, strings, vectors and sub-filters are created first, and only then is the
+                // request started and ended. Swapping that order makes the builder throw.
+                StringOffset filter = default;
+                VectorOffset rarityFilter = default, colorFilter = default;
+                Offset<ClothesFilter> clothesFilter = default;
+                Offset<FurnitureFilter> furnitureFilterOffset = default;
+                Offset<PetsFilter> petsFilter = default;
+                Offset<EmotesFilter> emotesFilter = default;
+                Offset<ProfileBackgroundsFilter> profileBackgroundsFilter = default;
+                Offset<SetsFilter> setsFilter = default;
+                Offset<fbs.item.CurrencyCost> minCost = default, maxCost = default;
                 if (!string.IsNullOrEmpty(query))
                 {
-                    var filter = MarketplaceFilter.CreateQueryFilter(fbb, fbb.CreateString(query));
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddQuery(fbb, filter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    filter = fbb.CreateString(query);
                 }
 
                 // A non-null but empty rarities sequence still adds a rarity filter with an empty
@@ -147,60 +151,39 @@ namespace Highrise
                 if (rarities != null)
                 {
                     var types = rarities.Select(rarity => rarity.ToFlatBuffer()).ToArray();
-                    var itemFilter = MarketplaceFilter.CreateItemRarityFilter(fbb, MarketplaceFilter.CreateRaritiesVector(fbb, types));
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddItemRarity(fbb, itemFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    rarityFilter = GetMarketplaceItemsRequest.CreateRarityVector(fbb, types);
                 }
 
                 // As with rarities, an empty array still produces a clothes filter. Only null
                 // skips it.
                 if (clothingTypes != null)
                 {
-                    var clothesFilter = CreateClothesFilter(fbb, clothingTypes);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddClothingFilterType(fbb, clothesFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    clothesFilter = CreateClothesFilter(fbb, clothingTypes);
                 }
 
                 if (furnitureFilter != null)
                 {
-                    var furnitureFilterOffset = CreateFurnitureFilter(fbb, furnitureFilter);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddFurnitureFilterType(fbb, furnitureFilterOffset);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    furnitureFilterOffset = CreateFurnitureFilter(fbb, furnitureFilter);
                 }
 
                 if (showPets)
                 {
-                    var petsFilter = CreatePetsFilter(fbb, true);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddPetsFilterType(fbb, petsFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    petsFilter = CreatePetsFilter(fbb, true);
                 }
 
                 if (showEmotes)
                 {
-                    var emotesFilter = CreateEmotesFilter(fbb, true);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddEmotesFilterType(fbb, emotesFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    emotesFilter = CreateEmotesFilter(fbb, true);
                 }
 
                 if (showBackgrounds)
                 {
-                    var profileBackgroundsFilter = CreateProfileBackgroundsFilter(fbb, true);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddProfileBackgroundsFilterType(fbb, profileBackgroundsFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    profileBackgroundsFilter = CreateProfileBackgroundsFilter(fbb, true);
                 }
 
                 if (showSets)
                 {
-                    var setsFilter = CreateSetsFilter(fbb, true);
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-                    MarketplaceFilter.AddSetsFilterType(fbb, setsFilter);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                    setsFilter = CreateSetsFilter(fbb, true);
                 }
 
                 if (colors != null && colors.Any())
@@ -214,11 +197,7 @@ namespace Highrise
 
                     if (colorTypes.Length > 0)
                     {
-                        var itemFilter = MarketplaceFilter.CreateColorFilter(fbb,
-                            MarketplaceFilter.CreateColorVector(fbb, colorTypes));
-                        MarketplaceFilter.StartMarketplaceFilter(fbb);
-                        MarketplaceFilter.AddColor(fbb, itemFilter);
-                        filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                        colorFilter = GetMarketplaceItemsRequest.CreateColorTagVector(fbb, colorTypes);
                     }
                 }
 
@@ -227,44 +206,22 @@ namespace Highrise
                 // example, only a max of 500 gives 0..500, and only a min of 100 gives
                 // 100..MaxMarketplacePrice. Both bounds are always sent as the gold currency type,
                 // whatever currency the given CurrencyCost carries.
-                if (minPrice is { Valid: true } || maxPrice is { Valid: true })
+                if (minPrice is { Amount: > 0 } || maxPrice is { Amount: > 0 })
                 {
-                    var minCost = new[]
-                    {
-                        new CostCurrency()
-                        {
-                            Type = EconomyManager.Main.GoldCurrencyType,
-                            Value = minPrice?.Amount ?? 0
-                        }
-                    };
-                    var maxCost = new[]
-                    {
-                        new CostCurrency()
-                        {
+                    minCost = fbs.item.CurrencyCost.CreateCurrencyCost(fbb,
+                            minPrice?.Amount ?? 0, fbs.item.CurrencyType.Gold);
+                    maxCost = fbs.item.CurrencyCost.CreateCurrencyCost(fbb,
                             // MaxMarketplacePrice is a serialized inspector value, so this default
                             // upper bound comes from the scene or prefab setup, not from the
                             // per-rarity constraints.
-                            Type = EconomyManager.Main.GoldCurrencyType, Value = maxPrice?.Amount ?? MaxMarketplacePrice
-                        }
-                    };
-
-                    // The cost filter proxy writes its vectors into fbb itself. It has to be built
-                    // before StartMarketplaceFilter for the same nesting reason as the other
-                    // filters.
-                    var costFilter = new CostFilterProxy(minCost, maxCost, fbb);
-
-                    MarketplaceFilter.StartMarketplaceFilter(fbb);
-
-                    MarketplaceFilter.AddCost(fbb, costFilter.Offset);
-                    filterOffsets.Add(MarketplaceFilter.EndMarketplaceFilter(fbb));
+                            maxPrice?.Amount ?? MaxMarketplacePrice, fbs.item.CurrencyType.Gold);
                 }
 
                 var request = GetMarketplaceItemsRequest.CreateGetMarketplaceItemsRequest(
-                    fbb,
-                    page,
-                    GetMarketplaceItemsRequest.CreateFiltersVector(fbb, filterOffsets.ToArray()),
+                    fbb, filter, rarityFilter, colorFilter,
+                    page, clothesFilter, furnitureFilterOffset, emotesFilter, petsFilter, minCost, maxCost,
                     sortOption,
-                    o);
+                    string.IsNullOrEmpty(searchAfter) ? default : o.CreateString(searchAfter), profileBackgroundsFilter, setsFilter);
 
                 return request;
             },
@@ -394,9 +351,8 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Every request carries all item-kind vectors. Exactly one holds the single item being
-        /// listed, and the rest are empty. An item of any other type produces a default offset and
-        /// no analytics event.
+        /// The request carries the single item being listed. An item of any other type produces a
+        /// default offset and no analytics event.
         /// </summary>
         public async Task<MyListing> CreateListingAsync(
             AsyncContext context,
@@ -416,202 +372,19 @@ namespace Highrise
                     previousListingIdOffset = fbb.CreateString(previousListingId);
                 }
 
-                // The tax and transaction fee vectors are derived from the same cost, so the fees
-                // always match the asked price.
-                var costsOffset = CurrencyCostLib.CreateCurrencyCostFlatBufferVectorOffset(fbb, new[] { cost });
-                var feeTaxVector = CurrencyCostLib.CreateCurrencyCostFlatBufferVectorOffset(fbb, new[] { TransactionFeeRegistry.FactorCost(TransactionFeeType.Tax, cost) });
-                var feeTransactionVector = CurrencyCostLib.CreateCurrencyCostFlatBufferVectorOffset(fbb, new[] { TransactionFeeRegistry.FactorCost(TransactionFeeType.TransactionFee, cost) });
+                var costsOffset = fbs.item.CurrencyCost.CreateCurrencyCost(fbb, cost.Amount, cost.Type);
 
-                if (item is ClothingItem clothingItem)
+                if (item.Type is fbs.item.GameItemType.Clothing or fbs.item.GameItemType.Furniture or fbs.item.GameItemType.Emote
+                    or fbs.item.GameItemType.Pet or fbs.item.GameItemType.ProfileBackground or fbs.item.GameItemType.Set)
                 {
-                    var embeddedOffset = clothingItem.ToFlatBufferOffset(fbb);
-                    var listOffset = new List<Offset<fbs.item.ClothingItem>>() { embeddedOffset };
-                    var clothingItemVectorOffset = CreateListingRequest.CreateClothingItemVector(fbb, listOffset.ToArray());
-
                     var request = CreateListingRequest.CreateCreateListingRequest(
                         fbb,
-                        previousListingIdOffset,
+                        item.Serialize(fbb),
                         costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        clothingItemVectorOffset,
-                        CreateListingRequest.CreateFurnitureVector(fbb, Array.Empty<Offset<fbs.item.FurnitureItem>>()),
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        CreateListingRequest.CreatePetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>>()),
-                        CreateListingRequest.CreateEmotesVector(fbb, Array.Empty<Offset<EmoteDefinition>>()),
-                        CreateListingRequest.CreateProfileBackgroundsVector(fbb, Array.Empty<Offset<ProfileBackgroundDefinition>>()),
-                        CreateListingRequest.CreateSetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>>()),
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
+                        previousListingIdOffset);
 
                     // Analytics is reported while the request is being built, before the server
                     // answers. A listing the server later rejects is still reported.
-                    ReportItemListing(item, cost);
-
-                    return request;
-                }
-                else if (item is FurnitureItem furnitureItem)
-                {
-                    var embeddedOffset = furnitureItem.ToFlatBufferOffset(fbb);
-                    var listOffset = new List<Offset<fbs.item.FurnitureItem>>() { embeddedOffset };
-                    var furnitureItemVectorOffset = CreateListingRequest.CreateFurnitureVector(fbb, listOffset.ToArray());
-
-                    var request = CreateListingRequest.CreateCreateListingRequest(
-                        fbb,
-                        previousListingIdOffset,
-                        costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        CreateListingRequest.CreateClothingItemVector(fbb, Array.Empty<Offset<fbs.item.ClothingItem>>()),
-                        furnitureItemVectorOffset,
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        CreateListingRequest.CreatePetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>>()),
-                        CreateListingRequest.CreateEmotesVector(fbb, Array.Empty<Offset<EmoteDefinition>>()),
-                        CreateListingRequest.CreateProfileBackgroundsVector(fbb, Array.Empty<Offset<ProfileBackgroundDefinition>>()),
-                        CreateListingRequest.CreateSetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>>()),
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
-
-                    ReportItemListing(item, cost);
-
-                    return request;
-                }
-                else if (item is BaseEmote baseEmote)
-                {
-                    var embeddedOffset = baseEmote.ToFlatBufferOffset(fbb);
-                    var listOffset = new List<Offset<EmoteDefinition>> { embeddedOffset };
-                    var emoteVectorOffset = CreateListingRequest.CreateEmotesVector(fbb, listOffset.ToArray());
-
-                    var request = CreateListingRequest.CreateCreateListingRequest(
-                        fbb,
-                        previousListingIdOffset,
-                        costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        CreateListingRequest.CreateClothingItemVector(fbb, Array.Empty<Offset<fbs.item.ClothingItem>>()),
-                        CreateListingRequest.CreateFurnitureVector(fbb, Array.Empty<Offset<fbs.item.FurnitureItem>>()),
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        CreateListingRequest.CreatePetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>>()),
-                        emoteVectorOffset,
-                        CreateListingRequest.CreateProfileBackgroundsVector(fbb, Array.Empty<Offset<ProfileBackgroundDefinition>>()),
-                        CreateListingRequest.CreateSetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>>()),
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
-
-                    ReportItemListing(item, cost);
-
-                    return request;
-                }
-                else if (item is PetItemDefinition petItemDefinition)
-                {
-                    // Pets and sets are written field by field from the item, not through a
-                    // ToFlatBufferOffset helper. A new field on those definitions has to be added
-                    // here as well.
-                    var itemOffset = fbs.networking.socket.shop.marketplace.PetItemDefinition.CreatePetItemDefinition(
-                        fbb,
-                        item.Id,
-                        item.Version,
-                        item.Rarity.ToFlatBuffer(),
-                        item.ItemReferenceHash,
-                        item.IsNfi,
-                        petItemDefinition.BasePetId,
-                        petItemDefinition.AgeStage,
-                        petItemDefinition.TypeParameteringSecondColor.ToProgram(),
-                        petItemDefinition.TypeParameteringEyesColor.ToProgram(),
-                        petItemDefinition.TypeParameteringNoseColor.ToProgram(),
-                        petItemDefinition.TypeParameteringMouthColor.ToProgram(),
-                        petItemDefinition.TypeParameteringDecorationColor.ToProgram());
-                    var listOffset = new List<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>> { itemOffset };
-                    var petVectorOffset = CreateListingRequest.CreatePetsVector(fbb, listOffset.ToArray());
-
-                    var request = CreateListingRequest.CreateCreateListingRequest(
-                        fbb,
-                        previousListingIdOffset,
-                        costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        CreateListingRequest.CreateClothingItemVector(fbb, Array.Empty<Offset<fbs.item.ClothingItem>>()),
-                        CreateListingRequest.CreateFurnitureVector(fbb, Array.Empty<Offset<fbs.item.FurnitureItem>>()),
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        petVectorOffset,
-                        CreateListingRequest.CreateEmotesVector(fbb, Array.Empty<Offset<EmoteDefinition>>()),
-                        CreateListingRequest.CreateProfileBackgroundsVector(fbb, Array.Empty<Offset<ProfileBackgroundDefinition>>()),
-                        CreateListingRequest.CreateSetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>>()),
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
-
-                    ReportItemListing(item, cost);
-
-                    return request;
-                }
-                else if (item is ProfileBackgroundItem profileBackgroundItem)
-                {
-                    var embeddedOffset = profileBackgroundItem.ToFlatBufferOffset(fbb);
-                    var listOffset = new List<Offset<ProfileBackgroundDefinition>> { embeddedOffset };
-                    var profileBackgroundsVectorOffset = CreateListingRequest.CreateProfileBackgroundsVector(fbb, listOffset.ToArray());
-
-                    var request = CreateListingRequest.CreateCreateListingRequest(
-                        fbb,
-                        previousListingIdOffset,
-                        costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        CreateListingRequest.CreateClothingItemVector(fbb, Array.Empty<Offset<fbs.item.ClothingItem>>()),
-                        CreateListingRequest.CreateFurnitureVector(fbb, Array.Empty<Offset<fbs.item.FurnitureItem>>()),
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        CreateListingRequest.CreatePetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>>()),
-                        CreateListingRequest.CreateEmotesVector(fbb, Array.Empty<Offset<EmoteDefinition>>()),
-                        profileBackgroundsVectorOffset,
-                        CreateListingRequest.CreateSetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>>()),
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
-
-                    ReportItemListing(item, cost);
-
-                    return request;
-                }
-                else if (item is SetDefinition setDefinition)
-                {
-                    // All strings are evaluated as call arguments, so they are created before the
-                    // SetDefinition table is started, as FlatBuffers requires. A null member of
-                    // UnifiedClosetSet reaches CreateString unchecked.
-                    var itemOffset = fbs.networking.socket.shop.marketplace.SetDefinition.CreateSetDefinition(
-                        fbb,
-                        item.Id,
-                        item.Version,
-                        item.Rarity.ToFlatBuffer(),
-                        item.ItemReferenceHash,
-                        item.Rarity == ItemRarity.Playpass,
-                        fbb.CreateString(setDefinition.UnifiedClosetSet.OutfitId),
-                        fbb.CreateString(setDefinition.UnifiedClosetSet.OutfitType),
-                        fbb.CreateString(setDefinition.UnifiedClosetSet.PatternId),
-                        fbb.CreateString(setDefinition.UnifiedClosetSet.PatternType),
-                        fbb.CreateString(setDefinition.UnifiedClosetSet.ColorVariant));
-                    var listOffset = new List<Offset<fbs.networking.socket.shop.marketplace.SetDefinition>> { itemOffset };
-                    var setVectorOffset = CreateListingRequest.CreateSetsVector(fbb, listOffset.ToArray());
-
-                    var request = CreateListingRequest.CreateCreateListingRequest(
-                        fbb,
-                        previousListingIdOffset,
-                        costsOffset,
-                        feeTaxVector,
-                        feeTransactionVector,
-                        CreateListingRequest.CreateClothingItemVector(fbb, Array.Empty<Offset<fbs.item.ClothingItem>>()),
-                        CreateListingRequest.CreateFurnitureVector(fbb, Array.Empty<Offset<fbs.item.FurnitureItem>>()),
-                        CreateListingRequest.CreateBundleVector(fbb, Array.Empty<Offset<fbs.item.FurnitureBundleItem>>()),
-                        CreateListingRequest.CreatePetsVector(fbb, Array.Empty<Offset<fbs.networking.socket.shop.marketplace.PetItemDefinition>>()),
-                        CreateListingRequest.CreateEmotesVector(fbb, Array.Empty<Offset<EmoteDefinition>>()),
-                        CreateListingRequest.CreateProfileBackgroundsVector(fbb, Array.Empty<Offset<ProfileBackgroundDefinition>>()),
-                        setVectorOffset,
-                        CreateListingRequest.CreateFurnitureSetsVector(fbb, Array.Empty<Offset<fbs.item.FurnitureSetItem>>()),
-                        CreateListingRequest.CreateMerchantShowcaseCosmeticPackagesVector(fbb, Array.Empty<Offset<WearablePackageItem>>()),
-                        o);
-
                     ReportItemListing(item, cost);
 
                     return request;
@@ -625,21 +398,12 @@ namespace Highrise
 
         private void ReportItemListing(GameItem item, CurrencyCost cost)
         {
-            // Origin is only known for furniture. For every other item type it is reported as an
-            // empty string.
-            var origin = item is FurnitureItem furnitureItem ? furnitureItem.Origin.ToFurnitureOriginType() : null;
-            Analytics.ItemListed(
-                item.CatalogItemId,
-                item.ItemReferenceHash,
-                item.Category,
-                item.Category,
-                item.ItemType,
-                item.Rarity.GetItemRarityName(),
-                item.ValidItems[0].ToString(),
-                item.PerkTags.ToArray(),
-                origin?.ToString() ?? string.Empty,
-                item.CornerType.GetMerchSlotCornerValue(),
-                (cost ?? CurrencyCost.NoSale).CurrencyValue);
+            Analytics.AnalyticsManager.Instance?.TrackEvent("item_listed", new Dictionary<string, string> {
+                ["item_id"] = item.Id,
+                ["category"] = item.Category?.ToString(),
+                ["item_type"] = item.ItemType?.ToString(),
+                ["rarity"] = item.Rarity.Name(),
+                ["price"] = (cost?.Amount ?? 0).ToString() });
         }
 
         public async Task<MarketplaceListingsResponse> GetListingsAsync(
@@ -692,27 +456,19 @@ namespace Highrise
 
         private async Task ReportItemPurchaseAsync(MarketplaceListing listing, BuyListingResult result)
         {
-            var item = result.Item.Definition;
-            // Uses the listing owner's context, not the caller's. Resolving the user and the
-            // metadata adds two more awaits, and the metadata fetch may hit the cache.
-            var user = await UserManager.Instance.ResolveUserData(listing.Owner.Context, result.Owner.UserId);
-            var itemMetadata = await GetListingMetadataAsync(listing.Owner.Context, item, listing.Ask.IsNfi);
+            var item = result.Item;
+            var user = listing.Seller;
+            await Task.CompletedTask;
 
-            Analytics.ItemPurchased(item.CatalogItemId,
-                itemMetadata.ItemRarity.GetItemRarityName(),
-                item.ItemReferenceHash, true,
-                item.Category,
-                null,
-                item.ValidItems[0].ToString(),
-                item.Category,
-                item.ItemType,
-                item.PerkTags.ToArray(),
-                "Player Shop",
-                item.CornerType.GetMerchSlotCornerValue(),
-                result.Item.Cost.Currencies[0].CurrencyAmount,
-                user.UserName,
-                user.HighriseId,
-                null);
+            Analytics.AnalyticsManager.Instance?.TrackEvent("item_purchased", new Dictionary<string, string> {
+                ["item_id"] = item.Id,
+                ["rarity"] = item.Rarity.Name(),
+                ["category"] = item.Category?.ToString(),
+                ["item_type"] = item.ItemType?.ToString(),
+                ["source"] = "Player Shop",
+                ["price"] = result.Cost?.Amount.ToString(),
+                ["seller"] = user?.UserName,
+                ["seller_id"] = user?.UserId });
         }
 
         public async Task<MarketplaceFeatured> GetFeaturedContentAsync(AsyncContext context)
@@ -800,77 +556,16 @@ namespace Highrise
         }
 
         /// <summary>
-        /// The caller must pass a non-null value, because Value throws on null. The four cases
-        /// depend only on ShowBundles and ShowIndividually.
+        /// The caller must pass a non-null value, because Value throws on null. A null Type sends
+        /// an empty vector.
         /// </summary>
         internal static Offset<FurnitureFilter> CreateFurnitureFilter(FlatBufferBuilder fbb, FurnitureFilterData? furnitureFilterData)
         {
-            // With both flags set, categories and styles are sent exactly as given, with no extra
-            // marker values.
-            if (furnitureFilterData.Value.ShowBundles && furnitureFilterData.Value.ShowIndividually)
-            {
-                return FurnitureFilter.CreateFurnitureFilter(
-                    fbb,
-                    FurnitureFilter.CreateCategoriesVector(
-                        fbb,
-                        furnitureFilterData.Value.Categories.Select(i => (FurnitureCategory)i).ToArray()
-                    ),
-                    FurnitureFilter.CreateStyleVector(fbb,
-                        furnitureFilterData.Value.Styles.Select(i => (FurnitureStyle)i).ToArray()
-                    )
-                );
-            }
-
-            // With bundles only, Unknown is appended to both the category and the style vector.
-            // For example, categories [2] become [2, Unknown].
-            if (furnitureFilterData.Value.ShowBundles)
-            {
-                return FurnitureFilter.CreateFurnitureFilter(fbb,
-                    FurnitureFilter.CreateCategoriesVector(
-                        fbb,
-                        furnitureFilterData.Value.Categories.Select(i => (FurnitureCategory)i).Concat
-                        (new[]
-                        {
-                            FurnitureCategory.Unknown
-                        }).ToArray()
-                    ),
-                    FurnitureFilter.CreateStyleVector(fbb,
-                        furnitureFilterData.Value.Styles.Select(i => (FurnitureStyle)i).Concat(new[]
-                        {
-                            FurnitureStyle.Unknown
-                        }).ToArray()
-                    )
-                );
-            }
-
-            // With individual items only, categories stay as given and only the style vector gets
-            // None appended.
-            if (furnitureFilterData.Value.ShowIndividually)
-            {
-                return FurnitureFilter.CreateFurnitureFilter(fbb,
-                    FurnitureFilter.CreateCategoriesVector(
-                        fbb,
-                        furnitureFilterData.Value.Categories.Select(i => (FurnitureCategory)i).ToArray()
-                    ),
-                    FurnitureFilter.CreateStyleVector(
-                        fbb,
-                        furnitureFilterData.Value.Styles.Select(i => (FurnitureStyle)i).Concat(new[]
-                        {
-                            FurnitureStyle.None
-                        }).ToArray()
-                    )
-                );
-            }
-
-            // With neither flag set, both vectors are empty.
             return FurnitureFilter.CreateFurnitureFilter(
                 fbb,
-                FurnitureFilter.CreateCategoriesVector(
+                FurnitureFilter.CreateSubtypesVector(
                     fbb,
-                    Array.Empty<FurnitureCategory>()
-                ),
-                FurnitureFilter.CreateStyleVector(fbb,
-                    Array.Empty<FurnitureStyle>()
+                    furnitureFilterData.Value.Type is { } type ? new[] { type } : Array.Empty<fbs.furniture.FurnitureType>()
                 )
             );
         }

@@ -169,6 +169,11 @@ namespace GameServer
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;
 			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;
+			// The marketplace (GameServer.Marketplace.cs): listings, their search, and buying one.
+			_socketRequests["marketplace_CreateListingRequest"] = CreateListingAsync;
+			_socketRequests["marketplace_BuyListingRequest"] = BuyListingAsync;
+			_socketRequests["marketplace_GetMarketplaceItemsRequest"] = MarketplaceItemsAsync;
+			_socketRequests["marketplace_GetListingsRequest"] = ListingsAsync;
 			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
 		}
 

@@ -168,7 +168,7 @@ namespace Highrise.Tests
 		/// A second session on the wire contract: signs up over HTTP, opens the socket with the token,
 		/// sends requests in ClientMessages and keeps the ServerMessages it gets.
 		/// </summary>
-		private sealed class Peer : IDisposable
+		internal sealed class Peer : IDisposable
 		{
 			private readonly ClientWebSocket _socket = new ClientWebSocket();
 			private readonly List<ServerMessage> _received = new List<ServerMessage>();

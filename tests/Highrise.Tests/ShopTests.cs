@@ -1,3 +1,4 @@
+using Google.FlatBuffers;
 using Highrise.Shop;
 using Highrise.UI;
 using UnityEngine.Purchasing;
@@ -84,6 +85,27 @@ namespace Highrise.Tests
 			Assert.Equal(1, spin.Result.RewardsLength);
 			Assert.Contains(gacha.Result.Rewards, r => r.Item.Id == spin.Result.Rewards(0).Value.Id);
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "450"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
+		public void ASessionListsAnItemOnTheMarketplaceAndAnotherSessionBuysIt()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = InboxTests.Peer.SignUp(port, "bob");
+
+			// ada lists her cap for 100 gold through the marketplace's manager: it leaves her items.
+			var cap = new GameItem(ItemType.Clothing, "hat-n_starter_cap", null, null, 0, null, null, null, null);
+			var listed = MarketplaceManager.Instance.CreateListingAsync(Peltabex.AsyncContext.Default, cap, new CurrencyCost(fbs.item.CurrencyType.Gold, 100), null);
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the listing was not answered");
+			Assert.Contains($"listing {listed.Result.Id}: ada lists hat-n_starter_cap for 100 gold (holds 0)", log.ToString());
+
+			// bob buys it: 100 of his 500 gold go to ada's wallet, the cap to his items.
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.BuyListingRequest.CreateBuyListingRequest(fbb, fbb.CreateString(listed.Result.Id)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains($"listing {listed.Result.Id}: bob buys hat-n_starter_cap for 100 gold (holds 2; bob 400 gold, ada 600 gold)")), "bob did not buy the listing");
 		}
 
 		[Fact]
