@@ -458,7 +458,6 @@ namespace Highrise
         {
             var item = result.Item;
             var user = listing.Seller;
-            await Task.CompletedTask;
 
             Analytics.AnalyticsManager.Instance?.TrackEvent("item_purchased", new Dictionary<string, string> {
                 ["item_id"] = item.Id,
