@@ -87,5 +87,9 @@ namespace fbs.clothing
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000D61")]
 		Effect = 15,
+		Attire = 16,
+		Jewelry = 17,
+		Headgear = 18,
+		Costume = 19,
 	}
 }

@@ -43,13 +43,13 @@ namespace Highrise.Closet
         /// </summary>
         public ClosetCategory(fbs.networking.socket.shop.closet.ClosetCategory fbs) {
             Type = ClosetCategoryType.Remote;
-            DisplayName = fbs.Name;
+            DisplayName = fbs.DisplayName;
             Id = fbs.Id;
             // Builds one RemoteClosetSubcategory per flatbuffer entry, each tagged with this
             // category's Id so a subcategory can be traced back to its parent.
             Subcategories = Enumerable.Range(0, fbs.SubcategoriesLength).Select(it => {
                 var subcategory = fbs.Subcategories(it).Value;
-                return new RemoteClosetSubcategory(subcategory.Name, subcategory.Id, Id);
+                return new RemoteClosetSubcategory(subcategory.DisplayName, subcategory.Id, Id);
             }).ToArray();
             // Index 0 is read without a length check, so a remote category with no subcategories
             // throws here; the server must send at least one.
@@ -105,8 +105,8 @@ namespace Highrise.Closet
             get {
                 var outfit = new Outfit();
                 foreach (var item in _user.outfit)
-                    outfit.Add(item.descriptor, null, item.rarity);
-                return $"#{outfit.Hash.Get().ToString("x8")}";
+                    outfit.Add(item.Id, item.Color);
+                return $"#{outfit.GetHashCode().ToString("x8")}";
             }
         }
 
@@ -116,11 +116,11 @@ namespace Highrise.Closet
         /// </summary>
         public GameItem[] Items {
             get {
-                var items = _user.outfit;
+                var items = _user.outfit.Select(e => _descriptorProvider.TryGetDescriptor(e.Id, out IItemDescriptor d) ? new GameItem(d) : null).Where(i => i != null).ToArray();
                 if (string.IsNullOrEmpty(_emoteId)) return items;
 
-                var emote = _descriptorProvider.TryGetDescriptor(_emoteId);
-                if (emote != null) items = items.Concat(new [] { new GameItem { descriptor = emote, quantity = 1 } }).ToArray();
+                _descriptorProvider.TryGetDescriptor(_emoteId, out IItemDescriptor emote);
+                if (emote != null) items = items.Concat(new [] { new GameItem(emote) }).ToArray();
                 
                 return items;
             }
@@ -143,7 +143,7 @@ namespace Highrise.Closet
         /// <summary>
         /// Hair and Face map to a clothing group below but are not counted as group tabs here.
         /// </summary>
-        public static bool IsClothingGroupTab(this MyClosetTab tab) => tab == MyClosetTab.Head || tab == MyClosetTab.Top || tab == MyClosetTab.Bottom || tab == MyClosetTab.Gloves || tab == MyClosetTab.Shoes || tab == MyClosetTab.Jewelry || tab == MyClosetTab.Chest || tab == MyClosetTab.Bag || tab == MyClosetTab.Costume;
+        public static bool IsClothingGroupTab(this MyClosetTab tab) => tab == MyClosetTab.Head || tab == MyClosetTab.Tops || tab == MyClosetTab.Bottoms || tab == MyClosetTab.Gloves || tab == MyClosetTab.Shoes || tab == MyClosetTab.Jewelry || tab == MyClosetTab.Chest || tab == MyClosetTab.Bag || tab == MyClosetTab.Costume;
 
         /// <summary>
         /// Hair and Face share the Attire group with the garment tabs; any tab not listed, such as
@@ -152,8 +152,8 @@ namespace Highrise.Closet
         public static fbs.clothing.ClothingGroupType? ToClothingGroupType(this MyClosetTab tab) {
             switch (tab)
             {
-                case MyClosetTab.Top:
-                case MyClosetTab.Bottom:
+                case MyClosetTab.Tops:
+                case MyClosetTab.Bottoms:
                 case MyClosetTab.Gloves:
                 case MyClosetTab.Shoes:
                 case MyClosetTab.Hair:
@@ -179,15 +179,15 @@ namespace Highrise.Closet
         public static fbs.clothing.ClothingType? ToClothingType(this MyClosetTab tab) {
             switch (tab)
             {
-                case MyClosetTab.Top: return fbs.clothing.ClothingType.ShirtType;
-                case MyClosetTab.Bottom: return fbs.clothing.ClothingType.PantsType;
-                case MyClosetTab.Gloves: return fbs.clothing.ClothingType.GlovesType;
-                case MyClosetTab.Shoes: return fbs.clothing.ClothingType.ShoesType;
-                case MyClosetTab.Hair: return fbs.clothing.ClothingType.HairType;
-                case MyClosetTab.Jewelry: return fbs.clothing.ClothingType.JewelryType;
-                case MyClosetTab.Head: return fbs.clothing.ClothingType.HeadType;
-                case MyClosetTab.Chest: return fbs.clothing.ClothingType.ChestType;
-                case MyClosetTab.Bag: return fbs.clothing.ClothingType.BagType;
+                case MyClosetTab.Tops: return fbs.clothing.ClothingType.Shirt;
+                case MyClosetTab.Bottoms: return fbs.clothing.ClothingType.Pants;
+                case MyClosetTab.Gloves: return fbs.clothing.ClothingType.Gloves;
+                case MyClosetTab.Shoes: return fbs.clothing.ClothingType.Shoes;
+                case MyClosetTab.Hair: return fbs.clothing.ClothingType.HairFront;
+                case MyClosetTab.Jewelry: return fbs.clothing.ClothingType.Necklace;
+                case MyClosetTab.Head: return fbs.clothing.ClothingType.Hat;
+                case MyClosetTab.Chest: return fbs.clothing.ClothingType.Chest;
+                case MyClosetTab.Bag: return fbs.clothing.ClothingType.Bag;
             }
 
             return null;
@@ -198,15 +198,15 @@ namespace Highrise.Closet
         /// </summary>
         public static MyClosetTab? ToMyClosetTab(this fbs.clothing.ClothingType clothingType) {
             switch (clothingType) {
-                case fbs.clothing.ClothingType.ShirtType: return MyClosetTab.Top;
-                case fbs.clothing.ClothingType.PantsType: return MyClosetTab.Bottom;
-                case fbs.clothing.ClothingType.GlovesType: return MyClosetTab.Gloves;
-                case fbs.clothing.ClothingType.ShoesType: return MyClosetTab.Shoes;
-                case fbs.clothing.ClothingType.HairType: return MyClosetTab.Hair;
-                case fbs.clothing.ClothingType.JewelryType: return MyClosetTab.Jewelry;
-                case fbs.clothing.ClothingType.HeadType: return MyClosetTab.Head;
-                case fbs.clothing.ClothingType.ChestType: return MyClosetTab.Chest;
-                case fbs.clothing.ClothingType.BagType: return MyClosetTab.Bag;
+                case fbs.clothing.ClothingType.Shirt: return MyClosetTab.Tops;
+                case fbs.clothing.ClothingType.Pants: return MyClosetTab.Bottoms;
+                case fbs.clothing.ClothingType.Gloves: return MyClosetTab.Gloves;
+                case fbs.clothing.ClothingType.Shoes: return MyClosetTab.Shoes;
+                case fbs.clothing.ClothingType.HairFront: return MyClosetTab.Hair;
+                case fbs.clothing.ClothingType.Necklace: return MyClosetTab.Jewelry;
+                case fbs.clothing.ClothingType.Hat: return MyClosetTab.Head;
+                case fbs.clothing.ClothingType.Chest: return MyClosetTab.Chest;
+                case fbs.clothing.ClothingType.Bag: return MyClosetTab.Bag;
             }
 
             return null;
@@ -218,8 +218,8 @@ namespace Highrise.Closet
         /// </summary>
         public static string DisplayName(this MyClosetTab tab) {
             switch (tab){
-                case MyClosetTab.Top: return "Shirt";
-                case MyClosetTab.Bottom: return "Pants";
+                case MyClosetTab.Tops: return "Shirt";
+                case MyClosetTab.Bottoms: return "Pants";
                 case MyClosetTab.Gloves: return "Gloves";
                 case MyClosetTab.Shoes: return "Shoes";
                 case MyClosetTab.Bag: return "Bag";

@@ -11,6 +11,8 @@ namespace Highrise.Closet
 		MyItems = 3,
 		Shop = 4,
 		OOTD = 5,
-		OutfitInspector = 6
+		OutfitInspector = 6,
+		Remote = 7,
+		Room = 8
 	}
 }

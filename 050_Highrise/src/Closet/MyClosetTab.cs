@@ -23,6 +23,14 @@ namespace Highrise.Closet
 		Nose,
 		Mouth,
 		Freckles,
-		FacialHair 
+		FacialHair,
+		Gloves,
+		Hair,
+		Face,
+		Jewelry,
+		Head,
+		Chest,
+		Bag,
+		Costume
 	}
 }

@@ -32,17 +32,17 @@ namespace Highrise.UI
             var icon = UIGenericMenu.IconType.None;
             var message = "";
 
-            switch (theme)
+            switch (theme.Type)
             {
-                case EventTheme.Donate:
+                case fbs.events.AnyEventTheme.donate_DonateTheme:
                     icon = UIGenericMenu.IconType.Donate;
                     message = HighriseResources.Translation("CLOSET_PROMPT_DONATE_TEXT");
                     break;
-                case EventTheme.Prank:
+                case fbs.events.AnyEventTheme.prank_PrankTheme:
                     message = HighriseResources.Translation("CLOSET_PROMPT_PRANK_TEXT");
                     icon = UIGenericMenu.IconType.Prank;
                     break;
-                case EventTheme.Style:
+                case fbs.events.AnyEventTheme.style_StyleTheme:
                     message = HighriseResources.Translation("CLOSET_PROMPT_STYLE_TEXT");
                     icon = UIGenericMenu.IconType.Style;
                     break;

@@ -61,7 +61,10 @@ namespace Highrise.UI
             Lock,
             Hatch,
             Voice,
-            Hourglass
+            Hourglass,
+            Donate,
+            Prank,
+            Style
         }
 
         /// <summary>
