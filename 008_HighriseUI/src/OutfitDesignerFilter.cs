@@ -15,7 +15,7 @@ namespace Highrise.UI
 		public string SearchText;
 		public bool OnlyFavorites;
 		public OwnershipType Ownership;
-		public SortType SortMethod = SortType.RecentlyAdded;
+		public SortType SortMethod = SortType.LastAcquired;
 		public GenderType Gender;
 		public List<ColorType> Colors = new List<ColorType>();
 		public ExtraType Extra;
@@ -26,10 +26,12 @@ namespace Highrise.UI
 		public ItemRarity Rarity;
 		public bool OnlyAccountBound;
 		public SortType InitialSortMethod;
+		// Told when the filter is cleared.
+		public Action OnChanged;
 
 		public OutfitDesignerFilter(IItemSource itemSource)
 		{
-			InitialSortMethod = SortType.RecentlyAdded;
+			InitialSortMethod = SortType.LastAcquired;
 			_itemSource = itemSource;
 		}
 
@@ -43,7 +45,7 @@ namespace Highrise.UI
 			// SortMethod to it rather than to a fixed value.
 			if (InitialSortMethod != SortMethod) return true;
 			if (OnlyAccountBound) return true;
-			if (Rarity != ItemRarity.Base) return true;
+			if (Rarity != ItemRarity.None) return true;
 			if (Shoe != ShoeType.All) return true;
 			if (Bottom != BottomType.All) return true;
 			if (Eyebrow != EyebrowType.All) return true;
@@ -66,7 +68,7 @@ namespace Highrise.UI
 			var count = 0;
 			if (InitialSortMethod != SortMethod) count++;
 			if (OnlyAccountBound) count++;
-			if (Rarity != ItemRarity.Base) count++;
+			if (Rarity != ItemRarity.None) count++;
 			if (Shoe != ShoeType.All) count++;
 			if (Bottom != BottomType.All) count++;
 			if (Eyebrow != EyebrowType.All) count++;
@@ -93,8 +95,9 @@ namespace Highrise.UI
 			Bottom = BottomType.All;
 			Shoe = ShoeType.All;
 			Eyebrow = EyebrowType.All;
-			Rarity = ItemRarity.Base;
+			Rarity = ItemRarity.None;
 			OnlyAccountBound = false;
+			OnChanged?.Invoke();
 		}
 
 		private bool HasColorTags(IEnumerable<fbs.item.ColorTag> tags, ClothingItem item)
@@ -122,7 +125,7 @@ namespace Highrise.UI
 		{
 			// Search is a case-insensitive substring match on the name without colour or on the
 			// creator name. A match on either one keeps the item.
-			if (!String.IsNullOrWhiteSpace(SearchText) && !item.NameWithoutColor.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()) && !item.AccountBundle.CreatorName.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()))
+			if (!String.IsNullOrWhiteSpace(SearchText) && !item.Name.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()) && !item.DescriptorId.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()))
 			{
 				return false;
 			}
@@ -130,25 +133,25 @@ namespace Highrise.UI
 			// All keeps both owned and unowned items.
 			if (Ownership == OwnershipType.Owned)
 			{
-				if (!item.InInventory)
+				if (!item.IsInRemoteInventory)
 				{
 					return false;
 				}
 			}
 			else
 			{
-				if (Ownership == OwnershipType.NotOwned && item.InInventory)
+				if (Ownership == OwnershipType.NotOwned && item.IsInRemoteInventory)
 				{
 					return false;
 				}
 			}
 
-			if (OnlyFavorites && !item.IsFavorite)
+			if (OnlyFavorites && !item.IsStarred)
 			{
 				return false;
 			}
 
-			if (OnlyAccountBound && !item.AccountBound)
+			if (OnlyAccountBound && !item.IsAccountBound)
 			{
 				return false;
 			}
@@ -156,21 +159,21 @@ namespace Highrise.UI
 			// The rarity filter is a minimum tier, not an exact match. Uncommon keeps everything
 			// but Base, Rare keeps Rare through SuperExotic, and Exotic keeps Exotic and
 			// SuperExotic. Any other selected tier applies no check.
-			if (Rarity != ItemRarity.Base)
+			if (Rarity != ItemRarity.None)
 			{
-				var lootPercentage = item.GetProbability(_itemSource);
-				var rarity = lootPercentage.GetRarity();
-				if (Rarity == ItemRarity.Exotic && (rarity != ItemRarity.Exotic && rarity != ItemRarity.SuperExotic))
+				var lootPercentage = item.Descriptor;
+				var rarity = lootPercentage.Rarity;
+				if (Rarity == ItemRarity.Legendary && (rarity != ItemRarity.Legendary && rarity != ItemRarity.Mythical))
 				{
 					return false;
 				}
 
-				if (Rarity == ItemRarity.Rare && (rarity != ItemRarity.Rare && rarity != ItemRarity.VeryRare && rarity != ItemRarity.Exotic && rarity != ItemRarity.SuperExotic))
+				if (Rarity == ItemRarity.Rare && (rarity != ItemRarity.Rare && rarity != ItemRarity.Epic && rarity != ItemRarity.Legendary && rarity != ItemRarity.Mythical))
 				{
 					return false;
 				}
 
-				if (Rarity == ItemRarity.Uncommon && rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.Uncommon && rarity == ItemRarity.None)
 				{
 					return false;
 				}
@@ -185,51 +188,51 @@ namespace Highrise.UI
 		/// </summary>
 		public bool IsFiltered(ClothingGroupType group, ClothingItem item)
 		{
-			if (!String.IsNullOrWhiteSpace(SearchText) && !item.NameWithoutColor.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()) && !item.AccountBundle.CreatorName.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()))
+			if (!String.IsNullOrWhiteSpace(SearchText) && !item.Name.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()) && !item.DescriptorId.ToLowerInvariant().Contains(SearchText.ToLowerInvariant()))
 			{
 				return false;
 			}
 
 			if (Ownership == OwnershipType.Owned)
 			{
-				if (!item.InInventory)
+				if (!item.IsInRemoteInventory)
 				{
 					return false;
 				}
 			}
 			else
 			{
-				if (Ownership == OwnershipType.NotOwned && item.InInventory)
+				if (Ownership == OwnershipType.NotOwned && item.IsInRemoteInventory)
 				{
 					return false;
 				}
 			}
 
-			if (OnlyFavorites && !item.IsFavorite)
+			if (OnlyFavorites && !item.IsStarred)
 			{
 				return false;
 			}
 
-			if (OnlyAccountBound && !item.AccountBound)
+			if (OnlyAccountBound && !item.IsAccountBound)
 			{
 				return false;
 			}
 
-			if (Rarity != ItemRarity.Base)
+			if (Rarity != ItemRarity.None)
 			{
-				var lootPercentage = item.GetProbability(_itemSource);
-				var rarity = lootPercentage.GetRarity();
-				if (Rarity == ItemRarity.Exotic && (rarity != ItemRarity.Exotic && rarity != ItemRarity.SuperExotic))
+				var lootPercentage = item.Descriptor;
+				var rarity = lootPercentage.Rarity;
+				if (Rarity == ItemRarity.Legendary && (rarity != ItemRarity.Legendary && rarity != ItemRarity.Mythical))
 				{
 					return false;
 				}
 
-				if (Rarity == ItemRarity.Rare && (rarity != ItemRarity.Rare && rarity != ItemRarity.VeryRare && rarity != ItemRarity.Exotic && rarity != ItemRarity.SuperExotic))
+				if (Rarity == ItemRarity.Rare && (rarity != ItemRarity.Rare && rarity != ItemRarity.Epic && rarity != ItemRarity.Legendary && rarity != ItemRarity.Mythical))
 				{
 					return false;
 				}
 
-				if (Rarity == ItemRarity.Uncommon && rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.Uncommon && rarity == ItemRarity.None)
 				{
 					return false;
 				}
@@ -239,11 +242,11 @@ namespace Highrise.UI
 			{
 				// Feminine excludes only Male items and Masculine excludes only Female items, so
 				// items with any other gender value pass both filters.
-				if (Gender == GenderType.Feminine && item.Gender == fbs.user.Gender.Male)
+				if (Gender == GenderType.Feminine && item.Descriptor.Gender == fbs.user.Gender.Male)
 				{
 					return false;
 				}
-				if (Gender == GenderType.Masculine && item.Gender == fbs.user.Gender.Female)
+				if (Gender == GenderType.Masculine && item.Descriptor.Gender == fbs.user.Gender.Female)
 				{
 					return false;
 				}
@@ -252,30 +255,30 @@ namespace Highrise.UI
 			{
 				// With no gender chosen, skirts are hidden from the bottom-wear group. Choosing
 				// either gender, even Masculine, lets them through.
-				if (group == ClothingGroupType.BottomWear && item.Type == ClothingType.Skirt)
+				if (group == ClothingGroupType.Bottom && item.Descriptor.ClothingType == ClothingType.Skirt)
 				{
 					return false;
 				}
 			}
 
-			if (!HasColorTags(item.ColorTags, item))
+			if (!HasColorTags(item.Descriptor.ColorTags, item))
 			{
 				return false;
 			}
 
 			if (Extra != ExtraType.All)
 			{
-				if (Extra == ExtraType.Blush && item.Type != ClothingType.Blush)
+				if (Extra == ExtraType.Blush && item.Descriptor.ClothingType != ClothingType.Blush)
 				{
 					return false;
 				}
 
-				if (Extra == ExtraType.Freckle && item.Type != ClothingType.Freckle)
+				if (Extra == ExtraType.Freckle && item.Descriptor.ClothingType != ClothingType.Freckle)
 				{
 					return false;
 				}
 
-				if (Extra == ExtraType.Mole && item.Type != ClothingType.Mole)
+				if (Extra == ExtraType.Mole && item.Descriptor.ClothingType != ClothingType.Mole)
 				{
 					return false;
 				}
@@ -283,44 +286,44 @@ namespace Highrise.UI
 
 			if (Accessory != AccessoryType.All)
 			{
-				if (Accessory == AccessoryType.Earrings && item.Type != ClothingType.Earrings)
+				if (Accessory == AccessoryType.Earrings && item.Descriptor.ClothingType != ClothingType.Earrings)
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Glasses && item.Type != ClothingType.Glasses)
+				if (Accessory == AccessoryType.Glasses && item.Descriptor.ClothingType != ClothingType.Glasses)
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Gloves && (item.Type != ClothingType.Gloves && item.Type != ClothingType.FingerlessGloves))
+				if (Accessory == AccessoryType.Gloves && (item.Descriptor.ClothingType != ClothingType.Gloves && item.Descriptor.ClothingType != ClothingType.Gloves))
 				{
 					return false;
 				}
 
 				// The Handbag filter matches Backpack items, and ToClothingType maps it the same
 				// way.
-				if (Accessory == AccessoryType.Handbag && item.Type != ClothingType.Backpack)
+				if (Accessory == AccessoryType.Handbag && item.Descriptor.ClothingType != ClothingType.Handbag)
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Hat && (item.Type != ClothingType.Beanie && item.Type != ClothingType.Cap && item.Type != ClothingType.Headwear))
+				if (Accessory == AccessoryType.Hat && (item.Descriptor.ClothingType != ClothingType.Hat && item.Descriptor.ClothingType != ClothingType.Hat && item.Descriptor.ClothingType != ClothingType.Hat))
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Necklace && item.Type != ClothingType.Necklace)
+				if (Accessory == AccessoryType.Necklace && item.Descriptor.ClothingType != ClothingType.Necklace)
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Watch && item.Type != ClothingType.Watch)
+				if (Accessory == AccessoryType.Watch && item.Descriptor.ClothingType != ClothingType.Watch)
 				{
 					return false;
 				}
 
-				if (Accessory == AccessoryType.Tattoo && item.Type != ClothingType.Tattoo)
+				if (Accessory == AccessoryType.Tattoo && item.Descriptor.ClothingType != ClothingType.Tattoo)
 				{
 					return false;
 				}
@@ -328,17 +331,17 @@ namespace Highrise.UI
 
 			if (Bottom != BottomType.All)
 			{
-				if (Bottom == BottomType.Pants && item.Type != ClothingType.Pants)
+				if (Bottom == BottomType.Pants && item.Descriptor.ClothingType != ClothingType.Pants)
 				{
 					return false;
 				}
 
-				if (Bottom == BottomType.Skirts && item.Type != ClothingType.Skirt)
+				if (Bottom == BottomType.Skirts && item.Descriptor.ClothingType != ClothingType.Skirt)
 				{
 					return false;
 				}
 
-				if (Bottom == BottomType.Shorts && item.Type != ClothingType.Shorts)
+				if (Bottom == BottomType.Shorts && item.Descriptor.ClothingType != ClothingType.Shorts)
 				{
 					return false;
 				}
@@ -346,12 +349,12 @@ namespace Highrise.UI
 
 			if (Shoe != ShoeType.All)
 			{
-				if (Shoe == ShoeType.Shoes && item.Type != ClothingType.BoatShoes && item.Type != ClothingType.Boots && item.Type != ClothingType.Shoes)
+				if (Shoe == ShoeType.Shoes && item.Descriptor.ClothingType != ClothingType.Shoes && item.Descriptor.ClothingType != ClothingType.Shoes && item.Descriptor.ClothingType != ClothingType.Shoes)
 				{
 					return false;
 				}
 
-				if (Shoe == ShoeType.Socks && item.Type != ClothingType.Socks)
+				if (Shoe == ShoeType.Socks && item.Descriptor.ClothingType != ClothingType.Sock)
 				{
 					return false;
 				}
@@ -359,12 +362,12 @@ namespace Highrise.UI
 
 			if (Eyebrow != EyebrowType.All)
 			{
-				if (Eyebrow == EyebrowType.FaceHair && item.Type != ClothingType.FacialHair)
+				if (Eyebrow == EyebrowType.FaceHair && item.Descriptor.ClothingType != ClothingType.FaceHair)
 				{
 					return false;
 				}
 
-				if (Eyebrow == EyebrowType.Eyebrow && item.Type != ClothingType.Eyebrow)
+				if (Eyebrow == EyebrowType.Eyebrow && item.Descriptor.ClothingType != ClothingType.Eyebrow)
 				{
 					return false;
 				}
@@ -379,9 +382,9 @@ namespace Highrise.UI
 		/// </summary>
 		public IEnumerable<ClothingItem> SortItems(IEnumerable<ClothingItem> items)
 		{
-			if (SortMethod == SortType.RecentlyAdded)
+			if (SortMethod == SortType.LastAcquired)
 			{
-				if (Rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.None)
 				{
 					if (Extra == ExtraType.All)
 					{
@@ -389,10 +392,10 @@ namespace Highrise.UI
 						// non-standard items (blush, freckles, moles, tattoos and the like) come
 						// before standard ones. Removing Reverse would give the OldestFirst order
 						// instead.
-						return items.OrderByDescending(IsStandardItem).ThenBy(i => i.DateAdded).Reverse();
+						return items.OrderByDescending(IsStandardItem).ThenBy(i => i.AcquiredAt).Reverse();
 					}
 
-					return items.OrderByDescending(i => i.DateAdded);
+					return items.OrderByDescending(i => i.AcquiredAt);
 				}
 
 				if (Extra == ExtraType.All)
@@ -401,49 +404,49 @@ namespace Highrise.UI
 					// non-standard items, then newest first. The order is not highest rarity
 					// first, unlike the branch where a sub-type is picked.
 					return items
-						.OrderByDescending(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource)))
+						.OrderByDescending(i => i.Descriptor.Rarity)
 						.ThenByDescending(IsStandardItem)
-						.ThenBy(i => i.DateAdded)
+						.ThenBy(i => i.AcquiredAt)
 						.Reverse();
 				}
 
-				return items.OrderByDescending(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource))).ThenByDescending(i => i.DateAdded);
+				return items.OrderByDescending(i => i.Descriptor.Rarity).ThenByDescending(i => i.AcquiredAt);
 			}
 
 			if (SortMethod == SortType.OldestFirst)
 			{
-				if (Rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.None)
 				{
 					if (Extra == ExtraType.All)
 					{
-						return items.OrderByDescending(IsStandardItem).ThenBy(i => i.DateAdded);
+						return items.OrderByDescending(IsStandardItem).ThenBy(i => i.AcquiredAt);
 					}
 
-					return items.OrderBy(i => i.DateAdded);
+					return items.OrderBy(i => i.AcquiredAt);
 				}
 
 				if (Extra == ExtraType.All)
 				{
 					return
-						items.OrderBy(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource)))
+						items.OrderBy(i => i.Descriptor.Rarity)
 							.ThenByDescending(IsStandardItem)
-							.ThenBy(i => i.DateAdded);
+							.ThenBy(i => i.AcquiredAt);
 				}
 
 				// This branch orders by rarity descending while the matching Extra == All branch
 				// above orders it ascending. The rarity direction therefore depends on whether a
 				// sub-type filter is set.
-				return items.OrderByDescending(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource))).ThenBy(i => i.DateAdded);
+				return items.OrderByDescending(i => i.Descriptor.Rarity).ThenBy(i => i.AcquiredAt);
 			}
 
 			if (SortMethod == SortType.Alphabetical)
 			{
-				return items.OrderBy(i => i.NameWithoutColor);
+				return items.OrderBy(i => i.Name);
 			}
 
 			if (SortMethod == SortType.ReverseAlphabetical)
 			{
-				return items.OrderByDescending(i => i.NameWithoutColor);
+				return items.OrderByDescending(i => i.Name);
 			}
 
 			if (SortMethod == SortType.ClothingTypeAZ)
@@ -462,34 +465,34 @@ namespace Highrise.UI
 		/// </summary>
 		public IEnumerable<PetItem> SortItems(IEnumerable<PetItem> items)
 		{
-			if (SortMethod == SortType.RecentlyAdded)
+			if (SortMethod == SortType.LastAcquired)
 			{
-				if (Rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.None)
 				{
-					return items.OrderByDescending(i => i.DateAdded);
+					return items.OrderByDescending(i => i.AcquiredAt);
 				}
 
-				return items.OrderByDescending(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource))).ThenByDescending(i => i.DateAdded);
+				return items.OrderByDescending(i => i.Descriptor.Rarity).ThenByDescending(i => i.AcquiredAt);
 			}
 
 			if (SortMethod == SortType.OldestFirst)
 			{
-				if (Rarity == ItemRarity.Base)
+				if (Rarity == ItemRarity.None)
 				{
-					return items.OrderBy(i => i.DateAdded);
+					return items.OrderBy(i => i.AcquiredAt);
 				}
 
-				return items.OrderByDescending(i => EconomyExtensions.GetRarity(i.GetProbability(_itemSource))).ThenBy(i => i.DateAdded);
+				return items.OrderByDescending(i => i.Descriptor.Rarity).ThenBy(i => i.AcquiredAt);
 			}
 
 			if (SortMethod == SortType.Alphabetical)
 			{
-				return items.OrderBy(i => i.NameWithoutColor);
+				return items.OrderBy(i => i.Name);
 			}
 
 			if (SortMethod == SortType.ReverseAlphabetical)
 			{
-				return items.OrderByDescending(i => i.NameWithoutColor);
+				return items.OrderByDescending(i => i.Name);
 			}
 
 			return items;
@@ -505,27 +508,27 @@ namespace Highrise.UI
 			switch (i.ClothingGroup)
 			{
 				case ClothingGroupType.FacialHair:
-					if (i.Type == ClothingType.Freckle || i.Type == ClothingType.Mole || i.Type == ClothingType.Eyebrow || i.Type == ClothingType.Blush)
+					if (i.Descriptor.ClothingType == ClothingType.Freckle || i.Descriptor.ClothingType == ClothingType.Mole || i.Descriptor.ClothingType == ClothingType.Eyebrow || i.Descriptor.ClothingType == ClothingType.Blush)
 					{
 						return false;
 					}
 					break;
 				case ClothingGroupType.Face:
-					if (i.Type == ClothingType.FaceAccessories)
+					if (i.Descriptor.ClothingType == ClothingType.Face_Accessory)
 						break;
-					else if (i.Type == ClothingType.Eyebrow || i.Type == ClothingType.Blush || i.Type == ClothingType.Freckle || i.Type == ClothingType.Mole)
+					else if (i.Descriptor.ClothingType == ClothingType.Eyebrow || i.Descriptor.ClothingType == ClothingType.Blush || i.Descriptor.ClothingType == ClothingType.Freckle || i.Descriptor.ClothingType == ClothingType.Mole)
 					{
 						return false;
 					}
 					break;
 				case ClothingGroupType.Accessory:
-					if (i.Type == ClothingType.Handbag || i.Type == ClothingType.Hat)
+					if (i.Descriptor.ClothingType == ClothingType.Handbag || i.Descriptor.ClothingType == ClothingType.Hat)
 						break;
-					else if (i.Type == ClothingType.Tattoo)
+					else if (i.Descriptor.ClothingType == ClothingType.Tattoo)
 						return false;
 					break;
 				default:
-					if (i.Type == ClothingType.Tattoo)
+					if (i.Descriptor.ClothingType == ClothingType.Tattoo)
 						return false;
 					break;
 			}
@@ -664,11 +667,11 @@ namespace Highrise.UI
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Glasses)
 				return ClothingType.Glasses;
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Gloves)
-				return ClothingType.FingerlessGloves;
+				return ClothingType.Gloves;
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Handbag)
-				return ClothingType.Backpack;
+				return ClothingType.Handbag;
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Hat)
-				return ClothingType.Cap;
+				return ClothingType.Hat;
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Necklace)
 				return ClothingType.Necklace;
 			if (accessoryType == OutfitDesignerFilter.AccessoryType.Tattoo)
@@ -713,7 +716,7 @@ namespace Highrise.UI
 		{
 			// All maps to Socks, as does any value that is not Shoes.
 			if (shoeType != OutfitDesignerFilter.ShoeType.Shoes)
-				return ClothingType.Socks;
+				return ClothingType.Sock;
 			return ClothingType.Shoes;
 		}
 
@@ -739,7 +742,7 @@ namespace Highrise.UI
 			// All maps to Eyebrow, as does any value that is not FaceHair.
 			if (eyebrowType != OutfitDesignerFilter.EyebrowType.FaceHair)
 				return ClothingType.Eyebrow;
-			return ClothingType.FacialHair;
+			return ClothingType.FaceHair;
 		}
 
 		public static string DisplayName(this OutfitDesignerFilter.EyebrowType eyebrowType)

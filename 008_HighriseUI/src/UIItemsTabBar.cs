@@ -62,6 +62,13 @@ namespace Highrise.UI
             
         }
 
+        /// <summary>Sets the label of the tab at index, when there is one.</summary>
+        public void SetOption(int index, string labelText)
+        {
+            if (_tabs?.Query<Label>(className: UssTab).AtIndex(index) is { } tab)
+                tab.text = labelText;
+        }
+
         /// <summary>Sets the tab labels. Creates text tabs for each item.</summary>
         public void SetTabs(IEnumerable<LocalizedString> labels)
         {

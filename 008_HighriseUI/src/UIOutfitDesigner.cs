@@ -119,6 +119,7 @@ namespace Highrise.UI
 		public Action<float> OnColorsPickerHeightChanged;
 		
 		protected virtual void OnConfigurationSetUp() {}
+		protected virtual void OnReady() {}
 
 		private TimeSpentScreenEntry _timeSpentEntry;
 
@@ -132,12 +133,12 @@ namespace Highrise.UI
 		{
 			base.OnDispose();
 
-			UISavedOutfitsModalView.OnOutfitsUpdatedEvent -= OnSavedOutfitsChanged;
+			Peltabex.Signal.Remove<Highrise.Signals.SavedOutfitsChanged>(OnSavedOutfitsChanged);
 			_undoRedo.OnChange -= OnUndoChanged;
 			Filter.OnChanged -= OnCanSaveOutfitChanged;
 			// Ends the time-spent entry begun in SetupAsync; it is null when the view is disposed
 			// before setup got that far.
-			_timeSpentEntry?.OnExit();
+			_timeSpentEntry?.Dispose();
 		}
 
 		protected abstract Task<Configuration> LoadConfiguration();
@@ -167,18 +168,18 @@ namespace Highrise.UI
 
 			// Disposal can happen while the configuration is loading; continuing would touch
 			// elements and events that OnDispose has already released.
-			if (IsDisposing)
+			if (IsDisposed)
 				return;
 			
 			_pages                 = config.Pages;
 			DescriptorProvider = config.DescriptorProvider;
 			
-			SetUpInitialOutfit(config.InitialOutfit.UnPack(), new fbs.geometry.IsoDirection(Vector2.right));
+			SetUpInitialOutfit(config.InitialOutfit, fbs.geometry.IsoDirection.East);
             _page                  = config.InitialPage;
 
 			// Checked again because setting up the initial outfit can run long enough for the view
 			// to be closed.
-			if (IsDisposing)
+			if (IsDisposed)
 				return;
 
             Setup();
@@ -208,7 +209,7 @@ namespace Highrise.UI
 
 			var view = ElementForPageType(_page);
 
-			if (this is UICloset)
+			if (GetType().Name == "UICloset")
 			{
 			    OnColorsPickerHeightChanged?.Invoke(_itemColors.resolvedStyle.height);
             }
@@ -218,8 +219,8 @@ namespace Highrise.UI
 			view.visible = false;
 			OpenPage(_page);
 			
-			_timeSpentEntry = new TimeSpentScreenEntry(MetricsScreen.Identifier.Avatar);
-			_timeSpentEntry.OnEnter();
+			_timeSpentEntry = new TimeSpentScreenEntry(TimeSpentScreen.Closet);
+			_timeSpentEntry.Unpause();
 			UpdateItemColors(_page);
             // int.MaxValue tells ViewForPage to keep the current _page rather than look up a tab
             // index.
@@ -240,7 +241,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// Any group without its own label gets the generic group menu text.
 		/// </summary>
-		private static LocalizedString GetLabelForPageGroup(PageGroup group)
+		private static string GetLabelForPageGroup(PageGroup group)
 		{
 			return group switch
 			{
@@ -272,6 +273,13 @@ namespace Highrise.UI
 
 		private void Setup()
 		{
+		}
+
+		// The page view asks this designer for its pages again, now that they are known.
+		private void TryResetBinding()
+		{
+			if (_views != null)
+				_views.Provider = this;
 		}
 
 		public UIView ViewForPage(int index)
@@ -332,13 +340,30 @@ namespace Highrise.UI
 		
 		public bool IsUsingPetInventoryItem(PetItem pet, CharacterInventoryItem item) => default;
 
-		public bool IsEquipped(ClothingItem item) => default;
+		public bool IsEquipped(ClothingItem item) => Outfit?.IsEquipped(item) ?? false;
 
-		public bool IsSelected(ClothingItem item) => default;
+		public bool IsSelected(ClothingItem item) => IsEquipped(item);
 
+		/// <summary>
+		/// Tries the item on in place of what the outfit wears of its type, or takes it off when it
+		/// is worn (a required item stays on).
+		/// </summary>
 		public void SelectItem(ClothingItem item, UIView cell = null)
 		{
-			
+			var outfit = Outfit;
+			var entities = new Outfit(new[] { item }, false).Clothing.ToArray();
+			if (outfit == null || entities.Length == 0)
+				return;
+
+			var entity = entities[0];
+			var updated = IsEquipped(item)
+				? outfit.RemoveClothing(entity, DescriptorProvider)
+				: new Outfit(outfit.Clothing.Where(c => c.Type != entity.Type).Append(entity), outfit.Pet);
+			if (updated == null)
+				return;
+
+			SetOutfit(updated);
+			TrackClosetChange(entity.Type);
 		}
 		
 		private void TrackClosetChange(ClothingType category)
@@ -393,9 +418,9 @@ namespace Highrise.UI
 
 			if (_itemColorsGrid != null)
 			{
-				_itemColorsGrid.onDataBinding -= UpdateColorCell;
-				_itemColorsGrid.onCreateCell -= CreateColorCell;
-				_itemColorsGrid.onCellSelected -= OnCellSelected;
+				_itemColorsGrid.cellBindIndex -= UpdateColorCell;
+				_itemColorsGrid.cellFactory -= CreateColorCell;
+				_itemColorsGrid.CellSelectionChanged -= OnCellSelected;
 			}
 		}		
 
@@ -418,6 +443,17 @@ namespace Highrise.UI
 		#region Colors
 		private void UpdateItemColors(PageGroup page)
 		{
+		}
+
+		private UIView CreateColorCell(int index) => new UIView();
+
+		private void UpdateColorCell(UIView cell, int index) =>
+			cell.EnableInClassList("selected", cell.userData is ColorId id && _colorSource != null && _colorSource.IsSelected(_itemPaletteType, id));
+
+		private void OnCellSelected(UIView cell, int index, bool selected)
+		{
+			if (selected && cell.userData is ColorId id)
+				_colorSource?.Select(_itemPaletteType, id);
 		}
 
 		public void OnColorChanged(ClothingType clothingType, ColorId colorId)
@@ -475,7 +511,7 @@ namespace Highrise.UI
 			return default;
 		}
 
-		private void OnSavedOutfitsChanged(bool success)
+		private void OnSavedOutfitsChanged(Highrise.Signals.SavedOutfitsChanged signal)
 		{
 		}
 
@@ -484,11 +520,14 @@ namespace Highrise.UI
 		}
 		#endregion
 		
-		public Outfit GetOutfit() => default;
+		public Outfit GetOutfit() => Outfit;
 
 		public virtual void SetOutfit(Outfit outfit, bool isInitialOutfit = false, bool isPaletteUpdate = false, bool petItem = false)
 		{
-			
+			Outfit = outfit;
+			_isOutfitDirty |= !isInitialOutfit;
+			HandleOutfitUpdated(outfit, petItem);
+			OnOutfitChanged?.Invoke();
 		}
 
 		protected ClosetPageGroupItem[] CreatePageGroupItems(PageGroup[] groups)

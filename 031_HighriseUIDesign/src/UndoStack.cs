@@ -22,6 +22,9 @@ namespace Highrise.Design
 
 		public int CurrentGroupIndex { get; private set; }
 
+		/// <summary>Called after a command is done, undone or redone.</summary>
+		public Action OnChange;
+
 		public UndoCommand UndoTop => _undo.Count > 0 ? _undo[_undo.Count - 1] : null;
 
 		public UndoCommand RedoTop => _redo.Count > 0 ? _redo[_redo.Count - 1] : null;
@@ -44,6 +47,7 @@ namespace Highrise.Design
 			}
 
 			_undo.Add(command);
+			OnChange?.Invoke();
 		}
 
 		/// <summary>
@@ -64,6 +68,7 @@ namespace Highrise.Design
 				command.UndoInternal();
 				_redo.Add(command);
 			}
+			OnChange?.Invoke();
 		}
 
 		public void UndoAll()
@@ -84,6 +89,7 @@ namespace Highrise.Design
 				command.RedoInternal();
 				_undo.Add(command);
 			}
+			OnChange?.Invoke();
 		}
 
 		public void RemoveTopUndo()

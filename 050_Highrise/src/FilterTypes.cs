@@ -18,7 +18,11 @@ namespace Highrise
             LastUsed = 0,
             LastAcquired = 1,
             Rarity = 2,
-            Type = 3
+            Type = 3,
+            OldestFirst = 4,
+            Alphabetical = 5,
+            ReverseAlphabetical = 6,
+            ClothingTypeAZ = 7
         }
 
         public enum SortTypeOotd

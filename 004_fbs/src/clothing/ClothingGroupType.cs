@@ -91,5 +91,7 @@ namespace fbs.clothing
 		Jewelry = 17,
 		Headgear = 18,
 		Costume = 19,
+		FacialHair = 20,
+		Face = 21,
 	}
 }

@@ -31,6 +31,8 @@ namespace fbs.item
         Gold = 22,
         Steel = 23,
         Copper = 24,
-        Colorful = 25
+        Colorful = 25,
+        None = 26,
+        DefaultBlacklist = 27
     }
 }

@@ -44,6 +44,9 @@ namespace Highrise.UI
         /// </summary>
         private int _pageCount;
 
+        /// <summary>The page shown; setting it shows the given page.</summary>
+        public UIView activeView { get => Page; set => PageIndex = value.PageIndex; }
+
         public void SetPageCount(int count)
         {
             _pageCount = count;
