@@ -87,5 +87,11 @@ namespace fbs.clothing
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000D61")]
 		Effect = 15,
+		Attire = 16,
+		Jewelry = 17,
+		Headgear = 18,
+		Costume = 19,
+		FacialHair = 20,
+		Face = 21,
 	}
 }
