@@ -85,7 +85,7 @@ namespace Highrise.UI
             
             // Reward text is built only when the item has exactly one reward and it is a gold
             // pack; any other shape leaves the reward label as it was.
-            var singleGoldPackReward = item.IapItem.Reward.Rewards.Length == 1 && item.IapItem.Reward.Rewards[0].Type == "gold_pack";
+            var singleGoldPackReward = item.IapItem.Reward.Rewards.Length == 1 && item.IapItem.Reward.Rewards[0].Type == fbs.item.GameItemType.gold_pack;
             
             if (singleGoldPackReward) 
                 SetUpRewardsLabel(item.IapItem);
@@ -128,7 +128,7 @@ namespace Highrise.UI
                 _purchaseButton.SetData(item, OnBuyButtonClicked);
                 // The Steam label uses the Apple product price times the exchange rate, truncated
                 // by the long cast; a price of 4.99 at a rate of 100 shows "$499".
-                _purchaseButtonLabel.text = $"${((long)(item.Product.metadata.localizedPrice * Economy.ExchangeDollarsOnGoldCoins)).ToString()}";
+                _purchaseButtonLabel.text = $"${((long)(item.Product.metadata.localizedPrice * ShopService.ExchangeDollarsOnGoldCoins)).ToString()}";
                 _purchaseButton.OnInProgress(IsInProgress(PaymentMethod.Steam));
             }
             else if (item.PriceDetails.Any(it => it.PaymentMethod == PaymentMethod.Android))
@@ -167,7 +167,7 @@ namespace Highrise.UI
         /// </summary>
         private void BuildRewardsString(StringBuilder builder, GameItem[] rewards, string colorHex, string prefix = "", bool addNewLine = false)
         {
-            var goldPackReward = rewards.FirstOrDefault(it => it.Type == "gold_pack");
+            var goldPackReward = rewards.FirstOrDefault(it => it.Type == fbs.item.GameItemType.gold_pack);
             //Check if it has gold pack as reward
             //Get the gold pack's content and build a string out of it
             if (goldPackReward != null)
@@ -215,7 +215,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpBonusRewards(GameItem[] rewards)
         {
-            var goldPackReward = rewards.FirstOrDefault(it => it.Type == "gold_pack");
+            var goldPackReward = rewards.FirstOrDefault(it => it.Type == fbs.item.GameItemType.gold_pack);
             if (goldPackReward == null)
                 return;
             
@@ -238,7 +238,7 @@ namespace Highrise.UI
                 // the first reward which isn't a gold coin is the bonus
                 if (content.Definition.Type != coin.Type || content.Definition.Group != coin.Group)
                 {
-                    _bonusRewardImage.SetHighriseImage(content.Definition.UIAsset);
+                    _bonusRewardImage.SetImage(content.Definition.UIAsset);
                     _bonusRewardLabel.text = content.Definition.Name;
                     break;
                 }

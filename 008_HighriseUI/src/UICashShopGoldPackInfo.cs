@@ -36,7 +36,7 @@ namespace Highrise.UI
             // quantities.
             foreach (var reward in goldPack.Content)
             {
-                rewards.Add(new RewardReceived(reward.Id, reward.Amount, reward.Quantities));
+                rewards.Add(new RewardReceived(new[] { reward }, default));
             }
             
             _content.Setup(goldPack, rewards).OnClick(() =>

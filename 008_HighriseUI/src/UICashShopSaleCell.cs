@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Core.Signalling;
 using Highrise.Shop;
@@ -85,6 +86,20 @@ namespace Highrise.UI
 				// A null width, as the popup passes, leaves sizing to later geometry events.
 				UpdateAvailableWidth(availableWidth.Value, group.Sales.Length > 1);
 			}
+		}
+
+		/// <summary>
+		/// Shows a gold pack's content in place of sale pages: its title, then a line per item.
+		/// </summary>
+		public UICashShopSaleCell Setup(GoldPackItem goldPack, List<RewardReceived> rewards)
+		{
+			_pageView.SetPageCount(0);
+			_pageIndicator.ClearPages();
+			Add(new Label(goldPack.Product?.metadata.localizedTitle ?? goldPack.IapItem.HighriseId));
+			foreach (var reward in rewards)
+				foreach (var item in reward.Items)
+					Add(new Label(item.RichTextDisplayName(showAmount: true)));
+			return this;
 		}
 
 		private void UpdateGroup(CashShopSaleGroup group)

@@ -72,6 +72,8 @@ namespace fbs.item
         Backpack = 51,
         Hand = 52,
         DanceEmote = 53,
+        // A gold pack (an in-app purchase) given as a reward.
+        gold_pack = 54,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine.Purchasing;
 using Highrise.Core.Shops;
 
@@ -27,17 +28,40 @@ namespace Highrise.Shop
 
         public readonly bool default_item => this.iapItem.IsDefault;
 
+        /// <summary>The shop page the pack is offered on; null for the cash shop's own packs.</summary>
+        public readonly string ShopPageId => this.shopPageId;
+
+        /// <summary>The pack's sale badge text; null when it is not on sale.</summary>
+        public readonly string BulkDiscount => this.iapItem.Sale;
+
+        /// <summary>Everything the pack gives.</summary>
+        public readonly GameItem[] Content => this.iapItem.AllRewards;
+
+        /// <summary>The payment of a purchase of this pack under way, else PaymentMethod.None.</summary>
+        public readonly PaymentMethod PaymentMethod =>
+            ShopManager.Instance.PurchaseInProgress is { } purchase && purchase.Item2 == this.iapItem.ProductId
+                ? purchase.Item1 ?? PaymentMethod.PlatformStore
+                : PaymentMethod.None;
+
+        /// <summary>The stores that price the pack: this platform's, once the store holds its product.</summary>
+        public readonly (PaymentMethod PaymentMethod, string Price)[] PriceDetails => this.product == null
+            ? Array.Empty<(PaymentMethod, string)>()
+            : new[] { (PaymentMethod.PlatformStore, this.product.metadata.localizedPriceString) };
+
         /// <summary>
         /// Neither argument is checked, so either may be null.
         /// </summary>
-        public GoldPackItem(IapItem iapItem, Product product)
+        public GoldPackItem(IapItem iapItem, Product product, string shopPageId = null)
         {
             this.iapItem = iapItem;
             this.product = product;
+            this.shopPageId = shopPageId;
         }
 
         private readonly IapItem iapItem;
 
         private readonly Product product;
+
+        private readonly string shopPageId;
     }
 }

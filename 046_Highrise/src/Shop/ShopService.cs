@@ -11,6 +11,9 @@ namespace Highrise.Shop
     {
         public static ShopService Instance { get; } = new ShopService();
 
+        /// <summary>Gold coins one US dollar buys; Steam shows a pack's price in them.</summary>
+        public const decimal ExchangeDollarsOnGoldCoins = 100;
+
         private IStoreController _store;
         private TaskCompletionSource<Product> _purchase;
 

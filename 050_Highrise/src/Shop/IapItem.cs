@@ -36,6 +36,9 @@ namespace Highrise.Shop
 
         public PaymentMethod[] PaymentMethods { get; }
 
+        /// <summary>The pack's premium (VIP) content.</summary>
+        public GameItem[] Content => PremiumRewards ?? Array.Empty<GameItem>();
+
         /// <summary>
         /// Rewards granted by a regular purchase: additional and bonus rewards enabled by the
         /// accepted payment methods, in method order, with none-items dropped and repeats by
