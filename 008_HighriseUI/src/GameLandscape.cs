@@ -119,7 +119,7 @@ namespace Highrise.UI
                     return _feedPanelController;
                 case UIInbox:
                     return _inboxPanelController;
-                case UIShopOffersCollection:
+                case UIShop:
                     return _shopPanelController;
                 case UIProfile:
                     return _profilePanelController;
@@ -363,7 +363,7 @@ namespace Highrise.UI
                 {
                     if (_shop == null)
                     {
-                        _shop = UIView.Instantiate<UIShopOffersCollection>();
+                        _shop = UIShop.Instantiate();
                         // The shop gets a split panel controller with no detail view.
                         _shopPanelController = CreateTabView(_shop, splitController: true);
                     }

@@ -515,7 +515,7 @@ namespace Highrise.UI
                 case PortraitPage.Discover:
                     return ConstructTabView(() => _roomContainer, false, out _);
                 case PortraitPage.Shop:
-                    return ConstructTabView(() => Instantiate<UIShopOffersCollection>(), false, out _);
+                    return ConstructTabView(() => UIShop.Instantiate(), false, out _);
                 case PortraitPage.Inbox:
                     return ConstructTabView(() => _inbox, false, out _);
                 case PortraitPage.Profile:

@@ -228,6 +228,12 @@ namespace Highrise.UI
             // A list of cells is built as code builds one (UINumberWheel): cells with the stack
             // layout of their flex direction, in a section of their own.
             var element = type == typeof(UICollectionCells) ? new UICollectionSection(new UICollectionCells(null)).Cells : (VisualElement)Activator.CreateInstance(type);
+            // A pull-to-refresh is built around the scroll view it pulls, as its layouts hold one.
+            if (element is UIPullToRefresh pullToRefresh)
+            {
+                pullToRefresh.Add(new ScrollView());
+            }
+
             element.name = elementName;
             return element;
         }

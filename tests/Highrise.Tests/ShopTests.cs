@@ -44,7 +44,7 @@ namespace Highrise.Tests
 				add.SendEvent(click);
 			}
 
-			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShopOffersCollection>()?.panel != null), "the shop tab did not open");
+			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShop>()?.panel != null), "the shop tab did not open");
 		}
 
 		[Fact]
