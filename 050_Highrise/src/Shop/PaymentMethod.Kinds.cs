@@ -21,9 +21,9 @@ namespace Highrise.Shop {
 
 		public static explicit operator PaymentMethod(fbs.shop.PaymentMethod? method) => method is { } m ? new PaymentMethod(m) : null;
 
-		/// <summary>Two methods are the same kind of payment when their method types match.</summary>
+		/// <summary>Two methods are the same kind of payment when their method types (and stores) match.</summary>
 		public static bool operator ==(PaymentMethod a, PaymentMethod b) =>
-			ReferenceEquals(a, b) || (a is not null && b is not null && a._methodType == b._methodType);
+			ReferenceEquals(a, b) || (a is not null && b is not null && a._methodType == b._methodType && a._store == b._store);
 
 		public static bool operator !=(PaymentMethod a, PaymentMethod b) => !(a == b);
 
