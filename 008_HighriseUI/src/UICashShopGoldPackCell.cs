@@ -95,7 +95,7 @@ namespace Highrise.UI
             if (string.IsNullOrEmpty(item.ShopPageId))
             {
                 SetUpBonusRewards(item.IapItem.Reward.Rewards);
-                SetUpSale(item.Product.metadata.localizedPriceString);
+                SetUpSale(item.Product?.metadata.localizedPriceString);
             }
             else
             {

@@ -87,6 +87,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AGoldPackTheStoreDoesNotHoldShowsNoPriceButton()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// Before the store has initialised a pack has no product: its cell shows, without a price to tap.
+			var cell = UICashShopGoldPackCell.Instantiate(new GoldPackItem(new IapItem("gold_pack_1"), null));
+			Assert.Equal(DisplayStyle.None, cell.Q<UIButton>().style.display.value);
+		}
+
+		[Fact]
 		public void AGoldPackTheStoreDoesNotChargeEndsTheFlowUnpaid()
 		{
 			var pack = new Product(new ProductDefinition("gold_pack_1", ProductType.Consumable), null);
