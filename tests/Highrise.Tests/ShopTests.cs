@@ -45,7 +45,7 @@ namespace Highrise.Tests
 				add.SendEvent(click);
 			}
 
-			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShopOffersCollection>()?.panel != null), "the shop tab did not open");
+			Assert.True(LoginTests.Run.Until(() => game.IsShopOpen() && game.Q<UIShop>()?.panel != null), "the shop tab did not open");
 		}
 
 		[Fact]
@@ -106,6 +106,18 @@ namespace Highrise.Tests
 			var fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, fbs.networking.socket.shop.marketplace.BuyListingRequest.CreateBuyListingRequest(fbb, fbb.CreateString(listed.Result.Id)));
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains($"listing {listed.Result.Id}: bob buys hat-n_starter_cap for 100 gold (holds 2; bob 400 gold, ada 600 gold)")), "bob did not buy the listing");
+		}
+
+		[Fact]
+		public void AGoldPackTheStoreDoesNotHoldShowsNoPriceButton()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// Before the store has initialised a pack has no product: its cell shows, without a price to tap.
+			var cell = UICashShopGoldPackCell.Instantiate(new GoldPackItem(new IapItem("gold_pack_1"), null));
+			Assert.Equal(DisplayStyle.None, cell.Q<UIButton>().style.display.value);
 		}
 
 		[Fact]
