@@ -48,19 +48,20 @@ namespace Highrise.UI
         public static UICreateInventoryCollection Instantiate(InventoryCollection collection, IEnumerable<GameItem> items, Action<InventoryCollection> onCreated)
         {
             UICreateInventoryCollection cell = new UICreateInventoryCollection();
+            cell.Initialize();
             cell.SetUp(collection, items, onCreated);
             return cell;
         }
 
         protected override void Bind()
         {
-            this.Bind(Q<UILabel>("createInventoryCollection__titleLabel"));
-            this.Bind(Q<UITextField>("createInventoryCollection__nameInput"));
-            this.Bind(Q<UIButton>("createInventoryCollection__createButton"));
-            this.Bind(Q<UILabel>("createInventoryCollection__createButtonLabel"));
-            this.Bind(Q<UILabel>("createInventoryCollection__cancelButton"));
-            this.Bind(Q<UILabel>("createInventoryCollection__editIconLabel"));
-            this.Bind(Q<UIImage>("createInventoryCollection__icon"));
+            this.Bind(this.Q<UILabel>("createInventoryCollection__titleLabel"));
+            this.Bind(this.Q<UITextField>("createInventoryCollection__nameInput"));
+            this.Bind(this.Q<UIButton>("createInventoryCollection__createButton"));
+            this.Bind(this.Q<UILabel>("createInventoryCollection__createButtonLabel"));
+            this.Bind(this.Q<UILabel>("createInventoryCollection__cancelButton"));
+            this.Bind(this.Q<UILabel>("createInventoryCollection__editIconLabel"));
+            this.Bind(this.Q<UIImage>("createInventoryCollection__icon"));
         }
 
         /// <summary>
@@ -95,12 +96,12 @@ namespace Highrise.UI
         /// </summary>
         private void SetUp(InventoryCollection collection, IEnumerable<GameItem> items, Action<InventoryCollection> onCreated)
         {
-            this._context = new AsyncContext().Bind(this);
+            this._context = AsyncContext.Create(this);
             
             this._button.clicked += this.OnButtonPress;
-            this._cancelButton.onPress += OnCancel;
+            this._cancelButton.OnPress(OnCancel);
             this._onCreated = onCreated;
-            this._editIconLabel.onPress += OnEditIconPress;
+            this._editIconLabel.OnPress(OnEditIconPress);
             
             // This runs before _collection is assigned, so the availability check sees a null
             // collection on this first pass.
@@ -114,7 +115,7 @@ namespace Highrise.UI
             LoadIcons();
         }
         
-        private LocalizedString GetButtonTitle(bool isEditing)
+        private string GetButtonTitle(bool isEditing)
         {
             if (isEditing)
             {
@@ -122,7 +123,7 @@ namespace Highrise.UI
             }
 
             // The availability check here is given a default name rather than the typed text.
-            return Client.World.InventoryCollectionManager.IsCollectionNameAvailable(this._collection, default) ? 
+            return InventoryCollectionsManager.Instance.IsCollectionNameAvailable(this._collection, default) ? 
                 HighriseLocalization.GetString("ui.inventory_collections.action.create", "Create") :
                 HighriseLocalization.GetString("ui.inventory_collections.action.adjust", "Adjust");
         }
@@ -140,7 +141,7 @@ namespace Highrise.UI
 
         private void SetIconUrl(string iconUrl)
         {
-            this._icon.style.backgroundImage = new StyleBackground(Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(iconUrl)));
+            this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon(iconUrl)));
             this._selectedIconUrl = iconUrl;
         }
 
@@ -152,7 +153,7 @@ namespace Highrise.UI
         {
             if (this._availableIcons.Length == 0)
             {
-                this._icon.style.backgroundImage = new StyleBackground(Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon()));
+                this._icon.style.backgroundImage = new StyleBackground(UnityEngine.UIElements.Background.FromTexture2D(Client.World.TextureManager.CreateInventoryCollectionIcon()));
                 this._selectedIconUrl = null;
                 return;
             }
@@ -199,7 +200,7 @@ namespace Highrise.UI
         /// </summary>
         private void ValidateButton(string name)
         {
-            this._button.SetEnabled(Client.World.InventoryCollectionManager.IsCollectionNameAvailable(this._collection, name) && name.Length >= MinNameLength);
+            this._button.SetEnabled(InventoryCollectionsManager.Instance.IsCollectionNameAvailable(this._collection, name) && name.Length >= MinNameLength);
             this._buttonLabel.enableRichText = true;
         }
 
@@ -208,7 +209,7 @@ namespace Highrise.UI
             // The name is read before the async work starts, so edits made while it runs are not
             // used.
             string name = this._nameInput.value;
-            this._context.Run(async context =>
+            this._context.Schedule(async context =>
             {
                 this._collection.Name = name;
                 // An empty or missing icon clears Data instead of storing an empty iconUrl entry.
@@ -224,7 +225,7 @@ namespace Highrise.UI
                     };
                 }
 
-                var (collection, _) = await Client.World.InventoryCollectionManager.CreateCollection(this._collection, this._items, default).Bind(this);
+                var (collection, _) = await InventoryCollectionsManager.Instance.CreateCollection(this._collection, this._items, default);
                 Debug.Log("--> Inventory collection created " + collection);
 
                 // The view closes only after a successful await; if the request fails, the form
@@ -238,7 +239,7 @@ namespace Highrise.UI
         private void UpdateCollection()
         {
             string name = this._nameInput.value;
-            this._context.Run(async context =>
+            this._context.Schedule(async context =>
             {
                 this._collection.Name = name;
                 if (this._selectedIconUrl == null || this._selectedIconUrl == "")
@@ -253,7 +254,7 @@ namespace Highrise.UI
                     };
                 }
                 
-                var (collection, _) = await Client.World.InventoryCollectionManager.AdjustCollection(this._collection, default).Bind(this);
+                var (collection, _) = await InventoryCollectionsManager.Instance.AdjustCollection(this._collection, default);
                 Debug.Log($"--> Inventory collection {collection} updated ");
 
                 this._onCreated?.Invoke(collection);
@@ -264,11 +265,10 @@ namespace Highrise.UI
         
         private void OnEditIconPress()
         {
-            // Only part of the icon list is passed to the picker, depending on what Slice(2)
-            // returns.
-            UIEditInventoryCollectionIcon view = UIEditInventoryCollectionIcon.Instantiate(this._selectedIconUrl, this._availableIcons.Slice(2));
+            // Only the icons from the third on are passed to the picker.
+            UIEditInventoryCollectionIcon view = UIEditInventoryCollectionIcon.Instantiate(this._selectedIconUrl, this._availableIcons[2..]);
             view.OnSelected += OnIconSelected;
-            UIManager.Push(view);
+            UIManager.PushView(view);
         }
 
         /// <summary>
@@ -279,12 +279,12 @@ namespace Highrise.UI
         {
             this.SetIconUrl(iconUrl);
             this._waitingContext?.Cancel();
-            this._waitingContext = new AsyncContext().Bind(this);
-            this._waitingContext.Run(async context =>
+            this._waitingContext = AsyncContext.Create(this);
+            this._waitingContext.Schedule(async context =>
             {
                 // The redisplay waits a frame, giving the picker time to close first.
-                await context.WaitForEndOfFrame();
-                await this._context.Display();
+                await context.WaitForRenderFrames();
+                this.Display(true);
             });
         }
 

@@ -25,7 +25,7 @@ namespace Highrise.UI
         {
             var s = "Views/SelectInventoryCollection";
 
-            var asset = AssetSource.Instance.Resource<VisualTreeAsset>(s).Object;
+            var asset = Resources.Load<VisualTreeAsset>(s);
             if (asset == null)
             {
                 Debug.LogError("UIView: Missing " + s);
@@ -115,36 +115,36 @@ namespace Highrise.UI
             }
             else
             {
-                _collections.ApplyFilter(new InventoryCollectionFilter { Title = _searchField.value });
+                _collections.ApplyFilter(new InventoryCollectionFilter { SearchQuery = _searchField.value });
             }
         }
 
         private void OnCollectionSelected(InventoryCollection collection)
         {
             // A new selection replaces any add request still pending. The earlier one ends at its
-            // ShouldEndAsync check and does not navigate.
+            // ShouldCancel check and does not navigate.
             _loadContext?.Dispose();
-            _loadContext = AsyncContext.Create(this, AddItems, null, false, true);
+            _loadContext = RunAsync(AddItems);
 
             async Task AddItems(AsyncContext a)
             {
                 var (updatedCollection, view) =
-                    await M.Create<Client.Api.InventoryCollections>().AddItemsToCollection(collection, _items, a.CancellationToken);
+                    await InventoryCollectionsManager.Instance.UpdateInventoryCollectionAsync(collection.Id, itemsToAdd: _items);
 
-                if (a.ShouldEndAsync())
+                if (a.ShouldCancel)
                 {
                     return;
                 }
 
                 // Navigates back only after the add succeeds and the context is still current.
-                _ = NavigateBack();
+                Close();
             }
         }
 
         private void OnAddNewCollection()
         {
-            _ = NavigateTo(UICreateOrEditInventoryCollection.Instantiate(
-                UICreateOrEditInventoryCollection.Mode.Create, _items, OnCollectionCreated, null));
+            UIManager.PushView(UICreateInventoryCollection.Instantiate(
+                new InventoryCollection(), _items, OnCollectionCreated));
         }
 
         private void OnCollectionCreated(InventoryCollection a)

@@ -1,26 +1,33 @@
 using System;
+using System.Collections.Generic;
 using Highrise.Lua;
 using fbs.user;
 
 namespace Highrise
 {
     /// <summary>
-    /// Id, name, icon and type are fixed at construction. Only the item count can change
-    /// afterwards, through UpdateCount.
+    /// Id and type are fixed at construction; a new collection, not saved yet, has no id. The
+    /// item count changes through UpdateCount; name and icon are set before a save.
     /// </summary>
     public partial class InventoryCollection
     {
         readonly string id;
-        readonly string name;
-        readonly string iconUrl;
+        string name;
+        string iconUrl;
 
         public string Id => id;
-        public string Name => name;
+        public string Name { get => name; set => name = value; }
         public string IconUrl => iconUrl;
         public uint NumOfItems { get; private set; }
+        /// <summary>The collection's data to save: its "iconUrl" entry is the icon (none without one).</summary>
+        public Dictionary<string, string> Data { set => iconUrl = value?.GetValueOrDefault("iconUrl"); }
 
         readonly fbs.user.InventoryCollectionType type;
         public fbs.user.InventoryCollectionType Type => type;
+
+        public InventoryCollection()
+        {
+        }
 
         public InventoryCollection(fbs.user.InventoryCollection fbs)
         {

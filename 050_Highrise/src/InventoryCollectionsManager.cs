@@ -133,7 +133,8 @@ namespace Highrise
     public class InventoryCollectionsManager : Module<InventoryCollectionsManager>, IModule
     {
         /// <summary>
-        /// The module holds no state to load or release. Every call goes straight to the server.
+        /// The module holds no state to load or release: it keeps only the collections last listed,
+        /// for name checks. Every call goes straight to the server.
         /// </summary>
         Task IModule.LoadAsync(AsyncContext context)
         {
@@ -153,7 +154,27 @@ namespace Highrise
 
             // Builds one collection per response entry in server order. An empty response gives an
             // empty array, not null.
-            return Enumerable.Range(0, response.InventoryCollectionsLength).Select(i => new InventoryCollection(response.InventoryCollections(i)!.Value)).ToArray();
+            return _collections = Enumerable.Range(0, response.InventoryCollectionsLength).Select(i => new InventoryCollection(response.InventoryCollections(i)!.Value)).ToArray();
+        }
+
+        private InventoryCollection[] _collections = Array.Empty<InventoryCollection>();
+
+        /// <summary>Whether no other collection of those last listed has the name (case aside).</summary>
+        public bool IsCollectionNameAvailable(InventoryCollection collection, string name) =>
+            !_collections.Any(c => c.Id != collection?.Id && string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>Saves the new collection, its name and icon, with the items.</summary>
+        public Task<(InventoryCollection, InventoryView)> CreateCollection(InventoryCollection collection, IEnumerable<GameItem> items, System.Threading.CancellationToken cancellationToken)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            return CreateInventoryCollectionAsync(collection.Name, collection.IconUrl, items);
+        }
+
+        /// <summary>Saves the collection's name and icon.</summary>
+        public Task<(InventoryCollection, InventoryView)> AdjustCollection(InventoryCollection collection, System.Threading.CancellationToken cancellationToken)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            return UpdateInventoryCollectionAsync(collection.Id, collection.Name, collection.IconUrl);
         }
 
         public async Task<InventoryView> GetInventoryCollectionDetailsAsync(InventoryCollectionType collectionType, string collectionId)

@@ -157,6 +157,8 @@ namespace GameServer
 			_socketRequests["ModerateRoomRequest"] = ModerateRoomAsync;
 			_socketRequests["GetBannedUsersRequest"] = BannedUsersAsync;
 			_socketRequests["ChangeRoomPrivilegeRequest"] = ChangeRoomPrivilegeAsync;
+			_socketRequests["inventoryCollections_CreateInventoryCollectionRequest"] = CreateInventoryCollectionAsync;
+			_socketRequests["inventoryCollections_UpdateInventoryCollectionRequest"] = UpdateInventoryCollectionAsync;
 			_socketRequests["GetRoomProfileRequest"] = RoomProfileAsync;
 			_socketRequests["UpdateOwnedRoomRequest"] = UpdateOwnedRoomAsync;
 			_socketRequests["DeployRoomStructuresRequest"] = DeployRoomStructuresAsync;
