@@ -163,11 +163,11 @@ namespace Highrise
         public bool IsCollectionNameAvailable(InventoryCollection collection, string name) =>
             !_collections.Any(c => c.Id != collection?.Id && string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
 
-        /// <summary>Saves the new collection, its name and icon, with the items.</summary>
+        /// <summary>Saves the new collection, its name and icon (the request requires one: empty for none), with the items.</summary>
         public Task<(InventoryCollection, InventoryView)> CreateCollection(InventoryCollection collection, IEnumerable<GameItem> items, System.Threading.CancellationToken cancellationToken)
         {
             cancellationToken.ThrowIfCancellationRequested();
-            return CreateInventoryCollectionAsync(collection.Name, collection.IconUrl, items);
+            return CreateInventoryCollectionAsync(collection.Name, collection.IconUrl ?? string.Empty, items);
         }
 
         /// <summary>Saves the collection's name and icon.</summary>

@@ -32,7 +32,8 @@ namespace Highrise.Tests
 
 			var view = UISelectInventoryCollection.Instantiate(new[] { new GameItem("hat-n_starter_cap", 1) });
 			Game.Instance.Add(view);
-			run.Input(() => log.ToString().Contains("holds hat-n_starter_cap"), "tap create-collection-button", "type name-input Hats", "tap button");
+			run.Input(() => true, "tap create-collection-button", "type name-input Hats", "tap button");
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("ada collection collection-1 holds hat-n_starter_cap")), log.ToString());
 			Assert.Contains("ada created collection collection-1 Hats", log.ToString());
 		}
 	}
