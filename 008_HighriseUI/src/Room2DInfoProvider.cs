@@ -30,8 +30,16 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>The room's owner gets the room's settings, with its profile.</summary>
         public void OpenAdditionalInfo()
         {
+            if (!Client.World.IsLocalUserRoomOwner)
+                return;
+            AsyncContext.Run(async ctx =>
+            {
+                var profile = await Highrise.VirtualWorld.RoomManager2D.Instance.GetRoomProfileAsync(ctx, Room.Info.RoomId);
+                Game.Instance.OpenModal(UIRoomSettings.Instantiate(profile), true);
+            });
         }
 
         public void ReportRoom()

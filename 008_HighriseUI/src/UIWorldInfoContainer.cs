@@ -19,6 +19,9 @@ namespace Highrise.UI
             Signal.Bind<Signals.RoomLoaded>(OnRoomLoaded);
             Signal.Bind<Signals.RoomUnloaded>(OnRoomUnloaded);
             Visible = false;
+            // A room loaded before the panel was made shows at once.
+            if (Highrise.VirtualWorld.Room.Current != null)
+                OnRoomLoaded(new Signals.RoomLoaded { Room = Highrise.VirtualWorld.Room.Current });
         }
 
         protected override void OnDispose()

@@ -3,13 +3,13 @@ namespace Highrise.UI
     public partial class UIPopup
     {
         /// <summary>
-        /// A new TView from the layout named name in the folder, opened in a popup with the
-        /// default settings; returns the view.
+        /// A new TView from the layout named name in the folder, opened in a popup of the game
+        /// screen with the default settings; returns the view.
         /// </summary>
         public static TView _Instantiate<TView>(string folder, string name) where TView : UIView, new()
         {
             var view = Instantiate<TView>(string.IsNullOrEmpty(folder) ? name : folder + "/" + name);
-            Open(view);
+            Game.Instance.OpenPopup(view);
             return view;
         }
 

@@ -87,6 +87,7 @@ namespace Highrise.UI
             _provider.RoomInfoUpdated += OnRoomInfoChanged;
             _provider.RoomPlayerCountUpdated += OnRoomPlayerCountUpdated;
             // The parts take the provider once it is set (the view binds before it has one).
+            _header.Bind(_provider);
             _roomBoost.Bind(_provider);
             _channels.Bind(_provider);
 
