@@ -343,7 +343,7 @@ namespace Highrise.UI
                 });
                 
                 // Logs the previously stored station, read before it was overwritten.
-                Debug.Log($"Dismissing radio '{old.radio_station.Name}', url: '{old.radio_station.Url}', muted: {!_muteToggle.Value}");
+                Debug.Log($"Dismissing radio '{old.radio_station?.Name}', url: '{old.radio_station?.Url}', muted: {!_muteToggle.Value}");
             }
 
             G.Client.StorageProvider.Save();
