@@ -133,9 +133,12 @@ namespace Highrise.UI {
         void HandleItemPress(ShopFeature type) => OpenCashShop();
 
         void OpenCashShop() {
-            // GetAncestor finds the enclosing UICashShop, so this header must sit inside one when
-            // a button is pressed.
+            // The enclosing UICashShop; where none encloses the header, one opens in the shop tab.
             var cashShop = GetCashShop();
+            if (cashShop == null) {
+                Game.Instance.OpenInShop(UICashShop.Instantiate(default, null, default));
+                return;
+            }
 
             cashShop.OpenShop();
             cashShop.UIAnimator.SetChild(CashShopUIAnimator.UIChild.Shop);

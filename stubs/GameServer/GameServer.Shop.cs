@@ -44,6 +44,7 @@ namespace GameServer
 			public WalletDefinition Wallet { get; set; }
 			public List<PageDefinition> Pages { get; set; }
 			public List<CatalogItem> Catalog { get; set; }
+			public List<string> GoldPacks { get; set; }
 		}
 
 		private static readonly ShopData ShopFile = DataFile<ShopData>("shop.json");
@@ -90,6 +91,29 @@ namespace GameServer
 				fbb.StartTable(2);
 				fbb.AddOffset(1, tabVector.Value, 0);
 				fbb.AddOffset(0, pageTable, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>GetCashShopRequest: GetCashShopResponse { IapSales [{ SaleId, IAPId }] }, one a gold pack (store product id) of the data file.</summary>
+		private Task CashShopAsync(Connection connection, string id, Table request)
+		{
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.GetCashShopResponse, fbb =>
+			{
+				var sales = ShopFile.GoldPacks.Select(pack =>
+				{
+					var product = fbb.CreateString(pack);
+					fbb.StartTable(2);
+					fbb.AddOffset(1, product.Value, 0);
+					fbb.AddOffset(0, product.Value, 0);
+					return fbb.EndTable();
+				}).ToArray();
+				fbb.StartVector(4, sales.Length, 4);
+				for (var i = sales.Length - 1; i >= 0; i--)
+					fbb.AddOffset(sales[i]);
+				var vector = fbb.EndVector();
+				fbb.StartTable(2);
+				fbb.AddOffset(1, vector.Value, 0);
 				return fbb.EndTable();
 			});
 		}

@@ -166,6 +166,9 @@ namespace GameServer
 			_socketRequests["GetGiftsRequestV2"] = GetGiftsAsync;
 			_socketRequests["RedeemGiftRequest"] = RedeemGiftAsync;
 			_socketRequests["GetShopPageRequest"] = ShopPageAsync;
+			_socketRequests["GetCashShopRequest"] = CashShopAsync;
+			_socketRequests["GetShopFeaturesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetShopFeaturesResponse);
+			_socketRequests["GetIAPSalesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetIAPSalesResponse);
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;
 			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;

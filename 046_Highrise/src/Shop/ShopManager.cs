@@ -399,8 +399,10 @@ namespace Highrise.Shop
             var twinkles = await descriptorProvider.GetDescription(response.TwinklesLength,
                 i => CurrencyCost.From(response.Twinkles(i)!.Value));
 
-            // The features and token shop fields must already be loaded; this reads _shopFeatures
-            // directly.
+            // The features and sales are asked for where none have arrived; the token shop may be null.
+            await WaitForFeatures();
+            if (Sales == null)
+                await GetIAPSalesAsync();
             return new CashShop(iapSales, categoryGroups, ladies, twinkles, _tokenShop, Sales,
                 _shopFeatures.LastWardrobeWornTimestamp, _shopFeatures.CrownPrices);
         }
