@@ -227,7 +227,9 @@ namespace Highrise.UI
 
             // A list of cells is built as code builds one (UINumberWheel): cells with the stack
             // layout of their flex direction, in a section of their own.
-            var element = type == typeof(UICollectionCells) ? new UICollectionSection(new UICollectionCells(null)).Cells : (VisualElement)Activator.CreateInstance(type);
+            // A section is built in a collection of its own, as a layout's collection binds its sections.
+            var element = type == typeof(UICollectionCells) ? new UICollectionSection(new UICollectionCells(null)).Cells
+                : type == typeof(UICollectionSection) ? new UICollectionSection(new UICollection(), null) : (VisualElement)Activator.CreateInstance(type);
             // A pull-to-refresh is built around the scroll view it pulls, as its layouts hold one.
             if (element is UIPullToRefresh pullToRefresh)
             {
