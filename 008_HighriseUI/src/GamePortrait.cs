@@ -1044,8 +1044,14 @@ namespace Highrise.UI
             SelectTab(tab);
             if (content != null)
             {
-                // This assumes the selection left an entry on the stack. The content is pushed
-                // onto that top entry's root.
+                // A tab shown by the page view has no entry yet: the content opens in a container of that tab.
+                if (NavigationManager.Count == 0)
+                {
+                    var container = new UINavControllerContainer(content, PopupNavControllerStyle.None, new()) { GameTab = GetGameTab(tab) };
+                    NavigationManager.Push(container);
+                    _popups.Add(container);
+                    return;
+                }
                 NavigationManager.Peek().Q<UINavigationController>()?.Push(content);
             }
         }
