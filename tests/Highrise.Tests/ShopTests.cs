@@ -49,6 +49,15 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheShopTabsSalesButtonOpensTheCashShopWithTheServersGoldPacks()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Game.Instance.Query<UICashShopGoldPackCell>().ToList().Count == 2,
+				"type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop", "tap sales");
+		}
+
+		[Fact]
 		public void ASessionBuysAnItemWithGoldAndItsWalletShowsTheGoldLeft()
 		{
 			using var server = LoginTests.Run.Server(out int port);
