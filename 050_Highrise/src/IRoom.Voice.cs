@@ -11,7 +11,7 @@ namespace Highrise
         VoiceChannel CreateSelfChannel() =>
             VoiceManager.Instance.AddVoiceChannel($"{Info.Id}-{Session.Instance.UserId}", VoiceChannelType.Global, true, false, true);
 
-        /// <summary>The voice and live channels of the room the user is in.</summary>
-        IRoomChannelManager GetChannelManager() => Module.Get<IRoomChannelManager>();
+        /// <summary>The voice and live channels of the room the user is in; none for a room that brought no channels (a world's).</summary>
+        IRoomChannelManager GetChannelManager() => (this as VirtualWorld.Room)?.ChannelStateBuffer() == null ? null : Module.Get<IRoomChannelManager>();
     }
 }

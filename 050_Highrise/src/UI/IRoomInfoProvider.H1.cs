@@ -32,7 +32,7 @@ namespace Highrise.UI
 		IEnumerable<IPlayer> Spectators => Room?.Players?.Where(p => p.IsSpectator);
 
 		/// <summary>The voice and live channels of the room the user is in.</summary>
-		IRoomChannelManager channelManager => Module.Get<IRoomChannelManager>();
+		IRoomChannelManager channelManager => Room?.GetChannelManager();
 
 		RoomRadioTransport radioTransport { get; }
 
