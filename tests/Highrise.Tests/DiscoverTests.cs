@@ -209,5 +209,15 @@ namespace Highrise.Tests
 			peer.Wait(Iso.AnyServerContent.ConnectRoomResponse);
 			return peer;
 		}
+
+		[Fact]
+		public void TheOwnersRadioButtonInTheRoomInfoOpensTheStationList()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => UnityEngine.UIElements.UQueryExtensions.Q<UIRadioStations>(Game.Instance) != null, "tap tab-directory", "tap home-button", "tap radio-button");
+			RoomManager.Instance.UnloadRoom();
+		}
 	}
 }

@@ -167,6 +167,17 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheOwnerOpensTheSettingsFromTheRoomInfoOnTheRoomScreenAndRenamesTheRoom()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomInfoHostControls>() != null, "tap tab-directory", "tap home-button");
+			run.Input(() => Room.Current.Info.Name == "Loft", "tap header", "type name Loft", "tap room-setting-save-btn");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void TheOwnersKickThroughTheRoomManagerTakesTheOtherSessionOutOfTheRoom()
 		{
 			using var server = LoginTests.Run.Server(out int port);

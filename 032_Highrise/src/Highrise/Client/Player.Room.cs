@@ -28,6 +28,6 @@ namespace Highrise.Client
         public Task SendChatAsync(string message) => Task.CompletedTask;
 
         /// <summary>Whether the local user hosts a live broadcast in the current room.</summary>
-        public static bool HostedFrieveInCurrentRoom() => Module.Get<IRoomChannelManager>()?.activeLiveChannel?.IsHostInLiveBroadcast() == true;
+        public static bool HostedFrieveInCurrentRoom() => ((IRoom)Highrise.VirtualWorld.Room.Current)?.GetChannelManager()?.activeLiveChannel?.IsHostInLiveBroadcast() == true;
     }
 }
