@@ -52,22 +52,25 @@ namespace GameServer
 			}
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetInventoryResponse, fbb =>
 			{
-				var tables = collections.Select(c =>
-				{
-					var collectionId = fbb.CreateString(c.Collection.Id);
-					var name = fbb.CreateString(c.Collection.Name);
-					fbb.StartTable(5);
-					fbb.AddUint(3, c.Count, 0);
-					fbb.AddOffset(1, name.Value, 0);
-					fbb.AddOffset(0, collectionId.Value, 0);
-					fbb.AddSbyte(4, (sbyte)c.Collection.Type, 0);
-					return new Offset<fbs.user.InventoryCollection>(fbb.EndTable());
-				}).ToArray();
+				var tables = collections.Select(c => CollectionTable(fbb, c.Collection, c.Count)).ToArray();
 				var vector = fbb.CreateVectorOfTables(tables);
 				fbb.StartTable(10);
 				fbb.AddOffset(9, vector.Value, 0);
 				return fbb.EndTable();
 			});
+		}
+
+		/// <summary>InventoryCollection { Id, Name, NumOfItems, Type }.</summary>
+		private static Offset<fbs.user.InventoryCollection> CollectionTable(FlatBufferBuilder fbb, CollectionDefinition collection, uint count)
+		{
+			var collectionId = fbb.CreateString(collection.Id);
+			var name = fbb.CreateString(collection.Name);
+			fbb.StartTable(5);
+			fbb.AddUint(3, count, 0);
+			fbb.AddOffset(1, name.Value, 0);
+			fbb.AddOffset(0, collectionId.Value, 0);
+			fbb.AddSbyte(4, (sbyte)collection.Type, 0);
+			return new Offset<fbs.user.InventoryCollection>(fbb.EndTable());
 		}
 
 		/// <summary>

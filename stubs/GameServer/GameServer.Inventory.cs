@@ -60,20 +60,13 @@ namespace GameServer
 			return PushAsync(connection, id, ServerServiceType.User, contentType, fbb =>
 			{
 				var itemVector = fbb.CreateVectorOfTables(items.Select(i => ItemTable(fbb, i)).ToArray());
-				var collectionId = fbb.CreateString(collection.Id);
-				var name = fbb.CreateString(collection.Name);
-				fbb.StartTable(5);
-				fbb.AddUint(3, (uint)items.Length, 0);
-				fbb.AddOffset(1, name.Value, 0);
-				fbb.AddOffset(0, collectionId.Value, 0);
-				fbb.AddSbyte(4, (sbyte)collection.Type, 0);
-				var table = fbb.EndTable();
+				var table = CollectionTable(fbb, collection, (uint)items.Length);
 				fbb.StartTable(1);
 				var view = fbb.EndTable();
 				fbb.StartTable(3);
 				fbb.AddOffset(2, itemVector.Value, 0);
 				fbb.AddOffset(1, view, 0);
-				fbb.AddOffset(0, table, 0);
+				fbb.AddOffset(0, table.Value, 0);
 				return fbb.EndTable();
 			});
 		}
