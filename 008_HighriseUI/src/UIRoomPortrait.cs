@@ -129,6 +129,7 @@ namespace Highrise.UI
             }
             _roomInfoButton.OnClick(ToggleRoomInfo);
             _questsButton.RegisterCallback<ClickEvent>(_ => ToggleQuests());
+            _editRoomButton.RegisterCallback<ClickEvent>(_ => ShowRoomEditor());
 
             // The edit and camera buttons start non-clickable; OnRoomLoaded later decides their
             // picking mode.
@@ -362,7 +363,7 @@ namespace Highrise.UI
 
         private void ShowRoomEditor()
         {
-            Game.Instance?.RoomDesigner?.Show();
+            Game.Instance?.EnterEditor();
         }
 
         private void ToggleStartDrawer()

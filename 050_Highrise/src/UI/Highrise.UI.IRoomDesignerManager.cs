@@ -10,7 +10,7 @@ namespace Highrise.UI
 	/// Loads the room designer view and creates rooms.
 	/// </summary>
 	[Token(Token = "0x20009FD")]
-	public interface IRoomDesignerManager
+	public interface IRoomDesignerManager : IModule
 	{
 		[Token(Token = "0x60033C0")]
 		Task<UIView> InstantiateAsync(Room2D room);
