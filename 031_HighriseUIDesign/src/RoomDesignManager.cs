@@ -54,38 +54,16 @@ namespace Highrise.UI.Design
 
 		public async Task<RoomAddress> CreateRoomAsync(RoomProfile roomProfile, string thumbnailFileKey, string imageFileKey)
 		{
-			// The room must exist on the server first; the IDs in this response are used by both
-			// the stored record and the returned address.
-			var response = await Context.Room.Server.CreateRoomAsync(roomProfile.name, roomProfile.privacy, roomProfile.tags, roomProfile.language, roomProfile.style,
-																	 roomProfile.description, roomProfile.dealID, roomProfile.dealType, roomProfile.gems, roomProfile.minLevel,
-																	 roomProfile.usersLimit);
+			// The room is made on the server from the profile; the address in its response is returned.
+			var fbb = new FlatBufferBuilder(1);
+			var request = CreateRoomRequest.CreateCreateRoomRequest(fbb, roomProfile.RoomType, fbb.CreateString(roomProfile.Name), default,
+															 fbb.CreateString(roomProfile.RoomDescription), 0, fbs.room.AccessPolicy.Everyone,
+															 fbb.CreateString(roomProfile.LayoutName), contentLanguageOffset: fbb.CreateString(roomProfile.DescriptionLanguage),
+															 allowsSpectating: roomProfile.AllowsSpectating, imageFileKeyOffset: fbb.CreateString(imageFileKey),
+															 thumbnailFileKeyOffset: fbb.CreateString(thumbnailFileKey));
+			var response = await Session.Instance.SendAsync<CreateRoomRequest, CreateRoomResponse>(null, fbb, request);
 
-			// version is set one above the profile's version.
-			var room = new VirtualWorld.RoomDataStruct
-				{
-					version = roomProfile.version + 1,
-					isPrivate = roomProfile.privacy,
-					tags = string.Join(",", roomProfile.tags),
-					description = roomProfile.description,
-					name = roomProfile.name,
-					roomId = response.roomId,
-					objectId = response.objectId,
-					name_space = roomProfile.namespaceId,
-					dealType = roomProfile.dealType,
-					dealId = roomProfile.dealID,
-					gems = roomProfile.gems,
-					minLevel = roomProfile.minLevel,
-					language = roomProfile.language,
-					maxUserCount = roomProfile.usersLimit,
-					style = roomProfile.style,
-					thumbnail = thumbnailFileKey,
-					image = imageFileKey,
-				};
-			// Not awaited: the address is returned without waiting for this save, and any failure
-			// in it is not seen here.
-			Context.Room.Server.SaveRoomAsync(room);
-
-			return new RoomAddress() { name_space = response.roomId.namespaceId.ToString(), rid = response.roomId.roomId.ToString() };
+			return new RoomAddress(response.Address.Value);
 		}
 
 		public async Task<DeployRoomStructuresResponse> SaveRoomAsync(Room2D room, IEnumerable<Furniture> modified)
