@@ -8,6 +8,25 @@ namespace Highrise.UI.Design
 		private readonly UIRoomDesigner _designer;
 		private readonly Furniture _furniture;
 		private readonly UIFurnitureToolbarComponent _uiComponent;
+		private VerticalPositions _verticalPosition;
+
+		public const string VisibleClass = "furniture-toolbar--visible";
+		public const string FlipClass = "furniture-toolbar--flip";
+
+		/// <summary>Where the toolbar stands by its furniture.</summary>
+		public enum VerticalPositions { Top, Bottom, MiddleRight }
+
+		/// <summary>Each position is a style class of the toolbar ("furniture-toolbar--top" ...).</summary>
+		public VerticalPositions VerticalPosition
+		{
+			get => _verticalPosition;
+			set
+			{
+				_verticalPosition = value;
+				foreach (VerticalPositions position in System.Enum.GetValues(typeof(VerticalPositions)))
+					EnableInClassList("furniture-toolbar--" + position.ToString().ToLowerInvariant(), position == value);
+			}
+		}
 
 		private UIFurnitureToolbar(UIRoomDesigner designer, Furniture furniture)
 		{

@@ -43,6 +43,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
     public class ContinueDragItem : EventBase<ContinueDragItem>
     {
+        public Vector2 OldPosition { get; set; }
         public Vector2 Position { get; set; }
         public Item Item { get; set; }
     }
@@ -355,6 +356,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
 
                 var continueDragEvent = ContinueDragItem.GetPooled();
                 continueDragEvent.target = this;
+                continueDragEvent.OldPosition = evt.Position - evt.DeltaPosition;
                 continueDragEvent.Position = evt.Position;
                 continueDragEvent.Item = itemCard;
                 SendEvent(continueDragEvent);
