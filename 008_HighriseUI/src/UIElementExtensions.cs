@@ -43,6 +43,9 @@ namespace Highrise.UI
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);
 
+        /// <summary>Shows or hides the component's game object.</summary>
+        public static void SetActive(this UnityEngine.Component component, bool active) => component.gameObject.SetActive(active);
+
         /// <summary>Takes no more input.</summary>
         public static void Disable(this VisualElement element) => element.SetEnabled(false);
 

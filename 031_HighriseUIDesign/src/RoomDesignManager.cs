@@ -54,16 +54,38 @@ namespace Highrise.UI.Design
 
 		public async Task<RoomAddress> CreateRoomAsync(RoomProfile roomProfile, string thumbnailFileKey, string imageFileKey)
 		{
-			// The room is made on the server from the profile; the address in its response is returned.
-			var fbb = new FlatBufferBuilder(1);
-			var request = CreateRoomRequest.CreateCreateRoomRequest(fbb, roomProfile.RoomType, fbb.CreateString(roomProfile.Name), default,
-															 fbb.CreateString(roomProfile.RoomDescription), 0, fbs.room.AccessPolicy.Everyone,
-															 fbb.CreateString(roomProfile.LayoutName), contentLanguageOffset: fbb.CreateString(roomProfile.DescriptionLanguage),
-															 allowsSpectating: roomProfile.AllowsSpectating, imageFileKeyOffset: fbb.CreateString(imageFileKey),
-															 thumbnailFileKeyOffset: fbb.CreateString(thumbnailFileKey));
-			var response = await Session.Instance.SendAsync<CreateRoomRequest, CreateRoomResponse>(null, fbb, request);
+			// The room must exist on the server first; the IDs in this response are used by both
+			// the stored record and the returned address.
+			var response = await Context.Room.Server.CreateRoomAsync(roomProfile.Name, roomProfile.IsPrivate, roomProfile.Tags, roomProfile.DescriptionLanguage, roomProfile.Vibe,
+																	 roomProfile.RoomDescription, roomProfile.DealId, roomProfile.DealType, roomProfile.Gems, roomProfile.MinLevel,
+																	 roomProfile.RoomInfo.MaxCount);
 
-			return new RoomAddress(response.Address.Value);
+			// version is set one above the profile's version.
+			var room = new RoomDataStruct
+				{
+					version = roomProfile.Version + 1,
+					isPrivate = roomProfile.IsPrivate,
+					tags = string.Join(",", roomProfile.Tags),
+					description = roomProfile.RoomDescription,
+					name = roomProfile.Name,
+					roomId = response.roomId,
+					objectId = response.objectId,
+					name_space = roomProfile.NamespaceId,
+					dealType = roomProfile.DealType,
+					dealId = roomProfile.DealId,
+					gems = roomProfile.Gems,
+					minLevel = roomProfile.MinLevel,
+					language = roomProfile.DescriptionLanguage,
+					maxUserCount = roomProfile.RoomInfo.MaxCount,
+					style = roomProfile.Vibe,
+					thumbnail = thumbnailFileKey,
+					image = imageFileKey,
+				};
+			// Not awaited: the address is returned without waiting for this save, and any failure
+			// in it is not seen here.
+			Context.Room.Server.SaveRoomAsync(room);
+
+			return new RoomAddress() { name_space = response.roomId.namespaceId.ToString(), rid = response.roomId.roomId.ToString() };
 		}
 
 		public async Task<DeployRoomStructuresResponse> SaveRoomAsync(Room2D room, IEnumerable<Furniture> modified)

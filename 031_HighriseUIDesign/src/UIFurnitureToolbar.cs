@@ -160,7 +160,7 @@ namespace Highrise.UI.Design
 			OnDisposed(() => _uiComponent.TeleportDestinationButton.onClick.RemoveListener(OnTeleportDestinationButton));
 
 			// Sound triggers are identified by their specs category rather than by type.
-			if (specs.category == "sound_trigger")
+			if (specs?.Tag == "sound_trigger")
 			{
 				_uiComponent.SoundSelectButton.SetActive(true);
 				_uiComponent.SoundSelectButton.onClick.AddListener(designer.OnSelectSongPlaylist);

@@ -26,6 +26,12 @@ namespace Highrise
         /// </summary>
         public RoomType type => RoomType;
 
+        /// <summary>Sets the room type by its name (a room's namespace).</summary>
+        public string name_space { set => RoomType = Enum.Parse<RoomType>(value); }
+
+        /// <summary>Sets the room id.</summary>
+        public string rid { set => Value = value; }
+
         /// <summary>
         /// Display name, when the address came with one.
         /// </summary>

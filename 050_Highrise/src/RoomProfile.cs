@@ -29,6 +29,15 @@ namespace Highrise
         public RoomMusic RoomMusic { get; private set; }
         public MediaContent Thumbnail { get; set; }
         public string Vibe { get; set; }
+        // A new room's settings (the designer's create).
+        public bool IsPrivate { get; set; }
+        public string[] Tags { get; set; }
+        public string DealId { get; set; }
+        public string DealType { get; set; }
+        public int Gems { get; set; }
+        public int MinLevel { get; set; }
+        public int Version { get; set; }
+        public string NamespaceId { get; set; }
         public System.Collections.Generic.List<User> Moderators => Privileges?.Where(p => p.IsModerator).Select(p => p.User).ToList() ?? new();
         public User Creator => RoomInfo?.Owner;
         public bool IsEmployeeHosting => Creator?.IsEmployee ?? false;

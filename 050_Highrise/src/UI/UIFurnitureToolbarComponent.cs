@@ -32,6 +32,11 @@ namespace Highrise.UI
         public Action SetParentPressed;
         public Action RemovePressed;
 
+        // The prefab toolbar's buttons and labels, as the designer's UIFurnitureToolbar reads them.
+        public UnityEngine.UI.Button StateButton, ExpandStateBtn, TeleportObjectButton, AddButton, MoveButton, RotateButton, RemoveButton,
+            TeleportDestinationButton, SoundSelectButton, CadenceButton, SpeedlButton;
+        public TMPro.TMP_Text HoldingSizeText, CadenceText, SpeedText;
+
         /// <inheritdoc/>
         protected override void OnDispose()
         {

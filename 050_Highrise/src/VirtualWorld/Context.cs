@@ -7,5 +7,8 @@ namespace Highrise.VirtualWorld
     {
         /// <summary>The local player's avatar; null outside a room.</summary>
         public Avatar2D Avatar => Room.Current?.LocalPlayer as Avatar2D;
+
+        /// <summary>The room the local player is in.</summary>
+        public static Room Room => Room.Current;
     }
 }

@@ -37,5 +37,22 @@ namespace Highrise.VirtualWorld
         /// The piece's item name, as its descriptor gives it.
         /// </summary>
         public string ItemName => Descriptor?.Name;
+
+        /// <summary>
+        /// The piece's picture in the designer; a state piece shows its current state's.
+        /// </summary>
+        public Sprite Thumbnail { get; set; }
+
+        /// <summary>
+        /// Whether the piece stands in the room, rather than being added by the designer.
+        /// </summary>
+        public bool IsPlaced => !IsAdding;
+
+        /// <summary>
+        /// Raised with the piece's new teleport configuration once it is set.
+        /// </summary>
+        public event System.Action<Furniture, TeleportConfiguration> ConfigurationChanged;
+
+        private TeleportConfiguration _teleportConfiguration;
     }
 }

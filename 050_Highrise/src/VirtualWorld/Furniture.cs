@@ -218,7 +218,7 @@ namespace Highrise.VirtualWorld
         private Vector3 _originPosition;
         private int _modifierIndex = -1;
         
-        public TeleportConfiguration TeleportConfiguration { get; set; }
+        public TeleportConfiguration TeleportConfiguration { get => _teleportConfiguration; set { _teleportConfiguration = value; ConfigurationChanged?.Invoke(this, value); } }
 
         public int Cadence { get; set; }
         

@@ -280,6 +280,8 @@ namespace TMPro
 		public virtual string text { get; set; }
 		public Color color { get; set; } = Color.white;
 		public float fontSize { get; set; } = 36f;
+
+		public void SetText(string sourceText) => text = sourceText;
 	}
 
 	public class TextMeshProUGUI : TMP_Text { }

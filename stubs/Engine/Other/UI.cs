@@ -133,6 +133,14 @@ namespace UnityEngine.UI
 		public void SetNativeSize() { }
 	}
 
+	/// <summary>A button: runs its onClick listeners when clicked.</summary>
+	public class Button : UIBehaviour
+	{
+		public class ButtonClickedEvent : UnityEngine.Events.UnityEvent { }
+
+		public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
+	}
+
 	public abstract class LayoutGroup : UIBehaviour
 	{
 		public RectOffset padding { get; set; } = new RectOffset();

@@ -7,6 +7,9 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public static Room Instance => Current;
 
+        /// <summary>The room requests (create, save its record).</summary>
+        public RoomServer Server { get; } = new();
+
         /// <summary>
         /// Leaves the room: its scene is disposed.
         /// </summary>
