@@ -38,4 +38,25 @@ public interface IFurniturePickerDelegate
 		// Returns null, not an empty sequence, so callers must check before iterating.
 		return null;
 	}
+
+	/// <summary>The stack ids picked so far, by the editor id they were picked for.</summary>
+	public IReadOnlyDictionary<string, string> OnGetSelectedFurnitureStackIds() => new Dictionary<string, string>();
+
+	/// <summary>The stack ids picked so far for the descriptor.</summary>
+	public string[] OnGetSelectedFurnitureStackIds(string descriptorId) => System.Array.Empty<string>();
+
+	public void OnBeginDragItem(UIItemCardRecyclable card, UnityEngine.Vector2 position, out bool cancelled) => cancelled = false;
+
+	public void OnBeginDragInstanceItem(UIItemCardRecyclable card, UnityEngine.Vector2 position, string creationId, out bool cancelled) => cancelled = false;
+
+	public void OnContinueDragItem(UIItemCardRecyclable card) { }
+
+	public void OnEndDragItem(UIItemCardRecyclable card, bool cancelled) { }
+
+	/// <summary>Whether the item's preview opens, with the bounds it opens over.</summary>
+	public bool OnLongPressFurnitureItem(string stackId, string creationId, bool cancelled, out UnityEngine.Rect bounds)
+	{
+		bounds = default;
+		return false;
+	}
 }
