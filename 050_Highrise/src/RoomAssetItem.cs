@@ -7,7 +7,7 @@ namespace Highrise
     /// same descriptor and binding share one stack; one that carries its own stack id (a character
     /// with its outfit) is a stack of its own.
     /// </summary>
-    public class RoomAssetItem : IEquatable<RoomAssetItem>
+    public class RoomAssetItem : Item, IEquatable<RoomAssetItem>
     {
         private readonly string _stackId;
 
@@ -16,13 +16,18 @@ namespace Highrise
         /// </summary>
         public GameItem Item { get; private set; }
 
-        public string Id { get; }
+        public new string Id { get; }
 
         public int Amount { get; }
 
-        public bool IsAccountBound { get; }
+        public override bool IsAccountBound { get; }
 
-        public string StackId => GetStackId();
+        /// <summary>A room asset is placed furniture (a character's too).</summary>
+        public override ItemType Type => ItemType.Furniture;
+
+        public override ItemMetaData Metadata => Item?.Metadata;
+
+        public override string StackId => GetStackId();
 
         /// <summary>
         /// What a placed character wears; null for furniture.
@@ -45,7 +50,7 @@ namespace Highrise
             Item = new GameItem(item, amount);
         }
 
-        public RoomAssetItem(string id, bool accountBound, string stackId, int amount)
+        public RoomAssetItem(string id, bool accountBound, string stackId, int amount) : base(id)
         {
             Id = id;
             IsAccountBound = accountBound;

@@ -35,6 +35,9 @@ namespace Highrise.UI
         [Bind] private UIItemCard _itemCard;
         
         public Item Item;
+
+        /// <summary>The cell's centre on the panel.</summary>
+        public Vector2 Position => worldBound.center;
         
         protected override void Bind()
         {

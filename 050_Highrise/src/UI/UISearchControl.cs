@@ -15,6 +15,8 @@ namespace Highrise.UI
         public Func<float> GetWidthToExpandTo;
         public Action<string> OnQueryChange;
         public Action<bool> OnExpandedChange;
+        /// <summary>Whether the search field is open.</summary>
+        public ReactiveProperty<bool> Expanded { get; } = new();
 
         /// <summary>The widest the control grows; null leaves it unbounded.</summary>
         public float? MaxWidth { set => style.maxWidth = value is { } width ? new StyleLength(width) : new StyleLength(StyleKeyword.None); }

@@ -276,7 +276,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
                 continue;
             }
             
-            var page = _pages.GetPage(1);
+            var page = (UIFurniturePickerPage)_pages.GetPage(1);
             var item = page.FindItem(descriptorId);
             if (item is not RoomAssetItem backdrop) 
                 continue;
@@ -333,11 +333,11 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             var page = new UIFurniturePickerPage(this);
             _pages.Add(page);
 
-            Bindable.Bind(page, tab);
+            page.dataSource = tab;
             
             page.RegisterCallback<DragGestureBegan>(evt => {
                 // Gestures that do not start on a card that has an item pass through unchanged.
-                if (evt.OriginalTarget is not UIItemCard { Item: {} itemCard } card) 
+                if (evt.initialTarget is not UIItemCard { Item: {} itemCard } card) 
                     return;
 
                 var beginDragEvent = BeginDragItem.GetPooled();
@@ -351,7 +351,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }, TrickleDown.TrickleDown);
             
             page.RegisterCallback<DragGestureChanged>(evt => {
-                if (evt.OriginalTarget is not UIItemCard { Item: {} itemCard } card) 
+                if (evt.initialTarget is not UIItemCard { Item: {} itemCard } card) 
                     return;
 
                 var continueDragEvent = ContinueDragItem.GetPooled();
@@ -366,14 +366,14 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }, TrickleDown.TrickleDown);
             
             page.RegisterCallback<DragGestureEnded>(evt => {
-                if (evt.OriginalTarget is not UIItemCard { Item: {} itemCard } card) 
+                if (evt.initialTarget is not UIItemCard { Item: {} itemCard } card) 
                     return;
 
                 var endDragEvent = EndDragItem.GetPooled();
                 endDragEvent.target = this;
                 endDragEvent.Position = evt.Position;
                 endDragEvent.Item = itemCard;
-                endDragEvent.IsCancelled = evt.IsCancelled;
+                endDragEvent.IsCancelled = evt.Cancelled;
                 SendEvent(endDragEvent);
                 
                 evt.target = card;
@@ -816,7 +816,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         // and InitializeTabs builds at most four pages (indices 0 to 3).
         if (tab.Type == FurniturePickerTabType.Interactive) {
             // Ensure that the interactive type picker is populated
-            var page = _pages.GetPage(4);
+            var page = (UIFurniturePickerPage)_pages.GetPage(4);
             _ = page.Items;
         }
     }
