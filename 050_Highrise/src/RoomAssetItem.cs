@@ -29,6 +29,9 @@ namespace Highrise
 
         public override string StackId => GetStackId();
 
+        /// <summary>Whether the asset is the one chosen in the furniture picker (its backdrop).</summary>
+        public Highrise.UI.ReactiveProperty<bool> Selected { get; } = new();
+
         /// <summary>
         /// What a placed character wears; null for furniture.
         /// </summary>

@@ -112,6 +112,7 @@ namespace Highrise.UI
 
         private UIItemCardOptions _options;
         private Item _item;
+        public Item Item => _item;
         private bool _showNew;
         private ImageQuality _quality;
 

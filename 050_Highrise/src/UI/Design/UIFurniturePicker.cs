@@ -381,7 +381,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }, TrickleDown.TrickleDown);
 
             page.RegisterCallback<LongPressEndedEvent>((e) => {
-                if (e.OriginalTarget is not UIItemCard { Item: {} item } card) 
+                if (e.target is not UIItemCard { Item: {} item } card) 
                     return;
 
                 var longPressEvent = LongPressItem.GetPooled();
