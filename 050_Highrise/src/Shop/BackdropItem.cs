@@ -12,6 +12,8 @@ namespace Highrise.Shop
 
         public GameItem Item => _item;
 
+        public string Id => _item?.Id;
+
         public BackdropItemType Type => _type;
 
         public bool IsSelected

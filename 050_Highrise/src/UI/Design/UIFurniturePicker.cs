@@ -93,6 +93,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     private string _searchQuery;
     private FurniturePickerTab _currentTab;
     private FurniturePickerTab[] _tabItems;
+    private readonly ReactiveProperty<TextIconPlacement> textIconPlacement = new();
 
     private const string IconBackdrops = "icon-backdrops";
     private const string IconPets = "icon-outfit-pets";
