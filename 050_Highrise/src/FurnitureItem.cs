@@ -19,6 +19,10 @@ namespace Highrise
 
         public override ItemMetaData Metadata { get; }
 
+        /// <summary>A backdrop by its descriptor; otherwise inventory while any is owned, else the shop's.</summary>
+        public FurnitureShopItemType ShopItemType => Descriptor?.FurnitureType == FurnitureType.Backdrop ? FurnitureShopItemType.Backdrop
+            : Count > 0 ? FurnitureShopItemType.Inventory : FurnitureShopItemType.Shop;
+
         /// <summary>
         /// None of the constructors read their arguments; the base receives a null id and
         /// _accountBound stays false.

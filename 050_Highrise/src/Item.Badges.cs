@@ -25,5 +25,8 @@ namespace Highrise {
 
         /// <summary>The group of slots the item goes in, by its type.</summary>
         public ItemSlotGroup ItemSlotGroup => new ItemSlotGroup(Type);
+
+        /// <summary>What the pickers' filters check of the item.</summary>
+        public ItemFilterChecks FilterChecks => new ItemFilterChecks(this);
     }
 }

@@ -964,8 +964,8 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
                     pet = i.FilterChecks != null && i.FilterChecks.IsPet,
                     hasDate = i is RoomAssetItem or FurnitureItem,
                     createdAt = i is RoomAssetItem { AllItems.Length: > 0 } ro1 ? ro1.AllItems[0].CreatedAt : 
-                        i is RoomAssetItem r1 ? r1.CreatedAt : 
-                        i is FurnitureItem f1 ? f1.CreatedAt :
+                        i is RoomAssetItem r1 ? r1.AcquiredAt : 
+                        i is FurnitureItem f1 ? f1.AcquiredAt :
                         DateTime.UnixEpoch,
                     lastUsed = i is RoomAssetItem { AllItems.Length: > 0 } ro2 ? ro2.AllItems[0].LastUsedAt ?? accountBoundTime :
                         i is RoomAssetItem r2 ? r2.LastUsedAt ?? accountBoundTime : 

@@ -1,0 +1,12 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Where a furniture item in the picker comes from: a backdrop, the user's inventory, or the shop.
+    /// </summary>
+    public enum FurnitureShopItemType
+    {
+        Backdrop,
+        Inventory,
+        Shop,
+    }
+}
