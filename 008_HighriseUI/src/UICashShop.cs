@@ -223,6 +223,7 @@ namespace Highrise.UI
                     return;
 
                 _source = source;
+                ShopService.Instance.Initialize(_cashShop);
 
                 _loyaltyWebShopSection.SetVisible(_cashShop.LoyaltyWebShopProduct is not null);
                 _hrPlusInactiveSection.SetVisible(false);

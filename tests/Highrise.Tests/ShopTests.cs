@@ -147,5 +147,28 @@ namespace Highrise.Tests
 				Peltabex.Signal.Unsubscribe(onEnded);
 			}
 		}
+
+		[Fact]
+		public void AGoldPacksPriceTappedOnTheScreenEndsThePurchaseUnpaid()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			bool? paid = null;
+			SignalDelegate<InAppPurchaseFlowEnded> onEnded = s => paid = s.IsSuccess;
+			Peltabex.Signal.Subscribe(onEnded);
+			try
+			{
+				// The cash shop starts the store, which prices each pack; the store declines the tapped one.
+				run.Input(() => paid != null, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop", "tap sales", "tap purchase-button");
+				Assert.False(paid);
+				Assert.Equal("$1", Game.Instance.Q<UICashShopGoldPackCell>().Q<UILabel>("purchase-button-label").text);
+				Assert.DoesNotContain("BuyIAPRequest", log.ToString());
+			}
+			finally
+			{
+				Peltabex.Signal.Unsubscribe(onEnded);
+			}
+		}
 	}
 }

@@ -24,6 +24,15 @@ namespace Highrise.Shop
 
         public void OnInitialized(IStoreController store) => _store = store;
 
+        /// <summary>Starts the store with the cash shop's packs; the store answers through OnInitialized.</summary>
+        public void Initialize(CashShop cashShop)
+        {
+            var builder = new ConfigurationBuilder();
+            foreach (var iap in cashShop.IapItems)
+                builder.AddProduct(iap.ProductId, ProductType.Consumable);
+            UnityPurchasing.Initialize(this, builder);
+        }
+
         public Product GetProduct(string productId) => _store?.products.WithID(productId);
 
         /// <summary>

@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine.Purchasing
 {
@@ -153,11 +154,31 @@ namespace UnityEngine.Purchasing
 		public Product WithID(string id) => Array.Find(all, p => p.definition.id == id);
 	}
 
-	/// <summary>What the store calls back on a purchase.</summary>
+	/// <summary>What the store calls back on its start and on a purchase.</summary>
 	public interface IStoreListener
 	{
+		void OnInitialized(IStoreController controller);
 		PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e);
 		void OnPurchaseFailed(Product product, PurchaseFailureReason reason);
+	}
+
+	/// <summary>The products an app asks the store for.</summary>
+	public class ConfigurationBuilder
+	{
+		public HashSet<ProductDefinition> products { get; } = new HashSet<ProductDefinition>();
+
+		public ConfigurationBuilder AddProduct(string id, ProductType type)
+		{
+			products.Add(new ProductDefinition(id, type));
+			return this;
+		}
+	}
+
+	/// <summary>The store's start: it holds each asked product, priced as the engine's fake store prices one, none bought.</summary>
+	public static class UnityPurchasing
+	{
+		public static void Initialize(IStoreListener listener, ConfigurationBuilder builder) =>
+			listener.OnInitialized(new StoreController(listener, builder.products.Select(d => new Product(d, new ProductMetadata("$0.01", "Fake title for " + d.id, "Fake description", "USD", 0.01m))).ToArray()));
 	}
 
 	public interface IStoreController
