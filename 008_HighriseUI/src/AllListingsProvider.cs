@@ -1,6 +1,7 @@
 using fbs.clothing;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Descriptors;
 using UnityEngine;
@@ -77,25 +78,26 @@ namespace Highrise.UI
             // listing instead of continuing from a stale position.
             this._searchAfterIndex = pageIndex > 0 ? this._searchAfterIndex : null;
             
-            var response = await Marketplace.Active.GetItemsAsync
+            var response = await MarketplaceManager.Instance.GetMarketplaceItemsAsync
             (
+                context: Peltabex.AsyncContext.Default,
                 query: this._query,
-                offset: 0,
-                limit: 15,
-                itemTypes: Dispatcher.ListOfEquipmentTypes,
-                searchAfterIndex: this._searchAfterIndex,
+                page: 0,
+                showPets: this.Shows(MarketplaceCategoryType.Pets),
+                showEmotes: this.Shows(MarketplaceCategoryType.Emotes),
+                searchAfter: this._searchAfterIndex,
                 sortOption: this._sortOption,
                 rarities: this._rarities,
-                group: this._group,
-                clothingSubType: this.ClothingTypes(),
-                furnitureFilterData: this._furnitureFilter,
-                categories: this._categories,
+                showBackgrounds: this.Shows(MarketplaceCategoryType.Background),
+                clothingTypes: this.ClothingTypes(),
+                furnitureFilter: this._furnitureFilter,
+                showSets: this.Shows(MarketplaceCategoryType.Sets),
                 colors: this._colors,
-                priceMin: this._minPrice,
-                priceMax: this._maxPrice
+                minPrice: this._minPrice,
+                maxPrice: this._maxPrice
             );
 
-            if (!response.Success)
+            if (response == null)
             {
                 Debug.LogWarning($"Failed to load items: no items loaded.");
                 // Returning null signals a failed page; the cursor is left untouched, so a retry
@@ -104,16 +106,16 @@ namespace Highrise.UI
             }
 
             // Stored before the items are packaged, so the next page continues after this one.
-            this._searchAfterIndex = response.Response.SearchAfterIndex;
+            this._searchAfterIndex = response.LastElasticSearchIndex;
 
-            var marketplaceItems = response.Response.Items;
+            var marketplaceItems = response.Items.ToList();
             int itemsAvailable = marketplaceItems.Count;
 
             var packagedMarketplaceItem = new PrefetchResult<MarketplaceItem>
             {
-                categoryName = string.Empty, // The category name is irrelevant for this purpose
-                data = marketplaceItems.ToArray(),
-                empty = itemsAvailable == 0
+                ViewNumber = pageIndex,
+                Items = marketplaceItems,
+                HasMore = itemsAvailable > 0 && response.HasMore
             };
 
             return packagedMarketplaceItem;
@@ -125,10 +127,10 @@ namespace Highrise.UI
         /// </summary>
         private fbs.clothing.ClothingType[] ClothingTypes()
         {
-            if (PetTagFilter.IsFilteringPetItems)
+            if (this.Shows(MarketplaceCategoryType.Pets))
                 return new[] { fbs.clothing.ClothingType.Unknown };
             
-            var loAllOutfitsFilter = Player.HideFurniture && Player.HideClothing;
+            var loAllOutfitsFilter = !this.Shows(MarketplaceCategoryType.Furniture) && !this.Shows(MarketplaceCategoryType.Clothing);
             
             if (loAllOutfitsFilter)
                 return new[] { fbs.clothing.ClothingType.BasicTop, fbs.clothing.ClothingType.BasicBottom, fbs.clothing.ClothingType.FullOutfit, fbs.clothing.ClothingType.BasicBackpack, fbs.clothing.ClothingType.Headwear, fbs.clothing.ClothingType.Glasses, fbs.clothing.ClothingType.Lipstick };
@@ -193,8 +195,12 @@ namespace Highrise.UI
             _maxPrice = maxPrice;
 
             _searchAfterIndex = null;
-            ResetPages();
+            Refresh();
         }
+
+        private bool Shows(MarketplaceCategoryType category) => _categories != null && _categories.Contains(category);
+
+        private MarketplaceItem? PageData(int index) => index < Items.Count ? Items[index] : null;
 
 
         protected override void OnLoadingFinished(bool success) => this._onFetchEnd();

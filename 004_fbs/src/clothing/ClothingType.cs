@@ -179,5 +179,13 @@ namespace fbs.clothing
 		Face_Accessory = 35,
 		Hair_Bottom = 36,
 		Underwear = 37,
+		// Values the marketplace's clothing filter (AllListingsProvider) asks for and the twin lacks.
+		Unknown = 38,
+		BasicTop = 39,
+		BasicBottom = 40,
+		FullOutfit = 41,
+		BasicBackpack = 42,
+		Headwear = 43,
+		Lipstick = 44,
 	}
 }
