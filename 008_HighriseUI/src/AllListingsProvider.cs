@@ -222,7 +222,7 @@ namespace Highrise.UI
             cell.SetActive(item != null);
 
             if (item != null)
-                MarketplaceItemPresenter.BindCell((UIItemCardRecyclable)cell, item, () => this._onItemSelected(index));
+                MarketplaceItemPresenter.BindCell((UIItemCardRecyclable)cell, item.Value, () => this._onItemSelected(index));
         }
 
         protected internal override UIView EmptyCell => MarketplaceItemPresenter.GetCell();

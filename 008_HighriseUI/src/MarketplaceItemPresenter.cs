@@ -27,46 +27,46 @@ namespace Highrise.UI
     /// </summary>
     public static class MarketplaceItemPresenter
     {
-        public static UIItemCardRecyclable GetCell() => new UIItemCardRecyclable() {};
+        public static UIItemCardRecyclable GetCell() => UIItemCardRecyclable.Instantiate();
 
         public static void BindCell(UIItemCardRecyclable cell, MarketplaceItem item, Action onPress)
         {
             // The cheapest listing sets the price; an item with no listings shows no price.
-            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?)null : item.ListingPrices.Min(price => price);
+            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?)null : item.ListingPrices.MinBy(price => price.Amount);
             float? discount = SaleDiscount.FromItem(item);
             
-            cell.SetTitle(item.Name);
+            cell.BindMarketplaceItem(item.GameItem, null, item.IsNFI);
             
             if (!(lowestListingPrice is {} notNullPrice))
-                cell.SelectPrice(null);
+                cell.ItemCard.RefreshCost(null);
             else
-                cell.SelectPrice
+                cell.BindMarketplaceItem
                 (
-                    item: new GameItem(item.ItemId),
-                    amount: notNullPrice.Value,
-                    discount: discount
+                    item: item.GameItem,
+                    cost: SaleDiscount.Apply(notNullPrice, discount),
+                    isNfiTemplate: item.IsNFI
                 );
             
-            cell.Press = onPress;
+            cell.OnPress = onPress;
             
-            cell.SetStartingEquippedItems();
-            // Items without a level gate show level 0.
-            cell.SetUpName(item.GameItem.HasLevelGate ? item.GameItem.LevelGate : 0);
+            cell.SetCheckedPseudoState(false);
+            // The name shows under the card.
+            cell.ItemCard.UpdateNameForLabel();
 
-            // While filtering pets, pet cards use a sprite icon and skip the descriptor-based
+            // Pet cards keep the icon the bind drew and skip the descriptor-based
             // rendering below.
-            if (PetTagFilter.IsFilteringPetItems && item.GameItem.IsPet)
+            if (item.GameItem.Type == fbs.item.GameItemType.Pet)
             {
-                cell.RenderSpriteIcon(item.ItemId, item.GameItem, item.Colors);
+                cell.UpdateAppearance(isFaded: false);
                 return;
             }
 
-            var currentTab = CurrentUINavigation.GetCurrentItem();
-            // Uses the current navigation tab's descriptor provider when there is one; otherwise
-            // builds one from the item's parent type.
-            var descriptorProvider = currentTab != null ? currentTab.GetDescriptorProvider(item.GameItem) : UserMeResource.Selectors.outfitDescriptorProvider(new[] { item.GameItem.ParentType }, item.GameItem);
+            var currentTab = item.GameItem.Descriptor;
+            // Items whose descriptor has loaded show its name; the others keep the name the
+            // bind gave them.
+            var descriptorProvider = currentTab != null ? cell.ItemCard : null;
 
-            cell.RenderAnyIcon(item.ItemId, item.GameItem, item.Colors, descriptorProvider);
+            descriptorProvider?.UpdateNameForLabel();
         }
         
         /// <summary>
@@ -74,112 +74,112 @@ namespace Highrise.UI
         /// </summary>
         public static void Open(MarketplaceItem item, bool modal = true)
         {
-            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?) null : item.ListingPrices.Min(price => price);
+            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?) null : item.ListingPrices.MinBy(price => price.Amount);
             float? discount = SaleDiscount.FromItem(item);
             
-            var gameItem = new GameItem(item.GameItem.id);
+            var gameItem = item.GameItem;
             
-            // Only equipment items use the in-place previews; other sources go to the marketplace
-            // item screen.
-            if (gameItem.Source == Items.GameItems.Equipment)
+            // Only items that are no collectible templates use the in-place previews; templates go to
+            // the marketplace item screen.
+            if (!item.IsNFI)
             {
                 var itemType = item.GameItem.Type; 
 
-                if (itemType == ItemType.Clothing || itemType == ItemType.Furniture || item.GameItem.IsPet)
+                if (itemType == fbs.item.GameItemType.Clothing || itemType == fbs.item.GameItemType.Furniture || itemType == fbs.item.GameItemType.Pet)
                 {
-                    var isPetItem = PetTagFilter.IsFilteringPetItems && item.GameItem.IsPet;
-                    // Pet items under the pet filter get an empty item-type list instead of their
-                    // parent type.
-                    var itemTypes = isPetItem ? new DescriptorProviderResources.ItemTypesKind[0] : new []{ item.GameItem.ParentType };
-                    var descriptorProvider = UserMeResource.Selectors.outfitDescriptorProvider(itemTypes, item.GameItem); 
-                    var tab = CatalogItemPreview.Tab.Instantiate(item.GameItem, descriptorProvider);
+                    var isPetItem = itemType == fbs.item.GameItemType.Pet;
+                    // Pet items get an empty item-type list instead of their
+                    // own type.
+                    var itemTypes = isPetItem ? new fbs.item.GameItemType[0] : new []{ itemType };
+                    var descriptorProvider = Module<DescriptorManager>.Instance; 
+                    var tab = UIItemCard.Instantiate(item.GameItem);
                 
-                    // Owners see no price on the buy button.
-                    tab.BuyButtonText = item.OwnershipStatus != OwnershipStatus.OwnershipStatusOwner
-                        ? UIWarehouseItem.FormatPrice(lowestListingPrice, discount, item.IsFor, item.CollectablesCount)
-                        : "";
+                    // The user's own items (built locally, no floor prices) show no price.
+                    tab.RefreshCost(item.FloorPrices != null
+                        ? SaleDiscount.Apply(lowestListingPrice, discount)
+                        : null);
                 
-                    tab.SelectionKind = CatalogItemPreview.Custom;
-                    tab.SetColors(item.Colors);
-                    tab.SelectColor(0);
+                    tab.SetOptions(UIItemCardOptions.Default);
+                    tab.RefreshNfiTemplateBadge(item.IsNFI);
+                    tab.UpdateNameForLabel();
 
-                    UINavigationViewController controller;
+                    UINavigationController controller;
 
                     if (modal)
                     {
                         // The modal path builds the tab above but does not show it; only
-                        // noTabsModal is opened.
-                        var noTabsModal = CatalogItemPreview.NoBuyTab.Instantiate(item.GameItem);
+                        // noTabsModal, with no price, is opened.
+                        var noTabsModal = UIItemCard.Instantiate(item.GameItem);
                     
-                        noTabsModal.SelectionKind = CatalogItemPreview.Custom;
-                        noTabsModal.SetColors(item.Colors);
-                        noTabsModal.SelectColor(0);
+                        noTabsModal.SetOptions(UIItemCardOptions.Default);
+                        noTabsModal.RefreshNfiTemplateBadge(item.IsNFI);
+                        noTabsModal.UpdateNameForLabel();
                     
-                        controller = Shared.NavigationController.OpenHighlightModal(noTabsModal);
-                        controller.ContentContainer.SetTopMargin(300);
+                        controller = Game.Instance.OpenHighlightModal(noTabsModal);
+                        if (controller != null) controller.contentContainer.style.marginTop = 300;
                     }
                     else
                     {
-                        controller = Shared.NavigationController.OpenHighlightPopup(tab);
-                        controller.ContentContainer.SetTopMargin(300);
+                        controller = Game.Instance.OpenHighlightPopup(tab);
+                        if (controller != null) controller.contentContainer.style.marginTop = 300;
                     }
                 }
-                else if(!item.GameItem.LimitedEdition && item.GameItem.Type == ItemType.Effect)
+                else if(item.GameItem.Type is fbs.item.GameItemType.Emote or fbs.item.GameItemType.Pose or fbs.item.GameItemType.Reaction)
                 {
-                    var baseItemType = ((ItemType) item.GameItem.BaseItem.type);
-                    DescriptorProviderResources.ItemTypesKind[] parentTypes = null;
+                    var baseItemType = item.GameItem.Type;
+                    fbs.item.GameItemType[] parentTypes = null;
                         
                     // Base types other than these three leave parentTypes null when it is passed
                     // to the provider.
                     switch (baseItemType)
                     {
-                        case ItemType.Animation:
-                            parentTypes = new DescriptorProviderResources.ItemTypesKind[] { DescriptorProviderResources.ItemTypesKind.DefaultEmotes };
+                        case fbs.item.GameItemType.Pose:
+                            parentTypes = new fbs.item.GameItemType[] { fbs.item.GameItemType.Pose };
                             break;
                         
-                        case ItemType.Emote:
-                            parentTypes = new DescriptorProviderResources.ItemTypesKind[] { DescriptorProviderResources.ItemTypesKind.Emotes };
+                        case fbs.item.GameItemType.Emote:
+                            parentTypes = new fbs.item.GameItemType[] { fbs.item.GameItemType.Emote };
                             break;
                         
-                        case ItemType.Effect:
-                            parentTypes = new DescriptorProviderResources.ItemTypesKind[] { DescriptorProviderResources.ItemTypesKind.AllEmotes };
+                        case fbs.item.GameItemType.Reaction:
+                            parentTypes = new fbs.item.GameItemType[] { fbs.item.GameItemType.Reaction };
                             break;
                     }
                     
-                    var emoteDescriptorProvider = UserMeResource.Selectors.outfitDescriptorProvider(parentTypes, item.GameItem);
-                    var emoteModal = CatalogItemPreview.NoBuyTab.Instantiate(item.GameItem, emoteDescriptorProvider);
+                    var emoteDescriptorProvider = Module<DescriptorManager>.Instance;
+                    var emoteModal = UIItemCard.Instantiate(item.GameItem);
                     
-                    emoteModal.BuyText = item.OwnershipStatus != OwnershipStatus.OwnershipStatusOwner
-                        ? UIWarehouseItem.FormatPrice(lowestListingPrice, discount, item.IsFor, item.CollectablesCount)
-                        : "";
+                    emoteModal.RefreshCost(item.FloorPrices != null
+                        ? SaleDiscount.Apply(lowestListingPrice, discount)
+                        : null);
                     
-                    emoteModal.SelectionKind = CatalogItemPreview.Custom;
-                    emoteModal.SetColors(item.Colors);
-                    emoteModal.SelectColor(0);
+                    emoteModal.SetOptions(UIItemCardOptions.Default);
+                    emoteModal.RefreshNfiTemplateBadge(item.IsNFI);
+                    emoteModal.UpdateNameForLabel();
 
-                    UINavigationViewController controller;
+                    UINavigationController controller;
                     
-                    controller = Shared.NavigationController.OpenHighlightModal(emoteModal);
-                    controller.ContentContainer.SetTopMargin(300);
+                    controller = Game.Instance.OpenHighlightModal(emoteModal);
+                    if (controller != null) controller.contentContainer.style.marginTop = 300;
                 }
                 else
                 {
-                    var generalityModal = CatalogItemPreview.NoBuyTab.Instantiate(item.GameItem);
+                    var generalityModal = UIItemCard.Instantiate(item.GameItem);
                     
-                    generalityModal.BuyText = item.OwnershipStatus != OwnershipStatus.OwnershipStatusOwner
-                        ? UIWarehouseItem.FormatPrice(lowestListingPrice, discount, item.IsFor, item.CollectablesCount)
-                        : "";
+                    generalityModal.RefreshCost(item.FloorPrices != null
+                        ? SaleDiscount.Apply(lowestListingPrice, discount)
+                        : null);
                     
-                    generalityModal.SelectionKind = CatalogItemPreview.Custom;
-                    generalityModal.SetColors(item.Colors);
-                    generalityModal.SelectColor(0);
+                    generalityModal.SetOptions(UIItemCardOptions.Default);
+                    generalityModal.RefreshNfiTemplateBadge(item.IsNFI);
+                    generalityModal.UpdateNameForLabel();
             
-                    var controller = Shared.NavigationController.OpenHighlightModal(generalityModal);
-                    controller.ContentContainer.SetTopMargin(300);
+                    var controller = Game.Instance.OpenHighlightModal(generalityModal);
+                    if (controller != null) controller.contentContainer.style.marginTop = 300;
                 }
             }
             else
-                Shared.NavigationController.OpenMarketplaceItem(item);
+                Game.Instance.OpenHighlightModal(UIItemCard.Instantiate(item.GameItem, lowestListingPrice, item.IsNFI));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using fbs.item;
 using fbs.shop;
 
@@ -9,6 +10,8 @@ public readonly struct MarketplaceItem
     public GameItem Item { get; }
     public IEnumerable<CurrencyCost> FloorPrices { get; }
     public bool IsNFI { get; }
+    public GameItem GameItem => Item;
+    public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
 
     public MarketplaceItem(fbs.shop.MarketplaceItem fbs)
     {
