@@ -42,22 +42,22 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            // Initial load and pull-to-refresh share this action; on the first load the context is
-            // null, hence the null-conditional Finish.
-            _pullToRefresh.RefreshAction = async (context) =>
+            // Initial load and pull-to-refresh share this action; the first load is no pull, so
+            // ending the refresh then changes nothing.
+            _pullToRefresh.OnRefresh = async () =>
             {
-                var response = await MarketplaceFeatured.FetchFeaturedAsync();
-                // On any status other than NO_ERROR the lists and sections stay as they were and
-                // Finish is never called.
-                if (response.Status == MarketplaceFeatured.FetchStatus.NO_ERROR)
+                var response = await MarketplaceManager.Instance.GetFeaturedContentAsync(Peltabex.AsyncContext.Default);
+                // Without an answer the lists and sections stay as they were and the refresh is
+                // never ended.
+                if (response != null)
                 {
                     // Copies are kept because the section callbacks read these fields later, not
                     // the response.
-                    _hotItems = new List<MarketplaceItem>(response.Hot);
-                    _newCollections = new List<MarketplaceGacha>(response.NewCollections);
-                    PresentHot(response.Hot);
+                    _hotItems = new List<MarketplaceItem>(response.HotItems);
+                    _newCollections = new List<MarketplaceGacha>(response.Gachas);
+                    PresentHot(response.HotItems);
                     PresentNewCollections();
-                    context?.Finish();
+                    _pullToRefresh.SetRefreshing(false);
                 }
             };
 
@@ -77,8 +77,8 @@ namespace Highrise.UI
             _newSectionTween?.Cancel();
             _hotItems = null;
             _newCollections = null;
-            _hotSection.Dispose();
-            _newSection.Dispose();
+            _hotSection.Clear();
+            _newSection.Clear();
         }
 
         public override void Reset()
@@ -91,7 +91,7 @@ namespace Highrise.UI
 
         private void LoadData()
         {
-            _ = _pullToRefresh.RefreshAction?.Invoke(null);
+            _pullToRefresh.OnRefresh?.Invoke();
         }
 
         private void PresentHot(IEnumerable<MarketplaceItem> hotItems)

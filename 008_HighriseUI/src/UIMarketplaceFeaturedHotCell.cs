@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.UI
 {
@@ -47,10 +48,10 @@ namespace Highrise.UI
 
         private void OnItemSelected(int index)
         {
-            var marketplaceItemSheet = UIMarketplaceItemSheet.Instantiate(_items[index]);
+            var marketplaceItemSheet = UIItemCard.Instantiate(_items[index].GameItem, _items[index].ListingPrices.FirstOrDefault(), _items[index].IsNFI);
             // The sheet is bound to this cell's lifetime and goes away when the cell is disposed.
             marketplaceItemSheet.BindWhile(this);
-            marketplaceItemSheet.AnimatePush();
+            Game.Instance.OpenHighlightModal(marketplaceItemSheet);
         }
     }
 }

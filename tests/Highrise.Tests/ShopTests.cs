@@ -118,6 +118,30 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AListingAnotherSessionMadeShowsOnTheMarketplacesAllListingsPageAtItsPrice()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = InboxTests.Peer.SignUp(port, "bob");
+
+			// bob lists his cap for 70 gold on the wire.
+			var fbb = new FlatBufferBuilder(64);
+			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap for 70 gold")), "bob's listing was not made");
+
+			// ada's all-listings page fetches its first page and its cell shows the cap at bob's price.
+			var page = new AllListingsProvider(null, null, default, null, null, null, null, null, null, null, null, _ => { }, () => { }).FetchPageAsync(0, default);
+			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the listings were not answered");
+			var cell = MarketplaceItemPresenter.GetCell();
+			MarketplaceItemPresenter.BindCell(cell, Assert.Single(page.Result.Value.Items), () => { });
+			Assert.Equal("hat-n_starter_cap", ((GameItem)cell.Item).Id);
+			Assert.Equal(70, cell.ItemCard.Q<UICurrency>().cost);
+		}
+
+		[Fact]
 		public void AGoldPackTheStoreDoesNotHoldShowsNoPriceButton()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -1038,7 +1038,7 @@ namespace Highrise.UI
 
         public static UIItemCard Instantiate(UIItemCardOptions options = UIItemCardOptions.Default)
         {
-            var itemCard = new UIItemCard();
+            var itemCard = Instantiate<UIItemCard>();
             itemCard.SetOptions(options);
             itemCard.AddToClassList(UssItemCardMedium);
             return itemCard;
