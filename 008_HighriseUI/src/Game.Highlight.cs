@@ -10,5 +10,9 @@ namespace Highrise.UI
         }
 
         public UINavigationController OpenHighlightPopup(UIView view) => OpenHighlightModal(view);
+
+        /// <summary>Runs action on the main thread once delay has passed.</summary>
+        public void CallDelayed(System.TimeSpan delay, System.Action action) =>
+            System.Threading.Tasks.Task.Delay(delay).ContinueWith(_ => RunOnMainThread(action));
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Highrise.UI
@@ -34,8 +35,8 @@ namespace Highrise.UI
 
                 var result = new PrefetchResult<MarketplaceItem>
                 {
-                    keepFetching = success,
-                    items = items
+                    HasMore = success,
+                    Items = items.ToList()
                 };
 
                 return result;
@@ -48,7 +49,7 @@ namespace Highrise.UI
 
             public override void BindCell(UIView cell, int index)
             {
-                ((UIMarketplaceFeaturedHotItemCell)cell).SetItem(_items[index]);
+                ((UIMarketplaceFeaturedHotItemCell)cell).SetItem(Items[index]);
                 ((UIMarketplaceFeaturedHotItemCell)cell).AddSelectAction(() => _onItemSelected(index));
             }
 
@@ -60,14 +61,14 @@ namespace Highrise.UI
 
         public static UIMarketplaceHotItems Instantiate()
         {
-            return UIManager.Instance.Push<UIMarketplaceHotItems>();
+            return Push<UIMarketplaceHotItems>();
         }
 
         protected override void Bind()
         {
             var itemsProvider = new HotItemsProvider(OnItemSelected, OnLoadingFinished);
 
-            _section.SetData(itemsProvider);
+            _section.SetProvider(itemsProvider);
         }
 
         private void OnItemSelected(int index)

@@ -46,20 +46,20 @@ namespace Highrise.UI
         {
             if (AddNextPageIfNeeded())
             {
-                _pageView.SetActivePage(_pageView.ActivePageIndex);
+                _pageView.SetPage(_pageView.PageIndex);
             }
         }
 
         protected override void Bind()
         {
-            _wallet.Bind();
+            _wallet.AddDefaultCurrencies();
             
             SetUpNavigationItem();
             
-            _pageView.Initialize(this);
+            _pageView.Provider = this;
 
-            On<PageDidChange>(OnPageDidChange);
-            _pageView.IsScrollDisabled = false;
+            RegisterCallback<PageDidChange>(OnPageDidChange);
+            _pageView.Interactable = true;
             PresentInitialPage();
             SetDrawerScrollView();
         }
@@ -131,14 +131,14 @@ namespace Highrise.UI
         /// </summary>
         private bool AddNextPageIfNeeded()
         {
-            if (_pageView.ActivePage.item is not UIMarketplaceItem prevItem)
+            if (_pageView.Page is not UIMarketplaceItem prevItem)
             {
                 return false;
             }
 
-            if (_pageView.ActivePage.nextView != null)
+            if (_pageView.GetPage(_pageView.PageIndex + 1) != null)
             {
-                if (_pageView.ActivePage.nextView.item is not UIMarketplaceItem nextItem || !nextItem.IsLoaded)
+                if (_pageView.GetPage(_pageView.PageIndex + 1) is not UIMarketplaceItem nextItem || !nextItem.IsLoaded)
                 {
                     return false;
                 }
@@ -157,8 +157,8 @@ namespace Highrise.UI
             }
             else
             {
-                _pageView.Add(ViewForPage(nextIndex));
-                _pageView.SetActivePage(_pageView.ActivePageIndex);
+                _pageView.AddPage();
+                _pageView.SetPage(_pageView.PageIndex);
             }
 
             return true;
@@ -167,8 +167,8 @@ namespace Highrise.UI
 
         private void OnPageDidChange(PageDidChange evt)
         {
-            // A page change with no destination view leaves the pages untouched.
-            if (evt.ToView == null) return;
+            // A page change with no page shown leaves the pages untouched.
+            if (_pageView.Page == null) return;
             
             AddNextPageIfNeeded();
         }
@@ -258,7 +258,7 @@ namespace Highrise.UI
         
         public static Func<int, MarketplaceItem?> GetItemAt(this UICollectionAsyncProvider<MarketplaceItem> provider)
         {
-            return i => provider.IsValidIndex(i) ? provider[i] : null;
+            return i => i >= 0 && i < provider.Items.Count ? provider.Items[i] : null;
         }
     }
 }

@@ -13,6 +13,14 @@ public readonly struct MarketplaceItem
     public GameItem GameItem => Item;
     public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
 
+    /// <summary>A page of the trending items; an empty page ends the paging.</summary>
+    public static async System.Threading.Tasks.Task<(List<MarketplaceItem> items, bool success)> FetchTrendingAsync(int page)
+    {
+        var (items, _) = await MarketplaceManager.Instance.GetHotItemsAsync(Peltabex.AsyncContext.Default, (byte)page);
+        var list = items.ToList();
+        return (list, list.Count > 0);
+    }
+
     public MarketplaceItem(fbs.shop.MarketplaceItem fbs)
     {
         // A concrete item version wins; only without one is the base item passed through the
