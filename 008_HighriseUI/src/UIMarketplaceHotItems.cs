@@ -78,7 +78,7 @@ namespace Highrise.UI
             if (_presentedPagedItem != null) { return; }
 
             // Uses the cell's CurrentItem, so the shown item matches what the cell displays.
-            var item = _section.ItemForIndex(index) as UIMarketplaceFeaturedHotItemCell;
+            var item = _section.Cells?.GetCell(index) as UIMarketplaceFeaturedHotItemCell;
 
             if (item != null)
             {
