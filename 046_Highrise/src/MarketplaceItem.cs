@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using fbs.item;
 using fbs.shop;
 
@@ -9,6 +10,16 @@ public readonly struct MarketplaceItem
     public GameItem Item { get; }
     public IEnumerable<CurrencyCost> FloorPrices { get; }
     public bool IsNFI { get; }
+    public GameItem GameItem => Item;
+    public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
+
+    /// <summary>A page of the trending items; an empty page ends the paging.</summary>
+    public static async System.Threading.Tasks.Task<(List<MarketplaceItem> items, bool success)> FetchTrendingAsync(int page)
+    {
+        var (items, _) = await MarketplaceManager.Instance.GetHotItemsAsync(Peltabex.AsyncContext.Default, (byte)page);
+        var list = items.ToList();
+        return (list, list.Count > 0);
+    }
 
     public MarketplaceItem(fbs.shop.MarketplaceItem fbs)
     {

@@ -1,0 +1,18 @@
+namespace Highrise.UI
+{
+    public abstract partial class Game
+    {
+        /// <summary>Shows a view on the navigation stack; returns the controller that holds it.</summary>
+        public UINavigationController OpenHighlightModal(UIView view)
+        {
+            ClosePopupsAndPushToNavigationStack(view);
+            return CurrentTopNavigationController;
+        }
+
+        public UINavigationController OpenHighlightPopup(UIView view) => OpenHighlightModal(view);
+
+        /// <summary>Runs action on the main thread once delay has passed.</summary>
+        public void CallDelayed(System.TimeSpan delay, System.Action action) =>
+            System.Threading.Tasks.Task.Delay(delay).ContinueWith(_ => RunOnMainThread(action));
+    }
+}
