@@ -174,11 +174,11 @@ namespace UnityEngine.Purchasing
 		}
 	}
 
-	/// <summary>The store's start: it holds each asked product, priced as the engine's fake store prices one, none bought.</summary>
+	/// <summary>The store's start: it holds each asked product, each at the lowest price, none bought.</summary>
 	public static class UnityPurchasing
 	{
 		public static void Initialize(IStoreListener listener, ConfigurationBuilder builder) =>
-			listener.OnInitialized(new StoreController(listener, builder.products.Select(d => new Product(d, new ProductMetadata("$0.01", "Fake title for " + d.id, "Fake description", "USD", 0.01m))).ToArray()));
+			listener.OnInitialized(new StoreController(listener, builder.products.Select(d => new Product(d, new ProductMetadata("$0.01", d.id, "", "USD", 0.01m))).ToArray()));
 	}
 
 	public interface IStoreController
