@@ -37,6 +37,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 using Conversation = Highrise.Inbox.Conversation;
+using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
 
 namespace Highrise.UI;
 
@@ -768,7 +769,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             else
             {
-                Metrics.criticalError($"Error fetching streaks for user. Error: {err.Code}", new Metrics.OperationResult(null, err.Code, err.Message));
+                Metrics.Log.criticalError($"Error fetching streaks for user. Error: {err.Code}", new Metrics.OperationResult(null, err.Code, err.Message));
             }
             // OpenStreakPopup is posted from several loaders, so it may run more than once per
             // display.
@@ -2528,7 +2529,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Title = Highrise.App.Loc.Get("core_social_options_sheet_hide_conversation"),
             Action = delegate
             {
-                InboxManager.Instance.HideConversation(AsyncContext.Foreground(), _config.Id);
+                InboxManager.Instance.DeleteConversationAsync(AsyncContext.Foreground(), _config.Id);
                 GoBack();
             }
         };

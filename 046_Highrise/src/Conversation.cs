@@ -68,6 +68,7 @@ namespace Highrise
     {
         public string ConversationId { get; }
         public StreakInfo StreakInfo { get; }
+        public int TriggerType { get; init; }
 
         public StreakInfoUpdated(string conversationId, StreakInfo streakInfo)
         {

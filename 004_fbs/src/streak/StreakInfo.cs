@@ -22,6 +22,12 @@ public struct StreakInfo : IFlatbufferObject
   public long NextStreakUpdateAt { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
   public RestoreMetadata? RestoreMetadata { get { int o = __p.__offset(14); return o != 0 ? (RestoreMetadata?)(new RestoreMetadata()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public long UpdatedAt { get { int o = __p.__offset(16); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public bool HasBeenGifted { get { int o = __p.__offset(18); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : false; } }
+  public long NumberOfInteraction { get { int o = __p.__offset(20); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
+  public string LastGifterUserId { get { int o = __p.__offset(22); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string StreakUserId { get { int o = __p.__offset(24); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public int HideStreakPrompt { get { int o = __p.__offset(26); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public int HideEmojiProgressBar { get { int o = __p.__offset(28); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 };
 
 

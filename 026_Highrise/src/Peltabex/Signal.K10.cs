@@ -65,6 +65,19 @@ namespace Peltabex
         /// <summary>The listeners of TSignal, as one handle.</summary>
         public static Channel<TSignal> Get<TSignal>() where TSignal : ISignal => default;
 
+        private sealed class Listening : IDisposable
+        {
+            private Action _stop;
+
+            public Listening(Action stop) => _stop = stop;
+
+            public void Dispose()
+            {
+                _stop?.Invoke();
+                _stop = null;
+            }
+        }
+
         /// <summary>Listening to and dispatching one signal type, handing on to Signal&lt;TSignal&gt;.</summary>
         public readonly struct Channel<TSignal> where TSignal : ISignal
         {
@@ -88,6 +101,13 @@ namespace Peltabex
             }
 
             public void RemoveListener(SignalDelegate<TSignal> handler) => Signal<TSignal>.RemoveListener(handler);
+
+            /// <summary>Adds handler until the returned handle is disposed.</summary>
+            public IDisposable Listen(SignalDelegate<TSignal> handler)
+            {
+                Signal<TSignal>.AddListener(handler);
+                return new Listening(() => Signal<TSignal>.RemoveListener(handler));
+            }
 
             public void Dispatch(TSignal signal) => Send(signal);
 

@@ -7,9 +7,16 @@ namespace Highrise.Inbox
 	{
 		public string Message { get; }
 
+		public int Code { get; }
+
 		public Error(string message)
 		{
 			Message = message;
+		}
+
+		public Error(string message, int code) : this(message)
+		{
+			Code = code;
 		}
 
 		public bool IsOk() => Message == null;

@@ -7,6 +7,8 @@ namespace Highrise.Inbox {
 	/// </summary>
 	public struct InboxMediaAvailabilityChanged: ISignal {
 		public InboxMediaAvailability Availability;
+
+		public InboxMediaAvailabilityInfo.InboxMediaAvailabilityState State => Availability == InboxMediaAvailability.Available ? InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.Available : InboxMediaAvailabilityInfo.InboxMediaAvailabilityState.Unavailable;
 	}
 
 }

@@ -15,6 +15,15 @@ namespace Highrise.Streaks
         public DateTime NextStreakUpdateAt { get; }
         public RestoreMetadata RestoreMetadata { get; }
         public DateTime UpdatedAt { get; }
+        public bool HasBeenGifted { get; }
+        public long NumberOfInteraction { get; }
+        public string LastGifterUserId { get; }
+        public string StreakUserId { get; }
+        public int HideStreakPrompt { get; }
+        public int HideEmojiProgressBar { get; }
+
+        /// <summary>How a conversation shows the streak prompt.</summary>
+        public enum PromptDisplayOption { Show, Hide, ShowExpired }
 
         public StreakInfo(fbs.streak.StreakInfo fbs)
         {
@@ -28,6 +37,12 @@ namespace Highrise.Streaks
             // false.
             RestoreMetadata = restoreMetadata.HasValue ? new RestoreMetadata(restoreMetadata.Value) : null;
             UpdatedAt = UnixTimestampUtils.ConvertTsToDateTime(fbs.UpdatedAt);
+            HasBeenGifted = fbs.HasBeenGifted;
+            NumberOfInteraction = fbs.NumberOfInteraction;
+            LastGifterUserId = fbs.LastGifterUserId;
+            StreakUserId = fbs.StreakUserId;
+            HideStreakPrompt = fbs.HideStreakPrompt;
+            HideEmojiProgressBar = fbs.HideEmojiProgressBar;
         }
 
         /// <summary>

@@ -208,6 +208,7 @@ namespace UnityEngine
 	public sealed class RectTransform : Transform
 	{
 		public enum Edge { Left = 0, Right = 1, Top = 2, Bottom = 3 }
+		public enum TransformSpaceContext { World = 0, Local = 1 }
 		public enum Axis { Horizontal = 0, Vertical = 1 }
 
 		public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);

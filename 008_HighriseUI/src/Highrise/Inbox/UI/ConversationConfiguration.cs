@@ -68,6 +68,8 @@ namespace Highrise.Inbox.UI
 
 		public bool Refresh { get; set; }
 
+		public Highrise.Streaks.StreakInfo.PromptDisplayOption? StreakDisplay { get; set; }
+
 		public int MaxUsersToDisplay { get; set; }
 
 		/// <summary>All members, the local player among them.</summary>

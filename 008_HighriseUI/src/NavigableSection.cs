@@ -1,0 +1,7 @@
+namespace Highrise.UI;
+
+public enum NavigableSection
+{
+    None,
+    GiftStore
+}

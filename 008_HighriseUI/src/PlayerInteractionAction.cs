@@ -1,0 +1,7 @@
+namespace Highrise.UI;
+
+public enum PlayerInteractionAction
+{
+    ChatViewProfile,
+    Gift
+}

@@ -1,0 +1,7 @@
+namespace Highrise.UI;
+
+public enum SafetyAction
+{
+    ChatViewProfile,
+    Gift
+}

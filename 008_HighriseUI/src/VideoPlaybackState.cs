@@ -1,0 +1,7 @@
+namespace Highrise.UI;
+
+public enum VideoPlaybackState
+{
+    Pause,
+    Play
+}

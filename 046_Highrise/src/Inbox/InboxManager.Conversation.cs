@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Highrise.Streaks;
+using fbs.inbox;
+
+namespace Highrise.Inbox
+{
+    public partial class InboxManager
+    {
+        public class GetStreaksResult
+        {
+            public List<StreakMetadata> StreaksMeta = new List<StreakMetadata>();
+
+            public StreakParams Params;
+        }
+
+        /// <summary>The local player's progress towards the streak achievement.</summary>
+        public struct StreakParams
+        {
+            public long AchievementMaxValue;
+
+            public long AchievementProgress;
+
+            public bool CanIncrementProgress;
+        }
+
+        /// <summary>Media may be sent by a user known to be an adult.</summary>
+        public Task<InboxMediaAvailabilityInfo> GetAvailabilityForUser(AsyncContext ctx) =>
+            Task.FromResult(new InboxMediaAvailabilityInfo(User.Local?.IsAgeVerifiedAbove18 == true ? InboxMediaAvailability.Available : InboxMediaAvailability.UnavailableIsMinor));
+
+        /// <summary>Keeps the media just sent in a conversation as its scroll media.</summary>
+        public void SaveMediaForScrollActivity(string conversationId, string messageId, string type, string previewPath, string mediaPath = null, string[] thumbs = null, string blurUri = null) =>
+            Postbox.SaveScrollMedia(new ScrollMedia { ConversationId = conversationId, ReferenceMessageId = messageId, Type = type, ThumbnailPath = previewPath, Path = mediaPath ?? previewPath, Thumbs = thumbs, BlurUri = blurUri });
+
+        /// <summary>True when a trust label given restricts the lookup, so it must not go on.</summary>
+        public Task<bool> IsSafetyLookupAllowedAsync(AsyncContext ctx, string[] trustLabels) =>
+            Task.FromResult(trustLabels.Contains(Highrise.UI.UITrust.RestrictedLabel));
+
+        /// <summary>The streaks of the open conversation, the only ones the client holds.</summary>
+        public Task<(GetStreaksResult, Error)> GetStreaksAsync(AsyncContext ctx)
+        {
+            StreakInfo info = ActiveConversation?.StreakInfo;
+            if (info == null)
+            {
+                return Task.FromResult<(GetStreaksResult, Error)>((null, new Error("no streak")));
+            }
+            var result = new GetStreaksResult
+            {
+                Params = new StreakParams { AchievementMaxValue = StreakInfo.MinStreakCount, AchievementProgress = info.StreakCount, CanIncrementProgress = info.Status != fbs.streak.StreakStatus.GoodForToday }
+            };
+            result.StreaksMeta.Add(new StreakMetadata(info.ActiveStreakId, info.Status, info.StreakCount));
+            return Task.FromResult<(GetStreaksResult, Error)>((result, default));
+        }
+
+        /// <summary>A local streak message for the change that info tells of.</summary>
+        public Message UpdateStreakMessageAsync(string conversationId, StreakMessageInfo info, bool isTemporary) =>
+            new Message(User.Get(info.GifterId ?? info.ReceiverId), System.DateTime.UtcNow, string.Empty, type: MessageType.BREAK, streakMetadata: new StreakMetadata(null, info.NewStatus, 0));
+
+        /// <summary>Invites the conversation to the room the local player is in.</summary>
+        public Task<Message> SendLocationInvitation(AsyncContext ctx, User[] users, string conversationId) =>
+            SendMessageAsync(ctx, conversationId, MessageType.RoomInvite, string.Empty, roomId: Highrise.VirtualWorld.Room.Current?.Id);
+
+        public Task<UserResult> GetUser(AsyncContext ctx, string userId) =>
+            Task.FromResult(new UserResult(userId != null ? User.Get(userId) : null));
+    }
+}

@@ -1,0 +1,9 @@
+namespace Highrise
+{
+    /// <summary>How another user stands to the local player.</summary>
+    public enum RelationshipStatus
+    {
+        None,
+        MutualFriend
+    }
+}
