@@ -27,6 +27,12 @@ namespace Highrise.UI
         /// <summary>"A is typing", "A, B are typing" for the names typing now; empty for none.</summary>
         public static string GetTypingIndicatorText(string[] names) => names == null || names.Length == 0 ? string.Empty : GetString(names.Length == 1 ? "inbox_typing_one" : "inbox_typing_many", string.Join(", ", names));
 
+        public static string GetPinKeepForTwentyFourHoursText() => Strings.Get("inbox_pin_keep_24h");
+        public static string GetPinKeepForSevenDaysText() => Strings.Get("inbox_pin_keep_7d");
+        public static string GetPinKeepForeverText() => Strings.Get("inbox_pin_keep_forever");
+        public static string GetMessageOptionPinText() => Strings.Get("inbox_message_option_pin");
+        public static string GetMessageOptionStopPinningText() => Strings.Get("inbox_message_option_stop_pinning");
+
         public static string UI_CLAIM => Strings.Get(nameof(UI_CLAIM));
         public static string UI_GIFTS_FROM => Strings.Get(nameof(UI_GIFTS_FROM));
         public static string UI_GIFTS_FROM_WITH_TITLE => Strings.Get(nameof(UI_GIFTS_FROM_WITH_TITLE));

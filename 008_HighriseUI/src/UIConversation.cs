@@ -41,7 +41,7 @@ using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
 
 namespace Highrise.UI;
 
-public class UIConversation : UINavigationView, IConversationView, INotificationController
+public partial class UIConversation : UINavigationView, IConversationView, INotificationController
 {
     [Preserve]
     public class UxmlFactory : UxmlViewFactory<UIConversation, VisualElement.UxmlTraits>
@@ -2699,7 +2699,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 {
                     UIActionSheet.Button pinKeepForTwentyFourHoursButton = default(UIActionSheet.Button);
                     pinKeepForTwentyFourHoursButton.Id = "keep_for_24h";
-                    pinKeepForTwentyFourHoursButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForTwentyFourHoursText();
+                    pinKeepForTwentyFourHoursButton.Title = Localization.GetPinKeepForTwentyFourHoursText();
                     pinKeepForTwentyFourHoursButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours);
@@ -2710,7 +2710,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         UIActionSheet.Button pinKeepForSevenDaysButton = default(UIActionSheet.Button);
                         pinKeepForSevenDaysButton.Id = "keep_for_7days";
-                        pinKeepForSevenDaysButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForSevenDaysText();
+                        pinKeepForSevenDaysButton.Title = Localization.GetPinKeepForSevenDaysText();
                         pinKeepForSevenDaysButton.Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForSevenDays);
@@ -2719,7 +2719,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     UIActionSheet.Button pinKeepForeverButton = default(UIActionSheet.Button);
                     pinKeepForeverButton.Id = "keep_forever";
-                    pinKeepForeverButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForeverText();
+                    pinKeepForeverButton.Title = Localization.GetPinKeepForeverText();
                     pinKeepForeverButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForever);
@@ -2733,7 +2733,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     UIActionSheet.Button unpinMessageButton = new UIActionSheet.Button
                     {
                         Id = "keep_for_24h",
-                        Title = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
+                        Title = Localization.GetMessageOptionStopPinningText(),
                         Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours, pin: false);
@@ -2743,7 +2743,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 }
                 UIActionSheet.Configuration sheetData = new UIActionSheet.Configuration
                 {
-                    Title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
+                    Title = (pin ? Localization.GetMessageOptionPinText() : Localization.GetMessageOptionStopPinningText()),
                     Items = list.ToArray(),
                     cancel = new UIActionSheet.Button
                     {
