@@ -41,7 +41,7 @@ using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
 
 namespace Highrise.UI;
 
-public partial class UIConversation : UINavigationView, IConversationView, INotificationController
+public class UIConversation : UINavigationView, IConversationView, INotificationController
 {
     [Preserve]
     public class UxmlFactory : UxmlViewFactory<UIConversation, VisualElement.UxmlTraits>
@@ -311,7 +311,7 @@ public partial class UIConversation : UINavigationView, IConversationView, INoti
 
     private void SetUpScrollBack()
     {
-        _scrollBack.Setup(this, _inputContainer, _cells, base.message_queue, _pinStatus);
+        _scrollBack.Setup(this, _inputContainer, _cells, _mainContentContainer, _pinStatus);
         _scrollBack.ClickedActivityNotice += OnScrollBackTap;
         _cells.contentContainer.RegisterCallback<PointerDownEvent>(delegate
         {
@@ -1628,7 +1628,7 @@ public partial class UIConversation : UINavigationView, IConversationView, INoti
     {
         // The scroll position is measured before the editor check. In the editor the view never
         // auto-scrolls.
-        bool should_scroll = base._messageView.IsScrollEndVisible(0.4f, 0.6f);
+        bool should_scroll = _cells.IsScrollEndVisible(0.4f, 0.6f);
         if (Application.isEditor)
         {
             return;
@@ -2192,7 +2192,7 @@ public partial class UIConversation : UINavigationView, IConversationView, INoti
     private void SetupMessages(Highrise.Inbox.Conversation conversation)
     {
         _messagesProvider = new UIConversationMessageProvider(conversation, OnMessagePress);
-        _messagesProvider.ArmTranslation(Player.Settings.Global.language, enableAfterDelay: true);
+        _messagesProvider.ArmTranslation(Highrise.Settings.Language, enableAfterDelay: true);
         _messagesProvider.OnMessagePress = OnMessagePress;
         _messagesProvider.OnStreakMessageTap = HandleStreakMessageTap;
         _cells.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
@@ -2936,5 +2936,59 @@ public partial class UIConversation : UINavigationView, IConversationView, INoti
     private void DisplayProgressOnEmojis()
     {
         _streakInfo.DisplayProgress(_streakInfo.StreakValue, _streakInfo.StreakValue, _streakInfo.MaxValue, forceUpdate: true);
+    }
+
+    private VisualElement _solidBackground;
+
+    /// <summary>The backdrop behind the streak popup.</summary>
+    private VisualElement SolidBackground => _solidBackground ??= this.Q("solid-background") ?? new VisualElement();
+
+    private void ShowStreakStatusMessage(StreakMessage message) =>
+        UIPopup.ShowMessage(Highrise.App.Loc.Get("streak_status_title"), Highrise.App.Loc.Get("streak_status_" + message.ToString().ToLowerInvariant()), Highrise.App.Loc.Get("snipe_popup_action_ok"));
+
+    /// <summary>Whether the local player gifted the conversation's streak last.</summary>
+    private bool HavePlayerGiftedStreak() =>
+        User.Local != null && Conversation?.StreakInfo?.LastGifterUserId == User.Local.Id;
+
+    /// <summary>Opens the gift store on the profile of the user the streak is with.</summary>
+    private void UseMutualFriendsStreakGifting(User user) => OpenGifts();
+
+    /// <summary>The conversation plays no video of its own, so none is active.</summary>
+    private string GetActiveVideoPath(out RenderTexture texture)
+    {
+        texture = null;
+        return null;
+    }
+
+    /// <summary>Opens the pressed media where the platform shows it.</summary>
+    private Task OpenMedia(UIMessagePress press, Highrise.Inbox.Message message)
+    {
+        string url = press.MediaContext?.MediaUrl ?? message.MediaUrl;
+        if (!string.IsNullOrEmpty(url))
+        {
+            Application.OpenURL(url);
+        }
+        return Task.CompletedTask;
+    }
+
+    /// <summary>Sends an image message whose media is the picked file.</summary>
+    private Task<Highrise.Inbox.Message> UploadImageMessageAsync(AsyncContext ctx, string path, long fileSize, long timestamp, string conversationId, IEnumerable<string> receiverIds) =>
+        InboxManager.Instance.SendMessageAsync(ctx, conversationId, MessageType.Image, string.Empty, mediaUrl: path);
+
+    /// <summary>Pins or unpins the message; the list shows the pin once the server has it.</summary>
+    private void MoveMessageToPinnedMessage(Highrise.Inbox.Message message, ScrollEffectData data, PinType type, bool pin = true)
+    {
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Async(async delegate
+        {
+            if (await InboxManager.Instance.PinMessageAsync(ctx, message.Id, pin))
+            {
+                ctx.Post(delegate
+                {
+                    _pinStatus.Setup(Conversation, OnMessagePress);
+                    _cells.Refresh();
+                });
+            }
+        });
     }
 }

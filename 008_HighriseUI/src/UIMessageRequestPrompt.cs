@@ -21,6 +21,9 @@ namespace Highrise.UI
 
         private Highrise.Inbox.Conversation _conversation;
         private Action<bool> _responseAction;
+
+        /// <summary>The users the request is from.</summary>
+        public User[] Users { get; set; }
         
         private AsyncContext _selectedActionContext;
         

@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIScrollBackControl : UIView
+    public partial class UIScrollBackControl : UIView
     {
         /// <summary>
         /// Vertical offset added to every tween value, so the button rests this far from its target
