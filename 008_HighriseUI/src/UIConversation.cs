@@ -38,6 +38,9 @@ using UnityEngine.UIElements;
 using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 using Conversation = Highrise.Inbox.Conversation;
 using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
+using Resources = Highrise.UI.AppResources;
+using foundation = Highrise.UI.Foundation;
+using Userprofile = Highrise.User;
 
 namespace Highrise.UI;
 
@@ -939,7 +942,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             bool flag2 = signal.State == TradeState.Requested;
             if (num && flag && flag2)
             {
-                _tradeView.SetDataWithState(UITrade.Configuration.FromTradeInfo(signal.TradeInfo), UITrade.State.Pending);
+                _tradeView.SetDataWithState(UITrade.Configuration.FromTradeInfo(signal.TradeInfo), UITrade.ViewState.Pending);
             }
             else
             {
@@ -2945,6 +2948,15 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void ShowStreakStatusMessage(StreakMessage message) =>
         UIPopup.ShowMessage(Highrise.App.Loc.Get("streak_status_title"), Highrise.App.Loc.Get("streak_status_" + message.ToString().ToLowerInvariant()), Highrise.App.Loc.Get("snipe_popup_action_ok"));
+
+    private void OpenProfile(string userId, string source) =>
+        Game.Instance.ClosePopupsAndPushToNavigationStack(UIProfile.Instantiate(User.Get(userId)));
+
+    /// <summary>The sheet of what the local player can do with the user.</summary>
+    private void OpenUserOptionsMenu(User user) => ShowMessageOptionsActionSheet(AsyncContext.Foreground(), user, default);
+
+    /// <summary>Whether the trade action may not be taken in its state.</summary>
+    private static bool IsTradeDisallowed(UIConversationActionsDrawer.ActionState state) => state != UIConversationActionsDrawer.ActionState.Active;
 
     /// <summary>Whether the local player gifted the conversation's streak last.</summary>
     private bool HavePlayerGiftedStreak() =>

@@ -9,7 +9,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UITrade : UIView
+    public partial class UITrade : UIView
     {
         private enum TradeButtonState
         {

@@ -123,6 +123,8 @@ namespace Highrise
         public TradeChange Change { get; }
         public string ConversationToken { get; }
         public string ConversationId { get; }
+        public Highrise.Inbox.TradeInfo TradeInfo { get; init; }
+        public Highrise.Inbox.TradeState State { get; init; }
 
         public LocalTradeUpdated(Message.TradeMessage message, TradeChange change, string conversationToken, string conversationId)
         {

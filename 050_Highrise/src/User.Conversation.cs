@@ -37,6 +37,10 @@ namespace Highrise
 
         public bool IsVerifiedUser() => IsAnyVerified;
 
+        /// <summary>The user's name as shown beside a streak: display name, streak and username.</summary>
+        public string DisplayWith(string streakText, string displayName, string username) =>
+            string.IsNullOrEmpty(streakText) ? $"{displayName} @{username}" : $"{displayName} {streakText} @{username}";
+
         public AsyncTask<ImageAsset> GetMainProfileImageAsset() => LoadLookUrlAssetNode(ProfilePictureSize.Large3x);
 
         /// <summary>The conversations whose streak prompt the local player hid; null when none.</summary>

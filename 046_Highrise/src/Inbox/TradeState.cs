@@ -1,0 +1,12 @@
+namespace Highrise.Inbox
+{
+	/// <summary>Where a trade between two users stands.</summary>
+	public enum TradeState
+	{
+		None,
+		Requested,
+		Active,
+		Completed,
+		Cancelled
+	}
+}
