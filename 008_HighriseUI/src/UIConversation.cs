@@ -980,7 +980,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         ServerMessage<MessageOutboundEvent> message = new ServerMessage<MessageOutboundEvent>
                         {
-                            data = new MessageOutboundEvent
+                            Content = new MessageOutboundEvent
                             {
                                 Message = new Highrise.Inbox.Message
                                 {
@@ -2957,6 +2957,9 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     /// <summary>Whether the trade action may not be taken in its state.</summary>
     private static bool IsTradeDisallowed(UIConversationActionsDrawer.ActionState state) => state != UIConversationActionsDrawer.ActionState.Active;
+
+    /// <summary>The currencies changed: the trade action may have become available or not.</summary>
+    private void OnLocalTradeUpdateSignal(CurrencyAvailabilityChanged signal) => _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
 
     /// <summary>Whether the local player gifted the conversation's streak last.</summary>
     private bool HavePlayerGiftedStreak() =>

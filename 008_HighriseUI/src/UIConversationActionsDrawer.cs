@@ -163,6 +163,9 @@ namespace Highrise.UI
         }
 
         /// <summary>Whether any action of the drawer can be taken now.</summary>
+        /// <summary>Runs an action in the conversation (made first when it is new), for the drawer's actions that send.</summary>
+        public Action<fbs.inbox.MessageType, string, Action<Highrise.Inbox.Conversation>> ExecuteConversationAction;
+
         public bool HasAvailableAction() => _tradeState == ActionState.Active || _mediaState == ActionState.Active || Array.IndexOf(_otherStates, ActionState.Active) >= 0;
 
         public void OnTipClick(Action action)

@@ -12,6 +12,7 @@ namespace Highrise
     public struct NewInboxMessage : ISignal
     {
         public Conversation Conversation { get; }
+        public ServerMessage<MessageOutboundEvent> Message { get; init; }
 
         public NewInboxMessage(Conversation conversation)
         {

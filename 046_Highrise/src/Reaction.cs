@@ -33,4 +33,11 @@ public class ReactionStatus
         _count = fbs.Count;
         _localUserReacted = fbs.LocalUserReacted;
     }
+
+    public ReactionStatus(string reactionId, int count, bool localUserReacted)
+    {
+        _reactionId = reactionId;
+        _count = count;
+        _localUserReacted = localUserReacted;
+    }
 }

@@ -11,7 +11,7 @@ using Currencies = fbs.item.CurrencyType;
 
 namespace Highrise.Inbox
 {
-	public class Message
+	public partial class Message
 	{
 		public class TradeMessage
 		{
@@ -94,9 +94,9 @@ namespace Highrise.Inbox
 
 		public string MediaUrl { get; private set; }
 
-		public string Content { get; private set; }
+		public string Content { get; set; }
 
-		public string ConversationId { get; private set; }
+		public string ConversationId { get; set; }
 
 		public User Sender { get; private set; }
 

@@ -1,6 +1,6 @@
 namespace Highrise.Inbox
 {
-    public struct PendingMediaUploadStarted : ISignal
+    public partial struct PendingMediaUploadStarted : ISignal
     {
         public PendingMediaUpload Upload;
         /// <summary>
