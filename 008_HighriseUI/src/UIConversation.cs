@@ -1424,14 +1424,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
             return result;
         }).ToArray();
         Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
             return result;
         }).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();

@@ -10,5 +10,7 @@ namespace Highrise
 
         /// <summary>The language it is shown in; unknown (null) unless the translatable says.</summary>
         public string Language => null;
+        /// <summary>The media file the translatable shows; none unless the translatable says.</summary>
+        public string mediaPath { get => null; set { } }
     }
 }

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Highrise.Inbox;
 
-public class Conversation
+public partial class Conversation
 {
 	public string Id
 	{

@@ -61,6 +61,19 @@ namespace Highrise.Inbox
         public Task<Message> SendLocationInvitation(AsyncContext ctx, User[] users, string conversationId) =>
             SendMessageAsync(ctx, conversationId, MessageType.RoomInvite, string.Empty, roomId: Highrise.VirtualWorld.Room.Current?.Id);
 
+        /// <summary>
+        /// Sends a video message whose media is the file: the pending request is told first, then the
+        /// message the server keeps, then that the scroll media is ready.
+        /// </summary>
+        public async Task UploadVideoMessage(AsyncContext ctx, string path, long fileSize, long timestamp, string conversationId, string[] userReceiverIds,
+            System.Action<Message> onMessageAvailable, System.Action<PendingVideoMessageRequest> onPendingRequestAvailable, System.Action onScrollActivityMediaReady)
+        {
+            onPendingRequestAvailable?.Invoke(new PendingVideoMessageRequest(System.Guid.NewGuid().ToString(), conversationId, path));
+            Message message = await SendMessageAsync(ctx, conversationId, MessageType.Video, string.Empty, mediaUrl: path);
+            onMessageAvailable?.Invoke(message);
+            onScrollActivityMediaReady?.Invoke();
+        }
+
         public Task<UserResult> GetUser(AsyncContext ctx, string userId) =>
             Task.FromResult(new UserResult(userId != null ? User.Get(userId) : null));
     }

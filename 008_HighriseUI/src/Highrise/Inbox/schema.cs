@@ -22,6 +22,11 @@ namespace Highrise.Inbox
         public bool IsLongPress;
         public MessageMedia MediaContext;
         public VisualElement Origin;
+        /// <summary>What was pressed when it is not the message itself (a reply strip), and the message it links to.</summary>
+        public Highrise.ITranslatable translatable;
+        public Message linkedMessage;
+        /// <summary>What the press shows (a media view) until it is disposed.</summary>
+        public IDisposable display;
     }
 }
 

@@ -18,7 +18,7 @@ namespace Highrise.Inbox.UI
     /// <summary>
     /// The <see cref="UICollectionAsyncProvider{T}"/> that provides messages for a conversation
     /// </summary>
-    public class UIConversationMessageProvider : UICollectionAsyncProvider<IConversationMessageDisplayItem>, IMessageInteractionHandler
+    public partial class UIConversationMessageProvider : UICollectionAsyncProvider<IConversationMessageDisplayItem>, IMessageInteractionHandler
     {
         Conversation _conversation;
 
@@ -534,7 +534,7 @@ namespace Highrise.Inbox.UI
         /// <param name="message">The <see cref="Message"/></param>
         /// <param name="origin">The referencing point of option sheet</param>
         public void HandleTap(Message message, VisualElement origin) =>
-            OnMessagePress(message, false, default, origin);
+            RaiseMessagePress(message, false, default, origin);
 
         /// <summary>
         /// Shows the option for the specified <see cref="Message"/>
@@ -542,7 +542,7 @@ namespace Highrise.Inbox.UI
         /// <param name="message">The <see cref="Message"/> to be showned up</param>
         /// <param name="origin">The referencing point of option sheet</param>
         public void ShowOptionSheet(Message message, MessageMedia mediaContext, VisualElement origin) =>
-            OnMessagePress(message, true, mediaContext, origin);
+            RaiseMessagePress(message, true, mediaContext, origin);
 
         /// <summary>
         /// A callback which is triggered when the message is pressed
@@ -550,7 +550,7 @@ namespace Highrise.Inbox.UI
         /// <param name="message">The <see cref="Message"/></param>
         /// <param name="mediaContext">An additional information about potential media attachment</param>
         /// <param name="origin">The referencing point of option sheet</param>
-        void OnMessagePress(Message message, bool isLongPress, MessageMedia mediaContext, VisualElement origin)
+        void RaiseMessagePress(Message message, bool isLongPress, MessageMedia mediaContext, VisualElement origin)
         {
             try
             {
