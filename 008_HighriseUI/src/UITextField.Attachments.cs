@@ -68,6 +68,11 @@ namespace Highrise.UI
             cursorIndex = selectIndex = at + 1;
         }
 
+        /// <summary>The field's text input (the field itself here).</summary>
+        public UITextField text_input => this;
+
+        public bool hasFocus => IsChildOrSelfFocus();
+
         public bool IsChildOrSelfFocus() => focusController?.focusedElement is VisualElement focused && (focused == this || Contains(focused));
     }
 }

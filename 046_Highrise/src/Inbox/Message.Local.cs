@@ -5,8 +5,16 @@ using fbs.inbox;
 
 namespace Highrise.Inbox
 {
-	public partial class Message
+	public partial class Message : ITranslatable
 	{
+		/// <summary>Whether the message shows translated; a toggle switches between translated and original.</summary>
+		public TranslationState TranslationState { get; private set; } = TranslationState.Translatable;
+
+		public void ToggleTranslation() =>
+			TranslationState = TranslationState == TranslationState.Translated ? TranslationState.Original : TranslationState.Translated;
+
+		public string TextToCopy() => Content;
+
 		/// <summary>A message the client makes itself before the server has one (its fields set by the maker).</summary>
 		public Message()
 		{

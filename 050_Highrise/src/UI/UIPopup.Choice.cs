@@ -15,5 +15,9 @@ namespace Highrise.UI
                 Description = message,
                 Buttons = new[] { new UIActionSheet.Button { Title = confirm, Action = onConfirm }, new UIActionSheet.Button { Title = cancel } }
             });
+
+        /// <summary>A message under its title with a button running onAction and one that closes it.</summary>
+        public static void ShowMessage(string title, string message, string action, string close, Action onAction) =>
+            ShowMessage(title, message, null, action, null, close, null, onAction);
     }
 }

@@ -13,6 +13,9 @@ using UIJoinPasswordPrompt = Highrise.UI.UIJoinPasswordPrompt;
 
 namespace Highrise.UI {
     public class UITextCommands : UIView, ITextCommandsInput {
+        /// <summary>Runs when a drawing command is typed where drawings are not allowed.</summary>
+        public System.Action OnDrawingNotAllowed;
+
         private enum InputState {
             Pending,
             CommandLookup,
