@@ -44,13 +44,13 @@ public class PopupView
 
     public PopupView Ask(bool default_return_result, string source, Param param = null) => new PopupView(default_return_result, source, param);
 
-    public static void Navigate(PopupType type, Action<PopupParams> onClosed) => Instance.Navigate(type, onClosed, 0);
+    public static void Navigate(PopupType type, Action<PopupParams> onClosed) => Instance.Navigate(type, onClosed, (User)null);
 
-    public void Navigate(PopupType type, Action<PopupParams> onClosed = null, int _ = 0)
+    public void Navigate(PopupType type, Action<PopupParams> onClosed = null, User target = null)
     {
         if (type != PopupType.None)
         {
-            UnityEngine.Debug.LogWarning($"PopupView: no {type} popup ({_source}, {_param?.Key})");
+            UnityEngine.Debug.LogWarning($"PopupView: no {type} popup ({_source}, {_param?.Key}, {target?.Id})");
         }
         onClosed?.Invoke(new PopupParams { ResultValue = _default });
     }

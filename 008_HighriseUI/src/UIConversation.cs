@@ -41,6 +41,7 @@ using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
 using Resources = Highrise.UI.AppResources;
 using foundation = Highrise.UI.Foundation;
 using Userprofile = Highrise.User;
+using InboxConversationsState = Highrise.UI.UIConversations;
 
 namespace Highrise.UI;
 

@@ -19,7 +19,7 @@ using Peltabex;
 
 namespace Highrise.UI
 {
-    public class UIConversations : UIView
+    public partial class UIConversations : UIView
     {
         public new class UxmlFactory : UxmlViewFactory<UIConversations, VisualElement.UxmlTraits> { }
         

@@ -74,6 +74,13 @@ namespace Highrise.Inbox
             onScrollActivityMediaReady?.Invoke();
         }
 
+        /// <summary>Mutes or unmutes the conversation, keeping its name and pin.</summary>
+        public async Task SetConversationMuted(AsyncContext ctx, string conversationId, bool isMuted)
+        {
+            Conversation conversation = await GetConversationAsync(ctx, conversationId);
+            await UpdateConversationAsync(ctx, conversationId, conversation?.Name, isMuted, conversation?.IsPinned ?? false);
+        }
+
         public Task<UserResult> GetUser(AsyncContext ctx, string userId) =>
             Task.FromResult(new UserResult(userId != null ? User.Get(userId) : null));
     }

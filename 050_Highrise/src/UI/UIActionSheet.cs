@@ -200,6 +200,12 @@ namespace Highrise.UI
         set => Categories = new List<Category> { new Category(value.ToList()) };
       }
 
+      /// <summary>The closing button, in a category of its own after the others.</summary>
+      public Button cancel
+      {
+        set => Categories = (Categories ?? new List<Category>()).Append(new Category(value)).ToList();
+      }
+
       public Configuration(List<Category> categories, UIView customView = null, Item item = null)
       {
         Categories = categories;
