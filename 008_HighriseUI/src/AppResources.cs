@@ -26,7 +26,28 @@ namespace Highrise.UI
                 UserManager.Instance.RequestFollow(ctx, user.Id, true, fbs.feed.ScreenContext.None, null);
         }
 
+        public class Inventory
+        {
+            /// <summary>The local player's unopened or kept gift of that id; null when it holds none.</summary>
+            public Highrise.Inbox.Gift GetGift(string giftId) => Highrise.Inbox.Gift.GetById(giftId);
+        }
+
+        public class UserResources
+        {
+            public readonly Inventory localPlayerInventory = new Inventory();
+        }
+
+        public class DressingRoom
+        {
+            /// <summary>The rewards of a gift the local player does not hold: none are known here.</summary>
+            public CurrencyCostDescriptor GetGiftDescriptor(string giftId) => CurrencyCostDescriptor.None;
+        }
+
         public static readonly AppActions appActions = new AppActions();
+
+        public static readonly UserResources user = new UserResources();
+
+        public static readonly DressingRoom dressingRoom = new DressingRoom();
 
         public static readonly Authentication authentication = new Authentication();
 

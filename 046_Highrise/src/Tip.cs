@@ -4,7 +4,7 @@ namespace Highrise
 	/// A tip sent with an item, optionally anonymous and with a message. Setters are private, so
 	/// values are fixed once constructed.
 	/// </summary>
-	public class Tip
+	public partial class Tip
 	{
 		private GameItem item;
 

@@ -36,6 +36,12 @@ namespace Highrise.Inbox
 
 		public MessageType MessageType => Type;
 
+		/// <summary>The sticker a tip is sent with.</summary>
+		public string Sticker { get; init; }
+
+		/// <summary>The view that shows a tip the local user just sent, until the server's message replaces it.</summary>
+		public Highrise.UI.UIView TempTipView { get; init; }
+
 		/// <summary>What the client knows of the message's media (its local file, thumbnails) and achievement.</summary>
 		public MessageMetadata Metadata { get; init; }
 

@@ -102,7 +102,7 @@ namespace Highrise.Inbox
 
 		public MessageType Type { get; private set; }
 
-		public Tip Tip { get; private set; }
+		public Tip Tip { get; set; }
 
 		public RoomInfo RoomInfo { get; private set; }
 

@@ -1,0 +1,7 @@
+namespace fbs.commons
+{
+	public enum TipCategory : sbyte
+	{
+		CategoryLove
+	}
+}
