@@ -27,4 +27,14 @@ public interface IConversationView
 
 	[Token(Token = "0x6001568")]
 	void HideKeyboard();
+
+	/// <summary>The conversation's id: the one kept, else the one being made.</summary>
+	string Id { get; }
+
+	/// <summary>Whether the conversation is not kept by the server yet.</summary>
+	bool IsNew { get; }
+
+	ConversationVoiceCallState VoiceCallState { get; }
+
+	Conversation GetConversation();
 }

@@ -21,6 +21,19 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>Hears each change with the value before it, until ctx is cancelled.</summary>
+        public void AddOnValueChanged(Action<T, T> onChanged, AsyncContext ctx)
+        {
+            T previous = _value;
+            IDisposable subscription = Subscribe(value =>
+            {
+                T old = previous;
+                previous = value;
+                onChanged(old, value);
+            });
+            ctx.OnCancel(subscription.Dispose);
+        }
+
         /// <summary>Hears each change until the returned handle is disposed.</summary>
         public IDisposable Subscribe(Action<T> onChanged)
         {

@@ -2962,6 +2962,19 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     /// <summary>The currencies changed: the trade action may have become available or not.</summary>
     private void OnLocalTradeUpdateSignal(CurrencyAvailabilityChanged signal) => _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
 
+    public string Id => Conversation?.Id ?? _config?.Id;
+
+    public bool IsNew => Conversation == null;
+
+    /// <summary>The call state the join button shows: off while calling is, new for a conversation not kept yet.</summary>
+    public ConversationVoiceCallState VoiceCallState =>
+        !VoiceCallClient.Instance.IsEnabled.Value ? ConversationVoiceCallState.Unavailable
+        : Conversation == null ? ConversationVoiceCallState.New
+        : string.IsNullOrEmpty(Conversation.ActiveVoiceCallId) ? ConversationVoiceCallState.Joinable
+        : ConversationVoiceCallState.Ongoing;
+
+    public Conversation GetConversation() => Conversation;
+
     /// <summary>Whether the local player gifted the conversation's streak last.</summary>
     private bool HavePlayerGiftedStreak() =>
         User.Local != null && Conversation?.StreakInfo?.LastGifterUserId == User.Local.Id;

@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Highrise.Client.UI;
 using Highrise.Inbox;
 using Highrise.Localization;
+using Highrise.Notifications.Banners;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
@@ -23,7 +24,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            VoiceCallClient.Instance.Signals.VoiceCallUpdated.AddListener(OnVoiceCallUpdated, OwnerAsyncContext);
+            VoiceCallClient.Instance.Signals.VoiceCallUpdated.AddListener(OnVoiceCallUpdated, Lifetime);
         }
 
         /// <summary>
@@ -57,7 +58,7 @@ namespace Highrise.UI
                 isEnabledContext.Dispose();
             }
 
-            _isEnabledContext = new AsyncContext(OwnerAsyncContext);
+            _isEnabledContext = new AsyncContext().RunWith(Lifetime);
             VoiceCallClient voiceCallClient = VoiceCallClient.Instance;
             // While bound, any change of IsEnabled forces Joinable or Unavailable, overriding the
             // conversation's own state.
@@ -84,7 +85,7 @@ namespace Highrise.UI
             if (flag == false)
             {
                 SetState(_conversationView.VoiceCallState);
-                Client.Instance.Inbox.WithConversation(_conversationView.Id)
+                InboxManager.Instance.WithConversation(_conversationView.Id)
                     .On(delegate(Conversation conversation)
                     {
                     })
@@ -114,24 +115,24 @@ namespace Highrise.UI
                 switch (newState)
                 {
                     default:
-                        Base.SetVisible(false);
+                        this.SetVisible(false);
                         SetEnabled(false);
                         break;
                     case ConversationVoiceCallState.Joinable:
-                        Base.SetVisible(true);
+                        this.SetVisible(true);
                         SetEnabled(true);
                         break;
                     case ConversationVoiceCallState.Ongoing:
-                        Base.SetVisible(true);
+                        this.SetVisible(true);
                         SetEnabled(true);
                         break;
                     case ConversationVoiceCallState.New:
-                        Base.SetVisible(true);
+                        this.SetVisible(true);
                         SetEnabled(true);
                         break;
                     // Embedded hides the button but leaves its enabled flag as it was.
                     case ConversationVoiceCallState.Embedded:
-                        Base.SetVisible(false);
+                        this.SetVisible(false);
                         break;
                 }
             }
@@ -146,7 +147,7 @@ namespace Highrise.UI
             bool flag = conversationView == null || conversationView.IsNew == false;
             if (flag == false)
             {
-                Client.Instance.Inbox.WithConversation(_conversationView.Id)
+                InboxManager.Instance.WithConversation(_conversationView.Id)
                     .On(delegate(Conversation conversation)
                     {
                         OpenVoiceCall();
@@ -182,8 +183,8 @@ namespace Highrise.UI
             }
             else
             {
-                Conversation conversation2 = await Client.Instance.Inbox.WithConversation(_conversationView.Id)
-                    .Fetch(OwnerAsyncContext);
+                Conversation conversation2 = await InboxManager.Instance.WithConversation(_conversationView.Id)
+                    .Fetch(Lifetime);
                 conversation = conversation2;
                 isNew = true;
             }
@@ -198,7 +199,7 @@ namespace Highrise.UI
 
         private async Task OpenVoiceCallInternal(Conversation conversation, bool isNew)
         {
-            await VoiceCallClient.Instance.JoinconversationVoiceCall(UIController.Instance.CurrentView()?.Layer,
+            await VoiceCallClient.Instance.JoinconversationVoiceCall(UIController.Instance.CurrentView.View,
                 conversation);
             // Participation is marked only for a new conversation, and only if it has a first call
             // after joining.
@@ -209,7 +210,7 @@ namespace Highrise.UI
                 bool flag2 = voiceCall == null;
                 if (flag2 == false)
                 {
-                    await Client.Instance.Inbox.MarkVoiceCallParticipated(conversation.Id, voiceCall.Id);
+                    await InboxManager.Instance.MarkVoiceCallParticipated(conversation.Id, voiceCall.Id);
                 }
             }
         }

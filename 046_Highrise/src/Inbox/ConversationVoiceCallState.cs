@@ -7,6 +7,11 @@ namespace Highrise.Inbox {
 		NoActiveCall,
 		NotJoined,
 		Joined,
+		New,
+		Unavailable,
+		Joinable,
+		Ongoing,
+		Embedded,
 	}
 
 }

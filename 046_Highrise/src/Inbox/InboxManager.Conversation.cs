@@ -81,6 +81,41 @@ namespace Highrise.Inbox
             await UpdateConversationAsync(ctx, conversationId, conversation?.Name, isMuted, conversation?.IsPinned ?? false);
         }
 
+        /// <summary>A fetch of the conversation, with what to do once it has come.</summary>
+        public class ConversationFetch
+        {
+            private readonly string _id;
+
+            private System.Action<Conversation> _onFetched;
+
+            public ConversationFetch(string id) => _id = id;
+
+            public ConversationFetch On(System.Action<Conversation> onFetched)
+            {
+                _onFetched += onFetched;
+                return this;
+            }
+
+            public async Task<Conversation> Fetch(AsyncContext ctx = null)
+            {
+                Conversation conversation = await Instance.GetConversationAsync(ctx ?? AsyncContext.Foreground(), _id);
+                if (conversation != null)
+                    _onFetched?.Invoke(conversation);
+                return conversation;
+            }
+        }
+
+        private readonly HashSet<(string, string)> _participatedCalls = new HashSet<(string, string)>();
+
+        public ConversationFetch WithConversation(string conversationId) => new ConversationFetch(conversationId);
+
+        /// <summary>Keeps that the local user took part in the conversation's call.</summary>
+        public Task MarkVoiceCallParticipated(string conversationId, string callId)
+        {
+            _participatedCalls.Add((conversationId, callId));
+            return Task.CompletedTask;
+        }
+
         public Task<UserResult> GetUser(AsyncContext ctx, string userId) =>
             Task.FromResult(new UserResult(userId != null ? User.Get(userId) : null));
     }

@@ -39,6 +39,8 @@ namespace Highrise.Inbox
 		/// <summary>
 		/// Whether the local user is among the participants.
 		/// </summary>
+		public int ParticipantCount => Participants.Length;
+
 		public bool IsJoined => Participants.Any(u => u != null && u.IsLocal);
 
 		/// <summary>

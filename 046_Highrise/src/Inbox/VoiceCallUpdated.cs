@@ -13,6 +13,10 @@ namespace Highrise.Inbox
         public VoiceCallState State;
         public bool IsActiveConversationCall;
 
+        /// <summary>The calls the update tells of, by id.</summary>
+        public System.Collections.Generic.Dictionary<string, VoiceCall> VoiceCalls =>
+            Call == null ? new System.Collections.Generic.Dictionary<string, VoiceCall>() : new System.Collections.Generic.Dictionary<string, VoiceCall> { [Call.Id] = Call };
+
         public bool MatchesCall(string callId)
         {
             // A null Call matches only a null callId, because the null-conditional yields null on

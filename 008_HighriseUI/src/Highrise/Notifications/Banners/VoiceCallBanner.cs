@@ -12,10 +12,17 @@ namespace Highrise.Notifications.Banners
 
 		public bool IsAccepted { get; private set; }
 
+		/// <summary>The banner made last; null before any.</summary>
+		public static VoiceCallBanner Instance { get; private set; }
+
+		/// <summary>The id of the call the banner shows; null until one is set.</summary>
+		public string DisplayedVoiceCall { get; set; }
+
 		public VoiceCallBanner(InAppNotification notification, bool isEnded, bool isAccepted) : base(notification)
 		{
 			IsEnded = isEnded;
 			IsAccepted = isAccepted;
+			Instance = this;
 		}
 	}
 }
