@@ -663,6 +663,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     protected override void Bind()
     {
         base.Bind();
+        _sendButton.OnTap(SendCurrentInputMessage);
         _cells.SetUp(this, new UICollectionCells.Settings
         {
             HideBottomLoadingIndicator = false,
@@ -1946,7 +1947,10 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         SendMessage(type, text, null, replyToMessageId);
     }
 
-    /// <summary>Sends text of that type in this conversation; onSent hears the sent message, or null and false.</summary>
+    /// <summary>
+    /// Sends text of that type in this conversation, made first when the server does not keep it yet;
+    /// onSent hears the sent message, or null and false.
+    /// </summary>
     private void SendMessage(MessageType type, string text, Action<Highrise.Inbox.Message, bool> onSent, string replyToMessageId = null)
     {
         AsyncContext ctx = AsyncContext.Foreground();
@@ -1955,7 +1959,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message sent = null;
             try
             {
-                sent = await InboxManager.Instance.SendMessageAsync(ctx, Conversation?.Id ?? _config.Id, type, text, replyToMessageId: replyToMessageId);
+                string conversationId = Conversation?.Id ?? _config.Id;
+                if (conversationId == null)
+                {
+                    Highrise.Inbox.Conversation created = await InboxManager.Instance.CreateConversationAsync(ctx, FilteredUserIds);
+                    conversationId = created.Id;
+                    ctx.Post(() => OnNewConversationCreated(created));
+                }
+                sent = await InboxManager.Instance.SendMessageAsync(ctx, conversationId, type, text, replyToMessageId: replyToMessageId);
             }
             catch (Exception e) when (e is not OperationCanceledException)
             {

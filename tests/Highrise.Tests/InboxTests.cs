@@ -134,6 +134,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheConversationOpenedFromTheInboxSearchSendsTheTypedMessageToTheOtherUser()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// ada opens the conversation with bob from her inbox's search and sends a message from its input.
+			var game = Highrise.UI.Game.Instance;
+			run.Input(() => game.Q<Highrise.UI.UIConversation>() != null, "tap tab-inbox", "type search-input bob", "tap from-username-label");
+			run.Input(() => log.ToString().Contains("ada sends \"hi bob\""), "type conversation-input hi bob", "tap send-button");
+			var pushed = bob.Wait(InboxService.AnyServerContent.NewMessageEventV2).Content<InboxService.NewMessageEventV2>().Value;
+			Assert.Equal(("ada", "hi bob"), (pushed.Sender.Value.Username, pushed.Conversation.Value.LastMessage.Value.Content));
+		}
+
+		[Fact]
 		public void ATradeOfferSetByOneSideReachesTheOther()
 		{
 			using var server = LoginTests.Run.Server(out int port);
