@@ -1349,7 +1349,7 @@ namespace Highrise.UI
         {
             var conversation = signal.Conversation;
             InboxManager.Instance.ActiveConversation = conversation;
-            Game.Instance.ClosePopupsAndPushToNavigationStack(UIConversation.Instantiate(conversation));
+            UIManager.PushView(UIConversation.Instantiate(conversation));
         }
 
         private static Tween FadeInAnimation(VisualElement target)
