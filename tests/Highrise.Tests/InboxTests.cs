@@ -144,7 +144,7 @@ namespace Highrise.Tests
 
 			// ada opens the conversation with bob from her inbox's search and sends a message from its input.
 			var game = Highrise.UI.Game.Instance;
-			run.Input(() => game.Q<Highrise.UI.UIConversation>() != null, "tap tab-inbox", "type search-input bob", "tap from-username-label");
+			run.Input(() => game.panel.visualTree.Q<Highrise.UI.UIConversation>() != null, "tap tab-inbox", "type search-input bob", "tap from-username-label");
 			run.Input(() => log.ToString().Contains("ada sends \"hi bob\""), "type conversation-input hi bob", "tap send-button");
 			var pushed = bob.Wait(InboxService.AnyServerContent.NewMessageEventV2).Content<InboxService.NewMessageEventV2>().Value;
 			Assert.Equal(("ada", "hi bob"), (pushed.Sender.Value.Username, pushed.Conversation.Value.LastMessage.Value.Content));
