@@ -214,6 +214,10 @@ namespace GameServer
 			return EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.MarkAllReadResponse);
 		}
 
+		/// <summary>ChatTypingRequest (the conversation view's typing indicator): ChatTypingResponse; the typing is not passed on.</summary>
+		private Task ChatTypingAsync(Connection connection, string id, Table request) =>
+			EmptyAnswerAsync(connection, id, ServerServiceType.Inbox, (byte)Inbox.AnyServerContent.ChatTypingResponse);
+
 		/// <summary>The conversation's messages that the user has not read (those after the ones he read).</summary>
 		private static int Unread(ConversationState conversation, string userId) => conversation.Messages.Count - conversation.Read.GetValueOrDefault(userId);
 

@@ -126,6 +126,7 @@ namespace GameServer
 			_socketRequests["SendMessageRequest"] = SendInboxMessageAsync;
 			_socketRequests["GetConversationRequest"] = GetConversationAsync;
 			_socketRequests["MarkAllReadRequest"] = MarkAllReadAsync;
+			_socketRequests["ChatTypingRequest"] = ChatTypingAsync;
 			_socketRequests["GetMessagesRequest"] = GetMessagesAsync;
 			_socketRequests["SearchConversationsRequest"] = SearchConversationsAsync;
 			_socketRequests["StartTradeRequest"] = (connection, id, request) => TradeAsync(connection, id, request, fbs.networking.socket.inbox.AnyClientContent.StartTradeRequest);
