@@ -37,6 +37,11 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using UIUserSuggestions = Peltabex.UI.UIUserSuggestions;
 using Conversation = Highrise.Inbox.Conversation;
+using CrewProfileUpdateSignal = Highrise.CrewDataUpdatedSignal;
+using Resources = Highrise.UI.AppResources;
+using foundation = Highrise.UI.Foundation;
+using Userprofile = Highrise.User;
+using InboxConversationsState = Highrise.UI.UIConversations;
 
 namespace Highrise.UI;
 
@@ -310,7 +315,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetUpScrollBack()
     {
-        _scrollBack.Setup(this, _inputContainer, _cells, base.message_queue, _pinStatus);
+        _scrollBack.Setup(this, _inputContainer, _cells, _mainContentContainer, _pinStatus);
         _scrollBack.ClickedActivityNotice += OnScrollBackTap;
         _cells.contentContainer.RegisterCallback<PointerDownEvent>(delegate
         {
@@ -658,6 +663,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     protected override void Bind()
     {
         base.Bind();
+        _sendButton.OnTap(SendCurrentInputMessage);
         _cells.SetUp(this, new UICollectionCells.Settings
         {
             HideBottomLoadingIndicator = false,
@@ -768,7 +774,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             else
             {
-                Metrics.criticalError($"Error fetching streaks for user. Error: {err.Code}", new Metrics.OperationResult(null, err.Code, err.Message));
+                Metrics.Log.criticalError($"Error fetching streaks for user. Error: {err.Code}", new Metrics.OperationResult(null, err.Code, err.Message));
             }
             // OpenStreakPopup is posted from several loaders, so it may run more than once per
             // display.
@@ -938,7 +944,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             bool flag2 = signal.State == TradeState.Requested;
             if (num && flag && flag2)
             {
-                _tradeView.SetDataWithState(UITrade.Configuration.FromTradeInfo(signal.TradeInfo), UITrade.State.Pending);
+                _tradeView.SetDataWithState(UITrade.Configuration.FromTradeInfo(signal.TradeInfo), UITrade.ViewState.Pending);
             }
             else
             {
@@ -976,7 +982,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         ServerMessage<MessageOutboundEvent> message = new ServerMessage<MessageOutboundEvent>
                         {
-                            data = new MessageOutboundEvent
+                            Content = new MessageOutboundEvent
                             {
                                 Message = new Highrise.Inbox.Message
                                 {
@@ -1420,14 +1426,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
             return result;
         }).ToArray();
         Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
             return result;
         }).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
@@ -1627,7 +1633,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     {
         // The scroll position is measured before the editor check. In the editor the view never
         // auto-scrolls.
-        bool should_scroll = base._messageView.IsScrollEndVisible(0.4f, 0.6f);
+        bool should_scroll = _cells.IsScrollEndVisible(0.4f, 0.6f);
         if (Application.isEditor)
         {
             return;
@@ -1941,7 +1947,10 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         SendMessage(type, text, null, replyToMessageId);
     }
 
-    /// <summary>Sends text of that type in this conversation; onSent hears the sent message, or null and false.</summary>
+    /// <summary>
+    /// Sends text of that type in this conversation, made first when the server does not keep it yet;
+    /// onSent hears the sent message, or null and false.
+    /// </summary>
     private void SendMessage(MessageType type, string text, Action<Highrise.Inbox.Message, bool> onSent, string replyToMessageId = null)
     {
         AsyncContext ctx = AsyncContext.Foreground();
@@ -1950,7 +1959,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Highrise.Inbox.Message sent = null;
             try
             {
-                sent = await InboxManager.Instance.SendMessageAsync(ctx, Conversation?.Id ?? _config.Id, type, text, replyToMessageId: replyToMessageId);
+                string conversationId = Conversation?.Id ?? _config.Id;
+                if (conversationId == null)
+                {
+                    Highrise.Inbox.Conversation created = await InboxManager.Instance.CreateConversationAsync(ctx, FilteredUserIds);
+                    conversationId = created.Id;
+                    ctx.Post(() => OnNewConversationCreated(created));
+                }
+                sent = await InboxManager.Instance.SendMessageAsync(ctx, conversationId, type, text, replyToMessageId: replyToMessageId);
             }
             catch (Exception e) when (e is not OperationCanceledException)
             {
@@ -2191,7 +2207,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void SetupMessages(Highrise.Inbox.Conversation conversation)
     {
         _messagesProvider = new UIConversationMessageProvider(conversation, OnMessagePress);
-        _messagesProvider.ArmTranslation(Player.Settings.Global.language, enableAfterDelay: true);
+        _messagesProvider.ArmTranslation(Highrise.Settings.Language, enableAfterDelay: true);
         _messagesProvider.OnMessagePress = OnMessagePress;
         _messagesProvider.OnStreakMessageTap = HandleStreakMessageTap;
         _cells.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
@@ -2528,7 +2544,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             Title = Highrise.App.Loc.Get("core_social_options_sheet_hide_conversation"),
             Action = delegate
             {
-                InboxManager.Instance.HideConversation(AsyncContext.Foreground(), _config.Id);
+                InboxManager.Instance.DeleteConversationAsync(AsyncContext.Foreground(), _config.Id);
                 GoBack();
             }
         };
@@ -2698,7 +2714,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 {
                     UIActionSheet.Button pinKeepForTwentyFourHoursButton = default(UIActionSheet.Button);
                     pinKeepForTwentyFourHoursButton.Id = "keep_for_24h";
-                    pinKeepForTwentyFourHoursButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForTwentyFourHoursText();
+                    pinKeepForTwentyFourHoursButton.Title = Localization.GetPinKeepForTwentyFourHoursText();
                     pinKeepForTwentyFourHoursButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours);
@@ -2709,7 +2725,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     {
                         UIActionSheet.Button pinKeepForSevenDaysButton = default(UIActionSheet.Button);
                         pinKeepForSevenDaysButton.Id = "keep_for_7days";
-                        pinKeepForSevenDaysButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForSevenDaysText();
+                        pinKeepForSevenDaysButton.Title = Localization.GetPinKeepForSevenDaysText();
                         pinKeepForSevenDaysButton.Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForSevenDays);
@@ -2718,7 +2734,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     }
                     UIActionSheet.Button pinKeepForeverButton = default(UIActionSheet.Button);
                     pinKeepForeverButton.Id = "keep_forever";
-                    pinKeepForeverButton.Title = Highrise.Inbox.UI.Localization.GetPinKeepForeverText();
+                    pinKeepForeverButton.Title = Localization.GetPinKeepForeverText();
                     pinKeepForeverButton.Action = delegate
                     {
                         MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForever);
@@ -2732,7 +2748,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                     UIActionSheet.Button unpinMessageButton = new UIActionSheet.Button
                     {
                         Id = "keep_for_24h",
-                        Title = Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText(),
+                        Title = Localization.GetMessageOptionStopPinningText(),
                         Action = delegate
                         {
                             MoveMessageToPinnedMessage(message, data, Highrise.Inbox.PinType.KeepForTwentyFourHours, pin: false);
@@ -2742,7 +2758,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 }
                 UIActionSheet.Configuration sheetData = new UIActionSheet.Configuration
                 {
-                    Title = (pin ? Highrise.Inbox.UI.Localization.GetMessageOptionPinText() : Highrise.Inbox.UI.Localization.GetMessageOptionStopPinningText()),
+                    Title = (pin ? Localization.GetMessageOptionPinText() : Localization.GetMessageOptionStopPinningText()),
                     Items = list.ToArray(),
                     cancel = new UIActionSheet.Button
                     {
@@ -2935,5 +2951,84 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     private void DisplayProgressOnEmojis()
     {
         _streakInfo.DisplayProgress(_streakInfo.StreakValue, _streakInfo.StreakValue, _streakInfo.MaxValue, forceUpdate: true);
+    }
+
+    private VisualElement _solidBackground;
+
+    /// <summary>The backdrop behind the streak popup.</summary>
+    private VisualElement SolidBackground => _solidBackground ??= this.Q("solid-background") ?? new VisualElement();
+
+    private void ShowStreakStatusMessage(StreakMessage message) =>
+        UIPopup.ShowMessage(Highrise.App.Loc.Get("streak_status_title"), Highrise.App.Loc.Get("streak_status_" + message.ToString().ToLowerInvariant()), Highrise.App.Loc.Get("snipe_popup_action_ok"));
+
+    private void OpenProfile(string userId, string source) =>
+        Game.Instance.ClosePopupsAndPushToNavigationStack(UIProfile.Instantiate(User.Get(userId)));
+
+    /// <summary>The sheet of what the local player can do with the user.</summary>
+    private void OpenUserOptionsMenu(User user) => ShowMessageOptionsActionSheet(AsyncContext.Foreground(), user, default);
+
+    /// <summary>Whether the trade action may not be taken in its state.</summary>
+    private static bool IsTradeDisallowed(UIConversationActionsDrawer.ActionState state) => state != UIConversationActionsDrawer.ActionState.Active;
+
+    /// <summary>The currencies changed: the trade action may have become available or not.</summary>
+    private void OnLocalTradeUpdateSignal(CurrencyAvailabilityChanged signal) => _actionsDrawer.UpdateActionStates(_tradeView.State, _mediaState);
+
+    public string Id => Conversation?.Id ?? _config?.Id;
+
+    public bool IsNew => Conversation == null;
+
+    /// <summary>The call state the join button shows: off while calling is, new for a conversation not kept yet.</summary>
+    public ConversationVoiceCallState VoiceCallState =>
+        !VoiceCallClient.Instance.IsEnabled.Value ? ConversationVoiceCallState.Unavailable
+        : Conversation == null ? ConversationVoiceCallState.New
+        : string.IsNullOrEmpty(Conversation.ActiveVoiceCallId) ? ConversationVoiceCallState.Joinable
+        : ConversationVoiceCallState.Ongoing;
+
+    public Conversation GetConversation() => Conversation;
+
+    /// <summary>Whether the local player gifted the conversation's streak last.</summary>
+    private bool HavePlayerGiftedStreak() =>
+        User.Local != null && Conversation?.StreakInfo?.LastGifterUserId == User.Local.Id;
+
+    /// <summary>Opens the gift store on the profile of the user the streak is with.</summary>
+    private void UseMutualFriendsStreakGifting(User user) => OpenGifts();
+
+    /// <summary>The conversation plays no video of its own, so none is active.</summary>
+    private string GetActiveVideoPath(out RenderTexture texture)
+    {
+        texture = null;
+        return null;
+    }
+
+    /// <summary>Opens the pressed media where the platform shows it.</summary>
+    private Task OpenMedia(UIMessagePress press, Highrise.Inbox.Message message)
+    {
+        string url = press.MediaContext?.MediaUrl ?? message.MediaUrl;
+        if (!string.IsNullOrEmpty(url))
+        {
+            Application.OpenURL(url);
+        }
+        return Task.CompletedTask;
+    }
+
+    /// <summary>Sends an image message whose media is the picked file.</summary>
+    private Task<Highrise.Inbox.Message> UploadImageMessageAsync(AsyncContext ctx, string path, long fileSize, long timestamp, string conversationId, IEnumerable<string> receiverIds) =>
+        InboxManager.Instance.SendMessageAsync(ctx, conversationId, MessageType.Image, string.Empty, mediaUrl: path);
+
+    /// <summary>Pins or unpins the message; the list shows the pin once the server has it.</summary>
+    private void MoveMessageToPinnedMessage(Highrise.Inbox.Message message, ScrollEffectData data, PinType type, bool pin = true)
+    {
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Async(async delegate
+        {
+            if (await InboxManager.Instance.PinMessageAsync(ctx, message.Id, pin))
+            {
+                ctx.Post(delegate
+                {
+                    _pinStatus.Setup(Conversation, OnMessagePress);
+                    _cells.Refresh();
+                });
+            }
+        });
     }
 }

@@ -19,7 +19,7 @@ using Peltabex;
 
 namespace Highrise.UI
 {
-    public class UIConversations : UIView
+    public partial class UIConversations : UIView
     {
         public new class UxmlFactory : UxmlViewFactory<UIConversations, VisualElement.UxmlTraits> { }
         
@@ -1349,6 +1349,7 @@ namespace Highrise.UI
         {
             var conversation = signal.Conversation;
             InboxManager.Instance.ActiveConversation = conversation;
+            UIManager.PushView(UIConversation.Instantiate(conversation));
         }
 
         private static Tween FadeInAnimation(VisualElement target)

@@ -12,6 +12,7 @@ namespace Highrise
     public struct NewInboxMessage : ISignal
     {
         public Conversation Conversation { get; }
+        public ServerMessage<MessageOutboundEvent> Message { get; init; }
 
         public NewInboxMessage(Conversation conversation)
         {
@@ -68,6 +69,7 @@ namespace Highrise
     {
         public string ConversationId { get; }
         public StreakInfo StreakInfo { get; }
+        public int TriggerType { get; init; }
 
         public StreakInfoUpdated(string conversationId, StreakInfo streakInfo)
         {
@@ -122,6 +124,8 @@ namespace Highrise
         public TradeChange Change { get; }
         public string ConversationToken { get; }
         public string ConversationId { get; }
+        public Highrise.Inbox.TradeInfo TradeInfo { get; init; }
+        public Highrise.Inbox.TradeState State { get; init; }
 
         public LocalTradeUpdated(Message.TradeMessage message, TradeChange change, string conversationToken, string conversationId)
         {
