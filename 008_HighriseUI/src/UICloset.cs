@@ -24,6 +24,8 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Set;
 using GameClient = Highrise.Client.GameClient;
+using Avatar = Highrise.VirtualWorld.Avatar;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {
@@ -739,13 +741,13 @@ namespace Highrise.UI
             }
             // Cancel has no handler, so the prompt just closes. The second action closes the popup
             // without saving.
-            OpenPrompt(new ClosetPrompt(Resource.CLOSET__CLOSE__TITLE)
+            OpenPrompt(new ClosetPrompt(LOCA.CLOSET__CLOSE__TITLE)
             {
-                Message = Resource.CLOSET__CLOSE__MESSAGE,
+                Message = LOCA.CLOSET__CLOSE__MESSAGE,
                 Actions =
                 {
-                    new ClosetPrompt.Action(Resource.COMPONENT__BUTTON__CANCEL, null),
-                    new ClosetPrompt.Action(Resource.CLOSET__CLOSE_WITHOUT_SAVE__BUTTON_LABEL, UIPopup.Close)
+                    new ClosetPrompt.Action(LOCA.COMPONENT__BUTTON__CANCEL, null),
+                    new ClosetPrompt.Action(LOCA.CLOSET__CLOSE_WITHOUT_SAVE__BUTTON_LABEL, UIPopup.Close)
                 }
             });
         }
@@ -852,12 +854,12 @@ namespace Highrise.UI
                 _navBox.style.display = DisplayStyle.None;
                 if (tab != UIClosetMainTabBar.Tab.MyStuff)
                 {
-                    _title.text = (StyleEventsManager.Instance.CurrentStyleEvent == null ? Resource.CLOSET__SCREEN_TITLE__CLOSET : Resource.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
+                    _title.text = (StyleEventsManager.Instance.CurrentStyleEvent == null ? LOCA.CLOSET__SCREEN_TITLE__CLOSET : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
                     _saveButton.SetEnabled(true);
                 }
                 else
                 {
-                    _title.text = Resource.CLOSET__NAVIGATION_ITEM__TITLE__MY_STUFF;
+                    _title.text = LOCA.CLOSET__NAVIGATION_ITEM__TITLE__MY_STUFF;
                     _saveButton.SetEnabled(false);
                 }
 
@@ -968,7 +970,7 @@ namespace Highrise.UI
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
             var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? Highrise.Outfit.FromAvatarController(Avatar);
-            Tell(string.Format(Locale._(Resource.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
+            Tell(string.Format(Locale.Find(LOCA.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
             outfitToUse.IsFlipped = avatarFacingLeft;
 
             _prompt = prompt;
@@ -984,13 +986,13 @@ namespace Highrise.UI
             _backgroundContext = GameServices.BackgroundManager.AddBackground();
 
             var titleText = title ?? (mode != Mode.StyleEventOutfitPicker
-                ? Resource.CLOSET__SCREEN_TITLE__CLOSET
-                : Resource.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
+                ? LOCA.CLOSET__SCREEN_TITLE__CLOSET
+                : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
             SetTitle(titleText);
 
             if (StyleEventsManager.Instance.CurrentStyleEvent != null && _mode == Mode.StyleEventOutfitPicker)
             {
-                _saveButtonText.text = Resource.COMPONENTS__BUTTONS__SELECT;
+                _saveButtonText.text = LOCA.COMPONENTS__BUTTONS__SELECT;
             }
 
             // A configurator in the parent hierarchy takes priority. Only without one does the
@@ -1079,10 +1081,10 @@ namespace Highrise.UI
             _safeAreaBottom.SupportsBottomMargin = false;
             _isUsingCommonAvatarView = GetIsUsingCommonAvatarView();
 
-            SetTitle(_ootd.Title == null ? Resource.CLOSET__TITLE__OOTD_DEFAULT : Locale._(_ootd.Title));
+            SetTitle(_ootd.Title == null ? LOCA.CLOSET__TITLE__OOTD_DEFAULT : Locale.Find(_ootd.Title));
 
             // OOTD always confirms with Select rather than Save.
-            _saveButtonText.text = Resource.COMPONENTS__BUTTONS__SELECT;
+            _saveButtonText.text = LOCA.COMPONENTS__BUTTONS__SELECT;
 
             var configurator = GetComponentInParent<IUIConfigurator<Outfit>>() ?? Get<IUIConfigurator<Outfit>>();
             _outfitProvider = new ClosetOutfitProvider(configurator, OnOutfitUpdatedDelegate)
@@ -1186,7 +1188,7 @@ namespace Highrise.UI
                 return;
             }
 
-            NavBar.AddButton("closet__button--navbar--ootd", Resource.UI__OOTD__CLOSET__BUTTON, "closet", 3,
+            NavBar.AddButton("closet__button--navbar--ootd", LOCA.UI__OOTD__CLOSET__BUTTON, "closet", 3,
                 new Vector2(160.0f / 256.0f, 128.0f / 128.0f), "closet", () => OnOutfitOfTheDayPress(), UIButtonStyle.Secondary);
         }
 
@@ -2758,7 +2760,7 @@ namespace Highrise.UI
                 {
                     UIPopup.Close();
 
-                    GetPopupParent().Prompt(ClosetPrompt.Create(Locale._(Resource.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT_NO_SAVE)), confirm =>
+                    GetPopupParent().Prompt(ClosetPrompt.Create(Locale.Find(LOCA.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT_NO_SAVE)), confirm =>
                     {
                         if (!confirm)
                         {
@@ -2776,7 +2778,7 @@ namespace Highrise.UI
 
                 var popup = GetPopupParent();
 
-                popup.Prompt(ClosetPrompt.Create(Locale._(Resource.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT)),
+                popup.Prompt(ClosetPrompt.Create(Locale.Find(LOCA.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT)),
                     confirm =>
                     {
                         if (!confirm)
@@ -2911,8 +2913,8 @@ namespace Highrise.UI
 
             if (hasNonOwnedItems)
             {
-                _ = PopupUtilities.ShowDialog(Resource.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE,
-                    Resource.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE_DESCRIPTION,
+                _ = PopupUtilities.ShowDialog(LOCA.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE,
+                    LOCA.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE_DESCRIPTION,
                     true,
                     PopupUtilities.OkayButton());
                 return false;
@@ -2925,19 +2927,19 @@ namespace Highrise.UI
                 return true;
             }
 
-            var message = UIUtilities.GetEmbeddedIconString(Locale._(Resource.CRAFTING__BLUE_PRINT_WARNING),
+            var message = UIUtilities.GetEmbeddedIconString(Locale.Find(LOCA.CRAFTING__BLUE_PRINT_WARNING),
                 Resource.Icons.CRAFT_SHOP_CATEGORY_ICON,
                 "blue-print-warning-color");
 
             var actions = new[]
             {
                 PopupUtilities.CancelButton(),
-                new UIButton(Resource.CLOSET__CRAFT_SAVE__DIALOG_OK__BUTTON_LABEL,
+                new UIButton(LOCA.CLOSET__CRAFT_SAVE__DIALOG_OK__BUTTON_LABEL,
                     button => UIPopup.Close())
             };
             actions[1].AddToClassList("closet-prompt-secondary");
             actions[1].RemoveFromClassList("layout-horizontal-left-leaning");
-            PopupUtilities.ShowDialog(Resource.CLOSET__CRAFT_SAVE__DIALOG__TITLE, message,
+            PopupUtilities.ShowDialog(LOCA.CLOSET__CRAFT_SAVE__DIALOG__TITLE, message,
                 true, actions);
 
             return true;

@@ -19,6 +19,33 @@ namespace Highrise.UI
 		public const string UssOutfitDesignerTab = "outfit-designer__tab";
 		public const string UssIconOutfit = "icon-outfit";
 		public const string UssOutfitDesignerTabSeparator = "outfit-designer__tab-separator";
+		// Page ids (OutfitDesignerPageExtensions)
+		public const string Top = "top";
+		public const string Bottom = "bottom";
+		public const string OnePiece = "one_piece";
+		public const string Dress = "dress";
+		public const string Face = "face";
+		public const string Facewear = "facewear";
+		public const string Eyebrows = "eyebrows";
+		public const string Eyes = "eyes";
+		public const string Eyewear = "eyewear";
+		public const string Earrings = "earrings";
+		public const string Ears = "ears";
+		public const string GlassesNose = "glasses_nose";
+		public const string Hair = "hair";
+		public const string Headwear = "headwear";
+		public const string Mouth = "mouth";
+		public const string Necklaces = "necklaces";
+		public const string Nose = "nose";
+		public const string Piercings = "piercings";
+		public const string Scars = "scars";
+		public const string Shoes = "shoes";
+		public const string Socks = "socks";
+		public const string Tattoos = "tattoos";
+		public const string Topper = "topper";
+		public const string Watches = "watches";
+		public const string Extra1 = "extra1";
+		public const string Extra2 = "extra2";
 		
 		public enum PageGroup
 		{
@@ -41,7 +68,8 @@ namespace Highrise.UI
 			FaceHair,
 			Nose,
 			Mouth,
-			Freckles
+			Freckles,
+			Top, Bottom, Dress, Face, Facewear, Eyebrows, Eyewear, Earrings, Ears, GlassesNose, Hair, Headwear, Necklaces, Piercing, Scars, Socks, Tattoo, Topper, Watches, Extra1, Extra2, Bodies, BodyHead, Clothing, Colors, Dresses, Outfits, Pet, SearchResults, TopBottom
 		}
 
 		public struct Page : ClosetPageGroupItem
@@ -78,6 +106,7 @@ namespace Highrise.UI
 		[Bind] private VisualElement    _itemColors;
 		
 		protected PageGroup _page;
+		protected PageGroup CurrentPage => _page;
 		protected UndoStack _undoRedo;
 		protected OutfitDesignerFilter Filter;
 
