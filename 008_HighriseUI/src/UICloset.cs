@@ -130,7 +130,7 @@ namespace Highrise.UI
         private AsyncContext _avatarReloadingContext;
         private AsyncContext _ootdContext;
 
-        private UIClosetMainTabBar.Tab _currentMainTab = UIClosetMainTabBar.Tab.LooksAndPets;
+        private UIClosetMainTabBar.Tab _currentMainTab = UIClosetMainTabBar.Tab.Closet;
         private UIClosetOutfitsView _outfitsView;
         private UIClosetCollectionsNavigator _collectionsNavigator;
 
@@ -760,16 +760,16 @@ namespace Highrise.UI
             {
                 _currentMainTab = tab;
 
-                _collectionsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.LooksAndPets);
-                _collectionsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.LooksAndPets ? DisplayStyle.Flex : DisplayStyle.None;
+                _collectionsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.Closet);
+                _collectionsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.Closet ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _outfitsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.MyStuff);
-                _outfitsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.MyStuff ? DisplayStyle.Flex : DisplayStyle.None;
+                _outfitsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.Collections);
+                _outfitsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.Collections ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _closetView.SetEnabled(tab == UIClosetMainTabBar.Tab.LooksAndPets);
-                _closetView.style.display = tab == UIClosetMainTabBar.Tab.LooksAndPets ? DisplayStyle.Flex : DisplayStyle.None;
+                _closetView.SetEnabled(tab == UIClosetMainTabBar.Tab.Closet);
+                _closetView.style.display = tab == UIClosetMainTabBar.Tab.Closet ? DisplayStyle.Flex : DisplayStyle.None;
 
-                var showClosetControls = tab == UIClosetMainTabBar.Tab.LooksAndPets;
+                var showClosetControls = tab == UIClosetMainTabBar.Tab.Closet;
 
                 _drawer.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
 
@@ -801,13 +801,13 @@ namespace Highrise.UI
                 _tabsContainer.SetEnabled(showClosetControls);
                 _tabsContainer.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
 
-                var showSaveButton = tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker;
+                var showSaveButton = tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker;
 
                 _saveButton.SetEnabled(showSaveButton);
                 _saveButton.style.display = showSaveButton ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _title.SetEnabled(tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker);
-                _title.style.display = tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker ? DisplayStyle.Flex : DisplayStyle.None;
+                _title.SetEnabled(tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker);
+                _title.style.display = tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker ? DisplayStyle.Flex : DisplayStyle.None;
 
                 _extraButtons.SetEnabled(showClosetControls);
                 _extraButtons.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
@@ -838,21 +838,21 @@ namespace Highrise.UI
 
                 // These run last and decide the final title and save-button state. Title is shown
                 // only on My Stuff, and the save button everywhere else.
-                var inMyStuffTab = tab == UIClosetMainTabBar.Tab.MyStuff;
+                var inMyStuffTab = tab == UIClosetMainTabBar.Tab.Collections;
                 _title.SetEnabled(inMyStuffTab);
                 _title.style.display = inMyStuffTab ? DisplayStyle.Flex : DisplayStyle.None;
                 _saveButton.SetEnabled(!inMyStuffTab);
                 _saveButton.style.display = inMyStuffTab ? DisplayStyle.None : DisplayStyle.Flex;
 
                 _searchBar.style.display =
-                    tab == UIClosetMainTabBar.Tab.MyStuff ? DisplayStyle.Flex : DisplayStyle.None;
+                    tab == UIClosetMainTabBar.Tab.Collections ? DisplayStyle.Flex : DisplayStyle.None;
             }
 
             if (_mode == Mode.Default && _hasBottomDrawer)
             {
                 _alwaysShowCloseHeader = false;
                 _navBox.style.display = DisplayStyle.None;
-                if (tab != UIClosetMainTabBar.Tab.MyStuff)
+                if (tab != UIClosetMainTabBar.Tab.Collections)
                 {
                     _title.text = (StyleEventsManager.Instance.CurrentStyleEvent == null ? LOCA.CLOSET__SCREEN_TITLE__CLOSET : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
                     _saveButton.SetEnabled(true);
@@ -869,7 +869,7 @@ namespace Highrise.UI
                 {
                     _outfitsView = new UIClosetOutfitsView();
                     _outfitsView.Initialize();
-                    _outfitsView.OnLooksSelected = () => OnMainTabSelected(UIClosetMainTabBar.Tab.LooksAndPets);
+                    _outfitsView.OnLooksSelected = () => OnMainTabSelected(UIClosetMainTabBar.Tab.Closet);
                     _outfitsViewContainer.Add(_outfitsView);
                 }
 
@@ -923,12 +923,12 @@ namespace Highrise.UI
             ClosetPageGroup.WasTrayOpened = false;
             _searchBar.Unbind();
 
-            Signals.Unsubscribe<PetChangedItems>(OnPetChangedItems);
-            Signals.Unsubscribe<PetEditLook>(OnPetEditLook);
-            Signals.Unsubscribe<PetBindItems>(OnPetBindItems);
-            Signals.Unsubscribe<PetSaveLook>(OnPetSavedLook);
-            Signals.Unsubscribe<PetRenamed>(OnPetRenamed);
-            Signals.Unsubscribe<SelectedStyleChanged>(OnSelectedStyleChanged);
+            Signal<PetChangedItems>.RemoveListener(OnPetChangedItems);
+            Signal<PetEditLook>.RemoveListener(OnPetEditLook);
+            Signal<PetBindItems>.RemoveListener(OnPetBindItems);
+            Signal<PetSaveLook>.RemoveListener(OnPetSavedLook);
+            Signal<PetRenamed>.RemoveListener(OnPetRenamed);
+            Signal<SelectedStyleChanged>.RemoveListener(OnSelectedStyleChanged);
 
             _drawer?.Dispose();
             _drawer = null;
@@ -947,7 +947,7 @@ namespace Highrise.UI
             // unless this is a popped-up closet.
             if (_isUsingCommonAvatarView == false)
             {
-                Signals.Unsubscribe<NativeKeyboardSizeChanged>(OnNativeKeyboardSizeChanged);
+                Signal<NativeKeyboardSizeChanged>.RemoveListener(OnNativeKeyboardSizeChanged);
             }else if(!this.IsPoppedUp())
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, true);
@@ -1222,7 +1222,7 @@ namespace Highrise.UI
             // view turns off the world closet camera unless this is a popped-up closet.
             if (_isUsingCommonAvatarView == false)
             {
-                Signals.Subscribe<NativeKeyboardSizeChanged>(OnNativeKeyboardSizeChanged);
+                Signal<NativeKeyboardSizeChanged>.AddListener(OnNativeKeyboardSizeChanged);
             }else if(!this.IsPoppedUp())
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, false);
@@ -1251,7 +1251,7 @@ namespace Highrise.UI
             if (UpgradedClosetPopup.ShouldShow)
             {
                 UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                OpenPopup(UpgradedClosetPopup.Instantiate());
+                Game.Instance.OpenPopup(UpgradedClosetPopup.Instantiate());
             }
         }
 
@@ -1380,7 +1380,7 @@ namespace Highrise.UI
         private void ContinueWithOotd()
         {
             var modified = _ootd.Save(CurrentOutfit);
-            OpenPopup(UIOotdPopup.Instantiate(_ootd, modified, _ootdCallback));
+            Game.Instance.OpenPopup(UIOotdPopup.Instantiate(_ootd, modified, _ootdCallback));
         }
 
         private void SaveOutfit(Action onCompleted = null)
@@ -1511,12 +1511,12 @@ namespace Highrise.UI
 
         private void SaveOutfitForStyleEvent()
         {
-            OpenPopup(OutfitConfirmationPopup.Instantiate(this));
+            Game.Instance.OpenPopup(OutfitConfirmationPopup.Instantiate(this));
         }
 
         private void SaveOutfitStudio()
         {
-            OpenPopup(OutfitConfirmationPopup.Instantiate(this));
+            Game.Instance.OpenPopup(OutfitConfirmationPopup.Instantiate(this));
         }
 
         private void ReportClosetSave()
@@ -1560,7 +1560,7 @@ namespace Highrise.UI
             }
 
             StyleEventsManager.Instance?.NotifyHasSavedOutfit();
-            Signals.Post(new SaveOutfitClosed(PetItem, Outfit));
+            Signal<SaveOutfitClosed>.Dispatch(new SaveOutfitClosed(PetItem, Outfit));
         }
 
         private void OnSaveComplete()
@@ -1847,7 +1847,7 @@ namespace Highrise.UI
                     
                     ClosetPageGroup.SelectedPetPool = pet?.PetPool ?? PetPool.NoPool;
                     ClosetPageGroup.PetPools[PetItem.PetPool] = PetItem;
-                    Signals.Post(new PetSaveLook(pet));
+                    Signal<PetSaveLook>.Dispatch(new PetSaveLook(pet));
                     return;
                 }
 
@@ -2440,21 +2440,21 @@ namespace Highrise.UI
             Hide();
             popup.OnClose(Show);
 
-            OpenPopup(popup);
+            Game.Instance.OpenPopup(popup);
         }
 
         private ItemSortOption SortTypeToItemSortOption(FilterTypes.SortType sortType)
         {
             switch (sortType)
             {
-                case FilterTypes.SortType.RECENTLY_ADDED:
+                case FilterTypes.SortType.LastAcquired:
                     return ItemSortOption.RecentlyAdded;
-                case FilterTypes.SortType.Z_TO_A:
+                case FilterTypes.SortType.ReverseAlphabetical:
                     return ItemSortOption.ZToA;
-                case FilterTypes.SortType.A_TO_Z:
+                case FilterTypes.SortType.Alphabetical:
                     return ItemSortOption.AToZ;
-                case FilterTypes.SortType.LOW_TO_HIGH:
-                    // LOW_TO_HIGH and OldestAdded map to each other in both directions. Unknown
+                case FilterTypes.SortType.OldestFirst:
+                    // OldestFirst and OldestAdded map to each other in both directions. Unknown
                     // values become A to Z.
                     return ItemSortOption.OldestAdded;
                 default:
@@ -2467,15 +2467,15 @@ namespace Highrise.UI
             switch (sortOption)
             {
                 case ItemSortOption.RecentlyAdded:
-                    return FilterTypes.SortType.RECENTLY_ADDED;
+                    return FilterTypes.SortType.LastAcquired;
                 case ItemSortOption.ZToA:
-                    return FilterTypes.SortType.Z_TO_A;
+                    return FilterTypes.SortType.ReverseAlphabetical;
                 case ItemSortOption.AToZ:
-                    return FilterTypes.SortType.A_TO_Z;
+                    return FilterTypes.SortType.Alphabetical;
                 case ItemSortOption.OldestAdded:
-                    return FilterTypes.SortType.LOW_TO_HIGH;
+                    return FilterTypes.SortType.OldestFirst;
                 default:
-                    return FilterTypes.SortType.A_TO_Z;
+                    return FilterTypes.SortType.Alphabetical;
             }
         }
 
@@ -2870,7 +2870,7 @@ namespace Highrise.UI
         {
             if (!_ootdPopupShowing)
             {
-                OpenPopup(UIOotdPopup.Instantiate(AvatarView.GetPreviewOutfitForClone().ToSavedOutfit(), (complete, outfit) => { }));
+                Game.Instance.OpenPopup(UIOotdPopup.Instantiate(AvatarView.GetPreviewOutfitForClone().ToSavedOutfit(), (complete, outfit) => { }));
             }
         }
 
@@ -3117,7 +3117,7 @@ namespace Highrise.UI
             var drawerContentHeightRatio = UIBottomDrawer.DrawerState.HalfExpanded.GetMidRatio();
 
             // Nothing is laid out before the view kind is known, or outside the looks tab.
-            if (_isUsingCommonAvatarView == null || _currentMainTab != UIClosetMainTabBar.Tab.LooksAndPets)
+            if (_isUsingCommonAvatarView == null || _currentMainTab != UIClosetMainTabBar.Tab.Closet)
             {
                 return;
             }
