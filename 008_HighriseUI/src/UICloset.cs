@@ -244,15 +244,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// The saved outfit is built on a clone, while CurrentOutfit is still read as the previous
+        /// The saved outfit is built on a clone, while Outfit is still read as the previous
         /// state. Set choices and pet looks are merged from that previous state.
         /// </summary>
         protected override Outfit FilterSavedOutfit(Outfit outfit)
         {
-            var previousOutfit = CurrentOutfit;
+            var previousOutfit = Outfit;
             var result = outfit.Clone();
 
-            var setItems = CurrentOutfit.GetItems<SetItem>().ToArray();
+            var setItems = Outfit.GetItems<SetItem>().ToArray();
             if (setItems?.Length > 0)
             {
                 foreach (var setItem in setItems)
@@ -954,7 +954,7 @@ namespace Highrise.UI
             }
 
             // The close event reports the outfit as it stands at dispose time.
-            NdsSendCloseCloset(CurrentOutfit);
+            NdsSendCloseCloset(Outfit);
 
             if (!GetIsVanillaClosetPurchaseV2Enabled)
             {
@@ -1033,11 +1033,11 @@ namespace Highrise.UI
 
             if (mode == Mode.OOTD)
             {
-                SetPage(PageGroup.All);
+                OpenPage(PageGroup.All);
             }
             else if (mode == Mode.PetLookEditor)
             {
-                SetPage(PageGroup.Pets);
+                OpenPage(PageGroup.Pets);
             }
 
             // Side buttons start in tray state on the requested initial page.
@@ -1105,7 +1105,7 @@ namespace Highrise.UI
             // setting up everything otherwise it will have a undefined outfit.
             UpdateAvatarViewGameObject();
 
-            SetPage(PageGroup.All);
+            OpenPage(PageGroup.All);
             SetUpSideButtons(UserStateService.ActiveUserState.Value, ClosetPageState.Tray, PageGroup.All);
 
             _louverCover.RegisterCallback<PointerDownEvent>(_ => _drawer.Snap(_drawer.State == UIBottomDrawer.DrawerState.FullyCollapsed ? UIBottomDrawer.DrawerState.Collapsed : UIBottomDrawer.DrawerState.FullyCollapsed));
@@ -1118,19 +1118,19 @@ namespace Highrise.UI
                 // During a style event, a pet from the outfit is used when its descriptor
                 // resolves, else the fixed default pet. The outfit is only updated when it already
                 // holds a pet entity.
-                var hasPetItem = CurrentOutfit.HasPetEntity;
+                var hasPetItem = Outfit.HasPetEntity;
                 var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as PetItemDescriptor;
                 PetItem petItem = null;
                 if (hasPetItem)
                 {
-                    var descriptor = DescriptorRepository.Instance.GetDescriptor(CurrentOutfit.PetEntity.GetAssetId()) as PetItemDescriptor;
+                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as PetItemDescriptor;
                     if (descriptor != null)
                     {
                         petItem = PetItem.FromDescriptor(descriptor);
                     }
                 }
 
-                var petEntity = CurrentOutfit.GetPetEntity();
+                var petEntity = Outfit.GetPetEntity();
                 UpdatePetItem(petItem ?? PetItem.FromDescriptor(defaultPet), petEntity != null);
                 return;
             }
@@ -1297,7 +1297,7 @@ namespace Highrise.UI
             
             NavBar.ClosetNavBox.Clear();
             NavBar.RestoreNavBox();
-            SetPage(CurrentPage);
+            OpenPage(CurrentPage);
 
             // Re-enables the animation loop in case a screenshot left it off.
             if (UMediaPlayer.ExecuteAnimationLoop == false)
@@ -1379,7 +1379,7 @@ namespace Highrise.UI
 
         private void ContinueWithOotd()
         {
-            var modified = _ootd.Save(CurrentOutfit);
+            var modified = _ootd.Save(Outfit);
             Game.Instance.OpenPopup(UIOotdPopup.Instantiate(_ootd, modified, _ootdCallback));
         }
 
@@ -3359,7 +3359,7 @@ namespace Highrise.UI
             // The selector sits above the safe area's top edge. It falls back to 0 when no safe
             // area parent exists.
             var margin = GetSafeArea()?.worldBound.yMin ?? 0f;
-            _setItemSelector.Setup(Configuration.GetEntities<WearableItemEntity>(), CurrentOutfit,
+            _setItemSelector.Setup(Configuration.GetEntities<WearableItemEntity>(), Outfit,
                 _standardOutfitView.localBound.yMin + _standardOutfitView.localBound.height - margin, SetOutfit);
         }
 

@@ -104,6 +104,17 @@ namespace Highrise.UI
 		[Bind] private VisualElement    _rotateButton;
 		[Bind] private UICollectionCells _itemColorsGrid;
 		[Bind] private VisualElement    _itemColors;
+		[Bind(IsOptional = true)] protected VisualElement _outfitView;
+		[Bind(IsOptional = true)] protected VisualElement _outfitsContainer;
+		[Bind(IsOptional = true)] protected VisualElement _headerBg;
+		[Bind(IsOptional = true)] protected VisualElement _drawerContent;
+		[Bind(IsOptional = true)] protected VisualElement _standardOutfitView;
+		[Bind(IsOptional = true)] protected VisualElement _navBox;
+		[Bind(IsOptional = true)] protected VisualElement _navBoxHeader;
+		[Bind(IsOptional = true)] protected VisualElement _louverCover;
+		[Bind(IsOptional = true)] protected VisualElement _filterOptionsContainer;
+		[Bind(IsOptional = true)] protected VisualElement _colorPaletteContainer;
+		protected bool? _drawerHandleDragging;
 		
 		protected PageGroup _page;
 		protected PageGroup CurrentPage => _page;
