@@ -26,6 +26,7 @@ namespace Highrise.UI
 		public ItemRarity Rarity;
 		public bool OnlyAccountBound;
 		public SortType InitialSortMethod;
+		public UIOutfitDesigner.PageGroup[] PageGroups = Array.Empty<UIOutfitDesigner.PageGroup>();
 		// Told when the filter is cleared.
 		public Action OnChanged;
 
@@ -33,6 +34,13 @@ namespace Highrise.UI
 		{
 			InitialSortMethod = SortType.LastAcquired;
 			_itemSource = itemSource;
+		}
+
+		public OutfitDesignerFilter Clone()
+		{
+			var clone = (OutfitDesignerFilter)MemberwiseClone();
+			clone.Colors = new List<ColorType>(Colors);
+			return clone;
 		}
 
 		/// <summary>

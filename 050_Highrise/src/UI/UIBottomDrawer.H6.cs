@@ -72,5 +72,15 @@ namespace Highrise.UI
             };
             owner.RegisterCallback(detach);
         }
+
+        /// <summary>
+        /// Settles the drawer in state: Expanded, HalfExpanded, or else Collapsed.
+        /// </summary>
+        public void Snap(DrawerState state)
+        {
+            if (state == DrawerState.Expanded) Expand();
+            else if (state == DrawerState.HalfExpanded) HalfExpand();
+            else Collapse();
+        }
     }
 }
