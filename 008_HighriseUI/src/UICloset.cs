@@ -1847,7 +1847,7 @@ namespace Highrise.UI
                     
                     ClosetPageGroup.SelectedPetPool = pet?.PetPool ?? PetPool.NoPool;
                     ClosetPageGroup.PetPools[PetItem.PetPool] = PetItem;
-                    Signal<PetSaveLook>.Dispatch(new PetSaveLook(pet));
+                    Signal<PetSaveLook>.Dispatch(new PetSaveLook(pet, false));
                     return;
                 }
 
@@ -2022,7 +2022,7 @@ namespace Highrise.UI
 
         private void OnPetRenamed(PetRenamed signal)
         {
-            var petName = signal.Name;
+            var petName = signal.NewName;
             var pet = PetItem;
             pet.Entity.PetName = petName;
 
