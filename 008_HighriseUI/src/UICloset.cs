@@ -1669,7 +1669,7 @@ namespace Highrise.UI
 
             if (_mode == Mode.Custom)
             {
-                return GetCustomClosetContents(GameServices.DescriptorProvider);
+                return GetCustomClosetContents(DescriptorManager.Instance);
             }
 
             // With no designer filter on the provider there is nothing to list, so this returns
@@ -2771,7 +2771,7 @@ namespace Highrise.UI
                         GameClient.Current.SetPlayerState("");
 
                         //Post signal to update picker one last time with original equipped outfit
-                        GameServices.SignalBusService.Post(new SelectedStyleChanged(StyleCategory.Gameplay, null, true));
+                        Signal<SelectedStyleChanged>.Dispatch(new SelectedStyleChanged(StyleCategory.Gameplay, null, true));
                     });
                     return;
                 }
