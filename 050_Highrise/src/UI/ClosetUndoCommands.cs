@@ -17,9 +17,8 @@ namespace Highrise.UI {
 	    }
 
 	    protected override void Apply() {
-		    // An index above the undo count means this step is being redone, so the new state is
-		    // applied; otherwise the old state is applied.
-		    _provider.CommitState(_index > _provider.UndoCount ? _newState : _oldState);
+		    // Done or redone, the new state is applied; undone, the old state.
+		    _provider.CommitState(!IsUndo ? _newState : _oldState);
 	    }
     }
 
@@ -39,9 +38,9 @@ namespace Highrise.UI {
         }
 
         protected override void Apply() {
-            // On undo, or when there is no item, nothing is applied; the unequip side is handled
+            // Unless redone, or when there is no item, nothing is applied; the unequip side is handled
             // by the provider's own removal path.
-            if (_index <= _provider.UndoCount || _itemToEquip == null) {
+            if (!IsRedo || _itemToEquip == null) {
                 return;
             }
 
