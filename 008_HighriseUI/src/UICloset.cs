@@ -594,8 +594,8 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _drawer.OnTranslationChanged = OnDrawerTranslationChange;
-            _drawer.OnStateChange = OnDrawerStateChange;
+            _drawer.OnTranslationChange += OnDrawerTranslationChange;
+            _drawer.OnStateChange += OnDrawerStateChange;
             _drawer.RegisterCallback<GeometryChangedEvent>(OnDrawerGeometryChanged);
 
             _saveButton.RegisterCallback<ClickEvent>(_ => OnSave());
@@ -1232,7 +1232,7 @@ namespace Highrise.UI
 
             on_PurchaseClosetButtonClicked();
 
-            var ownerDrawer = GetComponentInParent<UIPopup>();
+            var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
                 ownerDrawer.SetNavBarHidden(true);
@@ -1280,7 +1280,7 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
-            var ownerDrawer = GetComponentInParent<UIPopup>();
+            var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
                 ownerDrawer.SetNavBarHidden(false);
@@ -1502,7 +1502,7 @@ namespace Highrise.UI
             }
 
             // The popup is closed before reporting, and the completion callback runs last.
-            UIPopup.Close();
+            UIPopup.Close(this);
             ReportClosetSave();
             ClosetPageGroup.MarkClosetEntered();
 
@@ -1935,7 +1935,7 @@ namespace Highrise.UI
 
             // Expects a parent popup, since the closet back button is disabled there while the
             // inventory is open.
-            GetComponentInParent<UIPopup>().SetBackButtonEnabled(UDebugFeature.ClosetBackButton, false);
+            GetFirstAncestorOfType<UIPopup>().SetBackButtonEnabled(UDebugFeature.ClosetBackButton, false);
         }
 
         private void OnPetInventoryBack()
@@ -1974,7 +1974,7 @@ namespace Highrise.UI
             _petNameContainer.visible = false;
             _saveButton.visible = !VrPlatformUtils.IsVrMainApp;
 
-            var popup = GetComponentInParent<UIPopup>();
+            var popup = GetFirstAncestorOfType<UIPopup>();
             popup.SetSubhead(null);
 
             // Desktop restores the popup's own buttons, while mobile rebuilds the app nav bar.
@@ -2005,7 +2005,7 @@ namespace Highrise.UI
             _headerBg.RemoveFromClassList("closet-header-background-gradient");
 
             SaveOutfitCompleteWhileBase();
-            var popup = GetComponentInParent<UIPopup>();
+            var popup = GetFirstAncestorOfType<UIPopup>();
             popup.SetSubhead(null);
             if (!Application.isMobilePlatform)
             {
@@ -2758,7 +2758,7 @@ namespace Highrise.UI
             {
                 if (StyleEventsManager.Instance?.CurrentStyleEvent != null && _mode == Mode.StyleEventOutfitPicker)
                 {
-                    UIPopup.Close();
+                    UIPopup.Close(this);
 
                     GetPopupParent().Prompt(ClosetPrompt.Create(Locale.Find(LOCA.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT_NO_SAVE)), confirm =>
                     {

@@ -84,7 +84,8 @@ namespace Highrise.UI
             Dragging,
             DraggingExpanded,
             Settling,
-            Collapsing
+            Collapsing,
+            FullyCollapsed
         }
 
         public enum DrawerCollapseBehaviour
