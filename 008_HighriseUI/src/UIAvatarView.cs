@@ -11,7 +11,7 @@ using Peltabex;
 
 namespace Highrise.UI
 {
-	public class UIAvatarView : UIView
+	public partial class UIAvatarView : UIView
 	{
 		/// <summary>
 		/// Preserve keeps the factory from being stripped by IL2CPP code stripping, because the
@@ -83,6 +83,7 @@ namespace Highrise.UI
 
 		public void SetOutfit(Outfit outfit, ImageQuality? quality = null, string skeletonId = null)
 		{
+			_previewOutfit = outfit;
 		}
 		
 		public void CreateRoom()

@@ -496,7 +496,7 @@ namespace Highrise.UI
             // Without an explicit outfit, the custom closet starts from a clone of the current
             // inventory outfit, so edits here don't touch it until save.
             closet.SetUp(Mode.Custom, initialPage: PageGroup.All, outfit: outfit != null ? Outfit.FromCharacterClothings(outfit.Clothing) : GameServices.CharacterInventory.CurrentOutfit.Clone());
-            closet.SetTitle(title);
+            closet.Title = title;
             // An empty or null label keeps the save text that the template defines.
             if (!string.IsNullOrEmpty(saveButtonText))
             {
@@ -948,7 +948,7 @@ namespace Highrise.UI
             if (_isUsingCommonAvatarView == false)
             {
                 Signal<NativeKeyboardSizeChanged>.RemoveListener(OnNativeKeyboardSizeChanged);
-            }else if(!this.IsPoppedUp())
+            }else if(!UIPopup.IsInPopup(this))
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, true);
             }
@@ -988,7 +988,7 @@ namespace Highrise.UI
             var titleText = title ?? (mode != Mode.StyleEventOutfitPicker
                 ? LOCA.CLOSET__SCREEN_TITLE__CLOSET
                 : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
-            SetTitle(titleText);
+            Title = titleText;
 
             if (StyleEventsManager.Instance.CurrentStyleEvent != null && _mode == Mode.StyleEventOutfitPicker)
             {
@@ -1081,7 +1081,7 @@ namespace Highrise.UI
             _safeAreaBottom.SupportsBottomMargin = false;
             _isUsingCommonAvatarView = GetIsUsingCommonAvatarView();
 
-            SetTitle(_ootd.Title == null ? LOCA.CLOSET__TITLE__OOTD_DEFAULT : Locale.Find(_ootd.Title));
+            Title = _ootd.Title == null ? LOCA.CLOSET__TITLE__OOTD_DEFAULT : Locale.Find(_ootd.Title);
 
             // OOTD always confirms with Select rather than Save.
             _saveButtonText.text = LOCA.COMPONENTS__BUTTONS__SELECT;
@@ -1223,7 +1223,7 @@ namespace Highrise.UI
             if (_isUsingCommonAvatarView == false)
             {
                 Signal<NativeKeyboardSizeChanged>.AddListener(OnNativeKeyboardSizeChanged);
-            }else if(!this.IsPoppedUp())
+            }else if(!UIPopup.IsInPopup(this))
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, false);
             }
@@ -1630,7 +1630,7 @@ namespace Highrise.UI
                         if (_outfitProvider.Filter is OutfitDesignerFilter f)
                         {
                             //Closet page try on
-                            SetFilterNoRefresh(new OutfitDesignerFilter {PageGroups = f.PageGroups});
+                            SetFilterNoRefresh(new OutfitDesignerFilter(this) {PageGroups = f.PageGroups});
                         }
                         else
                         {
@@ -2169,7 +2169,7 @@ namespace Highrise.UI
                 return;
             }
 
-            UpdateDrawerHeightForKeyboard(UserInterfaceUtils.PixelsToScaledPoints(signal.HeightPixels));
+            UpdateDrawerHeightForKeyboard(UserInterfaceUtils.PixelsToScaledPoints(signal.To));
         }
 
         private void UpdateDrawerHeightForKeyboard(float newKeyboardHeight)
@@ -3046,13 +3046,13 @@ namespace Highrise.UI
                 }
             }
 
-            switch (change)
+            switch (change.NewState)
             {
-                case UIBottomDrawer.DrawerStateChange.Begin:
+                case UIBottomDrawer.DrawerState.Dragging:
                     // Drawer-dependent UI is hidden during a drag and shown again when it settles.
                     Hide<IUIDependent<UIBottomDrawer>>();
                     break;
-                case UIBottomDrawer.DrawerStateChange.End:
+                case UIBottomDrawer.DrawerState.Expanded or UIBottomDrawer.DrawerState.HalfExpanded or UIBottomDrawer.DrawerState.Collapsed:
                     Show<IUIDependent<UIBottomDrawer>>();
 
                     _hasDragged = true;
@@ -3065,7 +3065,7 @@ namespace Highrise.UI
                     //For the landscape orientation the colors need to visually show up above the drawer
                     SetUpColors();
                     break;
-                case UIBottomDrawer.DrawerStateChange.Cancel:
+                case UIBottomDrawer.DrawerState.Settling:
                     ReturnToIdle();
                     UpdateNavBarVisibility(RequiresAvatarVisibleWithDrawer());
                     UpdateAvatarCamera(_drawer.Translation);
@@ -3190,7 +3190,7 @@ namespace Highrise.UI
             // The nav bar stays hidden while startup requirements are unmet.
             var shouldShowOverlay = !MyRequirementsMetSinceStartup;
 
-            var popupNav = FindParent<UIDependentCanvasGroup>();
+            var popupNav = GetFirstAncestorOfType<UIDependentCanvasGroup>();
             if (popupNav != null)
             {
                 popupNav.Visible = visible && !shouldShowOverlay;
@@ -3247,14 +3247,14 @@ namespace Highrise.UI
                 _outfitsContainer.style.maxHeight = fullyExpanded ? Length.Percent(100f) :
                     halfFromExpandToHalf ? Length.Percent(80f) :
                     fullyCollapsed ? Length.Percent(0f) :
-                    _outfitsContainer.maxHeight;
+                    _outfitsContainer.style.maxHeight;
             }
             else
             {
                 _outfitsContainer.style.maxHeight = fullyExpanded || halfToCollapsedTransition ? Length.Percent(100f) :
                     halfFromExpandToHalf ? Length.Percent(80f) :
                     fullyCollapsed ? Length.Percent(0f) :
-                    _outfitsContainer.maxHeight;
+                    _outfitsContainer.style.maxHeight;
             }
         }
 

@@ -10,6 +10,13 @@ namespace Highrise.UI
             set => IsDraggable = value;
         }
 
+        private float _dragVelocity;
+
+        /// <summary>
+        /// The drag's last vertical velocity.
+        /// </summary>
+        public float GetVelocity() => _dragVelocity;
+
         public float ExpandedHeightRatio
         {
             get => HalfExpandedRatio;

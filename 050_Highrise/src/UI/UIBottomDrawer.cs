@@ -739,6 +739,7 @@ namespace Highrise.UI
             }
 
             var position = _startPosition + evt.totalTranslation.y;
+            _dragVelocity = evt.Velocity.y;
             UpdateTranslationOnDrag(position, IsTargetScrollView(evt.initialTarget));
         }
 
