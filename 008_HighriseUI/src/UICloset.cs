@@ -605,7 +605,7 @@ namespace Highrise.UI
             _redoSideButton.RegisterCallback<ClickEvent>(_ => OnRedoPress());
             _cameraButton.RegisterCallback<ClickEvent>(_ => OnCameraPress());
             _ootdButton.RegisterCallback<ClickEvent>(_ => OnOutfitOfTheDayPress());
-            _mainTabBar.OnSelectionChanged = OnMainTabSelected;
+            _mainTabBar.OnTabSelected = OnMainTabSelected;
             _layersButton.RegisterCallback<ClickEvent>(_ => OnLayersPress());
             _bodyButton.RegisterCallback<ClickEvent>(_ => OnBodyButtonPress());
 
@@ -617,18 +617,18 @@ namespace Highrise.UI
 
             // Registered in the trickle-down phase so the handle sees the press before its
             // children. Propagation is stopped only on the Pets page.
-            DrawerHandle.RegisterCallback<PointerDownEvent>(e =>
+            _drawerHandle.RegisterCallback<PointerDownEvent>(e =>
             {
-                if (CurrentPage == PageGroup.Pets && e.target == DrawerHandle)
+                if (CurrentPage == PageGroup.Pets && e.target == _drawerHandle)
                 {
                     _drawer.Snap(UIBottomDrawer.DrawerState.Expanded);
                     e.StopImmediatePropagation();
                 }
             }, TrickleDown.TrickleDown);
 
-            DrawerHandle.RegisterCallback<PointerUpEvent>(e =>
+            _drawerHandle.RegisterCallback<PointerUpEvent>(e =>
             {
-                if (CurrentPage == PageGroup.Pets && e.target == DrawerHandle)
+                if (CurrentPage == PageGroup.Pets && e.target == _drawerHandle)
                 {
                     _drawer.Snap(UIBottomDrawer.DrawerState.HalfExpanded);
                     // On release, the selected pool follows the current pet, so PetItem is
@@ -3092,7 +3092,7 @@ namespace Highrise.UI
             //If is using the new outfit drawer layout, need to hide the nav bar also when it's the colors tab
             if (IPanelConfigurator.IsOverdraw(PanelClass)
                 && CurrentPage == PageGroup.Colors
-                && !_isDrawerHandleDragging)
+                && _drawerHandleDragging != true)
             {
                 isOverDrawWithDrawer = false;
             }
@@ -3234,7 +3234,7 @@ namespace Highrise.UI
                     : PickingMode.Ignore;
 
             // Heights are not changed while the handle is being dragged.
-            if (_isDrawerHandleDragging == true)
+            if (_drawerHandleDragging == true)
             {
                 return;
             }
