@@ -24,6 +24,8 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Highrise.Set;
 using GameClient = Highrise.Client.GameClient;
+using Avatar = Highrise.VirtualWorld.Avatar;
+using Highrise.Localization;
 
 namespace Highrise.UI
 {
@@ -128,7 +130,7 @@ namespace Highrise.UI
         private AsyncContext _avatarReloadingContext;
         private AsyncContext _ootdContext;
 
-        private UIClosetMainTabBar.Tab _currentMainTab = UIClosetMainTabBar.Tab.LooksAndPets;
+        private UIClosetMainTabBar.Tab _currentMainTab = UIClosetMainTabBar.Tab.Closet;
         private UIClosetOutfitsView _outfitsView;
         private UIClosetCollectionsNavigator _collectionsNavigator;
 
@@ -242,15 +244,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// The saved outfit is built on a clone, while CurrentOutfit is still read as the previous
+        /// The saved outfit is built on a clone, while Outfit is still read as the previous
         /// state. Set choices and pet looks are merged from that previous state.
         /// </summary>
         protected override Outfit FilterSavedOutfit(Outfit outfit)
         {
-            var previousOutfit = CurrentOutfit;
+            var previousOutfit = Outfit;
             var result = outfit.Clone();
 
-            var setItems = CurrentOutfit.GetItems<SetItem>().ToArray();
+            var setItems = Outfit.GetItems<SetItem>().ToArray();
             if (setItems?.Length > 0)
             {
                 foreach (var setItem in setItems)
@@ -494,7 +496,7 @@ namespace Highrise.UI
             // Without an explicit outfit, the custom closet starts from a clone of the current
             // inventory outfit, so edits here don't touch it until save.
             closet.SetUp(Mode.Custom, initialPage: PageGroup.All, outfit: outfit != null ? Outfit.FromCharacterClothings(outfit.Clothing) : GameServices.CharacterInventory.CurrentOutfit.Clone());
-            closet.SetTitle(title);
+            closet.Title = title;
             // An empty or null label keeps the save text that the template defines.
             if (!string.IsNullOrEmpty(saveButtonText))
             {
@@ -592,8 +594,8 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _drawer.OnTranslationChanged = OnDrawerTranslationChange;
-            _drawer.OnStateChange = OnDrawerStateChange;
+            _drawer.OnTranslationChange += OnDrawerTranslationChange;
+            _drawer.OnStateChange += OnDrawerStateChange;
             _drawer.RegisterCallback<GeometryChangedEvent>(OnDrawerGeometryChanged);
 
             _saveButton.RegisterCallback<ClickEvent>(_ => OnSave());
@@ -603,7 +605,7 @@ namespace Highrise.UI
             _redoSideButton.RegisterCallback<ClickEvent>(_ => OnRedoPress());
             _cameraButton.RegisterCallback<ClickEvent>(_ => OnCameraPress());
             _ootdButton.RegisterCallback<ClickEvent>(_ => OnOutfitOfTheDayPress());
-            _mainTabBar.OnSelectionChanged = OnMainTabSelected;
+            _mainTabBar.OnTabSelected = OnMainTabSelected;
             _layersButton.RegisterCallback<ClickEvent>(_ => OnLayersPress());
             _bodyButton.RegisterCallback<ClickEvent>(_ => OnBodyButtonPress());
 
@@ -615,18 +617,18 @@ namespace Highrise.UI
 
             // Registered in the trickle-down phase so the handle sees the press before its
             // children. Propagation is stopped only on the Pets page.
-            DrawerHandle.RegisterCallback<PointerDownEvent>(e =>
+            _drawerHandle.RegisterCallback<PointerDownEvent>(e =>
             {
-                if (CurrentPage == PageGroup.Pets && e.target == DrawerHandle)
+                if (CurrentPage == PageGroup.Pets && e.target == _drawerHandle)
                 {
                     _drawer.Snap(UIBottomDrawer.DrawerState.Expanded);
                     e.StopImmediatePropagation();
                 }
             }, TrickleDown.TrickleDown);
 
-            DrawerHandle.RegisterCallback<PointerUpEvent>(e =>
+            _drawerHandle.RegisterCallback<PointerUpEvent>(e =>
             {
-                if (CurrentPage == PageGroup.Pets && e.target == DrawerHandle)
+                if (CurrentPage == PageGroup.Pets && e.target == _drawerHandle)
                 {
                     _drawer.Snap(UIBottomDrawer.DrawerState.HalfExpanded);
                     // On release, the selected pool follows the current pet, so PetItem is
@@ -739,13 +741,13 @@ namespace Highrise.UI
             }
             // Cancel has no handler, so the prompt just closes. The second action closes the popup
             // without saving.
-            OpenPrompt(new ClosetPrompt(Resource.CLOSET__CLOSE__TITLE)
+            OpenPrompt(new ClosetPrompt(LOCA.CLOSET__CLOSE__TITLE)
             {
-                Message = Resource.CLOSET__CLOSE__MESSAGE,
+                Message = LOCA.CLOSET__CLOSE__MESSAGE,
                 Actions =
                 {
-                    new ClosetPrompt.Action(Resource.COMPONENT__BUTTON__CANCEL, null),
-                    new ClosetPrompt.Action(Resource.CLOSET__CLOSE_WITHOUT_SAVE__BUTTON_LABEL, UIPopup.Close)
+                    new ClosetPrompt.Action(LOCA.COMPONENT__BUTTON__CANCEL, null),
+                    new ClosetPrompt.Action(LOCA.CLOSET__CLOSE_WITHOUT_SAVE__BUTTON_LABEL, UIPopup.Close)
                 }
             });
         }
@@ -758,16 +760,16 @@ namespace Highrise.UI
             {
                 _currentMainTab = tab;
 
-                _collectionsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.LooksAndPets);
-                _collectionsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.LooksAndPets ? DisplayStyle.Flex : DisplayStyle.None;
+                _collectionsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.Closet);
+                _collectionsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.Closet ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _outfitsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.MyStuff);
-                _outfitsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.MyStuff ? DisplayStyle.Flex : DisplayStyle.None;
+                _outfitsViewContainer.SetEnabled(tab != UIClosetMainTabBar.Tab.Collections);
+                _outfitsViewContainer.style.display = tab != UIClosetMainTabBar.Tab.Collections ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _closetView.SetEnabled(tab == UIClosetMainTabBar.Tab.LooksAndPets);
-                _closetView.style.display = tab == UIClosetMainTabBar.Tab.LooksAndPets ? DisplayStyle.Flex : DisplayStyle.None;
+                _closetView.SetEnabled(tab == UIClosetMainTabBar.Tab.Closet);
+                _closetView.style.display = tab == UIClosetMainTabBar.Tab.Closet ? DisplayStyle.Flex : DisplayStyle.None;
 
-                var showClosetControls = tab == UIClosetMainTabBar.Tab.LooksAndPets;
+                var showClosetControls = tab == UIClosetMainTabBar.Tab.Closet;
 
                 _drawer.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
 
@@ -799,13 +801,13 @@ namespace Highrise.UI
                 _tabsContainer.SetEnabled(showClosetControls);
                 _tabsContainer.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
 
-                var showSaveButton = tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker;
+                var showSaveButton = tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker;
 
                 _saveButton.SetEnabled(showSaveButton);
                 _saveButton.style.display = showSaveButton ? DisplayStyle.Flex : DisplayStyle.None;
 
-                _title.SetEnabled(tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker);
-                _title.style.display = tab == UIClosetMainTabBar.Tab.LooksAndPets && _mode != Mode.StyleEventOutfitPicker ? DisplayStyle.Flex : DisplayStyle.None;
+                _title.SetEnabled(tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker);
+                _title.style.display = tab == UIClosetMainTabBar.Tab.Closet && _mode != Mode.StyleEventOutfitPicker ? DisplayStyle.Flex : DisplayStyle.None;
 
                 _extraButtons.SetEnabled(showClosetControls);
                 _extraButtons.style.display = showClosetControls ? DisplayStyle.Flex : DisplayStyle.None;
@@ -836,28 +838,28 @@ namespace Highrise.UI
 
                 // These run last and decide the final title and save-button state. Title is shown
                 // only on My Stuff, and the save button everywhere else.
-                var inMyStuffTab = tab == UIClosetMainTabBar.Tab.MyStuff;
+                var inMyStuffTab = tab == UIClosetMainTabBar.Tab.Collections;
                 _title.SetEnabled(inMyStuffTab);
                 _title.style.display = inMyStuffTab ? DisplayStyle.Flex : DisplayStyle.None;
                 _saveButton.SetEnabled(!inMyStuffTab);
                 _saveButton.style.display = inMyStuffTab ? DisplayStyle.None : DisplayStyle.Flex;
 
                 _searchBar.style.display =
-                    tab == UIClosetMainTabBar.Tab.MyStuff ? DisplayStyle.Flex : DisplayStyle.None;
+                    tab == UIClosetMainTabBar.Tab.Collections ? DisplayStyle.Flex : DisplayStyle.None;
             }
 
             if (_mode == Mode.Default && _hasBottomDrawer)
             {
                 _alwaysShowCloseHeader = false;
                 _navBox.style.display = DisplayStyle.None;
-                if (tab != UIClosetMainTabBar.Tab.MyStuff)
+                if (tab != UIClosetMainTabBar.Tab.Collections)
                 {
-                    _title.text = (StyleEventsManager.Instance.CurrentStyleEvent == null ? Resource.CLOSET__SCREEN_TITLE__CLOSET : Resource.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
+                    _title.text = (StyleEventsManager.Instance.CurrentStyleEvent == null ? LOCA.CLOSET__SCREEN_TITLE__CLOSET : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
                     _saveButton.SetEnabled(true);
                 }
                 else
                 {
-                    _title.text = Resource.CLOSET__NAVIGATION_ITEM__TITLE__MY_STUFF;
+                    _title.text = LOCA.CLOSET__NAVIGATION_ITEM__TITLE__MY_STUFF;
                     _saveButton.SetEnabled(false);
                 }
 
@@ -867,7 +869,7 @@ namespace Highrise.UI
                 {
                     _outfitsView = new UIClosetOutfitsView();
                     _outfitsView.Initialize();
-                    _outfitsView.OnLooksSelected = () => OnMainTabSelected(UIClosetMainTabBar.Tab.LooksAndPets);
+                    _outfitsView.OnLooksSelected = () => OnMainTabSelected(UIClosetMainTabBar.Tab.Closet);
                     _outfitsViewContainer.Add(_outfitsView);
                 }
 
@@ -921,12 +923,12 @@ namespace Highrise.UI
             ClosetPageGroup.WasTrayOpened = false;
             _searchBar.Unbind();
 
-            Signals.Unsubscribe<PetChangedItems>(OnPetChangedItems);
-            Signals.Unsubscribe<PetEditLook>(OnPetEditLook);
-            Signals.Unsubscribe<PetBindItems>(OnPetBindItems);
-            Signals.Unsubscribe<PetSaveLook>(OnPetSavedLook);
-            Signals.Unsubscribe<PetRenamed>(OnPetRenamed);
-            Signals.Unsubscribe<SelectedStyleChanged>(OnSelectedStyleChanged);
+            Signal<PetChangedItems>.RemoveListener(OnPetChangedItems);
+            Signal<PetEditLook>.RemoveListener(OnPetEditLook);
+            Signal<PetBindItems>.RemoveListener(OnPetBindItems);
+            Signal<PetSaveLook>.RemoveListener(OnPetSavedLook);
+            Signal<PetRenamed>.RemoveListener(OnPetRenamed);
+            Signal<SelectedStyleChanged>.RemoveListener(OnSelectedStyleChanged);
 
             _drawer?.Dispose();
             _drawer = null;
@@ -945,14 +947,14 @@ namespace Highrise.UI
             // unless this is a popped-up closet.
             if (_isUsingCommonAvatarView == false)
             {
-                Signals.Unsubscribe<NativeKeyboardSizeChanged>(OnNativeKeyboardSizeChanged);
-            }else if(!this.IsPoppedUp())
+                Signal<NativeKeyboardSizeChanged>.RemoveListener(OnNativeKeyboardSizeChanged);
+            }else if(!UIPopup.IsInPopup(this))
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, true);
             }
 
             // The close event reports the outfit as it stands at dispose time.
-            NdsSendCloseCloset(CurrentOutfit);
+            NdsSendCloseCloset(Outfit);
 
             if (!GetIsVanillaClosetPurchaseV2Enabled)
             {
@@ -968,7 +970,7 @@ namespace Highrise.UI
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
             var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? Highrise.Outfit.FromAvatarController(Avatar);
-            Tell(string.Format(Locale._(Resource.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
+            Tell(string.Format(Locale.Find(LOCA.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
             outfitToUse.IsFlipped = avatarFacingLeft;
 
             _prompt = prompt;
@@ -984,13 +986,13 @@ namespace Highrise.UI
             _backgroundContext = GameServices.BackgroundManager.AddBackground();
 
             var titleText = title ?? (mode != Mode.StyleEventOutfitPicker
-                ? Resource.CLOSET__SCREEN_TITLE__CLOSET
-                : Resource.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
-            SetTitle(titleText);
+                ? LOCA.CLOSET__SCREEN_TITLE__CLOSET
+                : LOCA.UI__STYLE_EVENT__SCREENS__STYLE_EVENT_ENTRY__TITLE);
+            Title = titleText;
 
             if (StyleEventsManager.Instance.CurrentStyleEvent != null && _mode == Mode.StyleEventOutfitPicker)
             {
-                _saveButtonText.text = Resource.COMPONENTS__BUTTONS__SELECT;
+                _saveButtonText.text = LOCA.COMPONENTS__BUTTONS__SELECT;
             }
 
             // A configurator in the parent hierarchy takes priority. Only without one does the
@@ -1031,11 +1033,11 @@ namespace Highrise.UI
 
             if (mode == Mode.OOTD)
             {
-                SetPage(PageGroup.All);
+                OpenPage(PageGroup.All);
             }
             else if (mode == Mode.PetLookEditor)
             {
-                SetPage(PageGroup.Pets);
+                OpenPage(PageGroup.Pets);
             }
 
             // Side buttons start in tray state on the requested initial page.
@@ -1079,10 +1081,10 @@ namespace Highrise.UI
             _safeAreaBottom.SupportsBottomMargin = false;
             _isUsingCommonAvatarView = GetIsUsingCommonAvatarView();
 
-            SetTitle(_ootd.Title == null ? Resource.CLOSET__TITLE__OOTD_DEFAULT : Locale._(_ootd.Title));
+            Title = _ootd.Title == null ? LOCA.CLOSET__TITLE__OOTD_DEFAULT : Locale.Find(_ootd.Title);
 
             // OOTD always confirms with Select rather than Save.
-            _saveButtonText.text = Resource.COMPONENTS__BUTTONS__SELECT;
+            _saveButtonText.text = LOCA.COMPONENTS__BUTTONS__SELECT;
 
             var configurator = GetComponentInParent<IUIConfigurator<Outfit>>() ?? Get<IUIConfigurator<Outfit>>();
             _outfitProvider = new ClosetOutfitProvider(configurator, OnOutfitUpdatedDelegate)
@@ -1103,7 +1105,7 @@ namespace Highrise.UI
             // setting up everything otherwise it will have a undefined outfit.
             UpdateAvatarViewGameObject();
 
-            SetPage(PageGroup.All);
+            OpenPage(PageGroup.All);
             SetUpSideButtons(UserStateService.ActiveUserState.Value, ClosetPageState.Tray, PageGroup.All);
 
             _louverCover.RegisterCallback<PointerDownEvent>(_ => _drawer.Snap(_drawer.State == UIBottomDrawer.DrawerState.FullyCollapsed ? UIBottomDrawer.DrawerState.Collapsed : UIBottomDrawer.DrawerState.FullyCollapsed));
@@ -1116,19 +1118,19 @@ namespace Highrise.UI
                 // During a style event, a pet from the outfit is used when its descriptor
                 // resolves, else the fixed default pet. The outfit is only updated when it already
                 // holds a pet entity.
-                var hasPetItem = CurrentOutfit.HasPetEntity;
+                var hasPetItem = Outfit.HasPetEntity;
                 var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as PetItemDescriptor;
                 PetItem petItem = null;
                 if (hasPetItem)
                 {
-                    var descriptor = DescriptorRepository.Instance.GetDescriptor(CurrentOutfit.PetEntity.GetAssetId()) as PetItemDescriptor;
+                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as PetItemDescriptor;
                     if (descriptor != null)
                     {
                         petItem = PetItem.FromDescriptor(descriptor);
                     }
                 }
 
-                var petEntity = CurrentOutfit.GetPetEntity();
+                var petEntity = Outfit.GetPetEntity();
                 UpdatePetItem(petItem ?? PetItem.FromDescriptor(defaultPet), petEntity != null);
                 return;
             }
@@ -1186,7 +1188,7 @@ namespace Highrise.UI
                 return;
             }
 
-            NavBar.AddButton("closet__button--navbar--ootd", Resource.UI__OOTD__CLOSET__BUTTON, "closet", 3,
+            NavBar.AddButton("closet__button--navbar--ootd", LOCA.UI__OOTD__CLOSET__BUTTON, "closet", 3,
                 new Vector2(160.0f / 256.0f, 128.0f / 128.0f), "closet", () => OnOutfitOfTheDayPress(), UIButtonStyle.Secondary);
         }
 
@@ -1220,8 +1222,8 @@ namespace Highrise.UI
             // view turns off the world closet camera unless this is a popped-up closet.
             if (_isUsingCommonAvatarView == false)
             {
-                Signals.Subscribe<NativeKeyboardSizeChanged>(OnNativeKeyboardSizeChanged);
-            }else if(!this.IsPoppedUp())
+                Signal<NativeKeyboardSizeChanged>.AddListener(OnNativeKeyboardSizeChanged);
+            }else if(!UIPopup.IsInPopup(this))
             {
                 CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Closet, false);
             }
@@ -1230,7 +1232,7 @@ namespace Highrise.UI
 
             on_PurchaseClosetButtonClicked();
 
-            var ownerDrawer = GetComponentInParent<UIPopup>();
+            var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
                 ownerDrawer.SetNavBarHidden(true);
@@ -1249,7 +1251,7 @@ namespace Highrise.UI
             if (UpgradedClosetPopup.ShouldShow)
             {
                 UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                OpenPopup(UpgradedClosetPopup.Instantiate());
+                Game.Instance.OpenPopup(UpgradedClosetPopup.Instantiate());
             }
         }
 
@@ -1278,7 +1280,7 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
-            var ownerDrawer = GetComponentInParent<UIPopup>();
+            var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
                 ownerDrawer.SetNavBarHidden(false);
@@ -1295,7 +1297,7 @@ namespace Highrise.UI
             
             NavBar.ClosetNavBox.Clear();
             NavBar.RestoreNavBox();
-            SetPage(CurrentPage);
+            OpenPage(CurrentPage);
 
             // Re-enables the animation loop in case a screenshot left it off.
             if (UMediaPlayer.ExecuteAnimationLoop == false)
@@ -1377,8 +1379,8 @@ namespace Highrise.UI
 
         private void ContinueWithOotd()
         {
-            var modified = _ootd.Save(CurrentOutfit);
-            OpenPopup(UIOotdPopup.Instantiate(_ootd, modified, _ootdCallback));
+            var modified = _ootd.Save(Outfit);
+            Game.Instance.OpenPopup(UIOotdPopup.Instantiate(_ootd, modified, _ootdCallback));
         }
 
         private void SaveOutfit(Action onCompleted = null)
@@ -1500,7 +1502,7 @@ namespace Highrise.UI
             }
 
             // The popup is closed before reporting, and the completion callback runs last.
-            UIPopup.Close();
+            UIPopup.Close(this);
             ReportClosetSave();
             ClosetPageGroup.MarkClosetEntered();
 
@@ -1509,12 +1511,12 @@ namespace Highrise.UI
 
         private void SaveOutfitForStyleEvent()
         {
-            OpenPopup(OutfitConfirmationPopup.Instantiate(this));
+            Game.Instance.OpenPopup(OutfitConfirmationPopup.Instantiate(this));
         }
 
         private void SaveOutfitStudio()
         {
-            OpenPopup(OutfitConfirmationPopup.Instantiate(this));
+            Game.Instance.OpenPopup(OutfitConfirmationPopup.Instantiate(this));
         }
 
         private void ReportClosetSave()
@@ -1558,7 +1560,7 @@ namespace Highrise.UI
             }
 
             StyleEventsManager.Instance?.NotifyHasSavedOutfit();
-            Signals.Post(new SaveOutfitClosed(PetItem, Outfit));
+            Signal<SaveOutfitClosed>.Dispatch(new SaveOutfitClosed(PetItem, Outfit));
         }
 
         private void OnSaveComplete()
@@ -1628,7 +1630,7 @@ namespace Highrise.UI
                         if (_outfitProvider.Filter is OutfitDesignerFilter f)
                         {
                             //Closet page try on
-                            SetFilterNoRefresh(new OutfitDesignerFilter {PageGroups = f.PageGroups});
+                            SetFilterNoRefresh(new OutfitDesignerFilter(this) {PageGroups = f.PageGroups});
                         }
                         else
                         {
@@ -1667,7 +1669,7 @@ namespace Highrise.UI
 
             if (_mode == Mode.Custom)
             {
-                return GetCustomClosetContents(GameServices.DescriptorProvider);
+                return GetCustomClosetContents(DescriptorManager.Instance);
             }
 
             // With no designer filter on the provider there is nothing to list, so this returns
@@ -1845,7 +1847,7 @@ namespace Highrise.UI
                     
                     ClosetPageGroup.SelectedPetPool = pet?.PetPool ?? PetPool.NoPool;
                     ClosetPageGroup.PetPools[PetItem.PetPool] = PetItem;
-                    Signals.Post(new PetSaveLook(pet));
+                    Signal<PetSaveLook>.Dispatch(new PetSaveLook(pet, false));
                     return;
                 }
 
@@ -1933,7 +1935,7 @@ namespace Highrise.UI
 
             // Expects a parent popup, since the closet back button is disabled there while the
             // inventory is open.
-            GetComponentInParent<UIPopup>().SetBackButtonEnabled(UDebugFeature.ClosetBackButton, false);
+            GetFirstAncestorOfType<UIPopup>().SetBackButtonEnabled(UDebugFeature.ClosetBackButton, false);
         }
 
         private void OnPetInventoryBack()
@@ -1972,7 +1974,7 @@ namespace Highrise.UI
             _petNameContainer.visible = false;
             _saveButton.visible = !VrPlatformUtils.IsVrMainApp;
 
-            var popup = GetComponentInParent<UIPopup>();
+            var popup = GetFirstAncestorOfType<UIPopup>();
             popup.SetSubhead(null);
 
             // Desktop restores the popup's own buttons, while mobile rebuilds the app nav bar.
@@ -2003,7 +2005,7 @@ namespace Highrise.UI
             _headerBg.RemoveFromClassList("closet-header-background-gradient");
 
             SaveOutfitCompleteWhileBase();
-            var popup = GetComponentInParent<UIPopup>();
+            var popup = GetFirstAncestorOfType<UIPopup>();
             popup.SetSubhead(null);
             if (!Application.isMobilePlatform)
             {
@@ -2020,7 +2022,7 @@ namespace Highrise.UI
 
         private void OnPetRenamed(PetRenamed signal)
         {
-            var petName = signal.Name;
+            var petName = signal.NewName;
             var pet = PetItem;
             pet.Entity.PetName = petName;
 
@@ -2167,7 +2169,7 @@ namespace Highrise.UI
                 return;
             }
 
-            UpdateDrawerHeightForKeyboard(UserInterfaceUtils.PixelsToScaledPoints(signal.HeightPixels));
+            UpdateDrawerHeightForKeyboard(UserInterfaceUtils.PixelsToScaledPoints(signal.To));
         }
 
         private void UpdateDrawerHeightForKeyboard(float newKeyboardHeight)
@@ -2438,21 +2440,21 @@ namespace Highrise.UI
             Hide();
             popup.OnClose(Show);
 
-            OpenPopup(popup);
+            Game.Instance.OpenPopup(popup);
         }
 
         private ItemSortOption SortTypeToItemSortOption(FilterTypes.SortType sortType)
         {
             switch (sortType)
             {
-                case FilterTypes.SortType.RECENTLY_ADDED:
+                case FilterTypes.SortType.LastAcquired:
                     return ItemSortOption.RecentlyAdded;
-                case FilterTypes.SortType.Z_TO_A:
+                case FilterTypes.SortType.ReverseAlphabetical:
                     return ItemSortOption.ZToA;
-                case FilterTypes.SortType.A_TO_Z:
+                case FilterTypes.SortType.Alphabetical:
                     return ItemSortOption.AToZ;
-                case FilterTypes.SortType.LOW_TO_HIGH:
-                    // LOW_TO_HIGH and OldestAdded map to each other in both directions. Unknown
+                case FilterTypes.SortType.OldestFirst:
+                    // OldestFirst and OldestAdded map to each other in both directions. Unknown
                     // values become A to Z.
                     return ItemSortOption.OldestAdded;
                 default:
@@ -2465,15 +2467,15 @@ namespace Highrise.UI
             switch (sortOption)
             {
                 case ItemSortOption.RecentlyAdded:
-                    return FilterTypes.SortType.RECENTLY_ADDED;
+                    return FilterTypes.SortType.LastAcquired;
                 case ItemSortOption.ZToA:
-                    return FilterTypes.SortType.Z_TO_A;
+                    return FilterTypes.SortType.ReverseAlphabetical;
                 case ItemSortOption.AToZ:
-                    return FilterTypes.SortType.A_TO_Z;
+                    return FilterTypes.SortType.Alphabetical;
                 case ItemSortOption.OldestAdded:
-                    return FilterTypes.SortType.LOW_TO_HIGH;
+                    return FilterTypes.SortType.OldestFirst;
                 default:
-                    return FilterTypes.SortType.A_TO_Z;
+                    return FilterTypes.SortType.Alphabetical;
             }
         }
 
@@ -2756,9 +2758,9 @@ namespace Highrise.UI
             {
                 if (StyleEventsManager.Instance?.CurrentStyleEvent != null && _mode == Mode.StyleEventOutfitPicker)
                 {
-                    UIPopup.Close();
+                    UIPopup.Close(this);
 
-                    GetPopupParent().Prompt(ClosetPrompt.Create(Locale._(Resource.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT_NO_SAVE)), confirm =>
+                    GetPopupParent().Prompt(ClosetPrompt.Create(Locale.Find(LOCA.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT_NO_SAVE)), confirm =>
                     {
                         if (!confirm)
                         {
@@ -2769,14 +2771,14 @@ namespace Highrise.UI
                         GameClient.Current.SetPlayerState("");
 
                         //Post signal to update picker one last time with original equipped outfit
-                        GameServices.SignalBusService.Post(new SelectedStyleChanged(StyleCategory.Gameplay, null, true));
+                        Signal<SelectedStyleChanged>.Dispatch(new SelectedStyleChanged(StyleCategory.Gameplay, null, true));
                     });
                     return;
                 }
 
                 var popup = GetPopupParent();
 
-                popup.Prompt(ClosetPrompt.Create(Locale._(Resource.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT)),
+                popup.Prompt(ClosetPrompt.Create(Locale.Find(LOCA.COMPONENT__BUTTON__ARE_YOU_SURE_EXIT)),
                     confirm =>
                     {
                         if (!confirm)
@@ -2868,7 +2870,7 @@ namespace Highrise.UI
         {
             if (!_ootdPopupShowing)
             {
-                OpenPopup(UIOotdPopup.Instantiate(AvatarView.GetPreviewOutfitForClone().ToSavedOutfit(), (complete, outfit) => { }));
+                Game.Instance.OpenPopup(UIOotdPopup.Instantiate(AvatarView.GetPreviewOutfitForClone().ToSavedOutfit(), (complete, outfit) => { }));
             }
         }
 
@@ -2911,8 +2913,8 @@ namespace Highrise.UI
 
             if (hasNonOwnedItems)
             {
-                _ = PopupUtilities.ShowDialog(Resource.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE,
-                    Resource.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE_DESCRIPTION,
+                _ = PopupUtilities.ShowDialog(LOCA.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE,
+                    LOCA.CLOSET__VALIDATE_SAVE__DIALOG__MESSAGE_DESCRIPTION,
                     true,
                     PopupUtilities.OkayButton());
                 return false;
@@ -2925,19 +2927,19 @@ namespace Highrise.UI
                 return true;
             }
 
-            var message = UIUtilities.GetEmbeddedIconString(Locale._(Resource.CRAFTING__BLUE_PRINT_WARNING),
+            var message = UIUtilities.GetEmbeddedIconString(Locale.Find(LOCA.CRAFTING__BLUE_PRINT_WARNING),
                 Resource.Icons.CRAFT_SHOP_CATEGORY_ICON,
                 "blue-print-warning-color");
 
             var actions = new[]
             {
                 PopupUtilities.CancelButton(),
-                new UIButton(Resource.CLOSET__CRAFT_SAVE__DIALOG_OK__BUTTON_LABEL,
+                new UIButton(LOCA.CLOSET__CRAFT_SAVE__DIALOG_OK__BUTTON_LABEL,
                     button => UIPopup.Close())
             };
             actions[1].AddToClassList("closet-prompt-secondary");
             actions[1].RemoveFromClassList("layout-horizontal-left-leaning");
-            PopupUtilities.ShowDialog(Resource.CLOSET__CRAFT_SAVE__DIALOG__TITLE, message,
+            PopupUtilities.ShowDialog(LOCA.CLOSET__CRAFT_SAVE__DIALOG__TITLE, message,
                 true, actions);
 
             return true;
@@ -3044,13 +3046,13 @@ namespace Highrise.UI
                 }
             }
 
-            switch (change)
+            switch (change.NewState)
             {
-                case UIBottomDrawer.DrawerStateChange.Begin:
+                case UIBottomDrawer.DrawerState.Dragging:
                     // Drawer-dependent UI is hidden during a drag and shown again when it settles.
                     Hide<IUIDependent<UIBottomDrawer>>();
                     break;
-                case UIBottomDrawer.DrawerStateChange.End:
+                case UIBottomDrawer.DrawerState.Expanded or UIBottomDrawer.DrawerState.HalfExpanded or UIBottomDrawer.DrawerState.Collapsed:
                     Show<IUIDependent<UIBottomDrawer>>();
 
                     _hasDragged = true;
@@ -3063,7 +3065,7 @@ namespace Highrise.UI
                     //For the landscape orientation the colors need to visually show up above the drawer
                     SetUpColors();
                     break;
-                case UIBottomDrawer.DrawerStateChange.Cancel:
+                case UIBottomDrawer.DrawerState.Settling:
                     ReturnToIdle();
                     UpdateNavBarVisibility(RequiresAvatarVisibleWithDrawer());
                     UpdateAvatarCamera(_drawer.Translation);
@@ -3090,7 +3092,7 @@ namespace Highrise.UI
             //If is using the new outfit drawer layout, need to hide the nav bar also when it's the colors tab
             if (IPanelConfigurator.IsOverdraw(PanelClass)
                 && CurrentPage == PageGroup.Colors
-                && !_isDrawerHandleDragging)
+                && _drawerHandleDragging != true)
             {
                 isOverDrawWithDrawer = false;
             }
@@ -3115,7 +3117,7 @@ namespace Highrise.UI
             var drawerContentHeightRatio = UIBottomDrawer.DrawerState.HalfExpanded.GetMidRatio();
 
             // Nothing is laid out before the view kind is known, or outside the looks tab.
-            if (_isUsingCommonAvatarView == null || _currentMainTab != UIClosetMainTabBar.Tab.LooksAndPets)
+            if (_isUsingCommonAvatarView == null || _currentMainTab != UIClosetMainTabBar.Tab.Closet)
             {
                 return;
             }
@@ -3188,7 +3190,7 @@ namespace Highrise.UI
             // The nav bar stays hidden while startup requirements are unmet.
             var shouldShowOverlay = !MyRequirementsMetSinceStartup;
 
-            var popupNav = FindParent<UIDependentCanvasGroup>();
+            var popupNav = GetFirstAncestorOfType<UIDependentCanvasGroup>();
             if (popupNav != null)
             {
                 popupNav.Visible = visible && !shouldShowOverlay;
@@ -3232,7 +3234,7 @@ namespace Highrise.UI
                     : PickingMode.Ignore;
 
             // Heights are not changed while the handle is being dragged.
-            if (_isDrawerHandleDragging == true)
+            if (_drawerHandleDragging == true)
             {
                 return;
             }
@@ -3245,14 +3247,14 @@ namespace Highrise.UI
                 _outfitsContainer.style.maxHeight = fullyExpanded ? Length.Percent(100f) :
                     halfFromExpandToHalf ? Length.Percent(80f) :
                     fullyCollapsed ? Length.Percent(0f) :
-                    _outfitsContainer.maxHeight;
+                    _outfitsContainer.style.maxHeight;
             }
             else
             {
                 _outfitsContainer.style.maxHeight = fullyExpanded || halfToCollapsedTransition ? Length.Percent(100f) :
                     halfFromExpandToHalf ? Length.Percent(80f) :
                     fullyCollapsed ? Length.Percent(0f) :
-                    _outfitsContainer.maxHeight;
+                    _outfitsContainer.style.maxHeight;
             }
         }
 
@@ -3357,7 +3359,7 @@ namespace Highrise.UI
             // The selector sits above the safe area's top edge. It falls back to 0 when no safe
             // area parent exists.
             var margin = GetSafeArea()?.worldBound.yMin ?? 0f;
-            _setItemSelector.Setup(Configuration.GetEntities<WearableItemEntity>(), CurrentOutfit,
+            _setItemSelector.Setup(Configuration.GetEntities<WearableItemEntity>(), Outfit,
                 _standardOutfitView.localBound.yMin + _standardOutfitView.localBound.height - margin, SetOutfit);
         }
 

@@ -84,7 +84,8 @@ namespace Highrise.UI
             Dragging,
             DraggingExpanded,
             Settling,
-            Collapsing
+            Collapsing,
+            FullyCollapsed
         }
 
         public enum DrawerCollapseBehaviour
@@ -738,6 +739,7 @@ namespace Highrise.UI
             }
 
             var position = _startPosition + evt.totalTranslation.y;
+            _dragVelocity = evt.Velocity.y;
             UpdateTranslationOnDrag(position, IsTargetScrollView(evt.initialTarget));
         }
 
