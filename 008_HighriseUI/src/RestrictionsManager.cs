@@ -18,6 +18,10 @@ namespace Highrise.UI
 
         public TimeSpan TimeLeft => IsChatRestricted ? RestrictedUntil.Value - DateTime.UtcNow : TimeSpan.Zero;
 
+        /// <summary>What the user may post about the item: nothing while chat is restricted.</summary>
+        public TextPostRestrictions EnforceRestrictions(string itemId) =>
+            IsChatRestricted ? TextPostRestrictions.NoPosting : TextPostRestrictions.None;
+
         public void HandleSpamMessage(ServerMessage<SpamDetectedEventV2> message)
         {
             RestrictedUntil = DateTime.UtcNow.AddSeconds(message.Content.SecondsLeft);

@@ -23,7 +23,7 @@ namespace Highrise.UI
         private readonly float ItemWidth;
 
         /// <summary>
-        /// Must run before Bind, which reads _users; cells are only created on the first call, so
+        /// Bind shows no friends when it runs before this; cells are only created on the first call, so
         /// later calls replace the user array without rebuilding the cells.
         /// </summary>
         public void BindUsers(User[] users, Action onPress)
@@ -46,11 +46,22 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// Keeps at most max friends' cells; min is the count below which the cells are not capped.
+        /// </summary>
+        public void SetNumVisible(int min, int max)
+        {
+            foreach (var friendElement in _friendsContainer.Children().Skip(Math.Max(min, max)).ToArray())
+            {
+                _friendsContainer.Remove(friendElement);
+            }
+        }
+
         protected override void Bind()
         {
             // The count shown is the full number of friends, even though only the first max-count
             // cells stay in the container.
-            var friendsCount = _users.Length;
+            var friendsCount = _users?.Length ?? 0;
 
             // The plural text carrying a count is used only for more than one friend.
             _friendsHereLabel.LocalizedText = friendsCount > 1 ? LocalizedStrings.FriendsInRoomWithCount : LocalizedStrings.FriendsInRoom;
@@ -60,7 +71,7 @@ namespace Highrise.UI
             
             // Marks the control as full when there are more friends than the cap and the container
             // already fits that many items, less one trailing gap.
-            if (_users.Length > Settings.Instance.Avatar.ActiveFriendsControlItemMaxCount &&
+            if (friendsCount > Settings.Instance.Avatar.ActiveFriendsControlItemMaxCount &&
                 _friendsContainer.layout.width >= ItemWidth * Settings.Instance.Avatar.ActiveFriendsControlItemMaxCount - Settings.Misc.FriendUserListItemGap.x)
             {
                 AddToClassList(UssActiveFriendsControlFull);
@@ -77,7 +88,7 @@ namespace Highrise.UI
 
         private void OnContainerGeometryChanged(GeometryChangedEvent evt)
         {
-            var friendsCount = _users.Length;
+            var friendsCount = _users?.Length ?? 0;
             var itemMaxCount = Settings.Instance.Avatar.ActiveFriendsControlItemMaxCount;
             // Width of max-1 items plus the current container width; for example with a width of
             // 60 and 4 items, 3*60 + 200 = 380 against 240 means the full state.

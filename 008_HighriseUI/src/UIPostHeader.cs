@@ -149,6 +149,8 @@ namespace Highrise.UI {
 
 		private void OpenWorldProfile() {
 			LogAdClick();
+			if (_post?.World != null)
+				Game.Instance.OpenPopup(UIWorldProfile.Instantiate(_post.World));
 		}
 
 		/// <summary>

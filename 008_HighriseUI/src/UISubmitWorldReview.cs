@@ -52,6 +52,22 @@ namespace Highrise.UI
             return dialog;
         }
 
+        /// <summary>A restricted user may not post the review to the feed.</summary>
+        public TextPostRestrictions Restriction
+        {
+            set
+            {
+                _postToFeed.value &= value == TextPostRestrictions.None;
+                _postToFeedContainer.SetVisible(value == TextPostRestrictions.None);
+            }
+        }
+
+        /// <summary>The world the review is about.</summary>
+        public WorldInfo PostItem { get => _world; set => _world = value; }
+
+        /// <summary>Puts the text in the review's field, as a suggestion the user may edit.</summary>
+        public void SetText(string text) => _input.Text = text;
+
         protected override void Bind()
         {
             base.Bind();

@@ -75,6 +75,19 @@ namespace Highrise.UI
 			return cell;
 		}
 
+		/// <summary>
+		/// Opens the feed's post at index expanded, over the parent; an empty feed is filled from the query first.
+		/// </summary>
+		public static async System.Threading.Tasks.Task OpenExpandedPostCellCarousel(UIView parent, System.Collections.Generic.List<UserPost> feed, Highrise.Network.DiscoveryQuery query, int index, ScreenContext context)
+		{
+			if (feed.Count == 0)
+				await Highrise.Network.Feed.FetchFeedEntries(Peltabex.AsyncContext.New(), query, feed);
+			if (index >= feed.Count) return;
+			var cell = Instantiate(context);
+			cell.BindItem(new UIFeedPostDisplayItem(feed[index], isFull: true, isExpanded: true));
+			Game.Instance.OpenPopup(cell, parentView: parent);
+		}
+
 		protected override void Bind()
 		{
 		}
@@ -94,10 +107,11 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
-		/// Shows the post's text, and its reaction bar for the post.
+		/// Shows the post's header, its text, and its reaction bar for the post.
 		/// </summary>
 		private void UpdateContent()
 		{
+			if (Post != null) _postHeader.BindPost(Post);
 			_text.Text = Post?.Text ?? string.Empty;
 			_reaction.BindItem(_item, _screenContext, _onExpand);
 		}

@@ -23,17 +23,12 @@ namespace Highrise.UI
 
         protected override async Task<PrefetchResult<FollowerDisplayItem>> FetchUsersAsync(AsyncContext ctx, int pageIndex, FollowerDisplayItem lastKnownItem)
         {
-            // The offset is computed from the page index, so with PageLimit 20, page 2 starts at
-            // 40.
-            var (statuses, hasMoreUsers) = await Services.WorldsService.Get().GetFollowersAsync(_worldId, pageIndex * PageLimit, PageLimit);
+            // The server pages the followers; the page index is its page.
+            var (statuses, hasMoreUsers) = await Peltabex.WorldDirectoryManager.Instance.GetWorldFollowersAsync(ctx, _worldId, pageIndex);
 
             // A null response becomes an empty page, and hasMoreUsers is still passed through.
             var followerDisplayItems = statuses != null ? Array.ConvertAll(statuses,
-                w => new FollowerDisplayItem
-                {
-                    FriendingLastUpdated = w.FriendingLastUpdated,
-                    User = User.Cache(w)
-                }) : Array.Empty<FollowerDisplayItem>();
+                w => new FollowerDisplayItem(w, false)) : Array.Empty<FollowerDisplayItem>();
             return new PrefetchResult<FollowerDisplayItem>(followerDisplayItems, hasMoreUsers);
         }
     }

@@ -120,7 +120,7 @@ namespace Highrise.UI
         
         protected override void Bind()
         {
-            this.EnsureViewTreeIsBound();
+            BindAll();
 
             // If on large screen, we use full height. Else, we use the half-expanded height.
             var maxHeightFactor = UnityEngine.Screen.height <= LargeScreenHeightThreshold ? 
@@ -128,18 +128,18 @@ namespace Highrise.UI
                 1f;
             // The factor must be set before Expand so that the first expansion already uses the
             // capped height.
-            _drawer[UIBottomDrawer.MaxHeightProperty] = maxHeightFactor;
+            _drawer.HalfExpandedRatio = maxHeightFactor;
             
             _drawer.Expand();
             _drawer.OnStateChange += OnDrawerStateChange;
             // Only RetriggerOnExpand will properly disable NavBar buttons after
             // WorldInfo Panel is swiped upwards on mobile.
-            _drawer[UIBottomDrawer.RetriggerOnExpandProperty] = true;
+            _drawer.RetriggerOnExpand = true;
             
             _carousel.DataSource = this;
             _scrollView.verticalScroller.valueChanged += _ => OnScrollChanged(null);
             
-            _releaseNotes.Setup();
+            _releaseNotes.OnExpanded = () => OnScrollChanged(null);
             
             SetUpButton(_collapse, AudioManager.ButtonAudioConfig.RegularButtonMute, OnCollapse());
             SetUpButton(_share, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSharePressed);
@@ -154,9 +154,8 @@ namespace Highrise.UI
             UpdateFavoriteButton(false);
             
             _shouldUpdateDirectory = false;
-            _directory.mostVisitedWorldsSection.countLoaded += OnDirectorySectionsLoaded;
-            _directory.mostActiveWorldsSection.countLoaded += OnDirectorySectionsLoaded;
-            _authManager.CurrentUser.signalFavoritedStatusChanged.AddListener(OnFavoriteStatusChanged);
+            _moreWorldsCollection.SectionLoaded += OnDirectorySectionsLoaded;
+            Peltabex.Signal.Subscribe<ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
 
             SetUpButton(_seeAllReviews, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSeeAllReviewsPressed);
             SetUpButton(_seeAllPosts, AudioManager.ButtonAudioConfig.RegularButtonMute, OnSeeAllPostsPressed);
@@ -168,7 +167,7 @@ namespace Highrise.UI
             SetUpButton(_enterDevWorld, AudioManager.ButtonAudioConfig.SecondaryVeryBigButton, OnEnterDevWorldPressed);
             SetUpButton(_ownedRooms, AudioManager.ButtonAudioConfig.DetailSelectionButton, OnShowOwnedRoomsPressed);
             SetUpButton(_activeFriends, AudioManager.ButtonAudioConfig.MediumButtonMute, OnActiveFriendsPressed);
-            SetUpNavigationBack(AudioManager.ButtonAudioConfig.PrimaryVeryBigButton);
+            SetUpButton(NavigationItem.Left = CreateBackButton(), AudioManager.ButtonAudioConfig.PrimaryVeryBigButton, OnCollapse());
             SetUpNavigationItem();
         }
         
@@ -177,12 +176,12 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpNavigationItem()
         {
-            NavigationItem = new NavigationItem
+            Link(new UINavigationItem
             {
-                MainLabel = Loc.Get("world.profile.about_this_world.header"),
-                BackArrowCallback = OnCollapse(),
-                BackButtonCallback = OnCollapse()
-            };
+                Title = Loc.Get("world.profile.about_this_world.header"),
+                Left = NavigationItem.Left,
+                OnSwipeBack = OnCollapse()
+            });
         }
         
         #endregion
@@ -196,7 +195,7 @@ namespace Highrise.UI
         {
             // Signals for other items are ignored. Only this world's favourite state is mirrored
             // into the cached WorldInfo and the button.
-            if (signal.ObjectId != ObjectId.Create(_profile.Info.Id)) return;
+            if (signal.ItemId != _profile.Info.Id) return;
             
             _profile.Info.IsFavorited = signal.IsFavorited;
             UpdateFavoriteButton(signal.IsFavorited);
@@ -208,9 +207,9 @@ namespace Highrise.UI
         /// </summary>
         private void OnShowOwnedRoomsPressed()
         {
-            // Pressing Show Owned Rooms does nothing while the parent main menu has world
-            // interactions disabled. This cast assumes Parent is always a UIMainMenu.
-            if (!((UIMainMenu)Parent)._worldInteractionsEnabled)
+            // Pressing Show Owned Rooms does nothing while the game is joining a room: world
+            // interactions are disabled then.
+            if (Game.Instance.IsJoiningRoom)
             {
                 return;
             }
@@ -219,15 +218,15 @@ namespace Highrise.UI
 
             // If user has a published world, check if their content approval is pending, and allow them to view the
             // details in that context
-            if (_authManager.CurrentUser.TryGetValue(ObjectId.Create(worldInfo.Id), out WorldInfo info))
+            if (_profile.OwnedByMe && _profile.Info is { } info)
             {
                 worldInfo = info;
             }
             
-            var selectWorldScreen = WindowManager.Open<UISelectWorld>();
-            selectWorldScreen.HideTopBarAndEdges();
-            selectWorldScreen.navigationHeader.MainLabel = Loc.Get("Room_Details");
-            selectWorldScreen.ShowWorldForRoomManagement(worldInfo);
+            var selectWorldScreen = UIDirectory.Instantiate(fbs.networking.socket.room.RoomDirectoryPlacement.OwnedRooms);
+            selectWorldScreen.SetUp(fbs.networking.socket.room.RoomDirectoryPlacement.OwnedRooms, worldInfo.WorldProfile ?? _profile);
+            selectWorldScreen.name = Loc.Get("Room_Details");
+            Game.Instance.OpenPopup(selectWorldScreen);
         }
         
         /// <summary>
@@ -263,7 +262,7 @@ namespace Highrise.UI
             // creates.
             if (change.NewState == UIBottomDrawer.DrawerState.Settling && !_toolbarAnimation.HasValue)
             {
-                _drawer.BottomRow.Clear();
+                _drawer.BottomRow?.Clear();
             }
 
             // Everything below runs only on DrawerExpandFinished. It also fires after a collapse,
@@ -295,10 +294,10 @@ namespace Highrise.UI
             // The buttons may only reappear when the latest post is not on screen and the content
             // is scrolled to its bottom. "Bottom" means the offset is at least the content height
             // minus the height of the last navigation page.
-            if (!_isLatestPostVisible && _scrollView.scrollOffset.y >= (_scrollView.contentRect.height - NavigationPageTracker.LastNavigationPage.contentRect.height))
+            if (!_isLatestPostVisible && _scrollView.scrollOffset.y >= (_scrollView.contentRect.height - UINavigator.Instance.GetTopView<UINavigationView>().contentRect.height))
             {
                 // Display navigation buttons once the bottom of the content is reached
-                if (NavigationPageTracker.LastNavigationPage is UIWorldProfile worldProfile)
+                if (UINavigator.Instance.GetTopView<UINavigationView>() is UIWorldProfile worldProfile)
                 {
                     // The visibility is copied from the last navigation page only when that page
                     // is also a world profile. Otherwise the current value is kept.
@@ -362,7 +361,7 @@ namespace Highrise.UI
                 // Unhide the navigation buttons once the latest post is no longer visible so long as the view
                 // is not currently scrolled down.
                 if (_scrollView.scrollOffset.y == 0 &&
-                    _scrollView.scrollOffset.y < _scrollView.contentRect.height - NavigationPageTracker.LastNavigationPage.contentRect.height)
+                    _scrollView.scrollOffset.y < _scrollView.contentRect.height - UINavigator.Instance.GetTopView<UINavigationView>().contentRect.height)
                 {
                     _navigationButtons.style.visibility = Visibility.Visible;
                     return;
@@ -384,7 +383,7 @@ namespace Highrise.UI
         
         private void OnSharePressed()
         {
-            UIShareSheet.Instance.CaptureAndShareWorldProfileSnapshot();
+            TextShareService.OpenNativeTextShareWindow(_profile.Info.WorldName);
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
                 "world_profile_view",
@@ -425,8 +424,8 @@ namespace Highrise.UI
             // click is sent either way.
             if (profiles?.Length > 0)
             {
-                var followsView = this.OpenView<UIWorldFollows>(UI.Screen.WorldFollows);
-                followsView.Setup(profiles);
+                var followsView = UIWorldFollowers.Instantiate(_profile);
+                followsView.Focus();
             }
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
@@ -458,9 +457,8 @@ namespace Highrise.UI
             // cancellation, so a failed follow leaves the display unchanged.
             context.ThrowIfCanceled();
             _profile.IsFollowing = true;
-            // This is an optimistic +1 on the cached count. A later FollowedWorldsUpdate
-            // overwrites it with the server's total.
-            _profile.Info.TotalFollowers += 1;
+            // This is an optimistic +1 on the cached count.
+            _profile.FollowerCount += 1;
             UpdateFollowStatus();
             UpdateFollowerCount();
         }
@@ -476,7 +474,7 @@ namespace Highrise.UI
                 UIAnalyticsEvents.UIWindowClickActionOpen,
                 UIAnalyticsEvents.UIWindowClickFavoriteClick,
                 "worlds",
-                _profile.Info.ObjectType.ToString(),
+                _profile.Info.RoomType.ToString(),
                 "added",
                 _profile.Info.WorldName,
                 _profile.Info.Id);
@@ -488,17 +486,17 @@ namespace Highrise.UI
             // even when unfavoriting.
             if (!_profile.Info.IsFavorited)
             {
-                await Feed.FavoriteItem(context, ObjectId.Create(_profile.Info.Id));
+                await UserManager.Instance.FavoriteObjectAsync(_profile.Info.Id, fbs.networking.socket.user.ObjectFavoriteType.World, true);
                 UpdateFavoriteButton(true);
                 _profile.Info.IsFavorited = true;
-                _profile.Info.TotalFavorites += 1;
+                _profile.Likes += 1;
             }
             else
             {
-                await Feed.UnfavoriteItem(context, ObjectId.Create(_profile.Info.Id));
+                await UserManager.Instance.FavoriteObjectAsync(_profile.Info.Id, fbs.networking.socket.user.ObjectFavoriteType.World, false);
                 UpdateFavoriteButton(false);
                 _profile.Info.IsFavorited = false;
-                _profile.Info.TotalFavorites -= 1;
+                _profile.Likes -= 1;
             }
         }
         
@@ -519,7 +517,7 @@ namespace Highrise.UI
             context.ThrowIfCanceled();
             _profile.IsFollowing = false;
             // This is a local −1 that mirrors the follow path. The count is not clamped at zero.
-            _profile.Info.TotalFollowers -= 1;
+            _profile.FollowerCount -= 1;
             UpdateFollowStatus();
             UpdateFollowerCount();
         }
@@ -538,17 +536,15 @@ namespace Highrise.UI
                 UIAnalyticsEvents.UIWindowClickReviewsAndRatingsHasReview,
                 _profile.Reviews.ReviewPosts.Length > 0 ? "true" : "false");
 
-            // The review list is opened by a view displayed at the navigation manager level, so we need to get the
-            // reference to the navigation manager to spawn the review popup, so that we can open the reviews list
-            // from the reviews popup.
-            _reviewsPopup = Parent.Parent.OpenView<UIWorldReviews>(UI.Screen.WorldReviewsPopup);
-            _reviewsPopup.SetReviewsData(_profile.Info, _profile.Reviews.ReviewPosts.Length);
+            // The review list is opened as a popup on the game screen, over the navigation, so
+            // that the reviews list can be opened from the reviews popup.
+            Game.Instance.OpenPopup(_reviewsPopup = UIView.Instantiate<UIWorldReviews>());
+            _reviewsPopup.BindWorld(_profile);
             
-            // The popup's ratings summary is found by element name "WorldRatingsSummary". Renaming
-            // that element in the popup's layout breaks this lookup, and the same lookup in
+            // The popup's ratings summary is its UIWorldRatingsBar. The same lookup is made in
             // RefreshProfileAndReviews.
-            var ratings = _reviewsPopup.Q<UIElement<WorldReviews>>("WorldRatingsSummary");
-            ratings[WorldRatingsSummary.ReviewsProperty] = _profile.Reviews;
+            var ratings = _reviewsPopup.Q<UIWorldRatingsBar>();
+            ratings.BindWorld(_profile);
         }
         
         private void OnCreatorInfoPressed()
@@ -571,22 +567,22 @@ namespace Highrise.UI
         private async void OnSeeAllPostsPressed()
         {
             using var context = AsyncContext.New();
-            var discoveryFeed = _authManager.CurrentUser.Discovery.DiscoveryFeed;
+            var discoveryFeed = new System.Collections.Generic.List<UserPost>();
 
             // The discovery feed is filled with up to 50 of the latest posts (PostId 0) before the
             // carousel opens on it at index 0.
-            _ = await Feed.FetchFeedEntries(context, new DiscoveryQuery
+            _ = await Highrise.Network.Feed.FetchFeedEntries(context, new Highrise.Network.DiscoveryQuery
             {
-                FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
+                FeedType = Highrise.Network.DiscoveryQuery.Types.FeedType.WorldPostsWithComments,
                 PostId = 0, // Fetch latest posts
-                WorldId = ObjectId.Create(_profile.Info.Id),
+                WorldId = _profile.Info.Id,
                 PostCount = 50
             }, discoveryFeed);
 
-            var discoveryQuery = Feed.CreateWorldPostsDiscoveryQuery(ObjectId.Create(_profile.Info.Id));
-            var feedCurve = new UIStackView.StackCurveSettings(1f, 1f, 0.013f);
+            var discoveryQuery = Highrise.Network.Feed.CreateWorldPostsDiscoveryQuery(_profile.Info.Id);
+            var feedCurve = fbs.feed.ScreenContext.PostDetails;
 
-            await UIFeedPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
+            await UITextPostCell.OpenExpandedPostCellCarousel(this, discoveryFeed, discoveryQuery, 0, feedCurve);
             
             UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen,
                 "world_profile_view",
@@ -601,9 +597,9 @@ namespace Highrise.UI
         
         private async void OnCreatePostPressed()
         {
-            // Users without the create-post feature get an alert instead of the composer, and no
-            // analytics event is sent.
-            if (!_authManager.CurrentUser.HasAccessToFeature(Feed.CreatePostFeatureGuid))
+            // Restricted users get an alert instead of the composer, and no analytics event is
+            // sent.
+            if (RestrictionsManager.Instance.IsChatRestricted)
             {
                 Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("level_up_create_post"), Loc.Get("ok"), null, null);
                 return;
@@ -622,15 +618,15 @@ namespace Highrise.UI
             using var context = AsyncContext.New();
             
             TextPostRestrictions postRestriction = TextPostRestrictions.None;
-            var restrictions = (await Feed.FetchTextPostRestrictions(context))?.PostRestrictions;
+            var restrictions = RestrictionsManager.Instance;
             // With no restrictions returned, posting defaults to TextPostRestrictions.None.
-            postRestriction = restrictions?.EnforceRestrictions(ObjectId.Create(_profile.Info.Id)) ?? TextPostRestrictions.None;
+            postRestriction = restrictions?.EnforceRestrictions(_profile.Info.Id) ?? TextPostRestrictions.None;
             
-            var createPostView = WindowManager.Open<UICreateFeedPost>(UI.Screen.CreateFeedPost);
-            createPostView.Restrictions = restrictions;
+            var createPostView = UISubmitWorldReview.Instantiate(_profile.Info, _profile.LikeStatus);
+            Game.Instance.OpenPopup(createPostView);
             createPostView.Restriction = postRestriction;
             createPostView.PostItem = _profile.Info;
-            createPostView.SetValue(UICreateFeedPost.ComposeTextProperty, Loc.Get("reviews.suggested_post_text"));
+            createPostView.SetText(Loc.Get("reviews.suggested_post_text"));
         }
         
         private void OnEnterWorldPressed()
@@ -649,22 +645,22 @@ namespace Highrise.UI
             
             var roomPermissionData = new RoomPermissionData[]
             {
-                new(_profile.UserRoomInfo?.UserRoom ?? _profile.Info.ServerId, 
-                    UserPermissions.FromDefault(_profile.Info.UserPermissions))
+                new(_profile.Info.OwnedRoom?.Id ?? _profile.Info.Id, 
+                    _profile.Info.OwnedRoom?.Access)
             };
             
-            _authManager.CurrentUser.UpdateRoomUserPermissions(roomPermissionData);
+            RoomPermission.Instance.UpdateRoomUserPermissions(roomPermissionData);
             
             // The password passed to Instantiate is forwarded here. It is null when none was
             // given.
-            var roomAddress = new RoomAddress(_profile.Info.Id, 
+            var roomAddress = new RoomAddress(_profile.Info, 
                 _password, 
-                _profile.UserRoomInfo != null ?
-                    new UserRoomInfo
-                    {
-                        UserRoom = _profile.UserRoomInfo.UserRoom,
-                        MinimumAccessLevel = UserPermissions.FromDefault(_profile.Info.UserPermissions)
-                    } : null);
+                _profile.Info.OwnedRoom != null ?
+                    new RoomPermissionData
+                    (
+                        _profile.Info.OwnedRoom.Id,
+                        roomPermissionData[0].Access
+                    ) : null);
 
             EnterWorld(roomAddress);
         }
@@ -692,18 +688,17 @@ namespace Highrise.UI
                 _profile.Info.Id);
             
             // Get users
-            var showWorld = WindowManager.Open<UIShowWorld>(UI.Screen.ExpandWorld);
+            var showWorld = new System.Collections.Generic.List<UIActionSheet.Button>();
             // The friends sheet is opened, peeked, and then this view is brought back to the front
             // and refocused, so the profile stays on top of the sheet.
-            showWorld.SetupView(this,
-                _profile.Info,
-                UIShowWorld.SortMode.Name,
-                UIShowWorld.FilterMode.Friends,
-                localizeSort: false);
+            showWorld.AddRange(System.Linq.Enumerable.Select(
+                System.Linq.Enumerable.OrderBy(_profile.ActiveFriends ?? Array.Empty<User>(),
+                    friend => friend.Name),
+                friend => new UIActionSheet.Button { Title = friend.Name, Action = () => Game.Instance.OpenPopup(UIProfile.Instantiate(friend)) }));
 
             // Pull open sheet
-            WindowManager.Peek(UI.Screen.ExpandWorld);
-            WindowManager.BringToFront(this);
+            UIPopup.Open(UIActionSheet.Instantiate(showWorld));
+            BringToFront();
             this.Focus();
         }
         
@@ -715,7 +710,7 @@ namespace Highrise.UI
         {
             // Focus moves to the navigation root before content loads, so that input does not stay
             // on the previous screen.
-            Parent.Parent.RootContainer.Focus();
+            Game.Instance?.Focus();
             
             _password = password;
 
@@ -738,9 +733,9 @@ namespace Highrise.UI
             // as follow counts, apply to that same object.
             profile.Info = world;
 
-            _releaseNotes.worldInfo = world;
+            _releaseNotes.SetVisible(_profile.ReleaseNotes?.Posts.Length > 0);
 
-            var creatorNameKey = _profile.Creator.IsSpecialProfile ? "world.with_specialcreator" : "world.with_creator";
+            var creatorNameKey = _profile.Creator.IsStaff ? "world.with_specialcreator" : "world.with_creator";
             _creatorName.Text = Loc.Get(creatorNameKey, _profile.Creator.Name);
             _shortDescription.Text = _profile.Info.ShortDescription;
 
@@ -759,7 +754,7 @@ namespace Highrise.UI
             // the latest post has loaded.
             UpdateTags(profile);
             UpdatePosts();
-            UpdateReviews();
+            RefreshReviews(world);
             UpdateActiveFriends();
             UpdateCreatorSection();
             UpdateDevButton();
@@ -768,7 +763,7 @@ namespace Highrise.UI
             UpdateActiveRooms(world);
             UpdateMoreWorlds(world);
 
-            SetNavigationOwner(_drawer);
+            _drawer.SetScrollView(_scrollView);
 
             // The Bound semaphore is released only after every section has been populated.
             semaphore.Release(UI.Semaphores.UINavigationView.Bound);
@@ -832,12 +827,11 @@ namespace Highrise.UI
                 return;
             }
             
-            _latestPost.Parent = _profile.Info;
-            _latestPost.ParentId = ObjectId.Create(_profile.Info.Id);
+            _latestPost.World = _profile.Info;
             
             // An entry that is not a post with a comment is treated as having no post, and the
             // empty state stays shown.
-            if (_latestPost is not UserPostWithComment postWithComment)
+            if (_latestPost is not { Comments.Count: > 0 } postWithComment)
             {
                 // Means that a world has a review, but no post.
                 _emptyPosts.style.display = DisplayStyle.Flex;
@@ -846,13 +840,14 @@ namespace Highrise.UI
 
             // The comment's parent is the post, and the post's parent is the world. The post cell
             // relies on this chain.
-            postWithComment.Comment.Parent = _latestPost;
+            postWithComment.Comments[0].Post = _latestPost;
             _emptyPosts.style.display = DisplayStyle.None;
 
             var latestPost = new VisualElement();
-            latestPost.AddToClassList(UIFeedPost.UssPostCell);
-            var createdPost = UIFeedPost.PostCell.Instantiate(latestPost, _latestPost, _feed);
-            createdPost.Setup();
+            latestPost.AddToClassList(UssWorldProfile + "__latest-post");
+            var createdPost = UITextPostCell.Instantiate(fbs.feed.ScreenContext.None);
+            latestPost.Add(createdPost);
+            createdPost.BindItem(new UIFeedPostDisplayItem(_latestPost));
             
             // The container is cleared before the new cell is added, so at most one latest post is
             // shown.
@@ -879,7 +874,7 @@ namespace Highrise.UI
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
             {
                 _profile.ReleaseNotes = releaseNotes;
-                _releaseNotes.worldInfo = world;
+                _releaseNotes.SetVisible(releaseNotes.Posts.Length > 0);
             }
             semaphore.Release(UI.Semaphores.UINavigationView.UpdateReleaseNotes);
         }
@@ -935,7 +930,7 @@ namespace Highrise.UI
         {
             // The dev button is shown to anyone with the UpdateWorld permission. It is clickable
             // only if a public or private world flag is also set.
-            var updatePermissions = _profile.Info.CurrentPermissions.HasPermission(WorldPermissionFlags.UpdateWorld);
+            var updatePermissions = _profile.OwnedByMe;
             _enterDevWorld.style.display = updatePermissions ? DisplayStyle.Flex : DisplayStyle.None;
             _enterDevWorld.SetEnabled(updatePermissions && (_hasPublicWorld || _hasPrivateWorld));
         }
@@ -946,7 +941,7 @@ namespace Highrise.UI
         private void UpdateStats()
         {
             _activeUsers.Text = _profile.Info.ActiveUsersCount.ToString();
-            _stats.TryGetValue(ObjectId.Create(_profile.Info.Id), out var stat);
+            var stat = _profile.Info.WorldProfile;
             // The cached stats entry wins over the profile's count when one exists. One is added
             // to whichever is used, so 41 stored visits display as 42.
             _totalVisits.Text = ((stat?.TotalVisits ?? _profile.TotalVisits) + 1).ToString();
@@ -960,7 +955,7 @@ namespace Highrise.UI
         {
             // The follower count, the divider and the update time are all hidden when the count is
             // zero.
-            _followers.Text("world.followers_count", _profile.FollowerCount).SetLocKey("world.followers_count");
+            _followers.Text = Loc.Get("world.followers_count", _profile.FollowerCount);
             _followersContainer.SetVisible(_profile.FollowerCount > 0);
             _updateDivider.SetVisible(_profile.FollowerCount > 0);
             _updatedAtContainer.SetVisible(_profile.FollowerCount > 0);
@@ -1002,8 +997,8 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateCreatorSection()
         {
-            var isClothingVendor = _profile.Creator.Type == ProfileType.ClothingVendor;
-            var isSpecialProfile = _profile.Creator.IsSpecialProfile;
+            var isClothingVendor = _profile.Creator.IsBot;
+            var isSpecialProfile = _profile.Creator.IsStaff;
             
             // Creator name, info and followers are hidden together for clothing vendors and
             // special profiles.
@@ -1027,10 +1022,10 @@ namespace Highrise.UI
             foreach (var review in _profile.Reviews.ReviewPosts)
             {
                 // Each review is linked back to this world before the bar reads the reviews.
-                review.WorldInfo = _profile.Info;
+                review.World = _profile.Info;
             }
             
-            _ratingsBar.Reviews = _profile.Reviews;
+            _ratingsBar.BindWorld(_profile);
         }
 
         /// <summary>
@@ -1039,7 +1034,7 @@ namespace Highrise.UI
         private void UpdateActiveRooms(WorldInfo world)
         {
             var activeRoomsFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Active);
-            var activeRooms = _worldActiveRooms;
+            var activeRooms = new DirectorySection(world.Id, default, null, world.ActiveUsersCount > 0 ? new[] { new DirectoryEntry(world) } : Array.Empty<DirectoryEntry>());
             var hasActiveRooms = activeRooms.Entries.Length > 0;
             
             // Ensure `Add Owned Room` button is at the end of the collection
@@ -1052,8 +1047,8 @@ namespace Highrise.UI
                 _activeRoomsSection = _activeRoomsCollection.AddDirectorySection(activeRoomsFilter, activeRooms);
             }
             
-            var creatorFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Creator, creator: world.Creator);
-            _activeRoomsCollection.AddDirectorySection(creatorFilter, world.Creator.CreatedRooms);
+            var creatorFilter = new DirectoryWorldsFilter(world.WorldName, DirectorySection.Kind.Creator, creator: _profile.Creator);
+            _activeRoomsCollection.AddDirectorySection(creatorFilter, new DirectorySection(world.Id, default, null, new[] { new DirectoryEntry(world) }));
             
             _activeRoomsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.AddWorldRow));
         }
@@ -1071,8 +1066,8 @@ namespace Highrise.UI
             // Add 'More Worlds' section, hidden until one of the sections is loaded
             _moreWorldsSection = _moreWorldsCollection.AddSectionFromRowId(nameof(DirectorySectionRow.MoreWorldsHeader));
             
-            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Feed.FetchMostVisitedWorlds(AsyncContext.New()));
-            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Feed.FetchMostActiveWorlds(AsyncContext.New()));
+            _moreWorldsCollection.AddDirectorySection(mostVisitedFilter, Highrise.Network.Feed.FetchMostVisitedWorlds(AsyncContext.New()));
+            _moreWorldsCollection.AddDirectorySection(mostActiveFilter, Highrise.Network.Feed.FetchMostActiveWorlds(AsyncContext.New()));
         }
         
         /// <summary>
@@ -1091,15 +1086,15 @@ namespace Highrise.UI
         /// </summary>
         private void OnFollowedWorldsUpdate(FollowedWorldsUpdate signal)
         {
-            // Only the first entry of the update is checked. Updates for other worlds are ignored.
-            var followedWorld = signal.FollowedWorlds.Entries[0].World;
-            if (followedWorld.ObjectId != ObjectId.Create(_profile.Info.Id))
+            // Updates for other worlds are ignored.
+            var followedWorld = signal;
+            if (followedWorld.WorldId != _profile.Info.Id)
             {
                 return;
             }
                 
-            _profile.IsFollowing = followedWorld.IsFollowed;
-            _profile.Info.TotalFollowers = followedWorld.TotalFollowers;
+            _profile.IsFollowing = followedWorld.Followed;
+            _profile.FollowerCount += signal.Followed ? 1 : -1;
 
             UpdateFollowStatus();
             UpdateFollowerCount();
@@ -1129,13 +1124,13 @@ namespace Highrise.UI
             semaphore.Take(UI.Semaphores.UINavigationView.UpdateAll);
             {
                 _profile = worldProfile;
-                _releaseNotes.worldInfo = _profile.Info;
+                _releaseNotes.SetVisible(_profile.ReleaseNotes?.Posts.Length > 0);
                 UpdateReviews();
 
-                if (World != null && _reviewsPopup != null)
+                if (Parent != null && _reviewsPopup != null)
                 {
-                    var ratings = _reviewsPopup.Q<UIElement<WorldReviews>>("WorldRatingsSummary");
-                    ratings[WorldRatingsSummary.ReviewsProperty] = _profile.Reviews;
+                    var ratings = _reviewsPopup.Q<UIWorldRatingsBar>();
+                    ratings.BindWorld(_profile);
                 }
             }
             semaphore.Release(UI.Semaphores.UINavigationView.UpdateAll);
@@ -1146,47 +1141,47 @@ namespace Highrise.UI
         /// </summary>
         private void OnRoomLoading(RoomLoading signal)
         {
-            if (ObjectId.Create(_profile.Info.Id) != signal.World)
+            if (_profile.Info.Id != signal.LoadingInfo?.World?.Id)
             {
                 return;
             }
 
-            // A PlayerId of 0 takes the room-ticket path. Any other value waits for the player
-            // instead.
-            if (signal.PlayerId == 0)
+            // Without the loading screen the room's access is checked here. With it, the loading
+            // screen waits for the player instead.
+            if (!signal.ShowLoadingScreen)
             {
-                var worldRoom = _authManager.CurrentUser.WaitForRoomTicket(signal.Room);
+                var worldRoom = (Status: _profile.Info.RequiresPassword && _password == null ? RoomStatus.AccessDenied : RoomStatus.Ok, Room: signal.Address);
                 switch(worldRoom.Status)
                 {
                     case RoomStatus.Ok:
                         // Only an Ok status goes fullscreen. Each of the three refusal statuses
                         // hides the overlay, shows its own alert and returns focus to the parent's
                         // root.
-                        Parent.IsFullscreen = true;
+                        _drawer.IsFullscreen = true;
                         break;
 
                     case RoomStatus.AccessDenied:
-                        _loadingOverlay.Hide();
+                        UILoading.Pop();
                         Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.denied"), Loc.Get("ok"), null, null);
-                        Parent.RootContainer.Focus();
+                        Parent?.Focus();
                         break;
 
                     case RoomStatus.UserLimit:
-                        _loadingOverlay.Hide();
+                        UILoading.Pop();
                         Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("world.password.limit"), Loc.Get("ok"), null, null);
-                        Parent.RootContainer.Focus();
+                        Parent?.Focus();
                         break;
 
                     case RoomStatus.ServerFull:
-                        _loadingOverlay.Hide();
+                        UILoading.Pop();
                         Peltabex.UI.UIModalDialog.Open(string.Empty, Loc.Get("popup.room.limit"), Loc.Get("ok"), null, null);
-                        Parent.RootContainer.Focus();
+                        Parent?.Focus();
                         break;
                 }
             }
             else
             {
-                _loadingOverlay.WaitForPlayer();
+                UILoading.Push(signal.LoadingInfo);
             }
         }
 
@@ -1235,10 +1230,10 @@ namespace Highrise.UI
             {
                 // The matching review is swapped into the cached reviews under the UpdatePosts key
                 // before the container refreshes.
-                var review = Array.Find(_reviewPosts, t => t == signal.PostReview);
-                signal.PostReview.Copy(review);
-                _profile.Reviews.ReviewPosts.Modify(signal.PostReview, review);
-                review.WorldInfo = _profile.Info;
+                var review = Array.Find(_reviewPosts, t => t.PostId == signal.ReviewId);
+                var cached = Array.FindIndex(_profile.Reviews.ReviewPosts, t => t.PostId == signal.ReviewId);
+                if (cached >= 0) _profile.Reviews.ReviewPosts[cached] = review;
+                review.World = _profile.Info;
                 UpdateReviews();
             }
             semaphore.Release(UI.Semaphores.UINavigationView.UpdatePosts);
@@ -1249,18 +1244,12 @@ namespace Highrise.UI
         /// </summary>
         public static void ShowWorldUpdateRequiredPopup(Action callback = null)
         {
-            var popup = WindowManager.PopupAlert(Loc.Get("notify.update_req.title"), 
+            // The caller's callback runs when the cancel button is tapped.
+            Peltabex.UI.UIModalDialog.Open(Loc.Get("notify.update_req.title"), 
                 Loc.Get("world.upgrade.required.desc"),
                 Loc.Get("notify.update_req.action_update"),
-                OnUpdateNow,
-                Loc.Get("global.cancel"));
-
-            // The caller's callback runs when the BlockInput button is clicked. Both that button
-            // and the popup's first button are set inactive.
-            var blockInput = popup.Q<UIButton>("BlockInput");
-            blockInput.Active = false;
-            blockInput.clicked += callback;
-            popup.Q<UIButton>().Active = false;
+                Loc.Get("global.cancel"),
+                update => { if (update) OnUpdateNow(); else callback?.Invoke(); });
         }
 
         /// <summary>
@@ -1268,7 +1257,7 @@ namespace Highrise.UI
         /// </summary>
         private static void OnUpdateNow()
         {
-            WindowManager.Close(WindowManager.Screen.UIOverlayPopup);
+            UIPopup.Close(UINavigator.Instance.GetTopView<UIPopup>());
         }
 
         /// <summary>
@@ -1276,16 +1265,16 @@ namespace Highrise.UI
         /// </summary>
         private void EnterWorld(RoomAddress roomAddress)
         {
-            UIAnalytics.SendSessionInstrumentation((int)TelemetryConstants.ClientVisibleTimeStamp.WorldEntryCTA, "world profile CTA");
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen, "world_profile_view", UIAnalyticsEvents.UIWindowClickCTAClick, "world profile CTA");
             
             // The join time is stamped and a favourite status signal is sent before the session
             // starts. This lets listeners reorder the world first.
             _profile.Info.LastRoomJoinedAt = DateTime.UtcNow.ToUniversalTime();
-            _authManager.CurrentUser.NotifySignalFavoritedStatusChanged(_profile.Info);
-            // The session task is not awaited. The promo flow and the peak reset run immediately
-            // after it is started.
-            _ = StartRoomSession(new[] { roomAddress });
-            _promos.MaybeStartUserPromoFlow(UIArturoPromoFlow.TriggerTypeStartedToPlay, ObjectId.Create(_profile.Info.Id));
+            Peltabex.Signal.Send(new ItemFavoritedStatusChanged(_profile.Info.IsFavorited, _profile.Info.Id, fbs.networking.socket.user.ObjectFavoriteType.World));
+            // The join is not awaited. The promo trigger and the peak reset run immediately
+            // after it is asked for.
+            Peltabex.Signal.Send(new JoinRoomRequest { Address = roomAddress, LoadingInfo = new LoadingInfo(_profile) { World = _profile.Info } });
+            UIAnalytics.SendUIWindowClick(UIAnalyticsEvents.UIWindowClickScreen, "world_profile_view", "started_to_play", _profile.Info.Id);
             _profile.Info.CurrentPeak = 0;
         }
         

@@ -17,7 +17,7 @@ namespace Highrise
 		public bool IsPinned { get; private set; }
         
 		public User Author { get; private set; }
-        public Post Post { get; private set; }
+        public Post Post { get; internal set; }
         public string Language { get; private set; }
         public string PostId => Post?.PostId;
 

@@ -20,6 +20,13 @@ namespace Highrise
         /// Which properties are filled depends on LocationType. Unknown types only log a warning,
         /// which leaves every property null, so Location is null too.
         /// </summary>
+        /// <summary>An entry that leads to the world.</summary>
+        public DirectoryEntry(WorldInfo world)
+        {
+            Id = world.Id;
+            World = world;
+        }
+
         public DirectoryEntry(fbs.room.directory.DirectoryEntry fbs)
         {
             switch (fbs.LocationType)

@@ -9,6 +9,14 @@ namespace Highrise
     /// </summary>
     public class DirectorySection
     {
+        /// <summary>What a section of a world's profile lists.</summary>
+        public enum Kind
+        {
+            Active,
+            Creator,
+            MostVisited
+        }
+
         public DirectorySectionType Type { get; private set; }
         public string Id { get; private set; }
         public string Title { get; private set; }

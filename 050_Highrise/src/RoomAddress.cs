@@ -111,6 +111,17 @@ namespace Highrise
             InstanceId = instanceId;
         }
 
+        /// <summary>
+        /// A world's room entered with a password: the user's own room in the world when one is given.
+        /// </summary>
+        public RoomAddress(WorldInfo worldInfo, string password, RoomPermissionData userRoom) : this(worldInfo, userRoom?.Room)
+        {
+            Password = password;
+        }
+
+        /// <summary>The password the room is entered with, if any.</summary>
+        public string Password { get; private set; }
+
         public RoomAddress(RoomAddress clone, RoomType roomType) : this(clone)
         {
             RoomType = roomType;

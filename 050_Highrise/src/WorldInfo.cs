@@ -90,7 +90,7 @@ namespace Highrise
             }
         }
 
-        public bool IsFavorited { get => isFavorited; private set => isFavorited = value; }
+        public bool IsFavorited { get => isFavorited; set => isFavorited = value; }
         public bool Requires18Plus { get => requires18Plus; private set => requires18Plus = value; }
         public bool RequiresPassword { get => requiresPassword; private set => requiresPassword = value; }
         public bool IsPinned { get => isPinned; private set => isPinned = value; }

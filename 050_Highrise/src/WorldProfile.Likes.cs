@@ -1,7 +1,7 @@
 namespace Highrise {
   public partial class WorldProfile {
     /// <summary>The world's likes and reviews, as its profile's answer counts them.</summary>
-    public int Likes { get; init; }
+    public int Likes { get; set; }
 
     public int ReviewCount { get; init; }
 

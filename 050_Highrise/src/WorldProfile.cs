@@ -15,7 +15,7 @@ namespace Highrise {
     private readonly string[] imageUrls;
     private readonly string[] tags;
     private readonly int totalVisits;
-    private readonly int followerCount;
+    private int followerCount;
     private readonly bool isFollowed;
     private fbs.world.LikeStatus likeStatus;
     private readonly User[] activeFriends;
@@ -46,7 +46,7 @@ namespace Highrise {
     public string[] ImageUrls => imageUrls;
     public string[] Tags => tags;
     public int TotalVisits => totalVisits;
-    public int FollowerCount { get => followerCount; init => followerCount = value; }
+    public int FollowerCount { get => followerCount; set => followerCount = value; }
     public bool IsFollowed { get => isFollowed; init => isFollowed = value; }
     public fbs.world.LikeStatus LikeStatus { get => likeStatus; set => likeStatus = value; }
     public User[] ActiveFriends => activeFriends;

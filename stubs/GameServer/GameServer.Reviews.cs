@@ -76,5 +76,26 @@ namespace GameServer
 				return fbb.EndTable();
 			});
 		}
+
+		/// <summary>
+		/// GetWorldPostsRequest { WorldId, LastPostId }: the posts about the world (its reviews), newest
+		/// first, after LastPostId; GetPostsResponse { Posts }.
+		/// </summary>
+		private Task WorldPostsAsync(Connection connection, string id, Table request)
+		{
+			PostState[] posts;
+			lock (_gate)
+			{
+				_worldReviews.TryGetValue(String(request, 0) ?? string.Empty, out var reviews);
+				posts = After(reviews ?? new List<PostState>(), String(request, 1));
+			}
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)fbs.networking.socket.feed.AnyServerContent.GetPostsResponse, fbb =>
+			{
+				var vector = PostsVector(fbb, posts, connection.User);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, vector.Value, 0);
+				return fbb.EndTable();
+			});
+		}
 	}
 }

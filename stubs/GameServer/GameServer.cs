@@ -140,6 +140,7 @@ namespace GameServer
 			_socketRequests["UpdateRoomProfileRequest"] = UpdateRoomProfileAsync;
 			_socketRequests["ReviewWorldRequest"] = ReviewWorldAsync;
 			_socketRequests["GetWorldReviewsRequest"] = WorldReviewsAsync;
+			_socketRequests["GetWorldPostsRequest"] = WorldPostsAsync;
 			_socketRequests["channel_JoinChannelRequest"] = JoinChannelAsync;
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 			_socketRequests["channel_LeaveOccupiedChannelRequest"] = LeaveOccupiedChannelAsync;

@@ -10,10 +10,31 @@ namespace Highrise.Network
     /// </summary>
     public static class Feed
     {
+        /// <summary>The worlds the directory puts on top (its first section for that placement).</summary>
+        public static async Task<Highrise.DirectorySection> FetchMostVisitedWorlds(AsyncContext ctx) =>
+            (await RoomDirectoryManager.Instance.GetDirectoryAsync(fbs.networking.socket.room.RoomDirectoryPlacement.WorldTop, null)).Sections.FirstOrDefault();
+
+        /// <summary>The directory's discover section: the rooms with the most users in them.</summary>
+        public static async Task<Highrise.DirectorySection> FetchMostActiveWorlds(AsyncContext ctx) =>
+            (await RoomDirectoryManager.Instance.GetDirectoryAsync(fbs.networking.socket.room.RoomDirectoryPlacement.Discover, null)).Sections.FirstOrDefault();
+
         /// <summary>
         /// The users who liked the post, or its comment when commentId is given. No cursor is sent,
         /// so the server answers its first page of likers; offset skips that many of them.
         /// </summary>
+        /// <summary>Adds the query's posts (after PostId, 0 for the latest; at most PostCount) to the feed; how many came.</summary>
+        public static async Task<int> FetchFeedEntries(AsyncContext ctx, DiscoveryQuery query, System.Collections.Generic.List<Highrise.Feed.UserPost> feed)
+        {
+            var posts = await Peltabex.WorldDirectoryManager.Instance.GetWorldPostsAsync(ctx, query.WorldId, query.PostId == 0 ? null : query.PostId.ToString());
+            var entries = posts.Take(query.PostCount).ToArray();
+            feed.AddRange(entries);
+            return entries.Length;
+        }
+
+        /// <summary>The query for a world's latest posts.</summary>
+        public static DiscoveryQuery CreateWorldPostsDiscoveryQuery(string worldId) =>
+            new DiscoveryQuery { FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments, WorldId = worldId };
+
         public static async Task<UserStatus[]> LikesData(string postId, string commentId, int offset)
         {
             var fbb = new FlatBufferBuilder(256);

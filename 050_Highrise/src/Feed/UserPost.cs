@@ -56,7 +56,7 @@ namespace Highrise.Feed
 
 		public fbs.feed.PostState State { get; private set; }
 
-		public WorldInfo World { get; private set; }
+		public WorldInfo World { get; internal set; }
 
 		public AdMetadata AdMetadata { get; private set; }
 

@@ -141,7 +141,7 @@ namespace Peltabex
             // to NONE. The counts are narrowed to int when the profile is built.
             var( likesCount, reviewCount, isLiked) = response.Likes is {} likes ? (likes.LikesCount, likes.ReviewsCount, likes.IsCurrentUserLiking) : (0, 0, w.LikeStatus.None);
 
-            return new()
+            return new(response.Profile!.Value)
             {
                 Info = worldInfo,
                 FollowerCount = (int)subscriberCount,

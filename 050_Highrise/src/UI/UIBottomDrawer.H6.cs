@@ -10,6 +10,12 @@ namespace Highrise.UI
         /// </summary>
         public bool IsOpen => _state != DrawerState.Collapsed;
 
+        /// <summary>The drawer's bottom row (named "bottom-row"), when its layout has one.</summary>
+        public VisualElement BottomRow => this.Q("bottom-row");
+
+        /// <summary>The scroll view that the drawer drags with, when one is set.</summary>
+        public VisualElement ScrollView => _scrollView?.View;
+
         /// <summary>
         /// The drawer's last change of state.
         /// </summary>

@@ -143,6 +143,9 @@ namespace Highrise.UI
         public float HalfExpandedHeight { get; set; } = -1f;
 
         public float HalfExpandedRatio { get; set; } = -1f;
+
+        /// <summary>When true, Expand on an expanded drawer settles it again (its state changes fire).</summary>
+        public bool RetriggerOnExpand { get; set; }
         
         public float CollapsedHeight { get; set; } = -1f;
         
@@ -349,7 +352,7 @@ namespace Highrise.UI
         /// <param name="animated">Whether the state should be animated or not</param>
         public void Expand(bool animated = true)
         {
-            if (_state == DrawerState.Expanded) return;
+            if (_state == DrawerState.Expanded && !RetriggerOnExpand) return;
 
             if (animated)
             {

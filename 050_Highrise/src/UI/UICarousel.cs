@@ -31,6 +31,8 @@ namespace Highrise.UI {
 		/// </summary>
 		private bool _isPerformingUpdates;
 		public UIPageView PageView { get { return default(UIPageView); } }
+		/// <summary>Seconds between the carousel's automatic page turns; null turns them off.</summary>
+		public float? AutoScroll { get; set; }
 		public ICarouselDataSource DataSource { get { return default(ICarouselDataSource); } set { } }
 		/// <summary>
 		/// This is the page supplier the carousel offers as a UIPageViewProvider; index is a page

@@ -11,11 +11,13 @@ public class GetWorldProfileResponseT
   public fbs.world.WatchInfo? WatchInfo;
   public WorldFollowersT Followers;
   public WorldLikesT Likes;
+  public fbs.world.WorldProfile? Profile;
 
   public GetWorldProfileResponseT(GetWorldProfileResponse response) {
     WatchInfo = response.WatchInfo;
     if (response.Profile is not { } profile)
       return;
+    Profile = profile;
     World = profile.Info;
     LastPublished = TimestampT.Of(profile.LastUpdatedAt);
     Followers = new WorldFollowersT { FollowersCount = profile.FollowerCount, IsCurrentUserFollowing = profile.IsFollowing };

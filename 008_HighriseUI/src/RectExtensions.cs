@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace Highrise.UI
+{
+    public static class RectExtensions
+    {
+        /// <summary>
+        /// The rect's corners with y pointing up (the panel's y negated), so a corner lower on the
+        /// screen has the smaller y.
+        /// </summary>
+        public static void CornersFlipped(this Rect rect, out Vector2 bottomLeft, out Vector2 bottomRight, out Vector2 topRight, out Vector2 topLeft)
+        {
+            bottomLeft = new Vector2(rect.xMin, -rect.yMax);
+            bottomRight = new Vector2(rect.xMax, -rect.yMax);
+            topRight = new Vector2(rect.xMax, -rect.yMin);
+            topLeft = new Vector2(rect.xMin, -rect.yMin);
+        }
+    }
+}
