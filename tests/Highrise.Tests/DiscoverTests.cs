@@ -5,6 +5,7 @@ using fbs.networking.socket.room;
 using Google.FlatBuffers;
 using Highrise.UI;
 using Highrise.VirtualWorld;
+using UnityEngine.UIElements;
 using Xunit;
 using fbs.networking.socket;
 using Iso = fbs.networking.socket.room.iso;
@@ -198,6 +199,22 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted && reviews.IsCompleted), "the profile did not come");
 			Assert.Equal(("lounge", 1), (profile.Result.Info.Id, profile.Result.Info.ActiveUsersCount));
 			Assert.Equal(("bob", "Cosy", fbs.world.LikeStatus.Liked, 1), reviews.Result.WorldReviewList.Select(r => (r.User.Name, r.ReviewContent, r.Rating, reviews.Result.TotalPages)).Single());
+		}
+
+		[Fact]
+		public void AWorldsProfileOpensAndItsSeeAllShowsItsReviews()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer(port, "bob", "lounge");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
+			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo("lounge", "Lounge")));
+			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile did not load");
+			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>

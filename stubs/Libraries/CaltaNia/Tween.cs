@@ -585,7 +585,7 @@ namespace CaltaNia.Tweening
 		/// <summary>A tween with no value of its own, for its callbacks and timing.</summary>
 		public static Tween Create(float duration = 0f) => new Tween(duration, null);
 
-		public static Tween Create<T>(T target, float duration = 0f) => new Tween(duration, null);
+		public static Tween Create<T>(T target, float duration = 0f) => new Tween(duration, null).SetTarget(target);
 
 		public static Tween CreateUI(object target) => new Tween(0.25f, null);
 
