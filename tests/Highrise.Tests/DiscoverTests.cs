@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -208,12 +209,16 @@ namespace Highrise.Tests
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
-			using var bob = Peer(port, "bob", "lounge");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var home = "home-" + bob.UserId;
 			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("lounge"), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(home)));
+			bob.Wait(Iso.AnyServerContent.ConnectRoomResponse);
+			fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(home), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
-			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo("lounge", "Lounge")));
-			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile did not load");
+			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(home, "Bob's home")));
+			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile did not load" + log.ToString().Substring(Math.Max(0, log.ToString().Length - 3000)));
 			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
 		}
 

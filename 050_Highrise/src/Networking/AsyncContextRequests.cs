@@ -39,7 +39,8 @@ public static class AsyncContextRequests
     public static Task<TResponse> Request<TResponse>(this AsyncContext ctx, Enum messageType, FlatBufferBuilder fbb)
         where TResponse : struct, IFlatbufferObject
     {
-        return SendAsync<TResponse>(ctx, messageType.ToString(), fbb);
+        // A service's content type names the request's namespace (a world request may be answered by a feed response).
+        return SendAsync<TResponse>(ctx, messageType.ToString(), fbb, messageType.GetType().Name == "AnyClientContent" ? messageType.GetType().Namespace : null);
     }
 
     /// <summary>
@@ -77,7 +78,7 @@ public static class AsyncContextRequests
     /// Sends the request table named request (of the response's namespace) that fbb is finished
     /// with, through the session's socket, and waits for its response.
     /// </summary>
-    private static async Task<TResponse> SendAsync<TResponse>(AsyncContext ctx, string request, FlatBufferBuilder fbb)
+    private static async Task<TResponse> SendAsync<TResponse>(AsyncContext ctx, string request, FlatBufferBuilder fbb, string ns = null)
         where TResponse : struct, IFlatbufferObject
     {
         ctx ??= AsyncContext.Default;
@@ -86,7 +87,7 @@ public static class AsyncContextRequests
         // The root table's offset in the builder, which the request's content goes on to wrap
         var bb = fbb.DataBuffer;
         var offset = bb.Length - (bb.Position + bb.GetInt(bb.Position));
-        var ns = typeof(TResponse).Namespace;
+        ns ??= typeof(TResponse).Namespace;
         return await transport.SendAsync<TResponse>(ctx, FlatBufferUtility.CreateRequest(fbb, offset, ns, request, typeof(TResponse).Assembly.GetType($"{ns}.{request}"), null));
     }
 
