@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -218,7 +217,7 @@ namespace Highrise.Tests
 			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(home), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
 			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(home, "Bob's home")));
-			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile did not load" + log.ToString().Substring(Math.Max(0, log.ToString().Length - 3000)));
+			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile's reviews did not come");
 			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
 		}
 

@@ -210,14 +210,14 @@ namespace Peltabex
                 Pagination = new u.types.PaginationT { Page = page, PageSize = pageSize },
             };
 
-            var response = (await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, request)).UnPack();
-
+            var answer = await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.GetWorldReviewsResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldReviewsRequest, request);
+            var response = answer.UnPack();
             
             // A null review list gives an empty array. A review with no timestamp is dated at tick
             // 0 UTC. The profile picture is built only when the author has at least four equipped
             // items, taken in order as hair, eyes, mouth and body. Otherwise it is left at its
             // default.
-            return new()
+            return new(answer)
             {
                 WorldReviewList = response.Reviews?.Select(review => new WorldReviewData()
                 {
