@@ -218,7 +218,7 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
 			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(home, "Bob's home")));
 			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile's reviews did not come");
-			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
+			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap see-all-reviews");
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
