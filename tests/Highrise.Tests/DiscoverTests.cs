@@ -5,6 +5,7 @@ using fbs.networking.socket.room;
 using Google.FlatBuffers;
 using Highrise.UI;
 using Highrise.VirtualWorld;
+using UnityEngine.UIElements;
 using Xunit;
 using fbs.networking.socket;
 using Iso = fbs.networking.socket.room.iso;
@@ -198,6 +199,26 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => profile.IsCompleted && reviews.IsCompleted), "the profile did not come");
 			Assert.Equal(("lounge", 1), (profile.Result.Info.Id, profile.Result.Info.ActiveUsersCount));
 			Assert.Equal(("bob", "Cosy", fbs.world.LikeStatus.Liked, 1), reviews.Result.WorldReviewList.Select(r => (r.User.Name, r.ReviewContent, r.Rating, reviews.Result.TotalPages)).Single());
+		}
+
+		[Fact]
+		public void AWorldsProfileOpensAndItsSeeAllShowsItsReviews()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var home = "home-" + bob.UserId;
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(home)));
+			bob.Wait(Iso.AnyServerContent.ConnectRoomResponse);
+			fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(home), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
+			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(home, "Bob's home")));
+			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile's reviews did not come");
+			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap see-all-reviews");
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
