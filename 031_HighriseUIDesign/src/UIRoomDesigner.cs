@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using fbs.notifications;
+using Highrise.Analytics;
 using fbs.networking.socket.room.iso;
 using Highrise.Client.Design;
 using Highrise.Client.Generated.I4;
@@ -122,20 +124,20 @@ namespace Highrise.UI.Design
 
             _savedGroupIndex = -1;
             _undoRedo = new UndoStack();
-            OnDisposed(_undoRedo.OnChanged.Subscribe(details =>
+            _undoRedo.OnChange += () =>
             {
                 _grid.RemoveAll();
-                foreach (var furniture in details.Current.Furniture)
+                foreach (var furniture in Client.Client.Room.Furnitures)
                     if (furniture.Type != FurnitureType.Backdrop 
                         && !(furniture.Entity is BackdropEntity) 
                         && !(furniture.Type == FurnitureType.Door && furniture.Id == 0)
-                        && furniture.Get<FurnitureDesignerState>().Lifetime != Lifetime.WillBeRemoved
+                        && !furniture.IsDeleted
                     )
                         AddToGrid(furniture);
 
                 // The saved group index follows the undo stack position after every change, so it
                 // always reflects the state shown on screen.
-                _savedGroupIndex = details.Current.GroupIndex;
+                _savedGroupIndex = _undoRedo.CurrentGroupIndex;
                 UpdateUI();
 
                 // A failing undo sound must not stop the change handler, because the grid and the
@@ -148,7 +150,7 @@ namespace Highrise.UI.Design
                 {
                     // ignored
                 }
-            }).Dispose);
+            };
 
             // Backdating the last move sound by one interval lets the very first furniture move
             // play its sound right away.
@@ -386,8 +388,8 @@ namespace Highrise.UI.Design
             var showUndoRedo = _undoRedo.UndoCount > 0 || _undoRedo.RedoCount > 0;
             _redoButton.SetEnabled(_undoRedo.Groups.Count < _undoRedo.MaxCapacity && _undoRedo.RedoCount > 0);
             _undoRedoContainer.style.translate = showUndoRedo 
-                ? Animations.Create(Vector3.zero, EaseType.CircOut, hideInactive: false) 
-                : Animations.Create(HideUndoRedoTranslate);
+                ? Vector3.zero 
+                : HideUndoRedoTranslate;
         }
 
         private void OnShopButtonPress()
@@ -516,7 +518,7 @@ namespace Highrise.UI.Design
                     if (Selection != null)
                         Selection.Get<FurnitureDesignerState>().IsInteractable = false;
 
-                    _topSection.style.translate = Animations.Create(Vector3.up * -_topSection.resolvedStyle.height, onCompleted: () => _topSection.style.translate = HideTopTranslate);
+                    _topSection.style.translate = HideTopTranslate;
                     
                     Client.Client.EnableUpdate();
                     _moveTool.IsMouseOverWorld = false;
@@ -525,7 +527,7 @@ namespace Highrise.UI.Design
                     // server's room and not the designer's working copy.
                     Client.Client.Room.Load(room.SourceItem, false);
 
-                    foreach (var furniture in Client.Client.Room.State.Map)
+                    foreach (var furniture in Client.Client.Room.Furnitures)
                         furniture.Get<FurnitureDesignerState>().OnExit();
 
                     ReportSaveToAnalytics();
@@ -535,13 +537,12 @@ namespace Highrise.UI.Design
             }
             else
             {
-                _ = Popups.ShowYesNoAsync(new LocalizedString(null, Loc.Get("%SaveYourChangesPopupQuestion")))
-                    .Then(_ =>
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%SaveYourChangesPopupQuestion"),
+                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = _ =>
                     {
-                        if (_.Response == PopupResponse.Yes)
-                            _ = SaveAsync();
-                        else if (_.Response == PopupResponse.No)
-                            OnExit();
+                            _ = SaveAsync(); } },
+                        OnCancel = () =>
+                            OnExit()
                     });
             }
         }
@@ -658,7 +659,7 @@ namespace Highrise.UI.Design
 
             var analyticsItemData = new List<AnalyticsItemData>();
             
-            foreach (var furniture in Client.Client.Room.Map)
+            foreach (var furniture in Client.Client.Room.Furnitures)
             {
                 var furnitureDesignerState = furniture.Get<FurnitureDesignerState>();
 
@@ -735,7 +736,7 @@ namespace Highrise.UI.Design
 
             AnalyticsUtil.ReportOnScreenEvent(
                 AnalyticsUtil.ReportHomeSavesProps(
-                    analyticsItemData.ToArrayIfAny()
+                    analyticsItemData.ToArray()
                 )
             );
         }
@@ -812,19 +813,19 @@ namespace Highrise.UI.Design
             if (_deleteContext != null)
                 return;
 
-            _deleteContext = UI.ConfirmItemDeletionPopup.ShowAsync(
-                new ConfirmItemDeletionPopup.Args(new LocalizedString(null, Loc.Get("%DeleteTitle")))
-                    .SetMessage(new LocalizedString(null, Loc.Get("%DeleteMachineMessage")))
-                    .WithCancelButton()
-                    .WithItemId(ConstGrabMachine)
-            );
-            _deleteContext.Disposable.DisposeWith(this);
+            var ac = _deleteContext = new AsyncContext();
+            UIHelper.ShowConfirmModal(new ConfirmModalData { Title = Loc.Get("%DeleteTitle"),
+                    Message = Loc.Get("%DeleteMachineMessage"),
+                    Action = new UIModalAction { Text = Loc.Get("%Delete"), Callback = _ => OnClosed(true) },
+                    OnCancel = () => OnClosed(false)
+            });
+            OnDisposed(ac.Dispose);
             // Both outcomes clear Selection, but _deleteContext is released only if it still
             // points to this popup, so a later popup is not freed early.
-            _deleteContext.OnceStateChanged(ac =>
+            void OnClosed(bool yes)
             {
-                ac.Disposable.Dispose();
-                if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
+                ac.Dispose();
+                if (yes)
                 {
                     // The grid removal and the command use Selection as it is when the popup
                     // closes; SetSelection returns early while _deleteContext is set, which keeps
@@ -836,7 +837,7 @@ namespace Highrise.UI.Design
                 if (_deleteContext == ac)
                     _deleteContext = null;
                 Selection = null;
-            });
+            }
         }
         
         private void ConfirmDeleteTipJar()
@@ -844,17 +845,17 @@ namespace Highrise.UI.Design
             if (_deleteContext != null)
                 return;
 
-            _deleteContext = UI.ConfirmItemDeletionPopup.ShowAsync(
-                new ConfirmItemDeletionPopup.Args(new LocalizedString(null, Loc.Get("%Delete")))
-                    .SetMessage(new LocalizedString(null, Loc.Get("%DeleteTipJarMessage")))
-                    .WithCancelButton()
-                    .WithItemId(ConstTipJar)
-            );
-            _deleteContext.Disposable.DisposeWith(this);
-            _deleteContext.OnceStateChanged(ac =>
+            var ac = _deleteContext = new AsyncContext();
+            UIHelper.ShowConfirmModal(new ConfirmModalData { Title = Loc.Get("%Delete"),
+                    Message = Loc.Get("%DeleteTipJarMessage"),
+                    Action = new UIModalAction { Text = Loc.Get("%Delete"), Callback = _ => OnClosed(true) },
+                    OnCancel = () => OnClosed(false)
+            });
+            OnDisposed(ac.Dispose);
+            void OnClosed(bool yes)
             {
-                ac.Disposable.Dispose();
-                if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
+                ac.Dispose();
+                if (yes)
                 {
                     _grid.Remove(new FurnitureCell(Selection));
                     Do(RemoveFurnitureCommand.Create(this, Selection));
@@ -863,7 +864,7 @@ namespace Highrise.UI.Design
                 if (_deleteContext == ac)
                     _deleteContext = null;
                 Selection = null;
-            });
+            }
         }
 
         private void RemoveSelectedFurniture()
@@ -872,13 +873,13 @@ namespace Highrise.UI.Design
             // selected furniture.
             _grid.Remove(new FurnitureCell(Selection));
             Do(RemoveFurnitureCommand.Create(this, Selection));
-            Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationEraseItem, new Analytics.VoyagePayloadBuilder(Selection.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, Selection.DescriptorId)
-                .SetProp(Analytics.VoyagePropType.ItemName, Selection.ItemName)
-                .SetProp(Analytics.VoyagePropType.ItemInInventory, Client.Client.Room.Map.Contains(_ => _.Get<FurnitureDesignerState>().IsInUse))
-                .SetProp(Analytics.VoyagePropType.IsVerified, Selection.DescriptorId.IsVerified())
-                .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Erased)
-            );
+            Analytics.Analytics.EmitIfNeeded(new NamedAnalyticsEvent("decoration_erase_item", new Dictionary<string, string> {
+                ["item_id"] = Selection.DescriptorId,
+                ["item_name"] = Selection.ItemName,
+                ["item_in_inventory"] = Client.Client.Room.Furnitures.Exists(_ => _.Get<FurnitureDesignerState>()?.IsInUse == true).ToString(),
+                ["is_verified"] = (Selection.Get<FurnitureDesignerState>()?.Verified == true).ToString(),
+                ["save_status"] = "erased" }
+            ));
         }
 
         public void Rotate()
@@ -962,8 +963,8 @@ namespace Highrise.UI.Design
             if (undo)
                 Do(new TransformFurnitureCommand(this, furniture, furnitureTransform));
 
-            furniture.LocalPosition = furnitureTransform.Position;
-            furniture.LocalRotation = furnitureTransform.Rotation;
+            furniture.LocalPosition = furnitureTransform.Position ?? furniture.LocalPosition;
+            furniture.transform.rotation = furnitureTransform.Rotation ?? furniture.transform.rotation;
             furniture.WorldBounds = furnitureTransform.Bounds;
             ToolsManager.GetTool<MoveTool>()?.UpdateTransform();
 
@@ -1082,15 +1083,15 @@ namespace Highrise.UI.Design
 
         private void HandleAddFurniture(AddFurnitureCommand cmd)
         {
-            AddFurniture(cmd.Furniture, cmd.Next);
+            AddFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture));
         }
 
         private void HandleRemoveFurniture(RemoveFurnitureCommand cmd)
         {
-            RemoveFurniture(cmd.Furniture, cmd.Next, cmd.IsUndo);
+            RemoveFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture), cmd.IsUndo);
         }
 
-        private void AddFurniture(Furniture furniture, FurnitureDesignerState nextState)
+        private void AddFurniture(Furniture furniture, FurnitureTransform nextState)
         {
             if (Client.Client.Room.State.Player.InteractionState.Interactable == InteractionState.RoomMoveFurniture)
                 Client.Client.RayDistantInteraction.StopInteraction();
@@ -1112,15 +1113,15 @@ namespace Highrise.UI.Design
             SetSelection(furniture);
 
             furniture.InteractionState.IsInteractableWith(Client.Client.Room.State.Player, true);
-            Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationPlaceItem, new Analytics.VoyagePayloadBuilder(furniture.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, furniture.DescriptorId)
-                .SetProp(Analytics.VoyagePropType.ItemName, furniture.ItemName)
-                .SetProp(Analytics.VoyagePropType.IsVerified, furniture.DescriptorId.IsVerified())
-                .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Placed)
-            );
+            Analytics.Analytics.EmitIfNeeded(new NamedAnalyticsEvent("decoration_place_item", new Dictionary<string, string> {
+                ["item_id"] = furniture.DescriptorId,
+                ["item_name"] = furniture.ItemName,
+                ["is_verified"] = (furniture.Get<FurnitureDesignerState>()?.Verified == true).ToString(),
+                ["save_status"] = "placed" }
+            ));
         }
 
-        private void RemoveFurniture(Furniture furniture, FurnitureDesignerState nextState, bool isUndo)
+        private void RemoveFurniture(Furniture furniture, FurnitureTransform nextState, bool isUndo)
         {
             RemoveFromGrid(furniture);
             Client.Client.Room.RemoveEntity(furniture);
@@ -1139,8 +1140,8 @@ namespace Highrise.UI.Design
 
         private void HandleTransformFurniture(TransformFurnitureCommand cmd)
         {
-            cmd.Furniture.WorldBounds = cmd.Next.Bounds;
-            cmd.Furniture.Get<FurnitureDesignerState>().Current = cmd.Next;
+            cmd.Transform.Apply(cmd.Furniture);
+            cmd.Furniture.Get<FurnitureDesignerState>().Current = cmd.Transform;
         }
 
         private void AddShadow(Furniture furniture)
@@ -1288,7 +1289,7 @@ namespace Highrise.UI.Design
 
             room.Load(room.SourceItem, true);
 
-            foreach (var furniture in room.Map)
+            foreach (var furniture in room.Furnitures)
             {
                 // Foundations, flooring, grab machines and tip jars get no designer state, so they
                 // are left out of designer tracking and analytics.
@@ -1326,7 +1327,7 @@ namespace Highrise.UI.Design
             );
             
             // HIDE BOTTOM SECTION
-            _bottomSection.style.translate = Animations.Create(Vector3.up * 300);
+            _bottomSection.style.translate = Vector3.up * 300;
             _topSection.style.translate = Animations.Create(Vector3.up * -(_topSection.resolvedStyle.height + EditButtonTopMargin));
         }
 
@@ -1388,7 +1389,7 @@ namespace Highrise.UI.Design
                 item.DescriptorId == ConstTipJar || item.DescriptorId == ConstTipJar_GUID)
             {
                 var shouldProceed = true;
-                foreach (var fu in Client.Client.Room.Map)
+                foreach (var fu in Client.Client.Room.Furnitures)
                 {
                     if (fu.ItemId == ConstGrabMachine || fu.ItemId == ConstGrabMachine_GUID ||
                         fu.ItemId == ConstTipJar || fu.ItemId == ConstTipJar_GUID)
@@ -1630,12 +1631,11 @@ namespace Highrise.UI.Design
             // backdrop; the user is sent to the shop instead.
             if (GameInventory.IsReady && UserProfile.GetInventoryItemCount(SelectedBackdrop) == 1)
             {
-                UIRoot.Instance.OpenDialog("InventoryIsFull", new Popup.Options(null, "%InventoryIsFull"), 
-                    new Popup.Action("%Confirm", () => {
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%InventoryIsFull"),
+                    Action = new UIModalAction { Text = Loc.Get("%Confirm"), Callback = _ => {
                         OnShopButtonPress();
-                    }),
-                    new Popup.Action("%Cancel")
-                );
+                    } }
+                });
                 return false;
             }
             return true;
@@ -1643,8 +1643,8 @@ namespace Highrise.UI.Design
 
         private bool ShouldAllowNewDoor()
         {
-            var floorDoors = FurnitureUtilization.GetMaxNumberOfFloorDoors(Room.Map);
-            var wallDoors = FurnitureUtilization.GetMaxNumberOfWallDoors(Room.Map);
+            var floorDoors = FurnitureUtilization.GetMaxNumberOfFloorDoors(Room.Furnitures);
+            var wallDoors = FurnitureUtilization.GetMaxNumberOfWallDoors(Room.Furnitures);
             var highestFloorDoors = FurnitureUtilization.GetHighestNumberOfFloorDoorsAvailable();
             var highestWallDoors = FurnitureUtilization.GetHighestNumberOfWallDoorsAvailable();
             int maxDoorsOwned = SelectedBackdrop.MaxDoors;
@@ -1653,24 +1653,24 @@ namespace Highrise.UI.Design
             // the limit.
             if (highestFloorDoors > maxDoorsOwned || highestWallDoors > maxDoorsOwned)
             {
-                Popup.Options options;
+                string options;
                 if (highestFloorDoors > maxDoorsOwned && highestWallDoors <= maxDoorsOwned)
                 {
-                    options = new Popup.Options(null, "%MorePatioDoorsNeededMessage", FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors);
+                    options = Loc.Get("%MorePatioDoorsNeededMessage", FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors);
                 }
                 else if (highestFloorDoors <= maxDoorsOwned && highestWallDoors > maxDoorsOwned)
                 {
-                    options = new Popup.Options(null, "%MoreInteriorDoorsNeededMessage", FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
+                    options = Loc.Get("%MoreInteriorDoorsNeededMessage", FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
                 }
                 else
                 {
-                    options = new Popup.Options(null, "%MorePatioAndInteriorDoorsNeededMessage",
+                    options = Loc.Get("%MorePatioAndInteriorDoorsNeededMessage",
                         FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors,
                         FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
                 }
-                UIRoot.Instance.OpenMessage("RoomFacingLimit", options,
-                    new Popup.Action("Ok")
-                );
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Title = "RoomFacingLimit", Message = options,
+                    Action = new UIModalAction { Text = "Ok" }, CancelVisible = false
+                });
                 return false;
             }
             return true;
