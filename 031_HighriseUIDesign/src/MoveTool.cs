@@ -107,5 +107,25 @@ namespace Highrise.UI.Design
 			hit = default(RoomRaycastHit);
 			return false;
 		}
+
+		/// <summary>Whether the pointer is over the room rather than over the designer's UI.</summary>
+		public bool IsMouseOverWorld { get; set; }
+
+		public bool IsDragging => _moving;
+
+		/// <summary>Drops any drag in progress, as when the selection is cleared.</summary>
+		public void Deselect()
+		{
+			_moving = false;
+			_raycastPlane = null;
+			_raycastAxis = null;
+		}
+
+		/// <summary>Takes the piece's transform, as the designer has just set it, as the one to return to.</summary>
+		public void UpdateTransform()
+		{
+			if (_furniture != null)
+				_startTransform = FurnitureTransform.FromFurniture(_furniture);
+		}
 	}
 }

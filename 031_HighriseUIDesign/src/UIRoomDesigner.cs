@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using fbs.geometry;
 using fbs.notifications;
 using Highrise.Analytics;
 using fbs.networking.socket.room.iso;
@@ -95,6 +96,7 @@ namespace Highrise.UI.Design
         private bool _saved;
         private double _timeSinceLastSave;
         private UIView _saveChangesPopup;
+        private bool _rotatedShadows;
 
         public Room2D Room { get; private set; }
 
@@ -128,9 +130,9 @@ namespace Highrise.UI.Design
             {
                 _grid.RemoveAll();
                 foreach (var furniture in Client.Client.Room.Furnitures)
-                    if (furniture.Type != FurnitureType.Backdrop 
+                    if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop 
                         && !(furniture.Entity is BackdropEntity) 
-                        && !(furniture.Type == FurnitureType.Door && furniture.Id == 0)
+                        && !(furniture.Descriptor.FurnitureType == FurnitureType.Door && furniture.Id == default)
                         && !furniture.IsDeleted
                     )
                         AddToGrid(furniture);
@@ -166,7 +168,7 @@ namespace Highrise.UI.Design
                 diff.ApplyTo(
                     onAdded: furniture =>
                     {
-                        if (furniture.Type == FurnitureType.Foundation)
+                        if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation)
                         {
                             var bounds = furniture.WorldBounds;
                             var min = bounds.min;
@@ -182,7 +184,7 @@ namespace Highrise.UI.Design
                     },
                     onRemoved: furniture =>
                     {
-                        if (furniture.Type == FurnitureType.Foundation)
+                        if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation)
                         {
                             var bounds = furniture.WorldBounds;
                             var min = bounds.min;
@@ -348,7 +350,7 @@ namespace Highrise.UI.Design
                         return;
 
                     var topSectionPh = _topSection.resolvedStyle.height + EditButtonTopMargin + LockToSafeArea.PhantomMarginTop;
-                    var furnitureRotationOffset = Vector3.zero + (Vector3)MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - (Selection.Get<FurnitureCenter>().Offset - Vector3.one * 0.5f);
+                    var furnitureRotationOffset = Vector3.zero + (Vector3)MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - ((Selection.WorldBounds.center - Selection.WorldPosition) - Vector3.one * 0.5f);
                     var anchorWorldPos = Selection.WorldPosition - Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset;
                     var anchorTransformed = Camera.main.WorldToScreenPoint(new Vector3(anchorWorldPos.x, anchorWorldPos.y, anchorWorldPos.z));
                     // WorldToScreenPoint counts y up from the bottom, and UI layout counts y down
@@ -359,7 +361,7 @@ namespace Highrise.UI.Design
                     if (anchorY <= topSectionPh)
                     {
                         var bottomPh = _bottomSection.resolvedStyle.height + YouBarHeight + EditButtonTopMargin + LockToSafeArea.PhantomMarginBottom;
-                        anchorWorldPos = Selection.WorldPosition + Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset + ((Selection.WorldBounds.size.y - Selection.Get<FurnitureCenter>().Offset.y) * Vector3.up);
+                        anchorWorldPos = Selection.WorldPosition + Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset + ((Selection.WorldBounds.size.y - (Selection.WorldBounds.center - Selection.WorldPosition).y) * Vector3.up);
                         anchorTransformed = Camera.main.WorldToScreenPoint(new Vector3(anchorWorldPos.x, anchorWorldPos.y, anchorWorldPos.z));
                         anchorY = Screen.height - anchorTransformed.y;
 
@@ -415,7 +417,7 @@ namespace Highrise.UI.Design
         internal void RemoveFromGrid(Furniture furniture)
         {
             var id = furniture.Id;
-            switch (furniture.Type)
+            switch (furniture.Descriptor.FurnitureType)
             {
                 case FurnitureType.Foundation:
                     break;
@@ -443,7 +445,7 @@ namespace Highrise.UI.Design
             foreach (Vector2Int cell in cells)
             {
                 Vector3 worldPoint = Selection.WorldPosition +
-                                     rotation * Selection.Get<FurnitureCenter>().Offset +
+                                     rotation * (Selection.WorldBounds.center - Selection.WorldPosition) +
                                      new Vector3(cell.x, worldBounds.max.y, cell.y);
                 // The ray starts 0.1 below the top face, so a surface lying exactly at that height
                 // still registers a hit.
@@ -460,16 +462,16 @@ namespace Highrise.UI.Design
         {
             bool IsFoundation(RoomRaycastHit hit)
             {
-                if (!hit.furniture)
+                if (!(hit.entity is Furniture furniture))
                     return false;
 
-                return hit.furniture.Type == FurnitureType.Foundation;
+                return furniture.Descriptor.FurnitureType == FurnitureType.Foundation;
             }
 
             // The ray is cast straight down from half a unit above the room's highest edge, so
             // every furniture surface is below its start point.
             var pos = new Vector3(worldPosition.x, Client.Client.Room.State.Rect.yMax + 0.5f, worldPosition.z);
-            Client.Client.Room.Raycast(new Ray(pos, Vector3.down), Mathf.Infinity, 0.25f, out var hit);
+            Client.Client.Room.Raycast(new Ray(pos, Vector3.down), out var hit);
             return IsFoundation(hit);
         }
 
@@ -538,7 +540,7 @@ namespace Highrise.UI.Design
             else
             {
                 UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%SaveYourChangesPopupQuestion"),
-                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = _ =>
+                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = action =>
                     {
                             _ = SaveAsync(); } },
                         OnCancel = () =>
@@ -622,33 +624,33 @@ namespace Highrise.UI.Design
 
             if (oldBackdrop == null)
             {
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), -1);
                 
                 if (newBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
-                    GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.SourceItem, 1);
+                    GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.ToGameItem(), 1);
                 return;
             }
             
             if (newBackdrop == null)
             {
                 if (oldBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
-                    GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
+                    GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), 1);
                 
-                GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, oldBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, oldBackdrop.Value.ToGameItem(), -1);
                 return;
             }
             
             if (oldBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
-                GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), -1);
             else
-                GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
+                GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), 1);
 
             if (newBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, +1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), +1);
             else
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), -1);
 
-            GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.SourceItem, -1);
+            GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.ToGameItem(), -1);
         }
 
         private void ReportSaveToAnalytics()
@@ -788,12 +790,12 @@ namespace Highrise.UI.Design
 
         public void Delete()
         {
-            if (Selection == null || Selection.Type == FurnitureType.CurvedWall || Selection.Type == FurnitureType.Foundation)
+            if (Selection == null || Selection.Descriptor.FurnitureType == FurnitureType.CurvedWall || Selection.Descriptor.FurnitureType == FurnitureType.Foundation)
                 return;
 
             // Grab machines and tip jars need a confirmation before they are deleted; every other
             // type is removed at once.
-            if (Selection.Type == FurnitureType.Furniture && (Selection.DescriptorId == ConstGrabMachine || Selection.DescriptorId == ConstGrabMachine_GUID))
+            if (Selection.Descriptor.FurnitureType == FurnitureType.Furniture && (Selection.DescriptorId == ConstGrabMachine || Selection.DescriptorId == ConstGrabMachine_GUID))
             {
                 ConfirmDeleteGrabMachine();
                 return;
@@ -884,7 +886,7 @@ namespace Highrise.UI.Design
 
         public void Rotate()
         {
-            if (Selection == null || Selection.Type == FurnitureType.CurvedWall || Selection.Type == FurnitureType.Foundation)
+            if (Selection == null || Selection.Descriptor.FurnitureType == FurnitureType.CurvedWall || Selection.Descriptor.FurnitureType == FurnitureType.Foundation)
                 return;
 
             // Center and position are taken at floor level before the turn, so the bounds after
@@ -986,7 +988,7 @@ namespace Highrise.UI.Design
             // The default mask contains only the room tile layer, so raycasts hit floor tiles
             // unless the caller passes another mask.
             var layer = layerMask ?? (1 << ConstRoomTile.LayerIndex);
-            return Client.Client.Room.Raycast(ray, Mathf.Infinity, 0.2f, out hit, layer, detailed, ignoreEntity);
+            return Client.Client.Room.Raycast(ray, out hit, layer, detailed, ignoreEntity);
         }
 
         private async Task<Furniture> InstantiateFurnitureAsync(AsyncContext ctx, Item item)
@@ -1012,7 +1014,7 @@ namespace Highrise.UI.Design
                         return ValidPlacementRequest.Node((e, _), _ => IsValidTransform(e));
                     });
 
-                    switch (e.Type)
+                    switch (e.Descriptor.FurnitureType)
                     {
                         case FurnitureType.Backdrop:
                             e.Get<FurnitureDesignerState>().IsInteractable = false;
@@ -1197,7 +1199,7 @@ namespace Highrise.UI.Design
                 renderer.shadowCastingMode = UnityEngine.Rendering.ShadowCastingMode.Off;
             });
 
-            shadow.name = furniture.Direction == Direction.Arch ? $"Shadow {furniture.ItemName}" : $"Shadow {furniture.ItemName} {furniture.Direction.ToString()}";
+            shadow.name = furniture.Direction == IsoDirection.None ? $"Shadow {furniture.ItemName}" : $"Shadow {furniture.ItemName} {furniture.Direction.ToString()}";
 
             var customization = shadow.GetComponent<CustomizationHandler>();
             if (customization != null)
@@ -1262,6 +1264,21 @@ namespace Highrise.UI.Design
             OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
+        private void InstantiateFurnitureShadow()
+        {
+            foreach (var furniture in Client.Client.Room.Furnitures)
+                AddShadow(furniture);
+        }
+
+        private void RemoveShadow(Furniture furniture)
+        {
+            var shadow = _shadows.Find(s => s != null && s.name.StartsWith($"Shadow {furniture.ItemName}"));
+            if (shadow == null)
+                return;
+            _shadows.Remove(shadow);
+            UnityEngine.Object.Destroy(shadow);
+        }
+
         private void ClearShadows()
         {
             _shadows.ForEach(UnityEngine.Object.Destroy);
@@ -1293,8 +1310,8 @@ namespace Highrise.UI.Design
             {
                 // Foundations, flooring, grab machines and tip jars get no designer state, so they
                 // are left out of designer tracking and analytics.
-                if (furniture.Type == FurnitureType.Foundation || 
-                    (furniture.Type == FurnitureType.Furniture && furniture.SourceItem.Purpose == Purpose.Flooring))
+                if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation || 
+                    (furniture.Descriptor.FurnitureType == FurnitureType.Furniture && furniture.SourceItem.Purpose == Purpose.Flooring))
                 {
                     continue;
                 }
@@ -1443,7 +1460,7 @@ namespace Highrise.UI.Design
             RoomDesignManager.Instance.PlayPlaceFurnitureSound();
             // The facing depends on which side of the x = z diagonal the piece sits on. Example:
             // at x 5 and z 2 it faces South.
-            furniture.Direction = furniture.WorldPosition.z < furniture.WorldPosition.x ? Direction.South : Direction.East;
+            furniture.Direction = furniture.WorldPosition.z < furniture.WorldPosition.x ? IsoDirection.South : IsoDirection.East;
             Do(AddFurnitureCommand.Create(this, furniture));
         }
         
@@ -1614,6 +1631,11 @@ namespace Highrise.UI.Design
                     RefreshVisibility();
                     break;
             }
+        }
+
+        private void RefreshVisibility()
+        {
+            _bottomSection.style.translate = _hidden || Selection != null ? HideBottomTranslate : Vector3.zero;
         }
 
         internal void HideUI()

@@ -95,5 +95,17 @@ namespace fbs.furniture
 		/// No type: a part the renderer draws without a furniture asset.
 		/// </summary>
 		NONE = 17,
+		/// <summary>
+		/// A room's foundation: the floor it is built on, not a piece to turn or delete.
+		/// </summary>
+		Foundation = 18,
+		/// <summary>
+		/// A curved wall section, which is not turned or deleted in the designer.
+		/// </summary>
+		CurvedWall = 19,
+		/// <summary>
+		/// A plain piece of furniture.
+		/// </summary>
+		Furniture = 20,
 	}
 }
