@@ -212,12 +212,10 @@ namespace Highrise.UI.Design
         {
             // delay request of mouse lock state for 1 frame, to be sure with mouse state
             // input system lib provides
-            Client.Client.Coroutine
-                .Define(
-                    Env.Yield.WaitForNextFrame,
+            schedule
+                .Execute(
                     () => _moveTool.IsMouseOverWorld = true
-                )
-                .Start();
+                );
         }
 
         protected override void OnDisplayBegin()
@@ -246,9 +244,9 @@ namespace Highrise.UI.Design
             Client.Client.DisableUpdate();
             // While the designer is open, back press goes to OnExit and is always reported as
             // handled.
-            _backPressScope = UI.PushBackPressHandler(OnBackPress);
+            AddSystemBackHandler(OnBackPress); OnDisposed(() => RemoveSystemBackHandler(OnBackPress));
             
-            _moveTool = ToolsManager.CreateTool<MoveTool, MoveArgs>(new MoveArgs(Client.Client.Room.State, _shadows, this, this));
+            _moveTool = new MoveTool(this, Selection);
             ToolsManager.CreateTool<PanTool>(Client.Client.Room.State);
             var mirrorTool = Client.Client.Room.ToolsManager.CreateTool<MirrorTool>();
             // Mirroring the room rotates the shadows to match, so they stay lined up with the
@@ -288,7 +286,7 @@ namespace Highrise.UI.Design
             _instantiateFurnitureContext?.Dispose();
             _instantiateFurnitureContext = null;
             UIAudioController.Play("UI/RoomEdits");
-            ToolsManager.DeleteTool<MoveTool>();
+            _moveTool?.Deselect();
             Client.Client.Room.ToolsManager.DeleteTool<MirrorTool>();
             ToolsManager.DeleteTool<PanTool>();
             _rotatedShadows = false;
@@ -385,10 +383,9 @@ namespace Highrise.UI.Design
 
         private void UpdateUI()
         {
-            // Undo and redo are shown when there is history on either side of the current group;
-            // redo is also turned off once the stack has reached MaxCapacity.
+            // Undo and redo are shown when there is history on either side of the current group.
             var showUndoRedo = _undoRedo.UndoCount > 0 || _undoRedo.RedoCount > 0;
-            _redoButton.SetEnabled(_undoRedo.Groups.Count < _undoRedo.MaxCapacity && _undoRedo.RedoCount > 0);
+            _redoButton.SetEnabled(_undoRedo.RedoCount > 0);
             _undoRedoContainer.style.translate = showUndoRedo 
                 ? Vector3.zero 
                 : HideUndoRedoTranslate;
@@ -968,7 +965,7 @@ namespace Highrise.UI.Design
             furniture.LocalPosition = furnitureTransform.Position ?? furniture.LocalPosition;
             furniture.transform.rotation = furnitureTransform.Rotation ?? furniture.transform.rotation;
             furniture.WorldBounds = furnitureTransform.Bounds;
-            ToolsManager.GetTool<MoveTool>()?.UpdateTransform();
+            _moveTool?.UpdateTransform();
 
             if (sound)
                 if (Time.timeAsDouble - _lastFurnitureMoveSound >= MinFurnitureMoveSoundInterval) { _lastFurnitureMoveSound = Time.timeAsDouble; RoomDesignManager.Instance.PlayMoveFurnitureSound(); }
@@ -978,8 +975,8 @@ namespace Highrise.UI.Design
 
         internal Ray LocalToRay(Vector2 localPosition)
         {
-            var worldPoint = Client.Client.Room.State.WorldPointFrom(localPosition);
-            return Client.Client.Room.State.WorldRayFrom(worldPoint);
+            var worldPoint = this.LocalToWorld(localPosition);
+            return Camera.main.ScreenPointToRay(new Vector2(worldPoint.x, Screen.height - worldPoint.y));
         }
 
         internal bool Raycast(Vector2 localPosition, out RoomRaycastHit hit, int? layerMask = null, bool detailed = true, Entity ignoreEntity = null)
@@ -1608,16 +1605,12 @@ namespace Highrise.UI.Design
 
         private void SetCadence(Furniture furniture, int cadence)
         {
-            var swingComponent = furniture.GetComponent<SwingComponent>();
-            var rotationComponent = furniture.GetComponent<RotationComponent>();
-            swingComponent.configuration.cadence = rotationComponent.Configuration.cadence = cadence;
+            furniture.Cadence = cadence;
         }
         
         private void SetSpeed(Furniture furniture, int speed)
         {
-            var swingComponent = furniture.GetComponent<SwingComponent>();
-            var rotationComponent = furniture.GetComponent<RotationComponent>();
-            swingComponent.configuration.speed = rotationComponent.Configuration.speed = speed;
+            furniture.Speed = speed;
         }
 
         private void ShowUI()
@@ -1651,7 +1644,7 @@ namespace Highrise.UI.Design
         {
             // Changing backdrops is blocked while the inventory holds exactly one of the selected
             // backdrop; the user is sent to the shop instead.
-            if (GameInventory.IsReady && UserProfile.GetInventoryItemCount(SelectedBackdrop) == 1)
+            if (GameInventory.IsReady && GameInventory.GetCount(SelectedBackdrop?.Id) == 1)
             {
                 UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%InventoryIsFull"),
                     Action = new UIModalAction { Text = Loc.Get("%Confirm"), Callback = _ => {
