@@ -467,9 +467,14 @@ namespace Highrise.UI.Design
 
             // The ray is cast straight down from half a unit above the room's highest edge, so
             // every furniture surface is below its start point.
-            var pos = new Vector3(worldPosition.x, Client.Client.Room.State.Rect.yMax + 0.5f, worldPosition.z);
+            var pos = new Vector3(worldPosition.x, Client.Client.Room.WorldBounds.max.y + 0.5f, worldPosition.z);
             Client.Client.Room.Raycast(new Ray(pos, Vector3.down), out var hit);
             return IsFoundation(hit);
+        }
+
+        private bool IsValidTransform(Furniture furniture)
+        {
+            return IsValidPosition(furniture.WorldPosition);
         }
 
         /// <summary>
@@ -1391,7 +1396,7 @@ namespace Highrise.UI.Design
                 return;
             
             // prioritize selection over toolbar
-            _gestureHandler.OnTap(evt.Position);
+            _gestureHandler.HandleTap(evt);
             evt.StopPropagation();
         }
 
