@@ -22,6 +22,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Color = UnityEngine.Color;
 using Element = UnityEngine.UIElements.VisualElement;
+using Gestures = UnityEngine.InputSystem.EnhancedTouch;
 using Loc = Highrise.App.Loc;
 using FurnitureType = fbs.furniture.FurnitureType;
 
@@ -61,6 +62,7 @@ namespace Highrise.UI.Design
         /// so drags do not stack sounds.
         /// </summary>
         private const float MinFurnitureMoveSoundInterval = 0.05f;
+        private const string ConstBackdropDefault = "base_catalog_RoomDefaultBackdrop";
         /// <summary>
         /// Offsets large enough to push each section fully off screen while it is hidden.
         /// </summary>
@@ -532,7 +534,7 @@ namespace Highrise.UI.Design
                     Client.Client.Room.Load(room.SourceItem, false);
 
                     foreach (var furniture in Client.Client.Room.Furnitures)
-                        furniture.Get<FurnitureDesignerState>().OnExit();
+                        furniture.Get<FurnitureDesignerState>()?.OnExit();
 
                     ReportSaveToAnalytics();
                     UI.Main.PopAsync()
@@ -568,11 +570,7 @@ namespace Highrise.UI.Design
 
             if (backdrop != wearingBackdrop)
             {
-                var ctx = AsyncContext.ShareOrCreateContext(AsyncContext.Current);
-                var task = backdrop == null
-                    ? Client.Client.Room.SetBackdropAsync(ctx, null, null)
-                    : Client.Client.Room.SetBackdropAsync(ctx, backdrop.Instance.ObjectId, null);
-                task.Finally(() =>
+                Client.Client.Room.SetBackdrop(backdrop, () =>
                 {
                     onCompleted?.Invoke();
                 });
@@ -722,7 +720,7 @@ namespace Highrise.UI.Design
                 if (furniture != null)
                 {
                     AnalyticsUtil.ReportDecorationSave(
-                        furniture.ItemId,
+                        furniture.Value.DescriptorId,
                         saveStatus,
                         isVerified,
                         $"{backdropDesignerState.Value.Age.TotalSeconds} s"

@@ -378,3 +378,16 @@ namespace UnityEngine.InputSystem.Utilities
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 }
+
+namespace UnityEngine.InputSystem.EnhancedTouch
+{
+	/// <summary>Whether touches are tracked as the enhanced touch API reads them; a flag that Enable and Disable set.</summary>
+	public static class EnhancedTouchSupport
+	{
+		public static bool enabled { get; private set; }
+
+		public static void Enable() => enabled = true;
+
+		public static void Disable() => enabled = false;
+	}
+}
