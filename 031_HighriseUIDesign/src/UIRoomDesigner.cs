@@ -544,12 +544,9 @@ namespace Highrise.UI.Design
             else
             {
                 UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%SaveYourChangesPopupQuestion"),
-                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = action =>
-                    {
-                            _ = SaveAsync(); } },
-                        OnCancel = () =>
-                            OnExit()
-                    });
+                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = action => _ = SaveAsync() },
+                    OnCancel = OnExit
+                });
             }
         }
 
