@@ -46,6 +46,8 @@ namespace Highrise.UI.Design
 
 		public MoveTool(UIRoomDesigner designer, Furniture furniture)
 		{
+			_designer = designer;
+			_furniture = furniture;
 		}
 
 		public void HandleEvent(MouseMoveEvent evt)
