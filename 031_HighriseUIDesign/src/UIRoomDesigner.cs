@@ -385,12 +385,13 @@ namespace Highrise.UI.Design
 
         private void UpdateUI()
         {
-            // Undo and redo are shown when there is history on either side of the current group.
+            // Undo and redo are shown when there is history on either side of the current group;
+            // redo is also turned off once the stack has reached MaxCapacity.
             var showUndoRedo = _undoRedo.UndoCount > 0 || _undoRedo.RedoCount > 0;
-            _redoButton.SetEnabled(_undoRedo.RedoCount > 0);
+            _redoButton.SetEnabled(_undoRedo.Groups.Count < _undoRedo.MaxCapacity && _undoRedo.RedoCount > 0);
             _undoRedoContainer.style.translate = showUndoRedo 
-                ? Vector3.zero 
-                : HideUndoRedoTranslate;
+                ? Animations.Create(Vector3.zero, EaseType.CircOut, hideInactive: false) 
+                : Animations.Create(HideUndoRedoTranslate);
         }
 
         private void OnShopButtonPress()
@@ -524,7 +525,7 @@ namespace Highrise.UI.Design
                     if (Selection != null)
                         Selection.Get<FurnitureDesignerState>().IsInteractable = false;
 
-                    _topSection.style.translate = HideTopTranslate;
+                    _topSection.style.translate = Animations.Create(Vector3.up * -_topSection.resolvedStyle.height, onCompleted: () => _topSection.style.translate = HideTopTranslate);
                     
                     Client.Client.EnableUpdate();
                     _moveTool.IsMouseOverWorld = false;
@@ -1341,7 +1342,7 @@ namespace Highrise.UI.Design
             );
             
             // HIDE BOTTOM SECTION
-            _bottomSection.style.translate = Vector3.up * 300;
+            _bottomSection.style.translate = Animations.Create(Vector3.up * 300);
             _topSection.style.translate = Animations.Create(Vector3.up * -(_topSection.resolvedStyle.height + EditButtonTopMargin));
         }
 

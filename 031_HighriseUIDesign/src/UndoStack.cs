@@ -22,6 +22,12 @@ namespace Highrise.Design
 
 		public int CurrentGroupIndex { get; private set; }
 
+		/// <summary>The most groups the stack is meant to hold.</summary>
+		public int MaxCapacity { get; set; } = int.MaxValue;
+
+		/// <summary>The group indexes of the commands kept on either side, oldest first.</summary>
+		public IReadOnlyList<int> Groups => _undo.Concat(Enumerable.Reverse(_redo)).Select(c => c.GroupIndex).Distinct().ToList();
+
 		/// <summary>Called after a command is done, undone or redone.</summary>
 		public Action OnChange;
 
