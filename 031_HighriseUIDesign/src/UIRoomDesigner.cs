@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using fbs.geometry;
 using fbs.notifications;
+using Highrise.Analytics;
 using fbs.networking.socket.room.iso;
 using Highrise.Client.Design;
 using Highrise.Client.Generated.I4;
@@ -19,6 +22,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Color = UnityEngine.Color;
 using Element = UnityEngine.UIElements.VisualElement;
+using Gestures = UnityEngine.InputSystem.EnhancedTouch;
 using Loc = Highrise.App.Loc;
 using FurnitureType = fbs.furniture.FurnitureType;
 
@@ -58,6 +62,7 @@ namespace Highrise.UI.Design
         /// so drags do not stack sounds.
         /// </summary>
         private const float MinFurnitureMoveSoundInterval = 0.05f;
+        private const string ConstBackdropDefault = "base_catalog_RoomDefaultBackdrop";
         /// <summary>
         /// Offsets large enough to push each section fully off screen while it is hidden.
         /// </summary>
@@ -93,6 +98,7 @@ namespace Highrise.UI.Design
         private bool _saved;
         private double _timeSinceLastSave;
         private UIView _saveChangesPopup;
+        private bool _rotatedShadows;
 
         public Room2D Room { get; private set; }
 
@@ -122,20 +128,20 @@ namespace Highrise.UI.Design
 
             _savedGroupIndex = -1;
             _undoRedo = new UndoStack();
-            OnDisposed(_undoRedo.OnChanged.Subscribe(details =>
+            _undoRedo.OnChange += () =>
             {
                 _grid.RemoveAll();
-                foreach (var furniture in details.Current.Furniture)
-                    if (furniture.Type != FurnitureType.Backdrop 
+                foreach (var furniture in Client.Client.Room.Furnitures)
+                    if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop 
                         && !(furniture.Entity is BackdropEntity) 
-                        && !(furniture.Type == FurnitureType.Door && furniture.Id == 0)
-                        && furniture.Get<FurnitureDesignerState>().Lifetime != Lifetime.WillBeRemoved
+                        && !(furniture.Descriptor.FurnitureType == FurnitureType.Door && furniture.Id == default)
+                        && !furniture.IsDeleted
                     )
                         AddToGrid(furniture);
 
                 // The saved group index follows the undo stack position after every change, so it
                 // always reflects the state shown on screen.
-                _savedGroupIndex = details.Current.GroupIndex;
+                _savedGroupIndex = _undoRedo.CurrentGroupIndex;
                 UpdateUI();
 
                 // A failing undo sound must not stop the change handler, because the grid and the
@@ -148,7 +154,7 @@ namespace Highrise.UI.Design
                 {
                     // ignored
                 }
-            }).Dispose);
+            };
 
             // Backdating the last move sound by one interval lets the very first furniture move
             // play its sound right away.
@@ -164,7 +170,7 @@ namespace Highrise.UI.Design
                 diff.ApplyTo(
                     onAdded: furniture =>
                     {
-                        if (furniture.Type == FurnitureType.Foundation)
+                        if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation)
                         {
                             var bounds = furniture.WorldBounds;
                             var min = bounds.min;
@@ -180,7 +186,7 @@ namespace Highrise.UI.Design
                     },
                     onRemoved: furniture =>
                     {
-                        if (furniture.Type == FurnitureType.Foundation)
+                        if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation)
                         {
                             var bounds = furniture.WorldBounds;
                             var min = bounds.min;
@@ -208,12 +214,10 @@ namespace Highrise.UI.Design
         {
             // delay request of mouse lock state for 1 frame, to be sure with mouse state
             // input system lib provides
-            Client.Client.Coroutine
-                .Define(
-                    Env.Yield.WaitForNextFrame,
+            schedule
+                .Execute(
                     () => _moveTool.IsMouseOverWorld = true
-                )
-                .Start();
+                );
         }
 
         protected override void OnDisplayBegin()
@@ -242,9 +246,9 @@ namespace Highrise.UI.Design
             Client.Client.DisableUpdate();
             // While the designer is open, back press goes to OnExit and is always reported as
             // handled.
-            _backPressScope = UI.PushBackPressHandler(OnBackPress);
+            AddSystemBackHandler(OnBackPress); OnDisposed(() => RemoveSystemBackHandler(OnBackPress));
             
-            _moveTool = ToolsManager.CreateTool<MoveTool, MoveArgs>(new MoveArgs(Client.Client.Room.State, _shadows, this, this));
+            _moveTool = new MoveTool(this, Selection);
             ToolsManager.CreateTool<PanTool>(Client.Client.Room.State);
             var mirrorTool = Client.Client.Room.ToolsManager.CreateTool<MirrorTool>();
             // Mirroring the room rotates the shadows to match, so they stay lined up with the
@@ -284,7 +288,7 @@ namespace Highrise.UI.Design
             _instantiateFurnitureContext?.Dispose();
             _instantiateFurnitureContext = null;
             UIAudioController.Play("UI/RoomEdits");
-            ToolsManager.DeleteTool<MoveTool>();
+            _moveTool?.Deselect();
             Client.Client.Room.ToolsManager.DeleteTool<MirrorTool>();
             ToolsManager.DeleteTool<PanTool>();
             _rotatedShadows = false;
@@ -346,7 +350,7 @@ namespace Highrise.UI.Design
                         return;
 
                     var topSectionPh = _topSection.resolvedStyle.height + EditButtonTopMargin + LockToSafeArea.PhantomMarginTop;
-                    var furnitureRotationOffset = Vector3.zero + (Vector3)MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - (Selection.Get<FurnitureCenter>().Offset - Vector3.one * 0.5f);
+                    var furnitureRotationOffset = Vector3.zero + (Vector3)MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - ((Selection.WorldBounds.center - Selection.WorldPosition) - Vector3.one * 0.5f);
                     var anchorWorldPos = Selection.WorldPosition - Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset;
                     var anchorTransformed = Camera.main.WorldToScreenPoint(new Vector3(anchorWorldPos.x, anchorWorldPos.y, anchorWorldPos.z));
                     // WorldToScreenPoint counts y up from the bottom, and UI layout counts y down
@@ -357,7 +361,7 @@ namespace Highrise.UI.Design
                     if (anchorY <= topSectionPh)
                     {
                         var bottomPh = _bottomSection.resolvedStyle.height + YouBarHeight + EditButtonTopMargin + LockToSafeArea.PhantomMarginBottom;
-                        anchorWorldPos = Selection.WorldPosition + Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset + ((Selection.WorldBounds.size.y - Selection.Get<FurnitureCenter>().Offset.y) * Vector3.up);
+                        anchorWorldPos = Selection.WorldPosition + Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset + ((Selection.WorldBounds.size.y - (Selection.WorldBounds.center - Selection.WorldPosition).y) * Vector3.up);
                         anchorTransformed = Camera.main.WorldToScreenPoint(new Vector3(anchorWorldPos.x, anchorWorldPos.y, anchorWorldPos.z));
                         anchorY = Screen.height - anchorTransformed.y;
 
@@ -413,7 +417,7 @@ namespace Highrise.UI.Design
         internal void RemoveFromGrid(Furniture furniture)
         {
             var id = furniture.Id;
-            switch (furniture.Type)
+            switch (furniture.Descriptor.FurnitureType)
             {
                 case FurnitureType.Foundation:
                     break;
@@ -441,7 +445,7 @@ namespace Highrise.UI.Design
             foreach (Vector2Int cell in cells)
             {
                 Vector3 worldPoint = Selection.WorldPosition +
-                                     rotation * Selection.Get<FurnitureCenter>().Offset +
+                                     rotation * (Selection.WorldBounds.center - Selection.WorldPosition) +
                                      new Vector3(cell.x, worldBounds.max.y, cell.y);
                 // The ray starts 0.1 below the top face, so a surface lying exactly at that height
                 // still registers a hit.
@@ -458,17 +462,22 @@ namespace Highrise.UI.Design
         {
             bool IsFoundation(RoomRaycastHit hit)
             {
-                if (!hit.furniture)
+                if (!(hit.entity is Furniture furniture))
                     return false;
 
-                return hit.furniture.Type == FurnitureType.Foundation;
+                return furniture.Descriptor.FurnitureType == FurnitureType.Foundation;
             }
 
             // The ray is cast straight down from half a unit above the room's highest edge, so
             // every furniture surface is below its start point.
-            var pos = new Vector3(worldPosition.x, Client.Client.Room.State.Rect.yMax + 0.5f, worldPosition.z);
-            Client.Client.Room.Raycast(new Ray(pos, Vector3.down), Mathf.Infinity, 0.25f, out var hit);
+            var pos = new Vector3(worldPosition.x, Client.Client.Room.WorldBounds.max.y + 0.5f, worldPosition.z);
+            Client.Client.Room.Raycast(new Ray(pos, Vector3.down), out var hit);
             return IsFoundation(hit);
+        }
+
+        private bool IsValidTransform(Furniture furniture)
+        {
+            return IsValidPosition(furniture.WorldPosition);
         }
 
         /// <summary>
@@ -525,8 +534,8 @@ namespace Highrise.UI.Design
                     // server's room and not the designer's working copy.
                     Client.Client.Room.Load(room.SourceItem, false);
 
-                    foreach (var furniture in Client.Client.Room.State.Map)
-                        furniture.Get<FurnitureDesignerState>().OnExit();
+                    foreach (var furniture in Client.Client.Room.Furnitures)
+                        furniture.Get<FurnitureDesignerState>()?.OnExit();
 
                     ReportSaveToAnalytics();
                     UI.Main.PopAsync()
@@ -535,14 +544,10 @@ namespace Highrise.UI.Design
             }
             else
             {
-                _ = Popups.ShowYesNoAsync(new LocalizedString(null, Loc.Get("%SaveYourChangesPopupQuestion")))
-                    .Then(_ =>
-                    {
-                        if (_.Response == PopupResponse.Yes)
-                            _ = SaveAsync();
-                        else if (_.Response == PopupResponse.No)
-                            OnExit();
-                    });
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%SaveYourChangesPopupQuestion"),
+                    Action = new UIModalAction { Text = Loc.Get("%Yes"), Callback = action => _ = SaveAsync() },
+                    OnCancel = OnExit
+                });
             }
         }
 
@@ -563,11 +568,7 @@ namespace Highrise.UI.Design
 
             if (backdrop != wearingBackdrop)
             {
-                var ctx = AsyncContext.ShareOrCreateContext(AsyncContext.Current);
-                var task = backdrop == null
-                    ? Client.Client.Room.SetBackdropAsync(ctx, null, null)
-                    : Client.Client.Room.SetBackdropAsync(ctx, backdrop.Instance.ObjectId, null);
-                task.Finally(() =>
+                Client.Client.Room.SetBackdrop(backdrop, () =>
                 {
                     onCompleted?.Invoke();
                 });
@@ -621,33 +622,33 @@ namespace Highrise.UI.Design
 
             if (oldBackdrop == null)
             {
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), -1);
                 
                 if (newBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
-                    GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.SourceItem, 1);
+                    GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.ToGameItem(), 1);
                 return;
             }
             
             if (newBackdrop == null)
             {
                 if (oldBackdrop.Value.DescriptorId != base_catalog_room_default_backdrop)
-                    GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
+                    GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), 1);
                 
-                GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, oldBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, oldBackdrop.Value.ToGameItem(), -1);
                 return;
             }
             
             if (oldBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
-                GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), -1);
             else
-                GameInventory.UpdateCachedInventory(oldBackdrop.Value.SourceItem, 1);
+                GameInventory.UpdateCachedInventory(oldBackdrop.Value.ToGameItem(), 1);
 
             if (newBackdrop.Value.DescriptorId == base_catalog_room_default_backdrop)
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, +1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), +1);
             else
-                GameInventory.UpdateCachedInventory(newBackdrop.Value.SourceItem, -1);
+                GameInventory.UpdateCachedInventory(newBackdrop.Value.ToGameItem(), -1);
 
-            GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.SourceItem, -1);
+            GameInventory.UpdateCachedInventory(CategoryBackdrop.Backdrop, newBackdrop.Value.ToGameItem(), -1);
         }
 
         private void ReportSaveToAnalytics()
@@ -658,7 +659,7 @@ namespace Highrise.UI.Design
 
             var analyticsItemData = new List<AnalyticsItemData>();
             
-            foreach (var furniture in Client.Client.Room.Map)
+            foreach (var furniture in Client.Client.Room.Furnitures)
             {
                 var furnitureDesignerState = furniture.Get<FurnitureDesignerState>();
 
@@ -717,7 +718,7 @@ namespace Highrise.UI.Design
                 if (furniture != null)
                 {
                     AnalyticsUtil.ReportDecorationSave(
-                        furniture.ItemId,
+                        furniture.Value.DescriptorId,
                         saveStatus,
                         isVerified,
                         $"{backdropDesignerState.Value.Age.TotalSeconds} s"
@@ -735,7 +736,7 @@ namespace Highrise.UI.Design
 
             AnalyticsUtil.ReportOnScreenEvent(
                 AnalyticsUtil.ReportHomeSavesProps(
-                    analyticsItemData.ToArrayIfAny()
+                    analyticsItemData.ToArray()
                 )
             );
         }
@@ -787,12 +788,12 @@ namespace Highrise.UI.Design
 
         public void Delete()
         {
-            if (Selection == null || Selection.Type == FurnitureType.CurvedWall || Selection.Type == FurnitureType.Foundation)
+            if (Selection == null || Selection.Descriptor.FurnitureType == FurnitureType.CurvedWall || Selection.Descriptor.FurnitureType == FurnitureType.Foundation)
                 return;
 
             // Grab machines and tip jars need a confirmation before they are deleted; every other
             // type is removed at once.
-            if (Selection.Type == FurnitureType.Furniture && (Selection.DescriptorId == ConstGrabMachine || Selection.DescriptorId == ConstGrabMachine_GUID))
+            if (Selection.Descriptor.FurnitureType == FurnitureType.Furniture && (Selection.DescriptorId == ConstGrabMachine || Selection.DescriptorId == ConstGrabMachine_GUID))
             {
                 ConfirmDeleteGrabMachine();
                 return;
@@ -812,19 +813,19 @@ namespace Highrise.UI.Design
             if (_deleteContext != null)
                 return;
 
-            _deleteContext = UI.ConfirmItemDeletionPopup.ShowAsync(
-                new ConfirmItemDeletionPopup.Args(new LocalizedString(null, Loc.Get("%DeleteTitle")))
-                    .SetMessage(new LocalizedString(null, Loc.Get("%DeleteMachineMessage")))
-                    .WithCancelButton()
-                    .WithItemId(ConstGrabMachine)
-            );
-            _deleteContext.Disposable.DisposeWith(this);
+            var ac = _deleteContext = new AsyncContext();
+            UIHelper.ShowConfirmModal(new ConfirmModalData { Title = Loc.Get("%DeleteTitle"),
+                    Message = Loc.Get("%DeleteMachineMessage"),
+                    Action = new UIModalAction { Text = Loc.Get("%Delete"), Callback = _ => OnClosed(true) },
+                    OnCancel = () => OnClosed(false)
+            });
+            OnDisposed(ac.Dispose);
             // Both outcomes clear Selection, but _deleteContext is released only if it still
             // points to this popup, so a later popup is not freed early.
-            _deleteContext.OnceStateChanged(ac =>
+            void OnClosed(bool yes)
             {
-                ac.Disposable.Dispose();
-                if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
+                ac.Dispose();
+                if (yes)
                 {
                     // The grid removal and the command use Selection as it is when the popup
                     // closes; SetSelection returns early while _deleteContext is set, which keeps
@@ -836,7 +837,7 @@ namespace Highrise.UI.Design
                 if (_deleteContext == ac)
                     _deleteContext = null;
                 Selection = null;
-            });
+            }
         }
         
         private void ConfirmDeleteTipJar()
@@ -844,17 +845,17 @@ namespace Highrise.UI.Design
             if (_deleteContext != null)
                 return;
 
-            _deleteContext = UI.ConfirmItemDeletionPopup.ShowAsync(
-                new ConfirmItemDeletionPopup.Args(new LocalizedString(null, Loc.Get("%Delete")))
-                    .SetMessage(new LocalizedString(null, Loc.Get("%DeleteTipJarMessage")))
-                    .WithCancelButton()
-                    .WithItemId(ConstTipJar)
-            );
-            _deleteContext.Disposable.DisposeWith(this);
-            _deleteContext.OnceStateChanged(ac =>
+            var ac = _deleteContext = new AsyncContext();
+            UIHelper.ShowConfirmModal(new ConfirmModalData { Title = Loc.Get("%Delete"),
+                    Message = Loc.Get("%DeleteTipJarMessage"),
+                    Action = new UIModalAction { Text = Loc.Get("%Delete"), Callback = _ => OnClosed(true) },
+                    OnCancel = () => OnClosed(false)
+            });
+            OnDisposed(ac.Dispose);
+            void OnClosed(bool yes)
             {
-                ac.Disposable.Dispose();
-                if (ac.State == AsyncState.Success && ac.Response.Response == PopupResponse.Yes)
+                ac.Dispose();
+                if (yes)
                 {
                     _grid.Remove(new FurnitureCell(Selection));
                     Do(RemoveFurnitureCommand.Create(this, Selection));
@@ -863,7 +864,7 @@ namespace Highrise.UI.Design
                 if (_deleteContext == ac)
                     _deleteContext = null;
                 Selection = null;
-            });
+            }
         }
 
         private void RemoveSelectedFurniture()
@@ -872,18 +873,18 @@ namespace Highrise.UI.Design
             // selected furniture.
             _grid.Remove(new FurnitureCell(Selection));
             Do(RemoveFurnitureCommand.Create(this, Selection));
-            Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationEraseItem, new Analytics.VoyagePayloadBuilder(Selection.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, Selection.DescriptorId)
-                .SetProp(Analytics.VoyagePropType.ItemName, Selection.ItemName)
-                .SetProp(Analytics.VoyagePropType.ItemInInventory, Client.Client.Room.Map.Contains(_ => _.Get<FurnitureDesignerState>().IsInUse))
-                .SetProp(Analytics.VoyagePropType.IsVerified, Selection.DescriptorId.IsVerified())
-                .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Erased)
-            );
+            Analytics.Analytics.EmitIfNeeded(new NamedAnalyticsEvent("decoration_erase_item", new Dictionary<string, string> {
+                ["item_id"] = Selection.DescriptorId,
+                ["item_name"] = Selection.ItemName,
+                ["item_in_inventory"] = Client.Client.Room.Furnitures.Exists(_ => _.Get<FurnitureDesignerState>()?.IsInUse == true).ToString(),
+                ["is_verified"] = (Selection.Get<FurnitureDesignerState>()?.Verified == true).ToString(),
+                ["save_status"] = "erased" }
+            ));
         }
 
         public void Rotate()
         {
-            if (Selection == null || Selection.Type == FurnitureType.CurvedWall || Selection.Type == FurnitureType.Foundation)
+            if (Selection == null || Selection.Descriptor.FurnitureType == FurnitureType.CurvedWall || Selection.Descriptor.FurnitureType == FurnitureType.Foundation)
                 return;
 
             // Center and position are taken at floor level before the turn, so the bounds after
@@ -962,10 +963,10 @@ namespace Highrise.UI.Design
             if (undo)
                 Do(new TransformFurnitureCommand(this, furniture, furnitureTransform));
 
-            furniture.LocalPosition = furnitureTransform.Position;
-            furniture.LocalRotation = furnitureTransform.Rotation;
+            furniture.LocalPosition = furnitureTransform.Position ?? furniture.LocalPosition;
+            furniture.transform.rotation = furnitureTransform.Rotation ?? furniture.transform.rotation;
             furniture.WorldBounds = furnitureTransform.Bounds;
-            ToolsManager.GetTool<MoveTool>()?.UpdateTransform();
+            _moveTool?.UpdateTransform();
 
             if (sound)
                 if (Time.timeAsDouble - _lastFurnitureMoveSound >= MinFurnitureMoveSoundInterval) { _lastFurnitureMoveSound = Time.timeAsDouble; RoomDesignManager.Instance.PlayMoveFurnitureSound(); }
@@ -975,8 +976,8 @@ namespace Highrise.UI.Design
 
         internal Ray LocalToRay(Vector2 localPosition)
         {
-            var worldPoint = Client.Client.Room.State.WorldPointFrom(localPosition);
-            return Client.Client.Room.State.WorldRayFrom(worldPoint);
+            var worldPoint = this.LocalToWorld(localPosition);
+            return Camera.main.ScreenPointToRay(new Vector2(worldPoint.x, Screen.height - worldPoint.y));
         }
 
         internal bool Raycast(Vector2 localPosition, out RoomRaycastHit hit, int? layerMask = null, bool detailed = true, Entity ignoreEntity = null)
@@ -985,7 +986,7 @@ namespace Highrise.UI.Design
             // The default mask contains only the room tile layer, so raycasts hit floor tiles
             // unless the caller passes another mask.
             var layer = layerMask ?? (1 << ConstRoomTile.LayerIndex);
-            return Client.Client.Room.Raycast(ray, Mathf.Infinity, 0.2f, out hit, layer, detailed, ignoreEntity);
+            return Client.Client.Room.Raycast(ray, out hit, layer, detailed, ignoreEntity);
         }
 
         private async Task<Furniture> InstantiateFurnitureAsync(AsyncContext ctx, Item item)
@@ -1011,7 +1012,7 @@ namespace Highrise.UI.Design
                         return ValidPlacementRequest.Node((e, _), _ => IsValidTransform(e));
                     });
 
-                    switch (e.Type)
+                    switch (e.Descriptor.FurnitureType)
                     {
                         case FurnitureType.Backdrop:
                             e.Get<FurnitureDesignerState>().IsInteractable = false;
@@ -1082,15 +1083,15 @@ namespace Highrise.UI.Design
 
         private void HandleAddFurniture(AddFurnitureCommand cmd)
         {
-            AddFurniture(cmd.Furniture, cmd.Next);
+            AddFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture));
         }
 
         private void HandleRemoveFurniture(RemoveFurnitureCommand cmd)
         {
-            RemoveFurniture(cmd.Furniture, cmd.Next, cmd.IsUndo);
+            RemoveFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture), cmd.IsUndo);
         }
 
-        private void AddFurniture(Furniture furniture, FurnitureDesignerState nextState)
+        private void AddFurniture(Furniture furniture, FurnitureTransform nextState)
         {
             if (Client.Client.Room.State.Player.InteractionState.Interactable == InteractionState.RoomMoveFurniture)
                 Client.Client.RayDistantInteraction.StopInteraction();
@@ -1112,15 +1113,15 @@ namespace Highrise.UI.Design
             SetSelection(furniture);
 
             furniture.InteractionState.IsInteractableWith(Client.Client.Room.State.Player, true);
-            Client.Client.Analytics.ReportVoyageEvent(Analytics.VoyageEventType.DecorationPlaceItem, new Analytics.VoyagePayloadBuilder(furniture.SourceItem)
-                .SetProp(Analytics.VoyagePropType.ItemId, furniture.DescriptorId)
-                .SetProp(Analytics.VoyagePropType.ItemName, furniture.ItemName)
-                .SetProp(Analytics.VoyagePropType.IsVerified, furniture.DescriptorId.IsVerified())
-                .SetProp(Analytics.VoyagePropType.SaveStatus, Analytics.VoyageItemSaveStatus.Placed)
-            );
+            Analytics.Analytics.EmitIfNeeded(new NamedAnalyticsEvent("decoration_place_item", new Dictionary<string, string> {
+                ["item_id"] = furniture.DescriptorId,
+                ["item_name"] = furniture.ItemName,
+                ["is_verified"] = (furniture.Get<FurnitureDesignerState>()?.Verified == true).ToString(),
+                ["save_status"] = "placed" }
+            ));
         }
 
-        private void RemoveFurniture(Furniture furniture, FurnitureDesignerState nextState, bool isUndo)
+        private void RemoveFurniture(Furniture furniture, FurnitureTransform nextState, bool isUndo)
         {
             RemoveFromGrid(furniture);
             Client.Client.Room.RemoveEntity(furniture);
@@ -1139,8 +1140,8 @@ namespace Highrise.UI.Design
 
         private void HandleTransformFurniture(TransformFurnitureCommand cmd)
         {
-            cmd.Furniture.WorldBounds = cmd.Next.Bounds;
-            cmd.Furniture.Get<FurnitureDesignerState>().Current = cmd.Next;
+            cmd.Transform.Apply(cmd.Furniture);
+            cmd.Furniture.Get<FurnitureDesignerState>().Current = cmd.Transform;
         }
 
         private void AddShadow(Furniture furniture)
@@ -1196,7 +1197,7 @@ namespace Highrise.UI.Design
                 renderer.shadowCastingMode = UnityEngine.Rendering.ShadowCastingMode.Off;
             });
 
-            shadow.name = furniture.Direction == Direction.Arch ? $"Shadow {furniture.ItemName}" : $"Shadow {furniture.ItemName} {furniture.Direction.ToString()}";
+            shadow.name = furniture.Direction == IsoDirection.None ? $"Shadow {furniture.ItemName}" : $"Shadow {furniture.ItemName} {furniture.Direction.ToString()}";
 
             var customization = shadow.GetComponent<CustomizationHandler>();
             if (customization != null)
@@ -1261,6 +1262,21 @@ namespace Highrise.UI.Design
             OnDisposed(() => UnityEngine.Object.Destroy(shadow));
         }
 
+        private void InstantiateFurnitureShadow()
+        {
+            foreach (var furniture in Client.Client.Room.Furnitures)
+                AddShadow(furniture);
+        }
+
+        private void RemoveShadow(Furniture furniture)
+        {
+            var shadow = _shadows.Find(s => s != null && s.name.StartsWith($"Shadow {furniture.ItemName}"));
+            if (shadow == null)
+                return;
+            _shadows.Remove(shadow);
+            UnityEngine.Object.Destroy(shadow);
+        }
+
         private void ClearShadows()
         {
             _shadows.ForEach(UnityEngine.Object.Destroy);
@@ -1288,12 +1304,12 @@ namespace Highrise.UI.Design
 
             room.Load(room.SourceItem, true);
 
-            foreach (var furniture in room.Map)
+            foreach (var furniture in room.Furnitures)
             {
                 // Foundations, flooring, grab machines and tip jars get no designer state, so they
                 // are left out of designer tracking and analytics.
-                if (furniture.Type == FurnitureType.Foundation || 
-                    (furniture.Type == FurnitureType.Furniture && furniture.SourceItem.Purpose == Purpose.Flooring))
+                if (furniture.Descriptor.FurnitureType == FurnitureType.Foundation || 
+                    (furniture.Descriptor.FurnitureType == FurnitureType.Furniture && furniture.SourceItem.Purpose == Purpose.Flooring))
                 {
                     continue;
                 }
@@ -1376,7 +1392,7 @@ namespace Highrise.UI.Design
                 return;
             
             // prioritize selection over toolbar
-            _gestureHandler.OnTap(evt.Position);
+            _gestureHandler.HandleTap(evt);
             evt.StopPropagation();
         }
 
@@ -1388,7 +1404,7 @@ namespace Highrise.UI.Design
                 item.DescriptorId == ConstTipJar || item.DescriptorId == ConstTipJar_GUID)
             {
                 var shouldProceed = true;
-                foreach (var fu in Client.Client.Room.Map)
+                foreach (var fu in Client.Client.Room.Furnitures)
                 {
                     if (fu.ItemId == ConstGrabMachine || fu.ItemId == ConstGrabMachine_GUID ||
                         fu.ItemId == ConstTipJar || fu.ItemId == ConstTipJar_GUID)
@@ -1442,7 +1458,7 @@ namespace Highrise.UI.Design
             RoomDesignManager.Instance.PlayPlaceFurnitureSound();
             // The facing depends on which side of the x = z diagonal the piece sits on. Example:
             // at x 5 and z 2 it faces South.
-            furniture.Direction = furniture.WorldPosition.z < furniture.WorldPosition.x ? Direction.South : Direction.East;
+            furniture.Direction = furniture.WorldPosition.z < furniture.WorldPosition.x ? IsoDirection.South : IsoDirection.East;
             Do(AddFurnitureCommand.Create(this, furniture));
         }
         
@@ -1590,16 +1606,12 @@ namespace Highrise.UI.Design
 
         private void SetCadence(Furniture furniture, int cadence)
         {
-            var swingComponent = furniture.GetComponent<SwingComponent>();
-            var rotationComponent = furniture.GetComponent<RotationComponent>();
-            swingComponent.configuration.cadence = rotationComponent.Configuration.cadence = cadence;
+            furniture.Cadence = cadence;
         }
         
         private void SetSpeed(Furniture furniture, int speed)
         {
-            var swingComponent = furniture.GetComponent<SwingComponent>();
-            var rotationComponent = furniture.GetComponent<RotationComponent>();
-            swingComponent.configuration.speed = rotationComponent.Configuration.speed = speed;
+            furniture.Speed = speed;
         }
 
         private void ShowUI()
@@ -1615,6 +1627,11 @@ namespace Highrise.UI.Design
             }
         }
 
+        private void RefreshVisibility()
+        {
+            _bottomSection.style.translate = _hidden || Selection != null ? HideBottomTranslate : Vector3.zero;
+        }
+
         internal void HideUI()
         {
             _hidden = true;
@@ -1628,14 +1645,13 @@ namespace Highrise.UI.Design
         {
             // Changing backdrops is blocked while the inventory holds exactly one of the selected
             // backdrop; the user is sent to the shop instead.
-            if (GameInventory.IsReady && UserProfile.GetInventoryItemCount(SelectedBackdrop) == 1)
+            if (GameInventory.IsReady && GameInventory.GetCount(SelectedBackdrop?.Id) == 1)
             {
-                UIRoot.Instance.OpenDialog("InventoryIsFull", new Popup.Options(null, "%InventoryIsFull"), 
-                    new Popup.Action("%Confirm", () => {
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Message = Loc.Get("%InventoryIsFull"),
+                    Action = new UIModalAction { Text = Loc.Get("%Confirm"), Callback = _ => {
                         OnShopButtonPress();
-                    }),
-                    new Popup.Action("%Cancel")
-                );
+                    } }
+                });
                 return false;
             }
             return true;
@@ -1643,8 +1659,8 @@ namespace Highrise.UI.Design
 
         private bool ShouldAllowNewDoor()
         {
-            var floorDoors = FurnitureUtilization.GetMaxNumberOfFloorDoors(Room.Map);
-            var wallDoors = FurnitureUtilization.GetMaxNumberOfWallDoors(Room.Map);
+            var floorDoors = FurnitureUtilization.GetMaxNumberOfFloorDoors(Room.Furnitures);
+            var wallDoors = FurnitureUtilization.GetMaxNumberOfWallDoors(Room.Furnitures);
             var highestFloorDoors = FurnitureUtilization.GetHighestNumberOfFloorDoorsAvailable();
             var highestWallDoors = FurnitureUtilization.GetHighestNumberOfWallDoorsAvailable();
             int maxDoorsOwned = SelectedBackdrop.MaxDoors;
@@ -1653,24 +1669,24 @@ namespace Highrise.UI.Design
             // the limit.
             if (highestFloorDoors > maxDoorsOwned || highestWallDoors > maxDoorsOwned)
             {
-                Popup.Options options;
+                string options;
                 if (highestFloorDoors > maxDoorsOwned && highestWallDoors <= maxDoorsOwned)
                 {
-                    options = new Popup.Options(null, "%MorePatioDoorsNeededMessage", FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors);
+                    options = Loc.Get("%MorePatioDoorsNeededMessage", FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors);
                 }
                 else if (highestFloorDoors <= maxDoorsOwned && highestWallDoors > maxDoorsOwned)
                 {
-                    options = new Popup.Options(null, "%MoreInteriorDoorsNeededMessage", FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
+                    options = Loc.Get("%MoreInteriorDoorsNeededMessage", FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
                 }
                 else
                 {
-                    options = new Popup.Options(null, "%MorePatioAndInteriorDoorsNeededMessage",
+                    options = Loc.Get("%MorePatioAndInteriorDoorsNeededMessage",
                         FurnitureUtilization.GetNumberOfFloorDoorsPlaceable() + floorDoors,
                         FurnitureUtilization.GetNumberOfWallDoorsPlaceable() + wallDoors);
                 }
-                UIRoot.Instance.OpenMessage("RoomFacingLimit", options,
-                    new Popup.Action("Ok")
-                );
+                UIHelper.ShowConfirmModal(new ConfirmModalData { Title = "RoomFacingLimit", Message = options,
+                    Action = new UIModalAction { Text = "Ok" }, CancelVisible = false
+                });
                 return false;
             }
             return true;
