@@ -5,8 +5,8 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     /// <summary>
-    /// Opens a gacha's view in a popup over the route's parent. Only a blind box has a view in the
-    /// build: any other gacha opens nothing.
+    /// Opens a gacha's view in a popup over the route's parent: a blind box's, or any other gacha's
+    /// UIGacha.
     /// </summary>
     public abstract class GachaOpenRoute
     {
@@ -25,12 +25,8 @@ namespace Highrise.UI
 
         public void Execute(Gacha gacha, GachaSpin spin, Action onOpened = null)
         {
-            if (gacha.GachaType != GachaType.Blindbox)
-            {
-                return;
-            }
-
-            var view = Game.Instance.OpenPopup(new UIBlindboxGacha(gacha), shouldClose: _shouldClose, parentView: _parent, animation: _animation);
+            UIView content = gacha.GachaType == GachaType.Blindbox ? new UIBlindboxGacha(gacha) : UIGacha.Instantiate(gacha);
+            var view = Game.Instance.OpenPopup(content, shouldClose: _shouldClose, parentView: _parent, animation: _animation);
             _onCreated?.Invoke(view);
             onOpened?.Invoke();
         }

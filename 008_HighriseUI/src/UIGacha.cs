@@ -1,5 +1,6 @@
 using CurrencyType = fbs.item.CurrencyType;
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using fbs.networking.socket.shop;
 using static Highrise.Analytics.Events.ShopTracking;
@@ -57,7 +58,7 @@ namespace Highrise.UI
         {
             return Instantiate<UIGacha>(view =>
             {
-                view._gachaCells.CellProvider = new UIGachaCellProvider();
+                view._gachaCells.Provider = new UIGachaCellProvider();
 
                 if (!string.IsNullOrEmpty(link))
                     view.BindContent(link);
@@ -72,7 +73,7 @@ namespace Highrise.UI
         {
             return Instantiate<UIGacha>(view =>
             {
-                view._gachaCells.CellProvider = new UIGachaCellProvider();
+                view._gachaCells.Provider = new UIGachaCellProvider();
 
                 if (gacha != null)
                     view.BindContent(gacha);
@@ -89,11 +90,11 @@ namespace Highrise.UI
 
             _gachaCells.Refresh();
 
-            _gachaHeaderCellProvider = new UIGachaHeaderCellProvider();
-            _gachaHeaderCells.CellProvider = _gachaHeaderCellProvider;
+            _gachaHeaderCellProvider = new UIGachaHeaderCellProvider(_gacha, OnCompletionRewardClicked, OnProgressRewardClicked);
+            _gachaHeaderCells.Provider = _gachaHeaderCellProvider;
             // There are five placeholder header cells until UpdateContent hands the provider a
             // real gacha.
-            _gachaHeaderCells.DataSource = new PlaceholderDataSource(5);
+            _gachaHeaderCells.Data.Count = 5;
 
             _closeButton.clicked += OnClosePress;
             _buttons.OnButtonClicked += OnGachaButtonClicked;
@@ -133,9 +134,9 @@ namespace Highrise.UI
 
             LoadVideoAdIfNeeded();
 
-            if (_context.Gacha.ButtonDiscountEnabled)
+            if (_gacha.ButtonDiscountEnabled)
             {
-                _context.Gacha.RefreshButtonDiscount();
+                _gacha.RefreshButtonDiscount();
             }
 
             Game gameContext = Game.Instance;
@@ -146,12 +147,12 @@ namespace Highrise.UI
 
             // The swap button is enabled only while swaps remain. The label and style also depend
             // on whether swapping is ad-only.
-            bool showingSwapUi = Game.Context.Shop.SwapDropRatesRemaining > 0;
+            bool showingSwapUi = _gacha.SwapDropRatesRemaining > 0;
             _gachaSwap.Enabled = showingSwapUi;
 
             if (showingSwapUi)
             {
-                if (Game.Context.Shop.SwapDropRateMode == SwapDropRateMode.AdOnly)
+                if (_gacha.SwapDropRateMode == SwapDropRateMode.AdOnly)
                 {
                     _gachaSwap.WithLocalizedText("UI/Gacha/Switch_Ad");
                     _gachaSwap.ClassListRemove("");
@@ -218,7 +219,7 @@ namespace Highrise.UI
         {
             if (_gacha != null)
             {
-                _adService = GDKOfferwall.GetVideoAdService(_gacha);
+                _adService = UIApplication<GameApplication>.Instance?.GetVideoAdService();
             }
         }
 
@@ -226,20 +227,20 @@ namespace Highrise.UI
         {
             if (_adService != null)
             {
-                _adService.OnVideoAdStarted = OnVideoAdStarted;
-                _adService.OnVideoAdCancelled = OnVideoAdCancelled;
+                Action onStarted = OnVideoAdStarted;
+                Action onCancelled = OnVideoAdCancelled;
                 // The lambda captures this button, so a finished ad spins the button that started
                 // it. The callbacks are reassigned on every show, so only the latest button is
                 // kept.
-                _adService.OnVideoAdSuccess = () => OnVideoAdSuccess(button);
-                _adService.OnVideoAdError = OnVideoAdError;
+                Action onSuccess = () => OnVideoAdSuccess(button);
+                Action<VideoAdError> onError = OnVideoAdError;
 
                 // The last-spin time is recorded before the ad plays, so the button state updates
                 // right away. The cancel and error handlers below do not undo it.
-                _context.Gacha.SetNowAsLastSpin(button);
+                _gacha.SetNowAsLastSpin(button);
                 _buttons.Update(_gacha);
                 
-                _adService.ShowAd();
+                _adService.ShowVideoAd(VideoAdPlacement.Gacha(_gacha.Id), onStarted, onSuccess, onError, VideoAdSource.Gacha);
             }
 
             else if (_loadingAdPopup == null)
@@ -343,7 +344,7 @@ namespace Highrise.UI
                 SpinGachaResponseV2 response = await _gacha.Spin(button, ctx);
                 // A null response means no result came back. Inventory, wallet and cells are then
                 // left as they were.
-                if (response == null)
+                if (response.Equals(default(SpinGachaResponseV2)))
                     return;
 
                 // Inventory and wallet are updated before UpdateContent, so the refreshed cells
@@ -372,7 +373,7 @@ namespace Highrise.UI
             var currencyUpdated = response.CurrencyUpdated;
             if (currencyUpdated != null)
             {
-                var config = Game.Context.Config.ShopConfig;
+                var config = Currency.Of(currencyUpdated.Type);
                 string currencyName;
                 // Promo-token balances are stored under the gacha's own name, not a name from the
                 // shop config.
@@ -382,11 +383,11 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    currencyName = config.FindCurrencyNameByType(currencyUpdated.Type);
+                    currencyName = config.Type.ToString();
                 }
             
-                var wallet = UI.Context.Wallet;
-                wallet.UpdateWallet(currencyName, currencyUpdated.Amount);
+                var wallet = Module.Get<WalletManager.IWalletManager>();
+                wallet.UpdateBalances(1, _ => response.NewBalance(0));
             }
         }
         
@@ -395,20 +396,20 @@ namespace Highrise.UI
             if (gacha == null)
                 return;
 
-            _gachaHeaderCellProvider.Gacha = gacha;
+            _gachaHeaderCellProvider.Update(gacha);
             _gachaHeaderCellProvider.OnProgressRewardClicked = OnProgressRewardClicked;
             _gachaHeaderCellProvider.OnCompletionRewardClicked = OnCompletionRewardClicked;
             // The reward callbacks are set before the progress bar is built, so the bar's cells
             // can be bound with them.
-            _gachaHeaderCellProvider.SetupProgressBar();
+            _gachaHeaderCellProvider.UpdateCells();
 
-            _gachaCells.DataSource = gacha;
-            _gachaCells.CellView = BindCell;
+            _gachaCells.SetItemsSource(gacha.Rewards);
+            _gachaCells.cellBindIndex = BindCell;
             _gachaCells.Refresh();
 
             // The banner binds the stored _gacha field, not the argument. The two are the same
             // object on every call shown here.
-            _limitedTimeKompuBanner.Bind(UI.Context.Shop, _gacha);
+            if (_gacha.HasLimitedTimeKompuReward) _limitedTimeKompuBanner.Update(_gacha.LimitedTimeKompu);
 
             UpdateUI();
         }
@@ -434,29 +435,29 @@ namespace Highrise.UI
 
         private void OnItemClicked(GameItem item)
         {
-            var cost = item.FindPrice(Shops.SkipCurrency);
+            var cost = item.FindPrice(CurrencyType.Promocode);
 
             // check for conditionals
             if (cost == null)
             {
                 // Each conditional overwrites cost, so the last conditional's price wins even when
                 // it is null.
-                foreach (var conditional in item.Conditionals)
+                foreach (var conditional in item.Items)
                 {
-                    cost = conditional.FindPrice(Shops.SkipCurrency);
+                    cost = conditional.FindPrice(CurrencyType.Promocode);
                 }
             }
 
             // An item with no price, one sold by weight, or one contained in "Stretcher" opens an
             // info popup and cannot be taken from here.
-            if (cost == null || item.SoldByWeight || item.ContainedIn("Stretcher"))
+            if (cost == null || item.MaxAmountForQuantityPicker > 1 || item.ParentContainerID == "Stretcher")
             {
                 var popup = UIView.Instantiate<UIPopupItem>();
                 popup.Name = item.Name;
                 popup.Description = item.description;
                 popup.Cost = cost;
                 popup.Source = item;
-                popup.Kind = item.Kind;
+                popup.Kind = item.Type;
                 popup.Inspectable = true;
                 popup.Display();
                 return;
@@ -470,7 +471,7 @@ namespace Highrise.UI
                 {
                     c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
-                    c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = UI.Context.Inventory.TakeItem(item); }).Focus();
+                    c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = ShopManager.Instance.BuyItem(AsyncContext.Default, item); }).Focus();
                     c.Display();
                 });
             }
@@ -480,7 +481,7 @@ namespace Highrise.UI
                 {
                     c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
-                    c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = UI.Context.Inventory.TakeItem(item, cost); }).Focus();
+                    c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = ShopManager.Instance.BuyItem(AsyncContext.Default, item); }).Focus();
                     c.Display();
                 });
             }
@@ -507,9 +508,8 @@ namespace Highrise.UI
                 reward.Display();
             }
 
-            // Progress rewards redeem the "redeem-completion-bucket" claim, and completion rewards
-            // redeem "redeem-completion-token". The claim is not awaited.
-            _ = _gacha.ClaimRewards("redeem-completion-bucket");
+            // The protocol has no claim request: the gacha is fetched again, not awaited.
+            _ = ShopManager.Instance.GetGachaAsync(AsyncContext.Default, _gacha.Id);
         }
 
         private void OnCompletionRewardClicked(GameItem item)
@@ -533,12 +533,12 @@ namespace Highrise.UI
                 reward.Display();
             }
 
-            _ = _gacha.ClaimRewards("redeem-completion-token");
+            _ = ShopManager.Instance.GetGachaAsync(AsyncContext.Default, _gacha.Id);
         }
 
         private void OnLimitedTimeKompuRewardClicked(GameItem item)
         {
-            var cost = item.FindPrice(Shops.SkipCurrency);
+            var cost = item.FindPrice(CurrencyType.Promocode);
             // Only a price of exactly zero counts as free. Every other case, a null price
             // included, goes to the paid branch.
             if (cost != null && cost.Value == 0)
@@ -547,7 +547,7 @@ namespace Highrise.UI
                 {
                     c.Title = Locale.Replace("UI/Popup/Take_Free", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
-                    c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = UI.Context.Inventory.TakeItem(item); }).Focus();
+                    c.AddChoice(BuiltinIcons.Confirm, "UI/Popup/Yes", () => { _ = ShopManager.Instance.BuyItem(AsyncContext.Default, item); }).Focus();
                     c.Display();
                 });
             }
@@ -557,7 +557,7 @@ namespace Highrise.UI
                 {
                     c.Title = Locale.Replace("UI/Popup/Take_Pay", "GIFT_CARD_NAME", _gacha.Title);
                     c.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/No", () => { });
-                    c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = UI.Context.Inventory.TakeItem(item, cost); }).Focus();
+                    c.AddChoice(BuiltinIcons.Confirm, new[] {cost}, () => { _ = ShopManager.Instance.BuyItem(AsyncContext.Default, item); }).Focus();
                     c.Display();
                 });
             }
@@ -565,7 +565,7 @@ namespace Highrise.UI
 
         private void UpdateUI()
         {
-            foreach (var it in _gachaCells.GetCells<UIGachaCell>())
+            foreach (var it in _gachaCells.VisibleCells.OfType<UIGachaCell>())
             {
                 var reward = it.Reward;
                 if (reward.IsSwapped)
@@ -575,13 +575,13 @@ namespace Highrise.UI
                 {
                     it.ClassListAdd("gacha-cell__winner");
 
-                    var gameItem = UI.Context.ShopCatalog.FindGameItem(reward.ItemId);
+                    var gameItem = reward.Item;
 
                     QuillTrailSparkles sparkles = it.Q<QuillTrailSparkles>();
                     if (gameItem != null)
-                        sparkles.SetColors(Callbacks.GetQuillColors(reward.ItemId));
+                        sparkles.SetColors(new[] { GameItemRarityColorHelper.GetColor(gameItem).ToUnityColor() });
                     else
-                        sparkles.SetColors(new[] { ItemColors.SilverGray });
+                        sparkles.SetColors(new[] { TalveDor.StringUtils.SecretColor.ToUnityColor() });
 
                     it.ClassListAdd("gacha-cell__winner-bg");
                 }
@@ -593,10 +593,10 @@ namespace Highrise.UI
                 it.ClassListRemove("gacha__animating");
             }
             
-            _guaranteedRewards.Bind(_gacha);
+            _guaranteedRewards.SetUp(_gacha);
             _buttons.Update(_gacha);
-            _gachaCells.RefreshCells();
-            _gachaCells.RefreshVisibleCells(false);
+            _gachaCells.Refresh();
+            _gachaCells.Refresh(false);
 
             // The buttons are cleared before rebinding so the discount dates and costs do not
             // stack on old buttons.
@@ -605,7 +605,7 @@ namespace Highrise.UI
                 _buttons.SetDate(_gacha.ButtonDiscountEndDate, _gacha.ButtonDiscountDuration);
                 _buttons.Clear();
                 _buttons.Update(_gacha);
-                _freeRemaining.Text = _context.Gacha.GetTokensRemainingText(_gacha.ButtonDiscountCurrency);
+                _freeRemaining.Text = _gacha.GetTokensRemainingText(_gacha.ButtonDiscountCurrency);
             }
 
             // The whole container of the remaining-tokens label is hidden when there is no button
@@ -648,18 +648,18 @@ namespace Highrise.UI
                 UIPaginatedListPopup.RewardCanceled = false;
                 // Returning false tells the list popup the swap failed. A success first stores the
                 // reward, then redraws, then flags the selection.
-                _context.Gacha.SwapRewardSelected = async (reward) => 
+                _gacha.SwapRewardSelected = async (reward) => 
                 {
-                    var result = await _context.Gacha.SwapDropRate(reward);
+                    var result = await _gacha.SwapDropRate(reward);
                     if (result == null)
                         return false;
 
-                    UI.Context.Shop.UpdateGachaReward(result);
+                    _gacha.Rewards[Array.IndexOf(_gacha.Rewards, reward)] = result;
                     UpdateContent(_gacha);
                     UIPaginatedListPopup.RewardSelected = true;
                     // The popup closes once no swaps remain. A swap count above zero keeps it open
                     // for more picks.
-                    if (_context.Shop.SwapDropRatesRemaining <= 0)
+                    if (_gacha.SwapDropRatesRemaining <= 0)
                     {
                         DialogManager.Close();
                     }
@@ -682,12 +682,12 @@ namespace Highrise.UI
             };
 
             // Only these three modes do anything. Any other mode leaves the press with no effect.
-            switch (Game.Context.Shop.SwapDropRateMode) 
+            switch (_gacha.SwapDropRateMode) 
             {
                 case SwapDropRateMode.AdOnly:
                     // For ads, the swap runs only when the offerwall invokes its completion
                     // callback.
-                    OfferwallView.Show(_gacha.SwapDropRateOfferwallId, Game.Context, null, swapAction.Invoke);
+                    _adService?.ShowVideoAd(VideoAdPlacement.Gacha(_gacha.SwapDropRateOfferwallId), null, swapAction, OnVideoAdError, VideoAdSource.Gacha);
                     break;
                 case SwapDropRateMode.CurrencyOnly:
                     swapAction.Invoke();
@@ -697,16 +697,16 @@ namespace Highrise.UI
                     popup.Title = Locale.Find("UI/SwapDropRate/Popup/4Actions/Title");
                     popup.AddChoice(BuiltinIcons.PlayButton, "UI/SwapDropRate/Popup/4Actions/Ad_Free", () =>
                     {
-                        OfferwallView.Show(_gacha.SwapDropRateOfferwallId, Game.Context, null, swapAction.Invoke);
+                        _adService?.ShowVideoAd(VideoAdPlacement.Gacha(_gacha.SwapDropRateOfferwallId), null, swapAction, OnVideoAdError, VideoAdSource.Gacha);
                     });
                     // The currency choice gets default focus, ahead of the ad, info and close
                     // choices.
-                    popup.AddChoice(BuiltinIcons.Unbundled, new CurrencyCost[] { _context.Gacha.SwapDropRateCost },
+                    popup.AddChoice(BuiltinIcons.Unbundled, new CurrencyCost[] { _gacha.SwapDropRateCost },
                         () =>
                         {
                             swapAction?.Invoke();
                         }).Focus();
-                    popup.AddChoice(BuiltinIcons.MoreInfo, "UI/SwapDropRate/Popup/4Actions/How_To_Get_More", () => { UI.Context.Shop.GoToCollector(); });
+                    popup.AddChoice(BuiltinIcons.MoreInfo, "UI/SwapDropRate/Popup/4Actions/How_To_Get_More", () => { Game.Instance.OpenShopFullscreen(); });
                     popup.AddChoice(BuiltinIcons.CloseFilled, "UI/Popup/Close", () => { });
                     popup.Display();
                     break;
@@ -734,7 +734,7 @@ namespace Highrise.UI
             // The spin state is reset and the cells rebuilt before UpdateUI, so the winner and
             // swapped classes are applied to the new cells.
             _gachaCells.ResetSpin();
-            _gachaCells.SetupCells();
+            _gachaCells.Reload();
             UpdateUI();
         }
 

@@ -31,6 +31,9 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>The free spins' discount: it ends at end and recharges every duration; the row tells when.</summary>
+        public void SetDate(DateTime end, TimeSpan duration) => tooltip = $"{end:u} / {duration}";
+
         public class UxmlFactory : UxmlViewFactory<UIGachaButtons, VisualElement.UxmlTraits>
         {
         }

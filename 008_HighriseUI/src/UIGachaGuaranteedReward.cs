@@ -28,12 +28,12 @@ namespace Highrise.UI
         /// </summary>
         void SetUp(GachaPityReward reward)
         {
-            var priorityReward = reward.Rewards.OrderByDescending(r => r.Amount).First();
+            var priorityReward = reward.Rewards.OrderByDescending(r => r.AmountGranted).First();
 
             // A positive amount is shown abbreviated next to the raw item name. Otherwise the item
             // name is used as a localization key and shown alone.
-            _reward.text = $"<b>{(priorityReward.Amount > 0 ? $"{priorityReward.Amount.Acronymed()} {priorityReward.Item.Data.Name}" : priorityReward.Item.Data.Name.Loc())}</b>";
-            _spinCount.text = $"{reward.GachaCount.Acronymed()} spins";
+            _reward.text = $"<b>{(priorityReward.AmountGranted > 0 ? $"{priorityReward.AmountGranted.ToAbbreviatedString()} {priorityReward.Item.Name}" : priorityReward.Item.Name.Loc())}</b>";
+            _spinCount.text = $"{reward.AwardedAtSpins.ToAbbreviatedString()} spins";
         }
 
         [Preserve]

@@ -19,7 +19,7 @@ namespace Highrise.UI
         /// </summary>
         public void SetUp(Gacha gacha)
         {
-            if (gacha.Pity?.Rewards == null || !gacha.Pity.Rewards.Any())
+            if (gacha.PityRewards == null || !gacha.PityRewards.Any())
             {
                 DisplayIsHidden = true;
                 return;
@@ -28,9 +28,9 @@ namespace Highrise.UI
             _rewardsContainer.Clear();
             // The rows are sorted by spin count, ascending. Entries whose top reward has no Item
             // are dropped, because the row needs the Item to read its name.
-            var orderedRewards = gacha.Pity.Rewards
-                .OrderBy(r => r.GachaCount)
-                .Where(r => r.Rewards.OrderByDescending(pr => pr.Amount).First().Item != null)
+            var orderedRewards = gacha.PityRewards
+                .OrderBy(r => r.AwardedAtSpins)
+                .Where(r => r.Rewards.OrderByDescending(pr => pr.AmountGranted).FirstOrDefault()?.Item != null)
                 .ToArray();
 
             foreach (var reward in orderedRewards)

@@ -15,8 +15,11 @@ namespace Highrise.UI
     {
         private Gacha _gacha;
         private bool _isSafeAreaHidden = false;
-        private readonly Action<GameItem> _onCompletionRewardClicked;
-        private readonly Action<GachaProgressReward> _onProgressRewardClicked;
+        private Action<GameItem> _onCompletionRewardClicked;
+        private Action<GachaProgressReward> _onProgressRewardClicked;
+
+        public Action<GameItem> OnCompletionRewardClicked { set => _onCompletionRewardClicked = value; }
+        public Action<GachaProgressReward> OnProgressRewardClicked { set => _onProgressRewardClicked = value; }
 
         public UIGachaHeaderCellProvider(
             Gacha gacha,
@@ -31,7 +34,7 @@ namespace Highrise.UI
 
         protected internal override void Bind()
         {
-            scrollDirection = UIScrollView.Direction.Vertical;
+            Cells.Layout = new UICollectionStackLayout { Orientation = StackOrientation.Vertical };
         }
 
         /// <summary>
@@ -44,6 +47,9 @@ namespace Highrise.UI
         /// </summary>
         public override UIView CellForIndex(int index)
         {
+            if (_gacha == null)
+                return new UIView();
+
             /// Guaranteed rewards
             if (index == 1)
             {
@@ -68,9 +74,9 @@ namespace Highrise.UI
 
                 // On pool cleanup, the safe-area flag is reset on the first step of the sync run,
                 // so a recycled header does not keep it hidden.
-                var visibilityCallback = Skeleton.PoolCallbackForCleanup(() =>
+                var visibilityCallback = new UnityEngine.UIElements.EventCallback<UnityEngine.UIElements.DetachFromPanelEvent>(_ =>
                 {
-                    Async.RunSync(1, i =>
+                    Enumerable.Range(0, 1).ToList().ForEach(i =>
                     {
                         if (i != 0) return;
                         SetBannerSafeAreaHidden(false);
@@ -79,7 +85,7 @@ namespace Highrise.UI
                 gachaHeader.RegisterCallback(visibilityCallback);
                 
                 // With no rewards the header is returned without touching the safe-area flag.
-                if (_gacha.Rewards.Count == 0)
+                if (_gacha.Rewards.Length == 0)
                 {
                     return gachaHeader;
                 }
@@ -107,8 +113,8 @@ namespace Highrise.UI
 
         public void UpdateCells()
         {
-            _skeleton.UpdateCells();
-            RefreshIfRequired();
+            SetNumberOfCells(NumberOfCells);
+            ReloadData();
         }
 
         /// <summary>

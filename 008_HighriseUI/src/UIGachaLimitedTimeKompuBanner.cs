@@ -120,7 +120,7 @@ namespace Highrise.UI
                 _textContainer.transform.scale = new(0,0);
                 _imageContainer.transform.scale = new(0,0);
                 
-                DisplayBegin();
+                DisplayBegin?.Invoke(this);
                 
                 // NOTE: Was hidden on start
                 if (visualElement.height.value.value == 0)
@@ -166,7 +166,7 @@ namespace Highrise.UI
                         style.height = 0;
                     }
 
-                    DisplayEnd();
+                    DisplayEnd?.Invoke(this);
                 };
                 
                 _showHide.Value.Play();
@@ -183,33 +183,33 @@ namespace Highrise.UI
 
             if (kompu.HasItem)
             {
-                _itemImage.ItemReference = kompu.GameItem;
-                _itemImage.MaterialReferenceId = kompu.MaterialReferenceId;
-                _itemImage.display = true;
+                _itemImage.SetGameItemImage(kompu.GameItem);
+                _itemImage.VisualId = kompu.GameItem.Id;
+                _itemImage.Visible = true;
             }
             else
             {
-                _itemImage.display = false;
+                _itemImage.Visible = false;
             }
 
-            _bonusRewardLabel.text = kompu.Reward.Description;
+            _bonusRewardLabel.text = kompu.GameItem?.description;
 
-            if (kompu.HasEffects)
+            if (kompu.GameItem?.HasEffects == true)
             {
-                _effectsIcon.FetchAndSetSpriteFromAssetSheetAsync(kompu.EffectsIcon);
-                _effectsIcon.display = true;
+                _effectsIcon.FetchAndSetSpriteFromAssetSheetAsync(kompu.GameItem.ImageUrl);
+                _effectsIcon.Visible = true;
             }
             else
             {
-                _effectsIcon.display = false;
+                _effectsIcon.Visible = false;
             }
             
-            if (kompu.HasRarity)
+            if (kompu.HasItem)
             {
-                _outerStarImage.tintColor = kompu.OuterStarColor;
+                _outerStarImage.tintColor = kompu.GameItem.Rarity.Color();
                 _outerStarImage.style.display = DisplayStyle.Flex;
                 
-                _innerStarImage.tintColor = kompu.InnerStarColor;
+                _innerStarImage.tintColor = kompu.GameItem.Rarity.Color();
                 _innerStarImage.style.display = DisplayStyle.Flex;
             }
             else
@@ -220,11 +220,11 @@ namespace Highrise.UI
             
             // Both checks are needed: the field must be present and non-empty, otherwise a bare
             // path with no file name would be built.
-            if (kompu.Has("Background") && !kompu.Background.Equals(""))
+            if (kompu.GameItem?.BackgroundId != null && !kompu.GameItem.BackgroundId.Equals(""))
             {
                 _backgroundImage.style.display = DisplayStyle.Flex;
                 // Loads synchronously, unlike the item and effects icons.
-                _backgroundImage.sprite = UIAssetUtils.FetchSpriteSync("GACHA_KOMPU_256/" + kompu.Background + ".PNG");
+                _backgroundImage.sprite = UnityEngine.Resources.Load<UnityEngine.Sprite>("GACHA_KOMPU_256/" + kompu.GameItem.BackgroundId + ".PNG");
             }
             else
             {
@@ -236,9 +236,10 @@ namespace Highrise.UI
 
         private void UpdateTimer()
         {
-            // Returning true stops the loop. It stops only once time has run out while the banner
+            // Setting done stops the loop. It stops only once time has run out while the banner
             // is still visible, which triggers the hide animation; otherwise it keeps ticking.
-            Async.All.UpdateWhile(_remainingTimeRefreshInterval, t =>
+            var done = false;
+            schedule.Execute(t =>
             {
                 var remainingTime = _kompu.RemainingTime;
                 var remainingTimeSpan = TimeSpan.FromSeconds((int)remainingTime);
@@ -247,11 +248,11 @@ namespace Highrise.UI
                 // shows as 62:05.
                 _remainingTimeLabel.text = $"{remainingTime / 60:D2}:{remainingTimeSpan.Seconds:D2}";
 
-                if (DisplayIsHidden || remainingTime > 0) return false;
+                if (DisplayIsHidden || remainingTime > 0) return;
                 
                 UpdateShowHide();
-                return true;
-            });
+                done = true;
+            }).Every(_remainingTimeRefreshInterval).Until(() => done);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIGachaLimitedTimeKompuBanner, VisualElement.UxmlTraits>

@@ -351,6 +351,7 @@ namespace Highrise.Shop
             for (var i = 0; i < _pityRewards.Length; ++i)
             { 
                 _pityRewards[i] = gacha.pityRewards(i);
+                _pityRewards[i].Rewards = Array.FindAll(_rewards, r => r.Item?.Rarity == _pityRewards[i].Rarity);
             }
             _blindbox = gacha.blindBox;
             _swapRewardsId = gacha.swapRewardsId;

@@ -12,6 +12,13 @@ namespace Highrise.Shop
         public DateTime ExpirationTime => _expirationTime;
         public DateTime StartTime => _startTime;
 
+        /// <summary>The reward the banner shows: the first of the set.</summary>
+        public GameItem GameItem => _rewards.Length > 0 ? _rewards[0] : null;
+        public bool HasItem => GameItem != null;
+
+        /// <summary>Whole seconds until the set expires, never below zero.</summary>
+        public int RemainingTime => Math.Max(0, (int)(ExpirationTime - DateTime.UtcNow).TotalSeconds);
+
         public GachaLimitedTimeKompu(fbs.shop.GachaLimitedTimeKompu kompu)
         {
             _rewards = new GameItem[kompu.PossibleRewardsLength];

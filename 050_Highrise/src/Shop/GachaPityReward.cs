@@ -16,6 +16,9 @@ namespace Highrise.Shop
         public int AwardedAtSpins => _awardedAtSpins;
         public int SpinsSinceLastReward => _spinsSinceLastReward;
 
+        /// <summary>The gacha's rewards of this rarity, one of which the pity guarantees.</summary>
+        public GachaReward[] Rewards { get; internal set; } = Array.Empty<GachaReward>();
+
         public GachaPityReward(fbs.shop.GachaPityReward fbs)
         {
             _rarity = (ItemRarity)fbs.Rarity;

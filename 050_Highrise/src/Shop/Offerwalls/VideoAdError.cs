@@ -14,6 +14,9 @@ namespace Highrise.Shop.Offerwalls
 
 		public bool HasRetry;
 
+		/// <summary>Why the ad failed: offline, no ad to fill the placement, or another error.</summary>
+		public VideoAdErrorEvent ErrorEvent;
+
 		public VideoAdError(LocalizedString title, string message, bool hasRetry)
 		{
 		}
