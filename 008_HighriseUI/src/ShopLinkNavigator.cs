@@ -15,6 +15,13 @@ namespace Highrise.UI
         private const int GachaOpenTimeoutInSeconds = 10;
         public static void OpenLink(ShopPageLink link, NavigationWindowType navigationType = NavigationWindowType.Popup)
         {
+            // A gacha's link that names no page opens the gacha.
+            if (link.Category == fbs.shop.ShopPageLinkCategory.Gacha && string.IsNullOrEmpty(link.PageId))
+            {
+                OpenGacha(link.LinkId, navigationType);
+                return;
+            }
+
             // Only drop links try the deep link. Every other page goes straight to page
             // navigation.
             if (link.GetShopPageId() != ShopPageIdentifier.Drop)

@@ -63,6 +63,7 @@ namespace Highrise.UI
         {
             _shopPageId = shopPageId;
             _shopPage = shopPage;
+            SetUpUI();
         }
 
         protected override void Bind()

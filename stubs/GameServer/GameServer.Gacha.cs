@@ -28,6 +28,25 @@ namespace GameServer
 
 		private static readonly GachaData GachaFile = DataFile<GachaData>("gacha.json");
 
+		/// <summary>The shop page's links, one a gacha: ShopPageLink { LinkId and DataId (the gacha's id), Category Gacha, Title, Cost (its gold a spin), Style Big }.</summary>
+		private static VectorOffset GachaLinks(FlatBufferBuilder fbb)
+		{
+			var links = GachaFile.Gachas.Select(gacha =>
+			{
+				var linkId = fbb.CreateString(gacha.Id);
+				var title = fbb.CreateString(gacha.Title);
+				var cost = GoldTable(fbb, gacha.Gold);
+				fbb.StartTable(28);
+				fbb.AddOffset(27, linkId.Value, 0);
+				fbb.AddByte(19, (byte)fbs.shop.ShopPageLinkStyle.Big, 0);
+				fbb.AddOffset(7, cost.Value, 0);
+				fbb.AddOffset(3, title.Value, 0);
+				fbb.AddOffset(0, linkId.Value, 0);
+				return new Offset<fbs.shop.ShopPageLink>(fbb.EndTable());
+			}).ToArray();
+			return fbb.CreateVectorOfTables(links);
+		}
+
 		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha { Id, Title, Costs [gold a spin], RewardsV2 [{ Item }] } }.</summary>
 		private Task GachaAsync(Connection connection, string id, Table request)
 		{

@@ -63,7 +63,7 @@ namespace GameServer
 			}
 		}
 
-		/// <summary>GetShopPageRequest { PageId }: GetShopPageResponse { Page { DispId }, Tabs [{ TabId, Title }] } of the data file's page.</summary>
+		/// <summary>GetShopPageRequest { PageId }: GetShopPageResponse { Page { DispId, Links (the gachas') }, Tabs [{ TabId, Title }] } of the data file's page.</summary>
 		private Task ShopPageAsync(Connection connection, string id, Table request)
 		{
 			var page = ShopFile.Pages.FirstOrDefault(p => p.Id == String(request, 0));
@@ -84,8 +84,10 @@ namespace GameServer
 				for (var i = tabs.Length - 1; i >= 0; i--)
 					fbb.AddOffset(tabs[i]);
 				var tabVector = fbb.EndVector();
+				var links = GachaLinks(fbb);
 				var displayId = fbb.CreateString(page.DisplayId);
-				fbb.StartTable(1);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, links.Value, 0);
 				fbb.AddOffset(0, displayId.Value, 0);
 				var pageTable = fbb.EndTable();
 				fbb.StartTable(2);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Google.FlatBuffers;
 using Highrise.Shop;
 using Highrise.UI;
@@ -94,6 +95,18 @@ namespace Highrise.Tests
 			Assert.Equal(1, spin.Result.RewardsLength);
 			Assert.Contains(gacha.Result.Rewards, r => r.Item.Id == spin.Result.Rewards(0).Value.Id);
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "450"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
+		public void TheShopPagesGachaLinkOpensTheGachaAndATapOnItsSpinButtonWinsOneOfItsItems()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			// The shop tab's featured page links the stand-in's gacha; its screen shows the gacha's spin buttons.
+			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0,
+				"type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop", "tap button");
+			// The topmost button spins once: 50 gold for one of the gacha's two hats.
+			run.Input(() => WardrobeManager.Instance.OwnedItems.Keys.Any(id => id.StartsWith("hat-n_grab_")), "tap title");
 		}
 
 		[Fact]
