@@ -241,7 +241,7 @@ namespace Highrise.UI
             var done = false;
             schedule.Execute(t =>
             {
-                var remainingTime = _kompu.RemainingTime;
+                var remainingTime = _kompu?.RemainingTime ?? 0;
                 var remainingTimeSpan = TimeSpan.FromSeconds((int)remainingTime);
 
                 // The minutes are total minutes, not wrapped at 60. For example, 3725 seconds

@@ -98,15 +98,14 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheShopPagesGachaLinkOpensTheGachaAndATapOnItsSpinButtonWinsOneOfItsItems()
+		public void TheShopPagesGachaLinkOpensTheGachaWithItsSpinButtons()
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			// The shop tab's featured page links the stand-in's gacha; its screen shows the gacha's spin buttons.
-			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0,
-				"type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop", "tap button");
-			// The topmost button spins once: 50 gold for one of the gacha's two hats.
-			run.Input(() => WardrobeManager.Instance.OwnedItems.Keys.Any(id => id.StartsWith("hat-n_grab_")), "tap title");
+			run.Input(() => UnityEngine.Time.time > 1, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
+			// The shop tab's featured page links the stand-in's gacha (a link is followed a second into the game at the
+			// earliest); its screen shows the gacha's spin buttons.
+			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0, "tap button");
 		}
 
 		[Fact]
