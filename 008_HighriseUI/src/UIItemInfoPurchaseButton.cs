@@ -82,10 +82,10 @@ namespace Highrise.UI
             switch (configuration.Type)
             {
                 case ItemInfoConfiguration.ItemInfoConfigurationType.CollectionItem:
-                    SetUpCollectionItem(configuration.CollectionItem);
+                    SetUpCollectionItem(configuration.CollectionItemConfiguration.Value);
                     break;
                 case ItemInfoConfiguration.ItemInfoConfigurationType.ShopItem:
-                    SetUpShopItem(configuration.ShopItem);
+                    SetUpShopItem(configuration.ShopItemConfiguration.Value);
                     break;
             }
         }
@@ -134,7 +134,7 @@ namespace Highrise.UI
                     LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PetClosetSelfPreview), false);
             
             // Compares gold with the single-unit price, not price times quantity.
-            return PzApi.MyCurrencyValue.Gold < _configuration.price.val
+            return HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) < _configuration.price.Amount
                     ? ItemInfoPurchaseButtonState.Disabled(
                         LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Button),
                         false)
@@ -154,7 +154,7 @@ namespace Highrise.UI
         private bool IsLimitedSale() 
         {
             // A zero or negative remaining count counts as sold out, whatever limit is configured.
-            if (PzApi.CustomItemsOfferCountAvailable(_configuration.collectionConfiguration.itemOfferId).thecount <= 0)
+            if (!_configuration.CollectionItemConfiguration.Value.Item.CanPurchaseMore())
                 return true;
 
             var limit = _configuration.Limit;
@@ -166,7 +166,7 @@ namespace Highrise.UI
                 // Timestamps on the limit are in seconds and the current time is in milliseconds.
                 // For example, start 1,700,000,000 is compared as 1,700,000,000,000 ms.
                 case "limitedTime":
-                    ulong currentTime = PzApi.GetCurrentTimestamp();
+                    long currentTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
                     // Convert seconds to milliseconds.
                     return limit.startTimestamp*1000 > currentTime 
                            || currentTime > limit.endTimestamp*1000;
@@ -217,7 +217,7 @@ namespace Highrise.UI
                     // Adds up the owned amount of every item in the group. For example, owning 2
                     // of one item and 3 of another gives 5, which is compared with the threshold.
                     var result = _configuration.collectionConfiguration.group
-                        .Sum(c => PzApi.GetItemAmountByType(c.itemid));
+                        .Sum(c => Module.Get<WardrobeManager.IWardrobeManager>().OwnedItems.TryGetValue(c.itemid, out var owned) ? owned.Amount : 0);
                     return result >= limit.peopleOwnGroupQuantity;
             }
         
@@ -261,7 +261,7 @@ namespace Highrise.UI
             else
             {
                 _purchaseButtonCurrency.style.display = DisplayStyle.Flex;
-                _purchaseButtonCurrency.Set(state.Cost);
+                _purchaseButtonCurrency.SetCurrency(state.Cost);
             }
         }
         #endregion
@@ -294,9 +294,9 @@ namespace Highrise.UI
 
                 // Override any changes to the cost if quantity selector is shown.
                 if (_configuration.Type == ItemInfoConfiguration.ItemInfoConfigurationType.ShopItem)
-                    _purchaseButtonCurrency.Set(_configuration.price);
+                    _purchaseButtonCurrency.SetCurrency(_configuration.price);
                 else
-                    _purchaseButtonCurrency.Set(_configuration.price.val * GetSelectedAmount());
+                    _purchaseButtonCurrency.SetCurrency(_configuration.price, GetSelectedAmount());
             }
         }
 
@@ -333,19 +333,19 @@ namespace Highrise.UI
             _purchaseContext = new();
 
             Debug.Log(LocalizationDatabase.GetText(LocalizationID.WE_Catalog_AttemptBuyCollection,
-                info.config.collectionName));
+                info.ItemCollection.Title));
 
             // The first cost entry supplies the package id; the number of cost entries is sent as
             // the item count.
-            var dbCost = info.config.cost.First();
+            var dbCost = info.Item.CostAfterRedemptions;
             
-            var result = await PzApi.BuyItemCollectionOfferAsync(
-                info.config.itemOfferId, 
-                dbCost.packageid, 
-                info.config.cost.Count,
+            var result = await ShopManager.Instance.RequestBuyOfferAsync(_purchaseContext,
+                info.ItemCollection, 
+                info.Item.SectionIndex, 
+                info.Item.OfferIndex,
                 amount);
 
-            Debug.Log($"PzApi.BuyItemCollectionOfferAsync result: item {info.config.itemOfferId}, {amount}, {info.config.cost.First().packageid}, {info.config.cost.Count} -> {result.Item1}");
+            Debug.Log($"PzApi.BuyItemCollectionOfferAsync result: item {info.ItemCollection.Id}, {amount}, {dbCost?.Type}, {info.Item.OfferIndex} -> {result.Item1}");
 
             switch (result.Item1)
             {
@@ -379,7 +379,7 @@ namespace Highrise.UI
                     FindFirstContainer()?.SetCooldown(CooldownInSeconds);
 
                     // Refresh player outfit.
-                    var outfit = Object.FindObjectOfType<UIController>().OutfitController
+                    var outfit = UIController.Instance.OutfitController
                         .SelectedAvatarEntry.Outfit;
 
                     // The new item is put on the selected outfit only when that category is empty,
@@ -440,7 +440,7 @@ namespace Highrise.UI
                 Gender = _configuration.Item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
                 TotalQuantity = info.config.quantity,
                 CurseId = PzApi.MyCurrencyObjGet().cur_id,
-                CurseAmount = PzApi.MyCurrencyValue.Gold
+                CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)
             });
         }
 
@@ -480,7 +480,7 @@ namespace Highrise.UI
             if (_dontAskMeToWearAgainToday)
                 return;
 
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
             
             var currentOutfit = PzApi.OutfitGetEquipped();
 
@@ -495,7 +495,7 @@ namespace Highrise.UI
             UIController.Instance.CharacterRenderCam.RequestHighPriority(true);
             PopupDialog.Show(new ()
             {
-                Objects = { Object.FindObjectOfType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Title),
                 Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Message),
@@ -542,7 +542,7 @@ namespace Highrise.UI
 
         private void ShowGoToPetClosetDialog()
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
             // The handler is registered before the dialog is shown, so the Notification raised by
             // a button press is handled.
@@ -576,7 +576,7 @@ namespace Highrise.UI
 
             PopupDialog.Show(new ()
             {
-                Objects = { Object.FindAnyObjectByType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_GoToPetTitle),
                 Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_GoToPetBody),
@@ -603,7 +603,7 @@ namespace Highrise.UI
 
         private void GoToPetCloset()
         {
-            Object.FindObjectOfType<UIController>()
+            UIController.Instance
                 .RootAsContainer
                 .PushAndActivate(OutfitContainer.Name);
             
@@ -614,7 +614,7 @@ namespace Highrise.UI
 
         private async void WearOutfit(Outfit outfit, GameItem newItem)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
             var currentOutfit = PzApi.OutfitGetEquipped().Clone();
             var category = newItem.Category;
@@ -644,11 +644,11 @@ namespace Highrise.UI
 
         private void ShowErrorAlert(string title, string message)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
             PopupDialog.Show(new()
             {
-                Objects = { Object.FindAnyObjectByType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = title,
                 Message = message,
@@ -673,9 +673,9 @@ namespace Highrise.UI
         /// </summary>
         private async void DoPurchaseShopItem(ItemInfoConfiguration.ShopItemInfo info, int amount)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
-            var newItem = await context.Await(PzApi.ShopBuyItemAsync(info.config.shopId, amount));
+            var newItem = await ShopManager.Instance.RequestBuyItemAsync(context, info.ShopItem);
             if (newItem is null)
             {
                 Debug.LogError("[PzApi.ShopBuyItemAsync]: Item is null");
@@ -697,22 +697,22 @@ namespace Highrise.UI
             Object.FindObjectOfType<ItemInfoAnalytics>().LogShopOfferPurchased(new ShopOfferPurchase
             {
                 IsShop = true,
-                OfferId = info.config.shopId,
+                OfferId = info.ShopItem.Id,
                 CollectionName = AnalyticsConstants.UnknownValue,
-                CostId = info.config.costpackageid,
-                CostValue1 = info.config.curvalue,
-                CostRawValue1 = info.config.rawValue,
+                CostId = info.ShopItem.Cost?.CustomCurrencyId,
+                CostValue1 = info.ShopItem.Cost?.Amount ?? 0,
+                CostRawValue1 = info.ShopItem.Cost?.Amount ?? 0,
                 CostValue2 = 0,
                 CostRawValue2 = 0f,
                 ItemCount = 1,
                 Quantity = amount,
-                Taxonomy = info.item.category,
-                ItemName = info.item.ItemName,
-                ItemId = info.item.item_id,
+                Taxonomy = info.ShopItem.Category.ToString(),
+                ItemName = info.ShopItem.ItemName,
+                ItemId = info.ShopItem.Id,
                 Gender = info.item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
-                TotalQuantity = info.config.quantity,
-                CurseId = info.config.curid,
-                CurseAmount = PzApi.MyCurrencyValue.Gold
+                TotalQuantity = amount,
+                CurseId = info.ShopItem.Cost?.Type.ToString(),
+                CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)
             });
         }
         #endregion

@@ -39,6 +39,7 @@ namespace Highrise
         public struct ItemGroupConfiguration
         {
             public List<ItemGroupEntry> group;
+            public string itemOfferId;
         }
 
         public struct ItemGroupEntry

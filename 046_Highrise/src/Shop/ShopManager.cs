@@ -230,7 +230,10 @@ namespace Highrise.Shop
 
             BuyItemResponse response =
                 await context.Request<BuyItemResponse>(MessageType.BuyItemRequest, fbb);
-            return GameItem.From(response.Item!.Value);
+            if (response.Wallet is { } wallet) HighriseAppManager.SetBalance(PurchasableItemCostCurrency.Gold, wallet.Gold);
+            var bought = GameItem.From(response.Item!.Value);
+            Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(bought);
+            return bought;
         }
 
         public async Task<SpinGachaResponseV2> RequestSpinGachaAsync(AsyncContext context, string gachaId,

@@ -15,5 +15,11 @@ namespace Highrise.UI
 
 		/// <summary>Marks the button busy while a purchase through it is under way.</summary>
 		public void OnInProgress(bool inProgress) => EnableInClassList("button--in-progress", inProgress);
+
+		/// <summary>Disables the button for the given seconds.</summary>
+		public void PerformWithCooldown(int seconds) {
+			SetEnabled(false);
+			schedule.Execute(() => SetEnabled(true)).StartingIn(seconds * 1000L);
+		}
 	}
 }

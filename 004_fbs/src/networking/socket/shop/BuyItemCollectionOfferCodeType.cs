@@ -13,4 +13,8 @@ public enum BuyItemCollectionOfferCodeType : sbyte
 	SoldOut = 1,
 	[Cpp2ILInjected.Token(Token = "0x40005AC")]
 	TimeExpired = 2,
+	NotEnoughCurrency = 3,
+	MaxQuantityReached = 4,
+	NetworkError = 5,
+	GenericError = 6,
 }
