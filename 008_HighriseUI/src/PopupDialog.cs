@@ -29,9 +29,10 @@ namespace Highrise.UI
 
         public static async void Show(Options options)
         {
-            var tapped = await Dialog.Message(options.Title, options.Message, options.Buttons[0].Text,
+            var tapped = await Dialog.Message(options.Title, options.Message, options.Buttons.Count > 0 ? options.Buttons[0].Text : "OK",
                 options.Buttons.Count > 1 ? options.Buttons[1].Text : null);
-            options.Buttons[tapped].Action?.Invoke();
+            if (tapped < options.Buttons.Count)
+                options.Buttons[tapped].Action?.Invoke();
         }
     }
 }

@@ -176,7 +176,7 @@ namespace Highrise.UI
                     // that costs 1 diamond and you must own 5. A player would need to own
                     // 5 jackets (1 diamond) OR a skirt pack of 5 (1 diamond) OR a bundle
                     // pack of 5 (2 diamonds)
-                    var purchases = PzApi.CustomItemsGetPurchaseCount(limit.peopleOwnQuantity+1);
+                    var purchases = _configuration.purchases;
                     // Walks backwards. It stops at the first record that is a resell chain, and
                     // the loop breaks there whether or not that record matches this offer.
                     for (var i = purchases.Count- 1; i >= limit.peopleOwnQuantity; --i)
@@ -350,20 +350,20 @@ namespace Highrise.UI
             switch (result.Item1)
             {
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.NotEnoughCurrency:
-                    TypedNotification.Show(new TutorialPendingNotification
+                    PopupDialog.Show(new PopupDialog.Options
                     {
                         Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Title),
                         Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Message),
-                        AdditionalContent = null
+                        Content = null
                     });
                     break;
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.Success:
                     Debug.Log(LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Title2));
-                    AudioController.OnBlueberryBought();
+                    AVAudioPlayer.PlayOneShot("sfx_purchase");
 
                     var gameItems =
-                        result.Item2.SelectMany(r => r.gameItems)
-                                    .Where(i => i.category.IsShoppable());
+                        result.Item2.SelectMany(r => r.Rewards)
+                                    .Where(i => i.Category.HasValue);
             
                     // The first shoppable item drives the outfit and wear-dialog steps below. If
                     // nothing shoppable is returned it is null and those steps will throw.
@@ -371,28 +371,28 @@ namespace Highrise.UI
 
                     // Notify player item unlocked.
                     foreach (var item in gameItems)
-                        NotificationController.AddItemUnlocked(item);
+                        Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item);
 
                     TrackCollectionItemPurchased(info, amount);
                     
                     // Start cooldown!
-                    FindFirstContainer()?.SetCooldown(CooldownInSeconds);
+                    _purchaseButton.PerformWithCooldown(CooldownInSeconds);
 
                     // Refresh player outfit.
-                    var outfit = UIController.Instance.OutfitController
-                        .SelectedAvatarEntry.Outfit;
+                    var outfit = User.Local
+                        .Outfit;
 
                     // The new item is put on the selected outfit only when that category is empty,
                     // so an item the player already wears is not replaced.
-                    if (outfit.Get(newItem.category) is null)
-                        outfit.Set(newItem);
+                    if (!outfit.GetEquippedItemIds().Contains(newItem.Id))
+                        outfit.Add(newItem.Id, 0);
 
                     // Refresh outfit screen first open
-                    UIController.Instance.Root.Q<UIOutfit>("Outfit").SetDirty();
+                    Peltabex.Signal.Send(new Highrise.Signals.ClosetOutfitChanged());
 
                     // The wear dialog is offered only when the outfit's categories lack the new
                     // item's category.
-                    if (!outfit.categories.HasFlagByName(newItem.category))
+                    if (!outfit.GetEquippedItemIds().Contains(newItem.Id))
                         ShowWearDialog(newItem);
                     break;
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.MaxQuantityReached:
@@ -420,26 +420,26 @@ namespace Highrise.UI
         /// </summary>
         private void TrackCollectionItemPurchased(ItemInfoConfiguration.CollectionItemInfo info, int amount)
         {
-            Object.FindObjectOfType<ItemInfoAnalytics>().LogCollectionOfferPurchased(new CollectionOfferPurchase
+            Object.FindObjectOfType<ItemInfoAnalytics>()?.LogCollectionOfferPurchased(new CollectionOfferPurchase
             {
                 IsShop = false,
-                OfferId = info.config.itemOfferId,
-                CreatorRecCustomUserId = info.config.recCustomUserid,
-                CollectionName = info.config.collectionName,
-                CostId = _configuration.price.packageId,
-                CostValue1 = _configuration.price.val,
-                CostRawValue1 = _configuration.price.rawVal,
+                OfferId = info.Item.Offer?.Title,
+                CreatorRecCustomUserId = info.ItemCollection.Id,
+                CollectionName = info.ItemCollection.Title,
+                CostId = _configuration.price.CustomCurrencyId,
+                CostValue1 = _configuration.price.Amount,
+                CostRawValue1 = _configuration.price.Amount,
                 CostValue2 = 0,
                 CostRawValue2 = 0f,
-                ItemCount = info.config.cost.Count,
+                ItemCount = info.Item.Offer?.Rewards?.Length ?? 0,
                 Quantity = amount,
-                Taxonomy = _configuration.Item.Category,
+                Taxonomy = _configuration.Item.categoryType,
                 ItemName = _configuration.Item.ItemName,
-                ItemId = _configuration.Item.item_id,
-                ItemRecCustomUserid = _configuration.Item.rec_customuserid,
-                Gender = _configuration.Item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
-                TotalQuantity = info.config.quantity,
-                CurseId = PzApi.MyCurrencyObjGet().cur_id,
+                ItemId = _configuration.Item.Id,
+                ItemRecCustomUserid = null,
+                Gender = null,
+                TotalQuantity = amount,
+                CurseId = _configuration.price.Type.ToString(),
                 CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)
             });
         }
@@ -456,8 +456,8 @@ namespace Highrise.UI
             label.text = "Take it out of your stash so others can see it.";
             layout.Add(label);
 
-            var itemPath = AssetPromise<Sprite>.Acquire(_configuration.Item.Thumbnail);
-            var itemImage = new UIAssetImage(itemPath) {style = {width = 230,height = 230}};
+            var itemPath = _configuration.Item.ThumbnailUrl;
+            var itemImage = new UIImage {Url = itemPath, style = {width = 230,height = 230}};
 
             layout.Add(itemImage);
             
@@ -482,7 +482,7 @@ namespace Highrise.UI
 
             var context = AsyncContext.Default;
             
-            var currentOutfit = PzApi.OutfitGetEquipped();
+            var currentOutfit = User.Local.Outfit;
 
             var toggle = new Toggle();
             toggle.value = _dontAskMeToWearAgainToday;
@@ -492,7 +492,7 @@ namespace Highrise.UI
             // prompt rather than the caller's close action.
             _onClose = OnWearDialogClosed;
             
-            UIController.Instance.CharacterRenderCam.RequestHighPriority(true);
+            UIController.Instance.CurrentView.View?.BringToFront();
             PopupDialog.Show(new ()
             {
                 Objects = { UIController.Instance },
@@ -560,9 +560,9 @@ namespace Highrise.UI
                     case NotificationCompleteType.Cancelled:
                         // Cancel or failure pops the active container and brings the wallet back,
                         // through Dispatch on the context.
-                        context.Dispatch(() =>
+                        context.Invoke(() =>
                         {
-                            UIController.Instance.Root.activeContainer.Pop();
+                            UIManager.PopView();
                             UIController.Instance.SetWallet(true);
                         });
                         
@@ -603,9 +603,9 @@ namespace Highrise.UI
 
         private void GoToPetCloset()
         {
-            UIController.Instance
-                .RootAsContainer
-                .PushAndActivate(OutfitContainer.Name);
+            Module.Get<IAppCommandExecutor>()
+                .Execute(
+                new OpenCloset());
             
             // The wallet is hidden while the closet container is shown; it is restored on the
             // cancel path of the closet prompt.
@@ -616,28 +616,28 @@ namespace Highrise.UI
         {
             var context = AsyncContext.Default;
 
-            var currentOutfit = PzApi.OutfitGetEquipped().Clone();
+            var currentOutfit = new Outfit(User.Local.Outfit.GetEquippedItemIds());
             var category = newItem.Category;
 
             // The category is cleared on the client only before the item is acquired and the
             // avatar outfit is set.
-            await PzApi.MyOutfitToNoneCategory(category, onlyClientSide: true);
-            await PzApi.InventoryAcquireAsync(newItem);
+            User.Local.Outfit = currentOutfit;
+            await ShopManager.Instance.BuyItem(context, newItem);
 
-            var newOutfit = currentOutfit.Clone();
-            newOutfit.Set(category, newItem);
-            newOutfit.SetDefaults();
+            var newOutfit = new Outfit(currentOutfit.GetEquippedItemIds());
+            newOutfit.Add(newItem.Id, 0);
+            newOutfit = new Outfit(newOutfit.GetEquippedItemIds(), includeFallbacks: true);
 
-            await PzApi.OutfitSetAvatar(PzApi.MyId, newOutfit);
+            await GameClient.Current.SetAvatarOutfit(Highrise.VirtualWorld.Avatar.Outfits.Normal, newOutfit, true);
 
             // The outfit-change packet goes out one update after the avatar is set, through
             // Dispatch on the context.
-            await context.NextUpdate();
+            await context.WaitAsync(System.TimeSpan.Zero);
             
-            context.Dispatch(() =>
+            context.Invoke(() =>
             {
-                NotificationController.Connection.SendClientPacket(RpcTypes.OutfitChange,
-                    new Packets.MsgUserOutfitChange() { outfit = newOutfit });
+                User.Local.Outfit =
+                    newOutfit;
             });
         }
         #endregion
@@ -684,21 +684,21 @@ namespace Highrise.UI
                 return;
             }
 
-            AudioController.OnBlueberryBought();
+            AVAudioPlayer.PlayOneShot("sfx_purchase");
             
-            NotificationController.AddItemUnlocked(newItem);
+            Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(newItem);
 
             // Start cooldown
-            UIContainer container = FindFirstContainer();
+            var container = _purchaseButton;
             // Unlike the collection flow, this has no null check on the container.
-            container.SetCooldown(CooldownInSeconds);
+            container.PerformWithCooldown(CooldownInSeconds);
 
             // Fire analytic event
-            Object.FindObjectOfType<ItemInfoAnalytics>().LogShopOfferPurchased(new ShopOfferPurchase
+            Object.FindObjectOfType<ItemInfoAnalytics>()?.LogShopOfferPurchased(new ShopOfferPurchase
             {
                 IsShop = true,
                 OfferId = info.ShopItem.Id,
-                CollectionName = AnalyticsConstants.UnknownValue,
+                CollectionName = null,
                 CostId = info.ShopItem.Cost?.CustomCurrencyId,
                 CostValue1 = info.ShopItem.Cost?.Amount ?? 0,
                 CostRawValue1 = info.ShopItem.Cost?.Amount ?? 0,
@@ -706,10 +706,10 @@ namespace Highrise.UI
                 CostRawValue2 = 0f,
                 ItemCount = 1,
                 Quantity = amount,
-                Taxonomy = info.ShopItem.Category.ToString(),
+                Taxonomy = _configuration.Item.categoryType,
                 ItemName = info.ShopItem.ItemName,
                 ItemId = info.ShopItem.Id,
-                Gender = info.item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
+                Gender = null,
                 TotalQuantity = amount,
                 CurseId = info.ShopItem.Cost?.Type.ToString(),
                 CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)

@@ -34,6 +34,26 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The user's purchases of offers, oldest first, for the "ownQuantity" limit; nothing records them yet.
+        /// </summary>
+        public List<OfferPurchase> purchases => new List<OfferPurchase>();
+
+        public class OfferPurchase
+        {
+            public OfferDescription itemdesc;
+            public int count;
+        }
+
+        /// <summary>An offer; resell_of_item is the offer it sells again (a lower tier), if any.</summary>
+        public class OfferDescription
+        {
+            public string id;
+            public string resell_of_itemid;
+            public int replacement_period;
+            public OfferDescription resell_of_item;
+        }
+
+        /// <summary>
         /// The items of a pack or bundle, null or empty for a single item.
         /// </summary>
         public struct ItemGroupConfiguration

@@ -1,3 +1,5 @@
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     /// <summary>
@@ -14,6 +16,12 @@ namespace Highrise.UI
         public TView Show<TView>() where TView : UIView, new()
         {
             return UIManager.Instance.Push<TView>();
+        }
+
+        /// <summary>Shows or hides the wallets of the game screen.</summary>
+        public void SetWallet(bool visible)
+        {
+            Game.Instance?.Query<UIWallet>().ForEach(wallet => wallet.style.display = visible ? DisplayStyle.Flex : DisplayStyle.None);
         }
 
         /// <summary>

@@ -1,0 +1,10 @@
+namespace Highrise.Notifications
+{
+    public enum NotificationCompleteType
+    {
+        Success,
+        Failed,
+        Cancelled,
+        Cleaned
+    }
+}
