@@ -20,7 +20,8 @@ namespace Highrise
             : ShowcaseConfiguration.HasValue ? ItemInfoConfigurationType.Showcase
             : ItemInfoConfigurationType.None;
 
-        public CurrencyCost price => GetItemCost();
+        /// <summary>The item's own shop price, else the one its context gives.</summary>
+        public CurrencyCost price => Item?.Cost ?? GetItemCost();
 
         public bool Owned => Item != null && Module.Get<WardrobeManager.IWardrobeManager>().OwnedItems.ContainsKey(Item.Id);
     }

@@ -65,7 +65,7 @@ namespace GameServer
 			return fbb.EndTable();
 		});
 
-		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1) }; the other tables hold no entries.</summary>
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost { Amount, Type } } (slot 6) with the shop catalog's gold price for an item it sells }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
 			if (tableId != "emotes" && tableId != "avatar_items")
@@ -74,7 +74,21 @@ namespace GameServer
 			{
 				var id = fbb.CreateString(entry.Id);
 				var name = fbb.CreateString(entry.Name);
-				fbb.StartTable(4);
+				var shop = tableId == "avatar_items" ? ShopFile.Catalog.FirstOrDefault(c => c.Id == entry.Id) : null;
+				var attributes = 0;
+				if (shop != null)
+				{
+					fbb.StartTable(3);
+					fbb.AddInt(0, (int)shop.Gold, 0);
+					fbb.AddByte(1, 1, 0); // CurrencyType.Gold
+					var cost = fbb.EndTable();
+					fbb.StartTable(1);
+					fbb.AddOffset(0, cost, 0);
+					attributes = fbb.EndTable();
+				}
+				fbb.StartTable(7);
+				if (shop != null)
+					fbb.AddOffset(6, attributes, 0);
 				fbb.AddOffset(tableId == "emotes" ? 3 : 1, name.Value, 0);
 				fbb.AddOffset(0, id.Value, 0);
 				return fbb.EndTable();
