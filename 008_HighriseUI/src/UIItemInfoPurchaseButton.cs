@@ -82,10 +82,10 @@ namespace Highrise.UI
             switch (configuration.Type)
             {
                 case ItemInfoConfiguration.ItemInfoConfigurationType.CollectionItem:
-                    SetUpCollectionItem(configuration.CollectionItem);
+                    SetUpCollectionItem(configuration.CollectionItemConfiguration.Value);
                     break;
                 case ItemInfoConfiguration.ItemInfoConfigurationType.ShopItem:
-                    SetUpShopItem(configuration.ShopItem);
+                    SetUpShopItem(configuration.ShopItemConfiguration.Value);
                     break;
             }
         }
@@ -134,7 +134,7 @@ namespace Highrise.UI
                     LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PetClosetSelfPreview), false);
             
             // Compares gold with the single-unit price, not price times quantity.
-            return PzApi.MyCurrencyValue.Gold < _configuration.price.val
+            return HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) < _configuration.price.Amount
                     ? ItemInfoPurchaseButtonState.Disabled(
                         LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Button),
                         false)
@@ -154,7 +154,7 @@ namespace Highrise.UI
         private bool IsLimitedSale() 
         {
             // A zero or negative remaining count counts as sold out, whatever limit is configured.
-            if (PzApi.CustomItemsOfferCountAvailable(_configuration.collectionConfiguration.itemOfferId).thecount <= 0)
+            if (!_configuration.CollectionItemConfiguration.Value.Item.CanPurchaseMore())
                 return true;
 
             var limit = _configuration.Limit;
@@ -166,7 +166,7 @@ namespace Highrise.UI
                 // Timestamps on the limit are in seconds and the current time is in milliseconds.
                 // For example, start 1,700,000,000 is compared as 1,700,000,000,000 ms.
                 case "limitedTime":
-                    ulong currentTime = PzApi.GetCurrentTimestamp();
+                    long currentTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
                     // Convert seconds to milliseconds.
                     return limit.startTimestamp*1000 > currentTime 
                            || currentTime > limit.endTimestamp*1000;
@@ -176,7 +176,7 @@ namespace Highrise.UI
                     // that costs 1 diamond and you must own 5. A player would need to own
                     // 5 jackets (1 diamond) OR a skirt pack of 5 (1 diamond) OR a bundle
                     // pack of 5 (2 diamonds)
-                    var purchases = PzApi.CustomItemsGetPurchaseCount(limit.peopleOwnQuantity+1);
+                    var purchases = _configuration.purchases;
                     // Walks backwards. It stops at the first record that is a resell chain, and
                     // the loop breaks there whether or not that record matches this offer.
                     for (var i = purchases.Count- 1; i >= limit.peopleOwnQuantity; --i)
@@ -217,7 +217,7 @@ namespace Highrise.UI
                     // Adds up the owned amount of every item in the group. For example, owning 2
                     // of one item and 3 of another gives 5, which is compared with the threshold.
                     var result = _configuration.collectionConfiguration.group
-                        .Sum(c => PzApi.GetItemAmountByType(c.itemid));
+                        .Sum(c => Module.Get<WardrobeManager.IWardrobeManager>().OwnedItems.TryGetValue(c.itemid, out var owned) ? owned.Amount : 0);
                     return result >= limit.peopleOwnGroupQuantity;
             }
         
@@ -261,7 +261,7 @@ namespace Highrise.UI
             else
             {
                 _purchaseButtonCurrency.style.display = DisplayStyle.Flex;
-                _purchaseButtonCurrency.Set(state.Cost);
+                _purchaseButtonCurrency.SetCurrency(state.Cost);
             }
         }
         #endregion
@@ -294,9 +294,9 @@ namespace Highrise.UI
 
                 // Override any changes to the cost if quantity selector is shown.
                 if (_configuration.Type == ItemInfoConfiguration.ItemInfoConfigurationType.ShopItem)
-                    _purchaseButtonCurrency.Set(_configuration.price);
+                    _purchaseButtonCurrency.SetCurrency(_configuration.price);
                 else
-                    _purchaseButtonCurrency.Set(_configuration.price.val * GetSelectedAmount());
+                    _purchaseButtonCurrency.SetCurrency(_configuration.price, GetSelectedAmount());
             }
         }
 
@@ -333,37 +333,37 @@ namespace Highrise.UI
             _purchaseContext = new();
 
             Debug.Log(LocalizationDatabase.GetText(LocalizationID.WE_Catalog_AttemptBuyCollection,
-                info.config.collectionName));
+                info.ItemCollection.Title));
 
             // The first cost entry supplies the package id; the number of cost entries is sent as
             // the item count.
-            var dbCost = info.config.cost.First();
+            var dbCost = info.Item.CostAfterRedemptions;
             
-            var result = await PzApi.BuyItemCollectionOfferAsync(
-                info.config.itemOfferId, 
-                dbCost.packageid, 
-                info.config.cost.Count,
+            var result = await ShopManager.Instance.RequestBuyOfferAsync(_purchaseContext,
+                info.ItemCollection, 
+                info.Item.SectionIndex, 
+                info.Item.OfferIndex,
                 amount);
 
-            Debug.Log($"PzApi.BuyItemCollectionOfferAsync result: item {info.config.itemOfferId}, {amount}, {info.config.cost.First().packageid}, {info.config.cost.Count} -> {result.Item1}");
+            Debug.Log($"PzApi.BuyItemCollectionOfferAsync result: item {info.ItemCollection.Id}, {amount}, {dbCost?.Type}, {info.Item.OfferIndex} -> {result.Item1}");
 
             switch (result.Item1)
             {
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.NotEnoughCurrency:
-                    TypedNotification.Show(new TutorialPendingNotification
+                    PopupDialog.Show(new PopupDialog.Options
                     {
                         Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Title),
                         Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_InsufficientFunds_Message),
-                        AdditionalContent = null
+                        Content = null
                     });
                     break;
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.Success:
                     Debug.Log(LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Title2));
-                    AudioController.OnBlueberryBought();
+                    AVAudioPlayer.PlayOneShot("sfx_purchase");
 
                     var gameItems =
-                        result.Item2.SelectMany(r => r.gameItems)
-                                    .Where(i => i.category.IsShoppable());
+                        result.Item2.SelectMany(r => r.Rewards)
+                                    .Where(i => i.Category.HasValue);
             
                     // The first shoppable item drives the outfit and wear-dialog steps below. If
                     // nothing shoppable is returned it is null and those steps will throw.
@@ -371,28 +371,28 @@ namespace Highrise.UI
 
                     // Notify player item unlocked.
                     foreach (var item in gameItems)
-                        NotificationController.AddItemUnlocked(item);
+                        Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(item);
 
                     TrackCollectionItemPurchased(info, amount);
                     
                     // Start cooldown!
-                    FindFirstContainer()?.SetCooldown(CooldownInSeconds);
+                    _purchaseButton.PerformWithCooldown(CooldownInSeconds);
 
                     // Refresh player outfit.
-                    var outfit = Object.FindObjectOfType<UIController>().OutfitController
-                        .SelectedAvatarEntry.Outfit;
+                    var outfit = User.Local
+                        .Outfit;
 
                     // The new item is put on the selected outfit only when that category is empty,
                     // so an item the player already wears is not replaced.
-                    if (outfit.Get(newItem.category) is null)
-                        outfit.Set(newItem);
+                    if (!outfit.GetEquippedItemIds().Contains(newItem.Id))
+                        outfit.Add(newItem.Id, 0);
 
                     // Refresh outfit screen first open
-                    UIController.Instance.Root.Q<UIOutfit>("Outfit").SetDirty();
+                    Peltabex.Signal.Send(new Highrise.Signals.ClosetOutfitChanged());
 
                     // The wear dialog is offered only when the outfit's categories lack the new
                     // item's category.
-                    if (!outfit.categories.HasFlagByName(newItem.category))
+                    if (!outfit.GetEquippedItemIds().Contains(newItem.Id))
                         ShowWearDialog(newItem);
                     break;
                 case fbs.networking.socket.shop.BuyItemCollectionOfferCodeType.MaxQuantityReached:
@@ -420,27 +420,27 @@ namespace Highrise.UI
         /// </summary>
         private void TrackCollectionItemPurchased(ItemInfoConfiguration.CollectionItemInfo info, int amount)
         {
-            Object.FindObjectOfType<ItemInfoAnalytics>().LogCollectionOfferPurchased(new CollectionOfferPurchase
+            Object.FindObjectOfType<ItemInfoAnalytics>()?.LogCollectionOfferPurchased(new CollectionOfferPurchase
             {
                 IsShop = false,
-                OfferId = info.config.itemOfferId,
-                CreatorRecCustomUserId = info.config.recCustomUserid,
-                CollectionName = info.config.collectionName,
-                CostId = _configuration.price.packageId,
-                CostValue1 = _configuration.price.val,
-                CostRawValue1 = _configuration.price.rawVal,
+                OfferId = info.Item.Offer?.Title,
+                CreatorRecCustomUserId = info.ItemCollection.Id,
+                CollectionName = info.ItemCollection.Title,
+                CostId = _configuration.price.CustomCurrencyId,
+                CostValue1 = _configuration.price.Amount,
+                CostRawValue1 = _configuration.price.Amount,
                 CostValue2 = 0,
                 CostRawValue2 = 0f,
-                ItemCount = info.config.cost.Count,
+                ItemCount = info.Item.Offer?.Rewards?.Length ?? 0,
                 Quantity = amount,
-                Taxonomy = _configuration.Item.Category,
+                Taxonomy = _configuration.Item.categoryType,
                 ItemName = _configuration.Item.ItemName,
-                ItemId = _configuration.Item.item_id,
-                ItemRecCustomUserid = _configuration.Item.rec_customuserid,
-                Gender = _configuration.Item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
-                TotalQuantity = info.config.quantity,
-                CurseId = PzApi.MyCurrencyObjGet().cur_id,
-                CurseAmount = PzApi.MyCurrencyValue.Gold
+                ItemId = _configuration.Item.Id,
+                ItemRecCustomUserid = null,
+                Gender = null,
+                TotalQuantity = amount,
+                CurseId = _configuration.price.Type.ToString(),
+                CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)
             });
         }
 
@@ -456,8 +456,8 @@ namespace Highrise.UI
             label.text = "Take it out of your stash so others can see it.";
             layout.Add(label);
 
-            var itemPath = AssetPromise<Sprite>.Acquire(_configuration.Item.Thumbnail);
-            var itemImage = new UIAssetImage(itemPath) {style = {width = 230,height = 230}};
+            var itemPath = _configuration.Item.ThumbnailUrl;
+            var itemImage = new UIImage {Url = itemPath, style = {width = 230,height = 230}};
 
             layout.Add(itemImage);
             
@@ -480,9 +480,9 @@ namespace Highrise.UI
             if (_dontAskMeToWearAgainToday)
                 return;
 
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
             
-            var currentOutfit = PzApi.OutfitGetEquipped();
+            var currentOutfit = User.Local.Outfit;
 
             var toggle = new Toggle();
             toggle.value = _dontAskMeToWearAgainToday;
@@ -492,10 +492,10 @@ namespace Highrise.UI
             // prompt rather than the caller's close action.
             _onClose = OnWearDialogClosed;
             
-            UIController.Instance.CharacterRenderCam.RequestHighPriority(true);
+            UIController.Instance.CurrentView.View?.BringToFront();
             PopupDialog.Show(new ()
             {
-                Objects = { Object.FindObjectOfType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Title),
                 Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_PurchaseSuccess_Message),
@@ -542,7 +542,7 @@ namespace Highrise.UI
 
         private void ShowGoToPetClosetDialog()
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
             // The handler is registered before the dialog is shown, so the Notification raised by
             // a button press is handled.
@@ -560,9 +560,9 @@ namespace Highrise.UI
                     case NotificationCompleteType.Cancelled:
                         // Cancel or failure pops the active container and brings the wallet back,
                         // through Dispatch on the context.
-                        context.Dispatch(() =>
+                        context.Invoke(() =>
                         {
-                            UIController.Instance.Root.activeContainer.Pop();
+                            UIManager.PopView();
                             UIController.Instance.SetWallet(true);
                         });
                         
@@ -576,7 +576,7 @@ namespace Highrise.UI
 
             PopupDialog.Show(new ()
             {
-                Objects = { Object.FindAnyObjectByType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_GoToPetTitle),
                 Message = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_GoToPetBody),
@@ -603,9 +603,9 @@ namespace Highrise.UI
 
         private void GoToPetCloset()
         {
-            Object.FindObjectOfType<UIController>()
-                .RootAsContainer
-                .PushAndActivate(OutfitContainer.Name);
+            Module.Get<IAppCommandExecutor>()
+                .Execute(
+                new OpenCloset());
             
             // The wallet is hidden while the closet container is shown; it is restored on the
             // cancel path of the closet prompt.
@@ -614,41 +614,41 @@ namespace Highrise.UI
 
         private async void WearOutfit(Outfit outfit, GameItem newItem)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
-            var currentOutfit = PzApi.OutfitGetEquipped().Clone();
+            var currentOutfit = new Outfit(User.Local.Outfit.GetEquippedItemIds());
             var category = newItem.Category;
 
             // The category is cleared on the client only before the item is acquired and the
             // avatar outfit is set.
-            await PzApi.MyOutfitToNoneCategory(category, onlyClientSide: true);
-            await PzApi.InventoryAcquireAsync(newItem);
+            User.Local.Outfit = currentOutfit;
+            await ShopManager.Instance.BuyItem(context, newItem);
 
-            var newOutfit = currentOutfit.Clone();
-            newOutfit.Set(category, newItem);
-            newOutfit.SetDefaults();
+            var newOutfit = new Outfit(currentOutfit.GetEquippedItemIds());
+            newOutfit.Add(newItem.Id, 0);
+            newOutfit = new Outfit(newOutfit.GetEquippedItemIds(), includeFallbacks: true);
 
-            await PzApi.OutfitSetAvatar(PzApi.MyId, newOutfit);
+            await GameClient.Current.SetAvatarOutfit(Highrise.VirtualWorld.Avatar.Outfits.Normal, newOutfit, true);
 
             // The outfit-change packet goes out one update after the avatar is set, through
             // Dispatch on the context.
-            await context.NextUpdate();
+            await context.WaitAsync(System.TimeSpan.Zero);
             
-            context.Dispatch(() =>
+            context.Invoke(() =>
             {
-                NotificationController.Connection.SendClientPacket(RpcTypes.OutfitChange,
-                    new Packets.MsgUserOutfitChange() { outfit = newOutfit });
+                User.Local.Outfit =
+                    newOutfit;
             });
         }
         #endregion
 
         private void ShowErrorAlert(string title, string message)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
             PopupDialog.Show(new()
             {
-                Objects = { Object.FindAnyObjectByType<UIDialog>() },
+                Objects = { UIController.Instance },
                 Context = context,
                 Title = title,
                 Message = message,
@@ -673,9 +673,9 @@ namespace Highrise.UI
         /// </summary>
         private async void DoPurchaseShopItem(ItemInfoConfiguration.ShopItemInfo info, int amount)
         {
-            var context = Module.Get<AsyncController>().SomeContext;
+            var context = AsyncContext.Default;
 
-            var newItem = await context.Await(PzApi.ShopBuyItemAsync(info.config.shopId, amount));
+            var newItem = await ShopManager.Instance.RequestBuyItemAsync(context, info.ShopItem);
             if (newItem is null)
             {
                 Debug.LogError("[PzApi.ShopBuyItemAsync]: Item is null");
@@ -684,35 +684,35 @@ namespace Highrise.UI
                 return;
             }
 
-            AudioController.OnBlueberryBought();
+            AVAudioPlayer.PlayOneShot("sfx_purchase");
             
-            NotificationController.AddItemUnlocked(newItem);
+            Module.Get<WardrobeManager.IWardrobeManager>().AddOwnedItem(newItem);
 
             // Start cooldown
-            UIContainer container = FindFirstContainer();
+            var container = _purchaseButton;
             // Unlike the collection flow, this has no null check on the container.
-            container.SetCooldown(CooldownInSeconds);
+            container.PerformWithCooldown(CooldownInSeconds);
 
             // Fire analytic event
-            Object.FindObjectOfType<ItemInfoAnalytics>().LogShopOfferPurchased(new ShopOfferPurchase
+            Object.FindObjectOfType<ItemInfoAnalytics>()?.LogShopOfferPurchased(new ShopOfferPurchase
             {
                 IsShop = true,
-                OfferId = info.config.shopId,
-                CollectionName = AnalyticsConstants.UnknownValue,
-                CostId = info.config.costpackageid,
-                CostValue1 = info.config.curvalue,
-                CostRawValue1 = info.config.rawValue,
+                OfferId = info.ShopItem.Id,
+                CollectionName = null,
+                CostId = info.ShopItem.Cost?.CustomCurrencyId,
+                CostValue1 = info.ShopItem.Cost?.Amount ?? 0,
+                CostRawValue1 = info.ShopItem.Cost?.Amount ?? 0,
                 CostValue2 = 0,
                 CostRawValue2 = 0f,
                 ItemCount = 1,
                 Quantity = amount,
-                Taxonomy = info.item.category,
-                ItemName = info.item.ItemName,
-                ItemId = info.item.item_id,
-                Gender = info.item.gender == PzConstants.ClothingGenderFemale ? AnalyticsConstants.ClothingGenderFemale : AnalyticsConstants.ClothingGenderMale,
-                TotalQuantity = info.config.quantity,
-                CurseId = info.config.curid,
-                CurseAmount = PzApi.MyCurrencyValue.Gold
+                Taxonomy = _configuration.Item.categoryType,
+                ItemName = info.ShopItem.ItemName,
+                ItemId = info.ShopItem.Id,
+                Gender = null,
+                TotalQuantity = amount,
+                CurseId = info.ShopItem.Cost?.Type.ToString(),
+                CurseAmount = HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold)
             });
         }
         #endregion
