@@ -182,7 +182,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private bool _shownStreakAtRiskPopup;
 
-    private MessageMode _messageMode;
+    private MessageMode _messageMode = MessageMode.Regular;
 
     private Highrise.Inbox.Message _activeMessage;
 
@@ -2210,6 +2210,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         _messagesProvider.ArmTranslation(Highrise.Settings.Language, enableAfterDelay: true);
         _messagesProvider.OnMessagePress = OnMessagePress;
         _messagesProvider.OnStreakMessageTap = HandleStreakMessageTap;
+        _cells.SetProvider(_messagesProvider);
         _cells.contentContainer.RegisterCallback<PointerDownEvent>(HandleContentPointerDown);
     }
 

@@ -148,6 +148,7 @@ namespace Highrise.Tests
 			run.Input(() => log.ToString().Contains("ada sends \"hi bob\""), "type conversation-input hi bob", "tap send-button");
 			var pushed = bob.Wait(InboxService.AnyServerContent.NewMessageEventV2).Content<InboxService.NewMessageEventV2>().Value;
 			Assert.Equal(("ada", "hi bob"), (pushed.Sender.Value.Username, pushed.Conversation.Value.LastMessage.Value.Content));
+			Assert.True(LoginTests.Run.Until(() => game.panel.visualTree.Q<Highrise.UI.UIMessageCell>()?.Q<TextElement>("message").text == "hi bob"), "the sent message did not show");
 		}
 
 		[Fact]
