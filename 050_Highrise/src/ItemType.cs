@@ -30,5 +30,8 @@ namespace Highrise
         // A pet's name and its noun, as a rename sets them.
         PetName,
         PetNoun,
+        // A room's wall or floor covering.
+        Wallpaper,
+        Flooring,
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Highrise.VirtualWorld
@@ -10,6 +11,8 @@ namespace Highrise.VirtualWorld
 
         /// <summary>The room as the server last described it.</summary>
         public fbs.room.iso.Room? SourceItem => Serialized;
+
+        public IEnumerable<Furniture> Find(Func<Furniture, bool> match) => Furnitures.Where(match);
 
         /// <summary>Puts the furniture back as source holds it; pieces it lacks are removed.</summary>
         public void Load(fbs.room.iso.Room? source, bool designing)
