@@ -519,7 +519,7 @@ namespace Highrise.UI.Design
                     Room = null;
 
                     _hidden = true;
-                    foreach (var furniture in Client.Client.Room.Find(_ => _.InteractionState.IsInteractingWith(Client.Client.Room.State.Player)))
+                    foreach (var furniture in Client.Client.Room.Find(_ => _.InteractionState.IsInteractingWith(Client.Client.Room.LocalPlayer)))
                         furniture.Get<FurnitureDesignerState>().IsInUse = false;
 
                     if (Selection != null)
@@ -1093,10 +1093,10 @@ namespace Highrise.UI.Design
 
         private void AddFurniture(Furniture furniture, FurnitureTransform nextState)
         {
-            if (Client.Client.Room.State.Player.InteractionState.Interactable == InteractionState.RoomMoveFurniture)
+            if (Client.Client.Room.LocalPlayer.InteractionState.Interactable == InteractionState.RoomMoveFurniture)
                 Client.Client.RayDistantInteraction.StopInteraction();
 
-            if (Client.Client.Room.State.Player.InteractionState.Interactable == InteractionState.RoomMoveBackdrop)
+            if (Client.Client.Room.LocalPlayer.InteractionState.Interactable == InteractionState.RoomMoveBackdrop)
                 Client.Client.RayDistantInteraction.StopInteraction();
 
             AddToGrid(furniture);
@@ -1108,11 +1108,11 @@ namespace Highrise.UI.Design
             furniture.Get<FurnitureDesignerState>().Current = nextState;
 
             if (Selection != null)
-                Selection.InteractionState.IsInteractableWith(Client.Client.Room.State.Player, false);
+                Selection.InteractionState.IsInteractableWith(Client.Client.Room.LocalPlayer, false);
 
             SetSelection(furniture);
 
-            furniture.InteractionState.IsInteractableWith(Client.Client.Room.State.Player, true);
+            furniture.InteractionState.IsInteractableWith(Client.Client.Room.LocalPlayer, true);
             Analytics.Analytics.EmitIfNeeded(new NamedAnalyticsEvent("decoration_place_item", new Dictionary<string, string> {
                 ["item_id"] = furniture.DescriptorId,
                 ["item_name"] = furniture.ItemName,
