@@ -106,6 +106,9 @@ namespace Highrise.Tests
 			// The shop tab's featured page links the stand-in's gacha (a link is followed a second into the game at the
 			// earliest); its screen shows the gacha's spin buttons.
 			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0, "tap button");
+			// A tap on the last button (one spin, 50 gold) gives the user one of its hats; its wallet shows the gold left.
+			run.Input(() => WardrobeManager.Instance.OwnedItems.Keys.Any(id => id.StartsWith("hat-n_grab_")), "tap title");
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIGacha>().Q<UIWallet>().Q<UICurrency>("Gold").Q<UILabel>("amount").text == "450"), "the gacha's wallet does not show the gold left");
 		}
 
 		[Fact]

@@ -51,8 +51,8 @@ namespace Highrise.UI
 
         public void Push(IAppCommand command) => Module.Get<IAppCommandScheduler>().Schedule(command);
 
-        /// <summary>The last open view of type TView on the application's screen; null when none is.</summary>
-        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Last();
+        /// <summary>The last view of type TView opened on the screen's navigation stack (a popup, or in a popup or a pushed container); null when none is.</summary>
+        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Where(v => v.GetFirstOfType<UIPopup>() != null || v.GetFirstAncestorOfType<UINavControllerContainer>() != null).Last();
 
         /// <summary>Where a window of the type opens: the top popup for a popup window, else the top root view; null when none is.</summary>
         public VisualElement GetRoot(NavigationWindowType navigationType) => navigationType == NavigationWindowType.Popup ? GetTopView<UIPopup>() : GetTopView<RootView>();
