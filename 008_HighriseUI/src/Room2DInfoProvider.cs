@@ -30,11 +30,14 @@ namespace Highrise.UI
         {
         }
 
-        /// <summary>The room's owner gets the room's settings, with its profile.</summary>
+        /// <summary>The room's owner gets the room's settings, with its profile; others its world's profile.</summary>
         public void OpenAdditionalInfo()
         {
             if (!Client.World.IsLocalUserRoomOwner)
+            {
+                Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(Room.Info.RoomId, Room.Info.Name)));
                 return;
+            }
             AsyncContext.Run(async ctx =>
             {
                 var profile = await Highrise.VirtualWorld.RoomManager2D.Instance.GetRoomProfileAsync(ctx, Room.Info.RoomId);

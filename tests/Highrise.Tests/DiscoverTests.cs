@@ -216,9 +216,11 @@ namespace Highrise.Tests
 			fbb = new FlatBufferBuilder(64);
 			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(home), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
-			Game.Instance.OpenPopup(UIWorldProfile.Instantiate(new WorldInfo(home, "Bob's home")));
-			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text)), "the profile's reviews did not come");
+			// In bob's home, a tap on the room info's header opens its world's profile.
+			run.Input(() => Room.Current?.Address?.Id == home && Game.Instance.Q<UIRoomInfoHeader>() != null, "tap tab-directory", "tap home-button", "tap room-info-button", "type search " + home, "tap name");
+			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap tab-directory", "tap header");
 			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap see-all-reviews");
+			RoomManager.Instance.UnloadRoom();
 		}
 
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
