@@ -27,8 +27,7 @@ namespace Highrise.UI
 
         public static UIWorldReviewCell Instantiate()
         {
-            return Resources.Load<VisualTreeAsset>("Other/BannerReviewCellAV.prototype").Instantiate()
-                            .Q<UIWorldReviewCell>();
+            return Instantiate<UIWorldReviewCell>(Resources.Load<VisualTreeAsset>("Other/BannerReviewCellAV.prototype"));
         }
         
         protected override void Bind()
