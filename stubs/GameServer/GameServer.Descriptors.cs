@@ -78,12 +78,9 @@ namespace GameServer
 				var attributes = 0;
 				if (shop != null)
 				{
-					fbb.StartTable(3);
-					fbb.AddInt(0, (int)shop.Gold, 0);
-					fbb.AddByte(1, 1, 0); // CurrencyType.Gold
-					var cost = fbb.EndTable();
+					var cost = GoldTable(fbb, shop.Gold);
 					fbb.StartTable(1);
-					fbb.AddOffset(0, cost, 0);
+					fbb.AddOffset(0, cost.Value, 0);
 					attributes = fbb.EndTable();
 				}
 				fbb.StartTable(7);
