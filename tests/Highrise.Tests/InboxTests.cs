@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Net.WebSockets;
-using System.Threading.Tasks;
-using fbs.networking.http;
 using fbs.networking.socket;
 using Google.FlatBuffers;
 using Highrise.Inbox;
@@ -13,6 +8,7 @@ using Peltabex;
 using UnityEngine.UIElements;
 using Xunit;
 using InboxService = fbs.networking.socket.inbox;
+using Peer = Highrise.Tests.RoomTests.Peer;
 
 namespace Highrise.Tests
 {
@@ -180,73 +176,6 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => heard?.TraderTwoState == fbs.inbox.TraderState.Accepted), "ada did not hear bob's trade");
 			Peltabex.Signal.RemoveListener(onUpdate);
 			Assert.Equal(("shoe-2", 2, "hat-1"), (heard.TraderTwoOffers.Single().Id, heard.TraderTwoOffers.Single().Amount, heard.TraderOneOffers.Single().Id));
-		}
-
-		/// <summary>
-		/// A second session on the wire contract: signs up over HTTP, opens the socket with the token,
-		/// sends requests in ClientMessages and keeps the ServerMessages it gets.
-		/// </summary>
-		internal sealed class Peer : IDisposable
-		{
-			private readonly ClientWebSocket _socket = new ClientWebSocket();
-			private readonly List<ServerMessage> _received = new List<ServerMessage>();
-			public string UserId { get; private set; }
-
-			public static Peer SignUp(int port, string username)
-			{
-				var fbb = new FlatBufferBuilder(128);
-				var request = CreateUserRequest.CreateCreateUserRequest(fbb, fbb.CreateString(username), fbb.CreateString("secret-2"));
-				fbb.Finish(HTTPRequest.CreateHTTPRequest(fbb, HTTPRequestContent.CreateUserRequest, request.Value).Value);
-				using var http = new HttpClient();
-				var answer = http.PostAsync($"http://127.0.0.1:{port}/users", new ByteArrayContent(fbb.SizedByteArray())).Result.Content.ReadAsByteArrayAsync().Result;
-				var created = HTTPResponse.GetRootAsHTTPResponse(new ByteBuffer(answer)).Content<CreateUserResponse>().Value;
-
-				var peer = new Peer { UserId = created.User.Value.Id };
-				var hello = new FlatBufferBuilder(128);
-				hello.Finish(WebsocketFlatbuffer.CreateWebsocketFlatbuffer(hello, default, AuthMethod.session_token, peer.UserId, created.SessionToken, 1, username, default, default, default).Value);
-				peer._socket.ConnectAsync(new Uri($"ws://127.0.0.1:{port}/ws?conn={Uri.EscapeDataString(Convert.ToBase64String(hello.SizedByteArray()))}"), default).Wait();
-				_ = peer.ReceiveAsync();
-				return peer;
-			}
-
-			public void Send<T>(FlatBufferBuilder fbb, Offset<T> table) where T : struct
-			{
-				var request = FlatBufferUtility.CreateRequest(fbb, table, null).Value;
-				_socket.SendAsync(FlatBufferUtility.Serialize(new FlatBufferBuilder(256), request), WebSocketMessageType.Binary, true, default).Wait();
-			}
-
-			/// <summary>The content of the first inbox message of that type (that matches) received, waiting for it.</summary>
-			public InboxService.ServerContent Wait(InboxService.AnyServerContent type, Func<InboxService.ServerContent, bool> match = null)
-			{
-				InboxService.ServerContent Find()
-				{
-					lock (_received)
-						return _received.Where(m => m.Type == ServerServiceType.Inbox).Select(m => InboxService.ServerContent.GetRootAsServerContent(new ByteBuffer(m.GetPayloadArray()))).FirstOrDefault(c => c.ContentType == type && (match == null || match(c)));
-				}
-				Assert.True(LoginTests.Run.Until(() => !Find().Equals(default(InboxService.ServerContent))), $"no {type} came");
-				return Find();
-			}
-
-			private async Task ReceiveAsync()
-			{
-				var buffer = new byte[16384];
-				while (_socket.State == System.Net.WebSockets.WebSocketState.Open)
-				{
-					var frame = new MemoryStream();
-					WebSocketReceiveResult received;
-					do
-					{
-						received = await _socket.ReceiveAsync(buffer, default);
-						frame.Write(buffer, 0, received.Count);
-					}
-					while (!received.EndOfMessage);
-					if (frame.Length > 0)
-						lock (_received)
-							_received.Add(ServerMessage.GetRootAsServerMessage(new ByteBuffer(frame.ToArray())));
-				}
-			}
-
-			public void Dispose() => _socket.Abort();
 		}
 
 		[Fact]

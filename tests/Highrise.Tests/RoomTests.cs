@@ -173,6 +173,10 @@ namespace Highrise.Tests
 
 			public RoomService.ServerContent Wait(RoomService.AnyServerContent type) => Wait(ServerServiceType.Room, bb => RoomService.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == type);
 
+			/// <summary>The content of the first inbox message of that type (that matches) received, waiting for it.</summary>
+			public fbs.networking.socket.inbox.ServerContent Wait(fbs.networking.socket.inbox.AnyServerContent type, Func<fbs.networking.socket.inbox.ServerContent, bool> match = null) =>
+				Wait(ServerServiceType.Inbox, bb => fbs.networking.socket.inbox.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == type && (match == null || match(c)));
+
 			internal T Wait<T>(ServerServiceType service, Func<ByteBuffer, T> read, Func<T, bool> match)
 			{
 				T Find()

@@ -118,7 +118,7 @@ namespace Highrise.Tests
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
-			using var bob = InboxTests.Peer.SignUp(port, "bob");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
 
 			// ada lists her cap for 100 gold through the marketplace's manager: it leaves her items.
 			var cap = new GameItem(ItemType.Clothing, "hat-n_starter_cap", null, null, 0, null, null, null, null);
@@ -139,7 +139,7 @@ namespace Highrise.Tests
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
-			using var bob = InboxTests.Peer.SignUp(port, "bob");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
 
 			// bob lists his cap for 70 gold on the wire.
 			var fbb = new FlatBufferBuilder(64);
