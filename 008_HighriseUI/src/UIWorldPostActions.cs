@@ -46,7 +46,7 @@ namespace Highrise.UI
             var disabled = new Color(1f, 1f, 1f, 0.7f);
             // The handler exits when no post is bound yet; the colours show whether liking or
             // commenting is allowed.
-            _post.onStatsUpdated += () =>
+            Highrise.Feed.UserPost.onStatsUpdated += () =>
             {
                 if (_post == null)
                 {

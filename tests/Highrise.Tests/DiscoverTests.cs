@@ -219,7 +219,7 @@ namespace Highrise.Tests
 			// In bob's home, a tap on the room info's header opens its world's profile.
 			run.Input(() => Room.Current?.Address?.Id == home && Game.Instance.Q<UIRoomInfoHeader>() != null, "tap tab-directory", "tap home-button", "tap room-info-button", "type search " + home, "tap name");
 			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap tab-directory", "tap header");
-			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap see-all-reviews");
+			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
 			RoomManager.Instance.UnloadRoom();
 		}
 

@@ -4,8 +4,8 @@ namespace Highrise.Feed
 {
 	public partial class UserPost
 	{
-		/// <summary>Raised by NotifyStatsUpdated, for views that show the post's counts.</summary>
-		public event Action onStatsUpdated;
+		/// <summary>Raised by any post's NotifyStatsUpdated, for views that show their post's counts.</summary>
+		public static event Action onStatsUpdated;
 
 		public void NotifyStatsUpdated() => onStatsUpdated?.Invoke();
 
