@@ -26,6 +26,9 @@ namespace GameServer
 			public string Id { get; set; }
 			public string Name { get; set; }
 			public int PlayerLimit { get; set; }
+			// The user who made it: their id and name.
+			public string CreatorId { get; set; }
+			public string CreatorName { get; set; }
 		}
 
 		/// <summary>A running copy of a world: its players by session id.</summary>

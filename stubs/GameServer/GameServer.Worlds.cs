@@ -21,8 +21,8 @@ namespace GameServer
 
 		/// <summary>
 		/// GetWorldProfileRequest { Id, OwnedRoomId }: GetWorldProfileResponse { Profile { Info (the
-		/// room of that id: its address and the users in it), Owner } }. A room it does not keep gets
-		/// the error answer.
+		/// room of that id: its address and the users in it; or the data folder's world), Owner (a
+		/// world's creator) } }. A room or world it does not keep gets the error answer.
 		/// </summary>
 		private async Task WorldProfileAsync(Connection connection, string id, Table request)
 		{
@@ -34,17 +34,18 @@ namespace GameServer
 				_rooms.TryGetValue(worldId ?? string.Empty, out room);
 				occupancy = room?.Present.Count ?? 0;
 			}
-			if (room == null)
+			var world = WorldsFile.FirstOrDefault(w => w.Id == worldId);
+			if (room == null && world == null)
 			{
 				await ErrorAnswerAsync(connection, id, 404, $"no world {worldId}");
 				return;
 			}
-			var owner = Owner(room);
-			_log?.WriteLine($"world {room.Id}: profile for {connection.User.Username}");
+			var owner = room == null ? null : Owner(room);
+			_log?.WriteLine($"world {worldId}: profile for {connection.User.Username}");
 			await PushAsync(connection, id, ServerServiceType.World, (byte)fbs.networking.socket.world.AnyServerContent.GetWorldProfileResponse, fbb =>
 			{
-				var info = WorldInfoTable(fbb, room, occupancy);
-				var ownerOffset = owner == null ? default : UserTable(fbb, owner);
+				var info = room == null ? WorldTable(fbb, world) : WorldInfoTable(fbb, room, occupancy);
+				var ownerOffset = owner != null ? UserTable(fbb, owner) : world != null ? fbs.user.User.CreateUser(fbb, fbb.CreateString(world.CreatorId), fbb.CreateString(world.CreatorName)) : default;
 				fbb.StartTable(5);
 				fbb.AddOffset(4, ownerOffset.Value, 0);
 				fbb.AddOffset(0, info, 0);
