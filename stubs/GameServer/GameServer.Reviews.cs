@@ -15,7 +15,8 @@ namespace GameServer
 
 		/// <summary>
 		/// ReviewWorldRequest { Id, Content, PostToFeed, LikeStatus }: the connection's user reviews
-		/// the world; ReviewWorldResponse { ReviewId }. A world it does not keep gets the error answer.
+		/// the world (a room or a data folder's world); ReviewWorldResponse { ReviewId }. A world it does
+		/// not keep gets the error answer.
 		/// </summary>
 		private async Task ReviewWorldAsync(Connection connection, string id, Table request)
 		{
@@ -23,7 +24,7 @@ namespace GameServer
 			PostState review;
 			lock (_gate)
 			{
-				if (!_rooms.ContainsKey(worldId ?? string.Empty))
+				if (!_rooms.ContainsKey(worldId ?? string.Empty) && WorldsFile.All(w => w.Id != worldId))
 					review = null;
 				else
 				{

@@ -209,15 +209,11 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			var home = "home-" + bob.UserId;
 			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(home)));
-			bob.Wait(Iso.AnyServerContent.ConnectRoomResponse);
-			fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString(home), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
+			bob.Send(fbb, WorldService.ReviewWorldRequest.CreateReviewWorldRequest(fbb, fbb.CreateString("world-meadow"), fbb.CreateString("Cosy"), false, fbs.world.LikeStatus.Liked));
 			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob reviews")), "bob's review was not kept");
-			// In bob's home, a tap on the room info's header opens its world's profile.
-			run.Input(() => Room.Current?.Address?.Id == home && Game.Instance.Q<UIRoomInfoHeader>() != null, "tap tab-directory", "tap home-button", "tap room-info-button", "type search " + home, "tap name");
+			// In the world found by the search, whose room info shows once it has loaded, a tap on its header opens its profile.
+			run.Input(() => Room.Current is Highrise.Client.WorldRoom, "tap tab-directory", "tap home-button", "tap room-info-button", "type search meadow", "tap name", "tap cancel", "tap player-count");
 			run.Input(() => !string.IsNullOrEmpty(Game.Instance.Q<UIWorldRatingsBar>()?.Q<UILabel>("ratings")?.text), "tap tab-directory", "tap header");
 			run.Input(() => Game.Instance.Q<UIWorldReviews>()?.Q<UIWorldReviewCell>()?.Q<UITranslatableLabel>("content")?.text == "Cosy", "tap see-all-reviews");
 			RoomManager.Instance.UnloadRoom();
