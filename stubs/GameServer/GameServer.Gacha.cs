@@ -1,6 +1,7 @@
 // The game server's plain stand-in, its gachas: each gacha of data/gacha.json beside the stand-in
 // with its price in gold a spin and its items. A spin takes the price from the user's wallet and
-// gives one of the gacha's items, at random, to the user's closet.
+// gives one of the gacha's items, at random, to the user's closet. Opening a gacha's rewards records the
+// items the user has seen, which the gacha then carries as won.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +29,9 @@ namespace GameServer
 
 		private static readonly GachaData GachaFile = DataFile<GachaData>("gacha.json");
 
+		/// <summary>The items each user has seen of each gacha, by user id and gacha id.</summary>
+		private readonly Dictionary<(string User, string Gacha), List<string>> _gachaSeen = new Dictionary<(string, string), List<string>>();
+
 		/// <summary>The shop page's links, one a gacha: ShopPageLink { LinkId and DataId (the gacha's id), Category Gacha, Title, Cost (its gold a spin), Style Big }.</summary>
 		private static VectorOffset GachaLinks(FlatBufferBuilder fbb)
 		{
@@ -47,7 +51,7 @@ namespace GameServer
 			return fbb.CreateVectorOfTables(links);
 		}
 
-		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha { Id, Title, Costs [gold a spin], RewardsV2 [{ Item }] } }.</summary>
+		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha (GachaTable) }.</summary>
 		private Task GachaAsync(Connection connection, string id, Table request)
 		{
 			var gacha = GachaFile.Gachas.FirstOrDefault(g => g.Id == String(request, 0));
@@ -55,27 +59,65 @@ namespace GameServer
 				return ErrorAnswerAsync(connection, id, 404, "no such gacha");
 			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.GetGachaResponse, fbb =>
 			{
-				var rewards = gacha.Items.Select(item =>
-				{
-					var itemTable = ItemTable(fbb, item);
-					fbb.StartTable(1);
-					fbb.AddOffset(0, itemTable.Value, 0);
-					return new Offset<fbs.shop.GachaReward>(fbb.EndTable());
-				}).ToArray();
-				var rewardVector = fbb.CreateVectorOfTables(rewards).Value;
-				var costVector = fbb.CreateVectorOfTables(new[] { GoldTable(fbb, gacha.Gold) }).Value;
-				var gachaId = fbb.CreateString(gacha.Id);
-				var title = fbb.CreateString(gacha.Title);
-				fbb.StartTable(35);
-				fbb.AddOffset(31, rewardVector, 0);
-				fbb.AddOffset(28, costVector, 0);
-				fbb.AddOffset(8, title.Value, 0);
-				fbb.AddOffset(0, gachaId.Value, 0);
-				var gachaTable = fbb.EndTable();
+				var gachaTable = GachaTable(fbb, gacha, connection.User.Id);
 				fbb.StartTable(1);
-				fbb.AddOffset(0, gachaTable, 0);
+				fbb.AddOffset(0, gachaTable.Value, 0);
 				return fbb.EndTable();
 			});
+		}
+
+		/// <summary>
+		/// OpenBlindboxGachaRewardsRequest { GachaId, Rewards (the items seen) }: they join the user's seen items of
+		/// the gacha; OpenBlindboxGachaRewardsResponse { UpdatedGacha }, no bonus rewards.
+		/// </summary>
+		private Task OpenBlindboxGachaRewardsAsync(Connection connection, string id, Table request)
+		{
+			var gacha = GachaFile.Gachas.FirstOrDefault(g => g.Id == String(request, 0));
+			if (gacha == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such gacha");
+			lock (_gate)
+			{
+				if (!_gachaSeen.TryGetValue((connection.User.Id, gacha.Id), out var seen))
+					_gachaSeen[(connection.User.Id, gacha.Id)] = seen = new List<string>();
+				seen.AddRange(Vector(request, 1).Select(item => String(item, 0)).Where(item => gacha.Items.Any(i => i.Id == item)).Except(seen).ToList());
+			}
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.OpenBlindboxGachaRewardsResponse, fbb =>
+			{
+				var gachaTable = GachaTable(fbb, gacha, connection.User.Id);
+				fbb.StartTable(2);
+				fbb.AddOffset(0, gachaTable.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>fbs.shop.Gacha { Id, Title, ItemsWon (the items the user has seen), Costs [gold a spin], RewardsV2 [{ Item }] }.</summary>
+		private Offset<fbs.shop.Gacha> GachaTable(FlatBufferBuilder fbb, GachaDefinition gacha, string user)
+		{
+			var rewards = gacha.Items.Select(item =>
+			{
+				var itemTable = ItemTable(fbb, item);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, itemTable.Value, 0);
+				return new Offset<fbs.shop.GachaReward>(fbb.EndTable());
+			}).ToArray();
+			var rewardVector = fbb.CreateVectorOfTables(rewards).Value;
+			var costVector = fbb.CreateVectorOfTables(new[] { GoldTable(fbb, gacha.Gold) }).Value;
+			StringOffset[] won;
+			lock (_gate)
+				won = _gachaSeen.TryGetValue((user, gacha.Id), out var seen) ? seen.Select(fbb.CreateString).ToArray() : Array.Empty<StringOffset>();
+			fbb.StartVector(4, won.Length, 4);
+			for (var i = won.Length - 1; i >= 0; i--)
+				fbb.AddOffset(won[i].Value);
+			var wonVector = fbb.EndVector().Value;
+			var gachaId = fbb.CreateString(gacha.Id);
+			var title = fbb.CreateString(gacha.Title);
+			fbb.StartTable(35);
+			fbb.AddOffset(31, rewardVector, 0);
+			fbb.AddOffset(28, costVector, 0);
+			fbb.AddOffset(10, wonVector, 0);
+			fbb.AddOffset(8, title.Value, 0);
+			fbb.AddOffset(0, gachaId.Value, 0);
+			return new Offset<fbs.shop.Gacha>(fbb.EndTable());
 		}
 
 		/// <summary>

@@ -176,6 +176,7 @@ namespace GameServer
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;
 			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;
+			_socketRequests["OpenBlindboxGachaRewardsRequest"] = OpenBlindboxGachaRewardsAsync;
 			// The marketplace (GameServer.Marketplace.cs): listings, their search, and buying one.
 			_socketRequests["marketplace_CreateListingRequest"] = CreateListingAsync;
 			_socketRequests["marketplace_BuyListingRequest"] = BuyListingAsync;

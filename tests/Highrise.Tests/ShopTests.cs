@@ -95,6 +95,11 @@ namespace Highrise.Tests
 			Assert.Equal(1, spin.Result.RewardsLength);
 			Assert.Contains(gacha.Result.Rewards, r => r.Item.Id == spin.Result.Rewards(0).Value.Id);
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "450"), "the wallet does not show the gold left");
+
+			// Opening its rewards with the item seen answers the gacha as the stand-in holds it.
+			var opened = ShopManager.OpenBlindboxGachaRewardsAsync(Peltabex.AsyncContext.Default, gacha.Result.Id, new[] { new GameItem(spin.Result.Rewards(0).Value.Id, 1) });
+			Assert.True(LoginTests.Run.Until(() => opened.IsCompleted), "the rewards were not opened");
+			Assert.Equal("hat-grab", opened.Result.UpdatedGacha.Id);
 		}
 
 		[Fact]

@@ -25,7 +25,10 @@ namespace fbs.networking.socket.shop
         VectorOffset rewardsOffset = default(VectorOffset)
     )
     {
-      return default(Offset<OpenBlindboxGachaRewardsRequest>);
+      builder.StartTable(2);
+      AddRewards(builder, rewardsOffset);
+      AddGachaId(builder, gachaIdOffset);
+      return EndOpenBlindboxGachaRewardsRequest(builder);
     }
 
 
@@ -34,7 +37,7 @@ namespace fbs.networking.socket.shop
         StringOffset gachaIdOffset
     )
     {
-
+      builder.AddOffset(0, gachaIdOffset.Value, 0);
     }
 
     public static void AddRewards(
@@ -42,7 +45,7 @@ namespace fbs.networking.socket.shop
         VectorOffset rewardsOffset
     )
     {
-
+      builder.AddOffset(1, rewardsOffset.Value, 0);
     }
 
     /// <summary>
@@ -53,7 +56,7 @@ namespace fbs.networking.socket.shop
         Offset<fbs.item.GameItem>[] data
     )
     {
-      return default(VectorOffset);
+      builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector();
     }
 
 
@@ -61,7 +64,7 @@ namespace fbs.networking.socket.shop
         FlatBufferBuilder builder
     )
     {
-      return default(Offset<OpenBlindboxGachaRewardsRequest>);
+      return new Offset<OpenBlindboxGachaRewardsRequest>(builder.EndTable());
     }
   }
 }
