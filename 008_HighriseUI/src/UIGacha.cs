@@ -403,8 +403,8 @@ namespace Highrise.UI
             // can be bound with them.
             _gachaHeaderCellProvider.UpdateCells();
 
-            _gachaCells.SetItemsSource(gacha.Rewards);
             _gachaCells.cellBindIndex = BindCell;
+            ((UIGachaCellProvider) _gachaCells.Provider).Update(gacha);
             _gachaCells.Refresh();
 
             // The banner binds the stored _gacha field, not the argument. The two are the same

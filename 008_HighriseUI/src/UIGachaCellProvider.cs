@@ -1,3 +1,5 @@
+using Highrise.Shop;
+
 namespace Highrise.UI
 {
     /// <summary>
@@ -6,6 +8,15 @@ namespace Highrise.UI
     public class UIGachaCellProvider : UICollectionProvider
     {
         public override UIView CellForIndex(int index) => DequeueCell<UIGachaCell>();
+
+        protected internal override void Bind() => Cells.Layout = new UICollectionStackLayout { Orientation = StackOrientation.Vertical };
+
+        /// <summary>One cell a reward of the gacha.</summary>
+        public void Update(Gacha gacha)
+        {
+            SetNumberOfCells(gacha.Rewards.Length);
+            ReloadData();
+        }
 
         public override void BindCell(UIView cell, int index) => Cells.cellBindIndex?.Invoke(cell, index);
     }
