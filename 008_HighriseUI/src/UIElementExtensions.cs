@@ -34,6 +34,12 @@ namespace Highrise.UI
         /// </summary>
         public static void SetFlexGrow(this VisualElement element, float grow) => element.style.flexGrow = grow;
 
+        /// <summary>The element's first descendant (or itself) of type T; one it lacks is an error.</summary>
+        public static T GetComponentOrThrow<T>(this VisualElement element) where T : VisualElement
+        {
+            return element.Q<T>() ?? throw new InvalidOperationException($"'{element.name}' holds no {typeof(T).Name}");
+        }
+
         public static void SetDisplay(this VisualElement element, bool display = true)
         {
             element.style.display = display ? DisplayStyle.Flex : DisplayStyle.None;

@@ -19,5 +19,14 @@ namespace Highrise.UI.Design
 		}
 
 		public static StyleTranslate Create(float y) => Create(Vector3.up * y);
+
+		/// <summary>A tween from start to start + 1 (to 1 when absolute), each eased value told to onUpdate.</summary>
+		public static Tween Create(float start, bool isAbsoluteValue, Ease easeType, float duration, Action<float> onUpdate)
+		{
+			var end = isAbsoluteValue ? 1f : start + 1f;
+			return Tween.Custom(duration, p => onUpdate(Mathf.LerpUnclamped(start, end, p))).SetEase(easeType).Play();
+		}
+
+		public static Tween Delay(float seconds, Action onComplete) => Tween.Delay(seconds, onComplete).Play();
 	}
 }

@@ -1,10 +1,12 @@
 namespace Highrise.UI.Design
 {
 	/// <summary>
-	/// The inventory category that the designer's cached backdrop counts are kept under.
+	/// The inventory categories that the designer's cached counts are kept under (backdrops, the
+	/// room's structure).
 	/// </summary>
 	internal enum CategoryBackdrop
 	{
-		Backdrop
+		Backdrop,
+		RoomStructure
 	}
 }

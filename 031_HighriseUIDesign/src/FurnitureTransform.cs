@@ -18,9 +18,12 @@ namespace Highrise.UI.Design
 
 		public Quaternion? Rotation;
 
+		/// <summary>The piece's world bounds in this transform; null leaves them as they are.</summary>
+		public Bounds? Bounds;
+
 		public static FurnitureTransform FromFurniture(Furniture furniture)
 		{
-			return new FurnitureTransform { Position = furniture.Position, Rotation = furniture.transform.rotation };
+			return new FurnitureTransform { Position = furniture.Position, Rotation = furniture.transform.rotation, Bounds = furniture.WorldBounds };
 		}
 
 		public void Apply(Furniture furniture)

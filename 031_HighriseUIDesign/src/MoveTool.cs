@@ -110,6 +110,28 @@ namespace Highrise.UI.Design
 			return false;
 		}
 
+		/// <summary>The picker's item being dragged into the room; null when none is.</summary>
+		private Item _draggedItem;
+
+		public void BeginDragExternalObject(Item item, Vector2 localPosition)
+		{
+			_draggedItem = item;
+			_moving = true;
+			_lastDragPosition = localPosition;
+		}
+
+		public void ContinueDragExternalObject(Vector2 oldPosition, Vector2 position)
+		{
+			if (_draggedItem != null)
+				_lastDragPosition = position;
+		}
+
+		public void EndDragExternalObject()
+		{
+			_draggedItem = null;
+			_moving = false;
+		}
+
 		/// <summary>Whether the pointer is over the room rather than over the designer's UI.</summary>
 		public bool IsMouseOverWorld { get; set; }
 

@@ -63,6 +63,14 @@ namespace Highrise.UI.Design
         /// </summary>
         private const float MinFurnitureMoveSoundInterval = 0.05f;
         private const string ConstBackdropDefault = "base_catalog_RoomDefaultBackdrop";
+        private const string ConstBackdropDefault_GUID = ConstBackdropDefault;
+        private const string ConstGrabMachine = "base_catalog_GrabMachine";
+        private const string ConstGrabMachine_GUID = ConstGrabMachine;
+        private const string ConstTipJar = "base_catalog_TipJar";
+        private const string ConstTipJar_GUID = ConstTipJar;
+        /// <summary>The gap above the designer's top section and the height of the user bar below it, in points.</summary>
+        private const float EditButtonTopMargin = 16f;
+        private const float YouBarHeight = 64f;
         /// <summary>
         /// Offsets large enough to push each section fully off screen while it is hidden.
         /// </summary>
@@ -99,6 +107,8 @@ namespace Highrise.UI.Design
         private double _timeSinceLastSave;
         private UIView _saveChangesPopup;
         private bool _rotatedShadows;
+        private bool _transitionToBlack;
+        private readonly Material _shadowMaterial = new Material(Shader.Find("Unlit/Transparent"));
 
         public Room2D Room { get; private set; }
 
@@ -165,8 +175,8 @@ namespace Highrise.UI.Design
 
             // worldRect is captured once here, and both map callbacks below change that same
             // captured value rather than reading the room rect again.
-            var worldRect = Client.Client.Room.State.Rect;
-            Disposable.Add(Client.Client.Room.State.Map.OnChanged.Subscribe(diff =>
+            var worldRect = Client.Client.Room.FloorCells;
+            Disposable.Add(Client.Client.Room.Map.OnChanged.Subscribe(diff =>
                 diff.ApplyTo(
                     onAdded: furniture =>
                     {
@@ -207,7 +217,7 @@ namespace Highrise.UI.Design
         private void OnInventoryUpdated(InventoryUpdated signal)
         {
             if (Room != null)
-                UpdateBackdropsInventory(Room.SourceItem.Backdrop, Room.Backdrop);
+                UpdateBackdropsInventory(Room.SourceItem?.Backdrop, Room.Backdrop);
         }
 
         private void OnMouseMove(MouseMoveEvent evt)
@@ -249,7 +259,7 @@ namespace Highrise.UI.Design
             AddSystemBackHandler(OnBackPress); OnDisposed(() => RemoveSystemBackHandler(OnBackPress));
             
             _moveTool = new MoveTool(this, Selection);
-            ToolsManager.CreateTool<PanTool>(Client.Client.Room.State);
+            Client.Client.Room.ToolsManager.CreateTool<PanTool>();
             var mirrorTool = Client.Client.Room.ToolsManager.CreateTool<MirrorTool>();
             // Mirroring the room rotates the shadows to match, so they stay lined up with the
             // mirrored furniture.
@@ -290,13 +300,13 @@ namespace Highrise.UI.Design
             UIAudioController.Play("UI/RoomEdits");
             _moveTool?.Deselect();
             Client.Client.Room.ToolsManager.DeleteTool<MirrorTool>();
-            ToolsManager.DeleteTool<PanTool>();
+            Client.Client.Room.ToolsManager.DeleteTool<PanTool>();
             _rotatedShadows = false;
             _shadows.Clear();
             TouchScreenKeyboard.hideInput = false;
             Gestures.EnhancedTouchSupport.Disable();
             base.OnDisplayEnd();
-            UIRoot.RemovePanelClass(UIRoot.RoomDesignClass);
+            RemoveFromClassList(UIRoot.RoomDesignClass);
         }
 
         internal bool IsSelected(Furniture furniture)
@@ -396,12 +406,8 @@ namespace Highrise.UI.Design
 
         private void OnShopButtonPress()
         {
-            InputProvider.ExitCurrentContext();
-            UI.Shop.PushAsync(
-                    new ShopArgs(Channel.Shop)
-                        .FilteredForFurnitures()
-                )
-                .Catch(e => Log.Warning("Cannot launch shop", e));
+            OnExit();
+            Game.Instance.OpenShopFullscreen();
         }
 
         internal void AddToGrid(Furniture furniture)
@@ -538,8 +544,7 @@ namespace Highrise.UI.Design
                         furniture.Get<FurnitureDesignerState>()?.OnExit();
 
                     ReportSaveToAnalytics();
-                    UI.Main.PopAsync()
-                        .Catch(Log.Error);
+                    Close<UIRoomDesigner>();
                 });
             }
             else
@@ -566,7 +571,7 @@ namespace Highrise.UI.Design
             var wearingBackdrop = (UserProfile.CurrentOutfit.Backdrop as FurnitureEntity?)?.SourceItem;
             var backdrop = Room.Backdrop;
 
-            if (backdrop != wearingBackdrop)
+            if (backdrop?.DescriptorId != wearingBackdrop?.Id)
             {
                 Client.Client.Room.SetBackdrop(backdrop, () =>
                 {
@@ -586,9 +591,11 @@ namespace Highrise.UI.Design
         private async Task SaveAsync()
         {
             UIAudioController.Play("UI/Button_Press");
-            var response = await RoomDesignManager.Instance
-                .SaveRoomAsync(Room, Room.Furnitures);
-            if (response.HasFailed)
+            var failed = false;
+            try { await RoomDesignManager.Instance
+                .SaveRoomAsync(Room, Room.Furnitures); }
+            catch (Exception) { failed = true; }
+            if (failed)
             {
                 Highrise.Notifications.Toast.Show(Loc.Get("%RoomManagerErrorSave"));
                 _saved = false;
@@ -597,8 +604,8 @@ namespace Highrise.UI.Design
 
             UpdateBackdropsInventory(_initialBackdrop, Room.Backdrop);
 
-            GameInventory.UpdateCachedInventory(CategoryRoomAssetType.RoomStructure, (InventoryItem) Room.SourceItem.Root, -1);
-            GameInventory.UpdateCachedInventory(response.Data.Item as CategoryRoomAssetType);
+            GameInventory.UpdateCachedInventory(CategoryBackdrop.RoomStructure, _initialBackdrop?.SourceItem, -1);
+            GameInventory.UpdateCachedInventory(CategoryBackdrop.RoomStructure, ((FurnitureEntity?)Room.Backdrop)?.SourceItem, 1);
 
             _saved = true;
             Room.Reset();
@@ -693,7 +700,7 @@ namespace Highrise.UI.Design
                 );
             }
 
-            var backdropDesignerState = Client.Client.Room.Backdrop?.Get<FurnitureDesignerState>();
+            var backdropDesignerState = Client.Client.Room.BackdropPiece?.Get<FurnitureDesignerState>();
             if (backdropDesignerState?.IsItemChanged ?? false)
             {
                 // Assigning the backdrop in our request wont return verification, we can assume that it's always verified.
@@ -704,9 +711,9 @@ namespace Highrise.UI.Design
 
                 var saveStatus = AnalyticsItemData.SaveStatusPlaced;
 
-                if (backdropDesignerState.HasValue)
+                if (backdropDesignerState != null)
                 {
-                    var previousBackdrop = backdropDesignerState.Value.Previous;
+                    var previousBackdrop = backdropDesignerState.Previous;
 
                     saveStatus = previousBackdrop.HasValue
                         // Can not move a backdrop, so this should not happen
@@ -721,7 +728,7 @@ namespace Highrise.UI.Design
                         furniture.Value.DescriptorId,
                         saveStatus,
                         isVerified,
-                        $"{backdropDesignerState.Value.Age.TotalSeconds} s"
+                        $"{backdropDesignerState.Age.TotalSeconds} s"
                     );
 
                     analyticsItemData.Add(
@@ -933,13 +940,13 @@ namespace Highrise.UI.Design
                     {
                         Selection.Rotation = Vector3.zero;
                         Selection.Position = localPosition;
-                        Selection.WorldBounds = Selection.SourceItem.GetRotatedLocalBounds();
+                        Selection.WorldBounds = Selection.GetRotatedLocalBounds();
                     }
                     else
                     {
                         Selection.Rotation = 90 * Vector3.up;
                         Selection.Position = localPosition;
-                        Selection.WorldBounds = Selection.SourceItem.GetRotatedLocalBounds();
+                        Selection.WorldBounds = Selection.GetRotatedLocalBounds();
                         SnapFurniture(Selection, null, Vector3.zero, false);
                         TransformFurniture(Selection, Selection.Get<FurnitureDesignerState>().Current);
                     }
@@ -965,7 +972,7 @@ namespace Highrise.UI.Design
 
             furniture.LocalPosition = furnitureTransform.Position ?? furniture.LocalPosition;
             furniture.transform.rotation = furnitureTransform.Rotation ?? furniture.transform.rotation;
-            furniture.WorldBounds = furnitureTransform.Bounds;
+            furniture.WorldBounds = furnitureTransform.Bounds ?? furniture.WorldBounds;
             _moveTool?.UpdateTransform();
 
             if (sound)
@@ -991,7 +998,7 @@ namespace Highrise.UI.Design
 
         private async Task<Furniture> InstantiateFurnitureAsync(AsyncContext ctx, Item item)
         {
-            var furniture = await item.Instantiate<Furniture>(ctx, Client.Client.Room.State)
+            var furniture = await item.Instantiate<Furniture>(ctx, Client.Client.Room)
                 .Then(e =>
                 {
                     // New instances start as in use, changed, verified and with no previous state,
@@ -1040,6 +1047,7 @@ namespace Highrise.UI.Design
                         e.ItemId == "sv_cuttingboard_open" || 
                         e.ItemId == "sv_cuttingboard_folded")
                             e.Add<FurnitureIsCMS>();
+                    return e;
                 });
 
             // The shadow is swapped for the real furniture only while the designer's context is
@@ -1149,15 +1157,15 @@ namespace Highrise.UI.Design
             furniture.Remove<FurnitureDesignerState>();
             RoomUtils.UnregisterForEditing(furniture);
 
-            var shadow = Client.Client.Room.Root.CreatePrefabGameObject(furniture.Prefab);
+            var shadow = UnityEngine.Object.Instantiate(furniture.gameObject, Client.Client.Room.FurnitureRoot);
             _shadows.Add(shadow);
 
             // When either reflective call fails, the shadow is parented by hand and moved to layer
             // 2 instead.
-            if (!ReflectionUtils.TryInvoke(Client.Client.Room.RoomInfo.TransformChildGameObject, shadow.transform) ||
-                !ReflectionUtils.TryInvoke(Client.Client.Room.RoomInfo.AddToIgnoreLayerList, shadow))
+            if (!ReflectionUtils.TryInvoke(Client.Client.Room.TransformChildGameObject, shadow.transform) ||
+                !ReflectionUtils.TryInvoke(Client.Client.Room.AddToIgnoreLayerList, shadow))
             {
-                shadow.SetParent(Client.Client.Room.State.RoomInfo.transform);
+                shadow.transform.SetParent(Client.Client.Room.FurnitureRoot);
                 shadow.layer = 2;
             }
 
@@ -1167,7 +1175,7 @@ namespace Highrise.UI.Design
             var component = shadow.GetComponent<FurnitureComponent>();
             component.Purpose = furniture.SourceItem.Purpose;
 
-            shadow.GetComponentsInChildren<MeshFilter>().ForEach(filter =>
+            Array.ForEach(shadow.GetComponentsInChildren<MeshFilter>(), filter =>
             {
                 var mesh = filter.sharedMesh;
                 if (mesh != null)
@@ -1213,16 +1221,16 @@ namespace Highrise.UI.Design
 
         private void AddShadow(Vector3 position)
         {
-            var item = Client.Client.Room.Backdrop;
+            var item = Client.Client.Room.Furnitures.Find(f => f.Descriptor.FurnitureType == FurnitureType.Backdrop);
             if (item == null)
                 return;
             
             item.Remove<FurnitureDesignerState>();
             RoomUtils.UnregisterForEditing(item);
 
-            var shadow = Client.Client.Room.Root.CreatePrefabGameObject(item.Prefab);
+            var shadow = UnityEngine.Object.Instantiate(item.gameObject, Client.Client.Room.FurnitureRoot);
             _shadows.Add(shadow);
-            shadow.SetParent(null);
+            shadow.transform.SetParent(null);
             shadow.transform.position = position;
             shadow.transform.rotation = Quaternion.identity;
             shadow.name = "BackdropShadow";
@@ -1233,7 +1241,7 @@ namespace Highrise.UI.Design
             if (internalFurnitureComponent != null)
                 UnityEngine.Object.DestroyImmediate(internalFurnitureComponent);
 
-            shadow.GetComponentsInChildren<MeshFilter>().ForEach(filter =>
+            Array.ForEach(shadow.GetComponentsInChildren<MeshFilter>(), filter =>
             {
                 var mesh = filter.sharedMesh;
                 if (mesh != null)
@@ -1283,6 +1291,101 @@ namespace Highrise.UI.Design
             _shadows.Clear();
         }
 
+        /// <summary>The element the designer's own pieces of UI (the toolbar) are added to: the designer.</summary>
+        internal VisualElement AttachToRoot() => this;
+
+        /// <summary>Adds the layout at path (under Resources) to parent and gives the added tree.</summary>
+        internal VisualElement Instantiate(string path, VisualElement parent)
+        {
+            var tree = Resources.Load<VisualTreeAsset>(path).Instantiate();
+            parent.Add(tree);
+            return tree;
+        }
+
+        /// <summary>The piece's playlist is its state: the jukebox plays the next one.</summary>
+        public void OnSelectSongPlaylist() => OpenStateSelector(Selection);
+
+        /// <summary>Puts the piece in its next state, as an undoable change.</summary>
+        internal void OpenStateSelector(Furniture furniture)
+        {
+            var states = furniture?.States;
+            if (states == null || states.Length < 2)
+                return;
+            var next = states[(Array.FindIndex(states, s => s.Name == furniture.State?.Name) + 1) % states.Length];
+            Do(new ChangeFurnitureStateCommand(this, furniture, next.Name));
+        }
+
+        /// <summary>Points the teleport at this room, as an undoable change.</summary>
+        internal void OpenTeleportDestination(Furniture furniture)
+        {
+            Do(new ConfigureTeleportCommand(this, furniture, new TeleportConfiguration(Room?.Id, null) { TeleportType = fbs.superdecoration.TeleportType.Global }));
+        }
+
+        internal void OpenCadenceSelector(Furniture furniture) => Do(new IncreaseCadenceCommand(this, furniture));
+
+        internal void OpenSpeedSelector(Furniture furniture) => Do(new IncreaseSpeedCommand(this, furniture));
+
+        /// <summary>Selects the piece for the move tool to drag.</summary>
+        internal void MoveFurniture(Furniture furniture)
+        {
+            SetSelection(furniture);
+            _moveTool = new MoveTool(this, furniture);
+        }
+
+        /// <summary>Mirrors the shadows with the room: each call flips them across the x axis.</summary>
+        private void RotateShadows()
+        {
+            _rotatedShadows = !_rotatedShadows;
+            foreach (var shadow in _shadows)
+                shadow.transform.localScale = Vector3.Scale(shadow.transform.localScale, new Vector3(-1f, 1f, 1f));
+        }
+
+        /// <summary>A press that no gesture takes ends the pointer's hold on the world.</summary>
+        private void evt_mouseUp(MouseDownEvent evt)
+        {
+            if (_moveTool != null)
+                _moveTool.IsMouseOverWorld = false;
+        }
+
+        /// <summary>Snaps the piece, moved by offset, to the room's grid, and records it unless undo is false.</summary>
+        private void SnapFurniture(Furniture furniture, Furniture target, Vector3 offset, bool undo)
+        {
+            var transform = FurnitureTransform.FromFurniture(furniture);
+            transform.Position = SnapPositionToGrid(furniture.LocalPosition + offset);
+            TransformFurniture(furniture, transform, undo);
+        }
+
+        /// <summary>A copy of the room to edit, made from what the server last sent.</summary>
+        private static Task<Room2D> InstantiateThumbnailAsync(Room2D original) => Room2D.InstantiateAsync(original.SourceItem.Value, designing: true);
+
+        /// <summary>Fades the designer out, or back in on the next call, over duration seconds.</summary>
+        private Tween TransitionToBlackTask(float duration)
+        {
+            _transitionToBlack = !_transitionToBlack;
+            var toBlack = _transitionToBlack;
+            return Tween.Custom(duration, p => style.opacity = toBlack ? 1f - p : p).Play();
+        }
+
+        /// <summary>Puts the chosen back walls or floor in the user's outfit, which the room shows.</summary>
+        private Task ReplaceFloorAndBackdropWallAsync(Wallpaper wallpaper, Flooring floor)
+        {
+            if (wallpaper != null)
+                UserProfile.CurrentOutfit.WallImage = wallpaper;
+            if (floor != null)
+                UserProfile.CurrentOutfit.FloorImage = floor;
+            return Task.CompletedTask;
+        }
+
+        private Task ReplaceBackdropAsync(FurnitureEntity backdrop, Action onCompleted)
+        {
+            SetBackdrop(backdrop.SourceItem);
+            onCompleted?.Invoke();
+            return Task.CompletedTask;
+        }
+
+        /// <summary>Draws the piece again from its assets.</summary>
+        private Task ReplaceFurnitureAsync(Furniture furniture) => Client.Client.Room.RebuildAtlasesAsync(new[] { furniture });
+
         public static Task<UIRoomDesigner> InstantiateAsync(Room2D room)
         {
             var designer = UIView.Push<UIRoomDesigner>();
@@ -1297,7 +1400,7 @@ namespace Highrise.UI.Design
             if (originalRoom.IsMobile)
             {
                 room = await InstantiateThumbnailAsync(originalRoom);
-                room.Id = originalRoom.Id;
+                room.Info = originalRoom.Info;
             }
             else
                 room = Client.Client.Room;
@@ -1328,7 +1431,7 @@ namespace Highrise.UI.Design
             _initialBackdrop = 
                 Room.Backdrop?.DescriptorId == ConstBackdropDefault 
                     ? null 
-                    : Room.Backdrop?.Item.SourceEntity;
+                    : Room.Backdrop;
             
             return this;
         }
@@ -1337,8 +1440,8 @@ namespace Highrise.UI.Design
         {
             var backdropId = backdrop?.Id ?? ConstBackdropDefault_GUID;
             Do(new SelectBackdropCommand(
-                backdropId, 
-                backdropId != SelectedBackdrop?.Id)
+                SelectedBackdrop?.Item, 
+                backdropId != SelectedBackdrop?.Id ? backdrop : null, this)
             );
             
             // HIDE BOTTOM SECTION
@@ -1352,8 +1455,8 @@ namespace Highrise.UI.Design
             {
                 var backdropId = (Room != null ? (BackdropEntity)Room.Backdrop : null) ?? (BackdropEntity)UserProfile.CurrentOutfit.Backdrop;
                 return backdropId as RoomAssetItem ??
-                    (UserProfile.CurrentOutfit.FloorImage 
-                    ?? UserProfile.CurrentOutfit.WallImage)?.RoomAssetItem;
+                    ((RoomAssetItem)UserProfile.CurrentOutfit.FloorImage 
+                    ?? UserProfile.CurrentOutfit.WallImage);
             }
         }
 
@@ -1517,9 +1620,9 @@ namespace Highrise.UI.Design
                         .Start();
                     break;
                 }
-                case FurnitureEntity furniture:
+                case BackdropEntity furniture:
                 {
-                    switch (furniture.SourceItem.Root)
+                    switch ((RoomAssetItem)furniture)
                     {
                         case Wallpaper wallpaper:
                         {
@@ -1550,7 +1653,7 @@ namespace Highrise.UI.Design
                                     .Set(this) // prevent multiple execution
                                     .Execute(
                                         () => TransitionToBlackTask(0.25f),
-                                        () => ReplaceBackdropAsync(furniture.SourceItem, null)
+                                        () => ReplaceBackdropAsync(furniture.SourceEntity, null)
                                     )
                                 ).OnComplete(() => TransitionToBlackTask(0.25f))
                                 .Start();
@@ -1582,7 +1685,7 @@ namespace Highrise.UI.Design
             }
 
             UIAudioController.Play("UI/Backdrop_Equip");
-            UI.Audio.FadeClothingAmbient();
+            UIAudioController.FadeClothingAmbient();
             AnalyticsUtil.EquipBackdropItemEvent(SelectedBackdrop);
         }
 
@@ -1601,7 +1704,7 @@ namespace Highrise.UI.Design
         {
             var teleportComponent = furniture.GetComponent<TeleportComponent>();
             teleportComponent.PortalName = configuration.PublicName;
-            Client.Client.Room.State.FurnitureNameMap.Change(oldName => FurnitureNamesUtility.Set(furniture, oldName));
+            Client.Client.Room.FurnitureNameMap.Change(oldName => FurnitureNamesUtility.Set(furniture, oldName));
         }
 
         private void SetCadence(Furniture furniture, int cadence)

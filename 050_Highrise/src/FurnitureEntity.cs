@@ -13,25 +13,27 @@ namespace Highrise
         public bool AccountBound { get; }
         public ItemMetaData Metadata { get; }
 
-        /// <summary>
-        /// The arguments are not stored; every field is left at its default.
-        /// </summary>
         public FurnitureEntity(string descriptorId, bool accountBound = false, ItemMetaData metadata = default)
         {
-            this.DescriptorId = default;
-            this.AccountBound = default;
-            this.Metadata = default;
+            this.DescriptorId = descriptorId;
+            this.AccountBound = accountBound;
+            this.Metadata = metadata;
         }
 
         /// <summary>
-        /// The record is not read; every field is left at its default.
+        /// The record's metadata is not read.
         /// </summary>
         public FurnitureEntity(fbs.furniture.FurnitureEntity fbs)
         {
-            this.DescriptorId = default;
-            this.AccountBound = default;
+            this.DescriptorId = fbs.DescriptorId;
+            this.AccountBound = fbs.AccountBound;
             this.Metadata = default;
         }
+
+        public static implicit operator FurnitureEntity(fbs.furniture.FurnitureEntity fbs) => new FurnitureEntity(fbs);
+
+        /// <summary>The game item the entity stands for.</summary>
+        public GameItem SourceItem => ToGameItem();
 
         public Offset<fbs.furniture.FurnitureEntity> Serialize(FlatBufferBuilder fbb)
         {
@@ -49,21 +51,21 @@ namespace Highrise
         };
 
         /// <summary>
-        /// Always returns false, so no two entities compare equal through this method.
+        /// Entities of one descriptor and binding are equal; metadata is not compared.
         /// </summary>
         public bool Equals(FurnitureEntity other)
         {
-            return default;
+            return DescriptorId == other.DescriptorId && AccountBound == other.AccountBound;
         }
 
         public override bool Equals(object obj)
         {
-            return default;
+            return obj is FurnitureEntity other && Equals(other);
         }
 
         public override int GetHashCode()
         {
-            return default;
+            return System.HashCode.Combine(DescriptorId, AccountBound);
         }
     }
 }

@@ -20,6 +20,12 @@ namespace Highrise
 
         public int Amount { get; }
 
+        /// <summary>How many doors the asset lets a room have (a backdrop's limit); none unless given.</summary>
+        public int MaxDoors { get; set; }
+
+        /// <summary>The owned entity the asset stands for.</summary>
+        public FurnitureEntity SourceEntity => new FurnitureEntity(Id, IsAccountBound);
+
         public override bool IsAccountBound { get; }
 
         /// <summary>A room asset is placed furniture (a character's too).</summary>

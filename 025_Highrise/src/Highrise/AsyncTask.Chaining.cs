@@ -11,6 +11,15 @@ namespace Highrise
 		/// <summary>The follow-up task's result is what transform makes of this task's result.</summary>
 		public AsyncTask<U> Then<U>(Func<T, U> transform) => ThenReturn(transform, AsyncTaskManager.ImmediateDispatcher);
 
+		/// <summary>Runs action once this task has finished, whether it failed or not; the result passes through.</summary>
+		public AsyncTask<T> Finally(Action action) => Tap(_ => action());
+
+		/// <summary>Starts next once this task has finished, whatever its result.</summary>
+		public AsyncTask<VoidResult> Then(Func<AsyncTask<VoidResult>> next) => ThenExecute(_ => next(), AsyncTaskManager.ImmediateDispatcher);
+
+		/// <summary>Waits for next, already started, once this task has finished.</summary>
+		public AsyncTask<VoidResult> Then(AsyncTask<VoidResult> next) => ThenExecute(_ => next, AsyncTaskManager.ImmediateDispatcher);
+
 		/// <summary>
 		/// The follow-up task is the one transform starts with this task's result (chosen over
 		/// the form above when the function returns a task).

@@ -16,6 +16,9 @@ namespace Highrise
 
         public static AsyncTask<T> Failure<T>(Exception exception) => AsyncTask<T>.Failed(exception);
 
+        /// <summary>The task that the promise already is: the start of a chain of waits.</summary>
+        public static AsyncTask<VoidResult> FromPromise(AsyncTask<VoidResult> promise) => promise;
+
         public static AsyncCompletionSource<T> CreateCompletionSource<T>() => new AsyncCompletionSource<T>();
 
         /// <summary>

@@ -148,6 +148,10 @@ namespace Peltabex
             Write(LogLevel.Warning, message);
         }
 
+        /// <summary>A Warning of the exception itself.</summary>
+        [HideInCallstack]
+        public static void Warning(Exception exception) => Warning(exception, exception?.Message);
+
         /// <summary>A Warning message after the exception that caused it.</summary>
         [HideInCallstack]
         public static void Warning(Exception exception, string message)

@@ -3,7 +3,7 @@ namespace Highrise.Client
     /// <summary>
     /// The client's shared parts that the room code reaches by name: the camera that renders it and its UI.
     /// </summary>
-    public static class Client
+    public static partial class Client
     {
         public static ClientCamera Camera { get; } = new ClientCamera();
 

@@ -74,6 +74,12 @@ public class RoomGestureHandler : IGestureHandler {
 	/// </summary>
 	public void HandleTap(TapEvent evt) => evt.StopPropagation();
 
+	/// <summary>A tap or a release ends the pan: the next drag anchors anew.</summary>
+	public void OnTap(Vector2 position) => _wasPinching = false;
+
+	/// <summary>Whether a pan is under way, so the press belongs to it.</summary>
+	public bool WillHandlePress() => _wasPinching;
+
 	public void HandleLongPressBegan(LongPressBeganEvent evt) => evt.StopPropagation();
 
 	public void HandleLongPressContinue(LongPressContinueEvent evt) => evt.StopPropagation();

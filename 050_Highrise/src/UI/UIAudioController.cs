@@ -12,5 +12,8 @@ namespace Highrise.UI
         {
             UIApplication.PlaySoundEffect(sound);
         }
+
+        /// <summary>Fades out the closet's ambient sound (its own fade effect).</summary>
+        public static void FadeClothingAmbient() => Play("UI/ClothingAmbient_Fade");
     }
 }

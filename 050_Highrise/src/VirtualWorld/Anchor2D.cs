@@ -48,6 +48,9 @@ namespace Highrise.VirtualWorld {
         public string RoomId;
         public string EntityId;
 
+        /// <summary>The name users see on the teleport's portal.</summary>
+        public string PublicName;
+
         // An in-room teleport's id is its target piece's, a global one's its room's.
         public fbs.superdecoration.TeleportType TeleportType;
         public string TeleportId

@@ -134,6 +134,11 @@ namespace Highrise.VirtualWorld
                 var size = Vector3.Scale(_localBounds.size, transform.lossyScale);
                 return new Bounds(center, size);
             }
+            set
+            {
+                var scale = transform.lossyScale;
+                _localBounds = new Bounds(transform.InverseTransformPoint(value.center), new Vector3(value.size.x / scale.x, value.size.y / scale.y, value.size.z / scale.z));
+            }
         }
         
         public Bounds LocalBounds

@@ -14,6 +14,17 @@ namespace Highrise.VirtualWorld
             set => transform.eulerAngles = value;
         }
 
+        /// <summary>The piece's turn about the vertical axis, in quarter turns.</summary>
+        public float LocalRotation => transform.localEulerAngles.y / 90f;
+
+        /// <summary>The piece's bounds as its turn lays them on the floor (x and z swap at a quarter turn).</summary>
+        public Bounds GetRotatedLocalBounds()
+        {
+            var bounds = WorldBounds;
+            var size = transform.rotation * bounds.size;
+            return new Bounds(bounds.center, new Vector3(Mathf.Abs(size.x), Mathf.Abs(size.y), Mathf.Abs(size.z)));
+        }
+
         /// <summary>
         /// The piece's place in its parent's space, which the room designer moves it in.
         /// </summary>

@@ -29,6 +29,8 @@ namespace UnityEngine
 		public string sortingLayerName { get; set; } = "Default";
 		public bool receiveShadows { get; set; } = true;
 		public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
+		public Rendering.LightProbeUsage lightProbeUsage { get; set; } = Rendering.LightProbeUsage.BlendProbes;
+		public Rendering.ReflectionProbeUsage reflectionProbeUsage { get; set; } = Rendering.ReflectionProbeUsage.BlendProbes;
 		public Rendering.RayTracingMode rayTracingMode { get; set; } = Rendering.RayTracingMode.DynamicTransform;
 		public bool forceRenderingOff { get; set; }
 		public uint renderingLayerMask { get; set; } = 1;

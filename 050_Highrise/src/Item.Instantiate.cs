@@ -1,0 +1,17 @@
+using Highrise.VirtualWorld;
+using UnityEngine;
+
+namespace Highrise
+{
+    public abstract partial class Item
+    {
+        /// <summary>Makes a piece of this item under the room's furniture, with a new id; the caller adds it to the room.</summary>
+        public AsyncTask<T> Instantiate<T>(AsyncContext ctx, Room2D room) where T : Furniture
+        {
+            var piece = new GameObject(DescriptorId).AddComponent<T>();
+            piece.Id = ObjectId.GenerateNewId();
+            piece.transform.SetParent(room.FurnitureRoot, false);
+            return AsyncTask.Success(piece);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace Highrise.VirtualWorld
+{
+    /// <summary>The stream of a room's furniture diffs; a subscription lasts until disposed.</summary>
+    public class FurnitureMapChanges
+    {
+        private event Action<FurnitureMapDiff> Changed;
+
+        public IDisposable Subscribe(Action<FurnitureMapDiff> onChanged)
+        {
+            Changed += onChanged;
+            return new Subscription(() => Changed -= onChanged);
+        }
+
+        internal void Send(FurnitureMapDiff diff) => Changed?.Invoke(diff);
+
+        private sealed class Subscription : IDisposable
+        {
+            private Action _dispose;
+
+            public Subscription(Action dispose) => _dispose = dispose;
+
+            public void Dispose()
+            {
+                _dispose?.Invoke();
+                _dispose = null;
+            }
+        }
+    }
+}
