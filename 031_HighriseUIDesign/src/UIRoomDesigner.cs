@@ -16,6 +16,7 @@ using Highrise.Lib.Signal;
 using Highrise.Lib.Util;
 using Highrise.VirtualWorld;
 using Highrise.VirtualWorld.MonoBehaviours;
+using Peltabex.Core.Unity;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -132,7 +133,6 @@ namespace Highrise.UI.Design
 
             _bottomSection.style.translate = HideBottomTranslate;
             _undoRedoContainer.style.translate = HideUndoRedoTranslate;
-            SetSelection(null);
 
             _grid = new StackGrid<FurnitureCell>(Client.Client.Room.WorldBounds);
 
@@ -165,6 +165,7 @@ namespace Highrise.UI.Design
                     // ignored
                 }
             };
+            SetSelection(null);
 
             // Backdating the last move sound by one interval lets the very first furniture move
             // play its sound right away.
@@ -387,9 +388,9 @@ namespace Highrise.UI.Design
 
         private void ClearSelection()
         {
-            _furnitureToolbar.Hide();
+            _furnitureToolbar?.Hide();
             RefreshVisibility();
-            _moveTool.Deselect();
+            _moveTool?.Deselect();
             SetBackdrop((UserProfile.CurrentOutfit.Backdrop as FurnitureEntity?)?.SourceItem);
         }
 
@@ -1172,7 +1173,7 @@ namespace Highrise.UI.Design
             var localPosition = furniture.LocalPosition;
             shadow.transform.localPosition = localPosition;
 
-            var component = shadow.GetComponent<FurnitureComponent>();
+            var component = shadow.GetOrAddComponent<FurnitureComponent>();
             component.Purpose = furniture.SourceItem.Purpose;
 
             Array.ForEach(shadow.GetComponentsInChildren<MeshFilter>(), filter =>
