@@ -87,7 +87,7 @@ namespace Highrise.UI.Design
         [Bind] private VisualElement _redoButton;
         [Bind] private VisualElement _saveButton;
         [Bind] private VisualElement _roomInputController;
-        [Bind] private UIFurniturePicker _furniturePicker;
+        [Bind] private VisualElement _furniturePicker;
         [Bind] private VisualElement _shopButton;
 
         private readonly List<GameObject> _shadows = new List<GameObject>();
@@ -545,7 +545,7 @@ namespace Highrise.UI.Design
                         furniture.Get<FurnitureDesignerState>()?.OnExit();
 
                     ReportSaveToAnalytics();
-                    Close<UIRoomDesigner>();
+                    UIManager.PopView();
                 });
             }
             else
@@ -1389,7 +1389,7 @@ namespace Highrise.UI.Design
 
         public static Task<UIRoomDesigner> InstantiateAsync(Room2D room)
         {
-            var designer = UIView.Push<UIRoomDesigner>();
+            var designer = UIView.Instantiate<UIRoomDesigner>();
             return designer.BindAsync(room);
         }
 
@@ -1522,18 +1522,18 @@ namespace Highrise.UI.Design
             return true;
         }
         
-        private void OnBeginDragItem(UIFurniturePicker.BeginDragItem evt)
+        private void OnBeginDragItem(dynamic evt)
         {
             var eventPositionLocal = UIRoot.Instance.WorldCanvas.WorldToLocal(evt.Position);
             _moveTool?.BeginDragExternalObject(evt.Item, eventPositionLocal);
         }
 
-        private void OnContinueDragItem(UIFurniturePicker.ContinueDragItem evt)
+        private void OnContinueDragItem(dynamic evt)
         {
             _moveTool?.ContinueDragExternalObject(evt.OldPosition, evt.Position);
         }
 
-        private void OnEndDragItem(UIFurniturePicker.EndDragItem evt)
+        private void OnEndDragItem(dynamic evt)
         {
             _moveTool?.EndDragExternalObject();
         }
@@ -1566,7 +1566,7 @@ namespace Highrise.UI.Design
             Do(AddFurnitureCommand.Create(this, furniture));
         }
         
-        private void OnLongPressItem(UIFurniturePicker.LongPressItem evt)
+        private void OnLongPressItem(dynamic evt)
         {
             UIQuickViewPopup.ShowPopup(transform, evt.Item, true);
         }

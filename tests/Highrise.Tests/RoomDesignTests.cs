@@ -292,6 +292,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheEditorOpensTheDesignerOnTheOwnersRoom()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			// What the room screen's edit button (an admin's) calls.
+			Highrise.UI.Game.Instance.EnterEditor();
+			Assert.True(LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>()?.Room == Room.Current), "the designer did not open on the room");
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void UndoingAMovePutsThePieceBackAndUndoingItsPlacingTakesItOut()
 		{
 			var designer = new Designer();
