@@ -257,7 +257,7 @@ namespace Highrise.UI.Design
             Client.Client.DisableUpdate();
             // While the designer is open, back press goes to OnExit and is always reported as
             // handled.
-            AddSystemBackHandler(OnBackPress); OnDisposed(() => RemoveSystemBackHandler(OnBackPress));
+            AddSystemBackHandler(OnBackPress); AddOnDisplayEnd(() => RemoveSystemBackHandler(OnBackPress));
             
             _moveTool = new MoveTool(this, Selection);
             Client.Client.Room.ToolsManager.CreateTool<PanTool>();

@@ -301,6 +301,8 @@ namespace Highrise.Tests
 			// What the room screen's edit button (an admin's) calls.
 			Highrise.UI.Game.Instance.EnterEditor();
 			Assert.True(LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>()?.Room == Room.Current), "the designer did not open on the room");
+			// The device's back button leaves it.
+			Assert.True(Highrise.UI.UIView.HandleSystemBack() && LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null), "the designer stayed open");
 			RoomManager.Instance.UnloadRoom();
 		}
 
