@@ -6,6 +6,9 @@ namespace Highrise.UI
     /// </summary>
     public static class Locale
     {
+        /// <summary>The texts of the loaded language, by group.</summary>
+        public static LocaleTexts Current { get; } = new LocaleTexts();
+
         /// <summary>
         /// The key's text, its {0}, {1}, ... places filled from args.
         /// </summary>

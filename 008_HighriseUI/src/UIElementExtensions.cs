@@ -129,5 +129,20 @@ namespace Highrise.UI
 
             click.Action = action;
         }
+
+        /// <summary>
+        /// Registers the callback until the element leaves its panel.
+        /// </summary>
+        public static void RegisterCallbackUntilDetach<TEvent>(this VisualElement element, EventCallback<TEvent> callback) where TEvent : EventBase<TEvent>, new()
+        {
+            element.RegisterCallback(callback);
+            EventCallback<DetachFromPanelEvent> detach = null;
+            detach = _ =>
+            {
+                element.UnregisterCallback(callback);
+                element.UnregisterCallback(detach);
+            };
+            element.RegisterCallback(detach);
+        }
     }
 }

@@ -23,6 +23,16 @@ namespace Highrise
         public FurnitureShopItemType ShopItemType => Descriptor?.FurnitureType == FurnitureType.Backdrop ? FurnitureShopItemType.Backdrop
             : Count > 0 ? FurnitureShopItemType.Inventory : FurnitureShopItemType.Shop;
 
+        /// <summary>The placed piece's id in the room; null for one in the inventory.</summary>
+        public string CreationId { get; set; }
+
+        /// <summary>The game item whose thumbnail shows the piece.</summary>
+        public GameItem ThumbnailItem => this;
+
+        /// <summary>Bound to the account, else held for good while any is owned; none otherwise.</summary>
+        public Highrise.Inventory.Client.OwnershipType? OwnershipType => IsAccountBound ? Highrise.Inventory.Client.OwnershipType.account
+            : Count > 0 ? Highrise.Inventory.Client.OwnershipType.permanent : null;
+
         /// <summary>
         /// None of the constructors read their arguments; the base receives a null id and
         /// _accountBound stays false.

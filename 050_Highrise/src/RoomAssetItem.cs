@@ -39,6 +39,18 @@ namespace Highrise
 
         private readonly CharacterOutfit _outfit;
 
+        /// <summary>The single items of the stack, newest use first.</summary>
+        public Item[] AllItems { get; set; } = Array.Empty<Item>();
+
+        /// <summary>Whether the asset (a room backdrop) can be rented rather than owned.</summary>
+        public bool Rentable { get; set; }
+
+        /// <summary>Whether the designer is returning the asset: it is pending with no stack picked.</summary>
+        public bool IsReturnPending => Id != null && Highrise.UI.Design.HighState.PendingStackIds.TryGetValue(Id, out var stackId) && stackId == null;
+
+        /// <summary>Whether the designer has picked the asset's stack to place.</summary>
+        public bool IsBuyPending => Id != null && Highrise.UI.Design.HighState.PendingStackIds.TryGetValue(Id, out var stackId) && stackId != null;
+
         public RoomAssetItem(FurnitureEntity entity) : this(entity.DescriptorId, entity.AccountBound)
         {
         }
@@ -69,6 +81,9 @@ namespace Highrise
         {
             _outfit = outfit;
         }
+
+        /// <summary>Whether any of the asset is owned.</summary>
+        public bool OwnedItem() => Amount > 0;
 
         private string GetStackId()
         {

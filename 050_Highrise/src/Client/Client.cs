@@ -9,6 +9,8 @@ namespace Highrise.Client
 
         public static ClientUI UI { get; } = new ClientUI();
 
+        public static Userdata Userdata { get; } = new Userdata();
+
         /// <summary>The 2D room the user is in (the one the designer edits); null outside one.</summary>
         public static Highrise.VirtualWorld.Room2D Room => Highrise.VirtualWorld.Room.Current as Highrise.VirtualWorld.Room2D;
     }

@@ -41,7 +41,7 @@ namespace Highrise.Localization
 
         public CultureInfo Culture { get; private set; }
 
-        public bool IsRTL => false;
+        public bool IsRTL => Strings != null && Strings.IsRTL;
 
         /// <summary>
         /// Creates a new language using the given strings

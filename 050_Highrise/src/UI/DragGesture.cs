@@ -224,6 +224,16 @@ namespace Highrise.UI
     [LuaType(ExportConstructors = false, Serializable = false)]
     public class DragGestureBegan : PanGestureEvent<DragGestureBegan>
     {
+        /// <summary>Whether a handler stopped the gesture from being tracked further.</summary>
+        public bool IsTrackingPrevented { get; private set; }
+
+        public void PreventTracking() => IsTrackingPrevented = true;
+
+        protected override void Init()
+        {
+            base.Init();
+            IsTrackingPrevented = false;
+        }
     }
 
     [LuaType(ExportConstructors = false, Serializable = false)]

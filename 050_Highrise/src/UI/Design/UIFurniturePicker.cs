@@ -506,6 +506,8 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         _ => string.Empty,
     };
 
+    private static string GetTapLabel(string text) => text?.ToUpperInvariant();
+
     private LayerType? FurniturePickerItemTypeToLayerType(FurniturePickerTabType tabType) => tabType switch
     {
         FurniturePickerTabType.Wall => LayerType.Wall,
@@ -567,7 +569,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             }
 
             _seenDescriptorIds.Clear();
-            _seenDescriptorIds.UnionWith(World.Client.Userdata.SeenDescriptorIds ?? Array.Empty<string>());
+            _seenDescriptorIds.UnionWith(Highrise.Client.Client.Userdata.SeenDescriptorIds ?? Array.Empty<string>());
         }
         
         foreach (var page in _pages.Children().OfType<UIFurniturePickerPage>()) {
@@ -614,9 +616,9 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     }
 
     private bool CanModifyBackdrops() {
-        var roomManager = World.Client?.LocalCrewData.RoomManager;
+        var roomManager = Highrise.Client.Client.Room;
     
-        return roomManager is { HasPermissionToModify: true };
+        return roomManager is { CanDesign: true };
     }
 
     public void OnDragBegan(DragGestureBegan dragEvent, UIItemCardRecyclable cell) {
@@ -959,11 +961,11 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
                     unowned = i is RoomAssetItem ai && ai.Rentable,
                     owned = i is FurnitureItem { OwnershipType: OwnershipType.permanent },
                     accountBound = i is FurnitureItem { OwnershipType: OwnershipType.account },
-                    hiddenRoom = i is BackdropItem,
+                    hiddenRoom = i is Highrise.Shop.BackdropItem,
                     newItem = i is FurnitureItem f && f.FilterChecks.IsNew,
                     pet = i.FilterChecks != null && i.FilterChecks.IsPet,
                     hasDate = i is RoomAssetItem or FurnitureItem,
-                    createdAt = i is RoomAssetItem { AllItems.Length: > 0 } ro1 ? ro1.AllItems[0].CreatedAt : 
+                    createdAt = i is RoomAssetItem { AllItems.Length: > 0 } ro1 ? ro1.AllItems[0].AcquiredAt : 
                         i is RoomAssetItem r1 ? r1.AcquiredAt : 
                         i is FurnitureItem f1 ? f1.AcquiredAt :
                         DateTime.UnixEpoch,
