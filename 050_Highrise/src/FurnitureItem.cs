@@ -34,24 +34,31 @@ namespace Highrise
             : Count > 0 ? Highrise.Inventory.Client.OwnershipType.permanent : null;
 
         /// <summary>
-        /// None of the constructors read their arguments; the base receives a null id and
-        /// _accountBound stays false.
+        /// An inventory record: the bound or the owned copies, as accountBound says.
         /// </summary>
-        public FurnitureItem(fbs.furniture.FurnitureItem item, bool accountBound, bool isInRemoteInventory) : base(default(string))
+        public FurnitureItem(fbs.furniture.FurnitureItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId)
+        {
+            _accountBound = accountBound;
+            _count = (int)(accountBound ? item.AccountBoundAmount : item.OwnedAmount);
+            IsInRemoteInventory = isInRemoteInventory;
+        }
+
+        public FurnitureItem(FurnitureItem item) : base(item.DescriptorId)
+        {
+            _accountBound = item._accountBound;
+            _count = item.Count;
+            CreationId = item.CreationId;
+        }
+
+        public FurnitureItem(FurnitureDescriptor descriptor) : base(descriptor)
         {
         }
 
-        public FurnitureItem(FurnitureItem item) : base(default(string))
+        public FurnitureItem(GameItem gameItem, bool isInRemoteInventory) : base(gameItem.Id)
         {
-
-        }
-
-        public FurnitureItem(FurnitureDescriptor descriptor) : base(default(string))
-        {
-        }
-
-        public FurnitureItem(GameItem gameItem, bool isInRemoteInventory) : base(default(string))
-        {
+            _accountBound = gameItem.IsAccountBound;
+            _count = gameItem.Amount;
+            IsInRemoteInventory = isInRemoteInventory;
         }
     }
 }
