@@ -1,6 +1,7 @@
 // The game server's plain stand-in, its inventory: each user's items and item collections, a new
 // user's read from data/closet.json beside the stand-in and kept in memory from its first request.
-// GetInventoryRequest answers with the user's collections, each counting the user's items in it.
+// GetInventoryRequest answers with the user's collections, each counting the user's items in it,
+// and with the user's furniture when it asks for all or for furniture.
 // SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms; the
 // user's table (UserTable) carries it from then on, wherever the server describes the user.
 using System;
@@ -41,20 +42,33 @@ namespace GameServer
 			return closet;
 		}
 
-		/// <summary>GetInventoryRequest: GetInventoryResponse { InventoryCollections } of the user, each { Id, Name, NumOfItems (of its items the user holds), Type }.</summary>
+		/// <summary>GetInventoryRequest { Type }: GetInventoryResponse { Furniture (for All and Furniture), InventoryCollections } of the user, each collection { Id, Name, NumOfItems (of its items the user holds), Type }.</summary>
 		private Task InventoryAsync(Connection connection, string id, Table request)
 		{
 			(CollectionDefinition Collection, uint Count)[] collections;
+			ItemDefinition[] furniture;
+			var type = (UserService.InventoryRequestType)Byte(request, 0);
 			lock (_gate)
 			{
 				var closet = ClosetOf(connection.User);
 				collections = closet.Collections.Select(c => (c, (uint)c.Items.Count(i => closet.Items.Any(item => item.Id == i)))).ToArray();
+				furniture = closet.Items.Where(i => i.Type == fbs.item.GameItemType.Furniture && type is UserService.InventoryRequestType.All or UserService.InventoryRequestType.Furniture).ToArray();
 			}
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetInventoryResponse, fbb =>
 			{
 				var tables = collections.Select(c => CollectionTable(fbb, c.Collection, c.Count)).ToArray();
 				var vector = fbb.CreateVectorOfTables(tables);
+				// FurnitureItem { DescriptorId, OwnedAmount }
+				var pieces = fbb.CreateVectorOfTables(furniture.Select(f =>
+				{
+					var descriptorId = fbb.CreateString(f.Id);
+					fbb.StartTable(10);
+					fbb.AddUint(1, (uint)f.Amount, 0);
+					fbb.AddOffset(0, descriptorId.Value, 0);
+					return new Offset<fbs.furniture.FurnitureItem>(fbb.EndTable());
+				}).ToArray());
 				fbb.StartTable(10);
+				fbb.AddOffset(1, pieces.Value, 0);
 				fbb.AddOffset(9, vector.Value, 0);
 				return fbb.EndTable();
 			});

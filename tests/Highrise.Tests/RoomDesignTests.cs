@@ -271,6 +271,39 @@ namespace Highrise.Tests
 			RoomManager.Instance.UnloadRoom();
 		}
 
+		/// <summary>The designer's side of the picker: the card whose drag began.</summary>
+		private sealed class PickerDesigner : IFurniturePickerDelegate
+		{
+			public Item Dragged;
+			public RoomAssetItem SelectedBackdrop => null;
+			public void SelectBackdrop(RoomAssetItem item) { }
+			public bool ShouldStartDraggingItemFromPicker(Item item) => true;
+			public bool CanModifyBackdrops() => true;
+			public void OnBeginDragItem(Highrise.UI.UIItemCardRecyclable card, Vector2 position, out bool cancelled) { Dragged = card.Item; cancelled = false; }
+		}
+
+		[Fact]
+		public void TheFurniturePickerInTheHomeRoomShowsACardOfTheUsersFurnitureWhoseDragReachesTheDesigner()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var picker = Highrise.UI.UIView.Instantiate<UIFurniturePicker>();
+			Highrise.UI.Game.Instance.Q("popups").Add(picker);
+			var designer = new PickerDesigner();
+			picker.Delegate = designer;
+			// ada's chair (data/closet.json) shows as a card; its drag reaches the designer.
+			Highrise.UI.UIItemCardRecyclable card = null;
+			Assert.True(LoginTests.Run.Until(() => (card = picker.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the picker shows no card");
+			Assert.Equal("chair", card.Item.DescriptorId);
+			using (var drag = Highrise.UI.DragGestureBegan.GetPooled())
+				card.SendEvent(drag);
+			Assert.Same(card.Item, designer.Dragged);
+			picker.RemoveFromHierarchy();
+			RoomManager.Instance.UnloadRoom();
+		}
+
 		/// <summary>
 		/// The designer's side of the furniture commands: a placed piece is in the room until its
 		/// placing is undone.

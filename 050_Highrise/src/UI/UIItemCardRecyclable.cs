@@ -74,7 +74,7 @@ namespace Highrise.UI
         {
             Item = item;
                         
-            _itemCard.BindGameItem(item.Id, item.Descriptor.Name);
+            _itemCard.BindGameItem(item.Id, item.Name);
         }
         
         public void BindMarketplaceItem(GameItem item, CurrencyCost cost, bool isNfiTemplate)

@@ -9,6 +9,9 @@ public static class HighState
 {
 	public static Dictionary<string, string> PendingStackIds { get; } = new();
 
+	/// <summary>The user's furniture as the server last listed it.</summary>
+	public static FurnitureItem[] Furniture { get; set; } = System.Array.Empty<FurnitureItem>();
+
 	/// <summary>A pending piece shows in the furniture picker whatever its shop type.</summary>
 	public static bool ForceShowInFurniturePicker(string descriptorId) => descriptorId != null && PendingStackIds.ContainsKey(descriptorId);
 }

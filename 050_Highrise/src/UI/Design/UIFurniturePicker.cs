@@ -567,10 +567,13 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             if (_delegate == null) {
                 HighStateAsync.RefreshAppearancesAsync();
             }
+            LoadFurnitureAsync();
 
             _seenDescriptorIds.Clear();
             _seenDescriptorIds.UnionWith(Highrise.Client.Client.Userdata.SeenDescriptorIds ?? Array.Empty<string>());
         }
+
+        _filteredItems = HighState.Furniture.Where(IsShownByFilters).ToArray<Item>();
         
         foreach (var page in _pages.Children().OfType<UIFurniturePickerPage>()) {
             var pageTab = (FurniturePickerTab)page.dataSource;
@@ -600,6 +603,20 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             if (child.ClassListContains(UssClasses.ImageSelected))
                 child.style.display = !accountBoundSelected ? DisplayStyle.None : DisplayStyle.Flex;
         }
+    }
+
+    private async void LoadFurnitureAsync() {
+        await HighStateAsync.RefreshFurnitureAsync();
+        Refresh();
+    }
+
+    /// <summary>Whether the search, colours, decor type, favourite and account-bound filters let the piece through.</summary>
+    private bool IsShownByFilters(FurnitureItem item) {
+        var colors = _colorPicker.SelectedColors.Select(c => c.ToColorTag()).OfType<ColorTag>().ToArray();
+        return (string.IsNullOrEmpty(_searchQuery) || (item.Name ?? item.DescriptorId).Contains(_searchQuery, StringComparison.OrdinalIgnoreCase))
+            && (colors.Length == 0 || ((item.ShopAttributes ?? item.Descriptor?.ShopAttributes)?.ColorTags ?? Array.Empty<ColorTag>()).Any(colors.Contains))
+            && (_furnitureTypeFilter == null || item.Descriptor?.FurnitureType == _furnitureTypeFilter)
+            && (!IsFavoriteFilterActive() || item.IsStarred) && (!IsAccountBoundFilterActive() || item.IsAccountBound);
     }
 
     private bool IsAnyFilterActive() {

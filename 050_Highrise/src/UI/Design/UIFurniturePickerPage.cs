@@ -3,7 +3,8 @@ using System.Linq;
 namespace Highrise.UI.Design;
 
 /// <summary>
-/// One tab's page of the furniture picker: a card for each of the controller's items.
+/// One tab's page of the furniture picker: a card for each of the controller's items, built again
+/// each time its tab (dataSource) is set; a card's drag goes to the controller.
 /// </summary>
 public class UIFurniturePickerPage : UIView
 {
@@ -11,6 +12,15 @@ public class UIFurniturePickerPage : UIView
 
 	public UIFurniturePickerPage(IFurniturePickerController controller) {
 		_controller = controller;
+	}
+
+	public new object dataSource {
+		get => base.dataSource;
+		set {
+			base.dataSource = value;
+			if (value != null)
+				Refresh(false);
+		}
 	}
 
 	public IEnumerable<Item> Items => _controller.Items;
@@ -21,7 +31,13 @@ public class UIFurniturePickerPage : UIView
 	/// <summary>Builds the cards again from the controller's items.</summary>
 	public void Refresh(bool keepScroll) {
 		Clear();
-		foreach (var item in Items)
-			Add(UIItemCard.Instantiate(item));
+		foreach (var item in Items) {
+			var cell = UIItemCardRecyclable.Instantiate();
+			cell.BindItem(item);
+			cell.RegisterCallback<DragGestureBegan>(e => _controller.OnDragBegan(e, cell));
+			cell.RegisterCallback<DragGestureChanged>(e => _controller.OnDragChanged(e, cell));
+			cell.RegisterCallback<DragGestureEnded>(e => _controller.OnDragEnded(e, cell));
+			Add(cell);
+		}
 	}
 }
