@@ -40,6 +40,7 @@ namespace Highrise
         {
             _accountBound = accountBound;
             _count = (int)(accountBound ? item.AccountBoundAmount : item.OwnedAmount);
+            IsStarred = accountBound ? item.AccountBoundStarred : item.Starred;
             IsInRemoteInventory = isInRemoteInventory;
         }
 
