@@ -283,7 +283,7 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheFurniturePickerInTheHomeRoomShowsACardOfTheUsersFurnitureWhoseDragReachesTheDesigner()
+		public void TheFurniturePickerInTheHomeRoomShowsACardOfTheUsersFurnitureThatItsSearchFiltersAndWhoseDragReachesTheDesigner()
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
@@ -300,6 +300,12 @@ namespace Highrise.Tests
 			using (var drag = Highrise.UI.DragGestureBegan.GetPooled())
 				card.SendEvent(drag);
 			Assert.Same(card.Item, designer.Dragged);
+			// A search that names no piece of hers leaves no card; one for the chair brings it back.
+			var search = picker.Q<Highrise.UI.UISearchControl>().Q<Highrise.UI.UITextField>();
+			search.value = "lamp";
+			Assert.Null(picker.Q<Highrise.UI.UIItemCardRecyclable>());
+			search.value = "CHA";
+			Assert.Equal("chair", picker.Q<Highrise.UI.UIItemCardRecyclable>()?.Item.DescriptorId);
 			picker.RemoveFromHierarchy();
 			RoomManager.Instance.UnloadRoom();
 		}

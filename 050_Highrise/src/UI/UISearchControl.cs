@@ -51,6 +51,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
+            _search.RegisterValueChangedCallback(OnQueryInput);
         }
         
         private void OnSearchFocusedOut(FocusOutEvent evt)
@@ -67,6 +68,7 @@ namespace Highrise.UI
 
         private void OnQueryInput(ChangeEvent<string> evt)
         {
+            UpdateQuery(evt.newValue, true);
         }
         
         /// <summary>
@@ -74,6 +76,9 @@ namespace Highrise.UI
         /// </summary>
         private void UpdateQuery(string query, bool notify)
         {
+            _queryLabel.text = query;
+            if (notify)
+                OnQueryChange?.Invoke(query);
         }
 
         protected override void OnDispose()
