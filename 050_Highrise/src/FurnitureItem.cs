@@ -23,25 +23,43 @@ namespace Highrise
         public FurnitureShopItemType ShopItemType => Descriptor?.FurnitureType == FurnitureType.Backdrop ? FurnitureShopItemType.Backdrop
             : Count > 0 ? FurnitureShopItemType.Inventory : FurnitureShopItemType.Shop;
 
+        /// <summary>The placed piece's id in the room; null for one in the inventory.</summary>
+        public string CreationId { get; set; }
+
+        /// <summary>The game item whose thumbnail shows the piece.</summary>
+        public GameItem ThumbnailItem => this;
+
+        /// <summary>Bound to the account, else held for good while any is owned; none otherwise.</summary>
+        public Highrise.Inventory.Client.OwnershipType? OwnershipType => IsAccountBound ? Highrise.Inventory.Client.OwnershipType.account
+            : Count > 0 ? Highrise.Inventory.Client.OwnershipType.permanent : null;
+
         /// <summary>
-        /// None of the constructors read their arguments; the base receives a null id and
-        /// _accountBound stays false.
+        /// An inventory record: the bound or the owned copies, as accountBound says.
         /// </summary>
-        public FurnitureItem(fbs.furniture.FurnitureItem item, bool accountBound, bool isInRemoteInventory) : base(default(string))
+        public FurnitureItem(fbs.furniture.FurnitureItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId)
+        {
+            _accountBound = accountBound;
+            _count = (int)(accountBound ? item.AccountBoundAmount : item.OwnedAmount);
+            IsStarred = accountBound ? item.AccountBoundStarred : item.Starred;
+            IsInRemoteInventory = isInRemoteInventory;
+        }
+
+        public FurnitureItem(FurnitureItem item) : base(item.DescriptorId)
+        {
+            _accountBound = item._accountBound;
+            _count = item.Count;
+            CreationId = item.CreationId;
+        }
+
+        public FurnitureItem(FurnitureDescriptor descriptor) : base(descriptor)
         {
         }
 
-        public FurnitureItem(FurnitureItem item) : base(default(string))
+        public FurnitureItem(GameItem gameItem, bool isInRemoteInventory) : base(gameItem.Id)
         {
-
-        }
-
-        public FurnitureItem(FurnitureDescriptor descriptor) : base(default(string))
-        {
-        }
-
-        public FurnitureItem(GameItem gameItem, bool isInRemoteInventory) : base(default(string))
-        {
+            _accountBound = gameItem.IsAccountBound;
+            _count = gameItem.Amount;
+            IsInRemoteInventory = isInRemoteInventory;
         }
     }
 }
