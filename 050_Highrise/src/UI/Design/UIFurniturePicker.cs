@@ -506,6 +506,8 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         _ => string.Empty,
     };
 
+    private static string GetTapLabel(string text) => text?.ToUpperInvariant();
+
     private LayerType? FurniturePickerItemTypeToLayerType(FurniturePickerTabType tabType) => tabType switch
     {
         FurniturePickerTabType.Wall => LayerType.Wall,
@@ -565,10 +567,13 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             if (_delegate == null) {
                 HighStateAsync.RefreshAppearancesAsync();
             }
+            LoadFurnitureAsync();
 
             _seenDescriptorIds.Clear();
-            _seenDescriptorIds.UnionWith(World.Client.Userdata.SeenDescriptorIds ?? Array.Empty<string>());
+            _seenDescriptorIds.UnionWith(Highrise.Client.Client.Userdata.SeenDescriptorIds ?? Array.Empty<string>());
         }
+
+        _filteredItems = HighState.Furniture.Where(IsShownByFilters).ToArray<Item>();
         
         foreach (var page in _pages.Children().OfType<UIFurniturePickerPage>()) {
             var pageTab = (FurniturePickerTab)page.dataSource;
@@ -600,6 +605,20 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         }
     }
 
+    private async void LoadFurnitureAsync() {
+        await HighStateAsync.RefreshFurnitureAsync();
+        Refresh();
+    }
+
+    /// <summary>Whether the search, colours, decor type, favourite and account-bound filters let the piece through.</summary>
+    private bool IsShownByFilters(FurnitureItem item) {
+        var colors = _colorPicker.SelectedColors.Select(c => c.ToColorTag()).OfType<ColorTag>().ToArray();
+        return (string.IsNullOrEmpty(_searchQuery) || (item.Name ?? item.DescriptorId).Contains(_searchQuery, StringComparison.OrdinalIgnoreCase))
+            && (colors.Length == 0 || ((item.ShopAttributes ?? item.Descriptor?.ShopAttributes)?.ColorTags ?? Array.Empty<ColorTag>()).Any(colors.Contains))
+            && (_furnitureTypeFilter == null || item.Descriptor?.FurnitureType == _furnitureTypeFilter)
+            && (!IsFavoriteFilterActive() || item.IsStarred) && (!IsAccountBoundFilterActive() || item.IsAccountBound);
+    }
+
     private bool IsAnyFilterActive() {
         // Check if any color is toggled on
         var anyColorSelected = _colorPicker.SelectedColors.Any();
@@ -614,9 +633,9 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     }
 
     private bool CanModifyBackdrops() {
-        var roomManager = World.Client?.LocalCrewData.RoomManager;
+        var roomManager = Highrise.Client.Client.Room;
     
-        return roomManager is { HasPermissionToModify: true };
+        return roomManager is { CanDesign: true };
     }
 
     public void OnDragBegan(DragGestureBegan dragEvent, UIItemCardRecyclable cell) {
@@ -959,11 +978,11 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
                     unowned = i is RoomAssetItem ai && ai.Rentable,
                     owned = i is FurnitureItem { OwnershipType: OwnershipType.permanent },
                     accountBound = i is FurnitureItem { OwnershipType: OwnershipType.account },
-                    hiddenRoom = i is BackdropItem,
+                    hiddenRoom = i is Highrise.Shop.BackdropItem,
                     newItem = i is FurnitureItem f && f.FilterChecks.IsNew,
                     pet = i.FilterChecks != null && i.FilterChecks.IsPet,
                     hasDate = i is RoomAssetItem or FurnitureItem,
-                    createdAt = i is RoomAssetItem { AllItems.Length: > 0 } ro1 ? ro1.AllItems[0].CreatedAt : 
+                    createdAt = i is RoomAssetItem { AllItems.Length: > 0 } ro1 ? ro1.AllItems[0].AcquiredAt : 
                         i is RoomAssetItem r1 ? r1.AcquiredAt : 
                         i is FurnitureItem f1 ? f1.AcquiredAt :
                         DateTime.UnixEpoch,
