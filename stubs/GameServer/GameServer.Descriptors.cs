@@ -65,7 +65,7 @@ namespace GameServer
 			return fbb.EndTable();
 		});
 
-		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost { Amount, Type } } (slot 6) with the shop catalog's gold price for an item it sells }; the other tables hold no entries.</summary>
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost, SellPrice { Amount, Type } } (slot 6) with the shop catalog's gold prices for an item it sells }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
 			if (tableId != "emotes" && tableId != "avatar_items")
@@ -79,7 +79,9 @@ namespace GameServer
 				if (shop != null)
 				{
 					var cost = GoldTable(fbb, shop.Gold);
-					fbb.StartTable(1);
+					var sellPrice = GoldTable(fbb, shop.SellGold);
+					fbb.StartTable(4);
+					fbb.AddOffset(3, sellPrice.Value, 0);
 					fbb.AddOffset(0, cost.Value, 0);
 					attributes = fbb.EndTable();
 				}

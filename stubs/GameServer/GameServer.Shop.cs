@@ -37,6 +37,7 @@ namespace GameServer
 			public string Id { get; set; }
 			public fbs.item.GameItemType Type { get; set; }
 			public uint Gold { get; set; }
+			public uint SellGold { get; set; }
 		}
 
 		private sealed class ShopData

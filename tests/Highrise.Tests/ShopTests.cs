@@ -80,6 +80,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheItemInfosPurchaseButtonBuysAShopItemWithGold()
+		{
+			// The avatar items' table comes fresh (a table cached by an earlier run is read before it is downloaded again).
+			System.IO.File.Delete(System.IO.Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The item info's purchase button for the catalog's item (its descriptor holds its price); its tap buys it.
+			Assert.True(LoginTests.Run.Until(() => Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret") != null), "the item's descriptor did not come");
+			var button = UIView.Instantiate<UIItemInfoPurchaseButton>();
+			button.SetUp(ItemInfoConfiguration.Shop(new GameItem(Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret"))), null);
+			Game.Instance.Add(button);
+			Game.Instance.OpenHamburgerMenu();
+			run.Input(() => WardrobeManager.Instance.OwnedItems.ContainsKey("hat-n_shop_beret"), "tap purchase-button");
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIHamburgerMenu>()?.Q<UIWallet>()?.Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "350"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
 		public void ASessionSpinsAGachaWithGoldAndWinsOneOfItsItems()
 		{
 			using var server = LoginTests.Run.Server(out int port);
