@@ -110,6 +110,10 @@ namespace Highrise.UI
          _showGetFromOtherPlacesButton;
     GetFromOtherPlaceConfig? _fromOtherPlaceConfig;
     UIBottomDrawer _drawer;
+    ItemInfoConfiguration.ShopItemInfo? ShopItemInfo => _configuration.ShopItemConfiguration;
+    ItemInfoConfiguration.TradeInfo? TradeInfo => _configuration.TradeConfiguration;
+    ItemInfoConfiguration.GachaItemInfo? GachaItemInfo => _configuration.GachaItemConfiguration;
+    ItemInfoConfiguration.CollectionItemInfo? CollectionItemInfo => _configuration.CollectionItemConfiguration;
 
     void SetupMarketplaceListing()
     {
@@ -125,7 +129,7 @@ namespace Highrise.UI
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
     {
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
         NumberFormatExtensions.FormatXmasNumberToString(info.rewardData.nowRecord));
 
       _eventProgressInfoIcon.Load(info.rewardData.eventLogoAssetRef, error: () =>
@@ -138,7 +142,7 @@ namespace Highrise.UI
     private void SetupEventCrewChestCycleItem(ItemInfoConfiguration.EventCrewChestCycleTierInfo info)
     {
       //setup the event title
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.title);
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.title);
 
       //setup the crew chest cycle icon from the id
       var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
@@ -163,7 +167,7 @@ namespace Highrise.UI
       _traits.style.display = _traitsContainer.style.display = DisplayStyle.Flex;
       _traits.style.marginBottom = 8;
 
-      _traits.text = " " + string.Join(", ", traits.Select(trait => tr.Localize($"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY")));
+      _traits.text = " " + string.Join(", ", traits.Select(trait => $"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY".Localized()));
     }
 
     void UpdateWishlistButtonSmall()
@@ -176,11 +180,11 @@ namespace Highrise.UI
       _wishlistButtonSmallIcon.EnableInClassList(classUssClass, _isOnWishlist);
       if (_isOnWishlist)
       {
-        _wishlistButtonSmallIcon.styleSheets.Add(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Add(Resources.Load<StyleSheet>("ui_font_white"));
       }
       else
       {
-        _wishlistButtonSmallIcon.styleSheets.Remove(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Remove(Resources.Load<StyleSheet>("ui_font_white"));
       }
     }
 
@@ -251,7 +255,7 @@ namespace Highrise.UI
       if (_textLabelsContainer != null)
         _textLabelsContainer.SetDescriptionText(description);
       else
-        _caption.message = description;
+        _caption.SetText(description);
     }
 
     void SetupImage()
@@ -279,7 +283,7 @@ namespace Highrise.UI
         return;
       }
 
-      _belongsToLabel.message = $"@{ownerName}" + " has this item";
+      _belongsToLabel.text = $"@{ownerName}" + " has this item";
     }
 
 
@@ -360,7 +364,7 @@ namespace Highrise.UI
       if (_item.HasTag(HOST_TAGS.NFT_METADATA) || !hasItemName)
       {
         _name.style.display = DisplayStyle.Flex;
-        _name.message = GetItemName(item);
+        _name.text = GetItemName(item);
       }
       else
       {
@@ -376,11 +380,11 @@ namespace Highrise.UI
       _subName.style.display = DisplayStyle.Flex;
 
       if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
-        _subName.message = data.Name;
+        _subName.text = data.Name;
       else if (_item is PetItem petItem)
-        _subName.message = "item_variation_traits_any".Localized();
+        _subName.text = "item_variation_traits_any".Localized();
       else
-        HDebug.LogError(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
+        Debug.LogException(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
     }
 
     string GetItemName(GameItem item)
@@ -415,8 +419,8 @@ namespace Highrise.UI
           : notecard;
       }
 
-      var categoryShortName = tr.Localize("global_gingpouch");
-      var categoryDescription = tr.Localize("global_gingpouch");
+      var categoryShortName = "global_gingpouch".Localized();
+      var categoryDescription = "global_gingpouch".Localized();
 
       return item.Data is GingPouchData data
         ? $"{data.name} - {categoryShortName}"

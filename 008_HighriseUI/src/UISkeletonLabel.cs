@@ -28,7 +28,7 @@ namespace Highrise.UI
         // one line, 100 percent width and default decoration.
         _lines.defaultValue = 1;
         _startingWidthPercent.defaultValue = 100;
-        _entityUrlDecoration.defaultValue = EntityUrlDecorationOption.Default;
+        _entityUrlDecoration.defaultValue = EntityUrlDecorationOption.None;
 
         base.Init(ve, bag, cc);
 
@@ -59,23 +59,23 @@ namespace Highrise.UI
     {
       // Each setter stops the placeholder first, so the label is visible and the bars are gone
       // before the text is applied.
-      Debug.Assert(SynchronizationContext.IsCurrent, "Unity UI elements must be accessed from the main thread.");
+      Debug.Assert(Peltabex.MainThreadQueueRunner.IsMainThread, "Unity UI elements must be accessed from the main thread.");
 
       StopLoading();
-      _label.SetSocialEmojiText(value, author, authorDecoration: _entityUrlDecoration, skipValidation: skipValidation);
+      _label.EntityUrlDecoration = _entityUrlDecoration; _label.SetSocialEmojiText(value, author, skipValidation: skipValidation);
     }
 
     public void SetSocialText(string value, User author = null, bool skipValidation = false)
     {
-      Debug.Assert(SynchronizationContext.IsCurrent, "Unity UI elements must be accessed from the main thread.");
+      Debug.Assert(Peltabex.MainThreadQueueRunner.IsMainThread, "Unity UI elements must be accessed from the main thread.");
 
       StopLoading();
-      _label.SetSocialText(value, author, authorDecoration: _entityUrlDecoration, skipValidation: skipValidation);
+      _label.EntityUrlDecoration = _entityUrlDecoration; _label.SetSocialText(value, author, skipValidation: skipValidation);
     }
 
     public void SetText(string value)
     {
-      Debug.Assert(SynchronizationContext.IsCurrent, "Unity UI elements must be accessed from the main thread.");
+      Debug.Assert(Peltabex.MainThreadQueueRunner.IsMainThread, "Unity UI elements must be accessed from the main thread.");
       StopLoading();
       _label.SetText(value);
     }
@@ -103,8 +103,8 @@ namespace Highrise.UI
     private void StartLoading()
     {
       AddLines();
-      _label.Hidden = true;
-      _animator.Start();
+      _label.SetVisibility(false);
+      _animator.StartAnimation(_skeleton.Children());
     }
 
     /// <summary>
@@ -113,8 +113,8 @@ namespace Highrise.UI
     /// </summary>
     private void StopLoading()
     {
-      _label.Hidden = false;
-      _animator.Stop();
+      _label.SetVisibility(true);
+      _animator.StopAnimation();
       _skeleton.Clear();
     }
 

@@ -88,8 +88,8 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 
-			// The item info's purchase button for the catalog's item (its descriptor holds its price); its tap buys it.
-			Assert.True(LoginTests.Run.Until(() => Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret") != null), "the item's descriptor did not come");
+			// The item info's purchase button for the catalog's item (its descriptor holds its price), once the wallet has come; its tap buys it.
+			Assert.True(LoginTests.Run.Until(() => Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret") != null && HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) == 500), "the item's descriptor or the wallet did not come");
 			var button = UIView.Instantiate<UIItemInfoPurchaseButton>();
 			button.SetUp(ItemInfoConfiguration.Shop(new GameItem(Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret"))), null);
 			Game.Instance.Add(button);

@@ -68,6 +68,17 @@ namespace Highrise.UI
             }).ToArray();
         }
 
+        /// <summary>False once disposed: a disposed animator starts nothing.</summary>
+        public bool IsEnabled => !_disposed;
+        private bool _disposed;
+
+        /// <summary>Stops the animation for good.</summary>
+        public void Dispose()
+        {
+            StopAnimation();
+            _disposed = true;
+        }
+
         public void StopAnimation()
         {
             if(_animations == null) return;
