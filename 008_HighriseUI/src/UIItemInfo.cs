@@ -190,9 +190,9 @@ namespace Highrise.UI
 
     void OnWishlistUpdate(WishlistUpdate signal)
     {
-      if (signal.Item.itemId.AccountBoundId == _item.id.AccountBoundId)
+      if (signal.Item.itemId == _item.id)
       {
-        _isOnWishlist = signal.isOnWishlist;
+        _isOnWishlist = signal.IsAdded;
         UpdateWishlistButtonSmall();
       }
     }
@@ -249,6 +249,14 @@ namespace Highrise.UI
       SetUpDrawer();
       _drawer.BeginPullingIn();
     }
+
+    void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);
+
+    void SetupSetContents() => _setContents.SetUp(_configuration);
+
+    void SetupDescription(string description) => SetDescriptionText(description);
+
+    void SetupRarity(GameItem item) => _starsContainer.SetUp(item);
 
     void SetDescriptionText(string description)
     {
@@ -496,10 +504,10 @@ namespace Highrise.UI
 
     void OnPetSavedLook(Highrise.Signals.PetSaveLook signal)
     {
-      if (_item is PetItem petItem && signal.item.petInfo.petId == petItem.petInfo.petId)
+      if (_item is PetItem petItem && signal.Pet.petInfo.petId == petItem.petInfo.petId)
       {
-        _item = signal.item;
-        _floatingButtons.PetItem = signal.item;
+        _item = signal.Pet;
+        _floatingButtons.PetItem = signal.Pet;
         SetupPet();
       }
     }
@@ -515,14 +523,14 @@ namespace Highrise.UI
             break;
           }
 
-          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           break;
         }
         case Highrise.Shop.ItemCollectionCategory.Shop:
         {
           if (ShopItemInfo is { })
           {
-            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           }
           else
           {

@@ -25,6 +25,15 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>Shows the given limit text (the stock left of a collection offer).</summary>
+        public void ShowPurchaseLimit(string text)
+        {
+            _limitInfoLabel.text = text;
+            _limitInfoLabel.style.display = DisplayStyle.Flex;
+        }
+
+        public void HidePurchaseLimit() => _limitInfoLabel.style.display = DisplayStyle.None;
+
         public void SetUp(ItemInfoConfiguration? configuration)
         {
             if (configuration == null)
