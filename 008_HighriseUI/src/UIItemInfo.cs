@@ -362,7 +362,7 @@ namespace Highrise.UI
 
     void OnRenamePetButtonPress()
     {
-      UINavigation.Show(NamePetView.Instantiate(_item as PetItem));
+      UIPetName.Instantiate(_item, null, false);
     }
 
     void SetupItemName(GameItem item)

@@ -4,6 +4,7 @@ using Highrise.Lib.Database;
 using fbs.networking.socket.shop;
 using UnityEngine.UIElements;
 using System;
+using ItemInfoType = Highrise.ItemInfoConfiguration.ItemInfoConfigurationType;
 
 namespace Highrise.UI
 {
