@@ -7,6 +7,9 @@ namespace Highrise
         public string[] Tags { get; private init; }
         public CatalogItemType? CatalogItemType { get; private init; }
 
+        /// <summary>Whether the item carries that tag.</summary>
+        public bool HasTag(string tag) => Tags != null && System.Array.IndexOf(Tags, tag) >= 0;
+
         /// <summary>
         /// A template item of a collectible definition, of the type it shows as.
         /// </summary>
