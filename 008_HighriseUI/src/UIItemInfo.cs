@@ -115,6 +115,25 @@ namespace Highrise.UI
     ItemInfoConfiguration.GachaItemInfo? GachaItemInfo => _configuration.GachaItemConfiguration;
     ItemInfoConfiguration.CollectionItemInfo? CollectionItemInfo => _configuration.CollectionItemConfiguration;
 
+    public static UIItemInfo Instantiate(ItemInfoConfiguration configuration)
+    {
+      var view = Instantiate<UIItemInfo>();
+      view.SetUp(configuration, view.Close);
+      return view;
+    }
+
+    public void SetUp(ItemInfoConfiguration configuration, System.Action onClose)
+    {
+      _configuration = configuration;
+      _item = configuration.Item;
+      _mode = configuration.Mode;
+      SetupItemName(_item);
+      SetupPet();
+      SetupHashtag();
+      _floatingButtons.Setup(configuration, onClose, null, OnAddToCollection);
+      LoadItemDetails();
+    }
+
     void SetupMarketplaceListing()
     {
 #if HIGHRISE_EXTRAS
