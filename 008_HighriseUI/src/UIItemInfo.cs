@@ -249,7 +249,7 @@ namespace Highrise.UI
       else if (ShopItemInfo is { } shopItemInfo)
       {
         SetupTraits(shopItemInfo.item.traits);
-        _styleSelector.SetUp(shopItemInfo.item, shopItemInfo.product);
+        _styleSelector.SetUp(_configuration, _styleIndicator);
       }
       else if (CollectionItemInfo is { } collectionItemInfo)
       {
