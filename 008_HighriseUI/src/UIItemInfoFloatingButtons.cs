@@ -45,7 +45,7 @@ namespace Highrise.UI
             _item = null;
 
             // The nametag button is set up for every type before the per-type visibility below.
-            _petNametagButton.Setup(_configuration.ItemInfo, onPreviewButtonClicked);
+            _petNametagButton.Setup(_configuration.Item, _configuration.PetItemConfiguration, _configuration.Mode);
             _onClose = onClose;
             _onPreviewButtonClicked = onPreviewButtonClicked;
             _onAddToCollectionClicked = onAddToCollectionClicked;
@@ -141,7 +141,7 @@ namespace Highrise.UI
             {
                 _quantityPicker.SetMaximumOnFree(_configuration.ItemInfo);
             }
-            _itemPurchaseButton.SetUp(_configuration.ItemInfo);
+            _itemPurchaseButton.SetUp(_configuration, _onClose);
         }
 
         private void SetupCollectionItem()
