@@ -97,7 +97,7 @@ namespace Highrise.UI
         private void SetupUserGrabItemEdit()
         {
             _itemPurchaseButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
             _itemShowcaseButton.SetDisplay(false);
@@ -109,7 +109,7 @@ namespace Highrise.UI
         private void SetupGachaItem()
         {
             _petNametagButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.Display(ItemQuantity.NoQuantity);
             _itemShowcaseButton.SetDisplay(false);
             _itemPurchaseButton.SetDisplay(false);
@@ -135,7 +135,7 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             bool hasAddToCollectionButton = ClientUtils.HasAddToCollectionButton(_configuration.ItemInfo);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Primary, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Primary);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
@@ -155,7 +155,7 @@ namespace Highrise.UI
             _itemShowcaseButton.SetUp(_configuration.ItemInfo);
             bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
@@ -167,7 +167,7 @@ namespace Highrise.UI
         private void SetupShowcase()
         {
             _addToCollectionButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             // One percent per click gives 100 steps across the range.
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
@@ -226,7 +226,7 @@ namespace Highrise.UI
 
         private void SetUpAddToCollectionButton()
         {
-            _addToCollectionButton.SetClickAction(() => OnAddToCollectionClicked());
+            _addToCollectionButton.clicked += OnAddToCollectionClicked;
         }
 
         /// <summary>
