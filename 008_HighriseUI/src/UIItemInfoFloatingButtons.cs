@@ -152,7 +152,7 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             // Setup runs even though the button is hidden, so its data is ready if it is shown
             // later.
-            _itemShowcaseButton.SetUp(_configuration.ItemInfo);
+            _itemShowcaseButton.SetUp(_configuration, _onClose);
             bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
             _quantityPicker.SetUp(_configuration, _onClose);
