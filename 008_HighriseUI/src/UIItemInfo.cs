@@ -515,7 +515,7 @@ namespace Highrise.UI
 
     void OnPetRenamed(PetRenamed signal)
     {
-      if (_item is PetItem playerPet && signal.petId == playerPet.petInfo.petId)
+      if (signal.RenamedItem?.Id == _item.Id)
       {
         SetupPet();
       }
@@ -523,10 +523,10 @@ namespace Highrise.UI
 
     void OnPetSavedLook(Highrise.Signals.PetSaveLook signal)
     {
-      if (_item is PetItem petItem && signal.Pet.petInfo.petId == petItem.petInfo.petId)
+      if (signal.Pet?.Id == _item.Id)
       {
         _item = signal.Pet;
-        _floatingButtons.PetItem = signal.Pet;
+        _floatingButtons.Setup(signal.Pet);
         SetupPet();
       }
     }
