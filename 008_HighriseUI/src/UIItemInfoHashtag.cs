@@ -22,6 +22,9 @@ namespace Highrise.UI
         private ItemInfoConfiguration? _configuration;
         private string _hashtag;
 
+        /// <summary>The hashtag shown ("#shop", "#gacha", ...).</summary>
+        public string Id { get => _hashtag; set { _hashtag = value; _hashtagLabel.SetText(value); } }
+
         protected override void Bind()
         {
         }
