@@ -114,7 +114,7 @@ namespace Highrise.UI
             _background.SetSize(SizeMode.Percent, SizeMode.Percent);
             _background.SetMargin(0, 0, 0, 0);
             // Starts transparent, and SetProgress raises alpha as the screen expands.
-            _background.SetAlpha(0);
+            _background.SetOpacity(0);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Highrise.UI
                 _background.SetPosition(Position.Relative);
                 _background.SetSize(SizeMode.Percent, SizeMode.Percent);
                 _background.SetMargin(0, 0, 0, 0);
-                _background.SetAlpha(progress);
+                _background.SetOpacity(progress);
             }
             else
             {
@@ -163,7 +163,7 @@ namespace Highrise.UI
                 _closeButton.SetDisplay(false);
                 _moreButton.SetDisplay(false);
                 _wallet.SetDisplay(false);
-                _background.SetAlpha(0);
+                _background.SetOpacity(0);
             }
         }
 

@@ -1,0 +1,30 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Inline layout of an element: its position mode, size and margins.
+    /// </summary>
+    public static class VisualElementLayoutExtensions
+    {
+        public static void SetPosition(this VisualElement element, Position position)
+        {
+            element.style.position = position;
+        }
+
+        /// <summary>Percent fills the parent (100%); Auto sizes the element by its content.</summary>
+        public static void SetSize(this VisualElement element, SizeMode width, SizeMode height)
+        {
+            element.style.width = width == SizeMode.Percent ? new StyleLength(Length.Percent(100)) : new StyleLength(StyleKeyword.Auto);
+            element.style.height = height == SizeMode.Percent ? new StyleLength(Length.Percent(100)) : new StyleLength(StyleKeyword.Auto);
+        }
+
+        public static void SetMargin(this VisualElement element, float left, float top, float right, float bottom)
+        {
+            element.style.marginLeft = left;
+            element.style.marginTop = top;
+            element.style.marginRight = right;
+            element.style.marginBottom = bottom;
+        }
+    }
+}
