@@ -24,9 +24,9 @@ namespace Highrise.UI
 
 		protected override void Bind()
 		{
-			_showcaseButton.BindClickEvent(AddToShowcase);
-			_removeFromShowcasesButton.BindClickEvent(RemoveFromShowcase);
-			_messageUserButton.BindClickEvent(OnMessageUserPress);
+			_showcaseButton.clicked += AddToShowcase;
+			_removeFromShowcasesButton.clicked += RemoveFromShowcase;
+			_messageUserButton.clicked += OnMessageUserPress;
 		}
 
 		public void SetUp(
@@ -41,7 +41,7 @@ namespace Highrise.UI
 			if (configuration.ShowcaseConfiguration.HasValue)
 				SetUp(configuration.ShowcaseConfiguration.Value);
 			else
-				AddToShowcase(configuration.Items[configuration.CurrentItemIndex], false);
+				AddToShowcase(configuration.Item, false);
 		}
 
 		private void SetUp(ItemInfoConfiguration.ShowcaseInfo showcaseInfo)
