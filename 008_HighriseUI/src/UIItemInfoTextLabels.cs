@@ -17,6 +17,7 @@ namespace Highrise.UI
         /// </summary>
         private AsyncContext _petDescriptorContext;
         private ItemInfoTextLabel[] _textLabels;
+        [Bind] private VisualElement _contents;
 
         protected override void Bind()
         {
@@ -47,13 +48,13 @@ namespace Highrise.UI
             // Old labels are cleared and _textLabels reset at once, so a press during the reload
             // cannot open stale labels.
             _contents.Clear();
-            _contents.ShowIfHasContents();
+            _contents.SetDisplay(_contents.childCount > 0);
             _textLabels = null;
 
             var context = _petDescriptorContext;
             Func<Task> loadTextLabels = async () =>
             {
-                var item = configuration.HasItem ? configuration.Item : null;
+                var item = configuration.Item != null ? configuration.Item : null;
                 var petDescriptor = await GetPetDescriptor(item);
                 // A newer SetUp has replaced the context while awaiting; dropping this result
                 // keeps two loads from adding labels to the same container.
@@ -75,7 +76,7 @@ namespace Highrise.UI
                     _contents.Add(uiTextLabel);
                 }
 
-                _contents.ShowIfHasContents();
+                _contents.SetDisplay(_contents.childCount > 0);
             };
             // Fire and forget: SetUp returns before the labels exist, and exceptions from the task
             // are not observed here.
