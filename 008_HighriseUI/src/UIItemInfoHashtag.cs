@@ -42,7 +42,7 @@ namespace Highrise.UI
                 _hashtag = hashtag;
                 hashtagLabelDisplay = _configuration.Value.Options.HashtagButton;
                 // Handlers are registered on each SetUp, so repeated setups stack them.
-                _hashtagLabel.RegisterCallback<LongPressEvent>(evt => HandleHashtagLongPress());
+                _hashtagLabel.RegisterCallback<LongPressBeganEvent>(evt => HandleHashtagLongPress());
                 _hashtagLabel.RegisterCallback<TapEvent>(evt => HandleHashtagPress());
             }
             _hashtagLabel.SetDisplay(hashtagLabelDisplay);
