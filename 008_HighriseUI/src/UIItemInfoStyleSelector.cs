@@ -61,12 +61,12 @@ namespace Highrise.UI
 				_pageView.style.overflow = Overflow.Visible;
 			}
 
-			_pageView.CollectionProvider = this;
-			_pageView.SetInitialPage(GetInitialPage());
+			_pageView.Provider = this;
+			_pageView.SetPage(GetInitialPage(), false);
 
 			// Below SmallIndicatorStyleCount every style gets its own dot; from 11 styles up the
 			// indicator switches to the multi-choice state and a limited page count.
-			styleIndicator.PagesVisibleCount = PageIndicatorHelpers.GetMaxPagesWithinIndicationLimits(_configuration.Styles.Count);
+			styleIndicator.SetPageCount(PageIndicatorHelpers.GetMaxPagesWithinIndicationLimits(_configuration.Styles.Count));
 			styleIndicator.StyleState = _configuration.Styles.Count < SmallIndicatorStyleCount
 				? StyleState.X
 				: StyleState.MultiChoice;
