@@ -58,6 +58,8 @@ namespace Highrise.UI
         /// </summary>
         public static bool IsAutoPlayOnly => Application.platform == RuntimePlatform.WebGLPlayer;
 
+        public static void PlayOneShot(string clip, int priority) => SFX.Play(null, clip);
+
         public static void PlayRoomMusic(RoomViewContext context, string trait)
         {
             RoomMusic = trait;

@@ -148,10 +148,10 @@ namespace Highrise.UI
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
     {
-      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
-        NumberFormatExtensions.FormatXmasNumberToString(info.rewardData.nowRecord));
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.ProgressType.ToString(),
+        info.CurrentTicketCount.ToString("N0"));
 
-      _eventProgressInfoIcon.Load(info.rewardData.eventLogoAssetRef, error: () =>
+      _eventProgressInfoIcon.Load(info.Item.Descriptor?.ThumbnailUrl, error: () =>
       {
         if (_eventProgressInfoIcon != null)
           _eventProgressInfoIcon.style.display = DisplayStyle.None;
@@ -161,7 +161,7 @@ namespace Highrise.UI
     private void SetupEventCrewChestCycleItem(ItemInfoConfiguration.EventCrewChestCycleTierInfo info)
     {
       //setup the event title
-      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.title);
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.Item.DisplayName());
 
       //setup the crew chest cycle icon from the id
       var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
@@ -186,7 +186,7 @@ namespace Highrise.UI
       _traits.style.display = _traitsContainer.style.display = DisplayStyle.Flex;
       _traits.style.marginBottom = 8;
 
-      _traits.text = " " + string.Join(", ", traits.Select(trait => $"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY".Localized()));
+      _traits.text = " " + string.Join(", ", traits.Select(trait => $"ITEM_TRAIT_{trait.Name.ToUpperInvariant().Replace(' ', '_')}_KEY".Localized()));
     }
 
     void UpdateWishlistButtonSmall()
@@ -266,7 +266,7 @@ namespace Highrise.UI
       SetupMoreButton();
 
       SetUpDrawer();
-      _drawer.BeginPullingIn();
+      _drawer.Expand();
     }
 
     void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);

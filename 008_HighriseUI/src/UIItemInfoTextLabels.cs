@@ -134,6 +134,15 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>Shows the item's description below the labels.</summary>
+        public void SetDescriptionText(string description)
+        {
+            var label = _contents.Q<Label>("description") ?? new Label { name = "description" };
+            label.text = description;
+            _contents.Add(label);
+            _contents.SetDisplay(true);
+        }
+
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIItemInfoTextLabels, VisualElement.UxmlTraits>
         {

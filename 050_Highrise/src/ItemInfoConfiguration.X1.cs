@@ -62,6 +62,34 @@ namespace Highrise
             public string itemOfferId;
         }
 
+        /// <summary>The screen's extras: a more button where the item has more actions (trade, gacha), a hashtag for a named item.</summary>
+        public ItemInfoOptions Options => new ItemInfoOptions { MoreButton = TradeConfiguration.HasValue || GachaItemConfiguration.HasValue, HashtagButton = Item != null };
+
+        /// <summary>The title the screen's top bar shows instead of the owner line; none unless a caller sets one.</summary>
+        public string TopBarTitle;
+
+        /// <summary>The item's styles (0 up to its clothing's style count; one style when it has no clothing).</summary>
+        public List<uint> Styles
+        {
+            get
+            {
+                uint count = Item != null && ClothingManager.TryGetClothing(Item.AssetId, out var clothing) && clothing != null ? System.Math.Max(clothing.StyleCount, 1u) : 1u;
+                var styles = new List<uint>();
+                for (uint i = 0; i < count; i++)
+                    styles.Add(i);
+                return styles;
+            }
+        }
+
+        /// <summary>The styles the selector shows a page for: each of the item's styles.</summary>
+        public List<uint> RenderStyles => Styles;
+
+        public class ItemInfoOptions
+        {
+            public bool MoreButton;
+            public bool HashtagButton;
+        }
+
         public struct ItemGroupEntry
         {
             public string itemid;

@@ -19,6 +19,21 @@ namespace Highrise.UI
         /// </summary>
         public Task SetImageAsync(string url) => LoadAsync(new Params { url = url });
 
+        /// <summary>Loads url and shows it (as SetImageAsync); error runs when there is no url or the load fails.</summary>
+        public async void Load(string url, System.Action error = null)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(url))
+                    throw new System.ArgumentException("no url");
+                await SetImageAsync(url);
+            }
+            catch (System.Exception)
+            {
+                error?.Invoke();
+            }
+        }
+
         /// <summary>Shows the sprite at that path of the asset sheet (loaded as SetImageAsync).</summary>
         public Task FetchAndSetSpriteFromAssetSheetAsync(string path) => SetImageAsync(path);
 

@@ -44,6 +44,9 @@ namespace Highrise.UI
         /// </summary>
         private int _pageCount;
 
+        /// <summary>The element the pages are laid out against (the view's owner); null until set.</summary>
+        public VisualElement ViewportOnLogical { get; set; }
+
         /// <summary>The page shown; setting it shows the given page.</summary>
         public UIView activeView { get => Page; set => PageIndex = value.PageIndex; }
 
