@@ -271,6 +271,15 @@ namespace Highrise.UI
 
     void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);
 
+    void SetupEffectsIcon() => _effectsIcon.SetDisplay(_item.HasTag(ItemTags.Effects));
+
+    void SetUpDrawer()
+    {
+      _drawer ??= this.Q<UIBottomDrawer>() ?? new UIBottomDrawer();
+      if (_drawer.parent == null)
+        Add(_drawer);
+    }
+
     void SetupSetContents() => _setContents.SetUp(_configuration);
 
     void SetupDescription(string description) => SetDescriptionText(description);
@@ -386,9 +395,9 @@ namespace Highrise.UI
 
     void SetupItemName(GameItem item)
     {
-      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var notecard = _item.DisplayName();
       var hasItemName = FormattedTextParser.TryParse(notecard, out _);
-      if (_item.HasTag(HOST_TAGS.NFT_METADATA) || !hasItemName)
+      if (_item.HasTag(ItemTags.NftMetadata) || !hasItemName)
       {
         _name.style.display = DisplayStyle.Flex;
         _name.text = GetItemName(item);
@@ -401,37 +410,37 @@ namespace Highrise.UI
 
     void SetupPet()
     {
-      if (!_item.HasTag(HOST_TAGS.PET_COMPANION))
+      if (!_item.HasTag(ItemTags.PetCompanion))
         return;
 
       _subName.style.display = DisplayStyle.Flex;
 
       if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
         _subName.text = data.Name;
-      else if (_item is PetItem petItem)
+      else if (_item.Descriptor is CharacterDescriptor)
         _subName.text = "item_variation_traits_any".Localized();
       else
-        Debug.LogException(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
+        Debug.LogException(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id}"));
     }
 
     string GetItemName(GameItem item)
     {
-      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var notecard = _item.DisplayName();
       var hasItemName = FormattedTextParser.TryParse(notecard, out var result);
 
-      var nextCategory = ItemLOCInterface.Tasks.GetItemName(_item.id);
+      var nextCategory = _item.categoryType;
       var hasCategoryName = FormattedTextParser.TryParse(nextCategory, out var nextCategoryResult);
 
-      if (_item.HasTag(HOST_TAGS.NFT_METADATA))
+      if (_item.HasTag(ItemTags.NftMetadata))
       {
         return "item_info_nft_item_name".Localized(hasItemName
           ? result
           : "MISSING");
       }
 
-      if (_item is PetItem petItem)
+      if (_item.Descriptor is CharacterDescriptor && new PetItem(_item) is var petItem)
       {
-        return $"{petItem.petInfo.petName}'s {(hasItemName ? result : "MISSING")}";
+        return $"{petItem.Info?.Info.Name}'s {(hasItemName ? result : "MISSING")}";
       }
 
       if (hasItemName)
@@ -482,7 +491,7 @@ namespace Highrise.UI
         _hashtag.Q<VisualElement>("text").style.display = DisplayStyle.Flex;
       }
 
-      _hashtag.Id = "#" + (_item.HasTag(HOST_TAGS.NFT_METADATA) ? "nft" : id);
+      _hashtag.Id = "#" + (_item.HasTag(ItemTags.NftMetadata) ? "nft" : id);
       _hashtag.style.alignContent = isMarketplace ? Align.FlexEnd : Align.FlexStart;
     }
 

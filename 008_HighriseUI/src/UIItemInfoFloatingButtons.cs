@@ -28,6 +28,9 @@ namespace Highrise.UI
 
         public UIItemInfoShowcase ShowcaseButton => _itemShowcaseButton;
 
+        /// <summary>How many of the item the user holds (0 while it cannot be traded).</summary>
+        public int Count { get; set; }
+
         private GameItem _item;
         private ItemInfoConfiguration _configuration;
         private Action _onClose;
