@@ -240,15 +240,15 @@ namespace Highrise.UI
 
       if (TradeInfo is { } tradeInfo)
       {
-        SetupTraits(tradeInfo.traits);
+        SetupTraits(tradeInfo.TradeItem.traits);
       }
       else if (GachaItemInfo is { } gachaItemInfo)
       {
-        SetupTraits(gachaItemInfo.traits);
+        SetupTraits(gachaItemInfo.RewardItem.traits);
       }
       else if (ShopItemInfo is { } shopItemInfo)
       {
-        SetupTraits(shopItemInfo.item.traits);
+        SetupTraits(_item.traits);
         _styleSelector.SetUp(_configuration, _styleIndicator);
       }
       else if (CollectionItemInfo is { } collectionItemInfo)

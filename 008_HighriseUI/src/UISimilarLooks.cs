@@ -28,7 +28,7 @@ namespace Highrise.UI
             // Dispose the previous provider first so it stops listening to feed signals before a
             // new one is made.
             _provider?.Dispose();
-            _provider = new(FetchFun, item.baseItem.categoryName);
+            _provider = new(FetchFun, item.categoryType);
             _provider.OnItemDisplaySource += OnCellTap;
             
             _cells.Initialize(_provider);
@@ -58,7 +58,7 @@ namespace Highrise.UI
         /// </summary>
         private async Task<(Post[],bool)> FetchFun(AsyncContext ctx, string arg2, int arg3)
         {
-            var response = await apiFeed.RequestMoreForSimilarItemPosts(ctx, arg2, _item.baseItem.categoryName, arg3,
+            var response = await apiFeed.RequestMoreForSimilarItemPosts(ctx, arg2, _item.categoryType, arg3,
                 20);
             // Only the category filters this query; item identity is not sent.
             return response.Posts.Length > 0 ? (response.Posts, response.Last) : (null, true);

@@ -13,6 +13,9 @@ namespace Highrise.Shop {
 		public uint TotalCollectionStock;
 		public fbs.networking.socket.shop.ItemCollectionOffersInfo[] ItemCollectionOffersInfo;
 		public fbs.shop.ShopPageOffer[] ShopPageBundleOffers;
+
+		/// <summary>Where the collection sells: a shop page (the update carries its bundle offers) or a gacha.</summary>
+		public ItemCollectionCategory category => ShopPageBundleOffers is { Length: > 0 } ? ItemCollectionCategory.Shop : ItemCollectionCategory.Gacha;
 	}
 
 }

@@ -1,0 +1,9 @@
+namespace Highrise.Shop {
+	/// <summary>
+	/// Where an item collection sells its offers.
+	/// </summary>
+	public enum ItemCollectionCategory {
+		Gacha,
+		Shop
+	}
+}
