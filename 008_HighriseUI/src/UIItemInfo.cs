@@ -256,7 +256,7 @@ namespace Highrise.UI
         SetupTextLabels();
         SetupEffectsIcon();
         SetupSetContents();
-        SetupDescription(collectionItemInfo.loc_item_description);
+        SetupDescription(collectionItemInfo.Item.Offer?.Description);
       }
       else
       {
@@ -267,6 +267,13 @@ namespace Highrise.UI
 
       SetUpDrawer();
       _drawer.Expand();
+    }
+
+    /// <summary>Takes the collection offer shown (one of it) into the user's items.</summary>
+    void OnAddToCollection()
+    {
+      if (CollectionItemInfo is { } info)
+        _ = Highrise.Shop.ShopManager.Instance.RequestBuyOfferAsync(AsyncContext.Default, info.ItemCollection, info.Item.SectionIndex, info.Item.OfferIndex, 1);
     }
 
     void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);
@@ -326,7 +333,7 @@ namespace Highrise.UI
     void OnWishlistButtonPress()
     {
       AnalyticsUtility.SendItemAnalyticsData(ItemModel, ITEM_ACTION.WISHLIST, flatten: true);
-      UICanvasHelper.ProcessWishlistButtonClick(ItemModel.artifactId, this);
+      _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : (System.Threading.Tasks.Task)Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
     }
 
     void OnMoreButtonClick()
@@ -415,7 +422,7 @@ namespace Highrise.UI
 
       _subName.style.display = DisplayStyle.Flex;
 
-      if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
+      if (_item.PetInfo?.Info is { } data)
         _subName.text = data.Name;
       else if (_item.Descriptor is CharacterDescriptor)
         _subName.text = "item_variation_traits_any".Localized();

@@ -49,6 +49,8 @@ namespace Highrise.UI
 			
 		}
 
+		public void SetUp(ItemInfoTextLabel textLabel) => SetUp(textLabel, false);
+
 		private void SetUp(
 			ItemInfoTextLabel textLabel,
 			bool isLast)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Client.Pets;
@@ -108,6 +109,24 @@ namespace Highrise.UI
             // Null for non-pet items and for a missing item; the labels are then built without pet
             // details.
             return null;
+        }
+
+        /// <summary>The item's labels: its pet, effects, styles and account binding (locked while it cannot yet be traded).</summary>
+        private IEnumerable<ItemInfoTextLabel> EnumerateItemLabels(ItemInfoConfiguration configuration, CharacterDescriptor petDescriptor)
+        {
+            var item = configuration.Item;
+            if (item == null)
+                yield break;
+            if (petDescriptor != null)
+                yield return new ItemInfoTextLabel.Pet(PetIconUrl(petDescriptor), petDescriptor.Name);
+            if (item.HasTag(ItemTags.Effects))
+                yield return new ItemInfoTextLabel.Effects();
+            if (configuration.Styles.Count > 1)
+                yield return new ItemInfoTextLabel.MultiStyleItem();
+            if (item.AccountBoundUntil is { } until && until > DateTime.UtcNow)
+                yield return new ItemInfoTextLabel.LockedItem(until);
+            else if (item.IsAccountBound)
+                yield return new ItemInfoTextLabel.AccountBoundItem();
         }
 
         private string PetIconUrl(CharacterDescriptor petDescriptor)
