@@ -85,17 +85,17 @@ namespace Highrise.UI
             string name = "";
             if(_configuration.HasValue)
             {
-                if(_configuration.Value.ItemInfo != null)
+                if(_configuration.Value.Item != null)
                 {
-                    if(_configuration.Value.ItemInfo.BackendItem is CollectionItemSimple collectionItemSimple)
+                    if(_configuration.Value.CollectionItemConfiguration is { } collectionItemSimple)
                     {
-                        name = collectionItemSimple.CollectionItem.Item.ItemName.Value;
+                        name = collectionItemSimple.Item.DisplayItemDescriptor?.Name ?? "";
                     }
                     else
                     {
-                        if(_configuration.Value.ItemInfo.BackendItem is ShopItemSimple shopItemSimple)
+                        if(_configuration.Value.ShopItemConfiguration is { } shopItemSimple)
                         {
-                            name = shopItemSimple.MarketplaceShopItem.ItemName.Value;
+                            name = shopItemSimple.ShopItem.ItemName ?? "";
                         }
                     }
                 }
