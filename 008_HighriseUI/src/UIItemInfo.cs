@@ -110,6 +110,29 @@ namespace Highrise.UI
          _showGetFromOtherPlacesButton;
     GetFromOtherPlaceConfig? _fromOtherPlaceConfig;
     UIBottomDrawer _drawer;
+    ItemInfoConfiguration.ShopItemInfo? ShopItemInfo => _configuration.ShopItemConfiguration;
+    ItemInfoConfiguration.TradeInfo? TradeInfo => _configuration.TradeConfiguration;
+    ItemInfoConfiguration.GachaItemInfo? GachaItemInfo => _configuration.GachaItemConfiguration;
+    ItemInfoConfiguration.CollectionItemInfo? CollectionItemInfo => _configuration.CollectionItemConfiguration;
+
+    public static UIItemInfo Instantiate(ItemInfoConfiguration configuration)
+    {
+      var view = Instantiate<UIItemInfo>();
+      view.SetUp(configuration, view.Close);
+      return view;
+    }
+
+    public void SetUp(ItemInfoConfiguration configuration, System.Action onClose)
+    {
+      _configuration = configuration;
+      _item = configuration.Item;
+      _mode = configuration.Mode;
+      SetupItemName(_item);
+      SetupPet();
+      SetupHashtag();
+      _floatingButtons.Setup(configuration, onClose, null, OnAddToCollection);
+      LoadItemDetails();
+    }
 
     void SetupMarketplaceListing()
     {
@@ -125,10 +148,10 @@ namespace Highrise.UI
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
     {
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
-        NumberFormatExtensions.FormatXmasNumberToString(info.rewardData.nowRecord));
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.ProgressType.ToString(),
+        info.CurrentTicketCount.ToString("N0"));
 
-      _eventProgressInfoIcon.Load(info.rewardData.eventLogoAssetRef, error: () =>
+      _eventProgressInfoIcon.Load(info.Item.Descriptor?.ThumbnailUrl, error: () =>
       {
         if (_eventProgressInfoIcon != null)
           _eventProgressInfoIcon.style.display = DisplayStyle.None;
@@ -138,7 +161,7 @@ namespace Highrise.UI
     private void SetupEventCrewChestCycleItem(ItemInfoConfiguration.EventCrewChestCycleTierInfo info)
     {
       //setup the event title
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.title);
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.Item.DisplayName());
 
       //setup the crew chest cycle icon from the id
       var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
@@ -163,7 +186,7 @@ namespace Highrise.UI
       _traits.style.display = _traitsContainer.style.display = DisplayStyle.Flex;
       _traits.style.marginBottom = 8;
 
-      _traits.text = " " + string.Join(", ", traits.Select(trait => tr.Localize($"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY")));
+      _traits.text = " " + string.Join(", ", traits.Select(trait => $"ITEM_TRAIT_{trait.Name.ToUpperInvariant().Replace(' ', '_')}_KEY".Localized()));
     }
 
     void UpdateWishlistButtonSmall()
@@ -176,19 +199,19 @@ namespace Highrise.UI
       _wishlistButtonSmallIcon.EnableInClassList(classUssClass, _isOnWishlist);
       if (_isOnWishlist)
       {
-        _wishlistButtonSmallIcon.styleSheets.Add(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Add(Resources.Load<StyleSheet>("ui_font_white"));
       }
       else
       {
-        _wishlistButtonSmallIcon.styleSheets.Remove(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Remove(Resources.Load<StyleSheet>("ui_font_white"));
       }
     }
 
     void OnWishlistUpdate(WishlistUpdate signal)
     {
-      if (signal.Item.itemId.AccountBoundId == _item.id.AccountBoundId)
+      if (signal.Item.itemId == _item.id)
       {
-        _isOnWishlist = signal.isOnWishlist;
+        _isOnWishlist = signal.IsAdded;
         UpdateWishlistButtonSmall();
       }
     }
@@ -217,23 +240,23 @@ namespace Highrise.UI
 
       if (TradeInfo is { } tradeInfo)
       {
-        SetupTraits(tradeInfo.traits);
+        SetupTraits(tradeInfo.TradeItem.traits);
       }
       else if (GachaItemInfo is { } gachaItemInfo)
       {
-        SetupTraits(gachaItemInfo.traits);
+        SetupTraits(gachaItemInfo.RewardItem.traits);
       }
       else if (ShopItemInfo is { } shopItemInfo)
       {
-        SetupTraits(shopItemInfo.item.traits);
-        _styleSelector.SetUp(shopItemInfo.item, shopItemInfo.product);
+        SetupTraits(_item.traits);
+        _styleSelector.SetUp(_configuration, _styleIndicator);
       }
       else if (CollectionItemInfo is { } collectionItemInfo)
       {
         SetupTextLabels();
         SetupEffectsIcon();
         SetupSetContents();
-        SetupDescription(collectionItemInfo.loc_item_description);
+        SetupDescription(collectionItemInfo.Item.Offer?.Description);
       }
       else
       {
@@ -243,15 +266,39 @@ namespace Highrise.UI
       SetupMoreButton();
 
       SetUpDrawer();
-      _drawer.BeginPullingIn();
+      _drawer.Expand();
     }
+
+    /// <summary>Takes the collection offer shown (one of it) into the user's items.</summary>
+    void OnAddToCollection()
+    {
+      if (CollectionItemInfo is { } info)
+        _ = Highrise.Shop.ShopManager.Instance.RequestBuyOfferAsync(AsyncContext.Default, info.ItemCollection, info.Item.SectionIndex, info.Item.OfferIndex, 1);
+    }
+
+    void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);
+
+    void SetupEffectsIcon() => _effectsIcon.SetDisplay(_item.HasTag(ItemTags.Effects));
+
+    void SetUpDrawer()
+    {
+      _drawer ??= this.Q<UIBottomDrawer>() ?? new UIBottomDrawer();
+      if (_drawer.parent == null)
+        Add(_drawer);
+    }
+
+    void SetupSetContents() => _setContents.SetUp(_configuration);
+
+    void SetupDescription(string description) => SetDescriptionText(description);
+
+    void SetupRarity(GameItem item) => _starsContainer.SetUp(item);
 
     void SetDescriptionText(string description)
     {
       if (_textLabelsContainer != null)
         _textLabelsContainer.SetDescriptionText(description);
       else
-        _caption.message = description;
+        _caption.SetText(description);
     }
 
     void SetupImage()
@@ -279,14 +326,14 @@ namespace Highrise.UI
         return;
       }
 
-      _belongsToLabel.message = $"@{ownerName}" + " has this item";
+      _belongsToLabel.text = $"@{ownerName}" + " has this item";
     }
 
 
     void OnWishlistButtonPress()
     {
       AnalyticsUtility.SendItemAnalyticsData(ItemModel, ITEM_ACTION.WISHLIST, flatten: true);
-      UICanvasHelper.ProcessWishlistButtonClick(ItemModel.artifactId, this);
+      _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : (System.Threading.Tasks.Task)Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
     }
 
     void OnMoreButtonClick()
@@ -350,17 +397,17 @@ namespace Highrise.UI
 
     void OnRenamePetButtonPress()
     {
-      UINavigation.Show(NamePetView.Instantiate(_item as PetItem));
+      UIPetName.Instantiate(_item, null, false);
     }
 
     void SetupItemName(GameItem item)
     {
-      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var notecard = _item.DisplayName();
       var hasItemName = FormattedTextParser.TryParse(notecard, out _);
-      if (_item.HasTag(HOST_TAGS.NFT_METADATA) || !hasItemName)
+      if (_item.HasTag(ItemTags.NftMetadata) || !hasItemName)
       {
         _name.style.display = DisplayStyle.Flex;
-        _name.message = GetItemName(item);
+        _name.text = GetItemName(item);
       }
       else
       {
@@ -370,37 +417,37 @@ namespace Highrise.UI
 
     void SetupPet()
     {
-      if (!_item.HasTag(HOST_TAGS.PET_COMPANION))
+      if (!_item.HasTag(ItemTags.PetCompanion))
         return;
 
       _subName.style.display = DisplayStyle.Flex;
 
-      if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
-        _subName.message = data.Name;
-      else if (_item is PetItem petItem)
-        _subName.message = "item_variation_traits_any".Localized();
+      if (_item.PetInfo?.Info is { } data)
+        _subName.text = data.Name;
+      else if (_item.Descriptor is CharacterDescriptor)
+        _subName.text = "item_variation_traits_any".Localized();
       else
-        HDebug.LogError(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
+        Debug.LogException(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id}"));
     }
 
     string GetItemName(GameItem item)
     {
-      var notecard = ItemLOCInterface.Tasks.GetItemLoc(_item.id);
+      var notecard = _item.DisplayName();
       var hasItemName = FormattedTextParser.TryParse(notecard, out var result);
 
-      var nextCategory = ItemLOCInterface.Tasks.GetItemName(_item.id);
+      var nextCategory = _item.categoryType;
       var hasCategoryName = FormattedTextParser.TryParse(nextCategory, out var nextCategoryResult);
 
-      if (_item.HasTag(HOST_TAGS.NFT_METADATA))
+      if (_item.HasTag(ItemTags.NftMetadata))
       {
         return "item_info_nft_item_name".Localized(hasItemName
           ? result
           : "MISSING");
       }
 
-      if (_item is PetItem petItem)
+      if (_item.Descriptor is CharacterDescriptor && new PetItem(_item) is var petItem)
       {
-        return $"{petItem.petInfo.petName}'s {(hasItemName ? result : "MISSING")}";
+        return $"{petItem.Info?.Info.Name}'s {(hasItemName ? result : "MISSING")}";
       }
 
       if (hasItemName)
@@ -415,8 +462,8 @@ namespace Highrise.UI
           : notecard;
       }
 
-      var categoryShortName = tr.Localize("global_gingpouch");
-      var categoryDescription = tr.Localize("global_gingpouch");
+      var categoryShortName = "global_gingpouch".Localized();
+      var categoryDescription = "global_gingpouch".Localized();
 
       return item.Data is GingPouchData data
         ? $"{data.name} - {categoryShortName}"
@@ -451,7 +498,7 @@ namespace Highrise.UI
         _hashtag.Q<VisualElement>("text").style.display = DisplayStyle.Flex;
       }
 
-      _hashtag.Id = "#" + (_item.HasTag(HOST_TAGS.NFT_METADATA) ? "nft" : id);
+      _hashtag.Id = "#" + (_item.HasTag(ItemTags.NftMetadata) ? "nft" : id);
       _hashtag.style.alignContent = isMarketplace ? Align.FlexEnd : Align.FlexStart;
     }
 
@@ -484,7 +531,7 @@ namespace Highrise.UI
 
     void OnPetRenamed(PetRenamed signal)
     {
-      if (_item is PetItem playerPet && signal.petId == playerPet.petInfo.petId)
+      if (signal.RenamedItem?.Id == _item.Id)
       {
         SetupPet();
       }
@@ -492,10 +539,10 @@ namespace Highrise.UI
 
     void OnPetSavedLook(Highrise.Signals.PetSaveLook signal)
     {
-      if (_item is PetItem petItem && signal.item.petInfo.petId == petItem.petInfo.petId)
+      if (signal.Pet?.Id == _item.Id)
       {
-        _item = signal.item;
-        _floatingButtons.PetItem = signal.item;
+        _item = signal.Pet;
+        _floatingButtons.Setup(signal.Pet);
         SetupPet();
       }
     }
@@ -511,14 +558,14 @@ namespace Highrise.UI
             break;
           }
 
-          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           break;
         }
         case Highrise.Shop.ItemCollectionCategory.Shop:
         {
           if (ShopItemInfo is { })
           {
-            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           }
           else
           {

@@ -22,6 +22,9 @@ namespace Highrise.UI
         private ItemInfoConfiguration? _configuration;
         private string _hashtag;
 
+        /// <summary>The hashtag shown ("#shop", "#gacha", ...).</summary>
+        public string Id { get => _hashtag; set { _hashtag = value; _hashtagLabel.SetText(value); } }
+
         protected override void Bind()
         {
         }
@@ -39,7 +42,7 @@ namespace Highrise.UI
                 _hashtag = hashtag;
                 hashtagLabelDisplay = _configuration.Value.Options.HashtagButton;
                 // Handlers are registered on each SetUp, so repeated setups stack them.
-                _hashtagLabel.RegisterCallback<LongPressEvent>(evt => HandleHashtagLongPress());
+                _hashtagLabel.RegisterCallback<LongPressBeganEvent>(evt => HandleHashtagLongPress());
                 _hashtagLabel.RegisterCallback<TapEvent>(evt => HandleHashtagPress());
             }
             _hashtagLabel.SetDisplay(hashtagLabelDisplay);
@@ -82,17 +85,17 @@ namespace Highrise.UI
             string name = "";
             if(_configuration.HasValue)
             {
-                if(_configuration.Value.ItemInfo != null)
+                if(_configuration.Value.Item != null)
                 {
-                    if(_configuration.Value.ItemInfo.BackendItem is CollectionItemSimple collectionItemSimple)
+                    if(_configuration.Value.CollectionItemConfiguration is { } collectionItemSimple)
                     {
-                        name = collectionItemSimple.CollectionItem.Item.ItemName.Value;
+                        name = collectionItemSimple.Item.DisplayItemDescriptor?.Name ?? "";
                     }
                     else
                     {
-                        if(_configuration.Value.ItemInfo.BackendItem is ShopItemSimple shopItemSimple)
+                        if(_configuration.Value.ShopItemConfiguration is { } shopItemSimple)
                         {
-                            name = shopItemSimple.MarketplaceShopItem.ItemName.Value;
+                            name = shopItemSimple.ShopItem.ItemName ?? "";
                         }
                     }
                 }

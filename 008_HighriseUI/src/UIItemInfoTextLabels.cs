@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Client.Pets;
@@ -17,6 +18,7 @@ namespace Highrise.UI
         /// </summary>
         private AsyncContext _petDescriptorContext;
         private ItemInfoTextLabel[] _textLabels;
+        [Bind] private VisualElement _contents;
 
         protected override void Bind()
         {
@@ -47,13 +49,13 @@ namespace Highrise.UI
             // Old labels are cleared and _textLabels reset at once, so a press during the reload
             // cannot open stale labels.
             _contents.Clear();
-            _contents.ShowIfHasContents();
+            _contents.SetDisplay(_contents.childCount > 0);
             _textLabels = null;
 
             var context = _petDescriptorContext;
             Func<Task> loadTextLabels = async () =>
             {
-                var item = configuration.HasItem ? configuration.Item : null;
+                var item = configuration.Item != null ? configuration.Item : null;
                 var petDescriptor = await GetPetDescriptor(item);
                 // A newer SetUp has replaced the context while awaiting; dropping this result
                 // keeps two loads from adding labels to the same container.
@@ -75,7 +77,7 @@ namespace Highrise.UI
                     _contents.Add(uiTextLabel);
                 }
 
-                _contents.ShowIfHasContents();
+                _contents.SetDisplay(_contents.childCount > 0);
             };
             // Fire and forget: SetUp returns before the labels exist, and exceptions from the task
             // are not observed here.
@@ -109,6 +111,24 @@ namespace Highrise.UI
             return null;
         }
 
+        /// <summary>The item's labels: its pet, effects, styles and account binding (locked while it cannot yet be traded).</summary>
+        private IEnumerable<ItemInfoTextLabel> EnumerateItemLabels(ItemInfoConfiguration configuration, CharacterDescriptor petDescriptor)
+        {
+            var item = configuration.Item;
+            if (item == null)
+                yield break;
+            if (petDescriptor != null)
+                yield return new ItemInfoTextLabel.Pet(PetIconUrl(petDescriptor), petDescriptor.Name);
+            if (item.HasTag(ItemTags.Effects))
+                yield return new ItemInfoTextLabel.Effects();
+            if (configuration.Styles.Count > 1)
+                yield return new ItemInfoTextLabel.MultiStyleItem();
+            if (item.AccountBoundUntil is { } until && until > DateTime.UtcNow)
+                yield return new ItemInfoTextLabel.LockedItem(until);
+            else if (item.IsAccountBound)
+                yield return new ItemInfoTextLabel.AccountBoundItem();
+        }
+
         private string PetIconUrl(CharacterDescriptor petDescriptor)
         {
             if (petDescriptor is PetDescriptor petDesc)
@@ -131,6 +151,15 @@ namespace Highrise.UI
                     Main.instance.OpenInfoPopup(_textLabels);
                 }
             }
+        }
+
+        /// <summary>Shows the item's description below the labels.</summary>
+        public void SetDescriptionText(string description)
+        {
+            var label = _contents.Q<Label>("description") ?? new Label { name = "description" };
+            label.text = description;
+            _contents.Add(label);
+            _contents.SetDisplay(true);
         }
 
         [Preserve]
