@@ -41,6 +41,8 @@ namespace Highrise
         public string ImageUrl { get; }
         public DateTime Expiration { get; }
         public PetInfo PetInfo => _petInfo;
+        /// <summary>The kind of item this is (its descriptor id), which items made for one kind (a pet's name tag) name.</summary>
+        public string VariantId => Descriptor?.Id ?? Id;
         /// <summary>
         /// Rarity has a public setter, unlike most properties here.
         /// </summary>
