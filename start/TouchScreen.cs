@@ -14,12 +14,16 @@ namespace Start
 	/// file and delivered to the panels a line a frame, each line once its element is on a panel and
 	/// shown; and what the panels show is printed as text. Taps are delivered as the engine delivers
 	/// a touch: a pointer down on the element, a pointer up (to the element holding the pointer's
-	/// capture, if any), and a click; typed text sets the field's value, which sends its ChangeEvent.
+	/// capture, if any), and a click; a hold keeps the touch down for HoldFrames before it lifts; typed
+	/// text sets the field's value, which sends its ChangeEvent.
 	/// </summary>
 	public sealed class TouchScreen
 	{
 		/// <summary>Frames a line waits for its element before the run stops.</summary>
 		public const int MaxWait = 600;
+
+		/// <summary>Frames a held touch stays down: a second.</summary>
+		public const int HoldFrames = 60;
 
 		private sealed class Line
 		{
@@ -48,10 +52,13 @@ namespace Start
 		private readonly bool _screen;
 		private int _next;
 		private int _waited;
+		private VisualElement _held;
+		private Vector2 _heldAt;
+		private int _holding;
 
 		private TouchScreen(bool screen) { _screen = screen; }
 
-		public bool Done => _next >= _lines.Count;
+		public bool Done => _next >= _lines.Count && _held == null;
 
 		/// <summary>Reads the input file; null (with the reason printed) when a line is not one of the forms.</summary>
 		public static TouchScreen Read(string path, bool screen)
@@ -64,7 +71,7 @@ namespace Start
 					continue;
 				string[] parts = text.Split((char[])null, 3, StringSplitOptions.RemoveEmptyEntries);
 				var line = new Line { text = text, verb = parts[0], name = parts.Length > 1 ? parts[1] : null, value = parts.Length > 2 ? parts[2] : null };
-				bool ok = line.verb == "tap" && parts.Length == 2 || line.verb == "type" && parts.Length == 3;
+				bool ok = (line.verb == "tap" || line.verb == "hold") && parts.Length == 2 || line.verb == "type" && parts.Length == 3;
 				if (line.verb == "tap-at" && parts.Length == 3
 					&& float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float x)
 					&& float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float y))
@@ -74,7 +81,7 @@ namespace Start
 				}
 				if (!ok)
 				{
-					Console.Error.WriteLine($"[start] input: not a line of the forms 'tap NAME', 'type NAME TEXT', 'tap-at X Y': {text}");
+					Console.Error.WriteLine($"[start] input: not a line of the forms 'tap NAME', 'hold NAME', 'type NAME TEXT', 'tap-at X Y': {text}");
 					return null;
 				}
 				input._lines.Add(line);
@@ -88,6 +95,17 @@ namespace Start
 		/// </summary>
 		public bool Advance()
 		{
+			if (_held != null)
+			{
+				if (--_holding <= 0)
+				{
+					// A touch on an element gone from the panel lifts over nothing.
+					if (_held.panel != null)
+						Lift(_held, _heldAt);
+					_held = null;
+				}
+				return true;
+			}
 			if (Done)
 				return true;
 			Line line = _lines[_next];
@@ -107,6 +125,11 @@ namespace Start
 			_waited = 0;
 			if (line.verb == "type")
 				Type(target, line.value);
+			else if (line.verb == "hold")
+			{
+				(_held, _heldAt, _holding) = (target, target.worldBound.center, HoldFrames);
+				Press(target, _heldAt);
+			}
 			else
 				Tap(target, line.verb == "tap-at" ? line.point : target.worldBound.center);
 			if (_screen)
@@ -117,21 +140,30 @@ namespace Start
 		/// <summary>A touch going down and up at a panel point over target, then the click.</summary>
 		private static void Tap(VisualElement target, Vector2 point)
 		{
-			var touch = new Finger { position = point, pressedButtons = 1 };
-			using (var down = PointerDownEvent.GetPooled(touch))
-				target.SendEvent(down);
+			Press(target, point);
+			var touch = Lift(target, point);
+			if (target.panel != null)
+				using (var click = ClickEvent.GetPooled(touch))
+					target.SendEvent(click);
+		}
 
-			touch.pressedButtons = 0;
+		private static void Press(VisualElement target, Vector2 point)
+		{
+			using (var down = PointerDownEvent.GetPooled(new Finger { position = point, pressedButtons = 1 }))
+				target.SendEvent(down);
+		}
+
+		/// <summary>The touch lifting at point, to the element holding its capture (else target).</summary>
+		private static Finger Lift(VisualElement target, Vector2 point)
+		{
+			var touch = new Finger { position = point };
 			IPanel panel = target.panel;
 			VisualElement holder = Capturing(panel, touch.pointerId);
 			using (var up = PointerUpEvent.GetPooled(touch))
 				(holder ?? target).SendEvent(up);
 			// As in the engine, a touch's capture ends when it lifts.
 			Capturing(panel, touch.pointerId)?.ReleasePointer(touch.pointerId);
-
-			if (target.panel != null)
-				using (var click = ClickEvent.GetPooled(touch))
-					target.SendEvent(click);
+			return touch;
 		}
 
 		/// <summary>Text typed into a field: its value is set, which sends the ChangeEvent.</summary>

@@ -97,10 +97,7 @@ namespace Highrise.Tests
 			UIPetName.Instantiate(new GameItem("pet-n_starter_puppy", 1), null, false);
 			run.Input(() => UIView.Contains<UIPetNameConfirmation>(), "type input Rex", "tap continue");
 			Assert.Equal("Rex", Game.Instance.Q<UIPetNameConfirmation>().Q<TextElement>("name-label").text);
-			// A hold on the confirm button: its long press begins (as the button's gesture sends it once held).
-			using (var hold = LongPressBeganEvent.GetPooled())
-				Game.Instance.Q<UIPetNameConfirmation>().Q<UITouchAndHoldButton>("confirm").SendEvent(hold);
-			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("ada renamed pet pet-n_starter_puppy to Rex")), "the rename did not come");
+			run.Input(() => log.ToString().Contains("ada renamed pet pet-n_starter_puppy to Rex"), "hold confirm");
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIPetName>() == null), "the naming screen did not close");
 		}
 
