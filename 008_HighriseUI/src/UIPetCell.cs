@@ -123,10 +123,10 @@ namespace Highrise.UI
                 return;
             }
 
-            _image.LoadAsset((AssetType)_pet.AssetType, _pet.ThumbAssetId, false);
+            _image.SetItem(_pet, ItemIconSize.Small);
             
-            var itemIsNft = _pet.IsDigitalItem();
-            _nft.UpdateVisible(itemIsNft);
+            var itemIsNft = _pet.IsNFT;
+            _nft.SetVisible(itemIsNft);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             SignalBus.Unsubscribe<ClosetOutfitChanged>(OnOutfitChanged);
-            if(_image!= null) _image.UnloadAsset();
+            if(_image!= null) _image.ClearImage();
         }
 
         private void OnOutfitChanged(ClosetOutfitChanged signal)
