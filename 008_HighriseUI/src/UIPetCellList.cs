@@ -76,7 +76,7 @@ namespace Highrise.UI
             
             // Puts the current pet first when the inventory list lacks it, matched by CharacterId,
             // so the worn pet always appears.
-            if(petItem != null && !_pets.Exists(p => p.CharacterId == petItem.CharacterId))
+            if(petItem != null && !_pets.Exists(p => p.Id == petItem.Id))
                 _pets.Insert(0,petItem);
             
             UpdateItems();
@@ -91,7 +91,7 @@ namespace Highrise.UI
         {
             var view = UISceneManager.Instance.Root.PushSubView<UIPetCellList>();
             view._petSource = source;
-            view._filter = filter ?? new OutfitDesignerFilter();
+            view._filter = filter ?? new OutfitDesignerFilter(source as IItemSource);
             return view;
         }
 
@@ -136,7 +136,7 @@ namespace Highrise.UI
             if(_petGrid != null) _petGrid.Reset();
             
             // Editing the look is disabled while there is no current pet.
-            _editPetLookButton.UpdateDisabled(_petSource?.GetCurrent() == null);
+            _editPetLookButton.EnableInClassList(UIView.UssDisabled, _petSource?.GetCurrent() == null);
         }
 
         public override void Reset()
@@ -187,7 +187,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnInventoryUpdated(InventoryUpdated signal)
         {
-            PostUpdate(LoadPets);
+            RunOnMainThread(LoadPets);
         }
 
         public new class UxmlFactory : UxmlViewFactory<UIPetCellList, UnityEngine.UIElements.VisualElement.UxmlTraits>
