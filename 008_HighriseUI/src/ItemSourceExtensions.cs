@@ -13,6 +13,12 @@ public static class ItemSourceExtensions
 		return item is ClothingItem clothing && source.GetClothingItems().Contains(clothing);
 	}
 
+	/// <summary>The source's piece of this descriptor, or null when it holds none.</summary>
+	public static ILoadable<ClothingItem> Get(this IItemSource source, string descriptorId)
+	{
+		return source.GetClothingItems()?.FirstOrDefault(i => i.DescriptorId == descriptorId);
+	}
+
 	// The pet source lists no pets of its own; every pet item shown in the closet comes from it.
 	public static bool Contains(this IPetSource source, Item item)
 	{

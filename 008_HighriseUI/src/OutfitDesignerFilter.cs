@@ -388,6 +388,13 @@ namespace Highrise.UI
 		/// The rarity key is used only when a rarity filter is set. With Extra == All, standard
 		/// items are also grouped apart from face extras and tattoos via IsStandardItem.
 		/// </summary>
+		/// <summary>The items (each as loaded) that pass the filter in their own group.</summary>
+		public IEnumerable<ClothingItem> Filter(IEnumerable<ClothingItem> items, Func<ClothingItem, ILoadable<ClothingItem>> loaded) =>
+			items.Select(i => loaded(i).Value).Where(i => IsFiltered(i.ClothingGroup, i));
+
+		public List<ClothingItem> Sort(IEnumerable<ClothingItem> items, Func<ClothingItem, ILoadable<ClothingItem>> loaded) =>
+			SortItems(items.Select(i => loaded(i).Value)).ToList();
+
 		public IEnumerable<ClothingItem> SortItems(IEnumerable<ClothingItem> items)
 		{
 			if (SortMethod == SortType.LastAcquired)

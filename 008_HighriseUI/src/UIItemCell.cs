@@ -46,6 +46,7 @@ namespace Highrise.UI
 		private Action _onCellLongTap;
 
 		[PublicAPI] public ClothingItem Item => _item;
+		private bool IsSelected => _item != null && _itemSource != null && _itemSource.IsSelected(_item);
 		public CellRecycleStrategy RecycleStrategy => CellRecycleStrategy.IgnoreVisibility;
 		
 		public const string UssItemCell = "item-cell";
@@ -99,10 +100,10 @@ namespace Highrise.UI
 				UpdateSelectedState();
 
 				// Update item badges
-				_itemBadges.BindItem(clothing);
+				_itemBadges.SetUp((Highrise.Item)clothing);
 
 				// Update image
-				_pageView.Reset();
+				_pageView.RemoveAllPages();
 				SetUpStyleCount(clothing);
 			}
 
@@ -134,12 +135,12 @@ namespace Highrise.UI
 					var styleIndex = style?.StyleIndex ?? index;
 
 					// Set the appropriate page
-					_pageView.Goto(styleIndex, animated);
+					_pageView.SetPage(styleIndex, animated);
 					_styleIndicator.IndicatorSelected = styleIndex;
 				}
 				else
 				{
-					_pageView.Goto(CustomStyles.baseStyleIndex, animated);
+					_pageView.SetPage(CustomStyles.baseStyleIndex, animated);
 					_styleIndicator.IndicatorSelected = CustomStyles.baseStyleIndex;
 				}
 				
@@ -147,7 +148,7 @@ namespace Highrise.UI
 			}
 			else
 			{
-				_pageView.Goto(CustomStyles.baseStyleIndex);
+				_pageView.SetPage(CustomStyles.baseStyleIndex);
 				_pageView.Hide();
 			}
 			
@@ -259,19 +260,19 @@ namespace Highrise.UI
 			RemoveFromClassList(UIStyleSheetItemImage.SelectedItem);
 			RemoveFromClassList(UIStyleSheetItemImage.EquippedItem);
 
-			_itemBadges.RemoveItemBadges();
+			_itemBadges.PrepareForReuse();
 			
 			// Remove new badge
-			_newBadge.AddToClassList(USS.Utility.Hide);
+			_newBadge.AddToClassList(Styles.Hide);
 			
 			// Remove amount badge
-			_amountContainer.AddToClassList(USS.Utility.Hide);
+			_amountContainer.AddToClassList(Styles.Hide);
 			
 			// Remove style indicator
-			_styleIndicator.AddToClassList(USS.Utility.Hide);
+			_styleIndicator.AddToClassList(Styles.Hide);
 			
 			// Reset page to base
-			_pageView.Goto(CustomStyles.baseStyleIndex);
+			_pageView.SetPage(CustomStyles.baseStyleIndex);
 
 			_newBadgeLabel.Text = string.Empty;
 
@@ -289,7 +290,7 @@ namespace Highrise.UI
 		{
 			_amountLabel.text = $"x{amount}";
 
-			_amountContainer.EnableInClassList(USS.Utility.Hide, !show);
+			_amountContainer.EnableInClassList(Styles.Hide, !show);
 		}
 
 		public void ShowMinMaxAmount(bool show, int minAmount, int maxAmount)
@@ -298,7 +299,7 @@ namespace Highrise.UI
 			// with no "x".
 			_amountLabel.text = minAmount == maxAmount ? $"x{minAmount}" : $"{minAmount}-{maxAmount}";
 
-			_amountContainer.EnableInClassList(USS.Utility.Hide, !show);
+			_amountContainer.EnableInClassList(Styles.Hide, !show);
 		}
 
 		protected override void OnDispose()
@@ -310,12 +311,12 @@ namespace Highrise.UI
 			RemoveFromClassList(UIStyleSheetItemImage.inventoryItem);
 			RemoveFromClassList(UIStyleSheetItemImage.AutoFilledItem);
 			
-			_itemBadges.RemoveItemBadges();
+			_itemBadges.PrepareForReuse();
 			
 			_pageView.UnregisterCallback<PageChanged>(OnPageChanged);
 			
-			_amountContainer.RemoveFromClassList(USS.Utility.Hide);
-			_newBadge.RemoveFromClassList(USS.Utility.Hide);
+			_amountContainer.RemoveFromClassList(Styles.Hide);
+			_newBadge.RemoveFromClassList(Styles.Hide);
 
 			transform.rotation = Quaternion.identity;
 
@@ -378,7 +379,7 @@ namespace Highrise.UI
 
 		private void OnSelectedStyleChanged(SelectedStyleChanged signal)
 		{
-			if (_item == signal.Item)
+			if (_item == signal.ClothingItem)
 			{
 				UpdateSelectedState();
 			}

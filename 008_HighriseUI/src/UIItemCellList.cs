@@ -62,7 +62,7 @@ namespace Highrise.UI
 				UpdateContent();
 			}
 
-			_itemGrid.RefreshCellsInView(MarkForFailure.Ignore);
+			_itemGrid.Refresh();
 		}
 
 		protected override void OnDisplayEnd()
@@ -76,7 +76,7 @@ namespace Highrise.UI
 
 			for (var i = 0; i < _itemGrid.CellCount; i++)
 			{
-				if (_itemGrid.CellAt(i) is UIRecyclableCell cell)
+				if (_itemGrid.GetCellAtIndex(i) is UIRecyclableCell cell)
 				{
 					cell?.Dispose();
 				}
@@ -98,7 +98,7 @@ namespace Highrise.UI
 		
 		private void UpdateContent()
 		{
-			_itemGrid.ItemCount = _filteredItems?.Count ?? 0;
+			_itemGrid.SetItemsSource(_filteredItems);
 		}
 
 		private void UpdateItems()
@@ -107,7 +107,7 @@ namespace Highrise.UI
 			if (_items.Count == 0)
 			{
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 			else if (_filter != null)
 			{
@@ -121,7 +121,7 @@ namespace Highrise.UI
 					item => _itemSource.Get(item.DescriptorId) ?? (ILoadable<ClothingItem>)item);
 
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 			else
 			{
@@ -130,7 +130,7 @@ namespace Highrise.UI
 				_filteredItems = _items.Where(IsFiltered).ToList();
 
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 		}
 		

@@ -16,6 +16,10 @@ namespace Highrise.UI
         /// Cells not immediately visible will have <see cref="UIWidget.Hide"/> called
         /// on them while remaining in the hierarchy. This can be useful when cell positions are important such as animation.
         /// </summary>
-        Hide
+        Hide,
+        /// <summary>
+        /// Cells are kept as they are, shown or not, whatever their visibility.
+        /// </summary>
+        IgnoreVisibility
     }
 }

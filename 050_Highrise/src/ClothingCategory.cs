@@ -1,0 +1,9 @@
+namespace Highrise
+{
+	/// <summary>Whether a piece may be listed for everyone (Nsfw: a restricted descriptor).</summary>
+	public enum ClothingCategory
+	{
+		Standard,
+		Nsfw
+	}
+}
