@@ -103,6 +103,8 @@ namespace Highrise.UI
 
 		private void UpdateItems()
 		{
+			// The source's items, as it holds them now
+			_items = _itemSource?.GetClothingItems()?.ToList() ?? _items;
 			// Update items
 			if (_items.Count == 0)
 			{
@@ -214,6 +216,8 @@ namespace Highrise.UI
 			// _filteredItems is replaced from a worker thread, so the index is only valid against
 			// the count most recently set on the grid.
 			itemCell?.BindClothing(_itemSource, _filteredItems[index], _palette);
+			// A tap tries the cell's piece on (or takes it off).
+			itemCell?.BindCellTap(() => _itemSource.SelectItem(itemCell.Item, itemCell), null);
 		}
 	}
 }
