@@ -2485,7 +2485,7 @@ namespace Highrise.UI
 
             MyItemsFilterSettings CurrentContentFilter()
             {
-                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortByType);
+                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortMethod);
 
                 //The options for the generic filter configuration for clothing items should be the same
                 // as the one for challenge
@@ -2536,7 +2536,7 @@ namespace Highrise.UI
             // The pet editor always filters to owned pets in the current pet's pool.
             if (_mode == Mode.PetLookEditor)
             {
-                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortByType);
+                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortMethod);
                 var petPool = PetItem is null ? PetPool.NoPool : PetItem.PetPool;
 
                 result = MyItemsFilterSettings.DefaultAndUpdateContentType(true, ContentTypeOptions.MyPets, currentSortType, petPool);
@@ -2567,7 +2567,7 @@ namespace Highrise.UI
                 }
 
                 var newFilters = Filter.Clone();
-                newFilters.SortByType = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
+                newFilters.SortMethod = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
                 SetFilter(newFilters);
                 RefreshUI();
 

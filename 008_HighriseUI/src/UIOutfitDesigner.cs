@@ -96,6 +96,8 @@ namespace Highrise.UI
             public ClosetPageGroupItem[] Pages;
 			public Outfit InitialOutfit;
 			public PageGroup InitialPage;
+			/// <summary>The clothing the closet offers (the user's items).</summary>
+			public IEnumerable<ClothingItem> Contents;
 		}
 
 		[Bind] protected UIItemsTabBar  _tabBar;

@@ -10,6 +10,9 @@ namespace Highrise
 
 		public ColorId[] ColorData => Colors;
 
+		/// <summary>The asset the clothing is drawn from (its descriptor's; the descriptor id when unknown).</summary>
+		public string GetAssetId() => Descriptor?.AssetId ?? DescriptorId;
+
 		public bool IsHairEntity() => Type is fbs.clothing.ClothingType.HairBack or fbs.clothing.ClothingType.HairFront;
 	}
 }

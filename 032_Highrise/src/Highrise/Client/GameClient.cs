@@ -1636,14 +1636,8 @@ namespace Highrise.Client
         /// The user's outfit in the room; saved, the game server keeps it as the user's outfit
         /// (SetUserOutfitRequest) and the others in the room see it.
         /// </summary>
-        public Task SetAvatarOutfit(Highrise.VirtualWorld.Avatar.Outfits slot, Outfit outfit, bool save, bool isPreview = false)
-        {
-            if (!save)
-                return Task.CompletedTask;
-            var fbb = new FlatBufferBuilder(256);
-            fbb.Finish(fbs.networking.socket.user.SetUserOutfitRequest.CreateSetUserOutfitRequest(fbb, outfit.Serialize(fbb)).Value);
-            return Peltabex.AsyncContext.Default.Request<fbs.networking.socket.user.SetUserOutfitResponse>(fbb);
-        }
+        public Task SetAvatarOutfit(Highrise.VirtualWorld.Avatar.Outfits slot, Outfit outfit, bool save, bool isPreview = false) =>
+            save ? Highrise.VirtualWorld.Avatar.SetOutfit(slot, outfit) : Task.CompletedTask;
 
         public string GetNetworkObjectName(uint networkId)
         {

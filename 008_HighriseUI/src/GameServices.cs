@@ -1,0 +1,14 @@
+namespace Highrise.UI
+{
+	/// <summary>
+	/// The services the closet works with: the user's inventory, the avatar views it shows, its backdrop.
+	/// </summary>
+	public static class GameServices
+	{
+		public static CharacterInventory CharacterInventory { get; } = new CharacterInventory();
+
+		public static ClosetAvatarViewProvider AvatarViewProvider { get; } = new ClosetAvatarViewProvider();
+
+		public static ClosetBackgroundManager BackgroundManager { get; } = new ClosetBackgroundManager();
+	}
+}

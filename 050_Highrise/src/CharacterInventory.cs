@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket;
+using fbs.networking.socket.user;
+using Peltabex;
+
+namespace Highrise
+{
+	/// <summary>
+	/// The items the user holds, as the game server last listed them (GetInventoryRequest), and what
+	/// the closet asks of them.
+	/// </summary>
+	public class CharacterInventory
+	{
+		private List<Item> _items = new List<Item>();
+
+		public InventoryConfiguration Configuration { get; } = new InventoryConfiguration();
+
+		/// <summary>The outfit the user wears (the one last saved).</summary>
+		public Outfit CurrentOutfit => User.Local?.Outfit;
+
+		public async Task<CharacterInventory> FetchItems()
+		{
+			var response = await AsyncContext.Default.Request<GetInventoryResponse>(
+				(ulong)MessageType.GetInventoryRequest, out _,
+				(b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
+			_items = Enumerable.Range(0, response.ClothingLength)
+				.Select(i => (Item)new ClothingItem(response.Clothing(i).Value, false, false)).ToList();
+			return this;
+		}
+
+		public IEnumerable<Item> Items => _items;
+
+		public IEnumerable<Item> GetAllItems() => _items;
+
+		public List<PetItem> FindPetItems() => _items.OfType<PetItem>().ToList();
+
+		public IEnumerable<PetPool> FindPetPools() => FindPetItems().Select(p => p.PetPool).Distinct();
+
+		/// <summary>The pool of the pet the user equipped last (NoPool without pets).</summary>
+		public PetPool GetMyStuffPreferredPetPool() =>
+			FindPetItems().OrderByDescending(p => p.EquippedAt).FirstOrDefault()?.PetPool ?? PetPool.NoPool;
+
+		/// <summary>The assets given as style challenge rewards, which the closet leaves out of My Stuff.</summary>
+		public HashSet<string> ChallengeRewardElements { get; } = new HashSet<string>();
+
+		public bool IsChallengeMyStuffRewardElement(string assetId) => ChallengeRewardElements.Contains(assetId);
+
+		public bool IsOwned(Item item) => item != null && _items.Any(i => i.DescriptorId == item.DescriptorId);
+
+		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
+
+		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>
+		public void UpdatePetItem(PetItem pet)
+		{
+			var index = _items.FindIndex(i => i is PetItem held && held.Id == pet.Id);
+			if (index >= 0)
+				_items[index] = pet;
+		}
+	}
+}
