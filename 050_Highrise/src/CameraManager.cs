@@ -28,6 +28,29 @@ namespace Highrise
             s_focusStack.Push(appObjectId);
         }
 
+        /// <summary>The features that take the avatar camera over.</summary>
+        public enum CameraToggleType
+        {
+            Closet,
+            AvatarProfile
+        }
+
+        public static CameraManager Instance { get; } = new CameraManager();
+
+        private readonly List<CameraToggleType> _features = new List<CameraToggleType>();
+
+        /// <summary>The feature whose camera is on: the one turned on last and not yet off (null: the room's own).</summary>
+        public CameraToggleType? ActiveFeature => _features.Count > 0 ? _features[_features.Count - 1] : null;
+
+        /// <summary>Turns a feature's camera on (on top of the others) or off; done runs once it is.</summary>
+        public void ToggleCameraByFeature(CameraToggleType feature, bool on, Action done = null)
+        {
+            _features.Remove(feature);
+            if (on)
+                _features.Add(feature);
+            done?.Invoke();
+        }
+
         /// <summary>Focuses the camera on the object.</summary>
         public static void SetFocus(string appObjectId)
         {

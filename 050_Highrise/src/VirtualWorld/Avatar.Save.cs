@@ -5,6 +5,9 @@ namespace Highrise.VirtualWorld
 {
     public partial class Avatar
     {
+        /// <summary>Whether the user's avatar faces left (drawn flipped) outside a room.</summary>
+        public static bool IsFlipped { get; set; }
+
         /// <summary>
         /// Saves the user's outfit: the game server keeps it (SetUserOutfitRequest) as what the user
         /// wears, and the local user wears it.
