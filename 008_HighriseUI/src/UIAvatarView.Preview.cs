@@ -8,5 +8,8 @@ namespace Highrise.UI
 		/// A copy of the outfit the view shows.
 		/// </summary>
 		public Outfit GetPreviewOutfitForClone() => _previewOutfit?.Clone();
+
+		/// <summary>Whether the view shows the saved outfit.</summary>
+		public bool OutfitEquals(SavedOutfit saved) => _previewOutfit != null && _previewOutfit.Equals(saved?.Outfit);
 	}
 }

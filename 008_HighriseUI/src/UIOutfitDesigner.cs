@@ -138,6 +138,7 @@ namespace Highrise.UI
 		public virtual bool IsRegistrationDesigner => false;
         protected Descriptors.ICachedDescriptorProvider DescriptorProvider;
 		 protected bool _isOutfitDirty;
+		protected bool HasVisuallyChangedOutfit() => _isOutfitDirty;
 		private ClothingType _itemPaletteType;
 		public IClosetColorSource ColorSource => null;
 		
