@@ -15,5 +15,10 @@ namespace Highrise.UI
         {
             Type = type;
         }
+
+        /// <summary>Collections are saved as they change, so leaving the page has nothing to revert.</summary>
+        public void ConfirmRevert()
+        {
+        }
     }
 }

@@ -270,5 +270,32 @@ namespace Highrise.UI
         public List<GameItem> Items { get; } = new List<GameItem>();
 
         public int GetCountItemsSelected() => Items.Count;
+
+        /// <summary>The page of the items view this context serves.</summary>
+        public int Tab;
+
+        public int GetCountItems(Func<Item, bool> predicate) => Items.Count(item => predicate(item));
+
+        /// <summary>Picked items held more than once: only the favorite ones, or all.</summary>
+        public int GetCountDuplicates(bool favorited = false) =>
+            Items.Count(item => item.Amount > 1 && (!favorited || Gateway.InventoryItems.Favorites.Contains(item.Id)));
+
+        public void SelectAllDuplicates() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => item.Amount > 1));
+
+        public void SelectAllUnfavorite() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => !Gateway.InventoryItems.Favorites.Contains(item.Id)));
+
+        /// <summary>The view closed: nothing stays picked.</summary>
+        public virtual void HandleClosed() => ClearSelection();
+
+        /// <summary>The picked items are committed as the selection.</summary>
+        public virtual void HandleSelected() => UpdateSelectedItems(Items);
+
+        /// <summary>Drops the picks not committed; true when the view may close.</summary>
+        public virtual bool ConfirmRevertAllChanged()
+        {
+            Items.Clear();
+            ClearSelection();
+            return true;
+        }
     }
 }

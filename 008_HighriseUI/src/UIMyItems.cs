@@ -134,7 +134,7 @@ namespace Highrise.UI
             _asyncContext = AsyncContext.Create(this);
             // Recomputes the drawer summary whenever a global ItemAction event fires, only for the
             // lifetime of this view.
-            _asyncContext.WithLifetime(Lifetime).ListenToEvent(typeof(ItemAction).GlobalEventCode(), OnItemActionSucceeded);
+            Signal.Add<ItemAction>(_ => OnItemActionSucceeded(), this);
 
             SetUpAvailablePages();
         }
@@ -180,7 +180,7 @@ namespace Highrise.UI
         private void SetUpRecycleDrawer()
         {
             List<RecycleAllItemsPromptInfo> promptsToShowBeforeRecycle;
-            bool parseSuccessful = Highrise.Context.ItemRecyclingPromptsSettings.Settings.TryParse(out promptsToShowBeforeRecycle);
+            bool parseSuccessful = ItemRecyclingPromptsSettings.Settings.TryParse(out promptsToShowBeforeRecycle);
             
             RecycleDrawerSummaryInfo drawerInfo = new RecycleDrawerSummaryInfo();
             drawerInfo.TotalItemCount = context.GetCountItems(x => context.IsItemSelectable(x));
@@ -199,7 +199,7 @@ namespace Highrise.UI
             else
                 drawerInfo.Style = RecycleDrawerSummaryInfo.ConfirmationStyle.Simple;
             
-            _recycleDrawer.SetPayload(new UIInventory.RecycleDrawerPayload(drawerInfo));
+            _recycleDrawer.SetPayload(new RecycleDrawerPayload(drawerInfo));
         }
 
         private void SetUpItemSelectionMenu()
@@ -226,8 +226,8 @@ namespace Highrise.UI
         {
             _inventoryView = GetInventoryView();
             _inventoryView.OnItemOperationComplete += OnItemActionSucceeded;
-            _inventoryView.View.ListView.MenuItemSelectors.Add(new UIItemSelectorMenuItem());
-            _inventoryView.View.ListView.MenuItemSelectors.Add(new UIItemSelectorMenuCollectionItem());
+            _inventoryView.MenuItemSelectors.Add(new UIItemSelectorMenuItem());
+            _inventoryView.MenuItemSelectors.Add(new UIItemSelectorMenuCollectionItem());
             _inventoryView.Context = context;
 
             _collectionsView = UIMyItemsCollections.Instantiate();
@@ -239,6 +239,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             _recycleDrawer.Deinit();
+            Signal.Remove<ItemAction>(this);
 
             if (Gateway.Setting != null)
             {
@@ -332,7 +333,7 @@ namespace Highrise.UI
             RequestBottomPaddingChangeEvent evt = ScopedPoolObject.Take<RequestBottomPaddingChangeEvent>();
             evt.HandleYPadding = (_currentTool != InventoryTool.None);
             evt.NotifyContainerOfBottomPadding(evt.HandleYPadding
-                ? Highrise.UI.Resources.data.recycleDrawerClosedHeight
+                ? _recycleDrawer.layout.height
                 : 0);
         }
 
@@ -528,7 +529,7 @@ namespace Highrise.UI
         {
             if (Tool == InventoryTool.CollectionAdd)
             {
-                return !item.IsInCollection || Items.Any(elementItem => elementItem.DescriptorId == item.DescriptorId);
+                return !item.IsInCollection || Items.Any(elementItem => elementItem.Id == item.DescriptorId);
             }
 
             return false;

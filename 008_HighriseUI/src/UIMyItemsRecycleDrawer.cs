@@ -105,6 +105,21 @@ namespace Highrise.UI
         // Data
         // ─────────────────────────────────────────────────────────────────────────
 
+        /// <summary>Only while a tool is on: the drawer refreshes even when it shows just its handle.</summary>
+        public bool RefreshEvenIfInHandle { get; set; }
+
+        /// <summary>The settings it needs are still coming: the drawer says so.</summary>
+        public void SetLoading()
+        {
+            _label.label = Locale.Get("ui.general.Loading");
+        }
+
+        /// <summary>Sums up the payload's items in the title.</summary>
+        public void SetPayload(RecycleDrawerPayload payload)
+        {
+            _label.label = GetTitle(_selectedItems == null ? 0 : payload.Summary.TotalItemCount);
+        }
+
         public void SetSelectedItems(GameItem[] selectedItems)
         {
             _selectedItems = selectedItems;
@@ -186,16 +201,16 @@ namespace Highrise.UI
                 item.IsRecyclableShop)
             {
                 // A single shop item is sold one unit at a time, with its per-item rewards.
-                Popup.ShowSellItems(
+                Game.Instance.OpenPopup(UIMyItemsRecycleConfirmation.Instantiate(
                     items: new[] { item },
                     amount: 1,
                     currencies: item.RecoverRewards()
-                );
+                ));
                 return;
             }
 
             // Any other selection, including a mix of items, goes through the recycle popup.
-            Popup.ShowRecycleItems(_selectedItems);
+            Game.Instance.OpenPopup(UIMyItemsRecycleConfirmation.Instantiate(_selectedItems));
         }
         
         private void OnStateChangeInternal(UIBottomDrawer.DrawerStateChange stateChange)

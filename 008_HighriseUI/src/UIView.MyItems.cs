@@ -17,5 +17,8 @@ namespace Highrise.UI
 
         /// <summary>The view's lifetime: a context that ends (is cancelled) when the view is disposed.</summary>
         public AsyncContext Lifetime => AsyncContext.Owned(this);
+
+        /// <summary>A transition of a view's parts that ends with the lifetime.</summary>
+        public static UIViewTransition Transition(AsyncContext lifetime) => new UIViewTransition(lifetime);
     }
 }

@@ -20,5 +20,13 @@ namespace Highrise.UI
         {
             Template = template;
         }
+
+        /// <summary>The layer the views are shown on, when the factory names one.</summary>
+        public UILayer Layer { get; }
+
+        public UxmlViewFactory(UILayer layer)
+        {
+            Layer = layer;
+        }
     }
 }

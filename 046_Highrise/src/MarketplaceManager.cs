@@ -86,6 +86,10 @@ namespace Highrise
         /// Only the first minimum cost is used. This can still return null when that first element
         /// is null, even though the constraint object exists.
         /// </summary>
+        /// <summary>The items picker's context for a listing: single tradable items of the user's.</summary>
+        public Highrise.UI.IMyItemsContext CreateMyItemsContextHelper(Highrise.UI.IMyItemsContext context, Highrise.UI.SelectableMyItemsContext inventory, Highrise.UI.UIView owner) =>
+            new Highrise.UI.TradeableItemsContextWrapper(inventory, null, null, false);
+
         public CurrencyCost GetMinPrice(ItemRarity rarity)
         {
             var priceConstraints = GetPriceConstraints(rarity);

@@ -27,6 +27,10 @@ namespace Highrise
 
         public Trader GetPartner(User user) => traders.Find(it => it.id != user.Id);
 
+        public Trader MyPlayerTrade => GetTrader(User.Local);
+
+        public Trader TheirPlayerTrade => GetPartner(User.Local);
+
         public Trade(fbs.inbox.Trade trade)
         {
             TraderOneId = trade.TraderOneId;

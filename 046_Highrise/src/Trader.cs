@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using fbs.inbox;
 
 namespace Highrise
@@ -12,6 +14,9 @@ namespace Highrise
         public GameItem[] items { get; }
 
         public string username => User.Get(id).username;
+
+        /// <summary>The items this trader offers.</summary>
+        public List<GameItem> AllItemsForSend => items?.ToList();
 
         public Trader(string id, TraderState state, GameItem[] items)
         {

@@ -50,5 +50,24 @@ namespace Highrise
             return !string.IsNullOrEmpty(root.GetAttribute("discount_amount"))
                    || !string.IsNullOrEmpty(root.GetAttribute("discount_percentage"));
         }
+
+        /// <summary>Whether the item sells back: its extra attributes carry a price.</summary>
+        public bool IsSellable => RecoverRewards().Length > 0;
+
+        /// <summary>A bought item (one with a price) that is sold back for it rather than recycled.</summary>
+        public bool IsRecyclableShop => IsSellable && this.IsRecyclable();
+
+        /// <summary>What selling the item back gives: its price (the first child of the extra attributes), or nothing.</summary>
+        public CurrencyCost[] RecoverRewards()
+        {
+            if (string.IsNullOrEmpty(ExtraAttributes)) return Array.Empty<CurrencyCost>();
+
+            var xml = new XmlDocument { XmlResolver = null };
+            xml.LoadXml(ExtraAttributes);
+            var price = xml.DocumentElement?.FirstChild as XmlElement;
+            if (price == null || !Enum.TryParse(price.Name, true, out fbs.item.CurrencyType type) || !int.TryParse(price.InnerText, out int amount))
+                return Array.Empty<CurrencyCost>();
+            return new[] { new CurrencyCost(type, amount) };
+        }
     }
 }

@@ -84,6 +84,9 @@ namespace Highrise {
 
         public bool IsTradable { get; }
 
+        /// <summary>Whether the item is in one of the user's collections.</summary>
+        public bool IsInCollection { get; set; }
+
         public bool HasAccountBoundIndicator { get; }
 
         public bool HasMultiStyleIndicator { get; }

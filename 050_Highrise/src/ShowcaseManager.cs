@@ -50,6 +50,9 @@ namespace Highrise
 			return itemValues;
 		}
 
+		/// <summary>The ids of the items in the local user's showcase, as last kept.</summary>
+		public IEnumerable<string> GetAllAvatarShowcaseIdsForMyUser() => _cachedShowcase?.Select(key => key.Id) ?? Enumerable.Empty<string>();
+
 		/// <summary>
 		/// Nothing shown ever assigns the cache, so this returns false until it is filled
 		/// elsewhere.

@@ -4,6 +4,9 @@ namespace Highrise.UI
 {
     public partial class UIBottomDrawer
     {
+        /// <summary>The element whose press expands the drawer: the drawer itself.</summary>
+        public UnityEngine.UIElements.VisualElement ExpandEventReceiver => this;
+
         public bool DragEnabled
         {
             get => IsDraggable;

@@ -22,12 +22,12 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Calls action on each press of the element: a UIButton's OnPress, else a click (see
-        /// AddButtonCallback).
+        /// Calls action on each press of the element: a UIButton's OnPress, else (or when press is
+        /// false) a click (see AddButtonCallback).
         /// </summary>
-        public static void AddPressListener(this VisualElement element, Action action)
+        public static void AddPressListener(this VisualElement element, Action action, bool press = true)
         {
-            if (element is UIButton button)
+            if (press && element is UIButton button)
                 button.OnPress += action;
             else
                 element.AddButtonCallback(action);

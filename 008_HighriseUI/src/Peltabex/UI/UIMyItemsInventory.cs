@@ -15,6 +15,10 @@ namespace Peltabex.UI
     {
         public Action<GameItem[]> OnCloseWithSelectedItems;
         public Action<InventoryTool> OnToolChanged;
+        public Action OnItemOperationComplete;
+
+        /// <summary>The entries of an item's menu in the list.</summary>
+        public List<UIItemSelectorMenuItem> MenuItemSelectors { get; } = new List<UIItemSelectorMenuItem>();
         
         [Bind] 
         private UIPageView _pageView;
