@@ -58,6 +58,17 @@ namespace Highrise.UI
             /// for adding items to a collection
             /// </summary>
             InventoryCollectionsPicker,
+            Catalog,
+            PickSingle,
+            PickList,
+            Equipment,
+            Browsing,
+            MarketplaceListing,
+            Resale,
+            Currency,
+            Misc,
+            PetAssign,
+            PetsTeamCreation,
         }
 
         public class UxmlFactory : UxmlViewFactory<UIMyItems, UxmlTraits> {}

@@ -8,6 +8,12 @@ namespace Highrise
     {
         public static CatalogManager Instance { get; } = new CatalogManager();
 
+        /// <summary>Where the catalog was last opened from.</summary>
+        public static CatalogReferrer CatalogReferrer { get; set; }
+
+        /// <summary>The item types the items view lists: the user's backpack and its pets' items.</summary>
+        public MyItemsType[] GetVisibleMyItemCategories(bool isCatalog) => new[] { MyItemsType.Backpack, MyItemsType.PetInventory };
+
         /// <summary>
         /// The fallback of the item with that id: of the fallback pieces of the item's skeleton,
         /// the first one of the same clothing type (and not the item itself). Null when the item,

@@ -72,7 +72,7 @@ namespace Peltabex.UI
             _recycleButton.RegisterCallback<ClickEvent>(_ => OnRecyclePress());
             _pageView.PageChanged.Subscribe(OnPageChanged, this);
 
-            _toolbarContainer.ShowView(false);
+            _toolbarContainer.SetDisplay(false);
             SearchHelper.ApplyStyleGuide(_searchBar);
             UpdateSelectedItemCountLabel();
             SetUpMode();
@@ -141,7 +141,7 @@ namespace Peltabex.UI
                 UpdateFilterCounter(page.FilterCount);
                 // Applying filters also turns off the inventory filter notification for this
                 // page's type.
-                GameClient.Service<ItemNotificationsManager>().DeactivateInventoryFilter(_pages[_pageView.PageIndex]);
+                ItemNotificationsManager.Instance.DeactivateInventoryFilter(_pages[_pageView.PageIndex]);
                 Analytics.Track("inventory_filters_set", filters);
             });
         }
@@ -158,38 +158,38 @@ namespace Peltabex.UI
             switch (_mode)
             {
                 case UIMyItems.MyItemsMode.Browser:
-                    GameClient.UI.ShowStore(StorePage.All);
+                    Game.Instance.ShowStore(StorePage.All);
                     return;
                 case UIMyItems.MyItemsMode.PickList:
-                    GameClient.UI.ShowStore(StorePage.Itembar);
+                    Game.Instance.ShowStore(StorePage.Itembar);
                     return;
                 case UIMyItems.MyItemsMode.PickSingle:
-                    GameClient.UI.ShowStore(StorePage.Characters);
+                    Game.Instance.ShowStore(StorePage.Characters);
                     return;
                 case UIMyItems.MyItemsMode.Catalog:
                     if (CatalogManager.CatalogReferrer == CatalogReferrer.AvatarEditor)
                     {
                         if (_pages[_pageView.PageIndex] == MyItemsType.Hats)
-                            GameClient.UI.ShowStore(StorePage.ClothingAccessories);
+                            Game.Instance.ShowStore(StorePage.ClothingAccessories);
                         else
-                            GameClient.UI.ShowStore(StorePage.ClothingWearables);
+                            Game.Instance.ShowStore(StorePage.ClothingWearables);
                     }
                     else if (CatalogManager.CatalogReferrer == CatalogReferrer.Furniture)
                     {
                         if (_pages[_pageView.PageIndex] == MyItemsType.Clubs)
-                            GameClient.UI.ShowStore(StorePage.FurnitureClubs);
+                            Game.Instance.ShowStore(StorePage.FurnitureClubs);
                         else if (_pages[_pageView.PageIndex] == MyItemsType.Hangouts)
-                            GameClient.UI.ShowStore(StorePage.FurnitureHangouts);
+                            Game.Instance.ShowStore(StorePage.FurnitureHangouts);
                     }
                     return;
                 case UIMyItems.MyItemsMode.Equipment:
                     switch (_pages[_pageView.PageIndex])
                     {
                         case MyItemsType.Clothes:
-                            GameClient.UI.ShowStore(StorePage.ClothingWearables);
+                            Game.Instance.ShowStore(StorePage.ClothingWearables);
                             return;
                         case MyItemsType.Hats:
-                            GameClient.UI.ShowStore(StorePage.ClothingAccessories);
+                            Game.Instance.ShowStore(StorePage.ClothingAccessories);
                             return;
                     }
                     break;
@@ -231,14 +231,14 @@ namespace Peltabex.UI
             if (_mode == UIMyItems.MyItemsMode.PickSingle)
             {
                 // PickSingle hides the organise and recycle tools.
-                _organiseButton.ShowView(false);
-                _recycleButton.ShowView(false);
+                _organiseButton.SetDisplay(false);
+                _recycleButton.SetDisplay(false);
             }
         }
 
         public void ShowToolbar(bool show)
         {
-            _toolbarContainer.ShowView(show);
+            _toolbarContainer.SetDisplay(show);
         }
 
         private void OnItemSelectionChange(GameItem[] items)
@@ -276,7 +276,7 @@ namespace Peltabex.UI
                 UIMyItems.MyItemsMode.Equipment => new[] { MyItemsType.Clothes, MyItemsType.Hats },
                 UIMyItems.MyItemsMode.PickList => ClientServices.MyItems.GetManager().itemPickListTypes.Value,
                 UIMyItems.MyItemsMode.PickSingle => new[]{MyItemsType.Avatars},
-                _ => GameClient.Service<CatalogManager>().GetVisibleMyItemCategories(isCatalog)
+                _ => CatalogManager.Instance.GetVisibleMyItemCategories(isCatalog)
             };
             
             // The search labels are built in the same order as the tabs.
@@ -354,19 +354,19 @@ namespace Peltabex.UI
                 _tabBar.HideAllNewIndicators();
                 // In PickSingle mode, only avatars that can become the main avatar light the
                 // Avatars tab.
-                SetTabHasNewItems(MyItemsType.Avatars, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Service.IsSelectableAsMainAvatar(k)));
+                SetTabHasNewItems(MyItemsType.Avatars, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Instance.IsSelectableAsMainAvatar(k)));
                 return;
             }
             
             // The buckets are refreshed before they are read below.
-            GameClient.Service<ItemNotificationsManager>().UpdateBuckets();
-            var inventory = GameClient.Service<InventoryManager>();
+            ItemNotificationsManager.Instance.UpdateBuckets();
+            var inventory = InventoryManager.Instance;
 
             // Remove all indicators, including the "not used this session" ones
             _tabBar.HideAllNewIndicators();
 
             //  Show the notifications for all the unviewed items in My Items
-            var notificationsManager = GameClient.Service<NotificationsManager>();
+            var notificationsManager = NotificationsManager.Instance;
             var unViewedMyItems = notificationsManager.GetAllUnViewedMyItemsByType();
             
             foreach (var kvp in unViewedMyItems)
@@ -374,7 +374,7 @@ namespace Peltabex.UI
                 SetTabHasNewItems(kvp.Key, kvp.Value.Count > 0);
             }
 
-            var notificationsData = GameClient.Service<NotificationsManager>().NotificationData;
+            var notificationsData = NotificationsManager.Instance.NotificationData;
 
             /* Show new item notifications on tabs (this is primarily for Limited Edition items) */
             var newInventoryItemKeys = inventory.GetItems()
@@ -397,7 +397,7 @@ namespace Peltabex.UI
             // Events are created daily but need a flag to show used them as new
             newInventoryItemKeys = newInventoryItemKeys.Where(k => !k.CreatedToday || k is { PetKey: null, Definition.Platform: ItemPlatform.Pet } || Events.IsNewItemEvent(k is { PetKey: not null, Definition.Platform: ItemPlatform.Clothing })).ToArray();
 
-            var avatarData = AvatarManager.Service.Data;
+            var avatarData = AvatarManager.Instance.Data;
             // Anniversary items and items the avatar already has active are not marked as viewed.
             var newItemKeys = Avatar.NewAvatarItemKeys
                 .Concat(Avatar.NewCharmItemKeys)
@@ -427,7 +427,7 @@ namespace Peltabex.UI
                 switch (type)
                 {
                     case MyItemsType.Avatars:
-                        SetTabHasNewItems(type, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Service.IsSelectableAsMainAvatar(k)));
+                        SetTabHasNewItems(type, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Instance.IsSelectableAsMainAvatar(k)));
                         break;
                     case MyItemsType.Eyes:
                         SetTabHasNewItems(type, Avatar.NewEyeKeys.Any(k => avatarData.IsNewItemAvailable(k)));
@@ -473,7 +473,7 @@ namespace Peltabex.UI
         {
             var selectedItemCount = InventoryBag.Service.Director.SelectedItems.Count;
             var filteredSelected = InventoryBag.Service.Director.SelectedItems.ToList();
-            var itemNotificationsManager = GameClient.Service<ItemNotificationsManager>();
+            var itemNotificationsManager = ItemNotificationsManager.Instance;
 
             // Selected items that still carry an active new modifier are left out of the count.
             // For example, 5 selected items with 2 of them new show as 3.
@@ -531,7 +531,7 @@ namespace Peltabex.UI
 
         public UIView ViewForPage(int index)
         {
-            var notificationsManager = GameClient.Service<ItemNotificationsManager>();
+            var notificationsManager = ItemNotificationsManager.Instance;
             var page = UIScreen.Instantiate<UIMyItemsPage>("content");
             page.SetUp(_pages[index], _mode, CatalogKindFilter.Standard);
             page.ItemSelected.Subscribe(item =>
@@ -620,7 +620,7 @@ namespace Peltabex.UI
             // Gets the list of all items on the current page with a count >1 
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             var avatar = page.AvatarCache;
-            var inventoryItems = GameClient.Service<InventoryManager>().GetItems(page.ItemType);
+            var inventoryItems = InventoryManager.Instance.GetItems(page.ItemType);
             var inventoryItemCounts = new Dictionary<string, int>();
 
             // Counts are keyed by AssetBundleId and skip copies that are worn, in a charm slot or
@@ -639,7 +639,7 @@ namespace Peltabex.UI
                 // for Charms
                 else if (i.Definition.Category == "charm")
                 {
-                    var charmLoadout = GameClient.Service<CharmManager>().GetCharmLoadout();
+                    var charmLoadout = CharmManager.Instance.GetCharmLoadout();
                     if (!charmLoadout.Charm1.Contains(i.Key) &&
                         !charmLoadout.Charm2.Contains(i.Key) &&
                         !charmLoadout.Charm3.Contains(i.Key))
@@ -648,7 +648,7 @@ namespace Peltabex.UI
                 // for Hands
                 else if (i.Definition.Category == "hands")
                 {
-                    var handsLoadout = GameClient.Service<HandsManager>().GetHandsLoadout();
+                    var handsLoadout = HandsManager.Instance.GetHandsLoadout();
                     if (i.Key != handsLoadout.Gloves)
                         inventoryItemCounts[i.Key.AssetBundleId] = inventoryItemCounts.GetValueOrDefault(i.Key.AssetBundleId) + 1;
                 }
@@ -668,7 +668,7 @@ namespace Peltabex.UI
 
                 if (i.Definition.Category == "charm")
                 {
-                    var charmLoadout = GameClient.Service<CharmManager>().GetCharmLoadout();
+                    var charmLoadout = CharmManager.Instance.GetCharmLoadout();
                     return !charmLoadout.Charm1.Contains(i.Key) &&
                            !charmLoadout.Charm2.Contains(i.Key) &&
                            !charmLoadout.Charm3.Contains(i.Key) &&
@@ -678,7 +678,7 @@ namespace Peltabex.UI
 
                 if (i.Definition.Category == "hands")
                 {
-                    var handsLoadout = GameClient.Service<HandsManager>().GetHandsLoadout();
+                    var handsLoadout = HandsManager.Instance.GetHandsLoadout();
                     return i.Key != handsLoadout.Gloves &&
                            inventoryItemCounts.ContainsKey(i.Key.AssetBundleId) &&
                            inventoryItemCounts[i.Key.AssetBundleId] > 1;
@@ -690,7 +690,7 @@ namespace Peltabex.UI
                        inventoryItemCounts[i.Key.AssetBundleId] > 1;
             });
 
-            var ItemNotificationsManager = GameClient.Service<ItemNotificationsManager>();
+            var ItemNotificationsManager = ItemNotificationsManager.Instance;
             // Removes from this list ItemKeys which need new stamps
             var newDuplicates = duplicates.Where(i => !ItemNotificationsManager.AreAnyNewModifierActive(i)).ToList();
 
@@ -709,9 +709,9 @@ namespace Peltabex.UI
             
             // Gets the list of all unfavorited items on the current page
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
-            var inventoryItems = GameClient.Service<InventoryManager>().GetItems(page.ItemType);
+            var inventoryItems = InventoryManager.Instance.GetItems(page.ItemType);
             var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsFavorite);
-            var ItemNotificationsManager = GameClient.Service<ItemNotificationsManager>();
+            var ItemNotificationsManager = ItemNotificationsManager.Instance;
             // As with duplicates, items that still have a new modifier are not bulk-selected.
             var unfavoritedInventoryItemsWithoutNewModifier = unfavoritedInventoryItems.Where(i => !ItemNotificationsManager.AreAnyNewModifierActive(i));
 

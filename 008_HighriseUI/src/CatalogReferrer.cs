@@ -1,0 +1,11 @@
+namespace Highrise
+{
+    /// <summary>Where the catalog was opened from.</summary>
+    public enum CatalogReferrer
+    {
+        None,
+        AvatarEditor,
+        Furniture,
+        Profile
+    }
+}
