@@ -54,4 +54,12 @@ public interface IMyItemsContext
 		[Token(Token = "0x6001A27")]
 		get;
 	}
+
+	/// <summary>The view was closed without handing its picks back.</summary>
+	bool IsForceClosed => false;
+
+	/// <summary>The picks the view hands back as it closes.</summary>
+	void SetSelectedItems(GameItem[] items)
+	{
+	}
 }

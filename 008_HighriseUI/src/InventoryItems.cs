@@ -7,32 +7,49 @@ using fbs.networking.socket.user;
 
 namespace Highrise.UI
 {
-    /// <summary>The local user's items as the server lists them (GetInventoryRequest), kept from the last load.</summary>
+    /// <summary>
+    /// The local user's items as the server lists them (GetInventoryRequest), kept from the last
+    /// load; an item is starred while it is in the user's favorites.
+    /// </summary>
     public class InventoryItems
     {
-        public IReadOnlyList<GameItem> Items { get; private set; } = Array.Empty<GameItem>();
-
-        /// <summary>The ids of the items the user has marked favorite, as the favorites collection changes.</summary>
-        public HashSet<string> Favorites { get; } = new HashSet<string>();
+        public IReadOnlyList<Item> Items { get; private set; } = Array.Empty<Item>();
 
         public InventoryItems()
         {
             Signal<FavoritesCollectionUpdated>.AddListener(signal =>
             {
                 foreach (var item in signal.Items ?? Array.Empty<GameItem>())
-                    if (signal.SetFavorite) Favorites.Add(item.Id); else Favorites.Remove(item.Id);
+                    foreach (var owned in Items.Where(owned => owned.DescriptorId == item.Id))
+                        owned.IsStarred = signal.SetFavorite;
             });
         }
 
-        public async Task<IReadOnlyList<GameItem>> LoadAsync()
+        public async Task<IReadOnlyList<Item>> LoadAsync()
         {
             var response = await AsyncContext.Default.Request<GetInventoryResponse>(
                 (ulong)MessageType.GetInventoryRequest, out _,
                 (b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
             var descriptors = Singleton<AppDescriptorProvider>.Instance;
             return Items = Enumerable.Range(0, response.ClothingLength)
-                .Select(i => new GameItem((Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors)))
+                .Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors))
                 .ToArray();
         }
+
+        public IEnumerable<Item> GetItems() => Items;
+
+        /// <summary>The items a page of that type lists: the backpack holds all but pets, the pets' page the pets.</summary>
+        public IEnumerable<Item> GetItems(MyItemsType type) => type switch
+        {
+            MyItemsType.Backpack => Items.Where(item => item.Type != ItemType.Pet),
+            MyItemsType.PetInventory or MyItemsType.Pets => Items.Where(item => item.Type == ItemType.Pet),
+            MyItemsType.Clothing or MyItemsType.Clothes => Items.Where(item => item.Type == ItemType.Clothing),
+            _ => Enumerable.Empty<Item>()
+        };
+
+        public IEnumerable<Item> GetNewItems() => Items.Where(item => item.IsNew);
+
+        /// <summary>The new items of the user's pets.</summary>
+        public IEnumerable<Item> GetNewPetItemClothingItems() => GetNewItems().Where(item => item.Type == ItemType.Pet);
     }
 }

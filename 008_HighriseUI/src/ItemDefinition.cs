@@ -21,5 +21,18 @@ namespace Highrise.Core
             Name = descriptor.Name;
             UIAsset = descriptor.ImageUrl;
         }
+
+        /// <summary>What the key of an item of that type and id tells of it: its type and group.</summary>
+        public ItemDefinition(ItemType? type, string id)
+        {
+            Type = type?.ToString().ToLowerInvariant();
+            Group = id?.Split('-')[0];
+        }
+
+        /// <summary>The item's category: its group.</summary>
+        public string Category => Group;
+
+        /// <summary>Pets are for the user's pets; every other item for its avatar.</summary>
+        public ItemPlatform Platform => Type == "pet" ? ItemPlatform.Pet : ItemPlatform.Clothing;
     }
 }

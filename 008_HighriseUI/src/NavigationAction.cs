@@ -20,6 +20,9 @@ namespace Highrise.UI
         public string IconPath { get; }
         public Action Action { get; }
 
+        /// <summary>A navigation that puts the page in place of those shown.</summary>
+        public static NavigationAction ReplaceAll { get; } = new NavigationAction(ActionType.Primary, null, null);
+
         public NavigationAction(ActionType mType, string mIconPath, Action mAction)
         {
             Type = mType;

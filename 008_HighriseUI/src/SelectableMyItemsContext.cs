@@ -271,6 +271,10 @@ namespace Highrise.UI
 
         public int GetCountItemsSelected() => Items.Count;
 
+        public bool IsForceClosed { get; set; }
+
+        public void SetSelectedItems(GameItem[] items) => UpdateSelectedItems(items);
+
         /// <summary>The page of the items view this context serves.</summary>
         public int Tab;
 
@@ -278,11 +282,11 @@ namespace Highrise.UI
 
         /// <summary>Picked items held more than once: only the favorite ones, or all.</summary>
         public int GetCountDuplicates(bool favorited = false) =>
-            Items.Count(item => item.Amount > 1 && (!favorited || Gateway.InventoryItems.Favorites.Contains(item.Id)));
+            Items.Count(item => item.Amount > 1 && (!favorited || Gateway.InventoryItems.Items.Any(owned => owned.DescriptorId == item.Id && owned.IsStarred)));
 
-        public void SelectAllDuplicates() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => item.Amount > 1));
+        public void SelectAllDuplicates() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => item.Count > 1).Select(item => item.ToGameItem()));
 
-        public void SelectAllUnfavorite() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => !Gateway.InventoryItems.Favorites.Contains(item.Id)));
+        public void SelectAllUnfavorite() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => !item.IsStarred).Select(item => item.ToGameItem()));
 
         /// <summary>The view closed: nothing stays picked.</summary>
         public virtual void HandleClosed() => ClearSelection();

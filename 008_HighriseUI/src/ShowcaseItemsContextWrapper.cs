@@ -14,12 +14,12 @@ namespace Highrise.UI
             Tool = inner.Tool;
             _items = items;
             _showcased = new HashSet<string>(showcasedIds);
-            UpdateSelectedItems(items.Items.Where(item => picked.Contains(item.Id)));
+            UpdateSelectedItems(items.Items.Where(item => picked.Contains(item.DescriptorId)).Select(item => item.ToGameItem()));
         }
 
         protected override MyItemsSelectionMode GetSelectionMode() => MyItemsSelectionMode.SingleItem;
 
         protected override bool IsItemSelectableInternal(Item item) =>
-            !_showcased.Contains(item.DescriptorId) && _items.Items.Any(owned => owned.Id == item.DescriptorId);
+            !_showcased.Contains(item.DescriptorId) && _items.Items.Any(owned => owned.DescriptorId == item.DescriptorId);
     }
 }

@@ -14,7 +14,7 @@ namespace Highrise.UI
     /// A horizontal scrollable tab bar for item picker screens.
     /// Displays filter tabs and an optional right-aligned filter button.
     /// </summary>
-    public class UIItemsTabBar : UIView
+    public partial class UIItemsTabBar : UIView
     {
         /// <summary>
         /// 'new' hides the base view's UxmlFactory so UXML builds this type with the standard

@@ -50,6 +50,48 @@ namespace Highrise.UI
 
         public Action<UIMyItemsPage, int> OnActiveFilterCountChange;
 
+        /// <summary>An item of the page tapped, or held.</summary>
+        public ViewEvent<GameItem> ItemSelected { get; } = new ViewEvent<GameItem>();
+        public ViewEvent<GameItem> LongPressItem { get; } = new ViewEvent<GameItem>();
+
+        public MyItemsType ItemType => _type;
+        /// <summary>What the user's avatar wears.</summary>
+        public Outfit AvatarCache => User.Local?.Outfit ?? Outfit.Default;
+        public string SearchTerm => _filterSettings.Search;
+        /// <summary>The page is scrolled past its top.</summary>
+        public bool IsCollapsed => _container.scrollOffset.x > 0;
+        public int FilterCount { get; private set; }
+        /// <summary>How many items a pick list may take from the page.</summary>
+        private int _pickListLimit;
+
+        public void SetUp(MyItemsType type, UIMyItems.MyItemsMode mode, CatalogKindFilter kind)
+        {
+            _type = type;
+            _mode = mode;
+        }
+
+        public void SetPickListMode(int limit) => _pickListLimit = limit;
+
+        public void ClearActiveSearchTerm() => UpdateSearchQuery(null);
+
+        public void ScrollToTop() => _scrollView.ScrollTo(_tradableItemsSection);
+
+        /// <summary>Opens the filters of the page's type; onApply hears the settings chosen.</summary>
+        public void ShowFilters(Action<MyItemsFilterSettings> onApply)
+        {
+            var filters = Create<UIMyItemsFilters>();
+            filters.OnFiltersChange = onApply;
+            Game.Instance.OpenPopup(filters);
+        }
+
+        /// <summary>Lists the page's items by the filters, counting the ones set.</summary>
+        public void ActivateFilters(MyItemsFilterSettings filters)
+        {
+            FilterCount = filters.HasFiltersSet ? 1 : 0;
+            UpdateFilterSettings(filters);
+            OnActiveFilterCountChange?.Invoke(this, FilterCount);
+        }
+
         public static UIMyItemsPage Instantiate(
             MyItemsType type, UIMyItems.MyItemsMode mode, IMyItemsContext context)
         {

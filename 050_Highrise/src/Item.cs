@@ -87,6 +87,8 @@ namespace Highrise {
         /// <summary>Whether the item is in one of the user's collections.</summary>
         public bool IsInCollection { get; set; }
 
+        public Core.ItemDefinition Definition => Key.Definition;
+
         public bool HasAccountBoundIndicator { get; }
 
         public bool HasMultiStyleIndicator { get; }

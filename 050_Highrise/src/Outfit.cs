@@ -50,6 +50,10 @@ namespace Highrise {
     }
 
     public int ClothingCount => _clothing.Length;
+
+    /// <summary>The key of the piece worn as that part of the outfit; an empty key when none is.</summary>
+    public ItemKey GetPart(ClothingType type) =>
+      _clothing.FirstOrDefault(piece => piece.Type == type) is { } piece ? new ItemKey(ItemType.Clothing, piece.DescriptorId) : default;
     public IEnumerable<ClothingEntity> Clothing => _clothing;
 
     /// <summary>The colours of the worn pieces of a category and clothing type (index).</summary>

@@ -11,6 +11,13 @@ namespace Highrise.Analytics
 			Log(new NamedAnalyticsEvent(name, properties));
 		}
 
+		/// <summary>Logs an event by name with the data's public properties (once the manager is loaded).</summary>
+		public static void Track(string name, object data)
+		{
+			if (IsLoaded)
+				Instance.TrackEvent(name, data?.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(data)?.ToString()));
+		}
+
 		/// <summary>Logs that an event's view turned to the named page.</summary>
 		public void LogEventPageSwitch(string page)
 		{

@@ -19,5 +19,11 @@ namespace Highrise.UI
         {
             owner.RegisterCallback<PageChanged>(evt => pageChanged?.Invoke(evt));
         }
+
+        /// <summary>Whether the page view is on a panel yet.</summary>
+        public bool IsCreated => panel != null;
+
+        /// <summary>Puts the page view last in parent.</summary>
+        public void AppendTo(VisualElement parent) => parent?.Add(this);
     }
 }

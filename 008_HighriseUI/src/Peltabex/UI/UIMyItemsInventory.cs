@@ -63,14 +63,14 @@ namespace Peltabex.UI
 
             _searchBar.SearchCancelPress += OnSearchCancelPress;
             _searchBar.SearchQueryChange += OnSearchQueryChange;
-            _tabBar.FilterBackgroundPress += ShowFilters;
-            _tabBar.SearchBackgroundPress += ShowSearchBar;
+            _tabBar.OnFilterPressed += ShowFilters;
+            _tabBar.OnSearchPressed += ShowSearchBar;
             _tabBar.AddBackgroundPress += OnAdd;
             _addLabel.Text = Locale.Get("Header_Add");
             
             _organiseButton.RegisterCallback<ClickEvent>(_ => OnOrganisePress());
             _recycleButton.RegisterCallback<ClickEvent>(_ => OnRecyclePress());
-            _pageView.PageChanged.Subscribe(OnPageChanged, this);
+            _pageView.RegisterCallback<PageChanged>(OnPageChanged);
 
             _toolbarContainer.SetDisplay(false);
             SearchHelper.ApplyStyleGuide(_searchBar);
@@ -89,7 +89,7 @@ namespace Peltabex.UI
             // A non-empty query hides the tab buttons. Clearing the query brings them back.
             if (query != "")
             {
-                page.SetActiveSearchTerm(query);
+                page.UpdateSearchQuery(query);
                 _tabBar.HideButtons();
             }
             else
@@ -141,8 +141,8 @@ namespace Peltabex.UI
                 UpdateFilterCounter(page.FilterCount);
                 // Applying filters also turns off the inventory filter notification for this
                 // page's type.
-                ItemNotificationsManager.Instance.DeactivateInventoryFilter(_pages[_pageView.PageIndex]);
-                Analytics.Track("inventory_filters_set", filters);
+                Singleton<ItemNotificationsManager>.Instance.DeactivateInventoryFilter(_pages[_pageView.PageIndex]);
+                Highrise.Analytics.AnalyticsManager.Track("inventory_filters_set", filters);
             });
         }
 
@@ -154,7 +154,7 @@ namespace Peltabex.UI
 
         private void OnAdd()
         {
-            Analytics.Track("inventory_add_pressed", new { index = _pageView.PageIndex });
+            Highrise.Analytics.AnalyticsManager.Track("inventory_add_pressed", new { index = _pageView.PageIndex });
             switch (_mode)
             {
                 case UIMyItems.MyItemsMode.Browser:
@@ -274,7 +274,7 @@ namespace Peltabex.UI
             // categories.
             var available = _mode switch {
                 UIMyItems.MyItemsMode.Equipment => new[] { MyItemsType.Clothes, MyItemsType.Hats },
-                UIMyItems.MyItemsMode.PickList => ClientServices.MyItems.GetManager().itemPickListTypes.Value,
+                UIMyItems.MyItemsMode.PickList => InventoryBag.MyItemsInventory.PickListTypes,
                 UIMyItems.MyItemsMode.PickSingle => new[]{MyItemsType.Avatars},
                 _ => CatalogManager.Instance.GetVisibleMyItemCategories(isCatalog)
             };
@@ -287,7 +287,7 @@ namespace Peltabex.UI
             // restore it after the tab bar in the layout. This only runs once the page view has
             // been created.
             if(_pageView.IsCreated)
-                _pageView.AppendTo(_pageView.Parent); // Restore pageview after tabbar.SetUp removes it
+                _pageView.AppendTo(_pageView.parent); // Restore pageview after tabbar.SetUp removes it
             
             // Choose the right page view
             _pages = available;
@@ -354,19 +354,19 @@ namespace Peltabex.UI
                 _tabBar.HideAllNewIndicators();
                 // In PickSingle mode, only avatars that can become the main avatar light the
                 // Avatars tab.
-                SetTabHasNewItems(MyItemsType.Avatars, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Instance.IsSelectableAsMainAvatar(k)));
+                SetTabHasNewItems(MyItemsType.Avatars, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.IsSelectableAsMainAvatar(k)));
                 return;
             }
             
             // The buckets are refreshed before they are read below.
-            ItemNotificationsManager.Instance.UpdateBuckets();
-            var inventory = InventoryManager.Instance;
+            Singleton<ItemNotificationsManager>.Instance.UpdateBuckets();
+            var inventory = Gateway.InventoryItems;
 
             // Remove all indicators, including the "not used this session" ones
             _tabBar.HideAllNewIndicators();
 
             //  Show the notifications for all the unviewed items in My Items
-            var notificationsManager = NotificationsManager.Instance;
+            var notificationsManager = Singleton<NotificationsManager>.Instance;
             var unViewedMyItems = notificationsManager.GetAllUnViewedMyItemsByType();
             
             foreach (var kvp in unViewedMyItems)
@@ -374,7 +374,7 @@ namespace Peltabex.UI
                 SetTabHasNewItems(kvp.Key, kvp.Value.Count > 0);
             }
 
-            var notificationsData = NotificationsManager.Instance.NotificationData;
+            var notificationsData = Singleton<NotificationsManager>.Instance.NotificationData;
 
             /* Show new item notifications on tabs (this is primarily for Limited Edition items) */
             var newInventoryItemKeys = inventory.GetItems()
@@ -395,9 +395,9 @@ namespace Peltabex.UI
                 .ToArray();
 
             // Events are created daily but need a flag to show used them as new
-            newInventoryItemKeys = newInventoryItemKeys.Where(k => !k.CreatedToday || k is { PetKey: null, Definition.Platform: ItemPlatform.Pet } || Events.IsNewItemEvent(k is { PetKey: not null, Definition.Platform: ItemPlatform.Clothing })).ToArray();
+            newInventoryItemKeys = newInventoryItemKeys.Where(k => !k.CreatedToday || k is { PetKey: null, Definition.Platform: ItemPlatform.Pet } || Singleton<ItemNotificationsManager>.Instance.IsNewItemEvent(k is { PetKey: not null, Definition.Platform: ItemPlatform.Clothing })).ToArray();
 
-            var avatarData = AvatarManager.Instance.Data;
+            var avatarData = AvatarManager.Data;
             // Anniversary items and items the avatar already has active are not marked as viewed.
             var newItemKeys = Avatar.NewAvatarItemKeys
                 .Concat(Avatar.NewCharmItemKeys)
@@ -427,7 +427,7 @@ namespace Peltabex.UI
                 switch (type)
                 {
                     case MyItemsType.Avatars:
-                        SetTabHasNewItems(type, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.Instance.IsSelectableAsMainAvatar(k)));
+                        SetTabHasNewItems(type, Avatar.NewAvatarItemKeys.Any(k => AvatarManager.IsSelectableAsMainAvatar(k)));
                         break;
                     case MyItemsType.Eyes:
                         SetTabHasNewItems(type, Avatar.NewEyeKeys.Any(k => avatarData.IsNewItemAvailable(k)));
@@ -473,7 +473,7 @@ namespace Peltabex.UI
         {
             var selectedItemCount = InventoryBag.Service.Director.SelectedItems.Count;
             var filteredSelected = InventoryBag.Service.Director.SelectedItems.ToList();
-            var itemNotificationsManager = ItemNotificationsManager.Instance;
+            var itemNotificationsManager = Singleton<ItemNotificationsManager>.Instance;
 
             // Selected items that still carry an active new modifier are left out of the count.
             // For example, 5 selected items with 2 of them new show as 3.
@@ -531,7 +531,7 @@ namespace Peltabex.UI
 
         public UIView ViewForPage(int index)
         {
-            var notificationsManager = ItemNotificationsManager.Instance;
+            var notificationsManager = Singleton<ItemNotificationsManager>.Instance;
             var page = UIScreen.Instantiate<UIMyItemsPage>("content");
             page.SetUp(_pages[index], _mode, CatalogKindFilter.Standard);
             page.ItemSelected.Subscribe(item =>
@@ -562,7 +562,7 @@ namespace Peltabex.UI
             page.LongPressItem.Subscribe(item => UIContextMenuView.MoveInstance(item.Key.AssetBundleId, item.Key).Show(), this);
             // A filter change counts only when it comes from the page currently shown, so cached
             // neighbouring pages cannot overwrite the counter.
-            page.FilterCountChange.Subscribe(f => HandleFilterCountChange(page, f), this);
+            page.OnActiveFilterCountChange += HandleFilterCountChange;
             _tabBar.SetTabButtonPressFunction(page.ItemType, () =>
             {
                 if (page is { SearchTerm: not null or "", IsCollapsed: true })
@@ -620,7 +620,7 @@ namespace Peltabex.UI
             // Gets the list of all items on the current page with a count >1 
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             var avatar = page.AvatarCache;
-            var inventoryItems = InventoryManager.Instance.GetItems(page.ItemType);
+            var inventoryItems = Gateway.InventoryItems.GetItems(page.ItemType);
             var inventoryItemCounts = new Dictionary<string, int>();
 
             // Counts are keyed by AssetBundleId and skip copies that are worn, in a charm slot or
@@ -639,7 +639,7 @@ namespace Peltabex.UI
                 // for Charms
                 else if (i.Definition.Category == "charm")
                 {
-                    var charmLoadout = CharmManager.Instance.GetCharmLoadout();
+                    var charmLoadout = Singleton<CharmManager>.Instance.GetCharmLoadout();
                     if (!charmLoadout.Charm1.Contains(i.Key) &&
                         !charmLoadout.Charm2.Contains(i.Key) &&
                         !charmLoadout.Charm3.Contains(i.Key))
@@ -648,7 +648,7 @@ namespace Peltabex.UI
                 // for Hands
                 else if (i.Definition.Category == "hands")
                 {
-                    var handsLoadout = HandsManager.Instance.GetHandsLoadout();
+                    var handsLoadout = Singleton<HandsManager>.Instance.GetHandsLoadout();
                     if (i.Key != handsLoadout.Gloves)
                         inventoryItemCounts[i.Key.AssetBundleId] = inventoryItemCounts.GetValueOrDefault(i.Key.AssetBundleId) + 1;
                 }
@@ -668,7 +668,7 @@ namespace Peltabex.UI
 
                 if (i.Definition.Category == "charm")
                 {
-                    var charmLoadout = CharmManager.Instance.GetCharmLoadout();
+                    var charmLoadout = Singleton<CharmManager>.Instance.GetCharmLoadout();
                     return !charmLoadout.Charm1.Contains(i.Key) &&
                            !charmLoadout.Charm2.Contains(i.Key) &&
                            !charmLoadout.Charm3.Contains(i.Key) &&
@@ -678,7 +678,7 @@ namespace Peltabex.UI
 
                 if (i.Definition.Category == "hands")
                 {
-                    var handsLoadout = HandsManager.Instance.GetHandsLoadout();
+                    var handsLoadout = Singleton<HandsManager>.Instance.GetHandsLoadout();
                     return i.Key != handsLoadout.Gloves &&
                            inventoryItemCounts.ContainsKey(i.Key.AssetBundleId) &&
                            inventoryItemCounts[i.Key.AssetBundleId] > 1;
@@ -690,7 +690,7 @@ namespace Peltabex.UI
                        inventoryItemCounts[i.Key.AssetBundleId] > 1;
             });
 
-            var ItemNotificationsManager = ItemNotificationsManager.Instance;
+            var ItemNotificationsManager = Singleton<ItemNotificationsManager>.Instance;
             // Removes from this list ItemKeys which need new stamps
             var newDuplicates = duplicates.Where(i => !ItemNotificationsManager.AreAnyNewModifierActive(i)).ToList();
 
@@ -709,9 +709,9 @@ namespace Peltabex.UI
             
             // Gets the list of all unfavorited items on the current page
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
-            var inventoryItems = InventoryManager.Instance.GetItems(page.ItemType);
-            var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsFavorite);
-            var ItemNotificationsManager = ItemNotificationsManager.Instance;
+            var inventoryItems = Gateway.InventoryItems.GetItems(page.ItemType);
+            var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsStarred);
+            var ItemNotificationsManager = Singleton<ItemNotificationsManager>.Instance;
             // As with duplicates, items that still have a new modifier are not bulk-selected.
             var unfavoritedInventoryItemsWithoutNewModifier = unfavoritedInventoryItems.Where(i => !ItemNotificationsManager.AreAnyNewModifierActive(i));
 

@@ -1,0 +1,20 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>A navigation of a page view to one of its pages, then what runs once it is there.</summary>
+    public class Navigate
+    {
+        public NavigationAction Action { get; set; }
+        public NavigationPresentation Presentation { get; set; }
+        public UIPageView View { get; set; }
+        public PageView.Args Args { get; set; }
+        public System.Action OnComplete { get; set; }
+
+        public void Perform(VisualElement from)
+        {
+            View.SetPage(Args.Index, Presentation == NavigationPresentation.Animated);
+            OnComplete?.Invoke();
+        }
+    }
+}
