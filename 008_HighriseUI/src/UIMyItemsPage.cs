@@ -54,7 +54,7 @@ namespace Highrise.UI
         public ViewEvent<GameItem> ItemSelected { get; } = new ViewEvent<GameItem>();
         public ViewEvent<GameItem> LongPressItem { get; } = new ViewEvent<GameItem>();
 
-        public MyItemsType ItemType => _type;
+        public MyItemsType Type => _type;
         /// <summary>What the user's avatar wears.</summary>
         public Outfit AvatarCache => User.Local?.Outfit ?? Outfit.Default;
         public string SearchTerm => _filterSettings.Search;
@@ -71,6 +71,39 @@ namespace Highrise.UI
         }
 
         public void SetPickListMode(int limit) => _pickListLimit = limit;
+
+        /// <summary>The page's one items load at a time: a new one ends the last.</summary>
+        private readonly AsyncOperations _asyncOps = new AsyncOperations();
+
+        /// <summary>The items picked on the page, by key.</summary>
+        private Dictionary<ItemKey, GameItem> SelectedItems => InventoryBag.Service.Director.Items;
+
+        /// <summary>The backpack: the user's items as the server lists them, those the search names, in the tradable cells.</summary>
+        private async System.Threading.Tasks.Task SetupMiscItems(AsyncContext ctx, float? scrollOffset)
+        {
+            var items = await Gateway.InventoryItems.LoadAsync();
+            if (ctx.IsCancellationRequested)
+                return;
+            SetupItems(items.Where(item => string.IsNullOrEmpty(_filterSettings.Search) || item.DescriptorId.Contains(_filterSettings.Search)).ToArray(), _tradableItems, scrollOffset);
+        }
+
+        /// <summary>A card shows its item; a tap selects it, a hold opens its menu.</summary>
+        private void ConfigureCell(UIItemCardRecyclable card, Item item, int index, UICollectionCells cells)
+        {
+            card.BindItem(item);
+            card.OnPress = () => ItemSelected.Invoke(item);
+            card.OnLongPress = () => LongPressItem.Invoke(item);
+        }
+
+        private void SetUpTitle() => NavigationItem.Title = _type.ToString();
+
+        /// <summary>The items picked before stay picked in the page's context.</summary>
+        private void SetUpContext() => _context?.SetSelectedItems(SelectedItems.Values.ToArray());
+
+        private void ClearSearchQuery(bool immediately) => UpdateSearchQuery(null);
+
+        /// <summary>Lists the page's items again by the filters set.</summary>
+        private void FilterItems() => Refresh();
 
         public void ClearActiveSearchTerm() => UpdateSearchQuery(null);
 

@@ -89,6 +89,11 @@ namespace Highrise {
 
         public Core.ItemDefinition Definition => Key.Definition;
 
+        public bool IsPet => Type == ItemType.Pet;
+
+        /// <summary>Whether the user may trade the item.</summary>
+        public ItemTradabilityStatus TradabilityStatus => IsTradable ? ItemTradabilityStatus.TRADABLE : ItemTradabilityStatus.NON_TRADABLE;
+
         public bool HasAccountBoundIndicator { get; }
 
         public bool HasMultiStyleIndicator { get; }

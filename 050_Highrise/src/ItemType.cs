@@ -33,5 +33,7 @@ namespace Highrise
         // A room's wall or floor covering.
         Wallpaper,
         Flooring,
+        // An item of no kind of its own.
+        COMMON,
     }
 }

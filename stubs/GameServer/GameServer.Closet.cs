@@ -1,6 +1,6 @@
 // The game server's plain stand-in, its inventory: each user's items and item collections, a new
 // user's read from data/closet.json beside the stand-in and kept in memory from its first request.
-// GetInventoryRequest answers with the user's collections, each counting the user's items in it.
+// GetInventoryRequest answers with the user's clothing and its collections, each counting the user's items in it.
 // SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms; the
 // user's table (UserTable) carries it from then on, wherever the server describes the user.
 using System;
@@ -41,20 +41,35 @@ namespace GameServer
 			return closet;
 		}
 
-		/// <summary>GetInventoryRequest: GetInventoryResponse { InventoryCollections } of the user, each { Id, Name, NumOfItems (of its items the user holds), Type }.</summary>
+		/// <summary>
+		/// GetInventoryRequest: GetInventoryResponse { Clothing [ClothingItem { DescriptorId, OwnedAmount }],
+		/// InventoryCollections } of the user, each collection { Id, Name, NumOfItems (of its items the user holds), Type }.
+		/// </summary>
 		private Task InventoryAsync(Connection connection, string id, Table request)
 		{
 			(CollectionDefinition Collection, uint Count)[] collections;
+			ItemDefinition[] clothing;
 			lock (_gate)
 			{
 				var closet = ClosetOf(connection.User);
 				collections = closet.Collections.Select(c => (c, (uint)c.Items.Count(i => closet.Items.Any(item => item.Id == i)))).ToArray();
+				clothing = closet.Items.Where(item => item.Type == fbs.item.GameItemType.Clothing).ToArray();
 			}
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetInventoryResponse, fbb =>
 			{
+				var clothingTables = clothing.Select(item =>
+				{
+					var descriptorId = fbb.CreateString(item.Id);
+					fbb.StartTable(2);
+					fbb.AddUint(1, (uint)item.Amount, 0);
+					fbb.AddOffset(0, descriptorId.Value, 0);
+					return new Offset<fbs.clothing.ClothingItem>(fbb.EndTable());
+				}).ToArray();
+				var clothingVector = fbb.CreateVectorOfTables(clothingTables);
 				var tables = collections.Select(c => CollectionTable(fbb, c.Collection, c.Count)).ToArray();
 				var vector = fbb.CreateVectorOfTables(tables);
 				fbb.StartTable(10);
+				fbb.AddOffset(0, clothingVector.Value, 0);
 				fbb.AddOffset(9, vector.Value, 0);
 				return fbb.EndTable();
 			});

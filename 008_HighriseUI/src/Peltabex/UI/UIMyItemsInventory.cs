@@ -547,7 +547,7 @@ namespace Peltabex.UI
                 
                 // Only items seen as new this visit, with a new modifier active, and on a page
                 // whose type is not Ownable, go through ItemSelectionFlow.
-                if(isNew && notificationsManager.AreAnyNewModifierActive(item.Key) && page.ItemType.GetOption() != InventoryItemOption.Ownable)
+                if(isNew && notificationsManager.AreAnyNewModifierActive(item.Key) && page.Type.GetOption() != InventoryItemOption.Ownable)
                 {
                     ItemSelectionFlow.Select(items);
                 }
@@ -558,12 +558,12 @@ namespace Peltabex.UI
             }, this);
             
             // Places allow one picked item; every other page allows nine.
-            page.SetPickListMode(page.ItemType == MyItemsType.Places ? 1 : 9);
+            page.SetPickListMode(page.Type == MyItemsType.Places ? 1 : 9);
             page.LongPressItem.Subscribe(item => UIContextMenuView.MoveInstance(item.Key.AssetBundleId, item.Key).Show(), this);
             // A filter change counts only when it comes from the page currently shown, so cached
             // neighbouring pages cannot overwrite the counter.
             page.OnActiveFilterCountChange += HandleFilterCountChange;
-            _tabBar.SetTabButtonPressFunction(page.ItemType, () =>
+            _tabBar.SetTabButtonPressFunction(page.Type, () =>
             {
                 if (page is { SearchTerm: not null or "", IsCollapsed: true })
                     page.ClearActiveSearchTerm();
@@ -620,7 +620,7 @@ namespace Peltabex.UI
             // Gets the list of all items on the current page with a count >1 
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
             var avatar = page.AvatarCache;
-            var inventoryItems = Gateway.InventoryItems.GetItems(page.ItemType);
+            var inventoryItems = Gateway.InventoryItems.GetItems(page.Type);
             var inventoryItemCounts = new Dictionary<string, int>();
 
             // Counts are keyed by AssetBundleId and skip copies that are worn, in a charm slot or
@@ -709,7 +709,7 @@ namespace Peltabex.UI
             
             // Gets the list of all unfavorited items on the current page
             var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
-            var inventoryItems = Gateway.InventoryItems.GetItems(page.ItemType);
+            var inventoryItems = Gateway.InventoryItems.GetItems(page.Type);
             var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsStarred);
             var ItemNotificationsManager = Singleton<ItemNotificationsManager>.Instance;
             // As with duplicates, items that still have a new modifier are not bulk-selected.
