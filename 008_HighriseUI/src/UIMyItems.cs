@@ -71,6 +71,18 @@ namespace Highrise.UI
             PetsTeamCreation,
         }
 
+        /// <summary>What the items view is opened for, beyond its mode.</summary>
+        public enum MyItemsContext
+        {
+            ItemSettings,
+            Shop,
+            EventShop,
+            PetAssistantMessage,
+            AssignSupportedTypes,
+            PetsTeamCreation,
+            PetsTeamManagement,
+        }
+
         public class UxmlFactory : UxmlViewFactory<UIMyItems, UxmlTraits> {}
         
         [Bind] private UIPageView _pageView;

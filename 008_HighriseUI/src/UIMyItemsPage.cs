@@ -166,7 +166,7 @@ namespace Highrise.UI
             // Without a forced refresh, the page still rebuilds when any item is new or was
             // already seen as new during this display.
             if (needsRefresh
-                || Inventory.Items.Any(item => item.IsNew == true || _seenNewItems.Contains(item.Key)))
+                || Gateway.InventoryItems.Items.Any(item => item.IsNew == true || _seenNewItems.Contains(item.Key)))
             {
                 // Restores the scroll offset saved when filters last changed. A null offset
                 // rebuilds without moving the scroll.
@@ -188,7 +188,7 @@ namespace Highrise.UI
         {
             // Only requests from the item settings context that target this page's type are
             // applied.
-            if (signal.Context != MyItemsContext.ItemSettings) { return; }
+            if (signal.Context != UIMyItems.MyItemsContext.ItemSettings) { return; }
 
             // PaddingType arrives as a string. A value that is not an integer or not a defined
             // MyItemsType ends the handler silently.

@@ -6,6 +6,9 @@ namespace Highrise.UI
 {
     public partial class UICollectionCells
     {
+        /// <summary>The cells shown, each bound to its item.</summary>
+        public IEnumerable<UIView> cardBindings => Cells;
+
         /// <summary>Whether setting items up again clears the cells first.</summary>
         public bool ClearOnInitialize { get; set; } = true;
 

@@ -187,6 +187,9 @@ namespace Highrise.UI
         {
             _itemCard.SetCheckedPseudoState(value);
         }
+
+        /// <summary>The card shows as checked while its item is picked in the items view.</summary>
+        public void UpdateSelectedState() => SetCheckedPseudoState(Item != null && InventoryBag.Service.Director.Items.ContainsKey(Item.Key));
         
         public void BindShopItemEntry(ShopItemEntry item)
         {

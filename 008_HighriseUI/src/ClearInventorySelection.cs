@@ -1,0 +1,7 @@
+namespace Highrise.UI
+{
+    /// <summary>The items views drop the picks they show.</summary>
+    public struct ClearInventorySelection : ISignal
+    {
+    }
+}
