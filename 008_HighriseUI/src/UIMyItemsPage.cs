@@ -57,7 +57,7 @@ namespace Highrise.UI
         public MyItemsType Type => _type;
         /// <summary>What the user's avatar wears.</summary>
         public Outfit AvatarCache => User.Local?.Outfit ?? Outfit.Default;
-        public string SearchTerm => _filterSettings.Search;
+        public string SearchTerm => _filterSettings.SearchQuery;
         /// <summary>The page is scrolled past its top.</summary>
         public bool IsCollapsed => _container.scrollOffset.x > 0;
         public int FilterCount { get; private set; }
@@ -72,19 +72,22 @@ namespace Highrise.UI
 
         public void SetPickListMode(int limit) => _pickListLimit = limit;
 
+        /// <summary>The page scrolls as its collection.</summary>
+        private UICollection _scrollView => _myItemsCollection;
+
         /// <summary>The page's one items load at a time: a new one ends the last.</summary>
         private readonly AsyncOperations _asyncOps = new AsyncOperations();
 
         /// <summary>The items picked on the page, by key.</summary>
         private Dictionary<ItemKey, GameItem> SelectedItems => InventoryBag.Service.Director.Items;
 
-        /// <summary>The backpack: the user's items as the server lists them, those the search names, in the tradable cells.</summary>
+        /// <summary>The backpack: the user's items as the server lists them, those the filters let through, in the tradable cells.</summary>
         private async System.Threading.Tasks.Task SetupMiscItems(AsyncContext ctx, float? scrollOffset)
         {
             var items = await Gateway.InventoryItems.LoadAsync();
             if (ctx.IsCancellationRequested)
                 return;
-            SetupItems(items.Where(item => string.IsNullOrEmpty(_filterSettings.Search) || item.DescriptorId.Contains(_filterSettings.Search)).ToArray(), _tradableItems, scrollOffset);
+            SetupItems(_filterSettings.FilterItems(items).ToArray(), _tradableItems, scrollOffset);
         }
 
         /// <summary>A card shows its item; a tap selects it, a hold opens its menu.</summary>
@@ -120,7 +123,7 @@ namespace Highrise.UI
         /// <summary>Lists the page's items by the filters, counting the ones set.</summary>
         public void ActivateFilters(MyItemsFilterSettings filters)
         {
-            FilterCount = filters.HasFiltersSet ? 1 : 0;
+            FilterCount = filters.AllFiltersClear ? 0 : 1;
             UpdateFilterSettings(filters);
             OnActiveFilterCountChange?.Invoke(this, FilterCount);
         }
@@ -304,7 +307,7 @@ namespace Highrise.UI
         public void UpdateSearchQuery(string query)
         {
             // The record copy changes only Search and keeps the tags, rarity and other settings.
-            _filterSettings = _filterSettings with { Search = query };
+            _filterSettings = _filterSettings with { SearchQuery = query };
 
             FilterItems();
         }
@@ -403,11 +406,11 @@ namespace Highrise.UI
             // When search, tags and rarity are all unset, every locked pet item is kept. Otherwise
             // each filter that is set must match. Search is a plain substring test on ItemId, so
             // it is case-sensitive.
-            Item[] lockedItems = _filterSettings is { Search: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
+            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
                 ? _highriseState.lockedItems.Where(item => item.SubCategory == ItemSubCategories.PETS).ToArray()
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
-                        && (_filterSettings.Search == null || item.ItemId.Contains(_filterSettings.Search))
+                        && (_filterSettings.SearchQuery == null || item.ItemId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
                         && (_filterSettings.Rarity is null || _filterSettings.Rarity.Contains(item.Rarity)))
                     .ToArray();
