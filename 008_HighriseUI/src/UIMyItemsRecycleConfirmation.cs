@@ -51,6 +51,14 @@ namespace Highrise.UI
             return confirmation;
         }
 
+        /// <summary>Confirms selling an amount of the items back; the rewards are the items' own (RecoverRewards).</summary>
+        public static UIMyItemsRecycleConfirmation Instantiate(GameItem[] items, int amount, CurrencyCost[] currencies)
+        {
+            var confirmation = Instantiate(items);
+            confirmation._quantityInput.value = amount.ToString();
+            return confirmation;
+        }
+
         protected override void Bind()
         {
             base.Bind();
