@@ -50,6 +50,84 @@ namespace Highrise.UI
 
         public Action<UIMyItemsPage, int> OnActiveFilterCountChange;
 
+        /// <summary>An item of the page tapped, or held.</summary>
+        public ViewEvent<GameItem> ItemSelected { get; } = new ViewEvent<GameItem>();
+        public ViewEvent<GameItem> LongPressItem { get; } = new ViewEvent<GameItem>();
+
+        public MyItemsType Type => _type;
+        /// <summary>What the user's avatar wears.</summary>
+        public Outfit AvatarCache => User.Local?.Outfit ?? Outfit.Default;
+        public string SearchTerm => _filterSettings.SearchQuery;
+        /// <summary>The page is scrolled past its top.</summary>
+        public bool IsCollapsed => _container.scrollOffset.x > 0;
+        public int FilterCount { get; private set; }
+        /// <summary>How many items a pick list may take from the page.</summary>
+        private int _pickListLimit;
+
+        public void SetUp(MyItemsType type, UIMyItems.MyItemsMode mode, CatalogKindFilter kind)
+        {
+            _type = type;
+            _mode = mode;
+        }
+
+        public void SetPickListMode(int limit) => _pickListLimit = limit;
+
+        /// <summary>The page scrolls as its collection.</summary>
+        private UICollection _scrollView => _myItemsCollection;
+
+        /// <summary>The page's one items load at a time: a new one ends the last.</summary>
+        private readonly AsyncOperations _asyncOps = new AsyncOperations();
+
+        /// <summary>The items picked on the page, by key.</summary>
+        private Dictionary<ItemKey, GameItem> SelectedItems => InventoryBag.Service.Director.Items;
+
+        /// <summary>The backpack: the user's items as the server lists them, those the filters let through, in the tradable cells.</summary>
+        private async System.Threading.Tasks.Task SetupMiscItems(AsyncContext ctx, float? scrollOffset)
+        {
+            var items = await Gateway.InventoryItems.LoadAsync();
+            if (ctx.IsCancellationRequested)
+                return;
+            SetupItems(_filterSettings.FilterItems(items).ToArray(), _tradableItems, scrollOffset);
+        }
+
+        /// <summary>A card shows its item; a tap selects it, a hold opens its menu.</summary>
+        private void ConfigureCell(UIItemCardRecyclable card, Item item, int index, UICollectionCells cells)
+        {
+            card.BindItem(item);
+            card.OnPress = () => ItemSelected.Invoke(item);
+            card.OnLongPress = () => LongPressItem.Invoke(item);
+        }
+
+        private void SetUpTitle() => NavigationItem.Title = _type.ToString();
+
+        /// <summary>The items picked before stay picked in the page's context.</summary>
+        private void SetUpContext() => _context?.SetSelectedItems(SelectedItems.Values.ToArray());
+
+        private void ClearSearchQuery(bool immediately) => UpdateSearchQuery(null);
+
+        /// <summary>Lists the page's items again by the filters set.</summary>
+        private void FilterItems() => Refresh();
+
+        public void ClearActiveSearchTerm() => UpdateSearchQuery(null);
+
+        public void ScrollToTop() => _scrollView.ScrollTo(_tradableItemsSection);
+
+        /// <summary>Opens the filters of the page's type; onApply hears the settings chosen.</summary>
+        public void ShowFilters(Action<MyItemsFilterSettings> onApply)
+        {
+            var filters = Create<UIMyItemsFilters>();
+            filters.OnFiltersChange = onApply;
+            Game.Instance.OpenPopup(filters);
+        }
+
+        /// <summary>Lists the page's items by the filters, counting the ones set.</summary>
+        public void ActivateFilters(MyItemsFilterSettings filters)
+        {
+            FilterCount = filters.AllFiltersClear ? 0 : 1;
+            UpdateFilterSettings(filters);
+            OnActiveFilterCountChange?.Invoke(this, FilterCount);
+        }
+
         public static UIMyItemsPage Instantiate(
             MyItemsType type, UIMyItems.MyItemsMode mode, IMyItemsContext context)
         {
@@ -91,7 +169,7 @@ namespace Highrise.UI
             // Without a forced refresh, the page still rebuilds when any item is new or was
             // already seen as new during this display.
             if (needsRefresh
-                || Inventory.Items.Any(item => item.IsNew == true || _seenNewItems.Contains(item.Key)))
+                || Gateway.InventoryItems.Items.Any(item => item.IsNew == true || _seenNewItems.Contains(item.Key)))
             {
                 // Restores the scroll offset saved when filters last changed. A null offset
                 // rebuilds without moving the scroll.
@@ -113,7 +191,7 @@ namespace Highrise.UI
         {
             // Only requests from the item settings context that target this page's type are
             // applied.
-            if (signal.Context != MyItemsContext.ItemSettings) { return; }
+            if (signal.Context != UIMyItems.MyItemsContext.ItemSettings) { return; }
 
             // PaddingType arrives as a string. A value that is not an integer or not a defined
             // MyItemsType ends the handler silently.
@@ -229,7 +307,7 @@ namespace Highrise.UI
         public void UpdateSearchQuery(string query)
         {
             // The record copy changes only Search and keeps the tags, rarity and other settings.
-            _filterSettings = _filterSettings with { Search = query };
+            _filterSettings = _filterSettings with { SearchQuery = query };
 
             FilterItems();
         }
@@ -328,11 +406,11 @@ namespace Highrise.UI
             // When search, tags and rarity are all unset, every locked pet item is kept. Otherwise
             // each filter that is set must match. Search is a plain substring test on ItemId, so
             // it is case-sensitive.
-            Item[] lockedItems = _filterSettings is { Search: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
+            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
                 ? _highriseState.lockedItems.Where(item => item.SubCategory == ItemSubCategories.PETS).ToArray()
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
-                        && (_filterSettings.Search == null || item.ItemId.Contains(_filterSettings.Search))
+                        && (_filterSettings.SearchQuery == null || item.ItemId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
                         && (_filterSettings.Rarity is null || _filterSettings.Rarity.Contains(item.Rarity)))
                     .ToArray();

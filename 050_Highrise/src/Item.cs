@@ -84,6 +84,16 @@ namespace Highrise {
 
         public bool IsTradable { get; }
 
+        /// <summary>Whether the item is in one of the user's collections.</summary>
+        public bool IsInCollection { get; set; }
+
+        public Core.ItemDefinition Definition => Key.Definition;
+
+        public bool IsPet => Type == ItemType.Pet;
+
+        /// <summary>Whether the user may trade the item.</summary>
+        public ItemTradabilityStatus TradabilityStatus => IsTradable ? ItemTradabilityStatus.TRADABLE : ItemTradabilityStatus.NON_TRADABLE;
+
         public bool HasAccountBoundIndicator { get; }
 
         public bool HasMultiStyleIndicator { get; }
