@@ -174,7 +174,7 @@ namespace Highrise.UI
 
         private bool IsUsingCommonAvatarView => _isUsingCommonAvatarView ?? GetIsUsingCommonAvatarView();
         private UIAvatarView AvatarView => _isUsingExternalAvatarView ? GameServices.AvatarViewProvider.ClosetAvatarView : _avatarView;
-        private Character2D Character => (AvatarView as Behaviour)?.GetComponentInParent<Character2D>(true);
+        private Character2D Character => AvatarView?.GetComponentInParent<Character2D>(true);
         private ClosetGestureHandler GestureHandler => IsUsingCommonAvatarView ? GetComponentInParent<ClosetGestureHandler>(true) : AvatarView?.GetComponent<ClosetGestureHandler>();
         private float BottomOverlayHeight => _bottomOverlay?.style.display == DisplayStyle.Flex ? _bottomOverlay.resolvedStyle.height : 0f;
         public VisualElement BottomOverlay => _bottomOverlay;
@@ -958,7 +958,7 @@ namespace Highrise.UI
 
             if (!GetIsVanillaClosetPurchaseV2Enabled)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = false;
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = false;
             }
         }
 
@@ -1248,10 +1248,10 @@ namespace Highrise.UI
                 return;
             }
 
-            if (UpgradedClosetPopup.ShouldShow)
+            if (UIClosetUpgradePopup.ShouldShow)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                Game.Instance.OpenPopup(UpgradedClosetPopup.Instantiate());
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = true;
+                Game.Instance.OpenPopup(UIClosetUpgradePopup.Instantiate());
             }
         }
 
@@ -2643,7 +2643,7 @@ namespace Highrise.UI
             // toggle completes.
             if (CurrentPage == PageGroup.Pets)
             {
-                WorldCameraManager.Instance.ToggleCameraByFeature(WorldCameraToggleType.Pet, false, () =>
+                CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Pet, false, () =>
                 {
                     //This will handle telling the pet camera to initialize to the default pet framing. Currently
                     // this will just Lerp to the pets normal position. If pet animation playing is changed and that
@@ -2656,7 +2656,7 @@ namespace Highrise.UI
 
             if (page == PageGroup.Pets)
             {
-                WorldCameraManager.Instance.ToggleCameraByFeature(WorldCameraToggleType.Pet, true);
+                CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Pet, true);
                 return;
             }
 
@@ -2796,10 +2796,10 @@ namespace Highrise.UI
             }
 
             // When the upgrade popup is due, the exit prompt waits until that popup closes.
-            if (GetIsVanillaClosetPurchaseV2Enabled && UpgradedClosetPopup.ShouldShow)
+            if (GetIsVanillaClosetPurchaseV2Enabled && UIClosetUpgradePopup.ShouldShow)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                var upgradedPopup = UpgradedClosetPopup.Instantiate();
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = true;
+                var upgradedPopup = UIClosetUpgradePopup.Instantiate();
                 _ = upgradedPopup.AwaitForClose(PromptBeforeClosing);
                 return;
             }

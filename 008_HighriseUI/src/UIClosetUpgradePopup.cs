@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Lib.UI;
 using UnityEngine;
@@ -11,6 +13,21 @@ namespace Highrise.UI
 	public class UIClosetUpgradePopup : UIView
 	{
 		[Bind] VisualElement _gotItButton;
+
+		/// <summary>The popup has been shown since the closet purchase upgrade came on.</summary>
+		public static bool HasShownClosetPopupThisSession { get; set; }
+
+		public static bool ShouldShow => !HasShownClosetPopupThisSession;
+
+		/// <summary>Opens the popup and runs then once it is closed.</summary>
+		public async Task AwaitForClose(Action then)
+		{
+			var closed = new TaskCompletionSource();
+			OnDisposed(() => closed.TrySetResult());
+			Game.Instance.OpenPopup(this);
+			await closed.Task;
+			then?.Invoke();
+		}
 
 		public static UIClosetUpgradePopup Instantiate()
 		{

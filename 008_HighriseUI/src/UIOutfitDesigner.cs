@@ -139,6 +139,9 @@ namespace Highrise.UI
         protected Descriptors.ICachedDescriptorProvider DescriptorProvider;
 		 protected bool _isOutfitDirty;
 		protected bool HasVisuallyChangedOutfit() => _isOutfitDirty;
+
+		/// <summary>Whether the closet sells through the upgraded purchase flow.</summary>
+		protected static bool GetIsVanillaClosetPurchaseV2Enabled => FeatureFlagsProvider.VanillaClosetPurchaseV2Enabled;
 		private ClothingType _itemPaletteType;
 		public IClosetColorSource ColorSource => null;
 		

@@ -32,7 +32,8 @@ namespace Highrise
         public enum CameraToggleType
         {
             Closet,
-            AvatarProfile
+            AvatarProfile,
+            Pet
         }
 
         public static CameraManager Instance { get; } = new CameraManager();

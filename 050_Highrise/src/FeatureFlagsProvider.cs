@@ -9,10 +9,12 @@ namespace Highrise
         public const string EndSessionEndpoint = "EndSessionEndpoint";
         public const string AudioSettings = "AudioSettings";
         public const string SpeakerAccess = "SpeakerAccess";
+        public const string VanillaClosetPurchaseV2 = "VanillaClosetPurchaseV2";
 
         public static bool EndSessionEndpointEnabled => IsEnabled(EndSessionEndpoint);
         public static bool AudioSettingsEnabled => IsEnabled(AudioSettings);
         public static bool SpeakerAccessEnabled => IsEnabled(SpeakerAccess);
+        public static bool VanillaClosetPurchaseV2Enabled => IsEnabled(VanillaClosetPurchaseV2);
 
         private static bool IsEnabled(string feature) => RemoteEnvironment.Current != null && RemoteEnvironment.Current.HasFeature(feature);
     }
