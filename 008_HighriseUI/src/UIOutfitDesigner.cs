@@ -142,6 +142,16 @@ namespace Highrise.UI
 
 		/// <summary>Whether the closet sells through the upgraded purchase flow.</summary>
 		protected static bool GetIsVanillaClosetPurchaseV2Enabled => FeatureFlagsProvider.VanillaClosetPurchaseV2Enabled;
+
+		/// <summary>The page that shows items of that kind.</summary>
+		protected static PageGroup PageGroupForItemType(ItemType type) => type switch
+		{
+			ItemType.Clothing => PageGroup.Clothing,
+			ItemType.Pet or ItemType.Bag => PageGroup.Pet,
+			ItemType.Set => PageGroup.Sets,
+			ItemType.ColorGroup => PageGroup.Colors,
+			_ => PageGroup.All
+		};
 		private ClothingType _itemPaletteType;
 		public IClosetColorSource ColorSource => null;
 		
@@ -349,9 +359,15 @@ namespace Highrise.UI
 			return ElementForPageType(_page);
 		}
 
+		private readonly Dictionary<PageGroup, UIView> _pageViews = new Dictionary<PageGroup, UIView>();
+
+		/// <summary>The page's item list (its clothing group's items), made on first need.</summary>
 		private UIView ElementForPageType(PageGroup page)
 		{
-			return default;
+			if (!_pageViews.TryGetValue(page, out var view))
+				_pageViews[page] = view = UIItemCellList.Instantiate(this, Filter,
+					Enum.TryParse(page.ToString(), out ClothingGroupType group) ? group : ClothingGroupType.All, null);
+			return view;
 		}
 
 		protected virtual void OnPageChanged(PageGroup page)
@@ -360,16 +376,25 @@ namespace Highrise.UI
 	
 		protected void OpenPage(int pageIndex)
 		{
+			OpenPage(_pageGroups[pageIndex]);
 		}
 	
 		protected virtual void OpenPage(PageGroup group)
 		{
+			_page = group;
+			var index = _pageGroups == null ? -1 : Array.IndexOf(_pageGroups, group);
+			if (_views != null && index >= 0)
+				_views.PageIndex = index;
+			OnPageChanged(group);
 		}
 
 		protected virtual IEnumerable<PageGroup> GetTabPageGroups() => null;
 
 		private void SetUpInitialOutfit(Outfit initialOutfit, fbs.geometry.IsoDirection initialDirection)
 		{
+			if (initialOutfit != null)
+				Outfit = initialOutfit;
+			RotationDirection = _rotationDirection = initialDirection;
 		}
 
 		protected virtual bool ValidateClothing(ClothingEntity itemEntity)

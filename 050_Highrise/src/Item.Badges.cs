@@ -5,6 +5,8 @@ namespace Highrise {
         /// <summary>The item's id: its descriptor's.</summary>
         public string Id => DescriptorId;
 
+        public ItemType ItemType => Type;
+
         /// <summary>Shown locked: none of it is owned.</summary>
         public bool IsLocked => Count <= 0;
 

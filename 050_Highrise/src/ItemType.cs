@@ -35,5 +35,8 @@ namespace Highrise
         Flooring,
         // An item of no kind of its own.
         COMMON,
+        // A closet colour choice, and a bag a pet carries.
+        ColorGroup,
+        Bag,
     }
 }

@@ -1,0 +1,24 @@
+using System;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public static partial class VisualElementChildExtensions
+    {
+        /// <summary>Calls action with each child and its index, in order.</summary>
+        public static void ForEachChildIndexed(this VisualElement element, Action<int, VisualElement> action)
+        {
+            for (var i = 0; i < element.childCount; i++)
+                action(i, element[i]);
+        }
+
+        /// <summary>The nearest ancestor that matches; null when none does.</summary>
+        public static VisualElement FindParent(this VisualElement element, Func<VisualElement, bool> match)
+        {
+            for (var e = element.parent; e != null; e = e.parent)
+                if (match(e))
+                    return e;
+            return null;
+        }
+    }
+}
