@@ -119,6 +119,8 @@ namespace Highrise.UI
         private bool? _isUsingCommonAvatarView = null;
         private bool _isUsingExternalAvatarView;
         private bool _isPetInventoryOpen;
+        private bool _hasDragged;
+        private bool _alwaysShowCloseHeader;
 
         private float _keyboardHeight;
         private float _baseHalfExpandedRatio;
@@ -3423,7 +3425,7 @@ namespace Highrise.UI
                 display = false;
             }
 
-            UserInterfaceUtils.SetDisplay(display, _footer);
+            _footer.SetDisplay(display);
             // Mobile keeps its margin. Elsewhere showing the footer clears the bottom overlay
             // margin.
             if (GameDeviceUtilities.IsMobileDevice || display == false)

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -20,5 +21,7 @@ namespace Highrise.UI
                     return e;
             return null;
         }
+
+        public static void SetScale(this VisualElement element, Vector3 scale) => element.transform.scale = scale;
     }
 }
