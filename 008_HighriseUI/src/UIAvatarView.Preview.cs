@@ -9,6 +9,9 @@ namespace Highrise.UI
 		/// </summary>
 		public Outfit GetPreviewOutfitForClone() => _previewOutfit?.Clone();
 
+		/// <summary>Whether the view shows an outfit being tried.</summary>
+		public bool IsPreviewingOutfit => _previewOutfit != null;
+
 		/// <summary>Whether the view shows the saved outfit.</summary>
 		public bool OutfitEquals(SavedOutfit saved) => _previewOutfit != null && _previewOutfit.Equals(saved?.Outfit);
 	}

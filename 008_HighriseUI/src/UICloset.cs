@@ -2831,7 +2831,7 @@ namespace Highrise.UI
             }
 
             // Only crafts arent ownable. This case happens if using a trial outfit, then modifing it.
-            if (!GameClient.Current.CharacterInventory.IsOwned(entity, false) &&
+            if (!GameServices.CharacterInventory.IsOwned(entity, false) &&
                  !(AvatarView.IsPreviewingOutfit && DescriptorRepository.Instance.GetDescriptor(entity.GetAssetId()) is CraftItemDescriptor))
             {
                 if(GameServices.CharacterInventory.IsOwned(entity.GetAssetId(), o => o is WearableItem))

@@ -7,5 +7,8 @@ namespace Highrise.UI
 
 		/// <summary>Whether a pet page is shown.</summary>
 		protected bool IsPetDisplayed() => CurrentPage is PageGroup.Pet or PageGroup.Pets;
+
+		/// <summary>Whether the game runs on a console (a device played with a controller).</summary>
+		protected static bool IsGameDevice() => GameDeviceUtilities.IsConsolePlatform;
 	}
 }

@@ -495,14 +495,18 @@ namespace Highrise.UI
 			}
 		}		
 
-		public bool CanUndo => default;
+		public bool CanUndo => _undoRedo?.UndoCount > 0;
 
 		public void Undo()
 		{
+			_undoRedo?.Undo();
 		}
+
+		protected void Redo() => _undoRedo?.Redo();
 		
 		private void OnUndo()
 		{
+			Undo();
 		}
 
 		private void RotateAvatar()

@@ -24,6 +24,15 @@ namespace Highrise.UI
         /// <summary>Hides the view (display none).</summary>
         public void Hide() => Show(false);
 
+        /// <summary>Shows the views under this one that are a T.</summary>
+        public void Show<T>() where T : class => ShowAll<T>(true);
+
+        /// <summary>Hides the views under this one that are a T.</summary>
+        public void Hide<T>() where T : class => ShowAll<T>(false);
+
+        private void ShowAll<T>(bool show) where T : class =>
+            this.Query<UIView>().Where(v => v != this && v is T).ForEach(v => v.Show(show));
+
         /// <summary>Adds the style class when enable is true, removes it otherwise.</summary>
         public void ToggleClass(string className, bool enable) => EnableInClassList(className, enable);
 
