@@ -583,7 +583,14 @@ namespace Highrise.UI
 
 		public bool CanSaveOutfit()
 		{
-			return default;
+			return OverrideCanSaveOutfit || (_isOutfitDirty && !_saveOutfitInProgress);
+		}
+
+		/// <summary>The outfit is saved: nothing is left to save.</summary>
+		protected void SaveOutfitCompleteWhileBase()
+		{
+			_saveOutfitInProgress = false;
+			_isOutfitDirty = false;
 		}
 
 		private void OnSavedOutfitsChanged(Highrise.Signals.SavedOutfitsChanged signal)
