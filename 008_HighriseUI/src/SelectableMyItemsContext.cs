@@ -270,5 +270,36 @@ namespace Highrise.UI
         public List<GameItem> Items { get; } = new List<GameItem>();
 
         public int GetCountItemsSelected() => Items.Count;
+
+        public bool IsForceClosed { get; set; }
+
+        public void SetSelectedItems(GameItem[] items) => UpdateSelectedItems(items);
+
+        /// <summary>The page of the items view this context serves.</summary>
+        public int Tab;
+
+        public int GetCountItems(Func<Item, bool> predicate) => Items.Count(item => predicate(item));
+
+        /// <summary>Picked items held more than once: only the favorite ones, or all.</summary>
+        public int GetCountDuplicates(bool favorited = false) =>
+            Items.Count(item => item.Amount > 1 && (!favorited || Gateway.InventoryItems.Items.Any(owned => owned.DescriptorId == item.Id && owned.IsStarred)));
+
+        public void SelectAllDuplicates() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => item.Count > 1).Select(item => item.ToGameItem()));
+
+        public void SelectAllUnfavorite() => UpdateSelectedItems(Gateway.InventoryItems.Items.Where(item => !item.IsStarred).Select(item => item.ToGameItem()));
+
+        /// <summary>The view closed: nothing stays picked.</summary>
+        public virtual void HandleClosed() => ClearSelection();
+
+        /// <summary>The picked items are committed as the selection.</summary>
+        public virtual void HandleSelected() => UpdateSelectedItems(Items);
+
+        /// <summary>Drops the picks not committed; true when the view may close.</summary>
+        public virtual bool ConfirmRevertAllChanged()
+        {
+            Items.Clear();
+            ClearSelection();
+            return true;
+        }
     }
 }

@@ -119,6 +119,8 @@ namespace Highrise.UI
         private bool? _isUsingCommonAvatarView = null;
         private bool _isUsingExternalAvatarView;
         private bool _isPetInventoryOpen;
+        private bool _hasDragged;
+        private bool _alwaysShowCloseHeader;
 
         private float _keyboardHeight;
         private float _baseHalfExpandedRatio;
@@ -174,7 +176,7 @@ namespace Highrise.UI
 
         private bool IsUsingCommonAvatarView => _isUsingCommonAvatarView ?? GetIsUsingCommonAvatarView();
         private UIAvatarView AvatarView => _isUsingExternalAvatarView ? GameServices.AvatarViewProvider.ClosetAvatarView : _avatarView;
-        private Character2D Character => (AvatarView as Behaviour)?.GetComponentInParent<Character2D>(true);
+        private Character2D Character => AvatarView?.GetComponentInParent<Character2D>(true);
         private ClosetGestureHandler GestureHandler => IsUsingCommonAvatarView ? GetComponentInParent<ClosetGestureHandler>(true) : AvatarView?.GetComponent<ClosetGestureHandler>();
         private float BottomOverlayHeight => _bottomOverlay?.style.display == DisplayStyle.Flex ? _bottomOverlay.resolvedStyle.height : 0f;
         public VisualElement BottomOverlay => _bottomOverlay;
@@ -958,7 +960,7 @@ namespace Highrise.UI
 
             if (!GetIsVanillaClosetPurchaseV2Enabled)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = false;
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = false;
             }
         }
 
@@ -1248,10 +1250,10 @@ namespace Highrise.UI
                 return;
             }
 
-            if (UpgradedClosetPopup.ShouldShow)
+            if (UIClosetUpgradePopup.ShouldShow)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                Game.Instance.OpenPopup(UpgradedClosetPopup.Instantiate());
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = true;
+                Game.Instance.OpenPopup(UIClosetUpgradePopup.Instantiate());
             }
         }
 
@@ -2485,7 +2487,7 @@ namespace Highrise.UI
 
             MyItemsFilterSettings CurrentContentFilter()
             {
-                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortByType);
+                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortMethod);
 
                 //The options for the generic filter configuration for clothing items should be the same
                 // as the one for challenge
@@ -2536,7 +2538,7 @@ namespace Highrise.UI
             // The pet editor always filters to owned pets in the current pet's pool.
             if (_mode == Mode.PetLookEditor)
             {
-                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortByType);
+                var currentSortType = SortTypeToItemSortOption(CurrentFilters.SortMethod);
                 var petPool = PetItem is null ? PetPool.NoPool : PetItem.PetPool;
 
                 result = MyItemsFilterSettings.DefaultAndUpdateContentType(true, ContentTypeOptions.MyPets, currentSortType, petPool);
@@ -2567,7 +2569,7 @@ namespace Highrise.UI
                 }
 
                 var newFilters = Filter.Clone();
-                newFilters.SortByType = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
+                newFilters.SortMethod = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
                 SetFilter(newFilters);
                 RefreshUI();
 
@@ -2643,7 +2645,7 @@ namespace Highrise.UI
             // toggle completes.
             if (CurrentPage == PageGroup.Pets)
             {
-                WorldCameraManager.Instance.ToggleCameraByFeature(WorldCameraToggleType.Pet, false, () =>
+                CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Pet, false, () =>
                 {
                     //This will handle telling the pet camera to initialize to the default pet framing. Currently
                     // this will just Lerp to the pets normal position. If pet animation playing is changed and that
@@ -2656,7 +2658,7 @@ namespace Highrise.UI
 
             if (page == PageGroup.Pets)
             {
-                WorldCameraManager.Instance.ToggleCameraByFeature(WorldCameraToggleType.Pet, true);
+                CameraManager.Instance.ToggleCameraByFeature(CameraManager.CameraToggleType.Pet, true);
                 return;
             }
 
@@ -2796,10 +2798,10 @@ namespace Highrise.UI
             }
 
             // When the upgrade popup is due, the exit prompt waits until that popup closes.
-            if (GetIsVanillaClosetPurchaseV2Enabled && UpgradedClosetPopup.ShouldShow)
+            if (GetIsVanillaClosetPurchaseV2Enabled && UIClosetUpgradePopup.ShouldShow)
             {
-                UpgradedClosetPopup.HasShownClosetPopupThisSession = true;
-                var upgradedPopup = UpgradedClosetPopup.Instantiate();
+                UIClosetUpgradePopup.HasShownClosetPopupThisSession = true;
+                var upgradedPopup = UIClosetUpgradePopup.Instantiate();
                 _ = upgradedPopup.AwaitForClose(PromptBeforeClosing);
                 return;
             }
@@ -2829,7 +2831,7 @@ namespace Highrise.UI
             }
 
             // Only crafts arent ownable. This case happens if using a trial outfit, then modifing it.
-            if (!GameClient.Current.CharacterInventory.IsOwned(entity, false) &&
+            if (!GameServices.CharacterInventory.IsOwned(entity, false) &&
                  !(AvatarView.IsPreviewingOutfit && DescriptorRepository.Instance.GetDescriptor(entity.GetAssetId()) is CraftItemDescriptor))
             {
                 if(GameServices.CharacterInventory.IsOwned(entity.GetAssetId(), o => o is WearableItem))
@@ -3423,7 +3425,7 @@ namespace Highrise.UI
                 display = false;
             }
 
-            UserInterfaceUtils.SetDisplay(display, _footer);
+            _footer.SetDisplay(display);
             // Mobile keeps its margin. Elsewhere showing the footer clears the bottom overlay
             // margin.
             if (GameDeviceUtilities.IsMobileDevice || display == false)

@@ -62,7 +62,7 @@ namespace Highrise.UI
 				UpdateContent();
 			}
 
-			_itemGrid.RefreshCellsInView(MarkForFailure.Ignore);
+			_itemGrid.Refresh();
 		}
 
 		protected override void OnDisplayEnd()
@@ -76,7 +76,7 @@ namespace Highrise.UI
 
 			for (var i = 0; i < _itemGrid.CellCount; i++)
 			{
-				if (_itemGrid.CellAt(i) is UIRecyclableCell cell)
+				if (_itemGrid.GetCellAtIndex(i) is UIRecyclableCell cell)
 				{
 					cell?.Dispose();
 				}
@@ -98,16 +98,18 @@ namespace Highrise.UI
 		
 		private void UpdateContent()
 		{
-			_itemGrid.ItemCount = _filteredItems?.Count ?? 0;
+			_itemGrid.SetItemsSource(_filteredItems);
 		}
 
 		private void UpdateItems()
 		{
+			// The source's items, as it holds them now
+			_items = _itemSource?.GetClothingItems()?.ToList() ?? _items;
 			// Update items
 			if (_items.Count == 0)
 			{
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 			else if (_filter != null)
 			{
@@ -121,7 +123,7 @@ namespace Highrise.UI
 					item => _itemSource.Get(item.DescriptorId) ?? (ILoadable<ClothingItem>)item);
 
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 			else
 			{
@@ -130,7 +132,7 @@ namespace Highrise.UI
 				_filteredItems = _items.Where(IsFiltered).ToList();
 
 				// Update collection
-				Background.QueueOnMainThread(UpdateContent);
+				RunOnMainThread(UpdateContent);
 			}
 		}
 		
@@ -214,6 +216,8 @@ namespace Highrise.UI
 			// _filteredItems is replaced from a worker thread, so the index is only valid against
 			// the count most recently set on the grid.
 			itemCell?.BindClothing(_itemSource, _filteredItems[index], _palette);
+			// A tap tries the cell's piece on (or takes it off).
+			itemCell?.BindCellTap(() => _itemSource.SelectItem(itemCell.Item, itemCell), null);
 		}
 	}
 }

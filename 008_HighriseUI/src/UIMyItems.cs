@@ -58,6 +58,29 @@ namespace Highrise.UI
             /// for adding items to a collection
             /// </summary>
             InventoryCollectionsPicker,
+            Catalog,
+            PickSingle,
+            PickList,
+            Equipment,
+            Browsing,
+            MarketplaceListing,
+            Resale,
+            Currency,
+            Misc,
+            PetAssign,
+            PetsTeamCreation,
+        }
+
+        /// <summary>What the items view is opened for, beyond its mode.</summary>
+        public enum MyItemsContext
+        {
+            ItemSettings,
+            Shop,
+            EventShop,
+            PetAssistantMessage,
+            AssignSupportedTypes,
+            PetsTeamCreation,
+            PetsTeamManagement,
         }
 
         public class UxmlFactory : UxmlViewFactory<UIMyItems, UxmlTraits> {}
@@ -134,7 +157,7 @@ namespace Highrise.UI
             _asyncContext = AsyncContext.Create(this);
             // Recomputes the drawer summary whenever a global ItemAction event fires, only for the
             // lifetime of this view.
-            _asyncContext.WithLifetime(Lifetime).ListenToEvent(typeof(ItemAction).GlobalEventCode(), OnItemActionSucceeded);
+            Signal.Add<ItemAction>(_ => OnItemActionSucceeded(), this);
 
             SetUpAvailablePages();
         }
@@ -180,7 +203,7 @@ namespace Highrise.UI
         private void SetUpRecycleDrawer()
         {
             List<RecycleAllItemsPromptInfo> promptsToShowBeforeRecycle;
-            bool parseSuccessful = Highrise.Context.ItemRecyclingPromptsSettings.Settings.TryParse(out promptsToShowBeforeRecycle);
+            bool parseSuccessful = ItemRecyclingPromptsSettings.Settings.TryParse(out promptsToShowBeforeRecycle);
             
             RecycleDrawerSummaryInfo drawerInfo = new RecycleDrawerSummaryInfo();
             drawerInfo.TotalItemCount = context.GetCountItems(x => context.IsItemSelectable(x));
@@ -199,7 +222,7 @@ namespace Highrise.UI
             else
                 drawerInfo.Style = RecycleDrawerSummaryInfo.ConfirmationStyle.Simple;
             
-            _recycleDrawer.SetPayload(new UIInventory.RecycleDrawerPayload(drawerInfo));
+            _recycleDrawer.SetPayload(new RecycleDrawerPayload(drawerInfo));
         }
 
         private void SetUpItemSelectionMenu()
@@ -226,8 +249,8 @@ namespace Highrise.UI
         {
             _inventoryView = GetInventoryView();
             _inventoryView.OnItemOperationComplete += OnItemActionSucceeded;
-            _inventoryView.View.ListView.MenuItemSelectors.Add(new UIItemSelectorMenuItem());
-            _inventoryView.View.ListView.MenuItemSelectors.Add(new UIItemSelectorMenuCollectionItem());
+            _inventoryView.MenuItemSelectors.Add(new UIItemSelectorMenuItem());
+            _inventoryView.MenuItemSelectors.Add(new UIItemSelectorMenuCollectionItem());
             _inventoryView.Context = context;
 
             _collectionsView = UIMyItemsCollections.Instantiate();
@@ -239,6 +262,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             _recycleDrawer.Deinit();
+            Signal.Remove<ItemAction>(this);
 
             if (Gateway.Setting != null)
             {
@@ -332,7 +356,7 @@ namespace Highrise.UI
             RequestBottomPaddingChangeEvent evt = ScopedPoolObject.Take<RequestBottomPaddingChangeEvent>();
             evt.HandleYPadding = (_currentTool != InventoryTool.None);
             evt.NotifyContainerOfBottomPadding(evt.HandleYPadding
-                ? Highrise.UI.Resources.data.recycleDrawerClosedHeight
+                ? _recycleDrawer.layout.height
                 : 0);
         }
 
@@ -528,7 +552,7 @@ namespace Highrise.UI
         {
             if (Tool == InventoryTool.CollectionAdd)
             {
-                return !item.IsInCollection || Items.Any(elementItem => elementItem.DescriptorId == item.DescriptorId);
+                return !item.IsInCollection || Items.Any(elementItem => elementItem.Id == item.DescriptorId);
             }
 
             return false;

@@ -96,6 +96,8 @@ namespace Highrise.UI
             public ClosetPageGroupItem[] Pages;
 			public Outfit InitialOutfit;
 			public PageGroup InitialPage;
+			/// <summary>The clothing the closet offers (the user's items).</summary>
+			public IEnumerable<ClothingItem> Contents;
 		}
 
 		[Bind] protected UIItemsTabBar  _tabBar;
@@ -136,6 +138,20 @@ namespace Highrise.UI
 		public virtual bool IsRegistrationDesigner => false;
         protected Descriptors.ICachedDescriptorProvider DescriptorProvider;
 		 protected bool _isOutfitDirty;
+		protected bool HasVisuallyChangedOutfit() => _isOutfitDirty;
+
+		/// <summary>Whether the closet sells through the upgraded purchase flow.</summary>
+		protected static bool GetIsVanillaClosetPurchaseV2Enabled => FeatureFlagsProvider.VanillaClosetPurchaseV2Enabled;
+
+		/// <summary>The page that shows items of that kind.</summary>
+		protected static PageGroup PageGroupForItemType(ItemType type) => type switch
+		{
+			ItemType.Clothing => PageGroup.Clothing,
+			ItemType.Pet or ItemType.Bag => PageGroup.Pet,
+			ItemType.Set => PageGroup.Sets,
+			ItemType.ColorGroup => PageGroup.Colors,
+			_ => PageGroup.All
+		};
 		private ClothingType _itemPaletteType;
 		public IClosetColorSource ColorSource => null;
 		
@@ -343,9 +359,15 @@ namespace Highrise.UI
 			return ElementForPageType(_page);
 		}
 
+		private readonly Dictionary<PageGroup, UIView> _pageViews = new Dictionary<PageGroup, UIView>();
+
+		/// <summary>The page's item list (its clothing group's items), made on first need.</summary>
 		private UIView ElementForPageType(PageGroup page)
 		{
-			return default;
+			if (!_pageViews.TryGetValue(page, out var view))
+				_pageViews[page] = view = UIItemCellList.Instantiate(this, Filter,
+					Enum.TryParse(page.ToString(), out ClothingGroupType group) ? group : ClothingGroupType.All, null);
+			return view;
 		}
 
 		protected virtual void OnPageChanged(PageGroup page)
@@ -354,16 +376,25 @@ namespace Highrise.UI
 	
 		protected void OpenPage(int pageIndex)
 		{
+			OpenPage(_pageGroups[pageIndex]);
 		}
 	
 		protected virtual void OpenPage(PageGroup group)
 		{
+			_page = group;
+			var index = _pageGroups == null ? -1 : Array.IndexOf(_pageGroups, group);
+			if (_views != null && index >= 0)
+				_views.PageIndex = index;
+			OnPageChanged(group);
 		}
 
 		protected virtual IEnumerable<PageGroup> GetTabPageGroups() => null;
 
 		private void SetUpInitialOutfit(Outfit initialOutfit, fbs.geometry.IsoDirection initialDirection)
 		{
+			if (initialOutfit != null)
+				Outfit = initialOutfit;
+			RotationDirection = _rotationDirection = initialDirection;
 		}
 
 		protected virtual bool ValidateClothing(ClothingEntity itemEntity)
@@ -464,14 +495,18 @@ namespace Highrise.UI
 			}
 		}		
 
-		public bool CanUndo => default;
+		public bool CanUndo => _undoRedo?.UndoCount > 0;
 
 		public void Undo()
 		{
+			_undoRedo?.Undo();
 		}
+
+		protected void Redo() => _undoRedo?.Redo();
 		
 		private void OnUndo()
 		{
+			Undo();
 		}
 
 		private void RotateAvatar()
@@ -548,7 +583,14 @@ namespace Highrise.UI
 
 		public bool CanSaveOutfit()
 		{
-			return default;
+			return OverrideCanSaveOutfit || (_isOutfitDirty && !_saveOutfitInProgress);
+		}
+
+		/// <summary>The outfit is saved: nothing is left to save.</summary>
+		protected void SaveOutfitCompleteWhileBase()
+		{
+			_saveOutfitInProgress = false;
+			_isOutfitDirty = false;
 		}
 
 		private void OnSavedOutfitsChanged(Highrise.Signals.SavedOutfitsChanged signal)

@@ -33,5 +33,10 @@ namespace Highrise
         // A room's wall or floor covering.
         Wallpaper,
         Flooring,
+        // An item of no kind of its own.
+        COMMON,
+        // A closet colour choice, and a bag a pet carries.
+        ColorGroup,
+        Bag,
     }
 }
