@@ -18,6 +18,7 @@ namespace Highrise.App
         public static ConfigFeature NotificationSettings { get; } = new ConfigFeature();
         public static ConfigFeature ConnectedAccounts { get; } = new ConfigFeature();
         public static ConfigFeature ShareUser { get; } = new ConfigFeature();
+        public static ConfigFeature MarketplaceWarpedShowOutdatedItems { get; } = new ConfigFeature();
         public static HelpWebviewConfig HelpWebview { get; } = new HelpWebviewConfig();
 
         public static bool IsLocalizationDisabled { get; set; }

@@ -10,6 +10,15 @@ namespace Highrise.UI
 {
 	public class OutfitDesignerFilter
 	{
+		/// <summary>The types a picker of each kind offers: every one but All.</summary>
+		public static readonly List<ExtraType> Extras = Pickable<ExtraType>();
+		public static readonly List<AccessoryType> Accessories = Pickable<AccessoryType>();
+		public static readonly List<ShoeType> Shoes = Pickable<ShoeType>();
+		public static readonly List<BottomType> Bottoms = Pickable<BottomType>();
+		public static readonly List<EyebrowType> FaceHairs = Pickable<EyebrowType>();
+
+		private static List<T> Pickable<T>() where T : Enum => Enum.GetValues(typeof(T)).Cast<T>().Where(type => Convert.ToInt32(type) != 0).ToList();
+
 		private IItemSource _itemSource;
 
 		public string SearchText;

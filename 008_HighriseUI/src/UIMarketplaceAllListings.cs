@@ -215,7 +215,7 @@ namespace Highrise.UI
             // into dp, for example a width of 1080 at DpScale 3 gives (1080 - 228) / 3 = 284.
             var possibleWidth = width - 228;
 
-            possibleWidth = possibleWidth / PixelMath.DpScale;
+            possibleWidth = possibleWidth / UIApplication.DisplayScale;
 
             return possibleWidth;
         }
@@ -266,7 +266,7 @@ namespace Highrise.UI
             _rarityPicker.RegisterCallback<ChangeEvent<IEnumerable<int>>>(e => OnRaritySelected());
 
             // warped
-            if (Highrise.FeatureFlags.IsOn(Highrise.FeatureFlag.MarketplaceWarpedShowOutdatedItems))
+            if (Highrise.App.Config.MarketplaceWarpedShowOutdatedItems.IsOn)
             {
                 _rarityPicker.AddOption(Highrise.ExtraInfo.Rarity[(int)Highrise.ItemRarity.Warped]);
             }

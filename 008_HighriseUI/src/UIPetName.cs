@@ -36,7 +36,7 @@ namespace Highrise.UI
         public static UIPetName Instantiate(Pet pet, CharacterInventoryItem nametag, bool isInitialNaming)
         {
             // The view is pushed first so its bound elements exist before SetUp writes to them.
-            var instance = Push<UIPetName>(null);
+            var instance = Push<UIPetName>();
             instance.SetUp(pet, nametag, isInitialNaming);
             return instance;
         }

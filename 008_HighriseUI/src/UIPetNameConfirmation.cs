@@ -33,7 +33,7 @@ namespace Highrise.UI
 
         public static UIPetNameConfirmation Instantiate(Pet pet, CharacterInventoryItem nametag, string name, System.Action onFinished)
         {
-            var instance = Push<UIPetNameConfirmation>(null);
+            var instance = Push<UIPetNameConfirmation>();
             instance.SetUp(pet, nametag, name, onFinished);
             return instance;
         }

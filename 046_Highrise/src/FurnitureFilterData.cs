@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using fbs.furniture;
 
 namespace Highrise
@@ -8,5 +9,12 @@ namespace Highrise
     public struct FurnitureFilterData
     {
         public FurnitureType? Type;
+        public HashSet<string> SubCategories;
+
+        public FurnitureFilterData(FurnitureType type, HashSet<string> subCategories = null)
+        {
+            Type = type;
+            SubCategories = subCategories;
+        }
     }
 }

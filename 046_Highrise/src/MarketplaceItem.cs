@@ -12,6 +12,10 @@ public readonly struct MarketplaceItem
     public bool IsNFI { get; }
     public GameItem GameItem => Item;
     public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
+    public string ProductId => Item?.Id;
+    public ExtraInfo ExtraInfo => new ExtraInfo(Item?.Type ?? GameItemType.Unknown);
+    /// <summary>Whether the user's inventory holds one of it.</summary>
+    public bool AlreadyOwn => Item != null && Highrise.UI.MyInventory.Current.ContainsModelType(Item);
 
     /// <summary>A page of the trending items; an empty page ends the paging.</summary>
     public static async System.Threading.Tasks.Task<(List<MarketplaceItem> items, bool success)> FetchTrendingAsync(int page)

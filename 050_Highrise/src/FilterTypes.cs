@@ -6,6 +6,13 @@ namespace Highrise
 {
     public static class FilterTypes
     {
+        public static class ColorTypeExt
+        {
+            /// <summary>The colours a filter may pick: all but All and None.</summary>
+            public static System.Collections.Generic.IEnumerable<ColorType> AllValues =>
+                System.Linq.Enumerable.Where((ColorType[])Enum.GetValues(typeof(ColorType)), color => color != ColorType.All && color != ColorType.None);
+        }
+
         public enum OwnershipType
         {
             All = 0,

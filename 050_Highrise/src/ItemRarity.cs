@@ -20,5 +20,7 @@ namespace Highrise
         Gold = Mythical,
         /// <summary>A rarity that is not known: the same as None.</summary>
         Unknown = None,
+        /// <summary>An outdated item, offered only where the marketplace's outdated-items flag is on.</summary>
+        Warped = 9,
     }
 }

@@ -194,3 +194,4 @@ global using SwipeDistanceCanceled = Peltabex.UI.SwipeDistanceCanceled;
 // left out: target not in the build: global using UIChat = Peltabex.UI.UIChat;
 // left out: target not in the build: global using CollectionOfferSection = Peltabex.UI.CollectionOfferSection;
 // left out: target not in the build: global using WorldDirectoryManager = Peltabex.WorldDirectoryManager;
+global using ItemKind = fbs.item.GameItemType;

@@ -187,5 +187,6 @@ namespace fbs.clothing
 		BasicBackpack = 42,
 		Headwear = 43,
 		Lipstick = 44,
+		EXTRA = 45,
 	}
 }

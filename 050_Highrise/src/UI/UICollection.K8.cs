@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.UI {
 	public partial class UICollection {
@@ -21,6 +22,9 @@ namespace Highrise.UI {
 			get { return _bounces; }
 			set { _bounces = value; }
 		}
+
+		/// <summary>The provider of the collection's data: that of its first section with one.</summary>
+		public UICollectionProvider Context => _sections?.Select(section => section.Provider).FirstOrDefault(provider => provider != null);
 
 		/// <summary>
 		/// Adds the section at the collection's end, bound to it.

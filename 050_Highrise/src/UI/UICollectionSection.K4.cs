@@ -21,6 +21,10 @@ namespace Highrise.UI {
 		/// Asks the provider of this section's cells to reload its data.
 		/// </summary>
 		public void Reload() {
+			if (StartFetch != null) {
+				StartFetch(FetchPage);
+				return;
+			}
 			Cells?.Reload();
 		}
 

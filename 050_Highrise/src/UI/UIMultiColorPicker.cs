@@ -26,6 +26,14 @@ namespace Highrise.UI
 
     public VisualElement PresentationParent;
 
+    List<ColorType> _offeredColors;
+
+    /// <summary>Shows the placeholder label, as with no colour chosen.</summary>
+    public void SetUpPlaceholder() => UpdateUI();
+
+    /// <summary>The colours the picker offers; a chosen colour outside them is dropped.</summary>
+    public void SetData(List<ColorType> colors) => _offeredColors = colors;
+
     public void ClearFilter()
     {
       // Replaced rather than cleared, so a list previously passed to OnColorSelection is not
@@ -51,7 +59,7 @@ namespace Highrise.UI
     {
       // Copied so the caller's sequence is enumerated once and later changes to it do not affect
       // the display.
-      _selectedColors = new List<ColorType>(colors);
+      _selectedColors = new List<ColorType>(colors.Where(color => _offeredColors == null || _offeredColors.Contains(color)));
 
       if (OnColorSelection != null)
         OnColorSelection(_selectedColors);

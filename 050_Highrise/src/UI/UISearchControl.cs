@@ -44,6 +44,13 @@ namespace Highrise.UI
         /// </summary>
         public void Expand() => Schedule.Delayed(ExpandDelayed);
 
+        /// <summary>Its page is shown again: a field that collapses on blur starts collapsed.</summary>
+        public void OnNavigatedTo()
+        {
+            if (CollapseOnBlur)
+                SetExpanded(false);
+        }
+
         private bool IsExpanded
         {
             get => false;
