@@ -110,6 +110,7 @@ namespace Highrise.UI
 
             var marketplaceItems = response.Items.ToList();
             int itemsAvailable = marketplaceItems.Count;
+            Highrise.Client.ShopParameters.AddProducts(Highrise.Client.ShopParameters.Marketplace, marketplaceItems.Select(item => item.ProductId));
 
             var packagedMarketplaceItem = new PrefetchResult<MarketplaceItem>
             {

@@ -11,8 +11,7 @@ namespace Highrise.Client
         /// <summary>A new list each time, for the caller to add to.</summary>
         public static List<ClothingGroupType> GloballyAvailable => new List<ClothingGroupType>
         {
-            ClothingGroupType.Top, ClothingGroupType.Bottom, ClothingGroupType.Accessory,
-            ClothingGroupType.FACE_ACCESSORY, ClothingGroupType.Shoe, ClothingGroupType.Extras
+            ClothingGroupType.Top, ClothingGroupType.Bottom, ClothingGroupType.Accessory, ClothingGroupType.Facewear, ClothingGroupType.Shoe, ClothingGroupType.Extras
         };
     }
 }

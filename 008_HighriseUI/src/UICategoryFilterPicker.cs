@@ -91,40 +91,40 @@ namespace Highrise.UI
             {
                 // The old texture is removed first so the previous icon does not stay visible
                 // while the new sprite loads.
-                _image.RemoveTextureAsset();
+                _image.Texture = null;
                 
                 // Several selected categories, or any unmapped value, fall back to the "any" icon.
-                _ = _image.SetSpriteFromAsset(_selectedTypes[0] == MarketplaceCategoryType.CategoryNone
-                    ? Art.MarketplaceIcon("icon-category-any.png")
+                _ = _image.SetImageAsync(_selectedTypes[0] == MarketplaceCategoryType.CategoryNone
+                    ? MarketplaceIcon("icon-category-any.png")
                     : _selectedTypes.Count == 1
                         ?
                         //category icon:
                         _selectedTypes[0] == MarketplaceCategoryType.CategoryAplace
-                            ? Art.MarketplaceIcon("Icon-category-aplace")
+                            ? MarketplaceIcon("Icon-category-aplace")
                             : _selectedTypes[0] == MarketplaceCategoryType.CategoryCelestial
-                                ? Art.MarketplaceIcon("Icon-category-celestial")
+                                ? MarketplaceIcon("Icon-category-celestial")
                                 : _selectedTypes[0] == MarketplaceCategoryType.CategoryElectronic
-                                    ? Art.MarketplaceIcon("Icon-category-electronic")
+                                    ? MarketplaceIcon("Icon-category-electronic")
                                     : _selectedTypes[0] == MarketplaceCategoryType.CategoryLooks
-                                        ? Art.MarketplaceIcon("Icon-category-looks")
+                                        ? MarketplaceIcon("Icon-category-looks")
                                         : _selectedTypes[0] == MarketplaceCategoryType.CategoryMilitary
-                                            ? Art.MarketplaceIcon("Icon-category-military")
+                                            ? MarketplaceIcon("Icon-category-military")
                                             : _selectedTypes[0] == MarketplaceCategoryType.CategoryMystical
-                                                ? Art.MarketplaceIcon("Icon-category-mystical")
+                                                ? MarketplaceIcon("Icon-category-mystical")
                                                 : _selectedTypes[0] == MarketplaceCategoryType.CategoryNature
-                                                    ? Art.MarketplaceIcon("Icon-category-nature")
+                                                    ? MarketplaceIcon("Icon-category-nature")
                                                     : _selectedTypes[0] == MarketplaceCategoryType.CategoryNostalgia
-                                                        ? Art.MarketplaceIcon("Icon-category-nostalgia")
+                                                        ? MarketplaceIcon("Icon-category-nostalgia")
                                                         : _selectedTypes[0] == MarketplaceCategoryType.CategoryRetro
-                                                            ? Art.MarketplaceIcon("Icon-category-retro")
+                                                            ? MarketplaceIcon("Icon-category-retro")
                                                             : _selectedTypes[0] == MarketplaceCategoryType.LimitedSeason
-                                                                ? Art.MarketplaceIcon("Icon-category-limitedTime")
-                                                                : Art.MarketplaceIcon("icon-category-any.png")
-                        : Art.MarketplaceIcon("icon-category-any.png"));
+                                                                ? MarketplaceIcon("Icon-category-limitedTime")
+                                                                : MarketplaceIcon("icon-category-any.png")
+                        : MarketplaceIcon("icon-category-any.png"));
             }
          
             if (_button != null)
-                _button.SetSelected(_selectedTypes[0] != MarketplaceCategoryType.CategoryNone);
+                _button.EnableInClassList("selected", _selectedTypes[0] != MarketplaceCategoryType.CategoryNone);
         }
         
         private void OnClick()
@@ -141,7 +141,7 @@ namespace Highrise.UI
             modal.OnCategorySelected = OnCategorySelectedInternal;
             // Opens on the nearest view controller ancestor, so the chip has to be attached under
             // one when pressed.
-            _ = this.FindFirstAncestorOfType<UIViewController>().OpenModal(modal);
+            _ = Game.Instance.OpenModal(modal, false);
         }
 
         /// <summary>
@@ -162,6 +162,30 @@ namespace Highrise.UI
             
             UpdateState();
         }
+
+        /// <summary>
+        /// Shows the given categories as chosen, none clearing the filter; OnCategorySelected is not raised.
+        /// </summary>
+        public void SetSelectedCategories(IEnumerable<MarketplaceCategoryType> types)
+        {
+            if (_selectedTypes == null)
+            {
+                return;
+            }
+
+            _selectedTypes.Clear();
+            _selectedTypes.AddRange(types);
+            if (_selectedTypes.Count == 0)
+            {
+                _selectedTypes.Add(MarketplaceCategoryType.CategoryNone);
+            }
+
+            UpdateState();
+        }
+
+        private static string GetString(int id) => Highrise.App.Loc.Get(id.ToString());
+
+        private static string MarketplaceIcon(string name) => $"Art/Marketplace/{name}";
 
         private void OnCategorySelectedInternal(IEnumerable<MarketplaceCategoryType> types)
         {

@@ -53,7 +53,7 @@ namespace Highrise.UI
                 popUpMenuItem.Picked = () =>
                 { 
                     SetIndex(buttonIndex);
-                    Haptic.Shared.Play(Haptic.Type.buttonPress);
+                    Haptic.TriggerLight();
                     UpdateState();
                 };
                 
@@ -194,5 +194,15 @@ namespace Highrise.UI
 
         private MarketplaceCategoryType AsCategory(int i) =>
             _options[i];
+
+        private static string GetLabelFromCategory(MarketplaceCategoryType type) =>
+            OutfitDesignerUtils.Stylized(type.ToString().Replace("Category", ""));
+
+        private static string GetString(int id, int count) => Highrise.App.Loc.Get(id.ToString(), count);
+
+        private void UpdatePickerItem(int i, bool selected) =>
+            AsPopupItem(i)?.EnableInClassList("selected", selected);
+
+        private void CloseModal() => Close();
     }
 }

@@ -222,7 +222,7 @@ namespace Highrise.UI
 
         private void SetUpCategoryPicker()
         {
-            _categoryPicker.OnSelectionChange = OnCategorySelected;
+            _categoryPicker.OnCategorySelected = OnCategorySelected;
         }
 
         private void SetUpSortPicker()
@@ -924,7 +924,7 @@ namespace Highrise.UI
         private Clothing.ClothingType? GetSelectedClothingSubtype()
         {
             // BASE counts as having no clothing subtype.
-            var clothingVisible = _clothingGroup is not null and not fbs.clothing.ClothingGroupType.BASE;
+            var clothingVisible = _clothingGroup is not null and not fbs.clothing.ClothingGroupType.Base;
             if (!clothingVisible) return null;
 
             Clothing.ClothingType? clothingSubType = _clothingGroup switch
@@ -933,7 +933,7 @@ namespace Highrise.UI
                 Clothing.ClothingGroupType.Top => Clothing.ClothingType.Shirt,
                 Clothing.ClothingGroupType.Bottom => Clothing.ClothingType.Pants,
                 Clothing.ClothingGroupType.Accessory => Clothing.ClothingType.Chest,
-                Clothing.ClothingGroupType.FACE_ACCESSORY => Clothing.ClothingType.Eye,
+                Clothing.ClothingGroupType.Facewear => Clothing.ClothingType.Eye,
                 Clothing.ClothingGroupType.Shoe => Clothing.ClothingType.Shoes,
                 Clothing.ClothingGroupType.Extras => Clothing.ClothingType.EXTRA,
                 _ => null

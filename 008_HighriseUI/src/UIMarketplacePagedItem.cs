@@ -229,6 +229,20 @@ namespace Highrise.UI
             });
         }
 
+        /// <summary>The item it opens on.</summary>
+        public MarketplaceItem Item => _getItemAt(_initialItemIndex) ?? default;
+
+        /// <summary>The list its items come from, held weakly: not alive once that list is gone.</summary>
+        public WeakReference Reference { get; set; }
+
+        /// <summary>Opens on the one item given; closing it runs onClose.</summary>
+        public static UIMarketplacePagedItem InstantiatePaged(MarketplaceItem item, Action onClose)
+        {
+            var view = Instantiate(0, new[] { item }.GetItemAt());
+            view.OnClose = onClose;
+            return view;
+        }
+
         public Action OnLastItemShown;
 
         public Action OnClose;

@@ -13,6 +13,19 @@ namespace Highrise
         Background,
         Sets,
         MyListings,
-        Clothing
+        Clothing,
+        // The style categories of the category filter (UICategoryFilterPicker); CategoryNone is no filter.
+        CategoryNone,
+        CategoryUnspecified,
+        CategoryAplace,
+        CategoryCelestial,
+        CategoryElectronic,
+        CategoryLooks,
+        CategoryMilitary,
+        CategoryMystical,
+        CategoryNature,
+        CategoryNostalgia,
+        CategoryRetro,
+        LimitedSeason
     }
 }

@@ -133,6 +133,32 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ASessionBuysAnotherSessionsListingThroughTheMarketplacesManager()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap for 70 gold")), "bob's listing was not made");
+
+			// ada asks for the cap's listings and buys bob's: 70 of her 500 gold go to bob, the cap to her.
+			async System.Threading.Tasks.Task<BuyListingResult> Buy()
+			{
+				var item = new MarketplaceItem(new GameItem(ItemType.Clothing, "hat-n_starter_cap", null, null, 0, null, null, null, null), false);
+				var listings = await MarketplaceManager.Instance.GetListingsAsync(Peltabex.AsyncContext.Default, item, 0);
+				return await MarketplaceManager.Instance.BuyListingAsync(Peltabex.AsyncContext.Default, Assert.Single(listings.Listings));
+			}
+			var bought = Buy();
+			Assert.True(LoginTests.Run.Until(() => bought.IsCompleted), "the purchase was not answered");
+			Assert.Equal("hat-n_starter_cap", bought.Result.Item.Id);
+			Assert.Contains("ada buys hat-n_starter_cap for 70 gold (holds 2; ada 430 gold, bob 570 gold)", log.ToString());
+		}
+
+		[Fact]
 		public void AListingAnotherSessionMadeShowsOnTheMarketplacesAllListingsPageAtItsPrice()
 		{
 			var log = new LoginTests.Log();

@@ -112,8 +112,5 @@ namespace fbs.clothing
 		Watches = 38,
 		Extra1 = 39,
 		Extra2 = 40,
-		// Groups the marketplace's clothing filter (UIMarketplaceAllListings) names and the twin lacks.
-		BASE = 41,
-		FACE_ACCESSORY = 42,
 	}
 }

@@ -17,6 +17,11 @@ namespace Highrise.UI
         private int _index;
 
         public Action<int> OnIndexClick;
+        /// <summary>Runs when the item is tapped.</summary>
+        public Action Picked;
+
+        /// <summary>An item showing the label.</summary>
+        public static UIPopupPickerItem Instantiate(string label) => new UIPopupPickerItem().BindItem(0, label);
 
         public UIPopupPickerItem()
         {
@@ -49,6 +54,7 @@ namespace Highrise.UI
         private void OnClick()
         {
             OnIndexClick?.Invoke(_index);
+            Picked?.Invoke();
         }
     }
 }
