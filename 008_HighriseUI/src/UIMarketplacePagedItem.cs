@@ -66,16 +66,16 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            var navigationItem = GetOrCreateNavigationItem();
+            var navigationItem = NavigationItem;
             navigationItem.Title = Loc.Get("HIGHRISE.UI.MARKETPLACE");
 
-            var backButton = BarButtonItem.Create(Loc.Get("HIGHRISE.UI.CLOSE"), () =>
+            var backButton = new UIBarButtonItem { Title = new UITextContent(Loc.Get("HIGHRISE.UI.CLOSE")), onClick = () =>
             {
                 OnClose();
-                AnalyticsService.SendClickMarketplaceCloseEvent();
-            });
+                Highrise.Analytics.AppAnalytics.SendClickMarketplaceCloseEvent();
+            } };
 
-            navigationItem.LeftBarButtonItem = backButton;
+            navigationItem.SetLeftBarButtonItem(backButton, false);
         }
 
         protected override void OnDispose()
@@ -105,7 +105,7 @@ namespace Highrise.UI
                     // Restoring a purchase is not counted as a buy-now click.
                     if (!isRestoring)
                     {
-                        AnalyticsService.SendClickMarketplaceBuyNowEvent(item);
+                        Highrise.Analytics.AppAnalytics.SendClickMarketplaceBuyNowEvent(item);
                     }
                 },
                 OnOutOfStockAction = item =>

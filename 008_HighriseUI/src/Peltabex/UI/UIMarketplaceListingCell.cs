@@ -41,7 +41,7 @@ namespace Peltabex.UI
         {
             // Rebinding the same listing id does nothing, so a recycled cell does not restart the
             // avatar load.
-            if (_listing != null && _listing.ListingID == listing.ListingID)
+            if (_listing != null && _listing.Id == listing.Id)
             {
                 return;
             }
@@ -55,12 +55,12 @@ namespace Peltabex.UI
 
             SetUpNfiLabel();
             
-            _thumbnail.LoadListingAvatar(_context, _listing.SenderUser.UserID);
+            _thumbnail.LoadListingAvatar(_context, _listing.Seller.UserId);
         }
 
         private void SetUpNfiLabel()
         {
-            var factoryId = _listing?.ListedItem?.FactoryId;
+            var factoryId = _listing?.Item?.Id;
 
             // Unlimited cash voucher listings hide the seller, the expiry and the NFI label, and
             // show a larger price instead.
@@ -71,16 +71,15 @@ namespace Peltabex.UI
             _expirationLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
             _usernameLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
             _thumbnail.visible = !isCash;
-            _price.SetCurrency(new CurrencyCost(nameof(Soft), _listing.Price, _listing.CurrencyType));
+            _price.SetCurrency(_listing.Price);
 
-            // Listings with no expiry, and cash voucher listings, keep whatever expiry text the
-            // label had before.
-            if (_listing.Expires == null || isCash)
+            // Cash voucher listings keep whatever expiry text the label had before.
+            if (isCash)
             {
                 return;
             }
 
-            var remainingTime = (DateTimeOffset)_listing.Expires - TimeServer.UtcNow;
+            var remainingTime = (DateTimeOffset)_listing.ExpiresAt - DateTimeOffset.UtcNow;
             _expirationLabel.text = remainingTime.GetTimeString();
             // More than 24 hours left gives the white style; a shorter time removes it.
             if (remainingTime.TotalHours > 24)
@@ -208,10 +207,10 @@ namespace Peltabex.UI
             // The listed item's "major" flag is passed on, defaulting to false when the item or
             // its flag is absent.
             preferences.WriteBool("major",
-                _listing.ListedItem?.GetMetadata<bool>("major") ??
+                _listing.Item?.GetMetadata<bool>("major") ??
                 false);
 
-            ListedItem itemToSend = _listing.ListedItem;
+            GameItem itemToSend = _listing.Item;
 
             // The purchase runs on the cell's context, so binding another listing aborts it.
             Game.Dispatcher.Shop.BuyListingAsync(_listing, itemToSend, preferences, confirmation, OnDismiss,
@@ -244,7 +243,7 @@ namespace Peltabex.UI
             // Auto-equipping happens only when the bought item allows editing and the listing has
             // a non-empty editor_url.
             if (item != null &&
-                _listing.ListedItem.GetMetadata<string>("editor_url") is { } metadata &&
+                _listing.Item.GetMetadata<string>("editor_url") is { } metadata &&
                 item.GetMetadata<bool>("edit") &&
                 !metadata.IsNullOrEmpty())
             {
