@@ -13,6 +13,8 @@ public readonly struct MarketplaceItem
     public GameItem GameItem => Item;
     public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
     public string ProductId => Item?.Id;
+    public string FactoryId => Item?.Id;
+    public string DisplayName => Item?.DisplayName();
     public ExtraInfo ExtraInfo => new ExtraInfo(Item?.Type ?? GameItemType.Unknown);
     /// <summary>Whether the user's inventory holds one of it.</summary>
     public bool AlreadyOwn => Item != null && Highrise.UI.MyInventory.Current.ContainsModelType(Item);

@@ -30,6 +30,15 @@ namespace Highrise.UI {
 
 		public void Or(out UICollection collection) => collection = Collection;
 
+		/// <summary>Sets the provider unless the section already has that one.</summary>
+		public void SetProviderIfNotSame(UICollectionProvider provider) {
+			if (provider == null || provider != Provider)
+				SetProvider(provider);
+		}
+
+		/// <summary>Reloads the section's data, as a pull to refresh does.</summary>
+		public void PullToRefreshIfAvailable() => Reload();
+
 		/// <summary>
 		/// Shows the provider that create makes for the fetch, its taps raising ItemSelected; the
 		/// section is Loading until the provider's load ends, then onEnd runs.

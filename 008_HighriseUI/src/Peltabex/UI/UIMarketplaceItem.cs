@@ -49,8 +49,8 @@ namespace Peltabex.UI
         /// </summary>
         public static UIMarketplaceItem Instantiate(MarketplaceItem item, Mode mode = Mode.Default)
         {
-            var popup = Assets.Load<GameObject>("Marketplace#MarketplaceItem");
-            var view = GameObject.Instantiate(popup).GetComponent<UIMarketplaceItem>();
+            var popup = "Marketplace#MarketplaceItem";
+            var view = Instantiate<UIMarketplaceItem>(popup);
             view._item = item;
             view._mode = mode;
             return view;
@@ -69,7 +69,7 @@ namespace Peltabex.UI
 
             var provider = new ListingsProvider(_item);
             _listingsSection.SetProviderIfNotSame(provider);
-            _stats.BindItem(_item);
+            _stats.BindItem(_item.Item);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Peltabex.UI
         {
             Current = this;
             SetUp();
-            HandleSignal<InventoryGameItemChangedSignal>(e =>
+            Subscribe<InventoryGameItemChangedSignal>(e =>
             {
                 // Only changes to this item's factory id trigger a reload of stats and listings;
                 // other inventory changes just refresh the layout.
@@ -100,12 +100,12 @@ namespace Peltabex.UI
                     ReloadData();
                 }
             });
-            HandleSignal<InventoryChangedSignal>(_ => SetUp());
-            HandleSignal<FavoriteToggledSignal>(_ => SetUp());
-            HandleSignal<FavoritesInitializedSignal>(_ => SetUp());
-            HandleSignal<MarketplaceListingCreated>(_ => SetUp());
+            Subscribe<InventoryChangedSignal>(_ => SetUp());
+            Subscribe<FavoriteToggledSignal>(_ => SetUp());
+            Subscribe<FavoritesInitializedSignal>(_ => SetUp());
+            Subscribe<MarketplaceListingCreated>(_ => SetUp());
 
-            HandleSignal<NetworkConnectionChangedSignal>(signal =>
+            Subscribe<NetworkConnectionChangedSignal>(signal =>
             {
                 if (signal.Connected)
                 {
@@ -132,7 +132,7 @@ namespace Peltabex.UI
 
             // Passing ReloadData means the listings are refreshed once the first stats load
             // finishes.
-            _stats.BindItem(_item, ReloadData);
+            _stats.BindItem(_item.Item, ReloadData);
 
             var provider = new ListingsProvider(_item);
             _listingsSection.SetProvider(provider);
@@ -186,7 +186,7 @@ namespace Peltabex.UI
 
         private void ReloadData()
         {
-            _stats.BindItem(_item);
+            _stats.BindItem(_item.Item);
             _listingsSection.PullToRefreshIfAvailable();
         }
 
@@ -274,7 +274,7 @@ namespace Peltabex.UI
             {
                 string lastCursor = lastKnownItem?.Cursor;
                 int limit = GameConstants.MARKETPLACE_ITEMS_PAGE_SIZE;
-                var context = new AsyncContext(UIView.CancelToken);
+                var context = AsyncContext.New();
                 try
                 {
                     var response =
@@ -286,7 +286,7 @@ namespace Peltabex.UI
                 }
                 catch (Exception e)
                 {
-                    App.LogError(e);
+                    Debug.LogException(e);
                     // On failure the error is logged and null is returned to the collection
                     // instead of throwing.
                     return null;
@@ -306,7 +306,7 @@ namespace Peltabex.UI
             public override void BindCell(UIView cell, int index)
             {
                 base.BindCell(cell, index);
-                (cell as UIMarketplaceListingCell).BindListing(GetItemForIndex(index));
+                (cell as UIMarketplaceListingCell).BindListing(Item(index));
             }
 
             /// <summary>

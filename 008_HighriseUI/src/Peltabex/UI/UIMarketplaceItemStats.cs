@@ -48,7 +48,7 @@ namespace Peltabex.UI
 
         private void LoadMetadata()
         {
-            var context = new AsyncContext(CancelToken);
+            var context = AsyncContext.New();
             // The labels are written on the main thread after the request finishes, then the
             // context is disposed before the callback runs.
             CreateMetadataAsync(context).ContinueInMainThread(context, () =>
@@ -60,19 +60,18 @@ namespace Peltabex.UI
         }
 
         /// <summary>
-        /// Floor and average prices are always shown in the Soft style, using the item's own
-        /// currency.
+        /// Floor and average prices are shown in the currency the metadata gives them.
         /// </summary>
         private void PresentMetadata()
         {
-            _floorPrice.SetCurrency(new CurrencyCost(nameof(Soft), Metadata.FloorPrice, _item.Currency));
-            _averagePrice.SetCurrency(new CurrencyCost(nameof(Soft), Metadata.AveragePrice, _item.Currency));
-            _numOfListingsLabel.text = $"{Metadata.NumOfListings}";
+            _floorPrice.SetCurrency(Metadata.FloorPrice);
+            _averagePrice.SetCurrency(Metadata.AveragePrice);
+            _numOfListingsLabel.text = $"{Metadata.ListingsCount}";
         }
         
         private async Task CreateMetadataAsync(AsyncContext context)
         {
-            Metadata = await _item.RetrieveMetadataAsync(context);
+            Metadata = await MarketplaceManager.Instance.GetListingMetadataAsync(context, _item, false);
         }
 
         [PreserveAttribute]

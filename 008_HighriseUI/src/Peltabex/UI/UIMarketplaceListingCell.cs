@@ -28,8 +28,8 @@ namespace Peltabex.UI
 
         public static UIMarketplaceListingCell Instantiate()
         {
-            var popup = Assets.Load<GameObject>("Marketplace#MarketplaceListing");
-            return GameObject.Instantiate(popup).GetComponent<UIMarketplaceListingCell>();
+            var popup = "Marketplace#MarketplaceListing";
+            return Instantiate<UIMarketplaceListingCell>(popup);
         }
 
         protected override void Bind()
@@ -48,10 +48,10 @@ namespace Peltabex.UI
 
             // Any avatar load still running for the previous listing is aborted before the new
             // context is created.
-            _context?.Abort()?.Dispose();
+            _context?.Cancel();
 
             _listing = listing;
-            _context = new AsyncContext(CancelToken);
+            _context = AsyncContext.New();
 
             SetUpNfiLabel();
             
@@ -80,7 +80,7 @@ namespace Peltabex.UI
             }
 
             var remainingTime = (DateTimeOffset)_listing.ExpiresAt - DateTimeOffset.UtcNow;
-            _expirationLabel.text = remainingTime.GetTimeString();
+            _expirationLabel.text = remainingTime.FormatWordsCommaSpaceDuration();
             // More than 24 hours left gives the white style; a shorter time removes it.
             if (remainingTime.TotalHours > 24)
             {
