@@ -27,6 +27,16 @@ namespace Highrise
             return task.ContinueWith(t => Peltabex.AsyncContext.RunOnMainThread(() => continuation(t)), TaskScheduler.Default);
         }
 
+        /// <summary>Runs continuation on the main thread once the task has ended, unless the context was cancelled.</summary>
+        public static Task ContinueInMainThread(this Task task, Peltabex.AsyncContext context, Action continuation)
+        {
+            return task.ContinueWith(_ => Peltabex.AsyncContext.RunOnMainThread(() =>
+            {
+                if (!context.IsCancellationRequested)
+                    continuation();
+            }), TaskScheduler.Default);
+        }
+
         /// <summary>A task with what then makes of the task's result.</summary>
         public static async Task<TResult> Then<T, TResult>(this Task<T> task, Func<T, TResult> then) => then(await task);
 

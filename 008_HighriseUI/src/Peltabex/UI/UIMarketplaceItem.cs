@@ -210,8 +210,8 @@ namespace Peltabex.UI
             drawer.AutomaticSnapping = this._mode == Mode.InNavStack;
             drawer.DragSnapDelta = 20;
             drawer.InitialState = Mode.InNavStack == _mode 
-                ? UIBottomDrawer.DrawerState.Max 
-                : UIBottomDrawer.DrawerState.Min;
+                ? UIBottomDrawer.DrawerState.Expanded 
+                : UIBottomDrawer.DrawerState.Collapsed;
             
             drawer.Prefix("MarketplaceItem");
 

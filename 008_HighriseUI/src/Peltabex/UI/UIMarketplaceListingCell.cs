@@ -55,7 +55,7 @@ namespace Peltabex.UI
 
             SetUpNfiLabel();
             
-            _thumbnail.LoadListingAvatar(_context, _listing.Seller.UserId);
+            _thumbnail.Load(_listing.Seller.UserId);
         }
 
         private void SetUpNfiLabel()
