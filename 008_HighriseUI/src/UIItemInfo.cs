@@ -110,6 +110,29 @@ namespace Highrise.UI
          _showGetFromOtherPlacesButton;
     GetFromOtherPlaceConfig? _fromOtherPlaceConfig;
     UIBottomDrawer _drawer;
+    ItemInfoConfiguration.ShopItemInfo? ShopItemInfo => _configuration.ShopItemConfiguration;
+    ItemInfoConfiguration.TradeInfo? TradeInfo => _configuration.TradeConfiguration;
+    ItemInfoConfiguration.GachaItemInfo? GachaItemInfo => _configuration.GachaItemConfiguration;
+    ItemInfoConfiguration.CollectionItemInfo? CollectionItemInfo => _configuration.CollectionItemConfiguration;
+
+    public static UIItemInfo Instantiate(ItemInfoConfiguration configuration)
+    {
+      var view = Instantiate<UIItemInfo>();
+      view.SetUp(configuration, view.Close);
+      return view;
+    }
+
+    public void SetUp(ItemInfoConfiguration configuration, System.Action onClose)
+    {
+      _configuration = configuration;
+      _item = configuration.Item;
+      _mode = configuration.Mode;
+      SetupItemName(_item);
+      SetupPet();
+      SetupHashtag();
+      _floatingButtons.Setup(configuration, onClose, null, OnAddToCollection);
+      LoadItemDetails();
+    }
 
     void SetupMarketplaceListing()
     {
@@ -125,7 +148,7 @@ namespace Highrise.UI
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
     {
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.rewardData.eventName,
         NumberFormatExtensions.FormatXmasNumberToString(info.rewardData.nowRecord));
 
       _eventProgressInfoIcon.Load(info.rewardData.eventLogoAssetRef, error: () =>
@@ -138,7 +161,7 @@ namespace Highrise.UI
     private void SetupEventCrewChestCycleItem(ItemInfoConfiguration.EventCrewChestCycleTierInfo info)
     {
       //setup the event title
-      _eventProgressInfoLabel.message = "item_info_new_crew_event_progress_reward".Localized(info.title);
+      _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.title);
 
       //setup the crew chest cycle icon from the id
       var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
@@ -163,7 +186,7 @@ namespace Highrise.UI
       _traits.style.display = _traitsContainer.style.display = DisplayStyle.Flex;
       _traits.style.marginBottom = 8;
 
-      _traits.text = " " + string.Join(", ", traits.Select(trait => tr.Localize($"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY")));
+      _traits.text = " " + string.Join(", ", traits.Select(trait => $"ITEM_TRAIT_{ItemLOCInterface.Tasks.NormalizeKey(trait.Name)}_KEY".Localized()));
     }
 
     void UpdateWishlistButtonSmall()
@@ -176,19 +199,19 @@ namespace Highrise.UI
       _wishlistButtonSmallIcon.EnableInClassList(classUssClass, _isOnWishlist);
       if (_isOnWishlist)
       {
-        _wishlistButtonSmallIcon.styleSheets.Add(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Add(Resources.Load<StyleSheet>("ui_font_white"));
       }
       else
       {
-        _wishlistButtonSmallIcon.styleSheets.Remove(S.Get<StyleSheet>("ui_font_white"));
+        _wishlistButtonSmallIcon.styleSheets.Remove(Resources.Load<StyleSheet>("ui_font_white"));
       }
     }
 
     void OnWishlistUpdate(WishlistUpdate signal)
     {
-      if (signal.Item.itemId.AccountBoundId == _item.id.AccountBoundId)
+      if (signal.Item.itemId == _item.id)
       {
-        _isOnWishlist = signal.isOnWishlist;
+        _isOnWishlist = signal.IsAdded;
         UpdateWishlistButtonSmall();
       }
     }
@@ -226,7 +249,7 @@ namespace Highrise.UI
       else if (ShopItemInfo is { } shopItemInfo)
       {
         SetupTraits(shopItemInfo.item.traits);
-        _styleSelector.SetUp(shopItemInfo.item, shopItemInfo.product);
+        _styleSelector.SetUp(_configuration, _styleIndicator);
       }
       else if (CollectionItemInfo is { } collectionItemInfo)
       {
@@ -246,12 +269,20 @@ namespace Highrise.UI
       _drawer.BeginPullingIn();
     }
 
+    void SetupTextLabels() => _textLabelsContainer?.SetUp(_configuration);
+
+    void SetupSetContents() => _setContents.SetUp(_configuration);
+
+    void SetupDescription(string description) => SetDescriptionText(description);
+
+    void SetupRarity(GameItem item) => _starsContainer.SetUp(item);
+
     void SetDescriptionText(string description)
     {
       if (_textLabelsContainer != null)
         _textLabelsContainer.SetDescriptionText(description);
       else
-        _caption.message = description;
+        _caption.SetText(description);
     }
 
     void SetupImage()
@@ -279,7 +310,7 @@ namespace Highrise.UI
         return;
       }
 
-      _belongsToLabel.message = $"@{ownerName}" + " has this item";
+      _belongsToLabel.text = $"@{ownerName}" + " has this item";
     }
 
 
@@ -350,7 +381,7 @@ namespace Highrise.UI
 
     void OnRenamePetButtonPress()
     {
-      UINavigation.Show(NamePetView.Instantiate(_item as PetItem));
+      UIPetName.Instantiate(_item, null, false);
     }
 
     void SetupItemName(GameItem item)
@@ -360,7 +391,7 @@ namespace Highrise.UI
       if (_item.HasTag(HOST_TAGS.NFT_METADATA) || !hasItemName)
       {
         _name.style.display = DisplayStyle.Flex;
-        _name.message = GetItemName(item);
+        _name.text = GetItemName(item);
       }
       else
       {
@@ -376,11 +407,11 @@ namespace Highrise.UI
       _subName.style.display = DisplayStyle.Flex;
 
       if (Highrise.Client.Client.Pets.PetsInInventory.TryGetValue(_item.id.AccountBoundId, out var data))
-        _subName.message = data.Name;
+        _subName.text = data.Name;
       else if (_item is PetItem petItem)
-        _subName.message = "item_variation_traits_any".Localized();
+        _subName.text = "item_variation_traits_any".Localized();
       else
-        HDebug.LogError(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
+        Debug.LogException(new InvalidCastException($"#999 could not cast {_item.GetType()} {_item.id.ToDictId()}"));
     }
 
     string GetItemName(GameItem item)
@@ -415,8 +446,8 @@ namespace Highrise.UI
           : notecard;
       }
 
-      var categoryShortName = tr.Localize("global_gingpouch");
-      var categoryDescription = tr.Localize("global_gingpouch");
+      var categoryShortName = "global_gingpouch".Localized();
+      var categoryDescription = "global_gingpouch".Localized();
 
       return item.Data is GingPouchData data
         ? $"{data.name} - {categoryShortName}"
@@ -484,7 +515,7 @@ namespace Highrise.UI
 
     void OnPetRenamed(PetRenamed signal)
     {
-      if (_item is PetItem playerPet && signal.petId == playerPet.petInfo.petId)
+      if (signal.RenamedItem?.Id == _item.Id)
       {
         SetupPet();
       }
@@ -492,10 +523,10 @@ namespace Highrise.UI
 
     void OnPetSavedLook(Highrise.Signals.PetSaveLook signal)
     {
-      if (_item is PetItem petItem && signal.item.petInfo.petId == petItem.petInfo.petId)
+      if (signal.Pet?.Id == _item.Id)
       {
-        _item = signal.item;
-        _floatingButtons.PetItem = signal.item;
+        _item = signal.Pet;
+        _floatingButtons.Setup(signal.Pet);
         SetupPet();
       }
     }
@@ -511,14 +542,14 @@ namespace Highrise.UI
             break;
           }
 
-          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+          _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           break;
         }
         case Highrise.Shop.ItemCollectionCategory.Shop:
         {
           if (ShopItemInfo is { })
           {
-            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.quantityRemaining, signal.totalQuantity));
+            _purchaseLimit.ShowPurchaseLimit("item_collection_info_quantities_remaining".Localized(signal.Stock, signal.TotalCollectionStock));
           }
           else
           {

@@ -4,6 +4,7 @@ using Highrise.Lib.Database;
 using fbs.networking.socket.shop;
 using UnityEngine.UIElements;
 using System;
+using ItemInfoType = Highrise.ItemInfoConfiguration.ItemInfoConfigurationType;
 
 namespace Highrise.UI
 {
@@ -44,7 +45,7 @@ namespace Highrise.UI
             _item = null;
 
             // The nametag button is set up for every type before the per-type visibility below.
-            _petNametagButton.Setup(_configuration.ItemInfo, onPreviewButtonClicked);
+            _petNametagButton.Setup(_configuration.Item, _configuration.PetItemConfiguration, _configuration.Mode);
             _onClose = onClose;
             _onPreviewButtonClicked = onPreviewButtonClicked;
             _onAddToCollectionClicked = onAddToCollectionClicked;
@@ -96,7 +97,7 @@ namespace Highrise.UI
         private void SetupUserGrabItemEdit()
         {
             _itemPurchaseButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
             _itemShowcaseButton.SetDisplay(false);
@@ -108,7 +109,7 @@ namespace Highrise.UI
         private void SetupGachaItem()
         {
             _petNametagButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.Display(ItemQuantity.NoQuantity);
             _itemShowcaseButton.SetDisplay(false);
             _itemPurchaseButton.SetDisplay(false);
@@ -134,13 +135,13 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             bool hasAddToCollectionButton = ClientUtils.HasAddToCollectionButton(_configuration.ItemInfo);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Primary, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Primary);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
                 _quantityPicker.SetMaximumOnFree(_configuration.ItemInfo);
             }
-            _itemPurchaseButton.SetUp(_configuration.ItemInfo);
+            _itemPurchaseButton.SetUp(_configuration, _onClose);
         }
 
         private void SetupCollectionItem()
@@ -151,10 +152,10 @@ namespace Highrise.UI
             _itemShowcaseButton.SetDisplay(false);
             // Setup runs even though the button is hidden, so its data is ready if it is shown
             // later.
-            _itemShowcaseButton.SetUp(_configuration.ItemInfo);
+            _itemShowcaseButton.SetUp(_configuration, _onClose);
             bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
@@ -166,7 +167,7 @@ namespace Highrise.UI
         private void SetupShowcase()
         {
             _addToCollectionButton.SetDisplay(false);
-            _quantityPicker.SetUp(UIItemInfoQuantity.Mode.Quantity, _configuration.ItemInfo, UIItemInfoQuantity.Mode.Quantity);
+            _quantityPicker.SetUp(_configuration, _onClose);
             // One percent per click gives 100 steps across the range.
             _quantityPicker.SetPercentPerClick(1);
             _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
@@ -225,7 +226,7 @@ namespace Highrise.UI
 
         private void SetUpAddToCollectionButton()
         {
-            _addToCollectionButton.SetClickAction(() => OnAddToCollectionClicked());
+            _addToCollectionButton.clicked += OnAddToCollectionClicked;
         }
 
         /// <summary>

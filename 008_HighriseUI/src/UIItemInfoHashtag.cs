@@ -22,6 +22,9 @@ namespace Highrise.UI
         private ItemInfoConfiguration? _configuration;
         private string _hashtag;
 
+        /// <summary>The hashtag shown ("#shop", "#gacha", ...).</summary>
+        public string Id { get => _hashtag; set { _hashtag = value; _hashtagLabel.SetText(value); } }
+
         protected override void Bind()
         {
         }
@@ -39,7 +42,7 @@ namespace Highrise.UI
                 _hashtag = hashtag;
                 hashtagLabelDisplay = _configuration.Value.Options.HashtagButton;
                 // Handlers are registered on each SetUp, so repeated setups stack them.
-                _hashtagLabel.RegisterCallback<LongPressEvent>(evt => HandleHashtagLongPress());
+                _hashtagLabel.RegisterCallback<LongPressBeganEvent>(evt => HandleHashtagLongPress());
                 _hashtagLabel.RegisterCallback<TapEvent>(evt => HandleHashtagPress());
             }
             _hashtagLabel.SetDisplay(hashtagLabelDisplay);
