@@ -15,6 +15,8 @@ public readonly struct MarketplaceItem
     public string ProductId => Item?.Id;
     public string FactoryId => Item?.Id;
     public string DisplayName => Item?.DisplayName();
+    /// <summary>The colour of the item's rarity, behind its preview.</summary>
+    public UnityEngine.Color BackgroundColor => Item != null ? (UnityEngine.Color)Highrise.UI.GameItemRarityColorHelper.GetColor(Item) : UnityEngine.Color.clear;
     public ExtraInfo ExtraInfo => new ExtraInfo(Item?.Type ?? GameItemType.Unknown);
     /// <summary>Whether the user's inventory holds one of it.</summary>
     public bool AlreadyOwn => Item != null && Highrise.UI.MyInventory.Current.ContainsModelType(Item);

@@ -329,7 +329,7 @@ namespace Highrise
             var response = await responseTask;
             var metadata = new ListingMetadata(response.ListingsCount,
                 response.FloorPricesLength > 0 ? CurrencyCost.From(response.FloorPrices(0)) : null,
-                response.AvgPricesLength > 0 ? CurrencyCost.From(response.AvgPrices(0)) : null);
+                response.AvgPricesLength > 0 ? CurrencyCost.From(response.AvgPrices(0)) : null) { Item = item };
 
             UpdateMetadataCache(item.ItemId, metadata);
             return metadata;
@@ -452,6 +452,37 @@ namespace Highrise
             await ReportItemPurchaseAsync(listing, result);
 
             return result;
+        }
+
+        /// <summary>
+        /// The listing cell's buy: a listing the confirmation refuses runs onDismiss; else onConfirmed,
+        /// then the purchase on the context, then onSuccess with the bought item, or onError.
+        /// </summary>
+        public async void BuyListingAsync(MarketplaceListing listing, GameItem item, Peltabex.Model.JSONNode preferences,
+            Peltabex.Shop.TradeProtection.TradeProtectionConfirmation confirmation, Action onDismiss, AsyncContext context,
+            Action onCancel, Action onConfirmed, Peltabex.Shop.TransactionSource source, Action onError, Action<GameItem> onSuccess)
+        {
+            if (!confirmation.Confirm(listing))
+            {
+                onDismiss?.Invoke();
+                return;
+            }
+
+            onConfirmed?.Invoke();
+            try
+            {
+                var result = await BuyListingAsync(context, listing);
+                onSuccess?.Invoke(result.Item);
+            }
+            catch (OperationCanceledException)
+            {
+                onCancel?.Invoke();
+            }
+            catch (Exception e)
+            {
+                Debug.LogException(e);
+                onError?.Invoke();
+            }
         }
 
         private async Task ReportItemPurchaseAsync(MarketplaceListing listing, BuyListingResult result)

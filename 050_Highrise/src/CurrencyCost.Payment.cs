@@ -20,6 +20,13 @@ namespace Highrise
             ShopPriceType = priceType;
         }
 
+        /// <summary>A cost's amount (0 without one) in the given currency, at the price type named by style.</summary>
+        public CurrencyCost(string style, CurrencyCost cost, CurrencyType currency)
+            : this(currency, cost?.Amount ?? 0)
+        {
+            ShopPriceType = System.Enum.Parse<fbs.ShopPriceType>(style, true);
+        }
+
         /// <summary>The price of a currency payment method.</summary>
         public CurrencyCost(fbs.shop.CurrencyPaymentMethod method)
             : this(method.Cost, method.PriceType)

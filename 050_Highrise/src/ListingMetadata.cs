@@ -8,6 +8,10 @@ public partial class ListingMetadata
 {
   public int ListingsCount { get; }
 
+  public int NumOfListings => ListingsCount;
+
+  public GameItem Item { get; init; }
+
   public CurrencyCost FloorPrice { get; }
 
   public CurrencyCost AveragePrice { get; }

@@ -195,3 +195,5 @@ global using SwipeDistanceCanceled = Peltabex.UI.SwipeDistanceCanceled;
 // left out: target not in the build: global using CollectionOfferSection = Peltabex.UI.CollectionOfferSection;
 // left out: target not in the build: global using WorldDirectoryManager = Peltabex.WorldDirectoryManager;
 global using ItemKind = fbs.item.GameItemType;
+global using InventoryChangedSignal = Highrise.InventoryUpdated;
+global using FavoriteToggledSignal = Highrise.FavoritesCollectionUpdated;

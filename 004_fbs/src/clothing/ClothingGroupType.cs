@@ -112,5 +112,7 @@ namespace fbs.clothing
 		Watches = 38,
 		Extra1 = 39,
 		Extra2 = 40,
+		Invalid = 41,
+		Base = 42,
 	}
 }

@@ -14,6 +14,12 @@ namespace Highrise.UI {
 
 		public Marketplace.BundleType BundleType { get; set; }
 
+		/// <summary>The cost shown: setting it shows its currency and amount.</summary>
+		public CurrencyCost Cost {
+			get => new CurrencyCost(CurrencyType, Amount, CustomCurrencyId);
+			set => SetCurrency(value);
+		}
+
 		/// <summary>
 		/// Shows the cost (its currency and amount); the widget is shown again when show is true.
 		/// </summary>

@@ -58,6 +58,16 @@ namespace Peltabex.UI
 
         private bool ShouldShowTopButtons => _mode != Mode.NoTopButtons;
 
+        /// <summary>Runs with the item to buy; true when a purchase is being restored.</summary>
+        public Action<MarketplaceItem, bool> OnBuyAction;
+
+        public Action<MarketplaceItem> OnOutOfStockAction;
+
+        public bool IsLoaded => IsBound;
+
+        /// <summary>The page's index as text: its x offset over the paged item's 20 units a page.</summary>
+        public string resourcePath => ((int)(transform.position.x / 20)).ToString();
+
         /// <summary>
         /// Rebinds the preview, listings and stats; SetProviderIfNotSame swaps in the fresh
         /// provider for the new item.

@@ -60,18 +60,19 @@ namespace Peltabex.UI
         }
 
         /// <summary>
-        /// Floor and average prices are shown in the currency the metadata gives them.
+        /// Floor and average prices are always shown in the Soft style, using the item's own
+        /// currency.
         /// </summary>
         private void PresentMetadata()
         {
-            _floorPrice.SetCurrency(Metadata.FloorPrice);
-            _averagePrice.SetCurrency(Metadata.AveragePrice);
-            _numOfListingsLabel.text = $"{Metadata.ListingsCount}";
+            _floorPrice.Cost = new CurrencyCost(nameof(Soft), Metadata.FloorPrice, _item.Currency);
+            _averagePrice.Cost = new CurrencyCost(nameof(Soft), Metadata.AveragePrice, _item.Currency);
+            _numOfListingsLabel.text = $"{Metadata.NumOfListings}";
         }
         
         private async Task CreateMetadataAsync(AsyncContext context)
         {
-            Metadata = await MarketplaceManager.Instance.GetListingMetadataAsync(context, _item, false);
+            Metadata = await _item.RetrieveMetadataAsync(context);
         }
 
         [PreserveAttribute]

@@ -213,7 +213,7 @@ namespace Peltabex.UI
             GameItem itemToSend = _listing.Item;
 
             // The purchase runs on the cell's context, so binding another listing aborts it.
-            Game.Dispatcher.Shop.BuyListingAsync(_listing, itemToSend, preferences, confirmation, OnDismiss,
+            MarketplaceManager.Instance.BuyListingAsync(_listing, itemToSend, preferences, confirmation, OnDismiss,
                 _context,
                 null, OnPurchaseConfirmed, TransactionSource.Listings, HandlePurchaseError, HandlePurchaseSuccess);
 
