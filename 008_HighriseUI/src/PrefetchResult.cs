@@ -25,6 +25,13 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>A page out of totalCount items from its start: more follow when it holds fewer.</summary>
+        public PrefetchResult(IEnumerable<TData> items, int totalCount)
+            : this(items, false)
+        {
+            HasMore = Items.Count < totalCount;
+        }
+
         public PrefetchResult(IEnumerable<TData> items, bool hasMore)
         {
             Items = items?.ToList() ?? new List<TData>();

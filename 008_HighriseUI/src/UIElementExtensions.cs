@@ -43,6 +43,8 @@ namespace Highrise.UI
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);
 
+        public static void SetStyleDisplay(this VisualElement element, bool display) => element.SetDisplay(display);
+
         /// <summary>Shows or hides the component's game object.</summary>
         public static void SetActive(this UnityEngine.Component component, bool active) => component.gameObject.SetActive(active);
 

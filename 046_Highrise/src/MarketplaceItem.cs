@@ -29,6 +29,26 @@ public readonly struct MarketplaceItem
         return (list, list.Count > 0);
     }
 
+    /// <summary>
+    /// At most limit of the item's listings after the one whose id is cursor (from the first when
+    /// null), read through the server's pages; TotalCount counts those from the page's start on.
+    /// </summary>
+    public async System.Threading.Tasks.Task<MarketplaceListingsPage> RetrieveListingsPageAsync(AsyncContext context, string cursor, int limit)
+    {
+        var listings = new List<MarketplaceListing>();
+        MarketplaceListingsResponse response;
+        byte page = 0;
+        do
+        {
+            response = await MarketplaceManager.Instance.GetListingsAsync(context, this, page++);
+            listings.AddRange(response.Listings);
+        } while (response.HasMore && page != 0);
+
+        var start = cursor == null ? 0 : listings.FindIndex(listing => listing.Id == cursor) + 1;
+        var rest = listings.Skip(start).ToList();
+        return new MarketplaceListingsPage(rest.Take(limit).ToList(), rest.Count);
+    }
+
     public MarketplaceItem(fbs.shop.MarketplaceItem fbs)
     {
         // A concrete item version wins; only without one is the base item passed through the

@@ -12,6 +12,12 @@ public class MarketplaceListing
     public DateTime CreatedAt { get; }
     public DateTime ExpiresAt { get; }
 
+    /// <summary>The style of the price's currency: "Hard" for a premium price, else "Soft".</summary>
+    public string CurrencyType => Price?.ShopPriceType == fbs.ShopPriceType.PREMIUM ? "Hard" : "Soft";
+
+    /// <summary>Where a page after this listing starts: its id.</summary>
+    public string Cursor => Id;
+
     public MarketplaceListing(Listing fbs)
     {
         Id = fbs.Id;

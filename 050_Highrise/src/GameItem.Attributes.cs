@@ -34,6 +34,17 @@ namespace Highrise
         /// <summary>The id of the scannable the item was got from; null for none.</summary>
         public string ScannableId { get; init; }
 
+        /// <summary>The extra attributes' root attribute named key, as T; default when absent.</summary>
+        public T GetMetadata<T>(string key)
+        {
+            if (string.IsNullOrEmpty(ExtraAttributes)) return default;
+
+            var xml = new XmlDocument { XmlResolver = null };
+            xml.LoadXml(ExtraAttributes);
+            var value = xml.DocumentElement?.GetAttribute(key);
+            return string.IsNullOrEmpty(value) ? default : (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         /// <summary>
         /// Whether the extra attributes put the item on discount: a non-empty discount amount or
         /// percentage on the root element.

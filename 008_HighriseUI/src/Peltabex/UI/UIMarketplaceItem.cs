@@ -232,6 +232,19 @@ namespace Peltabex.UI
             drawer.OnStateChange += change => OnDrawerStateChange(drawer, change);
         }
 
+        /// <summary>
+        /// While the drawer is expanded the listings scroll, and drag the drawer once at their top.
+        /// </summary>
+        private void OnDrawerStateChange(UIBottomDrawer drawer, UIBottomDrawer.DrawerStateChange change)
+        {
+            if (_listingsSection.Q<ScrollView>() is not IScrollView scrollView) return;
+
+            if (change.NewState == UIBottomDrawer.DrawerState.Expanded)
+                drawer.SetScrollView(scrollView);
+            else if (change.OldState == UIBottomDrawer.DrawerState.Expanded)
+                drawer.ReleaseScrollView(scrollView);
+        }
+
         private void OnClosePress()
         {
             Dispose();
