@@ -15,6 +15,12 @@ public readonly struct MarketplaceItem
     public string ProductId => Item?.Id;
     public string FactoryId => Item?.Id;
     public string DisplayName => Item?.DisplayName();
+    /// <summary>The item's page on the game's web site (the host of its room links).</summary>
+    public string NfiWebUrl => new System.Uri(new System.Uri(RoomAddress.WebRoomLinkBase), "/item/" + System.Uri.EscapeDataString(FactoryId ?? string.Empty)).ToString();
+
+    /// <summary>Shares the item's web page through the device's share window.</summary>
+    public void ShareInMarketplaceAsync() => Peltabex.Signal.Send(new Highrise.Signals.ShareText(NfiWebUrl, default));
+
     /// <summary>The colour of the item's rarity, behind its preview.</summary>
     public UnityEngine.Color BackgroundColor => Item != null ? (UnityEngine.Color)Highrise.UI.GameItemRarityColorHelper.GetColor(Item) : UnityEngine.Color.clear;
     public ExtraInfo ExtraInfo => new ExtraInfo(Item?.Type ?? GameItemType.Unknown);

@@ -197,3 +197,4 @@ global using SwipeDistanceCanceled = Peltabex.UI.SwipeDistanceCanceled;
 global using ItemKind = fbs.item.GameItemType;
 global using InventoryChangedSignal = Highrise.InventoryUpdated;
 global using FavoriteToggledSignal = Highrise.FavoritesCollectionUpdated;
+global using NavButtonDescriptor = Highrise.UI.UIBarButtonItem;

@@ -1,0 +1,56 @@
+using Highrise.UI;
+using UnityEngine.UIElements;
+
+namespace Peltabex.UI
+{
+    /// <summary>
+    /// A titled view pushed on a navigation controller: a title bar over the view pushed after it, or
+    /// a list of actions that is popped and disposed once one of them runs.
+    /// </summary>
+    public class NavigationPopup : UINavigationView
+    {
+        /// <summary>The bar's right buttons, side by side; none clears the slot.</summary>
+        public UIBarButtonItem[] RightItems
+        {
+            set
+            {
+                var right = new VisualElement();
+                foreach (var item in value)
+                    right.Add(item.CreateButton());
+                NavigationItem.Right = value.Length > 0 ? right : null;
+            }
+        }
+
+        public static NavigationPopup CreateDefault(string title)
+        {
+            var popup = new NavigationPopup();
+            popup.NavigationItem.Title = title;
+            return popup;
+        }
+
+        /// <summary>The actions under the title, one button each.</summary>
+        public static NavigationPopup Instantiate(string title, NavigationButton[] actions)
+        {
+            var popup = CreateDefault(title);
+            foreach (var action in actions)
+            {
+                popup.Add(action);
+                action.OnPress += popup.Close;
+            }
+            return popup;
+        }
+
+        /// <summary>Without animation when immediate: its pop is not animated.</summary>
+        public void SetImmediate(bool immediate) => NavigationItem.AnimatePop = !immediate;
+
+        /// <summary>Pushes it on the bar; it is popped and disposed once one of its actions runs.</summary>
+        public void EnqueueAndDispose(UINavigationController bar) => bar.Push(this);
+
+        private void Close()
+        {
+            if (NavigationController != null && NavigationController.Views.Count > 0 && NavigationController.Views[NavigationController.Views.Count - 1] == this)
+                NavigationController.Pop();
+            Dispose();
+        }
+    }
+}
