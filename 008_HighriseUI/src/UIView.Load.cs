@@ -1,3 +1,4 @@
+using System.Threading;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -9,5 +10,22 @@ namespace Highrise.UI
 
         /// <summary>The view's scrolling content: its first scroll view, else the view itself.</summary>
         public VisualElement ActiveView => this.Q<ScrollView>() ?? (VisualElement)this;
+
+        private CancellationTokenSource _cancelSource;
+
+        /// <summary>Cancelled when the view is disposed.</summary>
+        public CancellationToken CancelToken
+        {
+            get
+            {
+                if (_cancelSource == null)
+                {
+                    _cancelSource = new CancellationTokenSource();
+                    if (IsDisposed) _cancelSource.Cancel();
+                    else OnDisposed(_cancelSource.Cancel);
+                }
+                return _cancelSource.Token;
+            }
+        }
     }
 }

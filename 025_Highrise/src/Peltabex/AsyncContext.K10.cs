@@ -31,6 +31,13 @@ namespace Peltabex
         /// <summary>A new context for work that the caller cancels later (as Create).</summary>
         public static AsyncContext Begin() => Create();
 
+        /// <summary>A context that is cancelled when token is.</summary>
+        public AsyncContext(CancellationToken token) : this()
+        {
+            if (token.CanBeCanceled)
+                token.Register(Cancel);
+        }
+
         /// <summary>A new context (as Create) that is cancelled when token is.</summary>
         public static AsyncContext Begin(CancellationToken token)
         {

@@ -14,6 +14,20 @@ namespace Highrise.UI {
 
 		public Marketplace.BundleType BundleType { get; set; }
 
+		public enum Size { M, XL }
+
+		private Size _uiSize;
+
+		/// <summary>The entry's size, as its class (currency--size-m, currency--size-xl).</summary>
+		public Size UISize {
+			get => _uiSize;
+			set {
+				RemoveFromClassList($"{UssCurrency}--size-{_uiSize.ToString().ToLowerInvariant()}");
+				_uiSize = value;
+				AddToClassList($"{UssCurrency}--size-{value.ToString().ToLowerInvariant()}");
+			}
+		}
+
 		/// <summary>The cost shown: setting it shows its currency and amount.</summary>
 		public CurrencyCost Cost {
 			get => new CurrencyCost(CurrencyType, Amount, CustomCurrencyId);

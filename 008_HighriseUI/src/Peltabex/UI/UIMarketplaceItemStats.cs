@@ -48,7 +48,7 @@ namespace Peltabex.UI
 
         private void LoadMetadata()
         {
-            var context = AsyncContext.New();
+            var context = new AsyncContext(CancelToken);
             // The labels are written on the main thread after the request finishes, then the
             // context is disposed before the callback runs.
             CreateMetadataAsync(context).ContinueInMainThread(context, () =>
