@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public static partial class StringExtensions
+    {
+        public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+    }
+}
