@@ -66,16 +66,16 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            var navigationItem = GetOrCreateNavigationItem();
+            var navigationItem = NavigationItem;
             navigationItem.Title = Loc.Get("HIGHRISE.UI.MARKETPLACE");
 
-            var backButton = BarButtonItem.Create(Loc.Get("HIGHRISE.UI.CLOSE"), () =>
+            var backButton = new UIBarButtonItem { Title = new UITextContent(Loc.Get("HIGHRISE.UI.CLOSE")), onClick = () =>
             {
                 OnClose();
-                AnalyticsService.SendClickMarketplaceCloseEvent();
-            });
+                Highrise.Analytics.AppAnalytics.SendClickMarketplaceCloseEvent();
+            } };
 
-            navigationItem.LeftBarButtonItem = backButton;
+            navigationItem.SetLeftBarButtonItem(backButton, false);
         }
 
         protected override void OnDispose()
@@ -105,7 +105,7 @@ namespace Highrise.UI
                     // Restoring a purchase is not counted as a buy-now click.
                     if (!isRestoring)
                     {
-                        AnalyticsService.SendClickMarketplaceBuyNowEvent(item);
+                        Highrise.Analytics.AppAnalytics.SendClickMarketplaceBuyNowEvent(item);
                     }
                 },
                 OnOutOfStockAction = item =>
@@ -227,6 +227,20 @@ namespace Highrise.UI
 
                 marketplaceDrawer.ScrollView.SetScrollView(_pageView.ActivePage.item.ActiveView as ScrollView);
             });
+        }
+
+        /// <summary>The item it opens on.</summary>
+        public MarketplaceItem Item => _getItemAt(_initialItemIndex) ?? default;
+
+        /// <summary>The list its items come from, held weakly: not alive once that list is gone.</summary>
+        public WeakReference Reference { get; set; }
+
+        /// <summary>Opens on the one item given; closing it runs onClose.</summary>
+        public static UIMarketplacePagedItem InstantiatePaged(MarketplaceItem item, Action onClose)
+        {
+            var view = Instantiate(0, new[] { item }.GetItemAt());
+            view.OnClose = onClose;
+            return view;
         }
 
         public Action OnLastItemShown;

@@ -12,6 +12,20 @@ public readonly struct MarketplaceItem
     public bool IsNFI { get; }
     public GameItem GameItem => Item;
     public List<CurrencyCost> ListingPrices => FloorPrices?.ToList() ?? new List<CurrencyCost>();
+    public string ProductId => Item?.Id;
+    public string FactoryId => Item?.Id;
+    public string DisplayName => Item?.DisplayName();
+    /// <summary>The item's page on the game's web site (the host of its room links).</summary>
+    public string NfiWebUrl => new System.Uri(new System.Uri(RoomAddress.WebRoomLinkBase), "/item/" + System.Uri.EscapeDataString(FactoryId ?? string.Empty)).ToString();
+
+    /// <summary>Shares the item's web page through the device's share window.</summary>
+    public void ShareInMarketplaceAsync() => Peltabex.Signal.Send(new Highrise.Signals.ShareText(NfiWebUrl, default));
+
+    /// <summary>The colour of the item's rarity, behind its preview.</summary>
+    public UnityEngine.Color BackgroundColor => Item != null ? (UnityEngine.Color)Highrise.UI.GameItemRarityColorHelper.GetColor(Item) : UnityEngine.Color.clear;
+    public ExtraInfo ExtraInfo => new ExtraInfo(Item?.Type ?? GameItemType.Unknown);
+    /// <summary>Whether the user's inventory holds one of it.</summary>
+    public bool AlreadyOwn => Item != null && Highrise.UI.MyInventory.Current.ContainsModelType(Item);
 
     /// <summary>A page of the trending items; an empty page ends the paging.</summary>
     public static async System.Threading.Tasks.Task<(List<MarketplaceItem> items, bool success)> FetchTrendingAsync(int page)
@@ -19,6 +33,26 @@ public readonly struct MarketplaceItem
         var (items, _) = await MarketplaceManager.Instance.GetHotItemsAsync(Peltabex.AsyncContext.Default, (byte)page);
         var list = items.ToList();
         return (list, list.Count > 0);
+    }
+
+    /// <summary>
+    /// At most limit of the item's listings after the one whose id is cursor (from the first when
+    /// null), read through the server's pages; TotalCount counts those from the page's start on.
+    /// </summary>
+    public async System.Threading.Tasks.Task<MarketplaceListingsPage> RetrieveListingsPageAsync(AsyncContext context, string cursor, int limit)
+    {
+        var listings = new List<MarketplaceListing>();
+        MarketplaceListingsResponse response;
+        byte page = 0;
+        do
+        {
+            response = await MarketplaceManager.Instance.GetListingsAsync(context, this, page++);
+            listings.AddRange(response.Listings);
+        } while (response.HasMore && page != 0);
+
+        var start = cursor == null ? 0 : listings.FindIndex(listing => listing.Id == cursor) + 1;
+        var rest = listings.Skip(start).ToList();
+        return new MarketplaceListingsPage(rest.Take(limit).ToList(), rest.Count);
     }
 
     public MarketplaceItem(fbs.shop.MarketplaceItem fbs)

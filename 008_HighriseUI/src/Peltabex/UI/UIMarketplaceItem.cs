@@ -49,14 +49,24 @@ namespace Peltabex.UI
         /// </summary>
         public static UIMarketplaceItem Instantiate(MarketplaceItem item, Mode mode = Mode.Default)
         {
-            var popup = Assets.Load<GameObject>("Marketplace#MarketplaceItem");
-            var view = GameObject.Instantiate(popup).GetComponent<UIMarketplaceItem>();
+            var popup = "Marketplace#MarketplaceItem";
+            var view = Instantiate<UIMarketplaceItem>(popup);
             view._item = item;
             view._mode = mode;
             return view;
         }
 
         private bool ShouldShowTopButtons => _mode != Mode.NoTopButtons;
+
+        /// <summary>Runs with the item to buy; true when a purchase is being restored.</summary>
+        public Action<MarketplaceItem, bool> OnBuyAction;
+
+        public Action<MarketplaceItem> OnOutOfStockAction;
+
+        public bool IsLoaded => IsBound;
+
+        /// <summary>The page's index as text: its x offset over the paged item's 20 units a page.</summary>
+        public string resourcePath => ((int)(transform.position.x / 20)).ToString();
 
         /// <summary>
         /// Rebinds the preview, listings and stats; SetProviderIfNotSame swaps in the fresh
@@ -69,7 +79,7 @@ namespace Peltabex.UI
 
             var provider = new ListingsProvider(_item);
             _listingsSection.SetProviderIfNotSame(provider);
-            _stats.BindItem(_item);
+            _stats.BindItem(_item.Item);
         }
 
         /// <summary>
@@ -90,7 +100,7 @@ namespace Peltabex.UI
         {
             Current = this;
             SetUp();
-            HandleSignal<InventoryGameItemChangedSignal>(e =>
+            Subscribe<InventoryGameItemChangedSignal>(e =>
             {
                 // Only changes to this item's factory id trigger a reload of stats and listings;
                 // other inventory changes just refresh the layout.
@@ -100,12 +110,12 @@ namespace Peltabex.UI
                     ReloadData();
                 }
             });
-            HandleSignal<InventoryChangedSignal>(_ => SetUp());
-            HandleSignal<FavoriteToggledSignal>(_ => SetUp());
-            HandleSignal<FavoritesInitializedSignal>(_ => SetUp());
-            HandleSignal<MarketplaceListingCreated>(_ => SetUp());
+            Subscribe<InventoryChangedSignal>(_ => SetUp());
+            Subscribe<FavoriteToggledSignal>(_ => SetUp());
+            Subscribe<FavoritesInitializedSignal>(_ => SetUp());
+            Subscribe<MarketplaceListingCreated>(_ => SetUp());
 
-            HandleSignal<NetworkConnectionChangedSignal>(signal =>
+            Subscribe<NetworkConnectionChangedSignal>(signal =>
             {
                 if (signal.Connected)
                 {
@@ -132,7 +142,7 @@ namespace Peltabex.UI
 
             // Passing ReloadData means the listings are refreshed once the first stats load
             // finishes.
-            _stats.BindItem(_item, ReloadData);
+            _stats.BindItem(_item.Item, ReloadData);
 
             var provider = new ListingsProvider(_item);
             _listingsSection.SetProvider(provider);
@@ -186,7 +196,7 @@ namespace Peltabex.UI
 
         private void ReloadData()
         {
-            _stats.BindItem(_item);
+            _stats.BindItem(_item.Item);
             _listingsSection.PullToRefreshIfAvailable();
         }
 
@@ -210,8 +220,8 @@ namespace Peltabex.UI
             drawer.AutomaticSnapping = this._mode == Mode.InNavStack;
             drawer.DragSnapDelta = 20;
             drawer.InitialState = Mode.InNavStack == _mode 
-                ? UIBottomDrawer.DrawerState.Max 
-                : UIBottomDrawer.DrawerState.Min;
+                ? UIBottomDrawer.DrawerState.Expanded 
+                : UIBottomDrawer.DrawerState.Collapsed;
             
             drawer.Prefix("MarketplaceItem");
 
@@ -220,6 +230,19 @@ namespace Peltabex.UI
                 drawer.Q<UIImage>("handle").SetStyleDisplay(false);
             }
             drawer.OnStateChange += change => OnDrawerStateChange(drawer, change);
+        }
+
+        /// <summary>
+        /// While the drawer is expanded the listings scroll, and drag the drawer once at their top.
+        /// </summary>
+        private void OnDrawerStateChange(UIBottomDrawer drawer, UIBottomDrawer.DrawerStateChange change)
+        {
+            if (_listingsSection.Q<ScrollView>() is not IScrollView scrollView) return;
+
+            if (change.NewState == UIBottomDrawer.DrawerState.Expanded)
+                drawer.SetScrollView(scrollView);
+            else if (change.OldState == UIBottomDrawer.DrawerState.Expanded)
+                drawer.ReleaseScrollView(scrollView);
         }
 
         private void OnClosePress()
@@ -274,7 +297,7 @@ namespace Peltabex.UI
             {
                 string lastCursor = lastKnownItem?.Cursor;
                 int limit = GameConstants.MARKETPLACE_ITEMS_PAGE_SIZE;
-                var context = new AsyncContext(UIView.CancelToken);
+                var context = AsyncContext.New();
                 try
                 {
                     var response =
@@ -286,7 +309,7 @@ namespace Peltabex.UI
                 }
                 catch (Exception e)
                 {
-                    App.LogError(e);
+                    Debug.LogException(e);
                     // On failure the error is logged and null is returned to the collection
                     // instead of throwing.
                     return null;
@@ -306,7 +329,7 @@ namespace Peltabex.UI
             public override void BindCell(UIView cell, int index)
             {
                 base.BindCell(cell, index);
-                (cell as UIMarketplaceListingCell).BindListing(GetItemForIndex(index));
+                (cell as UIMarketplaceListingCell).BindListing(Item(index));
             }
 
             /// <summary>
