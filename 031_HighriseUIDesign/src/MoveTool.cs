@@ -56,6 +56,7 @@ namespace Highrise.UI.Design
 
 		public void HandleEvent(DragGestureBegan evt)
 		{
+			BeginDrag(evt.Position, evt);
 		}
 
 		public void HandleEvent(PinchGestureBegan evt)
@@ -64,6 +65,7 @@ namespace Highrise.UI.Design
 
 		public void HandleEvent(DragGestureChanged evt)
 		{
+			UpdateDrag(evt.Position);
 		}
 
 		public void HandleEvent(PinchGestureChanged evt)
@@ -72,6 +74,7 @@ namespace Highrise.UI.Design
 
 		public void HandleEvent(DragGestureEnded evt)
 		{
+			EndDrag();
 		}
 
 		public void HandleEvent(PinchGestureEnded evt)
@@ -80,14 +83,27 @@ namespace Highrise.UI.Design
 
 		private void BeginDrag(Vector2 startPosition, EventBase evt)
 		{
+			if (_furniture == null || !_designer.IsSelected(_furniture))
+				return;
+			_moving = true;
+			_startTransform = FurnitureTransform.FromFurniture(_furniture);
+			_lastDragPosition = startPosition;
+			_designer.Raycast(startPosition, out var hit);
+			_offset = _furniture.LocalPosition - hit.position;
+			evt.StopPropagation();
 		}
 
 		private void UpdateDrag(Vector2 position)
 		{
+			if (!_moving || !TrySnap(_furniture, _designer.LocalToRay(position), _offset, out var transform))
+				return;
+			_lastDragPosition = position;
+			TryTransformFurniture(_furniture, transform.Value);
 		}
 
 		private void EndDrag()
 		{
+			_moving = false;
 		}
 
 		/// <summary>
@@ -96,18 +112,20 @@ namespace Highrise.UI.Design
 		private bool TrySnap(Furniture furniture, Ray ray, Vector3 offset, out FurnitureTransform? transform)
 		{
 			transform = null;
-			return false;
+			if (!RaycastForSnap(furniture, ray, out var hit))
+				return false;
+			transform = new FurnitureTransform { Position = UIRoomDesigner.SnapPositionToGrid(hit.position + offset) };
+			return true;
 		}
 
 		private bool TryTransformFurniture(Furniture furniture, FurnitureTransform transform)
 		{
-			return false;
+			return _designer.TransformFurniture(furniture, transform);
 		}
 
 		private bool RaycastForSnap(Furniture furniture, Ray ray, out RoomRaycastHit hit)
 		{
-			hit = default(RoomRaycastHit);
-			return false;
+			return Client.Client.Room.Raycast(ray, out hit, 1 << ConstRoomTile.LayerIndex, true, furniture);
 		}
 
 		/// <summary>The picker's item being dragged into the room; null when none is.</summary>
@@ -126,8 +144,10 @@ namespace Highrise.UI.Design
 				_lastDragPosition = position;
 		}
 
-		public void EndDragExternalObject()
+		public void EndDragExternalObject(bool cancelled = false)
 		{
+			if (_draggedItem != null && !cancelled)
+				_designer.DropItem(_draggedItem, _lastDragPosition);
 			_draggedItem = null;
 			_moving = false;
 		}

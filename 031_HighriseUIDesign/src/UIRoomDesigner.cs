@@ -87,7 +87,7 @@ namespace Highrise.UI.Design
         [Bind] private VisualElement _redoButton;
         [Bind] private VisualElement _saveButton;
         [Bind] private VisualElement _roomInputController;
-        [Bind] private VisualElement _furniturePicker;
+        [Bind] private UIFurniturePicker _furniturePicker;
         [Bind] private VisualElement _shopButton;
 
         private readonly List<GameObject> _shadows = new List<GameObject>();
@@ -117,7 +117,7 @@ namespace Highrise.UI.Design
         {
             get
             {
-                return false;
+                return _undoRedo != null && _undoRedo.UndoCount > 0;
             }
         }
 
@@ -130,6 +130,19 @@ namespace Highrise.UI.Design
             TouchScreenKeyboard.hideInput = true;
             Gestures.EnhancedTouchSupport.Enable();
             _gestureHandler = new RoomGestureHandler(Client.Client.Room, this);
+            _furniturePicker.Delegate = this;
+            _furniturePicker.RegisterCallback<UIFurniturePicker.BeginDragItem>(OnBeginDragItem);
+            _furniturePicker.RegisterCallback<UIFurniturePicker.ContinueDragItem>(OnContinueDragItem);
+            _furniturePicker.RegisterCallback<UIFurniturePicker.EndDragItem>(OnEndDragItem);
+            _furniturePicker.RegisterCallback<UIFurniturePicker.LongPressItem>(OnLongPressItem);
+            _roomInputController.RegisterCallback<DragGestureBegan>(evt => _moveTool?.HandleEvent(evt));
+            _roomInputController.RegisterCallback<DragGestureChanged>(evt => _moveTool?.HandleEvent(evt));
+            _roomInputController.RegisterCallback<DragGestureEnded>(evt => _moveTool?.HandleEvent(evt));
+            _exitButton.RegisterCallback<PointerUpEvent>(_ => OnExit());
+            _undoButton.RegisterCallback<PointerUpEvent>(_ => Undo());
+            _redoButton.RegisterCallback<PointerUpEvent>(_ => Redo());
+            _saveButton.RegisterCallback<PointerUpEvent>(evt => _ = SaveAsync());
+            _shopButton.RegisterCallback<PointerUpEvent>(_ => OnShopButtonPress());
 
             _bottomSection.style.translate = HideBottomTranslate;
             _undoRedoContainer.style.translate = HideUndoRedoTranslate;
@@ -347,6 +360,8 @@ namespace Highrise.UI.Design
                 Selection.Get<FurnitureDesignerState>().StorePosition();
                 if (sound)
                     RoomDesignManager.Instance.PlaySelectFurnitureSound();
+                _furnitureToolbar?.Hide();
+                _furnitureToolbar = UIFurnitureToolbar.Instantiate(this, Selection);
 
                 const float moveDownAmount = 50f;
 
@@ -1522,20 +1537,41 @@ namespace Highrise.UI.Design
             return true;
         }
         
-        private void OnBeginDragItem(dynamic evt)
+        private void OnBeginDragItem(UIFurniturePicker.BeginDragItem evt)
         {
             var eventPositionLocal = UIRoot.Instance.WorldCanvas.WorldToLocal(evt.Position);
             _moveTool?.BeginDragExternalObject(evt.Item, eventPositionLocal);
         }
 
-        private void OnContinueDragItem(dynamic evt)
+        private void OnContinueDragItem(UIFurniturePicker.ContinueDragItem evt)
         {
             _moveTool?.ContinueDragExternalObject(evt.OldPosition, evt.Position);
         }
 
-        private void OnEndDragItem(dynamic evt)
+        private void OnEndDragItem(UIFurniturePicker.EndDragItem evt)
         {
             _moveTool?.EndDragExternalObject();
+        }
+
+        void IFurniturePickerDelegate.OnBeginDragItem(UIItemCardRecyclable card, Vector2 position, out bool cancelled)
+        {
+            cancelled = !ShouldStartDraggingItemFromPicker(card.Item);
+            if (!cancelled)
+                _moveTool?.BeginDragExternalObject(card.Item, this.WorldToLocal(position));
+        }
+
+        void IFurniturePickerDelegate.OnContinueDragItem(UIItemCardRecyclable card, Vector2 position) => _moveTool?.ContinueDragExternalObject(default, this.WorldToLocal(position));
+
+        void IFurniturePickerDelegate.OnEndDragItem(UIItemCardRecyclable card, bool cancelled) => _moveTool?.EndDragExternalObject(cancelled);
+
+        /// <summary>Places the picker's item where its drag was let go over the room.</summary>
+        internal async void DropItem(Item item, Vector2 localPosition)
+        {
+            if (!Raycast(localPosition, out var hit))
+                return;
+            var furniture = await InstantiateFurnitureAsync(_instantiateFurnitureContext, item);
+            furniture.LocalPosition = SnapPositionToGrid(hit.position);
+            FinishAdd(furniture);
         }
 
         private bool PreventFurnitureUIDrag()
@@ -1566,7 +1602,7 @@ namespace Highrise.UI.Design
             Do(AddFurnitureCommand.Create(this, furniture));
         }
         
-        private void OnLongPressItem(dynamic evt)
+        private void OnLongPressItem(UIFurniturePicker.LongPressItem evt)
         {
             UIQuickViewPopup.ShowPopup(transform, evt.Item, true);
         }

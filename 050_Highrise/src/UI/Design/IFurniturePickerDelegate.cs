@@ -49,7 +49,7 @@ public interface IFurniturePickerDelegate
 
 	public void OnBeginDragInstanceItem(UIItemCardRecyclable card, UnityEngine.Vector2 position, string creationId, out bool cancelled) => cancelled = false;
 
-	public void OnContinueDragItem(UIItemCardRecyclable card) { }
+	public void OnContinueDragItem(UIItemCardRecyclable card, UnityEngine.Vector2 position) { }
 
 	public void OnEndDragItem(UIItemCardRecyclable card, bool cancelled) { }
 

@@ -678,7 +678,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
             !_delegate.IsStackIdSelectable(item.StackId, item.DescriptorId))
             return;
 
-        _delegate.OnContinueDragItem(card);
+        _delegate.OnContinueDragItem(card, dragEvent.Position);
     }
 
     public void OnDragEnded(DragGestureEnded dragEvent, UIItemCardRecyclable card) {
