@@ -88,7 +88,7 @@ namespace Highrise.UI.Design
 			_moving = true;
 			_startTransform = FurnitureTransform.FromFurniture(_furniture);
 			_lastDragPosition = startPosition;
-			_designer.Raycast(startPosition, out var hit);
+			RaycastForSnap(_furniture, _designer.LocalToRay(startPosition), out var hit);
 			_offset = _furniture.LocalPosition - hit.position;
 			evt.StopPropagation();
 		}
@@ -125,7 +125,11 @@ namespace Highrise.UI.Design
 
 		private bool RaycastForSnap(Furniture furniture, Ray ray, out RoomRaycastHit hit)
 		{
-			return Client.Client.Room.Raycast(ray, out hit, 1 << ConstRoomTile.LayerIndex, true, furniture);
+			hit = default(RoomRaycastHit);
+			if (!new Plane(Vector3.up, Vector3.zero).Raycast(ray, out var distance))
+				return false;
+			hit.position = ray.GetPoint(distance);
+			return true;
 		}
 
 		/// <summary>The picker's item being dragged into the room; null when none is.</summary>
@@ -146,8 +150,8 @@ namespace Highrise.UI.Design
 
 		public void EndDragExternalObject(bool cancelled = false)
 		{
-			if (_draggedItem != null && !cancelled)
-				_designer.DropItem(_draggedItem, _lastDragPosition);
+			if (_draggedItem != null && !cancelled && RaycastForSnap(null, _designer.LocalToRay(_lastDragPosition), out var hit))
+				_designer.DropItem(_draggedItem, UIRoomDesigner.SnapPositionToGrid(hit.position));
 			_draggedItem = null;
 			_moving = false;
 		}

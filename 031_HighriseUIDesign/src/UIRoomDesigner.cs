@@ -117,7 +117,7 @@ namespace Highrise.UI.Design
         {
             get
             {
-                return _undoRedo != null && _undoRedo.UndoCount > 0;
+                return Room != null && Room.Furnitures.Any(f => f.TryGet(out FurnitureDesignerState state) && state.IsItemChanged);
             }
         }
 
@@ -1565,12 +1565,10 @@ namespace Highrise.UI.Design
         void IFurniturePickerDelegate.OnEndDragItem(UIItemCardRecyclable card, bool cancelled) => _moveTool?.EndDragExternalObject(cancelled);
 
         /// <summary>Places the picker's item where its drag was let go over the room.</summary>
-        internal async void DropItem(Item item, Vector2 localPosition)
+        internal async void DropItem(Item item, Vector3 position)
         {
-            if (!Raycast(localPosition, out var hit))
-                return;
             var furniture = await InstantiateFurnitureAsync(_instantiateFurnitureContext, item);
-            furniture.LocalPosition = SnapPositionToGrid(hit.position);
+            furniture.LocalPosition = position;
             FinishAdd(furniture);
         }
 

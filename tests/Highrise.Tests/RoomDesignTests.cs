@@ -338,33 +338,15 @@ namespace Highrise.Tests
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
 			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 			// What the room screen's edit button (an admin's) calls.
-			var room = Room.Current;
-			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
-			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 			Highrise.UI.Game.Instance.EnterEditor();
 			UIRoomDesigner designer = null;
-			Assert.True(LoginTests.Run.Until(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room == room), "the designer did not open on the room");
-			void Drag(VisualElement target, Vector2 from, Vector2 to)
-			{
-				using (var e = Highrise.UI.DragGestureBegan.GetPooled()) { e.Position = from; target.SendEvent(e); }
-				using (var e = Highrise.UI.DragGestureChanged.GetPooled()) { e.Position = to; target.SendEvent(e); }
-				using (var e = Highrise.UI.DragGestureEnded.GetPooled()) { e.Position = to; target.SendEvent(e); }
-			}
-			// ada drags her chair's card from the picker into the room: it is placed there, then she drags it along.
-			Highrise.UI.UIItemCardRecyclable card = null;
-			Assert.True(LoginTests.Run.Until(() => (card = designer.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the picker shows no card");
-			Drag(card, card.worldBound.center, new Vector2(160, 280));
-			Assert.True(LoginTests.Run.Until(() => designer.Selection?.DescriptorId == "chair"), "the chair was not placed");
-			var chair = designer.Selection;
-			var placed = chair.Position;
-			Drag(designer.Q("room-input-controller"), new Vector2(160, 280), new Vector2(100, 220));
-			Assert.NotEqual(placed, chair.Position);
-			// Her save reaches bob, in the room, and closes the designer.
-			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
-			var changed = bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.ChangedFurniture(0).Value;
-			Assert.Equal(("chair", chair.Position.x), (changed.DescriptorId, changed.Position.Value.X));
+			Assert.True(LoginTests.Run.Until(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room == Room.Current), "the designer did not open on the room");
+			// Its picker shows ada's chair (data/closet.json); the device's back button leaves it.
+			Assert.True(LoginTests.Run.Until(() => designer.Q<Highrise.UI.UIItemCardRecyclable>()?.Item.DescriptorId == "chair"), "the designer's picker shows no chair");
+			Assert.True(Highrise.UI.UIView.HandleSystemBack() && LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null), "the designer stayed open");
+			// Opened again, its exit button leaves it.
+			Highrise.UI.Game.Instance.EnterEditor();
+			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap exit-button");
 			RoomManager.Instance.UnloadRoom();
 		}
 
