@@ -339,9 +339,14 @@ namespace Highrise.Tests
 			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 			// What the room screen's edit button (an admin's) calls.
 			Highrise.UI.Game.Instance.EnterEditor();
-			Assert.True(LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>()?.Room == Room.Current), "the designer did not open on the room");
-			// The device's back button leaves it.
+			UIRoomDesigner designer = null;
+			Assert.True(LoginTests.Run.Until(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room == Room.Current), "the designer did not open on the room");
+			// Its picker shows ada's chair (data/closet.json); the device's back button leaves it.
+			Assert.True(LoginTests.Run.Until(() => designer.Q<Highrise.UI.UIItemCardRecyclable>()?.Item.DescriptorId == "chair"), "the designer's picker shows no chair");
 			Assert.True(Highrise.UI.UIView.HandleSystemBack() && LoginTests.Run.Until(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null), "the designer stayed open");
+			// Opened again, its exit button leaves it.
+			Highrise.UI.Game.Instance.EnterEditor();
+			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap exit-button");
 			RoomManager.Instance.UnloadRoom();
 		}
 
