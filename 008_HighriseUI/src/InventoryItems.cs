@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using fbs.networking.socket;
-using fbs.networking.socket.user;
 
 namespace Highrise.UI
 {
@@ -27,13 +25,8 @@ namespace Highrise.UI
 
         public async Task<IReadOnlyList<Item>> LoadAsync()
         {
-            var response = await AsyncContext.Default.Request<GetInventoryResponse>(
-                (ulong)MessageType.GetInventoryRequest, out _,
-                (b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
-            var descriptors = Singleton<AppDescriptorProvider>.Instance;
-            return Items = Enumerable.Range(0, response.ClothingLength)
-                .Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors))
-                .ToArray();
+            var inventory = await GameServices.CharacterInventory.FetchItems();
+            return Items = inventory.Items.ToArray();
         }
 
         public IEnumerable<Item> GetItems() => Items;

@@ -26,8 +26,9 @@ namespace Highrise
 			var response = await AsyncContext.Default.Request<GetInventoryResponse>(
 				(ulong)MessageType.GetInventoryRequest, out _,
 				(b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
+			var descriptors = Singleton<AppDescriptorProvider>.Instance;
 			_items = Enumerable.Range(0, response.ClothingLength)
-				.Select(i => (Item)new ClothingItem(response.Clothing(i).Value, false, false)).ToList();
+				.Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors)).ToList();
 			return this;
 		}
 
