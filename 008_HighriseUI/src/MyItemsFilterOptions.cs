@@ -75,13 +75,13 @@ namespace Highrise.UI
                 SearchQuery = string.Empty,
                 SelectedRarity = ItemRarity.None,
                 SelectedColors = new List<ColorType>(0),
-                SelectedClothingGroup = ClothingGroupType.eNull, 
+                SelectedClothingGroup = ClothingGroupType.All, 
                 SelectedClothingType = null,
                 SelectedFurnitureType = null,
-                SelectedGender = OutfitDesignerFilter.GenderType.Unisex,
-                SelectedExtraType = OutfitDesignerFilter.ExtraType.None,
-                SelectedBottomType = OutfitDesignerFilter.BottomType.Top,
-                SelectedAccessoryType = OutfitDesignerFilter.AccessoryType.None,
+                SelectedGender = OutfitDesignerFilter.GenderType.All,
+                SelectedExtraType = OutfitDesignerFilter.ExtraType.All,
+                SelectedBottomType = OutfitDesignerFilter.BottomType.All,
+                SelectedAccessoryType = OutfitDesignerFilter.AccessoryType.All,
                 SelectedShoeType = OutfitDesignerFilter.ShoeType.All,
                 SelectedFaceHairType = OutfitDesignerFilter.EyebrowType.All,
                 // by default all items are shown sorted by acquisition date
@@ -100,12 +100,12 @@ namespace Highrise.UI
         public bool AllFiltersClear => string.IsNullOrWhiteSpace(SearchQuery) &&
                                        (SelectedColors == null || SelectedColors.Count == 0) &&
                                        SelectedRarity == ItemRarity.None &&
-                                       SelectedGender == OutfitDesignerFilter.GenderType.Unisex &&
+                                       SelectedGender == OutfitDesignerFilter.GenderType.All &&
                                        SelectedShoeType == OutfitDesignerFilter.ShoeType.All &&
                                        SelectedFaceHairType == OutfitDesignerFilter.EyebrowType.All &&
-                                       SelectedBottomType == OutfitDesignerFilter.BottomType.Top &&
-                                       SelectedAccessoryType == OutfitDesignerFilter.AccessoryType.None &&
-                                       SelectedClothingGroup == ClothingGroupType.eNull &&
+                                       SelectedBottomType == OutfitDesignerFilter.BottomType.All &&
+                                       SelectedAccessoryType == OutfitDesignerFilter.AccessoryType.All &&
+                                       SelectedClothingGroup == ClothingGroupType.All &&
                                        SelectedClothingType == null && 
                                        SelectedFurnitureType == null && 
                                        !OnlyFavorites &&
@@ -190,27 +190,27 @@ namespace Highrise.UI
             {
                 switch (filter)
                 {
-                    case MyItemsFilterType.None:
+                    case MyItemsFilterType.Search:
                         break;
-                    case MyItemsFilterType.Colors:
+                    case MyItemsFilterType.Color:
                         if (SelectedColors != null && SelectedColors.Count > 0) count++;
                         break;
                     case MyItemsFilterType.Rarity:
                         if (SelectedRarity != ItemRarity.None) count++;
                         break;
-                    case MyItemsFilterType.Shoe:
+                    case MyItemsFilterType.ShoeType:
                         if (SelectedShoeType != OutfitDesignerFilter.ShoeType.All) count++;
                         break;
-                    case MyItemsFilterType.Bottom:
-                        if (SelectedBottomType != OutfitDesignerFilter.BottomType.Top) count++;
+                    case MyItemsFilterType.BottomType:
+                        if (SelectedBottomType != OutfitDesignerFilter.BottomType.All) count++;
                         break;
-                    case MyItemsFilterType.Accessory:
-                        if (SelectedAccessoryType != OutfitDesignerFilter.AccessoryType.None) count++;
+                    case MyItemsFilterType.AccessoryType:
+                        if (SelectedAccessoryType != OutfitDesignerFilter.AccessoryType.All) count++;
                         break;
-                    case MyItemsFilterType.Extra:
-                        if (SelectedExtraType != OutfitDesignerFilter.ExtraType.None) count++;
+                    case MyItemsFilterType.ExtraType:
+                        if (SelectedExtraType != OutfitDesignerFilter.ExtraType.All) count++;
                         break;
-                    case MyItemsFilterType.Faceshair:
+                    case MyItemsFilterType.FaceHairType:
                         if (SelectedFaceHairType != OutfitDesignerFilter.EyebrowType.All) count++;
                         break;
                     case MyItemsFilterType.Favorites:
@@ -219,10 +219,10 @@ namespace Highrise.UI
                     case MyItemsFilterType.AccountBound:
                         if (OnlyAccountBound) count++;
                         break;
-                    case MyItemsFilterType.Consumables:
+                    case MyItemsFilterType.ConsumableType:
                         if (ConsumableType != MyItemsConsumableType.None) count++;
                         break;
-                    case MyItemsFilterType.Maintenance:
+                    case MyItemsFilterType.RecyclingType:
                         // The default option is Recyclable, so only NonRecyclable counts as an
                         // active filter.
                         if (RecyclingType != default(RecylingFilterOption)) count++;
@@ -340,11 +340,11 @@ namespace Highrise.UI
             // Pairs each element with its converted Item so filters and sorting read .z while the
             // caller gets back the original .x. Elements whose converter returns null are dropped
             // here, so later filters never see a null Item.
-            IEnumerable<j<T, Item>> zippedItems =
+            IEnumerable<(T x, Item z)> zippedItems =
                 from item in items
                 let converted = converter(item)
                 where converted != null
-                select new j<T, Item>(item, converted);
+                select (x: item, z: converted);
 
             // The search is a case-insensitive substring match on the name, so "hat" also matches
             // "Chatter". Blank or whitespace-only text disables it.
@@ -369,10 +369,10 @@ namespace Highrise.UI
             zippedItems = zippedItems.Where(i => settings.IsOfSelectedColors(i.z));
 
             if (settings.OnlyFavorites)
-                zippedItems = zippedItems.Where(i => i.z.IsFavorited);
+                zippedItems = zippedItems.Where(i => i.z.IsStarred);
 
             if (settings.OnlyAccountBound)
-                zippedItems = zippedItems.Where(i => i.z.InventoryLocation == fbs.item.Location.eStored);
+                zippedItems = zippedItems.Where(i => i.z.IsAccountBound);
 
             zippedItems = zippedItems.Where(i => settings.IsOfSelectedConsumableType(i.z));
             zippedItems = zippedItems.Where(i => settings.IsOfSelectedRecycleType(i.z));
@@ -381,9 +381,9 @@ namespace Highrise.UI
             // rarity, keep the order they had in the source.
             var ordered =
                 settings.SelectedSortOption == ItemSortOption.Recent ?
-                    zippedItems.OrderByDescending(i => i.z.CreatedAtLocalTime) :
+                    zippedItems.OrderByDescending(i => i.z.AcquiredAt) :
                 settings.SelectedSortOption == ItemSortOption.Recents ?
-                    zippedItems.OrderBy(i => i.z.CreatedAtLocalTime) :
+                    zippedItems.OrderBy(i => i.z.AcquiredAt) :
                 settings.SelectedSortOption == ItemSortOption.RarityHighToLow ?
                     zippedItems.OrderByDescending(i => i.z.Rarity) :
                 settings.SelectedSortOption == ItemSortOption.RarityLowToHigh ?
@@ -411,12 +411,12 @@ namespace Highrise.UI
                     return true;
 
                 if (selectedColor == ColorType.None)
-                    return item.ColorTag == null;
+                    return !(item.Descriptor as ClothingDescriptor)?.ColorTags.Any() ?? true;
 
                 // Colours with no item tag mapping are skipped, and matching moves on to the next
                 // selected colour.
-                var expectedTag = selectedColor.ToItemColorTag();
-                if (expectedTag != null && item.ColorTag == expectedTag.Value)
+                var expectedTag = selectedColor.ToColorTag();
+                if (expectedTag != null && (item.Descriptor as ClothingDescriptor)?.ColorTags.Contains(expectedTag.Value) == true)
                     return true;
             }
 
@@ -428,13 +428,13 @@ namespace Highrise.UI
         {
             var group = settings.SelectedClothingGroup;
 
-            if (group == ClothingGroupType.eNull)
+            if (group == ClothingGroupType.All)
                 return true;
 
-            if (item.Category != ItemCategory.FDC_Clothing)
+            if (item.Type != ItemType.Clothing)
                 return false;
 
-            return item.ClothingGroup == group;
+            return (item as ClothingItem)?.ClothingGroup == group;
         }
 
         // This internal method filters List<T> based on Gender type.
@@ -443,18 +443,18 @@ namespace Highrise.UI
             var gender = settings.SelectedGender;
             // Only Male and Female narrow the list. Unisex and any other value keep every item,
             // including items that are not clothing.
-            if (gender != OutfitDesignerFilter.GenderType.Male && gender != OutfitDesignerFilter.GenderType.Female)
+            if (gender != OutfitDesignerFilter.GenderType.Masculine && gender != OutfitDesignerFilter.GenderType.Feminine)
                 return true;
 
-            if (item.Category != ItemCategory.FDC_Clothing)
+            if (item.Type != ItemType.Clothing)
                 return false;
 
             switch (settings.SelectedGender)
             {
-                case OutfitDesignerFilter.GenderType.Male:
-                    return item.ClothingGender == ClothingBase.cClothingGenderMale;
-                case OutfitDesignerFilter.GenderType.Female:
-                    return item.ClothingGender == ClothingBase.cClothingGenderFemale;
+                case OutfitDesignerFilter.GenderType.Masculine:
+                    return (item.Descriptor as ClothingDescriptor)?.Gender == fbs.user.Gender.Male;
+                case OutfitDesignerFilter.GenderType.Feminine:
+                    return (item.Descriptor as ClothingDescriptor)?.Gender == fbs.user.Gender.Female;
                 default:
                     return true;
             }
@@ -467,10 +467,10 @@ namespace Highrise.UI
             if (expected == null)
                 return true;
 
-            if (item.Category != ItemCategory.FDC_Furniture)
+            if (item.Type != ItemType.Furniture)
                 return false;
 
-            var actual = item.item_fid.ToFurnitureType();
+            var actual = (item.Descriptor as FurnitureDescriptor)?.FurnitureType;
             if (actual == expected.Value)
                 return true;
 
@@ -493,10 +493,10 @@ namespace Highrise.UI
                 return true;
 
             // Clothing with an empty type string never matches a chosen type.
-            if (item.Category != ItemCategory.FDC_Clothing || string.IsNullOrEmpty(item.ClothingType))
+            if (item.Type != ItemType.Clothing || !(item.Descriptor is ClothingDescriptor descriptor))
                 return false;
 
-            var actual = ClothingBase.ClothingTypeFromString(item.ClothingType);
+            var actual = descriptor.ClothingType;
             if (actual == expected.Value)
                 return true;
 
@@ -521,9 +521,9 @@ namespace Highrise.UI
                     || actual == ClothingType.TwoPieceDress_Bottom;
             }
 
-            if (expectedGroup == ClothingGroupType.FaceHair && expected.Value == ClothingType.EyeBrows)
+            if (expectedGroup == ClothingGroupType.FacialHair && expected.Value == ClothingType.Eyebrow)
             {
-                return actual == ClothingType.EyeBrows
+                return actual == ClothingType.Eyebrow
                     || actual == ClothingType.Beard
                     || actual == ClothingType.Mustache;
             }
@@ -537,10 +537,9 @@ namespace Highrise.UI
             if (settings.ConsumableType == MyItemsConsumableType.None)
                 return true;
 
-            if (item.Category != ItemCategory.FDC_Consumable)
+            var actual = item.ConsumableType;
+            if (actual == fbs.voxel_gen.ConsumableType.None)
                 return false;
-
-            var actual = item.item_fid.ToConsumableType();
 
             switch (settings.ConsumableType)
             {
@@ -558,16 +557,16 @@ namespace Highrise.UI
         // This internal method filter List<T> based on if selected recycling option is included.
         private static bool IsOfSelectedRecycleType(this MyItemsFilterSettings settings, Item item)
         {
-            // Only furniture items get past this check, for either recycling option.
-            if (item.Category != ItemCategory.FDC_Furniture)
-                return false;
+            // Only furniture is narrowed by the recycling option.
+            if (item.Type != ItemType.Furniture)
+                return true;
 
             switch (settings.RecyclingType)
             {
                 case RecylingFilterOption.Recyclable:
-                    return item.IsRecyclable; // search for all items which can be recycled
+                    return item.IsRecyclable(); // search for all items which can be recycled
                 case RecylingFilterOption.NonRecyclable:
-                    return !item.IsRecyclable; // search for all items which can not be recycled
+                    return !item.IsRecyclable(); // search for all items which can not be recycled
             }
 
             return true;

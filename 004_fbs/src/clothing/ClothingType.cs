@@ -187,5 +187,15 @@ namespace fbs.clothing
 		BasicBackpack = 42,
 		Headwear = 43,
 		Lipstick = 44,
+		// Values the inventory's filters (MyItemsFilterSettings) name and the twin lacks.
+		Blouse = 45,
+		Cardigan = 46,
+		Hoodie = 47,
+		Jacket_Sherpa = 48,
+		TwoPieceDress_Top = 49,
+		ShortsShort = 50,
+		TwoPieceDress_Bottom = 51,
+		Beard = 52,
+		Mustache = 53,
 	}
 }

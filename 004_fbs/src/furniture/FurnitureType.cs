@@ -107,5 +107,11 @@ namespace fbs.furniture
 		/// A plain piece of furniture.
 		/// </summary>
 		Furniture = 20,
+		// Screens and what the inventory's filter (MyItemsFilterSettings) counts among them.
+		Screen = 21,
+		TV = 22,
+		Computer = 23,
+		CounterTop = 24,
+		Neon_Counter = 25,
 	}
 }
