@@ -139,10 +139,10 @@ namespace Highrise.UI
 
             // The favorites button is cleared here too, but this method never registers it again.
             // After a later display it has no callback until Bind runs again.
-            RemoveExclusiveCallback(_cancelButton);
-            RemoveExclusiveCallback(_resetButton);
-            RemoveExclusiveCallback(_applyButton);
-            RemoveExclusiveCallback(_favoritesButton);
+            _cancelButton.RemoveExclusiveCallback();
+            _resetButton.RemoveExclusiveCallback();
+            _applyButton.RemoveExclusiveCallback();
+            _favoritesButton.RemoveExclusiveCallback();
         }
 
         private float GetWidthToExpandSearch()
@@ -1037,8 +1037,13 @@ namespace Highrise.UI
             _search.value = query;
             // Puts the cursor at the end of the text. A null query throws here, because Length is
             // read on null.
-            _search.textListener.CursorIndex = _search.value.Length;
+            _search.textSelection.cursorIndex = _search.value.Length;
         }
+
+        public string QueryString { get => _search.value; set => SetQuery(value); }
+
+        /// <summary>The field's placeholder names the tabs searched.</summary>
+        public void SetUp(string[] labels) => _search.label = labels.Length > 0 ? labels[0] : "Search";
 
         public void FocusOnSearchField()
         {
@@ -1053,7 +1058,7 @@ namespace Highrise.UI
             // throws.
             _cancelButton.RegisterExclusiveCallback(() => OnCancelPress());
 
-            _search.RegisterValueChangedCallback(OnQueryInput, true);
+            _search.RegisterValueChangedCallback(OnQueryInput);
         }
 
         private void OnQueryInput(ChangeEvent<string> evt)

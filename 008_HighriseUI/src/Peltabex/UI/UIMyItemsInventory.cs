@@ -61,8 +61,8 @@ namespace Peltabex.UI
         {
             base.Bind();
 
-            _searchBar.SearchCancelPress += OnSearchCancelPress;
-            _searchBar.SearchQueryChange += OnSearchQueryChange;
+            _searchBar.OnCancelPress += OnSearchCancelPress;
+            _searchBar.OnQueryChange += OnSearchQueryChange;
             _tabBar.OnFilterPressed += ShowFilters;
             _tabBar.OnSearchPressed += ShowSearchBar;
             _tabBar.AddBackgroundPress += OnAdd;
