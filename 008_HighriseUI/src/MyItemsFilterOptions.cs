@@ -16,7 +16,10 @@ namespace Highrise.UI
     public enum RecylingFilterOption
     {
         Recyclable,
-        NonRecyclable
+        NonRecyclable,
+        YES = Recyclable,
+        NO = NonRecyclable,
+        ANY
     }
 
     public enum ItemSortOption
@@ -26,7 +29,14 @@ namespace Highrise.UI
         RarityHighToLow, // Mythic -> Common
         RarityLowToHigh, // Common -> Mythic
         Popularity, // Most viewed items
-        Alphabetical // Alphabetical sorting (A-Z)
+        Alphabetical, // Alphabetical sorting (A-Z)
+        ReverseAlphabetical, // Z-A
+        RELEVANCE = Recent,
+        RARITY_HIGH_TO_LOW = RarityHighToLow,
+        RARITY_LOW_TO_HIGH = RarityLowToHigh,
+        ITEM_NAME_A_TO_Z = Alphabetical,
+        ITEM_NAME_Z_TO_A = ReverseAlphabetical,
+        PURCHASED_LOW_TO_HIGH = Recents
 
     }
 
@@ -388,6 +398,8 @@ namespace Highrise.UI
                     zippedItems.OrderByDescending(i => i.z.Rarity) :
                 settings.SelectedSortOption == ItemSortOption.RarityLowToHigh ?
                     zippedItems.OrderBy(i => i.z.Rarity) :
+                settings.SelectedSortOption == ItemSortOption.ReverseAlphabetical ?
+                    zippedItems.OrderByDescending(i => i.z.Name, StringComparer.OrdinalIgnoreCase) :
                 settings.SelectedSortOption == ItemSortOption.Popularity ?
                     zippedItems.OrderBy(i => i.z.Name, StringComparer.OrdinalIgnoreCase) :
                     zippedItems.OrderBy(i => i.z.Name, StringComparer.OrdinalIgnoreCase);

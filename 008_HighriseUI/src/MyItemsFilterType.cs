@@ -41,5 +41,7 @@ public enum MyItemsFilterType
 	[Token(Token = "0x4001549")]
 	ShoeType,
 	[Token(Token = "0x400154A")]
-	FaceHairType
+	FaceHairType,
+	CONSUMABLE = ConsumableType,
+	REWARDED_PICTURES
 }

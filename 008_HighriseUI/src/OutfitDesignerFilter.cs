@@ -555,7 +555,11 @@ namespace Highrise.UI
 			All = 0,
 			Blush = 1,
 			Freckle = 2,
-			Mole = 3
+			Mole = 3,
+			NONE = All,
+			CAPE = 4,
+			PONCHO = 5,
+			TABARD = 6
 		}
 
 		public enum BottomType
@@ -563,14 +567,21 @@ namespace Highrise.UI
 			All = 0,
 			Pants = 1,
 			Skirts = 2,
-			Shorts = 3
+			Shorts = 3,
+			NONE = All,
+			SKIRT = Skirts,
+			STOCKINGS = 4
 		}
 
 		public enum ShoeType
 		{
 			All = 0,
 			Shoes = 1,
-			Socks = 2
+			Socks = 2,
+			NONE = All,
+			BOOTS = 3,
+			HEELS = 4,
+			SNEAKERS = 5
 		}
 
 		public enum AccessoryType
@@ -583,14 +594,21 @@ namespace Highrise.UI
 			Hat = 5,
 			Necklace = 6,
 			Watch = 7,
-			Tattoo = 8
+			Tattoo = 8,
+			NONE = All,
+			BAG = Handbag,
+			BACK_TATTOO = 9
 		}
 
 		public enum EyebrowType
 		{
 			All = 0,
 			FaceHair = 1,
-			Eyebrow = 2
+			Eyebrow = 2,
+			NONE = All,
+			BEARD = FaceHair,
+			EYEBROWS = Eyebrow,
+			FACE_TATTOO = 3
 		}
 	}
 

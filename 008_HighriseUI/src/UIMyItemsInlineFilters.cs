@@ -11,6 +11,9 @@ using fbs.clothing;
 using UnityEngine;
 using UnityEngine.UIElements;
 using ClothingGroupType = fbs.clothing.ClothingGroupType;
+using DesignerFurnitureType = fbs.furniture.FurnitureType;
+using RarityTier = Highrise.ItemRarity;
+using StarterGearGender = fbs.user.Gender;
 
 namespace Highrise.UI
 {

@@ -20,5 +20,9 @@ namespace Highrise
         Gold = Mythical,
         /// <summary>A rarity that is not known: the same as None.</summary>
         Unknown = None,
+        COMMON = Common,
+        UNCOMMON = Uncommon,
+        RARE = Rare,
+        EPIC = Epic,
     }
 }

@@ -112,5 +112,21 @@ namespace fbs.clothing
 		Watches = 38,
 		Extra1 = 39,
 		Extra2 = 40,
+		// Groups the inventory's filters name and the twin lacks.
+		GROUP_HEAD = 41,
+		GROUP_FACE_HAIR = 42,
+		GROUP_TORSOFIT = 43,
+		GROUP_PANTSFIT = 44,
+		GROUP_SHOES = 45,
+		GROUP_BACKS = 46,
+		GROUP_FULLSUIT = 47,
+		GROUP_OUTERWEAR = 48,
+		EXPRESSION = 49,
+		FULL = 50,
+		HAIR_FRONT = 51,
+		HAND = 52,
+		SWIMSUIT = 53,
+		FACE_HAIR = FacialHair,
+		SHOES = Shoes,
 	}
 }

@@ -197,5 +197,7 @@ namespace fbs.clothing
 		TwoPieceDress_Bottom = 51,
 		Beard = 52,
 		Mustache = 53,
+		ALL = 54,
+		SWIMSUIT_B = 55,
 	}
 }

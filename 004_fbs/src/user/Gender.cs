@@ -16,6 +16,9 @@ namespace fbs.user
 		// Non-binary; the wire value after Female.
 		Other,
 		// Not given; the same as Unknown.
-		NotSpecified = Unknown
+		NotSpecified = Unknown,
+		// The inventory's gender filter names these.
+		MALE = Male,
+		FEMALE = Female
 	}
 }
