@@ -10,7 +10,7 @@ namespace Highrise.UI
 {
     public enum MyItemsConsumableType 
     { 
-        None, Food, Drink, All 
+        None, Food, Drink, All, ALL = All, VFX 
     }
 
     public enum RecylingFilterOption
@@ -42,7 +42,7 @@ namespace Highrise.UI
 
     // important!!!: This struct is used to store settings for MyItems and not filtertypes item lib
     // but I converted it to FilterTypes for easier transformations and data reuses , keep in mind
-    public struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
+    public partial struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
     {
         public string SearchQuery;
         public ItemRarity SelectedRarity;

@@ -14,6 +14,8 @@ using ClothingGroupType = fbs.clothing.ClothingGroupType;
 using DesignerFurnitureType = fbs.furniture.FurnitureType;
 using RarityTier = Highrise.ItemRarity;
 using StarterGearGender = fbs.user.Gender;
+using MyItemsPageType = Highrise.MyItemsType;
+using ConsumableType = Highrise.UI.MyItemsConsumableType;
 
 namespace Highrise.UI
 {
@@ -180,7 +182,7 @@ namespace Highrise.UI
         private void UpdateSelectedFilters()
         {
             // update rarity picker
-            if (_filterSettings.Rarities != null && _filterSettings.Rarities.Length > 0)
+            if (_filterSettings.Rarities != null && _filterSettings.Rarities.Count > 0)
             {
                 _rarityPicker.Selection = _filterSettings.Rarities.Select(r => (int)r).ToList();
             }
@@ -191,7 +193,7 @@ namespace Highrise.UI
 
 
             // update clothing group type picker
-            if (_filterSettings.ClothingGroupTypes != null && _filterSettings.ClothingGroupTypes.Length > 0)
+            if (_filterSettings.ClothingGroupTypes != null && _filterSettings.ClothingGroupTypes.Count > 0)
             {
                 _clothingGroupTypePicker.Selection = _filterSettings.ClothingGroupTypes.Select(g => (int)g).ToList();
                 // Fit-type selection is cleared before choices are rebuilt, so an id from a
@@ -209,9 +211,9 @@ namespace Highrise.UI
                     for (int i = 0; i < clothingLength; i++)
                     {
                         ClothingType type = _clothingTypes[i];
-                        if (selectedClothingGroupTypes.Contains((int)type.Group))
+                        if (selectedClothingGroupTypes.Contains((int)type.Group()))
                         {
-                            int id = (int)type.Id;
+                            int id = (int)type;
                             string name = type.DisplayName();
                             // The label prefix follows the same rule as SetUpClothingTypePicker,
                             // so labels match in both places. Furniture pages keep the bare name,
@@ -245,17 +247,17 @@ namespace Highrise.UI
             {
                 // Saved fit types are added once each. The Contains check prevents duplicate ids
                 // when a type is already selected.
-                if (_filterSettings.ClothingTypes != null && _filterSettings.ClothingTypes.Contains(type.Id))
+                if (_filterSettings.ClothingTypes != null && _filterSettings.ClothingTypes.Contains(type))
                 {
-                    if (!_clothingTypePicker.Selection.Contains((int)type.Id))
+                    if (!_clothingTypePicker.Selection.Contains((int)type))
                     {
-                        _clothingTypePicker.Selection.Add((int)type.Id);
+                        _clothingTypePicker.Selection.Add((int)type);
                     }
                 }
             }
 
             // update furniture type picker
-            if (_filterSettings.FurnitureTypes != null && _filterSettings.FurnitureTypes.Length > 0)
+            if (_filterSettings.FurnitureTypes != null && _filterSettings.FurnitureTypes.Count > 0)
             {
                 _furnitureTypePicker.Selection = _filterSettings.FurnitureTypes.Select(t => (int)t).ToList();
             }
@@ -266,7 +268,7 @@ namespace Highrise.UI
 
 
             // update gender picker
-            if (_filterSettings.Genders != null && _filterSettings.Genders.Length > 0)
+            if (_filterSettings.Genders != null && _filterSettings.Genders.Count > 0)
             {
                 _genderPicker.Selection = _filterSettings.Genders.Select(g => (int)g).ToList();
             }
@@ -275,7 +277,7 @@ namespace Highrise.UI
                 _genderPicker.Selection = new List<int>();
             }
 
-            if (_filterSettings.ConsumableTypes != null && _filterSettings.ConsumableTypes.Length > 0)
+            if (_filterSettings.ConsumableTypes != null && _filterSettings.ConsumableTypes.Count > 0)
             {
                 _consumableTypePicker.Selection = _filterSettings.ConsumableTypes.Select(type => (int)type).ToList();
             }
@@ -756,7 +758,7 @@ namespace Highrise.UI
                 raritiesSelected.Add((RarityTier)x);
             }
 
-            _filterSettings.Rarities = raritiesSelected.ToArray();
+            _filterSettings.Rarities = raritiesSelected.ToList();
             UpdateButtons();
         }
         
@@ -768,11 +770,11 @@ namespace Highrise.UI
         {
             if (colors == null || colors.Count == 0)
             {
-                _filterSettings.ColorTypes = Array.Empty<ColorType>();
+                _filterSettings.ColorTypes = new List<ColorType>();
             }
             else
             {
-                _filterSettings.ColorTypes = new ColorType[colors.Count];
+                _filterSettings.ColorTypes = new List<ColorType>(new ColorType[colors.Count]);
                 for (var i = 0; i < colors.Count; i++)
                 {
                     _filterSettings.ColorTypes[i] = colors[i];
@@ -790,7 +792,7 @@ namespace Highrise.UI
                 clothingGroupTypesSelected.Add((ClothingGroupType)a[i]);
             }
 
-            _filterSettings.ClothingGroupTypes = clothingGroupTypesSelected.ToArray();
+            _filterSettings.ClothingGroupTypes = clothingGroupTypesSelected.ToList();
             UpdateButtons();
         }
 
@@ -803,7 +805,7 @@ namespace Highrise.UI
                 clothingTypesSelected.Add((ClothingType)a[i]);
             }
 
-            _filterSettings.ClothingTypes = clothingTypesSelected.ToArray();
+            _filterSettings.ClothingTypes = clothingTypesSelected.ToList();
             UpdateButtons();
         }
 
@@ -812,7 +814,7 @@ namespace Highrise.UI
             // An empty or null selection stores an empty array, not null.
             if (a == null || a.Count == 0)
             {
-                _filterSettings.FurnitureTypes = Array.Empty<DesignerFurnitureType>();
+                _filterSettings.FurnitureTypes = new List<DesignerFurnitureType>();
                 UpdateButtons();
                 return;
             }
@@ -824,7 +826,7 @@ namespace Highrise.UI
                 furnitureTypesSelected.Add((DesignerFurnitureType)a[i]);
             }
 
-            _filterSettings.FurnitureTypes = furnitureTypesSelected.ToArray();
+            _filterSettings.FurnitureTypes = furnitureTypesSelected.ToList();
 
             UpdateButtons();
         }
@@ -872,7 +874,7 @@ namespace Highrise.UI
                 genderSelected.Add((StarterGearGender)a[i]);
             }
 
-            _filterSettings.Genders = genderSelected.ToArray();
+            _filterSettings.Genders = genderSelected.ToList();
             UpdateButtons();
         }
         
@@ -885,7 +887,7 @@ namespace Highrise.UI
                 typesSelected.Add((ConsumableType)a[i]);
             }
 
-            _filterSettings.ConsumableTypes = typesSelected.ToArray();
+            _filterSettings.ConsumableTypes = typesSelected.ToList();
             UpdateButtons();
         }
 

@@ -5,7 +5,12 @@ namespace Highrise
 	// The clothing group of the item's clothing type, as the outfit designer's filter sorts by it.
 	public partial class ClothingItem
 	{
-		public ClothingGroupType ClothingGroup => Descriptor?.ClothingType switch
+		public ClothingGroupType ClothingGroup => Descriptor?.ClothingType.Group() ?? ClothingGroupType.All;
+	}
+
+	public static class ClothingTypeGroupExtensions
+	{
+		public static ClothingGroupType Group(this ClothingType type) => type switch
 		{
 			ClothingType.Shirt or ClothingType.Jacket => ClothingGroupType.Top,
 			ClothingType.Pants or ClothingType.Shorts or ClothingType.Skirt or ClothingType.Underwear => ClothingGroupType.Bottom,
@@ -22,7 +27,7 @@ namespace Highrise
 			ClothingType.Body => ClothingGroupType.Skin,
 			ClothingType.Aura => ClothingGroupType.Aura,
 			ClothingType.Effect => ClothingGroupType.Effect,
-			null or ClothingType.NONE => ClothingGroupType.All,
+			ClothingType.NONE => ClothingGroupType.All,
 			_ => ClothingGroupType.Accessory
 		};
 	}

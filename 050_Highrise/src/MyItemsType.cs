@@ -48,5 +48,6 @@ public enum MyItemsType
     Bodies,
     Currency,
     Furnishing,
-    Outfits
+    Outfits,
+    Floor
 }
