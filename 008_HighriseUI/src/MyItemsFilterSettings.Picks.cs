@@ -78,6 +78,13 @@ namespace Highrise.UI
         public bool IsFavoriteFilterApplied { get => OnlyFavorites; set => OnlyFavorites = value; }
         public bool IsAccountBoundFilterApplied { get => OnlyAccountBound; set => OnlyAccountBound = value; }
 
+        /// <summary>Tells which filters an apply changed.</summary>
+        public static void UpdateFilterAnalytics(MyItemsFilterSettings before, MyItemsFilterSettings after)
+        {
+            if (before != after)
+                Insights.Instance.Track("my_items_filters_applied", ("page", after.PageType.ToString()), ("sort", after.SelectedSortOption.ToString()));
+        }
+
         /// <summary>Clears every filter; the query, page and sort stay.</summary>
         public void ClearFilters()
         {

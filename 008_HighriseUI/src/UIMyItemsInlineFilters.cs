@@ -57,6 +57,8 @@ namespace Highrise.UI
 
         [Bind] private VisualElement _floatingButtons;
 
+        // The page the filter views are put on, the scroll view's content.
+        private readonly VisualElement Page = new VisualElement();
         private MyItemsFilterSettings _initialFilterSettings;
         private MyItemsFilterSettings _filterSettings;
         private List<ClothingType> _clothingTypes;
@@ -70,7 +72,7 @@ namespace Highrise.UI
         /// </summary>
         public void SetupFilters(MyItemsFilterConfiguration filterConfiguration, MyItemsFilterSettings settings)
         {
-            DisplayBegin();
+            OnDisplayBegin();
 
             // The caller's settings object is never written to, so Cancel needs no rollback.
             _initialFilterSettings = settings;
@@ -360,22 +362,22 @@ namespace Highrise.UI
                 new UIInlinePicker.Choice
                 {
                     Id = (int)RarityTier.COMMON,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.COMMON)
+                    Name = RarityTier.COMMON.Name()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)RarityTier.UNCOMMON,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.UNCOMMON)
+                    Name = RarityTier.UNCOMMON.Name()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)RarityTier.RARE,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.RARE)
+                    Name = RarityTier.RARE.Name()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)RarityTier.EPIC,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.EPIC)
+                    Name = RarityTier.EPIC.Name()
                 },
             };
         }
@@ -387,42 +389,42 @@ namespace Highrise.UI
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_HEAD,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_HEAD)
+                    Name = ClothingGroupType.GROUP_HEAD.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_FACE_HAIR,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_FACE_HAIR)
+                    Name = ClothingGroupType.GROUP_FACE_HAIR.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_TORSOFIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_TORSOFIT)
+                    Name = ClothingGroupType.GROUP_TORSOFIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_PANTSFIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_PANTSFIT)
+                    Name = ClothingGroupType.GROUP_PANTSFIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_SHOES,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_SHOES)
+                    Name = ClothingGroupType.GROUP_SHOES.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_BACKS,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_BACKS)
+                    Name = ClothingGroupType.GROUP_BACKS.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_FULLSUIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_FULLSUIT)
+                    Name = ClothingGroupType.GROUP_FULLSUIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_OUTERWEAR,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_OUTERWEAR)
+                    Name = ClothingGroupType.GROUP_OUTERWEAR.DisplayName()
                 },
             };
             
@@ -439,7 +441,7 @@ namespace Highrise.UI
             bool isRoomPage = _initialFilterSettings.PageType == MyItemsPageType.Floor;
             IEnumerable<UIInlinePicker.Choice> choices = types?.Select(t =>
             {
-                int id = (int)t.Id;
+                int id = (int)t;
                 string name = t.DisplayName();
                 if (_initialFilterSettings.PageType != MyItemsPageType.Furniture)
                 {
@@ -1004,7 +1006,7 @@ namespace Highrise.UI
             if (filter == null) return null;
             // Filter views are looked up by name in the form "FilterPicker_" + Identifier, and the
             // UXML names must match that form.
-            string path = "FilterPicker_" + filter.Identifier;
+            string path = "FilterPicker_" + filter;
 
             VisualElement element = _filtersContainer.Q(path);
             if (element == null)

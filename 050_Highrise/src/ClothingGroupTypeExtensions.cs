@@ -12,7 +12,7 @@ namespace Highrise
 		/// </summary>
 		public static IEnumerable<ClothingType> ToClothingTypes(this ClothingGroupType group) => default;
 
-		public static LocalizedString DisplayName(this ClothingGroupType type) => default;
+		public static LocalizedString DisplayName(this ClothingGroupType type) => type.ToString().Replace("_", " ");
 
 		/// <summary>
 		/// Kept apart from DisplayName because the closet view has its own label.

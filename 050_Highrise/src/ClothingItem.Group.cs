@@ -10,6 +10,8 @@ namespace Highrise
 
 	public static class ClothingTypeGroupExtensions
 	{
+		public static string DisplayName(this ClothingType type) => type.ToString().Replace("_", " ");
+
 		public static ClothingGroupType Group(this ClothingType type) => type switch
 		{
 			ClothingType.Shirt or ClothingType.Jacket => ClothingGroupType.Top,
