@@ -115,8 +115,9 @@ namespace Highrise.UI
         /// <summary>Opens the filters of the page's type; onApply hears the settings chosen.</summary>
         public void ShowFilters(Action<MyItemsFilterSettings> onApply)
         {
-            var filters = Create<UIMyItemsFilters>();
+            var filters = Create<UIMyItemsInlineFilters>();
             filters.OnFiltersChange = onApply;
+            ConfigureFiltersView(filters);
             Game.Instance.OpenPopup(filters);
         }
 
@@ -291,7 +292,7 @@ namespace Highrise.UI
         {
             var filters = FiltersForType(_type);
 
-            filtersView.ApplyConfiguration(
+            filtersView.SetupFilters(new MyItemsFilterConfiguration(
                 filters
                     .AvailableFiltersForContext(
                         _context.Type is
@@ -299,10 +300,10 @@ namespace Highrise.UI
                             UIMyItems.MyItemsContext.EventShop
                             ? _context.ItemCategory
                             : null)
-                    .ToArray(),
+                    .ToArray()),
                 _filterSettings);
 
-            filtersView.OnFilterSettingsChange += UpdateFilterSettings;
+            filtersView.OnFiltersChange += UpdateFilterSettings;
         }
         public void UpdateSearchQuery(string query)
         {
@@ -367,7 +368,7 @@ namespace Highrise.UI
             // collapses it to 0.
             if (_type == MyItemsType.Backpack
                 && (_filterSettings.Tags is null || _filterSettings.Tags.Count == 0)
-                && (_filterSettings.Rarity is null || _filterSettings.Rarity.Count == 0)
+                && (_filterSettings.Rarities is null || _filterSettings.Rarities.Count == 0)
                 && (_filterSettings.IsNotSelected is MyItemsInclusionFilter.IncludeOnly
                     || _filterSettings.IsNotSelected is MyItemsInclusionFilter.Exclude))
             {
@@ -406,13 +407,13 @@ namespace Highrise.UI
             // When search, tags and rarity are all unset, every locked pet item is kept. Otherwise
             // each filter that is set must match. Search is a plain substring test on ItemId, so
             // it is case-sensitive.
-            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
+            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarities: null or { Count: < 1 } }
                 ? _highriseState.lockedItems.Where(item => item.SubCategory == ItemSubCategories.PETS).ToArray()
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
                         && (_filterSettings.SearchQuery == null || item.ItemId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
-                        && (_filterSettings.Rarity is null || _filterSettings.Rarity.Contains(item.Rarity)))
+                        && (_filterSettings.Rarities is null || _filterSettings.Rarities.Contains(item.Rarity)))
                     .ToArray();
 
             switch (type)
