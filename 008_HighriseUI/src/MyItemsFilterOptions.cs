@@ -4,6 +4,7 @@ using System.Linq;
 using static Highrise.FilterTypes;
 using fbs.clothing;
 using fbs.item;
+using fbs.furniture;
 using Highrise;
 
 namespace Highrise.UI
@@ -42,7 +43,7 @@ namespace Highrise.UI
 
     // important!!!: This struct is used to store settings for MyItems and not filtertypes item lib
     // but I converted it to FilterTypes for easier transformations and data reuses , keep in mind
-    public partial struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
+    public struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
     {
         public string SearchQuery;
         public ItemRarity SelectedRarity;
@@ -329,6 +330,109 @@ namespace Highrise.UI
         public static bool operator ==(MyItemsFilterSettings left, MyItemsFilterSettings right) => left.Equals(right);
         public static bool operator !=(MyItemsFilterSettings left, MyItemsFilterSettings right) => !left.Equals(right);
         #endregion
+
+        // The pickers' choices (many per kind); the first of each narrows the items (FilterItems).
+        List<ItemRarity> _rarities;
+        List<ClothingGroupType> _clothingGroupTypes;
+        List<ClothingType> _clothingTypes;
+        List<FurnitureType> _furnitureTypes;
+        List<fbs.user.Gender> _genders;
+        List<MyItemsConsumableType> _consumableTypes;
+
+        public MyItemsType PageType;
+        /// <summary>Tags an item must carry one of; null for any.</summary>
+        public List<string> Tags;
+        /// <summary>Whether the picked items are the only ones shown or are left out; null for neither.</summary>
+        public MyItemsInclusionFilter? IsNotSelected;
+
+        public string Query => SearchQuery;
+        public void SetQuery(string query) => SearchQuery = query;
+        public void SetType(MyItemsType type) => PageType = type;
+        public void SetSortOption(ItemSortOption option) => SelectedSortOption = option;
+        public ItemSortOption SortOption { get => SelectedSortOption; set => SelectedSortOption = value; }
+
+        public List<ItemRarity> Rarities
+        {
+            get => _rarities;
+            set { _rarities = value; SelectedRarity = value?.FirstOrDefault() ?? ItemRarity.None; }
+        }
+
+        public List<ClothingGroupType> ClothingGroupTypes
+        {
+            get => _clothingGroupTypes;
+            set { _clothingGroupTypes = value; SelectedClothingGroup = value?.FirstOrDefault() ?? ClothingGroupType.All; }
+        }
+
+        public List<ClothingType> ClothingTypes
+        {
+            get => _clothingTypes;
+            set { _clothingTypes = value; SelectedClothingType = value?.Count > 0 && value[0] != ClothingType.ALL ? value[0] : null; }
+        }
+
+        public List<FurnitureType> FurnitureTypes
+        {
+            get => _furnitureTypes;
+            set { _furnitureTypes = value; SelectedFurnitureType = value?.Count > 0 && value[0] != FurnitureType.ALL ? value[0] : null; }
+        }
+
+        public List<fbs.user.Gender> Genders
+        {
+            get => _genders;
+            set
+            {
+                _genders = value;
+                var gender = value?.FirstOrDefault();
+                SelectedGender = gender == fbs.user.Gender.Male ? OutfitDesignerFilter.GenderType.Masculine
+                    : gender == fbs.user.Gender.Female ? OutfitDesignerFilter.GenderType.Feminine : OutfitDesignerFilter.GenderType.All;
+            }
+        }
+
+        public List<MyItemsConsumableType> ConsumableTypes
+        {
+            get => _consumableTypes;
+            set { _consumableTypes = value; ConsumableType = value?.FirstOrDefault() ?? MyItemsConsumableType.None; }
+        }
+
+        public List<ColorType> ColorTypes { get => SelectedColors; set => SelectedColors = value; }
+
+        public RecylingFilterOption? RecylingOption { get => RecyclingType; set => RecyclingType = value ?? RecylingFilterOption.Recyclable; }
+        public OutfitDesignerFilter.ExtraType? ExtraType { get => SelectedExtraType; set => SelectedExtraType = value ?? OutfitDesignerFilter.ExtraType.All; }
+        public OutfitDesignerFilter.BottomType? BottomType { get => SelectedBottomType; set => SelectedBottomType = value ?? OutfitDesignerFilter.BottomType.All; }
+        public OutfitDesignerFilter.EyebrowType? EyebrowType { get => SelectedFaceHairType; set => SelectedFaceHairType = value ?? OutfitDesignerFilter.EyebrowType.All; }
+        public OutfitDesignerFilter.AccessoryType? AccessoryType { get => SelectedAccessoryType; set => SelectedAccessoryType = value ?? OutfitDesignerFilter.AccessoryType.All; }
+        public OutfitDesignerFilter.ShoeType? ShoeType { get => SelectedShoeType; set => SelectedShoeType = value ?? OutfitDesignerFilter.ShoeType.All; }
+
+        public bool IsFavoriteFilterApplied { get => OnlyFavorites; set => OnlyFavorites = value; }
+        public bool IsAccountBoundFilterApplied { get => OnlyAccountBound; set => OnlyAccountBound = value; }
+
+        /// <summary>Tells which filters an apply changed.</summary>
+        public static void UpdateFilterAnalytics(MyItemsFilterSettings before, MyItemsFilterSettings after)
+        {
+            if (before != after)
+                Insights.Instance.Track("my_items_filters_applied", ("page", after.PageType.ToString()), ("sort", after.SelectedSortOption.ToString()));
+        }
+
+        /// <summary>Clears every filter; the query, page and sort stay.</summary>
+        public void ClearFilters()
+        {
+            var cleared = Default().WithQuery(SearchQuery).WithSortOption(SelectedSortOption);
+            cleared.PageType = PageType;
+            this = cleared;
+        }
+    }
+
+    /// <summary>The filters a my-items page offers and the settings it opens with.</summary>
+    public class MyItemsFilterConfiguration
+    {
+        public MyItemsFilterType[] Filters = Array.Empty<MyItemsFilterType>();
+        public MyItemsFilterSettings DefaultFilterSettings = MyItemsFilterSettings.Default();
+
+        public MyItemsFilterConfiguration(params MyItemsFilterType[] filters) => Filters = filters;
+
+        /// <summary>The filters, less the clothing ones where a shop lists another category.</summary>
+        public IEnumerable<MyItemsFilterType> AvailableFiltersForContext(ItemType? category) =>
+            category is null or ItemType.Clothing ? Filters
+                : Filters.Where(f => f is not (MyItemsFilterType.ClothingGroupType or MyItemsFilterType.ClothingType or MyItemsFilterType.Gender));
     }
 
     public static class MyItemsFilterSettingsExtensions

@@ -29,6 +29,15 @@ namespace Highrise.UI
         /// </summary>
         private List<ColorType> _selectedColors = new List<ColorType>(0);
 
+        public string Title { get => _label.text; set => _label.text = value; }
+
+        /// <summary>Shows the buttons of the colours named (ButtonRed for Red), hides the others.</summary>
+        public void SetChoices(string[] choices)
+        {
+            foreach (var button in _container.Children())
+                button.style.display = choices.Any(c => string.Equals("Button" + c, button.name, StringComparison.OrdinalIgnoreCase)) ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
         // This one calls new colors to be give in UI. Basically colors are sent to this component to be shown in UI.
         public void SetSelectedColors(List<ColorType> colors)
         {

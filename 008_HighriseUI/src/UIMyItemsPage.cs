@@ -556,6 +556,27 @@ namespace Highrise.UI
             _debouncer.Cooldown(1.0f, OpenGoldBarsPromotionModal);
         }
 
+        /// <summary>The filters a page of the type offers.</summary>
+        private static MyItemsFilterConfiguration FiltersForType(MyItemsType type) => type switch
+        {
+            MyItemsType.Backpack => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity,
+                MyItemsFilterType.ClothingGroupType, MyItemsFilterType.Color, MyItemsFilterType.Gender,
+                MyItemsFilterType.Favorites, MyItemsFilterType.AccountBound),
+            MyItemsType.PetInventory => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity, MyItemsFilterType.Favorites),
+            _ => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity)
+        };
+        private UIScrollView _container => _myItemsCollection.ScrollView as UIScrollView;
+
+        /// <summary>Hears the page's scrolling.</summary>
+        private void OnScroll(float offset, EventCallback<ChangeEvent<float>> onChange) => _myItemsCollection.scrollOffsetChanged += onChange;
+
+        /// <summary>The gold bars' explanation, once the user has stopped scrolling.</summary>
+        private void OpenGoldBarsPromotionModal()
+        {
+            if (_goldBarsFaqLabel is { resolvedStyle: { display: DisplayStyle.Flex } })
+                Ui.OpenPage<UIGoldBarsFaqPage>();
+        }
+
         public class UxmlFactory : UxmlViewFactory<UIMyItemsPage, VisualElement.UxmlTraits>
         {
         }
