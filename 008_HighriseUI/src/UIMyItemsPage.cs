@@ -204,7 +204,7 @@ namespace Highrise.UI
 
             if ((MyItemsType)paddingType != _type) { return; }
 
-            int newBottomPadding = signal.BottomPadding;
+            int newBottomPadding = (int)signal.Padding;
             UICollectionSection sectionAtBottomPadding = _context.Type switch
             {
                 UIMyItems.MyItemsContext.PetAssistantMessage => _noResultsSection,

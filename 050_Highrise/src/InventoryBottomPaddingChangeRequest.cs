@@ -7,6 +7,9 @@ namespace Highrise
     {
         public float Padding { get; }
 
+        /// <summary>The page type (a MyItemsType number) the padding is for.</summary>
+        public string PaddingType { get; init; }
+
         public InventoryBottomPaddingChangeRequest(float padding)
         {
             Padding = padding;
