@@ -62,7 +62,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            FullScreen();
+            this.StretchToParentSize();
             
             _backButton.AddPressListener(Dispose);
             _recycleButton.AddPressListener(HandleRecycleConfirmed);
@@ -72,7 +72,7 @@ namespace Highrise.UI
             _youOwnLabel.visible = false;
             _plusButton.AddPressListener(OnPlus);
             _minusButton.AddPressListener(OnMinus);
-            _quantityInput.OnValueChange = OnInputValueChange;
+            _quantityInput.OnChange(OnInputValueChange);
             _quantityInput.keyboardType = UnityEngine.TouchScreenKeyboardType.NumberPad;
             // Five digits caps typed input at 99999. OnInputValueChange still clamps the value to
             // the owned amount.
@@ -88,7 +88,7 @@ namespace Highrise.UI
             base.OnDisplayBegin();
             // The hold-to-confirm button is reset each time the view is displayed, so a new hold
             // is needed every time.
-            _recycleButton.Deactivate();
+            _recycleButton.ResetProgress();
         }
 
         private void Setup(GameItem[] items)
@@ -185,7 +185,7 @@ namespace Highrise.UI
             _youOwnLabel.label = $"You Own {item.Amount:N0}";
             // Adds a rarity-based style class to the background. It is never removed, so calling
             // this repeatedly keeps adding the same class.
-            var rarityClass = $"rarity-{item.ItemRarity.ToString().SnakeCaseToCamelCase()}";
+            var rarityClass = $"rarity-{item.Rarity.ToString().SnakeCaseToCamelCase()}";
             _background.AddToClassList(rarityClass);
             
             var rewards = item.RecoverRewards();
@@ -286,13 +286,13 @@ namespace Highrise.UI
             {
                 // Several items are shown with Legendary styling if any of them is Legendary,
                 // otherwise Epic. A single item keeps its own rarity.
-                var rarity = _items.Any(i => i.ItemRarity == ItemRarity.Legendary)
+                var rarity = _items.Any(i => i.Rarity == ItemRarity.Legendary)
                     ? ItemRarity.Legendary
                     : ItemRarity.Epic;
 
                 if (_items.Length == 1)
                 {
-                    rarity = _items[0].ItemRarity;
+                    rarity = _items[0].Rarity;
                 }
 
                 var item = new UIMyItemsRecycleSummary();
