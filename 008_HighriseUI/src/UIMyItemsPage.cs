@@ -411,7 +411,7 @@ namespace Highrise.UI
                 ? _highriseState.lockedItems.Where(item => item.SubCategory == ItemSubCategories.PETS).ToArray()
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
-                        && (_filterSettings.SearchQuery == null || item.ItemId.Contains(_filterSettings.SearchQuery))
+                        && (_filterSettings.SearchQuery == null || item.DescriptorId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
                         && (_filterSettings.Rarities is null || _filterSettings.Rarities.Contains(item.Rarity)))
                     .ToArray();
@@ -565,6 +565,7 @@ namespace Highrise.UI
             MyItemsType.PetInventory => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity, MyItemsFilterType.Favorites),
             _ => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity)
         };
+        private readonly HighriseState _highriseState = new HighriseState();
         private UIScrollView _container => _myItemsCollection.ScrollView as UIScrollView;
 
         /// <summary>Hears the page's scrolling.</summary>

@@ -11,6 +11,9 @@ namespace Highrise
 
         public Core.ItemDefinition Definition => new Core.ItemDefinition(Type, Id);
 
+        /// <summary>The same item, whatever its stack or binding.</summary>
+        public bool EquivalentTo(ItemKey other) => Type == other.Type && Id == other.Id;
+
         /// <summary>The key of the pet an item is for; the keys here name none.</summary>
         public ItemKey? PetKey => null;
 

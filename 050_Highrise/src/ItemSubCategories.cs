@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    public enum ItemSubCategories
+    {
+        NONE,
+        PETS
+    }
+}
