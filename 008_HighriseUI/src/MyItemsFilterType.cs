@@ -42,6 +42,5 @@ public enum MyItemsFilterType
 	ShoeType,
 	[Token(Token = "0x400154A")]
 	FaceHairType,
-	CONSUMABLE = ConsumableType,
 	REWARDED_PICTURES
 }

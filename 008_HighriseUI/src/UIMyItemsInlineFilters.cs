@@ -361,23 +361,23 @@ namespace Highrise.UI
             {
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.COMMON,
-                    Name = RarityTier.COMMON.Name()
+                    Id = (int)RarityTier.Common,
+                    Name = RarityTier.Common.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.UNCOMMON,
-                    Name = RarityTier.UNCOMMON.Name()
+                    Id = (int)RarityTier.Uncommon,
+                    Name = RarityTier.Uncommon.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.RARE,
-                    Name = RarityTier.RARE.Name()
+                    Id = (int)RarityTier.Rare,
+                    Name = RarityTier.Rare.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.EPIC,
-                    Name = RarityTier.EPIC.Name()
+                    Id = (int)RarityTier.Epic,
+                    Name = RarityTier.Epic.Name()
                 },
             };
         }
@@ -472,8 +472,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.SITTABLE,
-                    Name = DesignerFurnitureType.SITTABLE.ToString().Replace("_", " ")
+                    Id = (int)DesignerFurnitureType.Seating,
+                    Name = DesignerFurnitureType.Seating.ToString().Replace("_", " ")
                 },
                 new()
                 {
@@ -482,8 +482,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.DECOR,
-                    Name = DesignerFurnitureType.DECOR.ToString().Replace("_", " ")
+                    Id = (int)DesignerFurnitureType.Decor,
+                    Name = DesignerFurnitureType.Decor.ToString().Replace("_", " ")
                 },
                 new()
                 {
@@ -499,8 +499,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.WALL_DECOR,
-                    Name = DesignerFurnitureType.WALL_DECOR.ToString().Replace("_", " ").Replace("WALL ", "MOUNTED ")
+                    Id = (int)DesignerFurnitureType.WallDecor,
+                    Name = DesignerFurnitureType.WallDecor.ToString().Replace("_", " ").Replace("WALL ", "MOUNTED ")
                 },
                 
                 new()
@@ -559,9 +559,9 @@ namespace Highrise.UI
             _genderPicker.Choices = new List<UIInlinePicker.Choice>
             {
                 new UIInlinePicker.Choice
-                    { Id = (int)StarterGearGender.MALE, Name = StarterGearGender.MALE.ToString().Replace("_", " ") },
+                    { Id = (int)StarterGearGender.Male, Name = StarterGearGender.Male.ToString().Replace("_", " ") },
                 new UIInlinePicker.Choice
-                    { Id = (int)StarterGearGender.FEMALE, Name = StarterGearGender.FEMALE.ToString().Replace("_", " ") }
+                    { Id = (int)StarterGearGender.Female, Name = StarterGearGender.Female.ToString().Replace("_", " ") }
             };
         }
 

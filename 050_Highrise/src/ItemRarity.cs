@@ -20,9 +20,5 @@ namespace Highrise
         Gold = Mythical,
         /// <summary>A rarity that is not known: the same as None.</summary>
         Unknown = None,
-        COMMON = Common,
-        UNCOMMON = Uncommon,
-        RARE = Rare,
-        EPIC = Epic,
     }
 }

@@ -126,7 +126,5 @@ namespace fbs.clothing
 		HAIR_FRONT = 51,
 		HAND = 52,
 		SWIMSUIT = 53,
-		FACE_HAIR = FacialHair,
-		SHOES = Shoes,
 	}
 }

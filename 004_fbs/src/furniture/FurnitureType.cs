@@ -141,8 +141,5 @@ namespace fbs.furniture
 		SUMMER_2024_BEACH = 50,
 		TOY = 51,
 		WALL_LAYOUT = 52,
-		DECOR = Decor,
-		SITTABLE = Seating,
-		WALL_DECOR = WallDecor,
 	}
 }

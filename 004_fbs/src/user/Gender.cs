@@ -16,9 +16,6 @@ namespace fbs.user
 		// Non-binary; the wire value after Female.
 		Other,
 		// Not given; the same as Unknown.
-		NotSpecified = Unknown,
-		// The inventory's gender filter names these.
-		MALE = Male,
-		FEMALE = Female
+		NotSpecified = Unknown
 	}
 }
