@@ -54,6 +54,9 @@ namespace Highrise
         /// <summary>Whether the item sells back: its extra attributes carry a price.</summary>
         public bool IsSellable => RecoverRewards().Length > 0;
 
+        /// <summary>More than one of the item is held and each sells back, so an amount can be chosen.</summary>
+        public bool CanRecoverMultiple() => IsSellable && Amount > 1;
+
         /// <summary>A bought item (one with a price) that is sold back for it rather than recycled.</summary>
         public bool IsRecyclableShop => IsSellable && this.IsRecyclable();
 

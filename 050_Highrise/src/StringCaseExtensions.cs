@@ -10,6 +10,21 @@ namespace Highrise
         public static string ReplaceWhitespace(this string text, string replacement) =>
             text == null ? null : System.Text.RegularExpressions.Regex.Replace(text, @"\s+", replacement);
 
+        /// <summary>"RARE_MYTHIC" (or "Rare") becomes "rareMythic" ("rare").</summary>
+        public static string SnakeCaseToCamelCase(this string text)
+        {
+            if (string.IsNullOrEmpty(text))
+                return text;
+            var words = text.Split('_', System.StringSplitOptions.RemoveEmptyEntries);
+            var sb = new StringBuilder(text.Length);
+            for (var i = 0; i < words.Length; i++)
+            {
+                var word = words[i].ToLowerInvariant();
+                sb.Append(i == 0 ? word : char.ToUpperInvariant(word[0]) + word.Substring(1));
+            }
+            return sb.ToString();
+        }
+
         /// <summary>
         /// "MaxSelectionCount" becomes "max-selection-count": a dash before each capital that follows a
         /// lower-case letter or digit (or ends a run of capitals), everything lower-cased; spaces and
