@@ -114,7 +114,7 @@ namespace Highrise.UI
                 _totalBubbles.style.display = DisplayStyle.Flex;
 
                 var totalBubble = currencies.FirstOrDefault(c =>
-                    c != null && string.Equals(c.Currency, Currency.Bubble, StringComparison.OrdinalIgnoreCase));
+                    c != null && c.Type == fbs.item.CurrencyType.Bubbles);
 
                 if (totalBubble != null)
                 {
@@ -205,12 +205,12 @@ namespace Highrise.UI
             
             // Cosmetic currencies sort first (true sorts before false in descending order), so
             // they take the first slot.
-            var sortedRewards = rewards.OrderByDescending(r => r.Currency.IsCosmetic()).ToArray();
+            var sortedRewards = rewards.OrderByDescending(r => r.Type != fbs.item.CurrencyType.Bubbles).ToArray();
             
             if (sortedRewards.Length >= 1)
             {
                 var reward = sortedRewards[0];
-                var isBubble = reward.Currency.IsEarning();
+                var isBubble = reward.Type == fbs.item.CurrencyType.Bubbles;
                 _totalBubbles.style.display = isBubble ? DisplayStyle.Flex : DisplayStyle.None;
                 _totalThreads.style.display = isBubble ? DisplayStyle.None : DisplayStyle.Flex;
                 
@@ -230,7 +230,7 @@ namespace Highrise.UI
             if (sortedRewards.Length >= 2)
             {
                 var reward = sortedRewards[1];
-                var isBubble = reward.Currency.IsEarning();
+                var isBubble = reward.Type == fbs.item.CurrencyType.Bubbles;
                 // This overrides the container visibility set for the first reward, so only one of
                 // the two containers stays shown.
                 _totalBubbles.style.display = isBubble ? DisplayStyle.Flex : DisplayStyle.None;
@@ -258,7 +258,7 @@ namespace Highrise.UI
                 _youOwnLabel.visible = true;
             }
             
-            _quantityInput.cursorColor = item.GetTextColor();
+            _quantityInput.cursorColor = GameItemRarityColorHelper.GetColor(item);
             // Setting Value can raise OnInputValueChange, which calls PresentStepper again with
             // the same amount.
             _quantityInput.Value = item.Amount.ToString();
@@ -306,10 +306,10 @@ namespace Highrise.UI
             var currencies = AggregateRewardCurrencies();
             
             var totalBubble = currencies.FirstOrDefault(c =>
-                c != null && string.Equals(c.Currency, Currency.Bubble, StringComparison.OrdinalIgnoreCase));
+                c != null && c.Type == fbs.item.CurrencyType.Bubbles);
             // Only Thread-currency entries reach the thread slots. The bubble filter on the next
             // line therefore never removes anything.
-            var total_threads = currencies.Where(c => string.Equals(c.Currency, Currency.Thread, StringComparison.OrdinalIgnoreCase)).ToArray();
+            var total_threads = currencies.Where(c => c.Type == fbs.item.CurrencyType.Thread).ToArray();
 
             if (totalBubble != null)
             {
@@ -323,7 +323,7 @@ namespace Highrise.UI
                 _totalBubbles.visible = false;
             }
 
-            var visible_total_threads = total_threads.Where(c => !c.Currency.Equals(Currency.Bubble, StringComparison.OrdinalIgnoreCase)).ToArray();
+            var visible_total_threads = total_threads.Where(c => c.Type != fbs.item.CurrencyType.Bubbles).ToArray();
             if (visible_total_threads.Length > 0)
             {
                 var total = visible_total_threads[0];
@@ -386,7 +386,7 @@ namespace Highrise.UI
                 foreach (var reward in item.RecoverRewards())
                 {
                     var existing = list.FirstOrDefault(x =>
-                        string.Equals(x.Currency, reward.Currency, StringComparison.OrdinalIgnoreCase));
+                        x.Type == reward.Type);
                     if (existing != null)
                     {
                         existing.Amount += reward.Amount;
@@ -397,7 +397,7 @@ namespace Highrise.UI
                     // change the item's own reward objects.
                     list.Add(new CurrencyCost
                     {
-                        Currency = reward.Currency,
+                        Type = reward.Type,
                         Amount = reward.Amount,
                         Image = reward.Image,
                     });
@@ -415,21 +415,21 @@ namespace Highrise.UI
 
         private async Task<GameItem[]> GameItemsForCurrencies(CurrencyCost[]  currencies)
         {
-            bool sameCurrency(CurrencyCost a, CurrencyCost b) => String.Equals(a.Currency, b.Currency, StringComparison.OrdinalIgnoreCase);
-            CurrencyDescriptor[] descriptors = await Resources.GetCurrenciesAsync();
+            bool sameCurrency(CurrencyCost a, CurrencyCost b) => a.Type == b.Type;
+            CurrencyDescriptor[] descriptors = currencies.Select(c => new CurrencyDescriptor(c.Type)).ToArray();
             
             // Currencies that have no matching descriptor are dropped, so the result can be
             // shorter than the input.
             return currencies
                 .Select(price => {
-                    CurrencyDescriptor descriptor = descriptors.FirstOrDefault((CurrencyDescriptor c) => sameCurrency(c, price));
+                    CurrencyDescriptor descriptor = descriptors.FirstOrDefault((CurrencyDescriptor c) => c.GameItemType == price.GameItemType);
                     return (descriptor, price);
                 })
                 .Where(tuple => tuple.descriptor != null)
                 .Select(tuple => {
                     GameItem item = new GameItem
                     {
-                        Id = tuple.descriptor.Id,
+                        itemId = tuple.descriptor.Id,
                         Amount = tuple.price.Amount
                     };
                     item.Definition = tuple.descriptor;

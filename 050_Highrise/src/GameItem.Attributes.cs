@@ -72,5 +72,8 @@ namespace Highrise
                 return Array.Empty<CurrencyCost>();
             return new[] { new CurrencyCost(type, amount) };
         }
+
+        /// <summary>The item's descriptor, settable where an item is built from one.</summary>
+        public IItemDescriptor Definition { get => _descriptor; set => _descriptor = value; }
     }
 }

@@ -39,8 +39,8 @@ namespace Highrise
         /// </summary>
         public static readonly CurrencyCost MinusOneGold = new CurrencyCost(CurrencyType.Gold, -1);
 
-        public CurrencyType Type { get; }
-        public int Amount { get; }
+        public CurrencyType Type { get; set; }
+        public int Amount { get; set; }
         public string CustomCurrencyId { get; }
 
         public CurrencyCost(fbs.item.CurrencyCost cost)

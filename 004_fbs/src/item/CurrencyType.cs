@@ -44,6 +44,7 @@ namespace fbs.item
         Star = 20,
         ItemFragment = 21,
         Gemstone = 22,
+        Thread = 23,
         Promocode = PromoTokens
     }
 }

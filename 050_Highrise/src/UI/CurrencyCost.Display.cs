@@ -14,6 +14,14 @@ namespace Highrise
         {
         }
 
+        /// <summary>An empty cost, filled through its setters.</summary>
+        public CurrencyCost()
+        {
+        }
+
+        /// <summary>The url of the currency's icon, where one is known.</summary>
+        public string Image { get; set; }
+
         public CurrencyType CurrencyType => Type;
 
         /// <summary>The world product purchase currency this cost is paid in (Unknown for others).</summary>

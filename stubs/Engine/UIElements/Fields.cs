@@ -127,6 +127,7 @@ namespace UnityEngine.UIElements
 		public bool isDelayed { get; set; }
 		public bool multiline { get; set; }
 		public TouchScreenKeyboardType keyboardType { get; set; }
+		public Color cursorColor { get; set; }
 		public ITextSelection textSelection => this;
 		public ScrollerVisibility verticalScrollerVisibility { get; set; } = ScrollerVisibility.Hidden;
 
