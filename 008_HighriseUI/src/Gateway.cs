@@ -16,5 +16,10 @@ namespace Highrise.UI
         public static InventoryItems InventoryItems { get; } = new InventoryItems();
 
         public static InventoryCollectionsManager InventoryCollections => InventoryCollectionsManager.Instance;
+
+        private static ShowcasesProvider _avatarShowcases;
+
+        /// <summary>The local user's showcases, as fetched.</summary>
+        public static ShowcasesProvider AvatarShowcases => _avatarShowcases ??= new ShowcasesProvider(User.Local, null);
     }
 }

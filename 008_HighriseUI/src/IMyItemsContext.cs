@@ -62,4 +62,10 @@ public interface IMyItemsContext
 	void SetSelectedItems(GameItem[] items)
 	{
 	}
+
+	/// <summary>Where the list is shown.</summary>
+	UIMyItems.MyItemsContext Type => UIMyItems.MyItemsContext.ItemSettings;
+
+	/// <summary>The category a shop lists; null outside shops.</summary>
+	ItemType? ItemCategory => null;
 }

@@ -108,6 +108,9 @@ namespace Highrise.UI
             _addNewShowcaseAction = addNewShowcaseAction;
         }
 
+        /// <summary>The ids of the showcased items fetched so far.</summary>
+        public IEnumerable<string> GetAllAvatarShowcaseIdsForMyUser() => Items.OfType<ShowcaseItem>().Select(showcase => showcase.Item.Id);
+
         /// <summary>
         /// Fetch single page of items 
         /// </summary>

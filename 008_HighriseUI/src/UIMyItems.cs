@@ -110,6 +110,9 @@ namespace Highrise.UI
         /// Builds the view from the my_items UXML and USS resources. The mode is set before Bind
         /// because Bind builds the pages and contexts.
         /// </summary>
+        /// <summary>Puts the view on the navigation stack.</summary>
+        public void Open() => Game.Instance.ClosePopupsAndPushToNavigationStack(this);
+
         public static UIMyItems Instantiate(MyItemsMode mode = MyItemsMode.Browser)
         {
             var uxml = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Toolkit/Views/MyItems/my_items");

@@ -277,7 +277,7 @@ namespace Highrise.UI
             _petInventoryItems.ClearOnInitialize = false;
             _lockedPetInventoryItems.ClearOnInitialize = false;
 
-            _pullToRefresh.OnRefresh(x =>
+            _pullToRefresh.OnRefresh = () => new Action<int>(x =>
             {
                 // Only a scroll-to-top reset restores the default filters before refreshing. Other
                 // reset kinds are ignored.
@@ -285,7 +285,7 @@ namespace Highrise.UI
 
                 _filterSettings = FiltersForType(_type).DefaultFilterSettings;
                 Refresh();
-            });
+            })(PageReset.ScrollToTop);
         }
 
         public void ConfigureFiltersView(UIMyItemsInlineFilters filtersView)

@@ -160,6 +160,18 @@ namespace Highrise
         private InventoryCollection[] _collections = Array.Empty<InventoryCollection>();
 
         /// <summary>Whether no other collection of those last listed has the name (case aside).</summary>
+        /// <summary>
+        /// Opens the creation of a new collection; once it is made, the navigator of navigation opens it unless lifetime has ended.
+        /// </summary>
+        public void Insert(AsyncContext lifetime, AsyncContext navigation, Highrise.UI.InventoryCollectionFilter filter, AsyncContext ctx)
+        {
+            Highrise.UI.Game.Instance.OpenPopup(Highrise.UI.UICreateInventoryCollection.Instantiate(new InventoryCollection(), null, collection =>
+            {
+                if (!lifetime.Token.IsCancellationRequested)
+                    Highrise.UI.InventoryCollectionCreationNavigator.Created(navigation, collection);
+            }));
+        }
+
         public bool IsCollectionNameAvailable(InventoryCollection collection, string name) =>
             !_collections.Any(c => c.Id != collection?.Id && string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase));
 

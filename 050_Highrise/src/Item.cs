@@ -42,6 +42,9 @@ namespace Highrise {
         /// <summary>An owned item where a game item is wanted: its game item (null for none).</summary>
         public static implicit operator GameItem(Item item) => item?.ToGameItem();
 
+        /// <summary>Cards build from the item each time, so no UI state is kept to clear.</summary>
+        public static void UICacheClear() { }
+
         /// <summary>The item's shop price; null when it has none.</summary>
         public CurrencyCost Cost => ShopAttributes?.Cost ?? Descriptor?.ShopAttributes?.Cost;
 

@@ -20,6 +20,9 @@ namespace Highrise.UI
     [LuaType(ExportConstructors = false, Serializable = false)]
     public class PageReset : EventBase<PageReset>
     {
+        /// <summary>The first page: a reset that scrolls back to the top.</summary>
+        public const int ScrollToTop = 0;
+
         public int  Page;
     }
 
