@@ -20,11 +20,11 @@ namespace Highrise.UI
                 lifetime.Token.Register(() => EditCollection = null);
         }
 
-        /// <summary>Puts the page's view on the navigation stack.</summary>
+        /// <summary>Opens the page's view full screen.</summary>
         public UIView Open()
         {
             var view = Navigation.CreateView();
-            Game.Instance.ClosePopupsAndPushToNavigationStack(view);
+            Game.Instance.OpenInFullScreen(view);
             return view;
         }
     }

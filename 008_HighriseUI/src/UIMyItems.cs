@@ -110,8 +110,8 @@ namespace Highrise.UI
         /// Builds the view from the my_items UXML and USS resources. The mode is set before Bind
         /// because Bind builds the pages and contexts.
         /// </summary>
-        /// <summary>Puts the view on the navigation stack.</summary>
-        public void Open() => Game.Instance.ClosePopupsAndPushToNavigationStack(this);
+        /// <summary>Opens the view full screen.</summary>
+        public void Open() => Game.Instance.OpenInFullScreen(this);
 
         public static UIMyItems Instantiate(MyItemsMode mode = MyItemsMode.Browser)
         {
