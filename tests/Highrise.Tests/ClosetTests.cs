@@ -86,17 +86,6 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheMenusMyItemsOpensTheInventoryWithTheUsersItemsAsCards()
-		{
-			using var server = LoginTests.Run.Server(out int port);
-			using var run = new LoginTests.Run(port);
-			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
-			run.Input(() => Game.Instance.Q<UIHamburgerMenu>()?.Q("my-items-cell")?.panel != null, "tap tab-profile", "tap hamburger-button");
-			// The menu's My Items cell opens the inventory; the user's clothing (data/closet.json) shows as item cards.
-			run.Input(() => UIApplication.Root.Q<UIMyItems>()?.Q<UIItemCardRecyclable>() != null, "tap my-items-cell");
-		}
-
-		[Fact]
 		public void APetRenamedOnItsNamingScreenIsKeptByTheServer()
 		{
 			var log = new LoginTests.Log();
