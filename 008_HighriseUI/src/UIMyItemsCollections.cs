@@ -53,7 +53,7 @@ namespace Highrise.UI
             
             UIMyItemsCollections collectionsView = new UIMyItemsCollections();
             collectionsView.Add(view);
-            collectionsView.Bind();
+            collectionsView.Initialize();
             
             return collectionsView;
         }
