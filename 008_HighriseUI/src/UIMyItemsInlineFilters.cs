@@ -11,6 +11,11 @@ using fbs.clothing;
 using UnityEngine;
 using UnityEngine.UIElements;
 using ClothingGroupType = fbs.clothing.ClothingGroupType;
+using DesignerFurnitureType = fbs.furniture.FurnitureType;
+using RarityTier = Highrise.ItemRarity;
+using StarterGearGender = fbs.user.Gender;
+using MyItemsPageType = Highrise.MyItemsType;
+using ConsumableType = Highrise.UI.MyItemsConsumableType;
 
 namespace Highrise.UI
 {
@@ -52,6 +57,8 @@ namespace Highrise.UI
 
         [Bind] private VisualElement _floatingButtons;
 
+        // The page the filter views are put on, the scroll view's content.
+        private readonly VisualElement Page = new VisualElement();
         private MyItemsFilterSettings _initialFilterSettings;
         private MyItemsFilterSettings _filterSettings;
         private List<ClothingType> _clothingTypes;
@@ -65,7 +72,7 @@ namespace Highrise.UI
         /// </summary>
         public void SetupFilters(MyItemsFilterConfiguration filterConfiguration, MyItemsFilterSettings settings)
         {
-            DisplayBegin();
+            OnDisplayBegin();
 
             // The caller's settings object is never written to, so Cancel needs no rollback.
             _initialFilterSettings = settings;
@@ -139,10 +146,10 @@ namespace Highrise.UI
 
             // The favorites button is cleared here too, but this method never registers it again.
             // After a later display it has no callback until Bind runs again.
-            RemoveExclusiveCallback(_cancelButton);
-            RemoveExclusiveCallback(_resetButton);
-            RemoveExclusiveCallback(_applyButton);
-            RemoveExclusiveCallback(_favoritesButton);
+            _cancelButton.RemoveExclusiveCallback();
+            _resetButton.RemoveExclusiveCallback();
+            _applyButton.RemoveExclusiveCallback();
+            _favoritesButton.RemoveExclusiveCallback();
         }
 
         private float GetWidthToExpandSearch()
@@ -177,7 +184,7 @@ namespace Highrise.UI
         private void UpdateSelectedFilters()
         {
             // update rarity picker
-            if (_filterSettings.Rarities != null && _filterSettings.Rarities.Length > 0)
+            if (_filterSettings.Rarities != null && _filterSettings.Rarities.Count > 0)
             {
                 _rarityPicker.Selection = _filterSettings.Rarities.Select(r => (int)r).ToList();
             }
@@ -188,7 +195,7 @@ namespace Highrise.UI
 
 
             // update clothing group type picker
-            if (_filterSettings.ClothingGroupTypes != null && _filterSettings.ClothingGroupTypes.Length > 0)
+            if (_filterSettings.ClothingGroupTypes != null && _filterSettings.ClothingGroupTypes.Count > 0)
             {
                 _clothingGroupTypePicker.Selection = _filterSettings.ClothingGroupTypes.Select(g => (int)g).ToList();
                 // Fit-type selection is cleared before choices are rebuilt, so an id from a
@@ -206,9 +213,9 @@ namespace Highrise.UI
                     for (int i = 0; i < clothingLength; i++)
                     {
                         ClothingType type = _clothingTypes[i];
-                        if (selectedClothingGroupTypes.Contains((int)type.Group))
+                        if (selectedClothingGroupTypes.Contains((int)type.Group()))
                         {
-                            int id = (int)type.Id;
+                            int id = (int)type;
                             string name = type.DisplayName();
                             // The label prefix follows the same rule as SetUpClothingTypePicker,
                             // so labels match in both places. Furniture pages keep the bare name,
@@ -242,17 +249,17 @@ namespace Highrise.UI
             {
                 // Saved fit types are added once each. The Contains check prevents duplicate ids
                 // when a type is already selected.
-                if (_filterSettings.ClothingTypes != null && _filterSettings.ClothingTypes.Contains(type.Id))
+                if (_filterSettings.ClothingTypes != null && _filterSettings.ClothingTypes.Contains(type))
                 {
-                    if (!_clothingTypePicker.Selection.Contains((int)type.Id))
+                    if (!_clothingTypePicker.Selection.Contains((int)type))
                     {
-                        _clothingTypePicker.Selection.Add((int)type.Id);
+                        _clothingTypePicker.Selection.Add((int)type);
                     }
                 }
             }
 
             // update furniture type picker
-            if (_filterSettings.FurnitureTypes != null && _filterSettings.FurnitureTypes.Length > 0)
+            if (_filterSettings.FurnitureTypes != null && _filterSettings.FurnitureTypes.Count > 0)
             {
                 _furnitureTypePicker.Selection = _filterSettings.FurnitureTypes.Select(t => (int)t).ToList();
             }
@@ -263,7 +270,7 @@ namespace Highrise.UI
 
 
             // update gender picker
-            if (_filterSettings.Genders != null && _filterSettings.Genders.Length > 0)
+            if (_filterSettings.Genders != null && _filterSettings.Genders.Count > 0)
             {
                 _genderPicker.Selection = _filterSettings.Genders.Select(g => (int)g).ToList();
             }
@@ -272,7 +279,7 @@ namespace Highrise.UI
                 _genderPicker.Selection = new List<int>();
             }
 
-            if (_filterSettings.ConsumableTypes != null && _filterSettings.ConsumableTypes.Length > 0)
+            if (_filterSettings.ConsumableTypes != null && _filterSettings.ConsumableTypes.Count > 0)
             {
                 _consumableTypePicker.Selection = _filterSettings.ConsumableTypes.Select(type => (int)type).ToList();
             }
@@ -354,23 +361,23 @@ namespace Highrise.UI
             {
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.COMMON,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.COMMON)
+                    Id = (int)RarityTier.Common,
+                    Name = RarityTier.Common.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.UNCOMMON,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.UNCOMMON)
+                    Id = (int)RarityTier.Uncommon,
+                    Name = RarityTier.Uncommon.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.RARE,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.RARE)
+                    Id = (int)RarityTier.Rare,
+                    Name = RarityTier.Rare.Name()
                 },
                 new UIInlinePicker.Choice
                 {
-                    Id = (int)RarityTier.EPIC,
-                    Name = RarityTierUtils.RarityTierToDisplayString(RarityTier.EPIC)
+                    Id = (int)RarityTier.Epic,
+                    Name = RarityTier.Epic.Name()
                 },
             };
         }
@@ -382,42 +389,42 @@ namespace Highrise.UI
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_HEAD,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_HEAD)
+                    Name = ClothingGroupType.GROUP_HEAD.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_FACE_HAIR,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_FACE_HAIR)
+                    Name = ClothingGroupType.GROUP_FACE_HAIR.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_TORSOFIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_TORSOFIT)
+                    Name = ClothingGroupType.GROUP_TORSOFIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_PANTSFIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_PANTSFIT)
+                    Name = ClothingGroupType.GROUP_PANTSFIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_SHOES,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_SHOES)
+                    Name = ClothingGroupType.GROUP_SHOES.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_BACKS,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_BACKS)
+                    Name = ClothingGroupType.GROUP_BACKS.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_FULLSUIT,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_FULLSUIT)
+                    Name = ClothingGroupType.GROUP_FULLSUIT.DisplayName()
                 },
                 new UIInlinePicker.Choice
                 {
                     Id = (int)ClothingGroupType.GROUP_OUTERWEAR,
-                    Name = ClothingGroupTypeUtils.GetDisplayName(ClothingGroupType.GROUP_OUTERWEAR)
+                    Name = ClothingGroupType.GROUP_OUTERWEAR.DisplayName()
                 },
             };
             
@@ -434,7 +441,7 @@ namespace Highrise.UI
             bool isRoomPage = _initialFilterSettings.PageType == MyItemsPageType.Floor;
             IEnumerable<UIInlinePicker.Choice> choices = types?.Select(t =>
             {
-                int id = (int)t.Id;
+                int id = (int)t;
                 string name = t.DisplayName();
                 if (_initialFilterSettings.PageType != MyItemsPageType.Furniture)
                 {
@@ -465,8 +472,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.SITTABLE,
-                    Name = DesignerFurnitureType.SITTABLE.ToString().Replace("_", " ")
+                    Id = (int)DesignerFurnitureType.Seating,
+                    Name = DesignerFurnitureType.Seating.ToString().Replace("_", " ")
                 },
                 new()
                 {
@@ -475,8 +482,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.DECOR,
-                    Name = DesignerFurnitureType.DECOR.ToString().Replace("_", " ")
+                    Id = (int)DesignerFurnitureType.Decor,
+                    Name = DesignerFurnitureType.Decor.ToString().Replace("_", " ")
                 },
                 new()
                 {
@@ -492,8 +499,8 @@ namespace Highrise.UI
                 },
                 new()
                 {
-                    Id = (int)DesignerFurnitureType.WALL_DECOR,
-                    Name = DesignerFurnitureType.WALL_DECOR.ToString().Replace("_", " ").Replace("WALL ", "MOUNTED ")
+                    Id = (int)DesignerFurnitureType.WallDecor,
+                    Name = DesignerFurnitureType.WallDecor.ToString().Replace("_", " ").Replace("WALL ", "MOUNTED ")
                 },
                 
                 new()
@@ -552,9 +559,9 @@ namespace Highrise.UI
             _genderPicker.Choices = new List<UIInlinePicker.Choice>
             {
                 new UIInlinePicker.Choice
-                    { Id = (int)StarterGearGender.MALE, Name = StarterGearGender.MALE.ToString().Replace("_", " ") },
+                    { Id = (int)StarterGearGender.Male, Name = StarterGearGender.Male.ToString().Replace("_", " ") },
                 new UIInlinePicker.Choice
-                    { Id = (int)StarterGearGender.FEMALE, Name = StarterGearGender.FEMALE.ToString().Replace("_", " ") }
+                    { Id = (int)StarterGearGender.Female, Name = StarterGearGender.Female.ToString().Replace("_", " ") }
             };
         }
 
@@ -753,7 +760,7 @@ namespace Highrise.UI
                 raritiesSelected.Add((RarityTier)x);
             }
 
-            _filterSettings.Rarities = raritiesSelected.ToArray();
+            _filterSettings.Rarities = raritiesSelected.ToList();
             UpdateButtons();
         }
         
@@ -765,11 +772,11 @@ namespace Highrise.UI
         {
             if (colors == null || colors.Count == 0)
             {
-                _filterSettings.ColorTypes = Array.Empty<ColorType>();
+                _filterSettings.ColorTypes = new List<ColorType>();
             }
             else
             {
-                _filterSettings.ColorTypes = new ColorType[colors.Count];
+                _filterSettings.ColorTypes = new List<ColorType>(new ColorType[colors.Count]);
                 for (var i = 0; i < colors.Count; i++)
                 {
                     _filterSettings.ColorTypes[i] = colors[i];
@@ -787,7 +794,7 @@ namespace Highrise.UI
                 clothingGroupTypesSelected.Add((ClothingGroupType)a[i]);
             }
 
-            _filterSettings.ClothingGroupTypes = clothingGroupTypesSelected.ToArray();
+            _filterSettings.ClothingGroupTypes = clothingGroupTypesSelected.ToList();
             UpdateButtons();
         }
 
@@ -800,7 +807,7 @@ namespace Highrise.UI
                 clothingTypesSelected.Add((ClothingType)a[i]);
             }
 
-            _filterSettings.ClothingTypes = clothingTypesSelected.ToArray();
+            _filterSettings.ClothingTypes = clothingTypesSelected.ToList();
             UpdateButtons();
         }
 
@@ -809,7 +816,7 @@ namespace Highrise.UI
             // An empty or null selection stores an empty array, not null.
             if (a == null || a.Count == 0)
             {
-                _filterSettings.FurnitureTypes = Array.Empty<DesignerFurnitureType>();
+                _filterSettings.FurnitureTypes = new List<DesignerFurnitureType>();
                 UpdateButtons();
                 return;
             }
@@ -821,7 +828,7 @@ namespace Highrise.UI
                 furnitureTypesSelected.Add((DesignerFurnitureType)a[i]);
             }
 
-            _filterSettings.FurnitureTypes = furnitureTypesSelected.ToArray();
+            _filterSettings.FurnitureTypes = furnitureTypesSelected.ToList();
 
             UpdateButtons();
         }
@@ -869,7 +876,7 @@ namespace Highrise.UI
                 genderSelected.Add((StarterGearGender)a[i]);
             }
 
-            _filterSettings.Genders = genderSelected.ToArray();
+            _filterSettings.Genders = genderSelected.ToList();
             UpdateButtons();
         }
         
@@ -882,7 +889,7 @@ namespace Highrise.UI
                 typesSelected.Add((ConsumableType)a[i]);
             }
 
-            _filterSettings.ConsumableTypes = typesSelected.ToArray();
+            _filterSettings.ConsumableTypes = typesSelected.ToList();
             UpdateButtons();
         }
 
@@ -999,7 +1006,7 @@ namespace Highrise.UI
             if (filter == null) return null;
             // Filter views are looked up by name in the form "FilterPicker_" + Identifier, and the
             // UXML names must match that form.
-            string path = "FilterPicker_" + filter.Identifier;
+            string path = "FilterPicker_" + filter;
 
             VisualElement element = _filtersContainer.Q(path);
             if (element == null)
@@ -1037,8 +1044,13 @@ namespace Highrise.UI
             _search.value = query;
             // Puts the cursor at the end of the text. A null query throws here, because Length is
             // read on null.
-            _search.textListener.CursorIndex = _search.value.Length;
+            _search.textSelection.cursorIndex = _search.value.Length;
         }
+
+        public string QueryString { get => _search.value; set => SetQuery(value); }
+
+        /// <summary>The field's placeholder names the tabs searched.</summary>
+        public void SetUp(string[] labels) => _search.label = labels.Length > 0 ? labels[0] : "Search";
 
         public void FocusOnSearchField()
         {
@@ -1053,7 +1065,7 @@ namespace Highrise.UI
             // throws.
             _cancelButton.RegisterExclusiveCallback(() => OnCancelPress());
 
-            _search.RegisterValueChangedCallback(OnQueryInput, true);
+            _search.RegisterValueChangedCallback(OnQueryInput);
         }
 
         private void OnQueryInput(ChangeEvent<string> evt)

@@ -115,8 +115,9 @@ namespace Highrise.UI
         /// <summary>Opens the filters of the page's type; onApply hears the settings chosen.</summary>
         public void ShowFilters(Action<MyItemsFilterSettings> onApply)
         {
-            var filters = Create<UIMyItemsFilters>();
+            var filters = Create<UIMyItemsInlineFilters>();
             filters.OnFiltersChange = onApply;
+            ConfigureFiltersView(filters);
             Game.Instance.OpenPopup(filters);
         }
 
@@ -203,7 +204,7 @@ namespace Highrise.UI
 
             if ((MyItemsType)paddingType != _type) { return; }
 
-            int newBottomPadding = signal.BottomPadding;
+            int newBottomPadding = (int)signal.Padding;
             UICollectionSection sectionAtBottomPadding = _context.Type switch
             {
                 UIMyItems.MyItemsContext.PetAssistantMessage => _noResultsSection,
@@ -276,7 +277,7 @@ namespace Highrise.UI
             _petInventoryItems.ClearOnInitialize = false;
             _lockedPetInventoryItems.ClearOnInitialize = false;
 
-            _pullToRefresh.OnRefresh(x =>
+            _pullToRefresh.OnRefresh = () => new Action<int>(x =>
             {
                 // Only a scroll-to-top reset restores the default filters before refreshing. Other
                 // reset kinds are ignored.
@@ -284,14 +285,14 @@ namespace Highrise.UI
 
                 _filterSettings = FiltersForType(_type).DefaultFilterSettings;
                 Refresh();
-            });
+            })(PageReset.ScrollToTop);
         }
 
         public void ConfigureFiltersView(UIMyItemsInlineFilters filtersView)
         {
             var filters = FiltersForType(_type);
 
-            filtersView.ApplyConfiguration(
+            filtersView.SetupFilters(new MyItemsFilterConfiguration(
                 filters
                     .AvailableFiltersForContext(
                         _context.Type is
@@ -299,10 +300,10 @@ namespace Highrise.UI
                             UIMyItems.MyItemsContext.EventShop
                             ? _context.ItemCategory
                             : null)
-                    .ToArray(),
+                    .ToArray()),
                 _filterSettings);
 
-            filtersView.OnFilterSettingsChange += UpdateFilterSettings;
+            filtersView.OnFiltersChange += UpdateFilterSettings;
         }
         public void UpdateSearchQuery(string query)
         {
@@ -367,7 +368,7 @@ namespace Highrise.UI
             // collapses it to 0.
             if (_type == MyItemsType.Backpack
                 && (_filterSettings.Tags is null || _filterSettings.Tags.Count == 0)
-                && (_filterSettings.Rarity is null || _filterSettings.Rarity.Count == 0)
+                && (_filterSettings.Rarities is null || _filterSettings.Rarities.Count == 0)
                 && (_filterSettings.IsNotSelected is MyItemsInclusionFilter.IncludeOnly
                     || _filterSettings.IsNotSelected is MyItemsInclusionFilter.Exclude))
             {
@@ -406,13 +407,13 @@ namespace Highrise.UI
             // When search, tags and rarity are all unset, every locked pet item is kept. Otherwise
             // each filter that is set must match. Search is a plain substring test on ItemId, so
             // it is case-sensitive.
-            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarity: null or { Count: < 1 } }
+            Item[] lockedItems = _filterSettings is { SearchQuery: null, Tags: null or { Count: < 1 }, Rarities: null or { Count: < 1 } }
                 ? _highriseState.lockedItems.Where(item => item.SubCategory == ItemSubCategories.PETS).ToArray()
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
-                        && (_filterSettings.SearchQuery == null || item.ItemId.Contains(_filterSettings.SearchQuery))
+                        && (_filterSettings.SearchQuery == null || item.DescriptorId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
-                        && (_filterSettings.Rarity is null || _filterSettings.Rarity.Contains(item.Rarity)))
+                        && (_filterSettings.Rarities is null || _filterSettings.Rarities.Contains(item.Rarity)))
                     .ToArray();
 
             switch (type)
@@ -553,6 +554,28 @@ namespace Highrise.UI
             // Scroll changes go through the debouncer with a 1 second cooldown before the
             // promotion modal opens.
             _debouncer.Cooldown(1.0f, OpenGoldBarsPromotionModal);
+        }
+
+        /// <summary>The filters a page of the type offers.</summary>
+        private static MyItemsFilterConfiguration FiltersForType(MyItemsType type) => type switch
+        {
+            MyItemsType.Backpack => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity,
+                MyItemsFilterType.ClothingGroupType, MyItemsFilterType.Color, MyItemsFilterType.Gender,
+                MyItemsFilterType.Favorites, MyItemsFilterType.AccountBound),
+            MyItemsType.PetInventory => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity, MyItemsFilterType.Favorites),
+            _ => new MyItemsFilterConfiguration(MyItemsFilterType.Sort, MyItemsFilterType.Rarity)
+        };
+        private readonly HighriseState _highriseState = new HighriseState();
+        private UIScrollView _container => _myItemsCollection.ScrollView as UIScrollView;
+
+        /// <summary>Hears the page's scrolling.</summary>
+        private void OnScroll(float offset, EventCallback<ChangeEvent<float>> onChange) => _myItemsCollection.scrollOffsetChanged += onChange;
+
+        /// <summary>The gold bars' explanation, once the user has stopped scrolling.</summary>
+        private void OpenGoldBarsPromotionModal()
+        {
+            if (_goldBarsFaqLabel is { resolvedStyle: { display: DisplayStyle.Flex } })
+                Ui.OpenPage<UIGoldBarsFaqPage>();
         }
 
         public class UxmlFactory : UxmlViewFactory<UIMyItemsPage, VisualElement.UxmlTraits>

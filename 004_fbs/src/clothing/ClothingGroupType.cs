@@ -114,5 +114,19 @@ namespace fbs.clothing
 		Extra2 = 40,
 		Invalid = 41,
 		Base = 42,
+		// Groups the inventory's filters name and the twin lacks.
+		GROUP_HEAD = 43,
+		GROUP_FACE_HAIR = 44,
+		GROUP_TORSOFIT = 45,
+		GROUP_PANTSFIT = 46,
+		GROUP_SHOES = 47,
+		GROUP_BACKS = 48,
+		GROUP_FULLSUIT = 49,
+		GROUP_OUTERWEAR = 50,
+		EXPRESSION = 51,
+		FULL = 52,
+		HAIR_FRONT = 53,
+		HAND = 54,
+		SWIMSUIT = 55,
 	}
 }

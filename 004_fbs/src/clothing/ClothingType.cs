@@ -188,5 +188,17 @@ namespace fbs.clothing
 		Headwear = 43,
 		Lipstick = 44,
 		EXTRA = 45,
+		// Values the inventory's filters (MyItemsFilterSettings) name and the twin lacks.
+		Blouse = 46,
+		Cardigan = 47,
+		Hoodie = 48,
+		Jacket_Sherpa = 49,
+		TwoPieceDress_Top = 50,
+		ShortsShort = 51,
+		TwoPieceDress_Bottom = 52,
+		Beard = 53,
+		Mustache = 54,
+		ALL = 55,
+		SWIMSUIT_B = 56,
 	}
 }
