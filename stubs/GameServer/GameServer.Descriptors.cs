@@ -65,10 +65,10 @@ namespace GameServer
 			return fbb.EndTable();
 		});
 
-		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost { Amount, Type } } (slot 6) with the shop catalog's gold price for an item it sells }; the other tables hold no entries.</summary>
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, a furniture piece's fbs.furniture.FurnitureDescriptor { Id (slot 0), Name (slot 1) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost { Amount, Type } } (slot 6) with the shop catalog's gold price for an item it sells }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
-			if (tableId != "emotes" && tableId != "avatar_items")
+			if (tableId != "emotes" && tableId != "avatar_items" && tableId != "furniture")
 				throw new InvalidOperationException($"no entries are served for table {tableId}");
 			return Finish(fbb =>
 			{

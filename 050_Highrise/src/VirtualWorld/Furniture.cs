@@ -149,7 +149,7 @@ namespace Highrise.VirtualWorld
         public FurnitureDescriptor Descriptor
         {
             get => _descriptor;
-            private set => _descriptor = value;
+            internal set => _descriptor = value;
         }
 
         public FurnitureState State
