@@ -38,20 +38,7 @@ namespace Highrise.UI
         public IDisposable Subscribe(Action<T> onChanged)
         {
             Changed += onChanged;
-            return new Subscription(() => Changed -= onChanged);
-        }
-
-        private sealed class Subscription : IDisposable
-        {
-            private Action _dispose;
-
-            public Subscription(Action dispose) => _dispose = dispose;
-
-            public void Dispose()
-            {
-                _dispose?.Invoke();
-                _dispose = null;
-            }
+            return new ActionDisposable(() => Changed -= onChanged);
         }
     }
 }

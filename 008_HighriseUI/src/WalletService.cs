@@ -29,20 +29,7 @@ namespace Highrise.UI
             {
                 var previous = _service.Current;
                 _service.Current = _pair;
-                return new Scope(() => _service.Current = previous);
-            }
-
-            private sealed class Scope : IDisposable
-            {
-                private Action _onDispose;
-
-                public Scope(Action onDispose) => _onDispose = onDispose;
-
-                public void Dispose()
-                {
-                    _onDispose?.Invoke();
-                    _onDispose = null;
-                }
+                return new ActionDisposable(() => _service.Current = previous);
             }
         }
     }

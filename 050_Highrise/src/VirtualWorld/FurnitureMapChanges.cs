@@ -10,22 +10,9 @@ namespace Highrise.VirtualWorld
         public IDisposable Subscribe(Action<FurnitureMapDiff> onChanged)
         {
             Changed += onChanged;
-            return new Subscription(() => Changed -= onChanged);
+            return new ActionDisposable(() => Changed -= onChanged);
         }
 
         internal void Send(FurnitureMapDiff diff) => Changed?.Invoke(diff);
-
-        private sealed class Subscription : IDisposable
-        {
-            private Action _dispose;
-
-            public Subscription(Action dispose) => _dispose = dispose;
-
-            public void Dispose()
-            {
-                _dispose?.Invoke();
-                _dispose = null;
-            }
-        }
     }
 }
