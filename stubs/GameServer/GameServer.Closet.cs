@@ -60,26 +60,19 @@ namespace GameServer
 			}
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetInventoryResponse, fbb =>
 			{
-				var clothingTables = clothing.Select(item =>
+				// ClothingItem and FurnitureItem { DescriptorId, OwnedAmount }
+				VectorOffset Owned<T>(ItemDefinition[] items, int fields) where T : struct => fbb.CreateVectorOfTables(items.Select(item =>
 				{
 					var descriptorId = fbb.CreateString(item.Id);
-					fbb.StartTable(2);
+					fbb.StartTable(fields);
 					fbb.AddUint(1, (uint)item.Amount, 0);
 					fbb.AddOffset(0, descriptorId.Value, 0);
-					return new Offset<fbs.clothing.ClothingItem>(fbb.EndTable());
-				}).ToArray();
-				var clothingVector = fbb.CreateVectorOfTables(clothingTables);
+					return new Offset<T>(fbb.EndTable());
+				}).ToArray());
+				var clothingVector = Owned<fbs.clothing.ClothingItem>(clothing, 2);
+				var pieces = Owned<fbs.furniture.FurnitureItem>(furniture, 10);
 				var tables = collections.Select(c => CollectionTable(fbb, c.Collection, c.Count)).ToArray();
 				var vector = fbb.CreateVectorOfTables(tables);
-				// FurnitureItem { DescriptorId, OwnedAmount }
-				var pieces = fbb.CreateVectorOfTables(furniture.Select(f =>
-				{
-					var descriptorId = fbb.CreateString(f.Id);
-					fbb.StartTable(10);
-					fbb.AddUint(1, (uint)f.Amount, 0);
-					fbb.AddOffset(0, descriptorId.Value, 0);
-					return new Offset<fbs.furniture.FurnitureItem>(fbb.EndTable());
-				}).ToArray());
 				fbb.StartTable(10);
 				fbb.AddOffset(1, pieces.Value, 0);
 				fbb.AddOffset(0, clothingVector.Value, 0);
