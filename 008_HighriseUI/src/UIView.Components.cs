@@ -6,27 +6,11 @@ namespace Highrise.UI
     // The component lookups of views written for game objects, over the element tree.
     public partial class UIView
     {
-        private CancellationTokenSource _destroyCancellation;
-
         /// <summary>The view while it lives; null once it is disposed.</summary>
         protected UIView gameObject => IsDisposed ? null : this;
 
-        /// <summary>Cancelled when the view is disposed.</summary>
-        protected CancellationToken destroyCancellationToken
-        {
-            get
-            {
-                if (_destroyCancellation == null)
-                {
-                    _destroyCancellation = new CancellationTokenSource();
-                    if (IsDisposed)
-                        _destroyCancellation.Cancel();
-                    else
-                        OnDisposed(_destroyCancellation.Cancel);
-                }
-                return _destroyCancellation.Token;
-            }
-        }
+        /// <summary>Cancelled when the view is disposed (CancelToken).</summary>
+        protected CancellationToken destroyCancellationToken => CancelToken;
 
         /// <summary>This element or its nearest ancestor that is a T; hidden ones only with includeInactive.</summary>
         public T GetComponentInParent<T>(bool includeInactive = false) where T : class
