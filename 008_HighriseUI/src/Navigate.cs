@@ -1,8 +1,9 @@
 using UnityEngine.UIElements;
+using Peltabex.UI;
 
 namespace Highrise.UI
 {
-    /// <summary>A navigation of a page view to one of its pages, then what runs once it is there.</summary>
+    /// <summary>A navigation of a page view to one of its pages (made by the view it starts from, when the page view has no provider yet), then what runs once it is there.</summary>
     public class Navigate
     {
         public NavigationAction Action { get; set; }
@@ -13,6 +14,8 @@ namespace Highrise.UI
 
         public void Perform(VisualElement from)
         {
+            if (View.Provider == null && from is UIPageViewProvider provider)
+                View.Provider = provider;
             View.SetPage(Args.Index, Presentation == NavigationPresentation.Animated);
             OnComplete?.Invoke();
         }

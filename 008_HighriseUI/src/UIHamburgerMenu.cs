@@ -169,7 +169,7 @@ namespace Highrise.UI
             // Every cell closes the menu first, through the same path as a wallet tap, so the
             // opened screen is not covered by it.
             this.OnWalletTapEvent(default);
-            UIMyItems.Instantiate().Open();
+            Game.Instance.OpenLocalProfile(UserProfileMode.AvatarMenu);
         }
 
         private void OnCrewPressed()
@@ -204,7 +204,7 @@ namespace Highrise.UI
         private void OnMyItemsPressed()
         {
             this.OnWalletTapEvent(default);
-            Game.Instance.OpenLocalProfile(UserProfileMode.AvatarMenu);
+            UIMyItems.Instantiate().Open();
         }
 
         private void OnMarketplacePressed()

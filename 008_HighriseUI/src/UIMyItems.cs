@@ -137,7 +137,6 @@ namespace Highrise.UI
         {
             _inventoryContext = new InventoryContext();
 
-            _pageView.Provider = this;
             Add(_tabsView = UIMyItemsTabs.Instantiate(tab => _pageView.SetPage((int)tab)));
             _tabsView.Initialize();
             
@@ -163,6 +162,7 @@ namespace Highrise.UI
             Signal.Add<ItemAction>(_ => OnItemActionSucceeded(), this);
 
             SetUpAvailablePages();
+            _pageView.Provider = this;
         }
 
         protected override void OnDisplayBegin()
@@ -280,6 +280,8 @@ namespace Highrise.UI
             _inventoryView.OnItemOperationComplete -= OnItemActionSucceeded;
             _recycleDrawer.OnStateChange -= OnToolDrawerStateChange;
         }
+
+        int UIPageViewProvider.GetPageCount() => Enum.GetValues(typeof(Tab)).Length;
 
         public UIView ViewForPage(int index)
         {

@@ -32,6 +32,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheMenusMyItemsShowsTheUsersClothingAsCards()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+
+			// The inventory's backpack page shows a card for each clothing item of a new user (data/closet.json).
+			run.Input(() => Game.Instance.Q<UIMyItems>()?.Query<UIItemCardRecyclable>().ToList().Count == 4, "tap hamburger-button", "tap my-items-cell");
+		}
+
+		[Fact]
 		public void ASavedOutfitIsListedAndRemoved()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -33,7 +33,10 @@ namespace Highrise.UI
         /// <summary>An item card for each item, set up by configure; the content scrolled to offset when one is given.</summary>
         public void SetItems(IEnumerable<Item> items, Action<UIItemCardRecyclable, Item, int> configure, float? scrollOffset = null)
         {
-            Provider = new MyItemsPageCollectionProvider(items, configure);
+            var provider = new MyItemsPageCollectionProvider(items, configure);
+            Provider = provider;
+            Section?.RemoveCells(0, CellCount);
+            Section?.InsertCells(0, provider.Items.Count);
             if (scrollOffset.HasValue)
                 SetContentOffset(new Vector2(0, scrollOffset.Value), false);
         }

@@ -529,10 +529,12 @@ namespace Peltabex.UI
             }.Perform(this);
         }
 
+        int UIPageViewProvider.GetPageCount() => _pages?.Length ?? 0;
+
         public UIView ViewForPage(int index)
         {
             var notificationsManager = Singleton<ItemNotificationsManager>.Instance;
-            var page = UIScreen.Instantiate<UIMyItemsPage>("content");
+            var page = Ui.CreateView<UIMyItemsPage>("content");
             page.SetUp(_pages[index], _mode, CatalogKindFilter.Standard);
             page.ItemSelected.Subscribe(item =>
             {
