@@ -18,11 +18,11 @@ namespace Highrise.UI
 
 		public OtherItemsInSetProvider(GameItem item, SetItem parentSetItem)
 		{
-			var setItems = Wardrobe.FetchSets(item.ItemClass);
+			var setItems = SetSystem.Instance.GetItemsInSet(parentSetItem);
 			// Drops the item being viewed, so the list holds only the other set members; every
 			// match of it is removed, not just the first.
 			_items = setItems.Where(i => i != item).Select(i => (GameItem)i).ToArray();
-			_provider = Wardrobe.AffectedBodyPartsProvider;
+			_provider = Module.Get<IDescriptorProvider>();
 			// The parent is told the count after filtering, so it never includes the viewed item.
 			parentSetItem.SetTotalItems(_items.Length);
 			_setItem = parentSetItem;
@@ -30,7 +30,7 @@ namespace Highrise.UI
 		
 		public override UIView CellForIndex(int index)
 		{
-			return null;
+			return UIItemContainerInfoCell.Instantiate(null);
 		}
 
 		public override void BindCell(UIView cell, int index)
@@ -40,22 +40,23 @@ namespace Highrise.UI
 				return;
 			
 			var item = _items[index];
-			var setItem = (SetItem)(cell);
+			var setItem = (UIItemContainerInfoCell)(cell);
 			setItem.SetUp(index, item, _provider,
 					_items.Length, () =>
 					{
 						// The overlay gets the whole filtered list and starts at the tapped index,
 						// so paging moves between the other set items.
-						App.Instance.UIRoot.ShowOverlay<UIItemInfo>(new ItemInfoOverlayArguments
+						UIManager.PushView(UIItemInfo.Instantiate(new ItemInfoOverlayArguments
 						{
 							OptionsProvider = this,
 							Configuration = new()
 							{
-								Items = new List<Item>(_items),
+								Item = _items[index],
+								Items = new List<GameItem>(_items),
 								InitialItemIndex = index,
 								IsInteractable = true
 							}
-						});
+						}.Configuration));
 					});
 		}
 	}

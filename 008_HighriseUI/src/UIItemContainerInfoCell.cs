@@ -55,6 +55,13 @@ namespace Highrise.UI
             _cellName.color = rarityColor.ToUnityColor();
         }
 
+        /// <summary>Shows the item; a tap calls onTap.</summary>
+        public void SetUp(int index, GameItem item, Highrise.Descriptors.IDescriptorProvider provider, int count, Action onTap)
+        {
+            _onTap = _ => onTap?.Invoke();
+            Bind(item, false);
+        }
+
         public override void PrepareForReuse()
         {
             base.PrepareForReuse();

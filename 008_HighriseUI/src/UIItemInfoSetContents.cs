@@ -5,6 +5,7 @@ using UnityEngine.UIElements;
 using Highrise.Client;
 using Highrise.Set;
 using Highrise.Descriptors;
+using fbs.clothing;
 
 namespace Highrise.UI
 {
@@ -21,7 +22,7 @@ namespace Highrise.UI
         {
 			// Hide the panel when there is no standard item and the item is neither a
 			// Highrise.Item nor an HCCItem, since only those two kinds can belong to a set.
-			if (configuration.StandardItem == null && configuration.Item is not Highrise.Item && configuration.Item is not HCCItem)
+			if (configuration.StandardItem == null && configuration.StandardItem is not Highrise.Item && configuration.NftItem is not HCCItem)
 			{
 				this.style.display = DisplayStyle.None;
 				return;
@@ -38,19 +39,19 @@ namespace Highrise.UI
 
 			this.style.display = DisplayStyle.Flex;
             var setItemsProvider = new ItemInfoSetContentsProvider(configuration.Item, configuration.NftItem);
-			_setItemsCells.SetUp(UIStyle.Current.ClosetItemCellSize, setItemsProvider);
+			_setItemsCells.SetUp(setItemsProvider);
 
 			if (_parentSetItem != null)
 			{
 				// The title uses the set name in upper case, e.g. a set named "Garden" reads
 				// "ITEMS IN GARDEN".
 				_titleLabel.Text = $"ITEMS IN {_parentSetItem.Name.ToUpper()}";
-				var otherItemsProvider = new OtherItemsInSetProvider(_parentSetItem);
-				_otherItemsCells.SetUp(UIStyle.Current.ClosetItemCellSize, otherItemsProvider);
+				var otherItemsProvider = new OtherItemsInSetProvider(configuration.Item, _parentSetItem);
+				_otherItemsCells.SetUp(otherItemsProvider);
 				// The "other items" list is shown only when the provider has at least one item.
-				_otherItemsCells.style.display = otherItemsProvider.GetItemCount() != 0 ? DisplayStyle.Flex : DisplayStyle.None;
+				_otherItemsCells.style.display = otherItemsProvider.ItemCount != 0 ? DisplayStyle.Flex : DisplayStyle.None;
 
-				_seeAllButton.clickable = new UnityEx.Clickable(OnSeeAllPressed);
+				_seeAllButton.clickable = new Clickable(OnSeeAllPressed);
 				// The See All button copies the list's display value, so it appears only when
 				// there are other items to see.
 				_seeAllButton.style.display = _otherItemsCells.style.display;
@@ -65,9 +66,9 @@ namespace Highrise.UI
 
 		private SetItem GetParentSetItem(ItemInfoConfiguration configuration)
 		{
-            switch (configuration.Item)
+            switch ((Highrise.Item)configuration.NftItem ?? configuration.StandardItem)
 			{
-				case Highrise.Item item:
+				case Highrise.Item item when item is not HCCItem:
 					// StackIdHex is parsed as hexadecimal, so "1A" gives 26; if it does not parse,
 					// no set is found for this item.
 					if (int.TryParse(configuration.StandardItem.StyleInfo.StackIdHex, System.Globalization.NumberStyles.HexNumber, null, out int stackIdHex))
@@ -83,8 +84,8 @@ namespace Highrise.UI
 
 		private void OnSeeAllPressed()
 		{
-			// See All opens the closet on the avatar's current active archetype.
-			GameClientAPIExtensions.ForceShowObjectInfoInCloset(Client.Avatar.CurrentActiveArchetype);
+			// See All opens the closet.
+			Module.Get<IAppCommandExecutor>().Execute(new OpenCloset());
         }
 
 		[UnityEngine.Scripting.Preserve]
@@ -100,50 +101,50 @@ namespace Highrise.UI
 
 		public ItemInfoSetContentsProvider(GameItem item, NFTItem hccItem)
 		{
-			if (item is Highrise.Item productItem)
+			if (hccItem == null && item?.Source is Highrise.Item productItem)
 			{
 				// MappedItemType decides the source: avatar items come from the avatar's clothing,
 				// everything else is treated as room items.
-				ItemType itemType = productItem.MappedItemType;
+				ItemType itemType = productItem.Type;
 
 				if (itemType == ItemType.Clothing) //Avatar items
 				{
                     bool hasColor = false;
-					ClothingP[] setItems = null;
+					ClothingItem[] setItems = null;
 					// Body-type items list body hair plus the matching category. Base body parts
 					// also add eyebrows, makeup, full body and their colors. Shirts add all four
 					// sleeve variants.
-					if (productItem.StandardItem.StyleInfo.IsBodyType)
+					if (productItem.StyleInfo.IsBodyType)
 					{
-						setItems = Client.Avatar.GetAvataredBodySizeCompatibleClothingItems(SetItemPartType.BodyHair.ToCategory());
+						setItems = SetSystem.Instance.GetAvataredClothingItemForBodyType(SetItemPartType.BodyHair.ToCategory());
 
-                        if (productItem.StandardItem.StyleInfo.IsBaseBodyPart)
+                        if (productItem.StyleInfo.IsBaseBodyPart)
                         {
                             hasColor = true;
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(SetItemPartType.Eyebrows.ToCategory())).ToArray();
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(SetItemPartType.Makeup.ToCategory())).ToArray();
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(SetItemPartType.FullBody.ToCategory())).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(SetItemPartType.Eyebrows.ToCategory())).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(SetItemPartType.Makeup.ToCategory())).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(SetItemPartType.FullBody.ToCategory())).ToArray();
                         }
-                        else if (productItem.StandardItem.StyleInfo.SetItemPartType.Value == SetItemPartType.Shirt)
+                        else if (productItem.StyleInfo.SetItemPartType.Value == SetItemPartType.Shirt)
                         {
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(CategoryType.ShirtFullSleeve)).ToArray();
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(CategoryType.ShirtFullSleeveGraphic)).ToArray();
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(CategoryType.ShirtHalfSleeve)).ToArray();
-                            setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(CategoryType.ShirtHalfSleeveGraphic)).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(ClothingType.Shirt)).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(ClothingType.Blouse)).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(ClothingType.Hoodie)).ToArray();
+                            setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(ClothingType.Cardigan)).ToArray();
                         }
                         else
-							setItems = setItems.Concat(Client.Avatar.GetAvataredClothingItemForBodyType(productItem.StandardItem.StyleInfo.SetItemPartType.Value.ToCategory())).ToArray();
+							setItems = setItems.Concat(SetSystem.Instance.GetAvataredClothingItemForBodyType(productItem.StyleInfo.SetItemPartType.Value.ToCategory())).ToArray();
 
                     }
 					else
-						setItems = Client.Avatar.GetAvataredClothingItemsForSet(productItem.StandardItem);
+						setItems = SetSystem.Instance.GetAvataredClothingItemsForSet(productItem);
 
                     // The clothing results are cast to GameItem so avatar colors can be appended
                     // to the same array.
                     _items = setItems.Select(i => (GameItem)i).ToArray();
 
 					if (hasColor)
-						_items = _items.Concat(Client.Avatar.GetAvatarColorsForSetItem(productItem.StandardItem.StyleInfo.SetItemPartType.Value).Select(cd => new ClothingEntityDescriptor(cd))).ToArray();
+						_items = _items.Concat(SetSystem.Instance.GetAvatarColorsForSetItem(productItem.StyleInfo.SetItemPartType.Value).Select(cd => (GameItem)cd)).ToArray();
 				}
 				else
 				{
@@ -151,23 +152,23 @@ namespace Highrise.UI
 					int stackId = -1;
 					// If parsing fails, TryParse sets stackId to 0, so the -1 never reaches the
 					// lookup.
-					_ = int.TryParse(productItem.StandardItem?.StyleInfo?.StackIdHex, System.Globalization.NumberStyles.HexNumber, null, out stackId);
-					_items = Client.GameItems.GetRelatedStackedItemsFromFurnitureComponent(stackId);
+					_ = int.TryParse(productItem?.StyleInfo?.StackIdHex, System.Globalization.NumberStyles.HexNumber, null, out stackId);
+					_items = SetSystem.Instance.GetRelatedStackedItemsFromFurnitureComponent(stackId);
 				}
 			}
-			else if (item is HCCItem hccSetItem)
+			else if (hccItem is HCCItem hccSetItem)
 			{
-				_items = Client.HCC.GetRelatedStackedItemsFromNFTItemSetComponent(hccSetItem.EquippableCollectionId);
+				_items = SetSystem.Instance.GetRelatedStackedItemsFromFurnitureComponent(hccSetItem.EquippableCollectionId);
 			}
 
 			// The design provider is built from the final item list, so it must come after every
 			// branch has filled _items.
-			_provider = Highrise.Client.Designs.GetDesignProvider(this._items);
+			_provider = Module.Get<IDescriptorProvider>();
 		}
 
 		public override UIView CellForIndex(int index)
 		{
-			return new UIItemInfoCell();
+			return UIItemContainerInfoCell.Instantiate(null);
 		}
 
 		public override void BindCell(UIView cell, int index)
@@ -176,8 +177,8 @@ namespace Highrise.UI
 			if (index < 0 || index >= _items.Length)
 				return;
 
-			UIItemInfoCell itemCell = (UIItemInfoCell) cell;
-			itemCell.SetUp(new ItemInfoConfiguration(_items[index]));
+			UIItemContainerInfoCell itemCell = (UIItemContainerInfoCell) cell;
+			itemCell.Bind(_items[index], false);
 		}
 	}
 }

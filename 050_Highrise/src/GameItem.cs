@@ -59,6 +59,8 @@ namespace Highrise
         public bool IsNFITemplate => default;
         public bool HasEffects => default;
         public IItemDescriptor Descriptor => _descriptor;
+        /// <summary>The item this one was made from; null for an item read from the wire.</summary>
+        public Item Source { get; }
         public bool IsBlindBoxSpinCurrency => default;
         public DateTime? ExpiresAt => HasExpiration ? Expiration : (DateTime?)null;
         public bool IsExpired => HasExpiration && DateTime.UtcNow >= Expiration;
@@ -163,6 +165,7 @@ namespace Highrise
             ImageUrl = item.ImageUrl;
             Metadata = item.Metadata;
             _descriptor = item.Descriptor;
+            Source = item;
             if (item.ExpiresAt is DateTime expiresAt)
             {
                 HasExpiration = true;

@@ -41,6 +41,9 @@ namespace Highrise
 
         public override ItemMetaData Metadata => null;
 
+        /// <summary>The set the item belongs to, its set id read as hex; -1 for none.</summary>
+        public int EquippableCollectionId => int.TryParse(SetId, System.Globalization.NumberStyles.HexNumber, null, out int id) ? id : -1;
+
         /// <summary>
         /// Passes null to the base constructor rather than a descriptor.
         /// </summary>

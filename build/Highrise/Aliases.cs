@@ -198,3 +198,4 @@ global using ItemKind = fbs.item.GameItemType;
 global using InventoryChangedSignal = Highrise.InventoryUpdated;
 global using FavoriteToggledSignal = Highrise.FavoritesCollectionUpdated;
 global using NavButtonDescriptor = Highrise.UI.UIBarButtonItem;
+global using HCCItem = Highrise.NFTItem;

@@ -18,6 +18,13 @@ namespace Highrise.Set
 
 		public override string ImageUrl => Descriptor?.ImageUrl;
 
+		public bool IsValid => Descriptor != null;
+
+		/// <summary>How many other pieces the set's item info lists.</summary>
+		public int TotalItems { get; private set; }
+
+		public void SetTotalItems(int count) => TotalItems = count;
+
 		public SetItem(GameItem gameItem) : base(gameItem.Descriptor as SetDescriptor)
 		{
 			_metadata = gameItem.Metadata;
