@@ -56,7 +56,7 @@ namespace Highrise.UI
             _petItem = pet;
             _onOpenPetCloset = onOpenPetCloset;
             _canEditLook = false;
-            _group = ClothingGroupType.Head;
+            _group = ClothingGroupType.GROUP_HEAD;
             _palette = null;
 
             // The grid gets the injector before its provider is set, so cells that are built when
@@ -69,16 +69,16 @@ namespace Highrise.UI
             UpdateContent();
             UpdateItems();
 
-            signals.Listen<InventoryUpdated>(OnInventoryUpdated);
-            signals.Listen<PetRenamed>(OnPetRenamed);
+            Peltabex.Signal.Add<InventoryUpdated>(OnInventoryUpdated, this);
+            Peltabex.Signal.Add<PetRenamed>(OnPetRenamed, this);
 
-            _seeAllButton.signalClick.Listen(new Action(OnSeeAllButton));
-            signals.Listen<Signals.ClosetFilterUpdated>(new Action<Signals.ClosetFilterUpdated>(OnFilterUpdate));
+            _seeAllButton.clicked += new Action(OnSeeAllButton);
+            Peltabex.Signal.Add<Signals.ClosetFilterUpdated>(OnFilterUpdate, this);
         }
 
         private UIView CreateCell(int index)
         {
-            return UICollectionCell.Instantiate();
+            return Instantiate<UIItemCell>();
         }
 
         /// <summary>
@@ -88,12 +88,12 @@ namespace Highrise.UI
         /// </summary>
         private void InitCell(UIView cell, int index)
         {
-            var collectionCell = cell as UICollectionCell;
+            var collectionCell = cell as UIItemCell;
             collectionCell.SetIndex(index);
             // Indexes past the end of the list fall back to the default pet descriptor; with 3
             // items, index 5 uses it.
             var desc = index <= _displayItems.Count - 1
-                ? _displayItems[index].Descriptor()
+                ? _displayItems[index].Descriptor
                 : Highrise.Client.Networking.Avatars.DefaultPetDescriptor;
             var renderType = index == 0
                 ? Highrise.ClothingItemRenderType.Style
@@ -103,16 +103,16 @@ namespace Highrise.UI
             // against.
             var selected = _displayItems.Count == 0 && index == 0
                 ? null
-                : new UIClothingSelectionState(_petItem.Descriptor(), desc.ChildDescriptor(), false, false);
+                : new UIClothingSelectionState(_petItem.Descriptor, desc.ChildDescriptor(), false, false);
 
             var showBadge = false;
             if (index == 0)
                 collectionCell.ClothingCell.Init(
-                    _petItem.Descriptor(),
-                    _petItem.Descriptor(),
+                    _petItem.Descriptor,
+                    _petItem.Descriptor,
                     selected,
                     renderType,
-                    game.Outfit.Palette,
+                    GameServices.CharacterInventory.CurrentOutfit.Palette,
                     GameClient.Assets, 
                     showBadge);
             else if (index >= _displayItems.Count)
@@ -121,7 +121,7 @@ namespace Highrise.UI
                     desc.ChildDescriptor(),
                     new UIClothingSelectionState(desc, desc.ChildDescriptor(), false, false),
                     Highrise.ClothingItemRenderType.Store,
-                    game.Outfit.Palette,
+                    GameServices.CharacterInventory.CurrentOutfit.Palette,
                     GameClient.Assets);
             else
             {
@@ -132,19 +132,19 @@ namespace Highrise.UI
                     PetUtils.GetTemplateDescriptor(item.PetType),
                     selected,
                     renderType,
-                    game.Inventory.GetPalette(item.Descriptor(), _group),
+                    GameServices.CharacterInventory.GetPalette(item.Descriptor, _group),
                     GameClient.Assets, 
                     showBadge);
             }
             
             // This listens again each time the cell is bound. The bounds check ignores taps on
             // filler cells and on indexes that a later refresh has shrunk away.
-            collectionCell.signalClick.Listen(() =>
+            collectionCell.BindCellTap(() =>
             {
                 if (index < _displayItems.Count)
                     OnCellTap(_displayItems[index]);
-            });
-            RefreshSelection();
+            }, null);
+            collectionCell.UpdateSelectedState();
         }
 
         private void OnCellTap(CharacterInventoryItem item)
@@ -160,13 +160,13 @@ namespace Highrise.UI
             // selected.
             if (_displayItems.IndexOf(item) == 0)
             {
-                Services.Get<IAnalyticsEventService>().Event(
+                ClosetEvent.Event(
                     ClosetEvent.Pet_slot_pressed,
                     new ClosetEvent.Pet_slot_pressedProps
                     {
                         sourceType = ClosetEvent.SourceType.pet_customizer
                     });
-                if (!game.Inventory.Owns(clothing))
+                if (!GameServices.CharacterInventory.IsOwned(clothing))
                 {
                     ViewItemInfo(clothing);
                     return;
@@ -174,7 +174,7 @@ namespace Highrise.UI
             }
             else
             {
-                Services.Get<IAnalyticsEventService>().Event(
+                ClosetEvent.Event(
                     ClosetEvent.Pet_slot_pressed,
                     new ClosetEvent.Pet_slot_pressedProps
                     {
@@ -192,9 +192,9 @@ namespace Highrise.UI
             _itemGrid.SetInjected(null);
             _itemGrid.Provider = null;
 
-            signals.StopListeningAll<InventoryUpdated>();
-            signals.StopListeningAll<PetRenamed>();
-            signals.StopListeningAll<Signals.ClosetFilterUpdated>();
+            Peltabex.Signal.Remove<InventoryUpdated>(this);
+            Peltabex.Signal.Remove<PetRenamed>(this);
+            Peltabex.Signal.Remove<Signals.ClosetFilterUpdated>(this);
         }
 
         public override void Reset()
@@ -203,14 +203,14 @@ namespace Highrise.UI
         
         private void UpdateContent()
         {
-            var pet = _petItem.Pet();
+            var pet = _petItem.Descriptor;
             var group = Clothing.Group.Get(_group);
             var slots = Clothing.Slot.GetSlots(group.ClosetTab);
             // A tab whose only slot is child_clothing uses the child descriptor instead of the
             // pet.
             if (slots.Count == 1 && slots[0].Id == "child_clothing")
             {
-                pet = _petItem.Descriptor().ChildDescriptor();
+                pet = _petItem.Descriptor.ChildDescriptor();
             }
         }
 
@@ -218,12 +218,12 @@ namespace Highrise.UI
         {
             // The active outfit's item for the current group goes to the sort as the selected
             // descriptor id.
-            var selectedDescriptorId = game.Outfit.Active.parentDescriptor.ClothingGroup(_group)?.Id;
-            _items = GameClient.Inventory.All()
+            var selectedDescriptorId = GameServices.CharacterInventory.CurrentOutfit.Active.parentDescriptor.ClothingGroup(_group)?.Id;
+            _items = GameServices.CharacterInventory.GetAllItems()
                 .Where(i =>
                     i is CharacterInventoryItem cItem &&
                     SelectPetCloset.IsPetItem(cItem) &&
-                    game.Outfit.CanEquip(i.Descriptor()))
+                    GameServices.CharacterInventory.CurrentOutfit.CanEquip(i.Descriptor))
                 .Cast<CharacterInventoryItem>()
                 .ToList();
             _items.Sort(ItemSorting.ForPetClosetList(_petItem.PetType, selectedDescriptorId));
@@ -234,14 +234,14 @@ namespace Highrise.UI
             // Add returns false for a repeated descriptor id, so only the first sorted item for
             // each id is kept. The result is then capped at MaxCells.
             _displayItems = _items
-                .Where(i => _seenDescriptorIds.Add(i.Descriptor().Id))
+                .Where(i => _seenDescriptorIds.Add(i.Descriptor.Id))
                 .Take(MaxCells)
                 .ToList();
 
             var range = _itemGrid.Range;
-            _itemGrid.ScrollToIndex(range.Min);
+            _itemGrid.ScrollTo(range.Min);
             
-            RefreshSelection();
+            _itemGrid.Reload();
         }
 
         private void OnInventoryUpdated(InventoryUpdated signal)
@@ -259,7 +259,7 @@ namespace Highrise.UI
         private void OnFilterUpdate(
             Highrise.Signals.ClosetFilterUpdated signal)
         {
-            RefreshSelection();
+            _itemGrid.Reload();
         }
 
         public void SelectItem(ClothingItem item, UIView cell = null)
