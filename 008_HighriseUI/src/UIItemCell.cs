@@ -245,6 +245,22 @@ namespace Highrise.UI
 			_newBadge.EnableInClassList("discard-custom-item", item is ClothingCustomDiscard);
 		}
 
+		/// <summary>Names the cell by its place in the grid.</summary>
+		public void SetIndex(int index) => name = $"item-cell-{index}";
+
+		/// <summary>
+		/// Shows a piece (an item, or a descriptor as a new item) with its palette and selection; a wearer's
+		/// own look (a character descriptor) shows no piece.
+		/// </summary>
+		public void Init(object shown, IItemDescriptor template, UIClothingSelectionState selected, ClothingItemRenderType renderType, ClothingPaletteMap palette, Peltabex.Assets.IAssetManager assets, bool showBadge = false)
+		{
+			var clothing = shown as ClothingItem ?? (shown is ClothingDescriptor descriptor ? new ClothingItem(descriptor) : null);
+			if (clothing != null)
+				BindClothing(_itemSource, clothing, palette);
+			EnableInClassList("selected", selected?.IsSelected == true);
+			EnableInClassList("item-cell--store", renderType == ClothingItemRenderType.Store);
+		}
+
 		public void BindCellTap(Action tapAction, Action longTapAction)
 		{
 			_onCellTap = tapAction;

@@ -61,7 +61,7 @@ namespace Highrise.UI
 
             // The grid gets the injector before its provider is set, so cells that are built when
             // the provider is assigned can resolve dependencies.
-            _itemGrid.SetInjected(Inject);
+            _itemGrid.SetInjected(this);
 
             // UpdateItems must fill _displayItems before any cell is bound, since InitCell indexes
             // into it.
@@ -107,33 +107,33 @@ namespace Highrise.UI
 
             var showBadge = false;
             if (index == 0)
-                collectionCell.ClothingCell.Init(
+                collectionCell.Init(
                     _petItem.Descriptor,
                     _petItem.Descriptor,
                     selected,
                     renderType,
-                    GameServices.CharacterInventory.CurrentOutfit.Palette,
-                    GameClient.Assets, 
+                    _palette,
+                    Module.Get<Peltabex.Assets.IAssetManager>(), 
                     showBadge);
             else if (index >= _displayItems.Count)
-                collectionCell.ClothingCell.Init(
+                collectionCell.Init(
                     Highrise.Client.Networking.Avatars.DefaultPetDescriptor,
                     desc.ChildDescriptor(),
                     new UIClothingSelectionState(desc, desc.ChildDescriptor(), false, false),
                     Highrise.ClothingItemRenderType.Store,
-                    GameServices.CharacterInventory.CurrentOutfit.Palette,
-                    GameClient.Assets);
+                    _palette,
+                    Module.Get<Peltabex.Assets.IAssetManager>());
             else
             {
                 var item = _displayItems[index];
 
-                collectionCell.ClothingCell.Init(
+                collectionCell.Init(
                     item,
                     PetUtils.GetTemplateDescriptor(item.PetType),
                     selected,
                     renderType,
-                    GameServices.CharacterInventory.GetPalette(item.Descriptor, _group),
-                    GameClient.Assets, 
+                    _palette,
+                    Module.Get<Peltabex.Assets.IAssetManager>(), 
                     showBadge);
             }
             
@@ -218,7 +218,7 @@ namespace Highrise.UI
         {
             // The active outfit's item for the current group goes to the sort as the selected
             // descriptor id.
-            var selectedDescriptorId = GameServices.CharacterInventory.CurrentOutfit.Active.parentDescriptor.ClothingGroup(_group)?.Id;
+            var selectedDescriptorId = GameServices.CharacterInventory.CurrentOutfit.ClothingGroup(_group)?.Id;
             _items = GameServices.CharacterInventory.GetAllItems()
                 .Where(i =>
                     i is CharacterInventoryItem cItem &&

@@ -52,6 +52,9 @@ namespace Highrise
 
         public bool IsNametag => false;
 
+        /// <summary>The pet skeleton the piece is made for.</summary>
+        public string PetType => Descriptor?.ItemSkeletonId;
+
         public bool Equals(CharacterInventoryItem other)
         {
             return false;

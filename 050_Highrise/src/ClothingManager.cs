@@ -19,6 +19,12 @@ namespace Highrise
                 s_clothing[descriptor.Id] = descriptor;
         }
 
+        /// <summary>The registered descriptors.</summary>
+        public static ClothingDescriptor[] Registered
+        {
+            get { lock (s_clothing) return new List<ClothingDescriptor>(s_clothing.Values).ToArray(); }
+        }
+
         /// <summary>The registered descriptor with that id; false (and null) when none is.</summary>
         public static bool TryGetClothing(string id, out ClothingDescriptor descriptor)
         {
