@@ -10,9 +10,9 @@ namespace Highrise.UI
 {
 	public partial class UIItemInfoQuantity : UIView
 	{
-		[Bind] private VisualElement _quantityPositiveButton = null;
+		[Bind] private UIButton _quantityPositiveButton = null;
         [Bind] private UILabel _quantityPositiveButtonLabel = null;
-		[Bind] private VisualElement _quantityNegativeButton = null;
+		[Bind] private UIButton _quantityNegativeButton = null;
         [Bind] private UILabel _quantityNegativeButtonLabel = null;
 		[Bind] private UITextField _quantityInput = null;
 
@@ -26,11 +26,11 @@ namespace Highrise.UI
             _quantityInput.value = _configuration?.UserGrabItemEditConfiguration?.ItemsGrabbed.Count.ToString() ?? "1";
 			_quantityInput.RegisterValueChangedCallback(OnQuantityChange);
 			
-			_quantityPositiveButton.clickable = new UnityEx.Clickable(() => _positiveAction?.Invoke());
+			_quantityPositiveButton.clickable = new Clickable(() => _positiveAction?.Invoke());
 			_quantityPositiveButton.EnableInClassList("disabled", _positiveAction == null);
 			_quantityPositiveButton.pickingMode = _positiveAction == null ? PickingMode.Ignore : PickingMode.Position;
 
-			_quantityNegativeButton.clickable = new UnityEx.Clickable(() => _negativeAction?.Invoke());
+			_quantityNegativeButton.clickable = new Clickable(() => _negativeAction?.Invoke());
 			_quantityNegativeButton.EnableInClassList("disabled", _negativeAction == null);
 			_quantityNegativeButton.pickingMode = _negativeAction == null ? PickingMode.Ignore : PickingMode.Position;
 
@@ -135,7 +135,7 @@ namespace Highrise.UI
         {
             _configuration = configuration;
 			_onClose = onClose;
-			switch (configuration.Item)
+			switch (configuration.StandardItem)
 			{
 				case Highrise.Item item:
 					int maxAllowedAmount = MaxAllowedAmount(item);
@@ -178,7 +178,7 @@ namespace Highrise.UI
 			}
         }
 
-        private bool CanOpenContainer => (_configuration?.Item as Highrise.Item)?.ItemType is ItemType.BLINDBOX or ItemType.Container; //Only the normal containers can be opened, not the "Item Group to Grab" ones
+        private bool CanOpenContainer => _configuration?.StandardItem?.ItemType is ItemType.BLINDBOX or ItemType.Container; //Only the normal containers can be opened, not the "Item Group to Grab" ones
 
         private void SetupUserGrabItemEdit(ItemInfoConfiguration.UserGrabItemEditInfo info)
         {
@@ -221,9 +221,9 @@ namespace Highrise.UI
 		{
 			_quantityInput.value = tradeInfo.IsReceiving.Value ? tradeInfo.StartingAmountReceiving.Value.ToString() : tradeInfo.StartingAmountGiving.Value.ToString();
             _quantityPositiveButtonLabel.Text = "Done";
-			_quantityPositiveButton.clickable = new UnityEx.Clickable(() => OnPositiveTradeAction(tradeInfo));
+			_quantityPositiveButton.clickable = new Clickable(() => OnPositiveTradeAction(tradeInfo));
 			_quantityPositiveButton.EnableInClassList("disabled", false);
-			_quantityNegativeButton.clickable = new UnityEx.Clickable(() => OnNegativeTradeAction(tradeInfo));
+			_quantityNegativeButton.clickable = new Clickable(() => OnNegativeTradeAction(tradeInfo));
 			_quantityNegativeButton.EnableInClassList("disabled", false);
 			_quantityNegativeButton.style.display = DisplayStyle.Flex;
 			_quantityNegativeButtonLabel.Text = "Reset";
@@ -334,7 +334,7 @@ namespace Highrise.UI
         private int MaxAllowedAmount(GameItem item)
 		{
 			int maxResult = 0;
-			switch (item)
+			switch (item?.Source)
 			{
 				case Highrise.Item productItem:
 					if (_configuration?.TradeConfiguration != null) //Trade case
@@ -395,7 +395,7 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.item_id == productItem.Id) == null ? 0 : 1;
                                 break;
 #if _MAX_AMOUNT_TO_INVENTORY
@@ -446,7 +446,7 @@ namespace Highrise.UI
         public int AvailableItemCount()
         {
             int maxResult = 0;
-            switch (_configuration.Value.Item)
+            switch (_configuration.Value.StandardItem)
             {
                 case Highrise.Item item:
                     if (_configuration?.TradeConfiguration != null) //Trade case
@@ -503,7 +503,7 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.item_id == item.Id) == null ? 0 : 1;
                                 break;
                             default:
@@ -544,7 +544,7 @@ namespace Highrise.UI
 		
 		private void SetUpContainerOpen()
 		{
-			switch (_configuration?.Item)
+			switch (_configuration?.StandardItem)
 			{
 				case Highrise.Item item:
 					switch (item.ItemType)
@@ -571,7 +571,7 @@ namespace Highrise.UI
 
         private void OnOpenContainerItem()
         {
-            Highrise.Item item = _configuration.Value.Item as Highrise.Item;
+            Highrise.Item item = _configuration.Value.StandardItem;
             int amount = int.Parse(_quantityInput.value);
             var ignore = BlindBoxContents.GetBlindBoxContents(item, (contents) =>
             {
@@ -585,7 +585,7 @@ namespace Highrise.UI
 		
 		private async void OnOpenBlindBoxItem()
 		{
-            Highrise.Item item = _configuration.Value.Item as Highrise.Item;
+            Highrise.Item item = _configuration.Value.StandardItem;
             int amount = int.Parse(_quantityInput.value);
             var isSuccess = await OpenBlindBoxItem(item, amount, false);
             await Task.Delay((int)UIMainMenu.DestinationVisitCoverAnimationLengthMS);

@@ -38,5 +38,9 @@ namespace Highrise
         // A closet colour choice, and a bag a pet carries.
         ColorGroup,
         Bag,
+        // A box opened for one random item, an avatar colour, and a body part.
+        BLINDBOX,
+        COLOR,
+        BODYPART,
     }
 }
