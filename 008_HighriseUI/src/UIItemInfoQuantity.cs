@@ -244,17 +244,17 @@ namespace Highrise.UI
                 CommonItems commonItems = new();
 				commonItems.commonItemsIds = new string[1] { tradeInfo.Items[0].InventoryId };
 				commonItems.commonItemsQtys = new int[1] { tradeInfo.OnConfirmTradeAmount.Value };
-				NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+				TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 				this.rootVisualElement.pickingMode = PickingMode.Ignore;
             }
 			else
 			{
-                NSP.Client.Trading.AllowTransferStep(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted);
-                NSP.Client.Trading.CanCompleteTransfers(tradeInfo.TradeSessionId, (bool canComplete) =>
+                TradeSteps.AllowTransferStep(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted);
+                TradeSteps.CanCompleteTransfers(tradeInfo.TradeSessionId, (bool canComplete) =>
                 {
                     if (canComplete)
                     {
-                        NSP.Client.Trading.CompleteTrade(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted, (bool isSuccess) =>
+                        TradeSteps.CompleteTrade(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted, (bool isSuccess) =>
                         {
                             Close();
                         });
@@ -300,7 +300,7 @@ namespace Highrise.UI
                 sum = tradeItem != null ? tradeItem.qty : 0;
                 qty -= sum;
                 commonItems.commonItemsQtys = new int[1] { qty < 0 ? 0 : qty };
-				NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+				TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
@@ -321,7 +321,7 @@ namespace Highrise.UI
                 qty -= sum;
                 commonItems.commonItemsIds = new string[] { itemId };
                 commonItems.commonItemsQtys = new int[] { qty < 0 ? 0 : qty };
-                NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+                TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
@@ -396,7 +396,7 @@ namespace Highrise.UI
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
                                 ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
-                                maxResult = listItemWornP.FirstOrDefault(x => x.item_id == productItem.Id) == null ? 0 : 1;
+                                maxResult = listItemWornP.FirstOrDefault(x => x.Id == productItem.Id) == null ? 0 : 1;
                                 break;
 #if _MAX_AMOUNT_TO_INVENTORY
                             default:
@@ -504,7 +504,7 @@ namespace Highrise.UI
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
                                 ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
-                                maxResult = listItemWornP.FirstOrDefault(x => x.item_id == item.Id) == null ? 0 : 1;
+                                maxResult = listItemWornP.FirstOrDefault(x => x.Id == item.Id) == null ? 0 : 1;
                                 break;
                             default:
                                 maxResult = 0;

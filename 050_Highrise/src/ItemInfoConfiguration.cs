@@ -378,7 +378,7 @@ namespace Highrise
             return null;
         }
         
-        public struct TradeInfo
+        public partial struct TradeInfo
         {
             public string TradeToken;
             public GameItem TradeItem;
@@ -482,7 +482,7 @@ namespace Highrise
             }
         }
 
-        public struct UserGrabItemEditInfo
+        public partial struct UserGrabItemEditInfo
         {
             public GameItem Item;
             
