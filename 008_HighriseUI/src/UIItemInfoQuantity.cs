@@ -279,8 +279,8 @@ namespace Highrise.UI
                 return;
 			}
 
-            UIView viewToRemove = _views.Find(view => view is UIItemInfoQuantity);
-            RemoveView(viewToRemove);
+            UIView viewToRemove = ViewCoordinator.Views.FirstOrDefault(view => view is UIItemInfoQuantity);
+            ViewCoordinator.RemoveView(viewToRemove);
 
             string itemId = tradeInfo.Items[0].InventoryId;
             int sum;
@@ -305,7 +305,7 @@ namespace Highrise.UI
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
                 if ((qty) <= 0)
-                    GetParentVisualElement().Remove(rootVisualElement);
+                    rootVisualElement.parent.Remove(rootVisualElement);
             }
 			else
 			{
@@ -326,7 +326,7 @@ namespace Highrise.UI
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
                 if ((qty) <= 0)
-                    GetParentVisualElement().Remove(rootVisualElement);
+                    rootVisualElement.parent.Remove(rootVisualElement);
             }
 		}
 
@@ -395,7 +395,7 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingItem[] listItemWornP = Set.SetSystem.Instance.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.Id == productItem.Id) == null ? 0 : 1;
                                 break;
 #if _MAX_AMOUNT_TO_INVENTORY
@@ -407,7 +407,7 @@ namespace Highrise.UI
                                 {
                                     int stackId = -1;
                                     _ = int.TryParse(productItem.StackId, out stackId);
-                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.CLOTHING, productItem.ItemType, stackId);
+                                    ModelItemList tempResponseGetAllMyMods = Set.SetSystem.Instance.GetAllModelIds(ItemType.CLOTHING, productItem.ItemType, stackId);
                                     for (int i = 0; i < tempResponseGetAllMyMods.items.Length; i++)
                                     {
                                         if (productItem.ItemType == ItemType.CLOTHING)
@@ -503,7 +503,7 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingItem[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                ClothingItem[] listItemWornP = Set.SetSystem.Instance.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
                                 maxResult = listItemWornP.FirstOrDefault(x => x.Id == item.Id) == null ? 0 : 1;
                                 break;
                             default:
@@ -514,7 +514,7 @@ namespace Highrise.UI
                                 {
                                     int stackId = -1;
                                     _ = int.TryParse(item.StackId, out stackId);
-                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.Clothing, item.ItemType, stackId);
+                                    ModelItemList tempResponseGetAllMyMods = Set.SetSystem.Instance.GetAllModelIds(ItemType.Clothing, item.ItemType, stackId);
                                     for (int i = 0; i < tempResponseGetAllMyMods.items.Length; i++)
                                     {
                                         if (item.ItemType == ItemType.Clothing)
@@ -578,7 +578,7 @@ namespace Highrise.UI
                 if (contents.Count == 1)
                     _ = OpenBlindBoxItem(item, amount, true);
                 else
-                    AddView(new UIItemInfoBlindBoxContents(item, amount, false));
+                    ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, false));
             });
 
         }
@@ -593,16 +593,16 @@ namespace Highrise.UI
 			{
 				BlindBoxAmountFlyUp blindBoxAmountFlyUp = new BlindBoxAmountFlyUp(item, amount, (close) =>
 				{
-					BlindBoxAmountFlyUp item2 = GetView<BlindBoxAmountFlyUp>();
+					BlindBoxAmountFlyUp item2 = ViewCoordinator.Views.OfType<BlindBoxAmountFlyUp>().LastOrDefault();
 					if (item2 != null)
-						RemoveView(item2);
+						ViewCoordinator.RemoveView(item2);
 					if (close)
 						Close();
 				});
-				AddView(blindBoxAmountFlyUp);
+				ViewCoordinator.AddView(blindBoxAmountFlyUp);
 			}
 			else
-				AddView(new UIItemInfoBlindBoxContents(item, amount, true));
+				ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, true));
 		}
 
         private void Close()

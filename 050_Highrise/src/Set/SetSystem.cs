@@ -31,6 +31,23 @@ namespace Highrise.Set
 		/// <summary>The owned clothing of one type.</summary>
 		public ClothingItem[] GetAvataredClothingItemForBodyType(ClothingType type) => OwnedClothing(d => d.ClothingType == type);
 
+		/// <summary>The owned pieces of a kind: the coloured pieces, the body, or the other clothing.</summary>
+		public ClothingItem[] GetAvataredClothingItemsForType(ObjectType type) => OwnedClothing(d => type switch
+		{
+			ObjectType.CharacterColors => d.ColorIds?.Length > 1,
+			ObjectType.BodyPart => d.ClothingType == ClothingType.Body,
+			_ => d.ClothingType != ClothingType.Body,
+		});
+
+		/// <summary>The owned items of the type with a stack: the stack, the set they belong to, and the amount owned.</summary>
+		public ModelItemList GetAllModelIds(ItemType category, ItemType type, int stackId) => new ModelItemList
+		{
+			items = Highrise.UI.GameServices.CharacterInventory.GetAllItems()
+				.Where(i => i.Type == type && int.TryParse(i.StackId, out _))
+				.Select(i => new ModelItemList.Model { stackId = int.Parse(i.StackId), accountTotalAmount = i.Count, equippableCollectionIds = i.SetId == null ? Array.Empty<string>() : new[] { i.SetId } })
+				.ToArray()
+		};
+
 		/// <summary>The owned pieces of the set that the item's stack belongs to; none when it is in no owned set.</summary>
 		public ClothingItem[] GetAvataredClothingItemsForSet(Item item)
 		{

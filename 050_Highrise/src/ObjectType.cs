@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    /// <summary>The kinds of avatar piece: clothing, colours and body parts.</summary>
+    public enum ObjectType
+    {
+        ClothingItem,
+        CharacterColors,
+        BodyPart,
+    }
+}
