@@ -576,7 +576,7 @@ namespace Highrise.UI
             var ignore = BlindBoxContents.GetBlindBoxContents(item, (contents) =>
             {
                 if (contents.Count == 1)
-                    _ = OpenBlindBoxItem(item, amount, true);
+                    _ = BlindBoxContents.OpenBlindBoxItem(item, amount, true);
                 else
                     ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, false));
             });
@@ -587,7 +587,7 @@ namespace Highrise.UI
 		{
             Highrise.Item item = _configuration.Value.StandardItem;
             int amount = int.Parse(_quantityInput.value);
-            var isSuccess = await OpenBlindBoxItem(item, amount, false);
+            var isSuccess = await BlindBoxContents.OpenBlindBoxItem(item, amount, false);
             await Task.Delay((int)UIMainMenu.DestinationVisitCoverAnimationLengthMS);
 			if (isSuccess)
 			{
@@ -604,6 +604,16 @@ namespace Highrise.UI
 			else
 				ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, true));
 		}
+
+        /// <summary>Opens the blind box's gacha (the configuration's spin); answers whether there was one.</summary>
+        private Task<bool> OpenBlindBoxSpinAsync(bool awaitClose)
+        {
+            var gacha = _configuration?.BlindBoxSpinConfiguration?.Gacha;
+            if (gacha == null)
+                return Task.FromResult(false);
+            ShopLinkNavigator.OpenGacha(gacha.Id, NavigationWindowType.Popup);
+            return Task.FromResult(true);
+        }
 
         private void Close()
 		{
