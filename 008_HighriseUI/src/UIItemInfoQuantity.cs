@@ -86,7 +86,7 @@ namespace Highrise.UI
 				return;
 			}
 			
-			int maxAllowedAmount = MaxAllowedAmount(_configuration?.Item);
+			int maxAllowedAmount = Math.Min(MaxAllowedAmount(_configuration?.Item), _maximum);
 			if (changeEvent.newValue == "")
 			{
 				_quantityPositiveButton.EnableInClassList("disabled", true);

@@ -17,7 +17,7 @@ namespace Highrise.Tests
 	/// another user (a test-side protocol client) and sends a message through InboxManager; his
 	/// session gets it pushed and his conversation list holds it; his reply reaches her inbox, and
 	/// her conversation lists both, unread until she marks all read; a message to her counts on her inbox tab's badge. Her inbox's search finds a user, whose cell asks for the
-	/// conversation with him. A trade's offers and states reach the partner's session.
+	/// conversation with him. A trade's offers and states reach the partner's session; the item info's quantity picker offers the amount picked.
 	/// </summary>
 	[Collection("Start")]
 	public class InboxTests
@@ -176,6 +176,30 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => heard?.TraderTwoState == fbs.inbox.TraderState.Accepted), "ada did not hear bob's trade");
 			Peltabex.Signal.RemoveListener(onUpdate);
 			Assert.Equal(("shoe-2", 2, "hat-1"), (heard.TraderTwoOffers.Single().Id, heard.TraderTwoOffers.Single().Amount, heard.TraderOneOffers.Single().Id));
+		}
+
+		[Fact]
+		public void TheItemInfosQuantityPickerOffersTheTradedAmountToThePartner()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+			var started = InboxManager.Instance.StartTradeAsync(new AsyncContext(nameof(InboxTests)), bob.UserId);
+			Assert.True(LoginTests.Run.Until(() => started.IsCompleted), "the trade was not started");
+
+			// ada's three hats in the quantity picker of her trade with bob, two picked: Done offers two.
+			var hat = new Highrise.GameItem("hat-1", 3);
+			WardrobeManager.Instance.AddOwnedItem(hat);
+			var configuration = ItemInfoConfiguration.Trade(bob.UserId, hat, 2);
+			configuration.Item = hat;
+			var quantity = Highrise.UI.UIView.Instantiate<Highrise.UI.UIItemInfoQuantity>();
+			quantity.SetUp(configuration, () => { });
+			Highrise.UI.Game.Instance.Add(quantity);
+			run.Input(() => quantity.IsBound, "tap quantity-positive-button");
+			var update = bob.Wait(InboxService.AnyServerContent.TradeUpdateEventV2, c => c.Content<InboxService.TradeUpdateEventV2>().Value.Trade.Value.TraderOneOffersLength == 1);
+			var offer = update.Content<InboxService.TradeUpdateEventV2>().Value.Trade.Value.TraderOneOffers(0).Value;
+			Assert.Equal(("hat-1", 2), (offer.Id, offer.Amount));
 		}
 
 		[Fact]
