@@ -26,11 +26,11 @@ namespace Highrise.UI
             _quantityInput.value = _configuration?.UserGrabItemEditConfiguration?.ItemsGrabbed.Count.ToString() ?? "1";
 			_quantityInput.RegisterValueChangedCallback(OnQuantityChange);
 			
-			_quantityPositiveButton.clickable = new Clickable(() => _positiveAction?.Invoke());
+			_quantityPositiveButton.onClick = () => _positiveAction?.Invoke();
 			_quantityPositiveButton.EnableInClassList("disabled", _positiveAction == null);
 			_quantityPositiveButton.pickingMode = _positiveAction == null ? PickingMode.Ignore : PickingMode.Position;
 
-			_quantityNegativeButton.clickable = new Clickable(() => _negativeAction?.Invoke());
+			_quantityNegativeButton.onClick = () => _negativeAction?.Invoke();
 			_quantityNegativeButton.EnableInClassList("disabled", _negativeAction == null);
 			_quantityNegativeButton.pickingMode = _negativeAction == null ? PickingMode.Ignore : PickingMode.Position;
 
@@ -221,9 +221,9 @@ namespace Highrise.UI
 		{
 			_quantityInput.value = tradeInfo.IsReceiving.Value ? tradeInfo.StartingAmountReceiving.Value.ToString() : tradeInfo.StartingAmountGiving.Value.ToString();
             _quantityPositiveButtonLabel.Text = "Done";
-			_quantityPositiveButton.clickable = new Clickable(() => OnPositiveTradeAction(tradeInfo));
+			_quantityPositiveButton.onClick = () => OnPositiveTradeAction(tradeInfo);
 			_quantityPositiveButton.EnableInClassList("disabled", false);
-			_quantityNegativeButton.clickable = new Clickable(() => OnNegativeTradeAction(tradeInfo));
+			_quantityNegativeButton.onClick = () => OnNegativeTradeAction(tradeInfo);
 			_quantityNegativeButton.EnableInClassList("disabled", false);
 			_quantityNegativeButton.style.display = DisplayStyle.Flex;
 			_quantityNegativeButtonLabel.Text = "Reset";

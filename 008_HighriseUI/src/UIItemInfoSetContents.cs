@@ -51,7 +51,7 @@ namespace Highrise.UI
 				// The "other items" list is shown only when the provider has at least one item.
 				_otherItemsCells.style.display = otherItemsProvider.ItemCount != 0 ? DisplayStyle.Flex : DisplayStyle.None;
 
-				_seeAllButton.clickable = new Clickable(OnSeeAllPressed);
+				_seeAllButton.onClick = OnSeeAllPressed;
 				// The See All button copies the list's display value, so it appears only when
 				// there are other items to see.
 				_seeAllButton.style.display = _otherItemsCells.style.display;

@@ -188,12 +188,12 @@ namespace Highrise.Tests
 			var started = InboxManager.Instance.StartTradeAsync(new AsyncContext(nameof(InboxTests)), bob.UserId);
 			Assert.True(LoginTests.Run.Until(() => started.IsCompleted), "the trade was not started");
 
-			// ada's three hats in the quantity picker of her trade with bob, two picked: Done offers two.
+			// ada's three hats in the quantity picker of her trade with bob, two picked (set up before it binds): Done offers two.
 			var hat = new Highrise.GameItem("hat-1", 3);
 			WardrobeManager.Instance.AddOwnedItem(hat);
 			var configuration = ItemInfoConfiguration.Trade(bob.UserId, hat, 2);
 			configuration.Item = hat;
-			var quantity = Highrise.UI.UIView.Instantiate<Highrise.UI.UIItemInfoQuantity>();
+			var quantity = new Highrise.UI.UIItemInfoQuantity();
 			quantity.SetUp(configuration, () => { });
 			Highrise.UI.Game.Instance.Add(quantity);
 			run.Input(() => quantity.IsBound, "tap quantity-positive-button");
