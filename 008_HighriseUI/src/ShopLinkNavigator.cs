@@ -22,6 +22,13 @@ namespace Highrise.UI
                 return;
             }
 
+            // A collection's link opens the collection's offers in the shop.
+            if (link.Category == fbs.shop.ShopPageLinkCategory.ItemCollection)
+            {
+                Game.Instance?.OpenInShop(UIShopOffers.Instantiate(link.LinkId, link.Stock));
+                return;
+            }
+
             // Only drop links try the deep link. Every other page goes straight to page
             // navigation.
             if (link.GetShopPageId() != ShopPageIdentifier.Drop)

@@ -15,5 +15,8 @@ namespace Highrise.UI
                 return translation;
             return fallback;
         }
+
+        /// <summary>The translation of key; the key itself when none is held.</summary>
+        public static string GetValue(string key) => Get(key, key);
     }
 }

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using static Highrise.Analytics.Events.ShopTracking;
+using Highrise.Analytics;
 using Highrise.Client;
 using Highrise.Core;
 using Highrise.Shop;
@@ -38,7 +39,7 @@ namespace Highrise.UI
             uiShopOffers._linkId = link;
             uiShopOffers._stock = stock;
             uiShopOffers._dropAnalyticsData = dropAnalyticsData;
-            uiShopOffers.Preload();
+            uiShopOffers.Initialize();
             _ = uiShopOffers.LoadAsync(ctx);
             return uiShopOffers;
         }
@@ -54,22 +55,22 @@ namespace Highrise.UI
                 // The page-start analytics event fires only if the collection has already resolved
                 // when the view attaches.
                 if (_itemCollection != null)
-                    GlobalServices.TriggerAnalytics?.ShopTracking?.TabNavPageStart(_itemCollection.asset.id, _itemCollection.Id);
+                    AnalyticsManager.TabNavPageStart(_itemCollection.Id, _itemCollection.Id);
             });
 
             RegisterCallback<DetachFromPanelEvent>(evt =>
             {
-                GlobalServices.Snackbars.QuickClear();
+                UIToastManager.QuickClear();
             });
 
-            _closeButton.onClickFinal += OnClosePress;
+            _closeButton.onClick += OnClosePress;
         }
 
         private void SetUpNavigationItem()
         {
             if (_itemCollection != null)
             {
-                View.Title = UILocalization.GetValue(_itemCollection.title);
+                Title = UILocalization.GetValue(_itemCollection.Title);
             }
         }
 
@@ -92,7 +93,7 @@ namespace Highrise.UI
 
         private void OnClosePress()
         {
-            NavigationManager.Instance.CloseMenu();
+            Close();
         }
 
         private void OnOfferItemClicked(CollectionOfferItem item)
@@ -111,17 +112,17 @@ namespace Highrise.UI
 
                 transactionContext.DropAnalyticsData = _dropAnalyticsData;
                 
-                GlobalServices.Purchase?.Purchase(purchase, context: transactionContext).OnSuccess(() =>
+                ShopManager.Instance.Purchase(purchase, context: transactionContext).OnSuccess(() =>
                 {
                     if (purchase.Length > 1 && !transactionContext.IgnoreRewardDisplay && !item.OneTimePurchaseLimited)
-                        ToastManager.CreateItemsAnimation(purchase.Select(item => item.ItemId), movingCell.iconContent.worldBound.position);
+                        UIToastManager.CreateItemsAnimation(purchase.Select(item => item.ItemId), movingCell.ItemIcon.worldBound.position);
                 });
             }
 
             // This unlock runs for one-time offers whether or not a purchase was started.
             if (item.OneTimePurchaseLimited)
             {
-                GlobalServices.Snackbars.Unlock("shop_items_oftw_secure");
+                UIToastManager.Unlock("shop_items_oftw_secure");
             }
         }
 
@@ -141,12 +142,12 @@ namespace Highrise.UI
         {
             if (_itemCollection != null)
             {
-                GlobalServices.TriggerAnalytics?.ShopTracking?.TabNavFeatureStart(_itemCollection.asset.id, "Offers");
-                ShopTrackingEvent.LaunchedShopFeature(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
-                ShopTrackingEvent.LaunchOffer(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
+                AnalyticsManager.TabNavFeatureStart(_itemCollection.Id, "Offers");
+                AnalyticsManager.LaunchedShopFeature(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
+                AnalyticsManager.LaunchOffer(_itemCollection.Id, EventTracking.ShopFeatures.OFFERS.ToString());
             }
 
-            GlobalServices.Snackbars.Unlock("shop_items_oftw_secure");
+            UIToastManager.Unlock("shop_items_oftw_secure");
         }
 
         private async Task LoadAsync(AsyncContext ctx)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.Shop;
 using I2.Loc;
 using Elrotix.Core.Async;
@@ -59,5 +60,39 @@ namespace Highrise.UI {
         private bool _showHeader;
         private float _headerSpacing;
         private float _offerSpacing;
+
+        public Highrise.Analytics.Events.ShopTracking.DropAnalyticsData? DropAnalyticsData { get; set; }
+
+        public UICollectionCells.ScrollFadeModeType ScrollFadeMode { get; set; }
+
+        /// <summary>A tap on an offer's card.</summary>
+        public event Action<CollectionOfferItem> onCellAction {
+            add => _onTap += value;
+            remove => _onTap -= value;
+        }
+
+        /// <summary>Holds the collection's stock and the collection view its sections go into.</summary>
+        public void Bind(string linkId, uint stock) {
+            _stock = stock;
+            _collection = new UICollection();
+            Add(_collection);
+        }
+
+        /// <summary>The offers shown, one collection section a section of the offers.</summary>
+        public new CollectionOfferItem[] Items {
+            set {
+                _sectionOfferProviders = new List<UIShopSectionOfferProvider>();
+                foreach (var section in value.GroupBy(item => item.SectionIndex)) {
+                    var provider = new UIShopSectionOfferProvider(section.ToArray(), item => _onTap?.Invoke(item));
+                    new UICollectionSection(_collection, provider);
+                    provider.Populate();
+                    _sectionOfferProviders.Add(provider);
+                }
+            }
+        }
+
+        /// <summary>The card that shows the offer; null when none does.</summary>
+        public UIItemCard GetCell(CollectionOfferItem item) =>
+            _sectionOfferProviders?.Select(provider => provider.GetCell(item)).FirstOrDefault(cell => cell != null);
     }
 }

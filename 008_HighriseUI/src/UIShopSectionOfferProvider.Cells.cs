@@ -14,6 +14,13 @@ namespace Highrise.UI {
             _onOfferItemClicked = onOfferItemClicked;
         }
 
+        private readonly System.Collections.Generic.Dictionary<CollectionOfferItem, UIItemCard> _cards = new();
+
+        protected internal override void Bind() => Cells.Layout = new UICollectionStackLayout { Orientation = StackOrientation.Vertical };
+
+        /// <summary>The card made for the offer; null when none is.</summary>
+        public UIItemCard GetCell(CollectionOfferItem item) => _cards.TryGetValue(item, out var card) ? card : null;
+
         /// <summary>
         /// Adds a cell for every offer of the section.
         /// </summary>
@@ -26,7 +33,7 @@ namespace Highrise.UI {
         /// </summary>
         public override UIView CellForIndex(int index) {
             var item = _offerItems[index];
-            var card = UIItemCard.Instantiate(item);
+            var card = _cards[item] = UIItemCard.Instantiate(item);
             card.RegisterCallback<ClickEvent>(_ => _onOfferItemClicked?.Invoke(item));
             return card;
         }

@@ -28,5 +28,15 @@ namespace Highrise.UI
 
             Highrise.Notifications.Toast.Show(toast.Title);
         }
+
+        /// <summary>Drops the toasts that wait to show.</summary>
+        public static void QuickClear() => Highrise.Notifications.NotificationManager.Instance?.Clear();
+
+        /// <summary>Shows a toast whose text is the localized key.</summary>
+        public static void Unlock(string key) => Present(new Toast { Title = UILocalization.GetValue(key) });
+
+        /// <summary>Shows the items got, from the cell at position, as one toast naming them.</summary>
+        public static void CreateItemsAnimation(System.Collections.Generic.IEnumerable<string> itemIds, UnityEngine.Vector2 position) =>
+            Present(new Toast { Title = string.Join(", ", itemIds) });
     }
 }

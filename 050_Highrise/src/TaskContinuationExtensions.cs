@@ -11,6 +11,15 @@ namespace Highrise
         /// <summary>Runs continuation once the task has ended, however it ended.</summary>
         public static Task ContinueWith(this Task task, Action continuation) => task.ContinueWith(_ => continuation());
 
+        /// <summary>Runs onSuccess on the main thread once the task has ended with true; a fault is logged.</summary>
+        public static Task OnSuccess(this Task<bool> task, Action onSuccess) => task.ContinueWithTask(t =>
+        {
+            if (t.IsFaulted)
+                UnityEngine.Debug.LogException(t.Exception);
+            else if (t.IsCompletedSuccessfully && t.Result)
+                onSuccess();
+        });
+
         /// <summary>
         /// A task with what continuation makes of the task once it has ended.
         /// </summary>

@@ -33,7 +33,7 @@ namespace GameServer
 		private readonly Dictionary<(string User, string Gacha), List<string>> _gachaSeen = new Dictionary<(string, string), List<string>>();
 
 		/// <summary>The shop page's links, one a gacha: ShopPageLink { LinkId and DataId (the gacha's id), Category Gacha, Title, Cost (its gold a spin), Style Big }.</summary>
-		private static VectorOffset GachaLinks(FlatBufferBuilder fbb)
+		private static Offset<fbs.shop.ShopPageLink>[] GachaLinks(FlatBufferBuilder fbb)
 		{
 			var links = GachaFile.Gachas.Select(gacha =>
 			{
@@ -48,7 +48,7 @@ namespace GameServer
 				fbb.AddOffset(0, linkId.Value, 0);
 				return new Offset<fbs.shop.ShopPageLink>(fbb.EndTable());
 			}).ToArray();
-			return fbb.CreateVectorOfTables(links);
+			return links;
 		}
 
 		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha (GachaTable) }.</summary>

@@ -40,8 +40,16 @@ namespace GameServer
 			public uint SellGold { get; set; }
 		}
 
+		private sealed class CollectionDefinition
+		{
+			public string Id { get; set; }
+			public string Title { get; set; }
+			public List<string> Items { get; set; }
+		}
+
 		private sealed class ShopData
 		{
+			public List<CollectionDefinition> Collections { get; set; }
 			public WalletDefinition Wallet { get; set; }
 			public List<PageDefinition> Pages { get; set; }
 			public List<CatalogItem> Catalog { get; set; }
@@ -85,7 +93,7 @@ namespace GameServer
 				for (var i = tabs.Length - 1; i >= 0; i--)
 					fbb.AddOffset(tabs[i]);
 				var tabVector = fbb.EndVector();
-				var links = GachaLinks(fbb);
+				var links = fbb.CreateVectorOfTables(CollectionLinks(fbb).Concat(GachaLinks(fbb)).ToArray());
 				var displayId = fbb.CreateString(page.DisplayId);
 				fbb.StartTable(2);
 				fbb.AddOffset(1, links.Value, 0);
@@ -94,6 +102,63 @@ namespace GameServer
 				fbb.StartTable(2);
 				fbb.AddOffset(1, tabVector.Value, 0);
 				fbb.AddOffset(0, pageTable, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>The data file's collections as links of the shop page: { LinkId and DataId (the collection's), Category ItemCollection, Title, Cost (its cheapest item's gold) }.</summary>
+		private static Offset<fbs.shop.ShopPageLink>[] CollectionLinks(FlatBufferBuilder fbb)
+		{
+			return ShopFile.Collections.Select(collection =>
+			{
+				var linkId = fbb.CreateString(collection.Id);
+				var title = fbb.CreateString(collection.Title);
+				var cost = GoldTable(fbb, collection.Items.Min(item => ShopFile.Catalog.First(c => c.Id == item).Gold));
+				fbb.StartTable(28);
+				fbb.AddOffset(27, linkId.Value, 0);
+				fbb.AddByte(19, (byte)fbs.shop.ShopPageLinkStyle.Big, 0);
+				fbb.AddOffset(7, cost.Value, 0);
+				fbb.AddOffset(3, title.Value, 0);
+				fbb.AddByte(1, (byte)fbs.shop.ShopPageLinkCategory.ItemCollection, 0);
+				fbb.AddOffset(0, linkId.Value, 0);
+				return new Offset<fbs.shop.ShopPageLink>(fbb.EndTable());
+			}).ToArray();
+		}
+
+		/// <summary>
+		/// GetItemCollectionRequest { Id }: GetItemCollectionResponse { Ic { Id, Title, Sections [{ Offers [{ Cost (gold),
+		/// Rewards [item] }] }] } } of the data file's collection, one offer a catalog item at its price.
+		/// </summary>
+		private Task ItemCollectionAsync(Connection connection, string id, Table request)
+		{
+			var collection = ShopFile.Collections.FirstOrDefault(c => c.Id == String(request, 0));
+			if (collection == null)
+				return ErrorAnswerAsync(connection, id, 404, "no such item collection");
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.GetItemCollectionResponse, fbb =>
+			{
+				var offers = collection.Items.Select(itemId => ShopFile.Catalog.First(c => c.Id == itemId)).Select(item =>
+				{
+					var reward = ItemTable(fbb, new ItemDefinition { Id = item.Id, Type = item.Type, Amount = 1 });
+					var rewards = fbb.CreateVectorOfTables(new[] { reward });
+					var cost = GoldTable(fbb, item.Gold);
+					fbb.StartTable(8);
+					fbb.AddOffset(7, rewards.Value, 0);
+					fbb.AddOffset(2, cost.Value, 0);
+					return new Offset<fbs.shop.ItemCollectionSectionOffer>(fbb.EndTable());
+				}).ToArray();
+				var offerVector = fbb.CreateVectorOfTables(offers);
+				fbb.StartTable(2);
+				fbb.AddOffset(1, offerVector.Value, 0);
+				var sections = fbb.CreateVectorOfTables(new[] { new Offset<fbs.shop.ItemCollectionSection>(fbb.EndTable()) });
+				var collectionId = fbb.CreateString(collection.Id);
+				var title = fbb.CreateString(collection.Title);
+				fbb.StartTable(5);
+				fbb.AddOffset(4, sections.Value, 0);
+				fbb.AddOffset(1, title.Value, 0);
+				fbb.AddOffset(0, collectionId.Value, 0);
+				var itemCollection = fbb.EndTable();
+				fbb.StartTable(1);
+				fbb.AddOffset(0, itemCollection, 0);
 				return fbb.EndTable();
 			});
 		}

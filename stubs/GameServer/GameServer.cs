@@ -174,6 +174,7 @@ namespace GameServer
 			_socketRequests["GetShopFeaturesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetShopFeaturesResponse);
 			_socketRequests["GetIAPSalesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetIAPSalesResponse);
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
+			_socketRequests["GetItemCollectionRequest"] = ItemCollectionAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;
 			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;
 			_socketRequests["OpenBlindboxGachaRewardsRequest"] = OpenBlindboxGachaRewardsAsync;

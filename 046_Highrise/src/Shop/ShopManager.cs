@@ -583,6 +583,22 @@ namespace Highrise.Shop
             }
         }
 
+        /// <summary>
+        /// Buys the prizes' items that the wardrobe lacks, one BuyItemRequest each (the server takes
+        /// the price); true once all are bought. Nothing to buy leaves no reward to show.
+        /// </summary>
+        public async Task<bool> Purchase(CollectionOfferItem.PrizeGroup[] items, TransactionContext context)
+        {
+            var wardrobe = Module.Get<WardrobeManager.IWardrobeManager>();
+            var toBuy = items.Select(p => p.GameItem).Where(i => !wardrobe.OwnedItems.ContainsKey(i.Id)).ToArray();
+            context.IgnoreRewardDisplay = toBuy.Length == 0;
+            foreach (var item in toBuy)
+                await BuyItem(new AsyncContext(), item);
+            if (!context.DisableSuccessSound && toBuy.Length > 0)
+                AVAudioPlayer.PlayOneShot("sfx_purchase");
+            return true;
+        }
+
         public async Task SellGoldBars(AsyncContext context, GameItem[] items)
         {
             var fbb = new FlatBufferBuilder(50);

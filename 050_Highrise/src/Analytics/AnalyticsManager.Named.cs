@@ -42,6 +42,15 @@ namespace Highrise.Analytics
 		public void OnGachaIntroVideoFinished(Shop.Gacha gacha) => TrackEvent("gacha_intro_video_finished", new Dictionary<string, string> { ["gacha_id"] = gacha.Id });
 
 		public void OnGachaIntroVideoSkipped(Shop.Gacha gacha) => TrackEvent("gacha_intro_video_skipped", new Dictionary<string, string> { ["gacha_id"] = gacha.Id });
+
+		/// <summary>The shop's page, feature and offer views, logged by name with the ids they name.</summary>
+		public static void TabNavPageStart(string pageId, string contentId) => Track("shop_tab_nav_page_start", new { pageId, contentId });
+
+		public static void TabNavFeatureStart(string pageId, string feature) => Track("shop_tab_nav_feature_start", new { pageId, feature });
+
+		public static void LaunchedShopFeature(string contentId, string feature) => Track("shop_launched_feature", new { contentId, feature });
+
+		public static void LaunchOffer(string contentId, string feature) => Track("shop_launch_offer", new { contentId, feature });
 	}
 
 	/// <summary>An analytics event given by name and text properties (none when null).</summary>

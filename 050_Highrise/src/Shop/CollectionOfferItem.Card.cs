@@ -38,6 +38,11 @@ namespace Highrise.Shop
         /// <summary>The descriptor of the item shown: the display item's, else the offer item's.</summary>
         public IItemDescriptor DisplayItemDescriptor => DisplayItem?.gameItem?.Descriptor ?? Item?.Descriptor;
 
+        /// <summary>The offer sells once a lifetime; complete once that purchase is made.</summary>
+        public bool OneTimePurchaseLimited => Offer?.MaxPurchasableConfiguration is { MaxPurchasablePerPeriod: 1, Period: fbs.shop.MaxPurchasePeriod.Lifetime };
+
+        public bool OneTimePurchaseComplete => OneTimePurchaseLimited && !CanPurchaseMore();
+
         public bool Equals(CollectionOfferItem other) =>
             ReferenceEquals(Offer, other.Offer) && SectionIndex == other.SectionIndex && OfferIndex == other.OfferIndex;
 
@@ -55,6 +60,8 @@ namespace Highrise.Shop
             public GameItem GameItem;
 
             public GameItem[] GameItems;
+
+            public string ItemId => GameItem?.Id;
         }
     }
 }

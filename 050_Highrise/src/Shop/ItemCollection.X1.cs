@@ -16,6 +16,14 @@ namespace Highrise.Shop
         /// </summary>
         public ItemCollectionType Type => ItemCollectionType.Items;
 
+        /// <summary>The collection of the id that a link names, from the server.</summary>
+        public static System.Threading.Tasks.Task<ItemCollection> Resolve(string collectionId, Peltabex.AsyncContext ctx) =>
+            ShopManager.Instance.GetItemCollectionAsync(ctx, collectionId);
+
+        /// <summary>Every offer of the collection, section by section.</summary>
+        public CollectionOfferItem[] Items => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(Sections,
+            (section, index) => new Peltabex.UI.CollectionOfferSection(section, index, SaleType).Offers));
+
         /// <summary>The rewards of a buy's answer, one reward a granted item (count read by index).</summary>
         public static System.Threading.Tasks.Task<System.Collections.Generic.List<ItemCollectionReward>> ParseRewardsAsync(
             Highrise.Descriptors.IDescriptorProvider provider, int count, System.Func<int, fbs.item.GameItem?> rewardAt) =>

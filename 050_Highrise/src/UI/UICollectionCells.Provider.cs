@@ -12,6 +12,8 @@ namespace Highrise.UI
 
         public enum SizingMode { DefaultSizeExpandMain }
 
+        public enum ScrollFadeModeType { None, Seamless }
+
         /// <summary>
         /// Sets the cells up with their provider, stacked in direction; the stack sizes the cells, so
         /// the sizing mode, page count, first index, snapping and touch flag change nothing here.

@@ -66,6 +66,9 @@ namespace Highrise.Notifications
 
 		public int Count => _notifications.Count;
 
+		/// <summary>Empties the queue.</summary>
+		public void Clear() => _notifications.Clear();
+
 		Task IModule.LoadAsync(AsyncContext context)
 		{
 			Signal.Subscribe<AlertNotificationSignal>(OnAlertNotification);

@@ -337,14 +337,17 @@ public struct GetItemCollectionRequest : IFlatbufferObject
   public static Offset<GetItemCollectionRequest> CreateGetItemCollectionRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset))
     {
-        return default(Offset<GetItemCollectionRequest>);
+        builder.StartTable(1);
+        AddId(builder, idOffset);
+        return EndGetItemCollectionRequest(builder);
     }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+        builder.AddOffset(0, idOffset.Value, 0);
     }
   public static Offset<GetItemCollectionRequest> EndGetItemCollectionRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetItemCollectionRequest>);
+        return new Offset<GetItemCollectionRequest>(builder.EndTable());
     }
 }
 

@@ -1,0 +1,12 @@
+namespace Highrise.Analytics
+{
+	/// <summary>Names that analytics events report.</summary>
+	public static class EventTracking
+	{
+		/// <summary>The shop's features, reported by name.</summary>
+		public enum ShopFeatures
+		{
+			OFFERS
+		}
+	}
+}
