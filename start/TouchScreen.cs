@@ -71,7 +71,7 @@ namespace Start
 					continue;
 				string[] parts = text.Split((char[])null, 3, StringSplitOptions.RemoveEmptyEntries);
 				var line = new Line { text = text, verb = parts[0], name = parts.Length > 1 ? parts[1] : null, value = parts.Length > 2 ? parts[2] : null };
-				bool ok = (line.verb == "tap" || line.verb == "hold") && parts.Length == 2 || line.verb == "type" && parts.Length == 3;
+				bool ok = (line.verb == "tap" || line.verb == "hold") && parts.Length == 2 || (line.verb == "type" || line.verb == "tap") && parts.Length == 3;
 				if (line.verb == "tap-at" && parts.Length == 3
 					&& float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float x)
 					&& float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float y))
@@ -109,7 +109,7 @@ namespace Start
 			if (Done)
 				return true;
 			Line line = _lines[_next];
-			VisualElement target = line.verb == "tap-at" ? Pick(line.point) : Find(line.name);
+			VisualElement target = line.verb == "tap-at" ? Pick(line.point) : Find(line.name, line.verb == "tap" ? line.value : null);
 			if (target == null)
 			{
 				if (++_waited <= MaxWait)
@@ -195,9 +195,10 @@ namespace Start
 
 		private static bool Shows(VisualElement e) => e.resolvedStyle.display != DisplayStyle.None && e.visible;
 
-		/// <summary>The topmost shown element of that name on any panel.</summary>
-		private static VisualElement Find(string name) =>
-			Panels().SelectMany(p => Below(p.visualTree)).LastOrDefault(e => e.name == name && Shown(e));
+		/// <summary>The topmost shown element of that name on any panel; with a text, one beside (under its parent) a text element showing it.</summary>
+		private static VisualElement Find(string name, string text = null) =>
+			Panels().SelectMany(p => Below(p.visualTree)).LastOrDefault(e => e.name == name && Shown(e)
+				&& (text == null || Below(e.parent).OfType<TextElement>().Any(t => t.text == text)));
 
 		private static bool Shown(VisualElement e)
 		{

@@ -40,7 +40,7 @@ namespace GameServer
 			public uint SellGold { get; set; }
 		}
 
-		private sealed class CollectionDefinition
+		private sealed class ItemCollectionDefinition
 		{
 			public string Id { get; set; }
 			public string Title { get; set; }
@@ -49,7 +49,7 @@ namespace GameServer
 
 		private sealed class ShopData
 		{
-			public List<CollectionDefinition> Collections { get; set; }
+			public List<ItemCollectionDefinition> Collections { get; set; }
 			public WalletDefinition Wallet { get; set; }
 			public List<PageDefinition> Pages { get; set; }
 			public List<CatalogItem> Catalog { get; set; }

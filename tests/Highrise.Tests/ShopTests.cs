@@ -136,6 +136,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheShopPagesCollectionLinkOpensItsOffersAndATapOnAnOfferBuysItsItemWithGold()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => UnityEngine.Time.time > 1, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
+			// The featured page links the stand-in's collection (data/shop.json); its offers show the item's card.
+			run.Input(() => Game.Instance.Q<UIShopOffers>()?.Q<UIItemCard>() != null, "tap button Berets");
+			// A tap on the card buys the item for the catalog's 150 gold; the offers' wallet shows what is left of 500.
+			run.Input(() => WardrobeManager.Instance.OwnedItems.ContainsKey("hat-n_shop_beret"), "tap cost");
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIShopOffers>().Q<UIWallet>().Q<UICurrency>("Gold")?.Q<UILabel>("amount").text == "350"), "the wallet does not show the gold left");
+		}
+
+		[Fact]
 		public void ASessionListsAnItemOnTheMarketplaceAndAnotherSessionBuysIt()
 		{
 			var log = new LoginTests.Log();
