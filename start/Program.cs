@@ -18,6 +18,7 @@ namespace Start
 	/// each once its element is on a panel and shown (frames keep running after IsLoaded while lines
 	/// remain; a line that waits TouchScreen.MaxWait frames stops the run with exit 1). The lines:
 	///   tap NAME        a tap on the topmost shown element of that name (pointer down, up, click)
+	///   tap NAME TEXT   the same on the topmost one beside (under its parent) a shown TEXT
 	///   hold NAME       a touch held on it: pointer down, and up TouchScreen.HoldFrames frames later
 	///   type NAME TEXT  TEXT (the rest of the line) typed into the field of that name: its value is
 	///                   set, which sends its ChangeEvent
