@@ -18,6 +18,16 @@ namespace Highrise.UI
         /// <summary>
         /// A prompt's dialog; the back button never closes one (the dialog manager's back has none).
         /// </summary>
+        /// <summary>True while a popup (a dialog) is the app's top view.</summary>
+        public static bool IsOpened => UIManager.IsViewActive<UIPopup>();
+
+        /// <summary>Takes the dialog on top away.</summary>
+        public static void Close(bool @override)
+        {
+            if (IsOpened)
+                UIManager.PopView();
+        }
+
         public static PromptDialog Create(UIEnableVoicePrompt content, float width, bool ignoreBackButton) => new PromptDialog(content, width);
     }
 }

@@ -55,7 +55,7 @@ namespace Highrise.UI
         private string GetHashtag()
         {
             string hashtag;
-            Configuration.GetCategories(_configuration.Value.ItemInfo, out List<string> _, out string hashtags);
+            _configuration.Value.GetCategories(out List<string> _, out string hashtags);
             if(string.IsNullOrEmpty(hashtags))
             {
                 hashtag = GetItemName();
@@ -65,9 +65,9 @@ namespace Highrise.UI
                 // Hashtags are space-separated. Consecutive spaces produce empty entries that can
                 // be chosen.
                 string[] hashtagsArray = hashtags.Split(" ");
-                if(_configuration.Value.ItemInfo != null && _configuration.Value.ItemInfo.BackendItem is CollectionItemDetailed collectionItem)
+                if(_configuration.Value.CollectionItemConfiguration is { } collectionItem)
                 {
-                    long modificationTime = collectionItem.CollectionItem.ModificationTime.Value;
+                    long modificationTime = collectionItem.Item.OfferIndex;
                     // The modification time picks a stable per-item tag, e.g. time 1003 with 4
                     // tags selects index 3. A negative time would give a negative index.
                     hashtag = $"{hashtagsArray[modificationTime % hashtagsArray.Length]}";
@@ -125,12 +125,12 @@ namespace Highrise.UI
                 Dialog.Close(@override: true);
             }
             // The event carries the tag without '#', e.g. "redhat".
-            Utils.ClickButton(UIEvents.Get("Browse.SelectTag").AddPoint("Hashtag", _hashtag.Replace("#", "")));
+            Highrise.Analytics.AnalyticsManager.Track("Browse.SelectTag", new { Hashtag = _hashtag.Replace("#", "") });
         }
 
         private bool CanNavigateFurther()
         {
-            return !(Page.CurrentPage is UIGalleryPhotoPage);
+            return UIManager.ActiveLayerName != "UIGalleryPhotoPage";
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Highrise.UI
             
             _pet = new Highrise.PetItem(item);
 
-            var inventory = CharacterProvider.Inventory;
+            var inventory = GameServices.CharacterInventory;
 
             _nametagItem = inventory.GetItemByTypeAndVariant(Constants.Item.TypePetName, _pet.ToGameItem().VariantId);
 
@@ -80,7 +80,7 @@ namespace Highrise.UI
             
             UIManager.Instance.CloseAll();
             UIManager.GoToScreen(UIScreenNames.Closet);
-            OutfitDesigner.Instance.scrollToCategory(_pet.ToGameItem().gameItemType);
+            UIManager.PushView(UICloset.Instantiate(UICloset.PageGroup.Pet));
         }
 
         private void UseTag()

@@ -51,6 +51,10 @@ namespace Highrise
 
 		public bool IsOwned(Item item) => item != null && _items.Any(i => i.DescriptorId == item.DescriptorId);
 
+		/// <summary>The held item of that type made for that kind of item (a pet's name tag), or null.</summary>
+		public CharacterInventoryItem GetItemByTypeAndVariant(ItemType type, string variantId) =>
+			_items.OfType<CharacterInventoryItem>().FirstOrDefault(i => i.Type == type && i.ToGameItem().VariantId == variantId);
+
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
 
 		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>

@@ -65,6 +65,13 @@ namespace Highrise
         /// <summary>The screen's extras: a more button where the item has more actions (trade, gacha), a hashtag for a named item.</summary>
         public ItemInfoOptions Options => new ItemInfoOptions { MoreButton = TradeConfiguration.HasValue || GachaItemConfiguration.HasValue, HashtagButton = Item != null };
 
+        /// <summary>The item's tags, and those of them that are hashtags ("#..."), space-separated.</summary>
+        public void GetCategories(out List<string> categories, out string hashtags)
+        {
+            categories = new List<string>(Item?.Tags ?? System.Array.Empty<string>());
+            hashtags = string.Join(" ", categories.FindAll(t => t.StartsWith("#")));
+        }
+
         /// <summary>The title the screen's top bar shows instead of the owner line; none unless a caller sets one.</summary>
         public string TopBarTitle;
 
