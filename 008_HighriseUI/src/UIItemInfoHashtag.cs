@@ -125,7 +125,7 @@ namespace Highrise.UI
                 Dialog.Close(@override: true);
             }
             // The event carries the tag without '#', e.g. "redhat".
-            Highrise.Analytics.AnalyticsManager.Track("Browse.SelectTag", new { Hashtag = _hashtag.Replace("#", "") });
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToHashtag(_hashtag.Replace("#", "")));
         }
 
         private bool CanNavigateFurther()

@@ -6,7 +6,6 @@ using Highrise.Client.Pets;
 using Highrise.Thumbnails;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using CharacterDescriptor = fbs.character.CharacterDescriptor;
 
 namespace Highrise.UI
 {
@@ -90,19 +89,19 @@ namespace Highrise.UI
             {
                 // Property checks run in this order, so an item with both a name property and
                 // "petPartType" is read locally without the async lookup.
-                if (item.HasProperty(GameItem.ItemNamePropertyName))
+                if (item.Descriptor is CharacterDescriptor descriptor)
                 {
-                    return PetDescriptor.Deserialize(item, ObjectId.None);
+                    return descriptor;
                 }
                 if (item.HasProperty("petPartType"))
                 {
-                    return await PlayerModel.Main.GetPetDescriptor(item);
+                    return (await Singleton<AppDescriptorProvider>.Instance.LoadDescriptors<CharacterDescriptor>(new[] { item.GetMetadata<string>("petPartType") })).FirstOrDefault();
                 }
                 else
                 {
                     if (item.HasProperty("petType"))
                     {
-                        return PetDescriptor.DeserializeVendingMachine(item, ObjectId.None);
+                        return Singleton<AppDescriptorProvider>.Instance.TryGetDescriptors(new[] { item.GetMetadata<string>("petType") }, out CharacterDescriptor[] found) ? found[0] : null;
                     }
                 }
             }
@@ -131,24 +130,24 @@ namespace Highrise.UI
 
         private string PetIconUrl(CharacterDescriptor petDescriptor)
         {
-            if (petDescriptor is PetDescriptor petDesc)
+            if (petDescriptor.HasIconOverride)
             {
-                return ThumbnailService.GetPetIconUrl(petDesc.Toys, petDesc.Density);
+                return petDescriptor.IconOverrideURL;
             }
-            if (petDescriptor is PetVendingMachineDescriptor petVMDesc)
+            if (petDescriptor is IItemDescriptor itemDescriptor)
             {
-                return ThumbnailService.GetVendingMachineUrl(petVMDesc.Type);
+                return itemDescriptor.ThumbnailUrl;
             }
             return null;
         }
 
         private void OnPress()
         {
-            if (Main.instance != null)
+            if (Module.Get<IAppCommandExecutor>() != null)
             {
                 if (_textLabels != null)
                 {
-                    Main.instance.OpenInfoPopup(_textLabels);
+                    Module.Get<IAppCommandExecutor>().Execute(new RouteToItemProperties(_textLabels));
                 }
             }
         }

@@ -45,6 +45,9 @@ namespace Highrise
             return string.IsNullOrEmpty(value) ? default : (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Whether the extra attributes' root element has the attribute named key.</summary>
+        public bool HasProperty(string key) => GetMetadata<string>(key) != null;
+
         /// <summary>
         /// Whether the extra attributes put the item on discount: a non-empty discount amount or
         /// percentage on the root element.

@@ -17,6 +17,7 @@ namespace Highrise
 
         public RouteToItemProperties(ItemInfoTextLabel[] textLabels)
         {
+            _textLabels = textLabels;
         }
     }
 }
