@@ -16,5 +16,8 @@ namespace Highrise.UI
 
         /// <summary>The item plays effects when worn.</summary>
         public const string Effects = "effects";
+
+        /// <summary>The item is a ging pouch, named by its "name" attribute.</summary>
+        public const string GingPouch = "ging_pouch";
     }
 }

@@ -45,6 +45,13 @@ namespace Highrise.UI
             element.style.display = display ? DisplayStyle.Flex : DisplayStyle.None;
         }
 
+        /// <summary>Shows or hides each child of the element (the element itself stays as it is).</summary>
+        public static void SetDescendantsDisplay(this VisualElement element, bool display)
+        {
+            foreach (var child in element.Children())
+                child.SetDisplay(display);
+        }
+
         public static void SetVisible(this VisualElement element, bool visible = true) => element.SetDisplay(visible);
 
         public static void SetActive(this VisualElement element, bool active) => element.SetDisplay(active);

@@ -143,7 +143,7 @@ namespace Highrise.UI
 
     void SetupMarketplaceSelection()
     {
-      _marketplaceStats?.SetItemListing(_setContents.SelectedListing);
+      _marketplaceStats?.BindItem(_item);
     }
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
@@ -164,15 +164,15 @@ namespace Highrise.UI
       _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.Item.DisplayName());
 
       //setup the crew chest cycle icon from the id
-      var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
-      NewCrewEvent eventData = NewCrewEventsModel.Instance.GetEvent(eventId);
+      var eventId = info.Item.Id;
+      var eventData = info.Item.Descriptor;
       if (eventData == null)
       {
         _eventProgressInfoIcon.style.display = DisplayStyle.None;
         return;
       }
 
-      _eventProgressInfoIcon.Load(eventData?.Premium?.Data?.Assets?.View?.Path ?? "");
+      _eventProgressInfoIcon.Load(eventData?.ThumbnailUrl ?? "");
     }
 
     void SetupTraits(IEnumerable<ItemTrait> traits)
@@ -332,7 +332,7 @@ namespace Highrise.UI
 
     void OnWishlistButtonPress()
     {
-      AnalyticsUtility.SendItemAnalyticsData(ItemModel, ITEM_ACTION.WISHLIST, flatten: true);
+      Highrise.Analytics.AnalyticsManager.Track("WISHLIST", new { ItemId = _item.Id });
       _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : (System.Threading.Tasks.Task)Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
     }
 
@@ -455,7 +455,7 @@ namespace Highrise.UI
         return result;
       }
 
-      if (_item.id.AccountBoundId != IDs.GING_POUCH_GI)
+      if (!_item.HasTag(ItemTags.GingPouch))
       {
         return hasCategoryName
           ? nextCategory
@@ -465,8 +465,8 @@ namespace Highrise.UI
       var categoryShortName = "global_gingpouch".Localized();
       var categoryDescription = "global_gingpouch".Localized();
 
-      return item.Data is GingPouchData data
-        ? $"{data.name} - {categoryShortName}"
+      return item.GetMetadata<string>("name") is { } data
+        ? $"{data} - {categoryShortName}"
         : $"{categoryDescription}";
     }
 
@@ -504,7 +504,7 @@ namespace Highrise.UI
 
     void SetupNFT(GameItem gameItem)
     {
-      NFTGameItem nftItem = (NFTGameItem)gameItem;
+      GameItem nftItem = gameItem;
 
       SetupItemName(nftItem);
 
@@ -514,8 +514,8 @@ namespace Highrise.UI
 
       if (!nftItem.IsTradeLocked())
       {
-        _floatingButtons.Count = Mathf.Max(nftItem.Count, 0);
-        _ownedAmount.text = nftItem.GetCountString();
+        _floatingButtons.Count = Mathf.Max(nftItem.Amount, 0);
+        _ownedAmount.text = nftItem.Amount.ToString("N0");
       }
       else
       {

@@ -102,7 +102,7 @@ namespace Highrise.UI
             _itemPurchaseButton.SetDisplay(false);
             _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetPercentPerClick(1);
-            _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+            _quantityPicker.SetMaximumOnCollection(_configuration.Item);
             _itemShowcaseButton.SetDisplay(false);
             _addToCollectionButton.SetDisplay(false);
             _petNametagButton.SetDisplay(true);
@@ -132,37 +132,37 @@ namespace Highrise.UI
         private void SetupShopItem()
         {
             // The picker is shown only in edit mode, and its maximum is set only then.
-            bool hasEditMode = Configuration.HasEditMode(_configuration.ItemInfo, _configuration.Type);
+            bool hasEditMode = ItemInfoConfiguration.HasEditMode(_configuration.Item, _configuration.Type);
             _petNametagButton.SetDisplay(false);
             _tryItOnBigButton.SetDisplay(false);
             _itemShowcaseButton.SetDisplay(false);
-            bool hasAddToCollectionButton = ClientUtils.HasAddToCollectionButton(_configuration.ItemInfo);
+            bool hasAddToCollectionButton = ItemInfoConfiguration.HasAddToCollectionButton(_configuration.Item, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
             _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
-                _quantityPicker.SetMaximumOnFree(_configuration.ItemInfo);
+                _quantityPicker.SetMaximumOnFree(_configuration.Item);
             }
             _itemPurchaseButton.SetUp(_configuration, _onClose);
         }
 
         private void SetupCollectionItem()
         {
-            bool hasEditMode = Configuration.HasEditMode(_configuration.ItemInfo, _configuration.Type);
+            bool hasEditMode = ItemInfoConfiguration.HasEditMode(_configuration.Item, _configuration.Type);
             _petNametagButton.SetDisplay(false);
             _tryItOnBigButton.SetDisplay(false);
             _itemShowcaseButton.SetDisplay(false);
             // Setup runs even though the button is hidden, so its data is ready if it is shown
             // later.
             _itemShowcaseButton.SetUp(_configuration, _onClose);
-            bool hasAddToCollectionButton = Configuration.HasAddToCollectionButton(_configuration.ItemInfo, _configuration.Type);
+            bool hasAddToCollectionButton = ItemInfoConfiguration.HasAddToCollectionButton(_configuration.Item, _configuration.Type);
             _addToCollectionButton.SetDisplay(hasAddToCollectionButton);
             _quantityPicker.SetUp(_configuration, _onClose);
             _quantityPicker.SetDisplay(hasEditMode);
             if (hasEditMode)
             {
-                _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+                _quantityPicker.SetMaximumOnCollection(_configuration.Item);
             }
             _itemPurchaseButton.SetDisplay(false);
         }
@@ -173,7 +173,7 @@ namespace Highrise.UI
             _quantityPicker.SetUp(_configuration, _onClose);
             // One percent per click gives 100 steps across the range.
             _quantityPicker.SetPercentPerClick(1);
-            _quantityPicker.SetMaximumOnCollection(_configuration.ItemInfo);
+            _quantityPicker.SetMaximumOnCollection(_configuration.Item);
             _itemShowcaseButton.SetDisplay(false);
             _itemPurchaseButton.SetDisplay(false);
             _petNametagButton.SetDisplay(IsPetItem());
@@ -201,7 +201,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetupTryItOn()
         {
-            bool hasPreviewButton = Configuration.HasPreviewButton(_configuration.ItemInfo, _configuration.Type);
+            bool hasPreviewButton = ItemInfoConfiguration.HasPreviewButton(_configuration.Item, _configuration.Type);
             _tryItOnBigButton.SetDisplay(hasPreviewButton);
             if (hasPreviewButton)
             {
@@ -216,13 +216,13 @@ namespace Highrise.UI
                     AudioManager.PlayOneShot(VeryMoney.MoneyPositive, 7);
                 });
             }
-            if (hasPreviewButton || _configuration.ItemInfo.ItemContainer == ItemContainer.Preview)
+            if (hasPreviewButton || _configuration.Mode == ItemInfoMode.Preview)
             {
-                _tryItOnBigIcon.SetImage(ImageDatabase.TryItOnOption);
+                _tryItOnBigIcon.SetIcon("try-it-on");
             }
             else
             {
-                _tryItOnBigIcon.SetImage(ImageDatabase.TryItOnOptionSelected);
+                _tryItOnBigIcon.SetIcon("try-it-on--selected");
             }
             _tryItOnBigLabel.SetText("UI.ItemInfo.TryItOn.Label");
         }
@@ -238,8 +238,8 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpVisibility()
         {
-            bool hasFloatingTitle = _configuration.ItemInfo.HasFloatingTitle && !_configuration.ItemInfo.HasShadow;
-            bool hidePrice = _configuration.ItemInfo.ItemType == ItemType.Event && _configuration.Type == ItemInfoType.CollectionItem;
+            bool hasFloatingTitle = _configuration.Item?.HasTag(ItemTags.NoFrame) == true;
+            bool hidePrice = _configuration.Item?.Type == fbs.item.GameItemType.EventTicket && _configuration.Type == ItemInfoType.CollectionItem;
             if (_itemPurchaseButton.IsDisplayed)
             {
                 _itemPurchaseButton.SetOnTitle(hasFloatingTitle);
@@ -249,7 +249,7 @@ namespace Highrise.UI
                     _itemPurchaseButton._priceGroup.SetDisplay(false);
                 }
             }
-            _addToCollectionButton.Label.SetDisplay(hasFloatingTitle);
+            _addToCollectionButton.LocalizedText.SetDisplay(hasFloatingTitle);
         }
 
         private void OnPreviewButtonClicked()
@@ -274,11 +274,11 @@ namespace Highrise.UI
         /// </summary>
         private bool IsPetItem()
         {
-            if (_configuration.ItemInfo.BackendItem != null)
+            if (_configuration.Item?.PetInfo != null)
             {
-                if (_configuration.ItemInfo.BackendItem.PetPersonality != null)
+                if (_configuration.Item.PetInfo?.Info != null)
                 {
-                    if (!_configuration.ItemInfo.BackendItem.PetPersonality.Name.IsEmpty())
+                    if (!string.IsNullOrEmpty(_configuration.Item.PetInfo.Info.Name))
                     {
                         return true;
                     }

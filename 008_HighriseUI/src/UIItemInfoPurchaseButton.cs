@@ -38,6 +38,12 @@ namespace Highrise.UI
         [Bind] private UILabel _purchaseButtonLabel;
         [Bind] private UICurrency _purchaseButtonCurrency;
 
+        /// <summary>The price the button shows.</summary>
+        public VisualElement _priceGroup => _purchaseButtonCurrency;
+
+        /// <summary>Marks the button as laid over the item's title.</summary>
+        public void SetOnTitle(bool onTitle) => EnableInClassList("item-info-purchase-button--on-title", onTitle);
+
         private System.Action _onClose;
         private ItemInfoConfiguration _configuration;
         private AsyncContext _purchaseContext;

@@ -7,6 +7,9 @@ namespace Highrise
         /// <summary>Until when the item stays bound to its account (null when not bound for a time).</summary>
         public DateTime? AccountBoundUntil { get; private init; }
 
+        /// <summary>Whether the item is bound to its account for now (it cannot be traded yet).</summary>
+        public bool IsTradeLocked() => AccountBoundUntil > DateTime.UtcNow;
+
         /// <summary>The user the item is bound to, by id and by name.</summary>
         public string AccountBoundToUserId { get; private init; }
         public string AccountBoundToUserName { get; private init; }
