@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
 using fbs.networking.socket.shop;
+using ItemInfoType = Highrise.ItemInfoConfiguration.ItemInfoConfigurationType;
 
 namespace Highrise.UI
 {
@@ -35,8 +36,8 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            _image.SetVideo(null, Vector3.zero, 0);
-            _image.SetAnimatedImageFrames(null, null);
+            _image.RemoveLayerTextures();
+            _image.RemoveSprites();
             _image.ClearImage();
         }
 
@@ -57,7 +58,7 @@ namespace Highrise.UI
         {
             _configuration = configuration;
             _sizeProvider = sizeProvider;
-            var collectionInfo = _configuration.CollectionInfo;
+            var collectionInfo = _configuration.CollectionItemConfiguration;
             if (collectionInfo.HasValue)
             {
                 SetUp(collectionInfo.Value);
@@ -82,16 +83,16 @@ namespace Highrise.UI
             {
                 if (_configuration.Options != null)
                 {
-                    RoomItem itemMask = _configuration.Options.ItemMask;
+                    ImageMask? itemMask = _configuration.Options.ItemMask;
                     if (itemMask != null)
                     {
-                        return ImageMask.Image(ImageDatabase.MaskLargeThumbnail, new MaskTransform(itemMask, VisibilityMask.Background));
+                        return itemMask;
                     }
                 }
                 switch (_configuration.Type)
                 {
                     case ItemInfoType.HCCSingleItem:
-                        return ImageMask.Image(ImageDatabase.MaskLargeThumbnail);
+                        return ImageMask.Poster;
                     case ItemInfoType.HCCList:
                         return null;
                     default:
@@ -110,37 +111,37 @@ namespace Highrise.UI
 
         private void SetUpRegularItem(ItemInfoConfiguration configuration)
         {
-            ItemInfo itemInfo = configuration.ItemInfo;
+            ItemInfoConfiguration itemInfo = configuration;
             GameItem item = itemInfo.Item;
             // Rarity and client bundle stay null unless the backend item is a full collection or
             // shop item.
             ItemRarity? primaryRarity = new ItemRarity?();
-            items_client_bundle itemClientBundle = null;
-            if (itemInfo.BackendItem is CollectionItemFull collectionItemFull)
+            IItemDescriptor itemClientBundle = null;
+            if (itemInfo.CollectionItemConfiguration is { } collectionItemFull)
             {
-                primaryRarity = collectionItemFull.CollectionItem.PrimaryRarity;
-                itemClientBundle = collectionItemFull.ItemDetailed.ClientBundle;
+                primaryRarity = collectionItemFull.Item.RarityOverride;
+                itemClientBundle = collectionItemFull.Item.DisplayItemDescriptor;
             }
-            else if (itemInfo.BackendItem is ShopItemFull shopItemFull)
+            else if (itemInfo.ShopItemConfiguration is { } shopItemFull)
             {
-                primaryRarity = shopItemFull.MarketplaceShopItem.ClientBundle.PrimaryRarity;
-                itemClientBundle = shopItemFull.MarketplaceShopItem.ClientBundle;
+                primaryRarity = shopItemFull.ShopItem.Rarity;
+                itemClientBundle = shopItemFull.ShopItem.Descriptor;
             }
-            InventoryItemMaterial predefinedMaterialPaint = configuration.Options?.PredefinedMaterialPaint;
-            InventoryItemPatch predefinedMaterialPattern = configuration.Options?.PredefinedMaterialPattern;
-            UIImageDataProvider imageDataProvider   = UIImageDataProvider.For(item, primaryRarity, colors_variable_category.GradientSquare, itemClientBundle, configuration.Options != null ? configuration.Options.PredefinedColor : null, configuration.Options != null ? configuration.Options.PredefinedPattern : null, predefinedMaterialPaint, predefinedMaterialPattern);
-            // The image is built with the item quantity and the mask, with caching enabled.
-            _image.SetImage(Images.ItemImage(imageDataProvider.Image(), itemInfo.ItemQuantity).SetMask(ItemMask, enableCache: true));
-            _image.SetColorTint(imageDataProvider.Color());
+            Color? predefinedMaterialPaint = configuration.Options?.PredefinedColor;
+            string predefinedMaterialPattern = configuration.Options?.PredefinedPattern;
+            ItemRarity imageDataProvider   = primaryRarity ?? item.Rarity;
+            // The image is the item's, under its mask.
+            _image.SetUp(item); if (ItemMask is { } mask) _image.SetMask(mask);
+            if (predefinedMaterialPattern == null) _image.SetTintColor(predefinedMaterialPaint ?? imageDataProvider.Color());
             ApplyTypeSpecificImageOptions(item);
         }
 
         private void ApplyTypeSpecificImageOptions(GameItem item)
         {
-            if (item.ItemType == ItemType.Pet)
+            if (item.Type == fbs.item.GameItemType.Pet)
             {
-                // Pets are shown over a looping wallpaper video at scale 1 with a 0.1 parameter.
-                _image.SetVideo(AssetManager.Get(AssetDatabase.Video.ShopPetWallpaperBlack), Vector3.one, 0.1f);
+                // Pets are shown over the black shop wallpaper.
+                _image.AddSprite("ShopPetWallpaperBlack", secondary: true);
             }
         }
 
@@ -149,9 +150,9 @@ namespace Highrise.UI
             // With no provider, the size from the layout is kept.
             if (_sizeProvider != null)
             {
-                var res = _sizeProvider.GetSize();
-                _image.style.width = res.Width;
-                _image.style.height = res.Height;
+                var res = _sizeProvider.GetImageSize();
+                _image.style.width = res;
+                _image.style.height = res;
             }
         }
     }

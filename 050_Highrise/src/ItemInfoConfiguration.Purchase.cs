@@ -6,7 +6,7 @@ namespace Highrise
     /// </summary>
     public partial struct ItemInfoConfiguration
     {
-        public enum ItemInfoConfigurationType { None, ShopItem, CollectionItem, Trade, Showcase, MarketplaceSelection, MarketplaceListing, GachaItem, UserGrabItemEdit }
+        public enum ItemInfoConfigurationType { None, ShopItem, CollectionItem, Trade, Showcase, MarketplaceSelection, MarketplaceListing, GachaItem, UserGrabItemEdit, HCCSingleItem, HCCList }
 
         /// <summary>The flow of the context set (the first in GetItemCost's order).</summary>
         public ItemInfoConfigurationType Type =>
@@ -18,6 +18,7 @@ namespace Highrise
             : MarketplaceSelectionConfiguration.HasValue ? ItemInfoConfigurationType.MarketplaceSelection
             : TradeConfiguration.HasValue ? ItemInfoConfigurationType.Trade
             : ShowcaseConfiguration.HasValue ? ItemInfoConfigurationType.Showcase
+            : HCCItemConfiguration.HasValue ? ItemInfoConfigurationType.HCCSingleItem
             : ItemInfoConfigurationType.None;
 
         /// <summary>The item's own shop price, else the one its context gives.</summary>

@@ -95,6 +95,11 @@ namespace Highrise
         {
             public bool MoreButton;
             public bool HashtagButton;
+            /// <summary>A mask the caller sets over the item's image; none by default.</summary>
+            public ImageMask? ItemMask;
+            /// <summary>A colour or pattern the caller shows the item in; none by default.</summary>
+            public UnityEngine.Color? PredefinedColor;
+            public string PredefinedPattern;
         }
 
         public struct ItemGroupEntry
