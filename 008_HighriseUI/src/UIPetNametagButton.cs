@@ -80,7 +80,7 @@ namespace Highrise.UI
             
             UIManager.Instance.CloseAll();
             UIManager.GoToScreen(UIScreenNames.Closet);
-            UIManager.PushView(UICloset.Instantiate(UICloset.PageGroup.Pet));
+            Module.Get<IAppCommandExecutor>().Execute(new OpenCloset(pageId: "pets"));
         }
 
         private void UseTag()
