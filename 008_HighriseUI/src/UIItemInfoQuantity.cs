@@ -10,9 +10,9 @@ namespace Highrise.UI
 {
 	public partial class UIItemInfoQuantity : UIView
 	{
-		[Bind] private VisualElement _quantityPositiveButton = null;
+		[Bind] private UIButton _quantityPositiveButton = null;
         [Bind] private UILabel _quantityPositiveButtonLabel = null;
-		[Bind] private VisualElement _quantityNegativeButton = null;
+		[Bind] private UIButton _quantityNegativeButton = null;
         [Bind] private UILabel _quantityNegativeButtonLabel = null;
 		[Bind] private UITextField _quantityInput = null;
 
@@ -26,11 +26,11 @@ namespace Highrise.UI
             _quantityInput.value = _configuration?.UserGrabItemEditConfiguration?.ItemsGrabbed.Count.ToString() ?? "1";
 			_quantityInput.RegisterValueChangedCallback(OnQuantityChange);
 			
-			_quantityPositiveButton.clickable = new UnityEx.Clickable(() => _positiveAction?.Invoke());
+			_quantityPositiveButton.clickable = new Clickable(() => _positiveAction?.Invoke());
 			_quantityPositiveButton.EnableInClassList("disabled", _positiveAction == null);
 			_quantityPositiveButton.pickingMode = _positiveAction == null ? PickingMode.Ignore : PickingMode.Position;
 
-			_quantityNegativeButton.clickable = new UnityEx.Clickable(() => _negativeAction?.Invoke());
+			_quantityNegativeButton.clickable = new Clickable(() => _negativeAction?.Invoke());
 			_quantityNegativeButton.EnableInClassList("disabled", _negativeAction == null);
 			_quantityNegativeButton.pickingMode = _negativeAction == null ? PickingMode.Ignore : PickingMode.Position;
 
@@ -135,7 +135,7 @@ namespace Highrise.UI
         {
             _configuration = configuration;
 			_onClose = onClose;
-			switch (configuration.Item)
+			switch (configuration.StandardItem)
 			{
 				case Highrise.Item item:
 					int maxAllowedAmount = MaxAllowedAmount(item);
@@ -178,7 +178,7 @@ namespace Highrise.UI
 			}
         }
 
-        private bool CanOpenContainer => (_configuration?.Item as Highrise.Item)?.ItemType is ItemType.BLINDBOX or ItemType.Container; //Only the normal containers can be opened, not the "Item Group to Grab" ones
+        private bool CanOpenContainer => _configuration?.StandardItem?.ItemType is ItemType.BLINDBOX or ItemType.Container; //Only the normal containers can be opened, not the "Item Group to Grab" ones
 
         private void SetupUserGrabItemEdit(ItemInfoConfiguration.UserGrabItemEditInfo info)
         {
@@ -221,9 +221,9 @@ namespace Highrise.UI
 		{
 			_quantityInput.value = tradeInfo.IsReceiving.Value ? tradeInfo.StartingAmountReceiving.Value.ToString() : tradeInfo.StartingAmountGiving.Value.ToString();
             _quantityPositiveButtonLabel.Text = "Done";
-			_quantityPositiveButton.clickable = new UnityEx.Clickable(() => OnPositiveTradeAction(tradeInfo));
+			_quantityPositiveButton.clickable = new Clickable(() => OnPositiveTradeAction(tradeInfo));
 			_quantityPositiveButton.EnableInClassList("disabled", false);
-			_quantityNegativeButton.clickable = new UnityEx.Clickable(() => OnNegativeTradeAction(tradeInfo));
+			_quantityNegativeButton.clickable = new Clickable(() => OnNegativeTradeAction(tradeInfo));
 			_quantityNegativeButton.EnableInClassList("disabled", false);
 			_quantityNegativeButton.style.display = DisplayStyle.Flex;
 			_quantityNegativeButtonLabel.Text = "Reset";
@@ -244,17 +244,17 @@ namespace Highrise.UI
                 CommonItems commonItems = new();
 				commonItems.commonItemsIds = new string[1] { tradeInfo.Items[0].InventoryId };
 				commonItems.commonItemsQtys = new int[1] { tradeInfo.OnConfirmTradeAmount.Value };
-				NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+				TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 				this.rootVisualElement.pickingMode = PickingMode.Ignore;
             }
 			else
 			{
-                NSP.Client.Trading.AllowTransferStep(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted);
-                NSP.Client.Trading.CanCompleteTransfers(tradeInfo.TradeSessionId, (bool canComplete) =>
+                TradeSteps.AllowTransferStep(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted);
+                TradeSteps.CanCompleteTransfers(tradeInfo.TradeSessionId, (bool canComplete) =>
                 {
                     if (canComplete)
                     {
-                        NSP.Client.Trading.CompleteTrade(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted, (bool isSuccess) =>
+                        TradeSteps.CompleteTrade(tradeInfo.TradeSessionId, tradeInfo.AgreementId, tradeInfo.StepHashAccepted, (bool isSuccess) =>
                         {
                             Close();
                         });
@@ -279,8 +279,8 @@ namespace Highrise.UI
                 return;
 			}
 
-            UIView viewToRemove = _views.Find(view => view is UIItemInfoQuantity);
-            RemoveView(viewToRemove);
+            UIView viewToRemove = ViewCoordinator.Views.FirstOrDefault(view => view is UIItemInfoQuantity);
+            ViewCoordinator.RemoveView(viewToRemove);
 
             string itemId = tradeInfo.Items[0].InventoryId;
             int sum;
@@ -300,12 +300,12 @@ namespace Highrise.UI
                 sum = tradeItem != null ? tradeItem.qty : 0;
                 qty -= sum;
                 commonItems.commonItemsQtys = new int[1] { qty < 0 ? 0 : qty };
-				NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+				TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
                 if ((qty) <= 0)
-                    GetParentVisualElement().Remove(rootVisualElement);
+                    rootVisualElement.parent.Remove(rootVisualElement);
             }
 			else
 			{
@@ -321,12 +321,12 @@ namespace Highrise.UI
                 qty -= sum;
                 commonItems.commonItemsIds = new string[] { itemId };
                 commonItems.commonItemsQtys = new int[] { qty < 0 ? 0 : qty };
-                NSP.Client.Trading.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
+                TradeSteps.UpsertTradeStepWithCommonItems(tradeInfo.TradeSessionId, "propose", commonItems);
 
                 sum = tradeInfo.ProfileSteps.Sum(step => (step.gift_items.Find(x => x.item_id == itemId) != null ? step.gift_items.Find(x => x.item_id == itemId).qty : 0) + (step.trade_items.Find(x => x.item_id == itemId) != null ? step.trade_items.Find(x => x.item_id == itemId).qty : 0));
                 qty = tradeInfo.Items[0].InitialQuantity - sum;
                 if ((qty) <= 0)
-                    GetParentVisualElement().Remove(rootVisualElement);
+                    rootVisualElement.parent.Remove(rootVisualElement);
             }
 		}
 
@@ -334,7 +334,7 @@ namespace Highrise.UI
         private int MaxAllowedAmount(GameItem item)
 		{
 			int maxResult = 0;
-			switch (item)
+			switch (item?.Source)
 			{
 				case Highrise.Item productItem:
 					if (_configuration?.TradeConfiguration != null) //Trade case
@@ -395,8 +395,8 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
-                                maxResult = listItemWornP.FirstOrDefault(x => x.item_id == productItem.Id) == null ? 0 : 1;
+                                ClothingItem[] listItemWornP = Set.SetSystem.Instance.GetAvataredClothingItemsForType(productItem.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == productItem.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                maxResult = listItemWornP.FirstOrDefault(x => x.Id == productItem.Id) == null ? 0 : 1;
                                 break;
 #if _MAX_AMOUNT_TO_INVENTORY
                             default:
@@ -407,7 +407,7 @@ namespace Highrise.UI
                                 {
                                     int stackId = -1;
                                     _ = int.TryParse(productItem.StackId, out stackId);
-                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.CLOTHING, productItem.ItemType, stackId);
+                                    ModelItemList tempResponseGetAllMyMods = Set.SetSystem.Instance.GetAllModelIds(ItemType.CLOTHING, productItem.ItemType, stackId);
                                     for (int i = 0; i < tempResponseGetAllMyMods.items.Length; i++)
                                     {
                                         if (productItem.ItemType == ItemType.CLOTHING)
@@ -446,7 +446,7 @@ namespace Highrise.UI
         public int AvailableItemCount()
         {
             int maxResult = 0;
-            switch (_configuration.Value.Item)
+            switch (_configuration.Value.StandardItem)
             {
                 case Highrise.Item item:
                     if (_configuration?.TradeConfiguration != null) //Trade case
@@ -503,8 +503,8 @@ namespace Highrise.UI
                             case ItemType.Clothing:
                             case ItemType.BODYPART:
                             case ItemType.COLOR:
-                                ClothingP[] listItemWornP = Client.Avatar.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
-                                maxResult = listItemWornP.FirstOrDefault(x => x.item_id == item.Id) == null ? 0 : 1;
+                                ClothingItem[] listItemWornP = Set.SetSystem.Instance.GetAvataredClothingItemsForType(item.ItemType == ItemType.Clothing ? ObjectType.ClothingItem : ItemType.COLOR == item.ItemType ? ObjectType.CharacterColors : ObjectType.BodyPart);
+                                maxResult = listItemWornP.FirstOrDefault(x => x.Id == item.Id) == null ? 0 : 1;
                                 break;
                             default:
                                 maxResult = 0;
@@ -514,7 +514,7 @@ namespace Highrise.UI
                                 {
                                     int stackId = -1;
                                     _ = int.TryParse(item.StackId, out stackId);
-                                    ModelItemList tempResponseGetAllMyMods = Client.GameItems.GetAllModelIds(ItemType.Clothing, item.ItemType, stackId);
+                                    ModelItemList tempResponseGetAllMyMods = Set.SetSystem.Instance.GetAllModelIds(ItemType.Clothing, item.ItemType, stackId);
                                     for (int i = 0; i < tempResponseGetAllMyMods.items.Length; i++)
                                     {
                                         if (item.ItemType == ItemType.Clothing)
@@ -544,7 +544,7 @@ namespace Highrise.UI
 		
 		private void SetUpContainerOpen()
 		{
-			switch (_configuration?.Item)
+			switch (_configuration?.StandardItem)
 			{
 				case Highrise.Item item:
 					switch (item.ItemType)
@@ -571,39 +571,49 @@ namespace Highrise.UI
 
         private void OnOpenContainerItem()
         {
-            Highrise.Item item = _configuration.Value.Item as Highrise.Item;
+            Highrise.Item item = _configuration.Value.StandardItem;
             int amount = int.Parse(_quantityInput.value);
             var ignore = BlindBoxContents.GetBlindBoxContents(item, (contents) =>
             {
                 if (contents.Count == 1)
-                    _ = OpenBlindBoxItem(item, amount, true);
+                    _ = BlindBoxContents.OpenBlindBoxItem(item, amount, true);
                 else
-                    AddView(new UIItemInfoBlindBoxContents(item, amount, false));
+                    ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, false));
             });
 
         }
 		
 		private async void OnOpenBlindBoxItem()
 		{
-            Highrise.Item item = _configuration.Value.Item as Highrise.Item;
+            Highrise.Item item = _configuration.Value.StandardItem;
             int amount = int.Parse(_quantityInput.value);
-            var isSuccess = await OpenBlindBoxItem(item, amount, false);
+            var isSuccess = await BlindBoxContents.OpenBlindBoxItem(item, amount, false);
             await Task.Delay((int)UIMainMenu.DestinationVisitCoverAnimationLengthMS);
 			if (isSuccess)
 			{
 				BlindBoxAmountFlyUp blindBoxAmountFlyUp = new BlindBoxAmountFlyUp(item, amount, (close) =>
 				{
-					BlindBoxAmountFlyUp item2 = GetView<BlindBoxAmountFlyUp>();
+					BlindBoxAmountFlyUp item2 = ViewCoordinator.Views.OfType<BlindBoxAmountFlyUp>().LastOrDefault();
 					if (item2 != null)
-						RemoveView(item2);
+						ViewCoordinator.RemoveView(item2);
 					if (close)
 						Close();
 				});
-				AddView(blindBoxAmountFlyUp);
+				ViewCoordinator.AddView(blindBoxAmountFlyUp);
 			}
 			else
-				AddView(new UIItemInfoBlindBoxContents(item, amount, true));
+				ViewCoordinator.AddView(new UIItemInfoBlindBoxContents(item, amount, true));
 		}
+
+        /// <summary>Opens the blind box's gacha (the configuration's spin); answers whether there was one.</summary>
+        private Task<bool> OpenBlindBoxSpinAsync(bool awaitClose)
+        {
+            var gacha = _configuration?.BlindBoxSpinConfiguration?.Gacha;
+            if (gacha == null)
+                return Task.FromResult(false);
+            ShopLinkNavigator.OpenGacha(gacha.Id, NavigationWindowType.Popup);
+            return Task.FromResult(true);
+        }
 
         private void Close()
 		{
