@@ -12,15 +12,22 @@ namespace Highrise.UI
     {
         private Action<UIFeedPostDisplayItem> _onCellTap;
 
-        public SimilarLooksProvider([CanBeNull] Func<AsyncContext, string, int, Task<ValueTuple<Post[], bool>>> fetch, Action<UIFeedPostDisplayItem> onCellTap) :
+        public SimilarLooksProvider([CanBeNull] Func<AsyncContext, string, int, Task<ValueTuple<Post[], bool>>> fetch, Action<UIFeedPostDisplayItem> onCellTap = null) :
             base(fetch)
         {
             _onCellTap = onCellTap;
         }
 
+        /// <summary>A provider whose taps go to OnItemDisplaySource; the fetch filters by the category.</summary>
+        public SimilarLooksProvider(Func<AsyncContext, string, int, Task<ValueTuple<Post[], bool>>> fetch, string category) : this(fetch, (Action<UIFeedPostDisplayItem>)null)
+        {
+        }
+
+        public event Action<UIFeedPostDisplayItem> OnItemDisplaySource { add => _onCellTap += value; remove => _onCellTap -= value; }
+
         protected override UIView AsyncCellForIndex(int index)
         {
-            return base.AsyncCellForIndex(index);
+            return UIPostThumbnailCell.Instantiate();
         }
 
         protected override UIView SkeletonCell
@@ -41,8 +48,8 @@ namespace Highrise.UI
 
         public override void Bind(UIView cell, int index)
         {
-            base.Bind(cell, index);
-            UIFeedPostDisplayItem displayItem = cell as UIFeedPostDisplayItem;
+            (cell as UIPostThumbnailCell)?.BindPost(GetItem(index)?.Post);
+            UIFeedPostDisplayItem displayItem = GetItem(index);
             if (displayItem == null)
             {
                 return;
@@ -51,7 +58,7 @@ namespace Highrise.UI
             // from the item.
             displayItem.postIndex = index;
             // Reassigned on every bind, replacing the handler from the cell's previous index.
-            displayItem.onPostTapped = delegate(Post a)
+            ((UIPostThumbnailCell)cell).OnClick = delegate(Post a)
             {
                 this._onCellTap?.Invoke(displayItem);
             };

@@ -11,6 +11,8 @@ namespace Highrise.UI
         public Highrise.Feed.Post Post;
         public readonly bool IsFull;
         public bool IsExpanded;
+        /// <summary>The item's place in its list, set when its cell is bound.</summary>
+        public int postIndex;
 
         public UIFeedPostDisplayItem(Highrise.Feed.Post post, bool isFull = false, bool isExpanded = false)
         {
