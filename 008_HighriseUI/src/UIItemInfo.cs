@@ -389,6 +389,13 @@ namespace Highrise.UI
       return null;
     }
 
+    /// <summary>Hides the item shown from the user's items (HideInventoryItemRequest) and closes.</summary>
+    void OnHide()
+    {
+      _ = InventoryCollectionsManager.Instance.SetItemsHidden(new[] { _item }, true);
+      Close();
+    }
+
     void OnAddToMarketplaceButtonPress()
     {
       RecycleItems(null);
