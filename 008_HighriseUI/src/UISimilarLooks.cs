@@ -31,7 +31,7 @@ namespace Highrise.UI
             _provider = new(FetchFun, item.categoryType);
             _provider.OnItemDisplaySource += OnCellTap;
             
-            _cells.Initialize(_provider);
+            _cells.Build(_provider);
             // Every cell is sized with the same four base breakpoints, then given its creator name
             // and image.
             _cells.SetData(postDataModifier:(item, p) =>

@@ -5,6 +5,7 @@ namespace fbs.networking.socket.feed {
         [Cpp2ILInjected.Token(Token = "0x40009E8")]
         Top = 0,
         [Cpp2ILInjected.Token(Token = "0x40009E9")]
-        Recent = 1
+        Recent = 1,
+        ItemPostsMode_SimilarLooks = 2
     }
 }
