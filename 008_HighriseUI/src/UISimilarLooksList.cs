@@ -22,7 +22,7 @@ namespace Highrise.UI
         /// </summary>
         public static UISimilarLooksList Instantiate(fbs.networking.socket.feed.ItemPostsMode mode, GameItem item)
         {
-            var view = views.Get<UISimilarLooksList>();
+            var view = UIManager.Instance.Get<UISimilarLooksList>();
             view.Setup(mode, item);
             
             return view;
