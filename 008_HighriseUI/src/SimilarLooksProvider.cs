@@ -49,6 +49,8 @@ namespace Highrise.UI
         public override void Bind(UIView cell, int index)
         {
             (cell as UIPostThumbnailCell)?.BindPost(GetItem(index)?.Post);
+            if (cell is UIPostThumbnailCell postCell && GetItem(index)?.Post is UserPost post)
+                Cells?.PostDataModifier?.Invoke(postCell, post);
             UIFeedPostDisplayItem displayItem = GetItem(index);
             if (displayItem == null)
             {

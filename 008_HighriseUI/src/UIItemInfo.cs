@@ -350,8 +350,8 @@ namespace Highrise.UI
 
       if (_item.IsAccountBound)
       {
-        var itemSetStatus = HighriseMarketplaceV2.Parameters.GetStatusOfItem(_item.id);
-        var isAccountBoundNonSellable = Highrise.Client.Utility.IsSellableAndTradable(itemSetStatus);
+        var itemSetStatus = _item;
+        var isAccountBoundNonSellable = itemSetStatus.IsSellable && !itemSetStatus.IsTradeLocked();
         if (isAccountBoundNonSellable)
         {
           return null;
@@ -360,8 +360,8 @@ namespace Highrise.UI
       }
       else
       {
-        var favour = ItemModel.status;
-        return (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0
+        var favour = ItemModel?.IsHidden ?? false;
+        return !favour
           ? null
           : OnHide;
       }
@@ -369,8 +369,8 @@ namespace Highrise.UI
 
     System.Action GetAddToCollectionAction()
     {
-      var favour = ItemModel.status;
-      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) != 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      var favour = ItemModel?.IsHidden ?? false;
+      if (favour && ItemModel.IsInCollection && ItemModel.InUseCount > 0 && ItemModel.IsAccountBound)
       {
         return OnAddToCollection;
       }
@@ -380,10 +380,10 @@ namespace Highrise.UI
 
     System.Action GetRemoveFromCollectionAction()
     {
-      var favour = ItemModel.status;
-      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      var favour = ItemModel?.IsHidden ?? true;
+      if (!favour && ItemModel.IsInCollection && ItemModel.InUseCount > 0 && ItemModel.IsAccountBound)
       {
-        return OnRemoveFromCollection;
+        return OnHide;
       }
 
       return null;
@@ -395,6 +395,11 @@ namespace Highrise.UI
       _ = InventoryCollectionsManager.Instance.SetItemsHidden(new[] { _item }, true);
       Close();
     }
+
+    /// <summary>The user's own copy of the item shown, or null.</summary>
+    Item ItemModel => GameServices.CharacterInventory.FilterItems<Item>(_item.id).FirstOrDefault();
+
+    void RecycleItems(GameItem[] items) => Game.Instance.OpenPopup(UIMyItemsRecycleConfirmation.Instantiate(items ?? new[] { _item }));
 
     void OnAddToMarketplaceButtonPress()
     {

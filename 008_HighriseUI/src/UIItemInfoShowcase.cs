@@ -67,41 +67,41 @@ namespace Highrise.UI
 		/// </summary>
 		private void AddToShowcase()
 		{
-			App.Instance.UIRoot.ShowOverlay<UIAddToShowcases>(new AddToShowcaseArguments
+			Game.Instance.OpenPopup(UIAddToShowcases.Instantiate(new AddToShowcaseArguments
 			{
 				Items = _configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems,
 				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseConfiguration.Value.ShowcaseIndex],
 				OnClose = _onClose
-			});
+			}));
 		}
 
 		private void RemoveFromShowcase()
 		{
-			App.Instance.UIRoot.ShowOverlay<UIRemoveFromShowcases>(new RemoveFromShowcaseArguments
+			Game.Instance.OpenPopup(UIRemoveFromShowcases.Instantiate(new RemoveFromShowcaseArguments
 			{
 				Items = _configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems,
 				CurrentItem = _configuration.Value.Items[_configuration.Value.ShowcaseConfiguration.Value.ShowcaseIndex],
 				OnClose = _onClose
-			});
+			}));
 		}
 
 		public void AddToShowcase(GameItem item, bool add)
 		{
-			// The subject is read before the call so the request keeps the subject selected now.
-			var subjectId = SelectedSubjectId;
+			// The showcase's owner; the request itself goes for the signed-in user's showcase.
+			var subjectId = _configuration?.ShowcaseConfiguration?.Owner?.Id;
 			// The list is changed only in the success callback, so the local list follows the
 			// server rather than leading it.
-			Model.Action.ServerCall<UIAddShowcaseArgs, string>(
+			ShowcaseManager.Instance.AddToShowcase(item, add,
 				 () => {
-					if (!_configuration.HasValue || !_configuration.Value.ShowcaseInfo.HasValue)
+					if (!_configuration.HasValue || !_configuration.Value.ShowcaseConfiguration.HasValue)
 						return;
 
 					if (add)
-						_configuration.Value.ShowcaseInfo.Value.ShowcasedItems.Add(item);
+						_configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems.Add(item);
 					else
-						_configuration.Value.ShowcaseInfo.Value.ShowcasedItems.Remove(item);
-				 },
-				 subjectId, item);
+						_configuration.Value.ShowcaseConfiguration.Value.ShowcasedItems.Remove(item);
+				 }
+				 );
 		}
 		
 		public void OnMessageUserPress()
@@ -110,7 +110,7 @@ namespace Highrise.UI
 
 		private void Close()
 		{
-			App.Instance.UIRoot.CloseOverlay<UIItemInfo>();
+			_onClose?.Invoke();
 		}
 	}
 }

@@ -40,6 +40,18 @@ namespace Highrise.UI
 			UpdateUI();
 		}
 
+		/// <summary>Gives the cell its size classes (UICollectionCells.BaseBreakpoints).</summary>
+		public void Configure(params string[] breakpoints)
+		{
+			foreach (var breakpoint in breakpoints)
+				AddToClassList(breakpoint);
+		}
+
+		/// <summary>Shows the post's creator under the thumbnail.</summary>
+		public void FetchUserInfo(string creatorName) => _text.text = creatorName ?? string.Empty;
+
+		public void LoadImage(string url) => _ = _image.SetImageAsync(url);
+
 		void IRecyclableCell.PrepareForReuse()
 		{
 		}

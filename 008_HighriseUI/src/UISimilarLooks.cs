@@ -38,15 +38,15 @@ namespace Highrise.UI
             {
                 item.Configure(UICollectionCells.BaseBreakpoints[0], UICollectionCells.BaseBreakpoints[1],
                     UICollectionCells.BaseBreakpoints[2], UICollectionCells.BaseBreakpoints[3]);
-                item.FetchUserInfo(p.creator?.name);
-                item.LoadImage(p.imageUrl);
+                item.FetchUserInfo(p.Author?.Name);
+                item.LoadImage(p.ThumbnailUrl);
             });
         }
         
         private void OnCellTap(UIFeedPostDisplayItem item)
         {
             // The provider is passed along so the post screen can page through the same list.
-            _navigator.Push(new PostNavigationInfo(item.Post, -1, _provider, null, _ =>
+            UINavigator.Instance.Push(new PostNavigationInfo(item.Post, -1, _provider, null, _ =>
             {
                 return false;
             }));
@@ -58,9 +58,9 @@ namespace Highrise.UI
         /// </summary>
         private async Task<(Post[],bool)> FetchFun(AsyncContext ctx, string arg2, int arg3)
         {
-            var response = await apiFeed.RequestMoreForSimilarItemPosts(ctx, arg2, _item.categoryType, arg3,
+            var response = await Highrise.Network.Feed.RequestMoreForSimilarItemPosts(ctx, arg2, _item, arg3,
                 20);
-            // Only the category filters this query; item identity is not sent.
+            // The item is sent; the server answers posts with looks like it.
             return response.Posts.Length > 0 ? (response.Posts, response.Last) : (null, true);
         }
 
@@ -75,7 +75,7 @@ namespace Highrise.UI
         private void OnSeeAllPress()
         {
             // See All opens the full list for the same item in similar-looks mode.
-            _navigator.Push(UISimilarLooksList.Instantiate(ItemPostsMode.ItemPostsMode_SimilarLooks, _item));
+            UINavigator.Instance.Push(UISimilarLooksList.Instantiate(ItemPostsMode.ItemPostsMode_SimilarLooks, _item));
         }
 
         [Preserve]

@@ -49,8 +49,8 @@ namespace Highrise.UI
             {
                 item.Configure(UICollectionCells.BaseBreakpoints[0], UICollectionCells.BaseBreakpoints[1],
                     UICollectionCells.BaseBreakpoints[2], UICollectionCells.BaseBreakpoints[3]);
-                item.FetchUserInfo(p.creator?.name);
-                item.LoadImage(p.imageUrl);
+                item.FetchUserInfo(p.Author?.Name);
+                item.LoadImage(p.ThumbnailUrl);
             });
         }
         
@@ -60,14 +60,14 @@ namespace Highrise.UI
         /// </summary>
         private async Task<(Post[],bool)> FetchFun(AsyncContext ctx, string lastPostId, int page)
         {
-            var res = await apiFeed.RequestMoreForSimilarItemPosts(ctx, lastPostId, _item.baseItem.categoryName, page, 10);
+            var res = await Highrise.Network.Feed.RequestMoreForSimilarItemPosts(ctx, lastPostId, _item, page, 10);
             return res.Posts.Length > 0 ? (res.Posts, res.Last) : (null, true);
         }
         
         
         private void OnCellClick(UIFeedPostDisplayItem post)
         {
-            _navigator.Push(new PostNavigationInfo(post.Post, -1, _provider, null, _ =>
+            UINavigator.Instance.Push(new PostNavigationInfo(post.Post, -1, _provider, null, _ =>
             {
                 return false;
             }));

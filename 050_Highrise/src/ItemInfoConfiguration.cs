@@ -551,10 +551,16 @@ namespace Highrise
             }
         }
         
+        /// <summary>Which list of a showcase the item is shown from: the room's showcase (add) or more items (remove).</summary>
+        public enum ShowcaseType { None, RoomShowcase, MoreItems }
+
         public struct ShowcaseInfo
         {
             public GameItem Item;
             public User Owner;
+            public ShowcaseType ShowcaseType;
+            public System.Collections.Generic.List<GameItem> ShowcasedItems;
+            public int ShowcaseIndex;
 
             public ShowcaseInfo(GameItem item, User owner)
             {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using fbs.networking.socket.user;
 using fbs.networking.socket;
+using Google.FlatBuffers;
 using CaltaNia;
 using CaltaNia.Tweening;
 using pzCore;
@@ -26,25 +27,25 @@ namespace Highrise
 
 		public async Task<GameItem[]> GetShowcaseAsync(AsyncContext ctx, string userId)
 		{
-			var request = new GetStorefrontRequest
-			{
-				UserId = userId
-			};
-			var response = await Networking.Send<GetStorefrontResponse>("user", "getstorefront", request);
+			var request = new FlatBufferBuilder(64);
+			request.Finish(GetStorefrontRequest.CreateGetStorefrontRequest(request,
+				request.CreateString(userId ?? string.Empty)
+			).Value);
+			var response = await AsyncContext.Default.Request<GetStorefrontResponse>(AnyClientContent.GetStorefrontRequest, request);
 			// Cancels the caller's context once the response arrives, whether it succeeded or
 			// failed.
 			ctx.Cancel();
-			if (response.code != 0)
+			if (response.ByteBuffer == null)
 			{
-				Log.Error($"Failed to get showcase items. code={response.code}.{response.reason}");
+				Log.Error($"Failed to get showcase items.");
 				return null;
 			}
-			var storeFront = response.result.Value;
+			var storeFront = response;
 			// Each listing must carry ItemDetails, because .Value throws otherwise.
-			var itemValues = new GameItem[storeFront.ListingsLength];
-			for (var i = 0; i < storeFront.ListingsLength; i++)
+			var itemValues = new GameItem[storeFront.StorefrontListingsLength];
+			for (var i = 0; i < storeFront.StorefrontListingsLength; i++)
 			{
-				itemValues[i] = new GameItem(storeFront.Listings(i).Value.ItemDetails.Value);
+				itemValues[i] = new GameItem(storeFront.StorefrontListings(i).Value);
 			}
 
 			return itemValues;
@@ -74,19 +75,19 @@ namespace Highrise
 			{
 				return;
 			}
-			var value = new AddStorefrontListingRequest
-			{
-				Key = item.Key
-			};
-			var response = await Networking.Send<AddStorefrontListingResponse>("user", "addstorefrontlisting", value);
+			var value = new FlatBufferBuilder(256);
+			value.Finish(AddStorefrontListingRequest.CreateAddStorefrontListingRequest(value,
+				item.Serialize(value)
+			).Value);
+			var response = await AsyncContext.Default.Request<AddStorefrontListingResponse>(AnyClientContent.AddStorefrontListingRequest, value);
 			ctx.Cancel();
-			if (response.code == 0)
+			if (response.ByteBuffer != null)
 			{
 				_cachedShowcase?.Add(item.Key);
 			}
 			else
 			{
-				Log.Error($"Failed to add item to showcase! code={response.code}.{response.reason}");
+				Log.Error($"Failed to add item to showcase!");
 			}
 		}
 
@@ -96,19 +97,19 @@ namespace Highrise
 			{
 				return;
 			}
-			var value = new RemoveStorefrontListingRequest
-			{
-				Key = item.Key
-			};
-			var response = await Networking.Send<RemoveStorefrontListingResponse>("user", "removestorefrontlisting", value);
+			var value = new FlatBufferBuilder(256);
+			value.Finish(RemoveStorefrontListingRequest.CreateRemoveStorefrontListingRequest(value,
+				item.Serialize(value)
+			).Value);
+			var response = await AsyncContext.Default.Request<RemoveStorefrontListingResponse>(AnyClientContent.RemoveStorefrontListingRequest, value);
 			ctx.Cancel();
-			if (response.code == 0)
+			if (response.ByteBuffer != null)
 			{
 				_cachedShowcase?.Remove(item.Key);
 			}
 			else
 			{
-				Log.Error($"Failed to remove item from showcase! code={response.code}.{response.reason}");
+				Log.Error($"Failed to remove item from showcase!");
 			}
 		}
 
@@ -130,7 +131,7 @@ namespace Highrise
 				}
 				// Raised even when the request failed or was skipped, so the signal reports the
 				// requested change, not a confirmed one.
-				SendSignal(new ItemShowcaseStatusChangedSignal(item, add));
+				Peltabex.Signal.Send(new ItemShowcaseStatusChangedSignal(item, add));
 				callback?.Invoke();
 			};
 			// Fire-and-forget: the task is not awaited, so exceptions from it are not observed

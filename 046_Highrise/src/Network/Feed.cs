@@ -35,6 +35,19 @@ namespace Highrise.Network
         public static DiscoveryQuery CreateWorldPostsDiscoveryQuery(string worldId) =>
             new DiscoveryQuery { FeedType = DiscoveryQuery.Types.FeedType.WorldPostsWithComments, WorldId = worldId };
 
+        /// <summary>A page of at most count posts with looks like the item, after lastPostId; Last when no more come.</summary>
+        public static async Task<(Highrise.Feed.Post[] Posts, bool Last)> RequestMoreForSimilarItemPosts(AsyncContext ctx, string lastPostId, GameItem item, int page, int count)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var itemOffset = item.Serialize(fbb);
+            var lastPost = lastPostId != null ? fbb.CreateString(lastPostId) : default;
+            fbb.Finish(GetPostsWithItemRequest.CreateGetPostsWithItemRequest(fbb, itemOffset, ItemPostsMode.ItemPostsMode_SimilarLooks, lastPost).Value);
+            var response = await (ctx ?? AsyncContext.Default).Request<GetPostsWithItemResponse>(AnyClientContent.GetPostsWithItemRequest, fbb);
+            var posts = Enumerable.Range(0, response.PostsLength).Select(i => response.Posts(i)).Where(p => p.HasValue)
+                .Take(count).Select(p => (Highrise.Feed.Post)Highrise.Feed.UserPost.FromModel(p.Value)).ToArray();
+            return (posts, !response.HasMore);
+        }
+
         public static async Task<UserStatus[]> LikesData(string postId, string commentId, int offset)
         {
             var fbb = new FlatBufferBuilder(256);

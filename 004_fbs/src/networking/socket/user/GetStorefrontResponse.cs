@@ -5,6 +5,7 @@ using Google.FlatBuffers;
 public struct GetStorefrontResponse : IFlatbufferObject
 {
   private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Entry j is found through a 4-byte offset at vector start plus j * 4. The result is null when

@@ -375,13 +375,13 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008D7")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D9E0", Offset = "0xF9C1E0", Length = "0x87")]
-		public static Offset<RemoveStorefrontListingRequest> CreateRemoveStorefrontListingRequest(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset = default(Offset<fbs.item.GameItem>)) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveStorefrontListingRequest>(); }
+		public static Offset<RemoveStorefrontListingRequest> CreateRemoveStorefrontListingRequest(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset = default(Offset<fbs.item.GameItem>)) { builder.StartTable(1); AddItem(builder, itemOffset); return EndRemoveStorefrontListingRequest(builder); }
 		[Cpp2ILInjected.Token(Token = "0x60008D8")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-		public static void AddItem(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset) { }
+		public static void AddItem(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset) { builder.AddOffset(0, itemOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008D9")]
 		[Cpp2ILInjected.Address(RVA = "0xF9DA70", Offset = "0xF9C270", Length = "0x60")]
-		public static Offset<RemoveStorefrontListingRequest> EndRemoveStorefrontListingRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveStorefrontListingRequest>(); }
+		public static Offset<RemoveStorefrontListingRequest> EndRemoveStorefrontListingRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveStorefrontListingRequest>(builder.EndTable()); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A5")]
 	public struct RemoveStorefrontListingResponse : IFlatbufferObject
@@ -391,7 +391,8 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008DA")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public ByteBuffer ByteBuffer => __p.bb;
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A6")]
 	public partial struct RenameCharacterRequest : IFlatbufferObject

@@ -1,0 +1,14 @@
+using System;
+using Highrise.Feed;
+
+namespace Highrise.UI
+{
+    /// <summary>Opens the post tapped in a list of posts (RouteToPost).</summary>
+    public class PostNavigationInfo : RouteToPost
+    {
+        public PostNavigationInfo(Post post, int commentIndex, UICollectionProvider provider, object source, Func<Post, bool> onBack)
+            : base(post?.Id)
+        {
+        }
+    }
+}
