@@ -86,6 +86,7 @@ namespace Highrise.UI
     [Bind] UIButton _wishlistButtonSmall;
     [Bind] UIImage _wishlistButtonSmallIcon;
     [Bind] VisualElement _mainContainer;
+    [Bind] VisualElement _card;
     [Bind] UIItemInfoHashtag _hashtag;
     [Bind] UIScrollView _scrollView;
     [Bind] VisualElement _scrollPaddingBottom;

@@ -17,7 +17,7 @@ namespace Highrise.UI
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIItemInfoHashtag, UxmlTraits> { }
 
-        [Bind] private UILabel _hashtagLabel;
+        [Bind("text")] private UILabel _hashtagLabel;
 
         private ItemInfoConfiguration? _configuration;
         private string _hashtag;

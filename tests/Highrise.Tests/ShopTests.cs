@@ -99,6 +99,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheItemInfoScreenOfAShopItemBuysItWithItsPurchaseButton()
+		{
+			System.IO.File.Delete(System.IO.Path.Combine(UnityEngine.Application.persistentDataPath, "avatar_items.bin"));
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret") != null && HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) == 500,
+				"type username ada", "type password secret-1", "tap create-account-button");
+			Game.Instance.Add(UIItemInfo.Instantiate(ItemInfoConfiguration.Shop(new GameItem(Peltabex.ClothingDescriptor.FromId("hat-n_shop_beret")))));
+			run.Input(() => WardrobeManager.Instance.OwnedItems.ContainsKey("hat-n_shop_beret"), "tap purchase-button");
+		}
+
+		[Fact]
 		public void ASessionSpinsAGachaWithGoldAndWinsOneOfItsItems()
 		{
 			using var server = LoginTests.Run.Server(out int port);
