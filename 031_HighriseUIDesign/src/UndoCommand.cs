@@ -30,6 +30,16 @@ namespace Highrise.Design
 
 		public UndoStack Stack => _stack;
 
+		/// <summary>What the command does, as a history shows it.</summary>
+		public string Name { get; }
+
+		public UndoCommand() { }
+
+		public UndoCommand(string name)
+		{
+			Name = name;
+		}
+
 		/// <summary>
 		/// Merges this command into the previous one, done just before it, when both make one
 		/// change (a drag that moves the same furniture twice, say). True when merged: this command

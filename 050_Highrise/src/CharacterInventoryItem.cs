@@ -32,6 +32,20 @@ namespace Highrise
         {
         }
 
+        public CharacterInventoryItem(InventoryCharacterItem item)
+            : this(item.Clothing, item.Clothing.Equipped, item.Clothing.IsCharacterBound)
+        {
+        }
+
+        /// <summary>The item as the closet's outfit state holds it.</summary>
+        public GameItem item => new InventoryCharacterItem(this);
+
+        /// <summary>Whether the item is the pet's body, the animal itself, rather than clothing.</summary>
+        public bool isAnimal => Descriptor?.ClothingType == fbs.clothing.ClothingType.Body;
+
+        /// <summary>The kind of pet an animal item makes.</summary>
+        public string petType => DescriptorId;
+
         /// <summary>
         /// Both flags are nullable so callers can pass just the one they want to change.
         /// </summary>

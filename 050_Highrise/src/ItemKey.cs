@@ -186,6 +186,9 @@ namespace Highrise
             return obj is ItemKey other && Equals(other);
         }
 
+        /// <summary>The key of no item.</summary>
+        public static readonly ItemKey Invalid = default;
+
         public static bool operator ==(ItemKey lhs, ItemKey rhs) => lhs.Equals(rhs);
 
         public static bool operator !=(ItemKey lhs, ItemKey rhs) => !lhs.Equals(rhs);

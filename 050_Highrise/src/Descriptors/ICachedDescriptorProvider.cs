@@ -17,5 +17,8 @@ namespace Highrise.Descriptors
             where T : class, IItemDescriptor;
         
         bool IsInvalidated(string descriptorId);
+
+        /// <summary>Loads the item's descriptor into the cache if it is not there yet.</summary>
+        void LoadDescriptor(ItemKey key) => TryGetDescriptors<IItemDescriptor>(new[] { key.Id }, out _);
     }
 }

@@ -169,6 +169,11 @@ namespace Highrise.Descriptors {
 
 		void IModule.Unload() => ClearCache();
 
+		/// <summary>Puts each descriptor held into the table as an item, under its clothing key.</summary>
+		public void Read(IDictionary<ItemKey, IItemDescriptor> items) {
+			foreach (var descriptor in _descriptors.Values) items[new ItemKey(ItemType.Clothing, descriptor.Id)] = new GameItem(descriptor);
+		}
+
 		public void ClearCache() {
 		}
 

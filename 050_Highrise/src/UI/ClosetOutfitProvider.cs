@@ -5,6 +5,7 @@ using Highrise.Design;
 using Highrise.Descriptors;
 using Highrise.Shop;
 using Highrise.Collections;
+using Highrise.Client;
 
 namespace Highrise.UI {
     /// <summary>
@@ -50,15 +51,12 @@ namespace Highrise.UI {
             _ownedOverride = ownedOverride;
 
             _undoRedo = new UndoStack();
-            // This adds only the handlers attached to UndoRedoChanged at this point, because a C#
-            // event read inside its own class is a delegate value; later subscribers get called
-            // through CommitState, not through this hook.
-            _undoRedo.Changed += UndoRedoChanged;
+            _undoRedo.OnChange += () => UndoRedoChanged?.Invoke();
 
-            var itemProvider = descriptorProvider as ItemDescriptorProvider;
+            var itemProvider = descriptorProvider as LegacyDescriptorProvider;
             var itemDescriptors = new Dictionary<ItemKey, IItemDescriptor>();
 
-            // If the provider is not an ItemDescriptorProvider the dictionary stays empty, so no
+            // If the provider is not a LegacyDescriptorProvider the dictionary stays empty, so no
             // outfit item is found and the state holds only the pet entry.
             if (itemProvider != null) itemProvider.Read(itemDescriptors);
 
@@ -66,7 +64,7 @@ namespace Highrise.UI {
             foreach (var itemId in originalOutfit.ItemIds) {
                 // Ids with no descriptor, or whose descriptor is not a GameItem, are dropped
                 // without any error.
-                if (itemDescriptors.TryGetValue(new ItemKey(AssetType.Item, itemId), out var d) && d is GameItem g)
+                if (itemDescriptors.TryGetValue(new ItemKey(ItemType.Clothing, itemId), out var d) && d is GameItem g)
                     items.Add(new ClosetItem(g) { IsPublished = false });
             }
 
@@ -282,7 +280,7 @@ namespace Highrise.UI {
         private void RemoveAllPetUndoCommands() {
             while (_undoRedo.UndoCount > 0) {
                 // Stops at the first non-pet command, so closet edits below it are not undone.
-                if (!(_undoRedo.Top is PetOutfitUndoCommand)) {
+                if (!(_undoRedo.UndoTop is PetOutfitUndoCommand)) {
                     return;
                 }
 
@@ -300,10 +298,9 @@ namespace Highrise.UI {
         }
 
         /// <summary>
-        /// Changed when the undo position differs from the clean mark, so undoing back to the mark
-        /// counts as unchanged.
+        /// Changed while there is a step to undo, so undoing back to the start counts as unchanged.
         /// </summary>
-        public bool HasOutfitChanges => _undoRedo.CleanIndex != _undoRedo.Index;
+        public bool HasOutfitChanges => _undoRedo.UndoCount != 0;
 
         public void RemoveItem(ClosetItem item) {
             // Removing an equipped, owned item toggles it off through SelectItem, which records an
@@ -432,17 +429,19 @@ namespace Highrise.UI {
             _state = newState;
 
             // The cart event fires before the shape check, so listeners see the new state.
-            CartUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Update });
+            CartUpdated?.Invoke(GetCart());
 
             if (_state.DefinesShape && _originalOutfit.OutfitShape.Equals(_state.Shape) == false) {
                 // A new shape rebuilds the base outfit from every item in the state, equipped or
                 // not.
                 _originalOutfit = Outfit.Create(_originalOutfit.Id, _state.Shape, _state.GetItems().Select(i => i.Descriptor),
                     _originalOutfit.UserId);
-                SelectionUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Add });
+                SelectionUpdated?.Invoke(_state.GetItems());
             }
 
-            // The command holds both snapshots; Undo and Redo go back through CommitState.
+            // The command holds both snapshots; Undo and Redo go back through CommitState. Each
+            // change is a group of its own, one undo step.
+            _undoRedo.BeginGroup();
             _undoRedo.Add(new ClosetOutfitUndoCommand(this, oldState, newState));
         }
 
@@ -458,7 +457,7 @@ namespace Highrise.UI {
             _state = new ClosetOutfit(_originalOutfit.OutfitShape, _emoteId, _originalOutfit.ItemIds);
             _undoRedo.Clear();
 
-            CartUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Update });
+            CartUpdated?.Invoke(GetCart());
         }
 
         public void Undo() {
@@ -499,11 +498,9 @@ namespace Highrise.UI {
             _isOOTD = false;
 
             // Raised here so undo and redo refresh the UI through the same path.
-            UndoRedoChanged?.Invoke(HasUndo, HasRedo);
-            CartUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Update });
-            SelectionUpdated?.Invoke(new SelectionChangedEvent {
-                type = ItemSelectionType.Update
-            });
+            UndoRedoChanged?.Invoke();
+            CartUpdated?.Invoke(GetCart());
+            SelectionUpdated?.Invoke(_state.GetItems());
         }
 
         public void UpdateCart(Peltabex.Shop.ClosetItem[] updatedCart) {
@@ -543,9 +540,9 @@ namespace Highrise.UI {
                     if (updatedCart.Any(i => i.Descriptor.Id == item.Descriptor.Id)) {
                         // Only items that are in the original outfit take the cart's new instance
                         // data.
-                        if (_originalOutfit.Items.Any(i => i.Descriptor.Equals(item.Descriptor))) {
+                        if (_originalOutfit.ItemIds.Contains(item.Descriptor.Id)) {
                             state.items[idx] = item;
-                            state.items[idx].UpdateFrom(updatedCart.First(i => i.Descriptor.Id == item.Descriptor.Id));
+                            state.items[idx].UpdateForCart(updatedCart.First(i => i.Descriptor.Id == item.Descriptor.Id));
                             item = state.items[idx];
                         }
                     }
@@ -587,8 +584,8 @@ namespace Highrise.UI {
 
             _isOOTD = false;
 
-            CartUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Update });
-            SelectionUpdated?.Invoke(new SelectionChangedEvent { type = ItemSelectionType.Add, byInterval = true });
+            CartUpdated?.Invoke(GetCart());
+            SelectionUpdated?.Invoke(_state.GetItems());
         }
 
         public void SetPetOutfit(Outfit outfit, CharacterInventoryItem itemToEquip, CharacterInventoryItem itemToUnequip) {

@@ -23,5 +23,13 @@ namespace Highrise.UI
 
 		[Token(Token = "0x6003FF0")]
 		void UnequipAllItems();
+
+		/// <summary>The outfits of the user's pets as they stand.</summary>
+		PetOutfit OutfitForPet { get; }
+
+		bool IsPet2Equipped { get; }
+
+		/// <summary>Puts the pets' outfits on.</summary>
+		void Equip(PetOutfit outfit);
 	}
 }

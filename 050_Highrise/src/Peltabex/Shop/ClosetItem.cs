@@ -127,7 +127,24 @@ namespace Peltabex.Shop
                 }
                 return false;
             }
+            set => _isOwnedOverride = value;
         }
+
+        /// <summary>The item as the closet's outfit state holds it.</summary>
+        public Highrise.IItemDescriptor Descriptor => Item;
+
+        /// <summary>Whether the closet's outfit wears it.</summary>
+        public bool IsEquipped { get; set; }
+
+        public bool IsPublished { get; set; } = true;
+
+        public bool IsGift => Highrise.GameItemExtensions.IsGift(Item);
+
+        public ClosetItem(Highrise.IItemDescriptor descriptor) : this(descriptor as GameItem ?? new GameItem(descriptor), null) { }
+
+        public ClosetItem(string itemId) : this(new GameItem(itemId, 1), null) { }
+
+        public ClosetItem Copy() => (ClosetItem)MemberwiseClone();
 
         public ClosetItem SetOwnedOverride(bool ownedOverride)
         {
@@ -219,7 +236,7 @@ namespace Peltabex.Shop
             {
                 return false;
             }
-            if (Price.Equals(other.Price))
+            if (Equals(Price, other.Price))
             {
                 return true;
             }
@@ -239,7 +256,7 @@ namespace Peltabex.Shop
         {
             // Combines the same two parts Equals compares, so equal items hash alike; 397 is an
             // odd multiplier that spreads key bits before the XOR.
-            return (Key.GetHashCode() * 397) ^ Price.GetHashCode();
+            return (Key.GetHashCode() * 397) ^ (Price?.GetHashCode() ?? 0);
         }
 
         public static bool operator==(ClosetItem left, ClosetItem right) => ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);

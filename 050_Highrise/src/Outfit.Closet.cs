@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Collections.Immutable;
+using System.Linq;
+
+namespace Highrise {
+  // The outfit as the closet's outfit state reads it: its pieces by descriptor id and its body.
+  public partial class Outfit {
+    /// <summary>The descriptor ids of the pieces worn.</summary>
+    public ImmutableList<string> ItemIds => GetEquippedItemIds().ToImmutableList();
+
+    /// <summary>The descriptor id of the outfit's body; null for none.</summary>
+    public string OutfitShape => _clothing?.FirstOrDefault(c => c.Type == fbs.clothing.ClothingType.Body).DescriptorId;
+
+    public string UserId { get; set; }
+
+    /// <summary>Whether the pet wears this outfit.</summary>
+    public bool IsEquiped { get; set; }
+
+    public bool Has(GameItem item) => item != null && ItemIds.Contains(item.Id);
+
+    public bool HasEmote(GameItem emote) => Has(emote);
+
+    public void Equip(CharacterInventoryItem item) => Add(item.ClothingEntity, (int)item.ClothingEntity.ColorId.Raw);
+
+    /// <summary>An outfit of these pieces and body; its id follows from its pieces.</summary>
+    public static Outfit Create(ObjectId id, string shape, IEnumerable<IItemDescriptor> items, string userId) =>
+      new Outfit(items.Select(d => d.Id).Append(shape).Where(i => i != null).Distinct()) { UserId = userId };
+  }
+}
