@@ -32,6 +32,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AnItemTriedOnInTheClosetIsWornUntilUndone()
+		{
+			var cap = new Peltabex.Shop.ClosetItem(new GameItem("hat-n_starter_cap", 1));
+			var closet = new ClosetOutfitProvider(null, null, new Outfit(new ClothingEntity[0], includeFallbacks: false), new[] { cap }, false);
+			closet.SelectItem(cap);
+			Assert.True(closet.IsSelected(cap));
+			Assert.Equal(new[] { cap }, closet.GetCart());
+			closet.Undo();
+			Assert.False(closet.IsSelected(cap));
+			Assert.False(closet.HasOutfitChanges);
+			closet.Redo();
+			Assert.True(closet.IsSelected(cap));
+		}
+
+		[Fact]
 		public void ASavedOutfitIsListedAndRemoved()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -72,9 +72,7 @@ namespace Highrise.UI {
             // outfit with no items.
             items.Add(new ClosetItem(PetEntity.Descriptor) { IsPublished = false });
 
-            // ProfileBackground reads _state, which is still null at this point in the
-            // constructor.
-            _state = new ClosetOutfit(_originalOutfit.OutfitShape, _emoteId, items, ProfileBackground);
+            _state = new ClosetOutfit(_originalOutfit.OutfitShape, _emoteId, items);
         }
 
         public ClosetOutfitProvider(ICachedDescriptorProvider descriptorProvider, IClosetColorSource colorSource,
@@ -109,7 +107,7 @@ namespace Highrise.UI {
                 });
             } else if (OutfitUtility.WouldUnequipSameOfType(_originalOutfit.OutfitShape, _state.Items, item) ||
                 item.IsEquipped == false || item.IsOwned == false) {
-                EquipItemsInternal(new[] { item }, newState);
+                newState = EquipItemsInternal(new[] { item }, newState);
                 changed = true;
             } else if (item.IsEquipped) {
                 // Here the item is equipped, owned and not blocked by a same-type item, so
@@ -146,10 +144,10 @@ namespace Highrise.UI {
             });
 
             // Takes one undo entry for the whole reset plus equip.
-            EquipItemsInternal(items, state);
+            AddToUndoStack(EquipItemsInternal(items, state));
         }
 
-        private void EquipItemsInternal(IEnumerable<ClosetItem> items, ClosetOutfit state) {
+        private ClosetOutfit EquipItemsInternal(IEnumerable<ClosetItem> items, ClosetOutfit state) {
             // check if the item should be toggled. If we can't remove the item, we should equip it
             bool toggleItem = items.All(i => {
                 return state.Has(i) &&
@@ -175,7 +173,7 @@ namespace Highrise.UI {
                 return i;
             });
 
-            AddToUndoStack(newState);
+            return newState;
         }
 
         public bool IsSelected(ClosetItem item) {
