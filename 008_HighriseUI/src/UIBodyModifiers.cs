@@ -30,14 +30,14 @@ namespace Highrise.UI
         {
             // Listeners are cleared first so that a repeated Bind leaves exactly one
             // ClosetOutfitChanged listener.
-            signals.StopListeningAll<ClosetOutfitChanged>();
-            signals.Listen<ClosetOutfitChanged>(OnOutfitChanged);
+            Peltabex.Signal.Remove<ClosetOutfitChanged>(this);
+            Peltabex.Signal.Add<ClosetOutfitChanged>(OnOutfitChanged);
             Setup();
         }
 
         protected override void OnDispose()
         {
-            signals.StopListeningAll<ClosetOutfitChanged>();
+            Peltabex.Signal.Remove<ClosetOutfitChanged>(this);
         }
 
         private void OnOutfitChanged(ClosetOutfitChanged signal)

@@ -89,7 +89,7 @@ namespace Highrise.UI
 
 			_itemGrid.onGetCell += _ => UIOutfitLayerCell.Instantiate();
 			_itemGrid.onGetCellItemCount += () => _items?.Count ?? 0;
-			_closeInfoButton.onPressed = OnCloseInfoPressed;
+			_closeInfoButton.OnPressed = OnCloseInfoPressed;
 
 			DragGesture.Create(this);
 			RegisterCallback<DragGestureBegan>(OnDragGestureBegan);
@@ -103,13 +103,13 @@ namespace Highrise.UI
 			UpdateContent(false);
 			// Content is refreshed before subscribing, so later outfit changes rebuild the list
 			// only while it is displayed.
-			EventBus.Subscribe<ClosetOutfitChanged>(OnOutfitChanged);
+			Peltabex.Signal.Add<ClosetOutfitChanged>(OnOutfitChanged);
 		}
 
 		protected override void OnDisplayEnd()
 		{
 			base.OnDisplayEnd();
-			EventBus.Unsubscribe<ClosetOutfitChanged>(OnOutfitChanged);
+			Peltabex.Signal.Remove<ClosetOutfitChanged>(OnOutfitChanged);
 		}
 
 		protected override void OnDispose()
@@ -119,7 +119,7 @@ namespace Highrise.UI
 			_itemGrid.onBindCell = null;
 			_itemGrid.onGetCell = null;
 			_itemGrid.onGetCellItemCount = null;
-			_closeInfoButton.onPressed = null;
+			_closeInfoButton.OnPressed = null;
 
 			DragGesture.Remove(this);
 			UnregisterCallback<DragGestureBegan>(OnDragGestureBegan);
@@ -268,7 +268,7 @@ namespace Highrise.UI
 			SetupDraggedCell(evt, cell);
 
 			evt.PreventDefault();
-			evt.ImmediatePropagation();
+			evt.StopImmediatePropagation();
 		}
 
 		void OnDragGestureChanged(DragGestureChanged evt)
@@ -297,7 +297,7 @@ namespace Highrise.UI
 			_shouldGroupUndo = false;
 			EndDragGesture();
 			evt.PreventDefault();
-			evt.ImmediatePropagation();
+			evt.StopImmediatePropagation();
 		}
 
 		void OnCloseInfoPressed()
