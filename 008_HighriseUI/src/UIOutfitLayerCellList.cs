@@ -54,7 +54,7 @@ namespace Highrise.UI
 		public static UIOutfitLayerCellList Instantiate(IItemSource itemSource, IOutfitLayerSource layerSource, ClothingPaletteMap palette)
 		{
 			var instance = new UIOutfitLayerCellList();
-			instance._draggedCell = UIItemCell.Instantiate();
+			instance._draggedCell = UIItemCell.Instantiate<UIItemCell>();
 			instance._draggedCell.Sticky = true;
 			instance._draggedCell.AddToClassList("dragged-item");
 			instance._draggedCell.AddToClassList(BaseStyle);
