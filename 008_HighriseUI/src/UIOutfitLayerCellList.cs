@@ -171,13 +171,13 @@ namespace Highrise.UI
 		/// </summary>
 		bool FilterEquippedItems (ClothingItem item)
 		{
-			var def = Catalogs.Instance.Clothing.GetDefinition(item.Id);
+			var def = item.Descriptor;
 			if (def == null) {
 				return true;
 			}
 
-			var groupType = def.GroupType;
-			if (groupType == ClothingGroup.Skin) {
+			var groupType = def.ClothingType.Group();
+			if (groupType == fbs.clothing.ClothingGroupType.Skin) {
 				return false;
 			}
 
