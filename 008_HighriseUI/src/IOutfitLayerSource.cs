@@ -18,4 +18,10 @@ public interface IOutfitLayerSource
 	/// </summary>
 	[Token(Token = "0x6002314")]
 	void PlaceItemInFrontOfItem(ClothingItem placedItem, ClothingItem otherItem, bool shouldGroupUndo);
+
+	/// <summary>The outfit whose layers are listed.</summary>
+	Outfit CurrentOutfit { get; }
+
+	/// <summary>Whether the item is of a group that the layer filter lets mix with others.</summary>
+	bool IsMixable(ClothingItem item);
 }

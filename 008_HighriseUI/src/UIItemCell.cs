@@ -45,7 +45,9 @@ namespace Highrise.UI
 		private Action _onCellTap;
 		private Action _onCellLongTap;
 
-		[PublicAPI] public ClothingItem Item => _item;
+		[PublicAPI] public ClothingItem Item { get => _item; set => _item = value; }
+		/// <summary>A cell that keeps its place on screen (the dragged copy of a layer).</summary>
+		public bool Sticky { get => ClassListContains("sticky"); set => EnableInClassList("sticky", value); }
 		private bool IsSelected => _item != null && _itemSource != null && _itemSource.IsSelected(_item);
 		public CellRecycleStrategy RecycleStrategy => CellRecycleStrategy.IgnoreVisibility;
 		

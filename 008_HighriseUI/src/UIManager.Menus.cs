@@ -12,6 +12,9 @@ namespace Highrise.UI
 		/// <summary>The HUD's layout: the game screen.</summary>
 		public Game HudLayout => Game.Instance;
 
+		/// <summary>The modal of that name open over the game screen, or null.</summary>
+		public UIView GetModal(string modalId) => Game.Instance is { } game ? UnityEngine.UIElements.UQueryExtensions.Q<UIView>(game, modalId) : null;
+
 		/// <summary>Marks the room filters' rooms button active or not.</summary>
 		public void UpdateRoomsFilterButtonState(bool active) => RoomFilterNavigationView.EnableInClassList(UssActive, active);
 

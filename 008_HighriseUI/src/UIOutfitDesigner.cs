@@ -628,6 +628,11 @@ namespace Highrise.UI
 		{
 		}
 
+		public Outfit CurrentOutfit => Outfit;
+
+		public bool IsMixable(ClothingItem item) =>
+			UIManager.Instance.GetModal(UIClosetModal.ModalId) is NewOutfitLayerFilterOptions options && options.MixableGroupTypes.Contains(item.ClothingGroup);
+
 		public void EquipSet(Set.SetItem item)
 		{
 			

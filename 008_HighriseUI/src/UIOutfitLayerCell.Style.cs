@@ -5,7 +5,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// The USS class that the inner item cell and the selection overlay share.
 		/// </summary>
-		private const string BaseStyle = "outfit-layer-cell";
+		internal const string BaseStyle = "outfit-layer-cell";
 
 		/// <summary>
 		/// Whether the cell takes presses: a cell that is not interactable is disabled.

@@ -8,7 +8,7 @@ namespace Highrise.UI
 	/// A recyclable list cell that wraps a UIItemCell. The inner cell can be swapped between cells
 	/// so a layer can be moved without rebinding its item.
 	/// </summary>
-	public partial class UIOutfitLayerCell : UIRecyclableCell
+	public partial class UIOutfitLayerCell : UIRecyclableCell, IPointerMessageReceiver
 	{
 		public int Index;
 		public Action<ClothingItem> OnPress;

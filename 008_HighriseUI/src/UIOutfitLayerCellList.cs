@@ -57,7 +57,7 @@ namespace Highrise.UI
 			instance._draggedCell = UIItemCell.Instantiate<UIItemCell>();
 			instance._draggedCell.Sticky = true;
 			instance._draggedCell.AddToClassList("dragged-item");
-			instance._draggedCell.AddToClassList(BaseStyle);
+			instance._draggedCell.AddToClassList(UIOutfitLayerCell.BaseStyle);
 			instance._draggedCell.style.position = Position.Absolute;
 			instance._itemSource = itemSource;
 			instance._layerSource = layerSource;
@@ -71,7 +71,7 @@ namespace Highrise.UI
 		{
 			base.Bind();
 
-			_itemGrid.onBindCell += (cell, index) =>
+			_itemGrid.cellBindIndex += (cell, index) =>
 			{
 				var itemCell = (UIOutfitLayerCell)cell;
 				// The index comes from the grid, so _items must still match the content that was
@@ -81,13 +81,13 @@ namespace Highrise.UI
 				itemCell.Index = index;
 				itemCell.OnPress = pressedItem =>
 				{
-					_itemGrid.ClearSelection();
-					_itemSource.ShowItem(pressedItem, false);
+					_itemGrid.DeselectAll();
+					_itemSource.ViewItemInfo(pressedItem.ToGameItem());
 				};
 				itemCell.InnerCell.Item = item;
 			};
 
-			_itemGrid.onGetCell += _ => UIOutfitLayerCell.Instantiate();
+			_itemGrid.cellFactory += _ => UIOutfitLayerCell.Instantiate();
 			_itemGrid.onGetCellItemCount += () => _items?.Count ?? 0;
 			_closeInfoButton.OnPressed = OnCloseInfoPressed;
 
@@ -116,8 +116,8 @@ namespace Highrise.UI
 		{
 			base.OnDispose();
 			
-			_itemGrid.onBindCell = null;
-			_itemGrid.onGetCell = null;
+			_itemGrid.cellBindIndex = null;
+			_itemGrid.cellFactory = null;
 			_itemGrid.onGetCellItemCount = null;
 			_closeInfoButton.OnPressed = null;
 
@@ -232,7 +232,7 @@ namespace Highrise.UI
 				return;
 
 			// Gives the grid an empty list so its layout resets before _items is replaced.
-			_itemGrid.SetLayoutTypeFromContent(new List<ClothingItem>());
+			_itemGrid.SetItemsSource(new List<ClothingItem>());
 
 			_items = null;
 		}
@@ -387,7 +387,7 @@ namespace Highrise.UI
 				}
 
 				if (_selectedItem != null && sourceIdx != targetIdx && targetIdx < outfit.ClothingItems.Count) {
-					var document = UserData.Instance.LegacyLink.GetClothingDocument(outfit.OutfitID);
+					var document = outfit;
 					if (document != null) {
 						outfit.ClothingItems.RemoveAt(targetIdx);
 						// Math.Min keeps the insert position valid after the RemoveAt has

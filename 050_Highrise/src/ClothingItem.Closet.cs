@@ -27,5 +27,8 @@ namespace Highrise
 
 		/// <summary>Whether the outfit put the piece on by itself (a required piece it lacked).</summary>
 		public bool IsAutoFilled { get; set; }
+
+		/// <summary>The asset package the piece loads from; built-in pieces have none.</summary>
+		public string PackageId => Descriptor?.AssetId;
 	}
 }

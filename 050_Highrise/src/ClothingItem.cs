@@ -58,7 +58,7 @@ namespace Highrise
 
 		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId) { _accountBound = accountBound; _wornAmount = accountBound ? item.AccountBoundWornAmount : item.WornAmount; _activePalette = item.ActivePalette; _styleIndex = item.SelectedStyle; }
 
-		public ClothingItem(ClothingEntity entity, ClothingDescriptor descriptor) : base(default(string)) { }
+		public ClothingItem(ClothingEntity entity, ClothingDescriptor descriptor) : this(descriptor, activePalette: entity.ColorId) { }
 
 		/// <summary>
 		/// The count parameter defaults to one piece, and activePalette defaults to an empty

@@ -30,5 +30,24 @@ namespace Highrise.UI
         /// Keeps the mouse on the element the gesture runs on, so the drag goes on outside it.
         /// </summary>
         public void CaptureMouse() => TargetElement?.CaptureMouse();
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, DragGesture> s_owned = new();
+
+        /// <summary>Runs a drag on owner, which decides where a drag may start.</summary>
+        public static DragGesture Create<T>(T owner) where T : VisualElement, IDragGestureHelper
+        {
+            var gesture = new DragGesture((IDragGestureHelper)owner);
+            GestureRecognizer.Attach(owner, gesture);
+            s_owned.AddOrUpdate(owner, gesture);
+            return gesture;
+        }
+
+        /// <summary>Stops the drag that Create runs on owner.</summary>
+        public static void Remove(VisualElement owner)
+        {
+            if (s_owned.TryGetValue(owner, out var gesture))
+                owner.RemoveManipulator(gesture.Recognizer);
+            s_owned.Remove(owner);
+        }
     }
 }

@@ -229,10 +229,15 @@ namespace Highrise.UI
 
         public void PreventTracking() => IsTrackingPrevented = true;
 
+        /// <summary>Whether more than one finger is down, and whether the drag was called off.</summary>
+        public bool IsMultitouch { get; set; }
+        public bool IsCanceled { get; set; }
+
         protected override void Init()
         {
             base.Init();
             IsTrackingPrevented = false;
+            IsMultitouch = IsCanceled = false;
         }
     }
 

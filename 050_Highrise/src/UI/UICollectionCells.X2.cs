@@ -19,6 +19,14 @@ namespace Highrise.UI
         public Func<int, UIView> cellFactory;
         public Action<UIView, int> cellBindIndex;
         public float cellFlexGrow;
+        public Func<int> onGetCellItemCount;
+
+        /// <summary>Shows one cell per item (or as many as onGetCellItemCount tells).</summary>
+        public void SetContent(ICollection items) => SetCellCount(onGetCellItemCount?.Invoke() ?? items?.Count ?? 0);
+
+        /// <summary>The first shown cell's index, and a scroll to bring a cell's index into view.</summary>
+        public int DebugGetScroll() => Offset;
+        public void SetScroll(int cellIndex) => ScrollTo(cellIndex);
 
         /// <summary>
         /// Shows count cells, made by cellFactory and filled by cellBindIndex.
