@@ -57,43 +57,43 @@ namespace Highrise.UI
             // not be kept past this method.
             using var categories = UnityEngine.Pool.ListPool<ClothingAsset>.Get(out var assets);
             
-            foreach (var (_, asset) in GameClient.PeekSubsystem<GameAssetImpl>().AssetsForGroup(BodyGroup.Group))
+            foreach (var (_, asset) in ClothingManager.AssetsForType(ClothingType.Body))
             {
                 // Only BodyOptions assets are kept, excluding the Initial type and the "none"
                 // modifier.
-                if (asset.parent is ClothingGroup clothingGroup &&
-                    clothingGroup.Id == "BodyOptions" &&
-                    asset.type != ClothingType.Initial && 
-                    !IsNoneBodyModifier(asset.giftedId))
+                if (asset.ClothingType.Group() is var clothingGroup &&
+                    clothingGroup == ClothingGroupType.Skin &&
+                    asset.ClothingType != ClothingType.Initial && 
+                    !IsNoneBodyModifier(asset.DescriptorId))
                 {
                     assets.Add(asset);
                 }
             }
             
-            var currentBodyHeightId = _source.Descriptor.child?.bodyshape_id;
+            var currentBodyHeightId = _source.GetCurrentOutfit()?.BodySize()?.DescriptorId;
 
             // A missing bodyshape id maps to the "none" option. Because "none" assets were
             // filtered out above, that lookup finds nothing, and the null is still inserted at
             // index 0.
             var option = currentBodyHeightId == null ? 
-                assets.FirstOrDefault(it => IsNoneBodyModifier(it.giftedId)) :
-                assets.FirstOrDefault(it => it.giftedId == currentBodyHeightId);
+                assets.FirstOrDefault(it => IsNoneBodyModifier(it.DescriptorId)) :
+                assets.FirstOrDefault(it => it.DescriptorId == currentBodyHeightId);
             // The current option is taken out before sorting and put back at position 0, so it
             // always leads the list whatever its sortOrder.
             assets.Remove(option);
-            assets.Sort((a, b) => a.sortOrder.CompareTo(b.sortOrder));
+            assets.Sort((a, b) => string.CompareOrdinal(a.DescriptorId, b.DescriptorId));
             assets.Insert(0, option);
 
             // With N options the range ends at N minus one. With 4 options it ends at 3.
-            _bodyHeightSlider.SetRange(assets.Count - 1);
-            _bodyHeightSlider.Index = 1;
+            _bodyHeightSlider.HighValue = assets.Count - 1;
+            _bodyHeightSlider.value = 1;
             UpdateSelectedBodyHeight();
         }
 
         private void UpdateSelectedBodyHeight()
         {
             if (_source == null) return;
-            var index = _bodyHeightSlider.Index;
+            var index = _bodyHeightSlider.value;
             _bodyHeightSlider.SetIcon(b =>
             {
                 b.SetState(0);
@@ -104,18 +104,21 @@ namespace Highrise.UI
             _bodyHeightSlider.SetIcon(null);
 
             // The label comes from the slider index, not from the asset at that index.
-            _bodyHeightSlider.SetLabelText(UIUtils.GetBodySizeDisplayName(index), -1);
+            _bodyHeightSlider.SetLabelText(UIUtil.GetBodySizeDisplayName(index), -1);
         }
 
         public override void Reset()
         {
         }
 
+        /// <summary>No body modifier: no id, or the default body size.</summary>
+        private static bool IsNoneBodyModifier(string id) => string.IsNullOrEmpty(id) || id == Constants.DefaultBodySizeId;
+
         private void SetupBodyHeightSlider(UISlider slider)
         {
-            slider.SetRange(0, 2);
-            slider.Index = -1;
-            slider.on.Listen<UnityEngine.UIElements.ChangeEvent<int>>(OnBodyHeightSliderValueChanged);
+            (slider.LowValue, slider.HighValue) = (0, 2);
+            slider.value = -1;
+            slider.RegisterCallback<UnityEngine.UIElements.ChangeEvent<int>>(OnBodyHeightSliderValueChanged);
             slider.SetIconView<UISlider.ThumbIcon, Highrise.Clothing.Body.BodyImageView.PlainUxmlFactory>(thumbIcon =>
             {
                 thumbIcon.fitStrategy = UISpriteView.FitStrategy.Fit;

@@ -63,7 +63,7 @@ namespace Highrise.UI
 			instance._layerSource = layerSource;
 			instance._palette = palette;
 
-			ViewUtility.Instantiate("outfit-layers", instance);
+			UIUtil.Instantiate("outfit-layers", instance);
 			return instance;
 		}
 

@@ -19,5 +19,15 @@ namespace Highrise.UI
             UIView.BindHierarchy(tree);
             return tree;
         }
+
+        /// <summary>Clones the layout at layoutPath into view (nothing when there is none) and binds the views under it.</summary>
+        public static void Instantiate(string layoutPath, UIView view)
+        {
+            Resources.Load<VisualTreeAsset>(layoutPath)?.CloneTree(view);
+            UIView.BindHierarchy(view);
+        }
+
+        /// <summary>The name of the body size at a slider's index, in the current language.</summary>
+        public static string GetBodySizeDisplayName(int index) => Highrise.Localization.LocalizationKeyExtensions.Localized($"closet.body_size_{index}");
     }
 }

@@ -21,6 +21,7 @@ namespace Highrise
             this.piece = piece;
             this.palette = palette;
             DescriptorId = descriptor?.Id;
+            _type = descriptor?.ClothingType ?? default;
         }
 
         /// <summary>The descriptor the piece is of (null for an asset loaded by url).</summary>

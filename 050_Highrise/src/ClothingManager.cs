@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Peltabex;
 
 namespace Highrise
@@ -27,6 +28,13 @@ namespace Highrise
                 return false;
             lock (s_clothing)
                 return s_clothing.TryGetValue(id, out descriptor);
+        }
+
+        /// <summary>The registered pieces of that type, as (descriptor id, asset) pairs.</summary>
+        public static List<(string, ClothingAsset)> AssetsForType(fbs.clothing.ClothingType type)
+        {
+            lock (s_clothing)
+                return s_clothing.Values.Where(d => d.ClothingType == type).Select(d => (d.Id, new ClothingAsset(d))).ToList();
         }
     }
 }

@@ -200,5 +200,7 @@ namespace fbs.clothing
 		Mustache = 54,
 		ALL = 55,
 		SWIMSUIT_B = 56,
+		// The value the closet's body options (UIBodyModifiers) leave out.
+		Initial = 57,
 	}
 }
