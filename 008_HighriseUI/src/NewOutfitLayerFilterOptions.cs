@@ -7,5 +7,7 @@ namespace Highrise.UI
 	public class NewOutfitLayerFilterOptions : UIView
 	{
 		public List<ClothingGroupType> MixableGroupTypes { get; } = new List<ClothingGroupType>();
+
+		public NewOutfitLayerFilterOptions() => name = UIClosetModal.ModalId;
 	}
 }
