@@ -36,6 +36,9 @@ namespace Highrise.UI {
         private bool _ownedOverride;
         public bool IsPetInventoryOpen => false;
 
+        /// <summary>The stack the closet's undo and redo run on: the designer's _undoRedo.</summary>
+        public UndoStack UndoRedo => _undoRedo;
+
         public event IClosetOutfitProvider.OnSelectionChanged SelectionUpdated;
         public event IClosetOutfitProvider.OnSelectionChanged CartUpdated;
         public event IClosetOutfitProvider.OnUndoRedoChanged UndoRedoChanged;
