@@ -54,16 +54,16 @@ namespace Highrise.UI
 		public static UIOutfitLayerCellList Instantiate(IItemSource itemSource, IOutfitLayerSource layerSource, ClothingPaletteMap palette)
 		{
 			var instance = new UIOutfitLayerCellList();
-			instance._draggedCell = UIItemCell.Instantiate();
+			instance._draggedCell = UIItemCell.Instantiate<UIItemCell>();
 			instance._draggedCell.Sticky = true;
 			instance._draggedCell.AddToClassList("dragged-item");
-			instance._draggedCell.AddToClassList(BaseStyle);
+			instance._draggedCell.AddToClassList(UIOutfitLayerCell.BaseStyle);
 			instance._draggedCell.style.position = Position.Absolute;
 			instance._itemSource = itemSource;
 			instance._layerSource = layerSource;
 			instance._palette = palette;
 
-			ViewUtility.Instantiate("outfit-layers", instance);
+			UIUtil.Instantiate("outfit-layers", instance);
 			return instance;
 		}
 
@@ -71,7 +71,7 @@ namespace Highrise.UI
 		{
 			base.Bind();
 
-			_itemGrid.onBindCell += (cell, index) =>
+			_itemGrid.cellBindIndex += (cell, index) =>
 			{
 				var itemCell = (UIOutfitLayerCell)cell;
 				// The index comes from the grid, so _items must still match the content that was
@@ -81,15 +81,15 @@ namespace Highrise.UI
 				itemCell.Index = index;
 				itemCell.OnPress = pressedItem =>
 				{
-					_itemGrid.ClearSelection();
-					_itemSource.ShowItem(pressedItem, false);
+					_itemGrid.DeselectAll();
+					_itemSource.ViewItemInfo(pressedItem.ToGameItem());
 				};
 				itemCell.InnerCell.Item = item;
 			};
 
-			_itemGrid.onGetCell += _ => UIOutfitLayerCell.Instantiate();
+			_itemGrid.cellFactory += _ => UIOutfitLayerCell.Instantiate();
 			_itemGrid.onGetCellItemCount += () => _items?.Count ?? 0;
-			_closeInfoButton.onPressed = OnCloseInfoPressed;
+			_closeInfoButton.OnPressed = OnCloseInfoPressed;
 
 			DragGesture.Create(this);
 			RegisterCallback<DragGestureBegan>(OnDragGestureBegan);
@@ -103,23 +103,23 @@ namespace Highrise.UI
 			UpdateContent(false);
 			// Content is refreshed before subscribing, so later outfit changes rebuild the list
 			// only while it is displayed.
-			EventBus.Subscribe<ClosetOutfitChanged>(OnOutfitChanged);
+			Peltabex.Signal.Add<ClosetOutfitChanged>(OnOutfitChanged);
 		}
 
 		protected override void OnDisplayEnd()
 		{
 			base.OnDisplayEnd();
-			EventBus.Unsubscribe<ClosetOutfitChanged>(OnOutfitChanged);
+			Peltabex.Signal.Remove<ClosetOutfitChanged>(OnOutfitChanged);
 		}
 
 		protected override void OnDispose()
 		{
 			base.OnDispose();
 			
-			_itemGrid.onBindCell = null;
-			_itemGrid.onGetCell = null;
+			_itemGrid.cellBindIndex = null;
+			_itemGrid.cellFactory = null;
 			_itemGrid.onGetCellItemCount = null;
-			_closeInfoButton.onPressed = null;
+			_closeInfoButton.OnPressed = null;
 
 			DragGesture.Remove(this);
 			UnregisterCallback<DragGestureBegan>(OnDragGestureBegan);
@@ -171,13 +171,13 @@ namespace Highrise.UI
 		/// </summary>
 		bool FilterEquippedItems (ClothingItem item)
 		{
-			var def = Catalogs.Instance.Clothing.GetDefinition(item.Id);
+			var def = item.Descriptor;
 			if (def == null) {
 				return true;
 			}
 
-			var groupType = def.GroupType;
-			if (groupType == ClothingGroup.Skin) {
+			var groupType = def.ClothingType.Group();
+			if (groupType == fbs.clothing.ClothingGroupType.Skin) {
 				return false;
 			}
 
@@ -232,7 +232,7 @@ namespace Highrise.UI
 				return;
 
 			// Gives the grid an empty list so its layout resets before _items is replaced.
-			_itemGrid.SetLayoutTypeFromContent(new List<ClothingItem>());
+			_itemGrid.SetItemsSource(new List<ClothingItem>());
 
 			_items = null;
 		}
@@ -268,7 +268,7 @@ namespace Highrise.UI
 			SetupDraggedCell(evt, cell);
 
 			evt.PreventDefault();
-			evt.ImmediatePropagation();
+			evt.StopImmediatePropagation();
 		}
 
 		void OnDragGestureChanged(DragGestureChanged evt)
@@ -297,7 +297,7 @@ namespace Highrise.UI
 			_shouldGroupUndo = false;
 			EndDragGesture();
 			evt.PreventDefault();
-			evt.ImmediatePropagation();
+			evt.StopImmediatePropagation();
 		}
 
 		void OnCloseInfoPressed()
@@ -387,7 +387,7 @@ namespace Highrise.UI
 				}
 
 				if (_selectedItem != null && sourceIdx != targetIdx && targetIdx < outfit.ClothingItems.Count) {
-					var document = UserData.Instance.LegacyLink.GetClothingDocument(outfit.OutfitID);
+					var document = outfit;
 					if (document != null) {
 						outfit.ClothingItems.RemoveAt(targetIdx);
 						// Math.Min keeps the insert position valid after the RemoveAt has
