@@ -84,10 +84,10 @@ namespace Highrise.UI
         /// <summary>The backpack: the user's items as the server lists them, those the filters let through, in the tradable cells.</summary>
         private async System.Threading.Tasks.Task SetupMiscItems(AsyncContext ctx, float? scrollOffset)
         {
-            var items = await Gateway.InventoryItems.LoadAsync();
+            await Gateway.InventoryItems.LoadAsync();
             if (ctx.IsCancellationRequested)
                 return;
-            SetupItems(_filterSettings.FilterItems(items).ToArray(), _tradableItems, scrollOffset);
+            SetupItems(_filterSettings.FilterItems(Gateway.InventoryItems.GetItems(_type)).ToArray(), _tradableItems, scrollOffset);
         }
 
         /// <summary>A card shows its item; a tap selects it, a hold opens its menu.</summary>

@@ -28,7 +28,8 @@ namespace Highrise
 				(b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
 			var descriptors = Singleton<AppDescriptorProvider>.Instance;
 			_items = Enumerable.Range(0, response.ClothingLength)
-				.Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors)).ToList();
+				.Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors))
+				.Concat(Enumerable.Range(0, response.PetsLength).Select(i => ItemSerializer.Default().DeserializePetItem(response.Pets(i).GetValueOrDefault(), descriptors))).ToList();
 			return this;
 		}
 

@@ -1,6 +1,6 @@
 // The game server's plain stand-in, its inventory: each user's items and item collections, a new
 // user's read from data/closet.json beside the stand-in and kept in memory from its first request.
-// GetInventoryRequest answers with the user's clothing and its collections, each counting the user's items in it,
+// GetInventoryRequest answers with the user's clothing, pets and its collections, each counting the user's items in it,
 // and with the user's furniture when it asks for all or for furniture.
 // SetUserOutfitRequest keeps the user's outfit and shows it to the others in the user's realms; the
 // user's table (UserTable) carries it from then on, wherever the server describes the user.
@@ -43,13 +43,14 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// GetInventoryRequest { Type }: GetInventoryResponse { Clothing [ClothingItem { DescriptorId, OwnedAmount }],
+		/// GetInventoryRequest { Type }: GetInventoryResponse { Clothing [ClothingItem { DescriptorId, OwnedAmount }], Pets [CharacterItem { DescriptorId, OwnedAmount }],
 		/// Furniture (for All and Furniture), InventoryCollections } of the user, each collection { Id, Name, NumOfItems (of its items the user holds), Type }.
 		/// </summary>
 		private Task InventoryAsync(Connection connection, string id, Table request)
 		{
 			(CollectionDefinition Collection, uint Count)[] collections;
 			ItemDefinition[] furniture, clothing;
+			PetDefinition[] pets;
 			var type = (UserService.InventoryRequestType)Byte(request, 0);
 			lock (_gate)
 			{
@@ -57,6 +58,7 @@ namespace GameServer
 				collections = closet.Collections.Select(c => (c, (uint)c.Items.Count(i => closet.Items.Any(item => item.Id == i)))).ToArray();
 				furniture = closet.Items.Where(i => i.Type == fbs.item.GameItemType.Furniture && type is UserService.InventoryRequestType.All or UserService.InventoryRequestType.Furniture).ToArray();
 				clothing = closet.Items.Where(item => item.Type == fbs.item.GameItemType.Clothing).ToArray();
+				pets = closet.Pets?.ToArray() ?? Array.Empty<PetDefinition>();
 			}
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.GetInventoryResponse, fbb =>
 			{
@@ -71,11 +73,21 @@ namespace GameServer
 				}).ToArray());
 				var clothingVector = Owned<fbs.clothing.ClothingItem>(clothing, 2);
 				var pieces = Owned<fbs.furniture.FurnitureItem>(furniture, 10);
+				// CharacterItem { DescriptorId (0), OwnedAmount (2) }
+				var petsVector = fbb.CreateVectorOfTables(pets.Select(pet =>
+				{
+					var descriptorId = fbb.CreateString(pet.Id);
+					fbb.StartTable(16);
+					fbb.AddUint(2, 1, 0);
+					fbb.AddOffset(0, descriptorId.Value, 0);
+					return new Offset<fbs.character.CharacterItem>(fbb.EndTable());
+				}).ToArray());
 				var tables = collections.Select(c => CollectionTable(fbb, c.Collection, c.Count)).ToArray();
 				var vector = fbb.CreateVectorOfTables(tables);
 				fbb.StartTable(10);
 				fbb.AddOffset(1, pieces.Value, 0);
 				fbb.AddOffset(0, clothingVector.Value, 0);
+				fbb.AddOffset(3, petsVector.Value, 0);
 				fbb.AddOffset(9, vector.Value, 0);
 				return fbb.EndTable();
 			});
