@@ -10,7 +10,8 @@ namespace Highrise.UI
         Light,
         Impact,
         MediumImpact,
-        Success
+        Success,
+        Spotlight
     }
 
     public static class HapticTypeExtensions

@@ -16,4 +16,13 @@ public interface IPetSource
 
 	[Token(Token = "0x6002317")]
 	void ViewItemInfo(GameItem item);
+
+	/// <summary>The pet in use; null without one.</summary>
+	PetItem GetCurrent();
+
+	/// <summary>Whether the pet may be put to use (one the user owns).</summary>
+	bool IsUseUnlocked(PetItem pet);
+
+	/// <summary>Where the source serves: "closet" in the closet.</summary>
+	string Mode { get; }
 }

@@ -542,8 +542,14 @@ namespace Highrise.UI
 		#region Pet
 		public void SelectPet(PetItem pet)
 		{
-			
+			UpdatePetItem(pet, true);
 		}
+
+		PetItem IPetSource.GetCurrent() => PetItem;
+
+		bool IPetSource.IsUseUnlocked(PetItem pet) => GameServices.CharacterInventory.IsOwned(pet);
+
+		string IPetSource.Mode => "closet";
 		#endregion
 		
 		#region Body Modifiers

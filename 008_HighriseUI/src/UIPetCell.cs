@@ -77,11 +77,11 @@ namespace Highrise.UI
                     // Tapping the pet that is already current opens its info dialog, and the
                     // ownership target depends on whether the source is in closet mode.
                     var isSelected = _pet == _petSource.GetCurrent();
-                    var isOwned = CharacterProvider.Inventory.OwnsItemStrict(_pet.ToGameItem());
+                    var isOwned = GameServices.CharacterInventory.OwnsItemStrict(_pet.ToGameItem());
                     
                     if (isSelected)
                     {
-                        UISceneManager.Instance.Root.PushDialog<UIPetItemInfo>(info =>
+                        Push<UIPetItemInfo>(info =>
                             info.Bind(_pet, _petSource, ownershipGoesTo: _petSource.Mode == "closet" ? UIOwnershipScreenNames.Closet : UIOwnershipScreenNames.Home));
                         return;
                     }
@@ -93,12 +93,12 @@ namespace Highrise.UI
                     {   
                         if (isOwned)
                         {
-                            _petSource.Use(_pet);
+                            _petSource.SelectPet(_pet);
                         }
                         else
                         {
-                            GameAnalytics.Haptic(HapticType.Spotlight);
-                            UISceneManager.Instance.Root.PushDialog<UIPetItemDebut>(view => view.Bind(_pet, isFromBackground:true));
+                            Haptic.Vibrate(HapticType.Spotlight);
+                            Push<UIPetItemDebut>(view => view.Bind(_pet, isFromBackground:true));
                         }
                         
                         return;

@@ -67,7 +67,7 @@ namespace Highrise.UI
 
         private void LoadPets()
         {
-            var inventory = CharacterProvider.Inventory;
+            var inventory = GameServices.CharacterInventory;
             var petItem = _petSource.GetCurrent();
 
             _pets = inventory.GetItemsCategorical(Constants.Item.TypePet).
@@ -89,7 +89,7 @@ namespace Highrise.UI
         [NotNull]
         public static UIPetCellList Instantiate([CanBeNull] IPetSource source, [CanBeNull] OutfitDesignerFilter filter)
         {
-            var view = UISceneManager.Instance.Root.PushSubView<UIPetCellList>();
+            var view = Push<UIPetCellList>();
             view._petSource = source;
             view._filter = filter ?? new OutfitDesignerFilter(source as IItemSource);
             return view;
@@ -145,12 +145,12 @@ namespace Highrise.UI
             _selectedPet = null;
         }
         
-        private void OnFilterUpdate(ClosetFilterUpdated signal) { UpdateItems(); }
+        private void OnFilterUpdate<T>(T signal) { UpdateItems(); }
 
         private void OnSelected(PetItem pet)
         {
             _selectedPet = pet;
-            _petSource.Use(_selectedPet);
+            _petSource.SelectPet(_selectedPet);
             EditPetLook();
         }
 
@@ -165,13 +165,13 @@ namespace Highrise.UI
         
         private void OnPetSavedLook(PetSaveLook signal)
         {
-            var currentOutfit = CharacterProvider.Outfit;
+            var currentOutfit = GameServices.CharacterInventory.CurrentOutfit;
             currentOutfit.SaveOutfitLook();
         }
 
         private void ReloadPets()
         {
-            var oldWear = CharacterProvider.Inventory.GetItemsCategorical(Constants.Item.CategoryClothes);
+            var oldWear = GameServices.CharacterInventory.GetItemsCategorical(Constants.Item.CategoryClothes);
             var players = UnityEngine.Object.FindObjectsByType<Client.Archetype.OwnedCharacter>(FindObjectsInactive.Include, FindObjectsSortMode.None);
             
             foreach (var player in players)

@@ -52,6 +52,11 @@ namespace Highrise
 
 		public bool IsOwned(Item item) => item != null && _items.Any(i => i.DescriptorId == item.DescriptorId);
 
+		/// <summary>Whether the user holds this very item (a pet by its id, any other item by its descriptor).</summary>
+		public bool OwnsItemStrict(GameItem item) => item != null && _items.Any(i => i is PetItem pet ? pet.Id == item.Id : i.DescriptorId == item.Id);
+
+		public IEnumerable<Item> GetItemsCategorical(ItemType type) => _items.Where(i => i.Type == type);
+
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
 
 		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>

@@ -27,6 +27,11 @@ namespace Highrise
 
         public bool IsNFT => _metaData?.NFTData != null;
 
+        public bool IsDigitalItem() => IsNFT;
+
+        /// <summary>Whether the user holds the pet (an inventory pet counts at least one).</summary>
+        public bool IsOwnedPet() => Count > 0;
+
         public override ItemRarity Rarity => Descriptor?.Rarity ?? base.Rarity;
 
         public PetInfo Info { get; private set; }
@@ -51,6 +56,7 @@ namespace Highrise
             _metaData = gameItem.Metadata;
             UpdateInfo(gameItem.PetInfo);
             Id ??= gameItem.Id;
+            Count = gameItem.Amount;
         }
 
         /// <summary>
