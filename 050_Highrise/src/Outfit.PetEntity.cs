@@ -10,5 +10,8 @@ namespace Highrise {
     public PetEntity FirstPetEntity => PetEntity;
 
     public PetEntity GetPetEntity() => PetEntity;
+
+    /// <summary>Saves the outfit, with its pet's look, as what the user wears.</summary>
+    public System.Threading.Tasks.Task SaveOutfitLook() => VirtualWorld.Avatar.SetOutfit(VirtualWorld.Avatar.Outfits.Normal, this);
   }
 }
