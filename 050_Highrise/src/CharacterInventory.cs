@@ -28,7 +28,8 @@ namespace Highrise
 				(b, fbb) => b.AddData(GetInventoryRequest.CreateGetInventoryRequest(fbb).Value));
 			var descriptors = Singleton<AppDescriptorProvider>.Instance;
 			_items = Enumerable.Range(0, response.ClothingLength)
-				.Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors)).ToList();
+				.Select(i => (Item)ItemSerializer.Default().DeserializeClothingItem(response.Clothing(i).GetValueOrDefault(), descriptors))
+				.Concat(Enumerable.Range(0, response.PetsLength).Select(i => ItemSerializer.Default().DeserializePetItem(response.Pets(i).GetValueOrDefault(), descriptors))).ToList();
 			return this;
 		}
 
@@ -54,6 +55,11 @@ namespace Highrise
 		/// <summary>The held item of that type made for that kind of item (a pet's name tag), or null.</summary>
 		public CharacterInventoryItem GetItemByTypeAndVariant(ItemType type, string variantId) =>
 			_items.OfType<CharacterInventoryItem>().FirstOrDefault(i => i.Type == type && i.ToGameItem().VariantId == variantId);
+
+		/// <summary>Whether the user holds this very item (a pet by its id, any other item by its descriptor).</summary>
+		public bool OwnsItemStrict(GameItem item) => item != null && _items.Any(i => i is PetItem pet ? pet.Id == item.Id : i.DescriptorId == item.Id);
+
+		public IEnumerable<Item> GetItemsCategorical(ItemType type) => _items.Where(i => i.Type == type);
 
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
 
