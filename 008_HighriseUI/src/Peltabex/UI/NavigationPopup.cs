@@ -28,15 +28,48 @@ namespace Peltabex.UI
             return popup;
         }
 
+        public static NavigationPopup Create() => new NavigationPopup();
+
+        public string Title { set => NavigationItem.Title = value; }
+
+        public UnityEngine.Texture Image { get; set; }
+
+        public UnityEngine.Texture Background { get; set; }
+
+        public VisualElement Body { set { if (value != null) Add(value); } }
+
+        public object BodyData { get; set; }
+
+        /// <summary>The buttons' analytics names by role.</summary>
+        public System.Collections.Generic.Dictionary<string, string> ButtonsData { get; set; }
+
+        /// <summary>The actions under the body; the popup closes once one runs.</summary>
+        public NavigationButton[] Buttons
+        {
+            set
+            {
+                foreach (var action in value)
+                {
+                    Add(action);
+                    action.OnPress += Close;
+                }
+            }
+        }
+
+        /// <summary>Pushes it on the bar, or opens it as a popup where no bar is shown.</summary>
+        public void EnqueueAndShow(UINavigationController bar)
+        {
+            if (bar != null)
+                bar.Push(this);
+            else
+                Game.Instance.OpenPopup(this);
+        }
+
         /// <summary>The actions under the title, one button each.</summary>
         public static NavigationPopup Instantiate(string title, NavigationButton[] actions)
         {
             var popup = CreateDefault(title);
-            foreach (var action in actions)
-            {
-                popup.Add(action);
-                action.OnPress += popup.Close;
-            }
+            popup.Buttons = actions;
             return popup;
         }
 
@@ -50,6 +83,8 @@ namespace Peltabex.UI
         {
             if (NavigationController != null && NavigationController.Views.Count > 0 && NavigationController.Views[NavigationController.Views.Count - 1] == this)
                 NavigationController.Pop();
+            else if (UIPopup.IsInPopup(this))
+                UIPopup.Close(this);
             Dispose();
         }
     }

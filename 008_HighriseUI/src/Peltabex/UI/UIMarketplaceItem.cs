@@ -162,11 +162,11 @@ namespace Peltabex.UI
 
         /// <summary>
         /// Picks between the navigation bar and the drawer, and hides the close button and wallet
-        /// while the NFI game is the current game.
+        /// while the shop tab, the marketplace's own screen, is open.
         /// </summary>
         private void SetUp()
         {
-            bool isInNfiGame = Game.Dispatcher.GameSceneController.CurrentGameId.Equals(KnownGames.NFI_GAME_BOOTSTRAP_ID);
+            bool isInNfiGame = Game.Instance.IsShopOpen();
             bool isShowTopButtons = ShouldShowTopButtons && !isInNfiGame;
 
             if (isShowTopButtons)
@@ -183,7 +183,7 @@ namespace Peltabex.UI
             _seeMoreIcon.style.display = _mode == Mode.InNavStack ? DisplayStyle.None : DisplayStyle.Flex;
 
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.view("NFI_MarketplaceDetails", "");
+            Highrise.Analytics.AnalyticsManager.Track("view", new { __page = "NFI_MarketplaceDetails" });
 
             var funnel = Game.Dispatcher.FunnelController.SecondHandSaleReferral;
             // The referral entry-point events are sent at most once per funnel, guarded by

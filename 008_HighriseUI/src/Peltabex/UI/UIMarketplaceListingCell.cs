@@ -64,7 +64,7 @@ namespace Peltabex.UI
 
             // Unlimited cash voucher listings hide the seller, the expiry and the NFI label, and
             // show a larger price instead.
-            bool isCash = factoryId?.Equals(KnownItems.UnlimitedCashVoucherId) ?? false;
+            bool isCash = factoryId?.Equals(GameItemIDs.GOLD) ?? false;
             _nfiLabel.EnableInClassList("hide", isCash);
             _price.EnableInClassList("long", isCash);
             _price.UISize = isCash ? UICurrency.Size.XL : UICurrency.Size.M;
@@ -107,11 +107,11 @@ namespace Peltabex.UI
         private void OnBuyPress()
         {
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+            Highrise.Analytics.AnalyticsManager.Track("click", new { element = this.name, __page = "NFI_MarketplaceDetails" });
 
             // When the balance in the listing's currency is too low, the shop prompt opens instead
             // of the purchase flow.
-            if (!Game.Dispatcher.BalanceCountFor(_listing.CurrencyType).IsEnough(_listing.Price))
+            if (!HighriseAppManager.IsEnoughCurrency(_listing.Price))
             {
                 ShowCashShopDialog();
                 return;
@@ -123,7 +123,7 @@ namespace Peltabex.UI
         private void ShowCashShopDialog()
         {
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+            Highrise.Analytics.AnalyticsManager.Track("click", new { element = this.name, __page = "NFI_MarketplaceDetails" });
 
             // The target path defaults to the favourite store and, when that category exists in
             // the room-design catalog, goes to its default subcategory.
@@ -141,8 +141,8 @@ namespace Peltabex.UI
 
             popup.Title = null;
 
-            IconLabel iconLabel = Instantiate(
-                Game.Dispatcher.AssetSettings.ConceptViewDatabase.GetPrefabOrDefault<IconLabel>("CashShopIconLabel"));
+            IconLabel iconLabel = Instantiate<IconLabel>(
+                "CashShopIconLabel");
 
             iconLabel.Title = "#CashShopBalanceTitle";
             iconLabel.Description = "#CashShopBalanceDescription";
@@ -153,11 +153,11 @@ namespace Peltabex.UI
 
             if (_listing.CurrencyType == nameof(Soft))
             {
-                nfiPrice = _listing.Price;
+                nfiPrice = _listing.Price.Amount;
             }
             else if (_listing.CurrencyType == nameof(Hard))
             {
-                nfBucksPrice = _listing.Price;
+                nfBucksPrice = _listing.Price.Amount;
             }
 
             iconLabel.ImageTexture = null;
@@ -171,7 +171,7 @@ namespace Peltabex.UI
 
             popup.BodyData = null;
 
-            popup.ButtonsData = new JSON
+            popup.ButtonsData = new System.Collections.Generic.Dictionary<string, string>
             {
                 { "primary", "store"},
                 { "secondary", "not_now"},
@@ -190,7 +190,7 @@ namespace Peltabex.UI
                     }),
                 NavigationButton.CreateDefault("#Pop01Button02"),
             };
-            popup.EnqueueAndShow(Game.UI.NavigationBar);
+            popup.EnqueueAndShow(Game.Instance.CurrentTopNavigationController);
         }
 
         private void GoToStore()
@@ -253,7 +253,7 @@ namespace Peltabex.UI
 
         private void OnThumbnailPress(User user)
         {
-            UserPopup.Show(user);
+            Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
 
         public new class UxmlFactory : UxmlViewFactory<UIMarketplaceListingCell, VisualElement.UxmlTraits>
