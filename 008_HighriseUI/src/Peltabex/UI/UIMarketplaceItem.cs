@@ -19,7 +19,7 @@ namespace Peltabex.UI
     {
         /// <summary>
         /// Controls the chrome around the item view: Default and InNavStack push a navigation bar
-        /// unless the NFI game is running, NoTopButtons always uses the bottom drawer instead.
+        /// unless the shop tab is open, NoTopButtons always uses the bottom drawer instead.
         /// </summary>
         public enum Mode
         {
@@ -185,7 +185,7 @@ namespace Peltabex.UI
             //TRACKING
             Highrise.Analytics.AnalyticsManager.Track("view", new { __page = "NFI_MarketplaceDetails" });
 
-            var funnel = Game.Dispatcher.FunnelController.SecondHandSaleReferral;
+            var funnel = FunnelController.SecondHandSaleReferral;
             // The referral entry-point events are sent at most once per funnel, guarded by
             // EntryPointSent.
             if (funnel != null && !funnel.EntryPointSent)

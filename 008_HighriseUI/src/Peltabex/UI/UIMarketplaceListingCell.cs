@@ -247,7 +247,7 @@ namespace Peltabex.UI
                 item.GetMetadata<bool>("edit") &&
                 !metadata.IsNullOrEmpty())
             {
-                Game.Dispatcher.CreationController.AutoEquipMetadata(item, metadata, true);
+                CreationController.AutoEquipMetadata(item, metadata, true);
             }
         }
 
