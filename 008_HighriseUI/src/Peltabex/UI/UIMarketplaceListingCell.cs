@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using Highrise;
+using Highrise.Shop;
 
 namespace Peltabex.UI
 {
@@ -125,17 +126,8 @@ namespace Peltabex.UI
             //TRACKING
             Highrise.Analytics.AnalyticsManager.Track("click", new { element = this.name, __page = "NFI_MarketplaceDetails" });
 
-            // The target path defaults to the favourite store and, when that category exists in
-            // the room-design catalog, goes to its default subcategory.
-            var prefabBase = Game.Dispatcher.ShopCatalog.Catalogs[ShopType.Default]
-                .CategoryForPath(ShopPathDefinitions.PATH_ROOM_DESIGN).PrefabBase;
-            var path = ShopPathDefinitions.PATH_FAV_STORE;
-            var category = prefabBase.GetCategory(ShopPathDefinitions.PATH_FAV_STORE);
-
-            if (category != null)
-            {
-                path = ShopPathDefinitions.PATH_FAV_STORE + "/" + category.DefaultSubCategory;
-            }
+            // The target is the cash shop's gold page, where the missing currency is sold.
+            var path = CashShopPage.Gold;
 
             var popup = NavigationPopup.Create();
 
@@ -147,8 +139,7 @@ namespace Peltabex.UI
             iconLabel.Title = "#CashShopBalanceTitle";
             iconLabel.Description = "#CashShopBalanceDescription";
 
-            // Only the listing's currency gets its price; the other stays 0, so the shop filter
-            // matches products named like "<price>_Soft" or "<price>_Hard".
+            // Only the listing's currency gets its price; the other stays 0.
             int nfiPrice = 0, nfBucksPrice = 0;
 
             if (_listing.CurrencyType == nameof(Soft))
@@ -182,11 +173,7 @@ namespace Peltabex.UI
                 NavigationButton.CreateDefault("#Pop01Button01",
                     () =>
                     {
-                        // The shop filter keeps only products whose name matches the missing
-                        // amount in either currency.
-                        Game.Dispatcher.ShopController.OpenShop(ShopType.Default, path,
-                            (p) => p.name == nfiPrice + "_Soft" || p.name == nfBucksPrice + "_Hard",
-                            false);
+                        Game.Instance.OpenInShop(UICashShop.Instantiate(path, null, default));
                     }),
                 NavigationButton.CreateDefault("#Pop01Button02"),
             };
@@ -195,7 +182,7 @@ namespace Peltabex.UI
 
         private void GoToStore()
         {
-            Game.Dispatcher.ShopController.OpenShop(ShopType.Default, ShopPathDefinitions.PATH_ROOM_DESIGN, null);
+            Game.Instance.OpenShopFullscreen();
         }
 
         private void ShowConfirmationDialog()
