@@ -141,7 +141,7 @@ namespace GameServer
 			});
 		}
 
-		/// <summary>GetListingsRequest { Item { Id } }: the open listings of that item, GetListingsResponse { Listings [{ Id, Price, Item, Seller, CreatedAt }] }.</summary>
+		/// <summary>GetListingsRequest { Item { Id } }: the open listings of that item, GetListingsResponse { Listings [{ Id, Price, Item, Seller, CreatedAt, ExpiresAt }] }; a listing lasts three days.</summary>
 		private Task ListingsAsync(Connection connection, string id, Table request)
 		{
 			var itemId = String(Union(request, 0), 0);
@@ -157,6 +157,7 @@ namespace GameServer
 					var item = ItemTable(fbb, l.Item);
 					var seller = UserTable(fbb, l.Seller);
 					fbb.StartTable(6);
+					fbb.AddLong(5, l.CreatedAt + 3 * 24 * 3600, 0);
 					fbb.AddLong(4, l.CreatedAt, 0);
 					fbb.AddOffset(3, seller.Value, 0);
 					fbb.AddOffset(2, item.Value, 0);

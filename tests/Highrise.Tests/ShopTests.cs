@@ -182,6 +182,43 @@ namespace Highrise.Tests
 			Assert.Contains("ada buys hat-n_starter_cap for 70 gold (holds 2; ada 430 gold, bob 570 gold)", log.ToString());
 		}
 
+		[Theory]
+		[InlineData(70u)]
+		[InlineData(900u)]
+		public void AListingCellsBuyButtonBuysTheListingOrWithTooLittleGoldOffersTheCashShop(uint price)
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) == 500, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, price)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap")), "bob's listing was not made");
+			var item = new MarketplaceItem(new GameItem(ItemType.Clothing, "hat-n_starter_cap", null, null, 0, null, null, null, null), false);
+			var listings = MarketplaceManager.Instance.GetListingsAsync(Peltabex.AsyncContext.Default, item, 0);
+			Assert.True(LoginTests.Run.Until(() => listings.IsCompleted), "the listings were not answered");
+
+			// ada taps the buy button of the cap's listing cell.
+			var cell = TestPanel.On(Peltabex.UI.UIMarketplaceListingCell.Instantiate());
+			cell.BindListing(Assert.Single(listings.Result.Listings));
+			using (var click = ClickEvent.GetPooled())
+				cell.Q<UIButton>("buy-button").SendEvent(click);
+			if (price == 70)
+			{
+				Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("ada buys hat-n_starter_cap for 70 gold")), "ada did not buy the listing");
+				return;
+			}
+
+			// 900 gold is more than her 500: the dialog's store button opens the cash shop in the shop tab.
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<Peltabex.UI.NavigationPopup>()?.panel != null), "no dialog");
+			using (var click = ClickEvent.GetPooled())
+				Game.Instance.Q<Peltabex.UI.NavigationPopup>().Q<Peltabex.UI.NavigationButton>().SendEvent(click);
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UICashShop>()?.panel != null), "the cash shop did not open");
+			Assert.DoesNotContain("ada buys", log.ToString());
+		}
+
 		[Fact]
 		public void AListingAnotherSessionMadeShowsOnTheMarketplacesAllListingsPageAtItsPrice()
 		{
