@@ -143,7 +143,7 @@ namespace Highrise.UI
 
     void SetupMarketplaceSelection()
     {
-      _marketplaceStats?.SetItemListing(_setContents.SelectedListing);
+      _marketplaceStats?.BindItem(_item);
     }
 
     void SetupEventProgressReward(ItemInfoConfiguration.EventProgressRewardItemInfo info)
@@ -164,15 +164,15 @@ namespace Highrise.UI
       _eventProgressInfoLabel.text = "item_info_new_crew_event_progress_reward".Localized(info.Item.DisplayName());
 
       //setup the crew chest cycle icon from the id
-      var eventId = PostcardReceivedSignal.GetEventIdFromIconId(info.icon);
-      NewCrewEvent eventData = NewCrewEventsModel.Instance.GetEvent(eventId);
+      var eventId = info.Item.Id;
+      var eventData = info.Item.Descriptor;
       if (eventData == null)
       {
         _eventProgressInfoIcon.style.display = DisplayStyle.None;
         return;
       }
 
-      _eventProgressInfoIcon.Load(eventData?.Premium?.Data?.Assets?.View?.Path ?? "");
+      _eventProgressInfoIcon.Load(eventData?.ThumbnailUrl ?? "");
     }
 
     void SetupTraits(IEnumerable<ItemTrait> traits)
@@ -332,7 +332,7 @@ namespace Highrise.UI
 
     void OnWishlistButtonPress()
     {
-      AnalyticsUtility.SendItemAnalyticsData(ItemModel, ITEM_ACTION.WISHLIST, flatten: true);
+      Highrise.Analytics.AnalyticsManager.Track("WISHLIST", new { ItemId = _item.Id });
       _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : (System.Threading.Tasks.Task)Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
     }
 
@@ -350,8 +350,8 @@ namespace Highrise.UI
 
       if (_item.IsAccountBound)
       {
-        var itemSetStatus = HighriseMarketplaceV2.Parameters.GetStatusOfItem(_item.id);
-        var isAccountBoundNonSellable = Highrise.Client.Utility.IsSellableAndTradable(itemSetStatus);
+        var itemSetStatus = _item;
+        var isAccountBoundNonSellable = itemSetStatus.IsSellable && !itemSetStatus.IsTradeLocked();
         if (isAccountBoundNonSellable)
         {
           return null;
@@ -360,8 +360,8 @@ namespace Highrise.UI
       }
       else
       {
-        var favour = ItemModel.status;
-        return (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0
+        var favour = ItemModel?.IsHidden ?? false;
+        return !favour
           ? null
           : OnHide;
       }
@@ -369,8 +369,8 @@ namespace Highrise.UI
 
     System.Action GetAddToCollectionAction()
     {
-      var favour = ItemModel.status;
-      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) != 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      var favour = ItemModel?.IsHidden ?? false;
+      if (favour && ItemModel.IsInCollection && ItemModel.InUseCount > 0 && ItemModel.IsAccountBound)
       {
         return OnAddToCollection;
       }
@@ -380,14 +380,26 @@ namespace Highrise.UI
 
     System.Action GetRemoveFromCollectionAction()
     {
-      var favour = ItemModel.status;
-      if ((favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Hide) == 0 && (favour & HighriseMarketplaceV2.Parameters.ItemSetFavour.Special) != 0 && ItemModel.ownership.useCount > 0 && ItemModel.accountBoundability == HighriseMarketplaceV2.AccountBoundability.NonSellable)
+      var favour = ItemModel?.IsHidden ?? true;
+      if (!favour && ItemModel.IsInCollection && ItemModel.InUseCount > 0 && ItemModel.IsAccountBound)
       {
-        return OnRemoveFromCollection;
+        return OnHide;
       }
 
       return null;
     }
+
+    /// <summary>Hides the item shown from the user's items (HideInventoryItemRequest) and closes.</summary>
+    void OnHide()
+    {
+      _ = InventoryCollectionsManager.Instance.SetItemsHidden(new[] { _item }, true);
+      Close();
+    }
+
+    /// <summary>The user's own copy of the item shown, or null.</summary>
+    Item ItemModel => GameServices.CharacterInventory.FilterItems<Item>(_item.id).FirstOrDefault();
+
+    void RecycleItems(GameItem[] items) => Game.Instance.OpenPopup(UIMyItemsRecycleConfirmation.Instantiate(items ?? new[] { _item }));
 
     void OnAddToMarketplaceButtonPress()
     {
@@ -455,7 +467,7 @@ namespace Highrise.UI
         return result;
       }
 
-      if (_item.id.AccountBoundId != IDs.GING_POUCH_GI)
+      if (!_item.HasTag(ItemTags.GingPouch))
       {
         return hasCategoryName
           ? nextCategory
@@ -465,8 +477,8 @@ namespace Highrise.UI
       var categoryShortName = "global_gingpouch".Localized();
       var categoryDescription = "global_gingpouch".Localized();
 
-      return item.Data is GingPouchData data
-        ? $"{data.name} - {categoryShortName}"
+      return item.GetMetadata<string>("name") is { } data
+        ? $"{data} - {categoryShortName}"
         : $"{categoryDescription}";
     }
 
@@ -504,7 +516,7 @@ namespace Highrise.UI
 
     void SetupNFT(GameItem gameItem)
     {
-      NFTGameItem nftItem = (NFTGameItem)gameItem;
+      GameItem nftItem = gameItem;
 
       SetupItemName(nftItem);
 
@@ -514,8 +526,8 @@ namespace Highrise.UI
 
       if (!nftItem.IsTradeLocked())
       {
-        _floatingButtons.Count = Mathf.Max(nftItem.Count, 0);
-        _ownedAmount.text = nftItem.GetCountString();
+        _floatingButtons.Count = Mathf.Max(nftItem.Amount, 0);
+        _ownedAmount.text = nftItem.Amount.ToString("N0");
       }
       else
       {
