@@ -203,6 +203,14 @@ namespace Highrise.UI
 
         private MarketplaceItem? PageData(int index) => index < Items.Count ? Items[index] : null;
 
+        /// <summary>The loaded items as paged item views, each opened at its own index.</summary>
+        public IReadOnlyList<UIView> PaginatedItems => Items.Select((_, i) =>
+        {
+            var paged = UIMarketplacePagedItem.Instantiate(i, PageData);
+            paged.Reference = new WeakReference(paged);
+            return (UIView)paged;
+        }).ToList();
+
 
         protected override void OnLoadingFinished(bool success) => this._onFetchEnd();
 

@@ -395,7 +395,11 @@ namespace Highrise.UI
             Signal.Bind<Highrise.Signals.RoomUnloaded>(OnRoomUnloaded);
             Signal.Bind<Highrise.Signals.RoomChanged>(OnRoomChanged);
             Signal.Bind<WalletTap>(OnWalletTapEvent);
-            Subscribe<MarketplaceRequested>(_ => OpenShopFullscreen());
+            Subscribe<MarketplaceRequested>(r =>
+            {
+                if (r.Section == Section.Marketplace) OpenInShop(UIMarketplace.Instantiate());
+                else OpenShopFullscreen();
+            });
             Signal.Bind<UserBlocked>(OnUserBlocked);
             
             Signal.Bind<IndicatorTapped>(OnIndicatorAction);

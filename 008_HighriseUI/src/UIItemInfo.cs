@@ -134,6 +134,12 @@ namespace Highrise.UI
       LoadItemDetails();
     }
 
+    /// <summary>Shows the item of a marketplace item page, without a close action.</summary>
+    public void BindItem(GameItem item) => SetUp(ItemInfoConfiguration.MarketplaceSelection(item), null);
+
+    /// <summary>The colour behind the item.</summary>
+    public Color BackgroundColor { set => style.backgroundColor = value; }
+
     void SetupMarketplaceListing()
     {
 #if HIGHRISE_EXTRAS

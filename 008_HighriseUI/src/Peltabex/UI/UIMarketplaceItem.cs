@@ -74,7 +74,7 @@ namespace Peltabex.UI
         /// </summary>
         protected override void Bind()
         {
-            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.FactoryId);
+            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.Item);
             _itemInfoContainer.Q<UIItemInfo>().BackgroundColor = _item.BackgroundColor;
 
             var provider = new ListingsProvider(_item);
@@ -134,7 +134,7 @@ namespace Peltabex.UI
             _isInitialized = true;
 
             // Start creating item preview
-            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.FactoryId);
+            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.Item);
 
             // Padding and preview size depend on the container's measured size, so they are
             // recomputed each time its geometry changes.
