@@ -220,6 +220,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AStoreLinkToTheMarketplaceOpensItInTheShopTab()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// What RoomUtil's store-link routes send for the marketplace section.
+			Peltabex.Signal.Send(new Highrise.Signals.MarketplaceRequested { Section = Section.Marketplace });
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.panel != null), "the marketplace did not open");
+		}
+
+		[Fact]
 		public void AListingAnotherSessionMadeShowsOnTheMarketplacesAllListingsPageAtItsPrice()
 		{
 			var log = new LoginTests.Log();
