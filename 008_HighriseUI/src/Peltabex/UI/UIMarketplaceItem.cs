@@ -19,7 +19,7 @@ namespace Peltabex.UI
     {
         /// <summary>
         /// Controls the chrome around the item view: Default and InNavStack push a navigation bar
-        /// unless the NFI game is running, NoTopButtons always uses the bottom drawer instead.
+        /// unless the shop tab is open, NoTopButtons always uses the bottom drawer instead.
         /// </summary>
         public enum Mode
         {
@@ -74,7 +74,7 @@ namespace Peltabex.UI
         /// </summary>
         protected override void Bind()
         {
-            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.FactoryId);
+            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.Item);
             _itemInfoContainer.Q<UIItemInfo>().BackgroundColor = _item.BackgroundColor;
 
             var provider = new ListingsProvider(_item);
@@ -134,7 +134,7 @@ namespace Peltabex.UI
             _isInitialized = true;
 
             // Start creating item preview
-            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.FactoryId);
+            _itemInfoContainer.Q<UIItemInfo>().BindItem(_item.Item);
 
             // Padding and preview size depend on the container's measured size, so they are
             // recomputed each time its geometry changes.
@@ -162,11 +162,11 @@ namespace Peltabex.UI
 
         /// <summary>
         /// Picks between the navigation bar and the drawer, and hides the close button and wallet
-        /// while the NFI game is the current game.
+        /// while the shop tab, the marketplace's own screen, is open.
         /// </summary>
         private void SetUp()
         {
-            bool isInNfiGame = Game.Dispatcher.GameSceneController.CurrentGameId.Equals(KnownGames.NFI_GAME_BOOTSTRAP_ID);
+            bool isInNfiGame = Game.Instance.IsShopOpen();
             bool isShowTopButtons = ShouldShowTopButtons && !isInNfiGame;
 
             if (isShowTopButtons)
@@ -183,9 +183,9 @@ namespace Peltabex.UI
             _seeMoreIcon.style.display = _mode == Mode.InNavStack ? DisplayStyle.None : DisplayStyle.Flex;
 
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.view("NFI_MarketplaceDetails", "");
+            Highrise.Analytics.AnalyticsManager.Track("view", new { __page = "NFI_MarketplaceDetails" });
 
-            var funnel = Game.Dispatcher.FunnelController.SecondHandSaleReferral;
+            var funnel = FunnelController.SecondHandSaleReferral;
             // The referral entry-point events are sent at most once per funnel, guarded by
             // EntryPointSent.
             if (funnel != null && !funnel.EntryPointSent)

@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
 using Highrise;
+using Highrise.Shop;
 
 namespace Peltabex.UI
 {
@@ -64,7 +65,7 @@ namespace Peltabex.UI
 
             // Unlimited cash voucher listings hide the seller, the expiry and the NFI label, and
             // show a larger price instead.
-            bool isCash = factoryId?.Equals(KnownItems.UnlimitedCashVoucherId) ?? false;
+            bool isCash = factoryId?.Equals(GameItemIDs.GOLD) ?? false;
             _nfiLabel.EnableInClassList("hide", isCash);
             _price.EnableInClassList("long", isCash);
             _price.UISize = isCash ? UICurrency.Size.XL : UICurrency.Size.M;
@@ -107,11 +108,11 @@ namespace Peltabex.UI
         private void OnBuyPress()
         {
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+            Highrise.Analytics.AnalyticsManager.Track("click", new { element = this.name, __page = "NFI_MarketplaceDetails" });
 
             // When the balance in the listing's currency is too low, the shop prompt opens instead
             // of the purchase flow.
-            if (!Game.Dispatcher.BalanceCountFor(_listing.CurrencyType).IsEnough(_listing.Price))
+            if (!HighriseAppManager.IsEnoughCurrency(_listing.Price))
             {
                 ShowCashShopDialog();
                 return;
@@ -123,41 +124,31 @@ namespace Peltabex.UI
         private void ShowCashShopDialog()
         {
             //TRACKING
-            Game.Dispatcher.Settings.CookieInteraction.click(this.name, "__page", "NFI_MarketplaceDetails");
+            Highrise.Analytics.AnalyticsManager.Track("click", new { element = this.name, __page = "NFI_MarketplaceDetails" });
 
-            // The target path defaults to the favourite store and, when that category exists in
-            // the room-design catalog, goes to its default subcategory.
-            var prefabBase = Game.Dispatcher.ShopCatalog.Catalogs[ShopType.Default]
-                .CategoryForPath(ShopPathDefinitions.PATH_ROOM_DESIGN).PrefabBase;
-            var path = ShopPathDefinitions.PATH_FAV_STORE;
-            var category = prefabBase.GetCategory(ShopPathDefinitions.PATH_FAV_STORE);
-
-            if (category != null)
-            {
-                path = ShopPathDefinitions.PATH_FAV_STORE + "/" + category.DefaultSubCategory;
-            }
+            // The target is the cash shop's gold page, where the missing currency is sold.
+            var path = CashShopPage.Gold;
 
             var popup = NavigationPopup.Create();
 
             popup.Title = null;
 
-            IconLabel iconLabel = Instantiate(
-                Game.Dispatcher.AssetSettings.ConceptViewDatabase.GetPrefabOrDefault<IconLabel>("CashShopIconLabel"));
+            IconLabel iconLabel = Instantiate<IconLabel>(
+                "CashShopIconLabel");
 
             iconLabel.Title = "#CashShopBalanceTitle";
             iconLabel.Description = "#CashShopBalanceDescription";
 
-            // Only the listing's currency gets its price; the other stays 0, so the shop filter
-            // matches products named like "<price>_Soft" or "<price>_Hard".
+            // Only the listing's currency gets its price; the other stays 0.
             int nfiPrice = 0, nfBucksPrice = 0;
 
             if (_listing.CurrencyType == nameof(Soft))
             {
-                nfiPrice = _listing.Price;
+                nfiPrice = _listing.Price.Amount;
             }
             else if (_listing.CurrencyType == nameof(Hard))
             {
-                nfBucksPrice = _listing.Price;
+                nfBucksPrice = _listing.Price.Amount;
             }
 
             iconLabel.ImageTexture = null;
@@ -171,7 +162,7 @@ namespace Peltabex.UI
 
             popup.BodyData = null;
 
-            popup.ButtonsData = new JSON
+            popup.ButtonsData = new System.Collections.Generic.Dictionary<string, string>
             {
                 { "primary", "store"},
                 { "secondary", "not_now"},
@@ -182,20 +173,16 @@ namespace Peltabex.UI
                 NavigationButton.CreateDefault("#Pop01Button01",
                     () =>
                     {
-                        // The shop filter keeps only products whose name matches the missing
-                        // amount in either currency.
-                        Game.Dispatcher.ShopController.OpenShop(ShopType.Default, path,
-                            (p) => p.name == nfiPrice + "_Soft" || p.name == nfBucksPrice + "_Hard",
-                            false);
+                        Game.Instance.OpenInShop(UICashShop.Instantiate(path, null, default));
                     }),
                 NavigationButton.CreateDefault("#Pop01Button02"),
             };
-            popup.EnqueueAndShow(Game.UI.NavigationBar);
+            popup.EnqueueAndShow(Game.Instance.CurrentTopNavigationController);
         }
 
         private void GoToStore()
         {
-            Game.Dispatcher.ShopController.OpenShop(ShopType.Default, ShopPathDefinitions.PATH_ROOM_DESIGN, null);
+            Game.Instance.OpenShopFullscreen();
         }
 
         private void ShowConfirmationDialog()
@@ -247,13 +234,13 @@ namespace Peltabex.UI
                 item.GetMetadata<bool>("edit") &&
                 !metadata.IsNullOrEmpty())
             {
-                Game.Dispatcher.CreationController.AutoEquipMetadata(item, metadata, true);
+                CreationController.AutoEquipMetadata(item, metadata, true);
             }
         }
 
         private void OnThumbnailPress(User user)
         {
-            UserPopup.Show(user);
+            Game.Instance.OpenPopup(UIProfile.Instantiate(user));
         }
 
         public new class UxmlFactory : UxmlViewFactory<UIMarketplaceListingCell, VisualElement.UxmlTraits>
