@@ -38,6 +38,11 @@ namespace Highrise.UI
 		public UIOutfitDesigner.PageGroup[] PageGroups = Array.Empty<UIOutfitDesigner.PageGroup>();
 		// Told when the filter is cleared.
 		public Action OnChanged;
+		// Set where a filter leaves the designer's side button hidden: a change then is not re-applied.
+		public bool HideSideButton;
+
+		/// <summary>The filter that an empty closet filter compares with.</summary>
+		public static readonly OutfitDesignerFilter Empty = new OutfitDesignerFilter(null);
 
 		public OutfitDesignerFilter(IItemSource itemSource)
 		{
@@ -49,6 +54,15 @@ namespace Highrise.UI
 		{
 			var clone = (OutfitDesignerFilter)MemberwiseClone();
 			clone.Colors = new List<ColorType>(Colors);
+			return clone;
+		}
+
+		/// <summary>A clone; without keepPageGroups it stands on no page group.</summary>
+		public OutfitDesignerFilter Clone(bool keepPageGroups)
+		{
+			var clone = Clone();
+			if (!keepPageGroups)
+				clone.PageGroups = Array.Empty<UIOutfitDesigner.PageGroup>();
 			return clone;
 		}
 

@@ -188,6 +188,26 @@ namespace Highrise.UI
 
         #region Filters
 
+        private bool IgnoreText() => string.IsNullOrWhiteSpace(Filter?.SearchText);
+
+        private bool IncludeSearchResult(string term) => term.IndexOf(Filter?.SearchText ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+
+        private static void AddItemDescriptorTags(ClothingItem item, ICollection<string> terms)
+        {
+            foreach (var tag in item.Descriptor?.ColorTags ?? Enumerable.Empty<fbs.item.ColorTag>())
+                terms.Add(tag.ToString());
+        }
+
+        private OutfitDesignerFilter ItemsForFilter(OutfitDesignerFilter f) => ItemFilters(f, Filter?.SearchText);
+
+        // The filter with the given search text (null keeps its own).
+        private static OutfitDesignerFilter ItemFilters(OutfitDesignerFilter f, string searchText)
+        {
+            var result = f.Clone();
+            result.SearchText = searchText ?? f.SearchText;
+            return result;
+        }
+
         private PageGroup[] GetPageGroups(IEnumerable<ClothingItem> items, HashSet<PageGroup> extraPages)
         {
             // With no filter, or the empty filter, every item counts toward the page list.
@@ -2450,17 +2470,17 @@ namespace Highrise.UI
             switch (sortType)
             {
                 case FilterTypes.SortType.LastAcquired:
-                    return ItemSortOption.RecentlyAdded;
+                    return ItemSortOption.Recent;
                 case FilterTypes.SortType.ReverseAlphabetical:
-                    return ItemSortOption.ZToA;
+                    return ItemSortOption.ReverseAlphabetical;
                 case FilterTypes.SortType.Alphabetical:
-                    return ItemSortOption.AToZ;
+                    return ItemSortOption.Alphabetical;
                 case FilterTypes.SortType.OldestFirst:
                     // OldestFirst and OldestAdded map to each other in both directions. Unknown
                     // values become A to Z.
-                    return ItemSortOption.OldestAdded;
+                    return ItemSortOption.Recents;
                 default:
-                    return ItemSortOption.AToZ;
+                    return ItemSortOption.Alphabetical;
             }
         }
 
@@ -2468,13 +2488,13 @@ namespace Highrise.UI
         {
             switch (sortOption)
             {
-                case ItemSortOption.RecentlyAdded:
+                case ItemSortOption.Recent:
                     return FilterTypes.SortType.LastAcquired;
-                case ItemSortOption.ZToA:
+                case ItemSortOption.ReverseAlphabetical:
                     return FilterTypes.SortType.ReverseAlphabetical;
-                case ItemSortOption.AToZ:
+                case ItemSortOption.Alphabetical:
                     return FilterTypes.SortType.Alphabetical;
-                case ItemSortOption.OldestAdded:
+                case ItemSortOption.Recents:
                     return FilterTypes.SortType.OldestFirst;
                 default:
                     return FilterTypes.SortType.Alphabetical;

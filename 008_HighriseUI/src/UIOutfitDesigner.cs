@@ -144,7 +144,7 @@ namespace Highrise.UI
 		protected static bool GetIsVanillaClosetPurchaseV2Enabled => FeatureFlagsProvider.VanillaClosetPurchaseV2Enabled;
 
 		/// <summary>The page that shows items of that kind.</summary>
-		protected static PageGroup PageGroupForItemType(ItemType type) => type switch
+		internal static PageGroup PageGroupForItemType(ItemType type) => type switch
 		{
 			ItemType.Clothing => PageGroup.Clothing,
 			ItemType.Pet or ItemType.Bag => PageGroup.Pet,
