@@ -43,7 +43,7 @@ namespace Highrise.UI
 
     // important!!!: This struct is used to store settings for MyItems and not filtertypes item lib
     // but I converted it to FilterTypes for easier transformations and data reuses , keep in mind
-    public struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
+    public partial struct MyItemsFilterSettings : IEquatable<MyItemsFilterSettings>
     {
         public string SearchQuery;
         public ItemRarity SelectedRarity;

@@ -2333,6 +2333,11 @@ namespace Highrise.UI
             });
         }
 
+        private readonly Dictionary<PageGroup, ClosetPageFilters> _lastConfigurations = new Dictionary<PageGroup, ClosetPageFilters>();
+
+        // The filters last applied on the page; null before any.
+        private ClosetPageFilters LastConfiguration(PageGroup page) => _lastConfigurations.TryGetValue(page, out var filters) ? filters : null;
+
         private static MyItemsFilterConfiguration ClosetFiltersForPage(PageGroup page)
         {
             MyItemsFilterConfiguration SetItems() =>
@@ -2416,7 +2421,7 @@ namespace Highrise.UI
                     if (!petPools.Any())
                     {
                         // Show all pools as defaults
-                        petPools = EnumHelper.GetValues<PetPool>();
+                        petPools = PetPool.Known;
                     }
                     else
                     {
@@ -2425,7 +2430,7 @@ namespace Highrise.UI
                             var preferredPool = GameServices.CharacterInventory.GetMyStuffPreferredPetPool();
                             if (preferredPool == PetPool.NoPool)
                             {
-                                petPools = EnumHelper.GetValues<PetPool>();
+                                petPools = PetPool.Known;
                             }
                         }
                     }
@@ -2455,12 +2460,12 @@ namespace Highrise.UI
                 return result;
             }
 
-            var popup = new UIMyItemsFilterPopup(CurrentContentFilter(),
-                ClosetFiltersForPage(CurrentPage),
-                ApplyFilterSettings);
+            var popup = Create<UIMyItemsInlineFilters>();
+            popup.SetupFilters(ClosetFiltersForPage(CurrentPage), CurrentContentFilter());
+            popup.OnFiltersChange = ApplyFilterSettings;
             // The closet is hidden while the filter popup is up and shown again when it closes.
             Hide();
-            popup.OnClose(Show);
+            popup.OnDisposed(Show);
 
             Game.Instance.OpenPopup(popup);
         }
@@ -2577,7 +2582,7 @@ namespace Highrise.UI
             // need to run on the main thread
             UnityMainThreadDispatcher.Instance.Execute(() =>
             {
-                var currentConfiguration = LastConfiguration(CurrentPage);
+                var currentConfiguration = LastConfiguration(CurrentPage) ?? (_lastConfigurations[CurrentPage] = new ClosetPageFilters());
                 currentConfiguration.CurrentFilterSettings = settings;
                 currentConfiguration.FilterConfiguration = ClosetFiltersForPage(CurrentPage);
 
@@ -2589,7 +2594,7 @@ namespace Highrise.UI
                 }
 
                 var newFilters = Filter.Clone();
-                newFilters.SortMethod = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
+                newFilters.SortMethod = ItemSortOptionToSortType(settings.SelectedSortOption);
                 SetFilter(newFilters);
                 RefreshUI();
 
@@ -2611,7 +2616,7 @@ namespace Highrise.UI
 
             if (focus)
             {
-                _searchBar.FocusTextBox();
+                _searchBar.FocusOnSearchField();
             }
         }
 

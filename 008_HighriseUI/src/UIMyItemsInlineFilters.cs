@@ -1049,6 +1049,15 @@ namespace Highrise.UI
 
         public string QueryString { get => _search.value; set => SetQuery(value); }
 
+        /// <summary>The typed query goes to onQuery, a cancel to onCancel, until Unbind.</summary>
+        public void Bind(Action<string> onQuery, Action onCancel)
+        {
+            OnQueryChange = onQuery;
+            OnCancelPress = onCancel;
+        }
+
+        public void Unbind() => Bind(null, null);
+
         /// <summary>The field's placeholder names the tabs searched.</summary>
         public void SetUp(string[] labels) => _search.label = labels.Length > 0 ? labels[0] : "Search";
 

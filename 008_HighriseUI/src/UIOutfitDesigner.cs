@@ -497,6 +497,8 @@ namespace Highrise.UI
 
 		public bool CanUndo => _undoRedo?.UndoCount > 0;
 
+		protected bool CanRedo => _undoRedo?.RedoCount > 0;
+
 		public void Undo()
 		{
 			_undoRedo?.Undo();

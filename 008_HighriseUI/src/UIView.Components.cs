@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading;
 using UnityEngine.UIElements;
 
@@ -23,5 +24,11 @@ namespace Highrise.UI
 
         /// <summary>This element or the first element under it that is a T.</summary>
         public T GetComponent<T>() where T : class => this as T ?? this.Query<VisualElement>().Where(e => e is T).First() as T;
+
+        /// <summary>The elements under this one (and itself) that are a T; hidden ones only with includeInactive.</summary>
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class =>
+            this.Query<VisualElement>().Where(e => e is T && (includeInactive || e.resolvedStyle.display != DisplayStyle.None)).ToList().Cast<T>().ToArray();
+
+        public T GetComponentInChildren<T>(bool includeInactive = false) where T : class => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
     }
 }

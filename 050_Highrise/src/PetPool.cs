@@ -19,6 +19,12 @@ namespace Highrise
 
         private PetPool(string skeletonId) => SkeletonId = skeletonId;
 
+        /// <summary>The pools met so far.</summary>
+        public static PetPool[] Known
+        {
+            get { lock (_pools) return new List<PetPool>(_pools.Values).ToArray(); }
+        }
+
         public static PetPool Of(string skeletonId)
         {
             if (skeletonId == null)
