@@ -107,6 +107,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _landscapeBottomControlsContainer;
         [Bind] private VisualElement _landscapeTabsContainer;
         [Bind] private VisualElement _bottomOverlay;
+        [Bind(IsOptional = true)] private VisualElement appBar;
 
         private UIAvatarView _avatarView;
 
@@ -182,6 +183,18 @@ namespace Highrise.UI
         public VisualElement BottomOverlay => _bottomOverlay;
 
         protected override bool ArePremiumColorsAllowed => false;
+
+        // The provider of the closet's last set-up (a reused closet keeps it until the next).
+        private ClosetOutfitProvider CurrentOutfitProvider => _outfitProvider;
+
+        private bool IsOOTDModeActive() => _mode == Mode.OOTD;
+
+        // Closes the closet's popup.
+        private Task DismissPopup()
+        {
+            UIPopup.Close(this);
+            return Task.CompletedTask;
+        }
 
         private bool GetIsUsingCommonAvatarView() =>
             !_isUsingExternalAvatarView && GetComponentInParent<ClosetGestureHandler>(true) != null;
@@ -535,7 +548,7 @@ namespace Highrise.UI
         {
             // This uses Unity's object truthiness, so a destroyed view also falls back to a new
             // closet instance.
-            _avatarView = avatarView ? avatarView : GameServices.AvatarViewProvider.CreateNewClosetInstance();
+            _avatarView = avatarView.IsNotNull() ? avatarView : GameServices.AvatarViewProvider.CreateNewClosetInstance();
             _isUsingExternalAvatarView = true;
         }
 
@@ -814,7 +827,7 @@ namespace Highrise.UI
                     // The highlighted tab is found by matching the label text to the current
                     // page's display name, ignoring case.
                     var activeTab = _tabsContainer.Children().OfType<UILabel>().FirstOrDefault(c =>
-                        c.text.Equals(DisplayName(CurrentPage), StringComparison.InvariantCultureIgnoreCase));
+                        c.text.Equals(GetLabelForPageGroup(CurrentPage), StringComparison.InvariantCultureIgnoreCase));
                     activeTab.RemoveFromClassList(ViewDesigner.UsualTab);
                     activeTab.parent.AddToClassList(ViewDesigner.ColoredTab);
                     activeTab.RemoveFromClassList("closet-hide-text");
@@ -991,7 +1004,7 @@ namespace Highrise.UI
             var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
-            var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? Highrise.Outfit.FromAvatarController(Avatar);
+            var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? User.Local.Outfit.Clone();
             Tell(string.Format(Locale.Find(LOCA.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
             outfitToUse.IsFlipped = avatarFacingLeft;
 
@@ -1092,7 +1105,7 @@ namespace Highrise.UI
             var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
 
             // Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
-            var startingOutfit = outfit ?? CurrentOutfitProvider?.Outfit ?? Outfit.FromAvatarController(Avatar);
+            var startingOutfit = outfit ?? CurrentOutfitProvider?.Outfit ?? User.Local.Outfit.Clone();
             startingOutfit.IsFlipped = avatarFacingLeft;
 
             _mode = Mode.OOTD;
@@ -1681,6 +1694,8 @@ namespace Highrise.UI
             SetUpFilterMenu();
         }
 
+
+        public override IEnumerable<Item> GetSetItems() => GameServices.CharacterInventory.GetAllItems().OfType<SetItem>();
 
         public override IEnumerable<ClothingItem> GetClothingItems()
         {

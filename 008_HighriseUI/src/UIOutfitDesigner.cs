@@ -208,13 +208,16 @@ namespace Highrise.UI
 			_rotateButton.RegisterCallback<ClickEvent>(evt => RotateAvatar());
 		}
 
+		/// <summary>Sets the designer up on a configuration loaded beforehand.</summary>
+		protected void SetPreloadedConfiguration(Configuration configuration) => _ = SetupAsync(Task.FromResult(configuration));
+
 		/// <summary>
 		/// Runs once per designer: loads configuration, fills the tabs, opens the first page and
 		/// starts time tracking.
 		/// </summary>
-		private async Task SetupAsync()
+		private async Task SetupAsync(Task<Configuration> loadConfiguration = null)
 		{
-			var loadConfiguration = LoadConfiguration();
+			loadConfiguration ??= LoadConfiguration();
 			var tabPageGroups = GetTabPageGroups().ToArray();
 			
 			// The configuration load is started before the tab groups are computed so both
@@ -297,7 +300,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// Any group without its own label gets the generic group menu text.
 		/// </summary>
-		private static string GetLabelForPageGroup(PageGroup group)
+		protected static string GetLabelForPageGroup(PageGroup group)
 		{
 			return group switch
 			{

@@ -21,6 +21,13 @@ namespace Highrise.UI
             this.AddUssClasses("safearea", "safearea-bottom");
         }
 
+        /// <summary>Whether the safe area keeps its bottom margin (off: the "safearea-bottom--no-margin" class).</summary>
+        public bool SupportsBottomMargin
+        {
+            get => !ClassListContains("safearea-bottom--no-margin");
+            set => EnableInClassList("safearea-bottom--no-margin", !value);
+        }
+
         public new class UxmlFactory : UxmlViewFactory<UISafeAreaBottom, VisualElement.UxmlTraits> { }
     }
 }

@@ -6,5 +6,8 @@ namespace Highrise.VirtualWorld
         /// Looking away from the viewer: the opposite of IsFacingFront.
         /// </summary>
         public bool FacingBack => !IsFacingFront;
+
+        /// <summary>Looking to the viewer's left.</summary>
+        public bool IsFacingLeft => FacingDirection is fbs.geometry.IsoDirection.FrontLeft or fbs.geometry.IsoDirection.BackLeft;
     }
 }

@@ -1632,6 +1632,13 @@ namespace Highrise.Client
         /// <summary>Whether the client's session has started: the user stands in its room.</summary>
         public bool IsInRoom => LocalPlayer != null;
 
+        /// <summary>The user's avatar as the room shows it; null outside a room.</summary>
+        public Highrise.VirtualWorld.Avatar2D AvatarPresentation => Highrise.VirtualWorld.Room.Current?.LocalAvatar;
+
+        public int ScreenWidth => UnityEngine.Screen.width;
+
+        public int ScreenHeight => UnityEngine.Screen.height;
+
         /// <summary>
         /// The user's outfit in the room; saved, the game server keeps it as the user's outfit
         /// (SetUserOutfitRequest) and the others in the room see it.
