@@ -189,6 +189,8 @@ namespace Highrise.UI
 
         private bool IsOOTDModeActive() => _mode == Mode.OOTD;
 
+        private void SetUpColors() => UpdateItemColors(CurrentPage);
+
         // Closes the closet's popup.
         private Task DismissPopup()
         {

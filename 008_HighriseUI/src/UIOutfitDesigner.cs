@@ -521,7 +521,7 @@ namespace Highrise.UI
 		protected virtual void HandleAvatarRotated() { }
 
 		#region Colors
-		private void UpdateItemColors(PageGroup page)
+		protected void UpdateItemColors(PageGroup page)
 		{
 		}
 
