@@ -605,7 +605,9 @@ namespace Highrise.UI
             var items = await GameServices.CharacterInventory.FetchItems();
             return new()
             {
-                Contents = items.Items.OfType<ClothingItem>()
+                Contents = items.Items.OfType<ClothingItem>(),
+                Pages = GetTabPageGroups().Select(g => (ClosetPageGroupItem)new Page(g)).ToArray(),
+                DescriptorProvider = DescriptorManager.Instance
             };
         }
 
