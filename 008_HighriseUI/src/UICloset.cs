@@ -108,6 +108,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _landscapeTabsContainer;
         [Bind] private VisualElement _bottomOverlay;
         [Bind(IsOptional = true)] private VisualElement appBar;
+        private bool? _searchBarIsOnFocus;
 
         private UIAvatarView _avatarView;
 
@@ -2632,6 +2633,7 @@ namespace Highrise.UI
             // list reflects the cleared text.
             _outfitProvider.Filter.SearchText = "";
             _searchBar.Show();
+            _searchBarIsOnFocus = focus;
 
             if (focus)
             {
@@ -2642,6 +2644,7 @@ namespace Highrise.UI
         public void HideSearch()
         {
             _searchBar.Hide();
+            _searchBarIsOnFocus = false;
             _outfitProvider.Filter.SearchText = "";
             SetFilter(Filter.Clone(CurrentPage != PageGroup.Sets));
         }
