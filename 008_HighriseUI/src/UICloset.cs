@@ -188,6 +188,8 @@ namespace Highrise.UI
         // The provider of the closet's last set-up (a reused closet keeps it until the next).
         private ClosetOutfitProvider CurrentOutfitProvider => _outfitProvider;
 
+        private Configuration Configuration => LoadedConfiguration;
+
         private bool IsOOTDModeActive() => _mode == Mode.OOTD;
 
         private void SetUpColors() => UpdateItemColors(CurrentPage);

@@ -98,6 +98,11 @@ namespace Highrise.UI
 			public PageGroup InitialPage;
 			/// <summary>The clothing the closet offers (the user's items).</summary>
 			public IEnumerable<ClothingItem> Contents;
+			/// <summary>Whether the closet opens its pet inventory, and shows its title in the navigation bar.</summary>
+			public bool IsPetInventoryDisplayed;
+			public bool IsTitleDisplayed;
+
+			public IEnumerable<ClothingItem> GetAllItems() => Contents ?? Enumerable.Empty<ClothingItem>();
 		}
 
 		[Bind] protected UIItemsTabBar  _tabBar;
@@ -208,6 +213,9 @@ namespace Highrise.UI
 			_rotateButton.RegisterCallback<ClickEvent>(evt => RotateAvatar());
 		}
 
+		/// <summary>The configuration the designer was set up on.</summary>
+		protected Configuration LoadedConfiguration { get; private set; }
+
 		/// <summary>Sets the designer up on a configuration loaded beforehand.</summary>
 		protected void SetPreloadedConfiguration(Configuration configuration) => _ = SetupAsync(Task.FromResult(configuration));
 
@@ -230,6 +238,7 @@ namespace Highrise.UI
 			if (IsDisposed)
 				return;
 			
+			LoadedConfiguration = config;
 			_pages                 = config.Pages;
 			DescriptorProvider = config.DescriptorProvider;
 			
