@@ -3060,7 +3060,7 @@ namespace Highrise.UI
                 ? ClosetPageGroup.Pages
                 : ClosetPageGroup.LegacyPages;
 
-            var index = pages.IndexOf(p => p == CurrentPage);
+            var index = pages.FindIndex(p => p == CurrentPage);
             if (index != -1)
             {
                 _outfitView?.Prev<UIOutfitCell>();
