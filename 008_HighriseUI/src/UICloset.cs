@@ -1307,7 +1307,7 @@ namespace Highrise.UI
         {
             base.SetOutfit(outfit, isInitialOutfit, isPaletteUpdate, petItem);
             UpdateUndoRedoButtons();
-            NdsSendSetOutfit(outfit, avatarController.CurrentOutfit);
+            NdsSendSetOutfit(outfit, GameServices.CharacterInventory.CurrentOutfit);
         }
 
         private void UpdatePetCamera()
@@ -3484,5 +3484,113 @@ namespace Highrise.UI
 
             UpdateBottomOverlayMargin(0f);
         }
+
+        #region Views
+
+        private bool consumePointerMove;
+        private bool _ootdPopupShowing;
+        // Blocks touches to the room behind while the drawer is up.
+        private readonly GameObject _backgroundMouseEvent = new GameObject("closet-background-blocker");
+
+        private void SetUpAvatarView()
+        {
+            _avatarView ??= UIAvatarView.Instantiate(false);
+            if (_avatarView.parent == null)
+            {
+                _avatarContainer.Add(_avatarView);
+            }
+
+            _avatarView.SetOutfit(Outfit);
+        }
+
+        private void UpdateAvatarViewGameObject() => AvatarView?.SetOutfit(_outfitProvider?.Outfit ?? Outfit);
+
+        private void UpdateOutfitProviderCommonControlSceneState() => _outfitProvider.IsFlipping = !IsUsingCommonAvatarView;
+
+        private void SetUpFitModeForRotating() => AvatarView?.EnableAvatarOutfitScaling(false);
+
+        // Clothing pages fit the outfit to the view; the others show the avatar at its own scale.
+        private void SetUpFitModeForPage(PageGroup page) =>
+            AvatarView?.EnableAvatarOutfitScaling(page is PageGroup.Clothing or PageGroup.Bottoms or PageGroup.TopBottom);
+
+        private void SetFocusOnAvatar(bool focus) => AvatarCameraController.main.ZoomIn(focus, () => _isZoomed = focus);
+
+        private void OnPan() => AvatarView?.EnablePinchCamera();
+
+        private void SetUpSideButtons(User user, ClosetPageState state, PageGroup page)
+        {
+            _leftSideButtons.style.display = state == ClosetPageState.Tray ? DisplayStyle.Flex : DisplayStyle.None;
+            _ootdButton.SetEnabled(user != null || User.Local != null);
+            UpdateSideButtonSelection(page);
+        }
+
+        private bool ShouldUpdateAvatar() => _outfitProvider != null && AvatarView != null;
+
+        private void RemoveAll() => SetOutfit(new Outfit(Array.Empty<ClothingEntity>()));
+
+        private bool ValidationDisabled => _mode == Mode.StyleEventOutfitPicker;
+
+        private static bool MyRequirementsMetSinceStartup => User.Local != null;
+
+        // Not attached to any panel: there is no nav bar to show or hide.
+        private bool IsAttachedToPopupNegative() => panel == null;
+
+        // The avatar stays in sight above the drawer unless the drawer covers the screen.
+        private bool RequiresAvatarVisibleWithDrawer() => _drawer.State != UIBottomDrawer.DrawerState.Expanded;
+
+        private static void UpdateSystemNavBarContent() => Game.Instance?.LastPopup?.SetNavBarHidden(true);
+
+        private UIPopup GetPopupParent() => GetFirstAncestorOfType<UIPopup>() ?? UIPopup.Empty();
+
+        private void SetUpContentFilters() =>
+            _lastConfigurations[CurrentPage] = LastConfiguration(CurrentPage) ?? new ClosetPageFilters { FilterConfiguration = ClosetFiltersForPage(CurrentPage) };
+
+        // Only the closet's tab pages stay in the filter.
+        private void HideInvalidClothingItemTypes()
+        {
+            if (Filter != null)
+            {
+                Filter.PageGroups = Filter.PageGroups.Intersect(GetTabPageGroups()).ToArray();
+            }
+        }
+
+        private void SetUpFilterMenu() => _searchBar.SetEnabled(ClosetFiltersForPage(CurrentPage).UserCanSortType || CurrentPage != PageGroup.Colors);
+
+        // Each tab's count label shows how many of the listed items are on its page.
+        private void UpdateMyItemsCounts()
+        {
+            var items = GetClothingItems()?.ToArray() ?? Array.Empty<ClothingItem>();
+            foreach (var page in GetTabPageGroups())
+            {
+                var tab = _tabsContainer.Children().FirstOrDefault(t => t.Q<UILabel>()?.text == GetLabelForPageGroup(page));
+                var count = tab?.Q<UILabel>(className: "closet__tab-count");
+                if (count != null)
+                {
+                    count.text = items.Count(i => page == PageGroup.All || PageGroupForItemType(i.ItemType) == page).ToString();
+                }
+            }
+        }
+
+        private static void ForEachEntity(Outfit outfit, Action<ClothingEntity> action)
+        {
+            foreach (var entity in outfit.Clothing)
+            {
+                action(entity);
+            }
+        }
+
+        private static void RegisterButton(VisualElement button, UDebugFeature feature) => button?.AddToClassList(feature.ToString());
+
+        private static void Tell(string message) => Debug.Log(message);
+
+        // The closet's open/close/outfit events have no receiver in this build: they are logged.
+        private static void NdsSendOpenCloset() => Debug.Log("closet opened");
+
+        private static void NdsSendCloseCloset(Outfit outfit) => Debug.Log($"closet closed with {outfit?.ClothingCount ?? 0} items");
+
+        private static void NdsSendSetOutfit(Outfit outfit, Outfit previous) =>
+            Debug.Log($"closet outfit set: {outfit?.ClothingCount ?? 0} items (was {previous?.ClothingCount ?? 0})");
+
+        #endregion
     }
 }

@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// Icon, message and button text shown when prompting the player to open the closet.
     /// </summary>
-    public class ClosetPrompt
+    public partial class ClosetPrompt
     {
         public UIGenericMenu.IconType Icon;
         public string Message;

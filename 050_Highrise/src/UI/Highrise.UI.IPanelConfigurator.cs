@@ -17,5 +17,10 @@ namespace Highrise.UI
 			[Token(Token = "0x60037D9")]
 			get;
 		}
+
+		/// <summary>Whether a panel of this class draws over the whole screen (the popup panels do).</summary>
+		public static bool IsOverdraw(string panelClass) => panelClass != null && panelClass.EndsWith("-popup");
+
+		public static bool IsOverdraw(UIView view) => view is IPanelConfigurator configurator && IsOverdraw(configurator.PanelClass);
 	}
 }
