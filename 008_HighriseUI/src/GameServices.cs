@@ -10,5 +10,7 @@ namespace Highrise.UI
 		public static ClosetAvatarViewProvider AvatarViewProvider { get; } = new ClosetAvatarViewProvider();
 
 		public static ClosetBackgroundManager BackgroundManager { get; } = new ClosetBackgroundManager();
+
+		public static ActivePet Pet { get; } = new ActivePet();
 	}
 }

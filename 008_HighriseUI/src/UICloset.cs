@@ -1161,11 +1161,11 @@ namespace Highrise.UI
                 // resolves, else the fixed default pet. The outfit is only updated when it already
                 // holds a pet entity.
                 var hasPetItem = Outfit.HasPetEntity;
-                var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as PetItemDescriptor;
+                var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as CharacterDescriptor;
                 PetItem petItem = null;
                 if (hasPetItem)
                 {
-                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as PetItemDescriptor;
+                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as CharacterDescriptor;
                     if (descriptor != null)
                     {
                         petItem = PetItem.FromDescriptor(descriptor);
@@ -1192,7 +1192,7 @@ namespace Highrise.UI
                 }
                 else //Otherwise, lets create a dummy petItem from the Descriptor
                 {
-                    var petItemDescriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.FirstPetEntity.GetAssetId()) as PetItemDescriptor;
+                    var petItemDescriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.FirstPetEntity.GetAssetId()) as CharacterDescriptor;
                     if (petItemDescriptor != null)
                     {
                         UpdatePetItem(PetItem.FromDescriptor(petItemDescriptor), true);

@@ -167,6 +167,8 @@ namespace Highrise.Signals {
     /// </summary>
     public CharacterInventoryItem ItemToEquip { readonly get => itemToEquip; private set => itemToEquip = value; }
     public CharacterInventoryItem ItemToUnequip { readonly get => itemToUnequip; private set => itemToUnequip = value; }
+    /// <summary>The pet whose items changed.</summary>
+    public PetItem Pet { readonly get; set; }
     public PetChangedItems(CharacterInventoryItem itemToEquip, CharacterInventoryItem itemToUnequip) {
       this.itemToEquip = itemToEquip;
       this.itemToUnequip = itemToUnequip;

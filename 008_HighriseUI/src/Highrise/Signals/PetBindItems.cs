@@ -7,6 +7,9 @@ namespace Highrise.Signals
     {
         public int BindingsCount { readonly get; private set; }
 
+        /// <summary>The pet that received the bindings.</summary>
+        public Highrise.PetItem Pet { readonly get; set; }
+
         public PetBindItems(int bindingsCount)
         {
             BindingsCount = bindingsCount;
