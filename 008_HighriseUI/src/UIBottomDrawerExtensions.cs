@@ -32,6 +32,14 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>The share of the screen the drawer's content takes in the state: all expanded, half half-expanded, none otherwise.</summary>
+        public static float GetMidRatio(this UIBottomDrawer.DrawerState state) => state switch
+        {
+            UIBottomDrawer.DrawerState.Expanded => 1f,
+            UIBottomDrawer.DrawerState.HalfExpanded => 0.5f,
+            _ => 0f
+        };
+
         private static void SetCollapsingClass(UIView view, bool collapsing)
         {
             if (collapsing)

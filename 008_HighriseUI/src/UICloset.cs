@@ -327,7 +327,7 @@ namespace Highrise.UI
                     result.IsPetOutfit = false;
                 }
 
-                foreach (var pair in result.PetOutfit)
+                foreach (var pair in result.PetOutfit.SelectMany(p => p.Value.Select(id => (p.Key, Value: id))).ToArray())
                 {
                     if(pair.Key == PetItem.EntityId)
                     {
@@ -1253,7 +1253,7 @@ namespace Highrise.UI
             _navBox.Clear();
             _navBox.Add(_navBoxHeader);
 
-            var chromeButton = GameClient.Current.ChromeManager.Chrome.GetButtonById("ChangeCharacterPartsButton");
+            var chromeButton = NavBar.Q<UIButton>("ChangeCharacterPartsButton");
             RegisterButton(chromeButton, UDebugFeature.ClosetNavBarSwapButton);
 
             //Neutral Header Background color
