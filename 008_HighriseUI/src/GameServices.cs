@@ -12,5 +12,7 @@ namespace Highrise.UI
 		public static ClosetBackgroundManager BackgroundManager { get; } = new ClosetBackgroundManager();
 
 		public static ActivePet Pet { get; } = new ActivePet();
+
+		public static Highrise.Descriptors.ICachedDescriptorProvider DescriptorProvider => DescriptorManager.Instance;
 	}
 }

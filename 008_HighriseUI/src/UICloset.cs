@@ -26,6 +26,10 @@ using Highrise.Set;
 using GameClient = Highrise.Client.GameClient;
 using Avatar = Highrise.VirtualWorld.Avatar;
 using Highrise.Localization;
+using WearableItem = Highrise.ClothingItem;
+using WearableItemEntity = Highrise.ClothingEntity;
+using ClothingItemEntity = Highrise.ClothingEntity;
+using ClothingEntityDescriptor = Peltabex.ClothingDescriptor;
 
 namespace Highrise.UI
 {
@@ -946,7 +950,7 @@ namespace Highrise.UI
         {
             //* There is graphic issues if the AvatarView is still in the parent and it' removed on the next frame, as
             //* unity seems to still attempt to draw the rendered texture for a resized viewport.
-            _avatarView?.onNextFrame?.Enqueue(() =>
+            if (_avatarView != null) GameClient.Current.ExecuteNextFrame(() =>
             {
                 _avatarView.parent?.Remove(_avatarView);
                 _avatarView?.Dispose();
@@ -1812,7 +1816,7 @@ namespace Highrise.UI
                 .Where(entry => entry is ClothingEntityDescriptor d
                                 && d.ItemType != ItemType.Pet)
                 .Select(d =>
-                    new WearableItem((Descriptors.ClothingEntityDescriptor)d));
+                    new WearableItem((ClothingEntityDescriptor)d));
         }
 
         private IEnumerable<ClothingItem> GetCustomClosetContents(Descriptors.ICachedDescriptorProvider descriptorProvider)

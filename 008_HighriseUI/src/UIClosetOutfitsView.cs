@@ -22,6 +22,13 @@ namespace Highrise.UI
         [Bind] Elem _setsTab;
         [Bind] Elem _savedOutfitsContainer;
         [Bind] Elem _setsContainer;
+        [Bind(IsOptional = true)] Elem _header;
+
+        /// <summary>Runs when the user goes back from the looks to the closet.</summary>
+        public System.Action OnLooksSelected;
+
+        /// <summary>Where the header controls of this view go (the view itself without a header).</summary>
+        public Elem HeaderContainer => _header ?? this;
 
         UISavedOutfitCellList _outfitList;
         UIClosetSetsList _setsList;

@@ -13,6 +13,8 @@ namespace Highrise
 		/// <summary>The asset the clothing is drawn from (its descriptor's; the descriptor id when unknown).</summary>
 		public string GetAssetId() => Descriptor?.AssetId ?? DescriptorId;
 
+		public string AssetId => GetAssetId();
+
 		public bool IsHairEntity() => Type is fbs.clothing.ClothingType.HairBack or fbs.clothing.ClothingType.HairFront;
 	}
 }

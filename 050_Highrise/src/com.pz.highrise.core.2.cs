@@ -105,6 +105,8 @@ namespace Highrise
             return _invalidatedDescriptorIds.ContainsKey(descriptorId);
         }
 
+        public IEnumerable<IItemDescriptor> GetLocalDescriptors(int count) => _descriptors.Values.Take(count).ToArray();
+
         public void Prepopulate(IEnumerable<IItemDescriptor> descriptors)
         {
             UpdateDescriptors(descriptors);

@@ -17,5 +17,12 @@ namespace Highrise.Descriptors
             where T : class, IItemDescriptor;
         
         bool IsInvalidated(string descriptorId);
+
+        /// <summary>Up to count of the descriptors loaded on this device.</summary>
+        IEnumerable<IItemDescriptor> GetLocalDescriptors(int count) => System.Linq.Enumerable.Empty<IItemDescriptor>();
+
+        /// <summary>The loaded descriptor of the id; null when it is not loaded.</summary>
+        IItemDescriptor GetDescriptor(string descriptorId, bool load = true) =>
+            TryGetDescriptors<IItemDescriptor>(new[] { descriptorId }, out var descriptors) && descriptors.Length > 0 ? descriptors[0] : null;
     }
 }

@@ -4,7 +4,7 @@ namespace Highrise.Set
 	/// An owned set: its descriptor bundles outfit pieces, emotes and backgrounds. The binding and
 	/// metadata come from the game item it was made from.
 	/// </summary>
-	public class SetItem : Item<SetDescriptor>
+	public partial class SetItem : Item<SetDescriptor>
 	{
 		private readonly ItemMetaData _metadata;
 
