@@ -40,6 +40,8 @@ namespace Highrise.UI
 		public Action OnChanged;
 		// Set where a filter leaves the designer's side button hidden: a change then is not re-applied.
 		public bool HideSideButton;
+		// Whether items changed under this filter go into the outfit or out of it.
+		public ItemSelectionState SelectionState;
 
 		/// <summary>The filter that an empty closet filter compares with.</summary>
 		public static readonly OutfitDesignerFilter Empty = new OutfitDesignerFilter(null);

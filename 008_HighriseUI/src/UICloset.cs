@@ -1487,7 +1487,7 @@ namespace Highrise.UI
 
             // Get all the entities in the current outfit that are ownable, since this gets called from the save check
             // State entities will be pruned later on.
-            var ownableEntitiesInCurrentOutfit = Outfit
+            var ownableEntitiesInCurrentOutfit = Outfit.Clothing
                 .SelectMany(e => DescriptorRepository.Instance.GetAvatarEntityDescriptors(e))
                 .Where(ed => !(ed is StateEntityDescriptor))
                 .Select(ed => ed.CreateEntity())
@@ -1838,7 +1838,7 @@ namespace Highrise.UI
                     continue;
                 }
 
-                var item = new WearableItem(ceDescriptor.CreateEntity() as WearableItemEntity);
+                var item = new WearableItem(ceDescriptor.CreateEntity());
 
                 // Each custom asset is filtered on its own, so only the items that pass are
                 // yielded.
@@ -3432,12 +3432,12 @@ namespace Highrise.UI
 
             ForEachEntity(_outfitProvider.Outfit, e =>
             {
-                if (e is not WearableItemEntity w)
+                if (!(e is WearableItemEntity w))
                 {
                     return;
                 }
 
-                if (w.GetAssetId() == 4811389) // hair, always a message to removed because pomelo, this is by design
+                if (w.GetAssetId() == "4811389") // hair, always a message to removed because pomelo, this is by design
                 {
                     return;
                 }
@@ -3451,12 +3451,12 @@ namespace Highrise.UI
                 // the filter's own state stays unchanged.
                 var state = _outfitProvider.Filter.SelectionState;
                 _outfitProvider.Filter.SelectionState = ItemSelectionState.RemovedFromOutfit;
-                _outfitProvider.Remove(e as WearableItemEntity);
+                _outfitProvider.Remove(e);
                 _outfitProvider.Filter.SelectionState = state;
 
-                var defaults = DescriptorRepository.Current.GetDescriptor(w.AssetId)?.CreateEntity() as WearableItemEntity;
+                var defaults = DescriptorRepository.Current.GetDescriptor(w.AssetId)?.CreateEntity();
                 // Items whose default has no colours are only removed, not re-added.
-                if (defaults?.Colors.Count == 0)
+                if (defaults?.Colors.Length == 0)
                 {
                     return;
                 }

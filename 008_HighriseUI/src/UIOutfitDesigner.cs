@@ -103,6 +103,9 @@ namespace Highrise.UI
 			public bool IsTitleDisplayed;
 
 			public IEnumerable<ClothingItem> GetAllItems() => Contents ?? Enumerable.Empty<ClothingItem>();
+
+			/// <summary>The offered items as entities of the kind.</summary>
+			public IEnumerable<T> GetEntities<T>() => GetAllItems().Select(i => i.Entity).OfType<T>();
 		}
 
 		[Bind] protected UIItemsTabBar  _tabBar;

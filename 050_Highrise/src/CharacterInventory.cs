@@ -51,6 +51,20 @@ namespace Highrise
 
 		public bool IsOwned(Item item) => item != null && _items.Any(i => i.DescriptorId == item.DescriptorId);
 
+		/// <summary>Whether the user owns a piece of the entity's kind (only bound ones with accountBoundOnly).</summary>
+		public bool IsOwned(ClothingEntity entity, bool accountBoundOnly = false) =>
+			_items.Any(i => i.DescriptorId == entity.DescriptorId && (!accountBoundOnly || i.IsAccountBound));
+
+		/// <summary>Whether the user owns an item of the asset that the match takes.</summary>
+		public bool IsOwned(string assetId, Func<Item, bool> match) => _items.Any(i => i.DescriptorId == assetId && match(i));
+
+		/// <summary>Whether the user owns the set; variant is the owned one.</summary>
+		public bool IsOwned(Set.SetItem set, bool accountBoundOnly, out Set.SetItem variant)
+		{
+			variant = _items.OfType<Set.SetItem>().FirstOrDefault(s => s.DescriptorId == set.DescriptorId && (!accountBoundOnly || s.IsAccountBound));
+			return variant != null;
+		}
+
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
 
 		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>

@@ -6,5 +6,7 @@ namespace Highrise
 		public ClothingItem(ClothingEntity entity) : this(entity.Descriptor, entity.IsAccountBound, entity.Metadata, false, 1, entity.ColorId, entity.StyleIndex)
 		{
 		}
+
+		public ClothingEntity Entity => new ClothingEntity(this);
 	}
 }

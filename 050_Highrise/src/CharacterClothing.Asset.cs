@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public partial class CharacterClothing
+    {
+        public string AssetId => DescriptorId;
+    }
+}
