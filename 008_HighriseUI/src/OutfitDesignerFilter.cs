@@ -52,6 +52,10 @@ namespace Highrise.UI
 			_itemSource = itemSource;
 		}
 
+		/// <summary>The filter an outfit is dyed under: the colour page (the same for every outfit).</summary>
+		public static OutfitDesignerFilter From(Outfit outfit) =>
+			new OutfitDesignerFilter(null) { PageGroups = new[] { UIOutfitDesigner.PageGroup.Colors } };
+
 		public OutfitDesignerFilter Clone()
 		{
 			var clone = (OutfitDesignerFilter)MemberwiseClone();

@@ -2910,7 +2910,7 @@ namespace Highrise.UI
             // capture runs a frame later.
             GameClient.Current.IsCapturingScreenshot = true;
 
-            UIPopup.DismissPopups(popup => !(popup is UILegendaryAvatarSelectorPopup || (popup is UIProfileDetail detail && detail.IsSelectorViewActive)), isPopupClosing: true);
+            UIPopup.DismissPopups(popup => !(popup.ContentView is UILegendaryAvatarSelectorPopup || (popup.ContentView is UIProfileDetail detail && detail.IsSelectorViewActive)), isPopupClosing: true);
             GameClient.Current.ExecuteNextFrame(() =>
             {
                 // The animation loop is paused for the capture. OnDisplayEnd turns it back on.
@@ -3584,6 +3584,8 @@ namespace Highrise.UI
         }
 
         private static void RegisterButton(VisualElement button, UDebugFeature feature) => button?.AddToClassList(feature.ToString());
+
+        private static bool IsOutfitSet(ClothingItem item) => item.GetSetItem() != null;
 
         private static void Tell(string message) => Debug.Log(message);
 

@@ -39,6 +39,22 @@ namespace Highrise.UI
             return null;
         }
 
+        IEnumerable<ClothingEntity> _entities;
+        Outfit _outfit;
+        System.Action<Outfit, bool, bool, bool> _setOutfit;
+
+        /// <summary>Shows the set's entities for the outfit, its top edge at top; setOutfit puts on a choice.</summary>
+        public void Setup(IEnumerable<ClothingEntity> entities, Outfit outfit, float top, System.Action<Outfit, bool, bool, bool> setOutfit)
+        {
+            _entities = entities;
+            _outfit = outfit;
+            _setOutfit = setOutfit;
+            style.top = top;
+            Show();
+        }
+
+        public void PlayOpenAnimation() => Show();
+
         protected override void Bind()
         {
         }
@@ -57,6 +73,9 @@ namespace Highrise.UI
 
         void OnEquipAllPressed()
         {
+            var outfit = _outfit.Clone();
+            outfit.UseSet(System.Linq.Enumerable.Select(_entities, e => e.EntityId));
+            _setOutfit?.Invoke(outfit, false, false, false);
         }
 
         /// <summary>

@@ -38,6 +38,9 @@ namespace Highrise
 
 		public List<PetItem> FindPetItems() => _items.OfType<PetItem>().ToList();
 
+		/// <summary>The items of My Stuff: all but the pets.</summary>
+		public IEnumerable<Item> GetMyStuffItems() => _items.Where(i => !(i is PetItem));
+
 		public IEnumerable<PetPool> FindPetPools() => FindPetItems().Select(p => p.PetPool).Distinct();
 
 		/// <summary>The pool of the pet the user equipped last (NoPool without pets).</summary>

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Highrise
 {
 	public partial class ClothingItem
@@ -8,5 +10,13 @@ namespace Highrise
 		}
 
 		public ClothingEntity Entity => new ClothingEntity(this);
+
+		/// <summary>The user's set this piece belongs to; null when none holds it.</summary>
+		public Set.SetItem GetSetItem() =>
+			Highrise.UI.GameServices.CharacterInventory.GetAllItems().OfType<Set.SetItem>().FirstOrDefault(s => s.SetEntityIds.Contains(DescriptorId));
+
+		/// <summary>Whether the user owns every piece of the piece's set.</summary>
+		public bool IsComplete() =>
+			GetSetItem()?.SetEntityIds.All(id => Highrise.UI.GameServices.CharacterInventory.IsOwned(new ClothingEntity(id))) ?? true;
 	}
 }
