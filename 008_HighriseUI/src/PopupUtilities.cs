@@ -11,6 +11,12 @@ namespace Highrise.UI
 
         public static UIButton CancelButton() => new UIButton(Locale.Find(LOCA.COMPONENT__BUTTON__CANCEL), _ => UIPopup.Close());
 
+        /// <summary>Completed when the user holds the product, else not.</summary>
+        public static Task<AcquisitionVerificationResult> RequestAcquisitionVerification(AcquisitionVerificationContext context) =>
+            Task.FromResult(GameServices.CharacterInventory.IsOwned(context.Product.Item)
+                ? AcquisitionVerificationResult.Completed
+                : AcquisitionVerificationResult.NotCompleted);
+
         public static Task ShowDialog(string title, string message, bool isDismissible, params UIButton[] buttons)
         {
             var view = new UIView { name = "dialog" };

@@ -30,6 +30,7 @@ using WearableItem = Highrise.ClothingItem;
 using WearableItemEntity = Highrise.ClothingEntity;
 using ClothingItemEntity = Highrise.ClothingEntity;
 using ClothingEntityDescriptor = Peltabex.ClothingDescriptor;
+using CharacterItem = Highrise.PetItem;
 
 namespace Highrise.UI
 {
@@ -1868,7 +1869,7 @@ namespace Highrise.UI
 
         public override void ViewItemInfo(GameItem item)
         {
-            if (!(item is ClothingItem clothingItem))
+            if (!(item.ToItem() is ClothingItem clothingItem))
             {
                 return;
             }
@@ -1883,7 +1884,7 @@ namespace Highrise.UI
             {
                 // The pet is the item itself, or the selected variant of a character item's
                 // entity.
-                PetItem pet = item as PetItem ?? (item as CharacterItem)?.Entity.SelectedVariant as PetItem;
+                PetItem pet = item.ToItem() as PetItem ?? (item.ToItem() as CharacterItem)?.Entity.SelectedVariant as PetItem;
                 // An owned pet becomes the current pet, is stored for its pool and has its look
                 // saved. An unowned pet sends the player to the pet shop.
                 if (GameServices.CharacterInventory.IsOwned(item))
@@ -1924,7 +1925,7 @@ namespace Highrise.UI
                 }
             }
 
-            base.ViewItemInfo(clothingItem);
+            ViewItemInfo(clothingItem, true, ModeForPage(CurrentPage), true);
         }
 
         private void OnPetChangedItems(PetChangedItems signal)
@@ -2937,7 +2938,7 @@ namespace Highrise.UI
             void AddItem(PageGroup pageGroup, GameItem item)
             {
                 // Craft items never count as unowned. They only trigger the blueprint warning.
-                if (item is CraftItem || item is WearableItem {IsCraftItem: true})
+                if (item.ToItem() is CraftItem || item.ToItem() is WearableItem {IsCraftItem: true})
                 {
                     hasCraftItems = true;
                     return;
@@ -3010,7 +3011,7 @@ namespace Highrise.UI
 
                 foreach (var item in items)
                 {
-                    if (item is CraftItem || item is WearableItem {IsCraftItem: true})
+                    if (item.ToItem() is CraftItem || item.ToItem() is WearableItem {IsCraftItem: true})
                     {
                         continue;
                     }
@@ -3586,6 +3587,14 @@ namespace Highrise.UI
         private static void RegisterButton(VisualElement button, UDebugFeature feature) => button?.AddToClassList(feature.ToString());
 
         private static bool IsOutfitSet(ClothingItem item) => item.GetSetItem() != null;
+
+        // The pet page shows items as the pet's look editor does; the others in the closet's own mode.
+        private Mode ModeForPage(PageGroup page) => page is PageGroup.Pets or PageGroup.Pet ? Mode.PetLookEditor : _mode;
+
+        // The item's name and rarity in a dialog; the try-on stays with the closet.
+        private void ViewItemInfo(ClothingItem item, bool allowDesigner, Mode mode, bool showActions) =>
+            _ = PopupUtilities.ShowDialog(item.Descriptor?.Name ?? item.DescriptorId, item.Rarity.ToString(), true,
+                showActions && allowDesigner && mode != Mode.PetLookEditor ? new[] { PopupUtilities.OkayButton() } : new UIButton[0]);
 
         private static void Tell(string message) => Debug.Log(message);
 
