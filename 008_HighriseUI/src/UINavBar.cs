@@ -15,7 +15,7 @@ namespace Highrise.UI
         private readonly Label _subhead = new Label { name = "subhead" };
         private readonly VisualElement _pill = new VisualElement { name = "pill" };
 
-        public VisualElement NavBarWorld { get; } = new VisualElement { name = "nav-bar-world" };
+        public UINavBarWorld NavBarWorld { get; } = new UINavBarWorld { name = "nav-bar-world" };
 
         public VisualElement ClosetNavBox { get; } = new VisualElement { name = "closet-nav-box" };
 

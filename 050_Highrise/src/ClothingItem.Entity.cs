@@ -11,6 +11,8 @@ namespace Highrise
 
 		public ClothingEntity Entity => new ClothingEntity(this);
 
+		public bool IsCraftItem => this is CraftItem;
+
 		/// <summary>The user's set this piece belongs to; null when none holds it.</summary>
 		public Set.SetItem GetSetItem() =>
 			Highrise.UI.GameServices.CharacterInventory.GetAllItems().OfType<Set.SetItem>().FirstOrDefault(s => s.SetEntityIds.Contains(DescriptorId));
