@@ -31,6 +31,7 @@ using WearableItemEntity = Highrise.ClothingEntity;
 using ClothingItemEntity = Highrise.ClothingEntity;
 using ClothingEntityDescriptor = Peltabex.ClothingDescriptor;
 using CharacterItem = Highrise.PetItem;
+using UIOutfitCell = Highrise.UI.UIClosetItemCell;
 
 namespace Highrise.UI
 {
@@ -1801,7 +1802,7 @@ namespace Highrise.UI
                                 && c.CreateEntity() is ClothingItemEntity)
                     .Select(c => c.CreateEntity())
                     .GroupBy(o => o.AssetId)
-                    .Select(o => o.First() as ClothingItemEntity).Where(ValidateClothing);
+                    .Select(o => (ClothingItemEntity)o.First()).Where(ValidateClothing);
 
                 if (f.PageGroups.Length == 0)
                 {
@@ -2952,14 +2953,14 @@ namespace Highrise.UI
                 hasNonOwnedItems = true;
             }
 
-            var categories = new Dictionary<PageGroup, IEnumerable<GameItem>>();
+            var categories = new Dictionary<PageGroup, IEnumerable<Item>>();
             ForEachEntity(Outfit, e =>
             {
                 var pageGroup = PageGroupForItemType(DescriptorRepository.Instance.GetDescriptor(e.AssetId).ItemType);
                 // Inventory items are checked only for the first entity seen in each page group.
                 if (!categories.TryGetValue(pageGroup, out var items))
                 {
-                    categories[pageGroup] = items = GameServices.CharacterInventory.FilterItems<GameItem>(e.AssetId);
+                    categories[pageGroup] = items = GameServices.CharacterInventory.FilterItems<Item>(e.AssetId);
                     foreach (var item in items)
                     {
                         AddItem(pageGroup, item);
