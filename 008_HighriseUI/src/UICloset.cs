@@ -3008,11 +3008,11 @@ namespace Highrise.UI
             foreach (var page in ClosetPageGroup.IterCategorizedPages())
             {
                 var items =
-                    GameServices.CharacterInventory.FilterItems<GameItem>(ItemFilters(ClosetFiltersForPage(page)));
+                    GameServices.CharacterInventory.FilterItems<Item>(ItemFilters(ClosetFiltersForPage(page)));
 
                 foreach (var item in items)
                 {
-                    if (item.ToItem() is CraftItem || item.ToItem() is WearableItem {IsCraftItem: true})
+                    if (item is CraftItem || item is WearableItem {IsCraftItem: true})
                     {
                         continue;
                     }
@@ -3588,6 +3588,24 @@ namespace Highrise.UI
         private static void RegisterButton(VisualElement button, UDebugFeature feature) => button?.AddToClassList(feature.ToString());
 
         private static bool IsOutfitSet(ClothingItem item) => item.GetSetItem() != null;
+
+        // The items a page's filter configuration offers filters for.
+        private static Func<Item, bool> ItemFilters(MyItemsFilterConfiguration configuration) =>
+            item => configuration.AvailableFiltersForContext(item.Type).Any();
+
+        public void ConfirmOutfit() => SaveOutfit(OnSaveComplete);
+
+        private void on_PurchaseClosetButtonClicked() =>
+            this.Q<UIButton>("_purchaseClosetButton")?.RegisterCallback<ClickEvent>(_ => ShowUpgradedClosetPopupIfNeeded());
+
+        // Worn sets the user holds unbound are offered for binding.
+        private void await_TryShowSetBindingDialog()
+        {
+            if (Outfit.GetItems<Set.SetItem>().Any(s => !s.IsAccountBound))
+            {
+                _ = PopupUtilities.ShowDialog(LOCA.CLOSET__SET_BINDING__TITLE, LOCA.CLOSET__SET_BINDING__MESSAGE, true, PopupUtilities.OkayButton());
+            }
+        }
 
         // The pet page shows items as the pet's look editor does; the others in the closet's own mode.
         private Mode ModeForPage(PageGroup page) => page is PageGroup.Pets or PageGroup.Pet ? Mode.PetLookEditor : _mode;

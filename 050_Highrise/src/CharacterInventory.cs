@@ -70,6 +70,8 @@ namespace Highrise
 
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
 
+		public IEnumerable<T> FilterItems<T>(Func<Item, bool> match) where T : Item => _items.OfType<T>().Where(i => match(i));
+
 		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>
 		public void UpdatePetItem(PetItem pet)
 		{

@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Highrise
 {
-    public class SavedOutfit
+    public partial class SavedOutfit
     {
         /// <summary>The drag tag of a saved outfit.</summary>
         public const string Tag = "saved-outfit";

@@ -43,6 +43,8 @@ namespace Highrise.Localization
         public const string NETWORK__OFFLINE__TITLE = "NETWORK.OFFLINE.TITLE";
         public const string NETWORK__OFFLINE__MESSAGE = "NETWORK.OFFLINE.MESSAGE";
         public const string PET_SHOP__TITLE = "PET_SHOP.TITLE";
+        public const string CLOSET__SET_BINDING__TITLE = "CLOSET.SET_BINDING.TITLE";
+        public const string CLOSET__SET_BINDING__MESSAGE = "CLOSET.SET_BINDING.MESSAGE";
         public const string COMPONENT__CLOSET__MAIN_ACTION__FORMAT = "COMPONENT.CLOSET.MAIN_ACTION.FORMAT";
         public const string CRAFTING__BLUE_PRINT_WARNING = "CRAFTING.BLUE_PRINT_WARNING";
         public const string UI__OOTD__CLOSET__BUTTON = "UI.OOTD.CLOSET.BUTTON";

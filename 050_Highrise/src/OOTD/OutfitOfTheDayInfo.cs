@@ -8,7 +8,7 @@ namespace Highrise.OOTD
     /// Snapshot of the daily outfit challenge copied out of the server's FlatBuffers response, so
     /// it stays usable after the response buffer is gone.
     /// </summary>
-    public class OutfitOfTheDayInfo
+    public partial class OutfitOfTheDayInfo
     {
         public string Hashtag { get; }
         public string[] ItemIds { get; }

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+  public partial class Outfit
+  {
+    public SavedOutfit ToSavedOutfit() => new SavedOutfit(Clone());
+  }
+}

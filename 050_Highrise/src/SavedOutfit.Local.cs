@@ -1,0 +1,11 @@
+namespace Highrise
+{
+    public partial class SavedOutfit
+    {
+        /// <summary>An outfit not saved on the server yet (no id).</summary>
+        public SavedOutfit(Outfit outfit)
+        {
+            _outfit = outfit;
+        }
+    }
+}
