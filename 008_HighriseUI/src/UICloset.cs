@@ -3595,6 +3595,30 @@ namespace Highrise.UI
 
         public void ConfirmOutfit() => SaveOutfit(OnSaveComplete);
 
+        private void OnOutfitUpdatedDelegate(Outfit outfit, bool petOutfitChanged) => HandleOutfitUpdated(outfit, petOutfitChanged);
+
+        private void RegisterListeners(ClosetOutfitProvider provider)
+        {
+            provider.UndoRedoChanged += UpdateUndoRedoButtons;
+            Signal<PetChangedItems>.AddListener(OnPetChangedItems);
+            Signal<PetEditLook>.AddListener(OnPetEditLook);
+            Signal<PetBindItems>.AddListener(OnPetBindItems);
+            Signal<PetSaveLook>.AddListener(OnPetSavedLook);
+            Signal<PetRenamed>.AddListener(OnPetRenamed);
+            Signal<SelectedStyleChanged>.AddListener(OnSelectedStyleChanged);
+        }
+
+        private void UnRegisterListeners() => _outfitProvider.UndoRedoChanged -= UpdateUndoRedoButtons;
+
+        // With no collection to show, the closet goes back to its own tab.
+        private void NoCollectionRerouted() => OnMainTabSelected(UIClosetMainTabBar.Tab.Closet);
+
+        private void OnItemDropped(Outfit reordered) => SetOutfit(reordered);
+
+        private void OnApply(Outfit outfit) => SetOutfit(outfit);
+
+        private void OnItemModified(ClothingItem item) => RefreshUI();
+
         private void on_PurchaseClosetButtonClicked() =>
             this.Q<UIButton>("_purchaseClosetButton")?.RegisterCallback<ClickEvent>(_ => ShowUpgradedClosetPopupIfNeeded());
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -15,6 +16,9 @@ namespace Highrise.UI
         /// The first element of type T named name under the view (the view included), or null.
         /// </summary>
         protected T Get<T>(string name) where T : VisualElement => this.Q<T>(name);
+
+        /// <summary>The first element under the view (the view included) that is a T, or null.</summary>
+        protected T Get<T>() where T : class => this.Query<VisualElement>().ToList().OfType<T>().FirstOrDefault();
 
         /// <summary>
         /// Clones the layout of the component (the layout asset named after it) into the view and
