@@ -35,6 +35,27 @@ namespace Highrise.UI
 
         public string SearchQuery { get; set; }
 
+        UnityEngine.UIElements.VisualElement _header;
+        System.Action<UIOutfitDesigner.PageGroup> _openPage;
+        System.Action _noCollection;
+
+        public UIClosetCollectionsNavigator()
+        {
+        }
+
+        /// <summary>A navigator under the header that opens the closet's pages, and tells when there is no collection to show.</summary>
+        public UIClosetCollectionsNavigator(UnityEngine.UIElements.VisualElement header, System.Action<UIOutfitDesigner.PageGroup> openPage, System.Action noCollection)
+        {
+            _header = header;
+            _openPage = openPage;
+            _noCollection = noCollection;
+        }
+
+        /// <summary>The page the closet shows now.</summary>
+        public UIOutfitDesigner.PageGroup OpenedPage { get; private set; }
+
+        public void OnOpenPage(UIOutfitDesigner.PageGroup page) => OpenedPage = page;
+
         protected override void OnDispose()
         {
         }

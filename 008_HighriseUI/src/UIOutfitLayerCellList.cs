@@ -129,6 +129,16 @@ namespace Highrise.UI
 			ClearContent();
 		}
 
+		Action<Outfit> _onItemDropped;
+
+		/// <summary>Shows the list in the container; onItemDropped hears the outfit after a drop reorders it.</summary>
+		public void Show(VisualElement container, Action<Outfit> onItemDropped)
+		{
+			_onItemDropped = onItemDropped;
+			container.Add(this);
+			Show();
+		}
+
 		public override void Reset()
 		{
 			UpdateContent(false);
@@ -296,6 +306,7 @@ namespace Highrise.UI
 			
 			_shouldGroupUndo = false;
 			EndDragGesture();
+			if (_layerSource?.CurrentOutfit is Outfit dropped) _onItemDropped?.Invoke(dropped);
 			evt.PreventDefault();
 			evt.StopImmediatePropagation();
 		}

@@ -24,6 +24,7 @@ namespace Highrise.Descriptors
         /// <summary>The loaded descriptor of the id; null when it is not loaded.</summary>
         IItemDescriptor GetDescriptor(string descriptorId, bool load = true) =>
             TryGetDescriptors<IItemDescriptor>(new[] { descriptorId }, out var descriptors) && descriptors.Length > 0 ? descriptors[0] : null;
+
         /// <summary>Loads the item's descriptor into the cache if it is not there yet.</summary>
         void LoadDescriptor(ItemKey key) => TryGetDescriptors<IItemDescriptor>(new[] { key.Id }, out _);
     }

@@ -12,7 +12,7 @@ namespace Highrise.UI {
     /// Holds the outfit being edited as a ClosetOutfit state; every change goes through
     /// AddToUndoStack or CommitState, and the events below tell the UI to refresh.
     /// </summary>
-    public class ClosetOutfitProvider : IClosetOutfitProvider, IClosetPetOutfitProvider {
+    public partial class ClosetOutfitProvider : IClosetOutfitProvider, IClosetPetOutfitProvider {
         // Core elements
         private readonly IClosetColorSource _colorSource;
         private ICachedDescriptorProvider _descriptorProvider;
