@@ -38,6 +38,13 @@ namespace Highrise.UI
 		public UIOutfitDesigner.PageGroup[] PageGroups = Array.Empty<UIOutfitDesigner.PageGroup>();
 		// Told when the filter is cleared.
 		public Action OnChanged;
+		// Set where a filter leaves the designer's side button hidden: a change then is not re-applied.
+		public bool HideSideButton;
+		// Whether items changed under this filter go into the outfit or out of it.
+		public ItemSelectionState SelectionState;
+
+		/// <summary>The filter that an empty closet filter compares with.</summary>
+		public static readonly OutfitDesignerFilter Empty = new OutfitDesignerFilter(null);
 
 		public OutfitDesignerFilter(IItemSource itemSource)
 		{
@@ -45,10 +52,23 @@ namespace Highrise.UI
 			_itemSource = itemSource;
 		}
 
+		/// <summary>The filter an outfit is dyed under: the colour page (the same for every outfit).</summary>
+		public static OutfitDesignerFilter From(Outfit outfit) =>
+			new OutfitDesignerFilter(null) { PageGroups = new[] { UIOutfitDesigner.PageGroup.Colors } };
+
 		public OutfitDesignerFilter Clone()
 		{
 			var clone = (OutfitDesignerFilter)MemberwiseClone();
 			clone.Colors = new List<ColorType>(Colors);
+			return clone;
+		}
+
+		/// <summary>A clone; without keepPageGroups it stands on no page group.</summary>
+		public OutfitDesignerFilter Clone(bool keepPageGroups)
+		{
+			var clone = Clone();
+			if (!keepPageGroups)
+				clone.PageGroups = Array.Empty<UIOutfitDesigner.PageGroup>();
 			return clone;
 		}
 

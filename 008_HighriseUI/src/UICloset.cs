@@ -26,6 +26,12 @@ using Highrise.Set;
 using GameClient = Highrise.Client.GameClient;
 using Avatar = Highrise.VirtualWorld.Avatar;
 using Highrise.Localization;
+using WearableItem = Highrise.ClothingItem;
+using WearableItemEntity = Highrise.ClothingEntity;
+using ClothingItemEntity = Highrise.ClothingEntity;
+using ClothingEntityDescriptor = Peltabex.ClothingDescriptor;
+using CharacterItem = Highrise.PetItem;
+using UIOutfitCell = Highrise.UI.UIClosetItemCell;
 
 namespace Highrise.UI
 {
@@ -107,6 +113,8 @@ namespace Highrise.UI
         [Bind] private VisualElement _landscapeBottomControlsContainer;
         [Bind] private VisualElement _landscapeTabsContainer;
         [Bind] private VisualElement _bottomOverlay;
+        [Bind(IsOptional = true)] private VisualElement appBar;
+        private bool? _searchBarIsOnFocus;
 
         private UIAvatarView _avatarView;
 
@@ -183,10 +191,46 @@ namespace Highrise.UI
 
         protected override bool ArePremiumColorsAllowed => false;
 
+        // The provider of the closet's last set-up (a reused closet keeps it until the next).
+        private ClosetOutfitProvider CurrentOutfitProvider => _outfitProvider;
+
+        private Configuration Configuration => LoadedConfiguration;
+
+        private bool IsOOTDModeActive() => _mode == Mode.OOTD;
+
+        private void SetUpColors() => UpdateItemColors(CurrentPage);
+
+        // Closes the closet's popup.
+        private Task DismissPopup()
+        {
+            UIPopup.Close(this);
+            return Task.CompletedTask;
+        }
+
         private bool GetIsUsingCommonAvatarView() =>
             !_isUsingExternalAvatarView && GetComponentInParent<ClosetGestureHandler>(true) != null;
 
         #region Filters
+
+        private bool IgnoreText() => string.IsNullOrWhiteSpace(Filter?.SearchText);
+
+        private bool IncludeSearchResult(string term) => term.IndexOf(Filter?.SearchText ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+
+        private static void AddItemDescriptorTags(ClothingItem item, ICollection<string> terms)
+        {
+            foreach (var tag in item.Descriptor?.ColorTags ?? Enumerable.Empty<fbs.item.ColorTag>())
+                terms.Add(tag.ToString());
+        }
+
+        private OutfitDesignerFilter ItemsForFilter(OutfitDesignerFilter f) => ItemFilters(f, Filter?.SearchText);
+
+        // The filter with the given search text (null keeps its own).
+        private static OutfitDesignerFilter ItemFilters(OutfitDesignerFilter f, string searchText)
+        {
+            var result = f.Clone();
+            result.SearchText = searchText ?? f.SearchText;
+            return result;
+        }
 
         private PageGroup[] GetPageGroups(IEnumerable<ClothingItem> items, HashSet<PageGroup> extraPages)
         {
@@ -289,7 +333,7 @@ namespace Highrise.UI
                     result.IsPetOutfit = false;
                 }
 
-                foreach (var pair in result.PetOutfit)
+                foreach (var pair in result.PetOutfit.SelectMany(p => p.Value.Select(id => (p.Key, Value: id))).ToArray())
                 {
                     if(pair.Key == PetItem.EntityId)
                     {
@@ -515,7 +559,7 @@ namespace Highrise.UI
         {
             // This uses Unity's object truthiness, so a destroyed view also falls back to a new
             // closet instance.
-            _avatarView = avatarView ? avatarView : GameServices.AvatarViewProvider.CreateNewClosetInstance();
+            _avatarView = avatarView.IsNotNull() ? avatarView : GameServices.AvatarViewProvider.CreateNewClosetInstance();
             _isUsingExternalAvatarView = true;
         }
 
@@ -570,7 +614,9 @@ namespace Highrise.UI
             var items = await GameServices.CharacterInventory.FetchItems();
             return new()
             {
-                Contents = items.Items.OfType<ClothingItem>()
+                Contents = items.Items.OfType<ClothingItem>(),
+                Pages = GetTabPageGroups().Select(g => (ClosetPageGroupItem)new Page(g)).ToArray(),
+                DescriptorProvider = DescriptorManager.Instance
             };
         }
 
@@ -794,7 +840,7 @@ namespace Highrise.UI
                     // The highlighted tab is found by matching the label text to the current
                     // page's display name, ignoring case.
                     var activeTab = _tabsContainer.Children().OfType<UILabel>().FirstOrDefault(c =>
-                        c.text.Equals(DisplayName(CurrentPage), StringComparison.InvariantCultureIgnoreCase));
+                        c.text.Equals(GetLabelForPageGroup(CurrentPage), StringComparison.InvariantCultureIgnoreCase));
                     activeTab.RemoveFromClassList(ViewDesigner.UsualTab);
                     activeTab.parent.AddToClassList(ViewDesigner.ColoredTab);
                     activeTab.RemoveFromClassList("closet-hide-text");
@@ -906,7 +952,7 @@ namespace Highrise.UI
         {
             //* There is graphic issues if the AvatarView is still in the parent and it' removed on the next frame, as
             //* unity seems to still attempt to draw the rendered texture for a resized viewport.
-            _avatarView?.onNextFrame?.Enqueue(() =>
+            if (_avatarView != null) GameClient.Current.ExecuteNextFrame(() =>
             {
                 _avatarView.parent?.Remove(_avatarView);
                 _avatarView?.Dispose();
@@ -971,7 +1017,7 @@ namespace Highrise.UI
             var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
-            var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? Highrise.Outfit.FromAvatarController(Avatar);
+            var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? User.Local.Outfit.Clone();
             Tell(string.Format(Locale.Find(LOCA.COMPONENT__CLOSET__MAIN_ACTION__FORMAT), "closet.open"));
             outfitToUse.IsFlipped = avatarFacingLeft;
 
@@ -1072,7 +1118,7 @@ namespace Highrise.UI
             var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
 
             // Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
-            var startingOutfit = outfit ?? CurrentOutfitProvider?.Outfit ?? Outfit.FromAvatarController(Avatar);
+            var startingOutfit = outfit ?? CurrentOutfitProvider?.Outfit ?? User.Local.Outfit.Clone();
             startingOutfit.IsFlipped = avatarFacingLeft;
 
             _mode = Mode.OOTD;
@@ -1121,11 +1167,11 @@ namespace Highrise.UI
                 // resolves, else the fixed default pet. The outfit is only updated when it already
                 // holds a pet entity.
                 var hasPetItem = Outfit.HasPetEntity;
-                var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as PetItemDescriptor;
+                var defaultPet = DescriptorRepository.Instance.GetDescriptor(3227449) as CharacterDescriptor;
                 PetItem petItem = null;
                 if (hasPetItem)
                 {
-                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as PetItemDescriptor;
+                    var descriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.PetEntity.GetAssetId()) as CharacterDescriptor;
                     if (descriptor != null)
                     {
                         petItem = PetItem.FromDescriptor(descriptor);
@@ -1152,7 +1198,7 @@ namespace Highrise.UI
                 }
                 else //Otherwise, lets create a dummy petItem from the Descriptor
                 {
-                    var petItemDescriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.FirstPetEntity.GetAssetId()) as PetItemDescriptor;
+                    var petItemDescriptor = DescriptorRepository.Instance.GetDescriptor(Outfit.FirstPetEntity.GetAssetId()) as CharacterDescriptor;
                     if (petItemDescriptor != null)
                     {
                         UpdatePetItem(PetItem.FromDescriptor(petItemDescriptor), true);
@@ -1213,7 +1259,7 @@ namespace Highrise.UI
             _navBox.Clear();
             _navBox.Add(_navBoxHeader);
 
-            var chromeButton = GameClient.Current.ChromeManager.Chrome.GetButtonById("ChangeCharacterPartsButton");
+            var chromeButton = NavBar.Q<UIButton>("ChangeCharacterPartsButton");
             RegisterButton(chromeButton, UDebugFeature.ClosetNavBarSwapButton);
 
             //Neutral Header Background color
@@ -1267,7 +1313,7 @@ namespace Highrise.UI
         {
             base.SetOutfit(outfit, isInitialOutfit, isPaletteUpdate, petItem);
             UpdateUndoRedoButtons();
-            NdsSendSetOutfit(outfit, avatarController.CurrentOutfit);
+            NdsSendSetOutfit(outfit, GameServices.CharacterInventory.CurrentOutfit);
         }
 
         private void UpdatePetCamera()
@@ -1443,7 +1489,7 @@ namespace Highrise.UI
 
             // Get all the entities in the current outfit that are ownable, since this gets called from the save check
             // State entities will be pruned later on.
-            var ownableEntitiesInCurrentOutfit = Outfit
+            var ownableEntitiesInCurrentOutfit = Outfit.Clothing
                 .SelectMany(e => DescriptorRepository.Instance.GetAvatarEntityDescriptors(e))
                 .Where(ed => !(ed is StateEntityDescriptor))
                 .Select(ed => ed.CreateEntity())
@@ -1662,6 +1708,8 @@ namespace Highrise.UI
         }
 
 
+        public override IEnumerable<Item> GetSetItems() => GameServices.CharacterInventory.GetAllItems().OfType<SetItem>();
+
         public override IEnumerable<ClothingItem> GetClothingItems()
         {
             if (_mode == Mode.StyleEventOutfitPicker)
@@ -1754,7 +1802,7 @@ namespace Highrise.UI
                                 && c.CreateEntity() is ClothingItemEntity)
                     .Select(c => c.CreateEntity())
                     .GroupBy(o => o.AssetId)
-                    .Select(o => o.First() as ClothingItemEntity).Where(ValidateClothing);
+                    .Select(o => (ClothingItemEntity)o.First()).Where(ValidateClothing);
 
                 if (f.PageGroups.Length == 0)
                 {
@@ -1770,7 +1818,7 @@ namespace Highrise.UI
                 .Where(entry => entry is ClothingEntityDescriptor d
                                 && d.ItemType != ItemType.Pet)
                 .Select(d =>
-                    new WearableItem((Descriptors.ClothingEntityDescriptor)d));
+                    new WearableItem((ClothingEntityDescriptor)d));
         }
 
         private IEnumerable<ClothingItem> GetCustomClosetContents(Descriptors.ICachedDescriptorProvider descriptorProvider)
@@ -1792,7 +1840,7 @@ namespace Highrise.UI
                     continue;
                 }
 
-                var item = new WearableItem(ceDescriptor.CreateEntity() as WearableItemEntity);
+                var item = new WearableItem(ceDescriptor.CreateEntity());
 
                 // Each custom asset is filtered on its own, so only the items that pass are
                 // yielded.
@@ -1822,7 +1870,7 @@ namespace Highrise.UI
 
         public override void ViewItemInfo(GameItem item)
         {
-            if (!(item is ClothingItem clothingItem))
+            if (!(item.ToItem() is ClothingItem clothingItem))
             {
                 return;
             }
@@ -1837,7 +1885,7 @@ namespace Highrise.UI
             {
                 // The pet is the item itself, or the selected variant of a character item's
                 // entity.
-                PetItem pet = item as PetItem ?? (item as CharacterItem)?.Entity.SelectedVariant as PetItem;
+                PetItem pet = item.ToItem() as PetItem ?? (item.ToItem() as CharacterItem)?.Entity.SelectedVariant as PetItem;
                 // An owned pet becomes the current pet, is stored for its pool and has its look
                 // saved. An unowned pet sends the player to the pet shop.
                 if (GameServices.CharacterInventory.IsOwned(item))
@@ -1878,7 +1926,7 @@ namespace Highrise.UI
                 }
             }
 
-            base.ViewItemInfo(clothingItem);
+            ViewItemInfo(clothingItem, true, ModeForPage(CurrentPage), true);
         }
 
         private void OnPetChangedItems(PetChangedItems signal)
@@ -2313,6 +2361,11 @@ namespace Highrise.UI
             });
         }
 
+        private readonly Dictionary<PageGroup, ClosetPageFilters> _lastConfigurations = new Dictionary<PageGroup, ClosetPageFilters>();
+
+        // The filters last applied on the page; null before any.
+        private ClosetPageFilters LastConfiguration(PageGroup page) => _lastConfigurations.TryGetValue(page, out var filters) ? filters : null;
+
         private static MyItemsFilterConfiguration ClosetFiltersForPage(PageGroup page)
         {
             MyItemsFilterConfiguration SetItems() =>
@@ -2396,7 +2449,7 @@ namespace Highrise.UI
                     if (!petPools.Any())
                     {
                         // Show all pools as defaults
-                        petPools = EnumHelper.GetValues<PetPool>();
+                        petPools = PetPool.Known;
                     }
                     else
                     {
@@ -2405,7 +2458,7 @@ namespace Highrise.UI
                             var preferredPool = GameServices.CharacterInventory.GetMyStuffPreferredPetPool();
                             if (preferredPool == PetPool.NoPool)
                             {
-                                petPools = EnumHelper.GetValues<PetPool>();
+                                petPools = PetPool.Known;
                             }
                         }
                     }
@@ -2435,12 +2488,12 @@ namespace Highrise.UI
                 return result;
             }
 
-            var popup = new UIMyItemsFilterPopup(CurrentContentFilter(),
-                ClosetFiltersForPage(CurrentPage),
-                ApplyFilterSettings);
+            var popup = Create<UIMyItemsInlineFilters>();
+            popup.SetupFilters(ClosetFiltersForPage(CurrentPage), CurrentContentFilter());
+            popup.OnFiltersChange = ApplyFilterSettings;
             // The closet is hidden while the filter popup is up and shown again when it closes.
             Hide();
-            popup.OnClose(Show);
+            popup.OnDisposed(Show);
 
             Game.Instance.OpenPopup(popup);
         }
@@ -2450,17 +2503,17 @@ namespace Highrise.UI
             switch (sortType)
             {
                 case FilterTypes.SortType.LastAcquired:
-                    return ItemSortOption.RecentlyAdded;
+                    return ItemSortOption.Recent;
                 case FilterTypes.SortType.ReverseAlphabetical:
-                    return ItemSortOption.ZToA;
+                    return ItemSortOption.ReverseAlphabetical;
                 case FilterTypes.SortType.Alphabetical:
-                    return ItemSortOption.AToZ;
+                    return ItemSortOption.Alphabetical;
                 case FilterTypes.SortType.OldestFirst:
                     // OldestFirst and OldestAdded map to each other in both directions. Unknown
                     // values become A to Z.
-                    return ItemSortOption.OldestAdded;
+                    return ItemSortOption.Recents;
                 default:
-                    return ItemSortOption.AToZ;
+                    return ItemSortOption.Alphabetical;
             }
         }
 
@@ -2468,13 +2521,13 @@ namespace Highrise.UI
         {
             switch (sortOption)
             {
-                case ItemSortOption.RecentlyAdded:
+                case ItemSortOption.Recent:
                     return FilterTypes.SortType.LastAcquired;
-                case ItemSortOption.ZToA:
+                case ItemSortOption.ReverseAlphabetical:
                     return FilterTypes.SortType.ReverseAlphabetical;
-                case ItemSortOption.AToZ:
+                case ItemSortOption.Alphabetical:
                     return FilterTypes.SortType.Alphabetical;
-                case ItemSortOption.OldestAdded:
+                case ItemSortOption.Recents:
                     return FilterTypes.SortType.OldestFirst;
                 default:
                     return FilterTypes.SortType.Alphabetical;
@@ -2557,7 +2610,7 @@ namespace Highrise.UI
             // need to run on the main thread
             UnityMainThreadDispatcher.Instance.Execute(() =>
             {
-                var currentConfiguration = LastConfiguration(CurrentPage);
+                var currentConfiguration = LastConfiguration(CurrentPage) ?? (_lastConfigurations[CurrentPage] = new ClosetPageFilters());
                 currentConfiguration.CurrentFilterSettings = settings;
                 currentConfiguration.FilterConfiguration = ClosetFiltersForPage(CurrentPage);
 
@@ -2569,7 +2622,7 @@ namespace Highrise.UI
                 }
 
                 var newFilters = Filter.Clone();
-                newFilters.SortMethod = ItemSortOptionToSortType(settings.SortMyItems.SelectedSortOption);
+                newFilters.SortMethod = ItemSortOptionToSortType(settings.SelectedSortOption);
                 SetFilter(newFilters);
                 RefreshUI();
 
@@ -2588,16 +2641,18 @@ namespace Highrise.UI
             // list reflects the cleared text.
             _outfitProvider.Filter.SearchText = "";
             _searchBar.Show();
+            _searchBarIsOnFocus = focus;
 
             if (focus)
             {
-                _searchBar.FocusTextBox();
+                _searchBar.FocusOnSearchField();
             }
         }
 
         public void HideSearch()
         {
             _searchBar.Hide();
+            _searchBarIsOnFocus = false;
             _outfitProvider.Filter.SearchText = "";
             SetFilter(Filter.Clone(CurrentPage != PageGroup.Sets));
         }
@@ -2857,7 +2912,7 @@ namespace Highrise.UI
             // capture runs a frame later.
             GameClient.Current.IsCapturingScreenshot = true;
 
-            UIPopup.DismissPopups(popup => !(popup is UILegendaryAvatarSelectorPopup || (popup is UIProfileDetail detail && detail.IsSelectorViewActive)), isPopupClosing: true);
+            UIPopup.DismissPopups(popup => !(popup.ContentView is UILegendaryAvatarSelectorPopup || (popup.ContentView is UIProfileDetail detail && detail.IsSelectorViewActive)), isPopupClosing: true);
             GameClient.Current.ExecuteNextFrame(() =>
             {
                 // The animation loop is paused for the capture. OnDisplayEnd turns it back on.
@@ -2884,7 +2939,7 @@ namespace Highrise.UI
             void AddItem(PageGroup pageGroup, GameItem item)
             {
                 // Craft items never count as unowned. They only trigger the blueprint warning.
-                if (item is CraftItem || item is WearableItem {IsCraftItem: true})
+                if (item.ToItem() is CraftItem || item.ToItem() is WearableItem {IsCraftItem: true})
                 {
                     hasCraftItems = true;
                     return;
@@ -2898,14 +2953,14 @@ namespace Highrise.UI
                 hasNonOwnedItems = true;
             }
 
-            var categories = new Dictionary<PageGroup, IEnumerable<GameItem>>();
+            var categories = new Dictionary<PageGroup, IEnumerable<Item>>();
             ForEachEntity(Outfit, e =>
             {
                 var pageGroup = PageGroupForItemType(DescriptorRepository.Instance.GetDescriptor(e.AssetId).ItemType);
                 // Inventory items are checked only for the first entity seen in each page group.
                 if (!categories.TryGetValue(pageGroup, out var items))
                 {
-                    categories[pageGroup] = items = GameServices.CharacterInventory.FilterItems<GameItem>(e.AssetId);
+                    categories[pageGroup] = items = GameServices.CharacterInventory.FilterItems<Item>(e.AssetId);
                     foreach (var item in items)
                     {
                         AddItem(pageGroup, item);
@@ -2953,7 +3008,7 @@ namespace Highrise.UI
             foreach (var page in ClosetPageGroup.IterCategorizedPages())
             {
                 var items =
-                    GameServices.CharacterInventory.FilterItems<GameItem>(ItemFilters(ClosetFiltersForPage(page)));
+                    GameServices.CharacterInventory.FilterItems<Item>(ItemFilters(ClosetFiltersForPage(page)));
 
                 foreach (var item in items)
                 {
@@ -3011,7 +3066,7 @@ namespace Highrise.UI
                 ? ClosetPageGroup.Pages
                 : ClosetPageGroup.LegacyPages;
 
-            var index = pages.IndexOf(p => p == CurrentPage);
+            var index = pages.FindIndex(p => p == CurrentPage);
             if (index != -1)
             {
                 _outfitView?.Prev<UIOutfitCell>();
@@ -3379,12 +3434,12 @@ namespace Highrise.UI
 
             ForEachEntity(_outfitProvider.Outfit, e =>
             {
-                if (e is not WearableItemEntity w)
+                if (!(e is WearableItemEntity w))
                 {
                     return;
                 }
 
-                if (w.GetAssetId() == 4811389) // hair, always a message to removed because pomelo, this is by design
+                if (w.GetAssetId() == "4811389") // hair, always a message to removed because pomelo, this is by design
                 {
                     return;
                 }
@@ -3398,12 +3453,12 @@ namespace Highrise.UI
                 // the filter's own state stays unchanged.
                 var state = _outfitProvider.Filter.SelectionState;
                 _outfitProvider.Filter.SelectionState = ItemSelectionState.RemovedFromOutfit;
-                _outfitProvider.Remove(e as WearableItemEntity);
+                _outfitProvider.Remove(e);
                 _outfitProvider.Filter.SelectionState = state;
 
-                var defaults = DescriptorRepository.Current.GetDescriptor(w.AssetId)?.CreateEntity() as WearableItemEntity;
+                var defaults = DescriptorRepository.Current.GetDescriptor(w.AssetId)?.CreateEntity();
                 // Items whose default has no colours are only removed, not re-added.
-                if (defaults?.Colors.Count == 0)
+                if (defaults?.Colors.Length == 0)
                 {
                     return;
                 }
@@ -3435,5 +3490,165 @@ namespace Highrise.UI
 
             UpdateBottomOverlayMargin(0f);
         }
+
+        #region Views
+
+        private bool consumePointerMove;
+        private bool _ootdPopupShowing;
+        // Blocks touches to the room behind while the drawer is up.
+        private readonly GameObject _backgroundMouseEvent = new GameObject("closet-background-blocker");
+
+        private void SetUpAvatarView()
+        {
+            _avatarView ??= UIAvatarView.Instantiate(false);
+            if (_avatarView.parent == null)
+            {
+                _avatarContainer.Add(_avatarView);
+            }
+
+            _avatarView.SetOutfit(Outfit);
+        }
+
+        private void UpdateAvatarViewGameObject() => AvatarView?.SetOutfit(_outfitProvider?.Outfit ?? Outfit);
+
+        private void UpdateOutfitProviderCommonControlSceneState() => _outfitProvider.IsFlipping = !IsUsingCommonAvatarView;
+
+        private void SetUpFitModeForRotating() => AvatarView?.EnableAvatarOutfitScaling(false);
+
+        // Clothing pages fit the outfit to the view; the others show the avatar at its own scale.
+        private void SetUpFitModeForPage(PageGroup page) =>
+            AvatarView?.EnableAvatarOutfitScaling(page is PageGroup.Clothing or PageGroup.Bottoms or PageGroup.TopBottom);
+
+        private void SetFocusOnAvatar(bool focus) => AvatarCameraController.main.ZoomIn(focus, () => _isZoomed = focus);
+
+        private void OnPan() => AvatarView?.EnablePinchCamera();
+
+        private void SetUpSideButtons(User user, ClosetPageState state, PageGroup page)
+        {
+            _leftSideButtons.style.display = state == ClosetPageState.Tray ? DisplayStyle.Flex : DisplayStyle.None;
+            _ootdButton.SetEnabled(user != null || User.Local != null);
+            UpdateSideButtonSelection(page);
+        }
+
+        private bool ShouldUpdateAvatar() => _outfitProvider != null && AvatarView != null;
+
+        private void RemoveAll() => SetOutfit(new Outfit(Array.Empty<ClothingEntity>()));
+
+        private bool ValidationDisabled => _mode == Mode.StyleEventOutfitPicker;
+
+        private static bool MyRequirementsMetSinceStartup => User.Local != null;
+
+        // Not attached to any panel: there is no nav bar to show or hide.
+        private bool IsAttachedToPopupNegative() => panel == null;
+
+        // The avatar stays in sight above the drawer unless the drawer covers the screen.
+        private bool RequiresAvatarVisibleWithDrawer() => _drawer.State != UIBottomDrawer.DrawerState.Expanded;
+
+        private static void UpdateSystemNavBarContent() => Game.Instance?.LastPopup?.SetNavBarHidden(true);
+
+        private UIPopup GetPopupParent() => GetFirstAncestorOfType<UIPopup>() ?? UIPopup.Empty();
+
+        private void SetUpContentFilters() =>
+            _lastConfigurations[CurrentPage] = LastConfiguration(CurrentPage) ?? new ClosetPageFilters { FilterConfiguration = ClosetFiltersForPage(CurrentPage) };
+
+        // Only the closet's tab pages stay in the filter.
+        private void HideInvalidClothingItemTypes()
+        {
+            if (Filter != null)
+            {
+                Filter.PageGroups = Filter.PageGroups.Intersect(GetTabPageGroups()).ToArray();
+            }
+        }
+
+        private void SetUpFilterMenu() => _searchBar.SetEnabled(ClosetFiltersForPage(CurrentPage).UserCanSortType || CurrentPage != PageGroup.Colors);
+
+        // Each tab's count label shows how many of the listed items are on its page.
+        private void UpdateMyItemsCounts()
+        {
+            var items = GetClothingItems()?.ToArray() ?? Array.Empty<ClothingItem>();
+            foreach (var page in GetTabPageGroups())
+            {
+                var tab = _tabsContainer.Children().FirstOrDefault(t => t.Q<UILabel>()?.text == GetLabelForPageGroup(page));
+                var count = tab?.Q<UILabel>(className: "closet__tab-count");
+                if (count != null)
+                {
+                    count.text = items.Count(i => page == PageGroup.All || PageGroupForItemType(i.ItemType) == page).ToString();
+                }
+            }
+        }
+
+        private static void ForEachEntity(Outfit outfit, Action<ClothingEntity> action)
+        {
+            foreach (var entity in outfit.Clothing)
+            {
+                action(entity);
+            }
+        }
+
+        private static void RegisterButton(VisualElement button, UDebugFeature feature) => button?.AddToClassList(feature.ToString());
+
+        private static bool IsOutfitSet(ClothingItem item) => item.GetSetItem() != null;
+
+        // The items a page's filter configuration offers filters for.
+        private static Func<Item, bool> ItemFilters(MyItemsFilterConfiguration configuration) =>
+            item => configuration.AvailableFiltersForContext(item.Type).Any();
+
+        public void ConfirmOutfit() => SaveOutfit(OnSaveComplete);
+
+        private void OnOutfitUpdatedDelegate(Outfit outfit, bool petOutfitChanged) => HandleOutfitUpdated(outfit, petOutfitChanged);
+
+        private void RegisterListeners(ClosetOutfitProvider provider)
+        {
+            provider.UndoRedoChanged += UpdateUndoRedoButtons;
+            Signal<PetChangedItems>.AddListener(OnPetChangedItems);
+            Signal<PetEditLook>.AddListener(OnPetEditLook);
+            Signal<PetBindItems>.AddListener(OnPetBindItems);
+            Signal<PetSaveLook>.AddListener(OnPetSavedLook);
+            Signal<PetRenamed>.AddListener(OnPetRenamed);
+            Signal<SelectedStyleChanged>.AddListener(OnSelectedStyleChanged);
+        }
+
+        private void UnRegisterListeners() => _outfitProvider.UndoRedoChanged -= UpdateUndoRedoButtons;
+
+        // With no collection to show, the closet goes back to its own tab.
+        private void NoCollectionRerouted() => OnMainTabSelected(UIClosetMainTabBar.Tab.Closet);
+
+        private void OnItemDropped(Outfit reordered) => SetOutfit(reordered);
+
+        private void OnApply(Outfit outfit) => SetOutfit(outfit);
+
+        private void OnItemModified(ClothingItem item) => RefreshUI();
+
+        private void on_PurchaseClosetButtonClicked() =>
+            this.Q<UIButton>("_purchaseClosetButton")?.RegisterCallback<ClickEvent>(_ => ShowUpgradedClosetPopupIfNeeded());
+
+        // Worn sets the user holds unbound are offered for binding.
+        private void await_TryShowSetBindingDialog()
+        {
+            if (Outfit.GetItems<Set.SetItem>().Any(s => !s.IsAccountBound))
+            {
+                _ = PopupUtilities.ShowDialog(LOCA.CLOSET__SET_BINDING__TITLE, LOCA.CLOSET__SET_BINDING__MESSAGE, true, PopupUtilities.OkayButton());
+            }
+        }
+
+        // The pet page shows items as the pet's look editor does; the others in the closet's own mode.
+        private Mode ModeForPage(PageGroup page) => page is PageGroup.Pets or PageGroup.Pet ? Mode.PetLookEditor : _mode;
+
+        // The item's name and rarity in a dialog; the try-on stays with the closet.
+        private void ViewItemInfo(ClothingItem item, bool allowDesigner, Mode mode, bool showActions) =>
+            _ = PopupUtilities.ShowDialog(item.Descriptor?.Name ?? item.DescriptorId, item.Rarity.ToString(), true,
+                showActions && allowDesigner && mode != Mode.PetLookEditor ? new[] { PopupUtilities.OkayButton() } : new UIButton[0]);
+
+        private static void Tell(string message) => Debug.Log(message);
+
+        // The closet's open/close/outfit events have no receiver in this build: they are logged.
+        private static void NdsSendOpenCloset() => Debug.Log("closet opened");
+
+        private static void NdsSendCloseCloset(Outfit outfit) => Debug.Log($"closet closed with {outfit?.ClothingCount ?? 0} items");
+
+        private static void NdsSendSetOutfit(Outfit outfit, Outfit previous) =>
+            Debug.Log($"closet outfit set: {outfit?.ClothingCount ?? 0} items (was {previous?.ClothingCount ?? 0})");
+
+        #endregion
     }
 }

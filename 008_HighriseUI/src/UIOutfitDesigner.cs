@@ -98,6 +98,14 @@ namespace Highrise.UI
 			public PageGroup InitialPage;
 			/// <summary>The clothing the closet offers (the user's items).</summary>
 			public IEnumerable<ClothingItem> Contents;
+			/// <summary>Whether the closet opens its pet inventory, and shows its title in the navigation bar.</summary>
+			public bool IsPetInventoryDisplayed;
+			public bool IsTitleDisplayed;
+
+			public IEnumerable<ClothingItem> GetAllItems() => Contents ?? Enumerable.Empty<ClothingItem>();
+
+			/// <summary>The offered items as entities of the kind.</summary>
+			public IEnumerable<T> GetEntities<T>() => GetAllItems().Select(i => i.Entity).OfType<T>();
 		}
 
 		[Bind] protected UIItemsTabBar  _tabBar;
@@ -144,7 +152,7 @@ namespace Highrise.UI
 		protected static bool GetIsVanillaClosetPurchaseV2Enabled => FeatureFlagsProvider.VanillaClosetPurchaseV2Enabled;
 
 		/// <summary>The page that shows items of that kind.</summary>
-		protected static PageGroup PageGroupForItemType(ItemType type) => type switch
+		internal static PageGroup PageGroupForItemType(ItemType type) => type switch
 		{
 			ItemType.Clothing => PageGroup.Clothing,
 			ItemType.Pet or ItemType.Bag => PageGroup.Pet,
@@ -208,13 +216,19 @@ namespace Highrise.UI
 			_rotateButton.RegisterCallback<ClickEvent>(evt => RotateAvatar());
 		}
 
+		/// <summary>The configuration the designer was set up on.</summary>
+		protected Configuration LoadedConfiguration { get; private set; }
+
+		/// <summary>Sets the designer up on a configuration loaded beforehand.</summary>
+		protected void SetPreloadedConfiguration(Configuration configuration) => _ = SetupAsync(Task.FromResult(configuration));
+
 		/// <summary>
 		/// Runs once per designer: loads configuration, fills the tabs, opens the first page and
 		/// starts time tracking.
 		/// </summary>
-		private async Task SetupAsync()
+		private async Task SetupAsync(Task<Configuration> loadConfiguration = null)
 		{
-			var loadConfiguration = LoadConfiguration();
+			loadConfiguration ??= LoadConfiguration();
 			var tabPageGroups = GetTabPageGroups().ToArray();
 			
 			// The configuration load is started before the tab groups are computed so both
@@ -227,6 +241,7 @@ namespace Highrise.UI
 			if (IsDisposed)
 				return;
 			
+			LoadedConfiguration = config;
 			_pages                 = config.Pages;
 			DescriptorProvider = config.DescriptorProvider;
 			
@@ -297,7 +312,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// Any group without its own label gets the generic group menu text.
 		/// </summary>
-		private static string GetLabelForPageGroup(PageGroup group)
+		protected static string GetLabelForPageGroup(PageGroup group)
 		{
 			return group switch
 			{
@@ -497,6 +512,8 @@ namespace Highrise.UI
 
 		public bool CanUndo => _undoRedo?.UndoCount > 0;
 
+		protected bool CanRedo => _undoRedo?.RedoCount > 0;
+
 		public void Undo()
 		{
 			_undoRedo?.Undo();
@@ -516,7 +533,7 @@ namespace Highrise.UI
 		protected virtual void HandleAvatarRotated() { }
 
 		#region Colors
-		private void UpdateItemColors(PageGroup page)
+		protected void UpdateItemColors(PageGroup page)
 		{
 		}
 

@@ -39,6 +39,9 @@ namespace Highrise
 
 		public List<PetItem> FindPetItems() => _items.OfType<PetItem>().ToList();
 
+		/// <summary>The items of My Stuff: all but the pets.</summary>
+		public IEnumerable<Item> GetMyStuffItems() => _items.Where(i => !(i is PetItem));
+
 		public IEnumerable<PetPool> FindPetPools() => FindPetItems().Select(p => p.PetPool).Distinct();
 
 		/// <summary>The pool of the pet the user equipped last (NoPool without pets).</summary>
@@ -61,7 +64,23 @@ namespace Highrise
 
 		public IEnumerable<Item> GetItemsCategorical(ItemType type) => _items.Where(i => i.Type == type);
 
+		/// <summary>Whether the user owns a piece of the entity's kind (only bound ones with accountBoundOnly).</summary>
+		public bool IsOwned(ClothingEntity entity, bool accountBoundOnly = false) =>
+			_items.Any(i => i.DescriptorId == entity.DescriptorId && (!accountBoundOnly || i.IsAccountBound));
+
+		/// <summary>Whether the user owns an item of the asset that the match takes.</summary>
+		public bool IsOwned(string assetId, Func<Item, bool> match) => _items.Any(i => i.DescriptorId == assetId && match(i));
+
+		/// <summary>Whether the user owns the set; variant is the owned one.</summary>
+		public bool IsOwned(Set.SetItem set, bool accountBoundOnly, out Set.SetItem variant)
+		{
+			variant = _items.OfType<Set.SetItem>().FirstOrDefault(s => s.DescriptorId == set.DescriptorId && (!accountBoundOnly || s.IsAccountBound));
+			return variant != null;
+		}
+
 		public IEnumerable<T> FilterItems<T>(string assetId) where T : Item => _items.OfType<T>().Where(i => i.DescriptorId == assetId);
+
+		public IEnumerable<T> FilterItems<T>(Func<Item, bool> match) where T : Item => _items.OfType<T>().Where(i => match(i));
 
 		/// <summary>Keeps the pet as changed (renamed, restyled) in place of the one held.</summary>
 		public void UpdatePetItem(PetItem pet)
