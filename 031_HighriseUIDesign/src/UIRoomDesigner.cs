@@ -1000,7 +1000,7 @@ namespace Highrise.UI.Design
         internal Ray LocalToRay(Vector2 localPosition)
         {
             var worldPoint = this.LocalToWorld(localPosition);
-            return Camera.main.ScreenPointToRay(new Vector2(worldPoint.x, Screen.height - worldPoint.y));
+            return Client.Client.Room.Camera.ScreenPointToRay(worldPoint);
         }
 
         internal bool Raycast(Vector2 localPosition, out RoomRaycastHit hit, int? layerMask = null, bool detailed = true, Entity ignoreEntity = null)

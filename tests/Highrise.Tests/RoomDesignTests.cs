@@ -347,6 +347,14 @@ namespace Highrise.Tests
 			// Opened again, its exit button leaves it.
 			Highrise.UI.Game.Instance.EnterEditor();
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap exit-button");
+			// Opened again, its save button deploys the room's furniture and leaves it; bob, in the room, hears the change.
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(Room.Current.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => Room.Current.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+			Highrise.UI.Game.Instance.EnterEditor();
+			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+			Assert.Equal(0, bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.ChangedFurnitureLength);
 			RoomManager.Instance.UnloadRoom();
 		}
 

@@ -11,11 +11,11 @@ namespace Highrise.VirtualWorld
         /// <summary>The game item the piece was placed from: its descriptor's id.</summary>
         public GameItem SourceItem => new GameItem { GameId = DescriptorId };
 
-        /// <summary>The way the piece faces: its state's direction (None without a state); setting it turns the piece.</summary>
+        /// <summary>The way the piece faces: its state's direction (None without a state, as before its asset loads); setting it turns a piece that has one.</summary>
         public IsoDirection Direction
         {
             get => State?.Direction ?? IsoDirection.None;
-            set => SetDirection(value);
+            set { if (State != null) SetDirection(value); }
         }
 
         /// <summary>Which players interact with the piece.</summary>
