@@ -895,11 +895,12 @@ namespace Highrise
                         _descriptor.BundleId);
 
                     string zipPath = Path.Combine("cdn/furni", $"{_descriptor.BundleId}.zip");
-                    // The cache entry is taken before the download starts and disposed by the
+                    // The cache entry, taken again once downloaded, is disposed by the
                     // using block below.
                     var zip = AssetCache.Instance.Get(zipPath);
 
                     await AssetCache.Instance.Download(downloadPath, zipPath);
+                    zip ??= AssetCache.Instance.Get(zipPath);
 
                     IEnumerable<TexturePackerSprite> texturePackerSprites;
                     using (zip)
@@ -1003,7 +1004,8 @@ namespace Highrise
                                 Name = descriptorState.Name,
                                 Direction = (IsoDirection)descriptorState.Direction,
                                 AtlasOffset = Vector2.zero,
-                                AtlasSize = Vector2.zero
+                                AtlasSize = Vector2.zero,
+                                Parts = Array.Empty<FurniturePart>()
                             },
                             Images = images.ToArray()
                         };

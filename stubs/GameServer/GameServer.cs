@@ -244,6 +244,8 @@ namespace GameServer
 					await AnswerHttpAsync(context);
 				else if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.StartsWith("/descriptors/"))
 					await AnswerTableAsync(context);
+				else if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.Contains("/furni/") && context.Request.Url.AbsolutePath.EndsWith(".zip"))
+					await AnswerFurnitureBundleAsync(context);
 				else
 					Refuse(context, 404);
 			}

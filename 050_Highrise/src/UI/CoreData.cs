@@ -33,6 +33,7 @@ namespace Highrise.UI
             var data = new CoreData();
             data.Environment = SelectEnvironment(UIApplication.Environments, PlayerPrefs.GetString(PrefsRemoteEnvironment, null));
             RemoteEnvironment.Current = data.Environment;
+            Peltabex.Assets.Asset.CdnUrl = data.Environment?.LegacyCdnUrl;
             if (data.Environment != null)
                 Log.Info($"Remote environment: {data.Environment.name} ({data.Environment.HttpUrl})",
                     ("Environment", data.Environment.name), ("Http", data.Environment.HttpUrl));

@@ -195,10 +195,13 @@ namespace Highrise.VirtualWorld
         private FurniturePartRenderer RootPartRenderer => _renderers.Count > 0 ? _renderers[0] : null;
 
         /// <summary>
-        /// Shows the asset on this piece, in its first state, with the asset's descriptor.
+        /// Shows the asset on this piece, in its first state, with the asset's descriptor; its
+        /// bounds are the asset's size, standing on the floor.
         /// </summary>
         public void ShowAsset(FurnitureAsset asset)
         {
+            if (asset != null)
+                LocalBounds = new Bounds(new Vector3(0f, asset.Height / 2f, 0f), new Vector3(asset.Width, asset.Height, asset.Depth));
             Asset = asset;
             Descriptor = asset?.Descriptor;
             State = asset?.States != null && asset.States.Length > 0 ? asset.States[0] : null;
