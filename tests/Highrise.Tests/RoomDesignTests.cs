@@ -359,6 +359,28 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void APieceMadeFromTheDesignersPickerCardShowsItsBundlesStates()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var picker = Highrise.UI.UIView.Instantiate<UIFurniturePicker>();
+			Highrise.UI.Game.Instance.Q("popups").Add(picker);
+			picker.Delegate = new PickerDesigner();
+			Highrise.UI.UIItemCardRecyclable card = null;
+			Assert.True(LoginTests.Run.Until(() => (card = picker.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the picker shows no card");
+			// What the designer's drop makes: the chair shows the stand-in's data/furni/chair bundle, turnable south and east.
+			var piece = card.Item.Instantiate<Furniture>(Peltabex.AsyncContext.Default, (Room2D)Room.Current);
+			Assert.True(LoginTests.Run.Until(() => piece.IsCompleted), "the chair's bundle did not load");
+			piece.Result.Direction = fbs.geometry.IsoDirection.East;
+			Assert.Equal(("default", fbs.geometry.IsoDirection.East, 1f), (piece.Result.State.Name, piece.Result.Direction, piece.Result.WorldBounds.size.y));
+			UnityEngine.Object.Destroy(piece.Result.gameObject);
+			picker.RemoveFromHierarchy();
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void UndoingAMovePutsThePieceBackAndUndoingItsPlacingTakesItOut()
 		{
 			var designer = new Designer();
