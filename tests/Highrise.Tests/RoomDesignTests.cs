@@ -347,6 +347,36 @@ namespace Highrise.Tests
 			// Opened again, its exit button leaves it.
 			Highrise.UI.Game.Instance.EnterEditor();
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap exit-button");
+			// Opened again, its save button deploys the room's furniture and leaves it; bob, in the room, hears the change.
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(Room.Current.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => Room.Current.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
+			Highrise.UI.Game.Instance.EnterEditor();
+			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+			Assert.Equal(0, bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.ChangedFurnitureLength);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
+		public void APieceMadeFromTheDesignersPickerCardShowsItsBundlesStates()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var picker = Highrise.UI.UIView.Instantiate<UIFurniturePicker>();
+			Highrise.UI.Game.Instance.Q("popups").Add(picker);
+			picker.Delegate = new PickerDesigner();
+			Highrise.UI.UIItemCardRecyclable card = null;
+			Assert.True(LoginTests.Run.Until(() => (card = picker.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the picker shows no card");
+			// What the designer's drop makes: the chair shows the stand-in's data/furni/chair bundle, turnable south and east.
+			var piece = card.Item.Instantiate<Furniture>(Peltabex.AsyncContext.Default, (Room2D)Room.Current);
+			Assert.True(LoginTests.Run.Until(() => piece.IsCompleted), "the chair's bundle did not load");
+			piece.Result.Direction = fbs.geometry.IsoDirection.East;
+			Assert.Equal(("default", fbs.geometry.IsoDirection.East, 1f), (piece.Result.State.Name, piece.Result.Direction, piece.Result.WorldBounds.size.y));
+			UnityEngine.Object.Destroy(piece.Result.gameObject);
+			picker.RemoveFromHierarchy();
 			RoomManager.Instance.UnloadRoom();
 		}
 
