@@ -123,6 +123,22 @@ namespace Highrise.UI
       return view;
     }
 
+    /// <summary>The item's alert: its name, opening its info or cancelling.</summary>
+    public static PopupDialog.Options BuildAlertOptions(GameItem item, ItemInfoConfiguration.PetItemInfo? petItemInfo, bool ownershipHasChanged, ItemInfoMode itemInfoMode)
+    {
+      var configuration = ItemInfoConfiguration.Default(item, itemInfoMode);
+      configuration.PetItemConfiguration = petItemInfo;
+      return new PopupDialog.Options
+      {
+        Title = item.RichTextDisplayName(),
+        Buttons =
+        {
+          new PopupDialog.Button { Text = "OK", Action = () => Instantiate(configuration) },
+          new PopupDialog.Button { Text = LocalizationDatabase.GetText(LocalizationID.WE_Catalog_GoToPetCancel) }
+        }
+      };
+    }
+
     public void SetUp(ItemInfoConfiguration configuration, System.Action onClose)
     {
       _configuration = configuration;

@@ -82,7 +82,7 @@ namespace Highrise.UI
                     if (isSelected)
                     {
                         Push<UIPetItemInfo>(info =>
-                            info.Bind(_pet, _petSource, ownershipGoesTo: _petSource.Mode == "closet" ? UIOwnershipScreenNames.Closet : UIOwnershipScreenNames.Home));
+                            info.Bind(_pet, _petSource, ownershipGoesTo: _petSource.Mode == "closet" ? UIScreenNames.Closet : UIScreenNames.HomeBase));
                         return;
                     }
 
@@ -105,7 +105,7 @@ namespace Highrise.UI
                     }
                     
                     var alertOptions = UIItemInfo.BuildAlertOptions(_pet.ToGameItem(), petItemInfo: _pet.ToPetItemInfo(), ownershipHasChanged: false, itemInfoMode: ItemInfoMode.Closet);
-                    UIOkCancelController.OpenAlert(alertOptions);
+                    PopupDialog.Show(alertOptions);
                 };
             });
 

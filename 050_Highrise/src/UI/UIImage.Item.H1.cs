@@ -2,7 +2,15 @@ namespace Highrise.UI
 {
     public partial class UIImage
     {
+        public const string UssRounded10 = "ui-image--rounded-10";
+
         private ItemIconSize? _itemIconSize;
+
+        /// <summary>When set, SetItem lets go of the shown picture before loading the next one.</summary>
+        public bool UnloadAssetOnNewAsset { get; set; }
+
+        /// <summary>Shows nothing until a picture is set.</summary>
+        public void DisableRender() => RestoreDefault();
 
         /// <summary>
         /// Shows the item's picture at the given icon size.
@@ -13,6 +21,8 @@ namespace Highrise.UI
                 RemoveFromClassList(ItemIconSizeClass(previous));
             _itemIconSize = size;
             AddToClassList(ItemIconSizeClass(size));
+            if (UnloadAssetOnNewAsset)
+                RestoreDefault();
 
             SetImageFromUrl(item?.ImageUrl);
         }
