@@ -31,7 +31,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             // Each cell index gets a new UIPetCell that is queued on the provider.
-            _petGrid.Provider = new PetListProvider(idx => _petGrid.Provider.QueueCell(new UIPetCell()));
+            _petGrid.Provider = new PetListProvider(idx => _petGrid.Provider.QueueCell(new UIPetCell().BindPet(_petSource, _filteredPets[idx], OnSelected)));
             _petGrid.VerticalLineSpacing = 16;
             _petGrid.CellSize = new Vector2(80, 120);
             _petGrid.LinesPerPage = 2;
@@ -160,7 +160,7 @@ namespace Highrise.UI
             // when no pet is current.
             if (_editPetLookButton.ClassListContains(UIView.UssDisabled)) return;
 
-            UIPetEdit.Open(_petSource as ClosetPetSource);
+            SelectPetCloset.OpenPetCloset(_petSource.GetCurrent(), true, HighriseConstants.Pet.ClothingGroupsANYPET);
         }
         
         private void OnPetSavedLook(PetSaveLook signal)

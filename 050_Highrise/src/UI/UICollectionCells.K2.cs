@@ -11,12 +11,13 @@ namespace Highrise.UI
         public CellData Data => _data ??= new CellData(this);
 
         /// <summary>
-        /// Empties the grid: no cell is selected and no cell is shown.
+        /// Empties the grid (no cell selected); a provider asking for a reload builds its cells again.
         /// </summary>
         public void Reset()
         {
             DeselectAll();
             RemoveAllCells();
+            Provider?.ReloadIfAsked();
         }
 
         public sealed class CellData

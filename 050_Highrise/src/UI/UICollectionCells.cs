@@ -515,6 +515,7 @@ namespace Highrise.UI
             contentContainer.Insert(lastIndex, cell);
             
             cell.AddToClassList("cell");
+            ApplyGridCellStyle(cell);
             return cell;
         }
 

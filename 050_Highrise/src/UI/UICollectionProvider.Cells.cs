@@ -55,6 +55,7 @@ namespace Highrise.UI
                 return;
 
             cell.RemoveFromHierarchy();
+            _queuedCells.Remove(cell as UIView);
             (cell as UIView)?.Dispose();
         }
 

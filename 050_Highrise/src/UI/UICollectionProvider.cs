@@ -108,6 +108,9 @@ namespace Highrise.UI
         /// </summary>
         public virtual void Dispose()
         {
+            foreach (var cell in _queuedCells)
+                cell.Dispose();
+            _queuedCells.Clear();
         }
 
         protected UICollectionProvider()
