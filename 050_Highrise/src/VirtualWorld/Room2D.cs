@@ -158,6 +158,7 @@ namespace Highrise.VirtualWorld
                 var position = entity.Position.Value;
                 furniture.MoveTo(new Vector3(position.X, position.Y, position.Z), furniture.transform.rotation);
             }
+            UpdateWorldBounds();
         }
 
         private void RenderBackdrop(FurnitureEntity? backdrop, Action onCompleted = null)
@@ -197,6 +198,14 @@ namespace Highrise.VirtualWorld
 
         protected override void UpdateWorldBounds()
         {
+            var pieces = Furnitures;
+            if (pieces.Count == 0)
+                return;
+            var bounds = pieces[0].WorldBounds;
+            foreach (var furniture in pieces)
+                bounds.Encapsulate(furniture.WorldBounds);
+            bounds.max = new Vector3(bounds.max.x, bounds.min.y + MaxHeight, bounds.max.z);
+            WorldBounds = bounds;
         }
         /// <summary>
         /// Returns a default offset, so the builder gets no room table from this call.
