@@ -236,6 +236,8 @@ public class UIMarketplace : UINavigationView, UITabPageViewProvider, UIPageView
         return _tabViews[index];
     }
 
+    int UITabPageViewProvider.TabPageCount => _tabViews.Count;
+
     /// <summary>
     /// Returns null because the tab visuals come from TabForPage.
     /// </summary>

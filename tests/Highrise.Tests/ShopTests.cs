@@ -253,7 +253,7 @@ namespace Highrise.Tests
 
 			// What RoomUtil's store-link routes send for the marketplace section.
 			Peltabex.Signal.Send(new Highrise.Signals.MarketplaceRequested { Section = Section.Marketplace });
-			Assert.True(LoginTests.Run.Until(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.panel != null), "the marketplace did not open");
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.panel != null), "the marketplace did not open at its featured page");
 		}
 
 		[Fact]
