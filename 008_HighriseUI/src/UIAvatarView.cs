@@ -67,7 +67,7 @@ namespace Highrise.UI
 		private readonly Dictionary<UIView, ObserverProperties> _observers = new Dictionary<UIView, ObserverProperties>();
 		
 		public static UIAvatarView Instantiate(bool forceFront, bool keepOnRoomUnload = false)
-			=> null;
+			=> new UIAvatarView { _forceFront = forceFront };
 		
 		protected override void Bind()
 		{

@@ -485,6 +485,7 @@ namespace Highrise.UI
         public static UICloset Instantiate(PageGroup initialPage = PageGroup.All)
         {
             var closet = new UICloset();
+            closet.Initialize();
             closet.SetUp(Mode.Default, initialPage: initialPage);
             return closet;
         }
@@ -952,7 +953,7 @@ namespace Highrise.UI
         {
             //* There is graphic issues if the AvatarView is still in the parent and it' removed on the next frame, as
             //* unity seems to still attempt to draw the rendered texture for a resized viewport.
-            if (_avatarView != null) GameClient.Current.ExecuteNextFrame(() =>
+            if (_avatarView != null) GameClient.Current?.ExecuteNextFrame(() =>
             {
                 _avatarView.parent?.Remove(_avatarView);
                 _avatarView?.Dispose();
@@ -1010,11 +1011,11 @@ namespace Highrise.UI
             }
         }
 
-        private void SetUp(Mode mode, [CanBeNull] ClosetPrompt prompt = null, [CanBeNull] string title = null, Outfit outfit = null, PetItem overridePetItem = null, PageGroup initialPage = PageGroup.All)
+        private async void SetUp(Mode mode, [CanBeNull] ClosetPrompt prompt = null, [CanBeNull] string title = null, Outfit outfit = null, PetItem overridePetItem = null, PageGroup initialPage = PageGroup.All)
         {
             // The facing comes from the in-room presentation when present, otherwise from the
             // local avatar. It is stored on the starting outfit.
-            var avatarFacingLeft = (GameClient.Current.IsInRoom && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
+            var avatarFacingLeft = (GameClient.Current?.IsInRoom == true && GameClient.Current.AvatarPresentation != null) ? GameClient.Current.AvatarPresentation.IsFacingLeft : Avatar.IsFlipped;
             //* Note: In the future, we may want to to just not pass an outfit to closet,and let closet use the player's current avatar
             //* Prompt for clearing when they change from normal world to closet world, or just clear and only allow closet pushes if they are in a closet world.
             var outfitToUse = outfit ?? CurrentOutfitProvider?.Outfit ?? User.Local.Outfit.Clone();
@@ -1056,9 +1057,9 @@ namespace Highrise.UI
             // will mutate the view state based on isUsingCommonAvatarView so need to do this before rest of setup
             InitializeAvatarView();
             
-            // Blocks until the configuration is loaded, so the preloaded configuration is in place
+            // Waits for the configuration, so the preloaded configuration is in place
             // before listeners and pages are set up.
-            var configuration = LoadConfiguration().GetAwaiter().GetResult();
+            var configuration = await LoadConfiguration();
             SetPreloadedConfiguration(configuration);
 
             RegisterListeners(_outfitProvider);
@@ -1256,8 +1257,8 @@ namespace Highrise.UI
             UMediaPlayer.ExecuteAnimationLoop = true;
 
             //Clear the nav box elements and re-build with app nav bar component
-            _navBox.Clear();
-            _navBox.Add(_navBoxHeader);
+            _navBox?.Clear();
+            _navBox?.Add(_navBoxHeader);
 
             var chromeButton = NavBar.Q<UIButton>("ChangeCharacterPartsButton");
             RegisterButton(chromeButton, UDebugFeature.ClosetNavBarSwapButton);
