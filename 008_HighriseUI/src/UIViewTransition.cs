@@ -27,9 +27,7 @@ namespace Highrise.UI
             if (Ended)
                 return this;
             var hidden = s_hidden.GetOrCreateValue(view);
-            if (visible)
-                hidden.ForEach(element => element.visible = true);
-            else if (view.parent != null)
+            if (!visible && view.parent != null)
                 hidden.AddRange(view.parent.Children().Where(sibling => sibling != view && sibling.visible));
             hidden.ForEach(element => element.visible = visible);
             if (visible)
