@@ -3566,13 +3566,14 @@ namespace Highrise.UI
         // Each tab's count label shows how many of the listed items are on its page.
         private void UpdateMyItemsCounts()
         {
-            var items = GetClothingItems()?.ToArray() ?? Array.Empty<ClothingItem>();
+            ClothingItem[] items = null;
             foreach (var page in GetTabPageGroups())
             {
                 var tab = _tabsContainer.Children().FirstOrDefault(t => t.Q<UILabel>()?.text == GetLabelForPageGroup(page));
                 var count = tab?.Q<UILabel>(className: "closet__tab-count");
                 if (count != null)
                 {
+                    items ??= GetClothingItems()?.ToArray() ?? Array.Empty<ClothingItem>();
                     count.text = items.Count(i => page == PageGroup.All || PageGroupForItemType(i.ItemType) == page).ToString();
                 }
             }

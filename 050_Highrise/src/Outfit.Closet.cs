@@ -24,7 +24,7 @@ namespace Highrise {
     /// <summary>Whether the pet wears this outfit.</summary>
     public bool IsEquiped { get; set; }
 
-    public bool Has(GameItem item) => item != null && ItemIds.Contains(item.Id);
+    public bool Has(GameItem item) => item != null && _clothing.Any(c => c.DescriptorId == item.Id);
 
     public bool HasEmote(GameItem emote) => Has(emote);
 
