@@ -210,8 +210,8 @@ namespace Highrise.UI
         private void OnMarketplacePressed()
         {
             this.OnWalletTapEvent(default);
-            // Both marketplace and sales open the store.
-            Game.Instance.OpenShopFullscreen();
+            // The marketplace cell opens the store's marketplace (the game opens it in the shop tab).
+            Peltabex.Signal.Send(new Highrise.Signals.MarketplaceRequested { Section = Section.Marketplace, LeaveRoom = false });
         }
         
         private void OnSalesPressed()

@@ -245,15 +245,14 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void AStoreLinkToTheMarketplaceOpensItInTheShopTab()
+		public void TheMenusMarketplaceCellOpensTheMarketplaceInTheShopTab()
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
 
-			// What RoomUtil's store-link routes send for the marketplace section.
-			Peltabex.Signal.Send(new Highrise.Signals.MarketplaceRequested { Section = Section.Marketplace });
-			Assert.True(LoginTests.Run.Until(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.panel != null), "the marketplace did not open at its featured page");
+			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.panel != null, "tap hamburger-button", "tap marketplace-cell");
 		}
 
 		[Fact]
