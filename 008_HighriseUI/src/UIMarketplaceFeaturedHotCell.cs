@@ -18,7 +18,7 @@ namespace Highrise.UI
 
         public static UIMarketplaceFeaturedHotCell Instantiate(IEnumerable<MarketplaceItem> items)
         {
-            var featuredHotCell = Instantiate<UIMarketplaceFeaturedHotCell>("marketplace-featured-hot-cell");
+            var featuredHotCell = new UIMarketplaceFeaturedHotCell();
             // Items are copied so later changes to the caller's sequence do not shift indices used
             // by the bind callback.
             featuredHotCell._items = new List<MarketplaceItem>(items);

@@ -116,14 +116,20 @@ namespace GameServer
 		/// GetMarketplaceItemsRequest { Name }: the items of the open listings whose id holds the name (all
 		/// without one), GetMarketplaceItemsResponse { Items [{ Item, FloorPrice [the lowest price] }] }.
 		/// </summary>
-		private Task MarketplaceItemsAsync(Connection connection, string id, Table request)
+		private Task MarketplaceItemsAsync(Connection connection, string id, Table request) =>
+			ListedItemsAsync(connection, id, String(request, 0) ?? "", ShopService.AnyServerContent.marketplace_GetMarketplaceItemsResponse);
+
+		/// <summary>GetFeaturedContentRequest: GetFeaturedContentResponse { HotItems [the items of all open listings] }.</summary>
+		private Task FeaturedContentAsync(Connection connection, string id, Table request) =>
+			ListedItemsAsync(connection, id, "", ShopService.AnyServerContent.marketplace_GetFeaturedContentResponse);
+
+		private Task ListedItemsAsync(Connection connection, string id, string name, ShopService.AnyServerContent answer)
 		{
-			var name = String(request, 0) ?? "";
 			List<(ItemDefinition Item, uint Floor)> items;
 			lock (_gate)
 				items = _listings.Where(l => !l.Sold && l.Item.Id.Contains(name, StringComparison.OrdinalIgnoreCase))
 					.GroupBy(l => l.Item.Id).Select(g => (g.First().Item, g.Min(l => l.Gold))).ToList();
-			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.marketplace_GetMarketplaceItemsResponse, fbb =>
+			return PushAsync(connection, id, ServerServiceType.Shop, (byte)answer, fbb =>
 			{
 				var tables = items.Select(i =>
 				{

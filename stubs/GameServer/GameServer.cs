@@ -183,6 +183,7 @@ namespace GameServer
 			_socketRequests["marketplace_BuyListingRequest"] = BuyListingAsync;
 			_socketRequests["marketplace_GetMarketplaceItemsRequest"] = MarketplaceItemsAsync;
 			_socketRequests["marketplace_GetListingsRequest"] = ListingsAsync;
+			_socketRequests["marketplace_GetFeaturedContentRequest"] = FeaturedContentAsync;
 			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
 		}
 

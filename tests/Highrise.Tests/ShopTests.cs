@@ -245,14 +245,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheMenusMarketplaceCellOpensTheMarketplaceInTheShopTab()
+		public void TheMenusMarketplaceCellOpensTheMarketplaceInTheShopTabWithAnotherSessionsListingAmongItsHotItems()
 		{
-			using var server = LoginTests.Run.Server(out int port);
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			var fbb = new FlatBufferBuilder(64);
+			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap")), "bob's listing was not made");
 
-			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.panel != null, "tap hamburger-button", "tap marketplace-cell");
+			// The featured page's hot items (GetFeaturedContentRequest) show bob's cap.
+			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap hamburger-button", "tap marketplace-cell");
 		}
 
 		[Fact]
