@@ -176,7 +176,7 @@ namespace Highrise.UI
 
         public Action OnSwipeDown;
 
-        private VisualElement _navBarHeaderContainer;
+        [Bind] private VisualElement _navBarHeaderContainer;
 
         private UIBottomDrawer.DrawerState _lastStationaryState;
 
@@ -1524,7 +1524,7 @@ namespace Highrise.UI
         {
             // With no room, or with anything being previewed, only the local avatar is saved.
             // Otherwise the game client sends the outfit.
-            var savingForAvatar = !GameClient.Current.IsInRoom || GetPreviewingEntities().Any();
+            var savingForAvatar = GameClient.Current?.IsInRoom != true || GetPreviewingEntities().Any();
             var allowReports = savingForAvatar && HasVisuallyChangedOutfit();
 
             //Check if just saving the avatar controller outfit, or if we are doing previewing.
@@ -1533,7 +1533,7 @@ namespace Highrise.UI
                 Avatar.SetOutfit(Avatar.Outfits.Normal, Outfit);
                 if (Avatar.State.Attributes.HairColor != null)
                 {
-                    GameClient.Current.SendChangeState("personal_style");
+                    GameClient.Current?.SendChangeState("personal_style");
                 }
             }
             else
@@ -1545,7 +1545,7 @@ namespace Highrise.UI
                 }
             }
 
-            if (GameClient.Current.IsInRoom && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
+            if (GameClient.Current?.IsInRoom == true && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
             {
                 GameClient.Current.SendJumppadClothingBlockers(Outfit.GetEntities());
             }
@@ -1597,7 +1597,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (GameClient.Current.IsInRoom && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
+            if (GameClient.Current?.IsInRoom == true && (GameClient.Current.AvatarPresentation?.JumpPadController?.HasAvatarInRoom ?? false) && !GetPreviewingEntities().Any())
             {
                 GameClient.Current.SendJumppadClothingBlockers(Outfit.GetEntities());
             }
@@ -3508,9 +3508,10 @@ namespace Highrise.UI
             }
 
             _avatarView.SetOutfit(Outfit);
+            OnOutfitChanged += UpdateAvatarViewGameObject;
         }
 
-        private void UpdateAvatarViewGameObject() => AvatarView?.SetOutfit(_outfitProvider?.Outfit ?? Outfit);
+        private void UpdateAvatarViewGameObject() => AvatarView?.SetOutfit(Outfit);
 
         private void UpdateOutfitProviderCommonControlSceneState() => _outfitProvider.IsFlipping = !IsUsingCommonAvatarView;
 

@@ -116,12 +116,12 @@ namespace Highrise.UI
 		[Bind] private VisualElement    _itemColors;
 		[Bind(IsOptional = true)] protected VisualElement _outfitView;
 		[Bind(IsOptional = true)] protected VisualElement _outfitsContainer;
-		[Bind(IsOptional = true)] protected VisualElement _headerBg;
-		[Bind(IsOptional = true)] protected VisualElement _drawerContent;
+		[Bind] protected VisualElement _headerBg;
+		[Bind] protected VisualElement _drawerContent;
 		[Bind(IsOptional = true)] protected VisualElement _standardOutfitView;
 		[Bind(IsOptional = true)] protected VisualElement _navBox;
 		[Bind(IsOptional = true)] protected VisualElement _navBoxHeader;
-		[Bind(IsOptional = true)] protected VisualElement _louverCover;
+		[Bind] protected VisualElement _louverCover;
 		[Bind(IsOptional = true)] protected VisualElement _filterOptionsContainer;
 		[Bind(IsOptional = true)] protected VisualElement _colorPaletteContainer;
 		protected bool? _drawerHandleDragging;
@@ -352,6 +352,8 @@ namespace Highrise.UI
 			if (_views != null)
 				_views.Provider = this;
 		}
+
+		public int GetPageCount() => _pages?.Length ?? 0;
 
 		public UIView ViewForPage(int index)
 		{
@@ -631,7 +633,6 @@ namespace Highrise.UI
 		{
 			Outfit = outfit;
 			_isOutfitDirty |= !isInitialOutfit;
-			HandleOutfitUpdated(outfit, petItem);
 			OnOutfitChanged?.Invoke();
 		}
 

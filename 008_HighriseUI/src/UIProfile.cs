@@ -1043,6 +1043,7 @@ namespace Highrise.UI
             if (allowOpenClosetInBottomMenu)
             {
                 MakeOutfitExpanded();
+                _outfitDrawer.SetContent(UICloset.Instantiate());
                 return;
             }
             

@@ -18,17 +18,23 @@ namespace Highrise.Tests
 	public class ClosetTests
 	{
 		[Fact]
-		public void TheOwnProfilesClosetButtonOpensTheOutfitDrawer()
+		public void TheProfilesClosetTriesAnItemOnAndSavesTheOutfit()
 		{
-			using var server = LoginTests.Run.Server(out int port);
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
 
-			// The profile's avatar menu's closet button opens the outfit drawer on the user's outfit.
+			// The profile's avatar menu's closet button opens the closet in the outfit drawer: a cell a clothing item (data/closet.json).
 			var drawer = Game.Instance.Q<UIProfile>().Q<UIBottomDrawer>("outfit-drawer");
-			run.Input(() => drawer.Content.Q<UIAvatarView>() != null, "tap closet-button");
+			run.Input(() => drawer.Content.Query<UIItemCell>().ToList().Count == 4, "tap closet-button");
 			Assert.Equal(DisplayStyle.Flex, drawer.resolvedStyle.display);
+
+			// A tap on the last cell (the cap) puts it on the closet's avatar; save keeps the outfit on the server.
+			var avatar = drawer.Content.Q<UICloset>().Q<UIAvatarView>();
+			run.Input(() => avatar.GetPreviewOutfitForClone()?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true, "tap item-badges");
+			run.Input(() => log.ToString().Contains("ada wears hat-n_starter_cap"), "tap save-button");
 		}
 
 		[Fact]

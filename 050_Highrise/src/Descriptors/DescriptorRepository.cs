@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Highrise.Descriptors
 {
-    /// <summary>Descriptors by id, read at once from what the descriptor manager has loaded (null when not loaded).</summary>
+    /// <summary>Descriptors by id, read at once from what the descriptor manager (for clothing, the clothing manager) has loaded (null when not loaded).</summary>
     public class DescriptorRepository
     {
         public static DescriptorRepository Instance { get; } = new DescriptorRepository();
@@ -12,7 +12,8 @@ namespace Highrise.Descriptors
 
         private static ICachedDescriptorProvider Provider => DescriptorManager.Instance;
 
-        public IItemDescriptor GetDescriptor(string descriptorId) => Provider.GetDescriptor(descriptorId, false);
+        public IItemDescriptor GetDescriptor(string descriptorId) =>
+            Provider.GetDescriptor(descriptorId, false) ?? (ClothingManager.TryGetClothing(descriptorId, out var clothing) ? clothing : null);
 
         public IItemDescriptor GetDescriptor(long descriptorId) => GetDescriptor(descriptorId.ToString());
 

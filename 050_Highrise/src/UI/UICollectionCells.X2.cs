@@ -11,8 +11,8 @@ namespace Highrise.UI
         /// </summary>
         public void SetItemsSource(ICollection items)
         {
-            RemoveCells(0, CellCount);
-            InsertCells(0, items?.Count ?? 0);
+            Section?.RemoveCells(0, CellCount);
+            Section?.InsertCells(0, items?.Count ?? 0);
         }
 
         /// <summary>Makes the view of an index, fills it, and how much each cell grows.</summary>
