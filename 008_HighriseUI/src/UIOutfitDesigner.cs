@@ -400,6 +400,8 @@ namespace Highrise.UI
 			var index = _pageGroups == null ? -1 : Array.IndexOf(_pageGroups, group);
 			if (_views != null && index >= 0)
 				_views.PageIndex = index;
+			else if (group == PageGroup.Pets)
+				UIPetCellList.Instantiate(new ClosetPetSource(this), Filter);
 			OnPageChanged(group);
 		}
 

@@ -89,7 +89,7 @@ namespace Highrise.UI
         [NotNull]
         public static UIPetCellList Instantiate([CanBeNull] IPetSource source, [CanBeNull] OutfitDesignerFilter filter)
         {
-            var view = Push<UIPetCellList>();
+            var view = Push<UIPetCellList>(v => v._petSource = source);
             view._petSource = source;
             view._filter = filter ?? new OutfitDesignerFilter(source as IItemSource);
             return view;
@@ -125,9 +125,8 @@ namespace Highrise.UI
 
             var isClosetMode = _petSource is ClosetPetSource;
 
-            // In closet mode the selected pet is inserted at the front when filtering dropped it,
-            // and that pet can be null.
-            if (isClosetMode && !_filteredPets.Contains(_selectedPet))
+            // In closet mode the selected pet is inserted at the front when filtering dropped it.
+            if (isClosetMode && _selectedPet != null && !_filteredPets.Contains(_selectedPet))
                 _filteredPets.Insert(0, _selectedPet);
 
             _petGrid.Provider.Items = _filteredPets.Select(p => p as object).ToList();
