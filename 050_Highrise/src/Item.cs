@@ -30,7 +30,7 @@ namespace Highrise {
 
         public string DescriptorId {
             get => _descriptorId;
-            private set => _descriptorId = value;
+            protected set => _descriptorId = value;
         }
 
         public abstract ItemType Type { get; }

@@ -56,6 +56,7 @@ namespace Highrise
             _metaData = gameItem.Metadata;
             UpdateInfo(gameItem.PetInfo);
             Id ??= gameItem.Id;
+            DescriptorId ??= gameItem.Id;
             Count = gameItem.Amount;
         }
 

@@ -129,6 +129,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void APetRenamedFromTheClosetsPetPageIsKeptByTheServer()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The closet's pet page lists ada's pet (data/closet.json): a tap makes it the closet's pet, the next opens its info.
+			var closet = UICloset.Instantiate();
+			Assert.True(LoginTests.Run.Until(() => closet.PetItem != null), "the closet took no pet");
+			((IClosetItemsView)closet).OpenPage(UIOutfitDesigner.PageGroup.Pets);
+			run.Input(() => UIView.Contains<UIPetItemInfo>(), "tap image", "tap image");
+			run.Input(() => log.ToString().Contains("ada renamed pet pet-n_starter_puppy to Rex"), "tap rename-button", "type input Rex", "tap continue", "hold confirm");
+		}
+
+		[Fact]
 		public void AnOutfitSavedInAWorldIsKeptAndTheOthersInItSeeIt()
 		{
 			// A table cached by an earlier run is read before it is downloaded again: the avatar items' table comes fresh.
