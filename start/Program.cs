@@ -13,7 +13,7 @@ namespace Start
 	/// Lua glue, runs their RuntimeInitializeOnLoadMethod methods, builds the first scene's
 	/// application object from scene.json, and runs the player loop at 60 frames a second until the
 	/// application has loaded (UIApplication.IsLoaded) or the frames run out.
-	/// Usage: Start [--frames N] [--scene PATH] [--input FILE] [--screen]
+	/// Usage: Start [--frames N] [--scene PATH] [--input FILE] [--screen] [--mobile]
 	/// --input FILE: the user's input, delivered in order from the first frame on, a line a frame,
 	/// each once its element is on a panel and shown (frames keep running after IsLoaded while lines
 	/// remain; a line that waits TouchScreen.MaxWait frames stops the run with exit 1). The lines:
@@ -30,6 +30,7 @@ namespace Start
 	/// level, each as its name (or "(Type)" when unnamed), its classes (" .class") and its text in
 	/// quotes (a text element's text, a text field's value); elements not displayed are left out, and
 	/// so are unnamed ones with no text and nothing shown below them.
+	/// --mobile: the engine runs as a phone (Application.isMobilePlatform), as the phone layout needs.
 	/// </summary>
 	public static class Program
 	{
@@ -49,9 +50,11 @@ namespace Start
 					inputPath = args[++i];
 				else if (args[i] == "--screen")
 					screen = true;
+				else if (args[i] == "--mobile")
+					Application.isMobilePlatform = true;
 				else
 				{
-					Console.Error.WriteLine("usage: Start [--frames N] [--scene PATH] [--input FILE] [--screen]");
+					Console.Error.WriteLine("usage: Start [--frames N] [--scene PATH] [--input FILE] [--screen] [--mobile]");
 					return 2;
 				}
 			}

@@ -69,7 +69,8 @@ namespace UnityEngine
 			: RuntimeInformation.IsOSPlatform(OSPlatform.OSX) ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
 		public static bool isEditor => false;
 		public static bool isPlaying => true;
-		public static bool isMobilePlatform => false;
+		// A desktop player unless the start (--mobile) or a test runs it as a phone.
+		public static bool isMobilePlatform { get; set; }
 		public static bool isConsolePlatform => false;
 		public static bool isBatchMode => true;
 		public static bool isFocused => true;

@@ -258,7 +258,7 @@ namespace UnityEngine
 			foreach (Component c in m_Components)
 			{
 				if (c is Transform || c.m_Destroyed) continue;
-				Component copy = (Component)c.CloneShallow();
+				Component copy = (Component)(c is MonoBehaviour ? c.CloneSerialized() : c.CloneShallow());
 				copy.ResetForClone();
 				copy.m_GameObject = clone;
 				clone.m_Components.Add(copy);

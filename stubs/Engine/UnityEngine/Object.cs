@@ -119,6 +119,58 @@ namespace UnityEngine
 			return copy;
 		}
 
+		// A script's copy is constructed anew, as the engine does: the stand-in's own fields are copied, the script's only where the engine serializes them.
+		internal Object CloneSerialized()
+		{
+			var copy = (Object)Activator.CreateInstance(GetType(), true);
+			int id = copy.m_InstanceID;
+			CopySerialized(this, copy, 0);
+			copy.m_InstanceID = id;
+			return copy;
+		}
+
+		static void CopySerialized(object from, object to, int depth)
+		{
+			for (Type t = from.GetType(); t != null && t != typeof(object); t = t.BaseType)
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (t.Assembly == typeof(Object).Assembly) f.SetValue(to, f.GetValue(from));
+					else if (!f.IsNotSerialized && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField)) || f.IsDefined(typeof(SerializeReference)))
+						&& (f.IsDefined(typeof(SerializeReference)) || IsSerializable(f.FieldType)))
+						f.SetValue(to, CopyValue(f.GetValue(from), depth));
+		}
+
+		static bool IsSerializable(Type t)
+		{
+			if (t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)) return true;
+			if (t.IsArray) return t.GetArrayRank() == 1 && IsSerializable(t.GetElementType());
+			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return IsSerializable(t.GetGenericArguments()[0]);
+			if (typeof(Delegate).IsAssignableFrom(t) || t.IsInterface || t.IsAbstract || t.Assembly == typeof(object).Assembly) return false;
+			return t.Assembly == typeof(Object).Assembly || t.IsDefined(typeof(SerializableAttribute), false);
+		}
+
+		// Serialized plain objects, arrays and lists are copies in the clone; engine objects stay references.
+		static object CopyValue(object value, int depth)
+		{
+			if (value == null || value is Object || value is string || value.GetType().IsValueType || depth >= 10) return value;
+			if (value is Array arr)
+			{
+				var copy = (Array)arr.Clone();
+				for (int i = 0; i < copy.Length; i++) copy.SetValue(CopyValue(arr.GetValue(i), depth + 1), i);
+				return copy;
+			}
+			Type type = value.GetType();
+			if (value is IList list && type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+			{
+				var copy = (IList)Activator.CreateInstance(type);
+				foreach (object item in list) copy.Add(CopyValue(item, depth + 1));
+				return copy;
+			}
+			object obj = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null
+				? Activator.CreateInstance(type, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+			CopySerialized(value, obj, depth + 1);
+			return obj;
+		}
+
 		// ---- Destroy ----
 		public static void Destroy(Object obj) => Destroy(obj, 0f);
 		public static void Destroy(Object obj, float t)
