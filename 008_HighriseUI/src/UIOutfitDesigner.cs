@@ -196,6 +196,7 @@ namespace Highrise.UI
 		protected override void OnDispose()
 		{
 			base.OnDispose();
+			Close<UIPetCellList>();
 
 			Peltabex.Signal.Remove<Highrise.Signals.SavedOutfitsChanged>(OnSavedOutfitsChanged);
 			_undoRedo.OnChange -= OnUndoChanged;
@@ -400,7 +401,7 @@ namespace Highrise.UI
 			var index = _pageGroups == null ? -1 : Array.IndexOf(_pageGroups, group);
 			if (_views != null && index >= 0)
 				_views.PageIndex = index;
-			else if (group == PageGroup.Pets)
+			else if (group == PageGroup.Pets && !Contains<UIPetCellList>())
 				UIPetCellList.Instantiate(new ClosetPetSource(this), Filter);
 			OnPageChanged(group);
 		}
