@@ -359,6 +359,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void OnThePhoneTheRoomScreensEditButtonOpensTheDesignerOnACopyOfTheRoom()
+		{
+			Application.isMobilePlatform = true;
+			try
+			{
+				using var server = LoginTests.Run.Server(out int port);
+				using var run = new LoginTests.Run(port);
+				run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+				run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+				var live = Room.Current;
+				UIRoomDesigner designer = null;
+				run.Input(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room != null, "tap edit-room-button");
+				Assert.True(designer.Room != live && Room.Current == live, "the designer did not open on a copy beside the live room");
+				run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+				RoomManager.Instance.UnloadRoom();
+			}
+			finally { Application.isMobilePlatform = false; }
+		}
+
+		[Fact]
 		public void APieceMadeFromTheDesignersPickerCardShowsItsBundlesStates()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -315,7 +315,17 @@ namespace Highrise.VirtualWorld
             ConnectRoomResponse? connectRoomResponse = null
         )
         {
-            var room = roomPrefab != null ? Instantiate(roomPrefab) : await LoadAsync<Room2D>(null);
+            Room2D room;
+            if (designing)
+            {
+                // The designer's copy stays dormant under an inactive holder: it never runs Room.Awake,
+                // so the live room stays the current one.
+                var holder = new GameObject(nameof(Room2D) + " (designing)");
+                holder.SetActive(false);
+                room = Instantiate(roomPrefab != null ? roomPrefab : Resources.Load<Room2D>(nameof(Room2D)), holder.transform);
+            }
+            else
+                room = roomPrefab != null ? Instantiate(roomPrefab) : await LoadAsync<Room2D>(null);
             await room.InstantiateAsyncInternal(serializedRoom, designing, connectRoomResponse);
             return room;
         }
