@@ -2,10 +2,10 @@ namespace Highrise.UI
 {
     public abstract partial class Game
     {
-        /// <summary>Shows a view on the navigation stack; returns the controller that holds it.</summary>
+        /// <summary>Shows a view in a modal over the screen; returns the top navigation controller.</summary>
         public UINavigationController OpenHighlightModal(UIView view)
         {
-            ClosePopupsAndPushToNavigationStack(view);
+            OpenModal(view, true);
             return CurrentTopNavigationController;
         }
 

@@ -260,6 +260,8 @@ namespace Highrise.Tests
 
 			// The featured page's hot items (GetFeaturedContentRequest) show bob's cap.
 			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap hamburger-button", "tap marketplace-cell");
+			// A tap on it opens its card over the marketplace.
+			run.Input(() => Game.Instance.Query<UIItemCard>().Where(c => c.GetFirstAncestorOfType<UIMarketplaceFeaturedHotItemCell>() == null).ToList().Count == 1, "tap image");
 		}
 
 		[Fact]
