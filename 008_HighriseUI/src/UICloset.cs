@@ -657,6 +657,11 @@ namespace Highrise.UI
             _mainTabBar.OnTabSelected = OnMainTabSelected;
             _layersButton.RegisterCallback<ClickEvent>(_ => OnLayersPress());
             _bodyButton.RegisterCallback<ClickEvent>(_ => OnBodyButtonPress());
+            for (var page = PageGroup.BodyModifiers; page < PageGroup.All; page++)
+            {
+                var group = page;
+                _leftSideButtons.Add(new UIButton(GetLabelForPageGroup(group), _ => OpenPage(group)) { name = $"{group.ToString().ToLowerInvariant()}-side-button" });
+            }
 
             _closetPreview.RegisterCallback<PinchGestureBegan>(OnPinchGestureBegan);
             _closetPreview.RegisterCallback<PinchGestureChanged>(OnPinchGestureChanged);

@@ -140,13 +140,11 @@ namespace Highrise.Tests
 			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 
-			// The closet's pet page lists ada's pet (data/closet.json): a tap makes it the closet's pet, the next opens its info.
-			var closet = UICloset.Instantiate();
-			Assert.True(LoginTests.Run.Until(() => closet.PetItem != null), "the closet took no pet");
-			((IClosetItemsView)closet).OpenPage(UIOutfitDesigner.PageGroup.Pets);
-			run.Input(() => UIView.Contains<UIPetItemInfo>(), "tap image", "tap image");
+			// The profile's closet takes ada's pet (data/closet.json); its side button opens the pet page: a tap makes it the closet's pet, the next opens its info.
+			run.Input(() => Game.Instance.Q<UICloset>()?.PetItem != null, "tap tab-profile", "tap closet-button");
+			run.Input(() => UIView.Contains<UIPetItemInfo>(), "tap pets-side-button", "tap image", "tap image");
 			run.Input(() => log.ToString().Contains("ada renamed pet pet-n_starter_puppy to Rex"), "tap rename-button", "type input Rex", "tap continue", "hold confirm");
 		}
 
