@@ -684,9 +684,7 @@ namespace Highrise.UI.Design
             
             foreach (var furniture in Client.Client.Room.Furnitures)
             {
-                var furnitureDesignerState = furniture.Get<FurnitureDesignerState>();
-
-                if (!furnitureDesignerState.IsItemChanged)
+                if (!furniture.TryGet(out FurnitureDesignerState furnitureDesignerState) || !furnitureDesignerState.IsItemChanged)
                     continue;
 
                 var gameItem = furnitureDesignerState.Verified ? furniture.SourceItem : null;
@@ -1126,7 +1124,7 @@ namespace Highrise.UI.Design
             AddToGrid(furniture);
             // Backdrops are not added to the room state; they go only into the grid and the
             // selection.
-            if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop)
+            if (furniture.Descriptor.FurnitureType != FurnitureType.Backdrop && !Client.Client.Room.Furnitures.Contains(furniture))
                 Client.Client.Room.AddEntity(furniture);
 
             furniture.Get<FurnitureDesignerState>().Current = nextState;

@@ -259,15 +259,15 @@ namespace Highrise.Tests
 				bob.Send(fbb, Iso.DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, fbb.CreateString(roomId), Iso.DeployRoomStructuresRequest.CreateStructuresVector(fbb, new[] { chair })));
 			}
 			Deploy(2f, 3f);
-			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(2f, 0f, 3f)), "ada does not see bob's chair");
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].LocalPosition == new Vector3(2f, 0f, 3f)), "ada does not see bob's chair");
 			Deploy(5f, 1f);
-			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].Position == new Vector3(5f, 0f, 1f)), "ada does not see bob's chair moved");
+			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].LocalPosition == new Vector3(5f, 0f, 1f)), "ada does not see bob's chair moved");
 
 			// ada leaves and joins again: the room she gets has the chair where bob left it.
 			RoomManager.Instance.UnloadRoom();
 			join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
 			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's second join was not answered");
-			Assert.Equal((1, new Vector3(5f, 0f, 1f)), (join.Result.Furnitures.Count, join.Result.Furnitures[0].Position));
+			Assert.Equal((1, new Vector3(5f, 0f, 1f)), (join.Result.Furnitures.Count, join.Result.Furnitures[0].LocalPosition));
 			RoomManager.Instance.UnloadRoom();
 		}
 

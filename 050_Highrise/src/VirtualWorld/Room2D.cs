@@ -144,7 +144,7 @@ namespace Highrise.VirtualWorld
         private async Task UpdateFurnitureAsync(IEnumerable<FurnitureEntity> furnitureEntities, bool isHomeRoom)
         {
             // Each piece the server sends stands where it says: one the room has not got yet is made
-            // under the room's furniture, with the server's id.
+            // under the room's furniture, with the server's id, showing its loaded asset.
             foreach (var entity in furnitureEntities)
             {
                 var furniture = Furnitures.Find(f => f.Id.ToString() == entity.Id);
@@ -154,9 +154,11 @@ namespace Highrise.VirtualWorld
                     furniture.Id = ObjectId.Parse(entity.Id);
                     furniture.transform.SetParent(FurnitureRoot, false);
                     AddEntity(furniture);
+                    if (Highrise.Descriptors.Descriptor.Provider.TryGetDescriptor(entity.DescriptorId, out Highrise.FurnitureDescriptor descriptor))
+                        furniture.ShowAsset(descriptor.Asset ??= await FurnitureAsset.LoadAsync(descriptor));
                 }
                 var position = entity.Position.Value;
-                furniture.MoveTo(new Vector3(position.X, position.Y, position.Z), furniture.transform.rotation);
+                furniture.LocalPosition = new Vector3(position.X, position.Y, position.Z);
             }
             UpdateWorldBounds();
         }
