@@ -192,7 +192,7 @@ namespace Highrise.UI
         protected override bool ArePremiumColorsAllowed => false;
 
         // The provider of the closet's last set-up (a reused closet keeps it until the next).
-        private ClosetOutfitProvider CurrentOutfitProvider => _outfitProvider;
+        protected override ClosetOutfitProvider CurrentOutfitProvider => _outfitProvider;
 
         private Configuration Configuration => LoadedConfiguration;
 
@@ -3602,6 +3602,7 @@ namespace Highrise.UI
 
         private void RegisterListeners(ClosetOutfitProvider provider)
         {
+            _undoRedo = provider.UndoRedo;
             provider.UndoRedoChanged += UpdateUndoRedoButtons;
             Signal<PetChangedItems>.AddListener(OnPetChangedItems);
             Signal<PetEditLook>.AddListener(OnPetEditLook);

@@ -433,7 +433,10 @@ namespace Highrise.UI
 
 		public bool IsEquipped(ClothingItem item) => Outfit?.IsEquipped(item) ?? false;
 
-		public bool IsSelected(ClothingItem item) => IsEquipped(item);
+		public bool IsSelected(ClothingItem item) => CurrentOutfitProvider?.IsSelected(new Peltabex.Shop.ClosetItem(item.Desc_Id)) ?? IsEquipped(item);
+
+		/// <summary>The outfit state a closet tries items on through; none for a designer that edits its outfit directly.</summary>
+		protected virtual ClosetOutfitProvider CurrentOutfitProvider => null;
 
 		/// <summary>
 		/// Tries the item on in place of what the outfit wears of its type, or takes it off when it
@@ -441,6 +444,11 @@ namespace Highrise.UI
 		/// </summary>
 		public void SelectItem(ClothingItem item, UIView cell = null)
 		{
+			if (CurrentOutfitProvider != null)
+			{
+				CurrentOutfitProvider.SelectItem(new Peltabex.Shop.ClosetItem(item.Desc_Id));
+				return;
+			}
 			var outfit = Outfit;
 			var entities = new Outfit(new[] { item }, false).Clothing.ToArray();
 			if (outfit == null || entities.Length == 0)
@@ -637,6 +645,7 @@ namespace Highrise.UI
 			Outfit = outfit;
 			_isOutfitDirty |= !isInitialOutfit;
 			OnOutfitChanged?.Invoke();
+			Peltabex.Signal.Send(new Highrise.Signals.ClosetOutfitChanged());
 		}
 
 		protected ClosetPageGroupItem[] CreatePageGroupItems(PageGroup[] groups)

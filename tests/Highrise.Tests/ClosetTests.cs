@@ -31,9 +31,13 @@ namespace Highrise.Tests
 			run.Input(() => drawer.Content.Query<UIItemCell>().ToList().Count == 4, "tap closet-button");
 			Assert.Equal(DisplayStyle.Flex, drawer.resolvedStyle.display);
 
-			// A tap on the last cell (the cap) puts it on the closet's avatar; save keeps the outfit on the server.
+			// A tap on the last cell (the cap) puts it on the closet's avatar and marks the cell; undo takes it off again;
+			// save keeps the outfit on the server.
 			var avatar = drawer.Content.Q<UICloset>().Q<UIAvatarView>();
-			run.Input(() => avatar.GetPreviewOutfitForClone()?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true, "tap item-badges");
+			System.Func<bool> capOn = () => avatar.GetPreviewOutfitForClone()?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true;
+			run.Input(() => capOn() && drawer.Content.Query<UIItemCell>().ToList().Last().ClassListContains("item-image--selected"), "tap item-badges");
+			run.Input(() => !capOn(), "tap undo-side-button");
+			run.Input(capOn, "tap item-badges");
 			run.Input(() => log.ToString().Contains("ada wears hat-n_starter_cap"), "tap save-button");
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Highrise.Descriptors;
 
 namespace Highrise.UI {
@@ -12,6 +13,7 @@ namespace Highrise.UI {
 
         public ClosetOutfitProvider(Outfit outfit, PetItem pet, Action<Outfit, bool> onOutfitUpdated)
             : this(DescriptorManager.Instance, null, outfit, null, User.Local, false) {
+            _state = new ClosetOutfit(outfit.OutfitShape, null, outfit.ItemIds.Add(PetEntity.Descriptor));
             IsPetOutfit = pet != null;
             _onOutfitUpdated = onOutfitUpdated;
             UndoRedoChanged += OnChanged;
@@ -23,6 +25,11 @@ namespace Highrise.UI {
         public OutfitDesignerFilter Filter { get; set; } = new OutfitDesignerFilter(null);
 
         public bool IsPetOutfit { get; }
+
+        /// <summary>The outfit its state dresses: the equipped items, as the original outfit wears them where it does.</summary>
+        public Outfit Current => new Outfit(_state.GetItems().Where(i => i.IsEquipped && i.Descriptor.Id != PetEntity.Descriptor)
+            .Select(i => _originalOutfit.Clothing.Where(c => c.DescriptorId == i.Descriptor.Id).DefaultIfEmpty(new ClothingEntity(i.Descriptor.Id)).First()),
+            _originalOutfit.Pet, false) { IsFlipped = _originalOutfit.IsFlipped };
 
         /// <summary>A piece the closet can dress: one whose descriptor is known.</summary>
         public bool ValidateClothing(ClothingEntity entity) => entity.Descriptor != null;
@@ -37,7 +44,7 @@ namespace Highrise.UI {
 
         /// <summary>Keeps the outfit as it is now: nothing is left to undo.</summary>
         public void Commit() {
-            _originalOutfit = Outfit;
+            _originalOutfit = Current;
             _undoRedo.Clear();
         }
 
@@ -46,7 +53,7 @@ namespace Highrise.UI {
             _onOutfitUpdated = null;
         }
 
-        private void OnChanged() => _onOutfitUpdated?.Invoke(Outfit, IsPetOutfit);
+        private void OnChanged() => _onOutfitUpdated?.Invoke(Current, IsPetOutfit);
 
         private static ClosetItem ItemOf(ClothingEntity entity) => new ClosetItem(new GameItem(entity.DescriptorId, 1));
     }

@@ -156,6 +156,7 @@ namespace Highrise.UI {
                 return state.Has(i) &&
                     OutfitUtility.WouldUnequipSameOfType(_originalOutfit.OutfitShape, state.GetItems(), i) == false;
             });
+            state = state.Set(items: state.Items.Concat(items.Where(i => !state.Has(i)).Select(i => i.Copy())).ToList());
 
             var newState = state.SetItems(i => {
                 if (items.Any(ni => ni.Equals(i))) {
@@ -166,9 +167,8 @@ namespace Highrise.UI {
                     return i;
                 }
 
-                // Items outside the request are unequipped only if WouldUnequipSameOfType is false
-                // for them.
-                if (OutfitUtility.WouldUnequipSameOfType(_originalOutfit.OutfitShape, state.GetItems(), i) == false) {
+                // Items outside the request are unequipped when a requested item is of their type.
+                if (items.Any(ni => OutfitUtility.WouldUnequipSameOfType(_originalOutfit.OutfitShape, new[] { i }, ni))) {
                     i.IsEquipped = false;
                     return i;
                 }
@@ -180,8 +180,7 @@ namespace Highrise.UI {
         }
 
         public bool IsSelected(ClosetItem item) {
-            // First throws InvalidOperationException if the item is not in the state.
-            return _state.Items.First(i => i.Equals(item)).IsEquipped;
+            return _state.Items.FirstOrDefault(i => i.Equals(item))?.IsEquipped == true;
         }
 
         public void SelectPetInventoryItem(CharacterInventoryItem item) {

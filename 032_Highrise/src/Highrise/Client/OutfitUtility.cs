@@ -34,7 +34,7 @@ namespace Highrise.Client
         public static bool WouldUnequipSameOfType(string shape, System.Collections.Generic.IEnumerable<Peltabex.Shop.ClosetItem> items, Peltabex.Shop.ClosetItem item) =>
             TypeOf(item) is { } type && System.Linq.Enumerable.Any(items, i => i.IsEquipped && !i.Equals(item) && TypeOf(i) == type);
 
-        private static fbs.clothing.ClothingType? TypeOf(Peltabex.Shop.ClosetItem item) => (item.Item.Descriptor as ClothingDescriptor)?.ClothingType;
+        private static fbs.clothing.ClothingType? TypeOf(Peltabex.Shop.ClosetItem item) => (item.Item.Descriptor as ClothingDescriptor ?? new ClothingEntity(item.Descriptor.Id).Descriptor)?.ClothingType;
 
         /// <summary>Whether the item is worn by an avatar rather than placed in a room.</summary>
         public static bool IsItemNotRoomVariant(GameItem item, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider) =>
