@@ -3603,6 +3603,7 @@ namespace Highrise.UI
         private void RegisterListeners(ClosetOutfitProvider provider)
         {
             _undoRedo = provider.UndoRedo;
+            UpdateUndoRedoButtons();
             provider.UndoRedoChanged += UpdateUndoRedoButtons;
             Signal<PetChangedItems>.AddListener(OnPetChangedItems);
             Signal<PetEditLook>.AddListener(OnPetEditLook);
