@@ -105,8 +105,8 @@ namespace Highrise.UI
             _button?.RegisterCallback<MouseDownEvent> (_ => OnButtonPress(), TrickleDown.TrickleDown);
            
             // Re-runs Setup in closet mode on every outfit change, using the pet from the last
-            // Setup.
-            SignalBus.Subscribe<ClosetOutfitChanged>(e => Setup(_pet.ToGameItem(), _pet.ToPetItemInfo(), ItemInfoMode.Closet));
+            // Setup (none before the first).
+            SignalBus.Subscribe<ClosetOutfitChanged>(e => { if (_pet != null) Setup(_pet.ToGameItem(), _pet.ToPetItemInfo(), ItemInfoMode.Closet); });
         }
 
         private void OnButtonPress()
