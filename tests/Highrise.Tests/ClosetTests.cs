@@ -69,6 +69,16 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AnItemTriedOnInTheClosetKeepsTheOutfitsOtherPieces()
+		{
+			var closet = new ClosetOutfitProvider(new Outfit(new[] { new ClothingEntity("shirt-n_other_tee") }, includeFallbacks: false), null, null);
+			closet.SelectItem(new Peltabex.Shop.ClosetItem("hat-n_other_cap"));
+			Assert.Equal(new[] { "hat-n_other_cap", "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId).Order());
+			closet.Undo();
+			Assert.Equal(new[] { "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId));
+		}
+
+		[Fact]
 		public void ASavedOutfitIsListedAndRemoved()
 		{
 			using var server = LoginTests.Run.Server(out int port);
