@@ -31,9 +31,13 @@ namespace Highrise.Tests
 			run.Input(() => drawer.Content.Query<UIItemCell>().ToList().Count == 4, "tap closet-button");
 			Assert.Equal(DisplayStyle.Flex, drawer.resolvedStyle.display);
 
-			// A tap on the last cell (the cap) puts it on the closet's avatar; save keeps the outfit on the server.
+			// A tap on the last cell (the cap) puts it on the closet's avatar and marks the cell; undo takes it off again;
+			// save keeps the outfit on the server.
 			var avatar = drawer.Content.Q<UICloset>().Q<UIAvatarView>();
-			run.Input(() => avatar.GetPreviewOutfitForClone()?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true, "tap item-badges");
+			System.Func<bool> capOn = () => avatar.GetPreviewOutfitForClone()?.Clothing.Any(c => c.DescriptorId == "hat-n_starter_cap") == true;
+			run.Input(() => capOn() && drawer.Content.Query<UIItemCell>().ToList().Last().ClassListContains("item-image--selected"), "tap item-badges");
+			run.Input(() => !capOn(), "tap undo-side-button");
+			run.Input(capOn, "tap item-badges");
 			run.Input(() => log.ToString().Contains("ada wears hat-n_starter_cap"), "tap save-button");
 		}
 
@@ -62,6 +66,16 @@ namespace Highrise.Tests
 			Assert.False(closet.HasOutfitChanges);
 			closet.Redo();
 			Assert.True(closet.IsSelected(cap));
+		}
+
+		[Fact]
+		public void AnItemTriedOnInTheClosetKeepsTheOutfitsOtherPieces()
+		{
+			var closet = new ClosetOutfitProvider(new Outfit(new[] { new ClothingEntity("shirt-n_other_tee") }, includeFallbacks: false), null, null);
+			closet.SelectItem(new Peltabex.Shop.ClosetItem("hat-n_other_cap"));
+			Assert.Equal(new[] { "hat-n_other_cap", "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId).Order());
+			closet.Undo();
+			Assert.Equal(new[] { "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId));
 		}
 
 		[Fact]
