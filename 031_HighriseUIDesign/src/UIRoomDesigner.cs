@@ -1085,6 +1085,9 @@ namespace Highrise.UI.Design
         {
             switch (cmd)
             {
+                case AddFurnitureCommand when cmd.IsUndo:
+                    RemoveFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture), true);
+                    break;
                 case AddFurnitureCommand:
                 {
                     HandleAddFurniture((AddFurnitureCommand) cmd);

@@ -20,6 +20,7 @@ namespace GameServer
 		{
 			public string Id { get; set; }
 			public string Name { get; set; }
+			public byte Type { get; set; }
 		}
 
 		private static readonly Dictionary<string, TableEntry[]> TablesFile = DataFile<Dictionary<string, TableEntry[]>>("tables.json");
@@ -65,7 +66,7 @@ namespace GameServer
 			return fbb.EndTable();
 		});
 
-		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, a furniture piece's fbs.furniture.FurnitureDescriptor { Id (slot 0), Name (slot 1) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost, SellPrice { Amount, Type } } (slot 6) with the shop catalog's gold prices for an item it sells }; the other tables hold no entries.</summary>
+		/// <summary>An emote's fbs.emote.EmoteDescriptor { Id (slot 0), Name (slot 3) }, a furniture piece's fbs.furniture.FurnitureDescriptor { Id (slot 0), Name (slot 1), Type (slot 3) }, an avatar item's fbs.clothing.ClothingDescriptor { Id (slot 0), Name (slot 1), ShopAttributes { Cost, SellPrice { Amount, Type } } (slot 6) with the shop catalog's gold prices for an item it sells }; the other tables hold no entries.</summary>
 		private static byte[] EntryBytes(string tableId, TableEntry entry)
 		{
 			if (tableId != "emotes" && tableId != "avatar_items" && tableId != "furniture")
@@ -86,6 +87,8 @@ namespace GameServer
 					attributes = fbb.EndTable();
 				}
 				fbb.StartTable(7);
+				if (tableId == "furniture")
+					fbb.AddByte(3, entry.Type, 0);
 				if (shop != null)
 					fbb.AddOffset(6, attributes, 0);
 				fbb.AddOffset(tableId == "emotes" ? 3 : 1, name.Value, 0);

@@ -70,6 +70,15 @@ namespace GameServer
 			public readonly List<Connection> Present = new List<Connection>();
 		}
 
+		/// <summary>A piece of a new home room (data/home.json): its descriptor and position.</summary>
+		private sealed class HomePiece
+		{
+			public string Descriptor { get; set; }
+			public float X { get; set; }
+			public float Y { get; set; }
+			public float Z { get; set; }
+		}
+
 		private readonly object _gate = new object();
 		private readonly List<Account> _users = new List<Account>();
 		private readonly Dictionary<string, Account> _sessions = new Dictionary<string, Account>();
@@ -722,7 +731,13 @@ namespace GameServer
 			lock (_gate)
 			{
 				if (!_rooms.TryGetValue(key, out room))
+				{
 					_rooms[key] = room = new RoomState { Id = key, CodeName = codeName };
+					// A new home room has the floor that data/home.json lists.
+					if (key.StartsWith("home-"))
+						foreach (var piece in DataFile<HomePiece[]>("home.json"))
+							room.Furniture[Guid.NewGuid().ToString("N").Substring(0, 24)] = (piece.Descriptor, piece.X, piece.Y, piece.Z);
+				}
 				others = room.Present.ToArray();
 				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
 				room.Present.Add(connection);

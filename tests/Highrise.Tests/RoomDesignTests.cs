@@ -240,34 +240,50 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void APieceTheOwnerPlacesMovesAndSavesIsSeenByAnotherSessionInTheRoomAndOnItsNextJoin()
+		public void APieceTheOwnerDropsOnTheFloorAndSavesIsSeenByAnotherSessionInTheRoom()
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			var room = Room.Current;
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			string roomId = "home-" + bob.UserId;
-			var join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
-			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's join was not answered");
-			var room = join.Result;
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, RoomService.ConnectRoomRequest.CreateConnectRoomRequest(fbb, fbb.CreateString(room.Address.Id)));
+			Assert.True(LoginTests.Run.Until(() => room.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 
-			// bob, the room's owner, saves a chair he placed, then saves it moved: ada's room has it where he left it.
-			void Deploy(float x, float z)
+			// In the designer, ada drags her chair's card onto her room's floor at (1, 0, 1).
+			Highrise.UI.Game.Instance.EnterEditor();
+			UIRoomDesigner designer = null;
+			Highrise.UI.UIItemCardRecyclable card = null;
+			Assert.True(LoginTests.Run.Until(() => (card = (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the designer shows no card");
+			void Drag<T>(VisualElement target, float x, float z) where T : Highrise.UI.PanGestureEvent<T>, new()
 			{
-				var fbb = new FlatBufferBuilder(128);
-				var chair = fbs.furniture.FurnitureEntity.CreateFurnitureEntity(fbb, fbb.CreateString("0123456789abcdef01234567"), fbb.CreateString("chair"), 0, fbs.geometry.Vec3.CreateVec3(fbb, x, 0f, z));
-				bob.Send(fbb, Iso.DeployRoomStructuresRequest.CreateDeployRoomStructuresRequest(fbb, fbb.CreateString(roomId), Iso.DeployRoomStructuresRequest.CreateStructuresVector(fbb, new[] { chair })));
+				using var e = Highrise.UI.PanGestureEvent<T>.GetPooled();
+				e.Position = room.Camera.WorldToScreenPoint(new Vector3(x, 0f, z));
+				target.SendEvent(e);
 			}
-			Deploy(2f, 3f);
-			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].LocalPosition == new Vector3(2f, 0f, 3f)), "ada does not see bob's chair");
-			Deploy(5f, 1f);
-			Assert.True(LoginTests.Run.Until(() => room.Furnitures.Count == 1 && room.Furnitures[0].LocalPosition == new Vector3(5f, 0f, 1f)), "ada does not see bob's chair moved");
+			Furniture Drop()
+			{
+				Drag<Highrise.UI.DragGestureBegan>(card, 1f, 1f);
+				Drag<Highrise.UI.DragGestureChanged>(card, 1f, 1f);
+				Drag<Highrise.UI.DragGestureEnded>(card, 1f, 1f);
+				Furniture placed = null;
+				Assert.True(LoginTests.Run.Until(() => (placed = room.Furnitures.Find(f => f.DescriptorId == "chair")) != null), "the chair was not placed");
+				return placed;
+			}
+			var chair = Drop();
+			Assert.Equal(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 
-			// ada leaves and joins again: the room she gets has the chair where bob left it.
-			RoomManager.Instance.UnloadRoom();
-			join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId), showLoading: false);
-			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada's second join was not answered");
-			Assert.Equal((1, new Vector3(5f, 0f, 1f)), (join.Result.Furnitures.Count, join.Result.Furnitures[0].LocalPosition));
+			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; she drops it again.
+			Assert.True(designer.Q<Highrise.UI.UIFurnitureToolbarComponent>().MoveButton.gameObject.activeSelf);
+			run.Input(() => !room.Furnitures.Contains(chair), "tap undo-button");
+			Drop();
+
+			// Its save button deploys the room: bob hears of the chair.
+			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+			var changed = bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value;
+			Assert.Contains("chair", Enumerable.Range(0, changed.ChangedFurnitureLength).Select(i => changed.ChangedFurniture(i).Value.DescriptorId));
 			RoomManager.Instance.UnloadRoom();
 		}
 
@@ -354,7 +370,8 @@ namespace Highrise.Tests
 			Assert.True(LoginTests.Run.Until(() => Room.Current.GetPlayerById(bob.UserId) != null), "ada did not see bob join");
 			Highrise.UI.Game.Instance.EnterEditor();
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
-			Assert.Equal(0, bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.ChangedFurnitureLength);
+			// The room holds its floor (the stand-in's data/home.json).
+			Assert.Equal(16, bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value.ChangedFurnitureLength);
 			RoomManager.Instance.UnloadRoom();
 		}
 

@@ -44,6 +44,16 @@ namespace Highrise.UI
             base.OnDispose();
         }
 
+        /// <summary>The designer's toolbar as its layout makes it: each button and label an object of its own.</summary>
+        public UIFurnitureToolbarComponent()
+        {
+            _descriptorContext = new AsyncContext();
+            foreach (var field in GetType().GetFields().Where(f => typeof(UnityEngine.Component).IsAssignableFrom(f.FieldType)))
+                field.SetValue(this, new UnityEngine.GameObject(field.Name).AddComponent(field.FieldType.IsAbstract ? typeof(TMPro.TextMeshProUGUI) : field.FieldType));
+        }
+
+        public class UxmlFactory : UxmlViewFactory<UIFurnitureToolbarComponent, VisualElement.UxmlTraits> {}
+
         /// <summary>
         /// Private so instances come from Instantiate, which takes the same arguments. Button order
         /// in the container follows the order of the checks below, not the order of the parameters.
