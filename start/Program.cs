@@ -23,6 +23,8 @@ namespace Start
 	///   type NAME TEXT  TEXT (the rest of the line) typed into the field of that name: its value is
 	///                   set, which sends its ChangeEvent
 	///   tap-at X Y      a tap at panel point X Y (points, from the top left) on the topmost element there
+	///   drag NAME X Y   a touch down on its centre, moved over TouchScreen.DragFrames frames to panel
+	///                   point X Y and lifted there
 	///   # ...           a comment; blank lines are skipped too
 	/// After the last line, 30 more frames run; the exit is 0 if the application has loaded, else 1.
 	/// --screen: after each input line and at the end, what the panels show, each line prefixed

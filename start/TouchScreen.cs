@@ -14,8 +14,10 @@ namespace Start
 	/// file and delivered to the panels a line a frame, each line once its element is on a panel and
 	/// shown; and what the panels show is printed as text. Taps are delivered as the engine delivers
 	/// a touch: a pointer down on the element, a pointer up (to the element holding the pointer's
-	/// capture, if any), and a click; a hold keeps the touch down for HoldFrames before it lifts; typed
-	/// text sets the field's value, which sends its ChangeEvent.
+	/// capture, if any), and a click; a hold keeps the touch down for HoldFrames before it lifts; a drag
+	/// moves it over DragFrames frames (each move to the element holding the capture, else the one it
+	/// went down on) and lifts it at its end point; typed text sets the field's value, which sends its
+	/// ChangeEvent.
 	/// </summary>
 	public sealed class TouchScreen
 	{
@@ -24,6 +26,9 @@ namespace Start
 
 		/// <summary>Frames a held touch stays down: a second.</summary>
 		public const int HoldFrames = 60;
+
+		/// <summary>Frames a dragged touch moves, a step a frame, gathering speed as a finger does.</summary>
+		public const int DragFrames = 10;
 
 		private sealed class Line
 		{
@@ -55,6 +60,7 @@ namespace Start
 		private VisualElement _held;
 		private Vector2 _heldAt;
 		private int _holding;
+		private Vector2? _dragTo;
 
 		private TouchScreen(bool screen) { _screen = screen; }
 
@@ -72,16 +78,17 @@ namespace Start
 				string[] parts = text.Split((char[])null, 3, StringSplitOptions.RemoveEmptyEntries);
 				var line = new Line { text = text, verb = parts[0], name = parts.Length > 1 ? parts[1] : null, value = parts.Length > 2 ? parts[2] : null };
 				bool ok = (line.verb == "tap" || line.verb == "hold") && parts.Length == 2 || (line.verb == "type" || line.verb == "tap") && parts.Length == 3;
-				if (line.verb == "tap-at" && parts.Length == 3
-					&& float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float x)
-					&& float.TryParse(parts[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float y))
+				string[] point = line.verb == "tap-at" ? parts.Skip(1).ToArray() : line.verb == "drag" && parts.Length == 3 ? parts[2].Split(' ', StringSplitOptions.RemoveEmptyEntries) : null;
+				if (point?.Length == 2
+					&& float.TryParse(point[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float x)
+					&& float.TryParse(point[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float y))
 				{
 					line.point = new Vector2(x, y);
 					ok = true;
 				}
 				if (!ok)
 				{
-					Console.Error.WriteLine($"[start] input: not a line of the forms 'tap NAME', 'hold NAME', 'type NAME TEXT', 'tap-at X Y': {text}");
+					Console.Error.WriteLine($"[start] input: not a line of the forms 'tap NAME', 'hold NAME', 'type NAME TEXT', 'tap-at X Y', 'drag NAME X Y': {text}");
 					return null;
 				}
 				input._lines.Add(line);
@@ -97,12 +104,15 @@ namespace Start
 		{
 			if (_held != null)
 			{
+				int steps = DragFrames - _holding + 1;
+				if (_dragTo is Vector2 to && _held.panel != null)
+					Move(_held, Vector2.Lerp(_heldAt, to, steps * steps / (float)(DragFrames * DragFrames)));
 				if (--_holding <= 0)
 				{
 					// A touch on an element gone from the panel lifts over nothing.
 					if (_held.panel != null)
-						Lift(_held, _heldAt);
-					_held = null;
+						Lift(_held, _dragTo ?? _heldAt, _dragTo is Vector2 end ? Pick(end) : null);
+					(_held, _dragTo) = (null, null);
 				}
 				return true;
 			}
@@ -125,9 +135,10 @@ namespace Start
 			_waited = 0;
 			if (line.verb == "type")
 				Type(target, line.value);
-			else if (line.verb == "hold")
+			else if (line.verb == "hold" || line.verb == "drag")
 			{
-				(_held, _heldAt, _holding) = (target, target.worldBound.center, HoldFrames);
+				(_held, _heldAt, _holding) = (target, target.worldBound.center, line.verb == "drag" ? DragFrames : HoldFrames);
+				_dragTo = line.verb == "drag" ? line.point : null;
 				Press(target, _heldAt);
 			}
 			else
@@ -153,14 +164,22 @@ namespace Start
 				target.SendEvent(down);
 		}
 
-		/// <summary>The touch lifting at point, to the element holding its capture (else target).</summary>
-		private static Finger Lift(VisualElement target, Vector2 point)
+		/// <summary>The touch (down on target) moving to point, to the element holding its capture (else target).</summary>
+		private static void Move(VisualElement target, Vector2 point)
+		{
+			var touch = new Finger { position = point, pressedButtons = 1 };
+			using (var move = PointerMoveEvent.GetPooled(touch))
+				(Capturing(target.panel, touch.pointerId) ?? target).SendEvent(move);
+		}
+
+		/// <summary>The touch lifting at point, to the element holding its capture (else over, else target).</summary>
+		private static Finger Lift(VisualElement target, Vector2 point, VisualElement over = null)
 		{
 			var touch = new Finger { position = point };
 			IPanel panel = target.panel;
 			VisualElement holder = Capturing(panel, touch.pointerId);
 			using (var up = PointerUpEvent.GetPooled(touch))
-				(holder ?? target).SendEvent(up);
+				(holder ?? over ?? target).SendEvent(up);
 			// As in the engine, a touch's capture ends when it lifts.
 			Capturing(panel, touch.pointerId)?.ReleasePointer(touch.pointerId);
 			return touch;

@@ -10,9 +10,10 @@ namespace Highrise
     public partial class Gesture
     {
         /// <summary>
-        /// The element whose recognizer runs this gesture; the gesture's events go to it.
+        /// The element whose recognizer runs this gesture (while a drag is tracked, the element it
+        /// went down on); the gesture's events go to it.
         /// </summary>
-        protected VisualElement TargetElement => _recognizer?.target as VisualElement;
+        protected VisualElement TargetElement => _recognizer?.DragTarget ?? _recognizer?.target as VisualElement;
 
         /// <summary>
         /// Claims touch for this gesture.

@@ -29,7 +29,13 @@ namespace Highrise
         /// <summary>Whether a recognized gesture stops its events from going further.</summary>
         public bool AutoStopPropagation = true;
 
-        public void AddTarget(GestureType type, EventCallback<DragGestureBegan> handler) => AddHandler(handler);
+        /// <summary>A drag target: the recognizer recognizes drags from then on.</summary>
+        public void AddTarget(GestureType type, EventCallback<DragGestureBegan> handler)
+        {
+            AddHandler(handler);
+            if (!HasGesture<DragGesture>())
+                Add(new DragGesture());
+        }
 
         public void AddTarget(GestureType type, EventCallback<DragGestureChanged> handler) => AddHandler(handler);
 

@@ -6,5 +6,12 @@ namespace Highrise.UI
     {
         /// <summary>The element the event was sent to.</summary>
         public VisualElement Element => target as VisualElement;
+
+        /// <summary>A drag's events trickle down to the element it began on and bubble up again.</summary>
+        protected override void Init()
+        {
+            base.Init();
+            bubbles = tricklesDown = true;
+        }
     }
 }

@@ -250,6 +250,7 @@ namespace Highrise.UI
             _gestures.AddTarget(GestureType.Drag, OnDragBegan);
             _gestures.AddTarget(GestureType.Drag, OnDragChanged);
             _gestures.AddTarget(GestureType.Drag, OnDragEnded);
+            this.AddManipulator(_gestures);
         }
         
         /// <summary>
