@@ -255,7 +255,7 @@ namespace GameServer
 				foreach (var structure in Vector(request, 1))
 				{
 					var position = Union(structure, 3);
-					room.Furniture[String(structure, 0) ?? Guid.NewGuid().ToString("N").Substring(0, 24)] = (String(structure, 1), Float(position, 0), Float(position, 1), Float(position, 2));
+					room.Furniture[String(structure, 0) ?? NewFurnitureId()] = (String(structure, 1), Float(position, 0), Float(position, 1), Float(position, 2));
 				}
 				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
 			}

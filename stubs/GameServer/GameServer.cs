@@ -79,6 +79,8 @@ namespace GameServer
 			public float Z { get; set; }
 		}
 
+		private static readonly HomePiece[] HomeFile = DataFile<HomePiece[]>("home.json");
+
 		private readonly object _gate = new object();
 		private readonly List<Account> _users = new List<Account>();
 		private readonly Dictionary<string, Account> _sessions = new Dictionary<string, Account>();
@@ -735,8 +737,8 @@ namespace GameServer
 					_rooms[key] = room = new RoomState { Id = key, CodeName = codeName };
 					// A new home room has the floor that data/home.json lists.
 					if (key.StartsWith("home-"))
-						foreach (var piece in DataFile<HomePiece[]>("home.json"))
-							room.Furniture[Guid.NewGuid().ToString("N").Substring(0, 24)] = (piece.Descriptor, piece.X, piece.Y, piece.Z);
+						foreach (var piece in HomeFile)
+							room.Furniture[NewFurnitureId()] = (piece.Descriptor, piece.X, piece.Y, piece.Z);
 				}
 				others = room.Present.ToArray();
 				pieces = room.Furniture.Select(f => (f.Key, f.Value.Descriptor, f.Value.X, f.Value.Y, f.Value.Z)).ToArray();
@@ -1053,6 +1055,9 @@ namespace GameServer
 			fbb.Finish(root(fbb));
 			return fbb.SizedByteArray();
 		}
+
+		/// <summary>A new piece's id, as the server gives one: 24 hex digits.</summary>
+		private static string NewFurnitureId() => Guid.NewGuid().ToString("N").Substring(0, 24);
 
 		/// <summary>A JSON file of the data folder beside the stand-in (names in any case, enums by name).</summary>
 		private static T DataFile<T>(string name) => System.Text.Json.JsonSerializer.Deserialize<T>(
