@@ -51,7 +51,6 @@ namespace Highrise
             target.RegisterCallback<PointerDownEvent>(OnPointerDown, TrickleDown.TrickleDown);
             target.RegisterCallback<PointerMoveEvent>(OnPointerMove, TrickleDown.TrickleDown);
             target.RegisterCallback<PointerUpEvent>(OnPointerUp);
-            target.RegisterCallback<Highrise.UI.DragGestureEnded>(OnDragEnded, TrickleDown.TrickleDown);
         }
 
         protected override void UnregisterCallbacksFromTarget()
@@ -59,7 +58,6 @@ namespace Highrise
             target.UnregisterCallback<PointerDownEvent>(OnPointerDown, TrickleDown.TrickleDown);
             target.UnregisterCallback<PointerMoveEvent>(OnPointerMove, TrickleDown.TrickleDown);
             target.UnregisterCallback<PointerUpEvent>(OnPointerUp);
-            target.UnregisterCallback<Highrise.UI.DragGestureEnded>(OnDragEnded, TrickleDown.TrickleDown);
         }
 
         public GestureRecognizer Add(Gesture gesture)
@@ -120,9 +118,6 @@ namespace Highrise
                 DragTarget.SendEvent(drag);
             }
         }
-
-        /// <summary>The end a drag gesture sends to its element started on the element the touch went down on.</summary>
-        private void OnDragEnded(Highrise.UI.DragGestureEnded evt) => evt.initialTarget ??= DragTarget;
 
         private void OnPointerUp(PointerUpEvent evt)
         {

@@ -151,7 +151,7 @@ namespace Highrise.UI
                     {
                         var deltaPos = GetDelta(position, _lastPosition);
                         var args = _helper.EndedEvent();
-                        args.target = this.TargetElement; 
+                        args.target = args.initialTarget = this.TargetElement; 
                         args.DeltaPosition = deltaPos;
                         args.StartPosition=_startPosition;
                         args.Position=position;
@@ -168,7 +168,7 @@ namespace Highrise.UI
                     {
                         var deltaPos = _lastPosition-_startPosition;
                         var args = _helper.CancelledEvent();
-                        args.target = this.TargetElement; 
+                        args.target = args.initialTarget = this.TargetElement; 
                         args.DeltaPosition = deltaPos;
                         args.StartPosition=_startPosition;
                         args.Position=_lastPosition;
