@@ -189,10 +189,7 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			var fbb = new FlatBufferBuilder(64);
-			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
-			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
-			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap for 70 gold")), "bob's listing was not made");
+			ListCap(bob, log, 70u);
 
 			// ada asks for the cap's listings and buys bob's: 70 of her 500 gold go to bob, the cap to her.
 			async System.Threading.Tasks.Task<BuyListingResult> Buy()
@@ -217,10 +214,7 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && HighriseAppManager.GetBalance(PurchasableItemCostCurrency.Gold) == 500, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			var fbb = new FlatBufferBuilder(64);
-			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
-			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, price)));
-			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap")), "bob's listing was not made");
+			ListCap(bob, log, price);
 			var item = new MarketplaceItem(new GameItem(ItemType.Clothing, "hat-n_starter_cap", null, null, 0, null, null, null, null), false);
 			var listings = MarketplaceManager.Instance.GetListingsAsync(Peltabex.AsyncContext.Default, item, 0);
 			Assert.True(LoginTests.Run.Until(() => listings.IsCompleted), "the listings were not answered");
@@ -253,10 +247,7 @@ namespace Highrise.Tests
 			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
-			var fbb = new FlatBufferBuilder(64);
-			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
-			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
-			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap")), "bob's listing was not made");
+			ListCap(bob, log, 70u);
 
 			// The featured page's hot items (GetFeaturedContentRequest) show bob's cap.
 			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap hamburger-button", "tap marketplace-cell");
@@ -274,10 +265,7 @@ namespace Highrise.Tests
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
 
 			// bob lists his cap for 70 gold on the wire.
-			var fbb = new FlatBufferBuilder(64);
-			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
-			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, 70u)));
-			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("bob lists hat-n_starter_cap for 70 gold")), "bob's listing was not made");
+			ListCap(bob, log, 70u);
 
 			// ada's all-listings page fetches its first page and its cell shows the cap at bob's price.
 			var page = new AllListingsProvider(null, null, default, null, null, null, null, null, null, null, null, _ => { }, () => { }).FetchPageAsync(0, default);
@@ -340,6 +328,15 @@ namespace Highrise.Tests
 			{
 				Peltabex.Signal.Unsubscribe(onEnded);
 			}
+		}
+
+		/// <summary>bob lists his cap on the wire for the given gold.</summary>
+		static void ListCap(RoomTests.Peer bob, LoginTests.Log log, uint gold)
+		{
+			var fbb = new FlatBufferBuilder(64);
+			var cap = fbs.item.GameItem.CreateGameItem(fbb, idOffset: fbb.CreateString("hat-n_starter_cap"));
+			bob.Send(fbb, fbs.networking.socket.shop.marketplace.CreateListingRequest.CreateCreateListingRequest(fbb, cap, fbs.item.CurrencyCost.CreateCurrencyCost(fbb, fbs.item.CurrencyType.Gold, gold)));
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains($"bob lists hat-n_starter_cap for {gold} gold")), "bob's listing was not made");
 		}
 	}
 }
