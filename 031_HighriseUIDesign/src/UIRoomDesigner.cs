@@ -609,7 +609,7 @@ namespace Highrise.UI.Design
             UIAudioController.Play("UI/Button_Press");
             var failed = false;
             try { await RoomDesignManager.Instance
-                .SaveRoomAsync(Room, Room.Furnitures); }
+                .SaveRoomAsync(Client.Client.Room, Client.Client.Room.Furnitures); }
             catch (Exception) { failed = true; }
             if (failed)
             {

@@ -376,20 +376,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void OnThePhoneTheRoomScreensEditButtonOpensTheDesignerOnACopyOfTheRoom()
+		public void OnThePhoneTheRoomScreensEditButtonOpensTheDesignerOnACopyOfTheRoomAndItsSaveDeploysTheDroppedChair()
 		{
 			Application.isMobilePlatform = true;
 			try
 			{
-				using var server = LoginTests.Run.Server(out int port);
+				var log = new LoginTests.Log();
+				using var server = LoginTests.Run.Server(out int port, log);
 				using var run = new LoginTests.Run(port);
 				run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
 				run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 				var live = Room.Current;
+				// No card of an earlier test's furniture: the picker's cards show once ada's has come.
+				HighState.Furniture = System.Array.Empty<FurnitureItem>();
 				UIRoomDesigner designer = null;
 				run.Input(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room != null, "tap edit-room-button");
 				Assert.True(designer.Room != live && Room.Current == live, "the designer did not open on a copy beside the live room");
+				run.Input(() => live.Furnitures.Exists(f => f.DescriptorId == "chair"), "drag item-card 691 -551");
 				run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+				Assert.Contains("ada deploys 17 piece(s)", log.ToString());
 				RoomManager.Instance.UnloadRoom();
 			}
 			finally { Application.isMobilePlatform = false; }
