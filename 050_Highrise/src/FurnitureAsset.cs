@@ -1005,7 +1005,7 @@ namespace Highrise
                                 Direction = (IsoDirection)descriptorState.Direction,
                                 AtlasOffset = Vector2.zero,
                                 AtlasSize = Vector2.zero,
-                                Parts = Array.Empty<FurniturePart>()
+                                Parts = descriptorState.Parts ?? Array.Empty<FurniturePart>()
                             },
                             Images = images.ToArray()
                         };

@@ -13,7 +13,7 @@ namespace Highrise
     public static class FurnitureCreator
     {
         /// <summary>
-        /// A state of the piece in one direction: its id, name, images and the anchor it offers.
+        /// A state of the piece in one direction: its id, name, images, the anchor it offers and its parts.
         /// </summary>
         public class FurnitureState
         {
@@ -24,6 +24,7 @@ namespace Highrise
             [JsonProperty("topImage")] public string TopImage;
             [JsonProperty("bottomImage")] public string BottomImage;
             [JsonProperty("anchor")] public FurnitureAsset.AnchorType Anchor = FurnitureAsset.AnchorType.None;
+            [JsonProperty("parts")] public Highrise.VirtualWorld.FurniturePart[] Parts;
         }
 
         /// <summary>

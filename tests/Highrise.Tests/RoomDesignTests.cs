@@ -278,7 +278,15 @@ namespace Highrise.Tests
 			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; she drops it again.
 			Assert.True(designer.Q<Highrise.UI.UIFurnitureToolbarComponent>().MoveButton.gameObject.activeSelf);
 			run.Input(() => !room.Furnitures.Contains(chair), "tap undo-button");
-			Drop();
+			chair = Drop();
+
+			// Its move button and a drag on the room move it: the floor under it is a Foundation.
+			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().MoveButton.onClick.Invoke();
+			var input = designer.Q("room-input-controller");
+			Drag<Highrise.UI.DragGestureBegan>(input, 1f, 1f);
+			Drag<Highrise.UI.DragGestureChanged>(input, 3f, 3f);
+			Drag<Highrise.UI.DragGestureEnded>(input, 3f, 3f);
+			Assert.NotEqual(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 
 			// Its save button deploys the room: bob hears of the chair.
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");

@@ -205,6 +205,8 @@ namespace Highrise.VirtualWorld
             Asset = asset;
             Descriptor = asset?.Descriptor;
             State = asset?.States != null && asset.States.Length > 0 ? asset.States[0] : null;
+            if (State != null)
+                UpdatePartRenderers();
         }
 
         public void SetActive(bool active)
@@ -301,7 +303,7 @@ namespace Highrise.VirtualWorld
                 {
                     GameObject = partObject,
                     Renderer = partObject.GetComponent<MeshRenderer>(),
-                    Collider = partObject.GetComponent<MeshCollider>()
+                    Collider = partObject.GetComponent<MeshCollider>() ?? partObject.AddComponent<MeshCollider>()
                 };
             }
 

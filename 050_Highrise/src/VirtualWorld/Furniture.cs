@@ -1761,7 +1761,7 @@ namespace Highrise.VirtualWorld
         /// </summary>
         public void UpdatePartRenderers(bool force = false)
         {
-            bool updateRequired = force;
+            bool updateRequired = force || _partRenderers == null;
             if (!updateRequired && _renderers != null)
             {
                 for (var i = 0; i < _renderers.Count; i++)
@@ -1961,6 +1961,10 @@ namespace Highrise.VirtualWorld
                     // Anchor parts are skipped, so their slots may stay null; readers of
                     // _partRenderers must check for null.
                     partRenderer.gameObject.SetActive(true);
+                    if (partRenderer.Collider != null && furniturePart.Mask != -1)
+                    {
+                        partRenderer.Collider.sharedMesh = CreateMesh(_state, furniturePart, null, partRenderer.AtlasItem.Rect);
+                    }
                 }
             }
             
