@@ -812,13 +812,13 @@ namespace Highrise.Inbox
 
         private async Task OnNewMessageEventAsync(NewMessageEventV2 evt)
         {
+            // The conversation's users are the main thread's (UserManager), and so are the views told of it.
+            await AsyncContext.SwitchToMainThread(null);
             // Events with no conversation are ignored.
             var conversation = evt.Conversation.HasValue ? new Conversation(evt.Conversation.Value, voiceCallingEnabled: false) : null;
             if (conversation == null)
                 return;
 
-            // The views that list conversations are told on the main thread.
-            await AsyncContext.SwitchToMainThread(null);
             Peltabex.Signal.Send(new NewInboxMessage(conversation));
             Peltabex.Signal.Send(new Highrise.UI.Inbox.Signals.InboxReceivedMessage { ConversationId = conversation.Id, MessageId = conversation.LastMessage?.Id });
 
