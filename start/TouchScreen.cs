@@ -16,7 +16,8 @@ namespace Start
 	/// a touch: a pointer down on the element, a pointer up (to the element holding the pointer's
 	/// capture, if any), and a click; a hold keeps the touch down for HoldFrames before it lifts; a drag
 	/// moves it over DragFrames frames (each move to the element holding the capture, else the one it
-	/// went down on) and lifts it at its end point; typed text sets the field's value, which sends its
+	/// went down on) and lifts it at its end point; a tap on a name that no panel shows clicks the engine UI
+	/// button of that name, if one shows; typed text sets the field's value, which sends its
 	/// ChangeEvent.
 	/// </summary>
 	public sealed class TouchScreen
@@ -120,7 +121,8 @@ namespace Start
 				return true;
 			Line line = _lines[_next];
 			VisualElement target = line.verb == "tap-at" ? Pick(line.point) : Find(line.name, line.verb == "tap" ? line.value : null);
-			if (target == null)
+			UnityEngine.UI.Button button = target == null && line.verb == "tap" && line.value == null ? EngineButton(line.name) : null;
+			if (target == null && button == null)
 			{
 				if (++_waited <= MaxWait)
 					return true;
@@ -133,7 +135,9 @@ namespace Start
 			Console.WriteLine($"[start] input: {line.text}");
 			_next++;
 			_waited = 0;
-			if (line.verb == "type")
+			if (button != null)
+				button.onClick.Invoke(); // as the engine's event system clicks a shown button of the scene's canvas
+			else if (line.verb == "type")
 				Type(target, line.value);
 			else if (line.verb == "hold" || line.verb == "drag")
 			{
@@ -218,6 +222,10 @@ namespace Start
 		private static VisualElement Find(string name, string text = null) =>
 			Panels().SelectMany(p => Below(p.visualTree)).LastOrDefault(e => e.name == name && Shown(e)
 				&& (text == null || Below(e.parent).OfType<TextElement>().Any(t => t.text == text)));
+
+		/// <summary>The newest shown engine UI button of that name (a canvas button, not on a panel).</summary>
+		private static UnityEngine.UI.Button EngineButton(string name) =>
+			UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Button>().LastOrDefault(b => b.gameObject.name == name);
 
 		private static bool Shown(VisualElement e)
 		{

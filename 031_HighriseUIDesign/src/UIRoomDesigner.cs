@@ -135,6 +135,7 @@ namespace Highrise.UI.Design
             _furniturePicker.RegisterCallback<UIFurniturePicker.ContinueDragItem>(OnContinueDragItem);
             _furniturePicker.RegisterCallback<UIFurniturePicker.EndDragItem>(OnEndDragItem);
             _furniturePicker.RegisterCallback<UIFurniturePicker.LongPressItem>(OnLongPressItem);
+            _roomInputController.AddManipulator(new GestureRecognizer().Add(new DragGesture())); // a touch's drag on the room reaches the move tool
             _roomInputController.RegisterCallback<DragGestureBegan>(evt => _moveTool?.HandleEvent(evt));
             _roomInputController.RegisterCallback<DragGestureChanged>(evt => _moveTool?.HandleEvent(evt));
             _roomInputController.RegisterCallback<DragGestureEnded>(evt => _moveTool?.HandleEvent(evt));

@@ -384,7 +384,7 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void OnThePhoneTheRoomScreensEditButtonOpensTheDesignerOnACopyOfTheRoomAndItsSaveDeploysTheDroppedChair()
+		public void OnThePhoneTheRoomScreensEditButtonOpensTheDesignerOnACopyOfTheRoomAndItsSaveDeploysTheDroppedAndMovedChair()
 		{
 			Application.isMobilePlatform = true;
 			try
@@ -401,8 +401,13 @@ namespace Highrise.Tests
 				run.Input(() => (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Room != null, "tap edit-room-button");
 				Assert.True(designer.Room != live && Room.Current == live, "the designer did not open on a copy beside the live room");
 				run.Input(() => live.Furnitures.Exists(f => f.DescriptorId == "chair"), "drag item-card 691 -551");
+				// The toolbar's move button (an engine UI button) and a drag on the room move it from (1, 0, 1) to (3, 0, 3).
+				var chair = live.Furnitures.Find(f => f.DescriptorId == "chair");
+				run.Input(() => chair.LocalPosition != new Vector3(1f, 0f, 1f), "hold furniture-toolbar", "tap MoveButton", "drag room-input-controller 412 108");
+				Assert.Equal(new Vector3(3f, 0f, 3f), chair.LocalPosition);
 				run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
 				Assert.Contains("ada deploys 17 piece(s)", log.ToString());
+				Assert.Contains("chair at (3, 10, 65529)", log.ToString());
 				RoomManager.Instance.UnloadRoom();
 			}
 			finally { Application.isMobilePlatform = false; }
