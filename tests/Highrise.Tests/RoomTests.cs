@@ -106,10 +106,11 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
 
-			// The directory tab's home button joins the home room, and the room view shows it with the room's gesture handler.
+			// The directory tab's home button joins the home room, and the room view shows it with the room's gesture handler; the avatar faces front.
 			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 			Assert.IsType<Highrise.UI.RoomGestureHandler>(Highrise.UI.Game.Instance.Q<Highrise.UI.UIWorld>().GestureHandler);
 			var avatar = Room.Current.LocalAvatar;
+			Assert.Equal(fbs.geometry.IsoDirection.S, avatar.FacingDirection);
 			var before = avatar.transform.position;
 			run.Input(() => avatar.transform.position != before, "tap-at 160 280");
 			Assert.Contains($"room {Room.Current.Address.Id}: ada moves to (", log.ToString());

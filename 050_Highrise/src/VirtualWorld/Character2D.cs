@@ -645,7 +645,13 @@ namespace Highrise.VirtualWorld
                 Radius = boxCollider.size.x;
             }
 
-            // Initialize rig
+            // Initialize rig; a prefab that binds no rig root gets one, a child of the character
+            if (_rigRoot == null)
+            {
+                _rigRoot = new GameObject(gameObject.name + " Rig").transform;
+                _rigRoot.SetParentAndReset(transform);
+            }
+
             if (_rigRoot != null)
             {
                 _rig = _rigRoot.gameObject.AddComponent<CharacterRig>();

@@ -70,11 +70,11 @@ namespace Highrise.Client.Characters
 			set => LookAt(value);
 		}
 
-		/// <summary>The same as LookingDirection (the name the 2D characters set it by).</summary>
+		/// <summary>The facing direction itself, set without turning (the name the 2D characters face front or back by).</summary>
 		public IsoDirection _currentDirection
 		{
 			get => _facingDirection;
-			set => LookAt(value);
+			set => _facingDirection = value;
 		}
 
 		/// <summary>Turns the character to face along a world direction.</summary>

@@ -9,7 +9,10 @@ namespace Highrise.Client.Characters
 	/// </summary>
 	public class NetworkWorldSimulation : MonoBehaviour
 	{
-		public static NetworkWorldSimulation Instance { get; private set; }
+		static NetworkWorldSimulation s_instance;
+
+		/// <summary>The scene's simulation; one is made on first use where the scene holds none.</summary>
+		public static NetworkWorldSimulation Instance => s_instance != null ? s_instance : new GameObject(nameof(NetworkWorldSimulation)).AddComponent<NetworkWorldSimulation>();
 
 		readonly List<CharacterRig> _characterRigs = new List<CharacterRig>();
 
@@ -17,13 +20,13 @@ namespace Highrise.Client.Characters
 
 		void Awake()
 		{
-			Instance = this;
+			s_instance = this;
 		}
 
 		void OnDestroy()
 		{
-			if (Instance == this)
-				Instance = null;
+			if (s_instance == this)
+				s_instance = null;
 		}
 
 		public void AddCharacterRig(CharacterRig rig)
