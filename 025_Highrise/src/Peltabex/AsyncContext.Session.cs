@@ -95,12 +95,18 @@ namespace Peltabex
 
         /// <summary>
         /// Moves the caller to the main thread; false when ctx was cancelled by then (a null ctx
-        /// is never cancelled).
+        /// is never cancelled). An awaiter, not a task: a task that completes on the main thread
+        /// resumes a worker thread's caller on the thread pool.
         /// </summary>
-        public static async System.Threading.Tasks.Task<bool> SwitchToMainThread(AsyncContext ctx)
+        public static MainThreadSwitch SwitchToMainThread(AsyncContext ctx) => new MainThreadSwitch { Context = ctx };
+
+        public struct MainThreadSwitch : System.Runtime.CompilerServices.INotifyCompletion
         {
-            await default(SwitchToMainThreadAwaiter);
-            return ctx == null || !ctx.IsCancelled;
+            internal AsyncContext Context;
+            public MainThreadSwitch GetAwaiter() => this;
+            public bool IsCompleted => default(SwitchToMainThreadAwaiter).IsCompleted;
+            public void OnCompleted(Action continuation) => default(SwitchToMainThreadAwaiter).OnCompleted(continuation);
+            public bool GetResult() => Context == null || !Context.IsCancelled;
         }
 
         /// <summary>

@@ -804,9 +804,8 @@ namespace Highrise.Inbox
         
         private void OnNewMessageEvent(NewMessageEventV2 evt)
         {
-            // Handling runs on the thread pool and is not awaited, so exceptions thrown in the
-            // async handler are not seen by the caller and Unity objects are reached off the main
-            // thread.
+            // Handling is not awaited, so exceptions thrown in the async handler are not seen by
+            // the caller.
             Task.Run(() => OnNewMessageEventAsync(evt));
         }
 
