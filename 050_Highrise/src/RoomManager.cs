@@ -139,12 +139,14 @@ namespace Highrise
             try
             {
                 Exception loadRoomException = null;
-                // The join runs on a worker task. Its exception is captured here instead of
+                // The join runs on a worker task, moved to the main thread (the room's objects are
+                // made there). Its exception is captured here instead of
                 // escaping so it can be rethrown on the awaiting context, where the catch below
                 // dispatches RoomLoadExceptionSignal.
                 await Task.Run(async() => {
                     try
                     {
+                        await AsyncContext.SwitchToMainThread(null);
                         //Load room
                         await JoinRoomAsyncInternal(factory, address, deepLinkUrl, inviteId, adminOverride, password);
                     }
