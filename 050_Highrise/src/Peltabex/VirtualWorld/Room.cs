@@ -291,9 +291,9 @@ namespace Highrise.VirtualWorld
         }
 
         void IRoom.SendChat(User fromUser, User toUser, string message) {
-            // Sent on the thread pool and not awaited, so the caller never sees the outcome of the
-            // send.
-            Task.Run(() => Controller.SendChatAsync(fromUser, toUser, message));
+            // Sent from the main thread (the room's avatars and chat bubbles are its) and not
+            // awaited, so the caller never sees the outcome of the send.
+            Task.Run(async () => { await AsyncContext.SwitchToMainThread(null); await Controller.SendChatAsync(fromUser, toUser, message); });
         }
 
         /// <summary>
