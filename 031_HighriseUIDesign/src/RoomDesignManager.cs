@@ -211,13 +211,13 @@ namespace Highrise.UI.Design
 				// The extended vector is only built when there are entries, so plain furniture
 				// goes out without one.
 				if (extended.Length <= 0)
-					return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-																 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
+					return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.LocalPosition.x, (ushort) furniture.LocalPosition.y,
+																 (ushort) furniture.LocalPosition.z, (short) furniture.LocalPosition.y, furniture.Rotation,
 																 furniture.ColorVariantIndex, tags, structureUid, options, default, furniture.StateId);
 
 				var ee = FurnitureEntity.CreateExtendedVector(fbb, extended);
-				return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.Position.x, (ushort) furniture.Position.y,
-															 (ushort) furniture.Position.z, (short) furniture.Position.y, furniture.Rotation,
+				return FurnitureEntity.CreateFurnitureEntity(fbb, fb, (ushort) furniture.LocalPosition.x, (ushort) furniture.LocalPosition.y,
+															 (ushort) furniture.LocalPosition.z, (short) furniture.LocalPosition.y, furniture.Rotation,
 															 furniture.ColorVariantIndex, tags, structureUid, options, ee, furniture.StateId);
 			}
 

@@ -288,10 +288,11 @@ namespace Highrise.Tests
 			Drag<Highrise.UI.DragGestureEnded>(input, 3f, 3f);
 			Assert.NotEqual(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 
-			// Its save button deploys the room: bob hears of the chair.
+			// Its save button deploys the room: bob hears of the chair, where it stands in the room.
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
 			var changed = bob.Wait(Iso.AnyServerContent.RoomChangedEventV2).Content<Iso.RoomChangedEventV2>().Value;
-			Assert.Contains("chair", Enumerable.Range(0, changed.ChangedFurnitureLength).Select(i => changed.ChangedFurniture(i).Value.DescriptorId));
+			var saved = Enumerable.Range(0, changed.ChangedFurnitureLength).Select(i => changed.ChangedFurniture(i).Value).Single(f => f.DescriptorId == "chair").Position.Value;
+			Assert.Equal(chair.LocalPosition, new Vector3(saved.X, saved.Y, saved.Z));
 			RoomManager.Instance.UnloadRoom();
 		}
 
@@ -407,7 +408,7 @@ namespace Highrise.Tests
 				Assert.Equal(new Vector3(3f, 0f, 3f), chair.LocalPosition);
 				run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
 				Assert.Contains("ada deploys 17 piece(s)", log.ToString());
-				Assert.Contains("chair at (3, 10, 65529)", log.ToString());
+				Assert.Contains("chair at (3, 0, 3)", log.ToString());
 				RoomManager.Instance.UnloadRoom();
 			}
 			finally { Application.isMobilePlatform = false; }
