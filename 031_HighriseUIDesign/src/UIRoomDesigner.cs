@@ -1152,12 +1152,10 @@ namespace Highrise.UI.Design
             RemoveFromGrid(furniture);
             Client.Client.Room.RemoveEntity(furniture);
 
-            // An undone add takes off the designer state and stops editing for the piece, so it is
-            // as if it had never been placed; a normal remove keeps its state, so it can be
-            // restored.
+            // An undone add stops editing for the piece but keeps its designer state, so a redo
+            // puts it back as placed; a normal remove keeps its state, so it can be restored.
             if (isUndo)
             {
-                furniture.Remove<FurnitureDesignerState>();
                 RoomUtils.UnregisterForEditing(furniture);
             }
             else

@@ -275,10 +275,10 @@ namespace Highrise.Tests
 			var chair = Drop();
 			Assert.Equal(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 
-			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; she drops it again.
+			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; redo puts it back, selected.
 			Assert.True(designer.Q<Highrise.UI.UIFurnitureToolbarComponent>().MoveButton.gameObject.activeSelf);
 			run.Input(() => !room.Furnitures.Contains(chair), "tap undo-button");
-			chair = Drop();
+			run.Input(() => room.Furnitures.Contains(chair) && designer.Selection == chair, "tap redo-button");
 
 			// Its move button and a drag on the room move it: the floor under it is a Foundation.
 			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().MoveButton.onClick.Invoke();
