@@ -979,7 +979,7 @@ namespace Highrise.UI.Design
         {
             if (furniture == null 
                 || !furniture.TryGet(out FurnitureDesignerState state) 
-                || (!force && (state.IsEqual(furnitureTransform) || !IsValidTransform(furniture))))
+                || (!force && (state.IsEqual(furnitureTransform) || !IsValidPosition(furniture.transform.parent.TransformPoint(furnitureTransform.Position ?? furniture.LocalPosition)))))
                 return false;
 
             if (undo)

@@ -287,6 +287,12 @@ namespace Highrise.Tests
 			Drag<Highrise.UI.DragGestureChanged>(input, 3f, 3f);
 			Drag<Highrise.UI.DragGestureEnded>(input, 3f, 3f);
 			Assert.NotEqual(new Vector3(1f, 0f, 1f), chair.LocalPosition);
+			// A drag off the floor is refused: it stays where it is.
+			var moved = chair.LocalPosition;
+			Drag<Highrise.UI.DragGestureBegan>(input, 3f, 3f);
+			Drag<Highrise.UI.DragGestureChanged>(input, 6f, 6f);
+			Drag<Highrise.UI.DragGestureEnded>(input, 6f, 6f);
+			Assert.Equal(moved, chair.LocalPosition);
 
 			// Its save button deploys the room: bob hears of the chair.
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
