@@ -275,10 +275,10 @@ namespace Highrise.Tests
 			var chair = Drop();
 			Assert.Equal(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 
-			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; she drops it again.
+			// Placed, it is selected: its toolbar shows the move button. Undo takes it out; redo puts it back, selected.
 			Assert.True(designer.Q<Highrise.UI.UIFurnitureToolbarComponent>().MoveButton.gameObject.activeSelf);
 			run.Input(() => !room.Furnitures.Contains(chair), "tap undo-button");
-			chair = Drop();
+			run.Input(() => room.Furnitures.Contains(chair) && designer.Selection == chair, "tap redo-button");
 
 			// Its move button and a drag on the room move it: the floor under it is a Foundation.
 			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().MoveButton.onClick.Invoke();
@@ -287,6 +287,12 @@ namespace Highrise.Tests
 			Drag<Highrise.UI.DragGestureChanged>(input, 3f, 3f);
 			Drag<Highrise.UI.DragGestureEnded>(input, 3f, 3f);
 			Assert.NotEqual(new Vector3(1f, 0f, 1f), chair.LocalPosition);
+			// A drag off the floor is refused: it stays where it is.
+			var moved = chair.LocalPosition;
+			Drag<Highrise.UI.DragGestureBegan>(input, 3f, 3f);
+			Drag<Highrise.UI.DragGestureChanged>(input, 6f, 6f);
+			Drag<Highrise.UI.DragGestureEnded>(input, 6f, 6f);
+			Assert.Equal(moved, chair.LocalPosition);
 
 			// Its save button deploys the room: bob hears of the chair, where it stands in the room.
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
