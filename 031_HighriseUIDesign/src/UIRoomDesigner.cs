@@ -556,6 +556,12 @@ namespace Highrise.UI.Design
                     // The room is loaded again without edit mode, so the state shown is the
                     // server's room and not the designer's working copy.
                     Client.Client.Room.Load(room.SourceItem, false);
+                    // The phone's copy of the room goes with its holder once the designer leaves.
+                    if (room != Client.Client.Room)
+                    {
+                        room.Dispose();
+                        UnityEngine.Object.Destroy(room.transform.parent.gameObject);
+                    }
 
                     foreach (var furniture in Client.Client.Room.Furnitures)
                         furniture.Get<FurnitureDesignerState>()?.OnExit();
@@ -1176,6 +1182,9 @@ namespace Highrise.UI.Design
             RoomUtils.UnregisterForEditing(furniture);
 
             var shadow = UnityEngine.Object.Instantiate(furniture.gameObject, Client.Client.Room.FurnitureRoot);
+            // The copied entity goes before it finds the room: no room holds the shadow, so its
+            // dispose would take it out of one.
+            UnityEngine.Object.DestroyImmediate(shadow.GetComponent<Furniture>());
             _shadows.Add(shadow);
 
             // When either reflective call fails, the shadow is parented by hand and moved to layer

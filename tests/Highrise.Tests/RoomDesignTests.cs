@@ -405,7 +405,18 @@ namespace Highrise.Tests
 				var chair = live.Furnitures.Find(f => f.DescriptorId == "chair");
 				run.Input(() => chair.LocalPosition != new Vector3(1f, 0f, 1f), "hold furniture-toolbar", "tap MoveButton", "drag room-input-controller 412 108");
 				Assert.Equal(new Vector3(3f, 0f, 3f), chair.LocalPosition);
-				run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+				// Leaving it throws nothing (no room holds its shadows) and destroys the copy.
+				var copy = designer.Room;
+				var exceptions = new List<string>();
+				Application.LogCallback onLog = (condition, _, type) => { if (type == LogType.Exception) exceptions.Add(condition); };
+				Application.logMessageReceived += onLog;
+				try
+				{
+					run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
+					Assert.True(LoginTests.Run.Until(() => copy == null), "the designer's copy of the room stayed");
+				}
+				finally { Application.logMessageReceived -= onLog; }
+				Assert.Empty(exceptions);
 				Assert.Contains("ada deploys 17 piece(s)", log.ToString());
 				Assert.Contains("chair at (3, 10, 65529)", log.ToString());
 				RoomManager.Instance.UnloadRoom();

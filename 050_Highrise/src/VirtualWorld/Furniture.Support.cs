@@ -267,13 +267,14 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>
-        /// Takes a renderer back into the shared pool, detached and hidden.
+        /// Takes a renderer back into the shared pool, detached and hidden; one whose object is
+        /// already destroyed (its room destroyed with it) needs nothing more.
         /// </summary>
         private static bool TryReclaimPartRenderer(FurniturePartRenderer partRenderer)
         {
             if (partRenderer == null || partRenderer.GameObject == null)
             {
-                return false;
+                return true;
             }
 
             partRenderer.GameObject.SetActive(false);
