@@ -91,7 +91,6 @@ namespace Highrise.UI
             PetUpdatePositionAndPrompt.ApplyPlayerPropertiesWithPet(_pet);
             
             Haptic.Vibrate(HapticType.MediumImpact);
-            _onUseTap?.Invoke();
         }
         
         #endregion

@@ -76,6 +76,12 @@ namespace Highrise.Tests
 			Assert.Equal(new[] { "hat-n_other_cap", "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId).Order());
 			closet.Undo();
 			Assert.Equal(new[] { "shirt-n_other_tee" }, closet.Current.Clothing.Select(c => c.DescriptorId));
+			// A save commits the outfit: the change signal tells the closet nothing is left to undo.
+			closet.Redo();
+			bool? canUndo = null;
+			closet.UndoRedoChanged += () => canUndo = closet.HasUndo;
+			closet.Commit();
+			Assert.False(canUndo);
 		}
 
 		[Fact]

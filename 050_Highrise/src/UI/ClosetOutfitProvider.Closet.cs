@@ -46,6 +46,7 @@ namespace Highrise.UI {
         public void Commit() {
             _originalOutfit = Current;
             _undoRedo.Clear();
+            UndoRedoChanged?.Invoke();
         }
 
         public void Dispose() {
