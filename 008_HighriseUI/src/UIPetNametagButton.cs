@@ -91,6 +91,7 @@ namespace Highrise.UI
             PetUpdatePositionAndPrompt.ApplyPlayerPropertiesWithPet(_pet);
             
             Haptic.Vibrate(HapticType.MediumImpact);
+            _onUseTap?.Invoke();
         }
         
         #endregion
