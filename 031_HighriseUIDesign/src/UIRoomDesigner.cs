@@ -1100,6 +1100,9 @@ namespace Highrise.UI.Design
                     HandleAddFurniture((AddFurnitureCommand) cmd);
                     break;
                 }
+                case RemoveFurnitureCommand when cmd.IsUndo:
+                    AddFurniture(cmd.Furniture, FurnitureTransform.FromFurniture(cmd.Furniture));
+                    break;
                 case RemoveFurnitureCommand:
                 {
                     HandleRemoveFurniture((RemoveFurnitureCommand) cmd);

@@ -293,6 +293,10 @@ namespace Highrise.Tests
 			Drag<Highrise.UI.DragGestureChanged>(input, 6f, 6f);
 			Drag<Highrise.UI.DragGestureEnded>(input, 6f, 6f);
 			Assert.Equal(moved, chair.LocalPosition);
+			// Its remove button takes it out of the room; undo puts it back.
+			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().RemoveButton.onClick.Invoke();
+			Assert.DoesNotContain(chair, room.Furnitures);
+			run.Input(() => room.Furnitures.Contains(chair) && chair.LocalPosition == moved, "tap undo-button");
 
 			// Its save button deploys the room: bob hears of the chair, where it stands in the room.
 			run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
