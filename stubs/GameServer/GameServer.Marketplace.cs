@@ -123,6 +123,11 @@ namespace GameServer
 		private Task FeaturedContentAsync(Connection connection, string id, Table request) =>
 			ListedItemsAsync(connection, id, "", ShopService.AnyServerContent.marketplace_GetFeaturedContentResponse);
 
+		/// <summary>GetHotItemsRequest { Page }: GetHotItemsResponse { Items [the items of all open listings on page 0, none on later pages] }.</summary>
+		private Task HotItemsAsync(Connection connection, string id, Table request) => Byte(request, 0) == 0
+			? ListedItemsAsync(connection, id, "", ShopService.AnyServerContent.marketplace_GetHotItemsResponse)
+			: EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.marketplace_GetHotItemsResponse);
+
 		private Task ListedItemsAsync(Connection connection, string id, string name, ShopService.AnyServerContent answer)
 		{
 			List<(ItemDefinition Item, uint Floor)> items;

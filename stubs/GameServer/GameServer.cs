@@ -195,6 +195,7 @@ namespace GameServer
 			_socketRequests["marketplace_GetMarketplaceItemsRequest"] = MarketplaceItemsAsync;
 			_socketRequests["marketplace_GetListingsRequest"] = ListingsAsync;
 			_socketRequests["marketplace_GetFeaturedContentRequest"] = FeaturedContentAsync;
+			_socketRequests["marketplace_GetHotItemsRequest"] = HotItemsAsync;
 			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
 		}
 

@@ -253,6 +253,8 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap hamburger-button", "tap marketplace-cell");
 			// A tap on it opens its card over the marketplace.
 			run.Input(() => Game.Instance.Query<UIItemCard>().Where(c => c.GetFirstAncestorOfType<UIMarketplaceFeaturedHotItemCell>() == null).ToList().Count == 1, "tap image");
+			// See All opens the full trending list, bob's cap among it.
+			run.Input(() => Game.Instance.Q<UIMarketplaceHotItems>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap see-all-button");
 		}
 
 		[Fact]

@@ -49,8 +49,7 @@ namespace Peltabex.UI
         /// </summary>
         public static UIMarketplaceItem Instantiate(MarketplaceItem item, Mode mode = Mode.Default)
         {
-            var popup = "Marketplace#MarketplaceItem";
-            var view = Instantiate<UIMarketplaceItem>(popup);
+            var view = new UIMarketplaceItem();
             view._item = item;
             view._mode = mode;
             return view;
