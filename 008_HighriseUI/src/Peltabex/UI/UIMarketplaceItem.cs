@@ -49,7 +49,8 @@ namespace Peltabex.UI
         /// </summary>
         public static UIMarketplaceItem Instantiate(MarketplaceItem item, Mode mode = Mode.Default)
         {
-            var view = new UIMarketplaceItem();
+            var popup = "Marketplace#MarketplaceItem";
+            var view = Instantiate<UIMarketplaceItem>(popup);
             view._item = item;
             view._mode = mode;
             return view;
