@@ -1044,8 +1044,9 @@ namespace Highrise.UI
             SelectTab(tab);
             if (content != null)
             {
-                // A tab shown by the page view has no entry yet: the content opens in a container of that tab.
-                if (NavigationManager.Count == 0)
+                // A tab with no container of its own on top (none yet, or the closing menu's popup above it)
+                // gets one: the content opens in that container.
+                if (NavigationManager.Count == 0 || NavigationManager.Peek() is not UINavControllerContainer top || top.GameTab != GetGameTab(tab))
                 {
                     var container = new UINavControllerContainer(content, PopupNavControllerStyle.None, new()) { GameTab = GetGameTab(tab) };
                     NavigationManager.Push(container);

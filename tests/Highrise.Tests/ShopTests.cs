@@ -251,6 +251,11 @@ namespace Highrise.Tests
 
 			// The featured page's hot items (GetFeaturedContentRequest) show bob's cap.
 			run.Input(() => Game.Instance.IsShopOpen() && Game.Instance.Q<UIMarketplace>()?.Q<UIMarketplaceFeatured>()?.Q<UIMarketplaceFeaturedHotItemCell>()?.CurrentItem.FactoryId == "hat-n_starter_cap", "tap hamburger-button", "tap marketplace-cell");
+			// A second on it is still open: the closing menu did not take it along.
+			var marketplace = Game.Instance.Q<UIMarketplace>();
+			var clock = System.Diagnostics.Stopwatch.StartNew();
+			LoginTests.Run.Until(() => clock.Elapsed.TotalSeconds > 1);
+			Assert.True(!marketplace.IsDisposed && marketplace.panel != null, "the closing menu took the marketplace along");
 			// A tap on it opens its card over the marketplace.
 			run.Input(() => Game.Instance.Query<UIItemCard>().Where(c => c.GetFirstAncestorOfType<UIMarketplaceFeaturedHotItemCell>() == null).ToList().Count == 1, "tap image");
 			// See All opens the full trending list, bob's cap among it.
