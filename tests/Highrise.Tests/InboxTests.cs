@@ -74,13 +74,14 @@ namespace Highrise.Tests
 			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = Peer.SignUp(port, "bob");
 
-			// bob writes to ada: her inbox lists the conversation with his message.
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
-			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse);
+			// bob writes to ada: her inbox lists the conversation with his message (heard from before he sends:
+			// waiting for his answer runs her frames).
 			Highrise.Inbox.Conversation heard = null;
 			SignalDelegate<NewInboxMessage> onMessage = signal => heard = signal.Conversation;
 			Peltabex.Signal.AddListener(onMessage);
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse);
 			Assert.True(LoginTests.Run.Until(() => heard != null), "ada's inbox did not hear bob's message");
 			Peltabex.Signal.RemoveListener(onMessage);
 			var game = Highrise.UI.Game.Instance;
