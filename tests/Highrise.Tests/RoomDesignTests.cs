@@ -257,17 +257,22 @@ namespace Highrise.Tests
 			UIRoomDesigner designer = null;
 			Highrise.UI.UIItemCardRecyclable card = null;
 			Assert.True(LoginTests.Run.Until(() => (card = (designer = Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>())?.Q<Highrise.UI.UIItemCardRecyclable>()) != null), "the designer shows no card");
-			void Drag<T>(VisualElement target, float x, float z) where T : Highrise.UI.PanGestureEvent<T>, new()
+			// A drag on target from the floor point (x0, z0) to (x1, z1).
+			void Drag(VisualElement target, float x0, float z0, float x1, float z1)
 			{
-				using var e = Highrise.UI.PanGestureEvent<T>.GetPooled();
-				e.Position = room.Camera.WorldToScreenPoint(new Vector3(x, 0f, z));
-				target.SendEvent(e);
+				void Send<T>(float x, float z) where T : Highrise.UI.PanGestureEvent<T>, new()
+				{
+					using var e = Highrise.UI.PanGestureEvent<T>.GetPooled();
+					e.Position = room.Camera.WorldToScreenPoint(new Vector3(x, 0f, z));
+					target.SendEvent(e);
+				}
+				Send<Highrise.UI.DragGestureBegan>(x0, z0);
+				Send<Highrise.UI.DragGestureChanged>(x1, z1);
+				Send<Highrise.UI.DragGestureEnded>(x1, z1);
 			}
 			Furniture Drop()
 			{
-				Drag<Highrise.UI.DragGestureBegan>(card, 1f, 1f);
-				Drag<Highrise.UI.DragGestureChanged>(card, 1f, 1f);
-				Drag<Highrise.UI.DragGestureEnded>(card, 1f, 1f);
+				Drag(card, 1f, 1f, 1f, 1f);
 				Furniture placed = null;
 				Assert.True(LoginTests.Run.Until(() => (placed = room.Furnitures.Find(f => f.DescriptorId == "chair")) != null), "the chair was not placed");
 				return placed;
@@ -283,15 +288,11 @@ namespace Highrise.Tests
 			// Its move button and a drag on the room move it: the floor under it is a Foundation.
 			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().MoveButton.onClick.Invoke();
 			var input = designer.Q("room-input-controller");
-			Drag<Highrise.UI.DragGestureBegan>(input, 1f, 1f);
-			Drag<Highrise.UI.DragGestureChanged>(input, 3f, 3f);
-			Drag<Highrise.UI.DragGestureEnded>(input, 3f, 3f);
+			Drag(input, 1f, 1f, 3f, 3f);
 			Assert.NotEqual(new Vector3(1f, 0f, 1f), chair.LocalPosition);
 			// A drag off the floor is refused: it stays where it is.
 			var moved = chair.LocalPosition;
-			Drag<Highrise.UI.DragGestureBegan>(input, 3f, 3f);
-			Drag<Highrise.UI.DragGestureChanged>(input, 6f, 6f);
-			Drag<Highrise.UI.DragGestureEnded>(input, 6f, 6f);
+			Drag(input, 3f, 3f, 6f, 6f);
 			Assert.Equal(moved, chair.LocalPosition);
 			// Its remove button takes it out of the room; undo puts it back.
 			designer.Query<Highrise.UI.UIFurnitureToolbarComponent>().Last().RemoveButton.onClick.Invoke();
