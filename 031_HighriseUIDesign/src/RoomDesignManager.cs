@@ -201,12 +201,12 @@ namespace Highrise.UI.Design
 					tags = fbb.CreateString(string.Concat(furniture.Asset.Tags));
 
 				// Furniture in the modified set is sent as an update, everything else
-				// as a create; both under the piece's EditorId.
+				// as a create; both under the piece's id.
 				var deployRoomStructureOption = rd.Contains(furniture)
 					? DeployRoomStructureOption.update_structure
 					: DeployRoomStructureOption.create_structure;
 				var structureUid = deployRoomStructureOption == DeployRoomStructureOption.update_structure
-					? fbb.CreateString(furniture.EditorId) : fbb.CreateString(furniture.EditorId);
+					? fbb.CreateString(furniture.Id.ToString()) : fbb.CreateString(furniture.Id.ToString());
 
 				// The extended vector is only built when there are entries, so plain furniture
 				// goes out without one.

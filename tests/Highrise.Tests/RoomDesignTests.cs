@@ -417,7 +417,8 @@ namespace Highrise.Tests
 				var chair = live.Furnitures.Find(f => f.DescriptorId == "chair");
 				run.Input(() => chair.LocalPosition != new Vector3(1f, 0f, 1f), "hold furniture-toolbar", "tap MoveButton", "drag room-input-controller 412 108");
 				Assert.Equal(new Vector3(3f, 0f, 3f), chair.LocalPosition);
-				// Leaving it throws nothing (no room holds its shadows) and destroys the copy.
+				// Leaving it throws nothing (no room holds its shadows) and destroys the copy; the live room
+				// then holds the saved pieces, the chair where it stands, and is left without an exception.
 				var copy = designer.Room;
 				var exceptions = new List<string>();
 				Application.LogCallback onLog = (condition, _, type) => { if (type == LogType.Exception) exceptions.Add(condition); };
@@ -426,12 +427,14 @@ namespace Highrise.Tests
 				{
 					run.Input(() => Highrise.UI.Game.Instance.panel.visualTree.Q<UIRoomDesigner>() == null, "tap save-button");
 					Assert.True(LoginTests.Run.Until(() => copy == null), "the designer's copy of the room stayed");
+					Assert.True(LoginTests.Run.Until(() => live.Furnitures.Exists(f => f.DescriptorId == "chair" && f.LocalPosition == new Vector3(3f, 0f, 3f))), "the live room lost the saved chair");
+					Assert.Equal(17, live.Furnitures.Count);
+					RoomManager.Instance.UnloadRoom();
 				}
 				finally { Application.logMessageReceived -= onLog; }
 				Assert.Empty(exceptions);
 				Assert.Contains("ada deploys 17 piece(s)", log.ToString());
 				Assert.Contains("chair at (3, 0, 3)", log.ToString());
-				RoomManager.Instance.UnloadRoom();
 			}
 			finally { Application.isMobilePlatform = false; }
 		}

@@ -87,7 +87,7 @@ namespace Highrise.VirtualWorld
             var entities = Enumerable.Range(0, room.FurnitureLength).Select(i => room.Furniture(i).Value).ToList();
             foreach (var furniture in Furnitures)
                 if (!entities.Exists(e => e.Id == furniture.Id.ToString()))
-                    RemoveEntity(furniture);
+                    furniture.Dispose();
             _ = UpdateFurnitureAsync(entities, false);
         }
     }

@@ -153,9 +153,9 @@ namespace Highrise.VirtualWorld
                     furniture = new GameObject(entity.DescriptorId).AddComponent<Furniture>();
                     furniture.Id = ObjectId.Parse(entity.Id);
                     furniture.transform.SetParent(FurnitureRoot, false);
-                    AddEntity(furniture);
                     if (Highrise.Descriptors.Descriptor.Provider.TryGetDescriptor(entity.DescriptorId, out Highrise.FurnitureDescriptor descriptor))
                         furniture.ShowAsset(descriptor.Asset ??= await FurnitureAsset.LoadAsync(descriptor));
+                    AddEntity(furniture);
                 }
                 var position = entity.Position.Value;
                 furniture.LocalPosition = new Vector3(position.X, position.Y, position.Z);
