@@ -453,6 +453,7 @@ namespace Highrise.UI
             Signal.Unbind<Highrise.Signals.WorldLoading>(OnWorldLoading);
             Signal.Unbind<Highrise.Signals.WorldLoaded>(OnWorldLoaded);
             Signal.Unbind<Highrise.Indicators.UnseenIndicatorsUpdated>(OnIndicatorsUpdated);
+            Signal.Unbind<Inbox.Signals.InboxReceivedMessage>(InboxHelper.HandleReceivedInboxMessage);
 
             Signal.Unbind<Highrise.Signals.RoomLoaded>(OnRoomLoaded);
             Signal.Unbind<Highrise.Signals.RoomUnloaded>(OnRoomUnloaded);

@@ -114,6 +114,28 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AMessageAfterTheFirstApplicationIsGoneIsHandledOnceByTheNewOnesInboxAndGame()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using (var first = new LoginTests.Run(port))
+				first.Input(() => first.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap login");
+			using var bob = Peer.SignUp(port, "bob");
+
+			// bob writes to ada: her conversations are invalidated once (the first application's inbox module and game
+			// screen stopped listening when they went).
+			int invalidated = 0;
+			SignalDelegate<Highrise.Signals.InvalidateConversations> onInvalidate = _ => invalidated++;
+			Peltabex.Signal.AddListener(onInvalidate);
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			Assert.True(LoginTests.Run.Until(() => invalidated > 0), "ada's inbox did not hear bob's message");
+			Peltabex.Signal.RemoveListener(onInvalidate);
+			Assert.Equal(1, invalidated);
+		}
+
+		[Fact]
 		public void TheInboxSearchFindsAUserWhoseCellAsksToOpenTheConversationWithThem()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -36,7 +36,8 @@ namespace Highrise.Tests
 			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			// Her game screen is open (a notification that comes before it has no banner to show in).
+			run.Input(() => User.Local?.Id != null && Game.Instance?.Q("notifications") != null, "type username ada", "type password secret-1", "tap create-account-button");
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
 
 			// bob writes to ada: the server notifies her session, and her game screen shows a banner with his message.

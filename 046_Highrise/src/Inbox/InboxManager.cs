@@ -68,6 +68,10 @@ namespace Highrise.Inbox
 
         void IModule.Unload()
         {
+            SignalBus.RemoveListener<ServerMessage<ConversationStreakUpdatedEvent>>(OnConversationStreakUpdatedEvent);
+            SignalBus.RemoveListener<ServerMessage<TradeUpdateEventV2>>(OnTradeUpdateEvent);
+            SignalBus.RemoveListener<ServerMessage<NewMessageEventV2>>(OnNewMessageEvent);
+            SignalBus.RemoveListener<ServerMessage<NewGiftsEvent>>(OnNewGiftsEvent);
         }
         
         /// <summary>
