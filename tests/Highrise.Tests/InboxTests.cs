@@ -79,8 +79,7 @@ namespace Highrise.Tests
 			Highrise.Inbox.Conversation heard = null;
 			SignalDelegate<NewInboxMessage> onMessage = signal => heard = signal.Conversation;
 			Peltabex.Signal.AddListener(onMessage);
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Write(Highrise.User.Local.Id, "hi ada");
 			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse);
 			Assert.True(LoginTests.Run.Until(() => heard != null), "ada's inbox did not hear bob's message");
 			Peltabex.Signal.RemoveListener(onMessage);
@@ -107,8 +106,7 @@ namespace Highrise.Tests
 
 			// bob writes to ada: her inbox tab's badge shows one unread conversation.
 			var badge = Highrise.UI.Game.Instance.InboxActivityIndicator;
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Write(Highrise.User.Local.Id, "hi ada");
 			Assert.True(LoginTests.Run.Until(() => badge.Q<Label>().text == "1"), "ada's inbox badge did not count bob's message");
 			Assert.Equal(DisplayStyle.Flex, badge.resolvedStyle.display);
 		}
@@ -128,8 +126,7 @@ namespace Highrise.Tests
 			int invalidated = 0;
 			SignalDelegate<Highrise.Signals.InvalidateConversations> onInvalidate = _ => invalidated++;
 			Peltabex.Signal.AddListener(onInvalidate);
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Write(Highrise.User.Local.Id, "hi ada");
 			Assert.True(LoginTests.Run.Until(() => invalidated > 0), "ada's inbox did not hear bob's message");
 			Peltabex.Signal.RemoveListener(onInvalidate);
 			Assert.Equal(1, invalidated);

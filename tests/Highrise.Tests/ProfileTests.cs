@@ -8,7 +8,6 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 using FeedService = fbs.networking.socket.feed;
-using InboxService = fbs.networking.socket.inbox;
 
 namespace Highrise.Tests
 {
@@ -41,8 +40,7 @@ namespace Highrise.Tests
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
 
 			// bob writes to ada: the server notifies her session, and her game screen shows a banner with his message.
-			var fbb = new FlatBufferBuilder(64);
-			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(User.Local.Id) }), messageContentOffset: fbb.CreateString("hi ada")));
+			bob.Write(User.Local.Id, "hi ada");
 			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q("notifications").Q<UIBanner>() != null), "no banner showed");
 			var banner = Game.Instance.Q("notifications").Q<UIBanner>().Q<UIUniversalBannerContent>();
 			Assert.Equal(("bob", "hi ada"), (banner.Q<UILabel>("title-label").text, banner.Q<UILabel>("message-label").text));

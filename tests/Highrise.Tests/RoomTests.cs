@@ -169,6 +169,13 @@ namespace Highrise.Tests
 				_socket.SendAsync(FlatBufferUtility.Serialize(new FlatBufferBuilder(256), request), WebSocketMessageType.Binary, true, default).Wait();
 			}
 
+			/// <summary>Starts a conversation with the user, text its first message.</summary>
+			public void Write(string userId, string text)
+			{
+				var fbb = new FlatBufferBuilder(64);
+				Send(fbb, fbs.networking.socket.inbox.CreateConversationRequest.CreateCreateConversationRequest(fbb, fbs.networking.socket.inbox.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(userId) }), messageContentOffset: fbb.CreateString(text)));
+			}
+
 			/// <summary>The content of the first iso room (or room) message of that type received, waiting for it.</summary>
 			public Iso.ServerContent Wait(Iso.AnyServerContent type) => Wait(ServerServiceType.IsoRoom, bb => Iso.ServerContent.GetRootAsServerContent(bb), c => c.ContentType == type);
 
