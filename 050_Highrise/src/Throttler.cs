@@ -6,7 +6,7 @@ namespace Highrise
   public class Throttler
   {
     private readonly float _delay;
-    private float         _lastCallTime;
+    private float         _lastCallTime = float.NegativeInfinity;
     public Action ThrottledAction;
 
     public Throttler(float delay)
@@ -20,8 +20,6 @@ namespace Highrise
 
     public void Invoke()
     {
-      // _lastCallTime starts at zero, so the first call runs only once Time.time reaches the
-      // delay.
       if (Time.time - _lastCallTime >= _delay)
       {
         ThrottledAction?.Invoke();

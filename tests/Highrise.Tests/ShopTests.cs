@@ -138,9 +138,8 @@ namespace Highrise.Tests
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => UnityEngine.Time.time > 1, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
-			// The shop tab's featured page links the stand-in's gacha (a link is followed a second into the game at the
-			// earliest); its screen shows the gacha's spin buttons.
+			run.Input(() => true, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
+			// The shop tab's featured page links the stand-in's gacha; its screen shows the gacha's spin buttons.
 			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0, "tap button");
 			// A tap on the last button (one spin, 50 gold) gives the user one of its hats; its wallet shows the gold left.
 			run.Input(() => WardrobeManager.Instance.OwnedItems.Keys.Any(id => id.StartsWith("hat-n_grab_")), "tap title");
@@ -148,11 +147,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheFeaturedLinksThrottleFollowsTheFirstTapAtOnceAndDropsAnotherWithinItsDelay()
+		{
+			// A delay past the game's time so far, as a tap in the game's first second meets the link's one second.
+			int followed = 0;
+			var throttler = new Throttler(UnityEngine.Time.time + 1f) { ThrottledAction = () => followed++ };
+			throttler.Invoke();
+			throttler.Invoke();
+			Assert.Equal(1, followed);
+		}
+
+		[Fact]
 		public void TheShopPagesCollectionLinkOpensItsOffersAndATapOnAnOfferBuysItsItemWithGold()
 		{
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
-			run.Input(() => UnityEngine.Time.time > 1, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
+			run.Input(() => true, "type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop");
 			// The featured page links the stand-in's collection (data/shop.json); its offers show the item's card.
 			run.Input(() => Game.Instance.Q<UIShopOffers>()?.Q<UIItemCard>() != null, "tap button Berets");
 			// A tap on the card buys the item for the catalog's 150 gold; the offers' wallet shows what is left of 500.
