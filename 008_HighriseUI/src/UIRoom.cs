@@ -352,8 +352,8 @@ namespace Highrise.UI
 
             // Off-screen indicators turn on if either the player's room access grants external
             // chats or the room allows them; a missing access entry counts as false.
-            World.ShowOffscreenIndicators = (context.Synergy.Plugin.GetRoomAccess(Room.InstanceId)?.TryGet<bool?>("ExternalChatsPermission") ?? false) ||
-                                            Room.ExternalChatsPermission;
+            World.ShowOffscreenIndicators = (context.Synergy.Plugin.GetRoomAccess(signal.Room.InstanceId)?.TryGet<bool?>("ExternalChatsPermission") ?? false) ||
+                                            signal.Room.ExternalChatsPermission;
 
             UpdateTabsAppearance();
         }

@@ -85,6 +85,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ARoomJoinedFromAHomeRoomLoadsOnTheRoomScreen()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			using var bob = Peer(port, "bob", "rooftop");
+			run.Input(() => RoomManager.Instance.Room != null, "type username ada", "type password secret-1", "tap create-account-button",
+				"tap tab-directory", "tap home-button");
+
+			// The room screen hears the next room load: a home room has no game client, and its set-up reads the loaded room.
+			Task<Room> join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, "rooftop"), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "ada did not join the room");
+			Assert.Null(join.Exception);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void TheDirectorySearchsRoomsPageListsARoomAPeerIsInAndTappingItsCellJoinsIt()
 		{
 			var log = new LoginTests.Log();
