@@ -152,6 +152,7 @@ namespace Highrise.UI
         private void SetupTextCommands()
         {
             _textCommands = UITextCommands.Instantiate();
+            _commentInputContainer.Add(_textCommands);
             _textCommands.Attach(_commentText);
             Subscribe<MentionUserInComment>(OnMentionUserRequested);
         }

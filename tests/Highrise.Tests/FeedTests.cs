@@ -60,6 +60,9 @@ namespace Highrise.Tests
 			run.Input(() => Cell("hello feed").Q<UILabel>("likes").text == "1", "tap like");
 			run.Input(() => UIApplication.Root.Q<UIPostComments>()?.Q<UICommentCell>()?.Q<UILabel>("comment-label")?.text == "nice post",
 				"tap comment", "type comment-text nice post", "tap create");
+			// The sent comment's field is cleared: its command suggestions (the comment's text commands) list each command by name.
+			Assert.True(LoginTests.Run.Until(() => !string.IsNullOrEmpty(UIApplication.Root.Q<UIPostComments>().Q<UITextCommandsSearchCell>()?.Q<UILabel>("command-name")?.text)),
+				"the comment's command suggestions were not listed");
 
 			// A second session finds her post with the like and the comment.
 			using var bob = RoomTests.Peer.SignUp(port, "bob");
