@@ -1149,6 +1149,7 @@ namespace Highrise {
     private void OnRoomUnloadingEvent(RoomUnloading evt) {
       // An exit already in progress handles its own leave, so no second leave request is sent.
       if (_connectionState.ExitChannel) return;
+      LeaveCurrentVoiceChannel();
       Disconnect();
      }
 

@@ -100,7 +100,7 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheVoiceProviderJoinsTheRoomsVoiceChannelWithItsTokenAndMutes()
+		public void TheVoiceProviderJoinsTheRoomsVoiceChannelWithItsTokenMutesAndLeavesItWithTheRoom()
 		{
 			// The voice SDK's stand-in writes its joins and mutes to the engine's log.
 			var lines = new System.Collections.Concurrent.ConcurrentQueue<string>();
@@ -122,6 +122,10 @@ namespace Highrise.Tests
 				Task mute = channels.ToggleMute();
 				Assert.True(LoginTests.Run.Until(() => mute.IsCompleted), "ada's mute was not answered");
 				Assert.True(LoginTests.Run.Until(() => lines.Contains($"[Agora] muted the microphone in {channel}")), "the voice SDK was not muted");
+
+				// Leaving the room leaves its channel.
+				RoomManager.Instance.UnloadRoom();
+				Assert.True(LoginTests.Run.Until(() => lines.Contains($"[Agora] left channel {channel}")), "the voice SDK did not leave the room's channel");
 			}
 			finally
 			{
