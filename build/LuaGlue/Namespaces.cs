@@ -18,7 +18,6 @@ namespace Highrise.Lua.Generator.Runtime { }
 namespace Highrise.Lua.Interop { }
 namespace Highrise.Lua.Interpreter { }
 namespace Highrise.Lua.Interpreter.PropertyValues { }
-namespace Highrise.Lua.LuaInterop_Types { }
 namespace Highrise.Lua.Runtime { }
 namespace Highrise.Lua.Runtime.PropertyValues { }
 namespace Highrise.Lua.Serialization { }

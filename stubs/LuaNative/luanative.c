@@ -160,6 +160,12 @@ static void define_type(lua_State *L, const char *name, uint64_t tc, uint64_t ba
 		if (size > 0) { lua_pushinteger(L, size); lua_setfield(L, -2, "__size"); }
 		if (flags) { lua_pushinteger(L, flags); lua_setfield(L, -2, "__flags"); }
 		if (base) { lua_pushinteger(L, (lua_Integer)base); lua_setfield(L, -2, "__base"); }
+		if (bind) {                                    /* a table-style registration of a known type */
+			lua_getfield(L, -1, "__class");
+			lua_getmetatable(L, -1);
+			lua_pushboolean(L, 1); lua_setfield(L, -2, "__bind");
+			lua_pop(L, 2);
+		}
 		return;
 	}
 	lua_pop(L, 1);
@@ -203,9 +209,8 @@ static void define_type(lua_State *L, const char *name, uint64_t tc, uint64_t ba
 
 /* ---- managed callbacks ---- */
 
-static int call_managed(lua_State *L)
+static int run_managed(lua_State *L, MethodFn fn)
 {
-	MethodFn fn = (MethodFn)lua_touserdata(L, lua_upvalueindex(1));
 	VM *vm = getvm(L);
 	setstr(&vm->pending, NULL);
 	int n = fn(L);
@@ -221,6 +226,17 @@ static int call_managed(lua_State *L)
 	return n;
 }
 
+static int call_managed(lua_State *L) { return run_managed(L, (MethodFn)lua_touserdata(L, lua_upvalueindex(1))); }
+
+/* A managed closure with upvalues of its own (lua_pushcclosure with n > 0): the function
+ * pointer is the last upvalue, so the managed code reads its own as lua_upvalueindex(1..n). */
+static int call_managed_up(lua_State *L)
+{
+	int n = 1;
+	while (lua_type(L, lua_upvalueindex(n + 1)) != LUA_TNONE) n++;
+	return run_managed(L, (MethodFn)lua_touserdata(L, lua_upvalueindex(n)));
+}
+
 static void push_fn(lua_State *L, MethodFn fn)
 {
 	lua_pushlightuserdata(L, (void *)fn);
@@ -228,6 +244,14 @@ static void push_fn(lua_State *L, MethodFn fn)
 }
 
 EXPORT void PushCFunction(lua_State *L, MethodFn fn) { push_fn(L, fn); }
+
+/* lua_pushcclosure for a managed function: pops n upvalues into the closure. */
+EXPORT void PushCClosure(lua_State *L, MethodFn fn, int n)
+{
+	if (n <= 0) { push_fn(L, fn); return; }
+	lua_pushlightuserdata(L, (void *)fn);
+	lua_pushcclosure(L, call_managed_up, n + 1);
+}
 
 /* Sets tbl[name] = value-on-top inside the sub-table `sub` of the table at idx. */
 static void set_sub(lua_State *L, int idx, const char *sub, const char *name)
@@ -362,6 +386,14 @@ static int instance_index(lua_State *L)
 		lua_pushvalue(L, 2);
 		if (lua_rawget(L, -2) != LUA_TNIL) return 1;
 		lua_pop(L, 2);
+		/* members that glue set straight on the metatable of the type's global (its class) */
+		lua_getfield(L, meta, "__class");
+		if (lua_getmetatable(L, -1)) {
+			lua_pushvalue(L, 2);
+			if (lua_rawget(L, -2) != LUA_TNIL) return 1;
+			lua_pop(L, 2);
+		}
+		lua_pop(L, 1);
 		uint64_t base = field_tc(L, meta, "__base");
 		lua_pop(L, 1);
 		if (!base || !push_meta(L, base)) return 0;
@@ -435,7 +467,10 @@ static int class_index(lua_State *L)
 	lua_getfield(L, cmeta, "__sgetters");
 	lua_pushvalue(L, 2);
 	if (lua_rawget(L, -2) == LUA_TFUNCTION) return call_getter(L, 1);
-	return 0;
+	/* members that glue set straight on the class's metatable */
+	lua_pushvalue(L, 2);
+	lua_rawget(L, cmeta);
+	return 1;
 }
 
 static int class_newindex(lua_State *L)

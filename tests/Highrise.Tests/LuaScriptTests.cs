@@ -93,6 +93,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ScriptSetsAndSwizzlesAGridThroughTheMembersItsGlueSetsOnTheGridMetatable()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			Grid grid = new GameObject("grid").AddComponent<Grid>();
+			LuaGlue.PushObject(vm.Unmanaged, grid);
+			LuaInterop.lua_setglobal(vm.Unmanaged, "grid");
+
+			Run(vm, @"grid:cellSize(Vector3.New(2, 3, 4)) grid:cellSwizzle(1)
+				local s = Grid.Swizzle(grid:cellSwizzle(), grid:cellSize())
+				local ok, err = pcall(function() grid:cellGap('wide') end)
+				return (not ok and err:find('Vector3 expected, got string') and 1 or 0) + s.x + 10 * s.y + 100 * s.z");
+
+			// XZY turns (2, 3, 4) into (2, 4, 3); the bad cell gap raised its error.
+			Assert.Equal(1 + 2 + 40 + 300, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			Assert.Equal((new Vector3(2, 3, 4), GridLayout.CellSwizzle.XZY), (grid.cellSize, grid.cellSwizzle));
+		}
+
+		[Fact]
 		public unsafe void StringPropertyWrittenAsLuaReadsBackUnchanged()
 		{
 			const string text = "it's \"quoted\" \\ back\nslash\r\ttab\a bell \u007f";

@@ -29,6 +29,11 @@ namespace Highrise.Lua
 			public ulong TypeCode;
 			public Type GlueClass;
 			public RegisterTypeDelegate Register;
+			/// <summary>
+			/// The flags its type record gets when the glue finds none (Managed for a class,
+			/// Struct for a value type), worked out once; null until then.
+			/// </summary>
+			public int? Flags;
 		}
 
 		/// <summary>
@@ -102,6 +107,7 @@ namespace Highrise.Lua
 				int top = LuaInterop.GetTop(state);
 				try
 				{
+					DefineIfAbsent(state, glue);
 					glue.Register(state);
 				}
 				catch (Exception e)
@@ -114,6 +120,26 @@ namespace Highrise.Lua
 					LuaInterop.Pop(state, extra);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Makes the type record (instance metatable and global class table) of a glue type whose
+		/// global is absent, so glue that fills in the metatable of its type's global finds it.
+		/// </summary>
+		private static unsafe void DefineIfAbsent(LuaInterop.State* state, GlueType glue)
+		{
+			int type = LuaInterop.lua_getglobal(state, glue.LuaName);
+			LuaInterop.lua_pop(state, 1);
+			if (type != 0)
+			{
+				return;
+			}
+			if (glue.Flags == null)
+			{
+				Type managed = TypeCodeToType(glue.TypeCode);
+				glue.Flags = (int)(managed == null || !managed.IsValueType ? LuaInterop.TypeFlags.Managed : LuaInterop.TypeFlags.Struct);
+			}
+			LuaInterop.DefineType(state, glue.LuaName, glue.TypeCode, 0, glue.Flags.Value, 0);
 		}
 
 		/// <summary>

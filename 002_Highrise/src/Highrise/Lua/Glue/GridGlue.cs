@@ -34,7 +34,7 @@ namespace Highrise.Lua.Glue
       // The callbacks here work on a local copy of the state and pass its address on. The catch
       // blocks copy it again from __ptr.
       LuaInterop.State state1 = *__ptr;
-      LuaInterop.State* state = &state1;
+      LuaInterop.State* state = __ptr;
       int errors;
       LuaEnum luaEnum;
       Vector3 arg2;
@@ -61,7 +61,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Static_Swizzle(LuaInterop.State* __ptr)
     {
       LuaInterop.State state1 = *__ptr;
-      LuaInterop.State* state = &state1;
+      LuaInterop.State* state = __ptr;
       int errors;
       LuaEnum luaEnum;
       Vector3 arg2;
@@ -84,7 +84,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance___tostring(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Grid instance;
       LuaGlueCommon.GetInstanceParameter<Grid>(state1, 1, out instance);
       string text = instance.ToString();
@@ -104,7 +104,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state1, 1, out instance);
         Vector3 cellGap = instance.cellGap;
@@ -118,9 +118,9 @@ namespace Highrise.Lua.Glue
         // Lua error is raised. The caller then sees a script error, not a nil value.
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -132,7 +132,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state1, 1, out instance);
         Grid.CellLayout cellLayout = instance.cellLayout;
@@ -146,9 +146,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -160,7 +160,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state1, 1, out instance);
         Vector3 cellSize = instance.cellSize;
@@ -172,9 +172,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -186,7 +186,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state1, 1, out instance);
         GridLayout.CellSwizzle cellSwizzle = instance.cellSwizzle;
@@ -198,9 +198,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -215,7 +215,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state, 1, out instance);
         int index = 2;
@@ -233,9 +233,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -246,7 +246,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state, 1, out instance);
         LuaInterop.State* state2 = state;
@@ -264,9 +264,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -277,7 +277,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state, 1, out instance);
         int index = 2;
@@ -292,9 +292,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -305,7 +305,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Grid instance;
         LuaGlueCommon.GetInstanceParameter<Grid>(state, 1, out instance);
         LuaInterop.State* state2 = state;
@@ -323,9 +323,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }

@@ -26,7 +26,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance___tostring(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       GridLayout instance;
       LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
       string text = instance.ToString();
@@ -45,7 +45,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
         Vector3 cellGap = instance.cellGap;
@@ -57,9 +57,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -71,7 +71,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
         GridLayout.CellLayout cellLayout = instance.cellLayout;
@@ -83,9 +83,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -97,7 +97,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
         Vector3 cellSize = instance.cellSize;
@@ -109,9 +109,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -123,7 +123,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
         GridLayout.CellSwizzle cellSwizzle = instance.cellSwizzle;
@@ -135,9 +135,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -153,7 +153,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         Vector3 arg1;
         // Fetches and converts both the instance and the argument in one call. Any failure goes to
@@ -168,9 +168,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -186,7 +186,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         Vector3Int arg1;
         LuaGlueCommon.GetInstanceAndOtherParam<GridLayout, Vector3Int>(state1, 1, 2, out instance, out arg1);
@@ -199,9 +199,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -216,7 +216,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         LuaGlueCommon.GetInstanceParameter<GridLayout>(state1, 1, out instance);
         Vector3 layoutCellCenter = instance.GetLayoutCellCenter();
@@ -228,9 +228,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -246,7 +246,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         Vector3 arg1;
         LuaGlueCommon.GetInstanceAndOtherParam<GridLayout, Vector3>(state1, 1, 2, out instance, out arg1);
@@ -259,9 +259,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -277,7 +277,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         Vector3 arg1;
         LuaGlueCommon.GetInstanceAndOtherParam<GridLayout, Vector3>(state1, 1, 2, out instance, out arg1);
@@ -290,9 +290,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -304,7 +304,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         GridLayout instance;
         Vector3 arg1;
         LuaGlueCommon.GetInstanceAndOtherParam<GridLayout, Vector3>(state1, 1, 2, out instance, out arg1);
@@ -317,9 +317,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
