@@ -60,7 +60,7 @@ namespace Highrise.UI
 
             // The provider captures the debouncer and the current query at bind time; later
             // queries reach it only through SetSearchQuery.
-            _results.Register(new HashtagSearchProvider(_debouncer, _newQuery, this));
+            _results.SetProvider(new HashtagSearchProvider(_debouncer, _newQuery, this));
 
             _results.Refresh();
         }
@@ -142,8 +142,8 @@ namespace Highrise.UI
 
                     return new PrefetchResult<HashtagInfo>
                     {
-                        Items = result.hashtags,
-                        ContinuationToken = result.continuation_token
+                        Items = result.SearchResult.ToList(),
+                        HasMore = result.HasMore
                     };
                 }
                 catch (Exception ex)
@@ -157,7 +157,7 @@ namespace Highrise.UI
             protected override UIView AsyncCellForIndex(int index)
             {
                 // An index past the prefetched items yields a cell for HashtagInfo.None.
-                var cell = UIHashtagSearchCell.Instantiate(index < _prefetchItems.Count() ? _prefetchItems.ElementAt(index) : HashtagInfo.None);
+                var cell = UIHashtagSearchCell.Instantiate(index < Items.Count() ? Items.ElementAt(index) : HashtagInfo.None);
                 cell.OnClick(() => _searchUI.OnClick(cell));
                 return cell;
             }

@@ -17,7 +17,7 @@ namespace Highrise.UI
         [Bind] private UIImage _thumbnail;
 
         private HashtagInfo _hashtagInfo;
-        public string Tag => _hashtagInfo.tag;
+        public string Tag => _hashtagInfo.Name;
 
 
         protected override void Bind()
@@ -40,21 +40,21 @@ namespace Highrise.UI
         {
             // A missing tag leaves the cell unfilled, which is how the HashtagInfo.None cells for
             // out-of-range indexes appear.
-            if (_hashtagInfo.tag.IsNullOrEmpty())
+            if (_hashtagInfo.Name.IsNullOrEmpty())
             {
                 return;
             }
 
-            _hashtag.label = _hashtagInfo.tag;
+            _hashtag.label = _hashtagInfo.Name;
 
             // The banner takes priority over the image; with neither, the hashtag icon is shown.
-            if (_hashtagInfo.bannerUrl.HasValue())
+            if (_hashtagInfo.ThumbnailUrl.HasValue())
             {
-                _thumbnail.ImageUrl = _hashtagInfo.bannerUrl;
+                _thumbnail.ImageUrl = _hashtagInfo.ThumbnailUrl;
             }
-            else if (_hashtagInfo.imageUrl.HasValue())
+            else if (_hashtagInfo.ThumbnailUrl.HasValue())
             {
-                _thumbnail.ImageUrl = _hashtagInfo.imageUrl;
+                _thumbnail.ImageUrl = _hashtagInfo.ThumbnailUrl;
             }
             else
             {

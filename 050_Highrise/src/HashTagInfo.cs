@@ -8,6 +8,11 @@ namespace Highrise
         public int Count { get; }
         public string ThumbnailUrl { get; }
 
+        /// <summary>A hashtag with no tag, no posts and no thumbnail.</summary>
+        public static readonly HashtagInfo None = new HashtagInfo();
+
+        private HashtagInfo() { }
+
         /// <summary>
         /// Copies the search result's tag, post count and thumbnail as they arrive.
         /// </summary>

@@ -9,6 +9,11 @@ public partial class CallsDebouncer : IDisposable
     /// </summary>
     public void Debounce(Action action) => CallDebounced(action);
 
+    /// <summary>
+    /// Runs action once the calls have stopped for the delay (as CallDebounced).
+    /// </summary>
+    public void Call(Action action) => CallDebounced(action);
+
     /// <summary>Runs onReady once presses have paused for delayMilliseconds.</summary>
     public CallsDebouncer(Action onReady, int delayMilliseconds) : this(delayMilliseconds / 1000f) => OnReady = onReady;
 

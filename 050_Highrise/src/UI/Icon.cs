@@ -12,6 +12,9 @@ namespace Highrise.UI
 
         public string Uri { get; set; }
 
+        /// <summary>The hashtag sign, shown for a hashtag without a thumbnail.</summary>
+        public static Icon TagHashtag { get; } = new Icon { Uri = "builtin:///icons/tag-hashtag" };
+
         public static implicit operator Icon(CurrencyType currency)
         {
             return new Icon { Currency = currency };
