@@ -12,6 +12,18 @@ namespace Highrise.UI
 		/// </summary>
 		public static Document InstantiateDocument(VisualTreeAsset asset) => new Document(asset);
 
+		/// <summary>
+		/// A document instantiated from a layout; with cloneNow its root element is cloned at once, so
+		/// GetVisualElementAsync has it ready.
+		/// </summary>
+		public static Document InstantiateDocument(VisualTreeAsset asset, bool cloneNow)
+		{
+			var document = new Document(asset);
+			if (cloneNow)
+				document.GetVisualElementAsync();
+			return document;
+		}
+
 		public sealed class Document
 		{
 			private readonly VisualTreeAsset _asset;
