@@ -13,7 +13,7 @@ namespace Highrise.UI
         /// </summary>
         public static async Task ShowOnboardingHint(string message, CutsceneSpeaker speaker, CancellationToken cancellationToken, bool showTapIndicator = false)
         {
-            var controller = Services.Get<IAppStateService>().Controller;
+            var controller = Module.Get<IAppStateService>().Controller;
             var hintController = controller.ShowController<OnboardingHintController>();
             
             hintController.SetData(message, speaker);
