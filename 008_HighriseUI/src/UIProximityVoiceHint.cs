@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Highrise.Client;
+using Highrise.Localization;
 using Highrise.Signals;
 using Highrise.Synergy;
 using CaltaNia.Tweening;
@@ -29,7 +30,7 @@ namespace Highrise.UI
             // setup are not lost.
             MessageBus.Default.AddListener<ProximityVoiceSpeakersCountUpdated>(this,OnProximitySpeakersCountUpdated);
 
-            if (World.RoomChannelManager == null)
+            if (RoomChannelManager.Instance == null)
             {
                 _proximityHintContainer.SetEnabled(false);
             }
@@ -60,7 +61,7 @@ namespace Highrise.UI
         
         private void OnJoinVoiceButtonPress()
         {
-            if (!World.RoomChannel.Connected)
+            if (!RoomChannelManager.Instance.ActiveChannel().Connected)
             {
                 // Not awaited; the press handler carries on at once, and the join task re-enables
                 // the container when it finishes.
@@ -148,7 +149,7 @@ namespace Highrise.UI
             
             try
             {
-                await World.RoomChannel.StartJoin();
+                await RoomChannelManager.Instance.ActiveChannel().StartJoin();
                 MessageBus.Default.SendSignal(new VoiceChatPlayerJoined());
             }
             finally
@@ -164,7 +165,7 @@ namespace Highrise.UI
         {
             // Zero or negative counts use the "no one" text; anything else uses a quantity-aware
             // localized string.
-            _nearbySpeakers.text = (evt.SpeakersCount <= 0 )? "voice_chat__hint__nearby_body__no_one".Localized() : "voice_chat__hint__nearby_body__speaking".LocalizedQuantity("quantity",evt.SpeakersCount);
+            _nearbySpeakers.text = (evt.Count <= 0 )? "voice_chat__hint__nearby_body__no_one".Localized() : "voice_chat__hint__nearby_body__speaking".LocalizedQuantity("quantity",evt.Count);
 
             _joinVoiceButton.text = "voice_chat__hint__join_voice_button".Localized();
         }
@@ -173,7 +174,7 @@ namespace Highrise.UI
         {
             // Hidden when there is no channel or it is already connected; the hint only invites
             // joining.
-            if (World.RoomChannel == null || World.RoomChannel.Connected)
+            if (RoomChannelManager.Instance?.ActiveChannel() == null || RoomChannelManager.Instance.ActiveChannel().Connected)
             {
                 SetVisible(false);
             }

@@ -72,6 +72,9 @@ namespace Highrise.UI
 
         public bool IsRunningAsync => _runContext != null && !_runContext.IsCompleted;
 
+        /// <summary>The context of the work the view runs (RunAsync); null while it has run none.</summary>
+        protected AsyncContext context => _runContext;
+
         protected bool ReportToAnalytics { get; set; }
 
         /// <summary>

@@ -47,6 +47,14 @@ namespace Highrise
         public bool IsHostInLiveBroadcast() => GetLiveBroadcastHostId() != null && GetLiveBroadcastHostId() == User.Local?.Id;
 
         /// <summary>
+        /// Whether the user is connected to this channel's voice.
+        /// </summary>
+        public bool Connected => Module.Get<IRoomChannelManager>() is { } manager && manager.ConnectionState() is var connection && connection.ChannelId == Id && connection.state == ConnectionState.Connected;
+
+        /// <summary>Joins this channel (its voice too): done once the join is answered.</summary>
+        public System.Threading.Tasks.Task StartJoin() => Module.Get<IRoomChannelManager>().JoinChannelAsync(Id);
+
+        /// <summary>
         /// Whether the user is on the way into this channel (the join sent, not yet connected).
         /// </summary>
         public bool IsSwitching => Module.Get<IRoomChannelManager>() is { } manager && manager.ConnectionState() is var connection && connection.ChannelId == Id && connection.state == ConnectionState.Joining;

@@ -38,6 +38,11 @@ namespace Peltabex
                 token.Register(Cancel);
         }
 
+        /// <summary>A context that is cancelled when parent is (none while parent is null).</summary>
+        public AsyncContext(AsyncContext parent) : this(parent?.CancellationToken ?? CancellationToken.None)
+        {
+        }
+
         /// <summary>A new context (as Create) that is cancelled when token is.</summary>
         public static AsyncContext Begin(CancellationToken token)
         {

@@ -435,6 +435,20 @@ namespace Highrise.Signals
     }
 
     /// <summary>
+    /// The proximity voice hint's join button was pressed.
+    /// </summary>
+    public struct ProximityVoiceHintPressed : ISignal
+    {
+    }
+
+    /// <summary>
+    /// The player joined the room's voice chat (from the proximity voice hint).
+    /// </summary>
+    public struct VoiceChatPlayerJoined : ISignal
+    {
+    }
+
+    /// <summary>
     /// The packet forwarded from the socket service from room channel updates.
     /// </summary>
     public struct RoomChannelsConnectionChanged : ISignal

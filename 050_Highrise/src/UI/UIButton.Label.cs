@@ -14,5 +14,10 @@ namespace Highrise.UI {
 		/// The same as LocalizedText.
 		/// </summary>
 		public UILabel LocalText => LocalizedText;
+
+		/// <summary>
+		/// The same as LocalizedText.
+		/// </summary>
+		public UILabel label => LocalizedText;
 	}
 }
