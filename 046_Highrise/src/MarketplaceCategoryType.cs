@@ -26,6 +26,17 @@ namespace Highrise
         CategoryNature,
         CategoryNostalgia,
         CategoryRetro,
-        LimitedSeason
+        LimitedSeason,
+        MenFashion,
+        WomenFashion,
+        Toys,
+        Baby,
+        Teen,
+        HomeDecor,
+        Outdoors,
+        Uncategorized,
+        Mixed,
+        Get,
+        Gachas
     }
 }

@@ -7,6 +7,24 @@ namespace Highrise
     {
         Story,
         Daily,
-        Repeat
+        Repeat,
+        ChallengePlayCount,
+        PlayCount,
+        ChallengeCatchCount,
+        SeasonPlayCount,
+        CatchCount,
+        ChallengePoints,
+        Points,
+        GoodClothingCount,
+        HighriseGoodClothingCount,
+        OceansideGoodClothingCount,
+        BriberixGoodClothingCount,
+        TwilightGoodClothingCount,
+        GoodClothingBold,
+        GoodClothingMc,
+        GoodClothingOs,
+        GoodClothingTwilight,
+        GoodPersonLikeStreak,
+        GoodPersonLikedStreak
     }
 }

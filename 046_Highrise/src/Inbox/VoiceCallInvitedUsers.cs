@@ -8,6 +8,8 @@ namespace Highrise.Inbox {
 	public struct VoiceCallInvitedUsers: ISignal {
 		public VoiceCall Call;
 		public string[] InvitedUserIds;
+		/// <summary>The invited users themselves, whose ids InvitedUserIds lists.</summary>
+		public User[] InvitedUsers;
 	}
 
 }

@@ -12,6 +12,8 @@ namespace Highrise.Inbox
         public VoiceCall Call;
         public VoiceCallState State;
         public bool IsActiveConversationCall;
+        /// <summary>The conversation the call belongs to.</summary>
+        public Conversation Conversation;
 
         /// <summary>The calls the update tells of, by id.</summary>
         public System.Collections.Generic.Dictionary<string, VoiceCall> VoiceCalls =>

@@ -12,6 +12,15 @@ namespace Highrise.Analytics.Events {
 		Locked,
 		Accepted,
 		Collected,
+		TraderRejected,
+		TraderRejectedAfterRenegotiation,
+		TraderRejectedOnOwnOffer,
+		BothIsReady,
+		TraderCanceled,
+		TraderAccepted,
+		Canceled,
+		OfferingPending,
+		IncomingRequest,
 	}
 
 }

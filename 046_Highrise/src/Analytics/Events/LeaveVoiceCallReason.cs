@@ -9,6 +9,13 @@ namespace Highrise.Analytics.Events {
 		ServerTriggered,
 		EnabledRoomVoice,
 		Unknown,
+		Left,
+		Error,
+		SwitchedConversation,
+		Redirected,
+		Closed,
+		DeletedAccount,
+		Kicked,
 	}
 
 }

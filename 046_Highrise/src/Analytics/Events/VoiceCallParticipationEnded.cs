@@ -93,13 +93,13 @@ namespace Highrise.Analytics.Events
 
         private void OnVoiceCallUpdated(VoiceCallUpdated signal)
         {
-            voice_call_id = signal.VoiceCall.Id;
+            voice_call_id = signal.Call.Id;
             conversation_id = signal.Conversation.Id;
             conversation_type = signal.Conversation.Type.ToString();
-            foreach (var user in signal.VoiceCall.Participants.Select(p => p.User))
+            foreach (var user in signal.Call.Participants)
             {
                 // The local user and missing users are never counted as participants or invitees.
-                if (user == null || user.IsMe)
+                if (user == null || user.IsLocal)
                     continue;
 
                 // Participant lists repeat across updates, so the set keeps each user counted
@@ -116,7 +116,7 @@ namespace Highrise.Analytics.Events
         {
             foreach (var user in signal.InvitedUsers)
             {
-                if (user == null || user.IsMe)
+                if (user == null || user.IsLocal)
                     continue;
 
                 if (_invited.Contains(user.Id))
