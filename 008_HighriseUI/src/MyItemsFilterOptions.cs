@@ -20,7 +20,15 @@ namespace Highrise.UI
         NonRecyclable,
         YES = Recyclable,
         NO = NonRecyclable,
-        ANY
+        ANY,
+        // The kinds of items the recycling filter offers (their labels: RecylingFilterOptionExtensions.DisplayName).
+        Bodies,
+        CharmItems,
+        Clothings,
+        Currency,
+        Emotes,
+        Furnitures,
+        Pets
     }
 
     public enum ItemSortOption

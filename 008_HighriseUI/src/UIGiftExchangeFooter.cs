@@ -47,7 +47,7 @@ namespace Highrise.UI
             // out.
             if (selectedCoins.Count() > 0)
             {
-                var sum = selectedCoins.Sum(it => it.rarity);
+                var sum = selectedCoins.Sum(it => (float?)it.rarity);
                 if (sum != null)
                 {
                     giftCurrenciesGiven.Add("GOLD", sum.Value);
@@ -56,7 +56,7 @@ namespace Highrise.UI
 
             if (selectedTokens.Count() > 0)
             {
-                var sum = selectedTokens.Sum(it => it.rarity);
+                var sum = selectedTokens.Sum(it => (float?)it.rarity);
                 if (sum != null)
                 {
                     giftCurrenciesGiven.Add("TOKEN", sum.Value);

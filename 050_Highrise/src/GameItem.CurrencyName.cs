@@ -1,0 +1,11 @@
+namespace Highrise
+{
+    public partial class GameItem
+    {
+        /// <summary>
+        /// The name of the currency the item is priced in, under its wire name (as Currency: "Gold"
+        /// when it has no price).
+        /// </summary>
+        public string currency_name => Currency.ToString();
+    }
+}
