@@ -31,7 +31,7 @@ namespace Highrise
         {
             get
             {
-                return default(bool);
+                return EvaluateIsReady();
             }
         }
 
@@ -39,34 +39,48 @@ namespace Highrise
         {
             get
             {
-                return default(bool);
+                return _executor != null;
             }
         }
 
         public Task LoadAsync(AsyncContext context)
         {
-            return null;
+            _commands = new Queue<IAppCommand>();
+            Peltabex.Signal.Subscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Subscribe<SessionEnd>(OnSessionEnd);
+            return Task.CompletedTask;
         }
 
         public void Unload()
         {
+            Peltabex.Signal.Unsubscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Unsubscribe<SessionEnd>(OnSessionEnd);
+            Stop();
+            _commands?.Clear();
+            _executor = null;
         }
 
         public void SetExecutor(IAppCommandExecutor executor)
         {
+            _executor = executor;
         }
 
         public void Start()
         {
+            _isStarted = true;
+            _coroutine ??= Coroutines.Run(Run());
         }
 
         public void Stop()
         {
+            _isStarted = false;
+            Coroutines.Stop(_coroutine);
+            _coroutine = null;
         }
 
         public object Execute(IAppCommand command)
         {
-            return null;
+            return _executor.Execute(command);
         }
 
         /// <summary>
@@ -74,14 +88,17 @@ namespace Highrise
         /// </summary>
         public void Schedule(IAppCommand command)
         {
+            _commands.Enqueue(command);
         }
 
         private void OnSessionBegin(SessionBegin signal)
         {
+            Start();
         }
 
         private void OnSessionEnd(SessionEnd signal)
         {
+            Stop();
         }
 
         /// <summary>
@@ -89,7 +106,15 @@ namespace Highrise
         /// </summary>
         private IEnumerator Run()
         {
-            return null;
+            while (true)
+            {
+                while (IsReady && _commands.Count > 0)
+                {
+                    _executor.Execute(_commands.Dequeue());
+                }
+
+                yield return null;
+            }
         }
 
         public AppCommandScheduler()
@@ -98,7 +123,7 @@ namespace Highrise
 
         private bool EvaluateIsReady()
         {
-            return default(bool);
+            return _isStarted && _executor != null;
         }
     }
 }
