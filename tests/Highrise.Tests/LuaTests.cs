@@ -75,6 +75,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsEnumMembersThatLuaStateGlueRegisters()
+		{
+			(double result, string error) = Run(@"
+				local ok = pcall(function() Justify.Middle = 1 end)
+				return Justify.SpaceBetween + 10 * ItemCardSize.Large + 100 * LineAlignment.TransformZ + (ok and 1000 or 0)
+			");
+			Assert.Null(error);
+			// SpaceBetween 3, Large 2, TransformZ 1; a name the type lacks cannot be set.
+			Assert.Equal(3 + 20 + 100, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

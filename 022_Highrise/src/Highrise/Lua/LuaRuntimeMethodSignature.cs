@@ -23,6 +23,31 @@ namespace Highrise.Lua
 		/// </summary>
 		public ulong Code { get; }
 
+		/// <summary>
+		/// An overload known by its call signature code alone (glue that matches calls with
+		/// IsMatch); the other arguments are the generator's overload id and flags.
+		/// </summary>
+		public LuaRuntimeMethodSignature(ulong code, int id, byte flags, byte kind)
+		{
+			Code = code;
+		}
+
+		/// <summary>Set once Init has run for a state.</summary>
+		public bool IsSet { get; private set; }
+
+		public void Init(LuaState state)
+		{
+			IsSet = true;
+		}
+
+		/// <summary>
+		/// Whether the arguments of the running call have this overload's signature code.
+		/// </summary>
+		public unsafe bool IsMatch(LuaInterop.State* state)
+		{
+			return LuaInterop.GetCallSignature(state) == Code;
+		}
+
 		public unsafe LuaRuntimeMethodSignature(string typeName, string methodName, string signature)
 		{
 			TypeName = typeName;

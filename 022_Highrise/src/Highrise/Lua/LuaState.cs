@@ -8,7 +8,7 @@ namespace Highrise.Lua
 	/// stand in for the native state pointer.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
-	public struct LuaState
+	public partial struct LuaState
 	{
 		[FieldOffset(0)]
 		public System.IntPtr Ptr;

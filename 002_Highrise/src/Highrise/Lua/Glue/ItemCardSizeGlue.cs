@@ -21,7 +21,7 @@ static unsafe class ItemCardSizeGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // The getter returns the enum as a plain byte, not as a wrapped object. Lua compares and
         // stores it as a number.
-        __state.PushByte((byte)Highrise.Client.UI.ItemCardSize.Large);
+        __state.PushByte((byte)Highrise.Client.UIService.ItemCardSize.Large);
         return 1;
     }
 
@@ -29,7 +29,7 @@ static unsafe class ItemCardSizeGlue
     static int get_Medium(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.ItemCardSize.Medium);
+        __state.PushByte((byte)Highrise.Client.UIService.ItemCardSize.Medium);
         return 1;
     }
 
@@ -37,7 +37,7 @@ static unsafe class ItemCardSizeGlue
     static int get_Small(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.ItemCardSize.Small);
+        __state.PushByte((byte)Highrise.Client.UIService.ItemCardSize.Small);
         return 1;
     }
 
@@ -104,7 +104,7 @@ static unsafe class ItemCardSizeGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // A non-byte value at slot 1 falls back to the default of 0, so it prints as whatever enum
         // member has value 0.
-        var __self = (Highrise.Client.UI.ItemCardSize)__state.ToByte(1, default);
+        var __self = (Highrise.Client.UIService.ItemCardSize)__state.ToByte(1, default);
         __state.PushString(__self.ToString(__state.ToString(2, default)));
         return 1;
     }
@@ -113,7 +113,7 @@ static unsafe class ItemCardSizeGlue
     static int Instance___tostring816324925204185162(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __self = (Highrise.Client.UI.ItemCardSize)__state.ToByte(1, default);
+        var __self = (Highrise.Client.UIService.ItemCardSize)__state.ToByte(1, default);
         __state.PushString(__self.ToString());
         return 1;
     }

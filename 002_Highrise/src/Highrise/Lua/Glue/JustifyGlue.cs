@@ -18,7 +18,7 @@ static unsafe class JustifyGlue
     static int get_Center(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.Center);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.Center);
         return 1;
     }
 
@@ -26,7 +26,7 @@ static unsafe class JustifyGlue
     static int get_FlexEnd(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.FlexEnd);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.FlexEnd);
         return 1;
     }
 
@@ -34,7 +34,7 @@ static unsafe class JustifyGlue
     static int get_FlexStart(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.FlexStart);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.FlexStart);
         return 1;
     }
 
@@ -42,7 +42,7 @@ static unsafe class JustifyGlue
     static int get_SpaceAround(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.SpaceAround);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.SpaceAround);
         return 1;
     }
 
@@ -50,7 +50,7 @@ static unsafe class JustifyGlue
     static int get_SpaceBetween(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.SpaceBetween);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.SpaceBetween);
         return 1;
     }
 
@@ -58,7 +58,7 @@ static unsafe class JustifyGlue
     static int get_SpaceEvenly(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.Justify.SpaceEvenly);
+        __state.PushByte((byte)UnityEngine.UIElements.Justify.SpaceEvenly);
         return 1;
     }
 
@@ -126,7 +126,7 @@ static unsafe class JustifyGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // Slot 1 is read as a byte. A missing or non-numeric value defaults to 0 before the cast
         // to Justify.
-        var __self = (Highrise.Client.UI.Justify)__state.ToByte(1, default);
+        var __self = (UnityEngine.UIElements.Justify)__state.ToByte(1, default);
         __state.PushString(__self.ToString(__state.ToString(2, default)));
         return 1;
     }
@@ -135,7 +135,7 @@ static unsafe class JustifyGlue
     static int Instance___tostring816324925204185162(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __self = (Highrise.Client.UI.Justify)__state.ToByte(1, default);
+        var __self = (UnityEngine.UIElements.Justify)__state.ToByte(1, default);
         __state.PushString(__self.ToString());
         return 1;
     }

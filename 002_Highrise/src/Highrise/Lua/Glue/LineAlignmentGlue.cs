@@ -17,7 +17,7 @@ static unsafe class LineAlignmentGlue
     static int get_TransformZ(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.LineAlignment.TransformZ);
+        __state.PushByte((byte)UnityEngine.LineAlignment.TransformZ);
         return 1;
     }
 
@@ -25,7 +25,7 @@ static unsafe class LineAlignmentGlue
     static int get_View(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        __state.PushByte((byte)Highrise.Client.UI.LineAlignment.View);
+        __state.PushByte((byte)UnityEngine.LineAlignment.View);
         return 1;
     }
 
@@ -89,7 +89,7 @@ static unsafe class LineAlignmentGlue
     {
         var __state = LuaState.FromIntPtr(__ptr);
         // A non-numeric slot 1 defaults to 0 before the cast to LineAlignment.
-        var __self = (Highrise.Client.UI.LineAlignment)__state.ToByte(1, default);
+        var __self = (UnityEngine.LineAlignment)__state.ToByte(1, default);
         __state.PushString(__self.ToString(__state.ToString(2, default)));
         return 1;
     }
@@ -98,7 +98,7 @@ static unsafe class LineAlignmentGlue
     static int Instance___tostring816324925204185162(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __self = (Highrise.Client.UI.LineAlignment)__state.ToByte(1, default);
+        var __self = (UnityEngine.LineAlignment)__state.ToByte(1, default);
         __state.PushString(__self.ToString());
         return 1;
     }

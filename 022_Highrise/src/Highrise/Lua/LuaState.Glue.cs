@@ -1,0 +1,171 @@
+using System.Runtime.InteropServices;
+
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// The stack calls of the glue that works through a LuaState (ItemCardSizeGlue, JustifyGlue,
+	/// ...): Lua's own stack indices, values read with a default for a slot of another type.
+	/// A type's members live in two tables that CreateMetaTable makes: its getters (stack slot 1
+	/// while it registers) and its metatable (slot 2), which also holds its methods and statics.
+	/// </summary>
+	public partial struct LuaState
+	{
+		private const int LUA_TSTRING = 4;
+		private const int LUA_TTABLE = 5;
+		private const int LUA_TFUNCTION = 6;
+		private const int LUA_TUSERDATA = 7;
+
+		public static unsafe LuaState FromIntPtr(LuaInterop.State* state)
+		{
+			return new LuaState(state);
+		}
+
+		private unsafe LuaInterop.State* L => (LuaInterop.State*)Ptr;
+
+		public unsafe int GetTop() => LuaInterop.lua_gettop(L);
+
+		public unsafe void Pop(int count) => LuaInterop.lua_pop(L, count);
+
+		public unsafe int Type(int index) => LuaInterop.lua_type(L, index);
+
+		public unsafe void Push(string value) => LuaInterop.lua_pushstring(L, value);
+
+		public unsafe void PushString(string value) => LuaInterop.lua_pushstring(L, value);
+
+		public unsafe void PushByte(byte value) => LuaInterop.lua_pushinteger(L, value);
+
+		public unsafe void PushBool(bool value) => LuaInterop.lua_pushboolean(L, value);
+
+		public unsafe void PushInteger(long value) => LuaInterop.lua_pushinteger(L, value);
+
+		public unsafe void PushNumber(double value) => LuaInterop.lua_pushnumber(L, value);
+
+		public unsafe void PushValue(int index) => LuaInterop.lua_pushvalue(L, index);
+
+		public unsafe void PushFunction(LuaInterop.MethodDelegate function) => LuaInterop.lua_pushcclosure(L, function, 0);
+
+		/// <summary>t[k] = v for the table t at index, the key and value on top (popped).</summary>
+		public unsafe void SetTable(int index) => LuaInterop.lua_settable(L, index);
+
+		/// <summary>t[name] = the value on top (popped), for the table t at index.</summary>
+		public unsafe void SetField(int index, string name) => LuaInterop.lua_setfield(L, index, name);
+
+		public unsafe void CreateTable(int arrayCount, uint fieldCount) => LuaInterop.lua_createtable(L, arrayCount, (int)fieldCount);
+
+		public unsafe bool GetMetatable(int index) => LuaInterop.lua_getmetatable(L, index) != 0;
+
+		public unsafe void SetMetatable(int index) => LuaInterop.lua_setmetatable(L, index);
+
+		/// <summary>A value that is no number, boolean or nil: a string, table, function or userdata.</summary>
+		public unsafe bool IsReferenceType(int index)
+		{
+			int type = LuaInterop.lua_type(L, index);
+			return type == LUA_TSTRING || type == LUA_TTABLE || type == LUA_TFUNCTION || type == LUA_TUSERDATA;
+		}
+
+		public unsafe void GetReferenceType(int index, LuaRuntimeType* type)
+		{
+			*type = LuaInterop.lua_type(L, index) == LUA_TSTRING ? LuaRuntimeType.String : LuaRuntimeType.Unknown;
+		}
+
+		private unsafe bool IsNumber(int index) => LuaInterop.lua_isnumber(L, index) != 0 && LuaInterop.lua_type(L, index) != LUA_TSTRING;
+
+		public unsafe byte ToByte(int index, byte defaultValue) => IsNumber(index) ? (byte)LuaInterop.lua_tointeger(L, index) : defaultValue;
+
+		public unsafe int ToInteger(int index, int defaultValue) => IsNumber(index) ? (int)LuaInterop.lua_tointeger(L, index) : defaultValue;
+
+		public unsafe float ToSingle(int index, float defaultValue) => IsNumber(index) ? (float)LuaInterop.lua_tonumber(L, index) : defaultValue;
+
+		public unsafe double ToNumber(int index, double defaultValue) => IsNumber(index) ? LuaInterop.lua_tonumber(L, index) : defaultValue;
+
+		public unsafe string ToString(int index, string defaultValue) => LuaInterop.lua_type(L, index) == LUA_TSTRING ? LuaInterop.lua_tostring(L, index) : defaultValue;
+
+		/// <summary>
+		/// Starts a type's registration: pushes its getters table, its metatable (made under the
+		/// name in the registry) and the metatable's __index function, for the glue to set with
+		/// SetField(2, "__index"). The global of the name is a table whose metatable this is, so
+		/// scripts reach the statics (Name.Member) the same way. Returns the metatable's index.
+		/// </summary>
+		public unsafe int CreateMetaTable(string name)
+		{
+			LuaInterop.lua_newtable(L);
+			int getters = LuaInterop.lua_gettop(L);
+			LuaInterop.luaL_newmetatable(L, name);
+			int meta = getters + 1;
+			LuaInterop.lua_pushvalue(L, getters);
+			LuaInterop.lua_pushcclosure(L, NewIndex, 1);
+			LuaInterop.lua_setfield(L, meta, "__newindex");
+			LuaInterop.lua_newtable(L);
+			LuaInterop.lua_pushvalue(L, meta);
+			LuaInterop.lua_setmetatable(L, -2);
+			LuaInterop.lua_setglobal(L, name);
+			LuaInterop.lua_pushvalue(L, getters);
+			LuaInterop.lua_pushvalue(L, meta);
+			LuaInterop.lua_pushcclosure(L, Index, 2);
+			return meta;
+		}
+
+		/// <summary>
+		/// Pops a getter and a setter (setter on top) and pushes them as one property for the
+		/// getters table; a read-only one (writable false) has no setter.
+		/// </summary>
+		public unsafe void CreateCLRProperty(bool writable)
+		{
+			LuaInterop.lua_createtable(L, 0, 2);
+			LuaInterop.lua_insert(L, -3);
+			if (!writable)
+			{
+				LuaInterop.lua_pop(L, 1);
+			}
+			else
+			{
+				LuaInterop.lua_setfield(L, -3, "set");
+			}
+			LuaInterop.lua_setfield(L, -2, "get");
+		}
+
+		/// <summary>
+		/// __index of a type made by CreateMetaTable (upvalues: its getters, its metatable): a
+		/// getter runs on the value; anything else is the metatable's member of that name.
+		/// </summary>
+		private static unsafe int Index(LuaInterop.State* state)
+		{
+			LuaInterop.lua_pushvalue(state, 2);
+			int type = LuaInterop.lua_rawget(state, LuaInterop.lua_upvalueindex(1));
+			if (type == LUA_TTABLE)
+			{
+				LuaInterop.lua_getfield(state, -1, "get");
+				LuaInterop.lua_remove(state, -2);
+				type = LuaInterop.lua_type(state, -1);
+			}
+			if (type == LUA_TFUNCTION)
+			{
+				LuaInterop.lua_pushvalue(state, 1);
+				LuaInterop.lua_call(state, 1, 1);
+				return 1;
+			}
+			LuaInterop.lua_pop(state, 1);
+			LuaInterop.lua_pushvalue(state, 2);
+			LuaInterop.lua_rawget(state, LuaInterop.lua_upvalueindex(2));
+			return 1;
+		}
+
+		/// <summary>
+		/// __newindex of such a type (upvalue: its getters): a property's setter takes the value;
+		/// a read-only property or an unknown name is an error.
+		/// </summary>
+		private static unsafe int NewIndex(LuaInterop.State* state)
+		{
+			LuaInterop.lua_pushvalue(state, 2);
+			if (LuaInterop.lua_rawget(state, LuaInterop.lua_upvalueindex(1)) == LUA_TTABLE && LuaInterop.lua_getfield(state, -1, "set") == LUA_TFUNCTION)
+			{
+				LuaInterop.lua_pushvalue(state, 1);
+				LuaInterop.lua_pushvalue(state, 3);
+				LuaInterop.lua_call(state, 2, 0);
+				return 0;
+			}
+			LuaInterop.Error(state, "cannot set " + LuaInterop.lua_tostring(state, 2));
+			return 0;
+		}
+	}
+}
