@@ -19,6 +19,8 @@ using Highrise.UserType;
 using Highrise.Feed;
 using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
+using Conversation = Highrise.Inbox.Conversation;
+using CurrencyType = fbs.item.CurrencyType;
 
 namespace Highrise
 {
@@ -26,7 +28,7 @@ namespace Highrise
 	using PetClosetCallbackAction = OpenPetCloset.CallbackAction;
 
 	[ModuleInterface(typeof(IAppCommandExecutor))]
-	public class UICommandExecutor : Module<UICommandExecutor>, IModule, IAppCommandExecutor
+	public partial class UICommandExecutor : Module<UICommandExecutor>, IModule, IAppCommandExecutor
 	{
 		/// <summary>
 		/// Popups raised by this executor go through this one queue, so Push and Interrupt calls
@@ -124,7 +126,7 @@ namespace Highrise
 				}
 				case RouteToUserProfileWithUsername action:
 				{
-					UserResources userResources = Highrise.Client.Get<UserResources>();
+					UserResources userResources = Module.Get<UserResources>();
 					
 					RunAsync(async ctx =>
 					{
@@ -252,7 +254,7 @@ namespace Highrise
 				}
 				case RouteToRoom action:
 				{
-					Highrise.Client.Get<IRoomManager>().TryJoinRoom(action.RoomId, null, onJoined: room =>
+					Module.Get<IRoomManager>().TryJoinRoom(action.RoomId, null, onJoined: room =>
 					{
 						RoomInfo roomInfo = RoomInfo.FromIsoRoom(room.RoomInfo);
 						OpenRoomInfoSlideup(roomInfo);
@@ -283,10 +285,10 @@ namespace Highrise
 				{
 					// If there is no current campaign progress, campaign is null.
 					CampaignSelection campaign =
-						Highrise.Client.Get<CampaignManager>().CurrentCampaignProgress?.Selections[route.CampaignChoiceType];
+						Module.Get<CampaignManager>().CurrentCampaignProgress?.Selections[route.CampaignChoiceType];
 			
 					IGameScreenController screenController =
-						Highrise.Client.Get<IGameScreenController>();
+						Module.Get<IGameScreenController>();
 			
 					if (screenController != null)
 					{
@@ -305,7 +307,7 @@ namespace Highrise
 				case RouteToPlaza route:
 				{
 					IGameScreenController screenController =
-						Highrise.Client.Get<IGameScreenController>();
+						Module.Get<IGameScreenController>();
 			
 					if (screenController != null)
 					{
@@ -424,7 +426,7 @@ namespace Highrise
 
 				case RefreshPosts _:
 				{
-					RunAsync(ctx => Highrise.Client.Get<IPostManager>().LoadEarlier(ctx));
+					RunAsync(ctx => Module.Get<IPostManager>().LoadEarlier(ctx));
 					return default;
 				}
 				
@@ -520,7 +522,7 @@ namespace Highrise
 					return default;
 				}
 				case RouteToBattlePass _: {
-					IGameScreenController controller = Highrise.Client.Get<IGameScreenController>();
+					IGameScreenController controller = Module.Get<IGameScreenController>();
 					QueuedAction(() =>
 					{
 						// The battle pass opens only from the Background screen. On any other
@@ -571,7 +573,7 @@ namespace Highrise
 				}
 				case ShowMediaGallery showMediaGallery:
 				{
-					UIController ui = UIController.Current;
+					UIController ui = UIController.Instance;
 					// A second viewer is never stacked; the request is dropped while one is open.
 					if (IsPopupOpen<FullscreenMediaViewer>())
 					{
@@ -586,7 +588,7 @@ namespace Highrise
 				
 				case ShowMediaViewer showMediaViewer:
 				{
-					UIController ui = UIController.Current;
+					UIController ui = UIController.Instance;
 					if (IsPopupOpen<FullscreenMediaViewer>())
 					{
 						// FullscreenMediaViewer is already open, so do nothing
@@ -609,7 +611,7 @@ namespace Highrise
 						}
 						else
 						{
-							IShareManager shareManager = Highrise.Client.Get<IShareManager>();
+							IShareManager shareManager = Module.Get<IShareManager>();
 							shareManager.Share(post);
 						}
 					});
@@ -620,12 +622,12 @@ namespace Highrise
 					HideCurrentDydianChat();
 					UIController.Execute(action =>
 					{
-						UIController.Current.CloseAllPanels();
+						UIController.Instance.CloseAllPanels();
 					});
 
-					EntityId activePlayerId = Highrise.Client.Get<IFriendManager>().Server.ActiveRoom.PlayerId;
-					Highrise.Client.Get<IRoomManager>().Server.TryConnect(new Bolt.NetworkId((uint)activePlayerId));
-					IEncounterV2Manager encounterManager = Highrise.Client.Get<EncounterV2Manager>();
+					EntityId activePlayerId = Module.Get<IFriendManager>().Server.ActiveRoom.PlayerId;
+					Module.Get<IRoomManager>().Server.TryConnect(new Bolt.NetworkId((uint)activePlayerId));
+					IEncounterV2Manager encounterManager = Module.Get<EncounterV2Manager>();
 					encounterManager.JoinRoom();
 
 					// don't allow any of the avatar movement buttons to open the map
@@ -687,7 +689,7 @@ namespace Highrise
 					{
 						// Waits for the pet hub off the main thread, then switches back because
 						// the panel must be built on the main thread.
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						ItemExperiencePopup.ExecuteForPet(hub.Pet, action.FeedDescriptors, _popupQueue);
 					});
@@ -700,7 +702,7 @@ namespace Highrise
 					
 					RunAsync(async ctx =>
 					{
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						new UIPetColorPickerPanel().Push(hub.Pet, action.PreviewRecolor, action.SaveRecolor);
 					});
@@ -713,7 +715,7 @@ namespace Highrise
 					
 					RunAsync(async ctx =>
 					{
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						new UIPetColorPickerPanel().ShowForShop(
 							action.PetId, hub.Pet, action.PreviewRecolor, action.SaveRecolor, action.ConfirmationTask);
@@ -727,7 +729,7 @@ namespace Highrise
 					
 					RunAsync(async ctx =>
 					{
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						new UIPetPreviewPopup().Push(hub.Pet, action.PetId, action.ColorId);
 					});
@@ -740,7 +742,7 @@ namespace Highrise
 					
 					RunAsync(async ctx =>
 					{
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						new UIPetPreviewPopup().PushForShop(
 							hub.Pet, action.PetId, action.ColorId, action.OnBuy);
@@ -754,7 +756,7 @@ namespace Highrise
 					
 					RunAsync(async ctx =>
 					{
-						IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 						ctx.OnMainThread();
 						new UIPetShopPurchasePopup().Push(
 							hub.Pet, action.PetId, action.ColorId, action.OnBuy, action.OnInfo);
@@ -841,7 +843,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						LoadingController loadingController = LoadingController.TryStart(AppState.CrewApp.HeaderView,LoadingController.State.Wait);
-						ISafetyService safetyService = Highrise.Client.Resolve<ISafetyService>();
+						ISafetyService safetyService = Module.Get<ISafetyService>();
 
 						Result<DeactivationState, GetAccountDeactivationStateError> deactivationStateResult = await safetyService.GetAccountDeactivationStateAsync();
 						// The loading indicator is stopped before either outcome, so it never
@@ -862,7 +864,7 @@ namespace Highrise
 				}
 				case RouteToAccountManagement _:
 				{
-					ILoginManager loginManager = Highrise.Client.Require<ILoginManager>();
+					ILoginManager loginManager = Module.Get<ILoginManager>();
 					loginManager.StartLoginFlow(false, true);
 					
 					return default;
@@ -897,7 +899,7 @@ namespace Highrise
 					{
 						QueuedAction(()=>
 						{
-							UIController.Current.ClosePanel(UIController.Current.ActivePanel?.Id);
+							UIController.Instance.ClosePanel(UIController.Instance.ActivePanel?.Id);
 							Execute(new RouteToPlaza());
 							RouteToYouTube(youtubeDataPingPong.entry);
 						});
@@ -910,7 +912,7 @@ namespace Highrise
 				}
 				case FeedHiddenToggle toggle:
 				{
-					Highrise.Client.Get<IUnifiedFeedManager>()?.ToggleFeedHiddenState();
+					Module.Get<IUnifiedFeedManager>()?.ToggleFeedHiddenState();
 					return default;
 				}
 				case RouteToChat route:
@@ -933,7 +935,7 @@ namespace Highrise
 
 				case CancelMatchmaking _:
 				{
-					var matchmakeManager = Highrise.Client.Get<IMatchmakingManager>();
+					var matchmakeManager = Module.Get<IMatchmakingManager>();
 					matchmakeManager?.CancelMatchmake();
 					return default;
 				}
@@ -952,7 +954,7 @@ namespace Highrise
 			{
 				if (fca.TipJarPanel != null)
 				{
-					UIPopup popup = UIController.Current.ShowModal(new AlertPopupController(SystemMessageConfig.AreYouSure(
+					UIPopup popup = UIController.Instance.ShowModal(new AlertPopupController(SystemMessageConfig.AreYouSure(
 						"if_you_leave_this_page".Localized(),
 						"leave_page_title".Localized(),
 						result =>
@@ -981,7 +983,7 @@ namespace Highrise
 			RunAsync(async ctx =>
 			{
 				INativePluginManager nativePluginManager =
-					Highrise.Client.Get<INativePluginManager>();
+					Module.Get<INativePluginManager>();
 
 				string deepLink = await nativePluginManager.GetAppSettingsDeepLink();
 				// If the platform gives no settings link, nothing is opened.
@@ -1021,7 +1023,7 @@ namespace Highrise
 			{
 				Closet.Open(null, outfit =>
 				{
-					User.Active.WriteOutfit(outfit, t => Highrise.Client.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
+					User.Active.WriteOutfit(outfit, t => Module.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
 				});
 			});
 		}
@@ -1071,7 +1073,7 @@ namespace Highrise
 			//The calling of the panel must take place on the main thread.
 			RunAsync(async ctx =>
 			{
-				IPetHub hub = await Highrise.Client.Require<IPetManager>().GetPetHub(ctx).Task;
+				IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
 				ctx.OnMainThread();
 				
 				void Save(OutfitV2 outfit)
@@ -1168,35 +1170,35 @@ namespace Highrise
 				{
 					OpenSavedItemsScreen(route);
 
-					return new View();
+					return new UIView();
 				}
 
 				case RouteToStoryPhone route:
 				{
 					OpenStoryPhone(StoryPhoneHome.Page);
 
-					return new View();
+					return new UIView();
 				}
 
 				case RouteToStoryPhoneChat route:
 				{
 					OpenStoryPhone(StoryPhoneHome.FirstEventPage);
 
-					return new View();
+					return new UIView();
 				}
 
 				case RouteToStoryPhoneVideo _:
 				{
 					OpenStoryPhone(StoryPhoneHome.SecondEventPage);
 
-					return new View();
+					return new UIView();
 				}
 
 				case RouteToStoryExitVideo route:
 				{
 					OpenStoryPhone(StoryPhoneHome.ExitVideoPage);
 
-					return new View();
+					return new UIView();
 				}
 
 				case TextViewerBottomSheet route:
@@ -1225,15 +1227,15 @@ namespace Highrise
 
 				case EmotePopup emote:
 				{
-					UIController.Current.Push(new EmotesController(emote.Config));
+					UIController.Instance.Push(new EmotesController(emote.Config));
 
-					return new View();
+					return new UIView();
 				}
 
 				case ExperienceEmoteRequestPopup request:
 				{
 					ExperienceEmoteRequestManager manager =
-						Highrise.Client.Get<ExperienceEmoteRequestManager>();
+						Module.Get<ExperienceEmoteRequestManager>();
 
 					BuyFlowManager buyFlow = manager.BuyFlow;
 					// An emote preview is refused while another item purchase is in progress; the
@@ -1242,8 +1244,8 @@ namespace Highrise
 					{
 						ExperienceEmoteRequestPopup popup = request;
 						popup.Push(
-							Highrise.Client.Get<AvatarManager>(),
-							Highrise.Client.Get<ExperienceEmoteRequestManager>());
+							Module.Get<AvatarManager>(),
+							Module.Get<ExperienceEmoteRequestManager>());
 
 						return popup.View;
 					}
@@ -1255,7 +1257,7 @@ namespace Highrise
 				{
 					EditBioPopup popup = edit;
 					popup.Push(
-						Highrise.Client.Get<UserProfileManager>(),
+						Module.Get<UserProfileManager>(),
 						UserProfileScreenController.HoneycombView);
 
 					return popup.View;
@@ -1265,7 +1267,7 @@ namespace Highrise
 				{
 					EditProfilePopup popup = edit;
 					popup.Push(
-						Highrise.Client.Get<UserProfileManager>(),
+						Module.Get<UserProfileManager>(),
 						UserProfileScreenController.HoneycombView);
 
 					return popup.View;
@@ -1278,7 +1280,7 @@ namespace Highrise
 
 				case UserOptionsPopup options:
 				{
-					View popupView = OpenUserOptions(
+					UIView popupView = OpenUserOptions(
 						options.User,
 						options.Room,
 						options.ParentView,
@@ -1309,17 +1311,17 @@ namespace Highrise
 				{
 					OpenSearch(searchPopup.Config);
 
-					return new View();
+					return new UIView();
 				}
 				case FilterPopup filterPopup:
 				{
 					OpenFilter(filterPopup);
-					return new View();
+					return new UIView();
 				}
 				case SearchFilterPopup searchFilterPopup:
 				{
 					OpenSearchAndFilter(searchFilterPopup);
-					return new View();
+					return new UIView();
 				}
 				case PostPopup postPopup:
 				{
@@ -1329,18 +1331,18 @@ namespace Highrise
 				{
 					menu.Push();
 
-					return new View();
+					return new UIView();
 				}
 				case AllowCommentsPopup menu:
 				{
-					menu.Push(Highrise.Client.Get<IUnifiedFeedManager>());
+					menu.Push(Module.Get<IUnifiedFeedManager>());
 
-					return new View();
+					return new UIView();
 				}
 				case ReactionsPopup popup:
 				{
 					ReactionsPopup panel = popup;
-					panel.Push(Highrise.Client.Get<IReactionManager>());
+					panel.Push(Module.Get<IReactionManager>());
 
 					return panel.View;
 				}
@@ -1470,14 +1472,14 @@ namespace Highrise
 				{
 					OwnerUserCardPopup panel = popup;
 					panel.Push(
-						Highrise.Client.Get<IWildcard>(), getCoinRewards: popup.GetCoinRewards);
+						Module.Get<IWildcard>(), getCoinRewards: popup.GetCoinRewards);
 
 					return panel.View;
 				}
 				case EnableDisableConversationPopup popup:
 				{
 					new MenuPopup().PushEnableDisableConversation(popup.Conversation);
-					return new View();
+					return new UIView();
 				}
 				case SharePopup popup:
 				{
@@ -1490,8 +1492,8 @@ namespace Highrise
 				{
 					GiftPopup panel = popup;
 					panel.Push(
-						Highrise.Client.Get<UserProfileManager>(),
-						Highrise.Client.Get<IWallet>());
+						Module.Get<UserProfileManager>(),
+						Module.Get<IWallet>());
 
 					return panel.View;
 				}
@@ -1552,8 +1554,8 @@ namespace Highrise
 				{
 					CelebratePopup panel = popup;
 					panel.PushHoneycomb(
-						Highrise.Client.Get<UserProfileService>(),
-						Highrise.Client.Get<IWildcard>());
+						Module.Get<UserProfileService>(),
+						Module.Get<IWildcard>());
 
 					return panel.View;
 				}
@@ -1561,11 +1563,11 @@ namespace Highrise
 				{
 					RestoreAccessPopup panel = popup;
 					panel.Push(
-						Highrise.Client.Get<ILoginManager>(),
-						Highrise.Client.Get<PopupQueue>(),
-						Highrise.Client.Get<UIManager>(),
-						Highrise.Client.Get<IInbox>(),
-						Highrise.Client.Get<PushNotificationManager>());
+						Module.Get<ILoginManager>(),
+						Module.Get<PopupQueue>(),
+						Module.Get<UIManager>(),
+						Module.Get<IInbox>(),
+						Module.Get<PushNotificationManager>());
 
 					return panel.View;
 				}
@@ -1647,8 +1649,8 @@ namespace Highrise
 				{
 					MatchmakingPlayerNotFoundPopup panel = popup;
 					panel.Push(
-						Highrise.Client.Get<IFriendManager>().Server.World.RoomId.ToId(),
-						Highrise.Client.Get<ILinkHandler>());
+						Module.Get<IFriendManager>().Server.World.RoomId.ToId(),
+						Module.Get<ILinkHandler>());
 
 					return panel.View;
 				}
@@ -1667,7 +1669,7 @@ namespace Highrise
 
 		private static UIView OpenPopup(OpenPopup openPopup)
 		{
-			UIController uiController = Highrise.Client.Get<UIController>();
+			UIController uiController = Module.Get<UIController>();
 
 			UIView view = openPopup.View;
 
@@ -1696,7 +1698,7 @@ namespace Highrise
 			UIAlert alert = new UIAlert();
 			alert.Setup(openAlert.Key, openAlert.DescriptionKey, openAlert.Button, openAlert.InBold);
 
-			View view = alert.View;
+			UIView view = alert.View;
 
 			UIPopup popup = OpenScreen(view, openAlert.CanBeQueued, openAlert.Animation,
 				new PopupConfig
@@ -1709,7 +1711,7 @@ namespace Highrise
 					wallet = view.Config.wallet
 				});
 
-			Highrise.Client.Get<UIController>().PublishModal(popup);
+			Module.Get<UIController>().PublishModal(popup);
 
 			return view;
 		}
@@ -1736,7 +1738,7 @@ namespace Highrise
 					wallet = alert.View.Config.wallet
 				});
 
-			Highrise.Client.Get<UIController>().PublishModal(popup);
+			Module.Get<UIController>().PublishModal(popup);
 
 			return alert.View;
 		}
@@ -1746,7 +1748,7 @@ namespace Highrise
 			UIModal modal = new UIModal();
 			modal.Push();
 
-			UIController uiController = Highrise.Client.Get<UIController>();
+			UIController uiController = Module.Get<UIController>();
 			return uiController.ShowModal(modal, openModal.CreateNavController).View;
 		}
 
@@ -1765,7 +1767,7 @@ namespace Highrise
 
 		private void OpenPrank(RouteToPrankEvent prankEvent)
 		{
-			UserResources userResources = Highrise.Client.Get<UserResources>();
+			UserResources userResources = Module.Get<UserResources>();
 			RunAsync(async ctx =>
 			{
 				// The popup is queued only after the user lookup returns, and it uses the id of
@@ -1777,7 +1779,7 @@ namespace Highrise
 
 		private void OpenDonate(RouteToDonateEvent donateEvent)
 		{
-			UserResources userResources = Highrise.Client.Get<UserResources>();
+			UserResources userResources = Module.Get<UserResources>();
 			RunAsync(async ctx =>
 			{
 				IUser user = await userResources.GetById(donateEvent.User);
@@ -1787,7 +1789,7 @@ namespace Highrise
 
 		private void OpenStyleVoting(ObjectId judgeId)
 		{
-			UserResources userResources = Highrise.Client.Get<UserResources>();
+			UserResources userResources = Module.Get<UserResources>();
 			RunAsync(async ctx =>
 			{
 			});	
@@ -1807,7 +1809,7 @@ namespace Highrise
 			Closet.PopupConfig popup = null;
 			popup = new Closet.PopupConfig
 			{
-				parent = UIController.Current.GetPanelParent(),
+				parent = UIController.Instance.GetPanelParent(),
 				alignment = Align.Bottom,
 				closeOnBackgroundClick = true,
 				dimBackground = false,
@@ -1854,7 +1856,7 @@ namespace Highrise
 					// The saved flash and the avatar save request run right away and do not wait
 					// for the local save above.
 					_popupQueue.Interrupt(new FlashPopup(LocalizedStrings.Get("items_saved_title"), 1.5f));
-					Highrise.Client.Get<AvatarManager>().Request(RequestAvatarSave.Create(result));
+					Module.Get<AvatarManager>().Request(RequestAvatarSave.Create(result));
 				}, popup);
 		}
 
@@ -1865,7 +1867,7 @@ namespace Highrise
 		/// </summary>
 		private static UIPopup OpenScreen(UIView view, bool canBeQueued = false, UIPopup.Animation animation = UIPopup.Animation.FadeIn, PopupConfig config = default, UIPopup.ShouldCloseDelegate shouldClose = null)
 		{
-			UIController uiController = Highrise.Client.Get<UIController>();
+			UIController uiController = Module.Get<UIController>();
 			UIPopup popup = uiController.CreatePopup();
 			popup.Setup(view);
 			popup.showAnimation = animation;
@@ -1887,7 +1889,7 @@ namespace Highrise
 				// an error and opens nothing.
 				if (requiresLogin)
 				{
-					var loginManager = Highrise.Client.Resolve<ILoginManager>();
+					var loginManager = Module.Get<ILoginManager>();
 
 					var login = new LoginOptions(true);
 
@@ -1902,9 +1904,9 @@ namespace Highrise
 						}
 						case { IsOk: true, Value: not null }:
 						{
-							var linkManager = Highrise.Client.Require<ILinkHandler>();
+							var linkManager = Module.Get<ILinkHandler>();
 							// Get the navigate url. This will redirect the user to the destinationUrl path after the login flow is complete.
-							var webBrowser = Highrise.Client.Resolve<IWebBrowser>();
+							var webBrowser = Module.Get<IWebBrowser>();
 							// The navigate URL is built so that the page opens at path once the
 							// login flow ends.
 							RunAsync(moreCtx => linkManager.GetNavigateUrlAsync(
@@ -1913,7 +1915,7 @@ namespace Highrise
 								{
 									QueuedAction(() =>
 									{
-										UIWebViewWithBar uiWvwbPopup = UIController.Current.PublishModal(new UIWebViewWithBar());
+										UIWebViewWithBar uiWvwbPopup = UIController.Instance.PublishModal(new UIWebViewWithBar());
 										
 										EntryNavigationBarController entryNavBar = new EntryNavigationBarController(true);
 										entryNavBar.Open(uiWvwbPopup);
@@ -1935,12 +1937,12 @@ namespace Highrise
 				{
 					QueuedAction(() =>
 					{
-						var webBrowser = Highrise.Client.Resolve<IWebBrowser>();
+						var webBrowser = Module.Get<IWebBrowser>();
 						// The pane gets the URL with the default path parameters, while
 						// LoadWebPage below gets it without them.
 						var url = web.GetUrl(root ?? webBrowser.RootPath, path, GetDefaultWebPagePathParams());
 
-						UIWebViewWithBar uiWebViewWithBar = UIController.Current.PublishModal(new UIWebViewWithBar());
+						UIWebViewWithBar uiWebViewWithBar = UIController.Instance.PublishModal(new UIWebViewWithBar());
 
 						EntryNavigationBarController entryNavBar = new EntryNavigationBarController(true);
 						entryNavBar.Open(uiWebViewWithBar);
@@ -1966,7 +1968,7 @@ namespace Highrise
 			
 			if (protocol is "http" or "https")
 			{
-				var webBrowser = Highrise.Client.Resolve<IWebBrowser>();
+				var webBrowser = Module.Get<IWebBrowser>();
 				
 				// URLs under the web root, or any URL when forced, go to the external browser. All
 				// other http and https URLs open in the in-app web view.
@@ -1976,7 +1978,7 @@ namespace Highrise
 				}
 				else
 				{
-					UIWebViewWithBar uiWebViewWithBar = UIController.Current.PublishModal(new UIWebViewWithBar());
+					UIWebViewWithBar uiWebViewWithBar = UIController.Instance.PublishModal(new UIWebViewWithBar());
 
 					EntryNavigationBarController entryNavBar =
 						new EntryNavigationBarController(true);
@@ -1994,7 +1996,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				INativePluginManager nativePluginManager = Highrise.Client.Get<INativePluginManager>();
+				INativePluginManager nativePluginManager = Module.Get<INativePluginManager>();
 				var shouldUseDefaultBrowser = await nativePluginManager.CanHandleSocialDeeplink(url.Url);
 				
 				// If the native side can handle the social deep link, it opens externally.
@@ -2052,8 +2054,8 @@ namespace Highrise
 
 		private static void OpenVault()
 		{
-			UserResources userResources = Highrise.Client.Require<UserResources>();
-			UIStatus status = LoadingController.TryStart(UIController.Current.ActiveViewAsVisualElement(), LoadingController.State.Wait);
+			UserResources userResources = Module.Get<UserResources>();
+			UIStatus status = LoadingController.TryStart(UIController.Instance.ActiveViewAsVisualElement(), LoadingController.State.Wait);
 
 			userResources.GetFreeCashBalance();
 			
@@ -2163,7 +2165,7 @@ namespace Highrise
 				{
 					QueuedAction(()=>
 					{
-						UIController.Current.FlashPopup("device_verification_service_cannot_open_store_text");
+						UIController.Instance.FlashPopup("device_verification_service_cannot_open_store_text");
 					});
 				}
 			});
@@ -2178,7 +2180,7 @@ namespace Highrise
 				{
 					RunAsync(async ctx =>
 					{
-						ShopPageLink[] shopLinks = await Highrise.Client.Get<ICashManager>().GetShopListFromProductId(
+						ShopPageLink[] shopLinks = await Module.Get<ICashManager>().GetShopListFromProductId(
 							routeToCashShop.ProductId);
 						ctx.OnMainThread();
 
@@ -2270,8 +2272,8 @@ namespace Highrise
 									// reward.
 									if (success.Value.items == null || success.Value.items.Count() == 0)
 									{
-										IUserLevelManager userLevelManager = Client.Require<IUserLevelManager>();
-										ISingleTransfer singleTransfer = Client.Require<ISingleTransfer>();
+										IUserLevelManager userLevelManager = Module.Get<IUserLevelManager>();
+										ISingleTransfer singleTransfer = Module.Get<ISingleTransfer>();
 
 										QueuedUIAction(() => 
 										{
@@ -2311,7 +2313,7 @@ namespace Highrise
 								case RedeemCouponCodeResponse.Expired:
 									QueuedUIAction(() => 
 										{
-											UIController.Current.FlashPopup("coupon_code_expired");
+											UIController.Instance.FlashPopup("coupon_code_expired");
 											
 										});
 									break;
@@ -2319,14 +2321,14 @@ namespace Highrise
 								case RedeemCouponCodeResponse.Invalid:
 									QueuedUIAction(() =>
 									{
-										UIController.Current.FlashPopup("coupon_code_invalid");
+										UIController.Instance.FlashPopup("coupon_code_invalid");
 									});
 									break;
 
 								case RedeemCouponCodeResponse.TooManyUses:
 									QueuedUIAction(() =>
 									{
-										UIController.Current.FlashPopup("coupon_code_limit_reached");
+										UIController.Instance.FlashPopup("coupon_code_limit_reached");
 									});
 									break;
 
@@ -2334,14 +2336,14 @@ namespace Highrise
 								case RedeemCouponCodeResponse.AlreadyUsed:
 									QueuedUIAction(() =>
 									{
-										UIController.Current.FlashPopup("coupon_code_invalid");
+										UIController.Instance.FlashPopup("coupon_code_invalid");
 									});
 									break;
 
 								default:
 									QueuedUIAction(() =>
 									{
-										UIController.Current.FlashPopup("coupon_code_invalid");
+										UIController.Instance.FlashPopup("coupon_code_invalid");
 									});
 									break;
 
@@ -2352,7 +2354,7 @@ namespace Highrise
 						{
 							QueuedUIAction(() =>
 							{
-								UIController.Current.FlashPopup("coupon_code_could_not_process");
+								UIController.Instance.FlashPopup("coupon_code_could_not_process");
 							});
 							break;
 						}
@@ -2360,7 +2362,7 @@ namespace Highrise
 						{
 							QueuedUIAction(() =>
 							{
-								UIController.Current.FlashPopup("coupon_code_invalid");
+								UIController.Instance.FlashPopup("coupon_code_invalid");
 							});
 							break;
 						}
@@ -2373,7 +2375,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				OwnerState ownerState = Highrise.Client.Get<UserStateManager>().OwnerState;
+				OwnerState ownerState = Module.Get<UserStateManager>().OwnerState;
 				ShopPageLink[] links = await GameServices.Get().GetShopPageLinks(false, ctx);
 
 				ctx.OnMainThread();
@@ -2395,20 +2397,20 @@ namespace Highrise
 				}
 				else
 				{
-					if (Highrise.Client.Resolve<IFeatureManager>().Energy.NeedsRefill)
+					if (Module.Get<IFeatureManager>().Energy.NeedsRefill)
 					{
 						QueuedAction(() =>
 						{
 							EnergyRefillController controller = new EnergyRefillController();
 							controller.Push(
-								Highrise.Client.Get<UserResources>(),
-								Highrise.Client.Get<UserStateManager>().OwnerState);
+								Module.Get<UserResources>(),
+								Module.Get<UserStateManager>().OwnerState);
 						});
 					}
 					else if (ownerState.Energy.ReachedMax)
 					{
 						string remainingTime = remainingTimeFormattedString(
-							Highrise.Client.Get<UserStateManager>()
+							Module.Get<UserStateManager>()
 								.ReadyForActionForWatcher());
 
 						new UISystemMessagePopover().Show(
@@ -2439,8 +2441,8 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				UserResources ownerResources = Highrise.Client.Get<UserResources>();
-				var uiController = UIController.Current;
+				UserResources ownerResources = Module.Get<UserResources>();
+				var uiController = UIController.Instance;
 				
 				QueuedAction(() =>
 				{
@@ -2524,7 +2526,7 @@ namespace Highrise
 					{
 						// When the player is inside an owned room, the address comes from the
 						// local room, not from the server profile.
-						bool ownedRoomInVw = (editedRoom != null) && Highrise.Client.Resolve<IWorldManager>().IsPlayerInRoom();
+						bool ownedRoomInVw = (editedRoom != null) && Module.Get<IWorldManager>().IsPlayerInRoom();
 						RouteToParcelAddress routeToParcelAddress = ownedRoomInVw
 							? new RouteToParcelAddress(ParcelAddress.FromRoom(editedRoom))
 							: new RouteToParcelAddress(ParcelAddress.FromWorldInfo(worldProfile.Info));
@@ -2593,7 +2595,7 @@ namespace Highrise
 			});
 
 			// Announcements load asynchronously, so the returned view is always empty.
-			return new View(); 
+			return new UIView(); 
 		}
 		
 		UIView IAppCommandExecutor.OpenPopup(UIView view, WalletConfig? walletConfig, bool closeOnBackgroundClick, bool dimBackground, UIPopup.ShouldCloseDelegate shouldClose, UIPopup.OnClosedDelegate onClosed, VisualElement parentView, UIPopup.Animation animation, bool canBeQueued, PopupConfig config)
@@ -2619,7 +2621,7 @@ namespace Highrise
 		void IAppCommandExecutor.ShowCommunityGuidelines()
 		{
 			var guidelines = new CommunityGuidelinesController();
-			UIController uiController = Highrise.Client.Get<UIController>();
+			UIController uiController = Module.Get<UIController>();
 			uiController.PublishModal(guidelines);
 			guidelines.Open();
 		}
@@ -2673,7 +2675,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				var petManager = Client.Get<IPetManager>();
+				var petManager = Module.Get<IPetManager>();
 				var petHub = await petManager.GetPetHub(ctx).Task;
 				
 				ctx.OnMainThread();
@@ -2720,7 +2722,7 @@ namespace Highrise
 					closeOnBackgroundClick = configuration.closeOnBackgroundClick
 				};
 
-				UIController.Current.PublishModal(actionSheet);
+				UIController.Instance.PublishModal(actionSheet);
 			});
 		}
 		
@@ -2739,7 +2741,7 @@ namespace Highrise
 					closeOnBackgroundClick = configuration.closeOnBackgroundClick
 				};
 
-				UIController.Current.PublishModal(actionSheet);
+				UIController.Instance.PublishModal(actionSheet);
 			});
 		}
 
@@ -2750,7 +2752,7 @@ namespace Highrise
 				SoundSettingsController controller = new SoundSettingsController();
 
 				controller.Config = controller.Config with { parentView = parentView, alignment = Align.None };
-				UIController.Current.PublishModal(controller);
+				UIController.Instance.PublishModal(controller);
 			});
 		}
 
@@ -2771,7 +2773,7 @@ namespace Highrise
 						
 					QueuedAction(()=>
 					{
-						IUnifiedFeedManager feedManager = Highrise.Client.Get<IUnifiedFeedManager>();
+						IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 						feedManager.EnableComments(post, doEnable);
 					});
 				});
@@ -2850,7 +2852,7 @@ namespace Highrise
 				{
 					RunAsync(ctx =>
 					{
-						return Highrise.Client.Get<IUnifiedFeedManager>()?.UpdatePost(
+						return Module.Get<IUnifiedFeedManager>()?.UpdatePost(
 							post.Id,
 							fetch: true,
 							ctx);
@@ -2874,7 +2876,7 @@ namespace Highrise
 									MergeHelper.Navigation batch = new MergeHelper.Navigation();
 									batch.GoHome();
 									batch.GoProfile(User.Active.Id);
-									FriendUser friendUser = new FriendUser(Client.Get<GameServices>().User.Model);
+									FriendUser friendUser = new FriendUser(Module.Get<GameServices>().User.Model);
 									batch.GoProfilePostId(friendUser,post.Id);
 									batch.Start();
 								}
@@ -2886,10 +2888,10 @@ namespace Highrise
 					{
 						// After hiding, a post or post-details panel is closed so the hidden post
 						// is no longer in view.
-						if (Highrise.Client.Get<Navigation2.IControllerNavigationAccess>().ActivePanel.UIData.PanelId
+						if (Module.Get<Navigation2.IControllerNavigationAccess>().ActivePanel.UIData.PanelId
 						    is PanelId.ProfilePost or PanelId.ProfilePostDetails)
 						{
-							UIController.Current.Return();
+							UIController.Instance.Return();
 						}
 						
 						_popupQueue.Interrupt(new FlashPopup("post_hidden_from_discovery".Localized(), 1.5f));
@@ -2915,11 +2917,11 @@ namespace Highrise
 							? "post_deleted"
 							: "post_delete_error";
 
-						await Highrise.Client.Get<IFeedActionManager>().RefetchTimeline(ctx);
+						await Module.Get<IFeedActionManager>().RefetchTimeline(ctx);
 
 						QueuedAction(() =>
 						{
-							UIController.Current.FlashPopup(messageKey);
+							UIController.Instance.FlashPopup(messageKey);
 						});
 					});
 				}, LocalizedStrings.Get("cancel_text")));
@@ -2942,7 +2944,7 @@ namespace Highrise
 
 				ctx.OnMainThread();
 				
-				IUnifiedFeedManager feedManager = Highrise.Client.Get<IUnifiedFeedManager>();
+				IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 				feedManager.UpdateCommentPinStatus(comment.Id, newPinnedStatus);
 			});
 		}
@@ -2974,12 +2976,12 @@ namespace Highrise
 										}),
 										() => { }));
 
-									IUnifiedFeedManager feedManager = Highrise.Client.Get<IUnifiedFeedManager>();
+									IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 									feedManager.RemoveCommentLocally(comment);
 								}
 								else if (result is { IsOk: true, Value: true })
 								{
-									IFeedActionManager feedActionManager = Highrise.Client.Get<IFeedActionManager>();
+									IFeedActionManager feedActionManager = Module.Get<IFeedActionManager>();
 									feedActionManager.RefetchComments(comment.ParentFeedId, false, ctx);
 									feedActionManager.RefetchTimeline(ctx);
 									_popupQueue.Interrupt(SystemMessageConfig.PostCommentDeleteConfirmed());
@@ -3019,7 +3021,7 @@ namespace Highrise
 		{
 			QueuedAction(()=>
 			{
-				UIPopup popup = UIController.Current.ShowModal(new UserOptionsPopup(user, comment, post));
+				UIPopup popup = UIController.Instance.ShowModal(new UserOptionsPopup(user, comment, post));
 
 				popup.dismissStrategy = PopupDismissStrategy.DismissAny;
 			});
@@ -3047,7 +3049,7 @@ namespace Highrise
 				RunAsync(async ctx =>
 				{
 					await look.SaveAsync(result, ctx);
-					IEditPostManager editPostManager = Highrise.Client.Get<IEditPostManager>();
+					IEditPostManager editPostManager = Module.Get<IEditPostManager>();
 
 					QueuedAction(() =>
 					{
@@ -3063,8 +3065,8 @@ namespace Highrise
 			{
 				ctx.OnMainThread();
 				
-				IUnifiedFeedManager feedManager = Highrise.Client.Get<IUnifiedFeedManager>();
-				IEditPostManager editPostManager = Highrise.Client.Get<IEditPostManager>();
+				IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
+				IEditPostManager editPostManager = Module.Get<IEditPostManager>();
 				
 				RectTransform sourceView = AppState.CrewApp.HeaderView.RectTransform();
 
@@ -3076,7 +3078,7 @@ namespace Highrise
 					
 					QueuedAction(() =>
 					{
-						UIController.Current.ClosePanel(GameScreenType.ProfilePostReactions);
+						UIController.Instance.ClosePanel(GameScreenType.ProfilePostReactions);
 					});
 				});
 				
@@ -3126,7 +3128,7 @@ namespace Highrise
 					// shown instead of updating the pin status.
 					if (loadingController != null)
 					{
-						IUnifiedFeedManager feedManager = Highrise.Client.Get<IUnifiedFeedManager>();
+						IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 
 						feedManager.UpdatePostPinStatus(post.Id, newPinnedStatus);
 					}
@@ -3135,7 +3137,7 @@ namespace Highrise
 						SystemMessageConfig parameters = SystemMessageConfig.PostSendError(
 							"sending_msg_error_descriptions".Localized());
 
-						UIController.Current.ShowAlert(parameters);
+						UIController.Instance.ShowAlert(parameters);
 					}
 				});
 			});
@@ -3164,7 +3166,7 @@ namespace Highrise
 			{
 				await GameServices.Get().UpdatePostHiddenFromProfileStatus(post.Id, hide);
 
-				Highrise.Client.Get<IUnifiedFeedManager>()?.UpdatePost(post.Id, true);
+				Module.Get<IUnifiedFeedManager>()?.UpdatePost(post.Id, true);
 			});
 		}
 		
@@ -3179,14 +3181,14 @@ namespace Highrise
 				{
 					QueuedAction(() =>
 					{
-						UIController.Current.FlashPopup("action_succeeded");
+						UIController.Instance.FlashPopup("action_succeeded");
 					});
 				}
 				else
 				{
 					QueuedAction(() =>
 					{
-						SimpleResultPopup dialog = UIController.Current.ShowModal(SystemMessageConfig.UserModerationError());
+						SimpleResultPopup dialog = UIController.Instance.ShowModal(SystemMessageConfig.UserModerationError());
 					});
 				}
 			});
@@ -3309,7 +3311,7 @@ namespace Highrise
 					status.Stop();
 
 					ctx.OnMainThread();
-					bool ownedRoomInVw = (editedRoom != null) && Highrise.Client.Resolve<IWorldManager>().IsPlayerInRoom();
+					bool ownedRoomInVw = (editedRoom != null) && Module.Get<IWorldManager>().IsPlayerInRoom();
 					RouteToParcelAddress routeToParcelAddress =
 						ownedRoomInVw
 							? new RouteToParcelAddress(ParcelAddress.FromRoom(editedRoom))
@@ -3347,7 +3349,7 @@ namespace Highrise
 				
 				
 				controller._onEmojiSelected = onEmojiSelected;
-				UIController.Current.PublishModal(controller);
+				UIController.Instance.PublishModal(controller);
 			});
 		}
 		
@@ -3375,14 +3377,14 @@ namespace Highrise
 
 		private void OpenWorldReview(string worldId)
 		{
-			var gameServices = Highrise.Client.Get<GameServices>();
+			var gameServices = Module.Get<GameServices>();
 			RunAsync(async _ =>
 			{
 				WorldInfo worldInfo = (WorldInfo)await gameServices.GetRoom(worldId);
 				QueuedAction(() =>
 				{
 					WorldReviewController controller = new WorldReviewController(worldInfo);
-					controller.Push(new ReferenceProvider(UIController.Current.ActiveViewAsVisualElement()));
+					controller.Push(new ReferenceProvider(UIController.Instance.ActiveViewAsVisualElement()));
 				});
 			});
 		}
@@ -3400,7 +3402,7 @@ namespace Highrise
 		{
 			QueuedAction(() =>
 			{
-				var navAccess = Highrise.Client.Get<Navigation2.IControllerNavigationAccess>();
+				var navAccess = Module.Get<Navigation2.IControllerNavigationAccess>();
 				var activePanel = navAccess.ActivePanel.UIData;
 				
 				void Publish(SimpleResultPopup popup)
@@ -3510,7 +3512,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				LoadingController c = LoadingController.TryStart(UIController.Current.ActiveViewAsVisualElement(), LoadingController.State.Wait);
+				LoadingController c = LoadingController.TryStart(UIController.Instance.ActiveViewAsVisualElement(), LoadingController.State.Wait);
 				var gameServices = GameServices.Get();
 				var reason = await gameServices.ModerateOwnedRoom(room.RoomInfo.OwnerId.ToId(),room.RoomInfo.RoomId, user.Id, action, durationSec, ctx);
 				c?.Stop();
@@ -3524,12 +3526,12 @@ namespace Highrise
 						switch (action)
 						{
 							case fbs.game.WorldModerationAction.Kick:
-								UIController.Current.FlashPopup("User will be booted from room momentarily");
+								UIController.Instance.FlashPopup("User will be booted from room momentarily");
 								break;
 
 							case fbs.game.WorldModerationAction.Ban:
 								string durationDesc = TextUtilities.SecondsToTimeString(durationSec);
-								UIController.Current.FlashPopup($"User was banned for {durationDesc}");
+								UIController.Instance.FlashPopup($"User was banned for {durationDesc}");
 								break;
 						}
 						return;
@@ -3540,15 +3542,15 @@ namespace Highrise
 						switch (reason)
 						{
 							case fbs.game.WorldModerationResponse.NotAllowed:
-								tmp = UIController.Current.ShowModal(SystemMessageConfig.NotAllowedToModerateInRoom());
+								tmp = UIController.Instance.ShowModal(SystemMessageConfig.NotAllowedToModerateInRoom());
 								break;
 
 							case fbs.game.WorldModerationResponse.Timeout:
-								tmp = UIController.Current.ShowModal(SystemMessageConfig.TimedOutWhileModeratingInRoom());
+								tmp = UIController.Instance.ShowModal(SystemMessageConfig.TimedOutWhileModeratingInRoom());
 								break;
 
 							case fbs.game.WorldModerationResponse.SystemError:
-								tmp = UIController.Current.ShowModal(SystemMessageConfig.SystemErrorWhileModeratingInRoom());
+								tmp = UIController.Instance.ShowModal(SystemMessageConfig.SystemErrorWhileModeratingInRoom());
 								break;
 
 							default:
@@ -3569,7 +3571,7 @@ namespace Highrise
 		{
 			QueuedAction(() =>
 			{
-				IUnifiedFeedManager manager = Client.Require<IUnifiedFeedManager>();
+				IUnifiedFeedManager manager = Module.Get<IUnifiedFeedManager>();
 
 				QueuedAction(() =>
 				{
@@ -3577,10 +3579,10 @@ namespace Highrise
 						.PostNotInterested()
 						.With(c => c.onClosed = () =>
 						{
-							if (Highrise.Client.Get<Navigation2.IControllerNavigationAccess>().ActivePanel.UIData.PanelId
+							if (Module.Get<Navigation2.IControllerNavigationAccess>().ActivePanel.UIData.PanelId
 						    is PanelId.ProfilePost or PanelId.ProfilePostDetails)
 							{
-								UIController.Current.Return();
+								UIController.Instance.Return();
 							}
 							manager?.RemovePost(post);
 						}));
@@ -3649,7 +3651,7 @@ namespace Highrise
 
 		private async Task OpenItemInfoAsync(ItemInfoConfiguration configuration, VisualElement parentView, VisualElement popoverOrigin, UIPopup.OnClosedDelegate onClosed, bool forceFullscreenPanel)
 		{
-			var shopDetailPopupType = Client.Get<NucleusApplicationSettings>()?.ItemInfoPopUpType
+			var shopDetailPopupType = Module.Get<NucleusApplicationSettings>()?.ItemInfoPopUpType
 			                          ?? ItemInfoPopupType.ItemInfoPopupFullScreen;
 			
 			// Opens fullscreen when forced, or when the setting asks for fullscreen and the item
@@ -3697,7 +3699,7 @@ namespace Highrise
 					Items = new List<ItemInfoConfiguration>() { configuration },
 					ListType = ItemInfoListType.SingleItem
 				};
-				var pluginManager = Client.Resolve<INativePluginManager>();
+				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
 				var devicePlatform = await pluginManager.GetDeviceOSName();
 				GameServices.AddListenersForItemInfoButtonHandler(listConfiguration, pluginName, devicePlatform);
@@ -3717,7 +3719,7 @@ namespace Highrise
 				configuration.Content = new PurchasableItem(configuration.Content.gacha,
 					Config.CrewApp.ShopUi.LootboxDescriptions.Find(x=>x.ColourVariant.Equals(configuration.Content.gacha.Name)));
 				
-				var pluginManager = Client.Resolve<INativePluginManager>();
+				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
 				var devicePlatform = await pluginManager.GetDeviceOSName();
 				GameServices.AddListenersForItemInfoButtonHandler(listConfiguration, pluginName, devicePlatform);
@@ -3734,7 +3736,7 @@ namespace Highrise
 				EnergyController popup = new EnergyController();
 				ItemInfoListConfiguration listConfiguration = new ItemInfoListConfiguration() { ListType = ItemInfoListType.SingleItem };
 
-				var pluginManager = Client.Resolve<INativePluginManager>();
+				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
 				var devicePlatform = await pluginManager.GetDeviceOSName();
 				GameServices.AddListenersForItemInfoButtonHandler(listConfiguration, pluginName, devicePlatform);
@@ -3751,7 +3753,7 @@ namespace Highrise
 				SuperBoostController popup = new SuperBoostController();
 				ItemInfoListConfiguration listConfiguration = new ItemInfoListConfiguration() { ListType = ItemInfoListType.SingleItem };
 
-				var pluginManager = Client.Resolve<INativePluginManager>();
+				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
 				var devicePlatform = await pluginManager.GetDeviceOSName();
 				GameServices.AddListenersForItemInfoButtonHandler(listConfiguration, pluginName, devicePlatform);
@@ -3768,7 +3770,7 @@ namespace Highrise
 				PetBoosterController popup = new PetBoosterController();
 				ItemInfoListConfiguration listConfiguration = new ItemInfoListConfiguration() { ListType = ItemInfoListType.SingleItem };
 
-				var pluginManager = Client.Resolve<INativePluginManager>();
+				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
 				var devicePlatform = await pluginManager.GetDeviceOSName();
 				GameServices.AddListenersForItemInfoButtonHandler(listConfiguration, pluginName, devicePlatform);
@@ -3798,7 +3800,7 @@ namespace Highrise
 
 				if (item != null)
 				{
-					await OpenItemInfoAsync(ItemInfoConfiguration.FromItem(item), UIController.Current.ActiveViewAsVisualElement(), null, null, false);
+					await OpenItemInfoAsync(ItemInfoConfiguration.FromItem(item), UIController.Instance.ActiveViewAsVisualElement(), null, null, false);
 				}
 			});
 		}
@@ -3861,7 +3863,7 @@ namespace Highrise
 		{
 			QueuedAction(() =>
 			{
-				SimpleResultPopup popup = UIController.Current.PublishBlockingPopup(
+				SimpleResultPopup popup = UIController.Instance.PublishBlockingPopup(
 					SystemMessageConfig.BlockFriendConfirm(),
 					LoadingController.State.WaitBlock);
 
@@ -3889,9 +3891,9 @@ namespace Highrise
 								OOTDManager.Instance.RemoveUserOOTDData(userId);
 							
 								if (commandExecutor.CurrentPanel is RoomInfoPopupController)
-									UIController.Current.ClosePanel(commandExecutor.CurrentPanel.Id);
+									UIController.Instance.ClosePanel(commandExecutor.CurrentPanel.Id);
 							
-								UIController.Current.ClosePanel(commandExecutor.CurrentPanel.Id);
+								UIController.Instance.ClosePanel(commandExecutor.CurrentPanel.Id);
 								popup.TryDismiss(false);
 							
 								var newState = AppState.CurrentAppState;
@@ -3907,7 +3909,7 @@ namespace Highrise
 										or GameScreenType.ProfilePostDetails
 										or GameScreenType.ProfilePost)
 									{
-										Highrise.Client.Get<IUnifiedFeedManager>()?.RemoveAllPostsForUser(userId);
+										Module.Get<IUnifiedFeedManager>()?.RemoveAllPostsForUser(userId);
 									}
 									
 									if ((AppState.CurrentAppState = newState.Back()) == null)
@@ -3915,7 +3917,7 @@ namespace Highrise
 										break;
 									}
 								}
-								UIController.Current.ClosePanel(commandExecutor.CurrentPanel.Id);
+								UIController.Instance.ClosePanel(commandExecutor.CurrentPanel.Id);
 							}
 							else
 							{
@@ -3959,7 +3961,7 @@ namespace Highrise
 		{
 			RunAsync(async _ =>
 			{
-				Conversation conversation = await Highrise.Client.Get<IInbox>().CreateConversation(route.User);
+				Conversation conversation = await Module.Get<IInbox>().CreateConversation(route.User);
 				
 				if (conversation != null)
 				{
@@ -3967,7 +3969,7 @@ namespace Highrise
 					{
 						Conversation.PopupConfig config = new Conversation.PopupConfig
 						{
-							parent = route.TargetView == null ? null : UIController.Current.GetVisualElement(route.TargetView),
+							parent = route.TargetView == null ? null : UIController.Instance.GetVisualElement(route.TargetView),
 							alignment = Align.None,
 							popoverOrigin = route.PopoverOrigin
 						};
