@@ -6,6 +6,7 @@ using Highrise.Lib.Chat;
 using Highrise.Shop;
 using System;
 using UnityEngine;
+using TalveDor;
 
 namespace Highrise.UI
 {

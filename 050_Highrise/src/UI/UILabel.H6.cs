@@ -30,5 +30,10 @@ namespace Highrise.UI
         /// key without placeholders given one text argument shows that text (the caller's fallback).
         /// </summary>
         public void Localize(string key, params object[] args) => Text = LocalizationManager.LocalizeWithArguments(key, args);
+
+        /// <summary>
+        /// Shows a progress as its count against its total ("3/5").
+        /// </summary>
+        public void Localize(int count, int total) => Text = $"{count}/{total}";
     }
 }
