@@ -8,6 +8,10 @@ namespace Highrise
 
         public SeasonSectionTier[] Tiers { get; }
 
+        /// <summary>The section's image (its banner), as the section's indicator shows it, full size and small.</summary>
+        public string mainImage => BannerUrl;
+        public string smallImage => BannerUrl;
+
         /// <summary>
         /// Each tier receives the same sectionIndex passed to the constructor, so it should match
         /// this section's position in the season.

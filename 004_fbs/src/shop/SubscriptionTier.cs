@@ -15,6 +15,12 @@ namespace fbs.shop
 		T999,
 		// Token: 0x0400014E RID: 334
 		[Cpp2ILInjected.Token(Token = "0x400014E")]
-		T1999
+		T1999,
+		// A reward that is not prorated (after the last value), and the tiers by their names:
+		// bronze is the 4.99 tier, gold the 9.99 one, platinum the 19.99 one.
+		NonProratedReward,
+		Bronze = T499,
+		Gold = T999,
+		Platinum = T1999
 	}
 }

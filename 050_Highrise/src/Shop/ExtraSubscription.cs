@@ -10,6 +10,20 @@ namespace Highrise.Shop
         public SubscriptionFeatures SubscriptionFeatures { get; }
 
         /// <summary>
+        /// The plan the extra subscription adds to (its subscription), with the gold its features
+        /// pay each month as the stipend.
+        /// </summary>
+        public Subscription Base
+        {
+            get
+            {
+                if (Subscription != null && SubscriptionFeatures != null)
+                    Subscription.GoldStipend = SubscriptionFeatures.GoldStipend;
+                return Subscription;
+            }
+        }
+
+        /// <summary>
         /// Where the subscription was bought.
         /// </summary>
         public SubscriptionSource Source => Subscription != null ? Subscription.Source : default;

@@ -8,6 +8,9 @@ namespace Highrise.Shop
         public SubscriptionFeatures SubscriptionFeatures { get; private set; }
         public ExtraSubscription[] ExtraSubscriptions { get; private set; }
 
+        /// <summary>The gold the active subscription's features pay each month.</summary>
+        public int GoldStipend => SubscriptionFeatures?.GoldStipend ?? 0;
+
         public ActiveSubscriptionInfo(Subscription subscription, SubscriptionFeatures subscriptionFeatures, ExtraSubscription[] extraSubscriptions)
         {
             Subscription = subscription;
