@@ -60,10 +60,10 @@ namespace Highrise.UI
 				: friendSuggestion.User.DisplayName;
 
 			_name.SetTextKeepLayout(displayName, maxChars: 30);
-			_caption.text = friendSuggestion.name;
+			_caption.text = friendSuggestion.ContactName;
 			// In MiniProfile mode the session user is passed to the follow button; in UserProfile
 			// mode null is passed.
-			_follow.SetUser(_userPressMode == UserPressMode.MiniProfile ? Application.session.user : null, friendSuggestion.User);
+			_follow.SetUser(_userPressMode == UserPressMode.MiniProfile ? User.Local : null, friendSuggestion.User);
 		}
 
 		private void OnUserPress()
@@ -87,14 +87,7 @@ namespace Highrise.UI
 		
 		private void OpenUserProfile(User user)
 		{
-			Application.services.uiService.OpenAsync<UIView>(
-				UIPaths.UserProfile,
-				UILayer.Game,
-				new UserProfileElement.Params
-				{
-					user = user,
-					isSelfViewable = true
-				});
+			Game.Instance.OpenPopup(UIProfile.Instantiate(user));
 		}
 		
 		/// <summary>
@@ -106,13 +99,13 @@ namespace Highrise.UI
 			if (followState == UserFollowState.Following)
 			{
 				// Refresh the friends list
-				Application.events.Dispatch(new FriendSuggestionsDidUpdateEvent());
+				Signal<FriendSuggestionsDidUpdateEvent>.Dispatch(new FriendSuggestionsDidUpdateEvent());
 			}
 		}
 		
 		private void OnRemovePress()
 		{
-			AsyncContext.TrackState(RemoveSuggestion(AsyncContext));
+			RunAsync(RemoveSuggestion);
 		}
 
 		/// <summary>
@@ -121,14 +114,14 @@ namespace Highrise.UI
 		/// </summary>
 		public override void PrepareForReuse()
 		{
-			AsyncContext.Abort();
+			CancelAsync();
 		}
 		
 		private async Task RemoveSuggestion(AsyncContext ctx)
 		{
 			try
 			{
-				await Application.services.userService.ClearFriendSuggestionAsync(User.id);
+				await Social.ClearFriendSuggestionAsync(User.Id);
 
 				// Skips the callback if the cell was recycled while the request was in flight.
 				if (ctx.IsCancelled)

@@ -44,7 +44,7 @@ namespace Highrise.UI
             {
                 var item = Items[index];
 
-                uiFriendSuggestionCell.Bind(item);
+                uiFriendSuggestionCell.BindFriendSuggestion(item);
 
                 Social.OnRemoveFriendSuggestion += OnSuggestionRemoved;
             }
@@ -75,7 +75,7 @@ namespace Highrise.UI
             {
                 var index = Items.IndexOf(foundItem);
                 Items.Remove(foundItem);
-                CollectionView.ScrollView.RemoveCell(index);
+                RemoveCell(index);
             }
         }
 

@@ -19,6 +19,16 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// Sets the user the button acts on, as viewer sees it: the button hides when the viewer is
+		/// that user, who can't follow themself. A null viewer shows it.
+		/// </summary>
+		public void SetUser(User viewer, User user)
+		{
+			SetUser(user);
+			this.Visible(viewer == null || user == null || viewer.Id != user.Id);
+		}
+
+		/// <summary>
 		/// Forgets the user and ends the button's current binding.
 		/// </summary>
 		public void ResetUser()

@@ -26,6 +26,9 @@ namespace Highrise {
 		/// <summary>The suggested user, when the suggestion comes from a contact who joined.</summary>
 		public User User { get; }
 
+		/// <summary>The suggested user's id.</summary>
+		public string Id => User?.Id ?? userStatus?.User?.Id;
+
 		/// <summary>A contact who joined, with the number of friends in common.</summary>
 		public FriendSuggestion(User user, uint friendsInCommon) {
 			User = user;

@@ -14,6 +14,15 @@ namespace Highrise.UI
         /// <summary>Marks the label verified when any of the users it names is.</summary>
         public void SetVerifiedImageForUsers(User[] users) => EnableInClassList(UssVerified, users != null && users.Any(u => u != null && u.IsAnyVerified));
 
+        /// <summary>
+        /// Shows value, cut to maxChars characters with an ellipsis, so a long name keeps the
+        /// label's one-line layout.
+        /// </summary>
+        public void SetTextKeepLayout(string value, int maxChars)
+        {
+            text = value != null && value.Length > maxChars ? value.Substring(0, maxChars) + "…" : value;
+        }
+
         public void DisplayVerifiedImageFor(User user) => SetVerifiedImageForUsers(new[] { user });
 
         public void DisplayVerifiedImageFor(User[] users) => SetVerifiedImageForUsers(users);

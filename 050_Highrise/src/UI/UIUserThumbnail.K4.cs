@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.UI
 {
@@ -22,6 +24,7 @@ namespace Highrise.UI
         {
             if (user != null)
                 Load(user);
+            _user = user;
 
             if (onUserPress != null)
                 SetUserClickListener(onUserPress);
@@ -31,6 +34,23 @@ namespace Highrise.UI
 
             return this;
         }
+
+        /// <summary>
+        /// Fetches the shown user's full record from the server and hands it to callback (the user
+        /// as shown when the server has none).
+        /// </summary>
+        public void RetrieveFullUser(Action<User> callback) => RunAsync(async ctx =>
+        {
+            var user = _user;
+            if (user == null)
+                return;
+
+            var users = await UserManager.Instance.GetBatchUsers(ctx, new List<string> { user.Id });
+            if (ctx.IsCancelled)
+                return;
+
+            callback?.Invoke(users?.FirstOrDefault() ?? user);
+        });
 
         /// <summary>
         /// Clears the picture and forgets the user shown.

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Highrise.UI
+{
+    public partial struct PrefetchResult<TData>
+    {
+        /// <summary>The server's id of the next page; null after the last page.</summary>
+        public string NextCursor { get; set; }
+
+        public PrefetchResult(IEnumerable<TData> items, string nextCursor)
+            : this(items, nextCursor != null)
+        {
+            NextCursor = nextCursor;
+        }
+    }
+}
