@@ -16,6 +16,14 @@ namespace fbs.room.directory
 		// Token: 0x040001CB RID: 459
 		[Cpp2ILInjected.Token(Token = "0x40001CB")]
 		Other,
-		All
+		All,
+		RoleplayAlwaysFree,
+		Chill,
+		HangoutsAndChat,
+		ShopAndSocial,
+		Sports,
+		Horror,
+		Competitive,
+		CreatorsLounge
 	}
 }

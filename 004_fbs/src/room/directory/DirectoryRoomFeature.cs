@@ -9,6 +9,10 @@ namespace fbs.room.directory
 		NONE,
 		// Token: 0x040001CE RID: 462
 		[Cpp2ILInjected.Token(Token = "0x40001CE")]
-		Voice
+		Voice,
+		Game,
+		Action,
+		Music,
+		Education
 	}
 }
