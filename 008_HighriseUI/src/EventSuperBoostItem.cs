@@ -21,5 +21,11 @@ namespace Highrise.UI
 			Item = item;
 			TextStyle = textStyle;
 		}
+
+		/// <summary>The prize's name: its descriptor's, else its id.</summary>
+		public string ItemName => Item?.Descriptor?.Name ?? Item?.Id;
+
+		/// <summary>The prize's price in gold; 0 for a prize that costs no gold.</summary>
+		public int GoldenValue => Item?.Descriptor?.ShopAttributes?.Cost is { Type: fbs.item.CurrencyType.Gold } cost ? cost.Amount : 0;
 	}
 }

@@ -40,6 +40,9 @@ namespace Highrise
             get => this.mLargeImageUrl;
             private set => this.mLargeImageUrl = value;
         }
+        /// <summary>The address of the collectible's preview: its large image, else its image; null with neither.</summary>
+        public string PreviewLink => LargeImageUrl ?? ImageUrl;
+
         public string Subtitle
         {
             get => this.mSubtitle;
