@@ -87,6 +87,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesALengthAsATableOfItsFieldsAndCallsLayerMaskStatics()
+		{
+			(double result, string error) = Run(@"
+				local auto = Length:Auto()
+				auto.value = 5
+				return (auto:IsAuto() and 1 or 0) + (auto:IsNone() and 10 or 0) + 100 * LayerMask.NameToLayer('Water') + LayerMask.GetMask('UI') + 1000 * auto.value
+			");
+			Assert.Null(error);
+			// Auto and not None; Water is layer 4, UI's mask 1 << 5; the value set reads back.
+			Assert.Equal(1 + 400 + 32 + 5000, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

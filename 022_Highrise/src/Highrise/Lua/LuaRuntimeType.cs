@@ -19,6 +19,8 @@ namespace Highrise.Lua
 
 		public bool IsString => _kind == String._kind;
 
+		public static explicit operator byte(LuaRuntimeType type) => (byte)type._kind;
+
 		public static bool operator ==(LuaRuntimeType a, LuaRuntimeType b) => a._kind == b._kind;
 
 		public static bool operator !=(LuaRuntimeType a, LuaRuntimeType b) => a._kind != b._kind;

@@ -81,6 +81,14 @@ namespace Highrise.Lua
 		public unsafe string ToString(int index, string defaultValue) => LuaInterop.lua_type(L, index) == LUA_TSTRING ? LuaInterop.lua_tostring(L, index) : defaultValue;
 
 		/// <summary>
+		/// The marshaller of struct and object values for the value at the index.
+		/// </summary>
+		public LuaStateGlue GetGlue(int index)
+		{
+			return new LuaStateGlue(this, index);
+		}
+
+		/// <summary>
 		/// Starts a type's registration: pushes its getters table, its metatable (made under the
 		/// name in the registry) and the metatable's __index function, for the glue to set with
 		/// SetField(2, "__index"). The global of the name is a table whose metatable this is, so

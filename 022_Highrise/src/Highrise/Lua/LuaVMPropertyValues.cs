@@ -124,6 +124,22 @@ namespace Highrise.Lua
             return 0;
         }
 
+        /// <summary>
+        /// An empty list with room for size items, for a copy of source that a clone fills.
+        /// </summary>
+        protected static List<T> _CreateListWithSize(List<T> source, int size)
+        {
+            return new List<T>(size);
+        }
+
+        /// <summary>
+        /// The number of items the value holds.
+        /// </summary>
+        protected int _GetItemCount()
+        {
+            return value != null ? value.Count : _value != null ? _value.Count : 0;
+        }
+
         public override string ToLua()
         {
             return null;

@@ -16,7 +16,7 @@ static unsafe class LengthGlue
     {
         var __state = LuaState.FromIntPtr(__ptr);
         // The unit byte defaults to 1 when omitted, so Length.New(10) uses unit 1.
-        var __result_536089353 = new Highrise.Client.UI.Length(__state.ToSingle(1, default), __state.ToByte(2, ((byte)(1))));
+        var __result_536089353 = new UnityEngine.UIElements.Length(__state.ToSingle(1, default), (UnityEngine.UIElements.LengthUnit)__state.ToByte(2, ((byte)(1))));
         var __glue_1360141612 = __state.GetGlue(1);
         // The table is pre-sized to the struct's field count before ToLua fills it.
         __state.CreateTable(0, (uint)__glue_1360141612.FieldCount);
@@ -35,7 +35,7 @@ static unsafe class LengthGlue
     static int Static_Auto(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_779849930 = Highrise.Client.UI.Length.Auto();
+        var __result_779849930 = UnityEngine.UIElements.Length.Auto();
         var __glue_788320219 = __state.GetGlue(1);
         __state.CreateTable(0, (uint)__glue_788320219.FieldCount);
         __glue_788320219.ToLua(__state, 0, __result_779849930);
@@ -51,7 +51,7 @@ static unsafe class LengthGlue
     static int Static_None(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_745840700 = Highrise.Client.UI.Length.None();
+        var __result_745840700 = UnityEngine.UIElements.Length.None();
         var __glue_1041331492 = __state.GetGlue(1);
         __state.CreateTable(0, (uint)__glue_1041331492.FieldCount);
         __glue_1041331492.ToLua(__state, 0, __result_745840700);
@@ -67,7 +67,7 @@ static unsafe class LengthGlue
     static int Static_Percent(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_1904448724 = Highrise.Client.UI.Length.Percent(__state.ToSingle(1, default));
+        var __result_1904448724 = UnityEngine.UIElements.Length.Percent(__state.ToSingle(1, default));
         var __glue_2134898930 = __state.GetGlue(1);
         __state.CreateTable(0, (uint)__glue_2134898930.FieldCount);
         __glue_2134898930.ToLua(__state, 0, __result_1904448724);
@@ -85,7 +85,7 @@ static unsafe class LengthGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // Both sides are read as Length with a fallback of value 0 and unit 0. A non-Length
         // operand therefore compares against that zero length.
-        __state.PushBool((bool)(((Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0))) == (Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 2, new Highrise.Client.UI.Length(0f, 0))))));
+        __state.PushBool((bool)(((UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0))) == (UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 2, new UnityEngine.UIElements.Length(0f, 0))))));
         return 1;
     }
 
@@ -93,7 +93,7 @@ static unsafe class LengthGlue
     static int Instance___tostring(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __self = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.Length));
+        var __self = __state.GetGlue(1).ToCore(__state, 0, 1, default(UnityEngine.UIElements.Length));
         __state.PushString(__self.ToString());
         return 1;
     }
@@ -103,7 +103,7 @@ static unsafe class LengthGlue
     {
         var __state = LuaState.FromIntPtr(__ptr);
         // The float value is widened to double for Lua, for example 12.5f becomes 12.5.
-        var __result_1439916929 = (((Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0))))).value;
+        var __result_1439916929 = (((UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0))))).value;
         __state.PushNumber((double)(__result_1439916929));
         return 1;
     }
@@ -114,7 +114,7 @@ static unsafe class LengthGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // Length is a struct, so the setter changes a copy and must write it back into the Lua
         // table at slot 1.
-        var __value = (Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0)));
+        var __value = (UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0)));
         // The Lua number is narrowed to float, so very precise doubles lose digits.
         __value.value = (float)__state.ToNumber(2, default);
         __state.PushValue(1);
@@ -128,7 +128,7 @@ static unsafe class LengthGlue
     {
         var __state = LuaState.FromIntPtr(__ptr);
         // Equals reuses the == operator with the same zero-length fallbacks as __eq.
-        __state.PushBool((bool)(((Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0))) == (Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 2, new Highrise.Client.UI.Length(0f, 0))))));
+        __state.PushBool((bool)(((UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0))) == (UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 2, new UnityEngine.UIElements.Length(0f, 0))))));
         return 1;
     }
 
@@ -136,7 +136,7 @@ static unsafe class LengthGlue
     static int Instance_IsAuto(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_2565372202 = (((Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0))))).IsAuto();
+        var __result_2565372202 = (((UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0))))).IsAuto();
         __state.PushBool((bool)(__result_2565372202));
         return 1;
     }
@@ -145,7 +145,7 @@ static unsafe class LengthGlue
     static int Instance_IsNone(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_2114255898 = (((Highrise.Client.UI.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new Highrise.Client.UI.Length(0f, 0))))).IsNone();
+        var __result_2114255898 = (((UnityEngine.UIElements.Length)(__state.GetGlue(1).ToCore(__state, 0, 1, new UnityEngine.UIElements.Length(0f, 0))))).IsNone();
         __state.PushBool((bool)(__result_2114255898));
         return 1;
     }
