@@ -43,7 +43,7 @@ public class UIBlindboxGachaSwapInfo : UIView
 		}
 		// The callback is registered on every Setup call, so calling Setup more than once on the
 		// same view adds another handler per call.
-		_swapButton.RegisterPressCallback(delegate
+		_swapButton.RegisterPressCallback(delegate()
 		{
 			OnSwapPress(gacha);
 		});
@@ -54,7 +54,7 @@ public class UIBlindboxGachaSwapInfo : UIView
 		// A used swap only shows a toast; the popup opens only while the swap is unused.
 		if (gacha.IsSwapUsed)
 		{
-			Service.UI.AlertToast("gacha_swap_used@shop", ControllerLocation.Popup, useTitle: false, default(ShortToastSettings), "You already used Better Odds. Reset the blindbox to use it again.");
+			UIManager.Instance.AlertToast("gacha_swap_used@shop", ControllerLocation.Popup, useTitle: false, default(ShortToastSettings), "You already used Better Odds. Reset the blindbox to use it again.");
 			return;
 		}
 		new GachaSwapPopupView.Builder().SetGacha(gacha).Build().ShowModal();

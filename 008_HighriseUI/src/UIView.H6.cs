@@ -93,5 +93,14 @@ namespace Highrise.UI
             get => style.display.value == DisplayStyle.None;
             set => style.display = value ? DisplayStyle.None : DisplayStyle.Flex;
         }
+
+        /// <summary>
+        /// Whether the view shows its content; false leaves it out of the layout (as DisplayIsHidden).
+        /// </summary>
+        protected bool _hasStyle
+        {
+            get => !DisplayIsHidden;
+            set => DisplayIsHidden = !value;
+        }
     }
 }

@@ -46,6 +46,9 @@ namespace Highrise
         public ItemRarity Rarity => _rarity;
         public uint Probability => _probability;
 
+        /// <summary>The rarity's chance in percent, as the grab's owner set it.</summary>
+        public float proportion => _probability;
+
         private readonly ItemRarity _rarity;
         private readonly uint _probability;
 
