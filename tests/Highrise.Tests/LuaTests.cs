@@ -100,6 +100,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesALabelAndInitsAPooledKeyboardEventThroughLuaStateGlue()
+		{
+			(double result, string error) = Run(@"
+				local label = Label:New('hi', 'title')
+				local ev = KeyboardContainerStateChangeEvent.GetPooled()
+				ev:Init(1, 10, 300, 0.5)
+				local ok = pcall(function() Label:New(5) end)
+				return (label ~= nil and Label.ussClassName == 'pz-label' and 1 or 0) + (ev.isKeyboardVisible and 10 or 0) + ev.to + 1000 * ev.duration + (ok and 10000 or 0)
+			");
+			Assert.Null(error);
+			// A label of two strings; the event's fields read back; a number matches no constructor.
+			Assert.Equal(1 + 10 + 300 + 500, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

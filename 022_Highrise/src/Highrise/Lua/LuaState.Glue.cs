@@ -81,6 +81,16 @@ namespace Highrise.Lua
 		public unsafe string ToString(int index, string defaultValue) => LuaInterop.lua_type(L, index) == LUA_TSTRING ? LuaInterop.lua_tostring(L, index) : defaultValue;
 
 		/// <summary>
+		/// Raises the error of a call whose arguments match none of its overloads: the argument at
+		/// the index is not the kind of value (a LuaRuntimeType's byte) that the call wants there.
+		/// </summary>
+		public unsafe void ArrayError(int index, byte expected)
+		{
+			string wanted = expected == (byte)LuaRuntimeType.String ? "string" : "value of the type";
+			LuaInterop.Error(L, $"bad argument #{index} ({wanted} expected, got {LuaInterop.lua_typename(L, LuaInterop.lua_type(L, index))}): no overload matches the arguments");
+		}
+
+		/// <summary>
 		/// The marshaller of struct and object values for the value at the index.
 		/// </summary>
 		public LuaStateGlue GetGlue(int index)
@@ -91,20 +101,32 @@ namespace Highrise.Lua
 		/// <summary>
 		/// Starts a type's registration: pushes its getters table, its metatable (made under the
 		/// name in the registry) and the metatable's __index function, for the glue to set with
-		/// SetField(2, "__index"). The global of the name is a table whose metatable this is, so
-		/// scripts reach the statics (Name.Member) the same way. Returns the metatable's index.
+		/// SetField(2, "__index"). A type that has a type record takes the record's metatable, so
+		/// its values pushed from managed code find the members too. The global of the name is a
+		/// table whose lookups and sets go through this metatable, so scripts reach the statics
+		/// (Name.Member) the same way. Returns the metatable's index.
 		/// </summary>
 		public unsafe int CreateMetaTable(string name)
 		{
 			LuaInterop.lua_newtable(L);
 			int getters = LuaInterop.lua_gettop(L);
+			if (PushTypeRecord(name))
+			{
+				LuaInterop.lua_setfield(L, LuaInterop.LUA_REGISTRYINDEX, name);
+			}
 			LuaInterop.luaL_newmetatable(L, name);
 			int meta = getters + 1;
 			LuaInterop.lua_pushvalue(L, getters);
 			LuaInterop.lua_pushcclosure(L, NewIndex, 1);
 			LuaInterop.lua_setfield(L, meta, "__newindex");
 			LuaInterop.lua_newtable(L);
+			LuaInterop.lua_createtable(L, 0, 2);
 			LuaInterop.lua_pushvalue(L, meta);
+			LuaInterop.lua_pushcclosure(L, GlobalIndex, 1);
+			LuaInterop.lua_setfield(L, -2, "__index");
+			LuaInterop.lua_pushvalue(L, meta);
+			LuaInterop.lua_pushcclosure(L, GlobalNewIndex, 1);
+			LuaInterop.lua_setfield(L, -2, "__newindex");
 			LuaInterop.lua_setmetatable(L, -2);
 			LuaInterop.lua_setglobal(L, name);
 			LuaInterop.lua_pushvalue(L, getters);
@@ -156,6 +178,69 @@ namespace Highrise.Lua
 			LuaInterop.lua_pushvalue(state, 2);
 			LuaInterop.lua_rawget(state, LuaInterop.lua_upvalueindex(2));
 			return 1;
+		}
+
+		/// <summary>
+		/// Pushes the instance metatable of the type record whose class is the global of the name
+		/// (the native library keeps them by type code), or pushes nothing and answers false.
+		/// </summary>
+		private unsafe bool PushTypeRecord(string name)
+		{
+			long code = 0;
+			if (LuaInterop.lua_getglobal(L, name) == LUA_TTABLE && LuaInterop.lua_getmetatable(L, -1) != 0)
+			{
+				LuaInterop.lua_getfield(L, -1, "__classof");
+				code = LuaInterop.lua_isinteger(L, -1) != 0 ? LuaInterop.lua_tointeger(L, -1) : 0;
+				LuaInterop.lua_pop(L, 2);
+			}
+			LuaInterop.lua_pop(L, 1);
+			if (code == 0)
+			{
+				return false;
+			}
+			LuaInterop.lua_getfield(L, LuaInterop.LUA_REGISTRYINDEX, "hr.types");
+			int type = LuaInterop.lua_type(L, -1) == LUA_TTABLE ? LuaInterop.lua_rawgeti(L, -1, code) : 0;
+			LuaInterop.lua_remove(L, -2);
+			if (type != LUA_TTABLE)
+			{
+				LuaInterop.lua_pop(L, 1);
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// __index of a type's global (upvalue: the type's metatable): the metatable's __index
+		/// looks the name up, or else the metatable itself.
+		/// </summary>
+		private static unsafe int GlobalIndex(LuaInterop.State* state)
+		{
+			if (LuaInterop.lua_getfield(state, LuaInterop.lua_upvalueindex(1), "__index") != LUA_TFUNCTION)
+			{
+				LuaInterop.lua_pop(state, 1);
+				LuaInterop.lua_pushvalue(state, 2);
+				LuaInterop.lua_rawget(state, LuaInterop.lua_upvalueindex(1));
+				return 1;
+			}
+			LuaInterop.lua_insert(state, 1);
+			LuaInterop.lua_call(state, 2, 1);
+			return 1;
+		}
+
+		/// <summary>
+		/// __newindex of a type's global (upvalue: the type's metatable): the metatable's
+		/// __newindex sets it.
+		/// </summary>
+		private static unsafe int GlobalNewIndex(LuaInterop.State* state)
+		{
+			if (LuaInterop.lua_getfield(state, LuaInterop.lua_upvalueindex(1), "__newindex") != LUA_TFUNCTION)
+			{
+				LuaInterop.Error(state, "cannot set " + LuaInterop.lua_tostring(state, 2));
+				return 0;
+			}
+			LuaInterop.lua_insert(state, 1);
+			LuaInterop.lua_call(state, 3, 0);
+			return 0;
 		}
 
 		/// <summary>

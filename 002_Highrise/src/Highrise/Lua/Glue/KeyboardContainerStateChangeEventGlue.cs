@@ -17,7 +17,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // GetPooled returns an instance from the event pool rather than a new allocation. It must
         // be set up with Init before use.
-        var __result_2158555163 = Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent.GetPooled();
+        var __result_2158555163 = Highrise.UI.KeyboardContainerStateChangeEvent.GetPooled();
         __state.GetGlue(1).FromCore(__state, 0, __result_2158555163);
         return 1;
     }
@@ -26,7 +26,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
     static int Instance___tostring(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __self = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent));
+        var __self = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent));
         // A null event converts to a null string instead of throwing.
         __state.PushString(__self?.ToString());
         return 1;
@@ -38,7 +38,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
         var __state = LuaState.FromIntPtr(__ptr);
         // Reading a field from a null event throws a NullReferenceException here. Only Init guards
         // against null.
-        var __result_3306770769 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)).duration;
+        var __result_3306770769 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)).Duration;
         __state.GetGlue(1).FromCore(__state, 0, __result_3306770769);
         return 1;
     }
@@ -47,7 +47,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
     static int get_eventTypeId(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_2125106431 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)).eventTypeId;
+        var __result_2125106431 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)).eventTypeId;
         __state.GetGlue(1).FromCore(__state, 0, __result_2125106431);
         return 1;
     }
@@ -56,7 +56,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
     static int get_from(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_2227530444 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)).from;
+        var __result_2227530444 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)).From;
         __state.GetGlue(1).FromCore(__state, 0, __result_2227530444);
         return 1;
     }
@@ -65,7 +65,7 @@ static unsafe class KeyboardContainerStateChangeEventGlue
     static int get_isKeyboardVisible(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_1526282512 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)).isKeyboardVisible;
+        var __result_1526282512 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)).IsKeyboardVisible;
         __state.PushBool((bool)(__result_1526282512));
         return 1;
     }
@@ -74,21 +74,21 @@ static unsafe class KeyboardContainerStateChangeEventGlue
     static int get_to(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        var __result_1103485619 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)).to;
+        var __result_1103485619 = __state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)).To;
         __state.GetGlue(1).FromCore(__state, 0, __result_1103485619);
         return 1;
     }
 
 
     /// <summary>
-    /// Init takes the from and to states as bytes at slots 2 and 3. Missing arguments default to
-    /// state value 0.
+    /// Init takes the keyboard's visibility (a number, nonzero for shown) and the from, to and
+    /// duration numbers at slots 2 to 5. Missing arguments default to 0.
     /// </summary>
     [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
     static int Instance_Init(LuaInterop.State* __ptr)
     {
         var __state = LuaState.FromIntPtr(__ptr);
-        (__state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.Client.UI.KeyboardContainer.KeyboardContainerStateChangeEvent)) ?? throw new System.InvalidOperationException("InvalidOperation")).Init((Highrise.Client.UI.KeyboardContainer.KeyboardContainerState)__state.ToByte(2, default), (Highrise.Client.UI.KeyboardContainer.KeyboardContainerState)__state.ToByte(3, default));
+        (__state.GetGlue(1).ToCore(__state, 0, 1, default(Highrise.UI.KeyboardContainerStateChangeEvent)) ?? throw new System.InvalidOperationException("InvalidOperation")).Init(__state.ToByte(2, default) != 0, __state.ToSingle(3, default), __state.ToSingle(4, default), __state.ToSingle(5, default));
         return 0;
     }
 
