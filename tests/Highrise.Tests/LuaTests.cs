@@ -115,6 +115,20 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesStyleFloatsThroughTheOverloadThatTakesTheArgument()
+		{
+			(double result, string error) = Run(@"
+				local f = StyleFloat:New(7.5)
+				local k = StyleFloat:New(StyleKeyword.Auto)
+				f.value = 2.5
+				return f.value + 10 * k.keyword + (f == StyleFloat:New(2.5) and 100 or 0) + (tostring(f) ~= nil and 1000 or 0)
+			");
+			Assert.Null(error);
+			// The set value reads back; the keyword overload took Auto (2); equal values compare equal.
+			Assert.Equal(2.5 + 20 + 100 + 1000, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -341,8 +341,7 @@ internal static class StyleColorGlue
         ls.TryPush("Instance_Equals");
         ls.PushFunction(Instance_Equals);
         ls.SetTable();
-        // The table must be popped before LuaTypes.New so that the stack ends where it began.
-        ls.TryPop();
+        // LuaTypes.New pops the name and the table, so the stack ends where it began.
         LuaTypes.New(ls, TypeCode); // StyleColor
     }
 }

@@ -228,7 +228,7 @@ internal static class StyleFloatGlue
     }
 
     /// <summary>
-    /// Ten callbacks are registered; the table is popped before LuaTypes.New registers StyleFloat
+    /// Ten callbacks are registered; LuaTypes.New takes the table and registers StyleFloat
     /// under TypeCode.
     /// </summary>
     public static unsafe void RegisterType(LuaInterop.State* state)
@@ -266,7 +266,6 @@ internal static class StyleFloatGlue
         ls.TryPush("Instance_Equals");
         ls.PushFunction(Instance_Equals);
         ls.SetTable();
-        ls.TryPop();
         LuaTypes.New(ls, TypeCode); // StyleFloat
     }
 }

@@ -226,8 +226,8 @@ internal static class StyleIntGlue
     }
 
     /// <summary>
-    /// Ten callbacks are registered, matching the StyleFloat layout; the table is popped before
-    /// LuaTypes.New.
+    /// Ten callbacks are registered, matching the StyleFloat layout; LuaTypes.New takes the
+    /// table.
     /// </summary>
     public static unsafe void RegisterType(LuaInterop.State* state)
     {
@@ -264,7 +264,6 @@ internal static class StyleIntGlue
         ls.TryPush("Instance_Equals");
         ls.PushFunction(Instance_Equals);
         ls.SetTable();
-        ls.TryPop();
         LuaTypes.New(ls, TypeCode); // StyleInt
     }
 }

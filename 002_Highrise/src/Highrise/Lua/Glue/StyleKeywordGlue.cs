@@ -145,7 +145,7 @@ internal static class StyleKeywordGlue
     }
 
     /// <summary>
-    /// Eight callbacks are registered; the table is popped before LuaTypes.New registers
+    /// Eight callbacks are registered; LuaTypes.New takes the table and registers
     /// StyleKeyword.
     /// </summary>
     public static unsafe void RegisterType(LuaInterop.State* state)
@@ -177,7 +177,6 @@ internal static class StyleKeywordGlue
         ls.TryPush("Instance___tostring816324925204185162");
         ls.PushFunction(Instance___tostring816324925204185162);
         ls.SetTable();
-        ls.TryPop();
         LuaTypes.New(ls, TypeCode); // StyleKeyword
     }
 }

@@ -247,8 +247,8 @@ internal static class StyleLengthGlue
     }
 
     /// <summary>
-    /// Eleven callbacks are registered, including all three New overloads; the table is popped
-    /// before LuaTypes.New.
+    /// Eleven callbacks are registered, including all three New overloads; LuaTypes.New takes
+    /// the table.
     /// </summary>
     public static unsafe void RegisterType(LuaInterop.State* state)
     {
@@ -288,7 +288,6 @@ internal static class StyleLengthGlue
         ls.TryPush("Instance_Equals");
         ls.PushFunction(Instance_Equals);
         ls.SetTable();
-        ls.TryPop();
         LuaTypes.New(ls, TypeCode); // StyleLength
     }
 }
