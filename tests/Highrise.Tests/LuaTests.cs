@@ -129,6 +129,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReachesInputEventsAndActionsThroughTheirMemberNamedMetatables()
+		{
+			(double result, string error) = Run(@"
+				local ev = InputEvent.GetPooled('old', 'new')
+				local copy = InputActionMap.new('player'):Clone()
+				local action = InputAction.new()
+				action:Enable()
+				local ok = pcall(InputActionMap.new, 5)
+				return (ev.newData == 'new' and 1 or 0) + (ev.previousData == 'old' and 10 or 0) + (copy.name == 'player' and 100 or 0) + (action.enabled and 1000 or 0) + (ok and 10000 or 0)
+			");
+			Assert.Null(error);
+			// The event's texts, a cloned map's name, an enabled action; a number names no map.
+			Assert.Equal(1111, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -26,6 +26,14 @@ namespace UnityEngine.InputSystem
 			if (binding != null) bindings.Add(binding);
 		}
 
+		/// <summary>A new action of the same name, type, bindings and settings, disabled and in no map.</summary>
+		public InputAction Clone()
+		{
+			var clone = new InputAction(name, type, null, interactions, processors, expectedControlType) { wantsInitialStateCheck = wantsInitialStateCheck };
+			clone.bindings.AddRange(bindings);
+			return clone;
+		}
+
 		public string name { get; internal set; }
 		public InputActionType type { get; internal set; }
 		public Guid id { get; } = Guid.NewGuid();
@@ -172,6 +180,37 @@ namespace UnityEngine.InputSystem
 		public void Disable() { foreach (var a in _actions) a.Disable(); }
 
 		public void Dispose() => Disable();
+
+		public bool Contains(InputAction action) => action != null && _actions.Contains(action);
+
+		/// <summary>A new map of the same name with a clone of each action, in no asset.</summary>
+		public InputActionMap Clone()
+		{
+			var clone = new InputActionMap(name);
+			foreach (var a in _actions)
+			{
+				var action = a.Clone();
+				action.actionMap = clone;
+				clone._actions.Add(action);
+			}
+			return clone;
+		}
+
+		/// <summary>The map in the layout that FromJson reads: {"maps":[{"name":..,"actions":[..]}]}.</summary>
+		public string ToJson()
+		{
+			var map = new Dictionary<string, object>
+			{
+				["name"] = name,
+				["actions"] = _actions.Select(a => new Dictionary<string, object> { ["name"] = a.name, ["type"] = a.type.ToString(), ["expectedControlType"] = a.expectedControlType, ["interactions"] = a.interactions, ["processors"] = a.processors }).ToList(),
+			};
+			return System.Text.Json.JsonSerializer.Serialize(new Dictionary<string, object> { ["maps"] = new[] { map } });
+		}
+
+		/// <summary>The serialization callbacks: each action's map is this one again after a load.</summary>
+		public void OnBeforeSerialize() { }
+
+		public void OnAfterDeserialize() { foreach (var a in _actions) a.actionMap = this; }
 
 		/// <summary>Reads maps from the input actions JSON layout: {"maps":[{"name":..,"actions":[{"name":..,"type":..}]}]} or a bare array of maps.</summary>
 		public static InputActionMap[] FromJson(string json)

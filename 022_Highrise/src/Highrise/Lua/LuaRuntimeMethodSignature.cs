@@ -32,6 +32,43 @@ namespace Highrise.Lua
 			Code = code;
 		}
 
+		private readonly LuaRuntimeType[] _argumentTypes;
+
+		/// <summary>
+		/// An overload known by the kinds of its arguments (glue that matches calls with
+		/// Validate).
+		/// </summary>
+		public LuaRuntimeMethodSignature(LuaRuntimeType[] argumentTypes)
+		{
+			_argumentTypes = argumentTypes;
+		}
+
+		/// <summary>
+		/// Whether the running call has as many arguments as this overload, each of its kind (a
+		/// string where it wants one).
+		/// </summary>
+		public unsafe bool Validate(LuaInterop.State* state)
+		{
+			if (_argumentTypes == null || LuaInterop.lua_gettop(state) != _argumentTypes.Length)
+			{
+				return false;
+			}
+			for (int i = 0; i < _argumentTypes.Length; i++)
+			{
+				if (_argumentTypes[i].IsString && LuaInterop.lua_type(state, i + 1) != 4)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>Pushes a call's result as the glue pushes values.</summary>
+		public static unsafe void Success<T>(LuaInterop.State* state, T value)
+		{
+			Internal.LuaGlue.PushObject(state, value);
+		}
+
 		/// <summary>Set once Init has run for a state.</summary>
 		public bool IsSet { get; private set; }
 

@@ -88,6 +88,11 @@ namespace Highrise.Lua
         /// </summary>
         public bool created_lua;
 
+        /// <summary>
+        /// Whether scripts may change the list's entries (glue of asset lists marks it).
+        /// </summary>
+        public bool writable;
+
         public override object RawValue
         {
             get
