@@ -1,6 +1,6 @@
 namespace Highrise.UI
 {
-    public static partial class AppState
+    public partial class AppState
     {
         /// <summary>What is being loaded now; null when nothing is.</summary>
         public static LoadingInfo? LoadingInfo { get; set; }

@@ -26,7 +26,7 @@ namespace Highrise.UI
     /// The application's state as the views share it: the flow state, which parts of the state
     /// need reloading, and the listeners told when a part changes (through its signal).
     /// </summary>
-    public static partial class AppState
+    public partial class AppState
     {
         private static DirtyMask _dirty;
 

@@ -1,3 +1,4 @@
+using Highrise.Localization;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -35,5 +36,31 @@ namespace Highrise.UI
                 return (top, top as PageView);
             }
         }
+
+        /// <summary>Closes the app's views, the top one first.</summary>
+        public void CloseAllPanels() => UIManager.Instance.CloseAll();
+
+        /// <summary>Opens view in a popup on the game screen and returns it.</summary>
+        public TView PublishModal<TView>(TView view) where TView : UIView
+        {
+            Game.Instance.OpenPopup(view);
+            return view;
+        }
+
+        /// <summary>Opens view in a popup on the game screen and returns the popup it is in.</summary>
+        public UIPopup ShowModal(UIView view, bool createNavController = false)
+        {
+            Game.Instance.OpenPopup(view);
+            return view.GetFirstAncestorOfType<UIPopup>();
+        }
+
+        /// <summary>The view on top, as an element (null with none).</summary>
+        public VisualElement ActiveViewAsVisualElement() => CurrentView.View;
+
+        /// <summary>Shows the localized text of key briefly over the screen.</summary>
+        public void FlashPopup(string key) => UIToastManager.Present(new UIToastManager.Toast { Title = key.Localized() });
+
+        /// <summary>Closes the view on top.</summary>
+        public void Return() => UIManager.PopView();
     }
 }

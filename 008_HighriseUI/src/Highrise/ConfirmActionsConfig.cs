@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class ConfirmActionsConfig
+    {
+        public string Title { get; set; }
+    }
+}

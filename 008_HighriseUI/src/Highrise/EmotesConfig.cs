@@ -1,0 +1,9 @@
+using UnityEngine.UIElements;
+
+namespace Highrise
+{
+    public class EmotesConfig
+    {
+        public VisualElement Origin { get; set; }
+    }
+}

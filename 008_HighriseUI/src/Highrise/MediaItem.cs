@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class MediaItem
+    {
+        public string Url { get; set; }
+    }
+}

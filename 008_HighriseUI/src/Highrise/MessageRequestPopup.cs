@@ -1,0 +1,20 @@
+using UnityEngine.UIElements;
+
+namespace Highrise
+{
+    public class MessageRequestPopup : IPopupRoute
+    {
+        public VisualElement ParentView { get; private set; }
+
+        public bool ShouldBeQueued => true;
+
+        public IPopupRoute WithParent(VisualElement parentView)
+        {
+            var route = (MessageRequestPopup)MemberwiseClone();
+            route.ParentView = parentView;
+            return route;
+        }
+
+        public User User { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class SearchConfig
+    {
+        public string Query { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Highrise
+{
+    public class TakeRoomSnapshot
+    {
+        public Action OnClosed { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class AppOpenPopup : IAppCommand
+    {
+        public IPopupRoute Route { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class AppOpenSale : IAppCommand
+    {
+        public string SaleID { get; set; }
+    }
+}

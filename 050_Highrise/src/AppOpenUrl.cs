@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    public class AppOpenUrl : IAppCommand
+    {
+        public string url { get; set; }
+        public bool forceExternalBrowser { get; set; }
+    }
+}

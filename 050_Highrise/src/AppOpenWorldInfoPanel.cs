@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class AppOpenWorldInfoPanel : IAppCommand
+    {
+        public ILocationInfo RoomInfo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class CopyText : IAppCommand
+    {
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Highrise
+{
+    public class OpenActiveSuperBoostDialog : IAppCommand
+    {
+        public DateTime ExpirationTime { get; set; }
+    }
+}

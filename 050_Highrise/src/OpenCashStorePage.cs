@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenCashStorePage : IAppCommand
+    {
+        public RouteToCashShop Shop { get; set; }
+    }
+}

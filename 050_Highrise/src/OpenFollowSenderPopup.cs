@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenFollowSenderPopup : IAppCommand
+    {
+        public User User { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenPetFeed : IAppCommand
+    {
+        public IItemDescriptor[] FeedDescriptors { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenSocialMediaUrl : IAppCommand
+    {
+        public SocialMediaUrl Url { get; set; }
+    }
+}

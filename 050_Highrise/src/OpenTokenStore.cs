@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenTokenStore : IAppCommand
+    {
+        public string[] Shop { get; set; }
+    }
+}

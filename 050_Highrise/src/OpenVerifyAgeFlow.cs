@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenVerifyAgeFlow : IAppCommand
+    {
+        public string VerifyAgeUrl { get; set; }
+    }
+}

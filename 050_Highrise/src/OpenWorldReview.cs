@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class OpenWorldReview : IAppCommand
+    {
+        public string id { get; set; }
+    }
+}

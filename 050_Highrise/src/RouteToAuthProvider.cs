@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class RouteToAuthProvider : IAppCommand
+    {
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class RouteToCoupon : IAppCommand
+    {
+        public string Code { get; set; }
+    }
+}

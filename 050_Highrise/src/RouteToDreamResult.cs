@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class RouteToDreamResult : IAppCommand
+    {
+        public bool Simple { get; set; }
+    }
+}

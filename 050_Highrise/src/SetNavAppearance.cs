@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    public class SetNavAppearance : IAppCommand
+    {
+        public string navAppearance { get; set; }
+        public bool navAllowed { get; set; }
+    }
+}

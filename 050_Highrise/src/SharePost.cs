@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public class SharePost : IAppCommand
+    {
+        public string PostId { get; set; }
+    }
+}
