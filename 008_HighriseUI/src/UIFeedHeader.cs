@@ -32,6 +32,8 @@ namespace Highrise.UI
         [Bind] private VisualElement _announcements;
 
         private Timeline _timeline;
+        /// <summary>The timeline the header shows (its announcements open from it).</summary>
+        public Timeline Timeline => _timeline;
         private SkeletonLoadingAnimator _skeletonLoadingAnimator;
 
         protected override void Bind()

@@ -17,6 +17,7 @@ namespace Highrise
         /// </summary>
         public RouteToSavedItems(SavedTab tab = SavedTab.Items)
         {
+            _tab = tab;
         }
 
         public enum SavedTab : int

@@ -939,6 +939,56 @@ namespace Highrise
 					matchmakeManager?.CancelMatchmake();
 					return default;
 				}
+				// The routes that the views send: each opens the view it names.
+				case RouteToSeasonQuests _:
+				{
+					UI.Game.Instance.OpenSeasonPhone(RouteToSeasonPhone.StoryPhonePage.Requests);
+					return default;
+				}
+				case RouteToSavedItems route:
+				{
+					OpenSavedItemsScreen(route);
+					return default;
+				}
+				case RouteToPremiumOverview _:
+				{
+					UI.Game.Instance.ClosePopupsAndPushToNavigationStack(UIPremiumOverview.Instantiate());
+					return default;
+				}
+				case RouteToHashtag route:
+				{
+					SearchManager.Search(route.Hashtag);
+					return default;
+				}
+				case RouteToCreatePost _:
+				{
+					UI.Game.Instance.OpenPopup(UICreatePost.Instantiate());
+					return default;
+				}
+				case RouteToItemProperties route:
+				{
+					UI.Game.Instance.OpenPopup(UIItemProperties.Instantiate(route.TextLabels));
+					return default;
+				}
+				case RouteToUserProfile route:
+				{
+					UI.Game.Instance.ClosePopupsAndPushToNavigationStack(UIProfile.Instantiate(route.User, route.Mode));
+					return default;
+				}
+				case RouteToGiftPicker route:
+				{
+					UI.Game.Instance.OpenPopup(UIGiftPicker.Instantiate(route.UserId));
+					return default;
+				}
+				case OpenBackpack _:
+				{
+					UI.Game.Instance.OpenPopup(UIBackpack.Instantiate());
+					return default;
+				}
+				case IPopupRoute route:
+				{
+					return OpenPopupRoute(route);
+				}
 			}
 
 			// Any command type without a case ends up here, so every new command type needs its
@@ -1166,6 +1216,10 @@ namespace Highrise
 			// another controller return an empty View, not the real panel view.
 			switch (popupRoute)
 			{
+				case RouteToAnnouncements route:
+				{
+					return UI.Game.Instance.OpenPopup(UIAnnouncements.Instantiate(((UIFeedHeader)route.ParentView).Timeline), parentView: route.ParentView);
+				}
 				case RouteToSavedItems route:
 				{
 					OpenSavedItemsScreen(route);
