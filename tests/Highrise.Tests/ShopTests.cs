@@ -147,6 +147,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheGachaOpenedOverTheCashShopStaysOpenWhenTheCashShopReloads()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => Game.Instance.Q<UICashShopGoldPackCell>() != null,
+				"type username ada", "type password secret-1", "tap create-account-button", "tap tab-shop", "tap sales");
+			// The gacha's link opens it over the cash shop that the sales button pushed.
+			run.Input(() => Game.Instance.Q<UIGacha>()?.Q<UIGachaButtons>()?.childCount > 0, "tap button Hat Grab");
+			// The cash shop reloads its gold packs (as after a purchase): the gacha is not among them.
+			var pack = Game.Instance.Q<UICashShopGoldPackCell>();
+			Peltabex.Signal.Send(new RefreshCashShop());
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UICashShopGoldPackCell>() is { } cell && cell != pack), "the cash shop did not reload");
+			Assert.NotNull(Game.Instance.Q<UIGacha>());
+		}
+
+		[Fact]
 		public void TheFeaturedLinksThrottleFollowsTheFirstTapAtOnceAndDropsAnotherWithinItsDelay()
 		{
 			// A delay past the game's time so far, as a tap in the game's first second meets the link's one second.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.Lua;
 using CaltaNia;
 using UnityEngine;
@@ -51,8 +52,8 @@ namespace Highrise.UI
 
         public void Push(IAppCommand command) => Module.Get<IAppCommandScheduler>().Schedule(command);
 
-        /// <summary>The last view of type TView opened on the screen's navigation stack (a popup, or in a popup or a pushed container); null when none is.</summary>
-        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Where(v => v.GetFirstOfType<UIPopup>() != null || v.GetFirstAncestorOfType<UINavControllerContainer>() != null).Last();
+        /// <summary>The last view of type TView opened on the screen's navigation stack (a popup, or a view pushed in a popup or a pushed container, not one of its parts); null when none is.</summary>
+        public TView GetTopView<TView>() where TView : UIView => UIApplication.Root?.Query<TView>().Where(v => (v.GetFirstOfType<UIPopup>() != null || v.GetFirstAncestorOfType<UINavControllerContainer>() != null) && (v is UIPopup || v.GetFirstAncestorOfType<UINavigationController>()?.Views.Contains(v) == true)).Last();
 
         /// <summary>Where a window of the type opens: the top popup for a popup window, else the top root view; null when none is.</summary>
         public VisualElement GetRoot(NavigationWindowType navigationType) => navigationType == NavigationWindowType.Popup ? GetTopView<UIPopup>() : GetTopView<RootView>();
