@@ -5,7 +5,7 @@ namespace fbs.user
 /// <summary>
 /// Card for a claimable grab; Title and FurnitureId read as null here.
 /// </summary>
-public struct PinnedActivityGrabToClaim : IFlatbufferObject
+public partial struct PinnedActivityGrabToClaim : IFlatbufferObject
 {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)
