@@ -6,6 +6,8 @@ using Highrise.Shop;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Debug = UnityEngine.Debug;
+using Wallet = Highrise.Event.Wallet;
+using Highrise.Logic;
 
 namespace Highrise.UI
 {
@@ -51,7 +53,7 @@ namespace Highrise.UI
                     DisplayIsHidden = false;
                     // When provinces are enabled, the labels are shown but no callback or button
                     // id is set, so a press invokes whatever callback was stored earlier, if any.
-                    if (!GameStateManager.ARE_PROVINCES_ENABLED)
+                    if (!GameStateManager.Instance().EnableProvince)
                     {
                         OnWooButtonPressed = onWooButtonPressed;
                         // The same string is used both for the authorization check and as the
@@ -89,7 +91,7 @@ namespace Highrise.UI
 
                     DisplayIsHidden = false;
                     
-                    if (!GameStateManager.ARE_PROVINCES_ENABLED)
+                    if (!GameStateManager.Instance().EnableProvince)
                     {
                         OnWooButtonPressed = onWooButtonPressed;
 

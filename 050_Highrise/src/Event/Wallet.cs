@@ -6,7 +6,7 @@ namespace Highrise.Event
     /// The user's event tokens (S0 yuu coins, S1 skulls, S2 lucky tokens) and the streak its
     /// community keeps.
     /// </summary>
-    public class Wallet : Module<Wallet>, IModule
+    public partial class Wallet : Module<Wallet>, IModule
     {
         public struct EventTokens
         {
