@@ -48,7 +48,8 @@ namespace Highrise.UI
 		{
 			// Prefers the locally loaded copy of the user when one exists, falling back to the
 			// user carried by the update.
-			var isLocal = User.Load(_user.Id) is { } localUser;
+			var localUser = User.Load(_user.Id);
+			var isLocal = localUser != null;
 			var user = isLocal ? localUser : _user;
 			
 			// The display time starts now, not at the win's own time; the container's tick removes
@@ -126,7 +127,7 @@ namespace Highrise.UI
 			
 			// Subscription and the refresh timer live only while the view is displayed, so updates
 			// arriving while hidden are dropped.
-			Application.Signals.Subscribe<UserGrabUpdated>(OnGrabUpdate);
+			Signal.Subscribe<UserGrabUpdated>(OnGrabUpdate);
 			
 			StartAutoRefresh();
 		}
@@ -135,7 +136,7 @@ namespace Highrise.UI
 		{
 			base.OnDisplayEnd();
 			
-			Application.Signals.Unsubscribe<UserGrabUpdated>(OnGrabUpdate);
+			Signal.Unsubscribe<UserGrabUpdated>(OnGrabUpdate);
 			 
 			StopRefresh();
 		}
@@ -143,12 +144,12 @@ namespace Highrise.UI
 		// Whatever shows up there fades out after 3 seconds honestly.
 		private void OnGrabUpdate(UserGrabUpdated signal)
 		{
-			var id = signal.Record.id;
+			var id = signal.UserGrab.Id;
 			
-			// Only entries whose recordId matches the record's own id are shown.
-			foreach (var record in signal.Record.view)
+			// Only a spin of this view's grab is shown.
+			foreach (var record in new[] { signal.SpinRecord })
 			{
-				if (record.recordId != id)
+				if (record == null || id != _grab.Id)
 					continue;
 
 				PresentUpdate(record);
@@ -157,11 +158,8 @@ namespace Highrise.UI
 
 		private void PresentUpdate(UserGrabSpinRecord record)
 		{
-			// There is no lock condition. This badge view will only show the update if it is associated with this record. 
-			if (record.objectId != _grab.Id)
-				return;
-			
-			AddItem(record.player, record.item);
+			foreach (var item in record.ItemsWon)
+				AddItem(record.User, item);
 		}
 
 		private void AddItem(User user, GameItem item)
