@@ -30,8 +30,8 @@ namespace Highrise.UI
         /// </summary>
         public static UIGachaCompletionReward Instantiate(Gacha gacha, int kompuRewardIndex)
         {
-            var path = UIAssetPath * AssetPath.Get("UIUGame_Presets", "UIGachaCompletionReward");
-            var view = Create<UIGachaCompletionReward>(path);
+            var path = "UIUGame_Presets/UIGachaCompletionReward";
+            var view = Instantiate<UIGachaCompletionReward>(path);
             view.SetUp(gacha, kompuRewardIndex);
             return view;
         }
@@ -42,9 +42,9 @@ namespace Highrise.UI
         private void SetUp(Gacha gacha, int kompuRewardIndex)
         {
             // Without a tag the view keeps no gacha, so a later click would read a null _gacha.
-            if (gacha.Tag.IsNone)
+            if (string.IsNullOrEmpty(gacha.Id))
             {
-                Log.E("{0}: Cannot set up the Gacha Completion Reward UI Cell with no tag!");
+                Log.MinorError("{0}: Cannot set up the Gacha Completion Reward UI Cell with no tag!");
                 return;
             }
             _gacha = gacha;
@@ -55,14 +55,14 @@ namespace Highrise.UI
             // For example, index 2 shows PremiumRewards[2], and -1 shows Rewards[0].
             if (_kompuRewardIndex >= 0)
             {
-                GameItem reward = _gacha.PremiumRewards[kompuRewardIndex];
-                _itemImage.SetImage(reward.GetIcon());
+                GameItem reward = _gacha.KompuRewards[kompuRewardIndex];
+                _itemImage.SetImage(reward.ThumbnailUrl);
                 _itemImage.SetImageSize(new UnityEngine.Vector2(150f, 150f));
             }
             else
             {
-                GameItem reward = _gacha.Rewards[0];
-                _itemImage.SetImage(reward.GetIcon());
+                GameItem reward = _gacha.Rewards[0].Item;
+                _itemImage.SetImage(reward.ThumbnailUrl);
                 _itemImage.SetImageSize(new UnityEngine.Vector2(150f, 150f));
             }
 
@@ -72,7 +72,7 @@ namespace Highrise.UI
         private void OnClick()
         {
             // Uses the same index rule as SetUp, so the reported reward matches the picture shown.
-            GameItem reward = _kompuRewardIndex >= 0 ? _gacha.PremiumRewards[_kompuRewardIndex] : _gacha.Rewards[0];
+            GameItem reward = _kompuRewardIndex >= 0 ? _gacha.KompuRewards[_kompuRewardIndex] : _gacha.Rewards[0].Item;
 
             OnRewardClicked?.Invoke(reward);
         }

@@ -22,8 +22,8 @@ namespace Highrise.UI
         /// </summary>
         public static UIGachaCompletionRewardCell Instantiate(Gacha gacha)
         {
-            BaseAssetPath path = UIAssetPath * AssetPath.Get("UIUGame_Presets", "UIGachaCompletionRewardCell");
-            var view = Create<UIGachaCompletionRewardCell>(path);
+            string path = "UIUGame_Presets/UIGachaCompletionRewardCell";
+            var view = Instantiate<UIGachaCompletionRewardCell>(path);
             view._gacha = gacha;
 
             return view;
@@ -37,9 +37,9 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
-            _pageView.RegisterPageChanged(OnPageChanged, true);
+            _pageView.RegisterCallback<PageChanged>(OnPageChanged);
             _pageView.RecyclePages = false;
-            _pageView.PageProvider = this;
+            _pageView.Provider = this;
             SetUp();
         }
 
@@ -50,7 +50,7 @@ namespace Highrise.UI
 
         private void OnPageChanged(PageChanged evt)
         {
-            _pageIndicator.UpdateIndicators(evt.PageIndex);
+            _pageIndicator.UpdateIndicators(evt.NewPage);
         }
 
         private void SetUpIndicator()
@@ -63,13 +63,13 @@ namespace Highrise.UI
             }
 
             //mystery box tag check
-            if (_gacha.Tag.IsNone)
+            if (string.IsNullOrEmpty(_gacha.Id))
             {
                 throw new System.Exception("Cannot set up the Mystery Box Completion Reward UI Cell with no tag!");
             }
 
             //Page indicator setup
-            int pageCount = gachaRewards.Length + GameData.Config.Shop.Gachas[_gacha.Tag].PremiumRewards.Length + 1;
+            int pageCount = gachaRewards.Length + _gacha.KompuRewards.Length + 1;
             _pageIndicator?.SetUp(pageCount);
         }
 

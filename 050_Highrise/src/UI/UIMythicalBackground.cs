@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Only its UXML factory is needed. The element's appearance comes from its template and
     /// styles.
     /// </summary>
-    public class UIMythicalBackground : UIView
+    public partial class UIMythicalBackground : UIView
     {
         [PreserveAttribute]
         public class UxmlFactory : UxmlViewFactory<UIMythicalBackground, VisualElement.UxmlTraits> { }
