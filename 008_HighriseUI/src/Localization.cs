@@ -24,6 +24,17 @@ namespace Highrise.UI
         /// </summary>
         public static string Format(string text, params object[] args) => Localize.Format(text, args);
 
+        /// <summary>
+        /// The key's text with each named value put in its "{name}" place.
+        /// </summary>
+        public static string Format<T>(string key, (string Name, T Value)[] values)
+        {
+            var text = Strings.Get(key);
+            foreach (var (name, value) in values)
+                text = text.Replace("{" + name + "}", value?.ToString() ?? string.Empty);
+            return text;
+        }
+
         /// <summary>"A is typing", "A, B are typing" for the names typing now; empty for none.</summary>
         public static string GetTypingIndicatorText(string[] names) => names == null || names.Length == 0 ? string.Empty : GetString(names.Length == 1 ? "inbox_typing_one" : "inbox_typing_many", string.Join(", ", names));
 

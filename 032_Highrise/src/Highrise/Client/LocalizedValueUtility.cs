@@ -11,7 +11,7 @@ namespace Highrise.Client
     public class LocalizedValueUtility
     {
         public static string Numeric(double value, int decimalPoints = 0, bool abbreviated = false)
-            => Localization.Format("app.localized-value.numeric", new[]
+            => Highrise.UI.Localization.Format("app.localized-value.numeric", new[]
             {
                 ("value", new LocalizedValueString(value, decimalPoints, abbreviated)),
             });
@@ -22,14 +22,14 @@ namespace Highrise.Client
         /// </summary>
         public static string TimeAgo(double time, bool shortForm = true)
             => shortForm
-                ? Localization.Format("app.localized-value.time-ago", new[]
+                ? Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
                 {
                     ("duration", new LocalizedTimeSpanDurationString(
                         LuaTimeToDateTime(time),
                         DateTime.UtcNow,
                         LocalizationUtility.SHORT_DATE_PRECISION)),
                 })
-                : Localization.Format("app.localized-value.time-ago", new[]
+                : Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
                 {
                     ("duration", new LocalizedDateTimeDurationString(
                         LuaTimeToDateTime(time),
@@ -42,14 +42,14 @@ namespace Highrise.Client
         /// </summary>
         public static string TimeIn(double time, bool shortForm = true)
             => shortForm
-                ? Localization.Format("app.localized-value.time-ago", new[]
+                ? Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
                 {
                     ("duration", new LocalizedTimeSpanDurationString(
                         DateTime.UtcNow,
                         LuaTimeToDateTime(time),
                         LocalizationUtility.SHORT_DATE_PRECISION)),
                 })
-                : Localization.Format("app.localized-value.time-ago", new[]
+                : Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
                 {
                     ("duration", new LocalizedDateTimeDurationString(
                         DateTime.UtcNow,
