@@ -27,4 +27,12 @@ public interface IStringInputDelegate
 	/// </summary>
 	[Token(Token = "0x6002920")]
 	Task<StringInputCheckResponse> CheckInputAsync(string input);
+
+	/// <summary>
+	/// Takes the text the server check has just accepted; a delegate that keeps it implements
+	/// this, others leave it to this default, which keeps nothing.
+	/// </summary>
+	void SubmitResult(string result)
+	{
+	}
 }

@@ -115,6 +115,30 @@ namespace Highrise.UI
         [CanBeNull]
         public string ErrorMessage { get; private set; }
         
-        public StringInputCheckResponse(bool isCorrect, [CanBeNull] string errorMessage) {}
+        /// <summary>
+        /// The check's remarks, each with its kind; null when it gave none.
+        /// </summary>
+        [CanBeNull]
+        public StringInputAlert[] alerts;
+
+        /// <summary>
+        /// The check's own message and its kind; a message wins over the remarks' when none of
+        /// them is a warning or an error.
+        /// </summary>
+        [CanBeNull]
+        public string message;
+
+        public StringInputAlertType type;
+
+        /// <summary>
+        /// Whether the text may be taken; null when the check did not say.
+        /// </summary>
+        public bool? is_allowed;
+
+        public StringInputCheckResponse(bool isCorrect, [CanBeNull] string errorMessage)
+        {
+            IsCorrect = isCorrect;
+            ErrorMessage = errorMessage;
+        }
     }
 }

@@ -350,7 +350,7 @@ namespace Highrise.UI
             StringInputCheckResponse checkResponse = null;
             try
             {
-                checkResponse = await Users.ValidateNameAsync(Username);
+                checkResponse = await UserManager.Instance.ValidateNameAsync(Username);
             }
             catch (Exception exception)
             {

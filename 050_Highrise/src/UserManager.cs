@@ -605,6 +605,26 @@ namespace Highrise {
             return new CheckUsernameResponse(checkUsernameResponse.ResponseCode, checkUsernameResponse.SuggestedUsername);
         }
 
+        /// <summary>
+        /// Asks the server whether the username may be taken (CheckUsernameAsync) and says so in a
+        /// string field's check: allowed, or refused with the reason.
+        /// </summary>
+        public async Task<Highrise.UI.StringInputCheckResponse> ValidateNameAsync(string username) {
+            var result = await CheckUsernameAsync(new AsyncContext(), username);
+            var allowed = result.ResponseCode == SomeFBS.networking.http.UsernameResponseCodeType.Success;
+            var message = result.ResponseCode switch {
+                SomeFBS.networking.http.UsernameResponseCodeType.NameTaken => "Username is already taken",
+                SomeFBS.networking.http.UsernameResponseCodeType.NameUnacceptable => "Username is not allowed",
+                _ => null
+            };
+
+            return new Highrise.UI.StringInputCheckResponse(allowed, message) {
+                message = message,
+                type = allowed ? Highrise.UI.StringInputAlertType.success : Highrise.UI.StringInputAlertType.error,
+                is_allowed = allowed
+            };
+        }
+
         /// <inheritdoc cref="IUserManager.CheckDisplayNameAsync"/>
         public async Task<SomeFBS.networking.http.DisplayNameResponseCodeType> CheckDisplayNameAsync(AsyncContext ctx, string displayName) {
             // Perform the request

@@ -133,5 +133,14 @@ namespace Peltabex
         {
             ThrowIfCancelled();
         }
+
+        /// <summary>
+        /// Throws when the context was cancelled, as ThrowIfCancelled does: work resumed after an
+        /// await stops there.
+        /// </summary>
+        public void Check()
+        {
+            ThrowIfCancelled();
+        }
     }
 }

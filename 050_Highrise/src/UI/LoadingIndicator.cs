@@ -47,6 +47,16 @@ namespace Highrise.UI {
             EndAnimation();
         }
 
+        /// <summary>
+        /// Starts the spinning tween (not while hidden) or stops it; the display is left as it is.
+        /// </summary>
+        public void SetAnimationPlay(bool play) {
+            if (play)
+                BeginAnimation();
+            else
+                EndAnimation();
+        }
+
         private void OnAttachToPanel(AttachToPanelEvent evt) {
             BeginAnimation();
         }

@@ -1,0 +1,11 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The length a name typed into a string field must have, counted in characters.
+    /// </summary>
+    public static class StringInputConfigurationConstants
+    {
+        public const int MinCharacterLimit = 3;
+        public const int MaxCharacterLimit = 20;
+    }
+}
