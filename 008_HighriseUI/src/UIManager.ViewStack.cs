@@ -55,6 +55,19 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// Opens a new TView built from the layout at layoutPath as a popup on the game screen, and
+		/// runs bind on it in a context of its own (AsyncContext.Run); the popup shows while bind runs.
+		/// </summary>
+		public static TView ShowPopup<TView>(string layoutPath, System.Func<TView, AsyncContext, System.Threading.Tasks.Task> bind) where TView : UIView, new()
+		{
+			var view = UIView.Instantiate<TView>(layoutPath);
+			Game.Instance?.OpenPopup(view);
+			if (bind != null)
+				AsyncContext.Run(ctx => bind(view, ctx));
+			return view;
+		}
+
+		/// <summary>
 		/// Takes the top view off the app's views; it stays bound, so it can be pushed again.
 		/// </summary>
 		public static void PopView()

@@ -10,6 +10,9 @@ namespace Highrise
     {
         public string rarityId { get; set; }
 
+        /// <summary>The asset ids the item's images load from, in place of its own id's; null for its own.</summary>
+        public string[] AssetIds { get; set; }
+
         /// <summary>The catalog kind of the item; null when it is none of the card's kinds.</summary>
         public GameItemType_v1? gameItemType { get; set; }
 
