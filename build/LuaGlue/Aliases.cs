@@ -11,3 +11,4 @@ global using MarshalAsLayer = Peltabex.Client.MarshalAsLayer;
 global using MarshalRay = Peltabex.Client.MarshalRay;
 global using MarshalRaycastHit = Peltabex.Client.MarshalRaycastHit;
 global using Asset = Peltabex.Assets.Asset;
+global using HapticFeedbackType = Peltabex.Haptics.HapticFeedbackType;

@@ -145,6 +145,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkTakesHapticFeedbackTypesFromTheGettersOnItsGlobalsMetatable()
+		{
+			(double result, string error) = Run(@"
+				local heavy = HapticFeedbackType.ImpactHeavy()
+				local ok = pcall(tostring, HapticFeedbackType)
+				return (getmetatable(HapticFeedbackType).__tostring(heavy) == 'ImpactHeavy' and 1 or 0) + (ok and 10 or 0)
+			");
+			Assert.Null(error);
+			// The value reads back as its member; the type itself is no value to print.
+			Assert.Equal(1, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -32,6 +32,19 @@ namespace Highrise.Lua
 			Code = code;
 		}
 
+		/// <summary>The managed parameter types of an overload made from them (the instance first).</summary>
+		public Type[] Parameters { get; }
+
+		/// <summary>
+		/// An overload known by its managed parameter types (glue that matches calls with
+		/// LuaOverloaded); the flag is the generator's.
+		/// </summary>
+		public LuaRuntimeMethodSignature(string methodName, Type returnType, Type[] parameterTypes, bool isStatic)
+		{
+			MethodName = methodName;
+			Parameters = parameterTypes;
+		}
+
 		private readonly LuaRuntimeType[] _argumentTypes;
 
 		/// <summary>

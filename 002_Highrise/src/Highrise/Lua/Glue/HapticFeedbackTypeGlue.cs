@@ -34,21 +34,19 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
         // Clears the stack first so any arguments passed to the getter are dropped.
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.Default);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.Default);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
         // The raised Lua error is the effective outcome. The assigned result count is only the
         // fallback return value.
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -60,18 +58,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.ImpactHeavy);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.ImpactHeavy);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -83,18 +79,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.ImpactLight);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.ImpactLight);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -106,18 +100,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.ImpactMedium);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.ImpactMedium);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -129,18 +121,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.None);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.None);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -152,18 +142,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.NotificationError);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.NotificationError);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -175,18 +163,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.NotificationSuccess);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.NotificationSuccess);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -198,18 +184,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.NotificationWarning);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.NotificationWarning);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -221,18 +205,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.Selection);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.Selection);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -244,18 +226,16 @@ namespace Highrise.Lua.Glue
       int results;
       try
       {
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaGlueCommon.PushResult<HapticFeedbackType>(&state, HapticFeedbackType.Vibrate);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaGlueCommon.PushResult<HapticFeedbackType>(__ptr, HapticFeedbackType.Vibrate);
         results = 1;
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
-        LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -281,8 +261,7 @@ namespace Highrise.Lua.Glue
     [MonoPInvokeCallback(typeof (LuaInterop.MethodDelegate))]
     private static unsafe int Instance___tostring2114714177753436438(LuaInterop.State* __ptr)
     {
-      LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       HapticFeedbackType instance;
       LuaGlueCommon.GetInstanceParameter<HapticFeedbackType>(state1, 1, out instance);
       string text = instance.ToString();
@@ -297,8 +276,7 @@ namespace Highrise.Lua.Glue
     [MonoPInvokeCallback(typeof (LuaInterop.MethodDelegate))]
     private static unsafe int Instance___tostring816324925204185162(LuaInterop.State* __ptr)
     {
-      LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       HapticFeedbackType instance;
       LuaGlueCommon.GetInstanceParameter<HapticFeedbackType>(state1, 1, out instance);
       int index = 2;

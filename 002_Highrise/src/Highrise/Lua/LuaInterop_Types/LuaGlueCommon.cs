@@ -21,6 +21,13 @@ namespace Highrise.Lua.LuaInterop_Types
 				value = t;
 				return true;
 			}
+			if (read == null && typeof(T).IsValueType && LuaInterop.ToTypeCode(state, index) == LuaGlueRegistry.TypeCodeOf(typeof(T)))
+			{
+				// A struct or enum value of the type, known to the registry by its script name.
+				void* data = LuaInterop.ToStruct(state, index);
+				value = typeof(T).IsEnum ? (T)Enum.ToObject(typeof(T), *(int*)data) : (T)System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)data, typeof(T));
+				return true;
+			}
 			if (read is double number)
 			{
 				Type type = typeof(T);
