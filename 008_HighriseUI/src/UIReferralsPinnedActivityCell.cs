@@ -39,10 +39,10 @@ namespace Highrise.UI
         private void SetUp(PinnedActivityInviteeJoined activity)
         {
             _titleLabel.LocalizedText = "{0} has joined your world!";
-            _titleLabel.Parameters = new object[] { activity.Invitee.username };
-            _thumbnail.SetUp(activity.Invitee.head);
+            _titleLabel.Parameters = new object[] { activity.Invitee?.Username };
+            _thumbnail.Load(new User(activity.Invitee));
 
-            _invitee = activity.Invitee;
+            _invitee = new User(activity.Invitee);
         }
 
         private void OnPress()
@@ -67,7 +67,7 @@ namespace Highrise.UI
 
         private void OnUserPress(User user)
         {
-            GlobalDispatch.Post(new UIEventSelectUser(user), () =>
+            Signal.Post(new UIEventSelectUser(user), () =>
             {
                 // After the selection, the element three levels up is scrolled to the top. This
                 // relies on the cell's depth in the list hierarchy.

@@ -62,6 +62,13 @@ namespace Peltabex
         /// <summary>Sends signal to its listeners (as Send).</summary>
         public static void Post<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
 
+        /// <summary>Sends signal to its listeners (as Send), then runs onSent.</summary>
+        public static void Post<TSignal>(TSignal signal, Action onSent) where TSignal : ISignal
+        {
+            Send(signal);
+            onSent?.Invoke();
+        }
+
         /// <summary>The listeners of TSignal, as one handle.</summary>
         public static Channel<TSignal> Get<TSignal>() where TSignal : ISignal => default;
 
