@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using System.Linq;
+using Highrise.Utilities;
 
 namespace Highrise.UI
 {
@@ -255,7 +256,7 @@ namespace Highrise.UI
 
     private void Close()
     {
-      Navigation.Pop();
+      UIPopup.Close(this);
     }
 
     [Preserve]
@@ -268,7 +269,7 @@ namespace Highrise.UI
     public static UIPetBindItemsConfirm Instantiate(List<ClothingItem> items, Action onConfirm)
     {
       var confirm = new UIPetBindItemsConfirm();
-      Navigation.Push(confirm);
+      UINavigation.Show(confirm);
       confirm.Setup(items, onConfirm);
       return confirm;
     }

@@ -11,7 +11,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Starts disabled and becomes enabled only after the fill tween finishes.
 	/// </summary>
-	public class UITimedDelayButton : VisualElement, IDisposable
+	public partial class UITimedDelayButton : VisualElement, IDisposable
 	{
 		[Preserve]
 		public class UxmlFactory : UxmlFactory<UITimedDelayButton, UxmlTraits>
