@@ -14,9 +14,9 @@ namespace Highrise.UI
         /// <summary>One colour of the theme.</summary>
         public readonly struct Swatch
         {
-            public readonly Color color;
+            public readonly UnityEngine.Color color;
 
-            public Swatch(Color color)
+            public Swatch(UnityEngine.Color color)
             {
                 this.color = color;
             }
@@ -25,7 +25,7 @@ namespace Highrise.UI
         /// <summary>Colours by name; every name (both transparent colours included) reads as clear.</summary>
         public sealed class Theme
         {
-            public Swatch this[string name] => new Swatch(Color.clear);
+            public Swatch this[string name] => new Swatch(UnityEngine.Color.clear);
         }
     }
 }

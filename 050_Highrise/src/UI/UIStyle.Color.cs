@@ -1,0 +1,30 @@
+namespace Highrise.UI
+{
+    public static partial class UIStyle
+    {
+        /// <summary>
+        /// The design's named colours that views set in code.
+        /// </summary>
+        public static class Color
+        {
+            /// <summary>White at half alpha.</summary>
+            public static readonly UnityEngine.Color White50 = new UnityEngine.Color(1f, 1f, 1f, 0.5f);
+
+            public static readonly UnityEngine.Color CaltaNiaWhite = UnityEngine.Color.white;
+
+            public static readonly UnityEngine.Color CaltaNiaBlack = UnityEngine.Color.black;
+
+            /// <summary>Black at half alpha.</summary>
+            public static readonly UnityEngine.Color CaltaNiaBlackTransparent = new UnityEngine.Color(0f, 0f, 0f, 0.5f);
+
+            /// <summary>
+            /// The colour with the given alpha (0 clear, 1 opaque).
+            /// </summary>
+            public static UnityEngine.Color Opacity(UnityEngine.Color color, float opacity)
+            {
+                color.a = opacity;
+                return color;
+            }
+        }
+    }
+}
