@@ -11,6 +11,7 @@ namespace Highrise.UI
         CreateAccountStepTwo,
         CreateAccountStepThree,
         CreateAccountExit,
+        CreateAccountComplete,
         SecureAnAccountOpen,
         SecureAnAccountPress
     }

@@ -1,3 +1,5 @@
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     /// <summary>
@@ -17,6 +19,18 @@ namespace Highrise.UI
                 navigationView.NavigationController.Push(view);
             else
                 UIPopup.Open(view);
+        }
+
+        /// <summary>
+        /// Leaves every screen the flow pushed: back to the root of the navigator's navigation
+        /// stack, or, with no stack, the navigator's popup closes.
+        /// </summary>
+        public static void ExitToRoot(this IPhoneNumberNavigator navigator)
+        {
+            if (navigator is UINavigationView navigationView && navigationView.NavigationController != null)
+                navigationView.NavigationController.PopToRoot();
+            else if (navigator is VisualElement element)
+                UIPopup.Close(element);
         }
     }
 }

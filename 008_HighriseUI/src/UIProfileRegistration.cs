@@ -20,6 +20,7 @@ namespace Highrise.UI
 		public AnyLoginType Type { get; set;}
 		public string Token { get; set;}
 		public VerifiedPhoneNumber PhoneNumber { get; set;}
+		public DateTime Birthday { get; set;}
 	}
 	
 	/// <summary>

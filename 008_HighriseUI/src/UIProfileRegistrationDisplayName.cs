@@ -149,9 +149,9 @@ namespace Highrise.UI
             var response = _displayNameField.Validate(username);
             // An invalid name shows the reason and leaves _continuedFlow false, so leaving now
             // still counts as an exit.
-            if (!response.Valid)
+            if (!response.IsCorrect)
             {
-                ShowError(response.Reason);
+                ShowError(response.ErrorMessage);
                 return;
             }
             

@@ -160,16 +160,16 @@ namespace Highrise.UI
             // validation: empty check
             if (string.IsNullOrEmpty(username))
             {
-                ShowError(string.Format(Loc._("Please enter a {0}"), Loc._("name")));
+                ShowError(string.Format(Loc.Get("Please enter a {0}"), Loc.Get("name")));
                 Fail();
                 return;
             }
 
             // validation: custom field check
             var inputCheck = await _usernameField.Delegate.CheckInputAsync(username);
-            if (!inputCheck.Valid)
+            if (!inputCheck.IsCorrect)
             {
-                ShowError(inputCheck.Reason);
+                ShowError(inputCheck.ErrorMessage);
                 Fail();
                 return;
             }
@@ -245,7 +245,7 @@ namespace Highrise.UI
 
         private void ShowError()
         {
-            ShowError(Loc._("try again later"));
+            ShowError(Loc.Get("try again later"));
         }
 
         private void ShowSuggestedNames(bool show)
@@ -333,7 +333,7 @@ namespace Highrise.UI
                 return new StringInputCheckResponse(response.Valid, response.Message);
             }
 
-            public int MaxLength => UsernameLimits.MaxLength;
+            public int MaxLength => StringInputConfigurationConstants.MaxCharacterLimit;
         }
 
         #endregion

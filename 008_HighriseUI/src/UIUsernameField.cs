@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// Username entry field: validates length and characters locally, then asks the server after a
     /// debounce and reports the outcome through OnStateChange and the delegate.
     /// </summary>
-    public class UIUsernameField : UIView
+    public partial class UIUsernameField : UIView
     {
         public enum State
         {
@@ -20,7 +20,10 @@ namespace Highrise.UI
             Loading = 1,
             Error = 2,
             Success = 3,
-            Empty = 4
+            Empty = 4,
+            SuggestResult = 5,
+            Editing = 6,
+            Idle = 7
         }
 
         private enum NameStatus
@@ -54,7 +57,7 @@ namespace Highrise.UI
         private readonly CallsDebouncer _debouncer;
 
         // state
-        public string Username => _input.value;
+        public string Username { get => _input.value; set => _input.value = value; }
 
         private AsyncContext _checkNameContext;
         private bool _errorWhileCheckingUsername;
@@ -101,6 +104,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnUsernameInputChange(ChangeEvent<string> evt)
         {
+            Validated = false;
             _errorWhileCheckingUsername = false;
             _checkNameContext?.Cancel();
             _checkNameContext = null;
@@ -303,6 +307,7 @@ namespace Highrise.UI
 
         private void PresentSuccess()
         {
+            Validated = true;
             SetLoading(false);
             _statusLabel.text = "Valid";
             EnableInClassList(ErrorClass, false);

@@ -23,7 +23,12 @@ namespace Highrise.UI
 			}
 		}
 
-		private void OnPressClick(ClickEvent evt) => _onPress?.Invoke();
+		private void OnPressClick(ClickEvent evt) {
+			// A press ends the loading state unless the button's data keeps it (Reset false).
+			if (Loading && Data.Reset)
+				Loading = false;
+			_onPress?.Invoke();
+		}
 
 		/// <summary>
 		/// Shows the text of the key on the button (its first label, or a new one).

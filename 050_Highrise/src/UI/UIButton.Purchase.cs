@@ -9,7 +9,7 @@ namespace Highrise.UI
 		/// under way (PaymentMethod.None when there is none), to onPress.
 		/// </summary>
 		public void SetData(GoldPackItem item, Action<GoldPackItem, PaymentMethod> onPress) {
-			Data = item;
+			Data = new UIButtonData { Value = item };
 			OnPress += () => onPress(item, item.PaymentMethod);
 		}
 

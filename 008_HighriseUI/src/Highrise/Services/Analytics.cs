@@ -24,6 +24,15 @@ namespace Highrise.Services
             AnalyticsManager.Instance.TrackEvent(SnakeCase(code.ToString()), state?.Values);
         }
 
+        /// <summary>
+        /// Sets a user property to the value's name (both in lower case words joined by
+        /// underscores); dropped while the module is not loaded.
+        /// </summary>
+        public static void Set(AnalyticsUserProperty property, AnalyticCreateMethod value)
+        {
+            AnalyticsManager.SetString(SnakeCase(property.ToString()), SnakeCase(value.ToString()));
+        }
+
         public static void Track(EventCode code, AnalyticsParam param, string value)
         {
             var state = State;

@@ -14,5 +14,14 @@ namespace Highrise.Services
         {
             return string.IsNullOrEmpty(password) ? "Please enter a password." : null;
         }
+
+        /// <summary>
+        /// Asks the server whether the username may be taken: valid, or the reason it is refused.
+        /// </summary>
+        public static async System.Threading.Tasks.Task<(bool Valid, string Message)> CheckUsernameAsync(string username)
+        {
+            var response = await UserManager.Instance.ValidateNameAsync(username);
+            return (response.IsCorrect, response.ErrorMessage);
+        }
     }
 }
