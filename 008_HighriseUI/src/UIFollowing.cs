@@ -61,7 +61,7 @@ namespace Highrise.UI
 
         private void OnWorldsPress()
         {
-            Client.Instance.Multiplayer.SwitchWorld(
+            Game.Instance.Multiplayer.SwitchWorld(
                 worldId: _user.roomInfo.worldId,
                 instanceId: _user.roomInfo.instanceId
             );
