@@ -6,5 +6,28 @@ namespace Highrise.UI
     public abstract class ActivityCell : UIRecyclableCell
     {
         public abstract void BindActivity(Activity activity);
+
+        private const string UssGlimmer = "activity-cell__glimmer";
+        private const long GlimmerDurationMs = 600;
+
+        /// <summary>
+        /// Plays effect over the cell: a glimmer animation lays its count of glimmer bands over the
+        /// cell at its anchor, one after another, each taken off again once it has passed.
+        /// </summary>
+        public void Animate(ActivityCellEffect effect)
+        {
+            if (effect is not ActivityCellEffect.GlimmerAnimation glimmer)
+                return;
+            for (var i = 0; i < glimmer.count; i++)
+            {
+                var band = new UnityEngine.UIElements.VisualElement { pickingMode = UnityEngine.UIElements.PickingMode.Ignore };
+                band.AddToClassList(UssGlimmer);
+                band.AddToClassList($"{UssGlimmer}--{glimmer.anchor.ToString().ToLowerInvariant()}");
+                band.style.display = UnityEngine.UIElements.DisplayStyle.None;
+                Add(band);
+                band.schedule.Execute(() => band.style.display = UnityEngine.UIElements.DisplayStyle.Flex).ExecuteLater(GlimmerDurationMs * i);
+                band.schedule.Execute(band.RemoveFromHierarchy).ExecuteLater(GlimmerDurationMs * (i + 1));
+            }
+        }
     }
 }

@@ -10,6 +10,15 @@ namespace Highrise.UI
     {
         public static UICurrencyInventoryPopup Instantiate() => Factory.Instantiate<UICurrencyInventoryPopup>();
 
+        /// <summary>
+        /// Opens this popup on the game screen, then runs onPresented.
+        /// </summary>
+        public void Present(System.Action onPresented = null)
+        {
+            Game.Instance?.OpenPopup(this);
+            onPresented?.Invoke();
+        }
+
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UICurrencyInventoryPopup, VisualElement.UxmlTraits>
         {

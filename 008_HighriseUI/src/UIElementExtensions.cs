@@ -10,6 +10,15 @@ namespace Highrise.UI
     public static class UIElementExtensions
     {
         /// <summary>
+        /// The element itself as a T (a view is its own component), and whether it is one.
+        /// </summary>
+        public static bool TryGetComponent<T>(this VisualElement element, out T component) where T : class
+        {
+            component = element as T;
+            return component != null;
+        }
+
+        /// <summary>
         /// Class that hides an element by style sheet.
         /// </summary>
         public const string UssHidden = "hidden";

@@ -10,6 +10,9 @@ namespace Highrise
     {
         public string rarityId { get; set; }
 
+        /// <summary>The item's name, under its wire name.</summary>
+        public string displayName => Name;
+
         /// <summary>The asset ids the item's images load from, in place of its own id's; null for its own.</summary>
         public string[] AssetIds { get; set; }
 

@@ -5,7 +5,7 @@ namespace fbs.user
 /// <summary>
 /// Card for uncollected marketplace sales; the count reads as 0 here.
 /// </summary>
-public struct PinnedActivityMarketplaceClaimable : IFlatbufferObject
+public partial struct PinnedActivityMarketplaceClaimable : IFlatbufferObject
 {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)

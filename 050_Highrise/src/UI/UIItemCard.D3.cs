@@ -9,6 +9,11 @@ namespace Highrise.UI
         private Action _onLongPress;
 
         /// <summary>
+        /// Runs the card's press action (onClick), as a tap on its item does.
+        /// </summary>
+        public void OnPressATItem() => onClick?.Invoke();
+
+        /// <summary>
         /// Raised when the card is long-pressed (a long press that ends normally, see
         /// VisualElementExtensions.RegisterLongPressCallback, which keeps one callback per element).
         /// </summary>
