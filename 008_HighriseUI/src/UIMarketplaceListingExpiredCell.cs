@@ -39,7 +39,7 @@ namespace Highrise.UI
             if (expiredActivity.listingItem.Item() is not Item item)
                 return;
 
-            _itemCard.Bind(new GameItem(item.id));           
+            _itemCard.Bind(new GameItem(item.ID, 1));           
             
             // The glimmer and the message are added to the container on each bind. They are not
             // cleared first.
