@@ -20,5 +20,11 @@ namespace Highrise.UI
 
         /// <summary>The states that follow this one, in order.</summary>
         public List<AppState> Outgoing { get; } = new List<AppState>();
+
+        /// <summary>The kind of report a report popup opened from this state files.</summary>
+        public string ReportType { get; set; }
+
+        /// <summary>The state of the app's flow shown now; null before the first.</summary>
+        public static AppState CurrentAppState { get; set; }
     }
 }

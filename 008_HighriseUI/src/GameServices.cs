@@ -3,7 +3,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// The services the closet works with: the user's inventory, the avatar views it shows, its backdrop.
 	/// </summary>
-	public static class GameServices
+	public static partial class GameServices
 	{
 		public static CharacterInventory CharacterInventory { get; } = new CharacterInventory();
 

@@ -3,7 +3,7 @@ using Highrise.App;
 namespace Highrise.UI.Controllers
 {
     /// <summary>The loading overlay around a task: begun, then done or failed (its message shown).</summary>
-    public class LoadingController
+    public partial class LoadingController
     {
         public static LoadingController Instance { get; } = new LoadingController();
 

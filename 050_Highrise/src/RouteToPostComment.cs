@@ -7,6 +7,10 @@ public class RouteToPostComment : IAppCommand
 {
 	public string PostId;
 	public string CommentId;
+	/// <summary>Whether the comment opens in a popup over the current view instead of the post's screen.</summary>
+	public bool Popup;
+	/// <summary>Run instead of the error popup when the post is not found.</summary>
+	public System.Action CommentNotFoundResponse;
 
 	public RouteToPostComment(string postId, string commentId)
 	{

@@ -11,12 +11,14 @@ using System.Threading.Tasks;
 using Highrise.Notifications;
 using UnityEngine.Serialization;
 using Highrise.UI.Loading;
+using Highrise.UI.Controllers;
 using Highrise.Shop;
 using Highrise.Safety;
 using Highrise.UI.RightSlideShow;
 using Highrise.VirtualWorld;
 using Highrise.UserType;
 using Highrise.Feed;
+using Highrise.Localization;
 using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
@@ -146,7 +148,7 @@ namespace Highrise
 									AppState profileState = new AppState(AppStateId.UserProfile) { Id = user.Id };
 									batchState.Outgoing.Add(profileState);
 						
-									batch.Start(AppState.Current);
+									batch.Start(AppState.CurrentAppState);
 								});
 							}
 							else
@@ -182,7 +184,7 @@ namespace Highrise
 				{
 					RunAsync(async _ =>
 					{
-						CrewProfile crew = await GameServices.Get().GetCrewProfile(new ObjectId(route.CrewId));
+						CrewProfile crew = await GameServices.Get().GetCrewProfile(ObjectId.Parse(route.CrewId));
 
 						if (crew != null)
 						{
@@ -432,9 +434,9 @@ namespace Highrise
 				
 				case ScavengeUser action:
 				{
-					if (action.Avatar?.User is NamedUser user)
+					if (action.UserAvatar?.User is NamedUser user)
 					{
-						ScavengeUser(action.Avatar);
+						ScavengeUser(action.UserAvatar);
 					}
 
 					return default;
@@ -1216,6 +1218,11 @@ namespace Highrise
 			// another controller return an empty View, not the real panel view.
 			switch (popupRoute)
 			{
+				case ScreenRoute route:
+				{
+					route.ShowPopup();
+					return new UIView();
+				}
 				case RouteToAnnouncements route:
 				{
 					return UI.Game.Instance.OpenPopup(UIAnnouncements.Instantiate(((UIFeedHeader)route.ParentView).Timeline), parentView: route.ParentView);
@@ -1727,7 +1734,7 @@ namespace Highrise
 
 			UIView view = openPopup.View;
 
-			UIPopup popup = OpenScreen(view, openPopup.CanBeQueued, openPopup.Animation,
+			UIPopup popup = OpenScreen(view, openPopup.ShouldBeQueued, openPopup.Animation,
 				new PopupConfig
 				{
 					onClosed = openPopup.OnClosed == null ? null : _ => openPopup.OnClosed(),
@@ -1754,7 +1761,7 @@ namespace Highrise
 
 			UIView view = alert.View;
 
-			UIPopup popup = OpenScreen(view, openAlert.CanBeQueued, openAlert.Animation,
+			UIPopup popup = OpenScreen(view, openAlert.ShouldBeQueued, openAlert.Animation,
 				new PopupConfig
 				{
 					onClosed = openAlert.OnClosed == null ? null : _ => openAlert.OnClosed(),
@@ -1780,7 +1787,7 @@ namespace Highrise
 					view.Setup(StyleSheetTag.OfflineCommonUss);
 				});
 
-			UIPopup popup = OpenScreen(alert.View, openAlert.CanBeQueued, openAlert.Animation,
+			UIPopup popup = OpenScreen(alert.View, openAlert.ShouldBeQueued, openAlert.Animation,
 				new PopoverConfig
 				{
 					origin = openAlert.Origin,
@@ -1809,7 +1816,7 @@ namespace Highrise
 		private UIView OpenEventReward(OpenEventRewardPopup eventRewardPopup)
 		{
 			EventRewardConfirmationController controller =
-				new EventRewardConfirmationController(eventRewardPopup.ConfirmationConfig);
+				new EventRewardConfirmationController(eventRewardPopup.Configuration);
 
 			return controller.View;
 		}
@@ -1826,7 +1833,7 @@ namespace Highrise
 			{
 				// The popup is queued only after the user lookup returns, and it uses the id of
 				// the looked-up user.
-				IUser user = await userResources.GetById(prankEvent.User);
+				User user = await userResources.GetById(prankEvent.User.Id);
 				QueuedAction(() => new PrankController(user.Id).Push());
 			});
 		}
@@ -1836,7 +1843,7 @@ namespace Highrise
 			UserResources userResources = Module.Get<UserResources>();
 			RunAsync(async ctx =>
 			{
-				IUser user = await userResources.GetById(donateEvent.User);
+				User user = await userResources.GetById(donateEvent.Bot.Id);
 				QueuedAction(() => new DonateController(user.Id).Push());
 			});
 		}

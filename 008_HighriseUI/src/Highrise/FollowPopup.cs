@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of following a user.</summary>
+    public class FollowPopup : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of inviting friends.</summary>
+    public class FriendInviteVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of another user's post.</summary>
+    public class OtherPostVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

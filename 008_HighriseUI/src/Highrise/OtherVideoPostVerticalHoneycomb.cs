@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of another user's video post.</summary>
+    public class OtherVideoPostVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

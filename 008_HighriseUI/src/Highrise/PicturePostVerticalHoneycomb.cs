@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of a picture post.</summary>
+    public class PicturePostVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

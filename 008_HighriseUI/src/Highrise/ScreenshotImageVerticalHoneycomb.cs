@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of a screenshot.</summary>
+    public class ScreenshotImageVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of another user's text post.</summary>
+    public class TextPostVerticalHoneycomb : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of unfollowing a user.</summary>
+    public class UnfollowPopup : UIVerticalHoneycomb
+    {
+    }
+}
