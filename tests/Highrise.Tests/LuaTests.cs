@@ -158,6 +158,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesAProgressBarThroughTheStaticTableThatItsStateGlueFills()
+		{
+			(double result, string error) = Run(@"
+				local bar = ProgressBar.New()
+				local ok = pcall(ProgressBar.New, 1)
+				return (tostring(bar):find('ProgressBar') and 1 or 0) + (ok and 10 or 0)
+			");
+			Assert.Null(error);
+			// The bar prints through its __tostring; New takes no argument.
+			Assert.Equal(1, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

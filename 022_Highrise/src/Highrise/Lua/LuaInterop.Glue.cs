@@ -15,7 +15,7 @@ namespace Highrise.Lua
 		/// A VM's state. It has no managed fields: code only holds it as State*.
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential)]
-		public struct State
+		public partial struct State
 		{
 			/// <summary>
 			/// The number of values on the stack of the current call, that is, its argument count.

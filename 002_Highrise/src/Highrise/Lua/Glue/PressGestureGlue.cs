@@ -13,7 +13,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PressGesture __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        string __result = __self.ToString();
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -24,7 +24,7 @@ namespace Highrise.Lua.Glue
 	        // The table holds just the tostring entry and is popped right after.
 	        state->PushStaticTable(LuaName, TypeCode);
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("__tostring");
 		        state->PushFunction(&Instance___tostring);
 		        state->SetTable(-3);
 	        }

@@ -26,7 +26,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.ProgressBar __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        string __result = __self.ToString();
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -36,14 +36,13 @@ namespace Highrise.Lua.Glue
         {
 	        state->PushStaticTable(LuaName, TypeCode);
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("New");
 		        // New is registered under a name, so scripts call it as ProgressBar.New().
 		        state->PushFunction(&New);
-		        state->PushString("New");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("__tostring");
 		        state->PushFunction(&Instance___tostring);
 		        state->SetTable(-3);
 	        }

@@ -1,0 +1,118 @@
+namespace Highrise.Lua
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Runtime.CompilerServices;
+
+	/// <summary>
+	/// The calls of the glue that works through the state handle itself (PressEventGlue,
+	/// ProgressBarGlue, ...): a callback checks its argument count, reads its self with CopyFrom,
+	/// pushes its results and returns their count; RegisterType fills the type's table by name.
+	/// </summary>
+	public static partial class LuaInterop
+	{
+		public partial struct State
+		{
+			[ThreadStatic]
+			private static int s_pushed;
+
+			private static readonly Dictionary<IntPtr, MethodDelegate> s_functions = new Dictionary<IntPtr, MethodDelegate>();
+
+			private unsafe State* Ptr => (State*)Unsafe.AsPointer(ref this);
+
+			/// <summary>
+			/// Raises unless the call has exactly count arguments; starts the call's results.
+			/// </summary>
+			public unsafe void CheckArgumentCount(int count)
+			{
+				s_pushed = 0;
+				int actual = lua_gettop(Ptr);
+				if (actual != count)
+				{
+					throw new LuaRuntimeException($"expected {count} argument(s), got {actual}");
+				}
+			}
+
+			public unsafe void Push(string value)
+			{
+				lua_pushstring(Ptr, value);
+				s_pushed++;
+			}
+
+			/// <summary>Pushes a value as the glue pushes values (numbers, structs, objects).</summary>
+			public unsafe void Push<T>(T value)
+			{
+				Internal.LuaGlue.PushObject(Ptr, value);
+				s_pushed++;
+			}
+
+			/// <summary>Pushes an object as a value of the given type.</summary>
+			public unsafe void Push(object value, ulong typeCode)
+			{
+				ScriptBridge.PushObject(Ptr, value, typeCode);
+				s_pushed++;
+			}
+
+			/// <summary>The number of results the call pushed.</summary>
+			public int Return()
+			{
+				int pushed = s_pushed;
+				s_pushed = 0;
+				return pushed;
+			}
+
+			/// <summary>Reads the argument at the 1-based index as T.</summary>
+			public unsafe void Get<T>(int index, out T value)
+			{
+				Read(Ptr, index, out value);
+			}
+
+			/// <summary>
+			/// Pushes the table of the type's members (its values' metatable) and makes the global
+			/// of the name a handle whose lookups go to that table, so statics are reached by name.
+			/// </summary>
+			public unsafe void PushStaticTable(string name, ulong typeCode)
+			{
+				State* state = Ptr;
+				CreateUserDataMetaTable(state, typeCode);
+				PushShortUserData(state, typeCode);
+				lua_pushvalue(state, -2);
+				lua_setmetatable(state, -2);
+				lua_setglobal(state, name);
+			}
+
+			public unsafe void PushString(string value) => lua_pushstring(Ptr, value);
+
+			public unsafe void PushFunction(delegate*<State*, int> function)
+			{
+				MethodDelegate method;
+				lock (s_functions)
+				{
+					if (!s_functions.TryGetValue((IntPtr)function, out method))
+					{
+						method = state => function(state);
+						s_functions[(IntPtr)function] = method;
+					}
+				}
+				lua_pushcclosure(Ptr, method, 0);
+			}
+
+			public unsafe void SetTable(int index) => lua_settable(Ptr, index);
+
+			public unsafe void Pop(int count) => LuaInterop.Pop(Ptr, count);
+		}
+
+		/// <summary>
+		/// Reads the argument at the 1-based index as the glue's self; anything else raises.
+		/// </summary>
+		public static unsafe T CopyFrom<T>(this T self, State* state, int index) where T : class
+		{
+			Read(state, index, out T value);
+			if (value == null)
+			{
+				throw new LuaRuntimeException($"argument {index} is not a {typeof(T).Name}");
+			}
+			return value;
+		}
+	}
+}
