@@ -24,8 +24,8 @@ namespace Highrise.UI
 
         private void OnButtonPress()
         {
-            var config = Services.Get<ConfigurationService>();
-            var webShopService = Services.Get<WebShopService>();
+            var config = ServiceLocator.Get<ConfigurationService>();
+            var webShopService = ServiceLocator.Get<WebShopService>();
             
             // The query parameters are added after the loyalty path of the configured "web"
             // address and opened in the external browser.
