@@ -9,6 +9,13 @@ namespace Highrise
         /// Settable after construction, unlike the animation, so a handler can change the page.
         /// </summary>
         public string PageId { get; set; }
+
+        /// <summary>The closet's title, whether it opens dressed in the user's outfit, and what a save hands the outfit to.</summary>
+        public string Title { get; set; }
+
+        public bool ClotheWithOutfit { get; set; }
+
+        public System.Action<Outfit> Callback { get; set; }
         
         private readonly UIPopup.Animation _animation;
         

@@ -10,6 +10,8 @@ namespace Highrise
     public class OpenClosetForOOTD : IAppCommand
     {
         public OutfitOfTheDayInfo Info;
+        /// <summary>Run when the closet opens for the outfit of the day (the tap that asked for it).</summary>
+        public System.Action clickHandler;
         public SubmitOotdSource SubmitOotdSource;
         public CurrencyCost Reward;
         /// <summary>

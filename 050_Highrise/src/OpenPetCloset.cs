@@ -8,6 +8,16 @@ namespace Highrise
     public class OpenPetCloset : IAppCommand
     {
         public PetItem PetItem { get; set; }
+
+        /// <summary>What a save in the pet closet does: Immediate keeps it in the closet; Deferred hands the outfit to the caller.</summary>
+        public enum CallbackAction
+        {
+            Immediate,
+            Deferred
+        }
+
+        /// <summary>How the closet's save is handed on (Immediate unless set).</summary>
+        public CallbackAction Action { get; set; }
         public UIPopup.Animation Animation => _animation;
         
         private readonly UIPopup.Animation _animation;

@@ -7,6 +7,10 @@ public class RouteToUserProfileWithId : IAppCommand
 {
     public string UserId;
     public bool MiniProfile;
+    /// <summary>How the profile shows, whether its user actions are off, and the kind of platform user it is.</summary>
+    public UserProfileMode Mode;
+    public bool DisableUserActions;
+    public string PlatformUserType;
 
     /// <summary>
     /// Looks up the profile by user id; miniProfile defaults to false.

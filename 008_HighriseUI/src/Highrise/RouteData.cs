@@ -5,10 +5,14 @@ using Highrise.UI;
 namespace Highrise
 {
     /// <summary>
-    /// The routes to the app's screens that its commands open: a user's profile, a post.
+    /// The routes to the app's screens that its commands open: a user's profile, a post, the
+    /// conversations.
     /// </summary>
     public static class RouteData
     {
+        /// <summary>The user's conversations: the game's inbox.</summary>
+        public static RouteToScreen Conversations() => new ScreenRoute(() => UI.Game.Instance.ShowInbox());
+
         /// <summary>The profile of the user of that id; nothing opens for an unknown user.</summary>
         public static RouteToScreen UserProfile(string userId) =>
             new ScreenRoute(async () => await Module.Get<UserResources>().GetById(userId) is { } user ? UIProfile.Instantiate(user) : null);

@@ -7,16 +7,25 @@ using UnityEngine.UIElements;
 namespace Highrise
 {
     /// <summary>
-    /// A route to a screen that its factory builds (after what it must fetch first); nothing opens
-    /// when the factory gives no view.
+    /// A route to a screen that its factory builds (after what it must fetch first), or to one of
+    /// the game's own screens (a tab) that it shows itself; nothing opens when the factory gives no
+    /// view.
     /// </summary>
     public class ScreenRoute : RouteToScreen
     {
         private readonly Func<Task<UIView>> _screen;
 
+        private readonly Action _gameScreen;
+
         public ScreenRoute(Func<Task<UIView>> screen)
         {
             _screen = screen;
+        }
+
+        /// <summary>A route to a screen of the game's own, which gameScreen shows (in a popup too).</summary>
+        public ScreenRoute(Action gameScreen)
+        {
+            _gameScreen = gameScreen;
         }
 
         public VisualElement ParentView { get; private set; }
@@ -38,6 +47,12 @@ namespace Highrise
 
         private async void Show(Action<UIView> open)
         {
+            if (_gameScreen != null)
+            {
+                MainThread.Enqueue(_gameScreen);
+                return;
+            }
+
             try
             {
                 var view = await _screen();

@@ -510,7 +510,7 @@ namespace Highrise
 				}
 				case AppOpenSale action:
 				{
-					RunAsync(ctx => OpenSale(ctx, new RouteToSale { SaleId = action.SaleID }));
+					RunAsync(ctx => OpenSale(ctx, new RouteToSale(action.SaleID, null)));
 					return default;
 				}
 				case OpenCashStorePage route:
@@ -1175,11 +1175,11 @@ namespace Highrise
 						}
 					}
 
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, true), custom.Clothes, custom.Callback, popup));
+					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, true), custom.Contents, custom.SavedCallback, popup));
 				}
 				else
 				{
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, false), custom.Clothes, custom.Callback));
+					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, false), custom.Contents, custom.SavedCallback));
 				}
 			});
 		}
@@ -1190,7 +1190,7 @@ namespace Highrise
 			// The variable is declared before it is assigned so the error callback below can
 			// capture it and cancel its own context.
 			AsyncContext context = null;
-			context = new AsyncContext(Client.Ctx, ex =>
+			context = new AsyncContext(Client.Client.Ctx, ex =>
 			{
 				Debug.LogException(ex);
 				context?.Cancel();

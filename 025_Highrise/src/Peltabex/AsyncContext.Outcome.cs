@@ -22,6 +22,8 @@ namespace Peltabex
             Error = error;
             Result = null;
             Report(error != null ? error.Message : null);
+            if (error != null)
+                _onError?.Invoke(error);
         }
     }
 }

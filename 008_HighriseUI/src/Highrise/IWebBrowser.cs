@@ -1,0 +1,12 @@
+namespace Highrise
+{
+    /// <summary>
+    /// Opens the app's web pages: RootPath is the address that their paths are under.
+    /// </summary>
+    public interface IWebBrowser
+    {
+        string RootPath { get; }
+
+        void OpenUrl(string url);
+    }
+}
