@@ -35,7 +35,7 @@ using UIOutfitCell = Highrise.UI.UIClosetItemCell;
 
 namespace Highrise.UI
 {
-    public class UICloset : UIOutfitDesigner, IPanelConfigurator, IClosetItemsView
+    public partial class UICloset : UIOutfitDesigner, IPanelConfigurator, IClosetItemsView
     {
         private enum Mode
         {

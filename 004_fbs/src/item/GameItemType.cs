@@ -74,6 +74,8 @@ namespace fbs.item
         DanceEmote = 53,
         // A gold pack (an in-app purchase) given as a reward.
         gold_pack = 54,
+        // The item that a user's outfit of the day becomes once it is posted.
+        OutfitOfTheDay = 55,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

@@ -1057,15 +1057,15 @@ namespace Highrise
 
 		private void OpenCloset(OpenCloset action)
 		{
-			Closet.Request request = new Closet.Request(
+			UICloset.Request request = new UICloset.Request(
 				title: action.Title,
-				tabs: new []{ Closet.Tab.All()},
+				tabs: new []{ UICloset.Tab.All()},
 				clothewithOutfit: action.ClotheWithOutfit
 			);
 
 			QueuedAction(() =>
 			{
-				Closet.Open(request, action.Callback);
+				UICloset.Open(request, action.Callback);
 			});
 		}
 
@@ -1073,9 +1073,9 @@ namespace Highrise
 		{
 			QueuedAction(() =>
 			{
-				Closet.Open(null, outfit =>
+				UICloset.Open(null, outfit =>
 				{
-					User.Active.WriteOutfit(outfit, t => Module.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
+					User.Local.WriteOutfit(outfit, t => Module.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
 				});
 			});
 		}
@@ -1882,7 +1882,7 @@ namespace Highrise
 				Closet.Request.CreateCustom(userAvatar.avatarView, true),
 				outfit, result =>
 				{
-					var activeUser = User.Active;
+					var activeUser = User.Local;
 					// The outfit being viewed is copied and applied to the active user, then saved
 					// locally before the added items are resolved for the equip popup.
 					var equippedItems = new List<EquippedItem>(description.Values.All());

@@ -62,5 +62,8 @@ namespace Highrise.UI
 
         /// <summary>Closes the view on top.</summary>
         public void Return() => UIManager.PopView();
+
+        /// <summary>Runs action with the app's controller.</summary>
+        public static void Execute(System.Action<UIController> action) => action(Instance);
     }
 }
