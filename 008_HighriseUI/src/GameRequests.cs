@@ -11,5 +11,11 @@ namespace Highrise.UI
 	{
 		/// <summary>The post of that id, or null when the server has none.</summary>
 		public Task<Post> GetPost(string postId) => Highrise.Network.Feed.GetPostAsync(AsyncContext.Default, postId);
+
+		/// <summary>
+		/// The profile of the world of that id (of its owned room ownedRoomId when set), or null when
+		/// the server has none; asked as the venue API asks, in the app's default context.
+		/// </summary>
+		public Task<WorldProfile> GetWorldProfile(string worldId, string ownedRoomId, AsyncContext ctx) => HighriseClient.Instance.API.Venue.GetWorld(worldId, ownedRoomId);
 	}
 }
