@@ -510,7 +510,7 @@ namespace Highrise
 				}
 				case AppOpenSale action:
 				{
-					RunAsync(ctx => OpenSale(ctx, new RouteToSale { SaleId = action.SaleID }));
+					RunAsync(ctx => OpenSale(ctx, new RouteToSale(action.SaleID, null)));
 					return default;
 				}
 				case OpenCashStorePage route:
@@ -1057,15 +1057,15 @@ namespace Highrise
 
 		private void OpenCloset(OpenCloset action)
 		{
-			Closet.Request request = new Closet.Request(
+			UICloset.Request request = new UICloset.Request(
 				title: action.Title,
-				tabs: new []{ Closet.Tab.All()},
+				tabs: new []{ UICloset.Tab.All()},
 				clothewithOutfit: action.ClotheWithOutfit
 			);
 
 			QueuedAction(() =>
 			{
-				Closet.Open(request, action.Callback);
+				UICloset.Open(request, action.Callback);
 			});
 		}
 
@@ -1073,9 +1073,9 @@ namespace Highrise
 		{
 			QueuedAction(() =>
 			{
-				Closet.Open(null, outfit =>
+				UICloset.Open(null, outfit =>
 				{
-					User.Active.WriteOutfit(outfit, t => Module.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
+					User.Local.WriteOutfit(outfit, t => Module.Get<IAvatarManager>().Request(RequestAvatarSave.Create(outfit)));
 				});
 			});
 		}
@@ -1175,11 +1175,11 @@ namespace Highrise
 						}
 					}
 
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, true), custom.Clothes, custom.Callback, popup));
+					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, true), custom.Contents, custom.SavedCallback, popup));
 				}
 				else
 				{
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, false), custom.Clothes, custom.Callback));
+					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, false), custom.Contents, custom.SavedCallback));
 				}
 			});
 		}
@@ -1190,7 +1190,7 @@ namespace Highrise
 			// The variable is declared before it is assigned so the error callback below can
 			// capture it and cancel its own context.
 			AsyncContext context = null;
-			context = new AsyncContext(Client.Ctx, ex =>
+			context = new AsyncContext(Client.Client.Ctx, ex =>
 			{
 				Debug.LogException(ex);
 				context?.Cancel();
@@ -1882,7 +1882,7 @@ namespace Highrise
 				Closet.Request.CreateCustom(userAvatar.avatarView, true),
 				outfit, result =>
 				{
-					var activeUser = User.Active;
+					var activeUser = User.Local;
 					// The outfit being viewed is copied and applied to the active user, then saved
 					// locally before the added items are resolved for the equip popup.
 					var equippedItems = new List<EquippedItem>(description.Values.All());
