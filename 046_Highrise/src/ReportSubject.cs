@@ -28,6 +28,15 @@ namespace Highrise
 
         /// <summary>A room's voice channel as the subject.</summary>
         public static ReportSubject FromChannel(RoomChannel channel) => new ReportSubject { ContentType = ReportedContentType.Voice, ContentID = channel.Id, Chats = new string[0], Title = LocalizedString.None };
+
+        /// <summary>A post as the subject, with its author.</summary>
+        public static ReportSubject FromPost(Highrise.Feed.UserPost post) => new ReportSubject { ContentType = ReportedContentType.Post, ContentID = post.Id, UserID = post.Author?.Id, Chats = new string[0], Title = LocalizedString.None };
+
+        /// <summary>A comment as the subject, with its author.</summary>
+        public static ReportSubject FromComment(Comment comment) => new ReportSubject { ContentType = ReportedContentType.Comment, ContentID = comment.Id, UserID = comment.AuthorId, Chats = new string[0], Title = LocalizedString.None };
+
+        /// <summary>A user's voice in a room (ContentType Voice) or a world (WorldVoice), the room or world being the content.</summary>
+        public static ReportSubject FromVoice(User user, ReportedContentType contentType, string contentId) => new ReportSubject { ContentType = contentType, ContentID = contentId, UserID = user.Id, Chats = new string[0], Title = LocalizedString.None, CanHaveVoiceHint = true };
     }
 
     public class ClaimUserGrabResult

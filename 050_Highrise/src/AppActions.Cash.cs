@@ -66,6 +66,8 @@ namespace Highrise
         public IAPSaleV2 Sale;
         public IapSaleSource? Source;
         public UIPopup.ShouldCloseDelegate ShouldClose;
+        /// <summary>The store product to open the shop at; null opens its default page.</summary>
+        public string ProductId;
 
         /// <summary>
         /// The sale, source and close check are optional; a null shouldClose sets no close
@@ -89,6 +91,10 @@ namespace Highrise
     {
         public fbs.item.CurrencyType? CurrencyType;
         public string CustomCurrencyId;
+        public IapSaleSource? Source;
+        /// <summary>Whether the shop's page links are fetched anew.</summary>
+        public bool ResetUI;
+        public string ProductId;
 
         public RouteToCurrencyShop(fbs.item.CurrencyType currencyType, string customCurrencyId)
         {

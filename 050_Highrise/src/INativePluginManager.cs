@@ -31,6 +31,12 @@ namespace Highrise
         /// </summary>
         public Task<string> WebAuthenticate(string url, string scheme);
         public Task<bool> OpenNativeLink(SocialMediaUrl url);
+        /// <summary>
+        /// Whether an app on the device opens the social network's url itself.
+        /// </summary>
+        public Task<bool> CanHandleSocialDeeplink(string url);
+        public Task<string> GetAppPlatformDeviceUniqueIdentifier();
+        public Task<string> GetDeviceOSName();
         public Task OpenNotificationSettings();
         public void SetUpSystemBars();
         /// <summary>

@@ -19,6 +19,8 @@ namespace Highrise
 		public UIPopup.Animation Animation { get; }
 		public PopupConfig Config { get; }
 		public UICommonNavigation CommonNavigation { get; }
+		/// <summary>Asked before the popup closes; null lets it close at once.</summary>
+		public UIPopup.ShouldCloseDelegate ShouldClose { get; init; }
 
 
 		/// <summary>

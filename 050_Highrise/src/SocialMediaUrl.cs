@@ -9,6 +9,16 @@ namespace Highrise
     public string BrowserUrl { get; private set; }
     public string InternalAppUrl { get; private set; }
     public string AndroidAppPackageName { get; private set; }
+
+    /// <summary>The address to open, e.g. a sign-in page.</summary>
+    public string Url => BrowserUrl;
+
+    /// <summary>An address opened as it is, in the app and in the browser alike.</summary>
+    public SocialMediaUrl(string url) : this()
+    {
+      BrowserUrl = url;
+      InternalAppUrl = url;
+    }
     
     /// <summary>
     /// Each property builds a fresh value on every access. The setters are private, so callers

@@ -45,6 +45,9 @@ namespace fbs.item
         ItemFragment = 21,
         Gemstone = 22,
         Thread = 23,
-        Promocode = PromoTokens
+        Promocode = PromoTokens,
+        NoCurrencySpecified = 24,
+        FreeCash = 25,
+        Hype = 26
     }
 }

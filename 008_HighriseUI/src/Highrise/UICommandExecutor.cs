@@ -2661,22 +2661,22 @@ namespace Highrise
 		
 		UIView IAppCommandExecutor.OpenPopup(UIView view, WalletConfig? walletConfig, bool closeOnBackgroundClick, bool dimBackground, UIPopup.ShouldCloseDelegate shouldClose, UIPopup.OnClosedDelegate onClosed, VisualElement parentView, UIPopup.Animation animation, bool canBeQueued, PopupConfig config)
 		{
-			return Execute(new OpenPopup(view, walletConfig, closeOnBackgroundClick, dimBackground, shouldClose, onClosed, parentView, animation, canBeQueued, config)) as UIView;
+			return Execute(new OpenPopup(view, closeOnBackgroundClick, dimBackground, walletConfig, onClosed, parentView, canBeQueued, animation, config) { ShouldClose = shouldClose }) as UIView;
 		}
 
 		UIView IAppCommandExecutor.OpenAlert(UIView view, WalletConfig? walletConfig, bool closeOnBackgroundClick, bool dimBackground, UIPopup.OnClosedDelegate onClosed, VisualElement parentView, UIPopup.Animation animation, bool canBeQueued, PopupConfig config)
 		{
-			return Execute(new OpenAlert(view, walletConfig, closeOnBackgroundClick, dimBackground, onClosed, parentView, animation, canBeQueued, config)) as UIView;
+			return Execute(new OpenAlert(view, closeOnBackgroundClick, dimBackground, walletConfig, onClosed, parentView, canBeQueued, animation, config)) as UIView;
 		}
 
 		UIView IAppCommandExecutor.OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig, bool closeOnBackgroundClick, bool dimBackground, UIPopup.OnClosedDelegate onClosed, VisualElement parentView, UIPopup.Animation animation, bool canBeQueued, PopupConfig config)
 		{
-			return Execute(new OpenPopover(view, origin, walletConfig, closeOnBackgroundClick, dimBackground, onClosed, parentView, animation, canBeQueued, config)) as UIView;
+			return Execute(new OpenPopover(view, origin, closeOnBackgroundClick, dimBackground, walletConfig, onClosed, parentView, canBeQueued, animation, config)) as UIView;
 		}
 
 		UIView IAppCommandExecutor.OpenModal(UIView view, bool createNavController, VisualElement parentView)
 		{
-			return Execute(new OpenModal() { View = view, CreateNavController = createNavController, ParentView = parentView }) as UIView;
+			return Execute(new OpenModal(view, createNavController, parentView: parentView)) as UIView;
 		}
 
 		void IAppCommandExecutor.ShowCommunityGuidelines()
@@ -2741,7 +2741,7 @@ namespace Highrise
 				
 				ctx.OnMainThread();
 
-				User active = (User)User.Active;
+				User active = (User)User.Local;
 				
 				UIPetMiniProfile miniProfileController = new UIPetMiniProfile();
 				miniProfileController.Config = miniProfileController.Config with { DismissTarget = PopupDismissStrategy.DismissModal, IsExperience = false };
@@ -2825,7 +2825,7 @@ namespace Highrise
 				{
 					// Waits 500 ms before applying the change and drops it if the context was
 					// cancelled meanwhile.
-					await Task.Delay(500, ctx);
+					await Task.Delay(500, ctx.CancellationToken);
 						
 					if (ctx.IsCanceled)
 					{
@@ -2878,7 +2878,7 @@ namespace Highrise
 
 					// A second wait indicator is kept up for one second before the error popup
 					// appears.
-					await Task.Delay(1000, ctx);
+					await Task.Delay(1000, ctx.CancellationToken);
 					
 					controller?.Stop(false);
 
@@ -2936,7 +2936,7 @@ namespace Highrise
 								{
 									MergeHelper.Navigation batch = new MergeHelper.Navigation();
 									batch.GoHome();
-									batch.GoProfile(User.Active.Id);
+									batch.GoProfile(User.Local.Id);
 									FriendUser friendUser = new FriendUser(Module.Get<GameServices>().User.Model);
 									batch.GoProfilePostId(friendUser,post.Id);
 									batch.Start();
@@ -3438,7 +3438,7 @@ namespace Highrise
 
 		private void OpenWorldReview(string worldId)
 		{
-			var gameServices = Module.Get<GameServices>();
+			var gameServices = GameServices.Get();
 			RunAsync(async _ =>
 			{
 				WorldInfo worldInfo = (WorldInfo)await gameServices.GetRoom(worldId);
@@ -3533,11 +3533,11 @@ namespace Highrise
 			{
 				if(command.IsDeafened)
 				{
-					Toaster.ShowInfo(new LocalizationString("toast_voip_deafened"));
+					Toast.Show(new LocalizedString("toast_voip_deafened"));
 				}
 				else
 				{
-					Toaster.ShowInfo(new LocalizationString("toast_voip_undeafened"));
+					Toast.Show(new LocalizedString("toast_voip_undeafened"));
 				}
 			});
 		}
@@ -3552,18 +3552,18 @@ namespace Highrise
 				{
 					if(command.IsMuted)
 					{
-						Toaster.ShowInfo("Player's microphone is muted and they're speaking - they are likely disconnecting. Try refreshing or rejoining.");
+						Toast.Show("Player's microphone is muted and they're speaking - they are likely disconnecting. Try refreshing or rejoining.");
 					}
 					else
 					{
-						Toaster.ShowInfo(new LocalizationString("toast_voip_talking"));
+						Toast.Show(new LocalizedString("toast_voip_talking"));
 					}
 				}
 				else
 				{
 					if(command.IsMuted)
 					{
-						Toaster.ShowInfo(new LocalizationString("toast_voip_muted"));
+						Toast.Show(new LocalizedString("toast_voip_muted"));
 					}
 				}
 			});
@@ -3870,7 +3870,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				var user = User.Active;
+				var user = User.Local;
 				var age = user.Age;
 		
 				var validPartnerAgeState = IsUserValidForIlivid(age);
@@ -3911,7 +3911,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx => 
 			{
-				GameServices gameServices = GameServices.Get();
+				var gameServices = GameServices.Get();
 				var profile = await gameServices.GetOwnerTipProfile(ctx);
 				
 				ctx.OnMainThread();
@@ -3944,7 +3944,7 @@ namespace Highrise
 
 						RunAsync(async ctx =>
 						{
-							var block = await User.Active.BlockUserAsync(userId, ctx);
+							var block = await User.Local.BlockUserAsync(userId, ctx);
 							status.Stop();
 
 							if (block)
@@ -4022,7 +4022,7 @@ namespace Highrise
 		{
 			RunAsync(async _ =>
 			{
-				Conversation conversation = await Module.Get<IInbox>().CreateConversation(route.User);
+				Conversation conversation = await Highrise.Inbox.InboxManager.Instance.CreateConversationAsync(_, new[] { route.UserId });
 				
 				if (conversation != null)
 				{
@@ -4037,7 +4037,7 @@ namespace Highrise
 
 						Conversation.Routing routing = new Conversation.Routing
 						{
-							initialMessage = route.Message,
+							initialMessage = route.InitialMessage,
 							source = route.Source,
 							onClosed = () =>
 							{
@@ -4061,7 +4061,7 @@ namespace Highrise
 				else
 				{
 					// A conversation that cannot be created only logs a message.
-					Debug.Log($"unknown user id: {route.User}");
+					Debug.Log($"unknown user id: {route.UserId}");
 				}
 			});
 		}
