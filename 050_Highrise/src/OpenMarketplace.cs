@@ -12,7 +12,9 @@ namespace Highrise
             AllListings = 1,
             AllListingsEmotes = 2,
             MyListings = 3,
-            BuyCredits = 4
+            BuyCredits = 4,
+            Browse = 5,
+            MarketplaceItemDetails = 6
         }
         
         public MarketplacePage Page => _page;

@@ -45,9 +45,6 @@ namespace fbs.item
         ItemFragment = 21,
         Gemstone = 22,
         Thread = 23,
-        Promocode = PromoTokens,
-        NoCurrencySpecified = 24,
-        FreeCash = 25,
-        Hype = 26
+        Promocode = PromoTokens
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Highrise
 {
-    public class OpenCustomCloset
+    public class OpenCustomCloset : IAppCommand
     {
         public User User { get; set; }
         public string Title { get; set; }

@@ -2,7 +2,7 @@ using System;
 
 namespace Highrise
 {
-    public class TakeRoomSnapshot
+    public class TakeRoomSnapshot : IAppCommand
     {
         public Action OnClosed { get; set; }
     }

@@ -2116,7 +2116,7 @@ namespace Highrise
 		private static void OpenVault()
 		{
 			UserResources userResources = Module.Get<UserResources>();
-			UIStatus status = LoadingController.TryStart(UIController.Instance.ActiveViewAsVisualElement(), LoadingController.State.Wait);
+			var status = LoadingController.TryStart(UIController.Instance.ActiveViewAsVisualElement(), LoadingController.State.Wait);
 
 			userResources.GetFreeCashBalance();
 			
@@ -2536,13 +2536,13 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				var item = await GameServices.Get().GetAvatarItem(new ObjectId(marketplaceItem.MarketplaceItem), ctx);
+				var item = await GameServices.Get().GetAvatarItem(new ObjectId(marketplaceItem.ItemId), ctx);
 				QueuedAction(() =>
 				{
 					// An item that cannot be fetched falls back to the marketplace main page.
 					if (item == null)
 					{
-						OpenMarketplace(MarketplacePage.Main);
+						OpenMarketplace(MarketplacePage.Featured);
 					}
 					else
 					{
@@ -2564,7 +2564,7 @@ namespace Highrise
 				var currency = shop?.CurrencyType ?? CurrencyType.NoCurrencySpecified;
 				QueuedAction(() =>
 				{
-					RouteToCurrencyShop target = new RouteToCurrencyShop(currency);
+					RouteToCurrencyShop target = new RouteToCurrencyShop(currency, null);
 					OpenCurrencyShop(target);
 				});
 			});
@@ -2580,14 +2580,14 @@ namespace Highrise
 				if (worlds != null && worlds.Items.Length > 0)
 				{
 					var worldProfile = await GameServices.Get().GetWorldProfile(worlds.Items[0].RoomId, routeToWorldProfile.ChangeStringForParcelInRoomId, ctx);
-					string sanitizedId = worldProfile.RoomId.ToSimpleString();
+					string sanitizedId = worldProfile.Id;
 					
 					Inventory.OwnerInventory.RoomEditor.TryGetOwnedRoom(sanitizedId, out Room editedRoom);
 					QueuedAction(() =>
 					{
 						// When the player is inside an owned room, the address comes from the
 						// local room, not from the server profile.
-						bool ownedRoomInVw = (editedRoom != null) && Module.Get<IWorldManager>().IsPlayerInRoom();
+						bool ownedRoomInVw = (editedRoom != null) && Module.Get<Client.WorldManager>().IsPlayerInRoom();
 						RouteToParcelAddress routeToParcelAddress = ownedRoomInVw
 							? new RouteToParcelAddress(ParcelAddress.FromRoom(editedRoom))
 							: new RouteToParcelAddress(ParcelAddress.FromWorldInfo(worldProfile.Info));
@@ -3361,18 +3361,18 @@ namespace Highrise
 			// An unlocked world, or any world once a password has been supplied, opens straight
 			// away. A locked world with no password first asks for one and calls this method again
 			// with it.
-			if (!worldInfo.IsRoomLocked || password != null)
+			if (!worldInfo.RequiresPassword || password != null)
 			{
 				RunAsync(async ctx =>
 				{
-					IUIStatus status = LoadingController.TryStart(config.parentView, LoadingController.State.Wait);
-					WorldProfile profile = await GameServices.Get().GetWorldProfile(worldInfo.RoomId, null, ctx);
-					string sanitizedId = profile.RoomId.ToSimpleString();
+					var status = LoadingController.TryStart(config.parentView, LoadingController.State.Wait);
+					WorldProfile profile = await GameServices.Get().GetWorldProfile(worldInfo.Id, null, ctx);
+					string sanitizedId = profile.Id;
 					Inventory.OwnerInventory.RoomEditor.TryGetOwnedRoom(sanitizedId, out Room editedRoom);
 					status.Stop();
 
 					ctx.OnMainThread();
-					bool ownedRoomInVw = (editedRoom != null) && Module.Get<IWorldManager>().IsPlayerInRoom();
+					bool ownedRoomInVw = (editedRoom != null) && Module.Get<Client.WorldManager>().IsPlayerInRoom();
 					RouteToParcelAddress routeToParcelAddress =
 						ownedRoomInVw
 							? new RouteToParcelAddress(ParcelAddress.FromRoom(editedRoom))
@@ -3575,7 +3575,7 @@ namespace Highrise
 			{
 				LoadingController c = LoadingController.TryStart(UIController.Instance.ActiveViewAsVisualElement(), LoadingController.State.Wait);
 				var gameServices = GameServices.Get();
-				var reason = await gameServices.ModerateOwnedRoom(room.RoomInfo.OwnerId.ToId(),room.RoomInfo.RoomId, user.Id, action, durationSec, ctx);
+				var reason = await gameServices.ModerateOwnedRoom(room.OwnerId.ToId(),room.Id, user.Id, action, durationSec, ctx);
 				c?.Stop();
 				
 				QueuedAction(() =>
