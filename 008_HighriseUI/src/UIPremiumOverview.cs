@@ -48,7 +48,7 @@ namespace Highrise.UI
         {
             var featureList = await Client.Player.GetSubscriptionFeatures();
 
-            foreach (var feature in featureList.List)
+            foreach (var feature in featureList.FeatureInfos)
             {
                 var featureCell = UIPremiumFeatureCell.Instantiate(feature);
 

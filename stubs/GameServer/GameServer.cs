@@ -184,6 +184,7 @@ namespace GameServer
 			_socketRequests["GetCashShopRequest"] = CashShopAsync;
 			_socketRequests["GetShopFeaturesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetShopFeaturesResponse);
 			_socketRequests["GetIAPSalesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetIAPSalesResponse);
+			_socketRequests["GetSubscriptionFeatureInfoListRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetSubscriptionFeatureInfoListResponse);
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
 			_socketRequests["GetItemCollectionRequest"] = ItemCollectionAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;

@@ -20,6 +20,11 @@ namespace Highrise.Shop
 
         public SubscriptionFeatureInfo(fbs.shop.SubscriptionFeatureInfo fbs)
         {
+            _iconUrl = fbs.IconUrl;
+            _title = fbs.Title;
+            _description = fbs.Description;
+            _design = fbs.Design;
+            _badge = fbs.Badge;
         }
     }
 }
