@@ -7,5 +7,8 @@ namespace Highrise.UI
 	{
 		/// <summary>A plain text label.</summary>
 		public const string label = "label";
+
+		/// <summary>A screen's back button (by name).</summary>
+		public const string Back = "back-button";
 	}
 }

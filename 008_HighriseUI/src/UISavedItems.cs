@@ -51,7 +51,7 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            var closeButton = Q(Style.Back);
+            var closeButton = this.Q<Button>(Style.Back);
             closeButton!.clickable = new Clickable(() =>
             {
                 this.PopState();
@@ -60,13 +60,13 @@ namespace Highrise.UI
 
         private void BindContent(SavedMode mode, SavedTab tab)
         {
-            _tabPageView.SetProvider(this);
+            _tabPageView.SetTabProvider(this);
             SelectTab(tab);
         }
 
         private void SelectTab(SavedTab tab)
         {
-            _tabPageView.SelectPage((int)tab);
+            _tabPageView.SetPage((int)tab);
         }
         
         /// <summary>
@@ -107,9 +107,9 @@ namespace Highrise.UI
             switch (index)
             {
                 case 0:
-                    return loc["cloth_title_items"];
+                    return LocalizationCatalog.Instance["cloth_title_items"];
                  case 1:
-                     return loc["cloth_title_looks"];
+                     return LocalizationCatalog.Instance["cloth_title_looks"];
                 default:
                     throw new ArgumentOutOfRangeException(nameof(index));
             }
