@@ -18,7 +18,7 @@ namespace Highrise.UI
 
         private SavedLooksProvider _provider;
 
-        public static UISavedLooks Instantiate() => Assets.Instantiate<UISavedLooks>();
+        public static UISavedLooks Instantiate() => UIView.Instantiate<UISavedLooks>();
 
         protected override void Bind() => this.Bind(this);
 
@@ -57,13 +57,13 @@ namespace Highrise.UI
         /// </summary>
         private async Task<(Post[], bool)> PostsFetch(AsyncContext arg1, string lastPostId, int page)
         {
-            var response = await URM.Request.Feed.GetSavedPosts(lastPostId, page);
+            var response = await Network.Feed.GetSavedPosts(lastPostId, page);
             return (response.Posts, response.HasMore);
         }
 
         private void OnCellClick(UIFeedPostDisplayItem post)
         {
-            ProfileTracker.LogProfileFeedOpen(post.Details.Id);
+            ProfileTracker.LogProfileFeedOpen(post.Post.Id);
 
             // Profile route string is "looks:" followed by the post id, so post 42 routes to
             // "looks:42".

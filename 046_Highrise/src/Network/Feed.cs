@@ -102,6 +102,21 @@ namespace Highrise.Network
             => CreatePostAsync(AsyncContext.Default, (fbs.feed.PostType)data.Type, data.Content);
 
         /// <summary>
+        /// A page of the user's saved posts, after the post lastPostId (null for the first); the
+        /// request takes no page number, so page only names the page asked for. HasMore when more follow.
+        /// </summary>
+        public static async Task<(Highrise.Feed.Post[] Posts, bool HasMore)> GetSavedPosts(string lastPostId, int page)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var lastPost = lastPostId != null ? fbb.CreateString(lastPostId) : default;
+            fbb.Finish(GetSavedPostsRequest.CreateGetSavedPostsRequest(fbb, lastPost).Value);
+            var response = await AsyncContext.Default.Request<GetSavedPostsResponse>(AnyClientContent.GetSavedPostsRequest, fbb);
+            var posts = Enumerable.Range(0, response.PostsLength).Select(i => response.Posts(i)).Where(p => p.HasValue)
+                .Select(p => ToPost(p.Value)).Where(p => p != null).ToArray();
+            return (posts, response.HasMore);
+        }
+
+        /// <summary>
         /// The post of that id through the session, or null when the server has none.
         /// </summary>
         public static async Task<Highrise.Feed.Post> GetPostAsync(AsyncContext ctx, string postId)

@@ -37,6 +37,18 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// Rebuilds the grid's cells from the provider's current data: at once, or with async on
+        /// the panel's next update.
+        /// </summary>
+        public void RefreshGrid(bool async = false)
+        {
+            if (async)
+                schedule.Execute(Reload);
+            else
+                Reload();
+        }
+
         /// <summary>The element the cells are laid out in.</summary>
         public VisualElement findVisualElement() => contentContainer;
 
