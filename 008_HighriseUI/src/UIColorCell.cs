@@ -48,7 +48,7 @@ namespace Highrise.UI
 			// and alpha is always opaque.
 			var colorRGB = colorItem == null ? Color.black : (Color)new Color32((byte)colorItem.R, (byte)colorItem.G, (byte)colorItem.B, 255);
 
-			_colorRect.SetBackgroundColor(colorRGB);
+			_colorRect.ApplyBackgroundColor(colorRGB);
 			// Modifiers and border widths are cleared first so a premium marker or selection
 			// border from the cell's previous binding does not carry over.
 			_colorRect.RemoveModifiers();
@@ -91,7 +91,7 @@ namespace Highrise.UI
 			
 			var colorItem = ConfigAssets.Colors.GetAsset(_colorId);
 			var colorRGB = colorItem == null ? Color.black : (Color)new Color32((byte)colorItem.R, (byte)colorItem.G, (byte)colorItem.B, 255);
-			_colorRect.SetBackgroundColor(colorRGB);
+			_colorRect.ApplyBackgroundColor(colorRGB);
 		}
 	}
 }

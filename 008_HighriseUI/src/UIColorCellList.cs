@@ -87,7 +87,7 @@ namespace Highrise.UI
 		{
 			// The source and clothing type are set after creation, so they must be in place before
 			// OnDisplayBegin reads them.
-			var (root, list) = Create<UIColorCellList>(PackedViews.ClosetColorList, Layer.Overlay1);
+			var (root, list) = Create<UIColorCellList>(PackedViews.ClosetColorList, UILayer.Window);
 			list._colorSource = colorSource;
 			list._clothingType = clothingType;
 			return list;

@@ -25,5 +25,11 @@ namespace Highrise.UI
         /// </summary>
         void Select(ClothingType clothingType, ColorId colorId);
         bool IsSelected(ClothingType clothingType, ColorId colorId);
+        /// <summary>Whether the user may use the colour (a premium colour stays locked until unlocked).</summary>
+        bool IsColorUnlocked(ColorId colorId);
+        /// <summary>The colours the clothing type can take, in the order the picker shows them.</summary>
+        System.Collections.Generic.IEnumerable<ColorId> GetAvailableColors(ClothingType clothingType);
+        /// <summary>Makes the colour the current one of the clothing type.</summary>
+        void SetCurrentColor(ClothingType clothingType, ColorId colorId);
     }
 }

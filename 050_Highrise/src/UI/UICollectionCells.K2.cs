@@ -1,3 +1,6 @@
+using System;
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     public partial class UICollectionCells
@@ -24,7 +27,21 @@ namespace Highrise.UI
         {
             private readonly UICollectionCells _cells;
 
-            internal CellData(UICollectionCells cells) => _cells = cells;
+            internal CellData(UICollectionCells cells)
+            {
+                _cells = cells;
+                _cells.CellSelectionChanged += (cell, index, selected) =>
+                {
+                    if (selected)
+                        Pressed?.Invoke(cell, index);
+                };
+            }
+
+            /// <summary>Binds a cell the grid shows to the data at its index.</summary>
+            public Action<VisualElement, int> Configure { get; set; }
+
+            /// <summary>Called with a cell and its index when the cell is tapped (selected).</summary>
+            public Action<VisualElement, int> Pressed { get; set; }
 
             public int Count
             {

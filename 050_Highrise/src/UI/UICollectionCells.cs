@@ -487,6 +487,7 @@ namespace Highrise.UI
             if (cellInfo.Cell != null)
             {
                 _visibleCells.Add(new CellInfo { Cell = cellInfo.Cell, Index = cellIndex });
+                _data?.Configure?.Invoke(cellInfo.Cell, cellIndex);
                 return cellInfo.Cell;
             }
 
@@ -516,6 +517,7 @@ namespace Highrise.UI
             
             cell.AddToClassList("cell");
             ApplyGridCellStyle(cell);
+            _data?.Configure?.Invoke(cell, cellIndex);
             return cell;
         }
 

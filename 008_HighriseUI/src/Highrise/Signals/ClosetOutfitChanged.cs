@@ -7,5 +7,8 @@ namespace Highrise.Signals
     public struct ClosetOutfitChanged : ISignal
     {
         public string Id;
+
+        /// <summary>The clothing type whose piece changed (a colour change names it).</summary>
+        public fbs.clothing.ClothingType ClothingType;
     }
 }
