@@ -329,7 +329,7 @@ namespace Highrise
 			foreach (ClothingItem clothingItem in array4)
 			{
 				// Items not listed as owned are hidden but unlocked; Back slot items stay visible.
-				if (flag2 && !ootd.ownedClothingDescriptorIds.Contains(clothingItem.Key.ItemId.ToString()) && clothingItem.attachSlot != AttachSlot.Back)
+				if (flag2 && !ootd.ownedClothingDescriptorIds.Contains(clothingItem.Key.Id.ToString()) && clothingItem.attachSlot != AttachSlot.Back)
 				{
 					clothingItem.Hidden = true;
 					clothingItem.Locked = false;
@@ -378,7 +378,7 @@ namespace Highrise
 				select it).ToArray();
 			foreach (ClothingItem item in enumerable)
 			{
-				if (flag && !ootd.ownedClothingDescriptorIds.Contains(item.Key.ItemId.ToString()) && item.attachSlot != AttachSlot.Back)
+				if (flag && !ootd.ownedClothingDescriptorIds.Contains(item.Key.Id.ToString()) && item.attachSlot != AttachSlot.Back)
 				{
 					item.Hidden = true;
 					item.Locked = false;
@@ -414,7 +414,7 @@ namespace Highrise
 		{
 			// Keys must be unique across challenge items and local collectibles; ToDictionary
 			// throws on a duplicate id.
-			Dictionary<string, ClothingItem> dictionary = GetAllClothingItems(ootd, descriptorProvider).Concat(OutfitEditorManager.GetLocalCollectibles()).ToDictionary((ClothingItem x) => x.Key.ItemId.ToString(), (ClothingItem x) => x);
+			Dictionary<string, ClothingItem> dictionary = GetAllClothingItems(ootd, descriptorProvider).Concat(OutfitEditorManager.GetLocalCollectibles()).ToDictionary((ClothingItem x) => x.Key.Id.ToString(), (ClothingItem x) => x);
 			ClothingItem[] array = Singleton<ClothingManager>.Instance.GetLocalDescriptors().Select((ClothingDescriptor d) => new ClothingItem(d)).Where(delegate(ClothingItem i)
 			{
 				if (i.attachSlot != AttachSlot.RightHand)
@@ -437,7 +437,7 @@ namespace Highrise
 				// Items outside the body slots are worn as given.
 				if (it.attachSlot != AttachSlot.UpperBody && it.attachSlot != AttachSlot.LowerBody && it.attachSlot != AttachSlot.FullBody)
 				{
-					outfit.UpdateItem(it.attachSlot.Value, it.Key.ItemId.ToString());
+					outfit.UpdateItem(it.attachSlot.Value, it.Key.Id.ToString());
 					continue;
 				}
 				// In body slots only bodies and pants are worn; other clothing there is left out
@@ -446,11 +446,11 @@ namespace Highrise
 				{
 					continue;
 				}
-				outfit.UpdateItem(it.attachSlot.Value, it.Key.ItemId.ToString());
+				outfit.UpdateItem(it.attachSlot.Value, it.Key.Id.ToString());
 				// A body is also written to the lower-body slot so it covers both.
 				if (it.type != ClothingType.pants)
 				{
-					outfit.UpdateItem(AttachSlot.LowerBody, it.Key.ItemId.ToString());
+					outfit.UpdateItem(AttachSlot.LowerBody, it.Key.Id.ToString());
 				}
 			}
 			// Avatar slots not used by any local hand item are filled with that slot's default
@@ -461,7 +461,7 @@ namespace Highrise
 			foreach (ClothingItem clothingItem in array4)
 			{
 				clothingItem.Locked = false;
-				outfit.UpdateItem(clothingItem.attachSlot.Value, clothingItem.Key.ItemId.ToString());
+				outfit.UpdateItem(clothingItem.attachSlot.Value, clothingItem.Key.Id.ToString());
 			}
 			return outfit;
 		}

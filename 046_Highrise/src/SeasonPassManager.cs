@@ -49,35 +49,35 @@ namespace Highrise
 		{
 			_loadContext = context;
 
-			Events.Subscribe<SessionBegin>(OnSessionBegin);
-			Events.Subscribe<SessionEnd>(OnSessionEnd);
-			Events.Subscribe<RoomUnloading>(OnRoomUnloading);
-			Events.Subscribe<ShowStoryPassOnboarding>(OnShowStoryPassOnboarding);
-			Events.Subscribe<ShowStoryPassPhonePage>(OnShowStoryPassPhonePage);
-			Events.Subscribe<Shop.IapProductPurchased>(OnIapProductPurchased);
-			Events.Subscribe<ServerMessage<fbs.networking.socket.user.season.SeasonUpdatedEvent>>(OnSeasonUpdated);
-			Events.Subscribe<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdated);
-			Events.Subscribe<ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent>>(OnQuestUpdated);
-			Events.Subscribe<Signals.SeasonPhoneStatusChanged>(OnSeasonPhoneStatusChanged);
-			Events.Subscribe<NewUserJourneyStateChanged>(OnNewUserJourneyChanged);
+			Peltabex.Signal.Subscribe<SessionBegin>(OnSessionBegin);
+			Peltabex.Signal.Subscribe<SessionEnd>(OnSessionEnd);
+			Peltabex.Signal.Subscribe<RoomUnloading>(OnRoomUnloading);
+			Peltabex.Signal.Subscribe<ShowStoryPassOnboarding>(OnShowStoryPassOnboarding);
+			Peltabex.Signal.Subscribe<ShowStoryPassPhonePage>(OnShowStoryPassPhonePage);
+			Peltabex.Signal.Subscribe<Shop.IapProductPurchased>(OnIapProductPurchased);
+			Peltabex.Signal.Subscribe<ServerMessage<fbs.networking.socket.user.season.SeasonUpdatedEvent>>(OnSeasonUpdated);
+			Peltabex.Signal.Subscribe<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdated);
+			Peltabex.Signal.Subscribe<ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent>>(OnQuestUpdated);
+			Peltabex.Signal.Subscribe<Signals.SeasonPhoneStatusChanged>(OnSeasonPhoneStatusChanged);
+			Peltabex.Signal.Subscribe<NewUserJourneyStateChanged>(OnNewUserJourneyChanged);
 
 			return Task.CompletedTask;
 		}
 
 		void IModule.Unload()
 		{
-			Events.Unsubscribe<SessionBegin>(OnSessionBegin);
-			Events.Unsubscribe<SessionEnd>(OnSessionEnd);
-			Events.Unsubscribe<RoomUnloading>(OnRoomUnloading);
-			Events.Unsubscribe<ShowStoryPassOnboarding>(OnShowStoryPassOnboarding);
-			Events.Unsubscribe<ShowStoryPassPhonePage>(OnShowStoryPassPhonePage);
-			Events.Unsubscribe<Shop.IapProductPurchased>(OnIapProductPurchased);
+			Peltabex.Signal.Unsubscribe<SessionBegin>(OnSessionBegin);
+			Peltabex.Signal.Unsubscribe<SessionEnd>(OnSessionEnd);
+			Peltabex.Signal.Unsubscribe<RoomUnloading>(OnRoomUnloading);
+			Peltabex.Signal.Unsubscribe<ShowStoryPassOnboarding>(OnShowStoryPassOnboarding);
+			Peltabex.Signal.Unsubscribe<ShowStoryPassPhonePage>(OnShowStoryPassPhonePage);
+			Peltabex.Signal.Unsubscribe<Shop.IapProductPurchased>(OnIapProductPurchased);
 
-			Events.Unsubscribe<ServerMessage<fbs.networking.socket.user.season.SeasonUpdatedEvent>>(OnSeasonUpdated);
-			Events.Unsubscribe<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdated);
-			Events.Unsubscribe<ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent>>(OnQuestUpdated);
-			Events.Unsubscribe<Signals.SeasonPhoneStatusChanged>(OnSeasonPhoneStatusChanged);
-			Events.Unsubscribe<NewUserJourneyStateChanged>(OnNewUserJourneyChanged);
+			Peltabex.Signal.Unsubscribe<ServerMessage<fbs.networking.socket.user.season.SeasonUpdatedEvent>>(OnSeasonUpdated);
+			Peltabex.Signal.Unsubscribe<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdated);
+			Peltabex.Signal.Unsubscribe<ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent>>(OnQuestUpdated);
+			Peltabex.Signal.Unsubscribe<Signals.SeasonPhoneStatusChanged>(OnSeasonPhoneStatusChanged);
+			Peltabex.Signal.Unsubscribe<NewUserJourneyStateChanged>(OnNewUserJourneyChanged);
 		}
 
 		private void OnSessionBegin(SessionBegin signal)
@@ -101,7 +101,7 @@ namespace Highrise
 
 		private void LoadCurrentSeason(Action<Season> onComplete = null)
 		{
-			Async.Execute(async context =>
+			AsyncContext.Run(async context =>
 			{
 				CurrentSeason = await GetCurrentSeasonAsync();
 
@@ -183,7 +183,7 @@ namespace Highrise
 				tierIndex = tier.Model.tierIndex,
 				seasonId = _currentSeason.Model.id,
 				claimTrackType = tier.Type.ToString()[..1],
-				sectionIndex = section.Index,
+				sectionIndex = section.SectionIndex,
 				claimAmount = 1
 			});
 
@@ -261,7 +261,7 @@ namespace Highrise
 
 		public void SendCutsceneAction(Cutscene cutscene, fbs.room.story.CutsceneAction action)
 		{
-			Async.Execute(async context => await SendCutsceneActionAsync(cutscene, action));
+			AsyncContext.Run(async context => await SendCutsceneActionAsync(cutscene, action));
 		}
 
 		public async Task SendCutsceneActionAsync(Cutscene cutscene, fbs.room.story.CutsceneAction action)
@@ -274,7 +274,7 @@ namespace Highrise
 
 			if (response.txId != 0)
 			{
-				Console.Error("CutsceneActionAsync failed", cutscene.Config.Id?.ToString() ?? "", action.ToString(), response.txId.ToString());
+				Peltabex.Log.Error(string.Join(" ", "CutsceneActionAsync failed", cutscene.Config.Id?.ToString() ?? "", action.ToString(), response.txId.ToString()));
 			}
 		}
 
@@ -335,12 +335,12 @@ namespace Highrise
 			// The owning section is found by seasonTierIndex together with track type, since the
 			// same index can occur in both the free and premium tracks. If no section matches,
 			// nothing changes.
-			var section = season.Sections.Find(s => 
-				s.Tiers.Exists(t => t.Model.seasonTierIndex == tier.Model.seasonTierIndex && t.Type == tier.Type));
+			var section = Array.Find(season.Sections, s => 
+				Array.Exists(s.Tiers, t => t.Model.seasonTierIndex == tier.Model.seasonTierIndex && t.Type == tier.Type));
 			
 			if(section == null) return;
 
-			int sectionIndex = section.Index;
+			int sectionIndex = section.SectionIndex;
 			int tierIndex = tier.Model.tierIndex;
 			
 			// The collected flag on each stored tier is rebuilt from the count of tiers collected
@@ -415,7 +415,7 @@ namespace Highrise
 			// overload always passes false, so calls through it never reach this branch.
 			if (!_currentSeason.IsOnboarded && _currentSeason.State == Season.StateType.Onboarding && forceUpdate && _showPhoneOnScreen)
 			{
-				Events.Invoke(new Signals.ShowHouseItem("phone", false, null));
+				Peltabex.Signal.Send(new Signals.ShowHouseItem("phone", false, null));
 				PhonePageManager.Instance.GetPage(PhonePageType.SeasonPassOnboarding).StartExiting();
 				_showPhoneOnScreen = false;
 			}
@@ -423,11 +423,11 @@ namespace Highrise
 
 		private void OnSeasonUpdated(ServerMessage<fbs.networking.socket.user.season.SeasonUpdatedEvent> signal)
 		{
-			if(signal.Payload.txId == 0 && signal.Payload.isActive)
+			if(signal.Content.txId == 0 && signal.Content.isActive)
 			{
-				UpdateSeasonPhoneStatus(signal.Payload.alwaysUseOnscreenPhone);
+				UpdateSeasonPhoneStatus(signal.Content.alwaysUseOnscreenPhone);
 
-				var model = new fbs.model.SeasonModel(signal.Payload.season);
+				var model = new fbs.model.SeasonModel(signal.Content.season);
 				// The season built from the server push replaces the local one. It is not marked
 				// Active from an onboarded flag, unlike the paths that load the season.
 				_currentSeason = new Season(model);
@@ -443,11 +443,11 @@ namespace Highrise
 
 		private void OnWidgetsUpdated(ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent> signal)
 		{
-			if(signal.Payload.txId == 0)
+			if(signal.Content.txId == 0)
 			{
 				// A null update list is treated as empty. Only the currency field is used, and it
 				// overwrites the local gem balance instead of adding to it.
-				foreach (var field in signal.Payload.updates ?? new System.Collections.Generic.List<fbs.networking.model.VWFieldUpdateSpec>())
+				foreach (var field in signal.Content.updates ?? new System.Collections.Generic.List<fbs.networking.model.VWFieldUpdateSpec>())
 				{
 					if (field.fieldName == "currency")
 					{
@@ -459,10 +459,10 @@ namespace Highrise
 
 		private void OnQuestUpdated(ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent> signal)
 		{
-			fbs.networking.socket.user.season.SeasonQuestUpdatedEvent e = signal.Payload;
+			fbs.networking.socket.user.season.SeasonQuestUpdatedEvent e = signal.Content;
 			if (e.txId != 0)
 			{
-				Console.Error("SeasonQuestUpdatedEvent txid != 0", e.txId.ToString());
+				Peltabex.Log.Error(string.Join(" ", "SeasonQuestUpdatedEvent txid != 0", e.txId.ToString()));
 				return;
 			}
 
@@ -516,8 +516,8 @@ namespace Highrise
 				// This flag stops the introduction from replaying until a room unload resets it.
 				_showPhoneOnScreen = true;
 
-				Events.Invoke(new Highrise.Cutscenes.CutsceneStartSignal("Season_Onboarding"));
-				Events.Invoke(new Signals.PhoneIntroductionStarted());
+				Peltabex.Signal.Send(new Highrise.Cutscenes.CutsceneStartSignal("Season_Onboarding"));
+				Peltabex.Signal.Send(new Signals.PhoneIntroductionStarted());
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace Highrise
 
 				if (onboarding != null)
 				{
-					Events.Invoke(new Highrise.Signals.ShowHouseItem("phone", false, null));
+					Peltabex.Signal.Send(new Highrise.Signals.ShowHouseItem("phone", false, null));
 				}
 			}
 		}
@@ -622,7 +622,7 @@ namespace Highrise
 				
 				Actions.Instance.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassQuest);
 
-				Events.Invoke(new SeasonQuestModel.SeasonQuestModelChanged());
+				Peltabex.Signal.Send(new SeasonQuestModel.SeasonQuestModelChanged());
 				
 				// Only daily claims raise the progression notification here.
 				if (type == SeasonQuestType.Daily)
@@ -664,7 +664,7 @@ namespace Highrise
 			_worldProfileLoadContext?.Cancel();
 			_worldProfileLoadContext = new AsyncContext();
 			
-			Async.Execute(async context =>
+			AsyncContext.Run(async context =>
 			{
 				try
 				{
@@ -680,7 +680,7 @@ namespace Highrise
 				}
 				catch (Exception ex)
 				{
-					Highrise.Console.Error("JoinWorld failed", ex.Message);
+					Peltabex.Log.Error(string.Join(" ", "JoinWorld failed", ex.Message));
 				}
 			});
 		}
