@@ -268,13 +268,13 @@ namespace Highrise
 		{
 			var response = await TunnelService.TunnelServiceSocket.CutsceneActionAsync(new fbs.networking.socket.user.season.CutsceneActionRequest
 			{
-				cutsceneId = cutscene.Config.Id,
+				cutsceneId = cutscene.Id,
 				cutsceneAction = action,
 			});
 
 			if (response.txId != 0)
 			{
-				Peltabex.Log.Error(string.Join(" ", "CutsceneActionAsync failed", cutscene.Config.Id?.ToString() ?? "", action.ToString(), response.txId.ToString()));
+				Peltabex.Log.Error(string.Join(" ", "CutsceneActionAsync failed", cutscene.Id?.ToString() ?? "", action.ToString(), response.txId.ToString()));
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace Highrise
 
 		private void OnSeasonPhoneStatusChanged(Signals.SeasonPhoneStatusChanged signal)
 		{
-			UpdateSeasonPhoneStatus(signal.alwaysUseOnscreenPhone);
+			UpdateSeasonPhoneStatus(signal.IsAlwaysOn);
 		}
 
 		private void UpdateSeasonPhoneStatus(bool isAlwaysOn)
@@ -535,7 +535,7 @@ namespace Highrise
 		{
 			if(PhonePageManager.Instance.CurrentPage is not Highrise.Phone.IPhoneModal)
 			{
-				PhonePageManager.Instance.ShowPage(PhonePageType.StoryPass, signal.PageData, null);
+				PhonePageManager.Instance.ShowPage(PhonePageType.StoryPass, signal.PageId, null);
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace Highrise
 				UpdateSeason(CurrentSeason);
 
 				string onboardingCutsceneId = "Season_Onboarding";
-				Cutscene onboarding = CutsceneManager.Instance.Cutscenes.Find(cutscene => cutscene.Config.Id == onboardingCutsceneId);
+				Cutscene onboarding = CutsceneManager.Instance.Cutscenes.Find(cutscene => cutscene.Id == onboardingCutsceneId);
 
 				if (onboarding != null)
 				{
@@ -571,8 +571,8 @@ namespace Highrise
 		{
 			var response = await TunnelService.TunnelServiceSocket.ClaimSeasonQuestAsync(new fbs.networking.socket.user.season.ClaimSeasonQuestRequest
 			{
-				questId = quest.Model.questId,
-				ItemClaimed = quest.Claimable
+				questId = quest.QuestId,
+				ItemClaimed = quest.IsClaimable
 			});
 
 			if (response.txId == 0)
@@ -650,9 +650,9 @@ namespace Highrise
 
 		public void OpenQuestDeeplink(SeasonQuest quest)
 		{
-			if (!string.IsNullOrEmpty(quest.Definition.ActionLink))
+			if (!string.IsNullOrEmpty(quest.Deeplink))
 			{
-				string dataString = quest.Definition.ActionLink;
+				string dataString = quest.Deeplink;
 				Highrise.Actions.Instance.OpenLink(dataString);
 			}
 		}
@@ -750,7 +750,7 @@ namespace Highrise
 			}
 		}
 
-		private bool IsActiveCutscene(Cutscene c) => c.Config.Id.ToString() == _currentSeason.Model.activeCutsceneId;
+		private bool IsActiveCutscene(Cutscene c) => c.Id.ToString() == _currentSeason.Model.activeCutsceneId;
 
 		private void UpdateCurrentTierCollected(Season season)
 		{
