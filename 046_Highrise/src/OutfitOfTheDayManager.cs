@@ -265,7 +265,7 @@ namespace Highrise
 					// tab shares the same grid of local items.
 					list.Add(new MyClosetTab(ClothingManager.LOCAL_INVENTORY_ID, ClothingItem.GetHandle(item.attachSlot.Value), (item.attachSlot.Value == AttachSlot.LowerBody || item.attachSlot.Value == AttachSlot.UpperBody) ? UserTab.Outfits : UserTab.Backpack, new ShoppableClothingGrid(array5, Category.Sort(new Category
 					{
-						items = array5.Select((ClothingItem it) => it.GetKey()).ToArray()
+						items = array5.Select((ClothingItem it) => it.Key).ToArray()
 					}.AsArray(), (item.attachSlot.Value == AttachSlot.Back) ? (-70) : (-50))), item.attachSlot.Value, array3));
 				}
 				return list.ToArray();
