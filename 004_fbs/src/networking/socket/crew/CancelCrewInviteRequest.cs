@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// Cancels an invite; both strings are required.
 /// </summary>
-public struct CancelCrewInviteRequest : IFlatbufferObject
+public partial struct CancelCrewInviteRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -2,7 +2,7 @@ using Google.FlatBuffers;
 
 namespace fbs.networking.socket.crew
 {
-    public struct GetCrewMembersRequest : IFlatbufferObject
+    public partial struct GetCrewMembersRequest : IFlatbufferObject
     {
         private Table __p;
 

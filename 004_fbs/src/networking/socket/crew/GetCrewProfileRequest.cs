@@ -2,7 +2,7 @@ using Google.FlatBuffers;
 
 namespace fbs.networking.socket.crew
 {
-    public struct GetCrewProfileRequest : IFlatbufferObject
+    public partial struct GetCrewProfileRequest : IFlatbufferObject
     {
         private Table __p;
 

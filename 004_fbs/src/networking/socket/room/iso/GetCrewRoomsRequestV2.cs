@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Request for one page of a crew's rooms.
 /// </summary>
-public struct GetCrewRoomsRequestV2 : IFlatbufferObject
+public partial struct GetCrewRoomsRequestV2 : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

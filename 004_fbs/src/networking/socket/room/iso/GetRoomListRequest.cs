@@ -8,7 +8,7 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Room list request filtered by user, crew or section page, plus a signed page number.
 /// </summary>
-public struct GetRoomListRequest : IFlatbufferObject
+public partial struct GetRoomListRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -1,0 +1,19 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.crew
+{
+
+public partial struct GetCrewProfileRequest
+{
+  /// <summary>A request for the crew's profile, built in a buffer of its own (its root table).</summary>
+  public GetCrewProfileRequest(string crewId)
+  {
+    var fbb = new FlatBufferBuilder(64);
+    var crewIdOffset = crewId != null ? fbb.CreateString(crewId) : default(StringOffset);
+    fbb.Finish(CreateGetCrewProfileRequest(fbb, crewIdOffset).Value);
+    var bb = fbb.DataBuffer;
+    __p = new Table(bb.GetInt(bb.Position) + bb.Position, bb);
+  }
+}
+
+}

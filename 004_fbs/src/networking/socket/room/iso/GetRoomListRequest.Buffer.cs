@@ -1,0 +1,19 @@
+using Google.FlatBuffers;
+
+namespace fbs.networking.socket.room.iso
+{
+
+public partial struct GetRoomListRequest
+{
+  /// <summary>A request for that page of the crew's room list, built in a buffer of its own (its root table).</summary>
+  public GetRoomListRequest(string crewId, uint page)
+  {
+    var fbb = new FlatBufferBuilder(64);
+    var crewIdOffset = crewId != null ? fbb.CreateString(crewId) : default(StringOffset);
+    fbb.Finish(CreateGetRoomListRequest(fbb, crewIdOffset: crewIdOffset, page: (int)page).Value);
+    var bb = fbb.DataBuffer;
+    __p = new Table(bb.GetInt(bb.Position) + bb.Position, bb);
+  }
+}
+
+}
