@@ -292,7 +292,7 @@ public struct EventUpdatedEvent : IFlatbufferObject
 /// first call.
 /// </summary>
 [Cpp2ILInjected.Token(Token = "0x20004C4")]
-public struct GetCrewEventDetailsRequest : IFlatbufferObject
+public partial struct GetCrewEventDetailsRequest : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000A4F")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -300,7 +300,7 @@ public struct GetCrewEventDetailsRequest : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600154F")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// All string offsets must be built before this call, for the same reason as the other Create
@@ -308,30 +308,37 @@ public struct GetCrewEventDetailsRequest : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001550")]
   [Cpp2ILInjected.Address(RVA = "0xFCF6E0", Offset = "0xFCDEE0", Length = "0x10D")]
-  public static Offset<GetCrewEventDetailsRequest> CreateGetCrewEventDetailsRequest(FlatBufferBuilder builder, StringOffset crewIdOffset = default, StringOffset eventIdOffset = default, byte themeIx = 0, StringOffset lastMemberIdOffset = default) { return default; }
+  public static Offset<GetCrewEventDetailsRequest> CreateGetCrewEventDetailsRequest(FlatBufferBuilder builder, StringOffset crewIdOffset = default, StringOffset eventIdOffset = default, byte themeIx = 0, StringOffset lastMemberIdOffset = default) {
+    builder.StartTable(4);
+    AddLastMemberId(builder, lastMemberIdOffset);
+    AddEventId(builder, eventIdOffset);
+    AddCrewId(builder, crewIdOffset);
+    AddThemeIx(builder, themeIx);
+    return EndGetCrewEventDetailsRequest(builder);
+  }
 
   [Cpp2ILInjected.Token(Token = "0x6001551")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddCrewId(FlatBufferBuilder builder, StringOffset crewIdOffset) { }
+  public static void AddCrewId(FlatBufferBuilder builder, StringOffset crewIdOffset) { builder.AddOffset(0, crewIdOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x6001552")]
   [Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { }
+  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { builder.AddOffset(1, eventIdOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x6001553")]
   [Cpp2ILInjected.Address(RVA = "0xFA4E80", Offset = "0xFA3680", Length = "0x2D")]
-  public static void AddThemeIx(FlatBufferBuilder builder, byte themeIx) { }
+  public static void AddThemeIx(FlatBufferBuilder builder, byte themeIx) { builder.AddByte(2, themeIx, 0); }
 
   /// <summary>
   /// Must be called inside an open table, like the other Add methods.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001554")]
   [Cpp2ILInjected.Address(RVA = "0xF76F20", Offset = "0xF75720", Length = "0x2C")]
-  public static void AddLastMemberId(FlatBufferBuilder builder, StringOffset lastMemberIdOffset) { }
+  public static void AddLastMemberId(FlatBufferBuilder builder, StringOffset lastMemberIdOffset) { builder.AddOffset(3, lastMemberIdOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x6001555")]
   [Cpp2ILInjected.Address(RVA = "0xFCF7F0", Offset = "0xFCDFF0", Length = "0x73")]
-  public static Offset<GetCrewEventDetailsRequest> EndGetCrewEventDetailsRequest(FlatBufferBuilder builder) { return default; }
+  public static Offset<GetCrewEventDetailsRequest> EndGetCrewEventDetailsRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<GetCrewEventDetailsRequest>(o); }
 }
 
 /// <summary>
@@ -425,7 +432,7 @@ public struct GetCrewEventDetailsResponse : IFlatbufferObject
 /// Asks for the crew's recent event results by crew id.
 /// </summary>
 [Cpp2ILInjected.Token(Token = "0x20004C6")]
-public struct GetCrewRecentEventPerformanceRequest : IFlatbufferObject
+public partial struct GetCrewRecentEventPerformanceRequest : IFlatbufferObject
 {
   [Cpp2ILInjected.Token(Token = "0x4000A51")]
   [Cpp2ILInjected.FieldOffset(Offset = "0x0")]
@@ -433,19 +440,23 @@ public struct GetCrewRecentEventPerformanceRequest : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001560")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   [Cpp2ILInjected.Token(Token = "0x6001561")]
   [Cpp2ILInjected.Address(RVA = "0xFD0120", Offset = "0xFCE920", Length = "0x87")]
-  public static Offset<GetCrewRecentEventPerformanceRequest> CreateGetCrewRecentEventPerformanceRequest(FlatBufferBuilder builder, StringOffset crewIdOffset = default) { return default; }
+  public static Offset<GetCrewRecentEventPerformanceRequest> CreateGetCrewRecentEventPerformanceRequest(FlatBufferBuilder builder, StringOffset crewIdOffset = default) {
+    builder.StartTable(1);
+    AddCrewId(builder, crewIdOffset);
+    return EndGetCrewRecentEventPerformanceRequest(builder);
+  }
 
   [Cpp2ILInjected.Token(Token = "0x6001562")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddCrewId(FlatBufferBuilder builder, StringOffset crewIdOffset) { }
+  public static void AddCrewId(FlatBufferBuilder builder, StringOffset crewIdOffset) { builder.AddOffset(0, crewIdOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x6001563")]
   [Cpp2ILInjected.Address(RVA = "0xFD01B0", Offset = "0xFCE9B0", Length = "0x60")]
-  public static Offset<GetCrewRecentEventPerformanceRequest> EndGetCrewRecentEventPerformanceRequest(FlatBufferBuilder builder) { return default; }
+  public static Offset<GetCrewRecentEventPerformanceRequest> EndGetCrewRecentEventPerformanceRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<GetCrewRecentEventPerformanceRequest>(o); }
 }
 
 [Cpp2ILInjected.Token(Token = "0x20004C7")]
