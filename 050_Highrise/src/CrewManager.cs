@@ -59,7 +59,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Failed to load SVG file: {filePath}");
+                Peltabex.Log.Warning($"Failed to load SVG file: {filePath}");
             }
 
             return svg;
@@ -99,7 +99,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning("Skipping loading crew flag patterns and emblems because we're in the Linux editor.");
+                Peltabex.Log.Warning("Skipping loading crew flag patterns and emblems because we're in the Linux editor.");
             }
 
             // The dictionaries are created before the server event is registered, so
@@ -127,7 +127,7 @@ namespace Highrise
             if (evt.Message.Crew == null) return;
             var crew = evt.Message.Crew.Value;
             
-            UpdateCrewData(crew.ObjectId.JammedString, cd => cd.WithCrew(crew));
+            UpdateCrewData(crew.Id, cd => cd.WithCrew(crew));
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Could not find pattern SVG: {flag.Pattern}");
+                Peltabex.Log.Warning($"Could not find pattern SVG: {flag.Pattern}");
             }
 
             if (emblemSvg != null)
@@ -184,7 +184,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Could not find emblem SVG: {flag.Emblem}");
+                Peltabex.Log.Warning($"Could not find emblem SVG: {flag.Emblem}");
             }
 
             var cacheId = GetImageCacheId(flag);
@@ -200,7 +200,7 @@ namespace Highrise
             loadAssetTask.Started.OnComplete(a =>
             {
                 nativeImage.Dispose();
-                OLog.Debug($"NATIVE IMAGE DISPOSED: {nativeImage}");
+                Peltabex.Log.Debug($"NATIVE IMAGE DISPOSED: {nativeImage}");
             });
 
             await loadAssetTask.Task;
@@ -286,10 +286,10 @@ namespace Highrise
         public async Task<bool> JoinCrewAsync(AsyncContext ctx, Crew crewToJoin)
         {
             // A null id is sent as an empty string instead of failing on the client.
-            var joinResponse = await Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.ObjectId.JammedString ?? ""));
+            var joinResponse = await Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.Id ?? ""));
             if (joinResponse.HasError)
             {
-                OLog.Error($"Crew join error: {joinResponse.ErrorMessage}");
+                Peltabex.Log.Error($"Crew join error: {joinResponse.ErrorMessage}");
                 return false;
             }
             
@@ -308,16 +308,16 @@ namespace Highrise
             // Track Crew Join
             if (!attemptedJoinCrew.HasValue) return;
 
-            var crewData = _crewData.GetValueOrDefault(crew.ObjectId.JammedString);
-            var isPreviouslyJoinedCrew = crewData?.CrewUsers.ContainsKey(App.Session.Account.User.ObjectId.JammedString) ?? false;
+            var crewData = _crewData.GetValueOrDefault(crew.Id);
+            var isPreviouslyJoinedCrew = crewData?.CrewUsers.ContainsKey(App.Session.Account.User.Id) ?? false;
             if (!isPreviouslyJoinedCrew)
             {
                 var analyticsData = new CrewJoinData
                 {
-                    CrewId = crew.ObjectId.JammedString,
+                    CrewId = crew.Id,
                     CrewName = crew.Name,
                     CrewLocked = crew.IsLocked,
-                    CrewMembers = crew.MemberCount,
+                    CrewMembers = crew.MembersCount,
                 };
                     
                 if (crew.IsInterviewBased)
@@ -341,7 +341,7 @@ namespace Highrise
             var quitResponse = await Client.Current.Crew.LeaveCrew(new QuitCrewRequest());
             if (quitResponse.HasError)
             {
-                OLog.Error($"Crew quit error: {quitResponse.ErrorMessage}");
+                Peltabex.Log.Error($"Crew quit error: {quitResponse.ErrorMessage}");
                 return LeaveCrewResponse.Fail;
             }
 
@@ -353,7 +353,7 @@ namespace Highrise
             var response = await Client.Current.Crew.DisbandCrew(new DisbandCrewRequest());
             if (response.HasError)
             {
-                OLog.Error($"Crew disband error. Error Type: {response.ErrorType}, Error Message: {response.ErrorMessage}");
+                Peltabex.Log.Error($"Crew disband error. Error Type: {response.ErrorType}, Error Message: {response.ErrorMessage}");
                 return false;
             }
 
@@ -480,7 +480,7 @@ namespace Highrise
         {
             var trackingData = new CrewChangeData
             {
-                CrewId = crewProfile.Crew.ObjectId.JammedString
+                CrewId = crewProfile.Crew.Id
             };
 
             // Each changed field is recorded as a tuple in the order (old, new). Unchanged fields
