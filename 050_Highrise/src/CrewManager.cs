@@ -316,7 +316,7 @@ namespace Highrise
                 {
                     CrewId = crew.Id,
                     CrewName = crew.Name,
-                    CrewLocked = crew.IsLocked,
+                    CrewLocked = !crew.IsPublic,
                     CrewMembers = crew.MembersCount,
                 };
                     
@@ -373,11 +373,11 @@ namespace Highrise
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
-                configuration.PrimaryColor,
-                configuration.SecondaryColor,
-                configuration.FlagPattern,
-                configuration.FlagEmblem,
-                configuration.OnlyInviteCanJoin,
+                configuration.Flag.BaseColor,
+                configuration.Flag.PatternColor,
+                configuration.Flag.PatternIndex,
+                configuration.Flag.Emblem,
+                !configuration.IsPublic,
                 configuration.ShowMemberList,
                 configuration.EnableCurfew,
                 configuration.CurfewStartHour,
@@ -457,11 +457,11 @@ namespace Highrise
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
-                configuration.PrimaryColor,
-                configuration.SecondaryColor,
-                configuration.FlagPattern,
-                configuration.FlagEmblem,
-                configuration.OnlyInviteCanJoin,
+                configuration.Flag.BaseColor,
+                configuration.Flag.PatternColor,
+                configuration.Flag.PatternIndex,
+                configuration.Flag.Emblem,
+                !configuration.IsPublic,
                 configuration.ShowMemberList,
                 configuration.EnableCurfew,
                 configuration.CurfewStartHour,
@@ -500,29 +500,29 @@ namespace Highrise
                 trackingData.RulesChange = (crewProfile.Crew.Rules, configuration.Rules);
             }
 
-            if (!Equals(configuration.PrimaryColor, crewProfile.Crew.Flag.BaseColor))
+            if (!Equals(configuration.Flag.BaseColor, crewProfile.Crew.Flag.BaseColor))
             {
-                trackingData.PrimaryColor = (crewProfile.Crew.Flag.BaseColor, configuration.PrimaryColor);
+                trackingData.PrimaryColor = (crewProfile.Crew.Flag.BaseColor, configuration.Flag.BaseColor);
             }
 
-            if (!Equals(configuration.SecondaryColor, crewProfile.Crew.Flag.PatternColor))
+            if (!Equals(configuration.Flag.PatternColor, crewProfile.Crew.Flag.PatternColor))
             {
-                trackingData.SecondaryColor = (crewProfile.Crew.Flag.PatternColor, configuration.SecondaryColor);
+                trackingData.SecondaryColor = (crewProfile.Crew.Flag.PatternColor, configuration.Flag.PatternColor);
             }
 
-            if (!Equals(configuration.FlagPattern, crewProfile.Crew.Flag.Pattern))
+            if (!Equals(configuration.Flag.PatternIndex, crewProfile.Crew.Flag.PatternIndex))
             {
-                trackingData.FlagPattern = (crewProfile.Crew.Flag.Pattern, configuration.FlagPattern);
+                trackingData.FlagPattern = (crewProfile.Crew.Flag.PatternIndex, configuration.Flag.PatternIndex);
             }
 
-            if (!Equals(configuration.FlagEmblem, crewProfile.Crew.Flag.Emblem))
+            if (!Equals(configuration.Flag.Emblem, crewProfile.Crew.Flag.Emblem))
             {
-                trackingData.FlagEmblem = (crewProfile.Crew.Flag.Emblem, configuration.FlagEmblem);
+                trackingData.FlagEmblem = (crewProfile.Crew.Flag.Emblem, configuration.Flag.Emblem);
             }
 
-            if (configuration.OnlyInviteCanJoin != crewProfile.Crew.IsLocked)
+            if (!configuration.IsPublic != !crewProfile.Crew.IsPublic)
             {
-                trackingData.OnlyInviteCanJoin = (crewProfile.Crew.IsLocked, configuration.OnlyInviteCanJoin);
+                trackingData.OnlyInviteCanJoin = (!crewProfile.Crew.IsPublic, !configuration.IsPublic);
             }
 
             if (configuration.ShowMemberList != crewProfile.Crew.ShowMemberList)
