@@ -124,8 +124,8 @@ namespace Highrise
         void OnCrewUpdatedEvent(ServerMessage<CrewUpdatedEvent> evt)
         {
             // Events without a crew payload are dropped rather than creating an empty entry.
-            if (evt.Message.Crew == null) return;
-            var crew = evt.Message.Crew.Value;
+            if (evt.Content.Crew == null) return;
+            var crew = evt.Content.Crew.Value;
             
             UpdateCrewData(crew.Id, cd => cd.WithCrew(crew));
         }
@@ -192,7 +192,7 @@ namespace Highrise
             // Render may finish its pixel data asynchronously. Block until it is ready so that
             // GetRawTextureData copies complete pixels and not a partial buffer.
             nativeImage.WaitForDataReady();
-            var loadAssetTask = AssetManager.Current.LoadAssetFromMemory(cacheId, nativeImage.GetRawTextureData<byte>().ToArray(), nativeImage.width, nativeImage.height, 0, TextureFormat.RGBA32, false);
+            var loadAssetTask = AssetManager.Instance.LoadAssetFromMemory(cacheId, nativeImage.GetRawTextureData<byte>().ToArray(), nativeImage.width, nativeImage.height, 0, TextureFormat.RGBA32, false);
 
             // The native image is disposed once the asset load has started, because the byte array
             // copied on the line above no longer depends on it. If the image were disposed before
@@ -204,7 +204,7 @@ namespace Highrise
             });
 
             await loadAssetTask.Task;
-            return await AssetManager.Current.GetAndLoadAssetRef(cacheId) as ImageAsset;
+            return await AssetManager.Instance.GetAndLoadAssetRef(cacheId) as ImageAsset;
         }
         
         /// <summary>
