@@ -59,7 +59,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Failed to load SVG file: {filePath}");
+                Peltabex.Log.Warning($"Failed to load SVG file: {filePath}");
             }
 
             return svg;
@@ -99,7 +99,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning("Skipping loading crew flag patterns and emblems because we're in the Linux editor.");
+                Peltabex.Log.Warning("Skipping loading crew flag patterns and emblems because we're in the Linux editor.");
             }
 
             // The dictionaries are created before the server event is registered, so
@@ -124,10 +124,10 @@ namespace Highrise
         void OnCrewUpdatedEvent(ServerMessage<CrewUpdatedEvent> evt)
         {
             // Events without a crew payload are dropped rather than creating an empty entry.
-            if (evt.Message.Crew == null) return;
-            var crew = evt.Message.Crew.Value;
+            if (evt.Content.Crew == null) return;
+            var crew = evt.Content.Crew.Value;
             
-            UpdateCrewData(crew.ObjectId.JammedString, cd => cd.WithCrew(crew));
+            UpdateCrewData(crew.Id, cd => cd.WithCrew(crew));
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Could not find pattern SVG: {flag.Pattern}");
+                Peltabex.Log.Warning($"Could not find pattern SVG: {flag.Pattern}");
             }
 
             if (emblemSvg != null)
@@ -184,7 +184,7 @@ namespace Highrise
             }
             else
             {
-                OLog.Warning($"Could not find emblem SVG: {flag.Emblem}");
+                Peltabex.Log.Warning($"Could not find emblem SVG: {flag.Emblem}");
             }
 
             var cacheId = GetImageCacheId(flag);
@@ -192,7 +192,7 @@ namespace Highrise
             // Render may finish its pixel data asynchronously. Block until it is ready so that
             // GetRawTextureData copies complete pixels and not a partial buffer.
             nativeImage.WaitForDataReady();
-            var loadAssetTask = AssetManager.Current.LoadAssetFromMemory(cacheId, nativeImage.GetRawTextureData<byte>().ToArray(), nativeImage.width, nativeImage.height, 0, TextureFormat.RGBA32, false);
+            var loadAssetTask = AssetManager.Instance.LoadAssetFromMemory(cacheId, nativeImage.GetRawTextureData<byte>().ToArray(), nativeImage.width, nativeImage.height, 0, TextureFormat.RGBA32, false);
 
             // The native image is disposed once the asset load has started, because the byte array
             // copied on the line above no longer depends on it. If the image were disposed before
@@ -200,11 +200,11 @@ namespace Highrise
             loadAssetTask.Started.OnComplete(a =>
             {
                 nativeImage.Dispose();
-                OLog.Debug($"NATIVE IMAGE DISPOSED: {nativeImage}");
+                Peltabex.Log.Debug($"NATIVE IMAGE DISPOSED: {nativeImage}");
             });
 
             await loadAssetTask.Task;
-            return await AssetManager.Current.GetAndLoadAssetRef(cacheId) as ImageAsset;
+            return await AssetManager.Instance.GetAndLoadAssetRef(cacheId) as ImageAsset;
         }
         
         /// <summary>
@@ -286,10 +286,10 @@ namespace Highrise
         public async Task<bool> JoinCrewAsync(AsyncContext ctx, Crew crewToJoin)
         {
             // A null id is sent as an empty string instead of failing on the client.
-            var joinResponse = await Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.ObjectId.JammedString ?? ""));
+            var joinResponse = await Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.Id ?? ""));
             if (joinResponse.HasError)
             {
-                OLog.Error($"Crew join error: {joinResponse.ErrorMessage}");
+                Peltabex.Log.Error($"Crew join error: {joinResponse.ErrorMessage}");
                 return false;
             }
             
@@ -308,16 +308,16 @@ namespace Highrise
             // Track Crew Join
             if (!attemptedJoinCrew.HasValue) return;
 
-            var crewData = _crewData.GetValueOrDefault(crew.ObjectId.JammedString);
-            var isPreviouslyJoinedCrew = crewData?.CrewUsers.ContainsKey(App.Session.Account.User.ObjectId.JammedString) ?? false;
+            var crewData = _crewData.GetValueOrDefault(crew.Id);
+            var isPreviouslyJoinedCrew = crewData?.CrewUsers.ContainsKey(App.Session.Account.User.Id) ?? false;
             if (!isPreviouslyJoinedCrew)
             {
                 var analyticsData = new CrewJoinData
                 {
-                    CrewId = crew.ObjectId.JammedString,
+                    CrewId = crew.Id,
                     CrewName = crew.Name,
-                    CrewLocked = crew.IsLocked,
-                    CrewMembers = crew.MemberCount,
+                    CrewLocked = !crew.IsPublic,
+                    CrewMembers = crew.MembersCount,
                 };
                     
                 if (crew.IsInterviewBased)
@@ -341,7 +341,7 @@ namespace Highrise
             var quitResponse = await Client.Current.Crew.LeaveCrew(new QuitCrewRequest());
             if (quitResponse.HasError)
             {
-                OLog.Error($"Crew quit error: {quitResponse.ErrorMessage}");
+                Peltabex.Log.Error($"Crew quit error: {quitResponse.ErrorMessage}");
                 return LeaveCrewResponse.Fail;
             }
 
@@ -353,7 +353,7 @@ namespace Highrise
             var response = await Client.Current.Crew.DisbandCrew(new DisbandCrewRequest());
             if (response.HasError)
             {
-                OLog.Error($"Crew disband error. Error Type: {response.ErrorType}, Error Message: {response.ErrorMessage}");
+                Peltabex.Log.Error($"Crew disband error. Error Type: {response.ErrorType}, Error Message: {response.ErrorMessage}");
                 return false;
             }
 
@@ -373,11 +373,11 @@ namespace Highrise
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
-                configuration.PrimaryColor,
-                configuration.SecondaryColor,
-                configuration.FlagPattern,
-                configuration.FlagEmblem,
-                configuration.OnlyInviteCanJoin,
+                configuration.Flag.BaseColor,
+                configuration.Flag.PatternColor,
+                configuration.Flag.PatternIndex,
+                configuration.Flag.Emblem,
+                !configuration.IsPublic,
                 configuration.ShowMemberList,
                 configuration.EnableCurfew,
                 configuration.CurfewStartHour,
@@ -457,11 +457,11 @@ namespace Highrise
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
-                configuration.PrimaryColor,
-                configuration.SecondaryColor,
-                configuration.FlagPattern,
-                configuration.FlagEmblem,
-                configuration.OnlyInviteCanJoin,
+                configuration.Flag.BaseColor,
+                configuration.Flag.PatternColor,
+                configuration.Flag.PatternIndex,
+                configuration.Flag.Emblem,
+                !configuration.IsPublic,
                 configuration.ShowMemberList,
                 configuration.EnableCurfew,
                 configuration.CurfewStartHour,
@@ -480,7 +480,7 @@ namespace Highrise
         {
             var trackingData = new CrewChangeData
             {
-                CrewId = crewProfile.Crew.ObjectId.JammedString
+                CrewId = crewProfile.Crew.Id
             };
 
             // Each changed field is recorded as a tuple in the order (old, new). Unchanged fields
@@ -500,29 +500,29 @@ namespace Highrise
                 trackingData.RulesChange = (crewProfile.Crew.Rules, configuration.Rules);
             }
 
-            if (!Equals(configuration.PrimaryColor, crewProfile.Crew.Flag.BaseColor))
+            if (!Equals(configuration.Flag.BaseColor, crewProfile.Crew.Flag.BaseColor))
             {
-                trackingData.PrimaryColor = (crewProfile.Crew.Flag.BaseColor, configuration.PrimaryColor);
+                trackingData.PrimaryColor = (crewProfile.Crew.Flag.BaseColor, configuration.Flag.BaseColor);
             }
 
-            if (!Equals(configuration.SecondaryColor, crewProfile.Crew.Flag.PatternColor))
+            if (!Equals(configuration.Flag.PatternColor, crewProfile.Crew.Flag.PatternColor))
             {
-                trackingData.SecondaryColor = (crewProfile.Crew.Flag.PatternColor, configuration.SecondaryColor);
+                trackingData.SecondaryColor = (crewProfile.Crew.Flag.PatternColor, configuration.Flag.PatternColor);
             }
 
-            if (!Equals(configuration.FlagPattern, crewProfile.Crew.Flag.Pattern))
+            if (!Equals(configuration.Flag.PatternIndex, crewProfile.Crew.Flag.PatternIndex))
             {
-                trackingData.FlagPattern = (crewProfile.Crew.Flag.Pattern, configuration.FlagPattern);
+                trackingData.FlagPattern = (crewProfile.Crew.Flag.PatternIndex, configuration.Flag.PatternIndex);
             }
 
-            if (!Equals(configuration.FlagEmblem, crewProfile.Crew.Flag.Emblem))
+            if (!Equals(configuration.Flag.Emblem, crewProfile.Crew.Flag.Emblem))
             {
-                trackingData.FlagEmblem = (crewProfile.Crew.Flag.Emblem, configuration.FlagEmblem);
+                trackingData.FlagEmblem = (crewProfile.Crew.Flag.Emblem, configuration.Flag.Emblem);
             }
 
-            if (configuration.OnlyInviteCanJoin != crewProfile.Crew.IsLocked)
+            if (!configuration.IsPublic != !crewProfile.Crew.IsPublic)
             {
-                trackingData.OnlyInviteCanJoin = (crewProfile.Crew.IsLocked, configuration.OnlyInviteCanJoin);
+                trackingData.OnlyInviteCanJoin = (!crewProfile.Crew.IsPublic, !configuration.IsPublic);
             }
 
             if (configuration.ShowMemberList != crewProfile.Crew.ShowMemberList)
