@@ -38,11 +38,17 @@ namespace Highrise.Tests
 		/// Compiles and runs a chunk, returning its single result as a number and the error that
 		/// ended it, if any.
 		/// </summary>
-		private static unsafe (double Result, string Error) Run(string source)
+		private static unsafe (double Result, string Error) Run(string source, object ev = null, ulong typeCode = 0)
 		{
 			using (LuaVM vm = new LuaVM())
 			{
 				vm.RegisterGlueTypes();
+				if (ev != null)
+				{
+					// Managed code hands the chunk a value of the type, as the global ev.
+					ScriptBridge.PushObject(vm.Unmanaged, ev, typeCode);
+					LuaInterop.SetGlobal(vm.Unmanaged, "ev");
+				}
 				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
 				Assert.True(byteCode != null, LuaInterop.GetCompileError());
 				try
@@ -168,6 +174,20 @@ namespace Highrise.Tests
 			Assert.Null(error);
 			// The bar prints through its __tostring; New takes no argument.
 			Assert.Equal(1, result);
+		}
+
+		[Fact]
+		public void ChunkSetsAndReadsAPressEventsPositionThroughItsGetAndSetEntries()
+		{
+			var press = new PressEvent();
+			(double result, string error) = Run(@"
+				ev.position = Vector3.New(3, 4, 0)
+				return ev.position.x * 10 + ev.position.y
+			", press, 10526878142147057420);
+			Assert.Null(error);
+			// set_position reaches the managed event, get_position reads it back.
+			Assert.Equal(34, result);
+			Assert.Equal(new UnityEngine.Vector2(3, 4), press.Position);
 		}
 
 		[Fact]

@@ -16,7 +16,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PostDoubleClickEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        string __result = __self.ToString();
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -27,8 +27,8 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PostDoubleClickEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
-	        global::UnityEngine.Vector3 __result = __self.position;
+            __self = __self.CopyFrom(__ptr, 1);
+	        global::UnityEngine.Vector3 __result = __self.Position;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
         }
@@ -38,7 +38,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PostDoubleClickEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        long __result = __self.eventTypeId;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -50,12 +50,11 @@ namespace Highrise.Lua.Glue
 	        // The setter takes the event and the new value, so it needs two arguments.
 	        __ptr->CheckArgumentCount(2);
 	        PostDoubleClickEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector3 __value;
 		    __ptr->Get(2, out __value);
-	        // The new position is written to the local copy read from slot 1; whether that reaches
-	        // the script's object depends on how CopyFrom hands the value over.
-	        __self.position = __value;
+	        // The new position is written to the event read from slot 1.
+	        __self.Position = __value;
 	        return __ptr->Return();
         }
 
@@ -64,7 +63,7 @@ namespace Highrise.Lua.Glue
         {
             __ptr->CheckArgumentCount(1);
 	        PostDoubleClickEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // Dispose is called on the copy in the same way and returns nothing to the script.
 	        __self.Dispose();
 	        return __ptr->Return();
@@ -74,29 +73,28 @@ namespace Highrise.Lua.Glue
         {
 	        state->PushStaticTable(LuaName, TypeCode);
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("__tostring");
 		        state->PushFunction(&Instance___tostring);
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_position");
 		        state->PushFunction(&get_position);
-		        // Pushing a setter after the getter registers the property as writable; entries
+		        state->SetTable(-3);
+		        // The set_ entry registers the property as writable; entries
 		        // with only a getter are read-only.
+		        state->PushString("set_position");
 		        state->PushFunction(&set_position);
-		        state->PushString("position");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_eventTypeId");
 		        state->PushFunction(&get_eventTypeId);
-		        state->PushString("eventTypeId");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
-		        state->PushFunction(&Instance_Dispose);
 		        state->PushString("Dispose");
+		        state->PushFunction(&Instance_Dispose);
 		        state->SetTable(-3);
 	        }
 	        state->Pop(1);

@@ -16,7 +16,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PressEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        string __result = __self.ToString();
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -27,8 +27,8 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PressEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
-	        global::UnityEngine.Vector3 __result = __self.position;
+            __self = __self.CopyFrom(__ptr, 1);
+	        global::UnityEngine.Vector3 __result = __self.Position;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
         }
@@ -38,7 +38,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PressEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        long __result = __self.eventTypeId;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -49,9 +49,9 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        PressEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // The screen position is two-dimensional, unlike the three-dimensional position.
-	        global::UnityEngine.Vector2 __result = __self.screenPosition;
+	        global::UnityEngine.Vector2 __result = __self.LuaScreenPosition;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
         }
@@ -62,10 +62,10 @@ namespace Highrise.Lua.Glue
 	        // The event comes from slot 1 and the new Vector3 from slot 2.
 	        __ptr->CheckArgumentCount(2);
 	        PressEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector3 __value;
 		    __ptr->Get(2, out __value);
-	        __self.position = __value;
+	        __self.Position = __value;
 	        return __ptr->Return();
         }
         
@@ -73,29 +73,28 @@ namespace Highrise.Lua.Glue
         {
 	        state->PushStaticTable(LuaName, TypeCode);
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("__tostring");
 		        state->PushFunction(&Instance___tostring);
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_position");
 		        state->PushFunction(&get_position);
-		        // The extra setter function is what makes position assignable from scripts;
+		        state->SetTable(-3);
+		        // The setter entry is what makes position assignable from scripts;
 		        // screenPosition has none.
+		        state->PushString("set_position");
 		        state->PushFunction(&set_position);
-		        state->PushString("position");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_eventTypeId");
 		        state->PushFunction(&get_eventTypeId);
-		        state->PushString("eventTypeId");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_screenPosition");
 		        state->PushFunction(&get_screenPosition);
-		        state->PushString("screenPosition");
 		        state->SetTable(-3);
 	        }
 	        state->Pop(1);
