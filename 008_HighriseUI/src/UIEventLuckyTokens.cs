@@ -96,15 +96,15 @@ namespace Highrise.UI
                     
                     // A negative boost value marks the left button; the value is passed into
                     // AddUpgradeButton but never used there.
-                    AddUpgradeButton(-boostUnitValue, boostIncrementsLeft, boost.IncrementCost(boostIncrementsLeft),
+                    AddUpgradeButton(-boostUnitValue, boostIncrementsLeft, boost.IncrementCost * boostIncrementsLeft,
                         maxIncrements > 0, UssEventLuckyTokensLeftButton);
 
-                    AddUpgradeButton(boostUnitValue, boostIncrementsRight, boost.IncrementCost(boostIncrementsRight),
+                    AddUpgradeButton(boostUnitValue, boostIncrementsRight, boost.IncrementCost * boostIncrementsRight,
                         maxIncrements > 0, UssEventLuckyTokensRightButton);
                 }
                 else
                 {
-                    AddUpgradeButton(boostUnitValue, boostIncrementsLeft, boost.IncrementCost(boostIncrementsLeft),
+                    AddUpgradeButton(boostUnitValue, boostIncrementsLeft, boost.IncrementCost * boostIncrementsLeft,
                         maxIncrements > 0, null);
                 }
             }
@@ -145,15 +145,15 @@ namespace Highrise.UI
                 {
                     // Only one button, with no side class, when the surplus can't reach the next
                     // interval.
-                    AddUpgradeButton(boostUnitValue, boostIncrementsLeft, boost.IncrementCost(boostIncrementsLeft),
+                    AddUpgradeButton(boostUnitValue, boostIncrementsLeft, boost.IncrementCost * boostIncrementsLeft,
                         maxIncrements > 0, null);
                 }
                 else
                 {
-                    AddUpgradeButton(-boostUnitValue, boostIncrementsLeft, boost.IncrementCost(boostIncrementsLeft),
+                    AddUpgradeButton(-boostUnitValue, boostIncrementsLeft, boost.IncrementCost * boostIncrementsLeft,
                         maxIncrements > 0, UssEventLuckyTokensLeftButton);
 
-                    AddUpgradeButton(boostUnitValue, boostIncrementsRight, boost.IncrementCost(boostIncrementsRight),
+                    AddUpgradeButton(boostUnitValue, boostIncrementsRight, boost.IncrementCost * boostIncrementsRight,
                         maxIncrements > 0, UssEventLuckyTokensRightButton);
                 }
               

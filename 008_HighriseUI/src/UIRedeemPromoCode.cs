@@ -117,11 +117,11 @@ namespace Highrise.UI
         {
             var context = new UIRedeemSuccessViewModel
             {
-                reward   = success.Rewards[0],
+                reward   = success.Rewards(0),
                 rewards  = success.Rewards,
                 unclaimed = success.RemainingCount > 0,
-                items    = Enumerable.Range(0, success.Rewards.Length)
-                    .Select(i => ItemManager.FromType(success.Rewards[i].ItemType, success.Rewards[i].ItemId))
+                items    = Enumerable.Range(0, success.RewardsLength)
+                    .Select(i => ItemManager.FromType(success.Rewards(i).ItemType, success.Rewards(i).ItemId))
                     .ToArray()
             };
 

@@ -417,7 +417,7 @@ namespace Highrise.UI
             var progressAt = season.RepeatableQuestsProgress;
             var progressMax = season.RepeatableQuestsQuota;
 
-            var isClaimable = quest.IsClaimable(season);
+            var isClaimable = quest.IsClaimable;
 
             // Fills texts and claim styling after a short delay, independently of the ring
             // animation below.
@@ -433,7 +433,7 @@ namespace Highrise.UI
         private void SetUpQuest(SeasonQuest quest, Season season)
         {
             var progressAt = season.RepeatableQuestsProgress;
-            var isClaimable = _isClaimable = quest.IsClaimable(season);
+            var isClaimable = _isClaimable = quest.IsClaimable;
             
             _questNameLabel.Value = _quest.LocalizedTitle;
             if (isClaimable)
