@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// </summary>
     public static class StringInputConfigurationConstants
     {
-        public const int MinCharacterLimit = 3;
+        public const int MinCharacterLimit = Constants.MinUserNameLength;
         public const int MaxCharacterLimit = 20;
     }
 }
