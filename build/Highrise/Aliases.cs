@@ -199,3 +199,4 @@ global using InventoryChangedSignal = Highrise.InventoryUpdated;
 global using FavoriteToggledSignal = Highrise.FavoritesCollectionUpdated;
 global using NavButtonDescriptor = Highrise.UI.UIBarButtonItem;
 global using HCCItem = Highrise.NFTItem;
+global using UISystemMessageConfig = Highrise.SystemMessageConfig;
