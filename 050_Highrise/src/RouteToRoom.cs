@@ -9,6 +9,8 @@ namespace Highrise;
 public class RouteToRoom : IAppCommand
 {
     public RoomAddress Address;
+    /// <summary>The id of the room that Address names.</summary>
+    public string RoomId => Address.Id;
     public LoadingInfo? LoadingInfo;
     public string InviteId;
     public string DeepLinkUrl;
