@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Highrise.UI;
 namespace Highrise
 {
 		/// <summary>
@@ -15,6 +16,10 @@ namespace Highrise
 			        public CharacterOutfit Outfit;
 			        public string SaveButtonText;
 			        public bool DefaultToFirstTab;
+			        /// <summary>The avatar view the closet dresses (the closet's own when null).</summary>
+			        public UIAvatarView View;
+			        /// <summary>Told when the closet closes; with one, a background click does not close it.</summary>
+			        public OnClosedHandler OnClosedHandler;
 
 			        /// <summary>
 			        /// Only title and callback are required. Contents and outfit default to null,

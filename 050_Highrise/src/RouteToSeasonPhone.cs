@@ -30,7 +30,10 @@ namespace Highrise
         {
             Apps = 0,
             Rewards = 1,
-            Requests = 2
+            Requests = 2,
+            FirstEvent = 3,
+            SecondEvent = 4,
+            ExitVideo = 5
         }
     }
 }

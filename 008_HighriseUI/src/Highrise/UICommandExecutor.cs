@@ -1015,18 +1015,18 @@ namespace Highrise
 							// callback.
 							if (result)
 							{
-								closeCallback();
+								closeCallback(true);
 							}
 						}, false)));
 				}
 				else
 				{
-					closeCallback();
+					closeCallback(true);
 				}
 			}
 			else
 			{
-				closeCallback();
+				closeCallback(true);
 			}
 		}
 
@@ -1116,7 +1116,7 @@ namespace Highrise
 
 				MediaDrawerModel config = new MediaDrawerModel(AppState.CrewApp.HeaderView, null, Save);
 				
-				Closet.Open(Closet.Request.CreateMedia(config), outfit => {});
+				UICloset.Open(UICloset.Request.CreateMedia(config), outfit => {});
 			});
 		}
 		
@@ -1157,15 +1157,15 @@ namespace Highrise
 				// a background click does not close it.
 				if (onClosed != null)
 				{
-					Closet.PopupConfig popup = new Closet.PopupConfig
+					UICloset.PopupConfig popup = new UICloset.PopupConfig
 					{
 						closeOnBackgroundClick = false,
-						onClosed = () => OnClose(Closet.CloseReason.Programmatically),
+						onClosed = () => OnClose(UICloset.CloseReason.Programmatically),
 					};
 
 					// The handler is cleared before it is called, so it runs at most once even if
 					// the closet reports closing more than once.
-					void OnClose(Closet.CloseReason reason)
+					void OnClose(UICloset.CloseReason reason)
 					{
 						if (onClosed != null)
 						{
@@ -1175,11 +1175,11 @@ namespace Highrise
 						}
 					}
 
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, true), custom.Contents, custom.SavedCallback, popup));
+					Queue(UICloset.Open(UICloset.Request.CreateCustom(custom.View, true), custom.Contents, custom.SavedCallback, popup));
 				}
 				else
 				{
-					Queue(Closet.Open(Closet.Request.CreateCustom(custom.View, false), custom.Contents, custom.SavedCallback));
+					Queue(UICloset.Open(UICloset.Request.CreateCustom(custom.View, false), custom.Contents, custom.SavedCallback));
 				}
 			});
 		}
@@ -1867,8 +1867,8 @@ namespace Highrise
 				Type = SelectionType.Preview
 			};
 		
-			Closet.PopupConfig popup = null;
-			popup = new Closet.PopupConfig
+			UICloset.PopupConfig popup = null;
+			popup = new UICloset.PopupConfig
 			{
 				parent = UIController.Instance.GetPanelParent(),
 				alignment = Align.Bottom,
@@ -1878,8 +1878,8 @@ namespace Highrise
 				onClosed = _ => userAvatar.homeButton.Close()
 			};
 
-			Closet.Open(
-				Closet.Request.CreateCustom(userAvatar.avatarView, true),
+			UICloset.Open(
+				UICloset.Request.CreateCustom(userAvatar.avatarView, true),
 				outfit, result =>
 				{
 					var activeUser = User.Local;
@@ -3105,7 +3105,7 @@ namespace Highrise
 		
 		public void EditLook(MediaPost post, Look look)
 		{
-			Closet.Open(Closet.Request.CreateEditor($"{post.Id}", post.Outfit), result =>
+			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Outfit), result =>
 			{
 				RunAsync(async ctx =>
 				{
