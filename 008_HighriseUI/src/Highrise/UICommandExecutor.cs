@@ -19,6 +19,7 @@ using Highrise.VirtualWorld;
 using Highrise.UserType;
 using Highrise.Feed;
 using Highrise.Localization;
+using CaltaNia;
 using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
@@ -852,7 +853,7 @@ namespace Highrise
 						// stays up on error.
 						loadingController?.Stop(true);
 
-						if (deactivationStateResult.IsOk)
+						if (deactivationStateResult.IsSuccess)
 						{
 							QueuedAction(() => RouteToSafetyDashboard(deactivationStateResult.Value));
 						}
@@ -1957,13 +1958,13 @@ namespace Highrise
 					Result<Void, LoginError> loginFlow = await loginManager.LoginAsync(login);
 					switch (loginFlow)
 					{
-						case { IsOk: false, Error: not null }:
+						case { IsSuccess: false, Error: not null }:
 						{
 							UISystemMessagePopover.Show(SystemMessageConfig.LogInError(SystemMessageConfig.GetSystemMessageConfigForLoginError(loginFlow.Error), LoginUIRedirect.Onboard), AppState.CrewApp.HeaderView);
 							Log.Error($"error while logging in: {loginFlow.Error}");
 							return;
 						}
-						case { IsOk: true, Value: not null }:
+						case { IsSuccess: true, Value: not null }:
 						{
 							var linkManager = Module.Get<ILinkHandler>();
 							// Get the navigate url. This will redirect the user to the destinationUrl path after the login flow is complete.
