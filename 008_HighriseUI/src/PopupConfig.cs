@@ -36,6 +36,27 @@ namespace Highrise.UI
 
         public bool PreserveContainerState;
 
+        /// <summary>
+        /// Where and how the popup opens (as the executor sets it up): over parentView, or placed
+        /// against popoverOrigin by alignment; onClosed runs with the popup once it has closed; the
+        /// wallet shown with it; source names where it was opened from.
+        /// </summary>
+        public System.Action<UIPopup> onClosed;
+
+        public bool closeOnBackgroundClick;
+
+        public bool dimBackground;
+
+        public UnityEngine.UIElements.VisualElement parentView;
+
+        public UnityEngine.UIElements.VisualElement popoverOrigin;
+
+        public PopupAlignment alignment;
+
+        public WalletConfig? wallet;
+
+        public string source;
+
         public PopupConfig(BottomSheetConfig? bottomSheetConfig)
         {
             BottomSheetConfig = bottomSheetConfig;

@@ -34,6 +34,16 @@ namespace Highrise
         public PopupConfig Config => _config;
 
         /// <summary>
+        /// An alert of text: its title and description (localization keys), its button's text and
+        /// whether the description is bold; Source names where it was opened from.
+        /// </summary>
+        public string Key { get; init; }
+        public string DescriptionKey { get; init; }
+        public string Button { get; init; }
+        public bool InBold { get; init; }
+        public string Source { get; init; }
+
+        /// <summary>
         /// Defaults give a dimmed alert that closes on a background click, slides and fades from
         /// the bottom, and is not queued; config falls back to the default PopupConfig value.
         /// </summary>

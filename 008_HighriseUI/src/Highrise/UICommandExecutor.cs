@@ -23,6 +23,8 @@ using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
+using Align = Highrise.UI.PopupAlignment;
+using IReactionManager = Highrise.IUniversalReactionManager;
 
 namespace Highrise
 {

@@ -13,7 +13,7 @@ public partial class Conversation
 	public class PopupConfig
 	{
 		public VisualElement parent;
-		public Align alignment;
+		public PopupAlignment alignment;
 		public VisualElement popoverOrigin;
 		public Action onClosed;
 	}

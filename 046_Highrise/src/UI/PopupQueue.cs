@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Highrise;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -42,6 +45,61 @@ namespace Highrise.UI
 
             popup = Dequeue();
             return popup != null;
+        }
+
+        /// <summary>
+        /// Queues route: it shows once the routes pushed before it have closed.
+        /// </summary>
+        public void Push(IPopupRoute route)
+        {
+            Enqueue(route);
+            ShowNext();
+        }
+
+        /// <summary>As Push; the task ends once the route has shown and closed.</summary>
+        public Task PushAsync(IPopupRoute route)
+        {
+            var closed = new TaskCompletionSource<bool>();
+            _closed[route] = closed;
+            Push(route);
+            return closed.Task;
+        }
+
+        /// <summary>Shows route at once, over the one showing, ahead of those queued.</summary>
+        public void Interrupt(IPopupRoute route)
+        {
+            _ = Show(route);
+        }
+
+        private readonly Dictionary<IPopupRoute, TaskCompletionSource<bool>> _closed = new Dictionary<IPopupRoute, TaskCompletionSource<bool>>();
+        private IPopupRoute _showing;
+
+        private async void ShowNext()
+        {
+            if (_showing != null || !TryDequeue(out var route))
+                return;
+
+            _showing = route;
+            await Show(route);
+            _showing = null;
+            if (_closed.Remove(route, out var closed))
+                closed.TrySetResult(true);
+            ShowNext();
+        }
+
+        /// <summary>Opens route; the task ends once what it opened has closed.</summary>
+        private static Task Show(IPopupRoute route)
+        {
+            if (route is FlashPopup flash)
+                return flash.Show();
+
+            var shown = Module.Get<IAppCommandExecutor>().Execute(route) as VisualElement;
+            if (shown?.panel == null)
+                return Task.CompletedTask;
+
+            var closed = new TaskCompletionSource<bool>();
+            shown.RegisterCallbackOnce<DetachFromPanelEvent>(_ => closed.TrySetResult(true));
+            return closed.Task;
         }
 
         private IPopupRoute Dequeue()

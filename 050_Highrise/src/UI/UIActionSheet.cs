@@ -183,6 +183,17 @@ namespace Highrise.UI
       }
     }
 
+    /// <summary>The buttons of a sheet, by category.</summary>
+    public readonly struct SheetModel
+    {
+      public List<Category> ButtonViewModel { get; }
+
+      public SheetModel(List<Category> buttonViewModel)
+      {
+        ButtonViewModel = buttonViewModel;
+      }
+    }
+
     public struct Configuration
     {
       public List<Category> Categories { readonly get; set; }
@@ -205,6 +216,22 @@ namespace Highrise.UI
       {
         set => Categories = (Categories ?? new List<Category>()).Append(new Category(value)).ToList();
       }
+
+      /// <summary>The view shown over the buttons (the custom view).</summary>
+      public UIView headerView
+      {
+        readonly get => CustomView;
+        set => CustomView = value;
+      }
+
+      /// <summary>What the sheet shows, as a popup controller takes it.</summary>
+      public readonly SheetModel Model => new SheetModel(Categories);
+
+      /// <summary>Runs once the sheet has closed.</summary>
+      public Action onClosed { readonly get; set; }
+
+      /// <summary>Whether a tap beside the sheet closes it.</summary>
+      public bool closeOnBackgroundClick { readonly get; set; }
 
       public Configuration(List<Category> categories, UIView customView = null, Item item = null)
       {

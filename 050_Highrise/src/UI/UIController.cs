@@ -63,6 +63,46 @@ namespace Highrise.UI
         /// <summary>Closes the view on top.</summary>
         public void Return() => UIManager.PopView();
 
+        /// <summary>A popup not opened yet: Setup gives it its view and settings, Push opens it.</summary>
+        public UIPopup CreatePopup() => UIPopup.Empty();
+
+        /// <summary>
+        /// Opens the view of popup (from CreatePopup) with its settings in a popup of the game
+        /// screen: placed against the config's popover origin when it has one and an alignment,
+        /// else over its parent view.
+        /// </summary>
+        public void Push(UIPopup popup, bool canBeQueued)
+        {
+            var config = popup.Config;
+            UIPopup.OnClosedDelegate onClosed = config.onClosed == null ? null : () => config.onClosed(popup);
+            popup.Opened = config.popoverOrigin != null && config.alignment != PopupAlignment.None
+                ? Game.Instance.OpenPopover(popup.View, config.popoverOrigin, config.wallet, config.closeOnBackgroundClick, config.dimBackground, onClosed, config.parentView, popup.showAnimation, canBeQueued, config)
+                : Game.Instance.OpenPopup(popup.View, config.wallet, config.closeOnBackgroundClick, config.dimBackground, popup.shouldClose, onClosed, config.parentView, popup.showAnimation, canBeQueued, config);
+        }
+
+        /// <summary>Brings popup (as Push opened it) in front of the game screen's other views.</summary>
+        public void PublishModal(UIPopup popup) => (popup.Opened ?? popup).BringToFront();
+
+        /// <summary>The element the open panel is in (the game screen when none is open).</summary>
+        public VisualElement GetPanelParent() => CurrentView.View?.parent ?? Game.Instance;
+
+        /// <summary>The popup that shows view, or view itself when it is in none.</summary>
+        public VisualElement GetVisualElement(UIView view) => view.GetFirstAncestorOfType<UIPopup>() ?? (VisualElement)view;
+
+        /// <summary>The view on top when it is a T, else null.</summary>
+        public static T getActiveController<T>() where T : class => Instance.CurrentView.View as T;
+
+        /// <summary>Where and how a view opens: against its origin by an alignment, with an animation.</summary>
+        public struct PositioningData
+        {
+            public PopupAlignment Alignment;
+            public UIPopup.Animation Animation;
+
+            public static PositioningData From(PopupAlignment alignment) => new PositioningData { Alignment = alignment, Animation = UIPopup.Animation.FadeIn };
+
+            public static PositioningData From(UIPopup.Animation animation) => new PositioningData { Alignment = PopupAlignment.None, Animation = animation };
+        }
+
         /// <summary>Runs action with the app's controller.</summary>
         public static void Execute(System.Action<UIController> action) => action(Instance);
     }

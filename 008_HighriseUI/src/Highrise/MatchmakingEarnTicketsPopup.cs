@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of earning matchmaking tickets.</summary>
+    public class MatchmakingEarnTicketsPopup : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of entering matchmaking.</summary>
+    public class MatchmakingEntryPopup : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of a matchmaking entry, expanded.</summary>
+    public class MatchmakingExpandedEntryPopup : UIVerticalHoneycomb
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The options menu of signing in.</summary>
+    public class SignInPopup : UIVerticalHoneycomb
+    {
+    }
+}
