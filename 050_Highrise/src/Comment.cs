@@ -61,5 +61,26 @@ namespace Highrise
             IsPinned = isPinned;
             return this;
         }
+
+        /// <summary>
+        /// Reads the comment again from its post's comments on the server and takes its fields (and,
+        /// with updatePinned, whether it is pinned); a comment the server no longer holds stays as it is.
+        /// </summary>
+        public async System.Threading.Tasks.Task RefetchComment(bool updatePinned, AsyncContext ctx)
+        {
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(256);
+            var request = fbs.networking.socket.feed.GetCommentsRequest.CreateGetCommentsRequest(fbb, fbb.CreateString(Post.Id));
+            var response = await Session.Instance.SendAsync<fbs.networking.socket.feed.GetCommentsRequest, fbs.networking.socket.feed.GetCommentsResponse>(ctx, fbb, request);
+            for (int i = 0; i < response.CommentsLength; i++)
+            {
+                if (response.Comments(i) is { } comment && comment.Id == Id)
+                {
+                    Update(comment, Post);
+                    if (updatePinned)
+                        UpdatePinned(comment.IsPinned);
+                    return;
+                }
+            }
+        }
     }
 }

@@ -3094,7 +3094,7 @@ namespace Highrise
 			{
 				if (post is MediaPost media)
 				{
-					EditLook(media, media.Outfit);
+					EditLook(media, media.Look);
 				}
 				else if (post is TextPost text)
 				{
@@ -3105,7 +3105,7 @@ namespace Highrise
 		
 		public void EditLook(MediaPost post, Look look)
 		{
-			Closet.Open(Closet.Request.CreateEditor($"{post.Id}", post.Outfit), result =>
+			Closet.Open(Closet.Request.CreateEditor($"{post.Id}", post.Look), result =>
 			{
 				RunAsync(async ctx =>
 				{

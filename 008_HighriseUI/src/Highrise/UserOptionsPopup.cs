@@ -1,11 +1,24 @@
 using Highrise.VirtualWorld;
 using System;
+using Highrise.Feed;
 using UnityEngine.UIElements;
 
 namespace Highrise
 {
     public class UserOptionsPopup : IPopupRoute
     {
+        public UserOptionsPopup()
+        {
+        }
+
+        /// <summary>The options of a user opened from their post or comment (to moderate them).</summary>
+        public UserOptionsPopup(User user, Comment comment, UserPost post)
+        {
+            User = user;
+            Comment = comment;
+            Post = post;
+        }
+
         public VisualElement ParentView { get; private set; }
 
         public bool ShouldBeQueued => true;
@@ -22,5 +35,7 @@ namespace Highrise
         public VisualElement Origin { get; set; }
         public bool DelayAction { get; set; }
         public Action OnClosed { get; set; }
+        public Comment Comment { get; set; }
+        public UserPost Post { get; set; }
     }
 }

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Highrise
+{
+    /// <summary>
+    /// The items an item info view pages through, and what kind of list they are.
+    /// </summary>
+    public class ItemInfoListConfiguration
+    {
+        public List<ItemInfoConfiguration> Items = new List<ItemInfoConfiguration>();
+        public ItemInfoListType ListType;
+    }
+}
