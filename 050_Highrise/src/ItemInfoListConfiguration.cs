@@ -9,5 +9,9 @@ namespace Highrise
     {
         public List<ItemInfoConfiguration> Items = new List<ItemInfoConfiguration>();
         public ItemInfoListType ListType;
+
+        /// <summary>The device the list's buy buttons send their purchases from: its id and its system's name.</summary>
+        public string DeviceId;
+        public string DevicePlatform;
     }
 }

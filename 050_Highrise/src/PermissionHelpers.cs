@@ -1,4 +1,6 @@
 using System;
+using System.Threading.Tasks;
+using UnityEngine.UIElements;
 
 namespace Highrise
 {
@@ -19,6 +21,18 @@ namespace Highrise
         {
             if (RoomPlayers.Instance.HasPermission(User.Local?.Id, Permission(claim)))
                 action();
+        }
+
+        /// <summary>
+        /// Runs onVerified when the local user passes the checks asked for: a registered account,
+        /// and an age verified above 18. A user who fails one is left where they are.
+        /// </summary>
+        public static void VerifyUserProtocolFlow(bool requireRegistered, bool requireAgeVerified, VisualElement parentView, Func<Task> onVerified)
+        {
+            var user = User.Local;
+            if (user == null || (requireRegistered && !user.IsRegistered) || (requireAgeVerified && !user.IsAgeVerifiedAbove18))
+                return;
+            _ = onVerified();
         }
     }
 }
