@@ -3097,7 +3097,7 @@ namespace Highrise
 			{
 				if (post is MediaPost media)
 				{
-					EditLook(media, media.Outfit);
+					EditLook(media, media.Look);
 				}
 				else if (post is TextPost text)
 				{
@@ -3108,7 +3108,7 @@ namespace Highrise
 		
 		public void EditLook(MediaPost post, Look look)
 		{
-			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Outfit), result =>
+			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Look), result =>
 			{
 				RunAsync(async ctx =>
 				{
