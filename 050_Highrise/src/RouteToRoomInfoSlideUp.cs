@@ -9,6 +9,12 @@ namespace Highrise
 		public string OwnedRoomId { get; }
 		public string InviteId { get; }
 
+		/// <summary>The world to show, by its id; its profile view loads the rest.</summary>
+		public WorldInfo RoomInfo => new WorldInfo(WorldId, null);
+
+		/// <summary>The password of a locked world, when the route carries one.</summary>
+		public string Password { get; init; }
+
 		/// <summary>
 		/// All three identifiers are required, and none are validated here.
 		/// </summary>

@@ -8,12 +8,21 @@ namespace Highrise
     public class ShowDeafenedIconDescriptionToast : IAppCommand
     {
         public RoomInfoPlayerIconsTint Tint => _tint;
+
+        /// <summary>Whether the player has deafened themself (rather than undeafened).</summary>
+        public bool IsDeafened => _isDeafened;
         
         private readonly RoomInfoPlayerIconsTint _tint;
+        private readonly bool _isDeafened;
 
         public ShowDeafenedIconDescriptionToast(RoomInfoPlayerIconsTint tint)
         {
             _tint = tint;
+        }
+
+        public ShowDeafenedIconDescriptionToast(RoomInfoPlayerIconsTint tint, bool isDeafened) : this(tint)
+        {
+            _isDeafened = isDeafened;
         }
 
     }

@@ -12,6 +12,10 @@ namespace Highrise
         public RoomInfoPlayerIconsTint Tint => _tint;
         public string UserName => _userName;
         public bool IsLocalPlayer => _isLocalPlayer;
+        /// <summary>The icon shows a voice level: the player is speaking.</summary>
+        public bool IsSpeaking => _icon is RoomInfoPlayerMicrophoneIcon.MicOn1 or RoomInfoPlayerMicrophoneIcon.MicOn2 or RoomInfoPlayerMicrophoneIcon.MicOn3 or RoomInfoPlayerMicrophoneIcon.MicOn4;
+        /// <summary>The icon is the crossed-out microphone, or the player is silenced (the exclamation tint).</summary>
+        public bool IsMuted => _icon == RoomInfoPlayerMicrophoneIcon.MicOff || _tint == RoomInfoPlayerIconsTint.Exclamation;
         
         private readonly RoomInfoPlayerMicrophoneIcon _icon;
         private readonly RoomInfoPlayerIconsTint _tint;

@@ -1,0 +1,11 @@
+namespace Highrise
+{
+	/// <summary>
+	/// Text forms of values the views show.
+	/// </summary>
+	public static class TextUtilities
+	{
+		/// <summary>A duration of seconds as the app words it (e.g. "5 minutes").</summary>
+		public static string SecondsToTimeString(int seconds) => Client.LocalizedValueUtility.TimeSpan(seconds);
+	}
+}
