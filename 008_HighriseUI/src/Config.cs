@@ -20,6 +20,7 @@ namespace Highrise.App
         public static ConfigFeature ShareUser { get; } = new ConfigFeature();
         public static ConfigFeature MarketplaceWarpedShowOutdatedItems { get; } = new ConfigFeature();
         public static HelpWebviewConfig HelpWebview { get; } = new HelpWebviewConfig();
+        public static CrewAppConfig CrewApp { get; } = new CrewAppConfig();
 
         public static bool IsLocalizationDisabled { get; set; }
 

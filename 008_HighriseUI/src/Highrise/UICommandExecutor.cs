@@ -3455,7 +3455,7 @@ namespace Highrise
 			var expScope = OpenAgeGatedExperienceScope.FromRoom(roomAddress.RoomId);
 			QueuedAction(() =>
 			{
-				GameManager.PostRealtimeDeepLink(expScope, Client.Ctx);
+				GameManager.PostRealtimeDeepLink(expScope, Client.Client.Ctx);
 			});
 		}
 
@@ -3718,7 +3718,7 @@ namespace Highrise
 			// Opens fullscreen when forced, or when the setting asks for fullscreen and the item
 			// is not a pet. A missing settings object counts as fullscreen.
 			bool useFullscreenPanel = forceFullscreenPanel || (shopDetailPopupType == ItemInfoPopupType.ItemInfoPopupFullScreen && 
-			                                                   configuration.Content.item.Item.ItemType != fbs.item.GameItemType.Pet);
+			                                                   configuration.Content.item.Type != fbs.item.GameItemType.Pet);
 			
 			if (useFullscreenPanel)
 			{
@@ -3778,7 +3778,7 @@ namespace Highrise
 
 				//Need to edit the configuration before fetching related items
 				configuration.Content = new PurchasableItem(configuration.Content.gacha,
-					Config.CrewApp.ShopUi.LootboxDescriptions.Find(x=>x.ColourVariant.Equals(configuration.Content.gacha.Name)));
+					Highrise.App.Config.CrewApp.ShopUi.LootboxDescriptions.Find(x=>x.ColourVariant.Equals(configuration.Content.gacha.Name)));
 				
 				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
