@@ -10,6 +10,8 @@ namespace Highrise
 			        public User Receiver => receiver;
 			        private readonly OnTipSentDelegate onTipSent;
 			        public OnTipSentDelegate OnTipSent => onTipSent;
+			        /// <summary>Where the tip is chosen from: a tip jar (the tip jar form), else the user form's mode.</summary>
+			        public TipSelectionMode TipJarOrigin => tipJar != null ? TipSelectionMode.TipJar : mode;
 
 			        /// <summary>
 			        /// Tip jar form: Receiver stays null and Mode keeps its default value.
