@@ -27,7 +27,7 @@ public class UIBackpack : UINavigationView
 
     protected override void Bind()
     {
-        EventManager.AddListener<Event.BackpackUpdated>(OnBackpackUpdated);
+        Peltabex.Signal.AddListener<Event.BackpackUpdated>(OnBackpackUpdated);
 
         RefreshItems();
 
@@ -38,7 +38,7 @@ public class UIBackpack : UINavigationView
     {
         base.OnDispose();
 
-        EventManager.RemoveListener<Event.BackpackUpdated>(OnBackpackUpdated);
+        Peltabex.Signal.RemoveListener<Event.BackpackUpdated>(OnBackpackUpdated);
     }
 
     private void OnBackpackUpdated(Event.BackpackUpdated signal)
@@ -49,23 +49,23 @@ public class UIBackpack : UINavigationView
     private void RefreshItems()
     {
         // Deprecated items and zero or negative counts are left out of the list.
-        var items = App.Client.State.User.Inventory.FindAll(it => !Cms.PlayerInventory.IsDeprecatedInventoryItem(it.ItemId) && it.Count > 0);
+        var items = Client.Client.State.User.Inventory.FindAll(it => !Cms.PlayerInventory.IsDeprecatedInventoryItem(it.Id) && it.Count > 0);
         // Sorts by the string form of the creation date, which follows text order rather than time
         // order.
-        items.Sort((a, b) => string.Compare(a.ClientDateCreatedUtc.ToString(), b.ClientDateCreatedUtc.ToString()));
+        items.Sort((a, b) => string.Compare(a.AcquiredAt.ToString(), b.AcquiredAt.ToString()));
 
         _cells.SetCellCount(CollectionCellType.ContactListCell, items.Count);
         // The closure captures this refresh's list, so cells always index the list that set the
         // count.
-        _cells.RefreshCell = index =>
+        _cells.CreateCell = index =>
         {
             var item = items[index];
-            var collectibleItem = App.Strings.Get<Highrise.CollectibleItem>(item.ItemId);
+            var collectibleItem = App.Strings.Get<Highrise.CollectibleItem>(item.Id);
 
             var cell = UICollectionCell.Instantiate<UIInventoryItemCell>();
             cell.LoadItem(item);
             // The catalog lookup can return null; ShowItemPopup then does nothing.
-            cell.OnPress(() => { ShowItemPopup(collectibleItem); });
+            cell.SetOnPress(() => { ShowItemPopup(collectibleItem); });
             return cell;
         };
     }
@@ -76,12 +76,12 @@ public class UIBackpack : UINavigationView
 
             switch (gameItem.Type)
             {
-                case GameItem.ItemType.CollectibleItem:
+                case fbs.item.GameItemType.Collectible:
                     _ = UIManager.DisplayInventoryItemPopupAsync((CollectibleItem)gameItem);
                     break;
-                case GameItem.ItemType.SafeCode:
+                case fbs.item.GameItemType.SafeCode:
                     break;
-                case GameItem.ItemType.Photo:
+                case fbs.item.GameItemType.Photo:
                     break;
             }
     }
@@ -95,7 +95,7 @@ public class UIBackpack : UINavigationView
             return;
         }
 
-        var assetRef = App.Client.State.LuckyGacha.Buyable;
+        var assetRef = Client.Client.State.LuckyGacha.Buyable;
         if (assetRef == null)
         {
             _footer.SetVisible(false);

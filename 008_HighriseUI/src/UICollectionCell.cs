@@ -7,5 +7,13 @@ namespace Highrise.UI
 	public static class UICollectionCell
 	{
 		public const string UssCollectionCell = "collection-cell";
+
+		/// <summary>A new bound cell of type TCell, marked as a collection's cell.</summary>
+		public static TCell Instantiate<TCell>() where TCell : UIView, new()
+		{
+			var cell = UIView.Instantiate<TCell>();
+			cell.AddToClassList(UssCollectionCell);
+			return cell;
+		}
 	}
 }

@@ -59,6 +59,11 @@ namespace Highrise
             private set => this.mSuperBoostBonus = value;
         }
 
+        /// <summary>
+        /// The collectible a game item stands for: the one it was made from, else one read from it.
+        /// </summary>
+        public static explicit operator CollectibleItem(GameItem item) => item == null ? null : item.Source as CollectibleItem ?? new CollectibleItem(item);
+
         public CollectibleItem(GameItem item) : base(item?.Id)
         {
             // Id 0 returns early, leaving type, account binding and metadata at their defaults.

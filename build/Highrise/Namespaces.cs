@@ -651,7 +651,6 @@ namespace Highrise.UI.Bindables { }
 namespace Highrise.UI.Bindings { }
 namespace Highrise.UI.Blocks { }
 namespace Highrise.UI.Bonfire.Rewards { }
-namespace Highrise.UI.Browser { }
 namespace Highrise.UI.Bunny { }
 namespace Highrise.UI.Card { }
 namespace Highrise.UI.Carousel { }

@@ -76,6 +76,8 @@ namespace fbs.item
         gold_pack = 54,
         // The item that a user's outfit of the day becomes once it is posted.
         OutfitOfTheDay = 55,
+        // A code that opens a safe (the backpack lists it beside collectibles and photos).
+        SafeCode = 56,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

@@ -11,6 +11,9 @@ namespace Highrise.Client
 
         public static Userdata Userdata { get; } = new Userdata();
 
+        /// <summary>The client's state as the views read it (the signed-in user, the lucky gacha).</summary>
+        public static ClientState State { get; } = new ClientState();
+
         /// <summary>The 2D room the user is in (the one the designer edits); null outside one.</summary>
         public static Highrise.VirtualWorld.Room2D Room => Highrise.VirtualWorld.Room.Current as Highrise.VirtualWorld.Room2D;
     }

@@ -183,6 +183,15 @@ namespace Highrise.Shop
         {
             return ContentId();
         }
+
+        /// <summary>
+        /// The app's link to the page: its category's name and the link's id under the app's
+        /// scheme (for example "highrise://gacha/abc").
+        /// </summary>
+        public string CreateRoutableLink()
+        {
+            return $"highrise://{AnalyticsContentType()}/{LinkId}";
+        }
         
         public void UpdateNotificationSet(bool enable) => IsNotificationSet = enable;
         
