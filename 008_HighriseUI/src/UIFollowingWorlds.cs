@@ -41,7 +41,7 @@ namespace Highrise.UI
 
             // The layout is applied after the first ReloadData call, so that first load starts
             // before the grid layout is set.
-            _section.CollectionLayout(new UICollectionLayoutGrid
+            _section.CollectionLayout(new UICollectionGridLayout
             {
                 Columns = 2,
                 Spacing = new Vector2(8, 8)
@@ -71,7 +71,7 @@ namespace Highrise.UI
         private void OnDataLoaded()
         {
             // Hidden after the first page arrives and never shown again on later reloads.
-            _loadingIndicator.Visible = false;
+            _loadingIndicator.Visible(false);
         }
 
         [Preserve]

@@ -56,6 +56,20 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>The number of columns the cells take.</summary>
+        public int Columns
+        {
+            get => _columnCount;
+            set => _columnCount = value;
+        }
+
+        /// <summary>The space between the cells; one spacing (its x) goes between rows and columns.</summary>
+        public Vector2 Spacing
+        {
+            get => new Vector2(_spacing, _spacing);
+            set => _spacing = value.x;
+        }
+
         public ICollectionCellSizeProvider CellSizeProvider
         {
             get

@@ -13,7 +13,7 @@ namespace Highrise.UI {
 
 		internal float CellsOffset => 0f;
 
-		public UICollection Collection { get; private set; }
+		public UICollection Collection { get; set; }
 		public UICollectionCells Cells { get; private set; }
 		public UIView View => Collection;
 		/// <summary>Whether the section may fold away with its collection's scroll.</summary>
