@@ -12,12 +12,6 @@ namespace Highrise
         /// <summary>The user as a friend card shows them.</summary>
         public FriendUser FriendUser => new FriendUser(this);
 
-        /// <summary>The user's age in years; null while it is not known (no message the build reads carries it).</summary>
-        public int? Age { get; set; }
-
-        /// <summary>Whether the user has allowed mature topics; off until they allow them.</summary>
-        public bool AreMatureTopicsAllowed { get; set; }
-
         /// <summary>Whether the local user's friends list holds this user.</summary>
         public bool IsFriend => Local?.FriendList?.Contains(Id) == true;
 
