@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Highrise.Localization;
 using UnityEngine.UIElements;
 
@@ -51,6 +52,9 @@ namespace Highrise
             (result ? onContinue : onClose)?.Invoke();
             onClosed?.Invoke();
         }
+
+        /// <summary>Shows the message in a popup over its parent view; done once the popup has closed.</summary>
+        public Task Show() => UISystemMessagePopover.Show(this, parentView).Closed;
 
         /// <summary>A copy with a continue button of that text.</summary>
         public SystemMessageConfig WithContinue(string text, Action onContinue = null) =>

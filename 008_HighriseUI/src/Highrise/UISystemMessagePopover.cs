@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Highrise.UI;
 using UnityEngine.UIElements;
 
@@ -12,9 +13,15 @@ namespace Highrise
         /// <summary>The message shown; null before Show.</summary>
         public SystemMessageConfig Config { get; private set; }
 
+        private readonly TaskCompletionSource<bool> _closed = new TaskCompletionSource<bool>();
+
+        /// <summary>Done once the popover has closed (left the panel).</summary>
+        public Task Closed => _closed.Task;
+
         public UISystemMessagePopover()
         {
             name = "system-message-popover";
+            RegisterCallback<DetachFromPanelEvent>(_ => _closed.TrySetResult(true));
         }
 
         /// <summary>Shows config in a popover over parentView.</summary>

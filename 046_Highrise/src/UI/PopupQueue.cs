@@ -92,6 +92,10 @@ namespace Highrise.UI
         {
             if (route is FlashPopup flash)
                 return flash.Show();
+            if (route is SystemMessageConfig message)
+                return message.Show();
+            if (route is ItemExperiencePopup items)
+                return items.Show();
 
             var shown = Module.Get<IAppCommandExecutor>().Execute(route) as VisualElement;
             if (shown?.panel == null)
