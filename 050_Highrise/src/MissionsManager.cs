@@ -34,7 +34,7 @@ namespace Highrise
         }
     }
 
-    public class MissionsManager : Module<MissionsManager>, IModule
+    public partial class MissionsManager : Module<MissionsManager>, IModule
     {
         public const string PushNotificationsSettingsIdentifier = "daily-quests/reminder";
         

@@ -200,3 +200,4 @@ global using FavoriteToggledSignal = Highrise.FavoritesCollectionUpdated;
 global using NavButtonDescriptor = Highrise.UI.UIBarButtonItem;
 global using HCCItem = Highrise.NFTItem;
 global using UISystemMessageConfig = Highrise.SystemMessageConfig;
+global using CampaignManager = Highrise.MissionsManager;

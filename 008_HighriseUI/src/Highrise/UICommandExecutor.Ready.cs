@@ -21,12 +21,12 @@ namespace Highrise
 			});
 		}
 
-		/// <summary>As QueueOnReady, for an action that takes data instead of the executor.</summary>
-		private void QueueOnReady<TData>(Action<TData, AsyncContext> action, TData data)
+		/// <summary>As QueueOnReady, for an action that runs at once for command.</summary>
+		private void QueueOnReady(Action<UICommandExecutor, AsyncContext> action, IAppCommand command)
 		{
-			QueueOnReady((_, ctx) =>
+			QueueOnReady((executor, ctx) =>
 			{
-				action(data, ctx);
+				action(executor, ctx);
 				return Task.CompletedTask;
 			});
 		}

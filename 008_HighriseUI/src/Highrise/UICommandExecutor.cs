@@ -290,7 +290,7 @@ namespace Highrise
 				{
 					// If there is no current campaign progress, campaign is null.
 					CampaignSelection campaign =
-						Module.Get<CampaignManager>().CurrentCampaignProgress?.Selections[route.CampaignChoiceType];
+						Module.Get<CampaignManager>().CurrentCampaignProgress?.Selections[route.UserCampaignId];
 			
 					IGameScreenController screenController =
 						Module.Get<IGameScreenController>();
@@ -298,7 +298,7 @@ namespace Highrise
 					if (screenController != null)
 					{
 						//Caching the campaign choice ID so we can clean up any payout panel when resuming the map
-						MissionsController.MissionChoiceCategoryId = campaign.MissionChoice.CategoryId;
+						MissionsController.MissionChoiceCategoryId = campaign.Current.Id;
 			
 						GameScreen screenBase =
 							screenController.ScreenForType(GameScreenType.MissionsBackground);
