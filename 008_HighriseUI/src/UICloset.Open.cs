@@ -121,6 +121,26 @@ namespace Highrise.UI
         public static UICloset Open(Request request, CharacterOutfit outfit, Action<Outfit> saved, PopupConfig popup = null) =>
             Show(request, InstantiateCustom(request?.Title, saved, outfit: outfit), popup);
 
+        /// <summary>What a pet closet opened through OpenForPet hands the saved look to; null for none.</summary>
+        private Action<PetLook> _petSavedCallback;
+
+        /// <summary>
+        /// Opens the pet's closet over the screen (under title, the closet's own when empty); saved
+        /// gets the pet's look each time it is saved.
+        /// </summary>
+        public static UICloset OpenForPet(PetItem pet, string title, Action<PetLook> saved)
+        {
+            var closet = InstantiateForPet(pet);
+            closet._petSavedCallback = saved;
+            if (!string.IsNullOrEmpty(title))
+            {
+                closet.Title = title;
+            }
+
+            Game.Instance.OpenInFullScreen(closet);
+            return closet;
+        }
+
         private static UICloset Show(Request request, UICloset closet, PopupConfig popup)
         {
             if (request?.View != null)

@@ -1599,6 +1599,7 @@ namespace Highrise.UI
                 // Pet saves send the first pet look in the preview outfit, so the preview must
                 // hold at least one pet entry. First() throws on an empty dictionary.
                 GameClient.Current.SendPetSaveLook(PetItem, AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
+                _petSavedCallback?.Invoke(AvatarView.GetPreviewOutfitForClone().PetOutfit.First().Value);
                 return;
             }
 

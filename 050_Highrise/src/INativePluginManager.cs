@@ -38,6 +38,10 @@ namespace Highrise
         public Task<string> GetAppPlatformDeviceUniqueIdentifier();
         public Task<string> GetDeviceOSName();
         public Task OpenNotificationSettings();
+        /// <summary>
+        /// The link that opens this app's page of the device's settings; null where the platform has none.
+        /// </summary>
+        public Task<string> GetAppSettingsDeepLink();
         public void SetUpSystemBars();
         /// <summary>
         /// Format arguments describe the samples later given to the encoder: bytes per sample,

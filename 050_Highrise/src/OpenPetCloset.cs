@@ -18,6 +18,9 @@ namespace Highrise
 
         /// <summary>How the closet's save is handed on (Immediate unless set).</summary>
         public CallbackAction Action { get; set; }
+
+        /// <summary>What a Deferred save hands the pet's saved look to.</summary>
+        public System.Action<PetLook> Callback { get; set; }
         public UIPopup.Animation Animation => _animation;
         
         private readonly UIPopup.Animation _animation;

@@ -14,9 +14,10 @@ namespace Highrise
 
         public void Push(string key)
         {
-            var text = new UIView();
-            text.Add(new Label(key.Localized()));
-            View = UIActionSheet.Show(new UIActionSheet.Configuration { Title = key, CustomView = text });
+            var panel = new UIView();
+            panel.Add(new Label(key));
+            panel.Add(new Label(key.Localized()));
+            View = UI.Game.Instance.OpenPopup(panel);
         }
     }
 }

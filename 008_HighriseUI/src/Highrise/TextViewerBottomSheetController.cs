@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise
 {
-    /// <summary>Shows a text under its title in a sheet over the screen.</summary>
+    /// <summary>Shows a text under its title in a popup over the screen.</summary>
     public class TextViewerBottomSheetController
     {
         /// <summary>The sheet that Push opened; null before.</summary>
@@ -11,9 +11,10 @@ namespace Highrise
 
         public void Push(TextViewerConfig config)
         {
-            var text = new UIView();
-            text.Add(new Label(config.Text));
-            View = UIActionSheet.Show(new UIActionSheet.Configuration { Title = config.Title, CustomView = text });
+            var sheet = new UIView();
+            sheet.Add(new Label(config.Title));
+            sheet.Add(new Label(config.Text));
+            View = UI.Game.Instance.OpenPopup(sheet);
         }
     }
 }

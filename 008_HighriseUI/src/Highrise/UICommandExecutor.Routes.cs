@@ -34,6 +34,24 @@ namespace Highrise
 			QueuedAction(() => UI.Game.Instance.ClosePopupsAndPushToNavigationStack(UIBlockedUserList.Instantiate()));
 		}
 
+		/// <summary>
+		/// Starts matchmaking and shows that it runs, in a popup whose button cancels it.
+		/// </summary>
+		private void OpenMatchmakingPopup(AppStartMatchmaking request)
+		{
+			Module.Get<IMatchmakingManager>().StartMatchmake();
+			QueuedAction(() =>
+			{
+				var popup = new UIView();
+				popup.Add(new Button(() =>
+				{
+					UIPopup.Close(popup);
+					Module.Get<IAppCommandExecutor>().Execute(new CancelMatchmaking());
+				}) { text = UI.Localize.Get("GENERIC_CANCEL") });
+				UI.Game.Instance.OpenPopup(popup, closeOnBackgroundClick: false);
+			});
+		}
+
 		/// <summary>Opens the safety dashboard: the account's privacy and safety settings.</summary>
 		private void RouteToSafetyDashboard(DeactivationState state)
 		{

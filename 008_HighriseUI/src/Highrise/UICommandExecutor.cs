@@ -24,6 +24,7 @@ using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
+using OutfitV2 = Highrise.PetLook;
 
 namespace Highrise
 {
@@ -898,7 +899,7 @@ namespace Highrise
 				{
 					// With no current room, the active panel is closed, the plaza is shown and the
 					// last video entry is replayed. Inside a room only the close prompt is shown.
-					if(roomManager.CurrentRoom?.RoomInfo?.RoomId == null)
+					if(roomManager.Room?.Info?.RoomId == null)
 					{
 						QueuedAction(()=>
 						{
