@@ -20,6 +20,7 @@ using Highrise.UserType;
 using Highrise.Feed;
 using Highrise.Localization;
 using CaltaNia;
+using Highrise.OOTD;
 using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
