@@ -26,6 +26,8 @@ using PushNotificationManager = Highrise.PushNotifications.PushNotificationManag
 using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
 using OutfitV2 = Highrise.PetLook;
+using Align = Highrise.UI.PopupAlignment;
+using IReactionManager = Highrise.IUniversalReactionManager;
 
 namespace Highrise
 {
@@ -3097,7 +3099,7 @@ namespace Highrise
 			{
 				if (post is MediaPost media)
 				{
-					EditLook(media, media.Outfit);
+					EditLook(media, media.Look);
 				}
 				else if (post is TextPost text)
 				{
@@ -3108,7 +3110,7 @@ namespace Highrise
 		
 		public void EditLook(MediaPost post, Look look)
 		{
-			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Outfit), result =>
+			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Look), result =>
 			{
 				RunAsync(async ctx =>
 				{
@@ -3458,7 +3460,7 @@ namespace Highrise
 			var expScope = OpenAgeGatedExperienceScope.FromRoom(roomAddress.RoomId);
 			QueuedAction(() =>
 			{
-				GameManager.PostRealtimeDeepLink(expScope, Client.Ctx);
+				GameManager.PostRealtimeDeepLink(expScope, Client.Client.Ctx);
 			});
 		}
 
@@ -3721,7 +3723,7 @@ namespace Highrise
 			// Opens fullscreen when forced, or when the setting asks for fullscreen and the item
 			// is not a pet. A missing settings object counts as fullscreen.
 			bool useFullscreenPanel = forceFullscreenPanel || (shopDetailPopupType == ItemInfoPopupType.ItemInfoPopupFullScreen && 
-			                                                   configuration.Content.item.Item.ItemType != fbs.item.GameItemType.Pet);
+			                                                   configuration.Content.item.Type != fbs.item.GameItemType.Pet);
 			
 			if (useFullscreenPanel)
 			{
@@ -3781,7 +3783,7 @@ namespace Highrise
 
 				//Need to edit the configuration before fetching related items
 				configuration.Content = new PurchasableItem(configuration.Content.gacha,
-					Config.CrewApp.ShopUi.LootboxDescriptions.Find(x=>x.ColourVariant.Equals(configuration.Content.gacha.Name)));
+					Highrise.App.Config.CrewApp.ShopUi.LootboxDescriptions.Find(x=>x.ColourVariant.Equals(configuration.Content.gacha.Name)));
 				
 				var pluginManager = Module.Get<INativePluginManager>();
 				var pluginName = await pluginManager.GetAppPlatformDeviceUniqueIdentifier();
