@@ -13,5 +13,8 @@ namespace Highrise
 
 		/// <summary>The application's object, which the commands' views show under.</summary>
 		private GameObject gameObject => UIApplication.Instance.gameObject;
+
+		/// <summary>The app shell the commands' screens show in.</summary>
+		private CrewApp app => AppState.CrewApp;
 	}
 }
