@@ -63,6 +63,8 @@ namespace Highrise.UI
         public class PopupConfig
         {
             public VisualElement parent;
+            /// <summary>Where the closet sits against popoverOrigin; None opens it as a popup.</summary>
+            public PopupAlignment alignment;
             public bool closeOnBackgroundClick = true;
             public bool dimBackground = true;
             public VisualElement popoverOrigin;
@@ -111,7 +113,8 @@ namespace Highrise.UI
 
         /// <summary>
         /// Opens a custom closet of contents (the user's inventory without them) for request, in
-        /// the popup that popup describes when the request asks for one, else over the screen;
+        /// the popup that popup describes when the request asks for one (a popover by its origin when
+        /// it has one and an alignment), else over the screen;
         /// saved gets the saved outfit.
         /// </summary>
         public static UICloset Open(Request request, IEnumerable<CharacterClothing> contents, Action<Outfit> saved, PopupConfig popup = null) =>
@@ -148,9 +151,14 @@ namespace Highrise.UI
                 closet.ConfigureForLooks(request.View);
             }
 
-            if (request?.InPopup == true && popup != null)
+            if (request?.InPopup == true && popup?.popoverOrigin != null && popup.alignment != PopupAlignment.None)
             {
                 Game.Instance.OpenPopover(closet, popup.popoverOrigin, closeOnBackgroundClick: popup.closeOnBackgroundClick,
+                    dimBackground: popup.dimBackground, onClosed: popup.onClosed, parentView: popup.parent);
+            }
+            else if (request?.InPopup == true && popup != null)
+            {
+                Game.Instance.OpenPopup(closet, closeOnBackgroundClick: popup.closeOnBackgroundClick,
                     dimBackground: popup.dimBackground, onClosed: popup.onClosed, parentView: popup.parent);
             }
             else
