@@ -20,10 +20,12 @@ using Highrise.UserType;
 using Highrise.Feed;
 using Highrise.Localization;
 using CaltaNia;
+using Highrise.OOTD;
 using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
+using OutfitV2 = Highrise.PetLook;
 using Align = Highrise.UI.PopupAlignment;
 using IReactionManager = Highrise.IUniversalReactionManager;
 
@@ -900,7 +902,7 @@ namespace Highrise
 				{
 					// With no current room, the active panel is closed, the plaza is shown and the
 					// last video entry is replayed. Inside a room only the close prompt is shown.
-					if(roomManager.CurrentRoom?.RoomInfo?.RoomId == null)
+					if(roomManager.Room?.Info?.RoomId == null)
 					{
 						QueuedAction(()=>
 						{
