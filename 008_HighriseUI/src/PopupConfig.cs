@@ -49,6 +49,13 @@ namespace Highrise.UI
 
         public UnityEngine.UIElements.VisualElement parentView;
 
+        /// <summary>The same as parentView, under the name the action sheets' configs use.</summary>
+        public UnityEngine.UIElements.VisualElement parent
+        {
+            readonly get => parentView;
+            set => parentView = value;
+        }
+
         public UnityEngine.UIElements.VisualElement popoverOrigin;
 
         public PopupAlignment alignment;

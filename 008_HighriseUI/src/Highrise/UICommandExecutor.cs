@@ -25,6 +25,8 @@ using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
 using Align = Highrise.UI.PopupAlignment;
 using IReactionManager = Highrise.IUniversalReactionManager;
+using IInbox = Highrise.Inbox.InboxManager;
+using IWallet = Highrise.WalletManager.IWalletManager;
 
 namespace Highrise
 {
@@ -1628,7 +1630,7 @@ namespace Highrise
 					panel.Push(
 						Module.Get<ILoginManager>(),
 						Module.Get<PopupQueue>(),
-						Module.Get<UIManager>(),
+						Module.Get<UI.UIManager>(),
 						Module.Get<IInbox>(),
 						Module.Get<PushNotificationManager>());
 
