@@ -6,6 +6,9 @@ namespace Highrise
 {
 	public partial class UICommandExecutor
 	{
+		/// <summary>Where the executor's popups are placed.</summary>
+		private readonly ScreenProvider screenProvider = new ScreenProvider();
+
 		/// <summary>
 		/// Opens the message request of the route's user over its parent view: their conversation
 		/// with the local user, in a prompt to accept, delete or block it.
