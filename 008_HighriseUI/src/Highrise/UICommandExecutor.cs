@@ -27,6 +27,7 @@ using Align = Highrise.UI.PopupAlignment;
 using IReactionManager = Highrise.IUniversalReactionManager;
 using IInbox = Highrise.Inbox.InboxManager;
 using IWallet = Highrise.WalletManager.IWalletManager;
+using UserProfileService = Highrise.IUserManager;
 
 namespace Highrise
 {
@@ -1734,7 +1735,7 @@ namespace Highrise
 
 		private static UIView OpenPopup(OpenPopup openPopup)
 		{
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 
 			UIView view = openPopup.View;
 
@@ -1776,7 +1777,7 @@ namespace Highrise
 					wallet = view.Config.wallet
 				});
 
-			Module.Get<UIController>().PublishModal(popup);
+			UIController.Instance.PublishModal(popup);
 
 			return view;
 		}
@@ -1803,7 +1804,7 @@ namespace Highrise
 					wallet = alert.View.Config.wallet
 				});
 
-			Module.Get<UIController>().PublishModal(popup);
+			UIController.Instance.PublishModal(popup);
 
 			return alert.View;
 		}
@@ -1813,7 +1814,7 @@ namespace Highrise
 			UIModal modal = new UIModal();
 			modal.Push();
 
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			return uiController.ShowModal(modal, openModal.CreateNavController).View;
 		}
 
@@ -1932,7 +1933,7 @@ namespace Highrise
 		/// </summary>
 		private static UIPopup OpenScreen(UIView view, bool canBeQueued = false, UIPopup.Animation animation = UIPopup.Animation.FadeIn, PopupConfig config = default, UIPopup.ShouldCloseDelegate shouldClose = null)
 		{
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			UIPopup popup = uiController.CreatePopup();
 			popup.Setup(view);
 			popup.showAnimation = animation;
@@ -2686,7 +2687,7 @@ namespace Highrise
 		void IAppCommandExecutor.ShowCommunityGuidelines()
 		{
 			var guidelines = new CommunityGuidelinesController();
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			uiController.PublishModal(guidelines);
 			guidelines.Open();
 		}
