@@ -5,6 +5,9 @@ namespace Highrise
     {
         public GameScreenType Type { get; }
 
+        /// <summary>The screen's id among the panels (UIController.ClosePanel): its type.</summary>
+        public GameScreenType Id => Type;
+
         public GameScreen(GameScreenType type)
         {
             Type = type;

@@ -1,4 +1,5 @@
 using Highrise.Localization;
+using Highrise.UI.Controllers;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -101,6 +102,43 @@ namespace Highrise.UI
             public static PositioningData From(PopupAlignment alignment) => new PositioningData { Alignment = alignment, Animation = UIPopup.Animation.FadeIn };
 
             public static PositioningData From(UIPopup.Animation animation) => new PositioningData { Alignment = PopupAlignment.None, Animation = animation };
+        }
+
+        /// <summary>Opens config's message in a popup and returns it; its Task ends with the answer.</summary>
+        public SimpleResultPopup ShowModal(SystemMessageConfig config)
+        {
+            var popup = new SimpleResultPopup(config);
+            Push(popup, false);
+            return popup;
+        }
+
+        /// <summary>Shows config's message as an alert over its parent view (the screen without one).</summary>
+        public void ShowAlert(SystemMessageConfig config) => UISystemMessagePopover.Show(config, config.parentView);
+
+        /// <summary>
+        /// Opens config's message in front of the loading of state (which holds the rest of the
+        /// screen) until the user answers it.
+        /// </summary>
+        public SimpleResultPopup PublishBlockingPopup(SystemMessageConfig config, LoadingController.State state)
+        {
+            var loading = LoadingController.TryStart(Game.Instance, state);
+            var popup = ShowModal(config);
+            PublishModal(popup);
+            popup.Task.ContinueWith(_ => UIView.RunOnMainThread(() => loading?.Stop()));
+            return popup;
+        }
+
+        /// <summary>The game screen shown now (null without a screen controller).</summary>
+        public GameScreen ActivePanel => Module.TryGet<IGameScreenController>(out var screens) ? screens.CurrentScreen : null;
+
+        /// <summary>
+        /// Closes the game screen of type id when it is the one shown: moves from it to the
+        /// background screen.
+        /// </summary>
+        public void ClosePanel(GameScreenType? id)
+        {
+            if (id is { } type && ActivePanel?.Type == type)
+                _ = Module.Get<IGameScreenController>().Transition(type, GameScreenType.Background);
         }
 
         /// <summary>Runs action with the app's controller.</summary>

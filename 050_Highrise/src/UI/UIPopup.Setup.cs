@@ -25,6 +25,12 @@ namespace Highrise.UI
         /// <summary>The popup of the game screen that UIController.Push opened for this one.</summary>
         public UIView Opened { get; set; }
 
+        /// <summary>
+        /// What closes with the popup when it is dismissed: with DismissAny, the other popups open
+        /// on the game screen close too.
+        /// </summary>
+        public PopupDismissStrategy dismissStrategy { get; set; }
+
         /// <summary>Makes view the view that the popup shows once it opens (UIController.Push).</summary>
         public void Setup(UIView view)
         {

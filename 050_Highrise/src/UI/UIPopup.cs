@@ -395,6 +395,9 @@ namespace Highrise.UI
         /// </summary>
         private void Dismiss()
         {
+            if (dismissStrategy == PopupDismissStrategy.DismissAny)
+                Game.Instance?.Query<UIPopup>().ForEach(popup => { if (popup != this && !popup.IsClosing) popup.Close(); });
+
             _background.parent.Remove(_background);
             if (_wallet != null)
             {

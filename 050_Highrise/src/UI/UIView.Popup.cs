@@ -1,4 +1,5 @@
 using System;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -17,6 +18,14 @@ namespace Highrise.UI
         {
             BindHierarchy(this);
             setup?.Invoke(this);
+        }
+
+        /// <summary>Adds the shared style sheet of tag (the resource named after it) to the view's.</summary>
+        public void Setup(StyleSheetTag tag)
+        {
+            var sheet = UnityEngine.Resources.Load<StyleSheet>(tag.ToString());
+            if (sheet != null)
+                styleSheets.Add(sheet);
         }
     }
 }
