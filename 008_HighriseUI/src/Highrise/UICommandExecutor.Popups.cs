@@ -9,6 +9,9 @@ namespace Highrise
 		/// <summary>Where the executor's popups are placed.</summary>
 		private readonly ScreenProvider screenProvider = new ScreenProvider();
 
+		/// <summary>What the share popups share through.</summary>
+		private IShareManager socialManager => Module.Get<IShareManager>();
+
 		/// <summary>
 		/// Opens the message request of the route's user over its parent view: their conversation
 		/// with the local user, in a prompt to accept, delete or block it.

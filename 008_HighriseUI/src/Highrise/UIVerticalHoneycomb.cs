@@ -10,7 +10,7 @@ namespace Highrise
     /// </summary>
     public class UIVerticalHoneycomb : IPopupRoute
     {
-        public VisualElement ParentView { get; private set; }
+        public VisualElement ParentView { get; protected set; }
 
         public bool ShouldBeQueued => true;
 
