@@ -28,6 +28,9 @@ using CurrencyType = fbs.item.CurrencyType;
 using OutfitV2 = Highrise.PetLook;
 using Align = Highrise.UI.PopupAlignment;
 using IReactionManager = Highrise.IUniversalReactionManager;
+using IInbox = Highrise.Inbox.InboxManager;
+using IWallet = Highrise.WalletManager.IWalletManager;
+using UserProfileService = Highrise.IUserManager;
 
 namespace Highrise
 {
@@ -1631,7 +1634,7 @@ namespace Highrise
 					panel.Push(
 						Module.Get<ILoginManager>(),
 						Module.Get<PopupQueue>(),
-						Module.Get<UIManager>(),
+						Module.Get<UI.UIManager>(),
 						Module.Get<IInbox>(),
 						Module.Get<PushNotificationManager>());
 
@@ -1735,7 +1738,7 @@ namespace Highrise
 
 		private static UIView OpenPopup(OpenPopup openPopup)
 		{
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 
 			UIView view = openPopup.View;
 
@@ -1777,7 +1780,7 @@ namespace Highrise
 					wallet = view.Config.wallet
 				});
 
-			Module.Get<UIController>().PublishModal(popup);
+			UIController.Instance.PublishModal(popup);
 
 			return view;
 		}
@@ -1804,7 +1807,7 @@ namespace Highrise
 					wallet = alert.View.Config.wallet
 				});
 
-			Module.Get<UIController>().PublishModal(popup);
+			UIController.Instance.PublishModal(popup);
 
 			return alert.View;
 		}
@@ -1814,7 +1817,7 @@ namespace Highrise
 			UIModal modal = new UIModal();
 			modal.Push();
 
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			return uiController.ShowModal(modal, openModal.CreateNavController).View;
 		}
 
@@ -1933,7 +1936,7 @@ namespace Highrise
 		/// </summary>
 		private static UIPopup OpenScreen(UIView view, bool canBeQueued = false, UIPopup.Animation animation = UIPopup.Animation.FadeIn, PopupConfig config = default, UIPopup.ShouldCloseDelegate shouldClose = null)
 		{
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			UIPopup popup = uiController.CreatePopup();
 			popup.Setup(view);
 			popup.showAnimation = animation;
@@ -2687,7 +2690,7 @@ namespace Highrise
 		void IAppCommandExecutor.ShowCommunityGuidelines()
 		{
 			var guidelines = new CommunityGuidelinesController();
-			UIController uiController = Module.Get<UIController>();
+			UIController uiController = UIController.Instance;
 			uiController.PublishModal(guidelines);
 			guidelines.Open();
 		}
