@@ -10,5 +10,26 @@ namespace Highrise.UI
         /// main app shows gifts. No file names the build that sets it, so this client is the main app.
         /// </summary>
         public static bool IsUGCApp() => false;
+
+        /// <summary>What a route asks the store to open: a sale, and where the route came from.</summary>
+        public class Request
+        {
+            public Request(Highrise.Analytics.Events.ShopTracking.IapSaleSource? source, Highrise.Shop.IShopSale sale)
+            {
+                Source = source;
+                Sale = sale;
+            }
+
+            public Highrise.Analytics.Events.ShopTracking.IapSaleSource? Source { get; }
+
+            public Highrise.Shop.IShopSale Sale { get; }
+        }
+
+        /// <summary>Opens the shop tab at the request's sale (the store sale a shop link offers).</summary>
+        public static void Open(Request request)
+        {
+            var sale = (request.Sale as Highrise.Shop.ShopLinkSale)?.Sale;
+            Game.Instance.OpenInShop(UICashShop.Instantiate(Highrise.Shop.CashShopPage.Sales, sale, request.Source ?? default));
+        }
     }
 }

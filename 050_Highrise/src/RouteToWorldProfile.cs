@@ -11,6 +11,13 @@ namespace Highrise
 		public bool PreventContainerHiding { get; }
 		public string Password { get; }
 
+		/// <summary>The page of the user's worlds to open the profile from, and the world that page starts at.</summary>
+		public int Page { get; set; }
+		public string FromRoomId { get; set; }
+
+		/// <summary>The owned room whose profile (of the world's parcel) opens; null for the world's own.</summary>
+		public string ChangeStringForParcelInRoomId { get; set; }
+
 		/// <summary>
 		/// Only worldId and instanceId are required. preventContainerHiding defaults to true,
 		/// unlike OpenFullscreen, where it defaults to false.

@@ -45,6 +45,11 @@ namespace fbs.item
         ItemFragment = 21,
         Gemstone = 22,
         Thread = 23,
-        Promocode = PromoTokens
+        Promocode = PromoTokens,
+        // What a route to the currency shop names: no currency (the default shop), the free cash
+        // vault, and hype beside US dollars in the cash shop.
+        NoCurrencySpecified = 24,
+        FreeCash = 25,
+        Hype = 26
     }
 }

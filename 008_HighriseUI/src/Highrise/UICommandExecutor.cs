@@ -23,6 +23,7 @@ using LocalizedStrings = Peltabex.Localization.LocalizedStrings;
 using PushNotificationManager = Highrise.PushNotifications.PushNotificationManager;
 using Conversation = Highrise.Inbox.Conversation;
 using CurrencyType = fbs.item.CurrencyType;
+using RedeemCouponCodeResponse = fbs.networking.socket.shop.RedeemCouponCodeResponseCode;
 
 namespace Highrise
 {
@@ -2078,7 +2079,7 @@ namespace Highrise
 		
 		void IAppCommandExecutor.OpenMailTo(string mail)
 		{
-			Client.Invoke(Message.OpenMailTo(mail));
+			Application.OpenURL($"mailto:{mail}");
 		}
 		
 		private void OpenCurrencyShop(RouteToCurrencyShop routeToCashShop)
@@ -2102,7 +2103,7 @@ namespace Highrise
 						break;
 					case CurrencyType.USD:
 					case CurrencyType.Hype:
-						OpenCashShop(routeToCashShop);
+						OpenCashShop(new RouteToCashShop(default, null, routeToCashShop.Source) { ProductId = routeToCashShop.ProductId });
 						
 						break;
 					case CurrencyType.Custom:
@@ -2309,7 +2310,7 @@ namespace Highrise
 				else
 				{
 					//Go to General Shop UI
-					QueuedAction(() => Store.Open(new Store.Request(routeToSale.Source, sale)));
+					QueuedAction(() => UI.Store.Open(new UI.Store.Request(routeToSale.Source, sale)));
 				}
 			}
 		}
@@ -2394,7 +2395,7 @@ namespace Highrise
 									break;
 
 								// An already used code shows the same message as an invalid one.
-								case RedeemCouponCodeResponse.AlreadyUsed:
+								case RedeemCouponCodeResponse.AlreadyRedeemed:
 									QueuedUIAction(() =>
 									{
 										UIController.Instance.FlashPopup("coupon_code_invalid");
@@ -2577,9 +2578,9 @@ namespace Highrise
 				var worlds = await GameServices.Get().GetMyWorlds(routeToWorldProfile.Page, routeToWorldProfile.FromRoomId, ctx);
 				// Only the first of the user's worlds is opened. An empty or null list does
 				// nothing.
-				if (worlds != null && worlds.Items.Length > 0)
+				if (worlds != null && worlds.Worlds.Length > 0)
 				{
-					var worldProfile = await GameServices.Get().GetWorldProfile(worlds.Items[0].RoomId, routeToWorldProfile.ChangeStringForParcelInRoomId, ctx);
+					var worldProfile = await GameServices.Get().GetWorldProfile(worlds.Worlds[0].Id, routeToWorldProfile.ChangeStringForParcelInRoomId, ctx);
 					string sanitizedId = worldProfile.Id;
 					
 					Inventory.OwnerInventory.RoomEditor.TryGetOwnedRoom(sanitizedId, out Room editedRoom);

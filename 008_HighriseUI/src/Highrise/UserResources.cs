@@ -13,6 +13,9 @@ namespace Highrise
         {
         }
 
+        /// <summary>The local user's free cash (the vault's currency), as the inventory counts it.</summary>
+        public int GetFreeCashBalance() => Inventory.Inventory.StateReader.GetItemCount(fbs.item.CurrencyType.FreeCash);
+
         /// <summary>The user of that name, or null when there is none.</summary>
         public Task<User> GetByUsername(string username) => UserManager.Instance.GetUserByNameAsync(AsyncContext.Default, username);
 

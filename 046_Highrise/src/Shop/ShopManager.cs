@@ -33,7 +33,8 @@ using BuyClosetCartResponse = Peltabex.Shop.BuyClosetCartResponse;
 namespace Highrise.Shop
 {
     [ModuleInterface(typeof(IShopManager))]
-    public class ShopManager : Module<ShopManager>, IModule, IShopManager
+    [ModuleInterface(typeof(ICashManager))]
+    public class ShopManager : Module<ShopManager>, IModule, IShopManager, ICashManager
     {
         /// <summary>
         /// Sample 100% of sale impressions
@@ -1339,6 +1340,12 @@ namespace Highrise.Shop
             return new GiftPage(response);
         }
         
+        /// <summary>The shop page's links whose store sale sells the product.</summary>
+        public async Task<ShopPageLink[]> GetShopListFromProductId(string productId) =>
+            (await GetShopPageAsync(AsyncContext.Default, ShopPageIdentifier.Shop)).Links
+                .Where(link => link.Sale != null && link.Sale.IAPId == productId)
+                .ToArray();
+
         public Task<ShopPageLink[]> GetCurrencyShopLinks(fbs.item.CurrencyType type, string customCurrencyId)
         {
             // A single currency is wrapped in a one-element array for the batch request.

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Highrise.Shop
 {
-    public class ShopPageLink
+    public class ShopPageLink : IShopPageLink
     {
         public string LinkId { get; }
         public fbs.shop.ShopPageLinkCategory Category { get; }
@@ -95,6 +95,12 @@ namespace Highrise.Shop
         public fbs.shop.ShopLinkDataType DataType { get; }
         public string DataId { get; }
         public bool IsAd => DataType == AdDataType;
+
+        /// <summary>The shop the link opens (its data id when it opens a shop); null for any other target.</summary>
+        public string ShopId => DataType == fbs.shop.ShopLinkDataType.Shop ? DataId : null;
+
+        /// <summary>The currency the link's offer is priced in.</summary>
+        public fbs.item.CurrencyType CurrencyType => Cost.Type;
 
         /// <summary>The user whose shop (backpack, wardrobe) the link opens, and the sub-shop it opens; null for the shop's own.</summary>
         public string OwnerId { get; }

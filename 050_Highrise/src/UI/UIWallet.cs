@@ -241,7 +241,9 @@ namespace Highrise.UI
 			}
 
 			var uiCurrency = new UICurrency( currencyType, customCurrencyId, (int)HighriseAppManager.GetBalance( currency ) );
-			uiCurrency.name = $"{currencyType}";
+			// Named by its purchase currency (one name a value): CurrencyType's aliases (Gold, GOLD)
+			// give a value whichever of its names the runtime finds first.
+			uiCurrency.name = customCurrencyId ?? $"{currency}";
 			uiCurrency.RegisterCallback<ClickEvent>( ( e ) => OnCurrencyTap( currencyType, customCurrencyId ) );
 			Add( uiCurrency );
 		}

@@ -11,13 +11,14 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public RedeemCouponCodeResponseCode Code
     {
       get
       {
-        return default(RedeemCouponCodeResponseCode);
+        int o = __p.__offset(4);
+        return o != 0 ? (RedeemCouponCodeResponseCode)__p.bb.GetSbyte(o + __p.bb_pos) : RedeemCouponCodeResponseCode.Success;
       }
     }
 
@@ -29,7 +30,8 @@ namespace fbs.networking.socket.shop
     {
       get
       {
-        return null;
+        int o = __p.__offset(6);
+        return o != 0 ? (fbs.networking.socket.shop.RedeemCouponCodeSuccessResponse?)(new fbs.networking.socket.shop.RedeemCouponCodeSuccessResponse()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
       }
     }
   }

@@ -15,4 +15,7 @@ public enum RedeemCouponCodeResponseCode : sbyte
 	Expired = 2,
 	[Cpp2ILInjected.Token(Token = "0x4000624")]
 	NotEligible = 3,
+	// A code the server does not know, and one whose uses have run out.
+	Invalid = 4,
+	TooManyUses = 5,
 }

@@ -11,14 +11,15 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     public RedeemCouponCodeSuccessResponse __assign(
         int _i,
         ByteBuffer _bb
     )
     {
-      return default(RedeemCouponCodeSuccessResponse);
+      __init(_i, _bb);
+      return this;
     }
 
 
@@ -27,14 +28,16 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public fbs.item.GameItem? Rewards(int j)
     {
-      return null;
+      int o = __p.__offset(4);
+      return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
     }
 
     public int RewardsLength
     {
       get
       {
-        return 0;
+        int o = __p.__offset(4);
+        return o != 0 ? __p.__vector_len(o) : 0;
       }
     }
   }
