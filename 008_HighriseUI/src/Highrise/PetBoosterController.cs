@@ -1,0 +1,24 @@
+using Highrise.UI;
+
+namespace Highrise
+{
+	/// <summary>
+	/// The item info of a pet offer: its view, with the related items it shows.
+	/// </summary>
+	public class PetBoosterController
+	{
+		public RelatedItemUtils RelatedItemUtils { get; set; }
+
+		/// <summary>The pet's sound selection button.</summary>
+		public SelectionButtonViewModel ButtonViewModel { get; set; }
+
+		public ItemInfoListConfiguration ListConfiguration { get; private set; }
+
+		/// <summary>Builds the info view of the configuration's offer, in its list.</summary>
+		public UIView WithData(ItemInfoConfiguration configuration, ItemInfoListConfiguration listConfiguration)
+		{
+			ListConfiguration = listConfiguration;
+			return UIItemInfo.Instantiate(configuration);
+		}
+	}
+}
