@@ -56,7 +56,7 @@ namespace Highrise
 		/// </summary>
 		public uint StyleIndex { get => _styleIndex; internal set => _styleIndex = value; }
 
-		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId) { _accountBound = accountBound; _wornAmount = accountBound ? item.AccountBoundWornAmount : item.WornAmount; _activePalette = item.ActivePalette; _styleIndex = item.SelectedStyle; }
+		public ClothingItem(fbs.clothing.ClothingItem item, bool accountBound, bool isInRemoteInventory) : base(item.DescriptorId) { _accountBound = accountBound; _count = (int)(item.OwnedAmount + item.AccountBoundAmount); _wornAmount = accountBound ? item.AccountBoundWornAmount : item.WornAmount; _activePalette = item.ActivePalette; _styleIndex = item.SelectedStyle; }
 
 		public ClothingItem(ClothingEntity entity, ClothingDescriptor descriptor) : this(descriptor, activePalette: entity.ColorId) { }
 

@@ -54,6 +54,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheBackpackListsTheItemsTheUserHolds()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			var drawer = Game.Instance.Q<UIProfile>().Q<UIBottomDrawer>("outfit-drawer");
+			run.Input(() => drawer.Content.Query<UIItemCell>().ToList().Count == 4, "tap closet-button");
+
+			// The backpack that the user options menu's OpenBackpack opens lists the four clothing items the server
+			// gave the new user (data/closet.json), a cell each, with its count.
+			var backpack = UIBackpack.Instantiate();
+			Game.Instance.OpenPopup(backpack);
+			Assert.True(LoginTests.Run.Until(() => backpack.Query<UIInventoryItemCell>().ToList().Count == 4));
+			Assert.All(backpack.Query<UIInventoryItemCell>().ToList(), cell => Assert.Equal("1", cell.Q<Label>("count").text));
+		}
+
+		[Fact]
 		public void AnItemTriedOnInTheClosetIsWornUntilUndone()
 		{
 			var cap = new Peltabex.Shop.ClosetItem(new GameItem("hat-n_starter_cap", 1));
