@@ -8,6 +8,8 @@ namespace fbs.inbox
     {
         Left = 0,
         Right = 1,
-        Footer = 2
+        Footer = 2,
+        // The first rich component's place, as a banner asks for a custom component there.
+        RichComponentPosition01 = 3
     }
 }

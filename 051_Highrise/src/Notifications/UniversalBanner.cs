@@ -8,12 +8,23 @@ namespace Highrise.Notifications
     /// </summary>
     public class UniversalBanner : Banner
     {
-        public IUniversalBannerContent Content { get; private set; }
+        public IUniversalBannerContent Content { get; protected set; }
 
         /// <summary>
         /// Duration to show banner. 0 (or under) to show forever.
         /// </summary>
-        public float Duration { get; private set; }
+        public float Duration { get; protected set; }
+
+        /// <summary>
+        /// Where the banner ranks among banners waiting to show: a higher priority ranks first.
+        /// </summary>
+        public int Priority { get; protected set; }
+
+        /// <summary>
+        /// Whether the banner hides by itself once its Duration has passed; false keeps it until it is
+        /// dismissed.
+        /// </summary>
+        public bool AutoHide { get; protected set; } = true;
 
         /// <summary>
         /// A duration of zero or less keeps the banner shown until it is dismissed.

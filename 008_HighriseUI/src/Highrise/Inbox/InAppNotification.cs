@@ -75,6 +75,15 @@ namespace Highrise.Inbox
 		};
 
 		/// <summary>
+		/// An empty notice, received now, that an initializer fills.
+		/// </summary>
+		public InAppNotification()
+		{
+			_components = new IUniversalBannerComponent[0];
+			_receivedAt = DateTime.UtcNow;
+		}
+
+		/// <summary>
 		/// A notice from the server.
 		/// </summary>
 		public InAppNotification(fbs.inbox.InAppNotification notification)

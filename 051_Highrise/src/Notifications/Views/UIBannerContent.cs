@@ -23,5 +23,10 @@ namespace Highrise.Notifications.Views
 		/// Does nothing by default; content overrides it to react to banner taps.
 		/// </summary>
 		public virtual void OnClick() { }
+
+		/// <summary>
+		/// Shows the banner's content; content that shows a universal banner overrides it.
+		/// </summary>
+		public virtual void SetBannerContent(UniversalBanner banner) { }
 	}
 }

@@ -70,6 +70,8 @@ public class UIUniversalBannerContent : UIBannerContent
 		return content;
 	}
 
+	public override void SetBannerContent(UniversalBanner banner) => Bind(banner);
+
 	/// <summary>
 	/// Shows the banner's title (styled as having none when it is empty) and message.
 	/// </summary>
