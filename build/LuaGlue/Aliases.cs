@@ -12,3 +12,4 @@ global using MarshalRay = Peltabex.Client.MarshalRay;
 global using MarshalRaycastHit = Peltabex.Client.MarshalRaycastHit;
 global using Asset = Peltabex.Assets.Asset;
 global using HapticFeedbackType = Peltabex.Haptics.HapticFeedbackType;
+global using PressEffect = Highrise.UI.PressEffect;

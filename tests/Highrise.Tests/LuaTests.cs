@@ -45,8 +45,16 @@ namespace Highrise.Tests
 				vm.RegisterGlueTypes();
 				if (ev != null)
 				{
-					// Managed code hands the chunk a value of the type, as the global ev.
-					ScriptBridge.PushObject(vm.Unmanaged, ev, typeCode);
+					// Managed code hands the chunk a value of the type, as the global ev (as glue
+					// pushes values when no type code is given).
+					if (typeCode == 0)
+					{
+						LuaGlue.PushObject(vm.Unmanaged, ev);
+					}
+					else
+					{
+						ScriptBridge.PushObject(vm.Unmanaged, ev, typeCode);
+					}
 					LuaInterop.SetGlobal(vm.Unmanaged, "ev");
 				}
 				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
@@ -188,6 +196,110 @@ namespace Highrise.Tests
 			// set_position reaches the managed event, get_position reads it back.
 			Assert.Equal(34, result);
 			Assert.Equal(new UnityEngine.Vector2(3, 4), press.Position);
+		}
+
+		[Fact]
+		public void ChunkPrintsAPositionThroughItsTostringOverloadsAndAMemberRaisesUnlessCalledWithColon()
+		{
+			(double result, string error) = Run(@"
+				local tostr = getmetatable(ev).__tostring
+				local ok, message = pcall(function() return Position.Absolute() end)
+				local okNone = pcall(tostr)
+				return (tostring(ev) == 'Relative' and 1 or 0) + (tostr(ev, 2.5) == 'Relative' and 10 or 0) + (message:find(""':' operator"") and 100 or 0) + ((ok or okNone) and 1000 or 0)
+			", UnityEngine.UIElements.Position.Relative);
+			Assert.Null(error);
+			// Both overloads print the value by name; a member read with '.' and a call with no
+			// value raise.
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
+		public void ChunkReadsAndSetsTheComponentsOfAVector2ThatGluePushes()
+		{
+			(double result, string error) = Run(@"
+				ev.x = ev.x + 1
+				return ev.x * 10 + ev.y
+			", new UnityEngine.Vector2(3, 4));
+			Assert.Null(error);
+			// A Vector2 pushed as State.Push pushes it (PressEvent's screenPosition) has x and y.
+			Assert.Equal(44, result);
+		}
+
+		[Fact]
+		public void ChunkReadsAPointerUpEventsFieldsThroughItsGetEntries()
+		{
+			(double result, string error) = Run(@"
+				local ok = pcall(function() ev.button = 2 end)
+				return ev.button + (ev.pointerType == '' and 10 or 0) + (ev.tilt.y == 0 and 100 or 0) + (ev.actionKey and 0 or 1000) + (tostring(ev) ~= nil and 10000 or 0) + (ok and 100000 or 0)
+			", UnityEngine.UIElements.PointerUpEvent.GetPooled(), 9804998583755700741);
+			Assert.Null(error);
+			// A fresh event's button is -1, its type and tilt empty, no key held; its fields have
+			// no setters.
+			Assert.Equal(-1 + 10 + 100 + 1000 + 10000, result);
+		}
+
+		[Fact]
+		public void ChunkReadsATextAssetThroughTheMembersItsGlueRegistersInTheHighriseTable()
+		{
+			(double result, string error) = Run(@"
+				local ok = pcall(function() ev.text = 'other' end)
+				return (ev.text == 'hey' and 1 or 0) + 10 * ev.dataSize + 1000 * ev.bytes[1] + (tostring(ev):find('^highrise.TextAsset: 0x') and 1000000 or 0) + (ok and 10000000 or 0)
+			", new UnityEngine.TextAsset("hey"));
+			Assert.Null(error);
+			// Its text, size and first byte ('h' is 104) read back, it prints as highrise's; its
+			// text cannot be set.
+			Assert.Equal(1 + 30 + 104000 + 1000000, result);
+		}
+
+		[Fact]
+		public void ChunkSetsTheTapThresholdThroughATapGesturesHighriseMembers()
+		{
+			float threshold = TapGesture.CancelThreshold;
+			try
+			{
+				(double result, string error) = Run(@"
+					ev.cancelThreshold = 20
+					return ev.cancelThreshold + ev.durationThreshold
+				", new TapGesture());
+				Assert.Null(error);
+				// The set threshold reads back, beside the duration one; taps measure against it.
+				Assert.Equal(20 + TapGesture.DurationThreshold, result, 4);
+				Assert.Equal(20, TapGesture.CancelThreshold);
+			}
+			finally
+			{
+				TapGesture.CancelThreshold = threshold;
+			}
+		}
+
+		[Fact]
+		public void ChunkRenamesACharacterAnimationEventThroughTheRegistryMetatableOfItsName()
+		{
+			var animationEvent = Highrise.Client.Characters.CharacterAnimationEvent.GetPooled("wave");
+			(double result, string error) = Run(@"
+				local before = ev.name
+				ev.name = 'jump'
+				local ok = pcall(function() ev.name = 5 end)
+				local okFunction = pcall(function() ev.functionName = 'x' end)
+				return (before == 'wave' and 1 or 0) + (ev.name == 'jump' and 10 or 0) + (ev.functionName == nil and 100 or 0) + (ok and 1000 or 0) + (okFunction and 10000 or 0)
+			", animationEvent);
+			Assert.Null(error);
+			// The name reads and is set (a number is no name); functionName has no setter.
+			Assert.Equal(111, result);
+			Assert.Equal("jump", animationEvent.Name);
+		}
+
+		[Fact]
+		public void ChunkTakesCellLayoutMembersFromItsGlobalAndPrintsThemByTheirHashedTostring()
+		{
+			(double result, string error) = Run(@"
+				local hexagon = CellLayout.Hexagon
+				local byName = getmetatable(hexagon)['2114714177753436438']
+				return (tostring(hexagon) == '[CellLayout]' and 1 or 0) + (byName(hexagon) == 'Hexagon' and 10 or 0) + (getmetatable(CellSwizzle.ZYX)['2114714177753436438'](CellSwizzle.ZYX) == 'ZYX' and 100 or 0)
+			");
+			Assert.Null(error);
+			// The plain __tostring names the type, the hashed overload the member.
+			Assert.Equal(111, result);
 		}
 
 		[Fact]

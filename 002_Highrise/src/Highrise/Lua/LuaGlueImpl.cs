@@ -102,6 +102,7 @@ namespace Highrise.Lua
 		/// </summary>
 		public static unsafe void RegisterTypesToState(LuaInterop.State* state)
 		{
+			LuaUtils.CreateHighriseTable(state);
 			foreach (GlueType glue in s_glueTypes)
 			{
 				int top = LuaInterop.GetTop(state);
@@ -109,6 +110,8 @@ namespace Highrise.Lua
 				{
 					DefineIfAbsent(state, glue);
 					glue.Register(state);
+					LuaUtils.ApplyHighriseMembers(state, glue.LuaName, glue.TypeCode);
+					Extensions.LuaObjectRegistry.ApplyNamedMetatable(state, glue.LuaName, glue.TypeCode);
 				}
 				catch (Exception e)
 				{

@@ -136,6 +136,16 @@ namespace Highrise.Lua
 		/// </summary>
 		private static readonly List<MethodDelegate> s_callbacks = new List<MethodDelegate>();
 
+		[ThreadStatic]
+		private static unsafe State* s_currentState;
+
+		/// <summary>
+		/// The state of the managed callback that a script is running now (null outside one):
+		/// glue that reads its arguments without the state handle (LuaObjectRegistry) reads them
+		/// there.
+		/// </summary>
+		public static unsafe State* CurrentState => s_currentState;
+
 		/// <summary>
 		/// A native function pointer for a script-callable method. The method runs inside a guard:
 		/// an exception it throws is recorded with Error, and the native side raises it as a Lua
@@ -152,6 +162,8 @@ namespace Highrise.Lua
 				}
 				MethodDelegate guarded = state =>
 				{
+					State* caller = s_currentState;
+					s_currentState = state;
 					try
 					{
 						return method(state);
@@ -160,6 +172,10 @@ namespace Highrise.Lua
 					{
 						Error(state, e is LuaRuntimeException ? e.Message : e.GetType().Name + ": " + e.Message);
 						return -1;
+					}
+					finally
+					{
+						s_currentState = caller;
 					}
 				};
 				s_callbacks.Add(guarded);

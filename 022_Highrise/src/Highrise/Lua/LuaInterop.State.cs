@@ -81,6 +81,26 @@ namespace Highrise.Lua
 				lua_setglobal(state, name);
 			}
 
+			/// <summary>
+			/// The 1-based number of the overload whose argument count range takes the call's
+			/// argument count, or 0 when none does; signature describes the overloads.
+			/// </summary>
+			public unsafe int CheckSignatureGroup((int Min, int Max) first, (int Min, int Max) second, out LuaRuntimeMethodSignatureAttribute signature)
+			{
+				s_pushed = 0;
+				signature = new LuaRuntimeMethodSignatureAttribute(first, second);
+				int count = lua_gettop(Ptr);
+				return count >= first.Min && count <= first.Max ? 1 : count >= second.Min && count <= second.Max ? 2 : 0;
+			}
+
+			/// <summary>Raises a call that no overload takes, naming what was expected.</summary>
+			public unsafe void ThrowArgumentException(int index, string expected)
+			{
+				throw new LuaRuntimeException($"bad argument #{index}: no overload takes {lua_gettop(Ptr)} argument(s), expected {expected}", Ptr);
+			}
+
+			public unsafe double ToNumber(int index) => LuaInterop.ToNumber(Ptr, index);
+
 			public unsafe void PushString(string value) => lua_pushstring(Ptr, value);
 
 			public unsafe void PushFunction(delegate*<State*, int> function)
@@ -100,6 +120,20 @@ namespace Highrise.Lua
 			public unsafe void SetTable(int index) => lua_settable(Ptr, index);
 
 			public unsafe void Pop(int count) => LuaInterop.Pop(Ptr, count);
+		}
+
+		/// <summary>
+		/// Reads the argument at the 1-based index into a value type's self (an enum from its
+		/// number too); anything else raises.
+		/// </summary>
+		public static unsafe void CopyFrom<T>(ref this T self, State* state, int index) where T : struct
+		{
+			object read = index <= lua_gettop(state) ? ScriptBridge.GetObject(state, index - 1) : null;
+			if (!(read is T) && !(read is double && typeof(T).IsEnum))
+			{
+				throw new LuaRuntimeException($"argument {index} is not a {typeof(T).Name}");
+			}
+			Read(state, index, out self);
 		}
 
 		/// <summary>

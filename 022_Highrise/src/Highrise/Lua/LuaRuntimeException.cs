@@ -20,6 +20,15 @@ namespace Highrise.Lua
 		}
 
 		/// <summary>
+		/// Raises the message as the error of the argument at the 1-based index of the running
+		/// glue call.
+		/// </summary>
+		public static unsafe void PushArgumentError(LuaInterop.State* state, int index, string message)
+		{
+			throw new LuaRuntimeException($"bad argument #{index}: {message}", state);
+		}
+
+		/// <summary>
 		/// The message for a call whose self is missing or of the wrong type.
 		/// </summary>
 		public static string GetMessage(LuaRuntimeMethodSignature signature)

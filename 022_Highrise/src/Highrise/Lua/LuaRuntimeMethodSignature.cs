@@ -45,6 +45,32 @@ namespace Highrise.Lua
 			Parameters = parameterTypes;
 		}
 
+		/// <summary>
+		/// An overload known by the kinds of its result and arguments (glue that tells its overloads
+		/// apart with State.CheckSignatureGroup); its text names them.
+		/// </summary>
+		public LuaRuntimeMethodSignature(LuaType returnType, params LuaType[] argumentTypes)
+		{
+			Signature = $"{returnType}, ({string.Join<LuaType>(", ", argumentTypes)})";
+		}
+
+		/// <summary>
+		/// An overload known by its managed argument and result types and the generator's hash of
+		/// it (glue that registers through LuaObjectRegistry); set by an object initializer.
+		/// </summary>
+		public LuaRuntimeMethodSignature()
+		{
+		}
+
+		public Type[] arg_types;
+
+		public Type[] ret_types;
+
+		public ulong method_hash;
+
+		/// <summary>The overload's key in its type's metatable: its hash.</summary>
+		public string name => method_hash.ToString();
+
 		private readonly LuaRuntimeType[] _argumentTypes;
 
 		/// <summary>

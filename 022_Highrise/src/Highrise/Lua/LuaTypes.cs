@@ -17,6 +17,11 @@ namespace Highrise.Lua
 		private const int LUA_TFUNCTION = 6;
 
 		/// <summary>
+		/// The argument counts that one overload takes, from min to max (State.CheckSignatureGroup).
+		/// </summary>
+		public static (int Min, int Max) Create(int min, int max) => (min, max);
+
+		/// <summary>
 		/// Pops the type's name and the table of its callbacks on top of it, and adds the
 		/// callbacks to the type's record under the type code (made if absent).
 		/// </summary>

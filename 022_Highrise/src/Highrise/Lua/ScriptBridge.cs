@@ -91,8 +91,9 @@ namespace Highrise.Lua
 				case Value.ValueType.Struct:
 				{
 					string typeName = LuaGlueRegistry.FullNameOfTypeCode(value.TypeCode);
-					Type type = typeName != null ? FindType(typeName) : null;
-					return type != null ? Marshal.PtrToStructure(value.Pointer, type) : null;
+					Type type = (typeName != null ? FindType(typeName) : null) ?? Internal.LuaGlue.TypeCodeToType(value.TypeCode);
+					// The glue pushes an enum as its int value.
+					return type == null ? null : type.IsEnum ? Enum.ToObject(type, *(int*)value.Pointer) : Marshal.PtrToStructure(value.Pointer, type);
 				}
 				default: return null;
 			}

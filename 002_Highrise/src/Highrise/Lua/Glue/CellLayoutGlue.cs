@@ -118,7 +118,7 @@ namespace Highrise.Lua.Glue {
             lua_setglobal(state, LuaName);
             // Built only on first registration; the metatype registrations below run on every
             // call.
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = _Instance___tostring_2114714177753436438.name, func = Instance___tostring2114714177753436438 },
                     new LuaL_Reg { name = _Instance___tostring_816324925204185162.name, func = Instance___tostring816324925204185162 },
@@ -136,9 +136,8 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "Rectangle", func = get_Rectangle },
                     new LuaL_Reg { },
                 });
-                // The hashed tostring entries are also kept in the instance table so values can
-                // look them up.
-                luaL_newlib(state, new LuaL_Reg[] {
+                // The values' index and newindex handlers, beside the hashed tostring entries.
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = _Instance___tostring_2114714177753436438.name, func = Instance___tostring2114714177753436438 },
                     new LuaL_Reg { name = _Instance___tostring_816324925204185162.name, func = Instance___tostring816324925204185162 },
@@ -146,7 +145,6 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
                 lua_pushobject(state, typeof(UnityEngine.Grid.CellLayout));
                 lua_setfield(state, -2, "__type");
                 // Pops the metatable left by luaL_newmetatable.

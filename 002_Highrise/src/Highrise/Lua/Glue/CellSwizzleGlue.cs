@@ -137,7 +137,7 @@ namespace Highrise.Lua.Glue {
             lua_pushobject(state, typeof(UnityEngine.Grid.CellSwizzle));
             lua_setglobal(state, LuaName);
             // Metatable contents are built only once per state; a repeat call leaves them alone.
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = _Instance___tostring_2114714177753436438.name, func = Instance___tostring2114714177753436438 },
                     new LuaL_Reg { name = _Instance___tostring_816324925204185162.name, func = Instance___tostring816324925204185162 },
@@ -157,9 +157,8 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "ZYX", func = get_ZYX },
                     new LuaL_Reg { },
                 });
-                // The instance table combines index and newindex handlers with both tostring
-                // variants.
-                luaL_newlib(state, new LuaL_Reg[] {
+                // The values' index and newindex handlers, beside both tostring variants.
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = _Instance___tostring_2114714177753436438.name, func = Instance___tostring2114714177753436438 },
                     new LuaL_Reg { name = _Instance___tostring_816324925204185162.name, func = Instance___tostring816324925204185162 },
@@ -167,7 +166,6 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
                 lua_pushobject(state, typeof(UnityEngine.Grid.CellSwizzle));
                 lua_setfield(state, -2, "__type");
                 // Balances the stack after luaL_newmetatable.

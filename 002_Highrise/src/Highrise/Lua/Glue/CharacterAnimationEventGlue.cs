@@ -20,7 +20,7 @@ namespace Highrise.Lua.Glue {
             try {
                 var _args = Require(1);
                 // functionName is returned as stored on the event.
-                return ReturnValue(((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).functionName);
+                return ReturnValue(((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).FunctionName);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -30,7 +30,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_name(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).name);
+                return ReturnValue(((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).Name);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -41,7 +41,7 @@ namespace Highrise.Lua.Glue {
             try {
                 // Require accepts only a string value for name.
                 var _args = Require(2, typeof(Highrise.Client.Characters.CharacterAnimationEvent), typeof(string));
-                ((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).name = ((string) _args[1]);
+                ((Highrise.Client.Characters.CharacterAnimationEvent) _args[0]).Name = ((string) _args[1]);
                 return ReturnValue();
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
@@ -54,7 +54,7 @@ namespace Highrise.Lua.Glue {
             lua_pushobject(state, typeof(Highrise.Client.Characters.CharacterAnimationEvent));
             lua_setglobal(state, LuaName);
             // The metatable is created and filled only on first registration.
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__tostring", func = null },
                     new LuaL_Reg { name = "__index", func = null },
@@ -66,12 +66,11 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "name", func = get_name },
                     new LuaL_Reg { },
                 });
-                luaL_newlib(state, new LuaL_Reg[] {
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
                 lua_pushobject(state, typeof(Highrise.Client.Characters.CharacterAnimationEvent));
                 lua_setfield(state, -2, "__type");
                 lua_pop(state, 1);

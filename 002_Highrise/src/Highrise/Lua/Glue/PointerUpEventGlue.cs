@@ -30,7 +30,7 @@ namespace Highrise.Lua.Glue
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __target = default;
             // Reads the event from stack slot 1 into the local before it is used.
-            __target.CopyFrom(__ptr, 1);
+            __target = __target.CopyFrom(__ptr, 1);
 	        string __result = __target.ToString();
 	        __ptr->Push(__result);
 	        // Return hands control back to the runtime, which decides how many values the script
@@ -43,7 +43,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // Every getter follows the same shape: check one argument, copy the event from slot 1,
 	        // read one property, push it and return.
 	        bool __result = __self.actionKey;
@@ -56,7 +56,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        bool __result = __self.altKey;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -67,7 +67,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // The angle is pushed as a double because Lua numbers carry no separate float type.
 	        double __result = __self.altitudeAngle;
 	        __ptr->Push(__result);
@@ -79,7 +79,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        double __result = __self.azimuthAngle;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -90,7 +90,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        int __result = __self.button;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -101,7 +101,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        int __result = __self.clickCount;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -112,7 +112,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        bool __result = __self.commandKey;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -123,7 +123,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        bool __result = __self.ctrlKey;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -134,7 +134,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // The target is pushed with the handler interface's type code, so scripts see it as
 	        // that interface and not as its concrete class.
 	        global::UnityEngine.UIElements.IEventHandler __result = __self.currentTarget;
@@ -147,7 +147,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // Vector values are pushed through the runtime's own vector conversion, not as tables
 	        // built here.
 	        global::UnityEngine.Vector3 __result = __self.deltaPosition;
@@ -160,7 +160,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        double __result = __self.deltaTime;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -171,7 +171,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // The type id is a long; Lua may lose precision on values past 2^53 if its numbers are
 	        // doubles.
 	        long __result = __self.eventTypeId;
@@ -184,7 +184,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        bool __result = __self.isPrimary;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -195,7 +195,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector3 __result = __self.localPosition;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -206,7 +206,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        int __result = __self.pointerId;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -217,7 +217,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        // The pointer type comes across as a plain Lua string.
 	        string __result = __self.pointerType;
 	        __ptr->Push(__result);
@@ -229,7 +229,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector3 __result = __self.position;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -240,7 +240,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        int __result = __self.pressedButtons;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -251,7 +251,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        double __result = __self.pressure;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -262,7 +262,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector2 __result = __self.radius;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -273,7 +273,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector2 __result = __self.radiusVariance;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -284,7 +284,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        bool __result = __self.shiftKey;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -295,7 +295,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        double __result = __self.tangentialPressure;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -306,7 +306,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        global::UnityEngine.Vector2 __result = __self.tilt;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -317,7 +317,7 @@ namespace Highrise.Lua.Glue
         {
 	        __ptr->CheckArgumentCount(1);
 	        global::UnityEngine.UIElements.PointerUpEvent __self = default;
-            __self.CopyFrom(__ptr, 1);
+            __self = __self.CopyFrom(__ptr, 1);
 	        double __result = __self.twist;
 	        __ptr->Push(__result);
 	        return __ptr->Return();
@@ -333,163 +333,136 @@ namespace Highrise.Lua.Glue
 	        // SetTable call finds it at -3.
 	        state->PushStaticTable(LuaName, TypeCode);
 	        {
-		        // Each block pushes a light userdata key followed by the function and its Lua
-		        // name; the runtime's SetTable uses the entries above the table to register one
-		        // member.
-		        state->PushLightUserData(0);
-		        // The tostring entry carries no name string, so the runtime treats it as the
-		        // type's text conversion and not as a named member.
+		        // Each block pushes a member's key and then its function; SetTable(-3) stores it
+		        // in the table (get_X keys are the getters that a value's X reads).
+		        state->PushString("__tostring");
+		        // The tostring entry is the type's text conversion, not a named member.
 		        state->PushFunction(&Instance___tostring);
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_actionKey");
 		        state->PushFunction(&get_actionKey);
-		        state->PushString("actionKey");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_altKey");
 		        state->PushFunction(&get_altKey);
-		        state->PushString("altKey");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_altitudeAngle");
 		        state->PushFunction(&get_altitudeAngle);
-		        state->PushString("altitudeAngle");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_azimuthAngle");
 		        state->PushFunction(&get_azimuthAngle);
-		        state->PushString("azimuthAngle");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_button");
 		        state->PushFunction(&get_button);
-		        state->PushString("button");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_clickCount");
 		        state->PushFunction(&get_clickCount);
-		        state->PushString("clickCount");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_commandKey");
 		        state->PushFunction(&get_commandKey);
-		        state->PushString("commandKey");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_ctrlKey");
 		        state->PushFunction(&get_ctrlKey);
-		        state->PushString("ctrlKey");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_currentTarget");
 		        state->PushFunction(&get_currentTarget);
-		        state->PushString("currentTarget");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_deltaPosition");
 		        state->PushFunction(&get_deltaPosition);
-		        state->PushString("deltaPosition");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_deltaTime");
 		        state->PushFunction(&get_deltaTime);
-		        state->PushString("deltaTime");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_eventTypeId");
 		        state->PushFunction(&get_eventTypeId);
-		        state->PushString("eventTypeId");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_isPrimary");
 		        state->PushFunction(&get_isPrimary);
-		        state->PushString("isPrimary");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_localPosition");
 		        state->PushFunction(&get_localPosition);
-		        state->PushString("localPosition");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_pointerId");
 		        state->PushFunction(&get_pointerId);
-		        state->PushString("pointerId");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_pointerType");
 		        state->PushFunction(&get_pointerType);
-		        state->PushString("pointerType");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_position");
 		        state->PushFunction(&get_position);
-		        state->PushString("position");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_pressedButtons");
 		        state->PushFunction(&get_pressedButtons);
-		        state->PushString("pressedButtons");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_pressure");
 		        state->PushFunction(&get_pressure);
-		        state->PushString("pressure");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_radius");
 		        state->PushFunction(&get_radius);
-		        state->PushString("radius");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_radiusVariance");
 		        state->PushFunction(&get_radiusVariance);
-		        state->PushString("radiusVariance");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_shiftKey");
 		        state->PushFunction(&get_shiftKey);
-		        state->PushString("shiftKey");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_tangentialPressure");
 		        state->PushFunction(&get_tangentialPressure);
-		        state->PushString("tangentialPressure");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_tilt");
 		        state->PushFunction(&get_tilt);
-		        state->PushString("tilt");
 		        state->SetTable(-3);
 	        }
 	        {
-		        state->PushLightUserData(0);
+		        state->PushString("get_twist");
 		        state->PushFunction(&get_twist);
-		        state->PushString("twist");
 		        state->SetTable(-3);
 	        }
 	        // Pops the static table so registration leaves the stack as it found it.

@@ -67,13 +67,13 @@ namespace Highrise.Lua.Glue
 		[AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
 		unsafe static int Instance___tostring2114714177753436438(LuaInterop.State* __ptr)
 		{
-			__ptr->CheckArgumentCount(1);
+			__ptr->CheckArgumentCount(2);
 			Position __target = default;
 			__target.CopyFrom(__ptr, 1);
-			// A fractional Lua number is truncated toward zero by the int cast before it reaches
-			// ToString.
+			// The number is read (truncated to an int), but an enum's ToString takes none: the
+			// value prints by its name.
 			int __arg0 = (int)__ptr->ToNumber(2);
-			string __result = __target.ToString((int)__arg0);
+			string __result = __target.ToString();
 			__ptr->Push(__result);
 			return __ptr->Return();
 		}
@@ -98,20 +98,18 @@ namespace Highrise.Lua.Glue
 		{
 			state->PushStaticTable(LuaName, TypeCode);
 			{
-				state->PushLightUserData(0);
+				state->PushString("__tostring");
 				state->PushFunction(&Instance___tostring);
 				state->SetTable(-3);
 			}
 			{
-				state->PushLightUserData(0);
-				state->PushFunction(&get_Absolute);
 				state->PushString("Absolute");
+				state->PushFunction(&get_Absolute);
 				state->SetTable(-3);
 			}
 			{
-				state->PushLightUserData(0);
-				state->PushFunction(&get_Relative);
 				state->PushString("Relative");
+				state->PushFunction(&get_Relative);
 				state->SetTable(-3);
 			}
 			state->Pop(1);

@@ -65,13 +65,13 @@ namespace Highrise.Lua.Glue
 		[AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
 		unsafe static int Instance___tostring2114714177753436438(LuaInterop.State* __ptr)
 		{
-			__ptr->CheckArgumentCount(1);
+			__ptr->CheckArgumentCount(2);
 			PressEffect __target = default;
 			__target.CopyFrom(__ptr, 1);
-			// The second Lua argument is truncated to an int before it is passed as the ToString
-			// argument.
+			// The number is read (truncated to an int), but an enum's ToString takes none: the
+			// value prints by its name.
 			int __arg0 = (int)__ptr->ToNumber(2);
-			string __result = __target.ToString((int)__arg0);
+			string __result = __target.ToString();
 			__ptr->Push(__result);
 			return __ptr->Return();
 		}
@@ -96,26 +96,23 @@ namespace Highrise.Lua.Glue
 		{
 			state->PushStaticTable(LuaName, TypeCode);
 			{
-				state->PushLightUserData(0);
+				state->PushString("__tostring");
 				state->PushFunction(&Instance___tostring);
 				state->SetTable(-3);
 			}
 			{
-				state->PushLightUserData(0);
-				state->PushFunction(&get_Highlight);
 				state->PushString("Highlight");
+				state->PushFunction(&get_Highlight);
 				state->SetTable(-3);
 			}
 			{
-				state->PushLightUserData(0);
-				state->PushFunction(&get_NONE);
 				state->PushString("NONE");
+				state->PushFunction(&get_NONE);
 				state->SetTable(-3);
 			}
 			{
-				state->PushLightUserData(0);
-				state->PushFunction(&get_Press);
 				state->PushString("Press");
+				state->PushFunction(&get_Press);
 				state->SetTable(-3);
 			}
 			state->Pop(1);

@@ -24,7 +24,7 @@ namespace Highrise.Lua.Glue
 				// Get 'self' arg
 				var self = (TapGesture)LuaUtils.GetUnityObject(__ptr, 1);
 				// Return double
-				lua_pushnumber(__ptr, self.cancelThreshold);
+				lua_pushnumber(__ptr, TapGesture.CancelThreshold);
 				return 1;
 			}
 			catch (Exception ex)
@@ -42,7 +42,7 @@ namespace Highrise.Lua.Glue
 				// Get 'self' arg
 				var self = (TapGesture)LuaUtils.GetUnityObject(__ptr, 1);
 				// Return double
-				lua_pushnumber(__ptr, self.durationThreshold);
+				lua_pushnumber(__ptr, TapGesture.DurationThreshold);
 				return 1;
 			}
 			catch (Exception ex)
@@ -64,8 +64,8 @@ namespace Highrise.Lua.Glue
 				var self = (TapGesture)LuaUtils.GetUnityObject(__ptr, 1);
 				// Get 'value' arg
 				var value = LuaUtils.BoxedDoubleToSingle(lua_tonumber(__ptr, 2));
-				// Setup 'self.cancelThreshold'
-				self.cancelThreshold = value;
+				// Setup 'TapGesture.CancelThreshold'
+				TapGesture.CancelThreshold = value;
 				return 0;
 			}
 			catch (Exception ex)
@@ -84,8 +84,8 @@ namespace Highrise.Lua.Glue
 				var self = (TapGesture)LuaUtils.GetUnityObject(__ptr, 1);
 				// Get 'value' arg
 				var value = LuaUtils.BoxedDoubleToSingle(lua_tonumber(__ptr, 2));
-				// Setup 'self.durationThreshold'
-				self.durationThreshold = value;
+				// Setup 'TapGesture.DurationThreshold'
+				TapGesture.DurationThreshold = value;
 				return 0;
 			}
 			catch (Exception ex)
@@ -135,12 +135,16 @@ namespace Highrise.Lua.Glue
 			lua_pushstring(state, "__tostring");
 			lua_pushcclosure(state, Instance___tostring, 0);
 			lua_settable(state, -3);
-			LuaBindings.lua_pushstring_checked(state, "cancelThreshold");
+			LuaBindings.lua_pushstring_checked(state, "get_cancelThreshold");
 			lua_pushcclosure(state, get_cancelThreshold, 0);
+			lua_settable(state, -3);
+			LuaBindings.lua_pushstring_checked(state, "set_cancelThreshold");
 			lua_pushcclosure(state, set_cancelThreshold, 0);
 			lua_settable(state, -3);
-			LuaBindings.lua_pushstring_checked(state, "durationThreshold");
+			LuaBindings.lua_pushstring_checked(state, "get_durationThreshold");
 			lua_pushcclosure(state, get_durationThreshold, 0);
+			lua_settable(state, -3);
+			LuaBindings.lua_pushstring_checked(state, "set_durationThreshold");
 			lua_pushcclosure(state, set_durationThreshold, 0);
 			lua_settable(state, -3);
 			// Stores the finished TapGesture table into "highrise". It must come after every entry

@@ -138,10 +138,28 @@ namespace Highrise.Lua.Glue
         private static unsafe int get_up(LuaInterop.State* __ptr) { return 0; }
 
         [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
-        private static unsafe int get_x(LuaInterop.State* __ptr) { return 0; }
+        private static unsafe int get_x(LuaInterop.State* __ptr)
+        {
+            var _self0 = (UnityEngine.Vector2*)ScriptBridge.GetValueType(__ptr, 0);
+            if (_self0 == null)
+            {
+                return Value.WriteError(__ptr, LuaRuntimeException.GetMessage("get_x"));
+            }
+            Value.PushNumber(__ptr, _self0->x);
+            return 1;
+        }
 
         [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
-        private static unsafe int get_y(LuaInterop.State* __ptr) { return 0; }
+        private static unsafe int get_y(LuaInterop.State* __ptr)
+        {
+            var _self0 = (UnityEngine.Vector2*)ScriptBridge.GetValueType(__ptr, 0);
+            if (_self0 == null)
+            {
+                return Value.WriteError(__ptr, LuaRuntimeException.GetMessage("get_y"));
+            }
+            Value.PushNumber(__ptr, _self0->y);
+            return 1;
+        }
 
         [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_zero(LuaInterop.State* __ptr) { return 0; }
@@ -272,14 +290,46 @@ namespace Highrise.Lua.Glue
         private static unsafe int Static___unm(LuaInterop.State* __ptr) { return 0; }
 
         [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
-        private static unsafe int set_x(LuaInterop.State* __ptr) { return 0; }
+        private static unsafe int set_x(LuaInterop.State* __ptr)
+        {
+            var _self0 = (UnityEngine.Vector2*)ScriptBridge.GetValueType(__ptr, 0);
+            if (_self0 == null)
+            {
+                return Value.WriteError(__ptr, LuaRuntimeException.GetMessage("set_x"));
+            }
+            _self0->x = (float)(*ScriptBridge.GetValue(__ptr, 1)).Number;
+            return 0;
+        }
 
         [AOT.MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
-        private static unsafe int set_y(LuaInterop.State* __ptr) { return 0; }
+        private static unsafe int set_y(LuaInterop.State* __ptr)
+        {
+            var _self0 = (UnityEngine.Vector2*)ScriptBridge.GetValueType(__ptr, 0);
+            if (_self0 == null)
+            {
+                return Value.WriteError(__ptr, LuaRuntimeException.GetMessage("set_y"));
+            }
+            _self0->y = (float)(*ScriptBridge.GetValue(__ptr, 1)).Number;
+            return 0;
+        }
 
         /// <summary>
         /// Call this once per interpreter state, before any script refers to the type by LuaName.
         /// </summary>
-        public static unsafe void RegisterType(LuaInterop.State* state) { }
+        public static unsafe void RegisterType(LuaInterop.State* state)
+        {
+            // The components, keyed as in Vector3Glue: get_/set_ with a by-ref receiver, so a
+            // script's vector is read and written in place.
+            var registry = LuaInterop.Helpers.GetRegistryValue(state, "LuaGlueRegistry");
+            registry.AddHandler("UnityEngine.Vector2", "get_x", "System.Single, (UnityEngine.Vector2&)()", get_x);
+            registry.AddHandler("UnityEngine.Vector2", "get_y", "System.Single, (UnityEngine.Vector2&)()", get_y);
+            registry.AddHandler("UnityEngine.Vector2", "set_x", "System.Void, (UnityEngine.Vector2&)(System.Single)", set_x);
+            registry.AddHandler("UnityEngine.Vector2", "set_y", "System.Void, (UnityEngine.Vector2&)(System.Single)", set_y);
+            if (registry.name == "LuaGlueRegistry")
+            {
+                registry.RegisterTypeCode(TypeCode, "UnityEngine.Vector2");
+                registry.RegisterTypeCode(ArrayTypeCode, "UnityEngine.Vector2[]");
+            }
+        }
     }
 }

@@ -174,7 +174,7 @@ namespace Highrise.Lua.Internal
 
         public static Type TypeCodeToType(ulong typeCode)
         {
-            return s_typeCodeToTypeDelegate(typeCode);
+            return s_typeCodeToTypeDelegate?.Invoke(typeCode);
         }
 
         public static ulong TypeNameToTypeCode(string typeName)

@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Highrise.Lua.Extensions
+{
+	/// <summary>
+	/// The calls of the glue that reads its arguments without the state handle
+	/// (CharacterAnimationEventGlue, CellLayoutGlue, CapsuleColliderGlue, ...): a callback takes
+	/// its arguments with Require and answers with ReturnValue or ThrowError, all on the state of
+	/// the call running now (LuaInterop.CurrentState). Its RegisterType fills the metatable named
+	/// by the type with luaL_setfuncs; the type's values get those members.
+	/// </summary>
+	public static class LuaObjectRegistry
+	{
+		/// <summary>A named function of a luaL_setfuncs list; a nameless entry ends the list.</summary>
+		public struct LuaL_Reg
+		{
+			public string name;
+			public LuaInterop.MethodDelegate func;
+		}
+
+		/// <summary>
+		/// The call's arguments, as many as count (any number for -1), each of its type where
+		/// types are given; another count or type raises.
+		/// </summary>
+		public static unsafe object[] Require(int count, params Type[] types)
+		{
+			LuaInterop.State* L = LuaInterop.CurrentState;
+			int top = LuaInterop.lua_gettop(L);
+			if (count >= 0 && top != count)
+			{
+				throw new LuaRuntimeException($"expected {count} argument(s), got {top}", L);
+			}
+			object[] args = new object[top];
+			for (int i = 0; i < top; i++)
+			{
+				args[i] = ScriptBridge.GetObject(L, i);
+				if (i < types.Length && !types[i].IsInstanceOfType(args[i]))
+				{
+					throw new LuaRuntimeException($"argument {i + 1} must be a {types[i].Name}", L);
+				}
+			}
+			return args;
+		}
+
+		private static readonly HashSet<ulong> s_enumTypes = new HashSet<ulong>();
+
+		/// <summary>
+		/// Makes the type record of an enum under its code (unless it exists); the members that
+		/// its glue puts in the metatable of its name are then its global's too (CellLayout.Hexagon).
+		/// </summary>
+		public static unsafe void RegisterEnumType(LuaInterop.State* L, ulong typeCode, Type type)
+		{
+			lock (s_enumTypes)
+			{
+				s_enumTypes.Add(typeCode);
+			}
+			LuaInterop.DefineType(L, LuaGlueRegistry.NameOfTypeCode(typeCode) ?? type.Name, typeCode, 0, (int)LuaInterop.TypeFlags.Struct, 0);
+		}
+
+		/// <summary>The code of a managed type as scripts know it.</summary>
+		public static ulong GetLuaTypeCode(this Type type) => LuaGlueRegistry.TypeCodeOf(type);
+
+		/// <summary>
+		/// Makes the type records of an overload's argument and result types that are glue types
+		/// (numbers, strings and booleans are the VM's own).
+		/// </summary>
+		public static unsafe void register_metatype(LuaInterop.State* L, LuaRuntimeMethodSignature signature)
+		{
+			foreach (Type type in (signature.arg_types ?? Type.EmptyTypes).Concat(signature.ret_types ?? Type.EmptyTypes))
+			{
+				if (type.IsPrimitive || type == typeof(string))
+				{
+					continue;
+				}
+				ulong code = type.GetLuaTypeCode();
+				LuaInterop.DefineType(L, LuaGlueRegistry.NameOfTypeCode(code) ?? type.Name, code, 0, (int)(type.IsValueType ? LuaInterop.TypeFlags.Struct : LuaInterop.TypeFlags.Managed), 0);
+			}
+		}
+
+		/// <summary>A call with no results.</summary>
+		public static int ReturnValue() => 0;
+
+		/// <summary>Pushes the call's result as the glue pushes values.</summary>
+		public static unsafe int ReturnValue(object value)
+		{
+			Internal.LuaGlue.PushObject(LuaInterop.CurrentState, value);
+			return 1;
+		}
+
+		/// <summary>Raises the message as the call's error.</summary>
+		public static unsafe int ThrowError(string message)
+		{
+			LuaInterop.Error(LuaInterop.CurrentState, message);
+			return 0;
+		}
+
+		/// <summary>
+		/// Pushes a value as the glue pushes values; a type is pushed as its global class table.
+		/// </summary>
+		public static unsafe void lua_pushobject(LuaInterop.State* L, object value)
+		{
+			if (value is Type type)
+			{
+				LuaInterop.lua_getglobal(L, LuaGlueRegistry.NameOfTypeCode(LuaGlueRegistry.TypeCodeOf(type)) ?? type.Name);
+				return;
+			}
+			Internal.LuaGlue.PushObject(L, value);
+		}
+
+		/// <summary>
+		/// Sets each named function of the list in the table on top; an entry without a function
+		/// leaves its field as it is.
+		/// </summary>
+		public static unsafe void luaL_setfuncs(LuaInterop.State* L, LuaL_Reg[] functions)
+		{
+			foreach (LuaL_Reg entry in functions)
+			{
+				if (entry.name == null || entry.func == null)
+				{
+					continue;
+				}
+				LuaInterop.lua_pushcclosure(L, entry.func, 0);
+				LuaInterop.lua_setfield(L, -2, entry.name);
+			}
+		}
+
+		/// <summary>
+		/// __index of such a metatable: a function under the key is the getter that the value's
+		/// key reads; another entry is itself.
+		/// </summary>
+		public static unsafe int Instance___index(LuaInterop.State* L)
+		{
+			if (LuaInterop.lua_getmetatable(L, 1) == 0)
+			{
+				LuaInterop.lua_pushnil(L);
+				return 1;
+			}
+			LuaInterop.lua_pushvalue(L, 2);
+			LuaInterop.lua_rawget(L, -2);
+			if (LuaInterop.lua_isfunction(L, -1))
+			{
+				LuaInterop.lua_pushvalue(L, 1);
+				LuaInterop.lua_call(L, 1, 1);
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// __newindex of such a metatable: the setter of the key on the type's global (its __type)
+		/// takes the value; a key without one raises.
+		/// </summary>
+		public static unsafe int Instance___newindex(LuaInterop.State* L)
+		{
+			if (LuaInterop.lua_getmetatable(L, 1) != 0 && LuaInterop.lua_getfield(L, -1, "__type") == 5)
+			{
+				LuaInterop.lua_pushvalue(L, 2);
+				LuaInterop.lua_rawget(L, -2);
+				if (LuaInterop.lua_isfunction(L, -1))
+				{
+					LuaInterop.lua_pushvalue(L, 1);
+					LuaInterop.lua_pushvalue(L, 3);
+					LuaInterop.lua_call(L, 2, 0);
+					return 0;
+				}
+			}
+			throw new LuaRuntimeException($"cannot set {LuaInterop.lua_tostring(L, 2)}", L);
+		}
+
+		/// <summary>
+		/// Puts the entries of the metatable that such glue registered under the type's name on
+		/// the metatable of the type's values, so values that managed code pushes find them.
+		/// </summary>
+		internal static unsafe void ApplyNamedMetatable(LuaInterop.State* L, string name, ulong typeCode)
+		{
+			int top = LuaInterop.lua_gettop(L);
+			if (LuaInterop.luaL_getmetatable(L, name) == 5 && LuaInterop.lua_getfield(L, -1, "__type") == 5)
+			{
+				LuaInterop.lua_pop(L, 1);
+				int members = LuaInterop.lua_gettop(L);
+				LuaInterop.CreateUserDataMetaTable(L, typeCode);
+				LuaInterop.lua_pushnil(L);
+				while (LuaInterop.lua_next(L, members) != 0)
+				{
+					LuaInterop.lua_pushvalue(L, -2);
+					LuaInterop.lua_insert(L, -2);
+					LuaInterop.lua_rawset(L, members + 1);
+				}
+				bool isEnum;
+				lock (s_enumTypes)
+				{
+					isEnum = s_enumTypes.Contains(typeCode);
+				}
+				if (isEnum && LuaInterop.lua_getfield(L, members + 1, "__class") == 5 && LuaInterop.lua_getmetatable(L, -1) != 0)
+				{
+					// An enum's members are its global's getters: CellLayout.Hexagon is the value.
+					LuaInterop.lua_getfield(L, -1, "__sgetters");
+					int getters = LuaInterop.lua_gettop(L);
+					LuaInterop.lua_pushnil(L);
+					while (LuaInterop.lua_next(L, members) != 0)
+					{
+						if (LuaInterop.lua_isfunction(L, -1) && LuaInterop.lua_type(L, -2) == 4 && !LuaInterop.lua_tostring(L, -2).StartsWith("__", StringComparison.Ordinal))
+						{
+							LuaInterop.lua_pushvalue(L, -2);
+							LuaInterop.lua_insert(L, -2);
+							LuaInterop.lua_rawset(L, getters);
+						}
+						else
+						{
+							LuaInterop.lua_pop(L, 1);
+						}
+					}
+				}
+			}
+			LuaInterop.lua_settop(L, top);
+		}
+	}
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// The calls of the glue that registers its members in the global highrise table
+	/// (TextAssetGlue, TerrainColliderGlue, TapGestureGlue, ...): it reads its self as an engine
+	/// object, pushes its results, logs what a callback caught, and answers a write to a property
+	/// that has no setter with an error.
+	/// </summary>
+	public static class LuaUtils
+	{
+		public unsafe delegate void IntegerPusher(LuaInterop.State* L, long value);
+
+		/// <summary>
+		/// The object at the 1-based index (an engine object, a visual element, a gesture), or
+		/// null for a value that holds none.
+		/// </summary>
+		public static unsafe object GetUnityObject(LuaInterop.State* L, int index)
+		{
+			return index <= LuaInterop.lua_gettop(L) ? ScriptBridge.GetObject(L, index - 1) : null;
+		}
+
+		/// <summary>A script number as the single-precision value a property takes.</summary>
+		public static float BoxedDoubleToSingle(double value) => (float)value;
+
+		/// <summary>Pushes the string, or nil for null.</summary>
+		public static unsafe void PushString(LuaInterop.State* L, string value)
+		{
+			if (value == null)
+			{
+				LuaInterop.lua_pushnil(L);
+			}
+			else
+			{
+				LuaInterop.lua_pushstring(L, value);
+			}
+		}
+
+		/// <summary>Pushes the bytes as a list of integers (nil for null).</summary>
+		public static unsafe void PushArray(LuaInterop.State* L, byte[] values, IntegerPusher push)
+		{
+			if (values == null)
+			{
+				LuaInterop.lua_pushnil(L);
+				return;
+			}
+			LuaInterop.lua_createtable(L, values.Length, 0);
+			for (int i = 0; i < values.Length; i++)
+			{
+				push(L, values[i]);
+				LuaInterop.lua_rawseti(L, -2, i + 1);
+			}
+		}
+
+		public static void LogError(string message)
+		{
+			Debug.LogError(message);
+		}
+
+		/// <summary>The setter of a read-only property: the write raises.</summary>
+		public static unsafe int PropertyWriteError(LuaInterop.State* L)
+		{
+			throw new LuaRuntimeException("property is read-only", L);
+		}
+
+		/// <summary>The script type of the value's managed type, named as scripts know it.</summary>
+		public static LuaType GetLuaType(this object value)
+		{
+			return LuaType.Class(LuaGlueRegistry.TypeCodeOf(value.GetType()));
+		}
+
+		/// <summary>
+		/// The value's handle as a script prints it: an engine object's instance id, another
+		/// object's identity hash.
+		/// </summary>
+		public static ulong GetObjectHandle(this object value)
+		{
+			return (uint)(value is UnityEngine.Object engineObject ? engineObject.GetInstanceID() : RuntimeHelpers.GetHashCode(value));
+		}
+
+		/// <summary>
+		/// Makes the global highrise table, in which such glue registers a table of its type's
+		/// members under the type's name.
+		/// </summary>
+		internal static unsafe void CreateHighriseTable(LuaInterop.State* L)
+		{
+			if (LuaInterop.lua_getglobal(L, "highrise") != 5)
+			{
+				LuaInterop.lua_newtable(L);
+				LuaInterop.lua_setglobal(L, "highrise");
+			}
+			LuaInterop.lua_pop(L, 1);
+		}
+
+		/// <summary>
+		/// Puts the members that glue registered in highrise[name] on the metatable of the type's
+		/// values, where a value's lookups find them (get_X for X, __tostring, methods).
+		/// </summary>
+		internal static unsafe void ApplyHighriseMembers(LuaInterop.State* L, string name, ulong typeCode)
+		{
+			int top = LuaInterop.lua_gettop(L);
+			if (LuaInterop.lua_getglobal(L, "highrise") == 5 && LuaInterop.lua_getfield(L, -1, name) == 5)
+			{
+				int members = LuaInterop.lua_gettop(L);
+				LuaInterop.CreateUserDataMetaTable(L, typeCode);
+				LuaInterop.lua_pushnil(L);
+				while (LuaInterop.lua_next(L, members) != 0)
+				{
+					LuaInterop.lua_pushvalue(L, -2);
+					LuaInterop.lua_insert(L, -2);
+					LuaInterop.lua_rawset(L, members + 1);
+				}
+			}
+			LuaInterop.lua_settop(L, top);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// The names of the glue that registers its members in the global highrise table and reads
+	/// its arguments through LuaUtils (TextAssetGlue, TerrainColliderGlue, TextAnchorGlue, ...):
+	/// the checked reads of LuaApi, and the outcome and content kinds of an overload's call.
+	/// </summary>
+	public static partial class LuaInterop
+	{
+		public static class LuaApi
+		{
+			/// <summary>The boolean at the index; another kind of value raises.</summary>
+			public static unsafe bool lua_toboolean_checked(State* L, int idx)
+			{
+				if (lua_type(L, idx) != 1)
+				{
+					throw new LuaRuntimeException($"bad argument #{idx}: boolean expected, got {lua_typename(L, lua_type(L, idx))}", L);
+				}
+				return lua_toboolean(L, idx);
+			}
+		}
+
+		public static class LuaHostService
+		{
+			/// <summary>What a call that an overload takes hands back to the script.</summary>
+			public enum InformedOutcome
+			{
+				Return,
+			}
+		}
+
+		public static class LuaValue
+		{
+			/// <summary>What a call's result holds; Undefined when no overload took the call.</summary>
+			public enum ContentType
+			{
+				Undefined,
+			}
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace Highrise.Lua
+{
+	/// <summary>
+	/// A kind of value in a glue signature (PositionGlue, PressEffectGlue, ...): a string, a
+	/// number, or a value of a glue type known by its type code.
+	/// </summary>
+	public sealed class LuaType
+	{
+		public string Name { get; }
+
+		public ulong TypeCode { get; }
+
+		private LuaType(string name, ulong typeCode)
+		{
+			Name = name;
+			TypeCode = typeCode;
+		}
+
+		public static readonly LuaType String = new LuaType("string", 0);
+
+		public static readonly LuaType Number = new LuaType("number", 0);
+
+		/// <summary>A value of the glue type of the code, named as scripts know it.</summary>
+		public static LuaType Class(ulong typeCode)
+		{
+			return new LuaType(LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeCode.ToString(), typeCode);
+		}
+
+		public override string ToString() => Name;
+	}
+}
