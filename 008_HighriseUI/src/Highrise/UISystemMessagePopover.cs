@@ -5,8 +5,9 @@ using UnityEngine.UIElements;
 namespace Highrise
 {
     /// <summary>
-    /// A system message in a popover over a view: its title, its description and its buttons. A
-    /// button closes the popover and then answers the message.
+    /// A system message in a popover over a view: its title, its description and its buttons (and
+    /// links to shop pages, where it has some). A button closes the popover and then answers the
+    /// message; a link opens its page.
     /// </summary>
     public class UISystemMessagePopover : UIView
     {
@@ -32,15 +33,34 @@ namespace Highrise
             return popover;
         }
 
-        private void Open(SystemMessageConfig config, VisualElement parentView)
+        /// <summary>
+        /// Shows config over the view shown now, with a button for each of links that opens its
+        /// shop page, opening as positioning's animation says.
+        /// </summary>
+        public UISystemMessagePopover Show(Shop.ShopPageLink[] links, SystemMessageConfig config, UIController.PositioningData positioning)
+        {
+            Open(config, UIController.Instance.ActiveViewAsVisualElement(), links, positioning.Animation);
+            return this;
+        }
+
+        private void Open(SystemMessageConfig config, VisualElement parentView, Shop.ShopPageLink[] links = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom)
         {
             Config = config;
             Clear();
             Add(new UILabel { name = "system-message-title", text = config.title });
             Add(new UILabel { name = "system-message-description", text = config.description });
+            foreach (Shop.ShopPageLink link in links ?? new Shop.ShopPageLink[0])
+            {
+                Add(new UIButton(link.Title, _ =>
+                {
+                    UIPopup.Close(this);
+                    ShopLinkNavigator.OpenLink(link);
+                }) { name = "system-message-link" });
+            }
+
             AddButton("system-message-continue", config.continueText, true);
             AddButton("system-message-close", config.closeText, false);
-            UI.Game.Instance.OpenPopup(this, closeOnBackgroundClick: config.closeOnBackgroundClick, parentView: parentView ?? config.parentView);
+            UI.Game.Instance.OpenPopup(this, closeOnBackgroundClick: config.closeOnBackgroundClick, parentView: parentView ?? config.parentView, animation: animation);
         }
 
         private void AddButton(string buttonName, string text, bool result)
