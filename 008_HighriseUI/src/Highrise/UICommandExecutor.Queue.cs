@@ -17,5 +17,8 @@ namespace Highrise
 
 			return view.GetFirstAncestorOfType<UIPopup>();
 		}
+
+		/// <summary>Shows a system message as an alert in a modal, and returns its popup.</summary>
+		private UIPopup Queue(SystemMessageConfig config) => Queue(new AlertPopupController(config));
 	}
 }
