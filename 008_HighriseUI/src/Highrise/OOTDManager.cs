@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using fbs.networking.socket.events.ootd;
 using Google.FlatBuffers;
@@ -9,10 +10,20 @@ namespace Highrise
     /// <summary>The user's outfits of the day: submitting an outfit to the day's OOTD.</summary>
     public class OOTDManager : Module<OOTDManager>, IModule
     {
+        /// <summary>The OOTD each user submitted to through this manager, by user id.</summary>
+        private readonly Dictionary<string, OutfitOfTheDayInfo> _submitted = new Dictionary<string, OutfitOfTheDayInfo>();
+
         public Task LoadAsync(AsyncContext ctx) => Task.CompletedTask;
 
         public void Unload()
         {
+            _submitted.Clear();
+        }
+
+        /// <summary>Forgets what the manager keeps of the user's OOTDs (a user blocked).</summary>
+        public void RemoveUserOOTDData(string userId)
+        {
+            _submitted.Remove(userId);
         }
 
         /// <summary>
@@ -29,6 +40,7 @@ namespace Highrise
             var clothes = info.Save(outfit).Serialize(submit);
             await Session.Instance.SendAsync<SubmitOOTDRequest, SubmitOOTDResponse>(ctx, submit,
                 SubmitOOTDRequest.CreateSubmitOOTDRequest(submit, clothes));
+            _submitted[User.Local.Id] = info;
             return info;
         }
     }
