@@ -81,6 +81,9 @@ namespace Highrise.UI
                 : Game.Instance.OpenPopup(popup.View, config.wallet, config.closeOnBackgroundClick, config.dimBackground, popup.shouldClose, onClosed, config.parentView, popup.showAnimation, canBeQueued, config);
         }
 
+        /// <summary>Opens view in a popup on the game screen.</summary>
+        public void Push(UIView view) => Game.Instance.OpenPopup(view);
+
         /// <summary>Brings popup (as Push opened it) in front of the game screen's other views.</summary>
         public void PublishModal(UIPopup popup) => (popup.Opened ?? popup).BringToFront();
 
