@@ -48,12 +48,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Queues route: it shows once the routes pushed before it have closed.
+        /// Queues route: it shows (on the main thread) once the routes pushed before it have closed.
         /// </summary>
         public void Push(IPopupRoute route)
         {
-            Enqueue(route);
-            ShowNext();
+            UIView.RunOnMainThread(() =>
+            {
+                Enqueue(route);
+                ShowNext();
+            });
         }
 
         /// <summary>As Push; the task ends once the route has shown and closed.</summary>
@@ -65,26 +68,30 @@ namespace Highrise.UI
             return closed.Task;
         }
 
-        /// <summary>Shows route at once, over the one showing, ahead of those queued.</summary>
+        /// <summary>Shows route at once (on the main thread), over the one showing, ahead of those queued.</summary>
         public void Interrupt(IPopupRoute route)
         {
-            _ = Show(route);
+            UIView.RunOnMainThread(() => Show(route));
         }
 
         private readonly Dictionary<IPopupRoute, TaskCompletionSource<bool>> _closed = new Dictionary<IPopupRoute, TaskCompletionSource<bool>>();
         private IPopupRoute _showing;
 
-        private async void ShowNext()
+        /// <summary>Shows the next route queued, unless one shows; once it has closed, the one after.</summary>
+        private void ShowNext()
         {
             if (_showing != null || !TryDequeue(out var route))
                 return;
 
+            var shown = Show(route);
             _showing = route;
-            await Show(route);
-            _showing = null;
-            if (_closed.Remove(route, out var closed))
-                closed.TrySetResult(true);
-            ShowNext();
+            shown.ContinueWith(_ => UIView.RunOnMainThread(() =>
+            {
+                _showing = null;
+                if (_closed.Remove(route, out var closed))
+                    closed.TrySetResult(true);
+                ShowNext();
+            }));
         }
 
         /// <summary>Opens route; the task ends once what it opened has closed.</summary>
