@@ -100,9 +100,6 @@ namespace Highrise.UI
             if (route is FlashPopup flash)
                 return flash.Show();
 
-            if (route is SystemMessageConfig message)
-                return UIController.Instance.ShowModal(message).Task;
-
             var shown = Module.Get<IAppCommandExecutor>().Execute(route) as VisualElement;
             if (shown?.panel == null)
                 return Task.CompletedTask;

@@ -115,6 +115,13 @@ namespace Highrise.UI
             return popup;
         }
 
+        /// <summary>
+        /// Opens route through the app's executor; returns the popup that shows what it opened (null
+        /// when it opened none).
+        /// </summary>
+        public UIPopup ShowModal(IPopupRoute route) =>
+            (Module.Get<IAppCommandExecutor>().Execute(route) as VisualElement)?.GetFirstAncestorOfType<UIPopup>();
+
         /// <summary>Shows config's message as an alert over its parent view (the screen without one).</summary>
         public void ShowAlert(SystemMessageConfig config) => UISystemMessagePopover.Show(config, config.parentView);
 
