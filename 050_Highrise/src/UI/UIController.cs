@@ -81,6 +81,9 @@ namespace Highrise.UI
                 : Game.Instance.OpenPopup(popup.View, config.wallet, config.closeOnBackgroundClick, config.dimBackground, popup.shouldClose, onClosed, config.parentView, popup.showAnimation, canBeQueued, config);
         }
 
+        /// <summary>Opens view in a popup on the game screen.</summary>
+        public void Push(UIView view) => Game.Instance.OpenPopup(view);
+
         /// <summary>Brings popup (as Push opened it) in front of the game screen's other views.</summary>
         public void PublishModal(UIPopup popup) => (popup.Opened ?? popup).BringToFront();
 
@@ -111,6 +114,13 @@ namespace Highrise.UI
             Push(popup, false);
             return popup;
         }
+
+        /// <summary>
+        /// Opens route through the app's executor; returns the popup that shows what it opened (null
+        /// when it opened none).
+        /// </summary>
+        public UIPopup ShowModal(IPopupRoute route) =>
+            (Module.Get<IAppCommandExecutor>().Execute(route) as VisualElement)?.GetFirstAncestorOfType<UIPopup>();
 
         /// <summary>Shows config's message as an alert over its parent view (the screen without one).</summary>
         public void ShowAlert(SystemMessageConfig config) => UISystemMessagePopover.Show(config, config.parentView);
