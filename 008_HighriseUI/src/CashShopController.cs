@@ -5,13 +5,14 @@ using static Highrise.Analytics.Events.ShopTracking;
 namespace Highrise.UI
 {
     /// <summary>
-    /// Opens a cash shop that the server answered in the shop tab, at its sales.
+    /// Opens a cash shop that the server answered in the shop tab, at its sales page (which loads
+    /// the shop's sales itself).
     /// </summary>
     public class CashShopController
     {
         public UICashShop Push(CashShop cashShop, IapSaleSource? source)
         {
-            var shop = UICashShop.Instantiate(CashShopPage.Sales, cashShop.IapSales?.Length > 0 ? cashShop.IapSales[0] : null, source ?? default);
+            var shop = UICashShop.Instantiate(CashShopPage.Sales, null, source ?? default);
             Game.Instance.OpenInShop(shop);
             return shop;
         }
