@@ -77,6 +77,18 @@ namespace Highrise
             _profileBackground = profileBackground;
         }
 
+        /// <summary>
+        /// Saves outfit as the look's new outfit: among the local user's saved outfits, under the
+        /// look's id.
+        /// </summary>
+        public async System.Threading.Tasks.Task SaveAsync(Outfit outfit, AsyncContext ctx)
+        {
+            await OutfitManager.Instance.AddSavedOutfitAsync(_id, outfit);
+            if (ctx.IsCanceled)
+                return;
+            Peltabex.Signal.Dispatch(new Highrise.Signals.SavedOutfitsChanged());
+        }
+
         public Offset<fbs.look.Look> Serialize(FlatBufferBuilder fbb)
         {
             // The outfit's list is built before StartLook, because FlatBuffers does not allow

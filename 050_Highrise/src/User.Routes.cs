@@ -33,6 +33,19 @@ namespace Highrise
                 UserProfile = profile;
         }
 
+        /// <summary>
+        /// Saves the user's outfit as configure sets it up: kept on the device only (the user wears it
+        /// already), or sent to the game server as what the user wears.
+        /// </summary>
+        public Task SaveOutfitAsync(Action<OutfitSaveConfig> configure, AsyncContext ctx)
+        {
+            var config = new OutfitSaveConfig();
+            configure?.Invoke(config);
+            if (config.Persistence.SaveLevel == PersistenceLevel.Local || ctx.IsCanceled)
+                return Task.CompletedTask;
+            return VirtualWorld.Avatar.SetOutfit(VirtualWorld.Avatar.Outfits.Normal, Outfit);
+        }
+
         /// <summary>Takes outfit as the user's look and hands it to save, which stores it.</summary>
         public void WriteOutfit(Outfit outfit, Action<Outfit> save)
         {

@@ -3024,7 +3024,7 @@ namespace Highrise
 						RunAsync(async ctx =>
 						{
 							var result =
-								await GameServices.Get().TryDeleteComment(comment.Id, comment.ParentFeedId, ctx);
+								await GameServices.Get().TryDeleteComment(comment.Id, comment.PostId, ctx);
 
 							QueuedAction(() =>
 							{
@@ -3046,7 +3046,7 @@ namespace Highrise
 								else if (result is { IsOk: true, Value: true })
 								{
 									IFeedActionManager feedActionManager = Module.Get<IFeedActionManager>();
-									feedActionManager.RefetchComments(comment.ParentFeedId, false, ctx);
+									feedActionManager.RefetchComments(comment.PostId, false, ctx);
 									feedActionManager.RefetchTimeline(ctx);
 									_popupQueue.Interrupt(SystemMessageConfig.PostCommentDeleteConfirmed());
 								}
@@ -3108,7 +3108,7 @@ namespace Highrise
 		
 		public void EditLook(MediaPost post, Look look)
 		{
-			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Look), result =>
+			UICloset.Open(UICloset.Request.CreateEditor($"{post.Id}", post.Look.Outfit), result =>
 			{
 				RunAsync(async ctx =>
 				{
