@@ -303,6 +303,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkSetsATextElementsTextThroughItsHighriseMembers()
+		{
+			var element = new UnityEngine.UIElements.TextElement();
+			(double result, string error) = Run(@"
+				ev.text = 'hello'
+				local ok = pcall(function() ev.isElided = true end)
+				return (ev.text == 'hello' and 1 or 0) + (ev.selection ~= nil and 10 or 0) + (ev.ussClassName == 'unity-text-element' and 100 or 0) + (ok and 1000 or 0)
+			", element);
+			Assert.Null(error);
+			// The text set reads back and reaches the element; isElided is read-only.
+			Assert.Equal(111, result);
+			Assert.Equal("hello", element.text);
+		}
+
+		[Fact]
+		public void ChunkPrintsATextAnchorThroughTheOverloadThatTakesItsArguments()
+		{
+			(double result, string error) = Run(@"
+				local withFormat = getmetatable(ev).__tostring(ev, 'D')
+				return (tostring(ev) == 'MiddleCenter' and 1 or 0) + (withFormat == '4' and 10 or 0) + (tostring(ev.LowerLeft) == 'LowerLeft' and 100 or 0)
+			", UnityEngine.TextAnchor.MiddleCenter);
+			Assert.Null(error);
+			// ToString() takes the value alone, ToString(string) the value and a format; members
+			// read as values.
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -39,6 +39,37 @@ namespace Highrise.Lua
 			}
 		}
 
+		/// <summary>Pushes an object that the glue made as a value of the type.</summary>
+		public static unsafe void PushNewUnityObject(LuaInterop.State* L, BoxedLuaType type, object value)
+		{
+			type.PushValue(L, value);
+		}
+
+		/// <summary>
+		/// The value of the type at the 1-based index (an enum from its number too); another value
+		/// raises.
+		/// </summary>
+		public static unsafe object GetBoxedValueType(BoxedLuaType type, LuaInterop.State* L, int index)
+		{
+			object value = index <= LuaInterop.lua_gettop(L) ? ScriptBridge.GetObject(L, index - 1) : null;
+			if (value is double number && type.Type.IsEnum)
+			{
+				return Enum.ToObject(type.Type, (long)number);
+			}
+			if (!type.Type.IsInstanceOfType(value))
+			{
+				throw new LuaRuntimeException($"argument {index} is not a {type.Type.Name}", L);
+			}
+			return value;
+		}
+
+		/// <summary>The string at the 1-based index (a number as its text), or null.</summary>
+		public static unsafe string GetString(LuaInterop.State* L, int index)
+		{
+			int type = LuaInterop.lua_type(L, index);
+			return type == 4 || type == 3 ? LuaInterop.lua_tostring(L, index) : null;
+		}
+
 		/// <summary>Pushes the bytes as a list of integers (nil for null).</summary>
 		public static unsafe void PushArray(LuaInterop.State* L, byte[] values, IntegerPusher push)
 		{

@@ -35,6 +35,7 @@ namespace Highrise.Lua
 			public enum ContentType
 			{
 				Undefined,
+				Value,
 			}
 		}
 	}

@@ -27,8 +27,8 @@ namespace Highrise.Lua.Glue
 			// type that ToString reads back.
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.LowerCenter);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.LowerCenter);
 				return 1;
 			}
 			catch (Exception ex)
@@ -43,8 +43,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.LowerLeft);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.LowerLeft);
 				return 1;
 			}
 			catch (Exception ex)
@@ -59,8 +59,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.LowerRight);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.LowerRight);
 				return 1;
 			}
 			catch (Exception ex)
@@ -75,8 +75,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.MiddleCenter);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.MiddleCenter);
 				return 1;
 			}
 			catch (Exception ex)
@@ -91,8 +91,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.MiddleLeft);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.MiddleLeft);
 				return 1;
 			}
 			catch (Exception ex)
@@ -107,8 +107,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.MiddleRight);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.MiddleRight);
 				return 1;
 			}
 			catch (Exception ex)
@@ -123,8 +123,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.UpperCenter);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.UpperCenter);
 				return 1;
 			}
 			catch (Exception ex)
@@ -139,8 +139,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.UpperLeft);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.UpperLeft);
 				return 1;
 			}
 			catch (Exception ex)
@@ -155,8 +155,8 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Return UnityEngine.UIElements.TextAnchor
-				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.UIElements.TextAnchor.UpperRight);
+				// Return UnityEngine.TextAnchor
+				BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c.PushValue(__ptr, UnityEngine.TextAnchor.UpperRight);
 				return 1;
 			}
 			catch (Exception ex)
@@ -192,7 +192,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				var self = (UnityEngine.UIElements.TextAnchor)LuaUtils.GetBoxedValueType(BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c, __ptr, 1);
+				var self = (UnityEngine.TextAnchor)LuaUtils.GetBoxedValueType(BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c, __ptr, 1);
 				// Return System.String
 				var rslt = self.ToString();
 				LuaUtils.PushString(__ptr, rslt);
@@ -211,7 +211,7 @@ namespace Highrise.Lua.Glue
 			try
 			{
 				// Get 'enumVal' arg
-				var arg0 = (UnityEngine.UIElements.TextAnchor)LuaUtils.GetBoxedValueType(BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c, __ptr, 2);
+				var arg0 = (UnityEngine.TextAnchor)LuaUtils.GetBoxedValueType(BoxedLuaTypes.LUATYPE_b57cbbaf17df3c4c, __ptr, 2);
 				// Get 'format' arg
 				var arg1 = LuaUtils.GetString(__ptr, 3);
 				// Call System.Enum.ToString
@@ -239,40 +239,58 @@ namespace Highrise.Lua.Glue
 			lua_settable(state, -3);
 			// Plain lua_pushstring is used for the enum member names here, while instance
 			// properties elsewhere use the checked push.
-			lua_pushstring(state, "LowerCenter");
+			lua_pushstring(state, "get_LowerCenter");
 			lua_pushcclosure(state, get_LowerCenter, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_LowerCenter");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "LowerLeft");
+			lua_pushstring(state, "get_LowerLeft");
 			lua_pushcclosure(state, get_LowerLeft, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_LowerLeft");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "LowerRight");
+			lua_pushstring(state, "get_LowerRight");
 			lua_pushcclosure(state, get_LowerRight, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_LowerRight");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "MiddleCenter");
+			lua_pushstring(state, "get_MiddleCenter");
 			lua_pushcclosure(state, get_MiddleCenter, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_MiddleCenter");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "MiddleLeft");
+			lua_pushstring(state, "get_MiddleLeft");
 			lua_pushcclosure(state, get_MiddleLeft, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_MiddleLeft");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "MiddleRight");
+			lua_pushstring(state, "get_MiddleRight");
 			lua_pushcclosure(state, get_MiddleRight, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_MiddleRight");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "UpperCenter");
+			lua_pushstring(state, "get_UpperCenter");
 			lua_pushcclosure(state, get_UpperCenter, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_UpperCenter");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "UpperLeft");
+			lua_pushstring(state, "get_UpperLeft");
 			lua_pushcclosure(state, get_UpperLeft, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_UpperLeft");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
-			lua_pushstring(state, "UpperRight");
+			lua_pushstring(state, "get_UpperRight");
 			lua_pushcclosure(state, get_UpperRight, 0);
+			lua_settable(state, -3);
+			lua_pushstring(state, "set_UpperRight");
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
 			lua_settable(state, -3);
 			lua_settable(state, -3);
