@@ -13,6 +13,22 @@ namespace Highrise
 		private IShareManager socialManager => Module.Get<IShareManager>();
 
 		/// <summary>
+		/// Opens message in a popup (on the main thread) and returns it: its Task ends with the user's
+		/// answer, or with false once ctx is cancelled, which closes the popup.
+		/// </summary>
+		private static SimpleResultPopup PushAndWait(SystemMessageConfig message, AsyncContext ctx)
+		{
+			SimpleResultPopup popup = UIController.Instance.ShowModal(message);
+			var cancelled = ctx.CancellationToken.Register(() => QueuedAction(() =>
+			{
+				popup.Answer(false);
+				popup.TryDismiss(false);
+			}));
+			popup.Task.ContinueWith(_ => cancelled.Dispose());
+			return popup;
+		}
+
+		/// <summary>
 		/// Opens the message request of the route's user over its parent view: their conversation
 		/// with the local user, in a prompt to accept, delete or block it.
 		/// </summary>

@@ -667,9 +667,9 @@ namespace Highrise
 						// a loss. A non-simple result always opens Dreams.
 						if (action.Simple)
 						{
-							if (GachaResult.DidWin)
+							if (action.GachaResult.DidWin)
 							{
-								RunAsync(c => OpenWishingWell(c, GachaResult));
+								RunAsync(c => OpenWishingWell(c, action.GachaResult));
 							}
 							else
 							{
@@ -678,14 +678,14 @@ namespace Highrise
 									// The popup must be created on the main thread, so execution
 									// switches there before pushing it.
 									await RunOnMain();
-									SimpleResultPopup dialog = PushAndWait(SystemMessageConfig.GachaConsolationPrize(GachaResult.GetDescription()), innerCtx);
+									SimpleResultPopup dialog = PushAndWait(SystemMessageConfig.GachaConsolationPrize(action.GachaResult.GetDescription()), innerCtx);
 									await dialog.Task;
 								});
 							}
 						}
 						else
 						{
-							RunAsync(c => OpenDreams(c, GachaResult));
+							RunAsync(c => OpenDreams(c, action.GachaResult));
 						}
 					});
 					
