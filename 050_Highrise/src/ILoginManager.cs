@@ -1,3 +1,6 @@
+using System.Threading.Tasks;
+using CaltaNia;
+
 namespace Highrise
 {
     /// <summary>
@@ -6,5 +9,8 @@ namespace Highrise
     public interface ILoginManager : IModule
     {
         void StartLoginFlow(bool fromStart, bool accountManagement);
+
+        /// <summary>Signs the user in as options allow; the error tells why it failed.</summary>
+        Task<Result<Void, LoginError>> LoginAsync(LoginOptions options);
     }
 }

@@ -173,5 +173,18 @@ namespace Highrise
 
         public static SystemMessageConfig BlockFriendConfirm() =>
             Confirm("block_friend_confirm", null, "cancel_text".Localized());
+
+        /// <summary>The message for a failed login: the error's own text.</summary>
+        public static SystemMessageConfig GetSystemMessageConfigForLoginError(LoginError error) => Ok("login_error", error.Message);
+
+        /// <summary>A copy of a login error's message that, once closed, sends the user where redirect says.</summary>
+        public static SystemMessageConfig LogInError(SystemMessageConfig config, LoginUIRedirect redirect) =>
+            config.With(c => c.onClosed = () =>
+            {
+                if (redirect == LoginUIRedirect.Onboard)
+                {
+                    Module.Get<ILoginManager>().StartLoginFlow(true, false);
+                }
+            });
     }
 }

@@ -1868,7 +1868,7 @@ namespace Highrise
 		private void ScavengeUser(Highrise.VirtualWorld.Avatar2D userAvatar)
 		{
 			// Assumes the avatar's user is a User; any other type throws an InvalidCastException.
-			CharacterOutfit outfit = ((User)userAvatar.User).Outfit;
+			CharacterOutfit outfit = CharacterOutfit.CreateInstance(((User)userAvatar.User).Outfit);
 		
 			CharacterDescriptor description = new CharacterDescriptor
 			{
@@ -1884,7 +1884,7 @@ namespace Highrise
 				closeOnBackgroundClick = true,
 				dimBackground = false,
 				popoverOrigin = userAvatar.homeButton,
-				onClosed = _ => userAvatar.homeButton.Close()
+				onClosed = () => userAvatar.homeButton.Close()
 			};
 
 			UICloset.Open(
