@@ -5,7 +5,7 @@ namespace Highrise.Shop
     /// <summary>
     /// Token shop item ids read from a server reply.
     /// </summary>
-    public class TokenShop
+    public class TokenShop : ShopPageLink
     {
         string roomBoostTokenICId;
         string roomVoiceTokenICId;
@@ -37,5 +37,10 @@ namespace Highrise.Shop
         public System.Collections.Generic.Dictionary<string, float> CurrencyBundlesPurchaseCount { get; } = new System.Collections.Generic.Dictionary<string, float>();
 
         public int MaximumCrownBalance { get; private set; }
+
+        /// <summary>The shop this token shop's link opens, and the link's deep link.</summary>
+        public string Id => ShopId;
+
+        public string DeepLink => DeepLinkUrl;
     }
 }

@@ -89,6 +89,12 @@ namespace Highrise.Shop
             ScrollToCategory = link.ScrollToCategory;
         }
 
+        /// <summary>A link built by a subclass from its own reply rather than from a link table: no badges.</summary>
+        protected ShopPageLink()
+        {
+            Badges = new ShopBadge[0];
+        }
+
         public const fbs.shop.ShopLinkDataType AdDataType = fbs.shop.ShopLinkDataType.Ad;
 
         /// <summary>What the link opens, and the id of that target.</summary>
