@@ -8,6 +8,9 @@ namespace Highrise
 		/// <summary>Opens links, the shop and flashes for the commands.</summary>
 		private readonly AppPropertyHandler propertyHandler = new AppPropertyHandler();
 
+		/// <summary>Shows the rewards of a redeemed coupon code.</summary>
+		private readonly RewardPopupManager rewardPopupManager = new RewardPopupManager();
+
 		/// <summary>The rooms the user is in.</summary>
 		private RoomManager roomManager => RoomManager.Instance;
 
