@@ -46,12 +46,40 @@ namespace Highrise.UI
 			}
 		}
 
-		/// <summary>Deletes the user's post (DeletePostRequest) and answers the server's reply.</summary>
-		public Task<DeletePostResponse> DeletePost(string postId, AsyncContext ctx)
+		/// <summary>Deletes the user's post (DeletePostRequest) and answers the server's reply; null when the request fails.</summary>
+		public async Task<DeletePostResponse?> DeletePost(string postId, AsyncContext ctx)
 		{
 			var fbb = new FlatBufferBuilder(128);
 			fbb.Finish(DeletePostRequest.CreateDeletePostRequest(fbb, fbb.CreateString(postId)).Value);
-			return (ctx ?? AsyncContext.Default).Request<DeletePostResponse>(AnyClientContent.DeletePostRequest, fbb);
+			try
+			{
+				return await (ctx ?? AsyncContext.Default).Request<DeletePostResponse>(AnyClientContent.DeletePostRequest, fbb);
+			}
+			catch (System.Exception e) when (e is not System.OperationCanceledException)
+			{
+				return null;
+			}
+		}
+
+		/// <summary>Pins the comment, or unpins it when it is pinned (SetObjectPinRequest); answers whether it is pinned now.</summary>
+		public Task<bool> UpdateCommentPinStatus(string commentId, AsyncContext ctx) =>
+			TogglePin(commentId, fbs.networking.socket.user.ObjectPinType.Comment, ctx);
+
+		/// <summary>Pins the post, or unpins it when it is pinned (SetObjectPinRequest); answers whether it is pinned now.</summary>
+		public Task<bool> UpdatePostPinStatus(string postId, AsyncContext ctx) =>
+			TogglePin(postId, fbs.networking.socket.user.ObjectPinType.Post, ctx);
+
+		async Task<bool> TogglePin(string objectId, fbs.networking.socket.user.ObjectPinType type, AsyncContext ctx)
+		{
+			ctx ??= AsyncContext.Default;
+			var fbb = new FlatBufferBuilder(64);
+			fbb.Finish(fbs.networking.socket.user.GetPinnedObjectsRequest.CreateGetPinnedObjectsRequest(fbb, type).Value);
+			var pinned = await ctx.Request<fbs.networking.socket.user.GetPinnedObjectsResponse>(fbs.networking.socket.user.AnyClientContent.GetPinnedObjectsRequest, fbb);
+			bool isPinned = Enumerable.Range(0, pinned.ItemsLength).Any(i => pinned.Items(i) == objectId);
+			fbb = new FlatBufferBuilder(128);
+			fbb.Finish(fbs.networking.socket.user.SetObjectPinRequest.CreateSetObjectPinRequest(fbb, fbb.CreateString(objectId), type, isPinned).Value);
+			await ctx.Request<fbs.networking.socket.user.SetObjectPinResponse>(fbs.networking.socket.user.AnyClientContent.SetObjectPinRequest, fbb);
+			return !isPinned;
 		}
 
 		/// <summary>Deletes the comment of the post postId (DeleteCommentRequest): true once the server has it, a failure when the request fails.</summary>

@@ -2946,7 +2946,7 @@ namespace Highrise
 									MergeHelper.Navigation batch = new MergeHelper.Navigation();
 									batch.GoHome();
 									batch.GoProfile(User.Local.Id);
-									FriendUser friendUser = new FriendUser(Module.Get<GameServices>().User.Model);
+									FriendUser friendUser = new FriendUser(User.Local);
 									batch.GoProfilePostId(friendUser,post.Id);
 									batch.Start();
 								}
@@ -2978,12 +2978,12 @@ namespace Highrise
 				{
 					RunAsync(async ctx =>
 					{
-						fbs.networking.socket.feed.DeletePostResponse response =
+						fbs.networking.socket.feed.DeletePostResponse? response =
 							await GameServices.Get().DeletePost(post.Id, ctx);
 
-						// Any response other than Success is reported as a delete error. The
+						// A failed request (no response) is reported as a delete error. The
 						// timeline is refetched in both cases before the message shows.
-						string messageKey = response == fbs.networking.socket.feed.DeletePostResponse.Success
+						string messageKey = response != null
 							? "post_deleted"
 							: "post_delete_error";
 
@@ -3695,7 +3695,7 @@ namespace Highrise
 
 											QueuedAction(() =>
 											{
-												Client.Invoke(Message.SetAppStateToReportToCrewPanel(post));
+												((IAppCommandExecutor)this).ReportPost(post);
 
 												popup.Close();
 											});
