@@ -14,24 +14,11 @@ namespace Highrise
         {
             Config = config;
             name = "alert-popup";
-            Add(new UILabel { name = "alert-popup-title", text = config.title });
-            Add(new UILabel { name = "alert-popup-description", text = config.description });
-            AddButton("alert-popup-continue", config.continueText, true);
-            AddButton("alert-popup-close", config.closeText, false);
-        }
-
-        private void AddButton(string buttonName, string text, bool result)
-        {
-            if (text == null)
-            {
-                return;
-            }
-
-            Add(new UIButton(text, _ =>
+            config.AddTo(this, result =>
             {
                 UIPopup.Close(this);
                 Config.Answer(result);
-            }) { name = buttonName });
+            });
         }
     }
 }

@@ -20,10 +20,11 @@ namespace Highrise
         {
             Message = message;
             var content = new UIView { name = "simple-result-popup" };
-            content.Add(new UILabel { name = "system-message-title", text = message.title });
-            content.Add(new UILabel { name = "system-message-description", text = message.description });
-            AddButton(content, "system-message-continue", message.continueText, true);
-            AddButton(content, "system-message-close", message.closeText, false);
+            message.AddTo(content, result =>
+            {
+                Answer(result);
+                Close(content);
+            });
             Setup(content);
             Setup(new PopupConfig
             {
@@ -46,18 +47,6 @@ namespace Highrise
         {
             if (View?.panel != null)
                 Close(View, animated);
-        }
-
-        private void AddButton(UIView content, string buttonName, string text, bool result)
-        {
-            if (text == null)
-                return;
-
-            content.Add(new UIButton(text, _ =>
-            {
-                Answer(result);
-                Close(content);
-            }) { name = buttonName });
         }
     }
 }

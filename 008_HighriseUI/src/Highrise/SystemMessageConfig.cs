@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Highrise.Localization;
+using Highrise.UI;
 using UnityEngine.UIElements;
 
 namespace Highrise
@@ -51,6 +52,20 @@ namespace Highrise
         {
             (result ? onContinue : onClose)?.Invoke();
             onClosed?.Invoke();
+        }
+
+        /// <summary>
+        /// Adds the message to view: its title, its description, and a button for each answer that has
+        /// a text, which hands the answer (continue true, close false) to answer.
+        /// </summary>
+        public void AddTo(VisualElement view, Action<bool> answer)
+        {
+            view.Add(new UILabel { name = "system-message-title", text = title });
+            view.Add(new UILabel { name = "system-message-description", text = description });
+            if (continueText != null)
+                view.Add(new UIButton(continueText, _ => answer(true)) { name = "system-message-continue" });
+            if (closeText != null)
+                view.Add(new UIButton(closeText, _ => answer(false)) { name = "system-message-close" });
         }
 
         /// <summary>Shows the message in a popup over its parent view; done once the popup has closed.</summary>

@@ -47,8 +47,11 @@ namespace Highrise
         {
             Config = config;
             Clear();
-            Add(new UILabel { name = "system-message-title", text = config.title });
-            Add(new UILabel { name = "system-message-description", text = config.description });
+            config.AddTo(this, result =>
+            {
+                UIPopup.Close(this);
+                Config.Answer(result);
+            });
             foreach (Shop.ShopPageLink link in links ?? new Shop.ShopPageLink[0])
             {
                 Add(new UIButton(link.Title, _ =>
@@ -58,23 +61,7 @@ namespace Highrise
                 }) { name = "system-message-link" });
             }
 
-            AddButton("system-message-continue", config.continueText, true);
-            AddButton("system-message-close", config.closeText, false);
             UI.Game.Instance.OpenPopup(this, closeOnBackgroundClick: config.closeOnBackgroundClick, parentView: parentView ?? config.parentView, animation: animation);
-        }
-
-        private void AddButton(string buttonName, string text, bool result)
-        {
-            if (text == null)
-            {
-                return;
-            }
-
-            Add(new UIButton(text, _ =>
-            {
-                UIPopup.Close(this);
-                Config.Answer(result);
-            }) { name = buttonName });
         }
     }
 }
