@@ -136,16 +136,25 @@ namespace Highrise.Lua
 			if (LuaInterop.lua_getglobal(L, "highrise") == 5 && LuaInterop.lua_getfield(L, -1, name) == 5)
 			{
 				int members = LuaInterop.lua_gettop(L);
-				LuaInterop.CreateUserDataMetaTable(L, typeCode);
-				LuaInterop.lua_pushnil(L);
-				while (LuaInterop.lua_next(L, members) != 0)
-				{
-					LuaInterop.lua_pushvalue(L, -2);
-					LuaInterop.lua_insert(L, -2);
-					LuaInterop.lua_rawset(L, members + 1);
-				}
+				PushValueMetatableWith(L, members, typeCode);
 			}
 			LuaInterop.lua_settop(L, top);
+		}
+
+		/// <summary>
+		/// Pushes the metatable of the type's values and copies onto it the entries of the table at
+		/// the stack index members.
+		/// </summary>
+		internal static unsafe void PushValueMetatableWith(LuaInterop.State* L, int members, ulong typeCode)
+		{
+			LuaInterop.CreateUserDataMetaTable(L, typeCode);
+			LuaInterop.lua_pushnil(L);
+			while (LuaInterop.lua_next(L, members) != 0)
+			{
+				LuaInterop.lua_pushvalue(L, -2);
+				LuaInterop.lua_insert(L, -2);
+				LuaInterop.lua_rawset(L, members + 1);
+			}
 		}
 	}
 }

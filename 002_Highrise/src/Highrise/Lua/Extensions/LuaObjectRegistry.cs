@@ -179,14 +179,7 @@ namespace Highrise.Lua.Extensions
 			{
 				LuaInterop.lua_pop(L, 1);
 				int members = LuaInterop.lua_gettop(L);
-				LuaInterop.CreateUserDataMetaTable(L, typeCode);
-				LuaInterop.lua_pushnil(L);
-				while (LuaInterop.lua_next(L, members) != 0)
-				{
-					LuaInterop.lua_pushvalue(L, -2);
-					LuaInterop.lua_insert(L, -2);
-					LuaInterop.lua_rawset(L, members + 1);
-				}
+				LuaUtils.PushValueMetatableWith(L, members, typeCode);
 				bool isEnum;
 				lock (s_enumTypes)
 				{
