@@ -26,6 +26,14 @@ namespace Highrise
 
         public CrewProfile(fbs.crew.CrewProfile profile)
         {
+            _crew = profile.Crew is { } crew ? new Crew(crew) : null;
+            _description = profile.Description;
+            _creationDate = DateTimeOffset.FromUnixTimeSeconds(profile.CreatedAt).UtcDateTime;
+            _rank = profile.Rank;
+            // The profile table carries no permissions.
+            _permissions = Array.Empty<fbs.crew.CrewPermission>();
+            _pendingJoinRequestsCount = profile.PendingJoinRequestsCount;
+            _descriptionLanguage = profile.DescriptionLanguage;
         }
 
         /// <summary>

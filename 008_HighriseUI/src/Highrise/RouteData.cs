@@ -30,6 +30,22 @@ namespace Highrise
         /// </summary>
         public static RouteToScreen CrewMemberProfile(string crewId, string userId, UserProfileSource source) => UserProfile(userId);
 
+        /// <summary>
+        /// The tip jar of the room the user is in, in its popup (its owner, its tippers, the gold
+        /// collected); nothing opens where the room has none.
+        /// </summary>
+        public static RouteToScreen TipJar() =>
+            new ScreenRoute(async () =>
+            {
+                if (await GameServices.Get().GetOwnerTipProfile(null) is { } jar)
+                    MainThread.Enqueue(() => new TipJarSelectionPopupController().Push(jar, TipSelectionMode.TipJar, TipJarPopupProvider.ShowWithImage()));
+                return null;
+            });
+
+        /// <summary>The crew's page: its name, its member count and the button to join it.</summary>
+        public static RouteToScreen CrewProfile(CrewProfile crew) =>
+            new ScreenRoute(() => Task.FromResult<UIView>(UIView.Instantiate<UICrewPage>(page => page.Bind(crew.Crew))));
+
         /// <summary>The post's screen at one of its comments: the post with its comments.</summary>
         public static RouteToScreen Post(Post post, string commentId) => Post(post);
 

@@ -1,5 +1,7 @@
 using System;
+using System.Threading.Tasks;
 using Highrise.Safety;
+using Highrise.Shop;
 using Highrise.Signals;
 using Highrise.UI;
 using Highrise.VirtualWorld;
@@ -58,10 +60,45 @@ namespace Highrise
 			UI.Game.Instance.ClosePopupsAndPushToNavigationStack(UIPrivacySettings.Instantiate());
 		}
 
+		/// <summary>
+		/// Opens the wishing well: the shop, where its pulls are sold, under a popup that names the
+		/// items won when a pull's result is given.
+		/// </summary>
+		private static async Task OpenWishingWell(AsyncContext ctx, GachaResult result)
+		{
+			await RunOnMain();
+			UI.Game.Instance.OpenShopFullscreen();
+			if (result != null && !ctx.CancellationToken.IsCancellationRequested)
+			{
+				var content = new UIView { name = "gacha-result" };
+				foreach (GameItem item in result.WonItems)
+				{
+					content.Add(new Label(item.Name));
+				}
+
+				UI.Game.Instance.OpenPopup(content);
+			}
+		}
+
+		/// <summary>Opens Dreams, the shop's pulls, as the wishing well does (with the result given).</summary>
+		private static Task OpenDreams(AsyncContext ctx, GachaResult result) => OpenWishingWell(ctx, result);
+
 		/// <summary>Shows the posts that the search's query (a hashtag) finds.</summary>
 		private void OpenSearch(SearchConfig config)
 		{
 			QueuedAction(() => SearchManager.Search(config.Query));
+		}
+
+		/// <summary>Opens the category filter (its chip opens the choice of categories) in a popup over the route's parent view.</summary>
+		private void OpenFilter(FilterPopup route)
+		{
+			QueuedAction(() => UI.Game.Instance.OpenPopup(UIView.Instantiate<UICategoryFilterPicker>(), parentView: route.ParentView));
+		}
+
+		/// <summary>Opens the hashtag search, with its suggested hashtags, in a popup over the route's parent view.</summary>
+		private void OpenSearchAndFilter(SearchFilterPopup route)
+		{
+			QueuedAction(() => UI.Game.Instance.OpenPopup(UIHashtagSearch.Instantiate(), parentView: route.ParentView));
 		}
 
 		/// <summary>Opens the post's screen in a popup over the route's parent view.</summary>
