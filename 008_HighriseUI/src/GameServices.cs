@@ -14,5 +14,8 @@ namespace Highrise.UI
 		public static ActivePet Pet { get; } = new ActivePet();
 
 		public static Highrise.Descriptors.ICachedDescriptorProvider DescriptorProvider => DescriptorManager.Instance;
+
+		/// <summary>The store of real-money purchases.</summary>
+		public static Highrise.Shop.ShopService ShopService => Highrise.Shop.ShopService.Instance;
 	}
 }

@@ -35,6 +35,9 @@ namespace Highrise.Shop
 
         public Product GetProduct(string productId) => _store?.products.WithID(productId);
 
+        /// <summary>Loads a selection button's options from the store: the store holds no sound options, so none is chosen.</summary>
+        public void HandleSFXConfigViewModel(SelectionButtonViewModel model) => model.InitViewModel();
+
         /// <summary>
         /// Returns the bought product with its receipt, or null when the store declined it; the
         /// receipt is granted by the server's answer to the IAP buy request.
