@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using fbs.shop;
 
 namespace Highrise.Shop
@@ -34,6 +36,13 @@ namespace Highrise.Shop
 
         /// <summary>The item the offer shows: its first reward (null without rewards).</summary>
         public GameItem Item => Offer?.Rewards is { Length: > 0 } rewards ? rewards[0] : null;
+
+        /// <summary>The categories of what the offer grants: those that its rewards' tags name.</summary>
+        public IEnumerable<GameItemCategory> Categories =>
+            (Offer?.Rewards ?? System.Array.Empty<GameItem>())
+                .SelectMany(item => item?.Tags ?? System.Array.Empty<string>())
+                .Where(tag => System.Enum.IsDefined(typeof(GameItemCategory), tag))
+                .Select(tag => System.Enum.Parse<GameItemCategory>(tag));
 
         /// <summary>What the offer costs now: its price.</summary>
         public CurrencyCost CostAfterRedemptions => Offer?.Cost;

@@ -20,6 +20,8 @@ public struct GetTokenShopResponse : IFlatbufferObject
   public string CurrencyBundleIds(int j) { int o = __p.__offset(10); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
   public int CurrencyBundleIdsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
   public int CurrencyBundlePurchaseCounts(int j) { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(__p.__vector(o) + j * 4) : 0; }
+  public fbs.shop.ItemCollection? Products(int j) { int o = __p.__offset(14); return o != 0 ? (fbs.shop.ItemCollection?)(new fbs.shop.ItemCollection()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int ProductsLength { get { int o = __p.__offset(14); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
 
