@@ -27,6 +27,9 @@ namespace Highrise
 			return default;
 		}
 
+		/// <summary>The energy feature now: whether the active event's energy can be refilled.</summary>
+		public EnergyFeature Energy => new EnergyFeature(Highrise.Event.EventManager.Instance);
+
 		private void OnSessionMetadata(SessionMetadata metadata)
 		{
 		}

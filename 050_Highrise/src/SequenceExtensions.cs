@@ -28,6 +28,19 @@ namespace Highrise
             return source.Where(x => x != null);
         }
 
+        /// <summary>Whether the sequence has an item; first is its first (default when none).</summary>
+        public static bool TryFirst<T>(this IEnumerable<T> source, out T first)
+        {
+            foreach (var item in source)
+            {
+                first = item;
+                return true;
+            }
+
+            first = default;
+            return false;
+        }
+
         /// <summary>A model user for each user table, in order.</summary>
         public static User[] ToUserArray(this IEnumerable<fbs.user.User> users)
         {

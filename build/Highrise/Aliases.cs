@@ -201,3 +201,4 @@ global using NavButtonDescriptor = Highrise.UI.UIBarButtonItem;
 global using HCCItem = Highrise.NFTItem;
 global using UISystemMessageConfig = Highrise.SystemMessageConfig;
 global using CampaignManager = Highrise.MissionsManager;
+global using IFeatureManager = Highrise.FeatureManager;

@@ -9,6 +9,9 @@ namespace Highrise
     /// </summary>
     public class AppPropertyHandler
     {
+        /// <summary>The popup that opens announcements outside the feed.</summary>
+        public readonly AnnouncementController announcementPopup = new AnnouncementController();
+
         /// <summary>Opens url through the app's web browser module.</summary>
         public void Open(string url)
         {

@@ -2651,7 +2651,7 @@ namespace Highrise
 
 					AnnouncementController controller = new AnnouncementController();
 					controller.ReferenceProvider = commandExecutor.screenProvider.ReferenceProvider;
-					Highrise.GameServices.Announcement announce = new PublisherAnnouncement(controller);
+					GameServices.Announcement announce = new PublisherAnnouncement(controller);
 					int popups = jokeAnnouncements.Count;
 						
 					// The publisher announcement loads only when no joke announcement was added.

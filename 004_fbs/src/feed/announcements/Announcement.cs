@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.misc;
 
-public struct Announcement : IFlatbufferObject
+public partial struct Announcement : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
