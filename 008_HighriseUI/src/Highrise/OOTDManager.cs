@@ -26,6 +26,13 @@ namespace Highrise
             _submitted.Remove(userId);
         }
 
+        /// <summary>The OOTD the user submitted to through this manager; false when none.</summary>
+        public bool TryGetSubmitted(string userId, out OutfitOfTheDayInfo info)
+        {
+            info = null;
+            return userId != null && _submitted.TryGetValue(userId, out info);
+        }
+
         /// <summary>
         /// Submits outfit to the day's OOTD, as that OOTD takes it (with its forced pieces), and
         /// answers the OOTD.

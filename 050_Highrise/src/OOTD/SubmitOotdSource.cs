@@ -16,6 +16,7 @@ namespace Highrise.OOTD
         Closet,
         Profile,
         AppIcon,
-        Branding
+        Branding,
+        Emeu
     }
 }
