@@ -43,12 +43,25 @@ namespace Highrise
             var info = new OutfitOfTheDayInfo(await Session.Instance.SendAsync<GetOOTDInfoRequest, GetOOTDInfoResponse>(ctx, fbb,
                 GetOOTDInfoRequest.CreateGetOOTDInfoRequest(fbb, OOTDType.Daily)));
 
-            var submit = new FlatBufferBuilder(64);
-            var clothes = info.Save(outfit).Serialize(submit);
-            await Session.Instance.SendAsync<SubmitOOTDRequest, SubmitOOTDResponse>(ctx, submit,
-                SubmitOOTDRequest.CreateSubmitOOTDRequest(submit, clothes));
-            _submitted[User.Local.Id] = info;
+            await SubmitEntry(info, info.Save(outfit), null, null, ctx);
             return info;
+        }
+
+        /// <summary>
+        /// Submits outfit (as the OOTD takes it) to info's OOTD, in the emote emoteId and over the
+        /// background colour html (#rrggbb) where given.
+        /// </summary>
+        public async Task SubmitEntry(OutfitOfTheDayInfo info, Outfit outfit, string emoteId, string backgroundHtml, AsyncContext ctx)
+        {
+            var submit = new FlatBufferBuilder(64);
+            var clothes = outfit.Serialize(submit);
+            var emote = emoteId == null ? default : submit.CreateString(emoteId);
+            var background = backgroundHtml != null && UnityEngine.ColorUtility.TryParseHtmlString(backgroundHtml.StartsWith("#") ? backgroundHtml : "#" + backgroundHtml, out var color)
+                ? fbs.misc.Color.CreateColor(submit, (byte)(color.r * 255), (byte)(color.g * 255), (byte)(color.b * 255), (byte)(color.a * 255))
+                : default;
+            await Session.Instance.SendAsync<SubmitOOTDRequest, SubmitOOTDResponse>(ctx, submit,
+                SubmitOOTDRequest.CreateSubmitOOTDRequest(submit, clothes, emote, 0, background));
+            _submitted[User.Local.Id] = info;
         }
     }
 }
