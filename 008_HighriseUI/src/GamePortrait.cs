@@ -742,12 +742,14 @@ namespace Highrise.UI
 
         public override void ClosePopupsAndPushToNavigationStack(UIView view)
         {
-            // Only a container whose root is a horizontal group of at least two views is handled.
-            // Anything else is ignored without a change to the stack.
+            // A container whose root is a horizontal group of at least two views goes back to its
+            // tab's container; any other view opens full screen over the game, once the popups are closed.
             if (view is not UINavControllerContainer container
                 || container.NavController.Root is not UIHorizontalGroupView views
                 || views.Count < 2)
             {
+                CloseAllPopups();
+                OpenInFullScreen(view);
                 return;
             }
 
@@ -859,9 +861,9 @@ namespace Highrise.UI
                         break;
                     case UIPopup { IsShowOriginalTabHide: false } popup:
                     {
-                        // Nothing here pops the entry. The loop depends on Close taking the popup
-                        // off the stack to make progress.
+                        // Close leaves the popup on the stack, so it is taken off here.
                         popup.Close();
+                        NavigationManager.Pop();
                         break;
                     }
                     default:

@@ -98,7 +98,13 @@ namespace Highrise.UI
         }
 
 
-        protected override void Bind() { }
+        /// <summary>
+        /// The close button (an image) closes the phone.
+        /// </summary>
+        protected override void Bind()
+        {
+            _closeButton.AddManipulator(new Clickable(OnClosePress));
+        }
 
 
         protected override void OnDispose() { }
@@ -162,7 +168,7 @@ namespace Highrise.UI
         private void OnCurrentLevelPress() { }
 
 
-        private void OnClosePress() { }
+        private void OnClosePress() => Close();
 
 
         private void OnSeasonUpdated(SeasonUpdated signal) { }

@@ -13,7 +13,7 @@ namespace Highrise
     /// App-wide command surface. Members with a body are optional defaults that do nothing, so an
     /// implementation only has to provide the rest.
     /// </summary>
-    public partial interface IAppCommandExecutor
+    public partial interface IAppCommandExecutor : IModule
     {
         object Execute(IAppCommand command);
         void OpenMailTo(string mail);

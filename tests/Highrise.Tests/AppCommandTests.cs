@@ -36,6 +36,8 @@ namespace Highrise.Tests
 			public void OpenRoomInfoSlideup(ILocationInfo location) => throw new NotSupportedException();
 			public void ModerateOwnedRoom(Highrise.VirtualWorld.Room room, User user, fbs.game.WorldModerationAction action, int durationSec) => throw new NotSupportedException();
 			public void ShowNotInterested(UserPost post) => throw new NotSupportedException();
+			public System.Threading.Tasks.Task LoadAsync(Peltabex.AsyncContext context) => System.Threading.Tasks.Task.CompletedTask;
+			public void Unload() { }
 		}
 
 		[Fact]

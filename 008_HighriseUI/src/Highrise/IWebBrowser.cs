@@ -3,7 +3,7 @@ namespace Highrise
     /// <summary>
     /// Opens the app's web pages: RootPath is the address that their paths are under.
     /// </summary>
-    public interface IWebBrowser
+    public interface IWebBrowser : IModule
     {
         string RootPath { get; }
 
