@@ -7,5 +7,8 @@ namespace Highrise.UI
     {
         /// <summary>An image source that loads from the given url.</summary>
         public static string WithUrl(string url) => url;
+
+        /// <summary>An image source that loads the asset of the given address.</summary>
+        public static string WithAddress(AddressableRef address) => address.ToString();
     }
 }

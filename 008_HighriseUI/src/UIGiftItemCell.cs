@@ -61,14 +61,14 @@ namespace Highrise.UI
             var itemImg = item.GetIconUrl(IconType.Normal);
             if (!string.IsNullOrEmpty(itemImg))
                 _itemImage.SetImage(AddressableRefUrl.WithUrl(itemImg));
-            else if (item.rarity.HasValue && item.currency_name.EqualsCaseInsensitive(CurrencyType.GOLD.ToString())) 
+            else if (item.rarity != ItemRarity.None && item.currency_name.EqualsCaseInsensitive(CurrencyType.GOLD.ToString())) 
             {
-                _itemBadges.SetBadgeCustomText(item.rarity.Value.ToString("N0"));
+                _itemBadges.SetBadgeCustomText(((int)item.rarity).ToString("N0"));
                _itemImage.SetImage(AddressableRefUrl.WithAddress(AddressableRef.global_image_coins_icon)); 
             }
-            else if (item.rarity.HasValue && item.currency_name.EqualsCaseInsensitive(CurrencyType.TOKEN.ToString()))
+            else if (item.rarity != ItemRarity.None && item.currency_name.EqualsCaseInsensitive(CurrencyType.TOKEN.ToString()))
             {
-                _itemBadges.SetBadgeCustomText(item.rarity.Value.ToString("N0"));
+                _itemBadges.SetBadgeCustomText(((int)item.rarity).ToString("N0"));
                 _itemImage.SetImage(AddressableRefUrl.WithAddress(AddressableRef.global_image_gold_icon));
             }
         }
@@ -84,7 +84,7 @@ namespace Highrise.UI
                 // The confirm text and the result text both use rarity * 0.8, while CashOut is
                 // given the whole rarity truncated to an int.
                 var confirmPopup = UIPopup.Instantiate( $"Exchange {_item.name}", $"Do you want to exchange {_item.name} for {(double)_item.rarity * 0.8} {_item.currency_name.ToUpper()}", "Close", () =>{
-                    WalletManager.instance.CashOut( new CashOutCurrencyItem((int)_item.rarity) , (isSuccess) =>{
+                    WalletManager.Instance.CashOut( new CashOutCurrencyItem((int)_item.rarity) , (isSuccess) =>{
                         
                         // This closes the cell's own view before the result popup opens, and it
                         // happens whether or not the cash-out succeeded.

@@ -48,7 +48,7 @@ namespace Highrise.UI
             // entry in Items when the click arrives.
             _inventoryCells.onItemClicked += (index, view) => OnItemPress(_inventoryCells.GetItem<ContainerItem>(index));
             _pageLinkCells.onItemClicked += (index, view) => Route(UINavigationAction.Show,
-                ViewPath.Gifting.ShopPageAt(_pageLinkCells.GetItem<ShopPageLink>(index).shop_page_id));
+                ViewPath.Gifting.ShopPageAt(_pageLinkCells.GetItem<ShopPageLink>(index).PageId));
 
             _pullToRefresh.OnRefresh = Refresh;
         }
@@ -63,7 +63,7 @@ namespace Highrise.UI
         //------------------------
         protected override void OnDispose()
         {
-            EventBus.DisposeReceiver(this);
+            Peltabex.Signal.Clear(this);
             // Cancels any refresh in progress so its callbacks do not update a disposed view.
             _pullToRefresh.CancelRefresh();
         }
@@ -73,7 +73,7 @@ namespace Highrise.UI
         {
             // Throws when userId is null because both requests in Refresh need it.
             _userId = userId ?? throw new System.ArgumentNullException(nameof(userId));
-            EventBus.Receive<InventoryUpdated>(this, OnInventoryUpdated);
+            Peltabex.Signal.Add<InventoryUpdated>(OnInventoryUpdated, this);
         }
 
         //------------------------
@@ -159,7 +159,7 @@ namespace Highrise.UI
                         CloseTop(); 
                     });
 
-                if (item.item.IsWrappedClothingItem())
+                if (item.item.IsWearable())
                     previewPopup.AddButton("Preview", () => {
                         var giftee = GifteeDataManager.Instance().CurrentGiftee;
                         var singleGift = item.item;
@@ -233,7 +233,7 @@ namespace Highrise.UI
                 // Keeps only links whose page still exists. The result is sorted by where each
                 // page sits in the ListPages result, so the shop's order is used. Since every link
                 // kept has a match, the fallback of 0 is never used.
-                var validLinks = links.Where(it => result.Any(jt => jt.id == it.shop_page_id)).ToArray();
+                var validLinks = links.Where(it => result.Any(jt => jt.id == it.PageId)).ToArray();
                 if(validLinks.Length == 0)
                 {
                     _pageLinkCells.Items = validLinks;
@@ -243,7 +243,7 @@ namespace Highrise.UI
                     validLinks = validLinks.OrderBy(it => {
                         foreach (var (s, i) in result.Select((s, i) => (s, i)))
                         {
-                            if(s.id == it.shop_page_id) { return i; }
+                            if(s.id == it.PageId) { return i; }
                         }
                         return 0;
                     }).ToArray();

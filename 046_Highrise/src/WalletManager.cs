@@ -42,5 +42,25 @@ namespace Highrise
             }
             Peltabex.Signal.Send(new InventoryUpdated(false));
         }
+
+        /// <summary>
+        /// Cashes the item out through the server's gift exchange (Inbox.InboxManager.ExchangeGiftsAsync, no
+        /// gift named); onDone gets whether the server gave something back.
+        /// </summary>
+        public void CashOut(CashOutCurrencyItem item, Action<bool> onDone) =>
+            AsyncContext.Run(async ctx =>
+            {
+                bool done;
+                try
+                {
+                    done = (await Inbox.InboxManager.Instance.ExchangeGiftsAsync(new Dictionary<string, GameItem[]> { [string.Empty] = new[] { item.ToGameItem() } })).Length > 0;
+                }
+                catch (Exception e) when (e is not OperationCanceledException)
+                {
+                    done = false;
+                }
+
+                onDone(done);
+            });
     }
 }

@@ -72,6 +72,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheGiftPickerListsTheItemsTheUserCanGive()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The picker that the user options menu's gift route opens asks the server for the user's items: the four
+			// clothing items of a new user (data/closet.json) are a cell each; the other user is the giftee.
+			var picker = UIGiftPicker.Instantiate("user-bo");
+			Game.Instance.OpenPopup(picker);
+			Assert.True(LoginTests.Run.Until(() => picker.Query<UIGiftItemCell>().ToList().Count == 4));
+			Assert.Equal("user-bo", GifteeDataManager.Instance().CurrentGiftee);
+		}
+
+		[Fact]
 		public void AnItemTriedOnInTheClosetIsWornUntilUndone()
 		{
 			var cap = new Peltabex.Shop.ClosetItem(new GameItem("hat-n_starter_cap", 1));

@@ -50,6 +50,8 @@ namespace fbs.item
         // vault, and hype beside US dollars in the cash shop.
         NoCurrencySpecified = 24,
         FreeCash = 25,
-        Hype = 26
+        Hype = 26,
+        // The tokens a currency gift is exchanged for beside gold (UIGiftItemCell).
+        TOKEN = 27
     }
 }

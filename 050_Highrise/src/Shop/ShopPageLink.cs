@@ -105,6 +105,9 @@ namespace Highrise.Shop
         /// <summary>The shop the link opens (its data id when it opens a shop); null for any other target.</summary>
         public string ShopId => DataType == fbs.shop.ShopLinkDataType.Shop ? DataId : null;
 
+        /// <summary>The amount of the link's cost, as a gift's price (0 when it costs nothing).</summary>
+        public int base_cost => Cost?.Amount ?? 0;
+
         /// <summary>The currency the link's offer is priced in.</summary>
         public fbs.item.CurrencyType CurrencyType => Cost.Type;
 

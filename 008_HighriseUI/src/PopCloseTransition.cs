@@ -1,0 +1,8 @@
+namespace Highrise.UI
+{
+    /// <summary>How a view leaves when it closes (UIView.Close).</summary>
+    public enum PopCloseTransition
+    {
+        Fade
+    }
+}
