@@ -39,7 +39,7 @@ namespace Highrise.UI
         //-------------------------------
         protected override void Bind()
         {
-            _previewButton.SetSelected(false);
+            _previewButton.selected = false;
 
             _previewButton.onClick = OnPreviewButtonPressed;
 
@@ -57,7 +57,7 @@ namespace Highrise.UI
             // Wrapped clothing the user has not yet seen shows the wrapping paper. Tapping the
             // paper calls the same callback as the preview button. Everything else shows the
             // normal item cell.
-            if (gift.item.IsWrappedClothingItem() && !BillboardClothingItemManager.HaveSeenGift(gift.item))
+            if (gift.item.IsWearable() && !BillboardClothingItemManager.HaveSeenGift(gift.item))
             {
                 var itemCell = UIGiftItemWrappedCell.Instantiate(onPreviewTap, gift.item.GetWrappingPaperScreenshot());
                 // The wrapped cell gets the gift-item-cell class so it is styled the same as the
@@ -80,7 +80,7 @@ namespace Highrise.UI
         }
 
         //-----------------------
-        private void Close() => DispatchSignal(new ClosePopup());
+        private void Close() => PostSignal<ClosePopup>();
 
         #endregion
 

@@ -21,6 +21,9 @@ namespace Highrise
         /// <summary>The url of the item's icon of that type: the normal icon is the item's image.</summary>
         public string GetIconUrl(IconType type) => ImageUrl;
 
+        /// <summary>The picture of the gift's wrapping: the gift box's own image.</summary>
+        public string GetWrappingPaperScreenshot() => ImageUrl;
+
         /// <summary>Whether the item is a billboard gift, whose billboard is claimed with a claim key before it is given.</summary>
         public bool IsBillboardClaimGift() => HasTag(BillboardClaimGiftTag);
     }

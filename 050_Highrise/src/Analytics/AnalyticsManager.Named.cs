@@ -5,6 +5,9 @@ namespace Highrise.Analytics
 {
 	public partial class AnalyticsManager
 	{
+		/// <summary>Logs that a page was sent as a deep link (deeplink_sent, the page's event name).</summary>
+		public void DeeplinkSent(analyticsEvents page) => TrackEvent("deeplink_sent", new Dictionary<string, string> { ["page"] = page.ToString() });
+
 		/// <summary>Logs an event known only by its name, with its properties as the event's data.</summary>
 		public void TrackEvent(string name, Dictionary<string, string> properties)
 		{

@@ -42,8 +42,9 @@ namespace Highrise.UI
             /// <summary>How the gift is delivered to the giftee (the view is left out of the build).</summary>
             public static ViewPath GiftDeliveryOptions(ContainerItem gift, string giftee) => Of($"gifting/delivery-options/{gift.item?.id}/{giftee}", null);
 
-            /// <summary>The preview of a wrapped clothing gift, unwrapped (the view is left out of the build).</summary>
-            public static ViewPath UnwrapClothingGiftPreview(ContainerItem gift, string giftee) => Of($"gifting/unwrap-preview/{gift.item?.id}/{giftee}", null);
+            /// <summary>The preview of a wrapped clothing gift (UIGiftPreview): its preview button tries the gift on (Avatar.GiftVisualize).</summary>
+            public static ViewPath UnwrapClothingGiftPreview(ContainerItem gift, string giftee) => Of($"gifting/unwrap-preview/{gift.item?.id}/{giftee}",
+                () => UIGiftPreview.Instantiate(gift, () => NavigationStack.Router(UINavigationAction.Show, Avatar.GiftVisualize(gift.item.id))));
 
             /// <summary>Picking the price the gift is given at, of the shop links fetched as its prices (none: the item's own); no view holds it.</summary>
             public static ViewPath PriceSelect(GameItem item, ShopPageLink[] prices = null) => Of($"gifting/price-select/{item.id}/{prices?.Length ?? 0}", null);
