@@ -1249,6 +1249,7 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
+            Instance = this;
 
             _mainTabBar.Hide();
 
@@ -1334,6 +1335,8 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
+            if (Instance == this)
+                Instance = null;
             var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
@@ -3123,6 +3126,8 @@ namespace Highrise.UI
                     UpdateNavBarVisibility(RequiresAvatarVisibleWithDrawer());
                     UpdateBottomControlsVisibility(_drawer.State);
                     ReturnToIdle();
+                    if (Instance == this)
+                        onAnyButtonPress?.Invoke(change.NewState != UIBottomDrawer.DrawerState.Collapsed);
                     //Hid touch events to background if drawer is half or expanded
                     _backgroundMouseEvent.SetActive(_drawer.State != UIBottomDrawer.DrawerState.Collapsed);
 

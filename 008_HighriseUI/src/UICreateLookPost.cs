@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Background;
 using Highrise.Feed;
-using Highrise.Notifications;
+using Highrise.Notifications; using Highrise.Localization;
 using Highrise.Model;
 using Highrise.OOTD;
 using Highrise.Signals;
@@ -23,7 +23,7 @@ using static GeometryAttributes;
 using static Highrise.FixturesManager;
 using static Highrise.Model.UserProfileSchema;
 using static Highrise.UI.UIAvatarView;
-using EmptyStateFailureType = UICollection.EmptyStateFailureType;
+using EmptyStateFailureType = Highrise.UI.UICollection.EmptyStateFailureType;
 
 namespace Highrise.UI
 {
@@ -117,7 +117,7 @@ namespace Highrise.UI
         private float _petAnimationTime;
         
         
-        private Highrise.VirtualCamera.SavedState? _savedCameraState;
+        private Peltabex.VirtualCamera.SavedState? _savedCameraState;
 
         public string PanelClass => "popup__content";
         private ClosetGestureHandler GestureHandler
@@ -196,7 +196,7 @@ namespace Highrise.UI
 
         private void OnTapEvent(TapEvent evt)
         {
-            GestureHandler?.HandledDoubleTap(new Vector2(evt.X, evt.Y));
+            GestureHandler?.HandledDoubleTap(evt.Position);
         }
 
         private void OnScrollWheel(WheelEvent evt)
@@ -259,17 +259,17 @@ namespace Highrise.UI
         private void OnStorageWritePermissionDenied(Action callback)
         {
             var confirmView = Create<UIConfirmationStandard>();
-            confirmView.SetTitle("generic_permission_needed_header"._());
-            confirmView.SetMessage("generic_permission_needed_text"._());
-            confirmView.SetDismissText("generic_confirmation_not_now"._());
-            confirmView.SetConfirmText("generic_confirmation_sure"._());
+            confirmView.SetTitle("generic_permission_needed_header".Localized());
+            confirmView.SetMessage("generic_permission_needed_text".Localized());
+            confirmView.SetDismissText("generic_confirmation_not_now".Localized());
+            confirmView.SetConfirmText("generic_confirmation_sure".Localized());
             confirmView.SetConfirmBlock(() => NativeGallery.OpenApplicationSettings());
             confirmView.SetDismissBlock(() =>
             {
                 confirmView.Dismiss();
                 callback();
             });
-            Popups.Instance.Display(confirmView);
+            Game.Instance.OpenPopup(confirmView);
             MainContext.GeneralProvider.TriggerVisualAndAudioFeedback(UITouchFeedback.Source.PopupOpened);
         }
         
@@ -382,9 +382,9 @@ namespace Highrise.UI
                 
                 case State.PreviewEditCover:
                     UIConfirmationStandard confirmationView = Create<UIConfirmationStandard>();
-                    confirmationView.SetMessage("unsaved_changes_text"._());
-                    confirmationView.SetConfirmText("generic_confirmation_ok"._());
-                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks"._() : "generic_confirmation_cancel"._());
+                    confirmationView.SetMessage("unsaved_changes_text".Localized());
+                    confirmationView.SetConfirmText("generic_confirmation_ok".Localized());
+                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks".Localized() : "generic_confirmation_cancel".Localized());
                     confirmationView.SetConfirmBlock(() =>
                     {
                         HandleDismissGesture();
@@ -399,7 +399,7 @@ namespace Highrise.UI
                             UpdateState(State.Preview);
                         }
                     });
-                    Popups.Instance.Display(confirmationView);
+                    Game.Instance.OpenPopup(confirmationView);
                     break;
                 
                 default:
@@ -460,7 +460,7 @@ namespace Highrise.UI
                 if (_editedPost != null)
                 {
                     var _ = await UpdatePost.UpdatePostWithID(
-                        postId: _editedPost.id,
+                        postId: _editedPost.Id,
                         title: title,
                         hideFromProfilePosts: HideFromProfilePosts,
                         isOutfit: true,
@@ -471,7 +471,7 @@ namespace Highrise.UI
 
                     // After the update, the post is fetched again by id, so the post screen shows
                     // the data as the server stores it.
-                    post = await Get.PostWithPostIdAndCommentThread(_editedPost.id, 1, 1);
+                    post = await Get.PostWithPostIdAndCommentThread(_editedPost.Id, 1, 1);
                 }
                 else
                 {
@@ -527,7 +527,7 @@ namespace Highrise.UI
                         }
                         else if (IsTryingOnPremiumColorsWithoutHRPlus())
                         {
-                            Closet.ShowPaletteUserDoesntHave();
+                            UICloset.ShowPaletteUserDoesntHave();
                         }
                         else
                         {
@@ -599,7 +599,7 @@ namespace Highrise.UI
             {
                 switch (evt.Direction)
                 {
-                    case SwipeDirection.Up:
+                    case SwipeGesture.Direction.Up:
                         ExpandAvatarView(true);
                         ExpandClosetDrawer(true);
                         break;
@@ -813,17 +813,17 @@ namespace Highrise.UI
             // The emotes section is told to ignore old emotes.
             _emotesSection.ignoreOldEmotes = true;
 
-            _doneButton?.onClick.AddListener(() =>
+            _doneButton?.RegisterEvent(() =>
             {
                 UpdateLook();
                 Close();
             });
             
-            _nextButton?.onClick.AddListener(() => OnNextPress());
+            _nextButton?.RegisterEvent(() => OnNextPress());
             
-            _postButton?.onClick.AddListener(() => OnPostPress());
+            _postButton?.RegisterEvent(() => OnPostPress());
             
-            _backButton?.onClick.AddListener(() => OnBackPress());
+            _backButton?.RegisterEvent(() => OnBackPress());
             
             _emoteButton?.RegisterCallback<ClickEvent>((evt) => OnEmotesButtonPress());
 
@@ -835,9 +835,9 @@ namespace Highrise.UI
             
             _rotateButton?.RegisterCallback<ClickEvent>((evt) => OnRotatePress());
 
-            _downloadButton.onClick.AddListener(() => OnDownloadPress());
+            _downloadButton.RegisterEvent(() => OnDownloadPress());
             
-            _shareButton.onClick.AddListener(() => OnSharePress(default));
+            _shareButton.RegisterEvent(() => OnSharePress(default));
             
             _dismissDrawerOverlay.RegisterCallback<SwipeEvent>(OnDismissDrawerOverlaySwipe);
             _dismissDrawerOverlay.RegisterCallback<TapEvent>(OnDismissDrawerOverlayTap);
@@ -941,7 +941,7 @@ namespace Highrise.UI
             // The saved closet camera is restored once when the display ends, and then cleared.
             if (_savedCameraState.HasValue)
             {
-                Closet.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
+                UICloset.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
                 _savedCameraState = null;
             }
         }
@@ -1140,7 +1140,7 @@ namespace Highrise.UI
 
             // The closet camera is saved so that the next closet load, or the end of this display,
             // can restore it.
-            _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+            _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             CenterAvatar();
 
             _topButtonContainer?.SetVisible(true);
@@ -1260,7 +1260,7 @@ namespace Highrise.UI
             // The index is looked up by comparing each item's name with the selected emote's id.
             // With no selected emote, or no match, the index is -1 and the cell lookup is expected
             // to return null, so nothing is selected.
-            var cell = _emotesSection.query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
+            var cell = _emotesSection.Query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
             if (cell != null)
             {
                 cell.Select();
@@ -1272,7 +1272,7 @@ namespace Highrise.UI
 
         private void OnProfileBackgroundsPress()
         {
-            var cell = _profileBackgroundsCells.query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
+            var cell = _profileBackgroundsCells.Query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
             if (cell != null)
             {
                 cell.Select();
@@ -1338,7 +1338,7 @@ namespace Highrise.UI
                 _closet.Unload();
                 MakeRadiusVisible(false);
 
-                _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+                _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             }
 
             // The drawer is told about the new visibility first. On hide, the closet is unloaded
@@ -1367,7 +1367,7 @@ namespace Highrise.UI
             if (_closet == null)
             {
                 UICloset closet = InstantiateCloset();
-                closet.localScene = Closet.Instance.LocalAndroidClosetScene;
+                closet.localScene = UICloset.Instance.LocalAndroidClosetScene;
                 // A camera saved when the previous closet was hidden is handed to the new closet
                 // once, then cleared so it is not applied twice.
                 if (_savedCameraState.HasValue)

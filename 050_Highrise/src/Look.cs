@@ -3,7 +3,7 @@ using Google.FlatBuffers;
 
 namespace Highrise
 {
-    public class Look
+    public partial class Look
     {
         private readonly string _id;
         public string Id => _id;

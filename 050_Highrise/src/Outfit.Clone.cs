@@ -10,6 +10,7 @@ namespace Highrise
       var copy = (Outfit)MemberwiseClone();
       copy._clothing = (ClothingEntity[])_clothing?.Clone();
       copy._equipped = null;
+      copy.NormalOutfit = NormalOutfit == null ? null : new OutfitFacings(NormalOutfit);
       return copy;
     }
   }

@@ -1872,8 +1872,7 @@ namespace Highrise
 		
 			CharacterDescriptor description = new CharacterDescriptor
 			{
-				Values = outfit,
-				Type = SelectionType.Preview
+				Values = outfit
 			};
 		
 			UICloset.PopupConfig popup = null;

@@ -134,7 +134,7 @@ namespace Highrise.Feed
 			Pet = post.Pet.HasValue ? new PetEntity(post.Pet.Value) : null;
 			World = post.World.HasValue ? new WorldInfo(post.World.Value) : null;
 			AdMetadata = post.AdMetadata.HasValue ? new AdMetadata(post.AdMetadata.Value) : null;
-			Look = post.Look.HasValue ? new Look(post.Look.Value) : null;
+			Look = post.Look.HasValue ? new Look(post.Look.Value) { IsPublicLook = true } : null;
 		}
 
 		/// <summary>

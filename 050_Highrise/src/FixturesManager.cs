@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    /// <summary>
+    /// What manages a room's fixtures, for the views that import it (`using static`); the look
+    /// post editor uses none of its members yet.
+    /// </summary>
+    public static partial class FixturesManager
+    {
+    }
+}
