@@ -471,7 +471,7 @@ namespace Highrise.UI
 
                     // After the update, the post is fetched again by id, so the post screen shows
                     // the data as the server stores it.
-                    post = await Get.PostWithPostIdAndCommentThread(_editedPost.Id, 1, 1);
+                    post = await Network.Feed.GetPostAsync(ctx, _editedPost.Id);
                 }
                 else
                 {
@@ -487,8 +487,8 @@ namespace Highrise.UI
 
                 // All views are closed before the post screen is pushed, so the post screen is the
                 // only screen left.
-                await Navigator.Instance.CloseAll();
-                Navigator.Instance.Push<UIProfilePostScreen>((i) =>
+                await UINavigator.Instance.CloseAll();
+                UIView.Push<UIProfilePostScreen>((i) =>
                 {
                     i.Post = post;
                     i.OnPostClosed = () => UIProfilePostCreation.Instance.Close();
@@ -579,7 +579,7 @@ namespace Highrise.UI
                         // The edited cover image is copied into the preview before it is shown
                         // again.
                         _previewView.FindCommonElement("cover-image").style.backgroundImage = 
-                            _editCoverView.FindElement("photo-container").style.backgroundImage;
+                            _editCoverView.Q("photo-container").style.backgroundImage;
                         UpdateState(State.Preview);
                         break;
                 }

@@ -1,5 +1,5 @@
 namespace Highrise {
-    public class MediaContent {
+    public partial class MediaContent {
         public byte[] ThumbnailData => _thumbnailData;
         public string ThumbnailMimeType => _thumbnailMimeType;
         public byte[] MediaData =>  _mediaData;

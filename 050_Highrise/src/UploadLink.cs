@@ -1,5 +1,5 @@
 namespace Highrise {
-    public class UploadLink {
+    public partial class UploadLink {
         public string Url => _url;
         public string FileKey => _fileKey;
         public string ThumbnailUrl => _thumbnailUrl;

@@ -5,7 +5,7 @@ namespace Highrise.Feed {
 	/// Implements IStoragePermissionHandler for the feed's media features, covering read and write
 	/// checks, permission requests and the settings page.
 	/// </summary>
-	public class StoragePermissionHandler : IStoragePermissionHandler
+	public partial class StoragePermissionHandler : IStoragePermissionHandler
 	{
 		private INativeStoragePermissionHandler _nativeHandler;
 

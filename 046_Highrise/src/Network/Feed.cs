@@ -8,7 +8,7 @@ namespace Highrise.Network
     /// <summary>
     /// The feed's server requests, made in the default context.
     /// </summary>
-    public static class Feed
+    public static partial class Feed
     {
         /// <summary>The worlds the directory puts on top (its first section for that placement).</summary>
         public static async Task<Highrise.DirectorySection> FetchMostVisitedWorlds(AsyncContext ctx) =>

@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     [LuaType(ExportConstructors = false)]
-    public class UINavigator : UIView
+    public partial class UINavigator : UIView
     {
         public const string UssNavigator = "ui-navigator";
 
