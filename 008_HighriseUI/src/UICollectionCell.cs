@@ -4,7 +4,7 @@ namespace Highrise.UI
 	/// Style class names of a cell in a collection (beside "collection", "collection-cells" and
 	/// "collection-section").
 	/// </summary>
-	public static class UICollectionCell
+	public partial class UICollectionCell : UIView
 	{
 		public const string UssCollectionCell = "collection-cell";
 

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Highrise.Background;
 using Highrise.Feed;
-using Highrise.Notifications; using Highrise.Localization;
+using Highrise.Notifications;
 using Highrise.Model;
 using Highrise.OOTD;
 using Highrise.Signals;
@@ -579,7 +579,7 @@ namespace Highrise.UI
                         // The edited cover image is copied into the preview before it is shown
                         // again.
                         _previewView.FindCommonElement("cover-image").style.backgroundImage = 
-                            _editCoverView.Q("photo-container").style.backgroundImage;
+                            _editCoverView.FindElement("photo-container").style.backgroundImage;
                         UpdateState(State.Preview);
                         break;
                 }
@@ -1150,7 +1150,7 @@ namespace Highrise.UI
         {
             // Example: a 1080×1920 parent halves to 540×960, and the square side is the smaller
             // axis, 540.
-            var size = (PopupParent.Size * 0.5f).RoundToInt();
+            var size = Vector2Int.RoundToInt(PopupParent.Size * 0.5f);
             var smallerAxis = Mathf.Min(size.x, size.y);
 
             return new Vector2(smallerAxis, smallerAxis);
@@ -1222,7 +1222,7 @@ namespace Highrise.UI
                 {
                     // HR+ emotes take the current membership and recompute their lock. Other
                     // emotes are added unchanged.
-                    item.isHRPLusMember = UserProvider.Instance.MyHRPlusMembershipProperty().IsSubscriberFromPropValue();
+                    item.isHRPLusMember = User.Local.IsSubscriber;
                     item.UpdateHrPlusLock();
                 }
                 collection.Add(item);
@@ -2064,14 +2064,14 @@ namespace Highrise.UI
 
         private Texture2D GenerateCoverTexture()
         {
-            UICloset closet = Closet.Instance?.CurrentlyOpenUICloset;
+            UICloset closet = UICloset.Instance?.CurrentlyOpenUICloset;
             ClosetLookData lookData = closet != null
                     ? new ClosetLookData(_outfit, closet.localClosetLook)
                     : new ClosetLookData(_outfit);
 
             // The rendered texture is copied into a new texture without mipmaps, and the source is
             // destroyed. The caller owns the returned copy.
-            Texture2D texture = _outfit.ToClosetImageTexture(Closet.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
+            Texture2D texture = _outfit.ToClosetImageTexture(UICloset.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
             var t = new Texture2D(texture.width, texture.height, texture.format, false);
             Graphics.CopyTexture(texture, t);
             UnityEngine.Object.Destroy(texture);
@@ -2164,14 +2164,14 @@ namespace Highrise.UI
             return false;
         }
 
-        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && Closet.checkAvatarTriggersUnlockPopup();
+        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && UICloset.checkAvatarTriggersUnlockPopup();
 
         private bool IsTryingOnPremiumColorPalettes()
         {
             if (ArePremiumColorPalettesAvailable())
             {
                 int stylePickerPageNum = 0;
-                Closet.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
+                UICloset.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
                 
                 if (avatarData != null)
                 {
@@ -2192,15 +2192,15 @@ namespace Highrise.UI
         
         private bool IsTryingOnPremiumColorsWithoutHRPlus()
         {
-            Outfit updatedOutfit = Closet.Instance.getUpdatedOutfit();
+            Outfit updatedOutfit = UICloset.Instance.getUpdatedOutfit();
             Outfit previousOutfit = UICloset.Instance?.previouslySavedLook?.Avatar?.Avatars;
 
             if (updatedOutfit != null && previousOutfit != null)
             {
                 AvatarDataKeyValue mainOutfit = updatedOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
                 AvatarDataKeyValue mainPreviousOutfit = previousOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
-                ClosetItemReference mainClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
-                ClosetItemReference previousClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
+                ClosetItemReference mainClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
+                ClosetItemReference previousClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
                 // The check is true only when the worn item differs from the previously saved one,
                 // the previous item is locked but not HR+ only, and the new item is locked, free
                 // or HR+.
@@ -2372,7 +2372,7 @@ namespace Highrise.UI
 
                 _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground
                 {
-                    Id = profileBackground.value.id,
+                    AssetId = profileBackground.value.id,
                     Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
                     ColorId = profileBackground.value.color_id
                 };
@@ -2384,7 +2384,7 @@ namespace Highrise.UI
                 {
                     _selectedBackground = new ProfileBackground
                     {
-                        Id = item.Id,
+                        AssetId = item.Id,
                         Background = item,
                         ColorId = null
                     };
