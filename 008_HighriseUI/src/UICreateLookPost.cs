@@ -2370,9 +2370,8 @@ namespace Highrise.UI
             {
                 var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
                 {
-                    AssetId = profileBackground.value.id,
                     Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
                     ColorId = profileBackground.value.color_id
                 };
@@ -2382,9 +2381,8 @@ namespace Highrise.UI
             {
                 if (ProfileBackgroundProvider.Instance.TryGetDefaultBackground(out ProfileBackgroundItem item))
                 {
-                    _selectedBackground = new ProfileBackground
+                    _selectedBackground = new ProfileBackground(item.Id, false)
                     {
-                        AssetId = item.Id,
                         Background = item,
                         ColorId = null
                     };
