@@ -1235,9 +1235,8 @@ namespace Highrise.UI
         /// </summary>
         private List<EmoteItem> PrependWithIdleEmote(IEnumerable<EmoteItem> emotes)
         {
-            var idleEmote = new EmoteItem
+            var idleEmote = new EmoteItem(EmoteData.kIdleEmote)
             {
-                ItemName = EmoteData.kIdleEmote,
                 FurnitureName = EmoteData.IdleIconFileName,
                 Emote = ClosetGalleryProvider.Instance.GetEmoteIdle(),
             };
