@@ -10,7 +10,7 @@ namespace Highrise
       var copy = (Outfit)MemberwiseClone();
       copy._clothing = (ClothingEntity[])_clothing?.Clone();
       copy._equipped = null;
-      copy.NormalOutfit = NormalOutfit == null ? null : new OutfitFacings(NormalOutfit);
+      copy._normalOutfit = _normalOutfit == null ? null : new OutfitFacings(_normalOutfit);
       return copy;
     }
   }

@@ -2,8 +2,13 @@ using System.Linq;
 
 namespace Highrise {
   public partial class Outfit {
+    private OutfitFacings _normalOutfit;
+
     /// <summary>The avatar data of the outfit by facing (empty until some is set).</summary>
-    public OutfitFacings NormalOutfit { get; set; } = new OutfitFacings();
+    public OutfitFacings NormalOutfit {
+      get => _normalOutfit ??= new OutfitFacings();
+      set => _normalOutfit = value;
+    }
 
     /// <summary>The emote the outfit is shown in; null for none.</summary>
     public EmoteAsset Emote { get; set; }
