@@ -38,11 +38,14 @@ namespace Highrise.UI
         /// <summary>The look the closet edits.</summary>
         public Look CurrentClosetLook { get; set; }
 
+        /// <summary>The look edited in this closet: the one it edits.</summary>
+        public Look localClosetLook => CurrentClosetLook;
+
         /// <summary>The look as it was last saved, that the edited one is told apart from.</summary>
         public Look previouslySavedLook { get; set; }
 
-        /// <summary>The scene of the closet's own avatar view; null before it has one.</summary>
-        public ClosetScene IvLibraryScene => AvatarView == null ? null : new ClosetScene(AvatarView);
+        /// <summary>The scene of the closet's own avatar view, pictured by its post camera; null before it has a view.</summary>
+        public ClosetScene IvLibraryScene => AvatarView == null ? null : new ClosetScene(AvatarView, postCamera.Camera);
 
         /// <summary>The scene a closet made on this one renders in.</summary>
         public ClosetScene LocalAndroidClosetScene => Scene;
