@@ -23,7 +23,7 @@ using static GeometryAttributes;
 using static Highrise.FixturesManager;
 using static Highrise.Model.UserProfileSchema;
 using static Highrise.UI.UIAvatarView;
-using EmptyStateFailureType = UICollection.EmptyStateFailureType;
+using EmptyStateFailureType = Highrise.UI.UICollection.EmptyStateFailureType;
 
 namespace Highrise.UI
 {
@@ -117,7 +117,7 @@ namespace Highrise.UI
         private float _petAnimationTime;
         
         
-        private Highrise.VirtualCamera.SavedState? _savedCameraState;
+        private Peltabex.VirtualCamera.SavedState? _savedCameraState;
 
         public string PanelClass => "popup__content";
         private ClosetGestureHandler GestureHandler
@@ -196,7 +196,7 @@ namespace Highrise.UI
 
         private void OnTapEvent(TapEvent evt)
         {
-            GestureHandler?.HandledDoubleTap(new Vector2(evt.X, evt.Y));
+            GestureHandler?.HandledDoubleTap(evt.Position);
         }
 
         private void OnScrollWheel(WheelEvent evt)
@@ -259,17 +259,17 @@ namespace Highrise.UI
         private void OnStorageWritePermissionDenied(Action callback)
         {
             var confirmView = Create<UIConfirmationStandard>();
-            confirmView.SetTitle("generic_permission_needed_header"._());
-            confirmView.SetMessage("generic_permission_needed_text"._());
-            confirmView.SetDismissText("generic_confirmation_not_now"._());
-            confirmView.SetConfirmText("generic_confirmation_sure"._());
+            confirmView.SetTitle("generic_permission_needed_header".Localized());
+            confirmView.SetMessage("generic_permission_needed_text".Localized());
+            confirmView.SetDismissText("generic_confirmation_not_now".Localized());
+            confirmView.SetConfirmText("generic_confirmation_sure".Localized());
             confirmView.SetConfirmBlock(() => NativeGallery.OpenApplicationSettings());
             confirmView.SetDismissBlock(() =>
             {
                 confirmView.Dismiss();
                 callback();
             });
-            Popups.Instance.Display(confirmView);
+            Game.Instance.OpenPopup(confirmView);
             MainContext.GeneralProvider.TriggerVisualAndAudioFeedback(UITouchFeedback.Source.PopupOpened);
         }
         
@@ -382,9 +382,9 @@ namespace Highrise.UI
                 
                 case State.PreviewEditCover:
                     UIConfirmationStandard confirmationView = Create<UIConfirmationStandard>();
-                    confirmationView.SetMessage("unsaved_changes_text"._());
-                    confirmationView.SetConfirmText("generic_confirmation_ok"._());
-                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks"._() : "generic_confirmation_cancel"._());
+                    confirmationView.SetMessage("unsaved_changes_text".Localized());
+                    confirmationView.SetConfirmText("generic_confirmation_ok".Localized());
+                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks".Localized() : "generic_confirmation_cancel".Localized());
                     confirmationView.SetConfirmBlock(() =>
                     {
                         HandleDismissGesture();
@@ -399,7 +399,7 @@ namespace Highrise.UI
                             UpdateState(State.Preview);
                         }
                     });
-                    Popups.Instance.Display(confirmationView);
+                    Game.Instance.OpenPopup(confirmationView);
                     break;
                 
                 default:
@@ -460,7 +460,7 @@ namespace Highrise.UI
                 if (_editedPost != null)
                 {
                     var _ = await UpdatePost.UpdatePostWithID(
-                        postId: _editedPost.id,
+                        postId: _editedPost.Id,
                         title: title,
                         hideFromProfilePosts: HideFromProfilePosts,
                         isOutfit: true,
@@ -471,7 +471,7 @@ namespace Highrise.UI
 
                     // After the update, the post is fetched again by id, so the post screen shows
                     // the data as the server stores it.
-                    post = await Get.PostWithPostIdAndCommentThread(_editedPost.id, 1, 1);
+                    post = await Network.Feed.GetPostAsync(ctx, _editedPost.Id);
                 }
                 else
                 {
@@ -487,8 +487,8 @@ namespace Highrise.UI
 
                 // All views are closed before the post screen is pushed, so the post screen is the
                 // only screen left.
-                await Navigator.Instance.CloseAll();
-                Navigator.Instance.Push<UIProfilePostScreen>((i) =>
+                await UINavigator.Instance.CloseAll();
+                UIView.Push<UIProfilePostScreen>((i) =>
                 {
                     i.Post = post;
                     i.OnPostClosed = () => UIProfilePostCreation.Instance.Close();
@@ -527,7 +527,7 @@ namespace Highrise.UI
                         }
                         else if (IsTryingOnPremiumColorsWithoutHRPlus())
                         {
-                            Closet.ShowPaletteUserDoesntHave();
+                            UICloset.ShowPaletteUserDoesntHave();
                         }
                         else
                         {
@@ -599,7 +599,7 @@ namespace Highrise.UI
             {
                 switch (evt.Direction)
                 {
-                    case SwipeDirection.Up:
+                    case SwipeGesture.Direction.Up:
                         ExpandAvatarView(true);
                         ExpandClosetDrawer(true);
                         break;
@@ -813,17 +813,17 @@ namespace Highrise.UI
             // The emotes section is told to ignore old emotes.
             _emotesSection.ignoreOldEmotes = true;
 
-            _doneButton?.onClick.AddListener(() =>
+            _doneButton?.RegisterEvent(() =>
             {
                 UpdateLook();
                 Close();
             });
             
-            _nextButton?.onClick.AddListener(() => OnNextPress());
+            _nextButton?.RegisterEvent(() => OnNextPress());
             
-            _postButton?.onClick.AddListener(() => OnPostPress());
+            _postButton?.RegisterEvent(() => OnPostPress());
             
-            _backButton?.onClick.AddListener(() => OnBackPress());
+            _backButton?.RegisterEvent(() => OnBackPress());
             
             _emoteButton?.RegisterCallback<ClickEvent>((evt) => OnEmotesButtonPress());
 
@@ -835,9 +835,9 @@ namespace Highrise.UI
             
             _rotateButton?.RegisterCallback<ClickEvent>((evt) => OnRotatePress());
 
-            _downloadButton.onClick.AddListener(() => OnDownloadPress());
+            _downloadButton.RegisterEvent(() => OnDownloadPress());
             
-            _shareButton.onClick.AddListener(() => OnSharePress(default));
+            _shareButton.RegisterEvent(() => OnSharePress(default));
             
             _dismissDrawerOverlay.RegisterCallback<SwipeEvent>(OnDismissDrawerOverlaySwipe);
             _dismissDrawerOverlay.RegisterCallback<TapEvent>(OnDismissDrawerOverlayTap);
@@ -941,7 +941,7 @@ namespace Highrise.UI
             // The saved closet camera is restored once when the display ends, and then cleared.
             if (_savedCameraState.HasValue)
             {
-                Closet.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
+                UICloset.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
                 _savedCameraState = null;
             }
         }
@@ -1140,7 +1140,7 @@ namespace Highrise.UI
 
             // The closet camera is saved so that the next closet load, or the end of this display,
             // can restore it.
-            _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+            _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             CenterAvatar();
 
             _topButtonContainer?.SetVisible(true);
@@ -1150,7 +1150,7 @@ namespace Highrise.UI
         {
             // Example: a 1080×1920 parent halves to 540×960, and the square side is the smaller
             // axis, 540.
-            var size = (PopupParent.Size * 0.5f).RoundToInt();
+            var size = Vector2Int.RoundToInt(PopupParent.Size * 0.5f);
             var smallerAxis = Mathf.Min(size.x, size.y);
 
             return new Vector2(smallerAxis, smallerAxis);
@@ -1222,7 +1222,7 @@ namespace Highrise.UI
                 {
                     // HR+ emotes take the current membership and recompute their lock. Other
                     // emotes are added unchanged.
-                    item.isHRPLusMember = UserProvider.Instance.MyHRPlusMembershipProperty().IsSubscriberFromPropValue();
+                    item.isHRPLusMember = User.Local.IsSubscriber;
                     item.UpdateHrPlusLock();
                 }
                 collection.Add(item);
@@ -1235,9 +1235,8 @@ namespace Highrise.UI
         /// </summary>
         private List<EmoteItem> PrependWithIdleEmote(IEnumerable<EmoteItem> emotes)
         {
-            var idleEmote = new EmoteItem
+            var idleEmote = new EmoteItem(EmoteData.kIdleEmote)
             {
-                ItemName = EmoteData.kIdleEmote,
                 FurnitureName = EmoteData.IdleIconFileName,
                 Emote = ClosetGalleryProvider.Instance.GetEmoteIdle(),
             };
@@ -1260,7 +1259,7 @@ namespace Highrise.UI
             // The index is looked up by comparing each item's name with the selected emote's id.
             // With no selected emote, or no match, the index is -1 and the cell lookup is expected
             // to return null, so nothing is selected.
-            var cell = _emotesSection.query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
+            var cell = _emotesSection.Query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
             if (cell != null)
             {
                 cell.Select();
@@ -1272,7 +1271,7 @@ namespace Highrise.UI
 
         private void OnProfileBackgroundsPress()
         {
-            var cell = _profileBackgroundsCells.query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
+            var cell = _profileBackgroundsCells.Query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
             if (cell != null)
             {
                 cell.Select();
@@ -1338,7 +1337,7 @@ namespace Highrise.UI
                 _closet.Unload();
                 MakeRadiusVisible(false);
 
-                _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+                _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             }
 
             // The drawer is told about the new visibility first. On hide, the closet is unloaded
@@ -1367,7 +1366,7 @@ namespace Highrise.UI
             if (_closet == null)
             {
                 UICloset closet = InstantiateCloset();
-                closet.localScene = Closet.Instance.LocalAndroidClosetScene;
+                closet.localScene = UICloset.Instance.LocalAndroidClosetScene;
                 // A camera saved when the previous closet was hidden is handed to the new closet
                 // once, then cleared so it is not applied twice.
                 if (_savedCameraState.HasValue)
@@ -2064,14 +2063,14 @@ namespace Highrise.UI
 
         private Texture2D GenerateCoverTexture()
         {
-            UICloset closet = Closet.Instance?.CurrentlyOpenUICloset;
+            UICloset closet = UICloset.Instance?.CurrentlyOpenUICloset;
             ClosetLookData lookData = closet != null
                     ? new ClosetLookData(_outfit, closet.localClosetLook)
                     : new ClosetLookData(_outfit);
 
             // The rendered texture is copied into a new texture without mipmaps, and the source is
             // destroyed. The caller owns the returned copy.
-            Texture2D texture = _outfit.ToClosetImageTexture(Closet.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
+            Texture2D texture = _outfit.ToClosetImageTexture(UICloset.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
             var t = new Texture2D(texture.width, texture.height, texture.format, false);
             Graphics.CopyTexture(texture, t);
             UnityEngine.Object.Destroy(texture);
@@ -2164,14 +2163,14 @@ namespace Highrise.UI
             return false;
         }
 
-        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && Closet.checkAvatarTriggersUnlockPopup();
+        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && UICloset.checkAvatarTriggersUnlockPopup();
 
         private bool IsTryingOnPremiumColorPalettes()
         {
             if (ArePremiumColorPalettesAvailable())
             {
                 int stylePickerPageNum = 0;
-                Closet.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
+                UICloset.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
                 
                 if (avatarData != null)
                 {
@@ -2192,15 +2191,15 @@ namespace Highrise.UI
         
         private bool IsTryingOnPremiumColorsWithoutHRPlus()
         {
-            Outfit updatedOutfit = Closet.Instance.getUpdatedOutfit();
+            Outfit updatedOutfit = UICloset.Instance.getUpdatedOutfit();
             Outfit previousOutfit = UICloset.Instance?.previouslySavedLook?.Avatar?.Avatars;
 
             if (updatedOutfit != null && previousOutfit != null)
             {
                 AvatarDataKeyValue mainOutfit = updatedOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
                 AvatarDataKeyValue mainPreviousOutfit = previousOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
-                ClosetItemReference mainClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
-                ClosetItemReference previousClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
+                ClosetItemReference mainClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
+                ClosetItemReference previousClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
                 // The check is true only when the worn item differs from the previously saved one,
                 // the previous item is locked but not HR+ only, and the new item is locked, free
                 // or HR+.
@@ -2370,9 +2369,8 @@ namespace Highrise.UI
             {
                 var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
                 {
-                    Id = profileBackground.value.id,
                     Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
                     ColorId = profileBackground.value.color_id
                 };
@@ -2382,9 +2380,8 @@ namespace Highrise.UI
             {
                 if (ProfileBackgroundProvider.Instance.TryGetDefaultBackground(out ProfileBackgroundItem item))
                 {
-                    _selectedBackground = new ProfileBackground
+                    _selectedBackground = new ProfileBackground(item.Id, false)
                     {
-                        Id = item.Id,
                         Background = item,
                         ColorId = null
                     };
