@@ -10,6 +10,8 @@ using Highrise.OOTD;
 using Highrise.Signals;
 using Highrise.Story;
 using Highrise.VirtualWorld;
+using Avatar = Highrise.VirtualWorld.Avatar;
+using Highrise.Localization;
 using fbs;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -841,8 +843,8 @@ namespace Highrise.UI
             
             _dismissDrawerOverlay.RegisterCallback<SwipeEvent>(OnDismissDrawerOverlaySwipe);
             _dismissDrawerOverlay.RegisterCallback<TapEvent>(OnDismissDrawerOverlayTap);
-            _drawer.OnSwipeDown.AddListener(OnClosetSwipeDown);
-            _drawer.onCollapsed.AddListener(OnDrawerCollapsed);
+            _drawer.OnSwipeDown += OnClosetSwipeDown;
+            _drawer.OnCollapse += OnDrawerCollapsed;
 
             UICloset.onAnyButtonPress += OnClosetInnerDrawerChanged;
                 
@@ -1382,7 +1384,7 @@ namespace Highrise.UI
                 // The outfit-changed subscription waits one frame after the closet is created.
                 // Changes made while the closet first fills its view therefore do not move the
                 // screen into EditOutfitDrawer.
-                CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                 {
                     _closet?.Subscribe(SignalType.OutfitChanged, OnOutfitChanged);
                 }));
@@ -1554,7 +1556,7 @@ namespace Highrise.UI
             GestureHandler?.ResetGesture();
             // The new SE orientation is read one frame after the palette toggle. It is reversed
             // into the rotation direction before the background and camera refresh.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 if (_outfit.NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE,
                         out var updatedOutfit))
@@ -1584,7 +1586,7 @@ namespace Highrise.UI
             BackgroundsGallery.Instance.HandleOnBackButtonPress(true);
             
             UICreateLookPostEditCover editCoverView = Create<UICreateLookPostEditCover>(true, true, options);
-            editCoverView.OnArtifactDismissRequest = (view) => CoroutineManager.Instance.StartCoroutine(view.DismissRoutine(this));
+            editCoverView.OnArtifactDismissRequest = (view) => CoroutineHelper.Instance.StartCoroutine(view.DismissRoutine(this));
             editCoverView.wrapper.style.flexGrow = 1;
             editCoverView.InternalAttachToController(_controller);
             
@@ -1635,7 +1637,7 @@ namespace Highrise.UI
                 {
                     UpdateBackground();
                     view.UpdateBackgroundTexture();
-                    CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                    CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                     {
                         view.CollectiblesView.PlayShowAnimation();
                     }));
@@ -1721,8 +1723,8 @@ namespace Highrise.UI
                 editCaptionView.SetCaptionValid(true);
                 editCaptionView.SetCaption(_editedPost?.title);
                 _nextButton.SetEnabled(true);
-                editCaptionView.Label = "create_post_profile_edit_title_new"._();
-                editCaptionView.Placeholder = "create_post_profile_edit_title_new"._();
+                editCaptionView.Label = "create_post_profile_edit_title_new".Localized();
+                editCaptionView.Placeholder = "create_post_profile_edit_title_new".Localized();
             }
             else
             {
@@ -1767,14 +1769,14 @@ namespace Highrise.UI
                     _doneButton.SetActive(false);
                     _postButtonLabel.SetActive(false);
                     _drawerTitle.SetActive(false);
-                    _drawerTitle.text = "outfit_of_the_day_name"._();
+                    _drawerTitle.text = "outfit_of_the_day_name".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
                 case State.EditOutfitDrawer:
                     SetClosetVisible(true, showDismissOverlay: false);
                     _drawerTitle.SetActive(true);
-                    _drawerTitle.text = "my_outfit"._();
+                    _drawerTitle.text = "my_outfit".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
@@ -2354,7 +2356,7 @@ namespace Highrise.UI
             
             // The background and camera are refreshed one frame later, after the collection has
             // finished handling the selection.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 UpdateBackground();
                 UpdateCameraSettings();
@@ -2413,7 +2415,7 @@ namespace Highrise.UI
             _profileBackgroundsCells.Select(selectedIndex, relayout: true, force: true);
             // The scroll waits 0.22 seconds so the forced selection above has laid out before the
             // section scrolls to it.
-            CoroutineManager.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
             {
                 _profileBackgroundsSection.ScrollToSelectedNearCenter(relayout: true);
             }));
@@ -2624,7 +2626,7 @@ namespace Highrise.UI
 
                 // If a later selection cancelled this load while the asset was downloading, stop
                 // here. The avatar then keeps whatever the newer call plays.
-                if (contextRef.IsCanceled())
+                if (contextRef.IsCanceled)
                 {
                     return;
                 }
@@ -2698,9 +2700,9 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.clip.TotalDuration, () =>
+                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.Animation.Duration, () =>
                     {
-                        if (contextRef.IsCanceled() == false && onLoaded != null)
+                        if (contextRef.IsCanceled == false && onLoaded != null)
                         {
                             onLoaded();
                         }
@@ -2803,7 +2805,7 @@ namespace Highrise.UI
                 case OutfitOfTheDayInfo.ERROR_NO_EMOTE_WORN:
                     UIOOTDWornErrorView Alert = Create<UIOOTDWornErrorView>();
                     
-                    Alert.SetAlertText($"<b>{"ootd_worn_dancing"._()}</b>");
+                    Alert.SetAlertText($"<b>{"ootd_worn_dancing".Localized()}</b>");
                     Alert.ErrorLabel().SetVisible(false);
                     Alert.SubmissionHeaderLabel().SetActive(false);
                     
@@ -2813,7 +2815,7 @@ namespace Highrise.UI
                 case OutfitOfTheDayInfo.ERROR_NO_OUTFIT_WORN:
                     UIOOTDWornErrorView AlertO = Create<UIOOTDWornErrorView>();
                     
-                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit"._()+ "</b>");
+                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit".Localized()+ "</b>");
                     AlertO.ErrorLabel().SetVisible(false);
                     AlertO.SubmissionHeaderLabel().SetActive(false);
                     

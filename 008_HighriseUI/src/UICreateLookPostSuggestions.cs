@@ -171,7 +171,7 @@ namespace Highrise.UI
 
             _nextQuery = null;
             _fetchContext = new(Lifetime);
-            _fetchContext.Run(async ctx =>
+            _fetchContext.Schedule(async ctx =>
             {
                 var (users, hashtags) = await FetchSuggestionsInternal(ctx, query);
 
@@ -196,7 +196,7 @@ namespace Highrise.UI
                 var users = await HighriseSDK.Instance.SearchForUsers(query.Substring(1));
                 // Stops here if this context was disposed during the await, so a stale search
                 // never clears the in-progress flag or shows results.
-                ctx.EnsureOnContext();
+                ctx.ThrowIfCanceled();
 
                 _queryInProgress = false;
 
@@ -204,7 +204,7 @@ namespace Highrise.UI
             }
 
             var result = await HighriseSDK.Instance.SearchHashtags(query.Substring(1));
-            ctx.EnsureOnContext();
+            ctx.ThrowIfCanceled();
 
             _queryInProgress = false;
 

@@ -23,6 +23,14 @@ namespace Highrise.VirtualWorld
         
         public const string PetDefaultIdleAnim = "idle";
 
+        /// <summary>The pet's idle animations, by the names its skeleton knows them.</summary>
+        public enum PetEmotes
+        {
+            Idle,
+            IdleTripping,
+            IdleTurn,
+        }
+
         // Variables
         [Header("Pet")]
         [Tooltip("Defines the minimum distance the pet prefers to be from its owner")]
