@@ -12,6 +12,7 @@ using Highrise.Story;
 using Highrise.VirtualWorld;
 using Avatar = Highrise.VirtualWorld.Avatar;
 using Highrise.Localization;
+using Orientation = Highrise.UI.UICollectionCells.Direction;
 using fbs;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -261,17 +262,17 @@ namespace Highrise.UI
         private void OnStorageWritePermissionDenied(Action callback)
         {
             var confirmView = Create<UIConfirmationStandard>();
-            confirmView.SetTitle("generic_permission_needed_header"._());
-            confirmView.SetMessage("generic_permission_needed_text"._());
-            confirmView.SetDismissText("generic_confirmation_not_now"._());
-            confirmView.SetConfirmText("generic_confirmation_sure"._());
+            confirmView.SetTitle("generic_permission_needed_header".Localized());
+            confirmView.SetMessage("generic_permission_needed_text".Localized());
+            confirmView.SetDismissText("generic_confirmation_not_now".Localized());
+            confirmView.SetConfirmText("generic_confirmation_sure".Localized());
             confirmView.SetConfirmBlock(() => NativeGallery.OpenApplicationSettings());
             confirmView.SetDismissBlock(() =>
             {
                 confirmView.Dismiss();
                 callback();
             });
-            Popups.Instance.Display(confirmView);
+            Game.Instance.OpenPopup(confirmView);
             MainContext.GeneralProvider.TriggerVisualAndAudioFeedback(UITouchFeedback.Source.PopupOpened);
         }
         
@@ -384,9 +385,9 @@ namespace Highrise.UI
                 
                 case State.PreviewEditCover:
                     UIConfirmationStandard confirmationView = Create<UIConfirmationStandard>();
-                    confirmationView.SetMessage("unsaved_changes_text"._());
-                    confirmationView.SetConfirmText("generic_confirmation_ok"._());
-                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks"._() : "generic_confirmation_cancel"._());
+                    confirmationView.SetMessage("unsaved_changes_text".Localized());
+                    confirmationView.SetConfirmText("generic_confirmation_ok".Localized());
+                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks".Localized() : "generic_confirmation_cancel".Localized());
                     confirmationView.SetConfirmBlock(() =>
                     {
                         HandleDismissGesture();
@@ -401,7 +402,7 @@ namespace Highrise.UI
                             UpdateState(State.Preview);
                         }
                     });
-                    Popups.Instance.Display(confirmationView);
+                    Game.Instance.OpenPopup(confirmationView);
                     break;
                 
                 default:
@@ -1606,6 +1607,9 @@ namespace Highrise.UI
             return editCoverView;
         }
 
+        /// <summary>The preview's picture of the look: the outfit rendered as the post's cover is.</summary>
+        private Task<Texture2D> TakeScreenshotForPreview() => Task.FromResult(GenerateCoverTexture());
+
         private UICreateLookPostPreview InstantiatePreviewView()
         {
             var options = MainContext.AntiClickSpamExtra.DefaultClickSpamProfile;
@@ -1954,7 +1958,7 @@ namespace Highrise.UI
         private void SetBackButtonStyle(string buttonClass, bool isTransparent)
         {
             // The close style hides the back button. Every other style shows it.
-            _backButton.SetDisplay(visible: buttonClass != UssButtonClose);
+            _backButton.SetVisible(visible: buttonClass != UssButtonClose);
             
             // All style classes are removed first, so only one button style and one transparency
             // class are ever applied together.
@@ -1974,7 +1978,7 @@ namespace Highrise.UI
             
             // The title takes the tools-expanded modifier only for the close style, and only while
             // the tools container is displayed and enabled.
-            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled == true);
+            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled() == true);
             
             _backButton.AddToClassList(buttonClass);
             _titleLabel.AddToClassList(buttonClass);
@@ -2746,6 +2750,17 @@ namespace Highrise.UI
             }
         }
         
+        /// <summary>Closes the view; restoreOotd first puts the contest's starting outfit back on the look.</summary>
+        private void Close(bool restoreOotd)
+        {
+            if (restoreOotd && _ootd != null)
+            {
+                _outfit = InitialOotdOutfit(_ootd);
+            }
+
+            Close();
+        }
+
         public void ShouldClose(UIPopup.CloseDelegate callback)
         {
             // Only the contest outfit state can refuse to close. If the outfit differs from what
@@ -2809,7 +2824,7 @@ namespace Highrise.UI
                     Alert.ErrorLabel().SetVisible(false);
                     Alert.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(Alert);
+                    Game.Instance.OpenPopup(Alert);
                     break;
                 
                 case OutfitOfTheDayInfo.ERROR_NO_OUTFIT_WORN:
@@ -2819,7 +2834,7 @@ namespace Highrise.UI
                     AlertO.ErrorLabel().SetVisible(false);
                     AlertO.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(AlertO);
+                    Game.Instance.OpenPopup(AlertO);
                     break;
                 
                 default:
@@ -2828,7 +2843,7 @@ namespace Highrise.UI
                     if (IsOotd && _ootdSubmitted)
                     {
                         var successView = Create<UIOOTDResultSuccessView>();
-                        Popups.Instance.Display(successView);
+                        Game.Instance.OpenPopup(successView);
                     }
                     else
                     {

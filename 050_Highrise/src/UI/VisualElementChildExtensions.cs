@@ -20,6 +20,9 @@ namespace Highrise.UI
         /// <summary>Whether the element takes part in the layout (its resolved display is not none).</summary>
         public static bool IsDisplayed(this VisualElement element) => element.resolvedStyle.display != DisplayStyle.None;
 
+        /// <summary>Whether the element takes part in the layout and takes input.</summary>
+        public static bool IsDisplayedAndEnabled(this VisualElement element) => element.IsDisplayed() && element.enabledInHierarchy;
+
         /// <summary>Takes the element out of the layout at once, with no transition (display none).</summary>
         public static void HideInstantly(this VisualElement element) => element.style.display = DisplayStyle.None;
 

@@ -42,5 +42,8 @@ namespace Highrise.VirtualWorld
 
         /// <summary>The rigid body of what the avatar has attached (its pet), if any.</summary>
         public Rigidbody GetAttachmentRigidBody() => Pet != null ? Pet.GetComponent<Rigidbody>() : null;
+
+        /// <summary>Plays again what the pet does for the emote now playing (after the view around the avatar changed).</summary>
+        public void Reevaluate() => SetAttachmentPose(_attachmentPose);
     }
 }

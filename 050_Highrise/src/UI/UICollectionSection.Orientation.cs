@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using UnityEngine.UIElements;
+
+namespace Highrise.UI {
+	public partial class UICollectionSection {
+		/// <summary>Whether the section leaves out the emotes of the old format.</summary>
+		public bool ignoreOldEmotes;
+
+		/// <summary>Lays the section's cells out along the direction given, whatever its collection's is.</summary>
+		public void OverrideScrollOrientation(UICollectionCells.Direction direction) {
+			if (Cells != null)
+				Cells.style.flexDirection = direction == UICollectionCells.Direction.Horizontal ? FlexDirection.Row : FlexDirection.Column;
+		}
+
+		/// <summary>Sets the section's own style.</summary>
+		public void SetStyle(Action<IStyle> apply) => apply(style);
+
+		/// <summary>
+		/// Scrolls the first selected cell to the middle of the section; relayout places the cells
+		/// again first.
+		/// </summary>
+		public void ScrollToSelectedNearCenter(bool relayout = false) {
+			if (Cells == null || Cells.SelectionCount == 0)
+				return;
+
+			if (relayout)
+				UpdateLayout(0f, float.MaxValue);
+
+			Cells.ScrollTo(Cells.Selection.First(), -(int)(layout.width / 2f));
+		}
+	}
+}
