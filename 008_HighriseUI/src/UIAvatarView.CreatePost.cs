@@ -1,4 +1,5 @@
 using Highrise.VirtualWorld;
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -45,5 +46,17 @@ namespace Highrise.UI
 
 		/// <summary>The size the avatar is rendered at: the view's laid-out size.</summary>
 		public UnityEngine.Vector2 RenderTextureSize => worldBound.size;
+
+		/// <summary>
+		/// Shows the background behind the view's avatar once its image has loaded, in the colour
+		/// given or its own; a background of none leaves the view as it is.
+		/// </summary>
+		public static void ApplyBackground(UserProfileManager profiles, UIAvatarView view, Highrise.Background.ProfileBackground background, Color? colorOverride, bool animated)
+		{
+			if (view == null || background?.Id == null)
+				return;
+
+			CharacterBackground.LoadAssetAsync(background.Id, null).ToTask().ContinueInContext(view, loaded => view.SetBackground(loaded, colorOverride));
+		}
 	}
 }

@@ -2922,10 +2922,8 @@ namespace Highrise.UI
             var data = texture.EncodeToJPG(100);
             var image = await FileProcessor.GetImageAtPathAsync(data);
 
-            return new MediaContent
+            return new MediaContent(null, null, data, "image/jpeg")
             {
-                Data = data,
-                ContentType = "image/jpeg",
                 FileName = "image.jpg",
                 Image = image
             };

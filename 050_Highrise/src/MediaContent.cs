@@ -15,6 +15,12 @@ namespace Highrise {
         public string source;
         public string id;
 
+        /// <summary>The name the media is uploaded under (its type read from its extension).</summary>
+        public string FileName { get; set; }
+
+        /// <summary>What is known of the picture: when and where it was taken.</summary>
+        public Highrise.UI.FileProcessor.ImageInfo Image { get; set; }
+
         public MediaContent() { }
 
         public MediaContent(byte[] thumbnailData, string thumbnailMimeType, byte[] mediaData, string mediaMimeType)

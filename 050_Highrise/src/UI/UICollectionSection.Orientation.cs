@@ -29,5 +29,23 @@ namespace Highrise.UI {
 
 			Cells.ScrollTo(Cells.Selection.First(), -(int)(layout.width / 2f));
 		}
+
+		/// <summary>Gives the cells' layout back to the collection (undoes OverrideScrollOrientation).</summary>
+		public void ReleaseScrollView() {
+			if (Cells != null)
+				Cells.style.flexDirection = StyleKeyword.Null;
+		}
+
+		/// <summary>
+		/// Shows the section once delayMilliseconds have passed (it takes its place at once, unseen);
+		/// the animation answered completes then.
+		/// </summary>
+		public ElementAnimation SetVisibleAfterDelay(int delayMilliseconds) {
+			style.display = DisplayStyle.Flex;
+			style.opacity = 0f;
+			var animation = this.Animate();
+			animation.Tween.Add(CaltaNia.Tweening.Tween.Delay(delayMilliseconds / 1000f, () => style.opacity = 1f));
+			return animation.Play();
+		}
 	}
 }

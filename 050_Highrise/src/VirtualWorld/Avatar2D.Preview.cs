@@ -45,5 +45,8 @@ namespace Highrise.VirtualWorld
 
         /// <summary>Plays again what the pet does for the emote now playing (after the view around the avatar changed).</summary>
         public void Reevaluate() => SetAttachmentPose(_attachmentPose);
+
+        /// <summary>Whether the avatar's user is a girl (the pet idles its own way beside her).</summary>
+        public bool IsGirl() => User != null && User.Gender == fbs.user.Gender.Female;
     }
 }
