@@ -73,12 +73,12 @@ public class UICreateLookPostEditCaption : UIView
 		if (texture == null)
 		{
 			_coverImage.Bind(null);
-			_editCoverLabel.text = LocalizeKey("create.look.post.edit.caption.add.cover.image");
+			_editCoverLabel.text = Localize.Key("create.look.post.edit.caption.add.cover.image");
 		}
 		else
 		{
-			_coverImage.Bind(Asset(url, texture));
-			_editCoverLabel.text = LocalizeKey("create.look.post.edit.caption.edit.cover.image");
+			_coverImage.Bind(ImageAsset.CreateInstance(texture));
+			_editCoverLabel.text = Localize.Key("create.look.post.edit.caption.edit.cover.image");
 		}
 	}
 
@@ -102,12 +102,12 @@ public class UICreateLookPostEditCaption : UIView
 		{
 			OnEditCoverPress();
 		});
-		_captionField.RegisterEvent(OnCaptionChange, TrickleDown.TrickleDown);
-		_coverImage.AddManipulator(Clickable(delegate
+		_captionField.RegisterCallback<ChangeEvent<string>>(OnCaptionChange, TrickleDown.TrickleDown);
+		_coverImage.AddManipulator(new Clickable(() =>
 		{
 			OnCoverImagePress();
 		}));
-		hideSwitch.RegisterEvent(delegate
+		hideSwitch.RegisterValueChangedCallback(delegate
 		{
 			HideFromProfilePosts = _hideFromPostsSwitch.Value;
 		});
@@ -126,15 +126,15 @@ public class UICreateLookPostEditCaption : UIView
 		// Starts empty: no cover, visible on profile, blank caption and a zero count, all set
 		// without raising change events.
 		SetCoverImage(null, null);
-		_hideFromPostsSwitch.SetValueWithoutNotify(value: false);
+		_hideFromPostsSwitch.SetValueWithoutNotify(false);
 		_captionField.SetValueWithoutNotify(string.Empty);
 		_captionCounter.SetCount(0);
 	}
 
 	protected override void OnDispose()
 	{
-		_captionField.DisposeChildren();
-		_suggestions.DisposeChildren();
+		DisposeChildren(_captionField);
+		DisposeChildren(_suggestions);
 		// Local copies keep the field and suggestions reachable for Dispose after the fields are
 		// cleared.
 		UITextField captionField = _captionField;
@@ -261,7 +261,7 @@ public class UICreateLookPostEditCaption : UIView
 		Vector2 offset = _hideFromPostsInfoButton.layout.size + new Vector2(20f, 20f);
 		CoreResources.GetAsync<VisualTreeAsset>("preset_ui_create_look_post_hide_from_profile_posts_info_panel", delegate(VisualTreeAsset asset)
 		{
-			UIView view = UI.CreateView(asset);
+			UIView view = UIView.Instantiate<UIView>(asset);
 			UIMiniPopup miniPopup = new UIMiniPopup(view);
 			view.AddBackgroundHitTest(delegate
 			{
@@ -270,7 +270,7 @@ public class UICreateLookPostEditCaption : UIView
 			Vector2 availablePosition = GetElementAvailablePosition(view, new Vector2(_hideFromPostsInfoButton.worldBound.position.x - offset.x, _hideFromPostsInfoButton.worldBound.position.y - 6f), UIPopup.ContainerAlignment.BottomLeft, UIPopup.ContainerDirection.LeftUp);
 			view.style.position = Position.Absolute;
 			view.SetPosition(new Vector2(availablePosition.x, availablePosition.y));
-			UI.instance.panelRoot.Add(view);
+			UIApplication.Root.Add(view);
 		});
 	}
 }

@@ -88,10 +88,10 @@ public class UICreateLookPostEditCover : UIView
 		int width = (int)MathF.Ceiling(gridRect.size.x) * scale;
 		int height = (int)MathF.Ceiling(gridRect.size.y) * scale;
 		float y = gridRect.position.y;
-		Camera camera = UI.instance.camera;
+		Camera camera = UIApplication.ActiveCamera;
 		Transform transform = camera.transform;
 		Vector3 originalPosition = camera.transform.position;
-		float ratio = 0.5f * DesignUtils.ScreenSize.x / avatarView.RenderTextureSize.x;
+		float ratio = 0.5f * Screen.width / avatarView.RenderTextureSize.x;
 		Vector3 right = Vector3.right;
 		float z = 0f - (float)Math.Tanh(ratio / 2f * ((MathF.PI / 180f) * 90f));
 		// Moves the camera one unit to the right and to a depth taken from the
@@ -193,7 +193,7 @@ public class UICreateLookPostEditCover : UIView
 		_topOverlay.style.top = Length.Percent(0f);
 		_topOverlay.style.bottom = Length.Percent(0f);
 		float bottomTop = roundedTop + gridHeight.value;
-		Length rightWidth = Length.Pixel(UIView.Instance.layout.height);
+		Length rightWidth = Length.Pixel(UIApplication.Root.layout.height);
 		if (gridTop <= 0f)
 		{
 			rightWidth = Length.Percent(100f);

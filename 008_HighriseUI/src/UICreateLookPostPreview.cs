@@ -57,9 +57,9 @@ public class UICreateLookPostPreview : UIView
 	protected override void Bind()
 	{
 		debugName = "UICreateLookPostPreview";
-		Adapters.Register((Player a) => UIConfig.GetUserData(a.user_info));
+		Adapters.Register((Player a) => UIConfig.GetUserData(a.User));
 		// Every CreatePost is shown with the empty player's user data.
-		Adapters.Register((CreatePost a) => UIConfig.GetUserData(Player.Empty.user_info));
+		Adapters.Register((Highrise.Feed.Post.CreationData a) => UIConfig.GetUserData(Player.Empty.User));
 		_previewUserThumbnail = GetElement<UIUserThumbnail>("create_post_caption_template_preview_panel_thumbnail_image");
 		_previewUserLabel = GetElement<UILabel>("create_post_caption_template_preview_panel_user_name_label");
 		_previewCaptionText = GetElement<UIExpandableText>("create_post_caption_template_preview_panel_caption_label");

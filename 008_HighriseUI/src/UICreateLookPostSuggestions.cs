@@ -27,6 +27,14 @@ namespace Highrise.UI
         private string _previousValue;
         private CallsDebouncer _debouncer;
         
+        /// <summary>The kind of tag that the text at the cursor is: none, a hashtag or a user mention.</summary>
+        public enum SuggestionType
+        {
+            None,
+            Hashtag,
+            UserTag,
+        }
+
         public static UICreateLookPostSuggestions Instantiate()
         {
             var request = new UILoadRequest(nameof(UICreateLookPostSuggestions));
@@ -37,7 +45,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            SetDisplay(false);
+            this.SetDisplay(false);
         }
         
         public void Attach(UITextField textField)
@@ -47,7 +55,7 @@ namespace Highrise.UI
             _textField.RegisterCallback<FocusInEvent>(OnFocusIn);
             _textField.RegisterCallback<FocusOutEvent>(OnFocusOut);
 
-            _debouncer = new(0.15f, Autocomplete);
+            _debouncer = new(Autocomplete, 150);
 
             AddToClassList("autocomplete");
         }
@@ -104,6 +112,43 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// The index of the '@' or '#' nearest before the cursor (the tag being typed), or -1.
+        /// </summary>
+        public int GetLastSuggestionIndex(string input, int cursorIndex)
+        {
+            for (var i = Math.Min(cursorIndex, input.Length) - 1; i >= 0; i--)
+            {
+                if (input[i] == '@' || input[i] == '#')
+                    return i;
+            }
+
+            return -1;
+        }
+
+        public SuggestionType GetSuggestionType(string input, int cursorIndex)
+        {
+            var index = GetLastSuggestionIndex(input, cursorIndex);
+            if (index < 0)
+                return SuggestionType.None;
+            return input[index] == '#' ? SuggestionType.Hashtag : SuggestionType.UserTag;
+        }
+
+        /// <summary>
+        /// The text of a field that is not attached, as it changed: lists the suggestions for the
+        /// tag before the cursor, by the same rule as Autocomplete, or hides the list.
+        /// </summary>
+        public void SetInputText(string text, int cursorIndex)
+        {
+            var start = GetLastSuggestionIndex(text, cursorIndex);
+            var query = start < 0 ? string.Empty : text.Substring(start, cursorIndex - start);
+
+            if (query.Length > 1 && query.Length <= 21 && query.IndexOf(' ') < 0)
+                FetchSuggestions(query);
+            else
+                HideSuggestions();
+        }
+
         public void Detach()
         {
             if (_textField == null)
@@ -139,7 +184,7 @@ namespace Highrise.UI
         private void OnFocusIn(FocusInEvent evt)
         {
             if(_scrollView.childCount > 0)
-                SetDisplay(true);
+                this.SetDisplay(true);
         }
 
         private void OnTextChanged(ChangeEvent<string> evt)
@@ -154,7 +199,7 @@ namespace Highrise.UI
                 
             _previousValue = text;
             // Each change restarts the 0.15 s debounce, so Autocomplete runs once typing pauses.
-            _debouncer.OnCall(0.15f);
+            _debouncer.Call(0.15f);
         }
 
         private void FetchSuggestions(string query)
@@ -193,7 +238,7 @@ namespace Highrise.UI
 
             if (query[0] == '@')
             {
-                var users = await HighriseSDK.Instance.SearchForUsers(query.Substring(1));
+                var users = await UserManager.Instance.AutocompleteUsers(ctx, query.Substring(1), _filteredUserIds());
                 // Stops here if this context was disposed during the await, so a stale search
                 // never clears the in-progress flag or shows results.
                 ctx.EnsureOnContext();
@@ -203,12 +248,12 @@ namespace Highrise.UI
                 return (users, default);
             }
 
-            var result = await HighriseSDK.Instance.SearchHashtags(query.Substring(1));
+            var result = await Api.SearchHashtags(query.Substring(1));
             ctx.EnsureOnContext();
 
             _queryInProgress = false;
 
-            return (default, result.hashtags);
+            return (default, result.SearchResult);
         }
         
         private void ShowUserSuggestions(User[] users)
@@ -229,7 +274,7 @@ namespace Highrise.UI
                 _scrollView.AddChild(friendCell);
             }
             
-            SetDisplay(true);
+            this.SetDisplay(true);
         }
         
         private void ShowHashtagSuggestions(HashtagInfo[] hashtags)
@@ -243,12 +288,12 @@ namespace Highrise.UI
                 _scrollView.AddChild(hashtagCell);
             }
             
-            SetDisplay(true);
+            this.SetDisplay(true);
         }
 
         private void HideSuggestions()
         {
-            SetDisplay(false);
+            this.SetDisplay(false);
             if(_textField != null)
                 _textField.inputFieldMode = UITextField.InputFieldMode.Default;
         }
@@ -257,12 +302,12 @@ namespace Highrise.UI
         {
             // The trailing space ends the mention, so the next Autocomplete pass finds a space in
             // the query and hides the list.
-            ApplySuggestion($"@{user.display_name} ");
+            ApplySuggestion($"@{user.DisplayName} ");
         }
 
         private void OnHashtagSuggestionClicked(HashtagInfo hashtag)
         {
-            ApplySuggestion($"#{hashtag.tag} ");
+            ApplySuggestion($"#{hashtag.Name} ");
         }
 
         private void ApplySuggestion(string suggestion)

@@ -43,7 +43,7 @@ namespace Highrise.UI
             {
                 if (_createTextPost == null)
                 {
-                    _createTextPost = CreateVisualElementView<UICreateTextPost>();
+                    _createTextPost = Instantiate<UICreateTextPost>();
                     _createTextPost.AttachToController(this);
                 }
 
@@ -57,7 +57,7 @@ namespace Highrise.UI
             {
                 if (_createLookPost == null)
                 {
-                    _createLookPost = CreateVisualElementView<UICreateLookPost>();
+                    _createLookPost = Instantiate<UICreateLookPost>();
                     _createLookPost.AttachToController(this); 
                 }
 
@@ -82,7 +82,7 @@ namespace Highrise.UI
                     var promptView = this.CreateFullScreenView<MediaPopUpImages>();
                     promptView.SelectionChanged = HandleSelectedMedia;
                     promptView.UsageMode = MediaPickerViewUsageMode.Feed;
-                    promptView.Title = "UI_LOOKS_ONCHANGE_MEDIA_PICKER_TITLE_1_THING".LocalizeWithFormat(_createLookPost.SelectedLook.name);
+                    promptView.Title = App.Loc.Get("UI_LOOKS_ONCHANGE_MEDIA_PICKER_TITLE_1_THING", _createLookPost.SelectedLook.name);
                     promptView.Subtitle = RemoteConfigManager.UploadMediaInfoText;
                     
                     promptView.SetMediaFilter(MediaPickerViewAssetFilter.HideVideos);
@@ -96,9 +96,7 @@ namespace Highrise.UI
 
         public static UICreatePost Instantiate()
         {
-            return UISystem.Instance.CreateVisualElementView<UICreatePost>(
-                UILevel.BaseFaded,
-                UIGroup.GroupC);
+            return Instantiate<UICreatePost>();
         }
 
         protected override void Bind()
@@ -205,7 +203,7 @@ namespace Highrise.UI
                     .Play(() =>
                     {
                         _bottomDrawerContainer.Add(postElement);
-                        postElement.SendToFront();
+                        postElement.BringToFront();
 
                         _transitionTween = Tween.CreateGroup(_fadeOutContainer, Tween.Easing.QuadraticEaseOut)
                             .Sequence()
@@ -222,7 +220,7 @@ namespace Highrise.UI
             else
             {
                 _bottomDrawerContainer.Add(postElement);
-                postElement.SendToFront();
+                postElement.BringToFront();
             }
 
             _activePostElement = postElement;

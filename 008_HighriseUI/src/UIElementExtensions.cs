@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// Short forms the views use on their elements: showing and hiding, classes and taps.
     /// </summary>
-    public static class UIElementExtensions
+    public static partial class UIElementExtensions
     {
         /// <summary>
         /// The element itself as a T (a view is its own component), and whether it is one.

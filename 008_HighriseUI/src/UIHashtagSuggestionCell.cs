@@ -12,6 +12,13 @@ namespace Highrise.UI
         [Bind] private UILabel _count;
 
         private HashtagInfo _hashtagInfo;
+
+        /// <summary>Raised when the cell is pressed.</summary>
+        public event System.Action Selected
+        {
+            add => onClick += value;
+            remove => onClick -= value;
+        }
         
         public static UIHashtagSuggestionCell Instantiate(HashtagInfo hashtagInfo)
         {

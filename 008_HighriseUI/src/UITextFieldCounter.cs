@@ -70,6 +70,18 @@ namespace Highrise.UI
       UpdateCounter(_textField.text);
     }
 
+    /// <summary>
+    /// Shows count (of the bound field's limit, if a field is bound) for a text that its owner
+    /// counts itself. Written without notifying, so the label's change handler does not redraw it
+    /// from the field.
+    /// </summary>
+    public void SetCount(int count)
+    {
+      int? max = _textField?.MaxCharactersAllowed;
+      _label.EnableInClassList(UssTextFieldCounterTooLong, count > max);
+      ((INotifyValueChanged<string>)_label).SetValueWithoutNotify(max == null ? count.ToString() : $"{count} / {max}");
+    }
+
     private void OnTextFieldValueChanged(ChangeEvent<string> evt)
     {
       if (_textField == null)

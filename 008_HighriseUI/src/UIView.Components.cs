@@ -8,7 +8,7 @@ namespace Highrise.UI
     public partial class UIView
     {
         /// <summary>The view while it lives; null once it is disposed.</summary>
-        protected UIView gameObject => IsDisposed ? null : this;
+        public UIView gameObject => IsDisposed ? null : this;
 
         /// <summary>Cancelled when the view is disposed (CancelToken).</summary>
         protected CancellationToken destroyCancellationToken => CancelToken;

@@ -12,6 +12,13 @@ namespace Highrise.UI
             element.style.position = position;
         }
 
+        /// <summary>Puts the element at a point of its parent (its left and top, in pixels).</summary>
+        public static void SetPosition(this VisualElement element, UnityEngine.Vector2 position)
+        {
+            element.style.left = position.x;
+            element.style.top = position.y;
+        }
+
         /// <summary>Percent fills the parent (100%); Auto sizes the element by its content.</summary>
         public static void SetSize(this VisualElement element, SizeMode width, SizeMode height)
         {

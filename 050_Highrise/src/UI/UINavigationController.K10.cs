@@ -8,6 +8,17 @@ namespace Highrise.UI
 		/// <summary>The pushed views, bottom first; the last one is shown.</summary>
 		private readonly List<UIView> _views = new List<UIView>();
 
+		public UINavigationController()
+		{
+		}
+
+		/// <summary>A controller added to parent, that starts with root as its bottom view.</summary>
+		public UINavigationController(UIView root, VisualElement parent)
+		{
+			parent.Add(this);
+			Push(root);
+		}
+
 		/// <summary>The bottom view, the one the controller was started with; null when empty.</summary>
 		public UIView Root => _views.Count > 0 ? _views[0] : null;
 
