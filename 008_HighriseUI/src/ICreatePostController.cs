@@ -13,4 +13,10 @@ public interface ICreatePostController
 
 	[Token(Token = "0x6000CFD")]
 	void SetIsDrilledIn(bool isDrilledIn);
+
+	/// <summary>The post being edited (its caption and cover); null for a new post.</summary>
+	Highrise.Feed.UserPost EditingPost { get; set; }
+
+	/// <summary>The look being edited (its place and zoom); null for a new post.</summary>
+	Look EditingLook { get; set; }
 }

@@ -178,6 +178,12 @@ namespace Highrise.UI
         private bool _closetInnerDrawerOpen;
 
         #endregion
+
+        /// <summary>Makes the picked media the post's cover (what download and share hand on).</summary>
+        public void SetContent(UIMediaPickerAsset asset)
+        {
+            _coverTexture = asset.CroppedImage() ?? asset.Image();
+        }
         
         #region Event Handlers
         
@@ -1708,7 +1714,7 @@ namespace Highrise.UI
             options.PreventMultipleClick = true;
             
             var editCaptionView = Create<UICreateLookPostEditCaption>(true, true, options);
-            editCaptionView.OnCaptionChange += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
+            editCaptionView.OnCaptionChanged += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
             editCaptionView.InternalAttachToController(_controller);
             editCaptionView.FindElement("wrapper").style.flexGrow = 1;
             editCaptionView.FindElement("caption-container").style.backgroundColor = new StyleColor(MainContext.StyleProvider.SemanticColorBackgroundCreatePostCaptionContainer);

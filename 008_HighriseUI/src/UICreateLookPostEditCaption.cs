@@ -273,4 +273,41 @@ public class UICreateLookPostEditCaption : UIView
 			UIApplication.Root.Add(view);
 		});
 	}
+
+	private ICreatePostController _controller;
+
+	/// <summary>The element that holds the step; its owner puts it over the avatar.</summary>
+	public VisualElement wrapper => this;
+
+	/// <summary>Whether the caption may be posted (Next is enabled on it).</summary>
+	public bool IsCaptionValid { get; private set; }
+
+	public string Caption => CaptionText;
+
+	/// <summary>The caption field's label.</summary>
+	public string Label
+	{
+		get => _captionField.label;
+		set => _captionField.label = value;
+	}
+
+	/// <summary>What the caption field shows while it is empty.</summary>
+	public string Placeholder
+	{
+		set => _captionField.SetPlaceholderText(value);
+	}
+
+	public string GetCaption() => CaptionText;
+
+	public void SetCaptionValid(bool isValid) => IsCaptionValid = isValid;
+
+	/// <summary>Sets the caption without notifying (SetCaptionText); none is an empty caption.</summary>
+	public void SetCaption(string caption) => SetCaptionText(caption ?? string.Empty);
+
+	/// <summary>The step is drilled into from its post: the post's controller learns it.</summary>
+	public void InternalAttachToController(ICreatePostController controller)
+	{
+		_controller = controller;
+		_controller?.SetIsDrilledIn(true);
+	}
 }

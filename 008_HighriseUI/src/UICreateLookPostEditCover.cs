@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Runtime.CompilerServices;
 using Highrise.UI;
 using CaltaNia;
@@ -276,5 +277,34 @@ public class UICreateLookPostEditCover : UIView
 			SetPoseSliderValueInternal(0.82f);
 		}
 		OnPoseSliderUpdated?.Invoke(_poseSlider.value);
+	}
+
+	private ICreatePostController _controller;
+
+	/// <summary>Asked to take the cover editor away (its owner runs DismissRoutine).</summary>
+	public Action<UICreateLookPostEditCover> OnArtifactDismissRequest;
+
+	/// <summary>The element that holds the editor; its owner puts it over the avatar.</summary>
+	public VisualElement wrapper => this;
+
+	/// <summary>The editor is a step drilled into from its post: the post's controller learns it, until the editor goes.</summary>
+	public void InternalAttachToController(ICreatePostController controller)
+	{
+		_controller = controller;
+		_controller?.SetIsDrilledIn(true);
+	}
+
+	/// <summary>Lays the grid's overlays out again on the grid's current place.</summary>
+	public void OnUpdate() => SetUpGridOverlayLayout(_gridContainer.layout);
+
+	/// <summary>Takes the editor out of owner at the next frame and disposes it; the post is no longer drilled in.</summary>
+	public IEnumerator DismissRoutine(VisualElement owner)
+	{
+		yield return null;
+		if (owner.Contains(this))
+			RemoveFromHierarchy();
+		_controller?.SetIsDrilledIn(false);
+		_controller = null;
+		Dispose();
 	}
 }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using Highrise.Client;
 using Highrise.Lib.CMS;
@@ -87,5 +90,93 @@ public class UICreateLookPostPreview : UIView
 	private void OnPostPress()
 	{
 		OnPostPressed?.Invoke();
+	}
+
+	private const string UssTransparentBackground = "transparent-background";
+
+	private readonly Dictionary<string, UIView> _commonElements = new Dictionary<string, UIView>();
+
+	private UIProfileBackgroundView _backgroundView;
+
+	/// <summary>Gives the preview's picture when it is asked for one (TakeScreenshot).</summary>
+	public Func<Task<Texture2D>> OnScreenshotNeeded;
+
+	/// <summary>The area the look is shown in: the avatar is framed to it.</summary>
+	public VisualElement wrapper => this;
+
+	/// <summary>The element the look's parts (its directions, its cover) are drawn in.</summary>
+	public VisualElement commonElement => this;
+
+	/// <summary>The element the avatar is drawn in, laid out again as the look changes.</summary>
+	public VisualElement refreshElement => this;
+
+	/// <summary>The avatar the preview shows.</summary>
+	public UIAvatarView AvatarView { get; set; }
+
+	/// <summary>The view of the avatar's pet; none until the owner sets one.</summary>
+	public UIAvatarView PetView { get; set; }
+
+	/// <summary>Whether the preview's camera may capture pictures now.</summary>
+	public bool CameraCapturesEnabled { get; private set; }
+
+	/// <summary>The profile background behind the look, made the first time it is asked for.</summary>
+	public UIProfileBackgroundView BackgroundView
+	{
+		get
+		{
+			if (_backgroundView == null)
+			{
+				_backgroundView = new UIProfileBackgroundView();
+				_backgroundView.StretchToParentSize();
+				Insert(0, _backgroundView);
+			}
+			return _backgroundView;
+		}
+	}
+
+	/// <summary>The preview's picture, from its owner; none without one.</summary>
+	public Task<Texture2D> TakeScreenshot() => OnScreenshotNeeded?.Invoke() ?? Task.FromResult<Texture2D>(null);
+
+	public void EnableCameraCaptures() => SetCameraCaptures(true);
+
+	public void SetCameraCaptures(bool enabled) => CameraCapturesEnabled = enabled;
+
+	/// <summary>
+	/// The part of the look named name (a direction "ne", "nw", "se", "sw" or the "cover-image"):
+	/// the layout's view of that name, or one made for it in the common element.
+	/// </summary>
+	public UIView CommonElement(string name)
+	{
+		if (!_commonElements.TryGetValue(name, out var element))
+		{
+			element = commonElement.Q<UIView>(name);
+			if (element == null)
+			{
+				element = new UIView { name = name };
+				commonElement.Add(element);
+			}
+			_commonElements[name] = element;
+		}
+		return element;
+	}
+
+	public UIView FindCommonElement(string name) => CommonElement(name);
+
+	/// <summary>Shows the look without its background (the background view hidden) or with it.</summary>
+	public void SetBackgroundTransparent(bool transparent)
+	{
+		EnableInClassList(UssTransparentBackground, transparent);
+		BackgroundView.SetDisplay(!transparent);
+	}
+
+	/// <summary>Draws the background shown again.</summary>
+	public void UpdateBackgroundTexture() => BackgroundView.SetBackground(BackgroundView.Background);
+
+	protected override void OnDispose()
+	{
+		_commonElements.Clear();
+		OnScreenshotNeeded = null;
+		OnEditCoverPressed = null;
+		OnPostPressed = null;
 	}
 }

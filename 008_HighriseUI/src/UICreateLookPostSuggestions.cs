@@ -216,7 +216,7 @@ namespace Highrise.UI
 
             _nextQuery = null;
             _fetchContext = new(Lifetime);
-            _fetchContext.Run(async ctx =>
+            _fetchContext.Schedule(async ctx =>
             {
                 var (users, hashtags) = await FetchSuggestionsInternal(ctx, query);
 
@@ -241,7 +241,7 @@ namespace Highrise.UI
                 var users = await UserManager.Instance.AutocompleteUsers(ctx, query.Substring(1), _filteredUserIds());
                 // Stops here if this context was disposed during the await, so a stale search
                 // never clears the in-progress flag or shows results.
-                ctx.EnsureOnContext();
+                ctx.ThrowIfCanceled();
 
                 _queryInProgress = false;
 
@@ -249,7 +249,7 @@ namespace Highrise.UI
             }
 
             var result = await Api.SearchHashtags(query.Substring(1));
-            ctx.EnsureOnContext();
+            ctx.ThrowIfCanceled();
 
             _queryInProgress = false;
 

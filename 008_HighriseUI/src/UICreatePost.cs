@@ -243,6 +243,10 @@ namespace Highrise.UI
                 RemoveFromClassList(UssDrilledIn);
         }
 
+        public UserPost EditingPost { get; set; }
+
+        public Look EditingLook { get; set; }
+
         void Close()
         {
             Hide();
