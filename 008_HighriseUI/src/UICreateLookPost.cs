@@ -179,6 +179,9 @@ namespace Highrise.UI
 
         #endregion
 
+        /// <summary>The look the post shows: the one edited, else the closet's.</summary>
+        public Look SelectedLook => _editedLook ?? UICloset.Instance?.CurrentClosetLook;
+
         /// <summary>Makes the picked media the post's cover (what download and share hand on).</summary>
         public void SetContent(UIMediaPickerAsset asset)
         {

@@ -169,6 +169,17 @@ public class UICreateLookPostPreview : UIView
 		BackgroundView.SetDisplay(!transparent);
 	}
 
+	/// <summary>Shows the post's title where the preview shows its caption.</summary>
+	public void SetTitleLabel(string title) => SetCaptionText(title);
+
+	/// <summary>Shows the author and caption over the look.</summary>
+	public void ShowOverlay()
+	{
+		_previewUserThumbnail.SetDisplay(true);
+		_previewUserLabel.SetDisplay(true);
+		_previewCaptionText.SetDisplay(true);
+	}
+
 	/// <summary>Draws the background shown again.</summary>
 	public void UpdateBackgroundTexture() => BackgroundView.SetBackground(BackgroundView.Background);
 
