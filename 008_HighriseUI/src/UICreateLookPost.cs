@@ -181,6 +181,15 @@ namespace Highrise.UI
         private bool _closetInnerDrawerOpen;
 
         #endregion
+
+        /// <summary>The look the post shows: the one edited, else the closet's.</summary>
+        public Look SelectedLook => _editedLook ?? UICloset.Instance?.CurrentClosetLook;
+
+        /// <summary>Makes the picked media the post's cover (what download and share hand on).</summary>
+        public void SetContent(UIMediaPickerAsset asset)
+        {
+            _coverTexture = asset.CroppedImage() ?? asset.Image();
+        }
         
         #region Event Handlers
         
@@ -1713,7 +1722,7 @@ namespace Highrise.UI
             options.PreventMultipleClick = true;
             
             var editCaptionView = Create<UICreateLookPostEditCaption>(true, true, options);
-            editCaptionView.OnCaptionChange += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
+            editCaptionView.OnCaptionChanged += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
             editCaptionView.InternalAttachToController(_controller);
             editCaptionView.FindElement("wrapper").style.flexGrow = 1;
             editCaptionView.FindElement("caption-container").style.backgroundColor = new StyleColor(MainContext.StyleProvider.SemanticColorBackgroundCreatePostCaptionContainer);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Runtime.CompilerServices;
 using Highrise.UI;
 using CaltaNia;
@@ -88,10 +89,10 @@ public class UICreateLookPostEditCover : UIView
 		int width = (int)MathF.Ceiling(gridRect.size.x) * scale;
 		int height = (int)MathF.Ceiling(gridRect.size.y) * scale;
 		float y = gridRect.position.y;
-		Camera camera = UI.instance.camera;
+		Camera camera = UIApplication.ActiveCamera;
 		Transform transform = camera.transform;
 		Vector3 originalPosition = camera.transform.position;
-		float ratio = 0.5f * DesignUtils.ScreenSize.x / avatarView.RenderTextureSize.x;
+		float ratio = 0.5f * Screen.width / avatarView.RenderTextureSize.x;
 		Vector3 right = Vector3.right;
 		float z = 0f - (float)Math.Tanh(ratio / 2f * ((MathF.PI / 180f) * 90f));
 		// Moves the camera one unit to the right and to a depth taken from the
@@ -193,7 +194,7 @@ public class UICreateLookPostEditCover : UIView
 		_topOverlay.style.top = Length.Percent(0f);
 		_topOverlay.style.bottom = Length.Percent(0f);
 		float bottomTop = roundedTop + gridHeight.value;
-		Length rightWidth = Length.Pixel(UIView.Instance.layout.height);
+		Length rightWidth = Length.Pixel(UIApplication.Root.layout.height);
 		if (gridTop <= 0f)
 		{
 			rightWidth = Length.Percent(100f);
@@ -276,5 +277,34 @@ public class UICreateLookPostEditCover : UIView
 			SetPoseSliderValueInternal(0.82f);
 		}
 		OnPoseSliderUpdated?.Invoke(_poseSlider.value);
+	}
+
+	private ICreatePostController _controller;
+
+	/// <summary>Asked to take the cover editor away (its owner runs DismissRoutine).</summary>
+	public Action<UICreateLookPostEditCover> OnArtifactDismissRequest;
+
+	/// <summary>The element that holds the editor; its owner puts it over the avatar.</summary>
+	public VisualElement wrapper => this;
+
+	/// <summary>The editor is a step drilled into from its post: the post's controller learns it, until the editor goes.</summary>
+	public void InternalAttachToController(ICreatePostController controller)
+	{
+		_controller = controller;
+		_controller?.SetIsDrilledIn(true);
+	}
+
+	/// <summary>Lays the grid's overlays out again on the grid's current place.</summary>
+	public void OnUpdate() => SetUpGridOverlayLayout(_gridContainer.layout);
+
+	/// <summary>Takes the editor out of owner at the next frame and disposes it; the post is no longer drilled in.</summary>
+	public IEnumerator DismissRoutine(VisualElement owner)
+	{
+		yield return null;
+		if (owner.Contains(this))
+			RemoveFromHierarchy();
+		_controller?.SetIsDrilledIn(false);
+		_controller = null;
+		Dispose();
 	}
 }
