@@ -20,8 +20,5 @@ namespace Highrise.VirtualWorld
 
         /// <summary>Stops what plays, back to the idle pose.</summary>
         public void Clear() => StopAnimation();
-
-        /// <summary>The transform the character's sprites hang from (mirrored when it faces left).</summary>
-        public UnityEngine.Transform swappedRoot => transform;
     }
 }
