@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using fbs.networking.socket.events.ootd;
@@ -12,6 +13,12 @@ namespace Highrise
     {
         /// <summary>The OOTD each user submitted to through this manager, by user id.</summary>
         private readonly Dictionary<string, OutfitOfTheDayInfo> _submitted = new Dictionary<string, OutfitOfTheDayInfo>();
+
+        /// <summary>
+        /// Told an entry made for the Emeu source instead of its submit: the outfit's facings, its
+        /// emote and the id of its background.
+        /// </summary>
+        public Action<OutfitFacings, EmoteAsset, string> OnEmuEntryComplete { get; set; }
 
         public Task LoadAsync(AsyncContext ctx) => Task.CompletedTask;
 
