@@ -25,7 +25,9 @@ namespace Highrise.OOTD
             return ForcedEmoteIds.Length > 0 && !ForcedEmoteIds.Any(worn.Contains) ? ERROR_NO_EMOTE_WORN : RESULT_OK;
         }
 
-        /// <summary>Whether the local user already wears this OOTD: its forced pieces and emote.</summary>
-        public bool WearingOotd() => GetOOTDResult() == RESULT_OK;
+        /// <summary>Whether the local user already wears an entry to this OOTD: one submitted to it, still wearing what it forces.</summary>
+        public bool WearingOotd() =>
+            OOTDManager.Instance != null && OOTDManager.Instance.TryGetSubmitted(User.Local?.Id, out var submitted)
+            && submitted.VersionHash == VersionHash && GetOOTDResult() == RESULT_OK;
     }
 }
