@@ -1661,7 +1661,7 @@ namespace Highrise.UI
                 });
             }
 
-            view.BackgroundView.SetBackground(UserProfileManager.Instance.Owner.ProfileBackground);
+            view.BackgroundView.SetBackground(UserProfileManager.Instance.Owner.profileBackground.value);
             view.Radius.Visible = false;
             
             var avatarView = _avatarView?.Avatar2D;
@@ -2382,12 +2382,12 @@ namespace Highrise.UI
             // null.
             if (_selectedBackground == null)
             {
-                var profileBackground = UserProfileManager.Instance.Owner.ProfileBackground;
+                var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground == null ? null : new ProfileBackground(profileBackground.Id, false)
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
                 {
-                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.Id),
-                    ColorId = profileBackground.ColorId
+                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
+                    ColorId = profileBackground.value.color_id
                 };
             }
 

@@ -11,9 +11,6 @@ namespace Highrise
         {
         }
 
-        /// <summary>The user whose profile this is: the local user (null before sign-on).</summary>
-        public User Owner => User.Local;
-
         /// <summary>Loads the local user's profile.</summary>
         public Task<UserProfile> GetOwnerAsync(AsyncContext ctx) => UserManager.Instance.GetUserProfileAsync(ctx, User.Local);
     }
