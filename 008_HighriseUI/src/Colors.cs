@@ -18,9 +18,5 @@ namespace Highrise.UI
         {
             return !string.IsNullOrEmpty(html) && ColorUtility.TryParseHtmlString(html, out var color) ? color : fallback;
         }
-
-        /// <summary>The pages of the hair colours that the closet's colour source offers (none without one).</summary>
-        public static ClosetColorAdapter AssignColorAdapterFor(UICloset closet) =>
-            new ClosetColorAdapter(closet?.ColorSource?.GetAvailableColors(fbs.clothing.ClothingType.HairFront));
     }
 }

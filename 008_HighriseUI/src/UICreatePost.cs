@@ -94,9 +94,6 @@ namespace Highrise.UI
             }
         }
 
-        /// <summary>The create-post view made last (the one shown); null before one.</summary>
-        public static UICreatePost Instance { get; private set; }
-
         public static UICreatePost Instantiate()
         {
             return Instantiate<UICreatePost>();
@@ -105,7 +102,6 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            Instance = this;
             _typeSwitch.PostTypeChanged = OnPostTypeChanged;
 
             // The container bounds are converted to panel-root coordinates so they compare with

@@ -1548,30 +1548,6 @@ namespace Peltabex
         public struct SavedState
         {
             internal State _state;
-
-            /// <summary>
-            /// The way the camera looks, as its pitch and yaw turn it (the orthographic camera's
-            /// Y = 90 - yaw); setting it sets those two angles and keeps the roll.
-            /// </summary>
-            public Vector3 Forward
-            {
-                get => Rotation(_state.Rotate.z) * Vector3.forward;
-                set
-                {
-                    var forward = value.normalized;
-                    _state.Yaw = Mathf.Repeat(90.0f - Mathf.Atan2(forward.x, forward.z) * Mathf.Rad2Deg, 360.0f);
-                    _state.Pitch = -Mathf.Asin(Mathf.Clamp(forward.y, -1.0f, 1.0f)) * Mathf.Rad2Deg - _state.ZoomPitch;
-                }
-            }
-
-            /// <summary>The camera's right: setting it rolls the camera about Forward (Rotate.z) to it.</summary>
-            public Vector3 Right
-            {
-                get => Rotation(_state.Rotate.z) * Vector3.right;
-                set => _state.Rotate.z = Vector3.SignedAngle(Rotation(0.0f) * Vector3.right, value, Forward);
-            }
-
-            private Quaternion Rotation(float roll) => Quaternion.Euler(_state.Pitch + _state.ZoomPitch, 90.0f - _state.Yaw, roll);
         }
     }
 }
