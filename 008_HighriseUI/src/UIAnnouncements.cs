@@ -23,9 +23,9 @@ namespace Highrise.UI
         /// <returns></returns>
         public static UIAnnouncements Instantiate(Timeline timeline)
         {
-            // Every caller receives null, so the timeline argument is never stored and no view is
-            // built here.
-            return null;
+            var view = UIView.Instantiate<UIAnnouncements>();
+            view._timeline = timeline;
+            return view;
         }
 
         protected override void Bind()

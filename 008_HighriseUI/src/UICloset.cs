@@ -507,6 +507,7 @@ namespace Highrise.UI
         public static UICloset InstantiateForPet(PetItem petItem)
         {
             var closet = new UICloset();
+            closet.Initialize();
             closet.SetUp(Mode.PetLookEditor, overridePetItem: petItem);
             return closet;
         }
