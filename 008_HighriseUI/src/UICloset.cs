@@ -1250,6 +1250,7 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
+            Instance = this;
 
             _mainTabBar.Hide();
 
@@ -1335,6 +1336,8 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
+            if (Instance == this)
+                Instance = null;
             var ownerDrawer = GetFirstAncestorOfType<UIPopup>();
             if (ownerDrawer != null)
             {
@@ -3124,6 +3127,8 @@ namespace Highrise.UI
                     UpdateNavBarVisibility(RequiresAvatarVisibleWithDrawer());
                     UpdateBottomControlsVisibility(_drawer.State);
                     ReturnToIdle();
+                    if (Instance == this)
+                        onAnyButtonPress?.Invoke(change.NewState != UIBottomDrawer.DrawerState.Collapsed);
                     //Hid touch events to background if drawer is half or expanded
                     _backgroundMouseEvent.SetActive(_drawer.State != UIBottomDrawer.DrawerState.Collapsed);
 

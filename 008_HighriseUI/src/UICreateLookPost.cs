@@ -10,6 +10,9 @@ using Highrise.OOTD;
 using Highrise.Signals;
 using Highrise.Story;
 using Highrise.VirtualWorld;
+using Avatar = Highrise.VirtualWorld.Avatar;
+using Highrise.Localization;
+using Orientation = Highrise.UI.UICollectionCells.Direction;
 using fbs;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -23,7 +26,7 @@ using static GeometryAttributes;
 using static Highrise.FixturesManager;
 using static Highrise.Model.UserProfileSchema;
 using static Highrise.UI.UIAvatarView;
-using EmptyStateFailureType = UICollection.EmptyStateFailureType;
+using EmptyStateFailureType = Highrise.UI.UICollection.EmptyStateFailureType;
 
 namespace Highrise.UI
 {
@@ -117,7 +120,7 @@ namespace Highrise.UI
         private float _petAnimationTime;
         
         
-        private Highrise.VirtualCamera.SavedState? _savedCameraState;
+        private Peltabex.VirtualCamera.SavedState? _savedCameraState;
 
         public string PanelClass => "popup__content";
         private ClosetGestureHandler GestureHandler
@@ -178,6 +181,15 @@ namespace Highrise.UI
         private bool _closetInnerDrawerOpen;
 
         #endregion
+
+        /// <summary>The look the post shows: the one edited, else the closet's.</summary>
+        public Look SelectedLook => _editedLook ?? UICloset.Instance?.CurrentClosetLook;
+
+        /// <summary>Makes the picked media the post's cover (what download and share hand on).</summary>
+        public void SetContent(UIMediaPickerAsset asset)
+        {
+            _coverTexture = asset.CroppedImage() ?? asset.Image();
+        }
         
         #region Event Handlers
         
@@ -196,7 +208,7 @@ namespace Highrise.UI
 
         private void OnTapEvent(TapEvent evt)
         {
-            GestureHandler?.HandledDoubleTap(new Vector2(evt.X, evt.Y));
+            GestureHandler?.HandledDoubleTap(evt.Position);
         }
 
         private void OnScrollWheel(WheelEvent evt)
@@ -259,17 +271,17 @@ namespace Highrise.UI
         private void OnStorageWritePermissionDenied(Action callback)
         {
             var confirmView = Create<UIConfirmationStandard>();
-            confirmView.SetTitle("generic_permission_needed_header"._());
-            confirmView.SetMessage("generic_permission_needed_text"._());
-            confirmView.SetDismissText("generic_confirmation_not_now"._());
-            confirmView.SetConfirmText("generic_confirmation_sure"._());
+            confirmView.SetTitle("generic_permission_needed_header".Localized());
+            confirmView.SetMessage("generic_permission_needed_text".Localized());
+            confirmView.SetDismissText("generic_confirmation_not_now".Localized());
+            confirmView.SetConfirmText("generic_confirmation_sure".Localized());
             confirmView.SetConfirmBlock(() => NativeGallery.OpenApplicationSettings());
             confirmView.SetDismissBlock(() =>
             {
                 confirmView.Dismiss();
                 callback();
             });
-            Popups.Instance.Display(confirmView);
+            Game.Instance.OpenPopup(confirmView);
             MainContext.GeneralProvider.TriggerVisualAndAudioFeedback(UITouchFeedback.Source.PopupOpened);
         }
         
@@ -382,9 +394,9 @@ namespace Highrise.UI
                 
                 case State.PreviewEditCover:
                     UIConfirmationStandard confirmationView = Create<UIConfirmationStandard>();
-                    confirmationView.SetMessage("unsaved_changes_text"._());
-                    confirmationView.SetConfirmText("generic_confirmation_ok"._());
-                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks"._() : "generic_confirmation_cancel"._());
+                    confirmationView.SetMessage("unsaved_changes_text".Localized());
+                    confirmationView.SetConfirmText("generic_confirmation_ok".Localized());
+                    confirmationView.SetDismissText(IsEditing ? "generic_confirmation_no_thanks".Localized() : "generic_confirmation_cancel".Localized());
                     confirmationView.SetConfirmBlock(() =>
                     {
                         HandleDismissGesture();
@@ -399,7 +411,7 @@ namespace Highrise.UI
                             UpdateState(State.Preview);
                         }
                     });
-                    Popups.Instance.Display(confirmationView);
+                    Game.Instance.OpenPopup(confirmationView);
                     break;
                 
                 default:
@@ -460,7 +472,7 @@ namespace Highrise.UI
                 if (_editedPost != null)
                 {
                     var _ = await UpdatePost.UpdatePostWithID(
-                        postId: _editedPost.id,
+                        postId: _editedPost.Id,
                         title: title,
                         hideFromProfilePosts: HideFromProfilePosts,
                         isOutfit: true,
@@ -471,7 +483,7 @@ namespace Highrise.UI
 
                     // After the update, the post is fetched again by id, so the post screen shows
                     // the data as the server stores it.
-                    post = await Get.PostWithPostIdAndCommentThread(_editedPost.id, 1, 1);
+                    post = await Network.Feed.GetPostAsync(ctx, _editedPost.Id);
                 }
                 else
                 {
@@ -487,8 +499,8 @@ namespace Highrise.UI
 
                 // All views are closed before the post screen is pushed, so the post screen is the
                 // only screen left.
-                await Navigator.Instance.CloseAll();
-                Navigator.Instance.Push<UIProfilePostScreen>((i) =>
+                await UINavigator.Instance.CloseAll();
+                UIView.Push<UIProfilePostScreen>((i) =>
                 {
                     i.Post = post;
                     i.OnPostClosed = () => UIProfilePostCreation.Instance.Close();
@@ -527,7 +539,7 @@ namespace Highrise.UI
                         }
                         else if (IsTryingOnPremiumColorsWithoutHRPlus())
                         {
-                            Closet.ShowPaletteUserDoesntHave();
+                            UICloset.ShowPaletteUserDoesntHave();
                         }
                         else
                         {
@@ -599,7 +611,7 @@ namespace Highrise.UI
             {
                 switch (evt.Direction)
                 {
-                    case SwipeDirection.Up:
+                    case SwipeGesture.Direction.Up:
                         ExpandAvatarView(true);
                         ExpandClosetDrawer(true);
                         break;
@@ -813,17 +825,17 @@ namespace Highrise.UI
             // The emotes section is told to ignore old emotes.
             _emotesSection.ignoreOldEmotes = true;
 
-            _doneButton?.onClick.AddListener(() =>
+            _doneButton?.RegisterEvent(() =>
             {
                 UpdateLook();
                 Close();
             });
             
-            _nextButton?.onClick.AddListener(() => OnNextPress());
+            _nextButton?.RegisterEvent(() => OnNextPress());
             
-            _postButton?.onClick.AddListener(() => OnPostPress());
+            _postButton?.RegisterEvent(() => OnPostPress());
             
-            _backButton?.onClick.AddListener(() => OnBackPress());
+            _backButton?.RegisterEvent(() => OnBackPress());
             
             _emoteButton?.RegisterCallback<ClickEvent>((evt) => OnEmotesButtonPress());
 
@@ -835,14 +847,14 @@ namespace Highrise.UI
             
             _rotateButton?.RegisterCallback<ClickEvent>((evt) => OnRotatePress());
 
-            _downloadButton.onClick.AddListener(() => OnDownloadPress());
+            _downloadButton.RegisterEvent(() => OnDownloadPress());
             
-            _shareButton.onClick.AddListener(() => OnSharePress(default));
+            _shareButton.RegisterEvent(() => OnSharePress(default));
             
             _dismissDrawerOverlay.RegisterCallback<SwipeEvent>(OnDismissDrawerOverlaySwipe);
             _dismissDrawerOverlay.RegisterCallback<TapEvent>(OnDismissDrawerOverlayTap);
-            _drawer.OnSwipeDown.AddListener(OnClosetSwipeDown);
-            _drawer.onCollapsed.AddListener(OnDrawerCollapsed);
+            _drawer.OnSwipeDown += OnClosetSwipeDown;
+            _drawer.OnCollapse += OnDrawerCollapsed;
 
             UICloset.onAnyButtonPress += OnClosetInnerDrawerChanged;
                 
@@ -941,7 +953,7 @@ namespace Highrise.UI
             // The saved closet camera is restored once when the display ends, and then cleared.
             if (_savedCameraState.HasValue)
             {
-                Closet.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
+                UICloset.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
                 _savedCameraState = null;
             }
         }
@@ -1140,7 +1152,7 @@ namespace Highrise.UI
 
             // The closet camera is saved so that the next closet load, or the end of this display,
             // can restore it.
-            _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+            _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             CenterAvatar();
 
             _topButtonContainer?.SetVisible(true);
@@ -1150,7 +1162,7 @@ namespace Highrise.UI
         {
             // Example: a 1080×1920 parent halves to 540×960, and the square side is the smaller
             // axis, 540.
-            var size = (PopupParent.Size * 0.5f).RoundToInt();
+            var size = Vector2Int.RoundToInt(PopupParent.Size * 0.5f);
             var smallerAxis = Mathf.Min(size.x, size.y);
 
             return new Vector2(smallerAxis, smallerAxis);
@@ -1222,7 +1234,7 @@ namespace Highrise.UI
                 {
                     // HR+ emotes take the current membership and recompute their lock. Other
                     // emotes are added unchanged.
-                    item.isHRPLusMember = UserProvider.Instance.MyHRPlusMembershipProperty().IsSubscriberFromPropValue();
+                    item.isHRPLusMember = User.Local.IsSubscriber;
                     item.UpdateHrPlusLock();
                 }
                 collection.Add(item);
@@ -1235,9 +1247,8 @@ namespace Highrise.UI
         /// </summary>
         private List<EmoteItem> PrependWithIdleEmote(IEnumerable<EmoteItem> emotes)
         {
-            var idleEmote = new EmoteItem
+            var idleEmote = new EmoteItem(EmoteData.kIdleEmote)
             {
-                ItemName = EmoteData.kIdleEmote,
                 FurnitureName = EmoteData.IdleIconFileName,
                 Emote = ClosetGalleryProvider.Instance.GetEmoteIdle(),
             };
@@ -1260,7 +1271,7 @@ namespace Highrise.UI
             // The index is looked up by comparing each item's name with the selected emote's id.
             // With no selected emote, or no match, the index is -1 and the cell lookup is expected
             // to return null, so nothing is selected.
-            var cell = _emotesSection.query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
+            var cell = _emotesSection.Query<UICollectionCell>().AtIndex(_emotes.FindIndex(it => it.ItemName == _selectedEmote?.Emote));
             if (cell != null)
             {
                 cell.Select();
@@ -1272,7 +1283,7 @@ namespace Highrise.UI
 
         private void OnProfileBackgroundsPress()
         {
-            var cell = _profileBackgroundsCells.query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
+            var cell = _profileBackgroundsCells.Query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
             if (cell != null)
             {
                 cell.Select();
@@ -1338,7 +1349,7 @@ namespace Highrise.UI
                 _closet.Unload();
                 MakeRadiusVisible(false);
 
-                _savedCameraState = Closet.Instance.IvLibraryScene.characterRenderer().SaveCamera();
+                _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             }
 
             // The drawer is told about the new visibility first. On hide, the closet is unloaded
@@ -1367,7 +1378,7 @@ namespace Highrise.UI
             if (_closet == null)
             {
                 UICloset closet = InstantiateCloset();
-                closet.localScene = Closet.Instance.LocalAndroidClosetScene;
+                closet.localScene = UICloset.Instance.LocalAndroidClosetScene;
                 // A camera saved when the previous closet was hidden is handed to the new closet
                 // once, then cleared so it is not applied twice.
                 if (_savedCameraState.HasValue)
@@ -1382,7 +1393,7 @@ namespace Highrise.UI
                 // The outfit-changed subscription waits one frame after the closet is created.
                 // Changes made while the closet first fills its view therefore do not move the
                 // screen into EditOutfitDrawer.
-                CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                 {
                     _closet?.Subscribe(SignalType.OutfitChanged, OnOutfitChanged);
                 }));
@@ -1554,7 +1565,7 @@ namespace Highrise.UI
             GestureHandler?.ResetGesture();
             // The new SE orientation is read one frame after the palette toggle. It is reversed
             // into the rotation direction before the background and camera refresh.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 if (_outfit.NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE,
                         out var updatedOutfit))
@@ -1584,7 +1595,7 @@ namespace Highrise.UI
             BackgroundsGallery.Instance.HandleOnBackButtonPress(true);
             
             UICreateLookPostEditCover editCoverView = Create<UICreateLookPostEditCover>(true, true, options);
-            editCoverView.OnArtifactDismissRequest = (view) => CoroutineManager.Instance.StartCoroutine(view.DismissRoutine(this));
+            editCoverView.OnArtifactDismissRequest = (view) => CoroutineHelper.Instance.StartCoroutine(view.DismissRoutine(this));
             editCoverView.wrapper.style.flexGrow = 1;
             editCoverView.InternalAttachToController(_controller);
             
@@ -1603,6 +1614,9 @@ namespace Highrise.UI
             
             return editCoverView;
         }
+
+        /// <summary>The preview's picture of the look: the outfit rendered as the post's cover is.</summary>
+        private Task<Texture2D> TakeScreenshotForPreview() => Task.FromResult(GenerateCoverTexture());
 
         private UICreateLookPostPreview InstantiatePreviewView()
         {
@@ -1635,7 +1649,7 @@ namespace Highrise.UI
                 {
                     UpdateBackground();
                     view.UpdateBackgroundTexture();
-                    CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                    CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                     {
                         view.CollectiblesView.PlayShowAnimation();
                     }));
@@ -1708,7 +1722,7 @@ namespace Highrise.UI
             options.PreventMultipleClick = true;
             
             var editCaptionView = Create<UICreateLookPostEditCaption>(true, true, options);
-            editCaptionView.OnCaptionChange += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
+            editCaptionView.OnCaptionChanged += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
             editCaptionView.InternalAttachToController(_controller);
             editCaptionView.FindElement("wrapper").style.flexGrow = 1;
             editCaptionView.FindElement("caption-container").style.backgroundColor = new StyleColor(MainContext.StyleProvider.SemanticColorBackgroundCreatePostCaptionContainer);
@@ -1721,8 +1735,8 @@ namespace Highrise.UI
                 editCaptionView.SetCaptionValid(true);
                 editCaptionView.SetCaption(_editedPost?.title);
                 _nextButton.SetEnabled(true);
-                editCaptionView.Label = "create_post_profile_edit_title_new"._();
-                editCaptionView.Placeholder = "create_post_profile_edit_title_new"._();
+                editCaptionView.Label = "create_post_profile_edit_title_new".Localized();
+                editCaptionView.Placeholder = "create_post_profile_edit_title_new".Localized();
             }
             else
             {
@@ -1767,14 +1781,14 @@ namespace Highrise.UI
                     _doneButton.SetActive(false);
                     _postButtonLabel.SetActive(false);
                     _drawerTitle.SetActive(false);
-                    _drawerTitle.text = "outfit_of_the_day_name"._();
+                    _drawerTitle.text = "outfit_of_the_day_name".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
                 case State.EditOutfitDrawer:
                     SetClosetVisible(true, showDismissOverlay: false);
                     _drawerTitle.SetActive(true);
-                    _drawerTitle.text = "my_outfit"._();
+                    _drawerTitle.text = "my_outfit".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
@@ -1952,7 +1966,7 @@ namespace Highrise.UI
         private void SetBackButtonStyle(string buttonClass, bool isTransparent)
         {
             // The close style hides the back button. Every other style shows it.
-            _backButton.SetDisplay(visible: buttonClass != UssButtonClose);
+            _backButton.SetVisible(visible: buttonClass != UssButtonClose);
             
             // All style classes are removed first, so only one button style and one transparency
             // class are ever applied together.
@@ -1972,7 +1986,7 @@ namespace Highrise.UI
             
             // The title takes the tools-expanded modifier only for the close style, and only while
             // the tools container is displayed and enabled.
-            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled == true);
+            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled() == true);
             
             _backButton.AddToClassList(buttonClass);
             _titleLabel.AddToClassList(buttonClass);
@@ -2064,14 +2078,14 @@ namespace Highrise.UI
 
         private Texture2D GenerateCoverTexture()
         {
-            UICloset closet = Closet.Instance?.CurrentlyOpenUICloset;
+            UICloset closet = UICloset.Instance?.CurrentlyOpenUICloset;
             ClosetLookData lookData = closet != null
                     ? new ClosetLookData(_outfit, closet.localClosetLook)
                     : new ClosetLookData(_outfit);
 
             // The rendered texture is copied into a new texture without mipmaps, and the source is
             // destroyed. The caller owns the returned copy.
-            Texture2D texture = _outfit.ToClosetImageTexture(Closet.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
+            Texture2D texture = _outfit.ToClosetImageTexture(UICloset.Instance?.IvLibraryScene, lookData, new Vector2Int(720, 720));
             var t = new Texture2D(texture.width, texture.height, texture.format, false);
             Graphics.CopyTexture(texture, t);
             UnityEngine.Object.Destroy(texture);
@@ -2164,14 +2178,14 @@ namespace Highrise.UI
             return false;
         }
 
-        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && Closet.checkAvatarTriggersUnlockPopup();
+        private bool ArePremiumColorPalettesAvailable() => GlobalConfig.shouldShowColoredAvatarCreator && UICloset.checkAvatarTriggersUnlockPopup();
 
         private bool IsTryingOnPremiumColorPalettes()
         {
             if (ArePremiumColorPalettesAvailable())
             {
                 int stylePickerPageNum = 0;
-                Closet.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
+                UICloset.Instance.getUpdatedOutfit().NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE, out var avatarData);
                 
                 if (avatarData != null)
                 {
@@ -2192,15 +2206,15 @@ namespace Highrise.UI
         
         private bool IsTryingOnPremiumColorsWithoutHRPlus()
         {
-            Outfit updatedOutfit = Closet.Instance.getUpdatedOutfit();
+            Outfit updatedOutfit = UICloset.Instance.getUpdatedOutfit();
             Outfit previousOutfit = UICloset.Instance?.previouslySavedLook?.Avatar?.Avatars;
 
             if (updatedOutfit != null && previousOutfit != null)
             {
                 AvatarDataKeyValue mainOutfit = updatedOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
                 AvatarDataKeyValue mainPreviousOutfit = previousOutfit.NormalOutfit.Get(fbs.geometry.IsoDirection.SE);
-                ClosetItemReference mainClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
-                ClosetItemReference previousClosetItemRef = new ClosetItemReference(Closet.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), Closet.Instance.VersionString);
+                ClosetItemReference mainClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
+                ClosetItemReference previousClosetItemRef = new ClosetItemReference(UICloset.Instance.getUpdatedCurrentWardrobe().FindWornEntityOrNone((int)mainPreviousOutfit.Category, fbs.AssetOwnership.User), UICloset.Instance.VersionString);
                 // The check is true only when the worn item differs from the previously saved one,
                 // the previous item is locked but not HR+ only, and the new item is locked, free
                 // or HR+.
@@ -2354,7 +2368,7 @@ namespace Highrise.UI
             
             // The background and camera are refreshed one frame later, after the collection has
             // finished handling the selection.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 UpdateBackground();
                 UpdateCameraSettings();
@@ -2370,9 +2384,8 @@ namespace Highrise.UI
             {
                 var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
                 {
-                    Id = profileBackground.value.id,
                     Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
                     ColorId = profileBackground.value.color_id
                 };
@@ -2382,9 +2395,8 @@ namespace Highrise.UI
             {
                 if (ProfileBackgroundProvider.Instance.TryGetDefaultBackground(out ProfileBackgroundItem item))
                 {
-                    _selectedBackground = new ProfileBackground
+                    _selectedBackground = new ProfileBackground(item.Id, false)
                     {
-                        Id = item.Id,
                         Background = item,
                         ColorId = null
                     };
@@ -2413,7 +2425,7 @@ namespace Highrise.UI
             _profileBackgroundsCells.Select(selectedIndex, relayout: true, force: true);
             // The scroll waits 0.22 seconds so the forced selection above has laid out before the
             // section scrolls to it.
-            CoroutineManager.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
             {
                 _profileBackgroundsSection.ScrollToSelectedNearCenter(relayout: true);
             }));
@@ -2624,7 +2636,7 @@ namespace Highrise.UI
 
                 // If a later selection cancelled this load while the asset was downloading, stop
                 // here. The avatar then keeps whatever the newer call plays.
-                if (contextRef.IsCanceled())
+                if (contextRef.IsCanceled)
                 {
                     return;
                 }
@@ -2698,9 +2710,9 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.clip.TotalDuration, () =>
+                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.Animation.Duration, () =>
                     {
-                        if (contextRef.IsCanceled() == false && onLoaded != null)
+                        if (contextRef.IsCanceled == false && onLoaded != null)
                         {
                             onLoaded();
                         }
@@ -2744,6 +2756,17 @@ namespace Highrise.UI
             }
         }
         
+        /// <summary>Closes the view; restoreOotd first puts the contest's starting outfit back on the look.</summary>
+        private void Close(bool restoreOotd)
+        {
+            if (restoreOotd && _ootd != null)
+            {
+                _outfit = InitialOotdOutfit(_ootd);
+            }
+
+            Close();
+        }
+
         public void ShouldClose(UIPopup.CloseDelegate callback)
         {
             // Only the contest outfit state can refuse to close. If the outfit differs from what
@@ -2803,21 +2826,21 @@ namespace Highrise.UI
                 case OutfitOfTheDayInfo.ERROR_NO_EMOTE_WORN:
                     UIOOTDWornErrorView Alert = Create<UIOOTDWornErrorView>();
                     
-                    Alert.SetAlertText($"<b>{"ootd_worn_dancing"._()}</b>");
+                    Alert.SetAlertText($"<b>{"ootd_worn_dancing".Localized()}</b>");
                     Alert.ErrorLabel().SetVisible(false);
                     Alert.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(Alert);
+                    Game.Instance.OpenPopup(Alert);
                     break;
                 
                 case OutfitOfTheDayInfo.ERROR_NO_OUTFIT_WORN:
                     UIOOTDWornErrorView AlertO = Create<UIOOTDWornErrorView>();
                     
-                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit"._()+ "</b>");
+                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit".Localized()+ "</b>");
                     AlertO.ErrorLabel().SetVisible(false);
                     AlertO.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(AlertO);
+                    Game.Instance.OpenPopup(AlertO);
                     break;
                 
                 default:
@@ -2826,7 +2849,7 @@ namespace Highrise.UI
                     if (IsOotd && _ootdSubmitted)
                     {
                         var successView = Create<UIOOTDResultSuccessView>();
-                        Popups.Instance.Display(successView);
+                        Game.Instance.OpenPopup(successView);
                     }
                     else
                     {
@@ -2905,10 +2928,8 @@ namespace Highrise.UI
             var data = texture.EncodeToJPG(100);
             var image = await FileProcessor.GetImageAtPathAsync(data);
 
-            return new MediaContent
+            return new MediaContent(null, null, data, "image/jpeg")
             {
-                Data = data,
-                ContentType = "image/jpeg",
                 FileName = "image.jpg",
                 Image = image
             };

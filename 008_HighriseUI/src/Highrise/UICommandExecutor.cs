@@ -1872,8 +1872,7 @@ namespace Highrise
 		
 			CharacterDescriptor description = new CharacterDescriptor
 			{
-				Values = outfit,
-				Type = SelectionType.Preview
+				Values = outfit
 			};
 		
 			UICloset.PopupConfig popup = null;
@@ -2651,7 +2650,7 @@ namespace Highrise
 
 					AnnouncementController controller = new AnnouncementController();
 					controller.ReferenceProvider = commandExecutor.screenProvider.ReferenceProvider;
-					Highrise.GameServices.Announcement announce = new PublisherAnnouncement(controller);
+					GameServices.Announcement announce = new PublisherAnnouncement(controller);
 					int popups = jokeAnnouncements.Count;
 						
 					// The publisher announcement loads only when no joke announcement was added.
