@@ -96,6 +96,12 @@ namespace Highrise.UI
         /// <summary>The outfit the closet shows now.</summary>
         public Outfit getUpdatedOutfit() => Outfit;
 
+        /// <summary>What the closet's avatar wears now (its outfit).</summary>
+        public Outfit getUpdatedCurrentWardrobe() => Outfit;
+
+        /// <summary>The version of what the closet shows: the id of its outfit now.</summary>
+        public string VersionString => Outfit?.Id.ToString();
+
         /// <summary>Shows the look the closet edits: its outfit, and the drawer's margin.</summary>
         public void UpdateView()
         {
