@@ -10,6 +10,9 @@ using Highrise.OOTD;
 using Highrise.Signals;
 using Highrise.Story;
 using Highrise.VirtualWorld;
+using Avatar = Highrise.VirtualWorld.Avatar;
+using Highrise.Localization;
+using Orientation = Highrise.UI.UICollectionCells.Direction;
 using fbs;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -178,6 +181,15 @@ namespace Highrise.UI
         private bool _closetInnerDrawerOpen;
 
         #endregion
+
+        /// <summary>The look the post shows: the one edited, else the closet's.</summary>
+        public Look SelectedLook => _editedLook ?? UICloset.Instance?.CurrentClosetLook;
+
+        /// <summary>Makes the picked media the post's cover (what download and share hand on).</summary>
+        public void SetContent(UIMediaPickerAsset asset)
+        {
+            _coverTexture = asset.CroppedImage() ?? asset.Image();
+        }
         
         #region Event Handlers
         
@@ -841,8 +853,8 @@ namespace Highrise.UI
             
             _dismissDrawerOverlay.RegisterCallback<SwipeEvent>(OnDismissDrawerOverlaySwipe);
             _dismissDrawerOverlay.RegisterCallback<TapEvent>(OnDismissDrawerOverlayTap);
-            _drawer.OnSwipeDown.AddListener(OnClosetSwipeDown);
-            _drawer.onCollapsed.AddListener(OnDrawerCollapsed);
+            _drawer.OnSwipeDown += OnClosetSwipeDown;
+            _drawer.OnCollapse += OnDrawerCollapsed;
 
             UICloset.onAnyButtonPress += OnClosetInnerDrawerChanged;
                 
@@ -1381,7 +1393,7 @@ namespace Highrise.UI
                 // The outfit-changed subscription waits one frame after the closet is created.
                 // Changes made while the closet first fills its view therefore do not move the
                 // screen into EditOutfitDrawer.
-                CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                 {
                     _closet?.Subscribe(SignalType.OutfitChanged, OnOutfitChanged);
                 }));
@@ -1553,7 +1565,7 @@ namespace Highrise.UI
             GestureHandler?.ResetGesture();
             // The new SE orientation is read one frame after the palette toggle. It is reversed
             // into the rotation direction before the background and camera refresh.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 if (_outfit.NormalOutfit.TryGetValue(fbs.geometry.IsoDirection.SE,
                         out var updatedOutfit))
@@ -1583,7 +1595,7 @@ namespace Highrise.UI
             BackgroundsGallery.Instance.HandleOnBackButtonPress(true);
             
             UICreateLookPostEditCover editCoverView = Create<UICreateLookPostEditCover>(true, true, options);
-            editCoverView.OnArtifactDismissRequest = (view) => CoroutineManager.Instance.StartCoroutine(view.DismissRoutine(this));
+            editCoverView.OnArtifactDismissRequest = (view) => CoroutineHelper.Instance.StartCoroutine(view.DismissRoutine(this));
             editCoverView.wrapper.style.flexGrow = 1;
             editCoverView.InternalAttachToController(_controller);
             
@@ -1602,6 +1614,9 @@ namespace Highrise.UI
             
             return editCoverView;
         }
+
+        /// <summary>The preview's picture of the look: the outfit rendered as the post's cover is.</summary>
+        private Task<Texture2D> TakeScreenshotForPreview() => Task.FromResult(GenerateCoverTexture());
 
         private UICreateLookPostPreview InstantiatePreviewView()
         {
@@ -1634,7 +1649,7 @@ namespace Highrise.UI
                 {
                     UpdateBackground();
                     view.UpdateBackgroundTexture();
-                    CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+                    CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
                     {
                         view.CollectiblesView.PlayShowAnimation();
                     }));
@@ -1707,7 +1722,7 @@ namespace Highrise.UI
             options.PreventMultipleClick = true;
             
             var editCaptionView = Create<UICreateLookPostEditCaption>(true, true, options);
-            editCaptionView.OnCaptionChange += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
+            editCaptionView.OnCaptionChanged += (newCaption, isValid) => OnCaptionChange(newCaption, isValid);
             editCaptionView.InternalAttachToController(_controller);
             editCaptionView.FindElement("wrapper").style.flexGrow = 1;
             editCaptionView.FindElement("caption-container").style.backgroundColor = new StyleColor(MainContext.StyleProvider.SemanticColorBackgroundCreatePostCaptionContainer);
@@ -1720,8 +1735,8 @@ namespace Highrise.UI
                 editCaptionView.SetCaptionValid(true);
                 editCaptionView.SetCaption(_editedPost?.title);
                 _nextButton.SetEnabled(true);
-                editCaptionView.Label = "create_post_profile_edit_title_new"._();
-                editCaptionView.Placeholder = "create_post_profile_edit_title_new"._();
+                editCaptionView.Label = "create_post_profile_edit_title_new".Localized();
+                editCaptionView.Placeholder = "create_post_profile_edit_title_new".Localized();
             }
             else
             {
@@ -1766,14 +1781,14 @@ namespace Highrise.UI
                     _doneButton.SetActive(false);
                     _postButtonLabel.SetActive(false);
                     _drawerTitle.SetActive(false);
-                    _drawerTitle.text = "outfit_of_the_day_name"._();
+                    _drawerTitle.text = "outfit_of_the_day_name".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
                 case State.EditOutfitDrawer:
                     SetClosetVisible(true, showDismissOverlay: false);
                     _drawerTitle.SetActive(true);
-                    _drawerTitle.text = "my_outfit"._();
+                    _drawerTitle.text = "my_outfit".Localized();
                     _previewView?.refreshElement.ShowTransparent();
                     break;
 
@@ -1951,7 +1966,7 @@ namespace Highrise.UI
         private void SetBackButtonStyle(string buttonClass, bool isTransparent)
         {
             // The close style hides the back button. Every other style shows it.
-            _backButton.SetDisplay(visible: buttonClass != UssButtonClose);
+            _backButton.SetVisible(visible: buttonClass != UssButtonClose);
             
             // All style classes are removed first, so only one button style and one transparency
             // class are ever applied together.
@@ -1971,7 +1986,7 @@ namespace Highrise.UI
             
             // The title takes the tools-expanded modifier only for the close style, and only while
             // the tools container is displayed and enabled.
-            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled == true);
+            _titleLabel.EnableInClassList(UssCloseButtonToolsExpanded, isCloseButton && _toolsContainer?.IsDisplayedAndEnabled() == true);
             
             _backButton.AddToClassList(buttonClass);
             _titleLabel.AddToClassList(buttonClass);
@@ -2353,7 +2368,7 @@ namespace Highrise.UI
             
             // The background and camera are refreshed one frame later, after the collection has
             // finished handling the selection.
-            CoroutineManager.Instance.StartCoroutine(Routines.FrameAfter(() =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.FrameAfter(() =>
             {
                 UpdateBackground();
                 UpdateCameraSettings();
@@ -2410,7 +2425,7 @@ namespace Highrise.UI
             _profileBackgroundsCells.Select(selectedIndex, relayout: true, force: true);
             // The scroll waits 0.22 seconds so the forced selection above has laid out before the
             // section scrolls to it.
-            CoroutineManager.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
+            CoroutineHelper.Instance.StartCoroutine(Routines.DelayForSeconds(.22f, () =>
             {
                 _profileBackgroundsSection.ScrollToSelectedNearCenter(relayout: true);
             }));
@@ -2621,7 +2636,7 @@ namespace Highrise.UI
 
                 // If a later selection cancelled this load while the asset was downloading, stop
                 // here. The avatar then keeps whatever the newer call plays.
-                if (contextRef.IsCanceled())
+                if (contextRef.IsCanceled)
                 {
                     return;
                 }
@@ -2695,9 +2710,9 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.clip.TotalDuration, () =>
+                    CaltaNia.Tweening.Tween.TweenDelayed(this, avatar.Animation.Duration, () =>
                     {
-                        if (contextRef.IsCanceled() == false && onLoaded != null)
+                        if (contextRef.IsCanceled == false && onLoaded != null)
                         {
                             onLoaded();
                         }
@@ -2741,6 +2756,17 @@ namespace Highrise.UI
             }
         }
         
+        /// <summary>Closes the view; restoreOotd first puts the contest's starting outfit back on the look.</summary>
+        private void Close(bool restoreOotd)
+        {
+            if (restoreOotd && _ootd != null)
+            {
+                _outfit = InitialOotdOutfit(_ootd);
+            }
+
+            Close();
+        }
+
         public void ShouldClose(UIPopup.CloseDelegate callback)
         {
             // Only the contest outfit state can refuse to close. If the outfit differs from what
@@ -2800,21 +2826,21 @@ namespace Highrise.UI
                 case OutfitOfTheDayInfo.ERROR_NO_EMOTE_WORN:
                     UIOOTDWornErrorView Alert = Create<UIOOTDWornErrorView>();
                     
-                    Alert.SetAlertText($"<b>{"ootd_worn_dancing"._()}</b>");
+                    Alert.SetAlertText($"<b>{"ootd_worn_dancing".Localized()}</b>");
                     Alert.ErrorLabel().SetVisible(false);
                     Alert.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(Alert);
+                    Game.Instance.OpenPopup(Alert);
                     break;
                 
                 case OutfitOfTheDayInfo.ERROR_NO_OUTFIT_WORN:
                     UIOOTDWornErrorView AlertO = Create<UIOOTDWornErrorView>();
                     
-                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit"._()+ "</b>");
+                    AlertO.SetAlertText("<b>"+ "ootd_worn_outfit".Localized()+ "</b>");
                     AlertO.ErrorLabel().SetVisible(false);
                     AlertO.SubmissionHeaderLabel().SetActive(false);
                     
-                    Popups.Instance.Display(AlertO);
+                    Game.Instance.OpenPopup(AlertO);
                     break;
                 
                 default:
@@ -2823,7 +2849,7 @@ namespace Highrise.UI
                     if (IsOotd && _ootdSubmitted)
                     {
                         var successView = Create<UIOOTDResultSuccessView>();
-                        Popups.Instance.Display(successView);
+                        Game.Instance.OpenPopup(successView);
                     }
                     else
                     {
@@ -2902,10 +2928,8 @@ namespace Highrise.UI
             var data = texture.EncodeToJPG(100);
             var image = await FileProcessor.GetImageAtPathAsync(data);
 
-            return new MediaContent
+            return new MediaContent(null, null, data, "image/jpeg")
             {
-                Data = data,
-                ContentType = "image/jpeg",
                 FileName = "image.jpg",
                 Image = image
             };
