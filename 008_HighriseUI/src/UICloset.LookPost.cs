@@ -111,6 +111,22 @@ namespace Highrise.UI
                 SetOutfit(outfit, isInitialOutfit: true);
         }
 
+        /// <summary>
+        /// Runs handler on each signal of type: for OutfitChanged, each change of the closet's
+        /// outfit; for another type, each group signal of it, while the closet listens.
+        /// </summary>
+        public void Subscribe(SignalType type, Action handler)
+        {
+            if (type == SignalType.OutfitChanged)
+                OnOutfitChanged += handler;
+            else
+                Subscribe<GroupSignal>(this, signal =>
+                {
+                    if (signal.Type == type)
+                        handler();
+                });
+        }
+
         /// <summary>Takes the closet out of the editor it was put in and lets its resources go.</summary>
         public void Unload()
         {
