@@ -7,5 +7,17 @@ namespace Highrise.Background
 
         /// <summary>Whether only HR+ members may pick it: a premium background.</summary>
         public bool IsHrPlusOnly => IsPremium;
+
+        private string _id;
+
+        /// <summary>The id a picker knows the item by: its background's id, unless another was set in its place.</summary>
+        public string id
+        {
+            get => _id ?? Id;
+            set => _id = value;
+        }
+
+        /// <summary>The id of the item's background.</summary>
+        public string GetBackgroundId() => Id;
     }
 }

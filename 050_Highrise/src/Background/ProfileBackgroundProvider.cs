@@ -11,6 +11,9 @@ namespace Highrise.Background
     {
         public static ProfileBackgroundProvider Instance { get; } = new ProfileBackgroundProvider();
 
+        /// <summary>The default background (the palette's first colour); null when there is none.</summary>
+        public static ProfileBackgroundItem mDefaultBackground => Instance.TryGetDefaultBackground(out var item) ? item : null;
+
         /// <summary>Every background the provider knows, in the order a picker lists them.</summary>
         public IEnumerable<ProfileBackgroundItem> Backgrounds
         {
