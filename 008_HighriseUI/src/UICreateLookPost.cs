@@ -2328,7 +2328,7 @@ namespace Highrise.UI
             {
                 colorPalette.LoadColorPaletteFromBackgroundPath(item: null);
             
-                var r1BonusEntries = colorPalette.ColorEntries.ToList();
+                var r1BonusEntries = colorPalette.Colors.ToList();
             
                 return r1BonusEntries.Count > 0;
             }
