@@ -2384,10 +2384,10 @@ namespace Highrise.UI
             {
                 var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.Id, false)
                 {
-                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
-                    ColorId = profileBackground.value.color_id
+                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.Id),
+                    ColorId = profileBackground.value.FirstColorId
                 };
             }
 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 namespace Highrise
 {
     /// <summary>The local user's own profile, as the popups that edit it load it.</summary>
-    public class UserProfileManager : Module<UserProfileManager>, IModule
+    public partial class UserProfileManager : Module<UserProfileManager>, IModule
     {
         public Task LoadAsync(AsyncContext ctx) => Task.CompletedTask;
 
