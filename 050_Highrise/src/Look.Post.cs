@@ -47,9 +47,6 @@ namespace Highrise
         /// <summary>What the look wears, as UpdateDescription last wrote it.</summary>
         public string Description { get; private set; }
 
-        /// <summary>The look's name as titles show it: its description, else its id.</summary>
-        public string name => Description ?? Id;
-
         public Outfit GetOutfit() => _outfit;
 
         /// <summary>Whether a piece of the look wears a premium (HR+) palette colour.</summary>
