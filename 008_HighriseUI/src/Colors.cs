@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// <summary>
     /// Named UI colours and reading a colour from its HTML form (e.g. "#FF8800").
     /// </summary>
-    public static class Colors
+    public static partial class Colors
     {
         public static readonly Color Red = new Color(1f, 0f, 0f, 1f);
         public static readonly Color White = new Color(1f, 1f, 1f, 1f);

@@ -503,7 +503,7 @@ namespace Highrise.UI
                 UIView.Push<UIProfilePostScreen>((i) =>
                 {
                     i.Post = post;
-                    i.OnPostClosed = () => UIProfilePostCreation.Instance.Close();
+                    i.OnPostClosed = () => Close();
                     // Title or visibility changes made on the post screen are copied back into the
                     // fetched post. A null title keeps the current one.
                     i.OnCreatorClosed = (updatedTitle, hideFromProfilePosts) =>

@@ -1545,7 +1545,7 @@ namespace Peltabex
             _weightProvider = new FloatMemberProvider<VirtualCamera>(static c => c.Weight, static (c, value) => c.Weight = value);
         }
 
-        public struct SavedState
+        public partial struct SavedState
         {
             internal State _state;
         }
