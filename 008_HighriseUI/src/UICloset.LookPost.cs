@@ -96,6 +96,12 @@ namespace Highrise.UI
         /// <summary>The outfit the closet shows now.</summary>
         public Outfit getUpdatedOutfit() => Outfit;
 
+        /// <summary>What the closet's avatar wears now (its outfit).</summary>
+        public Outfit getUpdatedCurrentWardrobe() => Outfit;
+
+        /// <summary>The version of what the closet shows: the id of its outfit now.</summary>
+        public string VersionString => Outfit?.Id.ToString();
+
         /// <summary>Shows the look the closet edits: its outfit, and the drawer's margin.</summary>
         public void UpdateView()
         {
@@ -103,6 +109,22 @@ namespace Highrise.UI
             var outfit = CurrentClosetLook?.GetOutfit();
             if (outfit != null)
                 SetOutfit(outfit, isInitialOutfit: true);
+        }
+
+        /// <summary>
+        /// Runs handler on each signal of type: for OutfitChanged, each change of the closet's
+        /// outfit; for another type, each group signal of it, while the closet listens.
+        /// </summary>
+        public void Subscribe(SignalType type, Action handler)
+        {
+            if (type == SignalType.OutfitChanged)
+                OnOutfitChanged += handler;
+            else
+                Subscribe<GroupSignal>(this, signal =>
+                {
+                    if (signal.Type == type)
+                        handler();
+                });
         }
 
         /// <summary>Takes the closet out of the editor it was put in and lets its resources go.</summary>

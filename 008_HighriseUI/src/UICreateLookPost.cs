@@ -503,7 +503,7 @@ namespace Highrise.UI
                 UIView.Push<UIProfilePostScreen>((i) =>
                 {
                     i.Post = post;
-                    i.OnPostClosed = () => UIProfilePostCreation.Instance.Close();
+                    i.OnPostClosed = () => Close();
                     // Title or visibility changes made on the post screen are copied back into the
                     // fetched post. A null title keeps the current one.
                     i.OnCreatorClosed = (updatedTitle, hideFromProfilePosts) =>
@@ -2328,7 +2328,7 @@ namespace Highrise.UI
             {
                 colorPalette.LoadColorPaletteFromBackgroundPath(item: null);
             
-                var r1BonusEntries = colorPalette.ColorEntries.ToList();
+                var r1BonusEntries = colorPalette.Colors.ToList();
             
                 return r1BonusEntries.Count > 0;
             }
@@ -2384,10 +2384,10 @@ namespace Highrise.UI
             {
                 var profileBackground = UserProfileManager.Instance.Owner.profileBackground;
 
-                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.id, false)
+                _selectedBackground = profileBackground?.value == null ? null : new ProfileBackground(profileBackground.value.Id, false)
                 {
-                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.id),
-                    ColorId = profileBackground.value.color_id
+                    Background = ProfileBackgroundProvider.Instance.GetBackgroundById(profileBackground.value.Id),
+                    ColorId = profileBackground.value.FirstColorId
                 };
             }
 
