@@ -58,5 +58,8 @@ namespace Highrise.UI
 
 			CharacterBackground.LoadAssetAsync(background.Id, null).ToTask().ContinueInContext(view, loaded => view.SetBackground(loaded, colorOverride));
 		}
+
+		/// <summary>How much the view is zoomed (1 for not at all).</summary>
+		public float scale => transform.scale.x;
 	}
 }

@@ -1592,7 +1592,7 @@ namespace Highrise.UI
             options.PreventDoubleClick = true;
             options.PreventMultipleClick = true;
 
-            BackgroundsGallery.Instance.HandleOnBackButtonPress(true);
+            BackgroundsGallery.HandleOnBackButtonPress(true);
             
             UICreateLookPostEditCover editCoverView = Create<UICreateLookPostEditCover>(true, true, options);
             editCoverView.OnArtifactDismissRequest = (view) => CoroutineHelper.Instance.StartCoroutine(view.DismissRoutine(this));
@@ -2512,11 +2512,11 @@ namespace Highrise.UI
                     switch (_rotationDirection)
                     {
                         case fbs.geometry.IsoDirection.SE:
-                            avatarDataKeyValue.Orientation = rotationForOrientationSE(avatarDataKeyValue.Gender);
+                            avatarDataKeyValue.Orientation = rotationDefaultSE(avatarDataKeyValue.Gender);
                             break;
 
                         case fbs.geometry.IsoDirection.SW:
-                            avatarDataKeyValue.Orientation = rotationForOrientationSW(avatarDataKeyValue.Gender);
+                            avatarDataKeyValue.Orientation = rotationDefaultSW(avatarDataKeyValue.Gender);
                             break;
                     }
 

@@ -36,16 +36,11 @@ namespace Highrise.UI {
 				Cells.style.flexDirection = StyleKeyword.Null;
 		}
 
-		/// <summary>
-		/// Shows the section once delayMilliseconds have passed (it takes its place at once, unseen);
-		/// the animation answered completes then.
-		/// </summary>
-		public ElementAnimation SetVisibleAfterDelay(int delayMilliseconds) {
+		/// <summary>Shows the section once delayMilliseconds have passed (it takes its place at once, unseen).</summary>
+		public IVisualElementScheduledItem SetVisibleAfterDelay(int delayMilliseconds) {
 			style.display = DisplayStyle.Flex;
 			style.opacity = 0f;
-			var animation = this.Animate();
-			animation.Tween.Add(CaltaNia.Tweening.Tween.Delay(delayMilliseconds / 1000f, () => style.opacity = 1f));
-			return animation.Play();
+			return schedule.Execute(() => style.opacity = 1f).StartingIn(delayMilliseconds);
 		}
 	}
 }
