@@ -2544,7 +2544,7 @@ namespace Highrise.UI
 
         private void OnEmoteSelected(int index)
         {
-            var item = _emotesSection.Items[index];
+            var item = (EmoteItem)_emotesSection.Items[index];
             SelectEmote(item.Emote, item.GetEmoteDescriptor(), () =>
             {
                 // The outfit's emote keeps the HR+ and club lock flags from the collection item.
@@ -2623,15 +2623,15 @@ namespace Highrise.UI
 
                 _outfit.Emote = new EmoteAsset
                 {
-                    Emote = emoteDescriptor.Data.Id,
-                    HrPlusLocked = emoteDescriptor.Data.IsHrPlusLocked,
-                    ClubLocked = emoteDescriptor.Data.IsClubLocked,
+                    Emote = emoteDescriptor.Id,
+                    HrPlusLocked = emoteDescriptor.IsHrPlusLocked,
+                    ClubLocked = emoteDescriptor.IsClubLocked,
                 };
 
                 await UIAssets.DownloadAssetAsync(
                     ctx: contextRef,
-                    asset: emoteDescriptor.Data.File,
-                    download: emoteDescriptor.Data.File.DownloadFile
+                    asset: emoteDescriptor.File,
+                    download: emoteDescriptor.File.DownloadFile
                 );
 
                 // If a later selection cancelled this load while the asset was downloading, stop
@@ -2656,11 +2656,11 @@ namespace Highrise.UI
 
                 _outfit.Emote = new EmoteAsset()
                 {
-                    Emote = emoteDescriptor.Data.Id,
-                    HrPlusLocked = emoteDescriptor.Data.IsHrPlusLocked,
+                    Emote = emoteDescriptor.Id,
+                    HrPlusLocked = emoteDescriptor.IsHrPlusLocked,
                 };
 
-                if (emoteDescriptor.Data.IsAttached == false)
+                if (emoteDescriptor.IsAttached == false)
                 {
                     avatar.canSpeak = false;
                 }
@@ -2704,7 +2704,7 @@ namespace Highrise.UI
                 // Idle has nothing to wait for, so the callback runs at once. Any other emote runs
                 // it only after one full clip length, and only if this load was not cancelled
                 // meanwhile.
-                if (emoteDescriptor.Data.Id == ClosetGalleryProvider.Instance.GetEmoteIdle() && onLoaded != null)
+                if (emoteDescriptor.Id == ClosetGalleryProvider.Instance.GetEmoteIdle() && onLoaded != null)
                 {    
                     onLoaded();
                 }

@@ -46,6 +46,9 @@ namespace Highrise
             itemName = raw.Name;
             AssetVersion = (int) raw.Version;
             ThumbnailUrl = raw.ThumbnailUrl;
+            IsHrPlusLocked = raw.IsHrPlusLocked;
+            IsClubLocked = raw.IsClubLocked;
+            IsAttached = raw.IsAttached;
 
             imageUrl = raw.EmoteUrl;
 

@@ -67,5 +67,8 @@ public partial struct EmoteDescriptor : IFlatbufferObject
     [Cpp2ILInjected.Address(RVA = "0xFED380", Offset = "0xFEBB80", Length = "0x156")]
     get { int o = __p.__offset(14); return o != 0 ? (fbs.asset.AssetInfo?)(new fbs.asset.AssetInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; }
   }
+  public bool IsHrPlusLocked { get { int o = __p.__offset(16); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsClubLocked { get { int o = __p.__offset(18); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  public bool IsAttached { get { int o = __p.__offset(20); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 };
 }
