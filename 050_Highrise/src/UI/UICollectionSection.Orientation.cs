@@ -42,5 +42,11 @@ namespace Highrise.UI {
 			style.opacity = 0f;
 			return schedule.Execute(() => style.opacity = 1f).StartingIn(delayMilliseconds);
 		}
+
+		/// <summary>Shows the section's empty state for why it is empty (a style class of each kind).</summary>
+		public void SetEmptyStateFailureType(UICollection.EmptyStateFailureType type) {
+			EnableInClassList("collection-section--no-data", type == UICollection.EmptyStateFailureType.NoData);
+			EnableInClassList("collection-section--couldnt-load", type == UICollection.EmptyStateFailureType.CouldntLoad);
+		}
 	}
 }
