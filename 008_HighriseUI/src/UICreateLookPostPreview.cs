@@ -134,6 +134,19 @@ public class UICreateLookPostPreview : UIView
 		}
 	}
 
+	private UIAvatarMoveRadius _radius;
+
+	private UICollectiblesView _collectiblesView;
+
+	/// <summary>The ring that shows how far the avatar may be moved, made the first time it is asked for.</summary>
+	public UIAvatarMoveRadius Radius => _radius ??= commonElement.Q<UIAvatarMoveRadius>() ?? AddTo<UIAvatarMoveRadius>(commonElement);
+
+	/// <summary>The collectibles shown over the look, made the first time they are asked for.</summary>
+	public UICollectiblesView CollectiblesView => _collectiblesView ??= commonElement.Q<UICollectiblesView>() ?? AddTo<UICollectiblesView>(commonElement);
+
+	/// <summary>The cover a post without one shows: the game's default cover picture.</summary>
+	public Texture2D DefaultCoverTexture => Resources.Load<Texture2D>("create_post_default_cover");
+
 	/// <summary>The preview's picture, from its owner; none without one.</summary>
 	public Task<Texture2D> TakeScreenshot() => OnScreenshotNeeded?.Invoke() ?? Task.FromResult<Texture2D>(null);
 
