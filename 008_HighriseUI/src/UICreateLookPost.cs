@@ -2858,7 +2858,7 @@ namespace Highrise.UI
                             // The Emeu source closes all views and passes the outfit, emote and
                             // background id to the manager's callback instead of submitting here.
                             case SubmitOotdSource.Emeu:
-                                Navigator.Instance.CloseAll();
+                                UINavigator.Instance.CloseAll();
                                 OOTDManager.Instance.OnEmuEntryComplete?.Invoke(_outfit.NormalOutfit, _selectedEmote, _selectedBackground?.Id);
                                 break;
 
