@@ -238,9 +238,10 @@ public class UICreateLookPostEditCaption : UIView
 
 	private void OnCaptionChange(ChangeEvent<string> evt)
 	{
-		// Raised for user edits only; the false argument is passed on every change from this view.
+		// Raised for user edits only, with whether the caption may be posted: one that is not blank.
 		_captionCounter.SetCount(evt.newValue.Length);
-		OnCaptionChanged?.Invoke(evt.newValue, arg2: false);
+		IsCaptionValid = !string.IsNullOrWhiteSpace(evt.newValue);
+		OnCaptionChanged?.Invoke(evt.newValue, IsCaptionValid);
 		_suggestions.SetInputText(_captionField.text, _captionField.cursorIndex);
 	}
 
