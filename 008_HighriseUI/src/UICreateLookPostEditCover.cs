@@ -124,7 +124,7 @@ public class UICreateLookPostEditCover : UIView
 		renderTexture.Release();
 		UnityEngine.Object.Destroy(renderTexture);
 		camera.transform.position = originalPosition;
-		camera.backgroundColor = clearColor;
+		Camera.main.backgroundColor = clearColor;
 		return texture;
 	}
 
