@@ -173,7 +173,7 @@ namespace Highrise.UI
 
             RemoveFromClassList("autocomplete");
 
-            Clear();
+            _scrollView.Clear();
         }
 
         private void OnFocusOut(FocusOutEvent evt)
