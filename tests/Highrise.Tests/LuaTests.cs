@@ -290,6 +290,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkSetsACapsuleCollidersRadiusAndItsPropertiesTakeTheValueClassThatItsGlueRegisters()
+		{
+			var collider = new UnityEngine.GameObject("capsule").AddComponent<UnityEngine.CapsuleCollider>();
+			(double result, string error) = Run(@"
+				local before = ev.radius
+				ev.radius = 2
+				ev.direction = 0
+				local okHalf = pcall(function() ev.direction = 1.5 end)
+				return (before == 0.5 and 1 or 0) + (ev.radius == 2 and 10 or 0) + (tostring(ev):find('^%[CapsuleCollider') and 100 or 0) + (okHalf and 1000 or 0)
+			", collider);
+			Assert.Null(error);
+			// A direction is a whole number; the collider holds what the script set.
+			Assert.Equal(111, result);
+			Assert.Equal(2f, collider.radius);
+			Assert.Equal(0, collider.direction);
+			// Property.Register named the value classes that script properties of the type take.
+			LuaPropertyValue slot = LuaGlueImpl.TypeCodeToPropertyValue(LuaGlueImpl.TypeNameToTypeCode("CapsuleCollider"), collider);
+			Assert.Equal("CapsuleColliderLuaPropertyValue", slot.GetType().Name);
+			Assert.Same(collider, slot.RawValue);
+			(result, error) = Run(@"
+				local ok = pcall(function() ev.name = 'x' end)
+				return (ev.name == 'idle' and 1 or 0) + (ev.duration == 0 and 10 or 0) + (ev.isLooping == false and 100 or 0) + (ok and 1000 or 0)
+			", Highrise.Client.Characters.CharacterAnimation.Idle);
+			Assert.Null(error);
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
 		public void ChunkTakesCellLayoutMembersFromItsGlobalAndPrintsThemByTheirHashedTostring()
 		{
 			(double result, string error) = Run(@"

@@ -269,10 +269,15 @@ namespace Highrise.Lua
 
 		/// <summary>
 		/// A property value slot for a glue type, holding value: the slot its glue registered for
-		/// the type, or for a list of it.
+		/// the type, or for a list of it (the property value class of Property.Register first).
 		/// </summary>
 		public static LuaPropertyValue TypeCodeToPropertyValue(ulong typeCode, object value)
 		{
+			LuaPropertyValue registered = Extensions.LuaObjectRegistry.CreatePropertyValue(typeCode, value);
+			if (registered != null)
+			{
+				return registered;
+			}
 			Type type = TypeCodeToType(typeCode);
 			if (type == null)
 			{

@@ -93,6 +93,12 @@ namespace Highrise.Lua
         /// </summary>
         public bool writable;
 
+        /// <summary>
+        /// The code of this kind of property value (a list of T), apart from a single T's: glue
+        /// registers its type's list property values under it.
+        /// </summary>
+        public static ulong TypeCode { get; } = LuaInterop.GetTypeCodeOfName(typeof(T).FullName + "[]");
+
         public override object RawValue
         {
             get

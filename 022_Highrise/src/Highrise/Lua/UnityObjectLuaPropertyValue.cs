@@ -16,6 +16,12 @@ namespace Highrise.Lua
     {
         [SerializeField] private TObject _value;
 
+        /// <summary>
+        /// The code of this kind of property value (a TObject), apart from a list of them
+        /// (ArrayLuaPropertyValue's): glue registers its type's property values under it.
+        /// </summary>
+        public static ulong TypeCode { get; } = LuaInterop.GetTypeCodeOfName(typeof(TObject).FullName);
+
         public override Type ValueType
         {
             get => typeof(TObject);

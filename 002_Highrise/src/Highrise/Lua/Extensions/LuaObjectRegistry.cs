@@ -22,7 +22,7 @@ namespace Highrise.Lua.Extensions
 
 		/// <summary>
 		/// The call's arguments, as many as count (any number for -1), each of its type where
-		/// types are given; another count or type raises.
+		/// types are given (a number converted to the numeric type); another count or type raises.
 		/// </summary>
 		public static unsafe object[] Require(int count, params Type[] types)
 		{
@@ -36,6 +36,13 @@ namespace Highrise.Lua.Extensions
 			for (int i = 0; i < top; i++)
 			{
 				args[i] = ScriptBridge.GetObject(L, i);
+				if (i < types.Length && args[i] is double number && types[i].IsPrimitive && types[i] != typeof(bool)
+					&& (types[i] == typeof(float) || types[i] == typeof(double) || number == Math.Floor(number)))
+				{
+					// A script number, as the numeric type the member takes (a whole one where it
+					// takes an integer).
+					args[i] = Convert.ChangeType(number, types[i]);
+				}
 				if (i < types.Length && !types[i].IsInstanceOfType(args[i]))
 				{
 					throw new LuaRuntimeException($"argument {i + 1} must be a {types[i].Name}", L);
@@ -79,6 +86,141 @@ namespace Highrise.Lua.Extensions
 			}
 		}
 
+		/// <summary>
+		/// The state of the call running now, where a property value's Clone takes its copy
+		/// through the stack (lua_pushobject, then luaL_checkobject); outside a call there is none.
+		/// </summary>
+		public static LuaState _state
+		{
+			get
+			{
+				LuaState L;
+				unsafe
+				{
+					L = LuaInterop.CurrentState;
+				}
+				if (L.Ptr == IntPtr.Zero)
+				{
+					throw new InvalidOperationException("no script call is running");
+				}
+				return L;
+			}
+		}
+
+		/// <summary>The managed object at the index; a value that is none raises.</summary>
+		public static unsafe object luaL_checkobject(LuaState state, int idx)
+		{
+			LuaInterop.State* L = state;
+			int index = LuaInterop.lua_absindex(L, idx);
+			object value = ScriptBridge.GetObject(L, index - 1);
+			if (value == null)
+			{
+				throw new LuaRuntimeException($"bad argument #{index}: object expected, got {LuaInterop.lua_typename(L, LuaInterop.lua_type(L, index))}", L);
+			}
+			return value;
+		}
+
+		/// <summary>Pushes a value as lua_pushobject does, on a state held as a LuaState.</summary>
+		public static unsafe void lua_pushobject(LuaState state, object value)
+		{
+			lua_pushobject((LuaInterop.State*)state, value);
+		}
+
+		/// <summary>Script type code → the code of the property values its glue registered.</summary>
+		private static readonly Dictionary<ulong, ulong> s_propertyValueCodes = new Dictionary<ulong, ulong>();
+
+		/// <summary>Property value code → its class (Property.Register).</summary>
+		private static readonly Dictionary<ulong, Type> s_propertyValueTypes = new Dictionary<ulong, Type>();
+
+		/// <summary>
+		/// Script properties of the type typeCode are held in property values of the code
+		/// valueTypeCode, whose class the glue then names through Property.Register; the global
+		/// Property table with Register is made if absent.
+		/// </summary>
+		public static unsafe void RegisterProperty(LuaInterop.State* L, ulong valueTypeCode, ulong typeCode)
+		{
+			lock (s_propertyValueTypes)
+			{
+				s_propertyValueCodes[typeCode] = valueTypeCode;
+			}
+			if (LuaInterop.lua_getglobal(L, "Property") != 0)
+			{
+				LuaInterop.lua_pop(L, 1);
+				return;
+			}
+			LuaInterop.lua_pop(L, 1);
+			LuaInterop.lua_createtable(L, 0, 1);
+			LuaInterop.lua_pushcfunction(L, Property_Register);
+			LuaInterop.lua_setfield(L, -2, "Register");
+			LuaInterop.lua_setglobal(L, "Property");
+		}
+
+		/// <summary>
+		/// Property.Register(metatable, code, class): values of the code are of that
+		/// LuaPropertyValue class; other arguments raise.
+		/// </summary>
+		private static unsafe int Property_Register(LuaInterop.State* L)
+		{
+			Type valueType = Require(3)[2] as Type;
+			if (!LuaInterop.lua_istable(L, 1) || LuaInterop.lua_isinteger(L, 2) == 0 || valueType == null || !typeof(LuaPropertyValue).IsAssignableFrom(valueType))
+			{
+				throw new LuaRuntimeException("Property.Register takes a metatable, a code and a property value class", L);
+			}
+			lock (s_propertyValueTypes)
+			{
+				s_propertyValueTypes[(ulong)LuaInterop.lua_tointeger(L, 2)] = valueType;
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// A property value of the class registered for the script type, holding value (a list
+		/// class takes it in its constructor); null where none is registered.
+		/// </summary>
+		public static LuaPropertyValue CreatePropertyValue(ulong typeCode, object value)
+		{
+			Type valueType;
+			lock (s_propertyValueTypes)
+			{
+				ulong valueTypeCode;
+				if (!s_propertyValueCodes.TryGetValue(typeCode, out valueTypeCode) || !s_propertyValueTypes.TryGetValue(valueTypeCode, out valueType))
+				{
+					return null;
+				}
+			}
+			System.Reflection.ConstructorInfo withValue = valueType.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 1);
+			if (withValue != null)
+			{
+				Type parameter = withValue.GetParameters()[0].ParameterType;
+				return (LuaPropertyValue)withValue.Invoke(new[] { parameter.IsInstanceOfType(value) ? value : null });
+			}
+			LuaPropertyValue slot = (LuaPropertyValue)Activator.CreateInstance(valueType);
+			if (value != null)
+			{
+				slot.RawValue = value;
+			}
+			return slot;
+		}
+
+		/// <summary>
+		/// The value on top is the module name (package.loaded[name]) unless one is loaded there;
+		/// the loaded module takes its place on top, as luaL_requiref leaves it.
+		/// </summary>
+		public static unsafe void luaL_requiref(LuaInterop.State* L, string name)
+		{
+			int module = LuaInterop.lua_absindex(L, -1);
+			LuaInterop.lua_getfield(L, LuaInterop.LUA_REGISTRYINDEX, "_LOADED");
+			if (LuaInterop.lua_getfield(L, -1, name) == 0)
+			{
+				LuaInterop.lua_pop(L, 1);
+				LuaInterop.lua_pushvalue(L, module);
+				LuaInterop.lua_pushvalue(L, module);
+				LuaInterop.lua_setfield(L, -3, name);
+			}
+			LuaInterop.lua_copy(L, -1, module);
+			LuaInterop.lua_pop(L, 2);
+		}
+
 		/// <summary>A call with no results.</summary>
 		public static int ReturnValue() => 0;
 
@@ -96,6 +238,9 @@ namespace Highrise.Lua.Extensions
 			return 0;
 		}
 
+		/// <summary>The script type that a managed Type is pushed as.</summary>
+		private static readonly BoxedLuaType s_typeType = new BoxedLuaType(typeof(Type));
+
 		/// <summary>
 		/// Pushes a value as the glue pushes values; a type is pushed as its global class table.
 		/// </summary>
@@ -103,7 +248,13 @@ namespace Highrise.Lua.Extensions
 		{
 			if (value is Type type)
 			{
-				LuaInterop.lua_getglobal(L, LuaGlueRegistry.NameOfTypeCode(LuaGlueRegistry.TypeCodeOf(type)) ?? type.Name);
+				if (LuaInterop.lua_getglobal(L, LuaGlueRegistry.NameOfTypeCode(LuaGlueRegistry.TypeCodeOf(type)) ?? type.Name) != 0)
+				{
+					return;
+				}
+				// A type that scripts have no global of (a property value class) is pushed as itself.
+				LuaInterop.lua_pop(L, 1);
+				s_typeType.PushValue(L, type);
 				return;
 			}
 			Internal.LuaGlue.PushObject(L, value);

@@ -25,7 +25,7 @@ namespace Highrise.Lua.Glue {
             public CapsuleColliderArrayLuaPropertyValue (System.Collections.Generic.List<UnityEngine.CapsuleCollider> value) : base (value) {}
             public override LuaPropertyValue Clone() {
                 // Same round trip as the single value, applied to the whole list object.
-                lua_pushobject(_state, _value);
+                lua_pushobject(_state, value);
                 return new CapsuleColliderArrayLuaPropertyValue((System.Collections.Generic.List<UnityEngine.CapsuleCollider>) luaL_checkobject(_state, -1)); 
             } 
         }
@@ -153,7 +153,7 @@ namespace Highrise.Lua.Glue {
             lua_setglobal(state, LuaName);
             // The metatable is filled only when luaL_newmetatable creates it, so a second call
             // skips this block.
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__tostring", func = Instance___tostring },
                     new LuaL_Reg { name = "__index", func = null },
@@ -169,15 +169,14 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "radius", func = get_radius },
                     new LuaL_Reg { },
                 });
-                // The instance table routes reads and writes through Instance___index and
-                // Instance___newindex and is stored as __index.
-                luaL_newlib(state, new LuaL_Reg[] {
+                // Reads and writes of the type's values go through Instance___index and
+                // Instance___newindex, set on the metatable itself.
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = "__tostring", func = Instance___tostring },
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
                 // Property.Register is fetched and the Property table is removed, leaving the
                 // function above the metatable.
                 lua_getglobal(state, "Property");

@@ -23,7 +23,7 @@ namespace Highrise.Lua.Glue {
             public CharacterAnimationArrayLuaPropertyValue (System.Collections.Generic.List<Highrise.Client.Characters.CharacterAnimation> value) : base (value) {}
             public override LuaPropertyValue Clone() {
                 // The array clone treats the whole list as one Lua object.
-                lua_pushobject(_state, _value);
+                lua_pushobject(_state, value);
                 return new CharacterAnimationArrayLuaPropertyValue((System.Collections.Generic.List<Highrise.Client.Characters.CharacterAnimation>) luaL_checkobject(_state, -1)); 
             } 
         }
@@ -38,8 +38,8 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_duration(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                // duration and name are backed by the methods Duration() and Name(), not fields.
-                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).Duration());
+                // duration and name are the animation's properties.
+                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).Duration);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -49,7 +49,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_isLooping(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).isLooping);
+                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).IsLooping);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -59,7 +59,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_name(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).Name());
+                return ReturnValue(((Highrise.Client.Characters.CharacterAnimation) _args[0]).Name);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -73,7 +73,7 @@ namespace Highrise.Lua.Glue {
             RegisterProperty(state, CharacterAnimationArrayLuaPropertyValue.TypeCode, ArrayTypeCode);
             lua_pushobject(state, typeof(Highrise.Client.Characters.CharacterAnimation));
             lua_setglobal(state, LuaName);
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__tostring", func = null },
                     new LuaL_Reg { name = "__index", func = null },
@@ -87,12 +87,11 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { },
                 });
                 // Reads and writes go through the shared index and newindex handlers.
-                luaL_newlib(state, new LuaL_Reg[] {
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
                 // Calls Property.Register with the metatable, the type code and the single value
                 // wrapper type.
                 lua_getglobal(state, "Property");
