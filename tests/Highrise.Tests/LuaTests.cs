@@ -38,7 +38,7 @@ namespace Highrise.Tests
 		/// Compiles and runs a chunk, returning its single result as a number and the error that
 		/// ended it, if any.
 		/// </summary>
-		private static unsafe (double Result, string Error) Run(string source, object ev = null, ulong typeCode = 0)
+		private static unsafe (double Result, string Error) Run(string source, object ev = null, ulong typeCode = 0, object ev2 = null)
 		{
 			using (LuaVM vm = new LuaVM())
 			{
@@ -56,6 +56,11 @@ namespace Highrise.Tests
 						ScriptBridge.PushObject(vm.Unmanaged, ev, typeCode);
 					}
 					LuaInterop.SetGlobal(vm.Unmanaged, "ev");
+				}
+				if (ev2 != null)
+				{
+					LuaGlue.PushObject(vm.Unmanaged, ev2);
+					LuaInterop.SetGlobal(vm.Unmanaged, "ev2");
 				}
 				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
 				Assert.True(byteCode != null, LuaInterop.GetCompileError());
@@ -315,6 +320,21 @@ namespace Highrise.Tests
 			", Highrise.Client.Characters.CharacterAnimation.Idle);
 			Assert.Null(error);
 			Assert.Equal(111, result);
+		}
+
+		[Fact]
+		public void ChunkAsksAChannelWhetherAPlayerIsInItThroughTheMethodItsGlueDeclares()
+		{
+			var channel = new Highrise.Client.Chat.ChannelInfo(7) { ChannelType = fbs.game.ChannelType.Private, MaxVolumeRange = 0f };
+			var ada = new Highrise.Client.Player(new Highrise.Client.Chat.User(5, 5, "ada", true), null);
+			channel.players.Add(ada);
+			(double result, string error) = Run(@"
+				ev._isJoined = true
+				return (ev:IsPlayerInChannel(ev2) and 1 or 0) + (ev:IsPlayerActiveChannel(ev2) and 0 or 10) + (ev._isWhisperChannel and 100 or 0) + (ev._proximityChatEnabled and 0 or 1000) + (ev._channelId == 7 and 10000 or 0)
+			", channel, 0, ada);
+			Assert.Null(error);
+			Assert.Equal(11111, result);
+			Assert.True(channel.isJoined);
 		}
 
 		[Fact]

@@ -110,11 +110,13 @@ namespace Highrise.Lua
 				{
 					DefineIfAbsent(state, glue);
 					glue.Register(state);
+					Extensions.LuaObjectRegistry.ApplyLibraryFunctions(state, glue.LuaName, glue.GlueClass);
 					LuaUtils.ApplyHighriseMembers(state, glue.LuaName, glue.TypeCode);
 					Extensions.LuaObjectRegistry.ApplyNamedMetatable(state, glue.LuaName, glue.TypeCode);
 				}
 				catch (Exception e)
 				{
+					Extensions.LuaObjectRegistry.DiscardLibraryFunctions();
 					Debug.LogError($"Could not register Lua type {glue.LuaName}: {e.Message}");
 				}
 				int extra = LuaInterop.GetTop(state) - top;

@@ -221,6 +221,72 @@ namespace Highrise.Lua.Extensions
 			LuaInterop.lua_pop(L, 2);
 		}
 
+		/// <summary>The methods that the glue registering now declared (library_function).</summary>
+		[ThreadStatic]
+		private static List<LuaMethodSignature> s_libraryFunctions;
+
+		/// <summary>
+		/// Declares a method of the type that the glue registers now: once its RegisterType has
+		/// run, reading the name on the type's values gives the glue's Instance_ callback of that
+		/// name, so value:Name(...) calls it.
+		/// </summary>
+		public static void library_function(LuaMethodSignature signature)
+		{
+			(s_libraryFunctions ??= new List<LuaMethodSignature>()).Add(signature);
+		}
+
+		/// <summary>
+		/// Binds the methods that the glue class declared in its RegisterType on the metatable of
+		/// its type's name (a declared method without its callback raises).
+		/// </summary>
+		internal static unsafe void ApplyLibraryFunctions(LuaInterop.State* L, string name, Type glueClass)
+		{
+			List<LuaMethodSignature> declared = s_libraryFunctions;
+			s_libraryFunctions = null;
+			if (declared == null)
+			{
+				return;
+			}
+			int top = LuaInterop.lua_gettop(L);
+			try
+			{
+				if (LuaInterop.luaL_getmetatable(L, name) != 5)
+				{
+					return;
+				}
+				foreach (LuaMethodSignature signature in declared)
+				{
+					System.Reflection.MethodInfo callback = glueClass.GetMethod("Instance_" + signature.Name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(LuaInterop.State*) }, null);
+					if (callback == null)
+					{
+						throw new InvalidOperationException($"{glueClass.Name} declares {signature.Name} without Instance_{signature.Name}");
+					}
+					LuaInterop.lua_pushcfunction(L, (LuaInterop.MethodDelegate)callback.CreateDelegate(typeof(LuaInterop.MethodDelegate)));
+					LuaInterop.lua_pushcclosure(L, s_methodMember, 1);
+					LuaInterop.lua_setfield(L, -2, signature.Name);
+				}
+			}
+			finally
+			{
+				LuaInterop.lua_settop(L, top);
+			}
+		}
+
+		/// <summary>Forgets the methods declared by a glue whose registration failed.</summary>
+		internal static void DiscardLibraryFunctions()
+		{
+			s_libraryFunctions = null;
+		}
+
+		private static readonly unsafe LuaInterop.MethodDelegate s_methodMember = MethodMember;
+
+		/// <summary>A method's member read: the method itself (its upvalue).</summary>
+		private static unsafe int MethodMember(LuaInterop.State* L)
+		{
+			LuaInterop.lua_pushvalue(L, LuaInterop.lua_upvalueindex(1));
+			return 1;
+		}
+
 		/// <summary>A call with no results.</summary>
 		public static int ReturnValue() => 0;
 

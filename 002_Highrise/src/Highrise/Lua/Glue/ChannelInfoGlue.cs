@@ -8,7 +8,7 @@ using static Highrise.Lua.Extensions.LuaObjectRegistry;
 
 namespace Highrise.Lua.Glue {
     /// <summary>
-    /// Binds Highrise.Client.ChannelInfo to Lua as ChannelInfo; fields are exposed under their
+    /// Binds Highrise.Client.Chat.ChannelInfo to Lua as ChannelInfo; fields are exposed under their
     /// underscored names.
     /// </summary>
     internal static class ChannelInfoGlue {
@@ -20,8 +20,8 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_activePlayers(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                // Reads the backing field directly, with no property logic in between.
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._activePlayers);
+                // Reads the channel's set of active players.
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).activePlayers);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -31,7 +31,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_allowsText(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._allowsText);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).allowsText);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -41,7 +41,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_allowsVoice(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._allowsVoice);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).allowsVoice);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -51,7 +51,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_channelId(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._channelId);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).ChannelId);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -61,7 +61,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_isActive(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._isActive);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).isActive);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -71,7 +71,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_isJoined(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._isJoined);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).isJoined);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -81,7 +81,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_isWhisperChannel(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._isWhisperChannel);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).isWhisperChannel);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -91,7 +91,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_maxVolumeDistance(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._maxVolumeDistance);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).maxVolumeDistance);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -101,7 +101,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_minVolumeDistance(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._minVolumeDistance);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).minVolumeDistance);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -111,7 +111,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_name(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._name);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).name);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -122,7 +122,7 @@ namespace Highrise.Lua.Glue {
             try {
                 var _args = Require(1);
                 // Returns the _players field as stored; no copy is made here.
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._players);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).players);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -132,7 +132,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_priority(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._priority);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).priority);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -142,7 +142,7 @@ namespace Highrise.Lua.Glue {
         unsafe static int get_proximityChatEnabled(LuaInterop.State* __ptr) {
             try {
                 var _args = Require(1);
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0])._proximityChatEnabled);
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).proximityChatEnabled);
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -152,8 +152,8 @@ namespace Highrise.Lua.Glue {
         unsafe static int set_isActive(LuaInterop.State* __ptr) {
             try {
                 // Require checks the ChannelInfo and bool types before writing the field.
-                var _args = Require(2, typeof(Highrise.Client.ChannelInfo), typeof(bool));
-                ((Highrise.Client.ChannelInfo) _args[0])._isActive = ((bool) _args[1]);
+                var _args = Require(2, typeof(Highrise.Client.Chat.ChannelInfo), typeof(bool));
+                ((Highrise.Client.Chat.ChannelInfo) _args[0]).isActive = ((bool) _args[1]);
                 return ReturnValue();
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
@@ -163,8 +163,8 @@ namespace Highrise.Lua.Glue {
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         unsafe static int set_isJoined(LuaInterop.State* __ptr) {
             try {
-                var _args = Require(2, typeof(Highrise.Client.ChannelInfo), typeof(bool));
-                ((Highrise.Client.ChannelInfo) _args[0])._isJoined = ((bool) _args[1]);
+                var _args = Require(2, typeof(Highrise.Client.Chat.ChannelInfo), typeof(bool));
+                ((Highrise.Client.Chat.ChannelInfo) _args[0]).isJoined = ((bool) _args[1]);
                 return ReturnValue();
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
@@ -174,10 +174,10 @@ namespace Highrise.Lua.Glue {
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         unsafe static int Instance_IsPlayerActiveChannel(LuaInterop.State* __ptr) {
             try {
-                // The second argument must be a PlayerBloxService; any other type fails in
+                // The second argument must be a Player; any other type fails in
                 // Require.
-                var _args = Require(2, typeof(Highrise.Client.ChannelInfo), typeof(Highrise.Client.PlayerBloxService));
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0]).IsPlayerActiveChannel(((Highrise.Client.PlayerBloxService) _args[1])));
+                var _args = Require(2, typeof(Highrise.Client.Chat.ChannelInfo), typeof(Highrise.Client.Player));
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).IsPlayerActiveChannel(((Highrise.Client.Player) _args[1])));
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -186,8 +186,8 @@ namespace Highrise.Lua.Glue {
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         unsafe static int Instance_IsPlayerInChannel(LuaInterop.State* __ptr) {
             try {
-                var _args = Require(2, typeof(Highrise.Client.ChannelInfo), typeof(Highrise.Client.PlayerBloxService));
-                return ReturnValue(((Highrise.Client.ChannelInfo) _args[0]).IsPlayerInChannel(((Highrise.Client.PlayerBloxService) _args[1])));
+                var _args = Require(2, typeof(Highrise.Client.Chat.ChannelInfo), typeof(Highrise.Client.Player));
+                return ReturnValue(((Highrise.Client.Chat.ChannelInfo) _args[0]).IsPlayerInChannel(((Highrise.Client.Player) _args[1])));
             } catch (Exception ex) {
                 return ThrowError(ex.Message);
             }
@@ -196,10 +196,10 @@ namespace Highrise.Lua.Glue {
         
         
         public unsafe static void RegisterType(LuaInterop.State* state) {
-            lua_pushobject(state, typeof(Highrise.Client.ChannelInfo));
+            lua_pushobject(state, typeof(Highrise.Client.Chat.ChannelInfo));
             lua_setglobal(state, LuaName);
             // __tostring is registered with no function, so no custom string form is provided.
-            if (luaL_newmetatable(state, LuaName)) {
+            if (luaL_newmetatable(state, LuaName) != 0) {
                 luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__tostring", func = null },
                     new LuaL_Reg { name = "__index", func = null },
@@ -224,13 +224,12 @@ namespace Highrise.Lua.Glue {
                     new LuaL_Reg { name = "_proximityChatEnabled", func = get_proximityChatEnabled },
                     new LuaL_Reg { },
                 });
-                luaL_newlib(state, new LuaL_Reg[] {
+                luaL_setfuncs(state, new LuaL_Reg[] {
                     new LuaL_Reg { name = "__index", func = Instance___index },
                     new LuaL_Reg { name = "__newindex", func = Instance___newindex },
                     new LuaL_Reg { },
                 });
-                lua_setfield(state, -2, "__index");
-                lua_pushobject(state, typeof(Highrise.Client.ChannelInfo));
+                lua_pushobject(state, typeof(Highrise.Client.Chat.ChannelInfo));
                 lua_setfield(state, -2, "__type");
                 lua_pop(state, 1);
             }
@@ -248,13 +247,13 @@ namespace Highrise.Lua.Glue {
             lua_pop(state, 1);
             // Instance methods are declared with an argument list and a bool return for the Lua
             // runtime.
-            library_function(new LuaMethodSignature("IsPlayerActiveChannel", typeof(Highrise.Client.ChannelInfo), new Type[] {
-                        typeof(Highrise.Client.PlayerBloxService),
+            library_function(new LuaMethodSignature("IsPlayerActiveChannel", typeof(Highrise.Client.Chat.ChannelInfo), new Type[] {
+                        typeof(Highrise.Client.Player),
                     }, new Type[] {
                         typeof(bool),
                     }));
-            library_function(new LuaMethodSignature("IsPlayerInChannel", typeof(Highrise.Client.ChannelInfo), new Type[] {
-                        typeof(Highrise.Client.PlayerBloxService),
+            library_function(new LuaMethodSignature("IsPlayerInChannel", typeof(Highrise.Client.Chat.ChannelInfo), new Type[] {
+                        typeof(Highrise.Client.Player),
                     }, new Type[] {
                         typeof(bool),
                     }));

@@ -216,6 +216,23 @@ public class ChannelInfo : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// Whether the channel is one between players (a whisper channel), not the public one.
+	/// </summary>
+	public bool isWhisperChannel => ChannelInfoExtensions.IsValidPlayerChannel(this);
+
+	/// <summary>
+	/// Whether the channel's voice fades with distance: it has a volume range (whisper channels
+	/// have none).
+	/// </summary>
+	public bool proximityChatEnabled => _maxVolumeDistance > 0f;
+
+	/// <summary>Whether the player is among the channel's players.</summary>
+	public bool IsPlayerInChannel(Player player) => player != null && _players.Contains(player);
+
+	/// <summary>Whether the player is among the channel's active players.</summary>
+	public bool IsPlayerActiveChannel(Player player) => player != null && _activePlayers.Contains(player);
+
 	[LuaAPI(OverrideApiCompatibility = LuaScriptType.Client)]
 	public bool isJoined
 	{
