@@ -338,6 +338,27 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsAnAudioClipAPanelEventAndAnimatorStateThroughTheMembersTheirGlueAddsWithAValueClass()
+		{
+			var clip = UnityEngine.AudioClip.Create("beep", 88200, 2, 44100, false);
+			var attach = UnityEngine.UIElements.AttachToPanelEvent.GetPooled(null, null);
+			(double result, string error) = Run(@"
+				local okSet = pcall(function() ev.channels = 1 end)
+				return (ev.channels == 2 and 1 or 0) + (ev.frequency == 44100 and 10 or 0) + (ev.length == 2 and 100 or 0) + (tostring(ev):find('beep') and 1000 or 0)
+					+ (ev2.originPanel == nil and ev2.eventTypeId == " + attach.eventTypeId + @" and 10000 or 0) + (okSet and 100000 or 0)
+			", clip, 0, attach);
+			Assert.Null(error);
+			// The clip's members read (none is set); the event's read through its LuaPropertyObject.
+			Assert.Equal(11111, result);
+			(result, error) = Run(@"
+				local okNumber = pcall(function() return ev:IsName(5) end)
+				return (ev:IsName('Base.idle') and 1 or 0) + (ev:IsTag('x') and 0 or 10) + (ev.loop == false and ev.speed == 0 and 100 or 0) + (okNumber and 1000 or 0)
+			", new UnityEngine.AnimatorStateInfo());
+			Assert.Null(error);
+			Assert.Equal(110, result);
+		}
+
+		[Fact]
 		public void ChunkTakesCellLayoutMembersFromItsGlobalAndPrintsThemByTheirHashedTostring()
 		{
 			(double result, string error) = Run(@"

@@ -1,4 +1,4 @@
-// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioSource (play state timed by Time), AudioListener and AudioSettings. No sound is output.
+// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioSource (play state timed by Time) and its base AudioBehaviour, AudioListener and AudioSettings. No sound is output.
 using System;
 
 namespace UnityEngine
@@ -55,7 +55,12 @@ namespace UnityEngine
 		}
 	}
 
-	public class AudioSource : Behaviour
+	/// <summary>The base of the engine's audio components (AudioSource).</summary>
+	public class AudioBehaviour : Behaviour
+	{
+	}
+
+	public class AudioSource : AudioBehaviour
 	{
 		double m_StartTime = double.NaN;
 		double m_PausedAt = double.NaN;

@@ -109,7 +109,15 @@ namespace Highrise.Lua
 				try
 				{
 					DefineIfAbsent(state, glue);
-					glue.Register(state);
+					LuaInterop.State* before = LuaGlueState.SetRegistering(state);
+					try
+					{
+						glue.Register(state);
+					}
+					finally
+					{
+						LuaGlueState.SetRegistering(before);
+					}
 					Extensions.LuaObjectRegistry.ApplyLibraryFunctions(state, glue.LuaName, glue.GlueClass);
 					LuaUtils.ApplyHighriseMembers(state, glue.LuaName, glue.TypeCode);
 					Extensions.LuaObjectRegistry.ApplyNamedMetatable(state, glue.LuaName, glue.TypeCode);

@@ -157,6 +157,10 @@ namespace Highrise.Lua
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
 		public static extern unsafe int luaL_newmetatable(State* L, [MarshalAs(UnmanagedType.LPUTF8Str)] string tname);
 
+		/// <summary>Pushes the text of the value at idx as tostring gives it (its __tostring, if any).</summary>
+		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
+		public static extern unsafe byte* luaL_tolstring(State* L, int idx, UIntPtr* len);
+
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
 		public static extern unsafe void luaL_setmetatable(State* L, [MarshalAs(UnmanagedType.LPUTF8Str)] string tname);
 

@@ -32,5 +32,15 @@ namespace Highrise.Lua
 		/// The held value as T.
 		/// </summary>
 		public T GetValue<T>() { return (T)RawValue; }
+
+		/// <summary>
+		/// The held object as T (glue whose members take their value as a property value).
+		/// </summary>
+		public T AsRef<T>() { return (T)RawValue; }
+
+		/// <summary>
+		/// A copy of the held struct (its default where none is held).
+		/// </summary>
+		public T AsStruct<T>() where T : struct { return RawValue is T value ? value : default; }
 	}
 }

@@ -49,6 +49,14 @@ namespace Highrise.Lua
             }
         }
 
+        /// <summary>
+        /// The engine object held, as its type.
+        /// </summary>
+        public TObject GetValue()
+        {
+            return _value;
+        }
+
         protected UnityObjectLuaPropertyValue(TObject value)
         {
             _value = value;
