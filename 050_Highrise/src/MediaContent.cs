@@ -1,5 +1,5 @@
 namespace Highrise {
-    public class MediaContent {
+    public partial class MediaContent {
         public byte[] ThumbnailData => _thumbnailData;
         public string ThumbnailMimeType => _thumbnailMimeType;
         public byte[] MediaData =>  _mediaData;
@@ -14,6 +14,12 @@ namespace Highrise {
         /// <summary>Where the media is kept ("asset": a file on this device not yet uploaded) and its id there.</summary>
         public string source;
         public string id;
+
+        /// <summary>The name the media is uploaded under (its type read from its extension).</summary>
+        public string FileName { get; set; }
+
+        /// <summary>What is known of the picture: when and where it was taken.</summary>
+        public Highrise.UI.FileProcessor.ImageInfo Image { get; set; }
 
         public MediaContent() { }
 
