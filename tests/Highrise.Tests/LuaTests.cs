@@ -38,7 +38,7 @@ namespace Highrise.Tests
 		/// Compiles and runs a chunk, returning its single result as a number and the error that
 		/// ended it, if any.
 		/// </summary>
-		private static unsafe (double Result, string Error) Run(string source, object ev = null, ulong typeCode = 0)
+		private static unsafe (double Result, string Error) Run(string source, object ev = null, ulong typeCode = 0, object ev2 = null)
 		{
 			using (LuaVM vm = new LuaVM())
 			{
@@ -56,6 +56,11 @@ namespace Highrise.Tests
 						ScriptBridge.PushObject(vm.Unmanaged, ev, typeCode);
 					}
 					LuaInterop.SetGlobal(vm.Unmanaged, "ev");
+				}
+				if (ev2 != null)
+				{
+					LuaGlue.PushObject(vm.Unmanaged, ev2);
+					LuaInterop.SetGlobal(vm.Unmanaged, "ev2");
 				}
 				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(source);
 				Assert.True(byteCode != null, LuaInterop.GetCompileError());
@@ -287,6 +292,70 @@ namespace Highrise.Tests
 			// The name reads and is set (a number is no name); functionName has no setter.
 			Assert.Equal(111, result);
 			Assert.Equal("jump", animationEvent.Name);
+		}
+
+		[Fact]
+		public void ChunkSetsACapsuleCollidersRadiusAndItsPropertiesTakeTheValueClassThatItsGlueRegisters()
+		{
+			var collider = new UnityEngine.GameObject("capsule").AddComponent<UnityEngine.CapsuleCollider>();
+			(double result, string error) = Run(@"
+				local before = ev.radius
+				ev.radius = 2
+				ev.direction = 0
+				local okHalf = pcall(function() ev.direction = 1.5 end)
+				return (before == 0.5 and 1 or 0) + (ev.radius == 2 and 10 or 0) + (tostring(ev):find('^%[CapsuleCollider') and 100 or 0) + (okHalf and 1000 or 0)
+			", collider);
+			Assert.Null(error);
+			// A direction is a whole number; the collider holds what the script set.
+			Assert.Equal(111, result);
+			Assert.Equal(2f, collider.radius);
+			Assert.Equal(0, collider.direction);
+			// Property.Register named the value classes that script properties of the type take.
+			LuaPropertyValue slot = LuaGlueImpl.TypeCodeToPropertyValue(LuaGlueImpl.TypeNameToTypeCode("CapsuleCollider"), collider);
+			Assert.Equal("CapsuleColliderLuaPropertyValue", slot.GetType().Name);
+			Assert.Same(collider, slot.RawValue);
+			(result, error) = Run(@"
+				local ok = pcall(function() ev.name = 'x' end)
+				return (ev.name == 'idle' and 1 or 0) + (ev.duration == 0 and 10 or 0) + (ev.isLooping == false and 100 or 0) + (ok and 1000 or 0)
+			", Highrise.Client.Characters.CharacterAnimation.Idle);
+			Assert.Null(error);
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
+		public void ChunkAsksAChannelWhetherAPlayerIsInItThroughTheMethodItsGlueDeclares()
+		{
+			var channel = new Highrise.Client.Chat.ChannelInfo(7) { ChannelType = fbs.game.ChannelType.Private, MaxVolumeRange = 0f };
+			var ada = new Highrise.Client.Player(new Highrise.Client.Chat.User(5, 5, "ada", true), null);
+			channel.players.Add(ada);
+			(double result, string error) = Run(@"
+				ev._isJoined = true
+				return (ev:IsPlayerInChannel(ev2) and 1 or 0) + (ev:IsPlayerActiveChannel(ev2) and 0 or 10) + (ev._isWhisperChannel and 100 or 0) + (ev._proximityChatEnabled and 0 or 1000) + (ev._channelId == 7 and 10000 or 0)
+			", channel, 0, ada);
+			Assert.Null(error);
+			Assert.Equal(11111, result);
+			Assert.True(channel.isJoined);
+		}
+
+		[Fact]
+		public void ChunkReadsAnAudioClipAPanelEventAndAnimatorStateThroughTheMembersTheirGlueAddsWithAValueClass()
+		{
+			var clip = UnityEngine.AudioClip.Create("beep", 88200, 2, 44100, false);
+			var attach = UnityEngine.UIElements.AttachToPanelEvent.GetPooled(null, null);
+			(double result, string error) = Run(@"
+				local okSet = pcall(function() ev.channels = 1 end)
+				return (ev.channels == 2 and 1 or 0) + (ev.frequency == 44100 and 10 or 0) + (ev.length == 2 and 100 or 0) + (tostring(ev):find('beep') and 1000 or 0)
+					+ (ev2.originPanel == nil and ev2.eventTypeId == " + attach.eventTypeId + @" and 10000 or 0) + (okSet and 100000 or 0)
+			", clip, 0, attach);
+			Assert.Null(error);
+			// The clip's members read (none is set); the event's read through its LuaPropertyObject.
+			Assert.Equal(11111, result);
+			(result, error) = Run(@"
+				local okNumber = pcall(function() return ev:IsName(5) end)
+				return (ev:IsName('Base.idle') and 1 or 0) + (ev:IsTag('x') and 0 or 10) + (ev.loop == false and ev.speed == 0 and 100 or 0) + (okNumber and 1000 or 0)
+			", new UnityEngine.AnimatorStateInfo());
+			Assert.Null(error);
+			Assert.Equal(110, result);
 		}
 
 		[Fact]

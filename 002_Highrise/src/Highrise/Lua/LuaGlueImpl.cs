@@ -109,12 +109,22 @@ namespace Highrise.Lua
 				try
 				{
 					DefineIfAbsent(state, glue);
-					glue.Register(state);
+					LuaInterop.State* before = LuaGlueState.SetRegistering(state);
+					try
+					{
+						glue.Register(state);
+					}
+					finally
+					{
+						LuaGlueState.SetRegistering(before);
+					}
+					Extensions.LuaObjectRegistry.ApplyLibraryFunctions(state, glue.LuaName, glue.GlueClass);
 					LuaUtils.ApplyHighriseMembers(state, glue.LuaName, glue.TypeCode);
 					Extensions.LuaObjectRegistry.ApplyNamedMetatable(state, glue.LuaName, glue.TypeCode);
 				}
 				catch (Exception e)
 				{
+					Extensions.LuaObjectRegistry.DiscardLibraryFunctions();
 					Debug.LogError($"Could not register Lua type {glue.LuaName}: {e.Message}");
 				}
 				int extra = LuaInterop.GetTop(state) - top;
@@ -269,10 +279,15 @@ namespace Highrise.Lua
 
 		/// <summary>
 		/// A property value slot for a glue type, holding value: the slot its glue registered for
-		/// the type, or for a list of it.
+		/// the type, or for a list of it (the property value class of Property.Register first).
 		/// </summary>
 		public static LuaPropertyValue TypeCodeToPropertyValue(ulong typeCode, object value)
 		{
+			LuaPropertyValue registered = Extensions.LuaObjectRegistry.CreatePropertyValue(typeCode, value);
+			if (registered != null)
+			{
+				return registered;
+			}
 			Type type = TypeCodeToType(typeCode);
 			if (type == null)
 			{
