@@ -84,6 +84,9 @@ namespace Highrise.Tests
 			Game.Instance.OpenPopup(picker);
 			Assert.True(LoginTests.Run.Until(() => picker.Query<UIGiftItemCell>().ToList().Count == 4));
 			Assert.Equal("user-bo", GifteeDataManager.Instance().CurrentGiftee);
+
+			// A tap on the last cell (the cap) picks its item: the picker marks the cap seen on its way to the cap's details.
+			run.Input(() => BillboardClothingItemManager.HaveSeenGift(new GameItem("hat-n_starter_cap", 1)), "tap item-image");
 		}
 
 		[Fact]

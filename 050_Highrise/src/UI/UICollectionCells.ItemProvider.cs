@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using Peltabex.Containers;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -22,8 +23,8 @@ namespace Highrise.UI
         public TItem GetItem<TItem>(int index) => (TItem)_items[index];
 
         /// <summary>
-        /// The items the cells show, one cell an item, made by the item provider; setting them
-        /// replaces the cells (none while null).
+        /// The items the cells show, one cell an item, made by the item provider and bound to its
+        /// item (a gift item cell shows its stack's item); setting them replaces the cells (none while null).
         /// </summary>
         public IList Items
         {
@@ -36,7 +37,7 @@ namespace Highrise.UI
                     var cell = _itemProvider(index);
                     cell.RegisterCallback<ClickEvent>(_ => onItemClicked?.Invoke(index, cell));
                     return cell;
-                }, null, false);
+                }, (cell, index) => (cell as UIGiftItemCell)?.BindItem(GetItem<ContainerItem>(index).item), false);
             }
         }
     }
