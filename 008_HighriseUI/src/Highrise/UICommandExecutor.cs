@@ -57,6 +57,7 @@ namespace Highrise
 			// The subscription is made before waiting, so an invite raised while GameManager is
 			// starting up is still handled.
 			GameManager.OnInvitedToJoinIsoRoom += OpenInviteToJoinIsoRoom;
+			Module.Get<IAppCommandScheduler>().SetExecutor(this);
 
 			// Wait for GameManager to be ready before continuing
 			return GameManager.WaitForReadyAsync();
@@ -188,6 +189,10 @@ namespace Highrise
 				{
 					OpenConversationWithUser(route);
 					return default;
+				}
+				case RouteToCrewProfile route:
+				{
+					return Execute(new RouteToCrewProfileWithId(route.Crew.Id));
 				}
 				case RouteToCrewProfileWithId route:
 				{
@@ -701,7 +706,7 @@ namespace Highrise
 						// Waits for the pet hub off the main thread, then switches back because
 						// the panel must be built on the main thread.
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						ItemExperiencePopup.ExecuteForPet(hub.Pet, action.FeedDescriptors, _popupQueue);
 					});
 					return default;
@@ -714,7 +719,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						new UIPetColorPickerPanel().Push(hub.Pet, action.PreviewRecolor, action.SaveRecolor);
 					});
 					return default;
@@ -727,7 +732,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						new UIPetColorPickerPanel().ShowForShop(
 							action.PetId, hub.Pet, action.PreviewRecolor, action.SaveRecolor, action.ConfirmationTask);
 					});
@@ -741,7 +746,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						new UIPetPreviewPopup().Push(hub.Pet, action.PetId, action.ColorId);
 					});
 					return default;
@@ -754,7 +759,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						new UIPetPreviewPopup().PushForShop(
 							hub.Pet, action.PetId, action.ColorId, action.OnBuy);
 					});
@@ -768,7 +773,7 @@ namespace Highrise
 					RunAsync(async ctx =>
 					{
 						IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 						new UIPetShopPurchasePopup().Push(
 							hub.Pet, action.PetId, action.ColorId, action.OnBuy, action.OnInfo);
 					});
@@ -1054,7 +1059,7 @@ namespace Highrise
 					return;
 				}
 
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				propertyHandler.Open(deepLink);
 			});
 		}
@@ -1135,7 +1140,7 @@ namespace Highrise
 			RunAsync(async ctx =>
 			{
 				IPetHub hub = await Module.Get<IPetManager>().GetPetHub(ctx).Task;
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				void Save(OutfitV2 outfit)
 				{
@@ -2097,7 +2102,7 @@ namespace Highrise
 				
 				// The currency type picks the shop only after the page links have been fetched and
 				// execution is back on the main thread.
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				switch (routeToCashShop.CurrencyType)
 				{
 					case CurrencyType.NoCurrencySpecified:
@@ -2173,7 +2178,7 @@ namespace Highrise
 				
 				reusableLoading.Stop();
 
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				if (shop is CashShop cashShop)
 				{
 					QueuedAction(() =>
@@ -2251,7 +2256,7 @@ namespace Highrise
 					{
 						ShopPageLink[] shopLinks = await Module.Get<ICashManager>().GetShopListFromProductId(
 							routeToCashShop.ProductId);
-						ctx.OnMainThread();
+						await ctx.OnMainThread();
 
 						if (shopLinks.Length != 0)
 						{
@@ -2307,7 +2312,7 @@ namespace Highrise
 			else
 			{
 				var shop = await GameServices.Get().GetShop(sale.ShopId, ctx);
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				if (shop is CashShop shopCash)
 				{
@@ -2447,7 +2452,7 @@ namespace Highrise
 				OwnerState ownerState = Module.Get<UserStateManager>().OwnerState;
 				ShopPageLink[] links = await GameServices.Get().GetShopPageLinks(false, ctx);
 
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				// These checks run in order. A full energy bar is reported before zero
 				// consumption, and only after both does the refill feature flag decide.
 				if (ownerState.Energy.CreditAmount == ownerState.Energy.Max)
@@ -2747,7 +2752,7 @@ namespace Highrise
 				var petManager = Module.Get<IPetManager>();
 				var petHub = await petManager.GetPetHub(ctx).Task;
 				
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 
 				User active = (User)User.Local;
 				
@@ -2853,7 +2858,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				LoadingController loadingController = LoadingController.TryStart(
 					AppState.CrewApp.HeaderView,
 					LoadingController.State.WaitBlockWithHomeButton);
@@ -3011,7 +3016,7 @@ namespace Highrise
 
 				await comment.RefetchComment(true, ctx);
 
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 				feedManager.UpdateCommentPinStatus(comment.Id, newPinnedStatus);
@@ -3132,7 +3137,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx =>
 			{
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				IUnifiedFeedManager feedManager = Module.Get<IUnifiedFeedManager>();
 				IEditPostManager editPostManager = Module.Get<IEditPostManager>();
@@ -3329,7 +3334,7 @@ namespace Highrise
 					}
 				}
 				
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				QueuedAction(() =>
 				{
 					Assert.IsNotNull(MailSettings.Any);
@@ -3353,7 +3358,7 @@ namespace Highrise
 						return;
 					}
 				}
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				QueuedAction(() =>
 				{
 					Assert.IsNotNull(MailSettings.Any);
@@ -3379,7 +3384,7 @@ namespace Highrise
 					Inventory.OwnerInventory.RoomEditor.TryGetOwnedRoom(sanitizedId, out Room editedRoom);
 					status.Stop();
 
-					ctx.OnMainThread();
+					await ctx.OnMainThread();
 					bool ownedRoomInVw = (editedRoom != null) && Module.Get<Client.WorldManager>().IsPlayerInRoom();
 					RouteToParcelAddress routeToParcelAddress =
 						ownedRoomInVw
@@ -3426,7 +3431,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx => 
 			{
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				RoomInfoPopupController controller = new RoomInfoPopupController();
 				controller.Push(location);
@@ -3437,7 +3442,7 @@ namespace Highrise
 		{
 			RunAsync(async ctx => 
 			{
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				
 				RoomInfoPopupController controller = new RoomInfoPopupController();
 				controller.Push(routeToRoomInfoSlideup.RoomInfo, routeToRoomInfoSlideup.Password);
@@ -3679,7 +3684,7 @@ namespace Highrise
 									case 2:
 										RunAsync(async ctx =>
 										{
-											ctx.OnMainThread();
+											await ctx.OnMainThread();
 											if (IPermissionManager.CurrentPermissionAccessType ==
 											    PermissionAccessType.UserMustGrantOSAccessForPermission)
 											{
@@ -3883,7 +3888,7 @@ namespace Highrise
 		
 				var validPartnerAgeState = IsUserValidForIlivid(age);
 		
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				// Valid users go to the verification page after login. Users below the age
 				// threshold get the mature or failed popup based on their mature-topics setting.
 				// Any other state shows the failed popup along with a flash.
@@ -3922,7 +3927,7 @@ namespace Highrise
 				var gameServices = GameServices.Get();
 				var profile = await gameServices.GetOwnerTipProfile(ctx);
 				
-				ctx.OnMainThread();
+				await ctx.OnMainThread();
 				TipJarSelectionPopupController controller = new TipJarSelectionPopupController();
 				controller.Push(profile, routeToTipSelection.TipJarOrigin, TipJarPopupProvider.ShowWithImage());
 			});

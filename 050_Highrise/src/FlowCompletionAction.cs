@@ -1,0 +1,9 @@
+namespace Highrise
+{
+    /// <summary>What follows a limited-time unlock's flow once it ends.</summary>
+    public enum FlowCompletionAction
+    {
+        None,
+        ShowScreenshotPopup,
+    }
+}
