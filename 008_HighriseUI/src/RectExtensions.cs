@@ -15,12 +15,5 @@ namespace Highrise.UI
             topRight = new Vector2(rect.xMax, -rect.yMin);
             topLeft = new Vector2(rect.xMin, -rect.yMin);
         }
-
-        /// <summary>
-        /// The rect of the screen (pixels, from the top left, as the panel lays out) as a rect of
-        /// the viewport (0 to 1, from the bottom left, as a camera takes it).
-        /// </summary>
-        public static Rect ScreenRectToViewport(this Rect rect) =>
-            new Rect(rect.x / Screen.width, 1f - (rect.y + rect.height) / Screen.height, rect.width / Screen.width, rect.height / Screen.height);
     }
 }

@@ -1283,7 +1283,7 @@ namespace Highrise.UI
 
         private void OnProfileBackgroundsPress()
         {
-            var cell = _profileBackgroundsCells.Query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id));
+            var cell = _profileBackgroundsCells.Query<UICollectionCell>().AtIndex(_profileBackgroundsSection.Items.FindIndex(it => ((ProfileBackgroundItem)it).id == _selectedBackground?.Id));
             if (cell != null)
             {
                 cell.Select();
@@ -2160,7 +2160,7 @@ namespace Highrise.UI
                     _selectedBackground.Background.id = ProfileBackgroundProvider.mDefaultBackground.GetBackgroundId();
                 }
 
-                var selectedIndex = _profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id);
+                var selectedIndex = _profileBackgroundsSection.Items.FindIndex(it => ((ProfileBackgroundItem)it).id == _selectedBackground?.Id);
                 // A background missing from the loaded list counts as not locked. So before the
                 // list loads, a locked background is not caught here.
                 if (selectedIndex < 0)
@@ -2168,7 +2168,7 @@ namespace Highrise.UI
                     return false;
                 }
 
-                var item = _profileBackgroundsSection.Items[selectedIndex];
+                var item = (ProfileBackgroundItem)_profileBackgroundsSection.Items[selectedIndex];
 
                 // The background is locked only when it is HR+ only and the user is not an HR+
                 // member.
@@ -2420,7 +2420,7 @@ namespace Highrise.UI
                 }
             }
             
-            var selectedIndex = _profileBackgroundsSection.Items.FindIndex(it => it.id == _selectedBackground?.Id);
+            var selectedIndex = _profileBackgroundsSection.Items.FindIndex(it => ((ProfileBackgroundItem)it).id == _selectedBackground?.Id);
             
             _profileBackgroundsCells.Select(selectedIndex, relayout: true, force: true);
             // The scroll waits 0.22 seconds so the forced selection above has laid out before the
