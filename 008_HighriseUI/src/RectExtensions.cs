@@ -15,5 +15,9 @@ namespace Highrise.UI
             topRight = new Vector2(rect.xMax, -rect.yMin);
             topLeft = new Vector2(rect.xMin, -rect.yMin);
         }
+
+        /// <summary>The rect on the screen as the viewport holds it: its place and size as fractions of the screen's.</summary>
+        public static Rect ScreenRectToViewport(this Rect rect) =>
+            new Rect(rect.x / Screen.width, rect.y / Screen.height, rect.width / Screen.width, rect.height / Screen.height);
     }
 }
