@@ -2259,7 +2259,7 @@ namespace Highrise.UI
                                     colorPalette.LoadColorPaletteFromBackgroundPath(background);
                                     if (colorPalette != null)
                                     {
-                                        foreach (var entry in colorPalette.ColorEntries)
+                                        foreach (var entry in colorPalette.Colors)
                                         {
                                             var it = ProfileBackgroundItem.CreateFor(entry, background);
                                             view.IntensityOneView.TintColor(it.ThumbnailColor);

@@ -108,6 +108,41 @@ namespace Highrise
         }
 
         
+        /// <summary>
+        /// The mean colour of the texture's pixels; a texture that is not readable is first copied
+        /// through a render texture.
+        /// </summary>
+        public static Color Average(this Texture2D texture)
+        {
+            Color[] pixels;
+            if (texture.isReadable)
+            {
+                pixels = texture.GetPixels();
+            }
+            else
+            {
+                var renderTexture = RenderTexture.GetTemporary(texture.width, texture.height);
+                var previous = RenderTexture.active;
+                Graphics.Blit(texture, renderTexture);
+                RenderTexture.active = renderTexture;
+                var copy = new Texture2D(texture.width, texture.height);
+                copy.ReadPixels(new Rect(0, 0, texture.width, texture.height), 0, 0);
+                copy.Apply();
+                RenderTexture.active = previous;
+                RenderTexture.ReleaseTemporary(renderTexture);
+                pixels = copy.GetPixels();
+                UnityEngine.Object.Destroy(copy);
+            }
+
+            var sum = Color.clear;
+            foreach (var pixel in pixels)
+            {
+                sum += pixel;
+            }
+
+            return pixels.Length > 0 ? sum / pixels.Length : sum;
+        }
+        
         public static bool IsSquare(this Texture2D texture)
         {
             if (texture.width == texture.height)
