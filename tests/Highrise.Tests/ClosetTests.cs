@@ -65,9 +65,9 @@ namespace Highrise.Tests
 
 			// The backpack that the user options menu's OpenBackpack opens lists the four clothing items the server
 			// gave the new user (data/closet.json), a cell each, with its count.
-			var backpack = UIBackpack.Instantiate();
-			Game.Instance.OpenPopup(backpack);
-			Assert.True(LoginTests.Run.Until(() => backpack.Query<UIInventoryItemCell>().ToList().Count == 4));
+			Module.Get<IAppCommandExecutor>().Execute(new OpenBackpack());
+			UIBackpack backpack = null;
+			Assert.True(LoginTests.Run.Until(() => (backpack = UIApplication.Root.Q<UIBackpack>()) != null && backpack.Query<UIInventoryItemCell>().ToList().Count == 4));
 			Assert.All(backpack.Query<UIInventoryItemCell>().ToList(), cell => Assert.Equal("1", cell.Q<Label>("count").text));
 		}
 
@@ -80,9 +80,9 @@ namespace Highrise.Tests
 
 			// The picker that the user options menu's gift route opens asks the server for the user's items: the four
 			// clothing items of a new user (data/closet.json) are a cell each; the other user is the giftee.
-			var picker = UIGiftPicker.Instantiate("user-bo");
-			Game.Instance.OpenPopup(picker);
-			Assert.True(LoginTests.Run.Until(() => picker.Query<UIGiftItemCell>().ToList().Count == 4));
+			Module.Get<IAppCommandExecutor>().Execute(new RouteToGiftPicker("user-bo"));
+			UIGiftPicker picker = null;
+			Assert.True(LoginTests.Run.Until(() => (picker = UIApplication.Root.Q<UIGiftPicker>()) != null && picker.Query<UIGiftItemCell>().ToList().Count == 4));
 			Assert.Equal("user-bo", GifteeDataManager.Instance().CurrentGiftee);
 
 			// A tap on the last cell (the cap) picks its item: the picker marks the cap seen on its way to the cap's details.
