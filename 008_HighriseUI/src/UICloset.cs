@@ -3639,10 +3639,10 @@ namespace Highrise.UI
         private void on_PurchaseClosetButtonClicked() =>
             this.Q<UIButton>("_purchaseClosetButton")?.RegisterCallback<ClickEvent>(_ => ShowUpgradedClosetPopupIfNeeded());
 
-        // Worn sets the user holds unbound are offered for binding.
+        // Worn sets the user holds unbound are offered for binding (a closet made without an outfit wears none).
         private void await_TryShowSetBindingDialog()
         {
-            if (Outfit.GetItems<Set.SetItem>().Any(s => !s.IsAccountBound))
+            if (Outfit?.GetItems<Set.SetItem>().Any(s => !s.IsAccountBound) == true)
             {
                 _ = PopupUtilities.ShowDialog(LOCA.CLOSET__SET_BINDING__TITLE, LOCA.CLOSET__SET_BINDING__MESSAGE, true, PopupUtilities.OkayButton());
             }

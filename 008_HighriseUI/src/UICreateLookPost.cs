@@ -876,6 +876,8 @@ namespace Highrise.UI
                 _backgroundContext.Cancel();
             }
             _backgroundContext = new AsyncContext();
+            // The create-post view makes the look post without an outfit: it shows the one the user wears.
+            _outfit ??= MainContext.PlayerProvider.SelectedOutfit;
                     
             _collection?.SetActive(false);
 
