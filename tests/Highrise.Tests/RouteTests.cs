@@ -38,5 +38,41 @@ namespace Highrise.Tests
 				Application.logMessageReceivedThreaded -= onLog;
 			}
 		}
+
+		[Fact]
+		public void TheFeedHeadersAnnouncementsOpenOverTheHeader()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => UIApplication.Root.Q<UITimeline>()?.Q<UIFeedHeader>()?.panel != null, "tap tab-feed");
+
+			// Nothing binds a timeline to the header yet: the test binds the server's (a new user's: no announcement), and a
+			// tap on the header's announcements opens the timeline's announcements.
+			var header = UIApplication.Root.Q<UITimeline>().Q<UIFeedHeader>();
+			var timeline = Highrise.Network.Feed.GetTimelineAsync(Peltabex.AsyncContext.Default);
+			Assert.True(LoginTests.Run.Until(() => timeline.IsCompleted));
+			header.BindTimeline(timeline.Result);
+			run.Input(() => UIApplication.Root.Q<UIAnnouncements>()?.panel != null, "tap announcements");
+		}
+
+		[Fact]
+		public void AnItemInfosLabelsOpenTheItemsProperties()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The labels of a cap (none: no pet, effect, styles or binding) load, and a press on them opens the item's properties.
+			var labels = UIView.Instantiate<UIItemInfoTextLabels>();
+			UIApplication.Root.Add(labels);
+			labels.SetUp(new ItemInfoConfiguration { Item = new GameItem("hat-n_starter_cap", 1) });
+			Assert.True(LoginTests.Run.Until(() =>
+			{
+				using (var down = PointerDownEvent.GetPooled())
+					labels.Q("contents").SendEvent(down);
+				return UIApplication.Root.Q<UIItemProperties>()?.panel != null;
+			}));
+		}
 	}
 }
