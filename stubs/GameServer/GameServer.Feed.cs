@@ -120,6 +120,32 @@ namespace GameServer
 			});
 		}
 
+		/// <summary>
+		/// GetPostRequest { PostId }: the post of that id; GetPostResponse { Post }. A post it does not keep gets the
+		/// error answer.
+		/// </summary>
+		private async Task PostAsync(Connection connection, string id, Table request)
+		{
+			var postId = String(request, 0);
+			PostState post;
+			lock (_gate)
+				post = _posts.Find(p => p.Id == postId);
+			if (post == null)
+			{
+				await ErrorAnswerAsync(connection, id, 404, $"no post {postId}");
+				return;
+			}
+			await PushAsync(connection, id, ServerServiceType.Feed, (byte)FeedService.AnyServerContent.GetPostResponse, fbb =>
+			{
+				int table;
+				lock (_gate)
+					table = PostTable(fbb, post, connection.User);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, table, 0);
+				return fbb.EndTable();
+			});
+		}
+
 		private static PostState[] After(IEnumerable<PostState> posts, string lastPostId)
 		{
 			return lastPostId == null ? posts.ToArray() : posts.SkipWhile(p => p.Id != lastPostId).Skip(1).ToArray();

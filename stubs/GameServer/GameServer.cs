@@ -110,6 +110,7 @@ namespace GameServer
 			_socketRequests["CreatePostRequestV2"] = CreatePostAsync;
 			_socketRequests["GetTimelineRequest"] = TimelineAsync;
 			_socketRequests["GetPostsRequest"] = PostsAsync;
+			_socketRequests["GetPostRequest"] = PostAsync;
 			_socketRequests["LikePostRequest"] = LikePostAsync;
 			_socketRequests["CreateCommentRequest"] = CreateCommentAsync;
 			_socketRequests["GetCommentsRequest"] = CommentsAsync;

@@ -40,6 +40,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ADiscoverPostOpensWithItsComments()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => log.ToString().Contains("post post-1 by ada: hello feed"), "tap tab-feed", "tap create-post-button", "type post-text hello feed", "tap share");
+
+			// The route a discover cell's press sends (nothing in the build calls a cell's OnPress yet): the server's post
+			// opens on its screen, with its comments.
+			Module.Get<IAppCommandExecutor>().Execute(new RouteToPost("post-1"));
+			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIPostComments>()?.panel != null));
+		}
+
+		[Fact]
 		public void TheFeedHeadersAnnouncementsOpenOverTheHeader()
 		{
 			using var server = LoginTests.Run.Server(out int port);
