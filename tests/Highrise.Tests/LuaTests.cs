@@ -400,6 +400,39 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesAUIButtonThroughTheConstructorsAndPropertiesItsFastCallGlueRegisters()
+		{
+			(double result, string error) = Run(@"
+				local button = UIButton.New()
+				local content = button.contentContainer
+				local ok = pcall(function() button.contentContainer = content end)
+				return (content ~= nil and content ~= button and 1 or 0) + (tostring(button):find('^UIButton') and 10 or 0) + (('[' .. button) == '[' .. tostring(button) and 100 or 0) + (ok and 1000 or 0)
+			");
+			Assert.Null(error);
+			// A new button's content element; it prints and joins as its text; contentContainer is read-only.
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
+		public void ChunkSetsAMeshCollidersMeshFromAMeshFilterThroughTheMetatableItsGlueKeepsByTypeCode()
+		{
+			var collider = new UnityEngine.GameObject("rock").AddComponent<UnityEngine.MeshCollider>();
+			var filter = collider.gameObject.AddComponent<UnityEngine.MeshFilter>();
+			filter.sharedMesh = new UnityEngine.Mesh();
+			(double result, string error) = Run(@"
+				ev.convex = true
+				ev.sharedMesh = ev2.mesh
+				local ok = pcall(function() ev.sharedMesh = 5 end)
+				return (ev.convex and 1 or 0) + (tostring(ev):find('rock') and 10 or 0) + (ok and 100 or 0)
+			", collider, 0, filter);
+			Assert.Null(error);
+			// The collider is convex and holds the filter's own mesh; a number is no mesh.
+			Assert.Equal(11, result);
+			Assert.True(collider.convex);
+			Assert.Same(filter.mesh, collider.sharedMesh);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

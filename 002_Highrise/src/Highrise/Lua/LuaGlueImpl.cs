@@ -121,6 +121,7 @@ namespace Highrise.Lua
 					Extensions.LuaObjectRegistry.ApplyLibraryFunctions(state, glue.LuaName, glue.GlueClass);
 					LuaUtils.ApplyHighriseMembers(state, glue.LuaName, glue.TypeCode);
 					Extensions.LuaObjectRegistry.ApplyNamedMetatable(state, glue.LuaName, glue.TypeCode);
+					GlueHelpers.ApplyTypeCodeMetatable(state, glue.TypeCode);
 				}
 				catch (Exception e)
 				{
@@ -243,10 +244,15 @@ namespace Highrise.Lua
 				.FirstOrDefault(t => t != null);
 			if (type == null && fullName != null)
 			{
-				// A glue name without its namespace: the loaded type of that name.
+				// A glue name without its namespace: the loaded type of that name, a public one
+				// first and a class before a struct (UnityEngine.Mesh, not a class's own private
+				// Mesh; UnityEngine.Transform, not the protocol's Transform table).
 				type = AppDomain.CurrentDomain.GetAssemblies()
 					.SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-					.FirstOrDefault(t => t.Name == fullName && LuaGlueRegistry.TypeCodeOf(t) == typeCode);
+					.Where(t => t.Name == fullName && LuaGlueRegistry.TypeCodeOf(t) == typeCode)
+					.OrderBy(t => !t.IsVisible)
+					.ThenBy(t => t.IsValueType)
+					.FirstOrDefault();
 			}
 			if (type != null)
 			{

@@ -46,6 +46,15 @@ namespace Highrise.Lua
 		}
 
 		/// <summary>
+		/// An overload of a type's method known by its call signature code (fast-call glue, which
+		/// registers them with LuaRuntimeTypeRegistry).
+		/// </summary>
+		public LuaRuntimeMethodSignature(ulong typeCode, ulong code)
+		{
+			Code = code;
+		}
+
+		/// <summary>
 		/// An overload known by the kinds of its result and arguments (glue that tells its overloads
 		/// apart with State.CheckSignatureGroup); its text names them.
 		/// </summary>

@@ -136,6 +136,23 @@ namespace Highrise.Lua
         }
 
         /// <summary>
+        /// The list of T held (glue's clones copy it).
+        /// </summary>
+        public List<T> InnerValue
+        {
+            get => value;
+            set => this.value = value;
+        }
+
+        /// <summary>
+        /// A new list of the same items, or null for none.
+        /// </summary>
+        protected static List<TItem> CloneIList<TItem>(IList<TItem> source)
+        {
+            return source == null ? null : new List<TItem>(source);
+        }
+
+        /// <summary>
         /// An empty list with room for size items, for a copy of source that a clone fills.
         /// </summary>
         protected static List<T> _CreateListWithSize(List<T> source, int size)

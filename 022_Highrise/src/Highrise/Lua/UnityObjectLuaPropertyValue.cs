@@ -50,6 +50,15 @@ namespace Highrise.Lua
         }
 
         /// <summary>
+        /// The engine object held (glue's clones copy it).
+        /// </summary>
+        public TObject InnerValue
+        {
+            get => _value;
+            set => _value = value;
+        }
+
+        /// <summary>
         /// The engine object held, as its type.
         /// </summary>
         public TObject GetValue()
