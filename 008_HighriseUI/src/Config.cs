@@ -21,6 +21,8 @@ namespace Highrise.App
         public static ConfigFeature MarketplaceWarpedShowOutdatedItems { get; } = new ConfigFeature();
         public static HelpWebviewConfig HelpWebview { get; } = new HelpWebviewConfig();
         public static CrewAppConfig CrewApp { get; } = new CrewAppConfig();
+        /// <summary>Whether views play their reveal animations.</summary>
+        public static ConfigFeature UiAnimations { get; } = new ConfigFeature();
 
         public static bool IsLocalizationDisabled { get; set; }
 

@@ -188,6 +188,32 @@ namespace Highrise.UI
 		public bool IsFirst;
 
 		public bool IsLast;
+
+		/// <summary>
+		/// A quest not yet open: it shows locked, its description hidden.
+		/// </summary>
+		public bool isLocked;
+
+		public bool hidesDescription;
+
+		/// <summary>
+		/// The entry of a repeatable group (no Quest): the tile that counts the group's quests.
+		/// </summary>
+		public UISeasonRepeatableQuest.Data repeatableQuest;
+
+		public readonly string name => _quest?.Text;
+
+		public readonly bool isCompleted => _quest is { IsComplete: true };
+
+		public readonly bool isClaimable => _quest is { IsClaimable: true };
+
+		public readonly int xp => _quest?.XpReward ?? 0;
+
+		/// <summary>A quest that gives no XP shows none.</summary>
+		public readonly bool hideXp => xp == 0;
+
+		/// <summary>The first item the quest gives; null for a quest that gives XP alone.</summary>
+		public readonly GameItem reward => _quest?.Rewards is { Length: > 0 } rewards ? rewards[0] : null;
 	}
 
 	public class SeasonTierDisplayItem

@@ -6,6 +6,16 @@ namespace Highrise.UI
     public static class GameSession
     {
         public static GameSessionPlayMode PlayMode { get; set; }
+
+        /// <summary>
+        /// Whether the player is in the season's own world (SeasonManager.SEASON_ONBOARDED_WORLD_ID),
+        /// with the id of the room the player is in (null outside a room).
+        /// </summary>
+        public static bool IsPlayerInAquariumRoom(out string roomId)
+        {
+            roomId = Highrise.VirtualWorld.Room.CurrentAddress?.Value;
+            return roomId == SeasonManager.SEASON_ONBOARDED_WORLD_ID;
+        }
     }
 
     public enum GameSessionPlayMode

@@ -42,7 +42,7 @@ namespace Highrise.UI
                 return;
 
             CurrentSeason = new Season(season.Value);
-            Signal.Emit(new SeasonUpdated { ForceUpdate = true });
+            Signal.Emit(new SeasonUpdated { ForceUpdate = true, season = CurrentSeason });
         }
     }
 }

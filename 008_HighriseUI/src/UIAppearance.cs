@@ -8,6 +8,12 @@ namespace Highrise.UI
 	/// </summary>
 	public static partial class UIAppearance
 	{
+		/// <summary>The colour of a completed progress ring.</summary>
+		public static readonly Color LimeGreen = ColorHex.Hex("#32CD32");
+
+		/// <summary>The carrot (the season's reward mark) as plain text.</summary>
+		public const string CarrotStringPlain = "\U0001F955";
+
 		public static class Colors
 		{
 			public static class CrewFlag

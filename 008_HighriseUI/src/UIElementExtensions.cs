@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine.UIElements;
 
@@ -42,6 +43,64 @@ namespace Highrise.UI
         /// Puts the element in the layout when visible, takes it out of the layout otherwise.
         /// </summary>
         public static void SetFlexGrow(this VisualElement element, float grow) => element.style.flexGrow = grow;
+
+        public static void SetFlexShrink(this VisualElement element, float shrink) => element.style.flexShrink = shrink;
+
+        /// <summary>Scales and turns the element about its centre.</summary>
+        public static void CenterPivot(this VisualElement element) => element.style.transformOrigin = new TransformOrigin(Length.Percent(50), Length.Percent(50));
+
+        /// <summary>
+        /// A transition of the element from from to to (a count out of steps when steps is above
+        /// zero): a radial progress shows it on its ring; the callbacks added get its eased progress.
+        /// </summary>
+        public static CaltaNia.Tweening.Tween PlayTransition(this VisualElement element, float from, float to, int steps)
+        {
+            var target = steps > 0 ? to / steps : to;
+            if (element is RadialProgress progress)
+            {
+                progress.EndValue = target;
+                return CaltaNia.Tweening.Tween.FloatValue(from, target, TransitionSeconds, value => progress.Progress = value);
+            }
+            return CaltaNia.Tweening.Tween.FloatValue(from, target, TransitionSeconds, _ => { });
+        }
+
+        private const float TransitionSeconds = 0.25f;
+
+        /// <summary>Moves the element by offset from its place in the layout.</summary>
+        public static void SetTransform(this VisualElement element, Translate offset) => element.style.translate = offset;
+
+        /// <summary>Puts the element back at its place in the layout (the offset cleared, inline or not).</summary>
+        public static void ClearTransform(this VisualElement element, bool inline) => element.style.translate = inline ? new Translate(0, 0) : new StyleTranslate(StyleKeyword.Null);
+
+        /// <summary>The element's children become those given, in order.</summary>
+        public static void ReplaceChildren(this VisualElement element, IEnumerable<VisualElement> children)
+        {
+            element.Clear();
+            foreach (var child in children)
+                element.Add(child);
+        }
+
+        /// <summary>
+        /// Runs action once the element is laid out (at once when it is), unless owner is disposed
+        /// by then.
+        /// </summary>
+        public static void PlayWhenReady(this VisualElement element, Action action, UIView owner)
+        {
+            if (!float.IsNaN(element.layout.width) && element.layout.width > 0)
+            {
+                action();
+                return;
+            }
+
+            EventCallback<GeometryChangedEvent> onLaidOut = null;
+            onLaidOut = _ =>
+            {
+                element.UnregisterCallback(onLaidOut);
+                if (!owner.IsDisposed)
+                    action();
+            };
+            element.RegisterCallback(onLaidOut);
+        }
 
         /// <summary>The element's first descendant (or itself) of type T; one it lacks is an error.</summary>
         public static T GetComponentOrThrow<T>(this VisualElement element) where T : VisualElement

@@ -139,9 +139,10 @@ namespace Highrise.UI
 
 
         /// <summary>
-        /// The season pass is the phone's page of rewards, and the one it opens on.
+        /// The requests page is the season's quests (UISeasonRequests, of the season the server
+        /// last sent); the season pass is the phone's page of rewards, and the one it opens on.
         /// </summary>
-        private UIView CreateViewForPage(RouteToSeasonPhone.StoryPhonePage page) { return UISeasonPass.Instantiate(); }
+        private UIView CreateViewForPage(RouteToSeasonPhone.StoryPhonePage page) { return page == RouteToSeasonPhone.StoryPhonePage.Requests ? UISeasonRequests.Instantiate(SeasonClient.Instance.CurrentSeason) : UISeasonPass.Instantiate(); }
 
 
         /// <summary>
@@ -149,7 +150,7 @@ namespace Highrise.UI
         /// </summary>
         private RouteToSeasonPhone.StoryPhonePage GetPageForView(UIView view)
         {
-            return view is UISeasonPass ? RouteToSeasonPhone.StoryPhonePage.Rewards : default(RouteToSeasonPhone.StoryPhonePage);
+            return view is UISeasonPass ? RouteToSeasonPhone.StoryPhonePage.Rewards : view is UISeasonRequests ? RouteToSeasonPhone.StoryPhonePage.Requests : default(RouteToSeasonPhone.StoryPhonePage);
         }
 
 

@@ -39,7 +39,7 @@ namespace Highrise.UI
         /// style set in SetState.
         /// </summary>
         private bool IsClaimable =>
-            _item.isClaimable || _item.requirement.specification.periodExpiration != null || _item.requirement.specification.periodicityType is SeasonQuestPeriodicityType.DAILY or SeasonQuestPeriodicityType.WEEKLY;
+            _item.isClaimable || _item.Quest?.EndsAt != null || _item.QuestType is SeasonQuestType.Daily or SeasonQuestType.RepeatableDaily;
 
         public static UISeasonQuestCell Instantiate()
         {
@@ -48,7 +48,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _rewardContainer.Bind(OnPress, _viewLifetime);
+            _rewardContainer.OnClick(OnPress);
         }
 
         protected override void OnDispose()
@@ -66,7 +66,7 @@ namespace Highrise.UI
             _season = season;
             _titleLabel.Text = item.name;
             // The reward row is hidden when the quest has no name.
-            _rewardItemContainer.EnableInClassList(UssHidden, string.IsNullOrEmpty(item.name));
+            _rewardItemContainer.EnableInClassList(UIElementExtensions.UssHidden, string.IsNullOrEmpty(item.name));
             // The title is drawn in the season color darkened halfway toward black.
             SetState(item, Color.Lerp(season.Color, default, 0.5f));
         }
@@ -88,7 +88,7 @@ namespace Highrise.UI
 
         private void SetState(SeasonQuestDisplayItem item, Color seasonColor)
         {
-            var visibleToUser = item.requirement.specification.IsVisibleToUser();
+            var visibleToUser = !item.hidesDescription;
             if (visibleToUser && !item.isCompleted)
             {
                 _progressBar.style.display = DisplayStyle.Flex;
@@ -110,16 +110,16 @@ namespace Highrise.UI
             _xpLabel.text = item.hideXp
                 ? ""
                 : item.isCompleted ? $"+{item.xp} XP" : $"{item.xp} XP";
-            _rewardImage.SetAssetImage(item.reward.IconImage, out _, _viewLifetime);
-            _rewardAmountLabel.text = item.reward.amount.ToString();
+            _rewardImage.SetGameItemImage(item.reward);
+            _rewardAmountLabel.text = item.reward?.Amount.ToString();
 
             var skuSpec =
-                item.rewardItemSpec != null && _season.SeasonSkuIdMap.TryGet(item.rewardItemSpec.skuId, out var skuSpec2)
-                    ? skuSpec2
+                item.reward != null && _season.StoryPointIconUrl != null && item.reward.ImageUrl == _season.StoryPointIconUrl
+                    ? item.reward
                     : null;
             // The story point icon shows only when the reward SKU resolves to a StoryPoints type
             // in the season map.
-            _storyPointIcon.style.display = skuSpec?.skuType == SkuType.StoryPoints
+            _storyPointIcon.style.display = skuSpec != null
                 ? DisplayStyle.Flex
                 : DisplayStyle.None;
 
@@ -137,28 +137,28 @@ namespace Highrise.UI
             // The position is captured before the await, because the cell may be rebound or moved
             // by the time the claim returns.
             var animationStartPosition = _rewardContainer.worldBound.center;
-            AsyncContextManager.StartNew(_viewLifetime, out _claimQuestContext, out _).Start(
+            _claimQuestContext = RunAsync(
                 async a =>
                 {
-                    await Game.SeasonService.ClaimQuest(_season, _item.requirement.reference.id);
+                    await _season.ClaimQuestAsync(_item.Quest.QuestId);
                     if (a.IsCancelled)
                     {
                         return;
                     }
 
-                    if (Game.AssetSources.GetSeason(out var seasonAssetSources))
+                    if (_season != null)
                     {
-                        var result = Game.SeasonService.TryGetLatestProgress(_season, out var xp);
+                        var result = _season.TryGetLatestProgress(out var xp);
                         UIXpToast.Show(
                             animationStartPosition,
-                            seasonAssetSources.SeasonScreenAssetSources,
+                            _season,
                             _item.isCompleted ? "Mission Complete" : null,
-                            result ? string.Concat("XP ", xp.value.ToString()) : null,
+                            result ? string.Concat("XP ", xp.ToString()) : null,
                             _item.isCompleted
-                                ? StringUtilities.Uppercase(_item.reward.amount.ToString() +
+                                ? (_item.reward?.Amount.ToString() +
                                                             (_storyPointIcon.style.display == DisplayStyle.Flex
                                                                 ? "SP"
-                                                                : "GP"))
+                                                                : "GP")).ToUpperInvariant()
                                 : null);
                     }
                 });

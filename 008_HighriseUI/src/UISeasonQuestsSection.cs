@@ -8,7 +8,7 @@ using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {
-    public class UISeasonQuestsSectionHeader : UIView
+    public partial class UISeasonQuestsSectionHeader : UIView
     {
         [Bind] private UIImage _icon;
         [Bind] private UILabel _title;
@@ -45,7 +45,7 @@ namespace Highrise.UI
         {
             base.OnDisplayBegin();
 
-            var s = Seasons.Current;
+            var s = SeasonClient.Instance.CurrentSeason;
             if (s == null)
                 return;
 
@@ -88,12 +88,10 @@ namespace Highrise.UI
         {
             // We only have Season Quests in the "Season Quest world". And it is not always the current world of player
             // because he might go to reward from different scene
-            if (quest.GameComponentType == typeof(EventCapturable) &&
-                quest.Models.Contains(CapturableTypes.WinCondition_SeasonQuestTutorial.ModelName))
+            if (quest.TemplateId == "WinCondition_SeasonQuestTutorial")
                 return false;
 
-            if (quest.GameComponentType == typeof(DiscoverableArea) &&
-                quest.Models.Contains(DiscoverableAreaTypes.Exploration1.ModelName))
+            if (quest.TemplateId == "Exploration1")
                 return false;
 
             return true;
@@ -105,7 +103,7 @@ namespace Highrise.UI
         /// </summary>
         private void StartTimer()
         {
-            if (Seasons.Current.TotalTimeLeft is TimeSpan tl)
+            if (SeasonClient.Instance.CurrentSeason.TotalTimeLeft is TimeSpan tl)
             {
                 UpdateTimer();
                 // Ticks once per second on the label's scheduler. The handle is kept so StopTimer
@@ -117,9 +115,9 @@ namespace Highrise.UI
 
         private void UpdateTimer()
         {
-            UIVisibilityGroup.Get(this).SetVisible("timer", Seasons.Current.TotalTimeLeft.HasValue);
+            _timeleftContainer.SetDisplay(SeasonClient.Instance.CurrentSeason.TotalTimeLeft.HasValue);
 
-            if (Seasons.Current.TotalTimeLeft is TimeSpan timeLeft)
+            if (SeasonClient.Instance.CurrentSeason.TotalTimeLeft is TimeSpan timeLeft)
             {
                 // Whole hours are rounded up, so a remaining 1 d 3 h 20 m shows as 28 h and never
                 // reaches 0 while time is left.
@@ -134,13 +132,13 @@ namespace Highrise.UI
                 _timeleftLabel.EnableInClassList("font--paragraph-4-bold", !isAlmostFinished);
                 _timeleftLabel.EnableInClassList("font--paragraph-4-semi-bold", isAlmostFinished);
                 _timeleftLabel.EnableInClassList("text-color-ui-orange", isAlmostFinished);
-                _timeleftLabel.Value = Localize("ui.completeIn", new { a = IntervalToString(new TimeSpan(h, 0,0), 1) });
+                _timeleftLabel.Text = Localize("ui.completeIn", new { a = IntervalToString(new TimeSpan(h, 0,0), 1) });
             }
             else
             {
                 // The season has no end time any more, so the timer hides itself and stops
                 // ticking.
-                UIVisibilityGroup.Get(this).SetVisible("timer", false);
+                _timeleftContainer.SetDisplay(false);
                 _scheduledItem?.Pause();
                 _scheduledItem = null;
             }
@@ -149,7 +147,7 @@ namespace Highrise.UI
         private void StopTimer()
         {
             // Clears the text so a reused header does not flash a stale countdown.
-            _timeleftLabel.Value = "";
+            _timeleftLabel.Text = "";
             _scheduledItem?.Pause();
             _scheduledItem = null;
         }
@@ -159,10 +157,10 @@ namespace Highrise.UI
             // The toast is skipped unless the group is the inactive-season placeholder or the
             // timer had started. Either way it reads TotalTimeLeft.Value, which throws if the
             // season has no remaining time.
-            if (_group.Title != "ui.season_inactive" && !_timeLeft.HasValue)
+            if (_group.Name != "ui.season_inactive" && !_timeLeft.HasValue)
                 return;
 
-            ShowResetsInToast(Seasons.Current.TotalTimeLeft.Value);
+            ShowResetsInToast(SeasonClient.Instance.CurrentSeason.TotalTimeLeft.Value);
         }
 
         private void ShowResetsInToast(TimeSpan resetsIn)
@@ -189,35 +187,35 @@ namespace Highrise.UI
             if (days > 1)
                 stringBuilder.Append($"{Localize("toast.quest.resetsInDays", new { a, days = IntervalToString(resetsIn), b })}");
             
-            UIToast.Show($"<size=40>{Appearance.CarrotStringPlain}</size> {stringBuilder}");
+            UIToast.Show($"<size=40>{UIAppearance.CarrotStringPlain}</size> {stringBuilder}");
         }
 
         private void OnNextQuestButtonPressed()
         {
-            var seasonQuests = Seasons.Current.SeasonQuests;
+            var seasonQuests = SeasonClient.Instance.CurrentSeason.SeasonQuests;
             
             _nextQuestButton.RemoveFromClassList("icon--arrow-left");
             _nextQuestButton.RemoveFromClassList("icon--cross-dark");
             
             // The first header, unless it is the misc category, always leaves the screen stack and
             // refocuses the camera instead of only moving to the next group.
-            if (_index == 0 && _group.Title != "ui.quest_category_misc")
+            if (_index == 0 && _group.Name != "ui.quest_category_misc")
             {
-                var currentQuest = Quests.Get<SeasonQuest>().FirstOrDefault(q => q.Group == _group);
+                var currentQuest = SeasonClient.Instance.CurrentSeason.SeasonQuests.SelectMany(g => g.Quests).FirstOrDefault(q => q.Group == _group);
                 // Picks the next group whose first quest becomes focused after leaving the avatar
                 // view. A null result falls back to the current group, then to the first season
                 // group.
                 var nextQuest = GetNextQuest();
 
-                Navigator.PopToRoot();
-                Game.CurrentWorld.ExitAvatarView();
+                UINavigator.Instance.CloseAll();
+                Close<UIAvatarView>();
 
-                HighriseCamera.Current.SetTargetPositionAndRotation();
+                HighriseCamera.Current?.ResetZoomAndOffset();
                 
                 // A fallback order is needed because GetNextQuest returns null on the last group
-                // or when _group is not in the filtered list. Seasons.Current.SeasonQuests[0]
+                // or when _group is not in the filtered list. SeasonClient.Instance.CurrentSeason.SeasonQuests[0]
                 // assumes the season has at least one group.
-                UISeasonQuestsScreen.FocusedQuestGroup = nextQuest?.Group ?? currentQuest?.Group ?? Seasons.Current.SeasonQuests[0].Group;
+                UISeasonQuestsScreen.FocusedQuestGroup = nextQuest?.Group ?? currentQuest?.Group ?? SeasonClient.Instance.CurrentSeason.SeasonQuests[0];
                 
                 return;
             }   
@@ -234,10 +232,10 @@ namespace Highrise.UI
             
             // This path is reached only by the last header. Clearing FocusedQuestGroup removes the
             // focus after returning to the root and the world camera.
-            Navigator.PopToRoot();
-            Game.CurrentWorld.ExitAvatarView();
+            UINavigator.Instance.CloseAll();
+            Close<UIAvatarView>();
 
-            HighriseCamera.Current.SetTargetPositionAndRotation();
+            HighriseCamera.Current?.ResetZoomAndOffset();
             
             UISeasonQuestsScreen.FocusedQuestGroup = null;
             
@@ -250,14 +248,14 @@ namespace Highrise.UI
         /// </summary>
         private SeasonQuest GetNextQuest()
         {
-            var questGroups = Seasons.Current.SeasonQuests.Where(q =>
+            var questGroups = SeasonClient.Instance.CurrentSeason.SeasonQuests.Where(q =>
                 {
-                    if (q.Title == "ui.quest_category_misc")
-                        return q.SeasonQuests.Exists(IsInSeasonQuestWorld);
+                    if (q.Name == "ui.quest_category_misc")
+                        return q.Quests.Any(IsInSeasonQuestWorld);
 
                     return true;
                 })
-                .Select(q => q.Group)
+                .Select(q => q)
                 .Distinct()
                 .ToList();
             
@@ -268,14 +266,14 @@ namespace Highrise.UI
             var nextQuestGroup = currentQuestGroupIndex >= 0 && currentQuestGroupIndex < questGroups.Count - 1
                 ? questGroups[currentQuestGroupIndex + 1]
                 : null;
-            return nextQuestGroup?.SeasonQuests[0];
+            return nextQuestGroup?.Quests[0];
         }
 
         [UnityEngine.Scripting.Preserve]
         public class UxmlFactory : UxmlViewFactory<UISeasonQuestsSectionHeader, VisualElement.UxmlTraits> { }
     }
 
-    public class UISeasonQuestsSkeletons : UIView
+    public partial class UISeasonQuestsSkeletons : UIView
     {
         private SkeletonLoadingAnimator _animator;
         
@@ -284,12 +282,12 @@ namespace Highrise.UI
             base.OnDisplayBegin();
             // Sets the quests focus ring while the placeholders are visible. OnDisplayEnd restores
             // it before base teardown.
-            FindObjectInParentHierarchy<UIFocusRingManager>()?.SetFocusRing("focus-ring--quests");
+            GetFirstAncestorOfType<UIFocusRingManager>()?.SetFocusRing("focus-ring--quests");
         }
         
         protected override void OnDisplayEnd()
         {
-            FindObjectInParentHierarchy<UIFocusRingManager>()?.ResetFocusRing();
+            GetFirstAncestorOfType<UIFocusRingManager>()?.ResetFocusRing();
             base.OnDisplayEnd();
         }
         
@@ -302,7 +300,7 @@ namespace Highrise.UI
         public class UxmlFactory : UxmlViewFactory<UISeasonQuestsSkeletons, VisualElement.UxmlTraits> { }
     }
 
-    public class UISeasonRepeatableQuest : UIView
+    public partial class UISeasonRepeatableQuest : UIView
     {
         private const string UssSeasonRepeatableQuestClaimable = "season-repeatable-quest--claimable";
         
@@ -383,7 +381,7 @@ namespace Highrise.UI
             // whereas the reached layout starts at once.
             if (_quest.Group.IsCompleted)
             {
-                CallNextFrame(SetUpNotReached);
+                schedule.Execute(SetUpNotReached);
                 return;
             }
 
@@ -395,11 +393,11 @@ namespace Highrise.UI
             _notReachedContainer.style.display = DisplayStyle.Flex;
             _reachedContainer.style.display = DisplayStyle.None;
 
-            _progress.ValueBinding = () => 0;
-            _progress.EndColor = Appearance.LimeGreen;
+            _progress.Progress = 0;
+            _progress.EndColor = UIAppearance.LimeGreen;
             _progress.StartColor = new Color(0, 0, 0, 0);
 
-            _questNameLabel.Value = _quest.LocalizedTitle;
+            _questNameLabel.Text = _quest.LocalizedTitle;
         }
 
         private void SetUpReached(SeasonQuest quest, Season season)
@@ -407,10 +405,10 @@ namespace Highrise.UI
             _notReachedContainer.style.display = DisplayStyle.None;
             _reachedContainer.style.display = DisplayStyle.Flex;
 
-            _xpGainLabel.Value = $"+{quest.XP}";
+            _xpGainLabel.text = $"+{quest.XP}";
             _xpGainLabel.style.opacity = 0;
-            _xpGainLabel.LabelColor = season.Color;
-            _xpGainLabel.OutlineColor = season.ColorOutline;
+            _xpGainLabel.style.color = season.Color;
+            _xpGainLabel.style.unityTextOutlineColor = season.ColorOutline;
             _xpGainLabel.style.display = DisplayStyle.Flex;
             _carrot.style.display = DisplayStyle.Flex;
 
@@ -435,19 +433,19 @@ namespace Highrise.UI
             var progressAt = season.RepeatableQuestsProgress;
             var isClaimable = _isClaimable = quest.IsClaimable;
             
-            _questNameLabel.Value = _quest.LocalizedTitle;
+            _questNameLabel.Text = _quest.LocalizedTitle;
             if (isClaimable)
             {
                 _claimLabel.style.display = DisplayStyle.Flex;
                 _claimLabel.style.opacity = 0;
                 
-                _questNameLabel.Value = Localize("ui.claim");
+                _questNameLabel.Text = Localize("ui.claim");
 
-                _xpGainLabel.PositionX = 80f;
+                _xpGainLabel.style.left = 80f;
                 AddToClassList(UssSeasonRepeatableQuestClaimable);
             }
 
-            _progressLabel.Value = $"{progressAt}/{season.RepeatableQuestsQuota}";
+            _progressLabel.Text = $"{progressAt}/{season.RepeatableQuestsQuota}";
         }
 
         private void SetUpProgress(int progressAt, int progressMax, Color seasonColor, bool isClaimable)
@@ -466,9 +464,9 @@ namespace Highrise.UI
                     {
                         26.Delay(() =>
                         {
-                            _progressLabel.Value = $"{progressMax}/{progressMax}";
+                            _progressLabel.Text = $"{progressMax}/{progressMax}";
                             _progress.BackgroundColor = _progress.StrokeColor = _progress.StartColor = seasonColor;
-                            _progress.EndColor = Appearance.LimeGreen;
+                            _progress.EndColor = UIAppearance.LimeGreen;
                             // The 1-to-0 transition drives only the label fades through OnUpdate.
                             // xp is moved only on the Custom-converted evaluations.
                             _progress.PlayTransition(1f, 0f, 0)
@@ -507,9 +505,9 @@ namespace Highrise.UI
                     {
                         26.Delay(() =>
                         {
-                            _progressLabel.Value = $"{progressAt}/{progressMax}";
+                            _progressLabel.Text = $"{progressAt}/{progressMax}";
                             _progress.BackgroundColor = _progress.StrokeColor = _progress.StartColor = seasonColor;
-                            _progress.EndColor = Appearance.LimeGreen;
+                            _progress.EndColor = UIAppearance.LimeGreen;
                             _progress.PlayTransition(1f, 0f, 0)
                                 .SetCustomEasing(new CustomTweeningSettings
                                 {
@@ -553,7 +551,7 @@ namespace Highrise.UI
             StartClaimAnimation();
             
             // Claim quest (backend, animation)
-            ClaimAsync(this).FireAndForget();
+            ClaimAsync(Lifetime).Forget();
         }
         
         private async Task ClaimAsync(AsyncContext context)
@@ -562,7 +560,7 @@ namespace Highrise.UI
 
             // If this await throws, _claimQuestContext stays set and IsClaimable remains false for
             // this tile.
-            await _quest.ClaimAsync(isAnimEnabled: true).SetContext(context);
+            await _season.ClaimQuestAsync(_quest.QuestId).SetContext(context);
 
             _claimQuestContext = null;
         }

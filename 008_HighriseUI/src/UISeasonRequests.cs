@@ -14,7 +14,7 @@ namespace Highrise.UI
     /// Quests page of the season pass: loads story and daily quest groups from the server, reloads
     /// on season or quest events, and reveals the sections over a skeleton placeholder.
     /// </summary>
-    public class UISeasonRequests : UIView, ISeasonPhoneConfigurator
+    public partial class UISeasonRequests : UIView, ISeasonPhoneConfigurator
     {
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UISeasonRequests, UxmlTraits> { }
@@ -44,7 +44,7 @@ namespace Highrise.UI
         /// Capped at 600 pixels, and otherwise the screen height in scaled units less 43; e.g. a
         /// 1000 px screen at PixelScale 2 gives min(600, 457) = 457.
         /// </summary>
-        public Length SeasonPhoneHeight => new Length(Mathf.Min(600, Screen.height / PixelScale - 43), LengthUnit.Pixel);
+        public Length SeasonPhoneHeight => new Length(Mathf.Min(600, Screen.height / UIApplication.DisplayScale - 43), LengthUnit.Pixel);
 
         public Action<bool> SetPhoneEnabled { private get => _setPhoneEnabled; set => _setPhoneEnabled = value; }
         public IScrollView ScrollView => null;
@@ -66,7 +66,7 @@ namespace Highrise.UI
         /// </summary>
         public static UISeasonRequests Instantiate(Season season)
         {
-            var requests = Open<UISeasonRequests>(ViewType.Page);
+            var requests = Instantiate<UISeasonRequests>();
             requests.SetUp(season);
 
             return requests;
@@ -152,8 +152,8 @@ namespace Highrise.UI
                 if (requests == null)
                 {
                     Close();
-                    ShowPopup(LocalizedString.Key("client.network.failed_retrieve_key_data"), Localization.GetString("season.info.alert.title"),
-                        LocalizedString.Text(Localization.GetString("common.btn.ok")) );
+                    ShowPopup(new LocalizedString("client.network.failed_retrieve_key_data"), Localization.GetString("season.info.alert.title"),
+                        Localization.GetString("common.btn.ok") );
                     return;
                 }
                 
@@ -180,7 +180,7 @@ namespace Highrise.UI
 
             // The reveal is skipped after the first appearance, when UI animations are turned off,
             // or during onboarding.
-            bool skipAnimation = !_isFirstAppearance || !Config.UiAnimations.Value || IsOnboarding;
+            bool skipAnimation = !_isFirstAppearance || !Highrise.App.Config.UiAnimations.IsOn || IsOnboarding;
 
             _skeletons.SetDisplay(true);
 
@@ -229,7 +229,7 @@ namespace Highrise.UI
             
             // The story header is set checked and its content hidden only while the track's
             // one-time purchase has not expired.
-            if (!_season.tierTrack.IsOneTimePurchaseExpired())
+            if (!_season.IsOneTimePurchaseExpired())
             {
                 _storyHeader.SetChecked(true);
                 _storyContentContainer.SetDisplay(false);
@@ -263,7 +263,7 @@ namespace Highrise.UI
                 _storyHeader.style.opacity = 1;
                 _storyContentContainer.style.opacity = 1;
                 // The story section is shown only while the one-time purchase has not expired.
-                _storyContainer.SetDisplay(!_season.tierTrack.IsOneTimePurchaseExpired());
+                _storyContainer.SetDisplay(!_season.IsOneTimePurchaseExpired());
                 _dailyHeader.style.opacity = 1;
                 // Clears the offset left by an earlier reveal; ContentShowingTween moves this
                 // container down again.
@@ -278,9 +278,9 @@ namespace Highrise.UI
             
             // Item1 is the story section and Item2 the daily section; either may be null, and the
             // setup methods then fall back to the season's primary groups.
-            var passedInfo = _season.tierTrack.GetTierSectionInfo(GameSession.Current.character);
-            SetUpStorySection(passedInfo.Item1?.ActiveQuestGroupForOwnedSection(GameSession.Current.character));
-            SetUpDailySection(passedInfo.Item2?.ActiveQuestGroupForOwnedSection(GameSession.Current.character));
+            var passedInfo = (requests.StoryQuests, requests.DailyQuests);
+            SetUpStorySection(passedInfo.Item1);
+            SetUpDailySection(passedInfo.Item2);
         }
 
         private void SetUpStorySection(SeasonQuestGroup storyGroup)
@@ -292,19 +292,19 @@ namespace Highrise.UI
 
             if (storyGroup != null)
             {
-                var passedSection = _season.tierTrack.GetSeasonSection(GameSession.Current.character);
+                var passedSection = _season.GetSeasonSection();
                 
                 int storyIndex = 0;
-                if (passedSection is { sectionType: SeasonSectionType.Story })
+                if (passedSection is { })
                 {
-                    var range = passedSection.GetTierIndexRangeForOwnedSection(GameSession.Current.character);
+                    var range = _season.GetTierIndexRange(passedSection);
                     // Inside an owned story section the header index is 2 when the section's range
                     // starts above tier index 1, and 1 otherwise.
                     storyIndex = range.Item1 > 1 ? 2 : 1;
                 }
                 else
                 {
-                    var completedIndices = _season.tierTrack.SectionsPurchased(GameSession.Current.character);
+                    var completedIndices = _season.SectionsPurchased();
                     // Otherwise the index is one past the number of purchased sections; e.g. 2
                     // purchased gives index 3.
                     storyIndex = completedIndices.Count + 1;
@@ -324,7 +324,7 @@ namespace Highrise.UI
 
             // One past the position of the first story group, or 1 when there is none (a -1 result
             // is clamped to 0).
-            int seasonQuestGroupIndex = Mathf.Max(_season.requests.groups.funcIndexOf(group => group.questType == SeasonQuestType.Story), 0) + 1;
+            int seasonQuestGroupIndex = Mathf.Max(_season.requests.groups.IndexOf(group => group.questType == SeasonQuestType.Story), 0) + 1;
             SetUpSection(_dailyContainer, _dailyHeader, dailyGroup, seasonQuestGroupIndex, "season-quests-header--daily-icon",
                 GetDisplayItems(dailyGroup, 0));
         }
@@ -398,14 +398,13 @@ namespace Highrise.UI
             var nonRepeatable = group.Quests.Where(static q => !q.IsRepeatable);
             // When the pass has expired and the player is in the aquarium room, only tier-reward
             // quests are listed.
-            if (_season.IsPassExpired(GameSession.Current.character) && GameSession.Current.IsPlayerInAquariumRoom(out _))
+            if (_season.IsPassExpired() && GameSession.IsPlayerInAquariumRoom(out _))
             {
                 nonRepeatable = nonRepeatable.Where(static q => q.IsTierReward);
             }
 
-            return nonRepeatable.OrderBy(QuestOrder).Select(static quest => new SeasonQuestDisplayItem
+            return nonRepeatable.OrderBy(QuestOrder).Select(static quest => new SeasonQuestDisplayItem(quest, quest.questType, false, false)
             {
-                Quest = quest,
                 isLocked = !quest.Unlocked,
                 hidesDescription = !quest.Unlocked
             });
@@ -433,7 +432,7 @@ namespace Highrise.UI
 
         private UISeasonRepeatableQuest CreateRepeatableQuest(SeasonQuestGroup group)
         {
-            var cell = new UISeasonRepeatableQuest();
+            var cell = Instantiate<UISeasonRepeatableQuest>();
             cell.BindRepeatable(new UISeasonRepeatableQuest.Data { questGroup = group });
 
             return cell;
@@ -455,7 +454,7 @@ namespace Highrise.UI
             _header.UpdateCreditBalance();
             // Reloads only while the page is open and visible; hidden pages catch up in
             // OnDisplayBegin.
-            if (!Closed && visible)
+            if (!IsDisposed && visible)
             {
                 LoadData();
             }
@@ -463,7 +462,7 @@ namespace Highrise.UI
         
         private void OnSeasonQuestUpdated(ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent> message)
         {
-            if (Closed || !visible)
+            if (IsDisposed || !visible)
             {
                 return;
             }
@@ -512,7 +511,7 @@ namespace Highrise.UI
             void OffsetValue(float value)
             {
                 // Moves the daily content from 0 to 50 px down while it fades in.
-                _dailyContentContainer.SetTransform(offset: Length.Pixel(0, value));
+                _dailyContentContainer.SetTransform(offset: new Translate(0, value));
             }
             
             return animation;
@@ -533,7 +532,7 @@ namespace Highrise.UI
                 Tween.FloatValue(0, 1, RevealAnimationDuration, value => _storyHeader.style.opacity = value),
                 Tween.FloatValue(0, 50, RevealAnimationDuration, value =>
                 {
-                    _storyHeader.SetTransform(offset: Length.Pixel(0, value));
+                    _storyHeader.SetTransform(offset: new Translate(0, value));
                 }),
                 Tween.VisualElementPositionTween(_skeletons, new Vector2(0, 0), new Vector2(0, 250),
                     RevealAnimationDuration, transform: false)
@@ -543,7 +542,7 @@ namespace Highrise.UI
                 Tween.FloatValue(0, 1, RevealAnimationDuration, value => _storyContentContainer.style.opacity = value),
                 Tween.FloatValue(0, 50, RevealAnimationDuration, value =>
                 {
-                    _storyContentContainer.SetTransform(offset: Length.Pixel(0, value));
+                    _storyContentContainer.SetTransform(offset: new Translate(0, value));
                 }));
 
             var sequence = storyHeaderTween.Then(storyContentTween);
@@ -557,7 +556,7 @@ namespace Highrise.UI
                 Tween.FloatValue(0, 1, RevealAnimationDuration, value => _dailyHeader.style.opacity = value),
                 Tween.FloatValue(0, 50, RevealAnimationDuration, value =>
                 {
-                    _dailyHeader.SetTransform(offset: Length.Pixel(0, value));
+                    _dailyHeader.SetTransform(offset: new Translate(0, value));
                 }),
                 Tween.VisualElementPositionTween(_skeletons, new Vector2(0, 0), new Vector2(0, 250),
                     RevealAnimationDuration, transform: false)
@@ -567,7 +566,7 @@ namespace Highrise.UI
                 Tween.FloatValue(0, 1, RevealAnimationDuration, value => _dailyContentContainer.style.opacity = value),
                 Tween.FloatValue(0, 50, RevealAnimationDuration, value =>
                 {
-                    _dailyContentContainer.SetTransform(offset: Length.Pixel(0, value));
+                    _dailyContentContainer.SetTransform(offset: new Translate(0, value));
                 }));
 
             var sequence = dailyHeaderTween.Then(dailyContentTween);
@@ -581,8 +580,8 @@ namespace Highrise.UI
             if (item.Quest == null)
                 return CreateRepeatableQuest(item.repeatableQuest.questGroup);
 
-            var cell = item.Quest.IsTierReward ? new UISeasonTierRewardQuest() : new UISeasonQuestCell();
-            cell.BindQuest(item);
+            var cell = item.Quest.IsTierReward ? Instantiate<UISeasonTierRewardQuest>() : UISeasonQuestCell.Instantiate();
+            cell.BindQuest(item, _season);
             return cell;
         }
     }

@@ -91,6 +91,9 @@ namespace Highrise
 
             CollectedXp = fbs.Xp;
             HasPremium = fbs.HasPremium;
+            // The table gives the seconds from now until the season starts and ends.
+            StartsAt = DateTime.UtcNow.AddSeconds(fbs.StartsIn);
+            ExpiresAt = DateTime.UtcNow.AddSeconds(fbs.ExpiresIn);
         }
 
         /// <summary>
@@ -315,5 +318,115 @@ namespace Highrise
             var isRead = onboardingCutscene == null || onboardingCutscene.Status == fbs.room.story.CutsceneStatus.WATCHED;
             return isRead;
         }
+            /// <summary>
+        /// The season's quests as the server last listed them (GetRequestsAsync); null before.
+        /// </summary>
+        public SeasonRequests requests { get; private set; }
+
+        /// <summary>
+        /// The season's story and daily quests: those kept from the last answer, else (or with
+        /// skipCache) the server's (GetSeasonQuestsRequest), kept; null when the server has none.
+        /// </summary>
+        public async System.Threading.Tasks.Task<SeasonRequests> GetRequestsAsync(bool skipCache = false)
+        {
+            if (!skipCache && requests != null)
+                return requests;
+
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+            fbb.Finish(fbs.networking.socket.user.season.GetSeasonQuestsRequest.CreateGetSeasonQuestsRequest(fbb, fbb.CreateString(Id)).Value);
+            var response = await Peltabex.AsyncContext.Default.Request<fbs.networking.socket.user.season.GetSeasonQuestsResponse>(fbb);
+            if (response.Story == null && response.Daily == null)
+                return null;
+
+            var daily = response.Daily is { } d ? new SeasonQuestGroup(d) : null;
+            return requests = new SeasonRequests(
+                response.Story is { } story ? new SeasonQuestGroup(story).Of(SeasonQuestType.Story) : null,
+                daily?.Of(daily.CanHaveRepeatable ? SeasonQuestType.RepeatableDaily : SeasonQuestType.Daily),
+                response.HasNew);
+        }
+
+        /// <summary>
+        /// Claims a completed quest of the season (ClaimSeasonQuestRequest): the answer's season XP
+        /// is kept (TryGetLatestProgress) and its quests become the season's requests.
+        /// </summary>
+        public async System.Threading.Tasks.Task ClaimQuestAsync(string questId)
+        {
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+            fbb.Finish(fbs.networking.socket.user.season.ClaimSeasonQuestRequest.CreateClaimSeasonQuestRequest(fbb, fbb.CreateString(questId)).Value);
+            var response = await Peltabex.AsyncContext.Default.Request<fbs.networking.socket.user.season.ClaimSeasonQuestResponse>(fbb);
+            if (response.Season is { } season)
+            {
+                CollectedXp = season.Xp;
+                _latestProgress = season.Xp;
+            }
+            if (response.StoryQuests != null || response.DailyQuests != null)
+            {
+                var daily = response.DailyQuests is { } d ? new SeasonQuestGroup(d) : null;
+                requests = new SeasonRequests(
+                    response.StoryQuests is { } story ? new SeasonQuestGroup(story).Of(SeasonQuestType.Story) : null,
+                    daily?.Of(daily.CanHaveRepeatable ? SeasonQuestType.RepeatableDaily : SeasonQuestType.Daily),
+                    requests?.HasNew ?? false);
+            }
+        }
+
+        private uint? _latestProgress;
+
+        /// <summary>The season XP the last quest claim left the user with; false before one.</summary>
+        public bool TryGetLatestProgress(out uint xp)
+        {
+            xp = _latestProgress ?? 0;
+            return _latestProgress.HasValue;
+        }
+
+        /// <summary>Open for quests and claims while it is live.</summary>
+        public bool IsActive => IsLive;
+
+        /// <summary>The time until the season ends; null once it is over.</summary>
+        public TimeSpan? TotalTimeLeft => IsLive ? ExpiresAt - DateTime.UtcNow : null;
+
+        /// <summary>The season's quest groups as last listed (story, then daily); empty before.</summary>
+        public List<SeasonQuestGroup> SeasonQuests => requests?.groups ?? new List<SeasonQuestGroup>();
+
+        /// <summary>The outline of texts in the season's colour: the colour at half its brightness.</summary>
+        public UnityEngine.Color ColorOutline => UnityEngine.Color.Lerp(Color, UnityEngine.Color.black, 0.5f);
+
+        /// <summary>The repeatable group's quests that are completed, and how many it holds.</summary>
+        public int RepeatableQuestsProgress => RepeatableGroup()?.Quests.Count(q => q.IsComplete) ?? 0;
+
+        public int RepeatableQuestsQuota => RepeatableGroup()?.Quests.Length ?? 0;
+
+        private SeasonQuestGroup RepeatableGroup() => SeasonQuests.FirstOrDefault(g => g.questType is SeasonQuestType.RepeatableDaily or SeasonQuestType.RepeatableJob);
+
+        /// <summary>The pass can't be bought (nor its tiers reached) once the season is over.</summary>
+        public bool IsOneTimePurchaseExpired() => !IsLive;
+
+        public bool IsPassExpired() => !IsLive;
+
+        /// <summary>The section that holds the user's current tier.</summary>
+        public SeasonSection GetSeasonSection()
+        {
+            var current = CurrentTier().tier;
+            return sections.FirstOrDefault(s => Array.IndexOf(s.Tiers, current) >= 0);
+        }
+
+        /// <summary>
+        /// The progressive numbers (as CurrentTier counts them) of a section's first and last
+        /// tiers; (-1, -1) for a section of another season.
+        /// </summary>
+        public (int, int) GetTierIndexRange(SeasonSection section)
+        {
+            int start = 0;
+            foreach (var s in sections)
+            {
+                if (s == section)
+                    return (start, start + s.Tiers.Length - 1);
+                start += s.Tiers.Length - 1;
+            }
+            return (-1, -1);
+        }
+
+        /// <summary>The indices of the sections whose every tier the user's XP has reached.</summary>
+        public List<int> SectionsPurchased()
+            => sections.Where(s => s.Tiers.Length > 0 && s.Tiers.Last().MinXp <= CollectedXp).Select(s => s.SectionIndex).ToList();
     }
 }

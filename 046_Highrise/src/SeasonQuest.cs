@@ -41,6 +41,38 @@ namespace Highrise
         /// </summary>
         public bool IsClaimable => ProgressAt >= ProgressMax && !IsCollected;
 
+        /// <summary>
+        /// The group that lists the quest, the group's type and the quest's place in it (the group
+        /// sets them).
+        /// </summary>
+        public SeasonQuestGroup Group { get; internal set; }
+
+        public SeasonQuestType questType { get; internal set; }
+
+        public int index { get; internal set; }
+
+        /// <summary>Its progress reached its goal.</summary>
+        public bool IsComplete => ProgressAt >= ProgressMax;
+
+        /// <summary>Open once its start has come (a quest without a start is open).</summary>
+        public bool Unlocked => StartsAt is not { } startsAt || startsAt <= DateTime.UtcNow;
+
+        /// <summary>Its time ended before it was completed.</summary>
+        public bool skipped => EndsAt is { } endsAt && endsAt <= DateTime.UtcNow && !IsComplete;
+
+        public SeasonQuestStatus Status => IsCollected ? SeasonQuestStatus.Claimed : IsComplete ? SeasonQuestStatus.Completed : SeasonQuestStatus.InProgress;
+
+        /// <summary>Completed, not collected, and it gives items.</summary>
+        public bool hasRewardToClaim => IsClaimable && Rewards != null;
+
+        /// <summary>It gives season XP alone (no items): its reward is progress on the tiers.</summary>
+        public bool IsTierReward => Rewards == null && XpReward > 0;
+
+        public int XP => XpReward;
+
+        /// <summary>The server sends the quest's text in the user's language.</summary>
+        public string LocalizedTitle => Text;
+
         public SeasonQuest(fbs.season.SeasonQuest fbs)
         {
             QuestId = fbs.QuestId;

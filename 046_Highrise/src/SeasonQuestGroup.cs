@@ -29,6 +29,26 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The group's type, set on its quests with their places (index) in it.
+        /// </summary>
+        public SeasonQuestGroup Of(SeasonQuestType type)
+        {
+            questType = type;
+            for (int i = 0; i < Quests.Length; i++)
+            {
+                Quests[i].Group = this;
+                Quests[i].questType = type;
+                Quests[i].index = i;
+            }
+            return this;
+        }
+
+        public SeasonQuestType questType { get; private set; }
+
+        /// <summary>Every quest of the group is collected.</summary>
+        public bool IsCompleted => System.Array.TrueForAll(Quests, q => q.IsCollected);
+
+        /// <summary>
         /// The quests array is stored as given, not copied, so later changes to that array show up
         /// in this group.
         /// </summary>

@@ -25,6 +25,8 @@ namespace Highrise
         GoodClothingOs,
         GoodClothingTwilight,
         GoodPersonLikeStreak,
-        GoodPersonLikedStreak
+        GoodPersonLikedStreak,
+        RepeatableDaily,
+        RepeatableJob
     }
 }

@@ -12,6 +12,14 @@ namespace Highrise
 
         public bool HasNew { get; }
 
+        /// <summary>The story and the daily group (those the server sent), in that order.</summary>
+        public System.Collections.Generic.List<SeasonQuestGroup> groups
+            => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(new[] { StoryQuests, DailyQuests }, g => g != null));
+
+        /// <summary>Each group under its type.</summary>
+        public System.Collections.Generic.Dictionary<SeasonQuestType, SeasonQuestGroup> primaryGroups
+            => System.Linq.Enumerable.ToDictionary(groups, g => g.questType);
+
         public SeasonRequests(SeasonQuestGroup storyQuests, SeasonQuestGroup dailyQuests, bool hasNew)
         {
             StoryQuests = storyQuests;

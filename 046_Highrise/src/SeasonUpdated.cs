@@ -9,6 +9,9 @@ namespace Highrise
         public bool QuestUpdated;
         public bool ForceUpdate;
 
+        /// <summary>The season as it is now.</summary>
+        public Season season;
+
         public struct SeasonTierUpdate
         {
             public SeasonSectionTier Tier;

@@ -26,5 +26,46 @@ namespace Highrise
             });
             return taskCompletionSource.Task;
         }
+    
+        /// <summary>
+        /// The task's outcome, or cancelled once the context is cancelled first (the awaiting code
+        /// then ends with the context).
+        /// </summary>
+        public static Task SetContext(this Task task, AsyncContext context)
+        {
+            var completion = new TaskCompletionSource<bool>();
+            context.CancellationToken.Register(() => completion.TrySetCanceled());
+            task.ContinueWith(t =>
+            {
+                if (t.IsFaulted)
+                    completion.TrySetException(t.Exception.InnerExceptions);
+                else if (t.IsCanceled)
+                    completion.TrySetCanceled();
+                else
+                    completion.TrySetResult(true);
+            }, TaskContinuationOptions.ExecuteSynchronously);
+            return completion.Task;
+        }
+
+        /// <summary>
+        /// The task's outcome, unless token is cancelled before it comes: then the returned task
+        /// never completes, so the code awaiting it goes no further.
+        /// </summary>
+        public static Task<T> HaltOnCancellation<T>(this Task<T> task, System.Threading.CancellationToken token)
+        {
+            var completion = new TaskCompletionSource<T>();
+            task.ContinueWith(t =>
+            {
+                if (token.IsCancellationRequested)
+                    return;
+                if (t.IsFaulted)
+                    completion.TrySetException(t.Exception.InnerExceptions);
+                else if (t.IsCanceled)
+                    completion.TrySetCanceled();
+                else
+                    completion.TrySetResult(t.Result);
+            }, TaskContinuationOptions.ExecuteSynchronously);
+            return completion.Task;
+        }
     }
 }

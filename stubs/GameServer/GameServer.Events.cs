@@ -24,6 +24,8 @@ namespace GameServer
 			public string Title { get; set; }
 			public int Days { get; set; }
 			public SectionDefinition[] Sections { get; set; }
+			public SeasonQuestGroupDefinition StoryQuests { get; set; }
+			public SeasonQuestGroupDefinition DailyQuests { get; set; }
 		}
 
 		private sealed class SectionDefinition

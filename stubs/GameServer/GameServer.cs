@@ -158,6 +158,7 @@ namespace GameServer
 			_socketRequests["channel_UpdateChannelUserRequest"] = UpdateChannelUserAsync;
 			_socketRequests["channel_LeaveOccupiedChannelRequest"] = LeaveOccupiedChannelAsync;
 			_socketRequests["season_ClaimSeasonTierRequest"] = ClaimSeasonTierAsync;
+			_socketRequests["season_GetSeasonQuestsRequest"] = SeasonQuestsAsync;
 			_socketRequests["invite_CreateInviteLinkRequest"] = CreateInviteLinkAsync;
 			_socketRequests["invite_GetInviteStatusRequest"] = InviteStatusAsync;
 			_socketRequests["invite_GetUserInvitesRequest"] = UserInvitesAsync;
@@ -556,6 +557,7 @@ namespace GameServer
 			var name = content == null ? null : ContentName(message.Type, Byte(content.Value, 0));
 			_log?.WriteLine($"socket {message.Type} {name ?? "-"} {connection.User.Username}");
 			await CountQuestsAsync(connection, name);
+			CountSeasonQuests(connection.User, name);
 			if (name != null && _socketRequests.TryGetValue(name, out var handle))
 				await handle(connection, message.Id, Union(content.Value, 1));
 			else

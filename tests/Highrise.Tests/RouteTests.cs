@@ -15,7 +15,7 @@ namespace Highrise.Tests
 	public class RouteTests
 	{
 		[Fact]
-		public void TheMenusCellsOpenTheSavedItemsAWebPageAndTheHrPlusOverview()
+		public void TheMenusCellsOpenTheDailyQuestsTheSavedItemsAWebPageAndTheHrPlusOverview()
 		{
 			var log = new LoginTests.Log();
 			using var server = LoginTests.Run.Server(out int port, log);
@@ -29,7 +29,9 @@ namespace Highrise.Tests
 			{
 				using var run = new LoginTests.Run(port);
 				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
-				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap tab-profile", "tap hamburger-button", "tap saved-cell");
+				// The home room's visit gives the menu its daily quests cell: the season's quests page, with the server's quests.
+				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true, "tap tab-directory", "tap home-button", "tap tab-profile", "tap hamburger-button", "tap daily-quests-cell");
+				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap close-button", "tap hamburger-button", "tap saved-cell");
 				run.Input(() => opened.Contains("https://game.example/support"), "tap back-button", "tap hamburger-button", "tap support-center-cell");
 				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null, "tap web-view-close", "tap hamburger-button", "tap hr-plus-cell");
 			}

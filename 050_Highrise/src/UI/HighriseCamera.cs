@@ -13,6 +13,11 @@ namespace Highrise.UI
 		public static Camera Camera => Camera.main;
 
 		/// <summary>
+		/// The virtual camera that moves the room's camera; null without one.
+		/// </summary>
+		public static Peltabex.VirtualCamera Current => Camera != null ? Camera.GetComponent<Peltabex.VirtualCamera>() : null;
+
+		/// <summary>
 		/// The screen position of world, from the screen centre with y up, and its depth in z
 		/// (not positive when it is behind the camera).
 		/// </summary>

@@ -40,6 +40,32 @@ namespace Highrise.UI {
             }
         }
 
+        /// <summary>The colours of the ring: its fill (start and end of a transition), its track and its stroke.</summary>
+        public Color StartColor { get; set; }
+
+        public Color EndColor {
+            get => _endColor;
+            set {
+                _endColor = value;
+                ProgressColor = value;
+            }
+        }
+
+        private Color _endColor;
+
+        public Color BackgroundColor {
+            get => _trackMesh.color;
+            set {
+                _trackMesh.color = value;
+                MarkDirtyRepaint();
+            }
+        }
+
+        public Color StrokeColor { get; set; }
+
+        /// <summary>The progress the last transition ends at.</summary>
+        public float EndValue { get; set; }
+
         public RadialProgress() {
             AddToClassList(ussClassName);
 

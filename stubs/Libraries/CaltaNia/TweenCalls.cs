@@ -157,8 +157,13 @@ namespace CaltaNia.Tweening
 		public Tween Callback(Action action) => OnComplete(action);
 		public Tween After(Action action) => OnComplete(action);
 
-		/// <summary>Stops the tween that runs on target.</summary>
-		public void StopWith(object target) => Stop();
+		/// <summary>Stops the tween once target (an element) leaves its panel; the tween itself, to go on with.</summary>
+		public Tween StopWith(object target)
+		{
+			if (target is UnityEngine.UIElements.VisualElement element)
+				element.RegisterCallback<UnityEngine.UIElements.DetachFromPanelEvent>(_ => Stop());
+			return this;
+		}
 		public void Break() => Stop();
 		public void End() => Complete();
 		public Tween AdvanceToEnd() { Complete(); return this; }

@@ -1,0 +1,7 @@
+namespace Highrise.UI
+{
+    public partial class UISeasonRequests
+    {
+        [Bind] private UISeasonRequestsHeader _header;
+    }
+}
