@@ -46,7 +46,7 @@ namespace Highrise.UI
                 _descriptionLabel.BindText(GameResources.ChatLocale.chat_max_visitors_description);
             }
             
-            _transitionKey = Client.Signal.ViewKeys.UIRoomSettings;
+            _transitionKey = Client.ClientSignals.ViewKeys.UIRoomSettings;
         }
         
         protected override void OnDispose()

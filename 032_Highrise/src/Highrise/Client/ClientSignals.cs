@@ -9,5 +9,11 @@ namespace Highrise.Client
         {
             global::Peltabex.Signal.Send(signal);
         }
+
+        /// <summary>The transition keys of views that open as one screen's pages (UINavigationView).</summary>
+        public static class ViewKeys
+        {
+            public const string UIRoomSettings = nameof(UIRoomSettings);
+        }
     }
 }
