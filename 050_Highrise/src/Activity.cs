@@ -24,6 +24,8 @@ namespace Highrise
         public fbs.user.ActivityType ActivityType { get; private set; }
         public string Comment { get; private set; }
         public DateTime Time { get; private set; }
+        /// <summary>When the activity happened (its Time).</summary>
+        public DateTime timestamp => Time;
         public bool IsPinned => false;
         public ActivityGrabMetadata GrabMetadata { get; private set; }
         public Post Post { get; private set; }
