@@ -34,6 +34,9 @@ namespace Highrise.Shop
 
         public IapItemSubscription Subscription => new IapItemSubscription(this);
 
+        /// <summary>The store's product of this pack; null until the store has initialised.</summary>
+        public UnityEngine.Purchasing.Product Product => ShopService.Instance.GetProduct(ProductId);
+
         public PaymentMethod[] PaymentMethods { get; }
 
         /// <summary>The pack's premium (VIP) content.</summary>

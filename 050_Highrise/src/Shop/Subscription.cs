@@ -25,6 +25,10 @@ namespace Highrise.Shop
 
         public Subscription(fbs.shop.Subscription fbs)
         {
+            _productId = fbs.ProductId;
+            _status = fbs.Status;
+            _nextBillingDateAt = fbs.NextBillingDateIn is { } billingIn ? DateTime.UtcNow.AddSeconds(billingIn.Value) : null;
+            _source = Enum.TryParse(fbs.Source, true, out SubscriptionSource source) ? source : SubscriptionSource.Unknown;
         }
     }
 }

@@ -11,6 +11,9 @@ namespace Highrise.Shop
         /// <summary>The gold the active subscription's features pay each month.</summary>
         public int GoldStipend => SubscriptionFeatures?.GoldStipend ?? 0;
 
+        /// <summary>The store pack of the active subscription's product; null without a product.</summary>
+        public IapItem? Iap => Subscription?.ProductId is { } productId ? new IapItem(productId) : null;
+
         public ActiveSubscriptionInfo(Subscription subscription, SubscriptionFeatures subscriptionFeatures, ExtraSubscription[] extraSubscriptions)
         {
             Subscription = subscription;
