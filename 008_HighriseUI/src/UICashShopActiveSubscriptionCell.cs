@@ -18,7 +18,7 @@ namespace Highrise.UI
 
 		public static UICashShopActiveSubscriptionCell Instantiate()
 		{
-			return UIView.Initialize<UICashShopActiveSubscriptionCell>("UICashShopActiveSubscriptionCell", UI.Instance);
+			return UIView.Initialize<UICashShopActiveSubscriptionCell>("UICashShopActiveSubscriptionCell", UIApplication.Root);
 		}
 
 		protected override void Bind()
@@ -39,7 +39,7 @@ namespace Highrise.UI
 			{
 				LocalPlatformDataLayer.Instance.iOSStoreAppStore.DisplayCodeRedemptionSheet();
 			};
-			Popup.PopupInput(val);
+			UIPopup.PopupInput(val);
 		}
 	}
 }

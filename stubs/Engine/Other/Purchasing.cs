@@ -211,3 +211,18 @@ namespace UnityEngine.Purchasing
 		}
 	}
 }
+
+namespace UnityEngine.Purchasing
+{
+	/// <summary>The App Store's own features: the sheet that redeems an offer code.</summary>
+	public interface IAppleExtensions
+	{
+		void PresentOfferRedemptionSheet();
+	}
+
+	/// <summary>The stand-in App Store's features: it holds no offer codes, so its sheet redeems none and grants nothing.</summary>
+	public class AppleExtensions : IAppleExtensions
+	{
+		public void PresentOfferRedemptionSheet() => Debug.Log("App Store: offer code sheet shown; the stand-in store redeems no codes");
+	}
+}

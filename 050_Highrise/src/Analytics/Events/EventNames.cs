@@ -10,6 +10,7 @@ namespace Highrise.Analytics.Events
         public const string ShopWishedGachaItem = "Shop.WishedGachaItem";
         public const string WatchedGachaIntro = "Shop.WatchedGachaIntro";
         public const string BoughtIap = "Shop.BoughtIap";
+        public const string CashShopSubscription = "Shop.CashShopSubscription";
         public const string BoughtItem = "Shop.BoughtItem";
         public const string BoughtItemOffer = "Shop.BoughtItemOffer";
         public const string BoughtSoftCurrency = "Shop.BoughtSoftCurrency";

@@ -26,6 +26,17 @@ public partial interface ShopTracking
         }
     }
 
+    /// <summary>A tap on the cash shop's subscription cell: where it was tapped (source).</summary>
+    [System.Serializable]
+    public struct CashShopSubscriptionEvent : IAnalyticsEvent, ISignal
+    {
+        public string Name => EventNames.CashShopSubscription;
+
+        public string source;
+
+        public CashShopSubscriptionEvent(string source) => this.source = source;
+    }
+
     /// <summary>The store item an event names: its store product.</summary>
     [System.Serializable]
     public struct IapDetailEventData
