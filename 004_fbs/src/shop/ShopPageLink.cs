@@ -46,5 +46,8 @@ namespace fbs.shop
         public string DropStoreV2Id { get { int o = __p.__offset(64); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         public string DropStoreV2Title { get { int o = __p.__offset(66); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         public bool ScrollToCategory { get { int o = __p.__offset(68); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public int AltPrice { get { int o = __p.__offset(70); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+        public string AltText { get { int o = __p.__offset(72); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public bool IsFirstAdoptee { get { int o = __p.__offset(74); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
     }
 }

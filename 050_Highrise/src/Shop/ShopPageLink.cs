@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Highrise.Shop
 {
-    public class ShopPageLink : IShopPageLink
+    public partial class ShopPageLink : IShopPageLink
     {
         public string LinkId { get; }
         public fbs.shop.ShopPageLinkCategory Category { get; }
@@ -87,6 +87,9 @@ namespace Highrise.Shop
             DropStoreV2Id = link.DropStoreV2Id;
             DropStoreV2Title = link.DropStoreV2Title;
             ScrollToCategory = link.ScrollToCategory;
+            AltPrice = link.AltPrice;
+            AltText = link.AltText;
+            IsFirstAdoptee = link.IsFirstAdoptee;
         }
 
         /// <summary>A link built by a subclass from its own reply rather than from a link table: no badges.</summary>
