@@ -42,6 +42,7 @@ namespace Highrise.UI
             public string WallTab => Strings.Get("ui.Shop.WallTab");
             public string FloorTab => Strings.Get("ui.Shop.FloorTab");
             public string InteractiveTab => Strings.Get("ui.Shop.InteractiveTab");
+            public string AdoptNow => Strings.Get("ui.Shop.AdoptNow");
         }
 
         public class FurnitureTexts

@@ -78,7 +78,7 @@ namespace Highrise.UI {
                     scarcityBadge.RemoveFromClassList("roster-hidden");
                     scarcityBadge.RemoveFromClassList(UssUrgent);
                     scarcityIcon.AddToClassList(UssIconExclamation);
-                    scarcityLabel.text = Game.localization.shop.adopt_now;
+                    scarcityLabel.text = Locale.Current.Shop.AdoptNow;
                 }
                 else {
                     scarcityBadge.AddToClassList("roster-hidden");

@@ -12,7 +12,7 @@ namespace Highrise.UI
 	/// Recyclable cell that pages through the sales of one group, sizing every page to the same
 	/// artwork dimensions.
 	/// </summary>
-	public class UICashShopSaleCell : UIRecyclableCell, UIPageViewProvider
+	public partial class UICashShopSaleCell : UIRecyclableCell, UIPageViewProvider
 	{
 		public new class UxmlFactory : UxmlViewFactory<UICashShopSaleCell, VisualElement.UxmlTraits>
 		{

@@ -31,7 +31,7 @@ namespace Highrise.UI
 
 		public static UICashShopSalePopup Instantiate(IAPSaleV2 sale, IapSaleSource? source, DropAnalyticsData? dropAnalyticsData = null)
 		{
-			UICashShopSalePopup uICashShopSalePopup = UIView.Initialize<UICashShopSalePopup>("UISalePopup", UI.Instance);
+			UICashShopSalePopup uICashShopSalePopup = UIView.Initialize<UICashShopSalePopup>("UISalePopup", UIApplication.Root);
 			// Binding happens right after creation, so the sale is set before display starts and
 			// LogSaleImpression reads it.
 			uICashShopSalePopup.BindSale(sale, source, dropAnalyticsData);
@@ -111,7 +111,7 @@ namespace Highrise.UI
 			valueTuples.CopyTo(parameters, 0);
 			array.CopyTo(parameters, valueTuples.Length);
 			array2.CopyTo(parameters, valueTuples.Length + array.Length);
-			HrAnalytics.Post(new AnalyticsEvent("sale_impression", 3, parameters));
+			Analytics.Analytics.EmitIfNeeded(new AnalyticsEvent("sale_impression", 3, parameters));
 			return Task.CompletedTask;
 		}
 

@@ -43,6 +43,18 @@ namespace fbs.shop
 		/// <summary>The units the sale's pack shows.</summary>
 		public uint UnitDisplayAmount { get { int o = __p.__offset(52); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0; } }
 
+		/// <summary>The sale's store card: its video (and that video's id), its image and its three colours.</summary>
+		public string VideoId { get { int o = __p.__offset(54); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string StoreCardVideo { get { int o = __p.__offset(56); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string StoreCardImage { get { int o = __p.__offset(58); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string PrimaryColor { get { int o = __p.__offset(60); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string SecondaryColor { get { int o = __p.__offset(62); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public string TertiaryColor { get { int o = __p.__offset(64); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+
+		/// <summary>The earlier impressions of the sale that count for its analytics.</summary>
+		public string RelevantImpressions(int j) { int o = __p.__offset(66); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+		public int RelevantImpressionsLength { get { int o = __p.__offset(66); return o != 0 ? __p.__vector_len(o) : 0; } }
+
 		/// <summary>A channel of the "#RRGGBB" (or "RRGGBB") colour; 0 when it is missing or not hex.</summary>
 		private byte HudHeadColorChannel(int channel)
 		{

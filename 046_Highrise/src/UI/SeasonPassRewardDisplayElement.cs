@@ -95,6 +95,9 @@ namespace Highrise.UI
 
         public Highrise.Shop.CashShopSale[] Sales => Entries.Select(e => (Highrise.Shop.CashShopSale)e.Sale).ToArray();
 
+        /// <summary>The group of one sale (a package sale's items as its entries).</summary>
+        public static CashShopSaleGroup From(Highrise.Shop.IAPSaleV2 sale) => new CashShopSaleGroup(sale);
+
         public CashShopSaleGroup(Highrise.Shop.IAPSaleV2 sale)
         {
             Entries = sale switch { 

@@ -231,6 +231,13 @@ namespace Highrise.Shop
             Category = (SaleCategory) sale.Category;
             CashCost = sale.CashCost;
             SaleType = sale.SaleType;
+            VideoId = sale.VideoId;
+            StoreCardVideo = sale.StoreCardVideo;
+            StoreCardImage = sale.StoreCardImage;
+            PrimaryColor = sale.PrimaryColor;
+            SecondaryColor = sale.SecondaryColor;
+            TertiaryColor = sale.TertiaryColor;
+            RelevantImpressions = Enumerable.Range(0, sale.RelevantImpressionsLength).Select(sale.RelevantImpressions).ToArray();
             UnitDisplayAmount = sale.UnitDisplayAmount;
         }
         

@@ -328,6 +328,25 @@ public partial interface ShopTracking
             ContentId = contentId;
             DropTitle = dropTitle;
         }
+
+        /// <summary>The drop's parameters for an analytics event: the fields it has, by name.</summary>
+        public (string, object)[] ProvideParameters()
+        {
+            var parameters = new System.Collections.Generic.List<(string, object)>();
+            void Add(string name, object value) { if (value != null) parameters.Add((name, value)); }
+            Add("drop_id", DropId);
+            Add("deep_link_url", DeepLinkUrl);
+            Add("content_id", ContentId);
+            Add("drop_title", DropTitle);
+            Add("shop_section", ShopSection);
+            Add("store_v2_id", StoreV2Id);
+            Add("active_drop", ActiveDrop);
+            Add("drop_status", DropStatus);
+            Add("buy_limit", BuyLimit);
+            Add("track", Track);
+            Add("drop_type", DropType);
+            return parameters.ToArray();
+        }
     }
 
     public struct SaleImpression : IAnalyticsEvent
