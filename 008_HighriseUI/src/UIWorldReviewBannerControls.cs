@@ -32,9 +32,9 @@ namespace Highrise.UI
             _dislike.OnPress += OnDislikePressed;
         }
         
-        private void OnLikePressed() => OnRatingPressed(fbs.world.LikeStatus.USER_LIKE);
+        private void OnLikePressed() => OnRatingPressed(fbs.world.LikeStatus.Liked);
         
-        private void OnDislikePressed() => OnRatingPressed(fbs.world.LikeStatus.USER_DISLIKE);
+        private void OnDislikePressed() => OnRatingPressed(fbs.world.LikeStatus.Disliked);
 
         private async void OnRatingPressed(fbs.world.LikeStatus likeStatus) 
         {
@@ -43,7 +43,7 @@ namespace Highrise.UI
             _banner.SetLoading();
             await _banner.SendLikeAndReloadBannerAsync(likeStatus);
             // A review is only asked for when the current room is the banner's world.
-            if (HighriseContext.Game.Rooms.CurrentRoom.address == _banner.WorldInfo.WorldRoom)
+            if (HighriseContext.Game.Rooms.CurrentRoom.Address == _banner.WorldInfo.Address)
             {
                 OpenReviewPopup(likeStatus);
             }
@@ -52,7 +52,7 @@ namespace Highrise.UI
                 // Out of the world, the banner leaves the changed set and is checked again once
                 // the join flow calls back.
                 _banner.RemoveFromChanged();
-                UIWorldPopup.ShowFromJoinWorld(_banner.WorldInfo.WorldRoom, () =>
+                UIWorldPopup.ShowFromJoinWorld(_banner.WorldInfo.Address, () =>
                 {
                     _banner.CheckCanAddToChangedAndReview();
                 });
@@ -61,28 +61,28 @@ namespace Highrise.UI
         
         private void OpenReviewPopup(fbs.world.LikeStatus likeStatus)
         {
-            String title = likeStatus == fbs.world.LikeStatus.USER_LIKE
+            String title = likeStatus == fbs.world.LikeStatus.Liked
                                 ? I18nController.Text("World/GiveFeedbackLikeTitle")?.Invoke()
                                 : I18nController.Text("World/GiveFeedbackDislikeTitle")?.Invoke();
 
             String subtitle = "";
-            if (!_banner.WorldInfo.World.IsInstance())
+            if (!_banner.WorldInfo.Address.IsInstance())
             {
-                subtitle = likeStatus == fbs.world.LikeStatus.USER_LIKE
-                               ? LocalUser.local.isOwner
+                subtitle = likeStatus == fbs.world.LikeStatus.Liked
+                               ? User.Local.IsOwner
                                      ? I18nController.Text("World/GiveFeedbackLikeUserOwnSubtitle")?.Invoke()
                                      : I18nController.Text("World/GiveFeedbackLikeUserSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeUserSubtitle")?.Invoke();
             }
-            else if (_banner.WorldInfo.World.InstanceId == "vip-instance")
+            else if (_banner.WorldInfo.Address.InstanceId == "vip-instance")
             {
-                subtitle = likeStatus == fbs.world.LikeStatus.USER_LIKE
+                subtitle = likeStatus == fbs.world.LikeStatus.Liked
                                ? I18nController.Text("World/GiveFeedbackLikeVipSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeVipSubtitle")?.Invoke();
             }
-            else if (_banner.WorldInfo.World.InstanceId == "exclusive-instance")
+            else if (_banner.WorldInfo.Address.InstanceId == "exclusive-instance")
             {
-                subtitle = likeStatus == fbs.world.LikeStatus.USER_LIKE
+                subtitle = likeStatus == fbs.world.LikeStatus.Liked
                                ? I18nController.Text("World/GiveFeedbackLikeOnlyFriendsSubtitle")?.Invoke()
                                : I18nController.Text("World/GiveFeedbackDislikeOnlyFriendsSubtitle")?.Invoke();
             }
@@ -100,7 +100,7 @@ namespace Highrise.UI
             
             UIVisualNotificationArt notificationArt = NotificationArt.Show<UIVisualNotificationArt>(popup.mainView);
             // The spaces around the emoji are part of the art text.
-            string emotion = (likeStatus == fbs.world.LikeStatus.USER_LIKE ? " 😊 " : " 😔 ");
+            string emotion = (likeStatus == fbs.world.LikeStatus.Liked ? " 😊 " : " 😔 ");
             notificationArt.SetUp(NotificationArtType.Emoji, null, emotion);
 
             String placeholderString = I18nController.Text("World/WriteACommentPlaceholder")?.Invoke();
@@ -113,8 +113,8 @@ namespace Highrise.UI
                     _banner.RemoveFromChanged();
                     Signal.Fire(new WorldReviewPopupSendReview(
                                     (popup.panel as UIPopupPanel)?.GetValue("WriteAReview")?.ToString(),
-                                    _banner.WorldInfo.World.roomId.id,
-                                    _banner.WorldInfo.WorldLikeStatus == WorldInfo.LikeStatus.Liked));
+                                    _banner.WorldInfo.Address.RoomId,
+                                    _banner.WorldInfo.WorldLikeStatus == fbs.world.LikeStatus.Liked));
                 });
         }
 

@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// Banner for the world's manager; its text depends on whether the management contract has been
     /// accepted.
     /// </summary>
-    public class WorldReviewBanner : UniversalBanner
+    public partial class WorldReviewBanner : UniversalBanner
     {
         private const float BannerDuration = 30f;
         public readonly WorldInfo WorldInfo;

@@ -43,7 +43,7 @@ namespace Highrise.Feed
             while (currentPage < LooksPageFetchLimit)
             {
                 bool found = false;
-                (Post[], bool) page = await PostsManager.GetLooksFeedPageAsync(
+                (Post[], bool) page = await Network.Feed.GetLooksFeedPageAsync(
                     ctx, null, currentPage, false, (c, u, t, l) => false);
                 // Item2 marks the final page; the loop stops there even when the look was not
                 // found.
@@ -61,7 +61,7 @@ namespace Highrise.Feed
                     Post item = page.Item1[i];
                     // Matching is by snapshot descriptor id; null posts or descriptors in the page
                     // never match.
-                    if (item?.SnapshotDescriptor?.Id == post.postItem.post.SnapshotDescriptor.Id)
+                    if (item?.SnapshotDescriptor?.Id == post.postItem.Post.SnapshotDescriptor.Id)
                     {
                         found = true;
                         break;
