@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Highrise.Analytics;
 
 namespace Highrise.UI
 {
@@ -33,7 +34,7 @@ namespace Highrise.UI
 		{
 			// Setup runs as the design-setup callback, so _item is assigned before Bind reads its
 			// display name.
-			return UIViewAsset<UIBrowseSimilarLooks>.Instantiate(asset: AssetBundleManager.LoadAssetImmediate<VisualTreeAsset>(assetBundle: UIViewAsset<UIDuelManager>.bundle, assetName: UIViewAsset<UIBrowseSimilarLooks>.asset), doDesignSetup: delegate(UIBrowseSimilarLooks c)
+			return UIViewAsset<UIBrowseSimilarLooks>.Instantiate(asset: AssetBundleManager.LoadAssetImmediate<VisualTreeAsset>(assetBundle: UIViewAsset<UIBrowseSimilarLooks>.bundle, assetName: UIViewAsset<UIBrowseSimilarLooks>.asset), doDesignSetup: delegate(UIBrowseSimilarLooks c)
 			{
 				c.Setup(item: item);
 			});
@@ -42,9 +43,9 @@ namespace Highrise.UI
 		private void Setup(GameItem item)
 		{
 			this._item = item;
-			this._tabPageView.pageProvider = this;
+			this._tabPageView.Provider = this;
 			SetUpTabs();
-			EventTracking.TrackSimilarLooksViewed(itemInstanceId: item.instanceId);
+			EventTracking.TrackSimilarLooksViewed(itemInstanceId: item.Id);
 		}
 
 		private void SetUpTabs()
@@ -53,8 +54,8 @@ namespace Highrise.UI
 			// names "Top" and "Recent"; any other title is ignored.
 			Dictionary<string, Action> obj = new Dictionary<string, Action>
 			{
-				[this.TabTitleForPage(index: 0)] = delegate { this._tabPageView.SetPage(toPage: 0); },
-				[this.TabTitleForPage(index: 1)] = delegate { this._tabPageView.SetPage(toPage: 1); }
+				[this.TabTitleForPage(index: 0)] = delegate { this._tabPageView.SetPage(0); },
+				[this.TabTitleForPage(index: 1)] = delegate { this._tabPageView.SetPage(1); }
 			};
 			// Handlers accumulate with +=, so a second call would attach a second handler for each
 			// click.

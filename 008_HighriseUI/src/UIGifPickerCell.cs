@@ -26,7 +26,7 @@ namespace Highrise.UI
         
         public static UIGifPickerCell Instantiate()
         {
-            return GetTemplateAsset().Instantiate() as UIGifPickerCell;
+            return GetTemplateAsset<UIGifPickerCell>().Instantiate() as UIGifPickerCell;
         }
 
         public void BindGif(Gif gif, float width, Action onPress)
@@ -47,7 +47,7 @@ namespace Highrise.UI
             // loads.
             style.height = width / gif.aspectRatio;
 
-            _image.Bind(onPress == null ? null : () => onPress());
+            _image.SetButton(onPress == null ? null : () => onPress());
         }
 
         public void LoadGif()

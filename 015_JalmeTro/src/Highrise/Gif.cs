@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Highrise;
 
 [Serializable]
-public struct Gif
+public partial struct Gif
 {
     [SerializeField] public string Url;
     [SerializeField] public int[] Dimensions;

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI {
-    public class UITabPageView : UIView {
+    public partial class UITabPageView : UIView {
 		public const string UssTabPageViewTab = "tab-page-view__tab";
 		public const string UssTabPageViewHideEmpty = "tab-page-view--hide-empty";
 
@@ -143,6 +143,7 @@ namespace Highrise.UI {
 				
 				_ = background.AddChild(new Image()).AddManipulator<TapManipulator>(() => {
 					SetPage(j);
+					onButtonClicked?.Invoke(_provider?.TabTitleForPage(j));
 				});
 				
 				check.pickingMode = PickingMode.Ignore;
