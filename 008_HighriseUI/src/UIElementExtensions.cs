@@ -154,6 +154,10 @@ namespace Highrise.UI
             click.Action = action;
         }
 
+        /// <summary>Runs the action each time a long press on the element begins.</summary>
+        public static void OnLongClick(this VisualElement element, Action action) =>
+            element.RegisterCallback<LongPressBeganEvent>(_ => action?.Invoke());
+
         /// <summary>
         /// Registers the callback until the element leaves its panel.
         /// </summary>

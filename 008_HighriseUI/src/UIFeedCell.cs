@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Base for recyclable feed cells. Owners set OnPress before BindItem, and the return value
     /// tells whether the owner handled the press.
     /// </summary>
-    public abstract class UIFeedCell : UIRecyclableCell
+    public abstract partial class UIFeedCell : UIRecyclableCell
     {
         private Func<Post, bool> _onPress;
 

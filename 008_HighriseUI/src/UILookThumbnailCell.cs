@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// A post thumbnail that can show a view count and pinned or hidden badges, and refreshes
     /// itself when its post changes.
     /// </summary>
-    public class UILookThumbnailCell : UIRecyclableCell, IRecyclableCell
+    public partial class UILookThumbnailCell : UIRecyclableCell, IRecyclableCell
     {
         [Preserve]
         public new class UxmlFactory : UxmlViewFactory<UILookThumbnailCell,UxmlTraits> { }
@@ -25,7 +25,7 @@ namespace Highrise.UI
         private bool _showStats;
         public Action<Post> OnClick;
         public Action<Post> OnLongClick;
-        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.Normal;
+        CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.RemoveFromHierarchy;
 
         protected override void Bind()
         {
@@ -36,7 +36,7 @@ namespace Highrise.UI
 
             // This subscription lasts for the cell's lifetime, so the cell redraws whenever the
             // bound post is updated.
-            Client.On<PostUpdated>(OnPostUpdated);
+            Subscribe<PostUpdated>(OnPostUpdated);
         }
 
         void OnPostUpdated(PostUpdated signal)
@@ -144,12 +144,12 @@ namespace Highrise.UI
             _stats.EnableInClassList(PostExtensions.FlatUI.USS.Hide, !_showStats);
 
             // Badges appear only when stats are shown and the post has that flag.
-            _pinnedIcon.EnableInClassList(PostExtensions.FlatUI.USS.Hide, !(_showStats && (_post?.IsPinned() ?? false)));
+            _pinnedIcon.EnableInClassList(PostExtensions.FlatUI.USS.Hide, !(_showStats && (_post?.IsPinned ?? false)));
             _hiddenIcon.EnableInClassList(PostExtensions.FlatUI.USS.Hide, !(_showStats && (_post?.IsHidden() ?? false)));
 
             // The top corners are rounded whenever a badge flag is set, even when stats hide the
             // badges.
-            if (_post.IsPinned() || _post.IsHidden())
+            if (_post.IsPinned || _post.IsHidden())
 				_image.AddToClassList( "rounded-top" );
             else
 				_image.RemoveFromClassList("rounded-top" );
@@ -159,7 +159,7 @@ namespace Highrise.UI
 
         private void SetupBadges(MediaPost mediaPost)
         {
-            bool isPinned = mediaPost.IsPinned();
+            bool isPinned = mediaPost.IsPinned;
             _pinnedIcon.EnableInClassList(PostExtensions.FlatUI.USS.Hide, !(_showStats && isPinned));
 
             bool isHidden = mediaPost.IsHidden();

@@ -76,7 +76,7 @@ namespace Highrise.UI
 
             _footer.AddToClassList("hiden-body");
 
-            ProfilePicture.MakePrivate = _post.User.IsPrivate;
+            ProfilePicture.MakePrivate = _post.User.IsPrivateAccount;
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public class MediaItem
+    public partial class MediaItem
     {
         public string Url { get; set; }
     }

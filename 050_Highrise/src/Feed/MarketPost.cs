@@ -5,12 +5,13 @@ using Highrise.Client;
 
 namespace Highrise.Feed
 {
-	public class MarketPost : Post
+	public partial class MarketPost : Post
 	{
 		public MarketAdListing[] AdListings { get; }
 
 		public MarketPost(fbs.feed.Post post) : base(post)
 		{
+			User = post.Author.HasValue ? new UserStatus(post.Author.Value).User : null;
 			var fbsData = post.FeedPostDataAsMarketPostData().Value;
 			// With no ads the array is never created, so AdListings is null rather than empty.
 			if (fbsData.MarketAdsLength > 0)

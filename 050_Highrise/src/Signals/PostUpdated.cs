@@ -5,7 +5,7 @@ namespace Highrise.Signals
     /// <summary>
     /// Reference type carrying the post whose content changed.
     /// </summary>
-    public class PostUpdated : ISignal
+    public partial class PostUpdated : ISignal
     {
         private readonly Post _post;
         public Post Post => _post;
