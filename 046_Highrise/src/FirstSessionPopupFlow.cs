@@ -38,8 +38,8 @@ namespace Highrise
 		private bool UserIsOutsideUS()
 		{
 			return UserInfoCacheManager.Instance.CachedUserInfo is { } userInfo &&
-			       userInfo.Country != null &&
-			       userInfo.Country != USCountryCode;
+			       userInfo.CountryCode != null &&
+			       userInfo.CountryCode != USCountryCode;
 		}
 
 		private void OnRegistrationCompleted(RegistrationCompleted signal) => this.Finish();

@@ -75,7 +75,7 @@ namespace Highrise
         /// The service of a service namespace: its name, lower case (IsoRoom's is room.iso,
         /// Notifications' notification, Event's events); null for none.
         /// </summary>
-        private static ClientServiceType? ServiceOf(string ns) => ns?.Substring(ns.IndexOf("socket.", StringComparison.Ordinal) + "socket.".Length) switch
+        internal static ClientServiceType? ServiceOf(string ns) => ns?.Substring(ns.IndexOf("socket.", StringComparison.Ordinal) + "socket.".Length) switch
         {
             "room.iso" => ClientServiceType.IsoRoom,
             "notification" => ClientServiceType.Notifications,

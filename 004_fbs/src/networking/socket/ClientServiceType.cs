@@ -21,6 +21,15 @@ namespace fbs.networking.socket
         Shop = 12,
         Crew = 13,
         Event = 14,
-        World = 15
+        World = 15,
+        ClaimAllSeasonTiersRequest = 16,
+        ClaimFreeXpRequest = 17,
+        CreateInventoryCollectionRequest = 18,
+        GetInventoryCollectionRequest = 19,
+        UpdateInventoryCollectionRequest = 20,
+        DeleteInventoryCollectionRequest = 21,
+        HideInventoryItemRequest = 22,
+        GetInventoryCollectionIconsRequest = 23,
+        FavoriteItemsRequest = 24
     }
 }
