@@ -46,9 +46,9 @@ namespace Highrise
         /// </summary>
         private static ClientRequest ToClientRequest(fbs.networking.socket.ClientServiceType envelope, byte[] payload, Type payloadType = null) => new()
         {
-            _Envelope = envelope,
-            _Payload = payload,
-            _PayloadType = payloadType
+            ClientServiceType = envelope,
+            Payload = payload,
+            PayloadType = payloadType
         };
         
         #region Crew server
@@ -66,9 +66,9 @@ namespace Highrise
             var fbs = fbb.SizedByteArray();
             return new()
             {
-                _Envelope = envelope,
-                _Payload = fbs,
-                _PayloadType = type
+                ClientServiceType = envelope,
+                Payload = fbs,
+                PayloadType = type
             };
         }
         
@@ -99,7 +99,7 @@ namespace Highrise
         public static ClientRequest ToClientRequest(FlatBufferBuilder fbb, fbs.networking.socket.events.AnyClientContent contentType, int offset)
         {
             (fbs.networking.socket.events.ClientMessage.StartClientMessage(fbb), contentType, offset).ConfigureEventClientMessage(fbb);
-            var envelope = fbs.networking.socket.ClientServiceType.Events;
+            var envelope = fbs.networking.socket.ClientServiceType.Event;
 
             return ToClientRequest(envelope, fbb.SizedByteArray());
         }
@@ -129,7 +129,7 @@ namespace Highrise
         public static ClientRequest ToClientRequest(FlatBufferBuilder fbb, fbs.networking.socket.room.iso.AnyClientContent contentType, int offset)
         {
             (fbs.networking.socket.room.iso.ClientMessage.StartClientMessage(fbb), contentType, offset).ConfigureIsoClientMessage(fbb);
-            var envelope = fbs.networking.socket.ClientServiceType.ISO;
+            var envelope = fbs.networking.socket.ClientServiceType.IsoRoom;
 
             return ToClientRequest(envelope, fbb.SizedByteArray());
         }
@@ -264,61 +264,61 @@ namespace Highrise
         /// Events helpers pin the Events envelope. Each one still sends the raw table bytes with
         /// its CLR type, not a wrapped ClientMessage.
         /// </summary>
-        private static ClientRequest ToClientRequest(Offset<GetEventInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetEventInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
        
-        private static ClientRequest ToClientRequest(Offset<GetEventRoomInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetEventRoomInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<IncrementLuckyTokenBoostRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<IncrementLuckyTokenBoostRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetTierRewardsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetTierRewardsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<RefillEnergyRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<RefillEnergyRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<ClaimCrewChestCycleTierRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<ClaimCrewChestCycleTierRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetLeaderboardRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetLeaderboardRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<StartPartyTimeRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<StartPartyTimeRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<SubmitOutfitRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<SubmitOutfitRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetContestantsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetContestantsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<JudgeContestantsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<JudgeContestantsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<IncrementEntryLuckyTokenBoostRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<IncrementEntryLuckyTokenBoostRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
         /// <summary>
         /// Fully qualified because the prank namespace is not imported in this file.
         /// </summary>
-        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.prank.PrankRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.prank.PrankRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<DonateRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<DonateRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<ScavengeRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<ScavengeRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetCrewRecentEventPerformanceRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetCrewRecentEventPerformanceRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetCrewEventDetailsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetCrewEventDetailsRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
         /// <summary>
         /// The V2 request is a separate table type, so it gets its own overload alongside the
         /// original.
         /// </summary>
-        private static ClientRequest ToClientRequest(Offset<GetLeaderboardRequestV2> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetLeaderboardRequestV2> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
-        private static ClientRequest ToClientRequest(Offset<GetTierRewardsRequestV2> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetTierRewardsRequestV2> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
         /// <summary>
         /// The OOTD types are qualified because their namespace is not imported.
         /// </summary>
-        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.GetOOTDInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.GetOOTDInfoRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
         
-        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.SubmitOOTDRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.SubmitOOTDRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
         
-        private static ClientRequest ToClientRequest(Offset<GetLocalRanksRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<GetLocalRanksRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
         
-        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.CheckOOTDRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Events, fbb);
+        private static ClientRequest ToClientRequest(Offset<fbs.networking.socket.events.ootd.CheckOOTDRequest> request, FlatBufferBuilder fbb) => request.ToClientRequest(fbs.networking.socket.ClientServiceType.Event, fbb);
 
         #endregion
         #region Feed specific implementations

@@ -30,6 +30,7 @@ namespace fbs.networking.socket
         DeleteInventoryCollectionRequest = 21,
         HideInventoryItemRequest = 22,
         GetInventoryCollectionIconsRequest = 23,
-        FavoriteItemsRequest = 24
+        FavoriteItemsRequest = 24,
+        Unknown = 25
     }
 }

@@ -1,0 +1,30 @@
+// The message of one service's socket requests: a FlatBuffers table of the content's type (slot 0)
+// and the content (slot 1), as every service's ClientContent.
+
+namespace fbs.networking.socket.world
+{
+
+using global::Google.FlatBuffers;
+
+public struct ClientMessage : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public ClientMessage __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  public AnyClientContent ContentType { get { int o = __p.__offset(4); return o != 0 ? (AnyClientContent)__p.bb.Get(o + __p.bb_pos) : AnyClientContent.NONE; } }
+
+  /// <summary>Starts the message's table in builder; answers the builder, to add its fields to.</summary>
+  public static FlatBufferBuilder StartClientMessage(FlatBufferBuilder builder) { builder.StartTable(2); return builder; }
+  public static void AddContentType(FlatBufferBuilder builder, AnyClientContent contentType) { builder.AddByte(0, (byte)contentType, 0); }
+  public static void AddContent(FlatBufferBuilder builder, int contentOffset) { builder.AddOffset(1, contentOffset, 0); }
+  public static Offset<ClientMessage> EndClientMessage(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    return new Offset<ClientMessage>(o);
+  }
+  public static void FinishClientMessageBuffer(FlatBufferBuilder builder, Offset<ClientMessage> offset) { builder.Finish(offset.Value); }
+};
+
+
+}
