@@ -21,4 +21,9 @@ public struct InviteFriendContact
 	[Token(Token = "0x4001259")]
 	[FieldOffset(Offset = "0x10")]
 	public string PhoneNumber;
+
+	/// <summary>
+	/// The contact has no account yet: the invite is a link to install the app.
+	/// </summary>
+	public bool isInviteToInstall;
 }

@@ -15,7 +15,7 @@ namespace Highrise.UI
             /// </summary>
             public override async Task Execute(CancellationToken cancellationToken)
             {
-                var apartmentIntroController = Services.Get<IAppStateService>().Controller.ShowController<ApartmentIntroController>();
+                var apartmentIntroController = Module.Get<IAppStateService>().Controller.ShowController<ApartmentIntroController>();
                 apartmentIntroController.SetSelectedApartment(App.AdminRestaurant.GetApartmentSize(), false);
             }
         }

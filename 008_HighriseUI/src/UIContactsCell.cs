@@ -1,4 +1,5 @@
 using System;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -19,7 +20,7 @@ namespace Highrise.UI
             if (count == 0)
                 return null;
 
-            UIContactsCell view = UI.Instantiate<UIContactsCell>();
+            UIContactsCell view = Instantiate<UIContactsCell>();
             view._onPress = onPress;
             view.BindCount(count);
             return view;

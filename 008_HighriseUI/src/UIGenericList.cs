@@ -43,7 +43,7 @@ namespace Highrise.UI
         
         public static UIGenericList Instantiate(LocalizedString title, UICollectionProvider provider)
         {
-            var ui = HighriseView.Instantiate<UIGenericList>();
+            var ui = UIView.Instantiate<UIGenericList>();
             ui.SelectToParent();
             ui.SetUp(title, provider);
             return ui;

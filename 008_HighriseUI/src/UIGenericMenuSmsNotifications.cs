@@ -51,7 +51,7 @@ namespace Highrise.UI
             AsyncContext.Run(async a =>
             {
                 // Marks both the SMS opt-in and the local opt-in as accepted in a single request.
-                await Signal.Send(new SetNotificationSettings(Service.NotificationServices, includeSmsOptIn: true,
+                Signal.Send(new SetNotificationSettings(Service.NotificationServices.Sms, includeSmsOptIn: true,
                     isLocalOptIn: true));
             });
         }

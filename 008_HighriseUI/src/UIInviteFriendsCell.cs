@@ -37,17 +37,17 @@ namespace Highrise.UI
             // Install invites go through the share sheet and leave the cell's look unchanged.
             if (_contact.isInviteToInstall)
             {
-                Application.services.shareService.Share(ShareService.ShareType.SendFriendRequestFromContact);
+                Module.Get<ShareService>().Share(ShareService.ShareType.SendFriendRequestFromContact);
                 return;
             }
             
-            var isSaved = Application.services.friendRequestService.InviteFriend(_contact);
+            var isSaved = Module.Get<FriendRequestService>().InviteFriend(_contact);
 
             // Blue background and "request sent" text mean the invite was saved; yellow and "add"
             // mean it was not, so the player can try again.
             Background.style.backgroundColor = isSaved
-                ? Color.Theme.SecondaryBlue
-                : Color.Theme.SecondaryYellow;
+                ? ThemeColors.SecondaryBlue
+                : ThemeColors.SecondaryYellow;
 
             _add.text = !isSaved ? Localize.Text("friends.add") : Localize.Text("profile.request_sent");
         }
