@@ -7,6 +7,9 @@ namespace Highrise.UI
     {
         public static AppManager Instance { get; } = new AppManager();
 
+        /// <summary>The application's model.</summary>
+        public static AppModel Model { get; } = new AppModel();
+
         /// <summary>The bound manager of type T; null when none is bound.</summary>
         public T GetCurrentExperience<T>() where T : class
         {

@@ -26,6 +26,16 @@ namespace Highrise
             }
 
             /// <summary>
+            /// The first page of the local user's recommended friend suggestions, and the id of the
+            /// page after it.
+            /// </summary>
+            public async Task<(FriendSuggestion[] users, string page)> GetFriendSuggestionsAsync()
+            {
+                var ctx = AsyncContext.New();
+                return await UserManager.Instance.FindFriendsAsync(ctx, string.Empty, null, fbs.networking.socket.user.FriendSuggestionType.Recommended);
+            }
+
+            /// <summary>
             /// Accepts or declines the follow request of the user with that id.
             /// </summary>
             public async Task RespondFollowRequestAsync(string userId, bool accept)

@@ -2,6 +2,7 @@ using CaltaNia;
 using CaltaNia.Tweening;
 using UnityEngine.UIElements;
 using System.Threading;
+using Peltabex;
 
 namespace Highrise.UI
 {
@@ -47,7 +48,7 @@ namespace Highrise.UI
             UpdatePressBinding();
             StartUpdate();
 
-            NotificationManager.AddListener<SeasonUpdated>(OnSeasonUpdated);
+            Signal<SeasonUpdated>.AddListener(OnSeasonUpdated);
         }
         
         protected override void OnDisplayEnd()
@@ -55,7 +56,7 @@ namespace Highrise.UI
             StopUpdate();
             StopGlowAnimation();
             
-            NotificationManager.RemoveListener<SeasonUpdated>(OnSeasonUpdated);
+            Signal<SeasonUpdated>.RemoveListener(OnSeasonUpdated);
         }
 
         protected override void OnDispose()
@@ -63,7 +64,7 @@ namespace Highrise.UI
             StopUpdate();
             StopGlowAnimation();
             
-            NotificationManager.RemoveListener<SeasonUpdated>(OnSeasonUpdated);
+            Signal<SeasonUpdated>.RemoveListener(OnSeasonUpdated);
         }
         
         private void UpdatePressBinding()

@@ -32,6 +32,12 @@ namespace Highrise.UI
             HasMore = Items.Count < totalCount;
         }
 
+        /// <summary>A page followed by pagesLeft more pages (none for 0).</summary>
+        public PrefetchResult(int pagesLeft, IEnumerable<TData> items)
+            : this(items, pagesLeft > 0)
+        {
+        }
+
         public PrefetchResult(IEnumerable<TData> items, bool hasMore)
         {
             Items = items?.ToList() ?? new List<TData>();

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using Highrise.Client;
 using Highrise.Logic;
+using Cysharp.Text;
 
 // ReSharper disable once CheckNamespace
 namespace Highrise.UI
@@ -25,7 +26,7 @@ namespace Highrise.UI
         /// <inheritdoc />
         protected override UIView AsyncCellForIndex(int index)
         {
-            var user = Item(index).user;
+            var user = Item(index).User;
 
             if (user == null)
                 return null;
@@ -39,7 +40,7 @@ namespace Highrise.UI
         public override void Bind(UIView cell, int index)
         {
             if (cell is UIContactActivityCell suggestedCell)
-                suggestedCell.ContactUserData = Item(index).user;
+                suggestedCell.ContactUserData = Item(index).User;
         }
 
         private void OnSuggestionRemoved(User user)
@@ -47,7 +48,7 @@ namespace Highrise.UI
             // Assume item came in recommended suggestions array.
             var index = itemList.FindIndex(0, itemCount, item =>
             {
-                return item.user == user;
+                return item.User == user;
             });
 
             if (index < 0)

@@ -69,7 +69,7 @@ namespace Highrise.UI
 
 			var req = new FollowRequest()
 			{
-				targetUserId = user.id,
+				targetUserId = user.Id,
 				context = context,
 				lookId = lookId
 			};
@@ -81,7 +81,7 @@ namespace Highrise.UI
 				RequestType.Follow => req.SendAsync(ctx),
 				_ => new UnfollowRequest()
 				{
-					targetUserId = user.id,
+					targetUserId = user.Id,
 					context = context,
 					lookId = lookId
 				}.SendAsync(ctx)
@@ -114,7 +114,7 @@ namespace Highrise.UI
 					builder.Message(Localize.Get("popup-cannot-follow-privacy"));
 					
 					break;
-				case FollowOutcomeType.SUCCESS:
+				case FollowOutcomeType.Success:
 					break;
 				default:
 					Debug.LogError("Unrecognized follow outcome");
@@ -136,9 +136,9 @@ namespace Highrise.UI
 			// popup is dismissed.
 			var result = new TaskCompletionSource<bool>();
 			var confirmUnfollow = new UIConfirmUnfollow.Builder();
-			confirmUnfollow.Message("blocklist.block-user-confirm?display_name=" + user.displayName);
+			confirmUnfollow.Message("blocklist.block-user-confirm?display_name=" + user.DisplayName);
 			confirmUnfollow.LargeIcon(new LargeIconArgs(user));
-			confirmUnfollow.Image(new UIImage.TextureArgs(user.icon));
+			confirmUnfollow.Image(new UIImage.TextureArgs(user.LookUrl));
 			confirmUnfollow.OnConfirm(() => result.SetResult(true)).OnCancel(() => result.SetResult(false));
 
 			UIModule.ShowError(confirmUnfollow);

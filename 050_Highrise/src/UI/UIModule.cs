@@ -36,5 +36,11 @@ namespace Highrise.UI
                 Layer(layer).Add(view);
             return view;
         }
+
+        /// <summary>Shows an error alert titled with the message.</summary>
+        public static UIView ShowErrorMessage(string message) => UIGenericMenu.Error(message);
+
+        /// <summary>Shows the confirmation the builder describes.</summary>
+        public static UIView ShowError(UIConfirm.Builder builder) => builder.Show();
     }
 }

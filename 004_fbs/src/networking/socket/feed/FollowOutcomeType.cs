@@ -19,6 +19,9 @@ namespace fbs.networking.socket.feed {
         SpamWarning = 5,
         SystemError = 6,
         TargetUserNotFound = 7,
-        ThreadDoesNotExistYet = 8
+        ThreadDoesNotExistYet = 8,
+        SANITY_ERROR = 9,
+        RATE_LIMITED_ERROR = 10,
+        FOLLOW_PRIVACY_LIMITED_BY_TARGET_ID = 11
     }
 }
