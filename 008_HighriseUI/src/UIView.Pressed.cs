@@ -8,8 +8,8 @@ namespace Highrise.UI
         private Action _clickedHandlers;
         private bool _clickedRegistered;
 
-        /// <summary>Told of each press on the view (NotifyPressed).</summary>
-        public event Action<UIView> Pressed;
+        /// <summary>Told of each press that the view notifies (NotifyPressed).</summary>
+        public event Action<UIView> PressNotified;
 
         /// <summary>Runs on each click of the view.</summary>
         protected event Action _clicked
@@ -26,7 +26,7 @@ namespace Highrise.UI
             remove => _clickedHandlers -= value;
         }
 
-        /// <summary>Tells the view's Pressed listeners that it was pressed.</summary>
-        protected void NotifyPressed() => Pressed?.Invoke(this);
+        /// <summary>Tells the PressNotified listeners that the view was pressed.</summary>
+        protected void NotifyPressed() => PressNotified?.Invoke(this);
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using Highrise.Client.UI;
 using Highrise.Inbox;
+using Highrise.Notifications.Banners;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 
@@ -24,8 +25,8 @@ namespace Highrise.UI
             // OnDispose clears it so a later display registers again.
             if (_voiceUpdatesRegistered == false)
             {
-                VoiceCallClient.Instance.Signals.VoiceCallUpdated.AddListener(OnVoiceCallUpdated, OwnerAsyncContext);
-                Client.Instance.Objects.Signals.Async.FetchCompleted.AddListener(RefreshDisplayedVoiceCall, OwnerAsyncContext);
+                VoiceCallClient.Instance.Signals.VoiceCallUpdated.AddListener(OnVoiceCallUpdated, Lifetime);
+                Client.Client.Objects.Signals.Async.FetchCompleted.AddListener(RefreshDisplayedVoiceCall, Lifetime);
                 _voiceUpdatesRegistered = true;
             }
         }
@@ -37,7 +38,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             base.OnDispose();
-            Client.Instance.Objects.Signals.Async.FetchCompleted.RemoveListener(RefreshDisplayedVoiceCall);
+            Client.Client.Objects.Signals.Async.FetchCompleted.RemoveListener(RefreshDisplayedVoiceCall);
             VoiceCallClient.Instance.Signals.VoiceCallUpdated.RemoveListener(OnVoiceCallUpdated);
             _voiceUpdatesRegistered = false;
         }

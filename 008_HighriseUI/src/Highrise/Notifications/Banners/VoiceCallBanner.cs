@@ -1,4 +1,8 @@
+using System;
+using System.Threading.Tasks;
+using Google.FlatBuffers;
 using Highrise.Inbox;
+using fbs.networking.socket.inbox;
 
 namespace Highrise.Notifications.Banners
 {
@@ -23,6 +27,40 @@ namespace Highrise.Notifications.Banners
 			IsEnded = isEnded;
 			IsAccepted = isAccepted;
 			Instance = this;
+		}
+
+		/// <summary>The participant count the banner shows; 0 until one is shown.</summary>
+		public int ParticipantCount { get; private set; }
+
+		/// <summary>Told each participant count the banner shows.</summary>
+		public event Action<int> ParticipantCountChanged;
+
+		public void ShowParticipantCount(int count)
+		{
+			ParticipantCount = count;
+			ParticipantCountChanged?.Invoke(count);
+		}
+
+		/// <summary>Accepts the call: joins it (JoinVoiceCallRequest) in the view's context.</summary>
+		public async Task JoinVoiceCall(Highrise.UI.UIView from)
+		{
+			if (string.IsNullOrEmpty(DisplayedVoiceCall))
+				return;
+			IsAccepted = true;
+			var fbb = new FlatBufferBuilder(128);
+			fbb.Finish(JoinVoiceCallRequest.CreateJoinVoiceCallRequest(fbb, fbb.CreateString(DisplayedVoiceCall)).Value);
+			await (from?.Lifetime ?? AsyncContext.Foreground()).Request<JoinVoiceCallResponse>(fbb);
+		}
+
+		/// <summary>Declines (or leaves) the call (LeaveVoiceCallRequest); the banner's call has ended for the user.</summary>
+		public async void LeaveVoiceCall()
+		{
+			if (string.IsNullOrEmpty(DisplayedVoiceCall))
+				return;
+			IsEnded = true;
+			var fbb = new FlatBufferBuilder(128);
+			fbb.Finish(LeaveVoiceCallRequest.CreateLeaveVoiceCallRequest(fbb, fbb.CreateString(DisplayedVoiceCall)).Value);
+			await AsyncContext.Foreground().Request<LeaveVoiceCallResponse>(fbb);
 		}
 	}
 }
