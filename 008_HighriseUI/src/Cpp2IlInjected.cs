@@ -297,6 +297,14 @@ namespace Highrise.UI
 		private bool IsReached => _state is TierState.Reached or TierState.Current or TierState.LastRegularReached or TierState.LastReached;
 
 		/// <summary>
+		/// The last cell's description (a localization key), and the wait between claims of a
+		/// repeating final reward; none unless the pass gives them.
+		/// </summary>
+		public string lastCellTextKey { get; set; }
+
+		public SeasonTierCooldown cooldownSeasonTierDuration { get; set; }
+
+		/// <summary>
 		/// A tier defaults to NotReached; TierIndex is its place among its section's tiers.
 		/// </summary>
 		public SeasonTierDisplayItem(SeasonSectionTier tier, SeasonSection section, Color seasonColor, bool userHasPremium, GameItem finalReward, TierState state = TierState.NotReached)

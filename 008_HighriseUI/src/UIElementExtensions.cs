@@ -69,6 +69,9 @@ namespace Highrise.UI
         /// <summary>Moves the element by offset from its place in the layout.</summary>
         public static void SetTransform(this VisualElement element, Translate offset) => element.style.translate = offset;
 
+        /// <summary>Moves the element sideways by offset from its place in the layout.</summary>
+        public static void SetTransform(this VisualElement element, Length offset) => element.SetTransform(new Translate(offset, 0));
+
         /// <summary>Puts the element back at its place in the layout (the offset cleared, inline or not).</summary>
         public static void ClearTransform(this VisualElement element, bool inline) => element.style.translate = inline ? new Translate(0, 0) : new StyleTranslate(StyleKeyword.Null);
 

@@ -33,13 +33,13 @@ namespace Highrise.UI
 
         public static UISeasonTierLastCell Instantiate()
         {
-            var view = View.Instantiate<UISeasonTierLastCell>(ViewType.ListItem, usePool: true);
+            var view = Instantiate<UISeasonTierLastCell>();
             return view;
         }
 
         protected override void Bind()
         {
-            _itemCard.OnPress += OnPress;
+            _itemCard.onClick += OnPress;
             _claimLabel.text = Localization.GetString(ClaimButton.LabelKey, true);
             _claimLabel.SetDisplay(false);
         }
@@ -52,7 +52,7 @@ namespace Highrise.UI
                 _claimTween = null;
             }
 
-            _itemCard.OnPress -= OnPress;
+            _itemCard.onClick -= OnPress;
         }
 
         public void BindTier(SeasonTierDisplayItem displayItem, Action<SeasonTierDisplayItem, bool> onTierClaimPress)
@@ -60,25 +60,25 @@ namespace Highrise.UI
             _displayItem = displayItem;
             _onTierClaimPress = onTierClaimPress;
 
-            _isClaimable = displayItem.claimingState == SeasonTierDisplayItem.TierClaimingState.Claimable;
+            _isClaimable = displayItem.BasicClaimingState == SeasonTierDisplayItem.TierClaimingState.Claimable;
             // The indicator is shown only while the tier is claimable.
             _indicatorContainer.SetDisplay(_isClaimable);
             
-            _itemCard.BindItem(displayItem.item, clickable: true);
-            _itemQuantity.text = displayItem.item.quantity.ToString();
+            _itemCard.BindItem(displayItem.FinalReward, clickable: true);
+            _itemQuantity.text = displayItem.FinalReward.Amount.ToString();
 
             // The label is hidden when there is no text key. Its text is still set from that key.
             _descriptionLabel.SetDisplay(!string.IsNullOrEmpty(displayItem.lastCellTextKey));
             _descriptionLabel.text = Localization.GetString(displayItem.lastCellTextKey);
 
             // Any state not listed throws, so a new enum value has to be handled here.
-            switch (displayItem.claimingState)
+            switch (displayItem.BasicClaimingState)
             {
-                case SeasonTierDisplayItem.TierClaimingState.Unvailable:
+                case SeasonTierDisplayItem.TierClaimingState.NotClaimable:
                     _itemCard.AddToClassList(UssSeasonTierLastCellReached);
                     _itemCard.RemoveFromClassList(UssSeasonTierLastCellClaimable);
                     _progress.SetDisplay(false);
-                    _progress.value = 0;
+                    _progress.Progress = 0;
                     _claimLabel.SetDisplay(false);
                     break;
                 case SeasonTierDisplayItem.TierClaimingState.Claimable:
@@ -93,7 +93,7 @@ namespace Highrise.UI
                         _progress.ResetAnimation();
                         _progress.cooldownDurationMs = (ulong)duration.cooldownDurationMs;
 
-                        DateTime lastClaimedTime = Game.Time.Now.AddMilliseconds(-duration.msSinceLastClaim);
+                        DateTime lastClaimedTime = DateTime.UtcNow.AddMilliseconds(-duration.msSinceLastClaim);
                         _claimLabel.SetDisplay(true);
                         _claimLabel.text = Localization.GetString(ClaimButton.LabelKey);
                         
@@ -102,7 +102,7 @@ namespace Highrise.UI
                     else
                     {
                         _progress.SetDisplay(false);
-                        _progress.value = 0;
+                        _progress.Progress = 0;
                         _claimLabel.SetDisplay(true);
                         _claimLabel.text = Localization.GetString(ClaimButton.LabelKey);
                     }
@@ -112,7 +112,7 @@ namespace Highrise.UI
                     _itemCard.RemoveFromClassList(UssSeasonTierLastCellReached);
                     _itemCard.RemoveFromClassList(UssSeasonTierLastCellClaimable);
                     _progress.SetDisplay(false);
-                    _progress.value = 0;
+                    _progress.Progress = 0;
                     break;
                 default:
                     throw new ArgumentException("TierCellState");

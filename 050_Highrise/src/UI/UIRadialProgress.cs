@@ -66,6 +66,20 @@ namespace Highrise.UI {
         /// <summary>The progress the last transition ends at.</summary>
         public float EndValue { get; set; }
 
+        /// <summary>
+        /// A cooldown on the ring: its length, and the ring filled by the part of it passed since
+        /// it started (SetProgressValue); ResetAnimation empties the ring.
+        /// </summary>
+        public ulong cooldownDurationMs { get; set; }
+
+        public void SetProgressValue(System.DateTime startedAt)
+        {
+            var passed = (System.DateTime.UtcNow - startedAt).TotalMilliseconds;
+            Progress = cooldownDurationMs > 0 ? Mathf.Clamp01((float)(passed / cooldownDurationMs)) : 1f;
+        }
+
+        public void ResetAnimation() => Progress = 0f;
+
         public RadialProgress() {
             AddToClassList(ussClassName);
 
