@@ -15,6 +15,17 @@ namespace Highrise
         public IEnumerable<CrewEventMemberResult> MemberResults { get; private set; }
         public DateTime EventStartTime { get; private set; }
         public DateTime EventEndTime { get; private set; }
+        /// <summary>How many members reached each rank.</summary>
+        public Dictionary<fbs.characters.Rank, int> RankCounts { get; private set; }
+        /// <summary>The members' results, in the server's order.</summary>
+        public CrewMemberData[] Members { get; private set; }
+
+        /// <summary>The crew's details: its rank counts and its members' results.</summary>
+        public CrewEventDetails(Dictionary<fbs.characters.Rank, int> rankCounts, CrewMemberData[] members) : this()
+        {
+            RankCounts = rankCounts;
+            Members = members;
+        }
 
         /// <summary>
         /// Every property starts at its default, so MemberResults is null and both times are

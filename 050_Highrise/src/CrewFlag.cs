@@ -18,6 +18,9 @@ namespace Highrise
 
         public int PatternIndex { get; set; }
 
+        /// <summary>The pattern's file name (its index), as the crew flags' pattern files are named.</summary>
+        public string Pattern => PatternIndex.ToString();
+
         public Color PatternColor { get; set; }
 
         public Color BaseColor { get; set; }

@@ -150,10 +150,10 @@ namespace Highrise
         public ObjectId GetImageCacheId(CrewFlag flag)
         {
             // The cache id hashes every visual input of a flag. Two flags with the same pattern,
-            // emblem and three color indices share one image asset, and changing any of these
-            // values gives a new id. For example, pattern "p", emblem "e" and colors 1, 2, 3 hash
-            // the string "CrewFlag-p-e-1-2-3".
-            return ObjectId.Sha256String($"CrewFlag-{flag.Pattern}-{flag.Emblem}-{(int) flag.BaseColor}-{(int) flag.PatternColor}-{(int) flag.EmblemColor}");
+            // emblem and three colors share one image asset, and changing any of these values
+            // gives a new id. For example, pattern 7, emblem "e" and three colors hash the string
+            // "CrewFlag-7-e-" followed by the three colors' texts.
+            return ObjectId.Sha256String($"CrewFlag-{flag.Pattern}-{flag.Emblem}-{flag.BaseColor}-{flag.PatternColor}-{flag.EmblemColor}");
         }
 
         public async Task<ImageAsset> CreateImageAsync(CrewFlag flag)
@@ -161,17 +161,17 @@ namespace Highrise
             // If pattern or emblem loading was skipped, for example in the Linux editor, these
             // arrays stay null and FirstOrDefault throws. A missing file name is different: it
             // gives a null Svg, which only logs a warning below and renders without that layer.
-            var patternSvg = _flagPatterns.FirstOrDefault(s => s.FileName == flag.Pattern);
-            var emblemSvg = _flagEmblems.FirstOrDefault(s => s.FileName == flag.Emblem);
+            var patternSvg = _flagPatterns.FirstOrDefault(s => s.FileName == flag.Pattern.GetHashCode());
+            var emblemSvg = _flagEmblems.FirstOrDefault(s => s.FileName == flag.Emblem?.GetHashCode());
             
             // Colors are set on the shared Svg instances, so each render overwrites the colors
             // left by the previous flag. Renders must not overlap, or one flag can come out with
             // another flag's colors.
-            _flagBase.SetSomeColor(_flagColors.IndexToColor(flag.BaseColor));
+            _flagBase.SetSomeColor(flag.BaseColor);
 
             if (patternSvg != null)
             {
-                patternSvg.SetSomeColor(_flagColors.IndexToColor(flag.PatternColor));
+                patternSvg.SetSomeColor(flag.PatternColor);
             }
             else
             {
@@ -180,7 +180,7 @@ namespace Highrise
 
             if (emblemSvg != null)
             {
-                emblemSvg.SetSomeColor(_flagColors.IndexToColor(flag.EmblemColor));
+                emblemSvg.SetSomeColor(flag.EmblemColor);
             }
             else
             {
@@ -212,8 +212,8 @@ namespace Highrise
         /// </summary>
         public async Task<CrewProfile> GetCrewProfile(AsyncContext ctx, string crewId)
         {
-            var response = await Client.Current.Crew.GetProfile(new fbs.networking.socket.crew.GetCrewProfileRequest(crewId), CancellationToken.None);
-            var profile = new CrewProfile(ctx, response.Profile.Value.Crew);
+            var response = await Client.Client.Current.Crew.GetProfile(new fbs.networking.socket.crew.GetCrewProfileRequest(crewId), CancellationToken.None);
+            var profile = new CrewProfile(ctx, response.CrewProfile.Value.Crew);
 
             return profile;
         }
@@ -242,12 +242,12 @@ namespace Highrise
 
         public async Task<CrewMember[]> GetCrewMembers(AsyncContext ctx, string crewId)
         {
-            var response = await Client.Current.Crew.GetCrewMembers(new GetCrewMembersRequest(crewId));
-            var count = response.MemberCount;
+            var response = await Client.Client.Current.Crew.GetCrewMembers(new GetCrewMembersRequest(crewId));
+            var count = response.MembersLength;
             var campMembers = new CrewMember[count];
             for (var i = 0; i < count; i++)
             {
-                var member = response.Member(i).Value;
+                var member = response.Members(i).Value;
                 campMembers[i] = CrewMember.FromServerData(member);
             }
             return campMembers;
@@ -255,38 +255,38 @@ namespace Highrise
 
         public async Task<(WorldInfo[] rooms, bool more)> GetCrewRooms(AsyncContext ctx, string crewId, int page)
         {
-            var response = await Client.Current.Room.GetCrewRoomsV2(new GetCrewRoomsRequestV2(crewId, (uint)page));
+            var response = await Client.Client.Current.Room.GetCrewRoomsV2(new GetCrewRoomsRequestV2(crewId, (uint)page));
             // Rooms may be absent in the response, which gives an empty array rather than a null
             // dereference.
-            var count = response.Rooms?.Length ?? 0;
+            var count = response.WorldsLength;
             var result = new WorldInfo[count];
             for (var i = 0; i < count; i++)
             {
-                var value = response.Room(i).Value;
+                var value = response.Worlds(i).Value;
                 result[i] = WorldInfo.FromServerData(value);
             }
 
-            return (result, response.More);
+            return (result, response.HasMore);
         }
 
         public async Task<(RoomInfo[] rooms, bool more)> GetLegacyCrewRooms(AsyncContext ctx, string crewId, int page)
         {
-            var response = await Client.Current.Room.GetRoomList(new GetRoomListRequest(crewId, (uint)page));
-            var count = response.Rooms?.Length ?? 0;
+            var response = await Client.Client.Current.Room.GetRoomList(new GetRoomListRequest(crewId, (uint)page));
+            var count = response.ResultLength;
             var result = new RoomInfo[count];
             for (var i = 0; i < count; i++)
             {
-                var value = response.Room(i).Value;
+                var value = response.Result(i).Value;
                 result[i] = RoomInfo.FromServerData(value);
             }
 
-            return (result, response.More);
+            return (result, response.HasMore);
         }
 
         public async Task<bool> JoinCrewAsync(AsyncContext ctx, Crew crewToJoin)
         {
             // A null id is sent as an empty string instead of failing on the client.
-            var joinResponse = await Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.Id ?? ""));
+            var joinResponse = await Client.Client.Current.Crew.JoinCrew(new JoinCrewRequest(crewToJoin.Id ?? ""));
             if (joinResponse.HasError)
             {
                 Peltabex.Log.Error($"Crew join error: {joinResponse.ErrorMessage}");
@@ -295,7 +295,7 @@ namespace Highrise
             
             // The user's crew from the join response is passed only so that the tracker can skip
             // analytics when the server reports no crew.
-            TrackCrewJoin(joinResponse.User?.Crew, crewToJoin);
+            TrackCrewJoin(Crew.FromServerData(joinResponse.Crew), crewToJoin);
             return true;
         }
 
@@ -306,7 +306,7 @@ namespace Highrise
         void TrackCrewJoin(Crew? attemptedJoinCrew, Crew crew)
         {
             // Track Crew Join
-            if (!attemptedJoinCrew.HasValue) return;
+            if (attemptedJoinCrew == null) return;
 
             var crewData = _crewData.GetValueOrDefault(crew.Id);
             var isPreviouslyJoinedCrew = crewData?.CrewUsers.ContainsKey(App.Session.Account.User.Id) ?? false;
@@ -338,7 +338,7 @@ namespace Highrise
 
         public async Task<LeaveCrewResponse> LeaveCrew(AsyncContext ctx)
         {
-            var quitResponse = await Client.Current.Crew.LeaveCrew(new QuitCrewRequest());
+            var quitResponse = await Client.Client.Current.Crew.LeaveCrew(new QuitCrewRequest());
             if (quitResponse.HasError)
             {
                 Peltabex.Log.Error($"Crew quit error: {quitResponse.ErrorMessage}");
@@ -350,7 +350,7 @@ namespace Highrise
 
         public async Task<bool> DisbandCrew(AsyncContext ctx)
         {
-            var response = await Client.Current.Crew.DisbandCrew(new DisbandCrewRequest());
+            var response = await Client.Client.Current.Crew.DisbandCrew(new DisbandCrewRequest());
             if (response.HasError)
             {
                 Peltabex.Log.Error($"Crew disband error. Error Type: {response.ErrorType}, Error Message: {response.ErrorMessage}");
@@ -359,7 +359,7 @@ namespace Highrise
 
             // The crew id comes from the success payload and is null if that payload is absent.
             // The cache categories are cleared only after a successful disband.
-            var crewId = response.Success?.Value.CrewId.JammedString;
+            var crewId = response.Success?.CrewId;
             OACache.RemoveCacheForCategory(OCacheCategory.CrewProfile, crewId);
             OACache.RemoveCacheForCategory(OCacheCategory.CrewMembers, crewId);
             OACache.RemoveCacheForCategory(OCacheCategory.CrewRooms, crewId);
@@ -369,7 +369,7 @@ namespace Highrise
 
         public async Task<CreateCrewResponse> CreateCrew(AsyncContext ctx, CrewConfiguration configuration)
         {
-            var response = await Client.Current.Crew.CreateCrew(new fbs.networking.socket.crew.CreateCrewRequest(
+            var response = await Client.Client.Current.Crew.CreateCrew(new fbs.networking.socket.crew.CreateCrewRequest(
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
@@ -391,17 +391,17 @@ namespace Highrise
 
         public async Task SendCrewInvite(AsyncContext ctx, string userId)
         {
-            await Client.Current.Crew.SendInvite(new SendCrewInvitationRequest(userId));
+            await Client.Client.Current.Crew.SendInvite(new SendCrewInvitationRequest(userId));
         }
 
         public async Task CancelCrewInvite(AsyncContext ctx, string userId, string crewId)
         {
-            await Client.Current.Crew.CancelInvite(new CancelCrewInviteRequest(userId, crewId));
+            await Client.Client.Current.Crew.CancelInvite(new CancelCrewInviteRequest(userId, crewId));
         }
 
         public async Task ChangeCrewMemberRank(AsyncContext ctx, string userId, CrewRank rank)
         {
-            await Client.Current.Crew.SetMemberStatus(new SetMemberStatusRequest(userId, rank));
+            await Client.Client.Current.Crew.SetMemberStatus(new SetMemberStatusRequest(userId, rank));
         }
 
         public async Task<CrewProfile[]> FindCrewsAsync(AsyncContext ctx, string query)
@@ -411,15 +411,15 @@ namespace Highrise
             // limit is asked for.
             queryDesc.Query = string.IsNullOrEmpty(query) ? "*" : query;
             queryDesc.Range = uint.MaxValue;
-            var response = await Client.Current.Crew.FindCrews(new FindCrewsRequest(queryDesc));
+            var response = await Client.Client.Current.Crew.FindCrews(new FindCrewsRequest(queryDesc));
 
-            var resultCount = response.ResultCount;
+            var resultCount = response.CrewProfilesLength;
 
             var results = new CrewProfile[resultCount];
             
             for (int i = 0; i < resultCount; i++)
             {
-                var res = response.Result(i);
+                var res = response.CrewProfiles(i);
                 
                 results[i] = new CrewProfile(ctx, res.Value.Crew);
             }
@@ -429,31 +429,31 @@ namespace Highrise
 
         public async Task<(User[] invitees, bool more)> GetJoinRequests(AsyncContext ctx, uint page)
         {
-            var response = await Client.Current.Crew.GetJoinRequests(new GetJoinRequestsRequest(page));
-            var invitees = new User[response.ResultCount];
-            // ResultCount is read on every iteration. Only the first page of results is returned,
+            var response = await Client.Client.Current.Crew.GetJoinRequests(new GetJoinRequestsRequest(page));
+            var invitees = new User[response.UsersLength];
+            // UsersLength is read on every iteration. Only the first page of results is returned,
             // and the More flag tells the caller whether to request the next page.
-            for (var i = 0; i < response.ResultCount; i ++)
+            for (var i = 0; i < response.UsersLength; i ++)
             {
-                invitees[i] = response.Result(i).Value;
+                invitees[i] = new User(response.Users(i).Value);
             }
-            return (invitees, response.More);
+            return (invitees, response.HasMore);
         }
 
         public async Task<User[]> GetInvitedUsers(AsyncContext ctx, string crewId, string lastInviteeId)
         {
-            var response = await Client.Current.Crew.GetCrewInvites(new GetCrewInvitesRequest(crewId, lastInviteeId));
-            var invitees = new User[response.ResultCount];
-            for (var i = 0; i < response.ResultCount; i ++)
+            var response = await Client.Client.Current.Crew.GetCrewInvites(new GetCrewInvitesRequest(crewId, lastInviteeId));
+            var invitees = new User[response.InviteesLength];
+            for (var i = 0; i < response.InviteesLength; i ++)
             {
-                invitees[i] = response.Result(i).Value;
+                invitees[i] = new User(response.Invitees(i).Value);
             }
             return invitees;
         }
 
         public async Task UpdateCrewAsync(AsyncContext ctx, CrewProfile crewProfile, CrewConfiguration configuration)
         {
-            await Client.Current.Crew.UpdateCrew(new UpdateCrewRequest(
+            await Client.Client.Current.Crew.UpdateCrew(new UpdateCrewRequest(
                 configuration.Name,
                 configuration.Description,
                 configuration.Rules,
@@ -584,13 +584,13 @@ namespace Highrise
 
         public async Task<IEnumerable<CrewEventResult>> GetCrewEventResultsAsync(AsyncContext ctx, string crewId)
         {
-            var response = await Client.Current.Events.GetCrewRecentEventPerformances(new GetCrewRecentEventPerformanceRequest(crewId));
+            var response = await Client.Client.Current.Events.GetCrewRecentEventPerformances(new GetCrewRecentEventPerformanceRequest(crewId));
 
-            var results = new CrewEventResult[response.ResultCount];
+            var results = new CrewEventResult[response.ResultsLength];
 
-            for (int i = 0; i < response.ResultCount; i++)
+            for (int i = 0; i < response.ResultsLength; i++)
             {
-                results[i] = response.Result(i).Value;
+                results[i] = new CrewEventResult(response.Results(i).Value);
             }
             
             return results;
@@ -602,12 +602,12 @@ namespace Highrise
         /// </summary>
         public async Task<CrewEventDetails> GetCrewEventDetailsAsync(AsyncContext ctx, string crewId, string eventId, byte themeIndex, string lastMemberId = null, int lastMemberNumber = 0)
         {
-            var response = await Client.Current.Events.GetCrewEventDetails(new GetCrewEventDetailsRequest(crewId, eventId, themeIndex, lastMemberId, lastMemberNumber));
+            var response = await Client.Client.Current.Events.GetCrewEventDetails(new GetCrewEventDetailsRequest(crewId, eventId, themeIndex, lastMemberId, lastMemberNumber));
 
             var rankCounts = new Dictionary<Rank, int>();
-            var crewMembers = new CrewMemberData[response.MembersCount];
+            var crewMembers = new CrewMemberData[response.MembersLength];
 
-            for (int i = 0; i < response.RankCountsCount; i++)
+            for (int i = 0; i < response.RankCountsLength; i++)
             {
                 var rankCount = response.RankCounts(i).Value;
                 var rank = rankCount.Rank;
@@ -617,15 +617,15 @@ namespace Highrise
                 rankCounts.Add(rank, count);
             }
 
-            for (int i = 0; i < response.MembersCount; i++)
+            for (int i = 0; i < response.MembersLength; i++)
             {
                 var member = response.Members(i).Value;
-                var user = member.User;
+                var user = member;
                 var userName = user.Username;
                 var userId = user.Id;
                 var characterId = user.AvatarId;
-                var rank = member.Rank;
-                var score = member.Score;
+                var rank = response.Ranks(i);
+                var score = response.Tickets(i);
 
                 var crewMemberData = new CrewMemberData(userId, userName, characterId, rank, score);
 
@@ -644,7 +644,7 @@ namespace Highrise
             var users = App.Session.Account.Friends.Friends;
             foreach (var user in users.Values)
             {
-                if (user.ObjectId != evt.UserId) continue;
+                if (user.Id != evt.UserId) continue;
                 user.IsOnline = evt.IsOnline;
                 user.IsInPrivateRoom = evt.IsInPrivateRoom;
                 return;

@@ -24,6 +24,10 @@ namespace Highrise
         {
         }
 
+        /// <summary>The member of a server table: its user and rank.</summary>
+        public static CrewMember FromServerData(fbs.crew.CrewMember member) =>
+            new CrewMember(member.User is { } user ? new User(user) : null, member.Rank);
+
         /// <summary>
         /// Always returns false for every member.
         /// </summary>

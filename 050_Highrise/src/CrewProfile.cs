@@ -36,6 +36,22 @@ namespace Highrise
             _descriptionLanguage = profile.DescriptionLanguage;
         }
 
+        /// <summary>The profile of the crew of a server table (fetched in ctx), with nothing more known.</summary>
+        public CrewProfile(AsyncContext ctx, fbs.crew.Crew? crew)
+        {
+            _crew = crew is { } value ? new Crew(value) : null;
+            _description = _crew?.Description;
+            _permissions = Array.Empty<fbs.crew.CrewPermission>();
+        }
+
+        /// <summary>The profile of crew with its description, with nothing more known.</summary>
+        public CrewProfile(Crew crew, string description)
+        {
+            _crew = crew;
+            _description = description;
+            _permissions = Array.Empty<fbs.crew.CrewPermission>();
+        }
+
         /// <summary>
         /// This overload takes no description language parameter.
         /// </summary>

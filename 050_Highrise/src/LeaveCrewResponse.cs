@@ -9,6 +9,20 @@ namespace Highrise {
 		private readonly bool isLastAdmin;
 		public bool IsLastAdmin => isLastAdmin;
 
+		/// <summary>Whether the user left the crew.</summary>
+		public bool Succeeded { get; private set; }
+
+		/// <summary>The user left the crew.</summary>
+		public static LeaveCrewResponse Success => new LeaveCrewResponse(true);
+
+		/// <summary>The server refused the leave.</summary>
+		public static LeaveCrewResponse Fail => new LeaveCrewResponse(false);
+
+		private LeaveCrewResponse(bool succeeded)
+		{
+			Succeeded = succeeded;
+		}
+
 		public LeaveCrewResponse(fbs.networking.socket.crew.QuitCrewResponse response) { }
 	}
 }

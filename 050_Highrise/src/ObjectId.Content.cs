@@ -20,6 +20,9 @@ namespace Highrise
                 BitConverter.ToInt32(hash.Slice(4, 4)),
                 BitConverter.ToInt32(hash.Slice(8, 4)));
         }
+
+        /// <summary>The id of a text by its SHA-256 (see FromContent).</summary>
+        public static ObjectId Sha256String(string text) => FromContent(text);
     }
 
     /// <summary>Content ids of texts and JSON.</summary>

@@ -13,5 +13,10 @@ namespace Highrise
         /// Whether the user is online, as the view that built this user last saw it.
         /// </summary>
         public bool IsOnline { get; set; }
+
+        /// <summary>
+        /// Whether the user is in a private room, as the view that built this user last saw it.
+        /// </summary>
+        public bool IsInPrivateRoom { get; set; }
     }
 }

@@ -30,6 +30,26 @@ namespace Highrise
             {
             }
 
+            /// <summary>The signed-in session: its account.</summary>
+            public static class Session
+            {
+                public static SessionAccount Account { get; } = new SessionAccount();
+            }
+
+            /// <summary>The signed-in account: its user (the local user) and the friends kept of it by id.</summary>
+            public sealed class SessionAccount
+            {
+                public User User => Highrise.User.Local;
+
+                public AccountFriends Friends { get; } = new AccountFriends();
+            }
+
+            /// <summary>The account's friends by user id, each as last seen.</summary>
+            public sealed class AccountFriends
+            {
+                public System.Collections.Generic.Dictionary<string, User> Friends { get; } = new System.Collections.Generic.Dictionary<string, User>();
+            }
+
             public static class Platform
             {
                 /// <summary>The last frame's duration in seconds, scaled by the time scale.</summary>

@@ -257,7 +257,6 @@ namespace Highrise.DesignSystem { }
 namespace Highrise.DesignSystem.Data { }
 namespace Highrise.Designs { }
 namespace Highrise.Desktop.Generated.Bindings { }
-namespace Highrise.Desync { }
 namespace Highrise.Developer { }
 namespace Highrise.Dialog { }
 namespace Highrise.Dialogs { }

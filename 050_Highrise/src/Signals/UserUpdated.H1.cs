@@ -11,5 +11,13 @@ namespace Highrise.Signals
         /// The changed user, carrying its new state.
         /// </summary>
         public User profile => User;
+
+        public string UserId => User?.Id;
+
+        /// <summary>Whether the changed user is online now.</summary>
+        public bool IsOnline => User?.IsOnline ?? false;
+
+        /// <summary>Whether the changed user is in a private room now.</summary>
+        public bool IsInPrivateRoom => User?.IsInPrivateRoom ?? false;
     }
 }

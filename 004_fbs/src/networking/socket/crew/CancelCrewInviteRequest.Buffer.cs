@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct CancelCrewInviteRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for withdrawing the user's invitation to the crew, built in a buffer of its own (its root table).</summary>
   public CancelCrewInviteRequest(string userId, string crewId)
   {

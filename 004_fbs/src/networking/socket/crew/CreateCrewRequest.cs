@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// Crew creation; name, flag and description are all required, open defaults to false.
 /// </summary>
-public struct CreateCrewRequest : IFlatbufferObject
+public partial struct CreateCrewRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

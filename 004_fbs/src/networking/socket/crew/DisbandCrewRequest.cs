@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// No fields: StartTable(0) still yields a valid empty table.
 /// </summary>
-public struct DisbandCrewRequest : IFlatbufferObject
+public partial struct DisbandCrewRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

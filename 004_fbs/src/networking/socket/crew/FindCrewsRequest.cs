@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// Crew search by name; the name is optional.
 /// </summary>
-public struct FindCrewsRequest : IFlatbufferObject
+public partial struct FindCrewsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct GetCrewInvitesRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for the crew's invitees after lastInviteeId (null: from the first), built in a buffer of its own (its root table).</summary>
   public GetCrewInvitesRequest(string crewId, string lastInviteeId)
   {

@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct GetCrewMembersRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for the crew's members, first page, built in a buffer of its own (its root table).</summary>
   public GetCrewMembersRequest(string crewId)
   {

@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct GetCrewProfileRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for the crew's profile, built in a buffer of its own (its root table).</summary>
   public GetCrewProfileRequest(string crewId)
   {

@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct JoinCrewRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for joining the crew, built in a buffer of its own (its root table).</summary>
   public JoinCrewRequest(string crewId)
   {

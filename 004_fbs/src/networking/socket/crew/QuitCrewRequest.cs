@@ -1,7 +1,7 @@
 using Google.FlatBuffers;
 
 namespace fbs.networking.socket.crew {
-public struct QuitCrewRequest : IFlatbufferObject
+public partial struct QuitCrewRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

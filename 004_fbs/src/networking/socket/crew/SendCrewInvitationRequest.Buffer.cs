@@ -5,6 +5,8 @@ namespace fbs.networking.socket.crew
 
 public partial struct SendCrewInvitationRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for inviting the user to the sender's crew, built in a buffer of its own (its root table).</summary>
   public SendCrewInvitationRequest(string userId)
   {

@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.crew;
 
-public struct UpdateCrewRequest : IFlatbufferObject
+public partial struct UpdateCrewRequest : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -354,7 +354,7 @@ public struct GetCrewEventDetailsResponse : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001556")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   [Cpp2ILInjected.Token(Token = "0x17000623")]
   public string EventTitle
@@ -426,6 +426,12 @@ public struct GetCrewEventDetailsResponse : IFlatbufferObject
     [Cpp2ILInjected.Address(RVA = "0xF71DB0", Offset = "0xF705B0", Length = "0x34")]
     get { return 0; }
   }
+
+  // After the last slot (Tickets, 6): each member's rank (7), and how many members reached each rank (8).
+  public fbs.characters.Rank Ranks(int j) { int o = __p.__offset(18); return o != 0 ? (fbs.characters.Rank)__p.bb.Get(__p.__vector(o) + j * 1) : (fbs.characters.Rank)0; }
+  public int RanksLength { get { int o = __p.__offset(18); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public RankCount? RankCounts(int j) { int o = __p.__offset(20); return o != 0 ? (RankCount?)(new RankCount()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int RankCountsLength { get { int o = __p.__offset(20); return o != 0 ? __p.__vector_len(o) : 0; } }
 }
 
 /// <summary>

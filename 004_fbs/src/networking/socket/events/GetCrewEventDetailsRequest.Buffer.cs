@@ -5,6 +5,8 @@ namespace fbs.networking.socket.events
 
 public partial struct GetCrewEventDetailsRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>
   /// A request for the crew's details in one theme of the event, its members from the cursor on
   /// (lastMemberId and lastMemberNumber: the last member the caller holds; null and 0 from the

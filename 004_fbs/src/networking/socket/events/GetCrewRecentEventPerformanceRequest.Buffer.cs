@@ -5,6 +5,8 @@ namespace fbs.networking.socket.events
 
 public partial struct GetCrewRecentEventPerformanceRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for the crew's recent event results, built in a buffer of its own (its root table).</summary>
   public GetCrewRecentEventPerformanceRequest(string crewId)
   {

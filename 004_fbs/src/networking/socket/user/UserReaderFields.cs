@@ -10,6 +10,8 @@ namespace fbs.user
 	{
 		public bool IsAgeBelow18 { get { int o = __p.__offset(34); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 		public bool IsPrivateAccount { get { int o = __p.__offset(36); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+		/// <summary>The id of the user's avatar (their character), after the last slot (17).</summary>
+		public string AvatarId { get { int o = __p.__offset(38); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 	}
 
 	public partial struct UserStatus

@@ -5,6 +5,8 @@ namespace fbs.networking.socket.room.iso
 
 public partial struct GetCrewRoomsRequestV2
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for that page of the crew's rooms, built in a buffer of its own (its root table).</summary>
   public GetCrewRoomsRequestV2(string crewId, uint page)
   {

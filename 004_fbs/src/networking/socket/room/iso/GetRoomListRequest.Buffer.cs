@@ -5,6 +5,8 @@ namespace fbs.networking.socket.room.iso
 
 public partial struct GetRoomListRequest
 {
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+
   /// <summary>A request for that page of the crew's room list, built in a buffer of its own (its root table).</summary>
   public GetRoomListRequest(string crewId, uint page)
   {
