@@ -332,6 +332,7 @@ namespace Highrise.UI
         {
             if (IsDisplayed)
             {
+                DisplayCount++;
                 OnDisplayBegin();
                 DisplayBegin?.Invoke(this);
                 LuaDisplayBegin?.Invoke(this);

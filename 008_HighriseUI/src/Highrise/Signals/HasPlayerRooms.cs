@@ -1,0 +1,9 @@
+namespace Highrise.Signals
+{
+    /// <summary>
+    /// The local user's room list came back with rooms.
+    /// </summary>
+    public struct HasPlayerRooms : ISignal
+    {
+    }
+}
