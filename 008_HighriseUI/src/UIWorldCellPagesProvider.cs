@@ -29,6 +29,15 @@ namespace Highrise.UI
         /// A null item array counts as zero cells instead of throwing.
         /// </summary>
         public int Count => _items?.Length ?? 0;
+
+        /// <summary>The cells made for the provider's page, in the order they were made.</summary>
+        public System.Collections.Generic.List<UIView> Cells { get; } = new System.Collections.Generic.List<UIView>();
+
+        /// <summary>The index of a cell of Cells; -1 for another.</summary>
+        public int GetCellIndex(UIView cell) => Cells.IndexOf(cell);
+
+        /// <summary>Binds the cell to the entry at index (see BindCell).</summary>
+        public void Bind(UIView cell, int index) => BindCell(cell, index);
         public UIWorldCellPagesProvider(UIWorldPagesEntry[] items, Func<UIWorldPagesEntry, int> cellType, Func<UIWorldPagesEntry, UIView> cellFactory, Action<UIView, UIWorldPagesEntry> bindCell)
         {
             _items = items;

@@ -20,6 +20,14 @@ namespace Highrise.UI
         /// <summary>
         /// Cells are kept as they are, shown or not, whatever their visibility.
         /// </summary>
-        IgnoreVisibility
+        IgnoreVisibility,
+        /// <summary>
+        /// Cells are kept in a pool of their type once they are not shown, and taken from it again.
+        /// </summary>
+        Pool,
+        /// <summary>
+        /// A new cell is made each time one is shown; none is kept for re-use.
+        /// </summary>
+        Instantiate
     }
 }

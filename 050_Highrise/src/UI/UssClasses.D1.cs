@@ -5,6 +5,7 @@ namespace Highrise.UI
         // Interactive-state classes a view turns on to react to hover and press.
         public const string Hoverable = "hoverable";
         public const string Pressable = "pressable";
+        public const string Focusable = "focusable";
 
         // State classes: a toggled filter is active, a chosen tab selected.
         public const string Active = "active";
