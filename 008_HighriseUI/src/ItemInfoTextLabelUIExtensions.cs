@@ -1,5 +1,6 @@
 using Highrise.Catalog;
 using Highrise.Client;
+using Peltabex.Localization;
 
 namespace Highrise.UI
 {

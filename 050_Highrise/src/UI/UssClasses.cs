@@ -16,7 +16,7 @@ namespace Highrise.UI
     /// <summary>
     /// USS class names of the interactive states that controls share.
     /// </summary>
-    public static class UssClass
+    public static partial class UssClass
     {
         public const string ButtonInteractable = "button--interactable";
     }
