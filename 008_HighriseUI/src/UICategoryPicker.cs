@@ -29,7 +29,7 @@ namespace Highrise.UI
 
         private List<RoomCategoriesMapping> _mappings;
 
-        public IScrollView ScrollView => _chatSection;
+        public IScrollView ScrollView => _chatSection.Collection?.ScrollView;
 
         public static UICategoryPicker Instantiate(IEnumerable<RoomCategoriesMapping> mappings)
         {
@@ -74,17 +74,17 @@ namespace Highrise.UI
         {
             // Expects a mapping for each of the four categories; the section title and cells read
             // straight from the mapping found.
-            var mapping = _mappings.Find(mapping => mapping.Category.Type == category);
+            var mapping = _mappings.Find(mapping => mapping.Category == category);
             var title = section.Find<UILabel>("section-title");
-            title.BindText(mapping.Category.Name);
-            section.Provider = new UICollection.Provider(
+            title.BindText(mapping.Category.ToString());
+            section.Provider = new UICollectionDelegateProvider(
                 i => UICategoryCell.Instantiate(),
                 (view, i) =>
                 {
                     var cell = view as UICategoryCell;
                     // Cell index maps directly to subcategory index within this mapping.
-                    var subcategory = mapping.Subcategories[i];
-                    cell.BindSubcategory(subcategory, subcategory.Key == SelectedKey, i == 0, i == mapping.Subcategories.Count - 1);
+                    var subcategory = mapping.RoomSubcategories[i];
+                    cell.BindSubcategory(subcategory, subcategory.Key == SelectedKey, i == 0, i == mapping.RoomSubcategories.Length - 1);
                     // The tap closure is replaced on each bind so a reused cell selects the
                     // subcategory it now shows.
                     cell.OnTap = () => OnSubcategorySelected(subcategory);
@@ -99,7 +99,7 @@ namespace Highrise.UI
             {
                 Subcategory = subcategory,
             });
-            CloseMenu();
+            PopState();
         }
 
         public class UxmlFactory : UxmlViewFactory<UICategoryPicker, UxmlTraits>

@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UITipJarMessageCell : UIView
+    public partial class UITipJarMessageCell : UIView
     {
         private const string TipJarExpensive = "tip-jar-message-cell__expensive";
         private const int ExpensiveTipAmount = 5000;

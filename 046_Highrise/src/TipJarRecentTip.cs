@@ -6,7 +6,7 @@ namespace Highrise
 	/// <summary>
 	/// One entry in a room tip jar's recent-tips list, built from the room server message.
 	/// </summary>
-	public class TipJarRecentTip
+	public partial class TipJarRecentTip
 	{
 		private string id;
 
@@ -38,6 +38,15 @@ namespace Highrise
 		/// </summary>
 		public TipJarRecentTip(fbs.room.TipJarRecentTip recentTip, ICachedDescriptorProvider descriptorProvider)
 		{
+			Id = recentTip.Id;
+			Message = recentTip.Message;
+			MessageLanguage = recentTip.MessageLanguage;
+			Tipper = recentTip.Tipper is { } tipperData ? new User(tipperData) : null;
+			TippedAt = DateTimeOffset.FromUnixTimeSeconds(recentTip.TippedAt).UtcDateTime;
+			Item = recentTip.Item is { } cost ? new CurrencyCostDescriptor(cost, descriptorProvider) : null;
+			receiverId = recentTip.ReceiverId;
+			tipType = recentTip.TipType;
+			cheatIndicator = recentTip.CheatIndicator;
 		}
 	}
 }
