@@ -55,7 +55,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _transitionKey = Client.Signal.ViewKeys.UIRoomSettings;
+            _transitionKey = Client.ClientSignals.ViewKeys.UIRoomSettings;
             ConfigureSection(_chatSection, DirectoryRoomCategory.Chat);
             ConfigureSection(_gamesSection, DirectoryRoomCategory.Games);
             ConfigureSection(_tradeSection, DirectoryRoomCategory.Trade);
