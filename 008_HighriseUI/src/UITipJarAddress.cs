@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// Identifies one tip jar. Room and instance fall back to the current room when not given, so a
     /// default address resolves against whatever room is current at the time of each read.
     /// </summary>
-    public struct UITipJarAddress
+    public partial struct UITipJarAddress
     {
         private readonly string _tipJarId;
         private string _roomId;

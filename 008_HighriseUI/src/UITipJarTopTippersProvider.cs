@@ -35,21 +35,21 @@ namespace Highrise.UI {
 			// A full page means more may follow; e.g. page 2 with 15 returned gives cursor 45 and
 			// hasMore true, while 7 returned ends the list.
 			return new PrefetchResult<TipJarTopTipper> {
-				items = topTippers.tippers,
+				Items = topTippers.tippers,
 				cursor = pageIndex * pageSize + topTippers.count,
-				hasMore = topTippers.count == pageSize,
+				HasMore = topTippers.count == pageSize,
 				fraction = 1f
 			};
 		}
 
 		public override void BindCell(UIView cell, int index) {
-			var c = cell as UITipJarTopTipperCell;
+			var c = cell as UITipJarTipperCell;
 
-			if (items.Count > index) {
-				var topTipper = items[index];
+			if (Items.Count > index) {
+				var topTipper = Items[index];
 
 				// Rank is one-based, so index 0 shows as 1.
-				c.Populate(index + 1, topTipper);
+				c.Bind(topTipper, index + 1);
 
 				return;
 			}
@@ -59,7 +59,7 @@ namespace Highrise.UI {
 			if (index > 0 && HasMore) {
 				// A null placeholder reserves the slot being fetched so the next bind at this
 				// index does not start another fetch.
-				items.Add(null);
+				Items.Add(null);
 
 				FetchMoreAsync().Forget();
 			}
@@ -67,7 +67,7 @@ namespace Highrise.UI {
 
 		protected override UIView AsyncCellForIndex(int index) {
 			if (_address.isAvailable)
-				return CreateCell<UITipJarTopTipperCell>();
+				return CreateCell<UITipJarTipperCell>();
 			else
 				return EmptyCell;
 		}

@@ -15,6 +15,8 @@ namespace Highrise
 
 		public TipJarTopTipper(fbs.room.TipJarTopTipper topTipper)
 		{
+			User = topTipper.User is { } userData ? new User(userData) : null;
+			TotalTipped = CurrencyCost.From(topTipper.TotalTipped);
 		}
 	}
 }

@@ -3,7 +3,7 @@ namespace Highrise
 	/// <summary>
 	/// One page of a tip jar's top tippers; HasMore signals further pages.
 	/// </summary>
-	public class TipJarTopTippersResult
+	public partial class TipJarTopTippersResult
 	{
 		private readonly bool hasMore;
 
@@ -15,6 +15,10 @@ namespace Highrise
 
 		public TipJarTopTippersResult(fbs.networking.socket.room.tip_jar.GetTopTippersResponse fbs)
 		{
+			hasMore = fbs.HasMore;
+			topTippers = new TipJarTopTipper[fbs.TopTippersLength];
+			for (var i = 0; i < topTippers.Length; i++)
+				topTippers[i] = new TipJarTopTipper(fbs.TopTippers(i).Value);
 		}
 	}
 }
