@@ -13,7 +13,7 @@ namespace Highrise.UI
    /// Banner with text, an optional icon, an optional link and a dismiss control. Fields are only
    /// pushed to the bound elements by UpdateUI, so setters take effect on the next display.
    /// </summary>
-   public class UIHint : UIView
+   public partial class UIHint : UIView
    {
       public class UxmlFactory : UxmlViewFactory<UIHint, UxmlTraits>
       {

@@ -28,7 +28,7 @@ namespace Highrise.UI
 
 		public static UITipMessage Instantiate(TipSelectionMode mode, string message = null, Action<string> onMessageSaved = null)
 		{
-			UITipMessage tipMessage = UICanvas.current.Push<UITipMessage>();
+			UITipMessage tipMessage = UINavigation.Instance.Push<UITipMessage>();
 			tipMessage._mode = mode;
 			// The hint text branches on this flag, but only after the mode check, so the low-tip
 			// wording is never reached.

@@ -17,7 +17,10 @@ namespace Highrise
 		/// <summary>When the tip was made, as a round-trip date text.</summary>
 		public string createdAt => TippedAt.ToString("o");
 
-		public int gold => Item?.Amount ?? 0;
+		public int gold => amount;
+
+		/// <summary>The tip's amount (of its item's currency).</summary>
+		public int amount => Item?.Amount ?? 0;
 
 		public float cheatIndicator { get; }
 	}

@@ -18,6 +18,10 @@ namespace Highrise
 
 		public TipJarRecentTipsResult(fbs.networking.socket.room.tip_jar.GetRecentTipsResponse fbs, ICachedDescriptorProvider descriptorProvider)
 		{
+			hasMore = fbs.HasMore;
+			recentTips = new TipJarRecentTip[fbs.RecentTipsLength];
+			for (var i = 0; i < recentTips.Length; i++)
+				recentTips[i] = new TipJarRecentTip(fbs.RecentTips(i).Value, descriptorProvider);
 		}
 	}
 }

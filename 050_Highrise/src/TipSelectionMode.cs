@@ -7,5 +7,6 @@ public enum TipSelectionMode
 {
     Inbox,
     VW,
-    TipJar
+    TipJar,
+    HighTip
 }
