@@ -34,7 +34,7 @@ namespace Highrise.UI
         {
             // Hiding the drawer by any route, such as a swipe, goes through this handler and
             // dismisses the whole view.
-            _drawer.OnStateChange((newState) => { OnDrawerStateChange(newState); });
+            _drawer.OnStateChange += (newState) => { OnDrawerStateChange(newState); };
             _commentList.canScroll = true;
 
             RegisterDismissButton(_drawer.dismissButton);
@@ -70,9 +70,9 @@ namespace Highrise.UI
         private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
         {
             // Only the Hide state dismisses; every other drawer state is ignored.
-            if (state == UIBottomDrawer.DrawerStateChange.Hide)
+            if (state.NewState == UIBottomDrawer.DrawerState.Collapsed)
             {
-                _ = Dismiss();
+                Dismiss();
             }
         }
 
