@@ -1,6 +1,7 @@
 using Highrise.Daily;
 using Highrise.Lua;
 using UnityEngine;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -8,7 +9,7 @@ namespace Highrise.UI
     {
         public static void Show()
         {
-            var optionsMenu = UI.Open<UIOptionsMenu>().Bind(
+            var optionsMenu = RootView.Open<UIOptionsMenu>().Bind(
                 "Share",
                 new UIOptionsMenu.Option { name = "Photo Post", value = "photo" },
                 new UIOptionsMenu.Option { name = "Text Post", value = "text" }
@@ -48,7 +49,7 @@ namespace Highrise.UI
         private static void OpenTextPost()
         {
             // A null post opens the editor for a new text post.
-            UI.Open<UIPost>().BindPost(null);
+            RootView.Open<UIPost>().BindPost(null);
         }
 
         private static void OpenPhotoPost()
@@ -64,7 +65,7 @@ namespace Highrise.UI
                         }
 
 
-                        UI.Open<UIPost>().BindCameraStagedPost(content);
+                        RootView.Open<UIPost>().BindCameraStagedPost(content);
                         return;
                     },
                 null);
