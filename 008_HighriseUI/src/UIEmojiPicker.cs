@@ -170,11 +170,11 @@ namespace Highrise.UI
             var tabsData = new (string iconClass, EmojiUtils.EmojiCategory category)[]
             {
                 ("search-zoom-in", EmojiUtils.EmojiCategory.All),
-                ("smiley-wink", EmojiUtils.EmojiCategory.SmileysAndEmotion),
-                ("paw", EmojiUtils.EmojiCategory.AnimalsAndNature),
-                ("tacos", EmojiUtils.EmojiCategory.FoodAndDrink),
+                ("smiley-wink", EmojiUtils.EmojiCategory.Smileys),
+                ("paw", EmojiUtils.EmojiCategory.Animals),
+                ("tacos", EmojiUtils.EmojiCategory.Food),
                 ("football", EmojiUtils.EmojiCategory.Activities),
-                ("airplane-1", EmojiUtils.EmojiCategory.TravelAndPlaces),
+                ("airplane-1", EmojiUtils.EmojiCategory.Travel),
                 ("umbrella", EmojiUtils.EmojiCategory.Objects),
                 ("smiley-angry", EmojiUtils.EmojiCategory.Symbols),
                 ("flag-pennant", EmojiUtils.EmojiCategory.Flags)
@@ -221,7 +221,7 @@ namespace Highrise.UI
         {
             // Skip search tab for initial "All" category display
             if (category == EmojiUtils.EmojiCategory.All &&
-                _allEmojis[category].Count == EmojiUtils.Contents.Length)
+                _allEmojis[category].Count == EmojiUtils.Contents.Count())
             {
                 return;
             }
@@ -327,15 +327,15 @@ namespace Highrise.UI
             }
             
             SetupEmojis(_frequentlyUsed, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.FrequentlyUsed, out var frequentlyUsed) ? frequentlyUsed : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:frequently_used"), EmojiSelected);
-            SetupEmojis(_smileys, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.SmileysAndEmotion, out var emojis1) ? emojis1 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:smiley_and_emotions"),
+            SetupEmojis(_smileys, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Smileys, out var emojis1) ? emojis1 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:smiley_and_emotions"),
                 EmojiSelected);
-            SetupEmojis(_animals, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.AnimalsAndNature, out var emojis2) ? emojis2 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:animals_and_nature"),
+            SetupEmojis(_animals, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Animals, out var emojis2) ? emojis2 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:animals_and_nature"),
                 EmojiSelected);
-            SetupEmojis(_food, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.FoodAndDrink, out var emojis3) ? emojis3 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:food_and_drink"),
+            SetupEmojis(_food, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Food, out var emojis3) ? emojis3 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:food_and_drink"),
                 EmojiSelected);
             SetupEmojis(_activities, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Activities, out var emojis4) ? emojis4 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:activities"),
                 EmojiSelected);
-            SetupEmojis(_travel, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.TravelAndPlaces, out var emojis5) ? emojis5 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:travel_and_places"),
+            SetupEmojis(_travel, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Travel, out var emojis5) ? emojis5 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:travel_and_places"),
                 EmojiSelected);
             SetupEmojis(_objects, categoryContents.TryGetValue(EmojiUtils.EmojiCategory.Objects, out var emojis6) ? emojis6 : Array.Empty<EmojiUtils.EmojiData>(), LocalizationService.Get("emoji_picker:objects"),
                 EmojiSelected);
@@ -375,9 +375,9 @@ namespace Highrise.UI
 
             EmojiUtils.EmojiCategory[] availableCategories =
             {
-                EmojiUtils.EmojiCategory.SmileysAndEmotion, EmojiUtils.EmojiCategory.AnimalsAndNature,
-                EmojiUtils.EmojiCategory.FoodAndDrink, EmojiUtils.EmojiCategory.Activities,
-                EmojiUtils.EmojiCategory.TravelAndPlaces, EmojiUtils.EmojiCategory.Objects,
+                EmojiUtils.EmojiCategory.Smileys, EmojiUtils.EmojiCategory.Animals,
+                EmojiUtils.EmojiCategory.Food, EmojiUtils.EmojiCategory.Activities,
+                EmojiUtils.EmojiCategory.Travel, EmojiUtils.EmojiCategory.Objects,
                 EmojiUtils.EmojiCategory.Symbols, EmojiUtils.EmojiCategory.Flags
             };
 
@@ -403,11 +403,11 @@ namespace Highrise.UI
             _categoryHeights = new[]
             {
                 _frequentlyUsed.style.display == DisplayStyle.Flex && _frequentlyUsed.resolvedStyle.height > 0f ? _frequentlyUsed.resolvedStyle.height + 28 : 0f,
-                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.SmileysAndEmotion, 0f),
-                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.AnimalsAndNature, 0f),
-                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.FoodAndDrink, 0f),
+                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Smileys, 0f),
+                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Animals, 0f),
+                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Food, 0f),
                 categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Activities, 0f),
-                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.TravelAndPlaces, 0f),
+                categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Travel, 0f),
                 categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Objects, 0f),
                 categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Symbols, 0f),
                 categoryHeights.GetValueOrDefault(EmojiUtils.EmojiCategory.Flags, 0f)
@@ -475,7 +475,7 @@ namespace Highrise.UI
         }
     }
 
-    public class UIEmojiPickerSection : UICollectionSection
+    public partial class UIEmojiPickerSection : UICollectionSection
     {
         [Preserve]
         public new class UxmlFactory : UnityEngine.UIElements.UxmlFactory<UIEmojiPickerSection, UICollectionSection.UxmlTraits> { }

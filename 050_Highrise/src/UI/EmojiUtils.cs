@@ -265,6 +265,7 @@ namespace Highrise.UI
             Objects = 7,
             Symbols = 8,
             Flags = 9,
+            All = 10,
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Highrise.Client
                  IsService = true,
                  Include = new string[] { "Highrise.Localization" }
         ), LuaSingleton("LocalizationService.Get")]
-    public class LocalizationService
+    public partial class LocalizationService
     {
         private GameClient _client;
 
