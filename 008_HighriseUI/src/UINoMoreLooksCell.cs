@@ -16,7 +16,7 @@ namespace Highrise.UI {
 
 			// Despite the name this is a TimeSpan; Days and Hours are its whole components, not
 			// totals.
-			var daysSinceLastLook = App.Game.Feed.UtcNow - App.Game.Feeds.OotdMaker.CreationTime;
+			var daysSinceLastLook = Game.Feed.UtcNow - Game.Feeds.OotdMaker.CreationTime;
 
 			// Exactly one day (e.g. 1 day 5 hours) fails Days > 1 and falls to the Hours check,
 			// which sees 5; 1 day 1 hour shows the recent text.
