@@ -42,7 +42,7 @@ namespace Highrise.UI
                 uICount.Visible = false;
                 uICount.Value = _rewards[i].m_bx;
                 uICount.cig = UICount.IconType.Currency;
-                _cells.Add(uICount);
+                Cells.Add(uICount);
             }
         }
 

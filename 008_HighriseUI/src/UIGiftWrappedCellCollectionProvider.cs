@@ -37,7 +37,7 @@ namespace Highrise.UI
                 Width = 600
             });
             // Exactly one cell is ever added, so only index 0 is requested.
-            _cells.Add(UICount.m_cb<UIWrappedGiftsCell>());
+            Cells.Add(UICount.m_cb<UIWrappedGiftsCell>());
         }
 
         public override UIView CellForIndex(int index)

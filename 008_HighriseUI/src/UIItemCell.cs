@@ -16,7 +16,7 @@ namespace Highrise.UI
 	/// Item cell for one clothing entry; it also supplies the style pages shown by its page view,
 	/// one per style index.
 	/// </summary>
-	public class UIItemCell : UIRecyclableCell,
+	public partial class UIItemCell : UIRecyclableCell,
 		UIPageViewProvider
 	{
 		public class UxmlFactory : UxmlFactory<UIItemCell, VisualElement.UxmlTraits> { }

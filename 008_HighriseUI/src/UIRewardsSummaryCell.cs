@@ -2,7 +2,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIRewardsSummaryCell : UIView
+    public partial class UIRewardsSummaryCell : UIView
     {
         [Bind] private VisualElement _newItemBadge;
         [Bind] private UIItemCard _itemCard;

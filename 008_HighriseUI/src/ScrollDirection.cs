@@ -1,0 +1,11 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The axis a collection's cells run along and scroll on.
+    /// </summary>
+    public enum ScrollDirection
+    {
+        Vertical,
+        Horizontal
+    }
+}

@@ -1,0 +1,51 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// A count shown as a number beside the icon of its kind.
+    /// </summary>
+    public class UICount : UIView
+    {
+        public enum IconType
+        {
+            None,
+            Currency
+        }
+
+        private readonly Label _label = new Label { name = "Value" };
+        private int _value;
+
+        /// <summary>The kind of thing counted; its icon is shown through the USS class count--KIND.</summary>
+        public IconType cig
+        {
+            get => _iconType;
+            set
+            {
+                EnableInClassList("count--" + _iconType.ToString().ToLowerInvariant(), false);
+                _iconType = value;
+                EnableInClassList("count--" + value.ToString().ToLowerInvariant(), true);
+            }
+        }
+        private IconType _iconType;
+
+        public int Value
+        {
+            get => _value;
+            set
+            {
+                _value = value;
+                _label.text = value.ToString();
+            }
+        }
+
+        public UICount()
+        {
+            AddToClassList("count");
+            Add(_label);
+        }
+
+        /// <summary>A new view of type T.</summary>
+        public static T m_cb<T>() where T : UIView, new() => Instantiate<T>();
+    }
+}
