@@ -14,7 +14,7 @@ namespace Highrise.UI
         }
 
         private readonly Label _label = new Label { name = "Value" };
-        private int _value;
+        private object _value;
 
         /// <summary>The kind of thing counted; its icon is shown through the USS class count--KIND.</summary>
         public IconType cig
@@ -29,13 +29,14 @@ namespace Highrise.UI
         }
         private IconType _iconType;
 
-        public int Value
+        /// <summary>The count: a number, or items (shown as how many there are).</summary>
+        public object Value
         {
             get => _value;
             set
             {
                 _value = value;
-                _label.text = value.ToString();
+                _label.text = (value is System.Array items ? items.Length : value)?.ToString();
             }
         }
 

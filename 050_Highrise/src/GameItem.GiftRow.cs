@@ -2,8 +2,8 @@ namespace Highrise
 {
     public partial class GameItem
     {
-        /// <summary>The count of the item, as a gift's row shows it (its Amount).</summary>
-        public int m_bx => Amount;
+        /// <summary>What the item carries as a gift: the items it wraps when it holds any, else its amount.</summary>
+        public object m_bx => Items.Length > 0 ? Items : Amount;
 
         /// <summary>The item a gift's reward summary shows: this item.</summary>
         public GameItem m_a8 => this;
