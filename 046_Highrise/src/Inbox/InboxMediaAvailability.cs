@@ -1,11 +1,16 @@
 namespace Highrise.Inbox {
 	/// <summary>
-	/// Any value other than Available names the reason media is blocked.
+	/// UnavailableIsMinor and UnavailableIsNotPremium name the reason media is blocked; the values
+	/// after them are the level of media a user may send.
 	/// </summary>
 	public enum InboxMediaAvailability {
 		Available,
 		UnavailableIsMinor,
 		UnavailableIsNotPremium,
+		// All media (an adult), low-resolution only (a premium subscriber) or none.
+		Unlimited,
+		LowResolution,
+		None,
 	}
 
 }
