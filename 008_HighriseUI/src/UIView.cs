@@ -70,6 +70,9 @@ namespace Highrise.UI
 
         public bool IsDisplayed { get; private set; }
 
+        /// <summary>Whether the view has been displayed at least once.</summary>
+        public bool HasBeenDisplayed { get; private set; }
+
         public bool IsRunningAsync => _runContext != null && !_runContext.IsCompleted;
 
         /// <summary>The context of the work the view runs (RunAsync); null while it has run none.</summary>
@@ -392,6 +395,7 @@ namespace Highrise.UI
             }
 
             IsDisplayed = displayed;
+            HasBeenDisplayed |= displayed;
             OnDisplayChanged();
         }
 

@@ -81,6 +81,8 @@ namespace Highrise.UI
         /// </summary>
         public bool IsFullScreen => _background.ClassListContains("popup__background__dimmed");
         public bool IsClosing => _isClosing;
+        /// <summary>Closed once dismissed: its background is off the root.</summary>
+        public bool IsClosed => _background.parent == null;
         private bool _isClosing;
         /// <summary>
         /// Protected so popups come only from Empty, Open or a popup subclass (a modal popup, a
