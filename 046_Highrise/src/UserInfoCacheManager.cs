@@ -8,6 +8,6 @@ namespace Highrise
 	{
 		public static UserInfoCacheManager Instance { get; } = new UserInfoCacheManager();
 
-		public UserProfile CachedUserInfo => UserManager.Instance.LocalUser?.UserProfile;
+		public UserProfile CachedUserInfo => UserManager.Instance?.LocalUser?.UserProfile;
 	}
 }
