@@ -17,16 +17,16 @@ namespace Highrise
 
         public static string GenerateSignature(NewUserInfo userInfo, string deviceId)
         {
-            if (userInfo.ReferralUsername.Length == 0)
+            if (userInfo.ReferralCode.Length == 0)
                 return SignatureV1.GenerateSignature(userInfo, deviceId);
 
             var timestamp = Convert.ToString(Timestamp.ToEpochMilliseconds(DateTime.UtcNow), 16).PadLeft(TimestampLength, '0');
             var outfitDescriptorIds = (string[])null;
 
             if (!userInfo.Outfit.IsDefaultOutfit())
-                outfitDescriptorIds = userInfo.Outfit.Select(c => c.DescriptorId).ToArray();
+                outfitDescriptorIds = userInfo.Outfit.Select(c => c.Id).ToArray();
 
-            return GenerateSignature(userInfo.Username, timestamp, deviceId, outfitDescriptorIds);
+            return GenerateSignature(userInfo.Name, timestamp, deviceId, outfitDescriptorIds);
         }
 
         public static string GenerateSignature(string username, string timestamp, string deviceId, IEnumerable<string> outfitDescriptorIds)
@@ -40,7 +40,7 @@ namespace Highrise
             bytes.AddRange(HashData(Encoding.ASCII.GetBytes(username)));
 
             foreach (var character in timestamp)
-                bytes.AddRange(BitConverter.GetBytes((byte)character));
+                bytes.AddRange(BitConverter.GetBytes((short)(byte)character));
 
             // ASCII characters of custom device id (rotated using Rot13).
             var charactersToEncode = (string)null;
@@ -54,7 +54,7 @@ namespace Highrise
             charactersToEncode = Reverse(charactersToEncode);
 
             foreach (var character in charactersToEncode)
-                bytes.AddRange(BitConverter.GetBytes((byte)character));
+                bytes.AddRange(BitConverter.GetBytes((short)(byte)character));
 
             return Convert.ToBase64String(bytes.ToArray());
         }
