@@ -133,12 +133,12 @@ namespace Highrise.UI
                     await UIAlertView.WaitForAcceptButton(ctx, "Report Submitted", notes);
                     // On success the flag is reset only after the alert is accepted and navigation
                     // returns, so a repeat submit stays blocked until then.
-                    Manager.Navigation.ReturnToViewController(this);
+                    NavigationController.PopToRoot();
                     _processingRequest = false;
                     return;
                 }
 
-                OnError(response.Error);
+                ShowError(response.Error);
                 // On failure the button is re-enabled so the user can retry with the same comment.
                 _submitButton.IsEnabled = true;
                 _processingRequest = false;
@@ -180,7 +180,7 @@ namespace Highrise.UI
             // than on that call.
             await taskCompletion.Task;
             
-            Manager.Navigation.PopViewController(this);
+            NavigationController.Pop();
         }
 
         private void BlockUser(UserProfile profile, TaskCompletionSource<VoidResult> taskCompletion)

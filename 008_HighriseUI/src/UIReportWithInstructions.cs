@@ -63,8 +63,8 @@ namespace Highrise.UI
         private void OnReportAccountClick()
         {
             var screen = UIReportReasonList.Instantiate(_subject, Clients.ReportSubjectReason.SubjectTypeGroupUser,
-                Localizer.GetText("User Reasons"));
-            Manager.Navigation.PushViewController(screen);
+                Localizer.LocalizeString("User Reasons"));
+            NavigationController.Push(screen);
         }
 
         private void OnReportContentClick()
@@ -75,11 +75,11 @@ namespace Highrise.UI
             {
                 UIRoomMuseumCommentCell cell => UIReportReasonList.Instantiate(_subject,
                     Clients.ReportSubjectReason.SubjectTypeGroupMuseumComment,
-                    Localizer.GetText("Note Reasons")),
+                    Localizer.LocalizeString("Note Reasons")),
                 _ => UIReportReasonList.Instantiate(_subject, Clients.ReportSubjectReason.SubjectTypeGroupMessage,
-                    Localizer.GetText("Message Reasons"))
+                    Localizer.LocalizeString("Message Reasons"))
             };
-            Manager.Navigation.PushViewController(screen);
+            NavigationController.Push(screen);
         }
 
         #region UxmlFactory

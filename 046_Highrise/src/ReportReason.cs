@@ -24,6 +24,11 @@ namespace Highrise
 		/// </summary>
 		public bool AllowSubmission { get; }
 
+		/// <summary>
+		/// The longest comment a report with this reason takes, in characters.
+		/// </summary>
+		public int MaxCommentLength { get; set; } = 500;
+
 		public ReportReason(string offense, LocalizedString title, LocalizedString description, LocalizedString commentTitle, bool allowSubmission = true)
 		{
 			Offense = offense;

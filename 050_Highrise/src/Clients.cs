@@ -6,7 +6,7 @@ namespace Highrise
     /// <summary>
     /// The network clients' shared parts: the transports (socket connections) they open.
     /// </summary>
-    public static class Clients
+    public static partial class Clients
     {
         public static TransportManager TransportManager { get; } = new TransportManager();
     }

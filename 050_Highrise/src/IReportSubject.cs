@@ -19,6 +19,9 @@ namespace Highrise
         public bool ShowsInstructions { get; }
         public bool CanHaveVoiceHint { get; }
 
+        /// <summary>What kind of thing the subject is, as the report screens title it ("Post").</summary>
+        public string SubjectType => ContentType.ToString();
+
         /// <summary>
         /// Whether the subject can be reported for the reason: one of its possible reasons (by
         /// offense), or any reason when it names none.

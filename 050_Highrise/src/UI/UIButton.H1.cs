@@ -3,9 +3,12 @@ using UnityEngine;
 namespace Highrise.UI {
 	public partial class UIButton {
 		/// <summary>
-		/// True while the button takes presses (enabled itself).
+		/// True while the button takes presses (enabled itself); setting it enables or disables it.
 		/// </summary>
-		public bool IsEnabled => enabledSelf;
+		public bool IsEnabled {
+			get => enabledSelf;
+			set => SetEnabled(value);
+		}
 
 		/// <summary>
 		/// Tints the button's background picture.
