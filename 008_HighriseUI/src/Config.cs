@@ -24,6 +24,9 @@ namespace Highrise.App
 
         public static bool IsLocalizationDisabled { get; set; }
 
+        /// <summary>The web page of the all-access mode; null while unset.</summary>
+        public static string HighriseAllAccessWebsiteURL { get; set; }
+
         /// <summary>
         /// The keyword of the invite feature that gates the invite entry; null while unset.
         /// </summary>

@@ -12,5 +12,13 @@ namespace Highrise.App
         {
             return UIView.Instantiate<TView>();
         }
+
+        /// <summary>A new screen marked with how it takes its place (a style class, panel--push or panel--replace-stack).</summary>
+        public static TView Instantiate<TView>(UIPanelType panelType) where TView : UIView, new()
+        {
+            var view = Instantiate<TView>();
+            view?.AddToClassList(panelType == UIPanelType.ReplaceStack ? "panel--replace-stack" : "panel--push");
+            return view;
+        }
     }
 }

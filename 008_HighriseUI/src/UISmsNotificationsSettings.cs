@@ -3,6 +3,7 @@ using UnityEngine.UIElements;
 using Highrise.Notifications;
 using Highrise.Client;
 using Highrise.Signals;
+using Peltabex;
 
 namespace Highrise.UI
 {
@@ -57,7 +58,7 @@ namespace Highrise.UI
             // Runs on every dispose, whatever the toggle state.
             App.NotificationService.Disable(NotificationScopes.SmsPhone, false);
 
-            GlobalSignals.Get<RegistrationStatusUpdated>().RemoveListener(OnRegistrationStatusUpdated);
+            Signal<RegistrationStatusUpdated>.RemoveListener(OnRegistrationStatusUpdated);
             _toggle.UnregisterValueChangedCallback(OnToggleChange);
             _descriptionLabel.UnregisterCallback<PointerDownLinkTagEvent, string>(OnLinkPress);
 
@@ -92,18 +93,18 @@ namespace Highrise.UI
         {
             // Removed again in OnRegistrationStatusUpdated or OnDispose, so each open adds at most
             // one listener that is later cleared.
-            GlobalSignals.Get<RegistrationStatusUpdated>().AddListener(OnRegistrationStatusUpdated);
+            Signal<RegistrationStatusUpdated>.AddListener(OnRegistrationStatusUpdated);
             Modal.Open(NotificationsModal.ConfirmPhoneNumber);
         }
 
         private void OnLinkPress(string link)
         {
-            App.SafariService.Open(Config.Instance.HighriseAllAccessWebsiteURL, null);
+            App.SafariService.Open(App.Config.HighriseAllAccessWebsiteURL, null);
         }
 
         private void OnRegistrationStatusUpdated(RegistrationStatusUpdated signal)
         {
-            GlobalSignals.Get<RegistrationStatusUpdated>().RemoveListener(OnRegistrationStatusUpdated);
+            Signal<RegistrationStatusUpdated>.RemoveListener(OnRegistrationStatusUpdated);
         }
 
         public void OnPhoneNumberVerified(VerifiedPhoneNumber verified)

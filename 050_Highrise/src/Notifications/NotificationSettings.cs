@@ -17,6 +17,12 @@ namespace Highrise.Notifications
 
         public bool SmsOptedIn { get; set; }
 
+        /// <summary>SMS notifications are on: the user opted in.</summary>
+        public bool Enabled => SmsOptedIn;
+
+        /// <summary>An SMS opt-in the user asked for that waits for the phone number's verification.</summary>
+        public bool PendingActivation { get; set; }
+
         public NotificationSettingGroup[] Groups { get; }
 
         public NotificationSettings(GetNotificationSettingsResponse response)

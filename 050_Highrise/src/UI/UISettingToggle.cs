@@ -59,6 +59,19 @@ namespace Highrise.UI
             SetTitle(title);
         }
 
+        /// <summary>The setting's value as loaded, that UpdateState shows.</summary>
+        public bool Settings { get; set; }
+
+        /// <summary>Shows Settings on the switch without sending a change.</summary>
+        public void UpdateState() => SetValueWithoutNotify(Settings);
+
+        /// <summary>Registers the callback for value changes once: registering it again keeps one.</summary>
+        public void RegisterValueChangedCallbackOnce(EventCallback<ChangeEvent<bool>> callback)
+        {
+            this.UnregisterValueChangedCallback(callback);
+            this.RegisterValueChangedCallback(callback);
+        }
+
         /// <inheritdoc />
         public void SetValueWithoutNotify(bool newValue)
         {

@@ -5,7 +5,7 @@ namespace Highrise.Signals
 {
     /// <summary>
     /// Asks for the notification settings of a channel to change: the SMS opt-in with it when
-    /// IncludeSmsOptIn, and whether the user opted in on this device.
+    /// IncludeSmsOptIn, to the user's choice here (IsLocalOptIn: in or out).
     /// </summary>
     public struct SetNotificationSettings : ISignal
     {
