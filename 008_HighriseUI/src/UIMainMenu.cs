@@ -1,6 +1,7 @@
 namespace Highrise.UI
 {
-    public static class UIMainMenu
+    /// <summary>The main menu screen, shown as an overlay (Overlay.Show).</summary>
+    public class UIMainMenu : UIView
     {
         /// <summary>How long the cover over a destination visit animates, in milliseconds.</summary>
         public const float DestinationVisitCoverAnimationLengthMS = 500f;

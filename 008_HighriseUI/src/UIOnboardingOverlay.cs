@@ -1,4 +1,5 @@
 using com.pz.core.messaging;
+using Peltabex;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -151,8 +152,8 @@ namespace Highrise.UI
             StopTweens();
             _animations.Clear();
             // Listeners are removed here so that a disposed overlay ignores later signals.
-            Messenger.RemoveListener<OnboardingOverlayTargetTapped>(OnTargetTapped);
-            Messenger.RemoveListener<OnboardingOverlayTargetDataRefreshed>(OnTargetDataRefreshed);
+            Signal.RemoveListener<OnboardingOverlayTargetTapped>(OnTargetTapped);
+            Signal.RemoveListener<OnboardingOverlayTargetDataRefreshed>(OnTargetDataRefreshed);
         }
 
         private void SetUp(string targetClass, bool allowMultipleTargets, bool showPointer, bool pointUp,
@@ -175,8 +176,8 @@ namespace Highrise.UI
             if (!canvas.panelSettings)
                 return;
 
-            Messenger.AddListener<OnboardingOverlayTargetTapped>(OnTargetTapped);
-            Messenger.AddListener<OnboardingOverlayTargetDataRefreshed>(OnTargetDataRefreshed);
+            Signal.AddListener<OnboardingOverlayTargetTapped>(OnTargetTapped);
+            Signal.AddListener<OnboardingOverlayTargetDataRefreshed>(OnTargetDataRefreshed);
         }
 
         protected override void OnDisplayBegin()
@@ -324,7 +325,7 @@ namespace Highrise.UI
             if (element.parent == null)
                 return;
 
-            var scale = UIManager.Service.World.Scale;
+            var scale = UIManager.Instance.World.Scale;
             // The position snaps down to a whole device pixel. For example, x = 10.3 at scale 2
             // gives floor(20.6) = 20, then 20 / 2 = 10.
             var xAdjust = Mathf.Floor(x * scale.x) / scale.x;

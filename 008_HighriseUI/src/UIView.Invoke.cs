@@ -1,0 +1,11 @@
+using System;
+
+namespace Highrise.UI
+{
+    public partial class UIView
+    {
+        /// <summary>Runs the action once, after the delay in seconds, while the view is on a panel.</summary>
+        protected void Invoke(Action action, float delaySeconds) =>
+            schedule.Execute(action).StartingIn((long)(delaySeconds * 1000f));
+    }
+}
