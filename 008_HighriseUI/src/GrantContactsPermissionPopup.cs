@@ -27,7 +27,7 @@ namespace Highrise.UI
                 .RegisterCallback<PointerUpEvent>(_ =>
                 {
                     // Stored as a string of UtcNow ticks so it can be parsed back into a DateTime.
-                    Data.Store(Constants.Key.AppPreferences_AddFriends_ContactsPermissionSetting, DateTime.UtcNow.Ticks.ToString());
+                    App.Data.Store(Constants.Key.AppPreferences_AddFriends_ContactsPermissionSetting, DateTime.UtcNow.Ticks.ToString());
                     // The popup is closed before OpenPermissionSettings runs.
                     popup.Close();
                     

@@ -55,6 +55,9 @@ namespace Highrise {
         [Header("Misc")]
         [SerializeField] private Texture2D _defaultRoomIcon = null;
 
+        /// <summary>The name of the red warning image that alert headers show.</summary>
+        public const string WarningRed = "warning-red";
+
         #endregion
         #region Addressable Currencies
         
