@@ -101,6 +101,7 @@ namespace Highrise.UI
         FindMe = 1,
         ConnectAccount = 2,
         ContactSync = 3,
+        ONBOARDING = 4,
     }
 
 
@@ -127,5 +128,16 @@ namespace Highrise.UI
         public string PhoneNumber;
         public string AccessToken;
         public string VerificationCode;
+
+        /// <summary>The carrier of the number, as the number's prefix tells it; empty when unknown.</summary>
+        public string Carrier;
+
+        public VerifiedPhoneNumber(string phoneNumber, string carrier)
+        {
+            PhoneNumber = phoneNumber;
+            AccessToken = null;
+            VerificationCode = null;
+            Carrier = carrier;
+        }
     }
 }

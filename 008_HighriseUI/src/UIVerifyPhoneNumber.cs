@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Highrise;
 using Highrise.Analytics;
 using Highrise.Client;
+using Highrise.Client.Analytics;
 using Highrise.Lua;
 using Highrise.Studio;
 using UnityAsync;
@@ -212,7 +213,7 @@ namespace Highrise.UI
 		/// </summary>
 		private void OnResendButtonPressed()
 		{
-			_flowTracker.Track(AnalyticsEvents.Onboarding.PhoneVerification.ResendButtonClicked);
+			_flowTracker.TrackCurrentStep(AnalyticsEvents.Onboarding.PhoneVerification.ResendButtonClicked);
 			
 			_resendContext?.Cancel();
 			_resendContext = new AsyncContext();
@@ -249,7 +250,7 @@ namespace Highrise.UI
 			
 			_verifyContext.Post(async () =>
 			{
-				_flowTracker.Track(AnalyticsEvents.Onboarding.PhoneVerification.VerificationInitiated);
+				_flowTracker.TrackCurrentStep(AnalyticsEvents.Onboarding.PhoneVerification.VerificationInitiated);
 				_errorContainer.visible = false;
 				var isCodeValid = await AccountManagement.VerifyPhoneNumberAsync(_phoneNumber, verificationCode);
 
@@ -257,7 +258,7 @@ namespace Highrise.UI
 				// without raising another change event, so no empty-code verify is triggered.
 				if (_incorrectCode = isCodeValid == false)
 				{
-					_flowTracker.Track(AnalyticsEvents.Onboarding.PhoneVerification.VerificationFailure);
+					_flowTracker.TrackCurrentStep(AnalyticsEvents.Onboarding.PhoneVerification.VerificationFailure);
 					_errorContainer.visible = true;
 					_codeField.Input.SetValueWithoutNotify(string.Empty);
 				}

@@ -28,8 +28,9 @@ namespace Highrise.UI
         /// Shows the string of key in the loaded language with args in its placeholders. While the
         /// key is not found, the key itself is shown with args in its "{0}"-style placeholders; a
         /// key without placeholders given one text argument shows that text (the caller's fallback).
+        /// Gives back the text shown.
         /// </summary>
-        public void Localize(string key, params object[] args) => Text = LocalizationManager.LocalizeWithArguments(key, args);
+        public string Localize(string key, params object[] args) => Text = LocalizationManager.LocalizeWithArguments(key, args);
 
         /// <summary>
         /// Shows a progress as its count against its total ("3/5").
