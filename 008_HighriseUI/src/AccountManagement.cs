@@ -13,6 +13,12 @@ namespace Highrise.UI
         /// <summary>The verified number's carrier.</summary>
         public static string PhoneCarrier { get; private set; }
 
+        /// <summary>The e-mail address linked to the account; null while none is (the e-mail screens set it).</summary>
+        public static string Email { get; set; }
+
+        /// <summary>The number a verification code was last sent to; null before one is sent.</summary>
+        public static string UnverifiedPhoneNumber { get; set; }
+
         /// <summary>The access token the last verification gave; null before one succeeds.</summary>
         public static string PhoneAccessToken { get; private set; }
 

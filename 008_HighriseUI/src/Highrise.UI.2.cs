@@ -102,6 +102,7 @@ namespace Highrise.UI
         ConnectAccount = 2,
         ContactSync = 3,
         ONBOARDING = 4,
+        ACCOUNT_MANAGEMENT = 5,
     }
 
 

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Highrise;
+using Highrise.Analytics;
 using Highrise.Client;
+using Highrise.Client.Analytics;
 using Highrise.Signals;
 using UnityAsync;
 using UnityEngine;
@@ -48,33 +50,33 @@ namespace Highrise.UI
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_EMAIL);
 				// With no email on file the link screen opens, otherwise the manage screen.
 				if(string.IsNullOrEmpty(AccountManagement.Email))
-					UIShell.Instance.PushNavigationView(UILinkEmail.Instantiate());
+					NavigationController.Push(UILinkEmail.Instantiate());
 				else
-					UIShell.Instance.PushNavigationView(UIManageEmail.Instantiate());
+					NavigationController.Push(UIManageEmail.Instantiate());
 			});
 
 			_usernameButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_USERNAME);
-				UIShell.Instance.PushNavigationView(UIRequestUsernameChange.Instantiate());
+				NavigationController.Push(UIRequestUsernameChange.Instantiate());
 			});
 			
 			_passwordButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_PASSWORD);
-				UIShell.Instance.PushNavigationView(UIChangeAccountPassword.Instantiate());
+				NavigationController.Push(UIChangeAccountPassword.Instantiate());
 			});
 			
 			_safetyLockButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_SAFETY_LOCK);
-				UIShell.Instance.PushNavigationView(UILinkPhoneNumber.Instantiate(UILinkPhoneNumberSettingsEntryPoint.ACCOUNT_MANAGEMENT));
+				NavigationController.Push(UILinkPhoneNumber.Instantiate(UILinkPhoneNumberSettingsEntryPoint.ACCOUNT_MANAGEMENT));
 			});
 			
 			_deleteAccountButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.DELETE_ACCOUNT);
-				UIShell.Instance.PushNavigationView(UIDeleteAccountConfirmation.Instantiate());
+				NavigationController.Push(UIDeleteAccountConfirmation.Instantiate());
 			});
 		}
 

@@ -1,6 +1,6 @@
 namespace Highrise.Client.Analytics
 {
-    /// <summary>The names of the phone verification's analytics events.</summary>
+    /// <summary>The names of the phone verification's and the account settings' analytics events.</summary>
     public static partial class AnalyticsEvents
     {
         public static class Onboarding
@@ -15,8 +15,34 @@ namespace Highrise.Client.Analytics
             }
         }
 
+        /// <summary>The names of the parameters the events carry.</summary>
+        public static class Parameters
+        {
+            public const string SETTINGS_SCREEN_LOCATION = "settings_screen_location";
+            public const string ENTRY_POINT = "entry_point";
+        }
+
         public static class Settings
         {
+            public static class Navigation
+            {
+                public const string EntryPointClick = "settings_entry_point_click";
+
+                public static class ScreenLocationOptions
+                {
+                    public const string MANAGE_ACCOUNT_SCREEN = "manage_account_screen";
+                }
+
+                public static class EntryPointOptions
+                {
+                    public const string UPDATE_EMAIL = "update_email";
+                    public const string UPDATE_USERNAME = "update_username";
+                    public const string UPDATE_PASSWORD = "update_password";
+                    public const string UPDATE_SAFETY_LOCK = "update_safety_lock";
+                    public const string DELETE_ACCOUNT = "delete_account";
+                }
+            }
+
             public static class PhoneNumbers
             {
                 public const string LinkSuccess = "settings_phone_number_link_success";

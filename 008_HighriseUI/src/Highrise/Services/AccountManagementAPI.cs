@@ -23,6 +23,7 @@ namespace Highrise.Services
                 (b, fbb) => b.AddData(new fbs.networking.socket.user.SendVerificationCodeRequest.Builder(fbb) {
                     PhoneNumber = fbb.CreateString(phoneNumber)
                 }.Finish().Value));
+            Highrise.UI.AccountManagement.UnverifiedPhoneNumber = phoneNumber;
             return new PhoneVerificationCodeSent(DateTimeOffset.UtcNow.ToUnixTimeSeconds() + response.NextRetryIn);
         }
 
