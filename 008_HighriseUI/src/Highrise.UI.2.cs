@@ -103,6 +103,7 @@ namespace Highrise.UI
         ContactSync = 3,
         ONBOARDING = 4,
         ACCOUNT_MANAGEMENT = 5,
+        Settings = 6,
     }
 
 

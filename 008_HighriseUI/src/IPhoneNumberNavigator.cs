@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using Cpp2ILInjected;
 
 namespace Highrise.UI;
@@ -18,6 +20,23 @@ public interface IPhoneNumberNavigator
 	{
 		if (this is UINavigationView view)
 			view.NavigationController?.Push(UIAppearanceSettings.Instantiate());
+	}
+
+	/// <summary>The countries and numbers the navigator's screens take.</summary>
+	PhoneNumberManager Manager() => PhoneNumberManager.Instance;
+
+	/// <summary>The country the number is most likely from (the device's region); Invalid when numbers can't be linked from it.</summary>
+	Peltabex.PhoneNumberCountry ProbableCountry() => Manager().ProbableCountry();
+
+	/// <summary>
+	/// Sends a verification code to "callingCode:number" unless the context ends first; a number
+	/// that is not valid is not sent. onLinkPress takes the links of the notice shown after.
+	/// </summary>
+	async Task SendVerificationCodeAsync(AsyncContext ctx, string number, Action<string> onLinkPress)
+	{
+		if (!Manager().TryValidatePhoneNumber(number, out var e164) || ctx.CancellationToken.IsCancellationRequested)
+			return;
+		await Highrise.Services.AccountManagementAPI.SendPhoneVerificationCodeAsync(e164);
 	}
 
 	/// <summary>The settings flow goes back to the account management screen it started from (the stack's root).</summary>

@@ -86,7 +86,7 @@ namespace Highrise.UI
             _error.SetVisible(false);
 
             _nextButton = this.Q<UIButton>("NextButton");
-            _nextButton.OnPress = OnNextButtonPressed;
+            _nextButton.OnPress += OnNextButtonPressed;
 
             if (NavigationBarInfo.HasValue)
             {
@@ -134,7 +134,7 @@ namespace Highrise.UI
         }
         private void SetUpInitialSelectedCountry()
         {
-            var codeAndPhone = Game.Data.User.PhoneNumber;
+            var codeAndPhone = AccountManagement.PhoneNumber;
             if (codeAndPhone != null)
             {
                 // The stored number is expected as "code:number". Both the country code and the
@@ -191,7 +191,7 @@ namespace Highrise.UI
         private void SetUpNextButtonUI()
         {
             // Stores validity in _showNext as well as gating the button.
-            _nextButton.IsInteractable = _showNext = IsValid();
+            _nextButton.IsEnabled = _showNext = IsValid();
         }
 
         private void OnPhoneFieldValueRejected(ValueRejectedEvent evt)

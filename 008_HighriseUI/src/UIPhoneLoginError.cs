@@ -48,6 +48,17 @@ namespace Highrise.UI {
         {
         }
 
+        /// <summary>
+        /// The error shown, for the flow's report: the last response's outcome as the code and
+        /// its message (else the label's text) as the message; both null while no error shows.
+        /// </summary>
+        public (string errorCode, string errorMessage) LoggableError()
+        {
+            if (!visible || _errorLabel == null || string.IsNullOrEmpty(_errorLabel.text))
+                return (null, null);
+            return (_state == null ? null : _state.IsSuccess ? "success" : "failure", _state?.ErrorMessage ?? _errorLabel.text);
+        }
+
         public bool IsValid
         {
             get

@@ -332,7 +332,7 @@ namespace Highrise.Analytics
 	/// <summary>
 	/// Reports how a multi-step flow ended; T is restricted to reference types.
 	/// </summary>
-	public class FlowTracker<T> : IDisposable where T : class
+	public partial class FlowTracker<T> : IDisposable where T : class
 	{
 		public FlowTracker(IFlowTrackerReporter<T> reporter, string source, string initialStep)
 		{
