@@ -20,7 +20,7 @@ namespace Highrise.UI
         {
             var forgotPassword = Resources.Load<VisualTreeAsset>(nameof(UIForgotPassword)).Instantiate().Q<UIForgotPassword>();
 
-            forgotPassword.navigationBarStyle = navigationBarStyle;
+            forgotPassword.NavigationItem.Style = navigationBarStyle;
             return forgotPassword;
         }
 
@@ -45,13 +45,13 @@ namespace Highrise.UI
 
         private void OnSendButtonTapped()
         {
-            LoadingDialog.ShowAsync(uiNavigationController, async ctx =>
+            LoadingDialog.ShowAsync(NavigationController, async ctx =>
             {
                 // Controls stay disabled while the request is in flight, so repeated taps cannot
                 // start a second check.
                 SetControlsEnabled(false);
-                Client.Log.Debug($"Checking Username [{_username.text}]");
-                var checkUsernameResponse = await Client.CheckUsernameAsync(_username.text);
+                Debug.Log($"Checking Username [{_username.text}]");
+                var checkUsernameResponse = await Client.Client.CheckUsernameAsync(_username.text);
                 var name = checkUsernameResponse.name;
 
                 // An empty name in the response is treated as an invalid entry, distinct from a
@@ -78,16 +78,16 @@ namespace Highrise.UI
             }
 
             // Only a name in use reaches the confirmation, whose accept action starts the reset.
-            ForgotAlert.ShowOn(uiNavigationController, PresentationOrigin.Push, ResetPassword);
+            ForgotAlert.ShowOn(NavigationController, PresentationOrigin.Push, ResetPassword);
         }
 
         private void ResetPassword()
         {
-            LoadingDialog.ShowAsync(uiNavigationController, async ctx =>
+            LoadingDialog.ShowAsync(NavigationController, async ctx =>
             {
                 SetControlsEnabled(false);
 
-                await Client.ResetPasswordAsync()
+                await Client.Client.ResetPasswordAsync()
                     .OnApiError(response =>
                     {
                         // An API error still shows the email confirmation message with the
@@ -115,7 +115,7 @@ namespace Highrise.UI
 
         private void SetControlsEnabled(bool enabled)
         {
-            SetInputEnabled(enabled);
+            SetEnabled(enabled);
             _send.SetEnabled(enabled);
         }
 
@@ -123,9 +123,9 @@ namespace Highrise.UI
         {
             // The form is popped before the success alert is pushed, so dismissing the alert does
             // not return to it.
-            uiNavigationController.Pop();
+            NavigationController.Pop();
             var alertContent = "LoginAlerts.AlertMessages.TranscationComplete".ToLocalizedString();
-            var alert = new Alert(uiNavigationController)
+            var alert = new Alert(NavigationController)
                 .SetTitle("LoginAlerts.Alerts.PasswordReset".ToLocalizedString())
                 .SetContent(alertContent)
                 .AddAction(Alert.ButtonType.MainAction, "OK".ToLocalizedString(), alertController =>
@@ -134,21 +134,21 @@ namespace Highrise.UI
                     // After dismissal the flow leaves for the account screen.
                     GoBack();
                 });
-            uiNavigationController.Push(alert, PresentationOrigin.Modal);
+            NavigationController.Push(alert, PresentationOrigin.Modal);
         }
 
         private void GoBack()
         {
-            Client.UI.Account();
+            Client.Client.UI.Account();
         }
 
         private void ShowAlert(string title, LocalizedString content, LocalizedValue? value = null)
         {
-            var alert = new Alert(uiNavigationController)
+            var alert = new Alert(NavigationController)
                 .SetTitle(title)
                 .SetContent(content)
                 .AddAction(Alert.ButtonType.MainAction, "OK".ToLocalizedString(value), alertController => alertController.Dismiss());
-            uiNavigationController.Present(alert);
+            NavigationController.Present(alert);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIForgotPassword, UxmlTraits> { }

@@ -11,5 +11,8 @@ namespace Highrise.Client
         /// True unless a dialog is open over the world (one that asked for the background blur).
         /// </summary>
         public bool IsTapAvailableForTapIndicator() => !HighriseAppManager.IsBlurred;
+
+        /// <summary>Opens the account's settings screen.</summary>
+        public void Account() => UIView.Push<UIAccountManagementSettings>();
     }
 }
