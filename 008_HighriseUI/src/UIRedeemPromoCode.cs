@@ -86,11 +86,11 @@ namespace Highrise.UI
             {
                 var response = await Highrise.Client.Request
                     .RedeemCode(_redeemTextField.value)
-                    .Create(Client!)
+                    .Create(Session.Instance!)
                     .BindContext(ctx)
                     .NetAwait();
 
-                if (ctx.IsStale) return;
+                if (ctx.IsCancelled) return;
 
                 HandleResponse(response);
             }
@@ -98,9 +98,9 @@ namespace Highrise.UI
 
         private void HandleResponse(RedeemCouponCodeResponse response)
         {
-            if (response.Status == fbs.networking.protocols.Status.Success)
+            if (response.Code == RedeemCouponCodeResponseCode.Success)
             {
-                ShowSuccess(response.Success);
+                ShowSuccess(response.Success.Value);
                 ViewManager.Account.RefreshProfile();
             }
             else if (response.Error == PromoCodeErrorType.TOO_MANY_ATTEMPTS)
@@ -121,7 +121,7 @@ namespace Highrise.UI
                 rewards  = success.Rewards,
                 unclaimed = success.RemainingCount > 0,
                 items    = Enumerable.Range(0, success.RewardsLength)
-                    .Select(i => ItemManager.FromType(success.Rewards(i).ItemType, success.Rewards(i).ItemId))
+                    .Select(i => GameItem.FromType(success.Rewards(i).Value.Type, success.Rewards(i).Value.Id))
                     .ToArray()
             };
 

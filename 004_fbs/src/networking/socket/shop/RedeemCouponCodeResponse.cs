@@ -34,5 +34,17 @@ namespace fbs.networking.socket.shop
         return o != 0 ? (fbs.networking.socket.shop.RedeemCouponCodeSuccessResponse?)(new fbs.networking.socket.shop.RedeemCouponCodeSuccessResponse()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
       }
     }
+
+    /// <summary>
+    /// Why a redemption failed beyond its code (slot 2, after the success payload).
+    /// </summary>
+    public PromoCodeErrorType Error
+    {
+      get
+      {
+        int o = __p.__offset(8);
+        return o != 0 ? (PromoCodeErrorType)__p.bb.GetSbyte(o + __p.bb_pos) : PromoCodeErrorType.NONE;
+      }
+    }
   }
 }

@@ -40,5 +40,17 @@ namespace fbs.networking.socket.shop
         return o != 0 ? __p.__vector_len(o) : 0;
       }
     }
+
+    /// <summary>
+    /// How many more times the code may be redeemed (slot 1, after the rewards).
+    /// </summary>
+    public int RemainingCount
+    {
+      get
+      {
+        int o = __p.__offset(6);
+        return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
+      }
+    }
   }
 }
