@@ -16,7 +16,7 @@ namespace Highrise.UI
 
         public static UIAllItemCreations Instantiate(string userId)
         {
-            var view = Facade.Get().Instantiate<UIAllItemCreations>();
+            var view = Instantiate<UIAllItemCreations>();
             view.Setup(userId);
         
             return view;

@@ -42,5 +42,8 @@ namespace Highrise
         BLINDBOX,
         COLOR,
         BODYPART,
+        // A user's avatar and a crew (group), the subjects of an item's user stats.
+        Avatar,
+        Group,
     }
 }

@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using fbs.networking.socket.user;
+using UnityEngine;
 
 namespace Highrise.Creations
 {
@@ -63,6 +68,24 @@ namespace Highrise.Creations
                     rarity = (ItemRarity)item.Rarity,
                     immortal = item.Immortal
                 };
+            }
+        }
+
+        /// <summary>
+        /// One page of the items a user designed (GetCreatedItemsRequest), with whether more
+        /// follow; none when the request fails.
+        /// </summary>
+        public static async Task<Maybe<(List<GameItem> creations, bool hasMore)>> LoadCreationsFromUserAsync(int page, string userId)
+        {
+            try
+            {
+                var designed = await UserManager.Instance.FetchAllUserDesignedItemsAsync(AsyncContext.Main(), page, userId);
+                return (designed.Items.ToList(), designed.HasMore);
+            }
+            catch (Exception e)
+            {
+                Debug.LogException(e);
+                return Maybe<(List<GameItem>, bool)>.None;
             }
         }
     }

@@ -7,6 +7,9 @@ namespace Highrise.UI
     public interface IFetchingProvider
     {
         void Fetch(bool forceReload = false);
+
+        /// <summary>Fetches no further page: the pages loaded are all there is.</summary>
+        void DisablePageFetching();
     }
 
     public abstract partial class UICollectionAsyncProvider<TData> : IFetchingProvider
@@ -15,5 +18,7 @@ namespace Highrise.UI
         /// The loaded item at index, or default while that index is not loaded.
         /// </summary>
         protected TData Item(int index) => index >= 0 && index < Items.Count ? Items[index] : default;
+
+        public void DisablePageFetching() => _state.done = true;
     }
 }

@@ -10,5 +10,8 @@ namespace Highrise.UI
 			get => ClassListContains(UssNavigationViewSearchVisible);
 			set => EnableInClassList(UssNavigationViewSearchVisible, value);
 		}
+
+		/// <summary>Hides the navigation bar's search.</summary>
+		protected void HideSearch() => searchVisible = false;
 	}
 }

@@ -22,6 +22,19 @@ namespace Highrise.UI
             return popup;
         }
 
+        /// <summary>A message with no title, text or button yet; AddButton adds its buttons.</summary>
+        public static UIPopup Instantiate() => new UIPopup { _messageButtons = new List<UIActionSheet.Button>() };
+
+        /// <summary>Adds a button to the message; the cancel one is shown in the cancel style.</summary>
+        public void AddButton(UIActionSheet.Button? button, bool isCancel)
+        {
+            if (button is not { } added)
+                return;
+            if (isCancel)
+                added.Style = UIActionSheet.ButtonStyle.Cancel;
+            _messageButtons.Add(added);
+        }
+
         /// <summary>Adds a button of that text to the message, which runs onPressed.</summary>
         public void AddButton(string text, Action onPressed) => _messageButtons.Add(new UIActionSheet.Button { Title = text, Action = onPressed });
 
