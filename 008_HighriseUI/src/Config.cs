@@ -21,8 +21,13 @@ namespace Highrise.App
         public static ConfigFeature MarketplaceWarpedShowOutdatedItems { get; } = new ConfigFeature();
         public static HelpWebviewConfig HelpWebview { get; } = new HelpWebviewConfig();
         public static CrewAppConfig CrewApp { get; } = new CrewAppConfig();
+        /// <summary>Whether views play their reveal animations.</summary>
+        public static ConfigFeature UiAnimations { get; } = new ConfigFeature();
 
         public static bool IsLocalizationDisabled { get; set; }
+
+        /// <summary>The web page of the all-access mode; null while unset.</summary>
+        public static string HighriseAllAccessWebsiteURL { get; set; }
 
         /// <summary>
         /// The keyword of the invite feature that gates the invite entry; null while unset.
