@@ -17,8 +17,8 @@ namespace Highrise
 
         async Task IModule.LoadAsync(AsyncContext context)
         {
-            Signals.Listen<RoomLoaded>(OnRoomLoaded);
-            Signals.Listen<RoomUnloading>(OnRoomUnloading);
+            Peltabex.Signal.Bind<RoomLoaded>(OnRoomLoaded);
+            Peltabex.Signal.Bind<RoomUnloading>(OnRoomUnloading);
 
             await RunReviewLoopAsync(context);
         }
@@ -33,8 +33,8 @@ namespace Highrise
 
             _pendingReview = null;
 
-            Signals.Unsubscribe<RoomLoaded>(OnRoomLoaded);
-            Signals.Unsubscribe<RoomUnloading>(OnRoomUnloading);
+            Peltabex.Signal.Unbind<RoomLoaded>(OnRoomLoaded);
+            Peltabex.Signal.Unbind<RoomUnloading>(OnRoomUnloading);
         }
 
         public void SetPendingReview(WorldInfo worldInfo, TimeSpan timeSpent)
@@ -52,7 +52,7 @@ namespace Highrise
         {
             if (_pendingReview == null ||
                 !_pendingReview.WorldInfo.IsCurrentRoom ||
-                !IsSameRoom(_pendingReview.WorldInfo.RoomAddress, signal.RoomAddress))
+                !IsSameRoom(_pendingReview.WorldInfo.Address, signal.RoomAddress))
             {
                 return;
             }
@@ -69,7 +69,7 @@ namespace Highrise
         {
             if (_pendingReview == null ||
                 !_pendingReview.WorldInfo.IsCurrentRoom ||
-                !IsSameRoom(_pendingReview.WorldInfo.RoomAddress, signal.RoomAddress))
+                !IsSameRoom(_pendingReview.WorldInfo.Address, signal.RoomAddress))
             {
                 return;
             }

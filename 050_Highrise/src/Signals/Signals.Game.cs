@@ -104,6 +104,17 @@ namespace Highrise.Signals
         public bool IsCustomRoom => Room?.Info is { IsHome: false };
 
         public RoomInfo RoomData => Room?.Info;
+
+        /// <summary>The address of the loaded room; null without a room.</summary>
+        public RoomAddress RoomAddress => Room?.Address;
+
+        /// <summary>
+        /// How long the listeners that come after may take over the room's load; null when no
+        /// listener set one.
+        /// </summary>
+        public System.TimeSpan? Timeout { get; private set; }
+
+        public void SetTimeout(System.TimeSpan timeout) => Timeout = timeout;
     }
 
     public partial struct UserInterfaceReady

@@ -352,6 +352,9 @@ namespace Highrise.Signals
     public struct RoomUnloading : ISignal
     {
         public Highrise.VirtualWorld.Room Room;
+
+        /// <summary>The address of the room being left; null without a room.</summary>
+        public RoomAddress RoomAddress => Room?.Address;
     }
 
     public struct RoomUnloaded : ISignal
