@@ -17,6 +17,6 @@ namespace Highrise.UI
 
         public VisualTreeAsset deeplinkActivityCellPrefab => Resources.Load<VisualTreeAsset>("UIDeeplinkActivityCell");
 
-        public VisualTreeAsset dropActivityCellPrefab => Resources.Load<VisualTreeAsset>("UIDropActivityCell");
+        public UIViewTemplate<UIDropActivityCell> dropActivityCellPrefab => new UIViewTemplate<UIDropActivityCell>();
     }
 }

@@ -26,6 +26,12 @@ namespace Highrise
         public DateTime Time { get; private set; }
         /// <summary>When the activity happened (its Time).</summary>
         public DateTime timestamp => Time;
+        /// <summary>The activity's type-specific metadata (a drop's); null for an activity of none.</summary>
+        public ActivityMetadata metadata => dropMetadata;
+        /// <summary>The activity's title: its drop's or its deeplink's.</summary>
+        public string Title => dropMetadata?.Title ?? deeplinkMetadata?.Title;
+        /// <summary>The activity's text (its comment).</summary>
+        public string Description => Comment;
         public bool IsPinned => false;
         public ActivityGrabMetadata GrabMetadata { get; private set; }
         public Post Post { get; private set; }
@@ -218,8 +224,12 @@ namespace Highrise
     /// Drop notification data with start, expiry and optional restock times converted from Unix
     /// seconds to local time.
     /// </summary>
-    public class ActivityDropMetadata
+    public class ActivityDropMetadata : ActivityMetadata
     {
+        public override AppType Type => AppType.Drop;
+        /// <summary>The item the drop is of, and the item it rewards (null when it names none).</summary>
+        public string dropItemId { get; }
+        public string dropRewardItemId { get; }
         public string DropId { get; }
         public string Title { get; }
         public string DeepLinkUrl { get; }
@@ -237,6 +247,8 @@ namespace Highrise
             StartsAt = fbs.StartsAt.FromUnixTimeSecondsToLocal();
             ExpiresAt = fbs.ExpiresAt.FromUnixTimeSecondsToLocal();
             RestocksAt = fbs.RestocksAt?.FromUnixTimeSecondsToLocal();
+            dropItemId = fbs.DropItemId;
+            dropRewardItemId = fbs.DropRewardItemId;
         }
 
         /// <summary>

@@ -21,6 +21,12 @@ namespace Highrise
                 BitConverter.ToInt32(hash.Slice(8, 4)));
         }
 
+        /// <summary>The id a text names: a 24 digit hex id as it reads, any other text's content id.</summary>
+        public ObjectId(string id)
+        {
+            this = TryParse(id, out var parsed) ? parsed : FromContent(id);
+        }
+
         /// <summary>The id of a text by its SHA-256 (see FromContent).</summary>
         public static ObjectId Sha256String(string text) => FromContent(text);
     }

@@ -21,6 +21,9 @@ public partial struct DropNotificationMetadata : IFlatbufferObject
   public int StartsIn { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
   public int EndsIn { get { int o = __p.__offset(14); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
   public fbs.misc.NullableInt? RestocksIn { get { int o = __p.__offset(16); return o != 0 ? (fbs.misc.NullableInt?)(new fbs.misc.NullableInt()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  // After the last slot (RestocksIn, 6): the item the drop is of, and the item it rewards.
+  public string DropItemId { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string DropRewardItemId { get { int o = __p.__offset(20); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 
