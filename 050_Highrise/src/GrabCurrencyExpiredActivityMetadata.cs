@@ -7,6 +7,16 @@ namespace Highrise {
 
 		public CurrencyCostDescriptor Cost => cost;
 
-		public GrabCurrencyExpiredActivityMetadata(fbs.user.GrabCurrencyExpiredMetadata fbs) { }
+		/// <summary>The expired currency's item and name, and the amount lost.</summary>
+		public string ItemId { get; }
+		public string DisplayName { get; }
+		public int Amount { get; }
+
+		public GrabCurrencyExpiredActivityMetadata(fbs.user.GrabCurrencyExpiredMetadata fbs)
+		{
+			ItemId = fbs.ItemId;
+			DisplayName = fbs.DisplayName;
+			Amount = fbs.Amount;
+		}
 	}
 }
