@@ -45,7 +45,7 @@ namespace Highrise.UI
 
 		/// <summary>
 		/// A view of the avatar in the outfit's facings, framed in focusBounds and seen by the
-		/// scene's camera; the user's view also shows the user's pet (PetView).
+		/// scene's camera; the user's view shows the user's avatar, and the user's pet (PetView).
 		/// </summary>
 		public UIAvatarView(Rect focusBounds, Scope scope, bool autoAnimate, Camera camera, OutfitFacings outfit, MaterialPropertyBlock lightingMapPropertiesForAvatar = null)
 		{
@@ -54,10 +54,14 @@ namespace Highrise.UI
 			_autoAnimate = autoAnimate;
 			_sceneCamera = camera;
 			_lightingMapProperties = lightingMapPropertiesForAvatar;
-			UpdateView(outfit);
-
+			// The user's view shows the user's avatar, in the outfit the user wears.
 			if (scope == Scope.User)
+			{
 				PetView = this;
+				Character = Avatar2D.InstantiateDummy(_room, new ObjectId(User.Local.Id), null, Vector3.zero, User.Local.Outfit);
+			}
+
+			UpdateView(outfit);
 		}
 
 		/// <summary>Shows the outfit's facings: the avatar turns the way its SE facing does.</summary>

@@ -911,6 +911,7 @@ namespace Highrise.UI
                 _collection.SetActive(true);
             });
 
+            LoadCloset();
             SetUp();
 
             LoadProfileBackgroundItemsIfNeeded();
@@ -1070,6 +1071,8 @@ namespace Highrise.UI
         private void SetUpAvatar()
         {
             _avatarInnerContainer?.RemoveFromClassList("avatar-snap-animation");
+            // The avatar is framed and rendered in the preview, built once for it.
+            _previewView ??= InstantiatePreviewView();
 
             // A new avatar view is built only when none has an Avatar2D yet and the closet's
             // avatar scene exists. Later displays reuse the existing one.
@@ -1348,10 +1351,10 @@ namespace Highrise.UI
                 if (_closet == null)
                     return;
 
+                // The closet's camera is saved while the closet is still shown.
+                _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
                 _closet.Unload();
                 MakeRadiusVisible(false);
-
-                _savedCameraState = UICloset.Instance.IvLibraryScene.characterRenderer().SaveCamera();
             }
 
             // The drawer is told about the new visibility first. On hide, the closet is unloaded
@@ -1424,6 +1427,7 @@ namespace Highrise.UI
             _closet.showingUserHistoryClosetLook = false;
             _closet.enableRenderLoop = false;
             _closet.styleClosetBottomMarginAsDrawer = true;
+            _closet.ConfigureForLooks(_avatarView);
 
             if(_closet.CurrentClosetLook?.Avatar != null)
             {

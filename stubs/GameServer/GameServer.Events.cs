@@ -61,6 +61,7 @@ namespace GameServer
 			public EventDefinition Event { get; set; }
 			public SeasonDefinition Season { get; set; }
 			public ReferralsDefinition Referrals { get; set; }
+			public OotdDefinition Ootd { get; set; }
 		}
 
 		private static readonly EventsData EventsFile = DataFile<EventsData>("events.json");

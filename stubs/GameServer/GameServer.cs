@@ -1,5 +1,5 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
-// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, in-app notifications of follows and messages, read marks, and trades; gifts given, listed and claimed; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event, its leaderboard of the users' donated points, and the season pass; invite links and referrals; each user's wallet; the inventory's collections, the user's outfit and pets' names; the missions' campaign and each user's quests; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
+// users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, search, blocks, reports and privacy settings; the inbox's conversations and messages, pushed to their members, in-app notifications of follows and messages, read marks, and trades; gifts given, listed and claimed; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event, its leaderboard of the users' donated points, and the season pass; the outfit-of-the-day event; invite links and referrals; each user's wallet; the inventory's collections, the user's outfit and pets' names; the missions' campaign and each user's quests; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
 // speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
@@ -120,8 +120,9 @@ namespace GameServer
 			// Crews (GameServer.Crews.cs): making one and joining one.
 			_socketRequests["CreateCrewRequest"] = CreateCrewAsync;
 			_socketRequests["JoinCrewRequest"] = JoinCrewAsync;
-			// The outfit-of-the-day event (no hashtag, items or banner): it keeps no event.
-			_socketRequests["ootd_GetOOTDInfoRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Event, (byte)fbs.networking.socket.events.AnyServerContent.ootd_GetOOTDInfoResponse);
+			// The outfit-of-the-day event (GameServer.Ootd.cs): the day's event, and whether it takes entries.
+			_socketRequests["ootd_GetOOTDInfoRequest"] = OotdInfoAsync;
+			_socketRequests["ootd_CheckOOTDRequest"] = CheckOotdAsync;
 			_socketRequests["AnchorHitRequest"] = AnchorHitAsync;
 			_socketRequests["AvatarEmoteEvent"] = (connection, id, request) => AvatarEmoteAsync(connection, request);
 			_socketRequests["room_VWChatEvent"] = (connection, id, request) => ChatAsync(connection, request);

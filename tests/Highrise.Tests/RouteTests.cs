@@ -55,6 +55,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheDiscoverTabsSubmitLookOpensTheLookPostWithTheUsersAvatar()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The server's outfit-of-the-day event takes entries: the submit button routes to the create-post view, whose look
+			// post shows the user's avatar.
+			run.Input(() => UIApplication.Root.Q<UICreateLookPost>()?.panel != null && UIAvatarView.PetView?.Avatar2D?.Id == new ObjectId(User.Local.Id),
+				"tap tab-feed", "tap submit-look");
+		}
+
+		[Fact]
 		public void TheFeedHeadersAnnouncementsOpenOverTheHeader()
 		{
 			using var server = LoginTests.Run.Server(out int port);

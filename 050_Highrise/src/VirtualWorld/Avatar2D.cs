@@ -310,9 +310,20 @@ namespace Highrise.VirtualWorld
 			return avatar;
 		}
 
+		/// <summary>
+		/// Makes an avatar that no server avatar stands behind (a view's): from the prefab (the loaded
+		/// one when none), where asked, under that id, dressed in the outfit.
+		/// </summary>
 		public static Avatar2D InstantiateDummy(Room room, ObjectId id, Avatar2D prefab, Vector3 position, Outfit outfit, ImageQuality quality = ImageQuality.Standard)
 		{
-			return null;
+			if (prefab == null)
+				prefab = Resources.Load<Avatar2D>(nameof(Avatar2D));
+
+			var avatar = UnityEngine.Object.Instantiate(prefab, position, Quaternion.identity, room != null ? room.transform : null);
+			avatar.Id = id;
+			if (outfit != null)
+				avatar.SetOutfit(CharacterOutfit.CreateInstance(outfit));
+			return avatar;
 		}
 
 		protected void CheckForFootstepSound(CharacterAnimationEvent animationEvent)

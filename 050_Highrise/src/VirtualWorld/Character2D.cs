@@ -337,8 +337,8 @@ namespace Highrise.VirtualWorld
             if (Outfit.IsSame(outfit) && !force)
                 return;
 
-            // Rules for outfit can change
-            foreach (var rule in Rig.CurrentAnimation.ApparelRules)
+            // Rules for outfit can change (a character that plays no animation yet has none)
+            foreach (var rule in Rig.CurrentAnimation?.ApparelRules ?? new List<IApparelRule>())
             {
                 var newOutfit = rule.ApplyTo(outfit);
                 // The rules write into the passed outfit, so the caller's object is changed too.
@@ -679,8 +679,9 @@ namespace Highrise.VirtualWorld
                 }
             }
 
-            // Create the navigation agent
-            _navAgent = ServiceProvider.GetService<INavManager>().CreateAgent();
+            // Create the navigation agent (a character outside a room, as a view's, has none)
+            _navAgent = ServiceProvider.GetService<INavManager>()?.CreateAgent();
+            if (_navAgent != null)
             _navAgent.NavigationAbility = new GroundAndStairNavigationAbility(_navAgent, radius: Radius)
             {
                 WalkSpeed = _walkSpeed,
