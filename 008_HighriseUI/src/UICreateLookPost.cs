@@ -891,8 +891,8 @@ namespace Highrise.UI
                 selectedBackgroundId: _selectedBackground?.Id,
                 selectedEmoteIdOrSlot: _selectedEmote?.Emote?.ToString());
 
-            // Background selection, camera captures and closet loading wait a third of a second,
-            // using unscaled time, after display begins.
+            // Background selection and camera captures wait a third of a second, using unscaled
+            // time, after display begins (the closet loads first, for the avatar set-up).
             CaltaNia.Tweening.Tween.TweenUnscaledDelayed(this, 0.33f, callback: () =>
             {
                 EventRouter.Instance.Publish(SignalType.BackgroundSelected, _selectedBackground?.Id);

@@ -43,6 +43,8 @@ namespace Highrise.UI
             // front.
             _pageLinkCells.SetItemProvider((idx) => _pageLinkCells.CreateCellAt<UIGiftShortcut>());
             _inventoryCells.SetItemProvider((idx) => _inventoryCells.CreateCellAt<UIGiftItemCell>());
+            // A gift item cell shows its stack's item.
+            _inventoryCells.SetItemBinder((cell, idx) => ((UIGiftItemCell)cell).BindItem(_inventoryCells.GetItem<ContainerItem>(idx).item));
 
             // Presses are mapped back to data by index, so the index must still refer to the same
             // entry in Items when the click arrives.

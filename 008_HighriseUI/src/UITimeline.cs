@@ -229,6 +229,8 @@ namespace Highrise.UI
 
         async Task<(Highrise.Feed.Post[] items, bool hasMore)> FetchPostsAsync(AsyncContext ctx, string lastPostId, int pageIndex) {
             var feed = await Highrise.Network.Feed.GetTimelineAsync(ctx, lastPostId, pageIndex);
+            // The header shows the timeline's announcements, as its first page tells them.
+            if (pageIndex == 0) _header.BindTimeline(feed);
 
             // An empty page means there are no more pages. Posts of kinds the timeline does not
             // know are left out.

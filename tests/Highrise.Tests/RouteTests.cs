@@ -73,14 +73,10 @@ namespace Highrise.Tests
 			using var server = LoginTests.Run.Server(out int port);
 			using var run = new LoginTests.Run(port);
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
-			run.Input(() => UIApplication.Root.Q<UITimeline>()?.Q<UIFeedHeader>()?.panel != null, "tap tab-feed");
 
-			// Nothing binds a timeline to the header yet: the test binds the server's (a new user's: no announcement), and a
-			// tap on the header's announcements opens the timeline's announcements.
-			var header = UIApplication.Root.Q<UITimeline>().Q<UIFeedHeader>();
-			var timeline = Highrise.Network.Feed.GetTimelineAsync(Peltabex.AsyncContext.Default);
-			Assert.True(LoginTests.Run.Until(() => timeline.IsCompleted));
-			header.BindTimeline(timeline.Result);
+			// The timeline's first page binds the header (a new user's timeline: no announcement), and a tap on the header's
+			// announcements opens the timeline's announcements.
+			run.Input(() => UIApplication.Root.Q<UITimeline>()?.Q<UIFeedHeader>()?.Q<UILabel>("title-label")?.text?.Contains("House") == true, "tap tab-feed");
 			run.Input(() => UIApplication.Root.Q<UIAnnouncements>()?.panel != null, "tap announcements");
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Peltabex.Containers;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -8,6 +7,7 @@ namespace Highrise.UI
     public partial class UICollectionCells
     {
         private Func<int, UIView> _itemProvider;
+        private Action<UIView, int> _itemBinder;
         private IList _items;
 
         /// <summary>A press on the cell of an item: the item's index and its cell.</summary>
@@ -15,6 +15,9 @@ namespace Highrise.UI
 
         /// <summary>Makes the cell of an item by its index, when Items are set.</summary>
         public void SetItemProvider(Func<int, UIView> itemProvider) => _itemProvider = itemProvider;
+
+        /// <summary>Binds a cell to the item at its index, when Items are set (the list's owner knows its cells).</summary>
+        public void SetItemBinder(Action<UIView, int> itemBinder) => _itemBinder = itemBinder;
 
         /// <summary>A cell of type TCell for the item provider: a scrapped one taken back, else a new one.</summary>
         public TCell CreateCellAt<TCell>() where TCell : UIView, new() => TakeScrappedCell<TCell>() ?? UIView.Instantiate<TCell>();
@@ -24,7 +27,7 @@ namespace Highrise.UI
 
         /// <summary>
         /// The items the cells show, one cell an item, made by the item provider and bound to its
-        /// item (a gift item cell shows its stack's item); setting them replaces the cells (none while null).
+        /// item by the item binder; setting them replaces the cells (none while null).
         /// </summary>
         public IList Items
         {
@@ -37,7 +40,7 @@ namespace Highrise.UI
                     var cell = _itemProvider(index);
                     cell.RegisterCallback<ClickEvent>(_ => onItemClicked?.Invoke(index, cell));
                     return cell;
-                }, (cell, index) => (cell as UIGiftItemCell)?.BindItem(GetItem<ContainerItem>(index).item), false);
+                }, (cell, index) => _itemBinder?.Invoke(cell, index), false);
             }
         }
     }
