@@ -11,5 +11,11 @@ namespace Highrise.Event
         public float Boost;
 
         public bool FromLuckyGacha;
+
+        /// <summary>The item as a game item (null without an item).</summary>
+        public GameItem GameItem => Item?.GameItem;
+
+        /// <summary>The subtitle of the item's collectible (null when it has none).</summary>
+        public string BoostSubtitle => FBItemDB.Get(Item?.DescriptorId)?.Subtitle;
     }
 }
