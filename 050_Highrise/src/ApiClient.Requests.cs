@@ -15,7 +15,12 @@ namespace Highrise
         public async Task<TResponse?> SendAsync<TResponse>(AsyncContext ctx, fbs.networking.socket.IRequestTable request)
             where TResponse : struct, IFlatbufferObject
         {
-            var fbb = new FlatBufferBuilder(new ByteBuffer(request.ByteBuffer.ToSizedArray()));
+            // The table's buffer goes in whole at the end of a new builder (a builder made over the
+            // buffer itself counts it all as free space, and the request wraps over the table).
+            var bytes = request.ByteBuffer.ToSizedArray();
+            var fbb = new FlatBufferBuilder(bytes.Length + 256);
+            fbb.Add(bytes);
+            fbb.DataBuffer.Position = fbb.DataBuffer.Length - fbb.Offset;
             return await ctx.Request<TResponse>(fbb);
         }
     }
