@@ -30,7 +30,9 @@ namespace Highrise.Tests
 				using var run = new LoginTests.Run(port);
 				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
 				// The home room's visit gives the menu its daily quests cell: the season's quests page, with the server's quests.
-				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true, "tap tab-directory", "tap home-button", "tap tab-profile", "tap hamburger-button", "tap daily-quests-cell");
+				// (the menu shows the cell only when the campaign has come before it opens)
+				run.Input(() => MissionsManager.Instance?.Campaigns?.Length > 0, "tap tab-directory", "tap home-button");
+				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true, "tap tab-profile", "tap hamburger-button", "tap daily-quests-cell");
 				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap close-button", "tap hamburger-button", "tap saved-cell");
 				run.Input(() => opened.Contains("https://game.example/support"), "tap back-button", "tap hamburger-button", "tap support-center-cell");
 				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null, "tap web-view-close", "tap hamburger-button", "tap hr-plus-cell");
