@@ -15,15 +15,8 @@ public struct ClientMessage : IFlatbufferObject
 
   public AnyClientContent ContentType { get { int o = __p.__offset(4); return o != 0 ? (AnyClientContent)__p.bb.Get(o + __p.bb_pos) : AnyClientContent.NONE; } }
 
-  /// <summary>Starts the message's table in builder; answers the builder, to add its fields to.</summary>
+  /// <summary>Starts the message's table in builder; answers the builder, for ClientMessageExtensions to end.</summary>
   public static FlatBufferBuilder StartClientMessage(FlatBufferBuilder builder) { builder.StartTable(2); return builder; }
-  public static void AddContentType(FlatBufferBuilder builder, AnyClientContent contentType) { builder.AddByte(0, (byte)contentType, 0); }
-  public static void AddContent(FlatBufferBuilder builder, int contentOffset) { builder.AddOffset(1, contentOffset, 0); }
-  public static Offset<ClientMessage> EndClientMessage(FlatBufferBuilder builder) {
-    int o = builder.EndTable();
-    return new Offset<ClientMessage>(o);
-  }
-  public static void FinishClientMessageBuffer(FlatBufferBuilder builder, Offset<ClientMessage> offset) { builder.Finish(offset.Value); }
 };
 
 
