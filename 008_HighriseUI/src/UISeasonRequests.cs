@@ -81,6 +81,8 @@ namespace Highrise.UI
             MessageBus.Default.Subscribe<ServerMessage<fbs.networking.socket.user.season.SeasonQuestUpdatedEvent>>(
                 this,
                 OnSeasonQuestUpdated);
+            _storyHeader.RegisterCallback<ClickEvent>(_ => Unfold(_storyHeader, _storyContentContainer, StoryQuestShowingTween));
+            _dailyHeader.RegisterCallback<ClickEvent>(_ => Unfold(_dailyHeader, _dailyContentContainer, DailyQuestShowingTween));
             
             // Both branches set the class and back button explicitly so a reused view does not
             // keep the previous onboarding state.

@@ -29,13 +29,17 @@ namespace Highrise.Tests
 			{
 				using var run = new LoginTests.Run(port);
 				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
-				// The home room's visit gives the menu its daily quests cell: the season's quests page, with the server's quests.
-				// (the menu shows the cell only when the campaign has come before it opens)
+				// The home room's visit gives the menu its daily quests cell (the menu shows it only when the campaign has come before it opens).
 				run.Input(() => MissionsManager.Instance?.Campaigns?.Length > 0, "tap tab-directory", "tap home-button");
-				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true, "tap tab-profile", "tap hamburger-button", "tap daily-quests-cell");
-				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap close-button", "tap hamburger-button", "tap saved-cell");
-				run.Input(() => opened.Contains("https://game.example/support"), "tap back-button", "tap hamburger-button", "tap support-center-cell");
+				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap tab-profile", "tap hamburger-button", "tap saved-cell");
+				run.Input(() => opened.Contains("https://game.example/support"), "tap back-button", "tap hamburger-button", "tap creator-center-cell", "tap web-view-close", "tap hamburger-button", "tap support-center-cell");
 				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null, "tap web-view-close", "tap hamburger-button", "tap hr-plus-cell");
+				// The season's quests page, with the server's quests: its reveal folds its sections (the header's streak shows at
+				// its end), and a tap on the daily header unfolds its quests.
+				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true
+					&& UIApplication.Root.Q<UISeasonRequests>().Q("streak").resolvedStyle.display == DisplayStyle.Flex, "tap hamburger-button", "tap daily-quests-cell");
+				run.Input(() => UIApplication.Root.Q<UISeasonRequests>().Q("daily-content-container") is { } daily && daily.resolvedStyle.display == DisplayStyle.Flex
+					&& daily.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today"), "tap daily-header");
 			}
 			finally
 			{
