@@ -27,5 +27,11 @@ namespace Highrise.UI
             if (s_callbacks.TryGetValue(handler, out var callbacks) && callbacks.Remove(callback, out var wrapped))
                 handler.UnregisterCallback((EventCallback<TEventType, TUserArgsType>)wrapped);
         }
+
+        /// <summary>Calls onPress with the link id of each link tag of the label's text that is pressed.</summary>
+        public static void RegisterHyperlinkPress(this UILabel label, Action<string> onPress)
+        {
+            label.RegisterCallback<PointerUpLinkTagEvent>(evt => onPress(evt.linkID));
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace Highrise.UI
             {
                 column.SwitchToVerticalLayout(1);
             }
-            else if (intervalRewards.items.Length == 1 || intervalRewards.items[0].item.rarity == ItemRarity.CommonPlus)
+            else if (intervalRewards.items.Length == 1 || intervalRewards.items[0].rarity == ItemRarity.CommonPlus)
             {
                 column.SwitchToVerticalLayout(intervalRewards.items.Length);
                 colCount = 1;
@@ -44,8 +44,8 @@ namespace Highrise.UI
 
             foreach (var r in intervalRewards?.items ?? Array.Empty<GameItem>())
             {
-                column.Add(new UITinyItemCard(r.item, r.colors)
-                    {OnPress = (element, menuItem) => onItemPress?.Invoke(element, menuItem)});
+                column.Add(new UITinyItemCard(r)
+                    .WithOnPress((element, menuItem) => onItemPress?.Invoke(element, menuItem)));
             }
 
             // Only 1 or 2 are ever assigned, so the 1.25 case is never used; a single column is
@@ -84,10 +84,10 @@ namespace Highrise.UI
         {
             // Sorted by rarity, highest first; cards are only created as the sequence is
             // enumerated, and a null items array throws.
-            foreach (var r in rewards.items.OrderByDescending(i => i.item.rarity))
+            foreach (var r in rewards.items.OrderByDescending(i => i.rarity))
             {
-                var tinyItemCard = new UITinyItemCard(r.item, r.colors)
-                    { OnPress = (element, menuItem) => onPress?.Invoke(element, menuItem) };
+                var tinyItemCard = new UITinyItemCard(r)
+                    .WithOnPress((element, menuItem) => onPress?.Invoke(element, menuItem));
                 yield return tinyItemCard;
             }
         }

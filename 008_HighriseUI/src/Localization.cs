@@ -14,6 +14,9 @@ namespace Highrise.UI
 
         public static string Get(string key) => Strings.Get(key);
 
+        /// <summary>The grammatical genre the user's texts take where a language has several (Unknown until set).</summary>
+        public static Highrise.Localization.Genre Genre { get; set; }
+
         /// <summary>
         /// The localized text of a key (a LocalizedString, which reads as its text).
         /// </summary>

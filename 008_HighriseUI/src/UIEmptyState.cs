@@ -33,6 +33,12 @@ namespace Highrise.UI {
             return this;
         }
 
+        /// <summary>Shows the text, and the empty state itself only when visible.</summary>
+        public void Setup(string text, bool visible) {
+            Bind(text);
+            this.Show(visible);
+        }
+
         /// <summary>
         /// The previous class is removed before the new one is added, so repeated binds never stack
         /// icon classes.

@@ -60,6 +60,23 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// A long press on the cell (of the type given) calls onManage with the item; a cell that
+        /// is not interactive takes no pointer events.
+        /// </summary>
+        public void Initialize(GameItem item, LongPressType longPressType, System.Action<GameItem> onManage, bool interactive)
+        {
+            pickingMode = interactive ? PickingMode.Position : PickingMode.Ignore;
+            if (longPressType == LongPressType.Standard && onManage != null)
+                RegisterCallback<LongPressBeganEvent>(_ => onManage(item));
+        }
+
+        /// <summary>Calls onPress on each click of the cell.</summary>
+        public void RegisterPressCallback(System.Action onPress)
+        {
+            RegisterCallback<ClickEvent>(_ => onPress());
+        }
+
         public class UxmlFactory : UxmlViewFactory<UIEventBoostItemCell, UxmlTraits>
         {
         }

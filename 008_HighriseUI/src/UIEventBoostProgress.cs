@@ -123,6 +123,16 @@ namespace Highrise.UI
         public new class UxmlFactory : UxmlFactory<UIEventBoostProgress, VisualElement.UxmlTraits>
         {
         }
+
+        /// <summary>
+        /// Shows the total boost of the user's current boost items, in the owner's text colour;
+        /// hidden while there is none.
+        /// </summary>
+        public void LoadProgress(VisualElement owner)
+        {
+            var boost = System.Linq.Enumerable.Sum(GachaEstimationService.BoostItems.CurrentBoostItems, item => item.Boost);
+            SetProgress(boost, boost, owner.resolvedStyle.color, boost > 0);
+        }
     }
     
 }

@@ -36,7 +36,7 @@ namespace Highrise.UI
         {
             // Show is called before BindCampaign, so the view is already displayed while its
             // rewards are still being requested.
-            var uiMissions = UIService.Get.Show<UIMissionsOutfits>();
+            var uiMissions = Overlay.Show<UIMissionsOutfits>();
             uiMissions.BindCampaign(campaignId);
             return uiMissions;
         }
@@ -51,7 +51,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _cancel.clicked = OnCancelPress;
+            _cancel.clicked += OnCancelPress;
         } 
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Highrise.UI
             base.OnDispose();
             // Clearing the context on dispose stops a pending request from setting up cells on a
             // disposed view.
-            _asyncContext.Clear();
+            _asyncContext.Cancel();
         }
         
 #endregion
@@ -78,11 +78,11 @@ namespace Highrise.UI
             // Cancelling first drops any earlier request, so binding a second campaign cannot let
             // a slower first response overwrite the cells.
             _asyncContext.Cancel();
-            _asyncContext.Run(async a =>
+            _asyncContext.Schedule(async a =>
             {
                 try
                 {
-                    var rewards = await ClientService.Get.GetAPI().GetCampaignCompleteRewards(campaignId);
+                    var rewards = await MissionsManager.Instance.GetCampaignInfoAsync(campaignId);
 
                     // A null response leaves outfits null, and that null goes straight to the
                     // provider; only rewards with an nft are kept.
@@ -101,7 +101,7 @@ namespace Highrise.UI
         /// <summary>
         /// Cancel this view - and, as a cancel, send no output value
         /// </summary>
-        private void OnCancelPress() => Cancel();
+        private void OnCancelPress() => Overlay.Hide<UIMissionsOutfits>();
         
 #endregion
 

@@ -4,7 +4,7 @@ using Highrise.Analytics;
 using Highrise.Client;
 using Highrise.Feed;
 using Highrise.Lib.Json;
-using Highrise.UI.Browser;
+using static Highrise.UI.Browser;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.Scripting;
@@ -25,7 +25,7 @@ namespace Highrise.UI {
 
 		protected override void Bind(){
 
-			var xGenre = App.Game.Localization.Genre;
+			var xGenre = Localization.Genre;
 
 			// Unknown genre falls back to Default so Disambiguate always gets a concrete genre.
 			if (xGenre == Highrise.Localization.Genre.Unknown)
@@ -44,7 +44,7 @@ namespace Highrise.UI {
 		}
 
 		void OnLinkPress(string link) {
-			App.Game.Browser.Launch(Urls.CopyrightComplaint, ApplicationManager.BrowserLaunchUrl);
+			Browser.GoAsync(Urls.CopyrightComplaint);
 		}
 
 		public UIOotdInfoDrawer() : base("UI/Views/OotdInfoDrawer") {}

@@ -33,5 +33,46 @@ namespace Highrise.UI
             element.style.marginRight = right;
             element.style.marginBottom = bottom;
         }
+
+        /// <summary>Lays the children out in one column (rows of them, one under the other).</summary>
+        public static void SwitchToVerticalLayout(this VisualElement element, int rows)
+        {
+            element.style.flexDirection = FlexDirection.Column;
+            element.style.flexWrap = Wrap.NoWrap;
+            element.style.alignItems = Align.Center;
+        }
+
+        /// <summary>Lays the count children out in rows of two, wrapping.</summary>
+        public static void SwitchToGridLayout(this VisualElement element, int count)
+        {
+            element.style.flexDirection = FlexDirection.Row;
+            element.style.flexWrap = count > 2 ? Wrap.Wrap : Wrap.NoWrap;
+            element.style.alignItems = Align.Center;
+        }
+
+        /// <summary>Scales the element by the same factor on both axes.</summary>
+        public static void UniformScale(this VisualElement element, float scale)
+        {
+            element.transform.scale = new UnityEngine.Vector3(scale, scale, 1);
+        }
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, object> s_sortingOrders = new System.Runtime.CompilerServices.ConditionalWeakTable<VisualElement, object>();
+
+        /// <summary>
+        /// Draws the element above its siblings of a lower sorting order (0 for those given none):
+        /// it moves after them in its parent.
+        /// </summary>
+        public static void SetSortingOrder(this VisualElement element, int order)
+        {
+            s_sortingOrders.AddOrUpdate(element, order);
+            var parent = element.parent;
+            if (parent == null)
+                return;
+            element.RemoveFromHierarchy();
+            int index = 0;
+            while (index < parent.childCount && (s_sortingOrders.TryGetValue(parent[index], out var other) ? (int)other : 0) <= order)
+                index++;
+            parent.Insert(index, element);
+        }
     }
 }

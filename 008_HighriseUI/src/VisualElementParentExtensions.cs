@@ -16,6 +16,20 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Puts the element into a new container of its own (in its place, when it has a parent)
+        /// and returns the container.
+        /// </summary>
+        public static VisualElement Wrap(this VisualElement element)
+        {
+            var wrapper = new VisualElement();
+            var parent = element.parent;
+            if (parent != null)
+                parent.Insert(parent.IndexOf(element), wrapper);
+            wrapper.Add(element);
+            return wrapper;
+        }
+
+        /// <summary>
         /// Takes every child out of the element.
         /// </summary>
         public static void RemoveChildren(this VisualElement element)

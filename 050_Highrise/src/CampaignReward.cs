@@ -63,6 +63,7 @@ namespace Highrise
             }
 
             RewardsReplaced = fbs.RewardsReplaced;
+            nft = fbs.Nft;
         }
     }
 }

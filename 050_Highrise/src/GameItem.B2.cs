@@ -32,6 +32,12 @@ namespace Highrise
         public Classification ItemClassification =>
             Type == fbs.item.GameItemType.Clothing ? Classification.Wearable : Classification.Furniture;
 
+        /// <summary>
+        /// The piece the item puts on the avatar when worn (the item itself as an inventory item);
+        /// null for an item that is not worn.
+        /// </summary>
+        public Item Sim => ItemClassification == Classification.Wearable ? ToItem() : null;
+
         // Nothing reports a user grab for an item, so an item has none.
         public UserGrab ItemUserGrab => UserGrab.NoneAvailable;
 

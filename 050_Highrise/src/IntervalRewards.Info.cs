@@ -4,5 +4,8 @@ namespace Highrise
     {
         /// <summary>The interval's image and items, as the cells read them: this record itself.</summary>
         public IntervalRewards IntervalRewardsInfo => this;
+
+        /// <summary>The items the interval grants: the same as Rewards.</summary>
+        public GameItem[] items => rewards;
     }
 }

@@ -19,6 +19,8 @@ public struct CampaignRewards : IFlatbufferObject
   public CampaignIntervalReward? Rewards(int j) { int o = __p.__offset(10); return o != 0 ? (CampaignIntervalReward?)(new CampaignIntervalReward()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int RewardsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
   public int RewardsReplaced { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>The NFT outfit the track grants on completion; null when it grants none.</summary>
+  public string Nft { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 /// <summary>

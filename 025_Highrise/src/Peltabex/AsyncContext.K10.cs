@@ -11,6 +11,17 @@ namespace Peltabex
         /// </summary>
         public void OnCancel(Action action) => CancellationToken.Register(action);
 
+        private static readonly System.Collections.Generic.HashSet<AsyncContext> s_rooted = new System.Collections.Generic.HashSet<AsyncContext>();
+
+        /// <summary>
+        /// Keeps the context referenced until it is cancelled, for owners that do not keep it.
+        /// </summary>
+        public void SetRooted()
+        {
+            s_rooted.Add(this);
+            OnCancel(() => s_rooted.Remove(this));
+        }
+
         /// <summary>
         /// Runs action in a new context of its own, not bound to the caller's (as Run).
         /// </summary>

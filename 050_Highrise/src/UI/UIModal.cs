@@ -76,6 +76,24 @@ namespace Highrise.UI
 			}
 		}
 
+		public static UIModal Instantiate() => new UIModal();
+
+		/// <summary>
+		/// Shows the modal with top over the bubble and the text under them; a tap on top closes it
+		/// when closeOnPressTop.
+		/// </summary>
+		public void PresentBubble(VisualElement top, VisualElement bubble, string text = null, bool closeOnPressTop = false)
+		{
+			_content.Add(top);
+			_content.Add(bubble);
+			if (!string.IsNullOrEmpty(text))
+				_content.Add(new UILabel { text = text });
+			if (closeOnPressTop)
+				top.RegisterCallback<TapEvent>(_ => Close());
+			_background.RegisterCallback<TapEvent>(_ => Close());
+			UIPopup.Add(this);
+		}
+
 		public static void Close(VisualElement element)
 		{
 			var modal = element.GetFirstOfType<UIModal>();

@@ -12,6 +12,26 @@ namespace Highrise.UI
         // Cards log warnings and errors; verbose binding traces stay quiet.
         private const LogLevel MaxLogLevel = LogLevel.Warning;
 
+        public UITinyItemCard()
+        {
+        }
+
+        /// <summary>A card built in code and bound to the item.</summary>
+        public UITinyItemCard(GameItem item)
+        {
+            Initialize();
+            Bind(item);
+        }
+
+        /// <summary>
+        /// A press on the card calls onPress with the card and its item; returns the card.
+        /// </summary>
+        public UITinyItemCard WithOnPress(System.Action<VisualElement, MissionsClickableItem> onPress)
+        {
+            SetOnClick(item => onPress?.Invoke(this, new MissionsClickableItem(item)));
+            return this;
+        }
+
         /// <summary>
         /// Builds a card in code, binds it and completes source with it.
         /// </summary>

@@ -1,0 +1,13 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Opens the pages that links name, through the app's executor.
+    /// </summary>
+    public static class LinkRouter
+    {
+        public static void Enter(PageLink link)
+        {
+            Module.Get<IAppCommandExecutor>().Execute(link.ToCommand());
+        }
+    }
+}
