@@ -33,5 +33,11 @@ namespace Highrise.UI
         {
             label.RegisterCallback<PointerUpLinkTagEvent>(evt => onPress(evt.linkID));
         }
+
+        /// <summary>Runs action on each click of the label.</summary>
+        public static void AddAction(this UILabel label, Func<System.Threading.Tasks.Task> action)
+        {
+            label.RegisterCallback<ClickEvent>(evt => action());
+        }
     }
 }

@@ -44,6 +44,9 @@ namespace Highrise.UI
         /// </summary>
         public static void SetFlexGrow(this VisualElement element, float grow) => element.style.flexGrow = grow;
 
+        /// <summary>Puts the class on the element when enabled, takes it off when not.</summary>
+        public static void ToggleInClassList(this VisualElement element, string className, bool enabled) => element.EnableInClassList(className, enabled);
+
         public static void SetFlexShrink(this VisualElement element, float shrink) => element.style.flexShrink = shrink;
 
         /// <summary>Scales and turns the element about its centre.</summary>

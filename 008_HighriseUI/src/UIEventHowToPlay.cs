@@ -4,6 +4,7 @@ using UnityEngine.UIElements;
 using Highrise.Event;
 using Highrise.Client;
 using UnityEngine;
+using Highrise.Assets;
 
 namespace Highrise.UI
 {

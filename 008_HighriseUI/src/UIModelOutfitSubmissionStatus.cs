@@ -42,7 +42,7 @@ namespace Highrise.UI
             IsVisible = true;
             // The theme is read once here, and Refresh needs it. Bind must therefore run before
             // any signal or Self change calls Refresh.
-            _theme = Signal.Get<ICurrentEventThemeManager>().GetCurrentEventTheme();
+            _theme = Module.Get<EventManager>().GetCurrentEventTheme();
             Refresh();
 
             var label = this.Q<UILabel>("check-outfit-text");
@@ -70,7 +70,7 @@ namespace Highrise.UI
 
         private void Refresh()
         {
-            var progress = Signal.Get<ICurrentEventThemeManager>().GetCurrentProgress();
+            var progress = Module.Get<EventManager>().GetCurrentProgress();
 
             // The "has outfit" branch is taken either when a saved outfit exists or when progress
             // points reach the submit threshold. In the second case Outfit can still be null, and
@@ -83,7 +83,7 @@ namespace Highrise.UI
                 _outfit.parent.AddToClassList(UssModelOutfitSubmissionStatusExisting);
                 ShowOutfit(AppService.Self?.Outfit);
                 // userHasOutfit is always true in this branch, so the badge is always shown here.
-                _alertBadge.ToggleDisplay(userHasOutfit);
+                _alertBadge.ToggleDisplayStyle(userHasOutfit);
 
                 #region Hiding submit outfit button until fix the leaderboards
 

@@ -11,6 +11,9 @@ namespace fbs.events
 		/// <summary>The same as TypeThemeType.</summary>
 		public AnyEventTheme Type => TypeThemeType;
 
+		/// <summary>The event progress a user needs before they can submit an outfit.</summary>
+		public int ProgressRequiredToSubmitOutfit { get { int o = __p.__offset(34); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+
 		/// <summary>The theme's extra info of its kind (the same as TypeTheme).</summary>
 		public TTable? AdditionalInfo<TTable>() where TTable : struct, IFlatbufferObject => TypeTheme<TTable>();
 

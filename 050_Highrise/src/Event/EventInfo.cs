@@ -34,6 +34,9 @@ namespace Highrise.Event
 
         public EventTheme[] Themes { get; } = Array.Empty<EventTheme>();
 
+        /// <summary>The user's progress points in the event: their tickets.</summary>
+        public long ProgressPoints => CurrentTickets;
+
         /// <summary>
         /// Every theme's item boosts.
         /// </summary>

@@ -166,6 +166,10 @@ namespace Highrise.Event
             private set { _activeEventInfo = value; }
         }
 
+        /// <summary>The user's progress in the active event; null without one.</summary>
+        [CanBeNull]
+        public EventInfo GetCurrentProgress() => _activeEventInfo;
+
         /// <summary>
         /// The active event as a listing entry, for the event types that get a controller.
         /// </summary>

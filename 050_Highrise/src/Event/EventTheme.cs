@@ -48,6 +48,18 @@ namespace Highrise.Event
         public LuckyTokenBoost Ltb { get; private set; }
         
         public long MaxParticipationTierTickets { get; }
+
+        /// <summary>The event progress a user needs before they can submit an outfit.</summary>
+        public int ProgressRequiredToSubmitOutfit { get; }
+
+        /// <summary>The texts of the outfit submission header, in the loaded language.</summary>
+        public string YourEventOutfitText => Highrise.UI.Strings.Get("event_your_outfit");
+
+        public string SubmitOutfitExistingOutfitDescription => Highrise.UI.Strings.Get("event_submit_outfit_existing_description");
+
+        public string NoEventOutfitTitle => Highrise.UI.Strings.Get("event_no_outfit_title");
+
+        public string NoEventOutfitDescription => Highrise.UI.Strings.Get("event_no_outfit_description");
         
         [CanBeNull]
         public IAdditionalThemeInfo AdditionalInfo { get; }
@@ -97,6 +109,7 @@ namespace Highrise.Event
             }
 
             MaxParticipationTierTickets = fbs.MaxParticipationTierTickets;
+            ProgressRequiredToSubmitOutfit = fbs.ProgressRequiredToSubmitOutfit;
 
             // Only style themes carry additional info; every other theme type leaves
             // AdditionalInfo null.

@@ -47,5 +47,17 @@ namespace Highrise.UI {
 		public void RemoveAllImages () { }
 		protected override void OnDispose () { }
 		public UICarousel () { }
+
+		/// <summary>The carousel's images' source (kept as the carousel's own).</summary>
+		public ICarouselDataSource dataSource { get => _dataSource; set => _dataSource = value; }
+
+		/// <summary>Makes the carousel, and so each page it shows, size.x wide and size.y high.</summary>
+		public void SetPageSize(UnityEngine.Vector2 size) {
+			style.width = size.x;
+			style.height = size.y;
+		}
+
+		/// <summary>Scrolls to the page at index.</summary>
+		public void ScrollTo(Int32 index) => _pages?.SetPage(index);
 	}
 }

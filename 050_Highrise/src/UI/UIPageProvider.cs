@@ -12,6 +12,9 @@ namespace Highrise.UI
     {
         public int OldPage;
         public int NewPage;
+
+        /// <summary>The page moved to (the same as NewPage).</summary>
+        public int pageIndex => NewPage;
     }
 
     /// <summary>
