@@ -124,7 +124,7 @@ namespace Highrise.UI
             popup.CloseMask.MakeClosePopup(popup);
             
             popup.Push();
-            Metrics.Custom(Constants.Metric.StreakShown).Extra1(_conversation?.id).Click();
+            Metrics.Custom(Constants.Metric.StreakShown).Extra1(_conversation?.Id).Click();
 
             popup.OnPopComplete(_ =>
             {
