@@ -23,6 +23,14 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// Opens the user's profile in a popup over the game screen.
+		/// </summary>
+		public static void OpenUserProfile(User user)
+		{
+			Game.Instance.OpenPopup(UIProfile.Instantiate(user));
+		}
+
+		/// <summary>
 		/// True when user is the signed-in user.
 		/// </summary>
 		public static bool IsLocal(User user)

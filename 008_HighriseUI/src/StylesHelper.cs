@@ -16,5 +16,13 @@ namespace Highrise.UI
 				return string.Empty;
 			return char.ToUpperInvariant(text[0]) + text.Substring(1).ToLowerInvariant();
 		}
+
+		/// <summary>
+		/// A cost's amount in the gold of rich-text highlights (DalsarioColor.DropHighlight).
+		/// </summary>
+		public static string GoldAmountWithColor(CurrencyCostDescriptor cost)
+		{
+			return TalveDor.RichTextExtensions.Color($"{cost?.Amount ?? 0}", Peltabex.DalsarioColor.ToHexString(Peltabex.DalsarioColor.DropHighlight));
+		}
 	}
 }

@@ -32,7 +32,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIBlindboxGachaButton Instantiate(GachaButton button)
         {
-            UIBlindboxGachaButton ui = GlobalUI.Instantiate<UIBlindboxGachaButton>();
+            UIBlindboxGachaButton ui = UIView.Instantiate<UIBlindboxGachaButton>();
             ui.SetUp(button);
             return ui;
         }
@@ -73,7 +73,7 @@ namespace Highrise.UI
                 else
                 {
                     // Collect the items of the lowest rarity that is available
-                    ItemRarity[] rarities = { ItemRarity.Common, ItemRarity.Rare, ItemRarity.Epic, ItemRarity.Legendary, ItemRarity.LimitedKompu, ItemRarity.Mythic };
+                    ItemRarity[] rarities = { ItemRarity.Common, ItemRarity.Rare, ItemRarity.Epic, ItemRarity.Legendary, ItemRarity.LimitedKompu, ItemRarity.Mythical };
 
                     // Otherwise rarities are tried from lowest to highest, and the loop stops at
                     // the first rarity that has any items.

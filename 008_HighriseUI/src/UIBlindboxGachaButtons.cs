@@ -19,7 +19,7 @@ namespace Highrise.UI
         //-------------------------------------------------
         public void Setup(Gacha gacha)
         {
-            var displayableButtons = gacha.GetDisplayableButtons(db);
+            var displayableButtons = gacha.GetDisplayableButtons(Highrise.Inventory.Inventory.StateReader);
             // All buttons go into a container created from the prefab, not straight into this
             // view.
             var container =

@@ -38,16 +38,16 @@ namespace Highrise.UI
         protected override void Bind()
         {
             if (_seeRewardsButton != null)
-                _seeRewardsButton.OnClick += OnSeeRewardsButtonPressed;
+                _seeRewardsButton.clicked += OnSeeRewardsButtonPressed;
 
             if (_spinButton != null)
-                _spinButton.OnClick += OnSpinButtonPressed;
+                _spinButton.clicked += OnSpinButtonPressed;
 
             if (_laterButton != null)
-                _laterButton.OnClick += OnLaterButtonPressed;
+                _laterButton.clicked += OnLaterButtonPressed;
 
             if (_quantityInput != null)
-                _quantityInput.RegisterValueChanged(OnQuantityChanged);
+                _quantityInput.RegisterValueChangedCallback(OnQuantityChanged);
         }
 
         /// <summary>
@@ -57,10 +57,10 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             if (_seeRewardsButton != null)
-                _seeRewardsButton.OnClick -= OnSeeRewardsButtonPressed;
+                _seeRewardsButton.clicked -= OnSeeRewardsButtonPressed;
 
             if (_spinButton != null)
-                _spinButton.OnClick -= OnSpinButtonPressed;
+                _spinButton.clicked -= OnSpinButtonPressed;
         }
 
         public void SetOnFinished(Action onFinished) => _onFinished = onFinished;
@@ -79,7 +79,7 @@ namespace Highrise.UI
         void OnSeeRewardsButtonPressed()
         {
             var params1 = new PopupChestBundleDiv.PopupChestBundleParameters();
-            var items = _item.Contents.AnyOrNull()?.ToArray() ?? Array.Empty<GameItem>();
+            var items = _item.Items.AnyOrNull()?.ToArray() ?? Array.Empty<GameItem>();
             var item = items.FirstOrDefault(gi => gi.ProductType == ProductType.BLINDBOX);
             params1.Reward = item;
 

@@ -264,7 +264,7 @@ namespace Highrise.UI
 		/// </summary>
 		private void Bind(string grabId)
 		{
-			title = Loc.Get("Winnings History");
+			Title = Loc.Get("Winnings History");
 		}
 		
 		protected override void Bind()

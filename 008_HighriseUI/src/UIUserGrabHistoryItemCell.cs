@@ -33,7 +33,7 @@ namespace Highrise.UI
 			var itemWon = item.SpinRecord.item;
 			var userWonOn = $"@{item.SpinRecord.player.Username}";
 
-			_itemWon.SetImageForGameItem(itemWon, UIImageScale.Store, PeerAction.Loop);
+			_itemWon.SetGameItemImage(itemWon);
 			
 			_itemWon.EnableInClassList(Styles.Hide, false);
 			
@@ -43,7 +43,7 @@ namespace Highrise.UI
 			_userWonLabel.text = Loc.Get(ur, userWonOn);
 
 			var isLocal = User.Load(item.SpinRecord.player.Id) is { } localUser;
-			var user = isLocal ? localUser : item.SpinRecord.player;
+			var user = isLocal ? User.Load(item.SpinRecord.player.Id) : item.SpinRecord.player;
 			// Local users open their own profile, others open the mutual view; each bind adds
 			// another registration.
 			this.RegisterCallbacksOnTarget(() =>

@@ -36,6 +36,14 @@ namespace Highrise
         public DateTime SpunAt => _spunAt;
 
         /// <summary>
+        /// The record as the history's rows read it: who spun, the first item won (null when none)
+        /// and when.
+        /// </summary>
+        public User player => _user;
+        public GameItem item => _itemsWon.FirstOrDefault();
+        public DateTime timestamp => _spunAt;
+
+        /// <summary>
         /// Copies everything out of the flatbuffer table at construction, so the record keeps no
         /// reference to the buffer after this returns.
         /// </summary>

@@ -22,5 +22,7 @@ namespace Highrise
         Unknown = None,
         /// <summary>An outdated item, offered only where the marketplace's outdated-items flag is on.</summary>
         Warped = 9,
+        /// <summary>A gacha's limited-time kompu reward (Gacha.LimitedTimeKompu).</summary>
+        LimitedKompu = 10,
     }
 }

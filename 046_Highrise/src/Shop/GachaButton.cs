@@ -53,6 +53,32 @@ namespace Highrise.Shop
         public CurrencyCostDescriptor Bundle => Cost;
 
         public Highrise.UI.Marketplace.BundleType BundleType => IsFree ? Highrise.UI.Marketplace.BundleType.None : Highrise.UI.Marketplace.BundleType.Currency;
+
+        /// <summary>
+        /// What brings the button's spins: their recharge over time (free and ad spins), recycled
+        /// items (item fragments), an event's tokens (promo and grab tokens), else a currency of
+        /// the market.
+        /// </summary>
+        public Bonus.Trigger Trigger
+        {
+            get
+            {
+                if (Type != ButtonType.Paid)
+                    return Bonus.Trigger.Time;
+
+                var currency = Cost?.Currency;
+                if (currency == null)
+                    return Bonus.Trigger.Market;
+                if (currency.IsA<FragmentCurrency>())
+                    return Bonus.Trigger.Recycle;
+                if (PromoTokens.All.Concat(GrabTokens.All).Any(token => token.Type == currency.Type))
+                    return Bonus.Trigger.Events;
+                return Bonus.Trigger.Market;
+            }
+        }
+
+        /// <summary>What a spin of the button can bring (its gacha's rewards, its guaranteed rarity).</summary>
+        public GachaButtonResult Result => new GachaButtonResult(this);
         
         public GachaButton(int spins,
                            CurrencyCostDescriptor cost,
