@@ -39,7 +39,7 @@ internal class GachaSelectWishProvider : UICollectionProvider
         
         // Get wishable rewards from all reward categories
         var allRewards = gacha.RewardCategories
-            .Select(category => gacha.Rewards(category))
+            .Select(category => gacha.RewardsOf(category))
             .Where(r => r != null)
             .SelectMany(r => r)
             .Where(reward => reward.type == GachaRewardType.COLLECTIBLE && reward.is_wishable)
@@ -48,7 +48,7 @@ internal class GachaSelectWishProvider : UICollectionProvider
         
         _rewards = allRewards;
         // Preselects the reward wished earlier, if any.
-        _wishedRewardId = gacha.WonReward?.WishedRewardId;
+        _wishedRewardId = gacha.WishedReward?.id;
 
         // Validate array bounds
         if (_rewards.Length == 0)
@@ -57,7 +57,7 @@ internal class GachaSelectWishProvider : UICollectionProvider
         }
         
         // Tells the collection to reload with the new rewards.
-        Changed.Invoke();
+        SetNumberOfCells(ItemCount); ReloadData();
     }
 
     public override UIView CellForIndex(int index)
@@ -92,7 +92,7 @@ internal class GachaSelectWishProvider : UICollectionProvider
         }
         
         // Update selection states for visible cells
-        foreach (var cell in _cells)
+        foreach (var cell in Cells.Cells)
         {
             if (cell is UIGachaSelectWishCell wishCell)
             {

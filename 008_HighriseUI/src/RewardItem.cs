@@ -11,9 +11,23 @@ namespace Highrise.UI
     /// </summary>
     public class RewardItem
     {
-        public GameItem Item { get; }
+        public GameItem Item { get; init; }
         public bool IncludeInSwapping { get; private set; }
         public bool IsFromContainer { get; private set; }
+
+        /// <summary>The pack the item came in, as the open-all flow groups its items.</summary>
+        public RewardHistory RewardHistory { get; init; }
+
+        /// <summary>What became of the reward when its flow ran (Reward.Result).</summary>
+        public Reward.Result RewardResult { get; set; }
+
+        /// <summary>Whether opening the item unlocked what it holds (a container that gave items).</summary>
+        public bool Unlocked { get; set; }
+
+        /// <summary>A reward that an object initializer fills; it may be swapped and is not from a container.</summary>
+        public RewardItem() : this(null)
+        {
+        }
 
         public RewardItem(GameItem item, bool includeInSwapping = true, bool isFromContainer = false)
         {

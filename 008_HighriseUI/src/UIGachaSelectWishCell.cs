@@ -23,7 +23,7 @@ public class UIGachaSelectWishCell : UIRecyclableCell
     {
         base.Bind();
         this.AddManipulator(new PressedManipulator(OnPress));
-        this.RegisterCallback<LongPressEvent>(e => OnLongPress());
+        this.RegisterCallback<LongPressEventCore>(e => OnLongPress());
     }
 
     /// <summary>

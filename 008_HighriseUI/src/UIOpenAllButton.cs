@@ -63,7 +63,7 @@ namespace Highrise.UI
 
          // Description key comes from the first item's type, so an empty item list throws here.
          var screenshotDescription = $"opentabdescription_{_items.First().type}";
-         flow.SetDescription(LocalizationManager.GetLocalizedString("commentsharemessage",
+         flow.SetDescription(LocalizationManager.LocalizeWithArguments("commentsharemessage",
                                 screenshotDescription
                              ),
                screenshotDescription, null
@@ -74,7 +74,7 @@ namespace Highrise.UI
       private void OnNestedFlowFinished(IEnumerable<RewardItem> rewards)
       {
          // Hidden once the nested flow finishes.
-         SetDisplay(false);
+         this.SetDisplay(false);
 
          // Keeps granted or unlocked rewards merged with earlier ones, with one entry per pack id
          // plus item name. Within a group an entry with no pack id is preferred.
