@@ -35,12 +35,12 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
         _pageView.Provider = this;
 
         // Bind to page view change events
-        _pageView.PageChanged
-            .AddListener(() => _pageView.CurrentPageView?.OnCurrentPage());
+        _pageView
+            .RegisterCallback<PageChanged>(_ => _pageView.Page?.OnCurrentPage());
 
         // Keeps the indicator dots in step with the page view, using the index carried by the
         // event.
-        On<PageChanged>(OnPageChanged);
+        RegisterCallback<PageChanged>(OnPageChanged);
     }
 
     protected override void OnDisplayBegin()
@@ -84,12 +84,12 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
     void SetUpIndicator()
     {
         var count = Count;
-        _pageIndicator.Init(count);
+        _pageIndicator.SetUp(count);
         // The indicator is shown only when there are at least two pages.
         _pageIndicator.Visible = count > 1;
     }
 
-    private void OnPageChanged(PageChanged evt) => _pageIndicator.NavigateTo(evt.Index);
+    private void OnPageChanged(PageChanged evt) => _pageIndicator.UpdateIndicators(evt.NewPage);
 
     public UIView ViewForPage(int index)
     {
@@ -152,7 +152,7 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
 
             _tween = this.DelayAction(delayed ? durationMs : 0, () =>
             {
-                _pageView.CurrentPageIndex = FirstNotWonIndex;
+                _pageView.PageIndex = FirstNotWonIndex;
             });
         }
         else
@@ -160,11 +160,11 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
             // With zero pages this is -1.
             var lastPageIndex = Count - 1;
             // Go to last page
-            if (_pageView.CurrentPageIndex != lastPageIndex)
+            if (_pageView.PageIndex != lastPageIndex)
             {
                 // Setting the index raises PageChanged. When already on the last page, the else
                 // branch animates instead.
-                _pageView.CurrentPageIndex = lastPageIndex;
+                _pageView.PageIndex = lastPageIndex;
             }
             else
             {
@@ -186,15 +186,15 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
         if (animated)
         {
             // Scrolls to page 0 over 0.3 s, then after 300 ms moves to the last page.
-            this._pageView.GoTo(0, AnimationPageChangeDelay);
+            this._pageView.PageIndex = 0;
             _tween = this.DelayAction((int)(animationDelay * 1000),
                 () => { _tween = this.MoveToPage(lastPageIndex, AnimationPageChangeDelay); });
         }
         else
         {
-            this._pageView.CurrentPageIndex = 0;
+            this._pageView.PageIndex = 0;
             _tween = this.DelayAction((int)(animationDelay * 1000),
-                () => { this._pageView.CurrentPageIndex = lastPageIndex; });
+                () => { this._pageView.PageIndex = lastPageIndex; });
         }
     }
 
