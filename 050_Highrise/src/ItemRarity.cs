@@ -24,5 +24,7 @@ namespace Highrise
         Warped = 9,
         /// <summary>A common item a step above the others (a single-column reward layout).</summary>
         CommonPlus = 10,
+        /// <summary>A gacha's limited-time kompu reward (Gacha.LimitedTimeKompu).</summary>
+        LimitedKompu = 11,
     }
 }
