@@ -7,6 +7,9 @@ namespace Highrise.UI
     {
         public abstract void BindActivity(Activity activity);
 
+        /// <summary>The activity the cell shows, where its BindActivity keeps it.</summary>
+        public Activity activity { get; protected set; }
+
         private const string UssGlimmer = "activity-cell__glimmer";
         private const long GlimmerDurationMs = 600;
 

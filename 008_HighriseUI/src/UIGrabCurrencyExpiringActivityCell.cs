@@ -66,7 +66,7 @@ namespace Highrise.UI
             
             // Called after _item is assigned, because the first tick may already read _item when
             // the item is expired.
-            SetUpExpiry(activity.expiresAt);
+            SetUpExpiry(activity.ExpiresAt);
             
             _timeAgoLabel.LocalizedText = "{0} ago";
             _timeAgoLabel.Parameters = new object[]

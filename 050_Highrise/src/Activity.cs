@@ -32,6 +32,8 @@ namespace Highrise
         public string Title => dropMetadata?.Title ?? deeplinkMetadata?.Title;
         /// <summary>The activity's text (its comment).</summary>
         public string Description => Comment;
+        /// <summary>The username of the user the activity is from.</summary>
+        public string SenderUsername => User?.Username;
         public bool IsPinned => false;
         public ActivityGrabMetadata GrabMetadata { get; private set; }
         public Post Post { get; private set; }

@@ -17,5 +17,14 @@ namespace Highrise {
 		public CurrencyCostDescriptor Cost { get => cost; private set => cost = value; }
 
 		public PinnedActivityExpiringGrabCurrency(fbs.user.PinnedActivityExpiringGrabCurrency activity) { }
+
+		/// <summary>The currency that expires: its item id and the name it shows (its cost's).</summary>
+		public ActivityItemType itemType => cost == null ? null : new ActivityItemType(cost.Descriptor?.Id ?? cost.Cost?.CustomCurrencyId, cost.Descriptor?.Name);
+
+		/// <summary>How much of the currency expires.</summary>
+		public int amountTransferred => cost?.Cost == null ? 0 : cost.Amount;
+
+		/// <summary>When the notice was last updated.</summary>
+		public DateTime timestamp => lastUpdatedAt;
 	}
 }
