@@ -67,9 +67,9 @@ namespace Highrise.UI
         {
             // Users are matched by Id, not by reference, so another User object for the local user
             // still opens their own profile.
-            if (user.Id == User.Me.Id)
+            if (user.Id == User.Local.Id)
             {
-                UIViewFactory.ProfileSimple(User.Me);
+                UIViewFactory.ProfileSimple(User.Local);
             }
             else
             {
