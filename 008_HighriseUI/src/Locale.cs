@@ -19,6 +19,9 @@ namespace Highrise.UI
         /// </summary>
         public static string Find(string key) => Strings.Get(key);
 
+        /// <summary>The title of the crew flag editor.</summary>
+        public static string CreateCrewFlag() => Find("crew_create_flag");
+
         /// <summary>
         /// The key's text with its {token} place filled with value.
         /// </summary>

@@ -4,7 +4,6 @@ using UnityEngine;
 using Highrise.Client;
 using System.Collections.Generic;
 using UnityEngine.UIElements;
-using CrewFlag = fbs.crew.CrewFlag;
 
 namespace Highrise.UI
 {
@@ -179,15 +178,15 @@ namespace Highrise.UI
 
 		void SetUpNavigationItem()
 		{
-			NavigationBarItem.BackTitle = Locales.CreateCrewFlag();
-			NavigationBarItem.RightIcon = UIAppearance.Icons.Help;
+			NavigationItem.BackTitle = Locale.CreateCrewFlag();
+			NavigationItem.RightIcon = UIAppearance.Icons.Help;
 		}
 
 		void OnBackgroundSelected(Color? color)
 		{
 			// A null colour falls back to medium purple, the same colour a colour cell shows when
 			// it has none.
-			_flag.BgColor = color ?? UIAppearance.Colors.CrewFlag.Colors.CrewFlagMediumPurple;
+			_flag.BaseColor = color ?? UIAppearance.Colors.CrewFlag.Colors.CrewFlagMediumPurple;
 			ReloadFlag();
 		}
 

@@ -5,7 +5,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Shows a pattern as the USS class "icon-pattern-N"; an index of 0 or below shows "icon-none".
 	/// </summary>
-	public class UICrewFlagPatternCell : UIView
+	public partial class UICrewFlagPatternCell : UIView
 	{
 		// -------------------------------------------------------------------
 		// UI Bindings

@@ -43,11 +43,11 @@ namespace Highrise.UI {
 
         protected override void Bind() {
             // Refresh the recently visited rooms
-            if (World.Services.GetIfExists<RoomsManager>() != null) {
-                World.Services.Get<RoomsManager>().UpdateRecentVisitedRooms();   
+            if (RoomManager.IsLoaded) {
+                RoomManager.Instance.UpdateRecentVisitedRooms();   
             }
             else {
-                HighriseLog.Error($"UIRoomSearch could not access RoomManager");
+                Log.Error($"UIRoomSearch could not access RoomManager");
             }
             
             // Clear the recent rooms section
@@ -57,7 +57,7 @@ namespace Highrise.UI {
             _search.RegisterValueChangedCallback(OnSearchValueChanged);
             // Drops any search left pending from an earlier display before the immediate search
             // below runs.
-            _debouncer.CancelExecution();
+            _debouncer.Cancel();
             _search.Focus();
             
             // Perform a default recent search
@@ -65,12 +65,12 @@ namespace Highrise.UI {
         }
 
         private void OnSearchValueChanged(ChangeEvent<string> e) {
-            _debouncer.Execute(PerformSearch);
+            _debouncer.CallDebounced(PerformSearch);
         }
 
         private void PerformSearch() {
             // Cancel out any existing query
-            _debouncer.CancelExecution();
+            _debouncer.Cancel();
 
             string text = _search.value;
             
@@ -84,7 +84,7 @@ namespace Highrise.UI {
             _searchRooms.Clear();
             _recentRooms.SetSplashState(UICollectionSection.SplashState.Loading);
             // Perform the search
-            _ = World.Services.Get<RoomsManager>().Search(_query)
+            _ = RoomManager.Instance.Search(_query)
             .ContinueWith(result => {
                 // Failed searches are silently ignored, which leaves both sections stuck in the
                 // loading state.
@@ -101,13 +101,13 @@ namespace Highrise.UI {
                     // A lone result gets a full-width cell, and wrapping is enabled on the
                     // section. Wrapping is never turned back off for later, larger result sets.
                     if (result.Result.Results.Length == 1) {
-                        UICell searchCell = UICellSearch.Instantiate(searchResult, (() => { this.Navigation.Hide();  }));
+                        UICell searchCell = UICellSearch.Instantiate(searchResult, (() => { this.NavigationController.Hide();  }));
                         searchCell.style.width = Length.Percent(100);
                         _searchRooms.style.flexWrap = Wrap.Wrap;
                         _searchRooms.Add(searchCell);
                     }
                     else {
-                        _searchRooms.Add(UICellSearch.Instantiate(searchResult, (() => { this.Navigation.Hide();  })));
+                        _searchRooms.Add(UICellSearch.Instantiate(searchResult, (() => { this.NavigationController.Hide();  })));
                     }
                 }
 
@@ -117,7 +117,7 @@ namespace Highrise.UI {
         
         protected override void OnDispose() {
             _search        .UnregisterValueChangedCallback(OnSearchValueChanged);
-            _debouncer.CancelExecution();
+            _debouncer.Cancel();
         }
 
         protected override void OnDisplayBegin() {

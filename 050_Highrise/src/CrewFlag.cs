@@ -10,7 +10,7 @@ namespace Highrise
     /// A crew's flag: an emblem over a patterned background, each with its colour. Colours travel
     /// as HTML colour strings; the pattern colours are the base colour, then the pattern's.
     /// </summary>
-    public class CrewFlag
+    public partial class CrewFlag
     {
         public string Emblem { get; set; }
 

@@ -465,6 +465,42 @@ namespace Highrise
 
         [CanBeNull]
         public IVwVisitAnalytics AnalyticsEvent => _roomAnalytics as IVwVisitAnalytics;
+
+        private const int MaxRecentVisitedRooms = 10;
+
+        /// <summary>The rooms the user was in, the latest first (see UpdateRecentVisitedRooms).</summary>
+        public List<RoomAddress> RecentVisitedRooms { get; } = new List<RoomAddress>();
+
+        /// <summary>
+        /// Puts the room the user is in first among the recently visited rooms (once; at most
+        /// MaxRecentVisitedRooms are kept).
+        /// </summary>
+        public void UpdateRecentVisitedRooms()
+        {
+            var address = Room?.Info?.Address;
+            if (address == null)
+                return;
+            RecentVisitedRooms.Remove(address);
+            RecentVisitedRooms.Insert(0, address);
+            if (RecentVisitedRooms.Count > MaxRecentVisitedRooms)
+                RecentVisitedRooms.RemoveRange(MaxRecentVisitedRooms, RecentVisitedRooms.Count - MaxRecentVisitedRooms);
+        }
+
+        /// <summary>
+        /// The rooms whose names match query: the first page of the room directory's search (none
+        /// for a blank query).
+        /// </summary>
+        public async Task<RoomsLib.API.RoomSearchResults> Search(string query)
+        {
+            var response = await RoomDirectoryManager.Instance.SearchRoomsAsync(AsyncContext.New(), query, 1);
+            var results = new List<RoomsLib.API.SearchResult>();
+            for (var i = 0; i < (response?.ResultLength ?? 0); i++)
+            {
+                if (response.Value.Result(i) is { } world)
+                    results.Add(new RoomsLib.API.SearchResult(new WorldInfo(world)));
+            }
+            return new RoomsLib.API.RoomSearchResults(results.ToArray());
+        }
     }
 
 }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// A cell that a list holds as one of its views.
+    /// </summary>
+    public class UICell : UICollectionCell
+    {
+    }
+}
