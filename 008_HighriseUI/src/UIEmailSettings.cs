@@ -127,9 +127,9 @@ namespace Highrise.UI
 
             _email = RegistrationStatus.Email.Address;
 
-            _backButton.OnPress(OnBackPress);
-            _nextButton.OnPress(OnNextPress);
-            _sendVerificationEmailButton.OnPress(OnSendVerificationEmailPress);
+            _backButton.OnPress += OnBackPress;
+            _nextButton.OnPress += OnNextPress;
+            _sendVerificationEmailButton.OnPress += OnSendVerificationEmailPress;
 
             _marketingOptInContainer.OnPress(OnMarketingOptInContainerPress);
             _marketingOptInLabel.text = Localize.Key("UI/Email/MarketingOptIn/Preference/Label");
@@ -173,11 +173,11 @@ namespace Highrise.UI
 
         private void OnKeyboardSizeChanged(NativeKeyboardSizeChanged signal)
         {
-            var keyboardSize = signal.Value;
+            var keyboardSize = signal.Height;
 
             // Converts the keyboard size from device pixels into UI units. For example, a scale
             // factor of 2 at 320 dpi turns 800 into 5.
-            var screenShift = VisualElementExtensions.GetScreenScaleFactor() / Screen.dpi;
+            var screenShift = UIApplication.DisplayScale / Screen.dpi;
 
             keyboardSize *= screenShift;
 
@@ -311,7 +311,7 @@ namespace Highrise.UI
 
             UIGenericMenuNotifications.Show(Localize.Key("UI/Email/Input/Verified/Leave/Unsaved"),
                 Localize.Key("UI/Email/Input/Verified/Leave"), Localize.Key("UI/Continue"), () => { },
-                Localize.Key("UI/Leave"), () => _asyncContext.Run(async ctx =>
+                Localize.Key("UI/Leave"), () => _asyncContext.Dispatch(async ctx =>
                 {
                     if (hasMarketingOptInChanged)
                     {
@@ -338,7 +338,7 @@ namespace Highrise.UI
             if (!CanSaveChanges())
                 return;
 
-            _asyncContext.Run(async ctx =>
+            _asyncContext.Dispatch(async ctx =>
             {
                 ctx.Notifications.Modal.Show();
 
@@ -370,7 +370,7 @@ namespace Highrise.UI
 
         private void OnSendVerificationEmailPress()
         {
-            _asyncContext.Run(async ctx =>
+            _asyncContext.Dispatch(async ctx =>
             {
                 ctx.Notifications.Modal.Show();
 
@@ -411,7 +411,7 @@ namespace Highrise.UI
         private void OnCooldownTick()
         {
             // If the view has closed, the timer is paused so it stops running against this view.
-            if (Status != OpenStatus.Close)
+            if (!IsDisposed)
             {
                 var currentTime = DateTime.UtcNow;
                 var ellapsedTime = (int)(currentTime - _cooldownStartTime).TotalSeconds;
@@ -452,7 +452,7 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            UI.Unbind(this);
+            UIView.Unbind(this);
             _asyncContext.Dispose();
 
             Signal.RemoveListener<RegistrationStatusUpdated>(OnRegistrationStatusUpdated);

@@ -13,6 +13,12 @@ namespace Highrise.UI
         private const string UssCaptionTwoLines = "generic-menu-notifications__caption--two-lines";
         private const string UssLinks = "generic-menu-notifications__links";
 
+        /// <summary>Opens the menu with no links line.</summary>
+        public static UIView Show(string title, string caption, string confirmationLabel, Action confirmation,
+            string dismissLabel, Action dismissed, bool isTwoLinesCaption, bool hasCancelOnBack, bool hasCancelBackgroundTap, bool hasProgressIndicator) =>
+            Show(title, caption, confirmationLabel, confirmation, dismissLabel, dismissed, null, null, null,
+                isTwoLinesCaption, hasCancelOnBack, hasCancelBackgroundTap, hasProgressIndicator);
+
         /// <summary>
         /// Opens the menu. A tap on the links line runs onLinkPress with linkUrl; back (the
         /// navigation cancel) closes it when hasCancelOnBack, a background tap when

@@ -43,6 +43,15 @@ namespace Highrise.UI
             s_systemBackHandlers.Remove(handler);
         }
 
+        /// <summary>Asks handler first when the system back button is pressed, until UnhandleSystemBack removes it.</summary>
+        internal static void HandleSystemBack(Func<bool> handler)
+        {
+            if (handler != null)
+                s_systemBackHandlers.Add(handler);
+        }
+
+        internal static void UnhandleSystemBack(Func<bool> handler) => s_systemBackHandlers.Remove(handler);
+
         /// <summary>
         /// Passes a system back press to the handlers, the last added first, until one handles
         /// it; false when none did.

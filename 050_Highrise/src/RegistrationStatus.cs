@@ -15,6 +15,9 @@ namespace Highrise
         /// <summary>When the registration was made (UTC); the default date when unknown.</summary>
         public DateTime CreatedOn { get; }
 
+        /// <summary>The e-mail linked to the account, as the server last sent it (none until it does).</summary>
+        public EmailRegistration Email { get; set; }
+
         /// <param name="createdOn">Unix seconds.</param>
         public RegistrationStatus(bool isRegistered, string credentialLoginId, long createdOn)
         {

@@ -1175,6 +1175,9 @@ namespace Highrise {
                 );
             }
 
+            if(RegistrationStatus != null && registrationStatus.EmailAddress != null)
+                RegistrationStatus.Email = new EmailRegistration(registrationStatus.EmailAddress, registrationStatus.IsEmailVerified, registrationStatus.MarketingOptedIn);
+
             if(registrationStatus.HomeRoomAddress != null) {
                 HomeRoomAddress = new RoomAddress(
                     (RoomType) registrationStatus.HomeRoomAddress.GetValueOrDefault().RoomType,

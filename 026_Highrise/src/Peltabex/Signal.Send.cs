@@ -20,6 +20,9 @@ namespace Peltabex
             return heard;
         }
 
+        /// <summary>Asks the request's question; its answer comes back to the caller.</summary>
+        public static TResult Send<TResult>(ISignalRequest<TResult> request) => request.Answer();
+
         /// <summary>Same as Send (the name SignalBus callers use).</summary>
         public static void Trigger<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
 

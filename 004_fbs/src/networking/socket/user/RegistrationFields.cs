@@ -90,6 +90,10 @@ namespace fbs.user
 		public RegistrationOptions? RegistrationOptions { get { int o = __p.__offset(4); return o != 0 ? (RegistrationOptions?)(new RegistrationOptions()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 		public Registration? Registration { get { int o = __p.__offset(6); return o != 0 ? (Registration?)(new Registration()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 		public fbs.room.RoomAddress? HomeRoomAddress { get { int o = __p.__offset(8); return o != 0 ? (fbs.room.RoomAddress?)(new fbs.room.RoomAddress()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+		/// <summary>The account's e-mail (slot 3), whether it was verified (slot 4) and whether the user takes marketing e-mails (slot 5).</summary>
+		public string EmailAddress { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public bool IsEmailVerified { get { int o = __p.__offset(12); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
+		public bool MarketingOptedIn { get { int o = __p.__offset(14); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
 	}
 
 	/// <summary>The logins the account is registered with.</summary>
