@@ -9,6 +9,9 @@ namespace Highrise.UI
     /// </summary>
     public static class Api
     {
+        /// <summary>The account deletion calls.</summary>
+        public static ApiBackend Backend { get; } = new ApiBackend();
+
         /// <summary>
         /// Searches the hashtags that start with text (SearchTagsRequest, first page).
         /// </summary>

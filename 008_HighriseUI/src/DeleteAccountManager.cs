@@ -26,6 +26,15 @@ namespace Highrise.UI {
       DeletedAt = deletedAt;
     }
 
+    /// <summary>The deletion has begun: the account goes at DeletedAt unless it is cancelled.</summary>
+    public bool started => State == fbs.user.AccountDeletionState.Started;
+
+    /// <summary>The time until the account is deleted; none when no time is set.</summary>
+    public TimeSpan timeLeftToDelete => DeletedAt.HasValue ? DeletedAt.Value - DateTime.UtcNow : TimeSpan.Zero;
+
+    /// <summary>The title of the screen that asks for the credentials: cancelling a deletion that began, else deleting the account.</summary>
+    public string Title => Highrise.App.Loc.S(started ? "Cancel Account Deletion" : "Delete Account");
+
     /// <summary>
     /// Starting value with no id and state NONE, before any server response.
     /// </summary>
@@ -69,14 +78,14 @@ namespace Highrise.UI {
     }
 
     public async Task<AccountDeletion> GetAccountDeletionAsync() {
-      var response = await NetworkManager.Current.SendRequestAsync<socket.user.GetAccountDeletionRequest, socket.user.GetAccountDeletionResponse>(new socket.user.GetAccountDeletionRequest {});
+      var response = await NetworkManager.Instance.SendRequestAsync<socket.user.GetAccountDeletionRequest, socket.user.GetAccountDeletionResponse>(new socket.user.GetAccountDeletionRequest {});
       
       // A null AccountDeletion in the response would throw in the constructor.
       return new AccountDeletion(response.AccountDeletion);
     }
 
     public async Task<AccountDeletion> CreateAccountDeletionAsync() {
-      var response = await NetworkManager.Current.SendRequestAsync<socket.user.CreateAccountDeletionRequest, socket.user.CreateAccountDeletionResponse>(new socket.user.CreateAccountDeletionRequest {});
+      var response = await NetworkManager.Instance.SendRequestAsync<socket.user.CreateAccountDeletionRequest, socket.user.CreateAccountDeletionResponse>(new socket.user.CreateAccountDeletionRequest {});
       
       return new AccountDeletion(response.AccountDeletion);
     }
@@ -86,7 +95,7 @@ namespace Highrise.UI {
     /// must be set.
     /// </summary>
     public async Task<AccountDeletion> UpdateAccountDeletionAsync(string id, fbs.user.AccountDeletionState state, LoginCredentials? credentials) {
-      var response = await NetworkManager.Current.SendRequestAsync<socket.user.UpdateAccountDeletionRequest, socket.user.UpdateAccountDeletionResponse>(new socket.user.UpdateAccountDeletionRequest {
+      var response = await NetworkManager.Instance.SendRequestAsync<socket.user.UpdateAccountDeletionRequest, socket.user.UpdateAccountDeletionResponse>(new socket.user.UpdateAccountDeletionRequest {
                                                                                                                                                         AccountDeletion = new fbs.user.AccountDeletion {
                                                                                                                                                                                                            DeletedAt = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                                                                                                                                                                                                            Id        = id,
@@ -102,7 +111,7 @@ namespace Highrise.UI {
       // through with the response as is.
       if (string.Equals("expired_token", response.Error?.Description) && credentials is { Method: LoginProviders.Types.LiveSupport }) {
         Log.Info($"Received expired access token, reauthenticating user");
-        await UserManager.Main.AuthenticateAsync(credentials!.Value, true);
+        await UserManager.Instance.AuthenticateAsync(credentials!.Value, true);
 
         // The retry passes null credentials, so it uses the stored tokens and cannot loop again.
         return await UpdateAccountDeletionAsync(id, state, null);

@@ -1,4 +1,6 @@
 using System;
+using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 
 namespace Highrise.Networking
@@ -45,6 +47,23 @@ namespace Highrise.Networking
             Plaza = plaza;
             Credentials = credentials;
             Session.Instance.Connect(credentials, RemoteEnvironment.Current);
+        }
+
+        /// <summary>
+        /// Sends the request and waits for its response: a request that a local handler answers
+        /// (LocalRequestHandlers) is answered by it, the others go through the session's socket (a
+        /// call that fails on the way throws ApiRequestRemoteFailureException).
+        /// </summary>
+        public async Task<TResponse> SendRequestAsync<TRequest, TResponse>(TRequest request, ConnectionType connection = ConnectionType.Persistent)
+            where TRequest : IRemoteRequest
+            where TResponse : struct, IRemoteResponse
+        {
+            if (LocalRequestHandlers.TryGet<TRequest, TResponse>(out var handler))
+                return await handler(request, CancellationToken.None);
+            var response = await AsyncContext.Default.Browser.RemoteCallAsync<TResponse>(request);
+            if (response.Reason != null)
+                throw new Highrise.UI.ApiRequestRemoteFailureException(response.Reason);
+            return response;
         }
 
         public void LeaveSession()

@@ -93,7 +93,7 @@ namespace Highrise.UI
             // featured official avatars, and one-to-one chats use the other member.
             if (string.IsNullOrEmpty(this._conversation.display_name))
             {
-                if (this._conversation.IsGroup)
+                if (this._conversation.IsGroup())
                 {
                     // A pinned group with no name shows New_Group as its title. Any other group
                     // with no name shows MessagePanel_Title_1.
@@ -162,7 +162,7 @@ namespace Highrise.UI
                 _renameConversationButton.Show();
                 _deleteConversationButton.Hide();
                 
-                if (_conversation.IsGroup)
+                if (_conversation.IsGroup())
                 {
                     _leaveConversationButton.Hide();
                     _addUsersButton.Show();
@@ -192,7 +192,7 @@ namespace Highrise.UI
                 _renameConversationButton.Hide();
                 _deleteConversationButton.Show();
                 
-                if (_conversation.IsGroup)
+                if (_conversation.IsGroup())
                 {
                     _leaveConversationButton.Show();
                     _addUsersButton.Hide();
@@ -358,10 +358,10 @@ namespace Highrise.UI
                         {
                             ContentType = UIMessageBox.ContentType.Options,
                             ContentStyle = UIMessageBox.Style.Inline,
-                            Title = Localization.getText(_conversation.IsGroup 
+                            Title = Localization.getText(_conversation.IsGroup() 
                                 ? MultilingualString.GroupChat_LastAdminLeaving_Options_PromoteMessage 
                                 : MultilingualString.GroupChat_2_OptionsPromoteMessage),
-                            Choices = _conversation.IsGroup 
+                            Choices = _conversation.IsGroup() 
                                 ? new []
                                 {
                                     MultilingualString.GroupChat_LastAdminLeaving_Options_GrantAdmin,
@@ -402,7 +402,7 @@ namespace Highrise.UI
         
         private string GetLeaveConversationMessage()
         {
-            if (_conversation.IsGroup)
+            if (_conversation.IsGroup())
             {
                 return IsLastAdminLeaving() 
                     ? MultilingualString.GroupChat_TransferAdmin_PromoteMessage 
@@ -435,7 +435,7 @@ namespace Highrise.UI
                     return MultilingualString.GroupChat_2_LeaveGroupConversation;
                 case 1:
                 default:
-                    return _conversation.IsGroup 
+                    return _conversation.IsGroup() 
                         ? MultilingualString.GroupChat_1_LeaveGroupConversation
                         : MultilingualString.GroupChat_2_LeaveOneToOneConversation;
             }
@@ -570,7 +570,7 @@ namespace Highrise.UI
                 { Analytics.Constants.AttributeConversationMemberCount, memberCount},
                 { Analytics.Constants.AttributeSource, _navigation?.firstScreen?.name ?? name }    
             };
-            NetworkManager.Analytics.LogEvent(_conversation.IsGroup ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
+            NetworkManager.Analytics.LogEvent(_conversation.IsGroup() ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
         }
         
         /// <summary>
@@ -734,7 +734,7 @@ namespace Highrise.UI
                     Condition = () => _conversation.IsActiveAdmin(User.Current.id) && !profile.IsMe(),
                     Display = () =>
                     {
-                        return _conversation.IsGroup && !profile.HasOfficialAccount && !profile.IsMe();
+                        return _conversation.IsGroup() && !profile.HasOfficialAccount && !profile.IsMe();
                     }
                 },
                 new Highrise.ContextMenu.SectionData
@@ -749,7 +749,7 @@ namespace Highrise.UI
                 {
                     Title = Localization.getText(MultilingualString.GroupProfile_RemoveFromGroup),
                     OnAction = () => this.RemoveUser(profile),
-                    Condition = () => !profile.IsMe() && _conversation.IsGroup && _conversation.IsActiveAdmin(User.Current.id) && profile.IsActiveMember(_conversation)
+                    Condition = () => !profile.IsMe() && _conversation.IsGroup() && _conversation.IsActiveAdmin(User.Current.id) && profile.IsActiveMember(_conversation)
                 },
                 new ContextMenu.SectionData
                 {

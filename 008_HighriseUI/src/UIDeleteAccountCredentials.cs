@@ -23,6 +23,19 @@ namespace Highrise.UI
 
         private AccountDeletion _deletion;
         private Action<AccountDeletion> _onLoginFinished;
+        private Action _clicked;
+
+        /// <summary>Raised when the view is tapped.</summary>
+        private event Action Clicked
+        {
+            add
+            {
+                if (_clicked == null)
+                    RegisterCallback<ClickEvent>(_ => _clicked?.Invoke());
+                _clicked += value;
+            }
+            remove => _clicked -= value;
+        }
 
         /// <summary>
         /// The deletion and callback are set after instantiation, so they are only available once

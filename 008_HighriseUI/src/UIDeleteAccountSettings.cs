@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using Loc = Highrise.App.Loc;
 
 namespace Highrise.UI
 {
@@ -99,7 +100,7 @@ namespace Highrise.UI
                 _beginContainer.AddToClassList("hide");
                 _inProgressContainer.RemoveFromClassList("hide");
 
-                _loadingIndicator.StopLoading();
+                _loadingIndicator.Hide();
 
                 UpdateTimeLeftToDelete();
                 return;
@@ -110,7 +111,7 @@ namespace Highrise.UI
             _beginContainer.RemoveFromClassList("hide");
             _inProgressContainer.AddToClassList("hide");
 
-            _loadingIndicator.StopLoading();
+            _loadingIndicator.Hide();
         }
 
         /// <summary>
@@ -174,10 +175,10 @@ namespace Highrise.UI
         {
             // Cancel outstanding state action
             _actionContext?.Dispose();
-            _loadingIndicator.ShowLoading();
+            _loadingIndicator.Show();
 
             // Create new state action context
-            _actionContext = new AsyncContext(this);
+            _actionContext = AsyncContext.Create(this);
 
             // Run state action
             Func<Task> run = async () =>
@@ -186,7 +187,7 @@ namespace Highrise.UI
                 // leaves the loading indicator showing.
                 var deletion = await action();
 
-                _loadingIndicator.StopLoading();
+                _loadingIndicator.Hide();
                 _deletion = deletion;
                 UpdateUI();
             };

@@ -102,7 +102,7 @@ namespace Highrise.UI
                     displayName = profile.display_name,
                     Online = profile.onlineActive,
                     CurrentRoom = profile.currentRoom,
-                    Bio = profile.bio,
+                    Bio = profile.Bio,
                     ShowNewsfeed = true, // default value that's updated as soon as load or get data completes
                     Country = profile.country ?? string.Empty,
                     ViewProfileLink = profile.viewProfileLink,

@@ -44,7 +44,7 @@ namespace Highrise.UI
         /// users, minus the local user. A user who appears in more than one of those lists is
         /// listed once per list.
         /// </summary>
-        private User[] LocalUsers => _localUsers ?? _call.CurrentUsers.Concat(_call.InvitedUsers).Concat(_call.ApplyList.Select(e => e.User)).Where(u => u.UserId != Session.UserId).ToArray();
+        private User[] LocalUsers => _localUsers ?? _call.CurrentUsers.Concat(_call.InvitedUsers).Concat(_call.ApplyList.Select(e => e.User)).Where(u => u.UserId != Session.Instance.UserId).ToArray();
 
         public static UIInviteVoiceCallSheet Instantiate(VoiceCall call)
         {
@@ -552,7 +552,7 @@ namespace Highrise.UI
             var ids = new List<string>();
             ids.AddRange(userIds);
             // The local user is added so that they are a member of the new group conversation.
-            ids.Add(Session.UserId);
+            ids.Add(Session.Instance.UserId);
             var conversationResult = await ApiManager.Instance.GetConversationsApi().CreateConversationAsync(true, ids.ToArray());
             if (!conversationResult.IsError)
             {

@@ -258,7 +258,7 @@ namespace Highrise.UI
                                 bool pinMatch = false;
                                 // The confirmation toggle can only be ticked once the typed code
                                 // equals the stored PIN.
-                                if (_pinInput.OneTimeCode.Code.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
+                                if (_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
                                 {
                                     pinMatch = true;
                                 }
@@ -349,7 +349,7 @@ namespace Highrise.UI
                                 if (!_confirmationToggle.value) 
                                 {
                                     //check if pins match. If they don't match, show IncorrectPinLabel.
-                                    if (!_pinInput.OneTimeCode.Code.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
+                                    if (!_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
                                     {
                                         _incorrectPinLabel.style.display = DisplayStyle.Flex;
                                     }
@@ -434,7 +434,7 @@ namespace Highrise.UI
                                 {
                                     // First pass of ChangePin checks the current PIN; only on a
                                     // match does the typed text become the candidate new PIN.
-                                    if (!_pinInput.OneTimeCode.Code.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
+                                    if (!_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
                                     {
                                         _incorrectPinLabel.style.display = DisplayStyle.Flex;
                                         return;
@@ -465,13 +465,13 @@ namespace Highrise.UI
                                     // Checked before the match with Pin, so a new PIN equal to the
                                     // current one shows a toast rather than the incorrect-PIN
                                     // label.
-                                    if (_pinInput.OneTimeCode.Code.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
+                                    if (_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
                                     {
                                         UIToast.Instantiate(Strings["Error.PinIsTheSame"].Format(), isCloseable:true);
                                         return;
                                     } 
 
-                                    if (!_pinInput.OneTimeCode.Code.SequenceEqual(Pin))
+                                    if (!_pinInput.Value.SequenceEqual(Pin))
                                     {
                                         _incorrectPinLabel.style.display = DisplayStyle.Flex;
                                         return;

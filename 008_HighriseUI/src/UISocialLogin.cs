@@ -60,6 +60,22 @@ namespace Highrise.UI
             SetUpSocialLogin();
         }
 
+        /// <summary>
+        /// Binds the form as Bind(form) does, the phone login shown only when showPhone and marked
+        /// as the first choice when phoneIsPrimary. Where the flow starts (source) and whether a
+        /// login configuration is fetched do not change the buttons.
+        /// </summary>
+        public void Bind(ISocialLoginForm form, AccountManagementSource source, bool downloadsConfigIfNeeded, bool showPhone, bool phoneIsPrimary)
+        {
+            Bind(form);
+            if (_phoneLogin == null)
+                return;
+            _phoneLogin.style.display = showPhone ? DisplayStyle.Flex : DisplayStyle.None;
+            _phoneLogin.EnableInClassList(UssPhonePrimary, phoneIsPrimary);
+        }
+
+        private const string UssPhonePrimary = "social-login__phone--primary";
+
         protected override void OnDispose()
         {
 

@@ -18,6 +18,9 @@ namespace fbs.user
 		Completed,
 		// Token: 0x0400001C RID: 28
 		[Cpp2ILInjected.Token(Token = "0x400001C")]
-		Cancelled
+		Cancelled,
+		// The protocol has no twin of these two; they follow its last value.
+		NONE,
+		REQUEST_REJECTED
 	}
 }

@@ -20,6 +20,13 @@ public static class AsyncContextRequests
     public static Session SocketTransport { get; set; }
 
     /// <summary>
+    /// Answers the requests of type TRequest in the client, with handler, from now on (the
+    /// context is the module's that registers it while it loads).
+    /// </summary>
+    public static void RegisterRequestHandler<TRequest, TResponse>(this AsyncContext ctx, Func<TRequest, CancellationToken, Task<TResponse>> handler) =>
+        LocalRequestHandlers.Register(handler);
+
+    /// <summary>
     /// Sends a socket request of the message type, its table written by build into a new builder,
     /// and waits for its response.
     /// </summary>

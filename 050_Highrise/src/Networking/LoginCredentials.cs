@@ -21,6 +21,20 @@ public struct LoginCredentials
 
     public string VerificationCode;
 
+    /// <summary>The token that renews AccessToken; null for the logins that give none.</summary>
+    public string RefreshToken;
+
+    /// <summary>The way the player signs in, as the login providers name it.</summary>
+    public LoginProviders.Types Method => (LoginProviders.Types)LoginType;
+
+    /// <summary>A login with the account's e-mail (or user name) and password.</summary>
+    public LoginCredentials(string email, string password) : this()
+    {
+        LoginType = AnyLoginType.LoginPassword;
+        Username = email;
+        Password = password;
+    }
+
     public static LoginCredentials Session(string userId, string sessionToken)
     {
         return default(LoginCredentials);

@@ -20,7 +20,7 @@ namespace Highrise.UI
 		/// <summary>
 		/// Created lazily on first access and then kept for the view's lifetime.
 		/// </summary>
-		public UINavigationItem NavigationItem => _navigation ??= new UINavigationItem();
+		public UINavigationItem NavigationItem { get => _navigation ??= new UINavigationItem(); set => _navigation = value; }
 		/// <summary>The view's bar items; the first one is its NavigationItem.</summary>
 		protected List<UINavigationItem> Items
 		{

@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.user;
 
-public struct CreateAccountDeletionRequest : IFlatbufferObject
+public partial struct CreateAccountDeletionRequest : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

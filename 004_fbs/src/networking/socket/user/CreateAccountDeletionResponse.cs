@@ -8,7 +8,7 @@ using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 using fbs.user;
 
-public struct CreateAccountDeletionResponse : IFlatbufferObject
+public partial struct CreateAccountDeletionResponse : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -6,7 +6,7 @@ namespace fbs.networking.socket.user
 
 using global::Google.FlatBuffers;
 
-public struct GetAccountDeletionResponse : IFlatbufferObject
+public partial struct GetAccountDeletionResponse : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
