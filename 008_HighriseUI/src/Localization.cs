@@ -14,6 +14,9 @@ namespace Highrise.UI
 
         public static string Get(string key) => Strings.Get(key);
 
+        /// <summary>The text of a UI element's key (a button's, a label's).</summary>
+        public static string GetUIElementString(string key) => Strings.Get(key);
+
         /// <summary>
         /// The localized text of a key (a LocalizedString, which reads as its text).
         /// </summary>

@@ -182,7 +182,7 @@ namespace Highrise.UI
                 ? GetBuyButtonText(displayPaymentMethod)
                 : displayPaymentMethod.CurrencyDescriptor.CanPerformAction
                     ? GetBuyButtonText(displayPaymentMethod)
-                    : localization.GetUIElementString(displayPaymentMethod.Method.Type == PaymentMethodType.Crypto
+                    : Localization.GetUIElementString(displayPaymentMethod.Method.Type == PaymentMethodType.Crypto
                                                           ? "buy_for"
                                                           : "get_more");
             // This is the only place that enables the button, so it stays off until a method has
@@ -205,7 +205,7 @@ namespace Highrise.UI
                         : "buy"
                     : "buy_for";
             
-            return localization.GetUIElementString(localizedKey);
+            return Localization.GetUIElementString(localizedKey);
         }
 
         //-------------------------------------------------------------------------
@@ -214,7 +214,7 @@ namespace Highrise.UI
             _methodsContainer.Clear();
             _buyButton?.RegisterCallback<PointerUpEvent>(evt => OnBuyButtonPress());
             // Placeholder text shown until a method is selected.
-            _buyButtonLabel.name = localization.GetUIElementString("buy_for_to_continue");
+            _buyButtonLabel.name = Localization.GetUIElementString("buy_for_to_continue");
             _buyButtonLabel.UpdateText();
         }
 

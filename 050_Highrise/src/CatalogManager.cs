@@ -4,7 +4,7 @@ namespace Highrise
     /// What the clothing catalog tells about an item beyond its descriptor: the piece worn in its
     /// place when it cannot be shown (its fallback).
     /// </summary>
-    public class CatalogManager
+    public partial class CatalogManager
     {
         public static CatalogManager Instance { get; } = new CatalogManager();
 

@@ -9,7 +9,17 @@ namespace Highrise.Shop
         NONE,
         ALL,
         SOFT,
-        PREMIUM
+        PREMIUM,
+        // A payment method's kind (PaymentMethod.Type): gold (full or discounted price), another
+        // currency, a store purchase, real money, crypto, a mobile store's coins, an inventory item.
+        Gold,
+        GoldDiscounted,
+        Currency,
+        Iap,
+        Cash,
+        Crypto,
+        Mobile,
+        Inventory
     }
 
     /// <summary>

@@ -38,6 +38,9 @@ namespace Peltabex.UI
 
         public VisualElement Body { set { if (value != null) Add(value); } }
 
+        /// <summary>A text (key) under the title, as its body.</summary>
+        public string BodyText { set => Body = new UILabel(value); }
+
         public object BodyData { get; set; }
 
         /// <summary>The buttons' analytics names by role.</summary>

@@ -6,6 +6,8 @@ using com.pz.core.objectid;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.UI;
+using Highrise;
+using Highrise.Localization;
 using GameItem = Highrise.GameItem;
 using CurrencyCost = Highrise.CurrencyCost;
 using MarketplaceListingCreated = Highrise.Shop.MarketplaceListingCreated;
@@ -27,7 +29,7 @@ namespace Peltabex.UI
         public static UIMarketplaceListItem Instantiate(GameItem item, string previousListingId,
             CurrencyCost previousListingPrice)
         {
-            var popup = Assets.Load<GameObject>("Marketplace#MarketplaceListItem");
+            var popup = Resources.Load<GameObject>("Marketplace#MarketplaceListItem");
             var view = GameObject.Instantiate(popup).GetComponent<UIMarketplaceListItem>();
             view._item = item;
             view._previousListingId = previousListingId;
@@ -52,25 +54,25 @@ namespace Peltabex.UI
             SetUp();
 
             // Any newly created listing closes this view.
-            this.HandleSignal<MarketplaceListingCreated>(OnListingCreated);
+            this.Subscribe<MarketplaceListingCreated>(OnListingCreated);
         }
 
         protected override void OnDisplayBegin()
         {
             SetUp();
-            HandleSignal<InventoryGameItemChangedSignal>(_ => SetUp());
-            HandleSignal<InventoryChangedSignal>(_ => SetUp());
-            HandleSignal<FavoriteToggledSignal>(_ => SetUp());
-            HandleSignal<FavoritesInitializedSignal>(_ => SetUp());
+            Subscribe<InventoryGameItemChangedSignal>(_ => SetUp());
+            Subscribe<InventoryChangedSignal>(_ => SetUp());
+            Subscribe<FavoriteToggledSignal>(_ => SetUp());
+            Subscribe<FavoritesInitializedSignal>(_ => SetUp());
         }
 
         protected override void OnDisplayEnd()
         {
             SetUp();
-            HandleSignal<InventoryGameItemChangedSignal>(_ => SetUp());
-            HandleSignal<InventoryChangedSignal>(_ => SetUp());
-            HandleSignal<FavoriteToggledSignal>(_ => SetUp());
-            HandleSignal<FavoritesInitializedSignal>(_ => SetUp());
+            Subscribe<InventoryGameItemChangedSignal>(_ => SetUp());
+            Subscribe<InventoryChangedSignal>(_ => SetUp());
+            Subscribe<FavoriteToggledSignal>(_ => SetUp());
+            Subscribe<FavoritesInitializedSignal>(_ => SetUp());
         }
 
         private void SetUp()
@@ -87,10 +89,10 @@ namespace Peltabex.UI
                 return;
             }
 
-            this.Q<Label>("typeText").text = Localization.GetLocString("#MarketplaceItemListingType");
+            this.Q<Label>("typeText").text = Strings.Get("#MarketplaceItemListingType");
             // A zero previous price uses the free title; any other price uses the price title.
             this.Q<Label>("titleText").text =
-                _previousListingPrice.IsZero() ? "#FreeCapsTitle".GetLoc() : "#MarketplaceItemPriceTitle".GetLoc();
+                _previousListingPrice.IsZero() ? "#FreeCapsTitle".Localized() : "#MarketplaceItemPriceTitle".Localized();
 
             this.Q<UICurrency>("priceCost").SetCurrency(_previousListingPrice);
             (this.Q<UINineSlice>("previousInfoBackground") 
@@ -100,7 +102,7 @@ namespace Peltabex.UI
         private void OnListPress()
         {
             var coroutine = Peltabex.ListingsCreator.ListItemOnMarketplaceAsync(
-                Game.Dispatcher,
+                AsyncContext.Default,
                 _item,
                 _previousListingId,
                 _previousListingPrice
@@ -132,7 +134,7 @@ namespace Peltabex.UI
                         navigationPopup.BodyText = "#NfiItemInvalidMetadataDialogBody";
                         navigationPopup.Buttons = new[] {NavigationButton.CreateDefault("#Ok")};
 
-                        navigationPopup.EnqueueAndShow(Game.UI.NavigationBar);
+                        navigationPopup.EnqueueAndShow(Game.Instance.CurrentTopNavigationController);
                     }
                 }
             });
