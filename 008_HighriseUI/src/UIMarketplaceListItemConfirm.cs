@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using fbs.shop;
 using Highrise.CAS;
+using Highrise.Shop;
 using Highrise.Notifications.UI;
 using Highrise.UI.UIKit;
 using CaltaNia.Tweening;
@@ -67,8 +68,8 @@ namespace Highrise.UI
 
         private void SetUp()
         {
-            _askingPriceCost.Display = CurrencyCostDescriptor.Create(_askingPrice);
-            _afterTaxCost.Display = CurrencyCostDescriptor.Create(_afterTaxPrice);
+            _askingPriceCost.Display = CurrencyCostDescriptor.Of(_askingPrice);
+            _afterTaxCost.Display = CurrencyCostDescriptor.Of(_afterTaxPrice);
         }
 
         private void OnBackPress()
@@ -89,7 +90,7 @@ namespace Highrise.UI
                 {
                     context.Invoke(() =>
                     {
-                        Destroy();
+                        Dispose();
                     });
                 };
             });
@@ -110,12 +111,7 @@ namespace Highrise.UI
 
             // A listing lasts three days. Items with no userClaimedId are listed with an
             // Incomplete claim status, all others with Complete.
-            var listing = await Client.Api.Data.App.Main.Marketplace.CreateListing(_item.sku, _item.Category,
-                cost: _askingPrice.ToDescription(),
-                expiresInDays: 3,
-                claimStatusRequired: _item.userClaimedId == null ? ListingClaimStatus.Incomplete : ListingClaimStatus.Complete,
-                publicStatusRequired: ListingPublicStatus.Listed
-            );
+            var listing = await MarketplaceManager.Instance.CreateListingAsync(context, _item, _askingPrice, _previousListingId);
 
             // If CreateListing throws, this line is never reached and the button stays disabled.
             _confirmButton.IsDisabled = false;
@@ -123,12 +119,7 @@ namespace Highrise.UI
             //Pop back to root
             UIViewTransitionData.PopTo<UIMarketplace>();
 
-            Notifier.Show("MarketplaceListingCreated", new()
-            {
-                { "image", listing.item_thumbnail },
-                { "listed_date", listing.date_listed },
-                { "text", listing.title }
-            });
+            Signal.Send(new MarketplaceListingCreated(listing));
         }
 
         public class UxmlFactory : UxmlViewFactory<UIMarketplaceListItemConfirm, VisualElement.UxmlTraits>

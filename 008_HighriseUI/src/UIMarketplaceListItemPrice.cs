@@ -141,7 +141,7 @@ namespace Highrise.UI
 
             _textField.RegisterValueChangedCallback(OnInputChange);
 
-            Notifications.Notifier.Observe<MarketplaceListingCreated>(this, OnListingCreated);
+            Subscribe<MarketplaceListingCreated>(this, OnListingCreated);
 
             SetUp();
         }
@@ -176,7 +176,7 @@ namespace Highrise.UI
             // also runs the validation.
             _textField.value = _originalAskingPrice.ToSimpleString();
 
-            _stats.Present(_metadata);
+            _stats.BindMetadata(_metadata);
 
             PresentButton();
             PresentPrice();
@@ -210,7 +210,7 @@ namespace Highrise.UI
 
         private void UpdateAfterTaxLabel()
         {
-            _afterTaxLabel.text = $"{Title.FormatInt(AfterTax)}";
+            _afterTaxLabel.text = $"{AfterTax:N0}";
         }
 
         private void PresentControls()

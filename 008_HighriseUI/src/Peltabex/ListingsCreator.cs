@@ -12,7 +12,8 @@ namespace Peltabex
         /// <summary>
         /// Lists the item (CreateListingAsync) at the previous listing's price, which it replaces,
         /// or, for an item listed for the first time (GameConstants.MARKETPLACE_PREVIOUS_LISTING_NEW_FLAG),
-        /// at the lowest price of its rarity. An item without an id can't be listed
+        /// at the lowest price of its rarity (the marketplace's lowest where the rarity has none).
+        /// An item without an id can't be listed
         /// (InvalidItemMetadataException).
         /// </summary>
         public static Task<MyListing> ListItemOnMarketplaceAsync(AsyncContext context, GameItem item,
@@ -24,7 +25,8 @@ namespace Peltabex
             }
 
             var isNew = previousListingId == null || previousListingId == GameConstants.MARKETPLACE_PREVIOUS_LISTING_NEW_FLAG;
-            var price = previousListingPrice ?? MarketplaceManager.Instance.GetMinPrice(item.Rarity);
+            var price = previousListingPrice ?? MarketplaceManager.Instance.GetMinPrice(item.Rarity)
+                ?? new CurrencyCost(MarketplaceManager.Instance.MinMarketplacePrice);
             return MarketplaceManager.Instance.CreateListingAsync(context, item, price, isNew ? null : previousListingId);
         }
     }

@@ -7,7 +7,7 @@ namespace Highrise.Shop
         public readonly MyListing Listing;
 
         public MarketplaceListingCreated(MyListing listing) {
-            Listing = null;
+            Listing = listing;
         }
     }
 }

@@ -109,7 +109,7 @@ namespace CaltaNia.Tweening
 	}
 
 	/// <summary>Stops the tweens that run on a target.</summary>
-	public static class Tweener
+	public partial class Tweener
 	{
 		public static int Kill(object target, bool complete = false)
 		{
