@@ -51,7 +51,7 @@ namespace Highrise.UI
         {
             _initialDataFetched = true;
 
-            if (_user.IsLocalUser)
+            if (_user.IsLocal)
             {
                 var provider = new UIWishlist.MyWishlistProvider();
                 _provider = provider;
@@ -70,8 +70,8 @@ namespace Highrise.UI
             
             // The local user opens the item in the showroom; for other users a tap tries to buy
             // the item.
-            if (_user.IsLocalUser) {
-                Game.Signals.Publish(new Showroom.TabOutfitPayload.ShowOutfitRequest(TAB, item.Item.PatternString));
+            if (_user.IsLocal) {
+                Signal.Send(new Showroom.TabOutfitPayload.ShowOutfitRequest(TAB, item.Item.PatternString));
             } else {
                 ShopPaymentManager.Instance.TryPurchaseCartItems(item.Item);
             }
@@ -90,11 +90,10 @@ namespace Highrise.UI
                 }
                 );
             
-            if (_user.IsLocalUser)
+            if (_user.IsLocal)
             {
-                Track(Game.Signals.Channel.Get<Highrise.Shop.WishlistUpdate>()
-                    .Subscribe(OnWishlistUpdate, subscriptionType: SubscriptionType.Weak));
-                Track(Game.Signals.Channel.Get<PageReset>().Subscribe(OnPageReset, subscriptionType: SubscriptionType.Strong));
+                Subscribe<Highrise.Shop.WishlistUpdate>(OnWishlistUpdate);
+                RegisterCallback<PageReset>(OnPageReset);
             }
         }
 

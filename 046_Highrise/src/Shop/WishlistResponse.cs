@@ -20,6 +20,13 @@ namespace Highrise.Shop
         public bool HasMore => hasMore;
 
         public WishlistResponse(GetWishListResponse response) {
+            var list = new List<WishlistItem>(response.ItemsLength);
+            for (var i = 0; i < response.ItemsLength; i++) {
+                if (response.Items(i) is { } item)
+                    list.Add(new WishlistItem(item));
+            }
+            items = list;
+            hasMore = response.HasMore;
         }
     }
 }
