@@ -1,7 +1,7 @@
 namespace Highrise.UI
 {
     /// <summary>
-    /// The membership page; its screen (UIView.ManageSubscription.cs) is left out of the build.
+    /// The membership page; its screen is UIView.ManageSubscription.cs.
     /// </summary>
     public partial class UIManageSubscription : UINavigationView
     {

@@ -46,5 +46,38 @@ namespace Highrise.UI
         {
             _previewLabel.text = username;
         }
+
+        private System.Action _clicked;
+        private bool _clickRegistered;
+
+        /// <summary>Raised when the entry is clicked.</summary>
+        public event System.Action Clicked
+        {
+            add
+            {
+                if (!_clickRegistered)
+                {
+                    _clickRegistered = true;
+                    RegisterCallback<ClickEvent>(_ => _clicked?.Invoke());
+                }
+
+                _clicked += value;
+            }
+            remove => _clicked -= value;
+        }
+
+        /// <summary>Whether the entry is in the layout (its display).</summary>
+        public bool Display
+        {
+            get => style.display != DisplayStyle.None;
+            set => style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        /// <summary>Shows the texture as the entry's preview, in place of a preview text.</summary>
+        public void SetData(Texture2D texture)
+        {
+            _previewLabel.text = string.Empty;
+            _previewLabel.style.backgroundImage = texture;
+        }
     }
 }

@@ -44,7 +44,7 @@ namespace Highrise.UI
 		{
 			#region subscriptions
 
-			_managePlanButton.AddManipulator(new Clickable(() => { App.Manage_Subscription(); }));
+			_managePlanButton.AddManipulator(new Clickable(() => { Controller?.Push(UIManageSubscriptionPlan.Instantiate()); }));
 			_highriseBadgeButton.Clicked += () => OpenHighriseBadgeSetup();
 
 			#endregion
@@ -58,7 +58,7 @@ namespace Highrise.UI
 		private void Setup()
 		{
 			// A fresh context is made on every display begin, and the load task is not awaited.
-			var ctx = new AsyncContext(App.Ctx, OnCancel.Throw);
+			var ctx = new AsyncContext(AsyncContext.Default, OnCancel.Throw);
 			_ = LoadSubscription(ctx);
 		}
 
@@ -66,13 +66,13 @@ namespace Highrise.UI
 		{
 			try
 			{
-				ActiveSubscriptionInfo info = await App.Server.Subscription.GetActiveSubscriptionInfo(ctx);
+				ActiveSubscriptionInfo info = await Client.Player.GetActiveSubscription();
 				// A missing subscription, or one that is not a Highrise user subscription, takes
 				// the same path as a not-found error.
 				if (info == null || !info.SubscriptionDefinition.IsHighriseUserSubscription())
 					throw new ObjectNotFoundException("No active Highrise Membership");
 
-				UserProfile profile = await App.Server.Profiles.GetProfile(App.Server.UserId, ctx);
+				UserProfile profile = await UserManager.Instance.GetUserProfileAsync(ctx, User.Local);
 				// base.OnDisplayBegin runs only after both requests succeed, so on any failure the
 				// base display step never runs for this showing.
 				base.OnDisplayBegin();
@@ -102,7 +102,7 @@ namespace Highrise.UI
 			if (show)
 			{
 				_highriseBadgeButton.Display = true;
-				_highriseBadgeButton.SetData(Static.TextureCache.GetIconTexture("badge_hrplus", App.UserCache, App.Ctx));
+				_highriseBadgeButton.SetData(UnityEngine.Resources.Load<UnityEngine.Texture2D>("badge_hrplus"));
 			}
 			else
 			{

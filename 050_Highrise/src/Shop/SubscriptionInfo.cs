@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace Highrise.Shop
 {
-    public class ActiveSubscriptionInfo
+    public partial class ActiveSubscriptionInfo
     {
         public Subscription Subscription { get; private set; }
         public SubscriptionFeatures SubscriptionFeatures { get; private set; }
