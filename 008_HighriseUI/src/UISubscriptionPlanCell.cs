@@ -21,6 +21,36 @@ namespace Highrise.UI
 
         public IapItem IapItem => _iap;
 
+        private Action<UISubscriptionPlanCell, IapItem> _onSelectedChanged;
+        private bool _tapRegistered;
+
+        /// <summary>The plan the shop marks as the one to offer first.</summary>
+        public bool IsDefaultItem => _iap.IsDefault;
+
+        /// <summary>A cell for the plan, added to container.</summary>
+        public static UISubscriptionPlanCell Instantiate(IapItem iap, VisualElement container)
+        {
+            var view = Instantiate(iap);
+            container.Add(view);
+            return view;
+        }
+
+        /// <summary>A tap selects the cell and tells handler of it and its plan.</summary>
+        public void SetSelectedChangedHandler(Action<UISubscriptionPlanCell, IapItem> handler)
+        {
+            if (!_tapRegistered)
+            {
+                _tapRegistered = true;
+                RegisterCallback<ClickEvent>(_ =>
+                {
+                    Select(true);
+                    _onSelectedChanged?.Invoke(this, _iap);
+                });
+            }
+
+            _onSelectedChanged = handler;
+        }
+
         public static UISubscriptionPlanCell Instantiate(IapItem iap)
         {
             var view = UIView.Instantiate<UISubscriptionPlanCell>();

@@ -77,8 +77,8 @@ namespace Highrise.UI
                     else if (null != _activeSubInfo && _activeSubInfo.WillNotRenew())
                     {
                         _subscribeButtonLabel.text = Strings.Get("ui.core.reactivate");
-                        var displayName = activeSubscription.Item.Name;
-                        _title.text = string.IsNullOrWhiteSpace(displayName) ? Strings.Get(activeSubscription.Item.IapTitleKey) : displayName;
+                        var displayName = activeSubscription.IapItem.Name;
+                        _title.text = string.IsNullOrWhiteSpace(displayName) ? Strings.Get(activeSubscription.IapItem.IapTitleKey) : displayName;
                         // In the reactivate branch Setup never runs, so no plan is selected and
                         // the button stays disabled here.
                         UpdateSubscribeButton();
@@ -134,12 +134,12 @@ namespace Highrise.UI
             // Tell the Purchase Flow to resume the subscription that already exists - this will do payment for you
             if (_activeSubInfo != null && _activeSubInfo.WillNotRenew())
             {
-                Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>()
+                ServiceLocator.Get<IInAppPurchaseNavigator>()
                     .ShowSubscriptionFlow(SubscriptionFlowController.GetExistingSubscriptionOptions());
             }
             else // Tell the Purchase Flow to purchase a new subscription - this will do payment flow for you
             {
-                Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>()
+                ServiceLocator.Get<IInAppPurchaseNavigator>()
                     .ShowSubscriptionFlow(SubscriptionFlowController.GetSubscriptionPurchaseOptionsForVisibleAds((IapItemSubscription) _selectedSubscriptionPlan,
                         Highrise.Model.Config.Get("analytics.screen.subscription_plans")));
             }
@@ -277,7 +277,7 @@ namespace Highrise.UI
             }
 
             var amount = UserService.ParseCurrency(split[2]);
-            Game.ServiceScopeStack.Current.Resolve<IInAppPurchaseNavigator>().ShowPurchaseFlow(new PurchaseOptions(null, null, null, amount), null);
+            ServiceLocator.Get<IInAppPurchaseNavigator>().ShowPurchaseFlow(new PurchaseOptions(null, null, null, amount), null);
         }
 
         private void ShowFaq()

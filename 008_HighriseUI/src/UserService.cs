@@ -16,6 +16,10 @@ namespace Highrise.UI
 
         public static UserService Instance { get; } = new UserService();
 
+        /// <summary>An amount of gold as a link writes it ("500"); null for other text.</summary>
+        public static CurrencyCost ParseCurrency(string text) =>
+            int.TryParse(text, out var amount) && amount > 0 ? new CurrencyCost(amount) : null;
+
         /// <summary>
         /// The local user's own counts shown on the wallet and gift hub.
         /// </summary>

@@ -7,6 +7,9 @@ namespace Highrise.Shop
     {
         public IapItem[] IapItems;
         public IapItem[] SubscriptionItems;
+
+        /// <summary>The subscription the user holds (UserShopManager's); null for none.</summary>
+        public ActiveSubscriptionInfo ActiveSubscription => Highrise.UI.UserShopManager.Instance.CurrentActiveSubscription;
         public IAPSaleV2[] IapSales;
         public CashShopItem[] BubbleOffers;
         public CashShopItem[] GoldBarOffers;

@@ -32,6 +32,12 @@ namespace Highrise.Shop
         public bool IsPremiumPass { get; }
         public bool IsDefault { get; }
 
+        /// <summary>The key of the pack's title text: its Highrise id.</summary>
+        public string IapTitleKey => HighriseId;
+
+        /// <summary>The store's title of the product, else its Highrise id.</summary>
+        public string Name => Product?.metadata.localizedTitle ?? HighriseId;
+
         public IapItemSubscription Subscription => new IapItemSubscription(this);
 
         /// <summary>The store's product of this pack; null until the store has initialised.</summary>

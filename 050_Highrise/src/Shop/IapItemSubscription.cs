@@ -11,6 +11,9 @@ namespace Highrise.Shop
 
         public IapItemSubscription(IapItem iap) => _iap = iap;
 
+        /// <summary>The plan's store pack.</summary>
+        public IapItem Iap => _iap;
+
         public int GoldStipend => _iap.Reward.Rewards.Where(it => it.Type == fbs.item.GameItemType.Gold).Sum(it => it.Amount);
 
         public static explicit operator IapItemSubscription(IapItem iap) => new IapItemSubscription(iap);

@@ -4,6 +4,9 @@ namespace Highrise.Shop
     {
         /// <summary>What the active subscription is (its plan).</summary>
         public Subscription SubscriptionDefinition => Subscription;
+
+        /// <summary>The store pack of the subscription's product; an empty pack without a product.</summary>
+        public IapItem IapItem => Iap ?? default;
     }
 
     public static class SubscriptionDefinitionExtensions

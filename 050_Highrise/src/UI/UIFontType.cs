@@ -17,6 +17,9 @@ namespace Highrise.UI
     {
         public FontStyle Weight { get; }
 
+        /// <summary>Geist at 16 px, semibold (drawn bold).</summary>
+        public static readonly UIFont Geist16PxSemiBold = new UIFont(FontStyle.Bold);
+
         public UIFont(FontStyle weight)
         {
             Weight = weight;
