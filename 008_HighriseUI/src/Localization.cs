@@ -17,6 +17,9 @@ namespace Highrise.UI
         /// <summary>The grammatical genre the user's texts take where a language has several (Unknown until set).</summary>
         public static Highrise.Localization.Genre Genre { get; set; }
 
+        /// <summary>The text of a UI element's key (a button's, a label's).</summary>
+        public static string GetUIElementString(string key) => Strings.Get(key);
+
         /// <summary>
         /// The localized text of a key (a LocalizedString, which reads as its text).
         /// </summary>
