@@ -43,19 +43,18 @@ namespace Highrise.UI
             var processingText = "Processing";
             if (asset?.Video != null)
             {
-                // Videos show their preview texture directly. Only images go through the async
-                // texture path.
+                // Videos show their preview texture; images show their own texture.
                 _image.Texture = asset.Video.Value.PreviewTexture;
                 _label.Text = asset.Video.Value.Length.FormatHMS();
             }
-            else if (asset?.Image != null)
+            else if (asset != null)
             {
                 // Clearing the texture first stops a reused cell from showing the previous asset's
                 // image while the new one loads.
                 _image.Texture = null;
-                _image.TextureAsync = asset.Image.Value.TextureAsync;
-                _label.Text = asset.Image.Value.DimensionsAndThumbToken;
-                if (asset.Image.Value.DownloadUrlAndThumbToken.Length > 0)
+                _image.Texture = asset.Image();
+                _label.Text = asset.Width > 0 ? $"{asset.Width}x{asset.Height}" : null;
+                if (asset.file != null)
                 {
                     processingText = "Finalizing";
                 }
@@ -64,7 +63,7 @@ namespace Highrise.UI
             SetSelected(asset?.SelectionIndex.HasValue == true);
             _label.Enabled = !AssetIsVideo;
             // An empty label means data is not ready yet. "Finalizing" is used only when an image
-            // has a non-empty download token.
+            // has its file on the device.
             if (string.IsNullOrEmpty(_label.Text))
             {
                 _label.Text = processingText;

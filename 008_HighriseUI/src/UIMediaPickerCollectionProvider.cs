@@ -180,7 +180,7 @@ namespace Highrise.UI
             _assets = assets != null
                 ? assets.Where(a => a != null && (_config.AllowVideo || a.Video == null)).ToArray()
                 : new UIMediaPickerAsset[0];
-            View?.Refresh();
+            Cells?.Refresh();
         }
 
         public override UIView CellForIndex(int index)
@@ -238,10 +238,9 @@ namespace Highrise.UI
 
             async Task LoadThumbnail(AsyncContext ctx)
             {
-                if (asset.Image != null)
+                if (!asset.IsVideo)
                 {
-                    if (asset.Image.Value.TextureAsync == null
-                        || asset.Image.Value.TextureAsync.Completed == false)
+                    if (asset.Image() == null)
                     {
                         await _dataSource.FetchThumbnailIfNecessary(mediaIndex);
                     }
@@ -296,11 +295,11 @@ namespace Highrise.UI
             if (hasChanged)
             {
                 _selectedAssetId = selectedAssetId;
-                View?.Refresh();
+                Cells?.Refresh();
             }
             // The map is sized to cover every asset index and every position in _selectedAssetId.
             var selectionOffsetMap = new int[Mathf.Max(_assets.Length, _selectedAssetId?.Length ?? 0)];
-            foreach (var child in View.Children())
+            foreach (var child in Cells.Children())
             {
                 if (child is UIMediaPickerCell cell)
                 {
@@ -333,7 +332,7 @@ namespace Highrise.UI
                     // was found.
                     if (cellSelectionIndex != selectionIndex && assetOffset > 0)
                     {
-                        View.Move(cell, assetOffset);
+                        Cells.Move(cell, assetOffset);
                     }
                 }
             }

@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// <summary>
     /// Media Picker DataSource
     /// </summary>
-    public abstract class UIMediaPickerDataSource : IDisposable
+    public abstract partial class UIMediaPickerDataSource : IDisposable
     {
         /// <summary>
         /// Returns false by default, meaning no files were chosen; only sources that override it
