@@ -40,7 +40,7 @@ namespace Highrise.UI
             UIMediaPickerDataSource dataSource,
             UIMediaPickerDelegate dlgt)
         {
-            var result = UIPanelFactory.Instantiate(UIMediaPicker.UXML);
+            var result = UIView.Instantiate(UIMediaPicker.UXML);
             result.SetUp(config, dataSource, dlgt);
             return result;
         }
@@ -57,7 +57,7 @@ namespace Highrise.UI
             _dataSource = dataSource;
             _delegate = dlgt;
 
-            _mediaCollection.SetUp(config, dataSource);
+            _mediaCollection.SetUp(dataSource, config);
             // Navigation buttons are refreshed whenever the collection's source is replaced, since
             // the selectable items change with it.
             _mediaCollection.ItemsSourceChanged += (oldSource, newSource) => { UpdateNavigationButtons(); };
@@ -76,8 +76,8 @@ namespace Highrise.UI
                 _selectedAssets = _mediaCollection.SelectedItems.ToArray();
             };
 
-            _nextButton.clickable.clicked += OnNext;
-            _cancelButton.clickable.clicked += OnCancel;
+            _nextButton.AddManipulator(new Clickable(OnNext));
+            _cancelButton.AddManipulator(new Clickable(OnCancel));
 
             _loadingIndicator.SetVisible(false);
             // Fire-and-forget: the task is discarded, so any exception that escapes it goes
@@ -197,8 +197,8 @@ namespace Highrise.UI
         {
             // An empty handler is pushed before closing, so Next closes the panel with a no-op
             // handler.
-            PanelCoordinator.PushOnClosedHandler(() => { });
-            PanelCoordinator.ClosePanel(this);
+            ViewCoordinator.PushOnClosedHandler(() => { });
+            ViewCoordinator.ClosePanel(this);
         }
 
         private bool IsFileTooBig(string mediaPath)
@@ -212,7 +212,7 @@ namespace Highrise.UI
 
         private void OnCancel()
         {
-            PanelCoordinator.ClosePanel(this);
+            ViewCoordinator.ClosePanel(this);
         }
 
         protected override void OnDispose()

@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// Wraps the cell collection. SetUp must run before the view is used, and it is what creates
     /// the provider.
     /// </summary>
-    public class UIMediaPickerCollection : UIView
+    public partial class UIMediaPickerCollection : UIView
     {
         public class UxmlFactory : UxmlViewFactory<UIMediaPickerCollection, VisualElement.UxmlTraits>
         {

@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public struct UIMediaPickerConfiguration
+    public partial struct UIMediaPickerConfiguration
     {
         public int MaxSelectionCount;
         public int MaxVideoSelectionCount;

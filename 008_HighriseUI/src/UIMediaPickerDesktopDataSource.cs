@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Highrise.UI
 {
-    public class UIMediaPickerDesktopDataSource : UIMediaPickerMediaProcessorDataSource
+    public partial class UIMediaPickerDesktopDataSource : UIMediaPickerMediaProcessorDataSource
     {
         private UIMediaPickerAsset[] _assets;
         private readonly Dictionary<string, Action<UIMediaPickerAsset[]>> _registrations = new();

@@ -17,7 +17,7 @@ using Peltabex.Media.Processing;
 
 namespace Highrise.UI
 {
-	public class UIMediaPickerEditor : UIView
+	public partial class UIMediaPickerEditor : UIView
 	{
 		public new class UxmlFactory : UxmlViewFactory<UIMediaPickerEditor, UxmlTraits> { }
 
@@ -205,7 +205,7 @@ namespace Highrise.UI
 
 				if (vid != null)
 				{
-					img = _image.Child<Image>("image");
+					img = _image.Child<UIImage>("image");
 					vid.style.backgroundColor = new StyleColor(Color.clear);
 					
 					// The video element is recentred on its current centre before it takes the
@@ -280,7 +280,7 @@ namespace Highrise.UI
 			_image.SetUp();
 			_thumbnailImage.SetUp();
 			_muteButton.SetUp();
-			_muteButton.OnButtonPressed.AddListener(OnMuteButtonPressed);
+			_muteButton.onClicked.AddListener(OnMuteButtonPressed);
 			_muteIcon.SetUp();
 			
 			// Any layout change re-fits the current asset, but only after LoadAsset has completed
@@ -292,9 +292,9 @@ namespace Highrise.UI
 					UpdateSize(_selectedAsset);
 				}
 
-				// _config may still be null before SetUp, hence the null-conditional. While the
-				// mouse button is held, the grid is not re-flashed.
-				if (_config?.PreviewStyle == UIMediaPickerConfiguration.Preview.Grid && !Input.GetMouseButton(0))
+				// Before SetUp, _config is the default configuration. While the mouse button is
+				// held, the grid is not re-flashed.
+				if (_config.PreviewStyle == UIMediaPickerConfiguration.Preview.Grid && !Input.GetMouseButton(0))
 					FlashGrid();
 			});
 

@@ -33,5 +33,22 @@ namespace Highrise.UI
             element.style.marginRight = right;
             element.style.marginBottom = bottom;
         }
+
+        /// <summary>The element's first descendant of type T (of that name when one is given), or null.</summary>
+        public static T Child<T>(this VisualElement element, string name = null) where T : VisualElement => element.Q<T>(name);
+
+        /// <summary>Moves the element to x and y in its parent (an axis left null stays).</summary>
+        public static void SetXY(this VisualElement element, float? x = null, float? y = null)
+        {
+            if (x.HasValue) element.style.left = x.Value;
+            if (y.HasValue) element.style.top = y.Value;
+        }
+
+        /// <summary>Sizes the element to width and height.</summary>
+        public static void SetWH(this VisualElement element, float width, float height)
+        {
+            element.style.width = width;
+            element.style.height = height;
+        }
     }
 }

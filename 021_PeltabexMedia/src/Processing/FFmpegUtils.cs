@@ -3,9 +3,9 @@ using System.IO;
 
 namespace Peltabex.Media.Processing
 {
-	public static class FFmpegUtils
+	public static partial class FFmpegUtils
 	{
-		public struct FileType
+		public partial struct FileType
 		{
 			public string Extension;
 			public string MimeType;

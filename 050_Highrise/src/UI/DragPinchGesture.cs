@@ -173,6 +173,7 @@ namespace Highrise.UI
             args.Direction = direction;
             args.Distance = distance - _initialDistance;
             args.Scale = _initialDistance > 0 ? distance / _initialDistance : 1f;
+            args.DeltaScale = _lastDistance > 0 ? distance / _lastDistance : 1f;
             args.IsPinching = isPinching;
             TargetElement.SendEvent(args);
         }

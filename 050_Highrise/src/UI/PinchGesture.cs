@@ -96,6 +96,7 @@ namespace Highrise.UI
                     args.Direction = direction;
                     args.Distance = distance - _initialDistance;
                     args.Scale = distance / _initialDistance;
+                    args.DeltaScale = _lastDistance > 0 ? distance / _lastDistance : 1f;
                     args.IsPinching = true;
                     TargetElement.SendEvent(args);
                     _lastDistance = distance;
@@ -179,6 +180,10 @@ namespace Highrise.UI
         public float Scale;
         public bool IsPinching;
 
+        /// <summary>The scale since the last changed event (the distance over the last one).</summary>
+        [LuaIgnore]
+        public float DeltaScale = 1f;
+
         [LuaIgnore]
         public PinchGestureChanged CloneInto(PinchGestureChanged clone)
         {
@@ -189,6 +194,7 @@ namespace Highrise.UI
             clone.Distance = Distance;
             clone.Scale = Scale;
             clone.IsPinching = IsPinching;
+            clone.DeltaScale = DeltaScale;
             return clone;
         }
 

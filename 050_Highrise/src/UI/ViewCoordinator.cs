@@ -9,6 +9,7 @@ namespace Highrise.UI
     public static class ViewCoordinator
     {
         private static readonly List<UIView> _views = new List<UIView>();
+        private static readonly Stack<System.Action> _onClosedHandlers = new Stack<System.Action>();
 
         public static IReadOnlyList<UIView> Views => _views;
 
@@ -27,6 +28,17 @@ namespace Highrise.UI
         {
             _views.Remove(view);
             view.RemoveFromHierarchy();
+        }
+
+        /// <summary>Keeps handler to run when the next panel closes (ClosePanel).</summary>
+        public static void PushOnClosedHandler(System.Action handler) => _onClosedHandlers.Push(handler);
+
+        /// <summary>Takes view off the application's views and runs the last pushed on-closed handler.</summary>
+        public static void ClosePanel(UIView view)
+        {
+            RemoveView(view);
+            if (_onClosedHandlers.Count > 0)
+                _onClosedHandlers.Pop()?.Invoke();
         }
 
         public static void Cleanup()
