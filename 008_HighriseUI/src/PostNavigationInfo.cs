@@ -10,5 +10,11 @@ namespace Highrise.UI
             : base(post?.Id)
         {
         }
+
+        /// <summary>Opens post on its own (from no list).</summary>
+        public PostNavigationInfo(Post post)
+            : base(post?.Id)
+        {
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// Card for one announcement showing image, title, type, date range and an ended or highlight
     /// label.
     /// </summary>
-    public class UIAnnouncementCell : UIView
+    public partial class UIAnnouncementCell : UIView
     {
         public const string UssAnnouncementCell = "announcement-cell";
         public const string UssAnnouncementCellAnnouncementsType = "announcement-cell__announcements-type";
@@ -36,11 +36,11 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// Pooled views are reused, so the data is set and the card drawn on each call.
+        /// Each call makes a new view, sets its data and draws the card.
         /// </summary>
         public static UIAnnouncementCell Instantiate(Announcement announcement)
         {
-            var view = views.Get<UIAnnouncementCell>();
+            var view = Instantiate<UIAnnouncementCell>();
             view._announcement = announcement;
             view.UpdateUI();
             view.AddToClassList(UssAnnouncementCell);
@@ -114,7 +114,7 @@ namespace Highrise.UI
                     break;
 
                 default:
-                    Notifications.FindFor(this).Show(translations.Get("general/unkown_error_open"), UINotification.Type.Error);
+                    Notifications.FindFor(this).Show(Strings.Get("general/unkown_error_open"), Notifications.Type.Error);
                     break;
             }
         }
@@ -122,19 +122,19 @@ namespace Highrise.UI
         private void ViewPost()
         {
             // Fire and forget; failures are handled inside LoadAndShowPost.
-            _ = LoadAndShowPost(AsyncContext.Get());
+            _ = LoadAndShowPost(AsyncContext.Create());
         }
 
         private async Task LoadAndShowPost(AsyncContext ctx)
         {
             try
             {
-                var post = await apiFeed.RequestPost(ctx, _announcement.postId);
-                _navigator.Push(new PostNavigationInfo(post));
+                var post = await Network.Feed.GetPostAsync(ctx, _announcement.postId);
+                UINavigator.Instance.Push(new PostNavigationInfo(post));
             }
             catch (Exception e) when (!(e is TaskCanceledException))
             {
-                Notifications.FindFor(this).Show(translations.Get("general/unkown_error_open"), UINotification.Type.Error);
+                Notifications.FindFor(this).Show(Strings.Get("general/unkown_error_open"), Notifications.Type.Error);
             }
         }
 

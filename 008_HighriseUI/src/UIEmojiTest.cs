@@ -14,10 +14,10 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _label.Bind(
-                Client.Conversation.OnConversationsFetched, () => {
-                    string line = Strings.Format("UIEmojiTest: Showing {: B} Tenor Results", Client.GifSearch.Results);
+                Client.Client.Conversation.OnConversationsFetched, () => {
+                    string line = Strings.Format("UIEmojiTest: Showing {: B} Tenor Results", Client.Client.GifSearch.Results);
 
-                    foreach (var result in Client.GifSearch.Results)
+                    foreach (var result in Client.Client.GifSearch.Results)
                     {
                         // Results without the "hj" tag are skipped, so the label can list fewer
                         // entries than the count in the header.

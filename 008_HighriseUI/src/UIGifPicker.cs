@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
-using EventType = fbs.networking.socket.notification.EventType;
+using EventType = fbs.networking.socket.notification.AnyServerContent;
 using Screen = UnityEngine.Screen;
 
 namespace Highrise.UI
@@ -16,7 +16,7 @@ namespace Highrise.UI
     /// GIF picker with search, two columns filled shortest-first, lazy loading of visible cells,
     /// paging and a size cap on the chosen GIF.
     /// </summary>
-    public class UIGifPicker : UIView
+    public partial class UIGifPicker : UIView
     {
         // ReSharper disable once ClassNeverInstantiated.Global
         [Preserve]
@@ -50,7 +50,7 @@ namespace Highrise.UI
 
         public static UIGifPicker Instantiate(Action<Gif> onGifSelected = null)
         {
-            var picker = GetTemplateAsset().Instantiate() as UIGifPicker;
+            var picker = GetTemplateAsset<UIGifPicker>().Instantiate() as UIGifPicker;
             picker._onGifSelected = onGifSelected;
             return picker;
         }
@@ -64,8 +64,8 @@ namespace Highrise.UI
             
             _scrollView.scrollOffset = new Vector2(0f, 0f);
             _scrollView.verticalScroller.RegisterCallback<ChangeEvent<float>>(OnScrollChanged);
-            Client.Notification.Owner.FromEvent(Client.Notification.KeyEvents(EventType.SpamDetectedV2))
-                .RegisterWhile(this, OnSpamDetectedEvent);
+            Client.Client.Notification.Owner.FromEvent(Client.Client.Notification.KeyEvents(EventType.SpamDetectedEventV2))
+                .RegisterWhile<fbs.networking.socket.notification.SpamDetectedEventV2>(this, OnSpamDetectedEvent);
         }
 
         protected override void OnDisplayBegin()
@@ -81,7 +81,7 @@ namespace Highrise.UI
         private void OnSearchInputFocused(FocusInEvent evt)
         {
             FetchGifs();
-            SFX.Play(SFX.Sound.HudSelect);
+            Peltabex.VirtualWorld.SFX.Play(Peltabex.VirtualWorld.SFX.Sound.HudSelect);
         }
 
         private void OnSearchInputUnfocused(FocusOutEvent evt)
@@ -103,7 +103,7 @@ namespace Highrise.UI
             _searchQuery = null;
             
             FetchGifs();
-            SFX.Play(SFX.Sound.HudSelect);
+            Peltabex.VirtualWorld.SFX.Play(Peltabex.VirtualWorld.SFX.Sound.HudSelect);
         }
 
         private void OnScrollChanged(ChangeEvent<float> evt)
@@ -145,7 +145,7 @@ namespace Highrise.UI
                     cell.UnloadGif();
             }
 
-            var bounds = new Rect(worldBound.position / UIView.Scale, worldBound.size / UIView.Scale);
+            var bounds = new Rect(worldBound.position / Scale, worldBound.size / Scale);
             bounds.y -= _leftColumn.worldBound.y;
             bounds.height *= 1f + ExtraVisibleOffsetRatio;
 
@@ -187,8 +187,8 @@ namespace Highrise.UI
 
             AsyncContext.Run(this, async ctx => {
                 var response = _searchQuery != null
-                    ? await Client.GifSearch.Search(_searchQuery, pos)
-                    : await Client.GifSearch.Featured(pos);
+                    ? await Client.Client.GifSearch.Search(_searchQuery, pos)
+                    : await Client.Client.GifSearch.Featured(pos);
 
                 _nextPos = response.next;
 

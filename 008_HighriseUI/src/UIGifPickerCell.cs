@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// One GIF in the picker; it switches between the full URL and the preview URL as it scrolls in
     /// and out of view.
     /// </summary>
-    public class UIGifPickerCell : UIView
+    public partial class UIGifPickerCell : UIView
     {
         // ReSharper disable once ClassNeverInstantiated.Global
         [Preserve]

@@ -7,7 +7,7 @@ namespace Highrise {
 	/// Field names follow the service's JSON keys, so the key strings must stay unchanged.
 	/// </summary>
 	[Serializable]
-	public struct TenorResponse {
+	public partial struct TenorResponse {
 		[JsonProperty(PropertyName = "results")]
 		public TenorResults[] Results;
 
@@ -16,7 +16,7 @@ namespace Highrise {
 	}
 
 	[Serializable]
-	public struct TenorResults {
+	public partial struct TenorResults {
 		[JsonProperty(PropertyName = "media_formats")]
 		public TenorMedia Media;
 	}

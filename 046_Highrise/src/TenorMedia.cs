@@ -7,7 +7,7 @@ namespace Highrise
     /// Property names follow Tenor's JSON media format keys.
     /// </summary>
     [Serializable]
-    public struct TenorMedia {
+    public partial struct TenorMedia {
         [JsonProperty("tinygif")]
         public Gif TinyGif;
 

@@ -3,7 +3,7 @@ using fbs.feed.announcements;
 
 namespace Highrise
 {
-    public class Announcement
+    public partial class Announcement
     {
         public AnnouncementType Type { get; }
         public string ContentId { get; }

@@ -120,7 +120,9 @@ namespace Highrise.Inbox
             fbb.Finish(GetConversationsRequestV2.CreateGetConversationsRequestV2(fbb, filterType, lastConversationIdOffset).Value);
             var result = await ctx.Request<GetConversationsResponse>(fbs.networking.socket.inbox.AnyClientContent.GetConversationsRequestV2, fbb);
             // Voice calling is not part of this build, so no conversation keeps a call id.
-            return new GetConversationsResult(result, voiceCallingEnabled: false);
+            var conversations = new GetConversationsResult(result, voiceCallingEnabled: false);
+            OnConversationsFetched.Invoke();
+            return conversations;
         }
         
         public async Task<Conversation> GetConversationAsync(

@@ -9,6 +9,9 @@ namespace Peltabex.VirtualWorld
     {
         public static readonly Sound PartyPopper = new Sound("sfx_party_popper");
 
+        /// <summary>Plays sound (nothing when there is none).</summary>
+        public static void Play(Sound sound) => sound?.Play();
+
         /// <summary>One sound effect: the clip it plays.</summary>
         public sealed class Sound
         {
@@ -18,6 +21,9 @@ namespace Peltabex.VirtualWorld
             }
 
             public string Clip { get; }
+
+            /// <summary>The interface's select sound (the sound bank's "UI/HudSelect").</summary>
+            public static readonly Sound HudSelect = new Sound("UI/HudSelect");
 
             public void Play() => AudioManager.SFX.Play(null, Clip);
         }
