@@ -26,6 +26,9 @@ namespace Highrise
         }
 
         /// <summary>The transform of the named bone; null when the skeleton has none.</summary>
+        /// <summary>The head bone (null when the skeleton has none).</summary>
+        public Transform Head => GetBone("head");
+
         public Transform GetBone(string boneName)
         {
             BuildBoneTransforms();

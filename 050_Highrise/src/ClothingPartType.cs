@@ -16,5 +16,8 @@ namespace Highrise
         ShoeLeft,
         ShoeRight,
         Legs,
+        Hat,
+        Glasses,
+        Mask,
     }
 }

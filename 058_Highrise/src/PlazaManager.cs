@@ -32,6 +32,11 @@ namespace Highrise
         public bool IsOpen { get; set; }
 
         /// <summary>
+        /// When on, plaza characters move even without a rig (tests of the plaza's behaviour).
+        /// </summary>
+        public static bool EnableTestingMode { get; set; }
+
+        /// <summary>
         /// Serialized fields are set in the Inspector. The defaults below only apply when the
         /// component is first added.
         /// </summary>

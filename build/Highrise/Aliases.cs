@@ -202,3 +202,4 @@ global using HCCItem = Highrise.NFTItem;
 global using UISystemMessageConfig = Highrise.SystemMessageConfig;
 global using CampaignManager = Highrise.MissionsManager;
 global using IFeatureManager = Highrise.FeatureManager;
+global using BirdController = Highrise.Plaza.PlazaBird;

@@ -454,6 +454,21 @@ namespace Peltabex
 
         public VirtualScene Scene => _scene;
 
+        /// <summary>
+        /// The transform the camera follows (where LookAt is what it aims at).
+        /// </summary>
+        public Transform Follow { get; set; }
+
+        /// <summary>
+        /// The Cinemachine camera on the same object, with the target groups it frames.
+        /// </summary>
+        public CinemachineVirtualCamera CinemachineVirtualCamera => GetComponent<CinemachineVirtualCamera>();
+
+        /// <summary>
+        /// Puts the camera's zoom back to its serialized default.
+        /// </summary>
+        public void ResetFOV() => Zoom = _zoom;
+
         public float Zoom
         {
             get => _state.Zoom;
@@ -484,7 +499,7 @@ namespace Peltabex
             }
         }
 
-        public int Priority => _priority;
+        public int Priority { get => _priority; set => _priority = value; }
 
         /// <summary>
         /// The camera's zoom, as the scene reads it for its lens.

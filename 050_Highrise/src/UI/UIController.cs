@@ -55,6 +55,20 @@ namespace Highrise.UI
             return view.GetFirstAncestorOfType<UIPopup>();
         }
 
+        /// <summary>Moves the view on top (a modal over the scene) by offset, in points.</summary>
+        public void OffsetModals(UnityEngine.Vector2 offset)
+        {
+            if (CurrentView.View is { } view)
+                view.style.translate = new Translate(offset.x, offset.y);
+        }
+
+        /// <summary>Puts the view on top back where it stands (undoes OffsetModals).</summary>
+        public void OriganlizeModals()
+        {
+            if (CurrentView.View is { } view)
+                view.style.translate = new Translate(0, 0);
+        }
+
         /// <summary>The view on top, as an element (null with none).</summary>
         public VisualElement ActiveViewAsVisualElement() => CurrentView.View;
 

@@ -17,6 +17,31 @@ namespace Highrise.Plaza
             _plazaRoom = plazaRoom;
         }
 
+        /// <summary>
+        /// The zoom curves of the plaza's cameras: the widest (panning) one, the avatar, the face
+        /// and the default (selection) one.
+        /// </summary>
+        public class Curves
+        {
+            public AnimationCurve widest = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+            public AnimationCurve avatar = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+            public AnimationCurve face = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+            public AnimationCurve @default = AnimationCurve.Linear(0f, 0f, 1f, 1f);
+        }
+
+        public readonly Curves _curves = new Curves();
+
+        /// <summary>
+        /// The transform the handler moves: that of the room's current camera.
+        /// </summary>
+        public Transform transform => _plazaRoom.CurrentVirtualCamera.transform;
+
+        /// <summary>
+        /// How far (0 to 1) the camera has come towards its target: it blends over the last
+        /// second before the next pan time, and stands at 1 once that time has passed.
+        /// </summary>
+        public float CurrentInterpTime => Mathf.Clamp01(1f - (_nextPanTime - Time.time));
+
         public enum CameraState
         {
             Idle,

@@ -129,7 +129,7 @@ namespace Highrise.Plaza
             {
                 // Returns null while moving, or when any link from rig to skeleton root is missing
                 // or destroyed.
-                bool flag = this.IsMoving || !this._rig || !this._rig.Skeleton || !this._rig.Skeleton.root;
+                bool flag = this.IsMoving || !this._rig || !this._rig.Skeleton || !this._rig.Skeleton.Root;
                 CharacterSkeleton characterSkeleton;
                 if (flag)
                 {
@@ -137,7 +137,7 @@ namespace Highrise.Plaza
                 }
                 else
                 {
-                    CharacterSkeleton componentInChildren = this._rig.Skeleton.root.GetComponentInChildren<CharacterSkeleton>();
+                    CharacterSkeleton componentInChildren = this._rig.Skeleton.Root.GetComponentInChildren<CharacterSkeleton>();
                     bool flag2 = !componentInChildren;
                     if (flag2)
                     {
@@ -380,7 +380,7 @@ namespace Highrise.Plaza
                 this.BillboardCamera.enabled = false;
             }
 
-            ClothingLayer headAccessorySlot = this._rig.Outfit.GetClothingOfSlot(ClothingSlot.Type.Hat);
+            ClothingLayer headAccessorySlot = this._rig.Outfit.GetClothingOfSlot(ClothingPartType.Hat);
             if (headAccessorySlot != null)
             {
                 this._rig.RemoveClothing(headAccessorySlot);
@@ -513,7 +513,7 @@ namespace Highrise.Plaza
                 // The full outfit is put back on first, so the accessory removals below start from
                 // a complete outfit.
                 this._rig.EquipOutfit(this._currentOutfit);
-                ClothingLayer glassSlot = this._rig.Outfit.GetClothingOfSlot(ClothingSlot.Type.Glasses);
+                ClothingLayer glassSlot = this._rig.Outfit.GetClothingOfSlot(ClothingPartType.Glasses);
                 bool isSelected = this._spawnData.IsSelected;
                 if (isSelected)
                 {
@@ -533,7 +533,7 @@ namespace Highrise.Plaza
                     if (flag3)
                     {
                         // When there are no glasses, a mask is used instead as the face accessory.
-                        glassSlot = this._rig.Outfit.GetClothingOfSlot(ClothingSlot.Type.Mask);
+                        glassSlot = this._rig.Outfit.GetClothingOfSlot(ClothingPartType.Mask);
                     }
 
                     bool flag4 = glassSlot == null;
@@ -719,7 +719,7 @@ namespace Highrise.Plaza
                 // Only the last opaque renderer receives the block; this assumes the array is not
                 // empty.
                 this._rig.opaqueRenderingMeshRenderers[this._rig.opaqueRenderingMeshRenderers.Length - 1].SetPropertyBlock(this._fadeProperties);
-            }, default(EaseType));
+            });
             this.UpdateAnchor(null);
             bool flag3 = this.BillboardCamera != null;
             if (flag3)
@@ -748,7 +748,7 @@ namespace Highrise.Plaza
                 {
                     this._rig.opaqueRenderingMeshRenderers[this._rig.opaqueRenderingMeshRenderers.Length - 1].SetPropertyBlock(this._fadeProperties);
                 }
-            }, default(EaseType));
+            });
         }
 
         private float CalculateYScalerFromPitch(float pitchDegrees)
@@ -761,6 +761,29 @@ namespace Highrise.Plaza
             this._fadeProperties = new MaterialPropertyBlock();
             this._fadeProperties.SetFloat(PlazaCharacter._AvatarAlphaID, 1f);
         }
+
+        /// <summary>
+        /// Set once the character was picked (its avatar chosen); taps pass over it then.
+        /// </summary>
+        public bool Picked { get; set; }
+
+        /// <summary>
+        /// The controller of the character's avatar body (added to the character on first use).
+        /// </summary>
+        public CharacterAvatarController CharacterAvatar =>
+            GetComponent<CharacterAvatarController>() ?? gameObject.AddComponent<CharacterAvatarController>();
+
+        /// <summary>
+        /// What cameras that focus the character follow: its rig's view anchor (itself with no rig).
+        /// </summary>
+        public Transform CenterOfMassReference => _rig != null ? _rig.View3DAnchor : base.transform;
+
+        /// <summary>
+        /// Stops the character's own behaviour (it no longer idles, walks or emotes by itself).
+        /// </summary>
+        public void Lock() => enabled = false;
+
+        public void SetParent(Transform parent) => base.transform.SetParent(parent, false);
 
         Transform ICharacter.transform
         {

@@ -17,6 +17,8 @@ using Lean.Pool;
 using MoreMountains.Feedbacks;
 using Cysharp.Threading.Tasks;
 using tt = Highrise.Tweening;
+using fbs.geometry;
+using Highrise.UI;
 
 namespace Highrise.Plaza {
 
@@ -134,7 +136,7 @@ namespace Highrise.Plaza {
 
         #region Unity
 
-        public static async Task<PlazaCreatorRoom> InstantiateAsync( PlazaCreatorRoom.AsyncContext context, PlazaFlowState flowState )
+        public static async Task<PlazaCreatorRoom> InstantiateAsync( AsyncContext context, PlazaFlowState flowState )
         {
             var plazaScene = await InstantiateAsync<PlazaCreatorRoom>( context );
             plazaScene._flowState = flowState;
@@ -152,7 +154,7 @@ namespace Highrise.Plaza {
 
             _emoteItems = GlobalLoader.Instance.EmoteItems;
             this._fadeProperties = FindObjectOfType<SceneController>().FadeProperties;
-            _cameraHandler = FindObjectOfType<PlazaCameraHandler>();
+            _cameraHandler = new PlazaCameraHandler(this);
 
             // Caps this scene at ten characters.
             _maxCharacterCount = 10;
@@ -451,7 +453,7 @@ namespace Highrise.Plaza {
         public void PinchEnded() { FadeOutSelectedCharacter(); }
 
         /// <summary> Tap on char thru UIToolkit CharacterClickArea</summary>
-        public bool HandleTapOnCharacter( TapEvent tapEvent ) => HandleCharacterSelected(GetClosestCharacterFromRaycast(tapEvent.screenPosition));
+        public bool HandleTapOnCharacter( TapEvent tapEvent ) => HandleCharacterSelected(GetClosestCharacterFromRaycast(tapEvent.LuaScreenPosition));
         
         private PlazaCharacter GetClosestCharacterFromRaycast( Vector2 location )
         {
@@ -1016,7 +1018,7 @@ namespace Highrise.Plaza {
         public void ScaleActiveCamera( float fov )
         {
             var activeCamera = GetActiveCamera();
-            activeCamera.Zoom(fov, FadeProperties.QuickTime);
+            activeCamera.Zoom = fov;
         }
 
         public void ResetActiveCamera()
