@@ -203,3 +203,4 @@ global using UISystemMessageConfig = Highrise.SystemMessageConfig;
 global using CampaignManager = Highrise.MissionsManager;
 global using IFeatureManager = Highrise.FeatureManager;
 global using Lumberjack = Peltabex.Log;
+global using BirdController = Highrise.Plaza.PlazaBird;
