@@ -45,7 +45,32 @@ namespace Highrise.UI
 			get
 			{
 				return _quantity;
+			}			set
+			{
+				_quantity = value;
 			}
+		}
+
+		public string IconUrl { get; set; }
+
+		public string PerkDescription { get; set; }
+
+		public string QuantityText { get; set; }
+
+		public fbs.item.GameItemType GameItemType { get; set; }
+
+		public bool IsBig { get; set; }
+
+		public ItemRarity? Rarity { get; set; }
+
+		public string RarityImageClass { get; set; }
+
+		public string BigPadImageFilename { get; set; }
+
+		public System.Collections.Generic.IEnumerable<GameItem> Items { get; set; }
+
+		public PremiumPassDisplayItem()
+		{
 		}
 
 		public PremiumPassDisplayItem(GameItem gameItem, string description, string imageClass, string imageUrl, int quantity)
@@ -59,7 +84,7 @@ namespace Highrise.UI
 
 		/// <summary>
 		/// Copies every field from item except quantity, so a stack count can change without
-		/// mutating the shared readonly instance; item must not be null.
+		/// mutating the shared instance; item must not be null.
 		/// </summary>
 		public PremiumPassDisplayItem(PremiumPassDisplayItem item, int updatedQuantity)
 		{
@@ -78,7 +103,7 @@ namespace Highrise.UI
 
 		private readonly string _imageUrl;
 
-		private readonly int _quantity;
+		private int _quantity;
 	}
 
 	public class QuestProgressBanner : UniversalBanner

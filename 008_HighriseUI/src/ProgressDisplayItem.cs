@@ -36,6 +36,22 @@ namespace Highrise.UI
 			UpdateIsBig(isBig);
 		}
 
+		/// <summary>
+		/// A milestone of one reward, awarded at its own progress.
+		/// </summary>
+		public ProgressDisplayItem(fbs.networking.socket.shop.GachaBonusRewardType rewardType, GameItem reward, System.DateTime? expirationTime, int progressAt, int progressMax)
+			: this(new[] { new ProgressRewardDisplayItem(rewardType, reward, expirationTime, progressAt, progressMax) }, progressAt, false)
+		{
+		}
+
+		public fbs.networking.socket.shop.GachaBonusRewardType RewardType => Rewards[0].RewardType;
+
+		public GameItem RewardItem => Rewards[0].RewardItem;
+
+		public int ProgressAt => AwardedAt;
+
+		public int ProgressMax => Rewards[0].ProgressMax;
+
 		public void UpdateIsBig(bool isBig)
 		{
 			IsBig = isBig;

@@ -24,6 +24,27 @@ namespace Highrise.UI
             this._isBig = isBig;
         }
 
+        public ProgressRewardDisplayItem(GachaBonusRewardType rewardType, GameItem reward, int progressAt, int progressMax, string title, int newlyAcquiredItems, bool isBig, bool limitedTimeKompu) : this(rewardType, reward, null, progressAt, progressMax, isBig)
+        {
+            this.Title = title;
+            this.NewlyAcquiredItems = newlyAcquiredItems;
+            this.LimitedTimeKompu = limitedTimeKompu;
+        }
+
+        public string Title { get; }
+
+        public int NewlyAcquiredItems { get; }
+
+        public bool LimitedTimeKompu { get; }
+
+        public GameItem Reward
+        {
+            get
+            {
+                return this._rewardItem;
+            }
+        }
+
         public GachaBonusRewardType RewardType
         {
             get

@@ -47,7 +47,7 @@ namespace Highrise.UI
 
         public static UISeasonPremiumPass Instantiate(PremiumSeasonPass premiumPass)
         {
-            var result = InstantiateView<UISeasonPremiumPass>();
+            var result = Instantiate<UISeasonPremiumPass>();
             result.SetUp(premiumPass, false);
             return result;
         }
@@ -165,7 +165,7 @@ namespace Highrise.UI
                     QuantityText = f.QuantityText
                 }));
             
-            items.AddRange(GetGroupedItems(premiumPass.Items));
+            items.AddRange(GetGroupedItems(premiumPass.Rewards));
             // Big-pad types are shown by SetUpBigItems, so only the rest go into the small list.
             _smallDisplayItems = items.Where(r => !r.IsBig).ToList();
 
@@ -177,7 +177,7 @@ namespace Highrise.UI
             _numSmallItemsLimit = resolvedStyle.height < MaxCompactHeight ? 2 : _smallDisplayItems.Count;
             UpdateSmallItems();
             
-            SetUpPrice(premiumPass.ProductId);
+            SetUpPrice(premiumPass.Iap.Id);
 
             // This must be assigned before any geometry callback runs MakeCompact, which reads
             // UserPurchased.
@@ -213,7 +213,7 @@ namespace Highrise.UI
                     GameItemType = f.Type.GetGameItemType() })
                 ?? Enumerable.Empty<PremiumPassDisplayItem>();
             
-            items = items.Concat(GetGroupedItems(premiumPass.Items));
+            items = items.Concat(GetGroupedItems(premiumPass.Rewards));
             _smallDisplayItems = items.Where(item => !item.IsBig).ToList();
 
             // By default every small item is visible. Callers lower the limit for compact layouts.
@@ -235,11 +235,11 @@ namespace Highrise.UI
 
                 if (i < _numSmallItemsLimit)
                 {
-                    MakeVisible(cell);
+                    cell.Visible(true);
                 }
                 else
                 {
-                    MakeHidden(cell);
+                    cell.Visible(false);
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace Highrise.UI
             _bigItems.Clear();
 
             // Only items flagged BigPad are shown here, grouped by item type.
-            var bigPads = premiumPass.Items
+            var bigPads = premiumPass.Rewards
                 .Where(i => i.BigPad)
                 .GroupBy(i => i.ItemType)
                 .Select(g =>
@@ -466,7 +466,7 @@ namespace Highrise.UI
 
         public static UISeasonPremiumPassBigItemCell Instantiate(PremiumPassDisplayItem displayItem)
         {
-            var result = InstantiateView<UISeasonPremiumPassBigItemCell>();
+            var result = Instantiate<UISeasonPremiumPassBigItemCell>();
             result.SetUp(displayItem);
             return result;
         }
@@ -509,7 +509,7 @@ namespace Highrise.UI
 
         public static UISeasonPremiumPassContents Instantiate(PremiumSeasonPass premiumPass)
         {
-            var result = InstantiateView<UISeasonPremiumPassContents>();
+            var result = Instantiate<UISeasonPremiumPassContents>();
             result.SetUp(premiumPass);
             return result;
         }
@@ -543,7 +543,7 @@ namespace Highrise.UI
             _rewardsSection.Container.Clear();
             // Big-pad items are left out of this list. The rest are ordered by type, then by
             // descending rarity, through WithRarityDescending.
-            _rewards = premiumPass.Items
+            _rewards = premiumPass.Rewards
                 .Where(i => !i.BigPad)
                 .OrderBy(i => i.ItemType)
                 .WithRarityDescending()
@@ -651,7 +651,7 @@ namespace Highrise.UI
 
         public static UISeasonPremiumPassItemCell Instantiate(PremiumPassDisplayItem displayItem)
         {
-            var result = InstantiateView<UISeasonPremiumPassItemCell>();
+            var result = Instantiate<UISeasonPremiumPassItemCell>();
             result.SetUp(displayItem);
             return result;
         }
@@ -690,7 +690,7 @@ namespace Highrise.UI
 
         public static UISeasonPremiumPassPerkCell Instantiate()
         {
-            var result = InstantiateView<UISeasonPremiumPassPerkCell>();
+            var result = Instantiate<UISeasonPremiumPassPerkCell>();
             return result;
         }
 

@@ -16,6 +16,9 @@ public class PremiumSeasonPass
     public PremiumSeasonPassFeature[]    Features     { get; }
     public GameItem[]                    Rewards      { get; }
     public string                        ValueBonus   { get; }
+    public bool                          UserPurchased { get; }
+    public string                        Description  { get; }
+    public string                        DescriptionKey { get; }
 
     public PremiumSeasonPass(fbs.season.PremiumSeasonPass fbs)
     {
@@ -25,5 +28,8 @@ public class PremiumSeasonPass
         this.Features   = fbs.FeaturesLength.Range(i => new PremiumSeasonPassFeature(fbs.Features(i)!.Value)).ToArray();
         this.Rewards   = fbs.RewardsLength.Range(i => new GameItem(fbs.Rewards(i)!.Value)).ToArray();
         this.ValueBonus = fbs.ValueBonus!;
+        this.UserPurchased = fbs.UserPurchased;
+        this.Description = fbs.Description;
+        this.DescriptionKey = fbs.DescriptionKey;
     }
 }
