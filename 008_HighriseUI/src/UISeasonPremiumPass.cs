@@ -250,7 +250,7 @@ namespace Highrise.UI
             // Entries are sorted big-pad first, then clothing, then everything else (see
             // OrderOfType).
             return items
-                .GroupBy(r => r.ItemType)
+                .GroupBy(r => r.Type)
                 .Select(g =>
                 {
                     bool grouped = IsGroupedByRarity(g.Key);
@@ -283,7 +283,7 @@ namespace Highrise.UI
                 ItemRarity.Rare => "bg-rare",
                 ItemRarity.Epic => "bg-epic",
                 ItemRarity.Legendary => "bg-legendary",
-                ItemRarity.Mythic => "bg-mythic",
+                ItemRarity.Mythical => "bg-mythic",
                 _ => null
             };
         }
@@ -301,7 +301,7 @@ namespace Highrise.UI
             // Only items flagged BigPad are shown here, grouped by item type.
             var bigPads = premiumPass.Rewards
                 .Where(i => i.BigPad)
-                .GroupBy(i => i.ItemType)
+                .GroupBy(i => i.Type)
                 .Select(g =>
                 {
                     bool grouped = IsGroupedByRarity(g.Key);
@@ -523,7 +523,7 @@ namespace Highrise.UI
             if (_view.resolvedStyle.height < 500)
             {
                 _perksSection.Visible(false);
-                _rewardsSection.Container.style.flexGrow = 1;
+                _rewardsSection.ContentContainer.style.flexGrow = 1;
                 _rewardsSection.Skin = UICollectionSkin.Column;
             }
             else
@@ -540,7 +540,7 @@ namespace Highrise.UI
 
         private void SetUpRewards(PremiumSeasonPass premiumPass)
         {
-            _rewardsSection.Container.Clear();
+            _rewardsSection.ContentContainer.Clear();
             // Big-pad items are left out of this list. The rest are ordered by type, then by
             // descending rarity, through WithRarityDescending.
             _rewards = premiumPass.Rewards
@@ -556,7 +556,7 @@ namespace Highrise.UI
                     a =>
                     {
                         var itemCard = UIItemCardRecyclable.Instantiate<UIItemCardRecyclable>(_rewards, false);
-                        _rewardsSection.Container.Add(itemCard);
+                        _rewardsSection.ContentContainer.Add(itemCard);
 
                         // This copies the adapter index so that the submit handler opens the
                         // reward this card was created for.
@@ -592,7 +592,7 @@ namespace Highrise.UI
         {
             // Furniture opens a world object popup, and room interiors open by their TargetId.
             // Every other type shows the generic item popup.
-            switch (item.ItemType)
+            switch (item.Type)
             {
                 case GameItemType.Furniture:
                     {
@@ -612,7 +612,7 @@ namespace Highrise.UI
 
         private void SetUpPerks(PremiumSeasonPass premiumPass)
         {
-            _perksSection.Container.Clear();
+            _perksSection.ContentContainer.Clear();
             // Only bonus XP features are listed as perks here.
             _perks = premiumPass.Features
                 .Where(f => f.Type == PremiumSeasonPassFeatureType.BonusXpPercentage)
@@ -627,7 +627,7 @@ namespace Highrise.UI
                     {
                         var perk = _perks[a];
                         var perkCell = UISeasonPremiumPassPerkCell.Instantiate();
-                        _perksSection.Container.Add(perkCell);
+                        _perksSection.ContentContainer.Add(perkCell);
                         // As with the main screen, the description is formatted with the truncated
                         // integer quantity, for example 15.0 becomes "15".
                         perkCell.BindPerk(perk.Value, string.Format(perk.Description, (int)perk.Quantity));
