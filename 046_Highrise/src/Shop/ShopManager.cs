@@ -982,12 +982,12 @@ namespace Highrise.Shop
             GetGachaSwapRewardsResponse response =
                 await ctx.Request<GetGachaSwapRewardsResponse>(MessageType.GetGachaSwapRewardsRequest, fbb);
 
-            // RarityRewards is created with capacity only and is never filled here, so it comes
-            // back empty.
             return new GachaSwapRewards(
-                response.RarityRewardsLength > 0
-                    ? new List<GachaRarityRewards>(response.RarityRewardsLength)
-                    : new List<GachaRarityRewards>(0),
+                Enumerable.Range(0, response.RarityRewardsLength)
+                    .Select(i => response.RarityRewards(i))
+                    .Where(r => r.HasValue)
+                    .Select(r => new GachaRarityRewards(r.Value))
+                    .ToList(),
                 response.HeartCostDetails,
                 response.TwinkleCostDetails,
                 response.RemainingSwapCount,
@@ -1448,7 +1448,7 @@ namespace Highrise.Shop
         public async Task<Gacha> WishGachaRewardAsync(string gachaId, string itemId)
         {
             var fbb = new FlatBufferBuilder(1024);
-            var request = WishGachaItemRequest.CreateWishGachaItemRequest(fbb, fbb.CreateString(itemId), fbb.CreateString(gachaId));
+            var request = WishGachaItemRequest.CreateWishGachaItemRequest(fbb, fbb.CreateString(gachaId), fbb.CreateString(itemId));
             fbb.Finish(request.Value);
 
             var context = AsyncContext.Default;

@@ -164,6 +164,7 @@ public struct GetGachaSwapRewardsResponse : IFlatbufferObject
   /// </summary>
   public global::fbs.shop.GachaSwapRewards? SwapTable { get { return default; } }
   public int RarityRewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public global::fbs.shop.RarityRewards? RarityRewards(int j) { int o = __p.__offset(6); return o != 0 ? (global::fbs.shop.RarityRewards?)(new global::fbs.shop.RarityRewards()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public global::fbs.item.CurrencyCost? HeartCostDetails { get { int o = __p.__offset(8); return o != 0 ? (new global::fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public global::fbs.item.CurrencyCost? TwinkleCostDetails { get { int o = __p.__offset(10); return o != 0 ? (new global::fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public int RemainingSwapCount { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
