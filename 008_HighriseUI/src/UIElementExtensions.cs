@@ -198,6 +198,9 @@ namespace Highrise.UI
 
         public static void AddClass(this VisualElement element, string className) => element.AddToClassList(className);
 
+        /// <summary>The element itself, to start a chain of these extensions (<c>_header.UI().AddClass(...)</c>).</summary>
+        public static VisualElement UI(this VisualElement element) => element;
+
         /// <summary>
         /// Runs the action each time the element is clicked or tapped, in place of the action given
         /// before; null leaves the element without one.

@@ -36,10 +36,10 @@ namespace Highrise.UI
             _headerContainer.Clear();
             // The header is rebuilt on every Bind; Clear prevents a second header from being
             // added.
-            _headerContainer.Add(new UIGachaRevealHeader(onBack: () => UIManager.Instance.GoBack(),
+            _headerContainer.Add(new UIGachaRevealHeader(onBack: () => UIManager.PopView(),
                 link =>
                 {
-                    UIManager.Instance.SetContent(new UICollectibleItemPage(link.ToCollectibleItem()));
+                    _ = UIManager.DisplayInventoryItemPopupAsync(link.ToCollectibleItem());
                 }));
         }
 
@@ -49,9 +49,9 @@ namespace Highrise.UI
             _gacha = gacha;
 
             // Rows appear only after the load finishes, so the list is empty until then.
-            Async.Run(Owner.native, async (ctx) =>
+            AsyncContext.Run(this, async (ctx) =>
             {
-                var swapRewards = await _gacha.AssetsStore.LoadAsync<GachaSwapRewards>(swapRewardsId, Owner);
+                var swapRewards = await ShopManager.Instance.GetGachaSwapRewardsAsync(ctx, swapRewardsId);
 
                 RenderSwapRewards(swapRewards);
             });

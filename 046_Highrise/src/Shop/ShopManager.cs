@@ -991,7 +991,8 @@ namespace Highrise.Shop
                 response.HeartCostDetails,
                 response.TwinkleCostDetails,
                 response.RemainingSwapCount,
-                response.TotalSwapCount);
+                response.TotalSwapCount,
+                response.SwapTable);
         }
 
         public async Task<GameItem[]> SwapGachaRewardsAsync(AsyncContext ctx, string swapRewardsId, string gachaId, GameItem[] itemsToSwap)

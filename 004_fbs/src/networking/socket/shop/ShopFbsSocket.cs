@@ -160,9 +160,9 @@ public struct GetGachaSwapRewardsResponse : IFlatbufferObject
     }
 
   /// <summary>
-  /// Always null, so guard with HasValue before reading the swap table.
+  /// Null when the response carries no swap table, so guard with HasValue before reading it.
   /// </summary>
-  public global::fbs.shop.GachaSwapRewards? SwapTable { get { return default; } }
+  public global::fbs.shop.GachaSwapRewards? SwapTable { get { int o = __p.__offset(4); return o != 0 ? (global::fbs.shop.GachaSwapRewards?)(new global::fbs.shop.GachaSwapRewards()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public int RarityRewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
   public global::fbs.shop.RarityRewards? RarityRewards(int j) { int o = __p.__offset(6); return o != 0 ? (global::fbs.shop.RarityRewards?)(new global::fbs.shop.RarityRewards()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public global::fbs.item.CurrencyCost? HeartCostDetails { get { int o = __p.__offset(8); return o != 0 ? (new global::fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
