@@ -5,6 +5,8 @@ namespace Highrise
         /// <summary>The user's name, under the lower-case name some cells read.</summary>
         public string username => Name;
 
+        public string GetUserName() => Name;
+
         /// <summary>Orders users by name.</summary>
         public class RecordComparer : System.Collections.Generic.IComparer<User>
         {
