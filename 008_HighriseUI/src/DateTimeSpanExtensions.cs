@@ -16,5 +16,8 @@ namespace Highrise.UI
             var format = from.Year == to.Year ? "MMM d" : "MMM d, yyyy";
             return $"{from.ToString(format, CultureInfo.InvariantCulture)} - {to.ToString(format, CultureInfo.InvariantCulture)}";
         }
+
+        /// <summary>How long ago the moment was by the feeds' clock, in its largest whole unit: 45s, 12m, 3h.</summary>
+        public static string ElapsedString(this DateTime time) => TalveDor.StringUtils.ToTimeAgo((Game.Feed.UtcNow - time).TotalSeconds);
     }
 }

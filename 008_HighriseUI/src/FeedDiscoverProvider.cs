@@ -21,9 +21,9 @@ namespace Highrise.UI
 		{
 			// Pages are keyed by the last post's creation time; the first page starts from now.
 			var from = lastKnownItem?.CreatedAt ?? DateTime.UtcNow;
-			var newItems = await Client.Feed.GetPostsAsync(new PostQueryParams { Categories = new[] { "discover" }, From = from, Limit = PageSize });
+			var newItems = await Network.Feed.GetPostsAsync(new PostQueryParams { Categories = new[] { "discover" }, From = from, Limit = PageSize });
 			var filteredItems = newItems.Where(p =>
-				MembershipDefinition.GlobalFeedSubscribedUserPostPolicy.CanPost(Game.Instance.MembershipManager.GetMembershipForUser(p.Author.Id)))
+				MembershipDefinition.GlobalFeedSubscribedUserPostPolicy.CanPost(Game.Instance.MembershipManager.GetMembershipForUser((p as UserPost)?.Author?.Id)))
 			.ToArray();
 
 			// An empty page from the server ends paging, but a page whose posts were all filtered
@@ -49,7 +49,7 @@ namespace Highrise.UI
 			if (postCell.Held == null)
 				postCell.Held = new Action(() => _onCellClick?.Invoke(post));
 
-			postCell.Clicked = () => BuildersApp.PlaySoundEffect("Play/UI/Card/Press");
+			postCell.Clicked = () => UIApplication.PlaySoundEffect("Play/UI/Card/Press");
 			postCell.CreatedTimeAgo = post.Album?.IsValid == true ? post.EditedAt.ElapsedString() : post.CreatedAt.ElapsedString();
 
 			if (cell.userData != null)

@@ -81,11 +81,13 @@ namespace Highrise.UI
 
 		private void OnClickCell()
 		{
+			Clicked?.Invoke();
 			OnClick?.Invoke(_post);
 		}
 
 		private void OnLongClickCell()
 		{
+			Held?.Invoke();
 		}
 
 		protected override void OnDispose()
@@ -135,6 +137,29 @@ namespace Highrise.UI
 		public Action<Post> OnClick;
 
 		public Action<Post> OnLongClick;
+
+		/// <summary>Runs when the cell is tapped, before OnClick.</summary>
+		public Action Clicked;
+
+		/// <summary>Runs when the cell is pressed and held.</summary>
+		public Action Held;
+
+		/// <summary>The post the cell shows; setting it binds the cell to that post.</summary>
+		public Post Post
+		{
+			get => _post;
+			set => BindPost(value);
+		}
+
+		/// <summary>The post's age as the cell's text shows it.</summary>
+		public string CreatedTimeAgo
+		{
+			get => _textState;
+			set => _text.text = _textState = value;
+		}
+
+		/// <summary>The element the post's media is shown in.</summary>
+		public VisualElement AssetContainer => _image;
 
 		private bool _showPersonalStats;
 

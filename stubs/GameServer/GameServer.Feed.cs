@@ -21,6 +21,7 @@ namespace GameServer
 			public fbs.feed.PostType Type;
 			public string Text;
 			public string Caption;
+			public readonly DateTime CreatedAt = DateTime.UtcNow;
 			// A world review's verdict, sent as the post's WorldReview.
 			public fbs.world.LikeStatus? LikeStatus;
 			public readonly HashSet<string> Likers = new HashSet<string>();
@@ -316,7 +317,7 @@ namespace GameServer
 		/// <summary>
 		/// fbs.feed.Post { Id, Type, Caption, Author (UserStatus), Comments, Liked, NumComments,
 		/// NumLikes, Text, the post's data (kind slot 36, table 37: a text post's TextPostData
-		/// { Post { PostString { Message } } }) } as the viewer sees it.
+		/// { Post { PostString { Message } } }), CreatedAt (slot 38) } as the viewer sees it.
 		/// </summary>
 		private int PostTable(FlatBufferBuilder fbb, PostState post, Account viewer)
 		{
@@ -325,6 +326,7 @@ namespace GameServer
 			var textOffset = post.Text == null ? default : fbb.CreateString(post.Text);
 			var author = UserStatusTable(fbb, post.Author, viewer);
 			var comments = fbb.CreateVectorOfTables(post.Comments.Select(c => new Offset<fbs.feed.Comment>(CommentTable(fbb, c))).ToArray());
+			var createdAt = fbb.CreateString(post.CreatedAt.ToString("o"));
 			var data = 0;
 			if (post.Type == fbs.feed.PostType.Text)
 			{
@@ -346,7 +348,8 @@ namespace GameServer
 				fbb.AddByte(0, (byte)likeStatus, 0);
 				review = fbb.EndTable();
 			}
-			fbb.StartTable(38);
+			fbb.StartTable(39);
+			fbb.AddOffset(38, createdAt.Value, 0);
 			if (review != 0)
 				fbb.AddOffset(28, review, 0);
 			if (data != 0)

@@ -298,5 +298,11 @@ namespace fbs.feed
         public bool IsSaved => __p.__offset(74) != 0
             ? 0 != __p.bb.Get(__p.__offset(74) + __p.bb_pos)
             : false;
+
+        /// <summary>When the post was made (round-trip "o" text); slot 38, after the post's data.</summary>
+        public string CreatedAt => __p.__offset(80) != 0 ? __p.__string(__p.__offset(80) + __p.bb_pos) : null;
+
+        /// <summary>When the post was last edited (round-trip "o" text); null when it never was.</summary>
+        public string EditedAt => __p.__offset(82) != 0 ? __p.__string(__p.__offset(82) + __p.bb_pos) : null;
     }
 }

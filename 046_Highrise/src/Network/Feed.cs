@@ -163,6 +163,27 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// Up to query.Limit of everyone's posts made before query.From, paging through the session
+        /// until that many came or no more are left. The request carries no categories, so every
+        /// category reads everyone's posts.
+        /// </summary>
+        public static async Task<Highrise.Feed.Post[]> GetPostsAsync(Highrise.Feed.PostQueryParams query)
+        {
+            var posts = new System.Collections.Generic.List<Highrise.Feed.Post>();
+            string lastPostId = null;
+            var hasMore = true;
+            while (hasMore && posts.Count < query.Limit)
+            {
+                (var items, hasMore) = await GetPostsAsync(AsyncContext.Default, lastPostId);
+                if (items.Length == 0 || items[^1].Id == lastPostId)
+                    break;
+                lastPostId = items[^1].Id;
+                posts.AddRange(items.Where(post => post.CreatedAt < query.From));
+            }
+            return posts.Take(query.Limit).ToArray();
+        }
+
+        /// <summary>
         /// A page of the user's posts that match the filter (all of them when it is null), after
         /// the post lastPostId (null for the first page), through the session.
         /// </summary>

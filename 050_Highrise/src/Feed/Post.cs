@@ -32,6 +32,18 @@ namespace Highrise.Feed
 			}
 	    }
 
+		/// <summary>When the post was made; the minimum for a post the server sent no time for.</summary>
+		public DateTime CreatedAt { get; protected set; }
+
+		/// <summary>When the post was last edited; its creation time when it never was.</summary>
+		public DateTime EditedAt { get; protected set; }
+
+		/// <summary>The post's first media (its media url); null for a post without one.</summary>
+		public PostMedia Media { get; protected set; }
+
+		/// <summary>The post's carousel of media urls.</summary>
+		public PostAlbum Album { get; protected set; }
+
 		public virtual bool IsReview => false;
 
 		public bool IsRating => false;
@@ -48,7 +60,17 @@ namespace Highrise.Feed
 			Id = post.Id;
 			Type = post.Type;
 			Language = post.Language;
+			CreatedAt = ParseTime(post.CreatedAt) ?? DateTime.MinValue;
+			EditedAt = ParseTime(post.EditedAt) ?? CreatedAt;
+			Media = post.MediaUrl != null ? new PostMedia(post.MediaUrl, 0) : null;
+			var urls = new string[post.CarouselMediaUrlsLength];
+			for (int i = 0; i < urls.Length; i++)
+				urls[i] = post.CarouselMediaUrls(i);
+			Album = new PostAlbum(urls);
 		}
+
+		private static DateTime? ParseTime(string text) =>
+			DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out var time) ? time.ToUniversalTime() : null;
 
 		protected Post(string id)
 		{

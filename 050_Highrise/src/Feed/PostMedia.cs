@@ -1,0 +1,16 @@
+namespace Highrise.Feed
+{
+	/// <summary>One media of a post: the url it streams from and its place in the post's album.</summary>
+	public class PostMedia
+	{
+		public string Stream { get; }
+
+		public int Index { get; }
+
+		public PostMedia(string stream, int index)
+		{
+			Stream = stream;
+			Index = index;
+		}
+	}
+}
