@@ -700,6 +700,8 @@ EXPORT void ArgError(lua_State *L, int index, const char *error)
 
 EXPORT const char *GetLastError(lua_State *L) { return getvm(L)->error; }
 
+EXPORT void ClearLastError(lua_State *L) { setstr(&getvm(L)->error, NULL); }
+
 static int traceback(lua_State *L)
 {
 	const char *msg = lua_tostring(L, 1);

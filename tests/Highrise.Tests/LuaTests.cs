@@ -433,6 +433,32 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void RadioStationGlueMakesItsTypeThroughTheRegistryTypesTableInAVmWithoutIt()
+		{
+			using (LuaVM vm = new LuaVM())
+			{
+				// A VM whose glue has not registered: RadioStationGlue makes and names its type.
+				MethodInfo register = typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.RadioStationGlue")
+					.GetMethod("RegisterType", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+				int top = LuaInterop.lua_gettop(vm.Unmanaged);
+				register.Invoke(null, new object[] { Pointer.Box(vm.Unmanaged, typeof(LuaInterop.State*)) });
+				// Its three pops balance its pushes.
+				Assert.Equal(top, LuaInterop.lua_gettop(vm.Unmanaged));
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile("return (type(RadioStation) == 'table' and 1 or 0) + (tostring(getmetatable(RadioStation).__name) == 'RadioStation' and 10 or 0)");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					Assert.Equal(11, LuaInterop.ToNumber(vm.Unmanaged, -1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

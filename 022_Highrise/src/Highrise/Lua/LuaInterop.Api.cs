@@ -7,7 +7,7 @@ namespace Highrise.Lua
 	/// </summary>
 	public static partial class LuaInterop
 	{
-		public static class LuaApi
+		public static partial class LuaApi
 		{
 			/// <summary>The boolean at the index; another kind of value raises.</summary>
 			public static unsafe bool lua_toboolean_checked(State* L, int idx)
