@@ -459,6 +459,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void QuaternionGlueMakesItsArrayTypeUnderTheElementsNameThroughTheRegistryTypesTable()
+		{
+			(double result, string error) = Run(@"
+				local array = _G['Quaternion[]']
+				return (type(Quaternion) == 'table' and 1 or 0) + (type(array) == 'table' and 10 or 0) + (tostring(getmetatable(array).__name) == 'Quaternion[]' and 100 or 0) + (_G['5386303578031618619'] == nil and 1000 or 0)
+			");
+			Assert.Null(error);
+			// The array type, made under its code, takes the element's name with [] and leaves no global of its code.
+			Assert.Equal(1111, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -75,8 +75,47 @@ namespace Highrise.Lua
 				Error(state, "no type record for " + name);
 				return;
 			}
+			lua_getfield(state, -1, "__name");
+			string made = lua_tostring(state, -1);
+			lua_pop(state, 1);
 			lua_pushstring(state, name);
 			lua_setfield(state, -2, "__name");
+			lua_getfield(state, -1, "__class");
+			if (lua_getmetatable(state, -1) != 0)
+			{
+				lua_pushstring(state, name);
+				lua_setfield(state, -2, "__name");
+				lua_pop(state, 1);
+			}
+			lua_pop(state, 1);
+			if (made != null && made != name)
+			{
+				// The record was made under its code's name: its global takes the given one.
+				lua_getfield(state, -1, "__class");
+				lua_setglobal(state, name.Substring(name.LastIndexOf('.') + 1));
+				lua_pushnil(state);
+				lua_setglobal(state, made.Substring(made.LastIndexOf('.') + 1));
+			}
+		}
+
+		/// <summary>Pushes the table of the element type's array types (in the registry's "hr.arrays"), made if absent.</summary>
+		public static unsafe void Highrise_Lua_RegistryTypes_PushArrayTable(State* state, Highrise_Lua_RegistryUserData* registry, ulong elementTypeCode)
+		{
+			if (lua_getfield(state, LUA_REGISTRYINDEX, "hr.arrays") != LUA_TTABLE_54)
+			{
+				lua_pop(state, 1);
+				lua_createtable(state, 0, 0);
+				lua_pushvalue(state, -1);
+				lua_setfield(state, LUA_REGISTRYINDEX, "hr.arrays");
+			}
+			if (lua_rawgeti(state, -1, (long)elementTypeCode) != LUA_TTABLE_54)
+			{
+				lua_pop(state, 1);
+				lua_createtable(state, 0, 0);
+				lua_pushvalue(state, -1);
+				lua_rawseti(state, -3, (long)elementTypeCode);
+			}
+			lua_remove(state, -2);
 		}
 
 		/// <summary>Pops the value on top into the table at the index, under the key below it.</summary>

@@ -71,6 +71,17 @@ namespace Highrise.Lua
 		{
 		}
 
+		/// <summary>An argument id that matches an argument of any type in its position.</summary>
+		public const uint AnyTypeCode = 0u;
+
+		/// <summary>The argument type ids of an overload known by them (QuaternionGlue), AnyTypeCode for any.</summary>
+		public uint[] ArgumentTypeIds { get; }
+
+		public LuaRuntimeMethodSignature(uint[] types)
+		{
+			ArgumentTypeIds = types;
+		}
+
 		public Type[] arg_types;
 
 		public Type[] ret_types;
