@@ -39,6 +39,13 @@ namespace Highrise.UI
         /// Stores the joined room as the last room; the one before it is kept to tell whether the
         /// next room is new.
         /// </summary>
+        /// <summary>Asks the server afresh for the local user's profile (its id and info).</summary>
+        public void RequestUserIDAndUserInfo()
+        {
+            if (User.Local?.Id is { } id)
+                _ = UserManager.Instance.GetUserProfileByIdAsync(AsyncContext.Default, id);
+        }
+
         public void UpdateLastRoom(string roomId)
         {
             _previousRoomId = LastRoomId;

@@ -41,13 +41,13 @@ namespace Highrise
         /// component is first added.
         /// </summary>
         [Header("General")]
-        [SerializeField] VirtualScene _plazaPrefab;
-        [SerializeField] VirtualScene _plazaLandscapePrefab;
-        [SerializeField] ICharacter _characterPrefab;
+        [SerializeField] PlazaCreatorRoom _plazaPrefab;
+        [SerializeField] PlazaCreatorRoom _plazaLandscapePrefab;
+        [SerializeField] PlazaCharacter _characterPrefab;
         [SerializeField] CharacterSkeleton _characterSkeleton;
 
-        public VirtualScene PlazaPrefab => _plazaPrefab;
-        public ICharacter CharacterPrefab => _characterPrefab;
+        public PlazaCreatorRoom PlazaPrefab => _plazaPrefab;
+        public PlazaCharacter CharacterPrefab => _characterPrefab;
         public CharacterSkeleton CharacterSkeleton => _characterSkeleton;
 
         /// <summary>

@@ -47,6 +47,21 @@ namespace Highrise.UI {
             EndAnimation();
         }
 
+        private readonly System.Collections.Generic.HashSet<string> _enabledBy = new System.Collections.Generic.HashSet<string>();
+
+        /// <summary>Shows the indicator for what key names (it stays while any key holds it).</summary>
+        public void Enable(string key) {
+            _enabledBy.Add(key);
+            Show();
+        }
+
+        /// <summary>Lets key go; the indicator hides once no key holds it.</summary>
+        public void Disable(string key) {
+            _enabledBy.Remove(key);
+            if (_enabledBy.Count == 0)
+                Hide();
+        }
+
         /// <summary>
         /// Starts the spinning tween (not while hidden) or stops it; the display is left as it is.
         /// </summary>

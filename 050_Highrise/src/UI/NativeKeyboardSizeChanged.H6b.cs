@@ -7,6 +7,9 @@ namespace Highrise.UI
         /// </summary>
         public float Height => To;
 
+        /// <summary>The keyboard's height in the device's pixels (the size the keyboard reached).</summary>
+        public float NativeKeyboardSizeInDevicePixels => To;
+
         /// <summary>
         /// How long the keyboard takes to move, in milliseconds (Duration is in seconds).
         /// </summary>

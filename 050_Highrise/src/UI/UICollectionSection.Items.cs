@@ -10,6 +10,15 @@ namespace Highrise.UI {
 		/// <summary>The data of the section's cells, in their order.</summary>
 		public List<object> Items { get; } = new List<object>();
 
+		/// <summary>Shows count cells, each a view that build fills (with its index).</summary>
+		public void CreateItems(int count, Action<VisualElement, int> build) {
+			SetData(count, index => {
+				var cell = new UIView();
+				build(cell, index);
+				return cell;
+			}, null, false);
+		}
+
 		/// <summary>Shows count cells that createCell makes; a press on one selects it and runs onSelected.</summary>
 		public void SetItems(int count, Func<int, UIView> createCell, Action onSelected) {
 			SetData(count, index => {

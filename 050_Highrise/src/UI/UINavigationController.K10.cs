@@ -10,11 +10,13 @@ namespace Highrise.UI
 
 		public UINavigationController()
 		{
+			Instance = this;
 		}
 
 		/// <summary>A controller added to parent, that starts with root as its bottom view.</summary>
 		public UINavigationController(UIView root, VisualElement parent)
 		{
+			Instance = this;
 			parent.Add(this);
 			Push(root);
 		}
@@ -24,6 +26,12 @@ namespace Highrise.UI
 
 		/// <summary>The pushed views, bottom first.</summary>
 		public IReadOnlyList<UIView> Views => _views;
+
+		/// <summary>The controller made last (the one the registration steps run in).</summary>
+		public static UINavigationController Instance { get; private set; }
+
+		/// <summary>How many views the controller holds.</summary>
+		public int Length => _views.Count;
 
 		/// <summary>
 		/// Shows view on top: the view below is hidden and kept, and a navigation view learns its

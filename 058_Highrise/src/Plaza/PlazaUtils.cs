@@ -29,6 +29,6 @@ namespace Highrise.Plaza
 
         /// <summary>The plaza manager's character prefab (the same for both behaviours).</summary>
         public static PlazaCharacter GetCharacterPrefabByBehavior(PlazaCharacter.Behavior behavior) =>
-            PlazaManager.Instance.CharacterPrefab as PlazaCharacter;
+            PlazaManager.Instance.CharacterPrefab;
     }
 }

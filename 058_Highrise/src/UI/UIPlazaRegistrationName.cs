@@ -77,17 +77,17 @@ namespace Highrise.UI
             // The checkmark.
             SetUpCheckmarkIcon();
             
-            SetLoading(_newUserInfo.Username == null);
+            SetLoading(_newUserInfo.Name == null);
         }
 
         protected override void OnDisplayBegin()
         {
-            Signals.Get<NativeKeyboardSizeChanged>().AddListener(OnNativeKeyboardSizeChanged);
+            Signal<NativeKeyboardSizeChanged>.AddListener(OnNativeKeyboardSizeChanged);
         }
 
         protected override void OnDisplayEnd()
         {
-            Signals.Get<NativeKeyboardSizeChanged>().RemoveListener(OnNativeKeyboardSizeChanged);
+            Signal<NativeKeyboardSizeChanged>.RemoveListener(OnNativeKeyboardSizeChanged);
         }
 
         private void OnNativeKeyboardSizeChanged(NativeKeyboardSizeChanged signal)
@@ -121,14 +121,14 @@ namespace Highrise.UI
         {
             _gradient.style.opacity = new StyleFloat(0f);
             _gradient.style.scale = new StyleScale(new Scale(new Vector3(0.4f, 0.4f, 0.4f)));
-            _gradient.schedule.Execute(delegate
+            _gradient.schedule.Execute(delegate()
             {
                 _gradient.style.transitionProperty = new StyleList<StylePropertyName>(new System.Collections.Generic.List<StylePropertyName>
                     { "opacity", "scale" });
 
-                var timing = new TransitionTimingFunction(TransitionTimingFunctionType.EaseOutCubic);
+                var timing = new EasingFunction(EasingMode.EaseOutCubic);
                 _gradient.style.transitionTimingFunction =
-                    new StyleList<TransitionTimingFunction>(new System.Collections.Generic.List<TransitionTimingFunction> { timing });
+                    new StyleList<EasingFunction>(new System.Collections.Generic.List<EasingFunction> { timing });
 
                 _gradient.style.transitionDuration =
                     new StyleList<TimeValue>(new System.Collections.Generic.List<TimeValue> { new(100, TimeUnit.Millisecond) });
@@ -151,7 +151,7 @@ namespace Highrise.UI
 
         private void SetUpNameField()
         {
-            _name.value = _newUserInfo.Username;
+            _name.value = _newUserInfo.Name;
             
             _name.Clear2();
 

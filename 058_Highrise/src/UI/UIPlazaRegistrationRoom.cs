@@ -229,6 +229,11 @@ namespace Highrise.UI
             Plaza.PlazaRegisterUIManager.Instance.ShowSaveUserData(_newUserInfo, false);
         }
 
+        /// <summary>
+        /// The index (in StarterRoomData) of the starter room the new user picked.
+        /// </summary>
+        private int Index => (int)_newUserInfo.RoomType;
+
         private void SetLoading(bool loading)
         {
             if (loading)

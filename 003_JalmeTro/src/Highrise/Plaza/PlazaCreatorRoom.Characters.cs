@@ -66,6 +66,16 @@ namespace Highrise.Plaza {
         /// <summary> Makes the character the selected one. </summary>
         public void SetupSelectedCharacter(PlazaCharacter character) => HandleCharacterSelected(character);
 
+        /// <summary> The starter room the room shows, and the one the new user registered. </summary>
+        public fbs.networking.http.StarterRoomType? RoomType { get; private set; }
+        public fbs.networking.http.StarterRoomType? RegisteredRoomType { get; private set; }
+
+        /// <summary> Shows the starter room of the type. </summary>
+        public void AssignRoomType(fbs.networking.http.StarterRoomType roomType) => RoomType = roomType;
+
+        /// <summary> Keeps the starter room type the new user registered with. </summary>
+        public void RegisterRoomType(fbs.networking.http.StarterRoomType roomType) => RegisteredRoomType = roomType;
+
         /// <summary> Plays an emote (not looping). </summary>
         public void PlayEmote(EmoteItem emote) => PlayEmote(emote, false, false);
 
