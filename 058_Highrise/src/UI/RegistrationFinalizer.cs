@@ -30,12 +30,12 @@ namespace Highrise.UI
         public static async Task<bool> FinalizeRegistration(NewUserInfo newUserInfo)
         {
             // Logs out any current account before creating the new one.
-            Highrise.Account.LogOut();
+            SessionManager.Instance.Logout();
             //Close the 'New User' screen
             CloseRegistration();
 
             //Creates user if credientials are valid
-            var responseCode = await Client.CreateUserAsync(newUserInfo.Email, newUserInfo.Password, newUserInfo.Username);
+            var responseCode = await UserManager.Instance.CreateUserAsync(AsyncContext.Default, newUserInfo);
             // Captured before HandleRegistrationError runs, because that call may throw for other
             // codes.
             bool userRejectedBecauseOfAge = (responseCode == CreateUserResponseCodeType.UserAgeIsTooLow);
@@ -44,7 +44,7 @@ namespace Highrise.UI
             HandleRegistrationError(responseCode);
 
             //User was created successfully
-            Highrise.Account.LogIn();
+            Module.Get<ILoginManager>().LoginAsync(new LoginOptions(false));
             // Credentials are saved only after LogIn returns.
             SaveLoginCredentials(newUserInfo);
 
@@ -149,7 +149,7 @@ namespace Highrise.UI
             // AccountManager after login.
             if (responseCode != CreateUserResponseCodeType.OK) { return; }
 
-            RuntimeServices.Get<IAnalyticsService>().SDKLogCustomEvent(AnalyticsConstants.EVENT_NEW_USER_COMPLETE, new AnalyticsParameter[]
+            AnalyticsManager.Instance.SDKLogCustomEvent(AnalyticsConstants.EVENT_NEW_USER_COMPLETE, new AnalyticsParameter[]
               {
                 new AnalyticsParameter(AnalyticsConstants.PARAM_NEW_USER_STEP, CreateUserResponseCodeType.OK.ToString()),
                 new AnalyticsParameter(AnalyticsConstants.PARAM_NEW_USER_STEP_VALUE, AccountManager.Instance.userIdentifier)
@@ -167,7 +167,7 @@ namespace Highrise.UI
             PlayerPrefs.SetString(UserAccountPref.EMAIL_KEY_STRING, newUserInfo.Email);
 
             //Save username that player created for login
-            PlayerPrefs.SetString(AccountManager.USERNAME_SAVED, newUserInfo.Username);
+            PlayerPrefs.SetString(AccountManager.USERNAME_SAVED, newUserInfo.Name);
 
             //Save password for login
             AccountPrefs.SavedPassword = newUserInfo.Password;
@@ -182,7 +182,7 @@ namespace Highrise.UI
 
         static void CloseRegistration()
         {
-            UI.Get.closeCurrentNewUser();
+            UIManager.PopView();
         }
 
         /// <summary>

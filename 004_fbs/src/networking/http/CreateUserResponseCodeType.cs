@@ -14,6 +14,26 @@ namespace fbs.networking.http
         EmailUnacceptable = 5,
         SnapchatTaken = 6,
         AppleIdTaken = 7,
-        GoogleIdTaken = 8
+        GoogleIdTaken = 8,
+
+        // The registration's names of the codes above (its finalizer reads them so), and the
+        // reasons it tells apart that the codes above don't.
+        OK = Success,
+        UserAlreadyExists = NameTaken,
+        UsernameIsReserved = NameUnacceptable,
+        EmailIsInvalid = EmailUnacceptable,
+        UserAgeIsTooLow = 9,
+        UserAgeIsTooHigh = 10,
+        UsernameIsChatBlocked = 11,
+        UsernameIsTooLong = 12,
+        EmailAlreadyExists = 13,
+        PasswordTooSmall = 14,
+        PasswordTooLarge = 15,
+        PasswordMissingNumbers = 16,
+        PasswordMissingLowercase = 17,
+        PasswordMissingUppercase = 18,
+        PasswordContainsSpaces = 19,
+        PasswordContainsInvalidSpecialChars = 20,
+        UnknownInvalidReason = 21
     }
 }
