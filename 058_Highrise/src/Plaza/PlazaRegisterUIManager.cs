@@ -11,9 +11,6 @@ namespace Highrise.Plaza
     {
         public static PlazaRegisterUIManager Instance { get; } = new PlazaRegisterUIManager();
 
-        /// <summary>The answer of the last sign-up that the registration sent (null before any).</summary>
-        public fbs.networking.http.CreateUserResponseCodeType? LastResponse { get; private set; }
-
         /// <summary>
         /// Shows the step after the name: the starter room, for a new user with the name picked
         /// (in the registration's navigation, over the plaza's room).
@@ -32,12 +29,22 @@ namespace Highrise.Plaza
             UIApplication.PushNotificationProvider?.RequestPermission(_ => { });
         }
 
-        /// <summary>Signs the new user up with the details gathered (as the login view's create-account does).</summary>
+        /// <summary>
+        /// Saves the new user's data: the registration's finalizer signs the user up and logs in; a
+        /// refusal shows its alert text.
+        /// </summary>
         public async void ShowSaveUserData(NewUserInfo newUserInfo, bool returningUser)
         {
             if (returningUser)
                 return;
-            LastResponse = await UserManager.Instance.CreateUserAsync(AsyncContext.Default, newUserInfo);
+            try
+            {
+                await RegistrationFinalizer.FinalizeRegistration(newUserInfo);
+            }
+            catch (System.ArgumentException refusal)
+            {
+                UIToastManager.Present(new UIToastManager.Toast { Title = refusal.Message });
+            }
         }
     }
 }
