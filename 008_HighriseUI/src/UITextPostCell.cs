@@ -88,8 +88,13 @@ namespace Highrise.UI
 			Game.Instance.OpenPopup(cell, parentView: parent);
 		}
 
+		/// <summary>
+		/// A press on the post's text is a single click once no second one follows (DoubleClickable).
+		/// </summary>
 		protected override void Bind()
 		{
+			_text.AddManipulator(new DoubleClickable());
+			_text.RegisterCallback<SingleClickEvent>(OnSingleClick);
 		}
 
 		private void OnPostUpdated(PostUpdated signal)
@@ -121,6 +126,7 @@ namespace Highrise.UI
 		/// </summary>
 		private void OnSingleClick(SingleClickEvent evt)
 		{
+			OnPress?.Invoke(Post);
 		}
 
 		private void OnDoubleClick(DoubleClickEvent evt)

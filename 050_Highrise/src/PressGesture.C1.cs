@@ -60,7 +60,10 @@ namespace Highrise
                 return;
 
             _pressing = false;
-            var inside = _pressTarget != null && _pressTarget.worldBound.Contains((Vector2)evt.position);
+            // Lifted inside: over the element's bounds, or on the element or one below it (the
+            // element the pointer lifts over, which holds the point when the element has no size).
+            var inside = _pressTarget != null && (_pressTarget.worldBound.Contains((Vector2)evt.position)
+                || evt.target is VisualElement over && _pressTarget.Contains(over));
             RaisePressed(inside ? GestureUpdatePhase.Ended : GestureUpdatePhase.Failed, evt.position);
         }
 

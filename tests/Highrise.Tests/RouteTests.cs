@@ -56,10 +56,11 @@ namespace Highrise.Tests
 			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
 			run.Input(() => log.ToString().Contains("post post-1 by ada: hello feed"), "tap tab-feed", "tap create-post-button", "type post-text hello feed", "tap share");
 
-			// The route a discover cell's press sends (nothing in the build calls a cell's OnPress yet): the server's post
-			// opens on its screen, with its comments.
-			Module.Get<IAppCommandExecutor>().Execute(new RouteToPost("post-1"));
-			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIPostComments>()?.panel != null));
+			// The discover page lists it once refreshed (its pull's refresh): a tap on the text post's text opens the server's
+			// post on its screen, with its comments.
+			UIApplication.Root.Q<UIDiscover>().Q<UIPullToRefresh>().OnRefresh();
+			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIDiscover>().Q<UITextPostCell>() != null));
+			run.Input(() => UIApplication.Root.Q<UIPostComments>()?.panel != null, "tap text");
 		}
 
 		[Fact]
