@@ -953,10 +953,11 @@ namespace Highrise.UI
             CachedQuery(ref _editCaptionView)?.Dispose();
             CachedQuery(ref TransparentBackground)?.Dispose();
 
-            // The saved closet camera is restored once when the display ends, and then cleared.
+            // The saved closet camera is restored once when the display ends (while the closet still
+            // has its scene: not once the game unloads it), and then cleared.
             if (_savedCameraState.HasValue)
             {
-                UICloset.Instance.IvLibraryScene.characterRenderer().RestoreCamera(_savedCameraState.Value);
+                UICloset.Instance?.IvLibraryScene?.characterRenderer().RestoreCamera(_savedCameraState.Value);
                 _savedCameraState = null;
             }
         }

@@ -74,6 +74,8 @@ namespace Highrise.Tests
 			// post shows the user's avatar.
 			run.Input(() => UIApplication.Root.Q<UICreateLookPost>()?.panel != null && UIAvatarView.PetView?.Avatar2D?.Id == new ObjectId(User.Local.Id),
 				"tap tab-feed", "tap submit-look");
+			// Its next step is the caption.
+			run.Input(() => UIApplication.Root.Q<UICreateLookPostEditCaption>()?.panel != null, "tap next-button");
 		}
 
 		[Fact]
