@@ -18,21 +18,21 @@ namespace Highrise.UI
 		{
 			if (paymentMethod != null && (paymentMethod.Type == PaymentMethodType.Gold || paymentMethod.Type == PaymentMethodType.GoldDiscounted))
 			{
-				return @$"{Material.gold.FormatQuantity(paymentMethod.Amount)}";
+				return @$"{CurrencyCost.OneGold.FormatQuantity(paymentMethod.Amount)}";
 			}
 			if (paymentMethod != null && paymentMethod.Type == PaymentMethodType.Iap)
 			{
 				// Prefers the store's localized price; when no transaction layer is available or
 				// it returns null, falls back to the pack item's own price for the product id.
-				return GlobalDataLayer.Instance.Transaction?.GetLocalizedPriceString(paymentMethod.ProductId ?? string.Empty) ?? GetInappPrice(paymentMethod.ProductId ?? string.Empty);
+				return ShopService.Instance.GetProduct(paymentMethod.ProductId ?? string.Empty)?.metadata.localizedPriceString ?? GetInappPrice(paymentMethod.ProductId ?? string.Empty);
 			}
 			if (paymentMethod != null && paymentMethod.Type == PaymentMethodType.Cash)
 			{
-				return ZString.Concat(paymentMethod.Amount, Room.RealCurrencySymbol);
+				return ZString.Concat(paymentMethod.Amount, CurrencyCost.RealCurrencySymbol);
 			}
 			// Any other type, or a null method, asserts and yields an empty label rather than
 			// throwing.
-			HrDebug.Assert(false, "[UICashShopSaleFooter] Failed to bind Sale to Card. Invalid types");
+			Debug.Assert(false, "[UICashShopSaleFooter] Failed to bind Sale to Card. Invalid types");
 			return "";
 		}
 
@@ -41,7 +41,7 @@ namespace Highrise.UI
 			// Reached when the platform store has not loaded, so the price comes from local data
 			// instead.
 			Debug.Log("[GetPriceString] Could not get localized price! This is likely due to the Store not having loaded for the platform # (This is normal and acceptable behaviour for x86 + iOS). Try checking the InGamePurchasingService prefab in the project");
-			return new CashShopPackItem(ObjectId.Empty, Array.Empty<UniqueItem>(), 0, 0, 0, productId, 0, DropAnalyticsData.Default()).Price.ToString();
+			return new CashShopPackItem(ObjectId.Empty, Array.Empty<UniqueItem>(), 0, 0, 0, productId, 0, Highrise.Analytics.Events.ShopTracking.DropAnalyticsData.Default()).Price.ToString();
 		}
 	}
 }

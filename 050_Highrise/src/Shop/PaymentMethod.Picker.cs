@@ -18,18 +18,18 @@ namespace Highrise.Shop {
 		public string Id => _productId;
 
 		/// <summary>
-		/// The kind of payment: a currency price is Gold for gold, Inventory for an item's custom
-		/// currency and Currency for the others; a premium method is a store purchase (Iap), a web
-		/// method real money (Cash).
+		/// The kind of payment: a currency price is Gold for gold, Cash for real money, Inventory for
+		/// an item's custom currency and Currency for the others; a premium method is a store
+		/// purchase (Iap). A web method is none of these (it shows its own price, DisplayWebUsdPrice).
 		/// </summary>
 		public PaymentMethodType Type => _methodType switch {
 			fbs.shop.AnyPaymentMethod.CurrencyPaymentMethod => _cost?.Type switch {
 				fbs.item.CurrencyType.Gold => PaymentMethodType.Gold,
+				fbs.item.CurrencyType.Cash => PaymentMethodType.Cash,
 				fbs.item.CurrencyType.Custom => PaymentMethodType.Inventory,
 				_ => PaymentMethodType.Currency
 			},
 			fbs.shop.AnyPaymentMethod.PremiumPaymentMethod => PaymentMethodType.Iap,
-			fbs.shop.AnyPaymentMethod.WebUSDPaymentMethod => PaymentMethodType.Cash,
 			_ => PaymentMethodType.NONE
 		};
 

@@ -329,6 +329,9 @@ public partial interface ShopTracking
             DropTitle = dropTitle;
         }
 
+        /// <summary>No attribution: a drop's data with none of its fields.</summary>
+        public static DropAnalyticsData Default() => default;
+
         /// <summary>The drop's parameters for an analytics event: the fields it has, by name.</summary>
         public (string, object)[] ProvideParameters()
         {
