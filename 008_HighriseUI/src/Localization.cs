@@ -14,6 +14,9 @@ namespace Highrise.UI
 
         public static string Get(string key) => Strings.Get(key);
 
+        /// <summary>The grammatical genre the user's texts take where a language has several (Unknown until set).</summary>
+        public static Highrise.Localization.Genre Genre { get; set; }
+
         /// <summary>The text of a UI element's key (a button's, a label's).</summary>
         public static string GetUIElementString(string key) => Strings.Get(key);
 
