@@ -67,6 +67,9 @@ namespace Highrise.UI {
 		}
 
 		public void SetCurrency( CurrencyCost cost, int multiplier = 1) {
+			if (cost != null) {
+				SetCurrency(cost.Type, cost.CustomCurrencyId, cost.Amount * multiplier);
+			}
 		}
 
 		private void UpdateAmountLabel() {
