@@ -364,6 +364,25 @@ namespace Highrise.Tests
 		}
 
 		/// <summary>bob lists his cap on the wire for the given gold.</summary>
+		[Fact]
+		public void AnItemPagesListingCellShowsTheListingsPrice()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			ListCap(bob, log, 70u);
+
+			// The cap's item page lists bob's listing; its cell prices it at his 70 gold.
+			var cap = new MarketplaceItem(new GameItem("hat-n_starter_cap", 1), false);
+			var page = cap.RetrieveListingsPageAsync(new Peltabex.AsyncContext(), null, GameConstants.MARKETPLACE_ITEMS_PAGE_SIZE);
+			Assert.True(LoginTests.Run.Until(() => page.IsCompleted), "the cap's listings were not answered");
+			var cell = Peltabex.UI.UIMarketplaceListingCell.Instantiate();
+			cell.BindListing(Assert.Single(page.Result.Listings));
+			Assert.Equal(70, cell.Q<UICurrency>().Amount);
+		}
+
 		static void ListCap(RoomTests.Peer bob, LoginTests.Log log, uint gold)
 		{
 			var fbb = new FlatBufferBuilder(64);
