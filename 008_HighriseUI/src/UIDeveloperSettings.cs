@@ -114,7 +114,7 @@ namespace Highrise.UI
             _uiAnimationScale.Selector.Callback = (AnimationScale scale) => AppSettings.UIAnimationScale.SetValue(scale);
 
             _uiAnimationScale.Selector.ItemNameForIndexFunc =
-                (AnimationScale scale) => LocalizedString.Cache["app.settings.animation_scale.options.{0}", scale.ToString().Capitalize()];
+                (AnimationScale scale) => LocalizedString.Cache["app.settings.animation_scale.options.{0}", scale.ToString().Capitalized()];
 
             _recordingGesture.RegisterCallback<ChangeEvent<bool>>(evt =>
             {
@@ -137,13 +137,13 @@ namespace Highrise.UI
                 AppSettings.ImmediateLogout.SetValue(evt.newValue);
             });
             
-            _hapticsTest.Button.clicked += () =>
+            _hapticsTest.Clicked += () =>
             {
                 // This button opens the queue debug view, not a haptics test.
                 Open(CreateQueueDebugView);
             };
 
-            _asyncDump.Button.clicked += () =>
+            _asyncDump.Clicked += () =>
             {
                 var sb = new StringBuilder();
                 // Writes the state of the running async tasks into the builder, and it is logged
@@ -152,7 +152,7 @@ namespace Highrise.UI
                 Debug.Log(sb.ToString());
             };
 
-            _purgeCache.Button.clicked += PurgeCache;
+            _purgeCache.Clicked += PurgeCache;
                 
             #endregion
         }
@@ -163,30 +163,30 @@ namespace Highrise.UI
 
             // Toggles are refreshed from the stored settings each time the screen opens, because
             // the values may have changed elsewhere while it was closed.
-            _showDebugStats.State = AppSettings.ShowInGameDebugStats.Value;
-            _disableClientValidation.State = AppSettings.DisableMoveValidation.Value;
-            _drawAvatars.State = GetDrawState(DrawObject.Avatar);
-            _drawSubfloor.State = GetDrawState(DrawObject.Subfloor);
-            _drawFurniture.State = GetDrawState(DrawObject.Furniture);
+            _showDebugStats.Value = AppSettings.ShowInGameDebugStats.Value;
+            _disableClientValidation.Value = AppSettings.DisableMoveValidation.Value;
+            _drawAvatars.Value = GetDrawState(DrawObject.Avatar);
+            _drawSubfloor.Value = GetDrawState(DrawObject.Subfloor);
+            _drawFurniture.Value = GetDrawState(DrawObject.Furniture);
             // Chat and indicator states come from scene objects, but their callbacks hide UI
             // elements through style.display, so the two can disagree.
-            _drawChat.State = GetDrawState(DrawObject.Chat);
-            _drawIndicators.State = GetDrawState(DrawObject.Indicator);
+            _drawChat.Value = GetDrawState(DrawObject.Chat);
+            _drawIndicators.Value = GetDrawState(DrawObject.Indicator);
             // The selector index is the enum's integer value, so the order of the options must
             // match the AnimationScale values.
             _uiAnimationScale.Selector.Selection = (int)current;
-            _recordingGesture.State = AppSettings.AllowGestureCameraOnRecording.Value;  
-            _usePassthroughVideo.State = AppSettings.UsePassthroughVideo.Value;  
-            _disableImageLoad.State = AppSettings.DisableImageLoader.Value;  
-            _immediateSignOut.State = AppSettings.ImmediateLogout.Value;  
+            _recordingGesture.Value = AppSettings.AllowGestureCameraOnRecording.Value;  
+            _usePassthroughVideo.Value = AppSettings.UsePassthroughVideo.Value;  
+            _disableImageLoad.Value = AppSettings.DisableImageLoader.Value;  
+            _immediateSignOut.Value = AppSettings.ImmediateLogout.Value;  
             // Set without notify so that filling in the screen does not fire a change for the
             // sample size.
-            _saleImpressionSample.Quanity.SetValueWithoutNotify(Shop.SaleImpressionCache.SampleSize);
+            _saleImpressionSample.SetValueWithoutNotify(Shop.SaleImpressionCache.SampleSize);
        
             
         }
         #endregion
-        public static UIDeveloperSettings Instantiate() => UISystem.Instantiate<UIDeveloperSettings>();
+        public static UIDeveloperSettings Instantiate() => Instantiate<UIDeveloperSettings>();
 
         #region Client elements draw
 
@@ -224,7 +224,7 @@ namespace Highrise.UI
         /// </summary>
         private void PurgeCache()
         {
-            var name = AppInstance.Get<IAppAssets>().GetCacheType();
+            var name = Module.Get<IAppAssets>().GetCacheType();
             switch (name)
             {
                 // A cache type of "None" means there is no cache directory to clear, so nothing is
@@ -236,7 +236,7 @@ namespace Highrise.UI
 
             // Resolved at click time from the global scope; if it is not registered, the purge is
             // logged and skipped.
-            if (!DiScope<DIScopeCore>.Global.Resolver.TryResolve(out IFileUtility fileUtility))
+            if (!Module.TryGet(out IFileUtility fileUtility))
             {
                 Debug.LogError("IFileUtility was null");
                 return;

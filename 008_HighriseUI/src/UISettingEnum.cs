@@ -61,6 +61,68 @@ namespace Highrise.UI
             this.OnClick(OpenPicker);
         }
 
+        private EnumSelector _selector;
+        private bool _opensPicker;
+
+        /// <summary>
+        /// The row's choices set through delegates of the enum's values: Callback runs with the
+        /// value picked, ItemNameForIndexFunc names each value, Selection is the index of the
+        /// value shown.
+        /// </summary>
+        public EnumSelector Selector => _selector ??= new EnumSelector(this);
+
+        public class EnumSelector
+        {
+            private readonly UISettingEnum _row;
+            private Delegate _callback;
+            private Delegate _itemNameForIndexFunc;
+
+            internal EnumSelector(UISettingEnum row) => _row = row;
+
+            /// <summary>Runs with the value picked (a delegate taking the enum's value).</summary>
+            public Delegate Callback
+            {
+                get => _callback;
+                set { _callback = value; _row.UseSelector(value); }
+            }
+
+            /// <summary>Names a value in the row and the picker (a delegate from the enum's value to its LocalizedString).</summary>
+            public Delegate ItemNameForIndexFunc
+            {
+                get => _itemNameForIndexFunc;
+                set { _itemNameForIndexFunc = value; _row.UseSelector(value); }
+            }
+
+            /// <summary>The index of the value shown, in the order of the enum's values.</summary>
+            public int Selection
+            {
+                get => _row._enumType == null ? -1 : Array.IndexOf(Enum.GetValues(_row._enumType), _row._value.userData);
+                set
+                {
+                    if (_row._enumType == null)
+                        return;
+                    var selected = Enum.GetValues(_row._enumType).GetValue(value);
+                    _row._value.userData = selected;
+                    _row._value.text = _row.GetLocalizedString(selected);
+                }
+            }
+        }
+
+        /// <summary>The enum of the selector's delegate (its first parameter) becomes the row's, picked values go to its callback.</summary>
+        private void UseSelector(Delegate selectorDelegate)
+        {
+            var parameters = selectorDelegate?.Method.GetParameters();
+            if (parameters == null || parameters.Length == 0 || !parameters[0].ParameterType.IsEnum)
+                return;
+            _enumType = parameters[0].ParameterType;
+            _valueChanged = value => _selector?.Callback?.DynamicInvoke(value);
+            _toLocalizedString = _selector?.ItemNameForIndexFunc == null ? null : value => (LocalizedString)_selector.ItemNameForIndexFunc.DynamicInvoke(value);
+            if (_opensPicker)
+                return;
+            _opensPicker = true;
+            this.OnClick(OpenPicker);
+        }
+
         public void SetValue<TEnum>(TEnum value) where TEnum : Enum
         {
             _value.userData = value;

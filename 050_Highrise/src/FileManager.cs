@@ -78,6 +78,23 @@ namespace Highrise
 
         public void DeleteFile(string path) => Delete(path);
 
+        public void DeleteDirectory(StorageLocation location, string name)
+        {
+            var path = Path.Combine(PathOf(location), name);
+            if (Directory.Exists(path))
+                Directory.Delete(path, true);
+        }
+
+        public void CreateDirectory(StorageLocation location, string name) => Directory.CreateDirectory(Path.Combine(PathOf(location), name));
+
+        /// <summary>The folder of the storage location.</summary>
+        private static string PathOf(StorageLocation location) => location switch
+        {
+            StorageLocation.Persistent => Application.persistentDataPath,
+            StorageLocation.Application => Application.dataPath,
+            _ => Application.temporaryCachePath
+        };
+
         public Task<Stream> OpenReadStreamAsync(string path)
         {
             Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read, 4096, useAsync: true);

@@ -27,6 +27,12 @@ namespace Highrise
 
         void DeleteFile(string path);
 
+        /// <summary>Deletes the folder named name in the storage location, with all it holds; nothing when there is none.</summary>
+        void DeleteDirectory(StorageLocation location, string name);
+
+        /// <summary>Makes the folder named name in the storage location, unless it is there.</summary>
+        void CreateDirectory(StorageLocation location, string name);
+
         Task<Stream> OpenReadStreamAsync(string path);
 
         /// <summary>

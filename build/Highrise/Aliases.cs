@@ -202,3 +202,5 @@ global using HCCItem = Highrise.NFTItem;
 global using UISystemMessageConfig = Highrise.SystemMessageConfig;
 global using CampaignManager = Highrise.MissionsManager;
 global using IFeatureManager = Highrise.FeatureManager;
+global using IAppAssets = Peltabex.Assets.IAssetManager;
+global using IFileUtility = Highrise.IFileManager;

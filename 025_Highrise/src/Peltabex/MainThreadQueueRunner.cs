@@ -66,6 +66,15 @@ namespace Peltabex
             s_actions.Enqueue(new Entry { Context = AsyncContext.Current, Action = action });
         }
 
+        /// <summary>Writes how many actions and tasks of each priority wait, and whether a task runs, into sb.</summary>
+        public static void Dump(System.Text.StringBuilder sb)
+        {
+            sb.AppendLine($"Main thread actions waiting: {s_actions.Count}");
+            for (int i = 0; i < s_tasks.Length; i++)
+                sb.AppendLine($"Main thread tasks waiting ({(AsyncPriority)i}): {s_tasks[i].Count}");
+            sb.AppendLine($"Main thread task running: {s_running != null && !s_running.IsCompleted}");
+        }
+
         public static void EnqueueTask(Func<Task> task, AsyncPriority priority = AsyncPriority.Default)
         {
             if (task == null)

@@ -28,6 +28,9 @@ namespace Peltabex.Assets
 
         AssetType GetAssetType(Type type);
         void DisposeCache();
+
+        /// <summary>The name of the folder the downloaded assets are cached in ("None" while caching is off).</summary>
+        string GetCacheType();
         void EnableCaching(bool enable);
         /// <summary>
         /// Switches caching for one asset type, alongside the global switch above.
