@@ -204,3 +204,5 @@ global using CampaignManager = Highrise.MissionsManager;
 global using IFeatureManager = Highrise.FeatureManager;
 global using IAppAssets = Peltabex.Assets.IAssetManager;
 global using IFileUtility = Highrise.IFileManager;
+global using Lumberjack = Peltabex.Log;
+global using BirdController = Highrise.Plaza.PlazaBird;
