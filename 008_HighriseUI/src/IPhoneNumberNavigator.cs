@@ -39,6 +39,9 @@ public interface IPhoneNumberNavigator
 		await Highrise.Services.AccountManagementAPI.SendPhoneVerificationCodeAsync(e164);
 	}
 
+	/// <summary>Logs in with the account the credentials name (the number's own account), as the login screen does.</summary>
+	void Login(Highrise.Networking.LoginCredentials credentials) => GameApplication.Instance.LoadGame(credentials);
+
 	/// <summary>The settings flow goes back to the account management screen it started from (the stack's root).</summary>
 	void ToAccountManagementSettings()
 	{

@@ -5,7 +5,8 @@ namespace Highrise.UI
     {
         public enum RequestType
         {
-            Close
+            Close,
+            Backward
         }
 
         public RequestType Type { get; }
@@ -14,5 +15,8 @@ namespace Highrise.UI
 
         /// <summary>Close the screen.</summary>
         public static UINavigationRequest Close() => new UINavigationRequest(RequestType.Close);
+
+        /// <summary>Go back to the screen before.</summary>
+        public static UINavigationRequest Backward() => new UINavigationRequest(RequestType.Backward);
     }
 }

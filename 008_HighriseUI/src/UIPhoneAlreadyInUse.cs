@@ -26,8 +26,8 @@ namespace Highrise.UI
         {
             var screen = new UIPhoneAlreadyInUse();
             screen._navigator = navigator ?? throw new ArgumentNullException(nameof(navigator));
-            // Credentials are required, because the login button uses them unchanged.
-            screen._credentials = credentials ?? throw new ArgumentNullException(nameof(credentials));
+            // The login button uses the credentials unchanged.
+            screen._credentials = credentials;
             return screen;
         }
         protected override void Bind()
@@ -40,10 +40,10 @@ namespace Highrise.UI
             header.OnBack = OnOkButtonPressed;
 
             _loginButton = this.Q<UIButton>("LoginButton");
-            _loginButton.OnPress = OnLoginButtonPressed;
+            _loginButton.OnPress += OnLoginButtonPressed;
 
             _okButton = this.Q<UIButton>("OkButton");
-            _okButton.OnPress = OnOkButtonPressed;
+            _okButton.OnPress += OnOkButtonPressed;
 
             if (NavigationBarInfo.HasValue)
             {
