@@ -46,16 +46,22 @@ namespace Highrise.Lua
 			return 1;
 		}
 
-		/// <summary>Pushes the registry's types table, made if absent.</summary>
-		public static unsafe void Highrise_Lua_RegistryTypes_PushTable(State* state, Highrise_Lua_RegistryUserData* registry, int flags)
+		/// <summary>Pushes the registry's table of that name, made if absent (the header's luaL_getsubtable).</summary>
+		private static unsafe void PushRegistrySubTable(State* state, string name)
 		{
-			if (lua_getfield(state, LUA_REGISTRYINDEX, "hr.types") != LUA_TTABLE_54)
+			if (lua_getfield(state, LUA_REGISTRYINDEX, name) != LUA_TTABLE_54)
 			{
 				lua_pop(state, 1);
 				lua_createtable(state, 0, 0);
 				lua_pushvalue(state, -1);
-				lua_setfield(state, LUA_REGISTRYINDEX, "hr.types");
+				lua_setfield(state, LUA_REGISTRYINDEX, name);
 			}
+		}
+
+		/// <summary>Pushes the registry's types table, made if absent.</summary>
+		public static unsafe void Highrise_Lua_RegistryTypes_PushTable(State* state, Highrise_Lua_RegistryUserData* registry, int flags)
+		{
+			PushRegistrySubTable(state, "hr.types");
 		}
 
 		/// <summary>Makes the type's record (its metatable and class table) and answers its ids.</summary>
@@ -101,13 +107,7 @@ namespace Highrise.Lua
 		/// <summary>Pushes the table of the element type's array types (in the registry's "hr.arrays"), made if absent.</summary>
 		public static unsafe void Highrise_Lua_RegistryTypes_PushArrayTable(State* state, Highrise_Lua_RegistryUserData* registry, ulong elementTypeCode)
 		{
-			if (lua_getfield(state, LUA_REGISTRYINDEX, "hr.arrays") != LUA_TTABLE_54)
-			{
-				lua_pop(state, 1);
-				lua_createtable(state, 0, 0);
-				lua_pushvalue(state, -1);
-				lua_setfield(state, LUA_REGISTRYINDEX, "hr.arrays");
-			}
+			PushRegistrySubTable(state, "hr.arrays");
 			if (lua_rawgeti(state, -1, (long)elementTypeCode) != LUA_TTABLE_54)
 			{
 				lua_pop(state, 1);
