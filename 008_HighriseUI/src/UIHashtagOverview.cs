@@ -28,16 +28,26 @@ namespace Highrise.UI
 
         public static UIHashtagOverview Instantiate(string hashtag)
         {
-            return null;
+            var view = Instantiate<UIHashtagOverview>();
+            view.Setup(hashtag);
+            return view;
         }
 
         private void Setup(string hashtag)
         {
+            _hashtag = hashtag;
+            _title.text = $"#{hashtag}";
+
+            // One page a tab, in HashtagTab's order; the first (All) shows at once.
+            _tabPageView.PageView.SetPageCount(System.Enum.GetValues(typeof(HashtagTab)).Length);
+            _tabPageView.Provider = this;
         }
 
         public UIView ViewForPage(int index)
         {
-            UIHashtagPosts page = null;
+            UIHashtagPosts page = UIHashtagPosts.Instantiate(_hashtag, index == (int)HashtagTab.Looks ? UIHashtagPosts.HashtagsMode.Looks : UIHashtagPosts.HashtagsMode.Posts);
+            // The page's posts open in this screen's navigation.
+            page.SetNavigation(this);
             return page;
         }
 
@@ -48,7 +58,7 @@ namespace Highrise.UI
 
         public string TabTitleForPage(int index)
         {
-            return null;
+            return ((HashtagTab)index).ToString();
         }
 
         protected override void OnDisplayBegin()
@@ -72,10 +82,14 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
+            base.Bind();
+
+            _back.clicked += OnBackPress;
         }
 
         private void OnBackPress()
         {
+            Pop();
         }
 
         /// <summary>

@@ -24,6 +24,8 @@ namespace Highrise.UI
             UIView emptyView)
             : base(fetch)
         {
+            _configureCell = configureCell;
+            _emptyView = emptyView;
         }
 
         protected override UIView SkeletonCell { get; }
@@ -35,13 +37,20 @@ namespace Highrise.UI
         /// </summary>
         protected override UIView AsyncCellForIndex(int index)
         {
-            return null;
+            return UIPostThumbnailCell.Instantiate();
         }
 
-        protected internal override UIView EmptyCell { get; }
+        protected internal override UIView EmptyCell { get => _emptyView; }
 
         public override void Bind(UIView cell, int index)
         {
+            var item = GetItem(index);
+            if (cell is not UIPostThumbnailCell thumbnail || item == null)
+                return;
+
+            item.postIndex = index;
+            thumbnail.BindPost(item.Post);
+            _configureCell?.Invoke(thumbnail, item);
         }
     }
 }

@@ -121,6 +121,46 @@ namespace GameServer
 			});
 		}
 
+		// How many recent posts a page of a hashtag's posts holds.
+		private const int TaggedPostsPageSize = 20;
+
+		/// <summary>
+		/// GetTaggedPostsRequest { Tag, Page, Filter }: the posts whose caption holds the hashtag
+		/// (#tag, in any case), of the filter's post type when it filters by type; GetTaggedPostsResponse
+		/// { TopPosts (on the first page: those that have likes, the most liked first), RecentPosts (the
+		/// page-th page of them, newest first) }.
+		/// </summary>
+		private Task TaggedPostsAsync(Connection connection, string id, Table request)
+		{
+			var tag = (String(request, 0) ?? string.Empty).TrimStart('#');
+			var page = Int(request, 1);
+			var filter = Union(request, 2);
+			fbs.feed.PostType? type = filter.bb != null && Byte(filter, 1) != 0 ? (fbs.feed.PostType)Byte(filter, 0) : null;
+			PostState[] top, recent;
+			lock (_gate)
+			{
+				var tagged = _posts.Where(p => (type == null || p.Type == type) && CaptionHashtags(p.Caption).Contains(tag, StringComparer.OrdinalIgnoreCase)).ToArray();
+				top = page == 0 ? tagged.Where(p => p.Likers.Count > 0).OrderByDescending(p => p.Likers.Count).ToArray() : Array.Empty<PostState>();
+				recent = tagged.Skip(page * TaggedPostsPageSize).Take(TaggedPostsPageSize).ToArray();
+			}
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)FeedService.AnyServerContent.GetTaggedPostsResponse, fbb =>
+			{
+				var topVector = PostsVector(fbb, top, connection.User);
+				var recentVector = PostsVector(fbb, recent, connection.User);
+				fbb.StartTable(3);
+				fbb.AddOffset(1, recentVector.Value, 0);
+				fbb.AddOffset(0, topVector.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>The hashtags of a caption: its words after a '#', without it.</summary>
+		private static string[] CaptionHashtags(string caption)
+		{
+			return (caption ?? string.Empty).Split(new[] { ' ', '\n', '\t' }, StringSplitOptions.RemoveEmptyEntries)
+				.Where(word => word.Length > 1 && word[0] == '#').Select(word => word.Substring(1).TrimEnd('.', ',', '!', '?')).ToArray();
+		}
+
 		/// <summary>
 		/// GetPostRequest { PostId }: the post of that id; GetPostResponse { Post }. A post it does not keep gets the
 		/// error answer.

@@ -106,7 +106,7 @@ namespace GameServer
 			_socketRequests["GetLeaderboardRequestV2"] = GetLeaderboardAsync;
 			_socketRequests["GetLocalRanksRequest"] = GetLocalRanksAsync;
 			_socketRequests["donate_DonateRequest"] = DonateAsync;
-			// The feed (GameServer.Feed.cs): posts, the timeline, likes, comments, follows and friends.
+			// The feed (GameServer.Feed.cs): posts, the timeline, likes, comments, follows, friends and a hashtag's posts.
 			_socketRequests["CreatePostRequestV2"] = CreatePostAsync;
 			_socketRequests["GetTimelineRequest"] = TimelineAsync;
 			_socketRequests["GetPostsRequest"] = PostsAsync;
@@ -117,6 +117,7 @@ namespace GameServer
 			_socketRequests["FollowUserRequest"] = FollowUserAsync;
 			_socketRequests["GetFollowsRequest"] = FollowsAsync;
 			_socketRequests["GetFriendsRequest"] = FriendsAsync;
+			_socketRequests["GetTaggedPostsRequest"] = TaggedPostsAsync;
 			// Crews (GameServer.Crews.cs): making one and joining one.
 			_socketRequests["CreateCrewRequest"] = CreateCrewAsync;
 			_socketRequests["JoinCrewRequest"] = JoinCrewAsync;

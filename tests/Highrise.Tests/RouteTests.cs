@@ -79,6 +79,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheDiscoverTabsViewLooksOpensTheEventsHashtagWithItsPosts()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => log.ToString().Contains("post post-1 by ada: my #springfits look"), "tap tab-feed", "tap create-post-button", "type post-text my #springfits look", "tap share", "tap close");
+
+			// The event's hashtag (the server's outfit-of-the-day event: springfits) opens on its screen, which lists the posts whose
+			// caption holds it.
+			run.Input(() => UIApplication.Root.Q<UIHashtagOverview>()?.Query<UIPostThumbnailCell>().ToList().Any(c => (c.Post as Highrise.Feed.UserPost)?.Caption?.StartsWith("my #springfits look") == true) == true,
+				"tap view-looks");
+		}
+
+		[Fact]
 		public void TheFeedHeadersAnnouncementsOpenOverTheHeader()
 		{
 			using var server = LoginTests.Run.Server(out int port);
