@@ -43,12 +43,15 @@ namespace Highrise.UI
         }
 
         /// <summary>Closes the view pushed last that is still open, if any.</summary>
-        public static void Pop(bool animated)
+        public static void Pop(bool animated) => PopFrom(s_stack, animated);
+
+        /// <summary>Closes the last view of stack that is still open, with its popup, dropping it and the closed ones above it.</summary>
+        internal static void PopFrom(List<UIView> stack, bool animated)
         {
-            while (s_stack.Count > 0)
+            while (stack.Count > 0)
             {
-                var view = s_stack[s_stack.Count - 1];
-                s_stack.RemoveAt(s_stack.Count - 1);
+                var view = stack[stack.Count - 1];
+                stack.RemoveAt(stack.Count - 1);
                 if (view.IsDisposed)
                 {
                     continue;

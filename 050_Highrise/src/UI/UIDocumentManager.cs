@@ -37,21 +37,6 @@ namespace Highrise.UI
 		/// <summary>
 		/// Closes the view pushed last that is still open, with its popup.
 		/// </summary>
-		public void Pop(bool animated)
-		{
-			while (_pushed.Count > 0)
-			{
-				var view = _pushed[_pushed.Count - 1];
-				_pushed.RemoveAt(_pushed.Count - 1);
-				if (view.IsDisposed)
-					continue;
-
-				if (UIPopup.IsInPopup(view))
-					UIPopup.Close(view, animated);
-				else
-					view.Dispose();
-				return;
-			}
-		}
+		public void Pop(bool animated) => UIViewTransitionData.PopFrom(_pushed, animated);
 	}
 }
