@@ -196,10 +196,15 @@ namespace Highrise.UI
             element.SetVisibility(visible);
         }
 
-        public static void AddClass(this VisualElement element, string className) => element.AddToClassList(className);
+        /// <summary>Adds the class and returns the element, for a chain of calls.</summary>
+        public static T AddClass<T>(this T element, string className) where T : VisualElement
+        {
+            element.AddToClassList(className);
+            return element;
+        }
 
-        /// <summary>The element itself, to start a chain of these extensions (<c>_header.UI().AddClass(...)</c>).</summary>
-        public static VisualElement UI(this VisualElement element) => element;
+        /// <summary>The element's chain of class and schedule calls (<c>_header.UI().ClearClassList().AddClass(...)</c>).</summary>
+        public static UIElementChain UI(this VisualElement element) => new UIElementChain(element);
 
         /// <summary>
         /// Runs the action each time the element is clicked or tapped, in place of the action given

@@ -42,7 +42,7 @@ namespace Highrise.UI
         private Action _onPress;
         public static UIGachaItemSwappingCell Instantiate()
         {
-            return new UIGachaItemSwappingCell().Create();
+            return Create(new UIGachaItemSwappingCell());
         }
 
 

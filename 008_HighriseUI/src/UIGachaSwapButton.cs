@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Press-and-hold swap button: holding for TouchAndHoldDuration seconds sets Spinning, and
     /// Update plays the animation for each state.
     /// </summary>
-    public class UIGachaSwapButton : UIView
+    public partial class UIGachaSwapButton : UIView
     {
         private const float TouchAndHoldDuration = 1f;
         /// <summary>

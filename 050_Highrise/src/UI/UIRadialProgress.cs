@@ -80,6 +80,34 @@ namespace Highrise.UI {
 
         public void ResetAnimation() => Progress = 0f;
 
+        private CaltaNia.Tweening.Tween _progressTween;
+
+        /// <summary>Sets the progress at once, stopping a transition that runs.</summary>
+        public void SetProgressWithoutTransition(float progress)
+        {
+            CaltaNia.Tweening.Tween.Stop(_progressTween);
+            _progressTween = null;
+            Progress = progress;
+        }
+
+        /// <summary>Moves the progress from where it is to the value over the seconds.</summary>
+        public void SetProgressWithTransition(float progress, float duration)
+        {
+            CaltaNia.Tweening.Tween.Stop(_progressTween);
+            _progressTween = CaltaNia.Tweening.Tween.FloatValue(Progress, progress, duration, p => Progress = p).Play();
+        }
+
+        public void ResetProgress() => SetProgressWithoutTransition(0f);
+
+        /// <summary>Empties a shown ring over the seconds; a hidden one is emptied at once.</summary>
+        public void EmptyIfVisiblePreemptively(float duration)
+        {
+            if (visible && resolvedStyle.opacity > 0f)
+                SetProgressWithTransition(0f, duration);
+            else
+                ResetProgress();
+        }
+
         public RadialProgress() {
             AddToClassList(ussClassName);
 

@@ -69,6 +69,7 @@ namespace UnityEngine.UIElements
 		StyleScale scale { get; set; }
 		StyleRotate rotate { get; set; }
 		StyleTransformOrigin transformOrigin { get; set; }
+		StyleList<TimeValue> transitionDelay { get; set; }
 		StyleList<TimeValue> transitionDuration { get; set; }
 		StyleList<StylePropertyName> transitionProperty { get; set; }
 		StyleList<EasingFunction> transitionTimingFunction { get; set; }
@@ -223,6 +224,7 @@ namespace UnityEngine.UIElements
 		public StyleScale scale { get => Get(nameof(scale), new StyleScale(StyleKeyword.Null)); set => Set(nameof(scale), value); }
 		public StyleRotate rotate { get => Get(nameof(rotate), new StyleRotate(StyleKeyword.Null)); set => Set(nameof(rotate), value); }
 		public StyleTransformOrigin transformOrigin { get => Get(nameof(transformOrigin), new StyleTransformOrigin(StyleKeyword.Null)); set => Set(nameof(transformOrigin), value); }
+		public StyleList<TimeValue> transitionDelay { get => Get(nameof(transitionDelay), new StyleList<TimeValue>(StyleKeyword.Null)); set => Set(nameof(transitionDelay), value); }
 		public StyleList<TimeValue> transitionDuration { get => Get(nameof(transitionDuration), new StyleList<TimeValue>(StyleKeyword.Null)); set => Set(nameof(transitionDuration), value); }
 		public StyleList<StylePropertyName> transitionProperty { get => Get(nameof(transitionProperty), new StyleList<StylePropertyName>(StyleKeyword.Null)); set => Set(nameof(transitionProperty), value); }
 		public StyleList<EasingFunction> transitionTimingFunction { get => Get(nameof(transitionTimingFunction), new StyleList<EasingFunction>(StyleKeyword.Null)); set => Set(nameof(transitionTimingFunction), value); }
