@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// Feeds a collection with either per-item odds or per-rarity odds. The constructor used
     /// decides the mode, and the item array, when set, takes precedence.
     /// </summary>
-    public class GachaProbabilityProvider : UICollectionProvider
+    public partial class GachaProbabilityProvider : UICollectionProvider
     {
         private Gacha _gacha;
         private GameItemProbability[] _itemProbabilities;

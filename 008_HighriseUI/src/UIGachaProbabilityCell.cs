@@ -160,7 +160,7 @@ namespace Highrise.UI
             {
                 evt.Item = _item.Item;
                 evt.Presenter = OnRewardPresenter;
-                Publish(evt);
+                Peltabex.Signal.Send(evt);
             }
         }
         

@@ -26,5 +26,7 @@ namespace Highrise
         CommonPlus = 10,
         /// <summary>A gacha's limited-time kompu reward (Gacha.LimitedTimeKompu).</summary>
         LimitedKompu = 11,
+        /// <summary>No rarity asked for: a reward's item that meets any criteria (GameItem.RarityForMeetCriteria).</summary>
+        NotSpecified = 12,
     }
 }

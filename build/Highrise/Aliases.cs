@@ -206,3 +206,4 @@ global using IAppAssets = Peltabex.Assets.IAssetManager;
 global using IFileUtility = Highrise.IFileManager;
 global using Lumberjack = Peltabex.Log;
 global using BirdController = Highrise.Plaza.PlazaBird;
+global using Margins = Highrise.UI.UICollectionSection.SectionSetup.Margins;

@@ -12,6 +12,8 @@ public class GameItemProbability {
     public GameItem Item => _item;
     public uint Probability => _probability;
     public uint Denominator => _denominator;
+    /// <summary>How many of the item the draw gives.</summary>
+    public int ItemAmount => _item?.Amount ?? 0;
     /// <summary>
     /// The chance as a percentage with up to two decimals, e.g. 5 over 1000 gives "0.5%"; a zero
     /// denominator gives "0%".

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>An item that is an emote that plays a song: one of the kinds GameItem.Match tells apart.</summary>
+    public class GameSongEmote : GameItem
+    {
+    }
+}
