@@ -12,6 +12,9 @@ namespace Highrise.UI
         /// <summary>The account deletion calls.</summary>
         public static ApiBackend Backend { get; } = new ApiBackend();
 
+        /// <summary>The image url as the image loader takes it (trimmed); null for none.</summary>
+        public static string GetRenderableImage(string url) => string.IsNullOrWhiteSpace(url) ? null : url.Trim();
+
         /// <summary>
         /// Searches the hashtags that start with text (SearchTagsRequest, first page).
         /// </summary>

@@ -17,7 +17,7 @@ namespace Highrise.UI
     /// <summary>
     /// Shows the Gacha Info UI which can either display its probabilities or its swap rates.
     /// </summary>
-    public class UIGachaInfo : UINavigationView, UITabPageViewProvider
+    public partial class UIGachaInfo : UINavigationView, UITabPageViewProvider
     {
         [Bind] private UITabPageView _gachaInfoTabs = default;
         [Bind] private VisualElement _swapItemsContainer = default;
@@ -88,7 +88,7 @@ namespace Highrise.UI
                 _gachaInfoTabs.Provider = this;
             }
 
-            _swapItems.pressed = OnSwapItemsPress;
+            _swapItems.OnPress += OnSwapItemsPress;
 
             // Selects the Probabilities tab first. The swap button stays visible until a
             // PageChanged signal reports the swap-rates page.
@@ -174,13 +174,13 @@ namespace Highrise.UI
             using (var Capture = SignalPool.Get<GachaSwapperPageNavigation>(out var signal))
             {
                 signal.Gacha = _gacha;
-                Publish(signal);
+                Peltabex.Signal.Send(signal);
             }
         }
 
         private void OnPageChanged(PageChanged evt)
         {
-            UpdateSwapItemsContainer(evt.PageIndex);
+            UpdateSwapItemsContainer(evt.NewPage);
         }
 
         /// <summary>

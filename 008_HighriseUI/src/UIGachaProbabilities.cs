@@ -57,7 +57,7 @@ namespace Highrise.UI
         /// </summary>
         private async void LoadProbabilities(Gacha gacha)
         {
-            Loading.Show();
+            UILoading.Push();
 
             // The context is created here, after the view is instantiated. A dispose that happens
             // before this line finds it still default.
@@ -67,7 +67,7 @@ namespace Highrise.UI
 
             SetUpUI(gacha, probabilities);
 
-            Loading.Hide();
+            UILoading.Pop();
         }
 
         private void SetUpUI(Gacha gacha, GachaProbabilitiesResponse response)

@@ -19,6 +19,9 @@ namespace Highrise.UI
         private string _swapRewardsId;
         private Gacha _gacha;
 
+        /// <summary>The swap rates of the gacha's own swap table.</summary>
+        public static UIGachaSwapRates Instantiate(Gacha gacha) => Instantiate(gacha.SwapRewardsId, gacha);
+
         public static UIGachaSwapRates Instantiate(string swapRewardsId, Gacha gacha)
         {
             var view = new UIGachaSwapRates();

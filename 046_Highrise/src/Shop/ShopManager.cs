@@ -965,6 +965,15 @@ namespace Highrise.Shop
             return new GachaProbabilitiesResponse(response);
         }
 
+        /// <summary>The odds of the gacha with the id (GetGachaProbabilitiesRequest).</summary>
+        public async Task<GachaProbabilitiesResponse> GetGachaProbabilities(string gachaId, AsyncContext ctx)
+        {
+            FlatBufferBuilder fbb = new FlatBufferBuilder(1024);
+            fbb.Finish(GetGachaProbabilitiesRequest.CreateGetGachaProbabilitiesRequest(fbb, fbb.CreateString(gachaId)).Value);
+            var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
+            return new GachaProbabilitiesResponse(response);
+        }
+
         public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
         {
             GachaSwapRewards swapRewards = await GetGachaSwapRewardsAsync(ctx, gacha.SwapRewardsId);

@@ -14,6 +14,9 @@ namespace Highrise.Shop
 
         public ItemRarity Rarity => _rarity;
         public int AwardedAtSpins => _awardedAtSpins;
+
+        /// <summary>The draws within which the reward is guaranteed (AwardedAtSpins).</summary>
+        public int Count => _awardedAtSpins;
         public int SpinsSinceLastReward => _spinsSinceLastReward;
 
         /// <summary>The gacha's rewards of this rarity, one of which the pity guarantees.</summary>

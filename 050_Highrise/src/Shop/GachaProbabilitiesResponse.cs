@@ -19,9 +19,16 @@ namespace Highrise.Shop
         public string EventTitle => _eventTitle;
         public RarityBoost[] EventRarityBoosts => _eventRarityBoosts;
 
+        /// <summary>The odds by item; null when the answer gives none (its odds are then by rarity).</summary>
+        public GameItemProbability[] ItemProbabilities => _probabilities.Length > 0 ? _probabilities : null;
+
+        /// <summary>The event's odds multiplier and the items it boosts; null when no event multiplies the odds.</summary>
+        public GachaProbabilityMultiplier ProbabilityMultipler { get; }
+
         public GachaProbabilitiesResponse(fbs.networking.socket.shop.GetGachaProbabilitiesResponse fbs)
         {
             _title = fbs.Title;
+            ProbabilityMultipler = fbs.ProbabilityMultiplier is { } multiplier ? new GachaProbabilityMultiplier(multiplier) : null;
             // Entries are unwrapped with .Value, so a null probability or rarity rate throws here.
             _probabilities = Enumerable.Range(0, fbs.PossibleProbabilitiesLength)
                 .Select(i => new GameItemProbability(fbs.PossibleProbabilities(i).Value))
