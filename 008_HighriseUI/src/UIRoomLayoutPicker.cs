@@ -7,6 +7,7 @@ using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using fbs.room;
 using fbs.room.common;
+using Highrise.VirtualWorld;
 
 namespace Highrise.UI
 {
@@ -23,7 +24,7 @@ namespace Highrise.UI
         private Action<RoomLayout> _onSelected;
         private RoomType _roomType;
         
-        public IScrollView ScrollView => _layouts;
+        public IScrollView ScrollView => _layouts.ScrollView;
 
         public static UIRoomLayoutPicker Instantiate(
             string selected, 
@@ -32,19 +33,19 @@ namespace Highrise.UI
         {
             // Resolves the layout by id; an unknown id gives null, which matches no filtered
             // entry, so the first layout is selected instead.
-            var layout = RoomsManager.Instance.RoomLayouts.FirstOrDefault(l => l.Id == selected);
+            var layout = RoomManager2D.Instance.Layouts.FirstOrDefault(l => l.Id == selected);
             
             return Instantiate(layout, roomType, onSelect);
         }
 
         public static UIRoomLayoutPicker Instantiate(RoomLayout selected, RoomType roomType, Action<RoomLayout> onSelect)
         {
-            var element = Screen.Push<UIRoomLayoutPicker>();
+            var element = Push<UIRoomLayoutPicker>();
             
             element._roomType = roomType;
             // Only active layouts of the requested room type are offered; cell indices below index
             // into this filtered array, not the full list.
-            element._filteredLayouts = RoomsManager.Instance.RoomLayouts.Where(element.IsRoomTypeLayout).ToArray();
+            element._filteredLayouts = RoomManager2D.Instance.Layouts.Where(element.IsRoomTypeLayout).ToArray();
             element._onSelected = onSelect;
             
             // Pairs each layout with its position so the selected layout can be mapped back to a
@@ -61,7 +62,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            _layouts.Header.LocalizedText = LocalizedStrings.ChooseRoomShape;
+            _layouts.title = LocalizedStrings.ChooseRoomShape;
             _layouts.Footer.LocalizedText = LocalizedStrings.ChooseRoomShape;
             
             _layouts.AddToClassList(UssClasses.RoomLayoutPicker.RadioButtonsList.Construct);
@@ -89,9 +90,9 @@ namespace Highrise.UI
             var layout = _filteredLayouts[index];
             _onSelected?.Invoke(layout);
 
-            RoomsManager.Instance.LoadLayoutPreview(layout, (sprite) =>
+            RoomManager2D.Instance.LoadLayoutPreview(layout, (sprite) =>
             {
-                _layoutPreview.Image.sprite = sprite;
+                _layoutPreview.sprite = sprite;
             });
         }
 

@@ -25,6 +25,18 @@ namespace Highrise.UI
             return element;
         }
 
+        /// <summary>
+        /// Whether the cell takes pointer input itself; off, a press goes to what is under it.
+        /// </summary>
+        public bool ProcessInput
+        {
+            get => pickingMode == PickingMode.Position;
+            set => pickingMode = value ? PickingMode.Position : PickingMode.Ignore;
+        }
+
+        /// <summary>Runs onPress on each click on the cell.</summary>
+        public void RegisterPressDelegate(System.Action onPress) => RegisterCallback<ClickEvent>(_ => onPress?.Invoke());
+
         private void SetLayout(RoomLayout layout)
         {
             // The thumbnail arrives through a callback, so the name label can show before the

@@ -38,7 +38,7 @@ namespace Highrise.UI
         {
             _user = user;
             
-            var loggedInUserId = Services.UserStateService.LocalUser.userId;
+            var loggedInUserId = UserStateService.LocalUser.UserId;
             // Viewing someone else's profile gets no add action, so there is neither an add cell
             // nor an empty-state button.
             bool isOtherUser = _user.UserId != loggedInUserId;
@@ -68,7 +68,7 @@ namespace Highrise.UI
                 if (ctx.Alive)
                 {
                     // some other user has changed the status of an item in the showcase refetch the items
-                    var loggedInUserId = Services.UserStateService.LocalUser.userId;
+                    var loggedInUserId = UserStateService.LocalUser.UserId;
                     // Changes made by the local user are skipped here because the provider updates
                     // its own list; changes from other users force a full reload.
                     if (signal.ChangedStatus.userId != loggedInUserId)
@@ -92,7 +92,7 @@ namespace Highrise.UI
         /// </summary>
         private void AddNewShowcase()
         {
-            Signals.Get<ShowcasesListUpdateSignal>().Dispatch();
+            Signal<ShowcasesListUpdateSignal>.Dispatch(new());
         }
         
         /// <summary>
@@ -102,10 +102,10 @@ namespace Highrise.UI
         {
             // Registers the server signal before listening so that status changes reach
             // OnItemShowcaseStatusUpdate.
-            Dependencies.Get<Game>().Connection.RegisterSignal<ItemShowcaseStatusChangedSignal>();
+            Game.Shared.Connection.RegisterSignal<ItemShowcaseStatusChangedSignal>();
 
-            Signals.Get<ItemShowcaseStatusChangedSignal>().AddListener(OnItemShowcaseStatusUpdate);
-            Signals.Get<ScrollToBeginning>().AddListener(OnScrollToBeginning);
+            Signal<ItemShowcaseStatusChangedSignal>.AddListener(OnItemShowcaseStatusUpdate);
+            Signal<ScrollToBeginning>.AddListener(OnScrollToBeginning);
             
             base.OnDisplayBegin();
         }
@@ -119,8 +119,8 @@ namespace Highrise.UI
         {
             // Removing listeners here mirrors OnDisplayBegin, so a hidden view does not reload or
             // scroll.
-            Signals.Get<ItemShowcaseStatusChangedSignal>().RemoveListener(OnItemShowcaseStatusUpdate);
-            Signals.Get<ScrollToBeginning>().RemoveListener(OnScrollToBeginning);
+            Signal<ItemShowcaseStatusChangedSignal>.RemoveListener(OnItemShowcaseStatusUpdate);
+            Signal<ScrollToBeginning>.RemoveListener(OnScrollToBeginning);
 
             base.OnDisplayEnd();
         }

@@ -6,5 +6,8 @@ namespace Highrise.UI
         public static ReactiveProperty<User> ActiveUserState { get; } = new ReactiveProperty<User>();
 
         public static PetItem PersistedPetItem { get; set; }
+
+        /// <summary>The signed-in user.</summary>
+        public static User LocalUser => User.Local;
     }
 }

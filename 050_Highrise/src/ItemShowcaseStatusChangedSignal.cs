@@ -11,11 +11,15 @@ namespace Highrise
 		
 		public GameItem Item => _item;
 		public bool Added => _added;
+
+		/// <summary>Who changed the status (the signed-in user when the signal was made) and how.</summary>
+		public (string userId, bool added) ChangedStatus { get; }
 		
 		public ItemShowcaseStatusChangedSignal(GameItem item, bool added)
 		{
 			_item = item;
 			_added = added;
+			ChangedStatus = (Session.Instance?.UserId, added);
 		}
 	}
 }

@@ -62,6 +62,26 @@ namespace Highrise
         public string DisplayName => _displayName;
 
         /// <summary>
+        /// The kind of room the layout is for
+        /// </summary>
+        [SerializeField] fbs.room.RoomType _roomType;
+
+        /// <summary>
+        /// The layout's id: its asset name (as RoomManager2D.GetLayout finds it)
+        /// </summary>
+        public string Id => name;
+
+        /// <summary>
+        /// The kind of room the layout is for
+        /// </summary>
+        public fbs.room.RoomType Type => _roomType;
+
+        /// <summary>
+        /// True if the layout can be created in some mode of the room editor (2d or 3d)
+        /// </summary>
+        public bool IsActive => _allowCreate2D || _allowCreate3D;
+
+        /// <summary>
         /// Pull thumbnail image of the layout if provided
         /// </summary>
         public Texture Thumbnail => _thumbnail;

@@ -39,6 +39,9 @@ namespace Peltabex
         /// <summary>Whether the context was cancelled (as IsCancelled).</summary>
         public bool IsCancellationRequested => IsCancelled;
 
+        /// <summary>Whether the context is neither cancelled nor disposed (as IsActive).</summary>
+        public bool Alive => IsActive;
+
         /// <summary>A new context for work that the caller cancels later (as Create).</summary>
         public static AsyncContext Begin() => Create();
 

@@ -50,6 +50,14 @@ namespace Highrise.VirtualWorld {
 
         public RoomLayout[] Layouts => _layouts;
 
+        /// <summary>
+        /// Hands onLoaded the layout's thumbnail as a sprite (null when the layout has none).
+        /// </summary>
+        public void LoadLayoutPreview(RoomLayout layout, Action<Sprite> onLoaded) {
+            var texture = layout?.Thumbnail as Texture2D;
+            onLoaded?.Invoke(texture == null ? null : Sprite.Create(texture, new Rect(0f, 0f, texture.width, texture.height), new Vector2(0.5f, 0.5f)));
+        }
+
         Task IModule.LoadAsync(AsyncContext context) {
             return Task.CompletedTask;
         }
