@@ -7,6 +7,12 @@ namespace Highrise.UI
     {
         public abstract void BindActivity(Activity activity);
 
+        /// <summary>Raised on a click on the cell itself, with the cell.</summary>
+        public event System.Action<ActivityCell> Clicked;
+
+        /// <summary>A click on the cell: tells Clicked.</summary>
+        protected void OnClick(UnityEngine.UIElements.ClickEvent evt) => Clicked?.Invoke(this);
+
         /// <summary>The activity the cell shows, where its BindActivity keeps it.</summary>
         public Activity activity { get; protected set; }
 

@@ -1,3 +1,5 @@
+using Cysharp.Text;
+using UnityEngine;
 using UnityEngine.Scripting;
 
 // ReSharper disable once CheckNamespace
@@ -62,14 +64,14 @@ namespace Highrise.UI
             else
             {
                 Close();
-                UIApplication.current.ShowAlert(new UIAlertConfig
+                UIController.Instance.ShowAlert(new UIAlertConfig
                 {
                     title = new UISimpleText("Deeplink", "Notifications.Header.Text.Name"),
                     message = new UISimpleText(prize.deeplink),
                     buttona = new UIAlertButtonConfig
                     {
                         Close = UIController.QueuePolicyFlags.AnyAncestor | UIController.QueuePolicyFlags.Queue,
-                        onClick = delegate { UIApplication.OpenUrl(prize.deeplink); },
+                        onClick = delegate { Application.OpenURL(prize.deeplink); },
                         hapticFeedbackOption = Feedback.Input.Selection,
                         text = new UISimpleText("Visit"),
                         color = AlertButtonType.Primary

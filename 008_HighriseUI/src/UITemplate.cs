@@ -15,7 +15,7 @@ namespace Highrise.UI
 
         public VisualTreeAsset followRequestsCellPrefab => Resources.Load<VisualTreeAsset>("UIFollowRequestCell");
 
-        public VisualTreeAsset deeplinkActivityCellPrefab => Resources.Load<VisualTreeAsset>("UIDeeplinkActivityCell");
+        public UIViewTemplate<UIDeeplinkActivityCell> deeplinkActivityCellPrefab => new UIViewTemplate<UIDeeplinkActivityCell>();
 
         public UIViewTemplate<UIDropActivityCell> dropActivityCellPrefab => new UIViewTemplate<UIDropActivityCell>();
     }

@@ -26,8 +26,8 @@ namespace Highrise
         public DateTime Time { get; private set; }
         /// <summary>When the activity happened (its Time).</summary>
         public DateTime timestamp => Time;
-        /// <summary>The activity's type-specific metadata (a drop's); null for an activity of none.</summary>
-        public ActivityMetadata metadata => dropMetadata;
+        /// <summary>The activity's type-specific metadata (a drop's, else a deeplink's); null for an activity of none.</summary>
+        public ActivityMetadata metadata => (ActivityMetadata)dropMetadata ?? deeplinkMetadata;
         /// <summary>The activity's title: its drop's or its deeplink's.</summary>
         public string Title => dropMetadata?.Title ?? deeplinkMetadata?.Title;
         /// <summary>The activity's text (its comment).</summary>

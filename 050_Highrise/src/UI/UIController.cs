@@ -140,6 +140,37 @@ namespace Highrise.UI
         public void ShowAlert(SystemMessageConfig config) => UISystemMessagePopover.Show(config, config.parentView);
 
         /// <summary>
+        /// How a view opened through the controller waits its turn: closing with any view it is in,
+        /// and queueing behind what is open.
+        /// </summary>
+        [System.Flags]
+        public enum QueuePolicyFlags
+        {
+            AnyAncestor = 1 << 0,
+            Queue = 1 << 1,
+        }
+
+        /// <summary>
+        /// Shows config as an alert (its title, message and button); a press on the button plays its
+        /// haptic feedback and runs its action.
+        /// </summary>
+        public void ShowAlert(UIAlertConfig config)
+        {
+            var button = config.buttona;
+            ShowAlert(new SystemMessageConfig
+            {
+                title = config.title?.Text,
+                description = config.message?.Text,
+                continueText = button?.text?.Text,
+                onContinue = button == null ? null : () =>
+                {
+                    Highrise.App.Haptics.Play(button.hapticFeedbackOption);
+                    button.onClick?.Invoke();
+                },
+            });
+        }
+
+        /// <summary>
         /// Opens config's message in front of the loading of state (which holds the rest of the
         /// screen) until the user answers it.
         /// </summary>
