@@ -86,6 +86,12 @@ namespace Highrise.UI
 
         public void BindSection(DirectorySection section, string selectedFilterId, string[] selectedLanguages) { }
 
+        /// <summary>A header cell with no filter or languages handlers.</summary>
+        public static UIDirectorySectionHeaderCell Instantiate() => Instantiate<UIDirectorySectionHeaderCell>();
+
+        /// <summary>Shows the header entry's section with the filter and languages chosen when it was built.</summary>
+        public void SetData(DirectorySectionHeaderEntry entry) => BindSection(entry.Section, entry.SelectedFilter, entry.SelectedLanguages);
+
         public override void PrepareForReuse() { }
 
         private void SetUpSelectedLanguages(string[] selectedLanguageIds) { }

@@ -111,7 +111,7 @@ namespace Highrise.UI
     /// Immutable value pairing a location with optional caption and ad data; both optional fields
     /// default to null.
     /// </summary>
-    public struct UIWorldPagesEntry
+    public partial struct UIWorldPagesEntry
     {
         private readonly ILocationInfo _locationInfo;
         private readonly string _customCaption;

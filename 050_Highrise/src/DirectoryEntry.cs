@@ -20,6 +20,11 @@ namespace Highrise
         /// Which properties are filled depends on LocationType. Unknown types only log a warning,
         /// which leaves every property null, so Location is null too.
         /// </summary>
+        /// <summary>An entry of no location, for the kinds of entry that carry their own data.</summary>
+        protected DirectoryEntry()
+        {
+        }
+
         /// <summary>An entry that leads to the world.</summary>
         public DirectoryEntry(WorldInfo world)
         {

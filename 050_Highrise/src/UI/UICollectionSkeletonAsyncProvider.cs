@@ -21,6 +21,12 @@ namespace Highrise.UI
 
         protected abstract UIView SkeletonCell { get; }
 
+        /// <summary>The items fetched so far, in their order.</summary>
+        protected TData[] Data => Items.ToArray();
+
+        /// <summary>Whether the placeholder cells show (the first load runs).</summary>
+        protected bool IsSkeleton => _showingSkeletonCells;
+
         protected abstract int NumberOfSkeletonCells { get; }
 
         public abstract void Bind(UIView cell, int index);
