@@ -14,5 +14,19 @@ namespace Highrise.UI
 		{
 			Banner = banner;
 		}
+
+		public bool IsLast { get; private set; }
+		public DirectoryBannerEntry BannerEntry { get; private set; }
+		public DirectoryProviderHeaderCell[] Headers { get; private set; }
+
+		/// <summary>
+		/// The header of a banner entry: its header cards, and whether it is the last header.
+		/// </summary>
+		public HeaderBannerEntry(bool isLast, DirectoryBannerEntry bannerEntry, System.Collections.Generic.IEnumerable<DirectoryProviderHeaderCell> headers) : this()
+		{
+			IsLast = isLast;
+			BannerEntry = bannerEntry;
+			Headers = System.Linq.Enumerable.ToArray(headers);
+		}
 	}
 }

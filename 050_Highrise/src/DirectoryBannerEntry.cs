@@ -1,6 +1,6 @@
 namespace Highrise
 {
-    public class DirectoryBannerEntry
+    public partial class DirectoryBannerEntry
     {
         public WorldInfo World { get; private set; }
         public RoomInfo Room { get; private set; }

@@ -2,7 +2,7 @@ using fbs.room.directory;
 
 namespace Highrise
 {
-    public class DirectoryEntry
+    public partial class DirectoryEntry
     {
         public string Id { get; private set; }
         public WorldInfo World { get; private set; }

@@ -1,0 +1,9 @@
+namespace Highrise
+{
+    /// <summary>The kind of a directory card: a plain one or a premium one.</summary>
+    public enum DirectoryEntryType
+    {
+        Default,
+        Premium,
+    }
+}
