@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Cell for one conversation member: avatar, name with online styling, last-seen text in the
     /// role label, invited styling and an options button.
     /// </summary>
-    public class UIConversationInfoUserCell : UIView
+    public partial class UIConversationInfoUserCell : UIView
     {
         public class UxmlFactory : UxmlViewFactory<UIConversationInfoUserCell, VisualElement.UxmlTraits> { }
         
@@ -24,7 +24,7 @@ namespace Highrise.UI
         
         public static UIConversationInfoUserCell Instantiate()
         {
-            return GetTemplateAsset().Instantiate() as UIConversationInfoUserCell;
+            return GetTemplateAsset<UIConversationInfoUserCell>().Instantiate() as UIConversationInfoUserCell;
         }
 
         public UIConversationInfoUserCell()
@@ -38,11 +38,11 @@ namespace Highrise.UI
             // before any binding starts.
             Assert.IsNotNull(user);
             
-            _userThumbnail.Bind(user.objectId, onUserClicked == null ? null : () => onUserClicked(user));
+            _userThumbnail.Bind(user.Id, onUserClicked == null ? null : () => onUserClicked(user));
             _displayName.Bind(user.DisplayName);
             // This second bind on the name toggles the online class from user state changes; the
             // plain text bind above stays in effect.
-            _displayName.Bind(user.objectId, Client.UserState.OnOnline, UxmlUtils.Classes(USS.Online), UxmlUtils.ClassesRemove(USS.Online));
+            _displayName.Bind(user.Id, Client.UserState.OnOnline, UxmlUtils.Classes(USS.Online), UxmlUtils.ClassesRemove(USS.Online));
             _displayName.EnableInClassList(USS.EllipsisText, true);
             _role.EnableInClassList(USS.EllipsisText, true);
 
@@ -58,7 +58,7 @@ namespace Highrise.UI
 
                         foreach (var membership in conversation.memberships)
                         {
-                            if (membership.user.objectId != user.objectId)
+                            if (membership.user.Id != user.Id)
                                 continue;
                             
                             // Last-seen text takes the name's resolved color at 60% alpha, e.g. an
@@ -69,7 +69,7 @@ namespace Highrise.UI
                             _role.text = TextUtils.LastSeenRelativeDays(date);
                             // The label is only displayed while last-active-date updates say so,
                             // so the relative-days text set above can be hidden later.
-                            _role.Bind(user.objectId, Client.UserState.OnLastActiveDate, UxmlUtils.EnableDisplay(true), UxmlUtils.EnableDisplay(false));
+                            _role.Bind(user.Id, Client.UserState.OnLastActiveDate, UxmlUtils.EnableDisplay(true), UxmlUtils.EnableDisplay(false));
 
                             // Only Invited and Active set included; a matching membership in any
                             // other state leaves the cell to be released below.

@@ -40,7 +40,7 @@ public partial class UIModerate : UINavigationView
 		_post = post;
 		_comment = comment;
 		_user = user;
-		HideAction = UIView.Hide;
+		HideAction = Hide;
 		DestroyOnHide = true;
 		SetUpSubviews();
 	}
@@ -126,13 +126,13 @@ public partial class UIModerate : UINavigationView
 			UserPost post = _post;
 			// A missing post sends an empty post id instead of null, while a missing comment sends
 			// a null comment id.
-			SubmitModeration(null, ((post != null) ? post.Id : null) ?? "", _comment?.data.id, reason.Offense, ResolutionType.appeal);
+			SubmitModeration(null, ((post != null) ? post.Id : null) ?? "", _comment?.Id, reason.Offense, ResolutionType.appeal);
 		}
 		else
 		{
 			Debug.Log("[UIModerate] -------------- request activity report");
 			UserPost post2 = _post;
-			SubmitModeration(null, ((post2 != null) ? post2.Id : null) ?? "", _comment?.data.id, reason.Offense, ResolutionType.report_user_comment);
+			SubmitModeration(null, ((post2 != null) ? post2.Id : null) ?? "", _comment?.Id, reason.Offense, ResolutionType.report_user_comment);
 		}
 	}
 
@@ -144,7 +144,7 @@ public partial class UIModerate : UINavigationView
 	{
 		Debug.Log(string.Format("[UIModerate] userId: {0}, postId: {1}, commentId {2}, offense: {3}, resolution: {4}, UserExplanation: {5}, Notes: {6}", userId, postId, commentId, offense, resolution, explanation, notes));
 
-		await JsonClient.Interface.SubmitModeration(userId, postId, commentId, offense, resolution, UIView.ReportApiId, UIView.ReportId, explanation, notes, default(AsyncContext));
+		await UserManager.Instance.ModerateAsync(AsyncContext.Foreground(), userId, postId, commentId, offense, resolution, explanation, notes);
 	}
 
 	/// <summary>

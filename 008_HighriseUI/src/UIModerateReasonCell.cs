@@ -2,7 +2,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-	public class UIModerateReasonCell : UIView
+	public partial class UIModerateReasonCell : UIView
 	{
 		[Bind] private UILabel _titleLabel;
 		[Bind] private UILabel _subtitleLabel;

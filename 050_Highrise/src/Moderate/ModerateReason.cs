@@ -8,7 +8,7 @@ namespace Highrise.Moderate
 	/// One reportable reason. The properties have private setters, so a value is fixed once
 	/// constructed.
 	/// </summary>
-	public struct ModerateReason
+	public partial struct ModerateReason
 	{
 		public LocalizedString Title { get; private set; }
 		/// <summary>

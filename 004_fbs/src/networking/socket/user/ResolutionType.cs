@@ -13,6 +13,14 @@ namespace fbs.networking.socket.user
 		Ban12Hour,
 		Ban24Hour,
 		Ban3Day,
-		Ban1Week
+		Ban1Week,
+		report_user,
+		report_user_widget_post,
+		appeal,
+		report_user_comment,
+		account_restriction,
+		content_removal,
+		warning,
+		no_visible_result
 	}
 }

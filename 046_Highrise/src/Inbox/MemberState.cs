@@ -1,0 +1,9 @@
+namespace Highrise.Inbox;
+
+/// <summary>Where a user stands in a conversation.</summary>
+public enum MemberState
+{
+	None,
+	Invited,
+	Active,
+}
