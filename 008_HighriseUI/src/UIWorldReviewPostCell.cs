@@ -15,7 +15,7 @@ namespace Highrise.UI
 		[Bind] private Label _worldCount;
 		[Bind] private UIWorldReviewRating _rating;
 		[Bind] private UIPostReaction _reaction;
-		private TextPost Post => _item as TextPost;
+		private TextPost Post => _item?.Post as TextPost;
 		private UIFeedPostDisplayItem _item;
 		private Action<UIFeedPostDisplayItem> _onExpand;
 
@@ -123,7 +123,7 @@ namespace Highrise.UI
 
         private void OnWorldContentPressed()
         {
-            var world = ((TextPost)_item).CreatorWorld;
+            var world = ((TextPost)_item.Post).CreatorWorld;
 
             if (world != null)
                 UIUtility.ViewWorldDetails(world);
