@@ -14,5 +14,9 @@ public enum SafetyLockState
 	[Token(Token = "0x4002EFE")]
 	DisablePin,
 	[Token(Token = "0x4002EFF")]
-	VerifyPin
+	VerifyPin,
+	None,
+	Enabled,
+	Disabled,
+	ChangePin
 }

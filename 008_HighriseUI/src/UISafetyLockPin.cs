@@ -17,7 +17,7 @@ namespace Highrise.UI
     /// state it is created with. The same screen is driven through Enter, Confirmation and Complete
     /// steps of the PIN field.
     /// </summary>
-    public class UISafetyLockPin : UINavigationView
+    public partial class UISafetyLockPin : UINavigationView
     {
         public const string UssSafetyLockPin = "safety-lock-pin";
         
@@ -47,11 +47,11 @@ namespace Highrise.UI
         {
             UnityEngine.Debug.Assert(state != SafetyLockState.None, "UISafetyLockPin Instantiated with no state");
 
-            var lockPin = UI.Instantiate<UISafetyLockPin>(Asset.UISafetyLockPin);
+            var lockPin = Instantiate<UISafetyLockPin>();
             // Assigned before PushView so that Bind and Render see the requested state rather than
             // the default.
             lockPin.state = state;
-            UIManager.PushView(lockPin, UIViewTransition.Forward);
+            UIManager.PushView(lockPin);
             
             return lockPin;
         }
@@ -108,7 +108,7 @@ namespace Highrise.UI
             // Confirmation
             _confirmationToggle.Q(className: UIToggle.Checkmark)?.SetIsCheckmark(true);
             Hint(_confirmationToggle.Q<UILabel>(UIToggle.ToggleLabel), $"Confirmation.Checkbox.", LockPinState);
-            Localized(_confirmationButton.Q<UILabel>(UIButton.Label), "Button.Confirm.Title", LockPinState);
+            Localized(_confirmationButton.Q<UILabel>(), "Button.Confirm.Title", LockPinState);
 
             // Keyboard or gamepad submit on the confirm button goes straight to OnNext, skipping
             // the analytics event that a click sends.
@@ -168,7 +168,7 @@ namespace Highrise.UI
             
             // Localized Strings
             Hint(_enterPinLabel, "Pin.Enter.", LockPinState);
-            Localized(_forgotPinButton.Q<UILabel>(UIButton.Label), "Button.ForgotPin.Title", LockPinState);
+            Localized(_forgotPinButton.Q<UILabel>(), "Button.ForgotPin.Title", LockPinState);
             Localized(_incorrectPinLabel, "Pin.IncorrectPin", LockPinState);
             Localized(_nextButtonLabel, "Button.Next.Title", LockPinState);
             Hint(_hintText, "Hint.Text", LockPinState);
@@ -224,7 +224,7 @@ namespace Highrise.UI
 
                         Localized(_confirmationToggle.Q<UILabel>(UIToggle.ToggleLabel), $"Confirmation.Checkbox.",
                             LockPinState);
-                        Localized(_confirmationButton.Q<UILabel>(UIButton.Label), $"Button.Confirm.Title", LockPinState);
+                        Localized(_confirmationButton.Q<UILabel>(), $"Button.Confirm.Title", LockPinState);
                         break;
                     }
 
@@ -330,7 +330,7 @@ namespace Highrise.UI
         {
             // Next is usable only while the code is fully entered and the flow has not reached
             // Complete.
-            return _pinInput.Step != UIOneTimeCodeField.PinStep.Complete && _pinInput.OneTimeCode.IsComplete;
+            return _pinInput.Step != UIOneTimeCodeField.PinStep.Complete && _pinInput.IsComplete;
         }
 
         private void OnNext()
@@ -366,9 +366,8 @@ namespace Highrise.UI
                                     // opens so a previous code cannot be reused.
                                     SafetyLock.ClearEmailCode();
 
-                                    UIManager.PushModal(
-                                        UI.Instantiate<UISafetyLockEmailForCode>(Asset.UISafetyLockEmailForCode), 
-                                        UIViewTransition.Forward);
+                                    UIManager.PushView(
+                                        Instantiate<UISafetyLockEmailForCode>());
 
                                     EventSystem.Send(new UIImpressionLockPinEmailCodeEvent());
                                 }
@@ -442,7 +441,7 @@ namespace Highrise.UI
                                     
                                     // Holds the first entry of the new PIN; the Confirmation step
                                     // compares the next entry against it.
-                                    Pin = _pinInput.OneTimeCode.Text;
+                                    Pin = _pinInput.Value;
                                     _pinInput.SetPinStep(UIOneTimeCodeField.PinStep.Confirmation);
 
                                     EventSystem.Send(new UIClickLockPinChangePinEvent
@@ -467,7 +466,7 @@ namespace Highrise.UI
                                     // label.
                                     if (_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
                                     {
-                                        UIToast.Instantiate(Strings["Error.PinIsTheSame"].Format(), isCloseable:true);
+                                        UIToast.Show(Strings["Error.PinIsTheSame"].Format());
                                         return;
                                     } 
 
@@ -477,7 +476,7 @@ namespace Highrise.UI
                                         return;
                                     }
 
-                                    VerifiedPin = _pinInput.OneTimeCode.Text;
+                                    VerifiedPin = _pinInput.Value;
                                     _pinInput.SetPinStep(UIOneTimeCodeField.PinStep.Complete);
 
                                     EventSystem.Send(new UIClickLockPinChangePinEvent
@@ -498,15 +497,14 @@ namespace Highrise.UI
 
                                     // All views are popped before the success alert so it is shown
                                     // over the settings root, not this screen.
-                                    PopAll();
+                                    PopToRoot();
                                     
-                                    var alert = UIAlert.Instantiate();
-                                    alert.ButtonRegion.Add(new UIButton
-                                    {
-                                        Label = Strings["Success.Good"].Format(),
-                                        OnClick = () => alert.Pop()
-                                    });
-                                    UIManager.PushModal(alert);
+                                    var alert = UIAlert.Instantiate<UIAlert>();
+                                    alert.ButtonRegion.Add(new UIButton(
+                                        Strings["Success.Good"].Format(),
+                                        _ => alert.Close()
+                                    ));
+                                    UIManager.PushView(alert);
                                     
                                     break;
                                 }
@@ -550,9 +548,8 @@ namespace Highrise.UI
                 
                 SafetyLock.ClearEmailCode();
 
-                UIManager.PushModal(
-                    UI.Instantiate<UISafetyLockEmailForCode>(Asset.UISafetyLockEmailForCode),
-                    UIViewTransition.Forward);
+                UIManager.PushView(
+                    Instantiate<UISafetyLockEmailForCode>());
 
                 EventSystem.Send(new UIImpressionLockPinResetEmailCodeEvent());
             }
@@ -599,7 +596,7 @@ namespace Highrise.UI
             {
                 // Yields true only if the 900 ms delay ran to completion, letting the alert close
                 // before the next step.
-                return await Task.Delay(900, ctx?.Token ?? AsyncContext.Close.Token).ContinueWithTask(task => !task.IsCanceled && !task.IsFaulted);
+                return await Task.Delay(900, ctx?.Token ?? AsyncContext.Default.Token).ContinueWithTask(task => !task.IsCanceled && !task.IsFaulted);
             }
         }
 

@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Settings page with the safety-lock on/off toggle; each change is confirmed through an alert
     /// before the PIN screen opens.
     /// </summary>
-    public class UISafetyLockSettings : UINavigationView
+    public partial class UISafetyLockSettings : UINavigationView
     {
         [Bind] private UISettingToggle _safetyLockToggle;
         [Bind] private UILabel _warningMessage;

@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// Preserve keeps the type and its UXML factory when unused code is stripped.
     /// </summary>
     [Preserve]
-    public class UISettingToggle : UISettingElement, INotifyValueChanged<bool>
+    public partial class UISettingToggle : UISettingElement, INotifyValueChanged<bool>
     {
         private const string UssSettingToggle = "setting-toggle";
 

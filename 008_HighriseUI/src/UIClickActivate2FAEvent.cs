@@ -1,0 +1,6 @@
+namespace Highrise.UI
+{
+    public class UIClickActivate2FAEvent : UIAnalyticsEvent
+    {
+    }
+}

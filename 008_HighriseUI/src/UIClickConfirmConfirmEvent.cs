@@ -1,0 +1,6 @@
+namespace Highrise.UI
+{
+    public class UIClickConfirmConfirmEvent : UIAnalyticsEvent
+    {
+    }
+}
