@@ -18,7 +18,7 @@ namespace Highrise.UI
     /// Floating call badge that can be dragged and sets the avatar border width from the loudest
     /// speaker's loudness.
     /// </summary>
-    public class UIActiveVoiceCallHud : UIView
+    public partial class UIActiveVoiceCallHud : UIView
     {
         private const uint MinSpeakerVolume = 2;
         private const int MinBorderWidth = 3;
@@ -42,14 +42,13 @@ namespace Highrise.UI
         {
             _hudHead.userData = this;
             Bind<ActiveVoiceCallChanged>(ActiveVoiceCallChanged);
-            Bind<Signals.VoiceSpeakersUpdated>(OnSpeakersUpdated);
+            Bind<Peltabex.Signals.VoiceSpeakersUpdated>(OnSpeakersUpdated);
             Bind<Signals.SessionBegin>(OnSessionBegin);
             Bind<Signals.SessionEnd>(OnSessionEnd);
 
             // Speaker updates are debounced over 500 ms, so the border is not recalculated for
             // every single signal.
-            _debouncer = new CallsDebouncer(TimeSpan.FromMilliseconds(500))
-                .AddKey<string>();
+            _debouncer = new CallsDebouncer(TimeSpan.FromMilliseconds(500));
 
             UpdateUI();
             // The badge dismisses itself when there is no active call, both on bind and each time
@@ -88,7 +87,7 @@ namespace Highrise.UI
             if (_dragRecognizer == null || !_dragRecognizer.IsActive)
             {
                 _dragRecognizer = new GestureRecognizer(this);
-                _ = _dragRecognizer.RegisterGesture(new DragGesture(98.0f));
+                _ = _dragRecognizer.Add(new DragGesture(98.0f));
                 _dragRecognizer.DragBegan += OnHudHeadDragBegan;
             }
         }
@@ -140,8 +139,8 @@ namespace Highrise.UI
 
             if (!VoiceController.Instance.ActiveVoiceCall.Participants.Any())
             {
-                SetActiveSpeaker(null);
-                _activeSpeaker = null;
+                SetActiveSpeaker(default);
+                _activeSpeaker = default;
             }
         }
 
@@ -153,13 +152,13 @@ namespace Highrise.UI
 
         private void SetBorderWidth(int width, bool animated)
         {
-            var oldBorderWidth = _avatar.SingleUser.Style.BorderWidth;
+            var oldBorderWidth = _avatar.BorderWidth;
             if (oldBorderWidth == (float)width)
             {
                 return;
             }
 
-            _avatar.SingleUser.Style.BorderWidth = width;
+            _avatar.BorderWidth = width;
         }
 
         private void OnAvatarPress()
@@ -169,7 +168,7 @@ namespace Highrise.UI
                 return;
             }
 
-            uint selfSpeakerVolume = VoiceController.Instance.CallsProvider.Calls.GetSpeakerVolume();
+            uint selfSpeakerVolume = VoiceController.Instance.GetSpeakerVolume();
             // A speaker volume above MinSpeakerVolume switches to earpiece mode, otherwise to
             // speaker mode; the stat records the mode the volume showed before the switch.
             if (selfSpeakerVolume > MinSpeakerVolume)
@@ -205,7 +204,7 @@ namespace Highrise.UI
                 // never handled twice.
                 var speakers = VoiceController.Instance.ActiveVoiceCall
                     ?.GetSpeakers()
-                    .Where(speaker => speaker.Id != CoreConfig.AssetsAuthSession.LocalUserId)
+                    .Where(speaker => speaker.Id != User.Local?.Id)
                     .GroupBy(speaker => speaker.Id)
                     .Select(g => g.First());
                 if (speakers == null)
@@ -224,26 +223,26 @@ namespace Highrise.UI
                     .FirstOrDefault();
 
                 var participants = VoiceController.Instance.ActiveVoiceCall.Participants
-                    .Where(x => x.Id != CoreConfig.AssetsAuthSession.LocalUserId);
+                    .Where(x => x.Id != User.Local?.Id);
 
                 // A speaker who is not currently a participant is never focused.
-                if (activeSpeaker != null &&
+                if (activeSpeaker != default &&
                     participants.All(participant => participant.Id != activeSpeaker.Id))
                 {
                     // NOTE: If the speaker is not a participant, do not focus the speaker.
-                    activeSpeaker = null;
+                    activeSpeaker = default;
                 }
 
                 // The current speaker is kept for one second after their last activity unless
                 // someone newer speaks, so focus does not flicker between speakers.
-                if (_activeSpeaker != null &&
+                if (_activeSpeaker != default &&
                     participants.Any(participant => participant.Id == _activeSpeaker.Id) &&
-                    (activeSpeaker == null || _activeSpeaker.Id != activeSpeaker.Id) &&
+                    (activeSpeaker == default || _activeSpeaker.Id != activeSpeaker.Id) &&
                     DateTime.Now < _activeSpeaker.MostRecentActivityTime +
                     TimeSpan.FromSeconds(1.0))
                 {
                     // NOTE: Ensure we are not switching active speakers too quickly
-                    if (activeSpeaker == null ||
+                    if (activeSpeaker == default ||
                         activeSpeaker.MostRecentActivityTime <= _activeSpeaker.MostRecentActivityTime)
                     {
                         activeSpeaker = _activeSpeaker;
@@ -257,7 +256,7 @@ namespace Highrise.UI
 
         private bool IsMuted(string userId)
         {
-            if (userId == CoreConfig.AssetsAuthSession.LocalUserId)
+            if (userId == User.Local?.Id)
             {
                 return (bool)VoiceController.Instance?.IsMuted();
             }
@@ -276,7 +275,7 @@ namespace Highrise.UI
         private void SetActiveSpeaker(SpeakingUser speaker)
         {
             // Speakers without a thumbnail are ignored and never become the active speaker.
-            if (speaker != null && speaker.NoThumbnail)
+            if (speaker != default && speaker.NoThumbnail)
             {
                 return;
             }
@@ -286,14 +285,14 @@ namespace Highrise.UI
                 return;
             }
 
-            if (_activeSpeaker != null)
+            if (_activeSpeaker != default)
             {
                 // Before switching, the border is set from the outgoing speaker's loudness.
-                _avatar.SingleUser.Style.BorderWidth = GetBorderWidth(_activeSpeaker);
+                _avatar.BorderWidth = GetBorderWidth(_activeSpeaker);
             }
 
             _activeSpeaker = speaker;
-            if (_activeSpeaker != null)
+            if (_activeSpeaker != default)
             {
                 SetBorderWidth(GetBorderWidth(_activeSpeaker), true);
             }
@@ -301,25 +300,25 @@ namespace Highrise.UI
 
         private void SetUserSpeaking(SpeakingUser speaker)
         {
-            if (speaker != null && speaker.NoThumbnail)
+            if (speaker != default && speaker.NoThumbnail)
             {
                 return;
             }
 
             if (_avatar.SingleUser == null)
             {
-                PUI.LogWarning("_avatar.User is null, skipping SetUserSpeaking");
+                Debug.LogWarning("_avatar.User is null, skipping SetUserSpeaking");
                 return;
             }
 
-            if (speaker == null)
+            if (speaker == default)
             {
                 SetBorderWidth(0, false);
                 OnAvatarPress();
             }
             else if (speaker.Id == _avatar.SingleUser.Id)
             {
-                _avatar.SingleUser.Style.BorderWidth = GetBorderWidth(speaker);
+                _avatar.BorderWidth = GetBorderWidth(speaker);
             }
         }
 
@@ -356,7 +355,7 @@ namespace Highrise.UI
 
         private void OnHudHeadDragChanged(DragGestureChanged evt)
         {
-            Vector2 dragTranslation = evt.Translation / _scaleFactor + _startingPosition;
+            Vector2 dragTranslation = evt.totalTranslation / _scaleFactor + _startingPosition;
             style.translate = GetTranslation(_startingTranslation, dragTranslation);
         }
 

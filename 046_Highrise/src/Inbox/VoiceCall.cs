@@ -6,7 +6,7 @@ namespace Highrise.Inbox
 	/// <summary>
 	/// A voice call of a conversation: who is in it, who was invited, and when it started and ended.
 	/// </summary>
-	public class VoiceCall
+	public partial class VoiceCall
 	{
 		public string Id { get; }
 

@@ -222,7 +222,7 @@ namespace Highrise.UI
     }
 
     [LuaType(ExportConstructors = false, Serializable = false)]
-    public class DragGestureBegan : PanGestureEvent<DragGestureBegan>
+    public partial class DragGestureBegan : PanGestureEvent<DragGestureBegan>
     {
         /// <summary>Whether a handler stopped the gesture from being tracked further.</summary>
         public bool IsTrackingPrevented { get; private set; }

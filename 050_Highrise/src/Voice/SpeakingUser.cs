@@ -52,12 +52,12 @@ namespace Highrise.Voice
 
         public bool Equals(SpeakingUser other)
         {
-            return default;
+            return _id == other._id;
         }
 
         public override int GetHashCode()
         {
-            return default;
+            return _id?.GetHashCode() ?? 0;
         }
     }
 }
