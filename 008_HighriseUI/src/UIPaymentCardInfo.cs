@@ -21,7 +21,7 @@ namespace Highrise.UI
         
         public static UIPaymentCardInfo Instantiate(PaymentCard card)
         {
-            return UI<UIPaymentCardInfo>.Instantiate(UI.GetUI, card);
+            return UIView.Instantiate<UIPaymentCardInfo>(card);
         }
 
         protected override void OnDisplayBegin ()
@@ -54,26 +54,26 @@ namespace Highrise.UI
             else if (card.Offer.CustomSettings.ContainsKey(CustomSettings.Key.Shopping.LockedRewards) &&
                      card.Offer.PlayerLockedBoostCard == Player.HadBoostCard.None) 
             {
-                _title.SetLocalizedKey(ScriptLocalization.TabShop.LockedRewards_Title, card.Offer.TotalPrice.Value);
-                _description.SetLocalizedKey(ScriptLocalization.TabShop.LockedRewards_Description, card.Offer.TotalPrice.Value);
+                _title.SetLocalizedKey(ScriptLocalization.TabShop.LockedRewards_Title, card.Offer.TotalPrice.Amount);
+                _description.SetLocalizedKey(ScriptLocalization.TabShop.LockedRewards_Description, card.Offer.TotalPrice.Amount);
             }
             else
             {
-                _title.SetLocalizedKey(ScriptLocalization.TabShop.InformationPopup_Title, card.Offer.TotalPrice.Value);
-                _description.SetLocalizedKey(ScriptLocalization.TabShop.InformationPopup_Description, card.Offer.TotalPrice.Value);
+                _title.SetLocalizedKey(ScriptLocalization.TabShop.InformationPopup_Title, card.Offer.TotalPrice.Amount);
+                _description.SetLocalizedKey(ScriptLocalization.TabShop.InformationPopup_Description, card.Offer.TotalPrice.Amount);
             }
             
             // This is added on each Setup, so binding again adds one more Hide handler.
             _gotItButton.AddManipulator(new Clickable(() => Hide()));
             
-            AnalyticsService.Instance.TrackEvent(new Event("info_showed", true)
+            AnalyticsService.Instance.TrackEvent(new NamedAnalyticsEvent("info_showed", true)
                 .AddBoisValue("target_id", card.Offer.Id)
-                .AddBoisValue("shop_type", card.ParentTable != null ? card.ParentTable.Id.ToString() : "Rewards"));
+                .AddBoisValue("shop_type", card.ParentTable != null ? card.ParentTable.PageId.ToString() : "Rewards"));
         }
 
         protected override void Bind()
         {   
-            var card = (PaymentCard)Parameters[0];
+            var card = (PaymentCard)Parameter;
             
             Setup(card);
         }

@@ -26,6 +26,11 @@ public partial struct PaymentCard : IFlatbufferObject
   public int ResetHours { get { int o = __p.__offset(18); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
   public string BadgeText { get { int o = __p.__offset(20); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public UserPaymentCardState? State { get { int o = __p.__offset(22); return o != 0 ? (UserPaymentCardState?)(new UserPaymentCardState()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public string CustomSettingKeys(int j) { int o = __p.__offset(24); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int CustomSettingKeysLength { get { int o = __p.__offset(24); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public string CustomSettingValues(int j) { int o = __p.__offset(26); return o != 0 ? __p.__string(__p.__vector(o) + j * 4) : null; }
+  public int CustomSettingValuesLength { get { int o = __p.__offset(26); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public int LockedBoostCard { get { int o = __p.__offset(28); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
 };
 
 

@@ -69,6 +69,23 @@ namespace Highrise.Analytics
 			_properties = properties;
 		}
 
+		/// <summary>Whether the event carries the values added through AddBoisValue.</summary>
+		public bool Bois { get; }
+
+		/// <summary>An event by name with no properties yet; with bois, AddBoisValue adds to them.</summary>
+		public NamedAnalyticsEvent(string name, bool bois) : this(name, new Dictionary<string, string>())
+		{
+			Bois = bois;
+		}
+
+		/// <summary>Adds a property (its value as text) where the event carries such values; returns the event.</summary>
+		public NamedAnalyticsEvent AddBoisValue(string key, object value)
+		{
+			if (Bois)
+				_properties[key] = value?.ToString();
+			return this;
+		}
+
 		public IEnumerable<KeyValuePair<string, object>> AdditionalData()
 		{
 			return _properties == null

@@ -54,6 +54,7 @@ namespace Highrise.Shop {
 			_imageUrl = fbs.ImageUrl;
 			_dailyResetHours = fbs.DailyResetHours;
 			_badgeText = fbs.BadgeText;
+			_offer = new PaymentCardOffer(fbs, new CurrencyCost(TotalRewards().Quantity));
 		}
 		
 		/// <summary>

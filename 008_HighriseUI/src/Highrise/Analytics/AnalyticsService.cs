@@ -17,5 +17,12 @@ namespace Highrise.Analytics
                 properties[parameters[i]?.ToString() ?? string.Empty] = parameters[i + 1]?.ToString();
             AnalyticsManager.Instance.TrackEvent(eventName, properties);
         }
+
+        /// <summary>Logs the event (once the manager is loaded).</summary>
+        public void TrackEvent(IAnalyticsEvent analyticsEvent)
+        {
+            if (AnalyticsManager.IsLoaded)
+                AnalyticsManager.Instance.Log(analyticsEvent);
+        }
     }
 }
