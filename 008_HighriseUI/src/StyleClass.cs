@@ -7,5 +7,7 @@ namespace Highrise.UI
     {
         public const string Fill = "fill";
         public const string Selected = "selected";
+        public const string Banner = "banner";
+        public const string Active = "active";
     }
 }

@@ -141,14 +141,14 @@ public class UIShopBannerCell : UIRecyclableCell
 
     private void SetUpImage(string smallBannerUrl, string bannerUrl, Color? backgroundColor)
     {
-        this._banner.id = null;
-        this._banner.style.backgroundImage = null;
+        this._banner.Url = null;
+        this._banner.style.backgroundImage = StyleKeyword.Null;
 
         // Prefers the small banner and falls back to the full one.
         var img = !string.IsNullOrEmpty(smallBannerUrl) ? smallBannerUrl : bannerUrl;
         if (!string.IsNullOrEmpty(img))
         {
-            this._banner.id = img;
+            this._banner.Url = img;
             // Defaults to a 40% black tint when no color is given.
             backgroundColor ??= new Color(0.0f, 0.0f, 0.0f, 0.4f);
             this._banner.style.unityBackgroundImageTintColor = backgroundColor.Value;
@@ -156,7 +156,7 @@ public class UIShopBannerCell : UIRecyclableCell
         }
 
         // Hide title and add banner class when custom banner is present
-        if (this._banner.id != null)
+        if (this._banner.Url != null)
         {
             _title.style.display = DisplayStyle.None;
             AddToClassList(StyleClass.Banner);

@@ -12,6 +12,9 @@ public class MarketplaceGacha
     public string BannerImageUrl { get; }
     public string Title { get; }
 
+    /// <summary>The shop link the machine is sold through; null when the gacha table has none.</summary>
+    public Shop.ShopPageLink link { get; }
+
     /// <summary>
     /// Strings are copied as given and may be null when the buffer omits them.
     /// </summary>
@@ -25,5 +28,6 @@ public class MarketplaceGacha
         SecondaryImageUrl = fbs.SecondaryImageUrl;
         BannerImageUrl = fbs.BannerImageUrl;
         Title = fbs.Title;
+        link = fbs.Link is { } shopLink ? new Shop.ShopPageLink(shopLink) : null;
     }
 }

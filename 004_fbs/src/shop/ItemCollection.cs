@@ -32,6 +32,9 @@ public partial struct ItemCollection : IFlatbufferObject
   public LimitedSaleType LimitedSale { get { int o = __p.__offset(30); return o != 0 ? (LimitedSaleType)__p.bb.Get(o + __p.bb_pos) : (LimitedSaleType)0; } }
   public fbs.item.CurrencyCost? WalletCurrencies(int j) { int o = __p.__offset(32); return o != 0 ? (fbs.item.CurrencyCost?)(new fbs.item.CurrencyCost()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int WalletCurrenciesLength { get { int o = __p.__offset(32); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public ShopPageLink? Link { get { int o = __p.__offset(34); return o != 0 ? (ShopPageLink?)(new ShopPageLink()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public string EventBannerUrl { get { int o = __p.__offset(36); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string SmallEventBannerUrl { get { int o = __p.__offset(38); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

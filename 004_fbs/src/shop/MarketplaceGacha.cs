@@ -20,6 +20,7 @@ public struct MarketplaceGacha : IFlatbufferObject
   public string SecondaryImageUrl { get { int o = __p.__offset(10); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string BannerImageUrl { get { int o = __p.__offset(12); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string Title { get { int o = __p.__offset(14); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public ShopPageLink? Link { get { int o = __p.__offset(16); return o != 0 ? (ShopPageLink?)(new ShopPageLink()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 

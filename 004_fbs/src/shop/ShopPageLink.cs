@@ -49,5 +49,10 @@ namespace fbs.shop
         public int AltPrice { get { int o = __p.__offset(70); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
         public string AltText { get { int o = __p.__offset(72); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
         public bool IsFirstAdoptee { get { int o = __p.__offset(74); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public string EventBannerUrl { get { int o = __p.__offset(76); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public string SmallEventBannerUrl { get { int o = __p.__offset(78); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+        public bool IsSubOnly { get { int o = __p.__offset(80); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public bool HighriseMarketplaceEvent { get { int o = __p.__offset(82); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+        public string ItemCollectionName { get { int o = __p.__offset(84); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
     }
 }

@@ -51,6 +51,13 @@ namespace Highrise.Shop
         private LimitedSaleType _saleType;
         private CurrencyCost[] _walletCurrencies;
 
+        /// <summary>The shop link the collection is sold through; null when the collection table has none.</summary>
+        public ShopPageLink Link { get; }
+
+        /// <summary>The collection's event banners, large and small.</summary>
+        public string EventBannerURL { get; }
+        public string SmallEventBannerURL { get; }
+
         public ItemCollection(fbs.shop.ItemCollection itemCollection)
         {
             _id = itemCollection.ItemCollectionId;
@@ -87,6 +94,10 @@ namespace Highrise.Shop
                 var w = itemCollection.WalletCurrencies(i)!.Value;
                 _walletCurrencies[i] = new CurrencyCost(w);
             }
+
+            Link = itemCollection.Link is { } link ? new ShopPageLink(link) : null;
+            EventBannerURL = itemCollection.EventBannerUrl;
+            SmallEventBannerURL = itemCollection.SmallEventBannerUrl;
         }
         
         public ItemCollectionSection FirstSection => Sections.FirstOrDefault();

@@ -13,5 +13,16 @@ namespace Highrise.Shop
             IsScarce = isScarce;
             Count = count;
         }
+
+        /// <summary>The badge a scarce offer shows (what is left of its stock); null when the stock is not limited.</summary>
+        public ScarcityBadge scarcity_badge => IsScarce ? new ScarcityBadge(Count) : null;
+
+        /// <summary>A scarce offer's badge: its text is the count left.</summary>
+        public class ScarcityBadge
+        {
+            public string scarcity_text { get; }
+
+            public ScarcityBadge(uint count) => scarcity_text = count.ToString("N0");
+        }
     }
 }

@@ -90,6 +90,11 @@ namespace Highrise.Shop
             AltPrice = link.AltPrice;
             AltText = link.AltText;
             IsFirstAdoptee = link.IsFirstAdoptee;
+            EventBannerUrl = link.EventBannerUrl;
+            SmallEventBannerUrl = link.SmallEventBannerUrl;
+            IsSubOnly = link.IsSubOnly;
+            IsMarketplaceEvent = link.HighriseMarketplaceEvent;
+            ItemCollectionName = link.ItemCollectionName;
         }
 
         /// <summary>A link built by a subclass from its own reply rather than from a link table: no badges.</summary>
