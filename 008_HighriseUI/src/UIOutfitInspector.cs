@@ -55,7 +55,7 @@ namespace Highrise.UI
             return view;
         }        
 
-        public IScrollView ScrollView => _slideout.Q<IScrollView>();
+        public IScrollView ScrollView => _slideout.Q<UIScrollView>();
         private Outfit Outfit => _outfit;
 
         public void Setup(User user, string emoteId = null)
@@ -64,9 +64,9 @@ namespace Highrise.UI
             // A null user gets an empty outfit so rendering still runs and shows nothing.
             _outfit = user == null
                 ? new Outfit { gameItems = new() }
-                : user.Option.user_outfit;
+                : user.Outfit;
 
-            Setup(_outfit, _user?.Option.Identity.Username, emoteId);
+            Setup(_outfit, _user?.Username, emoteId);
         }
 
         public void Setup(Outfit outfit, string title, string emoteId = null)
@@ -96,10 +96,10 @@ namespace Highrise.UI
             {
                 // Adds the first emote item in the outfit whenever any emote id is given, whether
                 // or not it matches that id.
-                var emoteItem = items.FirstOrDefault(i => i.item_id.Contains(".emote."));
+                var emoteItem = items.FirstOrDefault(i => i.Id.Contains(".emote."));
                 if (emoteItem != null)
                 {
-                    var closetItem = closetItems.FirstOrDefault(i => i.ItemId == emoteItem.item_id);
+                    var closetItem = closetItems.FirstOrDefault(i => i.Item.Id == emoteItem.Id);
                     if (closetItem == null)
                     {
                         closetItem = new ClosetItem(emoteItem);
@@ -113,10 +113,10 @@ namespace Highrise.UI
             // only appear on the second render.
             foreach (var item in _user?.CachedEmotes ?? new GameItem[0])
             {
-                if (item.item_id == _emoteId && _emoteId != null)
+                if (item.Id == _emoteId && _emoteId != null)
                 {
 
-                    var closetItem = closetItems.FirstOrDefault(i => i.ItemId == item.item_id);
+                    var closetItem = closetItems.FirstOrDefault(i => i.Item.Id == item.Id);
                     if (closetItem == null)
                     {
                         closetItem = new ClosetItem(item);
@@ -131,12 +131,12 @@ namespace Highrise.UI
             {
                 // The selected emote was already handled above and is skipped here so it is not
                 // added twice.
-                if (item.item_id == _emoteId && _emoteId != null)
+                if (item.Id == _emoteId && _emoteId != null)
                     continue;
 
                 // Duplicate item ids collapse into one closet item; a later entry refreshes its
                 // user item data.
-                var closetItem = closetItems.Where(i => i.ItemId == item.item_id).FirstOrDefault();
+                var closetItem = closetItems.Where(i => i.Item.Id == item.Id).FirstOrDefault();
                 if (closetItem == null)
                 {
                     closetItem = new ClosetItem(item);
@@ -211,9 +211,9 @@ namespace Highrise.UI
                 {
                     // Marketplace items compatible with the user's sex load from an asset bundle;
                     // when that asset is missing no element is added, but a layout node still is.
-                    if (_user != null && item.ItemId.Contains("marketplace") && item.IsCompatible(_user.Sex))
+                    if (_user != null && item.Item.Id.Contains("marketplace") && item.IsCompatible(_user.Gender))
                     {
-                        var assetId = "{ASSET_PACK}/" + item.AssetId;
+                        var assetId = "{ASSET_PACK}/" + item.Item.AssetId;
                         var assetBundleSource = _user.AssetFileSource ?? AppState.World.AssetFileSource;
                         if (assetBundleSource.HasAsset(assetId))
                         {
@@ -229,12 +229,12 @@ namespace Highrise.UI
                                 {
                                     CaltaNia.Tweening.UITweenStyleSheet.Instance
                                 }
-                            }.AddUSSClassName(UICollection.UssShimmering));
+                            }.ClassName(UICollection.UssShimmering));
                         }
                     }
                     else
                     {
-                        var texture = AssetManager.Instance.FetchItemTexture(item.ItemId);
+                        var texture = AssetManager.Instance.FetchItemTexture(item.Item.Id);
                         section.AddChild(new UIVisualElement
                         {
                             style =
@@ -246,7 +246,7 @@ namespace Highrise.UI
                             {
                                 CaltaNia.Tweening.UITweenStyleSheet.Instance
                             }
-                        }.AddUSSClassName(UICollection.UssShimmering));
+                        }.ClassName(UICollection.UssShimmering));
                     }
 
                     // Grid items are 92 if character builder, else 62; section items are 90.
@@ -289,14 +289,14 @@ namespace Highrise.UI
                     var outerRect = item.ComputedLocalRect;
 
                     var assetSource = _user?.AssetFileSource ?? AppState.World.AssetFileSource;
-                    if (child.USSClassName("tween-anim-shimmer"))
+                    if (child.ClassListContains("tween-anim-shimmer"))
                     {
                         child.transform.position = new Vector3(outerRect.x, outerRect.y);
                         child.style.width = outerRect.width;
                         child.style.height = outerRect.height;
                         if (assetSource.HasAsset("Sprites/background_rubix-outfit"))
                         {
-                            child.style.backgroundImage = assetSource.Load<Sprite>("Sprites/background_rubix-outfit").texture;
+                            child.style.backgroundImage = assetSource.LoadAsset<Sprite>("Sprites/background_rubix-outfit").texture;
                         }
                     }
                     else if (child.ClassListContains(UssOutfitInspectorSetBackground))
@@ -323,7 +323,7 @@ namespace Highrise.UI
 
                         if (assetSource.HasAsset("Sprites/background_rubix-outfit"))
                         {
-                            child.style.backgroundImage = assetSource.Load<Sprite>("Sprites/background_rubix-outfit").texture;
+                            child.style.backgroundImage = assetSource.LoadAsset<Sprite>("Sprites/background_rubix-outfit").texture;
                         }
                     }
                     else if (child.name != "unassigned")
@@ -333,7 +333,7 @@ namespace Highrise.UI
                         var closetItem = items[items.Length - child.parent.childCount];
                         var resourcePath = closetItem.IsGridLikeItem() ? "Sprites/border_closet-grid-item-large" : "Sprites/border_closet-grid-item";
 
-                        child.style.backgroundImage = assetSource.Load<Sprite>(resourcePath).texture;
+                        child.style.backgroundImage = assetSource.LoadAsset<Sprite>(resourcePath).texture;
                     }
                 });
 

@@ -357,5 +357,25 @@ namespace Peltabex.Shop
         {
             return !background.IsLocked;
         }
+
+        /// <summary>Takes the user's own item in place of the one the entry was made from (what the outfit inspector shows).</summary>
+        public void SetUserItemData(GameItem item)
+        {
+            Item = item;
+            _clothingEntity = null;
+        }
+
+        /// <summary>The clothing type of the piece; the default for an item that is no clothing.</summary>
+        public fbs.clothing.ClothingType Category => Clothing()?.Type ?? default;
+
+        /// <summary>A piece of the character builder (the body category).</summary>
+        public bool IsCharacterBuilderCategory() => Clothing()?.Category == Peltabex.ClothingDescriptor.Category.Body;
+
+        /// <summary>An item shown in a flat grid rather than in its category's section: no clothing, or a character builder piece.</summary>
+        public bool IsGridLikeItem() => Item.Type != GameItemType.Clothing || IsCharacterBuilderCategory();
+
+        /// <summary>Whether a user of that gender can wear it: any item but a piece made for another gender.</summary>
+        public bool IsCompatible(fbs.user.Gender gender) =>
+            Clothing()?.Descriptor is not { } descriptor || descriptor.Gender == fbs.user.Gender.Unknown || descriptor.Gender == gender;
     }
 }
