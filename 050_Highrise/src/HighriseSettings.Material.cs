@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public static partial class HighriseSettings
+    public partial class HighriseSettings
     {
         private static Material _defaultMaterial;
 

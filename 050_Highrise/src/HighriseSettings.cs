@@ -6,7 +6,7 @@ namespace Highrise
     /// Client-wide settings of the asset loaders: whether files downloaded before are reused from
     /// the disk, and where downloaded images are kept.
     /// </summary>
-    public static partial class HighriseSettings
+    public partial class HighriseSettings
     {
         /// <summary>Whether a file already downloaded is read from the disk instead of again.</summary>
         public static bool RestUseAssetDiskCache { get; set; } = true;

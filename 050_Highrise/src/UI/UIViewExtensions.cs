@@ -26,7 +26,7 @@ namespace Highrise.UI
                 return true;
             }
 
-            return HighriseCommandProcessor.Execute(new GoBackCommand());
+            return Module.Get<IAppCommandExecutor>().Execute(new GoBackCommand()) is true;
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Highrise.UI
         {
             CoroutineHelper.InvokeNextFrame(() =>
             {
-                HighriseCommandProcessor.Execute(command);
+                Module.Get<IAppCommandExecutor>().Execute(command);
             });
         }
 
