@@ -7,5 +7,11 @@ namespace Peltabex
         {
             Error(message);
         }
+
+        /// <summary>An error entry of sender's, naming where it happened (a method, a step).</summary>
+        public static void Error(string where, string message, object sender)
+        {
+            Error($"[{sender?.GetType().Name}] {where}: {message}");
+        }
     }
 }

@@ -25,6 +25,23 @@ namespace Highrise.Notifications
 
         public NotificationSettingGroup[] Groups { get; }
 
+        private NotificationSetting[] _settings;
+
+        /// <summary>
+        /// Every single notification setting: the groups' settings in order, unless set to others.
+        /// </summary>
+        public NotificationSetting[] Settings
+        {
+            get => _settings ??= Groups.SelectMany(g => g.Settings).ToArray();
+            set => _settings = value;
+        }
+
+        /// <summary>Settings with no group, filled through the setters.</summary>
+        public NotificationSettings()
+        {
+            Groups = Array.Empty<NotificationSettingGroup>();
+        }
+
         public NotificationSettings(GetNotificationSettingsResponse response)
             : this(response.PushEnabled, response.InAppEnabled, response.SmsOptedIn, response.SettingsLength, i => response.Settings(i))
         {
@@ -53,6 +70,6 @@ namespace Highrise.Notifications
         /// <summary>
         /// Every single notification is switched off.
         /// </summary>
-        public bool AreSettingsOff => Groups.SelectMany(g => g.Settings).All(s => s.Value == NotificationSettingValue.Off);
+        public bool AreSettingsOff => Settings.All(s => s.Value == NotificationSettingValue.Off);
     }
 }

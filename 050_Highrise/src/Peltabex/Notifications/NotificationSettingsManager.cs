@@ -7,6 +7,7 @@ using fbs.networking.socket.user;
 using fbs.user;
 using static pzsdk.PlayerClient;
 using UnityEngine;
+using Highrise;
 using Highrise.Notifications;
 
 namespace Peltabex.Notifications
@@ -92,10 +93,10 @@ namespace Peltabex.Notifications
         public async Task<NotificationSettings> GetNotificationSettingsAsync()
         {
             var fbb = new FlatBufferBuilder(1);
-            var offset = GetNotificationSettings.CreateGetNotificationSettings(fbb);
+            var offset = GetNotificationSettingsRequest.CreateGetNotificationSettingsRequest(fbb);
             fbb.Finish(offset.Value);
 
-            var response = await Client.SendMessageAsync<GetNotificationSettingsResponse>(fbb);
+            var response = await _settingsContext.Request<GetNotificationSettingsResponse>(fbb);
             return new NotificationSettings(response);
         }
 
@@ -208,8 +209,8 @@ namespace Peltabex.Notifications
 
             // Only the per-setting entries go into the message. The push, in-app and SMS flags are
             // applied to the cache below after the response.
-            var offset = fbs.networking.socket.user.SetNotificationSettings.CreateSetNotificationSettings(fbb,
-                parametersOffset: fbs.networking.socket.user.SetNotificationSettings.CreateParametersVector(fbb,
+            var offset = fbs.networking.socket.user.SetNotificationSettingsRequest.CreateSetNotificationSettingsRequest(fbb,
+                valuesOffset: fbs.networking.socket.user.SetNotificationSettingsRequest.CreateValuesVector(fbb,
                     update.Settings.Map(s => s.Serialize(fbb))
                 )
             );
@@ -217,7 +218,7 @@ namespace Peltabex.Notifications
             fbb.Finish(offset.Value);
         
             
-            var response = await Client.SendMessageAsync<SetNotificationSettingsResponse>(fbb);
+            var response = await _settingsContext.Request<SetNotificationSettingsResponse>(fbb);
             
             // The cache is written only after the send has completed. If the send throws, the
             // cached flags stay as they were.
@@ -290,13 +291,13 @@ namespace Peltabex.Notifications
         {
             var fbb = new FlatBufferBuilder(1);
 
-            var offset = fbs.networking.socket.user.SetNotificationSettings.CreateSetNotificationSettings(fbb,
-                parametersOffset: fbs.networking.socket.user.SetNotificationSettings.CreateParametersVector(fbb,
+            var offset = fbs.networking.socket.user.SetNotificationSettingsRequest.CreateSetNotificationSettingsRequest(fbb,
+                valuesOffset: fbs.networking.socket.user.SetNotificationSettingsRequest.CreateValuesVector(fbb,
                     new[] {
                         new NotificationSettingUpdate()
                         {
                             Identifier = "sms_opt_in",
-                            Value = optIn ? NotificationSettingValue.ON : NotificationSettingValue.OFF
+                            Value = optIn ? NotificationSettingValue.On : NotificationSettingValue.Off
                         }
                     }.Map(s => s.Serialize(fbb))
                 )
@@ -304,7 +305,7 @@ namespace Peltabex.Notifications
 
             fbb.Finish(offset.Value);
 
-            var response = await Client.SendMessageAsync<SetNotificationSettingsResponse>(fbb);
+            var response = await _settingsContext.Request<SetNotificationSettingsResponse>(fbb);
         }
     }
 }

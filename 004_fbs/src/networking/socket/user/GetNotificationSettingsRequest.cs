@@ -14,6 +14,11 @@ public struct GetNotificationSettingsRequest : IFlatbufferObject
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public GetNotificationSettingsRequest __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
+  public static Offset<GetNotificationSettingsRequest> CreateGetNotificationSettingsRequest(FlatBufferBuilder builder) {
+    builder.StartTable(0);
+    return new Offset<GetNotificationSettingsRequest>(builder.EndTable());
+  }
+
 };
 
 
