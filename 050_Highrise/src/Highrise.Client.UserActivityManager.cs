@@ -10,6 +10,7 @@ using Highrise.Systems;
 using Highrise.UI;
 using Highrise.Updates;
 using Highrise.Voice;
+using Peltabex.Signals;
 using Signal2;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -33,15 +34,15 @@ namespace Highrise
         
         Task IModule.LoadAsync(AsyncContext context)
         {
-            Core.Signal.Subscribe<AppPauseChanged>(OnAppPauseChanged, this);
-            Core.Signal.Subscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated, this);
+            Signal.Subscribe<AppPauseChanged>(OnAppPauseChanged);
+            Signal.Subscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
             return Task.CompletedTask;
         }
         
         void IModule.Unload()
         {
-            Core.Signal.Unsubscribe<AppPauseChanged>(OnAppPauseChanged);
-            Core.Signal.Unsubscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
+            Signal.Unsubscribe<AppPauseChanged>(OnAppPauseChanged);
+            Signal.Unsubscribe<VoiceSpeakersUpdated>(OnVoiceSpeakersUpdated);
             _timer?.Dispose();
             _timer = null;
         }
@@ -56,7 +57,7 @@ namespace Highrise
                 if (_status == value)
                     return;
                 
-                Core.GameState.SetPlayerStatus(value);
+                Client.Player.Local?.SetStatus(value);
                 _status = value;
             }
         }
@@ -78,7 +79,7 @@ namespace Highrise
         {
             RestartAfkTimer();
             
-            UpdateStatusIfChanged(PlayerStatus.Away, PlayerStatus.Online);
+            UpdateStatusIfChanged(PlayerStatus.AFK, PlayerStatus.Idling);
         }
 
         /// <summary>
@@ -103,7 +104,7 @@ namespace Highrise
             // Stopped before the status change so the timer does not keep firing while the player
             // stays Away.
             _timer.Stop();
-            UpdateStatusIfChanged(PlayerStatus.Online, PlayerStatus.Away);
+            UpdateStatusIfChanged(PlayerStatus.Idling, PlayerStatus.AFK);
         }
 
         public void RoomDisplayed()
@@ -124,7 +125,7 @@ namespace Highrise
         /// </summary>
         private void OnAppPauseChanged(AppPauseChanged signal)
         {
-            if (!signal.pause)
+            if (!signal.IsPaused)
                 return;
             
             _timer?.Dispose();
@@ -140,12 +141,12 @@ namespace Highrise
 
             // Talking means another nearby user is audibly speaking; the local user and users
             // deafened locally are ignored.
-            if (signal.nearbyUsers.Any(it => !it.DeafenedByLocalUser && it.IsSpeaking && it.Id != Core.GameState.CurrentUserId))
-                newStatus = PlayerStatus.Talking;
-            else if (_roomDisplayed && CurrentPlayerStatus != PlayerStatus.Talking && _timer is not { IsRunning: true })
-                newStatus = PlayerStatus.Online;
+            if (signal.Speakers.Any(it => !it.DeafenedByLocalUser && it.IsSpeaking && it.Id != Session.Instance.UserId))
+                newStatus = PlayerStatus.Voice;
+            else if (_roomDisplayed && CurrentPlayerStatus != PlayerStatus.Voice && _timer is not { IsRunning: true })
+                newStatus = PlayerStatus.Idling;
             else
-                newStatus = PlayerStatus.Away;
+                newStatus = PlayerStatus.AFK;
         
             // oldStatus equals the current status, so this applies newStatus whenever it differs.
             UpdateStatusIfChanged(CurrentPlayerStatus, newStatus);
