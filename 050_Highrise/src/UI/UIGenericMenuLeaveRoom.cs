@@ -27,7 +27,7 @@ namespace Highrise.UI
                     Action = ctx =>
                     {
                         // TrySetResult is used here because the task may already be completed.
-                        tcs.TrySetResult(VoidResult.OK);
+                        tcs.TrySetResult(VoidResult.Ok);
                         ctx.OnClose(OnCloseSignal.Cancel, false);
                     }
                 },
@@ -66,7 +66,7 @@ namespace Highrise.UI
                     // so callers cannot tell a failure apart from staying.
                     UIGenericMenuNotification.Show("Could Not Leave", result.Message, _ =>
                     {
-                        tcs.SetResult(VoidResult.OK);
+                        tcs.SetResult(VoidResult.Ok);
                     });
                     break;
 
