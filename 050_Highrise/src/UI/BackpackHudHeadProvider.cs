@@ -19,7 +19,7 @@ namespace Highrise.UI
 		public string IconUrl => null;
 		public string IconClass => "ui-icons__common-bag";
 		public Action OnTap => OnBackpackTap;
-		public string Title => LocalizationService.GetString("UI_COMMON_BACKPACK");
+		public string Title => Localization.GetString("UI_COMMON_BACKPACK");
 		public bool ShowAlert => false;
 		public uint UpdateInterval => 0;
 		public Action UpdateTick => null;
@@ -35,7 +35,7 @@ namespace Highrise.UI
 		private void OnBackpackTap() => UIModal.New<UIModalBackpack>()
 			.Anchor(RectTransformExtensions.AnchorFullScreen)
 			.Drawer()
-			.Desktop(Model.BackpackCategory.EMOTES)
+			.Desktop(Highrise.Backpack.Model.BackpackCategory.EMOTES)
 			.Show();
 	}
 }

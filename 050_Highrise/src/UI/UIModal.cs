@@ -79,6 +79,18 @@ namespace Highrise.UI
 		public static UIModal Instantiate() => new UIModal();
 
 		/// <summary>
+		/// A new TView opened in a modal over the UI (Open), hidden until its Show; the calls
+		/// between (UIModalExtensions.Anchor, Drawer) place it.
+		/// </summary>
+		public static TView New<TView>() where TView : UIView, new()
+		{
+			var content = UIView.Instantiate<TView>();
+			content.Hide();
+			Open(content, null, false);
+			return content;
+		}
+
+		/// <summary>
 		/// Shows the modal with top over the bubble and the text under them; a tap on top closes it
 		/// when closeOnPressTop.
 		/// </summary>
