@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Highrise.Lua;
 using Highrise.UI;
+using LuaValue = System.Object;
 
 namespace Highrise.Builder
 {
@@ -50,7 +51,7 @@ namespace Highrise.Builder
 
             _count++;
 
-            OnReloadData();
+            ReloadData();
         }
 
         /// <summary>
@@ -66,7 +67,7 @@ namespace Highrise.Builder
                 _count++;
             }
 
-            OnReloadData();
+            ReloadData();
         }
 
         /// <summary>
@@ -158,7 +159,7 @@ namespace Highrise.Builder
 
             // Nested expansions pass notify=false so the view reloads only once, after the whole
             // subtree is in.
-            if (notify) OnReloadData();
+            if (notify) ReloadData();
         }
 
         /// <summary>
@@ -203,7 +204,7 @@ namespace Highrise.Builder
             _items[index].IsExpanded = false;
             _items[index].Children = null;
 
-            if (notify) OnReloadData();
+            if (notify) ReloadData();
         }
 
         /// <summary>
@@ -251,7 +252,7 @@ namespace Highrise.Builder
                 for (var i = 0; i < ti.Children.Count; i++)
                 {
                     var childIndex = index + 1 + i;
-                    var cell = NativeView.GetCellAtIndex(childIndex);
+                    var cell = Cells.GetCellAtIndex(childIndex);
 
                     if (cell == null) // Cell is not bound
                         break;
@@ -264,7 +265,7 @@ namespace Highrise.Builder
             }
             else
             {
-                var cell = NativeView.GetCellAtIndex(index);
+                var cell = Cells.GetCellAtIndex(index);
 
                 if (cell != null)
                     cell.PrepareForReuse(index, this, new Dictionary<string, LuaValue>
