@@ -471,6 +471,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsABotWhispersFieldsThroughTheNamespaceTableItsGlueRegistersInAMethodScope()
+		{
+			(double result, string error) = Run(@"
+				return (ev.message == 'hello' and 1 or 0) + (ev.userId == 'u1' and 10 or 0) + (ev.targetBotId == 'bot' and 100 or 0) + (Highrise.Client.BotWhisper == BotWhisper and 1000 or 0)
+			", new Highrise.Client.BotWhisper("u1", "hello", "bot"));
+			Assert.Null(error);
+			// Its three fields read through their getters, and its type stands at Highrise.Client.BotWhisper.
+			Assert.Equal(1111, result);
+		}
+
+		[Fact]
+		public void ChunkReadsBoolChangeAndBlurEventsFieldsThroughTheirMethodScopeGlue()
+		{
+			var change = new Highrise.Lua.Glue.BoolChangeEvent().Init(UnityEngine.UIElements.ChangeEvent<bool>.GetPooled(false, true));
+			var blur = UnityEngine.UIElements.BlurEvent.GetPooled(null, new UnityEngine.UIElements.Button(), UnityEngine.UIElements.FocusChangeDirection.unspecified, null);
+			(double result, string error) = Run(@"
+				local blurred = ev2.relatedTarget ~= nil and ev2.eventTypeId ~= ev.eventTypeId
+				local agency = com.pz.highrise.agency
+				return (ev.newValue == true and 1 or 0) + (ev.previousValue == false and 10 or 0) + (blurred and 100 or 0) + (agency.BoolChangeEvent == BoolChangeEvent and agency.BlurEvent == BlurEvent and 1000 or 0)
+			", change, 0, blur);
+			Assert.Null(error);
+			Assert.Equal(1111, result);
+			// A blur with no related target raises rather than reading nil, as its glue says.
+			(_, error) = Run("return ev.relatedTarget", UnityEngine.UIElements.BlurEvent.GetPooled(null, null, UnityEngine.UIElements.FocusChangeDirection.unspecified, null));
+			Assert.Contains("returned unsupported null value", error);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -10,7 +10,7 @@ namespace Highrise.Lua
 	public static partial class LuaInterop
 	{
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
-		private static extern unsafe int luaL_ref(State* L, int t);
+		public static extern unsafe int luaL_ref(State* L, int t);
 
 		public partial struct State
 		{

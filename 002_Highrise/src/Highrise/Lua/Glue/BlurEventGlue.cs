@@ -9,7 +9,7 @@ using Debug = UnityEngine.Debug;
 // ReSharper disable once CheckNamespace
 namespace Highrise.Lua.Glue {
     // class BlurEvent
-    static internal class BlurEventGlue {
+    internal class BlurEventGlue {
         // type name
         public const string LuaName = "BlurEvent";
 
@@ -35,7 +35,7 @@ namespace Highrise.Lua.Glue {
                 }
 
                 // param checks for 'self'
-                if (!UserData<com.pz.highrise.agency.BlurEvent>.Get<BlurEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
+                if (!UserData<UnityEngine.UIElements.BlurEvent>.Get<BlurEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
                     break;
                 }
 
@@ -63,7 +63,7 @@ namespace Highrise.Lua.Glue {
                 }
 
                 // param checks for 'self'
-                if (!UserData<com.pz.highrise.agency.BlurEvent>.Get<BlurEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
+                if (!UserData<UnityEngine.UIElements.BlurEvent>.Get<BlurEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
                     break;
                 }
 
@@ -87,17 +87,17 @@ namespace Highrise.Lua.Glue {
         // register type 'BlurEvent'
         unsafe public static void RegisterType(State* state) {
             // open methods
-            var openResult = Interop.OpenUserDataMethodScope<com.pz.highrise.agency.BlurEvent, BlurEventGlue>(state);
+            var openResult = Interop.OpenUserDataMethodScope<UnityEngine.UIElements.BlurEvent, BlurEventGlue>(state);
             // Everything registered below depends on the method scope having opened successfully.
             Assert.AreEqual((int)LuaError.Ok, openResult);
 
             // instance fields
-            UserData<com.pz.highrise.agency.BlurEvent>.AddFieldProperty(state, "eventTypeId", get_eventTypeId, null);
+            UserData<UnityEngine.UIElements.BlurEvent>.AddFieldProperty(state, "eventTypeId", get_eventTypeId, null);
             // Each property passes null as its setter, so only a getter is registered.
-            UserData<com.pz.highrise.agency.BlurEvent>.AddFieldProperty(state, "relatedTarget", get_relatedTarget, null);
+            UserData<UnityEngine.UIElements.BlurEvent>.AddFieldProperty(state, "relatedTarget", get_relatedTarget, null);
 
             // instance methods
-            Interop.RegisterMetaMethod__tostring<com.pz.highrise.agency.BlurEvent, BlurEventGlue>(state, &Instance___tostring);
+            Interop.RegisterMetaMethod__tostring<UnityEngine.UIElements.BlurEvent, BlurEventGlue>(state, &Instance___tostring);
 
             // namespace
             var globalTable = state->globalTableValue;
@@ -109,7 +109,7 @@ namespace Highrise.Lua.Glue {
             namespaceTable = Interop.GetOrCreateNamespaceTable(state, namespaceTable, "agency")->tableValue;
 
             // set type to global
-            *Interop.TableAddKVPtr(state, namespaceTable, LuaName) = *Interop.MakeUserDataTypePtr(state, typeof(com.pz.highrise.agency.BlurEvent));
+            *Interop.TableAddKVPtr(state, namespaceTable, LuaName) = *Interop.MakeUserDataTypePtr(state, typeof(UnityEngine.UIElements.BlurEvent));
 
             // close methods
             Interop.CloseMethodScope(state);

@@ -9,7 +9,7 @@ using Debug = UnityEngine.Debug;
 // ReSharper disable once CheckNamespace
 namespace Highrise.Lua.Glue {
     // class BoolChangeEvent
-    static internal class BoolChangeEventGlue {
+    internal class BoolChangeEventGlue {
         // type name
         public const string LuaName = "BoolChangeEvent";
 
@@ -35,7 +35,7 @@ namespace Highrise.Lua.Glue {
                 }
 
                 // param checks for 'self'
-                if (!UserData<com.pz.highrise.agency.BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
+                if (!UserData<BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
                     break;
                 }
 
@@ -63,7 +63,7 @@ namespace Highrise.Lua.Glue {
                 }
 
                 // param checks for 'self'
-                if (!UserData<com.pz.highrise.agency.BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
+                if (!UserData<BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
                     break;
                 }
 
@@ -90,7 +90,7 @@ namespace Highrise.Lua.Glue {
                 }
 
                 // param checks for 'self'
-                if (!UserData<com.pz.highrise.agency.BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
+                if (!UserData<BoolChangeEvent>.Get<BoolChangeEventGlue>(Interop.ArgsPointerAdd(__ptr, -1), out var self)) {
                     break;
                 }
 
@@ -109,18 +109,18 @@ namespace Highrise.Lua.Glue {
         // register type 'BoolChangeEvent'
         unsafe public static void RegisterType(State* state) {
             // open methods
-            var openResult = Interop.OpenUserDataMethodScope<com.pz.highrise.agency.BoolChangeEvent, BoolChangeEventGlue>(state);
+            var openResult = Interop.OpenUserDataMethodScope<BoolChangeEvent, BoolChangeEventGlue>(state);
             // The properties and metamethod below are registered inside this opened scope.
             Assert.AreEqual((int)LuaError.Ok, openResult);
 
             // instance fields
-            UserData<com.pz.highrise.agency.BoolChangeEvent>.AddFieldProperty(state, "eventTypeId", get_eventTypeId, null);
+            UserData<BoolChangeEvent>.AddFieldProperty(state, "eventTypeId", get_eventTypeId, null);
             // Both values are exposed with a getter only; null is passed as the setter.
-            UserData<com.pz.highrise.agency.BoolChangeEvent>.AddFieldProperty(state, "newValue", get_newValue, null);
-            UserData<com.pz.highrise.agency.BoolChangeEvent>.AddFieldProperty(state, "previousValue", get_previousValue, null);
+            UserData<BoolChangeEvent>.AddFieldProperty(state, "newValue", get_newValue, null);
+            UserData<BoolChangeEvent>.AddFieldProperty(state, "previousValue", get_previousValue, null);
 
             // instance methods
-            Interop.RegisterMetaMethod__tostring<com.pz.highrise.agency.BoolChangeEvent, BoolChangeEventGlue>(state, &Instance___tostring);
+            Interop.RegisterMetaMethod__tostring<BoolChangeEvent, BoolChangeEventGlue>(state, &Instance___tostring);
 
             // namespace
             var globalTable = state->globalTableValue;
@@ -132,7 +132,7 @@ namespace Highrise.Lua.Glue {
             namespaceTable = Interop.GetOrCreateNamespaceTable(state, namespaceTable, "agency")->tableValue;
 
             // set type to global
-            *Interop.TableAddKVPtr(state, namespaceTable, LuaName) = *Interop.MakeUserDataTypePtr(state, typeof(com.pz.highrise.agency.BoolChangeEvent));
+            *Interop.TableAddKVPtr(state, namespaceTable, LuaName) = *Interop.MakeUserDataTypePtr(state, typeof(BoolChangeEvent));
 
             // close methods
             Interop.CloseMethodScope(state);

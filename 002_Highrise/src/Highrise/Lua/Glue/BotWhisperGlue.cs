@@ -9,7 +9,7 @@ using Debug = UnityEngine.Debug;
 // ReSharper disable once CheckNamespace
 namespace Highrise.Lua.Glue {
     // class BotWhisper
-    static internal class BotWhisperGlue {
+    internal class BotWhisperGlue {
         // type name
         public const string LuaName = "BotWhisper";
 
@@ -41,7 +41,7 @@ namespace Highrise.Lua.Glue {
 
                 // not an extension
                 // call actual method
-                var result = self.message;
+                var result = self.Message;
                 // A null message throws rather than reaching the script as nil.
                 if (result == null) {
                     throw new Exception("'BotWhisperGlue.get_message' returned unsupported null value");
@@ -73,7 +73,7 @@ namespace Highrise.Lua.Glue {
 
                 // not an extension
                 // call actual method
-                var result = self.targetBotId;
+                var result = self.TargetBotId;
                 // A null target bot id throws rather than being pushed as nil.
                 if (result == null) {
                     throw new Exception("'BotWhisperGlue.get_targetBotId' returned unsupported null value");
@@ -104,7 +104,7 @@ namespace Highrise.Lua.Glue {
 
                 // not an extension
                 // call actual method
-                var result = self.userId;
+                var result = self.UserId;
                 // A null user id throws rather than being pushed as nil.
                 if (result == null) {
                     throw new Exception("'BotWhisperGlue.get_userId' returned unsupported null value");
