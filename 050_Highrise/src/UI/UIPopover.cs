@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIPopover : UIView
+    public partial class UIPopover : UIView
     {
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIPopover, VisualElement.UxmlTraits> { }
