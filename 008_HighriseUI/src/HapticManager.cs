@@ -11,6 +11,9 @@ namespace Highrise.UI
         /// <summary>A heavy impact.</summary>
         public static void Heavy() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactHeavy);
 
+        /// <summary>A medium impact.</summary>
+        public static void MediumImpact() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactMedium);
+
         /// <summary>
         /// The short selection tick felt while scrolling through choices; returns whether it played
         /// (haptics on).

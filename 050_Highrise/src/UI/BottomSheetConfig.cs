@@ -1,6 +1,6 @@
 namespace Highrise.UI
 {
-    public struct BottomSheetConfig
+    public partial struct BottomSheetConfig
     {
         public BottomSheetStyle Style;
         public bool IsFullScreen;

@@ -260,6 +260,9 @@ namespace Highrise.UI
 
         public UIBottomDrawer()
         {
+            OnTranslationChange += _ => UpdateDragToDismiss();
+            OnStateChange += _ => UpdateDragToDismiss();
+            RegisterCallback<GeometryChangedEvent>(_ => ApplyCollapsedOffsetPercent());
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Highrise.UI
     /// Wraps a view in a draggable drawer. Behaviour and height come from BottomSheetConfig, and
     /// the sheet is built only through From.
     /// </summary>
-    public class UIBottomSheet : UIView
+    public partial class UIBottomSheet : UIView
     {
         private const string UssFullScreen = "full-screen";
         private const string UssHalfExpandable = "half-expandable";
@@ -159,14 +159,14 @@ namespace Highrise.UI
             // 100% in FullScreen mode and 90% in every other mode.
             if (_config.MatchContent)
             {
-                _drawer.ContentContainer.style.height = StyleKeyword.Null;
+                _drawer.Content.style.height = StyleKeyword.Null;
             }
             else
             {
                 if(_config.HeightMode == BottomSheetConfig.HeightModeType.FullScreen)
-                    _drawer.ContentContainer.style.height = UIRect.Percent(100);
+                    _drawer.Content.style.height = UIRect.Percent(100);
                 else 
-                    _drawer.ContentContainer.style.height = UIRect.Percent(90);
+                    _drawer.Content.style.height = UIRect.Percent(90);
             }
 
             switch (_config.BehaviorType)
@@ -249,8 +249,8 @@ namespace Highrise.UI
             Root.styleSheets.Add(UIApplication.Instance.UiStyle);
             RootUssClasses.Add("event-blocker");
             schedule.Execute(OnDisplayBegin);
-            _drawer.Collapsing += OnCollapse;
-            _drawer.TranslationChanged += OnTranslationChange;
+            _drawer.OnCollapse += OnCollapse;
+            _drawer.OnTranslationChange += OnTranslationChange;
             _drawer.DragToDismissBegan += DragToDismissBegan;
             _drawer.DragToDismissCancelled += DragToDismissCancelled;
 
@@ -322,11 +322,11 @@ namespace Highrise.UI
         {
             // A haptic pulse fires on every distinct translation step while a drag-to-dismiss is
             // in progress.
-            if (_config.BehaviorType == BottomSheetConfig.BehaviorModeType.DragToDismiss &&  _drawer.DragToDismissStatus == BottomDrawer.DragToDismissStatusType.InProgress)
+            if (_config.BehaviorType == BottomSheetConfig.BehaviorModeType.DragToDismiss &&  _drawer.DragToDismissStatus == UIBottomDrawer.DragToDismissStatusType.InProgress)
             {
                 if (!Mathf.Approximately(translation, _lastTranslation))
                 {
-                    HapticsProvider.MediumImpact();
+                    HapticManager.MediumImpact();
                     _lastTranslation = translation;
                 }
             }
@@ -376,8 +376,8 @@ namespace Highrise.UI
             _fadeOutTween?.Kill();
             UIWalletPopup.TryCollapseHeader();
             
-            _drawer.Collapsing -= OnCollapse;
-            _drawer.TranslationChanged -= OnTranslationChange;
+            _drawer.OnCollapse -= OnCollapse;
+            _drawer.OnTranslationChange -= OnTranslationChange;
             _drawer.DragToDismissBegan -= DragToDismissBegan;
             _drawer.DragToDismissCancelled -= DragToDismissCancelled;
             if (_pullTab is PullTab pullTabDelegate)

@@ -338,9 +338,9 @@ namespace Highrise.UI
                             new TweenBuilder().Add(
                                     _animatedContent.CreateEaseOutMoveToTween(
                                         new Vector3(0, 0, 0),
-                                        duration: 0.15f,
+                                        duration: AnimationDuration,
                                         onComplete: Dismiss).SetCurve(BuiltInCurves.OutCubic))
-                                .Add(_animatedContent.CreateEaseOutVisibilityTween(false, 0.15f).SetCurve(BuiltInCurves.OutCubic))
+                                .Add(_animatedContent.CreateEaseOutVisibilityTween(false, AnimationDuration).SetCurve(BuiltInCurves.OutCubic))
                                 .Build();
                             break;
                     }

@@ -5,7 +5,7 @@ namespace Highrise.UI
     /// <summary>
     /// Style lengths for element sizes and offsets set in code.
     /// </summary>
-    public static class UIRect
+    public static partial class UIRect
     {
         public static StyleLength Pixels(float value)
         {
