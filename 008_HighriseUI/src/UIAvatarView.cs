@@ -323,6 +323,9 @@ namespace Highrise.UI
 		{
 			
 		}
+
+		/// <summary>Whether the local avatar is free to start a blocking activity (no room counts as free).</summary>
+		public static bool SafeCanPerformBlockingActivity() => Highrise.VirtualWorld.RoomController.Instance?.LocalAvatar?.IsBusy != true;
 	}
 
 	public static partial class UIConstants

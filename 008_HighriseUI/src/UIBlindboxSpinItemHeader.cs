@@ -54,7 +54,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             base.OnDispose();
-            ClientManager.Instance.Gacha.OnGachaUpdated -= OnGachaUpdated;
+            Peltabex.Signal.Unsubscribe<GachaUpdated>(OnGachaUpdated);
             _scheduler?.Pause();
             _scheduler = null;
             _rewardCells.SetUp(CreateCell, BindReward);
@@ -70,7 +70,7 @@ namespace Highrise.UI
         /// </summary>
         public void SetUp(ItemInfoConfiguration configuration)
         {
-            Gacha gacha = configuration.Gacha;
+            Gacha gacha = configuration.BlindBoxSpinConfiguration?.Gacha;
             SetUp(gacha);
         }
         
@@ -96,8 +96,8 @@ namespace Highrise.UI
             SetUpOpenBlindboxAction();
             SetUpInfo();
             SetUpRewards();
-            ClientManager.Instance.Gacha.OnGachaUpdated -= OnGachaUpdated;
-            ClientManager.Instance.Gacha.OnGachaUpdated += OnGachaUpdated;
+            Peltabex.Signal.Unsubscribe<GachaUpdated>(OnGachaUpdated);
+            Peltabex.Signal.Subscribe<GachaUpdated>(OnGachaUpdated);
             SetUpScheduler();
             // The banner tag is updated last, after SetBannerImage has set the image in
             // SetUpImage.
@@ -107,10 +107,10 @@ namespace Highrise.UI
         private void SetUpImage()
         {
             _bannerImage.SetBannerImage(_gacha);
-            _nameLabel.text = _gacha.nameLocalized;
+            _nameLabel.text = _gacha.Name;
             _wishButton.SetUp(_gacha);
             _wishButton.SetData(_action);
-            _wishButton.allowWish = ClientManager.Instance.Gacha.AllowsWishItem(_gacha);
+            _wishButton.allowWish = _gacha.WishEnabled;
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Highrise.UI
 
         private void SetUpInfo()
         {
-            _infoButton.SetVisible(ClientManager.Instance.Gacha.AllowMoreInfo(_gacha));
+            _infoButton.SetVisible(ShopManager.Instance.AllowMoreInfo(_gacha));
         }
 
         private UIItemCardRecyclable CreateCell(int index)
@@ -152,16 +152,16 @@ namespace Highrise.UI
             _seeAllButton.clicked += OnSeeAllButtonPressed;
             _rewardCells.SetUp(CreateCell, BindReward);
 
-            if (_gacha.filterKey.IsNotNullOrEmpty())
+            if (_gacha.filterKey.HasValue())
             {
-                _rewardCells.SetItemCount(_gacha.allRewards.Count);
+                _rewardCells.RecycleCells(_gacha.allRewards.Count);
             }
             else
             {
-                var rewardLength = _gacha.Rewards.Count;
+                var rewardLength = _gacha.Rewards.Length;
                 // When rewards are not filtered by key, one cell is added beyond the rewards.
                 // Three rewards give four cells, and none give zero.
-                _rewardCells.SetItemCount(rewardLength > 0 ? rewardLength + 1 : rewardLength);
+                _rewardCells.RecycleCells(rewardLength > 0 ? rewardLength + 1 : rewardLength);
             }
         }
 
@@ -172,7 +172,7 @@ namespace Highrise.UI
             // Keeps an action given by the caller and falls back to ShowItems only when none was
             // passed.
             _action = _action ?? BlindboxSpinHeaderAction.ShowItems;
-            _openBlindboxLabel.text = LocalizationManager.GetText(_gacha.blindboxSpinAction.ToString());
+            _openBlindboxLabel.text = Highrise.Localization.LocalizationManager.GetText(_gacha.blindboxSpinAction.ToString());
             UpdateOpenButtonState();
         }
 
@@ -192,17 +192,17 @@ namespace Highrise.UI
                 return;
             }
 
-            _loadSwapRaritiesContext = CreateAsyncContextWithErrorHandling();
+            _loadSwapRaritiesContext = this.CreateContext();
             _loadSwapRaritiesContext.ShowLoadingScreen();
             LoadSwapRaritiesAsync(_loadSwapRaritiesContext);
         }
 
         private async Task LoadSwapRaritiesAsync(AsyncContext ctx)
         {
-            var rarityOptions = await ClientManager.Instance.Blindbox.GetSwapRaritiesAsync(ctx, _swapRewardsId);
+            var rarityOptions = await ShopManager.Instance.GetSwappableRarities(ctx, _gacha);
             // OnDispose cancels the context. Checking here stops a disposed header from writing
             // into _gacha or its elements.
-            if (ctx.IsCancelled())
+            if (ctx.IsCancelled)
             {
                 return;
             }
@@ -221,20 +221,20 @@ namespace Highrise.UI
             // A null reward opens the wish sheet for the Special rarity instead of an item card.
             if (reward == null)
             {
-                UIScreenStack.current.OpenSheet(UIBlindboxSpinWishSheet.UxmlPath, new UIBlindboxSpinWishSheet.Arguments
+                UIBlindboxSpinWishSheet.Open(new UIBlindboxSpinWishSheet.Arguments
                 {
                     RarityType = BlindboxSpinWishBottomSheetRarityType.Special,
                     Gacha = _gacha,
                 });
                 return;
             }
-            var nextState = ClientManager.Instance.UI.GetNextScreenStackStateWithBlindboxLearnMoreItemCardViewOpen(_gacha.gameItemId, reward.GameItemId);
+            var nextState = UIManager.Instance.GetNextScreenStackStateWithBlindboxLearnMoreItemCardViewOpen(_gacha.Id, reward.GameItemId);
             var args = new UIItemInfoCardView.Arguments
             {
-                ItemCard = new ItemCardModel(GachaReward.GenerateFakeGachaRewardIfNeeded(reward.inventoryItem, _gacha)),
+                ItemCard = new ItemCardModel(GachaReward.GenerateFakeGachaRewardIfNeeded(reward.Item, _gacha)),
                 BlindboxSpinHeaderAction = _gacha.blindboxSpinAction
             };
-            ClientManager.Instance.UI.OpenItemCardView(nextState.screenArgs, args);
+            UIManager.Instance.OpenItemCardView(nextState.screenArgs, args);
         }
 
         private void OnSchedulerTick()
@@ -259,17 +259,17 @@ namespace Highrise.UI
             }
             if (_gacha.deadlineSec > 0 && !_gacha.holdsPreferedItem)
             {
-                _timeLeftLabel.SetText(ClientBank.GetFormattedTimeLeft(_gacha.deadlineSec, false, false, false, false, true));
+                _timeLeftLabel.SetText(LocalizedValueUtility.TimeLeft((int)_gacha.deadlineSec));
             }
             else if (_gacha.redeemableInStartSec != null)
             {
-                _timeLeftLabel.SetText(ClientBank.GetFormattedQuickDate(_gacha.redeemableInStartSec.GetValueOrDefault()));
+                _timeLeftLabel.SetText(LocalizedValueUtility.TimeSpan(_gacha.redeemableInStartSec.GetValueOrDefault()));
             }
         }
 
         private void UpdateOpenButtonState()
         {
-            var allowOpen = _gacha.CanRedeem() && ClientManager.Instance.Gacha.AllowsOpen(_gacha);
+            var allowOpen = _gacha.CanRedeem() && ShopManager.Instance.AllowsOpen(_gacha);
             // When opening is blocked, the label shows the redeem condition. Only
             // SetUpOpenBlindboxAction puts the action text back.
             if (!allowOpen)
@@ -298,11 +298,10 @@ namespace Highrise.UI
         {
             if (sheet)
             {
-                UIScreenStack.current.OpenSheet(view);
+                UIPopup.Open(view);
                 return;
             }
-            var state = ClientManager.Instance.UI.GetNextScreenStackState(view.GetType());
-            state.Push();
+            UIManager.PushView(view);
         }
 
         private void OnOpenBlindBoxPressed()
@@ -310,7 +309,7 @@ namespace Highrise.UI
             // An allowed redeem count of zero opens the spinner directly.
             if (_gacha.allowedRedeemCount == 0)
             {
-                ClientManager.Instance.UI.OpenSpinnerView(_gacha, true);
+                UIManager.Instance.OpenSpinnerView(_gacha, true);
             }
             else if (CharacterExtensions.SafeCanPerformBlockingActivity())
             {
@@ -326,7 +325,7 @@ namespace Highrise.UI
         {
             // The update is ignored while detached, before a gacha is set, or when it concerns a
             // different gacha.
-            if (!isAttached || _gacha == null || signal.Gacha.Id != _gacha.Id)
+            if (panel == null || _gacha == null || signal.Gacha.Id != _gacha.Id)
             {
                 return;
             }

@@ -67,4 +67,14 @@ public class UIGachaWishButton : UIView
     [Bind] private UIImage _wishRewardImage;
     
     private Gacha _gacha;
+
+    /// <summary>Whether the button shows: a gacha without wishes hides it.</summary>
+    public bool allowWish
+    {
+        get => style.display != DisplayStyle.None;
+        set => style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+    }
+
+    /// <summary>Takes the header's action: the wish can't be picked while the action is not available yet.</summary>
+    public void SetData(BlindboxSpinHeaderAction? action) => SetEnabled(!(action?.AvailableAtUtc > System.DateTime.UtcNow));
 }

@@ -974,6 +974,12 @@ namespace Highrise.Shop
             return new GachaProbabilitiesResponse(response);
         }
 
+        /// <summary>Whether a gacha has more to tell than its header shows (a description).</summary>
+        public bool AllowMoreInfo(Gacha gacha) => !string.IsNullOrEmpty(gacha?.Description);
+
+        /// <summary>Whether a gacha opens as a box (a blind box gacha).</summary>
+        public bool AllowsOpen(Gacha gacha) => gacha?.Blindbox != null;
+
         public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
         {
             GachaSwapRewards swapRewards = await GetGachaSwapRewardsAsync(ctx, gacha.SwapRewardsId);

@@ -10,6 +10,20 @@ namespace Highrise.UI
         /// <summary>Binds a row's cell to its row, for the cells that RecycleCells builds.</summary>
         public Action<UIView, int> InitCell { get; set; }
 
+        /// <summary>Takes the cells' maker and binder (see CreateCell and InitCell).</summary>
+        public void SetUp(Func<int, UIView> createCell, Action<UIView, int> initCell)
+        {
+            CreateCell = createCell;
+            InitCell = initCell;
+        }
+
+        /// <summary>The direction the cells run in (a row or a column).</summary>
+        public UnityEngine.UIElements.FlexDirection flexDirection
+        {
+            get => contentContainer.resolvedStyle.flexDirection;
+            set => contentContainer.style.flexDirection = value;
+        }
+
         /// <summary>
         /// Builds count cells again through CreateCell and InitCell: the cells take a provider that
         /// calls them, unless they have one already.

@@ -39,6 +39,9 @@ namespace Highrise.UI
         /// In UTC; compare only against UTC times.
         /// </summary>
         public DateTime AvailableAtUtc;
+
+        /// <summary>The header's own action: no handler, available at once; the header shows the box's items.</summary>
+        public static BlindboxSpinHeaderAction ShowItems => new BlindboxSpinHeaderAction { AvailableAtUtc = DateTime.MinValue };
     }
 
     public struct BlindboxGachaVideoWatched
