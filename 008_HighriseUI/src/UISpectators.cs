@@ -1,7 +1,7 @@
 using Highrise.Client;
 using UnityEngine;
 using UnityEngine.UIElements;
-using GameResources = Highrise.Localization.Generated.Resources;
+using GameResources = Highrise.Client.Localization.Generated.Resources;
 using static Highrise.UI.UICollection;
 
 namespace Highrise.UI
@@ -27,12 +27,12 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
-            _drawer = Find<UIBottomDrawer>();
+            _drawer = this.Q<UIBottomDrawer>();
             HideHeader();
             HideNavigation();
             // Drawer movement changes how much of the list is exposed, so padding is recomputed on
             // every translation change; the handler is removed in OnDispose.
-            _drawer.OnTranslationYChanged += OnDrawerTranslationChange;
+            _drawer.OnTranslationChange += OnDrawerTranslationChange;
         }
 
         protected override void OnGeometryChanged(GeometryChangedEvent evt)
@@ -46,7 +46,7 @@ namespace Highrise.UI
             base.OnDisplayBegin();
             // Asks for fresh counts on each display; the handler is bound right after and unbound
             // in OnDisplayEnd, so signals only update a visible view.
-            Emit(new Signals.RoomCountsChangesRequest());
+            Signal.Send(new Signals.RoomCountsChangesRequest());
             Signal.Bind<Signals.RoomCountsChanged>(OnRoomCountsChanged);
         }
 
@@ -100,7 +100,7 @@ namespace Highrise.UI
             base.OnDispose();
             if (_drawer != null)
             {
-                _drawer.OnTranslationYChanged -= OnDrawerTranslationChange;
+                _drawer.OnTranslationChange -= OnDrawerTranslationChange;
                 _drawer = null;
             }
         }

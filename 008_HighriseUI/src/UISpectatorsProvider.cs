@@ -1,8 +1,13 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Codec;
+using Highrise.VirtualWorld;
+using Highrise.Utilities;
 using UnityEngine;
+using UnityEngine.Pool;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -11,7 +16,7 @@ namespace Highrise.UI
     /// Pages spectators from the REST service for one room; for the room the local user is in, the
     /// local user is always placed first.
     /// </summary>
-    public class UISpectatorsProvider : UICollectionAsyncProvider<User>
+    public partial class UISpectatorsProvider : UICollectionAsyncProvider<User>
     {
         private readonly string _roomId;
 
@@ -22,8 +27,8 @@ namespace Highrise.UI
 
         public override async Task<PrefetchResult<User>?> FetchPageAsync(int pageIndex, User lastKnownItem)
         {
-            var response = await Client.Service.Rest.GetSpectatorsList(_roomId, pageIndex).AsTask();
-            var spectators = response?.Spectators;
+            var response = await RoomManager2D.Instance.GetSpectatorsListAsync(AsyncContext.Create(), _roomId, pageIndex);
+            var spectators = response?.Spectators?.ToList();
             if (spectators.IsNullOrEmpty())
             {
                 // With no spectators returned, a room the local user is not in yields null, while
@@ -32,7 +37,7 @@ namespace Highrise.UI
                     ? null
                     : new PrefetchResult<User>()
                     {
-                        Items = new User[] { Client.World.LocalUser },
+                        Items = new List<User> { Client.World.LocalUser },
                     };
             }
             
@@ -41,7 +46,7 @@ namespace Highrise.UI
             if (spectators.Count < Common.PageSize)
                 ChangePaginationPossibility(UICollection.PaginationDirection.Bottom, false);
 
-            using var list = ListPool<User>.Get();
+            using var pooled = ListPool<User>.Get(out var list);
             // The local user is prepended only on page 0, so it appears once, at index 0.
             if (pageIndex == 0 && _roomId == Client.World.Location.RoomId)
                 list.Add(Client.World.LocalUser);
@@ -57,7 +62,7 @@ namespace Highrise.UI
 
             return new PrefetchResult<User>()
             {
-                Items = list.ToArray(),
+                Items = list.ToList(),
             };
         }
 

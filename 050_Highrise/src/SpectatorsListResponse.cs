@@ -27,6 +27,14 @@ namespace Highrise
 
     public SpectatorsListResponse(GetSpectatorListResponse fbs)
     {
+      var spectators = new List<User>(fbs.SpectatorsLength);
+      for (var i = 0; i < fbs.SpectatorsLength; i++)
+      {
+        if (fbs.Spectators(i) is { } spectator)
+          spectators.Add(new User(spectator));
+      }
+      _spectators = spectators;
+      _hasMore = fbs.HasMore;
     }
   }
 }

@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// A menu of actions, added item by item and shown as a generic menu with a button an item.
     /// </summary>
-    public class UIMenu
+    public partial class UIMenu
     {
         public struct MenuConfig
         {

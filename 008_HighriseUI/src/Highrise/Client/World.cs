@@ -8,6 +8,12 @@ namespace Highrise.Client
         /// <summary>Textures made for the interface, kept by their source.</summary>
         public static TextureManager TextureManager { get; } = new TextureManager();
 
+        /// <summary>The room the local user is in; null outside a room.</summary>
+        public static RoomInfo Location => Highrise.VirtualWorld.Room.Current?.Info;
+
+        /// <summary>The signed-in user.</summary>
+        public static Highrise.User LocalUser => Highrise.User.Local;
+
         /// <summary>Whether the local user owns the room they are in.</summary>
         public static bool IsLocalUserRoomOwner =>
             Highrise.User.Local != null && Highrise.VirtualWorld.Room.Current?.Info?.Owner?.Id == Highrise.User.Local.Id;

@@ -10,6 +10,7 @@ namespace Highrise.Client.Localization.Generated
         public static class ChatLocale
         {
             public const string chat_max_visitors_description = nameof(chat_max_visitors_description);
+            public const string chat_room_spectators_count = nameof(chat_room_spectators_count);
         }
     }
 }
