@@ -25,7 +25,7 @@ namespace Highrise.UI
         public const string UssTabbedShop = "tabbed-shop";
         public const string UssTabbedShopSinglePage = "tabbed-shop--single-page";
 
-        private UnseenIndicators _unseenIndicators;
+        private UnseenIndicators? _unseenIndicators;
         private ShopPage _shopPage;
         private TabbedShopTab[] _tabs;
         private List<UITabPageTitleView> _tabViews;
@@ -55,7 +55,7 @@ namespace Highrise.UI
         {
             if (_unseenIndicators != null)
             {
-                _unseenIndicators.Dispose();
+                _unseenIndicators.Value.Dispose();
                 _unseenIndicators = null;
             }
             base.OnDispose();
@@ -74,7 +74,7 @@ namespace Highrise.UI
         {
             // The back button appears only when something sits below this screen on the navigation
             // stack. A null controller hides it.
-            _wallet.DisplayBackButton(NavController?.Stack.Count > 1);
+            _wallet.DisplayBackButton(Controller?.Stack.Count > 1);
         }
 
         private void ReloadData()
@@ -89,7 +89,7 @@ namespace Highrise.UI
                 // is built, because the badges are indexed by the same tab order.
                 await Task.WhenAll(unseenIndicatorsTask, shopPageTask);
 
-                ViewLifetime.Add(Game.Subscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated));
+                Subscribe<UnseenIndicatorsUpdated>(OnUnseenIndicatorsUpdated);
 
                 _unseenIndicators = unseenIndicatorsTask.Result;
 
@@ -117,13 +117,13 @@ namespace Highrise.UI
 
         private IEnumerable<TabbedShopTab> ShopTabs()
         {
-            for (int index = 0, len = _shopPage.Tabs.Length; index < len; ++index)
+            for (int index = 0, len = _shopPage.ItemTabs.Length; index < len; ++index)
             {
-                var tab = _shopPage.Tabs[index];
+                var tab = _shopPage.ItemTabs[index];
                 yield return new TabbedShopTab()
                 {
                     ShopPageId = _shopPageId,
-                    TabId = tab.Id,
+                    TabId = tab.TabId,
                     Title = tab.Title,
                     IsFeatured = index == 0
                 };
@@ -215,7 +215,7 @@ namespace Highrise.UI
         {
             // Tabs on the featured page all read the featured page's indicator point. Other tabs
             // use their own tab id.
-            var unseenIndicator = _unseenIndicators.GetPoint(tab.ShopPageId == ShopPageIdentifier.FEATURED ? IndicatorPointIdentifier.SHOP_FEATURED_PAGE_ID : tab.TabId);
+            var unseenIndicator = _unseenIndicators.Value.GetPoint(tab.ShopPageId == ShopPageIdentifier.Featured ? IndicatorPointIdentifier.SHOP_FEATURED_PAGE_ID : tab.TabId);
 
             if (unseenIndicator != null)
             {

@@ -83,5 +83,18 @@ namespace Highrise.UI
             var response = await AsyncContext.Default.Request<GetUnseenIndicatorsResponse>(fbb);
             return new UnseenIndicators(response);
         }
+
+        /// <summary>
+        /// Asks the server for the local user's unseen indicators within context (cancelling it
+        /// drops the answer).
+        /// </summary>
+        public async Task<UnseenIndicators> GetUnseenIndicatorsAsync(AsyncContext context)
+        {
+            var fbb = new FlatBufferBuilder(64);
+            GetUnseenIndicatorsRequest.StartGetUnseenIndicatorsRequest(fbb);
+            fbb.Finish(GetUnseenIndicatorsRequest.EndGetUnseenIndicatorsRequest(fbb).Value);
+            var response = await context.Request<GetUnseenIndicatorsResponse>(fbb);
+            return new UnseenIndicators(response);
+        }
     }
 }

@@ -131,6 +131,9 @@ namespace Highrise.Shop
             return shopPage;
         }
 
+        /// <summary>The store page pageId, as the server has it now.</summary>
+        public Task<ShopPage> GetAsync(ShopPageIdentifier pageId) => GetShopPageAsync(AsyncContext.Default, pageId);
+
         public async Task<Gacha> GetGachaAsync(AsyncContext context, string gachaId)
         {
             var fbb = new FlatBufferBuilder(1024);

@@ -78,6 +78,22 @@ namespace Highrise.Indicators
 		/// <summary>Whether the feature named by key has unseen content; of the features named so, the indicators carry the marketplace's.</summary>
 		public bool HasUnseen(string key) => key == "Marketplace" && UnseenMyMarketplaceListings > 0;
 
+		/// <summary>
+		/// Whether the shop's point id (a shop feature's id, the featured page's) has unseen
+		/// content; null when the indicators carry no such point.
+		/// </summary>
+		public bool? GetPoint(string id) => id switch
+		{
+			IndicatorPointIdentifier.SHOP_FEATURED_PAGE_ID => ShopUnseenContent?.Store,
+			"concepts" => ShopUnseenContent?.Concepts,
+			"sales" => ShopUnseenContent?.Sales,
+			"grabs" => ShopUnseenContent?.Grabs,
+			"collections" => ShopUnseenContent?.Collections,
+			"saves" => ShopUnseenContent?.Saves,
+			"furniture" => ShopUnseenContent?.Furniture,
+			_ => null,
+		};
+
 		/// <summary>A value holds nothing to release.</summary>
 		public void Dispose() { }
 

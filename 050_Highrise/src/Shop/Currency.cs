@@ -11,6 +11,9 @@ namespace Highrise.Shop
 
         public bool IsA<T>() where T : Currency => this is T;
 
+        /// <summary>The currencies every shop's wallet shows: gold and the event's currency.</summary>
+        public static readonly fbs.item.CurrencyType[] GlobalCurrencies = { fbs.item.CurrencyType.Gold, fbs.item.CurrencyType.Event };
+
         public static Currency Of(fbs.item.CurrencyType type)
         {
             Currency currency = type switch

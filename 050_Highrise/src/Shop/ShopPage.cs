@@ -19,6 +19,7 @@ namespace Highrise.Shop
 
         public ShopPageLink[] Links { get; private set; }
         public ShopItemTab[] ItemTabs { get; private set; }
+        public int TabCount => ItemTabs.Length;
         public ShopPageOffer[] Offers { get; private set; }
 
         public ShopPage(GetShopPageResponse fbs, ShopPageIdentifier pageId)

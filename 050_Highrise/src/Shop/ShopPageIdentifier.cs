@@ -47,5 +47,7 @@ namespace Highrise.Shop
 		World,
 		WorldPlaza,
 		Drop,
+		// The shop's featured page, whose tabs all read one unseen point.
+		Featured,
     }
 }

@@ -55,6 +55,7 @@ namespace Highrise.Shop
                 case ShopPageIdentifier.World: return "world";
                 case ShopPageIdentifier.WorldPlaza: return "world_plaza";
                 case ShopPageIdentifier.Drop: return "drop";
+                case ShopPageIdentifier.Featured: return "featured";
                 // Any value not listed above throws, so every new ShopPageIdentifier member needs
                 // its own case added here, or calling this with it fails at runtime instead of
                 // producing a guessed id.

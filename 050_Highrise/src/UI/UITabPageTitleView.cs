@@ -36,6 +36,35 @@ namespace Highrise.UI
         /// <summary>The tab's title, as its title label shows it.</summary>
         public string Title => _titleLabel?.text;
 
+        /// <summary>The element that describes the tab: its title label.</summary>
+        public VisualElement TabDescriptor => _titleLabel;
+
+        public UITabPageTitleView() { }
+
+        /// <summary>A title view made in code: a label showing title.</summary>
+        public UITabPageTitleView(string title)
+        {
+            _titleLabel = new UILabel { text = title };
+            Add(_titleLabel);
+        }
+
+        /// <summary>Shows the icon (a UTab style class) ahead of the title.</summary>
+        public void SetTabIcon(string icon)
+        {
+            var image = new Image();
+            image.AddToClassList(icon);
+            Insert(0, image);
+        }
+
+        /// <summary>Paints the title with the style classes given.</summary>
+        public void SetStyles(params string[] styles)
+        {
+            foreach (var style in styles)
+            {
+                TabDescriptor?.AddToClassList(style);
+            }
+        }
+
         /// <summary>
         /// Creates a UITabPageTitleView instance.
         /// </summary>
