@@ -17,6 +17,19 @@ namespace Highrise.Shop
 
         public GiftPage(GetGiftPageResponse response)
         {
+            Links = new ShopPageLink[response.LinksLength];
+            for (var i = 0; i < Links.Length; i++)
+            {
+                Links[i] = new ShopPageLink(response.Links(i).Value);
+            }
+
+            Items = new ContainerItem[response.ItemsLength];
+            for (var i = 0; i < Items.Length; i++)
+            {
+                Items[i] = new ContainerItem(response.Items(i).Value);
+            }
+
+            HasMore = response.HasMore;
         }
 
         /// <summary>

@@ -187,14 +187,19 @@ public struct GetGiftPageRequest : IFlatbufferObject
   public static Offset<GetGiftPageRequest> CreateGetGiftPageRequest(FlatBufferBuilder builder,
       uint page = 0)
     {
-        return default(Offset<GetGiftPageRequest>);
+        builder.StartTable(1);
+        GetGiftPageRequest.AddPage(builder, page);
+        return GetGiftPageRequest.EndGetGiftPageRequest(builder);
     }
+  public uint Page { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : (uint)0; } }
   public static void AddPage(FlatBufferBuilder builder, uint page)
     {
+        builder.AddUint(0, page, 0);
     }
   public static Offset<GetGiftPageRequest> EndGetGiftPageRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetGiftPageRequest>);
+        int o = builder.EndTable();
+        return new Offset<GetGiftPageRequest>(o);
     }
 }
 
@@ -208,16 +213,13 @@ public struct GetGiftPageResponse : IFlatbufferObject
     }
 
   /// <summary>
-  /// Links and Items are separate vectors, each bounded by its own Length, and both lengths are 0.
+  /// Links and Items are separate vectors, each bounded by its own Length.
   /// </summary>
-  public global::fbs.shop.ShopPageLink? Links(int j) { return default; }
-  public int LinksLength { get { return 0; } }
-  public global::fbs.container.ContainerItem? Items(int j) { return default; }
-  public int ItemsLength { get { return 0; } }
-  /// <summary>
-  /// Always false, so a pager that stops when HasMore is false fetches exactly one page.
-  /// </summary>
-  public bool HasMore { get { return false; } }
+  public global::fbs.shop.ShopPageLink? Links(int j) { int o = __p.__offset(4); return o != 0 ? (global::fbs.shop.ShopPageLink?)(new global::fbs.shop.ShopPageLink()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int LinksLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public global::fbs.container.ContainerItem? Items(int j) { int o = __p.__offset(6); return o != 0 ? (global::fbs.container.ContainerItem?)(new global::fbs.container.ContainerItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int ItemsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public bool HasMore { get { int o = __p.__offset(8); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
 }
 
 
