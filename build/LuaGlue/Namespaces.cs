@@ -30,4 +30,3 @@ namespace Logic.Gesture { }
 namespace Peltabex.Lua.Core { }
 namespace Peltabex.Lua.Interop { }
 namespace Peltabex.Utils.Unity { }
-namespace com.pz.highrise.game.client.players.bot_appearance { }

@@ -499,6 +499,59 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsABotsBonesThroughTheirMethodScopeGlue()
+		{
+			var bones = new com.pz.highrise.game.client.players.bot_appearance.Bones { head = new UnityEngine.GameObject("Head").transform };
+			(double result, string error) = Run(@"
+				local unset = pcall(function() return ev.body end)
+				return (ev.head ~= nil and 1 or 0) + (not unset and 10 or 0) + (com.pz.highrise.game.client.players.bot_appearance.Bones == Bones and 100 or 0)
+			", bones);
+			Assert.Null(error);
+			// A bone that is set reads as its transform; one that is not raises.
+			Assert.Equal(111, result);
+		}
+
+		[Fact]
+		public unsafe void UICollectionDelegateAsyncProviderCallsTheScriptsCellFunctionThroughItsFastCallGlue()
+		{
+			var view = new Highrise.UI.UIView();
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// No glue names UIView: the VM gets its record, so the script can hand the view back.
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				LuaGlue.PushObject(vm.Unmanaged, view);
+				LuaInterop.SetGlobal(vm.Unmanaged, "view");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					provider = UICollectionDelegateAsyncProvider.New(function(i, o) index = i; return view end, function(request) end)
+					local refused = not pcall(UICollectionDelegateAsyncProvider.New, 1, 2)
+					return (refused and 1 or 0) + (provider:Fetch(0) == nil and 10 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// A constructor given no functions raises; a cell not made yet fetches as nil.
+					Assert.Equal(11, LuaInterop.ToNumber(vm.Unmanaged, -1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+				LuaInterop.GetGlobal(vm.Unmanaged, "provider");
+				var provider = (Highrise.UI.LuaUICollectionDelegateAsyncProvider)ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1);
+				// The provider's cell function is the script's: it gets the index and its view comes back.
+				var cellForIndex = (System.Func<int, LuaObject, Highrise.UI.UIView>)typeof(Highrise.UI.LuaUICollectionDelegateAsyncProvider)
+					.GetField("_cellInstantiate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(provider);
+				int top = LuaInterop.lua_gettop(vm.Unmanaged);
+				Assert.Same(view, cellForIndex(3, null));
+				Assert.Equal(top, LuaInterop.lua_gettop(vm.Unmanaged));
+				LuaInterop.GetGlobal(vm.Unmanaged, "index");
+				Assert.Equal(3, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -13,5 +13,10 @@ namespace Highrise.Lua
 		{
 			return FastCall.CheckType<UIButton>((LuaInterop.State*)Unsafe.AsPointer(ref state), "UIButton");
 		}
+
+		public static unsafe LuaUICollectionDelegateAsyncProvider LuaUICollectionDelegateAsyncProviderCheckType(this ref LuaInterop.State state)
+		{
+			return FastCall.CheckType<LuaUICollectionDelegateAsyncProvider>((LuaInterop.State*)Unsafe.AsPointer(ref state), "UICollectionDelegateAsyncProvider");
+		}
 	}
 }

@@ -14,12 +14,26 @@ namespace Highrise.Lua
 		private readonly LuaInterop.State* _state;
 		private readonly bool _returns;
 		private bool _cleared;
+		private readonly int _base;
 
 		public LuaStackContext(LuaInterop.State* state, bool returns)
 		{
 			_state = state;
 			_returns = returns;
 			_cleared = false;
+			_base = 0;
+		}
+
+		/// <summary>
+		/// The stack above the given top, where managed code builds the arguments of a script
+		/// function it calls; the values below stay in place.
+		/// </summary>
+		public LuaStackContext(LuaInterop.State* state, int top)
+		{
+			_state = state;
+			_returns = false;
+			_cleared = false;
+			_base = top;
 		}
 
 		/// <summary>
@@ -27,13 +41,48 @@ namespace Highrise.Lua
 		/// </summary>
 		public LuaStackValue this[int n]
 		{
-			get => new LuaStackValue(_state, n + 1);
+			get => new LuaStackValue(_state, _base + n + 1);
 			set
 			{
 				value.Push(_state);
-				LuaInterop.lua_replace(_state, n + 1);
-				LuaInterop.lua_settop(_state, n + 1);
+				LuaInterop.lua_replace(_state, _base + n + 1);
+				LuaInterop.lua_settop(_state, _base + n + 1);
 			}
+		}
+
+		/// <summary>A managed value as an argument of a script function that managed code calls.</summary>
+		public LuaInterop.LuaValue ArgObject(object value) => new LuaInterop.LuaValue(value);
+
+		/// <summary>Argument n as a T (a glue's typed function wrapper); anything but a function raises.</summary>
+		public T GetArg<T>(int n) where T : Highrise.Client.LuaFunction, new()
+		{
+			if (!LuaInterop.lua_isfunction(_state, _base + n + 1))
+			{
+				throw new LuaRuntimeException($"bad argument #{n + 1}: function expected, got {LuaInterop.lua_typename(_state, LuaInterop.lua_type(_state, _base + n + 1))}", _state);
+			}
+			return Highrise.Client.LuaFunction.FromStack<T>(_state, _base + n + 1);
+		}
+
+		/// <summary>Argument n as a whole number; anything but a number raises.</summary>
+		public int CheckInt(int n)
+		{
+			if (LuaInterop.lua_isnumber(_state, _base + n + 1) == 0)
+			{
+				throw new LuaRuntimeException($"bad argument #{n + 1}: number expected, got {LuaInterop.lua_typename(_state, LuaInterop.lua_type(_state, _base + n + 1))}", _state);
+			}
+			return (int)LuaInterop.lua_tonumber(_state, _base + n + 1);
+		}
+
+		/// <summary>Argument n as a boolean, or the default where it is none or nil.</summary>
+		public bool OptBool(int n, bool defaultValue)
+		{
+			return LuaInterop.lua_isnoneornil(_state, _base + n + 1) ? defaultValue : LuaInterop.lua_toboolean(_state, _base + n + 1);
+		}
+
+		/// <summary>Argument n's object as a T: null for nil or another value.</summary>
+		public T GetArgObject<T>(int n) where T : class
+		{
+			return LuaInterop.lua_isnoneornil(_state, _base + n + 1) ? null : ScriptBridge.GetObject(_state, _base + n) as T;
 		}
 
 		private void BeginResults()

@@ -29,8 +29,21 @@ namespace Highrise.Lua
 			}
 		}
 
-		public static class LuaValue
+		/// <summary>
+		/// A value that managed code hands a script function as an argument (State.InvokeValue_8),
+		/// pushed as the glue pushes values.
+		/// </summary>
+		public struct LuaValue
 		{
+			public object Value;
+
+			public LuaValue(object value)
+			{
+				Value = value;
+			}
+
+			public static explicit operator LuaValue(int value) => new LuaValue(value);
+
 			/// <summary>What a call's result holds; Undefined when no overload took the call.</summary>
 			public enum ContentType
 			{

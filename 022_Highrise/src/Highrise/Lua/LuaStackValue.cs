@@ -116,5 +116,10 @@ namespace Highrise.Lua
 
 		public static implicit operator LuaStackValue(VisualElement value) => new LuaStackValue(value);
 
+		public static implicit operator LuaStackValue(Highrise.UI.UICollectionProvider value) => new LuaStackValue(value);
+
+		/// <summary>A managed value as a result that a callback puts into a slot.</summary>
+		internal static LuaStackValue Of(object value) => new LuaStackValue(value);
+
 	}
 }

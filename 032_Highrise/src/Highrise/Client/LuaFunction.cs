@@ -9,11 +9,11 @@ namespace Highrise.Client
     /// </summary>
     public partial class LuaFunction : IDisposable, IEquatable<LuaFunction>
     {
-        private readonly LuaState _state;
+        private LuaState _state;
 
         private int _ref;
 
-        private readonly unsafe GameInterop.ObjectRef* _owner;
+        private unsafe GameInterop.ObjectRef* _owner;
 
         public LuaState State => _state;
 
@@ -58,6 +58,28 @@ namespace Highrise.Client
         protected LuaFunction()
         {
         }
+
+        /// <summary>
+        /// A T (a glue's typed wrapper) holding the function at the stack index by a reference of
+        /// its own; one holding none where the slot holds no function.
+        /// </summary>
+        public static unsafe T FromStack<T>(LuaInterop.State* state, int index) where T : LuaFunction, new()
+        {
+            T function = new T();
+            function._state = state;
+            function._ref = LuaInterop.ToFunction(state, index);
+            function._owner = function._ref != 0 ? GameInterop.GetFunctionOwner(state, function._ref) : null;
+            return function;
+        }
+
+        /// <summary>The state of the function's VM, as a typed wrapper calls it.</summary>
+        protected unsafe LuaInterop.State* m_State => _state;
+
+        /// <summary>The function while it holds its reference; null once it holds none.</summary>
+        protected LuaFunction m_Value => _ref != 0 ? this : null;
+
+        /// <summary>Logs the error of a call that a typed wrapper could not make.</summary>
+        protected void LogError(Exception exception) => UnityEngine.Debug.LogException(exception);
 
         /// <summary>
         /// Calls the function with the numArgs values on top of the stack, leaving numResults

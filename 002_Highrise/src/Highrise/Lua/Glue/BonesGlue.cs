@@ -10,7 +10,7 @@ using Debug = UnityEngine.Debug;
 // ReSharper disable once CheckNamespace
 namespace Highrise.Lua.Glue {
     // class Bones
-    static internal class BonesGlue {
+    internal class BonesGlue {
         // type name
         public const string LuaName = "Bones";
 
