@@ -207,3 +207,4 @@ global using IFileUtility = Highrise.IFileManager;
 global using Lumberjack = Peltabex.Log;
 global using BirdController = Highrise.Plaza.PlazaBird;
 global using Margins = Highrise.UI.UICollectionSection.SectionSetup.Margins;
+global using Attachment_UGUI = Peltabex.UI.Attachment_UGUI;

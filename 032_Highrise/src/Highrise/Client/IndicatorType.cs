@@ -16,6 +16,9 @@ public enum IndicatorType
     /// <summary>
     /// Screen space UIDocument indicator that gets scaled in screen space
     /// </summary>
-    UI
+    UI,
+
+    /// <summary>No indicator is shown.</summary>
+    None
 }
 }
