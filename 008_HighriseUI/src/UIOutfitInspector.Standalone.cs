@@ -18,6 +18,13 @@ namespace Highrise.UI
             set => _emoteId = value;
         }
 
+        /// <summary>Shows the outfit of the user of that id, when the user manager knows the user.</summary>
+        public void Show(string userId)
+        {
+            if (UserManager.Instance != null && UserManager.Instance.TryGetUser(userId, out var user))
+                Setup(user);
+        }
+
         /// <summary>Sets the panel up again from User and emoteId, which renders the outfit anew.</summary>
         public Task RefreshAsync()
         {

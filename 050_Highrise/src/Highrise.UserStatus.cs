@@ -31,6 +31,9 @@ public class UserStatus
     public bool IsOnline { get; init; }
     public UserActivity Activity { get; init; }
 
+    /// <summary>Whether the user is in a room now (the status names an active room).</summary>
+    public bool IsActive => ActiveRoomAddress != null;
+
     public UserStatus() { }
 
     public UserStatus(fbs.user.UserStatus status)

@@ -146,5 +146,20 @@ namespace Highrise
 
         /// <summary>Takes the voice access of the users the active voice channel lets in back.</summary>
         Task ClearVoiceAccess(User user) => activeVoiceChannel is { } channel ? UpdateChannel(channel.Id, channel.AccessPolicy, null, channel.AllowedUserIds) : Task.CompletedTask;
+
+        /// <summary>Lets the user into the active voice channel (nothing without one).</summary>
+        Task InviteToPrivateChannel(string userId) => activeVoiceChannel is { } channel ? InviteTheUserToPrivateVoiceChannel(userId, channel.Id) : Task.CompletedTask;
+
+        /// <summary>Takes the user out of the active voice channel (nothing without one).</summary>
+        Task RemoveFromPrivateChannel(string userId) => activeVoiceChannel is { } channel ? RemoveUserFromPrivateVoiceChannel(userId, channel.Id) : Task.CompletedTask;
+
+        /// <summary>Makes the user a speaker of the live broadcast (nothing without one).</summary>
+        Task GrantSpeakerPrivilege(string userId) => activeLiveChannel is { } channel ? InviteUserToSpeakInLiveBroadcast(userId, channel.Id) : Task.CompletedTask;
+
+        /// <summary>Takes the user's speaker place in the live broadcast back (nothing without one).</summary>
+        Task RevokeSpeakerPrivilege(string userId) => activeLiveChannel is { } channel ? RevokeSpeakerPrivilegesInLiveBroadcast(userId, channel.Id) : Task.CompletedTask;
+
+        /// <summary>The users of the channel the user is in (none outside a channel).</summary>
+        IEnumerable<RoomChannelUser> Users => Channel is { } channel ? GetUsers(channel.Id) : Enumerable.Empty<RoomChannelUser>();
     }
 }

@@ -14,6 +14,12 @@ namespace Highrise
 
         public bool HasLocalUser { get; }
 
+        /// <summary>The signed-in user, or null before sign-on.</summary>
+        User LocalUser { get; }
+
+        /// <summary>Makes this instance the one the manager holds under the user's id.</summary>
+        void MapRecordToUserOverride(User user);
+
         Task<MiniProfile> GetMiniProfileAsync(AsyncContext ctx, User user);
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using Peltabex;
 
@@ -10,6 +11,18 @@ namespace Highrise {
 			var manager = UserManager.Instance;
 			return manager == null ? Task.FromResult<MiniProfile>(null) : manager.GetMiniProfileAsync(AsyncContext.Default, userId);
 		}
+
+		private User user;
+
+		/// <summary>Whose profile this is: the status's user unless a caller set another.</summary>
+		public User User {
+			get => user ?? UserStatus?.User;
+			set => user = value;
+		}
+
+		/// <summary>The user's place in the voice channel the viewer is in, or null when not in it.</summary>
+		public RoomChannelUser VoiceChannelMember =>
+			Module.TryGet<IRoomChannelManager>(out var channels) ? channels.Users.FirstOrDefault(u => u.UserId == User?.Id) : null;
 
 		// The short profile on the wire carries no photo: -1 says there is none to show.
 		public int default_photo_version => -1;

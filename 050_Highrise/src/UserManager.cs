@@ -180,6 +180,12 @@ namespace Highrise {
             return user;
         }
 
+        /// <inheritdoc cref="IUserManager.MapRecordToUserOverride"/>
+        public void MapRecordToUserOverride(User user) {
+            if (user?.Id != null)
+                _users[user.Id] = new WeakReference<User>(user);
+        }
+
         /// <inheritdoc cref="IUserManager.GetUser(string,string,Outfit)"/>
         public User GetUser(string userId, string name, Outfit outfit) {
             // An existing live instance is updated in place rather than replaced, so every holder

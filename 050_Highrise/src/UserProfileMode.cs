@@ -7,5 +7,6 @@ public enum UserProfileMode
     Default,
     OutfitInspector,
     AvatarMenu,
-    ProfileDrawerExpandedDefault
+    ProfileDrawerExpandedDefault,
+    Alt
 }

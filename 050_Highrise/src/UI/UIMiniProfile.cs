@@ -9,6 +9,7 @@ using UnityEngine.Scripting;
 using GuestFeedback = Highrise.UI.UniversalReactions.GuestFeedback;
 using UnityEngine;
 using Highrise.Lua;
+using Highrise.App;
 using HighriseLevelStreamer = Highrise.Client.Assets.HighriseLevelStreamer;
 
 namespace Highrise.UI
@@ -120,38 +121,33 @@ namespace Highrise.UI
             UIAudio.AttachClickToChildren(_reactionsList);
             UIAudio.AttachClickToChildren(_message);
             
-            _drawer.Close.clickable.clicked += () => Hide();
+            _drawer.dismissButton.AddManipulator(new Clickable(() => Hide()));
             
             UIAudio.AttachClickToChildren(_reactionsList);
 
-            _whisper.clickable.clicked += OnWhisperClicked;
+            _whisper.AddManipulator(new Clickable(OnWhisperClicked));
             
-            VoiceChannel.SignalBus
-                .OnSignal<RoomChannelsUpdated>()
-                .OnSignal<UserUpdated>()
-                .OnSignal<OpenReport>()
-                .OnSignal<CloseMiniProfileRequest>()
-                .Bind(UISignalFieldId.None, nameof(OnRoomChannelsUpdated))
-                .Bind(UISignalFieldId.None, nameof(OnUserUpdated))
-                .Bind(UISignalFieldId.None, nameof(OnOpenReport))
-                .Bind(UISignalFieldId.None, nameof(OnCloseMiniProfileRequested))
-                .DisposeWith(this);
+            Signal.Receiver(this)
+                .OnSignal<RoomChannelsUpdated>(OnRoomChannelsUpdated)
+                .OnSignal<UserUpdated>(OnUserUpdated)
+                .OnSignal<OpenReport>(OnOpenReport)
+                .OnSignal<CloseMiniProfileRequest>(OnCloseMiniProfileRequested);
 
-            _message.clickable.clicked += OnMessageClicked;
-            _avatar.clickable.clicked += OnAvatarClicked;
-            _inviteToVoiceChannel.clickable.clicked += OnInviteToPrivateChannelClick;
-            _removeFromVoiceChannel.clickable.clicked += OnRemoveFromPrivateChannelClick;
-            _revokeSpeakerPrivilege.clickable.clicked += OnRevokeSpeakerPrivilegeClicked;
-            _promoteSpeakerPrivilege.clickable.clicked += OnPromoteSpeakerPrivilegeClicked;
-            _muteSpeaker.clickable.clicked += OnMuteSpeakerClicked;
-            _unmuteSpeaker.clickable.clicked += OnUnmuteSpeakerClicked;
-            _profile.clickable.clicked += OnProfileClicked;
-            _portrait.clickable.clicked += OnPortraitClicked;
-            _more.clickable.clicked += ExpandOutfitInspector;
-            _reactionsTip.clickable.clicked += Tip;
-            _close.clickable.clicked += Close;
-            _join.clickable.clicked += GoToActiveUserRoom;
-            _giftContainer.clickable.clicked += SendGift;
+            _message.AddManipulator(new Clickable(OnMessageClicked));
+            _avatar.AddManipulator(new Clickable(OnAvatarClicked));
+            _inviteToVoiceChannel.AddManipulator(new Clickable(OnInviteToPrivateChannelClick));
+            _removeFromVoiceChannel.AddManipulator(new Clickable(OnRemoveFromPrivateChannelClick));
+            _revokeSpeakerPrivilege.AddManipulator(new Clickable(OnRevokeSpeakerPrivilegeClicked));
+            _promoteSpeakerPrivilege.AddManipulator(new Clickable(OnPromoteSpeakerPrivilegeClicked));
+            _muteSpeaker.AddManipulator(new Clickable(OnMuteSpeakerClicked));
+            _unmuteSpeaker.AddManipulator(new Clickable(OnUnmuteSpeakerClicked));
+            _profile.AddManipulator(new Clickable(OnProfileClicked));
+            _portrait.AddManipulator(new Clickable(OnPortraitClicked));
+            _more.AddManipulator(new Clickable(ExpandOutfitInspector));
+            _reactionsTip.AddManipulator(new Clickable(Tip));
+            _close.AddManipulator(new Clickable(Close));
+            _join.SetOnClick(GoToActiveUserRoom);
+            _giftContainer.AddManipulator(new Clickable(SendGift));
 
             #region Direct Call Options
             _inviteToVoiceChannel.SetVisible(false);
@@ -178,7 +174,7 @@ namespace Highrise.UI
             if (_miniProfile.UserStatus == null || !_miniProfile.UserStatus.IsActive) return;
 
             this.Bubble(new ReportUserRoomConnectClickEvent());
-            _commandExecutor.Execute(new JoinRoomCommand(_miniProfile.UserStatus.Location.RoomId));
+            _commandExecutor.Execute(new RouteToRoom(_miniProfile.UserStatus.ActiveRoomAddress, null));
         }
 
         private void OnMessageClicked()
@@ -187,8 +183,8 @@ namespace Highrise.UI
 
             Hide();
 
-            LuauCore.Service<Analytic.AnalyticService>()
-                .LogPlayerAction(Analytic.AnalyticPlayerActions.CreateDirectMessageMessage);
+            Highrise.Analytics.AnalyticsManager
+                .TrackPlayerAction("create_direct_message_message");
         }
 
         private void OnAvatarClicked()
@@ -201,15 +197,15 @@ namespace Highrise.UI
             _commandExecutor.Execute(new OpenWhisperCommand(
                 new WhisperData(
                     user: User,
-                    isMuted: _userManager.IsMuted(User.Id),
-                    isFriend: _userManager.IsFriend(User.Id)
+                    isMuted: User.IsBlocked,
+                    isFriend: User.IsFriend
                 )));
             Hide();
         }
 
         private void OnInviteToPrivateChannelClick()
         {
-            var channelManager = LuauCore.Service<IRoomChannelManager>();
+            var channelManager = Module.Get<IRoomChannelManager>();
 
             _commandExecutor.Execute(new ShowLoadingCommand(Loc.Get("#loading")));
 
@@ -229,7 +225,7 @@ namespace Highrise.UI
 
         private void OnRemoveFromPrivateChannelClick()
         {
-            var channelManager = LuauCore.Service<IRoomChannelManager>();
+            var channelManager = Module.Get<IRoomChannelManager>();
 
             _commandExecutor.Execute(new ShowLoadingCommand(Loc.Get("#loading")));
 
@@ -249,7 +245,7 @@ namespace Highrise.UI
 
         private void OnRevokeSpeakerPrivilegeClicked()
         {
-            var channelManager = LuauCore.Service<IRoomChannelManager>();
+            var channelManager = Module.Get<IRoomChannelManager>();
 
             _commandExecutor.Execute(new ShowLoadingCommand(Loc.Get("#loading")));
 
@@ -273,7 +269,7 @@ namespace Highrise.UI
 
         private void OnPromoteSpeakerPrivilegeClicked()
         {
-            var channelManager = LuauCore.Service<IRoomChannelManager>();
+            var channelManager = Module.Get<IRoomChannelManager>();
 
             _commandExecutor.Execute(new ShowLoadingCommand(Loc.Get("#loading")));
 
@@ -288,16 +284,15 @@ namespace Highrise.UI
 
                 // Wait until the user shows up as a speaker or the timeout is reached
                 var tcs = new TaskCompletionSource<bool>();
-                // The listener is keyed by this object's instance id, so it replaces any earlier
-                // listener under the same id, and the RemoveListener call below can clear it
-                // without holding a delegate.
-                VoiceChannel.SignalBus.AddUniqueListener<RoomChannelsUpdated>(GameObjectGetInstanceId(), signal =>
+                // The listener is kept under tcs, so the Remove call below can clear it without
+                // holding a delegate.
+                Signal.Add<RoomChannelsUpdated>(signal =>
                 {
-                    if (channelManager.Users.Any(u => u.Data.User.Id == User.Id && u.IsSpeaker))
+                    if (channelManager.Users.Any(u => u.UserId == User.Id && u.IsSpeaker))
                     {
                         tcs.TrySetResult(true);
                     }
-                });
+                }, tcs);
 
                 // The delay is started before the grant request is awaited, so the 10 seconds (10
                 // * 1000 = 10000 ms) also count the time the request itself takes.
@@ -316,7 +311,7 @@ namespace Highrise.UI
 
                 // Runs on both the confirm path and the timeout path. If GrantSpeakerPrivilege
                 // throws, this line is skipped and the listener stays registered.
-                VoiceChannel.SignalBus.RemoveListener<RoomChannelsUpdated>(GameObjectGetInstanceId());
+                Signal.Remove<RoomChannelsUpdated>(tcs);
             });
         }
 
@@ -356,8 +351,8 @@ namespace Highrise.UI
         /// </summary>
         private void ShowUserOptions()
         {
-            bool isHost = _userManager.User.Id == _miniProfile.Room.Details.HostId;
-            bool isPlayer = User.Id != _userManager.User.Id;
+            bool isHost = _userManager.LocalUser.Id == _miniProfile.Room.Details.HostId;
+            bool isPlayer = User.Id != _userManager.LocalUser.Id;
 
             // All six voice buttons are hidden first, so at most one of invite/remove-set is left
             // visible for the current member state. For non-hosts, or when viewing yourself, the
@@ -415,7 +410,7 @@ namespace Highrise.UI
         /// </summary>
         public static void Open(User user, bool isInVw = true, VisualElement parentView = null, bool forceModalProfile = false)
         {
-            var miniProfile = UIManager.OpenForwardRoot<UIMiniProfile>();
+            var miniProfile = UIView.Push<UIMiniProfile>();
             miniProfile._isInVW = isInVw;
             miniProfile._forceProfileInModal = forceModalProfile;
             miniProfile.OpenInternal(user);
@@ -439,7 +434,7 @@ namespace Highrise.UI
                 // Fetch new profile
                 try
                 {
-                    var fetchTask = _commandExecutor.Execute(new FetchMiniProfileCommand(user.Id));
+                    var fetchTask = MiniProfile.LoadAsync(user.Id);
                     var miniProfile = await fetchTask;
                     UpdateProfileData(miniProfile, user, true);
                     // UpdateProfileData must run first: UpdateActiveRoom and the later option
@@ -462,14 +457,14 @@ namespace Highrise.UI
 
             // A missing details, bio or filtered text becomes an empty string, and that hides the
             // bio element entirely.
-            var bio = profile.Details?.Bio?.Filtered ?? "";
+            var bio = profile.Bio ?? "";
             _bio.style.display = string.IsNullOrEmpty(bio) ? DisplayStyle.None : DisplayStyle.Flex;
             _bio.Text = bio;
 
             _userManager.MapRecordToUserOverride(profile.User);
             _portrait.SetPortrait(profile.PortraitData, UIPortrait.Model.Anomalous);
 
-            _displayName.text = _userManager.GetUserDisplayText(profile.User);
+            _displayName.text = profile.User.FullDisplayName;
             
             _username.text = $"@{profile.User.Username}";
 
@@ -480,7 +475,7 @@ namespace Highrise.UI
 
             // On your own profile, the social actions are hidden. Whisper and message can be set
             // visible again by ShowUserOptions unless the drawer is in forced-modal mode.
-            if (profile.User.Id == _userManager.User.Id)
+            if (profile.User.Id == _userManager.LocalUser.Id)
             {
                 _message.SetVisible(false);
                 _reactionsTip.SetVisible(false);
@@ -502,16 +497,16 @@ namespace Highrise.UI
             var activeRoom = userStatus?.Location.Room;
 
             _join.SetVisible(activeRoom != null);
-            _join.SetInteractable(activeRoom != null);
+            _join.SetEnabled(activeRoom != null);
             // The handler is removed before it is re-added, so repeated updates never leave more
             // than one subscription. Bind already subscribed once, so this call removes that first
             // one.
-            _join.clickable.clicked -= GoToActiveUserRoom;
+            _join.SetOnClick(null);
 
             if (activeRoom == null)
                 return;
             
-            _join.clickable.clicked += GoToActiveUserRoom;
+            _join.SetOnClick(GoToActiveUserRoom);
 
             var display = LuauCore.SpinType<CompoundLabel, CoreUI>(_roomLabel);
 
@@ -552,12 +547,12 @@ namespace Highrise.UI
         {
             if (_miniProfile == null) return;
 
-            var isOwner = _userManager.User.Id == _miniProfile.Room.Details.HostId;
-            var isSelf = _miniProfile.User.Id == _userManager.User.Id;
+            var isOwner = _userManager.LocalUser.Id == _miniProfile.Room.Details.HostId;
+            var isSelf = _miniProfile.User.Id == _userManager.LocalUser.Id;
 
             // Reactions stay hidden for blocked users, for self, for terminated users, for
             // inactive users, and while in the void room.
-            if (_userManager.IsMuted(_miniProfile.User.Id))
+            if (_miniProfile.User.IsBlocked)
             {
                 _reactionsList.visible = false;
             }
@@ -574,13 +569,13 @@ namespace Highrise.UI
             if (_miniProfile.UserStatus.Room.RoomId == UserManager.VOID_ROOM_ID || _miniProfile.User.IsTerminated() || !_miniProfile.UserStatus.IsActive)
             {
                 _join.visible = false;
-                _join.SetInteractable(false);
+                _join.SetEnabled(false);
                 _inviteToVoiceChannel.visible = false;
                 return;
             }
 
             _join.visible = true;
-            _join.SetInteractable(true);
+            _join.SetEnabled(true);
 
             if (!isOwner || isSelf)
             {
@@ -588,7 +583,7 @@ namespace Highrise.UI
             }
             else
             {
-                var voiceChannel = LuauCore.Service<RoomManager>().Room.Channels.Voice;
+                var voiceChannel = Module.Get<RoomManager>().Room.Channels.Voice;
                 // Invite shows only while fewer than 50 members are accepted. If the channel or
                 // member list is null, the lifted comparison is false, so invite is hidden.
                 _inviteToVoiceChannel.visible = voiceChannel?.Members?.Count(m => m.IsAccepted()) < 50;
@@ -608,7 +603,7 @@ namespace Highrise.UI
         private void OpenProfile(UserProfileMode userProfileMode)
         {
             // Blocked users get a toast instead of the full profile, and the drawer stays open.
-            if (_userManager.IsMuted(_miniProfile.User.Id))
+            if (_miniProfile.User.IsBlocked)
             {
                 var toast = Toast.Text("Cannot view profile due to block")
                     .Place(true)
@@ -624,7 +619,7 @@ namespace Highrise.UI
                 return;
             }
 
-            LuauCore.Service<ProfileNavigationService>().Open(_miniProfile.User.Id, _miniProfile.User, _miniProfile.UserStatus, _forceProfileInModal, null);
+            _commandExecutor.Execute(new RouteToUserProfile(_miniProfile.User, mode: userProfileMode));
 
             Hide();
         }
@@ -646,7 +641,7 @@ namespace Highrise.UI
 
         private void ExpandOutfitInspector()
         {
-            UIManager.OpenPopup<UIOutfitInspector>().Show(_miniProfile.User.Id);
+            UIView.Push<UIOutfitInspector>().Show(_miniProfile.User.Id);
             Hide();
         }
 
@@ -672,9 +667,9 @@ namespace Highrise.UI
             _commandExecutor.Execute(new CloseLoadingCommand());
 
             // If one is open, then it means we opened it to the latest version - from the mini profile. so we should close it when this is closed.
-            if (UIManager.IsOpen<UIUserProfile>())
+            if (GetView<UIProfile>() != null)
             {
-                UIManager.GetFirst<UIUserProfile>()?.Close();
+                GetView<UIProfile>()?.Close();
             }
         }
 
