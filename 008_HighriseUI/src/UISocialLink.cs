@@ -4,6 +4,7 @@ using Highrise.Inbox;
 using Highrise.Localization;
 using UnityEngine;
 using SocialLink = fbs.user.SocialLink;
+using SocialLinkType = fbs.user.SocialLinkType;
 
 namespace Highrise.UI
 {
@@ -36,27 +37,27 @@ namespace Highrise.UI
 		private void OnSocialLinkTap(SocialLink link)
 		{
 			// Links with no type do nothing on tap and are never reported.
-			if (link.Type.HasValue)
+			if (System.Enum.IsDefined(link.Type))
 			{
-				switch (link.Type.Value)
+				switch (link.Type)
 				{
 					// Email links take no action on tap.
-					case SocialLink.SocialLinkType.Email:
+					case SocialLinkType.Email:
 						break;
-					case SocialLink.SocialLinkType.YouTube:
-					case SocialLink.SocialLinkType.Twitter:
-					case SocialLink.SocialLinkType.TikTok:
-					case SocialLink.SocialLinkType.Spotify:
-					case SocialLink.SocialLinkType.Playlist:
-					case SocialLink.SocialLinkType.AppleMusic:
+					case SocialLinkType.YouTube:
+					case SocialLinkType.Twitter:
+					case SocialLinkType.TikTok:
+					case SocialLinkType.Spotify:
+					case SocialLinkType.Playlist:
+					case SocialLinkType.AppleMusic:
 						// The visit is reported before the link is opened, whether or not a user
 						// name gets copied.
 						ReportLinkVisit(link);
 						VisitLink(link);
 						break;
-					case SocialLink.SocialLinkType.Instagram:
-					case SocialLink.SocialLinkType.Discord:
-					case SocialLink.SocialLinkType.Custom:
+					case SocialLinkType.Instagram:
+					case SocialLinkType.Discord:
+					case SocialLinkType.Custom:
 					{
 						// Checking whether the app is available causes a flash,
 						// so only check when nothing above rules out launching it
@@ -73,7 +74,7 @@ namespace Highrise.UI
 							VisitLink(link);
 							break;
 						}
-						var ctx = Services.app.Root.InScreen;
+						var ctx = AsyncContext.Default;
 						// Reporting and launching wait for the user to confirm; cancelling does
 						// nothing and sends no report.
 						_ = new UIConfirm.Builder().Message("social-link-open-app?app_name=" + link.title)
@@ -113,8 +114,8 @@ namespace Highrise.UI
 
 		private void ReportLinkVisit(SocialLink link)
 		{
-			if (link.Type.HasValue)
-				_ = new FriendLinkVisitRequest(link.Type.Value).SendAsync(Services.app.Root.InScreen);
+			if (System.Enum.IsDefined(link.Type))
+				_ = new FriendLinkVisitRequest(link.Type).SendAsync(AsyncContext.Default);
 		}
 
 		public class UxmlFactory : UxmlViewFactory<UISocialLink, UxmlTraits> {}

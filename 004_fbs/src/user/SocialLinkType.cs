@@ -18,6 +18,12 @@ namespace fbs.user
 		Twitter,
 		// Token: 0x0400009D RID: 157
 		[Cpp2ILInjected.Token(Token = "0x400009D")]
-		Discord
+		Discord,
+		Email,
+		YouTube,
+		Spotify,
+		Playlist,
+		AppleMusic,
+		Custom
 	}
 }

@@ -117,5 +117,6 @@ namespace fbs.networking.socket
         SwapGachaRewardsRequest = 106,
         TrackSessionBeginRequest = 107,
         WishGachaItemRequest = 108,
+        FriendLinkVisitRequest = 109,
     }
 }
