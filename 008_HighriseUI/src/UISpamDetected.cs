@@ -22,7 +22,7 @@ namespace Highrise.UI
     {
         public static UISpamDetected Instantiate(uint secondsLeft)
         {
-            var view = ToLua.Get<UISpamDetected>(UI.Do.Call(LuaModule.CreateInstance, LuaModule.Constants.SpamDetected.ModuleName, LuaModule.Constants.SpamDetected.ClassName, secondsLeft));
+            var view = Generated.Lua.ToLua.Get<UISpamDetected>(UI.Do.Call(LuaModule.CreateInstance, LuaModule.Constants.SpamDetected.ModuleName, LuaModule.Constants.SpamDetected.ClassName, secondsLeft));
             return view;
         }
     }

@@ -60,6 +60,10 @@ namespace Highrise
             }
         }
 
+        /// <summary>Calls a string function of a Lua module (a text made from the module's macros and the arguments): require(moduleName)[functionName](args...).</summary>
+        public static object GetStringInMacroDictionary(string moduleName, string functionName, object[] args)
+            => CallModule(moduleName, functionName, null, args)?.ToString();
+
         /// <summary>The names of the Lua modules (and their classes) that views are made by.</summary>
         public static class Constants
         {
@@ -73,6 +77,19 @@ namespace Highrise
             {
                 public const string ModuleName = "SpectatorCell";
                 public const string ClassName = "UISpectatorCell";
+            }
+
+            public static class SpamDetected
+            {
+                public const string ModuleName = "SpamDetected";
+                public const string ClassName = "UISpamDetected";
+            }
+
+            /// <summary>The module that writes a count of seconds as a time text.</summary>
+            public static class TimeFormat
+            {
+                public const string Module = "TimeFormat";
+                public const string Method = "FormatSeconds";
             }
         }
     }
