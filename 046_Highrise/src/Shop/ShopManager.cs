@@ -131,6 +131,9 @@ namespace Highrise.Shop
             return shopPage;
         }
 
+        /// <summary>The store page pageId, as the server has it now.</summary>
+        public Task<ShopPage> GetAsync(ShopPageIdentifier pageId) => GetShopPageAsync(AsyncContext.Default, pageId);
+
         public async Task<Gacha> GetGachaAsync(AsyncContext context, string gachaId)
         {
             var fbb = new FlatBufferBuilder(1024);
@@ -973,6 +976,12 @@ namespace Highrise.Shop
             var response = await ctx.Request<GetGachaProbabilitiesResponse>(MessageType.GetGachaProbabilitiesRequest, fbb);
             return new GachaProbabilitiesResponse(response);
         }
+
+        /// <summary>Whether a gacha has more to tell than its header shows (a description).</summary>
+        public bool AllowMoreInfo(Gacha gacha) => !string.IsNullOrEmpty(gacha?.Description);
+
+        /// <summary>Whether a gacha opens as a box (a blind box gacha).</summary>
+        public bool AllowsOpen(Gacha gacha) => gacha?.Blindbox != null;
 
         public async Task<ItemRarity[]> GetSwappableRarities(AsyncContext ctx, Gacha gacha)
         {
