@@ -40,6 +40,29 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void GiftPageRequestCarriesItsPageAndTheResponseFillsTheGiftPage()
+		{
+			var fbb = new FlatBufferBuilder(32);
+			fbb.Finish(fbs.networking.socket.shop.GetGiftPageRequest.CreateGetGiftPageRequest(fbb, 3).Value);
+			var bb = new ByteBuffer(fbb.SizedByteArray());
+			var request = new fbs.networking.socket.shop.GetGiftPageRequest();
+			request.__init(bb.GetInt(bb.Position) + bb.Position, bb);
+			Assert.Equal(3u, request.Page);
+
+			var answer = new FlatBufferBuilder(32);
+			answer.StartTable(3);
+			answer.AddBool(2, true, false);
+			answer.Finish(answer.EndTable());
+			var abb = new ByteBuffer(answer.SizedByteArray());
+			var response = new fbs.networking.socket.shop.GetGiftPageResponse();
+			response.__init(abb.GetInt(abb.Position) + abb.Position, abb);
+			var page = new Highrise.Shop.GiftPage(response);
+			Assert.True(page.HasMore);
+			Assert.Empty(page.Links);
+			Assert.Empty(page.Items);
+		}
+
+		[Fact]
 		public void RequestGoesOutAsItsServicesClientContentInAClientMessage()
 		{
 			var fbb = new FlatBufferBuilder(64);
