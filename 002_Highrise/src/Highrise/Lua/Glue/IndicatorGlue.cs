@@ -24,8 +24,8 @@ namespace Highrise.Lua.Glue
     {
       LuaInterop.State state = *__ptr;
       LuaInterop.State* state1 = &state;
-      Highrise.Client.Indicator instance;
-      LuaGlueCommon.GetInstanceParameter<Highrise.Client.Indicator>(state1, 1, out instance);
+      Peltabex.Client.Indicator instance;
+      LuaGlueCommon.GetInstanceParameter<Peltabex.Client.Indicator>(state1, 1, out instance);
       string text = instance.ToString();
       LuaGlueCommon.ClearStack(state1);
       LuaInterop.lua_pushstring(state1, text);
@@ -50,13 +50,13 @@ namespace Highrise.Lua.Glue
       LuaInterop.lua_settop(state, -2);
     }
 
-    public class IndicatorLuaPropertyValue : UnityObjectLuaPropertyValue<Highrise.Client.Indicator>
+    public class IndicatorLuaPropertyValue : UnityObjectLuaPropertyValue<Peltabex.Client.Indicator>
     {
     }
 
-    public class IndicatorArrayLuaPropertyValue : ArrayLuaPropertyValue<Highrise.Client.Indicator>
+    public class IndicatorArrayLuaPropertyValue : ArrayLuaPropertyValue<Peltabex.Client.Indicator>
     {
-      public IndicatorArrayLuaPropertyValue(List<Highrise.Client.Indicator> value)
+      public IndicatorArrayLuaPropertyValue(List<Peltabex.Client.Indicator> value)
         : base(value)
       {
       }
@@ -65,7 +65,7 @@ namespace Highrise.Lua.Glue
       /// Copies the list while sharing the Indicator references, so resizing the clone leaves the
       /// original untouched.
       /// </summary>
-      public override LuaPropertyValue Clone() => new IndicatorGlue.IndicatorArrayLuaPropertyValue(new List<Highrise.Client.Indicator>((IEnumerable<Highrise.Client.Indicator>) this.value));
+      public override LuaPropertyValue Clone() => new IndicatorGlue.IndicatorArrayLuaPropertyValue(new List<Peltabex.Client.Indicator>((IEnumerable<Peltabex.Client.Indicator>) this.value));
     }
   }
 }
