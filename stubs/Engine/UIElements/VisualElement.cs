@@ -47,8 +47,8 @@ namespace UnityEngine.UIElements
 		public static bool operator !=(CustomStyleProperty<T> a, CustomStyleProperty<T> b) => !a.Equals(b);
 	}
 
-	/// <summary>The style sheets attached to one element.</summary>
-	public struct VisualElementStyleSheetSet
+	/// <summary>The style sheets attached to one element (a class here, so that a new element can be given its sheets in its initializer).</summary>
+	public class VisualElementStyleSheetSet : IEnumerable<StyleSheet>
 	{
 		private readonly VisualElement m_Element;
 
@@ -67,6 +67,8 @@ namespace UnityEngine.UIElements
 		public bool Contains(StyleSheet styleSheet) => Sheets.Contains(styleSheet);
 		public int count => Sheets.Count;
 		public StyleSheet this[int index] => Sheets[index];
+		public IEnumerator<StyleSheet> GetEnumerator() => Sheets.GetEnumerator();
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 
 	/// <summary>The states a selector's pseudo-classes match (:active, :hover, :checked, :disabled, :focus, :root).</summary>
