@@ -20,7 +20,7 @@ public static class HatchableHelper
     {
         _ = new AsyncContext(async context =>
         {
-            await UI.Transition();
+            await Some.UI.Transition();
             using (new Some.BackgroundTask("EscapeRoomPetName"))
             {
                 // A nametag passed in by the caller wins. Otherwise the first Escape Room
@@ -79,7 +79,7 @@ public static class HatchableHelper
     {
         _ = new AsyncContext(async context =>
         {
-            await UI.Transition();
+            await Some.UI.Transition();
 
             using (new Some.BackgroundTask("EscapeRoomPetName"))
             {

@@ -191,6 +191,19 @@ namespace Highrise.UI
                 return _avatarsPlayer;
             }
         }
+
+        /// <summary>The local player's avatar: what it wears and the items it holds.</summary>
+        public static LocalAvatar Avatar { get; } = new LocalAvatar();
+
+        /// <summary>Where the local player is.</summary>
+        public static LocalPlayerData Data { get; } = new LocalPlayerData();
+
+        /// <summary>The local player's balances.</summary>
+        public static LocalWallet Currency { get; } = new LocalWallet();
+
+        /// <summary>Takes the local player to the room of that id (a region of the world).</summary>
+        public static Task<Highrise.VirtualWorld.Room> TravelToRoom(string roomId) =>
+            RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, roomId));
     }
 
     public static class ExternalSwitchDecoder

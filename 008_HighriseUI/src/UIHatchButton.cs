@@ -64,7 +64,7 @@ public class UIHatchButton : UIView
         {
             // Stays disabled until the request fails or returns, which blocks repeated use calls.
             _button.Interactable = false;
-            using var tracker = LoadingScreen.Show();
+            using var tracker = a.ShowLoadingScreen();
             a.RunSynchronously(_container.Id.UseContainer, ex =>
             {
                 _button.Interactable = true;

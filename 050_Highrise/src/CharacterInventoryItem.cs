@@ -40,6 +40,9 @@ namespace Highrise
         /// <summary>The item as the closet's outfit state holds it.</summary>
         public GameItem item => new InventoryCharacterItem(this);
 
+        /// <summary>The item as a game item, of its kind (a name tag's category is the pet-name kind).</summary>
+        public GameItem Item => ToGameItem();
+
         /// <summary>Whether the item is the pet's body, the animal itself, rather than clothing.</summary>
         public bool isAnimal => Descriptor?.ClothingType == fbs.clothing.ClothingType.Body;
 

@@ -17,6 +17,13 @@ namespace Highrise
                 _values[key] = value;
         }
 
+        /// <summary>The value set for key; null when none is.</summary>
+        public string Get(string key)
+        {
+            lock (_values)
+                return _values.TryGetValue(key, out var value) ? value : null;
+        }
+
         public int Int(string key)
         {
             lock (_values)

@@ -7,5 +7,7 @@ namespace Highrise.PushNotifications
 		/// </summary>
 		EnergyRefill = 0,
 		FreeBlindBox,
+		/// <summary>Reminds the player to follow the pet hatched in the Escape Room.</summary>
+		EscapeRoomFollow,
 	}
 }

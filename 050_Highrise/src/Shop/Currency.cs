@@ -9,6 +9,9 @@ namespace Highrise.Shop
 
         public fbs.item.CurrencyType Type { get; set; }
 
+        /// <summary>The currency's icon, as screens load it.</summary>
+        public Highrise.UI.Icon AssetReference => Type;
+
         public bool IsA<T>() where T : Currency => this is T;
 
         /// <summary>The currencies every shop's wallet shows: gold and the event's currency.</summary>
