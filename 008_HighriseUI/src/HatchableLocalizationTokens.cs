@@ -13,4 +13,7 @@ public static class HatchableLocalizationTokens
     public static readonly LocalizationToken HatchLockForTravelBody = new("hatchable_hatch_lock_for_travel_body");
     public static readonly LocalizationToken HatchLaterWarningTitle = new("hatchable_hatch_later_warning_title");
     public static readonly LocalizationToken HatchLaterWarningBody = new("hatchable_hatch_later_warning_body");
+    public static readonly LocalizationToken HatchableIntroTitle = new("hatchable_intro_title");
+    public static readonly LocalizationToken HatchableIntroSubtitle = new("hatchable_intro_subtitle");
+    public static readonly LocalizationToken HatchMessage = new("hatchable_hatch_message");
 }

@@ -6,4 +6,6 @@ namespace Highrise.UI;
 public static class ReusableLocalizationKeys
 {
     public static readonly LocalizationToken Error = new("error");
+    public static readonly LocalizationToken CouldNotHatch = new("could_not_hatch");
+    public static readonly LocalizationToken SorryCouldSomething = new("sorry_could_something");
 }

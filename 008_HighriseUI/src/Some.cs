@@ -41,6 +41,9 @@ public static class Some
     {
         public static TView Instantiate<TView>() where TView : UIView, new() => UIView.Instantiate<TView>();
 
+        /// <summary>The camera the app's views are drawn with.</summary>
+        public static UnityEngine.Camera Camera => UIApplication.ActiveCamera;
+
         /// <summary>The view on top of the app's views; null with none.</summary>
         public static UIView ActiveView => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
 

@@ -6,8 +6,8 @@ using UnityEngine.UIElements;
 namespace Highrise
 {
     /// <summary>
-    /// What the hatch screens read of an item: its object and category, its uses, its image and its
-    /// price as elements.
+    /// What the hatch screens read of an item: its object and category, its uses, its egg's images,
+    /// its image and its price as elements.
     /// </summary>
     public partial class GameItem
     {
@@ -22,6 +22,12 @@ namespace Highrise
 
         /// <summary>How many times the item can still be used, as the server gives it; null when it gives no count.</summary>
         public int? Uses { get; init; }
+
+        /// <summary>The URL of the background of the egg a hatched pet comes out of, as the server gives it.</summary>
+        public string EggBackgroundAssetReference { get; init; }
+
+        /// <summary>The URL of the middle layer of the egg a hatched pet comes out of, as the server gives it.</summary>
+        public string EggMiddleAssetReference { get; init; }
 
         /// <summary>A new image of the item, loaded from its image URL; null for an item without one.</summary>
         public async Task<VisualElement> GetGeneratedImageViewAsync()

@@ -17,6 +17,30 @@ namespace Peltabex
         {
         }
 
+        /// <summary>
+        /// As the one-argument form; when action throws, onError runs with what it threw.
+        /// </summary>
+        public AsyncContext(Action<AsyncContext> action, Action<Exception> onError) : this(context =>
+        {
+            try
+            {
+                action(context);
+            }
+            catch (Exception exception)
+            {
+                onError(exception);
+            }
+            return Task.CompletedTask;
+        })
+        {
+        }
+
+        /// <summary>
+        /// Stops the work here, by throwing, when the context was cancelled meanwhile (its owner
+        /// went away), so that what follows touches no element of a view that is gone.
+        /// </summary>
+        public void Synchronize() => ThrowIfCancellationRequested();
+
         /// <summary>A context named name (its Status) that starts action at once.</summary>
         public AsyncContext(string name, Func<AsyncContext, Task> action) : this(action)
         {

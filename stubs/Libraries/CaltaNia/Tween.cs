@@ -601,8 +601,8 @@ namespace CaltaNia.Tweening
 		public static Tween Custom<T>(T target, Color from, Color to, float durationMs, Action<T, Color> onUpdate)
 			=> new Tween(durationMs / 1000f, p => onUpdate(target, Color.LerpUnclamped(from, to, p)));
 
-		public static Tween CreateLateUpdate<T>(T target, Action<T, float> update, float duration = 0.25f)
-			=> new Tween(duration, p => update(target, p));
+		public static Tween CreateLateUpdate<T>(T target, Action<T, float> update, float duration = 0.25f, float delay = 0f)
+			=> new Tween(duration, p => update(target, p)).Delay(delay);
 
 		public static Tween PhysicsUpdate(float delay, float duration, Action<float> update) => new Tween(duration, update).Delay(delay);
 

@@ -1,0 +1,10 @@
+namespace Highrise.UI;
+
+/// <summary>
+/// The sounds that objects of the lobby make.
+/// </summary>
+public enum LobbyObjectEvents
+{
+    EggCrackSmall,
+    EggCrackBig
+}
