@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 namespace Highrise.UI
@@ -14,8 +15,27 @@ namespace Highrise.UI
     /// <summary>
     /// The room's music and the UI's sound effects: what plays now.
     /// </summary>
-    public static class AudioManager
+    public class AudioManager
     {
+        /// <summary>The player of the app's music.</summary>
+        public static AudioManager Instance { get; } = new AudioManager();
+
+        /// <summary>The address of the music playing; null when none plays.</summary>
+        public AudioAddress Music { get; private set; }
+
+        /// <summary>
+        /// Plays the music at address at volume, fading in over fadeSeconds; synched starts it
+        /// where the music it replaces was.
+        /// </summary>
+        public void PlayMusic(AudioAddress address, float volume, float fadeSeconds, bool synched)
+        {
+            Music = address;
+            Debug.Log($"[AudioManager] music {address?.Id} at {volume} (fade {fadeSeconds}s{(synched ? ", synched" : string.Empty)})");
+        }
+
+        /// <summary>Plays the group's music (its first address).</summary>
+        public void PlayMusic(MusicAddressGroup group) => PlayMusic(group?.Addresses.FirstOrDefault(), 1f, 0f, false);
+
         /// <summary>
         /// The sound a button makes when clicked.
         /// </summary>

@@ -1,3 +1,4 @@
+using Highrise.Assets;
 using Highrise.Core;
 using Highrise.Landmarks;
 using Highrise.Shop;
@@ -47,7 +48,7 @@ public class UIBlindboxGachaVideoPreview : UIView
 		base.Bind();
 		base._topbar.OnBackPressed += PreCloseVideo;
 		base._topbar.CloseButton.RegisterPressCallback(PreCloseVideo);
-		_skipButton.RegisterPressCallback(delegate
+		_skipButton.RegisterPressCallback(delegate()
 		{
 			CloseVideo();
 		});

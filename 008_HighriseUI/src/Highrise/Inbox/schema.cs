@@ -55,5 +55,14 @@ namespace Highrise.UI
         /// <summary>Whether the video was watched to its end, and else how it was closed.</summary>
         public bool WatchedVideo;
         public BlindboxGachaVideoCloseType CloseType;
+        /// <summary>The gacha whose video was watched.</summary>
+        public Gacha Gacha;
+
+        /// <summary>The gacha's video was watched (for the first time, when isFirstTime).</summary>
+        public BlindboxGachaVideoWatched(Gacha gacha, bool isFirstTime)
+        {
+            Gacha = gacha;
+            IsFirstTime = isFirstTime;
+        }
     }
 }
