@@ -14,6 +14,11 @@ namespace Highrise.UI
 	    public IEnumerable<RewardItem> Rewards { get; }
 	    public bool IsHatched { get; }
 	    public bool IsSecret { get; }
+
+	    /// <summary>The container that was opened, the pets it gave and the other items it held.</summary>
+	    public GameItem BagItem { get; set; }
+	    public List<GameItem> Pets { get; set; }
+	    public List<GameItem> NestedItems { get; set; }
 	    
 	    public ContainerOpeningInfo(IEnumerable<RewardItem> rewards, bool isHatched, bool isSecret = false)
 	    {

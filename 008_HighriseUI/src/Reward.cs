@@ -11,6 +11,8 @@ namespace Highrise.UI
             NotClaimed,
             /// <summary>The flow gave the reward to the user.</summary>
             Granted,
+            /// <summary>The flow upgraded the reward the user held already.</summary>
+            Upgraded,
         }
     }
 }

@@ -29,6 +29,25 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>A reward of the item of that definition (as the catalog's templates are numbered).</summary>
+        public RewardItem(int definitionId) : this(new GameItem(definitionId, System.Array.Empty<string>(), default, default))
+        {
+        }
+
+        /// <summary>The pet's stat tracker, archetype and affix profiles, as the reward gives them.</summary>
+        public string StatTracker { get; init; }
+        public string ArchetypeAffixProfile { get; init; }
+        public string AffixProfile { get; init; }
+
+        /// <summary>The reward's item as the pet it is.</summary>
+        public GameItem Pet => Item;
+
+        /// <summary>Whether the flow gave the reward.</summary>
+        public bool? WasClaimed => RewardResult == Reward.Result.Granted;
+
+        /// <summary>Whether the flow upgraded the reward the user held.</summary>
+        public bool? WasUpgraded => RewardResult == Reward.Result.Upgraded;
+
         public RewardItem(GameItem item, bool includeInSwapping = true, bool isFromContainer = false)
         {
             Item = item;

@@ -71,7 +71,7 @@ namespace Highrise.UI {
         }
 
         private async Task OpenContainerAsync(AsyncContext context) {
-            Analytics.ClickedClaimPetEvent(_item, Analytics.ItemClaimSource.QuestRewards);
+            Analytics.Analytics.ClickedClaimPetEvent(_item, Analytics.Analytics.ItemClaimSource.QuestRewards);
 
             // The call receives both the field context and the parameter; OpenContainer passes the
             // field, so the two are the same object on the button path.
@@ -84,7 +84,7 @@ namespace Highrise.UI {
             if (pet != null) {
                 // The block is exited right after the popup is queued, so it brackets only the
                 // flow setup, not the time the popup stays on screen.
-                var logContext = Client.Log.Context(_useContainerContext);
+                var logContext = Log.Context(_useContainerContext);
                 var block = logContext.BlockEnter("UIContainerRewardButtons:CreateItemsFlowFromContainer");
                 var rewardPopupConfig = RewardPopupConfig.QuestItems(
                     new List<RewardItem> {
@@ -125,10 +125,10 @@ namespace Highrise.UI {
                 bool isPetRewardClaimed = reward.WasClaimed == true || reward.WasUpgraded == true;
                 // For pets: show keep rename prompt if they were claimed (or upgraded) and they don't
                 // already have a name (until the player has been prompted).
-                bool isPetNameIncomplete = string.IsNullOrEmpty(pet.Name) && !Client.Local.MyInfo.HasBeenPromptedForKeepRenamePrompt;
+                bool isPetNameIncomplete = string.IsNullOrEmpty(pet.Name) && !User.Local.MyInfo.HasBeenPromptedForKeepRenamePrompt;
                 // The pet check runs after the name check above, which already reads reward.Pet,
                 // so a non-pet first reward still passes through pet.Name.
-                if (reward.Item.Definition.IsPet() && isPetRewardClaimed && isPetNameIncomplete) {
+                if (reward.Item.Descriptor.IsPet() && isPetRewardClaimed && isPetNameIncomplete) {
                     // The full reward list is handed on, not just the first item, so the naming
                     // flow sees everything collected.
                     PetNamingFlow.ShowAfterCollectingNewPet(nestedRewards,
@@ -146,7 +146,7 @@ namespace Highrise.UI {
         /// definition.
         /// </summary>
         private void Hatch() {
-            Analytics.ClickedHatchFurniDropEvent();
+            Analytics.Analytics.ClickedHatchFurniDropEvent();
             var rewardItem = new RewardItem(_item.DefinitionId);
             var rewardPopupConfig = RewardPopupConfig.Single(rewardItem);
             rewardPopupConfig.Message = UIHelpers.LocalizeReturnString("point.notify.blueprint_found");

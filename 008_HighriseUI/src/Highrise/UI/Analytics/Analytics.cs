@@ -10,6 +10,18 @@ namespace Highrise.UI.Analytics
     {
         public const string SourcePageReject = "reject";
 
+        /// <summary>Where the player claimed an item from.</summary>
+        public enum ItemClaimSource
+        {
+            QuestRewards
+        }
+
+        /// <summary>The player claimed the pet a container gives (opened it) from source.</summary>
+        public static void ClickedClaimPetEvent(GameItem item, ItemClaimSource source) => UITap("claim_pet", source.ToString(), targetId: item?.Id);
+
+        /// <summary>The player hatched the furniture drop a container gives.</summary>
+        public static void ClickedHatchFurniDropEvent() => UITap("hatch_furni_drop", "container_reward_buttons");
+
         public static void EmitIfNeeded(IAnalyticsEvent evt)
         {
             if (evt == null || !AnalyticsManager.IsLoaded)

@@ -1,0 +1,24 @@
+using System;
+using Highrise.Localization;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Setting up views' buttons and texts.
+    /// </summary>
+    public static class UIHelpers
+    {
+        /// <summary>Makes the button take presses and run onPress on each.</summary>
+        public static void SetupButton(UIButton button, Action onPress)
+        {
+            button.SetUp();
+            button.onClick = onPress;
+        }
+
+        /// <summary>Shows the text of the localization key on the label.</summary>
+        public static void Localize(UILabel label, string key) => label.text = key.Localized();
+
+        /// <summary>The text of the localization key.</summary>
+        public static string LocalizeReturnString(string key) => key.Localized();
+    }
+}
