@@ -43,6 +43,34 @@ namespace Highrise
     {
         public GameItem[] Rewards => _rewards;
 
+        /// <summary>What any claim the server granted compares equal to.</summary>
+        public static readonly ClaimUserGrabResult Granted = new ClaimUserGrabResult(true, System.Array.Empty<GameItem>());
+
+        /// <summary>Whether the server granted the claim (it answered it).</summary>
+        public bool IsGranted { get; }
+
+        private ClaimUserGrabResult(bool granted, GameItem[] rewards)
+        {
+            IsGranted = granted;
+            _rewards = rewards;
+        }
+
+        /// <summary>A granted claim, with the rewards the server's answer gave.</summary>
+        public ClaimUserGrabResult(fbs.networking.socket.shop.user_grab.ClaimUserGrabResponse response)
+            : this(true, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(0, response.RewardsLength), i => new GameItem(response.Rewards(i).GetValueOrDefault()))))
+        {
+        }
+
+        /// <summary>Results compare by whether they were granted; null equals only null.</summary>
+        public static bool operator ==(ClaimUserGrabResult a, ClaimUserGrabResult b) =>
+            ReferenceEquals(a, b) || (a is not null && b is not null && a.IsGranted == b.IsGranted);
+
+        public static bool operator !=(ClaimUserGrabResult a, ClaimUserGrabResult b) => !(a == b);
+
+        public override bool Equals(object obj) => obj is ClaimUserGrabResult other && this == other;
+
+        public override int GetHashCode() => IsGranted.GetHashCode();
+
         /// <summary>
         /// Readonly, so the array reference never changes after construction, though its elements
         /// stay writable.

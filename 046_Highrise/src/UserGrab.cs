@@ -38,5 +38,20 @@ namespace Highrise
 		{
 			Title = title;
 		}
+
+		/// <summary>The item a claim of the grab gives: its first item; null for a grab without items.</summary>
+		public GameItem Prize => Items != null && Items.Count > 0 ? Items[0] : null;
+
+		/// <summary>The grab's id, as the server's objects name it.</summary>
+		public string ObjectId => Id;
+
+		/// <summary>Claims the grab's prize (ClaimUserGrabRequest); the result holds the rewards it gave.</summary>
+		public async System.Threading.Tasks.Task<ClaimUserGrabResult> Claim(AsyncContext context)
+		{
+			var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+			fbb.Finish(fbs.networking.socket.shop.user_grab.ClaimUserGrabRequest.CreateClaimUserGrabRequest(fbb, fbb.CreateString(Id)).Value);
+			var response = await context.Request<fbs.networking.socket.shop.user_grab.ClaimUserGrabResponse>(fbb);
+			return new ClaimUserGrabResult(response);
+		}
 	}
 }
