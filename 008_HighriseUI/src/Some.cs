@@ -61,11 +61,11 @@ public static class Some
         /// <summary>Pushes view and completes with the result it pops with, as a T.</summary>
         public static async Task<T> PushAsync<T>(UIView view) => (T)await PushAsync(view);
 
-        /// <summary>Completes once no view of the app is animating.</summary>
+        /// <summary>Completes once no view of the app is animating (looked at once a frame).</summary>
         public static async Task Transition()
         {
             while (ViewCoordinator.Views.Any(VisualElementTweens.AnyTweeningInWidget))
-                await Task.Yield();
+                await Task.Delay(16);
         }
 
         /// <summary>Images that screens load for their elements.</summary>
