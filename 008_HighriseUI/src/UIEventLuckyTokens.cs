@@ -52,7 +52,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetUpUpgradeButtons(LuckyTokenBoost boost)
         {
-            var luckyTokens = Local.Inventory.GetItemCount(boost.RequiredItem.Item);
+            var luckyTokens = Inventory.Inventory.StateReader.GetItemCount(boost.RequiredItem.Type);
             var maxIncrements = GetMaxIncrements(boost, luckyTokens);
             
             var boostUnitValue = boost.BoostUnitValue;
@@ -211,13 +211,13 @@ namespace Highrise.UI
                 
             button.Q<UILabel>().text = text;
             
-            button.AddClickAction(() =>
+            button.clicked += () =>
             {
                 // The button is disabled on the first click so one press can't send two upgrades;
                 // it stays disabled until the view is rebuilt.
                 button.SetEnabled(false);
                 OnUpgradePress?.Invoke(increments);
-            });
+            };
 
             _upgradeButtons.Add(button);
         }
@@ -234,14 +234,14 @@ namespace Highrise.UI
                 
             // The upper or lower bounds of the interval, depending on which side of the boost scale you're on
             var currentIntervalLimit =
-                (boost.BoostAmount - 1) + Math.Floor((boost.BoostAmount - 1) / boostUnitValue) * boostUnitValue - boostUnitValue +
+                (boost.Boost - 1) + Math.Floor((boost.Boost - 1) / boostUnitValue) * boostUnitValue - boostUnitValue +
                 checkpointIncrements * boostUnitValue;
             
-            var boostSurplus = boost.MaxBoosts - boost.BoostAmount;
+            var boostSurplus = boost.MaxBoosts - boost.Boost;
             
             // The location of the next checkpoint
             var boostCurrentIntervalToCheckpoint =
-                (int) Math.Ceiling((currentIntervalLimit - boost.BoostAmount) / boostUnitValue);
+                (int) Math.Ceiling((currentIntervalLimit - boost.Boost) / boostUnitValue);
             
             // The total number of units available to us
             var boostSurplusInUnits = (int) Math.Ceiling(boostSurplus / boostUnitValue);
@@ -257,7 +257,7 @@ namespace Highrise.UI
             // When the boost has gem caps and the app version is below GemSelectionCapVersion,
             // this shows a fixed 8 instead of the real amount. If the version is null, the
             // comparison is false.
-            return boost.SelectFromGemsCap?.Length > 0 && Local.Arkver?.AppVersion < boost.GemSelectionCapVersion ? 8 : boost.BoostAmount;
+            return boost.SelectFromGemsCap?.Length > 0 && Local.Arkver.AppVersion < boost.GemSelectionCapVersion ? 8 : boost.Boost;
         }
 
         private static float GetMaxBoostAmount(LuckyTokenBoost boost, int maxIncrements)
@@ -269,15 +269,15 @@ namespace Highrise.UI
                 
             // The upper or lower bounds of the interval, depending on which side of the boost scale you're on
             var currentIntervalLimit =
-                (boost.BoostAmount - 1) + Math.Floor((boost.BoostAmount - 1) / boostUnitValue) * boostUnitValue - boostUnitValue +
+                (boost.Boost - 1) + Math.Floor((boost.Boost - 1) / boostUnitValue) * boostUnitValue - boostUnitValue +
                 checkpointIncrements * boostUnitValue;
 
             var appVersionNeedsMaxAchievableUpdate =
-                (boost.SelectFromGemsCap?.Length > 0 && Local.Arkver?.AppVersion < boost.GemSelectionCapVersion);
+                (boost.SelectFromGemsCap?.Length > 0 && Local.Arkver.AppVersion < boost.GemSelectionCapVersion);
 
 
             // Under the same version rule, the max is capped at 8.
-            return appVersionNeedsMaxAchievableUpdate ? UnityEngine.Mathf.Min(currentIntervalLimit, 8) : currentIntervalLimit; 
+            return appVersionNeedsMaxAchievableUpdate ? UnityEngine.Mathf.Min((float)currentIntervalLimit, 8) : (float)currentIntervalLimit; 
         }
         #endregion
 

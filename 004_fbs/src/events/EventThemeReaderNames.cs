@@ -45,6 +45,14 @@ namespace fbs.events
 		public float Boost { get { int o = __p.__offset(14); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
 		public string Type { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 		public string ExpiresAt { get { int o = __p.__offset(18); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		/// <summary>The boost one increment adds, the boost where the increments' interval turns, and the most boost there is.</summary>
+		public float BoostUnitValue { get { int o = __p.__offset(20); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
+		public float BoostCheckpointThreshold { get { int o = __p.__offset(22); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
+		public float MaxBoosts { get { int o = __p.__offset(24); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
+		/// <summary>The gem caps a player selects the boost from, and the app version (text) from which they are shown.</summary>
+		public int SelectFromGemsCap(int j) { int o = __p.__offset(26); return o != 0 ? __p.bb.GetInt(__p.__vector(o) + j * 4) : 0; }
+		public int SelectFromGemsCapLength { get { int o = __p.__offset(26); return o != 0 ? __p.__vector_len(o) : 0; } }
+		public string GemSelectionCapVersion { get { int o = __p.__offset(28); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 	}
 }
 

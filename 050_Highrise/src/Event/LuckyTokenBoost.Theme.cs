@@ -12,6 +12,22 @@ namespace Highrise.Event {
 
 		public DateTime ExpiresAt { get; set; }
 
+		/// <summary>The boost one increment adds, and the boost where the increments' interval turns.</summary>
+		public float BoostUnitValue { get; set; }
+
+		public float BoostCheckpointThreshold { get; set; }
+
+		/// <summary>The most boost the increments reach.</summary>
+		public float MaxBoosts { get; set; }
+
+		/// <summary>The currency the increments are paid in.</summary>
+		public Highrise.Shop.Currency RequiredItem { get; set; } = Highrise.Shop.Currency.Of(fbs.item.CurrencyType.LuckyTokens);
+
+		/// <summary>The gem caps the boost is selected from, and the app version from which the app shows them.</summary>
+		public int[] SelectFromGemsCap { get; set; }
+
+		public Version GemSelectionCapVersion { get; set; }
+
 		public LuckyTokenBoost() {
 		}
 
@@ -30,6 +46,13 @@ namespace Highrise.Event {
 			Boost = boost.Value.Boost;
 			Type = boost.Value.Type;
 			ExpiresAt = boost.Value.ExpiresAt.FromRfc3339();
+			BoostUnitValue = boost.Value.BoostUnitValue;
+			BoostCheckpointThreshold = boost.Value.BoostCheckpointThreshold;
+			MaxBoosts = boost.Value.MaxBoosts;
+			SelectFromGemsCap = new int[boost.Value.SelectFromGemsCapLength];
+			for (var i = 0; i < SelectFromGemsCap.Length; i++)
+				SelectFromGemsCap[i] = boost.Value.SelectFromGemsCap(i);
+			GemSelectionCapVersion = Version.TryParse(boost.Value.GemSelectionCapVersion, out var version) ? version : null;
 		}
 	}
 }
