@@ -15,6 +15,9 @@ namespace Highrise.UI
 		/// <summary>The app's top view: the one added to its views last (ViewCoordinator); null with none.</summary>
 		private static UIView Top => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
 
+		/// <summary>The app's top view; null with none.</summary>
+		public static UIView Current => Top;
+
 		/// <summary>The name of the view on top, for analytics.</summary>
 		public static string ActiveLayerName => Top?.GetType().Name ?? string.Empty;
 

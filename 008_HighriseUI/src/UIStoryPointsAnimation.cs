@@ -46,9 +46,9 @@ namespace Highrise.UI {
       parent.style.position = new StyleEnum<Position>(Position.Absolute);
 
       parent.BringToFront();
-      AssetManager.Main.Initialize<ImageAsset>(_star1.Icon, iconUrl);
-      AssetManager.Main.Initialize<ImageAsset>(_star2.Icon, iconUrl);
-      AssetManager.Main.Initialize<ImageAsset>(_star3.Icon, iconUrl);
+      _star1.ImageUrl = iconUrl;
+      _star2.ImageUrl = iconUrl;
+      _star3.ImageUrl = iconUrl;
     }
     
     private void PlayAnimation(Vector2 startPosition, Vector2? endPosition) {
@@ -152,7 +152,7 @@ namespace Highrise.UI {
     }
 
     private static VisualElement GetDefaultEndTarget() {
-      var seasonCurrentLevel = UIManager.Current.Find(className: DefaultEndTargetClass);
+      var seasonCurrentLevel = UIManager.Current.Q(className: DefaultEndTargetClass);
 
       if (seasonCurrentLevel == null) {
         Log.Warning("[UIStoryPointsAnimation] Could not find target element to play collect stars animation.");
@@ -178,11 +178,11 @@ namespace Highrise.UI {
     /// </summary>
     private void Dismiss() {
       void finish() {
-        DestroySelf();
+        Dispose();
       }
 
       _animation?.Stop();
-      _animation = this.Animate(animation => animation.Opacity(0).Then().Complete(finish));
+      _animation = this.Animate(animation => animation.FadeTo(0, 0.25f).OnCompleted(finish));
     }
 
     [Preserve]

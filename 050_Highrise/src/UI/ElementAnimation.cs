@@ -87,5 +87,13 @@ namespace Highrise.UI
         {
             return new ElementAnimation(element);
         }
+
+        /// <summary>
+        /// Plays the tweens of the element that build adds, and answers their group.
+        /// </summary>
+        public static Tween Animate(this VisualElement element, Func<ElementAnimation, ElementAnimation> build)
+        {
+            return build(new ElementAnimation(element)).Play().Tween;
+        }
     }
 }
