@@ -251,6 +251,15 @@ namespace Highrise.UI
 			}
 		}
 
+		/// <summary>The tile the item is shown on (UISeasonTierReward.SetData); null while on none.</summary>
+		public UISeasonTierReward View { get; set; }
+
+		/// <summary>The centre of the item's tile on the panel; zero while on none.</summary>
+		public Vector2 GetCenterPoint() => View?.worldBound.center ?? Vector2.zero;
+
+		/// <summary>Plays the claim animation on the item's tile.</summary>
+		public void PlayClaimAnimation() => View?.PlayClaimAnimation();
+
 		public SeasonSection Section
 		{
 			get
@@ -376,7 +385,8 @@ namespace Highrise.UI
 		{
 			NotClaimable,
 			Claimable,
-			Claimed
+			Claimed,
+			ClaimableBefore
 		}
 	}
 }

@@ -144,6 +144,22 @@ namespace Highrise.UI {
       }
     }
 
+    /// <summary>
+    /// Shows the basic rewards of item on this tile (item's View becomes this tile); null clears the tile.
+    /// </summary>
+    public void SetData(SeasonTierDisplayItem item) {
+      PrepareForReuse();
+      if (item == null) {
+        return;
+      }
+
+      item.View = this;
+      BindRewards(item.Tier.BasicRewards, false, item.BasicClaimingState, item.UserHasPremium, null);
+    }
+
+    /// <summary>Plays the claim animation (as a press on a claimable tile does).</summary>
+    public void PlayClaimAnimation() => StartClaimAnimation();
+
     private void StartClaimAnimation() {
       // Stops any running claim tween so two never drive the indicator at once.
       _claimTween?.Stop();

@@ -78,21 +78,21 @@ namespace Highrise.UI {
     protected override void Bind() {
       base.Bind();
 
-      AssetManager.Main.Initialize<ImageAsset>(_xpIcon.Icon, Season.Current.Currency.IconUri);
+      _xpIcon.ImageUrl = Season.Current.Currency.IconUri;
       Season.Current.Currency.UpdateLocalizedTitle();
 
       _tierReward.SetData(null);
 
       // _reward must be non-null here; an instance with no reward would throw on this access.
-      _descriptionLabel.text = _reward.Props.Get(Item.Prop.Description).AsStringId().AsLocalized();
+      _descriptionLabel.text = _reward.SubText.Localized();
 
       _cancelButton.RegisterCallback<ClickEvent>((_) => OnCancel());
 
       _advanceButton.RegisterCallback<ClickEvent>((_) => OnAdvance());
 
-      _titleLabel.text = "item_purchase_title".AsLocalized();
+      _titleLabel.text = "item_purchase_title".Localized();
 
-      Connect<SeasonTierPurchaseCompleted>(OnSeasonTierPurchaseCompleted);
+      AddSignal<SeasonTierPurchaseCompleted>(OnSeasonTierPurchaseCompleted);
     }
 
     protected override void OnDispose() {
@@ -142,7 +142,7 @@ namespace Highrise.UI {
     #region Button Callbacks
 
     private void OnCancel() {
-      Section.Hide(this);
+      Close();
     }
 
     private void SetUpProgress(Season season, SeasonSectionTier tier) {
@@ -164,7 +164,7 @@ namespace Highrise.UI {
     }
 
     private void SetUpAdvanceButton(Season season, bool isPremium) {
-      _advanceButtonLabel.text = string.Format("buy_with_price".AsLocalized(), (isPremium ? season.TierPremiumCost : season.TierCost).ToString());
+      _advanceButtonLabel.text = string.Format("buy_with_price".Localized(), (isPremium ? season.TierPremiumCost : season.TierCost).ToString());
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ namespace Highrise.UI {
         _displayItem.PlayClaimAnimation();
           
         UIStoryPointsAnimation.Play(season.XpIconUri, startPosition);
-        HapticPatterns.PlayPreset(HapticPatterns.PresetType.MediumImpact);
+        Haptic.Play(HapticType.MediumImpact);
       }
       else if (costAmount > userBalance)
       {
@@ -198,7 +198,7 @@ namespace Highrise.UI {
     /// Closes only on the completion signal, not on the return of PurchaseTierAsync.
     /// </summary>
     private void OnSeasonTierPurchaseCompleted(SeasonTierPurchaseCompleted signal) {
-      Section.Hide(this);
+      Close();
     }
     #endregion
     #endregion

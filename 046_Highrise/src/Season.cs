@@ -67,6 +67,64 @@ namespace Highrise
 
         public FreeXpClaimInfo FreeXpClaimInfo { get; }
 
+        /// <summary>The season the server last sent (SeasonClient); null before it sends one.</summary>
+        public static Season Current => Highrise.UI.SeasonClient.Instance.CurrentSeason;
+
+        /// <summary>The currency the tiers are bought with.</summary>
+        public SeasonCurrency Currency { get; }
+
+        public CurrencyCost TierPremiumPurchaseCost { get; }
+
+        /// <summary>The price of a tier, and of a premium tier, in the tier currency.</summary>
+        public int TierCost => TierPurchaseCost?.Amount ?? 0;
+        public int TierPremiumCost => TierPremiumPurchaseCost?.Amount ?? 0;
+
+        /// <summary>The XP of one level, and the XP where the season's levels start counting.</summary>
+        public int LevelSize { get; }
+        public int TierComputedOffset { get; }
+
+        /// <summary>The local user's level: the place of the tier the collected XP reaches.</summary>
+        public int Level => (int)CurrentTier().tier.Level;
+
+        /// <summary>The last level, and the levels from where the counting starts to it.</summary>
+        public int EndLevel => Tiers.Count();
+        public int NumLevelsToComplete => EndLevel - (LevelSize > 0 ? TierComputedOffset / LevelSize : 0);
+
+        /// <summary>The icon of the season's XP (its story points).</summary>
+        public string XpIconUri => StoryPointIconUrl;
+
+        /// <summary>
+        /// Buys the tier that holds reward (a premium tier when isPremium) with the tier currency.
+        /// False, and nothing is bought, when no tier holds it or the local user can't pay its price;
+        /// else the purchase is sent (in context, or a context of its own) and SeasonTierPurchaseCompleted
+        /// is raised once the server has answered.
+        /// </summary>
+        public bool PurchaseTierAsync(GameItem reward, bool isPremium, Peltabex.AsyncContext context)
+        {
+            var section = Sections.FirstOrDefault(s => s.Tiers.Any(t => (isPremium ? t.PremiumRewards : t.BasicRewards).Contains(reward)));
+            if (section == null || TierPurchaseCost == null)
+                return false;
+            var tierIndex = Array.FindIndex(section.Tiers, t => (isPremium ? t.PremiumRewards : t.BasicRewards).Contains(reward));
+            var cost = isPremium ? TierPremiumCost : TierCost;
+            if (Inventory.Inventory.StateReader.GetItemCount(TierPurchaseCost.Type) < cost)
+                return false;
+
+            async System.Threading.Tasks.Task Purchase(Peltabex.AsyncContext ctx)
+            {
+                var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+                var seasonId = fbb.CreateString(Id);
+                fbb.Finish(fbs.networking.socket.user.season.PurchaseSeasonTierRequest.CreatePurchaseSeasonTierRequest(fbb, seasonId, section.SectionIndex, tierIndex).Value);
+                await ctx.Request<fbs.networking.socket.user.season.PurchaseSeasonTierResponse>(fbb);
+                Peltabex.Signal.Emit(new SeasonTierPurchaseCompleted());
+            }
+
+            if (context != null)
+                _ = Purchase(context);
+            else
+                Peltabex.AsyncContext.Run(Purchase);
+            return true;
+        }
+
         public Season(fbs.season.Season fbs)
         {
             seasonId = fbs.Id;
@@ -88,6 +146,14 @@ namespace Highrise
             FinalRewardRepeatXp = fbs.FinalRewardRepeatXp;
             TierPurchaseCost = CurrencyCost.From(fbs.TierPurchaseCost);
             FreeXpClaimInfo = fbs.FreeXpClaimInfo != null ? new FreeXpClaimInfo(fbs.FreeXpClaimInfo.Value) : null;
+
+            TierPremiumPurchaseCost = CurrencyCost.From(fbs.TierPremiumPurchaseCost);
+            LevelSize = fbs.LevelSize;
+            TierComputedOffset = fbs.TierComputedOffset;
+            Currency = new SeasonCurrency(TierPurchaseCost, fbs.CurrencyIconUrl, fbs.CurrencyTitleKey);
+            uint level = 0;
+            foreach (var tier in Tiers)
+                tier.Level = ++level;
 
             CollectedXp = fbs.Xp;
             HasPremium = fbs.HasPremium;

@@ -13,6 +13,9 @@ namespace Highrise
         public GameItem[] PremiumRewards { get; }
         public bool PremiumCollected { get; private set; }
 
+        /// <summary>The tier's level: its place among the season's tiers, from 1 (set by its season).</summary>
+        public uint Level { get; internal set; }
+
         public SeasonSectionTier(fbs.season.SeasonSectionTier fbs)
         {
             MinXp = fbs.MinXp;

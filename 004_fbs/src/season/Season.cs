@@ -39,6 +39,12 @@ public struct Season : IFlatbufferObject
   public string PhoneOpenIconUrl { get { int o = __p.__offset(42); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public fbs.item.CurrencyCost? TierPurchaseCost { get { int o = __p.__offset(44); return o != 0 ? (fbs.item.CurrencyCost?)(new fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public FreeXpClaimInfo? FreeXpClaimInfo { get { int o = __p.__offset(46); return o != 0 ? (FreeXpClaimInfo?)(new FreeXpClaimInfo()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  /// <summary>The price of a premium tier, the XP of one level, the XP where the season's levels start counting, and the tier currency's icon and title key.</summary>
+  public fbs.item.CurrencyCost? TierPremiumPurchaseCost { get { int o = __p.__offset(48); return o != 0 ? (fbs.item.CurrencyCost?)(new fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  public int LevelSize { get { int o = __p.__offset(50); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public int TierComputedOffset { get { int o = __p.__offset(52); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public string CurrencyIconUrl { get { int o = __p.__offset(54); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  public string CurrencyTitleKey { get { int o = __p.__offset(56); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 
