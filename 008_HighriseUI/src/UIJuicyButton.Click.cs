@@ -25,6 +25,11 @@ namespace Highrise.UI
 
         private Action _clicked;
 
+        /// <summary>Whether the button's clicks are to be logged: while analyticsActive and not disableAnalytics (a view that logs its presses itself turns it off).</summary>
+        public bool disableAnalytics { get; set; }
+
+        public bool analyticsActive { get; set; } = true;
+
         /// <summary>Runs setup on this button and returns it, for one-line creation.</summary>
         public UIJuicyButton With(Action<UIJuicyButton> setup)
         {

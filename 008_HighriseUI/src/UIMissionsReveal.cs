@@ -26,6 +26,7 @@ namespace Highrise.UI
         // Fields
         //
         private CampaignSelection _campaignSelection;
+        private MissionsAnalytics analytics => MissionsAnalytics.Instance;
         private Tween? _enterTween;
         private Tween? _closingTween;
         
@@ -153,8 +154,8 @@ namespace Highrise.UI
         }
         
         private void OnOutfitsPress() {
-            this.analytics.CurrentAnalytics.ClickRevealButton(Navigator.GetNavigationOriginName(), "digital_outfits");
-            this.analytics.CurrentAnalytics.OpenOverlaySheet(_campaignSelection.Config.Title);
+            this.analytics.CurrentAnalytics.ClickRevealButton(NavigationManager.NavData.origin, "digital_outfits");
+            this.analytics.CurrentAnalytics.OpenOverlaySheet(_campaignSelection.Current?.Name);
             var outfits = new UIOutfitsCollectionView();
             outfits.Open(withNoRewards:true);
         }
@@ -167,7 +168,7 @@ namespace Highrise.UI
             MissionsConstant.RevealTapATimeSfx?.Dispose();
             CloseWithAnimation();
             
-            this.analytics.CurrentAnalytics.ClickRevealButton(Navigator.GetNavigationOriginName(), "discover_now");
+            this.analytics.CurrentAnalytics.ClickRevealButton(NavigationManager.NavData.origin, "discover_now");
         }
 
         private void OnClosePress() {

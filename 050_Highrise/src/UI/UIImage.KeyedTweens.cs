@@ -10,6 +10,9 @@ namespace Highrise.UI
         // The tweens started under a key: a tween started under a key stops the one running under it.
         private readonly Dictionary<int, Tween> _keyedTweens = new Dictionary<int, Tween>();
 
+        /// <summary>The image's scale (its transform's).</summary>
+        public Vector3 localScale => transform.scale;
+
         /// <summary>The image's scale as laid out.</summary>
         public UnityEngine.UIElements.Scale scale => resolvedStyle.scale;
 
