@@ -30,6 +30,9 @@ namespace Highrise.UI
 
         public bool analyticsActive { get; set; } = true;
 
+        /// <summary>The sound a click plays (none unless set).</summary>
+        public ButtonSound ButtonSound { get; set; }
+
         /// <summary>Runs setup on this button and returns it, for one-line creation.</summary>
         public UIJuicyButton With(Action<UIJuicyButton> setup)
         {
@@ -55,7 +58,12 @@ namespace Highrise.UI
         {
             if (_clickable != null)
                 return;
-            _clickable = new Clickable(() => _clicked?.Invoke());
+            _clickable = new Clickable(() =>
+            {
+                if (ButtonSound != ButtonSound.None)
+                    UIAudioController.Play("UI/Buttons/" + ButtonSound);
+                _clicked?.Invoke();
+            });
             this.AddManipulator(_clickable);
         }
     }

@@ -48,11 +48,11 @@ namespace Highrise.UI
             base.Bind();
 
             _popup.AttachToButton(_closeButton);
-            _popup.SetName(DesignLocalization.GlobalGetValue("collections.quests"));
+            _popup.SetName(Localize.From("collections.quests"));
             // The view removes itself only once the popup reports it has closed, so the collapse
             // animation can finish first.
             _popup.OnPrefabClosed = () => RemoveFromHierarchy();
-            _popup.OnPress = OnPopupPress;
+            _popup.onClick = OnPopupPress;
 
             _closeButton.ButtonSound = ButtonSound.LegSquish;
             _closeButton.onClick = OnClose;
@@ -120,7 +120,7 @@ namespace Highrise.UI
             this.ClearItemPopover();
 
             var items = reward
-                .RewardItemMap.values
+                .RewardItemMap.Values
                 .OfType<IUssRewardDescriptionProvider>();
 
             var shouldShowPopover = false;
@@ -129,9 +129,9 @@ namespace Highrise.UI
             {
                 foreach (var item in provider.GetItem())
                 {
-                    var itemInfo = item.CachedInfo;
+                    var itemInfo = item;
 
-                    var ussClass = item.CachedItemInfo.Rarity.ToStyles();
+                    var ussClass = item.Rarity.ToStyles();
 
                     // Unlike OnItemPress, the glow keeps the rarity only by converting it to a
                     // style and back. Because items is enumerated inside its own loop, Any() is

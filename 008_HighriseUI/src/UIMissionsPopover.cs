@@ -61,6 +61,25 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>Run when the popover leaves the panel.</summary>
+        public System.Action OnClosed
+        {
+            get => _onClosed;
+            set
+            {
+                if (_onClosed == null && value != null)
+                    RegisterCallback<DetachFromPanelEvent>(OnDetached);
+                _onClosed = value;
+            }
+        }
+
+        private System.Action _onClosed;
+
+        private void OnDetached(DetachFromPanelEvent evt) => _onClosed?.Invoke();
+
+        /// <summary>Gives the popover the look of style (see Instantiate).</summary>
+        public void SetStyle(Style style) => SetUpStyle(style);
+
 #endregion
 
 #region Internal

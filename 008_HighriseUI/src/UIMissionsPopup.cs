@@ -17,6 +17,43 @@ namespace Highrise.UI
         
         #endregion
 
+        public const string UssCollapsed = "missions-popup--collapsed";
+        public const string TitleName = "title";
+
+        private UIView _attachedButton;
+
+        /// <summary>Run once the popup has collapsed (Collapse).</summary>
+        public System.Action OnPrefabClosed { get; set; }
+
+        /// <summary>The button that closes the popup: it goes away with it (Collapse).</summary>
+        public void AttachToButton(UIView button) => _attachedButton = button;
+
+        /// <summary>Shows text as the popup's title (its label named "title").</summary>
+        public void SetName(string text)
+        {
+            var title = this.Q<Label>(TitleName);
+            if (title != null)
+                title.text = text;
+        }
+
+        /// <summary>Opens the popup with the given entrance (its style class, e.g. "missions-popup--from-bottom").</summary>
+        public void Play(UIPopup.AnimationStyle style)
+        {
+            RemoveFromClassList(UssCollapsed);
+            foreach (UIPopup.AnimationStyle other in System.Enum.GetValues(typeof(UIPopup.AnimationStyle)))
+                EnableInClassList(AnimationClass(other), other == style);
+        }
+
+        private static string AnimationClass(UIPopup.AnimationStyle style) => "missions-popup--" + (style == UIPopup.AnimationStyle.FromBottom ? "from-bottom" : style.ToString().ToLowerInvariant());
+
+        /// <summary>Collapses the popup: it and its attached button hide, then OnPrefabClosed runs.</summary>
+        public void Collapse()
+        {
+            AddToClassList(UssCollapsed);
+            _attachedButton?.SetEnabled(false);
+            OnPrefabClosed?.Invoke();
+        }
+
         private System.Action _backgroundPressed;
 
         /// <summary>

@@ -32,11 +32,39 @@ namespace Highrise
             Item = default;
             IntervalRewards = rewards;
         }
+
+        /// <summary>
+        /// What the item shows: the info of its game item, else each reward of its interval
+        /// rewards with them as its source.
+        /// </summary>
+        public readonly System.Collections.Generic.IEnumerable<object> GetItem()
+        {
+            if (Item != null)
+                return new object[] { new Highrise.UI.ItemInfo(Item) };
+            var source = IntervalRewards;
+            return (source?.Rewards ?? System.Array.Empty<GameItem>()).Select(reward => (object)new Highrise.UI.ItemSource(new Highrise.UI.ItemInfo(reward), source));
+        }
+
+        public static bool operator ==(MissionsClickableItem a, MissionsClickableItem b) => a.Item == b.Item && a.IntervalRewards == b.IntervalRewards;
+
+        public static bool operator !=(MissionsClickableItem a, MissionsClickableItem b) => !(a == b);
+
+        public override readonly bool Equals(object obj) => obj is MissionsClickableItem other && this == other;
+
+        public override readonly int GetHashCode() => System.HashCode.Combine(Item, IntervalRewards);
     }
 
     public partial class MissionsManager : Module<MissionsManager>, IModule
     {
         public const string PushNotificationsSettingsIdentifier = "daily-quests/reminder";
+
+        /// <summary>The origin a missions cell opened from the missions' own screens names.</summary>
+        public const string UIMissionOrigin = "missions_ui";
+
+        private MissionsDataProvider _missionsDataProvider;
+
+        /// <summary>The missions' data (the current chapter's quests).</summary>
+        public MissionsDataProvider MissionsDataProvider => _missionsDataProvider ??= new MissionsDataProvider(this);
         
         public CampaignV2[] Campaigns { get; private set; }
         public CampaignSelection[] AvailableCampaigns { get; private set; }

@@ -26,6 +26,9 @@ namespace Highrise
 
 		public bool IsLocked { get; private set; }
 
+		/// <summary>What the quest shows: the rewards of its task.</summary>
+		public QuestDisplay Display { get; private set; }
+
 		/// <summary>
 		/// The quest's data of its kind (an NftQuestExtra for an outfit's quest); the quest table
 		/// carries none, so it stays null.
@@ -59,6 +62,10 @@ namespace Highrise
 			IsCollected = fbs.IsCollected;
 			ExpReward = fbs.ExpReward;
 			IsLocked = locked;
+			var rewardItemIds = new string[fbs.RewardItemIdsLength];
+			for (var i = 0; i < rewardItemIds.Length; i++)
+				rewardItemIds[i] = fbs.RewardItemIds(i);
+			Display = new QuestDisplay(new[] { new QuestTaskReward(rewardItemIds) });
 		}
 	}
 }
