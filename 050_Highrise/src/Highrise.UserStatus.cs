@@ -34,6 +34,17 @@ public class UserStatus
     /// <summary>Whether the user is in a room now (the status names an active room).</summary>
     public bool IsActive => ActiveRoomAddress != null;
 
+    private RoomInfo _room;
+
+    /// <summary>
+    /// The room the status names, as room info (only its address is known); its RoomId is null when
+    /// the user is in no room.
+    /// </summary>
+    public RoomInfo Room => _room ??= new RoomInfo(ActiveRoomAddress?.Name, ActiveRoomAddress, null);
+
+    /// <summary>Where the user is: the status's room while active, else no room.</summary>
+    public UserLocation Location => new(IsActive ? Room : null);
+
     public UserStatus() { }
 
     public UserStatus(fbs.user.UserStatus status)

@@ -24,6 +24,12 @@ namespace Highrise {
 		public RoomChannelUser VoiceChannelMember =>
 			Module.TryGet<IRoomChannelManager>(out var channels) ? channels.Users.FirstOrDefault(u => u.UserId == User?.Id) : null;
 
+		/// <summary>The room the profile is shown over: the one the viewer is in (null outside a room).</summary>
+		public Highrise.VirtualWorld.Room Room => Highrise.VirtualWorld.Room.Current;
+
+		/// <summary>The user's portrait: their main profile picture, loading.</summary>
+		public AsyncTask<ImageAsset> PortraitData => User?.GetMainProfileImageAsset();
+
 		// The short profile on the wire carries no photo: -1 says there is none to show.
 		public int default_photo_version => -1;
 

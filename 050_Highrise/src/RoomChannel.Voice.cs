@@ -11,6 +11,9 @@ namespace Highrise
 
         public bool isFriendsWithOwner { get; private set; }
 
+        /// <summary>The users in the channel; null without a channel manager.</summary>
+        public System.Collections.Generic.IEnumerable<RoomChannelUser> Members => Module.TryGet<IRoomChannelManager>(out var manager) ? manager.GetUsers(Id) : null;
+
         public bool ignoreAge { get; private set; }
 
         public bool isSpeakerInvitationRequired => IsLiveBroadcast;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise
 {
@@ -29,5 +30,14 @@ namespace Highrise
 
         /// <summary>The user's name, as the users known to the client hold it.</summary>
         public string Username => User.Get(UserId, false).Name;
+
+        /// <summary>
+        /// Whether the channel took the user in: any user of a public channel, else one of the
+        /// channel's allowed users.
+        /// </summary>
+        public bool IsAccepted() =>
+            Module.TryGet<IRoomChannelManager>(out var manager)
+            && manager.GetChannels().FirstOrDefault(c => c.Id == ChannelId) is { } channel
+            && (channel.AccessPolicy == fbs.room.channel.ChannelAccessPolicy.Public || channel.AllowedUserIds?.Contains(UserId) == true);
     }
 }

@@ -41,6 +41,9 @@ namespace Highrise
         /// </summary>
         public RoomChannels ChatEventHistory => this;
 
+        /// <summary>The room's enabled voice channel (not a live broadcast); null without one.</summary>
+        public RoomChannel Voice => Module.TryGet<IRoomChannelManager>(out var manager) ? manager.activeVoiceChannel : null;
+
         public RoomChannels ChatEvents => this;
 
         public RoomChannels GetPlayerStorage => this;

@@ -54,6 +54,20 @@ namespace Highrise
         /// </summary>
         public string RoomId => Id;
         /// <summary>
+        /// The id of the room's host: its owner.
+        /// </summary>
+        public string HostId => Owner?.Id;
+        /// <summary>
+        /// Whether the room lets in only some users: any access policy but everyone's (an unset
+        /// policy reads as open).
+        /// </summary>
+        public bool IsPrivate => AccessPolicy != AccessPolicy.Everyone;
+        /// <summary>
+        /// The room's accent colour in its HTML form; null when none was given, which shows the
+        /// default colour.
+        /// </summary>
+        public string AccentColor { get; set; }
+        /// <summary>
         /// Whether this join came back to the room the player was in; null when not known.
         /// </summary>
         public bool? Rejoining { get; set; }

@@ -10,5 +10,8 @@ namespace Highrise
 
         /// <summary>A room creator with a subscription.</summary>
         public bool IsSubscribedRoomCreator => IsSubscriber;
+
+        /// <summary>Whether the account was terminated: the banned privilege.</summary>
+        public bool IsTerminated() => Privilege == fbs.user.Privilege.Banned;
     }
 }

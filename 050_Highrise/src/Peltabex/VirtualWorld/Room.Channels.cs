@@ -9,5 +9,8 @@ namespace Highrise.VirtualWorld
         protected fbs.room.iso.Room? Serialized { get; set; }
 
         public fbs.room.iso.Room? ChannelStateBuffer() => Serialized;
+
+        /// <summary>The room's channels (chat and voice).</summary>
+        public RoomChannels Channels => ((IRoom)this).Channels;
     }
 }
