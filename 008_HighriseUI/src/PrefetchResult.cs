@@ -12,6 +12,13 @@ namespace Highrise.UI
 
         public bool HasMore { get; set; }
 
+        /// <summary>The page's items (the same as Items).</summary>
+        public IEnumerable<TData> data
+        {
+            get => Items;
+            set => Items = value?.ToList() ?? new List<TData>();
+        }
+
         /// <summary>
         /// A page that is followed by more unless it came back empty.
         /// </summary>

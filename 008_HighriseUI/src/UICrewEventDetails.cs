@@ -35,7 +35,7 @@ namespace Highrise.UI
             navView._crew = crew;
 
             // Compared against the game clock, not the device time.
-            var notEndedEvent = eventResult.Event.EndTime > Highrise.Time;
+            var notEndedEvent = eventResult.Event.EndTime > TimeManager.ServerNow;
             navView._eventResult = eventResult;
             // True while the event runs; once it has ended the stored flag is inverted, so the
             // result decides visibility below.
@@ -82,7 +82,7 @@ namespace Highrise.UI
 
                 // Rank and tickets are hidden while the event is still running or when the flag is
                 // false.
-                var failed = !_eventResult.FailedResultsVisible || _eventResult.Event.EndTime > Highrise.Time;
+                var failed = !_eventResult.FailedResultsVisible || _eventResult.Event.EndTime > TimeManager.ServerNow;
 
                 _rankLabel.display = !failed;
                 _trophyImage.display = !failed;
@@ -94,10 +94,10 @@ namespace Highrise.UI
                     // Ranks 1 to 3 get their own trophy, every other rank the neutral one.
                     _trophyImage.image = _eventResult.Rank switch
                     {
-                        1 => Highrise.Assets.Load<Texture2D>(AssetDatabase.Unity.EventRankFirst),
-                        2 => Highrise.Assets.Load<Texture2D>(AssetDatabase.Unity.EventRankSecond),
-                        3 => Highrise.Assets.Load<Texture2D>(AssetDatabase.Unity.EventRankThird),
-                        _ => Highrise.Assets.Load<Texture2D>(AssetDatabase.Unity.EventRankNeutral),
+                        1 => Resources.Load<Texture2D>(AssetDatabase.Unity.EventRankFirst),
+                        2 => Resources.Load<Texture2D>(AssetDatabase.Unity.EventRankSecond),
+                        3 => Resources.Load<Texture2D>(AssetDatabase.Unity.EventRankThird),
+                        _ => Resources.Load<Texture2D>(AssetDatabase.Unity.EventRankNeutral),
                     };
                     
                     // Hidden until the transition ends, so the old image does not flash first.

@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// <summary>
     /// Lists a crew's past events, with the ticket and trophy rules shown above them.
     /// </summary>
-    public class UICrewEventPerformance : UINavigationView
+    public partial class UICrewEventPerformance : UINavigationView
     {
         public class UxmlFactory : UxmlViewFactory<UICrewEventPerformance, UxmlTraits> { }
         
@@ -55,7 +55,7 @@ namespace Highrise.UI
             
             _resultsSection.SetDisplay(true);
             _resultsSection.SetPopulated(false);
-            _resultsSection.SetProvider(index =>
+            _resultsSection.SetProvider(_results.Count, index =>
             {
                 var cell = CreateCell(index);
                 cell.RemoveFromClassList(UIButton.USS_CLASS_NAME);

@@ -7,7 +7,7 @@ namespace Highrise.UI
     /// <summary>
     /// List cell for one past crew event result: title, end, rank, tickets and trophy image.
     /// </summary>
-    public class UICrewEventPerformanceCell : UIView
+    public partial class UICrewEventPerformanceCell : UIView
     {
         public class UxmlFactory : UxmlViewFactory<UICrewEventPerformanceCell, VisualElement.UxmlTraits> { }
 

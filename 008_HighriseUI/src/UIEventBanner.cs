@@ -3,7 +3,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UIEventBanner : UIView
+    public partial class UIEventBanner : UIView
     {
         public new class UxmlFactory : UxmlViewFactory<UIEventBanner, VisualElement.UxmlTraits>
         {

@@ -19,5 +19,13 @@ namespace Highrise
             }
             return -1;
         }
+
+        /// <summary>The element at index, when the list has one there.</summary>
+        public static bool TryGetItemAt<T>(this IReadOnlyList<T> list, int index, out T item)
+        {
+            bool has = list != null && index >= 0 && index < list.Count;
+            item = has ? list[index] : default;
+            return has;
+        }
     }
 }

@@ -7,6 +7,10 @@ namespace Highrise
     public class Crew
     {
         public string Id { get; private set; }
+        /// <summary>The same as Id.</summary>
+        public string CrewId => Id;
+        /// <summary>Where the crew's flag image is kept: the image cache id of its flag (null without a flag or crews).</summary>
+        public string FlagUri => Flag == null ? null : CrewManager.Instance?.GetImageCacheId(Flag).ToString();
         public string Name { get; private set; }
         public CrewFlag Flag { get; private set; }
         public int MembersCount { get; private set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise
 {
@@ -25,7 +26,23 @@ namespace Highrise
         {
             RankCounts = rankCounts;
             Members = members;
+            MemberResults = Numbered(members, 0);
         }
+
+        /// <summary>The tickets the crew's members earned, together.</summary>
+        public ulong TotalTicketsEarned => Members == null ? 0UL : Members.Aggregate(0UL, (sum, member) => sum + member.Score);
+
+        /// <summary>The same details with the members' results numbered on from lastNumber (the last place seen).</summary>
+        public CrewEventDetails NumberedFrom(int lastNumber)
+        {
+            var details = this;
+            details.MemberResults = Numbered(Members, lastNumber);
+            return details;
+        }
+
+        private static CrewEventMemberResult[] Numbered(CrewMemberData[] members, int lastNumber) =>
+            members?.Select((member, i) => new CrewEventMemberResult(lastNumber + i + 1, User.Get(member.UserId, false), member.Score, false)).ToArray()
+            ?? Array.Empty<CrewEventMemberResult>();
 
         /// <summary>
         /// Every property starts at its default, so MemberResults is null and both times are

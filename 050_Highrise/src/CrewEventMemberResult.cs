@@ -15,6 +15,8 @@ namespace Highrise
         public User User => user;
         public ulong Tickets => tickets;
         public bool ShowSeparator => showSeparator;
+        /// <summary>The member's place in the event's ranking (its order).</summary>
+        public int Rank => order;
         
         public CrewEventMemberResult(int order, User user, ulong tickets, bool showSeparator)
         {

@@ -14,6 +14,14 @@ namespace Highrise
         public ulong Tickets { get; private set; }
         public string IconUrl { get; private set; }
         public int ThemeIndex { get; private set; }
+        /// <summary>Whether the results of members who missed the event show (set by the view that shows them).</summary>
+        public bool FailedResultsVisible { get; set; }
+        /// <summary>The event the result is of: this result's event fields.</summary>
+        public CrewEventResult Event => this;
+        /// <summary>The event's name (its title).</summary>
+        public string Name => EventTitle;
+        /// <summary>When the event ended (or ends).</summary>
+        public DateTime EndTime => EventEndTime;
 
         /// <summary>
         /// Each property is set to its default here: strings null, Rank and Tickets zero.

@@ -582,6 +582,16 @@ namespace Highrise
             CrewAnalytics.TrackCrewUpdate(trackingData);
         }
 
+        /// <summary>The crew's recent event results.</summary>
+        public static Task<IEnumerable<CrewEventResult>> GetCrewEvents(string crewId) => Instance.GetCrewEventResultsAsync(AsyncContext.Default, crewId);
+
+        /// <summary>The crew's details of the event, its members numbered on after lastNumber (the last place seen).</summary>
+        public static async Task<CrewEventDetails> GetCrewEventResult(string crewId, string eventId, int lastNumber)
+        {
+            var details = await Instance.GetCrewEventDetailsAsync(AsyncContext.Default, crewId, eventId, 0, null, lastNumber);
+            return details.NumberedFrom(lastNumber);
+        }
+
         public async Task<IEnumerable<CrewEventResult>> GetCrewEventResultsAsync(AsyncContext ctx, string crewId)
         {
             var response = await Client.Client.Current.Events.GetCrewRecentEventPerformances(new GetCrewRecentEventPerformanceRequest(crewId));

@@ -80,6 +80,25 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Opens an announcement: the title, the image at imageUri and the sheet's body, in a popup.
+        /// </summary>
+        public void PresentAnnouncement(string title, string imageUri, SheetProperties properties)
+        {
+            var view = new UIView { name = "announcement" };
+            if (!string.IsNullOrEmpty(title))
+                view.Add(new UILabel { name = "announcement-title", text = title });
+            if (!string.IsNullOrEmpty(imageUri))
+            {
+                var image = new UIImage { name = "announcement-image" };
+                image.SetImageFromUrl(imageUri);
+                view.Add(image);
+            }
+            view.Add(new UILabel { name = "announcement-body", text = properties?.body });
+            UIPopup.Open(view);
+            Track(view);
+        }
+
+        /// <summary>
         /// Closes the latest popup this manager opened that is still open.
         /// </summary>
         public void CloseCurrentPopup()

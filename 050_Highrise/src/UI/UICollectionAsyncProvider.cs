@@ -175,6 +175,9 @@ namespace Highrise.UI
         [LuaIgnore]
         public List<TData> Items => _state.items;
 
+        /// <summary>The items fetched so far (the same as Items).</summary>
+        protected IReadOnlyList<TData> List => Items;
+
         public UICollectionAsyncProvider()
         {
             _state = new State();

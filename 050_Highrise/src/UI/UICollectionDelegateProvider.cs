@@ -18,6 +18,12 @@ namespace Highrise.UI
             _cellFromIndex = cellFromIndex;
         }
 
+        /// <summary>The provider of count cells.</summary>
+        public UICollectionDelegateProvider(Func<int, UIView> cellFromIndex, int count) : this(cellFromIndex)
+        {
+            SetNumberOfCells(count);
+        }
+
         public override UIView CellForIndex(int index)
         {
             return _cellFromIndex(index);
