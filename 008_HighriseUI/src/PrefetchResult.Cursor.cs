@@ -12,5 +12,12 @@ namespace Highrise.UI
         {
             NextCursor = nextCursor;
         }
+
+        /// <summary>A page that says itself whether more follow, with the next page's id.</summary>
+        public PrefetchResult(IEnumerable<TData> items, bool hasMore, string nextCursor)
+            : this(items, hasMore)
+        {
+            NextCursor = nextCursor;
+        }
     }
 }

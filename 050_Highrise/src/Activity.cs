@@ -22,6 +22,8 @@ namespace Highrise
         public string Id { get; private set; }
         public User User { get; private set; }
         public fbs.user.ActivityType ActivityType { get; private set; }
+        /// <summary>The same as ActivityType.</summary>
+        public fbs.user.ActivityType Type => ActivityType;
         public string Comment { get; private set; }
         public DateTime Time { get; private set; }
         /// <summary>When the activity happened (its Time).</summary>

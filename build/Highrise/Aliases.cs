@@ -208,3 +208,5 @@ global using Lumberjack = Peltabex.Log;
 global using BirdController = Highrise.Plaza.PlazaBird;
 global using Margins = Highrise.UI.UICollectionSection.SectionSetup.Margins;
 global using Attachment_UGUI = Peltabex.UI.Attachment_UGUI;
+global using PrefabCache = Highrise.UI.Prefab;
+global using ActivityBase = Highrise.Activity;

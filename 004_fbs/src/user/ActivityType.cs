@@ -106,6 +106,13 @@ namespace fbs.user
 		Certificate = 37,
 		RoomLayout = 38,
 		RoomLike = 39,
-		Invite = 40
+		Invite = 40,
+		// The pinned activity kinds, after the last.
+		ActivityNewGroupPost = 41,
+		ActivityNewEvent = 42,
+		ActivitySharedEvent = 43,
+		ActivityEventInvites = 44,
+		ActivityEventReminder = 45,
+		ActivityGoalShared = 46
 	}
 }
