@@ -89,6 +89,9 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>Takes the top-level loading overlay away (as Pop).</summary>
+        public static void PopFromTopLevel() => Pop();
+
         public static void Pop()
         {
             if (Instance == null)

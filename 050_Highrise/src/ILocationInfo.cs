@@ -15,5 +15,8 @@ namespace Highrise
         public int BoostCount { get; }
         public bool IsEventRoom { get; }
         public bool IsLiveBroadcastRoom { get; }
+
+        /// <summary>What kind of place this is: a world or a room.</summary>
+        public ObjectType ObjectType => this is WorldInfo ? ObjectType.World : ObjectType.Room;
     }
 }

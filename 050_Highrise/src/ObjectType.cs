@@ -6,5 +6,8 @@ namespace Highrise
         ClothingItem,
         CharacterColors,
         BodyPart,
+        // The kinds of place a directory entry leads to.
+        Room,
+        World,
     }
 }

@@ -210,3 +210,4 @@ global using Margins = Highrise.UI.UICollectionSection.SectionSetup.Margins;
 global using Attachment_UGUI = Peltabex.UI.Attachment_UGUI;
 global using PrefabCache = Highrise.UI.Prefab;
 global using ActivityBase = Highrise.Activity;
+global using UILoadingView = Highrise.UI.UILoading;
