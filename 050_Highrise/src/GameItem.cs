@@ -53,7 +53,7 @@ namespace Highrise
         /// Pinning is changed through UpdatePinned, which returns a GameItem rather than returning
         /// nothing.
         /// </summary>
-        public bool IsPinned { get; private set; }
+        public bool IsPinned { get; set; }
         public bool IsNFT => default;
         public bool IsNFI => default;
         public bool IsNFITemplate => default;

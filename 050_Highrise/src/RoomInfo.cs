@@ -39,7 +39,7 @@ namespace Highrise
         public bool IsBoosted => false;
         public string MusicUrl { get; private set; }
         public string MusicDisplayName { get; private set; }
-        public bool IsPinned { get; private set; }
+        public bool IsPinned { get; set; }
         public bool IsFavorited { get; private set; }
         public bool Requires18Plus { get; private set; }
         public int ActiveFriendsCount { get; private set; }

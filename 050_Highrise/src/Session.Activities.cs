@@ -10,6 +10,9 @@ namespace Highrise
         /// <summary>The session's requests for the view in focus (the session itself).</summary>
         public Session Focus => this;
 
+        /// <summary>The address of the room the session hangs out in now; null outside a room.</summary>
+        public RoomAddress hangoutRoomId => Highrise.VirtualWorld.Room.CurrentAddress;
+
         /// <summary>
         /// The page of the activity feed, as a succeeded task whose cursor names the next page
         /// (none after the last).

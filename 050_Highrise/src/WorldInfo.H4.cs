@@ -11,6 +11,9 @@ namespace Highrise
         /// <summary>The instance of the world this entry points at; null for the world itself.</summary>
         public string InstanceId => Address?.InstanceId;
 
+        /// <summary>The running copy of the world the user was last in (as InstanceId).</summary>
+        public string lastActiveRoomInstanceId => InstanceId;
+
         public bool IsInstance() => InstanceId != null;
     }
 }

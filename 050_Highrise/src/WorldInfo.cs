@@ -43,7 +43,7 @@ namespace Highrise
         private bool isFavorited;
         private bool requires18Plus;
         private bool requiresPassword;
-        private bool isPinned;
+        public bool isPinned;
 
         public string Id => id;
         public string Name { get => name; init => name = value; }

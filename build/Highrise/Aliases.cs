@@ -211,3 +211,4 @@ global using Attachment_UGUI = Peltabex.UI.Attachment_UGUI;
 global using PrefabCache = Highrise.UI.Prefab;
 global using ActivityBase = Highrise.Activity;
 global using UILoadingView = Highrise.UI.UILoading;
+global using AssetItem = Highrise.Event.ClothingGameItem;

@@ -6,6 +6,9 @@ namespace Highrise.Notifications {
 		/// <summary>Queues an alert toast with the message.</summary>
 		public static void Show(string message) => Queue(new AlertToast(message));
 
+		/// <summary>Queues an alert toast with the message (as Show).</summary>
+		public static void Present(string message) => Show(message);
+
 		/// <summary>
 		/// Queues an error toast for the action that failed, e.g. "Error buying Hat: no funds".
 		/// </summary>
