@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Highrise.Containers;
+using Highrise.Localization;
 using Highrise.Service;
 using Highrise.Shop;
 
@@ -42,7 +43,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 	public override async Task<PrefetchResult<ContainerItem>?> FetchPageAsync(int pageIndex, ContainerItem lastKnownItem)
 	{
 		Err.WarnIf(pageIndex < 1, "Page index should not be less than 1");
-		GiftPage result = await Session.ApiService.List.GetGifts(pageIndex);
+		GiftPage result = await ShopManager.Instance.GetGiftPage(pageIndex);
 		// Fewer than 8 items marks the last page, so paging stops; a failed fetch (null) also ends
 		// paging.
 		isComplete = result == null || result.Count < 8;
@@ -52,10 +53,10 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 		}
 		if (_onPageLinksFetched != null)
 		{
-			Links[] links = result.Links;
+			ShopPageLink[] links = result.Links;
 			// Missing links become an empty array, so the callback still runs and receives a
 			// non-null value.
-			ShopPageLink[] obj = ((links != null) ? links.ToPageLinks() : Array.Empty<ShopPageLink>());
+			ShopPageLink[] obj = ((links != null) ? links : Array.Empty<ShopPageLink>());
 			if (obj != null)
 			{
 				_onPageLinksFetched(obj);
@@ -82,7 +83,7 @@ public class UIOwnedGiftsProvider : UICollectionAsyncProvider<ContainerItem>
 			{
 				if (item.Gifting)
 				{
-					textElement.text = "gifts_gifting_to_user".LocFormat(item.GiftingUsername);
+					textElement.text = "gifts_gifting_to_user".Localized(item.GiftingUsername);
 				}
 				else
 				{

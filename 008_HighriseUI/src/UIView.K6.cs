@@ -21,5 +21,14 @@ namespace Highrise.UI
         /// The first element of type T under element with that name, or null.
         /// </summary>
         public static T GetElement<T>(this VisualElement element, string name) where T : VisualElement => element.Q<T>(name);
+
+        /// <summary>
+        /// Finds the first element of type T under element with that name; false when there is none.
+        /// </summary>
+        public static bool TryGet<T>(this VisualElement element, out T found, string name) where T : VisualElement
+        {
+            found = element.Q<T>(name);
+            return found != null;
+        }
     }
 }

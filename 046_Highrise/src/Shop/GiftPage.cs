@@ -15,6 +15,9 @@ namespace Highrise.Shop
         /// </summary>
         public bool HasMore { get; private set; }
 
+        /// <summary>The number of items on the page.</summary>
+        public int Count => Items?.Length ?? 0;
+
         public GiftPage(GetGiftPageResponse response)
         {
             Links = new ShopPageLink[response.LinksLength];

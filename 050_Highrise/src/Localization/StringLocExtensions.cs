@@ -24,5 +24,13 @@ namespace Highrise
             }
             return text;
         }
+
+        /// <summary>
+        /// The key's text with its bold runs (&lt;b&gt;...&lt;/b&gt;) set in the given color and font.
+        /// </summary>
+        public static string ReplaceColor(this string key, string color, string font) =>
+            key.Localized()
+                .Replace("<b>", $"<color={color}><font=\"{font}\">")
+                .Replace("</b>", "</font></color>");
     }
 }

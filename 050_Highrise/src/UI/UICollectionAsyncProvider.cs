@@ -284,7 +284,7 @@ namespace Highrise.UI
                     _state.CommitFetch(
                         result.Value.Items,
                         pageIndex,
-                        result.Value.HasMore,
+                        result.Value.HasMore && !isComplete,
                         forceReload
                     );
 
