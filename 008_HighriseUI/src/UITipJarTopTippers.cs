@@ -67,7 +67,7 @@ namespace Highrise.UI
                 var profile = Pages.TipJar.GetTipJarTopTippers();
                 profile.Add("depositAddress", _address.TipJarId);
 
-                var response = await Client.Fetch<TipJarTopTippersResult>(ctx, profile);
+                var response = await PageRequest.Fetch<TipJarTopTippersResult>(ctx, profile);
 
                 if (response is { tippers: not null })
                 {
