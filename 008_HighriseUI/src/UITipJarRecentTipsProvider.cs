@@ -45,7 +45,7 @@ namespace Highrise.UI
             profile.Add("offset", pageIndex * 12);
             profile.Add("limit", 12);
 
-            var page = await Client.Fetch<TipJarRecentTipsResult>(new AsyncContext(), profile);
+            var page = await PageRequest.Fetch<TipJarRecentTipsResult>(new AsyncContext(), profile);
 
             // A failed fetch returns null without calling the content callback.
             if (page?.tips == null)
@@ -64,14 +64,14 @@ namespace Highrise.UI
             {
                 Items = page.tips
                     .Select<TipJarRecentTip, ITipJarMessageDisplayItem>(it => new TipJarRecentTipDisplayItem(it))
-                    .ToArray(),
+                    .ToList(),
                 IsEnd = page.tips.Length != 12
             };
         }
 
         public override void BindCell(UIView cell, int index)
         {
-            var displayItem = GetItemAt(index);
+            var displayItem = GetItem(index);
             // The cast throws if a different kind of display item is stored here.
             var tipDisplayItem = (TipJarRecentTipDisplayItem)displayItem;
 

@@ -6,7 +6,7 @@ namespace Highrise
 	/// One page of a tip jar's recent tips; HasMore tells the caller whether another page can be
 	/// requested.
 	/// </summary>
-	public class TipJarRecentTipsResult
+	public partial class TipJarRecentTipsResult
 	{
 		private readonly bool hasMore;
 
