@@ -34,7 +34,7 @@ namespace Highrise.UI
 
     protected override void Bind()
     {
-      this.AddManipulator(new LongPressManipulator(OnSelectedCell, OnLongPress));
+      this.AddManipulator(new CellLongPressManipulator(OnSelectedCell, OnLongPress));
     }
 
     public void Setup(PetItem pet, IPetInventoryEquipProvider equipProvider, IClosetItemSelectionController selection, IClosetPetOutfitProvider inventorySource, CharacterInventoryItem clothing, ClothingPaletteMap palette)
@@ -71,7 +71,7 @@ namespace Highrise.UI
         _newBadge.style.visibility = Visibility.Hidden;
       }
 
-      _clothingImage.SetItemThumbnail(_item.item);
+      _clothingImage.SetGameItemImage(_item.item);
       _clothingImage.EnableInClassList("pet-gog-cell-palette-fill", _item.item is PaletteItem);
 
       RefreshSelectState();
@@ -83,7 +83,7 @@ namespace Highrise.UI
       _cancellationTokenSource?.Dispose();
       _cancellationTokenSource = null;
 
-      _clothingImage.ClearItemThumbnail();
+      _clothingImage.ClearImage();
       _item = null;
     }
 
@@ -91,7 +91,7 @@ namespace Highrise.UI
     {
       if (_clothingImage != null)
       {
-        _clothingImage.ClearItemThumbnail();
+        _clothingImage.ClearImage();
         _clothingImage.Dispose();
       }
 

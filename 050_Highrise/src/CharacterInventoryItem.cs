@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public class CharacterInventoryItem : ClothingItem, IEquatable<CharacterInventoryItem>
+    public partial class CharacterInventoryItem : ClothingItem, IEquatable<CharacterInventoryItem>
     {
         private readonly ItemMetaData _metadata;
 

@@ -28,6 +28,10 @@ namespace Highrise.UI
         /// <summary>
         /// A new cell is made each time one is shown; none is kept for re-use.
         /// </summary>
-        Instantiate
+        Instantiate,
+        /// <summary>
+        /// Cells not shown are disposed of, not kept; a new one is made when one is shown again.
+        /// </summary>
+        Destroy
     }
 }

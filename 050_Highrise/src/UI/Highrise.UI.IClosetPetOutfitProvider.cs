@@ -9,6 +9,9 @@ namespace Highrise.UI
 	[Token(Token = "0x2000C0A")]
 	public interface IClosetPetOutfitProvider
 	{
+		/// <summary>The pets' outfits, as their items.</summary>
+		IPetOutfitProvider PetOutfitProvider { get; }
+
 		[Token(Token = "0x17000FB9")]
 		PetEntity PetEntity
 		{

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Cpp2ILInjected;
 using Highrise.Lua;
 
@@ -31,5 +32,23 @@ namespace Highrise.UI
 
 		/// <summary>Puts the pets' outfits on.</summary>
 		void Equip(PetOutfit outfit);
+
+		/// <summary>The pet's items can be picked now (false while an equip is under way).</summary>
+		bool Interactable { get; }
+
+		/// <summary>The pet wears the item of that id (its inventory or instance id).</summary>
+		bool IsClothingEquipped(string itemId);
+
+		Task EquipItem(string itemId);
+
+		Task EquipPaletteItem(ClosetItemInstance item);
+
+		Task UnequipItem(string itemId);
+
+		/// <summary>Moves the item of that id to the slot before it is worn.</summary>
+		Task ChangeClothingSlot(string itemId, fbs.clothing.ClothingType slot);
+
+		/// <summary>The item the pet wears in the slot; with includeEmptySlot, also an empty slot's placeholder.</summary>
+		Task<CharacterInventoryItem> GetCurrentClothingInSlot(fbs.clothing.ClothingType slot, bool includeEmptySlot = false);
 	}
 }

@@ -18,5 +18,8 @@ namespace Highrise.UI
         /// Tells whether the controller is in OOTD mode.
         /// </summary>
         bool IsOOTD();
+
+        /// <summary>Shows the item as picked, in the way source says (whether a cancel is offered).</summary>
+        void Select(GameItem item, ClosetItemSelectSource source);
     }
 }
