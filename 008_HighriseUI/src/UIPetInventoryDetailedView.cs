@@ -104,7 +104,7 @@ namespace Highrise.UI
 
     private void SetupImage(PetItem petItem)
     {
-      _image.ClearItemThumbnail();
+      _image.ClearImage();
       _image.SetPetThumbnail(petItem);
     }
 
@@ -188,7 +188,7 @@ namespace Highrise.UI
     public static UIPetInventoryDetailedView Instantiate(PetItem pet)
     {
       var view = new UIPetInventoryDetailedView();
-      Navigation.Push(view);
+      UINavigation.Show(view);
       view.Setup(pet);
       return view;
     }
@@ -201,6 +201,6 @@ namespace Highrise.UI
     public bool IsSelected(ClothingItem item) { return false; }
     public void ViewItemInfo(GameItem item) { }
     public void ToggleItemStarred(ClothingItem item) { }
-    public IEnumerable<ClothingItem> GetClothingItems() { return _notWearingItems?.Select(i => i.item) ?? Enumerable.Empty<ClothingItem>(); }
+    public IEnumerable<ClothingItem> GetClothingItems() { return _notWearingItems?.Select(i => i) ?? Enumerable.Empty<ClothingItem>(); }
   }
 }
