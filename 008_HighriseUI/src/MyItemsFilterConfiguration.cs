@@ -4,10 +4,9 @@ using System.Linq;
 
 namespace Highrise.UI
 {
-    /// <summary>The filters a my-items page offers and the settings it opens with.</summary>
-    public class MyItemsFilterConfiguration
+    /// <summary>The filters a my-items page offers and the settings it opens with (the closet's and the my-items pages' piece of the struct).</summary>
+    public partial struct MyItemsFilterConfiguration
     {
-        public MyItemsFilterType[] Filters = Array.Empty<MyItemsFilterType>();
         public MyItemsFilterSettings DefaultFilterSettings = MyItemsFilterSettings.Default();
 
         public MyItemsFilterConfiguration(params MyItemsFilterType[] filters) => Filters = filters;
@@ -39,7 +38,7 @@ namespace Highrise.UI
 
         /// <summary>Whether both offer the same filters, pools and content, whatever a style event locks.</summary>
         public bool AreEqualExceptRestrictions(MyItemsFilterConfiguration other) =>
-            other != null && Filters.SequenceEqual(other.Filters) && PetPools.SequenceEqual(other.PetPools) && Content == other.Content;
+            Filters.SequenceEqual(other.Filters) && PetPools.SequenceEqual(other.PetPools) && Content == other.Content;
 
         /// <summary>The filters, less the clothing ones where a shop lists another category.</summary>
         public IEnumerable<MyItemsFilterType> AvailableFiltersForContext(ItemType? category) =>

@@ -151,6 +151,64 @@ namespace Highrise.UI
             _thumbnail.SetCrewClickListener(action);
         }
 
+        /// <summary>A cell of a conversation list; the same cell serves every filter.</summary>
+        public static UIConversationCell Instantiate(fbs.networking.socket.inbox.ConversationFilterType filter) =>
+            Instantiate<UIConversationCell>();
+
+        /// <summary>Shows the conversation, keeping the selection; null clears the texts (a skeleton cell).</summary>
+        public void Bind(Highrise.Inbox.Conversation conversation)
+        {
+            if (conversation != null)
+            {
+                BindConversation(conversation, _toggle.value);
+                return;
+            }
+
+            Conversation = null;
+            _fromUsernameLabel.text = string.Empty;
+            _fromDisplayNameLabel.text = string.Empty;
+            _previewLabel.text = string.Empty;
+            _timeLabel.text = string.Empty;
+        }
+
+        /// <summary>Shows the selection toggle in select mode, set to isSelected without telling the listeners.</summary>
+        public void SetSelectMode(bool selectMode, bool isSelected = false)
+        {
+            _toggle.EnableInClassList("hidden", !selectMode);
+            _toggle.SetValueWithoutNotify(isSelected);
+        }
+
+        /// <summary>Told of the bound conversation and the toggle's new value when the user toggles it.</summary>
+        public event Action<Highrise.Inbox.Conversation, bool> OnSelectionChangedAction
+        {
+            add => _onConversationSelected += value;
+            remove => _onConversationSelected -= value;
+        }
+
+        public Action<Highrise.Inbox.Conversation> OnConversationClickAction
+        {
+            get => _onConversationPressed;
+            set => _onConversationPressed = value;
+        }
+
+        /// <summary>Told of the bound conversation and the user whose thumbnail was tapped.</summary>
+        public Action<Highrise.Inbox.Conversation, User> OnUserClickAction
+        {
+            set => OnUserSelected(value);
+        }
+
+        private LayoutSize _size;
+
+        public LayoutSize Size
+        {
+            get => _size;
+            set
+            {
+                _size = value;
+                value.ApplyTo(this);
+            }
+        }
+
         #region UI
 
         /// <summary>The conversation whose voice call the local user is in, from the last VoiceCallUpdated signals; null when in none.</summary>

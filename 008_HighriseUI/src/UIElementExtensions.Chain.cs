@@ -37,6 +37,13 @@ namespace Highrise.UI
             return element;
         }
 
+        /// <summary>Adds the element to parent.</summary>
+        public static T AddTo<T>(this T element, VisualElement parent) where T : VisualElement
+        {
+            parent.Add(element);
+            return element;
+        }
+
         /// <summary>Removes every class that starts with the name (the name and its variants).</summary>
         public static T ClearClasses<T>(this T element, string className) where T : VisualElement
         {

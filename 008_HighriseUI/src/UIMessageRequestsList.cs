@@ -56,7 +56,7 @@ namespace Highrise.UI
                 var conversationCell = (UIConversationCell)cell;
                 conversationCell.Bind(Items[index]);
                 conversationCell.SetSelectMode(InEditMode,
-                    _selectedConversations.Contains(Items[index].ConversationId));
+                    _selectedConversations.Contains(Items[index].Id));
 
                 // Removing before adding keeps exactly one handler when a recycled cell is bound
                 // again.
@@ -68,19 +68,19 @@ namespace Highrise.UI
             {
                 if (isSelected)
                 {
-                    _selectedConversations.Add(conversation.ConversationId);
+                    _selectedConversations.Add(conversation.Id);
                 }
                 else
                 {
-                    _selectedConversations.Remove(conversation.ConversationId);
+                    _selectedConversations.Remove(conversation.Id);
                 }
             }
 
             public override async Task<PrefetchResult<Conversation>?> FetchPageAsync(int pageIndex, Conversation lastKnownItem)
             {
-                // The first page starts from the maximum sort value; later pages continue from the
-                // last item's SortOrder, so items must arrive in descending sort order.
-                var cursor = lastKnownItem != null ? lastKnownItem.SortOrder : NetworkSDK.LONGMAX.ToString();
+                // The first page asks with no cursor; later pages continue after the last item's id,
+                // so items must arrive in the server's order.
+                var cursor = lastKnownItem != null ? lastKnownItem.Id : null;
                 var request = await Network.Inbox.GetConversationsAsync(_filter, cursor, PageSize);
 
                 if (request.Error != null)
@@ -95,7 +95,7 @@ namespace Highrise.UI
                 {
                     // Unknown-sender conversations with no users are dropped, which can make a
                     // full page look short and end paging early.
-                    results?.RemoveAll(it => it.ConversationUsers?.Count == 0);
+                    results?.RemoveAll(it => it.RecentMembers?.Length == 0);
                 }
 
                 // Only an exactly full page asks for more; a short page or a null list ends
@@ -180,12 +180,12 @@ namespace Highrise.UI
 
                     // Already-selected deletable items are recorded so the deselect branch can
                     // remove them, and they still use up capacity in this pass.
-                    if (_selectedConversations.Contains(conversation.ConversationId))
+                    if (_selectedConversations.Contains(conversation.Id))
                     {
-                        conversationsToRemove.Add(conversation.ConversationId);
+                        conversationsToRemove.Add(conversation.Id);
                     }
 
-                    allValidConversations.Add(conversation.ConversationId);
+                    allValidConversations.Add(conversation.Id);
                     remainingCapacity--;
                 }
 
@@ -199,13 +199,13 @@ namespace Highrise.UI
                         continue;
                     }
 
-                    if (!_selectedConversations.Contains(conversation.ConversationId))
+                    if (!_selectedConversations.Contains(conversation.Id))
                     {
                         isAlreadySelected = false;
                         break;
                     }
 
-                    allValidConversations.Remove(conversation.ConversationId);
+                    allValidConversations.Remove(conversation.Id);
                 }
 
                 if (!isAlreadySelected)
@@ -227,14 +227,14 @@ namespace Highrise.UI
                 // once; slots with no built cell are skipped.
                 for (int index = 0; index < Items.Count; index++)
                 {
-                    UIConversationCell cell = (UIConversationCell)Collection[index];
+                    UIConversationCell cell = (UIConversationCell)Cells.GetCell(index);
                     if (cell == null)
                     {
                         continue;
                     }
 
                     cell.SetSelectMode(InEditMode,
-                        _selectedConversations.Contains(Items[index].ConversationId));
+                        _selectedConversations.Contains(Items[index].Id));
                 }
             }
         }
@@ -309,11 +309,11 @@ namespace Highrise.UI
 
             UpdateEditButton();
 
-            _conversations.Collection.CellProvider = _provider;
+            _conversations.Collection.Provider = _provider;
 
             _conversations.Collection.OnItemClick((index, view) =>
             {
-                RuntimeSdk.Current.PlatformInterface.NativeHaptics.PlayPattern(PlatformHaptics.HapticsPattern.LightImpact);
+                Highrise.App.Haptics.Play(Peltabex.Haptics.HapticFeedbackType.ImpactLight);
             });
 
             _selectAll.OnClick(OnSelectAllPress);
@@ -463,20 +463,20 @@ namespace Highrise.UI
             _conversations.Collection.Provider = _provider;
             // A new paging session lets the provider start again from the first page.
             _conversations.Collection.Provider.ResetPagingSessionID();
-            _conversations.Collection.LoadData();
+            _conversations.Collection.ReloadData();
 
             UpdateEditButton();
         }
 
         private void OnUserClick(User user)
         {
-            MainController.Instance.ShowProfile(user.Id);
+            Game.Instance.ClosePopupsAndPushToNavigationStack(UIProfile.Instantiate(user));
         }
 
         private void OnConversationClick(Conversation conversation)
         {
-            var vc = Nav.Present<ChatView.Controller>();
-            vc.Conversation = conversation;
+            var vc = UIConversation.Instantiate(conversation);
+            UIManager.PushView(vc);
         }
 
         private void UpdateEditButton()
@@ -512,7 +512,7 @@ namespace Highrise.UI
         }
     }
 
-    public struct MyItemsFilterConfiguration
+    public partial struct MyItemsFilterConfiguration
     {
         public MyItemsFilterType[] Filters;
         public bool AllowSkeletonFilter;

@@ -86,9 +86,9 @@ namespace Highrise.UI
             _filtersScrollView.Root = Page;
             ((VisualElement)_floatingButtons.FindAncestorUserData()).style.display = DisplayStyle.Flex;
 
-            // A null configuration gives an empty list, so no filter view is shown but the buttons
-            // still work.
-            MyItemsFilterType[] allFilters = filterConfiguration?.Filters ?? Array.Empty<MyItemsFilterType>();
+            // A configuration without filters gives an empty list, so no filter view is shown but the
+            // buttons still work.
+            MyItemsFilterType[] allFilters = filterConfiguration.Filters ?? Array.Empty<MyItemsFilterType>();
 
             foreach (MyItemsFilterType filter in allFilters)
             {

@@ -41,6 +41,7 @@ namespace Highrise.UI {
 
 		/// <summary>Has every section's provider load its cells again.</summary>
 		public void ReloadData () {
+			_itemsCountSafe = null;
 			foreach (var section in _sections ?? new List<UICollectionSection>())
 				section.Provider?.ReloadData();
 		}

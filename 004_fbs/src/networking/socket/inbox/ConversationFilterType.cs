@@ -16,5 +16,8 @@ namespace fbs.networking.socket.inbox
 		CreatorMarketplace,
 		Users,
 		Crews,
+		FRIENDS,
+		NORMAL,
+		UNKNOWN,
 	}
 }
