@@ -2968,6 +2968,26 @@ public class UIConversation : UINavigationView, IConversationView, INotification
     /// <summary>The sheet of what the local player can do with the user.</summary>
     private void OpenUserOptionsMenu(User user) => ShowMessageOptionsActionSheet(AsyncContext.Foreground(), user, default);
 
+    /// <summary>
+    /// A long press on a message's labels (a call message's title or subtitle): in the open
+    /// conversation of conversationId, the options of the message's sender, as a long press on a
+    /// message shows them; none for the local player's own messages.
+    /// </summary>
+    public static void MessageLongpressLabel(VisualElement title, VisualElement subtitle, Highrise.Inbox.Message message, string conversationId)
+    {
+        var view = (title ?? subtitle)?.GetFirstAncestorOfType<UIConversation>();
+        if (view == null || message == null || view.Id != conversationId)
+            return;
+
+        AsyncContext ctx = AsyncContext.Foreground();
+        ctx.Async(async delegate
+        {
+            UserResult userResult = await InboxManager.Instance.GetUser(ctx, message.SenderUserId);
+            if (userResult != null && userResult.Ok() && !userResult.User.IsLocal)
+                await view.ShowMessageOptionsActionSheet(ctx, userResult.User, default);
+        });
+    }
+
     /// <summary>Whether the trade action may not be taken in its state.</summary>
     private static bool IsTradeDisallowed(UIConversationActionsDrawer.ActionState state) => state != UIConversationActionsDrawer.ActionState.Active;
 

@@ -40,7 +40,7 @@ namespace Highrise.UI
             cellContent._conversationId = conversationId;
             // Parsed from the message metadata here and parsed again on each display, so the cell
             // shows the latest data stored in the message.
-            cellContent._voiceCall = VoiceCall.FromJson(message.Content.Metadata);
+            cellContent._voiceCall = VoiceCall.FromJson(message.Content);
             cellContent.SetUp();
             return cellContent;
         }
@@ -48,9 +48,9 @@ namespace Highrise.UI
         protected override void Bind()
         {
             _titleLabel.RegisterPressCallback(() =>
-                Context.MessageLongpressLabel(_titleLabel, _subtitleLabel, _message, _conversationId));
+                UIConversation.MessageLongpressLabel(_titleLabel, _subtitleLabel, _message, _conversationId));
             _subtitleLabel.RegisterPressCallback(() =>
-                Context.MessageLongpressLabel(_titleLabel, _subtitleLabel, _message, _conversationId));
+                UIConversation.MessageLongpressLabel(_titleLabel, _subtitleLabel, _message, _conversationId));
         }
 
         protected override void OnDispose()
@@ -64,35 +64,35 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDisplayBegin()
         {
-            _context = NewAsyncContext();
+            _context = AsyncContext.New();
 
             _ = UpdateVoiceCallAsync(_context);
         }
 
         private async Task UpdateVoiceCallAsync(AsyncContext context)
         {
-            _voiceCall = VoiceCall.FromJson(_message.Content.Metadata);
+            _voiceCall = VoiceCall.FromJson(_message.Content);
             UpdateUI();
 
             // Only ongoing calls wait for updates; ended or missed calls render once.
             if (_voiceCall.State != VoiceCallState.Ongoing)
                 return;
 
-            context.ShouldUpdate(ticks: TimeSpan.FromMilliseconds(DurationUpdateInverval));
+            _scheduledItem = schedule.Execute(UpdateSubtitle).Every(DurationUpdateInverval);
 
-            // Waits for one new VoiceCall and refreshes once.
-            _voiceCall = await context.WaitFor<VoiceCall>();
+            // Waits for one voice call update and refreshes once; the subtitle's duration ticks meanwhile.
+            _voiceCall = (await context.WaitFor<VoiceCallUpdated>()).Call;
             UpdateUI();
         }
         
         protected override void OnDisplayEnd()
         {
-            EventBinder.Unbind<VoiceCallUpdated>(OnVoiceCallUpdated);
+            Signal<VoiceCallUpdated>.RemoveListener(OnVoiceCallUpdated);
         }
 
         private void SetUp()
         {
-            _voiceCall = VoiceCall.FromJson(_message.Content.Metadata);
+            _voiceCall = VoiceCall.FromJson(_message.Content);
 
             UpdateUI();
         }
@@ -122,7 +122,7 @@ namespace Highrise.UI
                     break;
             }
 
-            _titleLabel.Text = TitleForVoiceCall.Key;
+            _titleLabel.Text = TitleForVoiceCall;
             UpdateSubtitle();
         }
 
@@ -139,7 +139,7 @@ namespace Highrise.UI
                 {
                     case VoiceCallState.Ended:
                         // An ended call started by someone else is shown as missed to this user.
-                        if (_voiceCall.InitiatorId != Context.Self)
+                        if (_voiceCall.InitiatorId != AppService.SelfUserId)
                             return VoiceCallState.Missed;
                         else
                             return VoiceCallState.Ended;
@@ -173,7 +173,7 @@ namespace Highrise.UI
         private string SubtitleForVoiceCall(VoiceCall voiceCall)
         {
             // A call with no participants gets no subtitle.
-            var firstParticipantId = voiceCall.Participants.Keys.FirstOrDefault();
+            var firstParticipantId = voiceCall.Participants.FirstOrDefault()?.Id;
             if (string.IsNullOrEmpty(firstParticipantId))
                 return null;
             
@@ -230,25 +230,25 @@ namespace Highrise.UI
             var participants = voiceCall.Participants;
             var namesOfParticipants = new List<string>();
 
-            // Only participants with a value are listed; the local user goes first, with " (You)"
-            // appended.
+            // Only participants whose user has loaded are listed; the local user goes first, with
+            // " (You)" appended.
             foreach (var p in participants)
             {
-                if (p.Value == null)
+                if (p == null)
                     continue;
 
-                var hasJoined = p.Value.HasValue;
+                var hasJoined = p.Username != null;
 
                 if (!hasJoined)
                     continue;
 
-                if (string.Equals(p.Key, Context.Self))
+                if (string.Equals(p.Id, AppService.SelfUserId))
                 {
-                    namesOfParticipants.Insert(0, (p.Value.Value.Username + " (You)"));
+                    namesOfParticipants.Insert(0, (p.Username + " (You)"));
                 }
                 else
                 {
-                    namesOfParticipants.Add(p.Value.Value.Username);
+                    namesOfParticipants.Add(p.Username);
                 }
             }
 
@@ -291,7 +291,7 @@ namespace Highrise.UI
 
         private void OnVoiceCallUpdated(VoiceCallUpdated signal)
         {
-            _voiceCall = signal.VoiceCall;
+            _voiceCall = signal.Call;
             UpdateUI();
         }
         
