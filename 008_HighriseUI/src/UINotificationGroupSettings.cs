@@ -4,6 +4,8 @@ using static Highrise.Module;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using highrise;
+using Peltabex.Notifications;
+using NotificationSettingGroup = Highrise.Notifications.NotificationSettingGroup;
 
 namespace Highrise.UI
 {
@@ -24,7 +26,7 @@ namespace Highrise.UI
 		public static UINotificationGroupSettings Instantiate(NotificationSettingGroup group)
 		{
 			// The group title is used as the screen title.
-			var screen = UI.Instantiate<UINotificationGroupSettings>(UIScreen.NotificationGroupSettings, group.title.ToString());
+			var screen = Instantiate<UINotificationGroupSettings>(view => view.Title = group.Name);
 			screen.Bind(group);
 			return screen;
 		}
@@ -34,41 +36,41 @@ namespace Highrise.UI
             _group = group;
 			// The list is also filled again inside SetUpUI, so the cells are built twice on each
 			// bind.
-			_section.Items.Set(group.Notifications, CreateCell);
+			_section.SetItems(group.Settings.Length, CreateCell, null);
 			
 			SetUpUI();
 		}
 
 		private void SetUpUI()
 		{
-			var notifications = _group.Notifications;
+			var notifications = _group.Settings;
 
 			foreach (var n in notifications)
 			{
 				// One handler is registered for each setting's user type and notification type
 				// pair; nothing in this class removes them.
-				game.notifications.registerUpdateHandler(n.UserType, n.NotificationType, OnSettingUpdated);
+				NotificationSettingsManager.Instance.registerUpdateHandler(n.UserType, n.NotificationType, OnSettingUpdated);
 			}
 			
-			_section.Items.Set(notifications, CreateCell);
+			_section.SetItems(notifications.Length, CreateCell, null);
 		}
 
 		private void OnSettingUpdated(NotificationSetting setting, NotificationSettingValue value)
 		{
 			// All cells are rebuilt, not only the one that changed, so the last-row flag and
 			// button states stay right.
-			_section.Items.Set(_group.Notifications, CreateCell);
+			_section.SetItems(_group.Settings.Length, CreateCell, null);
 		}
 
 		private UIView CreateCell(int index)
 		{
-			var setting = _group.Notifications[index];
+			var setting = _group.Settings[index];
 			// Only the last cell hides its divider. A choice is sent to the server; the cells are
 			// redrawn only when the update comes back.
-			return UINotificationSettingCell.Instantiate(setting, index == _group.Notifications.Length - 1,
+			return UINotificationSettingCell.Instantiate(setting, index == _group.Settings.Length - 1,
 				(value) =>
 				{
-					game.notifications.updateSettingSrv(setting.NotificationType, setting.UserType, value);
+					NotificationSettingsManager.Instance.updateSettingSrv(setting.NotificationType, setting.UserType, value);
 				});
 		}
 	}

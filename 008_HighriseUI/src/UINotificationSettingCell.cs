@@ -2,6 +2,7 @@ using System;
 using fbs.user;
 using Highrise.Notifications;
 using Highrise.Streaming;
+using Peltabex.Notifications;
 using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
@@ -60,11 +61,11 @@ namespace Highrise.UI
 			{
 				// The callback is null until the data Bind runs, so a click before that does
 				// nothing.
-				_onValueChanged?.Invoke(NotificationSettingValue.Value1);
+				_onValueChanged?.Invoke(NotificationSettingValue.On);
 			};
 			_followButton.Clicked += () =>
 			{
-				_onValueChanged?.Invoke(NotificationSettingValue.Value2);
+				_onValueChanged?.Invoke(NotificationSettingValue.FromFollows);
 			};
 			_offButton.Clicked += () =>
 			{
@@ -78,7 +79,7 @@ namespace Highrise.UI
 			
 			// This balances the subscribe in SetUpUI. SetUpUI runs again on every matching update,
 			// so the unsubscribe needs to remove all of those subscriptions.
-			game.notifications.settingUpdated.Unsubscribe(OnNotificationSettingChanged);
+			Signal<NotificationSettingsUpdated>.RemoveListener(OnNotificationSettingChanged);
 		}
 
 		private void Bind(NotificationSetting setting, bool isLast,
@@ -93,7 +94,7 @@ namespace Highrise.UI
 
 		private void SetUpUI()
 		{
-			_titleLabel.text = _setting.Title.ToString();
+			_titleLabel.text = _setting.DisplayName.ToString();
 			_exampleLabel.text = _setting.Example.ToString();
 			// The divider is hidden on the last row so the list has no line at its bottom.
 			_divider.style.display = _isLast ? DisplayStyle.None : DisplayStyle.Flex;
@@ -105,23 +106,23 @@ namespace Highrise.UI
 			// This runs on every call to SetUpUI, and SetUpUI is also called from
 			// OnNotificationSettingChanged, so each matching update subscribes the handler once
 			// more.
-			game.notifications.settingUpdated.Subscribe(OnNotificationSettingChanged);
+			Signal<NotificationSettingsUpdated>.AddListener(OnNotificationSettingChanged);
 		}
 
 		private void SetUpOnButton()
 		{
 			_onButton.text = _setting.OnButtonTitle.ToString();
 			// When compareSetting returns 0 for this setting against the Anyone / MESSAGE pair,
-			// the On button uses Value1. Otherwise it uses the server value, which can be Value2
+			// the On button uses On. Otherwise it uses the server value, which can be FromFollows
 			// or Off.
-			if (game.notifications.compareSetting(_setting.UserType, _setting.NotificationType, NotificationUserType.Anyone,
+			if (NotificationSettingsManager.Instance.compareSetting(_setting.UserType, _setting.NotificationType, NotificationUserType.Anyone,
 				    AlertNotificationType.MESSAGE, false) != 0)
 			{
-				SetUpButton(_onButton, game.notifications.getSettingSrv(_setting.UserType, _setting.NotificationType));
+				SetUpButton(_onButton, NotificationSettingsManager.Instance.getSettingSrv(_setting.UserType, _setting.NotificationType));
 			}
 			else
 			{
-				SetUpButton(_onButton, NotificationSettingValue.Value1);
+				SetUpButton(_onButton, NotificationSettingValue.On);
 			}
 		}
 
@@ -139,7 +140,7 @@ namespace Highrise.UI
 			{
 				_followButton.style.display = DisplayStyle.Flex;
 				_followButton.text = _setting.FollowButtonTitle.ToString();
-				SetUpButton(_followButton, NotificationSettingValue.Value2);
+				SetUpButton(_followButton, NotificationSettingValue.FromFollows);
 			}
 			else
 			{
@@ -152,12 +153,12 @@ namespace Highrise.UI
 		/// </summary>
 		private void SetUpButton(UISettingRadioButton button, NotificationSettingValue value)
 		{
-			// Value1 and Value2 both map to Value1. So when the server reports Value1, both On and
+			// On and FromFollows both map to On. So when the server reports On, both On and
 			// Follow show as checked, and Off is checked only for Off. Example: a Follow button
-			// passes Value2, compares against Value1, and is checked whenever the detail is
-			// Value1.
-			var checkedValue = value is NotificationSettingValue.Value1 or NotificationSettingValue.Value2 ?
-				NotificationSettingValue.Value1 : NotificationSettingValue.Off;
+			// passes FromFollows, compares against On, and is checked whenever the detail is
+			// On.
+			var checkedValue = value is NotificationSettingValue.On or NotificationSettingValue.FromFollows ?
+				NotificationSettingValue.On : NotificationSettingValue.Off;
 			// Each user type and alert type pair maps to its own server detail. React and comment
 			// settings also split by relation type. A pair that has no case here leaves the button
 			// value unchanged.
@@ -167,22 +168,22 @@ namespace Highrise.UI
 					switch (_setting.NotificationType)
 					{
 						case AlertNotificationType.FOLLOW:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.followNotificationType.FOLLOW) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.followNotificationType.FOLLOW) == checkedValue;
 							break;
 						case AlertNotificationType.REACT_TO_YOUR_POST:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactNotificationType.REACT) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactNotificationType.REACT) == checkedValue;
 							break;
 						case AlertNotificationType.COMMENT:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentNotificationType.COMMENT) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentNotificationType.COMMENT) == checkedValue;
 							break;
 						case AlertNotificationType.SOLD_YOUR_POST:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyNotificationType.BUY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyNotificationType.BUY) == checkedValue;
 							break;
 						case AlertNotificationType.MINT_READY:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyNotificationType.MINT_READY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyNotificationType.MINT_READY) == checkedValue;
 							break;
 						case AlertNotificationType.NEW_MESSAGE:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.messageNotificationType.NEW_MESSAGE) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.messageNotificationType.NEW_MESSAGE) == checkedValue;
 							break;
 					}
 					break;
@@ -190,19 +191,19 @@ namespace Highrise.UI
 					switch (_setting.NotificationType)
 					{
 						case AlertNotificationType.FOLLOW:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.followOfCommenterNotificationType.FOLLOW) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.followOfCommenterNotificationType.FOLLOW) == checkedValue;
 							break;
 						case AlertNotificationType.REACT_TO_YOUR_POST:
 							switch (_setting.RelationType)
 							{
 								case NotificationRelationType.Owner:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R1) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R1) == checkedValue;
 									break;
 								case NotificationRelationType.Commenter:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R2) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R2) == checkedValue;
 									break;
 								case NotificationRelationType.Other:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R3) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfCommenterNotificationType.R3) == checkedValue;
 									break;
 							}
 							break;
@@ -210,24 +211,24 @@ namespace Highrise.UI
 							switch (_setting.RelationType)
 							{
 								case NotificationRelationType.Owner:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C1) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C1) == checkedValue;
 									break;
 								case NotificationRelationType.Commenter:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C2) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C2) == checkedValue;
 									break;
 								case NotificationRelationType.Other:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C3) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfCommenterNotificationType.C3) == checkedValue;
 									break;
 							}
 							break;
 						case AlertNotificationType.SOLD_YOUR_POST:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyOfCommenterNotificationType.BUY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyOfCommenterNotificationType.BUY) == checkedValue;
 							break;
 						case AlertNotificationType.MINT_READY:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyOfCommenterNotificationType.MINT_READY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyOfCommenterNotificationType.MINT_READY) == checkedValue;
 							break;
 						case AlertNotificationType.NEW_MESSAGE:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.messageOfCommenterNotificationType.NEW_MESSAGE) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.messageOfCommenterNotificationType.NEW_MESSAGE) == checkedValue;
 							break;
 					}
 					break;
@@ -235,19 +236,19 @@ namespace Highrise.UI
 					switch (_setting.NotificationType)
 					{
 						case AlertNotificationType.FOLLOW:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.followOfAbnormalNotificationType.FOLLOW) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.followOfAbnormalNotificationType.FOLLOW) == checkedValue;
 							break;
 						case AlertNotificationType.REACT_TO_YOUR_POST:
 							switch (_setting.RelationType)
 							{
 								case NotificationRelationType.Owner:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R1) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R1) == checkedValue;
 									break;
 								case NotificationRelationType.Commenter:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R2) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R2) == checkedValue;
 									break;
 								case NotificationRelationType.Other:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R3) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.reactOwnerOfAbnormalNotificationType.R3) == checkedValue;
 									break;
 							}
 							break;
@@ -255,24 +256,24 @@ namespace Highrise.UI
 							switch (_setting.RelationType)
 							{
 								case NotificationRelationType.Owner:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C1) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C1) == checkedValue;
 									break;
 								case NotificationRelationType.Commenter:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C2) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C2) == checkedValue;
 									break;
 								case NotificationRelationType.Other:
-									button.value = game.notifications.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C3) == checkedValue;
+									button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.commentOwnerOfAbnormalNotificationType.C3) == checkedValue;
 									break;
 							}
 							break;
 						case AlertNotificationType.SOLD_YOUR_POST:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyOfAbnormalNotificationType.BUY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyOfAbnormalNotificationType.BUY) == checkedValue;
 							break;
 						case AlertNotificationType.MINT_READY:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.buyOfAbnormalNotificationType.MINT_READY) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.buyOfAbnormalNotificationType.MINT_READY) == checkedValue;
 							break;
 						case AlertNotificationType.NEW_MESSAGE:
-							button.value = game.notifications.detailChangedSrv(highrise.module.notifications.messageOfAbnormalNotificationType.NEW_MESSAGE) == checkedValue;
+							button.value = NotificationSettingsManager.Instance.detailChangedSrv(highrise.module.notifications.messageOfAbnormalNotificationType.NEW_MESSAGE) == checkedValue;
 							break;
 					}
 					break;
@@ -285,7 +286,7 @@ namespace Highrise.UI
 	    /// </summary>
 	    private void OnNotificationSettingChanged(NotificationSettingsUpdated signal)
 	    {
-            var type = game.notifications.getTypeSrv(signal.userType, signal.notificationType);
+            var type = NotificationSettingsManager.Instance.getTypeSrv(signal.userType, signal.notificationType);
             int mask = highrise.module.notifications.getTypeMask(highrise.module.notifications.notificationTypeOfAlert, 
                 highrise.module.notifications.stringToNotificationType(type.notificationType));
             // A bit that lies outside the mask, or an empty settingMask, gives 0, and the row is
@@ -300,9 +301,9 @@ namespace Highrise.UI
 		{
 			// The string fields are turned into enums because the server lookup takes typed
 			// values.
-			var userType = game.notifications.stringToNotificationUserType(setting.UserType);
-			var alertType = game.notifications.stringToAlertNotificationType(setting.NotificationType);
-			return game.notifications.useFollowButtonSrv(userType, alertType);
+			var userType = NotificationSettingsManager.Instance.stringToNotificationUserType(setting.UserType);
+			var alertType = NotificationSettingsManager.Instance.stringToAlertNotificationType(setting.NotificationType);
+			return NotificationSettingsManager.Instance.useFollowButtonSrv(userType, alertType);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using fbs.user;
+using Highrise.Localization;
 
 namespace Highrise.Notifications
 {
@@ -21,6 +22,31 @@ namespace Highrise.Notifications
         public string DisplayName { get; }
 
         public string Example { get; }
+
+        /// <summary>
+        /// The parts of the identifier ("anyone.FOLLOW", "commenter.COMMENT.owner"): whom the
+        /// notification is about (NotificationUserType), what it tells of (AlertNotificationType) and,
+        /// for reactions and comments, whose post it was (NotificationRelationType); null where the
+        /// identifier has no such part.
+        /// </summary>
+        public string UserType => IdentifierPart(0);
+
+        public string NotificationType => IdentifierPart(1);
+
+        public string RelationType => IdentifierPart(2);
+
+        /// <summary>The titles of the row's choices.</summary>
+        public string OnButtonTitle => "notification_setting_on".Localized();
+
+        public string OffButtonTitle => "notification_setting_off".Localized();
+
+        public string FollowButtonTitle => "notification_setting_from_follows".Localized();
+
+        string IdentifierPart(int index)
+        {
+            var parts = Identifier?.Split('.');
+            return parts != null && parts.Length > index ? parts[index] : null;
+        }
 
         public NotificationSetting(NotificationSettingV2 setting)
         {

@@ -307,5 +307,61 @@ namespace Peltabex.Notifications
 
             var response = await _settingsContext.Request<SetNotificationSettingsResponse>(fbb);
         }
+
+        /// <summary>The identifier of the setting of a user type and notification type ("anyone.FOLLOW").</summary>
+        static string SettingIdentifier(string userType, string notificationType) => $"{userType}.{notificationType}";
+
+        NotificationSetting FindSetting(string identifier) =>
+            Array.Find(Settings?.Settings ?? Array.Empty<NotificationSetting>(), s => s.Identifier == identifier);
+
+        /// <summary>The setting's value as the server last sent it; Off for a setting it did not send.</summary>
+        public NotificationSettingValue detailChangedSrv(string identifier) =>
+            FindSetting(identifier)?.Value ?? NotificationSettingValue.Off;
+
+        public NotificationSettingValue getSettingSrv(string userType, string notificationType) =>
+            detailChangedSrv(SettingIdentifier(userType, notificationType));
+
+        /// <summary>Orders two settings by their identifiers: 0 for the same setting.</summary>
+        public int compareSetting(string userType, string notificationType, string otherUserType, string otherNotificationType, bool ignoreCase) =>
+            string.Compare(SettingIdentifier(userType, notificationType), SettingIdentifier(otherUserType, otherNotificationType), ignoreCase);
+
+        /// <summary>Sends the setting's new value (debounced, as UpdateSetting).</summary>
+        public void updateSettingSrv(string notificationType, string userType, NotificationSettingValue value) =>
+            UpdateSetting(SettingIdentifier(userType, notificationType), value);
+
+        /// <summary>Tells handler of the setting and its value each time a change of that setting is signalled.</summary>
+        public void registerUpdateHandler(string userType, string notificationType, Action<NotificationSetting, NotificationSettingValue> handler)
+        {
+            Signal<NotificationSettingsUpdated>.AddListener(signal =>
+            {
+                if (signal.userType != userType || signal.notificationType != notificationType)
+                    return;
+                var setting = FindSetting(SettingIdentifier(userType, notificationType));
+                if (setting != null)
+                    handler(setting, setting.Value);
+            });
+        }
+
+        /// <summary>The user type and notification type of the setting the server sent for them; nulls where it sent none.</summary>
+        public (string userType, string notificationType) getTypeSrv(string userType, string notificationType)
+        {
+            var setting = FindSetting(SettingIdentifier(userType, notificationType));
+            return (setting?.UserType, setting?.NotificationType);
+        }
+
+        /// <summary>The user type as NotificationUserType names it, whatever its case; null for none of them.</summary>
+        public string stringToNotificationUserType(string userType) =>
+            Array.Find(new[] { NotificationUserType.Anyone, NotificationUserType.Commenter, NotificationUserType.AbNormal },
+                t => string.Equals(t, userType, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>The alert type as AlertNotificationType names it, whatever its case; null for none of them.</summary>
+        public string stringToAlertNotificationType(string notificationType) =>
+            Array.Find(highrise.module.notifications.notificationTypeOfAlert,
+                t => string.Equals(t, notificationType, StringComparison.OrdinalIgnoreCase));
+
+        /// <summary>Whether the server lets the setting take "from follows".</summary>
+        public bool useFollowButtonSrv(string userType, string notificationType) =>
+            Array.IndexOf(FindSetting(SettingIdentifier(userType, notificationType))?.AllowedValues ?? Array.Empty<NotificationSettingValue>(),
+                NotificationSettingValue.FromFollows) >= 0;
     }
 }
