@@ -94,7 +94,7 @@ namespace Highrise.UI
             view.LoadUxml(layout, null, 1);
             // The info fetch runs as soon as the view is built, so the field and button stay inert
             // until it returns.
-            ctx.SyncCall(view.FetchChangeInfoAsync);
+            ctx.TryRunAsync(view.FetchChangeInfoAsync);
             return view;
         }
 
@@ -102,10 +102,10 @@ namespace Highrise.UI
         {
             // With no info there is nothing to change, so the screen closes without waiting for
             // the close to finish.
-            var info = await SA.Instance.ChangeUsernameService.GetInfoAsync(ctx);
+            var info = await UserManager.Instance.GetChangeUsernameInfoAsync(ctx);
             if (info == null)
             {
-                CloseAsync().SilentAwait();
+                Pop();
                 return;
             }
 
@@ -119,7 +119,7 @@ namespace Highrise.UI
             if (_usernameChangeInfo == null)
                 return;
 
-            var result = await SA.Instance.ChangeUsernameService.ConfirmChangeAsync(ctx);
+            var result = await UserManager.Instance.ChangeUsernameAsync(ctx, _newUsernameInput.value, _latestValidationResult?.ChangePrice?.Cost);
             if (result == null)
                 return;
 
@@ -147,10 +147,10 @@ namespace Highrise.UI
         {
             // The field is filled with the current name. This matches the SameAsOriginal state set
             // when the info arrives.
-            _newUsernameInput.value = Session.ClientSession.Instance.CurrentUsername;
-            ObserveEvent(_newUsernameInput, ChangeEvent<string>.Type, OnUsernameInputChange);
+            _newUsernameInput.value = User.Local.Username;
+            _newUsernameInput.RegisterValueChangedCallback(OnUsernameInputChange);
 
-            ObserveClick(_changeUsernameButton, OnSaveButtonPressed);
+            _changeUsernameButton.OnClick(OnSaveButtonPressed);
         }
 
         private void OnSaveButtonPressed()
@@ -176,27 +176,27 @@ namespace Highrise.UI
             switch (_latestChangeState)
             {
                 case UsernameChangeState.BackToReserved:
-                    title = Highrise.Localization.Get(LocalizationKey.ChangeUserNameRestoreVariationText);
-                    message = Highrise.Localization.Get(LocalizationKey.ChangeUserNamePopupDescText)
-                    .Replace("{0}", $"<b>{NGUI.GetAssetHtmlString(_latestValidationResult.ChangePrice)}</b>")
+                    title = Highrise.App.Loc.Get(LocalizationKey.ChangeUserNameRestoreVariationText);
+                    message = Highrise.App.Loc.Get(LocalizationKey.ChangeUserNamePopupDescText)
+                    .Replace("{0}", $"<b>{_latestValidationResult.ChangePrice?.Cost?.NumberFormatted}</b>")
                     .Replace("{1}", $"<b>{username}</b>");
                     break;
                 case UsernameChangeState.Paid:
-                    title = Highrise.Localization.Get(LocalizationKey.ChangeUserNameVariationText);
-                    message = Highrise.Localization.Get(LocalizationKey.ChangeUserNamePopupDescText)
-                    .Replace("{0}", $"<b>{NGUI.GetAssetHtmlString(_latestValidationResult.ChangePrice)}</b>")
+                    title = Highrise.App.Loc.Get(LocalizationKey.ChangeUserNameVariationText);
+                    message = Highrise.App.Loc.Get(LocalizationKey.ChangeUserNamePopupDescText)
+                    .Replace("{0}", $"<b>{_latestValidationResult.ChangePrice?.Cost?.NumberFormatted}</b>")
                     .Replace("{1}", $"<b>{username}</b>");
                     break;
                 default:
-                    title = Highrise.Localization.Get(LocalizationKey.UsernameChangePopupTitle);
-                    message = Highrise.Localization.Get(LocalizationKey.UsernameChangePopupDesc)
+                    title = Highrise.App.Loc.Get(LocalizationKey.UsernameChangePopupTitle);
+                    message = Highrise.App.Loc.Get(LocalizationKey.UsernameChangePopupDesc)
                         .Replace("{username}", username);
                     break;
             }
 
             UIMessagePopup.Instantiate(title, message, z => z
                 .AddButton(LocalizationKey.ButtonConfirm,
-                    UIStyle.Instance.PurchaseButtonStyle,
+                    UIStyle.PurchaseButtonStyle,
                     UsernameChangeConfirmed)
                 .AddButton(LocalizationKey.ButtonCancel));
         }
@@ -204,13 +204,13 @@ namespace Highrise.UI
         private void UsernameChangeConfirmed()
         {
             var ctx = AsyncContext.Create();
-            ctx.SyncCall(ConfirmUsernameChangeAsync);
+            ctx.TryRunAsync(ConfirmUsernameChangeAsync);
         }
 
         private void ShowRestartPopup()
         {
-            var title = Highrise.Localization.Get(LocalizationKey.UsernameChangeRestartPopupTitle);
-            var message = Highrise.Localization.Get(LocalizationKey.UsernameChangeRestartPopupDesc);
+            var title = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeRestartPopupTitle);
+            var message = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeRestartPopupDesc);
 
             UIMessagePopup.Instantiate(title, message, z => z
                 .AddButton(LocalizationKey.UsernameChangeRestartPopupButton, DoRestartApp));
@@ -218,7 +218,7 @@ namespace Highrise.UI
 
         private void DoRestartApp()
         {
-            AppRestarter.DefaultRestart(false);
+            UIApplication.Restart();
         }
 
         private void SetupChangeInfo(ChangeUsernameInfo usernameChangeInfo, bool isInitialFetch)
@@ -228,7 +228,7 @@ namespace Highrise.UI
             // field starts with the current name, so the save button stays disabled until the user
             // types something different.
             SetupValidationInfo(new UsernameValidationResult(
-                _usernameChangeInfo.CurrentChangeCost,
+                _usernameChangeInfo.NextChangePrice,
                 UsernameValidationResultCode.SameAsOriginal));
             SetupReservedUsername(usernameChangeInfo);
 
@@ -260,7 +260,7 @@ namespace Highrise.UI
 
             var newUsername = _newUsernameInput.value;
 
-            if (newUsername == info.ReservedPreviousUsername)
+            if (newUsername == info.ReservedUsername)
                 return UsernameChangeState.BackToReserved;
 
             return validationResult.IsFree() ? UsernameChangeState.FirstTime : UsernameChangeState.Paid;
@@ -289,7 +289,7 @@ namespace Highrise.UI
             // Typing restarts the debounce. Only a pause of half a second in input reaches the
             // service, so a single check runs per burst of keystrokes instead of one per
             // character.
-            _debouncer.Start(TriggerUsernameCheck);
+            _debouncer.CallDebounced(TriggerUsernameCheck);
         }
 
         private void TriggerUsernameCheck()
@@ -299,7 +299,7 @@ namespace Highrise.UI
 
         private void CheckUsernameAvailability(string username, bool isInitialSetup)
         {
-            AsyncContext.Create().SyncCall(async ctx =>
+            AsyncContext.Create().TryRunAsync(async ctx =>
             {
                 var result = await ValidateUsernameAsync(ctx, username);
                 if (result == null)
@@ -323,7 +323,7 @@ namespace Highrise.UI
 
         private void SetupPurchaseButton()
         {
-            _buttonChangePrice.text = Highrise.Localization.Get(LocalizationKey.UsernameChangeFreeButton);
+            _buttonChangePrice.text = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeFreeButton);
         }
 
         /// <summary>
@@ -340,13 +340,13 @@ namespace Highrise.UI
             }
 
             _noteText.style.display = DisplayStyle.Flex;
-            var expDate = Highrise.Localization.Format("{0:d}",
-                usernameChangeInfo.ReservedPreviousUsernameExpiration.LocalDateTime);
+            var expDate = string.Format("{0:d}",
+                usernameChangeInfo.ReservedUsernameUntil.ToLocalTime());
             var keepUsernameText = string.Format(
-                Highrise.Localization.Get(LocalizationKey.UsernameChangeKeepItText),
+                Highrise.App.Loc.Get(LocalizationKey.UsernameChangeKeepItText),
                 string.Format(
-                    Highrise.Localization.Get(LocalizationKey.UsernameChangeExpiresOnText),
-                    usernameChangeInfo.ReservedPreviousUsername, expDate));
+                    Highrise.App.Loc.Get(LocalizationKey.UsernameChangeExpiresOnText),
+                    usernameChangeInfo.ReservedUsername, expDate));
             _noteText.text = keepUsernameText;
         }
 
@@ -364,22 +364,22 @@ namespace Highrise.UI
             if (_latestValidationResult.IsFree() || _latestChangeState == UsernameChangeState.BackToReserved)
             {
                 return isShort
-                    ? Highrise.Localization.Get(LocalizationKey.UsernameChangeGoText)
-                    : Highrise.Localization.Get(LocalizationKey.UsernameChangeFreeText);
+                    ? Highrise.App.Loc.Get(LocalizationKey.UsernameChangeGoText)
+                    : Highrise.App.Loc.Get(LocalizationKey.UsernameChangeFreeText);
             }
 
             // Error results with a cost of zero or less also show the free text. Every other case
             // shows the formatted price.
             if (_latestValidationResult.Code is not
                     (UsernameValidationResultCode.Available or UsernameValidationResultCode.SameAsOriginal) &&
-                _latestValidationResult.ChangePrice.Cost <= 0)
+                _latestValidationResult.ChangePrice.Amount <= 0)
             {
                 return isShort
-                    ? Highrise.Localization.Get(LocalizationKey.UsernameChangeGoText)
-                    : Highrise.Localization.Get(LocalizationKey.UsernameChangeFreeText);
+                    ? Highrise.App.Loc.Get(LocalizationKey.UsernameChangeGoText)
+                    : Highrise.App.Loc.Get(LocalizationKey.UsernameChangeFreeText);
             }
 
-            return string.Format(Highrise.Localization.Get(LocalizationKey.UsernameChangePriceText),
+            return string.Format(Highrise.App.Loc.Get(LocalizationKey.UsernameChangePriceText),
                 _latestValidationResult.ChangePrice);
         }
 
@@ -400,9 +400,9 @@ namespace Highrise.UI
                     {
                         _changeValidationText.text = GetValidationMessage(UsernameValidationResultCode.Available);
                         _changeValidationIcon.style.visibility = Visibility.Hidden;
-                        _changeValidationText.style.color = UIStyle.Instance.InputOkTextColor;
+                        _changeValidationText.style.color = UIStyle.InputOkTextColor;
                         _buttonChangePrice.text =
-                            Highrise.Localization.Get(LocalizationKey.UsernameChangeFreeButton);
+                            Highrise.App.Loc.Get(LocalizationKey.UsernameChangeFreeButton);
                     }
                     else
                     {
@@ -410,12 +410,12 @@ namespace Highrise.UI
                         // colour is applied below. The price sentence follows it.
                         _changeValidationText
                             .text = $"<b><color=#{ColorUtility.ToHtmlStringRGB(_changeValidationText.style.color.value)}>{GetValidationMessage(UsernameValidationResultCode.Available)}</color></b>" +
-                                    Highrise.Localization.Format(Highrise.Localization.Get(
+                                    string.Format(Highrise.App.Loc.Get(
                                             LocalizationKey.UsernameChangePriceInfoText),
                                         latestValidationResult.ChangePrice);
                         _changeValidationIcon.style.visibility = Visibility.Hidden;
-                        _changeValidationText.style.color = UIStyle.Instance.InputOkTextColor;
-                        _buttonChangePrice.text = string.Format(Highrise.Localization.Get(LocalizationKey.UsernameChangePriceText), latestValidationResult.ChangePrice);
+                        _changeValidationText.style.color = UIStyle.InputOkTextColor;
+                        _buttonChangePrice.text = string.Format(Highrise.App.Loc.Get(LocalizationKey.UsernameChangePriceText), latestValidationResult.ChangePrice);
                     }
 
                     break;
@@ -423,8 +423,8 @@ namespace Highrise.UI
                 case UsernameValidationResultCode.IllegalLength:
                 case UsernameValidationResultCode.NotAllowed:
                     _changeValidationText.text = GetValidationMessage(latestValidationResult.Code);
-                    _changeValidationText.style.color = UIStyle.Instance.InputErrorTextcolor;
-                    _buttonChangePrice.text = Highrise.Localization.Get(LocalizationKey.UsernameChangeGoText);
+                    _changeValidationText.style.color = UIStyle.InputErrorTextcolor;
+                    _buttonChangePrice.text = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeGoText);
                     break;
                 case UsernameValidationResultCode.SameAsOriginal:
                     // SameAsOriginal hides the validation line entirely and leaves the price label
@@ -434,8 +434,8 @@ namespace Highrise.UI
                     break;
                 default:
                     _changeValidationText.text = "????";
-                    _changeValidationText.style.color = UIStyle.Instance.InputErrorTextcolor;
-                    _buttonChangePrice.text = Highrise.Localization.Get(LocalizationKey.UsernameChangeGoText);
+                    _changeValidationText.style.color = UIStyle.InputErrorTextcolor;
+                    _buttonChangePrice.text = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeGoText);
                     break;
             }
 
@@ -447,13 +447,13 @@ namespace Highrise.UI
             switch (code)
             {
                 case UsernameValidationResultCode.Available:
-                    return Highrise.Localization.Get(LocalizationKey.UsernameFormatValid);
+                    return Highrise.App.Loc.Get(LocalizationKey.UsernameFormatValid);
                 case UsernameValidationResultCode.AlreadyTaken:
-                    return Highrise.Localization.Get(LocalizationKey.UsernameErrorExists);
+                    return Highrise.App.Loc.Get(LocalizationKey.UsernameErrorExists);
                 case UsernameValidationResultCode.IllegalLength:
-                    return Highrise.Localization.Get(LocalizationKey.UsernameFormatInvalidLength);
+                    return Highrise.App.Loc.Get(LocalizationKey.UsernameFormatInvalidLength);
                 case UsernameValidationResultCode.NotAllowed:
-                    return Highrise.Localization.Get(LocalizationKey.UsernameCheckFormat);
+                    return Highrise.App.Loc.Get(LocalizationKey.UsernameCheckFormat);
                 default:
                     // SameAsOriginal has no message. It is handled before this is called.
                     throw new ArgumentOutOfRangeException(nameof(code), code, null);
@@ -472,27 +472,27 @@ namespace Highrise.UI
                 case UsernameChangeState.FirstTime:
                     // An empty current name picks the wording for users with no name. {0} is the
                     // cost, {1} the current name and {2} the free-change cooldown in whole days.
-                    var description = Session.ClientSession.Instance.CurrentUsername == string.Empty ? 
-                        Highrise.Localization.Get(LocalizationKey.UsernameChangeTextNoUsername)
-                        : Highrise.Localization.Get(LocalizationKey.UsernameChangeText);
+                    var description = User.Local.Username == string.Empty ? 
+                        Highrise.App.Loc.Get(LocalizationKey.UsernameChangeTextNoUsername)
+                        : Highrise.App.Loc.Get(LocalizationKey.UsernameChangeText);
                     return description
-                        .Replace("{0}", "<b>" + NGUI.GetAssetHtmlString(_usernameChangeInfo.CurrentChangeCost) + "</b>")
-                        .Replace("{1}", "<b>" + Session.ClientSession.Instance.CurrentUsername + "</b>")
+                        .Replace("{0}", "<b>" + _usernameChangeInfo.NextChangePrice?.Cost?.NumberFormatted + "</b>")
+                        .Replace("{1}", "<b>" + User.Local.Username + "</b>")
                         .Replace("{2}", "<b>" + _usernameChangeInfo.FreeChangeCooldown.Days + "</b>");
                 case UsernameChangeState.BackToReserved:
-                    return Highrise.Localization.Get(LocalizationKey.UsernameChangeVariationText)
-                        .Replace("{0}", "<b>" + NGUI.GetAssetHtmlString(_usernameChangeInfo.CurrentChangeCost) + "</b>")
-                        .Replace("{1}", "<b>" + Session.ClientSession.Instance.CurrentUsername + "</b>");
+                    return Highrise.App.Loc.Get(LocalizationKey.UsernameChangeVariationText)
+                        .Replace("{0}", "<b>" + _usernameChangeInfo.NextChangePrice?.Cost?.NumberFormatted + "</b>")
+                        .Replace("{1}", "<b>" + User.Local.Username + "</b>");
                 case UsernameChangeState.Paid:
-                    var changeVariationDesc = Highrise.Localization.Get(LocalizationKey.UsernameChangeVariationText)
+                    var changeVariationDesc = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeVariationText)
                         .Replace("{0}",
-                            "<b>" + NGUI.GetAssetHtmlString(_usernameChangeInfo.CurrentChangeCost) + "</b>")
-                        .Replace("{1}", Session.ClientSession.Instance.CurrentUsername);
+                            "<b>" + _usernameChangeInfo.NextChangePrice?.Cost?.NumberFormatted + "</b>")
+                        .Replace("{1}", User.Local.Username);
 
                     // A zero cost replaces the whole paid description with the free wording.
-                    if (_usernameChangeInfo.CurrentChangeCost.Cost == 0)
+                    if (_usernameChangeInfo.NextChangePrice.Amount == 0)
                     {
-                        changeVariationDesc = Highrise.Localization.Get(LocalizationKey.UsernameChangeTextCostFree);
+                        changeVariationDesc = Highrise.App.Loc.Get(LocalizationKey.UsernameChangeTextCostFree);
                     }
                     
                     return changeVariationDesc;
@@ -503,15 +503,15 @@ namespace Highrise.UI
 
         private async Task<UsernameValidationResult> ValidateUsernameAsync(AsyncContext ctx, string username)
         {
-            if (!SA.HasInstance)
+            if (!UserManager.IsLoaded)
                 return null;
 
             // Typing the current name back never reaches the service. It gives SameAsOriginal,
             // which hides the validation line and leaves the save button disabled.
-            if (username == Session.ClientSession.Instance.CurrentUsername)
+            if (username == User.Local.Username)
                 return UsernameValidationResult.WithCode(UsernameValidationResultCode.SameAsOriginal);
 
-            var result = await SA.Instance.ChangeUsernameService.CheckAvailabilityAsync(ctx, username);
+            var result = await UserManager.Instance.CheckChangeUsernameAsync(ctx, username);
             // A failed call, or any error code from the service, gives null. Callers then leave
             // the shown validation unchanged.
             if (result == null || result.Error != ChangeUsernameError.NoError)
@@ -520,7 +520,7 @@ namespace Highrise.UI
             switch (result.Availability)
             {
                 case UsernameAvailability.IsAvailable:
-                    return new UsernameValidationResult(result.ChangeCost, UsernameValidationResultCode.Available);
+                    return new UsernameValidationResult(result.ChangePrice, UsernameValidationResultCode.Available);
                 case UsernameAvailability.IsNotAvailable:
                     return UsernameValidationResult.WithCode(UsernameValidationResultCode.AlreadyTaken);
                 case UsernameAvailability.IllegalLength:

@@ -48,6 +48,15 @@ namespace Highrise.ChangeUsername
 
         [CanBeNull] public CurrencyCostDescriptor FullChangePrice => _fullChangePrice;
 
+        /// <summary>How long until a change is free again.</summary>
+        public System.TimeSpan FreeChangeCooldown { get; }
+
+        /// <summary>Whether the reservation of the previous username has run out (or there is none).</summary>
+        public bool IsReservedNameExpired => _reservedUsername == null || _reservedUsernameUntilDateTime <= System.DateTime.UtcNow;
+
+        /// <summary>Whether the user still holds a reserved previous username to go back to.</summary>
+        public bool UsedReservedName => !IsReservedNameExpired;
+
         public ChangeUsernameInfo(fbs.networking.socket.user.GetChangeUsernameInfoResponse fbs, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {
             _reservedUsername = fbs.ReservedUsername;
@@ -57,6 +66,7 @@ namespace Highrise.ChangeUsername
                 : default;
             _nextChangePrice = Price(fbs.NextChangePrice, descriptorProvider);
             _fullChangePrice = Price(fbs.FullChangePrice, descriptorProvider);
+            FreeChangeCooldown = System.TimeSpan.FromSeconds(fbs.FreeChangeCooldown);
         }
 
         /// <summary>
@@ -83,6 +93,19 @@ namespace Highrise.ChangeUsername
         /// May be null, as the CanBeNull attribute allows.
         /// </summary>
         [CanBeNull] public CurrencyCostDescriptor ChangePrice;
+
+        /// <summary>Whether the answer is one the client knows.</summary>
+        public ChangeUsernameError Error => System.Enum.IsDefined(typeof(fbs.networking.socket.user.ChangeUsernameResponseCodeType), ResponseCode)
+            ? ChangeUsernameError.NoError
+            : ChangeUsernameError.UnknownResponse;
+
+        /// <summary>Whether the name may be taken, as the answer's code tells.</summary>
+        public UsernameAvailability Availability => ResponseCode switch
+        {
+            fbs.networking.socket.user.ChangeUsernameResponseCodeType.Success => UsernameAvailability.IsAvailable,
+            fbs.networking.socket.user.ChangeUsernameResponseCodeType.NameTaken => UsernameAvailability.IsNotAvailable,
+            _ => UsernameAvailability.NotAllowed
+        };
 
         public CheckUsernameResult(fbs.networking.socket.user.CheckChangeUsernameResponse fbs, Highrise.Descriptors.ICachedDescriptorProvider descriptorProvider)
         {

@@ -23,6 +23,10 @@ public partial struct GetChangeUsernameInfoResponse : IFlatbufferObject
   /// </summary>
   public Nullable<global::fbs.item.CurrencyCost> NextChangePrice { get { int o = __p.__offset(8); return o != 0 ? (global::fbs.item.CurrencyCost?)(new global::fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public Nullable<global::fbs.item.CurrencyCost> FullChangePrice { get { int o = __p.__offset(10); return o != 0 ? (global::fbs.item.CurrencyCost?)(new global::fbs.item.CurrencyCost()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+  /// <summary>
+  /// Seconds until a change is free again; zero when absent.
+  /// </summary>
+  public long FreeChangeCooldown { get { int o = __p.__offset(12); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
 }
 
 
