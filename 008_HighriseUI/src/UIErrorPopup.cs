@@ -54,8 +54,8 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            SetClasses(new[] { "vertical-center", "horizontal-center" });
-            LowerInto(Layout.Overlay);
+            this.AddTo(new[] { "vertical-center", "horizontal-center" });
+            LowerInto(UILayer.Window);
             
             style.justifyContent = Justify.Center;
             focusable = true;
@@ -76,7 +76,7 @@ namespace Highrise.UI
             _retry.WithLocalizedText(UILocalization.Instance.ErrorRetryButtonText)
                 .WithClickAction(Retry);
 
-            _updateButton.WithLocalizedText(Platform.Config.Data.GenericClientPlatformType == ClientPlatformType.Android ? UILocalization.Instance.ErrorUpdateButtonText : UILocalization.Instance.ErrorUpdateButtonTextiOS)
+            _updateButton.WithLocalizedText(Application.platform == RuntimePlatform.Android ? UILocalization.Instance.ErrorUpdateButtonText : UILocalization.Instance.ErrorUpdateButtonTextiOS)
                 .WithClickAction(OnUpdate);
             
             _okayButton.WithLocalizedText(UILocalization.Instance.ErrorOkayButtonText)
@@ -88,8 +88,8 @@ namespace Highrise.UI
             switch (link)
             {
                 case "support_page":
-                    UIToastNotificationView.ShowGlobal(UILocalization.Instance.ErrorCopied);
-                    NativeApplication.SetClipboard(Multiverse.SupportUrl);
+                    Highrise.Notifications.Views.UIToast.Show(UILocalization.Instance.ErrorCopied);
+                    GUIUtility.systemCopyBuffer = Multiverse.SupportUrl;
                     return;
                 case "status_page":
                     UnityEngine.Application.OpenURL(Multiverse.GeneralStatusUrl);
@@ -124,7 +124,7 @@ namespace Highrise.UI
 
         private static void OnUpdate()
         {
-            AndroidHelper.OpenInAppStore(Application.identifier);
+            Application.OpenURL("market://details?id=" + Application.identifier);
         }
 
         private void OnOkay()
@@ -160,7 +160,7 @@ namespace Highrise.UI
                     {
 
                         _title.text = UILocalization.Instance.ErrorTitleMaintenance;
-                        _message.text = License.IsCommunityExperience(PlayerManager.SelfUserId) ? UILocalization.Instance.InfoMessageUnderMaintenanceUser : UILocalization.Instance.InfoMessageUnderMaintenanceFirstParty;
+                        _message.text = License.IsCommunityExperience(Highrise.App.AppService.SelfUserId) ? UILocalization.Instance.InfoMessageUnderMaintenanceUser : UILocalization.Instance.InfoMessageUnderMaintenanceFirstParty;
                         
                         if (!string.IsNullOrEmpty(ce.Message) && LuaFormatParser.TryParseSchema(ce.Message, out DataSchema dataSchema))
                         {
@@ -278,7 +278,7 @@ namespace Highrise.UI
 
         private void StartRetryTimer(int retryAttempt, Action retryCallback)
         {
-            _retryTimer = this.StartHighriseCoroutine(Do());
+            _retryTimer = UserInterfaceSystem.RunCoroutine(Do());
             return;
 
             IEnumerator Do()
@@ -299,7 +299,7 @@ namespace Highrise.UI
             if (_retryTimer == null) 
                 return;
             
-            this.StopHighriseCoroutine(_retryTimer);
+            UserInterfaceSystem.StopCoroutine(_retryTimer);
             _retryTimer = null;
         }
         
@@ -308,7 +308,7 @@ namespace Highrise.UI
             if (Instance != null)
                 Close();
                 
-            Instance = Create<UIErrorPopup>(true);
+            Instance = Create<UIErrorPopup>(true, false, default);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace Highrise.UI
                 return;
             }
 
-            Instance.CloseImpl();
+            ((UIView)Instance).Close();
             Instance = null;
         }
 
@@ -486,6 +486,18 @@ namespace Highrise.UI
             }
             
             return error;
+        }
+
+        private UILayer _layer = UILayer.Window;
+
+        /// <summary>Makes layer the one the popup opens on.</summary>
+        private void LowerInto(UILayer layer) => _layer = layer;
+
+        /// <summary>Shows the popup on its layer, once.</summary>
+        private void Open()
+        {
+            if (parent == null)
+                UIModule.Layer(_layer)?.Add(this);
         }
 
         [Preserve]

@@ -12,5 +12,8 @@ namespace Highrise
         {
             return color is { } c ? new Color(c.R / 255f, c.G / 255f, c.B / 255f, c.A / 255f) : Color.clear;
         }
+
+        /// <summary>The text in the colour, as rich text shows it.</summary>
+        public static string Named(this Color color, string text) => $"<color=#{ColorUtility.ToHtmlStringRGB(color)}>{text}</color>";
     }
 }

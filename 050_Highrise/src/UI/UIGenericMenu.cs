@@ -64,7 +64,10 @@ namespace Highrise.UI
             Hourglass,
             Donate,
             Prank,
-            Style
+            Style,
+            Banned,
+            Error,
+            Loading
         }
 
         /// <summary>

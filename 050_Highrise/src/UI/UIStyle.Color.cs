@@ -10,6 +10,10 @@ namespace Highrise.UI
             /// <summary>White at half alpha.</summary>
             public static readonly UnityEngine.Color White50 = new UnityEngine.Color(1f, 1f, 1f, 0.5f);
 
+            public static readonly UnityEngine.Color Red = new UnityEngine.Color(0.93f, 0.27f, 0.27f);
+
+            public static readonly UnityEngine.Color Blue = new UnityEngine.Color(0.25f, 0.5f, 0.95f);
+
             public static readonly UnityEngine.Color CaltaNiaWhite = UnityEngine.Color.white;
 
             public static readonly UnityEngine.Color CaltaNiaBlack = UnityEngine.Color.black;
