@@ -11,6 +11,9 @@ namespace Highrise.UI
         /// <summary>A heavy impact.</summary>
         public static void Heavy() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactHeavy);
 
+        /// <summary>Plays a haptic pattern, at most once a frame (PostHapticEvents).</summary>
+        public static void PlayHaptic(Highrise.Haptics.IHapticEvent haptic) => Highrise.Haptics.PostHapticEvents.TriggerOnce(haptic);
+
         /// <summary>A medium impact.</summary>
         public static void MediumImpact() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactMedium);
 

@@ -12,7 +12,7 @@ namespace Highrise.UI {
 	/// Header row of a feed post: author thumbnail, room thumbnail and name, a status line, and a
 	/// "more" button.
 	/// </summary>
-	public class UIPostHeader : UIView {
+	public partial class UIPostHeader : UIView {
 		private const string UssPostDeleted = "post-deleted";
 		private const string UssPostHidden = "post-hidden";
 

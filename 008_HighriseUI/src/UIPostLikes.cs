@@ -39,7 +39,7 @@ namespace Highrise.UI {
 
 			view.Setup(post);
 
-			MainThreadContext.Queue().Invoke(view.SetupDrawer);
+			MainThread.Enqueue(view.SetupDrawer);
 			view.AddToClassList("visible");
 
 			return view;
@@ -51,7 +51,7 @@ namespace Highrise.UI {
 	        _title.text = Loc.Get("post_likes.title");
 
 			//setup collection
-			_cells.Add(new Author { Name = App.Game.Player.Name, Id = App.Game.Player.IdString, Sequence = -1 });
+			_cells.Add(new Author { Name = User.Local.Name, Id = User.Local.Id, Sequence = -1 });
 
 			var xLikes = new List<Author>();
 			post.GetLikes(xLikes);
@@ -84,7 +84,7 @@ namespace Highrise.UI {
 		void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state) {
 
 			//don't let the user all the way close this drawer.
-			if (state == UIBottomDrawer.DrawerStateChange.Collapsed)
+			if (state.NewState == UIBottomDrawer.DrawerState.Collapsed)
 				_drawer.Open();
 		}
 
@@ -108,8 +108,8 @@ namespace Highrise.UI {
 				BackdropTarget = AnchorTarget.WorldCanvases,
 			};
 
-			var xRoute = App.Instance.CheckPopup(UserRoute.ClosePopup);
-			App.Instance.PushPopup(xPopover);
+			var xRoute = GameApplication.Instance.CheckPopup(UserRoute.ClosePopup);
+			GameApplication.Instance.PushPopup(xPopover);
 
 			return xRoute;
 		}

@@ -11,7 +11,7 @@ namespace Highrise.UI
 	/// Reaction bar under a feed post, holding the like, comment and share buttons, an expandable
 	/// caption, like and comment count labels and a page indicator.
 	/// </summary>
-	public class UIPostReaction : UIView
+	public partial class UIPostReaction : UIView
 	{
 		private UserPost Post
 		{

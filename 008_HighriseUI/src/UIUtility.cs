@@ -3,7 +3,7 @@ namespace Highrise.UI
     /// <summary>
     /// USS class names that views share: an avatar image's pose, and the container that pads it.
     /// </summary>
-    public static class UIUtility
+    public static partial class UIUtility
     {
         public const string ToImageAvatarPoseNeutral = "image-avatar--pose-neutral";
         public const string ToImageAvatarPoseGestures = "image-avatar--pose-gestures";

@@ -102,7 +102,7 @@ namespace Highrise.UI
 
 			// Reactions + comment container
 			_reaction.Reaction = textPost.FrozenWorldTextReaction;
-			_reaction.Bind(_item.FeedItem, textPost);
+			_reaction.Bind(_item, textPost);
 			_reaction.SetCommentCount(commentCount);
 			_reaction.SetDisplayLike(false);
 

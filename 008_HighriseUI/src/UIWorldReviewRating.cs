@@ -6,7 +6,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {   
-    public class UIWorldReviewRating : UIView
+    public partial class UIWorldReviewRating : UIView
     {
         [Bind] private UIImage _ratingImage;
         [Bind] private UILabel _ratingLabel;

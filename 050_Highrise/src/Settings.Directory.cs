@@ -9,6 +9,9 @@ namespace Highrise
         {
             /// <summary>Which home the directory shows in its Home tab (Directory.HomeTab).</summary>
             public const string DirectoryShowHomeTab = "directory_show_home_tab";
+
+            /// <summary>The haptic played when a drawer snaps into place (GameModules.CaltaNiaHaptics).</summary>
+            public const string WeakSnapping = "weak_snapping";
         }
 
         /// <summary>The directory's settings that the remote configuration chooses.</summary>
