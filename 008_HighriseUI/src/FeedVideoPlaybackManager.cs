@@ -9,7 +9,7 @@ namespace Highrise.UI
 	/// <summary>
 	/// Plays only the video cell with the largest visible height; every other video stays paused.
 	/// </summary>
-	public class FeedVideoPlaybackManager : IDisposable
+	public partial class FeedVideoPlaybackManager : IDisposable
 	{
 		private readonly HashSet<IMediaPostCell> _visibleMediaCells = new HashSet<IMediaPostCell>();
 		private readonly UICollection _collection;

@@ -17,7 +17,7 @@ namespace Highrise.UI
     /// Scrolling post browser over a shared provider, with video playback following scroll
     /// position.
     /// </summary>
-    public class UIFeedPostBrowser : UINavigationView
+    public partial class UIFeedPostBrowser : UINavigationView
     {
         #region Uxml
 

@@ -8,7 +8,7 @@ namespace Highrise
     /// Client copy of a room's profile; the privilege and setting methods rebuild a serialized
     /// profile and wrap it in a new instance.
     /// </summary>
-    public class RoomProfile
+    public partial class RoomProfile
     {
         public RoomInfo RoomInfo { get; private set; }
         public string Id => RoomInfo?.Id;

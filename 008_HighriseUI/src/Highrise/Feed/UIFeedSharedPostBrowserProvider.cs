@@ -11,7 +11,7 @@ namespace Highrise.Feed
     /// UICollectionViewDataProvider specifically designed to consume 
     /// and display looks posts in the feed structure.
     /// </summary>
-    public class UIFeedSharedPostBrowserProvider : PostsDataProvider
+    public partial class UIFeedSharedPostBrowserProvider : PostsDataProvider
     {
         private string _userId;
         private Func<UIFeedPostDisplayItem, UIView> _cellFactory;

@@ -1,0 +1,11 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// How a post browser shows its posts.
+    /// </summary>
+    public enum FeedMode
+    {
+        Grid,
+        List
+    }
+}
