@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// Mutable wrapper for a post; UpdatePost swaps the post in place so the same item object stays
     /// bound in cells.
     /// </summary>
-    public class UIFeedPostDisplayItem
+    public partial class UIFeedPostDisplayItem
     {
         public Highrise.Feed.Post Post;
         public readonly bool IsFull;

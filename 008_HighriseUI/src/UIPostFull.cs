@@ -23,7 +23,7 @@ namespace Highrise.UI
     /// Full-screen page for a single post, with a title that depends on comment count and
     /// announcement mode.
     /// </summary>
-    public class UIPostFull : UINavigationView
+    public partial class UIPostFull : UINavigationView
     {
 
         #region Private Properties, Fields

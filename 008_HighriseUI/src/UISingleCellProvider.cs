@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// Supplies a collection with exactly one cell: built by the cell factory, and filled by the
     /// bind action each time the collection binds it.
     /// </summary>
-    public class UISingleCellProvider : UICollectionProvider
+    public partial class UISingleCellProvider : UICollectionProvider
     {
         private readonly Func<UIView> _cellFactory;
         private readonly Action<UIView> _bindCell;

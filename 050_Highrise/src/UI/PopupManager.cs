@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// in them. A picker is a menu (UIGenericMenuManager) with one button a choice, the chosen
     /// ones marked with a check.
     /// </summary>
-    public class PopupManager
+    public partial class PopupManager
     {
         private const string CheckMark = "\u2713";
 
