@@ -15,6 +15,9 @@ namespace Highrise.UI
             _element = element;
         }
 
+        /// <summary>The window that holds the element, or null while it is in none.</summary>
+        public UIWindow Window => _element.GetFirstAncestorOfType<UIWindow>();
+
         public UIElementChain ClearClassList()
         {
             _element.ClearClassList();

@@ -13,6 +13,8 @@ namespace Highrise.UI
 
         public UIView Content { get; }
 
+        private readonly List<IDocument> _documents = new List<IDocument>();
+
         /// <summary>The frame the window was opened in.</summary>
         public int OpenedFrame { get; } = UnityEngine.Time.frameCount;
 
@@ -22,6 +24,17 @@ namespace Highrise.UI
             AddToClassList(UssWindow);
             style.position = Position.Absolute;
             Add(content);
+        }
+
+        /// <summary>
+        /// Keeps a document drawn apart from the panel with this window (once).
+        /// </summary>
+        public void Add(IDocument document)
+        {
+            if (document != null && !_documents.Contains(document))
+            {
+                _documents.Add(document);
+            }
         }
     }
 

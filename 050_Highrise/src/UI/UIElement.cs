@@ -1,9 +1,12 @@
+using UnityEngine;
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     /// <summary>
-    /// Makes views from their layouts.
+    /// Makes views from their layouts; as a component, holds a view under a root element of its own.
     /// </summary>
-    public static class UIElement
+    public class UIElement : MonoBehaviour
     {
         /// <summary>
         /// A new view of type TView built from its layout (as UIView.Instantiate).
@@ -11,6 +14,15 @@ namespace Highrise.UI
         public static TView InstantiateVisualTreeAsset<TView>() where TView : UIView, new()
         {
             return UIView.Instantiate<TView>();
+        }
+
+        /// <summary>
+        /// Puts the view under root, making the root first when there is none.
+        /// </summary>
+        public void Bind(UIView view, ref VisualElement root)
+        {
+            root ??= new VisualElement();
+            root.Add(view);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Highrise.Client
     /// Registers with the view's window each time the component is enabled; a null view or window
     /// skips registration.
     /// </summary>
-    private void OnEnable() => this._view?.UI.Window?.Add((IDocument) this);
+    private void OnEnable() => this._view?.UI().Window?.Add((IDocument) this);
 
     private void OnDisable()
     {
