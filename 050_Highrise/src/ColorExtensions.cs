@@ -12,5 +12,12 @@ namespace Highrise
         {
             return color is { } c ? new Color(c.R / 255f, c.G / 255f, c.B / 255f, c.A / 255f) : Color.clear;
         }
+
+        /// <summary>The colour with its alpha multiplied by the factor (0 makes it clear, 1 keeps it).</summary>
+        public static Color AlphaMultiplied(this Color color, float factor)
+        {
+            color.a *= factor;
+            return color;
+        }
     }
 }

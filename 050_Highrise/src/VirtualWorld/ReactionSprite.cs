@@ -30,11 +30,11 @@ namespace Highrise.VirtualWorld
             // Unknown reaction types give a null sprite, which draws nothing.
             return reactionType switch
             {
-                ReactionType.wave => _waveSprite,
-                ReactionType.wink => _winkSprite,
-                ReactionType.clap => _clapSprite,
-                ReactionType.thumbs => _thumbsSprite,
-                ReactionType.heart => _heartSprite,
+                ReactionType.Wave => _waveSprite,
+                ReactionType.Wink => _winkSprite,
+                ReactionType.Clap => _clapSprite,
+                ReactionType.Thumbs => _thumbsSprite,
+                ReactionType.Heart => _heartSprite,
                 _ => null
             };
         }
