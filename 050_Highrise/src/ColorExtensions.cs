@@ -15,5 +15,12 @@ namespace Highrise
 
         /// <summary>The text in the colour, as rich text shows it.</summary>
         public static string Named(this Color color, string text) => $"<color=#{ColorUtility.ToHtmlStringRGB(color)}>{text}</color>";
+
+        /// <summary>The colour with its alpha multiplied by the factor (0 makes it clear, 1 keeps it).</summary>
+        public static Color AlphaMultiplied(this Color color, float factor)
+        {
+            color.a *= factor;
+            return color;
+        }
     }
 }
