@@ -13,3 +13,4 @@ global using MarshalRaycastHit = Peltabex.Client.MarshalRaycastHit;
 global using Asset = Peltabex.Assets.Asset;
 global using HapticFeedbackType = Peltabex.Haptics.HapticFeedbackType;
 global using PressEffect = Highrise.UI.PressEffect;
+global using UISlider = Highrise.UI.UISlider;

@@ -552,6 +552,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesAUISliderThroughTheMembersItsGeneratedGlueSetsOnItsGlobal()
+		{
+			(double result, string error) = Run(@"
+				local slider = UISlider.New()
+				slider.value = 2
+				slider:SetValueWithoutNotify(1)
+				local static = pcall(function() return UISlider.value end)
+				local wrong = pcall(function() slider.value = 'high' end)
+				return (tostring(slider):find('UISlider') and 1 or 0) + (static and 10 or 0) + (wrong and 100 or 0)
+			");
+			Assert.Null(error);
+			// A state kept in a local (new State(ptr)) reads its self and arguments; a property read
+			// on the global has no self and a text is no number, so both raise.
+			Assert.Equal(1, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

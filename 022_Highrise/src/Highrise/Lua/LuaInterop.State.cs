@@ -18,7 +18,11 @@ namespace Highrise.Lua
 
 			private static readonly Dictionary<IntPtr, MethodDelegate> s_functions = new Dictionary<IntPtr, MethodDelegate>();
 
-			private unsafe State* Ptr => (State*)Unsafe.AsPointer(ref this);
+			/// <summary>
+			/// The native state: this value's own address where it is the handle itself (a
+			/// callback's State*), or the handle that a copy made with new State(ptr) holds.
+			/// </summary>
+			private unsafe State* Ptr => _mark == HandleMark ? _handle : (State*)Unsafe.AsPointer(ref this);
 
 			/// <summary>
 			/// Raises unless the call has exactly count arguments; starts the call's results.
@@ -61,10 +65,17 @@ namespace Highrise.Lua
 				return pushed;
 			}
 
-			/// <summary>Reads the argument at the 1-based index as T.</summary>
-			public unsafe void Get<T>(int index, out T value)
+			/// <summary>
+			/// Reads the argument at the 1-based index (negative from the top) as T; false where
+			/// it is no T (nor a number for a number type or enum).
+			/// </summary>
+			public unsafe bool Get<T>(int index, out T value)
 			{
-				Read(Ptr, index, out value);
+				State* state = Ptr;
+				int at = lua_absindex(state, index);
+				LuaInterop.Read(state, at, out value);
+				object read = at >= 1 && at <= lua_gettop(state) ? ScriptBridge.GetObject(state, at - 1) : null;
+				return read is T || read is double && (typeof(T).IsPrimitive || typeof(T).IsEnum);
 			}
 
 			/// <summary>
@@ -119,7 +130,7 @@ namespace Highrise.Lua
 
 			public unsafe void SetTable(int index) => lua_settable(Ptr, index);
 
-			public unsafe void Pop(int count) => LuaInterop.Pop(Ptr, count);
+			public unsafe void Pop(int count = 1) => LuaInterop.Pop(Ptr, count);
 		}
 
 		/// <summary>

@@ -48,9 +48,6 @@ namespace Highrise.Lua
 				lua_pop(Ptr, 1);
 			}
 
-			/// <summary>Pops a key and a value (on top) and sets them in the table at the index, raw.</summary>
-			public unsafe void RawSet(int index) => lua_rawset(Ptr, index);
-
 			public unsafe void PushCFunction(MethodDelegate function) => lua_pushcfunction(Ptr, function);
 
 			/// <summary>Moves the value on top below the one under it.</summary>

@@ -907,6 +907,9 @@ namespace Highrise.Lua
 		{
 			public unsafe char* Name;
 			public IntPtr Delegate;
+
+			/// <summary>The managed type of each type code that generated glue registered.</summary>
+			public static readonly System.Collections.Generic.Dictionary<ulong, Type> Types = new System.Collections.Generic.Dictionary<ulong, Type>();
 		}
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.Get(1, out global::UnityEngine.UIElements.VisualTreeAsset temp0))
                 return state.ThrowError($"Expected a value of type 'VisualTreeAsset' at argument #1. Got '{state.Type(1)}'.");
-            var __result0 = UISlider.Instantiate(temp0);
+            var __result0 = UISlider.Instantiate();
             state.Push(__result0);
             return 1;
         }
@@ -46,7 +46,7 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-1, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-1)}'.");
-            state.Push(instance0.highValue);
+            state.Push(instance0.HighValue);
             return 1;
         }
 
@@ -56,7 +56,7 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-1, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-1)}'.");
-            state.Push(instance0.lowValue);
+            state.Push(instance0.LowValue);
             return 1;
         }
 
@@ -76,9 +76,9 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-2, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-2)}'.");
-            if (!state.Get(-1, out System.Single temp0))
+            if (!state.Get(-1, out int temp0))
                 return state.ThrowError($"Expected a value of type 'Single' at argument #1. Got '{state.Type(-1)}'.");
-            instance0.highValue = temp0;
+            instance0.HighValue = temp0;
             return 0;
         }
 
@@ -88,9 +88,9 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-2, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-2)}'.");
-            if (!state.Get(-1, out System.Single temp0))
+            if (!state.Get(-1, out int temp0))
                 return state.ThrowError($"Expected a value of type 'Single' at argument #1. Got '{state.Type(-1)}'.");
-            instance0.lowValue = temp0;
+            instance0.LowValue = temp0;
             return 0;
         }
 
@@ -100,7 +100,7 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-2, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-2)}'.");
-            if (!state.Get(-1, out System.Single temp0))
+            if (!state.Get(-1, out int temp0))
                 return state.ThrowError($"Expected a value of type 'Single' at argument #1. Got '{state.Type(-1)}'.");
             instance0.value = temp0;
             return 0;
@@ -112,7 +112,7 @@ namespace Highrise.Lua.Glue
             State state = new State(__ptr);
             if (!state.ReadInstance<UISlider>(-2, out var instance0))
                 return state.ThrowError($"Expected instance of type 'UISlider'. Got '{state.Type(-2)}'.");
-            if (!state.Get(-1, out System.Single temp0))
+            if (!state.Get(-1, out int temp0))
                 return state.ThrowError($"Expected a value of type 'Single' at argument #1. Got '{state.Type(-1)}'.");
             instance0.SetValueWithoutNotify(temp0);
             return 0;
