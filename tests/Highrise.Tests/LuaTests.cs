@@ -569,6 +569,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkSetsATapHandlersDistanceAndReadsItsMoveTargetThroughItsHighriseTableEntries()
+		{
+			var target = new UnityEngine.GameObject("target").transform;
+			var handler = new UnityEngine.GameObject("tap").AddComponent<Highrise.Client.TapHandler>();
+			// The move target is a serialized field, as a scene sets it.
+			typeof(Highrise.Client.TapHandler).GetField("_moveTarget", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(handler, target);
+			(double result, string error) = Run(@"
+				ev.distance = 4.5
+				ev.moveTo = true
+				local ok = pcall(function() ev.hasAnchors = true end)
+				return ev.distance * 10 + (ev.moveTo and 1 or 0) + (ev.moveTarget ~= nil and 100 or 0) + (ok and 1000 or 0)
+			", handler);
+			Assert.Null(error);
+			// distance and moveTo are set through their setters; hasAnchors has none and raises.
+			Assert.Equal(146, result);
+			Assert.Equal(4.5f, handler.Distance);
+			Assert.True(handler.MoveTo);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

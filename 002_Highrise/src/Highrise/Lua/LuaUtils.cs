@@ -23,6 +23,50 @@ namespace Highrise.Lua
 			return index <= LuaInterop.lua_gettop(L) ? ScriptBridge.GetObject(L, index - 1) : null;
 		}
 
+		public static unsafe void PushNullableBool(LuaInterop.State* L, bool? value)
+		{
+			if (value == null)
+			{
+				LuaInterop.lua_pushnil(L);
+			}
+			else
+			{
+				LuaInterop.lua_pushboolean(L, value.Value);
+			}
+		}
+
+		/// <summary>
+		/// Raises the exception that a method threw as the call's error, naming the type of the
+		/// value that it was to give.
+		/// </summary>
+		public static unsafe void MethodExceptionError(LuaInterop.State* L, Exception exception, BoxedLuaType WriteValueType = null)
+		{
+			string message = exception?.Message ?? "the method failed";
+			LuaInterop.Error(L, WriteValueType == null ? message : $"{message} (giving a {WriteValueType.Type.Name})");
+		}
+
+		/// <summary>
+		/// Pops a member's name, its getter and its setter and sets them in the members table
+		/// below them as get_name and set_name.
+		/// </summary>
+		public static unsafe void SetProperty(LuaInterop.State* L)
+		{
+			string name = LuaInterop.lua_tostring(L, -3);
+			LuaInterop.lua_setfield(L, -4, "set_" + name);
+			LuaInterop.lua_setfield(L, -3, "get_" + name);
+			LuaInterop.lua_pop(L, 1);
+		}
+
+		/// <summary>
+		/// Pops a method's name, its function and the setter that refuses writes and sets the
+		/// function in the members table below them under the name.
+		/// </summary>
+		public static unsafe void SetMethod(LuaInterop.State* L)
+		{
+			LuaInterop.lua_pop(L, 1);
+			LuaInterop.lua_settable(L, -3);
+		}
+
 		/// <summary>A script number as the single-precision value a property takes.</summary>
 		public static float BoxedDoubleToSingle(double value) => (float)value;
 

@@ -64,6 +64,14 @@ namespace Highrise.Client
       get;
     }
 
+    /// <summary>
+    /// The engine object set as the move target (scripts read it as moveTarget), or null.
+    /// </summary>
+    public UnityEngine.Object moveTarget
+    {
+      get { return _moveTarget; }
+    }
+
     private List<Anchor> _anchors = default(List<Anchor>);
 
     public LuaEvent Tapped

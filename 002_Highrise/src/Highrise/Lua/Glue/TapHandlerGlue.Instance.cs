@@ -58,7 +58,7 @@ namespace Highrise.Lua.Glue
 				// Get 'self' arg
 				var self = (TapHandler)LuaUtils.GetUnityObject(__ptr, 1);
 				// Return double
-				lua_pushnumber(__ptr, self.distance);
+				lua_pushnumber(__ptr, self.Distance);
 				return 1;
 			}
 			catch (Exception ex)
@@ -76,7 +76,7 @@ namespace Highrise.Lua.Glue
 				// Get 'self' arg
 				var self = (TapHandler)LuaUtils.GetUnityObject(__ptr, 1);
 				// Return bool
-				LuaUtils.PushNullableBool(__ptr, self.hasAnchors);
+				LuaUtils.PushNullableBool(__ptr, self.HasAnchors);
 				return 1;
 			}
 			catch (Exception ex)
@@ -121,7 +121,7 @@ namespace Highrise.Lua.Glue
 				// Get 'self' arg
 				var self = (TapHandler)LuaUtils.GetUnityObject(__ptr, 1);
 				// Return bool
-				LuaUtils.PushNullableBool(__ptr, self.moveTo);
+				LuaUtils.PushNullableBool(__ptr, self.MoveTo);
 				return 1;
 			}
 			catch (Exception ex)
@@ -141,7 +141,7 @@ namespace Highrise.Lua.Glue
 				// Get 'value' arg
 				var value = LuaUtils.BoxedDoubleToSingle(lua_tonumber(__ptr, 2));
 				// Setup 'self.distance'
-				self.distance = value;
+				self.Distance = value;
 				return 0;
 			}
 			catch (Exception ex)
@@ -161,7 +161,7 @@ namespace Highrise.Lua.Glue
 				// Get 'value' arg
 				var value = lua_toboolean(__ptr, 2);
 				// Setup 'self.moveTo'
-				self.moveTo = value;
+				self.MoveTo = value;
 				return 0;
 			}
 			catch (Exception ex)
@@ -217,31 +217,31 @@ namespace Highrise.Lua.Glue
 			// Read-only entries pair their getter with PropertyWriteError, so an assignment from a
 			// script reports an error instead of silently doing nothing.
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetProperty(state);
 			LuaBindings.lua_pushstring_checked(state, "distance");
 			lua_pushcclosure(state, get_distance, 0);
 			lua_pushcclosure(state, set_distance, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetProperty(state);
 			LuaBindings.lua_pushstring_checked(state, "hasAnchors");
 			lua_pushcclosure(state, get_hasAnchors, 0);
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetProperty(state);
 			LuaBindings.lua_pushstring_checked(state, "moveTarget");
 			lua_pushcclosure(state, get_moveTarget, 0);
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetProperty(state);
 			LuaBindings.lua_pushstring_checked(state, "moveTo");
 			lua_pushcclosure(state, get_moveTo, 0);
 			lua_pushcclosure(state, set_moveTo, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetProperty(state);
 			LuaBindings.lua_pushstring_checked(state, "GetClosestAnchor");
 			lua_pushcclosure(state, Instance_GetClosestAnchor, 0);
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetMethod(state);
 			LuaBindings.lua_pushstring_checked(state, "Perform");
 			lua_pushcclosure(state, Instance_Perform, 0);
 			lua_pushcclosure(state, LuaUtils.PropertyWriteError, 0);
-			lua_settable(state, -3);
+			LuaUtils.SetMethod(state);
 			lua_settable(state, -3);
 			lua_settop(state, pushedItems);
 		}
