@@ -11,6 +11,6 @@ namespace Highrise.VirtualWorld
         public fbs.room.iso.Room? ChannelStateBuffer() => Serialized;
 
         /// <summary>The room's channels (chat and voice).</summary>
-        public RoomChannels Channels => ((IRoom)this).Channels;
+        public RoomChannels Channels { get; } = new();
     }
 }
