@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// in them. A picker is a menu (UIGenericMenuManager) with one button a choice, the chosen
     /// ones marked with a check.
     /// </summary>
-    public class PopupManager
+    public partial class PopupManager
     {
         private const string CheckMark = "\u2713";
 
@@ -77,6 +77,25 @@ namespace Highrise.UI
                 Title = title,
                 Buttons = buttons.ToArray()
             }));
+        }
+
+        /// <summary>
+        /// Opens an announcement: the title, the image at imageUri and the sheet's body, in a popup.
+        /// </summary>
+        public void PresentAnnouncement(string title, string imageUri, SheetProperties properties)
+        {
+            var view = new UIView { name = "announcement" };
+            if (!string.IsNullOrEmpty(title))
+                view.Add(new UILabel { name = "announcement-title", text = title });
+            if (!string.IsNullOrEmpty(imageUri))
+            {
+                var image = new UIImage { name = "announcement-image" };
+                image.SetImageFromUrl(imageUri);
+                view.Add(image);
+            }
+            view.Add(new UILabel { name = "announcement-body", text = properties?.body });
+            UIPopup.Open(view);
+            Track(view);
         }
 
         /// <summary>
