@@ -10,5 +10,7 @@ public enum GachaRewardsInfoMode
 	[Token(Token = "0x4003176")]
 	Standard,
 	[Token(Token = "0x4003177")]
-	RewardsAnimation
+	RewardsAnimation,
+	WithFreeSpin,
+	CompletionReward
 }

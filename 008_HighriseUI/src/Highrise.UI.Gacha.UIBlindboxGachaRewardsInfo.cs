@@ -94,7 +94,7 @@ namespace Highrise.UI
                 return null;
             }
 
-            var screen = Instantiate();
+            var screen = Instantiate<UIBlindboxGachaRewardsInfo>();
             screen.Setup(gacha, mode);
 
             return screen;
@@ -105,7 +105,7 @@ namespace Highrise.UI
             _gacha = gacha;
             _updatedGacha = gacha;
             _mode = mode;
-            string blindboxCollectionId = gacha.CollectionId;
+            string blindboxCollectionId = gacha.Id;
 
             _showingCompletionReward = mode == GachaRewardsInfoMode.CompletionReward;
             _cardsToFlip = 0;
@@ -119,29 +119,29 @@ namespace Highrise.UI
             {
                 // This guard must stay before the plain WithFreeSpin case, since switch cases are
                 // tested in order and the plain case would take every free-spin mode.
-                case GachaRewardsInfoMode.WithFreeSpin when gacha.Availability is GachaItemAvailability.Expiring:
-                    _rewardsTitle.Text = I18n.Tr("shop/gacha/reveal-your-rewards");
+                case GachaRewardsInfoMode.WithFreeSpin when gacha.HasExpiration:
+                    _rewardsTitle.Text = Localization.GetString("shop/gacha/reveal-your-rewards");
                     _timerContainer.SetVisible(false);
                     SetUpTradabilityLabel();
                     break;
                 case GachaRewardsInfoMode.WithFreeSpin:
-                    _rewardsTitle.Text = I18n.Tr("shop/gacha/your-rewards");
+                    _rewardsTitle.Text = Localization.GetString("shop/gacha/your-rewards");
                     _timerContainer.SetVisible(false);
                     break;
                 case GachaRewardsInfoMode.CompletionReward:
-                    _rewardsTitle.Text = I18n.Tr("shop/gacha/complete-collection-to-get-these-rewards");
+                    _rewardsTitle.Text = Localization.GetString("shop/gacha/complete-collection-to-get-these-rewards");
                     _timerContainer.SetVisible(true);
                     // Shows time left until expiration at setup only; the text is not refreshed
                     // later.
-                    _timer.Text = (_gacha.Expiration - DateTime.UtcNow).ToHumanizedShortString();
+                    _timer.Text = (_gacha.ExpirationTime - DateTime.UtcNow).ToHumanizedShortString();
                     break;
             }
 
             // Rewards are split into three disjoint sets: secret ones first, then special ones,
             // then the rest with both removed. A reward that is both special and secret is listed
             // in the featured and secret sections.
-            _featuredRewards = _gacha.Rewards.Where(reward => reward.IsSpecial).ToArray();
-            _secretRewards = _gacha.Rewards.Where(IsSecretReward).ToArray();
+            _featuredRewards = _gacha.Rewards.Where(reward => reward.IsFeatured).ToArray();
+            _secretRewards = _gacha.SecretRewards.ToArray();
             // Contains and Except compare with the reward type's equality, so equal duplicates are
             // dropped from the regular list together.
             _rewards = _gacha.Rewards.Where(reward => !_secretRewards.Contains(reward)).Except(_featuredRewards)
@@ -153,7 +153,7 @@ namespace Highrise.UI
             // is hidden; its cells were still bound above with a count of 0.
             if (_featuredRewards.Length == 0)
             {
-                _headerSection.TitleLabel.Text = I18n.Tr("shop/gacha/all-rewards");
+                _headerSection.TitleLabel.Text = Localization.GetString("shop/gacha/all-rewards");
                 _featuredRewardsSection.SetVisible(false);
             }
 
@@ -172,16 +172,16 @@ namespace Highrise.UI
         {
             if (!(_gacha.UntradableDate is { } untradableDate))
             {
-                throw new Exception($"Gacha {_gacha.CollectionId} was not supposed to be tradable");
+                throw new Exception($"Gacha {_gacha.Id} was not supposed to be tradable");
             }
 
-            if (_gacha.Availability is not GachaItemAvailability.Expiring)
+            if (!_gacha.HasExpiration)
             {
                 throw new Exception(
-                    $"Gacha {_gacha.CollectionId} was supposed to be available to explain how they get tradable");
+                    $"Gacha {_gacha.Id} was supposed to be available to explain how they get tradable");
             }
 
-            _tradabilityInfoLabel.Text = I18n.Tr("shop/gacha/cards-tradable", untradableDate.ToLocalTime());
+            _tradabilityInfoLabel.Text = Localization.GetString("shop/gacha/cards-tradable", untradableDate.ToLocalTime());
 
             // Once the untradable date has passed, the whole container is hidden; the label text
             // is set anyway.
@@ -244,7 +244,7 @@ namespace Highrise.UI
         {
             // Assumes the cell's first child is the item card built by CreateItemCard; another
             // layout throws an invalid cast here.
-            UIItemCardRecyclable itemCell = (UIItemCardRecyclable)cell.ContentContainer[0];
+            UIItemCardRecyclable itemCell = (UIItemCardRecyclable)cell.contentContainer[0];
             GachaReward reward = rewards[index];
             Item item = GameConfig.GetItem(id: reward.ItemId);
 
@@ -253,7 +253,7 @@ namespace Highrise.UI
             {
                 itemCell.Item = item;
                 itemCell.StampType = ItemCardStampType.Quantity;
-                itemCell.AmountValue = reward.Amount.ToString();
+                itemCell.AmountValue = reward.AmountGranted.ToString();
             }
             else
             {
@@ -348,7 +348,7 @@ namespace Highrise.UI
                 var r = rewards[idx];
 
                 cell.AddToClassList("card-redeem__reveal");
-                _flyingRewards.Add(cell.ContentContainer[0].Q<Image>("image"));
+                _flyingRewards.Add(cell.contentContainer[0].Q<Image>("image"));
                 StartCoroutine(FlyInCardInSpinSequence(section, cell, r));
             }
 
@@ -524,10 +524,10 @@ namespace Highrise.UI
             {
                 var context = _unseenRewardsContext;
 
-                if (context is {Destroyed: false})
+                if (context is {IsActive: true})
                 {
                     _unseenRewardsContext = new AsyncContext();
-                    context.AddContext(_unseenRewardsContext);
+                    _unseenRewardsContext.Bind(context);
                 }
             }
         }
@@ -542,7 +542,7 @@ namespace Highrise.UI
             {
                 Item item = GameConfig.GetItem(id: reward.ItemId);
 
-                if (reward.IsSpecial && !isSecret)
+                if (reward.IsFeatured && !isSecret)
                 {
                     UIShouldntGetItemsPopup.Instantiate(item, noResultsPopup =>
                     {
@@ -600,14 +600,14 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            UiEvents.ItemsSwappedEvent -= OnItemSwapped;
-            UiEvents.GachaUpdatedEvent -= OnGachaUpdated;
+            Signal<ItemsSwapped>.RemoveListener(OnItemSwapped);
+            Signal<GachaUpdated>.RemoveListener(OnGachaUpdated);
 
             CompointsUtils.OnPointsRedeemChanged -= PreventScreenExit;
 
-            if (_unseenRewardsContext is {Destroyed: false})
+            if (_unseenRewardsContext is {IsActive: true})
             {
-                _unseenRewardsContext.Destroy();
+                _unseenRewardsContext.Dispose();
             }
 
             _unseenRewardsContext = null;
@@ -686,7 +686,7 @@ namespace Highrise.UI
         {
             // Ignores updates for other collections; only the newer copy is stored, and _gacha
             // changes only after a swap.
-            if (signal.Gacha.CollectionId != _gacha.CollectionId)
+            if (signal.Gacha.Id != _gacha.Id)
             {
                 return;
             }

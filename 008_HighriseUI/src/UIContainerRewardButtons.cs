@@ -195,5 +195,15 @@ namespace Highrise.UI {
         public void SetIsLatestFlow(bool isLatestFlow) {
             _isLatestFlow = isLatestFlow;
         }
+
+        /// <summary>
+        /// Lets the three buttons take presses or not (the gacha animation holds them while its swap
+        /// panel is open).
+        /// </summary>
+        public void SetButtonsClickableState(bool isClickable) {
+            _openContainerButton.SetEnabled(isClickable);
+            _laterButton.SetEnabled(isClickable);
+            _hatchButton.SetEnabled(isClickable);
+        }
     }
 }
