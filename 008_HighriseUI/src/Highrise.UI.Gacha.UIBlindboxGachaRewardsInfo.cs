@@ -133,7 +133,7 @@ namespace Highrise.UI
                     _timerContainer.SetVisible(true);
                     // Shows time left until expiration at setup only; the text is not refreshed
                     // later.
-                    _timer.Text = (_gacha.ExpirationTime - DateTime.UtcNow).ToHumanizedShortString();
+                    _timer.Text = (_gacha.ExpirationTime - DateTime.UtcNow).FormatTimeSpanAsBriefString();
                     break;
             }
 

@@ -19,6 +19,16 @@ public class UIBlindboxGachaSwapInfo : UIView
 	[Bind]
 	private UILabel _swapTitle;
 
+	[Bind]
+	private VisualElement _bonusRewardsContainer;
+
+	[Bind]
+	private VisualElement _closeSwapInfoButton;
+
+	public VisualElement BonusRewardsContainer => _bonusRewardsContainer;
+
+	public VisualElement CloseSwapInfoButton => _closeSwapInfoButton;
+
 	public void Setup(Gacha gacha)
 	{
 		// The banner stays hidden unless a swap item and target exist, swapping is allowed, the
