@@ -37,7 +37,7 @@ public class UIDailyGiftComponentCell : UIView
 		base.Bind();
 		// A single click listener on the container, filtered to .rounded-rectangle, opens the item
 		// notes.
-		UIRegistry.RegisterForListen(base._container, "click", _container, ".rounded-rectangle", delegate
+		UIRegistry.RegisterForListen(this, "click", this, ".rounded-rectangle", delegate
 		{
 			OnImagePress();
 		});
@@ -51,9 +51,9 @@ public class UIDailyGiftComponentCell : UIView
 			return;
 		}
 		// Only the first item is shown; an empty item list throws here.
-		_item = reward.Items[0];
+		_item = reward.Item;
 		_itemImage.SetImageAsync(_item.ImageUrl);
-		_amountLabel.Localize($"x{reward.Items[0].Amount}");
+		_amountLabel.Localize($"x{reward.Item.Amount}");
 		if (isSelected)
 		{
 			// A missing daily gacha entry gives a null claim date, which goes to the same today
@@ -61,13 +61,13 @@ public class UIDailyGiftComponentCell : UIView
 			DateTime? claimedDate = (Service.Gacha.GachaInfoByIds.TryGetValue(Service.Gacha.DailyGachaId, out var value) ? value.FirstReedemedTimeStamp : null);
 			// Selected shows as claimable only while the day index is inside the cycle and nothing
 			// was claimed today; otherwise it shows as claimed.
-			if (reward.CurDayIdx < Service.Gacha.DailyCycle && !PeriodUtility.IsToday(claimedDate, Service.Registry.Landmarks.General.DeeplinkLandmarkDateType))
+			if (reward.Index < Service.Gacha.DailyCycle && !PeriodUtility.IsToday(claimedDate, Service.Registry.Landmarks.General.DeeplinkLandmarkDateType))
 			{
-				_container.AddToClassList("daily-gift-component-cell-selected");
+				AddToClassList("daily-gift-component-cell-selected");
 			}
 			else
 			{
-				_container.AddToClassList("daily-gift-component-cell-claimed");
+				AddToClassList("daily-gift-component-cell-claimed");
 			}
 		}
 	}
