@@ -95,14 +95,15 @@ namespace Highrise
 
         /// <summary>
         /// Buys the tier that holds reward (a premium tier when isPremium) with the tier currency.
-        /// False, and nothing is bought, when no tier holds it or the local user can't pay its price;
+        /// False, and nothing is bought, when no tier holds it, a premium tier is asked without the
+        /// premium pass, or the local user can't pay its price;
         /// else the purchase is sent (in context, or a context of its own) and SeasonTierPurchaseCompleted
         /// is raised once the server has answered.
         /// </summary>
         public bool PurchaseTierAsync(GameItem reward, bool isPremium, Peltabex.AsyncContext context)
         {
             var section = Sections.FirstOrDefault(s => s.Tiers.Any(t => (isPremium ? t.PremiumRewards : t.BasicRewards).Contains(reward)));
-            if (section == null || TierPurchaseCost == null)
+            if (section == null || TierPurchaseCost == null || isPremium && !HasPremium)
                 return false;
             var tierIndex = Array.FindIndex(section.Tiers, t => (isPremium ? t.PremiumRewards : t.BasicRewards).Contains(reward));
             var cost = isPremium ? TierPremiumCost : TierCost;
