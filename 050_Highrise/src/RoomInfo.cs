@@ -39,7 +39,7 @@ namespace Highrise
         public bool IsBoosted => false;
         public string MusicUrl { get; private set; }
         public string MusicDisplayName { get; private set; }
-        public bool IsPinned { get; private set; }
+        public bool IsPinned { get; set; }
         public bool IsFavorited { get; private set; }
         public bool Requires18Plus { get; private set; }
         public int ActiveFriendsCount { get; private set; }
@@ -53,6 +53,20 @@ namespace Highrise
         /// The room's id (the same as Id).
         /// </summary>
         public string RoomId => Id;
+        /// <summary>
+        /// The id of the room's host: its owner.
+        /// </summary>
+        public string HostId => Owner?.Id;
+        /// <summary>
+        /// Whether the room lets in only some users: any access policy but everyone's (an unset
+        /// policy reads as open).
+        /// </summary>
+        public bool IsPrivate => AccessPolicy != AccessPolicy.Everyone;
+        /// <summary>
+        /// The room's accent colour in its HTML form; null when none was given, which shows the
+        /// default colour.
+        /// </summary>
+        public string AccentColor { get; set; }
         /// <summary>
         /// Whether this join came back to the room the player was in; null when not known.
         /// </summary>
