@@ -9,5 +9,8 @@ namespace Highrise.UI
         {
             Module.Get<IAppCommandExecutor>().Execute(link.ToCommand());
         }
+
+        /// <summary>Opens the shop page that link names.</summary>
+        public static void Enter(Highrise.Shop.ShopPageLink link) => ShopLinkNavigator.OpenLink(link);
     }
 }

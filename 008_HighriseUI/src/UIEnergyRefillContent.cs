@@ -26,8 +26,8 @@ namespace Highrise.UI
 
         private void Setup()
         {
-            var nozelEnergyCrate = Theme.EnergyRefills.Large;
-            var maxEnergyCrate = Theme.EnergyRefills.GemPurchase;
+            var nozelEnergyCrate = Local.Theme.EnergyRefills.Large;
+            var maxEnergyCrate = Local.Theme.EnergyRefills.GemPurchase;
             
             var speedyEnergy = new VisualElement();
             speedyEnergy.AddToClassList("energy-refill__main");
@@ -39,11 +39,11 @@ namespace Highrise.UI
 
             _itemsContainer.Add(speedyEnergy);
             
-            var nozelEnergy = UIEnergyRefillItem.Instantiate(nozelEnergyCrate, Accent);
+            var nozelEnergy = UIEnergyRefillItem.Instantiate(nozelEnergyCrate, Local.Theme.Accent);
             nozelEnergy.OnItemPress = () => OnEnergyPress(nozelEnergyCrate);
             _itemsContainer.Add(nozelEnergy);
             
-            var maxEnergy = UIEnergyRefillItem.Instantiate(maxEnergyCrate, Accent);
+            var maxEnergy = UIEnergyRefillItem.Instantiate(maxEnergyCrate, Local.Theme.Accent);
             maxEnergy.OnItemPress = () => OnEnergyPress(maxEnergyCrate);
             _itemsContainer.Add(maxEnergy);
         }
@@ -59,12 +59,12 @@ namespace Highrise.UI
         private void OnEnergyPress(CollectibleItem energy)
         {
             // The banner call comes before the consume attempt, so it runs on every press.
-            UIBannerEnergyRefill.ShowIfAvailable(energy.Item);
+            UIBannerEnergyRefill.ShowIfAvailable(energy.GameItem);
 
-            if (Local.Inventory.TryConsumeItem(energy.Item, 1))
+            if (Local.Inventory.TryConsumeItem(energy.GameItem, 1))
                 return;
 
-            if (energy == Theme.EnergyRefills.Large)
+            if (energy == Local.Theme.EnergyRefills.Large)
             {
                 // The context is disposed as soon as this method returns, right after the signal
                 // is sent.
@@ -72,9 +72,9 @@ namespace Highrise.UI
                 new OpenRefillOffer {Item = energy, Context = ctx}.Send();
             }
 
-            if (energy == Theme.EnergyRefills.GemPurchase)
+            if (energy == Local.Theme.EnergyRefills.GemPurchase)
                 LinkRouter.Enter(
-                    new ShopPageLink(Theme.EnergyAndTokens.MaxEnergyCrateShopLink));
+                    new ShopPageLink(Local.Theme.EnergyAndTokens.MaxEnergyCrateShopLink));
         }
         #endregion
         

@@ -97,6 +97,12 @@ namespace Highrise.Shop
             ItemCollectionName = link.ItemCollectionName;
         }
 
+        /// <summary>A link to one of the shop's own pages (no badges, no cost).</summary>
+        public ShopPageLink(ShopPageIdentifier page) : this()
+        {
+            PageId = page.ToRawId();
+        }
+
         /// <summary>A link built by a subclass from its own reply rather than from a link table: no badges.</summary>
         protected ShopPageLink()
         {
