@@ -2,7 +2,7 @@ using Highrise.Navigation;
 
 namespace Highrise.UI
 {
-    public static class ActivityUtils 
+    public static partial class ActivityUtils 
     {
         /// <summary>
         /// Asks to change room only when standing in an empty room and the destination is not a

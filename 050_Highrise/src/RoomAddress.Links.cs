@@ -34,6 +34,12 @@ namespace Highrise
             MatchMakingType = matchMakingType;
         }
 
+        /// <summary>The web link of the room, where its info is fetched from.</summary>
+        public string FetchRoomInfoUrl => GetRoomUrl();
+
+        /// <summary>The variant of place the address names: its room type.</summary>
+        public RoomType Variant => RoomType;
+
         /// <summary>
         /// The link that opens this room: the app link when app_link is set, else the web link.
         /// </summary>

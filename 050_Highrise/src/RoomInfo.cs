@@ -57,6 +57,8 @@ namespace Highrise
         /// The id of the room's host: its owner.
         /// </summary>
         public string HostId => Owner?.Id;
+        /// <summary>The web link of the room (its address's); null without an address.</summary>
+        public string RoomInfoUrl => Address?.FetchRoomInfoUrl;
         /// <summary>
         /// Whether the room lets in only some users: any access policy but everyone's (an unset
         /// policy reads as open).
