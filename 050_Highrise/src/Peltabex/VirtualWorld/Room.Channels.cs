@@ -10,7 +10,7 @@ namespace Highrise.VirtualWorld
 
         public fbs.room.iso.Room? ChannelStateBuffer() => Serialized;
 
-        /// <summary>The room's channels (chat and voice).</summary>
-        public RoomChannels Channels => ((IRoom)this).Channels;
+        /// <summary>The room's channels (chat and voice); it is also the room's IRoom.Channels.</summary>
+        public RoomChannels Channels => new();
     }
 }
