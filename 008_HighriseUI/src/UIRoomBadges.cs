@@ -27,6 +27,12 @@ namespace Highrise.UI {
         // --------------------------------------------------------------------
         // Methods
         // --------------------------------------------------------------------
+        /// <summary>Shows or hides the badge of the type (the element named after it, e.g. "Private-badge").</summary>
+        public void Bind(BadgeType type, bool shown)
+        {
+            this.Q($"{type}-badge")?.EnableInClassList("hidden", !shown);
+        }
+
         public void Setup(RoomInfo roomInfo) 
         {
             bool isLiveBroadcast = roomInfo.IsLiveBroadcastRoom;

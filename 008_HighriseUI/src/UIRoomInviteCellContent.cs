@@ -37,9 +37,8 @@ namespace Highrise.UI
 
         void Bind(Message message)
         {
-            // The invite JSON is the concatenation of Announcement and Text, so it may be split
-            // across both fields.
-            var infoString = message.Content.Announcement + message.Content.Text;
+            // The invite JSON is the message's content.
+            var infoString = message.Content;
             var info = Util.JsonToObject<RoomInviteCellInfo>(infoString);
 
             BindInfo(info);

@@ -12,6 +12,10 @@ namespace Highrise
     /// </summary>
     public class InputManager : Module<InputManager>, IModule
     {
+        /// <summary>Whether the element can take the input focus: focusable, enabled and shown.</summary>
+        public bool CanReceiveFocus(UnityEngine.UIElements.VisualElement element) =>
+            element != null && element.focusable && element.enabledInHierarchy && element.visible;
+
         [SerializeField]
         InputActionReference _positionAction = default!;
 
