@@ -24,8 +24,14 @@ namespace Highrise {
 		public RoomChannelUser VoiceChannelMember =>
 			Module.TryGet<IRoomChannelManager>(out var channels) ? channels.Users.FirstOrDefault(u => u.UserId == User?.Id) : null;
 
-		/// <summary>The room the profile is shown over: the one the viewer is in (null outside a room).</summary>
-		public Highrise.VirtualWorld.Room Room => Highrise.VirtualWorld.Room.Current;
+		/// <summary>
+		/// The room the profile shows: the viewer's room (its full info) when the user is in it, else
+		/// the user's room as their status names it (its RoomId null when in none).
+		/// </summary>
+		public RoomInfo Room =>
+			Highrise.VirtualWorld.Room.Current?.Info is { } here && here.Id != null && here.Id == UserStatus?.Room.RoomId
+				? here
+				: UserStatus?.Room;
 
 		/// <summary>The user's portrait: their main profile picture, loading.</summary>
 		public AsyncTask<ImageAsset> PortraitData => User?.GetMainProfileImageAsset();

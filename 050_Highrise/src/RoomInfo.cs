@@ -57,6 +57,10 @@ namespace Highrise
         /// The id of the room's host: its owner.
         /// </summary>
         public string HostId => Owner?.Id;
+        /// <summary>The room's details: its info itself.</summary>
+        public RoomInfo Details => this;
+        /// <summary>Where the room's assets stream in from: its address.</summary>
+        public RoomAddress AssetStreamInInfo => Address;
         /// <summary>The web link of the room (its address's); null without an address.</summary>
         public string RoomInfoUrl => Address?.FetchRoomInfoUrl;
         /// <summary>
