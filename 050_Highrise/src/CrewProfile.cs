@@ -15,6 +15,11 @@ namespace Highrise
         public fbs.crew.CrewPermission[] Permissions => _permissions;
         public int PendingJoinRequestsCount => _pendingJoinRequestsCount;
         public string DescriptionLanguage => _descriptionLanguage;
+        /// <summary>The crew's flag image (its cache id); null without a crew.</summary>
+        public string FlagUri => _crew?.FlagUri;
+        public string CrewName => _crew?.Name;
+        /// <summary>How many members the crew has.</summary>
+        public int Population => _crew?.MembersCount ?? 0;
 
         private readonly Crew _crew;
         private readonly string _description;
