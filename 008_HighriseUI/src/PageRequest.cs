@@ -22,6 +22,12 @@ namespace Highrise.UI
             _send = send;
         }
 
+        /// <summary>
+        /// The routine run when the request is done (AppClient.Do), in a context of its own; it
+        /// sends the request itself. Without one, doing the request sends it.
+        /// </summary>
+        public Action<AsyncContext> async { get; set; }
+
         /// <summary>Sets the parameter of that name (a later value replaces an earlier one).</summary>
         public void Add(string key, object value) => _parameters[key] = value;
 

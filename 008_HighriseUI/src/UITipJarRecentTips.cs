@@ -1,5 +1,6 @@
 using System;
 using Highrise.Client;
+using Highrise.Localization;
 using Highrise.UnityCollectionView;
 using Highrise.UnityCollectionView.Pagination;
 using Highrise.VirtualWorld;
@@ -8,7 +9,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UITipJarRecentTips : UIView
+    public partial class UITipJarRecentTips : UIView
     {
         [Bind]
         private UICollectionCells _recentTipsCells;
@@ -41,7 +42,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
-            _hint.text = Translate("tip-jar-recent-tips-hint");
+            _hint.text = "tip-jar-recent-tips-hint".Localized();
             _dataFetched = false;
 
             _pullToRefresh.OnRefresh += OnRefresh;
@@ -154,12 +155,12 @@ namespace Highrise.UI
         {
             // Stores the tip for the jar owner; a success refreshes the list and any other
             // response shows a failure alert.
-            var profile = Pages.Tips.PostModerateTipForTipJarOwner(tip.id);
+            var profile = Pages.Tips.PostModerateTipForTipJarOwner(tip.Id);
 
             // ReSharper disable once AsyncVoidLambda
             profile.async = async ctx =>
             {
-                var response = await Client.Fetch<ModerateTipResponse>(ctx, profile);
+                var response = await PageRequest.Fetch<ModerateTipResponse>(ctx, profile);
 
                 if (response is { success: true })
                 {

@@ -6,7 +6,7 @@ namespace Highrise.Client
     /// A user's profile as the client holds it. Self is the signed-in user's, made by Init: before
     /// registration it is unregistered.
     /// </summary>
-    public class Profile
+    public partial class Profile
     {
         /// <summary>A handle on the profile's server-side resources (logging and the like).</summary>
         public class ProfileHandle
