@@ -12,5 +12,10 @@ public enum InviteLocalUserState
 	[Token(Token = "0x400394B")]
 	Calling,
 	[Token(Token = "0x400394C")]
-	Joined
+	Joined,
+	Admin,
+	Current,
+	Applying,
+	Invited,
+	InvitableOrRemovable
 }

@@ -18,7 +18,22 @@ namespace Highrise.UI
         [Bind] private UIButton _call;
         [Bind] private UILabel _callLabel;
 
+        [Bind] private Toggle _checkToggle;
+        [Bind] private VisualElement _iconToggle;
+        [Bind] private UICallRemainingTime _callRemainingTime;
+
         private System.Action _onPress;
+
+        /// <summary>The row's parts and user as the invite sheet fills them.</summary>
+        public UILabel UserName => _name;
+        public UIButton UserButton => _call;
+        public Toggle CheckToggle => _checkToggle;
+        public VisualElement IconToggle => _iconToggle;
+        public UICallRemainingTime CallRemainingTime => _callRemainingTime;
+        public User Object { get; set; }
+
+        /// <summary>Where the row's user stands in the call (admin, in it, applying, invited, or none of these).</summary>
+        public InviteLocalUserState State { get; set; }
 
         public static UIInviteLocalVoiceCallCell Instantiate()
         {

@@ -11,7 +11,17 @@ namespace Highrise.UI
         [Bind] private UIUserThumbnail _thumbnail;
         [Bind] private UILabel _name;
 
+        [Bind] private VisualElement _iconToggle;
+        [Bind] private UICallRemainingTime _callRemainingTime;
+
         private Action<bool> _onToggle;
+
+        /// <summary>The row's parts and user as the invite sheet fills them.</summary>
+        public UILabel UserName => _name;
+        public Toggle CheckToggle => _toggle;
+        public VisualElement IconToggle => _iconToggle;
+        public UICallRemainingTime CallRemainingTime => _callRemainingTime;
+        public User Object { get; set; }
 
         /// <summary>
         /// Create a new element instance.

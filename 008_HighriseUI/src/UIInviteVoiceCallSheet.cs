@@ -1,4 +1,5 @@
 using Highrise.Inbox;
+using Highrise.Client;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,11 +45,11 @@ namespace Highrise.UI
         /// users, minus the local user. A user who appears in more than one of those lists is
         /// listed once per list.
         /// </summary>
-        private User[] LocalUsers => _localUsers ?? _call.CurrentUsers.Concat(_call.InvitedUsers).Concat(_call.ApplyList.Select(e => e.User)).Where(u => u.UserId != Session.Instance.UserId).ToArray();
+        private User[] LocalUsers => _localUsers ?? _call.Participants.Concat(_call.Invited).Concat(_call.ApplyList.Select(e => e.User)).Where(u => u.UserId != Session.Instance.UserId).ToArray();
 
         public static UIInviteVoiceCallSheet Instantiate(VoiceCall call)
         {
-            var sheet = Session.Instance.Notification.Show<UIInviteVoiceCallSheet>();
+            var sheet = UIModule.ShowWindow<UIInviteVoiceCallSheet>(UILayer.Window);
             sheet.SetUp(call);
             return sheet;
         }
@@ -135,7 +136,7 @@ namespace Highrise.UI
         private void UpdateSearch()
         {
             var noSearch = _search.value == "";
-            _seeMembersButton.SetVisible(noSearch && _call.CurrentUsers.Length > CallsConfig.Value.inviteUsersCount);
+            _seeMembersButton.SetVisible(noSearch && _call.Participants.Length > CallsConfig.Value.inviteUsersCount);
             _localSectionTitle.SetVisible(noSearch);
             _localSectionCells.SetVisible(noSearch);
         }
@@ -250,28 +251,28 @@ namespace Highrise.UI
                 titleLabel.text = title;
             }
 
-            cells.SetItems(users ?? new User[0]);
+            cells.SetContent(users ?? new User[0]);
         }
 
         private async Task<User[]> FetchRemoteUsersAsync()
         {
             // Users already in the call are excluded from the remote list. Invited and applying
             // users are not excluded, so they can appear in both sections.
-            var userIds = _conversation.OtherUserIds.Except(_call.CurrentUsers.Select(u => u.UserId)).ToArray();
-            var result = await GetProvider<UserPrefetchService>().GetPrefetch(userIds, i => ApiManager.Instance.GetUsersApi().GetBatchUsersAsync(i));
+            var userIds = _conversation.OtherUserIds.Except(_call.Participants.Select(u => u.UserId)).ToArray();
+            var result = await UserPrefetchService.Instance.GetPrefetch(userIds, i => ApiManager.Instance.GetUsersApi().GetBatchUsersAsync(i));
             return result.Select(r => r.User).ToArray();
         }
 
         private async Task<Conversation> FetchConversationAsync()
         {
-            var kv = await GetProvider<ConversationPrefetchService>().GetPrefetch(new[] { GetProvider<VoiceCallService>().Conversation.ObjectId }, f => ApiManager.Instance.GetConversationsApi().GetConversationsAsync(f));
+            var kv = await ConversationPrefetchService.Instance.GetPrefetch(new[] { VoiceCallService.Instance.Conversation.Id }, f => ApiManager.Instance.GetConversationsApi().GetConversationsAsync(f));
             // This assumes the prefetch returns at least one entry; First throws if it is empty.
             return kv.First().Conversation;
         }
 
         private void UpdateSeeAllButtonUI()
         {
-            _seeMembersButton.SetVisible(_call.CurrentUsers.Length > CallsConfig.Value.inviteUsersCount);
+            _seeMembersButton.SetVisible(_call.Participants.Length > CallsConfig.Value.inviteUsersCount);
         }
         
         private void UpdateInviteButtonUI()
@@ -282,7 +283,7 @@ namespace Highrise.UI
 
             if (isAnySelected)
             {
-                var isGroupVoiceCall = GetProvider<VoiceCallService>().IsGroup;
+                var isGroupVoiceCall = VoiceCallService.Instance.IsGroup;
                 var selectedUsersQuantity = _checkedRemoteUserIds.Count;
                 var hasExtraUsers = LocalUsers.Length > CallsConfig.Value.inviteUsersCount;
                 var remoteUsersToInvite = RemoteUsersToInvite.ToArray();
@@ -299,15 +300,15 @@ namespace Highrise.UI
                         // In a one-to-one call, the label names the existing non-bot participants
                         // before the new invitees. The second name skips CurrentUsers[0] by id,
                         // not the first non-bot user.
-                        _inviteButtonLabel.text = $"Invite {_call.CurrentUsers.FirstOrDefault(u => u.IsBot == false).Username}, {_call.CurrentUsers.FirstOrDefault(u => u.IsBot == false && u.UserId != _call.CurrentUsers[0].UserId).Username} and {remainingUsersText} to Call";
+                        _inviteButtonLabel.text = $"Invite {_call.Participants.FirstOrDefault(u => u.IsBot == false).Username}, {_call.Participants.FirstOrDefault(u => u.IsBot == false && u.UserId != _call.Participants[0].UserId).Username} and {remainingUsersText} to Call";
                     }
                     else if (hasExtraRemotePlusOneUsers)
                     {
-                        _inviteButtonLabel.text = $"Invite {_call.CurrentUsers.FirstOrDefault(u=> u.IsBot == false).Username}, {_call.CurrentUsers.FirstOrDefault(u => u.IsBot == false && u.UserId != _call.CurrentUsers[0].UserId).Username} and {remoteUsersToInvite[0].Username} to Call";
+                        _inviteButtonLabel.text = $"Invite {_call.Participants.FirstOrDefault(u=> u.IsBot == false).Username}, {_call.Participants.FirstOrDefault(u => u.IsBot == false && u.UserId != _call.Participants[0].UserId).Username} and {remoteUsersToInvite[0].Username} to Call";
                     }
                     else
                     {
-                        _inviteButtonLabel.text = $"Invite {_call.CurrentUsers.FirstOrDefault(u => u.IsBot == false).Username} and {remoteUsersToInvite[0].Username} to Call";
+                        _inviteButtonLabel.text = $"Invite {_call.Participants.FirstOrDefault(u => u.IsBot == false).Username} and {remoteUsersToInvite[0].Username} to Call";
                     }
                 }
                 else
@@ -440,11 +441,11 @@ namespace Highrise.UI
             // A user in several lists gets the first state that matches.
             if (_call.AdminIds.Contains(userId))
                 return InviteLocalUserState.Admin;
-            if (_call.CurrentUsers.Any(u => userId == u.UserId))
+            if (_call.Participants.Any(u => userId == u.UserId))
                 return InviteLocalUserState.Current;
             if (_call.ApplyList.Any(a => userId == a.User.UserId))
                 return InviteLocalUserState.Applying;
-            if (_call.InvitedUsers.Any(u => userId == u.UserId))
+            if (_call.Invited.Any(u => userId == u.UserId))
                 return InviteLocalUserState.Invited;
             return InviteLocalUserState.InvitableOrRemovable;
         }
@@ -473,7 +474,7 @@ namespace Highrise.UI
 
                 _call.Ensure(() => {
                     UpdateInviteButtonUI();
-                    _debouncer.Send();
+                    _debouncer.Call();
                 });
             });
 
@@ -493,7 +494,7 @@ namespace Highrise.UI
 
         private async Task InviteUsersAsync(string[] userIds, bool remote = false)
         {
-            var isGroupVoiceCall = _call.Conversation.IsGroup;
+            var isGroupVoiceCall = _call.Conversation.IsGroup();
 
             // In a group call, the branch depends on the button label. Only an "Add ..." label
             // invites into the current call; an "Invite ..." label starts a new call. Changing the
@@ -506,11 +507,11 @@ namespace Highrise.UI
 
                     if (isSuccessful)
                     {
-                        SendHapticFeedback();
+                        App.Haptics.Play(Peltabex.Haptics.HapticFeedbackType.NotificationSuccess);
                     }
                     else
                     {
-                        SendHapticFeedback(HapticFeedback.FailFeedback);
+                        App.Haptics.Play(Peltabex.Haptics.HapticFeedbackType.NotificationError);
                     }
                 }
             }
@@ -520,7 +521,7 @@ namespace Highrise.UI
 
                 // When the conversation is one-to-one, a new group conversation is created first.
                 // The new call is then started in that conversation.
-                if (!_conversation.IsGroup)
+                if (!_conversation.IsGroup())
                 {
                     await CreateNewGroupConversationAsync(userIds);
                 }
@@ -533,7 +534,7 @@ namespace Highrise.UI
                     {
                         //Refresh UI
                         SetUp(_call);
-                        UpdateUsersUI(_call.CurrentUsers, _remoteUsers);
+                        UpdateUsersUI(_call.Participants, _remoteUsers);
                         UpdateSearch();
                         UpdateSeeAllButtonUI();
                         UpdateInviteButtonUI();                        
@@ -544,7 +545,7 @@ namespace Highrise.UI
             // The sheet and the voice call view close once the branch finishes, whether the invite
             // succeeded or failed.
             Close();
-            GetProvider<VoiceCallService>().Close();
+            VoiceCallService.Instance.Close();
         }
 
         private async Task CreateNewGroupConversationAsync(string[] userIds)
@@ -593,14 +594,14 @@ namespace Highrise.UI
         {
             if (_call == null) return;
             
-            HideLoadingOverlay();
+            UIManager.HideLoadingView();
             
             // This can be zero or negative when the call is at or under the limit. The button that
             // opens this sheet is shown only above the limit.
-            var hiddenUserCount = _call.CurrentUsers.Length - CallsConfig.Value.inviteUsersCount;
+            var hiddenUserCount = _call.Participants.Length - CallsConfig.Value.inviteUsersCount;
             // The text is built from the live member count and the configured limit. For example,
             // 7 members with a limit of 4 report 3 hidden users.
-            UIGenericTextSheet.Instantiate("Call Members", $"{_call.CurrentUsers.Length} members are in this call, all {_call.CurrentUsers.Length} of them can hear each other, but only the first and second members to join, and a max of {CallsConfig.Value.inviteUsersCount} people, can hear you. This is to ensure voice chat performance.\n\n{hiddenUserCount} of the initial users to join this call are hidden, but this doesn’t mean they can’t hear you. Use the moderation options if you would like to hide someone yourself.", "", "Done");
+            UIGenericTextSheet.Instantiate("Call Members", $"{_call.Participants.Length} members are in this call, all {_call.Participants.Length} of them can hear each other, but only the first and second members to join, and a max of {CallsConfig.Value.inviteUsersCount} people, can hear you. This is to ensure voice chat performance.\n\n{hiddenUserCount} of the initial users to join this call are hidden, but this doesn’t mean they can’t hear you. Use the moderation options if you would like to hide someone yourself.", "", "Done");
         }
     }
 }

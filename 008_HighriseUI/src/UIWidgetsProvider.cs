@@ -35,7 +35,7 @@ namespace Highrise.UI
 
         public VWWidgetsProvider()
         {
-            AppClient.Instance.AddListener<Signals.RoomJoined>(OnRoomJoined);
+            SignalBus.AddListener<Signals.RoomJoined>(OnRoomJoined);
         }
 
         public override void Dispose()
@@ -43,8 +43,8 @@ namespace Highrise.UI
             this._refreshContext?.Cancel();
             this._refreshContext = null;
      
-            AppClient.Instance.RemoveListener<Signals.RoomJoined>(OnRoomJoined);
-            AppClient.Instance.RemoveListener<fbs.networking.socket.user.VWWidgetsUpdatedEvent, ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
+            SignalBus.RemoveListener<Signals.RoomJoined>(OnRoomJoined);
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
 
             base.Dispose();
         }
@@ -61,11 +61,11 @@ namespace Highrise.UI
 
                 // The listener is removed before being added again so repeated joins do not stack
                 // duplicate handlers.
-                AppClient.Instance.RemoveListener<fbs.networking.socket.user.VWWidgetsUpdatedEvent, ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
+                SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
 
                 var context = this._refreshContext = new AsyncContext();
 
-                AppClient.Instance.AddListener<fbs.networking.socket.user.VWWidgetsUpdatedEvent, ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
+                SignalBus.AddListener<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
 
                 var widgetsConfiguration = await HighriseSDK.Instance.GetAllWidgetProviders(false);
 
@@ -156,8 +156,7 @@ namespace Highrise.UI
             this._fetchContext?.Cancel();
             this._fetchContext = null;
 
-            AppClient.Instance.RemoveListener<fbs.networking.socket.user.VWWidgetsUpdatedEvent,
-              ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
+            SignalBus.RemoveListener<ServerMessage<fbs.networking.socket.user.VWWidgetsUpdatedEvent>>(OnWidgetsUpdatedEvent);
 
             base.Dispose();
         }

@@ -24,6 +24,7 @@ namespace Highrise.Inbox
 			[JsonProperty("usage_durations")] public long[] UsageDurations;
 			[JsonProperty("created_at")] public DateTime CreatedAt;
 			[JsonProperty("ended_at")] public DateTime? EndedAt;
+			[JsonProperty("applicant_ids")] public string[] ApplicantIds;
 		}
 
 		/// <summary>
@@ -48,7 +49,8 @@ namespace Highrise.Inbox
 				default, call.CreatedAt, call.EndedAt)
 			{
 				InitiatorId = call.InitiatorId,
-				UsageDurations = call.UsageDurations ?? Array.Empty<long>()
+				UsageDurations = call.UsageDurations ?? Array.Empty<long>(),
+				ApplyList = call.ApplicantIds?.Select(id => new VoiceCallApplicant(User.Get(id))).ToArray() ?? Array.Empty<VoiceCallApplicant>()
 			};
 		}
 	}

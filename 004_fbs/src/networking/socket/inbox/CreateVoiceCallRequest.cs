@@ -18,14 +18,17 @@ namespace fbs.networking.socket.inbox
             fbs.inbox.VoiceCallType type = fbs.inbox.VoiceCallType.Conversation,
             StringOffset conversationIdOffset = default(StringOffset))
         {
-            return default(Offset<CreateVoiceCallRequest>);
+            builder.StartTable(2);
+            CreateVoiceCallRequest.AddConversationId(builder, conversationIdOffset);
+            CreateVoiceCallRequest.AddType(builder, type);
+            return CreateVoiceCallRequest.EndCreateVoiceCallRequest(builder);
         }
 
-        public static void AddType(FlatBufferBuilder builder, fbs.inbox.VoiceCallType type) { }
+        public static void AddType(FlatBufferBuilder builder, fbs.inbox.VoiceCallType type) { builder.AddByte(0, (byte)type, 0); }
         /// <summary>
         /// The conversation id string offset must come from the same builder as the table.
         /// </summary>
-        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { }
-        public static Offset<CreateVoiceCallRequest> EndCreateVoiceCallRequest(FlatBufferBuilder builder) { return default(Offset<CreateVoiceCallRequest>); }
+        public static void AddConversationId(FlatBufferBuilder builder, StringOffset conversationIdOffset) { builder.AddOffset(1, conversationIdOffset.Value, 0); }
+        public static Offset<CreateVoiceCallRequest> EndCreateVoiceCallRequest(FlatBufferBuilder builder) { return new Offset<CreateVoiceCallRequest>(builder.EndTable()); }
     }
 }

@@ -12,7 +12,7 @@ namespace fbs.networking.socket.inbox
         /// <summary>
         /// Call may have no value. VoiceToken is returned separately from the call.
         /// </summary>
-        public fbs.inbox.VoiceCall? Call { get { return null; } }
-        public string VoiceToken { get { return null; } }
+        public fbs.inbox.VoiceCall? Call { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.VoiceCall?)(new fbs.inbox.VoiceCall()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public string VoiceToken { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
     }
 }
