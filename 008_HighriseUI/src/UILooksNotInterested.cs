@@ -14,7 +14,7 @@ namespace Highrise.UI {
 	/// Sheet for marking a look as not interesting: fixed reasons (repetitive, inappropriate) plus
 	/// toggleable creator and hashtag options built from the post.
 	/// </summary>
-	public class UILooksNotInterested : UIView {
+	public partial class UILooksNotInterested : UIView {
 		const string UssLooksNotInterestedOption = "looks-not-interested__option";
 		const string UssLooksNotInterestedOptionRow = "looks-not-interested__option-row";
 		const string UssLooksNotInterestedOptionTitle = "looks-not-interested__option-title";
@@ -83,7 +83,7 @@ namespace Highrise.UI {
 
 			// The creator option is always yielded first, ahead of hashtags, so it becomes the top
 			// row.
-			yield return new Option{Id = post.Author, Name = "Creator", Type = OptionType.Creator};
+			yield return new Option{Id = post.Author?.Id, Name = "Creator", Type = OptionType.Creator};
 
 			foreach (var xHashtag in GetTags(post.Spoken_text))
 				yield return new Option{Id = xHashtag, Name = "#" + xHashtag, Type = OptionType.Hashtag};
@@ -108,7 +108,7 @@ namespace Highrise.UI {
 
 			// The creator option uses the author id as Id and "Creator" as Name, so this matches
 			// only if an author id equals "Creator".
-			if (option.Name == _lookPost.Author && option.Type == OptionType.Creator) {
+			if (option.Name == _lookPost.Author?.Id && option.Type == OptionType.Creator) {
 				return;
 			}
 
@@ -250,13 +250,13 @@ namespace Highrise.UI {
 			
 			// The hide request is awaited before the show-less request, so the two are sent in
 			// sequence; if it throws, the later steps do not run.
-			await App.Game.Api.SendRequestAsync(shieldRequest);
+			await GameServices.Get().SendRequestAsync(shieldRequest);
 			
 			string showLessUser = ShowLessUserId();
 			string[] showLessHashtags = ShowLessHashtags();
 			
 			var otherRequest = new SuggestionShowLessRequest(showLessUser, showLessHashtags);
-			await App.Game.Api.SendRequestAsync(otherRequest);
+			await GameServices.Get().SendRequestAsync(otherRequest);
 
 			Callback();
 

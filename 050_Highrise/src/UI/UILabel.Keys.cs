@@ -46,11 +46,12 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Shows the text key (see TextKey).
+        /// Shows the text key (see TextKey); answers the label.
         /// </summary>
-        public void SetText(string textKey)
+        public UILabel SetText(string textKey)
         {
             TextKey = textKey;
+            return this;
         }
 
         /// <summary>
