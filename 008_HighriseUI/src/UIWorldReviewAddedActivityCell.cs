@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// the review text and the world thumbnail, and routes taps by the activity's interaction
     /// action.
     /// </summary>
-    public class UIWorldReviewAddedActivityCell : ActivityCell
+    public partial class UIWorldReviewAddedActivityCell : ActivityCell
     {
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIWorldReviewAddedActivityCell, VisualElement.UxmlTraits> {}

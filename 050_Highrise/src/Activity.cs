@@ -8,7 +8,7 @@ namespace Highrise
     /// Feed entry built from a server activity record; fields are fixed after construction, and
     /// Updated returns a changed copy.
     /// </summary>
-    public class Activity
+    public partial class Activity
     {
         private readonly bool isFollower;
         private readonly bool isFollowing;
