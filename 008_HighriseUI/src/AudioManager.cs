@@ -14,7 +14,7 @@ namespace Highrise.UI
     /// <summary>
     /// The room's music and the UI's sound effects: what plays now.
     /// </summary>
-    public static class AudioManager
+    public partial class AudioManager
     {
         /// <summary>
         /// The sound a button makes when clicked.

@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// Pairs a game item with the id used to gift it; both properties stay settable after
     /// construction.
     /// </summary>
-    public class GiftableGameItem
+    public partial class GiftableGameItem
     {
         public Highrise.GameItem Item { get; set; }
         public string GiftableId { get; set; }

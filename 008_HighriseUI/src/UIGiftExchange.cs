@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// Trade screen for gifted items. A single item gets a card; several items get a selectable
     /// grid, where a trade is only ready when every selected item shares one key.
     /// </summary>
-    public class UIGiftExchange : UINavigationView
+    public partial class UIGiftExchange : UINavigationView
     {
         [PreserveAttribute]
         public new class UxmlFactory : UxmlViewFactory<UIGiftExchange, VisualElement.UxmlTraits>
@@ -174,7 +174,7 @@ namespace Highrise.UI
 
             // The first item starts selected, so the footer can be ready as soon as the screen
             // opens.
-            _cells.GetCell(0).IsSelected = true;
+            (_cells.GetCell(0) as UIRewardsSummaryCell).IsSelected = true;
             _selectedItems.Add(_rewards[0]);
         }
 

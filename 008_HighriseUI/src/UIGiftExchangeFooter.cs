@@ -9,7 +9,7 @@ using UnityEngine.UIElements;
 namespace Highrise.UI
 {
     //--------------------------------------------------------------------------
-    public class UIGiftExchangeFooter : UIView
+    public partial class UIGiftExchangeFooter : UIView
     {
         const double ExchangeTax = 0.1;
 

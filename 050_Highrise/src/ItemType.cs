@@ -45,5 +45,7 @@ namespace Highrise
         // A user's avatar and a crew (group), the subjects of an item's user stats.
         Avatar,
         Group,
+        // A gift worth emoji rather than bucks (the gift exchange's footer).
+        Emoji,
     }
 }
