@@ -15,7 +15,7 @@ namespace Highrise.UI
     /// <summary>
     /// The room's music and the UI's sound effects: what plays now.
     /// </summary>
-    public class AudioManager
+    public partial class AudioManager
     {
         /// <summary>The player of the app's music.</summary>
         public static AudioManager Instance { get; } = new AudioManager();
