@@ -9,5 +9,8 @@ namespace Highrise.UI
         public const string ToImageAvatarPoseGestures = "image-avatar--pose-gestures";
         public const string ToImageAvatarPoseResting = "image-avatar--pose-resting";
         public const string ToImageAvatarPaddingContainer = "image-avatar__padding-container";
+
+        /// <summary>The element at the root of the application's interface; null before it is up.</summary>
+        public static UnityEngine.UIElements.VisualElement RootElement => UIApplication.Root;
     }
 }

@@ -23,6 +23,24 @@ namespace Highrise.UI
 
         public Tween Tween => _group;
 
+        /// <summary>Sets the element's animated scale now (its style scale), where scale tweens start from.</summary>
+        public static void SetScale(VisualElement element, Vector3 scale)
+        {
+            element.style.scale = new Scale(scale);
+        }
+
+        /// <summary>Sets the element's opacity now.</summary>
+        public static void SetOpacity(VisualElement element, float opacity)
+        {
+            element.style.opacity = new StyleFloat(opacity);
+        }
+
+        /// <summary>The element's vertical translation now, in pixels.</summary>
+        public static float GetTransform(VisualElement element)
+        {
+            return element.resolvedStyle.translate.y;
+        }
+
         public ElementAnimation ScaleTo(Vector3 scale, float duration)
         {
             var from = _element.transform.scale;

@@ -733,6 +733,8 @@ namespace CaltaNia.Tweening
 
 		public static Tween CreateTweenGroup(IEnumerable<Tween> tweens) => Parallel(tweens);
 
+		public static Tween CreateTweenGroup(params Tween[] tweens) => Parallel(tweens);
+
 		public static Tween CreateTweenGroup(object target, IEnumerable<Tween> tweens) => Parallel(tweens);
 
 		public static Tween MakeTween(float from, float to, Action<float> setter, Func<Tween, Tween> configure = null)

@@ -152,6 +152,22 @@ namespace CaltaNia.Tweening
 		}
 
 		public Tween StartCallback(Action action) => OnStart(action);
+
+		/// <summary>Whether the tween is let go when it ends (false keeps it to be played again).</summary>
+		public bool AutoKill { get; private set; } = true;
+
+		public Tween SetAutoKill(bool autoKill)
+		{
+			AutoKill = autoKill;
+			return this;
+		}
+
+		/// <summary>Ties the tween to the element: it is stopped when the element leaves its panel.</summary>
+		public Tween SetParent(UnityEngine.UIElements.VisualElement parent)
+		{
+			parent?.RegisterCallback<UnityEngine.UIElements.DetachFromPanelEvent>(_ => Kill());
+			return this;
+		}
 		public Tween CancelCallback(Action action) => OnStop(action);
 		public Tween EndCallback(Action action) => OnEnd(action);
 		public Tween Callback(Action action) => OnComplete(action);
@@ -281,6 +297,9 @@ namespace CaltaNia.Tweening
 		public static Tween OnComplete(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnComplete(() => action(tween));
 
 		public static Tween OnStart(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnStart(() => action(tween));
+
+		/// <summary>Calls the action with the target element when the tween starts (an extension, so a parameterless delegate picks OnStart(Action)).</summary>
+		public static Tween OnStart(this Tween tween, Action<UnityEngine.UIElements.VisualElement> action) => action == null ? tween : tween.OnStart(() => action(tween.Target as UnityEngine.UIElements.VisualElement));
 
 		public static Tween OnEnd(this Tween tween, Action<Tween> action) => action == null ? tween : tween.OnEnd(() => action(tween));
 

@@ -69,9 +69,6 @@ namespace CaltaNia.Tweening
 			return OnStop(() => action(target, this));
 		}
 
-		/// <summary>Calls the action with the target when the tween starts.</summary>
-		public Tween OnStart(Action<VisualElement> action) => action == null ? this : OnStart(() => action(Target as VisualElement));
-
 		/// <summary>Tags the tween (its Id).</summary>
 		public Tween SetTag(object tag) => SetId(tag);
 

@@ -182,6 +182,13 @@ namespace CaltaNia.Tweening
 
 		public static Tween ScaleTo(this VisualElement element, Vector3 to, float duration) => element.TweenScale(to, duration);
 
+		/// <summary>Calls the action count times (-1 forever), each after a wait of delay seconds.</summary>
+		public static Tween RepeatWithDelay(this VisualElement element, float delay, int count, Action action)
+			=> Tween.Sequence(Tween.Wait(delay), Tween.Call(action)).SetTarget(element).Loop(count);
+
+		/// <summary>Moves the element's translate to the point.</summary>
+		public static Tween MoveTo(this VisualElement element, Vector2 to, float duration) => element.TweenTranslation(to, duration);
+
 		public static TweenEaser TweenEaser(this VisualElement element) => new TweenEaser(element);
 
 		public static TweenJuicer TweenJuicer(this VisualElement element) => new TweenJuicer(element);
