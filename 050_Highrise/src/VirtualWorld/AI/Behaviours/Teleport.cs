@@ -43,22 +43,22 @@ namespace Highrise.VirtualWorld.AI.Behaviours
                     Revert = true,
                     ZoomMultiplier = ZoomInAmount,
                     CutsceneMode = _instant,
-                    Immediate = VirtualWorld.IsLoading
+                    Immediate = UI.World.Signals.IsLoading.Instance.loadingGlobal
                 };
 
                 if(_instant)
                     yield return SceneFader.Instance.FadeOut(0.5f);
                 
                 if (_roomId != null)
-                    Game.Connection.SendRoomChange(_roomId);
+                    UI.Game.Instance.Connection.SendRoomChange(_roomId);
                 else
-                    Game.Connection.SendRoomJump(_destinationId);
+                    UI.Game.Instance.Connection.SendRoomJump(_destinationId);
             }
             else
             {
                 // Waits until the world maps this entity's id back to this same character, then
                 // places it again in case it was replaced meanwhile.
-                while (Game.World.GetCharacterById(_avatar.Character.Entity.Id) != _avatar.Character)
+                while (Room.Current.GetCharacterById(_avatar.Character.Entity.Id) != _avatar.Character)
                     yield return null;
                 _avatar.Character.transform.position = _position;
                 
