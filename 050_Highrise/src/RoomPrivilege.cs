@@ -15,6 +15,9 @@ namespace Highrise
 
         public int SortOrder => 0;
 
+        /// <summary>The badge the user's role in the room gives: owner, moderator, or none.</summary>
+        public UserNameBadge UserBadge => IsOwner ? UserNameBadge.Owner : IsModerator ? UserNameBadge.Moderator : UserNameBadge.None;
+
         public RoomPrivilege() { }
 
         public RoomPrivilege(User user, bool isDesigner, bool isModerator, bool isOwner)

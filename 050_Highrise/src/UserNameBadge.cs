@@ -3,6 +3,7 @@ namespace Highrise
 	public enum UserNameBadge
 	{
 		None, //don't show anything
+		Default = None, // the badge of a user with no other: none
 		Bot,
 		Owner,
 		Staff,
