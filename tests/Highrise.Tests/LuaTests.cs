@@ -552,6 +552,43 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesAUISliderThroughTheMembersItsGeneratedGlueSetsOnItsGlobal()
+		{
+			(double result, string error) = Run(@"
+				local slider = UISlider.New()
+				slider.value = 2
+				slider:SetValueWithoutNotify(1)
+				local static = pcall(function() return UISlider.value end)
+				local wrong = pcall(function() slider.value = 'high' end)
+				return (tostring(slider):find('UISlider') and 1 or 0) + (static and 10 or 0) + (wrong and 100 or 0)
+			");
+			Assert.Null(error);
+			// A state kept in a local (new State(ptr)) reads its self and arguments; a property read
+			// on the global has no self and a text is no number, so both raise.
+			Assert.Equal(1, result);
+		}
+
+		[Fact]
+		public void ChunkSetsATapHandlersDistanceAndReadsItsMoveTargetThroughItsHighriseTableEntries()
+		{
+			var target = new UnityEngine.GameObject("target").transform;
+			var handler = new UnityEngine.GameObject("tap").AddComponent<Highrise.Client.TapHandler>();
+			// The move target is a serialized field, as a scene sets it.
+			typeof(Highrise.Client.TapHandler).GetField("_moveTarget", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(handler, target);
+			(double result, string error) = Run(@"
+				ev.distance = 4.5
+				ev.moveTo = true
+				local ok = pcall(function() ev.hasAnchors = true end)
+				return ev.distance * 10 + (ev.moveTo and 1 or 0) + (ev.moveTarget ~= nil and 100 or 0) + (ok and 1000 or 0)
+			", handler);
+			Assert.Null(error);
+			// distance and moveTo are set through their setters; hasAnchors has none and raises.
+			Assert.Equal(146, result);
+			Assert.Equal(4.5f, handler.Distance);
+			Assert.True(handler.MoveTo);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");
