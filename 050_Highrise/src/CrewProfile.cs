@@ -20,6 +20,20 @@ namespace Highrise
         public string CrewName => _crew?.Name;
         /// <summary>How many members the crew has.</summary>
         public int Population => _crew?.MembersCount ?? 0;
+        public string Name => _crew?.Name;
+        public string Id => _crew?.Id;
+        /// <summary>The same as Id.</summary>
+        public string id => Id;
+        /// <summary>The crew's bio: its description.</summary>
+        public string Bio => _description;
+        /// <summary>Whether the local user is in the crew: a member's rank or above.</summary>
+        public bool IsMember => _rank >= fbs.crew.CrewRank.Member;
+        /// <summary>The same as IsMember.</summary>
+        public bool Joined => IsMember;
+        /// <summary>Whether the local user asked to join and waits for an answer.</summary>
+        public bool PendingRequest => _rank == fbs.crew.CrewRank.Requested;
+        /// <summary>Whether the local user may ask to join: not in the crew and not waiting on a request.</summary>
+        public bool Requestable => _rank == fbs.crew.CrewRank.NONE || _rank == fbs.crew.CrewRank.Invited;
 
         private readonly Crew _crew;
         private readonly string _description;
