@@ -18,17 +18,15 @@ namespace Highrise
         }
 
         /// <summary>
-        /// A new conversation of the users (a group one with group); its error when the server
-        /// made none.
+        /// A new conversation of the users; its error when the server made none. group tells what
+        /// the caller asks for: the server makes a group of more than two members.
         /// </summary>
         public async Task<ApiResult<Conversation>> CreateConversationAsync(bool group, string[] userIds)
         {
             try
             {
                 var conversation = await InboxManager.Instance.CreateConversationAsync(AsyncContext.Default, userIds);
-                return conversation != null && conversation.IsGroup() == group
-                    ? ApiResult<Conversation>.Ok(conversation)
-                    : ApiResult<Conversation>.Fail(conversation == null ? "no conversation was made" : $"the conversation made is {(group ? "no group" : "a group")}");
+                return conversation != null ? ApiResult<Conversation>.Ok(conversation) : ApiResult<Conversation>.Fail("no conversation was made");
             }
             catch (Exception e) when (e is not OperationCanceledException)
             {
