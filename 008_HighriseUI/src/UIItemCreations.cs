@@ -35,7 +35,7 @@ namespace Highrise.UI
             // A null or empty design set unbinds right away and starts no load.
             if (userDesigns?.Items is not { Length: > 0 })
             {
-                Unbind();
+                Unbind(this);
                 return;
             }
             
@@ -44,7 +44,7 @@ namespace Highrise.UI
             var task = CreationsManager.GetCreatedItemsAsync(userDesigns);
             task.OnComplete(creations => RenderCreations(creations), exception =>
             {
-                Unbind();
+                Unbind(this);
             });
         }
 
@@ -52,7 +52,7 @@ namespace Highrise.UI
         {
             if (items is not { Count: > 0 })
             {
-                Unbind();
+                Unbind(this);
                 return;
             }
 

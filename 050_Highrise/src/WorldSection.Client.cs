@@ -10,6 +10,12 @@ namespace Highrise
         {
         }
 
+        /// <summary>Which creation group the section holds (the creations list's sections).</summary>
+        public Highrise.Creations.CreationSectionType SectionType { get; init; }
+
+        /// <summary>The worlds of the section (the same as Worlds).</summary>
+        public WorldInfo[] Items => Worlds;
+
         /// <summary>The same as Id.</summary>
         public string SectionId
         {

@@ -6,7 +6,7 @@ namespace Highrise
     public partial class WorldSection
     {
         public string Id { get; private set; }
-        public string Title { get; private set; }
+        public string Title { get; internal set; }
         public string Subtitle { get; private set; }
         public WorldInfo[] Worlds { get; internal set; }
         public WorldSectionType Type { get; private set; }

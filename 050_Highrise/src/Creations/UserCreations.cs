@@ -32,6 +32,12 @@ namespace Highrise.Creations
 
         public WorldSection ManagedRooms => _managedRooms;
 
+        /// <summary>The user's rooms as a section of worlds (the creations list's ROOMS group).</summary>
+        public WorldSection Rooms { get; }
+
+        /// <summary>The user's created worlds (the creations list's IMMERSIVE_WORLD group).</summary>
+        public WorldSection Worlds => _createdWorlds;
+
         public UserCreations(fbs.networking.socket.user.GetUserCreationsResponse fbs)
         {
             // Prefers the UserDesignedItems table; if it is absent, CreatedItems must be present
@@ -77,6 +83,7 @@ namespace Highrise.Creations
             _createdWorlds = new WorldSection()
             {
                 SectionId = CreatedWorldsSectionId,
+                SectionType = CreationSectionType.IMMERSIVE_WORLD,
                 HasMore = false,
                 Worlds = createdWorldInfos.ToArray(),
             };
@@ -103,8 +110,24 @@ namespace Highrise.Creations
             _managedRooms = new WorldSection()
             {
                 SectionId = ManagedRoomsSectionId,
+                SectionType = CreationSectionType.MANAGED_ROOMS,
                 HasMore = false,
                 Worlds = createdRoomInfo.ToArray(),
+            };
+
+            // The user's rooms, each as a world of one room, with the rooms' more-pages flag.
+            Rooms = new WorldSection()
+            {
+                SectionType = CreationSectionType.ROOMS,
+                HasMore = _createdRooms.HasMore,
+                Worlds = _createdRooms.Rooms.Select(room => new WorldInfo()
+                {
+                    WorldId = room.id,
+                    ImageUrl = room.thumbnailUrl,
+                    Name = room.name,
+                    NumberOfDays = "",
+                    TotalNumberOfRandomRooms = 1,
+                }).ToArray(),
             };
         }
     }
