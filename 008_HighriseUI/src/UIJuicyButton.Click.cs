@@ -25,6 +25,14 @@ namespace Highrise.UI
 
         private Action _clicked;
 
+        /// <summary>Whether the button's clicks are to be logged: while analyticsActive and not disableAnalytics (a view that logs its presses itself turns it off).</summary>
+        public bool disableAnalytics { get; set; }
+
+        public bool analyticsActive { get; set; } = true;
+
+        /// <summary>The sound a click plays (none unless set).</summary>
+        public ButtonSound ButtonSound { get; set; }
+
         /// <summary>Runs setup on this button and returns it, for one-line creation.</summary>
         public UIJuicyButton With(Action<UIJuicyButton> setup)
         {
@@ -50,7 +58,12 @@ namespace Highrise.UI
         {
             if (_clickable != null)
                 return;
-            _clickable = new Clickable(() => _clicked?.Invoke());
+            _clickable = new Clickable(() =>
+            {
+                if (ButtonSound != ButtonSound.None)
+                    UIAudioController.Play("UI/Buttons/" + ButtonSound);
+                _clicked?.Invoke();
+            });
             this.AddManipulator(_clickable);
         }
     }
