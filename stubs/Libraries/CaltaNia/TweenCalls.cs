@@ -98,6 +98,14 @@ namespace CaltaNia.Tweening
 			return this;
 		}
 
+		/// <summary>A value tween from one float to another, its setter handed the value each frame.</summary>
+		public Tween Put<T>(Action<T> setter, T from, T to)
+		{
+			if (setter is not Action<float> set || from is not float start || to is not float end)
+				throw new NotSupportedException($"Put tweens floats, not {typeof(T).Name}");
+			return From(start).To(end).OnUpdate(set);
+		}
+
 		void FitToSpeed()
 		{
 			if (_speed > 0f) _duration = Math.Abs(_to - _from) / _speed;
