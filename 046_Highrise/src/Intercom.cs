@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Highrise
 {
-    public class Intercom : IIntercom
+    public partial class Intercom : IIntercom
     {
         /// <summary>
         /// These are paths appended directly after SteamSupport, which already ends in a slash, so

@@ -29,16 +29,16 @@ namespace Highrise
 			// Starts from an empty cache and no pending request before the session signals are
 			// connected.
 			ClearSessionData(forgetCachedDetails: true);
-			Signals<SessionBegin>.Connect(OnSessionBegin);
-			Signals<SessionEnd>.Connect(OnSessionEnd);
+			Signal<SessionBegin>.AddListener(OnSessionBegin);
+			Signal<SessionEnd>.AddListener(OnSessionEnd);
 			Log.Info("<b><color=#4a35ff>User Support:</color></b> Ready");
 			return Task.CompletedTask;
 		}
 
 		public void Unload()
 		{
-			Signals<SessionBegin>.Disconnect(OnSessionBegin);
-			Signals<SessionEnd>.Disconnect(OnSessionEnd);
+			Signal<SessionBegin>.RemoveListener(OnSessionBegin);
+			Signal<SessionEnd>.RemoveListener(OnSessionEnd);
 		}
 
 		public async Task<UserSupportDetails> LoadSupportDetailsAsync()
@@ -64,7 +64,7 @@ namespace Highrise
 
 		private async Task<UserSupportDetails> LoadSupportDetailsInternalAsync()
 		{
-			User user = AccountManager.get().User;
+			User user = UserManager.Instance?.LocalUser;
 			GetUserSupportDetailsResponse response = await GetUserSupportDetailsRequest.Try(default(EmptyRequest));
 			// A failed request or a response without details yields null rather than an object
 			// full of defaults.
@@ -72,7 +72,7 @@ namespace Highrise
 			{
 				return null;
 			}
-			return new UserSupportDetails(user, response.Details);
+			return new UserSupportDetails(user, response.Details.Value);
 		}
 
 		public void ShowFaq()

@@ -5,7 +5,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct GetUserSupportDetailsRequest : IFlatbufferObject
+public partial struct GetUserSupportDetailsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

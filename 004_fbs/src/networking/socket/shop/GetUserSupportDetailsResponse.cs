@@ -5,7 +5,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct GetUserSupportDetailsResponse : IFlatbufferObject
+public partial struct GetUserSupportDetailsResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

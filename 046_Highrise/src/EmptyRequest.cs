@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>The arguments of a request that takes none.</summary>
+    public readonly struct EmptyRequest
+    {
+    }
+}
