@@ -38,7 +38,7 @@ namespace Highrise.UI
          _items = items;
       }
 
-      private void OnOpenAll()
+      internal void OnOpenAll()
       {
          // Index and opened list are reset so each click reports only its own rewards.
          CurrentRewardIndex = 0;

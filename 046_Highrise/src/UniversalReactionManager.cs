@@ -131,7 +131,7 @@ namespace Highrise
         /// </summary>
         public async Task<ReactionStatus[]> SetMessageReactionAsync(AsyncContext ctx, string messageId, string reactionId, bool set)
         {
-            var response = await ctx.BackendWebSocketClient.SendRequestExpectResponseAsync<SetMessageReactionResponse>(new SetMessageReactionRequest()
+            var response = await ctx.Browser.RemoteCallAsync<SetMessageReactionResponse>(new SetMessageReactionRequest()
             {
                 reaction_id = reactionId,
                 message_id = messageId,
@@ -157,7 +157,7 @@ namespace Highrise
         public async Task<(User[], bool)> GetMessageReactions(AsyncContext ctx,
             string messageId, string reactionId, string lastUserId)
         {
-            var response = await ctx.BackendWebSocketClient.SendRequestExpectResponseAsync<GetMessageReactionsResponse>
+            var response = await ctx.Browser.RemoteCallAsync<GetMessageReactionsResponse>
             (
                 new GetMessageReactionsRequest
                 {
@@ -283,7 +283,7 @@ namespace Highrise
         {
             // Goes through BackendSocketClient and the room StatusCode, not the websocket inbox
             // client. The reaction is always placed at the fixed 2D position (-0.5, 1.11).
-            var response = await ctx.BackendSocketClient.SendRequestExpectResponseAsync<SendEmojiReactionResponse>
+            var response = await ctx.Browser.RemoteCallAsync<SendEmojiReactionResponse>
             (
                 new SendEmojiReactionRequest
                 {

@@ -2,7 +2,7 @@ namespace fbs.networking.socket.inbox
 {
 using Google.FlatBuffers;
 
-public struct GetMessageReactionsRequest : IFlatbufferObject
+public partial struct GetMessageReactionsRequest : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }

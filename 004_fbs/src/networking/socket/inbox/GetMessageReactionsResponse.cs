@@ -5,7 +5,7 @@ using Google.FlatBuffers;
 /// <summary>
 /// One page of users who reacted. HasMore reads as false when the field is absent.
 /// </summary>
-public struct GetMessageReactionsResponse : IFlatbufferObject
+public partial struct GetMessageReactionsResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) {  __p = new Table(_i, _bb); }

@@ -38,7 +38,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct SetMessageReactionResponse : IFlatbufferObject
+public partial struct SetMessageReactionResponse : IFlatbufferObject
 {
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
