@@ -1,3 +1,4 @@
+using System;
 using Peltabex.Haptics;
 
 namespace Highrise.Haptics
@@ -7,6 +8,34 @@ namespace Highrise.Haptics
     /// </summary>
     public class HapticFeedback
     {
+        /// <summary>
+        /// The game's haptic units by their code (<see cref="HapticFeedbackExtensions.HighriseHapticFeedbackHashCode"/>
+        /// of the unit's number): the tens give the pulses, the ones the strength (up to GoldTip).
+        /// </summary>
+        public static readonly Units HapticUnits = new Units();
+
+        private readonly IHapticEvent _unit;
+
+        /// <summary>Feedback that plays the unit.</summary>
+        public HapticFeedback(IHapticEvent unit)
+        {
+            _unit = unit;
+        }
+
+        /// <summary>Plays the unit (nothing while haptics are off).</summary>
+        public void Play()
+        {
+            PlayHaptic(_unit);
+        }
+
+        /// <summary>The unit of a code: at least one pulse, a strength from Light to GoldTip.</summary>
+        public sealed class Units
+        {
+            public IHapticEvent this[int code] => SmallBurstHapticEvent.NonVigil(
+                Math.Max(1, code / 10),
+                Math.Clamp(code % 10, (int)BustStrength.Light, (int)BustStrength.GoldTip));
+        }
+
         /// <summary>
         /// Plays the pattern's pulses at its strength (light, medium or heavy impacts); without a
         /// pattern, one light impact. Nothing plays while haptics are off.

@@ -3,6 +3,7 @@ namespace Highrise.UI
     /// <summary>A choice of the plushie illustration a popup shows (its style class).</summary>
     public enum PlushieEmoji
     {
-        Mischief
+        Mischief,
+        Fire
     }
 }

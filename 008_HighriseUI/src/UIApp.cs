@@ -41,5 +41,12 @@ namespace Highrise.UI
             UIManager.PushView(view);
             return Task.CompletedTask;
         }
+
+        /// <summary>Opens the state in place of the app's top view.</summary>
+        public static void OpenState(UIView state)
+        {
+            UIManager.PopView();
+            UIManager.PushView(state);
+        }
     }
 }

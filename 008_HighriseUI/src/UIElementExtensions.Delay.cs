@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using CaltaNia.Tweening;
 using UnityEngine.UIElements;
 
@@ -10,6 +11,20 @@ namespace Highrise.UI
         public static Tween DelayAction(this VisualElement element, int milliseconds, Action action)
         {
             return element.WaitForSeconds(milliseconds / 1000f).OnComplete(action).Play();
+        }
+
+        /// <summary>A click on the mask closes the popup.</summary>
+        public static void MakeClosePopup(this VisualElement mask, UIView popup)
+        {
+            mask.RegisterCallback<ClickEvent>(_ => popup.Close());
+        }
+
+        /// <summary>Completes after milliseconds, on the element's tweens.</summary>
+        public static Task Delay(this VisualElement element, int milliseconds)
+        {
+            var done = new TaskCompletionSource<bool>();
+            element.DelayAction(milliseconds, () => done.TrySetResult(true));
+            return done.Task;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIEventProgressReward Instantiate(TierRank rank, EventProgressType type)
         {
-            var view = ViewDeck.PushModal<UIEventProgressReward>();
+            var view = UIPopup.PushModal<UIEventProgressReward>();
             view.Setup(rank, type);
             return view;
         }
@@ -52,9 +52,9 @@ namespace Highrise.UI
         protected override void Bind()
         {
             Root.Bind(this);
-            Root.Q<UIButton>("ok-button").clicked += () => ViewDeck.PopModal(this);
+            Root.Q<UIButton>("ok-button").clicked += () => UIPopup.PopModal(this);
             // Tapping anywhere on the root dismisses the popup, not only the OK button.
-            Root.clickable.clicked += () => ViewDeck.PopModal(this);
+            _clicked += () => UIPopup.PopModal(this);
             
             // Need to use the hard-coded name/uss here because it's special and not typical
             Root.Q("title").AddToClassList("font-size--big");
@@ -97,7 +97,7 @@ namespace Highrise.UI
             }
             
             // The UI Element needs to be bound to the game item
-            _rewardImage?.Bind(gameItem);
+            _rewardImage?.BindGameItem(gameItem);
             
             _amountLabel?.Bind(new TierRewardAmount(eventDefinition, bankingTierAction, currentTickets));
             _ticketsIcon?.Bind(new EventProgressionTicketIconBinding(eventDefinition, type, 48, false));
@@ -170,7 +170,7 @@ namespace Highrise.UI
                 ranks[idx] = rs[eventRankIndex];
             }
 
-            ViewDeck.PushModal<UIEventProgressRewardsSprint>().Setup(ranks, _progressType);
+            UIPopup.PushModal<UIEventProgressRewardsSprint>().Setup(ranks, _progressType);
         }
 
         public class UxmlFactory : UxmlViewFactory<UIEventProgressReward, VisualElement.UxmlTraits> { }

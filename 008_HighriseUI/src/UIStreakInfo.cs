@@ -112,7 +112,7 @@ namespace Highrise.UI
 
         private static string StartDateText(StreakInfo info)
         {
-            return "start_date".Localized(Extensions.DateText(info.start).ToLower());
+            return "start_date".Localized(DateTimeSpanExtensions.DateText(info.start).ToLower());
         }
 
         /// <summary>
@@ -124,13 +124,13 @@ namespace Highrise.UI
             popup.CloseMask.MakeClosePopup(popup);
             
             popup.Push();
-            Metrics.Custom(Constants.Metric.StreakShown).Extra1(_conversation?.Id).Click();
+            Metric.Custom(Constants.Metric.StreakShown).Extra1(_conversation?.Id).Click();
 
             popup.OnPopComplete(_ =>
             {
                 Setup(_conversation);
                 
-                Streaks.ShowNotificationCallbackMaybe();
+                StreakManager.ShowNotificationCallbackMaybe();
             });
         }
     }

@@ -79,7 +79,7 @@ namespace Highrise.UI
 
         private User[] OtherUsers => _conversation.ExceptMe();
         private int StreakCount => StreakInfo.count;
-        private bool CanBeRestored => Streaks.WantToRestoreRelationships(_conversation);
+        private bool CanBeRestored => StreakManager.WantToRestoreRelationships(_conversation);
         
         /// <summary>
         /// Reads _conversation, so Setup must have run first; otherUsers[0] assumes a 1:1
@@ -89,7 +89,7 @@ namespace Highrise.UI
         {
             base.Bind();
             
-            _thumbnailLocal.Display(Me.LocalUser);
+            _thumbnailLocal.Display(User.Local);
             if (_conversation.isGroup)
             {
                 _thumbnailOther.Hide();
@@ -154,9 +154,9 @@ namespace Highrise.UI
 
             // Free restore takes precedence over paid; with neither, only the Got It button is
             // offered, plus the warning when restores remain and time is short.
-            if (Streaks.WantToRestoreRelationships(_conversation))
+            if (StreakManager.WantToRestoreRelationships(_conversation))
             {
-                if (Streaks.CanUseFreeRestore(_conversation))
+                if (StreakManager.CanUseFreeRestore(_conversation))
                 {
                     _title.Hide();
                     _warning.Hide();
@@ -173,7 +173,7 @@ namespace Highrise.UI
                     _restoreDescription.SetTextWithoutLocale(text);
                     _restoreButton.localizationKey = "streaks_restore_it";
                 }
-                else if (Streaks.CanPaidRestore(_conversation))
+                else if (StreakManager.CanPaidRestore(_conversation))
                 {
                     _title.Hide();
                     _warning.Hide();
@@ -191,7 +191,7 @@ namespace Highrise.UI
 
                     // The price arrives asynchronously, so the button label and argument are set
                     // once the request completes.
-                    UI.Evaluate(Requests.GetRestorePrice(_conversation), price =>
+                    UIViewUtility.Evaluate(Requests.GetRestorePrice(_conversation), price =>
                     {
                         var priceAsString = CurrencyCostExt.AsString(price);
                         _restoreButton.localizationArg = priceAsString;
@@ -232,7 +232,7 @@ namespace Highrise.UI
         {
             // Warns only when at least one restore remains and the time left until the next day is
             // under the policy's warning duration.
-            return 0 < Streaks.CanRestoreCount(conversation) && Streaks.RestoreDurationTillNextDay() < Streaks.Policy.warningDuration;
+            return 0 < StreakManager.CanRestoreCount(conversation) && StreakManager.RestoreDurationTillNextDay() < StreakManager.Policy.warningDuration;
         }
 
         private static bool ShouldShowDuration(StreakInfo info, StreakStatus status)
@@ -243,7 +243,7 @@ namespace Highrise.UI
         private static string GetWarningText()
         {
             // Formats as hours and minutes, e.g. 5 hours 7 minutes gives "05h 07m".
-            var formattedDuration = Streaks.RestoreDurationTillNextDay().ToString("hh\\h\\ mm\\m");
+            var formattedDuration = StreakManager.RestoreDurationTillNextDay().ToString("hh\\h\\ mm\\m");
             return "streaks_expired_in_hrs".Localized(formattedDuration);
         }
 
@@ -267,7 +267,7 @@ namespace Highrise.UI
 
         private static string GetDescriptionText(StreakInfo info, StreakStatus status)
         {
-            var isOneOnOneConversation = Streaks.IsOneOnOneConversation(info.relationship);
+            var isOneOnOneConversation = StreakManager.IsOneOnOneConversation(info.relationship);
             var conversationEntities = info.relationship.GetEntitiesByTransmissionType();
 
             var startDateText = info.relationshipStartAt.DateText();
@@ -314,8 +314,8 @@ namespace Highrise.UI
         /// </summary>
         private static string GetRestoreText(StreakInfo info)
         {
-            var duration = Streaks.RestoreDurationTillNextDay().ToUVString();
-            var count = Streaks.NumberOfAvailableFreeRestores();
+            var duration = StreakManager.RestoreDurationTillNextDay().ToUVString();
+            var count = StreakManager.NumberOfAvailableFreeRestores();
             string questionMark = "streaks_warning_questionmark".Localized();
             var testimonials = count < 1 ? "streaks_restore_message_no_restore".Localized(info.count.ToString(), info.countBeforeReset.ToString(), duration, (info.count * 2).ToString()) : "streaks_restore_message".Localized(info.count.ToString(), info.countBeforeReset.ToString(), questionMark, duration, (info.count * 2).ToString());
             return info.countBeforeReset > 0
@@ -329,7 +329,7 @@ namespace Highrise.UI
         /// </summary>
         private static string PaidRestoreButtonText(CurrencyCost price)
         {
-            var reds = price.Where(pair => pair.Value < 0).Select(pair => pair.Key);
+            var reds = price.Pairs.Where(pair => pair.Value < 0).Select(pair => pair.Key);
             var red = reds.FirstOrDefault();
 
             if (red?.code == WalletCurrency.ISO_CURRENCY_CODE)
@@ -358,13 +358,13 @@ namespace Highrise.UI
         /// </summary>
         private void OnRestorePressed()
         {
-            if (Streaks.CanUseFreeRestore(_conversation))
+            if (StreakManager.CanUseFreeRestore(_conversation))
             {
                 RestoreStreak();
             }
             else
             {
-                UI.Evaluate(Requests.GetRestorePrice(_conversation), price =>
+                UIViewUtility.Evaluate(Requests.GetRestorePrice(_conversation), price =>
                 {
                     RestoreStreak(price);
                 });
@@ -392,7 +392,7 @@ namespace Highrise.UI
             // the confirmation and the Restored override are shown.
             Func<AsyncContext, Task> restoreProcess = async ctx =>
             {
-                var restoreMetadata = Streaks.RestoreMetadataFactory(_conversation, price);
+                var restoreMetadata = StreakManager.RestoreMetadataFactory(_conversation, price);
                 await Requests.RestoreStreak(ctx, restoreMetadata);
 
                 await Requests.Streaks(ctx);
@@ -403,7 +403,7 @@ namespace Highrise.UI
 
             // The restore request is started and its errors handled by the UI, but the metric
             // below is sent at once, before and regardless of the restore's outcome.
-            UI.HandleClientErrors(restoreProcess(UI.Ctx()));
+            UIViewUtility.HandleClientErrors(restoreProcess(UIViewUtility.Ctx()));
 
             // analytics
             
@@ -411,11 +411,11 @@ namespace Highrise.UI
             // A paid restore records the price text, a free one the Free marker.
             if (price != null)
             {
-                metric = Metrics.Custom(Constants.Metric.StreakRestored).Extra1(price.ToString());
+                metric = Metric.Custom(Constants.Metric.StreakRestored).Extra1(price.ToString());
             }
             else
             {
-                metric = Metrics.Custom(Constants.Metric.StreakRestored).Extra1(Constants.Metric.Free);
+                metric = Metric.Custom(Constants.Metric.StreakRestored).Extra1(Constants.Metric.Free);
             }
             
             metric.Click();

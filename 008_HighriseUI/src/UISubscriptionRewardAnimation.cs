@@ -1,6 +1,7 @@
 using fbs.Ashley;
 using fbs.networking.socket.avatar;
 using Highrise.Client;
+using Highrise.Haptics;
 using Highrise.Shop;
 using Highrise.Lib.Chat;
 using Highrise.Messaging;

@@ -58,6 +58,9 @@ namespace Highrise {
         /// <summary>The name of the red warning image that alert headers show.</summary>
         public const string WarningRed = "warning-red";
 
+        /// <summary>The name of the streaks image (48 px) that streak headers show.</summary>
+        public const string IcStreaksx48 = "ic-streaks-x48";
+
         #endregion
         #region Addressable Currencies
         

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Highrise.Client;
@@ -36,6 +37,19 @@ namespace Highrise
         }
 
         /// <summary>
+        /// The scenes disposed when the module unloads (VirtualScene.AddForReset)
+        /// </summary>
+        private readonly List<VirtualScene> _forReset = new List<VirtualScene>();
+
+        /// <summary>
+        /// Keeps the scene to be disposed when the module unloads
+        /// </summary>
+        public void AddForReset(VirtualScene scene)
+        {
+            _forReset.Add(scene);
+        }
+
+        /// <summary>
         /// Called to load the module
         /// </summary>
         /// <param name="context">Provides information like whether or not we are loading headless from the server</param>
@@ -49,6 +63,13 @@ namespace Highrise
         /// </summary>
         void IModule.Unload()
         {
+            foreach (var scene in _forReset)
+            {
+                if (scene != null)
+                    scene.Dispose();
+            }
+
+            _forReset.Clear();
         }
 
         /// <summary>

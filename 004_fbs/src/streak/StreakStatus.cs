@@ -32,6 +32,13 @@ namespace fbs.streak
 		None,
 		STREAK_PEAK_STATUS,
 		STREAK_ENAGEMENT_STATUS,
-		STREAK_EXPIRE_STATUS
+		STREAK_EXPIRE_STATUS,
+		UserReset,
+		PartnerReset,
+		Good,
+		AboutToBreak,
+		Removed,
+		ConversationStarted,
+		JoinedConversation
 	}
 }

@@ -20,6 +20,13 @@ namespace Highrise.Streaks
             FreeRestoresLeft = fbs.FreeRestoresLeft;
         }
 
+        /// <summary>A restore of the streak of the id.</summary>
+        public RestoreMetadata(string streakId, DateTime restoreableUntil, int freeRestoresLeft, CurrencyCost price)
+            : this(restoreableUntil, freeRestoresLeft, price)
+        {
+            StreakId = streakId;
+        }
+
         /// <summary>
         /// StreakId is never set here, so it stays null.
         /// </summary>

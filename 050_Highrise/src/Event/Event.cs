@@ -105,6 +105,12 @@ namespace Highrise.Event
         /// </summary>
         public RoomAddress EventRoomAddress => string.IsNullOrEmpty(RoomCodename) ? null : new RoomAddress(RoomAddressType.CodeName, RoomCodename);
 
+        /// <summary>The tier ranks fetched for the event (EventManager.GetTierRewardsAsync keeps them).</summary>
+        public EventRankInfo RankInfo { get; } = new EventRankInfo();
+
+        /// <summary>How the event's tickets bank into its tiers.</summary>
+        public EventBanking Banking => new EventBanking(RankInfo);
+
         public Event(fbs.events.Event fbs)
         {
             var now = DateTime.UtcNow;

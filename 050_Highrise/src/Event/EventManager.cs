@@ -867,7 +867,10 @@ namespace Highrise.Event
             fbb.Finish(GetTierRewardsRequestV2.CreateGetTierRewardsRequestV2(fbb, fbb.CreateString(eventId), (byte)themeIndex, tierType).Value);
             var response = await ctx.Request<GetTierRewardsResponseV2>(fbs.networking.socket.events.AnyClientContent.GetTierRewardsRequestV2, fbb);
 
-            return new TierRank(response);
+            var rank = new TierRank(response);
+            if (ActiveEvent?.Id == eventId)
+                ActiveEvent.RankInfo.Keep(tierType, rank);
+            return rank;
         }
 
         private readonly Dictionary<string, TierRanks> _tierRanks = new Dictionary<string, TierRanks>();

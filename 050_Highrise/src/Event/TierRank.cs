@@ -1,3 +1,4 @@
+using System.Linq;
 using fbs.networking.socket.events;
 
 namespace Highrise.Event {
@@ -18,6 +19,18 @@ public class TierRank {
     this.TicketsToNext = fbs.TicketsToNext;
     this.Tickets = fbs.Tickets;
   }
+
+  /// <summary>The rank's place (its rank number).</summary>
+  public ulong RankIndex => Rank;
+
+  /// <summary>The fewest tickets of the rank's bands; 0 without bands.</summary>
+  public uint BucketMin => Rewards.Length == 0 ? 0 : Rewards.Min(r => r.Min);
+
+  /// <summary>The most tickets of the rank's bands; 0 without bands.</summary>
+  public uint BucketMax => Rewards.Length == 0 ? 0 : Rewards.Max(r => r.Max);
+
+  /// <summary>The band that reaches highest; null without bands.</summary>
+  public TierReward GetHighestReward() => Rewards.OrderBy(r => r.Max).LastOrDefault();
 }
 
 /// <summary>
@@ -39,4 +52,7 @@ public class TierReward {
     }
     this.IconUrl = fbs.IconUrl;
   }
+
+  /// <summary>The band's first reward item; null without one.</summary>
+  public GameItem RewardItem => Rewards.Length == 0 ? null : Rewards[0];
 }}

@@ -37,6 +37,9 @@ namespace Highrise.Localization
         /// <summary>The key's text with its {0}, {1}, ... places filled; the key itself while not known.</summary>
         public static string Localized(this string key, params object[] args) => Highrise.UI.Strings.Get(key, args);
 
+        /// <summary>The key's text with its {0}, {1}, ... places filled, keeping the key and the arguments.</summary>
+        public static LocalizedString Restructure(this string key, params object[] args) => LocalizedString.WithArgs(key, args);
+
         /// <summary>
         /// The key's text with its {name} place (and its {0}) filled with the quantity; the key itself
         /// while not known.

@@ -64,6 +64,35 @@ namespace Highrise.UI
             return this;
         }
 
+        /// <summary>Adds the still stars around the illustration of that plushie.</summary>
+        public UIPopup WithIllustrationStars(PlushieKind kind) => WithIllustrationStars(kind, false);
+
+        /// <summary>Adds the description and a second paragraph under it, each localized from its key.</summary>
+        public UIPopup SetDescription(string description, string extraLocalized)
+        {
+            SetDescription(description);
+            var extra = new Label(Localize.Get(extraLocalized));
+            extra.AddToClassList("popup__description");
+            Add(extra);
+            return this;
+        }
+
+        /// <summary>Adds a button of the text (localized from its key) that closes the popup.</summary>
+        public UIPopup WithClose(string text)
+        {
+            var close = new UIButton().SetText(Localize.Get(text));
+            close.SetOnPress(() => Close());
+            AddButton(close);
+            return this;
+        }
+
+        /// <summary>Aligns the popup's texts to the anchor.</summary>
+        public UIPopup TextAlignment(UnityEngine.TextAnchor anchor)
+        {
+            style.unityTextAlign = anchor;
+            return this;
+        }
+
         /// <summary>Adds the button to the popup's row of buttons; returns it.</summary>
         public UIButton AddButton(UIButton button)
         {
