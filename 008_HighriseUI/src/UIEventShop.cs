@@ -24,7 +24,7 @@ namespace Highrise.UI
 		/// Builds the view from the "EventSuperBoost/eventShop-root" template. Each call creates a
 		/// new instance.
 		/// </summary>
-		public static UIEventShop Instantiate() => UI.Create<UIEventShop>("EventSuperBoost/eventShop-root");
+		public static UIEventShop Instantiate() => UIView.Instantiate<UIEventShop>("EventSuperBoost/eventShop-root");
 		
 		[Bind] private VisualElement _content;
 
@@ -33,7 +33,7 @@ namespace Highrise.UI
 		protected override void Bind()
 		{
 			// Get the event
-			Event.Event activeEvent = Client.Event.ActiveEvent;
+			Event.Event activeEvent = EventManager.Instance.ActiveEvent;
 			// Without an active event theme nothing is bound, so the shop stays at its template
 			// defaults.
 			if (activeEvent?.Theme == null)
@@ -47,7 +47,7 @@ namespace Highrise.UI
 			// A single logo is set once. Several logos rotate every 2000 ms.
 			if (_theme.Logos != null && _theme.Logos.Length > 0)
 			{
-				var logos = Window.Q("logo", "pill");
+				var logos = Root.Q("logo", "pill");
 				var logosAction = logos.schedule;
 				if (_theme.Logos.Length == 1)
 					logosAction.Execute(() => logos.style.backgroundImage = _theme.Logos[0]);
@@ -69,7 +69,7 @@ namespace Highrise.UI
 			AddEventCollection();
 			AddEventGrabs();
 
-			var banner = Window.Q("banner-root");
+			var banner = Root.Q("banner-root");
 			// This clears any inline "right" value every 50 ms, so the banner keeps falling back
 			// to its stylesheet position even if something else sets it.
 			banner.schedule.Execute(() => banner.style.right = StyleKeyword.Null).Every(50);
@@ -77,10 +77,10 @@ namespace Highrise.UI
 
 		private void AddEventCollection()
 		{
-			Event.Event activeEvent = Client.Event.ActiveEvent;
+			Event.Event activeEvent = EventManager.Instance.ActiveEvent;
 			// Both panels are only wired while the event is active. The caller has already checked
 			// that ActiveEvent is not null.
-			if (activeEvent.State != EventState.Active)
+			if (activeEvent.State != EventState.Running)
 				return;
 
 			// If any required element is missing from the template, this returns early and leaves
@@ -160,7 +160,7 @@ namespace Highrise.UI
 					}
 
 					floatingPanelListView.makeItem = () 
-						=> UI.Create<UIEventCollectibleItem>("Shop/eventShopCollectionItem");
+						=> UIView.Instantiate<UIEventCollectibleItem>("Shop/eventShopCollectionItem");
 				}
 				else
 				{
@@ -180,7 +180,7 @@ namespace Highrise.UI
 					}
 
 					floatingPanelListView.makeItem = () 
-						=> UI.Create<UIEventCollectibleGroup>("Shop/eventShopCollectionGroupItem");
+						=> UIView.Instantiate<UIEventCollectibleGroup>("Shop/eventShopCollectionGroupItem");
 				}
 
 				// The index is a position in keys, so the items source must be this same keys
@@ -227,8 +227,8 @@ namespace Highrise.UI
 
 		private void AddEventGrabs()
 		{
-			Event.Event activeEvent = Client.Event.ActiveEvent;
-			if (activeEvent.State != EventState.Active)
+			Event.Event activeEvent = EventManager.Instance.ActiveEvent;
+			if (activeEvent.State != EventState.Running)
 				return;
 
 			var floatingPanelDragHandle = _content.Q("slab");

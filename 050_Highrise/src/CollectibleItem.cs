@@ -130,6 +130,12 @@ namespace Highrise
         public string RewardConfigGroup { get; init; }
         public Highrise.Event.CollectibleType CollectibleType { get; init; }
 
+        /// <summary>The items of the stack: one for each owned copy.</summary>
+        public System.Collections.Generic.IEnumerable<CollectibleItem> Items => System.Linq.Enumerable.Repeat(this, OwnedAmount);
+
+        /// <summary>The file name of the collectible's art (its image address's last part); null without an image.</summary>
+        public string AssetFileName => ImageUrl == null ? null : System.IO.Path.GetFileName(ImageUrl);
+
         /// <summary>The donate helper the collectible is: ticket and success helpers by their template.</summary>
         public fbs.networking.socket.events.donate.DonateHelperType ToDonateHelperType() => RewardConfigTemplate switch
         {

@@ -105,6 +105,12 @@ namespace Highrise.Event
         /// </summary>
         public RoomAddress EventRoomAddress => string.IsNullOrEmpty(RoomCodename) ? null : new RoomAddress(RoomAddressType.CodeName, RoomCodename);
 
+        /// <summary>Where the event stands: running until its end, ended after it.</summary>
+        public EventState State => IsFinished ? EventState.Ended : EventState.Running;
+
+        /// <summary>The theme that runs now; null between themes.</summary>
+        public EventTheme Theme => Themes.FirstOrDefault(theme => theme.StartsAt <= DateTime.UtcNow && DateTime.UtcNow < theme.EndsAt);
+
         /// <summary>The tier ranks fetched for the event (EventManager.GetTierRewardsAsync keeps them).</summary>
         public EventRankInfo RankInfo { get; } = new EventRankInfo();
 

@@ -149,6 +149,51 @@ namespace Highrise.Event
             AdditionalInfo = additionalInfo;
         }
 
+        /// <summary>The theme's id: its title.</summary>
+        public string EventThemeId => Title;
+
+        /// <summary>The active event's theme of the id; null when it has none.</summary>
+        public static EventTheme Get(string id) => EventManager.Instance?.ActiveEvent?.Themes.FirstOrDefault(theme => theme.EventThemeId == id);
+
+        private Texture2D[] _logos;
+
+        /// <summary>
+        /// The theme's logos: its image once loaded (the first read starts the load); empty before.
+        /// </summary>
+        public Texture2D[] Logos
+        {
+            get
+            {
+                if (_logos == null)
+                {
+                    _logos = Array.Empty<Texture2D>();
+                    _ = LoadLogosAsync();
+                }
+
+                return _logos;
+            }
+        }
+
+        private async System.Threading.Tasks.Task LoadLogosAsync()
+        {
+            if (await Highrise.UI.AssetBundleCache.LoadBundleAsync(ImageUrl) is Texture2D logo)
+                _logos = new[] { logo };
+        }
+
+        /// <summary>The text of the theme's shop button.</summary>
+        public ThemeText ShopText => new ThemeText(Highrise.UI.Strings.Get("event_shop_button", Title));
+
+        /// <summary>A text the theme shows.</summary>
+        public sealed class ThemeText
+        {
+            public ThemeText(string text)
+            {
+                Text = text;
+            }
+
+            public string Text { get; }
+        }
+
         /// <summary>
         /// Replaces the boost in place, so every holder of this theme sees the new value; null
         /// clears it.

@@ -35,6 +35,9 @@ namespace Highrise.Client
       /// </summary>
       [JsonIgnore]
       public bool IsValid => !string.IsNullOrEmpty(this.url);
+
+      /// <summary>The address the bundle is downloaded from.</summary>
+      public string GetBundleURL() => this.url;
     }
   }
 }
