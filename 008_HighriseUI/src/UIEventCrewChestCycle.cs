@@ -73,11 +73,11 @@ namespace Highrise.UI
             _progressBar.lowValue = 0;
             _progressBar.highValue = _crewChest.goalScore;
 
-            _progressStatus.Text = Localization.Instance.Get("menu.event_crew_chest_cycle_block.progress_bar.with_score", _crewChest.userScore.score, _crewChest.goalScore);
+            _progressStatus.Text = Localization.GetString("menu.event_crew_chest_cycle_block.progress_bar.with_score", _crewChest.userScore.score, _crewChest.goalScore);
 
             _rewardsContainer.Clear();
 
-            for (var i = 0; i < _crewChest.Tiers.Count; i++)
+            for (var i = 0; i < _crewChest.Tiers.Length; i++)
             {
                 var tier = _crewChest.Tiers[i];
 
@@ -114,7 +114,7 @@ namespace Highrise.UI
                             // text shows. Missing = minScore - score, e.g. 150 - 80 = 70.
                             UIUtils.UpdateLabelContent(container, "event-crew-chesty-cycle-block__reward-amount-and-missing",
                                 new UILabel(tier.claimPrice.total.ToString(CultureInfo.InvariantCulture), true) { style = { display = DisplayStyle.None } },
-                                new UILabel(Localization.Instance.Get("menu.event_crew_chest_cycle_block.rewards.missing_amount", tier.minScore - _crewChest.userScore.score), true));
+                                new UILabel(Localization.GetString("menu.event_crew_chest_cycle_block.rewards.missing_amount", tier.minScore - _crewChest.userScore.score), true));
 
                             var btn = container.AddChild<VisualElement>("event-crew-chesty-cycle-block__reward-icon");
                             btn.AddManipulator(new Clickable(() => OpenItemPopup(tier, currentProgress)));
@@ -156,30 +156,30 @@ namespace Highrise.UI
             // then is the join button enabled.
             if (_crewChest.joinNumDaysRemaining >= 0 && _crewChest.resetNumDaysRemaining <= ExpiringSoonThresholdHours / 24.0)
             {
-                ContentElement.AddToClassList(UssEventCrewChestCycleExpiringSoon);
+                Container.AddToClassList(UssEventCrewChestCycleExpiringSoon);
                 _joinCrewButton.AddClass("action-bar__button--enabled");
-                _timeLeft.Text = Localization.Instance.Get("menu.crew_block.time_until_chest_prefix", UIUtils.FormatTimeLeft(_crewChest.joinDaysRemaining));
+                _timeLeft.Text = Localization.GetString("menu.crew_block.time_until_chest_prefix", UIUtils.FormatTimeLeft(_crewChest.joinDaysRemaining));
             }
             else if (_crewChest.joinNumDaysRemaining >= 0)
             {
-                ContentElement.RemoveFromClassList(UssEventCrewChestCycleExpiringSoon);
-                _timeLeft.Text = Localization.Instance.Get("menu.crew_block.time_until_chest_prefix", UIUtils.FormatTimeLeft(_crewChest.joinDaysRemaining));
+                Container.RemoveFromClassList(UssEventCrewChestCycleExpiringSoon);
+                _timeLeft.Text = Localization.GetString("menu.crew_block.time_until_chest_prefix", UIUtils.FormatTimeLeft(_crewChest.joinDaysRemaining));
             }
             else
             {
-                ContentElement.RemoveFromClassList(UssEventCrewChestCycleExpiringSoon);
+                Container.RemoveFromClassList(UssEventCrewChestCycleExpiringSoon);
                 // With no join days left, the countdown switches to the reset time.
-                _timeLeft.Text = Localization.Instance.Get("menu.crew_block.time_left_prefix_short", UIUtils.FormatTimeLeft(_crewChest.resetDaysRemaining));
+                _timeLeft.Text = Localization.GetString("menu.crew_block.time_left_prefix_short", UIUtils.FormatTimeLeft(_crewChest.resetDaysRemaining));
             }
         }
 
         private void OpenItemPopup(CrewChestTier tier, int currentProgress)
         {
             var image = GameItem.FromId(tier.itemId).ImageAssetUrl;
-            var title = Localization.Instance.Get("menu.event_crew_chest_cycle_block.rewards.item_progress", currentProgress, tier.minScore);
+            var title = Localization.GetString("menu.event_crew_chest_cycle_block.rewards.item_progress", currentProgress, tier.minScore);
             // Claim info shows once the captured score reaches the tier minimum; otherwise the
             // generic body is shown.
-            var content = currentProgress >= tier.minScore ? Localization.Instance.Get("menu.event_crew_chest_cycle_block.rewards.item_claim_info") : Localization.Instance.Get("menu.event_crew_chest_cycle_block.rewards.item_body");
+            var content = currentProgress >= tier.minScore ? Localization.GetString("menu.event_crew_chest_cycle_block.rewards.item_claim_info") : Localization.GetString("menu.event_crew_chest_cycle_block.rewards.item_body");
             var itemName = tier.itemName;
 
             // Anchors on the container at tier number minus one, so tier numbers are treated as
@@ -196,13 +196,13 @@ namespace Highrise.UI
                 // the call throws, neither signal fires.
                 var collectedItems = await ApiManager.Instance.Events.Collect(crewChestCycle.id, crewChestCycle.Tiers[tierIndex].tier);
 
-                SignalBus.Push(new InventoryUpdated { Delta = collectedItems });
+                Signal.Send(new InventoryUpdated { Delta = collectedItems });
 
                 // Only restyles the tier as disabled; the claim button stays attached until the
                 // view is rebuilt.
                 TierClaimed(tierIndex);
 
-                SignalBus.Push(new CrewChestyCollected { goalScore = crewChestCycle.goalScore });
+                Signal.Send(new CrewChestyCollected { goalScore = crewChestCycle.goalScore });
             });
         }
 
@@ -234,7 +234,7 @@ namespace Highrise.UI
 
             _joinCrewButton.AddChild<UIImage>("", Asset.Get("action_crowns.svg"));
 
-            var action_bar_label = _joinCrewButton.AddChild<UILabel>("event-crew-chest-cycle-block__join-crew-button_label", Localization.Instance.Get("buttontype.join_crew"));
+            var action_bar_label = _joinCrewButton.AddChild<UILabel>("event-crew-chest-cycle-block__join-crew-button_label", Localization.GetString("buttontype.join_crew"));
             action_bar_label.RemoveFromClassList("action-bar__caption");            
 
             // The action is looked up at click time; if none is found, the click does nothing.

@@ -21,5 +21,6 @@ namespace fbs.events
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x4000D11")]
 		Claimed = 2,
+		Available = 3,
 	}
 }

@@ -17,20 +17,48 @@ namespace Highrise.UI
         private readonly VisualElement _progress;
 
         private float _value;
+        private float _rawValue;
+        private float _lowValue;
+        private float _highValue = 1f;
 
         public float value
         {
             get => _value;
             set
             {
-                // Values are clamped to 0–1, so the width is always 0% to 100%, e.g. 1.4 becomes
-                // 100%.
-                _value = Mathf.Clamp(value, 0f, 1f);
-                var percent = _value * 100f;
+                // Values are clamped to the range (0–1 unless lowValue and highValue set another),
+                // so the width is always 0% to 100%, e.g. 1.4 becomes 100%.
+                _rawValue = value;
+                _value = Mathf.Clamp(value, Mathf.Min(_lowValue, _highValue), Mathf.Max(_lowValue, _highValue));
+                var percent = _highValue == _lowValue ? 100f : (_value - _lowValue) / (_highValue - _lowValue) * 100f;
                 if(percent >= 0)
                 {
                     _progress.style.width = Length.Percent(percent);
                 }
+            }
+        }
+
+        /// <summary>The value of an empty bar (0 unless set); the value set is drawn again.</summary>
+        [LuaIgnore]
+        public float lowValue
+        {
+            get => _lowValue;
+            set
+            {
+                _lowValue = value;
+                this.value = _rawValue;
+            }
+        }
+
+        /// <summary>The value of a full bar (1 unless set); the value set is drawn again.</summary>
+        [LuaIgnore]
+        public float highValue
+        {
+            get => _highValue;
+            set
+            {
+                _highValue = value;
+                this.value = _rawValue;
             }
         }
 
