@@ -226,7 +226,7 @@ namespace Highrise.UI
         public class UxmlFactory : UxmlViewFactory<UILocationBase, UnityEngine.UIElements.VisualElement.UxmlTraits> { }
     }
 
-    public class UILocationRoomCell : UIRecyclableCell
+    public partial class UILocationRoomCell : UIRecyclableCell
     {
         /// <summary>
         /// USS class names toggled on the cell to pick its styling variant.

@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// Profile section listing a user's created rooms, RoomCellsPerPage to a page, acting as its
     /// own page view provider.
     /// </summary>
-    public class UIRoomCreations : UIView, UIPageViewProvider
+    public partial class UIRoomCreations : UIView, UIPageViewProvider
     {
         private const int RoomCellHeight = 116;
 

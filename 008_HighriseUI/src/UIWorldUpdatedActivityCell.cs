@@ -8,7 +8,7 @@ namespace Highrise.UI
     /// <summary>
     /// Activity cell announcing a world update, with an optional image or video attachment preview.
     /// </summary>
-    public class UIWorldUpdatedActivityCell : ActivityCell
+    public partial class UIWorldUpdatedActivityCell : ActivityCell
     {
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIWorldUpdatedActivityCell, VisualElement.UxmlTraits> {}

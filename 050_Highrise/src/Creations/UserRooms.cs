@@ -15,6 +15,11 @@ namespace Highrise.Creations
         public RoomInfo[] Rooms => _rooms;
         public bool HasMore => _hasMore;
 
+        /// <summary>The rooms as a list that views reorder (pinned first); made once.</summary>
+        public System.Collections.Generic.IList<RoomInfo> roomInfos => _roomInfos ??= Engine.CreationsService.Track(_rooms);
+
+        private System.Collections.Generic.IList<RoomInfo> _roomInfos;
+
         public UserRooms(fbs.networking.socket.user.UserRooms fbs)
         {
             _rooms = new RoomInfo[fbs.RoomsLength];

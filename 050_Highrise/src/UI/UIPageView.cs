@@ -1301,6 +1301,7 @@ namespace Highrise.UI
 
         private void NotifyPageChanged(int oldIndex, int newIndex)
         {
+            OnChangePage?.Invoke(newIndex);
             var oldActualIndex = GetActualPageIndex(oldIndex);
             var oldPage = _pages.Find( p=> p.PageIndex == oldActualIndex);
             if(null != oldPage)
