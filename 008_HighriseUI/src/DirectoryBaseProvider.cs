@@ -624,6 +624,32 @@ namespace Highrise.UI
 
         protected DirectoryBaseProvider() { }
 
+        /// <summary>A provider of a section drawn as a trading post (isTradingPost) or as any other style.</summary>
+        protected DirectoryBaseProvider(bool isTradingPost)
+        {
+            IsTradingPost = isTradingPost;
+        }
+
+        /// <summary>Whether the section is drawn as a trading post.</summary>
+        protected bool IsTradingPost { get; }
+
+        /// <summary>The layouts the section headers are built from.</summary>
+        protected readonly DirectoryDesignDoc _designDoc = new DirectoryDesignDoc();
+
+        /// <summary>The name of a header layout's title and footer elements.</summary>
+        protected const string DesignTextKey = "title";
+        protected const string DesignTextFooterKey = "footer";
+
+        /// <summary>The cells the provider fills.</summary>
+        protected UICollectionCells _grid => Cells;
+
+        /// <summary>Fetches the section again from its first page.</summary>
+        protected void Reload()
+        {
+            ResetPagingSessionID();
+            ReloadData();
+        }
+
         protected UIDirectorySectionHeaderCell CreateHeader()
         {
             UIDirectorySectionHeaderCell cell = UIDirectorySectionHeaderCell.Instantiate();

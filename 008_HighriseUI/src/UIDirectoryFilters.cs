@@ -74,6 +74,12 @@ namespace Highrise.UI
         private DirectorySection _section;
         private DirectoryFilter _selectedFilter;
 
+        /// <summary>Where the header's title text stands.</summary>
+        public UnityEngine.UIElements.ITransform title { get; set; }
+
+        /// <summary>Where the header's footer text stands; null without a footer.</summary>
+        public UnityEngine.UIElements.ITransform footer { get; set; }
+
         public static UIDirectorySectionHeaderCell Instantiate(System.Action<DirectoryFilter> onFilterChanged, System.Action<string[]> onLanguageFilterChanged) => null;
 
         protected override void Bind() { }

@@ -19,6 +19,10 @@ public interface IDirectoryFilter
         public string Id { get; private set; }
         public string Name { get; private set; }
         public string Icon { get; private set; }
+        /// <summary>The same as Id.</summary>
+        public string uuid => Id;
+        /// <summary>The same as Name: what the filter shows.</summary>
+        public string label => Name;
 
         public DirectoryFilter(fbs.room.directory.DirectoryFilter fbs)
         {

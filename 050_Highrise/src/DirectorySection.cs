@@ -27,6 +27,12 @@ namespace Highrise
         public DirectoryFilter[] Filters { get; private set; }
         public Highrise.UI.DirectorySectionStyle layout { get; private set; }
         public DirectorySectionAttributes attributes { get; private set; } = new DirectorySectionAttributes(null);
+        /// <summary>The design the section is drawn with: its layout's element.</summary>
+        public DirectorySectionDesign style => new DirectorySectionDesign(layout.ToString());
+        /// <summary>The text the section's header shows: its title.</summary>
+        public string text => Title;
+        /// <summary>When the section runs; null when it runs without end.</summary>
+        public DirectorySectionDates dates { get; set; }
 
         public DirectorySection(fbs.room.directory.DirectorySection fbs)
         {
