@@ -4,5 +4,7 @@ namespace Highrise.UI
     public static class DebugX
     {
         public static void Log(string message) => UnityEngine.Debug.Log(message);
+
+        public static void LogError(string message) => UnityEngine.Debug.LogError(message);
     }
 }

@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// Room directory for one world. The create-room section is shown only to the owner of a
     /// visitable world.
     /// </summary>
-    public class UIWorldDirectory : UINavigationView
+    public partial class UIWorldDirectory : UINavigationView
     {
         [UnityEngine.Scripting.Preserve]
         public new class UxmlFactory : UxmlViewFactory<UIWorldDirectory, VisualElement.UxmlTraits> { }
@@ -47,7 +47,7 @@ namespace Highrise.UI
             _createButton.RegisterCallback<ClickEvent>(e => OnCreateRoomPressed());
             // The price depends on the current user's VIP status and is read once, when the view
             // binds.
-            _createPrice.SetAmount(Economy.Entry(EconomyProductIds.CreateRoom).GetPriceValue(User.Current.Vip));
+            _createPrice.SetAmount(Economy.Config.Entry(EconomyProductIds.CreateRoom).GetPriceValue(User.Current.Vip));
 
             // Unspecified and Unknown geography list rooms by world id. Any other value lists
             // rooms by area.
@@ -123,7 +123,7 @@ namespace Highrise.UI
                     // each error return.
                     using (var ctx = new AsyncContext())
                     {
-                        var owner = await Economy.NewEntityOwner(ctx);
+                        var owner = await Economy.Config.NewEntityOwner(ctx);
                         // The form result is keyed by the localized label, so this key has to
                         // match the FormField label exactly.
                         var (world, error) = await Highrise.WorldProfile.CreateAsync(ctx, owner, result["form-room-name".Localized()]);

@@ -36,6 +36,8 @@ namespace Highrise {
       ownedRoomPlayerLimit = (int) fbs.OwnedRoomPlayerLimit;
       isArchived = fbs.IsArchived;
       PriceRange = fbs.PriceRange.GetValueOrDefault();
+      Economy.Config.SetPrice(EconomyProductIds.CreateRoom, ownedRoomPrice, ownedRoomPrice);
+      User.MaxHostedRoomCount = ownedRoomLimit;
     }
   }
 }

@@ -1,0 +1,10 @@
+namespace Highrise.UI
+{
+    /// <summary>
+    /// Where a navigation view leads.
+    /// </summary>
+    public enum NavigationDestination
+    {
+        World
+    }
+}
