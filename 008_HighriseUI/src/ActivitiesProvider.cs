@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using UnityEngine.UIElements;
+using Orientation = Highrise.UI.UICollectionCells.Direction;
 
 namespace Highrise.UI
 {
@@ -59,7 +60,7 @@ namespace Highrise.UI
             // Created once and then reused, so every fetch runs through the same context.
             _fetchContext ??= new AsyncContext();
 
-            _fetchContext.Run(FetchDataAsync);
+            _fetchContext.TryRunAsync(FetchDataAsync);
         }
 
         public void Reset()
@@ -100,7 +101,7 @@ namespace Highrise.UI
             // load is cleared.
             ShowEmptyStateAction?.Invoke(ev.IsEmpty && lastPage == 0);
 
-            NotificationCenter.Local.Post(Signal.Create(ev));
+            Signal.Post(ev);
         }
     }
 
@@ -108,7 +109,7 @@ namespace Highrise.UI
     /// Feeds one section of the list. The delegate passed in chooses which section list of
     /// DataLoaded this provider takes.
     /// </summary>
-    class ActivitySectionProvider : UICollectionSkeletonProvider
+    partial class ActivitySectionProvider : UICollectionSkeletonProvider
     {
         readonly UIView[] _skeletonCells;
         readonly List<Activity> _activities;
@@ -121,9 +122,9 @@ namespace Highrise.UI
         {
             // Both observers are registered in the constructor, and no matching removal appears in
             // Dispose.
-            NotificationCenter.Local.AddObserver<FollowRequestAccepted>(evt => OnFollowRequestAccepted(evt.Activity));
+            Signal.Add<FollowRequestAccepted>(evt => OnFollowRequestAccepted(evt.Activity));
 
-            NotificationCenter.Local.AddObserver<ActivitiesProvider.DataLoaded>(evt => OnDataLoaded(evt));
+            Signal.Add<ActivitiesProvider.DataLoaded>(evt => OnDataLoaded(evt));
             _activities = new List<Activity>();
             _getActivitiesFromEvent = getActivitiesFromEvent;
 
@@ -150,7 +151,7 @@ namespace Highrise.UI
             var numOfSections = ListCollectionView.SectionCount = countValue;
 
             for (var i = 0; i < numOfSections; i++)
-                ListCollectionView.SetHeaderText(ListCollectionView.IndexPathFor(i, 0), Locale.Local[$"activity:section.{i}"]);
+                ListCollectionView.SetHeaderText(ListCollectionView.IndexPathFor(i, 0), Locale.Current[$"activity:section.{i}"]);
         }
 
         public override void Dispose()
@@ -208,7 +209,7 @@ namespace Highrise.UI
                 foreach (var followActivity in followActivities)
                 {
                     var updateIndex = 0;
-                    NotificationCenter.Local.Post(ActivityRelationshipNotification.CreateFollowed(followActivity));
+                    Signal.Post(ActivityRelationshipNotification.CreateFollowed(followActivity));
 
                     // The update and the scroll always target row 0.
                     ListCollectionView.UpdateCell(updateIndex, () =>
@@ -247,7 +248,7 @@ namespace Highrise.UI
 
         void OnFollowed(Activity activity)
         {
-            NotificationCenter.Local.Post(ActivityRelationshipNotification.CreateFollowed(activity));
+            Signal.Post(ActivityRelationshipNotification.CreateFollowed(activity));
             
             ListCollectionView.UpdateCell(0, () =>
             {
@@ -268,7 +269,7 @@ namespace Highrise.UI
 
         void OnUnfollowed(Activity activity)
         {
-            NotificationCenter.Local.Post(ActivityRelationshipNotification.CreateUnfollowed(activity));
+            Signal.Post(ActivityRelationshipNotification.CreateUnfollowed(activity));
             
             ListCollectionView.UpdateCell(0, () =>
             {
@@ -298,7 +299,7 @@ namespace Highrise.UI
     /// <summary>
     /// Shows a single loading row below the list while more pages are expected.
     /// </summary>
-    public class LoadingSectionProvider : UICollectionProvider
+    public partial class LoadingSectionProvider : UICollectionProvider
     {
         ActivitiesProvider _activitiesProvider;
         bool _done;
@@ -311,14 +312,14 @@ namespace Highrise.UI
         public override void Dispose()
         {
             // Must remove the same method group that Bind added, so the observer is detached.
-            NotificationCenter.Local.RemoveObserver<ActivitiesProvider.DataLoaded>(OnDataLoaded);
+            Signal.Remove<ActivitiesProvider.DataLoaded>(OnDataLoaded);
             base.Dispose();
         }
 
         protected internal override void Bind()
         {
             // Bind adds the observer again each time it runs.
-            NotificationCenter.Local.AddObserver<ActivitiesProvider.DataLoaded>(OnDataLoaded);
+            Signal.Add<ActivitiesProvider.DataLoaded>(OnDataLoaded);
             _done = true;
             // One row only while more data exists and the provider is still on page 0.
             Count.Value = _activitiesProvider.HasMore && _activitiesProvider.FirstPage ? 1 : 0;

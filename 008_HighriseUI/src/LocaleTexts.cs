@@ -12,6 +12,9 @@ namespace Highrise.UI
 
         public FurnitureTexts Furniture { get; } = new FurnitureTexts();
 
+        /// <summary>The text of key in the loaded language.</summary>
+        public string this[string key] => Strings.Get(key);
+
         /// <summary>Whether the loaded language reads left to right.</summary>
         public bool LeftToRight => !(LocalizationManager.Database?.Language?.IsRTL ?? false);
 

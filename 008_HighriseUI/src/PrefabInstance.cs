@@ -17,6 +17,9 @@ namespace Highrise.UI
         /// <summary>The view of type T the layout holds (one built in code without the layout).</summary>
         public T GetComponent<T>() where T : UIView, new() => UIView.Instantiate<T>(_asset);
 
+        /// <summary>A new copy of the prefab's view when it is a T (an abstract T too); else null.</summary>
+        public T Instantiate<T>() where T : UIView => _asset.TryInstantiate(out var view) ? view as T : null;
+
         public static implicit operator bool(PrefabInstance instance) => instance?._asset != null;
     }
 }

@@ -187,6 +187,25 @@ namespace Highrise.UI
         
         protected abstract UIView[] SkeletonCells { get; }
 
+        /// <summary>How many skeleton cells fill a list laid out down the screen, or across it.</summary>
+        public const int VerticalSkeletonCount = 6;
+        public const int HorizontalSkeletonCount = 3;
+
+        /// <summary>
+        /// The skeleton cells of a list laid out in direction, each made from prefab (none without
+        /// one, or when its view is no T).
+        /// </summary>
+        public static T[] InstatiateSkeletonArray<T>(PrefabInstance prefab, UICollectionCells.Direction direction) where T : UIView
+        {
+            if (!prefab)
+                return new T[0];
+            var count = direction == UICollectionCells.Direction.Vertical ? VerticalSkeletonCount : HorizontalSkeletonCount;
+            var cells = new System.Collections.Generic.List<T>(count);
+            for (var i = 0; i < count && prefab.Instantiate<T>() is { } cell; i++)
+                cells.Add(cell);
+            return cells.ToArray();
+        }
+
         [System.Flags]
         public enum Flags { None = 0, HideAd = 1, HideFavoriteButton = 2 }
 
