@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// <summary>
     /// Tab element loaded from a UXML template, showing a localized title and a count badge.
     /// </summary>
-    public class UIBadgedTab : UIView
+    public partial class UIBadgedTab : UIView
     {
         public class UxmlFactory : UxmlViewFactory<UIBadgedTab, VisualElement.UxmlTraits> { }
 

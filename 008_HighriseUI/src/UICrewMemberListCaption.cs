@@ -11,6 +11,9 @@ namespace Highrise.UI
 
         [Bind] private UILabel _subtitle;
 
+        /// <summary>Shows the crew's member count against its limit.</summary>
+        public void SetProfile(CrewProfile profile) => Update(profile?.Population ?? 0, profile?.Crew?.MaxMembers ?? 0);
+
         public void Update(int memberCount, int memberLimit)
         {
             _title.text = "HR_MENUS_CREW_CREW_CREW_SIZE_TITLE".AsLocalizedKey().Format($"{memberCount}", $"{memberLimit}");

@@ -11,6 +11,16 @@ namespace Highrise.UI
         {
         }
 
+        /// <summary>A provider that fills cells, each request's buttons doing actions.</summary>
+        public UICrewPendingJoinRequestProvider(UICollectionCells cells, UICrewPendingRequestActions actions)
+            : base((cell, user) => actions?.Bind(cell, user))
+        {
+            TargetCells = cells;
+        }
+
+        /// <summary>The cells the provider fills once it loads.</summary>
+        public UICollectionCells TargetCells { get; }
+
         /// <summary>
         /// Unlike pending invites, join requests are paged by index and the service reports whether
         /// more pages exist.
@@ -22,6 +32,21 @@ namespace Highrise.UI
             var (users, hasMore) = await CrewManager.Instance.GetJoinRequests(ctx, (uint)pageIndex);
 
             return new PrefetchResult<User>(users, hasMore);
+        }
+    }
+
+    public static class UICrewPendingJoinRequestProvider
+    {
+        /// <summary>
+        /// Puts provider in its cells and loads the join requests (the service answers for the
+        /// crew the user runs, crewId).
+        /// </summary>
+        public static UICrewPendingJoinRequestProvider<TCell> CreateAndLoad<TCell>(string crewId, UICrewPendingJoinRequestProvider<TCell> provider)
+            where TCell : UIView, IUserCell<User>
+        {
+            provider.TargetCells?.SetProvider(provider);
+            provider.ReloadData();
+            return provider;
         }
     }
 }

@@ -16,6 +16,9 @@ namespace Highrise.UI
 
         public static UserService Instance { get; } = new UserService();
 
+        /// <summary>The signed-in user.</summary>
+        public User user => User.Local;
+
         /// <summary>An amount of gold as a link writes it ("500"); null for other text.</summary>
         public static CurrencyCost ParseCurrency(string text) =>
             int.TryParse(text, out var amount) && amount > 0 ? new CurrencyCost(amount) : null;

@@ -34,6 +34,20 @@ namespace Highrise
         public bool PendingRequest => _rank == fbs.crew.CrewRank.Requested;
         /// <summary>Whether the local user may ask to join: not in the crew and not waiting on a request.</summary>
         public bool Requestable => _rank == fbs.crew.CrewRank.NONE || _rank == fbs.crew.CrewRank.Invited;
+        /// <summary>The local user's role in the crew, by rank: its founder owns it, an admin co-owns it.</summary>
+        public Peltabex.Model.CrewMemberRole role => _rank switch
+        {
+            fbs.crew.CrewRank.Founder => Peltabex.Model.CrewMemberRole.owner,
+            fbs.crew.CrewRank.Admin => Peltabex.Model.CrewMemberRole.co_owner,
+            fbs.crew.CrewRank.Member or fbs.crew.CrewRank.Senior => Peltabex.Model.CrewMemberRole.member,
+            _ => Peltabex.Model.CrewMemberRole.none
+        };
+        /// <summary>The crew's counts: its pending join requests.</summary>
+        public CrewStats stats => new CrewStats((uint)System.Math.Max(0, _pendingJoinRequestsCount));
+        /// <summary>The crew's members, where they were fetched with the profile; null otherwise.</summary>
+        public CrewMember[] Members { get; set; }
+        /// <summary>The member who is the user userId; null when the members are not known or the user is none.</summary>
+        public CrewMember GetMember(string userId) => System.Array.Find(Members ?? System.Array.Empty<CrewMember>(), m => m.User?.Id == userId);
 
         private readonly Crew _crew;
         private readonly string _description;

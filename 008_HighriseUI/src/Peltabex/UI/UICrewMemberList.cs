@@ -6,6 +6,9 @@ using Highrise.UI;
 using CrewDataUpdatedSignal = Highrise.CrewDataUpdatedSignal;
 using fbs.crew;
 using User = Highrise.User;
+using CrewProfile = Highrise.CrewProfile;
+using CrewMember = Highrise.CrewMember;
+using Peltabex.Localization;
 
 namespace Peltabex.UI
 {
@@ -117,7 +120,7 @@ namespace Peltabex.UI
 				this._requestCellProvider.Dispose();
 				this._requestCellProvider = null;
 			}
-			CrewService.Shared.Observable<CrewDataUpdatedSignal>().Unsubscribe(this);
+			Signal.Remove<CrewDataUpdatedSignal>(this);
 		}
 
 		private void SetUpNavigationItem()
@@ -244,7 +247,7 @@ namespace Peltabex.UI
 			// The viewer is matched by looking up their own membership in the profile and
 			// comparing it to the tapped member. When the viewer is not in the crew, the lookup
 			// result is compared as it is.
-			bool flag = this._profile.GetMember(UserService.Shared.user.user_id) == member;
+			bool flag = this._profile.GetMember(UserService.Instance.user.user_id) == member;
 			if (!flag)
 			{
 				list.AddRange(UICrewUserDropdownMenuFactory.CreateReportBlockSection(member.User, null));
@@ -284,7 +287,7 @@ namespace Peltabex.UI
 				case CrewMemberRole.member:
 					break;
 				default:
-					if (role == CrewMemberRole.none && UserService.Shared.user.isModerator)
+					if (role == CrewMemberRole.none && UserService.Instance.user.isModerator)
 					{
 						list.AddRange(UICrewUserDropdownMenuFactory.CreateCrewMemberManagementSectionForAdmin(member, delegate(CrewRank promotedRank)
 						{
