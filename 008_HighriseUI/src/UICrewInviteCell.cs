@@ -4,7 +4,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UICrewInviteCell : UIView
+    public partial class UICrewInviteCell : UIView
     {
         /// <summary>
         /// Lets UXML instantiate this cell by tag.

@@ -15,6 +15,14 @@ namespace Highrise.UI
 
         private Crew _crew;
 
+        /// <summary>A page that shows crew.</summary>
+        public static UICrewPage Instantiate(Crew crew)
+        {
+            var page = Instantiate<UICrewPage>();
+            page.Bind(crew);
+            return page;
+        }
+
         public void Bind(Crew crew)
         {
             _crew = crew;

@@ -13,7 +13,7 @@ namespace Highrise.UI
 	/// Screen that invites picked users to an existing crew, or, when built from a
 	/// CrewConfiguration, creates a new crew and then invites them.
 	/// </summary>
-	public class UIInviteToCrew : UINavigationView
+	public partial class UIInviteToCrew : UINavigationView
 	{
 		private const string UssHasCtaButton = "has-cta-button";
 		[Bind] private UIWallet _wallet;
@@ -37,7 +37,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static UIInviteToCrew Instantiate(Crew crew)
 		{
-			var presenter = UINavigationPresenter.Instantiate<UIInviteToCrew>();
+			var presenter = UINavigation.CreateScreen<UIInviteToCrew>();
 			presenter._crew = crew;
 			return presenter;
 		}
@@ -48,7 +48,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static UIInviteToCrew Instantiate(CrewConfiguration config)
 		{
-			var presenter = UINavigationPresenter.Instantiate<UIInviteToCrew>();
+			var presenter = UINavigation.CreateScreen<UIInviteToCrew>();
 			presenter._configuration = config;
 			presenter._recentUsers = config.RecentMemberUsers?.ToList();
 			presenter._selected = config.RecentSelection?.ToList() ?? new List<string>();
@@ -73,7 +73,7 @@ namespace Highrise.UI
 		{
 			// A null crew or the id "0" is treated as having no crew yet, which changes the title
 			// wording.
-			View.Q<Label>("title").text = _crew == null || _crew.Id == "0" ? "CREW UP WITH..." : "INVITE TO CREW";
+			this.Q<Label>("title").text = _crew == null || _crew.Id == "0" ? "CREW UP WITH..." : "INVITE TO CREW";
 			SetupWallet();
 			_createButton.clicked += OnCreateClick;
 			_searchInput.RegisterValueChangedCallback(OnSearchValueChanged);
@@ -145,7 +145,7 @@ namespace Highrise.UI
 			if (_configuration == null)
 				return;
 
-			View.EnableInClassList(UssHasCtaButton, true);
+			this.EnableInClassList(UssHasCtaButton, true);
 			_searchInput.value = string.Empty;
 			_searchInput.Blur();
 			PerformSearch(string.Empty);
@@ -262,7 +262,7 @@ namespace Highrise.UI
 			await InviteSelected(ctx);
 
 			if (crew != null)
-				StateChanger.Instance.SetState(new UIPresentStateStep(UICrews.Instantiate(crew)));
+				StateChanger.Instance.SetState(new UIPresentStateStep(UICrewPage.Instantiate(crew)));
 		}
 		
 		public class UxmlFactory : UxmlViewFactory<UIInviteToCrew, VisualElement.UxmlTraits>
@@ -348,7 +348,7 @@ namespace Highrise.UI
 			}
 		}
 		
-		private class RecentUsersProvider : UICollectionProvider
+		private partial class RecentUsersProvider : UICollectionProvider
 		{
 			private InviteToCrewProvider _provider;
 			

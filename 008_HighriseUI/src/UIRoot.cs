@@ -7,6 +7,13 @@ public class UIRoot
 {
     public static UIRoot Instance { get; } = new UIRoot();
 
+    /// <summary>Closes the overlay shown over the scene (the last popup), where one is shown.</summary>
+    public static void HideOverlaySceneIfDisplayed()
+    {
+        if (Highrise.UI.UIPopup.Active is { } popup)
+            Highrise.UI.UIPopup.Close(popup);
+    }
+
     public readonly UITrustController Trust = new UITrustController();
 
     /// <summary>The class the room designer's view carries while it is shown.</summary>

@@ -21,6 +21,15 @@ namespace Highrise
 
         void IModule.Unload() { }
 
+        /// <summary>The user's balance of gold bars.</summary>
+        public static CurrencyCost FetchGoldBars() => Balance(fbs.item.CurrencyType.Gold);
+
+        /// <summary>The user's balance of coins.</summary>
+        public static CurrencyCost FetchUserCoins() => Balance(fbs.item.CurrencyType.Coins);
+
+        private static CurrencyCost Balance(fbs.item.CurrencyType type) =>
+            new CurrencyCost(type, (int)HighriseAppManager.GetBalance(type.ToPurchasableCurrency()));
+
         /// <summary>Sets each balance of the server's list (count entries, read by index).</summary>
         public void UpdateBalances(int count, Func<int, fbs.item.CurrencyCost?> balanceAt)
         {

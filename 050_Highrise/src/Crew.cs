@@ -4,7 +4,7 @@ using fbs.crew;
 
 namespace Highrise
 {
-    public class Crew
+    public partial class Crew
     {
         public string Id { get; private set; }
         /// <summary>The same as Id.</summary>

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Highrise
 {
     /// <summary>
@@ -32,5 +34,14 @@ namespace Highrise
         public float InterviewThreshold;
 
         public CrewInterviewQuestion[] InterviewQuestions;
+
+        /// <summary>The users the creator met lately, offered first to invite.</summary>
+        public List<UserStatus> RecentMemberUsers;
+
+        /// <summary>The ids of the users chosen to invite so far.</summary>
+        public List<string> RecentSelection;
+
+        /// <summary>The ids of the users to invite.</summary>
+        public List<string> RecentMemberIds;
     }
 }

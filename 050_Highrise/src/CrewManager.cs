@@ -20,7 +20,7 @@ using Rank = fbs.characters.Rank;
 
 namespace Highrise
 {
-    public class CrewManager : Module<CrewManager>, IModule
+    public partial class CrewManager : Module<CrewManager>, IModule
     {
         const string FlagsPath = "builtin:///crews/flags/";
         const string EmblemsPath = "builtin:///crews/flags/emblems/";

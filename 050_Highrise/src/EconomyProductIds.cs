@@ -7,5 +7,8 @@ namespace Highrise
     {
         /// <summary>Creating a room in a world.</summary>
         public const string CreateRoom = "create_room";
+
+        /// <summary>Creating a crew.</summary>
+        public const string CreateCrew = "create_crew";
     }
 }

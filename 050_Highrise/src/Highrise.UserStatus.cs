@@ -18,7 +18,7 @@ namespace Highrise;
 /// Local copy of a FlatBuffers user status, taken once in the constructor so it no longer reads
 /// from the message buffer.
 /// </summary>
-public class UserStatus
+public partial class UserStatus
 {
     public User User { get; internal set; }
     public RoomAddress ActiveRoomAddress { get; private set; }
