@@ -29,6 +29,13 @@ namespace Highrise.UI
             IsOutfitChanged = markChanged;
         }
 
+        /// <summary>Previews the outfit as the closet's (until SelectDefaultItems drops it).</summary>
+        public void Preview(Outfit outfit)
+        {
+            _preview = outfit;
+            IsOutfitChanged = true;
+        }
+
         /// <summary>Previews the clothing of the looked-up descriptors as the closet's outfit.</summary>
         public void UpdatePreviewSession(Task<IItemDescriptor[]> descriptors, string outfitId)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using UnityEngine;
 
 namespace Highrise.UI
 {
@@ -23,6 +24,31 @@ namespace Highrise.UI
             }
 
             onSuccess?.Invoke(result);
+        }
+
+        /// <summary>
+        /// Lets the task run on unawaited (a failure is logged, never thrown); answers its result
+        /// when it has already completed, default otherwise.
+        /// </summary>
+        public static T SafeFireAndForget<T>(this Task<T> task)
+        {
+            if (task.IsCompletedSuccessfully)
+            {
+                return task.Result;
+            }
+
+            task.ContinueWith(failed => Debug.LogException(failed.Exception), TaskContinuationOptions.OnlyOnFaulted);
+            return default;
+        }
+
+        /// <summary>
+        /// The task's result once it completes, or default when the provider has lost its cells by
+        /// then.
+        /// </summary>
+        public static async Task<T> IsDestroyed<T>(this Task<T> task, UICollectionProvider owner)
+        {
+            var result = await task;
+            return owner.Cells != null ? result : default;
         }
     }
 }

@@ -16,6 +16,9 @@ namespace Highrise.UI
             return fallback;
         }
 
+        /// <summary>The translation of key (or fallback) with args written into its {0}, {1}, ... places.</summary>
+        public static string Get(string key, string fallback, params object[] args) => string.Format(Get(key, fallback), args);
+
         /// <summary>The translation of key; the key itself when none is held.</summary>
         public static string GetValue(string key) => Get(key, key);
     }

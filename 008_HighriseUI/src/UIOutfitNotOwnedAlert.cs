@@ -8,6 +8,7 @@ using UnityEngine.UIElements;
 using System.Collections.Generic;
 using System;
 using System.Linq;
+using GameItemType = fbs.item.GameItemType;
 
 namespace Highrise.UI
 {

@@ -26,5 +26,15 @@ namespace Highrise.UI
             CurrentScreen = screenName;
             ScreenChanged?.Invoke(screenName, transitionDuration);
         }
+
+        /// <summary>Raised when a transition covers the screen, before its changes are made.</summary>
+        public event Action TransitionStarted;
+
+        /// <summary>Covers the screen with a transition and makes onCovered's changes behind it.</summary>
+        public void StartTransition(Action onCovered)
+        {
+            TransitionStarted?.Invoke();
+            onCovered?.Invoke();
+        }
     }
 }

@@ -34,6 +34,22 @@ namespace Highrise.UI
             element.style.marginBottom = bottom;
         }
 
+        public static void SetMargin(this VisualElement element, Spacing spacing) =>
+            element.SetMargin(spacing.Left, spacing.Top, spacing.Right, spacing.Bottom);
+
+        public static void SetPadding(this VisualElement element, Spacing spacing)
+        {
+            element.style.paddingLeft = spacing.Left;
+            element.style.paddingTop = spacing.Top;
+            element.style.paddingRight = spacing.Right;
+            element.style.paddingBottom = spacing.Bottom;
+        }
+
+        public static void SetPaddingLeft(this VisualElement element, float left) => element.style.paddingLeft = left;
+
+        /// <summary>The element itself (a collection's cells answer the element they are laid out in).</summary>
+        public static VisualElement findVisualElement(this VisualElement element) => element;
+
         /// <summary>Lays the children out in one column (rows of them, one under the other).</summary>
         public static void SwitchToVerticalLayout(this VisualElement element, int rows)
         {

@@ -78,6 +78,8 @@ namespace fbs.item
         OutfitOfTheDay = 55,
         // A code that opens a safe (the backpack lists it beside collectibles and photos).
         SafeCode = 56,
+        // A character (a whole avatar look) that an outfit takes on.
+        Character = 57,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

@@ -85,7 +85,7 @@ namespace Highrise.UI
         public event Action RefreshBegan;
         public event Action RefreshEnded;
 
-        private int? _numberOfCells;
+        protected int? _numberOfCells;
         private readonly object _updatingLock = new object();
 
         /// <summary>

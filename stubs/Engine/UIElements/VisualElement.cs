@@ -351,6 +351,19 @@ namespace UnityEngine.UIElements
 		public void ClearClassList() => m_ClassList.Clear();
 		public IEnumerable<string> GetClasses() => m_ClassList.ToArray();
 
+		/// <summary>The classes as a collection: walking it walks a copy, Add and Remove change the element's.</summary>
+		public ClassListCollection classList => new ClassListCollection(this);
+
+		public sealed class ClassListCollection : IEnumerable<string>
+		{
+			private readonly VisualElement m_Element;
+			internal ClassListCollection(VisualElement element) => m_Element = element;
+			public void Add(string className) => m_Element.AddToClassList(className);
+			public void Remove(string className) => m_Element.RemoveFromClassList(className);
+			public IEnumerator<string> GetEnumerator() => m_Element.GetClasses().GetEnumerator();
+			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+		}
+
 		// ---- style ----
 
 		public IStyle style => inlineStyle;
