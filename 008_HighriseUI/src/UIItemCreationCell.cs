@@ -14,6 +14,7 @@ using CaltaNia.Tweening;
 using UnityEngine.SceneManagement;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using EmoteState = Highrise.VirtualWorld.EmoteState;
 
 namespace Highrise.UI
 {
@@ -109,7 +110,7 @@ namespace Highrise.UI
             };
             // Only item assets that carry an asset GUID map to a catalog entry. Any other asset
             // leaves target null, and the slot filter becomes ClothingCategory.None.
-            var target = guid != null ? Highrise.Client.Services.Catalog.GetItem(guid, Category.None) : null;
+            var target = guid != null ? Highrise.Client.Catalog.GetItem(guid, Category.None) : null;
             ClientShell.LoadSceneAdditive(ClientGameplayScenes.CHARACTER_SELECTION, LoadSceneMode.Single,
                 enterCharacterPayload);
             PlayerCharacter.Current?.PrepareSlotsForFilter(target?.Filter ?? ClothingCategory.None);

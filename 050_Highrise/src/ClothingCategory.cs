@@ -4,6 +4,8 @@ namespace Highrise
 	public enum ClothingCategory
 	{
 		Standard,
-		Nsfw
+		Nsfw,
+		// Not a piece of clothing: no slot filter.
+		None
 	}
 }

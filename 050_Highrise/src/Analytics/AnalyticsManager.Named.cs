@@ -21,6 +21,9 @@ namespace Highrise.Analytics
 				Instance.TrackEvent(name, data?.GetType().GetProperties().ToDictionary(p => p.Name, p => p.GetValue(data)?.ToString()));
 		}
 
+		/// <summary>Logs the event with all of its data (the data's public properties, empty ones too).</summary>
+		public static void SendFullEvent(string name, object parameters) => Track(name, parameters);
+
 		/// <summary>Logs that an event's view turned to the named page.</summary>
 		public void LogEventPageSwitch(string page)
 		{
