@@ -19,6 +19,20 @@ namespace Highrise.UI
         /// </summary>
         public static string Find(string key) => Strings.Get(key);
 
+        /// <summary>The text of the key in the table (the key "Table.Key"); the key itself while none is known.</summary>
+        public static string GetText(LocalizedTable table, string key) => Find($"{table}.{key}");
+
+        /// <summary>As GetText, in the language given (texts are held for the loaded language only, so it reads those).</summary>
+        public static string GetText(LocalizedTable table, string key, Highrise.Localization.Language language) => GetText(table, key);
+
+        /// <summary>
+        /// Each text followed by its icon (a sprite tag of the given size), in order; the task ends
+        /// with the whole rich text.
+        /// </summary>
+        public static System.Threading.Tasks.Task<string> FormatImageUssTagsAsync((string text, Icon icon)[] pairs, float size) =>
+            System.Threading.Tasks.Task.FromResult(string.Concat(System.Linq.Enumerable.Select(pairs,
+                pair => $"{pair.text}<sprite name=\"{pair.icon}\" size={size.ToString(System.Globalization.CultureInfo.InvariantCulture)}>")));
+
         /// <summary>The title of the crew flag editor.</summary>
         public static string CreateCrewFlag() => Find("crew_create_flag");
 

@@ -13,7 +13,7 @@ namespace Highrise.UI
 	/// Footer with up to two purchase buttons; layout classes switch between stacked and
 	/// side-by-side.
 	/// </summary>
-	public class UICashShopSaleFooter : UIView
+	public partial class UICashShopSaleFooter : UIView
 	{
 		[Preserve]
 		public new class UxmlFactory : UxmlViewFactory<UICashShopSaleFooter, VisualElement.UxmlTraits>
@@ -85,7 +85,7 @@ namespace Highrise.UI
 			// or already affordable from the balance. With a visible bottom button the top method
 			// is non-null here, since the bottom one is only chosen when another non-gold method
 			// exists.
-			if (_bottomButton.enabledSelf && Extensions.IsVisible(_bottomButton) && (topButtonMethod.IsFree || topButtonMethod.BalanceAmount >= topButtonMethod.Amount))
+			if (_bottomButton.enabledSelf && UIElementExtensions.IsVisible(_bottomButton) && (topButtonMethod.IsFree || topButtonMethod.BalanceAmount >= topButtonMethod.Amount))
 			{
 				_topButton.AddToClassList("sale-footer-small");
 				_bottomButton.AddToClassList("sale-footer-small");
@@ -106,7 +106,7 @@ namespace Highrise.UI
 			// A gold top button gets no analytics tags.
 			if (!(topButtonMethod2 is { Type: PaymentMethodType.Gold } || topButtonMethod2 is { Type: PaymentMethodType.GoldDiscounted }))
 			{
-				Button topButton = _topButton;
+				VisualElement topButton = _topButton;
 				// Without drop data the top button is tagged "bottom" and the bottom button "top";
 				// these values are kept as they stand.
 				foreach (var keyValuePair in dropAnalyticsData.HasValue ? dropAnalyticsData.GetValueOrDefault().BuildParameters("buy_button") : new ValueTuple<string, string>[1] { new ValueTuple<string, string>("buy_button", "bottom") })
@@ -117,7 +117,7 @@ namespace Highrise.UI
 						topButton.WithLogParam(keyValuePair.Item1, keyValuePair.Item2);
 					}
 				}
-				Button topButton2 = _topButton;
+				VisualElement topButton2 = _topButton;
 				// The top button is tagged as the 1x option and the bottom as the 5x option, with
 				// a v2 suffix for the newer background style.
 				foreach (var keyValuePair2 in new ValueTuple<string, string>[3]
@@ -133,7 +133,7 @@ namespace Highrise.UI
 					}
 				}
 			}
-			Button bottomButton = _bottomButton;
+			VisualElement bottomButton = _bottomButton;
 			foreach (var keyValuePair3 in dropAnalyticsData.HasValue ? dropAnalyticsData.GetValueOrDefault().BuildParameters("buy_button") : new ValueTuple<string, string>[1] { new ValueTuple<string, string>("buy_button", "top") })
 			{
 				if (keyValuePair3 != default((string, string)))
@@ -141,7 +141,7 @@ namespace Highrise.UI
 					bottomButton.WithLogParam(keyValuePair3.Item1, keyValuePair3.Item2);
 				}
 			}
-			Button bottomButton2 = _bottomButton;
+			VisualElement bottomButton2 = _bottomButton;
 			foreach (var keyValuePair4 in new ValueTuple<string, string>[3]
 			{
 				new ValueTuple<string, string>("buy_button_source", useBackgroundV2Style ? "sale_5x_v2" : "sale_5x"),

@@ -5,10 +5,12 @@ using static Highrise.Analytics.Events.ShopTracking;
 using Highrise.Lib.StoreKit;
 using Highrise.Tracking;
 using UnityEngine.UIElements;
+using Highrise.Shop;
+using CurrencyType = fbs.item.CurrencyType;
 
 namespace Highrise.UI
 {
-    public class UICashShopSalePurchaseButton : UIView
+    public partial class UICashShopSalePurchaseButton : UIView
     {
         private const string UssCashShopSalePurchaseButtonInProgress = "cash-shop-sale-purchase-button-in-progress";
         private const string UssBackgroundV2Style = "background-v2-style";
@@ -45,12 +47,12 @@ namespace Highrise.UI
             base.OnDispose();
             // Registration happens in OnDisplayBegin, so the listener is removed here to stop
             // signals reaching a disposed view.
-            Signals.UnregisterListener<Shop.PurchaseInProgress>(OnSalePurchaseInProgress);
+            Peltabex.Signal.Unbind<Highrise.Shop.PurchaseInProgress>(OnSalePurchaseInProgress);
         }
 
         protected override void OnDisplayBegin()
         {
-            Signals.RegisterListener<Shop.PurchaseInProgress>(OnSalePurchaseInProgress);
+            Peltabex.Signal.Bind<Highrise.Shop.PurchaseInProgress>(OnSalePurchaseInProgress);
         }
 
         public void Bind(
@@ -65,10 +67,10 @@ namespace Highrise.UI
             _dropAnalyticsData = dropAnalyticsData;
             // Unavailable methods are dropped here; with none left, a press would have nothing to
             // buy with, and setup skips the in-progress handling.
-            _methods = methods.Where(it => Shop.IsAvailable(it)).ToArray();
+            _methods = methods.Where(it => it.IsAvailable).ToArray();
             _isUsingWebPurchase = isUsingWebPurchase;
 
-            _purchaseButton.Bind();
+            _purchaseButton.Bind(null);
             _currency.Bind(CurrencyType.Real);
 
             // A rebind cancels the previous setup so an older async run cannot write a stale
@@ -76,7 +78,7 @@ namespace Highrise.UI
             _setUpContext?.Cancel();
             // The in-progress flag is read now rather than inside the async setup, so the content
             // matches the moment this Bind ran.
-            var isPurchaseInProgress = Shop.IsPurchaseInProgress.HasValue;
+            var isPurchaseInProgress = ShopManager.Instance.PurchaseInProgress.HasValue;
             _setUpContext = new AsyncContext(a => SetUpButtonContentsAsync(isPurchaseInProgress));
         }
 
@@ -120,7 +122,7 @@ namespace Highrise.UI
             }
 
             // show multiple purchase options popup if there are more than 1 methods available
-            App.ShowModal<UIRealCurrencyMethodPopupModal>().Bind(_methods, method =>
+            UIController.Instance.ShowModal<UIRealCurrencyMethodPopupModal>().Bind(_methods, method =>
             {
                 InitiatePurchase(method);
             });
@@ -130,7 +132,7 @@ namespace Highrise.UI
         {
             _purchaseContext = new AsyncContext(async a =>
             {
-                var cost = Shop.GetSaleCost(method, _saleId);
+                var cost = ShopManager.Instance.GetSaleCost(method, _saleId);
                 await ValidatePurchaseAsync(method, cost);
             });
         }
@@ -147,13 +149,13 @@ namespace Highrise.UI
             // methods show only the formatted amount.
             var localizedPriceString = method switch
             {
-                Shop.PaymentMethod.AppleStore => $"{Highrise.Lib.StoreKit.StoreKit.GetLocalizedPrice(_saleId)} ({realAmountText})",
-                Shop.PaymentMethod.GoogleStore => $"{GoogleStoreKit.GetLocalizedPrice(_saleId)} ({realAmountText})",
+                Highrise.Shop.PaymentMethod.AppleStore => $"{Highrise.Lib.StoreKit.StoreKit.GetLocalizedPrice(_saleId)} ({realAmountText})",
+                Highrise.Shop.PaymentMethod.GoogleStore => $"{GoogleStoreKit.GetLocalizedPrice(_saleId)} ({realAmountText})",
                 _ => $"{realAmountText}",
             };
 
             // show confirmation popup if this is a purchase with external options (for ios it's own default)
-            if (Shop.ShouldConfirmPurchase(method))
+            if (ShopManager.Instance.ShouldConfirmPurchase(method))
             {
                 // Confirmation repeats the in-progress and funds checks itself after the player
                 // answers, because either may have changed while the popup was open.
@@ -162,7 +164,7 @@ namespace Highrise.UI
             }
 
             // validate already started purchase
-            if (Shop.IsPurchaseInProgress.HasValue)
+            if (ShopManager.Instance.PurchaseInProgress.HasValue)
             {
                 return;
             }
@@ -184,15 +186,15 @@ namespace Highrise.UI
 
         private async Task ShowCannotAfforPopupAsync(CurrencyCost cost)
         {
-            var modal = await App.ShowModalAsync<UISimpleModal>();
+            var modal = await UIController.Instance.ShowModalAsync<UISimpleModal>();
             var resRealCurrency = await CurrencyType.Real.Resource();
-            var titleString = Lib.Localization.GetText(LocalizedTable.Modal, "NoFundsTitle");
+            var titleString = Locale.GetText(LocalizedTable.Modal, "NoFundsTitle");
             var carrot = await Model.Real.Format(cost.Real);
             var assetTitlePair = new[]
             {
                 (carrot, resRealCurrency.Icon),
             };
-            var description = string.Format(Lib.Localization.GetText(LocalizedTable.Modal, "NoFundsDesc"), await Assets.FormatImageUssTagsAsync(assetTitlePair, 125f));
+            var description = string.Format(Locale.GetText(LocalizedTable.Modal, "NoFundsDesc"), await Locale.FormatImageUssTagsAsync(assetTitlePair, 125f));
 
             modal.HideHeader();
             modal.SetButtons(await modal.GetDefaultButtonsAsync(styleOverride: "disc-blue-background-image"));
@@ -207,22 +209,22 @@ namespace Highrise.UI
             // means yes, and every hide or second click counts as no.
             var tcs = new TaskCompletionSource<bool>();
 
-            var modal = await App.ShowModalAsync<UISimpleModal>();
+            var modal = await UIController.Instance.ShowModalAsync<UISimpleModal>();
             modal.PrepareForReuse();
             {
                 // The trigger stage for the method's confirmation name supplies cargo passed on to
                 // the modal.
-                var (_, passedCargo) = Highrise.Signals.PerformTriggerStage(method.ConfirmationTriggerName);
+                var (_, passedCargo) = Highrise.SignalBus.PerformTriggerStage(method.ConfirmationTriggerName);
                 var resRealCurrency = await CurrencyType.Real.Resource();
                 var formattedString = await Model.Real.Format(cost.Real);
-                var titleString = Lib.Localization.GetText(LocalizedTable.Modal, "PurchaseConfirmationTitle");
+                var titleString = Locale.GetText(LocalizedTable.Modal, "PurchaseConfirmationTitle");
                 var assetTitlePair = new[]
                 {
                     (formattedString, resRealCurrency.Icon),
                 };
                 // The description key is built from the trigger name, so each confirming method
                 // needs a matching "<trigger>Description" entry in the Modal table.
-                var description = string.Format(Lib.Localization.GetText(LocalizedTable.Modal, $"{method.ConfirmationTriggerName}Description"), await Assets.FormatImageUssTagsAsync(assetTitlePair, 125f));
+                var description = string.Format(Locale.GetText(LocalizedTable.Modal, $"{method.ConfirmationTriggerName}Description"), await Locale.FormatImageUssTagsAsync(assetTitlePair, 125f));
 
                 modal.HideHeader();
                 modal.SetButtons(await modal.GetDefaultButtonsAsync(
@@ -244,7 +246,7 @@ namespace Highrise.UI
             }
 
             // validate already started purchase
-            if (Shop.IsPurchaseInProgress.HasValue)
+            if (ShopManager.Instance.PurchaseInProgress.HasValue)
             {
                 return;
             }
@@ -271,7 +273,7 @@ namespace Highrise.UI
             // Stored before the call so in-progress signals can compare the running method with
             // this button's.
             _activePurchaseMethod = method;
-            return Shop.MakePurchaseAsync(method, _saleId, SaleType.Real, _isUsingWebPurchase, _dropAnalyticsData, description);
+            return ShopManager.Instance.MakePurchaseAsync(method, _saleId, SaleType.Real, _isUsingWebPurchase, _dropAnalyticsData, description);
         }
 
         private async Task SetUpButtonContentsAsync(bool purchaseInProgress)
@@ -286,11 +288,11 @@ namespace Highrise.UI
             var localizedTable = _useBackgroundV2Style
                 ? LocalizedTable.HighriseV2
                 : LocalizedTable.RealCurrency;
-            var buyText = Lib.Localization.GetText(localizedTable, "Real_Buy");
+            var buyText = Locale.GetText(localizedTable, "Real_Buy");
 
             // The label price uses PaymentMethod.None as a method-neutral cost; the cost actually
             // charged is looked up again per chosen method in InitiatePurchase.
-            var cost = Shop.GetSaleCost(Shop.PaymentMethod.None, _saleId);
+            var cost = ShopManager.Instance.GetSaleCost(Highrise.Shop.PaymentMethod.None, _saleId);
             var realAmountText = await Model.Real.Format(cost.Real);
             // While a purchase is in progress, SetPurchaseInProgress has already written the
             // loading text, and overwriting it with the price would hide the busy state.
@@ -340,12 +342,12 @@ namespace Highrise.UI
                 _priceLabel.AddToClassList(UssCashShopSalePurchaseButtonInProgress);
                 _purchaseButton.AddToClassList(UssCashShopSalePurchaseButtonInProgress);
 
-                var language = Model.I18n.Dynamic.CurrentLanguage;
-                var localizationKey = Shop.GetMethodLocalizationKey(_activePurchaseMethod,
+                var language = Highrise.App.Loc.CurrentLanguage;
+                var localizationKey = ShopManager.Instance.GetMethodLocalizationKey(_activePurchaseMethod,
                     isPurchaseActive, _useBackgroundV2Style);
                 // The active button uses the frame or V2 table per style; other buttons use the
                 // shop table with the key chosen for a non-active state.
-                var loadingText = Lib.Localization.GetText(
+                var loadingText = Locale.GetText(
                     isPurchaseActive
                         ? _useBackgroundV2Style
                             ? LocalizedTable.HighriseV2

@@ -169,6 +169,17 @@ namespace Highrise.UI
 
         public static void Hide(this VisualElement element) => element.SetDisplay(false);
 
+        /// <summary>Whether the element is displayed and visible.</summary>
+        public static bool IsVisible(this VisualElement element) =>
+            element.visible && element.style.display.value != DisplayStyle.None;
+
+        /// <summary>Shows the element again; the task ends once it is shown.</summary>
+        public static System.Threading.Tasks.Task ShowAsync(this VisualElement element)
+        {
+            element.SetDisplay(true);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
         /// <summary>
         /// Removes the element's children but those named.
         /// </summary>

@@ -31,6 +31,8 @@ namespace fbs.item
         // The second standard currency beside gold, as item keys name it.
         Bling = 14,
         USD = 15,
+        // Real money, as the cash shop's buttons name it.
+        Real = USD,
         // The coins a price of the shop is counted in when its currency is not known.
         Coins = 16,
         // The names an inbox tip counts its currencies by: bolts are the second standard currency

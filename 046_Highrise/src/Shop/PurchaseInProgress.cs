@@ -8,6 +8,9 @@ namespace Highrise.Shop {
 	/// </summary>
 	public struct PurchaseInProgress: ISignal {
 		public (PaymentMethod PaymentMethod, string PaymentMethodId)? Purchase;
+
+		/// <summary>A purchase is under way.</summary>
+		public bool IsPurchaseActive => Purchase.HasValue;
 	}
 
 }

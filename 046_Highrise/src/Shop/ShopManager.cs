@@ -506,6 +506,55 @@ namespace Highrise.Shop
             }
         }
         
+        /// <summary>
+        /// What the sale costs with the method: the method's own cost, its web price, else the
+        /// sale's cash price (US cents); PaymentMethod.None asks for the sale's cash price.
+        /// </summary>
+        public CurrencyCost GetSaleCost(PaymentMethod method, string saleId)
+        {
+            var sale = Sales?.FirstOrDefault(s => s.SaleId == saleId);
+            if (method != null && method != PaymentMethod.None)
+            {
+                if (method.Cost != null)
+                    return method.Cost;
+                if (method.WebUsdPrice > 0)
+                    return new CurrencyCost(CurrencyType.USD, method.WebUsdPrice);
+            }
+            return new CurrencyCost(CurrencyType.USD, sale?.CashCost ?? 0);
+        }
+
+        /// <summary>A purchase with the method asks first when the method names a confirmation (payment outside the app's store).</summary>
+        public bool ShouldConfirmPurchase(PaymentMethod method) => method?.ConfirmationTriggerName != null;
+
+        /// <summary>
+        /// Buys the sale with the method (MakePurchase); while it runs PurchaseInProgress holds the
+        /// method and the sale, and the PurchaseInProgress signal tells of its start and its end.
+        /// </summary>
+        public async Task MakePurchaseAsync(PaymentMethod method, string saleId, Highrise.Shop.SaleType saleType,
+            bool isUsingWebPurchase, DropAnalyticsData? dropAnalyticsData, string description = null)
+        {
+            PurchaseInProgress = (method, saleId);
+            Peltabex.Signal.Send(new PurchaseInProgress { Purchase = (method, saleId) });
+            try
+            {
+                await MakePurchase(isUsingWebPurchase ? PaymentMethod.Web : method, saleId, dropAnalyticsData, description);
+            }
+            finally
+            {
+                PurchaseInProgress = null;
+                Peltabex.Signal.Send(new PurchaseInProgress());
+            }
+        }
+
+        /// <summary>
+        /// The text key a cash shop button shows while a purchase runs: the buying button's
+        /// (per style) names the method's kind; the other buttons wait.
+        /// </summary>
+        public string GetMethodLocalizationKey(PaymentMethod method, bool isPurchaseActive, bool useBackgroundV2Style) =>
+            !isPurchaseActive ? "PurchaseInProgress"
+            : useBackgroundV2Style ? $"Purchasing_{method?.Tag}_V2"
+            : $"Purchasing_{method?.Tag}";
+
         private string GetRemoteRoot() => null;
 
         private async Task BuyRegularSale(string saleId, PaymentMethod method, DropAnalyticsData? dropAnalyticsData = null)

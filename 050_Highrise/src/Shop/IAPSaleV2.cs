@@ -139,6 +139,9 @@ namespace Highrise.Shop
         /// The payment methods available for purchases.
         /// </summary>
         public PaymentMethod[] PaymentMethods => _paymentMethods;
+
+        /// <summary>The methods the sale can be bought with (as the cash shop's footer names them).</summary>
+        public PaymentMethod[] PurchaseMethods => _paymentMethods;
         
         /// <summary>
         /// <p>

@@ -55,6 +55,18 @@ namespace Highrise.UI
             return view.GetFirstAncestorOfType<UIPopup>();
         }
 
+        /// <summary>Opens a new TView in a popup on the game screen and returns it.</summary>
+        public TView ShowModal<TView>() where TView : UIView, new()
+        {
+            var view = new TView();
+            ShowModal(view);
+            return view;
+        }
+
+        /// <summary>As ShowModal: the task ends with the opened TView.</summary>
+        public System.Threading.Tasks.Task<TView> ShowModalAsync<TView>() where TView : UIView, new() =>
+            System.Threading.Tasks.Task.FromResult(ShowModal<TView>());
+
         /// <summary>Moves the view on top (a modal over the scene) by offset, in points.</summary>
         public void OffsetModals(UnityEngine.Vector2 offset)
         {

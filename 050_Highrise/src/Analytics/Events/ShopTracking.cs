@@ -332,6 +332,18 @@ public partial interface ShopTracking
         /// <summary>No attribution: a drop's data with none of its fields.</summary>
         public static DropAnalyticsData Default() => default;
 
+        /// <summary>
+        /// The drop's parameters for a button's analytics: the button's place (source) named as a
+        /// drop's, then the drop's fields as text.
+        /// </summary>
+        public (string, string)[] BuildParameters(string source)
+        {
+            var parameters = new System.Collections.Generic.List<(string, string)> { (source, "drop") };
+            foreach (var (name, value) in ProvideParameters())
+                parameters.Add((name, value.ToString()));
+            return parameters.ToArray();
+        }
+
         /// <summary>The drop's parameters for an analytics event: the fields it has, by name.</summary>
         public (string, object)[] ProvideParameters()
         {
