@@ -7,6 +7,9 @@ namespace Highrise.UI
     /// </summary>
     public static class Main
     {
+        /// <summary>The main screen's features and their modes.</summary>
+        public static MainFeatures instance { get; } = new MainFeatures();
+
         /// <summary>Takes the cover (named "cover") off the application's root.</summary>
         public static void DismissCover() => UIApplication.Root?.Q("cover")?.RemoveFromHierarchy();
     }

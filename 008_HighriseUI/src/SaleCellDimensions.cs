@@ -11,6 +11,24 @@ namespace Highrise.UI
 
 		public float Scale;
 
+		/// <summary>The artwork's insets in the cell, in percent of its size.</summary>
+		public float Top;
+
+		public float Bottom;
+
+		public float Left;
+
+		public float Right;
+
+		/// <summary>The padding of the sale's content over a background image, in percent.</summary>
+		public float PaddingTop;
+
+		public float PaddingBottom;
+
+		public float PaddingLeft;
+
+		public float PaddingRight;
+
 		public SaleCellDimensions(float width, float height, float scale)
 		{
 			Width = width;

@@ -10,7 +10,7 @@ using CaltaNia.Tweening;
 
 namespace Highrise.UI
 {
-    public class UICashShopSingleSale : UIView
+    public partial class UICashShopSingleSale : UIView
     {
         public class UxmlFactory : UxmlViewFactory<UICashShopSingleSale, VisualElement.UxmlTraits> { }
 
@@ -41,7 +41,7 @@ namespace Highrise.UI
         private SaleCellDimensions _dimensions;
 
         public static UICashShopSaleCell Instantiate() =>
-           Assets.Instantiate<UICashShopSaleCell>();
+           UIView.Instantiate<UICashShopSaleCell>();
 
         public static UICashShopSingleSale Instantiate(
             IAPSaleV2 sale,
@@ -50,14 +50,14 @@ namespace Highrise.UI
             DropAnalyticsData? dropAnalyticsData = null
         )
         {
-            var ui = Assets.Instantiate<UICashShopSingleSale>();
+            var ui = UIView.Instantiate<UICashShopSingleSale>();
             ui.SetUp(sale, source, dimensions, dropAnalyticsData);
             return ui;
         }
 
         public static UICashShopSingleSale Instantiate(GoldPackItem goldPack, SaleCellDimensions dimensions)
         {
-            var ui = Assets.Instantiate<UICashShopSingleSale>();
+            var ui = UIView.Instantiate<UICashShopSingleSale>();
             ui.SetUp(goldPack, dimensions);
             return ui;
         }
@@ -117,7 +117,7 @@ namespace Highrise.UI
             PresentSale();
             // When the view is already displayed, OnDisplayBegin will not fire again, so the
             // reward widths are recomputed here.
-            if (State == State.DisplayBegun)
+            if (IsDisplayed)
                 OnDisplayBegin();
         }
 
@@ -127,7 +127,7 @@ namespace Highrise.UI
             _goldPackItem = goldPack;
             UpdateDimensions(dimensions);
             PresentGoldPack();
-            if (State == State.DisplayBegun)
+            if (IsDisplayed)
                 OnDisplayBegin();
         }
 
@@ -430,7 +430,7 @@ namespace Highrise.UI
             // Sale id is cut to 50 characters before being sent to the tracker.
             var saleId = _sale.ContentId.Truncate(50);
             await ShopTracker.LogIapSaleImpression(
-                AsyncContext.Background,
+                AsyncContext.Default,
                 screen: UIScreens.CashShop.Modal.SalesBanner,
                 source: _source,
                 saleId: saleId,

@@ -169,6 +169,24 @@ namespace Highrise.UI
 
         public static void Hide(this VisualElement element) => element.SetDisplay(false);
 
+        /// <summary>Wears or drops the style variant (a class of that name).</summary>
+        public static void SetStyleVariant(this VisualElement element, string variant, bool enabled) =>
+            element.EnableInClassList(variant, enabled);
+
+        /// <summary>Tints the element's background image.</summary>
+        public static void SetBackgroundImageTintColor(this VisualElement element, UnityEngine.Color color) =>
+            element.style.unityBackgroundImageTintColor = color;
+
+        /// <summary>
+        /// Marks a countdown by the time it has left: urgent under an hour, soon under a day, else
+        /// neither.
+        /// </summary>
+        public static void AddEffectClassFor(this VisualElement element, float secondsLeft)
+        {
+            element.EnableInClassList("time-left--urgent", secondsLeft < 3600f);
+            element.EnableInClassList("time-left--soon", secondsLeft >= 3600f && secondsLeft < 86400f);
+        }
+
         /// <summary>Whether the element is displayed and visible.</summary>
         public static bool IsVisible(this VisualElement element) =>
             element.visible && element.style.display.value != DisplayStyle.None;

@@ -456,7 +456,7 @@ namespace Highrise.UI
                 }
 
                 var item = _item;
-                if (item == null || !item.IsTradeable || !item.IsRecyclable)
+                if (item == null || !item.IsTradable || !item.IsRecyclable())
                 {
                     return null;
                 }
@@ -803,9 +803,9 @@ namespace Highrise.UI
             // The button just navigates to the configured room and does not go through the feature
             // flag.
             return new UIActionSheet.Button(
-                _fromOtherPlaceConfig.Value.textLabel,
-                _fromOtherPlaceConfig.Value.icon,
-                context => NavigationModel.Main.LoadRoom(_fromOtherPlaceConfig.Value.instanceId));
+                _fromOtherPlaceConfig.Value.Title,
+                _fromOtherPlaceConfig.Value.IconClass,
+                context => _fromOtherPlaceConfig.Value.OpenDeepLink());
         }
 
         private UIActionSheet.Button? RenamePetButton()

@@ -29,6 +29,10 @@ namespace Highrise
         UnpackPartial,
         UnlockTutorial,
         AddOnTutorial,
-        UnlockCompleted
+        UnlockCompleted,
+        // An item the user owns, a pet, and a pet the user owns (the item options menu's modes).
+        OwnedItem,
+        Pet,
+        OwnedPet
     }
 }

@@ -28,6 +28,21 @@ namespace Highrise
         {
         }
 
+        /// <summary>Logs that a sale's banner was shown on the screen (iap_sale_impression).</summary>
+        public static Task LogIapSaleImpression(AsyncContext context, string screen, IapSaleSource? source, string saleId,
+            bool isFirstDeposit, bool isFlashSale)
+        {
+            Analytics.AnalyticsManager.Track("iap_sale_impression", new
+            {
+                screen,
+                source = (source ?? IapSaleSource.Other).ToString(),
+                sale_id = saleId,
+                is_first_deposit = isFirstDeposit,
+                is_flash_sale = isFlashSale
+            });
+            return Task.CompletedTask;
+        }
+
         Task IModule.LoadAsync(AsyncContext context)
         {
             return null;

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using UnityEngine.Purchasing;
 using Highrise.Core.Shops;
@@ -47,6 +48,19 @@ namespace Highrise.Shop
         public readonly (PaymentMethod PaymentMethod, string Price)[] PriceDetails => this.product == null
             ? Array.Empty<(PaymentMethod, string)>()
             : new[] { (PaymentMethod.PlatformStore, this.product.metadata.localizedPriceString) };
+
+        /// <summary>The pack's background art; null for none.</summary>
+        public readonly string BackgroundImageUrl => this.iapItem.BgImageUrl;
+
+        /// <summary>The gold the pack sells.</summary>
+        public readonly int GetSpendableGoldAmount() => this.iapItem.Reward?.Cost != null ? this.iapItem.Reward.Amount : 0;
+
+        /// <summary>The gold the pack gives on top (its bonus rewards' gold).</summary>
+        public readonly int GetFreeGoldAmount() =>
+            (this.iapItem.BonusRewards ?? Array.Empty<GameItem>()).Where(r => r.Type == fbs.item.GameItemType.Gold).Sum(r => r.Amount);
+
+        /// <summary>The pack's gold as an item of that amount.</summary>
+        public readonly GameItem GetItemAsset(int amount) => GameItem.FromType(fbs.item.GameItemType.Gold, "gold").WithAmount(amount);
 
         /// <summary>
         /// Neither argument is checked, so either may be null.

@@ -68,7 +68,7 @@ namespace Highrise.UI
           var button = category.Buttons[i];
           var action = button.Action;
           if (action != null)
-            button.Action = () => { sheet.Close(); action(); };
+            button.Action = button.closeOnClick ? () => { sheet.Close(); action(); } : action;
           category.Buttons[i] = button;
         }
       sheet = Instantiate(configuration);

@@ -18,6 +18,8 @@ namespace UnityEngine.UIElements
 		StyleLength marginRight { get; set; }
 		StyleLength marginBottom { get; set; }
 		StyleLength paddingLeft { get; set; }
+		/// <summary>The space between the columns of a wrapping row.</summary>
+		StyleLength columnGap { get; set; }
 		StyleLength paddingTop { get; set; }
 		StyleLength paddingRight { get; set; }
 		StyleLength paddingBottom { get; set; }
@@ -173,6 +175,7 @@ namespace UnityEngine.UIElements
 		public StyleLength marginRight { get => Get(nameof(marginRight), new StyleLength(StyleKeyword.Null)); set => Set(nameof(marginRight), value); }
 		public StyleLength marginBottom { get => Get(nameof(marginBottom), new StyleLength(StyleKeyword.Null)); set => Set(nameof(marginBottom), value); }
 		public StyleLength paddingLeft { get => Get(nameof(paddingLeft), new StyleLength(StyleKeyword.Null)); set => Set(nameof(paddingLeft), value); }
+		public StyleLength columnGap { get => Get(nameof(columnGap), new StyleLength(StyleKeyword.Null)); set => Set(nameof(columnGap), value); }
 		public StyleLength paddingTop { get => Get(nameof(paddingTop), new StyleLength(StyleKeyword.Null)); set => Set(nameof(paddingTop), value); }
 		public StyleLength paddingRight { get => Get(nameof(paddingRight), new StyleLength(StyleKeyword.Null)); set => Set(nameof(paddingRight), value); }
 		public StyleLength paddingBottom { get => Get(nameof(paddingBottom), new StyleLength(StyleKeyword.Null)); set => Set(nameof(paddingBottom), value); }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>Whether a feature shows.</summary>
+    public enum HighriseFeatureMode
+    {
+        Hidden,
+        Visible
+    }
+}
