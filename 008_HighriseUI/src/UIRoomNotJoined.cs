@@ -39,11 +39,7 @@ namespace Highrise.UI {
 		/// </summary>
 		private ReconnectInfo? _reconnectInfo;
 
-		/// <summary>
-		/// A NotJoinedWidgetsProvider (an IWidgetsProvider, which is disposed when no longer needed),
-		/// held as that while UIWidgetsProvider.cs is left out of the build.
-		/// </summary>
-		private System.IDisposable _widgetsProvider;
+		private NotJoinedWidgetsProvider _widgetsProvider;
 
 		/// <summary>
 		/// Holds the async context of the current rejoin attempt.

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
+using fbs.container;
 using fbs.networking.socket.user;
+using Highrise.UI;
 
 namespace Highrise {
     /// <summary>
@@ -20,9 +24,29 @@ namespace Highrise {
             private set  { btq = value; }
         }
 
-        public WidgetsConfiguration(GetVWWidgetsResponse response) { }
+        /// <summary>
+        /// Every widget of the configuration.
+        /// </summary>
+        public IEnumerable<IWidget> AllWidgets => Widgets ?? System.Array.Empty<IWidget>();
+
+        public WidgetsConfiguration(GetVWWidgetsResponse response) { Read(response.Configuration); }
 
         public WidgetsConfiguration(VWWidgetsUpdatedEvent evt) {
+            Read(evt.Configuration);
+        }
+
+        /// <summary>
+        /// Loads each widget by its container type and model shortcode; one without a shortcode is
+        /// skipped.
+        /// </summary>
+        private void Read(fbs.networking.socket.user.WidgetsConfiguration? configuration) {
+            var c = configuration.GetValueOrDefault();
+            Widgets = Enumerable.Range(0, configuration.HasValue ? c.WidgetsLength : 0)
+                .Select(i => c.Widgets(i).GetValueOrDefault())
+                .Where(w => w.ModelShortcode != null)
+                .SelectMany(w => WidgetsProvider.Load(new WidgetKey((ContainerType)w.ContainerType, w.ModelShortcode), true, null))
+                .ToArray();
+            ShowSeasonPhone = configuration.HasValue && c.ShowSeasonPhone;
         }
     }
 }
