@@ -26,4 +26,9 @@ public struct InviteFriendContact
 	/// The contact has no account yet: the invite is a link to install the app.
 	/// </summary>
 	public bool isInviteToInstall;
+
+	/// <summary>
+	/// The search text that found the contact; null when it was not found by a search.
+	/// </summary>
+	public string SearchQuery;
 }

@@ -18,7 +18,8 @@ namespace Highrise.UI
         public enum UIFindFriendsMode
         {
             Default = 0,
-            Registration = 1
+            Registration = 1,
+            Invite = 2
         }
 
         private const int RegistrationBottomPadding = 80;
@@ -70,10 +71,10 @@ namespace Highrise.UI
             
             // Suggestions are requested with the type set during BindContent, which runs before
             // Bind.
-            FindFriends.UpdateSuggestions(_type, AsyncContext).FireAndForget();
-            _cells.BindItems(AsyncContext);
+            UpdateSuggestions(_type, Lifetime).Forget();
+            _cells.BindItems(Lifetime);
 
-            Bind(@event: Users.OnUserPrivacySettingChanged, handler: OnUserPrivacyUpdated);
+            AddSignal<UserPrivacyUpdated>(OnUserPrivacyUpdated);
         }
 
         private void BindContent(UIFindFriendsMode mode, bool skipContactsSync)
@@ -84,7 +85,7 @@ namespace Highrise.UI
 
             // The permission check is async, so the flag and the automatic sync prompt settle
             // after the view is already shown.
-            IsContactsPermissionGranted().BindAsync(granted =>
+            IsContactsPermissionGranted().Then(granted =>
             {
                 // "Sync enabled" means contacts are not yet usable, so the sync action is offered;
                 // it is false once access is granted.
@@ -115,20 +116,20 @@ namespace Highrise.UI
 
             // The debouncer is keyed on this view, so rapid typing replaces the pending request
             // and only the latest query is fetched.
-            _debouncer.AddOrUpdate(this,
-                async () => { await FindFriends.UpdateSuggestions(_type, AsyncContext, _query); });
+            _debouncer.CallDebounced(
+                async () => { await UpdateSuggestions(_type, Lifetime, _query); });
         }
         
         private void OnUserPrivacyUpdated(UserPrivacyUpdated signal)
         {
             // A privacy change can make contacts private or public again, so the sync flag is
             // recomputed.
-            IsContactsPermissionGranted().BindAsync(granted => { _isContactSyncEnabled = !granted; });
+            IsContactsPermissionGranted().Then(granted => { _isContactSyncEnabled = !granted; });
         }
         
         private static async Task<bool> IsContactsPermissionGranted()
         {
-            var privateContacts = (await Users.GetPrivacySettingAsync(Setting.PrivateContacts)).IsEnabled;
+            var privateContacts = !(await UserPrivacyManager.Instance.GetPrivacySettings(AsyncContext.Default)).ContactSyncEnabled;
             var isContactPermissionGranted = await OS.IsContactsPermissionGrantedAsync();
 
             // Contacts count as usable only when the OS grants access and the user has not made
@@ -151,7 +152,7 @@ namespace Highrise.UI
             {
                 case UIFindFriendsMode.Registration:
                     _backImage.image =
-                        SystemTheme.GetBackButtonImage(@for: UI.UsingTheme);
+                        SystemTheme.GetBackButtonImage(@for: UIStyle.Current);
 
                     _title.text = "Find Friends";
                     _title.visible = !string.IsNullOrEmpty(_title.text);
@@ -262,7 +263,7 @@ namespace Highrise.UI
                     _next.clicked -= OnNextPress;
                     _done.visible = false;
 
-                    var backIcon = SystemTheme.GetBackButtonImage(@for: UI.UsingTheme);
+                    var backIcon = SystemTheme.GetBackButtonImage(@for: UIStyle.Current);
                     SetSafeContentMargins(new SafeAreaMargins(_container, left: 0, right: 0));
                     SetNavigation(text: "Find Contacts", backIcon: backIcon, onBackPressed: e => HideUI());
                     break;
@@ -274,7 +275,7 @@ namespace Highrise.UI
             var phoneNumbers = await OS.GetNonFriendContactsPhoneNumbers();
 
             // A null result means the info dialog was dismissed, so nothing is sent.
-            var contact = await window.CreateAsync<UIFindFriendsInfo>();
+            var contact = await UIFindFriendsInfo.CreateAsync(phoneNumbers);
 
             if (contact == null)
                 return;
@@ -290,9 +291,9 @@ namespace Highrise.UI
             {
                 // Loading is hidden before the error check so the modal never shows over the
                 // spinner.
-                UI.ShowLoading();
-                var getInvite = await Users.GenerateUserInviteAsync(onlyCreate: true, context: "find_friends");
-                UI.HideLoading();
+                UIManager.PushView(UIView.LoadingScreen);
+                var getInvite = await ReferralsManager.Instance.GenerateUserInviteAsync(onlyCreate: true, context: "find_friends");
+                UIManager.HideLoadingView();
                 if (getInvite!.IsE)
                 {
                     UIModal.Show(title: "Invite Error",
@@ -311,7 +312,7 @@ namespace Highrise.UI
                         {
                             // This runs only once the invite is seen. The contact is removed
                             // locally and the suggestions are refreshed.
-                            Users.MarkInviteSeen(getInvite.Value.Invite);
+                            ReferralsManager.Instance.MarkInviteSeen(getInvite.Value.Invite);
                             OS.RemoveFromContactList(contact.uid);
                             if (_mode == UIFindFriendsMode.Registration)
                             {
@@ -331,7 +332,7 @@ namespace Highrise.UI
 
                             // The refreshed list and the updated buttons both follow whatever
                             // _type holds after the fallback above.
-                            FindFriends.UpdateSuggestions(_type, AsyncContext);
+                            UpdateSuggestions(_type, Lifetime);
                             UpdateUI();
                         }
                     });
@@ -366,10 +367,10 @@ namespace Highrise.UI
             {
                 // After a sync the list is rebound on the module-wide context rather than the
                 // view's own.
-                _cells.BindItems(HighriseModule.asyncContext).FireAndForget();
+                _cells.BindItems(HighriseModule.asyncContext).Forget();
                 // Permission is rechecked after the sync, because the user may have denied access
                 // in the OS prompt.
-                IsContactsPermissionGranted().BindAsync(granted =>
+                IsContactsPermissionGranted().Then(granted =>
                 {
                     _isContactSyncEnabled = !granted;
                     UpdateSuggestionType();
@@ -423,7 +424,7 @@ namespace Highrise.UI
             {
                 UIFindFriends.UIFindFriendsMode uiFindFriendsMode = UIFindFriends.UIFindFriendsMode.Registration;
                 UIFindFriends instantiateLandingPage =
-                    UI.ShowCoverOverlay<UIFindFriends>(uiFindFriendsMode: uiFindFriendsMode);
+                    UIFindFriends.ShowCoverOverlay(uiFindFriendsMode: uiFindFriendsMode);
                 instantiateLandingPage.displayStyle = DisplayStyle.Flex;
             }
             else
@@ -446,11 +447,11 @@ namespace Highrise.UI
                                     // settings are refreshed before the screen opens.
                                     PrivacySettings.SetSync(true);
                                     Login.AddLog(LoginLogsHelper.AddContactsEventLog());
-                                    Users.RefreshPrivacySettingsAsync();
+                                    UserPrivacyManager.Instance.GetPrivacySettings(AsyncContext.Default);
                                     UIFindFriends.UIFindFriendsMode uiFindFriendsMode =
                                         UIFindFriends.UIFindFriendsMode.Registration;
                                     UIFindFriends instantiateLandingPage =
-                                        UI.ShowCoverOverlay<UIFindFriends>(uiFindFriendsMode: uiFindFriendsMode);
+                                        UIFindFriends.ShowCoverOverlay(uiFindFriendsMode: uiFindFriendsMode);
                                     instantiateLandingPage.displayStyle = DisplayStyle.Flex;
                                 }
                                 else

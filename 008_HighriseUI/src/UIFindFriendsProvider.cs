@@ -43,7 +43,7 @@ namespace Highrise.UI
         public async override Task<PrefetchResult<IFindFriendsEntry>?> FetchPageAsync(int pageIndex, IFindFriendsEntry lastKnownItem)
         {
             var entries = new List<IFindFriendsEntry>();
-            var nativePluginManager = ObjectRegistry.Get<INativePluginManager>();
+            var nativePluginManager = Module.Get<INativePluginManager>();
             switch (_mode)
             {
                 case UIFindFriends.UIFindFriendsMode.Invite:
@@ -51,13 +51,13 @@ namespace Highrise.UI
                         // Must be read before _page is overwritten below, since it decides whether
                         // contacts and the sync/contacts prompt are added.
                         var firstPage = string.IsNullOrEmpty(_page);
-                        var (suggestions, continuation) = await ObjectRegistry.Get<SuggestionService>().GetCurrentSuggestionsAsync(_type, _page);
+                        var (suggestions, continuation) = await SuggestionService.Instance.GetCurrentSuggestionsAsync(_type, _page);
                         // Contacts are only merged on the first page of the unfiltered suggestion
                         // type, with sync enabled and a non-empty query, so later pages never
                         // repeat them.
                         if (firstPage && _type == FriendSuggestionType.None && _isContactSyncEnabled && !string.IsNullOrEmpty(_query))
                         {
-                            var contacts = await nativePluginManager.GetContactsAsync();
+                            var contacts = await nativePluginManager.LoadContacts();
                             entries.AddRange(ContactEntries(contacts));
                         }
 
@@ -80,8 +80,8 @@ namespace Highrise.UI
                         _page = continuation;
                         return new PrefetchResult<IFindFriendsEntry>()
                         {
-                            Data = entries,
-                            ContinuationToken = continuation
+                            Items = entries,
+                            NextCursor = continuation, HasMore = continuation != null
                         };
                     }
 
@@ -89,16 +89,16 @@ namespace Highrise.UI
                     {
                         // Search has no paging: the continuation is always null, so only one page
                         // of results is shown.
-                        var searchResult = await ObjectRegistry.Get<UserService>().SearchAsync(_query);
-                        var users = searchResult.Results;
+                        var searchResult = await UserService.Instance.SearchAsync(_query);
+                        var users = searchResult.SearchResult;
                         if (users != null)
                         {
                             entries.AddRange(SearchResultEntries(users));
                         }
                         return new PrefetchResult<IFindFriendsEntry>()
                         {
-                            Data = entries,
-                            ContinuationToken = null
+                            Items = entries,
+                            NextCursor = null
                         };
                     }
             }
@@ -140,13 +140,13 @@ namespace Highrise.UI
                 yield return new UIFindFriendsSuggestionData()
                 {
                     User = suggestion.User,
-                    UserId = suggestion.UserId,
+                    UserId = suggestion.Id,
                     FollowsMetadata = suggestion.Type switch
                     {
                         FriendSuggestionType.Discover => new FollowsMetadata()
                         {
                             IsDatastoreFollows = true,
-                            NameFollows = suggestion.FollowerCount + " Followers"
+                            NameFollows = suggestion.FollowedByCount + " Followers"
                         },
                         FriendSuggestionType.Friends => new FollowsMetadata()
                         {
@@ -155,7 +155,7 @@ namespace Highrise.UI
                         FriendSuggestionType.PopularCreators => new FollowsMetadata()
                         {
                             IsDatastoreFollows = true,
-                            NameFollows = suggestion.FollowerCount + " Followers"
+                            NameFollows = suggestion.FollowedByCount + " Followers"
                         },
                         FriendSuggestionType.WeeklyFollowerGains => new FollowsMetadata()
                         {
@@ -193,9 +193,9 @@ namespace Highrise.UI
                 if (string.IsNullOrEmpty(query)) yield break;
                 yield return new InviteFriendContact
                 {
-                    Id = default,
-                    FullName = query,
-                    Phones = new[] { query },
+                    Identifier = default,
+                    Name = query,
+                    PhoneNumber = query,
                     SearchQuery = query
                 };
                 yield break;
@@ -207,13 +207,13 @@ namespace Highrise.UI
                 // three phones yields three entries.
                 foreach (var contact in contacts)
                 {
-                    foreach (var phone in contact.Phones)
+                    foreach (var phone in contact.PhoneNumbers)
                     {
                         yield return new InviteFriendContact
                         {
-                            Id = contact.Id,
-                            FullName = contact.FullName,
-                            Phones = new[] { phone },
+                            Identifier = contact.Identifier,
+                            Name = contact.Name,
+                            PhoneNumber = phone,
                         };
                     }
                 }
@@ -226,9 +226,9 @@ namespace Highrise.UI
 
             foreach (var contact in contacts)
             {
-                var name = contact.FullName.ToLower();
+                var name = contact.Name.ToLower();
                 var nameMatch = name.Contains(query2);
-                foreach (var phone in contact.Phones)
+                foreach (var phone in contact.PhoneNumbers)
                 {
                     // Phones shorter than 4 characters never match on number alone. The break
                     // keeps at most one entry per contact, using the first phone that qualifies;
@@ -237,9 +237,9 @@ namespace Highrise.UI
                     {
                         yield return new InviteFriendContact
                         {
-                            Id = contact.Id,
-                            FullName = contact.FullName,
-                            Phones = new[] { phone },
+                            Identifier = contact.Identifier,
+                            Name = contact.Name,
+                            PhoneNumber = phone,
                             SearchQuery = query
                         };
                         break;
@@ -260,7 +260,7 @@ namespace Highrise.UI
                 return new UIFindFriendsSuggestionData()
                 {
                     User = user.User,
-                    UserId = user.Id,
+                    UserId = user.User.Id,
                     FollowsMetadata = new FollowsMetadata()
                     {
                         IsDatastoreFollows = true
@@ -271,16 +271,16 @@ namespace Highrise.UI
 
         protected override UIView AsyncCellForIndex(int index)
         {
-            var data = Array[index];
+            var data = Items[index];
             // Each data type maps to its own pooled view template; an unknown type throws rather
             // than returning a mismatched cell.
-            var cell = data.Type switch
+            var cell = (UIFindFriendsData.UIDataType)data.Type switch
             {
-                UIFindFriendsData.UIDataType.Skeleton => UIFogBucketViewObject.Dequeue("UIUserCell/SkeletonCell", index),
-                UIFindFriendsData.UIDataType.Button => UIFogBucketViewObject.Dequeue<UIFindFriendsButton>("UIFindFriendsButton", index),
-                UIFindFriendsData.UIDataType.Suggestion => UIFogBucketViewObject.Dequeue<UIFindFriendsSuggestion>("UIFindFriendsSuggestion", index),
-                UIFindFriendsData.UIDataType.HeaderSuggestion => UIFogBucketViewObject.Dequeue<UIFindFriendsSuggestionHeader>("UIFindFriendsSuggestionHeader", index),
-                UIFindFriendsData.UIDataType.Contact => UIFogBucketViewObject.Dequeue<UIFindFriendsContact>("UIFindFriendsContact", index),
+                UIFindFriendsData.UIDataType.Skeleton => (UIView)DequeueCell<UIFriendSuggestionSkeletonCell>(),
+                UIFindFriendsData.UIDataType.Button => DequeueCell<UIFindFriendsButton>(),
+                UIFindFriendsData.UIDataType.Suggestion => DequeueCell<UIFindFriendsSuggestion>(),
+                UIFindFriendsData.UIDataType.HeaderSuggestion => DequeueCell<UIFindFriendsSuggestionHeader>(),
+                UIFindFriendsData.UIDataType.Contact => DequeueCell<UIFindFriendsContact>(),
                 _ => throw new ArgumentOutOfRangeException()
             };
 
@@ -292,14 +292,14 @@ namespace Highrise.UI
 
         public override int TypeForCellAtIndex(int index)
         {
-            var array = Array;
+            var array = Items;
             var data = array[index];
             // Loading-indicator data always reports the Loading state, whatever its Type says.
             if (data is not UIFindFriendsLoadingIndicatorData)
             {
                 // These numbers must stay distinct per cell template so recycled cells are only
                 // reused for the same type.
-                return data.Type switch
+                return (UIFindFriendsData.UIDataType)data.Type switch
                 {
                     UIFindFriendsData.UIDataType.Skeleton => (int)SkeletonState.Skeleton,
                     UIFindFriendsData.UIDataType.Contact => 1,
@@ -315,7 +315,7 @@ namespace Highrise.UI
 
         public override void Bind(UIView cell, int index)
         {
-            var array = Array;
+            var array = Items;
             var data = array[index];
             switch (data)
             {
@@ -361,17 +361,17 @@ namespace Highrise.UI
 
         private void OnSuggestionRemoved(User user)
         {
-            var array = Array.ToList();
+            var array = Items.ToList();
             // Matches on User.Id, so a user appearing twice loses only the first entry per call.
             var findIndex = array.FindIndex(p => p is UIFindFriendsSuggestionData suggestion && suggestion.User.Id == user.Id);
             // Nothing happens if the user is no longer in the list, such as after a second tap.
             if (findIndex < 0)
                 return;
-            Array.Remove(findIndex);
-            Array.ReloadData();
+            Items.RemoveAt(findIndex);
+            ReloadData();
         }
 
-        protected override UIView SkeletonCell => UIFogBucketViewObject.Dequeue("UIUserCell/SkeletonCell", 0);
+        protected override UIView SkeletonCell => DequeueCell<UIFriendSuggestionSkeletonCell>();
         /// <summary>
         /// Ten skeleton rows are shown while the first page loads.
         /// </summary>

@@ -30,6 +30,9 @@ namespace Highrise.UI
 
         public Profile MyProfile { get; } = new Profile();
 
+        /// <summary>The users whose names match the query: the first page of the server's search.</summary>
+        public Task<UserSearchResult> SearchAsync(string query) => UserManager.Instance.SearchUsersAsync(AsyncContext.Default, query);
+
         public string LastRoomId => PlayerPrefs.GetString(LastRoomIdKey, null);
 
         /// <summary>

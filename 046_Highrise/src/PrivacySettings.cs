@@ -11,6 +11,25 @@ namespace Highrise
 
 		public bool FriendsCanFindMe { get; private set; }
 
+		/// <summary>
+		/// Switches the contact sync on or off on the server; the next fetch of the settings reads
+		/// the new value.
+		/// </summary>
+		public static async void SetSync(bool enabled)
+		{
+			var fbb = new Google.FlatBuffers.FlatBufferBuilder(32);
+			var fields = fbs.networking.socket.user.UpdatePrivacySettingsRequest.CreateUpdatedFieldsVector(fbb, new[] { fbs.networking.socket.user.PrivacySettingsField.ContactSyncEnabled });
+			fbb.Finish(fbs.networking.socket.user.UpdatePrivacySettingsRequest.CreateUpdatePrivacySettingsRequest(fbb, fields, enabled).Value);
+			try
+			{
+				await AsyncContext.Default.Request<fbs.networking.socket.user.UpdatePrivacySettingsResponse>(fbb);
+			}
+			catch (System.Exception e)
+			{
+				UnityEngine.Debug.LogException(e);
+			}
+		}
+
 		public PrivacySettings(fbs.user.PrivacySettings fbs)
 		{
 			ContactSyncEnabled = fbs.ContactSync?.Enabled ?? false;

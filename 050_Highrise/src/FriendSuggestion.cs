@@ -28,6 +28,10 @@ namespace Highrise {
 
 		/// <summary>The suggested user's id.</summary>
 		public string Id => User?.Id ?? userStatus?.User?.Id;
+		/// <summary>The kind of suggestion: the kind of the request that brought it.</summary>
+		public fbs.networking.socket.user.FriendSuggestionType Type { get; internal set; }
+		/// <summary>How many followers the suggested user gained this week.</summary>
+		public uint WeeklyFollowerGainCount { get; }
 
 		/// <summary>A contact who joined, with the number of friends in common.</summary>
 		public FriendSuggestion(User user, uint friendsInCommon) {

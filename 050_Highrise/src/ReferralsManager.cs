@@ -163,6 +163,32 @@ namespace Highrise
             return response.Link;
         }
 
+        /// <summary>
+        /// Makes a new invite with its own link (an invite link without gifts); the caller sends
+        /// it. A failed request answers with its error instead.
+        /// </summary>
+        public async Task<UserInviteResult> GenerateUserInviteAsync(bool onlyCreate, string context)
+        {
+            try
+            {
+                var link = await GetInviteLinkAsync(null);
+                return new UserInviteResult
+                {
+                    Value = new UserInviteLink { Link = link, Invite = new UserInvite { Link = link, Context = context } }
+                };
+            }
+            catch (Exception e)
+            {
+                return new UserInviteResult { IsE = true, ErrorMessage = e.Message };
+            }
+        }
+
+        /// <summary>Marks the invite as shown to its contact.</summary>
+        public void MarkInviteSeen(UserInvite invite)
+        {
+            invite.Seen = true;
+        }
+
         public async Task<GetUserInvitesResponse> GetUserInvitesAsync()
         {
             var fbb = new FlatBufferBuilder(32);

@@ -79,6 +79,31 @@ namespace Highrise.UI
 		public static UIModal Instantiate() => new UIModal();
 
 		/// <summary>
+		/// Tells the player something: a dialog of the title and description with one button,
+		/// which closes it.
+		/// </summary>
+		public static void Show(string title, string description, string option1Text)
+		{
+			UIGenericMenu.Open(new[]
+			{
+				new UIGenericMenu.Button { Type = UIGenericMenu.ButtonType.Primary, Text = option1Text, Callback = () => { } },
+			}, title, content: new Label(description));
+		}
+
+		/// <summary>
+		/// Asks the player to confirm the message: a button for each option, each closing the
+		/// dialog and running its action.
+		/// </summary>
+		public static void ShowConfirmation(string message, ModalOptions options)
+		{
+			UIGenericMenu.Open(new[]
+			{
+				new UIGenericMenu.Button { Type = UIGenericMenu.ButtonType.Primary, Text = options.option1Text, Callback = options.option1Clicked ?? (() => { }) },
+				new UIGenericMenu.Button { Type = UIGenericMenu.ButtonType.Secondary, Text = options.option2Text, Callback = options.option2Clicked ?? (() => { }) },
+			}, content: new Label(message));
+		}
+
+		/// <summary>
 		/// A new TView opened in a modal over the UI (Open), hidden until its Show; the calls
 		/// between (UIModalExtensions.Anchor, Drawer) place it.
 		/// </summary>

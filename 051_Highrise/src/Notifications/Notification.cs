@@ -19,6 +19,17 @@ namespace Highrise.Notifications {
 	/// </summary>
 	public abstract class Notification
 	{
+		private const string SeenKeyPrefix = "Notification.Seen.";
+
+		/// <summary>
+		/// Records, across runs, that the player has seen what the notices of ctx tell.
+		/// </summary>
+		public static void Seen(string ctx)
+		{
+			PlayerPrefs.SetInt(SeenKeyPrefix + ctx, 1);
+			PlayerPrefs.Save();
+		}
+
 		/// <summary>
 		/// When set, queuing this entry first drops everything still waiting, before the size cap
 		/// applies.

@@ -14,6 +14,11 @@ namespace fbs.networking.socket.user
 		global,
 		mutual_and_popular_contact,
 		popular_contact_without_referrals_or_active_chats,
-		popular_and_mutual
+		popular_and_mutual,
+		None,
+		Discover,
+		Friends,
+		PopularCreators,
+		WeeklyFollowerGains
 	}
 }

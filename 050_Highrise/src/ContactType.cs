@@ -1,0 +1,10 @@
+namespace Highrise
+{
+    /// <summary>
+    /// How an invite reaches a contact outside the game.
+    /// </summary>
+    public enum ContactType
+    {
+        PhoneNumber
+    }
+}
