@@ -46,6 +46,8 @@ namespace Highrise.UI
         /// </summary>
         ContactSync = 0x00000000,
         FindFriends = 0x00000001,
+        GameEntryPoint = 0x00000002,
+        AddFriendLinkEntryPoint = 0x00000003,
     }
 
 

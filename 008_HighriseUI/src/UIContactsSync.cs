@@ -67,7 +67,7 @@ namespace Highrise.UI
             this.LoadSettings();
             this.UpdateUI();
 
-            GlobalEvents.Register<UserPrivacyUpdated>(this.OnUserPrivacyUpdated);
+            Peltabex.Signal.Subscribe<UserPrivacyUpdated>(this.OnUserPrivacyUpdated);
             
             this._enableSyncing.clicked += this.OnEnableSyncPress;
             this._disableSyncing.clicked += this.OnDisableSyncPress;
@@ -82,7 +82,7 @@ namespace Highrise.UI
             // From the add-friend link entry, once the incentivized notification has been seen,
             // the enable flow starts immediately instead of waiting for a tap.
             if (entryPoint == UIContactSyncEntryPoint.AddFriendLinkEntryPoint && 
-                Application.preference.hasSeenIncentivizedContactsSyncNotification)
+                Settings.Get("hasSeenIncentivizedContactsSyncNotification", false))
             {
                 this.OnEnableSyncPress();
             }
@@ -98,7 +98,7 @@ namespace Highrise.UI
             this._flowTracker?.CompleteStep(this.name, false);
             this._loadContext?.Dispose();
             this._actionContext?.Dispose();
-            GlobalEvents.Unregister<UserPrivacyUpdated>(this.OnUserPrivacyUpdated);
+            Peltabex.Signal.Unsubscribe<UserPrivacyUpdated>(this.OnUserPrivacyUpdated);
         }
         
         private void LoadSettings()
@@ -222,13 +222,13 @@ namespace Highrise.UI
                 // With zero matches the message reads "No action needed." and the title "Contacts
                 // Uploaded"; with 3 it reads "3 friend(s) already using Highrise" and the title
                 // "Contacts Synced".
-                var friendsCountMessage = uploadContactsResponse.uploadedFriendsCount == 0
+                var friendsCountMessage = uploadContactsResponse.FollowedConnectionsCount == 0
                     ? "No action needed.\n"
-                    : $"{uploadContactsResponse.uploadedFriendsCount} friend(s) already using Highrise\n";
+                    : $"{uploadContactsResponse.FollowedConnectionsCount} friend(s) already using Highrise\n";
                 friendsCountMessage += "New contacts are added automatically.";
                 var friendsCountDialog = ElevatedAlertDialog.OpenWithPreset(
                     new ElevatedDialogButtonPreset(ElevatedButtonsType.OkButton),
-                    title: uploadContactsResponse.uploadedFriendsCount > 0 ? "Contacts Synced" : "Contacts Uploaded",
+                    title: uploadContactsResponse.FollowedConnectionsCount > 0 ? "Contacts Synced" : "Contacts Uploaded",
                     message: friendsCountMessage);
                 // Closing the result dialog leaves this screen, ending the flow.
                 friendsCountDialog.ok.onClick = this.TryNavigateBack;
@@ -405,7 +405,7 @@ namespace Highrise.UI
                 source: source,
                 lastStep: lastStep,
                 isCompleted: isCompleted,
-                numFriendsAdded: response.uploadedFriendsCount.ToString());
+                numFriendsAdded: response.FollowedConnectionsCount.ToString());
         }
     }
 }

@@ -10,6 +10,12 @@ namespace Highrise
 		public int ConnectionsCount { get; }
 
 		public int FollowedConnectionsCount { get; }
+
+		public UploadContactsResponse(fbs.networking.socket.user.UpdateContactsResponse response)
+		{
+			ContactsCount = (int)response.ContactsCount;
+			FollowedConnectionsCount = (int)response.FollowedContactsCount;
+		}
 	}
 
 	public class UserPrivacyManager : Module<UserPrivacyManager>, IModule

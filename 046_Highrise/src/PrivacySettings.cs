@@ -11,6 +11,23 @@ namespace Highrise
 
 		public bool FriendsCanFindMe { get; private set; }
 
+		private string _hasUploadedContacts;
+
+		/// <summary>
+		/// Whether the contacts are uploaded, as text ("True" or "False"): the contact sync's data
+		/// unless set; a set value is what an update asks for.
+		/// </summary>
+		public string hasUploadedContacts
+		{
+			get => _hasUploadedContacts ?? ContactSyncHasData.ToString();
+			set => _hasUploadedContacts = value;
+		}
+
+		/// <summary>Settings to ask the server for, through the setters.</summary>
+		public PrivacySettings()
+		{
+		}
+
 		/// <summary>
 		/// Switches the contact sync on or off on the server; the next fetch of the settings reads
 		/// the new value.

@@ -16,6 +16,26 @@ namespace Highrise.Services
         /// </summary>
         public static AnalyticsState State => new AnalyticsState();
 
+        /// <summary>
+        /// Reports the end of a flow (its name and type, where it started, its last step, whether
+        /// it was completed, and the friends it added); dropped while the module is not loaded.
+        /// </summary>
+        public static void ReportGenericFlowEvent(string flowName, string flowType, string source, string lastStep, bool isCompleted, string numFriendsAdded)
+        {
+            if (!AnalyticsManager.IsLoaded)
+                return;
+
+            AnalyticsManager.Instance.TrackEvent("generic_flow", new Dictionary<string, string>
+            {
+                ["flow_name"] = flowName,
+                ["flow_type"] = flowType,
+                ["source"] = source,
+                ["last_step"] = lastStep,
+                ["is_completed"] = isCompleted.ToString(),
+                ["num_friends_added"] = numFriendsAdded
+            });
+        }
+
         public static void Track(EventCode code, AnalyticsState state = null)
         {
             if (!AnalyticsManager.IsLoaded)

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>How a modal view comes in.</summary>
+    public enum UIModalAnimation
+    {
+        Slide,
+        Scale
+    }
+}

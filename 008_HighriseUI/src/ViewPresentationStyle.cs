@@ -1,0 +1,8 @@
+namespace Highrise.UI
+{
+    public enum ViewPresentationStyle
+    {
+        Fullscreen,
+        Modal
+    }
+}
