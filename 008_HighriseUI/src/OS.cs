@@ -25,13 +25,20 @@ namespace Highrise.UI
 
         private static INativePluginManager Plugin => Module.Get<INativePluginManager>();
 
+        /// <summary>The permission was asked for at least once.</summary>
+        private static bool _contactsPermissionChecked;
+
         /// <summary>Whether the OS lets the game read the contacts; the answer is kept in HighriseModule.</summary>
         public static async Task<bool> IsContactsPermissionGrantedAsync()
         {
             var granted = await Plugin.IsContactsPermissionGranted();
             HighriseModule.isContactsPermissionGranted = granted;
+            _contactsPermissionChecked = true;
             return granted;
         }
+
+        /// <summary>The OS answered that the game may not read the contacts.</summary>
+        public static bool IsContactsPermissionDenied() => _contactsPermissionChecked && !HighriseModule.isContactsPermissionGranted;
 
         /// <summary>Asks for the contacts permission and hands the answer to onResult.</summary>
         public static async void RequestContactsPermission(Action<bool> onResult)

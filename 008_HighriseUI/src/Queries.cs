@@ -37,7 +37,7 @@ namespace Highrise.UI
             UpdateContactsRequest.StartUpdateContactsRequest(fbb);
             UpdateContactsRequest.AddContacts(fbb, vector);
             fbb.Finish(UpdateContactsRequest.EndUpdateContactsRequest(fbb).Value);
-            return new UploadContactsResponse(await AsyncContext.Default.Request<UpdateContactsResponse>(fbb));
+            return new UploadContactsResponse(await AsyncContext.Default.Request<UpdateContactsResponse>(fbb)) { contacts = contacts };
         }
 
         /// <summary>Deletes the uploaded contacts; true once the server answers with the settings.</summary>

@@ -6,6 +6,7 @@ using Highrise;
 using Highrise.Client;
 using Highrise.Signals;
 using Highrise.Analytics;
+using Highrise.Event;
 
 namespace Highrise.UI
 {
@@ -26,7 +27,7 @@ namespace Highrise.UI
 
 		public static UIContactsFindMe Instantiate()
 		{
-			var screenPrefab = AssetProvider.GetAsset<VisualTreeAsset>(UIResources.ContactsFindMeScreenPath);
+			var screenPrefab = Resources.Load<VisualTreeAsset>(UIResources.ContactsFindMeScreenPath);
 			return UINavigation.PushView<UIContactsFindMe>(screenPrefab);
 		}
 
@@ -34,9 +35,9 @@ namespace Highrise.UI
 		{
 			PZColorScheme scheme;
 			bool isHighlight = EventManager.RegisterEventColor((int)MarketingEventID.BillionUsersEvent, out scheme);
-			_background.StyleSheets.Add(isHighlight ? UIResources.EventDarkBackgroundStyle : UIResources.BackgroundStyle);
+			_background.styleSheets.Add(isHighlight ? UIResources.EventDarkBackgroundStyle : UIResources.BackgroundStyle);
 			AnalyticsManager.ReportEvent(DevEventName.find_me_ftux_screen_open);
-			_backButton.Clicked += _cancel.Invoke;
+			_backButton.clicked += Pop;
 			_cancel.clicked += Pop;
 
 			_actionContext = new AsyncContext();
@@ -44,15 +45,15 @@ namespace Highrise.UI
 			
 			LoadSettings();
 			UpdateUI();
-			PhoneNumberNavigationManager.Provider = this;
+			UIPhoneNumberVerification.PhoneNumberNavigator = this;
 
-			_enableFindMe.Tapped += OnEnableFindMePress;
-			_disableFindMe.Tapped += OnDisableFindMePress;
+			_enableFindMe.clicked += OnEnableFindMePress;
+			_disableFindMe.clicked += OnDisableFindMePress;
 			
 			SignalBus.AddListener<UserPrivacyUpdated>(OnUserPrivacyUpdated);
 
 			// Holds a load entry that lasts as long as this view.
-			this.WaitForDispose(LoadManager.AddLoad($"[{GetType().Name}]"));
+			Record(LoadManager.AddLoad($"[{GetType().Name}]"));
 		}
 
 		protected override void OnDispose()
@@ -60,15 +61,15 @@ namespace Highrise.UI
 			SignalBus.RemoveListener<UserPrivacyUpdated>(OnUserPrivacyUpdated);
 			_loadContext?.Dispose();
 			_actionContext?.Dispose();
-			_backButton.Clicked -= _cancel.Invoke;
-			PhoneNumberNavigationManager.Provider = null;
-			_enableFindMe.Tapped -= OnEnableFindMePress;
-			_disableFindMe.Tapped -= OnDisableFindMePress;
+			_backButton.clicked -= Pop;
+			UIPhoneNumberVerification.PhoneNumberNavigator = null;
+			_enableFindMe.clicked -= OnEnableFindMePress;
+			_disableFindMe.clicked -= OnDisableFindMePress;
 		}
 
 		private async void LoadSettings()
 		{
-			_settings = await PrivacyManager.GetPrivacySettings(_loadContext.Token);
+			_settings = await UserPrivacyManager.Instance.GetPrivacySettings(_loadContext.Token);
 			UpdateUI();
 		}
 
@@ -82,9 +83,9 @@ namespace Highrise.UI
 
 		private void EnableFindMe()
 		{
-			if (AppRPC.Platform.PermissionManager.IsContactsPermissionDenied())
+			if (OS.IsContactsPermissionDenied())
 			{
-				AppRPC.Platform.PermissionManager.OpenPlatformPermissionSettings(PermissionType.Contacts);
+				OS.ShowApplicationSettings();
 			}
 			else
 			{
@@ -92,10 +93,10 @@ namespace Highrise.UI
 				// when the user then declines.
 				ReportFlowAnalytics(new UploadContactsResponse {status = "Approved"}, AttributionValues.FlowSource.edit, SceneFlowStep.intro.ToString(), false);
 				DoAsyncAction("Enable Find Me?", async () => {
-					var result = await PrivacyManager.UpsertPrivacySetting(PrivacyType.contacts, Visibility.Everyone, _actionContext.Token);
+					var result = await UserPrivacyManager.Instance.UpsertPrivacySetting(PrivacyType.contacts, PrivacyVisibility.Everyone, _actionContext.Token);
 					if (result == UpsertPrivacyResult.Success)
 					{
-						var contactsResult = await ContactsManager.UploadContacts(_actionContext.Token);
+						var contactsResult = await Queries.UploadContacts();
 						// The flow counts as completed only when the contacts upload returned a
 						// response; a null response is dropped by ReportFlowAnalytics.
 						ReportFlowAnalytics(contactsResult, AttributionValues.FlowSource.edit, SceneFlowStep.complete.ToString(), contactsResult != null);
@@ -110,10 +111,10 @@ namespace Highrise.UI
 			ReportFlowAnalytics(new UploadContactsResponse {status = "Declined"}, AttributionValues.FlowSource.edit, SceneFlowStep.intro.ToString(), false);
 
 			DoAsyncAction("Disable Find Me?", async () => {
-				var result = await PrivacyManager.UpsertPrivacySetting(PrivacyType.contacts, Visibility.Nobody, _actionContext.Token);
+				var result = await UserPrivacyManager.Instance.UpsertPrivacySetting(PrivacyType.contacts, PrivacyVisibility.Nobody, _actionContext.Token);
 				if (result == UpsertPrivacyResult.Success)
 				{
-					UIToast.Instantiate("Find Me Disabled");
+					Highrise.Notifications.Toast.Show("Find Me Disabled");
 					ReportFlowAnalytics(new UploadContactsResponse {status = "Declined"}, AttributionValues.FlowSource.edit, SceneFlowStep.complete.ToString(), true);
 				}
 			});
@@ -131,7 +132,7 @@ namespace Highrise.UI
 			
 			switch (_settings.Visibility)
 			{
-				case Visibility.Everyone:
+				case PrivacyVisibility.Everyone:
 					if (await UIPopup.ConfirmationDialogue(confirmationTitle))
 					{
 						// Checked again after the dialog because the wait can overlap another
@@ -162,14 +163,14 @@ namespace Highrise.UI
 
 			// Caption and enable button show only for Nobody, the disable button only for
 			// Everyone; any other visibility hides all three.
-			_disabledCaption.Visible = _settings.Visibility == Visibility.Nobody;
-			_disableFindMe.Visible = _settings.Visibility == Visibility.Everyone;
-			_enableFindMe.Visible = _settings.Visibility == Visibility.Nobody;
+			_disabledCaption.Visible = _settings.Visibility == PrivacyVisibility.Nobody;
+			_disableFindMe.Visible = _settings.Visibility == PrivacyVisibility.Everyone;
+			_enableFindMe.Visible = _settings.Visibility == PrivacyVisibility.Nobody;
 		}
 		
 		private void OnUserPrivacyUpdated(UserPrivacyUpdated signal)
 		{
-			_settings = signal.Settings;
+			_settings = signal.Privacy;
 			UpdateUI();
 		}
 
@@ -227,8 +228,8 @@ namespace Highrise.UI
 			// Sends the contact count, not the contacts themselves; a null list reports a null
 			// count.
 			tracker.ReportEvent(nameof(response.contacts), response.contacts?.Count);
-			tracker.ReportEvent(nameof(response.loaded), response.loaded);
-			tracker.ReportEvent(nameof(response.matched), response.matched);
+			tracker.ReportEvent(nameof(response.ContactsCount), response.ContactsCount);
+			tracker.ReportEvent(nameof(response.ConnectionsCount), response.ConnectionsCount);
 			tracker.Report(isCompleted);
 		}
 		#endregion

@@ -11,6 +11,9 @@ namespace Highrise
 
 		public bool FriendsCanFindMe { get; private set; }
 
+		/// <summary>Who finds the player through their contacts: everyone while friends can find the player.</summary>
+		public PrivacyVisibility Visibility => FriendsCanFindMe ? PrivacyVisibility.Everyone : PrivacyVisibility.Nobody;
+
 		private string _hasUploadedContacts;
 
 		/// <summary>

@@ -52,10 +52,23 @@ namespace Peltabex
                 token.Register(Cancel);
         }
 
-        /// <summary>A context that is cancelled when parent is (none while parent is null).</summary>
+        /// <summary>
+        /// A context that is cancelled when parent is (none while parent is null); the parent counts
+        /// it as loading until it is disposed.
+        /// </summary>
         public AsyncContext(AsyncContext parent) : this(parent?.CancellationToken ?? CancellationToken.None)
         {
+            _parent = parent;
+            if (parent != null)
+                Interlocked.Increment(ref parent._loadingChildren);
         }
+
+        private AsyncContext _parent;
+
+        private int _loadingChildren;
+
+        /// <summary>A child context made from this one (AsyncContext(parent)) is not disposed yet.</summary>
+        public bool IsLoading => _loadingChildren > 0;
 
         /// <summary>A new context (as Create) that is cancelled when token is.</summary>
         public static AsyncContext Begin(CancellationToken token)

@@ -52,6 +52,8 @@ namespace Peltabex
         private void OnDisposed()
         {
             Interlocked.Exchange(ref _heldSlot, null)?.Release();
+            if (Interlocked.Exchange(ref _parent, null) is { } parent)
+                Interlocked.Decrement(ref parent._loadingChildren);
             _flatBufferPool?.Release();
         }
 

@@ -56,7 +56,7 @@ namespace Highrise.Event
     /// super boost) and fronts the server calls for event features. State is filled from session
     /// metadata and server push messages subscribed in LoadAsync.
     /// </summary>
-    public class EventManager : Module<EventManager>, IModule
+    public partial class EventManager : Module<EventManager>, IModule
     {
         private Event _activeEvent;
         
