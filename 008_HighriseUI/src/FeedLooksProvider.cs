@@ -39,7 +39,7 @@ namespace Highrise.UI
             _context = context;
             _onLoadingFinished = onLoadingFinished;
             // Subscribed for the provider's lifetime; Dispose shown here does not unsubscribe.
-            Manager.Subscribe<UserProfileFollowStateUpdated>(this.OnFollowStateUpdated);
+            Peltabex.Signal.Subscribe<UserProfileFollowStateUpdated>(this.OnFollowStateUpdated);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace Highrise.UI
             userProfile.isFollowing = signal.isFollowing;
             userProfile.followingCount = signal.FollowingCount;
             userProfile.isFollowedBy = signal.isFollowedBy;
-            Manager.Send(signal: new Global.UserProfileUpdated(userId: signal.UserId, profile: userProfile));
+            Peltabex.Signal.Send(signal: new Global.UserProfileUpdated(userId: signal.UserId, profile: userProfile));
         }
 
         protected override void OnItemRemoved(int itemIndex)
@@ -68,7 +68,7 @@ namespace Highrise.UI
                 return;
             }
             // Removes every current display item from the tracker, not only the one at itemIndex.
-            foreach (FeedDataBehavior.DisplayItem displayItem in _displayItems)
+            foreach (UIFeedPostDisplayItem displayItem in _displayItems)
             {
                 _tracker.RemovePost(displayItem.Post);
             }
@@ -79,7 +79,7 @@ namespace Highrise.UI
             // The exit event is logged at most once, because the flag is cleared right after.
             if (_trackingStarted)
             {
-                Catalog.LogSimilarLooksListExit(behaviorSource: "Feed", similarLooksListScreenContext: "similarLookListScreen", nextDistributionReasonType: fbs.feed.DistributionReasonType.similar_looks_list);
+                Highrise.Analytics.EventTracking.LogSimilarLooksListExit(behaviorSource: "Feed", similarLooksListScreenContext: "similarLookListScreen", nextDistributionReasonType: fbs.feed.DistributionReasonType.similar_looks_list);
                 _trackingStarted = false;
             }
             // Nulling the tracker after disposing it makes OnItemRemoved a no-op from then on.

@@ -42,6 +42,15 @@ namespace Highrise.UI
 
         private bool _isLast => IsDone;
 
+        /// <summary>The loaded display items, in their order.</summary>
+        protected List<UIFeedPostDisplayItem> _displayItems => Items;
+
+        /// <summary>A post's cell: the timeline's cell for the post's kind.</summary>
+        protected override UIView AsyncCellForIndex(int index) => UIFeedPostCell.Factory(GetItem(index));
+
+        /// <summary>Binds a feed cell to the item at index.</summary>
+        public override void Bind(UIView cell, int index) => (cell as UIFeedCell)?.BindItem(GetItem(index));
+
         /// <summary>
         /// Removes every loaded item that matches, last first so indexes stay valid; returns how many.
         /// </summary>

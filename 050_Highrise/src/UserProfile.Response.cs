@@ -6,10 +6,14 @@ namespace Highrise
     /// </summary>
     public partial class UserProfile
     {
-        /// <summary>The profile the answer holds (an empty profile when it holds none).</summary>
+        /// <summary>
+        /// The profile the answer holds (an empty profile when it holds none); kept in HighriseContent
+        /// as the user's latest.
+        /// </summary>
         public UserProfile(fbs.networking.socket.user.GetUserProfileResponse response)
             : this(response.Profile.GetValueOrDefault())
         {
+            HighriseContent.Instance.SetUserProfile(User?.Id, this);
         }
 
         /// <summary>The blocked or unblocked user's profile that the block answer holds.</summary>

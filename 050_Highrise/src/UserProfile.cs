@@ -58,17 +58,18 @@ namespace Highrise
     public partial class UserProfile
     {
         /// <summary>
-        /// Every field is readonly, so a profile is fixed once built from the Profile message;
-        /// reflecting a change means building a new instance.
+        /// The fields are fixed once built from the Profile message, but for the follow counts and
+        /// states, which a follow change updates in place.
         /// </summary>
         private readonly UserStatus userStatus;
         private readonly string bio;
         private readonly DateTime joinedAt;
         private readonly string countryCode;
-        private readonly int followingCount;
-        private readonly int followerCount;
+        internal int followingCount;
+        internal int followerCount;
         private readonly int friendCount;
-        private readonly bool isFollowing;
+        internal bool isFollowing;
+        internal bool isFollowedBy;
         private readonly Crew crew;
         private readonly Pose pose;
         private readonly bool hideNewsfeed;
@@ -131,6 +132,7 @@ namespace Highrise
             followerCount = (int)profile.NumFollowers;
             friendCount = (int)profile.NumFriends;
             isFollowing = userStatus?.IsFollowedByMe ?? false;
+            isFollowedBy = userStatus?.IsFollower ?? false;
             crew = profile.Crew is { } c ? new Crew(c) : null;
             pose = profile.Pose is { } p ? new Pose(p) : null;
             hideNewsfeed = profile.HideNewsfeed;

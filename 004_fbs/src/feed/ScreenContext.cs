@@ -27,5 +27,12 @@ namespace fbs.feed
 		Hashtags = 5,
 		[Cpp2ILInjected.Token(Token = "0x4000CEB")]
 		PostDetails = 6,
+		/// <summary>The looks of the users one follows.</summary>
+		FOLLOWING = 7,
+		/// <summary>The club's feed, and the clubhouse room's.</summary>
+		CLUB = 8,
+		CLUBHOUSE = 9,
+		/// <summary>The discover feed under its upper-case name.</summary>
+		DISCOVER = Discover,
 	}
 }

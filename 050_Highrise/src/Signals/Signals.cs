@@ -136,6 +136,35 @@ namespace Highrise.Signals
     {
         public User User;
         public UserFollowState FollowState;
+
+        /// <summary>The user's id.</summary>
+        public string UserId => User?.Id;
+
+        /// <summary>Whether the local user follows the user now.</summary>
+        public bool isFollowing => FollowState is UserFollowState.Following or UserFollowState.Friends;
+
+        /// <summary>Whether the user follows the local user.</summary>
+        public bool isFollowedBy => FollowState is UserFollowState.Follower or UserFollowState.Friends;
+
+        /// <summary>
+        /// The user's follower count after the change: the cached profile's, one more when the local
+        /// user began to follow, one less when it stopped.
+        /// </summary>
+        public int FollowerCount
+        {
+            get
+            {
+                var profile = HighriseContent.Instance.GetUserProfile(UserId);
+                if (profile == null)
+                    return 0;
+                if (profile.IsFollowing == isFollowing)
+                    return profile.FollowerCount;
+                return profile.FollowerCount + (isFollowing ? 1 : -1);
+            }
+        }
+
+        /// <summary>How many the user follows: a change of the local user's follow leaves it as the cached profile has it.</summary>
+        public int FollowingCount => HighriseContent.Instance.GetUserProfile(UserId)?.FollowingCount ?? 0;
     }
 
     /// <summary>
