@@ -14,7 +14,7 @@ using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {
-	public class UIFeedLooks : UINavigationView, UITabPageViewProvider, UIPageViewProvider, ITabsUpdater
+	public partial class UIFeedLooks : UINavigationView, UITabPageViewProvider, UIPageViewProvider, ITabsUpdater
 	{
 		public enum LooksTab {
 			Following,
@@ -58,7 +58,7 @@ namespace Highrise.UI
 
         private static bool IsDiscoverEnabled {
             get {
-                return ConfigurationModule.Get<int>("discover_page", "enabled", 0) == 1;
+                return Module.Config.Get<int>("discover_page", "enabled", 0) == 1;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Highrise.UI
             base.Bind();
 
 			_closeButton.AddManipulatorWithCallback(b => {
-                ScreenContext context = ConfigurationModule.Get<ScreenContext>("default", "default_discover_following", ScreenContext.DISCOVER);
+                ScreenContext context = Module.Config.Get<ScreenContext>("default", "default_discover_following", ScreenContext.DISCOVER);
 
                 UINavigationController.LeaveListener leaveEvent = _ =>
                 {

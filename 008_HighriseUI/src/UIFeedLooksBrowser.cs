@@ -9,7 +9,7 @@ using fbs.user;
 using fbs.networking.socket.notifications;
 using fbs.looks_feed;
 using fbs.networking.socket.feed;
-using SignalBus = Highrise.Signals.SignalBus;
+using SignalBus = Peltabex.Signal;
 using System.Threading.Tasks;
 using static AnalyticsAssets.HandledStoreImages;
 using Highrise.Feed;
@@ -19,7 +19,7 @@ using Post = Highrise.Feed.Post;
 
 namespace Highrise.UI
 {
-	public class UIFeedLooksBrowser : UINavigationView, IPanelConfigurator
+	public partial class UIFeedLooksBrowser : UINavigationView, IPanelConfigurator
 	{
 		[Bind]
 		private VisualElement _header;
@@ -205,7 +205,7 @@ namespace Highrise.UI
 				NoUISoundPlayer.Play(CLICK_SOUND);
 			});
 
-			SignalBus.Global.Subscribe<PostNotInterestedSubmitted>(OnNotInterestedSubmitted);
+			SignalBus.Subscribe<PostNotInterestedSubmitted>(OnNotInterestedSubmitted);
 		}
 
 		private async void OnCommit(DwellStat stat)
@@ -257,7 +257,7 @@ namespace Highrise.UI
 					// are skipped.
 					if (i < 0 || i >= _cells.Count())
 						continue;
-					UILookfeedView feedView = _cells[i]._activeView as UILookfeedView;
+					UILookfeedView feedView = _cells.GetVisibleCell(i) as UILookfeedView;
 					if (feedView != null)
 						feedView.SetupNPC();
 				}
@@ -373,7 +373,7 @@ namespace Highrise.UI
 			{
 				for (int i = 0; i < _cells.Count(); i++)
 				{
-					var view = _cells[i]._activeView as UILookfeedView;
+					var view = _cells.GetVisibleCell(i) as UILookfeedView;
 					if (view != null)
 						view.ResetRender();
 				}

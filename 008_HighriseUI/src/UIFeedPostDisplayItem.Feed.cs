@@ -10,6 +10,9 @@ namespace Highrise.UI
         /// <summary>The post shown, when it is a user's post.</summary>
         public UserPost DisplayedPost => Post as UserPost;
 
+        /// <summary>The user's post shown (DisplayedPost).</summary>
+        public UserPost Value => DisplayedPost;
+
         /// <summary>A copy of item for the feed feedId.</summary>
         public UIFeedPostDisplayItem(string feedId, UIFeedPostDisplayItem item) : this(item.Post, item.IsFull, item.IsExpanded)
         {

@@ -24,6 +24,27 @@ namespace Highrise
                 return _values.TryGetValue(key, out var value) ? value : null;
         }
 
+        /// <summary>
+        /// The value set for the key in the section (the key "section_key") as a T: an enum by its
+        /// name or number, else converted; defaultValue when none is set or it does not convert.
+        /// </summary>
+        public T Get<T>(string section, string key, T defaultValue)
+        {
+            var value = Get($"{section}_{key}");
+            if (value == null)
+                return defaultValue;
+            try
+            {
+                if (typeof(T).IsEnum)
+                    return System.Enum.TryParse(typeof(T), value, true, out var parsed) ? (T)parsed : defaultValue;
+                return (T)System.Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+            }
+            catch (System.FormatException)
+            {
+                return defaultValue;
+            }
+        }
+
         public int Int(string key)
         {
             lock (_values)

@@ -212,3 +212,5 @@ global using PrefabCache = Highrise.UI.Prefab;
 global using ActivityBase = Highrise.Activity;
 global using UILoadingView = Highrise.UI.UILoading;
 global using AssetItem = Highrise.Event.ClothingGameItem;
+global using UIAssetManager = Highrise.UI.UIModule;
+global using ScreenResoltionHelper = Highrise.DeviceUtility;

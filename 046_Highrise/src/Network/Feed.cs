@@ -117,6 +117,21 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// A page of the curated feed of that type, after the post lastSeenPostId (null for the
+        /// first), through the session; posts of kinds the client does not know are left out.
+        /// </summary>
+        public static async Task<Highrise.Feed.Post[]> GetCuratedPostsAsync(AsyncContext ctx, string lastSeenPostId, CuratedFeedType type)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var lastSeen = lastSeenPostId != null ? fbb.CreateString(lastSeenPostId) : default;
+            var request = GetCuratedPostsRequest.CreateGetCuratedPostsRequest(fbb, type, lastSeenPostIdOffset: lastSeen);
+
+            var response = await Session.Instance.SendAsync<GetCuratedPostsRequest, GetCuratedPostsResponse>(ctx, fbb, request);
+            return Enumerable.Range(0, response.PostsLength).Select(i => response.Posts(i)).Where(p => p.HasValue)
+                .Select(p => ToPost(p.Value)).Where(p => p != null).ToArray();
+        }
+
+        /// <summary>
         /// The post of that id through the session, or null when the server has none.
         /// </summary>
         public static async Task<Highrise.Feed.Post> GetPostAsync(AsyncContext ctx, string postId)

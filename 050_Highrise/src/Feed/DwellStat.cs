@@ -17,9 +17,14 @@ namespace Highrise.Feed
 		public double OutfitInspectorMs;
 		public bool Followed;
 		public double ActiveWatchMs;
+		/// <summary>The stat's own id, one per stat.</summary>
+		public string TransactionId = Guid.NewGuid().ToString("N");
+		/// <summary>The scroll view the look was watched in.</summary>
+		public string ScrollViewId;
 
 		public DwellStat(string postId)
 		{
+			PostId = postId;
 		}
 	}
 }

@@ -355,6 +355,9 @@ namespace UnityEngine.UIElements
 
 		public IStyle style => inlineStyle;
 		public IResolvedStyle resolvedStyle => m_ResolvedStyle;
+
+		/// <summary>The element's opacity: its resolved one, set through its inline style.</summary>
+		public float opacity { get => resolvedStyle.opacity; set => style.opacity = value; }
 		public ICustomStyle customStyle => this;
 		public VisualElementStyleSheetSet styleSheets => new VisualElementStyleSheetSet(this);
 
