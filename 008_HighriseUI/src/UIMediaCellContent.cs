@@ -13,7 +13,7 @@ namespace Highrise.UI {
     /// Shows a message's media in a 1- or 2-column grid, resizes it from the container width and
     /// loaded media sizes, and shows a placeholder or retry prompt when media is unavailable.
     /// </summary>
-    public class UIMediaCellContent : UIView {
+    public partial class UIMediaCellContent : UIView {
 
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIMediaCellContent, VisualElement.UxmlTraits> { }
@@ -269,7 +269,7 @@ namespace Highrise.UI {
                 MessageMedia media = _message.Media[0];
                 if (media != null && !media.size.Approximately(size))
                 {
-                    media.size = size;
+                    media.UpdateSize(Mathf.RoundToInt(size.x), Mathf.RoundToInt(size.y));
                     SetUpUI();
                 }
             }

@@ -14,7 +14,7 @@ namespace Highrise.Inbox
         private fbs.inbox.MessageMediaType type;
         private string mediaUrl;
         private string thumbnailUrl;
-        private Vector2Int size;
+        internal Vector2Int size;
         private int bytesSize;
         private PendingMediaUploadTask uploadTask;
         private int durationInSeconds;

@@ -33,6 +33,8 @@ namespace Highrise.UI {
 			(_sections ??= new List<UICollectionSection>()).Add(section);
 			hierarchy.Add(section);
 			section.Bind(this);
+			if (Layout != null && section.Cells != null)
+				section.Cells.Layout = Layout;
 		}
 
 		/// <summary>

@@ -550,6 +550,10 @@ namespace Highrise.Inbox.UI
         /// <param name="message">The <see cref="Message"/></param>
         /// <param name="mediaContext">An additional information about potential media attachment</param>
         /// <param name="origin">The referencing point of option sheet</param>
+        /// <summary>Tells the screen to offer sending the failed message again.</summary>
+        public void ShowRetryPopUp(Message message) =>
+            _onMessagePress?.Invoke(new UIMessagePress() { Message = message, IsFailed = true });
+
         void RaiseMessagePress(Message message, bool isLongPress, MessageMedia mediaContext, VisualElement origin)
         {
             try
