@@ -13,6 +13,9 @@ namespace Highrise.Networking
     {
         public static NetworkManager Instance { get; } = new NetworkManager();
 
+        /// <summary>The session's socket: requests in object form, sent through the default context.</summary>
+        public static Peltabex.SocketClient Socket => AsyncContext.Default.SocketClient;
+
         /// <summary>The bundle identifier the client reports to the server.</summary>
         public string BundleId { get; private set; }
 

@@ -25,5 +25,17 @@ namespace Peltabex
             fbb.Finish(request.Pack(fbb));
             return _context.Request<TResponse>(messageType, fbb);
         }
+
+        /// <summary>
+        /// Sends a request as the message type of its own name, the value of the AnyClientContent
+        /// union of its namespace (a room's SendReactionRequest goes as room.AnyClientContent.SendReactionRequest).
+        /// </summary>
+        public Task<TResponse> SendRequestAsync<TResponse>(fbs.networking.socket.ISocketRequest request)
+            where TResponse : struct, IFlatbufferObject
+        {
+            var requestType = request.GetType();
+            var contentType = requestType.Assembly.GetType(requestType.Namespace + ".AnyClientContent", true);
+            return SendRequestAsync<TResponse>((Enum)Enum.Parse(contentType, requestType.Name), request);
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace Highrise.VirtualWorld
             }
 
             InteractionResults result = TryRotateAvatar(avatar, position, collider);
-            if(result.HasValue)
+            if(result != InteractionResults.Continue)
                 return result;
 
             // Check the first/primary collider.
@@ -78,14 +78,14 @@ namespace Highrise.VirtualWorld
             _ = avatar.Sprite2d.SwapDirectionAsync(WorldLayer.VirtualHud.Camera);
 
             if (!CanVibrate)
-                return new InteractionResults(true, false);
+                return InteractionResults.ConsumedBySuccess;
 
             // A different haptic plays depending on whether the tapped avatar is the local one.
             bool isSelf = avatar == _localAvatar;
             HapticUtils.Condition hapticCondition = isSelf ? HapticUtils.Condition.AvatarRotateEntityTouched : HapticUtils.Condition.PlayerRotateEntityTouched;
             _ = RoomController.Instance.Haptics.PlayAsync(hapticCondition, avatar.Id);
 
-            return new InteractionResults(true, false);
+            return InteractionResults.ConsumedBySuccess;
         }
     } // Class
 } // Namespace

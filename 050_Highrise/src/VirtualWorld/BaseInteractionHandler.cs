@@ -60,6 +60,15 @@ namespace Highrise.VirtualWorld
             return indicator != null;
         } // Method
 
+        /// <summary>
+        /// Whether this handler still plays haptic feedback: cleared by HapticManager.Play once the
+        /// device has shown it has none.
+        /// </summary>
+        protected bool _canVibrate = true;
+
+        /// <summary>Whether a touch handled here may vibrate: haptics on and the device has them.</summary>
+        protected bool CanVibrate => _canVibrate && Highrise.Haptics.VibrationManager.HasHaptics;
+
         public virtual void Dispose() { }
     } // Class
 } // Namespace

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Highrise.Networking;
 using fbs.networking.socket.room;
 using CaltaNia.Tweening;
 using UnityEngine;
@@ -8,7 +9,7 @@ namespace Highrise.VirtualWorld
     /// <summary>
     /// Spawns rising reaction icons and sends reactions to the server.
     /// </summary>
-    public class ReactionManager : Module<ReactionManager>, IModule
+    public partial class ReactionManager : Module<ReactionManager>, IModule
     {
         [SerializeField] private ReactionSprite _reactionSpritePrefab;
 

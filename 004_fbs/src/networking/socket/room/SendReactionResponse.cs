@@ -1,0 +1,23 @@
+// A FlatBuffers table of the protocol; its slots follow the schema order of its fields.
+
+namespace fbs.networking.socket.room
+{
+
+using global::System;
+using global::System.Collections.Generic;
+using global::Google.FlatBuffers;
+
+/// <summary>
+/// The answer to a SendReactionRequest (AnyServerContent.SendReactionResponse): it carries no
+/// fields, its arrival says the reaction was sent.
+/// </summary>
+public struct SendReactionResponse : IFlatbufferObject
+{
+  private Table __p;
+  public ByteBuffer ByteBuffer { get { return __p.bb; } }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public SendReactionResponse __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+};
+
+
+}
