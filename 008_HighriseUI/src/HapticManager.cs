@@ -14,6 +14,22 @@ namespace Highrise.UI
         /// <summary>Plays a haptic pattern, at most once a frame (PostHapticEvents).</summary>
         public static void PlayHaptic(Highrise.Haptics.IHapticEvent haptic) => Highrise.Haptics.PostHapticEvents.TriggerOnce(haptic);
 
+        /// <summary>
+        /// Plays the room touch's feedback while canVibrate holds; a device without haptics clears
+        /// it, so the caller stops asking.
+        /// </summary>
+        public static void Play(ref bool canVibrate, Highrise.VirtualWorld.HapticUtils.Condition condition)
+        {
+            if (!canVibrate)
+                return;
+            if (!Highrise.Haptics.VibrationManager.HasHaptics)
+            {
+                canVibrate = false;
+                return;
+            }
+            Highrise.VirtualWorld.HapticUtils.Play(condition);
+        }
+
         /// <summary>A medium impact.</summary>
         public static void MediumImpact() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactMedium);
 

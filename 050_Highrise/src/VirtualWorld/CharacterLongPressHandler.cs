@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using Peltabex.VirtualWorld;
+using HapticManager = Highrise.UI.HapticManager;
 
 namespace Highrise.VirtualWorld
 {
@@ -146,7 +147,7 @@ namespace Highrise.VirtualWorld
                 HapticManager.Play(ref _canVibrate, releaseTarget);
 
             // Dont let the other long press handlers run
-            return Task.FromResult(new InteractionResults(true, false));
+            return Task.FromResult(InteractionResults.ConsumedBySuccess);
         }
 
         /// <summary>

@@ -34,6 +34,12 @@ namespace Highrise.VirtualWorld
 
         /// <summary>How an avatar is drawn towards others; null for an entity that is no avatar.</summary>
         public AvatarEntityRenderer EntityRenderer => (_entity as Avatar2D)?.EntityRenderer;
+
+        /// <summary>An avatar is a user's character; other entities are none.</summary>
+        public CharacterType CharacterType => _entity is Avatar2D ? CharacterType.AvatarCharacter : CharacterType.None;
+
+        /// <summary>Whether the entity is the local user's own (its id owned here).</summary>
+        public bool IsOwner() => OwnershipManager.SharedInstance.GetIdOwnershipState(_entity.Id).IsLocal();
     }
 
     /// <summary>

@@ -9,5 +9,8 @@ namespace Highrise.VirtualWorld
 
         /// <summary>The local avatar of the current room; null outside a room.</summary>
         public Avatar2D ControlledAvatar => Room.Current != null ? Room.Current.LocalAvatar : null;
+
+        /// <summary>The entity the user controls: the local avatar.</summary>
+        public Entity ControlledEntity => ControlledAvatar;
     }
 }

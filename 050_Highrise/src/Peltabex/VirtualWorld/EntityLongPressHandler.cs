@@ -18,6 +18,27 @@ namespace Peltabex.VirtualWorld
         /// </summary>
         protected Entity _longPressTarget;
 
+        /// <summary>The character a long press acts for: the local avatar.</summary>
+        protected Avatar2D localCharacter => _localAvatar;
+
+        /// <summary>The collider the current long press began on; null before any.</summary>
+        protected Collider currentCollider;
+
+        /// <summary>The ray from the camera through the point the current long press began at.</summary>
+        protected Ray currentRay;
+
+        /// <summary>The screen position of the current long press (a subclass records it).</summary>
+        protected Vector2 currentPosition;
+
+        /// <summary>The tweens of the press's visuals, cancelled when it ends.</summary>
+        protected readonly LongPressTweens _tweenManager = new LongPressTweens();
+
+        /// <summary>
+        /// Runs the completion of the press's visuals that is pending; nothing is pending until a
+        /// subclass sets one.
+        /// </summary>
+        protected Action _tweenCompletionTimer = () => { };
+
         public EntityLongPressHandler(Avatar2D localAvatar, RoomController roomController, Action<Func<AsyncContext, Task>> asyncRunner)
             : base(localAvatar, roomController, asyncRunner)
         {
@@ -27,6 +48,8 @@ namespace Peltabex.VirtualWorld
         {
             // Store the target before playing the sound, because the sound check inspects it.
             _longPressTarget = entity;
+            currentCollider = collider;
+            currentRay = Camera.main != null ? Camera.main.ScreenPointToRay(Input.mousePosition) : new Ray(position + normal, -normal);
             PlayLongPressSound();
             return Task.FromResult(InteractionResults.Continue);
         }
