@@ -137,6 +137,7 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
     int o = __p.__offset(4);
     return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
+  set { Rebuild(f => f.Id = value); }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D7")]
   public string Name { [Cpp2ILInjected.Token(Token = "0x6001800")]
@@ -146,6 +147,7 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
     int o = __p.__offset(6);
     return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
+  set { Rebuild(f => f.Name = value); }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D8")]
   public string ThumbnailUrl { [Cpp2ILInjected.Token(Token = "0x6001801")]
@@ -182,6 +184,7 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
     int o = __p.__offset(14);
     return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
+  set { Rebuild(f => f.Description = value); }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DC")]
   public string Rarity { [Cpp2ILInjected.Token(Token = "0x6001805")]
@@ -200,6 +203,7 @@ public partial struct CustomCurrencyDescriptor : IFlatbufferObject
     int o = __p.__offset(18);
     return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false;
   }
+  set { Rebuild(f => f.Tradable = value); }
   }
   [Cpp2ILInjected.Token(Token = "0x170006DE")]
   public string GachaId { [Cpp2ILInjected.Token(Token = "0x6001807")]

@@ -59,6 +59,7 @@ namespace fbs.item
         // money, a kind of its own).
         none = Unknown,
         currency_gold = Gold,
+        custom_currency = CustomCurrency,
         currency_usd = 41,
         Holdable = 42,
         HeldDecoration = 43,
