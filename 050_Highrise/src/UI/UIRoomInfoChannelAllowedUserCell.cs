@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 namespace Highrise.UI
 {
     [UIViewCustomControl]
-    public class UIRoomInfoChannelAllowedUserCell : UIRecyclableCell
+    public partial class UIRoomInfoChannelAllowedUserCell : UIRecyclableCell
     {
         #region BINDINGS
         [Bind] private UIUserThumbnail _userThumbnail;
@@ -47,7 +47,7 @@ namespace Highrise.UI
             _removeContext?.Cancel();
 
             //force refresh
-            _userThumbnail._user = null;
+            _userThumbnail.Unload();
         }
 
         protected override void OnDispose()
@@ -75,7 +75,7 @@ namespace Highrise.UI
                 new Action()
                 {
                     Label = new ActionLabel() {rawText = Game.Localize("xxl.be.fgr"), Color = Game.Colors["UIErrorRed"]},
-                    OnAction = () => OnRemoveRequested(Game.Rooms.CurrentRoom?.ChannelManager)
+                    OnAction = () => OnRemoveRequested(Game.Instance.Rooms.CurrentRoom?.ChannelManager)
                 },                
             });
 
@@ -104,7 +104,7 @@ namespace Highrise.UI
                 // when it throws.
                 using (Busy.Global.Use())
                 {
-                    var trace = Game.Diagnostics.CreateTrace<UIRoomInfoChannelAllowedUserCell>(nameof(DoRemoveFromChannel), new {ChannelId = _channel.Id, UserId = _user.objectId, RoomId = Game.Rooms.CurrentRoom.Id});
+                    var trace = Game.Diagnostics.CreateTrace<UIRoomInfoChannelAllowedUserCell>(nameof(DoRemoveFromChannel), new {ChannelId = _channel.Id, UserId = _user.objectId, RoomId = Game.Instance.Rooms.CurrentRoom.Id});
                     result = await channelManager.RemoveUserFromChannel(_channel, _user);
                     trace.SetResult(result, true);
                 }

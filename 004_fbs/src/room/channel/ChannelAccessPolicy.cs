@@ -12,6 +12,10 @@ namespace fbs.room.channel
 		PrivateAndFriends,
 		// Token: 0x040001DC RID: 476
 		[Cpp2ILInjected.Token(Token = "0x40001DC")]
-		Public
+		Public,
+		// The names the channel's access views use: an invitation-only channel is a private one,
+		// and the default access is public.
+		Invitation = Private,
+		Default = Public
 	}
 }

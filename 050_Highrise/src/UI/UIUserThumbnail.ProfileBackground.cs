@@ -1,0 +1,13 @@
+using UnityEngine.UIElements;
+
+namespace Highrise.UI
+{
+    public partial class UIUserThumbnail
+    {
+        /// <summary>The element the user's picture is shown on (its image container, else the thumbnail).</summary>
+        public VisualElement _profileBackground => _imageContainer ?? (VisualElement)this;
+
+        /// <summary>Shows the user (Load).</summary>
+        public void BindUser(User user) => Load(user);
+    }
+}
