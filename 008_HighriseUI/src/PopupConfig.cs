@@ -6,6 +6,15 @@ namespace Highrise.UI
     /// </summary>
     public struct PopupConfig
     {
+        /// <summary>The side of the screen the popup comes in from.</summary>
+        public PopupDirection Direction;
+
+        /// <summary>The popup's background (one matching its content's rect); null for the default.</summary>
+        public UIPopupMatchingRectBgConfig Background;
+
+        /// <summary>What sizes the popup's content (a fixed height); null to size by the content.</summary>
+        public UIContentSizeProvider ContentSizeProvider;
+
         public BottomSheetConfig? BottomSheetConfig;
 
         /// <summary>

@@ -12,6 +12,16 @@ namespace Highrise.UI
             set => HasMore = !value;
         }
 
+        /// <summary>
+        /// A page, the number of pages fetched with it (the next page's index) and how many items
+        /// there are in all: more follow while that many pages as long as this one hold fewer.
+        /// </summary>
+        public PrefetchResult(IEnumerable<TData> items, int nextPageIndex, int totalCount)
+            : this(items, false)
+        {
+            HasMore = Items.Count > 0 && nextPageIndex * Items.Count < totalCount;
+        }
+
         /// <summary>The page with its items made a list (none when it had none).</summary>
         public PrefetchResult<TData> Normalize()
         {

@@ -38,6 +38,9 @@ namespace Highrise
             return ((users ?? new List<User>()).ToArray(), more);
         }
 
+        /// <summary>The user a call's channel is with (its partner); null for a room's channels.</summary>
+        public User ToUser() => string.IsNullOrEmpty(partnerData) ? null : User.Get(partnerData);
+
         /// <summary>Asks the room's channel manager to change who may join; done when it answered.</summary>
         public Task SetAccessPolicy(ChannelAccessPolicy accessPolicy)
             => Module.Get<IRoomChannelManager>().UpdateChannel(Id, accessPolicy, isEnabled: IsEnabled);

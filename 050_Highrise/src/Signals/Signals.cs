@@ -480,5 +480,22 @@ namespace Highrise.Signals
         /// <summary>The user a user change is about, and who it was before a channel switch.</summary>
         public RoomChannelUser User;
         public RoomChannelUser PreviousUser;
+
+        /// <summary>The channels added, by id.</summary>
+        public System.Collections.Generic.IReadOnlyDictionary<string, RoomChannel> Created => ById(AddedChannels);
+
+        /// <summary>The channels updated, by id.</summary>
+        public System.Collections.Generic.IReadOnlyDictionary<string, RoomChannel> Updated => ById(UpdatedChannels);
+
+        private static System.Collections.Generic.IReadOnlyDictionary<string, RoomChannel> ById(RoomChannel[] channels)
+        {
+            var byId = new System.Collections.Generic.Dictionary<string, RoomChannel>();
+            foreach (var channel in channels ?? System.Array.Empty<RoomChannel>())
+            {
+                if (channel?.Id != null)
+                    byId[channel.Id] = channel;
+            }
+            return byId;
+        }
     }
 }

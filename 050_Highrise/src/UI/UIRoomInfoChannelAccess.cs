@@ -9,7 +9,7 @@ using UnityEngine;
 namespace Highrise.UI
 {
     [UIViewCustomControl]
-    public class UIRoomInfoChannelAccess : UIView
+    public partial class UIRoomInfoChannelAccess : UIView
     {
 
         // USS CLASS CONSTANTS

@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// Drawer screen where people are searched and the chosen ones are added to one room channel;
     /// the selection lives here and the list provider asks back for it.
     /// </summary>
-    public class UIRoomInfoChannelInvite : UIView
+    public partial class UIRoomInfoChannelInvite : UIView
     {
         //Number of characters that should be typed to trigger the search.
         private static int MinSearchTextLength = 3;
@@ -75,7 +75,7 @@ namespace Highrise.UI
             // half a second.
             _debouncer = new CallsDebouncer(this,0.5f, OnDebouncerReady);
             _searchText.RegisterValueChangedCallback(OnSearchTextChanged);
-            _addButton.onClick.AddListener(OnAddButtonPressed);
+            _addButton.onClick += OnAddButtonPressed;
             
             On<NativeKeyboardSizeChanged>(OnNativeKeyboardSizeChanged);
             On<Signals.RoomChannelsUpdated>(OnRoomChannelsUpdated);

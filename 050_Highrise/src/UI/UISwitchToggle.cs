@@ -4,7 +4,7 @@ using UnityEngine.UIElements.Experimental;
 namespace Highrise.UI
 {
     [Lua.LuaType(Serializable = false)]
-    public class UISwitchToggle : VisualElement, INotifyValueChanged<bool>
+    public partial class UISwitchToggle : VisualElement, INotifyValueChanged<bool>
     {
         public class UxmlFactory : UxmlFactory<UISwitchToggle, VisualElement.UxmlTraits>
         {

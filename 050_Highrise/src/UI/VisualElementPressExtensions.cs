@@ -30,6 +30,13 @@ namespace Highrise.UI
 
     public static class VisualElementPressExtensions
     {
+        /// <summary>Runs the action on each click (press and release on the element).</summary>
+        public static void RegisterPressEventAction(this VisualElement self, Action action)
+        {
+            if (self != null && action != null)
+                self.AddManipulator(new Clickable(action));
+        }
+
         /// <summary>
         /// Sets the element's press up through configure: each click (press and release on the
         /// element) runs the registered actions; with an effect other than NONE the element
