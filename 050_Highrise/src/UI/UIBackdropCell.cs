@@ -11,7 +11,7 @@ namespace Highrise.UI
 	/// Recyclable shop cell showing a backdrop with discount, ownership and selection frames; Bind
 	/// runs again each time the cell is reused.
 	/// </summary>
-	public class UIBackdropCell : UIRecyclableCell
+	public partial class UIBackdropCell : UIRecyclableCell
 	{
 		[Preserve]
 		public new class UxmlFactory : UxmlViewFactory<UIBackdropCell, VisualElement.UxmlTraits>
