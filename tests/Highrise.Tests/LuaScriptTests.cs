@@ -112,6 +112,27 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ScriptTintsAndMakesImagesThroughTheMembersItsGlueSetsOnTheImageMetatable()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			Image image = new Image();
+			LuaGlue.PushObject(vm.Unmanaged, image);
+			LuaInterop.lua_setglobal(vm.Unmanaged, "image");
+			LuaGlue.PushObject(vm.Unmanaged, Color.red);
+			LuaInterop.lua_setglobal(vm.Unmanaged, "red");
+
+			Run(vm, @"image:tintColor(red)
+				local made = Image:new()
+				local ok, err = pcall(function() image:tintColor('blue') end)
+				return (not ok and err:find('Color expected, got string') and 1 or 0) + (made ~= nil and made ~= image and 10 or 0) + (Image.ussClassName() == 'unity-image' and 100 or 0)");
+
+			// The tint is set from the script's colour; a text is no colour; Image:new makes another.
+			Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			Assert.Equal(Color.red, image.tintColor);
+		}
+
+		[Fact]
 		public unsafe void StringPropertyWrittenAsLuaReadsBackUnchanged()
 		{
 			const string text = "it's \"quoted\" \\ back\nslash\r\ttab\a bell \u007f";

@@ -40,7 +40,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         LuaGlueCommon.ClearStack(state1);
         LuaInterop.lua_pushstring(state1, Image.ussClassName);
         results = 1;
@@ -49,9 +49,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -68,7 +68,7 @@ namespace Highrise.Lua.Glue
       // get_self reads it from the stack.
       LuaCGlueHelpers.get_self((IntPtr) __ptr, out luaRuntimeType);
       LuaInterop.State state1 = *__ptr;
-      LuaInterop.State* state = &state1;
+      LuaInterop.State* state = __ptr;
       int index = 2;
       string typeName;
       // The result is ignored. When no name is given, typeName keeps whatever value TryGetTypeName
@@ -89,7 +89,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance___tostring(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Image instance;
       LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
       string text = instance.ToString();
@@ -108,7 +108,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         Texture image = instance.image;
@@ -120,9 +120,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -134,7 +134,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         Rect sourceRect = instance.sourceRect;
@@ -146,9 +146,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -160,7 +160,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         Sprite sprite = instance.sprite;
@@ -172,9 +172,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -186,7 +186,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         Color tintColor = instance.tintColor;
@@ -198,9 +198,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -212,7 +212,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         Rect uv = instance.uv;
@@ -224,9 +224,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return results;
     }
@@ -237,7 +237,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         int index = 2;
@@ -255,9 +255,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -268,7 +268,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state, 1, out instance);
         int index = 2;
@@ -284,9 +284,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -297,7 +297,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         int index = 2;
@@ -313,9 +313,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -326,7 +326,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* state1 = &state;
+        LuaInterop.State* state1 = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
         int index = 2;
@@ -342,9 +342,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -355,7 +355,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state1 = *__ptr;
-        LuaInterop.State* state = &state1;
+        LuaInterop.State* state = __ptr;
         Image instance;
         LuaGlueCommon.GetInstanceParameter<Image>(state, 1, out instance);
         int index = 2;
@@ -371,9 +371,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
       }
       return 0;
     }
@@ -389,7 +389,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* __ptr1 = &state;
+        LuaInterop.State* __ptr1 = __ptr;
         int errors;
         LuaOverloaded luaOverloaded;
         // The result of TryGetParameter is not checked. If luaOverloaded is null, the Match call
@@ -403,9 +403,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -419,7 +419,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance_TweenAlpha5707524305609420816(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Image instance;
       LuaTweenInstance tweenInstance;
       LuaGlueCommon.GetInstanceAndOtherParam<Image, LuaTweenInstance>(state1, 1, 2, out instance, out tweenInstance);
@@ -437,7 +437,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance_TweenAlpha2129053519731309125(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Image instance;
       LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
       int errors;
@@ -468,7 +468,7 @@ namespace Highrise.Lua.Glue
       try
       {
         LuaInterop.State state = *__ptr;
-        LuaInterop.State* __ptr1 = &state;
+        LuaInterop.State* __ptr1 = __ptr;
         int errors;
         LuaOverloaded luaOverloaded;
         LuaGlueCommon.TryGetParameter<LuaOverloaded>(__ptr1, 1, "overload", out errors, out luaOverloaded);
@@ -478,9 +478,9 @@ namespace Highrise.Lua.Glue
       {
         Debug.LogException(ex);
         LuaInterop.State state = *__ptr;
-        LuaInterop.lua_settop(&state, 0);
-        LuaInterop.lua_pushstring(&state, ex.Message);
-        LuaInterop.lua_error(&state);
+        LuaInterop.lua_settop(__ptr, 0);
+        LuaInterop.lua_pushstring(__ptr, ex.Message);
+        LuaInterop.lua_error(__ptr);
         results = 0;
       }
       return results;
@@ -490,7 +490,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance_TweenColor6652641676941614326(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Image instance;
       LuaTweenInstance tweenInstance;
       LuaGlueCommon.GetInstanceAndOtherParam<Image, LuaTweenInstance>(state1, 1, 2, out instance, out tweenInstance);
@@ -503,7 +503,7 @@ namespace Highrise.Lua.Glue
     private static unsafe int Instance_TweenColor295954780789213685(LuaInterop.State* __ptr)
     {
       LuaInterop.State state = *__ptr;
-      LuaInterop.State* state1 = &state;
+      LuaInterop.State* state1 = __ptr;
       Image instance;
       LuaGlueCommon.GetInstanceParameter<Image>(state1, 1, out instance);
       int errors;
