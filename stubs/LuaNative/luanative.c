@@ -35,6 +35,7 @@ typedef struct Method { const char *Name; MethodFn Delegate; } Method;
 typedef struct TypeInfo {
 	const char *Name; uint64_t TypeCode; uint64_t BaseTypeCode; uint16_t Flags; uint16_t Size;
 	Method *StaticMethods, *StaticGetters, *StaticSetters, *InstanceMethods, *InstanceGetters, *InstanceSetters, *StaticMetaMethods;
+	void *Type; uint32_t FieldCount, MethodCount, InheritedFieldCount, InheritedMethodCount;
 } TypeInfo;
 typedef void (*PrintFn)(lua_State *L, int logType, const char *value, const char *callstack);
 typedef void (*RequireFn)(lua_State *L, const char *name);

@@ -589,6 +589,36 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsRepeatMembersThatItsGlueRegistersByMethodEntryAndPrintsThemThroughTheOverloadOfTheCall()
+		{
+			(double result, string error) = Run(@"
+				local ok = pcall(function() return getmetatable(Repeat.Round).__tostring(Repeat.Round, 1, 2) end)
+				return (tostring(Repeat.Round) == 'Round' and 1 or 0) + (tostring(Repeat.NoRepeat) == 'NoRepeat' and 10 or 0) + (ok and 100 or 0)
+			");
+			Assert.Null(error);
+			// The statics read through their getters; a call of one argument takes the overload of
+			// one argument (the plain name); three arguments match none and raise.
+			Assert.Equal(11, result);
+		}
+
+		[Fact]
+		public void ChunkSetsAWorldsRenderSettingsThroughTheGettersAndSettersItsGlueRegistersByMethodEntry()
+		{
+			var settings = new Highrise.Client.WorldRenderSettings { FogColor = UnityEngine.Color.red };
+			(double result, string error) = Run(@"
+				ev.fogDensity = 0.5
+				ev.fog = true
+				ev.ambientLight = ev.fogColor
+				local ok = pcall(function() ev.fogDensity = 'thick' end)
+				return ev.fogDensity * 10 + (ev.fog and 1 or 0) + (ok and 100 or 0) + (getmetatable(ev).__name == 'RenderSettings' and 1000 or 0)
+			", settings);
+			Assert.Null(error);
+			// Each property is set through its setter and reads back; a text is no number and raises.
+			Assert.Equal(1006, result);
+			Assert.Equal((0.5f, true, UnityEngine.Color.red), (settings.FogDensity, settings.Fog, settings.AmbientLight));
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

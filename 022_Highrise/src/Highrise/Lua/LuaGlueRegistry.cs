@@ -148,6 +148,18 @@ namespace Highrise.Lua
 		}
 
 		/// <summary>
+		/// Records the code of a managed type whose glue type has another script name (a type
+		/// record naming its managed type), so values of the type are pushed as that glue type.
+		/// </summary>
+		public static void RememberType(ulong typeCode, Type type)
+		{
+			lock (s_typeCodesByName)
+			{
+				s_typeCodesByName[type.FullName] = typeCode;
+			}
+		}
+
+		/// <summary>
 		/// The code recorded for a type name (full or short), or 0.
 		/// </summary>
 		public static ulong TypeCodeOfName(string typeName)

@@ -1033,6 +1033,15 @@ namespace Highrise.Lua
 			public unsafe Method* InstanceGetters;
 			public unsafe Method* InstanceSetters;
 			public unsafe Method* StaticMetaMethods;
+			/// <summary>
+			/// A type registered on its own (NativeApi._HR_lua_register_type): its managed type and
+			/// the counts of its fields and methods, its own and inherited.
+			/// </summary>
+			public Generated.TypeId Type;
+			public uint FieldCount;
+			public uint MethodCount;
+			public uint InheritedFieldCount;
+			public uint InheritedMethodCount;
 		}
 
 		[StructLayout(LayoutKind.Sequential)]

@@ -49,7 +49,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.ambientEquatorColor;
+        var __result = param0.AmbientEquatorColor;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -59,7 +59,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.ambientGroundColor;
+        var __result = param0.AmbientGroundColor;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -69,7 +69,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.ambientIntensity;
+        var __result = param0.AmbientIntensity;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -79,7 +79,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.ambientLight;
+        var __result = param0.AmbientLight;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -89,7 +89,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.ambientSkyColor;
+        var __result = param0.AmbientSkyColor;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -103,7 +103,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.defaultReflectionResolution;
+        var __result = param0.DefaultReflectionResolution;
         Conversions.FromInt32(__con, __result);
         return 1;
     }
@@ -113,7 +113,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.flareFadeSpeed;
+        var __result = param0.FlareFadeSpeed;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -123,7 +123,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.flareStrength;
+        var __result = param0.FlareStrength;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -133,7 +133,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.fog;
+        var __result = param0.Fog;
         Conversions.FromBoolean(__con, __result);
         return 1;
     }
@@ -143,7 +143,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.fogColor;
+        var __result = param0.FogColor;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -153,7 +153,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.fogDensity;
+        var __result = param0.FogDensity;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -163,7 +163,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.fogEndDistance;
+        var __result = param0.FogEndDistance;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -173,7 +173,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.fogStartDistance;
+        var __result = param0.FogStartDistance;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -183,7 +183,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.haloStrength;
+        var __result = param0.HaloStrength;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -193,7 +193,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.reflectionBounces;
+        var __result = param0.ReflectionBounces;
         Conversions.FromInt32(__con, __result);
         return 1;
     }
@@ -203,7 +203,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.reflectionIntensity;
+        var __result = param0.ReflectionIntensity;
         Conversions.FromSingle(__con, __result);
         return 1;
     }
@@ -215,7 +215,7 @@ internal static class WorldRenderSettingsGlue
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         // The material is pushed through FromMaterial, so Lua sees a Material object and not a
         // name or id.
-        var __result = param0.skybox;
+        var __result = param0.Skybox;
         Conversions.FromMaterial(__con, __result);
         return 1;
     }
@@ -225,7 +225,7 @@ internal static class WorldRenderSettingsGlue
     {
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
-        var __result = param0.subtractiveShadowColor;
+        var __result = param0.SubtractiveShadowColor;
         Conversions.FromColor(__con, __result);
         return 1;
     }
@@ -241,7 +241,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.ambientEquatorColor = param3;
+        param0.AmbientEquatorColor = param3;
         // Setters push the value they just assigned and return 1, so a script gets the assigned
         // value back. It is the converted argument, not a fresh read of the property.
         Conversions.FromColor(__con, param3);
@@ -254,7 +254,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.ambientGroundColor = param3;
+        param0.AmbientGroundColor = param3;
         Conversions.FromColor(__con, param3);
         return 1;
     }
@@ -265,7 +265,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.ambientIntensity = param3;
+        param0.AmbientIntensity = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -276,7 +276,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.ambientLight = param3;
+        param0.AmbientLight = param3;
         Conversions.FromColor(__con, param3);
         return 1;
     }
@@ -287,7 +287,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.ambientSkyColor = param3;
+        param0.AmbientSkyColor = param3;
         Conversions.FromColor(__con, param3);
         return 1;
     }
@@ -300,7 +300,7 @@ internal static class WorldRenderSettingsGlue
         // Whatever ToInt32 produces is assigned without a range check, so any limit on the
         // resolution comes from the World object or the converter.
         var param3 = Conversions.ToInt32(__ptr, 3);
-        param0.defaultReflectionResolution = param3;
+        param0.DefaultReflectionResolution = param3;
         Conversions.FromInt32(__con, param3);
         return 1;
     }
@@ -311,7 +311,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.flareFadeSpeed = param3;
+        param0.FlareFadeSpeed = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -322,7 +322,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.flareStrength = param3;
+        param0.FlareStrength = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -335,7 +335,7 @@ internal static class WorldRenderSettingsGlue
         // The boolean is taken from index 3 like every other setter's value, and the same value is
         // pushed back.
         var param3 = Conversions.ToBoolean(__ptr, 3);
-        param0.fog = param3;
+        param0.Fog = param3;
         Conversions.FromBoolean(__con, param3);
         return 1;
     }
@@ -346,7 +346,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.fogColor = param3;
+        param0.FogColor = param3;
         Conversions.FromColor(__con, param3);
         return 1;
     }
@@ -357,7 +357,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.fogDensity = param3;
+        param0.FogDensity = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -370,7 +370,7 @@ internal static class WorldRenderSettingsGlue
         var param3 = Conversions.ToSingle(__ptr, 3);
         // Start and end distances are set separately and never compared here, so a script can set
         // an end distance smaller than the start.
-        param0.fogEndDistance = param3;
+        param0.FogEndDistance = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -381,7 +381,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.fogStartDistance = param3;
+        param0.FogStartDistance = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -392,7 +392,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.haloStrength = param3;
+        param0.HaloStrength = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -403,7 +403,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToInt32(__ptr, 3);
-        param0.reflectionBounces = param3;
+        param0.ReflectionBounces = param3;
         Conversions.FromInt32(__con, param3);
         return 1;
     }
@@ -414,7 +414,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToSingle(__ptr, 3);
-        param0.reflectionIntensity = param3;
+        param0.ReflectionIntensity = param3;
         Conversions.FromSingle(__con, param3);
         return 1;
     }
@@ -427,7 +427,7 @@ internal static class WorldRenderSettingsGlue
         // The skybox material is converted through the UnityEngine.Material converter. Whether
         // null is accepted depends on that converter and the setter.
         var param3 = Conversions.To_Material____Unity__Material____CoreModule(__ptr, 3);
-        param0.skybox = param3;
+        param0.Skybox = param3;
         Conversions.FromMaterial(__con, param3);
         return 1;
     }
@@ -438,7 +438,7 @@ internal static class WorldRenderSettingsGlue
         var __con = Conversions.ToContext(__ptr);
         var param0 = Conversions.To_RenderSettings____World(__ptr, 1);
         var param3 = Conversions.ToColor(__ptr, 3);
-        param0.subtractiveShadowColor = param3;
+        param0.SubtractiveShadowColor = param3;
         Conversions.FromColor(__con, param3);
         return 1;
     }
@@ -497,7 +497,7 @@ internal static class WorldRenderSettingsGlue
 		var info = new TypeInfo
 		{
 			TypeCode = TypeCode,
-			Type = TypeId.For<RenderSettings>(),
+			Type = TypeId.For<WorldRenderSettings>(),
 			FieldCount = 0,
 			MethodCount = (uint)methods.Length,
 			InheritedFieldCount = 0,
