@@ -460,7 +460,6 @@ namespace Highrise.Lua.Generated.Model { }
 namespace Highrise.Lua.Generated.System { }
 namespace Highrise.Lua.Generated.System.Threading { }
 namespace Highrise.Lua.Generated.UnityEngine { }
-namespace Highrise.Lua.Generator.Runtime { }
 namespace Highrise.Lua.Interop { }
 namespace Highrise.Lua.Interpreter { }
 namespace Highrise.Lua.Interpreter.PropertyValues { }

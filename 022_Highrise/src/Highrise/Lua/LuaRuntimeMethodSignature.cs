@@ -161,6 +161,37 @@ namespace Highrise.Lua
 			}
 		}
 
+		private static readonly Dictionary<string, LuaRuntimeMethodSignature> s_interned = new Dictionary<string, LuaRuntimeMethodSignature>();
+
+		/// <summary>The parameters of an interned overload.</summary>
+		public Generator.Runtime.LuaParamData[] ParamData { get; }
+
+		/// <summary>
+		/// The one overload of the name with these parameters (its kinds, and an object's type
+		/// name): glue that declares its overloads by parameter kinds shares equal ones.
+		/// </summary>
+		public static LuaRuntimeMethodSignature Intern(string methodName, ReadOnlySpan<Generator.Runtime.LuaParamData> parameters)
+		{
+			Generator.Runtime.LuaParamData[] data = parameters.ToArray();
+			string signature = "(" + string.Join(", ", Array.ConvertAll(data, p => string.IsNullOrEmpty(p.TypeName) ? p.ParamType.ToString() : p.TypeName)) + ")";
+			lock (s_interned)
+			{
+				if (!s_interned.TryGetValue(methodName + signature, out LuaRuntimeMethodSignature interned))
+				{
+					interned = new LuaRuntimeMethodSignature(methodName, signature, data);
+					s_interned[methodName + signature] = interned;
+				}
+				return interned;
+			}
+		}
+
+		private LuaRuntimeMethodSignature(string methodName, string signature, Generator.Runtime.LuaParamData[] data)
+		{
+			MethodName = methodName;
+			Signature = signature;
+			ParamData = data;
+		}
+
 		private LuaRuntimeMethodSignature(string description, ulong code)
 		{
 			Signature = description;

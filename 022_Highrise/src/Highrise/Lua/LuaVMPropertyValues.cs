@@ -83,6 +83,9 @@ namespace Highrise.Lua
         /// </summary>
         protected List<T> value;
 
+        /// <summary>The elements as raw values (glue's clones copy the list).</summary>
+        public List<T> Value => value;
+
         /// <summary>
         /// Whether a script made the list (a table built in Lua) rather than managed code.
         /// </summary>
