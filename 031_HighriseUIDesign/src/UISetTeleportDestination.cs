@@ -7,11 +7,14 @@ using Highrise.Client;
 using Highrise.UI;
 using Highrise.VirtualWorld;
 using Highrise.VirtualWorld.Services;
+using Peltabex.UI;
 using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI.Design
 {
+    using FurnitureEntity = fbs.furniture.FurnitureEntity;
+
     /// <summary>
     /// Screen that lists teleporters for a room and links the starting teleporter to the one the
     /// player taps.
@@ -73,7 +76,7 @@ namespace Highrise.UI.Design
         private void PresentTeleports()
         {
             _section.UpdateSize();
-            _section.CellProvider.ReloadCollection(true);
+            _section.Cells.ReloadData(true);
         }
 
         private void LoadData()
@@ -84,10 +87,10 @@ namespace Highrise.UI.Design
             
             // Tied to the controller lifetime, so the fetch stops if the view goes away before it
             // returns.
-            var updateContext = new AsyncContext(OwningController.Lifetime);
+            var updateContext = new AsyncContext(NavigationController.Lifetime);
             updateContext.TryRunAsync(async context =>
             {
-                var teleports = await UmaContext.Instance.Services.Resolve<IFurnitureService>().GetTeleportListAsync(_roomId, context);
+                var teleports = await Module.Get<IFurnitureService>().GetTeleportListAsync(_roomId, context);
                 _teleports = new List<FurnitureEntity>(teleports);
                 
                 PresentTeleports();
@@ -96,7 +99,7 @@ namespace Highrise.UI.Design
 
         private void OnDestinationTap(FurnitureEntity destination)
         {
-            var updateContext = new AsyncContext(OwningController.Lifetime);
+            var updateContext = new AsyncContext(NavigationController.Lifetime);
             updateContext.TryRunAsync(async context =>
             {
                 var targetRoomId = FurnitureUtils.GetRoomId(destination);
@@ -118,7 +121,7 @@ namespace Highrise.UI.Design
                 // Not awaited and run with the default context, because popping the views ends the
                 // owning lifetime.
                 _startTeleport.ChangeStateAsync(TeleportFurnitureConstants.LinkedDestinationState, default); // default AsyncContext.Default due to popping the view
-                UINavigationController.Instance.PopAllViews();
+                UINavigationController.Instance.PopToRoot();
             });
         }
     }

@@ -7,6 +7,9 @@ namespace Highrise
 {
     public static class FurnitureUtils
     {
+        /// <summary>The address of the room a placed piece stands in (default when its table names none).</summary>
+        public static fbs.room.RoomAddress GetRoomId(fbs.furniture.FurnitureEntity entity) => entity.RoomAddress ?? default;
+
         /// <summary>The furniture types a filter may pick.</summary>
         public static IEnumerable<FurnitureType> FilterableFurnitureGroupGlobal => Enum.GetValues(typeof(FurnitureType)).Cast<FurnitureType>();
 

@@ -80,7 +80,7 @@ namespace Highrise.UI
 
 		/// <summary>
 		/// Ends the controller for good: the swipe-back gesture is released and the back and pop
-		/// handlers are dropped. The element itself stays where it is in the tree.
+		/// handlers are dropped, and the work its views started (Lifetime) is cancelled. The element itself stays where it is in the tree.
 		/// </summary>
 		public void Dispose()
 		{
@@ -89,6 +89,7 @@ namespace Highrise.UI
 			_onCustomSwipeBack = null;
 			_backAction = null;
 			OnPop = null;
+			_lifetime?.Cancel();
 		}
 
 		/// <summary>

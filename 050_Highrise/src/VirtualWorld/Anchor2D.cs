@@ -44,6 +44,30 @@ namespace Highrise.VirtualWorld {
             RoomId = roomId;
             EntityId = entityId;
         }
+
+        /// <summary>
+        /// A link to a teleport destination: the piece it arrives under (none: the room itself), the
+        /// room by its address, the world to cross to (null within the same room type), the arrival
+        /// point and the facing there (degrees about the vertical axis).
+        /// </summary>
+        public TeleportConfiguration(string entityId, fbs.room.RoomAddress room, string worldId, fbs.Common.Vec3 position, float yRotation)
+            : this(room.ByteBuffer == null ? null : room.Id, entityId)
+        {
+            WorldId = worldId;
+            Position = position;
+            YRotation = yRotation;
+        }
+
+        /// <summary>The world the destination room belongs to, when the link crosses to another one.</summary>
+        public string WorldId;
+
+        /// <summary>Where the player arrives.</summary>
+        public fbs.Common.Vec3 Position;
+
+        /// <summary>The player's facing on arrival, in degrees about the vertical axis.</summary>
+        public float YRotation;
+
+        public override string ToString() => $"room {RoomId}, entity {EntityId}, world {WorldId}, at {Position} facing {YRotation}";
         
         public string RoomId;
         public string EntityId;
