@@ -5,7 +5,7 @@ namespace Highrise
     /// <summary>
     /// Sends reactions and reports the emojis a player uses most.
     /// </summary>
-    public interface IUniversalReactionManager
+    public interface IUniversalReactionManager : IModule
     {
         public Task<bool> SendVWReaction(AsyncContext ctx, string reactionId, string userId, string roomId);
         /// <summary>
