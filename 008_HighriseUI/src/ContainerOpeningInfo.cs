@@ -19,6 +19,12 @@ namespace Highrise.UI
 	    public GameItem BagItem { get; set; }
 	    public List<GameItem> Pets { get; set; }
 	    public List<GameItem> NestedItems { get; set; }
+
+	    /// <summary>What the opening tells with its results (a rich-text title); null when nothing.</summary>
+	    public object Payload { get; set; }
+
+	    /// <summary>The results of the opening, each loot box with its lore; null when none were told.</summary>
+	    public List<ContainerOpeningResult> Results { get; set; }
 	    
 	    public ContainerOpeningInfo(IEnumerable<RewardItem> rewards, bool isHatched, bool isSecret = false)
 	    {

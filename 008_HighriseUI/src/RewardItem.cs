@@ -12,6 +12,11 @@ namespace Highrise.UI
     public class RewardItem
     {
         public GameItem Item { get; init; }
+
+        private Equipment _equipment;
+
+        /// <summary>What the reward equips: its item, read as a definition; null without an item.</summary>
+        public Equipment Equipment => Item == null ? null : _equipment ??= new Equipment(Item);
         public bool IncludeInSwapping { get; private set; }
         public bool IsFromContainer { get; private set; }
 

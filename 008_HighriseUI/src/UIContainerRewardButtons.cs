@@ -178,6 +178,26 @@ namespace Highrise.UI {
         /// Must run before any button press, since every press reads _item; it also decides whether
         /// the hatch button is shown.
         /// </summary>
+        /// <summary>The sound set the buttons' sounds play from.</summary>
+        public string SounddeskContext { get; set; }
+
+        /// <summary>The action that opens the next loot box: the open button.</summary>
+        public VisualElement OpenNextLootboxAction => _openContainerButton;
+
+        /// <summary>Shows the buttons as a summary: nothing left to open or hatch.</summary>
+        public void OnSummaryMode() {
+            _openContainerButton.Display(false);
+            _hatchButton.Display(false);
+        }
+
+        /// <summary>The class that plays the confetti particles' animation under the buttons.</summary>
+        public const string UssConfettiPlaying = "container-reward-buttons--confetti";
+
+        /// <summary>Stops the confetti particles playing under the buttons.</summary>
+        public void AnimateParticlesConfettiStop() {
+            RemoveFromClassList(UssConfettiPlaying);
+        }
+
         public void BindItem(GameItem item) {
             _item = item;
 

@@ -64,7 +64,7 @@ namespace Highrise.UI
             // it.
             TabBarBannerEditContext.BarHidden = true;
             
-            _containerButtons.Opened += OnContainerOpened;
+            _containerButtons.OnContainerOpened += OnContainerOpened;
             SetUpContainerButtons();
             
             this.Q("RightButton").RegisterPressCallback(OnInfoPress);

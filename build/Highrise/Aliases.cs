@@ -212,3 +212,4 @@ global using PrefabCache = Highrise.UI.Prefab;
 global using ActivityBase = Highrise.Activity;
 global using UILoadingView = Highrise.UI.UILoading;
 global using AssetItem = Highrise.Event.ClothingGameItem;
+global using ItemDefinition = Highrise.Core.ItemDefinition;

@@ -24,6 +24,17 @@ namespace Highrise.UI
             BottomDescription = bottomDescription;
         }
 
+        /// <summary>The sound set of the event reward animation.</summary>
+        public const string EventSoundDeskContext = "event_reward";
+
+        /// <summary>Whether the reward buttons show: when the animation gives tickets.</summary>
+        public bool DisplayState => TicketsAmount > 0;
+
+        public string SoundDeskContext => EventSoundDeskContext;
+
+        /// <summary>The animation's texts.</summary>
+        public EventRewardMessages MessagesState => new EventRewardMessages(TopTitle, BottomTitle, BottomDescription);
+
         /// <summary>
         /// The rewards argument is not read; only the tickets and goal name shape the result.
         /// </summary>

@@ -206,6 +206,13 @@ namespace Highrise.UI
         }
 
 
+        /// <summary>
+        /// Runs action on each press (animated or not); presses are taken in the trickle-down phase
+        /// either way, before the element's children can take them.
+        /// </summary>
+        public static void RegisterPressCallback(this VisualElement self, Action action, bool animated, Highrise.UI.RegisterCallbackFlags flags) =>
+            self.RegisterPressCallback(action, PressEffect.Press, animated);
+
         public static void RegisterPressCallback(this VisualElement self, EventCallback<PressEvent> action,
             PressEffect pressEffect = PressEffect.Press)
         {
