@@ -18,7 +18,8 @@ public interface IDirectoryProviderEntry
 		[Token(Token = "0x40025B1")]
 		Middle,
 		[Token(Token = "0x40025B2")]
-		Last
+		Last,
+		GovernmentAd
 	}
 
 	[Token(Token = "0x1700031F")]

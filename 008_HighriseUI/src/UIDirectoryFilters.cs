@@ -194,7 +194,7 @@ namespace Highrise.UI
         public class UxmlFactory : UxmlViewFactory<UIHeaderBannerCell, UnityEngine.UIElements.VisualElement.UxmlTraits> { }
     }
 
-    public class UILocationBase : UIView
+    public partial class UILocationBase : UIView
     {
         /// <summary>
         /// USS class names toggled on the element to pick its styling variant.

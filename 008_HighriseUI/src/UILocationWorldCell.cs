@@ -29,7 +29,7 @@ namespace Highrise.UI
     /// left, routes taps and long presses, and reports ad views and clicks. Cells are recycled, so
     /// every bind must overwrite or clear what a previous world left behind.
     /// </summary>
-    public class UILocationWorldCell : UIRecyclableCell, ITrackableCell, IPreloadedCell
+    public partial class UILocationWorldCell : UIRecyclableCell, ITrackableCell, IPreloadedCell
     {        
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UILocationWorldCell, UxmlTraits> { }
@@ -78,7 +78,7 @@ namespace Highrise.UI
             {
                 // This is a cell that's created only by code, and only in the directory list.  It's data
                 // is always initialized before being displayed.
-                var cell = UI.LoadClone<UILocationWorldCell>();
+                var cell = Instantiate<UILocationWorldCell>();
 
                 cell.name = "Cell-World-UILocationWorldCell";
                 
@@ -175,7 +175,7 @@ namespace Highrise.UI
             UpdatePrice(_world);
 
             // A non-empty custom caption always wins over the generated description.
-            _description.text = !string.IsNullOrEmpty(_customCaption) ? _customCaption : _world.Description(_style);
+            _description.text = !string.IsNullOrEmpty(_customCaption) ? _customCaption : _world.Description;
 
             // Display age restriction icon, if applicable
             var age = _world.tags?.age ?? AgeTag.Adult;
@@ -268,7 +268,7 @@ namespace Highrise.UI
             if (provider == null)
                 return;
 
-            var subscription = provider.Subscriptions.FirstOrDefault(s => s.roomId == _world.id);
+            var subscription = provider.Subscriptions.FirstOrDefault(s => s.roomId == _world.Id);
             // Only cancel-requested subscriptions show a countdown here; active ones fall through
             // to the discount check.
             if (subscription is {status: SubscriptionStatus.CancelRequested})
@@ -297,7 +297,7 @@ namespace Highrise.UI
             
             // This path looks up the catalog by id, while UpdatePrice and OnPress look it up by
             // RoomId.
-            var ownedRoom = GameClient.Current.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.id);
+            var ownedRoom = GameClient.Current.Room.Entitlement.Catalog.FirstOrDefault(x => x.RoomId == _world.Id);
             if (ownedRoom == null || ownedRoom.Prices == null || ownedRoom.Prices.Length == 0)
             {
                 _priceContainer.RemoveFromClassList(UssLocationWorldCellMiddle);
@@ -434,14 +434,14 @@ namespace Highrise.UI
                         if (result == 0)
                             return;
 
-                        if (UIVisibility.Instance.IsCellHidden(_world.id.ToString()))
-                            UIVisibility.Instance.UnhideCell(_world.id.ToString());
+                        if (UIVisibility.Instance.IsCellHidden(_world.Id.ToString()))
+                            UIVisibility.Instance.UnhideCell(_world.Id.ToString());
                         else
-                            UIVisibility.Instance.HideCell(_world.id.ToString());
+                            UIVisibility.Instance.HideCell(_world.Id.ToString());
 
                         // The hidden state is read again after the toggle, so the message
                         // describes the new state.
-                        var messageKeyPrefix = UIVisibility.Instance.IsCellHidden(_world.id.ToString()) ? "menu_directory_hidden_location_type_" : "menu_directory_visible_location_type_";
+                        var messageKeyPrefix = UIVisibility.Instance.IsCellHidden(_world.Id.ToString()) ? "menu_directory_hidden_location_type_" : "menu_directory_visible_location_type_";
                         var messageKey = $"{messageKeyPrefix}{_world.roomAttributes.visibility.ToLower()}";
                         GameClient.UINotificationManager.ShowHiddenLocationNotification(LocalizationManager.Localize(messageKey));
                     },
@@ -474,7 +474,7 @@ namespace Highrise.UI
                 var menuOptions = new[]
                 {
                     isBlocked ? menuOptionUnblock : menuOptionBlock,
-                    UIVisibility.Instance.IsCellHidden(_world.id.ToString()) ? "menu_directory_location_not_interested_cancel" : "menu_directory_location_not_interested"
+                    UIVisibility.Instance.IsCellHidden(_world.Id.ToString()) ? "menu_directory_location_not_interested_cancel" : "menu_directory_location_not_interested"
                 };
 
                 var context = new UIChoiceDialogArgs
@@ -488,16 +488,16 @@ namespace Highrise.UI
                         if (result == 0)
                             return;
 
-                        if (result == 2 && UIVisibility.Instance.IsCellHidden(_world.id.ToString()))
+                        if (result == 2 && UIVisibility.Instance.IsCellHidden(_world.Id.ToString()))
                         {
-                            UIVisibility.Instance.UnhideCell(_world.id.ToString());
+                            UIVisibility.Instance.UnhideCell(_world.Id.ToString());
                             GameClient.UINotificationManager.ShowHiddenLocationNotification(LocalizationManager.Localize("menu_directory_visible_location"));
                             return;
                         }
 
                         if (result == 2)
                         {
-                            UIVisibility.Instance.HideCell(_world.id.ToString());
+                            UIVisibility.Instance.HideCell(_world.Id.ToString());
                             GameClient.UINotificationManager.ShowHiddenLocationNotification(LocalizationManager.Localize("menu_directory_hidden_location_text"));
                         }
                         else if (result == 1)
@@ -517,7 +517,7 @@ namespace Highrise.UI
                         location.SetSelected(isSelected: 
                                                  isBlocked && menuOptionId.Equals(menuOptionUnblock) || 
                                                 !isBlocked && menuOptionId.Equals(menuOptionBlock) ||
-                                                UIVisibility.Instance.IsCellHidden(_world.id.ToString()) && menuOptionId.EndsWith("cancel"));
+                                                UIVisibility.Instance.IsCellHidden(_world.Id.ToString()) && menuOptionId.EndsWith("cancel"));
                     }
                 };
                 GameClient.UIDialogsManager.ShowChoiceDialog(context);
@@ -553,7 +553,7 @@ namespace Highrise.UI
         /// </summary>
         private void JoinOwnedRoom(WorldInfo worldInfo)
         {
-            GameClient.Current.Room.TravelTo(worldInfo.id, travelResult =>
+            GameClient.Current.Room.TravelTo(worldInfo.Id, travelResult =>
             {
                 if (travelResult.errorCode == ErrorCode.Success)
                 {
@@ -563,7 +563,7 @@ namespace Highrise.UI
                         return;
                     }
                         
-                    GameClient.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(worldInfo.profile.owner.username, worldInfo.id, true, true))
+                    GameClient.Current.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(worldInfo.profile.Owner.username, worldInfo.Id, true, true))
                         .ContinueWith(task =>
                         {
                             if (task.IsFaulted)
@@ -574,7 +574,7 @@ namespace Highrise.UI
                                 var visitor = new DataProviderContext();
                                 // The room is refreshed after travel so the hosted check uses the
                                 // room the user actually landed in.
-                                var current = await GameClient.Room.RefreshAsync();
+                                var current = await GameClient.Current.Room.RefreshAsync();
                                 
                                 visitor.Signal = new GetRoomInfoRequestSignal(current.id.ToString(), name);
                                 GameClient.Data.FetchData<RoomInfo>(visitor, roomInfoResult =>
@@ -609,7 +609,7 @@ namespace Highrise.UI
                     case ErrorCode.ClientRoomTravelDestinationUnknown:
                         // An unknown destination is retried exactly once; a second failure of any
                         // kind shows the generic error.
-                        GameClient.Room.TravelTo(worldInfo.id, retryResult =>
+                        GameClient.Current.Room.TravelTo(worldInfo.Id, retryResult =>
                         {
                             if (retryResult.errorCode == ErrorCode.Success)
                                 GameClient.UINotificationManager.ShowValidationHUDPanel(worldInfo, atRoomBelt: false, onTap: () => _onTap?.Invoke(worldInfo));

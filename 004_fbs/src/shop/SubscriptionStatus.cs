@@ -12,6 +12,8 @@ namespace fbs.shop
 		Inactive,
 		// Token: 0x04000149 RID: 329
 		[Cpp2ILInjected.Token(Token = "0x4000149")]
-		Pending
+		Pending,
+		CancelRequested,
+		GracePeriod
 	}
 }

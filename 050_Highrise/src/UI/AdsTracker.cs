@@ -77,6 +77,35 @@ namespace Highrise.UI
 
         public void NotifyUpdatesPerformed() => UpdateTrackedCells();
 
+        /// <summary>What is told about an ad that was seen or tapped.</summary>
+        public class CreateAdTracking
+        {
+            public string CampaignId { get; set; }
+            public string AdSlotId { get; set; }
+            public string AdId { get; set; }
+            public string ImageUrl { get; set; }
+            public string RedirectUrl { get; set; }
+            public string BundleId { get; set; }
+            public string PlacementId { get; set; }
+
+            public System.Collections.Generic.Dictionary<string, object> ToProperties() => new System.Collections.Generic.Dictionary<string, object>
+            {
+                ["campaign_id"] = CampaignId,
+                ["ad_slot_id"] = AdSlotId,
+                ["ad_id"] = AdId,
+                ["image_url"] = ImageUrl,
+                ["redirect_url"] = RedirectUrl,
+                ["bundle_id"] = BundleId,
+                ["placement_id"] = PlacementId,
+            };
+        }
+
+        /// <summary>Reports that the ad of tracking was seen.</summary>
+        public void OnAdViewed(CreateAdTracking tracking) => Highrise.Analytics.AnalyticsManager.Track("ad_viewed", tracking?.ToProperties());
+
+        /// <summary>Reports that the ad of tracking was tapped.</summary>
+        public void OnAdClick(CreateAdTracking tracking) => Highrise.Analytics.AnalyticsManager.Track("ad_clicked", tracking?.ToProperties());
+
         private void OnGeometryChanged(GeometryChangedEvent evt)
         {
             UpdateTrackedCells();

@@ -1,0 +1,24 @@
+using System;
+using Highrise.Localization;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The notices over the screens (toasts).
+    /// </summary>
+    public class UINotificationManager
+    {
+        /// <summary>Tells the user that a location was hidden or shown again.</summary>
+        public void ShowHiddenLocationNotification(string text) => UIOverlay.ShowToast(text);
+
+        /// <summary>Tells the user they are going to world (onTap: a tap on the notice); atRoomBelt places it over the room belt.</summary>
+        public void ShowValidationHUDPanel(WorldInfo world, bool atRoomBelt, Action onTap)
+        {
+            UIOverlay.ShowToast(world?.Name);
+        }
+
+        /// <summary>Tells the user something went wrong (text, else the general message).</summary>
+        public void ShowBadErrorHUDPanel(string text = null) =>
+            UIOverlay.ShowToast(string.IsNullOrEmpty(text) ? "error_generic".Localized() : text);
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Threading.Tasks;
+using Highrise.UI;
+
+namespace Highrise.Client
+{
+    public partial class GameClient
+    {
+        /// <summary>The dialogs the client shows over its screens.</summary>
+        public static UIDialogsManager UIDialogsManager { get; } = new UIDialogsManager();
+
+        /// <summary>The notices the client shows over its screens.</summary>
+        public static UINotificationManager UINotificationManager { get; } = new UINotificationManager();
+
+        /// <summary>Whom the user blocked.</summary>
+        public static UserRelationship UserRelationship { get; } = new UserRelationship();
+
+        /// <summary>The rooms the user subscribes to and may subscribe to, at their prices.</summary>
+        public static RoomEntitlement Entitlement => Current?.Room?.Entitlement;
+
+        /// <summary>The same, at the prices an owner pays (discounted).</summary>
+        public static RoomEntitlement EntitlementDiscount { get; } = new RoomEntitlement();
+
+        /// <summary>The time, read as the work runs.</summary>
+        public static AsyncTime AsyncTime { get; } = new AsyncTime();
+
+        /// <summary>The time now (UTC).</summary>
+        public static DateTime Time => DateTime.UtcNow;
+
+        /// <summary>The data the client fetches for its views.</summary>
+        public static ClientData Data { get; } = new ClientData();
+
+        /// <summary>The analytics the client reports to.</summary>
+        public static ClientAnalytics Analytics { get; } = new ClientAnalytics();
+    }
+
+    /// <summary>The time, read as the work runs.</summary>
+    public class AsyncTime
+    {
+        public Task<DateTime> UtcNow() => Task.FromResult(DateTime.UtcNow);
+    }
+
+    /// <summary>The analytics the client reports to.</summary>
+    public class ClientAnalytics
+    {
+        public void TrackEvent(para.Analytics.AnalyticsEvent analyticsEvent)
+        {
+            if (analyticsEvent != null)
+                Highrise.Analytics.AnalyticsManager.Track(analyticsEvent.Name, analyticsEvent.Properties);
+        }
+    }
+}
