@@ -48,6 +48,74 @@ namespace Highrise.UI
             args.OnDismiss?.Invoke(answer);
         }
 
+        /// <summary>Closes view (or any dialog element); fade lets it fade out first.</summary>
+        public void Dismiss(VisualElement view, bool fade = false)
+        {
+            if (view == null)
+                return;
+            if (!fade)
+            {
+                view.RemoveFromHierarchy();
+                return;
+            }
+            view.style.opacity = 0f;
+            view.schedule.Execute(view.RemoveFromHierarchy).ExecuteLater(FadeMilliseconds);
+        }
+
+        public const long FadeMilliseconds = 200;
+
+        /// <summary>
+        /// Asks message with a yes and a no button (uiArgs' texts, else yes and no); either closes
+        /// the dialog, then onYes or onNo runs.
+        /// </summary>
+        public VisualElement ShowYesNoDialogWithMessage(string message, System.Action onYes, System.Action onNo, UIYesNoDialogArgs uiArgs = null)
+        {
+            var dialog = new VisualElement();
+            dialog.AddToClassList(UssChoiceDialog);
+            dialog.Add(new Label(message));
+            dialog.Add(new Button(() => { dialog.RemoveFromHierarchy(); onYes?.Invoke(); }) { text = uiArgs?.YesOption ?? "yes".Localized() });
+            dialog.Add(new Button(() => { dialog.RemoveFromHierarchy(); onNo?.Invoke(); }) { text = uiArgs?.NoOption ?? "no".Localized() });
+            UIApplication.Root?.Add(dialog);
+            return dialog;
+        }
+
+        /// <summary>Closes the dialogs shown and goes back from the screen on top.</summary>
+        public void DismissAndPopScreen()
+        {
+            if (UIPopup.Active is { } popup)
+                UIPopup.Close(popup);
+            UIManager.PopView();
+        }
+
+        /// <summary>Asks to confirm subscribing to the room roomId; a yes renews it at its price.</summary>
+        public void ShowSubscriptionConfirmationDialog(string roomId) =>
+            ShowYesNoDialogWithMessage("subscription_confirm".Localized(), () => Resubscribe(roomId), null);
+
+        /// <summary>Offers renewing the room roomId as input sets out (its duration and prices).</summary>
+        public void ShowResubscribe(string roomId, ResubscribeConfirmationDialogInput input) =>
+            ShowYesNoDialogWithMessage($"{input?.durationText} {input?.durationPrice}".Trim(), () => Resubscribe(roomId), null);
+
+        /// <summary>Shows that a subscription is being cancelled, until it is dismissed.</summary>
+        public VisualElement ShowCancelingDialog()
+        {
+            var dialog = new VisualElement();
+            dialog.AddToClassList(UssChoiceDialog);
+            dialog.Add(new Label("subscription_canceling".Localized()));
+            UIApplication.Root?.Add(dialog);
+            return dialog;
+        }
+
+        /// <summary>Tells the user the subscription of room is cancelled.</summary>
+        public void ShowUnsubscribeCompleteDialog(OwnedRoom room) =>
+            ShowYesNoDialogWithMessage(LocalizationManager.LocalizeWithArguments("subscription_canceled", room?.Title), null, null);
+
+        private static void Resubscribe(string roomId)
+        {
+            var subscription = GameClient.Current?.Room?.Entitlement.Subscriptions.Find(s => s.roomId == roomId);
+            if (subscription != null)
+                subscription.status = fbs.shop.SubscriptionStatus.Active;
+        }
+
         /// <summary>Pushes the screen key with payload: a world profile's screen shows its world.</summary>
         public void PushScreen(string key, object payload)
         {

@@ -17,6 +17,9 @@ namespace Highrise.UI
             UIOverlay.ShowToast(world?.Name);
         }
 
+        /// <summary>Tells the user the subscription was cancelled already.</summary>
+        public void ShowUnsubscribeAlreadyDoneHUDPanel() => UIOverlay.ShowToast("subscription_already_canceled".Localized());
+
         /// <summary>Tells the user something went wrong (text, else the general message).</summary>
         public void ShowBadErrorHUDPanel(string text = null) =>
             UIOverlay.ShowToast(string.IsNullOrEmpty(text) ? "error_generic".Localized() : text);

@@ -23,7 +23,7 @@ namespace Highrise.UI
     /// Screen listing the user's room subscriptions, with renew, room info, world info and cancel
     /// actions.
     /// </summary>
-    public class UIRoomSubscriptions : UINavigationView
+    public partial class UIRoomSubscriptions : UINavigationView
     {
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIRoomSubscriptions, UxmlTraits> { }
@@ -38,9 +38,9 @@ namespace Highrise.UI
             
             // The catalog is refreshed before subscriptions, and data loads only after both
             // finish.
-            GameClient.Room.Entitlement.RefreshCatalog(() =>
+            GameClient.Current.Room.Entitlement.RefreshCatalog(() =>
             {
-                GameClient.Room.Entitlement.RefreshSubscriptions(() =>
+                GameClient.Current.Room.Entitlement.RefreshSubscriptions(() =>
                 {
                     LoadData();
                 });
@@ -52,7 +52,7 @@ namespace Highrise.UI
             base.OnDispose();
 
             // Pairs with the subscription made in LoadData.
-            GameClient.Signal.Unsubscribe<OwnedRoomSubscriptionUpdated>(OnSubscriptionUpdated);
+            GameClient.Current.Signal.Unsubscribe<OwnedRoomSubscriptionUpdated>(OnSubscriptionUpdated);
         }
         
         private void SetUpNavigationItem()
@@ -60,7 +60,7 @@ namespace Highrise.UI
             NavigationItem.Title = LocalizationManager.Localize("room_font20_titlesubscriptions");
 
             leftBarButton.AddToClassList("button-gold-dark");
-            leftBarButton.style.backgroundImage = null;
+            leftBarButton.style.backgroundImage = StyleKeyword.Null;
 
             var content = new VisualElement { name = "returnContent" };
 
@@ -90,7 +90,7 @@ namespace Highrise.UI
         /// </summary>
         private void LoadData()
         {
-            var rooms = GameClient.Room.Entitlement.GetSubscriptions();
+            var rooms = GameClient.Current.Room.Entitlement.GetSubscriptions();
             if (rooms.Count == 0)
             {
                 GameClient.UIDialogsManager.Dismiss(this, fade: true);
@@ -115,7 +115,7 @@ namespace Highrise.UI
             _section.onCancelSubscription = world => OnCancelSubscription(world);
             
             // Subscription status changes, or maybe premium worlds status changes.
-            GameClient.Signal.Subscribe<OwnedRoomSubscriptionUpdated>(OnSubscriptionUpdated);
+            GameClient.Current.Signal.Subscribe<OwnedRoomSubscriptionUpdated>(OnSubscriptionUpdated);
 
             GameClient.Analytics.TrackEvent(new AnalyticsEvent("analytic_subscription_viewed"));
         }
@@ -130,16 +130,16 @@ namespace Highrise.UI
             var ownedRoom = (OwnedRoom) location;
             
             // Check if the user is visiting a subscribed or owned world
-            if(GameClient.Room.Role == UserRole.Visitor)
+            if(GameClient.Current.Room.Role == UserRole.Visitor)
             {
-                var hostedWorldId = GameClient.Room.Entitlement.GetOwnerHostedId(ownedRoom.RoomId);
+                var hostedWorldId = GameClient.Current.Room.Entitlement.GetOwnerHostedId(ownedRoom.RoomId);
 
                 // If the user is subscribed to this world, go directly to the room
                 if(!string.IsNullOrEmpty(hostedWorldId))
-                    GameClient.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(ownedRoom.Owner.username, ownedRoom.RoomId, true, true));
+                    GameClient.Current.Signal.PublishAsync(new RoomOwnedHostedRequestSignal(ownedRoom.Owner.username, ownedRoom.RoomId, true, true));
                 
                 // Otherwise check if they're visiting an owned world.  If so, just press that specific world
-                else if(GameClient.Room.Entitlement.IsOwnedRoom(ownedRoom.RoomId))
+                else if(GameClient.Current.Room.Entitlement.IsOwnedRoom(ownedRoom.RoomId))
                 {
                     // Items that are not OwnedRoom become null here, and the lambda would
                     // dereference them.
@@ -210,7 +210,7 @@ namespace Highrise.UI
                                 };
 
                                 // Get a new subscription
-                                var subInfo = await GameClient.Room.Entitlement.GetSubscriptionInfo(ownedRoom.RoomId);
+                                var subInfo = await GameClient.Current.Room.Entitlement.GetSubscriptionInfo(ownedRoom.RoomId);
 
                                 // Only the first period value is used, both here and for the
                                 // plural choice below.
@@ -220,7 +220,7 @@ namespace Highrise.UI
                                 {
                                     if (subInfo.eligibleForPlayWith)
                                     {
-                                        if (GameClient.Room.Entitlement.ResubscribeType == ResubscribeType.Discount)
+                                        if (GameClient.Current.Room.Entitlement.ResubscribeType == ResubscribeType.Discount)
                                         {
                                             confirmationDialogInput.telephoneAccountPrice =
                                                 HcUtils.GetReadableCurrency(subInfo.price.amount, subInfo.price.displayCurrency,
@@ -249,7 +249,7 @@ namespace Highrise.UI
                                     }
                                     else
                                     {
-                                        if (GameClient.Room.Entitlement.ResubscribeType == ResubscribeType.Discount)
+                                        if (GameClient.Current.Room.Entitlement.ResubscribeType == ResubscribeType.Discount)
                                         {
                                             confirmationDialogInput.telephoneAccountPrice =
                                                 HcUtils.GetReadableCurrency(subInfo.price.amount, subInfo.price.displayCurrency,
@@ -303,10 +303,10 @@ namespace Highrise.UI
         /// </summary>
         private void CancelSubscription(OwnedRoom ownedRoom)
         {
-            var roomsToDowngrade = GameClient.Room.Entitlement.RoomsToDowngrade().Count;
+            var roomsToDowngrade = GameClient.Current.Room.Entitlement.RoomsToDowngrade().Count;
             
             const string messageKeyOwnedRoomsToKeep = "v2_popup_cancel_subscription_keep_body_1_2";
-            var gameProductMessage1 = GameClient.Room.Entitlement.GetGameProductMessage(1);
+            var gameProductMessage1 = GameClient.Current.Room.Entitlement.GetGameProductMessage(1);
             
             var body = LocalizationManager.LocalizeWithArguments(
                 messageKeyOwnedRoomsToKeep,
@@ -319,16 +319,16 @@ namespace Highrise.UI
                 onYes: () =>
                 {
                     var cancelingDialog = GameClient.UIDialogsManager.ShowCancelingDialog();
-                    GameClient.Room.Entitlement.RefreshSubscriptions(() =>
+                    GameClient.Current.Room.Entitlement.RefreshSubscriptions(() =>
                     {
-                        var subscription = GameClient.Room.Entitlement.Subscriptions.FirstOrDefault(s => s.roomId == ownedRoom.RoomId);
+                        var subscription = GameClient.Current.Room.Entitlement.Subscriptions.FirstOrDefault(s => s.roomId == ownedRoom.RoomId);
                         if (subscription == null)
                         {
                             GameClient.UIDialogsManager.Dismiss(cancelingDialog);
                             return;
                         }
 
-                        GameClient.Room.Entitlement.UnsubscribeFrom(subscription, result =>
+                        GameClient.Current.Room.Entitlement.UnsubscribeFrom(subscription, result =>
                         {
                             switch (result)
                             {
@@ -349,7 +349,7 @@ namespace Highrise.UI
 
                             // Reloading after every result keeps the list in step with the server,
                             // and LoadData closes the screen once the list is empty.
-                            GameClient.Room.Entitlement.RefreshSubscriptions(() =>
+                            GameClient.Current.Room.Entitlement.RefreshSubscriptions(() =>
                             {
                                 LoadData();
                             });
@@ -359,7 +359,7 @@ namespace Highrise.UI
                     {
                         GameClient.UIDialogsManager.Dismiss(cancelingDialog);
                         GameClient.UINotificationManager.ShowBadErrorHUDPanel();
-                        GameClient.Room.Entitlement.RefreshSubscriptions(delegate { });
+                        GameClient.Current.Room.Entitlement.RefreshSubscriptions(delegate { });
                     });
                 },
                 onNo: () => { GameClient.Analytics.TrackEvent(new AnalyticsEvent("analytic_subscription_unsubscribe_canceled")); }, 

@@ -8,7 +8,7 @@ using ManagedRoom = Peltabex.ManagedRoom;
 
 namespace Highrise {
 
-	public class OwnedRoom {
+	public partial class OwnedRoom {
 
 		public string Id { get; }
 		public string Title { get; }

@@ -8,7 +8,16 @@ namespace Highrise.UI {
 		public int SelectedIndex { get; private set; } = -1;
 
 		/// <summary>The data of the section's cells, in their order.</summary>
-		public List<object> Items { get; } = new List<object>();
+		public ItemList Items { get; set; } = new ItemList();
+
+		/// <summary>The data of a section's cells: a list that an array of data also makes.</summary>
+		public class ItemList : List<object> {
+			public ItemList() { }
+
+			public ItemList(IEnumerable<object> items) : base(items ?? System.Array.Empty<object>()) { }
+
+			public static implicit operator ItemList(object[] items) => new ItemList(items);
+		}
 
 		/// <summary>Shows count cells, each a view that build fills (with its index).</summary>
 		public void CreateItems(int count, Action<VisualElement, int> build) {

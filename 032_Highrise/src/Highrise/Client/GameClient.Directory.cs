@@ -32,6 +32,29 @@ namespace Highrise.Client
 
         /// <summary>The analytics the client reports to.</summary>
         public static ClientAnalytics Analytics { get; } = new ClientAnalytics();
+
+        /// <summary>The client's settings by key.</summary>
+        public static ClientSettings Settings { get; } = new ClientSettings();
+
+        /// <summary>The user's balance, as prices in gold read it.</summary>
+        public static AccountBalance AccountBalance { get; } = new AccountBalance();
+    }
+
+    /// <summary>The client's settings by key, kept across runs (PlayerPrefs).</summary>
+    public class ClientSettings
+    {
+        public T Get<T>(string key)
+        {
+            var value = UnityEngine.PlayerPrefs.GetString(key, null);
+            return string.IsNullOrEmpty(value) ? default : (T)System.Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+
+    /// <summary>The user's balance as prices in gold read it.</summary>
+    public class AccountBalance
+    {
+        /// <summary>How many of the shown currency a unit of gold is: a gold price shows as gold.</summary>
+        public float GoldConversionRate => 1f;
     }
 
     /// <summary>The time, read as the work runs.</summary>

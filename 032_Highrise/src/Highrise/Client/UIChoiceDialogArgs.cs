@@ -40,3 +40,29 @@ namespace Highrise.Client
         }
     }
 }
+
+namespace Highrise.Client
+{
+    /// <summary>A yes/no dialog: where it shows, its buttons' texts, whether a press closes it.</summary>
+    public class UIYesNoDialogArgs
+    {
+        public UIElementLocation Location { get; set; }
+        public string YesOption { get; set; }
+        public string NoOption { get; set; }
+        public bool CloseOnPress { get; set; } = true;
+    }
+
+    /// <summary>What the renewal of a subscription offers: its dates, prices and duration.</summary>
+    public class ResubscribeConfirmationDialogInput
+    {
+        public bool isNextBillingCycle;
+        public bool isCurrentKeySubscriber;
+        public System.DateTime isExpiringdate;
+        public System.DateTime isNextBillingCycleDate;
+        public string playtoSubscriptionDisclosureLink;
+        public string telephoneAccountPrice;
+        public string durationPrice;
+        public int entitledGoldTotal;
+        public string durationText;
+    }
+}
