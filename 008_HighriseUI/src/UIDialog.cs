@@ -44,6 +44,23 @@ namespace Highrise.UI
             return dialog;
         }
 
+        /// <summary>
+        /// A dialog of the title and message, with the sprite's image over them when given, and an
+        /// OK and a Cancel button: OK closes it and hands it to okAction, Cancel only closes it.
+        /// </summary>
+        public static UIDialog CreateOkCancelDialog(string title, string message,
+            UnityEngine.Sprite stateContainerSprite = null, Action<UIDialog> okAction = null)
+        {
+            UIDialog dialog = null;
+            dialog = Show(UIDialogStyle.ALERT, message,
+                UIDialogStyle.BUTTON_CANCEL, Locale.Find(Highrise.Localization.LOCA.COMPONENT__BUTTON__CANCEL), null,
+                UIDialogStyle.ALERT, "OK", () => okAction?.Invoke(dialog));
+            dialog.Title = title;
+            if (stateContainerSprite != null)
+                dialog._title.parent?.Insert(0, new UnityEngine.UIElements.Image { sprite = stateContainerSprite });
+            return dialog;
+        }
+
         private static UIGenericMenu.Button Button(UIDialogStyle style, string text, Action action) => new UIGenericMenu.Button
         {
             Type = style switch

@@ -16,7 +16,7 @@ namespace Highrise.UI
     /// One row in the player's own listings: shows the status text and price, and offers remove,
     /// relist or claim depending on the status.
     /// </summary>
-    public class UIMarketplaceMyListingCell : UIView
+    public partial class UIMarketplaceMyListingCell : UIView
     {
         #region Events
 
@@ -106,7 +106,7 @@ namespace Highrise.UI
             AsyncContext.Background(async context =>
             {
                 //Fetch the item that this listing references
-                var item = await Client.Inventory.TryGetAsync(_listing.item_id);
+                var item = await WardrobeManager.Instance.TryGetAsync(_listing.item_id);
 
                 //Try by item sku if the item id wasn't found o nthe user
                 item ??= GameItem.Create(
@@ -121,7 +121,7 @@ namespace Highrise.UI
                 //Create and present the item card
                 context.Invoke(() =>
                 {
-                    _itemCard.thumbnail = item.ThumbnailImage();
+                    _itemCard.thumbnail = item.ThumbnailImage;
 
                     // Avatar items are looked up in the loadout under the "outfit" slot.
                     var slotName = Client.PlayerProfile.Current.LoadoutAssignment(
@@ -288,7 +288,7 @@ namespace Highrise.UI
             OnRemove?.Invoke(_listing.Id);
 
             //Perform the api call
-            Client.Api.Data.App.Main.Marketplace.RetractListing(_listing.Id);
+            MarketplaceManager.Instance.RetractListing(_listing.Id);
         }
 
         private void OnClaimPress()
@@ -331,7 +331,7 @@ namespace Highrise.UI
 
         private async Task RelistAsync(AsyncContext context)
         {
-            var item = await Client.Inventory.TryGetAsync(_listing.item_id);
+            var item = await WardrobeManager.Instance.TryGetAsync(_listing.item_id);
 
             //Try by item sku if the user does not have the item
             item ??= GameItem.Create(
@@ -369,7 +369,7 @@ namespace Highrise.UI
             OnClaim?.Invoke(_listing.Id);
 
             //Wait for the response from the api call, do not remove anything from ui from this delegate and only update other subsystems based off the response
-            var claimResponse = await Client.Api.Data.App.Main.Marketplace.ClaimListing(_listing.Id);
+            var claimResponse = await MarketplaceManager.Instance.ClaimListing(_listing.Id);
 
             //Any time you get a response from the api, update the shop function
             //this response always corresponds to the fbs user

@@ -8,6 +8,10 @@ namespace Highrise.UI
         private object[] _transitionData;
 
         /// <summary>The arguments the view was pushed with (UIViewTransitionData.Push), in their order.</summary>
-        protected object[] transitionData => _transitionData ??= UIViewTransitionData.TakePending();
+        protected object[] transitionData
+        {
+            get => _transitionData ??= UIViewTransitionData.TakePending();
+            set => _transitionData = value;
+        }
     }
 }

@@ -307,6 +307,13 @@ namespace Highrise
             return await responseTask;
         }
 
+        /// <summary>Takes the listing off the marketplace (RemoveListingRequest); answers the item given back.</summary>
+        public Task<GameItem> RetractListing(string listingId) => RemoveListingAsync(AsyncContext.Default, listingId);
+
+        /// <summary>Collects the gold of the sold listing (CollectListingsPaymentRequest); answers what was earned.</summary>
+        public async Task<ClaimListingResponse> ClaimListing(string listingId) =>
+            new ClaimListingResponse(CurrencyCostDescriptor.Create(await CollectGoldFromListingAsync(AsyncContext.Default, listingId, false)));
+
         public async Task<ListingMetadata> GetListingMetadataAsync(
             AsyncContext context,
             GameItem item,

@@ -3,12 +3,12 @@ using fbs.shop;
 
 namespace Highrise;
 
-public class MyListing
+public partial class MyListing
 {
     public string Id { get; }
     public CurrencyCost Price { get; }
     public GameItem Item { get; }
-    public MyListingStatus Status { get; }
+    public MyListingStatus Status { get; set; }
     public DateTime? SoldAt { get; }
     public DateTime ExpiresAt { get; }
 

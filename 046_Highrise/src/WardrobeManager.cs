@@ -21,6 +21,10 @@ namespace Highrise
 
         public HashSet<GameItem> OwnedGameItems => new HashSet<GameItem>(OwnedItems.Values);
 
+        /// <summary>The owned item of that id; null when the user does not own it.</summary>
+        public Task<GameItem> TryGetAsync(string itemId) =>
+            Task.FromResult(itemId != null && OwnedItems.TryGetValue(itemId, out var item) ? item : null);
+
         Task IModule.LoadAsync(AsyncContext context) => Task.CompletedTask;
 
         void IModule.Unload() => OwnedItems.Clear();

@@ -18,6 +18,14 @@ namespace fbs.shop
 		Collected,
 		// Token: 0x04000114 RID: 276
 		[Cpp2ILInjected.Token(Token = "0x4000114")]
-		Expired
+		Expired,
+		// The listing's states as the marketplace's my-listings cells tell them apart.
+		NewListing,
+		Locked,
+		TradePending,
+		Listed,
+		Purchased,
+		Removed,
+		Unclaimed
 	}
 }
