@@ -54,5 +54,24 @@ namespace Highrise.App
                     Signal.Send(new SetNotificationSettings(NotificationServices.Sms, includeSmsOptIn: true, isLocalOptIn: optIn.Value));
             }
         }
+
+        /// <summary>
+        /// The user's push settings as the server has them (GetNotificationSettingsRequest): pushes
+        /// are on, and the app may send them (the same switch: the client asks no other permission).
+        /// </summary>
+        public static async System.Threading.Tasks.Task<(bool PushEnabled, bool HasPushPermission)> GetNotificationSettings(AsyncContext ctx)
+        {
+            var settings = await Peltabex.Notifications.NotificationSettingsManager.Instance.GetNotificationSettingsAsync();
+            return (settings?.PushEnabled == true, settings?.PushEnabled == true);
+        }
+
+        /// <summary>Asks the user to turn pushes on; once they close it, pushes are turned on (TogglePushEnabled).</summary>
+        public static void ShowEnableNotificationDialog(bool pushSettingsEnabled, bool hasPushPermission)
+        {
+            if (pushSettingsEnabled && hasPushPermission)
+                return;
+            UIGenericMenuNotification.Show(Locale.Find("notifications_enable_title"), Locale.Find("notifications_enable_message"),
+                _ => Peltabex.Notifications.NotificationSettingsManager.Instance.TogglePushEnabled(true));
+        }
     }
 }

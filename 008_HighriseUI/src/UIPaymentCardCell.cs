@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// <summary>
     /// UI element to display a payment card cell.
     /// </summary>
-    public class UIPaymentCardCell : UIView
+    public partial class UIPaymentCardCell : UIView
     {
         private const string UssExpiringSoon = "expiring-soon";
 
@@ -63,7 +63,7 @@ namespace Highrise.UI
         /// </summary>
         public static UIPaymentCardCell Instantiate(PaymentCard card)
         {
-            return UI<UIPaymentCardCell>.Instantiate(UI.GetUI, card);
+            return UIView.Instantiate<UIPaymentCardCell>(card);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            Setup((PaymentCard)Parameters[0]);
+            Setup((PaymentCard)Parameter);
             SetupProduct();
             
             // Cards with rewards and a positive price use the purchase flow and badge. All others
@@ -348,21 +348,21 @@ namespace Highrise.UI
             // Nothing happens if the card has not been bound yet.
             if (_card == null) return;
 
-            LoadSettingsAsync(AsyncContext.Unspecified).WrapErrors();
+            LoadSettingsAsync(AsyncContext.Default).WrapErrors();
 
             async Task LoadSettingsAsync(AsyncContext context)
             {
-                var settings = await NotificationService.Instance.GetNotificationSettings(context);
+                var settings = await Highrise.App.NotificationService.GetNotificationSettings(context);
                 ShowPushSettings(settings.PushEnabled, settings.HasPushPermission);
             }
         }
         
         private void ShowEnablePushDialog(bool pushSettingsEnabled, bool hasPushPermission)
         {
-            NotificationService.Instance.ShowEnableNotificationDialog(pushSettingsEnabled, hasPushPermission);
+            Highrise.App.NotificationService.ShowEnableNotificationDialog(pushSettingsEnabled, hasPushPermission);
 
             AnalyticsService.Instance.TrackEvent(
-                new Event("system_push_initiated", true)
+                new AnalyticsBoisEvent("system_push_initiated", true)
                     .AddBoisValue("acquisition_source", "offerwall")
                     .AddBoisValue("entry_point", _card.Key)
             );
@@ -404,7 +404,7 @@ namespace Highrise.UI
 
         private void DoClaim()
         {
-            ClaimAsync(AsyncContext.Unspecified).WrapErrors();
+            ClaimAsync(AsyncContext.Default).WrapErrors();
 
             async Task ClaimAsync(AsyncContext context)
             {

@@ -24,6 +24,14 @@ namespace Highrise.UI
             return UIView.Instantiate<UIPaymentCardInfo>(card);
         }
 
+        /// <summary>Opens the info as a popover over the game screen, under the anchor.</summary>
+        public void ShowPopover(UnityEngine.UIElements.VisualElement anchor)
+        {
+            if (anchor != null)
+                style.top = anchor.worldBound.yMax;
+            Game.Instance.OpenPopup(this);
+        }
+
         protected override void OnDisplayBegin ()
         {
             // Shown again on every display, because the previously-unlocked branch in Setup hides

@@ -7,6 +7,10 @@ namespace Highrise.UI
     /// </summary>
     public class UITheme
     {
+        /// <summary>How many characters a payment card's title and its value show before they are cut.</summary>
+        public const int PaymentCardTitleClampTitle = 24;
+        public const int PaymentCardTitleClampValue = 16;
+
         public enum AppViews
         {
             Game,

@@ -5,7 +5,7 @@ namespace Highrise.Shop
     /// <summary>
     /// Result of claiming a payment card: granted items plus the user's card state afterward.
     /// </summary>
-    public class ClaimPaymentCardResult
+    public partial class ClaimPaymentCardResult
     {
         public GameItem[] Rewards;
         public UserPaymentCardState UpdatedUserState;

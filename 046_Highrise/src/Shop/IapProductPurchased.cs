@@ -12,6 +12,9 @@ namespace Highrise.Shop
         /// </summary>
         public readonly bool ShouldShowRewardScreen;
 
+        /// <summary>The store id of the product bought.</summary>
+        public string productId => IapItem.ProductId;
+
 
         public IapProductPurchased(GameItem[] allRewards, IapItem iapItem, bool showRewardScreen) {
             AllRewards = null;

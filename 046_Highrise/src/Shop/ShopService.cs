@@ -59,6 +59,24 @@ namespace Highrise.Shop
             return bought;
         }
 
+        /// <summary>Whether the player holds the product (the store gave its receipt).</summary>
+        public bool PlayerOwinsProduct(Product product) => product != null && product.hasReceipt;
+
+        /// <summary>Claims the card's payout (ClaimPaymentCardRequest); Failure when the request fails.</summary>
+        public async Task<ClaimPaymentCardResult.Outcome> ClaimPaymentCard(PaymentCard card, AsyncContext context)
+        {
+            try
+            {
+                await ShopManager.Instance.ClaimPaymentCardAsync(card.Key);
+                return ClaimPaymentCardResult.Outcome.Success;
+            }
+            catch (System.Exception e) when (e is not System.OperationCanceledException)
+            {
+                UnityEngine.Debug.LogException(e);
+                return ClaimPaymentCardResult.Outcome.Failure;
+            }
+        }
+
         public PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e)
         {
             _purchase?.TrySetResult(e.purchasedProduct);

@@ -8,7 +8,7 @@ namespace Highrise.Shop
     /// values), the boost card the player has locked with it, and its total price (the gold the
     /// card pays out over its duration).
     /// </summary>
-    public class PaymentCardOffer
+    public partial class PaymentCardOffer
     {
         public string Id { get; }
 

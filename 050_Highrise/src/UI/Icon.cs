@@ -20,6 +20,21 @@ namespace Highrise.UI
             return new Icon { Currency = currency };
         }
 
+        /// <summary>The built-in icon of a purchase currency; no icon for Unknown.</summary>
+        public static implicit operator Icon(PurchasableItemCostCurrency currency)
+        {
+            return new Icon
+            {
+                Currency = currency switch
+                {
+                    PurchasableItemCostCurrency.Gold => CurrencyType.Gold,
+                    PurchasableItemCostCurrency.RoomBoostTokens => CurrencyType.RoomBoostTokens,
+                    PurchasableItemCostCurrency.VoiceTokens => CurrencyType.RoomVoiceTokens,
+                    _ => null
+                }
+            };
+        }
+
         public override string ToString()
         {
             return Currency?.ToString() ?? Uri ?? string.Empty;

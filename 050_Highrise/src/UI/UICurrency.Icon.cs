@@ -11,7 +11,7 @@ namespace Highrise.UI {
 		/// <summary>
 		/// The icon the entry shows.
 		/// </summary>
-		public Icon currency { get; private set; }
+		public Icon currency { get; set; }
 
 		public CurrencyType currencyType {
 			get => CurrencyType;

@@ -12,7 +12,12 @@ namespace Highrise.UI
         /// <summary>
         /// Shows the string of key in the loaded language with args in its placeholders (as Localize).
         /// </summary>
-        public void SetLocalizedKey(string key, params object[] args) => Localize(key, args);
+        public void SetLocalizedKey(string key, params object[] args)
+        {
+            _localizedKey = key;
+            _localizedArgs = args;
+            Localize(key, args);
+        }
 
         /// <summary>
         /// Whether the label takes part in the layout and shows (display flex) or not (none).
