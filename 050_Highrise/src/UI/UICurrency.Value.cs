@@ -1,15 +1,18 @@
-namespace Highrise.UI {
+using fbs.item;
+
+namespace Highrise.UI
+{
 	public partial class UICurrency {
-		/// <summary>The amount shown.</summary>
+		/// <summary>The same as Amount.</summary>
 		public int Value {
 			get => Amount;
 			set => Amount = value;
 		}
 
-		/// <summary>Shows the image at the path (a resource, or a url) as the currency's icon.</summary>
-		public void SetImage(string path) {
-			_icon.AddToClassList(UssCurrencyIconUri);
-			_icon.LoadFromCdnUrl(path);
+		/// <summary>The currency shown; setting it keeps the amount.</summary>
+		public CurrencyType Type {
+			get => CurrencyType;
+			set => SetCurrency(value, null, Amount);
 		}
 	}
 }
