@@ -58,7 +58,7 @@ namespace Highrise.UI {
 		[Bind]
 		private VisualElement _editRoomButton;
 
-		// Bound as plain views while UIRoomLiveButton and UIWidgets are left out of the build.
+		// Bound as a plain view while UIRoomLiveButton is left out of the build.
 		[Bind]
 		private UIView _liveButton;
 
@@ -69,7 +69,7 @@ namespace Highrise.UI {
 		private UIChatContainer _roomChat;
 
 		[Bind]
-		private UIView _widgets;
+		private UIWidgets _widgets;
 
 		[Bind]
 		private UIWorldInfoContainer _worldInfoContainer;

@@ -28,11 +28,8 @@ namespace Highrise.UI {
 		[Bind]
 		private UIButton _homeButton;
 
-		/// <summary>
-		/// The widgets strip (a UIWidgets; held as the view it is while UIWidgets.cs is left out of the build).
-		/// </summary>
 		[Bind]
-		private UIView _widgets;
+		private UIWidgets _widgets;
 
 		/// <summary>
 		/// Null when there is no earlier session to rejoin.

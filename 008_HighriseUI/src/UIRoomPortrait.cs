@@ -34,7 +34,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _cameraButton;
         [Bind] private UIView _liveButton;
         [Bind] private VisualElement _keyboardDismisser;
-        [Bind] private UIView _widgets;
+        [Bind] private UIWidgets _widgets;
         [Bind] private VisualElement _topRightButtons;
         [Bind] private VisualElement _topRightButtonsContainer;
         [Bind] private VisualElement _leftNavigationButtons;

@@ -6,5 +6,10 @@ namespace Highrise
         /// Whether the journey's step of the given kind is shown now.
         /// </summary>
         bool IsStepVisible<TStep>();
+
+        /// <summary>
+        /// Whether the new user has finished the journey.
+        /// </summary>
+        bool IsCompleted();
     }
 }

@@ -25,6 +25,23 @@ namespace Highrise {
             private set  { bto = value; }
         }
 
+        private Rect _hudHeadSize;
+
+        /// <summary>
+        /// The size and place of the tile's hud head; a change is told to OnHudHeadSizeChanged.
+        /// </summary>
+        public Rect HudHeadSize {
+            get { return _hudHeadSize; }
+            set {
+                if (_hudHeadSize == value)
+                    return;
+                _hudHeadSize = value;
+                OnHudHeadSizeChanged?.Invoke(value);
+            }
+        }
+
+        public System.Action<Rect> OnHudHeadSizeChanged { get; set; }
+
         public StaticWidget(fbs.home.StaticWidget widget) {
         }
     }

@@ -106,5 +106,23 @@ namespace Highrise.UI
 			[Token(Token = "0x6004035")]
 			get;
 		}
+
+		/// <summary>
+		/// The gradients of the head's borders, the first one used; null (the default) leaves the
+		/// borders as they are.
+		/// </summary>
+		Gradient[] Gradients => null;
+
+		/// <summary>The header image's opacity; null (the default) keeps the style's.</summary>
+		float? HeaderImageOpacity => null;
+
+		/// <summary>How far the header image is moved (x left, y down); null (the default) keeps it in place.</summary>
+		Vector2? HeaderImageOffset => null;
+
+		/// <summary>How long the coach mark shows, in seconds; 0 (the default) until it is closed.</summary>
+		float CoachMarkDuration => 0f;
+
+		/// <summary>Whether a touch on the coach mark closes it; the default is no.</summary>
+		bool CoachMarkTouchEnabled => false;
 	}
 }

@@ -113,6 +113,23 @@ namespace Highrise.UI
         /// </summary>
         private Vector2 _selfOffset;
 
+        /// <summary>The text the coach mark shows.</summary>
+        public string Message
+        {
+            get => _label.text;
+            set => _label.text = value;
+        }
+
+        /// <summary>How long the coach mark is meant to show, in seconds (0: until it is hidden), as its provider gives it.</summary>
+        public float Duration { get; set; }
+
+        /// <summary>Whether it takes touches (a touch then reaches it, not what lies under it).</summary>
+        public bool TouchEnabled
+        {
+            get => pickingMode == PickingMode.Position;
+            set => pickingMode = value ? PickingMode.Position : PickingMode.Ignore;
+        }
+
         /// <summary>
         /// Creates a new instance of an arrow and sets it up.
         /// </summary>

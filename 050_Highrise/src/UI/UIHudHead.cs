@@ -18,7 +18,7 @@ namespace Highrise.UI {
 /// <summary>
 /// Represents an element in the top left of the game view for a HUD head, floats above an object in 3D space
 /// </summary>
-public class UIHudHead : UIView, ISizedHudHead
+public partial class UIHudHead : UIView, ISizedHudHead
 {
     [Bind]
     private UIImage _icon;
@@ -204,7 +204,7 @@ public class UIHudHead : UIView, ISizedHudHead
                     }
                     // Only absolute URIs are downloaded. Any other string, such as "Icons/star",
                     // is loaded as a Resources path.
-                    _icon.Download(uri);
+                    _icon.LoadFromCdnUrl(uri.AbsoluteUri);
                 }
                 else  // Load the image from Resources
                 {
@@ -225,7 +225,7 @@ public class UIHudHead : UIView, ISizedHudHead
         if (_iconClass != _provider?.IconClass)
         {
             _iconClass = _provider?.IconClass;
-            _icon.Class(_iconClass);
+            _icon.SetClass(_iconClass, !string.IsNullOrEmpty(_iconClass));
         }
     }
 
@@ -264,7 +264,7 @@ public class UIHudHead : UIView, ISizedHudHead
             if (_gradientColor == null)
             {
                 if (_gradient != null)
-                    _gradient.color = color = _backgroundColor;
+                    _gradient.tintColor = (Color)(color = _backgroundColor);
             }
         }
 
@@ -298,7 +298,7 @@ public class UIHudHead : UIView, ISizedHudHead
             }
 
             if (_gradient != null)
-                _gradient.color = _gradientColor ?? _backgroundColor;
+                _gradient.tintColor = _gradientColor ?? _backgroundColor;
         }
     }
 
@@ -405,7 +405,7 @@ public class UIHudHead : UIView, ISizedHudHead
                 if (Uri.TryCreate(_headerImageUrl, UriKind.Absolute, out Uri uri))
                 {
                     // Download the image
-                    _headerImage.Download(uri);
+                    _headerImage.LoadFromCdnUrl(uri.AbsoluteUri);
                 }
                 else  // Load the image from Resources
                 {
@@ -447,13 +447,13 @@ public class UIHudHead : UIView, ISizedHudHead
 		if (_coachMark == null)
 		{
 			_coachMark = Client.UIUtility.LoadVisualTreeAsset<UICoachMark>();
-			_coachMark.Hide(immediate: true);
+			_coachMark.Hide();
 			hierarchy.Add(_coachMark);
 		}
 
 		// Position, message, duration and touch are reassigned and Show is called on every tick.
 		_coachMark.transform.position = Vector3.zero;
-		_coachMark.Message = _provider.CoachMarkMessage;
+		_coachMark.Message = _provider.CoachMarkText;
 		_coachMark.Duration = _provider.CoachMarkDuration;
 		_coachMark.TouchEnabled = _provider.CoachMarkTouchEnabled;
 		_coachMark.Show();
@@ -475,7 +475,7 @@ public class UIHudHead : UIView, ISizedHudHead
 
     private void OnPress()
     {
-        _provider?.OnPress();
+        _provider?.OnTap?.Invoke();
     }
 }
 }

@@ -1,3 +1,5 @@
+using UnityEngine.UIElements;
+
 namespace Highrise.UI
 {
     /// <summary>
@@ -6,5 +8,15 @@ namespace Highrise.UI
     public static class WidgetExtension
     {
         public const string WidgetPrefix = "widget--";
+
+        /// <summary>
+        /// The element that stands for the widget in a widget strip.
+        /// </summary>
+        public static VisualElement Create(this IWidget widget) => new UIWidget(widget);
+
+        /// <summary>
+        /// A new hud head that shows what the provider gives.
+        /// </summary>
+        public static VisualElement CreateHudHead(this IHudHeadProvider provider) => UIHudHead.Instantiate(provider);
     }
 }
