@@ -89,5 +89,8 @@ namespace Highrise.UI
         {
             RoomMusic = null;
         }
+
+        /// <summary>Stops the background music (the room's).</summary>
+        public static void StopBGM() => StopRoomMusic();
     }
 }

@@ -14,6 +14,11 @@ namespace Highrise.UI
 
         public static void Play(HapticType type) => Highrise.App.Haptics.Play(type.ToFeedbackType());
 
+        private static readonly System.Collections.Generic.Dictionary<UIHapticEvent, HapticManager.UIHapticType> s_eventHaptics = new System.Collections.Generic.Dictionary<UIHapticEvent, HapticManager.UIHapticType>();
+
+        /// <summary>The event plays the haptic from now on.</summary>
+        public static void SetHaptic(UIHapticEvent hapticEvent, HapticManager.UIHapticType type) => s_eventHaptics[hapticEvent] = type;
+
         public static void Vibrate(HapticType type) => Play(type);
 
         /// <summary>The light tap of a press.</summary>

@@ -8,6 +8,12 @@ namespace Highrise.UI
     /// </summary>
     public static class HapticManager
     {
+        /// <summary>The haptics an interface event can play.</summary>
+        public enum UIHapticType
+        {
+            Light
+        }
+
         /// <summary>A heavy impact.</summary>
         public static void Heavy() => Highrise.App.Haptics.Play(HapticFeedbackType.ImpactHeavy);
 

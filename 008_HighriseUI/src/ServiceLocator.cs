@@ -10,5 +10,11 @@ namespace Highrise.UI
         /// The registered service of type T, or null.
         /// </summary>
         public static T Get<T>() where T : class => ServiceProvider.GetService<T>();
+
+        /// <summary>The players of the media videos shown.</summary>
+        public static Highrise.Media.MediaPlayers MediaManager { get; } = new Highrise.Media.MediaPlayers();
+
+        /// <summary>Where media is saved on the device.</summary>
+        public static Highrise.Media.MediaStorageService StorageService { get; } = new Highrise.Media.MediaStorageService();
     }
 }

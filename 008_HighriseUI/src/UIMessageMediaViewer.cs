@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Object = UnityEngine.Object;
+using MediaType = fbs.inbox.MessageMediaType;
 
 namespace Highrise.UI
 {
@@ -18,7 +19,7 @@ namespace Highrise.UI
     /// Full-screen, swipeable viewer over every image and video of one chat message, with close and
     /// save; it acts as its own page provider, building one page per media item.
     /// </summary>
-    public class UIMessageMediaViewer : UIView,
+    public partial class UIMessageMediaViewer : UIView,
         UIPageViewProvider
     {
         [Bind]
@@ -45,10 +46,10 @@ namespace Highrise.UI
         /// </summary>
         public static UIMessageMediaViewer Instantiate(UIMessageMediaDisplayItem displayItem, double? videoTimestamp = null)
         {
-            var instance = UI.Load<UIMessageMediaViewer>().WithOptions(UIRemoveOptions.DestroyGameObject);
+            var instance = Instantiate<UIMessageMediaViewer>().WithOptions(UIRemoveOptions.DestroyGameObject);
             
             instance.Bind(displayItem, videoTimestamp);
-            UI.Show(instance);
+            UIModule.Show(instance);
 
             return instance;
         }
@@ -61,9 +62,9 @@ namespace Highrise.UI
             SetNonLocalizedText(_closeButton, "Close");
             SetNonLocalizedText(_moreButton, "More");
             
-            _saveButton.OnPress(OnSaveButtonPressed);
-            _closeButton.OnPress(OnCloseButtonPressed);
-            _moreButton.OnPress(OnMoreButtonPressed);
+            _saveButton.OnPress += OnSaveButtonPressed;
+            _closeButton.OnPress += OnCloseButtonPressed;
+            _moreButton.OnPress += OnMoreButtonPressed;
             // The More button is wired to a handler but kept hidden.
             _moreButton.visible = false;
 
@@ -93,7 +94,7 @@ namespace Highrise.UI
                 media.Download();
             }
             
-            var selectedMedia = displayItem?.SelectedMedia;
+            var selectedMedia = displayItem.SelectedMedia;
             // With no selected media the viewer opens on the first item, which assumes the media
             // array is not empty.
             SetUpPageView(selectedMedia ?? _media[0]);
@@ -142,7 +143,7 @@ namespace Highrise.UI
                 OnVideoClose?.Invoke(player?.timeAsDouble ?? 0f);
             }
 
-            UI.Hide(this);
+            UIModule.Hide(this);
         }
         
         private void OnSaveButtonPressed()
@@ -177,7 +178,7 @@ namespace Highrise.UI
                     cancelText: "Cancel"
                 );
 
-                UI.Show(showSettingsAlert);
+                UIModule.Show(showSettingsAlert);
             }
             else
             {
@@ -195,7 +196,7 @@ namespace Highrise.UI
                     description: $"Please try saving the media again\n\nMedia saved to {filePath}",
                     confirmText: "Okay");
 
-                UI.Show(showSaveErrorAlert);
+                UIModule.Show(showSaveErrorAlert);
             }
         }
 

@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
 using Object = UnityEngine.Object;
+using MediaType = fbs.inbox.MessageMediaType;
 
 namespace Highrise.UI
 {
@@ -14,7 +15,7 @@ namespace Highrise.UI
     /// One page of the media viewer: it shows an image, or plays a video over its preview frame,
     /// and tapping toggles play and pause.
     /// </summary>
-    public class UIMessageMediaViewerPage : UIView
+    public partial class UIMessageMediaViewerPage : UIView
     {
         [Bind]
         private UIImage _image;
@@ -39,7 +40,7 @@ namespace Highrise.UI
                 return null;
             }
 
-            var instance = UI.Load<UIMessageMediaViewerPage>();
+            var instance = Instantiate<UIMessageMediaViewerPage>();
 
             instance.Bind(displayItem, videoTimestamp);
 
@@ -55,7 +56,7 @@ namespace Highrise.UI
         {
             SetLocalizedText(_videoPlay.Q<UIImage>("videoTimestamp"), "Play");
             
-            _image.OnPress(OnImagePress);
+            _image.OnPress += OnImagePress;
 
             _videoPlay.OnPress(OnImagePress);
             

@@ -13,7 +13,7 @@ namespace Highrise.UI {
 	/// Media area of a post: shows one image or a carousel of images and videos, and handles play,
 	/// pause, mute and freeing on reuse.
 	/// </summary>
-	public class UIPostMediaContent : UIView, ICarouselDataSource {
+	public partial class UIPostMediaContent : UIView, ICarouselDataSource {
 		private const string UssPostMediaContent = "post-media-content";
 		private const string UssMediaContainer = "post-media-content__media-container";
 		private const string UssLookPost = "post-media-content--look-post";

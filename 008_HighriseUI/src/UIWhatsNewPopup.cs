@@ -278,7 +278,7 @@ namespace Highrise.UI
 
         private void Close(bool animated)
         {
-            View.CloseView(Root);
+            UIModule.Hide(this);
 
             SendCloseAnalyticsEvent();
         }

@@ -12,7 +12,7 @@ namespace Highrise.UI
     /// A post cell that reports size changes to its collection and drives video playback through a
     /// shared manager when one is given.
     /// </summary>
-    public class UIWorldPostCell : UIView, IResizeableCell, IUpdatableCell, IPreloadedCell, IMediaPostCell
+    public partial class UIWorldPostCell : UIView, IResizeableCell, IUpdatableCell, IPreloadedCell, IMediaPostCell
     {
         [Preserve]
         public class UxmlFactory : UxmlViewFactory<UIWorldPostCell, UxmlTraits> {}

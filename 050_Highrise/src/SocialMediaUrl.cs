@@ -4,7 +4,7 @@ namespace Highrise
   /// Pairs a web address with an app deep link and the Android package that should handle that
   /// link.
   /// </summary>
-  public struct SocialMediaUrl
+  public partial struct SocialMediaUrl
   {
     public string BrowserUrl { get; private set; }
     public string InternalAppUrl { get; private set; }

@@ -15,8 +15,11 @@ public partial struct Post
   public global::fbs.feed.MarketPostData? FeedPostDataAsMarketPostData() { return FeedPostDataType.Value is global::fbs.feed.MarketPostData data ? data : null; }
 }
 
-public struct MediaUrl : IFlatbufferObject
+public partial struct MediaUrl : IFlatbufferObject
 {
+  /// <summary>The address of a clip's file (its id) as a media URL of the category.</summary>
+  public static string Clip(string id, VideoCategory category) => string.IsNullOrEmpty(id) ? null : $"{id}#{category.ToString().ToLowerInvariant()}";
+
   private Table __p;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }

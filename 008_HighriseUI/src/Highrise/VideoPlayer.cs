@@ -3,7 +3,7 @@ namespace Highrise
 	/// <summary>
 	/// Plays a video in a page.
 	/// </summary>
-	public class VideoPlayer
+	public partial class VideoPlayer
 	{
 		public enum PlayerContext
 		{

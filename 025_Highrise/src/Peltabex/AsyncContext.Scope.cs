@@ -53,6 +53,7 @@ namespace Peltabex
         {
             Interlocked.Exchange(ref _heldSlot, null)?.Release();
             _flatBufferPool?.Release();
+            Interlocked.Exchange(ref _onCompleted, null)?.Invoke(this);
         }
 
         /// <summary>

@@ -13,6 +13,9 @@ namespace Highrise.Inbox
         /// <summary>Whether the message is gone (deleted), so its media no longer shows.</summary>
         public bool IsDisposed => IsDeleted;
 
+        /// <summary>The same as Id.</summary>
+        public string ID => Id;
+
         /// <summary>The message's media; none when it has no media.</summary>
         public MessageMedia[] GetMedia() => Media ?? Array.Empty<MessageMedia>();
     }

@@ -9,7 +9,10 @@ namespace Highrise.Feed
 		Platform,
 
 		/// <summary>The reviewed world's visit count.</summary>
-		FrozenWorldCount
+		FrozenWorldCount,
+
+		/// <summary>The date the post was made.</summary>
+		Date
 	}
 
 	/// <summary>A localization value: a key or a number.</summary>

@@ -4,7 +4,7 @@ using Google.FlatBuffers;
 
 namespace Highrise.Feed
 {
-	public class MediaPost : UserPost
+	public partial class MediaPost : UserPost
 	{
 		public int MediaUrlCount => MediaUrls?.Length ?? 0;
 

@@ -1,7 +1,7 @@
 namespace Highrise.Feed
 {
 	/// <summary>One media of a post: the url it streams from and its place in the post's album.</summary>
-	public class PostMedia
+	public partial class PostMedia
 	{
 		public string Stream { get; }
 

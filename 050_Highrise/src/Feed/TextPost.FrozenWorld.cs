@@ -25,7 +25,7 @@ namespace Highrise.Feed
 		public int ReactionCount => reactions.Values.Sum();
 
 		/// <summary>The values the review's world line is localized with: its text's key and the world's visits.</summary>
-		public IReadOnlyDictionary<LocalizationArgument, LocalizationValue> LocalizationArguments => new Dictionary<LocalizationArgument, LocalizationValue>
+		public override IReadOnlyDictionary<LocalizationArgument, LocalizationValue> LocalizationArguments => new Dictionary<LocalizationArgument, LocalizationValue>
 		{
 			[LocalizationArgument.Platform] = new LocalizationValue("World/VisitCount"),
 			[LocalizationArgument.FrozenWorldCount] = new LocalizationValue(null, World?.VisitCount ?? 0),

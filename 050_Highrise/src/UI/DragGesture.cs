@@ -250,5 +250,8 @@ namespace Highrise.UI
     public class DragGestureEnded : PanGestureEvent<DragGestureEnded>
     {
         public bool Cancelled { get; set; }
+
+        /// <summary>How far the drag moved in its last step (DeltaPosition).</summary>
+        public Vector2 delta => DeltaPosition;
     }
 }

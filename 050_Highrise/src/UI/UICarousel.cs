@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.Pool;
 using UnityEngine.UIElements;
 namespace Highrise.UI {
-	public class UICarousel : UIView, UIPageViewProvider {
+	public partial class UICarousel : UIView, UIPageViewProvider {
 		public new class UxmlFactory : UxmlViewFactory<UICarousel, UnityEngine.UIElements.VisualElement.UxmlTraits> {
 			public UxmlFactory () { }
 		}

@@ -6,7 +6,7 @@ namespace Highrise.UI
     /// <summary>
     /// Makes views from their layouts and shows them in the screen-wide layers.
     /// </summary>
-    public static class UIModule
+    public static partial class UIModule
     {
         static readonly Dictionary<UILayer, VisualElement> s_layers = new Dictionary<UILayer, VisualElement>();
 

@@ -148,6 +148,8 @@ namespace UnityEngine
 		public static Resolution currentResolution => new Resolution { width = s_Width, height = s_Height, refreshRate = 60 };
 		public static Resolution[] resolutions => new[] { currentResolution };
 		public static Rect safeArea => new Rect(0f, 0f, s_Width, s_Height);
+		/// <summary>Screen pixels per unit of the interface's panel, on each axis (the stand-in lays its panel out in pixels).</summary>
+		public static Vector2 TargetViewport => new Vector2(1f, 1f);
 		public static Rect[] cutouts => Array.Empty<Rect>();
 		public static ScreenOrientation orientation { get; set; } = ScreenOrientation.Portrait;
 		public static bool autorotateToPortrait { get; set; } = true;

@@ -17,5 +17,11 @@ namespace Highrise.Inbox
 		public IMessageInteractionHandler Interactor;
 
 		public int MaxItems;
+
+		/// <summary>The loudest the video bus plays a message's video at.</summary>
+		public const float MAX_AUDIO_VOLUME = 1f;
+
+		/// <summary>The media chosen among the message's (Media).</summary>
+		public MessageMedia SelectedMedia => Media;
 	}
 }

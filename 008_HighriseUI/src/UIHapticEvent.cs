@@ -1,0 +1,8 @@
+namespace Highrise.UI
+{
+    /// <summary>What a view plays a haptic for.</summary>
+    public enum UIHapticEvent
+    {
+        Default
+    }
+}

@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    public partial class User
+    {
+        /// <summary>The user's id as an object id (as analytics report it).</summary>
+        public ObjectId ObjectId => ObjectId.Empty.Child(Id ?? string.Empty);
+    }
+}
