@@ -55,6 +55,7 @@ namespace Peltabex
             if (Interlocked.Exchange(ref _parent, null) is { } parent)
                 Interlocked.Decrement(ref parent._loadingChildren);
             _flatBufferPool?.Release();
+            Interlocked.Exchange(ref _onCompleted, null)?.Invoke(this);
         }
 
         /// <summary>
