@@ -381,6 +381,39 @@ namespace Highrise.Client
         {
         }
 
+        private readonly string _name;
+
+        /// <summary>The furniture the state belongs to; null for a state made from an asset's state.</summary>
+        public Furniture2D Furniture { get; }
+
+        /// <summary>A state of a 2D furniture, known by its name.</summary>
+        public FurnitureState2D(string name, Furniture2D furniture)
+        {
+            _name = name;
+            Furniture = furniture;
+            _parts = System.Array.Empty<FurniturePart2D>();
+        }
+
+        /// <summary>The pieces placed with the state, each at its place and in its state.</summary>
+        public System.Collections.Generic.List<RelativeChildFurniture> RelativeChildren { get; } = new System.Collections.Generic.List<RelativeChildFurniture>();
+
+        public class RelativeChildFurniture
+        {
+            public RelativeChildFurniture(Vector3 localPosition, Quaternion localRotation, FurnitureState2D state)
+            {
+                LocalPosition = localPosition;
+                LocalRotation = localRotation;
+                State = state;
+            }
+
+            public Vector3 LocalPosition { get; }
+
+            public Quaternion LocalRotation { get; }
+
+            /// <summary>The child's state shown with this one; null when the child has none of that name.</summary>
+            public FurnitureState2D State { get; }
+        }
+
         [LuaIgnore]
         public Highrise.VirtualWorld.FurnitureState State {
             get {
@@ -393,7 +426,7 @@ namespace Highrise.Client
         /// </summary>
         public string Name {
             get {
-                return null;
+                return _name;
             }
         }
 
