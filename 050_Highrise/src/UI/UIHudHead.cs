@@ -18,7 +18,7 @@ namespace Highrise.UI {
 /// <summary>
 /// Represents an element in the top left of the game view for a HUD head, floats above an object in 3D space
 /// </summary>
-public class UIHudHead : UIView, ISizedHudHead
+public partial class UIHudHead : UIView, ISizedHudHead
 {
     [Bind]
     private UIImage _icon;
