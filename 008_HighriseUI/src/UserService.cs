@@ -16,6 +16,9 @@ namespace Highrise.UI
 
         public static UserService Instance { get; } = new UserService();
 
+        /// <summary>The signed-in user.</summary>
+        public User user => User.Local;
+
         /// <summary>An amount of gold as a link writes it ("500"); null for other text.</summary>
         public static CurrencyCost ParseCurrency(string text) =>
             int.TryParse(text, out var amount) && amount > 0 ? new CurrencyCost(amount) : null;
@@ -29,6 +32,9 @@ namespace Highrise.UI
         }
 
         public Profile MyProfile { get; } = new Profile();
+
+        /// <summary>The users whose names match the query: the first page of the server's search.</summary>
+        public Task<UserSearchResult> SearchAsync(string query) => UserManager.Instance.SearchUsersAsync(AsyncContext.Default, query);
 
         public string LastRoomId => PlayerPrefs.GetString(LastRoomIdKey, null);
 
