@@ -214,3 +214,5 @@ global using UILoadingView = Highrise.UI.UILoading;
 global using AssetItem = Highrise.Event.ClothingGameItem;
 global using UIAssetManager = Highrise.UI.UIModule;
 global using ScreenResoltionHelper = Highrise.DeviceUtility;
+global using LocalizationService = Highrise.Client.LocalizationService;
+global using TextAlign = UnityEngine.TextAnchor;

@@ -49,22 +49,22 @@ namespace Highrise.UI
 			{
 				case (BlockUserResult.Block):
 				{
-					var profile = await Application.PlatformServicesRaw.AccountService.AssociatedEntityApi
+					var profile = await UIApplication<GameApplication>.Instance.PlatformServicesRaw.AccountService.AssociatedEntityApi
 						.RetrieveProfile(user);
 					if (profile == null)
 						break;
 
-					Application.Localization.UntrustedTextHandling(profile);
+					UIApplication<GameApplication>.Instance.Localization.UntrustedTextHandling(profile);
 					break;
 				}
 				case (BlockUserResult.BlockAndReport):
 				{
-					var profile = await Application.PlatformServicesRaw.AccountService.AssociatedEntityApi
+					var profile = await UIApplication<GameApplication>.Instance.PlatformServicesRaw.AccountService.AssociatedEntityApi
 						.RetrieveProfile(user);
 					if (profile == null)
 						break;
 
-					Application.Localization.UntrustedTextHandling(profile);
+					UIApplication<GameApplication>.Instance.Localization.UntrustedTextHandling(profile);
 					break;
 				}
 			}
