@@ -215,3 +215,5 @@ global using AssetItem = Highrise.Event.ClothingGameItem;
 global using ItemDefinition = Highrise.Core.ItemDefinition;
 global using UIAssetManager = Highrise.UI.UIModule;
 global using ScreenResoltionHelper = Highrise.DeviceUtility;
+global using LocalizationService = Highrise.Client.LocalizationService;
+global using TextAlign = UnityEngine.TextAnchor;
