@@ -54,6 +54,23 @@ namespace Highrise.Lua
 			Code = code;
 		}
 
+		/// <summary>The kinds of an overload's parameters and its result (null for none), known by them.</summary>
+		public LuaPropertyType[] ParameterKinds { get; }
+
+		public LuaPropertyType ReturnKind { get; }
+
+		/// <summary>
+		/// An overload known by the kinds of its parameters and result (MaterialGlue); its text
+		/// names them.
+		/// </summary>
+		public LuaRuntimeMethodSignature(string methodName, LuaPropertyType[] parameterKinds, LuaPropertyType returnKind = null)
+		{
+			MethodName = methodName;
+			ParameterKinds = parameterKinds;
+			ReturnKind = returnKind;
+			Signature = $"{returnKind?.ToString() ?? "void"}, ({string.Join<LuaPropertyType>(", ", parameterKinds)})";
+		}
+
 		/// <summary>
 		/// An overload known by the kinds of its result and arguments (glue that tells its overloads
 		/// apart with State.CheckSignatureGroup); its text names them.

@@ -26,6 +26,9 @@ namespace Highrise.Lua
 			return new LuaType(LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeCode.ToString(), typeCode);
 		}
 
+		/// <summary>The kind of a parameter or result of the managed type T in a glue signature.</summary>
+		public static LuaPropertyType Get<T>() => LuaPropertyType.Of(typeof(T));
+
 		public override string ToString() => Name;
 	}
 }

@@ -83,9 +83,6 @@ namespace Highrise.Lua
         /// </summary>
         protected List<T> value;
 
-        /// <summary>The elements as raw values (glue's clones copy the list).</summary>
-        public List<T> Value => value;
-
         /// <summary>
         /// Whether a script made the list (a table built in Lua) rather than managed code.
         /// </summary>
@@ -122,6 +119,24 @@ namespace Highrise.Lua
         {
             this.value = value as List<T>;
             _value = value as List<LuaPropertyValue>;
+        }
+
+        /// <summary>
+        /// A list property value that holds no list yet.
+        /// </summary>
+        public ArrayLuaPropertyValue() : this(null)
+        {
+        }
+
+        /// <summary>
+        /// A copy that holds a new list of the same items (the items themselves shared).
+        /// </summary>
+        public override LuaPropertyValue Clone()
+        {
+            var copy = (ArrayLuaPropertyValue<T>)MemberwiseClone();
+            copy.value = CloneIList(value);
+            copy._value = CloneIList(_value);
+            return copy;
         }
 
         private object GetValue()

@@ -45,7 +45,7 @@ namespace Highrise.Lua.Glue
 			/// rather than becoming empty.
 			/// </summary>
 			public override LuaPropertyValue Clone()
-				=> new Texture3DArrayLuaPropertyValue(Value != null ? new List<UnityEngine.Texture3D>(Value) : null);
+				=> new Texture3DArrayLuaPropertyValue(InnerValue != null ? new List<UnityEngine.Texture3D>(InnerValue) : null);
 		}
 
 #region Meta methods
