@@ -619,6 +619,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkSetsATrailRenderersTimeAndPointsThroughTheMembersItsTypeBuilderAdds()
+		{
+			var trail = new UnityEngine.GameObject("trail").AddComponent<UnityEngine.TrailRenderer>();
+			(double result, string error) = Run(@"
+				ev.time = 2.5
+				ev.emitting = false
+				ev:AddPosition(Vector3.New(1, 2, 3))
+				local p = ev:GetPosition(0)
+				local wrong = pcall(function() ev.time = 'long' end)
+				local readOnly = pcall(function() ev.positionCount = 3 end)
+				return ev.time * 10 + (ev.emitting and 1 or 0) + ev.positionCount * 100 + p.y * 1000 + (wrong and 10000 or 0) + (readOnly and 100000 or 0)
+			", trail);
+			Assert.Null(error);
+			// Each argument is read through Native (a text is no number and raises); positionCount has no setter.
+			Assert.Equal(2125, result);
+			Assert.Equal((2.5f, false, new UnityEngine.Vector3(1, 2, 3)), (trail.time, trail.emitting, trail.GetPosition(0)));
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

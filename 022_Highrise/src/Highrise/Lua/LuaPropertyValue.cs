@@ -28,6 +28,9 @@ namespace Highrise.Lua
 
 		public abstract object RawValue { get; set; }
 
+		/// <summary>The name of the script property the value is held for (a clone keeps it).</summary>
+		public string Name { get; set; }
+
 		/// <summary>
 		/// The held value as T.
 		/// </summary>

@@ -54,6 +54,16 @@ namespace Highrise.Lua
 			Code = code;
 		}
 
+		/// <summary>
+		/// An overload known by its method's name and its descriptor (TrailRendererGlue); the flag
+		/// is the generator's.
+		/// </summary>
+		public LuaRuntimeMethodSignature(string methodName, bool isStatic, string signature)
+		{
+			MethodName = methodName;
+			Signature = signature;
+		}
+
 		/// <summary>The kinds of an overload's parameters and its result (null for none), known by them.</summary>
 		public LuaPropertyType[] ParameterKinds { get; }
 

@@ -686,7 +686,7 @@ namespace Highrise.Lua.Glue
 			// BakeMesh(mesh, useTransform). Reordering the arguments of either form would break
 			// this check.
 			var type = LuaInterop.Native.GetArgType(__ptr, 3);
-			if (type == LuaInterop.LuaType.UserData)
+			if (type == LuaInterop.LuaType.LUA_TUSERDATA)
 			{
 				// Camera overload. It expects self, mesh, camera and an optional flag.
 				return Instance_BakeMesh7349013036654477016(__ptr);
@@ -915,8 +915,8 @@ namespace Highrise.Lua.Glue
 			{
 				// The array is sized to the current count, so CopyTo fills it exactly. An empty
 				// list yields an empty array and an empty cloned list.
-				var values = new UnityEngine.TrailRenderer[_value.Count];
-				_value.CopyTo(values);
+				var values = new UnityEngine.TrailRenderer[value.Count];
+				value.CopyTo(values);
 				return new TrailRendererArrayLuaPropertyValue(new System.Collections.Generic.List<UnityEngine.TrailRenderer>(values))
 				{
 					Name = Name,
