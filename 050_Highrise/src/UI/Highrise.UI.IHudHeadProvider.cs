@@ -9,7 +9,7 @@ namespace Highrise.UI
 	/// Source of the data that a HUD head widget shows.
 	/// </summary>
 	[Token(Token = "0x2000C11")]
-	public partial interface IHudHeadProvider
+	public interface IHudHeadProvider
 	{
 		[Token(Token = "0x17000FE0")]
 		string Id

@@ -13,7 +13,7 @@ namespace Highrise.UI
     /// This is a tutorial bubble tied to a target element. It is placed either relative to its
     /// parent or inside a shared coach-mark container that it rescales and tracks every frame.
     /// </summary>
-    public partial class UICoachMark : UIView
+    public class UICoachMark : UIView
     {
         [UnityEngine.Scripting.Preserve]
         public class UxmlFactory : UxmlViewFactory<UICoachMark, UxmlTraits>
