@@ -16,6 +16,9 @@ namespace Highrise.UI
         /// The element's visual rectangle in panel space (the engine's measure: its layout moved by
         /// its and its ancestors' translations).
         /// </summary>
+        /// <summary>The screen's height in pixels.</summary>
+        public static int ScreenHeight => Screen.height;
+
         public static Rect GetVisualBounds(VisualElement element) => UnityEngine.UIElements.LayoutUtility.GetVisualBounds(element);
 
         /// <summary>Shows or hides the lock over the app's views (UIManager.IsLockVisible).</summary>

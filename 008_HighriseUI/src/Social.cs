@@ -10,7 +10,7 @@ namespace Highrise.UI
     /// The local user's friend suggestions: paged from the server (FindFriendsRequest of the
     /// recommended kind) and cleared one at a time (RemoveFriendSuggestionRequest).
     /// </summary>
-    public static class Social
+    public static partial class Social
     {
         /// <summary>
         /// The server's page id after each page fetched; page n is asked with the id that page n - 1

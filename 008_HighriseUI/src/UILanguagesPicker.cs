@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
-    public class UILanguagesPicker : UIView
+    public partial class UILanguagesPicker : UIView
     {
         /// <summary>
         /// A public delegate field, so assigning with '=' replaces every handler already added.

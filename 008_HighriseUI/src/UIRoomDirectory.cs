@@ -17,7 +17,7 @@ namespace Highrise.UI
     /// floating and a sticky top bar that swap places, language pickers, the starter-room hint and
     /// the unlock button.
     /// </summary>
-    public class UIRoomDirectory : UINavigationView
+    public partial class UIRoomDirectory : UINavigationView
     {
         // -------------------------------------------------------------------
         // Constants

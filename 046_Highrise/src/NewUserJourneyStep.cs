@@ -8,6 +8,8 @@ namespace Highrise
 		ShopFashionButton,
 		ShopCategoryStarter,
 		ShopMonetizeCatalog,
-		ShopPromotedCatalog
+		ShopPromotedCatalog,
+		HomeTour,
+		HomeTourFinished
 	}
 }

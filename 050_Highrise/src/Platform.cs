@@ -18,5 +18,19 @@ namespace Highrise
         public bool SupportsSoftwareKeyboards { get; private set; }
         public bool SupportsPushNotifications { get; private set; }
         public bool ShowPromoCodes { get; private set; }
+
+        /// <summary>What the server's environment turns on for this client.</summary>
+        public static PlatformInfo Info { get; } = new PlatformInfo();
+
+        public class PlatformInfo
+        {
+            public const string StarterLocations = "StarterLocations";
+
+            /// <summary>Whether new users start in the starter rooms.</summary>
+            public bool StarterLocationsEnabled => RemoteEnvironment.Current != null && RemoteEnvironment.Current.HasFeature(StarterLocations);
+
+            /// <summary>Where publishing a room leads: the environment's web address.</summary>
+            public string PublishActionTargetUrl => RemoteEnvironment.Current?.WebApiUrl;
+        }
     }
 }

@@ -22,5 +22,6 @@ public enum TimeSpentScreen
     DropsInStock,
     Directory,
     Home,
-    LoadingScreen
+    LoadingScreen,
+    RoomDirectory
 }

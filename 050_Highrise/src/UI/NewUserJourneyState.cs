@@ -7,6 +7,14 @@ namespace Highrise.UI
     {
         public bool DailyQuestOutfitChosen;
         public bool FullDirectoryUnlocked;
+        public bool TourBegan;
+        public bool TourFinished;
+
+        /// <summary>The home tour has begun.</summary>
+        public static NewUserJourneyState HomeTourBegan => new NewUserJourneyState { TourBegan = true };
+
+        /// <summary>The home tour has finished.</summary>
+        public static NewUserJourneyState HomeTourFinished => new NewUserJourneyState { TourFinished = true };
         
         /// <summary>
         /// Both factories return all flags false.
