@@ -276,7 +276,7 @@ namespace Highrise.UI
             _dateBadgeLabel.text = createdText;
         }
 
-        private void ShowMiniProfile(User user) => Nav.Push(UIMiniProfile.Instantiate(user));
+        private void ShowMiniProfile(User user) => UIMiniProfile.Open(user);
         private void ShowFullProfile(User user) => Nav.Push(UIProfilePopup.Instantiate(user));
         
         private void SetupModerators(RoomProfile roomProfile)
