@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Highrise.Client.Characters
 {
-    public static class CharacterUtility
+    public static partial class CharacterUtility
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static uint GetSlotId(string value) => StableStringHash(value.ToCharArray());
