@@ -41,6 +41,11 @@ namespace Highrise.UI
         public string BotUserId { get; set; }
         public string BotName { get; set; }
 
+        /// <summary>
+        /// Who said the line, by id and name (null when the entry names nobody).
+        /// </summary>
+        public ChatHistoryUser user => UserId == null && UserName == null ? null : new ChatHistoryUser(UserId, UserName);
+
         public static ChatHistoryMessage FromChatEvent(ChatEvent chatEvent) => new()
         {
             MessageKind = Kind.Chat,

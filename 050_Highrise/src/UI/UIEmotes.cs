@@ -42,6 +42,7 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
+            Shared = this;
             _room ??= RoomManager.Instance.Room;
             _ = LoadEmotesAsync(AsyncContext.Create());
         }

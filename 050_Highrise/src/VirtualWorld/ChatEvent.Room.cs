@@ -41,6 +41,9 @@ namespace Highrise.VirtualWorld
         public string RoomId { readonly get; set; }
         public readonly string Name => From?.Name;
         public readonly string BotID => From?.Id;
+
+        /// <summary>The bot's line, as the world's chat screens it (SafetyFilter).</summary>
+        public readonly string Content => Message;
     }
 
     public partial struct PlayerToBotChatEvent

@@ -48,6 +48,9 @@ namespace Highrise.Client
         public uint Id { get; }
         public string Name => User.Name;
 
+        /// <summary>The name the player is shown under (the user's name).</summary>
+        public string DisplayName => Name;
+
         /// <summary>
         /// The player's id as the chat and the game server name it: its session id.
         /// </summary>

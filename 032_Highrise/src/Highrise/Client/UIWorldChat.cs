@@ -3,6 +3,7 @@ using Highrise.UI;
 using Highrise.VirtualWorld;
 using UnityEngine.Scripting;
 using UnityEngine.UIElements;
+using ILocalizedParam = System.IConvertible;
 
 using Peltabex.UI;
 
@@ -46,7 +47,7 @@ namespace Highrise.Client
         public UIWorldChat Bind(IRoom room)
         {
             Bind<GameClient>();
-            Dictionary.SetLocalization(Localization.Instance);
+            Dictionary.SetLocalization(World?.Localization);
             
             _messageScrollView.RegisterCallback((WheelEvent evt) =>
             {
@@ -189,7 +190,7 @@ namespace Highrise.Client
         
         private void OnKeyboardDismisserPress()
         {
-            EmotePicker.Shared?.Close();
+            UIEmotes.Shared?.Close();
             
             _messageInput.Blur();
             ShowWorldControls(false, false);
@@ -205,7 +206,7 @@ namespace Highrise.Client
             if (show) 
             {
                 // Only the show case is announced; hiding publishes nothing.
-                EventBagExtended.GlobalEvents.Publish<GameSignals.RoomInputFieldContactSituation>(new GameSignals.RoomInputFieldContactSituation(true));
+                Peltabex.Signal.Dispatch<GameSignals.RoomInputFieldContactSituation>(new GameSignals.RoomInputFieldContactSituation(true));
             }
             
             base.ShowWorldControls(show, extendArea);

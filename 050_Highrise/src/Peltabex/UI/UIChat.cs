@@ -1411,6 +1411,53 @@ namespace Peltabex.UI
             _bots.RemoveWhere(b => b.Id == signal.BotId);
         }
 
+        /// <summary>
+        /// The room the chat is bound to, as the virtual world's room (null for another kind of room).
+        /// </summary>
+        protected Room Room => _room as Room;
+
+        /// <summary>
+        /// Binds the chat to the room manager's current room when that room's game (Global) is a TGlobal.
+        /// </summary>
+        protected void Bind<TGlobal>() where TGlobal : class
+        {
+            var room = RoomManager.Instance.Room;
+            if (room?.Global is TGlobal)
+                Bind(room);
+        }
+
+        /// <summary>Where the chat's texts come from (set by the world's chat).</summary>
+        protected ChatDictionary Dictionary { get; } = new ChatDictionary();
+
+        /// <summary>The history's scroll view, under the name the world's chat uses.</summary>
+        protected UIScrollView _messageScrollView => _scrollView;
+
+        /// <summary>What brings the newest lines into view (the history's scroll view).</summary>
+        protected UIScrollView _unreadMessageIndicator => _scrollView;
+
+        /// <summary>The chat's input field, under the name the world's chat uses.</summary>
+        protected UITextField _messageInput => _chatInput;
+
+        /// <summary>The name a line is shown under when its sender is not known.</summary>
+        protected readonly string _unknownUserName = "Unknown";
+
+        /// <summary>
+        /// A user's line about to be shown: cancelled when the user is ignored, else shown under
+        /// the user's name.
+        /// </summary>
+        protected UserChatEvent OnUserChatEventStart(string userId, string userName, string message) =>
+            new UserChatEvent(userId, userName) { cancelChat = IgnoredUsers.ShouldIgnore(userName) };
+
+        /// <summary>
+        /// A user's line was shown under the name: the user shows as typing.
+        /// </summary>
+        protected void OnUserChatEventComplete(string userId, string userName) => BeginTyping(userName);
+
+        /// <summary>
+        /// Adds an entry to the history, marked new unless the local player wrote it.
+        /// </summary>
+        protected void AddMessage(ChatHistoryMessage message) => AddChatMessageToHistory(message, message.IsLocalPlayer, true);
+
         private bool TryGetBot(string userName, out User bot)
         {
             // Bots are matched by display name; when several share a name, the first found wins.

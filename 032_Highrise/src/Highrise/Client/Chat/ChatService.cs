@@ -86,6 +86,9 @@ public partial class ChatService : IDisposable
 
     public bool SlowModeEnabled => _slowModeEnabled;
 
+    /// <summary>Whether slow mode is on in the world's chat (the chat config's state).</summary>
+    public bool IsSlowModeEnabled => _slowModeEnabled;
+
     public float SlowModeTimeout => _slowModeTimeout;
 
     /// <summary>
