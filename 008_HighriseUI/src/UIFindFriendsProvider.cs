@@ -43,7 +43,7 @@ namespace Highrise.UI
         public async override Task<PrefetchResult<IFindFriendsEntry>?> FetchPageAsync(int pageIndex, IFindFriendsEntry lastKnownItem)
         {
             var entries = new List<IFindFriendsEntry>();
-            var nativePluginManager = Module.Get<INativePluginManager>();
+            var nativePluginManager = ModuleInjector.GetModule<INativePluginManager>(false);
             switch (_mode)
             {
                 case UIFindFriends.UIFindFriendsMode.Invite:

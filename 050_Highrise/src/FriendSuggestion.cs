@@ -21,7 +21,9 @@ namespace Highrise {
 		public string[] Mutuals => mutuals;
 		public uint MutualsCount => mutualsCount;
 
-		public FriendSuggestion(fbs.user.FriendSuggestion fbs) { }
+		public FriendSuggestion(fbs.user.FriendSuggestion fbs) {
+			User = fbs.User is { } user ? new User(user) : null;
+		}
 
 		/// <summary>The suggested user, when the suggestion comes from a contact who joined.</summary>
 		public User User { get; }

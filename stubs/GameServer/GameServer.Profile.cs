@@ -1,7 +1,7 @@
 // The game server's stand-in, its users' search, blocks and reports: a user finds users by name
 // (SearchUsersRequest), blocks or unblocks another (BlockUserRequest), lists the users it blocks
-// (GetBlockedUsersRequest), reports a user (ReportUserRequest) and reads its privacy settings
-// (GetPrivacySettingsRequest); the server keeps each user's blocked users and the reports in memory
+// (GetBlockedUsersRequest), reports a user (ReportUserRequest), reads its privacy settings
+// (GetPrivacySettingsRequest) and its friend suggestions (FindFriendsRequest); the server keeps each user's blocked users and the reports in memory
 // and answers from them.
 using System.Collections.Generic;
 using System.Linq;
@@ -86,6 +86,32 @@ namespace GameServer
 				var settings = fbb.EndTable();
 				fbb.StartTable(1);
 				fbb.AddOffset(0, settings, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// FindFriendsRequest { Query (slot 0), LastPage (1), Type (2) }: answers FindFriendsResponse
+		/// { Results [FriendSuggestion { User (0) }] (0), NextPageId (1) } with every other user the
+		/// sender does not block on the first page (no LastPage), none after it; no next page follows.
+		/// </summary>
+		private async Task FindFriendsAsync(Connection connection, string id, Table request)
+		{
+			List<Account> found;
+			lock (_gate)
+				found = String(request, 1) != null ? new List<Account>() : _users.Where(u => u != connection.User
+					&& !(_blocked.TryGetValue(connection.User.Id, out var blocked) && blocked.Contains(u))).ToList();
+			await PushAsync(connection, id, ServerServiceType.User, (byte)fbs.networking.socket.user.AnyServerContent.FindFriendsResponse, fbb =>
+			{
+				var results = fbb.CreateVectorOfTables(found.ConvertAll(u =>
+				{
+					var user = UserTable(fbb, u);
+					fbb.StartTable(1);
+					fbb.AddOffset(0, user.Value, 0);
+					return new Offset<fbs.user.FriendSuggestion>(fbb.EndTable());
+				}).ToArray());
+				fbb.StartTable(3);
+				fbb.AddOffset(0, results.Value, 0);
 				return fbb.EndTable();
 			});
 		}

@@ -133,6 +133,7 @@ namespace GameServer
 			_socketRequests["GetBlockedUsersRequest"] = BlockedUsersAsync;
 			_socketRequests["ReportUserRequest"] = ReportUserAsync;
 			_socketRequests["GetPrivacySettingsRequest"] = PrivacySettingsAsync;
+			_socketRequests["FindFriendsRequest"] = FindFriendsAsync;
 			// The unseen counts: the unread conversations; it keeps no gift, activity or offer for a user (0).
 			_socketRequests["GetUnseenIndicatorsRequest"] = UnseenIndicatorsAsync;
 			_socketRequests["GetConversationsRequestV2"] = GetConversationsAsync;

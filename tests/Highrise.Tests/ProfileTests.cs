@@ -111,6 +111,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheSettingsFindFriendsEntryListsAnotherUserAsASuggestion()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+
+			// The settings' find-friends entry opens the screen; its list shows bob, the server's suggestion (FindFriendsRequest).
+			run.Input(() => Game.Instance.Q<UIFindFriends>()?.Q<UIFindFriendsSuggestion>()?.Model?.username == "bob", "tap more", "tap title-label", "tap find-friends-button");
+		}
+
+		[Fact]
 		public void AUserFoundByTheFeedsSearchIsBlockedFromTheirProfile()
 		{
 			var log = new LoginTests.Log();

@@ -1,5 +1,5 @@
-// A FlatBuffers table of the protocol. No file holds its schema and it has no World B twin, so
-// only the table handle stands here.
+// A FlatBuffers table of the protocol. No file holds its schema and its World B twin holds no
+// field, so the table handle stands here with the one field the find-friends list reads.
 
 namespace fbs.user
 {
@@ -12,6 +12,9 @@ public struct FriendSuggestion : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   public FriendSuggestion __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
+
+  /// <summary>The suggested user (slot 0, added after the last field the table had: none).</summary>
+  public fbs.user.User? User { get { int o = __p.__offset(4); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 };
 
 
