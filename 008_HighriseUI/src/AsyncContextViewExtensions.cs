@@ -11,6 +11,14 @@ namespace Highrise.UI
     {
         private static readonly ConditionalWeakTable<AsyncContext, VisualElement> _popups = new ConditionalWeakTable<AsyncContext, VisualElement>();
 
+        /// <summary>Runs task in a context of its own, cancelled once element leaves its panel.</summary>
+        public static AsyncContext ExecuteTaskAsync(this VisualElement element, System.Func<AsyncContext, System.Threading.Tasks.Task> task)
+        {
+            var ctx = AsyncContext.Create(task).BindTo(element);
+            ctx.RunOnMainThead();
+            return ctx;
+        }
+
         /// <summary>Cancels the context once element leaves its panel.</summary>
         public static AsyncContext BindTo(this AsyncContext ctx, VisualElement element)
         {

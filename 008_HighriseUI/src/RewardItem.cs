@@ -9,7 +9,7 @@ namespace Highrise.UI
     /// <summary>
     /// Reward item whose swap and container flags can be changed after creation through Update.
     /// </summary>
-    public class RewardItem
+    public class RewardItem : GameItem
     {
         public GameItem Item { get; init; }
 
@@ -18,6 +18,12 @@ namespace Highrise.UI
         /// <summary>What the reward equips: its item, read as a definition; null without an item.</summary>
         public Equipment Equipment => Item == null ? null : _equipment ??= new Equipment(Item);
         public bool IncludeInSwapping { get; private set; }
+
+        /// <summary>How many of the item the reward gives.</summary>
+        public int quantity => Item?.Amount ?? 0;
+
+        /// <summary>Whether the reward came from a nested flow, whose items the user has not yet seen.</summary>
+        public bool modifyingSeens { get; set; }
         public bool IsFromContainer { get; private set; }
 
         /// <summary>The pack the item came in, as the open-all flow groups its items.</summary>
@@ -53,7 +59,8 @@ namespace Highrise.UI
         /// <summary>Whether the flow upgraded the reward the user held.</summary>
         public bool? WasUpgraded => RewardResult == Reward.Result.Upgraded;
 
-        public RewardItem(GameItem item, bool includeInSwapping = true, bool isFromContainer = false)
+        /// <summary>A reward of item: as an item, it is a copy of item.</summary>
+        public RewardItem(GameItem item, bool includeInSwapping = true, bool isFromContainer = false) : base(item ?? new GameItem())
         {
             Item = item;
             IncludeInSwapping = includeInSwapping;
@@ -68,6 +75,11 @@ namespace Highrise.UI
             return IncludeInSwapping &&
                    swappableRarities.Contains(Item.Rarity);
         }
+
+        /// <summary>Each reward is itself alone, whatever item it gives (as before it was an item).</summary>
+        public override bool Equals(object obj) => ReferenceEquals(this, obj);
+
+        public override int GetHashCode() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
 
         public RewardItem Update(bool includeInSwapping, bool isFromContainer)
         {

@@ -65,6 +65,13 @@ namespace Highrise.UI
 
         public void SetOnFinished(Action onFinished) => _onFinished = onFinished;
 
+        /// <summary>Called with what a spin gave, when the rewards stay in the view that shows them.</summary>
+        public Action<ContainerOpeningInfo> RewardsOpened;
+        bool _useCurrentContainerFlow;
+
+        /// <summary>Whether a spin's rewards go to RewardsOpened instead of a popup of their own.</summary>
+        public void SetUseCurrentContainerFlow(bool useCurrentContainerFlow) => _useCurrentContainerFlow = useCurrentContainerFlow;
+
         /// <summary>
         /// Must run before any button is used, since every handler reads _item and _maxQuantity.
         /// The quantity starts at its maximum.
@@ -141,7 +148,10 @@ namespace Highrise.UI
             
             _spinContext?.Cancel();
             
-            await UIPopup.PresentRewardsAsync(gacha, true);
+            if (_useCurrentContainerFlow && RewardsOpened != null)
+                RewardsOpened(new ContainerOpeningInfo { BagItem = _item, NestedItems = gacha.ToList() });
+            else
+                await UIPopup.PresentRewardsAsync(gacha, true);
             
             _onFinished?.Invoke();
         }

@@ -81,7 +81,7 @@ namespace Highrise.UI {
             // Only the first pet drives the reward popup; with an empty result no popup is shown,
             // yet OnContainerOpened below still fires.
             var pet = pets.FirstOrDefault();
-            if (pet != null) {
+            if (pet != null && !UseCurrentContainerFlow) {
                 // The block is exited right after the popup is queued, so it brackets only the
                 // flow setup, not the time the popup stays on screen.
                 var logContext = Log.Context(_useContainerContext);
@@ -180,6 +180,9 @@ namespace Highrise.UI {
         /// </summary>
         /// <summary>The sound set the buttons' sounds play from.</summary>
         public string SounddeskContext { get; set; }
+
+        /// <summary>Whether opening hands its rewards to the view that shows this container, not to a popup of their own.</summary>
+        public bool UseCurrentContainerFlow { get; set; }
 
         /// <summary>The action that opens the next loot box: the open button.</summary>
         public VisualElement OpenNextLootboxAction => _openContainerButton;

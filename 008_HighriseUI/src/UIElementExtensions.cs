@@ -158,6 +158,10 @@ namespace Highrise.UI
 
         public static void ToggleDisplayStyle(this VisualElement element, bool display) => element.SetDisplay(display);
 
+        /// <summary>Shows the element with displayStyle, or hides it.</summary>
+        public static void ToggleDisplayStyle(this VisualElement element, bool display, DisplayStyle displayStyle) =>
+            element.style.display = display ? displayStyle : DisplayStyle.None;
+
         public static void Show(this VisualElement element) => element.SetDisplay(true);
 
         /// <summary>

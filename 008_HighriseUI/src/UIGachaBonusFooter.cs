@@ -27,6 +27,9 @@ namespace Highrise.UI
         private UIButton _wooButton;
 
         public Action OnWooButtonPressed;
+
+        /// <summary>The class the footer takes under a container reward; ApplyStateToContainer also tells the container's name.</summary>
+        public const string UssContainer = "gacha-bonus-footer--container";
         
         protected override void Bind()
         {
@@ -37,6 +40,19 @@ namespace Highrise.UI
         /// A null type hides the footer and returns early, so the labels and the callback keep
         /// whatever values they had before.
         /// </summary>
+        public void ApplyStateToContainer(ItemRenderer renderer, GameItem reward)
+        {
+            _bonusDescriptionLabel.text = reward.Name;
+            EnableInClassList(UssContainer, renderer.ItemType.IsContainerType());
+        }
+
+        /// <summary>Tells the prize's amount under it.</summary>
+        public void ApplyStateToPrize(ItemRenderer renderer, GameItem reward)
+        {
+            _bonusDescriptionLabel.text = $"{reward.Amount:N0}";
+            EnableInClassList(UssContainer, false);
+        }
+
         public void SetUp(GachaBonusRewardType? bonusRewardType, Action onWooButtonPressed = null)
         {
             if (bonusRewardType == null)

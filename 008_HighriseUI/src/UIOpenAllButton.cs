@@ -25,6 +25,13 @@ namespace Highrise.UI
       public Action OnNestedFlowWillStart = null!;
       public int CurrentRewardIndex;
 
+      /// <summary>Called with what open-all opened, when the rewards stay in the view that shows them.</summary>
+      public Action<ContainerOpeningInfo> OnOpenAllRewards;
+      private bool _useCurrentContainerFlow;
+
+      /// <summary>Whether opened rewards go to OnOpenAllRewards, for the view that shows them.</summary>
+      public void SetUseCurrentContainerFlow(bool useCurrentContainerFlow) => _useCurrentContainerFlow = useCurrentContainerFlow;
+
       private IEnumerable<GameItem> _items = null!;
       private List<RewardItem> _openedRewards = new List<RewardItem>();
 
@@ -85,6 +92,8 @@ namespace Highrise.UI
          ++CurrentRewardIndex;
          if (OnFinishedWithItems != null)
             OnFinishedWithItems(_openedRewards);
+         if (_useCurrentContainerFlow)
+            OnOpenAllRewards?.Invoke(new ContainerOpeningInfo(_openedRewards, false));
       }
    }
 }

@@ -146,7 +146,7 @@ namespace Highrise.UI
 
         private void SetUpContainerButtons()
         {
-            _containerButtons.RewardsOpened = OnContainerOpened;
+            _containerButtons.OnContainerOpened = OnContainerOpened;
         }
 
         private void SetUpOpenAll()
@@ -232,7 +232,7 @@ namespace Highrise.UI
             }
             
             var useCurrentContainerFlow = claimedGiftables == null || claimedGiftables.Count == 0;
-            _bonusFooter.Bind(bonusRewardType);
+            _bonusFooter.SetUp(bonusRewardType);
             
             _containerButtons.UseCurrentContainerFlow = useCurrentContainerFlow;
             _openAll.SetUseCurrentContainerFlow(useCurrentContainerFlow);
@@ -541,7 +541,7 @@ namespace Highrise.UI
             // Selling can be shown earlier, but the button only responds on the last reward.
             _discardButton.interactable = isLastReward;
 
-            _discardButton.SetDisplayText($"Sell <b>Already Owned</b> ({ownedAmount.ToString("N0")})");
+            _discardButton.SetText($"Sell <b>Already Owned</b> ({ownedAmount.ToString("N0")})");
         }
 
         private int GetOwnedAmount(GameItem reward)
@@ -549,7 +549,7 @@ namespace Highrise.UI
             // We want to use quantity by default, unless we need to get quantity from the persona
             int ownedAmount = reward is SerializableItem itemReward ? itemReward.quantity : 0;
 
-            string displayType = reward.ItemType;
+            string displayType = reward.ItemType.ToHrn();
 
             // A quantity of 0 falls back to the persona count of items with the same type string.
             if (ownedAmount == 0)
@@ -718,7 +718,7 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             if (_discardButton != null)
-                _discardButton.Cancel();
+                _discardButton.ResetProgress();
 
             if (_discardProgressTween != null)
             {

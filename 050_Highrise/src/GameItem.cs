@@ -17,7 +17,7 @@ namespace Highrise
         private ItemKey? _key;
         private IItemDescriptor _descriptor;
 
-        public string Id { get; private init; }
+        public string Id { get; set; }
         /// <summary>
         /// The type is set privately, so it can only change inside this class.
         /// </summary>

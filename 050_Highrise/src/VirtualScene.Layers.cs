@@ -74,7 +74,26 @@ namespace Highrise
                 Transform = new ItemTransform(transform);
             }
 
-            public ItemTransform Transform { get; }
+            /// <summary>The item of that id, spawned as the scene of its asset; OnSpawned hears the scene once it is made.</summary>
+            public Item(string itemId)
+            {
+                _ = SpawnAsync(itemId);
+            }
+
+            public ItemTransform Transform { get; private set; }
+
+            /// <summary>Called with the item's scene once it was spawned.</summary>
+            public event System.Action<VirtualScene> OnSpawned;
+
+            private async Task SpawnAsync(string itemId)
+            {
+                var scene = await Create(itemId);
+                if (scene == null)
+                    return;
+                scene.ItemId = itemId;
+                Transform = new ItemTransform(scene.transform);
+                OnSpawned?.Invoke(scene);
+            }
         }
 
         /// <summary>The place of an item in its layer.</summary>

@@ -215,3 +215,5 @@ global using AssetItem = Highrise.Event.ClothingGameItem;
 global using ItemDefinition = Highrise.Core.ItemDefinition;
 global using UIAssetManager = Highrise.UI.UIModule;
 global using ScreenResoltionHelper = Highrise.DeviceUtility;
+global using ItemUtils = Highrise.VirtualWorld.ItemUtils;
+global using UIUserProfile = Highrise.UI.UIProfile;

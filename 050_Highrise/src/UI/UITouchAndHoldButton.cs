@@ -75,6 +75,24 @@ public class UITouchAndHoldButton : UIView
         RegisterCallback<LongPressEndedEvent>(OnLongPressEnded);
     }
 
+    /// <summary>Whether the user is holding the button: its fill is running.</summary>
+    public bool IsHolding => _progressTween != null;
+
+    /// <summary>Whether the button takes presses.</summary>
+    public bool interactable
+    {
+        get => enabledSelf;
+        set => SetEnabled(value);
+    }
+
+    /// <summary>Calls press on a tap and onTouchAndHold once the button was held holdDurationSeconds.</summary>
+    public void RegisterPressCallback(Action<PressEvent> press, Action onTouchAndHold, float holdDurationSeconds, float cancelThreshold)
+    {
+        holdTime = holdDurationSeconds;
+        RegisterCallback<PressEvent>(evt => press(evt));
+        OnTouchAndHold += onTouchAndHold;
+    }
+
     public void SetStyle(UIGenericMenu.ButtonType type, string className)
     {
         _progressButton.SetStyle(type, className);
