@@ -217,3 +217,5 @@ global using UIAssetManager = Highrise.UI.UIModule;
 global using ScreenResoltionHelper = Highrise.DeviceUtility;
 global using LocalizationService = Highrise.Client.LocalizationService;
 global using TextAlign = UnityEngine.TextAnchor;
+global using ItemUtils = Highrise.VirtualWorld.ItemUtils;
+global using UIUserProfile = Highrise.UI.UIProfile;
