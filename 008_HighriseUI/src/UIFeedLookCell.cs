@@ -66,7 +66,7 @@ namespace Highrise.UI
         public static UIFeedLookCell Instantiate(global::Feed.Looks.FeedLooksDwellTracker tracker, ScreenContext context)
         {
             // Load the element from the UI editor asset
-            var element = Element<UIFeedLookCell>("UI/Element/FeedCell/FeedLookCell");
+            var element = Instantiate<UIFeedLookCell>("UI/Element/FeedCell/FeedLookCell");
             element._tracker = tracker;
             element._context = context;
 
@@ -121,12 +121,12 @@ namespace Highrise.UI
             _username.RegisterCallback<PointerOutEvent>(_ => _username.text.Underline(false));
             _userThumbnail.RegisterCallback<ClickEvent>(_ => ShowAvatar());
 
-            _follow.OnChange = OnFollowChange;
+            _follow.OnFollowStateChanged = OnFollowChange;
             _ootdBadge.OnClick(OnOotd);
             _moreButton.OnClick(OnMore);
             _avatarButton.OnClick(OnWear);
             _avatarContainer.OnClick(OnClick);
-            _caption.ExpandedCallback = OnCaptionExpanded;
+            _caption.OnExpanded += OnCaptionExpanded;
             _captionScrollView.RegisterCallback<GeometryChangedEvent>(_ => UpdateCaptionScrollView());
 
             _likeButton.OnClick(OnLike);
@@ -362,17 +362,17 @@ namespace Highrise.UI
 
             Outfit outfit = new Outfit()
             {
-                Look = userPost.Look.Look,
-                Emote = string.Empty,
+                Look = userPost.Look,
+                Emote = null,
                 Name = userPost.message,
                 EquippedImageUrl = userPost.EffectiveThumbnail,
                 Silhouette = Array.Empty<OutfitSilhouetteItem>(),
-                Id = userPost.likes.object_id
+                Id = new ObjectId(userPost.likes.object_id)
             };
 
             // The close listener is attached to an inspector sheet that is already open before
             // Open is called, so a first-time open gets no listener.
-            var sheet = UISheet.Get(Highrise.Game.Client.OutfitInspector.UIOutfitInspectorSheet.Name);
+            var sheet = UISheet.Get(UIOutfitInspectorSheet.Name);
             if (sheet != null)
             {
                 sheet.On<UISheet.CloseRequested>(OnOutfitInspectorClosed);
@@ -549,38 +549,38 @@ namespace Highrise.UI
             // OnSave returns early for them.
             if (userPost.IsOwnedByLocalUser)
             {
-                _saveCount.classList.Add("feed-saved");
+                _saveCount.AddToClassList("feed-saved");
                 // The lambda here is a new delegate, so this unregister does not match any earlier
                 // registered callback.
                 _saveCount.UnregisterCallback<ClickEvent>(_ => ShowSavedLooks());
             }
             else
             {
-                _saveCount.classList.Remove("feed-saved");
+                _saveCount.RemoveFromClassList("feed-saved");
             }
 
-            _likeCount.Text(userPost.source_object.like_count.ToString());
+            _likeCount.Text = userPost.source_object.like_count.ToString();
             _likeButton.ClassListRemove("feed-hidden");
             _likeButton.ClassListRemove("feed-no-interactive");
 
 
             if (isItemLiked)
-                _likeButton.classList.Add("feed-liked");
+                _likeButton.AddToClassList("feed-liked");
             else
 
-                _likeButton.classList.Remove("feed-liked");
+                _likeButton.RemoveFromClassList("feed-liked");
 
-            _saveCount.Text(userPost.source_object.save_count.ToString());
+            _saveCount.Text = userPost.source_object.save_count.ToString();
             _saveButton.ClassListRemove("feed-hidden");
 
 
             if (isItemSaved)
             {
-                _saveButton.classList.Add("feed-saved");
+                _saveButton.AddToClassList("feed-saved");
             }
             else
             {
-                _saveButton.classList.Remove("feed-saved");
+                _saveButton.RemoveFromClassList("feed-saved");
             }
 
             _dateInfo.text = $"{userPost.CreatedAt.ToSessionTimestampString()}";
@@ -592,7 +592,7 @@ namespace Highrise.UI
             else
                 _moreButton.visible = false;
 
-            _commentCount.Text(userPost.source_object.comment_count.ToString());
+            _commentCount.Text = userPost.source_object.comment_count.ToString();
         }
 
         public override void PrepareForReuse()
@@ -681,7 +681,7 @@ namespace Highrise.UI
                     // A fresh context per render; CheckToEnableCamera and DisposeAvatar dispose
                     // it, and the check after rendering drops the background if that happened
                     // meanwhile.
-                    _backgroundContext = new AsyncContext(null);
+                    _backgroundContext = new AsyncContext((AsyncContext)null);
 
                     avatarView.Render(new OutfitInspectorCharacter(), default, _avatarImageQuality)
                         .ContinueWith(t =>
@@ -815,7 +815,7 @@ namespace Highrise.UI
             var eternals = new WorldControl.Eternals();
             eternals.AvatarContainer = this._avatarView.AvatarView.AvatarGameObject;
 
-            var virtualWorld = _avatarView.AvatarView.GetComponent<Highrise.Game.VirtualWorld.VirtualWorld>();
+            var virtualWorld = _avatarView.AvatarView.GetComponent<Highrise.VirtualWorld.Views.VirtualWorld>();
             if (virtualWorld == null)
             {
                 Debug.LogError("No virtual world attached to avatar");
@@ -857,10 +857,10 @@ namespace Highrise.UI
 
                 // Replaces any earlier background context without disposing it.
                 this._backgroundContext = new AsyncContext(this._avatarView.AvatarView.destroyCancellationToken);
-                var avatar2d = this._avatarView.AvatarView.GetComponent<Highrise.Game.VirtualWorld.VirtualWorld>() is { } virtualWorld
+                var avatar2d = this._avatarView.AvatarView.GetComponent<Highrise.VirtualWorld.Views.VirtualWorld>() is { } virtualWorld
                     ? virtualWorld.Attachments.OfType<Avatar2D>().FirstOrDefault()
                     : null;
-                var pet = avatar2d ? avatar2d!.Body.Pet : null;
+                var pet = avatar2d ? avatar2d!.Pet : null;
                 if (pet)
                 {
                     string lastState = pet.PetState.CurrentActionId;
@@ -891,10 +891,10 @@ namespace Highrise.UI
                 if (this._avatarView is not { AvatarView: not null }) return;
                 _avatarView.SetCameraEnabled(false);
 
-                var avatar2D = this._avatarView.AvatarView.GetComponent<Highrise.Game.VirtualWorld.VirtualWorld>() is { } virtualWorld
+                var avatar2D = this._avatarView.AvatarView.GetComponent<Highrise.VirtualWorld.Views.VirtualWorld>() is { } virtualWorld
                     ? virtualWorld.Attachments.OfType<Avatar2D>().FirstOrDefault()
                     : null;
-                var pet = avatar2D ? avatar2D!.Body.Pet : null;
+                var pet = avatar2D ? avatar2D!.Pet : null;
                 if (pet)
                 {
                     pet.Iterate(p => PlayIdlePetAnimation(p, false));

@@ -7,6 +7,9 @@ public class UIRoot
 {
     public static UIRoot Instance { get; } = new UIRoot();
 
+    /// <summary>The camera the UI is drawn by (the main camera).</summary>
+    public static UnityEngine.Camera Camera => UnityEngine.Camera.main;
+
     /// <summary>Closes the overlay shown over the scene (the last popup), where one is shown.</summary>
     public static void HideOverlaySceneIfDisplayed()
     {

@@ -14,5 +14,8 @@ namespace Highrise.UI
 
         /// <summary>A null handle, or one already finished, stops nothing.</summary>
         public static void StopCoroutine(this VisualElement element, Coroutine coroutine) => UserInterfaceSystem.StopCoroutine(coroutine);
+
+        /// <summary>Stops the coroutine a view started.</summary>
+        public static void StopCoroutine(this Coroutine coroutine) => UserInterfaceSystem.StopCoroutine(coroutine);
     }
 }

@@ -64,7 +64,8 @@ namespace Highrise {
     public bool IncludeFallbacks { get; private set; }
     public PetEntity Pet { get; private set; }
     public ObjectId Id {
-      get { 
+      set => _id = value;
+      get { if (!_id.Equals(default(ObjectId))) return _id;
         byte[] bytes;
 
         using(var ms = new System.IO.MemoryStream(0)) {

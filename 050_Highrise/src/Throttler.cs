@@ -14,6 +14,27 @@ namespace Highrise
       _delay = delay;
     }
 
+    /// <summary>A throttler that lets a call through once every half second.</summary>
+    public Throttler() : this(0.5f) { }
+
+    /// <summary>Runs action (which opens a T) unless a call went through within the delay.</summary>
+    public void Allow<T>(Action action)
+    {
+      if (!Allowed()) return;
+      Start();
+      action();
+    }
+
+    /// <summary>Lets the next call through at once.</summary>
+    public void AllowImmediately() => _lastCallTime = float.NegativeInfinity;
+
+    /// <summary>Drops the throttled action and lets the next call through.</summary>
+    public void Clear()
+    {
+      ThrottledAction = null;
+      AllowImmediately();
+    }
+
     public bool Allowed() => Time.time - _lastCallTime >= _delay;
 
     public void Start() => _lastCallTime = Time.time;

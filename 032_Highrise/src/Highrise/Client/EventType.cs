@@ -9,5 +9,8 @@ namespace Highrise.Client
         PlayerLeftChannel,
         ChannelDestroyed,
         VoiceChannelActiveChannelChanged,
+        open_outfit_inspector,
+        open_outfit_board,
+        open_outfit_preview_from_feed,
     }
 }

@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>What a saved-looks list holds.</summary>
+    public enum SavedLooksType
+    {
+        Outfit,
+        Look,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    /// <summary>A member the local user can follow.</summary>
+    public interface IFollower
+    {
+        User User { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    public partial class Look : ILook
+    {
+        Look ILook.Look => this;
+    }
+}
