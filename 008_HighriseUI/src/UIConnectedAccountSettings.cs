@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using fbs.networking.http;
 using Highrise.Client.Localization;
+using Highrise.Localization;
 using Highrise.Networking;
 using Highrise.RevLog;
 using Highrise.V3.Networking;
@@ -286,7 +287,7 @@ namespace Highrise.UI
             _disconnectButton.OnClick(OnDisconnectButtonClicked);
             
             // Registration status changes drive closing the screen through UpdateState.
-            HighriseClient.Get().OnSignal<Signals.RegistrationStatusUpdated>(m_handle, OnRegistrationStatusUpdated);
+            Peltabex.Signal.Receiver(this).OnSignal<Signals.RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
         }
         
         protected override void OnDispose()
@@ -296,7 +297,7 @@ namespace Highrise.UI
             _disconnectButton.Dispose();
             _disconnectButton = null;
             
-            HighriseClient.Get().OnSignal<Signals.RegistrationStatusUpdated>(m_handle, OnRegistrationStatusUpdated);
+            Peltabex.Signal.Receiver(this).OnSignal<Signals.RegistrationStatusUpdated>(OnRegistrationStatusUpdated);
             
             base.OnDispose();
         }
@@ -347,7 +348,7 @@ namespace Highrise.UI
                     // The Google native manager is not given the sub view controller. Every other
                     // manager is.
                     if (_socialAuthManager is not GoogleNativeSocialAuthManager)
-                        _socialAuthManager.SetSubViewController(_viewController);
+                        _socialAuthManager.SetSubViewController(Controller);
                 }
             }
 
@@ -357,7 +358,7 @@ namespace Highrise.UI
             DisableButtonsForShortDuration();
             
             // The cast assumes the social values of AnyLoginType line up with LoginType.
-            _socialAuthManager?.OpenLoginUrl((LoginType)_serviceType, SocialLoginCallback);
+            _socialAuthManager?.Authenticate(_serviceType, SocialLoginCallback);
         }
 
         private void DisableButtonsForShortDuration()
@@ -399,7 +400,7 @@ namespace Highrise.UI
             
             // Disconnecting is handed to a separate confirmation view. This screen does not change
             // its own buttons here.
-            _viewController.Show(new UILinkedAccountDisconnect(_serviceType));
+            Controller.Show(new UILinkedAccountDisconnect(_serviceType));
         }
 
         /// <summary>
@@ -444,22 +445,22 @@ namespace Highrise.UI
             {
                 if (RegistrationService.Requirements.Has(RegistrationRequirement.PhoneNumber))
                 {
-                    _viewController.Show(new UIRegisterEmail(_viewController, _phoneNumberNavigator, UIRegisterEmail.RegistrationType.LINK_EMAIL_ADDRESS_ONLY));
+                    Controller.Show(new UIRegisterEmail(Controller, _phoneNumberNavigator, UIRegisterEmail.RegistrationType.LINK_EMAIL_ADDRESS_ONLY));
                 }
                 else
                 {
-                    _viewController.Show(new UIRegisterEmail(_viewController, _phoneNumberNavigator, UIRegisterEmail.RegistrationType.LINK_EMAIL_ADDRESS));
+                    Controller.Show(new UIRegisterEmail(Controller, _phoneNumberNavigator, UIRegisterEmail.RegistrationType.LINK_EMAIL_ADDRESS));
                 }
                 FrameRevLogger.KRLog("Register_SecureYour_AccountButton");
             }
             else if (RegistrationService.Requirements.Has(RegistrationRequirement.PhoneNumber))
             {
-                _viewController.Show(new UIRegisterPhone(_viewController, _phoneNumberNavigator, UIRegisterPhone.RegistrationType.LINK_PHONE_NUMBER_ONLY));
+                Controller.Show(new UIRegisterPhone(Controller, _phoneNumberNavigator, UIRegisterPhone.RegistrationType.LINK_PHONE_NUMBER_ONLY));
                 FrameRevLogger.KRLog("Register_SecureYour_AccountButton");
             }
             else
             {
-                _viewController.Show(new UIRegisterOptions(_viewController, _phoneNumberNavigator, true));
+                Controller.Show(new UIRegisterOptions(Controller, _phoneNumberNavigator, true));
             }
         }
 
@@ -496,7 +497,7 @@ namespace Highrise.UI
 
             // Credentials without an auth token cannot be linked, so this case is treated like a
             // connection error.
-            if (nonNullCred.AuthToken == null)
+            if (nonNullCred.AccessToken == null)
             {
                 Debuggy.Log(LogCategory.SOCIAL, "Login failed to return authToken");
                 ShowError("Connection Error", "There was a problem connecting to your account. Please check your connection and try again.");
@@ -534,7 +535,7 @@ namespace Highrise.UI
             // went away while the link request was pending. If it did, no UI is touched afterward.
             var ctx = new AsyncContext();
 
-            var linked = await HighriseClient.Get().LinkSocialAccount((LoginType)credentials.LoginType, credentials.AuthToken);
+            var linked = await HighriseClient.Get().LinkSocialAccount(credentials.LoginType, credentials.AccessToken);
             
             if (ctx.ShouldCancel) return;
 
@@ -555,7 +556,7 @@ namespace Highrise.UI
         
         private void ShowError(string title, string message)
         {
-            _viewController.Show(new UIMessageAlert(title, message));
+            Controller.Show(new UIMessageAlert(title, message));
         }
 
         private void OnRegistrationStatusUpdated(Highrise.Signals.RegistrationStatusUpdated signal)
@@ -621,5 +622,14 @@ namespace Highrise.UI
 
             Dispose();
         }
+
+        private static string GetLoginTypeName(AnyLoginType serviceType) => serviceType switch
+        {
+            AnyLoginType.Zepeto => "ZEPETO",
+            AnyLoginType.Naver => "NAVER",
+            AnyLoginType.LINECorp => "LINE",
+            AnyLoginType.Email => "email",
+            _ => serviceType.ToString()
+        };
     }
 }

@@ -9,6 +9,9 @@ namespace Highrise
     {
         public bool IsRegistered { get; }
 
+        /// <summary>The account has not finished registering yet.</summary>
+        public bool IsRegistering => !IsRegistered;
+
         /// <summary>The login id (e-mail, phone number) the account registered with.</summary>
         public string CredentialLoginId { get; }
 

@@ -9,5 +9,8 @@ namespace Highrise.Localization
     public static class Localizer
     {
         public static string LocalizeString(string text) => Strings.Get(text);
+
+        /// <summary>The player's language as its two-letter code (for example "ja").</summary>
+        public static string CurrentLanguageSmaller => System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
     }
 }

@@ -21,6 +21,9 @@ public struct LoginCredentials
 
     public string VerificationCode;
 
+    /// <summary>The e-mail address a social login reports; null where it gives none.</summary>
+    public string Email;
+
     /// <summary>The token that renews AccessToken; null for the logins that give none.</summary>
     public string RefreshToken;
 

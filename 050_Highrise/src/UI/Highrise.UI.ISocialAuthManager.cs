@@ -33,5 +33,8 @@ namespace Highrise.UI
 		/// </summary>
 		[Token(Token = "0x60033CA")]
 		bool DoesPlatformSupport(AnyLoginType serviceType);
+
+		/// <summary>The navigation controller that the provider's own screens open in.</summary>
+		void SetSubViewController(UINavigationController controller);
 	}
 }

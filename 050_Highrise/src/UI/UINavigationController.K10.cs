@@ -75,6 +75,9 @@ namespace Highrise.UI
 			return view;
 		}
 
+		/// <summary>Pushes a view that the caller built.</summary>
+		public void Show(UIView view) => Push(view);
+
 		/// <summary>Pops every view above the bottom one.</summary>
 		public void PopToRoot()
 		{

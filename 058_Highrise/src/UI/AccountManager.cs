@@ -20,5 +20,15 @@ namespace Highrise.UI
 
         /// <summary>Forgets the password saved under the old key.</summary>
         public static void DeleteSavedPassword() => PlayerPrefs.DeleteKey(PASSWORD_SAVED);
+
+        /// <summary>The saved user name of the account on this device.</summary>
+        public static string Username => PlayerPrefs.GetString(USERNAME_SAVED);
+
+        /// <summary>Forgets the saved login before another one is registered.</summary>
+        public static void ResetAccount()
+        {
+            PlayerPrefs.DeleteKey(USERNAME_SAVED);
+            DeleteSavedPassword();
+        }
     }
 }

@@ -18,6 +18,14 @@ namespace fbs.networking.http
         simulator_login = 8,
         // The registrations the account settings add: e-mail with a password, and a phone number.
         EMAIL = LoginPassword,
-        PHONE_NUMBER = LoginPhoneNumber
+        PHONE_NUMBER = LoginPhoneNumber,
+        // The linked sign-in services of the account settings.
+        Apple = LoginApple,
+        Facebook = LoginFacebook,
+        Google = LoginGoogle,
+        Email = LoginPassword,
+        Zepeto = 9,
+        Naver = 10,
+        LINECorp = 11
     }
 }
