@@ -32,7 +32,7 @@ namespace Highrise.VirtualWorld
                 return null;
 
             var address = route.Address;
-            var id = address.ID.Value;
+            var id = address.Id;
 
             // Runs only once, when the snippet container is built below; a null result means no
             // decorated text.
@@ -97,7 +97,7 @@ namespace Highrise.VirtualWorld
 
         private async Task<RoomProfile> GetRoomProfileAsync(RoomAddress address)
         {
-            var id = address.ID.Value;
+            var id = address.Id;
             // A cache hit returns without awaiting, including a cached null.
             if (_cache != null && _cache.TryGetValue(id, out var profile))
                 return profile;

@@ -1,0 +1,7 @@
+namespace Highrise
+{
+    /// <summary>A room address of the PublicSpace kind.</summary>
+    public class PublicSpaceAddress : RoomAddress
+    {
+    }
+}
