@@ -57,6 +57,8 @@ namespace Highrise.UI
 
 		public string QuantityText { get; set; }
 
+		public PremiumSeasonPassFeatureType Type { get; set; }
+
 		public fbs.item.GameItemType GameItemType { get; set; }
 
 		public bool IsBig { get; set; }

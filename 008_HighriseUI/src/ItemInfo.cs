@@ -15,5 +15,8 @@ namespace Highrise.UI
             ImageUrl = item.ImageUrl;
             Rarity = item.Rarity;
         }
+
+        /// <summary>What an item view shows of each item.</summary>
+        public static ItemInfo[] FromGameItems(GameItem[] items) => System.Array.ConvertAll(items, item => new ItemInfo(item));
     }
 }

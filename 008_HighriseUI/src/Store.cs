@@ -11,6 +11,9 @@ namespace Highrise.UI
         /// </summary>
         public static bool IsUGCApp() => false;
 
+        /// <summary>The store real-money purchases go through.</summary>
+        public static Highrise.Shop.ShopService Default => Highrise.Shop.ShopService.Instance;
+
         /// <summary>What a route asks the store to open: a sale, and where the route came from.</summary>
         public class Request
         {

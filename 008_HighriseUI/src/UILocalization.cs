@@ -21,5 +21,8 @@ namespace Highrise.UI
 
         /// <summary>The translation of key; the key itself when none is held.</summary>
         public static string GetValue(string key) => Get(key, key);
+
+        /// <summary>Shows the translation of key on label; its own text stays where none is held.</summary>
+        public static void RegisterLabel(UnityEngine.UIElements.Label label, string key) => label.text = Get(key, label.text);
     }
 }

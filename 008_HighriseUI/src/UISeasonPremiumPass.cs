@@ -148,9 +148,9 @@ namespace Highrise.UI
             // Description is a format string that takes the percentage as {0}.
             List<PremiumPassDisplayItem> items = bonusXpFeature != null && bonusXpFeature.QuantityText == null ? new List<PremiumPassDisplayItem> {
                 new PremiumPassDisplayItem {
-                    IconUrl = bonusXpFeature.Value,
+                    IconUrl = bonusXpFeature.IconUrl,
                     Quantity = bonusXpFeature.Quantity,
-                    PerkDescription = string.Format(bonusXpFeature.Description, bonusXpPercentage)
+                    PerkDescription = string.Format(bonusXpFeature.Text, bonusXpPercentage)
                 }
             } : new List<PremiumPassDisplayItem>();
 
@@ -159,9 +159,9 @@ namespace Highrise.UI
             items.AddRange(premiumPass.Features.Where(f => f.Type != PremiumSeasonPassFeatureType.BonusXpPercentage && f.Type != PremiumSeasonPassFeatureType.Unknown)
                 .Select(f => new PremiumPassDisplayItem
                 {
-                    IconUrl = f.Value,
+                    IconUrl = f.IconUrl,
                     Quantity = f.Quantity,
-                    PerkDescription = f.Description,
+                    PerkDescription = f.Text,
                     QuantityText = f.QuantityText
                 }));
             
@@ -205,10 +205,10 @@ namespace Highrise.UI
             var items = premiumPass.Features
                 .Where(f => f.Type != PremiumSeasonPassFeatureType.BonusXpPercentage && f.Type != PremiumSeasonPassFeatureType.Unknown)
                 ?.Select(f => new PremiumPassDisplayItem { 
-                    IconUrl = f.Value, 
+                    IconUrl = f.IconUrl, 
                     Type = f.Type, 
                     Quantity = f.Quantity, 
-                    PerkDescription = f.Description,
+                    PerkDescription = f.Text,
                     QuantityText = f.QuantityText,
                     GameItemType = f.Type.GetGameItemType() })
                 ?? Enumerable.Empty<PremiumPassDisplayItem>();
@@ -415,7 +415,7 @@ namespace Highrise.UI
 
         private void OnSeeAllPress()
         {
-            NavigateTo(UISeasonPremiumPassContents.Instantiate(_premiumPass));
+            Push(UISeasonPremiumPassContents.Instantiate(_premiumPass));
         }
 
         private void OnLaterPress()
@@ -425,14 +425,14 @@ namespace Highrise.UI
 
         private void OnBuyPress()
         {
-            if(!UIDevice.IsOnConsole)
+            if(!GameDeviceUtilities.IsConsolePlatform)
             {
                 // Except on console, the view is hidden before the purchase flow starts. The
                 // purchase UI then shows without this screen behind it.
-                Hidden = true;
+                DisplayIsHidden = true;
             }
 
-            HapticsPattern.Play(Haptic3.Strength.Medium);
+            HapticManager.MediumImpact();
             _premiumPass.Purchase();
         }
 
@@ -520,7 +520,7 @@ namespace Highrise.UI
 
             // Screens shorter than 500 hide the perks and lay out the rewards in a single
             // stretched column.
-            if (_view.resolvedStyle.height < 500)
+            if (resolvedStyle.height < 500)
             {
                 _perksSection.Visible(false);
                 _rewardsSection.ContentContainer.style.flexGrow = 1;
@@ -552,7 +552,7 @@ namespace Highrise.UI
             if (_rewards.Length > 0)
             {
                 _rewardsSection.Visible(true);
-                _rewardsSection.AdapterSource(_rewards.Length,
+                _rewardsSection.SetProvider(_rewards.Length,
                     a =>
                     {
                         var itemCard = UIItemCardRecyclable.Instantiate<UIItemCardRecyclable>(_rewards, false);
@@ -574,7 +574,7 @@ namespace Highrise.UI
 
                         itemCard.RegisterCallback<NavigationCancelEvent>(evt =>
                         {
-                            _rewardsSection.Command(CloseActiveInBackpack);
+                            _rewardsSection.Command(CloseTop);
                             evt.StopPropagation();
                             evt.PreventDefault();
                         });
@@ -601,7 +601,7 @@ namespace Highrise.UI
                     }
                 case GameItemType.WorldInt:
                     {
-                        UIRoomInteriorsPopup.Popup(item.TargetId, null, null);
+                        UIRoomInteriorsPopup.Popup(item.Id, null, null);
                         break;
                     }
                 default:
@@ -622,7 +622,7 @@ namespace Highrise.UI
 
             if(_perks.Length > 0)
             {
-                _perksSection.AdapterSource(_perks.Length,
+                _perksSection.SetProvider(_perks.Length,
                     a =>
                     {
                         var perk = _perks[a];
@@ -630,7 +630,7 @@ namespace Highrise.UI
                         _perksSection.ContentContainer.Add(perkCell);
                         // As with the main screen, the description is formatted with the truncated
                         // integer quantity, for example 15.0 becomes "15".
-                        perkCell.BindPerk(perk.Value, string.Format(perk.Description, (int)perk.Quantity));
+                        perkCell.BindPerk(perk.IconUrl, string.Format(perk.Text, (int)perk.Quantity));
                         return perkCell;
                     }, null);
             }

@@ -32,4 +32,10 @@ public class PremiumSeasonPass
         this.Description = fbs.Description;
         this.DescriptionKey = fbs.DescriptionKey;
     }
+
+    /// <summary>
+    /// Buys the pass's product through the store; the purchase flow's end is signalled
+    /// (InAppPurchaseFlowEnded), and the server's answer grants the pass.
+    /// </summary>
+    public void Purchase() => _ = ShopService.Instance.PurchaseAsync(new IapItem(Iap.Id), Iap, AsyncContext.Default);
 }

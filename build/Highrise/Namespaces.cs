@@ -592,7 +592,6 @@ namespace Highrise.Setup { }
 namespace Highrise.Share { }
 namespace Highrise.Shared.Types { }
 namespace Highrise.Shop.Controllers { }
-namespace Highrise.Shop.Mock { }
 namespace Highrise.Shop.UI { }
 namespace Highrise.ShopSystem { }
 namespace Highrise.Signals.Tables { }

@@ -81,6 +81,8 @@ namespace fbs.item
         SafeCode = 56,
         // A character (a whole avatar look) that an outfit takes on.
         Character = 57,
+        // A room interior (a whole room's furnishing) given as a reward.
+        WorldInt = 58,
         // Names the season pass's reward groups use: gold the virtual currency, energy the
         // consumable, clothing the wearable.
         VirtualCurrency = Gold,

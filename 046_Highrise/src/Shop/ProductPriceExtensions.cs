@@ -9,5 +9,8 @@ namespace Highrise.Shop
 
         /// <summary>The product's price as the store shows it.</summary>
         public static string GetPrice(this Product product) => product.metadata.localizedPriceString;
+
+        /// <summary>The price of the product of the id as the store shows it; null while the store holds no such product.</summary>
+        public static string GetPrice(this string productId) => ShopService.Instance.GetProduct(productId)?.GetPrice();
     }
 }

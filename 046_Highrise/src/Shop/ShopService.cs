@@ -35,6 +35,16 @@ namespace Highrise.Shop
 
         public Product GetProduct(string productId) => _store?.products.WithID(productId);
 
+        /// <summary>Hands the product of the id to onFound, or why there is none to onError.</summary>
+        public void GetProduct(string productId, System.Action<Product> onFound, System.Action<string> onError)
+        {
+            var product = GetProduct(productId);
+            if (product != null)
+                onFound(product);
+            else
+                onError($"The store holds no product {productId}");
+        }
+
         /// <summary>Loads a selection button's options from the store: the store holds no sound options, so none is chosen.</summary>
         public void HandleSFXConfigViewModel(SelectionButtonViewModel model) => model.InitViewModel();
 

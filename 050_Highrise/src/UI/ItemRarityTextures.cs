@@ -34,5 +34,8 @@ namespace Highrise.UI
         public static string SignatureThumbnailTextureName(this ItemRarity rarity) => $"signature_{Key(rarity)}_thumbnail";
 
         public static string ThumbnailMaskTextureName(this ItemRarity rarity) => $"thumbnail_mask_{Key(rarity)}";
+
+        /// <summary>The style class of the big pad a reward group of the rarity stands on.</summary>
+        public static string BigPadImageFilename(this ItemRarity rarity) => $"big_pad_{Key(rarity)}";
     }
 }

@@ -13,6 +13,20 @@ namespace Highrise.UI {
 				Cells.style.flexDirection = direction == UICollectionCells.Direction.Horizontal ? FlexDirection.Row : FlexDirection.Column;
 		}
 
+		private UICollectionSkin _skin;
+
+		/// <summary>How the section lays its cells out: one under another (Column) or side by side (Row).</summary>
+		public UICollectionSkin Skin {
+			get => _skin;
+			set {
+				_skin = value;
+				OverrideScrollOrientation(value == UICollectionSkin.Row ? UICollectionCells.Direction.Horizontal : UICollectionCells.Direction.Vertical);
+			}
+		}
+
+		/// <summary>Runs action from a cell's event once the event is done (at the section's next tick).</summary>
+		public void Command(Action action) => schedule.Execute(action);
+
 		/// <summary>Sets the section's own style.</summary>
 		public void SetStyle(Action<IStyle> apply) => apply(style);
 

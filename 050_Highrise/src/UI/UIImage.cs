@@ -191,6 +191,27 @@ namespace Highrise.UI
 
         public void SetColor(Color color) => style.color = color;
 
+        /// <summary>Draws the image over the background modal windows have (its style class).</summary>
+        public void UseModalBackground() => AddToClassList("image--modal-background");
+
+        private readonly System.Collections.Generic.Dictionary<PseudoStates, VisualElement> _pseudoElements = new();
+
+        /// <summary>
+        /// Changes the style of the image's pseudo-element (such as ::before): an element drawn
+        /// under the image's content, made on first use.
+        /// </summary>
+        public void ChangePseudoStyle(PseudoStates pseudo, Action<IStyle> change)
+        {
+            if (!_pseudoElements.TryGetValue(pseudo, out var element))
+            {
+                element = new VisualElement { name = pseudo.ToString().ToLowerInvariant(), pickingMode = PickingMode.Ignore };
+                Insert(0, element);
+                _pseudoElements[pseudo] = element;
+            }
+
+            change(element.style);
+        }
+
         public void SetLayerColor(int layer, Color color)
         {
             _layerColors[layer] = color;

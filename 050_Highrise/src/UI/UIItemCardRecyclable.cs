@@ -30,6 +30,22 @@ namespace Highrise.UI
             return taskCompletion.Task.GetAwaiter().GetResult();
         }
         
+        /// <summary>
+        /// A card of a group of items: the first item with the group's count, faded or not.
+        /// </summary>
+        public static TCard Instantiate<TCard>(GameItem[] items, bool isFaded) where TCard : UIItemCardRecyclable, new()
+        {
+            var card = new TCard();
+            card._itemCard = UIItemCard.Instantiate();
+            card.Add(card._itemCard);
+            card.Bind();
+            if (items.Length > 0)
+                card.BindItem(items[0]);
+            card.UpdateQuantity(items.Length);
+            card.UpdateAppearance(isFaded);
+            return card;
+        }
+
         CellRecycleStrategy IRecyclableCell.RecycleStrategy => CellRecycleStrategy.RemoveFromHierarchy;
 
         [Bind] private UIItemCard _itemCard;

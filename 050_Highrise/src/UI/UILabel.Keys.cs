@@ -45,6 +45,25 @@ namespace Highrise.UI
             set => SetPrelocalizedText(value);
         }
 
+        private VisualElement _content;
+
+        /// <summary>
+        /// An element shown in the label in place of its text: setting it empties the text and
+        /// takes out the element shown before.
+        /// </summary>
+        public VisualElement Content
+        {
+            get => _content;
+            set
+            {
+                _content?.RemoveFromHierarchy();
+                _content = value;
+                SetPrelocalizedText(string.Empty);
+                if (value != null)
+                    Add(value);
+            }
+        }
+
         /// <summary>
         /// Shows the text key (see TextKey); answers the label.
         /// </summary>

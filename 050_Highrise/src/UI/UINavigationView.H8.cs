@@ -12,6 +12,21 @@ namespace Highrise.UI
             Dispose();
         }
 
+        /// <summary>
+        /// Closes this view where it was put: popped from the navigation (the cash shop's) that
+        /// holds it, else closed with its popup.
+        /// </summary>
+        protected void CloseInjectedInCashShop()
+        {
+            if (NavigationController != null)
+                Pop();
+            else
+                Close();
+        }
+
+        /// <summary>The game tab whose navigation holds this view (None outside the tabs).</summary>
+        protected GameTab ActiveTab => GetFirstAncestorOfType<UINavControllerContainer>()?.GameTab ?? GameTab.None;
+
         /// <summary>Goes back to the first view of this view's navigation controller.</summary>
         protected void PopToRoot() => NavigationController?.PopToRoot();
 

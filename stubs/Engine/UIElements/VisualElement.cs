@@ -81,6 +81,8 @@ namespace UnityEngine.UIElements
 		Disabled = 1 << 5,
 		Focus = 1 << 6,
 		Root = 1 << 7,
+		/// <summary>The ::before pseudo-element (UIImage.ChangePseudoStyle).</summary>
+		Before = 1 << 8,
 	}
 
 	public partial class VisualElement : Focusable, ITransform, ICustomStyle
