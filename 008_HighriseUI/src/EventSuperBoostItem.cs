@@ -25,6 +25,9 @@ namespace Highrise.UI
 		/// <summary>The prize's name: its descriptor's, else its id.</summary>
 		public string ItemName => Item?.Descriptor?.Name ?? Item?.Id;
 
+		/// <summary>The prize item's id.</summary>
+		public string Id => Item?.Id;
+
 		/// <summary>The prize's price in gold; 0 for a prize that costs no gold.</summary>
 		public int GoldenValue => Item?.Descriptor?.ShopAttributes?.Cost is { Type: fbs.item.CurrencyType.Gold } cost ? cost.Amount : 0;
 	}

@@ -13,5 +13,8 @@ namespace Highrise.App
         /// another kind of item.
         /// </summary>
         public static T Get<T>(string id) where T : Item => GameServices.CharacterInventory.FilterItems<T>(id).FirstOrDefault();
+
+        /// <summary>All the items the user holds (the character's inventory).</summary>
+        public static CharacterInventory A => GameServices.CharacterInventory;
     }
 }

@@ -119,6 +119,9 @@ namespace Highrise.UI
             element.style.display = display ? DisplayStyle.Flex : DisplayStyle.None;
         }
 
+        /// <summary>Takes the element out of the layout (hidden) or puts it back.</summary>
+        public static void SetHiddenFromLayout(this VisualElement element, bool hidden) => element.SetDisplay(!hidden);
+
         /// <summary>Shows or hides each child of the element (the element itself stays as it is).</summary>
         public static void SetDescendantsDisplay(this VisualElement element, bool display)
         {

@@ -76,16 +76,16 @@ public class UIEventSuperBoostHudHead : UIView
         EventManager.AddListener<Highrise.Event.EventPopupHidden>(OnEventPopupHidden);
         // A room may already be loaded before this view binds, in which case the RoomLoaded signal
         // was missed, so the handler is run directly.
-        if (Level.Game?.IsRoomLoaded == true)
+        if (Client.GameClient.Current?.IsRoomLoaded == true)
         {
-            OnRoomLoaded(new Signals.RoomLoaded(Level.Game));
+            OnRoomLoaded(new Signals.RoomLoaded(Client.GameClient.Current));
         }
     }
 
     private bool HideWhenBoostExpired()
     {
         //if HideWhenBoostExpiredInternal is true, hide the UI when the boost is expired
-        if (_hideWhenBoostExpiredInternal && App.Client.State.User.SuperBoostExpirationUtc < DateTime.UtcNow)
+        if (_hideWhenBoostExpiredInternal && Client.Client.State.User.SuperBoostExpirationUtc < DateTime.UtcNow)
         {
             SetVisible(false);
             return true;
@@ -124,7 +124,7 @@ public class UIEventSuperBoostHudHead : UIView
 
     private void UpdateUI()
     {
-        var player = App.Client.State.User;
+        var player = Client.Client.State.User;
         var boostItem = player?.BoostItem;
         if (player == null || boostItem == null)
         {
@@ -133,18 +133,18 @@ public class UIEventSuperBoostHudHead : UIView
         }
 
         //check room for boost activate permission
-        var room = Level.Game?.Room;
+        var room = Client.GameClient.Current?.Room;
         // In a room that forbids boosts, an active boost is removed locally: expiration and item
         // are cleared, one unit is taken from inventory, and BoostActivated is emitted.
-        if (room == null || !Level.Game.Room.CanActivateBoost)
+        if (room == null || !Client.GameClient.Current.Room.CanActivateBoost)
         {
             // hide and also deactivate boost if player is already boosting
             if (player.BoostExpirationUtc > DateTime.UtcNow)
             {
-                App.Client.State.User.BoostExpiration = null;
-                App.Client.State.User.BoostItem = null;
+                Client.Client.State.User.BoostExpirationUtc = null;
+                Client.Client.State.User.BoostItem = null;
                 player.SubtractSingleInventoryItem(boostItem.Id, ItemAttributes.empty);
-                Level.Game.Emit(new Event.BoostActivated());
+                Client.GameClient.Current.Emit(new Event.BoostActivated());
             }
             SetVisible(false);
             return;
@@ -165,7 +165,7 @@ public class UIEventSuperBoostHudHead : UIView
             // visible.
             LoadBoostItemImage(boostItem);
             ValueElement.UpdateUI();
-            _progress.SetProgress(1);
+            _progress.Progress = 1;
         }
         //Hide UI if boost is inactive or hide Event Popup is true and the event popup shown and hidden again
         else if (hasBoostExpired || (_hideWithEventPopup && _eventPopupShown))
@@ -208,7 +208,7 @@ public class UIEventSuperBoostHudHead : UIView
             return;
         }
 
-        var player = App.Client.State.User;
+        var player = Client.Client.State.User;
         var boostItem = player?.BoostItem;
         if (player == null)
         {
@@ -312,10 +312,10 @@ public class UIEventSuperBoostHudHead : UIView
             {
                 // If the free item is already owned, one more unit is added and the bundles page
                 // refreshed instead of activating.
-                if(App.Client.State.User.Inventory.Count(x=>x.ItemId == boostItem.Guid)>0)
+                if(Client.Client.State.User.Inventory.Count(x=>x.Id == boostItem.Id)>0)
                 {
-                    App.Client.State.User.AddItems(boostItem.Id, 1);
-                    App.Client.State.User.UpdatedCollectibleCount();
+                    Client.Client.State.User.AddItems(boostItem.Id, 1);
+                    Client.Client.State.User.UpdatedCollectibleCount();
                     var eventShop = UIView.GetView<UIVirtualEventShop>();
                     if(eventShop != null)
                     {
@@ -341,7 +341,7 @@ public class UIEventSuperBoostHudHead : UIView
             return;
         }
 
-        var haveEnoughCurrency = App.Client.State.HaveEnoughCurrency(CurrencyType.Gold, item.GoldenValue);
+        var haveEnoughCurrency = Client.Client.State.HaveEnoughCurrency(CurrencyType.Gold, item.GoldenValue);
         if (!haveEnoughCurrency)
         {
             UIManager.DisplayInfoDialogAsync(
@@ -429,8 +429,8 @@ public class UIEventSuperBoostHudHead : UIView
 
     private void OnTick()
     {
-        var boostItem = App.Client.State.User.BoostItem;
-        var boostExpirationUtc = App.Client.State.User.BoostExpirationUtc;
+        var boostItem = Client.Client.State.User.BoostItem;
+        var boostExpirationUtc = Client.Client.State.User.BoostExpirationUtc;
         // Without an item or expiration the ring is reset and ticking stops until UpdateUI
         // schedules again.
         if (boostItem == null || !boostExpirationUtc.HasValue)
@@ -446,7 +446,7 @@ public class UIEventSuperBoostHudHead : UIView
         if (boostExpirationUtc < DateTime.UtcNow)
         {
             SetProgress(boostItem);
-            _progress.SetProgress(1);
+            _progress.Progress = 1;
 
             _scheduledItem?.Pause();
             _scheduledItem = null;
@@ -477,7 +477,7 @@ public class UIEventSuperBoostHudHead : UIView
     {
         if (boostItem?.ExpiryTimer == null)
         {
-            _progress.SetProgress(0);
+            _progress.Progress = 0;
             _progress.MetaText = "";
             _button.AddToClassList(UssEventSuperBoostHudHeadNoBoostItem);
             return;
@@ -489,10 +489,10 @@ public class UIEventSuperBoostHudHead : UIView
         var total = boostItem.ExpiryTimer ?? 1;
         // A missing expiration becomes DateTime.MinValue, giving a very large elapsed value and a
         // ratio far above 1.
-        var expirationUtc = App.Client.State.User.BoostExpirationUtc ?? DateTime.MinValue;
+        var expirationUtc = Client.Client.State.User.BoostExpirationUtc ?? DateTime.MinValue;
         var timeSpan = expirationUtc - DateTime.UtcNow;
         var current = total - timeSpan.TotalSeconds;
-        _progress.SetProgress((float)current / (float)total);
+        _progress.Progress = (float)current / (float)total;
 
         _progress.MetaText = "";
         _button.RemoveFromClassList(UssEventSuperBoostHudHeadNoBoostItem);
@@ -502,13 +502,13 @@ public class UIEventSuperBoostHudHead : UIView
     {
         // The handler is added on each RoomLoaded and never removed, so repeated room loads add it
         // again.
-        App.Client.State.User.BoostExpirationChanged += UpdateUI;
+        Client.Client.State.User.BoostExpirationChanged += UpdateUI;
         UpdateUI();
     }
 
     private void OnKeyboardSizeChanged(NativeKeyboardSizeChanged signal)
     {
-        if (signal.isKeyboardOpened)
+        if (signal.IsKeyboardVisible)
         {
             SetVisible(false);
         }
@@ -545,7 +545,7 @@ public class UIEventSuperBoostHudHead : UIView
             .Find(it => it.PerkAttributes.Contains(ItemController.SuperBoostAttribute));
 
         // Records the found item's guid, or null when none was found.
-        EventBoostManager.SuperBoostItemGuid = item?.Guid;
+        EventBoostManager.SuperBoostItemGuid = item?.Id;
 
         return item;
     }

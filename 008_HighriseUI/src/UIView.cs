@@ -73,6 +73,9 @@ namespace Highrise.UI
         /// <summary>Whether the view has been displayed at least once.</summary>
         public bool HasBeenDisplayed { get; private set; }
 
+        /// <summary>The app link of the page the view shows; empty (Link.Empty) for a view no link opened.</summary>
+        public string CurrentUrl { get; set; } = Link.Empty;
+
         public bool IsRunningAsync => _runContext != null && !_runContext.IsCompleted;
 
         /// <summary>The context of the work the view runs (RunAsync); null while it has run none.</summary>

@@ -37,6 +37,9 @@ namespace Highrise
 
 		public IEnumerable<Item> GetAllItems() => _items;
 
+		/// <summary>The collectibles the user holds.</summary>
+		public List<CollectibleItem> GetCollectibleItems() => _items.OfType<CollectibleItem>().ToList();
+
 		public List<PetItem> FindPetItems() => _items.OfType<PetItem>().ToList();
 
 		/// <summary>The items of My Stuff: all but the pets.</summary>

@@ -43,6 +43,32 @@ namespace Highrise
         /// <summary>The address of the collectible's preview: its large image, else its image; null with neither.</summary>
         public string PreviewLink => LargeImageUrl ?? ImageUrl;
 
+        /// <summary>The item's tags (its game item's).</summary>
+        public string[] Tags => ToGameItem()?.Tags ?? System.Array.Empty<string>();
+
+        /// <summary>The seconds a boost with the item lasts; null for an item that gives no boost.</summary>
+        public int? ExpiryTimer => SuperBoostDuration > 0 ? SuperBoostDuration : null;
+
+        /// <summary>
+        /// The item's perks: a super boost when it gives a bonus, exclusive when it is bound to its
+        /// owner.
+        /// </summary>
+        public System.Collections.Generic.List<string> PerkAttributes
+        {
+            get
+            {
+                var perks = new System.Collections.Generic.List<string>();
+                if (SuperBoostBonus > 0f)
+                    perks.Add(ItemController.SuperBoostAttribute);
+                if (IsAccountBound)
+                    perks.Add(ItemController.ExclusiveAttribute);
+                return perks;
+            }
+        }
+
+        /// <summary>The item's price in gold; 0 for an item gold does not buy.</summary>
+        public int GetGoldenValue() => Descriptor?.ShopAttributes?.Cost is { Type: fbs.item.CurrencyType.Gold } cost ? cost.Amount : 0;
+
         public string Subtitle
         {
             get => this.mSubtitle;

@@ -11,5 +11,16 @@ namespace Highrise
         /// inventory); empty for any other user, whose items the client does not keep.
         /// </summary>
         public List<Item> Inventory => IsLocal ? GameServices.CharacterInventory.Items.ToList() : new List<Item>();
+
+        /// <summary>Takes one unit of the collectible of the id (one with those attributes) from the user's inventory.</summary>
+        public void SubtractSingleInventoryItem(string id, ItemAttributes attributes) =>
+            Inventory.OfType<CollectibleItem>().FirstOrDefault(item => item.Id == id && attributes.Matches(item))?.AddAmount(-1);
+
+        /// <summary>Adds count units to the collectible of the id that the user holds.</summary>
+        public void AddItems(string id, int count) =>
+            Inventory.OfType<CollectibleItem>().FirstOrDefault(item => item.Id == id)?.AddAmount(count);
+
+        /// <summary>Tells the views that the user's collectible counts changed.</summary>
+        public void UpdatedCollectibleCount() => Peltabex.Signal.Send(new InventoryUpdated(false));
     }
 }

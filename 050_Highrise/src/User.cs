@@ -42,6 +42,31 @@ namespace Highrise
 
         public bool HasOutfit => Outfit != null;
 
+        private DateTime? _boostExpirationUtc;
+
+        /// <summary>The collectible the user boosts with; null while no boost is on.</summary>
+        public CollectibleItem BoostItem { get; set; }
+
+        /// <summary>
+        /// When the user's boost ends (UTC); null while no boost is on. Setting it tells
+        /// BoostExpirationChanged.
+        /// </summary>
+        public DateTime? BoostExpirationUtc
+        {
+            get => _boostExpirationUtc;
+            set
+            {
+                _boostExpirationUtc = value;
+                BoostExpirationChanged?.Invoke();
+            }
+        }
+
+        /// <summary>Told whenever the end of the user's boost changes.</summary>
+        public event Action BoostExpirationChanged;
+
+        /// <summary>When the running event's super boost ends (UTC); null without the event manager.</summary>
+        public DateTime? SuperBoostExpirationUtc => Highrise.Event.EventManager.Instance?.SuperBoostExpiration;
+
         public DateTime LastActive { get; private set; }
 
         public bool IsSilenced { get; private set; }

@@ -47,6 +47,15 @@ namespace Highrise
 			OnDispatch += handler;
 		}
 
+		/// <summary>Adds handler ahead of the listeners added so far, so it hears each signal before them.</summary>
+		public static void AddFirstListener(SignalDelegate<TSignal> handler)
+		{
+			lock (_lock)
+			{
+				_dispatch = handler + _dispatch;
+			}
+		}
+
 		public static void RemoveListener(SignalDelegate<TSignal> handler)
 		{
 			OnDispatch -= handler;

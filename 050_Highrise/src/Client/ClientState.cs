@@ -13,6 +13,10 @@ namespace Highrise.Client
 
         public LuckyGachaState LuckyGacha { get; } = new LuckyGachaState();
 
+        /// <summary>Whether the user's balance of the currency covers amount.</summary>
+        public bool HaveEnoughCurrency(fbs.item.CurrencyType currency, int amount) =>
+            Highrise.UI.HighriseAppManager.GetBalance(Highrise.UI.PurchasableItemCostCurrencyExtensions.ToPurchasableCurrency(currency)) >= amount;
+
         /// <summary>
         /// The lucky gacha of the event that runs now: the first gacha its themes feature.
         /// </summary>

@@ -402,6 +402,20 @@ namespace Highrise.Event
             TryToScheduleEnergyRefillNotification();
         }
 
+        /// <summary>
+        /// Starts calling listener whenever the signal is sent; a High listener hears it before the
+        /// listeners added earlier.
+        /// </summary>
+        public static void AddListener<TSignal>(SignalDelegate<TSignal> listener, EventPriority priority = EventPriority.Normal) where TSignal : ISignal
+        {
+            if (priority == EventPriority.High)
+                Signal<TSignal>.AddFirstListener(listener);
+            else
+                Signal<TSignal>.AddListener(listener);
+        }
+
+        public static void RemoveListener<TSignal>(SignalDelegate<TSignal> listener) where TSignal : ISignal => Signal<TSignal>.RemoveListener(listener);
+
         public async Task<bool> ActivateSuperBoost(AsyncContext ctx, string eventId, string collectibleId)
         {
             var fbb = new FlatBufferBuilder(64);

@@ -100,6 +100,13 @@ namespace Highrise.Signals
         /// </summary>
         public Highrise.Client.GameClient GameClient;
 
+        /// <summary>The room the game client holds has loaded.</summary>
+        public RoomLoaded(Highrise.Client.GameClient gameClient)
+        {
+            GameClient = gameClient;
+            Room = null;
+        }
+
         /// <summary>A room that a user made: not a home; its info holds its description and category.</summary>
         public bool IsCustomRoom => Room?.Info is { IsHome: false };
 

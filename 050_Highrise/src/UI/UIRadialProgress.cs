@@ -41,6 +41,21 @@ namespace Highrise.UI {
         }
 
         /// <summary>The colours of the ring: its fill (start and end of a transition), its track and its stroke.</summary>
+        private Label _metaLabel;
+
+        /// <summary>The text shown in the ring's middle (its label made on first use).</summary>
+        public string MetaText {
+            get => _metaLabel?.text ?? string.Empty;
+            set {
+                if (_metaLabel == null) {
+                    _metaLabel = new Label();
+                    _metaLabel.AddToClassList(ussClassName + "__meta-text");
+                    Add(_metaLabel);
+                }
+                _metaLabel.text = value;
+            }
+        }
+
         public Color StartColor { get; set; }
 
         public Color EndColor {

@@ -1762,6 +1762,12 @@ namespace Highrise.Client
         public WorldScene GlobalScene { get; private set; }
         public WorldRoom Room { get; }
 
+        /// <summary>Whether the client holds a room.</summary>
+        public bool IsRoomLoaded => Room != null;
+
+        /// <summary>Sends the signal to its listeners.</summary>
+        public void Emit<TSignal>(TSignal signal) where TSignal : Highrise.ISignal => Peltabex.Signal.Send(signal);
+
         public event Action<IPlayer> PlayerJoined
         {
             add
