@@ -208,6 +208,22 @@ namespace Highrise.UI
         public static Highrise.VirtualWorld.Room Room =>
             Instance.RoomContainer.Room;
 
+        /// <summary>The emotes the game knows, by id.</summary>
+        public Highrise.Descriptors.ICachedDescriptorProvider EmotesTable => GameServices.DescriptorProvider;
+
+        /// <summary>
+        /// Asks for the translation of a bubble chat message into the app's language; the callback
+        /// gets whether it was translated, and the translation.
+        /// </summary>
+        public static readonly Action<string, Action<bool, string>> OnBubbleChatMessageReceived = async (message, callback) =>
+        {
+            var translations = TranslationManager.Instance;
+            var translation = translations == null || string.IsNullOrEmpty(message)
+                ? null
+                : await translations.Translate(AsyncContext.Default, message, null);
+            callback?.Invoke(translation != null, translation);
+        };
+
         public virtual UINavigationController CurrentTopNavigationController => null;
         public virtual UIPopup LastPopup => null;
 

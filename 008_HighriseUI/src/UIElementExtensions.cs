@@ -20,6 +20,28 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// The element itself if it is a T, else its first descendant that is one; null when none is.
+        /// </summary>
+        public static T GetComponentInChildren<T>(this VisualElement element) where T : VisualElement =>
+            element as T ?? element.Q<T>();
+
+        /// <summary>
+        /// The player whose chat bubble holds the event's target; null when it is in none.
+        /// </summary>
+        public static IPlayer GetPlayer(this IEventHandler target)
+        {
+            for (var element = target as VisualElement; element != null; element = element.parent)
+            {
+                if (element is UIChatBubble bubble)
+                {
+                    return bubble.Player;
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
         /// Class that hides an element by style sheet.
         /// </summary>
         public const string UssHidden = "hidden";

@@ -1,4 +1,5 @@
 using System;
+using Highrise.Descriptors;
 using Highrise.Localization;
 
 namespace Highrise.UI
@@ -20,5 +21,9 @@ namespace Highrise.UI
 
         /// <summary>The text of the localization key.</summary>
         public static string LocalizeReturnString(string key) => key.Localized();
+
+        /// <summary>The emote of the id in the table; null when the id is empty or the emote is not loaded.</summary>
+        public static EmoteDescriptor GetCharacterEmote(ICachedDescriptorProvider emotes, string emoteId) =>
+            string.IsNullOrEmpty(emoteId) ? null : emotes?.GetDescriptor(emoteId) as EmoteDescriptor;
     }
 }

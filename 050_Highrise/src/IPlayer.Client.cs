@@ -14,5 +14,15 @@ namespace Highrise
         /// </summary>
         public Highrise.Client.EmoteController EmoteController =>
             this is Highrise.Client.Player player && player.Character != null ? new Highrise.Client.EmoteController(player) : null;
+
+        /// <summary>The id of the emote the player chose to play now; null when it plays none.</summary>
+        public string EmoteId => PreviouslyPlayingEmote?.Id;
+
+        /// <summary>
+        /// The binding of the player's character in the world (above its chat bubble's transform);
+        /// null while the player has no character there.
+        /// </summary>
+        public Highrise.VirtualWorld.IndicatorBinding Binding =>
+            ChatBubbleTransform != null ? ChatBubbleTransform.GetComponentInParent<Highrise.VirtualWorld.IndicatorBinding>() : null;
     }
 }

@@ -181,6 +181,9 @@ namespace Peltabex
 	
 	public class RichTextTag : IRichTextElement
 	{
+		/// <summary>The name of the tag that sets text in emphasis (italic).</summary>
+		public const string Emphasis = "i";
+
 		readonly string _value;
 		
 		public string Value => _value;

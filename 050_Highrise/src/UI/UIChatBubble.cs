@@ -45,7 +45,7 @@ namespace Highrise.UI
 
        private const float ChatBubbleAppearAnimationDuration = 0.1f;
 
-       private static string[] AllowedTags = new[] { "<" + RichTextTag.Emphasis + ">", "</" + RichTextTag.Emphasis + ">" };
+       private static string[] AllowedTags = new[] { "<" + Peltabex.RichTextTag.Emphasis + ">", "</" + Peltabex.RichTextTag.Emphasis + ">" };
        private const string UssChatBubble = "chat-bubble";
        private const string UssChatBubbleSelf = "chat-bubble--self";
        private const string UssChatBubbleMessage = "chat-bubble-message";
@@ -57,6 +57,9 @@ namespace Highrise.UI
        [Bind] private VisualElement _onPhoneIndicator;
        [Bind] private VisualElement _voiceIndicator;
        private IPlayer _player;
+
+       /// <summary>The player the bubble speaks for; null until it is bound to one.</summary>
+       public IPlayer Player => _player;
 
        private VisualElement _currentIndicator;
        private PlayerStatus _currentStatus;
@@ -103,7 +106,7 @@ namespace Highrise.UI
 
        private void OnTapped(TapEvent evt)
        {
-           var player = evt.Target.GetPlayer();
+           var player = evt.target.GetPlayer();
 
            var emote = UIHelpers.GetCharacterEmote(_world.Game.EmotesTable, player.EmoteId);
            _world.OnChatBubbleTapped?.Invoke(this, player.User, emote);
@@ -128,7 +131,7 @@ namespace Highrise.UI
        
        private UIChatBubble Bind(IPlayer player)
        {
-           this._world = LayoutManager.Instance.CurrentWorld;
+           this._world = UIManager.Instance.World;
 
            if (_world == null)
            {
@@ -157,7 +160,7 @@ namespace Highrise.UI
            {
                // A cached translation for the local language replaces the message and skips both
                // emoji processing and the translation request.
-               translationMetadata.CachedTranslations.TryGetValue(World.Local.Language, out var cachedTranslation);
+               translationMetadata.CachedTranslations.TryGetValue(Client.World.Local.Language, out var cachedTranslation);
                if (cachedTranslation != null)
                {
                    translationMetadata.Message = cachedTranslation;
@@ -172,7 +175,7 @@ namespace Highrise.UI
            {
                // The translation arrives later and is applied to the last message element, so a
                // newer message added before the callback fires receives this translation instead.
-               Events.Game.OnBubbleChatMessageReceived.Invoke(evt.Message, (success, translation) =>
+               Game.OnBubbleChatMessageReceived.Invoke(evt.Message, (success, translation) =>
                {
                    // A null panel means the bubble has left the UI tree, so there is no label to
                    // update.
@@ -260,7 +263,7 @@ namespace Highrise.UI
            chatWorldElement.style.opacity = 0;
            element.SetEnabled(true);
 
-           LayoutManager.Instance.CurrentWorld.Insert(chatBubbleTransform, chatWorldElement);
+           UIManager.Instance.World.Insert(chatBubbleTransform, chatWorldElement);
 
            chatWorldElement.Add(element);
            element.Add(label);
@@ -391,7 +394,7 @@ namespace Highrise.UI
            var chatBubbleOffset = Mathf.Max(data.YRelativeDistance, 4);
            
            // Position the chat bubble, to position the bubble at the height of the track.
-           var position1 = position + Client.LayoutManager.Instance.CurrentWorld.ExpressionPlaygroundPlayer.Binding.UIChatMessageVerticalOffset;
+           var position1 = position + UIManager.Instance.World.ExpressionPlaygroundPlayer.Binding.UIChatMessageVerticalOffset;
            // Position the bubble at the height of the track + the offset position;
            var position2 = position1 +  new Vector3(0f, chatBubbleOffset, 0f);
            
@@ -418,7 +421,7 @@ namespace Highrise.UI
 
            // Strips the emoji size wrapper after the revert prefix, plus every closing size tag,
            // before converting emojis.
-           message = message.Replace($"{StringExt.TranslationRevertPrefix} <size={StringExt.EmojiTextSize}>", StringExt.TranslationRevertPrefix);
+           message = message.Replace($"{StringExtensions.TranslationRevertPrefix} <size={StringExtensions.EmojiTextSize}>", StringExtensions.TranslationRevertPrefix);
            message = message.Replace("</size>", string.Empty);
 
            return TextHelpers.ConvertEmojis(message, true);
@@ -582,7 +585,7 @@ namespace Highrise.UI
            // them.
            if (_world.AfkIndicatorOverrideIds.Contains(_player.Id))
            {
-               _currentStatus = PlayerStatus.IsAfk;
+               _currentStatus = PlayerStatus.AFK;
                return;
            }
 
@@ -591,10 +594,10 @@ namespace Highrise.UI
            VisualElement indicator = null;
            switch (status)
            {
-               case PlayerStatus.IsAfk:
+               case PlayerStatus.AFK:
                    indicator = this._afkIndicator;
                    break;
-               case PlayerStatus.IsOnPhone:
+               case PlayerStatus.OnPhone:
                    indicator = this._onPhoneIndicator;
                    break;
                case PlayerStatus.None:
@@ -639,10 +642,10 @@ namespace Highrise.UI
 
        private void OnVoiceIndicatorPress()
        {
-           World.PlayerMicToggle.Invoke();
+           Client.World.PlayerMicToggle.Invoke();
            // The mic state is read back after toggling, so the icon shows the actual state instead
            // of assuming the toggle worked.
-           LayoutManager.Instance.CurrentWorld.IsMicUnmuted(out var isMicOn);
+           UIManager.Instance.World.IsMicUnmuted(out var isMicOn);
            _voiceIndicator
                .Q<VisualElement>("Icon-Vivox-Up")
                .EnableInClassList("active", isMicOn);

@@ -671,6 +671,16 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// The text shown when the label is cut short (its full text, as the owner sets it).
+        /// </summary>
+        public string TruncationText { get; set; }
+
+        /// <summary>
+        /// Called with the label each time it has been laid out (its size is known).
+        /// </summary>
+        public Action<UILabel> OnPostLayout { get; set; }
+
         private void OnGeometryChanged(GeometryChangedEvent evt)
         {
             RemoveFromClassList(UssAutoSizingLabel);
@@ -680,6 +690,8 @@ namespace Highrise.UI
                 AddToClassList(UssAutoSizingLabel);
                 AdjustFontSize();
             }
+
+            OnPostLayout?.Invoke(this);
         }
 
         private void OnCustomStyleResolved(CustomStyleResolvedEvent evt)

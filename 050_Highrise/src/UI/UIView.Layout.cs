@@ -23,5 +23,11 @@ namespace Highrise.UI
             };
             RegisterCallback(onLayout);
         }
+
+        /// <summary>
+        /// Marks the view for a fresh layout pass before elements are added to it, so what is
+        /// added next is laid out with it.
+        /// </summary>
+        protected void PreCacheLayout() => MarkDirtyRepaint();
     }
 }

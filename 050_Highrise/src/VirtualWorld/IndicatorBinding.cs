@@ -19,6 +19,9 @@ namespace Highrise.VirtualWorld
     {
         private Transform _transform;
         private Entity _entity;
+
+        /// <summary>How far above the character's chat bubble point the chat messages are placed.</summary>
+        public Vector3 UIChatMessageVerticalOffset;
         private IndicatorElement _actionElement;
         private IndicatorElement _statusElement;
         public ActionType Type

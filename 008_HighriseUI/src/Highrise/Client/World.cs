@@ -17,5 +17,17 @@ namespace Highrise.Client
         /// <summary>Whether the local user owns the room they are in.</summary>
         public static bool IsLocalUserRoomOwner =>
             Highrise.User.Local != null && Highrise.VirtualWorld.Room.Current?.Info?.Owner?.Id == Highrise.User.Local.Id;
+
+        /// <summary>Turns the local user's microphone off when it is on, on when it is off.</summary>
+        public static readonly System.Action PlayerMicToggle = () =>
+            Highrise.Voice.VoiceManager.Instance?.ActiveChannel?.UpdateProperties(channel => channel.Muted = !channel.Muted);
+
+        /// <summary>What is this device's user's own.</summary>
+        public static class Local
+        {
+            /// <summary>The code of the language the app shows (e.g. "en"), which chat is translated into.</summary>
+            public static string Language =>
+                Highrise.Localization.LocalizationManager.Language?.Code ?? Highrise.Localization.LocalizationManager.LocalLanguageCode;
+        }
     }
 }

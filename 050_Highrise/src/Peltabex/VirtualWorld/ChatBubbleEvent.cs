@@ -32,5 +32,14 @@ namespace Peltabex.VirtualWorld
         
         // The client ID of the sender
         public uint ClientId;
+
+        // The type of chat message
+        public ChatMessageType Type;
+
+        // Whether this is a whisper (private) message
+        public bool IsWhisper;
+
+        // The transform to position the chat bubble at
+        public readonly Transform ChatBubbleTransform => Transform;
     }
 }
