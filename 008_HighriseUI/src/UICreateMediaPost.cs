@@ -65,7 +65,7 @@ namespace Highrise.UI
                     OnFinish = null,
                     Image = null,
                     RoomAddress = null,
-                    VisibleUserIds = world?.CreatesArray(w => w.OwnerInfo.UserDetails.UserId),
+                    VisibleUserIds = world?.CreatesArray(w => w.ownerInfo.userId),
                     Outfit = null,
                     OutfitOfTheDayInfo = null,
                     WorldInfo = world,
@@ -192,27 +192,27 @@ namespace Highrise.UI
             SetHeaderColor(UIStyle.Color.ContainerBackground);
 
             _captionCounter.SetMaxCount(_caption.MaxCharactersAllowed);
-            _captionCounter.UpdateCounter(_caption.ParsedText.Length);
+            _captionCounter.SetCount(_caption.ParsedText.Length);
 
             _pageIndicator.Source = _media;
 
-            _muteButton.PressedEvent += () => OnMuteButtonPressed();
+            _muteButton.clicked += () => OnMuteButtonPressed();
 
             _caption.RegisterValueChangedCallback((evt) =>
             {
-                _captionCounter.UpdateCounter(_caption.ParsedText.Length);
+                _captionCounter.SetCount(_caption.ParsedText.Length);
                 _deleteButton.SetEnabled(string.IsNullOrEmpty(_caption.text) == false);
             });
 
-            _textCommands = new UITextCommands(this, LoadingOverlay, OnTextCommandHeightChange, _caption, default, WorldInfo.Instance?.CreatesArray(w => w.OwnerInfo.UserDetails.UserId));
+            _textCommands = new UITextCommands(this, LoadingOverlay, OnTextCommandHeightChange, _caption, default, WorldInfo.Instance?.CreatesArray(w => w.ownerInfo.userId));
             _textCommands.SetupView();
 
-            _editButton.PressedEvent += () =>
+            _editButton.clicked += () =>
             {
                 SelectMedia(GetTempMediaArray());
             };
 
-            _deleteButton.PressedEvent += () =>
+            _deleteButton.clicked += () =>
             {
                 OnDeleteMedia();
             };
@@ -258,16 +258,16 @@ namespace Highrise.UI
         private void SetUpContent()
         {
             LoadingOverlay.SetShouldShowOverlay(false);
-            var owner = _config?.Post?.OwnerInfo ?? default;
+            var owner = _config?.Post?.Author ?? default;
             _header.SetContent(
                 new UIPostHeader.Content()
                 {
                     OwnerInfo = owner,
-                    Timestamp = _config?.Post?.Ts ?? default(DateTime)
+                    Timestamp = _config?.Post?.CreatedAt ?? default(DateTime)
                 });
 
-            _caption.text = _config.Post is Feed.CustomPost custom ? custom.FullText() : string.Empty;
-            _captionCounter.UpdateCounter(_caption.ParsedText.Length);
+            _caption.Text = _config.Post is Highrise.Feed.CustomPost custom ? custom.FullText() : string.Empty;
+            _captionCounter.SetCount(_caption.ParsedText.Length);
 
             bool hasMedia = (_config?.Post?.Media ?? Array.Empty<MediaContent>()).Any();
             _captionCounter.SetMaxCount(_caption.MaxCharactersAllowed - (hasMedia ? _config.Post.Media.Max(m => m.Thumbnail != null ? m.AlbumDescription?.Length ?? 0 : 0) : 0));
@@ -276,7 +276,7 @@ namespace Highrise.UI
             _pageIndicator.Source = _media;
 
             string navTitle = (_config == null || string.IsNullOrEmpty(_config.NavigationTitle)) ? CommonTexts.Get(CommonTexts.Keys.PHOTO_TAKEN_TO_SOCIAL) : _config.NavigationTitle;
-            SetTitle(navTitle);
+            Title = navTitle;
             string shareTitle = (_config == null || string.IsNullOrEmpty(_config.ShareTitle)) ? PlazaLocale.Get(PlazaManage.Texts.Keys.SharePostTitle) : _config.ShareTitle;
             _shareLabel.SetText(shareTitle);
 
@@ -285,7 +285,7 @@ namespace Highrise.UI
                 ShowLoadingOverlay();
             }
 
-            _media.Source = this;
+            _media.dataSource = this;
             _media.Show(0, Screen.width, true);
 
             _pageIndicator.Source = _media;
@@ -347,7 +347,7 @@ namespace Highrise.UI
             _pageIndicator.SetPageCount(ImageCount);
             if (_config?.CanChangeImages ?? false)
             {
-                _pageIndicator.SetPageIndex(_media.PageIndex);
+                _pageIndicator.UpdateIndicators(_media.CurrentPage);
             }
 
             if (ImageCount > 1)
@@ -380,7 +380,7 @@ namespace Highrise.UI
             {
                 case HeightState.Shown:
                     {
-                        _textCommands.container.Add(_caption);
+                        _textCommands.contentContainer.Add(_caption);
                         _originalTextFieldHeightStyle = _caption.style.height;
 
                         Debug.LogWarning(change.Height);
@@ -478,7 +478,7 @@ namespace Highrise.UI
 
             UIPlatformManager.ShowMediaCropper(_media.Page.Image, "1280x720", SubmitPostCoroutine);
 
-            async Task SubmitPostCoroutine(Result<UIMediaPickerAsset, OperationCancelledError> result)
+            async Task SubmitPostCoroutine(CaltaNia.Result<UIMediaPickerAsset, OperationCancelledError> result)
             {
                 HideLoadingOverlay();
 
@@ -509,13 +509,13 @@ namespace Highrise.UI
 
             bool hasVideo = mediaArray.Any(media => media.VideoInfo != null);
             _captionCounter.SetMaxCount(hasVideo == false ? _caption.MaxCharactersAllowed - mediaArray.Max(m => m.Thumbnail != null ? m.AlbumDescription?.Length ?? 0 : 0) : 0);
-            _captionCounter.UpdateCounter(_caption.ParsedText.Length);
+            _captionCounter.SetCount(_caption.ParsedText.Length);
 
             _media.Show(0, Screen.width, true);
 
             UpdateMuteButton(_media.Page is UIVideoRenderer);
 
-            _pageIndicator.SetValueWithoutNotify(1);
+            _pageIndicator.UpdateIndicators(1);
             _pageIndicator.Source = selectedAssets != null && selectedAssets?.Length > 1 ? null : _media;
             UpdatePageIndicator();
             UpdateUI();
@@ -576,9 +576,9 @@ namespace Highrise.UI
                             Width = _config?.Post?.Media[index].Width ?? 0
                         },
                         callback,
-                        UserManager.Instance.Details,
+                        UserManager.Instance.LocalUser,
                         (_config?.Type == ConfigurationType.Room || (_config?.Outfit != null || _config?.OutfitOfTheDayInfo != null)) ? PostShareLocation.ShareSheet.ToString() : PostShareLocation.Create.ToString(),
-                        _config?.Post?.InstanceId ?? string.Empty);
+                        _config?.Post?.Instance.Id ?? string.Empty);
                 }
 
                 return;
@@ -590,14 +590,14 @@ namespace Highrise.UI
                 {
                    Thumbnail = new MediaFile()
                    {
-                       Alt = PhotoPost.RoomScreenshotDescription,
-                       ImagePrompt = PhotoPost.RoomScreenshotDescription,
+                       Alt = Highrise.Feed.PhotoPost.RoomScreenshotDescription,
+                       ImagePrompt = Highrise.Feed.PhotoPost.RoomScreenshotDescription,
                        OriginalWidth = _config?.Image.width ?? 0,
                        OriginalHeight = _config?.Image.height ?? 0
                    },
-                   CaptionText = PhotoPost.RoomScreenshotDescription,
+                   CaptionText = Highrise.Feed.PhotoPost.RoomScreenshotDescription,
                    Height = _config?.Image.height ?? 0,
-                   ImagePrompt = PhotoPost.RoomScreenshotDescription,
+                   ImagePrompt = Highrise.Feed.PhotoPost.RoomScreenshotDescription,
                    Width = _config?.Image.width ?? 0
                 }, _config?.Image);
 
@@ -610,14 +610,14 @@ namespace Highrise.UI
                 {
                     Thumbnail = new MediaFile()
                     {
-                        Alt = PhotoPost.OutfitScreenshotDescription,
-                        ImagePrompt = PhotoPost.OutfitScreenshotDescription,
+                        Alt = Highrise.Feed.PhotoPost.OutfitScreenshotDescription,
+                        ImagePrompt = Highrise.Feed.PhotoPost.OutfitScreenshotDescription,
                         OriginalWidth = _config?.Image.width ?? 0,
                         OriginalHeight = _config?.Image.height ?? 0
                     },
-                    CaptionText = PhotoPost.OutfitScreenshotDescription,
+                    CaptionText = Highrise.Feed.PhotoPost.OutfitScreenshotDescription,
                     Height = _config?.Image.height ?? 0,
-                    ImagePrompt = PhotoPost.OutfitScreenshotDescription,
+                    ImagePrompt = Highrise.Feed.PhotoPost.OutfitScreenshotDescription,
                     Width = _config?.Image.width ?? 0
                 }, _config?.Image);
 
@@ -660,7 +660,7 @@ namespace Highrise.UI
         private void OnDone()
         {
             HideLoadingOverlay();
-            UINavigationManager.PopView(this);
+            UINavigationManager.instance.Pop();
         }
 
         #endregion
@@ -702,7 +702,7 @@ namespace Highrise.UI
 
                     var assetList = _assetList ?? new List<UIMediaPickerAsset>();
                     var tempList = new List<UIMediaPickerAsset>();
-                    tempList.AddRange(_config?.Type == ConfigurationType.New ? assetList : assetList.Where(a => a?.AssetType == UIMediaPickerAsset.Type.Photo || (a?.AssetType == UIMediaPickerAsset.Type.Video && a?.IsNew == true)));
+                    tempList.AddRange(_config?.Type == ConfigurationType.New ? assetList : assetList.Where(a => a?.declaredType == UIMediaPickerAsset.Type.Photo || (a?.declaredType == UIMediaPickerAsset.Type.Video && a?.IsNew == true)));
                     var contentArray = tempList.Select(file => GetContentFromAssetAsync(file)).ToArray();
                     await Task.WhenAll(contentArray);
                     var mediaArray = contentArray
@@ -712,9 +712,9 @@ namespace Highrise.UI
                     bool postingImages = mediaArray.Length != 0;
 
                     VisibleToUsers usersVisibility = VisibleToUsers.All;
-                    if (_config?.VisibleUserIds?.Length > 0 && (WorldInfo.Instance?.OwnerInfo?.UserDetails?.UserId != UserManager.Instance.Details.Id || _config?.Outfit is not null))
+                    if (_config?.VisibleUserIds?.Length > 0 && (WorldInfo.Instance?.ownerInfo?.userId != UserManager.Instance.LocalUser.Id || _config?.Outfit is not null))
                     {
-                        usersVisibility = _config?.Outfit is not null || WorldInfo.Instance?.OwnerInfo?.UserDetails?.UserId == UserManager.Instance.Details.Id || _config?.RoomAddress == RoomAddress.FromWorld(WorldInfo.Instance) ? VisibleToUsers.Crew : VisibleToUsers.Only;
+                        usersVisibility = _config?.Outfit is not null || WorldInfo.Instance?.ownerInfo?.userId == UserManager.Instance.LocalUser.Id || _config?.RoomAddress == RoomAddress.FromWorld(WorldInfo.Instance) ? VisibleToUsers.Crew : VisibleToUsers.Only;
 
                         if (_config?.RoomAddress is not null)
                         {
@@ -766,7 +766,7 @@ namespace Highrise.UI
 
                     if (_config?.Post is null)
                     {
-                        var response = await Plaza.CreatePost(
+                        var response = await Highrise.Network.Feed.CreatePost(
                                 _app => _caption.ParsedText,
                                 mediaArray,
                                 null,
@@ -810,9 +810,9 @@ namespace Highrise.UI
 
             CommonTexts.Keys? key = messageArray[0] switch
             {
-                _ when messageArray[0] == Plaza.Assets.PostMediaUserRateLimited => CommonTexts.Keys.UPLOAD_RATE_LIMIT_PROFLEPIC_SPECIFIC,
-                _ when messageArray[0] == Plaza.Assets.PostMediaContainsBadText => CommonTexts.Keys.HANG_WARNING_NAUGHTYWORD_SPECIFIC,
-                _ when messageArray[0] == Plaza.Assets.PostMediaContainsBadImage => CommonTexts.Keys.ROOM_NAUGHTYIMAGE_SPECIFIC,
+                _ when messageArray[0] == Highrise.Network.Feed.Assets.PostMediaUserRateLimited => CommonTexts.Keys.UPLOAD_RATE_LIMIT_PROFLEPIC_SPECIFIC,
+                _ when messageArray[0] == Highrise.Network.Feed.Assets.PostMediaContainsBadText => CommonTexts.Keys.HANG_WARNING_NAUGHTYWORD_SPECIFIC,
+                _ when messageArray[0] == Highrise.Network.Feed.Assets.PostMediaContainsBadImage => CommonTexts.Keys.ROOM_NAUGHTYIMAGE_SPECIFIC,
                 _ => null
             };
 
@@ -835,21 +835,42 @@ namespace Highrise.UI
         #endregion
 
         #region Help Methods
+        /// <summary>The assets picked for the post so far; null before any is picked.</summary>
+        private UIMediaPickerAsset[] GetTempMediaArray() => _assetList?.ToArray();
+
+        /// <summary>Whether the post has media to show.</summary>
+        private bool HasMedia => ImageCount > 0;
+
+        /// <summary>The media content the post gets for the picked asset.</summary>
+        private Task<MediaContent> GetContentFromAssetAsync(UIMediaPickerAsset asset) => Task.FromResult(asset?.MediaContent);
+
+        /// <summary>A user picked in the caption's suggestions is mentioned there: the counter follows the caption.</summary>
+        private void OnUserSuggestionsChanged(User user) => _captionCounter.SetCount(_caption.ParsedText.Length);
+
+        /// <summary>The new post shows in the feeds: they fetch it.</summary>
+        private void TryHandleTargetedShareFromPost(Highrise.Feed.Post post)
+        {
+            if (post?.Id != null)
+            {
+                _ = Module.Get<IUnifiedFeedManager>()?.UpdatePost(post.Id, true);
+            }
+        }
+
         private string GetWorldId()
         {
-            if (_config.Post is Feed.RoomPost roomPost)
+            if (_config.Post is Highrise.Feed.RoomPost roomPost)
             {
-                return roomPost.Payload.WorldStartInfo.Worldid;
+                return roomPost.World?.WorldId;
             }
 
-            if (_config.Post is Feed.PhotoPost photoPost)
+            if (_config.Post is Highrise.Feed.PhotoPost photoPost)
             {
-                return photoPost.Payload.WorldStartInfo.Worldid;
+                return photoPost.World?.WorldId;
             }
 
-            if (_config.Post is Feed.EmotePost emotePost)
+            if (_config.Post is Highrise.Feed.EmotePost emotePost)
             {
-                return emotePost.Payload.WorldStartInfo.Worldid;
+                return emotePost.World?.WorldId;
             }
             return WorldInfo.Instance?.WorldId;
         }
@@ -857,7 +878,7 @@ namespace Highrise.UI
         private void FinishPosting()
         {
             DeleteAllTemporaryFiles();
-            UINotificationManager.Instance.AddTopNotification(UINotification.SuccessNotificationPackage, PlazaLocale.Get(PlazaManage.Texts.Keys.Generic_Success), PlazaLocale.Get(PlazaManage.Texts.Keys.SP_Toast_PhotoPost), UINotificationKeys.Key_Close, canDismissTopNotification: true, topNotificationDismissAfterTime: 3, displayBottomNotificationsInTop: true, addToQueueIfTopNotificationBusy: false);
+            UINotificationManager.Instance.AddTopNotification(Highrise.Notifications.Views.UINotification.SuccessNotificationPackage, PlazaLocale.Get(PlazaManage.Texts.Keys.Generic_Success), PlazaLocale.Get(PlazaManage.Texts.Keys.SP_Toast_PhotoPost), UINotificationKeys.Key_Close, canDismissTopNotification: true, topNotificationDismissAfterTime: 3, displayBottomNotificationsInTop: true, addToQueueIfTopNotificationBusy: false);
             OnDone();
         }
 
@@ -887,7 +908,7 @@ namespace Highrise.UI
 
             TryDeleteTemporaryFile(asset.ThumbnailPath);
 
-            if (asset.AssetType == UIMediaPickerAsset.Type.Video)
+            if (asset.declaredType == UIMediaPickerAsset.Type.Video)
             {
                 TryDeleteTemporaryFile(asset.Path);
             }
@@ -914,11 +935,11 @@ namespace Highrise.UI
             {
                 if (string.IsNullOrEmpty(_caption.ParsedText) == false && mediaArray.Any(media => media.VideoInfo != null))
                 {
-                    return fbs.feed.PostType.VIDEO;
+                    return fbs.feed.PostType.Video;
                 }
                 else if (mediaArray.Any(media => media.VideoInfo != null))
                 {
-                    return fbs.feed.PostType.VIDEO;
+                    return fbs.feed.PostType.Video;
                 }
                 else if (string.IsNullOrEmpty(_caption.ParsedText) == false && mediaArray.Any(media => media.VideoInfo == null) == false)
                 {
@@ -926,22 +947,22 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    return fbs.feed.PostType.PHOTO;
+                    return fbs.feed.PostType.Photo;
                 }
             }
             else // for no post(new button)/outfit/OOTD
             {
                 if (mediaArray.Where(m => m.VideoInfo == null).ToArray().Length == 0 && mediaArray.Length == 0)
                 {
-                    return fbs.feed.PostType.TEXT;
+                    return fbs.feed.PostType.Text;
                 }
                 else if (string.IsNullOrEmpty(_caption.ParsedText) == false && mediaArray.Any(media => media.VideoInfo != null))
                 {
-                    return fbs.feed.PostType.VIDEO;
+                    return fbs.feed.PostType.Video;
                 }
                 else if (mediaArray.Any(media => media.VideoInfo != null))
                 {
-                    return fbs.feed.PostType.VIDEO;
+                    return fbs.feed.PostType.Video;
                 }
                 else if (string.IsNullOrEmpty(_caption.ParsedText) == false && mediaArray.Any(media => media.VideoInfo == null))
                 {
@@ -949,7 +970,7 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    return fbs.feed.PostType.PHOTO;
+                    return fbs.feed.PostType.Photo;
                 }
             }
         }

@@ -25,6 +25,19 @@ namespace Highrise.UI
         public static T GetComponentInChildren<T>(this VisualElement element) where T : VisualElement =>
             element as T ?? element.Q<T>();
 
+        /// <summary>The element's first descendant that is a T, added to it when it has none.</summary>
+        public static T GetOrAddComponent<T>(this VisualElement element) where T : VisualElement, new()
+        {
+            var component = element.Q<T>();
+            if (component == null)
+            {
+                component = new T();
+                element.Add(component);
+            }
+
+            return component;
+        }
+
         /// <summary>
         /// The player whose chat bubble holds the event's target; null when it is in none.
         /// </summary>

@@ -6,6 +6,21 @@ namespace Highrise.UI
 	/// </summary>
 	public sealed partial class UIManager
 	{
+		/// <summary>
+		/// Shows an error with a title, its message (each {key} of parameters replaced by its
+		/// value) and one button; done once it is shown.
+		/// </summary>
+		public static System.Threading.Tasks.Task ShowSimpleError(string title, string message, string button, System.Collections.Generic.Dictionary<string, string> parameters = null)
+		{
+			if (parameters != null && message != null)
+			{
+				foreach (var parameter in parameters)
+					message = message.Replace("{" + parameter.Key + "}", parameter.Value);
+			}
+			UIPopup.ShowNeutralError(title, message, button);
+			return System.Threading.Tasks.Task.CompletedTask;
+		}
+
 		/// <summary>The app's screens that Navigate opens.</summary>
 		public enum Screen
 		{

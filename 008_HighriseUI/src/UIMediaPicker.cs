@@ -15,6 +15,18 @@ namespace Highrise.UI
         /// </summary>
         public string PanelClass => null;
 
+        /// <summary>What a picker offers: its title, the assets picked before, and what may be picked.</summary>
+        public class Options
+        {
+            public string Title { get; set; }
+            public UIMediaPickerAsset[] SelectedAssets { get; set; }
+            public bool AllowVideo { get; set; }
+            public bool AllowMultiSelect { get; set; }
+
+            /// <summary>Which assets may be picked; null for all.</summary>
+            public Func<UIMediaPickerAsset, bool> Filter { get; set; }
+        }
+
         /// <summary>
         /// A VisualElement.Factory that can instantiate a UIMediaPicker using a UXML file.
         /// </summary>

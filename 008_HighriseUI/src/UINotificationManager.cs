@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Highrise.Localization;
 
 namespace Highrise.UI
@@ -8,6 +9,19 @@ namespace Highrise.UI
     /// </summary>
     public class UINotificationManager
     {
+        public static UINotificationManager Instance { get; } = new UINotificationManager();
+
+        /// <summary>
+        /// Shows a notice of the package's kind at the top of the screen: its title over its
+        /// message (a toast, which goes by itself).
+        /// </summary>
+        public Task AddTopNotification(string package, string title, string message, string closeKey, bool canDismissTopNotification = true,
+            float topNotificationDismissAfterTime = 3f, bool displayBottomNotificationsInTop = false, bool addToQueueIfTopNotificationBusy = true)
+        {
+            UIOverlay.ShowToast(title, message);
+            return Task.CompletedTask;
+        }
+
         /// <summary>Tells the user that a location was hidden or shown again.</summary>
         public void ShowHiddenLocationNotification(string text) => UIOverlay.ShowToast(text);
 

@@ -56,6 +56,15 @@ namespace Highrise.UI {
 			_translatable = translatable;
 		}
 
+		/// <summary>What a header shows of a post not yet made: its owner and its time.</summary>
+		public class Content {
+			public User OwnerInfo { get; set; }
+			public DateTime Timestamp { get; set; }
+		}
+
+		/// <summary>Shows the content's owner and time, with no world.</summary>
+		public void SetContent(Content content) => BindContent(content?.OwnerInfo, null, time: content?.Timestamp);
+
 		/// <summary>
 		/// Can be called without BindPost, in which case the status line has no post to read and
 		/// only the deleted, hidden, time and empty branches can apply.

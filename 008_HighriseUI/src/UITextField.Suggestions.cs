@@ -1,9 +1,23 @@
 using System;
+using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Highrise.UI
 {
     public partial class UITextField
     {
+        private static readonly Regex MarkupTag = new Regex("<[^>]+>");
+        private static readonly Regex MentionTag = new Regex(@"@([A-Za-z0-9_.]+)");
+
+        /// <summary>The field's text without its rich-text markup: the text a post sends.</summary>
+        public string ParsedText => MarkupTag.Replace(text ?? string.Empty, string.Empty);
+
+        /// <summary>The user names the text mentions (as @name), each once.</summary>
+        public string[] Mentions => MentionTag.Matches(ParsedText).Select(m => m.Groups[1].Value).Distinct().ToArray();
+
+        /// <summary>The field's place and size in its parent.</summary>
+        public UnityEngine.Rect LocalBounds() => layout;
+
         /// <summary>How the field takes its input: as typed text, or while a suggestion list is open.</summary>
         public enum InputFieldMode
         {

@@ -77,7 +77,7 @@ namespace Highrise.UI
     /// </summary>
     public void SetCount(int count)
     {
-      int? max = _textField?.MaxCharactersAllowed;
+      int? max = _maxCount ?? _textField?.MaxCharactersAllowed;
       _label.EnableInClassList(UssTextFieldCounterTooLong, count > max);
       ((INotifyValueChanged<string>)_label).SetValueWithoutNotify(max == null ? count.ToString() : $"{count} / {max}");
     }
@@ -131,6 +131,11 @@ namespace Highrise.UI
     {
       UpdateCounter(_textField?.text);
     }
+
+    private int? _maxCount;
+
+    /// <summary>The count SetCount shows as the limit, in place of the bound field's.</summary>
+    public void SetMaxCount(int maxCount) => _maxCount = maxCount;
 
     public UITextFieldCounter()
     {

@@ -21,6 +21,24 @@ namespace Highrise {
         /// <summary>What is known of the picture: when and where it was taken.</summary>
         public Highrise.UI.FileProcessor.ImageInfo Image { get; set; }
 
+        /// <summary>The picture shown for the media (its address, size and description).</summary>
+        public MediaFile Thumbnail { get; set; }
+
+        /// <summary>The video file of the media; null for a picture.</summary>
+        public MediaFile VideoInfo { get; set; }
+
+        /// <summary>The description of the album the media is in.</summary>
+        public string AlbumDescription { get; set; }
+
+        /// <summary>The text shown with the media.</summary>
+        public string CaptionText { get; set; }
+
+        /// <summary>The prompt the picture was made from, when it was made.</summary>
+        public string ImagePrompt { get; set; }
+
+        public int Width { get; set; }
+        public int Height { get; set; }
+
         public MediaContent() { }
 
         public MediaContent(byte[] thumbnailData, string thumbnailMimeType, byte[] mediaData, string mediaMimeType)

@@ -612,6 +612,12 @@ namespace Highrise
             return name + "." + GetRemoteEnvironmentKey();
         }
 
+        /// <summary>
+        /// Whether views size a caption above the text commands by the menu's size rather than
+        /// the commands' own height (for devices that report that height wrong).
+        /// </summary>
+        public static bool BypassTextCommandHeightForBug { get; set; }
+
         public static bool FirstLoginAfterMigration
         {
             get => G.Client.StorageProvider.GetBool(PrefFirstLoginAfterMigration, false);

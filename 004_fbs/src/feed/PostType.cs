@@ -29,5 +29,8 @@ namespace fbs.feed
 		FeedMarket = 17,
 		FeedFollow = 18,
 		DeepLink = 19,
+		// The kind of a post with a caption and media; Count is the number of kinds.
+		POST = 20,
+		COUNT = 21,
 	}
 }

@@ -101,6 +101,40 @@ namespace Highrise.Network
         public static Task<Highrise.Feed.Post> CreatePost(Highrise.Feed.Post.CreationData data)
             => CreatePostAsync(AsyncContext.Default, (fbs.feed.PostType)data.Type, data.Content);
 
+        /// <summary>The names of the errors the server answers a post's media with.</summary>
+        public static class Assets
+        {
+            public const string PostMediaUserRateLimited = "PostMediaUserRateLimited";
+            public const string PostMediaContainsBadText = "PostMediaContainsBadText";
+            public const string PostMediaContainsBadImage = "PostMediaContainsBadImage";
+        }
+
+        /// <summary>A post to make: sent when run.</summary>
+        public sealed class PostRequest
+        {
+            private readonly System.Func<AsyncContext, string> _caption;
+            private readonly fbs.feed.PostType _type;
+
+            internal PostRequest(System.Func<AsyncContext, string> caption, fbs.feed.PostType type)
+            {
+                _caption = caption;
+                _type = type;
+            }
+
+            /// <summary>Makes the post in the context: the post as the server kept it.</summary>
+            public Task<Highrise.Feed.Post> RunAsync(AsyncContext ctx) => CreatePostAsync(ctx, _type, _caption?.Invoke(ctx) ?? string.Empty);
+        }
+
+        /// <summary>
+        /// A post of the local user's with the caption and media (a video, photo or text post by
+        /// its media), run later. The protocol's request carries the kind and the caption only, so
+        /// the link, the address and who sees the post are not sent.
+        /// </summary>
+        public static PostRequest CreatePost(System.Func<AsyncContext, string> caption, Highrise.MediaContent[] media, string link, bool notifyFollowers,
+            RoomAddress address, Highrise.UI.VisibleToUsers visibleTo, string[] visibleToUserIds) =>
+            new PostRequest(caption, media == null || media.Length == 0 ? fbs.feed.PostType.Text
+                : media.Any(m => m?.VideoInfo != null) ? fbs.feed.PostType.Video : fbs.feed.PostType.Photo);
+
         /// <summary>
         /// A page of the user's saved posts, after the post lastPostId (null for the first); the
         /// request takes no page number, so page only names the page asked for. HasMore when more follow.

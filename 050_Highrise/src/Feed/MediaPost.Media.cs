@@ -84,6 +84,23 @@ namespace Highrise.Feed
 			return images[index] = MediaUrls[index];
 		}
 
+		/// <summary>
+		/// Edits the post's caption; done hears whether the server took the edit. The protocol's
+		/// edit carries no mentions, so the caption's mentions stay in its text only.
+		/// </summary>
+		public async void Edit(string caption, string[] mentions, Action<CaltaNia.Result<CaltaNia.FaultedError>> done)
+		{
+			try
+			{
+				await Highrise.UI.UpdatePost.UpdatePostWithID(Id, caption, IsHidden(), false, default, null, null);
+				done?.Invoke(CaltaNia.Result<CaltaNia.FaultedError>.Success());
+			}
+			catch (Exception exception)
+			{
+				done?.Invoke(CaltaNia.Result<CaltaNia.FaultedError>.Faulted(new CaltaNia.FaultedError(exception.Message, exception)));
+			}
+		}
+
 		/// <summary>Loads the pictures of the count pages from index on, ahead of their showing.</summary>
 		public void Embiggen(int index, int count)
 		{

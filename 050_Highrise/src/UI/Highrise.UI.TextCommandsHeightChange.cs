@@ -9,6 +9,17 @@ namespace Highrise.UI {
         public float To { get; }
         public Rect TextCommandsRect { get; }
 
+        /// <summary>The panel's height after the change (as To).</summary>
+        public float Height => To;
+
+        /// <summary>The height of the window the panel is in.</summary>
+        public float WindowHeight => Screen.height;
+
+        /// <summary>
+        /// How the panel changed: hidden at no height, shown when it had no rect yet, else resized.
+        /// </summary>
+        public HeightState State => To <= 0f ? HeightState.Hidden : TextCommandsRect.height <= 0f ? HeightState.Shown : HeightState.Changed;
+
         public TextCommandsHeightChange(float to, Rect textCommandsRect)
         {
             To = to;

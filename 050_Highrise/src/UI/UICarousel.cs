@@ -59,5 +59,21 @@ namespace Highrise.UI {
 
 		/// <summary>Scrolls to the page at index.</summary>
 		public void ScrollTo(Int32 index) => _pages?.SetPage(index);
+
+		/// <summary>The image of the page shown; null while there is none.</summary>
+		public UIImage Page => _entries != null && CurrentPage >= 0 && CurrentPage < _entries.Count ? _entries[CurrentPage].Image : null;
+
+		/// <summary>
+		/// Shows the data source's images, each page width wide, from the page at index; reload
+		/// takes them from the data source again.
+		/// </summary>
+		public void Show(Int32 index, float width, bool reload) {
+			if (reload) {
+				RemoveAllImages();
+				AddImages(_dataSource?.ImageCount ?? 0);
+			}
+			style.width = width;
+			ScrollTo(index);
+		}
 	}
 }

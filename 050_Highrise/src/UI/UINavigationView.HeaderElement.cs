@@ -19,6 +19,9 @@ namespace Highrise.UI
 			}
 		}
 
+		/// <summary>Colours the view's header.</summary>
+		protected void SetHeaderColor(UnityEngine.Color color) => _header.style.backgroundColor = color;
+
 		/// <summary>Hides the view's header.</summary>
 		protected void HideHeader() => _header.style.display = DisplayStyle.None;
 

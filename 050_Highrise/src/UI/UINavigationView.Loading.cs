@@ -8,6 +8,27 @@ namespace Highrise.UI
 {
     public partial class UINavigationView
     {
+        private UILoadingOverlay _loadingOverlay;
+
+        /// <summary>The cover over the view while it waits; made, over the view, when first asked for.</summary>
+        protected UILoadingOverlay LoadingOverlay
+        {
+            get
+            {
+                if (_loadingOverlay == null)
+                {
+                    _loadingOverlay = new UILoadingOverlay();
+                    Add(_loadingOverlay);
+                }
+
+                return _loadingOverlay;
+            }
+        }
+
+        protected void ShowLoadingOverlay() => LoadingOverlay.Show();
+
+        protected void HideLoadingOverlay() => LoadingOverlay.Hide();
+
         /// <summary>
         /// Runs the view's load under the loading overlay, in a context tied to the view.
         /// </summary>

@@ -21,6 +21,9 @@ namespace Highrise.UI
             /// <summary>Black at half alpha.</summary>
             public static readonly UnityEngine.Color CaltaNiaBlackTransparent = new UnityEngine.Color(0f, 0f, 0f, 0.5f);
 
+            /// <summary>The background of a view's containers (near black).</summary>
+            public static readonly UnityEngine.Color ContainerBackground = new UnityEngine.Color(0.07f, 0.07f, 0.08f);
+
             /// <summary>
             /// The colour with the given alpha (0 clear, 1 opaque).
             /// </summary>

@@ -17,5 +17,12 @@ namespace Highrise.UI
             public const float PT44 = 176f;
             public const float PT56 = 224f;
         }
+
+        /// <summary>Sizes of the interface's parts, in pixels.</summary>
+        public static class Dimens
+        {
+            /// <summary>The height of a menu bar.</summary>
+            public const float MenuSize = 56f;
+        }
     }
 }

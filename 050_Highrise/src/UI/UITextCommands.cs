@@ -375,6 +375,38 @@ namespace Highrise.UI {
                 UpdateTransform();
         }
 
+        private UIView _owner;
+        private UITextField _setupTextField;
+        private float _setupOffset;
+
+        /// <summary>The cover the owner shows while a command runs.</summary>
+        public UILoadingOverlay LoadingOverlay { get; }
+
+        /// <summary>The users the owner's text is shown to.</summary>
+        public string[] VisibleUserIds { get; }
+
+        public UITextCommands() {
+        }
+
+        /// <summary>
+        /// Commands for textField in owner: SetupView puts them in the owner and attaches them to the
+        /// field (at additionalOffset); onHeightChange hears each change of their height.
+        /// </summary>
+        public UITextCommands(UIView owner, UILoadingOverlay loadingOverlay, Action<TextCommandsHeightChange> onHeightChange, UITextField textField, float additionalOffset, string[] visibleUserIds) {
+            _owner = owner;
+            LoadingOverlay = loadingOverlay;
+            OnHeightChange = onHeightChange;
+            _setupTextField = textField;
+            _setupOffset = additionalOffset;
+            VisibleUserIds = visibleUserIds;
+        }
+
+        /// <summary>Puts the commands in their owner and attaches them to their field.</summary>
+        public void SetupView() {
+            _owner?.Add(this);
+            Attach(_setupTextField, _setupOffset);
+        }
+
         public static UITextCommands Instantiate() {
             var view = Instantiate<UITextCommands>(UIAssets.Default.textCommandsUxml);
             return view;

@@ -22,5 +22,8 @@ namespace Highrise.UI
 
         /// <summary>Sets the height to value pixels.</summary>
         public static void SetHeight(this IStyle style, float value) => style.height = value;
+
+        /// <summary>Sets the height to value (a length, or a keyword such as auto).</summary>
+        public static void SetHeight(this IStyle style, StyleLength value) => style.height = value;
     }
 }

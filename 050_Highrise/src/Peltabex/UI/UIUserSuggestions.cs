@@ -41,6 +41,33 @@ namespace Peltabex.UI
 
         private CallsDebouncer _debouncer;
         
+        private Action<User> _setupCallback;
+
+        /// <summary>The elements the owner keeps beside the suggestions.</summary>
+        public List<VisualElement> Elements { get; }
+
+        /// <summary>The users the owner's text is shown to.</summary>
+        public string[] VisibleUserIds { get; }
+
+        public UIUserSuggestions()
+        {
+        }
+
+        /// <summary>Suggestions that call callback with each user picked, once SetupView attaches them.</summary>
+        public UIUserSuggestions(Action<User> callback, List<VisualElement> elements, string[] visibleUserIds = null)
+        {
+            _setupCallback = callback;
+            Elements = elements;
+            VisibleUserIds = visibleUserIds;
+        }
+
+        /// <summary>Attaches the suggestions to the text field.</summary>
+        public Task SetupView(UITextField textField)
+        {
+            Attach(textField, callback: _setupCallback);
+            return Task.CompletedTask;
+        }
+
         public static UIUserSuggestions Instantiate()
         {
             return UIController.Instance.Show<UIUserSuggestions>();

@@ -21,6 +21,9 @@ namespace Highrise.Notifications.Views
     // ReSharper disable once RedundantArgumentDefaultValue
     public partial class UINotification : UIView
     {
+        /// <summary>The package (kind) of a notification that tells of a success.</summary>
+        public const string SuccessNotificationPackage = "success";
+
         Tween _animation;
 
         float _animationOffest;

@@ -1,0 +1,9 @@
+namespace Highrise.Messaging
+{
+    /// <summary>What the local user is doing in the app.</summary>
+    public enum ClientSessionStatus
+    {
+        Active,
+        IsPosting
+    }
+}

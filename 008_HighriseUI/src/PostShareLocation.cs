@@ -1,0 +1,9 @@
+namespace Highrise.UI
+{
+    /// <summary>Where a post was shared from.</summary>
+    public enum PostShareLocation
+    {
+        Create,
+        ShareSheet
+    }
+}

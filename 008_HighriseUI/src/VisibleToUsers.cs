@@ -1,0 +1,12 @@
+namespace Highrise.UI
+{
+    /// <summary>Who may see a post.</summary>
+    public enum VisibleToUsers
+    {
+        All,
+        Friends,
+        Crew,
+        Only,
+        Exclude
+    }
+}
