@@ -21,6 +21,9 @@ namespace Highrise.UI
         /// <summary>The screens' background, and its dark form while a marketing event dresses them.</summary>
         public static StyleSheet BackgroundStyle => Resources.Load<StyleSheet>("UI/Styles/Background");
 
+        /// <summary>The sprite of the name among the theme's common icons.</summary>
+        public static Sprite GetUxthemeCommonSprite(string name) => Resources.Load<Sprite>("UI/UXTheme/Common/" + name);
+
         public static StyleSheet EventDarkBackgroundStyle => Resources.Load<StyleSheet>("UI/Styles/EventDarkBackground");
     }
 }

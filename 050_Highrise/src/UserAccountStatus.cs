@@ -4,8 +4,8 @@ namespace Highrise
 {
     /// <summary>
     /// The local account's standing as the server last reported it: whether the user must verify
-    /// their age and whether they have done so. Compared by value, so an update that changes
-    /// nothing can be told apart.
+    /// their age and whether they have done so, and whether the account is restricted or
+    /// suspended. Compared by value, so an update that changes nothing can be told apart.
     /// </summary>
     public class UserAccountStatus : IEquatable<UserAccountStatus>
     {
@@ -13,17 +13,28 @@ namespace Highrise
 
         public bool VerifyAgeCompleted { get; }
 
+        /// <summary>
+        /// Whether the account is in good standing, restricted or suspended.
+        /// </summary>
+        public fbs.user.AccountStanding Standing { get; }
+
+        public const fbs.user.AccountStanding Restricted = fbs.user.AccountStanding.Restricted;
+
+        public const fbs.user.AccountStanding Suspended = fbs.user.AccountStanding.Suspended;
+
         public UserAccountStatus(fbs.user.UserAccountStatus fbs)
         {
             VerifyAgeRequired = fbs.VerifyAgeRequired;
             VerifyAgeCompleted = fbs.VerifyAgeCompleted;
+            Standing = fbs.Standing;
         }
 
         public virtual bool Equals(UserAccountStatus other)
         {
             return other is not null
                 && VerifyAgeRequired == other.VerifyAgeRequired
-                && VerifyAgeCompleted == other.VerifyAgeCompleted;
+                && VerifyAgeCompleted == other.VerifyAgeCompleted
+                && Standing == other.Standing;
         }
 
         public override bool Equals(object obj)
@@ -33,7 +44,7 @@ namespace Highrise
 
         public override int GetHashCode()
         {
-            return HashCode.Combine(VerifyAgeRequired, VerifyAgeCompleted);
+            return HashCode.Combine(VerifyAgeRequired, VerifyAgeCompleted, Standing);
         }
 
         public static bool operator ==(UserAccountStatus left, UserAccountStatus right)

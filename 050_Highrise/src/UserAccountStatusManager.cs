@@ -31,6 +31,11 @@ namespace Highrise
 
         #endregion
 
+        /// <summary>
+        /// The status the server last reported; null before the first fetch and after the session ends.
+        /// </summary>
+        public UserAccountStatus Status => _status;
+
         #region Functions
 
         Task IModule.LoadAsync(AsyncContext context)

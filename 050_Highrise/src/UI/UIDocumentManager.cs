@@ -35,6 +35,11 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
+		/// Opens a dialog built with UIModal.Create over the document.
+		/// </summary>
+		public static void PushModal(UIModal modal) => modal.OpenDialog();
+
+		/// <summary>
 		/// Closes the view pushed last that is still open, with its popup.
 		/// </summary>
 		public void Pop(bool animated) => UIViewTransitionData.PopFrom(_pushed, animated);

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using CaltaNia.Tweening;
 using UnityEngine;
 using UnityEngine.UIElements;
@@ -17,6 +19,34 @@ namespace Highrise.UI
 
 		private UIPopup.ShouldCloseDelegate _shouldClose;
 		private bool _canBeQueued;
+
+		/// <summary>
+		/// The button that closed a dialog built with Create.
+		/// </summary>
+		public enum ActionResult
+		{
+			Confirm,
+			Cancel
+		}
+
+		/// <summary>
+		/// Handed to the dialog's SetContent callback when one of its buttons closes it.
+		/// </summary>
+		public class ClosedEvent
+		{
+			public ActionResult Result { get; }
+
+			public ClosedEvent(ActionResult result) => Result = result;
+		}
+
+		private string _title;
+		private string _explanation;
+		private string _confirmAction;
+		private string _confirmActionClass;
+		private string _cancelAction;
+		private string _cancelActionClass;
+		private VisualElement _dialogContent;
+		private Action<ClosedEvent> _onDialogClosed;
 
 		public static void Open(
 			UIView content,
@@ -77,6 +107,79 @@ namespace Highrise.UI
 		}
 
 		public static UIModal Instantiate() => new UIModal();
+
+		/// <summary>
+		/// A dialog to build with the Set calls and open with UIDocumentManager.PushModal: a title,
+		/// an explanation, content and a confirm and a cancel button (an empty text leaves one out).
+		/// </summary>
+		public static UIModal Create() => new UIModal();
+
+		public UIModal SetTitle(string title)
+		{
+			_title = title;
+			return this;
+		}
+
+		public UIModal SetExplanation(string explanation)
+		{
+			_explanation = explanation;
+			return this;
+		}
+
+		public UIModal SetConfirmAction(string text)
+		{
+			_confirmAction = text;
+			return this;
+		}
+
+		public UIModal SetConfirmActionClass(string className)
+		{
+			_confirmActionClass = className;
+			return this;
+		}
+
+		public UIModal SetCancelAction(string text)
+		{
+			_cancelAction = text;
+			return this;
+		}
+
+		public UIModal SetCancelActionClass(string className)
+		{
+			_cancelActionClass = className;
+			return this;
+		}
+
+		/// <summary>
+		/// The dialog's content, and what runs when a button closes it (told which).
+		/// </summary>
+		public UIModal SetContent(VisualElement content, Action<ClosedEvent> onClosed)
+		{
+			_dialogContent = content;
+			_onDialogClosed = onClosed;
+			return this;
+		}
+
+		/// <summary>
+		/// Opens the dialog built with Create as a menu: the explanation over the content, and a
+		/// button for each action text given.
+		/// </summary>
+		internal void OpenDialog()
+		{
+			var buttons = new List<UIGenericMenu.Button>();
+			if (!string.IsNullOrEmpty(_confirmAction))
+				buttons.Add(new UIGenericMenu.Button { Type = UIGenericMenu.ButtonType.Primary, Text = _confirmAction, Classname = _confirmActionClass, Callback = () => _onDialogClosed?.Invoke(new ClosedEvent(ActionResult.Confirm)) });
+			if (!string.IsNullOrEmpty(_cancelAction))
+				buttons.Add(new UIGenericMenu.Button { Type = UIGenericMenu.ButtonType.Secondary, Text = _cancelAction, Classname = _cancelActionClass, Callback = () => _onDialogClosed?.Invoke(new ClosedEvent(ActionResult.Cancel)) });
+
+			var content = new VisualElement();
+			if (!string.IsNullOrEmpty(_explanation))
+				content.Add(new UILabel { text = _explanation });
+			if (_dialogContent != null)
+				content.Add(_dialogContent);
+
+			UIGenericMenu.Open(buttons.ToArray(), string.IsNullOrEmpty(_title) ? null : _title, content: content);
+		}
 
 		/// <summary>
 		/// Tells the player something: a dialog of the title and description with one button,

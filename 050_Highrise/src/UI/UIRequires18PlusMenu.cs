@@ -5,6 +5,7 @@ using Highrise.Client;
 using Highrise.Localization;
 using UnityEngine;
 using UnityEngine.UIElements;
+using Loc = Highrise.App.Loc;
 
 namespace Highrise.UI
 {
@@ -24,7 +25,7 @@ namespace Highrise.UI
 
 			// The status is only fetched for restricted players. Any status besides Suspended or
 			// Restricted still leads to the verification prompt.
-			var status = await Application.CurrentContext.UserAccount.CheckUserAccountStatus();
+			var status = (await UserAccountStatusManager.Instance.LoadStatusAsync()).Standing;
 			
 			if (status != UserAccountStatus.Suspended)
 			{
@@ -48,14 +49,14 @@ namespace Highrise.UI
 			icon.style.height = 96f;
 			
 			contentContainer.Add(icon);
-			contentContainer.Add(MakeLabel(Loc.GetString("main.avatarselect.18incentivelabel")));
+			contentContainer.Add(MakeLabel(Loc.Get("main.avatarselect.18incentivelabel")));
 
 			var modal = UIModal.Create()
-				.SetTitle(Loc.GetString("main.verifyAge.title"))
-				.SetExplanation(Loc.GetString("main.avatarselect.18incentive2label"))
-				.SetConfirmAction(Loc.GetString("main.verifyAge.verify"))
+				.SetTitle(Loc.Get("main.verifyAge.title"))
+				.SetExplanation(Loc.Get("main.avatarselect.18incentive2label"))
+				.SetConfirmAction(Loc.Get("main.verifyAge.verify"))
 				.SetConfirmActionClass("")
-				.SetCancelAction(Loc.GetString("main.global.cancel"))
+				.SetCancelAction(Loc.Get("main.global.cancel"))
 				.SetContent(contentContainer, closedEvt =>
 				{
 					// Only confirm starts verification, and completion runs only in that case.
@@ -71,38 +72,38 @@ namespace Highrise.UI
 		{
 			var contentContainer = new VisualElement();
 
-			var title = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.title"));
+			var title = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.title"));
 			title.style.unityFontStyleAndWeight = FontStyle.Bold;
 			title.style.fontSize = 20;
 			title.style.unityTextAlign = TextAnchor.MiddleLeft;
 			contentContainer.Add(title);
 			
-			var subtitle = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.subtitle"));
+			var subtitle = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.subtitle"));
 			subtitle.style.unityFontStyleAndWeight = FontStyle.Normal;
 			subtitle.style.fontSize = 15;
 			contentContainer.Add(subtitle);
 			
-			var bullet1 = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.bullets.privateMessaging"));
+			var bullet1 = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.bullets.privateMessaging"));
 			bullet1.style.unityFontStyleAndWeight = FontStyle.Normal;
 			bullet1.style.paddingTop = 12;
 			contentContainer.Add(bullet1);
 			
-			var bullet2 = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.bullets.chatPosts"));
+			var bullet2 = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.bullets.chatPosts"));
 			bullet2.style.unityFontStyleAndWeight = FontStyle.Normal;
 			bullet2.style.paddingTop = 16;
 			contentContainer.Add(bullet2);
 			
-			var bullet3 = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.bullets.voiceCalls"));
+			var bullet3 = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.bullets.voiceCalls"));
 			bullet3.style.unityFontStyleAndWeight = FontStyle.Normal;
 			bullet3.style.paddingTop = 16;
 			contentContainer.Add(bullet3);
 			
-			var bullet4 = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.bullets.appeal"));
+			var bullet4 = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.bullets.appeal"));
 			bullet4.style.unityFontStyleAndWeight = FontStyle.Bold;
 			bullet4.style.paddingTop = 16;
 			contentContainer.Add(bullet4);
 			
-			var bullet5 = MakeLabel(Loc.GetString("main.trustAndSafety.age_restricted.bullets.learnMoreAboutTeen3"));
+			var bullet5 = MakeLabel(Loc.Get("main.trustAndSafety.age_restricted.bullets.learnMoreAboutTeen3"));
 			bullet5.style.unityFontStyleAndWeight = FontStyle.Normal;
 			bullet5.style.paddingTop = 0;
 			contentContainer.Add(bullet5);
@@ -112,8 +113,8 @@ namespace Highrise.UI
 			// starts verification.
 			var modal = UIModal.Create()
 				.SetExplanation("")
-				.SetConfirmAction(Loc.GetString("main.global.ok"))
-				.SetCancelAction(Loc.GetString("main.trustAndSafety.verifyAge"))
+				.SetConfirmAction(Loc.Get("main.global.ok"))
+				.SetCancelAction(Loc.Get("main.trustAndSafety.verifyAge"))
 				.SetCancelActionClass("button-gray-300")
 				.SetContent(contentContainer, closeEvt =>
 				{
@@ -164,9 +165,9 @@ namespace Highrise.UI
 			contentContainer.Add(scrollView);
 			
 			var modal = UIModal.Create()
-				.SetTitle(Loc.GetString("age.verification.error.modal.title"))
-				.SetExplanation(Loc.GetString("age.verification.error.modal.explanation"))
-				.SetConfirmAction(Loc.GetString("main.global.ok"))
+				.SetTitle(Loc.Get("age.verification.error.modal.title"))
+				.SetExplanation(Loc.Get("age.verification.error.modal.explanation"))
+				.SetConfirmAction(Loc.Get("main.global.ok"))
 				.SetCancelAction("")
 				.SetContent(
 					scrollView, 
@@ -184,13 +185,13 @@ namespace Highrise.UI
 					var uriRes = await Highrise.Client.CrossCutting.GetUri(UriContext.VerifyAge);
 					// If the URI lookup fails, url stays null and the toast branch is used instead
 					// of opening a page.
-					if (uriRes is { ret: StatusCode.Ok }) {
+					if (uriRes is { ret: fbs.networking.socket.room.StatusCode.Success }) {
 						url = uriRes.data.uri;
 					}
 					var res = await Highrise.Client.CrossCutting.VerifyAge(url);
 					if (string.IsNullOrEmpty(url))
 					{
-						UIToast.Show(res == null ? Loc.GetString("main.verifyAge.error") : Loc.GetString("main.verifyAge.successful"));
+						Highrise.Notifications.Views.UIToast.Show(res == null ? Loc.Get("main.verifyAge.error") : Loc.Get("main.verifyAge.successful"));
 					}
 					else
 					{

@@ -21,6 +21,14 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Shows the localized text on label.
+        /// </summary>
+        public static void SetLocalizedLabel(TextElement label, LocalizedString text)
+        {
+            label.text = text;
+        }
+
+        /// <summary>
         /// Lets the label's link tags show as links: its text is read as rich text and the label
         /// takes the explanation-link style.
         /// </summary>

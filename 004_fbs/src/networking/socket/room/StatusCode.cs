@@ -1,6 +1,6 @@
 namespace fbs.networking.socket.room
 {
-  /// <summary>How a room or inbox call ended: Success, or Error when it failed on the way or was refused.</summary>
+  /// <summary>How a room, inbox or account call ended: Success, or Error when it failed on the way or was refused.</summary>
   public enum StatusCode : sbyte
   {
     Success = 0,
