@@ -49,13 +49,15 @@ namespace Highrise.UI
 
         /// <summary>
         /// The page of the user's friends (GetFriendsRequest) whose username holds query (all with
-        /// an empty one), at most perPage of them; success is false when the server refused.
+        /// an empty one), at most perPage of them; success is false when the server refused. The
+        /// client keeps the friends fetched (HighriseClient.friends).
         /// </summary>
         public static async Task<(UserList users, bool success)> FetchFriends(CrewFriendTypeFilter filter, int page, int perPage, string query)
         {
             try
             {
                 var (users, _) = await UserManager.Instance.GetFriendsAsync(AsyncContext.Default, User.Local?.Id, page);
+                HighriseClient.Instance.friends.Set(users?.Select(u => u?.Id));
                 var found = users.Where(u => string.IsNullOrEmpty(query) || (u.Username ?? string.Empty).IndexOf(query, StringComparison.OrdinalIgnoreCase) >= 0);
                 return (new UserList(found.Take(perPage)), true);
             }

@@ -7,6 +7,9 @@ namespace Highrise.UI
     {
         public static string GetString(string key, string fallback) => UILocalization.Get(key, fallback);
 
+        /// <summary>The text of key, or fallback (the text it extends) without a translation.</summary>
+        public static string loc(this string fallback, string key) => GetString(key, fallback);
+
         /// <summary>
         /// The text of key for count ({0} takes the count); without a translation, the count and
         /// the noun, with an s for any count but one.

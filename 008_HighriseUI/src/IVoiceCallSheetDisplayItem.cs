@@ -5,5 +5,7 @@ namespace Highrise.UI
     /// </summary>
     public interface IVoiceCallSheetDisplayItem
     {
+        /// <summary>Whether the row is active (a user speaking); the sheet lists active rows first. Rows are not, unless they tell.</summary>
+        bool active => false;
     }
 }

@@ -13,5 +13,11 @@ namespace Highrise.UI
 				Title = title,
 				Items = entries.Select(entry => new UIActionSheet.Button { Title = entry.Title, Action = entry.Action }).ToArray()
 			});
+
+		/// <summary>Shows the voice call's menu of more actions as an action sheet.</summary>
+		public UIActionSheet PresentMenu(VoiceCallMoreOptionsMenu menu) => ShowActionMenuEx(null, menu.Entries);
+
+		/// <summary>The application's root element, which the views are shown on.</summary>
+		public UnityEngine.UIElements.VisualElement root => UIApplication.Root;
 	}
 }

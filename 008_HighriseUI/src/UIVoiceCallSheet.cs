@@ -89,8 +89,8 @@ namespace Highrise.UI
             _voiceButton.OnPress += OnVoiceButtonPress;
             _moreButton.OnPress += OnMoreButtonPress;
 
-            Messages.VoiceCallDidUpdate.AddListener(OnVoiceCallUpdated);
-            Messages.VoiceChannelUpdated.AddListener(OnVoiceChannelUpdated);
+            Signal<VoiceCallUpdated>.AddListener(OnVoiceCallUpdated);
+            Signal<VoiceChannelUpdated>.AddListener(OnVoiceChannelUpdated);
             HighriseClient.Instance.voice.onSpeakersUpdated += OnSpeakersUpdated;
 
             UpdateUI();
@@ -110,8 +110,8 @@ namespace Highrise.UI
 
             // These mirror the three subscriptions made in Bind. Each one must be removed here, or
             // the dead sheet keeps receiving updates.
-            Messages.VoiceCallDidUpdate.RemoveListener(OnVoiceCallUpdated);
-            Messages.VoiceChannelUpdated.RemoveListener(OnVoiceChannelUpdated);
+            Signal<VoiceCallUpdated>.RemoveListener(OnVoiceCallUpdated);
+            Signal<VoiceChannelUpdated>.RemoveListener(OnVoiceChannelUpdated);
             HighriseClient.Instance.voice.onSpeakersUpdated -= OnSpeakersUpdated;
         }
 
@@ -160,7 +160,7 @@ namespace Highrise.UI
             }
             else
             {
-                var callPromise = ResultPromise<Inbox.VoiceCall>.Create();
+                var callPromise = ResultPromise<Highrise.Inbox.VoiceCall>.Create();
                 // The context is kept in a field so OnDispose can dispose it if the sheet goes
                 // away while the request is still pending.
                 _callContext = new AsyncContext(callPromise.Resolve, callPromise.AsyncGuardHandler);
@@ -189,13 +189,13 @@ namespace Highrise.UI
             
             _items.Clear();
             
-            foreach (var user in call.users)
+            foreach (var user in call.Participants)
             {
                 _items.Add(ItemForUser(user));
             }
             
             // Only the creator sees the invite row, and only while the call has not ended.
-            if (call.creatorId == HighriseClient.Instance.user.id && call.state != VoiceCallState.Ended)
+            if (call.InitiatorId == HighriseClient.Instance.user.Id && call.State != VoiceCallState.Ended)
             {
                 _items.Add(VoiceCallSheetInviteUsersDisplayItem.instance);
             }
@@ -216,7 +216,7 @@ namespace Highrise.UI
             else
             {
                 _moreButton.visible = false;
-                _moreButton.buttonEnabled = false;
+                _moreButton.Enabled = false;
             }
         }
 
@@ -228,7 +228,7 @@ namespace Highrise.UI
 
                 // A call that is not loaded yet is treated as ended, so the tool buttons stay
                 // hidden until the call arrives.
-                return call != null ? call.state : VoiceCallState.Ended;
+                return call != null ? call.State : VoiceCallState.Ended;
             }
         }
 
@@ -273,9 +273,9 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            int participantCount = call != null ? call.users.Count : 0;
+            int participantCount = call != null ? call.Participants.Length : 0;
             var localizedNumberFormat = _numOfPeopleLabel.text.loc("keyword.peoplecount");
-            _numOfPeopleLabel.text = string.Format(localizedNumberFormat, TextUtilities.FormatNumber(participantCount));
+            _numOfPeopleLabel.text = string.Format(localizedNumberFormat, Localize.FormatNumber(participantCount));
         }
 
         private void StartUpdates()
@@ -332,14 +332,14 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call != null && call.state < VoiceCallState.Ended)
+            if (call != null && call.State < VoiceCallState.Ended)
             {
                 _callEndButton.visible = true;
             }
             else
             {
                 _callEndButton.visible = false;
-                _callEndButton.buttonEnabled = false;
+                _callEndButton.Enabled = false;
             }
         }
 
@@ -347,9 +347,9 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call == null || call.state == VoiceCallState.Ended)
+            if (call == null || call.State == VoiceCallState.Ended)
             {
-                _voiceButton.buttonEnabled = false;
+                _voiceButton.Enabled = false;
                 _voiceButton.visible = false;
                 return;
             }
@@ -370,7 +370,7 @@ namespace Highrise.UI
 
             _voiceButton.visible = true;
             // The voice button accepts presses only while the voice client is idle.
-            _voiceButton.buttonEnabled = voice.state == Voice.CallState.idle;
+            _voiceButton.Enabled = voice.state == Voice.CallState.idle;
         }
         
         private void OnClosePress()
@@ -420,7 +420,7 @@ namespace Highrise.UI
                 return;
             }
 
-            if (HighriseClient.Instance.voice.local.isMuted)
+            if (HighriseClient.Instance.voice.IsMuted())
             {
                 HighriseClient.Instance.voice.UnmuteLocalAudio();
             }
@@ -435,13 +435,13 @@ namespace Highrise.UI
         private void OnVoiceCallUpdated(VoiceCallUpdated signal)
         {
             // Updates for other conversations are broadcast on the same message and are ignored.
-            if (_conversationId != signal.conversationId)
+            if (_conversationId != signal.Call?.ConversationId)
             {
                 return;
             }
 
             // The signal's call replaces the cached one entirely, and the list is rebuilt from it.
-            _call = signal.voiceCall;
+            _call = signal.Call;
             
             UpdateUI();
         }
@@ -457,7 +457,7 @@ namespace Highrise.UI
 
             // Inviting requires an idle voice client, an idle call, and the local user being the
             // creator.
-            if (voice.state != Voice.CallState.idle || call == null || call.state != VoiceCallState.idle || call.creatorId != HighriseClient.Instance.user.id)
+            if (voice.state != Voice.CallState.idle || call == null || call.State != VoiceCallState.Ongoing || call.InitiatorId != HighriseClient.Instance.user.Id)
             {
                 return;
             }
@@ -477,26 +477,26 @@ namespace Highrise.UI
                 {
                     // Each participant already in the call is removed from the friend ids, so the
                     // picker offers only friends who are not present.
-                    invitedUsers = invitedUsers.Filter(id => id != displayItem.user.id);
+                    invitedUsers = invitedUsers.Filter(id => id != displayItem.user.Id);
                     hasInvitesAvailable = true;
                 }
                 else
                 {
-                    invitedUsers = invitedUsers.Filter(id => id != displayItem.user.id);
+                    invitedUsers = invitedUsers.Filter(id => id != displayItem.user.Id);
                 }
             }
 
             // The picker opens only after at least one participant row was seen in the list.
             if (hasInvitesAvailable)
             {
-                view.ShowModal<UIFriendsPicker>(new UIFriendsPicker.ViewArg() {
+                UIController.Instance.ShowModal<UIFriendsPicker>(new UIFriendsPicker.ViewArg() {
                     userIds = invitedUsers,
                     title = Localization.GetLocalizedString("heading.startavoicecall"),
                     actionText = Localization.GetLocalizedString("action.invite"),
                     callback = (users) => {
                         // The call captured when the press happened is used, even if _call is
                         // replaced while the picker is open.
-                        _ = InviteFriendsAsync(call.id ,users);
+                        _ = InviteFriendsAsync(call.Id ,users);
                     } 
                 }); 
             }
@@ -506,14 +506,14 @@ namespace Highrise.UI
         {
             var call = _call;
 
-            if (call == null || call.state == VoiceCallState.Ended)
+            if (call == null || call.State == VoiceCallState.Ended)
             {
                 return;
             }
 
             // The menu is told whether the local user created the call and whether reporting is
             // enabled, and it chooses its actions from those two flags.
-            var moreOption = new VoiceCallMoreOptionsMenu(HighriseClient.Instance.user.id == call.creatorId, DataProviders.GetIsReportEnabled());
+            var moreOption = new VoiceCallMoreOptionsMenu(HighriseClient.Instance.user.Id == call.InitiatorId, DataProviders.GetIsReportEnabled());
             moreOption.onActionPress.AddListener((action) =>
             {
                 switch (action)
@@ -545,7 +545,7 @@ namespace Highrise.UI
                 placeholder = Localization.GetLocalizedString("dialog.enterdetails"),
                 lineCount = 3,
             };
-            view.ShowModal<UIGenericPopupWindow>(new UIGenericPopupWindow.ViewArg()
+            UIController.Instance.ShowModal<UIGenericPopupWindow>(new UIGenericPopupWindow.ViewArg()
             {
                 title = Localization.GetLocalizedString("prompt.areyousurereport"),
                 body = Localization.GetLocalizedString("prompt.thepersoncreatedthecallreport"),
@@ -559,7 +559,7 @@ namespace Highrise.UI
                     var options = new VoiceCallReportOptions(inputFieldValue);
                     // The report is sent fire-and-forget with the reason typed into the popup, and
                     // its result is not shown.
-                    _ = HighriseClient.instance.inbox.VoiceCallReport(call.id, options);
+                    _ = HighriseClient.Instance.inbox.VoiceCallReport(call.Id, options);
                 },
                 input = true
             });
@@ -569,7 +569,7 @@ namespace Highrise.UI
         {
             // On mobile, a list of microphones is offered. Other platforms open the full sound
             // settings sheet.
-            if (App.instance.device.type == DevicePlatform.Mobile)
+            if (UnityEngine.Application.isMobilePlatform)
             {
                 // Presenter showing available microphones
                 HighriseClient.Instance.voice.GetAvailableMicrophones(callback);
@@ -577,7 +577,7 @@ namespace Highrise.UI
             else
             {
                 // PC - Open Settings
-                view.ShowModal<UISoundSettingsSheet>();
+                UIController.Instance.ShowModal<UISoundSettingsSheet>();
             }
 
             void callback(IEnumerable<VoiceCallMicrophone> microphones)
@@ -594,7 +594,7 @@ namespace Highrise.UI
                 var optionsOptionsWindow = new UIGenericPopupWindow.Options() { showsCancelButton = false };
                 var window = new UIMicrophoneSelectionPopupWindow.ViewArg() { title = voiceChatOptionsTitle, microphoneNames = microphones, options = optionsOptionsWindow };
                 
-                view.ShowModal<UIMicrophoneSelectionPopupWindow>(window, (cancelled, _) =>
+                UIController.Instance.ShowModal<UIMicrophoneSelectionPopupWindow>(window, (cancelled, _) =>
                 {
                     var device = (VoiceCallMicrophone)window.returnValue;
 
@@ -610,16 +610,16 @@ namespace Highrise.UI
             }
         }
         
-        private void OnSpeakersUpdated(VoiceSpeakersUpdated signal)
+        private void OnSpeakersUpdated(Peltabex.Signals.VoiceSpeakersUpdated signal)
         {
             // With no call loaded, the id compares against null, so signals for any real call are
             // ignored.
-            if (signal.callId != _call?.id)
+            if (signal.Channel?.ChannelId != _call?.Id)
             {
                 return;
             }
             
-            UpdateSpeakers(signal.speakers);
+            UpdateSpeakers(signal.Speakers);
         }
 
         private void UpdateSpeakers(IEnumerable<Voice.SpeakingUser> speakers)
@@ -634,7 +634,7 @@ namespace Highrise.UI
             {
                 foreach (var displayItem in _items)
                 {
-                    if (!(displayItem is VoiceCallSheetUserDisplayItem userDisplayItem) || userDisplayItem.user?.id != user.id)
+                    if (!(displayItem is VoiceCallSheetUserDisplayItem userDisplayItem) || userDisplayItem.user?.Id != user.Id)
                     {
                         continue;
                     }
@@ -681,7 +681,7 @@ namespace Highrise.UI
                     }
 
                     // A user counts as speaking only while the reported volume is above zero.
-                    SetSpeaking(speakingUser.volume > 0, speakingUser.user);
+                    SetSpeaking(speakingUser.Volume > 0, speakingUser.user);
                     
                     foreach (var cell in _usersSection.GetVisibleCells())
                     {
@@ -690,9 +690,9 @@ namespace Highrise.UI
                             continue;
                         }
 
-                        if (userCell.item is VoiceCallSheetUserDisplayItem userDisplayItem && userDisplayItem.user.id == speakingUser.user.id)
+                        if (userCell.item is VoiceCallSheetUserDisplayItem userDisplayItem && userDisplayItem.user.Id == speakingUser.user.Id)
                         {
-                            userCell.speaking = speakingUser.volume > 0f;
+                            userCell.speaking = speakingUser.Volume > 0f;
                         }
                     }
                 }
@@ -705,7 +705,7 @@ namespace Highrise.UI
 
         private void Close()
         {
-            view.HideModal();
+            UIPopup.Close(this);
         }
 
         /// <summary>
@@ -779,9 +779,9 @@ namespace Highrise.UI
             {
                 // The first entry matching the user decides the result, and null entries are
                 // skipped.
-                if (s != null && s.user != null && s.user.id == user.id)
+                if (s != null && s.user != null && s.user.Id == user.Id)
                 {
-                    return s.volume > 0;
+                    return s.Volume > 0;
                 }
             }
 
@@ -807,10 +807,10 @@ namespace Highrise.UI
 
             // The cell turns itself on in Bind, so it is pressable without any setup from the
             // sheet.
-            buttonEnabled = true;
+            SetEnabled(true);
             visible = true;
 
-            onPress = OnPressInternal;
+            onClick = OnPressInternal;
         }
 
         private void OnPressInternal()

@@ -12,5 +12,8 @@ namespace Highrise
                 result[i] = selector(source[i]);
             return result;
         }
+
+        /// <summary>A new array of the elements that predicate keeps, in order.</summary>
+        public static T[] Filter<T>(this T[] source, Func<T, bool> predicate) => System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where(source, predicate));
     }
 }

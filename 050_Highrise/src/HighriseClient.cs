@@ -15,6 +15,21 @@ namespace Highrise
 
         public ClientApi API { get; } = new ClientApi();
 
+        /// <summary>The voice calls the user is in.</summary>
+        public Highrise.Voice.VoiceController voice => Highrise.Voice.VoiceController.Instance;
+
+        /// <summary>The inbox: conversations and their voice calls.</summary>
+        public Highrise.Inbox.InboxManager inbox => Highrise.Inbox.InboxManager.Instance;
+
+        /// <summary>The local user.</summary>
+        public User user => User.Local;
+
+        /// <summary>The local user's friends, as last fetched.</summary>
+        public ClientFriends friends { get; } = new ClientFriends();
+
+        /// <summary>The views of the app.</summary>
+        public Highrise.UI.UIManager ui => Highrise.UI.UIManager.Instance;
+
         public class ClientApi
         {
             /// <summary>Worlds (venues) and their instances.</summary>

@@ -11,10 +11,14 @@ namespace Peltabex
 
         public Exception Error { get; private set; }
 
+        /// <summary>Raised when the work hands back its result or its error.</summary>
+        public event Action<AsyncContext> OutcomeSet;
+
         public void SetResult(object result)
         {
             Result = result;
             Error = null;
+            OutcomeSet?.Invoke(this);
         }
 
         public void SetError(Exception error)
@@ -24,6 +28,7 @@ namespace Peltabex
             Report(error != null ? error.Message : null);
             if (error != null)
                 _onError?.Invoke(error);
+            OutcomeSet?.Invoke(this);
         }
     }
 }

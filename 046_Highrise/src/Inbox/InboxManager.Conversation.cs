@@ -1,8 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Google.FlatBuffers;
 using Highrise.Streaks;
 using fbs.inbox;
+using fbs.networking.socket.inbox;
+using fbs.networking.socket.user;
 
 namespace Highrise.Inbox
 {
@@ -114,6 +117,78 @@ namespace Highrise.Inbox
         {
             _participatedCalls.Add((conversationId, callId));
             return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Starts a voice call in the conversation (CreateVoiceCallRequest); the promise resolves
+        /// with the call (null when the server started none) and its voice token.
+        /// </summary>
+        public ResultPromise<(VoiceCall call, string voiceToken)> VoiceCallCreate(string conversationId)
+        {
+            var promise = ResultPromise<(VoiceCall call, string voiceToken)>.Create();
+            _ = CreateAsync();
+            return promise;
+
+            async Task CreateAsync()
+            {
+                try
+                {
+                    var fbb = new FlatBufferBuilder(256);
+                    fbb.Finish(CreateVoiceCallRequest.CreateCreateVoiceCallRequest(fbb, VoiceCallType.Conversation, fbb.CreateString(conversationId ?? string.Empty)).Value);
+                    var response = await AsyncContext.Default.Request<CreateVoiceCallResponse>(fbb);
+                    promise.Resolve((response.Call is { } call ? VoiceCall.From(call) : null, response.VoiceToken));
+                }
+                catch (System.Exception e) when (e is not System.OperationCanceledException)
+                {
+                    promise.AsyncGuardHandler(e);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Asks for the voice call (GetVoiceCallRequest) and hands it to ctx as its result (null
+        /// when the server has none), or the error to ctx.
+        /// </summary>
+        public async void VoiceCallRequestInfo(string callId, AsyncContext ctx)
+        {
+            try
+            {
+                var fbb = new FlatBufferBuilder(128);
+                fbb.Finish(GetVoiceCallRequest.CreateGetVoiceCallRequest(fbb, fbb.CreateString(callId ?? string.Empty)).Value);
+                var response = await ctx.Request<GetVoiceCallResponse>(fbb);
+                ctx.SetResult(response.Call is { } call ? VoiceCall.From(call) : null);
+            }
+            catch (System.Exception e)
+            {
+                ctx.SetError(e);
+            }
+        }
+
+        /// <summary>Invites the users into the call (InviteVoiceCallUsersRequest); success is false when the server refused.</summary>
+        public async Task<(bool success, System.Exception error)> VoiceCallInviteUsers(string callId, string[] userIds)
+        {
+            try
+            {
+                var fbb = new FlatBufferBuilder(1024);
+                var ids = InviteVoiceCallUsersRequest.CreateUserIdsVector(fbb, (userIds ?? new string[0]).Select(fbb.CreateString).ToArray());
+                fbb.Finish(InviteVoiceCallUsersRequest.CreateInviteVoiceCallUsersRequest(fbb, fbb.CreateString(callId ?? string.Empty), ids).Value);
+                await AsyncContext.Default.Request<InviteVoiceCallUsersResponse>(fbb);
+                return (true, null);
+            }
+            catch (System.Exception e) when (e is not System.OperationCanceledException)
+            {
+                return (false, e);
+            }
+        }
+
+        /// <summary>Reports the call (ReportUserRequest of a voice call) with the reason the options hold.</summary>
+        public async Task VoiceCallReport(string callId, VoiceCallReportOptions options)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var notes = fbb.CreateString(options?.reason ?? string.Empty);
+            var contentId = fbb.CreateString(callId ?? string.Empty);
+            fbb.Finish(ReportUserRequest.CreateReportUserRequest(fbb, notesOffset: notes, contentType: ReportedContentType.VoiceCall, contentIdOffset: contentId).Value);
+            await AsyncContext.Default.Request<ReportUserResponse>(fbb);
         }
 
         public Task<UserResult> GetUser(AsyncContext ctx, string userId) =>

@@ -36,6 +36,20 @@ namespace Highrise.Inbox
 			EndedAt = endedAt;
 		}
 
+		/// <summary>The call as the server sends it; its host is its initiator.</summary>
+		public static VoiceCall From(fbs.inbox.VoiceCall call) =>
+			new VoiceCall(call.Id, call.ConversationId,
+				Enumerable.Range(0, call.ParticipantsLength).Select(i => new User(call.Participants(i))).ToArray(),
+				Enumerable.Range(0, call.InvitedLength).Select(i => new User(call.Invited(i))).ToArray(),
+				call.Type, DateTimeOffset.FromUnixTimeMilliseconds((long)call.CreatedAt).UtcDateTime,
+				call.EndedAt is { } ended ? DateTimeOffset.FromUnixTimeMilliseconds((long)ended.Value).UtcDateTime : null)
+			{
+				InitiatorId = call.HostId
+			};
+
+		/// <summary>How long the call has run: to its end, or to now while it runs.</summary>
+		public TimeSpan GetElapsedTime() => (EndedAt ?? DateTime.UtcNow) - CreatedAt;
+
 		/// <summary>
 		/// Whether the local user is among the participants.
 		/// </summary>

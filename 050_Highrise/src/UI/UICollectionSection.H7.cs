@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.UI {
 	public partial class UICollectionSection {
@@ -14,5 +16,25 @@ namespace Highrise.UI {
 			RemoveCells(0, CellCount);
 			InsertCells(0, count);
 		}
+
+		/// <summary>Makes the cell of an item (by index) for ReloadSections.</summary>
+		public Func<int, UIView> onCellForSectionItem { get; set; }
+
+		/// <summary>How many items a section (by index) holds, for ReloadSections.</summary>
+		public Func<int, int> onNumberOfItemsForSection { get; set; }
+
+		/// <summary>Runs with the index of the item whose cell was pressed.</summary>
+		public Action<int> onPressItem { get; set; }
+
+		/// <summary>
+		/// Fills the section anew with the cells onCellForSectionItem makes for the items
+		/// onNumberOfItemsForSection counts; a press on a cell raises onPressItem with its index.
+		/// </summary>
+		public void ReloadSections() =>
+			SetData(onNumberOfItemsForSection?.Invoke(0) ?? 0, onCellForSectionItem,
+				(cell, index) => cell.SetOnPress(onPressItem == null ? null : () => onPressItem(index)), false);
+
+		/// <summary>The cells the section shows now.</summary>
+		public IEnumerable<UIView> GetVisibleCells() => ContentContainer.Children().OfType<UIView>().ToList();
 	}
 }

@@ -63,6 +63,25 @@ namespace Highrise.UI
             return view;
         }
 
+        /// <summary>Opens a new TView shown for parameter (its Parameter) in a popup on the game screen and returns it.</summary>
+        public TView ShowModal<TView>(object parameter) where TView : UIView, new()
+        {
+            var view = UIView.Instantiate<TView>(parameter);
+            ShowModal(view);
+            return view;
+        }
+
+        /// <summary>
+        /// Opens a new popup window TView for arg; when it closes, onClosed is told whether it was
+        /// cancelled, with arg (which holds what it answered).
+        /// </summary>
+        public TView ShowModal<TView>(UIGenericPopupWindow.ViewArg arg, System.Action<bool, UIGenericPopupWindow.ViewArg> onClosed) where TView : UIGenericPopupWindow, new()
+        {
+            var view = UIView.Instantiate<TView>(arg);
+            ShowModal(view)?.SetOnClosed(() => onClosed?.Invoke(view.Cancelled, arg));
+            return view;
+        }
+
         /// <summary>As ShowModal: the task ends with the opened TView.</summary>
         public System.Threading.Tasks.Task<TView> ShowModalAsync<TView>() where TView : UIView, new() =>
             System.Threading.Tasks.Task.FromResult(ShowModal<TView>());

@@ -23,6 +23,9 @@ namespace Highrise.Voice
             }
         }
 
+        /// <summary>The speaking user as the user manager knows them; null when it knows none.</summary>
+        public readonly User user => UserManager.Instance != null && UserManager.Instance.TryGetUser(_id, out var known) ? known : null;
+
         /// <summary>Any volume above silence counts as speaking.</summary>
         public bool IsSpeaking
         {

@@ -38,6 +38,7 @@ namespace Highrise.Voice
 
         private void OnSpeakersUpdated(Peltabex.Signals.VoiceSpeakersUpdated signal)
         {
+            onSpeakersUpdated?.Invoke(signal);
             var now = DateTime.Now;
             foreach (var speaker in signal.Speakers ?? Array.Empty<SpeakingUser>())
             {
@@ -66,5 +67,51 @@ namespace Highrise.Voice
 
         /// <summary>Whether the user's microphone is muted on the active channel.</summary>
         public bool IsMuted() => VoiceManager.Instance?.ActiveChannel?.Muted ?? false;
+
+        /// <summary>Raised with each speakers update of the voice channels (VoiceSpeakersUpdated).</summary>
+        public event Action<Peltabex.Signals.VoiceSpeakersUpdated> onSpeakersUpdated;
+
+        /// <summary>Joining while the voice manager connects a channel, else idle.</summary>
+        public CallState state => VoiceManager.Instance?.IsConnecting == true ? CallState.joining : CallState.idle;
+
+        /// <summary>The users heard from in the call the user is in, with their volume.</summary>
+        public IEnumerable<SpeakingUser> activeSpeakers => GetSpeakers(ActiveVoiceCall);
+
+        /// <summary>The microphone picked with UseMicrophone; null for the device's default.</summary>
+        public string activeMicrophoneGuid { get; private set; }
+
+        public void MuteLocalAudio() => VoiceManager.Instance?.ActiveChannel?.UpdateProperties(c => c.Muted = true);
+
+        public void UnmuteLocalAudio() => VoiceManager.Instance?.ActiveChannel?.UpdateProperties(c => c.Muted = false);
+
+        /// <summary>Hands the device's microphones to callback.</summary>
+        public void GetAvailableMicrophones(Action<IEnumerable<VoiceCallMicrophone>> callback) =>
+            callback?.Invoke(UnityEngine.Microphone.devices.Select(name => new VoiceCallMicrophone(name)).ToArray());
+
+        public void UseMicrophone(string guidName) => activeMicrophoneGuid = guidName;
+
+        /// <summary>
+        /// Joins the call (JoinVoiceCallRequest) and its voice channel, named by the call's id, with
+        /// the token the server gives.
+        /// </summary>
+        public async System.Threading.Tasks.Task JoinCallAsync(string callId)
+        {
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(128);
+            fbb.Finish(fbs.networking.socket.inbox.JoinVoiceCallRequest.CreateJoinVoiceCallRequest(fbb, fbb.CreateString(callId)).Value);
+            var response = await AsyncContext.Default.Request<fbs.networking.socket.inbox.JoinVoiceCallResponse>(fbb);
+            VoiceManager.Instance?.AddVoiceChannel(callId, Peltabex.Voice.VoiceChannelType.VoiceCall, true, false, false, 0, response.VoiceToken);
+        }
+
+        /// <summary>Leaves the call the user is in (LeaveVoiceCallRequest) and its voice channel.</summary>
+        public async System.Threading.Tasks.Task EndCallAsync()
+        {
+            var call = ActiveVoiceCall;
+            if (call == null)
+                return;
+            var fbb = new Google.FlatBuffers.FlatBufferBuilder(128);
+            fbb.Finish(fbs.networking.socket.inbox.LeaveVoiceCallRequest.CreateLeaveVoiceCallRequest(fbb, fbb.CreateString(call.Id)).Value);
+            await AsyncContext.Default.Request<fbs.networking.socket.inbox.LeaveVoiceCallResponse>(fbb);
+            VoiceManager.Instance?.LeaveVoiceChannel(call.Id);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioSource (play state timed by Time) and its base AudioBehaviour, AudioListener and AudioSettings. No sound is output.
+// Stand-in for the engine's audio: AudioClip (samples held in memory), AudioSource (play state timed by Time) and its base AudioBehaviour, AudioListener, AudioSettings and Microphone (no recording devices). No sound is output.
 using System;
 
 namespace UnityEngine
@@ -160,6 +160,12 @@ namespace UnityEngine
 		public int sampleRate;
 		public int numRealVoices;
 		public int numVirtualVoices;
+	}
+
+	public static class Microphone
+	{
+		/// <summary>The recording devices by name: none on this machine.</summary>
+		public static string[] devices => Array.Empty<string>();
 	}
 
 	public sealed class AudioSettings
