@@ -180,7 +180,7 @@ namespace Highrise.UI
             if (palette == null)
                 return false;
 
-            row = palette.GetPaletteRow(colorRow.ColorId);
+            row = palette.GetRow(colorRow.ColorId);
             return true;
         }
 
@@ -197,7 +197,7 @@ namespace Highrise.UI
             CharacterPalette palette = _paletteMap.GetPaletteForClothingType(clothingType);
             if (palette == null)
             {
-                PlayerSDK.Instance.Analytics.Log("color_editor_clothing_no_palette", Analytics.Severity.Warning, ("clothing_type", clothingType.ToString()));
+                PlayerSDK.Instance.Analytics.Log("color_editor_clothing_no_palette", Analytics.Analytics.Severity.Warning, ("clothing_type", clothingType.ToString()));
                 return;
             }
 
@@ -209,11 +209,11 @@ namespace Highrise.UI
                 // still shown, using Color.clear.
                 cells.SetViewAtIndex(i, index =>
                 {
-                    ColorId colorId = palette.RuntimeRows[index].ColorId;
+                    ColorId colorId = palette.RuntimeRows[index].Id;
                     bool result = TryGetColor(clothingType, colorId, out Color colorData);
                     if (!result)
                     {
-                        PlayerSDK.Instance.Analytics.Log("color_editor_clothing_no_color", Analytics.Severity.Warning,
+                        PlayerSDK.Instance.Analytics.Log("color_editor_clothing_no_color", Analytics.Analytics.Severity.Warning,
                           ("clothing_type", clothingType.ToString()), ("color_id", colorId.ToString()));
                     }
 
@@ -223,7 +223,7 @@ namespace Highrise.UI
                         // Selecting one cell refreshes all cells so the previous selection redraws
                         // as unselected.
                         for (int k = 0; k < cells.Count; ++k)
-                            (cells.ViewAtIndex(k) as UIClothingColorCell)?.UpdateDisplay();
+                            (cells.GetCellAtIndex(k) as UIClothingColorCell)?.UpdateDisplay();
                     };
 
                     return colorCell;
@@ -241,15 +241,30 @@ namespace Highrise.UI
         public PremiumColorPosition GetPremiumColorPosition(fbs.clothing.ClothingType clothingType, ColorId colorId)
         {
             // Only valid premium colours have a position; everything else is Invalid.
-            if (colorId.IsValidPremiumColor)
+            if (colorId.IsPremium)
             {
                 CharacterPalette palette = _paletteMap.GetPaletteForClothingType(clothingType);
                 // A colour at the end of the palette is drawn at the bottom; any other position at
                 // the top.
-                return palette.GetPositionFromColorId(colorId) == ColorPosition.End ? PremiumColorPosition.Bottom : PremiumColorPosition.Top;
+                return palette.GetPositionFromColorId(colorId) == ColorPosition.End ? PremiumColorPosition.End : PremiumColorPosition.Start;
             }
 
-            return PremiumColorPosition.Invalid;
+            return PremiumColorPosition.None;
         }
+
+        /// <summary>
+        /// A premium colour is unlocked only where premium colours are allowed; others always are.
+        /// </summary>
+        public bool IsColorUnlocked(ColorId colorId) => !colorId.IsPremium || _allowPremiumColors;
+
+        /// <summary>The colours of the clothing type's palette, in its order (none without one).</summary>
+        public System.Collections.Generic.IEnumerable<ColorId> GetAvailableColors(fbs.clothing.ClothingType clothingType)
+        {
+            CharacterPalette palette = _paletteMap.GetPaletteForClothingType(clothingType);
+            return palette == null ? System.Array.Empty<ColorId>() : System.Linq.Enumerable.Select(palette.Rows, row => row.Id);
+        }
+
+        /// <summary>Selects the colour for the clothing type (see Select).</summary>
+        public void SetCurrentColor(fbs.clothing.ClothingType clothingType, ColorId colorId) => Select(clothingType, colorId);
     }
 }

@@ -565,6 +565,19 @@ namespace Highrise.UI
 		{
 		}
 
+		/// <inheritdoc />
+		public ClothingColorAssigner ClothingColorAssigner { get; } = new ClothingColorAssigner();
+
+		/// <inheritdoc />
+		public virtual ClosetContext ClosetContext => ClosetContext.InCloset;
+
+		/// <inheritdoc />
+		public void AttemptToProvidePurchasableColor(ClothingType clothingType, ColorId colorId)
+		{
+			ClothingColorAssigner.SetColor(ClothingColorAssigner.PaletteSource, colorId);
+			OnColorChanged(clothingType, colorId);
+		}
+
 		#endregion
 
 		public virtual void OnSetSelected(Item item) { }

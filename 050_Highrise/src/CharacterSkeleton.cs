@@ -606,6 +606,56 @@ namespace Highrise
             }
         }
 
+        /// <summary>
+        /// Where a clothing type's colours come from: the skeleton's own palette (Local) or the
+        /// server's.
+        /// </summary>
+        public enum PaletteSourceItem
+        {
+            Local,
+            Server
+        }
+
+        /// <summary>
+        /// The clothing of the skeleton's slots, one row per clothing type the skeleton holds a
+        /// palette for; a row's palette id is its clothing type.
+        /// </summary>
+        public sealed class SlotClothing
+        {
+            private readonly CharacterSkeleton _skeleton;
+            private readonly Dictionary<ClothingType, ClothingRow> _rows = new Dictionary<ClothingType, ClothingRow>();
+
+            internal SlotClothing(CharacterSkeleton skeleton) => _skeleton = skeleton;
+
+            /// <summary>The slot's row, made on first use; null for a type without a palette.</summary>
+            public ClothingRow GetClothingRowForSlot(ClothingType type)
+            {
+                if (_rows.TryGetValue(type, out var row))
+                    return row;
+                if (!_skeleton.TryGetPalette(type, out _))
+                    return null;
+                return _rows[type] = new ClothingRow((int)type);
+            }
+        }
+
+        private ClothingPaletteMap _paletteMap;
+        private SlotClothing _clothingData;
+
+        /// <summary>The colours the skeleton's clothing is set to (its palettes found through it).</summary>
+        public ClothingPaletteMap PaletteMap => _paletteMap ??= new ClothingPaletteMap(this);
+
+        /// <summary>The clothing of the skeleton's slots.</summary>
+        public SlotClothing ClothingData => _clothingData ??= new SlotClothing(this);
+
+        /// <summary>
+        /// The skeleton's own palettes as palette properties: one per clothing type it holds a
+        /// palette asset for, named by the type, indexed by it.
+        /// </summary>
+        public ClothingPalette ClothingPalette => new ClothingPalette((_palettes ?? Array.Empty<Palette>())
+            .Where(p => p != null && p.Asset)
+            .Select(p => new ClothingPalette.Property(p.Type.ToString(), (int)p.Type, Array.Empty<ClothingPalette.StateValue>()))
+            .ToArray());
+
         public CharacterPalette GetPalette(ClothingType type)
         {
             return default;

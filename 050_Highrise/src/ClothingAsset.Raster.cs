@@ -63,6 +63,13 @@ namespace Highrise
     {
         public IReadOnlyList<Property> Properties { get; }
 
+        /// <summary>
+        /// A clothing type the palette holds a property for takes its colours from it (Local);
+        /// any other from the server's.
+        /// </summary>
+        public CharacterSkeleton.PaletteSourceItem GetPaletteSourceItem(fbs.clothing.ClothingType type) =>
+            Properties.Any(p => p.Name == type.ToString()) ? CharacterSkeleton.PaletteSourceItem.Local : CharacterSkeleton.PaletteSourceItem.Server;
+
         public ClothingPalette(IReadOnlyList<Property> properties) => Properties = properties ?? Array.Empty<Property>();
 
         /// <summary>A palette slot: its name, its index in a palette map and its state colours.</summary>

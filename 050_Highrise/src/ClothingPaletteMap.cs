@@ -10,10 +10,38 @@ namespace Highrise
     public partial class ClothingPaletteMap : IDisposable
     {
         ColorId[] _colors;
+        readonly CharacterSkeleton _skeleton;
 
         public ClothingPaletteMap()
         {
             _colors = Array.Empty<ColorId>();
+        }
+
+        /// <summary>A map of the skeleton's clothing, whose palettes it finds through the skeleton.</summary>
+        public ClothingPaletteMap(CharacterSkeleton skeleton) : this()
+        {
+            _skeleton = skeleton;
+        }
+
+        /// <summary>The skeleton's palette of the clothing type; null without a skeleton or palette.</summary>
+        public Highrise.Characters.CharacterPalette GetPaletteForClothingType(fbs.clothing.ClothingType type) =>
+            _skeleton != null && _skeleton.TryGetPalette(type, out var palette) ? palette : null;
+
+        /// <summary>
+        /// The colour at index of a palette (a palette id is the clothing type of the skeleton's
+        /// palette); null when there is no such palette.
+        /// </summary>
+        public ColorReferenceRow GetColorReferenceRow(int paletteId, int colorIndex)
+        {
+            var palette = GetPaletteForClothingType((fbs.clothing.ClothingType)paletteId);
+            return palette == null ? null : new ColorReferenceRow(palette.GetRowByIndex(colorIndex).Id);
+        }
+
+        /// <summary>The colour of the first of the skeleton's palettes that holds it; null when none does.</summary>
+        public ColorReferenceRow GetColorReferenceRow(ColorId colorId)
+        {
+            var palettes = _skeleton?.Palettes ?? Enumerable.Empty<CharacterSkeleton.Palette>();
+            return palettes.Any(p => p?.Asset != null && p.Asset.HasRow(colorId)) ? new ColorReferenceRow(colorId) : null;
         }
 
         /// <summary>

@@ -72,6 +72,8 @@ namespace Highrise.Characters
             public ColorId Id;
             public UnityEngine.Color Color;
             public RowFlags Flags;
+            /// <summary>The row's colour in each column, by column name.</summary>
+            public IReadOnlyDictionary<string, UnityEngine.Color> ColorData;
         }
 
         /// <summary>
@@ -83,6 +85,21 @@ namespace Highrise.Characters
                     yield return GetRowByIndex(i);
                 }
             }
+        }
+
+        /// <summary>The rows as a list, in the order they are stored.</summary>
+        public IReadOnlyList<RuntimeRow> RuntimeRows => new List<RuntimeRow>(Rows);
+
+        /// <summary>
+        /// Where the colour's row sits in the premium block: its start, its end, or the middle
+        /// (any row that is neither).
+        /// </summary>
+        public ColorPosition GetPositionFromColorId(ColorId colorId)
+        {
+            var flags = GetRow(colorId).Flags;
+            if ((flags & RowFlags.PremiumEnd) != 0)
+                return ColorPosition.End;
+            return (flags & RowFlags.PremiumStart) != 0 ? ColorPosition.Start : ColorPosition.Middle;
         }
 
         void OnValidate()

@@ -12,9 +12,14 @@ namespace Highrise.UI
         internal int Offset => _visibleCells.Count == 0 ? 0 : _visibleCells.Min(i => i.Index);
 
         /// <summary>
-        /// The number of cells of the section (the same as CellCount).
+        /// The number of cells of the section (the same as CellCount); setting it shows that many
+        /// cells (see SetCellCount).
         /// </summary>
-        internal int Count => CellCount;
+        internal int Count
+        {
+            get => CellCount;
+            set => SetCellCount(value);
+        }
 
         /// <summary>
         /// The height of the window the cells scroll in: the collection's, or the cells' own outside one.

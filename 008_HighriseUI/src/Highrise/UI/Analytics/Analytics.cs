@@ -10,6 +10,12 @@ namespace Highrise.UI.Analytics
     {
         public const string SourcePageReject = "reject";
 
+        /// <summary>How serious a logged event is.</summary>
+        public enum Severity
+        {
+            Warning
+        }
+
         /// <summary>Where the player claimed an item from.</summary>
         public enum ItemClaimSource
         {
