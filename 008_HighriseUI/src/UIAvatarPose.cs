@@ -80,7 +80,7 @@ namespace Highrise.UI
 			if (freezePet.AnimationDescriptor != null)
 			{
 				freezePet.IgnoreAnimationUpdate = true;
-				freezePet.Stop();
+				freezePet.StopAnimation();
 			}
 			var camera = Game.Shared.Camera;
 			camera.Follow(_room.cameraFollowPoint);
@@ -88,7 +88,7 @@ namespace Highrise.UI
 			ReleaseEmote();
 			Addressables.ReleaseInstance(_room?.Root);
 			// Unfreezing only happens when an emote was loaded or the pose had one.
-			if (_pose != null && (_emote != null || _pose.EmoteId != ObjectId.Invalid))
+			if (_pose != null && (_emote != null || _pose.EmoteId != ObjectId.None))
 			{
 				if (freezePet != null)
 				{
@@ -114,7 +114,7 @@ namespace Highrise.UI
 
 			// If the saved emote is no longer equipped, no loop match is found and the selection
 			// is left unchanged.
-			if (_pose != null && _pose.EmoteId != ObjectId.Invalid)
+			if (_pose != null && _pose.EmoteId != ObjectId.None)
 			{
 				for (int i = 0; i < _emoteItems.Length; i++)
 				{
@@ -168,7 +168,7 @@ namespace Highrise.UI
 			if (Character.AnimationDescriptor == null || _pose == null)
 				return;
 
-			Character.Stop();
+			Character.StopAnimation();
 			// Maps the slider's 0 to 100 range onto frame indexes; with 11 frames, a value of 50
 			// gives frame 5.
 			Character.PlayAnimation(
@@ -185,7 +185,7 @@ namespace Highrise.UI
 			if (Selected != null)
 				_pose.EmoteId = Selected.AssetId;
 			else
-				_pose.EmoteId = ObjectId.Invalid;
+				_pose.EmoteId = ObjectId.None;
 			// Position and rotation are read back from the character, capturing any changes made
 			// in the scene.
 			_pose.AvatarPosition = Character.Position;
@@ -221,11 +221,11 @@ namespace Highrise.UI
 		{
 			if (emoteDescriptor == null)
 			{
-				Character.Stop();
+				Character.StopAnimation();
 			}
 			else
 			{
-				if (emoteDescriptor.AssetId != ObjectId.Invalid)
+				if (emoteDescriptor.AssetId != ObjectId.None)
 				{
 					_emote = await Game.Shared.Assets.LoadAsync<EmoteAsset>(emoteDescriptor.AssetId);
 
@@ -246,7 +246,7 @@ namespace Highrise.UI
 			// Any index past the equipped emotes builds the "no emote" entry.
 			if (idx >= _emoteItems.Length)
 			{
-				var noEmoteItem = new ItemView("No Emote", _emoteItems.Length, null, _pose == null || _pose.EmoteId == ObjectId.Invalid, true);
+				var noEmoteItem = new ItemView("No Emote", _emoteItems.Length, null, _pose == null || _pose.EmoteId == ObjectId.None, true);
 				noEmoteItem.SetIcon(Game.Shared.Config.NoneEmoteSprite);
 				return noEmoteItem;
 			}

@@ -69,6 +69,9 @@ namespace Highrise.UI
         /// <summary>Listens to TSignal with handler on this view's behalf (as Subscribe).</summary>
         public void AddSignal<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Subscribe(handler);
 
+        /// <summary>Sends the signal to its listeners.</summary>
+        public void Dispatch<TSignal>(TSignal signal) where TSignal : ISignal => Signal.Send(signal);
+
         /// <summary>Told with the view when it is dismissed.</summary>
         public event Action<UIView> OnDismissListener;
 

@@ -15,6 +15,12 @@ namespace Highrise
         /// <summary>The name the emote's animation asset is loaded by: the emote's id unless given.</summary>
         public string animationName => _animationName ?? id;
 
+        /// <summary>The id the emote's asset is loaded and kept by (the emote's id).</summary>
+        public string AssetId => id;
+
+        /// <summary>The frames of the emote's animation once its asset has loaded; 0 before.</summary>
+        public int FrameCount => EmoteAsset.TryGet(id, out var asset) ? asset.GetFrameCount(CharacterSide.Front) : 0;
+
         /// <summary>A descriptor for an animation of that kind and name (its id is the name).</summary>
         public static implicit operator EmoteDescriptor((CharacterAnimationType type, string name) animation)
         {

@@ -10,6 +10,9 @@ namespace Highrise
         {
         }
 
+        /// <summary>The asset of the emote the item plays, once loaded; null before.</summary>
+        public EmoteAsset Asset => EmoteAsset.TryGet(Emote, out var asset) ? asset : null;
+
         /// <summary>The id of the emote the item plays: the one set, else its descriptor's.</summary>
         public string Emote
         {

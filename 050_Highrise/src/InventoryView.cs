@@ -30,6 +30,12 @@ namespace Highrise
         public ContainerItem[] Containers { get; }
         public SetItem[] Sets { get; }
 
+        /// <summary>The items of the view that are of type T, category by category.</summary>
+        public IEnumerable<T> ForType<T>() =>
+            new IEnumerable<object>[] { Clothing, Furniture, Emotes, Pets, ProfileBackgrounds, Accessories, Containers, Sets }
+                .SelectMany(items => items ?? Enumerable.Empty<object>())
+                .OfType<T>();
+
         /// <summary>
         /// The same descriptor provider is passed to every deserializer; containers are built
         /// straight from their view and do not use it.

@@ -19,6 +19,44 @@ namespace Highrise.UI {
 			public static implicit operator ItemList(object[] items) => new ItemList(items);
 		}
 
+		private int _itemCount;
+		private Func<int, UIView> _setupItem;
+
+		/// <summary>Told the index of the cell selected (pressed, or set through SelectedItemIndex).</summary>
+		public Action<int> SelectionChanged { get; set; }
+
+		/// <summary>The index of the selected cell; setting it selects that cell.</summary>
+		public int SelectedItemIndex {
+			get => SelectedIndex;
+			set {
+				SelectedIndex = value;
+				SelectionChanged?.Invoke(value);
+			}
+		}
+
+		/// <summary>The number of cells; setting it shows that many, made by SetupItem.</summary>
+		public int Count {
+			get => CellCount;
+			set {
+				_itemCount = value;
+				ShowSetupItems();
+			}
+		}
+
+		/// <summary>Makes the view of an index; setting it shows Count cells so made.</summary>
+		public Func<int, UIView> SetupItem {
+			get => _setupItem;
+			set {
+				_setupItem = value;
+				ShowSetupItems();
+			}
+		}
+
+		private void ShowSetupItems() {
+			if (_setupItem != null)
+				SetItems(_itemCount, _setupItem, () => SelectionChanged?.Invoke(SelectedIndex));
+		}
+
 		/// <summary>Shows count cells, each a view that build fills (with its index).</summary>
 		public void CreateItems(int count, Action<VisualElement, int> build) {
 			SetData(count, index => {

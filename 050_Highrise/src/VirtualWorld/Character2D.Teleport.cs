@@ -14,6 +14,25 @@ namespace Highrise.VirtualWorld
             set => transform.position = value;
         }
 
+        /// <summary>How the character is turned; setting it turns the character.</summary>
+        public Quaternion Rotation
+        {
+            get => transform.rotation;
+            set => transform.rotation = value;
+        }
+
+        /// <summary>Whether the character is drawn mirrored left to right (a negative x scale).</summary>
+        public bool FlipX
+        {
+            get => transform.localScale.x < 0;
+            set
+            {
+                var scale = transform.localScale;
+                scale.x = value ? -Mathf.Abs(scale.x) : Mathf.Abs(scale.x);
+                transform.localScale = scale;
+            }
+        }
+
         /// <summary>The entity the character is (the character itself).</summary>
         public Entity Entity => this;
 

@@ -732,6 +732,41 @@ namespace Highrise.VirtualWorld
             return _rig.HasAnimation(animationName);
         }
 
+        private EmoteDescriptor _animationDescriptor;
+        private bool _ignoreAnimationUpdate;
+
+        /// <summary>The emote the character plays by descriptor (see SetAnimationDescriptor); null for none.</summary>
+        public EmoteDescriptor AnimationDescriptor => _animationDescriptor;
+
+        /// <summary>Makes the emote the one the character plays by descriptor; returns it.</summary>
+        public EmoteDescriptor SetAnimationDescriptor(EmoteDescriptor descriptor) => _animationDescriptor = descriptor;
+
+        /// <summary>Whether the character's animation stands still (pausing it).</summary>
+        public bool IgnoreAnimationUpdate
+        {
+            get => _ignoreAnimationUpdate;
+            set
+            {
+                _ignoreAnimationUpdate = value;
+                SetAnimationPaused(value);
+            }
+        }
+
+        /// <summary>
+        /// Plays the emote's animation (the descriptor set last when null), from its start or held
+        /// at the frame given.
+        /// </summary>
+        public bool PlayAnimation(EmoteDescriptor emoteDescriptor, bool loop = false, int frame = 0)
+        {
+            var descriptor = emoteDescriptor ?? _animationDescriptor;
+            if (descriptor == null)
+                return false;
+            if (frame <= 0)
+                return PlayAnimation(descriptor.animationName, loop);
+            SetAnimationTime(descriptor.animationName, CharacterAnimation.IndexToTime(frame));
+            return true;
+        }
+
         public void StopAnimation()
         {
             // Sanity check

@@ -46,6 +46,9 @@ namespace Highrise.VirtualWorld
         /// than the _owner field.
         /// </summary>
         public override Character2D Owner => Entity.Owner;
+
+        /// <summary>Who the pet acts for: its owner; null for a pet without one.</summary>
+        public Character2D Delegate => Owner;
         private Cooldown _idleBreakCooldown;
         private float _runBreakRateMin;
         private float _runBreakRateMax;

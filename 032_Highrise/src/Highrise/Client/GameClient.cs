@@ -1744,6 +1744,18 @@ namespace Highrise.Client
 
         public Camera Camera => mainCamera;
 
+        /// <summary>The characters of the game's scenes, and the pets frozen in them.</summary>
+        [LuaIgnore] public Classroom Classroom { get; } = new Classroom();
+
+        /// <summary>The signed-in user.</summary>
+        [LuaIgnore] public User MyUser => User.Local;
+
+        /// <summary>The assets the game loads by key.</summary>
+        [LuaIgnore] public CoreConfiguration.AppAssets Assets => CoreConfiguration.Assets;
+
+        /// <summary>The game's configured assets.</summary>
+        [LuaIgnore] public GameClientConfig Config { get; } = new GameClientConfig();
+
         public bool IsLoading => _loading;
 
         bool _loading;

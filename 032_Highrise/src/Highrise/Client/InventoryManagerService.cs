@@ -42,6 +42,10 @@ namespace Highrise.Client
         }
         // DOCS_NEXT_IGNORE-END
 
+        /// <summary>The items the local player has on (its inventory's view); null before one arrives.</summary>
+        [Highrise.Lua.LuaIgnore]
+        public InventoryView Equipped { get; set; }
+
         [Highrise.Lua.LuaIgnore]
         public void Dispose()
         {
