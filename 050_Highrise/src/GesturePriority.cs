@@ -15,5 +15,8 @@ namespace Highrise
         // Nothing gives its rank: above Normal, so an edge swipe claims the touch before the
         // drags, taps and presses inside the container.
         SwipeGesture = 75,
+        // Above Normal and below SwipeGesture: a press animation claims its touch before the drags
+        // and taps, and yields to an edge swipe.
+        High = 60,
     }
 }

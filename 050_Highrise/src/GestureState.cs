@@ -23,5 +23,7 @@ namespace Highrise
         Canceled,
         /// <summary>The same as Completed.</summary>
         Complete = Completed,
+        /// <summary>The gesture lets its touch go and plays its release.</summary>
+        Releasing = 13,
     }
 }

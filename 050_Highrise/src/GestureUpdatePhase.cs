@@ -20,5 +20,11 @@ namespace Highrise
         First = Began,
         Second = 10,
         Last = Ended,
+        // The primary touch went down, moved to another finger, or lifted (it is then Touch.None).
+        PrimaryChanged = 11,
+        // Every touch of the gesture is gone.
+        Cleared = 12,
+        // Time went on while the touches stood still.
+        Tick = 13,
     }
 }

@@ -9,6 +9,9 @@ namespace Highrise
     /// </summary>
     public partial class Touch
     {
+        /// <summary>No touch: the primary touch of an update that has none.</summary>
+        public static readonly Touch None = null;
+
         /// <summary>The finger's id, unique among the touches down at one time.</summary>
         public int fingerId { get; private set; }
 

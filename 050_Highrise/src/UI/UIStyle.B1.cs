@@ -26,6 +26,9 @@ namespace Highrise.UI
         public sealed class Theme
         {
             public Swatch this[string name] => new Swatch(UnityEngine.Color.clear);
+
+            /// <summary>The colour of the name, boxed.</summary>
+            public object TryGetValue(string name) => this[name].color;
         }
     }
 }

@@ -532,6 +532,15 @@ namespace CaltaNia.Tweening
 
 		public Tween Then(Func<Tween> factory) => Then(Defer(factory));
 
+		/// <summary>Runs the tween that the factory makes from this one (when this one completes); the made tween
+		/// belongs to this one's target unless it names its own.</summary>
+		public Tween Then(Func<Tween, Tween> factory) => Then(Defer(() =>
+		{
+			var made = factory?.Invoke(this);
+			if (made != null && made.Target == null) made.SetTarget(Target);
+			return made;
+		}));
+
 		public Tween Chain(Tween next) => Then(next);
 
 		/// <summary>Adds a child to this group (or makes a sequence of this and it).</summary>

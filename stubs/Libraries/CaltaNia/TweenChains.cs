@@ -144,6 +144,18 @@ namespace CaltaNia.Tweening
 		}
 	}
 
+	/// <summary>Tweens made from a setter alone, for the target they are run on.</summary>
+	public static class New
+	{
+		/// <summary>A tween whose value runs from 0 to the value; each frame hands its target element, the two bounds
+		/// and the eased progress to the update.</summary>
+		public static Tween Tween(float to, Action<VisualElement, float, float, float> update)
+		{
+			var tween = CaltaNia.Tweening.Tween.Create<object>(null, 0f, to);
+			return update == null ? tween : tween.AddUpdate(t => update(t.Target as VisualElement, 0f, to, t.EasedProgress));
+		}
+	}
+
 	/// <summary>Groups made from tweens.</summary>
 	public static class TweenParams
 	{
@@ -238,6 +250,9 @@ namespace CaltaNia.Tweening
 
 		/// <summary>Moves the element's translate to the position.</summary>
 		public static Tween EasePosition(this VisualElement element, Vector2 to, float duration = 0.25f) => element.TweenTranslation(to, duration);
+
+		/// <summary>Plays the tween on the element.</summary>
+		public static Tween Start(this VisualElement element, Tween tween) => tween.SetTarget(element).Play();
 
 		/// <summary>Stops the element's running tweens.</summary>
 		public static void StopTweens(this VisualElement element) => Tweener.Kill(element);
