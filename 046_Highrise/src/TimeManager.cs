@@ -11,6 +11,9 @@ namespace Highrise
 
         public static DateTime ServerNow => DateTime.UtcNow + _offset;
 
+        /// <summary>The server's clock in seconds since the Unix epoch.</summary>
+        public static double ServerTime => (ServerNow - DateTime.UnixEpoch).TotalSeconds;
+
         public static void Init(long timestamp, AsyncContext context)
         {
             _offset = DateTimeOffset.FromUnixTimeMilliseconds(timestamp).UtcDateTime - DateTime.UtcNow;

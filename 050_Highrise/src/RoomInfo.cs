@@ -33,6 +33,9 @@ namespace Highrise
         public bool IsEventRoom => false;
         public bool IsLiveBroadcastRoom => false;
         public bool IsHome { get; set; }
+
+        /// <summary>The user's visit to this home, while one is open; null otherwise.</summary>
+        public HomeInteraction homeInteraction { get; set; }
         public string SubcategoryKey { get; set; }
         public bool AllowsSpectating { get; set; }
         public AccessPolicy AccessPolicy { get; set; }

@@ -24,6 +24,11 @@ namespace fbs.user
 		Spotify,
 		Playlist,
 		AppleMusic,
-		Custom
+		Custom,
+		Photo,
+		Facebook,
+		NamePhoto,
+		RoomCode,
+		MiddleCode
 	}
 }

@@ -341,6 +341,11 @@ namespace Highrise
 		}
 
 		/// <summary>
+		/// Logs the error when this task fails, so that the failure is not left unobserved.
+		/// </summary>
+		public AsyncTask<T> Catch() => Catch(e => UnityEngine.Debug.LogException(e));
+
+		/// <summary>
 		/// Called with this task once it has ended, however it ended.
 		/// </summary>
 		public void ContinueWith(Action<AsyncTask<T>> continuation)

@@ -19,6 +19,12 @@ namespace Highrise.Analytics
 	/// </summary>
 	public partial class AnalyticsManager : Module<AnalyticsManager>, IModule
 	{
+		/// <summary>
+		/// Seconds the application's core load took (its recorded load time); 0 before it is recorded.
+		/// </summary>
+		public double coreLoadDuration =>
+			Highrise.Client.AppStabilityStats.Durations.TryGetValue("ClientLoadTime", out var milliseconds) ? milliseconds / 1000.0 : 0;
+
 		public double TimeSinceLastEvent
 		{
 			get

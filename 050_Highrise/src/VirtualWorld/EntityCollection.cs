@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Highrise.VirtualWorld
 {
@@ -19,6 +20,9 @@ namespace Highrise.VirtualWorld
         /// All entities in the furniture collection
         /// </summary>
         public int Count => _entities.Count;
+
+        /// <summary>How many of the entities are furniture items.</summary>
+        public int ItemCount => _entities.OfType<Furniture>().Count();
 
         /// <summary>
         /// Gets a specific entity by ID

@@ -53,6 +53,16 @@ namespace Peltabex.Downloads
 		public long MinRequestTime => _minRequestTime;
 
 		/// <summary>
+		/// The bytes downloaded for the visit that tracking was last reset for (the visit of the hero
+		/// guid, in the category): false when nothing was downloaded since.
+		/// </summary>
+		public AsyncTask<bool> TryGetDownloadSizeForRecentVisitWithHeroGuid(string heroGuid, string category, out long bytes)
+		{
+			bytes = _trackedBytes;
+			return AsyncTask<bool>.FromResult(_trackedDownloads > 0);
+		}
+
+		/// <summary>
 		/// Corruption is retried recursively with retryCount+1; the other listed failures, and
 		/// corruption past the retries, fail the returned task.
 		/// </summary>

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using fbs.room;
+using fbs.user;
 using Highrise.Analytics.Helper;
 using Highrise.VirtualWorld;
+using Peltabex.Downloads;
 
 namespace Highrise.Analytics.Events
 {
@@ -57,22 +59,22 @@ namespace Highrise.Analytics.Events
         /// </summary>
         protected override void BeginTracking()
         {
-            var gameAnalyticsManager = GameAnalyticsManager.Instance;
-            var room = Room.instance;
-            vw_id = room.id;
+            var gameAnalyticsManager = AnalyticsManager.Instance;
+            var room = Room.Current;
+            vw_id = room.Id;
             var entityMetadataRoom = new Highrise.Metadata.EntityMetadataRoom(room);
             // Only 2D rooms take the creator language and home-room flag from the room object.
             // Other rooms read them from entity metadata.
             _isRegular2DRoom = entityMetadataRoom.Has2dRoomType();
             if (_isRegular2DRoom)
             {
-                content_language = room.creatorLanguage.ToString();
-                is_home_room = RoomSettings.instance.HomeRoom;
+                content_language = room.Info.Language.ToString();
+                is_home_room = room.Info.IsHome;
             }
             else
             {
                 content_language = ((entityMetadataRoom.hideOnPortals || entityMetadataRoom.IsHideOnPortals) &&
-                                    Room.currentRoomId == "default_physical_zero")
+                                    Room.CurrentRoomId == "default_physical_zero")
                     ? entityMetadataRoom.description.Length > 0 ? "en_US" : entityMetadataRoom.name.Length > 0 ? "en_US" : "en_US"
                     : entityMetadataRoom.creatorLanguage!.Length > 0
                         ? entityMetadataRoom.creatorLanguage
@@ -83,12 +85,12 @@ namespace Highrise.Analytics.Events
             vw_name = entityMetadataRoom.name;
             // Server time rather than local time is used, so device clock changes do not skew
             // time_spent_minutes.
-            _startTime = NetworkTimeManager.instance.server_time;
+            _startTime = TimeManager.ServerTime;
             // Droplet ids are reported as the ObjectId string with its first eight characters
             // dropped. Other ids keep the room id. Both get an "idType:" prefix.
             if (entityMetadataRoom.idType == "DROPLET")
             {
-                var objectIdString = ObjectId.ToString(entityMetadataRoom.idValue);
+                var objectIdString = ObjectId.Parse(entityMetadataRoom.idValue).ToString();
                 var dropletId = objectIdString.Substring(8);
                 vw_id = $"{entityMetadataRoom.idType}:{dropletId}";
             }
@@ -102,7 +104,7 @@ namespace Highrise.Analytics.Events
 
             // The out value is cast to ulong, so it must not be negative.
             num_bytes_downloaded = (ulong)num;
-            num_furniture = EntityClient.Instance.tracking.ItemCount;
+            num_furniture = room.Entities.ItemCount;
             SetLoadTime(gameAnalyticsManager.coreLoadDuration);
             // Counters are reset here so that a reused instance does not carry over totals from an
             // earlier visit.
@@ -113,28 +115,28 @@ namespace Highrise.Analytics.Events
             room_camera_image_post_taps = 0;
             // Every Subscribe here needs a matching Unsubscribe in EndTracking, or handlers keep
             // counting after the visit ends.
-            Events.Subscribe<RoomScreenshotAction>(OnRoomScreenshotAction);
-            Events.Subscribe<ChatEvent>(OnVwMessageSent);
-            Events.Subscribe<ServerMessage<fbs.networking.socket.inbox.SendMessageResponse>>(OnInboxMessageSent);
-            Events.Subscribe<EmoteSelected>(OnEmoteSelected);
-            Events.Subscribe<SocialLinkTapped>(OnSocialLinkTapped);
+            AddSignalListener<RoomScreenshotAction>(OnRoomScreenshotAction);
+            AddSignalListener<ChatEvent>(OnVwMessageSent);
+            AddSignalListener<ServerMessage<fbs.networking.socket.inbox.SendMessageResponse>>(OnInboxMessageSent);
+            AddSignalListener<EmoteSelected>(OnEmoteSelected);
+            AddSignalListener<SocialLinkTapped>(OnSocialLinkTapped);
         }
 
         private void OnRoomScreenshotAction(RoomScreenshotAction signal)
         {
             // Only save, share and post taps are counted. NONE and SCREENSHOT are ignored.
-            switch (signal.action)
+            switch (signal.ActionType)
             {
-                case RoomHelper.ROOM_CAMERA_ACTION.NONE:
-                case RoomHelper.ROOM_CAMERA_ACTION.SCREENSHOT:
+                case RoomScreenshotActionType.None:
+                case RoomScreenshotActionType.RoomScreenshotOpened:
                     break;
-                case RoomHelper.ROOM_CAMERA_ACTION.SAVE:
+                case RoomScreenshotActionType.SaveTap:
                     room_camera_image_save_taps++;
                     break;
-                case RoomHelper.ROOM_CAMERA_ACTION.SHARE:
+                case RoomScreenshotActionType.ShareTap:
                     room_camera_image_share_taps++;
                     break;
-                case RoomHelper.ROOM_CAMERA_ACTION.POST:
+                case RoomScreenshotActionType.PostTap:
                     room_camera_image_post_taps++;
                     break;
             }
@@ -142,7 +144,7 @@ namespace Highrise.Analytics.Events
 
         private void OnVwMessageSent(ChatEvent signal)
         {
-            var text = signal.text;
+            var text = signal.Text;
             var len = 0;
             var num = text.IndexOf('/');
             // A lone '/' is skipped. The search stops at a '/' followed by '/' or '*', or at the
@@ -167,7 +169,7 @@ namespace Highrise.Analytics.Events
                 return;
             }
 
-            if (signal.isWhisper)
+            if (signal.IsWhisper)
                 whispers_sent++;
             else
                 vw_messages_sent++;
@@ -184,7 +186,7 @@ namespace Highrise.Analytics.Events
         /// </summary>
         private void OnEmoteSelected(EmoteSelected signal)
         {
-            var name = signal.name;
+            var name = signal.EmoteId;
             var itemGroup =
                 IdentityLookup.Instance.GetItemGroupForIdName(
                     IdentityLookup.Instance.GetIdValueFromIdName(IdType.ITEM, name)
@@ -218,7 +220,7 @@ namespace Highrise.Analytics.Events
         /// </summary>
         protected override void EndTracking()
         {
-            var num = NetworkTimeManager.instance.server_time;
+            var num = TimeManager.ServerTime;
             // If server time moves backwards, the duration is clamped to 0 instead of going
             // negative. For example, 90 seconds gives 1.5 minutes.
             if (num < _startTime)
@@ -226,11 +228,11 @@ namespace Highrise.Analytics.Events
                 num = _startTime;
             }
             time_spent_minutes = (num - _startTime) / 60.0;
-            Events.Unsubscribe<RoomScreenshotAction>(OnRoomScreenshotAction);
-            Events.Unsubscribe<ChatEvent>(OnVwMessageSent);
-            Events.Unsubscribe<ServerMessage<fbs.networking.socket.inbox.SendMessageResponse>>(OnInboxMessageSent);
-            Events.Unsubscribe<EmoteSelected>(OnEmoteSelected);
-            Events.Unsubscribe<SocialLinkTapped>(OnSocialLinkTapped);
+            RemoveSignalListener<RoomScreenshotAction>(OnRoomScreenshotAction);
+            RemoveSignalListener<ChatEvent>(OnVwMessageSent);
+            RemoveSignalListener<ServerMessage<fbs.networking.socket.inbox.SendMessageResponse>>(OnInboxMessageSent);
+            RemoveSignalListener<EmoteSelected>(OnEmoteSelected);
+            RemoveSignalListener<SocialLinkTapped>(OnSocialLinkTapped);
             // Non-2D rooms send at once, without the emote summary or the refreshed load time.
             if (!_isRegular2DRoom)
             {
@@ -238,25 +240,25 @@ namespace Highrise.Analytics.Events
                 return;
             }
 
-            var homeInteraction = RoomSettings.instance.homeInteraction;
+            var homeInteraction = Room.Current.Info.homeInteraction;
             if (homeInteraction != null)
             {
                 homeInteraction.CompleteVisitInteractionWithTime();
             }
 
             // With no EntityClient, the furniture count from BeginTracking is kept.
-            if (EntityClient.Instance == null)
+            if (Room.Current == null)
             {
                 Track();
                 return;
             }
 
-            if (RoomManager.Instance.SceneLoader != null)
+            if (RoomManager.Instance.Room != null)
             {
-                var instance = EntityClient.Instance;
-                if (instance.loader != null)
+                var instance = Room.Current;
+                if (instance.Controller != null)
                 {
-                    var tracking = instance.tracking;
+                    var tracking = instance.Entities;
                     if (tracking != null)
                     {
                         num_furniture = tracking.ItemCount;
@@ -264,7 +266,7 @@ namespace Highrise.Analytics.Events
                 }
             }
 
-            var gameAnalyticsManager = GameAnalyticsManager.Instance;
+            var gameAnalyticsManager = AnalyticsManager.Instance;
             SetLoadTime(gameAnalyticsManager.coreLoadDuration);
             emotes_usage_dictionary = FormatEmoteUsageCounts();
             Track();
@@ -281,31 +283,31 @@ namespace Highrise.Analytics.Events
         /// </summary>
         private void OnSocialLinkTapped(SocialLinkTapped tapEvent)
         {
-            switch (tapEvent.types)
+            switch (tapEvent.Type)
             {
-                case SOCIAL_LINK_TYPE.PHOTO:
+                case SocialLinkType.Photo:
                     break;
-                case SOCIAL_LINK_TYPE.TWITTER:
+                case SocialLinkType.Twitter:
                     social_x_taps++;
                     break;
-                case SOCIAL_LINK_TYPE.FACEBOOK:
+                case SocialLinkType.Facebook:
                     break;
-                case SOCIAL_LINK_TYPE.TIKTOK:
+                case SocialLinkType.TikTok:
                     social_tiktok_taps++;
                     break;
-                case SOCIAL_LINK_TYPE.INSTAGRAM:
+                case SocialLinkType.Instagram:
                     social_instagram_taps++;
                     break;
-                case SOCIAL_LINK_TYPE.NAME_PHOTO:
+                case SocialLinkType.NamePhoto:
                     break;
-                case SOCIAL_LINK_TYPE.ROOM_CODE:
+                case SocialLinkType.RoomCode:
                     break;
-                case SOCIAL_LINK_TYPE.MIDDLE_CODE:
+                case SocialLinkType.MiddleCode:
                     break;
-                case SOCIAL_LINK_TYPE.SNAPCHAT:
+                case SocialLinkType.Snapchat:
                     social_snapchat_taps++;
                     break;
-                case SOCIAL_LINK_TYPE.DISCORD:
+                case SocialLinkType.Discord:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();

@@ -8,6 +8,8 @@ namespace Highrise.Analytics.Helper
         RoomScreenshotOpened = 0,
         ShareTap = 1,
         SaveTap = 2,
-        PostTap = 3
+        PostTap = 3,
+        // The screenshot view shows no action (yet).
+        None = 4
     }
 }
