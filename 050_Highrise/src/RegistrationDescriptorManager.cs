@@ -46,7 +46,7 @@ namespace Highrise
         /// </summary>
         private void LoadBuiltInTable(string tableId, Func<ByteBuffer, IItemDescriptor> deserializer)
         {
-            var table = GetModule<SQLDatabase>().GetTable(tableId);
+            var table = Get<SQLDatabase>().GetTable(tableId);
             if (table is null)
             {
                 return;
