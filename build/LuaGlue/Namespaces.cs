@@ -14,7 +14,6 @@ namespace Highrise.Lua.Client { }
 namespace Highrise.Lua.Client.Extensions { }
 namespace Highrise.Lua.Compiler { }
 namespace Highrise.Lua.Extensions { }
-namespace Highrise.Lua.Interop { }
 namespace Highrise.Lua.Interpreter { }
 namespace Highrise.Lua.Interpreter.PropertyValues { }
 namespace Highrise.Lua.Runtime { }

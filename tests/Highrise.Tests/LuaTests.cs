@@ -638,6 +638,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsAndSetsAPinchGestureBegansFieldsThroughTheGettersItsGlueDeclaresOnTheStack()
+		{
+			var pinch = new Highrise.UI.PinchGestureBegan { DeltaPosition = new UnityEngine.Vector2(1, 2), Direction = new UnityEngine.Vector2(4, 5), Distance = 3, IsPinching = true };
+			(double result, string error) = Run(@"
+				ev.scale = 1.5
+				ev.deltaPosition = ev.direction
+				return ev.distance * 10 + (ev.isPinching and 1 or 0) + ev.deltaPosition.x * 100 + (tostring(ev):find('distance = 3') and 1000 or 0)
+			", pinch);
+			Assert.Null(error);
+			// The getters and setters that declare_struct gives the type read and write the event's fields.
+			Assert.Equal(1431, result);
+			Assert.Equal((1.5f, new UnityEngine.Vector2(4, 5)), (pinch.Scale, pinch.DeltaPosition));
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

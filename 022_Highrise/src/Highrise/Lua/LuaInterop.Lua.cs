@@ -184,6 +184,70 @@ namespace Highrise.Lua
 
 		public static unsafe void lua_pushcfunction(State* L, MethodDelegate f) => lua_pushcclosure(L, f, 0);
 
+		/// <summary>
+		/// lua_pushcclosure of a function pointer to a static managed function (glue that passes
+		/// &amp;Method): it is called through a delegate kept for the pointer.
+		/// </summary>
+		public static unsafe void lua_pushcclosure(State* L, delegate*<State*, int> fn, int n)
+		{
+			MethodDelegate method;
+			lock (s_pointerDelegates)
+			{
+				if (!s_pointerDelegates.TryGetValue((IntPtr)fn, out method))
+				{
+					method = new PointerFunction(fn).Invoke;
+					s_pointerDelegates[(IntPtr)fn] = method;
+				}
+			}
+			lua_pushcclosure(L, method, n);
+		}
+
+		public static unsafe void lua_pushcfunction(State* L, delegate*<State*, int> f) => lua_pushcclosure(L, f, 0);
+
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, MethodDelegate> s_pointerDelegates = new System.Collections.Generic.Dictionary<IntPtr, MethodDelegate>();
+
+		private sealed unsafe class PointerFunction
+		{
+			private readonly delegate*<State*, int> _function;
+
+			public PointerFunction(delegate*<State*, int> function)
+			{
+				_function = function;
+			}
+
+			public int Invoke(State* state) => _function(state);
+		}
+
+		/// <summary>
+		/// The calls of glue that names its strings by handle (LuaString.GcHandle, UILabelGlue): the
+		/// handle's string is pushed or used as the key. A freed handle has none and throws.
+		/// </summary>
+		public static unsafe IntPtr lua_pushstring(State* L, GCHandle s) => lua_pushstring(L, (string)s.Target);
+
+		public static unsafe void lua_setfield(State* L, int idx, GCHandle k) => lua_setfield(L, idx, (string)k.Target);
+
+		public static unsafe int luaL_newmetatable(State* L, GCHandle tname) => luaL_newmetatable(L, (string)tname.Target);
+
+		private static readonly System.Collections.Generic.Dictionary<string, GCHandle> s_constantNames = new System.Collections.Generic.Dictionary<string, GCHandle>();
+
+		/// <summary>The handle of a constant name, made once and kept (those glue never releases).</summary>
+		public static GCHandle luaL_addstring(string s)
+		{
+			lock (s_constantNames)
+			{
+				GCHandle handle;
+				if (!s_constantNames.TryGetValue(s, out handle))
+				{
+					handle = GCHandle.Alloc(s);
+					s_constantNames[s] = handle;
+				}
+				return handle;
+			}
+		}
+
+		/// <summary>luaL_newlib of no functions: a new table.</summary>
+		public static unsafe void luaL_newlib(State* L) => lua_createtable(L, 0, 0);
+
 		public static unsafe void lua_pop(State* L, int n) => lua_settop(L, -n - 1);
 
 		public static unsafe void lua_newtable(State* L) => lua_createtable(L, 0, 0);

@@ -15,6 +15,23 @@ namespace Highrise.Lua
 		private LuaState _state;
 		private int _ref;
 
+		/// <summary>
+		/// __gc of glue that registers its metatable by name (UILabelGlue): releases the managed
+		/// object that the collected userdata held.
+		/// </summary>
+		public static unsafe int Instance_ReleaseUnityObject(LuaInterop.State* state)
+		{
+			ScriptBridge.Release(state, LuaInterop.ToObjectRef(new LuaState(state), 1));
+			return 0;
+		}
+
+		/// <summary>Pushes the name of the engine object at slot 1 (nil for none).</summary>
+		public static unsafe int Instance_GetName(LuaInterop.State* state)
+		{
+			LuaInterop.lua_pushstring(state, (ScriptBridge.GetObject(state, 0) as UnityEngine.Object)?.name);
+			return 1;
+		}
+
 		public LuaState State => default;
 
 		public int RefID => 0;

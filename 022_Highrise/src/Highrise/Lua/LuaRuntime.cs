@@ -47,6 +47,63 @@ namespace Highrise.Lua
 			s_vm = null;
 		}
 
+		/// <summary>The Vector2 at the stack index (a Vector2 struct; anything else is a bad argument).</summary>
+		public static unsafe Vector2 GetVector2(LuaInterop.State* state, int index)
+		{
+			return (Vector2)ScriptBridge.GetValueType(state, LuaInterop.lua_absindex(state, index) - 1, typeof(Vector2));
+		}
+
+		/// <summary>Pushes a Vector2 struct; one value pushed.</summary>
+		public static unsafe int PushVector2(LuaInterop.State* state, Vector2 value)
+		{
+			Internal.LuaGlue.PushObject(state, value);
+			return 1;
+		}
+
+		public static unsafe int PushNumber(LuaInterop.State* state, double value)
+		{
+			LuaInterop.lua_pushnumber(state, value);
+			return 1;
+		}
+
+		public static unsafe int PushBoolean(LuaInterop.State* state, bool value)
+		{
+			LuaInterop.lua_pushboolean(state, value);
+			return 1;
+		}
+
+		public static unsafe int PushUInt32(LuaInterop.State* state, uint value)
+		{
+			LuaInterop.lua_pushinteger(state, value);
+			return 1;
+		}
+
+		/// <summary>
+		/// The function that makes a new value of the type of instanceTypeCode and pushes it (the
+		/// allocator of the declared type typeCode); a code of no type raises.
+		/// </summary>
+		public static unsafe LuaInterop.MethodDelegate GetTypeAllocFunction(ulong typeCode, ulong instanceTypeCode)
+		{
+			return state =>
+			{
+				Type type = Internal.LuaGlue.TypeCodeToType(instanceTypeCode);
+				if (type == null)
+				{
+					LuaInterop.Error(state, $"no type to allocate for type code {typeCode}");
+					return 0;
+				}
+				Internal.LuaGlue.PushObject(state, Activator.CreateInstance(type));
+				return 1;
+			};
+		}
+
+		/// <summary>Raises the error of a call whose arguments match no overload.</summary>
+		public static unsafe int Throw_InvalidMethodSignature(LuaInterop.State* state)
+		{
+			LuaInterop.Error(state, "invalid method signature");
+			return 0;
+		}
+
 		public static class Storage
 		{
 			/// <summary>The folder that scripts' platform files live in.</summary>

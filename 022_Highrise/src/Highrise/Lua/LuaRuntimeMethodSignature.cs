@@ -155,6 +155,19 @@ namespace Highrise.Lua
 			Internal.LuaGlue.PushObject(state, value);
 		}
 
+		/// <summary>The most parameters an overload known by its parameter kinds has.</summary>
+		public const int MaxParameters = 16;
+
+		/// <summary>
+		/// An overload known by its parameters' count, lengths and Lua types (glue that picks its
+		/// overload by the arguments' types, PickingModeGlue).
+		/// </summary>
+		public int parCount;
+
+		public readonly int[] parLengths = new int[MaxParameters];
+
+		public readonly int[] parTypes = new int[MaxParameters];
+
 		/// <summary>Set once Init has run for a state.</summary>
 		public bool IsSet { get; private set; }
 

@@ -16,6 +16,13 @@ namespace Highrise.Lua
 			TypeCode = typeCode;
 		}
 
+		/// <summary>Lua's numbers of a kind of value (LUA_TNONE, LUA_TNUMBER, LUA_TSTRING).</summary>
+		public const int NONE = -1;
+
+		public const int NUMBER = 3;
+
+		public const int STRING = 4;
+
 		public static readonly LuaType String = new LuaType("string", 0);
 
 		public static readonly LuaType Number = new LuaType("number", 0);

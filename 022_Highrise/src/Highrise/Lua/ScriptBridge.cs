@@ -136,7 +136,7 @@ namespace Highrise.Lua
 			}
 		}
 
-		private static unsafe void Release(LuaInterop.State* state, int id)
+		internal static unsafe void Release(LuaInterop.State* state, int id)
 		{
 			lock (s_objects)
 			{

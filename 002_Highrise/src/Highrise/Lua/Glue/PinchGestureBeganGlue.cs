@@ -248,8 +248,8 @@ namespace Highrise.Lua.Glue
 			// default equality pushed just before it, three values in all.
 			LuaInterop.pushstring(state, "Signature:PinchGestureBegan(Vector2 deltaPosition, Vector2 direction, float distance, bool isPinching, Vector2 position, float scale, Vector2 startPosition) -> PinchGestureBegan");
 			LuaInterop.pcall_md5(state, 3);
-			// Getters and setters are pushed as name/closure pairs; 9 getters and 9 setters give
-			// the 18 that declare_struct expects, so adding a field means changing that count.
+			// Getters and setters are pushed as name/closure pairs; 10 getters and 7 setters give
+			// the 17 that declare_struct expects, so adding a field means changing that count.
 			LuaInterop.pushstring(state, "deltaPosition");
 			LuaInterop.pushcclosure(state, get_deltaPosition, 0);
 			LuaInterop.pushstring(state, "direction");
@@ -286,7 +286,7 @@ namespace Highrise.Lua.Glue
 			LuaInterop.pushcclosure(state, set_startPosition, 0);
 			// The count must equal the number of name/closure pairs above, or declare_struct will
 			// consume the wrong stack entries.
-			LuaInterop.declare_struct(state, 18);
+			LuaInterop.declare_struct(state, 17);
 			LuaInterop.pushinteger(state, 6184944368649327156UL); // find or create (table|code) type
 			int getOrCreateResult = LuaInterop.rawget_or_create_empty(state, LuaIndices.REGISTRY); // find or create (table) type
 			// The metatable and global are created only when the type table is new; otherwise the

@@ -240,7 +240,7 @@ namespace Highrise.Lua.Glue
 			// count of 3.
 			LuaInterop.pushstring(state, "Signature:PinchGestureChanged(Vector2 deltaPosition, Vector2 direction, float distance, bool isPinching, Vector2 position, float scale, Vector2 startPosition) -> PinchGestureChanged");
 			LuaInterop.pcall_md5(state, 3);
-			// 9 getters and 9 setters as name/closure pairs; declare_struct below takes 18.
+			// 10 getters and 7 setters as name/closure pairs; declare_struct below takes 17.
 			LuaInterop.pushstring(state, "deltaPosition");
 			LuaInterop.pushcclosure(state, get_deltaPosition, 0);
 			LuaInterop.pushstring(state, "direction");
@@ -276,7 +276,7 @@ namespace Highrise.Lua.Glue
 			LuaInterop.pushstring(state, "set_startPosition");
 			LuaInterop.pushcclosure(state, set_startPosition, 0);
 			// Must match the pair count above.
-			LuaInterop.declare_struct(state, 18);
+			LuaInterop.declare_struct(state, 17);
 			LuaInterop.pushinteger(state, 7510670663799161139UL); // find or create (table|code) type
 			int getOrCreateResult = LuaInterop.rawget_or_create_empty(state, LuaIndices.REGISTRY); // find or create (table) type
 			// Setup runs only on first registration in this Lua state.

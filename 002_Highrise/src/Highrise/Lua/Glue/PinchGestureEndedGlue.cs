@@ -244,8 +244,8 @@ namespace Highrise.Lua.Glue
 			LuaInterop.pushcclosure(state, set_startPosition, 0);
 			LuaInterop.pushstring(state, "set_velocity");
 			LuaInterop.pushcclosure(state, set_velocity, 0);
-			// Must match the 20 name/closure pairs above.
-			LuaInterop.declare_struct(state, 20);
+			// Must match the 15 name/closure pairs above.
+			LuaInterop.declare_struct(state, 15);
 			LuaInterop.pushinteger(state, 4808665432351177843UL); // find or create (table|code) type
 			int getOrCreateResult = LuaInterop.rawget_or_create_empty(state, LuaIndices.REGISTRY); // find or create (table) type
 			// Metatable and global are created only when the type table is new.

@@ -31,7 +31,7 @@ namespace Highrise.Lua.Glue
         /// </summary>
         internal class void_string : LuaFunction
         {
-            public void Invoke(System.String obj) => CallMethod(obj);
+            public void Invoke(System.String obj) => Call(obj);
         }
         
         /// <summary>
@@ -315,7 +315,7 @@ namespace Highrise.Lua.Glue
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.Instance));
             // Flags the metatable as describing an instance type.
-            LuaInterop.lua_pushboolean(state, 1);
+            LuaInterop.lua_pushboolean(state, true);
             LuaInterop.lua_rawset(state, -3);
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.ParentType));
@@ -333,7 +333,7 @@ namespace Highrise.Lua.Glue
             var indexMethodName = LuaString.From(LuaConstants.IndexMethodName);
             // A function result is wired into the property index path. Any other result is popped
             // so the metatable is back on top.
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, indexMetaTable.GcHandle);
 
@@ -357,7 +357,7 @@ namespace Highrise.Lua.Glue
             LuaInterop.lua_gettable(state, -2);
             var newIndexParameterMetaTable = LuaString.From(LuaConstants.MetaTableTypeName);
             var newIndexMethodName = LuaString.From(LuaConstants.NewIndexMethodName);
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, newIndexParameterMetaTable.GcHandle);
 

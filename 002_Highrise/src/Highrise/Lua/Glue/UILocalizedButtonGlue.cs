@@ -107,7 +107,7 @@ namespace Highrise.Lua.Glue
             LuaInterop.lua_rawset(state, -3);
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.Instance));
-            LuaInterop.lua_pushboolean(state, 1);
+            LuaInterop.lua_pushboolean(state, true);
             LuaInterop.lua_rawset(state, -3);
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.ParentType));
@@ -122,7 +122,7 @@ namespace Highrise.Lua.Glue
             LuaInterop.lua_gettable(state, -2);
             var indexMetaTable = LuaString.From(LuaConstants.MetaTableTypeName);
             var indexMethodName = LuaString.From(LuaConstants.IndexMethodName);
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, indexMetaTable.GcHandle);
 
@@ -146,7 +146,7 @@ namespace Highrise.Lua.Glue
             LuaInterop.lua_gettable(state, -2);
             var newIndexParameterMetaTable = LuaString.From(LuaConstants.MetaTableTypeName);
             var newIndexMethodName = LuaString.From(LuaConstants.NewIndexMethodName);
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, newIndexParameterMetaTable.GcHandle);
 

@@ -165,7 +165,7 @@ namespace Highrise.Lua.Glue
             LuaInterop.lua_rawset(state, -3);
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.Instance));
-            LuaInterop.lua_pushboolean(state, 1);
+            LuaInterop.lua_pushboolean(state, true);
             LuaInterop.lua_rawset(state, -3);
 
             LuaInterop.lua_pushstring(state, LuaInterop.luaL_addstring(LuaConstants.ParentType));
@@ -179,7 +179,7 @@ namespace Highrise.Lua.Glue
             var indexMetaTable = LuaString.From(LuaConstants.MetaTableTypeName);
             var indexMethodName = LuaString.From(LuaConstants.IndexMethodName);
             // Only a function result is wired in. Otherwise the lookup result is popped.
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, indexMetaTable.GcHandle);
 
@@ -203,7 +203,7 @@ namespace Highrise.Lua.Glue
             var newIndexParameterMetaTable = LuaString.From(LuaConstants.MetaTableTypeName);
             var newIndexMethodName = LuaString.From(LuaConstants.NewIndexMethodName);
             // The same check for assignment.
-            if (LuaInterop.lua_isfunction(state, -1) == 1)
+            if (LuaInterop.lua_isfunction(state, -1))
             {
                 LuaInterop.lua_setfield(state, -2, newIndexParameterMetaTable.GcHandle);
 
