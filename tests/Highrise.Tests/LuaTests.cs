@@ -653,6 +653,45 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkFindsAComponentInItsParentsThroughComponentGlueExtGivenTheTypesGlobal()
+		{
+			var root = new UnityEngine.GameObject("root");
+			var child = new UnityEngine.GameObject("child");
+			child.transform.SetParent(root.transform);
+			var filter = root.AddComponent<UnityEngine.MeshFilter>();
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// Nothing registers ComponentGlueExt's handlers (it has no RegisterType): the test hands the chunk one.
+				var handler = (LuaInterop.MethodDelegate)typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.ComponentGlueExt")
+					.GetMethod("Instance_GetComponentInParent", BindingFlags.Static | BindingFlags.NonPublic).CreateDelegate(typeof(LuaInterop.MethodDelegate));
+				LuaInterop.lua_pushcfunction(vm.Unmanaged, handler);
+				LuaInterop.SetGlobal(vm.Unmanaged, "getComponentInParent");
+				LuaGlue.PushObject(vm.Unmanaged, child.transform);
+				LuaInterop.SetGlobal(vm.Unmanaged, "ev");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					found = getComponentInParent(ev, MeshFilter)
+					local wrong = pcall(getComponentInParent, ev, 5)
+					local extra = pcall(getComponentInParent, ev, MeshFilter, false, 1)
+					return (found ~= nil and 1 or 0) + (wrong and 10 or 0) + (extra and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// The type's global names its managed type; a number is no type and four values are too many, so both raise.
+					Assert.Equal(1, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					LuaInterop.GetGlobal(vm.Unmanaged, "found");
+					Assert.Same(filter, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -8,6 +8,20 @@ namespace Highrise.Lua
 	/// </summary>
 	public static class GlueHelpers
 	{
+		/// <summary>The component of the type on self's object (ComponentGlueExt's GetComponent of a Type).</summary>
+		public static UnityEngine.Component __GetComponent_S(UnityEngine.Component self, System.Type type) => self.GetComponent(type);
+
+		/// <summary>The component of the type on self's object (ComponentGlueExt's GetComponent of a glue type).</summary>
+		public static UnityEngine.Component __GetComponent_T(UnityEngine.Component self, System.Type type) => self.GetComponent(type);
+
+		public static UnityEngine.Component __GetComponentInChildren(UnityEngine.Component self, System.Type type, bool? includeInactive) => self.GetComponentInChildren(type, includeInactive ?? false);
+
+		public static UnityEngine.Component[] __GetComponentsInChildren(UnityEngine.Component self, System.Type type, bool? includeInactive) => self.GetComponentsInChildren(type, includeInactive ?? false);
+
+		public static UnityEngine.Component __GetComponentInParent(UnityEngine.Component self, System.Type type, bool? includeInactive) => self.GetComponentInParent(type, includeInactive ?? false);
+
+		public static UnityEngine.Component[] __GetComponentsInParent(UnityEngine.Component self, System.Type type, bool? includeInactive) => self.GetComponentsInParent(type, includeInactive ?? false);
+
 		/// <summary>Returns the text of the value at the index (its object's), or "null".</summary>
 		public static unsafe int DefaultTostring(LuaInterop.State* state, int index)
 		{

@@ -11,10 +11,38 @@ namespace Highrise.Lua
 	/// value class that the member's values come as (CreateClassSelector), on the state that the
 	/// glue works on now (LuaGlueState.GlueState).
 	/// </summary>
-	internal static class Lua
+	internal unsafe class Lua
 	{
 		/// <summary>Type code → the property value class its members take their values as.</summary>
 		private static readonly Dictionary<ulong, Type> s_valueClasses = new Dictionary<ulong, Type>();
+
+		/// <summary>
+		/// The running call's state, as glue that reads its self and arguments from it holds it
+		/// (ComponentGlueExt: (Lua)state, (Component)(Lua)state).
+		/// </summary>
+		public LuaInterop.State* State { get; }
+
+		private Lua(LuaInterop.State* state)
+		{
+			State = state;
+		}
+
+		public static explicit operator Lua(LuaInterop.State* state) => new Lua(state);
+
+		/// <summary>The call's self (slot 1) as a component, or null.</summary>
+		public static explicit operator UnityEngine.Component(Lua lua) => ScriptBridge.GetObject(lua.State, 0) as UnityEngine.Component;
+
+		/// <summary>Whether the call has its self and count arguments; raises otherwise.</summary>
+		public static bool EnsureArgumentCount(LuaInterop.State* L, int count)
+		{
+			int actual = LuaInterop.lua_gettop(L) - 1;
+			if (actual != count)
+			{
+				LuaInterop.Error(L, $"expected {count} argument(s), got {actual}");
+				return false;
+			}
+			return true;
+		}
 
 		public static unsafe int ArgumentCount(LuaInterop.State* L) => LuaInterop.lua_gettop(L);
 

@@ -33,7 +33,7 @@ namespace Highrise.Lua
 		/// A value that managed code hands a script function as an argument (State.InvokeValue_8),
 		/// pushed as the glue pushes values.
 		/// </summary>
-		public struct LuaValue
+		public partial struct LuaValue
 		{
 			public object Value;
 

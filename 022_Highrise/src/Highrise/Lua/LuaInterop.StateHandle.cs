@@ -38,7 +38,7 @@ namespace Highrise.Lua
 			/// <summary>Raises the message as the call's error once the callback returns.</summary>
 			public unsafe int ThrowError(string message)
 			{
-				Error(Ptr, message);
+				LuaInterop.Error(Ptr, message);
 				return 0;
 			}
 

@@ -155,6 +155,31 @@ namespace Highrise.Lua
 			Internal.LuaGlue.PushObject(state, value);
 		}
 
+		private readonly LuaRuntimeMethodVariant[] _variants;
+
+		/// <summary>
+		/// A method known by its forms (ComponentGlueExt's generic GetComponent): its name, the
+		/// number of forms and each form's parameters.
+		/// </summary>
+		public LuaRuntimeMethodSignature(string methodName, int variantCount, params LuaRuntimeMethodVariant[] variants)
+		{
+			MethodName = methodName;
+			_variants = variants;
+		}
+
+		/// <summary>The 1-based number of the first form that the running call's arguments are, or 0.</summary>
+		public unsafe int match(LuaInterop.State* state)
+		{
+			for (int i = 0; _variants != null && i < _variants.Length; i++)
+			{
+				if (_variants[i].Matches(state))
+				{
+					return i + 1;
+				}
+			}
+			return 0;
+		}
+
 		/// <summary>The most parameters an overload known by its parameter kinds has.</summary>
 		public const int MaxParameters = 16;
 

@@ -47,8 +47,8 @@ namespace Peltabex.Lua {
 		Method, Get, Set, Constructor, Extension,
 		// Names the glue's LuaExtensionMethod attributes give the same kinds (nothing reads the kind at run time).
 		Static = Method, StaticMethod = Method, Instance = Method, InstanceMethod = Method, Tween = Method,
-		Getter = Get, GetMember = Get, PropertyGetter = Get,
-		Setter = Set, SetMember = Set, PropertySetter = Set
+		Getter = Get, GetMember = Get, PropertyGetter = Get, GetProperty = Get,
+		Setter = Set, SetMember = Set, PropertySetter = Set, SetProperty = Set
 	}
 
 	public enum LuaScriptType {
