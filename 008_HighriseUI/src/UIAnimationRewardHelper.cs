@@ -161,7 +161,7 @@ namespace Highrise.UI
                 }
 
                 // For anything else, the item's Contents stand in for it.
-                return g.Contents;
+                return g.Items;
             });
 
             return generated.ToArray();
@@ -216,7 +216,7 @@ namespace Highrise.UI
                 // we can recognise the base game inside a voucher as it does not ahve repriced prices
                 if (g.VoucherShopItemPrice == null)
                 {
-                    var baseGameRewards = g.GetItem().Contents.Select(item => GachaReward.Create(item.Id, item.InternalSku,
+                    var baseGameRewards = g.Item.Items.Select(item => GachaReward.Create(item.Id, item.InternalSku,
                         item.ProductType, item.Slot ?? string.Empty, !string.IsNullOrWhiteSpace(item.BodyShape) ? item.BodyShape : null,
                         item.PairingId, null, g.BaseGameArticleName)).ToArray();
 
@@ -245,7 +245,7 @@ namespace Highrise.UI
         public static bool ShouldShowSummary(IEnumerable<GameItem> rewardsWon, IEnumerable<RewardItem> rewardsOpened)
         {
             // repriced coins + voucher cannot be used for rep or votes
-            return rewardsOpened.Any(r => !r.Reward.AsGameItem().IsRewardPaintInSummaryPopup &&
+            return rewardsOpened.Any(r => !r.Item.IsRewardPaintInSummaryPopup &&
                     r.ProductType != ProductType.BLINDBOX && (r.ProductType == ProductType.COIN || r.ProductType == ProductType.VOUCHER && r.RepricedValue != null)) && 
                 rewardsWon.Any(r => r.ProductType != ProductType.TOKEN && r.ProductType != ProductType.COIN && r.ProductType != ProductType.EXPERIENCE_POINTS && r.ProductType != ProductType.BLINDBOX &&
                     r.ProductType != ProductType.VOUCHER && r.ProductType != ProductType.MEMORY);

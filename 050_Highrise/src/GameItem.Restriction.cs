@@ -13,10 +13,18 @@ namespace Highrise
             }
         }
 
-        /// <summary>What the item is sold as: a blind box, coins (gold), else an item.</summary>
+        /// <summary>
+        /// What the item is sold as: a blind box, coins (gold), tokens, a voucher (a gift pack), a
+        /// memory (a photo), experience points, clothing (shoes on their own), else an item.
+        /// </summary>
         public GameContent.ProductType ProductType =>
             Type == fbs.item.GameItemType.BlindBox ? GameContent.ProductType.BLINDBOX
             : Type == fbs.item.GameItemType.Gold ? GameContent.ProductType.COIN
+            : Type == fbs.item.GameItemType.PromoTokens ? GameContent.ProductType.TOKEN
+            : Type == fbs.item.GameItemType.GiftPack ? GameContent.ProductType.VOUCHER
+            : Type == fbs.item.GameItemType.Photo ? GameContent.ProductType.MEMORY
+            : Type == fbs.item.GameItemType.Xp ? GameContent.ProductType.EXPERIENCE_POINTS
+            : Type == fbs.item.GameItemType.Clothing ? (Slot == HighriseWearCategory.SHOES ? GameContent.ProductType.SHOES : GameContent.ProductType.CLOTH)
             : GameContent.ProductType.ITEM;
 
         /// <summary>How many items an opening of the container gives.</summary>

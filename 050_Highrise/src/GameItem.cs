@@ -87,6 +87,18 @@ namespace Highrise
             Metadata = item.Metadata is { } metadata ? (Highrise.ItemMetaData)metadata : null;
             DefinitionId = item.DefinitionId;
             Tags = item.TagsLength.For(i => item.Tags(i));
+            Slot = item.Slot;
+            Subcategory = item.Subcategory;
+            PairingId = item.PairingId;
+            InternalSku = item.InternalSku;
+            BodyShape = item.BodyShape;
+            RepricedValue = item.HasRepricedSalePrice ? new RepricedValue(item.RepricedSalePrice) : null;
+            Tokens = item.Tokens;
+            ArticleName = item.ArticleName;
+            OneItemPerGacha = item.OneItemPerGacha;
+            IsRewardPaintInSummaryPopup = item.RewardPaintInSummaryPopup;
+            if (item.ContentsLength > 0)
+                Items = item.ContentsLength.For(i => new GameItem(item.Contents(i).Value));
         }
 
         /// <summary>
@@ -139,6 +151,17 @@ namespace Highrise
             DefinitionId = gameItem.DefinitionId;
             Tags = gameItem.Tags;
             CatalogItemType = gameItem.CatalogItemType;
+            Slot = gameItem.Slot;
+            Subcategory = gameItem.Subcategory;
+            PairingId = gameItem.PairingId;
+            InternalSku = gameItem.InternalSku;
+            BodyShape = gameItem.BodyShape;
+            RepricedValue = gameItem.RepricedValue;
+            Tokens = gameItem.Tokens;
+            ArticleName = gameItem.ArticleName;
+            OneItemPerGacha = gameItem.OneItemPerGacha;
+            IsRewardPaintInSummaryPopup = gameItem.IsRewardPaintInSummaryPopup;
+            ContainerProductType = gameItem.ContainerProductType;
         }
 
         public GameItem(Highrise.GameItem gameItem, bool accountBound) : this(gameItem)

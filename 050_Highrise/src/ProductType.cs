@@ -8,5 +8,11 @@ namespace Highrise.GameContent
         ITEM,
         BLINDBOX,
         COIN,
+        TOKEN,
+        VOUCHER,
+        MEMORY,
+        EXPERIENCE_POINTS,
+        CLOTH,
+        SHOES,
     }
 }

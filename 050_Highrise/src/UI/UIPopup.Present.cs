@@ -16,6 +16,18 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Opens a popup of the data's content, its background behind the content; with
+        /// closeOnBackgroundClick, a tap on the background closes it.
+        /// </summary>
+        public static UIPopup PresentPopUp(UIPopupData data, bool closeOnBackgroundClick)
+        {
+            var popup = PresentPopUp(data);
+            if (closeOnBackgroundClick)
+                data.Background?.RegisterCallback<PointerDownEvent>(_ => Close(data.Content));
+            return popup;
+        }
+
+        /// <summary>
         /// Shows the items the user got on a chest page (PopupChestBundleDiv); done once the user
         /// closes it, with its button or, when dismissable, a tap behind it.
         /// </summary>

@@ -1,0 +1,8 @@
+namespace Highrise
+{
+    /// <summary>The catalog's clothing subcategories (GameItem.Subcategory).</summary>
+    public static class SubcategoryName
+    {
+        public const string FacialHair = "facial_hair";
+    }
+}
