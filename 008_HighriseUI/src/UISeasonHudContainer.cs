@@ -97,34 +97,34 @@ public class UISeasonHudContainer : UIView
 
       // The subscription is a lambda, so OnDispose cannot remove it. It also reads the current
       // season, not the season from the last update.
-      ModelAssetLoader.OnUpdated += () => UpdatePhoneArt(GameManager.Instance.season.Current);
+      ModelAssetLoader.OnUpdated += () => UpdatePhoneArt(Season.Current);
 
-      Signals.Get<ShowSeasonPhoneIntro>().AddListener(OnShowSeasonPhoneIntro);
-      Signals.Get<HideSeasonPhoneIntro>().AddListener(OnHideSeasonPhoneIntro);
-      Signals.Get<Signals.RoomUnloading>().AddListener(OnRoomUnloading);
-      Signals.Get<SeasonPhoneShowRequested>().AddListener(OnSeasonPhoneShowRequested);
-      Signals.Get<SeasonPhoneAlwaysOnScreenChanged>().AddListener(OnSeasonPhoneAlwaysOnScreenChanged);
-      Signals.Get<SeasonUpdated>().AddListener(OnSeasonUpdated);
-      Signals.Get<ShowSeasonPhoneHint>().AddListener(OnShowSeasonPhoneHint);
-      Signals.Get<OnboardingPreventInput>().AddListener(OnOnboardingPreventInput);
-      Signals.Get<UnseenIndicatorsUpdated>().AddListener(OnUnseenIndicatorsUpdated);
+      Peltabex.Signal.Get<ShowSeasonPhoneIntro>().AddListener(OnShowSeasonPhoneIntro);
+      Peltabex.Signal.Get<HideSeasonPhoneIntro>().AddListener(OnHideSeasonPhoneIntro);
+      Peltabex.Signal.Get<Signals.RoomUnloading>().AddListener(OnRoomUnloading);
+      Peltabex.Signal.Get<SeasonPhoneShowRequested>().AddListener(OnSeasonPhoneShowRequested);
+      Peltabex.Signal.Get<SeasonPhoneAlwaysOnScreenChanged>().AddListener(OnSeasonPhoneAlwaysOnScreenChanged);
+      Peltabex.Signal.Get<SeasonUpdated>().AddListener(OnSeasonUpdated);
+      Peltabex.Signal.Get<ShowSeasonPhoneHint>().AddListener(OnShowSeasonPhoneHint);
+      Peltabex.Signal.Get<OnboardingPreventInput>().AddListener(OnOnboardingPreventInput);
+      Peltabex.Signal.Get<UnseenIndicatorsUpdated>().AddListener(OnUnseenIndicatorsUpdated);
    }
    
    protected override void OnDispose()
    {
       // Contents are destroyed before listeners are removed.
-      _phoneContents.Destroy();
+      _phoneContents.RemoveFromHierarchy();
       StopBuzzing();
 
-      Signals.Get<ShowSeasonPhoneIntro>().RemoveListener(OnShowSeasonPhoneIntro);
-      Signals.Get<HideSeasonPhoneIntro>().RemoveListener(OnHideSeasonPhoneIntro);
-      Signals.Get<Signals.RoomUnloading>().RemoveListener(OnRoomUnloading);
-      Signals.Get<SeasonPhoneShowRequested>().RemoveListener(OnSeasonPhoneShowRequested);
-      Signals.Get<SeasonPhoneAlwaysOnScreenChanged>().RemoveListener(OnSeasonPhoneAlwaysOnScreenChanged);
-      Signals.Get<SeasonUpdated>().RemoveListener(OnSeasonUpdated);
-      Signals.Get<ShowSeasonPhoneHint>().RemoveListener(OnShowSeasonPhoneHint);
-      Signals.Get<OnboardingPreventInput>().RemoveListener(OnOnboardingPreventInput);
-      Signals.Get<UnseenIndicatorsUpdated>().RemoveListener(OnUnseenIndicatorsUpdated);
+      Peltabex.Signal.Get<ShowSeasonPhoneIntro>().RemoveListener(OnShowSeasonPhoneIntro);
+      Peltabex.Signal.Get<HideSeasonPhoneIntro>().RemoveListener(OnHideSeasonPhoneIntro);
+      Peltabex.Signal.Get<Signals.RoomUnloading>().RemoveListener(OnRoomUnloading);
+      Peltabex.Signal.Get<SeasonPhoneShowRequested>().RemoveListener(OnSeasonPhoneShowRequested);
+      Peltabex.Signal.Get<SeasonPhoneAlwaysOnScreenChanged>().RemoveListener(OnSeasonPhoneAlwaysOnScreenChanged);
+      Peltabex.Signal.Get<SeasonUpdated>().RemoveListener(OnSeasonUpdated);
+      Peltabex.Signal.Get<ShowSeasonPhoneHint>().RemoveListener(OnShowSeasonPhoneHint);
+      Peltabex.Signal.Get<OnboardingPreventInput>().RemoveListener(OnOnboardingPreventInput);
+      Peltabex.Signal.Get<UnseenIndicatorsUpdated>().RemoveListener(OnUnseenIndicatorsUpdated);
       
       // Cleared so a later UpdateBuzzing would spawn a fresh context.
       _indicatorsContext?.Dispose();
@@ -163,16 +163,16 @@ public class UISeasonHudContainer : UIView
       AnimatePhoneContents(open, null);
       
       // Exactly one of the closed and open images is enabled, following the open state.
-      _phoneClosed.Enable(!open);
-      _phoneOpen.Enable(open);
+      _phoneClosed.SetEnabled(!open);
+      _phoneOpen.SetEnabled(open);
       
       if (open)
       {
-         Signals.Get<PlayHaptic>().Dispatch(HapticPatterns.PresetType.Selection);
-         Signals.Get<PlaySound>().Dispatch(SoundDefinition.Path.UI_SandPhoneOpen);
+         Peltabex.Signal.Get<PlayHaptic>().Dispatch(HapticPatterns.PresetType.Selection);
+         Peltabex.Signal.Get<PlaySound>().Dispatch(SoundDefinition.Path.UI_SandPhoneOpen);
          // Stops the close sound, so it doesn't overlap the open sound.
-         Signals.Get<StopSound>().Dispatch(SoundDefinition.Path.UI_SandPhoneClose);
-         Signals.Get<OpenSeasonPhone>().Dispatch();
+         Peltabex.Signal.Get<StopSound>().Dispatch(SoundDefinition.Path.UI_SandPhoneClose);
+         Peltabex.Signal.Get<OpenSeasonPhone>().Dispatch();
       }
    }
 
@@ -205,8 +205,8 @@ public class UISeasonHudContainer : UIView
       if (_phoneContentsContainer == null) return;
       
       var nodes = new List<CutsceneNode>();
-      var cutscene = ContentCatalog.instance.cutscenes.GetFirstByPredicate(
-         c => c.speaker == speaker);
+      var cutscene = Season.Current.Cutscenes.FirstOrDefault(
+         c => c.Speakers.Contains(speaker));
       
       var currentNodeIndex = 0;
       // Begin fills the list passed in. An empty cutscene adds no nodes.
@@ -246,10 +246,10 @@ public class UISeasonHudContainer : UIView
       // Only incremented here.
       _preventInputCounter++;
       // Counts every press, whether it opens or closes the phone.
-      ++GameManager.Instance.season.dataInstance.seasonPhoneInputOnInitialUnlock;
+      ++Season.Current.seasonPhoneInputOnInitialUnlock;
       HintManager.Instance?.ForceDismissHintQueue();
       _hintContainer?.Hide();
-      Signals.Get<SeasonPhoneManuallyOpenClosed>().Dispatch();
+      Peltabex.Signal.Get<SeasonPhoneManuallyOpenClosed>().Dispatch();
    }
 
    private void StopBuzzing()
@@ -286,7 +286,7 @@ public class UISeasonHudContainer : UIView
 
       AnimatePhoneContents(open, null);
 
-      if (open) PlayCutscene(ContentCatalog.instance.seasonUiCutscene);
+      if (open) PlayCutscene(Season.Current.seasonUiCutscene);
    }
    
 
@@ -296,7 +296,7 @@ public class UISeasonHudContainer : UIView
       // PlayCutscene blocks input again before this unblocks it.
       PreventInput(true);
 
-      var result = GameManager.Instance.season.TryPlayNextThrilldaysCutscene(PlayCutscene);
+      var result = Season.Current.TryPlayNextThrilldaysCutscene(PlayCutscene);
       
       PreventInput(false);
 
@@ -411,7 +411,7 @@ public class UISeasonHudContainer : UIView
 
       if (justShowPhone)
       {
-         Signals.Get<SeasonPhoneIdleBumpRequested>().Dispatch();
+         Peltabex.Signal.Get<SeasonPhoneIdleBumpRequested>().Dispatch();
       }
    }
 
@@ -431,7 +431,7 @@ public class UISeasonHudContainer : UIView
       var viewToPush = CreateViewForPage(page);
       if (viewToPush == null) return;
 
-      OpenPhoneContents(() => _phoneContentsContainer.PushView(viewToPush));
+      OpenPhoneContents(() => _phoneContentsContainer.Push(viewToPush));
    }
 
    private bool IsNewPagePushable(RouteToSeasonPhone.StoryPhonePage page)
@@ -477,19 +477,19 @@ public class UISeasonHudContainer : UIView
    {
       if (_indicatorsContext == null)
       {
-         _indicatorsContext = Context.Spawn();
+         _indicatorsContext = AsyncContext.Create(this);
          // The first call spawns a context and waits for indicators asynchronously. Later calls
          // read them from that context directly. The null check keeps it to one spawn per lifetime
          // until OnDispose clears it.
-         Asyncs.Run(Context, async context =>
+         AsyncContext.Run(this, async context =>
          {
-            var indicators = await context.Wait<UnseenIndicators>();
+            var indicators = await UserService.Instance.GetUnseenIndicatorsAsync(context);
             UpdateBuzzing(indicators);
          });
       }
       else
       {
-         UpdateBuzzing(_indicatorsContext.Get<UnseenIndicators>());
+         UpdateBuzzing(UserService.Instance.LastUnseenIndicators);
       }
    }
 
@@ -505,7 +505,7 @@ public class UISeasonHudContainer : UIView
          return;
       }
 
-      var isOnboardingDone = GameManager.Instance.season.dataInstance.onboardingTasksCompleted;
+      var isOnboardingDone = Season.Current.IsUserOnboarded();
                
       // Until onboarding tasks are completed, input on the phone is blocked while an indicator
       // exists. Once they are done, the hint points at the phone instead.
@@ -539,7 +539,7 @@ public class UISeasonHudContainer : UIView
    
    private void OnSeasonUpdated(SeasonUpdated signal)
    {
-      UpdatePhoneArt(signal.newSeason);
+      UpdatePhoneArt(signal.season);
       
       if (signal.shouldPlayCutscene)
       {
@@ -586,7 +586,7 @@ public class UISeasonHudContainer : UIView
 
    private void OnShowSeasonPhoneHint(ShowSeasonPhoneHint signal)
    {
-      ShowHint(signal.message, 
+      ShowHint(signal.Text, 
          signal.Speaker, 
          signal.isCutscene, 
          signal.ShowTapIndicator, 
@@ -614,7 +614,7 @@ public class UISeasonHudContainer : UIView
    {
       // Ignore makes the phone skip pointer picking, so the Clickable never receives presses.
       // Position restores them.
-      _phoneContainer.SetPickingMode(prevent ? PickingMode.Ignore : PickingMode.Position);
+      _phoneContainer.pickingMode = prevent ? PickingMode.Ignore : PickingMode.Position;
    }
 
    private bool OnSystemBackPress()
@@ -641,15 +641,15 @@ public class UISeasonHudContainer : UIView
 
       // Falls back to the engine default art when the season has no device or screen asset. Each
       // image falls back on its own.
-      var artPath = season.phoneDevice != null
-         ? ModelAssetLoader.GetPath(season.phoneDevice)
+      var artPath = season.PhoneIconUrl != null
+         ? ModelAssetLoader.GetPath(season.PhoneIconUrl)
          : DefaultPhoneArt;
-      _phoneClosed.Image.LoadAssetAtPath(artPath);
+      _phoneClosed.SetImage(artPath);
 
-      artPath = season.phoneScreen != null
-         ? ModelAssetLoader.GetPath(season.phoneScreen)
+      artPath = season.PhoneOpenIconUrl != null
+         ? ModelAssetLoader.GetPath(season.PhoneOpenIconUrl)
          : DefaultPhoneOpenArt;
 
-      _phoneOpen.Image.LoadAssetAtPath(artPath);
+      _phoneOpen.SetImage(artPath);
    }
 }

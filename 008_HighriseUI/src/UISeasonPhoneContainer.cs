@@ -24,6 +24,10 @@ namespace Highrise.UI
         [Bind()]
         private VisualElement _back;
 
+        /// <summary>Where the lines of a cutscene's dialogue show.</summary>
+        [Bind()]
+        public VisualElement _cutsceneDialogueRoot;
+
         [Bind()]
         private VisualElement _bottomBar;
 
@@ -121,6 +125,20 @@ namespace Highrise.UI
             _views.Add(view);
             _content.Add(view);
         }
+
+        /// <summary>The views the phone holds, the first pushed first.</summary>
+        public IReadOnlyList<UIView> VisibleViews => _views;
+
+        /// <summary>Shows a line of a cutscene's dialogue (its text), after the lines shown so far.</summary>
+        public void AddNode(CutsceneNode node)
+        {
+            var line = new UILabel { text = node.Text };
+            line.EnableInClassList("season-phone__dialogue-line--last", node.isLast);
+            _cutsceneDialogueRoot.Add(line);
+        }
+
+        /// <summary>Skips the dialogue that is showing: its lines are taken away.</summary>
+        public void Skip() => _cutsceneDialogueRoot.Clear();
 
 
         private void OnSeasonPhoneShowRequested(SeasonPhoneShowRequested signal) { }

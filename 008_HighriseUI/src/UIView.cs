@@ -73,6 +73,12 @@ namespace Highrise.UI
         /// <summary>Whether the view has been displayed at least once.</summary>
         public bool HasBeenDisplayed { get; private set; }
 
+        /// <summary>Whether a game controller starts on this view (its focus put on the view's first element).</summary>
+        public bool DefaultControllerStartMode { get; set; }
+
+        /// <summary>Whether a game controller's input actions move the focus between the view's elements.</summary>
+        public bool InputActionNavigation { get; set; } = true;
+
         /// <summary>The app link of the page the view shows; empty (Link.Empty) for a view no link opened.</summary>
         public string CurrentUrl { get; set; } = Link.Empty;
 

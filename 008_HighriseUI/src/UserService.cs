@@ -78,6 +78,9 @@ namespace Highrise.UI
             return Task.FromResult(true);
         }
 
+        /// <summary>The local user's unseen indicators as the server last answered them (empty before).</summary>
+        public UnseenIndicators LastUnseenIndicators { get; private set; } = UnseenIndicators.Empty();
+
         /// <summary>
         /// Asks the server for the local user's unseen indicators.
         /// </summary>
@@ -87,7 +90,7 @@ namespace Highrise.UI
             GetUnseenIndicatorsRequest.StartGetUnseenIndicatorsRequest(fbb);
             fbb.Finish(GetUnseenIndicatorsRequest.EndGetUnseenIndicatorsRequest(fbb).Value);
             var response = await AsyncContext.Default.Request<GetUnseenIndicatorsResponse>(fbb);
-            return new UnseenIndicators(response);
+            return LastUnseenIndicators = new UnseenIndicators(response);
         }
 
         /// <summary>
@@ -100,7 +103,7 @@ namespace Highrise.UI
             GetUnseenIndicatorsRequest.StartGetUnseenIndicatorsRequest(fbb);
             fbb.Finish(GetUnseenIndicatorsRequest.EndGetUnseenIndicatorsRequest(fbb).Value);
             var response = await context.Request<GetUnseenIndicatorsResponse>(fbb);
-            return new UnseenIndicators(response);
+            return LastUnseenIndicators = new UnseenIndicators(response);
         }
     }
 }

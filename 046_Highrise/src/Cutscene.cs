@@ -34,6 +34,13 @@ namespace Highrise
 
         public string Id => _id;
 
+        /// <summary>Starts the cutscene: its nodes, in order, are added to nodes (none for an empty cutscene).</summary>
+        public void Begin(System.Collections.Generic.List<CutsceneNode> nodes)
+        {
+            if (_nodes != null)
+                nodes.AddRange(_nodes);
+        }
+
         public Cutscene(fbs.room.story.Cutscene fbs)
         {
             _id = fbs.Id;
@@ -137,6 +144,12 @@ namespace Highrise
         public string BackgroundImageUrl => _backgroundImageUrl;
         
         public string Emote => _emote;
+
+        /// <summary>The node's place in the cutscene being shown.</summary>
+        public int index { get; set; }
+
+        /// <summary>Whether the node is the last of the cutscene being shown.</summary>
+        public bool isLast { get; set; }
 
         public CutsceneNode(fbs.room.story.CutsceneNode fbs)
         {

@@ -378,6 +378,25 @@ namespace Highrise
             ExpiresAt = expiresAt;
         }
         
+        /// <summary>The presses on the season phone since it was first unlocked.</summary>
+        public int seasonPhoneInputOnInitialUnlock { get; set; }
+
+        /// <summary>The cutscene the season's phone plays as it opens: the onboarding one; null when the season has none.</summary>
+        public Cutscene seasonUiCutscene => Cutscenes.FirstOrDefault(c => c.Id == OnboardingCutsceneId);
+
+        /// <summary>
+        /// Plays the day's cutscene (DailyCutsceneId) when it is unlocked and not yet watched;
+        /// whether one was played.
+        /// </summary>
+        public bool TryPlayNextThrilldaysCutscene(Action<Cutscene> play)
+        {
+            var daily = Cutscenes.FirstOrDefault(c => c.Id == DailyCutsceneId && c.Status == fbs.room.story.CutsceneStatus.UNLOCKED);
+            if (daily == null)
+                return false;
+            play(daily);
+            return true;
+        }
+
         public bool IsUserOnboarded()
         {
             // With no cutscene matching OnboardingCutsceneId, the user counts as onboarded.

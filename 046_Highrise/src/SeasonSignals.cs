@@ -32,15 +32,19 @@ namespace Highrise
 
 		public readonly Action OnFinished;
 
+		/// <summary>Whether the hint is a line of a cutscene.</summary>
+		public readonly bool isCutscene;
+
 		/// <summary>
 		/// By default no tap indicator is shown and there is no completion callback.
 		/// </summary>
-		public ShowSeasonPhoneHint(string text, CutsceneSpeaker speaker, bool showTapIndicator = false, Action onFinished = null)
+		public ShowSeasonPhoneHint(string text, CutsceneSpeaker speaker, bool showTapIndicator = false, Action onFinished = null, bool isCutscene = false)
 		{
 			Text = text;
 			Speaker = speaker;
 			ShowTapIndicator = showTapIndicator;
 			OnFinished = onFinished;
+			this.isCutscene = isCutscene;
 		}
 	}
 

@@ -12,6 +12,9 @@ namespace Highrise
         /// <summary>The season as it is now.</summary>
         public Season season;
 
+        /// <summary>Whether the update asks the phone to play the day's cutscene.</summary>
+        public bool shouldPlayCutscene;
+
         public struct SeasonTierUpdate
         {
             public SeasonSectionTier Tier;

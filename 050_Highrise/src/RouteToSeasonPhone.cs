@@ -33,7 +33,13 @@ namespace Highrise
             Requests = 2,
             FirstEvent = 3,
             SecondEvent = 4,
-            ExitVideo = 5
+            ExitVideo = 5,
+            Collection = 6,
+            Story = 7,
+            Battlepass = 8,
+            Codes = 9,
+            Phonecalls = 10,
+            None = 11
         }
     }
 }

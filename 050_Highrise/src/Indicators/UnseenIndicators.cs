@@ -55,7 +55,23 @@ namespace Highrise.Indicators
 			HasClaimablePaymentCard = response.HasClaimablePaymentCard;
 			_shop = new UnseenShopIndicators(response);
 			ShopUnseenContent = response.ShopUnseenContent;
+			HasUnseenSeasonItems = response.HasUnseenSeasonItems;
+			HasUnseenSeasonRequestItems = response.HasUnseenSeasonRequestItems;
 		}
+
+		/// <summary>Whether the season phone holds items the user has not seen.</summary>
+		public bool HasUnseenSeasonItems { get; private set; }
+
+		/// <summary>Whether the season's requests (its pass) hold items the user has not seen.</summary>
+		public bool HasUnseenSeasonRequestItems { get; private set; }
+
+		/// <summary>The indicator of the kind: true while it has something unseen, else null.</summary>
+		public bool? Get(Indicator.Type type) => type switch
+		{
+			Indicator.Type.SeasonPhone => HasUnseenSeasonItems ? true : null,
+			Indicator.Type.SeasonBattlepass => HasUnseenSeasonRequestItems ? true : null,
+			_ => null
+		};
 
 		UnseenIndicators(UnseenIndicators other, UnseenShopIndicators shop)
 		{

@@ -1,0 +1,7 @@
+namespace Highrise.UI
+{
+    /// <summary>The season phone's page of collections.</summary>
+    public class UISeasonCollections : UIView
+    {
+    }
+}
