@@ -6,20 +6,33 @@ namespace Highrise
     public class Comment
     {
 		public string Id { get; }
-		public string Content { get; private set; }
+		public string Content { get; internal set; }
 
-		public string AuthorId { get; private set; }
-		public string AuthorName { get; private set; }
-		public bool Liked { get; private set; }
+		public string AuthorId { get; internal set; }
+		public string AuthorName { get; internal set; }
+		public bool Liked { get; internal set; }
         
-        public int NumLikes { get; private set; }
-        public DateTime Time { get; private set; }
+        public int NumLikes { get; internal set; }
+        public DateTime Time { get; internal set; }
 		public bool IsPinned { get; private set; }
         
 		public User Author { get; private set; }
         public Post Post { get; internal set; }
         public string Language { get; private set; }
         public string PostId => Post?.PostId;
+
+        /// <summary>The comment's own id on the server (Id under its post: see CreateCommentId).</summary>
+        public string CommentId { get; internal set; }
+
+        public bool IsFollowingCommenter { get; internal set; }
+
+        private const char CommentIdSeparator = '/';
+
+        /// <summary>The key of a comment under its post: the post id and the comment id.</summary>
+        public static string CreateCommentId(string postId, string commentId) => postId + CommentIdSeparator + commentId;
+
+        /// <summary>The post id part of a key made by CreateCommentId.</summary>
+        public static string CreatePostId(string commentId) => commentId.Substring(0, commentId.IndexOf(CommentIdSeparator));
 
         public void UpdateLiked(bool liked)
         {
@@ -41,6 +54,10 @@ namespace Highrise
             // comment.
             AuthorId = Author?.UserId ?? comment.AuthorId;
             AuthorName = Author?.Username ?? comment.AuthorName;
+        }
+
+        public Comment()
+        {
         }
 
         public Comment(fbs.feed.Comment comment, Post post)

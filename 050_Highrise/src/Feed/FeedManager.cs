@@ -122,7 +122,7 @@ namespace Highrise.Feed
             var fbb = new FlatBufferBuilder(1024);
 
             GetPostsWithItemRequest.StartGetPostsWithItemRequest(fbb);
-            GetPostsWithItemRequest.AddItemId(fbb, item.Id);
+            GetPostsWithItemRequest.AddItem(fbb, item.Serialize(fbb));
             GetPostsWithItemRequest.AddMode(fbb, mode);
             
             if (lastPostId != null)
@@ -139,7 +139,7 @@ namespace Highrise.Feed
                 posts[postIndex] = post;
             }
 
-            return (posts, result.HasNextPage);
+            return (posts, result.HasMore);
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace Highrise.Feed
 
             SavePostRequest.StartSavePostRequest(fbb);
             SavePostRequest.AddPostId(fbb, fbb.CreateString(postId));
-            SavePostRequest.AddAction(fbb, save ? SavePostOption.Save : SavePostOption.Unsave);
-            SavePostRequest.AddContext(fbb, context);
+            SavePostRequest.AddSave(fbb, save);
+            SavePostRequest.AddScreenContext(fbb, context);
             var data = SavePostRequest.EndSavePostRequest(fbb);
 
             var result = await Session.Instance.SendAsync<SavePostRequest, SavePostResponse>(ctx, fbb, data);
@@ -161,7 +161,7 @@ namespace Highrise.Feed
             // when they differ. The broadcast below always fires with the requested value.
             if (result.Post.Value.IsSaved != save)
                 UpdatePostSaved(postId, save);
-            Dashboard.Messenger.Broadcast(new FeedPostSavedEvent { Saved = save, PostId = postId });
+            Peltabex.Signal.Send(new FeedPostSavedEvent { Saved = save, PostId = postId });
             return default;
         }
 
@@ -179,7 +179,7 @@ namespace Highrise.Feed
                         if (userPost.IsSaved != saved)
                         {
                             userPost.IsSaved = saved;
-                            userPost.Messenger.Broadcast(new PostSavedEvent { Post = userPost });
+                            Peltabex.Signal.Send(new PostSavedEvent { Post = userPost });
                         }
                         break;
                 }
@@ -208,7 +208,7 @@ namespace Highrise.Feed
                 posts[postIndex] = post;
             }
 
-            return (posts, result.HasNextPage);
+            return (posts, result.HasMore);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace Highrise.Feed
             if (!string.IsNullOrEmpty(lastSeenPostId))
                 GetCuratedPostsRequest.AddLastSeenPostId(fbb, fbb.CreateString(lastSeenPostId));
 
-            GetCuratedPostsRequest.AddFeedType(fbb, feedType);
+            GetCuratedPostsRequest.AddType(fbb, feedType);
 
             var data = GetCuratedPostsRequest.EndGetCuratedPostsRequest(fbb);
 
@@ -262,18 +262,18 @@ namespace Highrise.Feed
 
             // Missing user entries become default structs through GetValueOrDefault, not
             // exceptions.
-            return Enumerable.Range(0, result.UsersLength).Select(i =>
+            return Enumerable.Range(0, result.LikersLength).Select(i =>
             {
-                var user = result.Users(i).GetValueOrDefault();
+                var user = result.Likers(i).GetValueOrDefault();
                 return new UserStatus
                 {
                     Id = user.Id,
-                    Username = user.Username,
+                    Username = user.UserName,
                     RoleBadge = user.RoleBadge,
                     Verified = user.Verified,
                     IconMenuBadge = user.IconMenuBadge,
                     IconTextBadge = user.IconTextBadge,
-                    Online = user.Online,
+                    IsOnline = user.Online,
                     ReputationLevel = user.ReputationLevel
                 };
             }).ToArray();
@@ -287,8 +287,8 @@ namespace Highrise.Feed
 
             LikePostRequest.StartLikePostRequest(fbb);
             LikePostRequest.AddPostId(fbb, fbb.CreateString(post.Id));
-            LikePostRequest.AddAction(fbb, liked ? LikePostOption.Like : LikePostOption.Unlike);
-            LikePostRequest.AddContext(fbb, screenContext);
+            LikePostRequest.AddLiked(fbb, liked);
+            LikePostRequest.AddScreenContext(fbb, screenContext);
             var data = LikePostRequest.EndLikePostRequest(fbb);
 
             var result = await Session.Instance.SendAsync<LikePostRequest, LikePostResponse>(ctx, fbb, data);
@@ -313,13 +313,13 @@ namespace Highrise.Feed
                     post.CommentCount = newPost.CommentCount;
 
                     if (changedLiked)
-                        Dashboard.Messenger.Broadcast(new PostLikedEvent { Post = post });
+                        Peltabex.Signal.Send(new PostLikedEvent { Post = post });
                     
                     if (changedLikeCount)
-                        Dashboard.Messenger.Broadcast(new PostLikeCountChangedEvent { Post = post, OldLikeCount = oldLikeCount });
+                        Peltabex.Signal.Send(new PostLikeCountChangedEvent { Post = post, OldLikeCount = oldLikeCount });
                     
                     if (changedCommentCount)
-                        Dashboard.Messenger.Broadcast(new PostCommentCountChangedEvent { Post = post, OldCommentCount = oldCommentCount });
+                        Peltabex.Signal.Send(new PostCommentCountChangedEvent { Post = post, OldCommentCount = oldCommentCount });
                 }
             }
 
@@ -344,16 +344,16 @@ namespace Highrise.Feed
                     // state, so repeating a call moves the count each time. For example, 5 becomes
                     // 6, and liking again gives 7.
                     userPost.LikeCount += liked ? 1 : -1;
-                    if (userPost.UserStatus != null)
-                        userPost.UserStatus.LikeCount = userPost.LikeCount;
+                    if (userPost.AuthorStatus != null)
+                        userPost.AuthorStatus.LikeCount = userPost.LikeCount;
 
                     if (oldLiked != userPost.Liked)
-                        Dashboard.Messenger.Broadcast(new PostLikedEvent { Post = userPost });
+                        Peltabex.Signal.Send(new PostLikedEvent { Post = userPost });
 
                     // The count event fires whenever the new count is positive, even if the liked
                     // flag did not change, and never when the count drops to zero.
                     if (userPost.LikeCount > 0)
-                        Dashboard.Messenger.Broadcast(new PostLikeCountChangedEvent { Post = userPost, OldLikeCount = oldLikeCount });
+                        Peltabex.Signal.Send(new PostLikeCountChangedEvent { Post = userPost, OldLikeCount = oldLikeCount });
                 }
             }
         }
@@ -372,10 +372,10 @@ namespace Highrise.Feed
                         comment.Liked = liked;
                         // Same rule as for posts: plus or minus one without checking the old
                         // state.
-                        comment.LikeCount += liked ? 1 : -1;
+                        comment.NumLikes += liked ? 1 : -1;
 
                         if (oldLiked != comment.Liked)
-                            Dashboard.Messenger.Broadcast(new CommentLikedEvent { Comment = comment });
+                            Peltabex.Signal.Send(new CommentLikedEvent { Comment = comment });
                     }
                 }
             }
@@ -406,18 +406,18 @@ namespace Highrise.Feed
                     if (TryGetPost(post.Id, out var cachedPost) && cachedPost is UserPost userPost)
                     {
                         userPost.Id = post.Id;
-                        userPost.OwnerUsername = post.Owner.Value.Username;
-                        userPost.OwnerId = post.Owner.Value.Id;
+                        userPost.OwnerUsername = post.Author.Value.UserName;
+                        userPost.OwnerId = post.Author.Value.Id;
                         userPost.SenderId = post.Sender.Value.Id;
-                        userPost.SenderUsername = post.Sender.Value.Username;
+                        userPost.SenderUsername = post.Sender.Value.UserName;
                         userPost.Background = background;
-                        userPost.IsFollowingPoster = post.Owner.Value.Following;
+                        userPost.IsFollowingPoster = post.Author.Value.IsFollowing;
                         userPost.CreatedAt = post.CreatedAt;
-                        userPost.Liked = post.IsLiked;
-                        userPost.Saved = post.IsSaved;
-                        userPost.LikeCount = post.LikeCount;
-                        userPost.CommentCount = post.CommentCount;
-                        userPost.ReputationLevel = post.Owner.Value.ReputationLevel;
+                        userPost.Liked = post.Liked;
+                        userPost.IsSaved = post.IsSaved;
+                        userPost.LikeCount = post.NumLikes;
+                        userPost.CommentCount = post.NumComments;
+                        userPost.ReputationLevel = post.Author.Value.ReputationLevel;
                         userPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
                             userPost.CaptionHashtags[i] = post.CaptionHashtags(i);
@@ -427,18 +427,18 @@ namespace Highrise.Feed
                         userPost = new UserPost
                         {
                             Id = post.Id,
-                            OwnerId = post.Owner.Value.Id,
-                            OwnerUsername = post.Owner.Value.Username,
+                            OwnerId = post.Author.Value.Id,
+                            OwnerUsername = post.Author.Value.UserName,
                             SenderId = post.Sender.Value.Id,
-                            SenderUsername = post.Sender.Value.Username,
+                            SenderUsername = post.Sender.Value.UserName,
                             Background = background,
-                            IsFollowingPoster = post.Owner.Value.Following,
+                            IsFollowingPoster = post.Author.Value.IsFollowing,
                             CreatedAt = post.CreatedAt,
-                            Liked = post.IsLiked,
-                            Saved = post.IsSaved,
-                            LikeCount = post.LikeCount,
-                            CommentCount = post.CommentCount,
-                            ReputationLevel = post.Owner.Value.ReputationLevel,
+                            Liked = post.Liked,
+                            IsSaved = post.IsSaved,
+                            LikeCount = post.NumLikes,
+                            CommentCount = post.NumComments,
+                            ReputationLevel = post.Author.Value.ReputationLevel,
                             CaptionHashtags = new string[post.CaptionHashtagsLength]
                         };
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
@@ -497,18 +497,18 @@ namespace Highrise.Feed
                     if (userPost != null)
                     {
                         userPost.Id = post.Id;
-                        userPost.OwnerId = post.Owner.Value.Id;
-                        userPost.OwnerUsername = post.Owner.Value.Username;
+                        userPost.OwnerId = post.Author.Value.Id;
+                        userPost.OwnerUsername = post.Author.Value.UserName;
                         userPost.SenderId = post.Sender.Value.Id;
-                        userPost.SenderUsername = post.Sender.Value.Username;
-                        userPost.IsFollowingPoster = post.Owner.Value.Following;
+                        userPost.SenderUsername = post.Sender.Value.UserName;
+                        userPost.IsFollowingPoster = post.Author.Value.IsFollowing;
                         userPost.CreatedAt = post.CreatedAt;
-                        userPost.Liked = post.IsLiked;
-                        userPost.Saved = post.IsSaved;
-                        userPost.HideCommentsInFeed = post.HideCommentsInFeed;
-                        userPost.LikeCount = post.LikeCount;
-                        userPost.CommentCount = post.CommentCount;
-                        userPost.ReputationLevel = post.Owner.Value.ReputationLevel;
+                        userPost.Liked = post.Liked;
+                        userPost.IsSaved = post.IsSaved;
+                        userPost.HideComments = post.HideComments;
+                        userPost.LikeCount = post.NumLikes;
+                        userPost.CommentCount = post.NumComments;
+                        userPost.ReputationLevel = post.Author.Value.ReputationLevel;
                         userPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
                             userPost.CaptionHashtags[i] = post.CaptionHashtags(i);
@@ -516,14 +516,14 @@ namespace Highrise.Feed
                     else if (feedActivityPost != null)
                     {
                         feedActivityPost.Id = post.Id;
-                        feedActivityPost.OwnerId = post.Owner.Value.Id;
-                        feedActivityPost.OwnerUsername = post.Owner.Value.Username;
+                        feedActivityPost.OwnerId = post.Author.Value.Id;
+                        feedActivityPost.OwnerUsername = post.Author.Value.UserName;
                         feedActivityPost.SenderId = post.Sender.Value.Id;
-                        feedActivityPost.SenderUsername = post.Sender.Value.Username;
-                        feedActivityPost.ReputationLevel = post.Owner.Value.ReputationLevel;
+                        feedActivityPost.SenderUsername = post.Sender.Value.UserName;
+                        feedActivityPost.ReputationLevel = post.Author.Value.ReputationLevel;
                         feedActivityPost.CreatedAt = post.CreatedAt;
-                        feedActivityPost.Liked = post.IsLiked;
-                        feedActivityPost.LikeCount = post.LikeCount;
+                        feedActivityPost.Liked = post.Liked;
+                        feedActivityPost.LikeCount = post.NumLikes;
                         feedActivityPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
                             feedActivityPost.CaptionHashtags[i] = post.CaptionHashtags(i);
@@ -540,18 +540,18 @@ namespace Highrise.Feed
                                 userPost = new UserPost
                                 {
                                     Id = post.Id,
-                                    OwnerId = post.Owner.Value.Id,
-                                    OwnerUsername = post.Owner.Value.Username,
+                                    OwnerId = post.Author.Value.Id,
+                                    OwnerUsername = post.Author.Value.UserName,
                                     SenderId = post.Sender.Value.Id,
-                                    SenderUsername = post.Sender.Value.Username,
-                                    IsFollowingPoster = post.Owner.Value.Following,
+                                    SenderUsername = post.Sender.Value.UserName,
+                                    IsFollowingPoster = post.Author.Value.IsFollowing,
                                     CreatedAt = post.CreatedAt,
-                                    Liked = post.IsLiked,
-                                    Saved = post.IsSaved,
-                                    HideCommentsInFeed = post.HideCommentsInFeed,
-                                    LikeCount = post.LikeCount,
-                                    CommentCount = post.CommentCount,
-                                    ReputationLevel = post.Owner.Value.ReputationLevel,
+                                    Liked = post.Liked,
+                                    IsSaved = post.IsSaved,
+                                    HideComments = post.HideComments,
+                                    LikeCount = post.NumLikes,
+                                    CommentCount = post.NumComments,
+                                    ReputationLevel = post.Author.Value.ReputationLevel,
                                     CaptionHashtags = new string[post.CaptionHashtagsLength]
                                 };
                                 for (int i = 0; i < post.CaptionHashtagsLength; ++i)
@@ -566,14 +566,14 @@ namespace Highrise.Feed
                                 feedActivityPost = new FeedActivityPost
                                 {
                                     Id = post.Id,
-                                    OwnerId = post.Owner.Value.Id,
-                                    OwnerUsername = post.Owner.Value.Username,
+                                    OwnerId = post.Author.Value.Id,
+                                    OwnerUsername = post.Author.Value.UserName,
                                     SenderId = post.Sender.Value.Id,
-                                    SenderUsername = post.Sender.Value.Username,
-                                    ReputationLevel = post.Owner.Value.ReputationLevel,
+                                    SenderUsername = post.Sender.Value.UserName,
+                                    ReputationLevel = post.Author.Value.ReputationLevel,
                                     CreatedAt = post.CreatedAt,
-                                    Liked = post.IsLiked,
-                                    LikeCount = post.LikeCount,
+                                    Liked = post.Liked,
+                                    LikeCount = post.NumLikes,
                                     CaptionHashtags = new string[post.CaptionHashtagsLength]
                                 };
                                 for (int i = 0; i < post.CaptionHashtagsLength; ++i)
@@ -646,7 +646,7 @@ namespace Highrise.Feed
 
                             var feedActivityLook = new FeedActivityLook
                             {
-                                OwnerId = post.Owner.Value.Id,
+                                OwnerId = post.Author.Value.Id,
                                 UserId = mediaPost.Look.Value.UserId,
                                 LookId = mediaPost.Look.Value.LookId,
                                 Images = images.ToArray(),
@@ -672,14 +672,14 @@ namespace Highrise.Feed
                     if (TryGetPost(post.Id, out var cachedPost) && cachedPost is FeedActivityPost feedActivityPost)
                     {
                         feedActivityPost.Id = post.Id;
-                        feedActivityPost.OwnerId = post.Owner.Value.Id;
-                        feedActivityPost.OwnerUsername = post.Owner.Value.Username;
+                        feedActivityPost.OwnerId = post.Author.Value.Id;
+                        feedActivityPost.OwnerUsername = post.Author.Value.UserName;
                         feedActivityPost.SenderId = post.Sender.Value.Id;
-                        feedActivityPost.SenderUsername = post.Sender.Value.Username;
-                        feedActivityPost.ReputationLevel = post.Owner.Value.ReputationLevel;
+                        feedActivityPost.SenderUsername = post.Sender.Value.UserName;
+                        feedActivityPost.ReputationLevel = post.Author.Value.ReputationLevel;
                         feedActivityPost.CreatedAt = post.CreatedAt;
-                        feedActivityPost.Liked = post.IsLiked;
-                        feedActivityPost.LikeCount = post.LikeCount;
+                        feedActivityPost.Liked = post.Liked;
+                        feedActivityPost.LikeCount = post.NumLikes;
                         feedActivityPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
                             feedActivityPost.CaptionHashtags[i] = post.CaptionHashtags(i);
@@ -689,14 +689,14 @@ namespace Highrise.Feed
                         feedActivityPost = new FeedActivityPost
                         {
                             Id = post.Id,
-                            OwnerId = post.Owner.Value.Id,
-                            OwnerUsername = post.Owner.Value.Username,
+                            OwnerId = post.Author.Value.Id,
+                            OwnerUsername = post.Author.Value.UserName,
                             SenderId = post.Sender.Value.Id,
-                            SenderUsername = post.Sender.Value.Username,
-                            ReputationLevel = post.Owner.Value.ReputationLevel,
+                            SenderUsername = post.Sender.Value.UserName,
+                            ReputationLevel = post.Author.Value.ReputationLevel,
                             CreatedAt = post.CreatedAt,
-                            Liked = post.IsLiked,
-                            LikeCount = post.LikeCount,
+                            Liked = post.Liked,
+                            LikeCount = post.NumLikes,
                             CaptionHashtags = new string[post.CaptionHashtagsLength]
                         };
                         for (int i = 0; i < post.CaptionHashtagsLength; ++i)
@@ -776,33 +776,33 @@ namespace Highrise.Feed
         {
             // Comments are keyed by post and comment id together so ids from different posts do
             // not collide.
-            var commentId = Comment.CreateCommentId(post.Id, comment.CommentId);
+            var commentId = Comment.CreateCommentId(post.Id, comment.Id);
 
             if (TryGetComment(commentId, out var cachedComment))
             {
-                cachedComment.CommentId = comment.CommentId;
+                cachedComment.CommentId = comment.Id;
                 cachedComment.Post = post;
-                cachedComment.OwnerId = comment.Owner.Value.Id;
-                cachedComment.OwnerUsername = comment.Owner.Value.Username;
-                cachedComment.IsFollowingCommenter = comment.Owner.Value.Following;
-                cachedComment.CreatedAt = comment.CreatedAt;
-                cachedComment.Comment_ = comment.Text;
-                cachedComment.Liked = comment.IsLiked;
-                cachedComment.LikeCount = comment.LikeCount;
+                cachedComment.AuthorId = comment.AuthorId;
+                cachedComment.AuthorName = comment.AuthorName;
+                cachedComment.IsFollowingCommenter = comment.Owner.Value.IsFollowing;
+                cachedComment.Time = DateTime.Parse(comment.CreatedAt);
+                cachedComment.Content = comment.Text;
+                cachedComment.Liked = comment.Liked;
+                cachedComment.NumLikes = comment.NumLikes;
             }
             else
             {
                 cachedComment = new Comment
                 {
-                    CommentId = comment.CommentId,
+                    CommentId = comment.Id,
                     Post = post,
-                    OwnerId = comment.Owner.Value.Id,
-                    OwnerUsername = comment.Owner.Value.Username,
-                    IsFollowingCommenter = comment.Owner.Value.Following,
-                    CreatedAt = comment.CreatedAt,
-                    Comment_ = comment.Text,
-                    Liked = comment.IsLiked,
-                    LikeCount = comment.LikeCount
+                    AuthorId = comment.AuthorId,
+                    AuthorName = comment.AuthorName,
+                    IsFollowingCommenter = comment.Owner.Value.IsFollowing,
+                    Time = DateTime.Parse(comment.CreatedAt),
+                    Content = comment.Text,
+                    Liked = comment.Liked,
+                    NumLikes = comment.NumLikes
                 };
                 
                 _comments[commentId] = new WeakReference<Comment>(cachedComment);
@@ -869,25 +869,25 @@ namespace Highrise.Feed
         /// </summary>
         void OnFeedNotification(ServerMessage<NewFeedNotificationEvent> message)
         {
-            var entityId = message.Event.NotificationEntityId;
+            var entityId = message.Content.NotificationEntityId;
 
-            switch (message.Event.NotificationType)
+            switch (message.Content.NotificationType)
             {
                 case FeedActivityType.Comment:
                     if (TryGetPost(entityId, out var post))
                     {
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = post }, ActivityType = FeedActivityType.Comment });
+                        Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = post }, ActivityType = FeedActivityType.Comment });
                     }
                     break;
                 case FeedActivityType.CommentLike:
                     if (TryGetComment(entityId, out var comment))
                     {
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Comment = comment, ActivityType = FeedActivityType.CommentLike });
+                        Peltabex.Signal.Send(new ActivityEvent { Comment = comment, ActivityType = FeedActivityType.CommentLike });
                     }
                     break;
                 case FeedActivityType.Discover:
                     if (TryGetPost(entityId, out var feedPost))
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = feedPost }, ActivityType = FeedActivityType.Discover });
+                        Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = feedPost }, ActivityType = FeedActivityType.Discover });
                     break;
                 case FeedActivityType.HighlightedItem:
                     if (TryGetPost(entityId, out var postItem))
@@ -898,7 +898,7 @@ namespace Highrise.Feed
                             // Broadcasts one event per highlighted item, each carrying the same
                             // post. A post with no items gives no event.
                             for (var i = 0; i < items.Length; i++)
-                                Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = postItem }, ActivityType = FeedActivityType.HighlightedItem });
+                                Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = postItem }, ActivityType = FeedActivityType.HighlightedItem });
                         }
                         else
                         {
@@ -914,7 +914,7 @@ namespace Highrise.Feed
                             var mentions = userPost.VisibleUserIds;
                             // One event per visible user id, all with the same post.
                             for (var i = 0; i < mentions.Length; i++)
-                                Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = mentionPost }, ActivityType = FeedActivityType.Mention });
+                                Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = mentionPost }, ActivityType = FeedActivityType.Mention });
                         }
                         else
                         {
@@ -927,11 +927,11 @@ namespace Highrise.Feed
                     break;
                 case FeedActivityType.Post:
                     if (TryGetPost(entityId, out var myPost))
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = myPost }, ActivityType = FeedActivityType.Post });
+                        Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = myPost }, ActivityType = FeedActivityType.Post });
                     break;
                 case FeedActivityType.PostLike:
                     if (TryGetPost(entityId, out var userPost1))
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = userPost1 }, ActivityType = FeedActivityType.PostLike });
+                        Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = userPost1 }, ActivityType = FeedActivityType.PostLike });
                     break;
                 case FeedActivityType.MeetUps:
                 {
@@ -946,7 +946,7 @@ namespace Highrise.Feed
                             Room = activityPost.RoomName
                         };
                         
-                        Dashboard.Messenger.Broadcast(new ActivityEvent { Post = new FeedActivityPost { Post = activityPost }, ActivityType = FeedActivityType.MeetUps, MyWatchSignal = myWatchSignal });
+                        Peltabex.Signal.Send(new ActivityEvent { Post = new FeedActivityPost { Post = activityPost }, ActivityType = FeedActivityType.MeetUps, MyWatchSignal = myWatchSignal });
                     }
                     break;
                 }
@@ -1049,17 +1049,17 @@ namespace Highrise.Feed
 
             HidePostFromProfileRequest.StartHidePostFromProfileRequest(fbb);
             HidePostFromProfileRequest.AddPostId(fbb, fbb.CreateString(post.Id));
-            HidePostFromProfileRequest.AddAction(fbb, hide ? HidePostFromProfileOption.HidePost : HidePostFromProfileOption.ShowPost);
+            HidePostFromProfileRequest.AddHide(fbb, hide);
             var data = HidePostFromProfileRequest.EndHidePostFromProfileRequest(fbb);
 
             var response = await Session.Instance.SendAsync<HidePostFromProfileRequest, HidePostFromProfileResponse>(ctx, fbb, data);
 
             // The broadcast fires only on an actual change, so repeated calls with the same value
             // stay quiet.
-            if (post.HiddenFromProfile != hide)
+            if (post.IsHiddenFromProfile != hide)
             {
-                post.HiddenFromProfile = hide;
-                post.Messenger.Broadcast(new PostHiddenFromProfileChangedEvent { Post = post });
+                post.IsHiddenFromProfile = hide;
+                Peltabex.Signal.Send(new PostHiddenFromProfileChangedEvent { Post = post });
             }
         }
 
@@ -1085,7 +1085,7 @@ namespace Highrise.Feed
 
             var showLessHashtagVector =
                 showLessHashtagOffsets.Count >= 0
-                    ? NotInterestedInPostRequest.CreateShowLessHashtagsVector(fbb, showLessHashtagOffsets.ToArray())
+                    ? NotInterestedInPostRequest.CreateTagsVector(fbb, showLessHashtagOffsets.ToArray())
                     : (VectorOffset?)null;
 
             NotInterestedInPostRequest.StartNotInterestedInPostRequest(fbb);
@@ -1093,7 +1093,7 @@ namespace Highrise.Feed
             NotInterestedInPostRequest.AddPostId(fbb, fbb.CreateString(postId));
             
             if (showLessUserOffset.HasValue)
-                NotInterestedInPostRequest.AddShowLessUserId(fbb, showLessUserOffset.Value);
+                NotInterestedInPostRequest.AddShowLessFromUserId(fbb, showLessUserOffset.Value);
 
             if (reasonsOffset.HasValue)
                 NotInterestedInPostRequest.AddReasons(fbb, reasonsOffset.Value);
@@ -1101,7 +1101,7 @@ namespace Highrise.Feed
             // Hashtags are added only when at least one was given, so a null or empty array sends
             // no field.
             if (showLessHashtagOffsets.Count > 0 && showLessHashtagVector.HasValue)
-                NotInterestedInPostRequest.AddShowLessHashtags(fbb, showLessHashtagVector.Value);
+                NotInterestedInPostRequest.AddTags(fbb, showLessHashtagVector.Value);
 
             var data = NotInterestedInPostRequest.EndNotInterestedInPostRequest(fbb);
             var payload = await Session.Instance.SendAsync<NotInterestedInPostRequest, NotInterestedInPostResponse>(ctx, fbb, data);

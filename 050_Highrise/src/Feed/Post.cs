@@ -6,7 +6,7 @@ namespace Highrise.Feed
     {
 	    private const string RatingPrefix = "rating:";
 
-	    public string Id { get; }
+	    public string Id { get; internal set; }
 
 		/// <summary>The same as Id.</summary>
 		public string PostId => Id;
@@ -33,7 +33,7 @@ namespace Highrise.Feed
 	    }
 
 		/// <summary>When the post was made; the minimum for a post the server sent no time for.</summary>
-		public DateTime CreatedAt { get; protected set; }
+		public DateTime CreatedAt { get; protected internal set; }
 
 		/// <summary>When the post was last edited; its creation time when it never was.</summary>
 		public DateTime EditedAt { get; protected set; }
@@ -43,6 +43,37 @@ namespace Highrise.Feed
 
 		/// <summary>The post's carousel of media urls.</summary>
 		public PostAlbum Album { get; protected set; }
+
+		public virtual bool Liked { get; set; }
+
+		public virtual int LikeCount { get; set; }
+
+		public virtual int CommentCount { get; internal set; }
+
+		public string OwnerId { get; set; }
+
+		public string OwnerUsername { get; set; }
+
+		/// <summary>Who sent the post to the feed (the owner, or who shared it).</summary>
+		public string SenderId { get; set; }
+
+		public string SenderUsername { get; set; }
+
+		/// <summary>The owner's reputation level.</summary>
+		public int ReputationLevel { get; set; }
+
+		public string[] CaptionHashtags { get; set; }
+
+		/// <summary>A meetup post's first data value (its start, in Unix milliseconds).</summary>
+		public long Data1 { get; set; }
+
+		public DateTime StartTime { get; set; }
+
+		public DateTime EndTime { get; set; }
+
+		public string RoomId { get; set; }
+
+		public string RoomName { get; set; }
 
 		public virtual bool IsReview => false;
 

@@ -9,11 +9,11 @@ namespace Highrise.Feed
 	/// </summary>
 	public partial class UserPost : Post
 	{
-		public int CommentCount { get; private set; }
+		public override int CommentCount { get; internal set; }
 
-		public int LikeCount { get; set; }
+		public override int LikeCount { get; set; }
 
-		public bool Liked { get; set; }
+		public override bool Liked { get; set; }
 
 		/// <summary>
 		/// The post's own list, not a copy: AddComment and RemoveComment change it.
@@ -26,11 +26,11 @@ namespace Highrise.Feed
 
 		public string OriginalAuthorName { get; private set; }
 
-		public bool HideComments { get; private set; }
+		public bool HideComments { get; internal set; }
 
 		public string ThumbnailUrl { get; private set; }
 
-		public string Caption { get; private set; }
+		public string Caption { get; internal set; }
 
 		public User Author { get; private set; }
 
@@ -73,6 +73,48 @@ namespace Highrise.Feed
 		public bool IsHiddenFromProfile { get; set; }
 
 		public int ViewCount { get; private set; }
+
+		public Highrise.Background.ProfileBackground Background { get; set; }
+
+		public bool IsFollowingPoster { get; set; }
+
+		/// <summary>The kind of payload the post came with.</summary>
+		public fbs.feed.PostPayloadUnion DataType { get; set; }
+
+		public float PositionX { get; set; }
+
+		public float PositionY { get; set; }
+
+		public float PositionZ { get; set; }
+
+		public float RotationX { get; set; }
+
+		public float RotationY { get; set; }
+
+		public float RotationZ { get; set; }
+
+		/// <summary>A text post's text color.</summary>
+		public UnityEngine.Color Color { get; set; }
+
+		public string[] Images { get; set; }
+
+		public string[] Thumbnails { get; set; }
+
+		public string[] Videos { get; set; }
+
+		/// <summary>The ids of the users the post shows (mentions).</summary>
+		public string[] VisibleUserIds { get; set; }
+
+		/// <summary>Null when the post has none.</summary>
+		public string[] AuthenticatingDomains { get; set; }
+
+		public RoomFeedItem[] RoomItems { get; set; }
+
+		public GameItem[] AvatarItems { get; set; }
+
+		public GameItem[] HighlightedItems { get; set; }
+
+		public List<GameItem> OutfitItems { get; set; }
 
 		public UserPost() : base((string)null)
 		{

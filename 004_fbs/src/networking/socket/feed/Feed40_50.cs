@@ -115,6 +115,7 @@ public struct GetCuratedPostsRequest : IFlatbufferObject
   public static void AddStartingPostId(FlatBufferBuilder builder, StringOffset startingPostIdOffset) { builder.AddOffset(1, startingPostIdOffset.Value, 0); }
   public static void AddLastSeenPostId(FlatBufferBuilder builder, StringOffset lastSeenPostIdOffset) { builder.AddOffset(2, lastSeenPostIdOffset.Value, 0); }
   public static void AddFilter(FlatBufferBuilder builder, Offset<fbs.feed.PostFilter> filterOffset) { builder.AddOffset(3, filterOffset.Value, 0); }
+  public static void StartGetCuratedPostsRequest(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static Offset<GetCuratedPostsRequest> EndGetCuratedPostsRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetCuratedPostsRequest>(o);
@@ -166,6 +167,7 @@ public struct GetExplorePostsRequest : IFlatbufferObject
   /// Leaving the offset at zero omits the cursor, which marks a request with no last post.
   /// </summary>
   public static void AddLastPostId(FlatBufferBuilder builder, StringOffset lastPostIdOffset) { builder.AddOffset(0, lastPostIdOffset.Value, 0); }
+  public static void StartGetExplorePostsRequest(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static Offset<GetExplorePostsRequest> EndGetExplorePostsRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetExplorePostsRequest>(o);

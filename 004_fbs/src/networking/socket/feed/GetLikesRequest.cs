@@ -36,6 +36,7 @@ public struct GetLikesRequest : IFlatbufferObject
   /// list.
   /// </summary>
   public static void AddLastUserId(FlatBufferBuilder builder, StringOffset lastUserIdOffset) { builder.AddOffset(2, lastUserIdOffset.Value, 0); }
+  public static void StartGetLikesRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static Offset<GetLikesRequest> EndGetLikesRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetLikesRequest>(o);

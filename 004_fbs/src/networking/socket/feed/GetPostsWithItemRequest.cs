@@ -32,6 +32,7 @@ public struct GetPostsWithItemRequest : IFlatbufferObject
   /// </summary>
   public static void AddMode(FlatBufferBuilder builder, ItemPostsMode mode) { builder.AddSbyte(1, (sbyte)mode, 0); }
   public static void AddLastPostId(FlatBufferBuilder builder, StringOffset lastPostIdOffset) { builder.AddOffset(2, lastPostIdOffset.Value, 0); }
+  public static void StartGetPostsWithItemRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static Offset<GetPostsWithItemRequest> EndGetPostsWithItemRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetPostsWithItemRequest>(o);

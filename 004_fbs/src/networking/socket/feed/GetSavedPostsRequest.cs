@@ -25,6 +25,7 @@ public struct GetSavedPostsRequest : IFlatbufferObject
   /// A zero offset is the default, so AddOffset writes nothing and the field stays unset.
   /// </summary>
   public static void AddLastPostId(FlatBufferBuilder builder, StringOffset lastPostIdOffset) { builder.AddOffset(0, lastPostIdOffset.Value, 0); }
+  public static void StartGetSavedPostsRequest(FlatBufferBuilder builder) { builder.StartTable(1); }
   public static Offset<GetSavedPostsRequest> EndGetSavedPostsRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetSavedPostsRequest>(o);

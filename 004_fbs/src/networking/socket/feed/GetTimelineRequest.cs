@@ -28,6 +28,7 @@ public struct GetTimelineRequest : IFlatbufferObject
   /// Page 0 is omitted from the buffer and reads back as 0.
   /// </summary>
   public static void AddPage(FlatBufferBuilder builder, int page) { builder.AddInt(1, page, 0); }
+  public static void StartGetTimelineRequest(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static Offset<GetTimelineRequest> EndGetTimelineRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<GetTimelineRequest>(o);

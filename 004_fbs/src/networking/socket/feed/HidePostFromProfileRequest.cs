@@ -31,6 +31,7 @@ public struct HidePostFromProfileRequest : IFlatbufferObject
   /// AddBool skips the write when the value equals false unless the builder forces defaults.
   /// </summary>
   public static void AddHide(FlatBufferBuilder builder, bool hide) { builder.AddBool(1, hide, false); }
+  public static void StartHidePostFromProfileRequest(FlatBufferBuilder builder) { builder.StartTable(2); }
   public static Offset<fbs.networking.socket.feed.HidePostFromProfileRequest> EndHidePostFromProfileRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.feed.HidePostFromProfileRequest>(o);

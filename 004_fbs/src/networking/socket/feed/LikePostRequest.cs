@@ -31,6 +31,7 @@ public struct LikePostRequest : IFlatbufferObject
   /// The enum is stored as int; ScreenContext.None matches the default and is not written.
   /// </summary>
   public static void AddScreenContext(FlatBufferBuilder builder, fbs.feed.ScreenContext screenContext) { builder.AddInt(2, (int)screenContext, (int)fbs.feed.ScreenContext.None); }
+  public static void StartLikePostRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static Offset<fbs.networking.socket.feed.LikePostRequest> EndLikePostRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.feed.LikePostRequest>(o);

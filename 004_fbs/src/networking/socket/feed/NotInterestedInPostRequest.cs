@@ -41,6 +41,7 @@ public struct NotInterestedInPostRequest : IFlatbufferObject
   /// order.
   /// </summary>
   public static VectorOffset CreateReasonsVector(FlatBufferBuilder builder, fbs.networking.socket.feed.NotInterestedReason[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddInt((int)data[i]); return builder.EndVector(); }
+  public static void StartNotInterestedInPostRequest(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static Offset<fbs.networking.socket.feed.NotInterestedInPostRequest> EndNotInterestedInPostRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<fbs.networking.socket.feed.NotInterestedInPostRequest>(o);

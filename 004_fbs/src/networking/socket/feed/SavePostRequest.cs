@@ -28,6 +28,7 @@ public struct SavePostRequest : IFlatbufferObject
   public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { builder.AddOffset(0, postIdOffset.Value, 0); }
   public static void AddSave(FlatBufferBuilder builder, bool save) { builder.AddBool(1, save, false); }
   public static void AddScreenContext(FlatBufferBuilder builder, fbs.feed.ScreenContext screenContext) { builder.AddSbyte(2, (sbyte)screenContext, 0); }
+  public static void StartSavePostRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
   public static Offset<fbs.networking.socket.feed.SavePostRequest> EndSavePostRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     builder.Required(o, 4);  // post_id
