@@ -19,6 +19,8 @@ namespace fbs.user
 	{
 		public string UserName => User?.Username;
 
+		public string Id => User?.Id;
+
 		public fbs.clothing.ClothingEntityList? CurrentOutfit => User?.Outfit;
 
 		public Privilege Privilege => User?.Privilege ?? default;

@@ -22,7 +22,9 @@ namespace Highrise
         public string PostId => Post?.PostId;
 
         /// <summary>The comment's own id on the server (Id under its post: see CreateCommentId).</summary>
-        public string CommentId { get; internal set; }
+        public string CommentId { get => _commentId ?? Id; internal set => _commentId = value; }
+
+        private string _commentId;
 
         public bool IsFollowingCommenter { get; internal set; }
 

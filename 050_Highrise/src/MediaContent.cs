@@ -18,6 +18,15 @@ namespace Highrise {
         /// <summary>The name the media is uploaded under (its type read from its extension).</summary>
         public string FileName { get; set; }
 
+        /// <summary>What the media is (a photo or a video).</summary>
+        public Peltabex.Media.MediaType Type { get; set; }
+
+        /// <summary>The file's bytes, as uploaded.</summary>
+        public byte[] Bytes { get; set; }
+
+        /// <summary>The file's extension with its dot (".png").</summary>
+        public string Extension { get; set; }
+
         /// <summary>What is known of the picture: when and where it was taken.</summary>
         public Highrise.UI.FileProcessor.ImageInfo Image { get; set; }
 

@@ -2,11 +2,27 @@ namespace Highrise;
 
 public partial class UserStatus
 {
-    /// <summary>The user's id.</summary>
-    public string Id => User?.Id;
+    private string _id;
+    private string _username;
 
-    /// <summary>The user's username.</summary>
-    public string Username => User?.Username;
+    /// <summary>The user's id (set where the status is built without its user).</summary>
+    public string Id { get => User?.Id ?? _id; set => _id = value; }
+
+    /// <summary>The user's username (set where the status is built without its user).</summary>
+    public string Username { get => User?.Username ?? _username; set => _username = value; }
+
+    public int ReputationLevel { get; set; }
+
+    public string RoleBadge { get; set; }
+
+    public bool Verified { get; set; }
+
+    public string IconMenuBadge { get; set; }
+
+    public string IconTextBadge { get; set; }
+
+    /// <summary>The like count of the post the status was listed with (its liker's post).</summary>
+    public int LikeCount { get; set; }
 
     /// <summary>The subscriptions the user holds, where they were fetched with the status; null otherwise.</summary>
     public string[] Subscriptions { get; set; }

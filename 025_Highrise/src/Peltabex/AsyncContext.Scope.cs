@@ -132,6 +132,21 @@ namespace Peltabex
             Report(step);
         }
 
+        /// <summary>
+        /// Runs the work on this context; an exception it throws goes to onError with the context.
+        /// </summary>
+        public async void Push(Func<AsyncContext, Task> action, Action<AsyncContext, Exception> onError)
+        {
+            try
+            {
+                await action(this);
+            }
+            catch (Exception ex)
+            {
+                onError(this, ex);
+            }
+        }
+
         public void ThrowIfCanceled()
         {
             ThrowIfCancelled();

@@ -358,6 +358,21 @@ namespace Highrise.Feed
             }
         }
 
+        /// <summary>
+        /// Likes or unlikes the comment on the server (LikeCommentRequest), then sets the cached
+        /// comment's liked flag and count (UpdateCommentLiked).
+        /// </summary>
+        public async Task<LikeCommentResponse> LikeCommentAsync(AsyncContext ctx, Comment comment, bool like)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var data = LikeCommentRequest.CreateLikeCommentRequest(fbb, fbb.CreateString(comment.PostId), fbb.CreateString(comment.CommentId), like);
+
+            var response = await Session.Instance.SendAsync<LikeCommentRequest, LikeCommentResponse>(ctx, fbb, data);
+
+            UpdateCommentLiked(Comment.CreateCommentId(comment.PostId, comment.CommentId), like);
+            return response;
+        }
+
         void UpdateCommentLiked(string id, bool liked)
         {
             // The comment is updated only if its parent post, found from the comment id, is still
@@ -393,7 +408,7 @@ namespace Highrise.Feed
             {
                 case PostPayloadUnion.TextPost:
                 {
-                    var textPost = post.Payload<TextPost>().Value;
+                    var textPost = post.Payload<fbs.feed.TextPostPayload>().Value;
 
                     var pose = textPost.Pose.Value;
                     var color = textPost.TextColor.Value;
@@ -412,7 +427,7 @@ namespace Highrise.Feed
                         userPost.SenderUsername = post.Sender.Value.UserName;
                         userPost.Background = background;
                         userPost.IsFollowingPoster = post.Author.Value.IsFollowing;
-                        userPost.CreatedAt = post.CreatedAt;
+                        userPost.CreatedAt = DateTime.Parse(post.CreatedAt);
                         userPost.Liked = post.Liked;
                         userPost.IsSaved = post.IsSaved;
                         userPost.LikeCount = post.NumLikes;
@@ -433,7 +448,7 @@ namespace Highrise.Feed
                             SenderUsername = post.Sender.Value.UserName,
                             Background = background,
                             IsFollowingPoster = post.Author.Value.IsFollowing,
-                            CreatedAt = post.CreatedAt,
+                            CreatedAt = DateTime.Parse(post.CreatedAt),
                             Liked = post.Liked,
                             IsSaved = post.IsSaved,
                             LikeCount = post.NumLikes,
@@ -466,7 +481,7 @@ namespace Highrise.Feed
                 }
                 case PostPayloadUnion.MediaPost:
                 {
-                    var mediaPost = post.Payload<MediaPost>().Value;
+                    var mediaPost = post.Payload<fbs.feed.MediaPostPayload>().Value;
                     // This is only checked in development builds; a non-image media post is still
                     // processed below.
                     Debug.Assert(mediaPost.Type == MediaPostType.Image, "We only support image posts right now.");
@@ -502,7 +517,7 @@ namespace Highrise.Feed
                         userPost.SenderId = post.Sender.Value.Id;
                         userPost.SenderUsername = post.Sender.Value.UserName;
                         userPost.IsFollowingPoster = post.Author.Value.IsFollowing;
-                        userPost.CreatedAt = post.CreatedAt;
+                        userPost.CreatedAt = DateTime.Parse(post.CreatedAt);
                         userPost.Liked = post.Liked;
                         userPost.IsSaved = post.IsSaved;
                         userPost.HideComments = post.HideComments;
@@ -521,7 +536,7 @@ namespace Highrise.Feed
                         feedActivityPost.SenderId = post.Sender.Value.Id;
                         feedActivityPost.SenderUsername = post.Sender.Value.UserName;
                         feedActivityPost.ReputationLevel = post.Author.Value.ReputationLevel;
-                        feedActivityPost.CreatedAt = post.CreatedAt;
+                        feedActivityPost.CreatedAt = DateTime.Parse(post.CreatedAt);
                         feedActivityPost.Liked = post.Liked;
                         feedActivityPost.LikeCount = post.NumLikes;
                         feedActivityPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
@@ -545,7 +560,7 @@ namespace Highrise.Feed
                                     SenderId = post.Sender.Value.Id,
                                     SenderUsername = post.Sender.Value.UserName,
                                     IsFollowingPoster = post.Author.Value.IsFollowing,
-                                    CreatedAt = post.CreatedAt,
+                                    CreatedAt = DateTime.Parse(post.CreatedAt),
                                     Liked = post.Liked,
                                     IsSaved = post.IsSaved,
                                     HideComments = post.HideComments,
@@ -571,7 +586,7 @@ namespace Highrise.Feed
                                     SenderId = post.Sender.Value.Id,
                                     SenderUsername = post.Sender.Value.UserName,
                                     ReputationLevel = post.Author.Value.ReputationLevel,
-                                    CreatedAt = post.CreatedAt,
+                                    CreatedAt = DateTime.Parse(post.CreatedAt),
                                     Liked = post.Liked,
                                     LikeCount = post.NumLikes,
                                     CaptionHashtags = new string[post.CaptionHashtagsLength]
@@ -677,7 +692,7 @@ namespace Highrise.Feed
                         feedActivityPost.SenderId = post.Sender.Value.Id;
                         feedActivityPost.SenderUsername = post.Sender.Value.UserName;
                         feedActivityPost.ReputationLevel = post.Author.Value.ReputationLevel;
-                        feedActivityPost.CreatedAt = post.CreatedAt;
+                        feedActivityPost.CreatedAt = DateTime.Parse(post.CreatedAt);
                         feedActivityPost.Liked = post.Liked;
                         feedActivityPost.LikeCount = post.NumLikes;
                         feedActivityPost.CaptionHashtags = new string[post.CaptionHashtagsLength];
@@ -694,7 +709,7 @@ namespace Highrise.Feed
                             SenderId = post.Sender.Value.Id,
                             SenderUsername = post.Sender.Value.UserName,
                             ReputationLevel = post.Author.Value.ReputationLevel,
-                            CreatedAt = post.CreatedAt,
+                            CreatedAt = DateTime.Parse(post.CreatedAt),
                             Liked = post.Liked,
                             LikeCount = post.NumLikes,
                             CaptionHashtags = new string[post.CaptionHashtagsLength]
@@ -836,7 +851,7 @@ namespace Highrise.Feed
             var ctx = AsyncContext.Create();
             ctx.Push(async ctx =>
             {
-                await API.Feed.LikePostAsync(ctx, post, !post.Liked, context);
+                await Instance.LikePostAsync(ctx, post, !post.Liked, context);
                 // The callback runs only after the request succeeds; it is skipped on an
                 // exception.
                 callback?.Invoke();
@@ -855,7 +870,7 @@ namespace Highrise.Feed
             var ctx = AsyncContext.Create();
             ctx.Push(async ctx =>
             {
-                var response = await API.Feed.LikeCommentAsync(ctx, comment, like);
+                var response = await Instance.LikeCommentAsync(ctx, comment, like);
             }, (ctx, ex) =>
             {
                 Debug.LogException(ex);
@@ -955,6 +970,25 @@ namespace Highrise.Feed
         }
 
         /// <summary>
+        /// One upload link for each request, in the same order (CreateUploadLinksRequest): each
+        /// names its media's size and type, its thumbnail's size and its context.
+        /// </summary>
+        private async Task<Highrise.UploadLink[]> UploadLinksRequestAsync(AsyncContext ctx, UploadLinkData[] uploadLinkRequests)
+        {
+            var fbb = new FlatBufferBuilder(256);
+            var requests = uploadLinkRequests.Select(request => UploadLinkRequest.CreateUploadLinkRequest(fbb,
+                request.MediaSize,
+                request.MediaType != null ? fbb.CreateString(request.MediaType) : default,
+                request.ThumbnailSize,
+                request.Context != null ? fbb.CreateString(request.Context) : default)).ToArray();
+            var data = CreateUploadLinksRequest.CreateCreateUploadLinksRequest(fbb, CreateUploadLinksRequest.CreateRequestsVector(fbb, requests));
+
+            var response = await Session.Instance.SendAsync<CreateUploadLinksRequest, CreateUploadLinksResponse>(ctx, fbb, data);
+
+            return Enumerable.Range(0, response.LinksLength).Select(i => new Highrise.UploadLink(response.Links(i).Value)).ToArray();
+        }
+
+        /// <summary>
         /// Requests one upload link per media item, in the same order, then uploads item i to link
         /// i one after another. A failure stops the remaining uploads. The context parameter is not
         /// sent.
@@ -965,7 +999,7 @@ namespace Highrise.Feed
 
             var uploadLinkRequests = new UploadLinkData[mediaArray.Length];
             for (var i = 0; i < mediaArray.Length; i++)
-                uploadLinkRequests[i] = new UploadLinkData { Extension = mediaArray[i].Extension };
+                uploadLinkRequests[i] = new UploadLinkData { MediaType = mediaArray[i].Extension };
 
             var uploadLinks = await UploadLinksRequestAsync(ctx, uploadLinkRequests);
 
@@ -982,7 +1016,7 @@ namespace Highrise.Feed
                 Debug.Assert(uploadBytes.Length > 0);
 
                 // Upload the media
-                await UploadFile(ctx, uploadLinks[i].PutLink, uploadBytes);
+                await UploadFile(ctx, uploadLinks[i].Url, uploadBytes);
             }
 
             return uploadLinks;
@@ -1000,10 +1034,10 @@ namespace Highrise.Feed
                      var magic = (uint)(data[0] << 24 | data[1] << 16 | data[2] << 8 | data[3]);
                      return magic switch
                      {
-                         0xFFD8FFE0 => new MediaContent { Type = MediaType.Image, Bytes = data, Extension = ".jpeg" },
-                         0x89504E47 => new MediaContent { Type = MediaType.Image, Bytes = data, Extension = ".png" },
+                         0xFFD8FFE0 => new MediaContent { Type = Peltabex.Media.MediaType.Photo, Bytes = data, Extension = ".jpeg" },
+                         0x89504E47 => new MediaContent { Type = Peltabex.Media.MediaType.Photo, Bytes = data, Extension = ".png" },
                          0x52494646 when (uint)(data[8] << 24 | data[9] << 16 | data[10] << 8 | data[11]) == 0x57454250 => new MediaContent
-                             { Type = MediaType.Image, Bytes = data, Extension = ".webp" },
+                             { Type = Peltabex.Media.MediaType.Photo, Bytes = data, Extension = ".webp" },
                          _ => throw new ArgumentOutOfRangeException()
                      };
                  }).ToArray(),
@@ -1044,7 +1078,7 @@ namespace Highrise.Feed
         /// </summary>
         public async Task UpdatePostHiddenFromProfileAsync(UserPost post, bool hide)
         {
-            var ctx = AsyncContext.Create("Hide Post From Profile");
+            var ctx = new AsyncContext("Hide Post From Profile");
             var fbb = new FlatBufferBuilder(1024);
 
             HidePostFromProfileRequest.StartHidePostFromProfileRequest(fbb);
@@ -1070,7 +1104,7 @@ namespace Highrise.Feed
         /// </summary>
         public async Task SendNotInterestedFeedbackAsync(string postId, string showLessUserId, string[] showLessHashtags, NotInterestedReason[] reasons)
         {
-            var ctx = AsyncContext.Create("Send Not Interested Feedback");
+            var ctx = new AsyncContext("Send Not Interested Feedback");
             var fbb = new FlatBufferBuilder(1024);
 
             var showLessUserOffset = showLessUserId is { Length: > 0 } ? (StringOffset?)fbb.CreateString(showLessUserId) : null;

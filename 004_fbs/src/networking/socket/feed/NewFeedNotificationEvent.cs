@@ -28,6 +28,8 @@ public struct NewFeedNotificationEvent : IFlatbufferObject
   /// A missing flag reads as false; any nonzero byte counts as true.
   /// </summary>
   public bool Toast { get { int o = __p.__offset(12); return o != 0 ? 0!=__p.bb.Get(o + __p.bb_pos) : (bool)false; } }
+  public fbs.feed.FeedActivityType NotificationType { get { int o = __p.__offset(14); return o != 0 ? (fbs.feed.FeedActivityType)__p.bb.GetSbyte(o + __p.bb_pos) : fbs.feed.FeedActivityType.Comment; } }
+  public string NotificationEntityId { get { int o = __p.__offset(16); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 }
 
 
