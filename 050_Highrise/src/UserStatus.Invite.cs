@@ -21,7 +21,7 @@ public partial class UserStatus
 
     public string IconTextBadge { get; set; }
 
-    /// <summary>The like count of the post the status was listed with (its liker's post).</summary>
+    /// <summary>The like count of the post whose author this status is (kept with the post's).</summary>
     public int LikeCount { get; set; }
 
     /// <summary>The subscriptions the user holds, where they were fetched with the status; null otherwise.</summary>
