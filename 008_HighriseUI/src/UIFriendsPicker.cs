@@ -48,7 +48,7 @@ namespace Highrise.UI
             Add(new Button(() =>
             {
                 arg.callback?.Invoke(_picked.ToArray());
-                UIPopup.Close(this);
+                Close();
             }) { text = arg.actionText });
         }
     }

@@ -91,7 +91,5 @@ namespace Highrise.UI
             Arg?.positiveAction?.Invoke(answer);
             Close();
         }
-
-        protected void Close() => UIPopup.Close(this);
     }
 }
