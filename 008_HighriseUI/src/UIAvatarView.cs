@@ -36,6 +36,54 @@ namespace Highrise.UI
 		private List<Character2D> _additionalCharacters;
 		private Character2D _character;
 		public Character2D Character { get => _character; private set => _character = value; }
+
+		/// <summary>How the view frames the avatar, and whether it frames it for an item's preview.</summary>
+		public UIAvatarCamera AvatarCamera { get; set; }
+		public bool FrameForItemPreview { get; set; }
+
+		/// <summary>Whether the view takes touches (turning, tapping the avatar).</summary>
+		public bool IsInputEnabled
+		{
+			get => enabledSelf;
+			set => SetEnabled(value);
+		}
+
+		private CharacterBackground _characterBackground;
+		private EmoteAsset _emoteAsset;
+		private CharacterAnimationType _characterAnimationType;
+
+		/// <summary>The background the avatar stands on.</summary>
+		public CharacterBackground CharacterBackground
+		{
+			get => _characterBackground;
+			set => _characterBackground = value;
+		}
+
+		/// <summary>The emote the avatar plays; setting it plays it.</summary>
+		public EmoteAsset EmoteAsset
+		{
+			get => _emoteAsset;
+			set
+			{
+				_emoteAsset = value;
+				if (value != null)
+					Character?.PlayAnimation(value.ContentId, true);
+			}
+		}
+
+		/// <summary>The kind of animation the avatar plays (idle, walk, jog, run); setting it plays it.</summary>
+		public CharacterAnimationType CharacterAnimationType
+		{
+			get => _characterAnimationType;
+			set
+			{
+				_characterAnimationType = value;
+				Character?.PlayAnimation(value.ToString(), true);
+			}
+		}
+
+		/// <summary>Takes up the view's avatar: applies its look.</summary>
+		public System.Threading.Tasks.Task PickUpAsync() => ApplyLook(CancelToken);
 		public List<Character2D> AdditionalCharacters => _additionalCharacters;
 		public Camera Camera { get => null; }
 		/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Highrise.Client;
 using Highrise.Descriptors;
+using Highrise.Shop;
 using CyleLix.Assets;
 using CyleLix.Game;
 using CyleLix.Media;
@@ -9,7 +10,7 @@ using CyleLix.Module;
 using CyleLix.Modules.Features.UI;
 using UnityEngine;
 using UnityEngine.UIElements;
-using Logger = CyleLix.Core.Logger;
+using Logger = Highrise.Logging.Logger;
 
 namespace Highrise.UI;
 
@@ -49,7 +50,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
     /// <returns>A new instance of UIItemPreview.</returns>
     public static UIItemPreview Instantiate(GameItem item, NFTItem hccItem = null)
     {
-        UIItemPreview uiItemPreview = Load();
+        UIItemPreview uiItemPreview = Instantiate<UIItemPreview>();
         // Wearable categories keep the game item; anything else falls back to the NFT item, and
         // with no NFT item the method returns null, so callers must handle a null view.
         switch (item?.Config?.Category)
@@ -82,7 +83,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
         _walkButton.RegisterCallback<ExtendedClickEvent>(_ => OnWalkPress());
         _jogButton.RegisterCallback<ExtendedClickEvent>(_ => OnJogPress());
         _runButton.RegisterCallback<ExtendedClickEvent>(_ => OnRunPress());
-        _stylePageView.ViewProvider = this;
+        _stylePageView.Provider = this;
         _styleIndicator.Indicated += OnPageChanged;
         _styleIndicator.AddToClassList(UssItemPreviewSmallIndicator);
         _previousStyleButton.RegisterCallback<ExtendedClickEvent>(_ => OnPreviousStylePress());
@@ -131,7 +132,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
         var loadContext = new AsyncContext();
         _loadContext = loadContext;
 
-        EmoteAsset emoteAsset = _item != null ? await EmoteAsset.Load(new Emote.EmoteDescriptor(ItemInstance.Format.EncodeId(AssetBundle.CatalogAssetIDPrefix, AssetBundle.CatalogAssetIDPrefix))) : null;
+        EmoteAsset emoteAsset = _item != null ? await EmoteAsset.LoadAsync(new EmoteDescriptor(ItemInstance.Format.EncodeId(AssetBundle.CatalogAssetIDPrefix, AssetBundle.CatalogAssetIDPrefix))) : null;
 
         // The view can be torn down while the emote asset is loading.
         if (_avatarView == null) return;
@@ -197,7 +198,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
             {
                 if (animConfig == null) continue;
 
-                AvatarAnimationFilter.AddOverride(animConfig.Name, animConfig.Name.MapAnimationType());
+                AvatarAnimationFilter.AddOverride(animConfig.Name, animConfig.Name.ToCharacterAnimationType());
             }
         }
     }
@@ -283,7 +284,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
     {
         var provider = new WardrobeDescriptorProvider();
 
-        foreach (var itemId in outfit.GetOwnedItems())
+        foreach (var itemId in outfit.GetEquippedItemIds())
         {
             // skip items that use the same category.
             if (itemId.EndsWith(item.Config.ClothingCategory.GetCategoryId())) continue;
@@ -299,7 +300,7 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
     {
         var provider = new WardrobeDescriptorProvider();
         
-        foreach (var itemId in outfit.GetOwnedItems())
+        foreach (var itemId in outfit.GetEquippedItemIds())
         {
             // skip items that use the same category.
             if (itemId.EndsWith(item.Config.ClothingCategory.GetCategoryId())) continue;
@@ -319,20 +320,27 @@ public class UIItemPreview : UINavigationView, UIPageViewProvider
     {
         var provider = new WardrobeDescriptorProvider();
 
-        foreach (string itemId in outfit.GetOwnedItems())
+        foreach (string itemId in outfit.GetEquippedItemIds())
         {
             // skip items that use the same category.
-            if (itemId.EndsWith(item.Item.Config.ClothingCategory.GetCategoryId())) continue;
+            if (itemId.EndsWith(item.ToGameItem().Config.ClothingCategory.GetCategoryId())) continue;
             provider.AddDescriptors(itemId);
         }
 
-        provider.AddDescriptors(item.Item.Config.Descriptor);
+        provider.AddDescriptors(item.ToGameItem().Config.Descriptor);
         ClothingDescriptor[] clothingDescriptors = await provider.GetDescriptors();
         return new Outfit(clothingDescriptors);
     }
 
     private void OnPress()
     {
+    }
+
+    /// <summary>Shows the animation button pressed as the selected one, the others not.</summary>
+    private void UpdateSelectedAnimation(UIButton selected)
+    {
+        foreach (var button in new[] { _idleButton, _walkButton, _jogButton, _runButton })
+            button.EnableInClassList("selected", button == selected);
     }
 
     private void OnIdlePress()

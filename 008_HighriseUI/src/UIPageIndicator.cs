@@ -15,6 +15,19 @@ namespace Highrise.UI
         public bool IsLimited;
         private int _pageCount;
 
+        /// <summary>How the indicator's dots look.</summary>
+        public UIButton.Options IndicatorOptions { get; set; }
+
+        /// <summary>Told the page a dot shows when it is pressed.</summary>
+        public event System.Action<PageChanged> Indicated;
+
+        /// <summary>The pages the indicator shows (capped, see SetUp); setting it sets them up.</summary>
+        public int PageCount
+        {
+            get => _pageCount;
+            set => SetUp(value);
+        }
+
         protected override void Bind() { }
 
         [Preserve]

@@ -90,6 +90,16 @@ namespace Highrise
             return characterBackground;
         }
         
+        /// <summary>
+        /// The background of that id for a view that animates it, loaded unless the context is
+        /// cancelled first (then null).
+        /// </summary>
+        public static async System.Threading.Tasks.Task<CharacterBackground> LoadAnimated(string id, bool animated, AsyncContext context)
+        {
+            var background = await LoadAssetAsync(id, null);
+            return context.IsCancelled ? null : background;
+        }
+
         public static CharacterBackground CreateInstance(Color color)
         {
             var result = CreateInstanceInternal(color);

@@ -59,6 +59,16 @@ namespace Highrise
         public bool IsNFITemplate => default;
         public bool HasEffects => default;
         public IItemDescriptor Descriptor => _descriptor;
+
+        /// <summary>How the item is sold and worn (its shop category, slot category and clothing descriptor).</summary>
+        public GameItemConfig Config => new GameItemConfig(this);
+
+        /// <summary>The set the item is (its styles); null for an item that is no set.</summary>
+        public Highrise.Set.SetItem Set => _descriptor is Highrise.Set.SetDescriptor ? new Highrise.Set.SetItem(this) : null;
+
+        /// <summary>The animations the item makes its wearer play in place of the usual ones.</summary>
+        public IReadOnlyList<AvatarAnimationConfig> Animations =>
+            Array.ConvertAll(_descriptor?.AnimationOverrides ?? Array.Empty<string>(), name => new AvatarAnimationConfig(name));
         /// <summary>The item this one was made from; null for an item read from the wire.</summary>
         public Item Source { get; }
         public bool IsBlindBoxSpinCurrency => default;

@@ -140,6 +140,10 @@ namespace Highrise {
     /// <summary>
     /// Create an initial outfit based on a list of descriptors
     /// </summary>
+    /// <summary>An outfit of the pieces the descriptors describe.</summary>
+    public Outfit(IEnumerable<ClothingDescriptor> descriptors) : this(descriptors.Where(d => d != null).Select(d => d.Id)) {
+    }
+
     public Outfit(IEnumerable<string> clothingEntities, bool includeFallbacks = true, IDescriptorProvider descriptorProvider = null) {
       Pet = new PetEntity(null);
 

@@ -7,6 +7,10 @@ namespace Highrise.Shop
     public enum GameItemCategory
     {
         PET_ACCESSORY,
-        PET_COLOR
+        PET_COLOR,
+        Clothing,
+        Fursuit,
+        Scuba,
+        Magnet
     }
 }

@@ -10,34 +10,39 @@ namespace Highrise.Logging
     {
         public static void Info(string message)
         {
-            Debug.Log(message);
+            UnityEngine.Debug.Log(message);
+        }
+
+        public static void Debug(string message)
+        {
+            UnityEngine.Debug.Log(message);
         }
 
         public static void Error(Exception exception)
         {
-            Debug.LogException(exception);
+            UnityEngine.Debug.LogException(exception);
         }
 
         public static void Error(string message)
         {
-            Debug.LogError(message);
+            UnityEngine.Debug.LogError(message);
         }
 
         public static void LogException(Exception exception)
         {
-            Debug.LogException(exception);
+            UnityEngine.Debug.LogException(exception);
         }
 
         /// <summary>A warning; with arguments the message is a format string.</summary>
         public static void LogWarning(string message, params object[] args)
         {
-            Debug.LogWarning(args == null || args.Length == 0 ? message : string.Format(message, args));
+            UnityEngine.Debug.LogWarning(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
 
         /// <summary>An error; with arguments the message is a format string.</summary>
         public static void LogError(string message, params object[] args)
         {
-            Debug.LogError(args == null || args.Length == 0 ? message : string.Format(message, args));
+            UnityEngine.Debug.LogError(args == null || args.Length == 0 ? message : string.Format(message, args));
         }
     }
 }

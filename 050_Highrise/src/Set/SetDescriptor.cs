@@ -24,6 +24,8 @@ namespace Highrise.Set
 		public string ImageUrl               => _imageUrl;
 		public string ThumbnailUrl           => _thumbnailUrl;
 		public ClothingEntity[] Clothing     => _clothing;
+		/// <summary>The pieces the style puts on in place of those of the same slot (its clothing).</summary>
+		public ClothingEntity[] Overrides    => _clothing;
 		public string[] EmoteIds             => _emoteIds;
 		public ProfileBackground[] Backgrounds => _backgrounds;
 		public DescriptorMetadata DescriptorMetadata => _descriptorMetadata;

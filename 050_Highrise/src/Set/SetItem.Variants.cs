@@ -16,6 +16,9 @@ namespace Highrise.Set
 
 		public SetItem DefaultVariant => this;
 
+		/// <summary>The set's styles, by descriptor: the one style its pieces make.</summary>
+		public SetDescriptor[] Descriptors => Descriptor != null ? new[] { Descriptor } : Array.Empty<SetDescriptor>();
+
 		public string DefaultVariantEntityId => DefaultVariant.Entity.EntityId;
 	}
 }

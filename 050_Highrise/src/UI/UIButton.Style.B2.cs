@@ -16,6 +16,18 @@ namespace Highrise.UI
         Size64
     }
 
+    /// <summary>The look of an icon: light (outlined) icons.</summary>
+    public enum IconStyle
+    {
+        Light
+    }
+
+    /// <summary>The colours an icon takes.</summary>
+    public enum IconColor
+    {
+        Primary
+    }
+
     /// <summary>
     /// Style classes of navigation buttons.
     /// </summary>
@@ -32,6 +44,15 @@ namespace Highrise.UI
         private string _styleClass;
         private UIImage _icon;
         private IconSize? _iconSize;
+
+        /// <summary>How a button's icon looks: its style, size, and its colours when hovered and selected.</summary>
+        public class Options
+        {
+            public IconStyle Style;
+            public IconSize Size;
+            public IconColor HoverColor;
+            public IconColor SelectedColor;
+        }
 
         /// <summary>
         /// Raised when the button is pressed (as OnPress).

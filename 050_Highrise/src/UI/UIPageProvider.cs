@@ -15,6 +15,9 @@ namespace Highrise.UI
 
         /// <summary>The page moved to (the same as NewPage).</summary>
         public int pageIndex => NewPage;
+
+        /// <summary>The page moved to (the same as NewPage).</summary>
+        public int Index => NewPage;
     }
 
     /// <summary>
