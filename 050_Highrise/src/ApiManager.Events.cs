@@ -9,6 +9,27 @@ namespace Highrise
     {
         /// <summary>The event requests.</summary>
         public EventsApi Events { get; } = new EventsApi();
+
+        /// <summary>The item boosts of the active event's running theme (none without one).</summary>
+        public Task<ItemBoost[]> GetEventBoostItems() =>
+            Task.FromResult(EventManager.Instance?.ActiveEvent?.Theme?.ItemBoosts ?? System.Array.Empty<ItemBoost>());
+
+        /// <summary>The ids of the items that boost the active event's lucky gacha (none without one).</summary>
+        public Task<string[]> GetLuckyGachaItems() =>
+            Task.FromResult(EventManager.Instance?.ActiveEvent?.LuckyGachaItemIds ?? System.Array.Empty<string>());
+
+        /// <summary>
+        /// Tells the callback the collectibles the event counts, and true; none and false when the
+        /// event is not the active one.
+        /// </summary>
+        public void GetMetricItems(string eventId, System.Action<CollectibleItem[], bool> callback)
+        {
+            var activeEvent = EventManager.Instance?.ActiveEvent;
+            if (activeEvent != null && activeEvent.Id == eventId)
+                callback(activeEvent.Collectibles ?? System.Array.Empty<CollectibleItem>(), true);
+            else
+                callback(System.Array.Empty<CollectibleItem>(), false);
+        }
     }
 
     /// <summary>

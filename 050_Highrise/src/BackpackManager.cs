@@ -66,13 +66,13 @@ namespace Highrise
             {
                 // The gacha check looks only at the event, not at the item. While a gacha metric
                 // is active, every boosted item goes to the lucky-gacha list.
-                var isGachaEventBoost = (activeEvent != null && activeEvent.ActiveMetrics.Any(m => m.Name == Gacha.GachaEventMetricKey));
+                var isGachaEventBoost = (activeEvent != null && activeEvent.ActiveMetrics.Any(m => m.Name == Shop.Gacha.GachaEventMetricKey));
                 var boostItem = _boostItems.FirstOrDefault(it => it.ItemId == gameItem.Id);
                 
                 var itemBoost = new EventBoostItem
                 {
                     Item = gameItem,
-                    Boost = boostItem?.DropRateBoost ?? 0f,
+                    Boost = boostItem?.Boost ?? 0f,
                     ShowLabel = (activeEvent == null || activeEvent.ActiveStatus == Highrise.ActiveStatus.Expired),
                 };
                 if (isGachaEventBoost)
@@ -91,7 +91,7 @@ namespace Highrise
             {
                 foreach (var item in items)
                 {
-                    if (item.Type == ItemType.Clothing)
+                    if (item.Type == fbs.item.GameItemType.Clothing)
                         continue;
 
                     if (Array.Exists(_boostItems, bi => bi.ItemId == item.Id))
@@ -163,11 +163,11 @@ namespace Highrise
                     
                     if (item != null)
                     {
-                        gameItem = GameItem.Load(item.Item);
+                        gameItem = GameItem.FromId(item.Item);
                     }
                     else
                     {
-                        gameItem = GameItem.Load(itemId);
+                        gameItem = GameItem.FromId(itemId);
                     }
 
                     if (gameItem is null)
@@ -181,7 +181,7 @@ namespace Highrise
             {
                 foreach (var itemId in InventoryManager.Instance.Collectibles.Descriptor.ItemIds)
                 {
-                    var gameItem = GameItem.Load(itemId);
+                    var gameItem = GameItem.FromId(itemId);
                     if (gameItem is null)
                         continue;
                     items.Add(gameItem);
@@ -208,11 +208,11 @@ namespace Highrise
             {
                 // Any metric other than gacha or the YouTuber perks counts as a regular event
                 // boost for every item.
-                isRegularEventMetric = satisfiedEvent.ActiveMetrics.Any((m) => m.Name != Gacha.GachaEventMetricKey
+                isRegularEventMetric = satisfiedEvent.ActiveMetrics.Any((m) => m.Name != Shop.Gacha.GachaEventMetricKey
                                                                                && m.Name != ModalContent.YoutuberPerksKey);
                 // The gacha boost applies only when a gacha metric names this item as its
                 // collection.
-                isGachaEventMetric = satisfiedEvent.ActiveMetrics.Any((m) => m.Name == Gacha.GachaEventMetricKey && m.CollectionId == gameItem.Id);
+                isGachaEventMetric = satisfiedEvent.ActiveMetrics.Any((m) => m.Name == Shop.Gacha.GachaEventMetricKey && m.CollectionId == gameItem.Id);
             }
             
             var isTheme = false;
@@ -226,7 +226,7 @@ namespace Highrise
             {
                 // A gacha-only item has no entry in _boostItems, so it adds 0 here.
                 var boostItem = _boostItems.FirstOrDefault(it => it.ItemId == gameItem.Id);
-                itemBoost = boostItem?.DropRateBoost ?? 0f;
+                itemBoost = boostItem?.Boost ?? 0f;
             }
 
             if (isRegularEventMetric)
@@ -326,7 +326,7 @@ namespace Highrise
             // Add current items that could be boosted
             foreach (var item in GetOwnedItems())
             {
-                if (item.Type == ItemType.Clothing)
+                if (item.Type == fbs.item.GameItemType.Clothing)
                     continue;
                 var eventBoostItem = _boostItems.FirstOrDefault(bi => bi.ItemId == item.Id);
                 if (eventBoostItem is not null)
@@ -334,7 +334,7 @@ namespace Highrise
                     _activeRegularBoostItems.Add(new EventBoostItem
                     {
                         Item = item,
-                        Boost = eventBoostItem.DropRateBoost,
+                        Boost = eventBoostItem.Boost,
                         ShowLabel = true
                     });
                 }
@@ -360,7 +360,7 @@ namespace Highrise
             _collectibles = new Dictionary<string, CollectibleItem>(activeEventCollectibles.Length);
             foreach (var collectible in activeEventCollectibles)
             {
-                _collectibles[collectible.ItemId] = collectible;
+                _collectibles[collectible.Id] = collectible;
             }
         }
 
@@ -384,7 +384,7 @@ namespace Highrise
                 for (var i = 0; i < descriptor.Count; i++)
                 {
                     var itemGuid = descriptor.ItemIds[i];
-                    var fbsItem = InventoryManager.Instance.GetItemDowncast<Item>(InventoryId.Collectibles, itemGuid);
+                    var fbsItem = InventoryManager.Instance.GetItemDowncast<fbs.inventory.Item>(InventoryId.Collectibles, itemGuid);
                     if (fbsItem.Descriptor.BaseItemId != itemId)
                         continue;
 
@@ -408,7 +408,7 @@ namespace Highrise
         /// Adds one unit of the collectible, but only when the inventory already has an entry for
         /// this base id; otherwise it returns null and adds nothing.
         /// </summary>
-        internal Item AddCollectibleGameItem(GameItem gameItem)
+        internal fbs.inventory.Item AddCollectibleGameItem(GameItem gameItem)
         {
             if (!InventoryManager.Instance.TryGet<ItemList, Descriptor, Context.Default>(InventoryId.Collectibles,
                     out var list))
@@ -421,11 +421,11 @@ namespace Highrise
                 return null;
             }
 
-            var raw = new Item(DefaultContext.Collectible, gameItem.Id);
+            var raw = new fbs.inventory.Item(DefaultContext.Collectible, gameItem.Id);
             raw.CollectibleMetadata = new fbs.inventory.CollectibleMetadata();
             raw.CollectibleMetadata.BaseItemId = gameItem.Id;
             list.Add(ref raw, 1);
-            return new Item(list.Descriptor, itemId, Context.Default.Instance);
+            return new fbs.inventory.Item(list.Descriptor, itemId, Context.Default.Instance);
         }
 
         /// <summary>
@@ -463,6 +463,20 @@ namespace Highrise
             }
             
             return 0;
+        }
+
+        /// <summary>The event the boosts are reckoned for: the active one; false without one.</summary>
+        private static bool TryGetLastLockedEvent(out Highrise.Event.Event lockedEvent)
+        {
+            lockedEvent = EventManager.Instance?.ActiveEvent;
+            return lockedEvent != null;
+        }
+
+        /// <summary>The active event's running theme; false without one.</summary>
+        private static bool TryGetActiveTheme(out EventTheme theme)
+        {
+            theme = EventManager.Instance?.ActiveEvent?.Theme;
+            return theme != null;
         }
     }
 }

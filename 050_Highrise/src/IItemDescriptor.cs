@@ -36,5 +36,8 @@ namespace Highrise
         string ThumbnailUrl { get; }
 
         string[] AnimationOverrides => null;
+
+        /// <summary>The sets the item belongs to; none unless a descriptor names them.</summary>
+        ItemSet[] Sets => System.Array.Empty<ItemSet>();
     }
 }

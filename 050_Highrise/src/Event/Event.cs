@@ -108,6 +108,22 @@ namespace Highrise.Event
         /// <summary>Where the event stands: running until its end, ended after it.</summary>
         public EventState State => IsFinished ? EventState.Ended : EventState.Running;
 
+        /// <summary>Upcoming before its start, active until its end, expired after it.</summary>
+        public ActiveStatus ActiveStatus => IsFinished ? ActiveStatus.Expired : IsActive ? ActiveStatus.Active : ActiveStatus.Upcoming;
+
+        /// <summary>Expired once the event is past its end.</summary>
+        public EventExpirationState ExpirationState => IsFinished ? EventExpirationState.Expired : EventExpirationState.NotExpired;
+
+        /// <summary>The collectibles the event collects its models in.</summary>
+        public System.Collections.Generic.IEnumerable<CollectibleItem> ModelCollections => Collectibles ?? Array.Empty<CollectibleItem>();
+
+        /// <summary>
+        /// What the event counts: one metric a collectible, named by its reward template, in the
+        /// event's item collection.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<EventMetric> ActiveMetrics =>
+            ModelCollections.Select(collectible => new EventMetric(collectible.RewardConfigTemplate, collectible.Id, ItemCollectionId));
+
         /// <summary>The theme that runs now; null between themes.</summary>
         public EventTheme Theme => Themes.FirstOrDefault(theme => theme.StartsAt <= DateTime.UtcNow && DateTime.UtcNow < theme.EndsAt);
 

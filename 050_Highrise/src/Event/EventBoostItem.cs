@@ -12,6 +12,9 @@ namespace Highrise.Event
 
         public bool FromLuckyGacha;
 
+        /// <summary>Whether the boost shows its label on the item.</summary>
+        public bool ShowLabel;
+
         /// <summary>The item as a game item (null without an item).</summary>
         public GameItem GameItem => Item?.GameItem;
 

@@ -45,6 +45,13 @@ namespace Highrise.Event
 
         public ItemBoost[] ItemBoosts { get; }
 
+        /// <summary>The ids of the items the theme boosts.</summary>
+        public string[] ThemedItemIds => (ItemBoosts ?? Array.Empty<ItemBoost>()).Select(boost => boost.ItemId).ToArray();
+
+        /// <summary>The theme's boosted items as collectibles.</summary>
+        public CollectibleItem[] CollectibleItems =>
+            (ItemBoosts ?? Array.Empty<ItemBoost>()).Where(boost => boost.Item != null).Select(boost => (CollectibleItem)boost.Item).ToArray();
+
         public LuckyTokenBoost Ltb { get; private set; }
         
         public long MaxParticipationTierTickets { get; }

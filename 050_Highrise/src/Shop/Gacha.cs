@@ -11,6 +11,9 @@ namespace Highrise.Shop
 {
     public partial class Gacha
     {
+        /// <summary>The name of the event metric that a gacha's spins count for.</summary>
+        public const string GachaEventMetricKey = "gacha";
+
         private string _id;
         private Color _backgroundColor;
         private string _bannerImageUrl;

@@ -1,0 +1,11 @@
+namespace Highrise.Event
+{
+    /// <summary>
+    /// Whether an event is past its end.
+    /// </summary>
+    public enum EventExpirationState
+    {
+        NotExpired,
+        Expired
+    }
+}
