@@ -12,5 +12,8 @@ namespace Highrise.Client
         }
 
         public static ClientConfig Client { get; } = new ClientConfig();
+
+        /// <summary>Whether the user may take rooms live here (the room channels' go-live permission).</summary>
+        public static bool CanGoLive => Highrise.Module.TryGet<Highrise.IRoomChannelManager>(out var manager) && manager.CanGoLive();
     }
 }

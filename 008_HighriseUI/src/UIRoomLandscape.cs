@@ -58,9 +58,8 @@ namespace Highrise.UI {
 		[Bind]
 		private VisualElement _editRoomButton;
 
-		// Bound as a plain view while UIRoomLiveButton is left out of the build.
 		[Bind]
-		private UIView _liveButton;
+		private UIRoomLiveButton _liveButton;
 
 		[Bind]
 		private VisualElement _cameraButton;

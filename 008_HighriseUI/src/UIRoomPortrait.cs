@@ -32,7 +32,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _touchBlocker;
         [Bind] private VisualElement _editRoomButton;
         [Bind] private VisualElement _cameraButton;
-        [Bind] private UIView _liveButton;
+        [Bind] private UIRoomLiveButton _liveButton;
         [Bind] private VisualElement _keyboardDismisser;
         [Bind] private UIWidgets _widgets;
         [Bind] private VisualElement _topRightButtons;

@@ -7,5 +7,12 @@ namespace Highrise.UI
         /// <summary>Runs the action once, after the delay in seconds, while the view is on a panel.</summary>
         protected void Invoke(Action action, float delaySeconds) =>
             schedule.Execute(action).StartingIn((long)(delaySeconds * 1000f));
+
+        /// <summary>Stops the scheduled item, if any, and clears the reference to it.</summary>
+        protected static void EnsureDestroyed(ref UnityEngine.UIElements.IVisualElementScheduledItem item)
+        {
+            item?.Pause();
+            item = null;
+        }
     }
 }

@@ -76,6 +76,9 @@ namespace Highrise
         Task<bool> ExtendLiveBroadcastTimeAsync();
 
         Task<bool> EndLiveAsync();
+
+        /// <summary>Takes the room live: turns its live broadcast channel on (nothing without one).</summary>
+        Task LiveStartAsync(AsyncContext ctx) => liveChannels.FirstOrDefault() is { } channel ? UpdateChannel(channel.Id, channel.AccessPolicy, isEnabled: true) : Task.CompletedTask;
         
         bool CanGoLive();
 

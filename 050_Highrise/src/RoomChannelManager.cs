@@ -412,6 +412,9 @@ namespace Highrise {
     }
 
     
+    /// <summary>The room whose channels these are: the current room (null outside one).</summary>
+    public Highrise.VirtualWorld.Room Room => Highrise.VirtualWorld.Room.Current;
+
     public bool CanGoLive() {
        return HasPerms(User.PERMISSION_START_CALL);
     }

@@ -54,6 +54,8 @@ namespace fbs.item
         FreeCash = 25,
         Hype = 26,
         // The tokens a currency gift is exchanged for beside gold (UIGiftItemCell).
-        TOKEN = 27
+        TOKEN = 27,
+        // The currency a room's live time is paid in (UIRoomLiveDialogs).
+        Meta = 28
     }
 }

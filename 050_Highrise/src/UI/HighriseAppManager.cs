@@ -77,6 +77,10 @@ namespace Highrise.UI
             return s_balances.TryGetValue(currency, out var amount) ? amount : 0;
         }
 
+        /// <summary>Whether the local user's balance of currency is under amount.</summary>
+        public static System.Threading.Tasks.Task<bool> IsBalanceInsufficientAsync(fbs.item.CurrencyType currency, long amount) =>
+            System.Threading.Tasks.Task.FromResult(GetBalance(currency.ToPurchasableCurrency()) < amount);
+
         /// <summary>
         /// The balance as shown, with group separators ("1,250").
         /// </summary>

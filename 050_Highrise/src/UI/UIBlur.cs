@@ -22,6 +22,26 @@ namespace Highrise.UI
         private Image _image;
         private Rect _lastRect;
         private bool _registered;
+        private Action _clicked;
+
+        /// <summary>Raised on each click on the blur.</summary>
+        public event Action clicked
+        {
+            add
+            {
+                if (_clicked == null)
+                    RegisterCallback<ClickEvent>(OnBlurClicked);
+                _clicked += value;
+            }
+            remove
+            {
+                _clicked -= value;
+                if (_clicked == null)
+                    UnregisterCallback<ClickEvent>(OnBlurClicked);
+            }
+        }
+
+        private void OnBlurClicked(ClickEvent evt) => _clicked?.Invoke();
 
         public UIBlur()
         {

@@ -41,6 +41,16 @@ namespace Highrise.UI
         /// <summary>Closes the app's views, the top one first.</summary>
         public void CloseAllPanels() => UIManager.Instance.CloseAll();
 
+        /// <summary>
+        /// Takes the views over bottom off the app's views, the top one first; every view when
+        /// bottom is not among them.
+        /// </summary>
+        public void DestroyContextsUpToBottom(UIView bottom)
+        {
+            for (var n = ViewCoordinator.Views.Count; n > 0 && UIManager.Current != bottom; n--)
+                UIManager.PopView();
+        }
+
         /// <summary>Opens view in a popup on the game screen and returns it.</summary>
         public TView PublishModal<TView>(TView view) where TView : UIView
         {

@@ -45,6 +45,30 @@ namespace Highrise.UI
             set => SetPrelocalizedText(value);
         }
 
+        private SimpleTimer _timerLabel;
+        private IVisualElementScheduledItem _timerTick;
+
+        /// <summary>
+        /// A timer the label counts down to: its text shows the time left, once a second, until
+        /// another timer (or none) is set.
+        /// </summary>
+        public SimpleTimer TimerLabel
+        {
+            get => _timerLabel;
+            set
+            {
+                _timerLabel = value;
+                _timerTick?.Pause();
+                _timerTick = null;
+                if (value == null)
+                    return;
+                UpdateTimerText();
+                _timerTick = schedule.Execute(UpdateTimerText).Every(1000);
+            }
+        }
+
+        private void UpdateTimerText() => Text = _timerLabel?.ToString();
+
         /// <summary>
         /// Shows the text key (see TextKey); answers the label.
         /// </summary>

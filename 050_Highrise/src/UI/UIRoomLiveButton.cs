@@ -42,8 +42,8 @@ namespace Highrise.UI
 		{
 			_blur.clicked += ShowLiveDialog;
 			_blur.RemoveFromClassList("disabled");
-			subscriptions.Subscribe<RoomLoaded>(OnRoomLoaded);
-			subscriptions.Subscribe<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+			Subscribe<RoomLoaded>(OnRoomLoaded);
+			Subscribe<RoomChannelsUpdated>(OnRoomChannelsUpdated);
 		}
 
 		protected override void OnDispose()
@@ -54,7 +54,7 @@ namespace Highrise.UI
 			_dialogContext?.Dispose();
 			_dialogContext = null;
 			Tween? pulseAnimation = _pulseAnimation;
-			if (pulseAnimation.HasValue)
+			if (pulseAnimation != null)
 			{
 				pulseAnimation.GetValueOrDefault().Complete();
 			}
@@ -89,24 +89,24 @@ namespace Highrise.UI
 
 		public bool ShouldBeVisible()
 		{
-			IRoomClient current = _context.coreServices.RoomService.Current;
-			// Room states up to and including Enter are treated as not yet in the room.
-			if (current is null || current.State <= RoomState.Enter || !current.LiveTime.IsLive)
+			Highrise.VirtualWorld.Room current = Highrise.VirtualWorld.Room.Current;
+			// Room states up to and including Loading are treated as not yet in the room.
+			if (current is null || current.State <= Highrise.VirtualWorld.Room.States.Loading || current.ChannelManager?.activeLiveChannel == null)
 			{
 				return false;
 			}
-			IRoomVoiceService roomVoiceService = _context.coreServices.RoomVoiceService;
+			Voice.VoiceManager roomVoiceService = Voice.VoiceManager.Instance;
 			if (roomVoiceService == null || !roomVoiceService.IsConnected)
 			{
 				return false;
 			}
-			IRoomChannelManager manager = _context.coreServices.RoomChannelManagerService.Current;
-			RoomChannelState val = ((manager != null) ? manager.RoomVoiceState : RoomChannelState.Disconnected);
-			if (val != RoomChannelState.Connected)
+			IRoomChannelManager manager = current.ChannelManager;
+			ConnectionState val = ((manager != null) ? manager.ConnectionState().state : ConnectionState.Disconnected);
+			if (val != ConnectionState.Connected)
 			{
 				// A connecting voice channel counts as visible, so the indicator does not flicker
 				// while reconnecting.
-				return val == RoomChannelState.Connecting;
+				return val == ConnectionState.Joining;
 			}
 			return true;
 		}
@@ -149,7 +149,7 @@ namespace Highrise.UI
 		private void AnimateLive()
 		{
 			Tween? pulseAnimation = _pulseAnimation;
-			if (pulseAnimation.HasValue)
+			if (pulseAnimation != null)
 			{
 				pulseAnimation.GetValueOrDefault().Complete();
 			}
@@ -186,9 +186,9 @@ namespace Highrise.UI
 				EnsureDestroyed(ref _timer);
 				return;
 			}
-			IRoomClient current = _context.coreServices.RoomService.Current;
+			Highrise.VirtualWorld.Room current = Highrise.VirtualWorld.Room.Current;
 			// Schedules at most one animation pass, and only once the room is Loaded.
-			if (current != null && current.State == RoomState.Loaded && _timer == null)
+			if (current != null && current.State == Highrise.VirtualWorld.Room.States.Loaded && _timer == null)
 			{
 				_timer = schedule.Execute(AnimateLive);
 			}
@@ -201,7 +201,7 @@ namespace Highrise.UI
 			// rapid clicks open one dialog.
 			if (dialogContext == null || dialogContext.IsComplete)
 			{
-				_dialogContext = _context.RunCore((AsyncContext ctx) => _context.coreServices.UIService.Show(UIStaticCatalog.LiveDialog, _blur.worldBound, UIDirection.Down, null));
+				_dialogContext = AsyncContext.Run((AsyncContext ctx) => UIRoomLiveDialogs.ShowGoLiveDialogAsync(ctx));
 			}
 		}
 

@@ -1,8 +1,10 @@
 using System;
 using System.Threading.Tasks;
+using Highrise.Client;
 using Highrise.Lua;
 using Highrise.Model;
 using Newtonsoft.Json;
+using fbs.item;
 using CaltaNia.Tweening;
 using UnityEngine.UIElements;
 
@@ -10,7 +12,7 @@ namespace Highrise.UI
 {
     /// <summary>
     /// Menu and dialogs for taking a room live and managing an active live session; all actions
-    /// read the room from ProxyManager.RoomChannelManager.
+    /// read the room from RoomChannelManager.Instance.
     /// </summary>
     public static class UIRoomLiveDialogs
     {
@@ -20,12 +22,12 @@ namespace Highrise.UI
         /// </summary>
         public static void ShowActiveLiveChannelMenu(VisualElement origin)
         {
-            if (!Configs.Platform.CanGoLive)
+            if (!PlatformConfig.CanGoLive)
             {
                 return;
             }
             
-            var channelManager = ProxyManager.RoomChannelManager;
+            var channelManager = RoomChannelManager.Instance;
             if (null == channelManager)
             {
                 return;
@@ -58,7 +60,7 @@ namespace Highrise.UI
             // The angle works out to -(1/12)π, about -15 degrees, placing the menu just off the
             // bottom-right anchor and 60 units out.
             UIMenu.Show(new UIMenu.Position(
-                    UIContextManager.RootElement, 
+                    UIController.Instance.GetPanelParent(), 
                     Radial.Position(Radial.Anchors.BottomRight, 
                         angle: -((float)Math.PI -(11f / 12f) * (float)Math.PI), 
                         offset: new Radial.PositionOffset(0, 60), 
@@ -72,8 +74,8 @@ namespace Highrise.UI
         /// </summary>
         public static async Task ShowGoLiveDialogAsync(AsyncContext ctx)
         {
-            var channelManager = ProxyManager.RoomChannelManager;
-            if (Configs.Platform.CanGoLive)
+            var channelManager = RoomChannelManager.Instance;
+            if (PlatformConfig.CanGoLive)
             {
                 await GoLiveConfirmedAsync(ctx, channelManager);
                 return;
@@ -84,8 +86,8 @@ namespace Highrise.UI
 
             // If the context is torn down before either button is pressed, the wait ends with
             // false so the method returns instead of hanging.
-            ctx.Defer(() => tcs.TrySetResult(default));
-            UIContextManager.Show(upsell);
+            ctx.OnCancel(() => tcs.TrySetResult(default));
+            UIController.Instance.ShowModal(upsell);
 
             // TrySetResult keeps only the first outcome, so a later press or the deferred cancel
             // after a press is ignored.
@@ -114,7 +116,7 @@ namespace Highrise.UI
 
         private static void OpenSoundSettings()
         {
-            UIRadialOverlay.ShowSnackbar("Sound settings are managed in Settings > Audio.", "info");
+            UIOverlay.ShowToast("Sound settings are managed in Settings > Audio.");
         }
 
         /// <summary>
@@ -122,7 +124,7 @@ namespace Highrise.UI
         /// </summary>
         private static void ShowExtendLiveSessionConfirmationDialog()
         {
-            var data = ProxyManager.RoomChannelManager.Room;
+            var data = RoomChannelManager.Instance.Room;
             if (null == data)
             {
                 return;
@@ -134,14 +136,14 @@ namespace Highrise.UI
                 MessageMarkup =
                     "Extending your room will let it stay live for another 15 minutes." +
                     $"\n\n<color=#FF5700><sprite name=Meta> The cost to extend your room is " +
-                    $"{UICurrencyButton.FormatCurrencyAmount(UICurrency.Type.Meta, data.MetaRoomCost)}.</color>"
+                    $"{UICurrencyButton.FormatCurrencyAmount(CurrencyType.Meta, data.MetaRoomCost)}.</color>"
             };
 
-            // Runs on the shared ProxyManager context rather than a dialog context, so the work
+            // Runs in a context of its own rather than a dialog context, so the work
             // outlives the closed dialog.
             dialog.ConfirmAction = () =>
             {
-                ProxyManager.Ctx.RunAsync(
+                AsyncContext.Run(
                     (ctx) => ExtendLiveSessionAsync());
             };
 
@@ -153,23 +155,23 @@ namespace Highrise.UI
         /// </summary>
         private static async Task ExtendLiveSessionAsync()
         {
-            var data = ProxyManager.RoomChannelManager.Room;
+            var data = RoomChannelManager.Instance.Room;
             if (null == data)
             {
                 return;
             }
 
-            var insufficientFunds = await ProxyManager.CurrencyManager.IsBalanceInsufficientAsync(
-                ProxyManager.Ctx, UICurrency.Type.Meta, data.MetaRoomCost);
+            var insufficientFunds = await HighriseAppManager.IsBalanceInsufficientAsync(
+                CurrencyType.Meta, data.MetaRoomCost);
             // Compared with true so a null result from the balance check counts as sufficient and
             // does not block.
             if (true == insufficientFunds)
             {
-                UICurrencyButton.ShowLowBalanceDialog(UICurrency.Type.Meta);
+                UICurrencyButton.ShowLowBalanceDialog(CurrencyType.Meta);
                 return;
             }
 
-            await ProxyManager.RoomChannelManager.LiveRenewAsync(ProxyManager.Ctx);
+            await RoomChannelManager.Instance.ExtendLiveBroadcastTimeAsync();
 
             // The drawer may not be open; when it is, its live label is refreshed to show the new
             // session time.
@@ -177,12 +179,12 @@ namespace Highrise.UI
             {
                 UIRoomDrawer.instance.RoomDataBar.UpdateLiveButtonLabel();
             }
-            UIRadialOverlay.ShowSnackbar("Extended live session.", "success");
+            UIOverlay.ShowToast("Extended live session.");
         }
 
         private static void ShowEndLiveSessionConfirmationDialog()
         {
-            var data = ProxyManager.RoomChannelManager.Room;
+            var data = RoomChannelManager.Instance.Room;
             if (null == data)
             {
                 return;
@@ -193,13 +195,13 @@ namespace Highrise.UI
                 Title = "End Live Session?",
                 MessageMarkup =
                     "All users will immediately lose access to your room. You can manually run another live session for " +
-                    $"{UICurrencyButton.FormatCurrencyAmount(UICurrency.Type.Meta, data.MetaRoomCost)}, or you can wait " +
+                    $"{UICurrencyButton.FormatCurrencyAmount(CurrencyType.Meta, data.MetaRoomCost)}, or you can wait " +
                     "until the period expires. Once the time is up, your room will go back into draft.",
             };
 
             dialog.ConfirmAction = () =>
             {
-                ProxyManager.Ctx.RunAsync(
+                AsyncContext.Run(
                     (ctx) => EndLiveSessionAsync());
             };
 
@@ -213,18 +215,18 @@ namespace Highrise.UI
         private static async Task GoLiveConfirmedAsync(AsyncContext ctx, IRoomChannelManager channelManager)
         {
             if (!await PermissionCoordinator.Default.CheckAsync<PermissionRequests.ManageRoom>(
-                    ctx, ProxyManager.RoomChannelManager.Room))
+                    ctx, RoomChannelManager.Instance.Room))
             {
                 return;
             }
 
             // Check funds and show error if we're over balance
-            var data = ProxyManager.RoomChannelManager.Room;
-            var insufficientFunds = await ProxyManager.CurrencyManager.IsBalanceInsufficientAsync(
-                ctx, UICurrency.Type.Meta, data.MetaRoomCost);
+            var data = RoomChannelManager.Instance.Room;
+            var insufficientFunds = await HighriseAppManager.IsBalanceInsufficientAsync(
+                CurrencyType.Meta, data.MetaRoomCost);
             if (true == insufficientFunds)
             {
-                UICurrencyButton.ShowLowBalanceDialog(UICurrency.Type.Meta);
+                UICurrencyButton.ShowLowBalanceDialog(CurrencyType.Meta);
                 return;
             }
 
@@ -233,18 +235,18 @@ namespace Highrise.UI
             await channelManager.LiveStartAsync(ctx);
 
             // Closes every context above the room drawer once the room is live.
-            UIContextManager.DestroyContextsUpToBottom(UIRoomDrawer.instance);
+            UIController.Instance.DestroyContextsUpToBottom(UIRoomDrawer.instance);
         }
 
         private static async Task EndLiveSessionAsync()
         {
-            await ProxyManager.RoomChannelManager.LiveStopAsync(ProxyManager.Ctx);
+            await RoomChannelManager.Instance.EndLiveAsync();
 
             // The snackbar is shown only while a UI root exists, since the stop may finish after
             // the UI is gone.
-            if (null != UIContextManager.RootElement)
+            if (null != UIController.Instance.GetPanelParent())
             {
-                UIRadialOverlay.ShowSnackbar("Ended live session.", "info");
+                UIOverlay.ShowToast("Ended live session.");
             }
         }
     }
