@@ -35,6 +35,9 @@ namespace Highrise
 
 		public IEnumerable<Item> Items => _items;
 
+		/// <summary>Items were added to the backpack: the items are fetched again.</summary>
+		public void OnAddedToBackpack() => _ = FetchItems();
+
 		public IEnumerable<Item> GetAllItems() => _items;
 
 		public List<PetItem> FindPetItems() => _items.OfType<PetItem>().ToList();

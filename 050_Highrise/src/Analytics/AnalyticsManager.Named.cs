@@ -5,6 +5,45 @@ namespace Highrise.Analytics
 {
 	public partial class AnalyticsManager
 	{
+		/// <summary>The places and actions a click on an event is logged with.</summary>
+		public static class ClickEvents
+		{
+			/// <summary>Where the event was clicked.</summary>
+			public enum EventClickedPlaceType
+			{
+				HUDHead
+			}
+
+			/// <summary>What the click did.</summary>
+			public enum EventClickedActionType
+			{
+				MAIN
+			}
+		}
+
+		/// <summary>The events of user-generated events.</summary>
+		public UGCEventsAnalytics UGCEvents => new UGCEventsAnalytics(this);
+
+		/// <summary>Logs the events of user-generated events through the manager.</summary>
+		public class UGCEventsAnalytics
+		{
+			private readonly AnalyticsManager _manager;
+
+			public UGCEventsAnalytics(AnalyticsManager manager)
+			{
+				_manager = manager;
+			}
+
+			/// <summary>Logs a click on the event (ugc_event_clicked: its id, the place and the action).</summary>
+			public void UGCEventClicked(Highrise.UGCEvents.UGCEventBase data, ClickEvents.EventClickedPlaceType place, ClickEvents.EventClickedActionType action) =>
+				_manager.TrackEvent("ugc_event_clicked", new Dictionary<string, string>
+				{
+					["event_id"] = data?.Id,
+					["place"] = place.ToString(),
+					["action"] = action.ToString()
+				});
+		}
+
 		/// <summary>Logs that a page was sent as a deep link (deeplink_sent, the page's event name).</summary>
 		public void DeeplinkSent(analyticsEvents page) => TrackEvent("deeplink_sent", new Dictionary<string, string> { ["page"] = page.ToString() });
 

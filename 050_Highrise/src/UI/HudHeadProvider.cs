@@ -7,7 +7,8 @@ using Highrise.UGCEvents;
 using System;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static Highrise.Client.AnalyticsController.Analytics.ClickEvents;
+using Highrise.Analytics;
+using static Highrise.Analytics.AnalyticsManager.ClickEvents;
 
 namespace Highrise.UI
 {
@@ -27,8 +28,8 @@ namespace Highrise.UI
 		/// start-time string is inserted into the localized format.
 		/// </summary>
 		public string Title => UGCEventManager.Instance.CurrentEvent.IsActive
-							 ? LocalizationService.GetString("EVENTS_SIDE_BAR_EVENT_ACTIVE")
-							 : string.Format(LocalizationService.GetString("EVENTS_SIDE_BAR_EVENT_STARTS"), UGCEventManager.Instance.CurrentEvent.StartsInTimeString);
+							 ? Localization.GetString("EVENTS_SIDE_BAR_EVENT_ACTIVE")
+							 : string.Format(Localization.GetString("EVENTS_SIDE_BAR_EVENT_STARTS"), UGCEventManager.Instance.CurrentEvent.StartsInTimeString);
 		public Action OnTap => OnEventTap;
 		public uint UpdateInterval => 0;
 		public Action UpdateTick => null;
@@ -59,7 +60,7 @@ namespace Highrise.UI
 			}
 
 			// The click is logged in both branches, after the window is opened.
-			AnalyticsController.Instance.UGCEvents.UGCEventClicked(currentEvent.Data, EventClickedPlaceType.HUDHead, EventClickedActionType.MAIN);
+			AnalyticsManager.Instance.UGCEvents.UGCEventClicked(currentEvent.Data, EventClickedPlaceType.HUDHead, EventClickedActionType.MAIN);
 		}
 
 	}
@@ -125,7 +126,7 @@ namespace Highrise.UI
 			// _lastUpdate only changes on a state switch. Once a second has passed since then,
 			// every tick refreshes the HUD.
 			if ((DateTime.Now - _lastUpdate).TotalSeconds >= TimeSpan.FromSeconds(1).TotalSeconds)
-				Application.HUD.RefreshHud();
+				Highrise.VirtualWorld.HudManager.Instance.RefreshHud();
 		}
 
 		/// <summary>
@@ -195,15 +196,15 @@ namespace Highrise.UI
 			// Each value is truncated to the largest whole unit. For example, 1 d 23 h shows as
 			// "1" plus the day suffix, and 59 s shows as "59" plus the second suffix.
 			if (timeLeft.TotalHours >= 24)
-				timeString = $"{(uint)timeLeft.TotalDays}{LocalizationService.GetString("COMMON_SHORT_DAY")}";
+				timeString = $"{(uint)timeLeft.TotalDays}{Localization.GetString("COMMON_SHORT_DAY")}";
 			else if (timeLeft.TotalMinutes >= 60)
-				timeString = $"{(uint)timeLeft.TotalHours}{LocalizationService.GetString("COMMON_SHORT_HOUR")}";
+				timeString = $"{(uint)timeLeft.TotalHours}{Localization.GetString("COMMON_SHORT_HOUR")}";
 			else if (timeLeft.TotalSeconds >= 60)
-				timeString = $"{(uint)timeLeft.TotalMinutes}{LocalizationService.GetString("COMMON_SHORT_MINUTE")}";
+				timeString = $"{(uint)timeLeft.TotalMinutes}{Localization.GetString("COMMON_SHORT_MINUTE")}";
 			else if (timeLeft.TotalSeconds >= 0)
-				timeString = $"{(uint)timeLeft.TotalSeconds}{LocalizationService.GetString("COMMON_SHORT_SECOND")}";
+				timeString = $"{(uint)timeLeft.TotalSeconds}{Localization.GetString("COMMON_SHORT_SECOND")}";
 			else
-				timeString = LocalizationService.GetString("COMMON_FINISHED");
+				timeString = Localization.GetString("COMMON_FINISHED");
 
 			return timeString;
 		}
@@ -221,14 +222,14 @@ namespace Highrise.UI
 			_sale = sale;
 		}
 
-		protected override string GetId() => _sale.Id;
+		protected override string GetId() => _sale.SaleId;
 
 		protected override void OnWidgetTap()
 			=> UIModal.New<UIModalSaleOffer>()
 					  .ModifyParameters(p =>
 					  {
 						  p.ShowSaleBanner = false;
-						  p.OnAddToBackpack = Application.Inventory.OnAddedToBackpack;
+						  p.OnAddToBackpack = GameServices.CharacterInventory.OnAddedToBackpack;
 						  p.Sale = _sale;
 					  })
 					  .Anchor(RectTransformExtensions.AnchorFullScreen)
@@ -237,12 +238,12 @@ namespace Highrise.UI
 
 		protected override Color GetBackgroundColor() => new Color32(0X98, 0X14, 0XDD, 0xFF);
 
-		protected override string GetIconUrl() => _sale.ItemPreviewImageUrl;
+		protected override string GetIconUrl() => _sale.HudHeadImageUrl;
 
 		protected override DateTime? GetEndsAt() => _sale.EndsAt;
 
 		protected override string GetTitle()
-			=> string.IsNullOrEmpty(_sale.HUDHeadTitle) ? LocalizationService.GetString("STORE_DAILY_DEAL") : _sale.HUDHeadTitle;
+			=> string.IsNullOrEmpty(_sale.Name) ? Localization.GetString("STORE_DAILY_DEAL") : _sale.Name;
 
 		protected override Color? GetGradientColor() => null;
 

@@ -12,6 +12,12 @@ namespace Highrise.VirtualWorld
 
         public HudCursor Cursor { get; } = new HudCursor();
 
+        /// <summary>Raised by RefreshHud: the heads-up views read their heads again.</summary>
+        public event System.Action HudRefreshed;
+
+        /// <summary>Asks the heads-up views to read their heads again (HudRefreshed).</summary>
+        public void RefreshHud() => HudRefreshed?.Invoke();
+
         /// <summary>
         /// The pointer's place in the world, set by the input that moves it; the origin until then.
         /// </summary>
