@@ -39,6 +39,28 @@ namespace Highrise.UI
             OnContentChange?.Invoke();
         }
 
+        /// <summary>
+        /// Puts header at the top of what the drawer shows, in place of the header it had.
+        /// </summary>
+        public void SetHeader(VisualElement header)
+        {
+            Content.Q(className: UssDialogHeader)?.RemoveFromHierarchy();
+            if (header == null)
+                return;
+            header.AddToClassList(UssDialogHeader);
+            Content.Insert(0, header);
+            OnContentChange?.Invoke();
+        }
+
+        /// <summary>Adds component (a button, a divider, a line of text) under what the drawer shows.</summary>
+        public void AddComponent(VisualElement component)
+        {
+            Content.Add(component);
+            OnContentChange?.Invoke();
+        }
+
+        private const string UssDialogHeader = "bottom-drawer__header";
+
         private UICoachMark _coachMarkView;
 
         /// <summary>

@@ -13,6 +13,9 @@ namespace Highrise.UI
             return drawer;
         }
 
+        /// <summary>An empty drawer, put on no background yet, that components are added to (AddComponent).</summary>
+        public static UIBottomDrawer Instantiate() => new UIBottomDrawer();
+
         /// <summary>Whether a release snaps the drawer to the top and to half expanded.</summary>
         public bool AutomaticSnapping
         {
