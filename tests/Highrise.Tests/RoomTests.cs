@@ -109,10 +109,12 @@ namespace Highrise.Tests
 			// The directory tab's home button joins the home room, and the room view shows it with the room's gesture handler; the avatar faces front.
 			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
 			Assert.IsType<Highrise.UI.RoomGestureHandler>(Highrise.UI.Game.Instance.Q<Highrise.UI.UIWorld>().GestureHandler);
-			// The room screens' layouts hold the widgets strip and the live button that their views bind.
+			// The room screens' layouts hold the widgets strip and the live button that their views bind;
+			// the room is not live (no live broadcast channel is on), so its live button shows inactive.
 			var screen = Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomPortrait>();
 			Assert.NotNull(screen.Q<Highrise.UI.UIView>("widgets"));
-			Assert.NotNull(screen.Q<Highrise.UI.UIView>("live-button"));
+			var liveButton = screen.Q<Highrise.UI.UIRoomLiveButton>("live-button");
+			Assert.True(liveButton.ClassListContains("inactive") && !liveButton.ShouldBeVisible());
 			Assert.NotNull(Highrise.UI.UIRoomNotJoined.Instantiate().Q<Highrise.UI.UIView>("widgets"));
 			var avatar = Room.Current.LocalAvatar;
 			Assert.Equal(fbs.geometry.IsoDirection.S, avatar.FacingDirection);

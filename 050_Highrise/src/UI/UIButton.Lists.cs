@@ -20,7 +20,8 @@ namespace Highrise.UI
             set => EnableInClassList(UssClasses.Selected, value);
         }
 
-        private UIImage IconElement
+        /// <summary>The button's icon; it is made on first use.</summary>
+        public UIImage IconElement
         {
             get
             {
