@@ -10,5 +10,11 @@ namespace Highrise.UI
 
         /// <summary>Starts the work in the default context; it runs on by itself.</summary>
         public static void DispatchAsync(Func<AsyncContext, System.Threading.Tasks.Task> work) => _ = work(AsyncContext.Default);
+        /// <summary>Stops the scheduled item, if any, and clears the reference to it.</summary>
+        protected static void EnsureDestroyed(ref UnityEngine.UIElements.IVisualElementScheduledItem item)
+        {
+            item?.Pause();
+            item = null;
+        }
     }
 }
