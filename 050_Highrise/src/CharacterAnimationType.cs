@@ -57,6 +57,20 @@ namespace Highrise
         MoveForward_Run_NW,
         MoveForward_Run_SE,
         MoveForward_Run_SW,
+        // The rig's move animations by speed and by the side moved towards, seen from the
+        // character's own facing (CharacterManager.GetAnimationType).
+        WalkFront,
+        WalkBack,
+        WalkLeft,
+        WalkRight,
+        JogFront,
+        JogBack,
+        JogLeft,
+        JogRight,
+        RunFront,
+        RunBack,
+        RunLeft,
+        RunRight,
         /// <summary>How many kinds there are (sizes the per-kind tables); not a kind.</summary>
         Count,
         /// <summary>No kind; the same as Unknown.</summary>

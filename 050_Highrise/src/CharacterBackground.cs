@@ -16,6 +16,12 @@ namespace Highrise
         
         public Color Color { get => _color; private set => _color = value; }
         public Texture Texture => _image?.Texture;
+
+        /// <summary>The background id it was loaded by; null for one made from a colour or image in code.</summary>
+        public string Guid { get; private set; }
+
+        /// <summary>The backgrounds the object tracker holds.</summary>
+        public static CharacterBackground[] All => ObjectTracker.GetTracked<CharacterBackground>();
     
         private Color _color;
         private ImageAsset _image;
@@ -58,7 +64,7 @@ namespace Highrise
                 // Both the named transparent colour and the fully transparent hex value skip the
                 // image download and yield a clear colour.
                 if (backgroundData.FirstColorId == TransparentColorId || backgroundData.FirstColorId == "#00000000") {
-                    return CreateInstanceInternal(Color.clear);
+                    return CreateInstanceInternal(Color.clear).Do(x => x.Guid = id);
                 }
                 
                 var filename = $"{backgroundData.ImageFilename}.webp";
@@ -74,7 +80,7 @@ namespace Highrise
                 var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>(assetCachePath.ToObjectId(), 
                     () => ImageAsset.LoadAssetAsync(assetCachePath, size, resizeMode, cropArea));
 
-                return CreateInstanceInternal(image);
+                return CreateInstanceInternal(image).Do(x => x.Guid = id);
             }
             
             return ImportFromUrl();

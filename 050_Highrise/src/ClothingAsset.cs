@@ -449,6 +449,12 @@ namespace Highrise
             return LoadCachedAsync(clothing.DescriptorId, quality, 0);
         }
 
+        /// <summary>
+        /// Starts loading this clothing by its descriptor at its own quality, so later loads of it
+        /// find it cached (the body sizes are fetched ahead this way).
+        /// </summary>
+        public AsyncTask<ClothingAsset> Load() => LoadCachedAsync(DescriptorId, Quality, 0);
+
         private static AsyncTask<ClothingAsset> LoadCachedAsync(string descriptorId, ImageQuality quality, uint styleIndex)
         {
             // The Asset result is cast with as, so a loaded asset of another type yields null

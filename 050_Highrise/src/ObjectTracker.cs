@@ -26,6 +26,13 @@ namespace Highrise
                 return s_assets.Contains(asset);
         }
 
+        /// <summary>The held assets of one type.</summary>
+        public static TAsset[] GetTracked<TAsset>() where TAsset : Asset
+        {
+            lock (s_assets)
+                return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<TAsset>(s_assets));
+        }
+
         /// <summary>Lets go of the asset; false when it was not tracked.</summary>
         public static bool UntrackAsset(Asset asset)
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -43,6 +44,13 @@ namespace Highrise
             {
                 return defaultValue;
             }
+        }
+
+        /// <summary>The date the configured choices follow: the server's day.</summary>
+        public static class Time
+        {
+            /// <summary>The server's current day as a number (days since the Unix epoch): the same all day for every caller.</summary>
+            public static int DateHash => (int)(TimeManager.ServerNow.Date - DateTime.UnixEpoch).TotalDays;
         }
 
         public int Int(string key)

@@ -13,6 +13,8 @@ using Highrise.Inventory;
 using Highrise.Lua;
 using Highrise.Pooling;
 using Highrise.Signals;
+using Peltabex.Assets;
+using Peltabex.VirtualWorld;
 using CaltaNia;
 using Pz.Haptics;
 using Unity.Burst;
@@ -145,11 +147,11 @@ namespace Highrise.VirtualWorld
             // Load the humanoid items used for/by rendering and bones
             //
 
-            var assetManager = ModuleManager.Get<IAssetManager>();
+            var assetManager = Module.Get<IAssetManager>();
             // Both requests start before either is awaited, so the skeleton and body load side by
             // side.
-            var skeletonTask = assetManager.RequestAsync<CharacterSkeleton>(null, "Assets/Characters/Skeletons/Humanoid.asset");
-            var bodyFleshTask = assetManager.RequestAsync<ClothingAsset>(null, "Assets/Characters/Bodies/Base/Fleshies/Fleshy_Default/Body_Size_Adult_fbx_b01d730_Model.asset");
+            var skeletonTask = assetManager.LoadAssetAsync<CharacterSkeleton>("Assets/Characters/Skeletons/Humanoid.asset");
+            var bodyFleshTask = assetManager.LoadAssetAsync<ClothingAsset>("Assets/Characters/Bodies/Base/Fleshies/Fleshy_Default/Body_Size_Adult_fbx_b01d730_Model.asset");
 
             _skeleton = await skeletonTask;
             _bodyFlesh = await bodyFleshTask;
@@ -220,7 +222,7 @@ namespace Highrise.VirtualWorld
             // Register for metadata changing
             //
 
-            Dispatcher.Register<SessionMetadata>(OnSessionMetadata);
+            Peltabex.Signal.Subscribe<SessionMetadata>(OnSessionMetadata);
         }
 
         /// <summary>
@@ -249,9 +251,9 @@ namespace Highrise.VirtualWorld
         public bool TryGetColor(string id, out UnityEngine.Color color)
         {
             var colors = BackgroundColors;
-            for (int i = 0; i < colors.Length; i++)
+            for (int i = 0; i < colors.ColorCount; i++)
             {
-                if (colors[i].ID == id)
+                if (colors[i].Name == id)
                 {
                     color = colors[i].Color;
                     return true;
@@ -262,14 +264,14 @@ namespace Highrise.VirtualWorld
             return false;
         }
 
-        static ObjectId GetImageCacheId(CharacterRoom scenePrefab, CharacterOutfit outfit, IsoDirection direction = IsoDirection.TOP_LEFT, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null, ItemRarity? rarity = null, ClothingPaletteMap? palette = null)
+        static ObjectId GetImageCacheId(CharacterRoom scenePrefab, CharacterOutfit outfit, IsoDirection direction = IsoDirection.BackLeft, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null, ItemRarity? rarity = null, ClothingPaletteMap? palette = null)
         {
             var cacheId = ObjectId.Get(1);
             cacheId.Set("Character2D", 1);
 
             // Each default value adds no entry, so images with default options share one cache
             // key. Changing a default changes every key that leaves it out.
-            if (direction != IsoDirection.TOP_LEFT)
+            if (direction != IsoDirection.BackLeft)
                 cacheId.Set("character-" + direction, 2);
 
             if (animation != "idle")
@@ -317,7 +319,7 @@ namespace Highrise.VirtualWorld
         static ObjectId GetImageCacheId(
             CharacterImageOptions options, 
             CharacterOutfit outfit, 
-            IsoDirection direction = IsoDirection.TOP_LEFT, 
+            IsoDirection direction = IsoDirection.BackLeft, 
             CharacterBackground? background = null, 
             CharacterOutfit? pet = null, 
             HashSet<ulong>? slots = null, 
@@ -340,7 +342,7 @@ namespace Highrise.VirtualWorld
                 cacheId.Set("Character2D", 1);
 
             // If the direction is not the default top-left, append the direction to the cache ID.
-            if (direction != IsoDirection.TOP_LEFT)
+            if (direction != IsoDirection.BackLeft)
                 cacheId.Set("character-" + direction, 2);
 
             // If the character has an expression (excluding 'open_none' for zoomed in mode), append it to the cache ID.
@@ -428,13 +430,13 @@ namespace Highrise.VirtualWorld
             return cacheId;
         }
 
-        public bool TryGetImage(CharacterRoom scenePrefab, CharacterOutfit outfit, out ImageAsset imageAsset, IsoDirection direction = IsoDirection.TOP_LEFT, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null,ClothingPaletteMap? palette = null)
+        public bool TryGetImage(CharacterRoom scenePrefab, CharacterOutfit outfit, out ImageAsset imageAsset, IsoDirection direction = IsoDirection.BackLeft, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null,ClothingPaletteMap? palette = null)
         {
             var cacheId = GetImageCacheId(scenePrefab, outfit: outfit, direction: direction, animation: animation, animTime: animTime, background: background, pet: pet, palette: palette);
             return TryGetImage(cacheId, out imageAsset);
         }
 
-        public bool TryGetImage(CharacterImageOptions options, CharacterOutfit outfit, out ImageAsset imageAsset, IsoDirection direction = IsoDirection.TOP_LEFT, CharacterBackground? background = null, HashSet<ulong>? slots = null, ItemRarity? rarity = null, bool isVibrant = false, bool noLightMode = false, ClothingPaletteMap? palette = null)
+        public bool TryGetImage(CharacterImageOptions options, CharacterOutfit outfit, out ImageAsset imageAsset, IsoDirection direction = IsoDirection.BackLeft, CharacterBackground? background = null, HashSet<ulong>? slots = null, ItemRarity? rarity = null, bool isVibrant = false, bool noLightMode = false, ClothingPaletteMap? palette = null)
         {
             var cacheId = GetImageCacheId(options, outfit, direction: direction, background: background, slots: slots, pet: options.PersistentPetCharacters?.GetValueOrDefault().Item2, rarity: rarity, noLightMode: noLightMode, isVibrant: isVibrant, palette: palette);
             return TryGetImage(cacheId, out imageAsset);
@@ -443,7 +445,7 @@ namespace Highrise.VirtualWorld
         public async AsyncTask<ImageAsset> LoadImageAsync(
             CharacterImageOptions options,
             CharacterOutfit outfit,
-            IsoDirection direction = IsoDirection.TOP_LEFT,
+            IsoDirection direction = IsoDirection.BackLeft,
             CharacterBackground? background = null,
             bool makeNonReadable = true,
             bool lowPriority = false,
@@ -459,12 +461,12 @@ namespace Highrise.VirtualWorld
 
             // Zoomed-in requests load medium resolution and all others low. Quality is not part of
             // the cache key, only the zoom prefix.
-            var result = await LoadImageAsync(cacheId, options.Zoomed, options.ZoomedIn ? ImageQuality.MediumResolution : ImageQuality.LowResolution, outfit, direction, background: background, lowPriority: lowPriority, animation: options.AnimationPerDirectionKey, emote: options.Emote, pet: options.PersistentPetCharacters?.GetValueOrDefault().Item2, animTime: 0, makeNonReadable: makeNonReadable);
+            var result = await LoadImageAsync(cacheId, options.Zoomed, options.ZoomedIn ? ImageQuality.Standard : ImageQuality.Low, outfit, direction, background: background, lowPriority: lowPriority, animation: options.AnimationPerDirectionKey, emote: options.Emote, pet: options.PersistentPetCharacters?.GetValueOrDefault().Item2, animTime: 0, makeNonReadable: makeNonReadable);
 
             return result;
         }
 
-        public async AsyncTask<ImageAsset> LoadImageAsync(CharacterRoom scenePrefab, CharacterOutfit outfit, IsoDirection direction = IsoDirection.TOP_LEFT, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null, ItemRarity? rarity = null, Vector2? cameraOffset = null)
+        public async AsyncTask<ImageAsset> LoadImageAsync(CharacterRoom scenePrefab, CharacterOutfit outfit, IsoDirection direction = IsoDirection.BackLeft, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null, ItemRarity? rarity = null, Vector2? cameraOffset = null)
         {
             var cacheId = GetImageCacheId(scenePrefab, outfit, direction: direction, rarity: rarity, animation: animation, animTime: animTime, background: background, pet: pet);
             var (image, _) = await LoadImageAsyncInternal(cacheId, scenePrefab, scenePrefab.RequiredQuality, outfit, direction, animation, animTime, background, false, pet, cameraOffset);
