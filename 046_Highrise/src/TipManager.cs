@@ -17,16 +17,16 @@ namespace Highrise
 
         Task IModule.LoadAsync(AsyncContext context)
         {
-            Listen<SessionBegin>(OnSessionBegin);
-            Listen<SessionEnd>(OnSessionEnd);
+            Peltabex.Signal.Subscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Subscribe<SessionEnd>(OnSessionEnd);
 
             return Task.CompletedTask;
         }
 
         void IModule.Unload()
         {
-            UnListen<SessionBegin>(OnSessionBegin);
-            UnListen<SessionEnd>(OnSessionEnd);
+            Peltabex.Signal.Unsubscribe<SessionBegin>(OnSessionBegin);
+            Peltabex.Signal.Unsubscribe<SessionEnd>(OnSessionEnd);
         }
 
         private void OnSessionBegin(SessionBegin signal)
@@ -79,7 +79,7 @@ namespace Highrise
 
         private void ReportSentTip([CanBeNull] User user, [CanBeNull] string tipJarId, fbs.inbox.TipType type, [CanBeNull] Room room, string message, GameItem purchasePrice, GameItem receivedValue)
         {
-            var chars = Analytics    
+            var chars = Analytics.Analytics    
                 .Data("interaction_type", "send_tip");
 
             int sentGoldValue = GoldValueMultipliedByAmount(purchasePrice);
@@ -91,9 +91,9 @@ namespace Highrise
 
             chars.Data("tip_jar_id", tipJarId)
                 .Data("tip_type", type)
-                .Data("room_id", room != null ? room.InstanceId.GuidValue.ToString() : null)
+                .Data("room_id", room != null ? room.InstanceId : null)
                 .Data("room_name", room != null ? room.Name:  "World")
-                .Data("owner_id", room != null ? room.OwnerId : user.FriendId.ToString())
+                .Data("owner_id", room != null ? room.OwnerId : user.Id)
                 .Data("tip_message", message);
             
             // Item reaction fields are added only when the received item has an id. Its value is
@@ -113,7 +113,7 @@ namespace Highrise
 
             chars.Report();
             
-            Analytics.Event("send_tip");
+            Analytics.Analytics.Event("send_tip");
         }
 
         private int GoldValueMultipliedByAmount(GameItem item)
@@ -247,7 +247,7 @@ namespace Highrise
             
             // Picks the user's currency entry that matches whichever currency the claim response
             // carried. If none matches, claimAmount is null and the next statement throws.
-            CurrencyCost claimAmount = User.CurrentUser.CurrencyTypes.Where(c => c != null).FirstOrDefault(c =>
+            CurrencyCost claimAmount = User.Current.CurrencyTypes.Where(c => c != null).FirstOrDefault(c =>
                 (c.Id == CurrencyManager.GoldCoinId && response.Response.Coins != null) ||
                 (c.Id == CurrencyManager.CurrencyTypeGold && response.Response.Gold != null) ||
                 (c.Id == CurrencyManager.CurrencyTypeDiamond && response.Response.Diamonds != null));
@@ -261,7 +261,7 @@ namespace Highrise
             
             // Credits the claimed amount locally, so the balance is updated before analytics runs
             // and before the caller sees the result.
-            User.CurrentUser.FixedBalance += claimAmount;
+            User.Current.FixedBalance += claimAmount;
 
             ReportTipJarClaimed(tipJarId, roomId, roomName, claimAmount);
 
@@ -270,7 +270,7 @@ namespace Highrise
 
         private void ReportTipJarClaimed(string tipJarId, string roomId, string roomName, CurrencyCost amount)
         {
-            var chars = Analytics.Data("interaction_type", "claim_tip_jar")
+            var chars = Analytics.Analytics.Data("interaction_type", "claim_tip_jar")
                 .Data("tip_jar_id", tipJarId)
                 .Data("room_id", roomId)
                 .Data("room_name", roomName);
@@ -286,7 +286,7 @@ namespace Highrise
 
             chars.Report();
 
-            Analytics.Event("claim_tip_jar");
+            Analytics.Analytics.Event("claim_tip_jar");
         }
 
         public async Task DeleteTipAsync(AsyncContext ctx, string tipId, string roomId, string instanceId)
@@ -318,7 +318,7 @@ namespace Highrise
             
             var gameItems = response.TipOptions
                 .Where(i => i != null)
-                .Select(i => GameItem.FromItemDescriptor(i, true, false))
+                .Select(i => GameItem.From(i))
                 .Where(i => i != null && i.TimesLeft == -1 && !ItemManager.CommonData.GiftableExclusionIds.Contains(i.ItemId))
                 .ToArray();
 
