@@ -41,6 +41,32 @@ namespace Highrise {
         [SerializeField] [Space] private string[] _hiddenAttachments;
         [SerializeField] [Space] private string[] _bones;
 
+        // The pose the image shows: the animation (or the per-direction pose and its key), the
+        // face, sitting, the clothing slots picked, the camera's closeness and turn, and the pet
+        // drawn beside the character.
+        [SerializeField] [Header("Pose")] private string _animation = "idle";
+        [SerializeField] private fbs.game.AnimationPerDirection _animationPerDirection;
+        [SerializeField] private string _animationPerDirectionKey = "idle";
+        [SerializeField] private string _expression = "";
+        [SerializeField] private bool _sitting;
+        [SerializeField] private bool _zoomedIn;
+        [SerializeField] private ulong[] _selectedClothingSlots;
+
+        public string Animation { get => _animation; set => _animation = value; }
+        public fbs.game.AnimationPerDirection AnimationPerDirection { get => _animationPerDirection; set => _animationPerDirection = value; }
+        public string AnimationPerDirectionKey { get => _animationPerDirectionKey; set => _animationPerDirectionKey = value; }
+        public string Expression { get => _expression ?? string.Empty; set => _expression = value; }
+        public bool Sitting { get => _sitting; set => _sitting = value; }
+        public bool ZoomedIn { get => _zoomedIn; set => _zoomedIn = value; }
+
+        /// <summary>Degrees the camera turns from its default angle; null keeps the default.</summary>
+        public float? CameraRotationOffset { get; set; }
+
+        /// <summary>The pet drawn beside the character (its id and outfit), when one is.</summary>
+        public Maybe<(string PetId, CharacterOutfit Outfit)>? PersistentPetCharacters { get; set; }
+
+        public ulong[] GetSelectedClothingSlots() => _selectedClothingSlots ?? Array.Empty<ulong>();
+
         /// <summary>
         /// Compares names by exact, case-sensitive equality; a null list hides nothing.
         /// </summary>

@@ -20,6 +20,9 @@ namespace Highrise
             HasValue = true;
         }
 
+        /// <summary>The value; the type's default when it holds none.</summary>
+        public T GetValueOrDefault() => HasValue ? _value : default;
+
         public static Maybe<T> None => default;
 
         public static bool operator !(Maybe<T> maybe) => !maybe.HasValue;

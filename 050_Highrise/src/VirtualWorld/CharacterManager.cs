@@ -442,6 +442,12 @@ namespace Highrise.VirtualWorld
             return TryGetImage(cacheId, out imageAsset);
         }
 
+        /// <summary>The character image the asset manager holds under the cache id, when it holds one.</summary>
+        private static bool TryGetImage(ObjectId cacheId, out ImageAsset imageAsset)
+        {
+            return Module.Get<IAssetManager>().TryGetAsset(cacheId, out imageAsset);
+        }
+
         public async AsyncTask<ImageAsset> LoadImageAsync(
             CharacterImageOptions options,
             CharacterOutfit outfit,
@@ -469,7 +475,7 @@ namespace Highrise.VirtualWorld
         public async AsyncTask<ImageAsset> LoadImageAsync(CharacterRoom scenePrefab, CharacterOutfit outfit, IsoDirection direction = IsoDirection.BackLeft, string animation = "idle", float animTime = 0, CharacterBackground? background = null, CharacterOutfit? pet = null, ItemRarity? rarity = null, Vector2? cameraOffset = null)
         {
             var cacheId = GetImageCacheId(scenePrefab, outfit, direction: direction, rarity: rarity, animation: animation, animTime: animTime, background: background, pet: pet);
-            var (image, _) = await LoadImageAsyncInternal(cacheId, scenePrefab, scenePrefab.RequiredQuality, outfit, direction, animation, animTime, background, false, pet, cameraOffset);
+            var (image, _) = await LoadImageAsyncInternal(cacheId, scenePrefab, scenePrefab.Quality, outfit, direction, animation, animTime, background, false, pet, cameraOffset);
             return image;
         }
         
@@ -850,12 +856,12 @@ namespace Highrise.VirtualWorld
                 // will expire by the time of the render)
                 //
 
-                var runtimeSlots = renderer.Dresser.runtimeSlots;
-                var layers = renderer.Dresser.layers;
-                var localResult = renderer.Dresser.localResult;
+                var runtimeSlots = renderer.Slots;
+                var layers = renderer.LayerStates;
+                var localResult = renderer.BoneMatrices;
                 UnsafeRef<CharacterMesh.JobData> meshData;
 
-                meshData = renderer.Mesh.jobData;
+                meshData = renderer.MeshJobInfo;
 
                 // Only pointers and values are captured here. The spans must still point at live
                 // data when the job runs, which is later this frame.
@@ -864,7 +870,7 @@ namespace Highrise.VirtualWorld
                     {
                         ResultsOffset = renderer._resultsOffset * MaxBonesPerCharacter,
                         Bones = renderer.Bones,
-                        Root = renderer.Root,
+                        Root = renderer.LocalToWorld,
                         Slots = runtimeSlots,
                         Mesh = meshData,
                         Layers = layers,

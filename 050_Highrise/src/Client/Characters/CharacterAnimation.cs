@@ -169,6 +169,23 @@ namespace Highrise.Client.Characters {
 		[Lua.LuaAPI]
 		public float Duration => GetDuration(CharacterSide.Front);
 
+		/// <summary>A root motion key: where the root has moved to (in 2D, z 0) at a time in seconds.</summary>
+		public struct Translation {
+			public double time;
+			public Vector3 position;
+		}
+
+		/// <summary>
+		/// The root motion keys: the start and where the root motion's extents take it by the end
+		/// of the animation; none for an animation without root motion.
+		/// </summary>
+		public Translation[] translations => IsRootMotionEnabled
+			? new[] {
+				new Translation { time = 0, position = Vector3.zero },
+				new Translation { time = Duration, position = new Vector3(_rootMotion.x, _rootMotion.y, 0) }
+			}
+			: Array.Empty<Translation>();
+
 		/// <summary>
 		/// Releases the pin taken in OnAfterLoad. The IsAllocated check keeps this harmless when
 		/// the asset is disposed before it was ever loaded.

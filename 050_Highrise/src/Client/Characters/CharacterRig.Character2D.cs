@@ -39,6 +39,9 @@ namespace Highrise.Client.Characters
 
 		public CharacterAnimationType CurrentAnimationType => _animation?.AnimationType ?? CharacterAnimationType.None;
 
+		/// <summary>Whether the rig's room character is moving (playing a move animation).</summary>
+		public bool IsMoving => _character is Character2D { IsMoving: true };
+
 		public void StopAnimation() => StopAllAnimations();
 
 		/// <summary>Plays one of the skeleton's idle animations, looped.</summary>
