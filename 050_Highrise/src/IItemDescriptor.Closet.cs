@@ -9,5 +9,9 @@ namespace Highrise
 
         /// <summary>Whether this is worn with the item: one links the other.</summary>
         bool HasCompatibility(GameItem item) => item != null && (LinkedId == item.Id || item.compatibilityIds.Contains(Id));
+
+        /// <summary>The descriptors this one links to: the linked id's, if it has one.</summary>
+        LinkedDescriptor[] linkedDescriptors =>
+            string.IsNullOrEmpty(LinkedId) ? System.Array.Empty<LinkedDescriptor>() : new[] { new LinkedDescriptor(LinkedId) };
     }
 }

@@ -9,5 +9,14 @@ namespace Highrise
         /// </summary>
         public static IItemDescriptor FromV2Id(string id) =>
             !string.IsNullOrEmpty(id) && ClothingManager.TryGetClothing(id, out var descriptor) ? descriptor : null;
+
+        /// <summary>
+        /// The descriptor of an item of the type and id: clothing is the clothing manager's, any
+        /// other kind an item whose descriptor is not known here; null when the id is empty.
+        /// </summary>
+        public static IItemDescriptor Create(fbs.item.GameItemType type, string id) =>
+            string.IsNullOrEmpty(id) ? null
+            : type == fbs.item.GameItemType.Clothing ? FromV2Id(id)
+            : new UnavailableItemDescriptor(id);
     }
 }

@@ -25,6 +25,16 @@ namespace Highrise.Descriptors
         IItemDescriptor GetDescriptor(string descriptorId, bool load = true) =>
             TryGetDescriptors<IItemDescriptor>(new[] { descriptorId }, out var descriptors) && descriptors.Length > 0 ? descriptors[0] : null;
 
+        /// <summary>The loaded descriptor of the id; false when it is not loaded.</summary>
+        bool TryGetDescriptor(string descriptorId, out IItemDescriptor descriptor)
+        {
+            descriptor = GetDescriptor(descriptorId);
+            return descriptor != null;
+        }
+
+        /// <summary>How many descriptors are loaded on this device.</summary>
+        int Count => System.Linq.Enumerable.Count(GetLocalDescriptors(int.MaxValue));
+
         /// <summary>Loads the item's descriptor into the cache if it is not there yet.</summary>
         void LoadDescriptor(ItemKey key) => TryGetDescriptors<IItemDescriptor>(new[] { key.Id }, out _);
     }

@@ -146,7 +146,7 @@ namespace Highrise.Descriptors
         /// Prepopulate the descriptor cache with the given set of descriptors.
         /// </summary>
         public static void Prepopulate(this ICachedDescriptorProvider provider, int count,
-            Func<int, GameItemDescriptor?> getter)
+            Func<int, fbs.item.GameItem?> getter)
         {
             // The sequence is lazy, so each descriptor is cached before the next one is checked; a
             // linked ID cached earlier in the same batch makes later items that link to it fail
@@ -163,7 +163,7 @@ namespace Highrise.Descriptors
         [ContractAnnotation("=> false, descriptor:null;=>true,descriptor: notnull")]
         public static bool TryGetCurrency(this ICachedDescriptorProvider provider, CurrencyCost cost, out CurrencyCostDescriptor descriptor)
         {
-            if (provider.TryGetDescriptor(cost.Id, out CurrencyDescriptor currencyDescriptor))
+            if (provider.TryGetDescriptor(cost.CurrencyId, out CurrencyDescriptor currencyDescriptor))
             {
                 descriptor = new CurrencyCostDescriptor(cost, currencyDescriptor);
                 return true;
@@ -173,7 +173,7 @@ namespace Highrise.Descriptors
             return false;
         }
 
-        private static IEnumerable<IItemDescriptor> PrepopulatedDescriptors(this ICachedDescriptorProvider provider, int count, Func<int, GameItemDescriptor?> getter)
+        private static IEnumerable<IItemDescriptor> PrepopulatedDescriptors(this ICachedDescriptorProvider provider, int count, Func<int, fbs.item.GameItem?> getter)
         {
             // The cache count at the start is the baseline for the shrink check below; it is read
             // once, when enumeration starts, not when the method is called.
@@ -185,7 +185,7 @@ namespace Highrise.Descriptors
                 // A null getter result means there is no item at that index; it is skipped rather
                 // than ending the loop.
                 if (fbs == null ||
-                    ShouldPrepopulate(provider, fbs.Value.id) == false)
+                    ShouldPrepopulate(provider, fbs.Value.Id) == false)
                 {
                     continue;
                 }
@@ -195,11 +195,11 @@ namespace Highrise.Descriptors
                 // not stop the rest of the batch.
                 try
                 {
-                    descriptor = ItemDescriptor.Create(fbs.Value.itemType, fbs.Value.id);
+                    descriptor = ItemDescriptor.Create(fbs.Value.Type, fbs.Value.Id);
                 }
                 catch (Exception e)
                 {
-                    PlayerLog.Warning($"Failed to create descriptor for: {fbs.Value.itemType}", e);
+                    Peltabex.Log.Warning(e, $"Failed to create descriptor for: {fbs.Value.Type}");
                     continue;
                 }
 
@@ -249,7 +249,7 @@ namespace Highrise.Descriptors
                 yield break;
             }
 
-            var descriptor = ItemDescriptor.Create(fbs.itemType, fbs.id);
+            var descriptor = ItemDescriptor.Create(fbs.Type, fbs.id);
             if (descriptor == null)
             {
                 yield break;
@@ -319,7 +319,7 @@ namespace Highrise.Descriptors
                 // Only item-type costs need loading; other cost types map straight to a built-in
                 // descriptor. Distinct keeps a repeated currency from being requested twice.
                 var itemCurrencyIds = currencies.Where(c =>
-                    c.CostType == CurrencyType.Item).Select(c => c.Id).Distinct().ToArray();
+                    c.Type == CurrencyType.Custom).Select(c => c.CurrencyId).Distinct().ToArray();
                 var descriptors = await provider.LoadAsync(itemCurrencyIds);
                 
                 var currencyDescriptors = descriptors.OfType<CurrencyDescriptor>().ToArray();
@@ -333,23 +333,23 @@ namespace Highrise.Descriptors
                 if (currencyDescriptors.Length < itemCurrencyIds.Length)
                 { 
                     var missingCurrencyDescriptor = currencies
-                        .Where(d => d.CostType == CurrencyType.Item && descriptorsByIds.Contains(d.Id) == false)
+                        .Where(d => d.Type == CurrencyType.Custom && descriptorsByIds.Contains(d.CurrencyId) == false)
                         .FirstOrDefault();
 
                     throw new DescriptorNotFoundException(
-                        $"Failed to retrieve currency descriptor: {missingCurrencyDescriptor.Id}",
-                        missingCurrencyDescriptor.Id);
+                        $"Failed to retrieve currency descriptor: {missingCurrencyDescriptor.CurrencyId}",
+                        missingCurrencyDescriptor.CurrencyId);
                 }
 
                 return currencies.Select(c =>
                 {
-                    if (c.CostType != CurrencyType.Item)
+                    if (c.Type != CurrencyType.Custom)
                     {
-                        return new CurrencyCostDescriptor(c, c.CostType.ToDescriptor());
+                        return new CurrencyCostDescriptor(c, new CurrencyDescriptor(c.Type));
                     }
 
                     // Output stays in input order with one entry per cost, duplicates included.
-                    return new CurrencyCostDescriptor(c, descriptorsByIds[c.Id].Single());
+                    return new CurrencyCostDescriptor(c, descriptorsByIds[c.CurrencyId].Single());
                 }).ToArray();
             }
 
@@ -361,18 +361,18 @@ namespace Highrise.Descriptors
             async AsyncTask<CurrencyCostDescriptor> LoadAsync()
             {
                 // Built-in currency types never touch the provider.
-                if (cost.CostType != CurrencyType.Item)
+                if (cost.Type != CurrencyType.Custom)
                 {
-                    return new CurrencyCostDescriptor(cost, cost.CostType.ToDescriptor());
+                    return new CurrencyCostDescriptor(cost, new CurrencyDescriptor(cost.Type));
                 }
 
-                var descriptors = await provider.GetAsync(new string[] { cost.Id });
-                var descriptor = descriptors.FirstOrDefault(d => d is CurrencyDescriptor && d.Id == cost.Id);
+                var descriptors = await provider.GetAsync(new string[] { cost.CurrencyId });
+                var descriptor = descriptors.FirstOrDefault(d => d is CurrencyDescriptor && d.Id == cost.CurrencyId);
                 if (descriptor is not CurrencyDescriptor desc)
                 {
                     // If the currency wasn't found (possibly because it was deleted or unpublished), throw an exception that will be handled in AsyncTask
                     // Returning null here would cause NullReferenceExceptions to occur elsewhere
-                    throw new DescriptorNotFoundException($"Failed to retrieve currency descriptor: {cost.Id}", cost.Id);
+                    throw new DescriptorNotFoundException($"Failed to retrieve currency descriptor: {cost.CurrencyId}", cost.CurrencyId);
                 }
 
                 return new CurrencyCostDescriptor(cost, desc);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Highrise.Client.Descriptors;
 
 namespace Highrise.Descriptors
@@ -10,6 +11,30 @@ namespace Highrise.Descriptors
         /// </summary>
         AsyncTask<T[]> LoadDescriptors<T>(IEnumerable<string> descriptorIds) where T : class, IItemDescriptor;
         
+        /// <summary>
+        /// Loads the descriptors of the ids, of any kind.
+        /// </summary>
+        AsyncTask<IItemDescriptor[]> LoadAsync(IEnumerable<string> descriptorIds) => LoadDescriptors<IItemDescriptor>(descriptorIds);
+
+        /// <summary>
+        /// Loads the descriptors of the ids, of any kind.
+        /// </summary>
+        AsyncTask<IItemDescriptor[]> GetAsync(params string[] descriptorIds) => LoadAsync(descriptorIds);
+
+        /// <summary>
+        /// Loads the descriptor of the id, then the descriptors it links to; answers them all,
+        /// the descriptor first.
+        /// </summary>
+        async AsyncTask<IItemDescriptor[]> GetWithLinkedAsync(string descriptorId)
+        {
+            IItemDescriptor[] descriptors = await GetAsync(descriptorId);
+            string[] linkedIds = descriptors.Where(d => d != null).SelectMany(d => d.linkedDescriptors).Select(l => l.slotItemId).ToArray();
+            if (linkedIds.Length == 0)
+                return descriptors;
+
+            return descriptors.Concat(await GetAsync(linkedIds)).ToArray();
+        }
+
         void ClearCache();
         
         /// <summary>

@@ -123,6 +123,12 @@ namespace Peltabex
             }
         }
 
+        /// <summary>
+        /// The descriptors this one links to: the linked id's, if it has one.
+        /// </summary>
+        public Highrise.LinkedDescriptor[] linkedDescriptors =>
+            string.IsNullOrEmpty(LinkedId) ? Array.Empty<Highrise.LinkedDescriptor>() : new[] { new Highrise.LinkedDescriptor(LinkedId) };
+
         public string AssetId
         {
             get
