@@ -103,6 +103,13 @@ namespace Highrise
             imageUrl ??= id is not null ? $"https://cdn.example/ugc/{id}/anim_ba_dance.asset" : null;
         }
 
+        /// <summary>
+        /// An emote read from its table of the item descriptor union, known by the table's id.
+        /// </summary>
+        public EmoteDescriptor(fbs.item.EmoteItemDescriptor raw) : this(raw.Id)
+        {
+        }
+
         public void Update(string builtInPath)
         {
         }

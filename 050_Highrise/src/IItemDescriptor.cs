@@ -31,6 +31,9 @@ namespace Highrise
 
         string LinkedId => null;
 
+        /// <summary>The id of the item's asset: the item's own id unless the descriptor keeps another.</summary>
+        string AssetId => Id;
+
         string ImageUrl { get; }
 
         string ThumbnailUrl { get; }

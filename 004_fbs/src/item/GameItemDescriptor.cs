@@ -14,6 +14,15 @@ public struct GameItemDescriptor : IFlatbufferObject
 
   public GameItemDescriptorType DescriptorType { get { int o = __p.__offset(4); return o != 0 ? (GameItemDescriptorType)__p.bb.Get(o + __p.bb_pos) : GameItemDescriptorType.NONE; } }
   /// <summary>
+  /// True for a table that no buffer holds (a default value).
+  /// </summary>
+  public bool IsNull { get { return __p.bb == null; } }
+  /// <summary>
+  /// The stored descriptor as a table of the union whose type is not read yet (null when none is
+  /// stored); DescriptorType names the table to read it as.
+  /// </summary>
+  public IFlatbufferObject Object { get { return Descriptor<fbs.UnionTable>(); } }
+  /// <summary>
   /// The stored tag is never compared with TTable here, so the caller has to choose the type based
   /// on DescriptorType.
   /// </summary>

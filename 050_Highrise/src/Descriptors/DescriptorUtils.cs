@@ -10,12 +10,12 @@ namespace Highrise.Descriptors
 {
     public static class DescriptorUtils
     {
-        public static IItemDescriptor Deserialize(GameItem fbs)
+        public static IItemDescriptor Deserialize(fbs.item.GameItem fbs)
         {
             // A null FlatBuffers union entry yields null instead of a descriptor.
             if (fbs.IsNull)
                 return null;
-            GameItemDescriptorType type = fbs.Type;
+            GameItemDescriptorType type = fbs.DescriptorType;
             // The object is read through a delegate so only the branch chosen by the type tag
             // casts the union payload.
             return Deserialize(type, () => fbs.Object);
@@ -25,7 +25,7 @@ namespace Highrise.Descriptors
         {
             if (fbs.IsNull)
                 return null;
-            GameItemDescriptorType type = fbs.Type;
+            GameItemDescriptorType type = fbs.DescriptorType;
             return Deserialize(type, () => fbs.Object);
         }
 
@@ -33,8 +33,8 @@ namespace Highrise.Descriptors
         {
             if (fbs.IsNull)
                 return null;
-            // This table stores its union tag as ObjectType rather than Type.
-            GameItemDescriptorType type = fbs.ObjectType;
+            // This table stores its union tag as DescriptorType, like the others.
+            GameItemDescriptorType type = fbs.DescriptorType;
             return Deserialize(type, () => fbs.Object);
         }
 
@@ -219,7 +219,7 @@ namespace Highrise.Descriptors
             return Deserialize(fbs)?.AssetId;
         }
 
-        public static string DescriptorId(GameItem fbs)
+        public static string DescriptorId(fbs.item.GameItem fbs)
         {
             return Deserialize(fbs)?.AssetId;
         }

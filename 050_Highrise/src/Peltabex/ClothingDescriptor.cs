@@ -392,6 +392,17 @@ namespace Peltabex
         }
 
         /// <summary>
+        /// A clothing item read from its table of the item descriptor union: known by the table's
+        /// id, its asset stored under that id.
+        /// </summary>
+        public ClothingDescriptor(fbs.item.ClothingItemDescriptor raw)
+        {
+            _id = raw.Id;
+            _name = raw.Id;
+            _assetId = raw.Id;
+        }
+
+        /// <summary>
         /// Every argument after type has a default. skeletonId defaults to an empty string, while
         /// the other optional strings default to null.
         /// </summary>
