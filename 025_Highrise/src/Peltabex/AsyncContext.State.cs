@@ -26,6 +26,23 @@ namespace Peltabex
         /// </summary>
         public bool IsActive => !_cancelled && !_disposed;
 
+        private int _openRequests;
+
+        /// <summary>
+        /// Marks a request of the context's owner as under way (paired with EndRequest).
+        /// </summary>
+        public void StartRequest() => _openRequests++;
+
+        /// <summary>
+        /// Marks the owner's request as done.
+        /// </summary>
+        public void EndRequest() => _openRequests--;
+
+        /// <summary>
+        /// Whether the context was cancelled or disposed, so that work resumed in it must stop.
+        /// </summary>
+        public bool IsInAbortedContext() => !IsActive;
+
         /// <summary>
         /// Whether the context has been given work to run.
         /// </summary>

@@ -147,6 +147,24 @@ namespace Highrise.UI
         private static readonly string UssBigEmojis = "bigEmojis";
         private long _pointerDownTimestamp;
 
+        private Clickable _clickable;
+
+        /// <summary>
+        /// The click manipulator of a label that acts as a link, added on first use.
+        /// </summary>
+        public Clickable clickable
+        {
+            get
+            {
+                if (_clickable == null)
+                {
+                    _clickable = new Clickable((Action)null);
+                    this.AddManipulator(_clickable);
+                }
+                return _clickable;
+            }
+        }
+
         [LuaIgnore]
         public override string text
         {

@@ -332,7 +332,7 @@ namespace Highrise.UI
                     "referral_code", referralCode
                 },
             };
-            Analytics.ReportEvent("intro_screen", data);
+            Highrise.Analytics.AnalyticsManager.Track("intro_screen", data);
         }
 
         // This always starts a custom avatar flow now.
@@ -579,7 +579,7 @@ namespace Highrise.UI
             // Index 0 or 1 counts as the focused zoom.
             if (!_gestureHandler.IsInFocusedRoom && baseCameraZoomIndex > 1)
             {
-                UnsetBackgroundFocus(evt.PinchCenter);
+                UnsetBackgroundFocus(evt.Position);
             }
         }
         private void OnPinchGestureChanged(PinchGestureChanged evt)
@@ -592,7 +592,7 @@ namespace Highrise.UI
             }
             else if (UITapRecenter.GetCameraZoomTargetIndex(_gestureHandler.BaseCameraZoom) > 1)
             {
-                UnsetBackgroundFocus(evt.PinchCenter);
+                UnsetBackgroundFocus(evt.Position);
             }
         }
 
@@ -624,7 +624,7 @@ namespace Highrise.UI
             // We want to stop clicks only while the load animation is playing.
             // Animations should be GC'ed when they're over.
             bool showLogo = _logo.element.style.display == DisplayStyle.Flex;
-            _navigationController.CanPop = !showConfirmation && !showLogo;
+            _navigationController.IsPopLocked = showConfirmation || showLogo;
         }
 
         private void OnAvatarSelected()
@@ -651,7 +651,7 @@ namespace Highrise.UI
                     "title", "Select An Avatar"
                 },
             };
-            Analytics.ReportEvent("intro_screen_avatar_chosen", data);}
+            Highrise.Analytics.AnalyticsManager.Track("intro_screen_avatar_chosen", data);}
 
         private void DeterminePointingHandVisibility()
         {
@@ -779,7 +779,7 @@ namespace Highrise.UI
                             {"title", "UIPlazaRegistration"}
                         };
 
-                        Analytics.ReportEvent("login_screen_opened", dataAttachment);
+                        Highrise.Analytics.AnalyticsManager.Track("login_screen_opened", dataAttachment);
                     }
                 })
                 .SetOnComplete(() =>
