@@ -104,10 +104,10 @@ namespace Highrise.UI
 
             _login.clickable.clicked += StartLoginFlow;
 
-            _logIntoAnotherAccountLabel.text = I18n.Get("UIPlazaRegistration.HaveAnAccount");
-            _createNewAccountLabel.text = I18n.Get("UIPlazaRegistration.CreateNewAccount");
+            _logIntoAnotherAccountLabel.text = Strings.Get("UIPlazaRegistration.HaveAnAccount");
+            _createNewAccountLabel.text = Strings.Get("UIPlazaRegistration.CreateNewAccount");
 
-            _callToActionLabel.text = I18n.Get("UIPlazaRegistration.LogInNow");
+            _callToActionLabel.text = Strings.Get("UIPlazaRegistration.LogInNow");
             AnimateCallToAction();
             
             SetUpReferralBottomContainer();
@@ -480,9 +480,9 @@ namespace Highrise.UI
             messageContainerPosition11.x = 200;
             messageContainer.transform.position = messageContainerPosition10;         
 
-            if (!PlayerData.Instance.IsLoaded)
+            if (!Launcher.PlayerData.IsLoaded)
             {
-                await PlayerData.Instance.Fetch();
+                await Launcher.PlayerData.Fetch();
             }
 
             // The context is checked again after each await because the view may have been
@@ -503,7 +503,7 @@ namespace Highrise.UI
                 return;
             }
 
-            AddChatMessage(I18n.Get("UIPlazaRegistration.ReferralPrompt1", PlayerData.Instance.ActivePlayer.PersistedUsername));
+            AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt1", Launcher.PlayerData.ActivePlayer.PersistedUsername));
             // The loop runs until the context is aborted. Each round waits 4 s, shows prompt 2,
             // waits 6 s, then shows prompt 3. Prompt 1 appears only once, before the loop starts,
             // and is filled in with the persisted username.
@@ -519,7 +519,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                AddChatMessage(I18n.Get("UIPlazaRegistration.ReferralPrompt2"));
+                AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt2"));
 
                 await Task.Delay(6000, _referralsChatContext.Token);
 
@@ -529,7 +529,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                AddChatMessage(I18n.Get("UIPlazaRegistration.ReferralPrompt3"));
+                AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt3"));
             }
         }
 
@@ -632,9 +632,9 @@ namespace Highrise.UI
             ShowConfirmation(true, true);
             LogAvatarChosen();
 
-            if (PlayerData.Instance != null && !PlayerData.Instance.WasFetched)
+            if (Launcher.PlayerData != null && !Launcher.PlayerData.WasFetched)
             {
-                _ = PlayerData.Instance.Fetch();
+                _ = Launcher.PlayerData.Fetch();
             }
 
             LockWorldInputs();
