@@ -31,6 +31,16 @@ namespace Highrise.UI
 		public System.Action CloseOverride;
 
 		/// <summary>
+		/// Raised with the DisplayChangedEvent the view sends itself when it begins or ends being
+		/// displayed.
+		/// </summary>
+		public event EventCallback<DisplayChangedEvent> DisplayChanged
+		{
+			add => RegisterCallback(value);
+			remove => UnregisterCallback(value);
+		}
+
+		/// <summary>
 		/// Default reports no duplicate; subclasses override this to say when another view matches
 		/// this one.
 		/// </summary>
