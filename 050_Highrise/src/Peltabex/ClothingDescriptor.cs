@@ -123,6 +123,12 @@ namespace Peltabex
             }
         }
 
+        /// <summary>
+        /// The descriptors this one links to: the linked id's, if it has one.
+        /// </summary>
+        public Highrise.LinkedDescriptor[] linkedDescriptors =>
+            string.IsNullOrEmpty(LinkedId) ? Array.Empty<Highrise.LinkedDescriptor>() : new[] { new Highrise.LinkedDescriptor(LinkedId) };
+
         public string AssetId
         {
             get
@@ -383,6 +389,17 @@ namespace Peltabex
             _assetId = id;
             _isBuiltIn = builtIn;
             Update(id, raw);
+        }
+
+        /// <summary>
+        /// A clothing item read from its table of the item descriptor union: known by the table's
+        /// id, its asset stored under that id.
+        /// </summary>
+        public ClothingDescriptor(fbs.item.ClothingItemDescriptor raw)
+        {
+            _id = raw.Id;
+            _name = raw.Id;
+            _assetId = raw.Id;
         }
 
         /// <summary>
