@@ -477,7 +477,6 @@ namespace Highrise.Managers { }
 namespace Highrise.Map { }
 namespace Highrise.Media.UI { }
 namespace Highrise.Memberships { }
-namespace Highrise.Messaging { }
 namespace Highrise.Messaging.Monolith { }
 namespace Highrise.Metrics { }
 namespace Highrise.Model { }
