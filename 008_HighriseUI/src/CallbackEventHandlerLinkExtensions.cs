@@ -39,5 +39,11 @@ namespace Highrise.UI
         {
             label.RegisterCallback<ClickEvent>(evt => action());
         }
+
+        /// <summary>Runs action on each click of the element.</summary>
+        public static void AddAction(this VisualElement element, Action action)
+        {
+            element.RegisterCallback<ClickEvent>(evt => action());
+        }
     }
 }

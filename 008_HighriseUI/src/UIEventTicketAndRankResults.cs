@@ -2,6 +2,7 @@ using Highrise.Event;
 using UnityEngine.UIElements;
 using JetBrains.Annotations;
 using System;
+using System.Collections.Generic;
 using Highrise.Ticketing;
 
 namespace Highrise.UI
@@ -17,6 +18,51 @@ namespace Highrise.UI
         [Bind] private UILabel _currentRank;
         [Bind] private UIImage _rankDiffIcon;
         [Bind] private UILabel _rankDiff;
+        [Bind] private VisualElement _resultCells;
+        [Bind] private VisualElement _continueButton;
+        private readonly List<VisualElement> _queuedCells = new List<VisualElement>();
+
+        /// <summary>Whether the continue button can be pressed to show the next queued cell.</summary>
+        public bool NextRankEnabled
+        {
+            get => _continueButton.enabledSelf;
+            set => _continueButton.SetEnabled(value);
+        }
+
+        public bool ShowContinueButton
+        {
+            get => _continueButton.style.display == DisplayStyle.Flex;
+            set => _continueButton.style.display = value ? DisplayStyle.Flex : DisplayStyle.None;
+        }
+
+        protected override void Bind()
+        {
+            _continueButton.AddAction(NextRank);
+        }
+
+        /// <summary>
+        /// Queues cell to be shown by NextRank: at slot index of the queue when one is given,
+        /// otherwise after the cells already queued.
+        /// </summary>
+        public void Enqueue(VisualElement cell, int index = -1)
+        {
+            if (index >= 0 && index <= _queuedCells.Count)
+                _queuedCells.Insert(index, cell);
+            else
+                _queuedCells.Add(cell);
+        }
+
+        /// <summary>Shows the first queued cell in place of the one shown; does nothing when none is queued.</summary>
+        public void NextRank()
+        {
+            if (_queuedCells.Count == 0)
+                return;
+
+            var cell = _queuedCells[0];
+            _queuedCells.RemoveAt(0);
+            _resultCells.Clear();
+            _resultCells.Add(cell);
+        }
 
         /// <summary>
         /// ticketsTotal, ticketsWon and the rank icon come from current state; newRank only selects

@@ -14,10 +14,11 @@ using Highrise.Lib.LogPro;
 using Highrise.Signals;
 using Highrise.Studio;
 using Highrise.UI;
+using Highrise.App;
 using Highrise.UI.Bunny;
 using UnityEngine;
 using UnityEngine.UIElements;
-using VipData = Highrise.UIVip.VipData;
+using VipData = Highrise.User;
 
 namespace Highrise.UI
 {
@@ -67,7 +68,7 @@ namespace Highrise.UI
             _userId = userId;
             _resultImage.Url =
                 "avares://Highrise/Highrise/Client/UI/Event/Images/Event_Prank_ResultImage_Success.png";
-            var localCharacter = Store.User.SelfUser.LocalCharacter;
+            var localCharacter = Client.GameClient.Current.LocalCharacter;
             var prankController = localCharacter.Controllers.GetNeedRuntime<PrankEventController>();
             this.SetupCollectibles(prankController, userId);
         }
@@ -91,12 +92,12 @@ namespace Highrise.UI
             {
                 var ticketsHelper = await prankController.GetTicketsHelperItem(ctx);
                 var ticketsHelperImage = UIEventItemCell.Instantiate(ticketsHelper.Preview, 9999, ticketsHelper.Title);
-                ticketsHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.TICKETS));
+                ticketsHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.TicketHelper));
                 _itemsContainer.Add(ticketsHelperImage);
 
                 var successHelper = await prankController.GetSuccessHelperItem(ctx);
                 var successHelperImage = UIEventItemCell.Instantiate(successHelper.Preview, 9999, successHelper.Title);
-                successHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.SUCCESS));
+                successHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.SuccessHelper));
                 _itemsContainer.Add(successHelperImage);
             });
         }
@@ -116,8 +117,8 @@ namespace Highrise.UI
                 EnableActionButtons(false);
                 _results.NextRankEnabled = false;
 
-                var result = await Signal.Get<IEventService>()
-                    .PrankUser(userId, helperType, helperItem?.Id ?? CollectibleItemId.Empty().ToString());
+                var result = await EventManager.Instance
+                    .PrankUser(userId, helperType, helperItem?.Id ?? string.Empty);
                 // A cancellation that arrives during the request stops the flow here, before any
                 // UI is touched.
                 ctx.CancellationToken.ThrowIfCancellationRequested();
@@ -171,7 +172,7 @@ namespace Highrise.UI
                     }
                     else if (result.OutputType == PrankOutputType.HelperItemNotPosssessed)
                     {
-                        LogPro.Event(
+                        Debug.Log(
                             $"UIPrankEvent#PrankUser Helper item not in the player inventory. Response: {result.OutputType}");
                         await UIManager.ShowPopup<UIEventErrorPopup>("ui://Event/placeholder-error-popup", async (popup, ctx) =>
                         {
@@ -190,16 +191,16 @@ namespace Highrise.UI
                     {
                         // Failures other than the ticket helper only log and send feedback. The
                         // buttons stay disabled and no popup is shown.
-                        if (helperType != PrankHelperType.TICKETS)
+                        if (helperType != PrankHelperType.TicketHelper)
                         {
-                            LogPro.Event(
+                            Debug.Log(
                                 $"UIPrankEvent#PrankUser Helper item not in the player inventory. Response: {result.OutputType}");
                             Navigation.FeedbackEventHandler($"{helperItem.Id}_possessed").SendMessage(helperItem.Id);
                             return;
                         }
 
                         var defaultOutcomeText = "Prank failed. Try using helper items to improve odds.";
-                        LogPro.Event(
+                        Debug.Log(
                             $"UIPrankEvent#PrankUser Unexpected error. Showing default error message. Response:\n{result.OutputType}");
                         await UIManager.ShowPopup<UIEventErrorPopup>("ui://Event/placeholder-error-popup", async (popup, ctx) =>
                         {
@@ -221,7 +222,7 @@ namespace Highrise.UI
 
         private void OpenEventShopCollection()
         {
-            var selfUserCharacter = Store.User.SelfUser.Character;
+            var selfUserCharacter = Client.GameClient.Current.LocalCharacter;
             if (selfUserCharacter == null) return;
             
             SignalManager.Signal.Action(new UserWardrobeRequested());
@@ -326,12 +327,12 @@ namespace Highrise.UI
 
             var leaderboardCell = GatewayCore.Resources.Load<VisualTreeAsset>("interface://UI/Event/UIEventEndResultCell.uxml")
                 .CloneTree().Q<UIEventEndResultCell>();
-            var leaderboard = UIManager.eventStateCache.GetCurrentLeaderboard();
-            var selfUser = leaderboard.UserScores.Find(a => a.UserId == AppService.SelfUserId);
+            var leaderboard = EventManager.Instance.Leaderboard;
+            var selfUser = leaderboard.Ranks.ToList().Find(a => a.User?.Id == AppService.SelfUserId);
             // If the user is absent, Find gives null, IndexOf gives -1 and the rank becomes 0.
-            var selfRank = leaderboard.UserScores.IndexOf(selfUser) + 1;
+            var selfRank = leaderboard.Ranks.ToList().IndexOf(selfUser) + 1;
             // A lower number means a better rank. Both branches currently choose the same title.
-            var isHighscoreUpdated = selfRank < leaderboard.SelfRank;
+            var isHighscoreUpdated = selfRank < leaderboard.LocalRank?.Rank;
             var title = isHighscoreUpdated ? Language.Get("Event", "Event.Result.Rank.Title") :
                 Language.Get("Event", "Event.Result.Rank.Title");
             leaderboardCell.BindLeaderboard(title);
@@ -375,8 +376,8 @@ namespace Highrise.UI
             }
 
             var stageName = stage.stage_display_name;
-            var leaderboard = UIManager.eventStateCache.GetCurrentLeaderboard();
-            var idx = leaderboard.UserScores.FindIndex(user => user.UserId == AppService.SelfUserId);
+            var leaderboard = EventManager.Instance.Leaderboard;
+            var idx = leaderboard.Ranks.ToList().FindIndex(user => user.User?.Id == AppService.SelfUserId);
             if (idx < 0) // user not in leaderboard
             {
                 if (promoted)
@@ -392,7 +393,7 @@ namespace Highrise.UI
             if (promoted)
             {
                 // The rank is 1-based: index 0 is shown as rank 1 of Count.
-                return $"[p]Event:Event.Analytics.Stats.ClosetStages.StageInfo.Overview.Unlocked,Adventure Update, unlocked -- {stageName}!,{idx + 1},{leaderboard.UserScores.Count}[/p]";
+                return $"[p]Event:Event.Analytics.Stats.ClosetStages.StageInfo.Overview.Unlocked,Adventure Update, unlocked -- {stageName}!,{idx + 1},{leaderboard.Ranks.Length}[/p]";
             }
 
             return $"[p]Event:Event.Analytics.Stats.ClosetStages.StageInfo.Overview.BestStageFormat,Current Adventure Best,{stageName}[/p]";

@@ -7,6 +7,7 @@ namespace fbs.networking.socket.events.prank {
         [Cpp2ILInjected.Token(Token = "0x4000A75")]
         SuccessHelper = 1,
         [Cpp2ILInjected.Token(Token = "0x4000A76")]
-        TicketHelper = 2
+        TicketHelper = 2,
+        HELPER_ITEM = 3
     }
 }
