@@ -238,7 +238,7 @@ namespace Highrise.UI
         {
             // The total before spending is what was used plus what is left. For example, 2 used
             // with 8 remaining gives 10, shown as fully met.
-            var ticketsOwned = result.UsedTickets.Count + result.RemainingTickets;
+            var ticketsOwned = result.UsedTickets.Count + result.Tickets;
             var tickets = new EventTickets(new[]
             {
                 new EventTicketData()
@@ -276,7 +276,7 @@ namespace Highrise.UI
             // A copy is made so the placeholder for the unlocked stage is added without changing
             // the stored closet stages.
             var stages = new List<EventClosetStage>(Store.Event.SelfEvent.ClosetStages);
-            if (result.UnlockNextClosetStage)
+            if (result.Success)
             {
                 var suffix = "Unlockable";
                 stages.Add(new EventClosetStage()
@@ -288,14 +288,14 @@ namespace Highrise.UI
                 });
             }
 
-            var dataSource = new EventClosetStages(stages.ToArray(), result.CurrentClosetStageIndex, 0,
+            var dataSource = new EventClosetStages(stages.ToArray(), result.StageIx, 0,
                 isUpdateFeedback: true);
             // Built from the old index before _oldStageIx is overwritten. Changing the order would
             // compare the new stage with itself.
-            stageView.Bind(dataSource, GetStageUpdateText(_oldStageIx, result.CurrentClosetStageIndex,
-                result.UnlockNextClosetStage));
+            stageView.Bind(dataSource, GetStageUpdateText(_oldStageIx, result.StageIx,
+                result.Success));
 
-            _oldStageIx = result.CurrentClosetStageIndex;
+            _oldStageIx = result.StageIx;
 
             _resultTop.Clear();
             _resultBottom.Clear();
@@ -338,7 +338,7 @@ namespace Highrise.UI
             leaderboardCell.BindLeaderboard(title);
             _results.Enqueue(leaderboardCell);
 
-            var isUnlocksAnotherStage = result.UnlockNextClosetStage;
+            var isUnlocksAnotherStage = result.Success;
             if (isUnlocksAnotherStage)
             {
                 var cell = GatewayCore.Resources.Load<VisualTreeAsset>("interface://UI/Event/UIEventResultCell.uxml").CloneTree().Q<UIEventResultCell>();
