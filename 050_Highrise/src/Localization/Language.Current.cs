@@ -7,9 +7,12 @@ namespace Highrise.Localization
         /// <summary>The language the app shows (LocalizationManager.Language).</summary>
         public static Language CurrentLanguage => LocalizationManager.Language;
 
-        /// <summary>The text of key in the string table named table, its places filled with args.</summary>
+        /// <summary>
+        /// The text of key in the string table named table, its places filled with args; the key
+        /// itself while no table holds it.
+        /// </summary>
         public static string Get(string table, string key, params object[] args) =>
-            string.Format(LocalizationManager.Get(table, new LString(key)), args);
+            string.Format(LocalizationManager.Get(table, new LString(key)).Format() ?? key, args);
     }
 
     public static class ReadableValueExtensions
