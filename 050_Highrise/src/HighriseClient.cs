@@ -19,6 +19,15 @@ namespace Highrise
         {
             /// <summary>Worlds (venues) and their instances.</summary>
             public VenueApi Venue { get; } = new VenueApi();
+
+            /// <summary>The world's content: the profile backgrounds bound to it (GetWorldContentRequest).</summary>
+            public async Task<WorldContent> LoadWorldAsync()
+            {
+                var fbb = new FlatBufferBuilder(16);
+                fbb.Finish(GetWorldContentRequest.CreateGetWorldContentRequest(fbb).Value);
+                var response = await AsyncContext.Default.Request<GetWorldContentResponse>(fbs.networking.socket.world.AnyClientContent.GetWorldContentRequest, fbb);
+                return new WorldContent(response);
+            }
         }
 
         public partial class VenueApi

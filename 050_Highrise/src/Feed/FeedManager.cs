@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using Highrise.Client;
 using Highrise.Background;
+using Highrise.Assets;
 using fbs.environment;
 using fbs.feed;
 using fbs.feature;
@@ -41,7 +42,7 @@ namespace Highrise.Feed
         /// </summary>
         public async Task LoadAsync(AsyncContext ctx)
         {
-            var world = await API.LoadWorldAsync();
+            var world = await HighriseClient.Instance.API.LoadWorldAsync();
             if (ctx.IsCanceled) return;
 
             var bindings = world.BackgroundBindings;

@@ -36,6 +36,7 @@ namespace fbs.networking.socket.world
 		/// </summary>
 		GetWorldsRequest,
 		GetBannedUsersRequest,
-		GetWorldPostsRequest
+		GetWorldPostsRequest,
+		GetWorldContentRequest
 	}
 }

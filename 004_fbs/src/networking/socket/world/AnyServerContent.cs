@@ -39,6 +39,7 @@ namespace fbs.networking.socket.world
 		/// Fixed at 31 so values 22 through 30 stay unused; a new member added after this one
 		/// becomes 32.
 		/// </summary>
-		GetWorldsResponse = 31
+		GetWorldsResponse = 31,
+		GetWorldContentResponse
 	}
 }
