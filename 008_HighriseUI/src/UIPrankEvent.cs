@@ -69,7 +69,7 @@ namespace Highrise.UI
             _resultImage.Url =
                 "avares://Highrise/Highrise/Client/UI/Event/Images/Event_Prank_ResultImage_Success.png";
             var localCharacter = Client.GameClient.Current.LocalCharacter;
-            var prankController = localCharacter.Controllers.GetNeedRuntime<PrankEventController>();
+            var prankController = (PrankEventController)EventManager.Instance.ActiveEventController;
             this.SetupCollectibles(prankController, userId);
         }
 
@@ -81,7 +81,7 @@ namespace Highrise.UI
                 var item = prankController.HelperItems[i];
                 // Helper item cells are added at once. The tickets and success helpers are fetched
                 // after them and are appended later, so they always come last.
-                var itemImage = UIEventItemCell.Instantiate(item.Preview, 9999, item.Title);
+                var itemImage = UIEventItemCell.Instantiate(item.PreviewLink, 9999, item.Name);
                 itemImage.AddAction(() => PrankUser(userId, PrankHelperType.HELPER_ITEM, item));
                 _itemsContainer.Add(itemImage);
             }
@@ -91,12 +91,12 @@ namespace Highrise.UI
             ThreadDispatch.Async(async ctx =>
             {
                 var ticketsHelper = await prankController.GetTicketsHelperItem(ctx);
-                var ticketsHelperImage = UIEventItemCell.Instantiate(ticketsHelper.Preview, 9999, ticketsHelper.Title);
+                var ticketsHelperImage = UIEventItemCell.Instantiate(ticketsHelper.PreviewLink, 9999, ticketsHelper.Name);
                 ticketsHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.TicketHelper));
                 _itemsContainer.Add(ticketsHelperImage);
 
                 var successHelper = await prankController.GetSuccessHelperItem(ctx);
-                var successHelperImage = UIEventItemCell.Instantiate(successHelper.Preview, 9999, successHelper.Title);
+                var successHelperImage = UIEventItemCell.Instantiate(successHelper.PreviewLink, 9999, successHelper.Name);
                 successHelperImage.AddAction(() => PrankUser(userId, PrankHelperType.SuccessHelper));
                 _itemsContainer.Add(successHelperImage);
             });
@@ -118,7 +118,7 @@ namespace Highrise.UI
                 _results.NextRankEnabled = false;
 
                 var result = await EventManager.Instance
-                    .PrankUser(userId, helperType, helperItem?.Id ?? string.Empty);
+                    .PrankUserAsync(ctx, EventManager.Instance.ActiveEventId, userId, helperType, helperItem?.Id ?? string.Empty);
                 // A cancellation that arrives during the request stops the flow here, before any
                 // UI is touched.
                 ctx.CancellationToken.ThrowIfCancellationRequested();

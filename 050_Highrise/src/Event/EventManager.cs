@@ -1191,10 +1191,10 @@ namespace Highrise.Event
             return (int)(ActiveEventInfo.CalculateStreakComboFraction(streak) * 100.0f);
         }
 
-        public async Task<PrankUserResult> PrankUserAsync(AsyncContext ctx, string eventId, string userId, PrankHelperType type)
+        public async Task<PrankUserResult> PrankUserAsync(AsyncContext ctx, string eventId, string userId, PrankHelperType type, string helperItemId = null)
         {
             var fbb = new FlatBufferBuilder(64);
-            fbb.Finish(PrankRequest.CreatePrankRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(userId), type).Value);
+            fbb.Finish(PrankRequest.CreatePrankRequest(fbb, fbb.CreateString(eventId), fbb.CreateString(userId), type, helperItemId == null ? default : fbb.CreateString(helperItemId)).Value);
             var response = await ctx.Request<PrankResponse>(fbb);
 
             var result = new PrankUserResult
@@ -1205,7 +1205,10 @@ namespace Highrise.Event
                     ? 0
                     : 1,
                 YuuCoins = response.YuuTokensWalletData?.YuuTokens ?? 0,
-                SkullCoins = response.Skulls
+                SkullCoins = response.Skulls,
+                OutputType = response.OutputType,
+                UsedTickets = PrankUserResult.TicketAmounts(response.UsedTicketsLength, response.UsedTickets),
+                TicketReward = PrankUserResult.TicketAmounts(response.TicketRewardLength, response.TicketReward)
             };
 
             switch (ActiveEventType)

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using Highrise.Signals;
 using Object = System.Object;
 using Highrise.UI;
@@ -64,6 +66,21 @@ namespace Highrise.Event
 		{
 			return default;
 		}
+
+		/// <summary>The active event's collectibles that help a prank (none without an event).</summary>
+		public CollectibleItem[] HelperItems => ActiveCollectibles(nameof(RewardConfigTemplate.DonateHelper));
+
+		/// <summary>The active event's ticket helper collectible; null when it has none.</summary>
+		public Task<CollectibleItem> GetTicketsHelperItem(Peltabex.AsyncContext ctx) =>
+			Task.FromResult(ActiveCollectibles(nameof(RewardConfigTemplate.EventTicket)).FirstOrDefault());
+
+		/// <summary>The active event's success helper collectible; null when it has none.</summary>
+		public Task<CollectibleItem> GetSuccessHelperItem(Peltabex.AsyncContext ctx) =>
+			Task.FromResult(ActiveCollectibles(nameof(RewardConfigTemplate.DonateSuccess)).FirstOrDefault());
+
+		private static CollectibleItem[] ActiveCollectibles(string rewardConfigTemplate) =>
+			(EventManager.Instance?.ActiveEvent?.Collectibles ?? Array.Empty<CollectibleItem>())
+				.Where(item => item.RewardConfigTemplate == rewardConfigTemplate).ToArray();
 
 		// Properties
 		public int StageIx { get; private set; }

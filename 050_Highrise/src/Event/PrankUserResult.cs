@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using fbs.networking.socket.events.prank;
 
 namespace Highrise.Event;
@@ -24,6 +25,11 @@ public class PrankUserResult
   public int WonLuckyTokens { get; set; }
   public long YuuCoins { get; set; }
   public long SkullCoins { get; set; }
+  public PrankOutputType OutputType { get; set; }
+  /// <summary>Ticket id to the number of those tickets the prank spent.</summary>
+  public Dictionary<string, int> UsedTickets { get; set; }
+  /// <summary>Ticket id to the number of those tickets the prank gave.</summary>
+  public Dictionary<string, int> TicketReward { get; set; }
   public PrankUserResult()
   {
   }
@@ -39,6 +45,9 @@ public class PrankUserResult
     CurrentStreak = fbs.CurrentStreak;
     CurrentStreakBonus = fbs.CurrentStreakBonus;
     EventWallet = fbs.EventWallet.Convert();
+    OutputType = fbs.OutputType;
+    UsedTickets = TicketAmounts(fbs.UsedTicketsLength, fbs.UsedTickets);
+    TicketReward = TicketAmounts(fbs.TicketRewardLength, fbs.TicketReward);
     // Array is sized to the response's reward count, so an empty reward list yields an empty
     // array, never null.
     ActionRewards = new GameItem[fbs.ActionRewardsLength];
@@ -47,5 +56,16 @@ public class PrankUserResult
       // Value unwraps a nullable table, so a missing reward entry throws here.
       ActionRewards[it] = fbs.ActionRewards(it).Value.Convert();
     }
+  }
+
+  internal static Dictionary<string, int> TicketAmounts(int length, System.Func<int, fbs.item.GameItem?> ticket)
+  {
+    var amounts = new Dictionary<string, int>();
+    for (int it = 0; it < length; ++it)
+    {
+      var item = ticket(it).Value;
+      amounts[item.Id] = item.Amount;
+    }
+    return amounts;
   }
 }

@@ -18,18 +18,21 @@ public struct PrankRequest : IFlatbufferObject
   public static Offset<PrankRequest> CreatePrankRequest(FlatBufferBuilder builder,
       StringOffset eventIdOffset = default(StringOffset),
       StringOffset userIdOffset = default(StringOffset),
-      PrankHelperType helperType = (PrankHelperType)0) {
-    builder.StartTable(3);
+      PrankHelperType helperType = (PrankHelperType)0,
+      StringOffset helperItemIdOffset = default(StringOffset)) {
+    builder.StartTable(4);
+    PrankRequest.AddHelperItemId(builder, helperItemIdOffset);
     PrankRequest.AddHelperType(builder, helperType);
     PrankRequest.AddUserId(builder, userIdOffset);
     PrankRequest.AddEventId(builder, eventIdOffset);
     return PrankRequest.EndPrankRequest(builder);
   }
 
-  public static void StartPrankRequest(FlatBufferBuilder builder) { builder.StartTable(3); }
+  public static void StartPrankRequest(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { builder.AddOffset(0, eventIdOffset.Value, 0); }
   public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(1, userIdOffset.Value, 0); }
   public static void AddHelperType(FlatBufferBuilder builder, PrankHelperType helperType) { builder.AddByte(2, (byte)helperType, (byte)0); }
+  public static void AddHelperItemId(FlatBufferBuilder builder, StringOffset helperItemIdOffset) { builder.AddOffset(3, helperItemIdOffset.Value, 0); }
   public static Offset<PrankRequest> EndPrankRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<PrankRequest>(o);

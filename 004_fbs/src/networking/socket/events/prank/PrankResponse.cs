@@ -36,6 +36,11 @@ public struct PrankResponse : IFlatbufferObject
   public long Skulls { get { int o = __p.__offset(32); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
   public long MyScore { get { int o = __p.__offset(34); return o != 0 ? __p.bb.GetLong(o + __p.bb_pos) : 0; } }
   public int RankChangeAmount { get { int o = __p.__offset(36); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public PrankOutputType OutputType { get { int o = __p.__offset(38); return o != 0 ? (PrankOutputType)__p.bb.Get(o + __p.bb_pos) : PrankOutputType.Success; } }
+  public fbs.item.GameItem? UsedTickets(int j) { int o = __p.__offset(40); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int UsedTicketsLength { get { int o = __p.__offset(40); return o != 0 ? __p.__vector_len(o) : 0; } }
+  public fbs.item.GameItem? TicketReward(int j) { int o = __p.__offset(42); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+  public int TicketRewardLength { get { int o = __p.__offset(42); return o != 0 ? __p.__vector_len(o) : 0; } }
 };
 
 
