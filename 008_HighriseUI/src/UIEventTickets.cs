@@ -22,6 +22,26 @@ namespace Highrise.UI
             _ticketsIcon.Bind(new EventTicketIconBinding());
         }
 
+        /// <summary>The colour behind the tickets.</summary>
+        public UnityEngine.Color TicketColor => _ticketsContainer.resolvedStyle.backgroundColor;
+
+        /// <summary>The style class that draws the ticket icon.</summary>
+        public string TicketsIcon => EventTicketIconBinding.UssEventTicketIcon;
+
+        /// <summary>
+        /// Shows the tickets: each kind's colour behind the panel, its icon, and the count owned.
+        /// </summary>
+        public void Bind(EventTickets tickets)
+        {
+            foreach (var ticket in tickets.Tickets)
+            {
+                UnityEngine.ColorUtility.TryParseHtmlString(ticket.background_color, out var color);
+                _ticketsContainer.style.backgroundColor = color;
+                _ticketsIcon.AddToClassList(ticket.icon);
+                _resultTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", ticket.tickets_owned);
+            }
+        }
+
         /// <summary>
         /// superBoostBonus and comboBonus are multipliers where 1 means no effect; optionalBoost
         /// being null means no event boost.

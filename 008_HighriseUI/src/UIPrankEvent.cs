@@ -134,7 +134,7 @@ namespace Highrise.UI
                     if (result.OutputType == PrankOutputType.NotEnoughTicketsAvailable)
                     {
                         EnableActionButtons(true);
-                        _tickets.Bind();
+                        _tickets.Setup();
 
                         // Fetch this user's vip, to use the correct button label (Buy more tickets or Buy more tickets for Vips)
                         var response = await Signal.Get<IEventService>()
