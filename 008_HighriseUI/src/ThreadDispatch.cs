@@ -45,5 +45,16 @@ namespace Highrise.UI
             });
             return done.Task;
         }
+
+        /// <summary>
+        /// Runs action on the UI (main) thread in a context of its own; the task ends when action
+        /// does, and is cancelled when token is cancelled before action starts.
+        /// </summary>
+        public static Task UI(Action<AsyncContext> action, CancellationToken token) =>
+            UI(ctx =>
+            {
+                action(ctx);
+                return Task.CompletedTask;
+            }, token);
     }
 }

@@ -178,7 +178,7 @@ namespace Highrise.UI
                         {
                             popup.Bind(UIManager.DefaultErrorMessage);
                             popup.AddAction(() => DispatchManager.Windows.Close());
-                            await Core.ThreadUtil.Scheduler.AsTask(_ =>
+                            await ThreadDispatch.UI(_ =>
                             {
                                 // helperItem is null for the ticket and success helpers. This path
                                 // expects a helper item.
@@ -206,7 +206,7 @@ namespace Highrise.UI
                         {
                             popup.Bind(defaultOutcomeText);
                             popup.AddAction(() => DispatchManager.Windows.Close());
-                            await Core.ThreadUtil.Scheduler.AsTask(_ =>
+                            await ThreadDispatch.UI(_ =>
                             {
                             }, ctx.CancellationToken);
                         });
