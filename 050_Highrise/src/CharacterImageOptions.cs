@@ -51,6 +51,8 @@ namespace Highrise {
         [SerializeField] private bool _sitting;
         [SerializeField] private bool _zoomedIn;
         [SerializeField] private ulong[] _selectedClothingSlots;
+        [SerializeField] private CharacterRoom _zoomed;
+        [SerializeField] private string _emote;
 
         public string Animation { get => _animation; set => _animation = value; }
         public fbs.game.AnimationPerDirection AnimationPerDirection { get => _animationPerDirection; set => _animationPerDirection = value; }
@@ -58,6 +60,12 @@ namespace Highrise {
         public string Expression { get => _expression ?? string.Empty; set => _expression = value; }
         public bool Sitting { get => _sitting; set => _sitting = value; }
         public bool ZoomedIn { get => _zoomedIn; set => _zoomedIn = value; }
+
+        /// <summary>The room prefab the image is drawn in.</summary>
+        public CharacterRoom Zoomed { get => _zoomed; set => _zoomed = value; }
+
+        /// <summary>The emote the character plays in the image instead of its animation; empty for none.</summary>
+        public string Emote { get => _emote ?? string.Empty; set => _emote = value; }
 
         /// <summary>Degrees the camera turns from its default angle; null keeps the default.</summary>
         public float? CameraRotationOffset { get; set; }

@@ -85,6 +85,24 @@ namespace Highrise
 
         public bool IncludeFallbacks => _includeFallbacks;
 
+        /// <summary>The id of the user who wears the outfit; empty when it is no user's.</summary>
+        public string UserUid { get; set; } = string.Empty;
+
+        /// <summary>What the user wears, as one value: the outfit's content id.</summary>
+        public ObjectId UserSignature => Id;
+
+        /// <summary>The id of the pet drawn with the outfit; empty when none is.</summary>
+        public string PetUid { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The piece worn in a clothing slot (a clothing type), when the outfit has one there.
+        /// </summary>
+        public bool Get(ulong slot, out CharacterClothing clothing)
+        {
+            clothing = _items?.FirstOrDefault(c => c != null && c.Descriptor != null && (ulong)(long)c.Descriptor.ClothingType == slot);
+            return clothing != null;
+        }
+
         private IEnumerable<ClothingEntity> GetEntities()
         {
             // The skeleton entity always comes first, ahead of clothing and their fallbacks.

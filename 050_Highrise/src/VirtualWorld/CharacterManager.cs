@@ -478,6 +478,82 @@ namespace Highrise.VirtualWorld
             var (image, _) = await LoadImageAsyncInternal(cacheId, scenePrefab, scenePrefab.Quality, outfit, direction, animation, animTime, background, false, pet, cameraOffset);
             return image;
         }
+
+        /// <summary>
+        /// The image under the cache id, drawn when there is none yet: an emote, when given, is the
+        /// animation it shows. A non-readable image keeps no copy of its pixels.
+        /// </summary>
+        private async AsyncTask<ImageAsset> LoadImageAsync(ObjectId cacheId, CharacterRoom scenePrefab, ImageQuality quality, CharacterOutfit outfit, IsoDirection direction, CharacterBackground? background = null, bool lowPriority = false, string animation = "idle", string? emote = null, CharacterOutfit? pet = null, float animTime = 0, bool makeNonReadable = true)
+        {
+            var (image, _) = await LoadImageAsyncInternal(cacheId, scenePrefab, quality, outfit, direction, string.IsNullOrEmpty(emote) ? animation : emote!, animTime, background, lowPriority, pet, null);
+            if (makeNonReadable && image != null && image.Texture is Texture2D texture)
+                texture.Apply(false, true);
+            return image!;
+        }
+
+        /// <summary>
+        /// Draws the outfit into an image that the asset manager keeps under the cache id (one it
+        /// keeps already is answered): a rig in a room made from the prefab wears the outfit, faces
+        /// the direction and plays the animation from its time, the pet's rig beside it; a camera,
+        /// moved by the offset, renders them over the background's colour at the quality's size.
+        /// A low-priority image lets the work waiting before it go first.
+        /// </summary>
+        private async AsyncTask<(ImageAsset, ImageQuality)> LoadImageAsyncInternal(ObjectId cacheId, CharacterRoom scenePrefab, ImageQuality quality, CharacterOutfit outfit, IsoDirection direction, string animation, float animTime, CharacterBackground? background, bool lowPriority, CharacterOutfit? pet, Vector2? cameraOffset)
+        {
+            if (TryGetImage(cacheId, out var cached))
+                return (cached, quality);
+
+            if (lowPriority)
+                await System.Threading.Tasks.Task.Yield();
+
+            var room = Instantiate(scenePrefab);
+            var camera = new GameObject("CharacterImage").AddComponent<UnityEngine.Camera>();
+            try
+            {
+                var rig = Instantiate(_rigPrefab2D, room.transform);
+                rig.SetQuality(quality);
+                rig.LoadOutfit(outfit);
+                rig.Look(direction);
+                rig.PlayAnimation(animation, loop: true, normalizedTime: animTime);
+
+                if (pet != null)
+                {
+                    var petRig = Instantiate(_rigPrefab2D, room.transform);
+                    petRig.transform.localPosition = Vector3.right;
+                    petRig.LoadOutfit(pet);
+                    petRig.Look(direction);
+                }
+
+                var size = new Highrise.UI.ImageQualityValue(quality).Size;
+                var offset = cameraOffset ?? Vector2.zero;
+                camera.orthographic = true;
+                camera.clearFlags = CameraClearFlags.SolidColor;
+                camera.backgroundColor = background != null ? background.Color : UnityEngine.Color.clear;
+                camera.transform.position = rig.transform.position + new Vector3(offset.x, offset.y, -10f);
+
+                var target = RenderTexture.GetTemporary(size, size, 24);
+                var previousActive = RenderTexture.active;
+                camera.targetTexture = target;
+                camera.Render();
+                RenderTexture.active = target;
+                var texture = new Texture2D(size, size, TextureFormat.RGBA32, false);
+                texture.ReadPixels(new Rect(0, 0, size, size), 0, 0);
+                texture.Apply();
+                RenderTexture.active = previousActive;
+                camera.targetTexture = null;
+                RenderTexture.ReleaseTemporary(target);
+
+                var load = Module<AssetManager>.Instance.LoadAssetFromMemory(cacheId, texture.GetRawTextureData(), size, size, 1, texture.format, false);
+                Destroy(texture);
+                var image = (ImageAsset)await load.Task;
+                return (image, quality);
+            }
+            finally
+            {
+                Destroy(camera.gameObject);
+                Destroy(room.gameObject);
+            }
+        }
         
         public void RegisterRig(CharacterRig rig)
         {
@@ -965,13 +1041,13 @@ namespace Highrise.VirtualWorld
                     var character = rig.Character;
                     if (character == null)
                         continue;
-                    var view = character.Character.View;
-                    view?.CharacterRenderer.UpdateRendering(0.15f);
+                    var view = character.Rig;
+                    view?.Renderer.UpdateRendering(0.15f);
                     // Only active, enabled views get a slot in the job. Every view still has
                     // UpdateRendering called above, even when it is disabled.
                     if (view is { enabled: true, isActiveAndEnabled: true })
                     {
-                        AddCharacter(view.CharacterRenderer);
+                        AddCharacter(view.Renderer);
                     }
                 }
 
@@ -1023,6 +1099,77 @@ namespace Highrise.VirtualWorld
                     UpdateSlots(ref character);
                     UpdateLayers(ref character, deltaTime);
                     UpdateBones(ref character, results, deltaTime);
+                }
+
+                /// <summary>
+                /// Moves each animated slot's visibility and draw-order cursors to the frame its
+                /// layer's animation has reached.
+                /// </summary>
+                private static void UpdateSlots(ref CharacterInfo character)
+                {
+                    for (var i = 0; i < character.Slots.Length; ++i)
+                    {
+                        ref var slot = ref character.Slots[i].Animation;
+                        if (slot.LayerIndex < 0 || slot.LayerIndex >= character.Layers.Length)
+                            continue;
+
+                        var frameTime = character.Layers[slot.LayerIndex].AnimationState.Time * CharacterAnimation.FrameRate;
+                        AdvanceTimeline(slot.VisibilityTimeline, slot.Frames, ref slot.VisibilityState, frameTime);
+                        AdvanceTimeline(slot.OrderTimeline, slot.Frames, ref slot.OrderState, frameTime);
+                    }
+                }
+
+                private static unsafe void AdvanceTimeline(UnsafeRef<CharacterAnimation.DiscreteTimeline> timelineRef, UnsafeSpan<CharacterAnimation.DiscreteKeyframe> frames, ref CharacterRenderer.TimelineState state, float frameTime)
+                {
+                    if (timelineRef.Ptr == null)
+                        return;
+
+                    var timeline = timelineRef.Value;
+                    var frameIndex = state.FrameIndex;
+                    // A time before the cursor's frame (a loop restarted) starts the search over.
+                    if (frameIndex >= timeline.FrameCount || frames[timeline.FrameOffset + frameIndex].Time > frameTime)
+                        frameIndex = 0;
+                    while (frameIndex + 1 < timeline.FrameCount && frames[timeline.FrameOffset + frameIndex + 1].Time <= frameTime)
+                        ++frameIndex;
+
+                    state.FrameIndex = frameIndex;
+                    state.FrameTime = frames[timeline.FrameOffset + frameIndex].Time;
+                    state.NextFrameIndex = math.min(frameIndex + 1, timeline.FrameCount - 1);
+                    state.NextFrameTime = frames[timeline.FrameOffset + state.NextFrameIndex].Time;
+                }
+
+                /// <summary>
+                /// Brings each playing layer's blend towards its animation, over BlendTime.
+                /// </summary>
+                private static void UpdateLayers(ref CharacterInfo character, float deltaTime)
+                {
+                    for (var i = 0; i < character.Layers.Length; ++i)
+                    {
+                        ref var layer = ref character.Layers[i];
+                        if (!layer.AnimationState.IsCreated)
+                            continue;
+                        layer.BlendWeight = math.min(1f, layer.BlendWeight + deltaTime * BlendTimeInv);
+                    }
+                }
+
+                /// <summary>
+                /// Writes each bone's render matrix: its local matrix under its parent's (the
+                /// character's root for a root bone), moved by its physics, times its bind pose.
+                /// Parents come before their children.
+                /// </summary>
+                private static unsafe void UpdateBones(ref CharacterInfo character, float3x3* results, float deltaTime)
+                {
+                    var count = math.min(character.Bones.Length, MaxBonesPerCharacter);
+                    var model = stackalloc float3x3[count];
+                    for (var i = 0; i < count; ++i)
+                    {
+                        ref var bone = ref character.Bones[i];
+                        var parentIndex = bone.Bone.ParentIndex;
+                        var parent = parentIndex >= 0 && parentIndex < i ? model[parentIndex] : character.Root;
+                        model[i] = math.mul(parent, character.LocalResults[i]);
+                        CharacterRenderer.ApplyPhysics(ref bone, ref model[i], deltaTime);
+                        results[i] = math.mul(model[i], bone.Bone.BindPose);
+                    }
                 }
             }
 

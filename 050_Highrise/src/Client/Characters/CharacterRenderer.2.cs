@@ -197,5 +197,64 @@ namespace Highrise.Client.Characters
             if (_layers != null)
                 StopAllAnimations(0, layerId);
         }
+
+        /// <summary>
+        /// Renderers drawn away from a room's rigs (character images): each frame the character
+        /// manager's render registers every one and then empties the pool, so a renderer put here
+        /// takes part in the next frame's render.
+        /// </summary>
+        public static RenderPool? Pool { get; } = new RenderPool();
+
+        public sealed class RenderPool : System.Collections.Generic.HashSet<CharacterRenderer>, System.IDisposable
+        {
+            /// <summary>Lets go of every pooled renderer.</summary>
+            public void Dispose() => Clear();
+        }
+
+        /// <summary>The renderer's row in the render's bone results: its place among the frame's renderers.</summary>
+        internal int _resultsOffset;
+
+        private static int s_renderFrame = -1;
+        private static int s_renderRows;
+
+        /// <summary>Takes the frame's next row of bone results; rows start again at 0 each frame.</summary>
+        private void TakeResultsRow()
+        {
+            if (s_renderFrame != UnityEngine.Time.frameCount)
+            {
+                s_renderFrame = UnityEngine.Time.frameCount;
+                s_renderRows = 0;
+            }
+
+            _resultsOffset = s_renderRows++;
+        }
+
+        /// <summary>
+        /// Joins the frame's render as a pooled renderer: it takes a row and poses its bones at
+        /// the time its animations have reached (the bone job steps them by deltaTime).
+        /// </summary>
+        internal void RegisterRendering(float deltaTime)
+        {
+            if (IsDisposed)
+                return;
+
+            TakeResultsRow();
+            if (_layerStates.IsCreated)
+                ApplyAnimations();
+        }
+
+        /// <summary>
+        /// Joins the frame's render for a rig: it takes a row, restarts a finished idle and moves
+        /// its animations on by the frame (the bone job steps them by deltaTime).
+        /// </summary>
+        internal void UpdateRendering(float deltaTime)
+        {
+            if (IsDisposed)
+                return;
+
+            TakeResultsRow();
+            PreUpdate();
+            PostUpdate(_resultsOffset);
+        }
     }
 }

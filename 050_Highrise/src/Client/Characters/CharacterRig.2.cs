@@ -44,6 +44,32 @@ namespace Highrise.Client.Characters
 			public void ClearProperties() => PropertiesSet = false;
 		}
 
+		/// <summary>The room character the rig draws; null when its owner is no room character.</summary>
+		public Highrise.VirtualWorld.Character2D Character => _character as Highrise.VirtualWorld.Character2D;
+
+		/// <summary>The rig's billboard, turned to the camera by the character manager each frame.</summary>
+		public RigBillboard Billboard => new RigBillboard(this);
+
+		Vector2 _billboardCameraForward;
+
+		public readonly struct RigBillboard
+		{
+			readonly CharacterRig _rig;
+
+			public RigBillboard(CharacterRig rig) => _rig = rig;
+
+			/// <summary>
+			/// Turns the billboard to the camera; it is turned anew when the camera's horizontal
+			/// facing changed since the last update.
+			/// </summary>
+			public void Update(Vector2 cameraForward)
+			{
+				var force = cameraForward != _rig._billboardCameraForward;
+				_rig._billboardCameraForward = cameraForward;
+				_rig.UpdateBillboard(force);
+			}
+		}
+
 		[SerializeField] private string _defaultName = "Character";
 		[SerializeField] private Texture2D _palette;
 		[SerializeField] private string _paletteName;
