@@ -17,6 +17,12 @@ namespace Highrise.UI
                 ItemSortOption.ITEM_NAME_Z_TO_A => "Name: Z-A",
                 ItemSortOption.ITEM_NAME_A_TO_Z => "Name: A-Z",
                 ItemSortOption.PURCHASED_LOW_TO_HIGH => "Bought Date",
+                ItemSortOption.MOST_WORN => "Most Worn",
+                ItemSortOption.LEAST_WORN => "Least Worn",
+                ItemSortOption.NONE => "None",
+                ItemSortOption.WEAR_THIS_NEXT => "Wear This Next",
+                ItemSortOption.COST_HIGH => "Cost: High-Low",
+                ItemSortOption.COST_LOW => "Cost: Low-High",
                 _ => ""
             };
         }

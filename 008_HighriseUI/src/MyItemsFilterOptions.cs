@@ -11,7 +11,9 @@ namespace Highrise.UI
 {
     public enum MyItemsConsumableType 
     { 
-        None, Food, Drink, All, ALL = All, VFX 
+        None, Food, Drink, All, ALL = All, VFX,
+        // The consumable kinds the My Items filter bar offers (UIMyItemsFilters).
+        GIFT, EGG, CASH_TRIGGER, ALLOW_TRADE
     }
 
     public enum RecylingFilterOption
@@ -45,7 +47,18 @@ namespace Highrise.UI
         RARITY_LOW_TO_HIGH = RarityLowToHigh,
         ITEM_NAME_A_TO_Z = Alphabetical,
         ITEM_NAME_Z_TO_A = ReverseAlphabetical,
-        PURCHASED_LOW_TO_HIGH = Recents
+        PURCHASED_LOW_TO_HIGH = Recents,
+        // The names the My Items filter bar's sort picker gives them (UIMyItemsFilters), and its own sorts.
+        NEWEST = Recent,
+        OLDEST = Recents,
+        NAME = Alphabetical,
+        REVERSE_NAME = ReverseAlphabetical,
+        MOST_WORN = 7,
+        LEAST_WORN = 8,
+        NONE = 9,
+        WEAR_THIS_NEXT = 10,
+        COST_HIGH = 11,
+        COST_LOW = 12
 
     }
 
@@ -361,7 +374,7 @@ namespace Highrise.UI
 
         public List<ItemRarity> Rarities
         {
-            get => _rarities;
+            get => _rarities ??= new List<ItemRarity>();
             set { _rarities = value; SelectedRarity = value?.FirstOrDefault() ?? ItemRarity.None; }
         }
 
@@ -412,6 +425,12 @@ namespace Highrise.UI
 
         public bool IsFavoriteFilterApplied { get => OnlyFavorites; set => OnlyFavorites = value; }
         public bool IsAccountBoundFilterApplied { get => OnlyAccountBound; set => OnlyAccountBound = value; }
+
+        /// <summary>Leaves the account-bound items out (the filter bar's account-bound button).</summary>
+        public bool ExcludeAccountBound;
+
+        /// <summary>Whether any filter narrows the items: one of AllFiltersClear's, or ExcludeAccountBound.</summary>
+        public bool HasFiltersSet => !AllFiltersClear || ExcludeAccountBound;
 
         /// <summary>Tells which filters an apply changed.</summary>
         public static void UpdateFilterAnalytics(MyItemsFilterSettings before, MyItemsFilterSettings after)
@@ -481,6 +500,9 @@ namespace Highrise.UI
 
             if (settings.OnlyAccountBound)
                 zippedItems = zippedItems.Where(i => i.z.IsAccountBound);
+
+            if (settings.ExcludeAccountBound)
+                zippedItems = zippedItems.Where(i => !i.z.IsAccountBound);
 
             zippedItems = zippedItems.Where(i => settings.IsOfSelectedConsumableType(i.z));
             zippedItems = zippedItems.Where(i => settings.IsOfSelectedRecycleType(i.z));

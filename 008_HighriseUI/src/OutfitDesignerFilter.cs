@@ -583,7 +583,9 @@ namespace Highrise.UI
 		{
 			All = 0,
 			Masculine = 1,
-			Feminine = 2
+			Feminine = 2,
+			// Neither: the My Items gender filter's third choice, which keeps every item (IsOfSelectedGender).
+			Neutral = 3
 		}
 
 		public enum ExtraType

@@ -9,6 +9,7 @@ using System;
 using Highrise.Lib;
 using fbs.clothing;
 using static Highrise.FilterTypes;
+using SortOptions = Highrise.UI.ItemSortOption;
 
 /// <summary>
 /// Filter bar for owned items. Each picker change rewrites one field of _filterSettings and reports
@@ -73,13 +74,13 @@ public class UIMyItemsFilters : UIView
                 switch (filter)
                 {
                     case MyItemsFilterType.REWARDED_PICTURES:
-                        _filterSettings.Rarities.Add(Highrise.Lib.Model.Rarity.REWARDED);
+                        _filterSettings.Rarities.Add(ItemRarity.REWARDED);
                         break;
                     case MyItemsFilterType.Rarity:
-                        _filterSettings.Rarities.Add(Highrise.Lib.Model.Rarity.RARE);
+                        _filterSettings.Rarities.Add(ItemRarity.Rare);
                         break;
                     case MyItemsFilterType.Color:
-                        _filterSettings.Colors = new List<Highrise.FilterTypes.ColorType>() { Highrise.FilterTypes.ColorType.All };
+                        _filterSettings.ColorTypes = new List<Highrise.FilterTypes.ColorType>() { Highrise.FilterTypes.ColorType.All };
                         break;
                     case MyItemsFilterType.ClothingGroupType:
                         _filterSettings.ClothingTypes = new List<fbs.clothing.ClothingType>() { fbs.clothing.ClothingType.ALL };
@@ -90,14 +91,14 @@ public class UIMyItemsFilters : UIView
                     case MyItemsFilterType.FurnitureType:
                         _filterSettings.FurnitureTypes = new List<fbs.furniture.FurnitureType>() { fbs.furniture.FurnitureType.ALL };
                         break;
-                    case MyItemsFilterType.CONSUMABLE:
-                        _filterSettings.ConsumableTypes = new List<Highrise.Lib.Model.ConsumableType>()
+                    case MyItemsFilterType.ConsumableType:
+                        _filterSettings.ConsumableTypes = new List<MyItemsConsumableType>()
                         {
-                            Highrise.Lib.Model.ConsumableType.GIFT, Highrise.Lib.Model.ConsumableType.EGG
+                            MyItemsConsumableType.GIFT, MyItemsConsumableType.EGG
                         };
                         break;
                     case MyItemsFilterType.Sort:
-                        _filterSettings.Sort = SortOptions.OLDEST;
+                        _filterSettings.SortOption = SortOptions.OLDEST;
                         break;
                 }
                 ViewForFilter((MyItemsFilterType)filter).style.display = DisplayStyle.Flex;
@@ -167,11 +168,11 @@ public class UIMyItemsFilters : UIView
 
         SetUpConsumablePicker();
 
-        _searchControl.OnSearchUpdated = OnSearchUpdated;
+        _searchControl.OnQueryChange = OnSearchUpdated;
 
         // Uses the null-conditional call because no listener may be attached yet during Bind. The
         // defaults are reported, not _filterSettings.
-        this.OnFiltersChange?.Invoke(MyItemsFilterSettings.Default);
+        this.OnFiltersChange?.Invoke(MyItemsFilterSettings.Default());
     }
 
     /// <summary>
@@ -193,23 +194,23 @@ public class UIMyItemsFilters : UIView
     {
         _filterSettings = new MyItemsFilterSettings();
 
-        _clearAllButton.OnClickAction = OnClearAllFiltersPress;
-        _clearAllButton.display = false;
-        _favoritesButton.OnClickAction = OnFavoritesPress;
-        _favoritesButton.display = false;
-        _accountBoundButton.OnClickAction = OnAccountBoundPress;
-        _accountBoundButton.display = false;
-        _searchControl.Display = false;
-        _searchControl.ValueText = "";
+        _clearAllButton.onClick = OnClearAllFiltersPress;
+        _clearAllButton.Visible = false;
+        _favoritesButton.onClick = OnFavoritesPress;
+        _favoritesButton.Visible = false;
+        _accountBoundButton.onClick = OnAccountBoundPress;
+        _accountBoundButton.Visible = false;
+        _searchControl.Display(false);
+        _searchControl.SetQuery("");
     }
 
     private void SetUpRarityPicker()
     {
         _rarityPicker.ClearOptions();
         // AutoSelect is false on every rarity option. Other pickers keep the option's default.
-        _rarityPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Rarity.REWARDED.ToString(), AutoSelect = false });
-        _rarityPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Rarity.RARE.ToString(), AutoSelect = false });
-        _rarityPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Rarity.LIMITED.ToString(), AutoSelect = false });
+        _rarityPicker.AddOption(new UIPopupPickerOption { Key = ItemRarity.REWARDED.ToString(), AutoSelect = false });
+        _rarityPicker.AddOption(new UIPopupPickerOption { Key = ItemRarity.Rare.ToString(), AutoSelect = false });
+        _rarityPicker.AddOption(new UIPopupPickerOption { Key = ItemRarity.LIMITED.ToString(), AutoSelect = false });
 
     }
 
@@ -221,10 +222,10 @@ public class UIMyItemsFilters : UIView
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HAND.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.Bottom.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.FULL.ToString() });
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.SHOES.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.GROUP_SHOES.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HAIR_FRONT.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.HairBack.ToString() });
-        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.FACE_HAIR.ToString() });
+        _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.GROUP_FACE_HAIR.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.EXPRESSION.ToString() });
         _clothingGroupTypePicker.AddOption(new UIPopupPickerOption { Key = fbs.clothing.ClothingGroupType.SWIMSUIT.ToString() });
         _clothingGroupTypePicker.DisplayTitle = "ALL";
@@ -263,7 +264,7 @@ public class UIMyItemsFilters : UIView
     private void SetUpColorPicker()
     {
         _multiColorPicker.ClearOptions();
-        _multiColorPicker.SetSelectableColors(Highrise.EnumMapping.ColorType.AllColorsCategory());
+        _multiColorPicker.SetData(Highrise.EnumMapping.ColorType.AllColorsCategory());
     }
 
     private void SetUpSortPicker()
@@ -287,25 +288,25 @@ public class UIMyItemsFilters : UIView
     private void SetUpGenderPicker()
     {
         _genderPicker.ClearOptions();
-        _genderPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Gender.MASCULINE.ToString() });
-        _genderPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Gender.FEMININE.ToString() });
-        _genderPicker.AddOption(new UIPopupPickerOption { Key = Highrise.Lib.Model.Gender.NEUTRAL.ToString() });
-        _genderPicker.DisplayProcessor = (name) => name == Highrise.Lib.Model.Gender.MASCULINE.ToString() ? "NEBULON NINE" : name == Highrise.Lib.Model.Gender.FEMININE.ToString() ? "NEBULON NINE" : "NEBULON NINE";
+        _genderPicker.AddOption(new UIPopupPickerOption { Key = OutfitDesignerFilter.GenderType.Masculine.ToString() });
+        _genderPicker.AddOption(new UIPopupPickerOption { Key = OutfitDesignerFilter.GenderType.Feminine.ToString() });
+        _genderPicker.AddOption(new UIPopupPickerOption { Key = OutfitDesignerFilter.GenderType.Neutral.ToString() });
+        _genderPicker.DisplayProcessor = (name) => name == OutfitDesignerFilter.GenderType.Masculine.ToString() ? "NEBULON NINE" : name == OutfitDesignerFilter.GenderType.Feminine.ToString() ? "NEBULON NINE" : "NEBULON NINE";
     }
 
     private void SetUpConsumablePicker()
     {
         _consumableTypePicker.ClearOptions();
-        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = Highrise.Lib.Model.ConsumableType.GIFT.ToString() });
-        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = Highrise.Lib.Model.ConsumableType.EGG.ToString() });
-        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = Highrise.Lib.Model.ConsumableType.CASH_TRIGGER.ToString() });
-        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = Highrise.Lib.Model.ConsumableType.ALLOW_TRADE.ToString() });
+        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = MyItemsConsumableType.GIFT.ToString() });
+        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = MyItemsConsumableType.EGG.ToString() });
+        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = MyItemsConsumableType.CASH_TRIGGER.ToString() });
+        _consumableTypePicker.AddOption(new UIPopupPickerOption() { Key = MyItemsConsumableType.ALLOW_TRADE.ToString() });
         _consumableTypePicker.DisplayProcessor = (name) => Highrise.EnumMapping.ConsumableType.TitleForKey(name);
     }
 
     private void OnSearchUpdated(string query)
     {
-        _filterSettings.SearchTerm = query;
+        _filterSettings.SearchQuery = query;
         this.UpdateSettings();
     }
 
@@ -313,7 +314,7 @@ public class UIMyItemsFilters : UIView
     {
         // The rarity list is rebuilt from every selected option on each change, so deselected
         // rarities drop out. An empty list means no rarity is selected.
-        _filterSettings.Rarities = _rarityPicker.Options.Where(t => t.Selected).Select(t => Enum.Parse(typeof(Highrise.Lib.Model.Rarity), t.Key)).Cast<Highrise.Lib.Model.Rarity>().ToList();
+        _filterSettings.Rarities = _rarityPicker.Options.Where(t => t.Selected).Select(t => Enum.Parse(typeof(ItemRarity), t.Key)).Cast<ItemRarity>().ToList();
         _onFiltersChange(_filterSettings);
     }
 
@@ -344,7 +345,7 @@ public class UIMyItemsFilters : UIView
         // the color picker.
         var display = colors.Contains(Highrise.FilterTypes.ColorType.All) == true ? Highrise.EnumMapping.ColorType.NameForKey(Highrise.FilterTypes.ColorType.All) : colors.Count() == 0 ? "ALL" : colors.Count() == 1 ? Highrise.EnumMapping.ColorType.NameForKey(colors.First()) : $"{colors.Count()} Selected";
         _multiColorPicker.Display = display;
-        _filterSettings.Colors = colors.ToList();
+        _filterSettings.ColorTypes = colors.ToList();
         _onFiltersChange(_filterSettings);
     }
 
@@ -364,22 +365,22 @@ public class UIMyItemsFilters : UIView
         // selection.
         var option = (SortOptions)Enum.Parse(typeof(SortOptions), _sortPicker.Options.Where(t => t.Selected).Select(t => t.Key).First());
         _sortPicker.DisplayTitle = Highrise.EnumMapping.SortOption.NameForValue(option);
-        _filterSettings.Sort = option;
+        _filterSettings.SortOption = option;
         _onFiltersChange(_filterSettings);
     }
 
     private void OnGenderSelected()
     {
         // Same requirement as sort: exactly one gender option must be selected when this fires.
-        var option = (Highrise.Lib.Model.Gender)Enum.Parse(typeof(Highrise.Lib.Model.Gender), _genderPicker.Options.Where(t => t.Selected).Select(t => t.Key).First());
+        var option = (OutfitDesignerFilter.GenderType)Enum.Parse(typeof(OutfitDesignerFilter.GenderType), _genderPicker.Options.Where(t => t.Selected).Select(t => t.Key).First());
         _genderPicker.DisplayTitle = $"Gender: {Highrise.EnumMapping.Gender.NameForValue(option)}";
-        _filterSettings.Gender = option;
+        _filterSettings.SelectedGender = option;
         _onFiltersChange(_filterSettings);
     }
 
     private void OnConsumableTypeSelected()
     {
-        var types = _consumableTypePicker.Options.Where(t => t.Selected).Select(t => (Highrise.Lib.Model.ConsumableType)Enum.Parse(typeof(Highrise.Lib.Model.ConsumableType), t.Key)).ToList();
+        var types = _consumableTypePicker.Options.Where(t => t.Selected).Select(t => (MyItemsConsumableType)Enum.Parse(typeof(MyItemsConsumableType), t.Key)).ToList();
         // Consumables have no ALL option, so an empty selection is the only path to the "ALL"
         // caption.
         var display = types.Count == 0 ? "ALL" : types.Count == 1 ? Highrise.EnumMapping.ConsumableType.TitleForKey(types[0].ToString()) : $"{types.Count} Selected";
@@ -399,9 +400,9 @@ public class UIMyItemsFilters : UIView
     {
         // Search, rarity, clothing group, clothing type, furniture and colors are cleared. Sort,
         // gender, consumable and the two toggle buttons keep their picker state.
-        _searchControl.Clear();
+        _searchControl.ResetQuery();
 
-        _rarityPicker.Deselect();
+        _rarityPicker.SetSelectedOption(null);
 
         _clothingGroupTypePicker.DisplayTitle = "ALL";
         for (int i = 0; i < _clothingGroupTypePicker.Options.Count; i++)
@@ -413,33 +414,33 @@ public class UIMyItemsFilters : UIView
 
         // The furniture caption comes from the filter display name, not from the literal "ALL"
         // used by the other pickers.
-        var display = Highrise.EnumMapping.FurnitureType.FilterDisplayName(FURNITURE_TYPE_FILTER.ALL);
+        var display = Highrise.EnumMapping.FurnitureType.FilterDisplayName(fbs.furniture.FurnitureType.ALL);
         _furnitureTypePicker.DisplayTitle = display;
         for (int i = 0; i < _furnitureTypePicker.Options.Count; i++)
             _furnitureTypePicker.Options[i].Selected = false;
 
-        _multiColorPicker.Deselect();
+        _multiColorPicker.ClearFilter();
 
         // The settings are reset in place, while listeners receive MyItemsFilterSettings.Default
         // rather than this instance.
-        _filterSettings.Reset();
+        _filterSettings.ClearFilters();
 
-        this.OnFiltersChange(MyItemsFilterSettings.Default);
+        this.OnFiltersChange(MyItemsFilterSettings.Default());
     }
 
     private void PresentClearAllButton()
     {
         // Evaluated after clearing, so the button hides once HasFiltersSet is false.
-        _clearAllButton.display = _filterSettings.HasFiltersSet ? true : false;
+        _clearAllButton.Visible = _filterSettings.HasFiltersSet ? true : false;
     }
 
     private void OnFavoritesPress()
     {
         // Flips the favorites flag. The button's selected look mirrors the new value before
         // listeners are told.
-        _filterSettings.IncludeFavorites = _filterSettings.IncludeFavorites ? false : true;
+        _filterSettings.OnlyFavorites = _filterSettings.OnlyFavorites ? false : true;
 
-        _favoritesButton.Selected = _filterSettings.IncludeFavorites;
+        _favoritesButton.selected = _filterSettings.OnlyFavorites;
 
         this.OnFiltersChange(_filterSettings);
 
@@ -448,7 +449,7 @@ public class UIMyItemsFilters : UIView
 
     private void PresentFavoritesButton()
     {
-        _favoritesButton.display = _filterSettings.HasFiltersSet ? true : false;
+        _favoritesButton.Visible = _filterSettings.HasFiltersSet ? true : false;
     }
 
     private void OnAccountBoundPress()
@@ -457,7 +458,7 @@ public class UIMyItemsFilters : UIView
         // update the flag, update the button look, notify, then refresh visibility.
         _filterSettings.ExcludeAccountBound = _filterSettings.ExcludeAccountBound ? false : true;
 
-        _accountBoundButton.Selected = _filterSettings.ExcludeAccountBound;
+        _accountBoundButton.selected = _filterSettings.ExcludeAccountBound;
 
         this.OnFiltersChange(_filterSettings);
 
@@ -466,7 +467,7 @@ public class UIMyItemsFilters : UIView
 
     private void PresentAccountBoundButton()
     {
-        _accountBoundButton.display = _filterSettings.HasFiltersSet ? true : false;
+        _accountBoundButton.Visible = _filterSettings.HasFiltersSet ? true : false;
     }
 
     /// <summary>
@@ -495,7 +496,7 @@ public class UIMyItemsFilters : UIView
                 return _clothingTypePicker;
             case MyItemsFilterType.FurnitureType:
                 return _furnitureTypePicker;
-            case MyItemsFilterType.CONSUMABLE:
+            case MyItemsFilterType.ConsumableType:
                 return _consumableTypePicker;
             case MyItemsFilterType.Gender:
                 return _genderPicker;

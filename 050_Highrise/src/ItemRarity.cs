@@ -28,5 +28,9 @@ namespace Highrise
         LimitedKompu = 11,
         /// <summary>No rarity asked for: a reward's item that meets any criteria (GameItem.RarityForMeetCriteria).</summary>
         NotSpecified = 12,
+        /// <summary>A rewarded item (a picture won as a reward), as the My Items rarity filter offers it.</summary>
+        REWARDED = 13,
+        /// <summary>A limited item, as the My Items rarity filter offers it.</summary>
+        LIMITED = 14,
     }
 }

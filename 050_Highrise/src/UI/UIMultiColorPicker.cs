@@ -34,6 +34,22 @@ namespace Highrise.UI
     /// <summary>The colours the picker offers; a chosen colour outside them is dropped.</summary>
     public void SetData(List<ColorType> colors) => _offeredColors = colors;
 
+    /// <summary>Whether All may be chosen among the colours.</summary>
+    public bool AllowSelectAll;
+
+    /// <summary>Drops the colours offered and the chosen ones: none is offered until SetData.</summary>
+    public void ClearOptions()
+    {
+      _offeredColors = new List<ColorType>();
+      ClearFilter();
+    }
+
+    /// <summary>The picker's caption (the chosen colours in words).</summary>
+    public string Display
+    {
+      set => _label.SetText(value);
+    }
+
     public void ClearFilter()
     {
       // Replaced rather than cleared, so a list previously passed to OnColorSelection is not

@@ -438,13 +438,40 @@ namespace Highrise.UI
         private readonly List<UIPopupPickerOption> _options = new List<UIPopupPickerOption>();
 
         /// <summary>The added options, each Selected as the picker's value holds its index.</summary>
-        public IEnumerable<UIPopupPickerOption> Options
+        public IReadOnlyList<UIPopupPickerOption> Options
         {
             get
             {
                 for (var i = 0; i < _options.Count; i++)
-                    _options[i].Selected = _indices?.Contains(i) ?? false;
+                    _options[i].SyncSelected(_indices?.Contains(i) ?? false);
                 return _options;
+            }
+        }
+
+        /// <summary>Puts the option in the picker's value or takes it out, sending no change event.</summary>
+        internal void SetOptionSelected(UIPopupPickerOption option, bool selected)
+        {
+            var index = _options.IndexOf(option);
+            if (index < 0)
+                return;
+            _indices ??= new List<int>();
+            if (!selected)
+                _indices.Remove(index);
+            else if (!_indices.Contains(index))
+                _indices.Add(index);
+            RefreshState();
+        }
+
+        private System.Func<string, string> _displayProcessor;
+
+        /// <summary>Turns an option's key into the text shown for it; null shows the key.</summary>
+        public System.Func<string, string> DisplayProcessor
+        {
+            get => _displayProcessor;
+            set
+            {
+                _displayProcessor = value;
+                DisplayKeys = ChoiceKeys?.Select(value ?? (key => key)).ToList();
             }
         }
 
@@ -452,9 +479,11 @@ namespace Highrise.UI
         public void AddOption(UIPopupPickerOption option)
         {
             _options.Add(option);
+            option.Picker = this;
             if (option.AutoSelect)
                 (_indices ??= new List<int>()).Add(_options.Count - 1);
             ChoiceKeys = _options.Select(o => o.Key).ToList();
+            DisplayKeys = ChoiceKeys.Select(_displayProcessor ?? (key => key)).ToList();
         }
 
         public void ClearOptions()

@@ -44,6 +44,9 @@ namespace Highrise.UI
         /// </summary>
         public void Expand() => Schedule.Delayed(ExpandDelayed);
 
+        /// <summary>Opens the search field (true) or closes it (false).</summary>
+        public void SetExpandForSearch(bool expand) => SetExpanded(expand);
+
         /// <summary>Its page is shown again: a field that collapses on blur starts collapsed.</summary>
         public void OnNavigatedTo()
         {
