@@ -17,5 +17,24 @@ namespace Highrise.UI
         public CampaignSelection CurrentCampaign { get; private set; }
 
         public void UpdateCurrentCampaign(CampaignSelection campaign) => CurrentCampaign = campaign;
+
+        /// <summary>The local player, once fetched.</summary>
+        public User ActivePlayer { get; private set; }
+
+        /// <summary>Whether a fetch was started.</summary>
+        public bool WasFetched { get; private set; }
+
+        /// <summary>Whether the fetch found the local player.</summary>
+        public bool IsLoaded => ActivePlayer != null;
+
+        /// <summary>
+        /// Takes the local player (the user logged in) as the active one.
+        /// </summary>
+        public System.Threading.Tasks.Task Fetch()
+        {
+            WasFetched = true;
+            ActivePlayer = User.Local;
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

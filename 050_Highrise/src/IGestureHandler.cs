@@ -21,5 +21,26 @@ namespace Highrise
         void HandleLongPressBegan(LongPressBeganEvent evt);
         void HandleLongPressContinue(LongPressContinueEvent evt);
         void HandleLongPressEnded(LongPressEndedEvent evt);
+
+        /// <summary>
+        /// Raised with each gesture the handler handles (after it has handled it), for views that
+        /// follow the gestures.
+        /// </summary>
+        event System.Action<TapEvent> TapEvent;
+        event System.Action<Highrise.UI.PinchGestureBegan> PinchGestureBegan;
+        event System.Action<Highrise.UI.PinchGestureChanged> PinchGestureChanged;
+        event System.Action<Highrise.UI.PinchGestureEnded> PinchGestureEnded;
+
+        /// <summary>The camera's zoom that the gestures start from.</summary>
+        float BaseCameraZoom { get; }
+
+        /// <summary>Whether the room's background is in focus, as the view in front of it set it.</summary>
+        Highrise.UI.UITapRecenter.TransitionState BackgroundFocus { get; set; }
+
+        /// <summary>Where the view of an outfit is, as the view in front of the room set it.</summary>
+        Highrise.UI.UITapRecenter.TransitionState OutfitView { get; set; }
+
+        /// <summary>Whether the room's background is in focus.</summary>
+        bool IsInFocusedRoom => BackgroundFocus == Highrise.UI.UITapRecenter.TransitionState.Focus;
     }
 }

@@ -35,6 +35,21 @@ namespace Highrise
         /// </summary>
         public void SetLoopsCount(int loopsCount) { _loopsCount = loopsCount; }
 
+        /// <summary>
+        /// How fast the logo turns, in degrees a second, where it is shown turning.
+        /// </summary>
+        public float RotationSpeed { get; set; }
+
+        /// <summary>
+        /// The indicator's element (the indicator itself), as a world UI places it.
+        /// </summary>
+        public UIRefreshIndicator element => this;
+
+        /// <summary>
+        /// The world element that shows the indicator in a world UI; null while none does.
+        /// </summary>
+        public Highrise.UI.UIWorldElement worldElement { get; set; }
+
         private readonly VisualElement _container;
 
         private Image _part1;

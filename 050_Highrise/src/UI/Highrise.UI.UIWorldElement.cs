@@ -60,6 +60,37 @@ namespace Highrise.UI
                 Vector3 modifiedPosition, int overlapOffsetCount);
         }
 
+        /// <summary>
+        /// Where a view that a world UI shows stays: at its mount transform in the world, or in its
+        /// container on the screen (mounted to the camera).
+        /// </summary>
+        public enum Mode
+        {
+            MountedToWorld,
+            MountedToCamera
+        }
+
+        /// <summary>
+        /// A view that a world UI shows (UIWorld.AddView): its container, its content, where it is
+        /// mounted and what it follows (a scene Transform, or the transform of an element).
+        /// </summary>
+        public class Info
+        {
+            public VisualElement Container { get; }
+
+            public VisualElement Content { get; }
+
+            public Mode Mode { get; set; }
+
+            public object MountTransform { get; set; }
+
+            public Info(VisualElement container, VisualElement content = null)
+            {
+                Container = container;
+                Content = content;
+            }
+        }
+
         private WorldTween _tween;
         private IVisualElementScheduledItem _tweenItem;
 

@@ -56,6 +56,18 @@ public class RoomGestureHandler : IGestureHandler {
 
 	public void EnableZooming(bool enabled) => _zoomingEnabled = enabled;
 
+	public event System.Action<TapEvent> TapEvent;
+	public event System.Action<PinchGestureBegan> PinchGestureBegan;
+	public event System.Action<PinchGestureChanged> PinchGestureChanged;
+	public event System.Action<PinchGestureEnded> PinchGestureEnded;
+
+	/// <summary>The camera's zoom when the last pinch began.</summary>
+	public float BaseCameraZoom => _startZoom;
+
+	public UITapRecenter.TransitionState BackgroundFocus { get; set; }
+
+	public UITapRecenter.TransitionState OutfitView { get; set; }
+
 	public void HandleScrollWheel(WheelEvent evt, Vector2 mouseScreenPosition)
 	{
 		// Scroll only zooms while the mouse is over this element's content rect, a scene exists
@@ -72,7 +84,10 @@ public class RoomGestureHandler : IGestureHandler {
 	/// <summary>
 	/// These handlers only claim the event so other handlers do not act on it.
 	/// </summary>
-	public void HandleTap(TapEvent evt) => evt.StopPropagation();
+	public void HandleTap(TapEvent evt) {
+		evt.StopPropagation();
+		TapEvent?.Invoke(evt);
+	}
 
 	/// <summary>A tap or a release ends the pan: the next drag anchors anew.</summary>
 	public void OnTap(Vector2 position) => _wasPinching = false;
@@ -93,6 +108,7 @@ public class RoomGestureHandler : IGestureHandler {
 		evt.StopPropagation();
 		// Cleared so the next pan step begins a new controller gesture.
 		_wasPinching = false;
+		PinchGestureBegan?.Invoke(evt);
 	}
 
 	public void HandlePinchChanged(PinchGestureChanged evt) {
@@ -107,9 +123,13 @@ public class RoomGestureHandler : IGestureHandler {
 			_wasPinching = false;
 		}
 		UpdateUseVirtualCamera();
+		PinchGestureChanged?.Invoke(evt);
 	}
 
-	public void HandlePinchEnded(PinchGestureEnded evt) => ApplyInertia(evt);
+	public void HandlePinchEnded(PinchGestureEnded evt) {
+		ApplyInertia(evt);
+		PinchGestureEnded?.Invoke(evt);
+	}
 
 	private void PanCamera(PinchGestureChanged evt) {
 		// Panning is skipped when the room or scene is gone, when another handler already

@@ -23,6 +23,23 @@ namespace Highrise.UI
 		/// </summary>
 		public UIWorld LocalPlayerUI => _localPlayerUI ??= new UIWorld(UIWorlds);
 
+		/// <summary>Raised when the input lock of the views is cleared.</summary>
+		public event System.Action ClearInputLock;
+
+		/// <summary>Raised when the player has finished registering in the plaza.</summary>
+		public event System.Action<PlazaRegistrationCompleted> RegistrationCompleted;
+
+		/// <summary>
+		/// Shows the splash screen (the app's loading screen) on top of the app's views, or takes it off.
+		/// </summary>
+		public void ShowSplashScreen(bool show)
+		{
+			if (show)
+				PushView(UIView.LoadingScreen);
+			else
+				HideLoadingView();
+		}
+
 		private static readonly Stack<UILabel> s_labels = new Stack<UILabel>();
 
 		/// <summary>

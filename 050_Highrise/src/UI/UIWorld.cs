@@ -659,6 +659,85 @@ public partial class UIWorld : UIView
 		return worldElement;
 	}
 
+	/// <summary>
+	/// Adds a layer of type TTier on this world, once (a layer that is here already stays the only one).
+	/// </summary>
+	public TTier RegisterTier<TTier>() where TTier : VisualElement, new()
+	{
+		TTier tier = this.Q<TTier>();
+		if (tier == null)
+		{
+			tier = new TTier();
+			Add(tier);
+		}
+		return tier;
+	}
+
+	/// <summary>
+	/// Shows view on this world, following the scene's object named mountPoint (none when the scene
+	/// has no such object); pageRelative pins it by its top left corner instead of its centre.
+	/// </summary>
+	public UIWorldElement AddViewToWorldAtMountPoint(VisualElement view, string mountPoint, bool pageRelative)
+	{
+		GameObject mount = GameObject.Find(mountPoint);
+		if (mount == null)
+		{
+			return null;
+		}
+		return AddElement(view, mount.transform, pageRelative ? Vector2.zero : new Vector2(0.5f, 0.5f));
+	}
+
+	/// <summary>
+	/// Shows the info's view (its content, else its container): mounted to the camera, it stays in
+	/// its container where the screen lays it out; mounted to the world, it follows the info's mount
+	/// transform.
+	/// </summary>
+	public UIWorldElement AddView(UIWorldElement.Info info)
+	{
+		if (info.Mode == UIWorldElement.Mode.MountedToWorld && info.MountTransform is Transform mount)
+		{
+			return AddElement(info.Content ?? info.Container, mount, new Vector2(0.5f, 0.5f));
+		}
+		UIWorldElement element = new UIWorldElement(info.Content)
+		{
+			UIWorld = this,
+			pickingMode = PickingMode.Ignore
+		};
+		info.Container?.Add(element);
+		return element;
+	}
+
+	/// <summary>
+	/// Turns this world's view to the rotation (Euler angles, in degrees).
+	/// </summary>
+	public void SetWorldRotationTo(Vector3 eulerAngles)
+	{
+		transform.rotation = Quaternion.Euler(eulerAngles);
+	}
+
+	/// <summary>
+	/// Fades element in or out over duration seconds; with hideParent, its parent is hidden as well
+	/// once it has faded out (and shown again as it fades in).
+	/// </summary>
+	public void SetParentHiddenElementOpacity(VisualElement element, bool visible, float duration, bool hideParent)
+	{
+		if (element == null)
+		{
+			return;
+		}
+		if (visible && hideParent && element.parent != null)
+		{
+			element.parent.style.visibility = Visibility.Visible;
+		}
+		element.TweenOpacity(visible ? 1f : 0f, duration).OnComplete(() =>
+		{
+			if (!visible && hideParent && element.parent != null)
+			{
+				element.parent.style.visibility = Visibility.Hidden;
+			}
+		});
+	}
+
 	public void RemoveElement(UIWorldElement element)
 	{
 		// Contains guards against disposing an element that belongs to another parent.

@@ -20,6 +20,18 @@ namespace Highrise.Plaza
         public event Action PinchBegin;
         public event Action PinchEnded;
 
+        public event Action<TapEvent> TapEvent;
+        public event Action<Highrise.UI.PinchGestureBegan> PinchGestureBegan;
+        public event Action<Highrise.UI.PinchGestureChanged> PinchGestureChanged;
+        public event Action<Highrise.UI.PinchGestureEnded> PinchGestureEnded;
+
+        /// <summary>The zoom of the camera the gestures pan.</summary>
+        public float BaseCameraZoom => _camera != null ? _camera.Zoom : 0f;
+
+        public Highrise.UI.UITapRecenter.TransitionState BackgroundFocus { get; set; }
+
+        public Highrise.UI.UITapRecenter.TransitionState OutfitView { get; set; }
+
         public AvatarGestureHandler(VisualElement element, VirtualCamera camera, Transform minBound, Transform maxBound, float frontLeftXOffset, float frontRightXOffset)
         {
             _element = element;
@@ -30,7 +42,11 @@ namespace Highrise.Plaza
             _frontRightXOffset = frontRightXOffset;
         }
 
-        public void HandlePinchBegan(Highrise.UI.PinchGestureBegan evt) => PinchBegin?.Invoke();
+        public void HandlePinchBegan(Highrise.UI.PinchGestureBegan evt)
+        {
+            PinchBegin?.Invoke();
+            PinchGestureBegan?.Invoke(evt);
+        }
 
         /// <summary>
         /// Pans the camera by the pinch's movement, kept between the bounds (widened by the
@@ -44,13 +60,18 @@ namespace Highrise.Plaza
             offset.x = Mathf.Clamp(offset.x - evt.DeltaPosition.x * 0.01f,
                 _minBound.position.x + _frontLeftXOffset, _maxBound.position.x + _frontRightXOffset);
             _camera.Offset = offset;
+            PinchGestureChanged?.Invoke(evt);
         }
 
-        public void HandlePinchEnded(Highrise.UI.PinchGestureEnded evt) => PinchEnded?.Invoke();
+        public void HandlePinchEnded(Highrise.UI.PinchGestureEnded evt)
+        {
+            PinchEnded?.Invoke();
+            PinchGestureEnded?.Invoke(evt);
+        }
 
         public void HandleScrollWheel(WheelEvent evt, Vector2 mouseScreenPosition) { }
 
-        public void HandleTap(TapEvent evt) { }
+        public void HandleTap(TapEvent evt) => TapEvent?.Invoke(evt);
 
         public void HandleLongPressBegan(LongPressBeganEvent evt) { }
 

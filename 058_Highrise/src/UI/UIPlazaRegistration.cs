@@ -78,13 +78,28 @@ namespace Highrise.UI
 
         public bool IsLoaded => false;
 
+        /// <summary>
+        /// The outfits the registration shows while none come from the server.
+        /// </summary>
+        public static List<Outfit> DefaultOutfits { get; } = new List<Outfit>();
+
+        /// <summary>
+        /// Opens the view: it joins the app's views on top and becomes interactive. Answers the view.
+        /// </summary>
+        public Task<UIPlazaRegistration> DoOpenTransition()
+        {
+            UIManager.PushView(this);
+            SetEnabled(true);
+            return Task.FromResult(this);
+        }
+
         protected override void Bind()
         {
             base.Bind();
 
             Instance = this;
 
-            Props.Get<UIManagerData>().MakeViewWithData<UIRefreshIndicator, Tuple<float,float>>(new Tuple<float, float>(0.3f, 1.2f), out var logo);
+            ServiceLocator.Get<UIManagerData>().MakeViewWithData<UIRefreshIndicator, Tuple<float,float>>(new Tuple<float, float>(0.3f, 1.2f), out var logo);
             _logo = logo;
             _logo.RotationSpeed = 35f;
             ItemStampManager.Load();
@@ -239,7 +254,7 @@ namespace Highrise.UI
             _displayBeginTime = Time.realtimeSinceStartupAsDouble;
             LogAvatarSelectionEntered();
 
-            _gestureHandler ??= Props.Get<IGestureHandler>();
+            _gestureHandler ??= ServiceLocator.Get<IGestureHandler>();
             _gestureHandler.TapEvent += OnTapEvent;
             _gestureHandler.PinchGestureBegan += OnPinchGestureBegan;
             _gestureHandler.PinchGestureChanged += OnPinchGestureChanged;
@@ -252,7 +267,7 @@ namespace Highrise.UI
 
         protected override void OnDisplayEnd()
         {
-            _gestureHandler ??= Props.Get<IGestureHandler>();
+            _gestureHandler ??= ServiceLocator.Get<IGestureHandler>();
             
             _gestureHandler.TapEvent -= OnTapEvent;
             _gestureHandler.PinchGestureBegan -= OnPinchGestureBegan;
@@ -296,7 +311,7 @@ namespace Highrise.UI
             // This reassigns the handler even when OnDisplayBegin already set it. The same
             // provider is used in both places, so the event subscriptions stay on the handler they
             // were added to.
-            _gestureHandler = Props.Get<IGestureHandler>();
+            _gestureHandler = ServiceLocator.Get<IGestureHandler>();
             
             // Before LogIntoPlaza, when these values are unset, the room will guarantee a certain look
             // Do not clobber this at the end of the login flow.
@@ -312,12 +327,26 @@ namespace Highrise.UI
             await LoadRegistrationCharacters();
             // A null referral code is passed through unchanged when the deep link has no referral
             // info.
-            await LoadReferralCharacter(DeepLinkHandler.Instance.DeeplinkInfo?.ReferralInfo?.ReferralCode);
+            await LoadReferralCharacter(Deeplinks.PastDeeplink?.ReferralCode);
+        }
+
+        /// <summary>
+        /// Enters the plaza: a user with a login kept on the device is a returning one, any other
+        /// one registers; the sign-up's details start with the referral code of the deep link, and
+        /// the intro screen is logged.
+        /// </summary>
+        private Task LogIntoPlaza()
+        {
+            _fetchLoginContext = new AsyncContext();
+            _userIsReturning = Settings.HasValidLoginInfo;
+            _newUserInfo = new NewUserInfo { ReferralCode = Deeplinks.PastDeeplink?.ReferralCode };
+            LogIntroScreen(_newUserInfo.ReferralCode);
+            return Task.CompletedTask;
         }
 
         private void LogIntroScreen(string referralCode)
         {
-            bool isLogin = LoginResourceFetcher.LocalLoginInfo?.IsLogin() ?? false;
+            bool isLogin = Settings.HasValidLoginInfo;
             string message = isLogin ? "UIPlazaRegistration.Login" : "UIPlazaRegistration.NewUser";
 
             var data = new Dictionary<string, string>
@@ -460,6 +489,21 @@ namespace Highrise.UI
             PlayGiftBoxParticle().Forget();
         }
 
+        /// <summary>
+        /// Plays the particles of the room's gift box (those under its anchor), when it has any.
+        /// </summary>
+        private Task PlayGiftBoxParticle()
+        {
+            ParticleSystem particles = _room?.GiftBoxAnchor?.GetComponentInChildren<ParticleSystem>(true);
+            if (particles != null)
+            {
+                particles.gameObject.SetActive(true);
+                particles.Play();
+            }
+
+            return Task.CompletedTask;
+        }
+
         private async void AddReferralChatMessages()
         {
             // Disposing the old context stops any previous prompt loop before a new one starts, so
@@ -503,7 +547,7 @@ namespace Highrise.UI
                 return;
             }
 
-            AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt1", Launcher.PlayerData.ActivePlayer.PersistedUsername));
+            AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt1", Launcher.PlayerData.ActivePlayer.Username));
             // The loop runs until the context is aborted. Each round waits 4 s, shows prompt 2,
             // waits 6 s, then shows prompt 3. Prompt 1 appears only once, before the loop starts,
             // and is filled in with the persisted username.
@@ -614,6 +658,53 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// A wheel turned towards the user zooms in (the background focuses), away from the user
+        /// zooms out (the focus is let go).
+        /// </summary>
+        private void OnWheelEvent(WheelEvent evt)
+        {
+            if (evt.delta.y < 0f)
+            {
+                SetBackgroundFocus().Forget();
+            }
+            else if (evt.delta.y > 0f)
+            {
+                UnsetBackgroundFocus(evt.mousePosition);
+            }
+        }
+
+        /// <summary>
+        /// Focuses the room on the avatars: the gesture handler's background is in focus and the
+        /// room fades its scene objects. Nothing changes while the world's inputs are locked.
+        /// </summary>
+        private Task SetBackgroundFocus()
+        {
+            if (_lockWorldInputs || _gestureHandler == null)
+            {
+                return Task.CompletedTask;
+            }
+
+            _gestureHandler.BackgroundFocus = UITapRecenter.TransitionState.Focus;
+            _room?.FadeSceneObjects(true);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Lets the background's focus go (at the screen position of the gesture): the room shows
+        /// its scene objects again.
+        /// </summary>
+        private void UnsetBackgroundFocus(Vector2 position)
+        {
+            if (_lockWorldInputs || _gestureHandler == null)
+            {
+                return;
+            }
+
+            _gestureHandler.BackgroundFocus = UITapRecenter.TransitionState.Unset;
+            _room?.FadeSceneObjects(false);
+        }
+
+        /// <summary>
         /// Updates what the back action on UIPlazaRegistration does.
         /// If there's a confirmation being shown, the back button hides it
         /// </summary>
@@ -652,6 +743,38 @@ namespace Highrise.UI
                 },
             };
             Highrise.Analytics.AnalyticsManager.Track("intro_screen_avatar_chosen", data);}
+
+        private void LogAvatarSelectionEntered()
+        {
+            Highrise.Analytics.AnalyticsManager.Track("avatar_selection_entered", AvatarStepData());
+        }
+
+        private void LogAvatarSelectionExited()
+        {
+            Highrise.Analytics.AnalyticsManager.Track("avatar_selection_exited", AvatarStepData());
+        }
+
+        private void LogAvatarCustomizationEntered()
+        {
+            Highrise.Analytics.AnalyticsManager.Track("avatar_customization_entered", AvatarStepData());
+        }
+
+        private void LogAvatarCustomizationExited()
+        {
+            Highrise.Analytics.AnalyticsManager.Track("avatar_customization_exited", AvatarStepData());
+        }
+
+        /// <summary>
+        /// What the avatar steps log: the view, and the seconds since it was displayed.
+        /// </summary>
+        private Dictionary<string, string> AvatarStepData()
+        {
+            return new Dictionary<string, string>
+            {
+                { "title", "UIPlazaRegistration" },
+                { "duration", (Time.realtimeSinceStartupAsDouble - _displayBeginTime).ToString("F1", System.Globalization.CultureInfo.InvariantCulture) },
+            };
+        }
 
         private void DeterminePointingHandVisibility()
         {
@@ -717,7 +840,7 @@ namespace Highrise.UI
         {
             // While a referral code is present, the belt is never shown again. Hiding it still
             // works.
-            if (show && AppDataController_Mobile.Instance.ReferralCode != default)
+            if (show && Deeplinks.PastDeeplink?.ReferralCode != default)
             {
                 return;
             }
@@ -826,7 +949,7 @@ namespace Highrise.UI
             {
                 // The customization is saved only outside the login flow. The login flow sends
                 // registration info without any avatar.
-                _newUserInfo.CustomizedAvatar = _room.PreparePlayerCustomization();
+                _newUserInfo.Outfit = _room.PreparePlayerCustomization();
 
                 NewUserInfoRequester.FetchOtherRegistrationInfo(false, !_userIsReturning);
             }
@@ -853,6 +976,23 @@ namespace Highrise.UI
             // cleared.
             _navigationController.Pop();
             LockWorldInputs();
+        }
+
+        /// <summary>
+        /// Locks the world's inputs (the background's focus stays as it is) until the UI manager
+        /// clears its input lock.
+        /// </summary>
+        private void LockWorldInputs()
+        {
+            _lockWorldInputs = true;
+            UIManager.Instance.ClearInputLock -= UnlockWorldInputs;
+            UIManager.Instance.ClearInputLock += UnlockWorldInputs;
+        }
+
+        private void UnlockWorldInputs()
+        {
+            _lockWorldInputs = false;
+            UIManager.Instance.ClearInputLock -= UnlockWorldInputs;
         }
 
         private void StartLoginFlow()
@@ -921,7 +1061,7 @@ namespace Highrise.UI
                     break;
                 // The desktop deep link handler is turned back on only when the page is hidden and
                 // the app page is Plaza. In other cases it stays off.
-                case false when AppDataController_Mobile.Instance.AppData.page_id == AppPage.Plaza:
+                case false when PlazaManager.Instance.IsOpen:
                     UIDeepLinkSignupHandler.Instance.ActivateDesktop();
                     break;
             }
@@ -946,7 +1086,7 @@ namespace Highrise.UI
 
         public static async Task<UIPlazaRegistration> InstantiateAsync()
         {
-            UIView view = UIViewManager.CreateView(UINames.UIPlazaRegistration);
+            UIView view = Ui.CreateView<UIPlazaRegistration>(nameof(UIPlazaRegistration));
             // This waits a fixed one second after creating the view. The result is null if the
             // created view is not a UIPlazaRegistration.
             await Task.Delay(TimeSpan.FromSeconds(1));

@@ -225,6 +225,9 @@ namespace CaltaNia.Tweening
 
 		/// <summary>Plays the tweens all at once.</summary>
 		public static Tween Run(this IEnumerable<Tween> tweens) => Tween.Parallel(tweens).Play();
+
+		/// <summary>Plays the tween over and over in the loop type (an extension: inside the tween the name is the loop type's).</summary>
+		public static Tween LoopType(this Tween tween, LoopType loopType) => tween.SetLoops(-1, loopType);
 	}
 
 	/// <summary>Tweens of a visual element's style, a transform and a game object. Each starts from the value it finds when it starts.</summary>
@@ -323,6 +326,33 @@ namespace CaltaNia.Tweening
 				var v = Vector3.LerpUnclamped(from, to, p);
 				element.style.translate = new Translate(new Length(v.x), new Length(v.y), v.z);
 			});
+
+		/// <summary>Moves the element's translate along the axis (Transform.X or Transform.Y) from where it is to the value; configure sets the tween up (its ease, ...).</summary>
+		public static Tween TweenLocalPosition(this VisualElement element, Vector3 axis, float to, float duration, Func<Tween, Tween> configure = null)
+		{
+			float from = 0f;
+			var tween = ElementTween(element, duration, p => SetTranslateOnAxis(element, axis, Mathf.LerpUnclamped(from, to, p)),
+				() => from = TranslateOnAxis(element, axis));
+			return configure == null ? tween : configure(tween);
+		}
+
+		/// <summary>Moves the element's translate along the axis by the curve: at each moment of the tween, the curve's value at that time (in seconds).</summary>
+		public static Tween TweenLocalPosition(this VisualElement element, Vector3 axis, AnimationCurve curve, float duration)
+			=> ElementTween(element, duration, p => SetTranslateOnAxis(element, axis, curve.Evaluate(p * duration)));
+
+		static float TranslateOnAxis(VisualElement element, Vector3 axis)
+		{
+			var t = element.resolvedStyle.translate;
+			return axis.x != 0f ? t.x : t.y;
+		}
+
+		static void SetTranslateOnAxis(VisualElement element, Vector3 axis, float value)
+		{
+			var t = element.resolvedStyle.translate;
+			element.style.translate = axis.x != 0f
+				? new Translate(new Length(value), new Length(t.y))
+				: new Translate(new Length(t.x), new Length(value));
+		}
 
 		/// <summary>Moves the element's vertical translate from one value to the other, keeping its horizontal one.</summary>
 		public static Tween TweenTranslate(this VisualElement element, float time, float startY, float endY)

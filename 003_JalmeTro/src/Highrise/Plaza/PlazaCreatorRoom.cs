@@ -88,6 +88,9 @@ namespace Highrise.Plaza {
         private Transform _referralChatBubbleTransform;
 
         [SerializeField]
+        private Transform _giftBoxAnchor;
+
+        [SerializeField]
         private Renderer _backgroundRenderer;
 
         [SerializeField]
@@ -132,6 +135,15 @@ namespace Highrise.Plaza {
         public PlazaCharacter ReferralCharacter => _referralCharacter;
 
         public Transform ReferralChatBubbleTransform => _referralChatBubbleTransform;
+
+        /// <summary> Where the referral's gift box stands. </summary>
+        public Transform GiftBoxAnchor => _giftBoxAnchor;
+
+        /// <summary> The parent of the room's avatars. </summary>
+        public Transform AvatarRoot => _characterParent;
+
+        /// <summary> The registration's avatar centre: the avatars the room shows and the one picked. </summary>
+        public AvatarCenterView AvatarCenterView { get; private set; }
         #endregion
 
         #region Unity
@@ -282,6 +294,27 @@ namespace Highrise.Plaza {
 
             if (CharacterCount > 0)
                 PlayEmote(GetRandomEmoteItem());
+        }
+
+        /// <summary> Shows the carousel's avatars in the room; the avatar centre picks the first. </summary>
+        public void Init(List<Outfit> characters)
+        {
+            AvatarCenterView = new AvatarCenterView(characters, default);
+            LoadRegistrationCharacters(characters);
+        }
+
+        /// <summary> Shows one avatar in the clothing given, with the body given (a referral's). </summary>
+        public void Init(List<ClothingEntity> clothing, fbs.user.Gender body)
+        {
+            List<Outfit> outfits = new() { new Outfit(clothing) };
+            AvatarCenterView = new AvatarCenterView(outfits, body);
+            LoadRegistrationCharacters(outfits);
+        }
+
+        /// <summary> The avatar the player made: an outfit of the avatar centre's active clothing. </summary>
+        public Outfit PreparePlayerCustomization()
+        {
+            return new Outfit(AvatarCenterView?.active ?? new List<ClothingEntity>());
         }
 
         /// <summary> Only used during sign up process so far. </summary>

@@ -191,8 +191,45 @@ namespace Highrise.Client
         }
         // DOCS_NEXT_IGNORE-END
 
+        private Action<TapEvent> _tapGesture;
+        private Action<PinchGestureBegan> _pinchGestureBeganHandlers;
+        private Action<PinchGestureChanged> _pinchGestureChangedHandlers;
+        private Action<PinchGestureEnded> _pinchGestureEndedHandlers;
+
+        event Action<TapEvent> IGestureHandler.TapEvent
+        {
+            add => _tapGesture += value;
+            remove => _tapGesture -= value;
+        }
+
+        event Action<PinchGestureBegan> IGestureHandler.PinchGestureBegan
+        {
+            add => _pinchGestureBeganHandlers += value;
+            remove => _pinchGestureBeganHandlers -= value;
+        }
+
+        event Action<PinchGestureChanged> IGestureHandler.PinchGestureChanged
+        {
+            add => _pinchGestureChangedHandlers += value;
+            remove => _pinchGestureChangedHandlers -= value;
+        }
+
+        event Action<PinchGestureEnded> IGestureHandler.PinchGestureEnded
+        {
+            add => _pinchGestureEndedHandlers += value;
+            remove => _pinchGestureEndedHandlers -= value;
+        }
+
+        /// <summary>The zoom of the world's camera.</summary>
+        float IGestureHandler.BaseCameraZoom => GameModule.VirtualScene != null ? GameModule.VirtualScene.Zoom : 0f;
+
+        UITapRecenter.TransitionState IGestureHandler.BackgroundFocus { get; set; }
+
+        UITapRecenter.TransitionState IGestureHandler.OutfitView { get; set; }
+
         void IGestureHandler.HandlePinchBegan(PinchGestureBegan evt)
         {
+            _pinchGestureBeganHandlers?.Invoke(evt);
         }
 
         /// <summary>
@@ -202,6 +239,7 @@ namespace Highrise.Client
         /// </summary>
         void IGestureHandler.HandlePinchChanged(PinchGestureChanged evt)
         {
+            _pinchGestureChangedHandlers?.Invoke(evt);
         }
 
         /// <summary>
@@ -209,6 +247,7 @@ namespace Highrise.Client
         /// </summary>
         void IGestureHandler.HandlePinchEnded(PinchGestureEnded evt)
         {
+            _pinchGestureEndedHandlers?.Invoke(evt);
         }
 
         /// <summary>
@@ -225,6 +264,7 @@ namespace Highrise.Client
         /// </summary>
         void IGestureHandler.HandleTap(TapEvent evt)
         {
+            _tapGesture?.Invoke(evt);
         }
 
         /// <summary>
