@@ -133,6 +133,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Fills section with cells made as TCell (collection cells) and bound by bindItem with
+        /// their index; the section starts empty (its count set later).
+        /// </summary>
+        protected void BindCollection<TCell>(UICollectionSection section, System.Action<UIView, int> bindItem) where TCell : UIView, new()
+        {
+            section?.SetData(0, _ => UICollectionCell.Instantiate<TCell>(), bindItem, false);
+        }
+
+        /// <summary>
         /// Binds every view of the hierarchy under element (element included) that is not bound
         /// yet, the inner views first so that an outer view's Bind() finds them ready.
         /// </summary>

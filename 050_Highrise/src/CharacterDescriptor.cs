@@ -39,6 +39,19 @@ namespace Highrise
 
         public string ImageUrl { get; private set; }
 
+        /// <summary>
+        /// A descriptor known only by its id (its record not read).
+        /// </summary>
+        protected CharacterDescriptor(string id)
+        {
+            Id = id;
+        }
+
+        /// <summary>
+        /// The item the client knows under this descriptor's id (its catalog's); null when it knows none.
+        /// </summary>
+        public Item Item => Highrise.Client.Catalog.GetItem(Id);
+
         public CharacterDescriptor(string id, fbs.character.CharacterDescriptor raw)
         {
             Id = id;

@@ -19,6 +19,9 @@ namespace Highrise
 
         public override ItemMetaData Metadata { get; }
 
+        /// <summary>How many of the piece a room may hold; none (0) unless given.</summary>
+        public int SpawnLimit { get; set; }
+
         /// <summary>A backdrop by its descriptor; otherwise inventory while any is owned, else the shop's.</summary>
         public FurnitureShopItemType ShopItemType => Descriptor?.FurnitureType == FurnitureType.Backdrop ? FurnitureShopItemType.Backdrop
             : Count > 0 ? FurnitureShopItemType.Inventory : FurnitureShopItemType.Shop;

@@ -40,6 +40,9 @@ namespace Highrise
 
         string[] AnimationOverrides => null;
 
+        /// <summary>The item's place in lists, ahead of the order by name; 0 (none) unless a descriptor gives one.</summary>
+        int ListSortOrder => 0;
+
         /// <summary>The sets the item belongs to; none unless a descriptor names them.</summary>
         ItemSet[] Sets => System.Array.Empty<ItemSet>();
     }

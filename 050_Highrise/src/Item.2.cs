@@ -6,7 +6,7 @@ namespace Highrise
     /// </summary>
     public abstract class Item<TDescriptor> : Item where TDescriptor : class, IItemDescriptor
 	{
-		public TDescriptor Descriptor { get; }
+		public TDescriptor Descriptor { get; set; }
 
 		public Item(string descriptorId) : base(descriptorId)
 		{

@@ -45,6 +45,12 @@ namespace Highrise {
         /// <summary>Cards build from the item each time, so no UI state is kept to clear.</summary>
         public static void UICacheClear() { }
 
+        /// <summary>
+        /// The items of the store: each item the client knows (its catalog), as a store entry.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<StoreEntry> Store =>
+            System.Linq.Enumerable.Select(Highrise.Client.Catalog.All, item => new StoreEntry(item));
+
         /// <summary>The item's shop price; null when it has none.</summary>
         public CurrencyCost Cost => ShopAttributes?.Cost ?? Descriptor?.ShopAttributes?.Cost;
 

@@ -1,8 +1,18 @@
 namespace Highrise
 {
-    /// <summary>Item descriptors by id.</summary>
-    public static class ItemDescriptor
+    /// <summary>
+    /// Item descriptors by id; an instance is a descriptor known only by its id (a pet kind of the
+    /// store), with the most of it the store supplies.
+    /// </summary>
+    public class ItemDescriptor : CharacterDescriptor
     {
+        public ItemDescriptor(string id) : base(id)
+        {
+        }
+
+        /// <summary>How many of the item the store supplies at most; none (0) unless given.</summary>
+        public int MaximumSupply { get; set; }
+
         /// <summary>
         /// The descriptor an item id names: the clothing the clothing manager knows by that id;
         /// null when the id is empty or unknown.

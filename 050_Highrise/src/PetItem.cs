@@ -36,7 +36,14 @@ namespace Highrise
 
         public PetInfo Info { get; private set; }
 
-        public string Id { get; private set; }
+        public string Id { get; set; }
+
+        /// <summary>
+        /// A pet item with nothing set yet (its id, descriptor and count are given after).
+        /// </summary>
+        public PetItem() : base((CharacterDescriptor)null)
+        {
+        }
 
         /// <summary>
         /// A copy of another pet item.

@@ -57,6 +57,18 @@ namespace Highrise
         /// <summary>Whether the designer has picked the asset's stack to place.</summary>
         public bool IsBuyPending => Id != null && Highrise.UI.Design.HighState.PendingStackIds.TryGetValue(Id, out var stackId) && stackId != null;
 
+        /// <summary>
+        /// Marks each of the items as seen (no longer new).
+        /// </summary>
+        public static void MarkAsNotNew(System.Collections.Generic.IEnumerable<Item> items)
+        {
+            foreach (var item in items)
+            {
+                if (item != null)
+                    item.IsNew = false;
+            }
+        }
+
         public RoomAssetItem(FurnitureEntity entity) : this(entity.DescriptorId, entity.AccountBound)
         {
         }

@@ -11,6 +11,17 @@ namespace Highrise
     public static partial class Utils
     {
         /// <summary>
+        /// How many of the item the picker shows: its count, plus what the designer is returning
+        /// of it (by its id).
+        /// </summary>
+        public static int GetAdjustedCount(PetItem item, IReadOnlyDictionary<string, int> pendingReturns)
+        {
+            if (pendingReturns != null && item?.Id != null && pendingReturns.TryGetValue(item.Id, out var pendingCount) && pendingCount > 0)
+                return item.Count + pendingCount;
+            return item?.Count ?? 0;
+        }
+
+        /// <summary>
         /// Runs actions later: after some seconds or some frames, on a hidden object that lives
         /// across scenes. An action can be cancelled until it has run.
         /// </summary>

@@ -21,6 +21,18 @@ namespace Highrise.Client
         }
 
         /// <summary>
+        /// Every item kept, in no given order.
+        /// </summary>
+        public static Item[] All
+        {
+            get
+            {
+                lock (s_items)
+                    return new List<Item>(s_items.Values).ToArray();
+            }
+        }
+
+        /// <summary>
         /// The item kept under id, or null.
         /// </summary>
         public static Item GetItem(string id)

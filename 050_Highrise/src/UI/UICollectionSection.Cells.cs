@@ -34,6 +34,17 @@ namespace Highrise.UI {
 		/// <summary>
 		/// Empties the section: its cells are taken out (the cells element, its child, stays).
 		/// </summary>
+		/// <summary>
+		/// Makes the section hold count cells: cells are added at its end or taken off it.
+		/// </summary>
+		public void SetCount(int count) {
+			if (count > _cellCount) {
+				InsertCells(_cellCount, count - _cellCount);
+			} else if (count < _cellCount) {
+				RemoveCells(count, _cellCount - count);
+			}
+		}
+
 		public new void Clear() {
 			RemoveCells(0, CellCount);
 		}

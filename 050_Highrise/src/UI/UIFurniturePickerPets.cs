@@ -28,7 +28,7 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            BindCollection(_items);
+            BindCollection<UIItemCardRecyclable>(_items, BindItem);
         }
 
         protected override void OnDispose()
@@ -36,7 +36,7 @@ namespace Highrise.UI
             base.OnDispose();
             // Removes the handler added in OnDisplayBegin. Without this the disposed view would
             // keep refreshing.
-            Runner.Callbacks.OnInventoryUpdated -= OnInventoryUpdated;
+            Peltabex.Signal.Remove<InventoryUpdated>(this);
         }
 
         void OnInventoryUpdated(InventoryUpdated signal)
@@ -47,7 +47,7 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             // Added each time display begins. OnDispose removes it.
-            Runner.Callbacks.OnInventoryUpdated += OnInventoryUpdated;
+            Peltabex.Signal.Add<InventoryUpdated>(OnInventoryUpdated, this);
 
             Refresh();
         }
@@ -64,7 +64,7 @@ namespace Highrise.UI
             }
 
             _items.SetCount(_filteredItems.Length);
-            _items.Refresh();
+            _items.Bind();
 
             _controller.UpdateAvailable(_filteredItems.Length);
 
@@ -91,7 +91,7 @@ namespace Highrise.UI
                         MaximumSupply = i.Item is FurnitureItem { SpawnLimit: var spawnLimit } && spawnLimit > 0 ? spawnLimit : 0
                     },
                     Count = 0,
-                    CreatedAt = DateTime.MinValue
+                    AcquiredAt = DateTime.MinValue
                 })
                 .ToArray();
 
@@ -119,7 +119,7 @@ namespace Highrise.UI
             var adjustedCount = Utils.GetAdjustedCount(item, _controller.PendingReturns);
 
             card.Bind(
-                Item.FromDescriptorId(item.Descriptor.Id),
+                Highrise.Client.Catalog.GetItem(item.Descriptor.Id),
                 _controller.Preview,
                 _controller.IsPetEquipped(item.Descriptor),
                 mark: adjustedCount == 0 ? UIItemCard.Mark.None : item.IsNew ? UIItemCard.Mark.New : UIItemCard.Mark.Owned,
@@ -151,7 +151,7 @@ namespace Highrise.UI
 
         private void LocalRefresh()
         {
-            BindItem(_items.CellAt(0), 0);
+            BindItem(_items.Cells.GetCellAtIndex(0), 0);
         }
 
         private void FilterItems()
@@ -174,17 +174,17 @@ namespace Highrise.UI
 
             items = _controller.SortMode switch
             {
-                Design.UIFurniturePicker.SortMode.Name => items.OrderBy(r => GetNameSortKey(Item.FromDescriptorId(r.Descriptor.Id))),
+                Design.UIFurniturePicker.SortMode.Name => items.OrderBy(r => GetNameSortKey(Highrise.Client.Catalog.GetItem(r.Descriptor.Id))),
                 Design.UIFurniturePicker.SortMode.New =>
                     items
                         .OrderByDescending(r => r.IsNew)
-                        .ThenByDescending(r => r.CreatedAt)
-                        .ThenBy(r => GetNameSortKey(Item.FromDescriptorId(r.Descriptor.Id))),
+                        .ThenByDescending(r => r.AcquiredAt)
+                        .ThenBy(r => GetNameSortKey(Highrise.Client.Catalog.GetItem(r.Descriptor.Id))),
 
                 _ => items
             };
 
-            items = Search(items, _controller.SearchTerm);
+            items = Search(items, _controller.SearchQuery);
 
             // Because && binds tighter than ||, this keeps items that have an item and a positive
             // count, or that have a positive pending return. Shop babies with count 0 and no
@@ -204,16 +204,16 @@ namespace Highrise.UI
 
                 items = groups
                     .OrderBy(r => r.First().Descriptor.Item.Name)
-                    .OrderBy(r => r.First().Descriptor.Item.ItemType)
+                    .OrderBy(r => r.First().Descriptor.Item.Type)
                     .Select(g =>
                     {
                         var firstItem = g.First();
                         return new PetItem
                         {
-                            CreatedAt = g.Max(r => r.CreatedAt),
+                            AcquiredAt = g.Max(r => r.AcquiredAt),
                             Id = firstItem.Id,
                             Descriptor = firstItem.Descriptor,
-                            Count = g.OrderByDescending(i => i.CreatedAt).First().Count
+                            Count = g.OrderByDescending(i => i.AcquiredAt).First().Count
                         };
                     });
             }

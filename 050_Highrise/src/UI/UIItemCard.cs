@@ -47,6 +47,32 @@ namespace Highrise.UI
             Revealed
         }
 
+        /// <summary>The mark a card shows on its item: none, new, or owned.</summary>
+        public enum Mark
+        {
+            None,
+            New,
+            Owned
+        }
+
+        /// <summary>How a card is drawn: on a background that stays the same whatever the item.</summary>
+        public enum Style
+        {
+            FixedBackground
+        }
+
+        public const string UssItemCardMarkNew = "item-card--mark-new";
+        public const string UssItemCardMarkOwned = "item-card--mark-owned";
+        public const string UssItemCardFixedBackground = "item-card--fixed-background";
+
+        /// <summary>Shows the mark (one of new and owned, or neither) and the style.</summary>
+        public void SetMark(Mark mark, Style style)
+        {
+            EnableInClassList(UssItemCardMarkNew, mark == Mark.New);
+            EnableInClassList(UssItemCardMarkOwned, mark == Mark.Owned);
+            EnableInClassList(UssItemCardFixedBackground, style == Style.FixedBackground);
+        }
+
         public new class UxmlFactory : UxmlViewFactory<UIItemCard, VisualElement.UxmlTraits>
         {
         }

@@ -93,6 +93,26 @@ namespace Highrise.UI
             _itemCard.BindGameItem(item.Id, item.Name);
         }
         
+        /// <summary>
+        /// Shows the item of the furniture picker: marked equipped when it is, with the mark and the
+        /// style given; a long press shows it in the picker's preview.
+        /// </summary>
+        public void Bind(Item item, Highrise.UI.Design.UIFurniturePickerItemPreview preview, bool isEquipped, UIItemCard.Mark mark, UIItemCard.Style style)
+        {
+            BindItem(item);
+            _itemCard.EnableInClassList(UIItemCard.UssItemCardEquipped, isEquipped);
+            _itemCard.SetMark(mark, style);
+            OnLongPress = preview == null || item == null ? null : () =>
+            {
+                preview.ItemName = item.Name;
+                preview.StackId = item.StackId;
+                preview.ImageUrl = item.ImageUrl;
+                preview.ThumbnailItem = item;
+                preview.style.display = DisplayStyle.Flex;
+                preview.Show();
+            };
+        }
+
         public void BindMarketplaceItem(GameItem item, CurrencyCost cost, bool isNfiTemplate)
         {
             Item = item;

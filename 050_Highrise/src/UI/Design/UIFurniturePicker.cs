@@ -208,6 +208,36 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
     
     string IFurniturePickerController.SearchQuery => _searchQuery;
 
+    /// <summary>How the pages order their items: by name, by category (type, then name), or the new ones first.</summary>
+    public enum SortMode
+    {
+        Name,
+        Category,
+        New,
+    }
+
+    private const string UssNoItems = "furniture-picker--no-items";
+
+    private SortMode _sortMode = SortMode.Name;
+
+    IEnumerable<RoomAssetItem> IFurniturePickerController.Inventory =>
+        Items.Select(item => item as RoomAssetItem ?? new RoomAssetItem(item, item.Count));
+
+    SortMode IFurniturePickerController.SortMode => _sortMode;
+
+    public void SetSortMode(SortMode sortMode) => _sortMode = sortMode;
+
+    /// <summary>With no item to show, the picker is marked as having none.</summary>
+    public void UpdateAvailable(int count) => EnableInClassList(UssNoItems, count == 0);
+
+    IReadOnlyDictionary<string, int> IFurniturePickerController.PendingReturns =>
+        GetPendingReturns().GroupBy(item => item.Id).ToDictionary(group => group.Key, group => group.Count());
+
+    UIFurniturePickerItemPreview IFurniturePickerController.Preview => this.Q<UIFurniturePickerItemPreview>();
+
+    public bool IsPetEquipped(CharacterDescriptor descriptor) =>
+        descriptor != null && User.Local?.Outfit?.PetEntity?.DescriptorId == descriptor.Id;
+
     public bool IsFavoriteFilterActive() => _favoriteButton.ClassListContains(UssClasses.Active);
     public bool IsAccountBoundFilterActive() => _accountBoundButton.ClassListContains(UssClasses.Active);
 
