@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Highrise
@@ -42,6 +43,20 @@ namespace Highrise
         {
             var current = outfit.CurrentProgress();
             return outfit.Rewards != null && outfit.Rewards.Any(r => r != null && !r.IsCollected && r.ExpThreshold <= current);
+        }
+
+        /// <summary>
+        /// The track's rewards in their slots, with the slots of those collected and of those that
+        /// can be collected now (reached, not collected).
+        /// </summary>
+        public static (IntervalRewards[] Rewards, List<int> Collected, List<int> Collectables) GetIntervalRewards(this CampaignRewards outfit)
+        {
+            var rewards = outfit.Rewards ?? Array.Empty<IntervalRewards>();
+            var current = outfit.CurrentProgress();
+            var slots = Enumerable.Range(0, rewards.Length).Where(i => rewards[i] != null).ToList();
+            return (rewards,
+                slots.Where(i => rewards[i].IsCollected).ToList(),
+                slots.Where(i => !rewards[i].IsCollected && rewards[i].ExpThreshold <= current).ToList());
         }
 
         /// <summary>The style class of the track's state: completed, started or not started.</summary>

@@ -9,6 +9,9 @@ namespace Highrise.UI
     {
         /// <summary>Loads UI assets (layouts, sprites) by their resource name.</summary>
         public static UIAssetLoader AssetLoader { get; } = new UIAssetLoader();
+
+        /// <summary>Finds game items by their ids.</summary>
+        public static ItemsManager ItemsManager { get; } = new ItemsManager();
     }
 
     /// <summary>

@@ -7,8 +7,28 @@ namespace Highrise.UI;
 /// The rewards that the uses of containers gave and that the hatch screens have yet to give the
 /// player, by container item id, and how many times in a row each container was hatched.
 /// </summary>
-public static class Rewards
+public class Rewards
 {
+    /// <summary>The numeric id of the item the reward gives (0: none).</summary>
+    public int item;
+
+    /// <summary>The gold the reward gives.</summary>
+    public int gold;
+
+    /// <summary>The cash the reward gives.</summary>
+    public int cash;
+
+    /// <summary>
+    /// What a game item gives as a reward: its amount of gold or cash when it is one, else the
+    /// item by its numeric id.
+    /// </summary>
+    public static Rewards Of(GameItem reward) => new Rewards
+    {
+        item = reward.ItemType != ItemType.Currency && int.TryParse(reward.Id, out var id) ? id : 0,
+        gold = reward.Type == fbs.item.GameItemType.Gold ? reward.Amount : 0,
+        cash = reward.Type == fbs.item.GameItemType.Cash ? reward.Amount : 0,
+    };
+
     private static readonly Dictionary<string, GameItem[]> s_pending = new Dictionary<string, GameItem[]>();
     private static readonly Dictionary<string, int> s_streaks = new Dictionary<string, int>();
 

@@ -25,6 +25,24 @@ namespace Highrise.UI
 
         private Action _clicked;
 
+        /// <summary>Whether the button is held down: true from a pointer's press on it until the pointer is released or leaves it.</summary>
+        public ReactiveProperty<bool> IsPressed
+        {
+            get
+            {
+                if (_isPressed == null)
+                {
+                    _isPressed = new ReactiveProperty<bool>();
+                    RegisterCallback<PointerDownEvent>(_ => _isPressed.Value = true);
+                    RegisterCallback<PointerUpEvent>(_ => _isPressed.Value = false);
+                    RegisterCallback<PointerLeaveEvent>(_ => _isPressed.Value = false);
+                }
+                return _isPressed;
+            }
+        }
+
+        private ReactiveProperty<bool> _isPressed;
+
         /// <summary>Whether the button's clicks are to be logged: while analyticsActive and not disableAnalytics (a view that logs its presses itself turns it off).</summary>
         public bool disableAnalytics { get; set; }
 

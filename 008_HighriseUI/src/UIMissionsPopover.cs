@@ -50,6 +50,22 @@ namespace Highrise.UI
             return popover;
         }
         
+        public UIMissionsPopover()
+        {
+        }
+
+        /// <summary>
+        /// A new popover of the given items pointing at origin, kept inside the UI's root (the
+        /// top-most layer it is shown on).
+        /// </summary>
+        public UIMissionsPopover(VisualElement origin, IEnumerable<VisualElement> itemViews, Style style)
+        {
+            Initialize();
+            SetUpStyle(style);
+            SetUp(itemViews, UIApplication.Root, origin);
+            if (itemViews != null) SetUpItemViews();
+        }
+        
 #endregion
         
 #region View
@@ -76,6 +92,24 @@ namespace Highrise.UI
         private System.Action _onClosed;
 
         private void OnDetached(DetachFromPanelEvent evt) => _onClosed?.Invoke();
+
+        /// <summary>Told when the popover starts to close (CloseWithAnimation).</summary>
+        public event System.Action OnBeginClose;
+
+        /// <summary>
+        /// Closes the popover: OnBeginClose hears it first, then it fades out and leaves the panel.
+        /// </summary>
+        public void CloseWithAnimation()
+        {
+            OnBeginClose?.Invoke();
+            var fade = new Tween(new[]
+            {
+                new ValueTween(0, 1, CloseDuration)
+                    .OnUpdate(x => style.opacity = 1 - x)
+                    .OnComplete(_ => RemoveFromHierarchy()),
+            }, 0);
+            TweenManager.RunTween(fade);
+        }
 
         /// <summary>Gives the popover the look of style (see Instantiate).</summary>
         public void SetStyle(Style style) => SetUpStyle(style);
@@ -201,6 +235,9 @@ namespace Highrise.UI
         // CONSTANTS
 
         private const string UssMissionsPopoverStyleLight = "missions-popover-style-light";
+
+        /// <summary>How long the popover takes to fade out as it closes, in seconds.</summary>
+        private const float CloseDuration = 0.15f;
         
 #endregion
 

@@ -60,6 +60,38 @@ namespace Highrise.UI
 #endregion
         
 #region View
+
+        public UIMissionsProgressBar()
+        {
+            RegisterCallback<AttachToPanelEvent>(_ => s_shown = this);
+            RegisterCallback<DetachFromPanelEvent>(_ =>
+            {
+                if (s_shown == this) s_shown = null;
+            });
+        }
+
+        /// <summary>
+        /// The progress bar on a panel now (the one attached last); false when none is.
+        /// </summary>
+        public static bool TryGetInstance(out UIMissionsProgressBar bar)
+        {
+            bar = s_shown;
+            return bar != null;
+        }
+
+        /// <summary>
+        /// The badge the bar shows with its progress; setting one replaces the one before.
+        /// </summary>
+        public VisualElement ProgressBadge
+        {
+            get => _progressBadge;
+            set
+            {
+                _progressBadge?.RemoveFromHierarchy();
+                _progressBadge = value;
+                if (value != null) Add(value);
+            }
+        }
         
         /// <summary>
         /// Kills all tweens
@@ -175,6 +207,8 @@ namespace Highrise.UI
         [Bind] private VisualElement _notches;
         private Tween? _progressTween;
         [Bind] private VisualElement _progress;
+        private VisualElement _progressBadge;
+        private static UIMissionsProgressBar s_shown;
 
         #endregion
 

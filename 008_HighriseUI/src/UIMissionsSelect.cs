@@ -221,7 +221,7 @@ namespace Highrise.UI
 
         void OnTrackSelected(CampaignRewards track)
         {
-            DependencyInjector.SoundsManager.PlaySound(Sounds.general_ui_dialog_button_medium_1);
+            SoundManager.PlaySound(Sounds.general_ui_dialog_button_medium_1);
             UpdateTrackPopover(track);
         }
 
@@ -235,7 +235,7 @@ namespace Highrise.UI
                 var track = child.Track;
 
                 // Tracks are matched by namekey, not by reference.
-                if (state.Current != null && track.namekey == state.Current.namekey)
+                if (state.Current != null && track.Name == state.Current.Name)
                     child.SetState(UIMissionsSelectTrackBackground.State.Selected);
                 else
                     child.SetState(UIMissionsSelectTrackBackground.State.Deselected);
@@ -334,7 +334,7 @@ namespace Highrise.UI
                     })
                     .OnComplete(_ =>
                     {
-                        NavigateToView(NavigationController.Pop);
+                        NavigateToView(UINavigationController.Pop);
                     }),
                 new ValueTween(0, 1, 0.2f, new OrCondition(_buttonsContainer.worldBound.width > 0, new AlwaysCondition()))
                     .SetIgnoreValue(new ValueIgnoreParameter(0))
@@ -370,7 +370,7 @@ namespace Highrise.UI
         {
             if (_campaignSelection.Current == null)
             {
-                var selectCampaignTask = CampaignController.SelectCampaign(_selectedTrack);
+                var selectCampaignTask = MissionsManager.Instance.SelectCampaign(_selectedTrack);
 
                 // Awaiting is skipped when the task has already finished, and cancellation is
                 // checked only after a real await.
@@ -408,14 +408,14 @@ namespace Highrise.UI
                 if (ClientGameObject.TryGetInstance(out ClientGameObject client))
                     client.SendTrackPicked();
                 
-                DependencyInjector.SoundsManager.PlaySound(Sounds.general_postive_progress_2);
-                _newUserJourneyManager?.GetStepData(NewUserJourneys.UserJourneyState.TrackSelected).ShowPopUp();
-                if (ProgressBar.TryGetInstance(out var bar))
-                    bar.ProgressBadge = _contentContainer.Q<UIMissionsTrackSelection>().AddBadge(data.ImageKeys, items, DependencyInjector.LocalUser.User.mission_interval);;
+                SoundManager.PlaySound(Sounds.general_postive_progress_2);
+                _newUserJourneyManager?.GetStepData(NewUserJourneyStep.TrackSelected).ShowPopUp();
+                if (UIMissionsProgressBar.TryGetInstance(out var bar))
+                    bar.ProgressBadge = _contentContainer.Q<UIMissionsTrackSelection>().AddBadge(data.ImageKeys, items, User.Local.mission_interval);;
                 
                 NavigateTo(new UIMissions.Args
                 {
-                    BadgeUrl = DependencyInjector.ItemsManager.GetItemById(data.ProductId).Thumbnail.Url,
+                    BadgeUrl = DependencyInjector.ItemsManager.GetItemById(data.ProductId).ThumbnailImage.Url,
                     SmallProgressBadge = _contentContainer.Q<UIMissionsTrackSelection>().SmallProgressBadge,
                     BigProgressBadge = _contentContainer.Q<UIMissionsTrackSelection>().BigProgressBadge
                 });
@@ -424,9 +424,9 @@ namespace Highrise.UI
             {
                 // On the reset path, a successful result only updates player data. The Track
                 // binding then rebuilds the content.
-                VibrationManager.Vibrate(Vibration.impact_light);
+                Highrise.App.Haptics.Play(Peltabex.Haptics.HapticFeedbackType.ImpactLight);
 
-                var resetTrackTask = CampaignController.TryResetTrack();
+                var resetTrackTask = MissionsManager.Instance.TryResetTrack();
 
                 if (resetTrackTask.IsCompleted == false)
                 {
@@ -544,9 +544,9 @@ namespace Highrise.UI
                 return;
                 
             // The follow-up popup appears only when the journey is in the SwipeTrackInfo state.
-            if (_newUserJourneyManager .GetCurrentState() == NewUserJourneys.UserJourneyState.SwipeTrackInfo)
+            if (_newUserJourneyManager .GetCurrentState() == NewUserJourneyStep.SwipeTrackInfo)
             {
-                _newUserJourneyManager.GetStepData(NewUserJourneys.UserJourneyState.PackClaimedAndTrackCompletedPopUp).ShowPopUp();
+                _newUserJourneyManager.GetStepData(NewUserJourneyStep.PackClaimedAndTrackCompletedPopUp).ShowPopUp();
             }
         }
 
@@ -554,7 +554,7 @@ namespace Highrise.UI
         {
             // Ratio of the root's height to the panel tree's height, used to express a fixed
             // offset in root units. Example: 1600 / 800 = 2, so the offset is 20 / 2 = 10.
-            var heightMult = Launcher.UIManager.RootVisualElement.resolvedStyle.height / Launcher.UIManager.RootVisualElement.panel.visualTree.resolvedStyle.height;
+            var heightMult = UIApplication.Root.resolvedStyle.height / UIApplication.Root.panel.visualTree.resolvedStyle.height;
 
             if (_trackPopover != null)
                 _trackPopover.style.translate = new Translate { y = 20 / heightMult };
@@ -629,14 +629,14 @@ namespace Highrise.UI
         void ShowItemPopover(VisualElement origin, IEnumerable<VisualElement> itemViews)
         {
             // Width and height ratios of the root to the panel tree, as in UpdateTrackPopover.
-            var widthMult = UIManager.RootVisualElement.resolvedStyle.width / UIManager.RootVisualElement.panel.visualTree.resolvedStyle.width;
-            var heightMult = Highrise.UI.UIManager.RootVisualElement.resolvedStyle.height / Highrise.UI.UIManager.RootVisualElement.panel.visualTree.resolvedStyle.height;
+            var widthMult = UIApplication.Root.resolvedStyle.width / UIApplication.Root.panel.visualTree.resolvedStyle.width;
+            var heightMult = Highrise.UI.UIApplication.Root.resolvedStyle.height / Highrise.UI.UIApplication.Root.panel.visualTree.resolvedStyle.height;
 
             var position = origin.parent.LocalToWorld(origin.layout.position);
             var left = 5 / widthMult;
             // An origin left of the root's center nudges the popover right by 5 scaled units.
             // Otherwise it nudges left.
-            var isLeft = (position.x - Highrise.UI.UIManager.RootVisualElement.layout.center.x) < 0;
+            var isLeft = (position.x - Highrise.UI.UIApplication.Root.layout.center.x) < 0;
             if (_itemPopover != null)
                 _itemPopover.style.translate = new Translate { y = 0, x = isLeft ? left : -left };
             
@@ -778,11 +778,11 @@ namespace Highrise.UI
                     }
 
                     var item = getItemAwaiter.GetResult();
-                    view = new UIItemCard { Item = item };
+                    view = new UIItemCard().Bind(item);
                 }
                 else
                 {
-                    var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(reward.Item.Objectid).GetAwaiter();
+                    var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(reward.Item.Id).GetAwaiter();
 
                     if (getItemAwaiter.IsCompleted == false)
                     {
@@ -792,7 +792,7 @@ namespace Highrise.UI
                     }
 
                     var item = getItemAwaiter.GetResult();
-                    view = new UIItemCard { Item = item };
+                    view = new UIItemCard().Bind(item);
                 }
 
                 ShowItemPopover(origin, new[] { view });
@@ -822,11 +822,11 @@ namespace Highrise.UI
                         }
 
                         var item = getItemAwaiter.GetResult();
-                        view = new UIItemCard { Item = item };
+                        view = new UIItemCard().Bind(item);
                     }
                     else
                     {
-                        var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(reward.Levelup.Item.Objectid).GetAwaiter();
+                        var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(reward.Levelup.Item.Id).GetAwaiter();
 
                         if (getItemAwaiter.IsCompleted == false)
                         {
@@ -836,7 +836,7 @@ namespace Highrise.UI
                         }
 
                         var item = getItemAwaiter.GetResult();
-                        view = new UIItemCard { Item = item };
+                        view = new UIItemCard().Bind(item);
                     }
 
                     views.Add(view);
@@ -858,7 +858,7 @@ namespace Highrise.UI
 
                         if (r.IsItem)
                         {
-                            var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(r.Item.Objectid).GetAwaiter();
+                            var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(r.Item.Id).GetAwaiter();
 
                             if (getItemAwaiter.IsCompleted == false)
                             {
@@ -868,7 +868,7 @@ namespace Highrise.UI
                             }
 
                             var item = getItemAwaiter.GetResult();
-                            view = new UIItemCard { Item = item };
+                            view = new UIItemCard().Bind(item);
                         }
                         else if (r.IsCurrency)
                         {
@@ -884,7 +884,7 @@ namespace Highrise.UI
                             }
 
                             var item = getItemAwaiter.GetResult();
-                            view = new UIItemCard { Item = item };
+                            view = new UIItemCard().Bind(item);
                         }
 
                         if (view == null)
@@ -913,7 +913,7 @@ namespace Highrise.UI
             {
                 if (intervalsReward.IsItem)
                 {
-                    var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(intervalsReward.Item.Objectid).GetAwaiter();
+                    var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(intervalsReward.Item.Id).GetAwaiter();
 
                     if (getItemAwaiter.IsCompleted == false)
                     {
@@ -923,7 +923,7 @@ namespace Highrise.UI
                     }
 
                     var itemToShow = getItemAwaiter.GetResult();
-                    ShowItemPopover(origin, new[] { new UIItemCard { Item = itemToShow } });
+                    ShowItemPopover(origin, new[] { new UIItemCard().Bind(itemToShow) });
                 }
                 else if (intervalsReward.IsCurrency)
                 {
@@ -937,7 +937,7 @@ namespace Highrise.UI
                     }
 
                     var itemToShow = getItemAwaiter.GetResult();
-                    ShowItemPopover(origin, new[] { new UIItemCard { Item = itemToShow } });
+                    ShowItemPopover(origin, new[] { new UIItemCard().Bind(itemToShow) });
                 }
                 else
                 {
@@ -961,11 +961,11 @@ namespace Highrise.UI
                             }
 
                             var itemToShow = getItemAwaiter.GetResult();
-                            view = new UIItemCard { Item = itemToShow };
+                            view = new UIItemCard().Bind(itemToShow);
                         }
                         else
                         {
-                            var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(intervalsReward.Levelup.Item.Objectid).GetAwaiter();
+                            var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(intervalsReward.Levelup.Item.Id).GetAwaiter();
 
                             if (getItemAwaiter.IsCompleted == false)
                             {
@@ -975,7 +975,7 @@ namespace Highrise.UI
                             }
 
                             var itemToShow = getItemAwaiter.GetResult();
-                            view = new UIItemCard { Item = itemToShow };
+                            view = new UIItemCard().Bind(itemToShow);
                         }
                         
                         views.Add(view);
@@ -997,7 +997,7 @@ namespace Highrise.UI
 
                             if (r.IsItem)
                             {
-                                var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(r.Item.Objectid).GetAwaiter();
+                                var getItemAwaiter = DependencyInjector.ItemsManager.GetItemById(r.Item.Id).GetAwaiter();
 
                                 if (getItemAwaiter.IsCompleted == false)
                                 {
@@ -1007,7 +1007,7 @@ namespace Highrise.UI
                                 }
 
                                 var itemToShow = getItemAwaiter.GetResult();
-                                view = new UIItemCard { Item = itemToShow };
+                                view = new UIItemCard().Bind(itemToShow);
                             }
                             else if (r.IsCurrency)
                             {
@@ -1021,7 +1021,7 @@ namespace Highrise.UI
                                 }
 
                                 var itemToShow = getItemAwaiter.GetResult();
-                                view = new UIItemCard { Item = itemToShow };
+                                view = new UIItemCard().Bind(itemToShow);
                             }
 
                             if (view == null)
@@ -1054,7 +1054,7 @@ namespace Highrise.UI
                     }
 
                     var itemToShow = getItemAwaiter.GetResult();
-                    ShowItemPopover(origin, new[] { new UIItemCard { Item = itemToShow } });
+                    ShowItemPopover(origin, new[] { new UIItemCard().Bind(itemToShow) });
                 }
                 else if (rewards.gold > 0)
                 {
@@ -1068,7 +1068,7 @@ namespace Highrise.UI
                     }
 
                     var itemToShow = getItemAwaiter.GetResult();
-                    ShowItemPopover(origin, new[] { new UIItemCard { Item = itemToShow } });
+                    ShowItemPopover(origin, new[] { new UIItemCard().Bind(itemToShow) });
                 }
                 else if (rewards.cash > 0)
                 {
@@ -1082,7 +1082,7 @@ namespace Highrise.UI
                     }
 
                     var itemToShow = getItemAwaiter.GetResult();
-                    ShowItemPopover(origin, new[] { new UIItemCard { Item = itemToShow } });
+                    ShowItemPopover(origin, new[] { new UIItemCard().Bind(itemToShow) });
                 }
             }
         }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Highrise.Media;
 using UnityEngine.UIElements;
 using static Highrise.Media.TextExt;
@@ -10,6 +11,15 @@ namespace Highrise.UI
 		[Bind] private UILabel _descriptionLabel;
 		[Bind] private VisualElement _content;
 		private CampaignRewards _track;
+		private const string UssLocked = "missions-track-confirmation--locked";
+		private const string UssHighlight = "missions-track-confirmation--highlight";
+
+		/// <summary>The track offered: setting it shows that track (its rewards and description).</summary>
+		public CampaignRewards Value
+		{
+			get => _track;
+			set => SetUp(Launcher.PlayerData.CurrentCampaign?.CycleInDays ?? 0, value);
+		}
 
 		[UnityEngine.Scripting.Preserve]
 		public new class UxmlFactory : UxmlViewFactory<UIMissionsTrackConfirmation, VisualElement.UxmlTraits> { }
@@ -34,6 +44,15 @@ namespace Highrise.UI
 
 			this._descriptionLabel.localizableText = description;
 		}
+
+		/// <summary>Shows the track after the offered one as locked (null: none is).</summary>
+		public void SetLocked(CampaignRewards track) => this.EnableInClassList(UssLocked, track != null);
+
+		/// <summary>Highlights the offered track, or stops highlighting it.</summary>
+		public void ToggleHighlight(bool highlight) => this.EnableInClassList(UssHighlight, highlight);
+
+		/// <summary>The user's campaign whose reward track is the offered track; null when none is.</summary>
+		public CampaignV2 GetCampaign() => this._track == null ? null : MissionsManager.Instance?.Campaigns?.FirstOrDefault(c => c.Rewards?.Id == this._track.Id);
 
 		void SetUpContent()
 		{

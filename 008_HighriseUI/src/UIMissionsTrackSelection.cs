@@ -18,6 +18,22 @@ public class UIMissionsTrackSelection : UIView
 
 	public System.Action<CampaignRewards> OnTrackSelected;
 
+	private const string UssProgressBadge = "missions-progress-badge";
+
+	private const string UssProgressBadgeSmall = "missions-progress-badge--small";
+
+	/// <summary>The small indicators of the rewards SetUp shows, in their order.</summary>
+	internal readonly System.Collections.Generic.List<UIMissionsTrackRewardIndicatorSmall> _rewardIndicatorsSmall = new System.Collections.Generic.List<UIMissionsTrackRewardIndicatorSmall>();
+
+	/// <summary>The indicator of the collectable rewards SetUp shows.</summary>
+	internal UIMissionsTrackCollectableIndicator _collectabledIndicator;
+
+	/// <summary>The small copy of the badge added last (AddBadge), for a progress bar to show.</summary>
+	public VisualElement SmallProgressBadge { get; private set; }
+
+	/// <summary>The badge added last (AddBadge), shown in this view.</summary>
+	public VisualElement BigProgressBadge { get; private set; }
+
 	public UIMissionsTrackCell SelectedCell
 	{
 		get
@@ -61,6 +77,75 @@ public class UIMissionsTrackSelection : UIView
 			}
 			_description.localizableText = campaign.description.GetString();
 		}
+	}
+
+	/// <summary>
+	/// Shows the two tracks' images and a small indicator for each reward given (null slots are
+	/// skipped), then the collectable indicator.
+	/// </summary>
+	public void SetUp(Sprite selectedTrackImage, Sprite otherTrackImage, IntervalRewards[] items)
+	{
+		_container.RemoveChildren();
+		_rewardIndicatorsSmall.Clear();
+		foreach (Sprite sprite in new[] { selectedTrackImage, otherTrackImage })
+		{
+			UIImage image = new UIImage();
+			image.sprite = sprite;
+			_container.Add(image);
+		}
+		foreach (IntervalRewards item in items)
+		{
+			if (item == null)
+			{
+				continue;
+			}
+			UIMissionsTrackRewardIndicatorSmall indicator = UIMissionsTrackRewardIndicatorSmall.Instantiate(item, null);
+			_rewardIndicatorsSmall.Add(indicator);
+			_container.Add(indicator);
+		}
+		_collectabledIndicator = new UIMissionsTrackCollectableIndicator();
+		_container.Add(_collectabledIndicator);
+	}
+
+	/// <summary>
+	/// Adds a progress badge to the view: one image for each key and how many of the items are
+	/// given out of interval (e.g. "3/8"). A small copy of it is made too; it is returned.
+	/// </summary>
+	public VisualElement AddBadge(System.Collections.Generic.IEnumerable<string> imageKeys, System.Collections.Generic.IEnumerable<object> items, int interval)
+	{
+		string[] keys = imageKeys?.ToArray() ?? new string[0];
+		string progress = $"{items?.Count(i => i != null) ?? 0}/{interval}";
+		BigProgressBadge = CreateBadge(keys, progress);
+		SmallProgressBadge = CreateBadge(keys, progress);
+		SmallProgressBadge.AddToClassList(UssProgressBadgeSmall);
+		Add(BigProgressBadge);
+		return SmallProgressBadge;
+	}
+
+	/// <summary>Takes the badge made of these image keys (AddBadge) out of the view.</summary>
+	public void RemoveBadge(System.Collections.Generic.IEnumerable<string> imageKeys)
+	{
+		string[] keys = imageKeys?.ToArray() ?? new string[0];
+		foreach (VisualElement badge in Children().Where(c => c.ClassListContains(UssProgressBadge) && keys.SequenceEqual((string[])c.userData)).ToList())
+		{
+			badge.RemoveFromHierarchy();
+		}
+	}
+
+	private static VisualElement CreateBadge(string[] keys, string progress)
+	{
+		VisualElement badge = new VisualElement { userData = keys };
+		badge.AddToClassList(UssProgressBadge);
+		foreach (string key in keys)
+		{
+			UIImage image = new UIImage();
+			_ = image.SetImageAsync(key);
+			badge.Add(image);
+		}
+		UILabel label = new UILabel();
+		label.text = progress;
+		badge.Add(label);
+		return badge;
 	}
 
 	private void OnCellPress(CampaignRewards track)

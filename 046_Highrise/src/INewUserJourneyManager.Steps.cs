@@ -11,5 +11,15 @@ namespace Highrise
         /// Whether the new user has finished the journey.
         /// </summary>
         bool IsCompleted();
+
+        /// <summary>
+        /// The step the new user stands at.
+        /// </summary>
+        NewUserJourneyStep GetCurrentState();
+
+        /// <summary>
+        /// What the journey shows at the step (its popup).
+        /// </summary>
+        NewUserJourneyStepData GetStepData(NewUserJourneyStep step);
     }
 }

@@ -1,6 +1,6 @@
 namespace Highrise
 {
-	/// <summary>The steps of the new user journey that the shop drives.</summary>
+	/// <summary>The steps of the new user journey that the shop and the missions' track picker drive.</summary>
 	public enum NewUserJourneyStep
 	{
 		OpenShop,
@@ -10,6 +10,9 @@ namespace Highrise
 		ShopMonetizeCatalog,
 		ShopPromotedCatalog,
 		HomeTour,
-		HomeTourFinished
+		HomeTourFinished,
+		SwipeTrackInfo,
+		TrackSelected,
+		PackClaimedAndTrackCompletedPopUp
 	}
 }

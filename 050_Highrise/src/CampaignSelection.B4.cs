@@ -13,5 +13,12 @@ namespace Highrise
         /// track picked) until set.
         /// </summary>
         public CampaignRewards Current { get; private set; }
+
+        /// <summary>Picks track as the one the player is on; the selection itself is returned.</summary>
+        public CampaignSelection Select(CampaignRewards track)
+        {
+            Current = track;
+            return this;
+        }
     }
 }

@@ -29,6 +29,16 @@ namespace Highrise
         /// <summary>The chapter that started last.</summary>
         public Chapter CurrentChapter => Chapters.LastOrDefault(c => c.StartedAt.HasValue);
 
+        /// <summary>The images of what completing the campaign's track gives (the track's image).</summary>
+        public string[] CompletionRewards => Rewards?.ImageUrl == null ? Array.Empty<string>() : new[] { Rewards.ImageUrl };
+
+        /// <summary>
+        /// The campaign as the track picker shows it: its available selection with its track
+        /// picked, the images of its completion badge, and the product its track grants.
+        /// </summary>
+        public (CampaignSelection Selection, string[] ImageKeys, string ProductId) GetCampaignData() =>
+            (MissionsManager.Instance.AvailableCampaigns?.FirstOrDefault(c => c.CampaignId == Id)?.Select(Rewards), CompletionRewards, Rewards?.nft);
+
         /// <summary>
         /// Takes the values of an update of this campaign, so references to this instance see
         /// them.

@@ -7,5 +7,8 @@ namespace Highrise
         /// when it has no price).
         /// </summary>
         public string currency_name => Currency.ToString();
+
+        /// <summary>The currency the item is, by name (its type's: "Gold", "Cash").</summary>
+        public string currency => Type.ToString();
     }
 }

@@ -13,5 +13,8 @@ namespace Highrise
 
         /// <summary>The item, as the player holds it once won.</summary>
         public Task<GameItem> GetItem(AsyncContext context) => Task.FromResult(this);
+
+        /// <summary>Awaiting an item that is at hand gives it at once (as a finished lookup of it).</summary>
+        public System.Runtime.CompilerServices.TaskAwaiter<GameItem> GetAwaiter() => Task.FromResult(this).GetAwaiter();
     }
 }

@@ -45,6 +45,9 @@ namespace Highrise
             return (source?.Rewards ?? System.Array.Empty<GameItem>()).Select(reward => (object)new Highrise.UI.ItemSource(new Highrise.UI.ItemInfo(reward), source));
         }
 
+        /// <summary>What pressing the item shows the rewards of: its interval rewards, else what its game item gives.</summary>
+        public readonly object Reward => IntervalRewards != null ? IntervalRewards : Item == null ? null : Highrise.UI.Rewards.Of(Item);
+
         public static bool operator ==(MissionsClickableItem a, MissionsClickableItem b) => a.Item == b.Item && a.IntervalRewards == b.IntervalRewards;
 
         public static bool operator !=(MissionsClickableItem a, MissionsClickableItem b) => !(a == b);
@@ -169,6 +172,23 @@ namespace Highrise
             var campaign = new CampaignV2(response.Campaign.AsNonNull("Campaign is null"));
             AddOrUpdateCampaign(campaign);
             return campaign;
+        }
+
+        /// <summary>
+        /// Picks track on its campaign (the available campaign whose tracks hold it): the campaign
+        /// is activated with it.
+        /// </summary>
+        public Task<CampaignV2> SelectCampaign(CampaignRewards track) =>
+            ActivateCampaignAsync(AvailableCampaigns.First(c => c.Tracks.Contains(track)).CampaignId, track.Id);
+
+        /// <summary>
+        /// Starts the user's campaign over on its track (activates it again with that track); null
+        /// when the user is on no campaign.
+        /// </summary>
+        public Task<CampaignV2> TryResetTrack()
+        {
+            var campaign = Campaigns?.FirstOrDefault();
+            return campaign?.Rewards == null ? Task.FromResult<CampaignV2>(null) : ActivateCampaignAsync(campaign.Id, campaign.Rewards.Id);
         }
 
         public async Task SetQuestNotificationAsync(string userCampaignId, bool enable)

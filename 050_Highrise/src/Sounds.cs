@@ -74,6 +74,10 @@ namespace Highrise
         [LuaAPI(OverrideLuaName = "Screenshot")]
         public static AudioShader Screenshot => Instance._screenshot;
 
+        /// <summary>The missions' sounds, by the name the sound player (SoundManager.PlaySound) loads them under.</summary>
+        public const string general_ui_dialog_button_medium_1 = "general_ui_dialog_button_medium_1";
+        public const string general_postive_progress_2 = "general_postive_progress_2";
+
         #endregion
 
         #region Gacha

@@ -11,6 +11,13 @@ namespace Highrise.UI
 		/// <summary>The application's root element.</summary>
 		public VisualElement Root => UIApplication.Root;
 
+		/// <summary>Puts element over every view: on the application's root, in the overlay layer.</summary>
+		public static void AddTopMostElement(VisualElement element)
+		{
+			element.AddToClassList(OverlayLayer);
+			UIApplication.Root.Add(element);
+		}
+
 		/// <summary>Makes a view of T, sets it up, puts it on layer and shows it.</summary>
 		public T Show<T>(string layer, Action<T> setup) where T : UIView, new()
 		{

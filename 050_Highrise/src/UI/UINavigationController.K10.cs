@@ -104,5 +104,8 @@ namespace Highrise.UI
 			OnPop?.Invoke(popped, shown);
 			popped.Dispose();
 		}
+
+		/// <summary>Pops the top view of controller (see Pop()), as a navigation a view hands on.</summary>
+		public static void Pop(UINavigationController controller) => controller.Pop();
 	}
 }

@@ -194,6 +194,17 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Runs navigation on the navigation controller that holds the view (the nearest above it).
+        /// </summary>
+        protected void NavigateToView(Action<UINavigationController> navigation) =>
+            navigation(GetFirstAncestorOfType<UINavigationController>());
+
+        /// <summary>
+        /// Asks for the screen that args are for: they go out as a signal to whoever opens it.
+        /// </summary>
+        protected void NavigateTo<TArgs>(TArgs args) where TArgs : ISignal => Signal.Send(args);
+
+        /// <summary>
         /// True while a view of type TView opened with Push is open.
         /// </summary>
         public static bool Contains<TView>() where TView : UIView
