@@ -1161,6 +1161,12 @@ namespace Highrise.UI
         public abstract UIView OpenPopover(UIView view, VisualElement origin, WalletConfig? walletConfig = null, bool closeOnBackgroundClick = true, bool dimBackground = true, UIPopup.OnClosedDelegate onClosed = null, VisualElement parentView = null, UIPopup.Animation animation = UIPopup.Animation.SlideAndFadeBottom, bool canBeQueued = true, PopupConfig config = default, UICommonNavigation commonNavigation = default);
         public virtual void LockNavigation() { }
         public virtual void UnlockNavigation() { }
+        /// <summary>Opens a new TView (made from its layout) in a popup on the game screen, and returns it.</summary>
+        public TView Popup<TView>() where TView : UIView, new() => (TView)OpenPopup(UIView.Instantiate<TView>());
+
+        /// <summary>Goes back to the game's welcome screen: the views pushed over the app's root come off.</summary>
+        public void WelcomeScreen() => UIManager.Instance.CloseAll();
+
         public virtual void OpenHamburgerMenu() { }
         public virtual void CloseHamburgerMenu() { }
         public virtual void UpdateTabsAppearance() { }

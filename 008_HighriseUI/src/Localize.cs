@@ -20,6 +20,12 @@ namespace Highrise.UI
 
         public static string Text(string key) => Strings.Get(key);
 
+        /// <summary>The key's text in the user's language (as From), written on the key.</summary>
+        public static string AsLocalize(this string key) => Strings.Get(key);
+
+        /// <summary>The text, or fallback when it is null or empty.</summary>
+        public static string WithDefault(this string text, string fallback) => string.IsNullOrEmpty(text) ? fallback : text;
+
         /// <summary>
         /// A count written with the current culture's group separators.
         /// </summary>

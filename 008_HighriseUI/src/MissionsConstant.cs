@@ -9,6 +9,10 @@ namespace Highrise.UI
     {
         public const string RevealTapDialogChatterSound = "UI/Missions/RevealTapDialogChatter";
 
+        /// <summary>The questing screen's background opacity while it shows, and once it hides.</summary>
+        public const float QuestingBackgroundAlpha = 1f;
+        public const float QuestingBackgroundAlphaHide = 0f;
+
         /// <summary>The reveal's "tap in time" sound while it plays; null when none plays.</summary>
         public static IDisposable RevealTapATimeSfx { get; set; }
 

@@ -42,5 +42,18 @@ namespace Highrise.UI
             await UserManager.Instance.RemoveFriendSuggestionAsync(AsyncContext.Default, userId);
             OnRemoveFriendSuggestion?.Invoke(User.Get(userId));
         }
+
+        /// <summary>
+        /// Turns the reminder of a missions chapter on, or off when disable: the campaign shown at
+        /// the location (its configuration's) is told (SetQuestNotificationAsync), and its chapter
+        /// keeps whether it has one.
+        /// </summary>
+        public static void MissionNotify(string location, int chapterId, TierVariation tier, bool disable)
+        {
+            var missions = MissionsManager.Instance;
+            var campaign = missions.Campaigns.First(c => c.Config.Location == location);
+            campaign.Chapters.First(c => c.Id == chapterId).HasReminder = !disable;
+            _ = missions.SetQuestNotificationAsync(campaign.UserCampaignId, !disable);
+        }
     }
 }

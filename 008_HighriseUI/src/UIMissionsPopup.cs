@@ -81,6 +81,15 @@ namespace Highrise.UI
                 _backgroundPressed?.Invoke();
         }
 
+        /// <summary>How the popup is laid out: the marker it points at.</summary>
+        public PopupLayout Layout { get; } = new PopupLayout();
+
+        /// <summary>The layout of a popup: the marker (a world object) it points at; none unless set.</summary>
+        public class PopupLayout
+        {
+            public UIMarker Marker { get; set; }
+        }
+
         /// <summary>The popup's reward reveal: the content shown before the reward.</summary>
         public RewardRevealContent RewardReveal => new RewardRevealContent(this);
 

@@ -69,6 +69,14 @@ namespace Highrise.UI
         /// <summary>Removes the reward markers.</summary>
         public new void Clear() => _indicatorsContainer.Clear();
 
+        /// <summary>Places the container (a status circle's or a bar's) in the view under the id, and returns it.</summary>
+        public RectContainer Add(string id, RectContainer container)
+        {
+            container.name = id;
+            Add(container);
+            return container;
+        }
+
         /// <summary>Adds a reward marker with its icon and threshold, marked claimed or claimable; a press runs onPress.</summary>
         public void AddReward(string threshold, Action onPress, bool claimed, bool requirementMet, string iconClass)
         {

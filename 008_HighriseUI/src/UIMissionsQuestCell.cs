@@ -29,6 +29,66 @@ namespace Highrise.UI
             return cell;
         }
         
+        public UIMissionsQuestCell()
+        {
+        }
+
+        /// <summary>
+        /// A cell of the quest, bound at once; past marks a quest of a chapter that is not the
+        /// campaign's current one.
+        /// </summary>
+        public UIMissionsQuestCell(QuestV2 quest, bool past)
+        {
+            Initialize();
+            EnableInClassList(UssPastChapter, past);
+            SetUpQuest(quest, null);
+        }
+
+        /// <summary>The quest the cell shows.</summary>
+        public QuestV2 quest { get; private set; }
+
+        /// <summary>The cell as a button: its presses, its content and its quest's tier.</summary>
+        public QuestButton Button => _button ??= new QuestButton(this);
+
+        private QuestButton _button;
+
+        private const string UssPastChapter = "missions-quest-cell--past-chapter";
+
+        /// <summary>A quest cell as a button.</summary>
+        public class QuestButton
+        {
+            private readonly UIMissionsQuestCell _cell;
+            private Action _clicked;
+
+            public QuestButton(UIMissionsQuestCell cell) => _cell = cell;
+
+            /// <summary>Raised on each press of the cell.</summary>
+            public event Action clicked
+            {
+                add
+                {
+                    if (_clicked == null)
+                        _cell._onQuestPressed += _ => _clicked?.Invoke();
+                    _clicked += value;
+                }
+                remove => _clicked -= value;
+            }
+
+            /// <summary>What the button shows: the cell.</summary>
+            public VisualElement Content => _cell;
+
+            /// <summary>The tier of the cell's quest.</summary>
+            public QuestTier Tier => new QuestTier(_cell.quest?.Tier ?? TierVariation.Variation0);
+        }
+
+        /// <summary>The tier a quest cell shows.</summary>
+        public class QuestTier
+        {
+            public TierVariation Tier { get; }
+
+            public QuestTier(TierVariation tier) => Tier = tier;
+        }
+        
 #endregion
         
 #region View
@@ -48,6 +108,7 @@ namespace Highrise.UI
 
         private void SetUpQuest(QuestV2 quest, Action<VisualElement> onQuestPressed)
         {
+            this.quest = quest;
             var isValid = quest != null;
             // Outfit quests get a fixed title instead of their own description.
             if (quest?.extra is NftQuestExtra nftQuestExtra && nftQuestExtra.texture_type == "outfit")

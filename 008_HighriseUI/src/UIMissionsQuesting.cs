@@ -8,6 +8,7 @@ using Highrise;
 using Highrise.UI.Analytics;
 using Highrise.Lib.Analytics;
 using CaltaNia.Tweening;
+using Highrise.PushNotifications;
 
 namespace Highrise.UI {
 
@@ -46,6 +47,9 @@ public class UIMissionsQuesting : UIView {
 	private Tween? _progressTween;
 	private AsyncContext _notificationsCheckContext;
 	private AsyncContext _remindMeContext;
+	private MissionsAnalytics analytics => MissionsAnalytics.Instance;
+	private readonly UIFlowFactory flowFactory = new UIFlowFactory();
+	private readonly UIUserImageLoader userImageLoader = new UIUserImageLoader();
 
 	//
 	// Factory
@@ -203,8 +207,8 @@ public class UIMissionsQuesting : UIView {
 					this._notificationsCheckContext = new AsyncContext(async _ => {
 						// Crash Logger
 						CrashLogger.LogCheckpoint("UIMissionsQuestingBeforeNotificationCheck");
-						var settings = await Client.Platform.Native.PushNotifications.GetNotificationSettings();
-						if (settings == PushNotificationSettingsPermission.Denied || settings == PushNotificationSettingsPermission.Authorized) {
+						var settings = await PushNotificationManager.Instance.GetNotificationSettings();
+						if (settings == NativePermission.Denied || settings == NativePermission.Authorized) {
 							this.analytics.CurrentAnalytics.NotificationUsableStatus(NotificationTrigger.QuestChapterReveal, NotificationUsableStatus.NotUsable);
 							// Crash Logger
 							CrashLogger.LogCheckpoint("UIMissionsQuestingNotificationDenied or Authorized, skipping.");
@@ -223,7 +227,7 @@ public class UIMissionsQuesting : UIView {
 						// Crash Logger
 						CrashLogger.LogCheckpoint("UIMissionsQuestingAfterShowNotificationRequest");
 						if (showing) {
-							this.analytics.CurrentAnalytics.OpenAnalyticsPopup(Navigator.GetPopupOriginName(), Detail: new() { ["origin"] = _campaign.Config.Title});
+							this.analytics.CurrentAnalytics.OpenAnalyticsPopup(NavigationManager.NavData.origin, Detail: new() { ["origin"] = _campaign.Config.Title});
 						}
 					});
 					// Cancelling the context dismisses the popup.
@@ -276,14 +280,14 @@ public class UIMissionsQuesting : UIView {
 		// Each cell adds about 0.15 + 0.001 + 0.35 + 0.35 + 3.5 + 0.15 + 0.2 ≈ 4.7 s of steps to
 		// the chain.
 		return origin
-			.AppendDelay(.15f, null, $"{quest.Name.AsLocalize()}.Before")
-			.AppendAction(() => cell.style.opacity = 1, $"{quest.Name.AsLocalize()}.Action")
+			.AppendDelay(.15f, null, $"{quest.Text.AsLocalize()}.Before")
+			.AppendAction(() => cell.style.opacity = 1, $"{quest.Text.AsLocalize()}.Action")
 			.AppendDelay(.001f)
 			.AppendScale(cell, new Vector3(0.1f, 0.1f), new Vector2(0, -1), 0f)
 			.AppendTween(cell, 0.35f, pars: TweenExtension.Actions.leftLocalPosition(startAnchorX), loopType: LeanTweenType.easeInOutSine)
 			.AppendTween(cell, 0.35f, pars: TweenExtension.Actions.localRotation(startAnchorY), loopType: LeanTweenType.easeInOutSine, isSmooth: true)
 			.AppendTween(cell, tweenDuration, pars: TweenExtension.Actions.scale(new Vector2(1.5f, 1.5f), new Vector2(1f, 1f)))
-			.AppendDelay(.15f, null, $"{quest.Name.AsLocalize()}.Remaining")
+			.AppendDelay(.15f, null, $"{quest.Text.AsLocalize()}.Remaining")
 			.AppendDelay(.2f);
 	}
 
@@ -301,7 +305,7 @@ public class UIMissionsQuesting : UIView {
 				break;
 		}
 		
-		this.analytics.CurrentAnalytics.QuestInteraction(quest.Position, quest.DeeplinkInfo.Slug);
+		this.analytics.CurrentAnalytics.QuestInteraction(quest.Index, quest.DeeplinkInfo.Slug);
 	}
 
 	private void CollectQuestRewards(QuestV2 quest, VisualElement origin) {
@@ -343,7 +347,7 @@ public class UIMissionsQuesting : UIView {
 		// When a reminder is already set, the press turns it off, with the final argument true. No
 		// permission check is needed for that.
 		if (_campaign.CurrentChapter.HasReminder) {
-			client.Social.MissionNotify(_campaign.Config.Location, _campaign.CurrentChapter.Id, _campaign.CurrentChapter.Tier, true);
+			Social.MissionNotify(_campaign.Config.Location, _campaign.CurrentChapter.Id, _campaign.CurrentChapter.Tier, true);
 			this.analytics.CurrentAnalytics.OpenNextMissionReminder("Disable", _remindMeButton.Content.Attachments.ToVisualElement().worldBound, remindAnalytics.ToArray());
 			UpdateRemindMeOverlay();
 			return;
@@ -353,8 +357,8 @@ public class UIMissionsQuesting : UIView {
 		// When it is undetermined, the request popup is shown and permission is read again. The
 		// reminder is enabled only when the final state is authorized.
 		this._remindMeContext = new AsyncContext(async _ => {
-			var status = await Client.Platform.Native.PushNotifications.GetNotificationSettings();
-			if (status == PushNotificationSettingsPermission.Denied) {
+			var status = await PushNotificationManager.Instance.GetNotificationSettings();
+			if (status == NativePermission.Denied) {
 				
 				UIMissionsCommon.ShowNotificationOverlay(UIMissionsCommon.Translate("NOTIFICATIONS TURNED OFF"), UIMissionsCommon.Translate("Switch them on in your mobile app settings to set and receive campaign reminders."), out bool canceled);
 				if (canceled) {
@@ -363,12 +367,12 @@ public class UIMissionsQuesting : UIView {
 					return;
 				}
 
-				var settings = await Client.Platform.Native.PushNotifications.GetNotificationSettings();
-				if (settings != PushNotificationSettingsPermission.Authorized) {
+				var settings = await PushNotificationManager.Instance.GetNotificationSettings();
+				if (settings != NativePermission.Authorized) {
 					return;
 				}
 			}
-			else if (status == PushNotificationSettingsPermission.NotDetermined) {
+			else if (status == NativePermission.NotDetermined) {
 				var trigger = _campaign.CurrentChapter.Tier == TierVariation.Variation0 ? AnalyticsJourneys.Notify.EntryNotifyT0 : AnalyticsJourneys.Notify.EntryNotifyT1;
 				var showing = UIMissionsCommon.ShowNotificationRequestPopup(
 					tier0Image: (_campaign.CurrentChapter.Tier == TierVariation.Variation0 ? analytics.variation0TierImage : analytics.variation1TierImage),
@@ -378,19 +382,19 @@ public class UIMissionsQuesting : UIView {
 					segments: new (){ AnalyticsAttributes.NotificationTrigger(Lib.Analytics.NotificationTrigger.QuestReminder)});
 				if (showing) {
 					if (trigger == AnalyticsJourneys.Notify.EntryNotifyT1) {
-					this.analytics.CurrentAnalytics.OpenAnalyticsfromMissionPromptT1(Navigator.GetPopupOriginName(), "next_mission_reminder");
+					this.analytics.CurrentAnalytics.OpenAnalyticsfromMissionPromptT1(NavigationManager.NavData.origin, "next_mission_reminder");
 					} else {
-						this.analytics.CurrentAnalytics.OpenAnalyticsfromMissionPromptT0(Navigator.GetPopupOriginName(), "next_mission_reminder");
+						this.analytics.CurrentAnalytics.OpenAnalyticsfromMissionPromptT0(NavigationManager.NavData.origin, "next_mission_reminder");
 					}
 				}
 			
-				var settings = await Client.Platform.Native.PushNotifications.GetNotificationSettings();
-				if (settings != PushNotificationSettingsPermission.Authorized) {
+				var settings = await PushNotificationManager.Instance.GetNotificationSettings();
+				if (settings != NativePermission.Authorized) {
 					return;
 				}
 			}
 			
-			client.Social.MissionNotify(_campaign.Config.Location, _campaign.CurrentChapter.Id, _campaign.CurrentChapter.Tier, false);
+			Social.MissionNotify(_campaign.Config.Location, _campaign.CurrentChapter.Id, _campaign.CurrentChapter.Tier, false);
 			this.analytics.CurrentAnalytics.OpenNextMissionReminder("Enable", _remindMeButton.Content.Attachments.ToVisualElement().worldBound, remindAnalytics.ToArray());
 			UpdateRemindMeOverlay();
 		});
@@ -403,7 +407,7 @@ public class UIMissionsQuesting : UIView {
 
 	private void OnOutfitsPress() {
 		
-		this.analytics.CurrentAnalytics.ClickRevealButton(Navigator.GetNavigationOriginName(), "rewards");
+		this.analytics.CurrentAnalytics.ClickRevealButton(NavigationManager.NavData.origin, "rewards");
 
 		// Rewards are claimable once: if the chapter has none, or they were already received, only
 		// the outfits collection opens.
@@ -447,7 +451,7 @@ public class UIMissionsQuesting : UIView {
 	/// </summary>
 	protected override void OnDispose() {
 		
-		this.gameSignals.CampaignV2Updated.Remove(OnCampaignUpdated);
+		Signal<CampaignV2Updated>.RemoveListener(OnCampaignUpdated);
 		
 		if (_timer != null) {
 			_timer.Dispose();
@@ -478,9 +482,9 @@ public class UIMissionsQuesting : UIView {
 
 	private void OnClose() {
 
-		analytics.CurrentAnalytics.ClosePopup(Navigator.GetPopupOriginName());
+		analytics.CurrentAnalytics.ClosePopup(NavigationManager.NavData.origin);
 		
-		gameUI.WelcomeScreen(); //Load Welcome Scene again
+		Game.Instance.WelcomeScreen(); //Load Welcome Scene again
 		
 		var endAnchorX = 20.5f;
 		var endAnchorY = 3.5f;
@@ -501,7 +505,7 @@ public class UIMissionsQuesting : UIView {
 
 		foreach (var child in elements) {
 			if (child is not UIMissionsQuestCell cell) { continue; }
-			_cellsTween = _cellsTween.Value.AppendDelay(delayTween, null, $"{cell.quest.Name.AsLocalize()}.Before");
+			_cellsTween = _cellsTween.Value.AppendDelay(delayTween, null, $"{cell.quest.Text.AsLocalize()}.Before");
 
 			_cellsTween = _cellsTween.Value.AppendTween(cell, tweenDuration, pars: TweenExtension.Actions.leftLocalPosition(endAnchorX));
 			_cellsTween = _cellsTween.Value.Join(TweenExtension.AppendTween(cell, tweenDuration, pars: TweenExtension.Actions.localRotation(endAnchorY)));
@@ -522,7 +526,7 @@ public class UIMissionsQuesting : UIView {
 			
 			var chapterUnlockedNotification = _campaign.CurrentChapter.ChapterUnlockedNotification;
 			if (chapterUnlockedNotification != null) {
-				var popup = gameUI.Popup<UIAnnouncementPopup>();
+				var popup = Game.Instance.Popup<UIAnnouncementPopup>();
 				popup.Title = chapterUnlockedNotification.Title;
 				popup.Description = chapterUnlockedNotification.Description;
 				popup.ClaimButtonLabel = chapterUnlockedNotification.ClaimButtonLabel.WithDefault("GO");
@@ -532,10 +536,10 @@ public class UIMissionsQuesting : UIView {
 		// Crash Logger
 		CrashLogger.LogCheckpoint("UIMissionsQuestingOnDisplayBegin");
 		
-		_timer = new CoroutineTimer();
+		_timer = new CoroutineTimer(this, OnTimerTick);
 		// Campaign updates are only observed while the view is displayed. OnDispose removes the
 		// subscription.
-		this.gameSignals.CampaignV2Updated.Add(OnCampaignUpdated);
+		Signal<CampaignV2Updated>.AddListener(OnCampaignUpdated);
 
 		AnimateEnter();
 	}
@@ -561,7 +565,7 @@ public class UIMissionsQuesting : UIView {
 
 		foreach (var child in elements) {
 			if (child is not UIMissionsQuestCell cell) { continue; }
-			_enterTween = _enterTween.Value.AppendDelay(delayTween, null, $"{cell.quest.Name.AsLocalize()}.Before");
+			_enterTween = _enterTween.Value.AppendDelay(delayTween, null, $"{cell.quest.Text.AsLocalize()}.Before");
 			// Every cell is added with index 1. Cells that already exist are added to _quests
 			// again, and their press handler is attached again.
 			AddElement(_enterTween.Value, 1, cell);

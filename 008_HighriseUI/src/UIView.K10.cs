@@ -84,5 +84,23 @@ namespace Highrise.UI
             OnDismissListener?.Invoke(this);
             Close();
         }
+
+        /// <summary>
+        /// Hides the view without closing it (Show brings it back): at once when immediately, else
+        /// once it has faded out.
+        /// </summary>
+        public void Dismiss(bool immediately)
+        {
+            if (immediately)
+            {
+                Hide();
+                return;
+            }
+
+            CreateEaseOutVisibilityTween(false, DismissFadeDuration).OnComplete(Hide).Play();
+        }
+
+        /// <summary>How long a view takes to fade out as it is dismissed (Dismiss(false)), in seconds.</summary>
+        private const float DismissFadeDuration = 0.25f;
     }
 }

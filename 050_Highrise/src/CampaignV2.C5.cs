@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Newtonsoft.Json;
 
 namespace Highrise
 {
@@ -28,6 +29,30 @@ namespace Highrise
 
         /// <summary>The chapter that started last.</summary>
         public Chapter CurrentChapter => Chapters.LastOrDefault(c => c.StartedAt.HasValue);
+
+        /// <summary>
+        /// How the missions screen shows the campaign (its status circles, progress bars,
+        /// notifications, location and title): the remote configuration's JSON under
+        /// "missions_config_" and the campaign's id; an empty configuration when none is set.
+        /// </summary>
+        public CampaignConfig Config => Module.Config.Get("missions_config_" + Id) is { } json
+            ? JsonConvert.DeserializeObject<CampaignConfig>(json)
+            : new CampaignConfig();
+
+        private readonly System.Collections.Generic.List<Chapter> receivedChapterRewards = new System.Collections.Generic.List<Chapter>();
+
+        /// <summary>The chapters whose rewards the user received (AddReceivedChapterRewards).</summary>
+        public System.Collections.Generic.IReadOnlyCollection<Chapter> ReceivedChapterRewards => receivedChapterRewards;
+
+        /// <summary>Whether the chapter gives rewards.</summary>
+        public bool HasChapterRewards(Chapter chapter) => chapter.Rewards.Length > 0;
+
+        /// <summary>Keeps that the user received the chapter's rewards.</summary>
+        public void AddReceivedChapterRewards(Chapter chapter)
+        {
+            if (!receivedChapterRewards.Contains(chapter))
+                receivedChapterRewards.Add(chapter);
+        }
 
         /// <summary>The images of what completing the campaign's track gives (the track's image).</summary>
         public string[] CompletionRewards => Rewards?.ImageUrl == null ? Array.Empty<string>() : new[] { Rewards.ImageUrl };

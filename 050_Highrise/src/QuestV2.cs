@@ -50,6 +50,27 @@ namespace Highrise
 			}
 		}
 
+		/// <summary>The tier of the quest's chapter (given as the chapter is read).</summary>
+		public TierVariation Tier { get; internal set; }
+
+		/// <summary>The quest's deeplink, with its slug.</summary>
+		public DeeplinkInfo DeeplinkInfo => new DeeplinkInfo(DeepLink);
+
+		/// <summary>What claiming the quest gives: its experience.</summary>
+		public QuestReward Reward => new QuestReward(this);
+
+		/// <summary>Whether the quest's reveal played while it is ongoing (set as it plays).</summary>
+		public bool HasRevealAnimationBeenPlayedForCurrentDuration { get; set; }
+
+		/// <summary>
+		/// Whether the quest still has its reveal to play: it has not played, here or in an earlier
+		/// run of the app (RevealPlayedKey).
+		/// </summary>
+		public bool HasRevealAnimationForCurrentDuration => !HasRevealAnimationBeenPlayedForCurrentDuration && !UnityEngine.PlayerPrefs.HasKey(RevealPlayedKey(Id));
+
+		/// <summary>The preference that keeps the quest's place once its reveal played.</summary>
+		public static string RevealPlayedKey(string questId) => "missions.reveal-played." + questId;
+
 		public QuestV2(fbs.mission.QuestV2 fbs, int index, bool locked)
 		{
 			Id = fbs.QuestId;

@@ -13,5 +13,8 @@ namespace Peltabex
         {
             RunOnMainThead();
         }
+
+        /// <summary>The context's work, as it runs (it started when the context was made).</summary>
+        public Task Run() => _task;
     }
 }

@@ -70,6 +70,9 @@ public class PushNotificationManager : Module<PushNotificationManager>, IModule 
         }
     }
     
+    /// <summary>Whether the device lets the app notify the user (NativePermission), as an asynchronous read.</summary>
+    public System.Threading.Tasks.Task<NativePermission> GetNotificationSettings() => System.Threading.Tasks.Task.FromResult(NativePermission);
+
     public string NativeDeviceToken
     {
         get
