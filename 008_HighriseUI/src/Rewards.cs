@@ -5,7 +5,8 @@ namespace Highrise.UI;
 
 /// <summary>
 /// The rewards that the uses of containers gave and that the hatch screens have yet to give the
-/// player, by container item id, and how many times in a row each container was hatched.
+/// player, by container item id, and how many times in a row each container was hatched. An
+/// instance is what one reward gives: an item, gold or cash.
 /// </summary>
 public class Rewards
 {
