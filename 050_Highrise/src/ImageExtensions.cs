@@ -235,7 +235,7 @@ namespace Highrise
             // two, the descriptor is looked up asynchronously by customCurrencyId.
             if (type != CurrencyType.Coins && type != CurrencyType.Gold)
             {
-                image.Clear(true);
+                image.ClearImage();
                 return;
             }
 
@@ -366,11 +366,11 @@ namespace Highrise
                     else if (useLargeImageIfAvailable && gameItem.HasImage)
                         image.Load(gameItem.ImageURI, mask: mask);
                     else
-                        image.Clear(true);
+                        image.ClearImage();
                     break;
 
                 default:
-                    switch (gameItem)
+                    switch ((Item)gameItem)
                     {
                         case ClothingItem clothingItem:
                             image.Load(clothingItem, quality: quality, isVibrant: isVibrant, noLightMode: noLightMode, useHeadFrameForOnHeadItems: useHeadFrameForOnHeadItems, hideHeadFlesh: hideHeadFlesh, background: background, mask: mask, styleIndex: styleIndex);
@@ -412,7 +412,7 @@ namespace Highrise
         public static void ApplyTypeSpecificOptions(this UIImage image,
             GameItem item)
         {
-            switch (item)
+            switch ((Item)item)
             {
                 case ClothingItem clothingItem:
                     // Only hair, eyebrow and eyelash slots take the accessory colour as a tint.
@@ -522,7 +522,7 @@ namespace Highrise
             bool addShadow = true,
             ImageMask? mask = null)
         {
-            ImageProvider.Load(image, new PetImageProvider(new PetEntity() { Outfit = item }, direction, quality, background, addShadow, mask));
+            ImageProvider.Load(image, new PetImageProvider(new PetEntity() { Outfit = item.Entity.Outfit }, direction, quality, background, addShadow, mask));
         }
 
         public static void Load(this UIImage image,
@@ -783,7 +783,7 @@ namespace Highrise
                 var asset = new ImageAsset();
                 // The image counts as transparent when there is no background or its alpha is zero
                 // or less.
-                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.color.w <= 0, a.IsCancelled);
+                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.Color.a <= 0, a.IsCancelled);
 
                 return asset;
             }
@@ -833,7 +833,7 @@ namespace Highrise
                     return null;
 
                 var asset = new ImageAsset();
-                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.color.w <= 0, a.IsCancelled);
+                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.Color.a <= 0, a.IsCancelled);
 
                 return asset;
             }
@@ -1051,7 +1051,7 @@ namespace Highrise
                 _imageOptions = new CharacterImageOptions()
                 {
                     AddShadow = true,
-                    RenderBackground = background != null && background.color.w > 0,
+                    RenderBackground = background != null && background.Color.a > 0,
                     Quality = quality,
                     HideHeadFlesh = _hideHeadFlesh,
                     Type = "item",
@@ -1244,7 +1244,7 @@ namespace Highrise
                 var asset = new ImageAsset();
                 // West-facing images are mirrored. The image is treated as transparent unless the
                 // background's alpha is about 1.
-                asset.SetConstantImage(gameImage, FilterMode.Bilinear, true, _direction == IsoDirection.W, _background == null || !_background.color.w.IsAbout(1.0f), ctx.IsCancelled);
+                asset.SetConstantImage(gameImage, FilterMode.Bilinear, true, _direction == IsoDirection.W, _background == null || !_background.Color.a.IsAbout(1.0f), ctx.IsCancelled);
                 return asset;
             }
 
@@ -1265,7 +1265,7 @@ namespace Highrise
 
                 base.Dispose();
 
-                MessageBus.RemoveListener<Highrise.Signals.ClothingPaletteChanged>(OnPaletteChanged);
+                MessageBus.Default.RemoveListener<Highrise.Signals.ClothingPaletteChanged>(OnPaletteChanged);
                 _paletteChangedRegistered = false;
             }
 
@@ -1308,7 +1308,7 @@ namespace Highrise
                     RenderBackground = false,
                 };
 
-                var gameImage = AssetManager.VirtualWorld.CreateImage(imageOptions, _flag.Model, IsoDirection.NONE);
+                var gameImage = AssetManager.VirtualWorld.CreateImage(imageOptions, _flag.Model, IsoDirection.None);
 
                 if (gameImage == null || !gameImage.IsLoadedInMemory)
                     return null;
@@ -1372,8 +1372,8 @@ namespace Highrise
 
                 if (_loadContext != null)
                 {
-                    _loadContext.TryCancel();
-                    _loadContext.TryDispose();
+                    _loadContext.Cancel();
+                    _loadContext.Dispose();
                     _loadContext = null;
                 }
 
@@ -1390,7 +1390,7 @@ namespace Highrise
                     return;
 
                 Image.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged, TrickleDown.TrickleDown);
-                MessageBus.AddListener<Highrise.Signals.RootGeometryChanged>(OnRootGeometryChanged);
+                MessageBus.Default.AddListener<Highrise.Signals.RootGeometryChanged>(this, OnRootGeometryChanged);
 
                 _areImageCallbacksRegistered = true;
             }
@@ -1401,7 +1401,7 @@ namespace Highrise
                     return;
 
                 Image.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
-                MessageBus.RemoveListener<Highrise.Signals.RootGeometryChanged>(OnRootGeometryChanged);
+                MessageBus.Default.RemoveListener<Highrise.Signals.RootGeometryChanged>(OnRootGeometryChanged);
 
                 _areImageCallbacksRegistered = false;
             }
@@ -1616,7 +1616,7 @@ namespace Highrise
                 Image.image = tex;
 
                 if (Image.image != null)
-                    AssetManager.UpdateTimestamp(loadedAsset.URI);
+                    AssetManager.UpdateTimestamp(loadedAsset.InitialUrl);
 
                 // The new asset is stored before the old one is unloaded, and the old one is
                 // unloaded only when it is a different object. Reloading with the same asset
@@ -1627,7 +1627,7 @@ namespace Highrise
                 Image.MarkDirtyRepaint();
 
                 if (currentAsset != loadedAsset)
-                    currentAsset?.TryUnload();
+                    currentAsset?.Dispose();
 
                 OnImageLoaded?.Invoke();
             }
@@ -1704,8 +1704,8 @@ namespace Highrise
 
                 if (previousCtx != null)
                 {
-                    previousCtx.TryCancel();
-                    previousCtx.TryDispose();
+                    previousCtx.Cancel();
+                    previousCtx.Dispose();
                 }
 
                 var image = Image;
@@ -1726,7 +1726,7 @@ namespace Highrise
                 var provider = GetProvider(image);
                 var imageAsset = provider?.ImageAsset;
                 if (imageAsset != null)
-                    AssetManager.UpdateTimestamp(imageAsset.URI, -30f);
+                    AssetManager.UpdateTimestamp(imageAsset.InitialUrl, -30f);
 
                 image.ClearClassList();
                 image.image = null;
@@ -1734,7 +1734,7 @@ namespace Highrise
                 if (provider == null)
                     return;
 
-                provider._loadContext?.TryCancel();
+                provider._loadContext?.Cancel();
                 // Clearing the last size is what makes a later LoadInternal or geometry event load
                 // again after an unload.
                 provider._previousImagePixelSize = null;
@@ -1791,7 +1791,7 @@ namespace Highrise
                 return new ImageAsset()
                 {
                     Texture = _texture,
-                    DoNotDestroy = !_shouldDestroy
+                    ShouldDestroy = _shouldDestroy
 
                 };
             }
@@ -1801,7 +1801,7 @@ namespace Highrise
                 return Task.FromResult(new ImageAsset()
                 {
                     Texture = _texture,
-                    DoNotDestroy = !_shouldDestroy
+                    ShouldDestroy = _shouldDestroy
                 });
             }
         }
@@ -2008,12 +2008,12 @@ namespace Highrise
                         // touches the element tree.
                         if (!MemoryManager.IsLoadImageBudgetAvailable(_url))
                         {
-                            await UnityAsyncHelper.SwitchToMainThread();
+                            await default(Peltabex.SwitchToMainThreadAwaiter);
                             var image = Image;
                             return ImageAsset.ResourceUnavailable(_url, _url, image.parent?.Root().Q<VisualElement>("root"), image);
                         }
 
-                        await UnityAsyncHelper.SwitchToWorkerThread();
+                        await default(Peltabex.SwitchToWorkerThreadAwaiter);
                         var bytes = await FileManager.Loader.LoadAsync(_url, ctx.Deadline, ctx.Priority);
                         return await LoadGifAsync(bytes);
                     }
@@ -2044,17 +2044,17 @@ namespace Highrise
 
                 var frame = await _decoder.GetFrameAsync(0, KernelPriority.ActiveMain);
 
-                await UnityAsyncHelper.SwitchToMainThread();
+                await default(Peltabex.SwitchToMainThreadAwaiter);
 
                 // Playback is cancelled before the shared texture is replaced, so the frame loop
                 // cannot write to it mid-swap.
-                _playbackContext?.TryCancel();   //Stop playback first so current texture doesn't get unloaded while playing
+                _playbackContext?.Cancel();   //Stop playback first so current texture doesn't get unloaded while playing
                 _texture = _texture.Replace(frame);
 
                 return new ImageAsset
                 {
                     Texture = _texture,
-                    DoNotDestroy = false
+                    ShouldDestroy = true
                 };
             }
 
@@ -2065,7 +2065,7 @@ namespace Highrise
             /// </summary>
             private void PlayNextFrames(int delay)
             {
-                _playbackContext?.TryCancel();
+                _playbackContext?.Cancel();
 
                 _playbackContext = AssetManager.GetAsyncContext(nameof(GifProvider) + '.' + nameof(PlayNextFrames));
                 _ = Playback(_playbackContext);
@@ -2090,7 +2090,7 @@ namespace Highrise
 
                         if (!_isLooping || _loops >= MaxLoops)
                         {
-                            await UnityAsyncHelper.SwitchToMainThread();
+                            await default(Peltabex.SwitchToMainThreadAwaiter);
                             _onGifFinished?.Invoke();
                             return;
                         }
@@ -2098,8 +2098,8 @@ namespace Highrise
 
                     var frame = await _decoder.GetFrameAsync(_currentFrame, ctx.Priority);
 
-                    await UnityAsyncHelper.SwitchToMainThread();
-                    _ = req.TryComplete();
+                    await default(Peltabex.SwitchToMainThreadAwaiter);
+                    req.Dispose();
 
                     if (ctx.IsCancelled || Image == null)
                         return;
@@ -2122,7 +2122,7 @@ namespace Highrise
 
             private void OnDecoderError()
             {
-                _playbackContext?.TryCancel();
+                _playbackContext?.Cancel();
                 MainThreadDispatcher.Exec(KernelPriority.ActiveMain, () =>
                 {
                     if (Image == null)
@@ -2136,8 +2136,8 @@ namespace Highrise
             {
                 if (_playbackContext != null)
                 {
-                    _playbackContext.TryCancel();
-                    _playbackContext.TryDispose();
+                    _playbackContext.Cancel();
+                    _playbackContext.Dispose();
                     _playbackContext = null;
                 }
 
@@ -2202,7 +2202,7 @@ namespace Highrise
                 var options = new CharacterImageOptions()
                 {
                     AddShadow = addShadow,
-                    RenderBackground = background != null && background.color.w > 0,
+                    RenderBackground = background != null && background.Color.a > 0,
                     Quality = quality,
                     ForceLitMode = true,
                     HideHeadFlesh = false,
@@ -2350,12 +2350,12 @@ namespace Highrise
 
                 // The listener is added in the constructor and removed only in Dispose, so a
                 // provider that is never disposed keeps receiving updates.
-                MessageBus.AddListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
+                MessageBus.Default.AddListener<Highrise.Signals.UserUpdated>(this, OnUserUpdated);
             }
 
             public override void Dispose()
             {
-                MessageBus.RemoveListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
+                MessageBus.Default.RemoveListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
                 _user = null;
                 _background = null;
                 base.Dispose();
@@ -2372,7 +2372,7 @@ namespace Highrise
                     return null;
 
                 var asset = new ImageAsset();
-                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.color.w <= 0, ctx.IsCancelled);
+                asset.SetConstantImage(gameImage, UnityEngine.FilterMode.Bilinear, true, false, _background == null || _background.Color.a <= 0, ctx.IsCancelled);
 
                 return asset;
             }
@@ -2404,12 +2404,12 @@ namespace Highrise
                 _direction = direction;
                 _lowPriority = lowPriority;
 
-                MessageBus.AddListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
+                MessageBus.Default.AddListener<Highrise.Signals.UserUpdated>(this, OnUserUpdated);
             }
 
             public override void Dispose()
             {
-                MessageBus.RemoveListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
+                MessageBus.Default.RemoveListener<Highrise.Signals.UserUpdated>(OnUserUpdated);
                 _user = null;
                 base.Dispose();
             }
@@ -2523,13 +2523,13 @@ namespace Highrise
                 // The texture belongs to the media player, so the asset must not destroy it.
                 var asset = new ImageAsset()
                 {
-                    DoNotDestroy = true
+                    ShouldDestroy = false
                 };
                 asset.SetTexture(texture);
                 return asset;
             }
 
-            private void OnVideoEvent(MediaPlayer mediaPlayer, MediaPlayerEvent.EventType eventType, ErrorCode errorCode)
+            private void OnVideoEvent(MediaPlayer mediaPlayer, MediaPlayerEvent.EventType eventType, RenderHeads.Media.AVProVideo.ErrorCode errorCode)
             {
                 switch (eventType)
                 {
@@ -2626,12 +2626,12 @@ namespace Highrise
             {
                 if (MemoryManager.IsLoadImageBudgetAvailable(_url))
                 {
-                    await UnityAsyncHelper.SwitchToWorkerThread();
+                    await default(Peltabex.SwitchToWorkerThreadAwaiter);
                     var bytes = await FileManager.Loader.LoadAsync(_url, ctx.Deadline, ctx.Priority);
                     return await LoadAnimatedWebPAsync(bytes);
                 }
 
-                await UnityAsyncHelper.SwitchToMainThread();
+                await default(Peltabex.SwitchToMainThreadAwaiter);
                 var image = Image;
                 return ImageAsset.ResourceUnavailable(_url, _url, image.parent?.Root().Q<VisualElement>("root"), image);
             }
@@ -2640,10 +2640,10 @@ namespace Highrise
             {
                 var decoder = new AnimatedWebPDecoder(bytes);
 
-                await UnityAsyncHelper.SwitchToMainThread();
+                await default(Peltabex.SwitchToMainThreadAwaiter);
 
                 // Any running playback is stopped before the texture field is reassigned.
-                _playbackContext?.TryCancel();   //Stop playback first so current texture doesn't get unloaded while playing
+                _playbackContext?.Cancel();   //Stop playback first so current texture doesn't get unloaded while playing
                 _playbackContext = null;
 
                 _texture = decoder.GetFrame(0);
@@ -2660,7 +2660,7 @@ namespace Highrise
 
                 var asset = new ImageAsset()
                 {
-                    DoNotDestroy = true
+                    ShouldDestroy = false
                 };
                 asset.SetTexture(_texture);
                 return asset;
@@ -2678,7 +2678,7 @@ namespace Highrise
                         // duration. A WebP plays until cancelled, with no loop limit.
                         index = (index + 1) % decoder.FrameCount;
 
-                        await UnityAsyncHelper.SwitchToMainThread();
+                        await default(Peltabex.SwitchToMainThreadAwaiter);
 
                         if (ctx.IsCancelled || Image == null)
                             break;
@@ -2687,7 +2687,7 @@ namespace Highrise
                         Image.image = _texture;
                     }
 
-                    _ = req.TryComplete();
+                    req.Dispose();
                 }
             }
 
@@ -2699,8 +2699,8 @@ namespace Highrise
             {
                 if (_playbackContext != null)
                 {
-                    _playbackContext.TryCancel();
-                    _playbackContext.TryDispose();
+                    _playbackContext.Cancel();
+                    _playbackContext.Dispose();
                     _playbackContext = null;
                 }
 
@@ -2734,7 +2734,7 @@ namespace Highrise
 
                 try
                 {
-                    await UnityAsyncHelper.SwitchToWorkerThread();
+                    await default(Peltabex.SwitchToWorkerThreadAwaiter);
 
                     byte[] header = new byte[ExtendedHeaderLength];
                     using (var stream = File.OpenRead(filename))
