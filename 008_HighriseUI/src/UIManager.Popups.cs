@@ -8,6 +8,9 @@ namespace Highrise.UI
 		/// <summary>The popups of the user's inventory.</summary>
 		public InventoryPopup InventoryPopup { get; } = new InventoryPopup();
 
+		/// <summary>The message an error popup shows when nothing more is known (the generic error text).</summary>
+		public static string DefaultErrorMessage => Strings.Get("error_generic");
+
 		/// <summary>
 		/// An information message with its confirm button and, when given, a second button that runs
 		/// secondAction; completes when it is closed.

@@ -137,12 +137,12 @@ namespace Highrise.UI
                         _tickets.Setup();
 
                         // Fetch this user's vip, to use the correct button label (Buy more tickets or Buy more tickets for Vips)
-                        var response = await Signal.Get<IEventService>()
-                            .GetProfileForPrank(AppService.Self.Id, UICtx.CancellationToken);
+                        var response = await UserManager.Instance
+                            .GetUserProfileByIdAsync(UICtx, AppService.Self.Id);
                         UICtx.CancellationToken.ThrowIfCancellationRequested();
 
-                        var vipData = VipData.From(response.GetPayload());
-                        var labelText = vipData.MembershipActive
+                        var vipData = response.User;
+                        var labelText = vipData.Vip
                             ? Language.Get("GameCatalog", "PopupFull.Buttons.BuyTickets.UpgradeVipToBuyPrice")
                             : Language.Get("GameCatalog", "PopupFull.Buttons.BuyTickets.Price");
 
@@ -177,7 +177,7 @@ namespace Highrise.UI
                         await UIManager.ShowPopup<UIEventErrorPopup>("ui://Event/placeholder-error-popup", async (popup, ctx) =>
                         {
                             popup.Bind(UIManager.DefaultErrorMessage);
-                            popup.AddAction(() => DispatchManager.Windows.Close());
+                            popup.AddAction(() => popup.Close());
                             await ThreadDispatch.UI(_ =>
                             {
                                 // helperItem is null for the ticket and success helpers. This path
@@ -195,7 +195,7 @@ namespace Highrise.UI
                         {
                             Debug.Log(
                                 $"UIPrankEvent#PrankUser Helper item not in the player inventory. Response: {result.OutputType}");
-                            Navigation.FeedbackEventHandler($"{helperItem.Id}_possessed").SendMessage(helperItem.Id);
+                            Highrise.Analytics.AnalyticsManager.Track($"{helperItem.Id}_possessed", new { helperItem.Id });
                             return;
                         }
 
@@ -205,7 +205,7 @@ namespace Highrise.UI
                         await UIManager.ShowPopup<UIEventErrorPopup>("ui://Event/placeholder-error-popup", async (popup, ctx) =>
                         {
                             popup.Bind(defaultOutcomeText);
-                            popup.AddAction(() => DispatchManager.Windows.Close());
+                            popup.AddAction(() => popup.Close());
                             await ThreadDispatch.UI(_ =>
                             {
                             }, ctx.CancellationToken);
@@ -225,10 +225,10 @@ namespace Highrise.UI
             var selfUserCharacter = Client.GameClient.Current.LocalCharacter;
             if (selfUserCharacter == null) return;
             
-            SignalManager.Signal.Action(new UserWardrobeRequested());
+            Signal.Send(new UserWardrobeRequested());
             
             EventHelper.OpenProductMenu(
-                tagFilter: EventShop.ShopCollection.Id,
+                tagFilter: EventManager.Instance.ActiveEvent.ItemCollectionId,
                 regionFilter: "clothing",
                 allowToEquip: false
             );
@@ -275,7 +275,7 @@ namespace Highrise.UI
 
             // A copy is made so the placeholder for the unlocked stage is added without changing
             // the stored closet stages.
-            var stages = new List<EventClosetStage>(Store.Event.SelfEvent.ClosetStages);
+            var stages = new List<EventClosetStage>(EventManager.Instance.ActiveEventInfo.ClosetStages);
             if (result.Success)
             {
                 var suffix = "Unlockable";
@@ -369,7 +369,7 @@ namespace Highrise.UI
         private string GetStageText(int stageIndex, bool promoted)
         {
             // The index into the configured stages must be in range. Only a null entry is handled.
-            var stage = Store.Event.SelfEvent.Config.ClosetStages[stageIndex];
+            var stage = EventManager.Instance.ActiveEvent.ClosetStages[stageIndex];
             if (stage == null)
             {
                 return $"Stage {stageIndex} is empty.";

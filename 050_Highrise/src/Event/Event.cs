@@ -71,6 +71,12 @@ namespace Highrise.Event
         public string ItemCollectionId { get; }
 
         /// <summary>
+        /// The stages of the event's closet, in order; the protocol carries none, so it stays empty
+        /// until they are set.
+        /// </summary>
+        public EventClosetStage[] ClosetStages { get; set; } = Array.Empty<EventClosetStage>();
+
+        /// <summary>
         /// Replaced as a whole by UpdateEventItemIds.
         /// </summary>
         public string[] EventItemIds { get; private set; }

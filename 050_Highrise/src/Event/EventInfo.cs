@@ -34,6 +34,12 @@ namespace Highrise.Event
 
         public EventTheme[] Themes { get; } = Array.Empty<EventTheme>();
 
+        /// <summary>
+        /// The closet stages the user has reached, in order; the protocol carries none, so it stays
+        /// empty until they are set.
+        /// </summary>
+        public EventClosetStage[] ClosetStages { get; set; } = Array.Empty<EventClosetStage>();
+
         /// <summary>The user's progress points in the event: their tickets.</summary>
         public long ProgressPoints => CurrentTickets;
 
