@@ -113,6 +113,19 @@ namespace Highrise.UI
             _actionRewardIcon.SetGameItemImage(actionReward);
         }
 
+        /// <summary>
+        /// Shows a style judging's outcome as Setup does: its ticket total and winnings, rank, ranks
+        /// advanced and first action reward. Without a result (none came back) nothing changes.
+        /// </summary>
+        public void BindResult([CanBeNull] JudgeStyleChallengeResult result)
+        {
+            if (result == null)
+                return;
+
+            Setup(result.Tickets, result.TicketsWon, result.Rank, result.RanksAdvanced,
+                result.ActionRewards is { Length: > 0 } rewards ? rewards[0] : null);
+        }
+
         public class UxmlFactory : UxmlViewFactory<UIEventTicketAndRankResults, VisualElement.UxmlTraits> { }
     }
 }

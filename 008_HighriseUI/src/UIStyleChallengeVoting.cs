@@ -62,7 +62,7 @@ namespace Highrise.UI
 		/// Helper for opening the style challenge from anywhere without worrying about it already being created
 		/// </summary>
 		/// <returns>Returns the UIEventStyleChallenge view, if already created will return the same instance. Otherwise creates a new instance for the view.</returns>
-		public static UIStyleChallengeVoting Instantiate(ObjectId judgeBotId) => UI.Create<UIStyleChallengeVoting>();
+		public static UIStyleChallengeVoting Instantiate(ObjectId judgeBotId) => UIView.Create<UIStyleChallengeVoting>();
 		
 		public bool CanDismiss { get; private set; }
 		
@@ -75,9 +75,9 @@ namespace Highrise.UI
 			AddUnblockingForegroundBlocker();
 
 			// Get the event
-			Event.Event activeEvent = Client.Event.ActiveEvent;
+			Event.Event activeEvent = EventManager.Instance.ActiveEvent;
 			// Any state other than active, including no event at all, closes the view.
-			if (activeEvent?.State != EventState.Active)
+			if (activeEvent?.State != EventState.Running)
 			{
 				Dismiss();
 				return;
@@ -89,7 +89,7 @@ namespace Highrise.UI
 			_judgeBotId = judgeConfiguration?.JudgeBotId ?? default;
 
 			// Setup the theme
-			var theme = EventTheme.Get(activeEvent.Theme);
+			var theme = EventTheme.Get(activeEvent.Theme?.EventThemeId);
 			if (theme != null)
 			{
 				// The intro container and the start button share the theme background image.
@@ -121,7 +121,7 @@ namespace Highrise.UI
 			{
 				case StyleChallengeRoundPhase.EnterStage:
 					// Show the intro
-					ShowIntro(activeEvent);
+					ShowIntro(EventManager.Instance.ActiveEventInfo);
 
 					// Keep track of contestants
 					_contestantA = data.ContestantA;
@@ -133,7 +133,7 @@ namespace Highrise.UI
 
 				case StyleChallengeRoundPhase.Voting:
 					// Show the intro
-					ShowIntro(activeEvent);
+					ShowIntro(EventManager.Instance.ActiveEventInfo);
 
 					// Keep track of contestants
 					_contestantA = data.ContestantA;
@@ -153,7 +153,7 @@ namespace Highrise.UI
 
 					// In non-public rooms the logout button waits for judging results, and the
 					// player rejoins the event if still allowed.
-					if (!World.Current.Room.IsPublic)
+					if (Room.Current.Info.IsPrivate)
 					{
 						_ = menu.HideLogoutButtonLoading();
 
@@ -182,7 +182,7 @@ namespace Highrise.UI
 			// The flag is set before subscribing, so the inventory listener is added only once
 			// even when Setup reruns.
 			_wasIntroShown = true;
-			Inventory.ListenInventoryUpdated(OnInventoryUpdated);
+			Signal.Add<InventoryUpdated>(OnInventoryUpdated);
 
 			// The intro fades 1500 ms in, and the start button pops at 1000 ms.
 			_introContainer.schedule.Execute(() =>
@@ -221,7 +221,7 @@ namespace Highrise.UI
 			ShowMagicGlasses();
 			
 			// Doing this because the transition on the _magicGlassesAmount is laggy
-			_magicGlassesAmount.unclickable = true;
+			_magicGlassesAmount.pickingMode = PickingMode.Ignore;
 			_magicGlassesAmount.blur = true;
 		}
 		
@@ -240,10 +240,10 @@ namespace Highrise.UI
 		private async Task ShowContestants(AsyncContext ctx, StyleChallengeContestant[] contestants)
 		{
 			// Get the contestant avatars in the room
-			_contestantAAvatar = GetContestantAvatar(_contestantA?.AvatarId, World.Current?.Room, _contestantA?.LastOutfit ?? Outfit.Empty, new Vector3(-2.5f, 0, 0));
+			_contestantAAvatar = GetContestantAvatar(_contestantA?.AvatarId, Room.Current, _contestantA?.Outfit ?? Outfit.Default, new Vector3(-2.5f, 0, 0));
 			ctx.Check();
 
-			_contestantBAvatar = GetContestantAvatar(_contestantB?.AvatarId, World.Current?.Room, _contestantB?.LastOutfit ?? Outfit.Empty, new Vector3(2.5f, 0, 0));
+			_contestantBAvatar = GetContestantAvatar(_contestantB?.AvatarId, Room.Current, _contestantB?.Outfit ?? Outfit.Default, new Vector3(2.5f, 0, 0));
 			ctx.Check();
             
             // The voting buttons stay unwired unless both contestant avatars were found or
@@ -308,7 +308,7 @@ namespace Highrise.UI
 			if (contestant?.AvatarId == null || _tickets.Multiplier == 0)
 				return;
 
-			var ticketLabelOffset = new IntVector2(-25, 15);
+			var ticketLabelOffset = new Vector2Int(-25, 15);
 			// Clicks are disabled before the request, so only one vote goes out per round.
 			DisableActionClicks();
 
@@ -333,7 +333,7 @@ namespace Highrise.UI
 			_resultsContainer.schedule.Execute(async () =>
 			{
                 // Get the results
-                var result = await Client.Event.VoteStyleChallenge(contestant.AvatarId) as JudgeStyleChallengeResult;
+                var result = await EventManager.Instance.JudgeStyleChallengeAsync(AsyncContext.New(), EventManager.Instance.ActiveEventId, contestant.EntryId) as JudgeStyleChallengeResult;
                 // A null result counts as incorrect and plays the failure haptic.
                 var isCorrect = result is { IsContestantCorrect: true };
 
@@ -343,11 +343,11 @@ namespace Highrise.UI
 					var displayData = result.DisplayData();
                     new TicketEventView(displayData).Animate(TicketEventAnimation.FromVote, ticketLabelOffset);
 
-                    PlatformManager.Current.Platform.TriggerHaptic(HapticFeedbackType.Success);
+                    App.Haptics.Play(HapticFeedbackType.NotificationSuccess);
 				}
 				else
 				{
-                    PlatformManager.Current.Platform.TriggerHaptic(HapticFeedbackType.Failure);
+                    App.Haptics.Play(HapticFeedbackType.NotificationError);
 				}
 				
 				// Show the results
@@ -357,14 +357,14 @@ namespace Highrise.UI
 
 		private void EnableActionClicks()
 		{
-			_leftButton.unclickable = false;
-			_rightButton.unclickable = false;
+			_leftButton.pickingMode = PickingMode.Position;
+			_rightButton.pickingMode = PickingMode.Position;
 		}
 
 		private void DisableActionClicks()
 		{
-			_leftButton.unclickable = true;
-			_rightButton.unclickable = true;
+			_leftButton.pickingMode = PickingMode.Ignore;
+			_rightButton.pickingMode = PickingMode.Ignore;
 		}
 		
 		private void ShowResults(JudgeStyleChallengeResult result)
@@ -380,7 +380,7 @@ namespace Highrise.UI
 
 			var contestants = StyleChallengeContestant.Collection;
 			if (result != null)
-				contestants = result.ContestantAVotes > result.ContestantBVotes ? StyleChallengeContestant.Collection : new [] { contestants[1], contestants[0] };
+				contestants = result.PercentA > result.PercentB ? StyleChallengeContestant.Collection : new [] { contestants[1], contestants[0] };
 
 			if(_contestantA != null)
 				_judgeBotId.SetRenderSprite(_contestantA.AvatarId, contestants[0].RoomId);
@@ -428,7 +428,7 @@ namespace Highrise.UI
 					
 					// For example, 40 B votes plus an A weight of 20, out of 120 votes, gives 0.5,
 					// so each bar is 50% wide.
-					var leftPercentageWidth = (result.ContestantBVotes + result.ContestantATicketWeight) / (float)result.NumTotalVotes;
+					var leftPercentageWidth = (result.PercentB + result.ContestantATicketWeight) / (float)result.NumTotalVotes;
 					_resultsProgressBarLeft.style.width = Length.Percent(leftPercentageWidth * 100);
 					_resultsProgressBarRight.style.width = Length.Percent((1.0f - leftPercentageWidth) * 100);
 				}
@@ -437,10 +437,10 @@ namespace Highrise.UI
 				_rightUserPercentage.SetText(rightPercentage);
 				
 				// On a tie both labels get "losing" and neither gets "winning".
-				_leftUserPercentage.EnableInClassList("winning", result.ContestantAVotes > result.ContestantBVotes);
-				_leftUserPercentage.EnableInClassList("losing", result.ContestantAVotes <= result.ContestantBVotes);
-				_rightUserPercentage.EnableInClassList("winning", result.ContestantAVotes < result.ContestantBVotes);
-				_rightUserPercentage.EnableInClassList("losing", result.ContestantAVotes >= result.ContestantBVotes);
+				_leftUserPercentage.EnableInClassList("winning", result.PercentA > result.PercentB);
+				_leftUserPercentage.EnableInClassList("losing", result.PercentA <= result.PercentB);
+				_rightUserPercentage.EnableInClassList("winning", result.PercentA < result.PercentB);
+				_rightUserPercentage.EnableInClassList("losing", result.PercentA >= result.PercentB);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace Highrise.UI
 			Setup();
 
 			// Fire open signal
-			Signals.Get<UIStyleChallengeVotingOpenSignal>().Dispatch();
+			Signal.Get<UIStyleChallengeVotingOpenSignal>().Dispatch();
 
 			// Setup menu button
 			_letsGoButton.Clickable(_ => Dismiss());
@@ -474,14 +474,14 @@ namespace Highrise.UI
 			EnableActionClicks();
 
 			// Listen for room changes
-			Signals.Get<RoomLoaded>().AddListener(x => OnRoomChanged(x));
-			Signals.Get<UpdateEventTimeframe>().AddListener(x =>
+			Signal.Get<RoomLoaded>().AddListener(x => OnRoomChanged(x));
+			Signal.Get<UpdateEventTimeframe>().AddListener(x =>
 			{
 				// A null timeframe signal refreshes unconditionally. Otherwise the view only
 				// refreshes for the current room's id.
 				var doRefresh = x == null;
-				if (!doRefresh && World.Current?.Room != null)
-					doRefresh = World.Current.Room.Id == x.RoomId;
+				if (!doRefresh && Room.Current != null)
+					doRefresh = Room.Current.Id == x.RoomId;
 
 				if (doRefresh)
 					Setup();
@@ -506,7 +506,7 @@ namespace Highrise.UI
 		protected override void OnDispose()
 		{
 			// Fire close signal
-			Signals.Get<UIStyleChallengeVotingClosedSignal>().Dispatch();
+			Signal.Get<UIStyleChallengeVotingClosedSignal>().Dispatch();
 
 			// Clear this incase it was all waiting for some reason
 			EnableActionClicks();

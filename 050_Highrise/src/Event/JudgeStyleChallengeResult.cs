@@ -39,6 +39,11 @@ namespace Highrise.Event {
 			get { return percentB; }
 		}
 
+		/// <summary>
+		/// The votes both sides' shares are out of: the two percentages together (100 once judged).
+		/// </summary>
+		public int NumTotalVotes => PercentA + PercentB;
+
 		public long TicketsWon {
 			get { return ticketsWon; }
 		}

@@ -7,6 +7,11 @@ namespace Highrise.Event;
 public class StyleChallengeContestant
 {
   public uint EntryId { get; }
+  /// <summary>
+  /// The id the contestant's avatar goes by in the room (a bot spawned for the entry): its entry
+  /// id.
+  /// </summary>
+  public string AvatarId => EntryId.ToString();
   public Outfit Outfit { get; private set; }
   public Vector3 StartPosition { get; }
   public Vector3 EndPosition { get; }

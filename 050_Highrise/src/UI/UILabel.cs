@@ -694,6 +694,13 @@ namespace Highrise.UI
         /// </summary>
         public string TruncationText { get; set; }
 
+        /// <summary>Whether the label shows blurred (its "blur" class), as a count of what the user lacks.</summary>
+        public bool blur
+        {
+            get => ClassListContains("blur");
+            set => EnableInClassList("blur", value);
+        }
+
         /// <summary>
         /// Called with the label each time it has been laid out (its size is known).
         /// </summary>
