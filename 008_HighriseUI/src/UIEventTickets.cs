@@ -43,6 +43,27 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// What the bound event multiplies an action's tickets by (its item boost and super boost
+        /// together); 0 until BindEvent runs.
+        /// </summary>
+        public float Multiplier { get; private set; }
+
+        /// <summary>
+        /// Shows the tickets an action of the running event (activeEvent, whose room controller
+        /// and boosts EventManager holds) gives: the style room's base tickets and streak, with the
+        /// best item boost and the super boost.
+        /// </summary>
+        public void BindEvent(Highrise.Event.Event activeEvent)
+        {
+            var events = EventManager.Instance;
+            var style = events.ActiveEventController as StyleChallengeEventController;
+            var superBoost = events.IsSuperBoostActive() ? events.SuperBoostBonus : 1f;
+            var itemBoost = events.GetCurrentMaxItemBoost();
+            ConfigureTickets(style?.CurrentBaseTickets ?? 0, superBoost, itemBoost > 1f ? itemBoost : null, style?.ComboStreak ?? 0);
+            Multiplier = itemBoost * superBoost;
+        }
+
+        /// <summary>
         /// superBoostBonus and comboBonus are multipliers where 1 means no effect; optionalBoost
         /// being null means no event boost.
         /// </summary>

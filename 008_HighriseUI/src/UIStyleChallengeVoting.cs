@@ -111,7 +111,7 @@ namespace Highrise.UI
 				timeFrame.onFinish = Dismiss;
 			
 			// Make sure we have contestants
-			if (activeEvent.ExtraData is not StyleChallengeEventData data)
+			if (activeEvent.Content is not StyleChallengeEventData data)
 			{
 				Dismiss();
 				return;
@@ -128,7 +128,7 @@ namespace Highrise.UI
 					_contestantB = data.ContestantB;
 
 					// Start the wait for contestants
-					_ = ShowContestants(activeEvent.Context?.StyleChallenge, data.Contestants);
+					_ = ShowContestants(AsyncContext.New(), data.Contestants);
 					break;
 
 				case StyleChallengeRoundPhase.Voting:

@@ -196,6 +196,20 @@ namespace Highrise.Event
             WallPanelSpaceId = head == null ? null : spaceId;
         }
 
+        /// <summary>Whether the player can still go into the event: it runs, and it has a room.</summary>
+        public bool PlayerCanStillJoin => IsActive && EventRoomAddress != null;
+
+        /// <summary>Takes the player into the event's room.</summary>
+        public void Join() => _ = RoomManager.Instance.JoinRoomAsync(EventRoomAddress);
+
+        /// <summary>
+        /// The last judging the player did in the event (JudgeStyleChallengeAsync); null before any.
+        /// </summary>
+        public JudgeStyleChallengeResult MostRecentEventJudgingResult { get; set; }
+
+        /// <summary>The time the event has left, from now to its end; null once it is over.</summary>
+        public EventTimeframe GetRelativeTimeframe() => IsFinished ? null : new EventTimeframe(EndsAt);
+
         public void UpdateEventItemIds(fbs.networking.socket.events.EventItemIdsUpdatedEvent content)
         {
             EventItemIds = Enumerable.Range(0, content.EventItemIdsLength).Select(content.EventItemIds).ToArray();

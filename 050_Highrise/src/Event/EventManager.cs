@@ -1011,12 +1011,15 @@ namespace Highrise.Event
             var tokens = Module<Wallet>.Instance.Tokens;
             // Awards are the current wallet tokens minus the event wallet's tokens, so both must
             // be up to date at this point. A null event Wallet throws here.
-            return new JudgeStyleChallengeResult(
+            var result = new JudgeStyleChallengeResult(response, entryId,
                 // A refusal comes as an error answer, which throws before this point.
                 success  :  true ,
                 yuuCoinsAwarded : tokens.S0 - Wallet.YuuTokens,
                 skullsAwarded : tokens.S1 - Wallet.SkullTokens
             );
+            if (ActiveEvent?.Id == eventId)
+                ActiveEvent.MostRecentEventJudgingResult = result;
+            return result;
         }
 
         private async Task<EventRoomInfo> GetEventRoomInfoAsync(AsyncContext ctx, string codename)

@@ -110,5 +110,41 @@ namespace Highrise.Event {
 			YuuCoinsAwarded = yuuCoinsAwarded;
 			SkullsAwarded = skullsAwarded;
 		}
+
+		/// <summary>
+		/// The judging as the answer tells it (the pair judged before, the tickets, rank, combo,
+		/// rewards, the two contestants and who won), with the entry the player voted for.
+		/// </summary>
+		public JudgeStyleChallengeResult(fbs.networking.socket.events.style.JudgeContestantsResponse fbs, uint votedEntryId,
+			bool success, long yuuCoinsAwarded, long skullsAwarded) : this(success, yuuCoinsAwarded, skullsAwarded) {
+			usernameA = fbs.PreviousUsernameA;
+			percentA = fbs.PreviousPctA;
+			usernameB = fbs.PreviousUsernameB;
+			percentB = fbs.PreviousPctB;
+			ticketsWon = fbs.TicketsWon;
+			tickets = fbs.Tickets;
+			ranksAdvanced = fbs.RanksAdvanced;
+			rank = fbs.Rank;
+			combo = fbs.Combo;
+			actionRewards = new GameItem[fbs.ActionRewardsLength];
+			for (int it = 0; it < fbs.ActionRewardsLength; ++it) {
+				actionRewards[it] = fbs.ActionRewards(it).Value.Convert();
+			}
+			contestantA = fbs.ContestantA is { } a ? new StyleChallengeContestant(a) : null;
+			contestantB = fbs.ContestantB is { } b ? new StyleChallengeContestant(b) : null;
+			isContestantAWinner = fbs.ContestantAIsWinner;
+			wallet = fbs.EventWallet.Convert();
+			currentBaseTickets = fbs.CurrentBaseTickets;
+			VotedEntryId = votedEntryId;
+		}
+
+		/// <summary>The entry the player voted for.</summary>
+		public uint VotedEntryId { get; }
+
+		/// <summary>Whether the player voted for contestant A (the left one).</summary>
+		public bool LeftVotes => contestantA != null && VotedEntryId == contestantA.EntryId;
+
+		/// <summary>Whether the player voted for the winner.</summary>
+		public bool IsContestantCorrect => LeftVotes == isContestantAWinner;
 	}
 }
