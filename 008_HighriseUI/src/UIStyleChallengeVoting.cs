@@ -281,7 +281,7 @@ namespace Highrise.UI
 			// Try get the avatar and set its outfit
 			avatar = room.GetAvatar(avatarId);
 			if (avatar != null)
-				avatar.SetOutfit(outfit);
+				avatar.SetOutfit(CharacterOutfit.CreateInstance(outfit));
 
 			return avatar;
 		}

@@ -195,6 +195,17 @@ namespace Highrise.VirtualWorld
             return false;
         }
 
+        /// <summary>The avatar of the user of that id in the room (a player or a bot); null when it has none here.</summary>
+        public Avatar2D GetAvatar(string userId)
+        {
+            foreach (var avatar in Avatars.Values)
+            {
+                if (avatar != null && avatar.User != null && avatar.User.Id == userId)
+                    return avatar;
+            }
+            return null;
+        }
+
         public EntityCollection Entities { get; } = new EntityCollection();
 
         /// <summary>
