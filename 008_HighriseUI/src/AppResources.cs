@@ -11,6 +11,35 @@ namespace Highrise.UI
     {
         public class AppActions
         {
+            /// <summary>Raised when items are awarded to the user by a giver.</summary>
+            public struct ItemsAwarded : ISignal
+            {
+                public GameItem[] Items;
+                public System.Collections.Generic.List<string> Aliases;
+                public Item FreeXpForEvent;
+                public DialogController.AdditionalInfoCollector Info;
+            }
+
+            /// <summary>Adds free XP to the season the server last sent (for source).</summary>
+            public void AwardFreeXP(int amount, Highrise.Game.Design.Data.FreeXpSource source)
+            {
+                if (Season.Current is { } season && amount > 0)
+                    season.UpdateCollectedXp(season.CollectedXp + (uint)amount);
+            }
+
+            /// <summary>Triggers the notification: raises its Triggered signal.</summary>
+            public void TriggerNotification(Highrise.Core.Notifications.Notification notification) =>
+                Peltabex.Signal.Send(new Highrise.Core.Notifications.Notification.Triggered(notification));
+
+            /// <summary>
+            /// Hands the items, with the aliases of the rewards shown first and the event XP item, to
+            /// whoever shows an award from its giver (ItemsAwarded).
+            /// </summary>
+            public void AwardItemsByGiver(GameItem[] items, System.Collections.Generic.List<string> aliases, Item freeXpForEvent, DialogController.AdditionalInfoCollector info) =>
+                Peltabex.Signal.Send(new ItemsAwarded { Items = items, Aliases = aliases, FreeXpForEvent = freeXpForEvent, Info = info });
+
+            /// <summary>Opens a link: the app's deep link.</summary>
+            public void OpenLink(string url) => NativeClient.OpenDeeplink(url);
             public void DidCreateConversation() => Analytics.Analytics.UITap("conversation_created", "inbox_chat");
         }
 

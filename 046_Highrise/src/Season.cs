@@ -47,6 +47,24 @@ namespace Highrise
 
         public bool HasPremium { get; private set; }
 
+        /// <summary>Whether the user bought the premium pass (HasPremium).</summary>
+        public bool PremiumPurchased { get => HasPremium; set => HasPremium = value; }
+
+        /// <summary>Where the user stands in the season's flow.</summary>
+        public enum StateType
+        {
+            None,
+            Onboarding,
+            Cutscene,
+            Active,
+            Ended
+        }
+
+        public StateType State { get; set; }
+
+        /// <summary>The season's model, for a season built from one (null for one built from its table).</summary>
+        public fbs.networking.bundle.SeasonModel Model { get; }
+
         public int SeasonIndex { get; }
 
         public Cutscene[] Cutscenes { get; }
@@ -124,6 +142,37 @@ namespace Highrise
             else
                 Peltabex.AsyncContext.Run(Purchase);
             return true;
+        }
+
+        /// <summary>
+        /// A season built from its model: its sections' tiers are the model's, in both tracks,
+        /// each numbered in its track across the sections. It is over once its end has passed,
+        /// playing a cutscene while the model names one, and onboarding until the user is onboarded.
+        /// </summary>
+        public Season(fbs.networking.bundle.SeasonModel model)
+        {
+            Model = model;
+            seasonId = model.id;
+            Title = model.seasonName;
+            StartsAt = model.startUtc;
+            ExpiresAt = model.endUtc;
+            sections = (model.sections ?? Array.Empty<fbs.networking.bundle.SeasonSectionModel>()).Select(s => new SeasonSection(s)).ToArray();
+            finalRewards = Array.Empty<GameItem>();
+            Cutscenes = Array.Empty<Cutscene>();
+            int freeIndex = 0, premiumIndex = 0;
+            uint level = 0;
+            foreach (var tier in Tiers)
+            {
+                tier.Level = ++level;
+                tier.Model.seasonTierIndex = tier.Type == SeasonSectionTier.TierType.Free ? freeIndex++ : premiumIndex++;
+            }
+
+            if (ExpiresAt <= DateTime.UtcNow)
+                State = StateType.Ended;
+            else if (!string.IsNullOrEmpty(model.activeCutsceneId))
+                State = StateType.Cutscene;
+            else if (!model.isOnboarded)
+                State = StateType.Onboarding;
         }
 
         public Season(fbs.season.Season fbs)
@@ -472,6 +521,9 @@ namespace Highrise
 
         /// <summary>The season's quest groups as last listed (story, then daily); empty before.</summary>
         public List<SeasonQuestGroup> SeasonQuests => requests?.groups ?? new List<SeasonQuestGroup>();
+
+        /// <summary>The daily quests of the current week, as the server last listed them; none before.</summary>
+        public IEnumerable<SeasonQuest> GetCurrentWeekDailyRequests() => requests?.DailyQuests?.Quests ?? Array.Empty<SeasonQuest>();
 
         /// <summary>The outline of texts in the season's colour: the colour at half its brightness.</summary>
         public UnityEngine.Color ColorOutline => UnityEngine.Color.Lerp(Color, UnityEngine.Color.black, 0.5f);

@@ -121,7 +121,7 @@ namespace Highrise
 
 		private async Task<Season> GetCurrentSeasonAsync()
 		{
-			var response = await TunnelService.TunnelServiceSocket.GetSeasonAsync(new fbs.networking.socket.user.season.GetSeasonRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.GetSeasonResponse>(new fbs.networking.socket.user.season.GetSeasonRequest
 			{
 			});
 			
@@ -136,7 +136,7 @@ namespace Highrise
 					// season.
 					if(season.seasonName == "StoryPass_2026SpringEvent")
 					{
-						var seasonModel = new fbs.model.SeasonModel(season);
+						var seasonModel = new fbs.networking.bundle.SeasonModel(season);
 
 						// A season whose start or end falls in 1970 is treated as open: it is
 						// given a window that began a minute ago and runs for 365 days, so date
@@ -163,14 +163,14 @@ namespace Highrise
 
 		public async Task<SeasonRequests> GetSeasonRequestsAsync(string seasonId)
 		{
-			var response = await TunnelService.TunnelServiceSocket.GetSeasonQuestsAsync(new fbs.networking.socket.user.season.GetSeasonQuestsRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.GetSeasonQuestsResponse>(new fbs.networking.socket.user.season.GetSeasonQuestsRequest
 			{
 				seasonId = seasonId
 			});
 
 			if(response.txId == 0)
 			{
-				return new SeasonRequests(response.dailyQuests, response.weeklyQuests);
+				return new SeasonRequests(response.Daily, response.weeklyQuests);
 			}
 
 			return null;
@@ -178,7 +178,7 @@ namespace Highrise
 
 		public async Task ClaimSeasonTierAsync(SeasonSectionTier tier, SeasonSection section, bool isFinal)
 		{
-			var response = await TunnelService.TunnelServiceSocket.ClaimSeasonTierAsync(new fbs.networking.socket.user.season.ClaimSeasonTierRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.ClaimSeasonTierResponse>(new fbs.networking.socket.user.season.ClaimSeasonTierRequest
 			{
 				tierIndex = tier.Model.tierIndex,
 				seasonId = _currentSeason.Model.id,
@@ -215,13 +215,13 @@ namespace Highrise
 						: Game.Design.Data.FreeXpSource.StoryPassGrindPaidTier;
 				}
 
-				Actions.Instance.AwardFreeXP(response.freeXpAwarded, freeXpSource);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, freeXpSource);
 				
 				UpdateTierCollected(_currentSeason, tier, isFinal);
 				
 				// The null-conditional call means no notification is spawned when the main room
 				// view is absent. The XP has already been awarded at this point.
-				UI.MainRoomViewController.Instance?.SpawnMonthlyPassXpRewardNotification(response.freeXpAwarded, _ => { });
+				UI.Game.Instance?.SpawnMonthlyPassXpRewardNotification(response.freeXpAwarded, _ => { });
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Highrise
 				? fbs.networking.socket.user.season.SeasonFreeXpSource.App
 				: fbs.networking.socket.user.season.SeasonFreeXpSource.Popover;
 
-			var response = await TunnelService.TunnelServiceSocket.ClaimFreeXpAsync(new fbs.networking.socket.user.season.ClaimFreeXpRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.ClaimFreeXpResponse>(new fbs.networking.socket.user.season.ClaimFreeXpRequest
 			{
 				seasonId = _currentSeason.Model.id,
 				url = "",
@@ -240,20 +240,20 @@ namespace Highrise
 
 			if (response.txId == 0 && response.freeXpAwarded > 0)
 			{
-				Actions.Instance.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassFreeXpPopover);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassFreeXpPopover);
 			}
 		}
 
 		public async Task<SeasonQuest> GetSeasonQuestAsync(string questId)
 		{
-			var response = await TunnelService.TunnelServiceSocket.GetSeasonQuestAsync(new fbs.networking.socket.user.season.GetSeasonQuestRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.GetSeasonQuestResponse>(new fbs.networking.socket.user.season.GetSeasonQuestRequest
 			{
 				questId = questId
 			});
 
 			if(response.txId == 0)
 			{
-				return new SeasonQuest(response.quest);
+				return new SeasonQuest(response.Quest.Value);
 			}
 
 			return null;
@@ -266,7 +266,7 @@ namespace Highrise
 
 		public async Task SendCutsceneActionAsync(Cutscene cutscene, fbs.room.story.CutsceneAction action)
 		{
-			var response = await TunnelService.TunnelServiceSocket.CutsceneActionAsync(new fbs.networking.socket.user.season.CutsceneActionRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.CutsceneActionResponse>(new fbs.networking.socket.user.season.CutsceneActionRequest
 			{
 				cutsceneId = cutscene.Id,
 				cutsceneAction = action,
@@ -280,7 +280,7 @@ namespace Highrise
 
 		public async Task ClaimAllTiersAsync()
 		{
-			var response = await TunnelService.TunnelServiceSocket.ClaimAllSeasonTiersAsync(new fbs.networking.socket.user.season.ClaimAllSeasonTiersRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.ClaimAllSeasonTiersResponse>(new fbs.networking.socket.user.season.ClaimAllSeasonTiersRequest
 			{
 				seasonId = _currentSeason.Model.id
 			});
@@ -301,7 +301,7 @@ namespace Highrise
 					freeXpSource = Game.Design.Data.FreeXpSource.StoryPassGrindPaidTier;
 				}
 
-				Actions.Instance.AwardFreeXP(response.freeXpAwarded, freeXpSource);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, freeXpSource);
 
 				// _currentSeason was already dereferenced above for the request and for
 				// PremiumPurchased, so this null check only protects the local update.
@@ -413,7 +413,7 @@ namespace Highrise
 
 			// The onboarding phone is closed only when forceUpdate is set. The single-argument
 			// overload always passes false, so calls through it never reach this branch.
-			if (!_currentSeason.IsOnboarded && _currentSeason.State == Season.StateType.Onboarding && forceUpdate && _showPhoneOnScreen)
+			if (!_currentSeason.IsUserOnboarded() && _currentSeason.State == Season.StateType.Onboarding && forceUpdate && _showPhoneOnScreen)
 			{
 				Peltabex.Signal.Send(new Signals.ShowHouseItem("phone", false, null));
 				PhonePageManager.Instance.GetPage(PhonePageType.SeasonPassOnboarding).StartExiting();
@@ -427,7 +427,7 @@ namespace Highrise
 			{
 				UpdateSeasonPhoneStatus(signal.Content.alwaysUseOnscreenPhone);
 
-				var model = new fbs.model.SeasonModel(signal.Content.season);
+				var model = new fbs.networking.bundle.SeasonModel(signal.Content.Season.Value);
 				// The season built from the server push replaces the local one. It is not marked
 				// Active from an onboarded flag, unlike the paths that load the season.
 				_currentSeason = new Season(model);
@@ -474,11 +474,11 @@ namespace Highrise
 
 			if (e.isDaily)
 			{
-				Actions.Instance.TriggerNotification(Notification.Create("SignalDailyQuestProgression"));
+				AppResources.appActions.TriggerNotification(Notification.Create("SignalDailyQuestProgression"));
 				return;
 			}
 
-			Actions.Instance.TriggerNotification(Notification.Create("SignalQuestProgression"));
+			AppResources.appActions.TriggerNotification(Notification.Create("SignalQuestProgression"));
 		}
 
 		private void OnSeasonPhoneStatusChanged(Signals.SeasonPhoneStatusChanged signal)
@@ -545,7 +545,7 @@ namespace Highrise
 			{
 				if(CurrentSeason != null)
 				{
-					return CurrentSeason.IsOnboarded;
+					return CurrentSeason.IsUserOnboarded();
 				}
 				return false;
 			}
@@ -569,7 +569,7 @@ namespace Highrise
 
 		public async Task ClaimSeasonQuestAsync(SeasonQuest quest, SeasonQuestType type)
 		{
-			var response = await TunnelService.TunnelServiceSocket.ClaimSeasonQuestAsync(new fbs.networking.socket.user.season.ClaimSeasonQuestRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.ClaimSeasonQuestResponse>(new fbs.networking.socket.user.season.ClaimSeasonQuestRequest
 			{
 				questId = quest.QuestId,
 				ItemClaimed = quest.IsClaimable
@@ -583,7 +583,7 @@ namespace Highrise
 				var preRewardAliases = ItemRewardHelper.PreSpawnRewards(items);
 				// When the quest defines an event XP item, its alias is placed first among the
 				// pre-spawned rewards.
-				var freeXPForEvent = ItemDataQueryable.FindById(quest.Definition.FreeXPForEvent);
+				var freeXPForEvent = Client.Catalog.GetItem(quest.Definition.FreeXPForEvent);
 				if (freeXPForEvent != null)
 				{
 					preRewardAliases.Insert(0, freeXPForEvent.Alias);
@@ -593,7 +593,7 @@ namespace Highrise
 				
 				if (type == SeasonQuestType.Daily)
 				{
-					Actions.Instance.AwardItemsByGiver(
+					AppResources.appActions.AwardItemsByGiver(
 						items, 
 						preRewardAliases, 
 						freeXPForEvent, 
@@ -607,7 +607,7 @@ namespace Highrise
 				}
 				else
 				{
-					Actions.Instance.AwardItemsByGiver(
+					AppResources.appActions.AwardItemsByGiver(
 						items, 
 						preRewardAliases, 
 						freeXPForEvent, 
@@ -620,21 +620,21 @@ namespace Highrise
 					);
 				}
 				
-				Actions.Instance.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassQuest);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassQuest);
 
 				Peltabex.Signal.Send(new SeasonQuestModel.SeasonQuestModelChanged());
 				
 				// Only daily claims raise the progression notification here.
 				if (type == SeasonQuestType.Daily)
 				{
-					Actions.Instance.TriggerNotification(Notification.Create("SignalDailyQuestProgression"));
+					AppResources.appActions.TriggerNotification(Notification.Create("SignalDailyQuestProgression"));
 				}
 			}
 		}
 
 		public async Task PurchaseTierAsync(int targetTierIndex)
 		{
-			var response = await TunnelService.TunnelServiceSocket.PurchaseSeasonTierAsync(new fbs.networking.socket.user.season.PurchaseSeasonTierRequest
+			var response = await Networking.NetworkManager.Socket.SendRequestAsync<fbs.networking.socket.user.season.PurchaseSeasonTierResponse>(new fbs.networking.socket.user.season.PurchaseSeasonTierRequest
 			{
 				gemsCost = _currentSeason.Model.tierPurchaseDetails.gemCost,
 				tierIndex = targetTierIndex,
@@ -653,7 +653,7 @@ namespace Highrise
 			if (!string.IsNullOrEmpty(quest.Deeplink))
 			{
 				string dataString = quest.Deeplink;
-				Highrise.Actions.Instance.OpenLink(dataString);
+				Highrise.UI.AppResources.appActions.OpenLink(dataString);
 			}
 		}
 
@@ -668,7 +668,7 @@ namespace Highrise
 			{
 				try
 				{
-					var worldProfile = await Room.WorldProfileCache.GetAsync(worldId);
+					var worldProfile = await Peltabex.WorldDirectoryManager.Instance.GetWorldProfileAsync(context, worldId);
 					// Cancellation is checked after the await, because the profile fetch itself is
 					// not given the context.
 					if (context.IsCancelled)
@@ -676,7 +676,7 @@ namespace Highrise
 						return;
 					}
 
-					NavigationManager.Instance.NavigateToRoom(worldProfile, instanceId, "Story Pass Quest");
+					UI.Game.Instance.NavigateToRoom(worldProfile, instanceId, "Story Pass Quest");
 				}
 				catch (Exception ex)
 				{
@@ -687,7 +687,7 @@ namespace Highrise
 
 		public bool IsDailyCallAvailable()
 		{
-			if (CurrentSeason != null && CurrentSeason.IsOnboarded)
+			if (CurrentSeason != null && CurrentSeason.IsUserOnboarded())
 			{
 				foreach (var quest in CurrentSeason.GetCurrentWeekDailyRequests())
 				{
@@ -695,7 +695,7 @@ namespace Highrise
 					{
 						// A daily call counts as available until the quest is both completed and
 						// claimed.
-						if (!quest.IsCompleted || !quest.Claimed)
+						if (!quest.IsComplete || !quest.IsCollected)
 						{
 							return true;
 						}
@@ -718,7 +718,7 @@ namespace Highrise
 				// For any journey state other than None, the first uncollected tier in each tagged
 				// section is claimed without waiting for the result. The season state is then
 				// reset to None.
-				if (signal.State != NewUserJourney.StateType.None && section.Model.namedTag == NewUserJourney.NamedTag)
+				if (signal.State != null && section.Model.namedTag == NewUserJourney.NamedTag)
 				{
 					foreach (var tier in section.Tiers)
 					{
@@ -756,12 +756,12 @@ namespace Highrise
 		{
 			// A null CurrentSection counts as not collected, so the call below would then
 			// dereference null.
-			if((season.CurrentSection?.OnceCollected).GetValueOrDefault()) 
+			if((season.GetSeasonSection()?.OnceCollected).GetValueOrDefault()) 
 			{ 
 				return; 
 			}
 
-			UpdateTierCollected(season, season.CurrentSection.CurrentTier, false);
+			UpdateTierCollected(season, season.GetSeasonSection().CurrentTier, false);
 		}
 	}
 }

@@ -73,6 +73,12 @@ namespace Highrise
         /// <summary>The server sends the quest's text in the user's language.</summary>
         public string LocalizedTitle => Text;
 
+        /// <summary>The quest's model: its name (its text) and category (its template).</summary>
+        public SeasonQuestModel Model => new SeasonQuestModel(Text, TemplateId);
+
+        /// <summary>What the quest is defined to give besides its rewards.</summary>
+        public SeasonQuestDefinition Definition { get; }
+
         public SeasonQuest(fbs.season.SeasonQuest fbs)
         {
             QuestId = fbs.QuestId;
@@ -106,6 +112,7 @@ namespace Highrise
             // The flatbuffer constructor never sets IsCollected, so it starts false until a caller
             // sets it.
             NumOfRepeatableToClaim = fbs.NumOfRepeatableToClaim;
+            Definition = new SeasonQuestDefinition(fbs.FreeXpForEvent);
         }
 
         public SeasonQuest(string questId, string text, string deeplink, string imageUrl, int progressAt, int progressMax, bool isCollected, int xpReward, DateTime? startsAt, DateTime? endsAt, string templateId, bool isRepeatable, GameItem[] rewards, int numOfRepeatableToClaim)
@@ -124,6 +131,7 @@ namespace Highrise
             IsRepeatable = isRepeatable;
             Rewards = rewards;
             NumOfRepeatableToClaim = numOfRepeatableToClaim;
+            Definition = new SeasonQuestDefinition(null);
         }
     }
 }

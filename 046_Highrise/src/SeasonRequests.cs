@@ -20,6 +20,16 @@ namespace Highrise
         public System.Collections.Generic.Dictionary<SeasonQuestType, SeasonQuestGroup> primaryGroups
             => System.Linq.Enumerable.ToDictionary(groups, g => g.questType);
 
+        /// <summary>The week's quests, for requests listed as the day's and the week's.</summary>
+        public SeasonQuestGroup WeeklyQuests { get; }
+
+        /// <summary>The day's and the week's quests as the server lists them (none new among them).</summary>
+        public SeasonRequests(fbs.season.QuestGroup? dailyQuests, fbs.season.QuestGroup? weeklyQuests)
+        {
+            DailyQuests = dailyQuests is { } daily ? new SeasonQuestGroup(daily).Of(SeasonQuestType.Daily) : null;
+            WeeklyQuests = weeklyQuests is { } weekly ? new SeasonQuestGroup(weekly) : null;
+        }
+
         public SeasonRequests(SeasonQuestGroup storyQuests, SeasonQuestGroup dailyQuests, bool hasNew)
         {
             StoryQuests = storyQuests;

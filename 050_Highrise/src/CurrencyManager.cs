@@ -9,6 +9,9 @@ namespace Highrise
     {
         public static CurrencyManager Instance { get; } = new CurrencyManager();
 
+        /// <summary>The user's gems (the gold purchase currency).</summary>
+        public CurrencyBalance Gems { get; } = new CurrencyBalance(UI.PurchasableItemCostCurrency.Gold);
+
         /// <summary>The custom currency of that id when its descriptor is loaded; false (and null) otherwise.</summary>
         public bool TryGet(string currencyId, out CurrencyDescriptor descriptor)
         {

@@ -33,6 +33,9 @@ namespace Highrise {
             protected set => _descriptorId = value;
         }
 
+        /// <summary>The item's alias: its descriptor id.</summary>
+        public string Alias => DescriptorId;
+
         public abstract ItemType Type { get; }
         public abstract bool IsAccountBound { get; }
         public abstract ItemMetaData Metadata { get; }

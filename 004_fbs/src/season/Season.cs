@@ -45,6 +45,14 @@ public struct Season : IFlatbufferObject
   public int TierComputedOffset { get { int o = __p.__offset(52); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
   public string CurrencyIconUrl { get { int o = __p.__offset(54); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string CurrencyTitleKey { get { int o = __p.__offset(56); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>The season's internal name (the title is what users see).</summary>
+  public string seasonName { get { int o = __p.__offset(58); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>Whether the user went through the season's onboarding.</summary>
+  public bool isOnboarded { get { int o = __p.__offset(60); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
+  /// <summary>Whether the season's phone stays on screen.</summary>
+  public bool alwaysUseOnscreenPhone { get { int o = __p.__offset(62); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
+  /// <summary>The cutscene the season is playing; null when none.</summary>
+  public string activeCutsceneId { get { int o = __p.__offset(64); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

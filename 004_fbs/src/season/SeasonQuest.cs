@@ -29,6 +29,8 @@ public struct SeasonQuest : IFlatbufferObject
   public int RewardsLength { get { int o = __p.__offset(26); return o != 0 ? __p.__vector_len(o) : 0; } }
   public string TemplateId { get { int o = __p.__offset(28); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public bool Repeatable { get { int o = __p.__offset(30); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
+  /// <summary>The item whose alias stands for the event XP the quest gives; null when none.</summary>
+  public string FreeXpForEvent { get { int o = __p.__offset(32); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

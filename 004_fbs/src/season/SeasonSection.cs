@@ -17,6 +17,8 @@ public struct SeasonSection : IFlatbufferObject
   public string BannerUrl { get { int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public fbs.season.SeasonSectionTier? Tiers(int j) { int o = __p.__offset(6); return o != 0 ? (fbs.season.SeasonSectionTier?)(new fbs.season.SeasonSectionTier()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
   public int TiersLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  /// <summary>The tag that names the section for a journey (the new user journey's sections); null when untagged.</summary>
+  public string namedTag { get { int o = __p.__offset(8); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 };
 
 

@@ -9,6 +9,12 @@ namespace Highrise.Shop
 
         public fbs.item.CurrencyType Type { get; set; }
 
+        /// <summary>Where an amount of a currency came from.</summary>
+        public enum SourceType
+        {
+            SeasonPass
+        }
+
         /// <summary>The currency's icon, as screens load it.</summary>
         public Highrise.UI.Icon AssetReference => Type;
 

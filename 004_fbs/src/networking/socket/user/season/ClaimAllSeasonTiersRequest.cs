@@ -2,10 +2,25 @@ using Google.FlatBuffers;
 
 namespace fbs.networking.socket.user.season
 {
-  public struct ClaimAllSeasonTiersRequest : IFlatbufferObject
+  public struct ClaimAllSeasonTiersRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
   {
     private Table __p;
     public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string seasonId { get { int o = __p.bb == null ? 0 : __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } set { Rebuild(value); } }
+
+  /// <summary>A request made in code is written anew with each field that is set, the others kept.</summary>
+  private void Rebuild(string seasonId)
+  {
+    var fbb = new FlatBufferBuilder(64);
+    fbb.Finish(Pack(fbb, seasonId));
+    var bb = fbb.DataBuffer;
+    __init(bb.GetInt(bb.Position) + bb.Position, bb);
+  }
+
+  public int Pack(FlatBufferBuilder builder) { return Pack(builder, seasonId); }
+
+  private static int Pack(FlatBufferBuilder builder, string seasonId) { return CreateClaimAllSeasonTiersRequest(builder, seasonId == null ? default(StringOffset) : builder.CreateString(seasonId)).Value; }
+
 
     public static Offset<fbs.networking.socket.user.season.ClaimAllSeasonTiersRequest> CreateClaimAllSeasonTiersRequest(FlatBufferBuilder builder,
       StringOffset seasonIdOffset = default(StringOffset)) {

@@ -19,6 +19,14 @@ namespace fbs.networking.socket.user.season
     /// Zero when the vector is absent, which means no rewards.
     /// </summary>
     public int RewardsLength { get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; } }
+  /// <summary>The request's outcome: 0 is success, any other value a failure's code.</summary>
+  public int txId { get { int o = __p.bb == null ? 0 : __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>The rewards handed out, each as its bundle (the Rewards vector).</summary>
+  public fbs.networking.bundle.BundleItem[] items { get { var items = new fbs.networking.bundle.BundleItem[RewardsLength]; for (int j = 0; j < items.Length; j++) items[j] = new fbs.networking.bundle.BundleItem(Rewards(j)); return items; } }
+  /// <summary>The gems the claims gave.</summary>
+  public int gems { get { int o = __p.bb == null ? 0 : __p.__offset(12); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>The free XP the claims gave.</summary>
+  public int freeXpAwarded { get { int o = __p.bb == null ? 0 : __p.__offset(14); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
     public fbs.user.Wallet? Wallet { get { int o = __p.__offset(8); return o != 0 ? (fbs.user.Wallet?)(new fbs.user.Wallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   }
 }

@@ -22,6 +22,12 @@ namespace fbs.networking.socket.user.season
     /// Zero when no reward vector is present.
     /// </summary>
     public int RewardsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
+  /// <summary>The request's outcome: 0 is success, any other value a failure's code.</summary>
+  public int txId { get { int o = __p.bb == null ? 0 : __p.__offset(14); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>The rewards handed out, each as its bundle (the Rewards vector).</summary>
+  public fbs.networking.bundle.BundleItem[] items { get { var items = new fbs.networking.bundle.BundleItem[RewardsLength]; for (int j = 0; j < items.Length; j++) items[j] = new fbs.networking.bundle.BundleItem(Rewards(j)); return items; } }
+  /// <summary>The free XP the claim gave.</summary>
+  public int freeXpAwarded { get { int o = __p.bb == null ? 0 : __p.__offset(16); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
     /// <summary>
     /// Null when no wallet is included.
     /// </summary>

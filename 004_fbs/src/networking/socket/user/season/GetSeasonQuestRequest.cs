@@ -9,10 +9,25 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct GetSeasonQuestRequest : IFlatbufferObject
+public struct GetSeasonQuestRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string questId { get { int o = __p.bb == null ? 0 : __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } set { Rebuild(value); } }
+
+  /// <summary>A request made in code is written anew with each field that is set, the others kept.</summary>
+  private void Rebuild(string questId)
+  {
+    var fbb = new FlatBufferBuilder(64);
+    fbb.Finish(Pack(fbb, questId));
+    var bb = fbb.DataBuffer;
+    __init(bb.GetInt(bb.Position) + bb.Position, bb);
+  }
+
+  public int Pack(FlatBufferBuilder builder) { return Pack(builder, questId); }
+
+  private static int Pack(FlatBufferBuilder builder, string questId) { return CreateGetSeasonQuestRequest(builder, questId == null ? default(StringOffset) : builder.CreateString(questId)).Value; }
+
   public static Offset<GetSeasonQuestRequest> CreateGetSeasonQuestRequest(FlatBufferBuilder builder,
       StringOffset questIdOffset = default(StringOffset)) {
     builder.StartTable(1);

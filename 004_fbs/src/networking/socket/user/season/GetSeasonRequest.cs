@@ -8,10 +8,11 @@ using global::Google.FlatBuffers;
 /// <summary>
 /// Empty table; send it with Start then End and no Add calls.
 /// </summary>
-public struct GetSeasonRequest : IFlatbufferObject
+public struct GetSeasonRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public int Pack(FlatBufferBuilder builder) { StartGetSeasonRequest(builder); return EndGetSeasonRequest(builder).Value; }
   /// <summary>
   /// Zero slots, so any Add call between Start and End would fail.
   /// </summary>

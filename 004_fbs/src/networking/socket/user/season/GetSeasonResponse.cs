@@ -13,6 +13,10 @@ public struct GetSeasonResponse : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  /// <summary>The request's outcome: 0 is success, any other value a failure's code.</summary>
+  public int txId { get { int o = __p.bb == null ? 0 : __p.__offset(6); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>Every season the user takes part in (Season is the current one).</summary>
+  public fbs.season.Season[] seasons { get { int o = __p.bb == null ? 0 : __p.__offset(8); var seasons = new fbs.season.Season[o != 0 ? __p.__vector_len(o) : 0]; for (int j = 0; j < seasons.Length; j++) seasons[j] = new fbs.season.Season().__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb); return seasons; } }
   public fbs.season.Season? Season { get { int o = __p.__offset(4); return o != 0 ? (fbs.season.Season?)(new fbs.season.Season()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 

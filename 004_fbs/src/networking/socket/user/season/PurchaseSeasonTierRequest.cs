@@ -9,24 +9,50 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Google.FlatBuffers;
 
-public struct PurchaseSeasonTierRequest : IFlatbufferObject
+public struct PurchaseSeasonTierRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  public string seasonId { get { int o = __p.bb == null ? 0 : __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } set { Rebuild(value, targetSectionIndex, tierIndex, gemsCost); } }
+  public int targetSectionIndex { get { int o = __p.bb == null ? 0 : __p.__offset(6); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } set { Rebuild(seasonId, value, tierIndex, gemsCost); } }
+  /// <summary>The tier bought up to (the target tier index).</summary>
+  public int tierIndex { get { int o = __p.bb == null ? 0 : __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } set { Rebuild(seasonId, targetSectionIndex, value, gemsCost); } }
+  /// <summary>The gems the purchase costs, as the client priced it.</summary>
+  public int gemsCost { get { int o = __p.bb == null ? 0 : __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } set { Rebuild(seasonId, targetSectionIndex, tierIndex, value); } }
+
+  /// <summary>A request made in code is written anew with each field that is set, the others kept.</summary>
+  private void Rebuild(string seasonId, int targetSectionIndex, int tierIndex, int gemsCost)
+  {
+    var fbb = new FlatBufferBuilder(64);
+    fbb.Finish(Pack(fbb, seasonId, targetSectionIndex, tierIndex, gemsCost));
+    var bb = fbb.DataBuffer;
+    __init(bb.GetInt(bb.Position) + bb.Position, bb);
+  }
+
+  public int Pack(FlatBufferBuilder builder) { return Pack(builder, seasonId, targetSectionIndex, tierIndex, gemsCost); }
+
+  private static int Pack(FlatBufferBuilder builder, string seasonId, int targetSectionIndex, int tierIndex, int gemsCost)
+  {
+    return CreatePurchaseSeasonTierRequest(builder, seasonId == null ? default(StringOffset) : builder.CreateString(seasonId), targetSectionIndex, tierIndex, gemsCost).Value;
+  }
+
   public static Offset<PurchaseSeasonTierRequest> CreatePurchaseSeasonTierRequest(FlatBufferBuilder builder,
       StringOffset seasonIdOffset = default(StringOffset),
       int targetSectionIndex = 0,
-      int targetTierIndex = 0) {
-    builder.StartTable(3);
+      int targetTierIndex = 0,
+      int gemsCost = 0) {
+    builder.StartTable(4);
     PurchaseSeasonTierRequest.AddSeasonId(builder, seasonIdOffset);
     PurchaseSeasonTierRequest.AddTargetSectionIndex(builder, targetSectionIndex);
     PurchaseSeasonTierRequest.AddTargetTierIndex(builder, targetTierIndex);
+    PurchaseSeasonTierRequest.AddGemsCost(builder, gemsCost);
     return PurchaseSeasonTierRequest.EndPurchaseSeasonTierRequest(builder);
   }
 
   public static void AddSeasonId(FlatBufferBuilder builder, StringOffset seasonIdOffset) { builder.AddOffset(0, seasonIdOffset.Value, 0); }
   public static void AddTargetSectionIndex(FlatBufferBuilder builder, int targetSectionIndex) { builder.AddInt(1, targetSectionIndex, 0); }
   public static void AddTargetTierIndex(FlatBufferBuilder builder, int targetTierIndex) { builder.AddInt(2, targetTierIndex, 0); }
+  public static void AddGemsCost(FlatBufferBuilder builder, int gemsCost) { builder.AddInt(3, gemsCost, 0); }
   public static Offset<PurchaseSeasonTierRequest> EndPurchaseSeasonTierRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<PurchaseSeasonTierRequest>(o);

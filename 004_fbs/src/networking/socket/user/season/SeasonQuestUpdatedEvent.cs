@@ -13,6 +13,12 @@ public struct SeasonQuestUpdatedEvent : IFlatbufferObject
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  /// <summary>The request's outcome: 0 is success, any other value a failure's code.</summary>
+  public int txId { get { int o = __p.bb == null ? 0 : __p.__offset(6); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  /// <summary>The quest's state after the update.</summary>
+  public fbs.networking.socket.user.quests.SeasonQuestState state { get { int o = __p.bb == null ? 0 : __p.__offset(8); return o != 0 ? (fbs.networking.socket.user.quests.SeasonQuestState)__p.bb.GetSbyte(o + __p.bb_pos) : (fbs.networking.socket.user.quests.SeasonQuestState)0; } }
+  /// <summary>Whether the quest is a daily one.</summary>
+  public bool isDaily { get { int o = __p.bb == null ? 0 : __p.__offset(10); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
   public fbs.season.SeasonQuest? Quest { get { int o = __p.__offset(4); return o != 0 ? (fbs.season.SeasonQuest?)(new fbs.season.SeasonQuest()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
 }
 

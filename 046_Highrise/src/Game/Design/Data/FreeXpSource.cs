@@ -1,0 +1,12 @@
+namespace Highrise.Game.Design.Data
+{
+    /// <summary>What free XP was awarded for.</summary>
+    public enum FreeXpSource
+    {
+        StoryPassFreeTier,
+        StoryPassGrindFreeTier,
+        StoryPassGrindPaidTier,
+        StoryPassFreeXpPopover,
+        StoryPassQuest
+    }
+}
