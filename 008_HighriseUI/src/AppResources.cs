@@ -21,7 +21,7 @@ namespace Highrise.UI
             }
 
             /// <summary>Adds free XP to the season the server last sent (for source).</summary>
-            public void AwardFreeXP(int amount, Highrise.Game.Design.Data.FreeXpSource source)
+            public void AwardFreeXP(int amount, Highrise.GameData.FreeXpSource source)
             {
                 if (Season.Current is { } season && amount > 0)
                     season.UpdateCollectedXp(season.CollectedXp + (uint)amount);

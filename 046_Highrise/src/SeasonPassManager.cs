@@ -189,7 +189,7 @@ namespace Highrise
 
 			if(response.txId == 0)
 			{
-				Game.Design.Data.FreeXpSource freeXpSource;
+				GameData.FreeXpSource freeXpSource;
 				
 				if (response.item != null)
 				{
@@ -203,7 +203,7 @@ namespace Highrise
 				
 				if (tier.Type == SeasonSectionTier.TierType.Free)
 				{
-					freeXpSource = Game.Design.Data.FreeXpSource.StoryPassFreeTier;
+					freeXpSource = GameData.FreeXpSource.StoryPassFreeTier;
 				}
 				else
 				{
@@ -211,8 +211,8 @@ namespace Highrise
 					// is false it picks StoryPassGrindPaidTier. The same mapping is used in
 					// ClaimAllTiersAsync.
 					freeXpSource = _currentSeason.PremiumPurchased
-						? Game.Design.Data.FreeXpSource.StoryPassGrindFreeTier
-						: Game.Design.Data.FreeXpSource.StoryPassGrindPaidTier;
+						? GameData.FreeXpSource.StoryPassGrindFreeTier
+						: GameData.FreeXpSource.StoryPassGrindPaidTier;
 				}
 
 				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, freeXpSource);
@@ -240,7 +240,7 @@ namespace Highrise
 
 			if (response.txId == 0 && response.freeXpAwarded > 0)
 			{
-				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassFreeXpPopover);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, GameData.FreeXpSource.StoryPassFreeXpPopover);
 			}
 		}
 
@@ -291,14 +291,14 @@ namespace Highrise
 				GameItemManager.Instance.AddBundle(items);
 				CurrencyManager.Instance.Gems.Add(response.gems, Currency.SourceType.SeasonPass);
 
-				Game.Design.Data.FreeXpSource freeXpSource;
+				GameData.FreeXpSource freeXpSource;
 				if (_currentSeason.PremiumPurchased)
 				{
-					freeXpSource = Game.Design.Data.FreeXpSource.StoryPassGrindFreeTier;
+					freeXpSource = GameData.FreeXpSource.StoryPassGrindFreeTier;
 				}
 				else
 				{
-					freeXpSource = Game.Design.Data.FreeXpSource.StoryPassGrindPaidTier;
+					freeXpSource = GameData.FreeXpSource.StoryPassGrindPaidTier;
 				}
 
 				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, freeXpSource);
@@ -620,7 +620,7 @@ namespace Highrise
 					);
 				}
 				
-				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, Game.Design.Data.FreeXpSource.StoryPassQuest);
+				AppResources.appActions.AwardFreeXP(response.freeXpAwarded, GameData.FreeXpSource.StoryPassQuest);
 
 				Peltabex.Signal.Send(new SeasonQuestModel.SeasonQuestModelChanged());
 				

@@ -1,4 +1,4 @@
-namespace Highrise.Game.Design.Data
+namespace Highrise.GameData
 {
     /// <summary>What free XP was awarded for.</summary>
     public enum FreeXpSource
