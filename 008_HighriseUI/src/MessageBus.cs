@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading.Tasks;
 using Peltabex;
 
 namespace Highrise.UI
@@ -10,7 +11,8 @@ namespace Highrise.UI
     /// its listeners at once with UnsubscribeAll. Messages that are signals (ISignal) travel
     /// through Peltabex.Signal, so a view hears what Signal.Send dispatches and Signal listeners
     /// hear what SendSignal sends; any other message (gesture events and the like) is delivered
-    /// to this bus's own listeners.
+    /// to this bus's own listeners. Requests published in a context go to the server when the
+    /// context waits for their response.
     /// </summary>
     public sealed class MessageBus
     {
@@ -64,6 +66,45 @@ namespace Highrise.UI
 
         /// <summary>Same as AddListener.</summary>
         public void Subscribe<T>(object owner, Action<T> handler) => AddListener(owner, handler);
+
+        /// <summary>Adds the handler for the context's lifetime: it is removed when the context is cancelled.</summary>
+        public void Subscribe<T>(Action<T> handler, AsyncContext context)
+        {
+            AddListener(context, handler);
+            context.CancellationToken.Register(() => UnsubscribeAll(context));
+        }
+
+        private readonly Dictionary<AsyncContext, Queue<fbs.networking.socket.ISocketRequest>> _published = new Dictionary<AsyncContext, Queue<fbs.networking.socket.ISocketRequest>>();
+
+        /// <summary>
+        /// Publishes a request in the context: it goes to the server when the context waits for its
+        /// response (Wait), requests going in the order they were published.
+        /// </summary>
+        public Task Publish(fbs.networking.socket.ISocketRequest request, AsyncContext context)
+        {
+            lock (_lock)
+            {
+                if (!_published.TryGetValue(context, out var queue))
+                    _published[context] = queue = new Queue<fbs.networking.socket.ISocketRequest>();
+                queue.Enqueue(request);
+            }
+            return Task.CompletedTask;
+        }
+
+        /// <summary>Sends the context's first published request and waits for its response, of type T.</summary>
+        public Task<T> Wait<T>(AsyncContext context) where T : struct, Google.FlatBuffers.IFlatbufferObject
+        {
+            fbs.networking.socket.ISocketRequest request;
+            lock (_lock)
+            {
+                if (!_published.TryGetValue(context, out var queue) || queue.Count == 0)
+                    throw new InvalidOperationException($"No request was published in the context to wait for {typeof(T).Name}");
+                request = queue.Dequeue();
+                if (queue.Count == 0)
+                    _published.Remove(context);
+            }
+            return context.SocketClient.SendRequestAsync<T>(request);
+        }
 
         /// <summary>Removes the handler, whoever added it.</summary>
         public void RemoveListener<T>(Action<T> handler) => Remove(e => e.MessageType == typeof(T) && Equals(e.Handler, handler));

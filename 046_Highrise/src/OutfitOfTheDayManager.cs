@@ -26,10 +26,12 @@ namespace Highrise
 
 		private OutfitOfTheDayInfo _info;
 
+		private IDescriptorProvider descriptorProvider => Descriptors.Descriptor.Provider;
+
 		Task IModule.LoadAsync(AsyncContext context)
 		{
-			MessageBus.Subscribe<SessionBegin>(OnSessionBegin, context);
-			MessageBus.Subscribe<SessionEnd>(OnSessionEnd, context);
+			UI.MessageBus.Default.Subscribe<SessionBegin>(OnSessionBegin, context);
+			UI.MessageBus.Default.Subscribe<SessionEnd>(OnSessionEnd, context);
 			return Task.CompletedTask;
 		}
 
@@ -57,7 +59,7 @@ namespace Highrise
 
 		public void StartOotdTracking(CurrencyCost reward)
 		{
-			_startTime = TimeService.Now;
+			_startTime = DateTime.UtcNow;
 			_questReward = reward;
 		}
 
@@ -68,11 +70,11 @@ namespace Highrise
 			{
 				return 0;
 			}
-			IEnumerable<ClothingDescriptor> lastPurchasedClothingDescriptors = SessionManager.GetLastPurchasedClothingDescriptors();
+			IEnumerable<Peltabex.ClothingDescriptor> lastPurchasedClothingDescriptors = SessionManager.GetLastPurchasedClothingDescriptors();
 			int num = 0;
-			foreach (ClothingDescriptor item in lastPurchasedClothingDescriptors)
+			foreach (Peltabex.ClothingDescriptor item in lastPurchasedClothingDescriptors)
 			{
-				num += item.price.currencyValue;
+				num += item.ShopAttributes.Cost.Value.Amount;
 			}
 			// Clearing here makes each tracking run report its purchases once.
 			_startTime = null;
@@ -81,23 +83,23 @@ namespace Highrise
 
 		public async Task<bool> IsActive(AsyncContext ctx, OOTDType type)
 		{
-			await MessageBus.Publish(new CheckOOTDRequest
+			await UI.MessageBus.Default.Publish(new CheckOOTDRequest
 			{
 				requestType = type
 			}, ctx);
-			CheckOOTDResponse checkOOTDResponse = await MessageBus.Wait<CheckOOTDResponse>(ctx);
+			CheckOOTDResponse checkOOTDResponse = await UI.MessageBus.Default.Wait<CheckOOTDResponse>(ctx);
 			// A response counts as active only when the request succeeded and the server flags the
 			// challenge active.
-			return checkOOTDResponse.status == StatusCode2.OK && checkOOTDResponse.active;
+			return checkOOTDResponse.status == StatusCode2.OK && checkOOTDResponse.IsActive;
 		}
 
 		public async Task<OutfitOfTheDayInfo> GetInfoAsync(AsyncContext ctx, OOTDType type)
 		{
-			await MessageBus.Publish(new fbs.networking.socket.events.ootd.GetOOTDInfoRequest
+			await UI.MessageBus.Default.Publish(new fbs.networking.socket.events.ootd.GetOOTDInfoRequest
 			{
 				requestType = type
 			}, ctx);
-			GetOOTDInfoResponse getOOTDInfoResponse = await MessageBus.Wait<GetOOTDInfoResponse>(ctx);
+			GetOOTDInfoResponse getOOTDInfoResponse = await UI.MessageBus.Default.Wait<GetOOTDInfoResponse>(ctx);
 			if (getOOTDInfoResponse.IsSuccess())
 			{
 				// Cached for ReportToAnalytics, which reads type, foreign key, brand and source
@@ -112,11 +114,11 @@ namespace Highrise
 
 		public async Task SubmitOOTDAsync(AsyncContext ctx, Outfit outfit, SubmitOotdSource source)
 		{
-			await MessageBus.Publish(new fbs.networking.socket.events.ootd.SubmitOOTDRequest
+			await UI.MessageBus.Default.Publish(new fbs.networking.socket.events.ootd.SubmitOOTDRequest
 			{
 				outfits = new List<fbs.networking.socket.events.outfit.Outfit> { outfit.ToFbs() }
 			}, ctx);
-			SubmitOOTDResponse submitOOTDResponse = await MessageBus.Wait<SubmitOOTDResponse>(ctx);
+			SubmitOOTDResponse submitOOTDResponse = await UI.MessageBus.Default.Wait<SubmitOOTDResponse>(ctx);
 			if (submitOOTDResponse.status == fbs.networking.primitives.StatusCode2.OK)
 			{
 				// Returned item ids are added to both the session wardrobe and the session
@@ -132,7 +134,7 @@ namespace Highrise
 			// Minutes are measured before FinishOotdTracking runs, because that call clears
 			// _startTime; reversed, minutesTaken would always be 0. A start 90.5 minutes ago
 			// truncates to 90.
-			int minutesTaken = _startTime.HasValue ? (int)TimeService.Now.Subtract(_startTime.Value).TotalMinutes : 0;
+			int minutesTaken = _startTime.HasValue ? (int)DateTime.UtcNow.Subtract(_startTime.Value).TotalMinutes : 0;
 			// Returns 0 when tracking never started or already finished, so a second submit
 			// reports no purchases.
 			int num = FinishOotdTracking();
@@ -153,7 +155,7 @@ namespace Highrise
 				// reported.
 				throw new ArgumentOutOfRangeException(nameof(finishSource), finishSource, null);
 			}
-			ReportOOTDFinishedAnalyticsEvent.FinishOOTDArguments args = new ReportOOTDFinishedAnalyticsEvent.FinishOOTDArguments(analytics_source: (_info.type == OOTDType.CrewOutfit) ? ReportOOTDFinishedAnalyticsEvent.AnalyticSource.CrewOutfit : ReportOOTDFinishedAnalyticsEvent.AnalyticSource.OOTD, finish_entity_id: outfit.GetOutfitId(), finish_entity_type: finishEntityType, foreign_key: _info.foreignKey, points_earned: Convert.ToInt64(_info.questReward.value), brand_outfit_id: _info.brandId, source_outfit_id: _info.sourceId, origin_quest: "Outfit of the Day", quest_entity: ReportOOTDFinishedAnalyticsEvent.QuestEntity.OutfitOfTheDay, minutes_taken: minutesTaken, items_purchased: num);
+			ReportOOTDFinishedAnalyticsEvent.FinishOOTDArguments args = new ReportOOTDFinishedAnalyticsEvent.FinishOOTDArguments(analytics_source: (_info.type == OOTDType.CrewOutfit) ? ReportOOTDFinishedAnalyticsEvent.AnalyticSource.CrewOutfit : ReportOOTDFinishedAnalyticsEvent.AnalyticSource.OOTD, finish_entity_id: outfit.GetOutfitId(), finish_entity_type: finishEntityType, foreign_key: _info.foreignKey, points_earned: Convert.ToInt64(_info.questReward.Value), brand_outfit_id: _info.brandId, source_outfit_id: _info.sourceId, origin_quest: "Outfit of the Day", quest_entity: ReportOOTDFinishedAnalyticsEvent.QuestEntity.OutfitOfTheDay, minutes_taken: minutesTaken, items_purchased: num);
 			ReportOOTDFinishedAnalyticsEvent.Report(args);
 		}
 
@@ -177,14 +179,14 @@ namespace Highrise
 			}).Select((ClothingEntity it) => it.layers["base"].slot.value)
 				.Distinct()
 				.ToArray();
-			ClothingItem[] source2 = source.Select((string x) => descriptorProvider.Get<ClothingDescriptor>(x)).Select(delegate(ClothingDescriptor d)
+			ClothingItem[] source2 = source.Select((string x) => descriptorProvider.Get<Peltabex.ClothingDescriptor>(x)).Select(delegate(Peltabex.ClothingDescriptor d)
 			{
 				return new ClothingItem(d);
 			}).Where(delegate(ClothingItem it)
 			{
 				// Bodies are kept regardless of slot; other items need a slot other than the Count
 				// sentinel.
-				if (it.type.Value != ClothingType.bodies)
+				if (it.type.Value != ClothingType.Body)
 				{
 					if (it.attachSlot.HasValue)
 					{
@@ -196,7 +198,7 @@ namespace Highrise
 			})
 				.ToArray();
 			ClothingItem clothingItem = (from it in source2
-				where it.type.Value == ClothingType.bodies
+				where it.type.Value == ClothingType.Body
 				select it).FirstOrDefault();
 			// Excludes the body and keeps only items whose slot is at or below FullBody in the
 			// enum order.
@@ -210,8 +212,8 @@ namespace Highrise
 				// item of those types becomes inherited.
 				HashSet<ClothingType> inheritedTypes = new HashSet<ClothingType>(array2.Where((ClothingItem i) => array.Contains(ClothingItem.GetHandle(i.attachSlot.Value))).Select((ClothingItem i) => i.type.Value));
 				ClothingItem[] source3 = array2.Where((ClothingItem i) => inheritedTypes.Contains(i.type.Value)).ToArray();
-				ClothingItem clothingItem2 = (from it in Singleton<ClothingManager>.Instance.GetLocalDescriptors()
-					where it.type == ClothingType.bodies && it.layers["base"].slot.value == "full_body"
+				ClothingItem clothingItem2 = (from it in ClothingManager.Registered
+					where it.ClothingType == ClothingType.Body && it.layers["base"].slot.value == "full_body"
 					select new ClothingItem(it)).FirstOrDefault();
 				List<ClothingItem> list2 = new List<ClothingItem>();
 				// With no challenge body, or one whose slot is not among those slots, the local
@@ -226,8 +228,8 @@ namespace Highrise
 				// challenge slots.
 				if (!array.Contains(ClothingItem.GetHandle(AttachSlot.LowerBody)))
 				{
-					ClothingItem clothingItem4 = (from it in Singleton<ClothingManager>.Instance.GetLocalDescriptors()
-						where it.type == ClothingType.pants
+					ClothingItem clothingItem4 = (from it in ClothingManager.Registered
+						where it.ClothingType == ClothingType.Pants
 						select new ClothingItem(it)).FirstOrDefault();
 					if (clothingItem4 != null)
 					{
@@ -255,7 +257,7 @@ namespace Highrise
 					where !array4.Contains(it.attach_slot)
 					select it.attach_slot).Concat(from it in Singleton<ClothingManager>.Instance.GetAttachSlots(ClothingUsage.Avatar)
 					select it.attach_slot).ToArray();
-				ClothingItem[] array5 = (from it in Singleton<ClothingManager>.Instance.GetLocalDescriptors()
+				ClothingItem[] array5 = (from it in ClothingManager.Registered
 					where it.usage == ClothingUsage.None && it.attach_slot.HasValue && allowedSlots.Contains(it.attach_slot.Value)
 					select new ClothingItem(it)).ToArray();
 				ClothingItem[] array6 = array5;
@@ -263,7 +265,7 @@ namespace Highrise
 				{
 					// Upper and lower body tabs go under Outfits, all others under Backpack; every
 					// tab shares the same grid of local items.
-					list.Add(new MyClosetTab(ClothingManager.LOCAL_INVENTORY_ID, ClothingItem.GetHandle(item.attachSlot.Value), (item.attachSlot.Value == AttachSlot.LowerBody || item.attachSlot.Value == AttachSlot.UpperBody) ? UserTab.Outfits : UserTab.Backpack, new ShoppableClothingGrid(array5, Category.Sort(new Category
+					list.Add(new MyClosetTab(ClothingManager.LOCAL_INVENTORY_ID, ClothingItem.GetHandle(item.attachSlot.Value), (item.attachSlot.Value == AttachSlot.LowerBody || item.attachSlot.Value == AttachSlot.UpperBody) ? UserTab.Outfits : UserTab.Backpack, new ShoppableClothingGrid(array5, Closet.Category.Sort(new Category
 					{
 						items = array5.Select((ClothingItem it) => it.Key).ToArray()
 					}.AsArray(), (item.attachSlot.Value == AttachSlot.Back) ? (-70) : (-50))), item.attachSlot.Value, array3));
@@ -283,14 +285,14 @@ namespace Highrise
 				list.AddRange((from x in (from s in ootd.ownedClothingDescriptorIds.Split(',')
 					select s.Trim()).ToArray()
 					where !string.IsNullOrEmpty(x)
-					select string.Format(descriptorProvider.GetDescriptorForType<ClothingDescriptor>().id_fmt, x)).ToArray());
+					select string.Format(descriptorProvider.GetDescriptorForType<Peltabex.ClothingDescriptor>().id_fmt, x)).ToArray());
 			}
 			if (!string.IsNullOrEmpty(ootd.missingClothingDescriptorIds))
 			{
 				list.AddRange((from x in (from s in ootd.missingClothingDescriptorIds.Split(',')
 					select s.Trim()).ToArray()
 					where !string.IsNullOrEmpty(x)
-					select string.Format(descriptorProvider.GetDescriptorForType<ClothingDescriptor>().id_fmt, x)).ToArray());
+					select string.Format(descriptorProvider.GetDescriptorForType<Peltabex.ClothingDescriptor>().id_fmt, x)).ToArray());
 			}
 			return list.ToArray();
 		}
@@ -322,7 +324,7 @@ namespace Highrise
 				array2 = await Task.WhenAll(tasks);
 			}
 			flag2 = flag;
-			ClothingItem[] array3 = (from it in array2.Select((IItemDescriptor d) => new ClothingItem(d as ClothingDescriptor))
+			ClothingItem[] array3 = (from it in array2.Select((IItemDescriptor d) => new ClothingItem(d as Peltabex.ClothingDescriptor))
 				where includeOwned || Singleton<ClothingManager>.Instance.HasPossessed(it.Key)
 				select it).ToArray();
 			ClothingItem[] array4 = array3;
@@ -351,8 +353,8 @@ namespace Highrise
 			{
 				// With includeOwned, ids are limited to non-mailboxable types that also appear in
 				// the challenge; type matching ignores case.
-				string[] array2 = ClothingManager.NonMailboxableTypes.Select((ClothingType i) => descriptorProvider.GetDescriptorForType<ClothingDescriptor>().type_fmt.F(i)).ToArray();
-				array = descriptorProvider.GetAllInTypeGroup<ClothingDescriptor>().Select(delegate(ClothingDescriptorInfo i)
+				string[] array2 = ClothingManager.NonMailboxableTypes.Select((ClothingType i) => descriptorProvider.GetDescriptorForType<Peltabex.ClothingDescriptor>().type_fmt.F(i)).ToArray();
+				array = descriptorProvider.GetAllInTypeGroup<Peltabex.ClothingDescriptor>().Select(delegate(ClothingDescriptorInfo i)
 				{
 					if (i.type != null)
 					{
@@ -373,7 +375,7 @@ namespace Highrise
 				}).ToArray();
 			}
 			string[] array3 = array;
-			IEnumerable<ClothingItem> enumerable = (from it in array3.Select((string i) => descriptorProvider.Get<ClothingDescriptor>(i)).Select((ClothingDescriptor d) => new ClothingItem(d))
+			IEnumerable<ClothingItem> enumerable = (from it in array3.Select((string i) => descriptorProvider.Get<Peltabex.ClothingDescriptor>(i)).Select((Peltabex.ClothingDescriptor d) => new ClothingItem(d))
 				where includeOwned || Singleton<ClothingManager>.Instance.HasPossessed(it.Key)
 				select it).ToArray();
 			foreach (ClothingItem item in enumerable)
@@ -415,7 +417,7 @@ namespace Highrise
 			// Keys must be unique across challenge items and local collectibles; ToDictionary
 			// throws on a duplicate id.
 			Dictionary<string, ClothingItem> dictionary = GetAllClothingItems(ootd, descriptorProvider).Concat(OutfitEditorManager.GetLocalCollectibles()).ToDictionary((ClothingItem x) => x.Key.Id.ToString(), (ClothingItem x) => x);
-			ClothingItem[] array = Singleton<ClothingManager>.Instance.GetLocalDescriptors().Select((ClothingDescriptor d) => new ClothingItem(d)).Where(delegate(ClothingItem i)
+			ClothingItem[] array = ClothingManager.Registered.Select((Peltabex.ClothingDescriptor d) => new ClothingItem(d)).Where(delegate(ClothingItem i)
 			{
 				if (i.attachSlot != AttachSlot.RightHand)
 				{
@@ -442,13 +444,13 @@ namespace Highrise
 				}
 				// In body slots only bodies and pants are worn; other clothing there is left out
 				// of the starting outfit.
-				if (it.type != ClothingType.bodies && it.type != ClothingType.pants)
+				if (it.type != ClothingType.Body && it.type != ClothingType.Pants)
 				{
 					continue;
 				}
 				outfit.UpdateItem(it.attachSlot.Value, it.Key.Id.ToString());
 				// A body is also written to the lower-body slot so it covers both.
-				if (it.type != ClothingType.pants)
+				if (it.type != ClothingType.Pants)
 				{
 					outfit.UpdateItem(AttachSlot.LowerBody, it.Key.Id.ToString());
 				}

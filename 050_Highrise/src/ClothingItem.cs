@@ -44,6 +44,18 @@ namespace Highrise
 		public ClothingDescriptor.Category category => Descriptor?.category ?? default;
 		public int categoryIndex => (int)(Descriptor?.ClothingType ?? default);
 
+		/// <summary>The slot the piece attaches to, and its clothing type (null without a descriptor).</summary>
+		public AttachSlot? attachSlot => Descriptor?.attach_slot;
+		public ClothingType? type => Descriptor?.ClothingType;
+
+		/// <summary>Whether the piece is locked (not wearable) and hidden in the closet.</summary>
+		public bool Locked { get; set; }
+		public bool Hidden { get; set; }
+
+		/// <summary>A slot's handle, its name in snake case (FullBody is "full_body"), as layers name their slots.</summary>
+		public static string GetHandle(AttachSlot slot) =>
+			System.Text.RegularExpressions.Regex.Replace(slot.ToString(), "(?<=[a-z])([A-Z])", "_$1").ToLowerInvariant();
+
 		public override bool IsAccountBound => false;
 		/// <summary>
 		/// Only code in this assembly can relink an item to another.

@@ -43,5 +43,11 @@ namespace Highrise {
     }
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+    /// <summary>The outfit's id: its pieces' ids in order, joined.</summary>
+    public string GetOutfitId() => string.Join(";", this.Select(e => e.Id));
+
+    /// <summary>The outfit in the protocol's object form.</summary>
+    public fbs.networking.socket.events.outfit.Outfit ToFbs() => new fbs.networking.socket.events.outfit.Outfit(this.Select(e => (e.Id, e.Color)));
   }
 }

@@ -16,5 +16,14 @@ namespace Highrise {
       _clothingItems = null;
       _equipped = null;
     }
+
+    /// <summary>Puts the piece on in that slot, in place of the pieces the outfit wore there.</summary>
+    public void UpdateItem(AttachSlot slot, string id) {
+      if(_clothing != null)
+        _clothing = _clothing.Where(c => c.Descriptor?.attach_slot != slot).ToArray();
+      Add(id, 0);
+      _clothingItems = null;
+      _equipped = null;
+    }
   }
 }

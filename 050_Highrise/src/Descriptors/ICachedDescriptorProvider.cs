@@ -37,5 +37,21 @@ namespace Highrise.Descriptors
 
         /// <summary>Loads the item's descriptor into the cache if it is not there yet.</summary>
         void LoadDescriptor(ItemKey key) => TryGetDescriptors<IItemDescriptor>(new[] { key.Id }, out _);
+
+        /// <summary>The loaded descriptor of the id as a T, or the entity it makes when T is its entity; default when neither.</summary>
+        T Get<T>(string descriptorId) => GetDescriptor(descriptorId) switch
+        {
+            T descriptor => descriptor,
+            Peltabex.ClothingDescriptor clothing when clothing.cEntity is T entity => entity,
+            _ => default
+        };
+
+        /// <summary>How descriptors of kind T name their ids and types.</summary>
+        DescriptorTypeInfo GetDescriptorForType<T>() where T : class, IItemDescriptor => DescriptorTypeInfo.AsHeld;
+
+        /// <summary>The loaded descriptors of kind T, by their type's name (a piece of clothing's type) and id.</summary>
+        System.Collections.Generic.IEnumerable<ClothingDescriptorInfo> GetAllInTypeGroup<T>() where T : class, IItemDescriptor =>
+            System.Linq.Enumerable.Select(System.Linq.Enumerable.OfType<T>(GetLocalDescriptors(int.MaxValue)),
+                d => new ClothingDescriptorInfo((d as Peltabex.ClothingDescriptor)?.ClothingType.ToString(), d.Id));
     }
 }

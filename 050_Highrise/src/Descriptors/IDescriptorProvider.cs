@@ -35,6 +35,15 @@ namespace Highrise.Descriptors
             return descriptors.Concat(await GetAsync(linkedIds)).ToArray();
         }
 
+
+        /// <summary>Loads the descriptors of the ids, of any kind.</summary>
+        async System.Threading.Tasks.Task<IItemDescriptor[]> GetByIdAsync(string[] descriptorIds) => await GetAsync(descriptorIds);
+
+        /// <summary>Loads the descriptor of the id; null when there is none.</summary>
+        async System.Threading.Tasks.Task<IItemDescriptor> GetByIdAsync(string descriptorId) => (await GetAsync(descriptorId)).FirstOrDefault();
+
+        /// <summary>Loads the descriptors of kind T of the ids.</summary>
+        async System.Threading.Tasks.Task<T[]> GetByIdAsync<T>(string[] descriptorIds) where T : class, IItemDescriptor => await LoadDescriptors<T>(descriptorIds);
         void ClearCache();
         
         /// <summary>

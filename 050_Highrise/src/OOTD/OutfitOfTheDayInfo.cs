@@ -22,6 +22,25 @@ namespace Highrise.OOTD
         public string BannerUrl { get; }
         public string Caption { get; }
 
+        /// <summary>The challenge's details as the server sends them in JSON (GetOOTDInfoResponse.info).</summary>
+        public OOTDType type { get; set; }
+        public string outfitId { get; set; }
+        public string brandId { get; set; }
+        public string sourceId { get; set; }
+        public string foreignKey { get; set; }
+        public CurrencyCost questReward { get; set; }
+
+        /// <summary>The challenge's clothing the user owns, and lacks, and its emotes: ids separated by commas.</summary>
+        public string ownedClothingDescriptorIds { get; set; }
+        public string missingClothingDescriptorIds { get; set; }
+        public string emoteDescriptorIds { get; set; }
+
+        /// <summary>A challenge read from its JSON details; the response's fields stay empty.</summary>
+        [Newtonsoft.Json.JsonConstructor]
+        public OutfitOfTheDayInfo()
+        {
+        }
+
         /// <summary>
         /// Every array is sized from the response's own length, so a missing list becomes an empty
         /// array and never null.

@@ -17,6 +17,9 @@ namespace Highrise.OOTD
         Profile,
         AppIcon,
         Branding,
-        Emeu
+        Emeu,
+        App,
+        Vending,
+        VendingHelp
     }
 }

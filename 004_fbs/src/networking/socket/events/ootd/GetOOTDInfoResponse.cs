@@ -33,6 +33,14 @@ public partial struct GetOOTDInfoResponse : IFlatbufferObject
   public string VersionHash { get { int o = __p.__offset(22); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string Title { get { int o = __p.__offset(24); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
   public string BannerUrl { get { int o = __p.__offset(26); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>The response's status.</summary>
+  public fbs.networking.primitives.StatusCode2 status { get { int o = __p.bb == null ? 0 : __p.__offset(28); return o != 0 ? (fbs.networking.primitives.StatusCode2)__p.bb.GetSbyte(o + __p.bb_pos) : fbs.networking.primitives.StatusCode2.OK; } }
+  /// <summary>The challenge's details as JSON (OutfitOfTheDayInfo's fields).</summary>
+  public string info { get { int o = __p.bb == null ? 0 : __p.__offset(30); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+  /// <summary>Whether the challenge is a crew's (a party's) outfit.</summary>
+  public bool isParty { get { int o = __p.bb == null ? 0 : __p.__offset(32); return o != 0 && 0 != __p.bb.Get(o + __p.bb_pos); } }
+  /// <summary>Whether the request succeeded (its status is OK).</summary>
+  public bool IsSuccess() => status == fbs.networking.primitives.StatusCode2.OK;
 };
 
 

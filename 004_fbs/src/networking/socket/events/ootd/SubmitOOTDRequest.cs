@@ -6,10 +6,20 @@ using Google.FlatBuffers;
 /// Request for submitting an outfit entry. Slot 2 is never written, so StartTable reserves six
 /// slots while only five fields exist; the field ids must stay in step with the schema.
 /// </summary>
-public struct SubmitOOTDRequest : IFlatbufferObject
+public struct SubmitOOTDRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+  private System.Collections.Generic.List<fbs.networking.socket.events.outfit.Outfit> _outfits;
+
+  /// <summary>The outfits a request made in code submits: the first one is packed as its clothes.</summary>
+  public System.Collections.Generic.List<fbs.networking.socket.events.outfit.Outfit> outfits { get => _outfits; set => _outfits = value; }
+
+  public int Pack(FlatBufferBuilder builder)
+  {
+    var clothes = _outfits != null && _outfits.Count > 0 ? _outfits[0].Pack(builder) : fbs.clothing.ClothingEntityList.CreateClothingEntityList(builder);
+    return CreateSubmitOOTDRequest(builder, clothes).Value;
+  }
 
   public static Offset<fbs.networking.socket.events.ootd.SubmitOOTDRequest> CreateSubmitOOTDRequest(FlatBufferBuilder builder,
       Offset<fbs.clothing.ClothingEntityList> clothesOffset = default(Offset<fbs.clothing.ClothingEntityList>),
