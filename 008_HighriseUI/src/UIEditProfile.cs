@@ -70,7 +70,7 @@ namespace Highrise.UI
         // Used when the textfield changes in height
         private float _initialBioHeight;
 
-        private Pose _pose;
+        private UnityEngine.Pose _pose;
         private bool _isShowingTextCommands;
         private bool _hasPremiumBadgeFeature = false;
         private bool _savedChanges;
@@ -87,7 +87,7 @@ namespace Highrise.UI
             var view = asset.Held<UIEditProfile>();
             view.AddToClassList(UssVertical);
             
-            view._pose = new Pose();
+            view._pose = new UnityEngine.Pose();
             view._pose.position = profile.position;
             view._pose.rotation = profile.rotation.normalized;
             // Normalizing an all-zero rotation yields NaN components. Only y is reset here, so the
@@ -99,15 +99,15 @@ namespace Highrise.UI
             view.SetSettings(
                 new ProfileSettings
                 {
-                    displayName = profile.display_name,
-                    Online = profile.onlineActive,
-                    CurrentRoom = profile.currentRoom,
-                    Bio = profile.Bio,
+                    displayName = profile.User?.DisplayName,
+                    Online = profile.OnlinePrivacy,
+                    CurrentRoom = profile.RoomPrivacy,
+                    about = profile.Bio,
                     ShowNewsfeed = true, // default value that's updated as soon as load or get data completes
-                    Country = profile.country ?? string.Empty,
-                    ViewProfileLink = profile.viewProfileLink,
+                    Country = profile.CountryCode ?? string.Empty,
+                    ViewProfileLink = !profile.HideWishlist,
                     OwnedClothingIds = new string[0],
-                    SocialLinks = profile.social_links,
+                    SocialLinks = profile.SocialLinks,
                 }
             );
             
@@ -124,17 +124,17 @@ namespace Highrise.UI
             AddToClassList(UssSurface);
             AddToClassList(UssFillX);
 
-            _keyboardContainer.RegisterValueChangedCallback(OnKeyboardContainerStateChanged);
+            _keyboardContainer.RegisterCallback<KeyboardContainerStateChangeEvent>(OnKeyboardContainerStateChanged);
 
             _saveButton = this.Q<UIButton>("save");
             _saveButton.userData = "save_edit_profile_text_button";
             _saveButton.SetDebounce(0f);
-            _saveButton.AddTouchAction(OnSavePress);
+            _saveButton.BindButtonPress(OnSavePress);
 
             _cancelButton = this.Q<UIButton>("cancel");
             _cancelButton.userData = "cancel_edit_profile_text_button";
             _cancelButton.SetDebounce(0f);
-            _cancelButton.AddTouchAction(OnCancelPress);
+            _cancelButton.BindButtonPress(OnCancelPress);
 
             // The newsfeed and wishlist rows start hidden, and newsfeed is also disabled.
             // ShowNewsfeed is seeded as true in Instantiate until real data arrives.
@@ -160,10 +160,13 @@ namespace Highrise.UI
             _hrPlusBadge.SetVisibility(_hasPremiumBadgeFeature);
             _hrPlusBadge.SetEnabled(true);
             
-            Analytics.Signal(
+            Analytics.Analytics.EmitIfNeeded(
                 new ProfileHrPlusShownEvent(
                     alreadySubscribed: _hasPremiumBadgeFeature));
         }
+
+        /// <summary>Whether the user has HR+ (the subscription that the badge shows).</summary>
+        private bool IsPremiumUser() => global::Highrise.User.Local?.IsSubscriber == true;
 
         private void SetupSocialLinks()
         {
@@ -187,9 +190,9 @@ namespace Highrise.UI
             _verifyAge.Hide();
             _verifyAgeSeparator.Hide();
             
-            AsyncContexts.User.Text(Async(async ctx =>
+            RunAsync((async ctx =>
             {
-                var status = await UserAccountService.GetStatus(ctx);
+                var status = await UserAccountStatusManager.Instance.LoadStatusAsync();
                 
                 // The status request is awaited, so the view may be gone by the time it returns.
                 // On cancellation, the button keeps the hidden state set above.
@@ -226,7 +229,7 @@ namespace Highrise.UI
 
         private void OnKeyboardContainerStateChanged(KeyboardContainerStateChangeEvent evt)
         {
-            if (_displayNameField.state == UIUsernameField.State.Edit)
+            if (_displayNameField.state == UIUsernameField.State.Editing)
             {
                 // Saving stays disabled while the name is being edited, until the debounced
                 // username check reports a new state through OnDisplayNameChange.
@@ -325,7 +328,7 @@ namespace Highrise.UI
                     // Update the link
                     if (idx > -1)
                     {
-                        if (string.IsNullOrEmpty(newLink.SocialUrl))
+                        if (string.IsNullOrEmpty(newLink.Value))
                         {
                             var list = currentSocialLinks.ToList();
                             list.Remove(currentSocialLinks[idx]);
@@ -396,13 +399,13 @@ namespace Highrise.UI
         
         protected override void OnDisplayBegin()
         {
-            _displayNameField.OnUsernameStateChange += OnDisplayNameChange;
+            _displayNameField.OnStateChange += OnDisplayNameChange;
             // OnDisplayBegin and PresentSettings both add OnDisplayNameChange and the bio
             // callback. If both run, each handler is registered twice.
-            _displayNameField.text = _original.displayName;
+            _displayNameField.Username = _original.displayName;
                 
-            _bioTextField.value = _original.Bio;
-            _bioTextField.SetValueWithoutNotify(_original.Bio);
+            _bioTextField.value = _original.about;
+            _bioTextField.SetValueWithoutNotify(_original.about);
             _bioTextField.RegisterValueChangedCallback(
                 OnBioTextFieldChanged);
             // The layout height is read before the first layout pass can report 0.
@@ -410,7 +413,7 @@ namespace Highrise.UI
             _initialBioHeight = _bioTextField.layout.height;
             UpdateBioTextFieldSize();
             
-            _loadContext = AsyncContexts.User.Text();
+            _loadContext = AsyncContext.Create();
             ReportAnalytics(_current, _original);
         }
 
@@ -440,12 +443,12 @@ namespace Highrise.UI
             _original = settings;
 
             // Also store the Bio string as it's unique in the layout
-            _originalBio = settings.Bio;
+            _originalBio = settings.about;
             _originalDisplayName = settings.displayName;
             
             // Store the settings again for the current which is what is updated/validated on change
             _current = new ProfileSettings(settings);
-            _currentBio = settings.Bio;
+            _currentBio = settings.about;
             _currentDisplayName = settings.displayName;
         }
 
@@ -471,12 +474,12 @@ namespace Highrise.UI
         private void PresentSettings()
         {
             // Username state updated when the increment random username button is pressed
-            _displayNameField.OnUsernameStateChange += OnDisplayNameChange;
-            _displayNameField.text = _original.displayName;
+            _displayNameField.OnStateChange += OnDisplayNameChange;
+            _displayNameField.Username = _original.displayName;
             
             // Bio operates like this as it's a desired field (cannot be null)
-            _bioTextField.value = _original.Bio;
-            _bioTextField.SetValueWithoutNotify(_original.Bio);
+            _bioTextField.value = _original.about;
+            _bioTextField.SetValueWithoutNotify(_original.about);
             _bioTextField.RegisterValueChangedCallback(OnBioTextFieldChanged);
             // This is so we can look at what the height is of the elements when valid
             // height is greater than 0
@@ -498,7 +501,7 @@ namespace Highrise.UI
             _newsfeedPrivacy.AddToClassList(UssFocusable);
             _newsfeedPrivacy.AddToClassList(UssUnscaled);
 
-            _loadContext = AsyncContexts.User.Text();
+            _loadContext = AsyncContext.Create();
 
             _country.ClearClassList();
             _country.AddToClassList(UssListItem);
@@ -520,25 +523,25 @@ namespace Highrise.UI
                 switch (link.Type)
                 {
                     case fbs.user.SocialLinkType.Discord:
-                        _discordInput.value = link.SocialUrl;
-                        _discordInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.SocialUrl));
+                        _discordInput.value = link.Value;
+                        _discordInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.Value));
                         break;
                     case fbs.user.SocialLinkType.Instagram:
-                        _instagramInput.value = link.SocialUrl;
-                        _instagramInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.SocialUrl));
+                        _instagramInput.value = link.Value;
+                        _instagramInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.Value));
 
                         break;
                     case fbs.user.SocialLinkType.Snapchat:
-                        _snapchatInput.value = link.SocialUrl;
-                        _snapchatInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.SocialUrl));
+                        _snapchatInput.value = link.Value;
+                        _snapchatInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.Value));
                         break;
                     case fbs.user.SocialLinkType.TikTok:
-                        _tiktokInput.value = link.SocialUrl;
-                        _tiktokInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.SocialUrl));
+                        _tiktokInput.value = link.Value;
+                        _tiktokInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.Value));
                         break;
                     case fbs.user.SocialLinkType.Twitter:
-                        _twitterInput.value = link.SocialUrl;
-                        _twitterInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.SocialUrl));
+                        _twitterInput.value = link.Value;
+                        _twitterInput.EnableClass("edit-profile__social-field__remove-button--hidden", string.IsNullOrEmpty(link.Value));
                         break;
                 }
             }
@@ -547,12 +550,12 @@ namespace Highrise.UI
         private void SetBio(string bio)
         {
             _bioTextField.value = bio;
-            _current.Bio = bio;
+            _current.about = bio;
         }
         
         private void SetDisplayName(string displayName)
         {
-            _displayNameField.text = displayName;
+            _displayNameField.Username = displayName;
             _current.displayName = displayName;
         }
 
@@ -560,7 +563,7 @@ namespace Highrise.UI
         {
             // The bio is stored as empty whenever the measured text height is 0 or less, whatever
             // the field actually contains.
-            _current.Bio = MeasureBioInputTextHeight() > 0 ? evt.newValue : string.Empty;
+            _current.about = MeasureBioInputTextHeight() > 0 ? evt.newValue : string.Empty;
             // CurrentBio also writes the value back without notify, so the field and _currentBio
             // stay equal without raising another change event.
             CurrentBio = evt.newValue;
@@ -573,7 +576,7 @@ namespace Highrise.UI
             // returns focus so the username check runs on the next edit.
             _displayNameField.Bind<UIInputTextFieldWrapper>().SetAction(btn =>
             {
-                if (btn.Text != null) _displayNameField.text = string.Empty;
+                if (btn.Text != null) _displayNameField.Username = string.Empty;
                 _displayNameField.Focus();
             });
         }
@@ -582,7 +585,7 @@ namespace Highrise.UI
         {
             _displayNameField.EnableClass(folium.Styles.DestructiveLayer, state is UIUsernameField.State.Error);
             // Both Valid and Steady count as a usable name. Any other state blocks saving here.
-            _displayNameValid = state is UIUsernameField.State.Valid or UIUsernameField.State.Steady;
+            _displayNameValid = state is UIUsernameField.State.Success or UIUsernameField.State.Idle;
             var originalSocialLinks = _original.SocialLinks ?? new SocialLink[0];
             var currentSocialLinks = Current.SocialLinks ?? new SocialLink[0];
             // Here saving is enabled only when the name is usable and the social links differ from
@@ -631,51 +634,71 @@ namespace Highrise.UI
             SaveChanges();
         }
 
+        /// <summary>
+        /// Sends the edited profile with the pose it had (its facing from the pose's turn) and, once
+        /// the server took it, reports the changes and goes back.
+        /// </summary>
+        private void SaveChanges()
+        {
+            _saveContext = RunAsync(async ctx =>
+            {
+                var standing = new global::Highrise.Pose();
+                var facing = (fbs.geometry.IsoDirection)(Mathf.RoundToInt(_pose.rotation.eulerAngles.y / 90f) & 3);
+                await UserManager.Instance.UpdateProfile(ctx, _current, new global::Highrise.Pose(standing.AnimationId, standing.FrameTime, facing));
+                if (ctx.ShouldCancel)
+                    return;
+
+                _savedChanges = true;
+                ReportAnalytics(_current, _original);
+                GoBack();
+            });
+        }
+
         private void ReportAnalytics(ProfileSettings newSettings, ProfileSettings oldSettings)
         {
             var isUpdatedAvatar = oldSettings.OutfitId != newSettings.OutfitId;
             // The country, bio and avatar flags compare Current against the original. At display
             // time both hold the same values, so only differing privacy flags produce events.
             var isUpdatedCountry = oldSettings.Country != newSettings.Country;
-            var isUpdatedBio = oldSettings.Bio != newSettings.Bio;
+            var isUpdatedBio = oldSettings.about != newSettings.about;
 
             // The privacy events map true to "anyone" and false to "friends", using this screen as
             // both source and target.
             if (oldSettings.ShowNewsfeed != newSettings.ShowNewsfeed)
-                Analytics.Signal(new PrivacyChangedEvent("newsfeed",
+                Analytics.Analytics.EmitIfNeeded(new PrivacyChangedEvent("newsfeed",
                     newSettings.ShowNewsfeed ? PrivacyChangedEvent.Setting.anyone : PrivacyChangedEvent.Setting.friends,
                     fromScreen: PrivacyChangedEvent.FromScreen.editProfile, 
                     toScreen: PrivacyChangedEvent.FromScreen.editProfile));
 
             if (oldSettings.ViewProfileLink != newSettings.ViewProfileLink)
-                Analytics.Signal(new PrivacyChangedEvent("wish_list_link",
+                Analytics.Analytics.EmitIfNeeded(new PrivacyChangedEvent("wish_list_link",
                     newSettings.ViewProfileLink ? PrivacyChangedEvent.Setting.anyone : PrivacyChangedEvent.Setting.friends,
                     fromScreen: PrivacyChangedEvent.FromScreen.editProfile, 
                     toScreen: PrivacyChangedEvent.FromScreen.editProfile));
 
             if (oldSettings.ShowOnlineStatus != newSettings.ShowOnlineStatus)
-                Analytics.Signal(new PrivacyChangedEvent("online_status",
+                Analytics.Analytics.EmitIfNeeded(new PrivacyChangedEvent("online_status",
                     newSettings.ShowOnlineStatus ? PrivacyChangedEvent.Setting.anyone : PrivacyChangedEvent.Setting.friends,
                     fromScreen: PrivacyChangedEvent.FromScreen.editProfile, 
                     toScreen: PrivacyChangedEvent.FromScreen.editProfile));
 
             if (oldSettings.ShowCurrentRoom != newSettings.ShowCurrentRoom)
-                Analytics.Signal(new PrivacyChangedEvent("show_room_youre_in",
+                Analytics.Analytics.EmitIfNeeded(new PrivacyChangedEvent("show_room_youre_in",
                     newSettings.ShowCurrentRoom ? PrivacyChangedEvent.Setting.anyone : PrivacyChangedEvent.Setting.friends,
                     fromScreen: PrivacyChangedEvent.FromScreen.editProfile, 
                     toScreen: PrivacyChangedEvent.FromScreen.editProfile));
 
             if (isUpdatedCountry)
-                Analytics.Signal(new CountryUpdatedEvent(oldSettings.Country, newSettings.Country,
+                Analytics.Analytics.EmitIfNeeded(new CountryUpdatedEvent(oldSettings.Country, newSettings.Country,
                     dateCreated: ((DateTimeOffset) DateTime.Now).ToUnixTimeSeconds()));
 
             if (isUpdatedBio)
-                Analytics.Signal(new BioUpdatedEvent(newSettings.Bio, dateCreated: ((DateTimeOffset)DateTime.Now).ToUnixTimeSeconds()));
+                Analytics.Analytics.EmitIfNeeded(new BioUpdatedEvent(newSettings.about, dateCreated: ((DateTimeOffset)DateTime.Now).ToUnixTimeSeconds()));
 
             // One summary event is sent when the avatar, country or bio changed. Outfit completion
             // is reported as the avatar-change flag.
             if (isUpdatedAvatar || isUpdatedCountry || isUpdatedBio)
-                Analytics.Signal(new ProfileUpdatedEvent(isUpdatedAvatar, 
+                Analytics.Analytics.EmitIfNeeded(new ProfileUpdatedEvent(isUpdatedAvatar, 
                     isUpdatedCountry, isOutfitComplete: isUpdatedAvatar));
         }
 
@@ -699,7 +722,7 @@ namespace Highrise.UI
             // The original is overwritten with the current edits before navigating back.
             _original = new ProfileSettings(_current);
             
-            Studio<HighriseClientHubUI>.Ref.Undo();
+            Controller?.Pop();
         }
 
         private void OnNewsfeedPrivacyChange(bool newValue) => _current.ShowNewsfeed = newValue;
@@ -721,6 +744,9 @@ namespace Highrise.UI
             view.ShowAlongside(this);
         }
         
+        /// <summary>Shows the country (its code) by name on the country row.</summary>
+        private void SetCountry(string country) => _countryLabel.text = new Peltabex.PhoneNumberCountry(country).Name;
+
         private void OnWishlistPress()
         {
             OpenToggle("Wishlist".Loc(), "Wishlist".Loc(),
@@ -810,7 +836,7 @@ namespace Highrise.UI
                  originalSocialLinks.All(currentSocialLinks.Contains));
 
             var hasInvalidDiscordLink = currentSocialLinks.Any(sl =>
-                sl.Type == fbs.user.SocialLinkType.Discord && sl.SocialUrl.Contains(" "));
+                sl.Type == fbs.user.SocialLinkType.Discord && sl.Value.Contains(" "));
 
             // Diff the values to block empty or changes with duplicate previous values
             if ((isSocialLinksEqual || !_canSaveChanges) || hasInvalidDiscordLink)
@@ -831,7 +857,7 @@ namespace Highrise.UI
         {
             // Only the online flag is taken from the refreshed profile; the other fields keep
             // their edited values.
-            _current.Online = profile.onlineActive;
+            _current.Online = profile.OnlinePrivacy;
             
             ValidateChanges();
         }
@@ -842,7 +868,7 @@ namespace Highrise.UI
             
             // Growth in the text-command bar shrinks the viewport by 30 units, and shrinkage grows
             // it by 30. The height is fixed as style, measured from the current layout each time.
-            if (change.newValue > change.oldValue)
+            if (change.To > change.TextCommandsRect.height)
                 _scrollView.contentViewport.style.height = _scrollView.contentViewport.layout.height - 30; // padding of the containing box
             else
                 _scrollView.contentViewport.style.height = _scrollView.contentViewport.layout.height + 30; // padding of the containing box
@@ -864,5 +890,8 @@ namespace Highrise.UI
         }
 
         private static readonly Regex ValidSocialRegex;
+
+        /// <summary>The address prefixes of Discord invites, stripped from a Discord link to leave its code.</summary>
+        private static readonly string[] discordUrls = { "discord.gg", "discord.com/invite", "discordapp.com/invite" };
     }
 }

@@ -38,6 +38,9 @@ namespace Highrise.UI
         public new class UxmlFactory : UxmlViewFactory< UIUsernameField, UxmlTraits > { }
         
         public Action<State> OnStateChange;
+
+        /// <summary>The state last reported through OnStateChange.</summary>
+        public State state { get; private set; }
         private const string LoadingClass = "username-field-loading";
         private const string ErrorClass = "username-field-error";
         private const string SuccessClass = "username-field-success";
@@ -93,6 +96,17 @@ namespace Highrise.UI
             _input.RegisterValueChangedCallback(OnUsernameInputChange);
         }
 
+        /// <summary>A wrapper of type TWrapper over the field's input (its action button).</summary>
+        public TWrapper Bind<TWrapper>() where TWrapper : UIInputTextFieldWrapper, new()
+        {
+            var wrapper = new TWrapper();
+            wrapper.Wrap(_input);
+            return wrapper;
+        }
+
+        /// <summary>Checks the name with the server once the debounce delay has passed.</summary>
+        public void DebouceUsernameCheck() => _debouncer.Call(TriggerUsernameCheck);
+
         public void BindDelegate(IStringInputDelegate inputDelegate)
         {
             _delegate = inputDelegate;
@@ -139,6 +153,7 @@ namespace Highrise.UI
                     // Loading is shown immediately, even though the request itself waits for the
                     // debouncer.
                     SetLoading(true);
+                    state = State.Loading;
                     OnStateChange?.Invoke(State.Loading);
                     PresentCharacterCount(Username.Length);
                     _debouncer.Call(TriggerUsernameCheck);
@@ -191,6 +206,7 @@ namespace Highrise.UI
             _statusLabel.text = "";
             EnableInClassList(ErrorClass, false);
             EnableInClassList(SuccessClass, false);
+            state = State.Empty;
             OnStateChange?.Invoke(State.Empty);
             PresentCharacterCount(0);
         }
@@ -205,6 +221,7 @@ namespace Highrise.UI
             _statusLabel.text = numDifference > 0 ? $"Max {StringInputConfigurationConstants.MaxCharacterLimit} characters" : $"Min {StringInputConfigurationConstants.MinCharacterLimit} characters";
             EnableInClassList(SuccessClass, false);
             EnableInClassList(ErrorClass, true);
+            state = State.Error;
             OnStateChange?.Invoke(State.Error);
             PresentCharacterCount(Username.Length);
         }
@@ -215,6 +232,7 @@ namespace Highrise.UI
             _statusLabel.text = "Unsupported characters";
             EnableInClassList(SuccessClass, false);
             EnableInClassList(ErrorClass, true);
+            state = State.Error;
             OnStateChange?.Invoke(State.Error);
             PresentCharacterCount(Username.Length);
         }
@@ -229,6 +247,7 @@ namespace Highrise.UI
                 _statusLabel.text = "An error occurred. Are you connected to the internet?";
                 EnableInClassList(SuccessClass, false);
                 EnableInClassList(ErrorClass, true);
+                state = State.Error;
                 OnStateChange?.Invoke(State.Error);
             }
         }
@@ -312,6 +331,7 @@ namespace Highrise.UI
             _statusLabel.text = "Valid";
             EnableInClassList(ErrorClass, false);
             EnableInClassList(SuccessClass, true);
+            state = State.Success;
             OnStateChange?.Invoke(State.Success);
             PresentCharacterCount(Username.Length);
         }
@@ -325,6 +345,7 @@ namespace Highrise.UI
             // Each rejected server result counts as a failed attempt; local length or character
             // errors do not.
             _failedAttempts += 1;
+            state = State.Error;
             OnStateChange?.Invoke(State.Error);
         }
 

@@ -3,6 +3,16 @@ namespace Highrise.UI
     public partial class UIView
     {
         public const string UssDisabled = Styles.Disabled;
+        public const string UssHide = Styles.Hide;
+        public const string UssFocusable = UssClasses.Focusable;
+
+        // Layout classes of views and their rows: a view's surface, filling its parent's width,
+        // laid out top to bottom; a row of a list, and one kept at its size when the UI scales.
+        public const string UssSurface = "surface";
+        public const string UssFillX = "fill-x";
+        public const string UssVertical = "vertical";
+        public const string UssListItem = "list-item";
+        public const string UssUnscaled = "unscaled";
 
         /// <summary>
         /// USS class names that views put on their elements by state or role.

@@ -19,5 +19,28 @@ namespace Highrise
         public bool isPrivateAccount;
         public bool worldInviteOptIn;
         public fbs.networking.socket.user.WorldInviteOptInV2 worldInviteOptInV2;
+
+        /// <summary>Who sees whether the user is online, and who sees the room the user is in.</summary>
+        public fbs.user.PrivacySetting Online;
+        public fbs.user.PrivacySetting CurrentRoom;
+        public bool ShowOnlineStatus;
+        public bool ShowCurrentRoom;
+        public bool ShowNewsfeed;
+        /// <summary>The country code the profile shows; empty for none.</summary>
+        public string Country;
+        /// <summary>Whether others may see the wishlist.</summary>
+        public bool ViewProfileLink;
+        public bool DisplayHRPlusBadge;
+        public string OutfitId;
+        public string[] OwnedClothingIds;
+        /// <summary>At most one link a type.</summary>
+        public fbs.user.SocialLink[] SocialLinks;
+
+        /// <summary>A copy of settings with its own array of links, so a link replaced in the copy stays as it was in settings.</summary>
+        public ProfileSettings(ProfileSettings settings)
+        {
+            this = settings;
+            SocialLinks = (fbs.user.SocialLink[])settings.SocialLinks?.Clone();
+        }
     }
 }

@@ -18,6 +18,9 @@ namespace Highrise
         /// </summary>
         public fbs.user.AccountStanding Standing { get; }
 
+        /// <summary>Where the age verification stands.</summary>
+        public fbs.user.VerificationStatus status { get; }
+
         public const fbs.user.AccountStanding Restricted = fbs.user.AccountStanding.Restricted;
 
         public const fbs.user.AccountStanding Suspended = fbs.user.AccountStanding.Suspended;
@@ -27,6 +30,7 @@ namespace Highrise
             VerifyAgeRequired = fbs.VerifyAgeRequired;
             VerifyAgeCompleted = fbs.VerifyAgeCompleted;
             Standing = fbs.Standing;
+            status = fbs.VerificationStatus;
         }
 
         public virtual bool Equals(UserAccountStatus other)

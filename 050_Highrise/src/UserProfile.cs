@@ -101,6 +101,18 @@ namespace Highrise
         public bool IsFollowing => isFollowing;
         public Crew Crew => crew;
         public Pose Pose => pose;
+
+        /// <summary>
+        /// Where the avatar stands in the profile's picture: a profile keeps no place, only the way
+        /// its pose faces, so the avatar stands at the picture's origin.
+        /// </summary>
+        public UnityEngine.Vector3 position => UnityEngine.Vector3.zero;
+
+        /// <summary>
+        /// The turn of the avatar in the profile's picture, a quarter turn for each facing step of
+        /// its pose; all zero (no turn set) when the profile keeps no pose.
+        /// </summary>
+        public UnityEngine.Quaternion rotation => pose != null ? UnityEngine.Quaternion.Euler(0f, 90f * (int)pose.FaceDirection, 0f) : default;
         public bool HideNewsfeed => hideNewsfeed;
         public PrivacySetting OnlinePrivacy => onlinePrivacy;
         public PrivacySetting RoomPrivacy => roomPrivacy;

@@ -12,6 +12,8 @@ namespace fbs.user
 		Friends,
 		// Token: 0x0400007A RID: 122
 		[Cpp2ILInjected.Token(Token = "0x400007A")]
-		Nobody
+		Nobody,
+		Online,
+		Offline
 	}
 }

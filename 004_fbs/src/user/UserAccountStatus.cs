@@ -17,6 +17,7 @@ public struct UserAccountStatus : IFlatbufferObject
   public bool VerifyAgeRequired { get { int o = __p.__offset(4); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public bool VerifyAgeCompleted { get { int o = __p.__offset(6); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public AccountStanding Standing { get { int o = __p.__offset(8); return o != 0 ? (AccountStanding)__p.bb.GetSbyte(o + __p.bb_pos) : AccountStanding.Good; } }
+  public VerificationStatus VerificationStatus { get { int o = __p.__offset(10); return o != 0 ? (VerificationStatus)__p.bb.GetSbyte(o + __p.bb_pos) : VerificationStatus.notChecked; } }
 };
 
 

@@ -23,7 +23,20 @@ namespace Highrise.UI
 			}
 		}
 
+		private float _debounceSeconds;
+		private DateTime _lastPress = DateTime.MinValue;
+
+		/// <summary>
+		/// A press within seconds of the last press taken is ignored (0, the start: every press is
+		/// taken).
+		/// </summary>
+		public void SetDebounce(float seconds) => _debounceSeconds = seconds;
+
 		private void OnPressClick(ClickEvent evt) {
+			var now = DateTime.UtcNow;
+			if ((now - _lastPress).TotalSeconds < _debounceSeconds)
+				return;
+			_lastPress = now;
 			// A press ends the loading state unless the button's data keeps it (Reset false).
 			if (Loading && Data.Reset)
 				Loading = false;

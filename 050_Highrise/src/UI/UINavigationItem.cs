@@ -51,6 +51,54 @@ namespace Highrise.UI
                 }
             }
         }
+        /// <summary>How a bar button shows: its text, or an icon.</summary>
+        public enum BarItemGroupType
+        {
+            Text,
+            Icon
+        }
+
+        /// <summary>
+        /// A button of the bar as a view describes it: its text or icon, its user data, and the
+        /// actions a press runs (with the item). Present puts it into the bar.
+        /// </summary>
+        public class BarItem
+        {
+            public BarItemGroupType GroupType { get; set; }
+            public string Text { get; set; }
+            /// <summary>The icon's class, when GroupType is Icon.</summary>
+            public string Icon { get; set; }
+            public object UserData { get; set; }
+
+            private Action<BarItem> _actions;
+
+            public void AddAction(Action<BarItem> action) => _actions += action;
+
+            /// <summary>A new button that shows the item and runs its actions when pressed.</summary>
+            public UIButton CreateButton()
+            {
+                var button = GroupType == BarItemGroupType.Icon ? new UIButton() : new UIButton(Text);
+                if (GroupType == BarItemGroupType.Icon && Icon != null)
+                    button.AddToClassList(Icon);
+                button.userData = UserData;
+                button.AddToClassList(UINavigationController.UssNavigationBarItem);
+                button.OnPress += () => _actions?.Invoke(this);
+                return button;
+            }
+        }
+
+        public BarItem LeftBarButton { get; set; }
+        public BarItem RightBarButton { get; set; }
+
+        /// <summary>Puts the bar buttons that are set into the left and right slots.</summary>
+        public void Present()
+        {
+            if (LeftBarButton != null)
+                Left = LeftBarButton.CreateButton();
+            if (RightBarButton != null)
+                Right = RightBarButton.CreateButton();
+        }
+
         public VisualElement Left
         {
             get => _left;
