@@ -19,6 +19,9 @@ namespace Highrise.UI
             set => Items = value?.ToList() ?? new List<TData>();
         }
 
+        /// <summary>Adds item at the end of the page.</summary>
+        public void AddItem(TData item) => Items.Add(item);
+
         /// <summary>
         /// A page that is followed by more unless it came back empty.
         /// </summary>

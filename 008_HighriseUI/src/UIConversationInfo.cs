@@ -36,6 +36,9 @@ namespace Highrise.UI
         [Bind] private VisualElement _buttonsContainer;
         
         private UITextField _conversationNameInput;
+
+        /// <summary>The menu last opened (a member's options or the more menu).</summary>
+        private UIActionSheet _contextMenu;
         
         private Highrise.Inbox.Conversation _conversation;
         
@@ -54,7 +57,7 @@ namespace Highrise.UI
         {
             UIConversationInfo conversationInfo = Instantiate<UIConversationInfo>();
             conversationInfo._conversation = conversation;
-            conversationInfo._currentConversationName = conversationInfo._conversation.display_name;
+            conversationInfo._currentConversationName = conversationInfo._conversation.Name;
             return conversationInfo;
         }
         
@@ -70,19 +73,19 @@ namespace Highrise.UI
         /// </summary>
         private void RefreshVisualValues()
         {
-            _streakInfo.SetConversation(_conversation);
+            _streakInfo.Setup(_conversation);
             
             // A conversation counts as pinned only when a pin object exists with a positive
             // amount. A pin object with amount 0 counts as unpinned. PinConversation and
             // UpdateConversation use the same test, so a change to it must be made in all three
             // places.
-            bool isPinned = _conversation.pin != null && _conversation.pin.amount > 0;
+            bool isPinned = _conversation.IsPinned;
             
             // The member count is only shown for more than one member. A null or single-member
             // list hides it.
             if (this._conversation.members != null && this._conversation.members.Count > 1)
             {
-                this._groupMembersCount.SetLabelValue(MultilingualString.PluralWord_13, (uint)this._conversation.members.Count);
+                this._groupMembersCount.SetLocalizedText(MultilingualString.PluralWord_13, (uint)this._conversation.members.Count);
             }
             else
             {
@@ -91,13 +94,13 @@ namespace Highrise.UI
             
             // With no display name, the title and image come from the members. Groups use the
             // featured official avatars, and one-to-one chats use the other member.
-            if (string.IsNullOrEmpty(this._conversation.display_name))
+            if (string.IsNullOrEmpty(this._conversation.Name))
             {
                 if (this._conversation.IsGroup())
                 {
                     // A pinned group with no name shows New_Group as its title. Any other group
                     // with no name shows MessagePanel_Title_1.
-                    this._title.SetLabelValue(isPinned
+                    this._title.SetLocalizedText(isPinned
                         ? MultilingualString.New_Group
                         : MultilingualString.MessagePanel_Title_1);
                     this._chatImage.SetUser(
@@ -108,13 +111,13 @@ namespace Highrise.UI
                 {
                     // Skips the current user and sets the title and avatar from every other
                     // member. If more than one other member were present, the last one would win.
-                    this._conversation.members.ForEach(delegate(InboxUser it)
+                    this._conversation.members.ForEach(delegate(User it)
                     {
-                        if (it.user_id == User.Current.id)
+                        if (it.user_id == User.Current.Id)
                         {
                             return;
                         }
-                        this._title.SetLabelValue(it.username);
+                        this._title.SetLocalizedText(it.username);
                         this._chatImage.SetUser(
                             OfficialAvatars.FromUser(
                                 it.user_id, 
@@ -130,7 +133,7 @@ namespace Highrise.UI
             else
             {
                 // A named conversation uses the conversation's own avatar fields, not a member's.
-                this._title.textValue = _conversation.display_name;
+                this._title.text = _conversation.Name;
                 var user = OfficialAvatars.FromUser(
                     _conversation.user_id,
                     _conversation.avatar,
@@ -144,7 +147,7 @@ namespace Highrise.UI
             switch (_conversation.mute)
             {
                 case null:
-                case Inbox.Conversation.MuteNone:
+                case Highrise.Inbox.Conversation.MuteNone:
                     _notificationsToggle.SetOn();
                     break;
                 default:
@@ -153,7 +156,7 @@ namespace Highrise.UI
             }
             // The list provider is given the conversation at this moment. A later change to
             // _conversation needs a new provider; RefreshUsers creates one.
-            _usersList.LoadAsync(new ConversationInfoUsersProvider(this._conversation, this.OnUserClicked, this.OnUserOptionsClicked));
+            _usersList.AddProvider(new ConversationInfoUsersProvider(this._conversation, this.OnUserClicked, this.OnUserOptionsClicked));
             
             // Admins of a conversation that is not an incoming request can rename but cannot
             // delete. Everyone else can delete but cannot rename.
@@ -171,7 +174,7 @@ namespace Highrise.UI
                     // maximum. At the maximum or above, it is hidden again by
                     // SetDisplayIfCondition.
                     int maxParticipants = NetworkManager.PollConfigInt(ConfigKeys.MaxGroupChatParticipants);
-                    _addUsersButton.SetDisplayIfCondition(this._conversation.members.Count < maxParticipants);
+                    _addUsersButton.SetDisplay(this._conversation.members.Count < maxParticipants);
                     _groupMembersCount.Show();
                 }
                 else
@@ -236,7 +239,7 @@ namespace Highrise.UI
                 Title = "Add new users",
                 Minimum = 1,
                 Maximum = NetworkManager.PollConfigInt(ConfigKeys.MaxGroupChatParticipants) - _conversation.members.Count,
-                SubcontentFilter = user => !_conversation.members.Find(invite => invite.user_id == user.id).IsNotNullOrEmpty(),
+                SubcontentFilter = user => !_conversation.members.Find(invite => invite.user_id == user.Id).IsNotNullOrEmpty(),
                 OnDone = profiles =>
                 {
                     // A null result means the picker was cancelled, so nothing is sent.
@@ -248,10 +251,10 @@ namespace Highrise.UI
                     // The current name, mute and pin are sent again with the request so those
                     // values stay as they are. Only the new user ids change the conversation.
                     this.UpdateConversation(
-                        _conversation.id, 
-                        _conversation.display_name, 
-                        _conversation.mute != Inbox.Conversation.MuteNone,
-                        _pinToggle.value,
+                        _conversation.Id, 
+                        _conversation.Name, 
+                        _conversation.mute != Highrise.Inbox.Conversation.MuteNone,
+                        _pinToggle.Value,
                         profiles.Values.Select(it => it.id).ToList(),
                         new List<string>(), new List<string>(), new List<string>());
                 }
@@ -284,7 +287,7 @@ namespace Highrise.UI
         /// </summary>
         private void PinConversation(bool pin)
         {
-            bool wasPin = _conversation.pin != null && _conversation.pin.amount > 0;
+            bool wasPin = _conversation.IsPinned;
 
             if (pin == wasPin)
             {
@@ -294,7 +297,7 @@ namespace Highrise.UI
             _pinToggle.IfNotNull(it => it.SetEnabled(false));
             
             AsyncContext ctx = new AsyncContext();
-            NetworkManager.Conversation.UpdateConversationPinAsync(ctx, _conversation.id, pin, (response) =>
+            NetworkManager.Conversation.UpdateConversationPinAsync(ctx, _conversation.Id, pin, (response) =>
             {
                 // The toggle is enabled again on both success and failure, so it is never left
                 // stuck disabled.
@@ -320,7 +323,7 @@ namespace Highrise.UI
                 
                 // The local conversation is only synced after the server confirms the pin. The pin
                 // value passed in is the new one.
-                UpdateConversation(_conversation.id, _conversation.display_name, _conversation.mute != Inbox.Conversation.MuteNone, pin);
+                UpdateConversation(_conversation.Id, _conversation.Name, _conversation.mute != Highrise.Inbox.Conversation.MuteNone, pin);
             });
         }
         
@@ -342,8 +345,8 @@ namespace Highrise.UI
             {
                 ContentType = UIMessageBox.ContentType.Text,
                 TitleType = UIMessageBox.TitleType.OKCancel,
-                Title = Localization.getText(GetLeaveConversationTitle()),
-                Message = Localization.getText(GetLeaveConversationMessage()),
+                Title = Localization.GetText(GetLeaveConversationTitle()),
+                Message = Localization.GetText(GetLeaveConversationMessage()),
                 OnDone = doLeave =>
                 {
                     // A null result means the dialog was cancelled.
@@ -358,7 +361,7 @@ namespace Highrise.UI
                         {
                             ContentType = UIMessageBox.ContentType.Options,
                             ContentStyle = UIMessageBox.Style.Inline,
-                            Title = Localization.getText(_conversation.IsGroup() 
+                            Title = Localization.GetText(_conversation.IsGroup() 
                                 ? MultilingualString.GroupChat_LastAdminLeaving_Options_PromoteMessage 
                                 : MultilingualString.GroupChat_2_OptionsPromoteMessage),
                             Choices = _conversation.IsGroup() 
@@ -385,9 +388,9 @@ namespace Highrise.UI
                                     DoLeaveConversation();
                                     break;
                                 case OPTIONS_PROMOTE_ADMIN:
-                                    OnConversationAdminPromoted.Send(_conversation.id);
-                                    NetworkManager.Conversation.UpdateConversation(_conversation.id, 
-                                        promotedAdminIds: new[] { User.Current.id });
+                                    OnConversationAdminPromoted.Send(_conversation.Id);
+                                    NetworkManager.Conversation.UpdateConversation(_conversation.Id, 
+                                        promotedAdminIds: new[] { User.Current.Id });
                                     break;
                             }
                         });
@@ -419,8 +422,8 @@ namespace Highrise.UI
         /// </summary>
         private bool IsLastAdminLeaving()
         {
-            return _conversation.IsActiveAdmin(User.Current.id) 
-                   && _conversation.GetAdminCount(User.Current.id) == 0;
+            return _conversation.IsAdmin(User.Current.Id) 
+                   && _conversation.GetAdminCount(User.Current.Id) == 0;
         }
         
         /// <summary>
@@ -454,8 +457,8 @@ namespace Highrise.UI
             {
                 await ctx.CompleteOnCallback(callback =>
                 {
-                    NetworkManager.Conversation.UpdateConversation(_conversation.id, 
-                        removedUsersIds: new [] { User.Current.id },
+                    NetworkManager.Conversation.UpdateConversation(_conversation.Id, 
+                        removedUsersIds: new [] { User.Current.Id },
                         callback: callback);
                 });
             });
@@ -484,14 +487,14 @@ namespace Highrise.UI
             {
                 await ctx.CompleteOnCallback(callback =>
                 {
-                    NetworkManager.Conversation.DeleteConversation(_conversation.id, callback);
+                    NetworkManager.Conversation.DeleteConversation(_conversation.Id, callback);
                 });
             });
         }
 
         private void ResetNavigation()
         {
-            _navigation.Reset();
+            Controller.PopToRoot();
         }
 
         /// <summary>
@@ -511,14 +514,14 @@ namespace Highrise.UI
                 ? currentName.Length
                 : 0;
 
-            var conversationId = _conversation.id;
+            var conversationId = _conversation.Id;
             MessageBox.Show(this, new MessageBox.Data(MessageBox.Style.Modal)
             {
                 ContentType = MessageBox.ContentType.Text,
                 ContentTextKind = MessageBox.Kind.Copy,
                 MaximumLength = 20,
                 Content = currentName,
-                Message = Localization.getText(MultilingualString.ChatScreen_EditName),
+                Message = Localization.GetText(MultilingualString.ChatScreen_EditName),
                 Title = "Edit Name",
                 Charset = MessageBox.Charset.Alphanumeric | MessageBox.Charset.Symbol | MessageBox.Charset.Linebreak,
                 
@@ -544,7 +547,7 @@ namespace Highrise.UI
 
                     // An empty name, or one equal to the current display name, sends no request.
                     if (string.IsNullOrEmpty(newConversationNameTrimmed)
-                        || newConversationNameTrimmed.Equals(_conversation.display_name))
+                        || newConversationNameTrimmed.Equals(_conversation.Name))
                     {
                         return;
                     }
@@ -568,9 +571,9 @@ namespace Highrise.UI
                 { Analytics.Constants.AttributeConversationId, conversationId },
                 { Analytics.Constants.AttributeConversationName, newConversationName },
                 { Analytics.Constants.AttributeConversationMemberCount, memberCount},
-                { Analytics.Constants.AttributeSource, _navigation?.firstScreen?.name ?? name }    
+                { Analytics.Constants.AttributeSource, Controller?.Root?.name ?? name }    
             };
-            NetworkManager.Analytics.LogEvent(_conversation.IsGroup() ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
+            Highrise.Analytics.AnalyticsManager.Track(_conversation.IsGroup() ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
         }
         
         /// <summary>
@@ -579,7 +582,7 @@ namespace Highrise.UI
         /// </summary>
         private void ConversationUpdated(Highrise.Inbox.Conversation updatedConversation)
         {
-            if (this._conversation.id == updatedConversation.id)
+            if (this._conversation.Id == updatedConversation.Id)
             {
                 this._conversation = updatedConversation;
                 RefreshVisualValues();
@@ -595,7 +598,7 @@ namespace Highrise.UI
             if (this._conversation.members != null)
             {
                 this._usersList.Clear();
-                this._usersList.LoadAsync(
+                this._usersList.AddProvider(
                     new ConversationInfoUsersProvider(this._conversation, this.OnUserClicked, this.OnUserOptionsClicked));
             }
         }
@@ -606,11 +609,11 @@ namespace Highrise.UI
             // Profiles blocked by an active block show an error toast and do not open the profile.
             if (profile.blocking_status != null && profile.blocking_status.active)
             {
-                UINotification.Show(UINotification.Type.Spotlight, Localization.getText(MultilingualString.Conversation_ProfileClickError), 2f);
+                UINotification.Show(UINotification.Type.Spotlight, Localization.GetText(MultilingualString.Conversation_ProfileClickError), 2f);
             }
             else
             {
-                this._navigation.Push<UIUserInfo>((it) => it.Configure(profile));
+                this.Controller.Push<UIUserInfo>((it) => it.Configure(profile));
             }
         }
         
@@ -620,15 +623,15 @@ namespace Highrise.UI
             this._conversationNameInput = this.Q<UITextField>("conversationName");
             // The config value is read as a float and cast to int. When the config value is
             // missing, the limit is 50.
-            this._conversationNameInput.SetMaxLength((int?)NetworkManager.PollConfigFloat("max_convo_title_length") ?? 50);
-            _renameConversationButton.Q<UILabel>("button_title").SetLabelValue(MultilingualString.ChatScreen_EditName, null);
-            _leaveConversationButton.Q<UILabel>("button_title").SetLabelValue(MultilingualString.ChatScreen_Leave, null);
-            _deleteConversationButton.Q<UILabel>("button_title").SetLabelValue(MultilingualString.ChatScreen_Delete, null);
+            this._conversationNameInput.WithMaxLength((int?)NetworkManager.PollConfigFloat("max_convo_title_length") ?? 50);
+            _renameConversationButton.Q<UILabel>("button_title").SetLocalizedText(MultilingualString.ChatScreen_EditName, null);
+            _leaveConversationButton.Q<UILabel>("button_title").SetLocalizedText(MultilingualString.ChatScreen_Leave, null);
+            _deleteConversationButton.Q<UILabel>("button_title").SetLocalizedText(MultilingualString.ChatScreen_Delete, null);
             _renameConversationButton.Q("button").AddBlockingManipulator(UIButtonType.Default, _ => OnRenameConversation());
             _leaveConversationButton.Q("button").AddBlockingManipulator(UIButtonType.Default, _ => OnLeaveConversation());
             _deleteConversationButton.Q("button").AddBlockingManipulator(UIButtonType.Default, _ => OnDeleteConversation());
             _addUsersButton.Q("button").AddBlockingManipulator(UIButtonType.Default, _ => OnAddUsers());
-            _groupMembersLabel.SetLabelValue(MultilingualString.Store_Creator_Members,null);
+            _groupMembersLabel.SetLocalizedText(MultilingualString.Store_Creator_Members,null);
             _notificationsToggle.RegisterValueChangedCallback(e =>
             {
                 // The toggle's value means "notifications on", so its value is inverted to get the
@@ -637,13 +640,13 @@ namespace Highrise.UI
             });
             _pinToggle.RegisterValueChangedCallback(e => { PinConversation(e.newValue); });
             _moreButton.clickable = new Clickable(OnMoreButtonPress);
-            this.OnEvent<ConversationMembersChanged>(this.OnConversationUpdated);
-            this.Observe<StreakInfoUpdated>(OnStreakInfoUpdated);
+            this.Subscribe<ConversationMembersChanged>(this.OnConversationUpdated);
+            this.Subscribe<StreakInfoUpdated>(OnStreakInfoUpdated);
         }
 
         private void OnStreakInfoUpdated(StreakInfoUpdated signal)
         {
-            _streakInfo?.SetConversation(_conversation);
+            _streakInfo?.Setup(_conversation);
         }
 
         /// <summary>
@@ -662,7 +665,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnConversationUpdated(ConversationMembersChanged signal)
         {
-            if (signal.Conversation.id != this._conversation.id)
+            if (signal.Conversation.Id != this._conversation.Id)
             {
                 return;
             }
@@ -680,7 +683,7 @@ namespace Highrise.UI
             AsyncContext ctx = new AsyncContext();
             _ = ctx.WrapAsync(async _ =>
             {
-                UserProfile profile = await NetworkManager.Routines.GetUserProfileAsync(user.id);
+                UserProfile profile = await NetworkManager.Routines.GetUserProfileAsync(user.Id);
                 this.ShowUserOptions(profile, origin);
             });
         }
@@ -697,7 +700,7 @@ namespace Highrise.UI
             {
                 new Highrise.ContextMenu.SectionData
                 {
-                    Title = Localization.getText(MultilingualString.Feed_profile_UserOptions_ToggleAdmin),
+                    Title = Localization.GetText(MultilingualString.Feed_profile_UserOptions_ToggleAdmin),
                     OnAction = delegate ()
                     {
                         // Official accounts cannot be promoted or demoted. A notification explains
@@ -706,8 +709,8 @@ namespace Highrise.UI
                         {
                             bool isAdult = User.Current.DateOfBirth.IsAdult();
                             var content = new UINotificationData(UINotification.Type.OfficialRoom, 
-                                Localization.getText(isAdult ? RetentionKeys.convo_official_account_error_long_message_adult : RetentionKeys.convo_official_account_error_long_message_minor), 
-                                Localization.getText(RetentionKeys.convo_official_account_error_short_message), 
+                                Localization.GetText(isAdult ? RetentionKeys.convo_official_account_error_long_message_adult : RetentionKeys.convo_official_account_error_long_message_minor), 
+                                Localization.GetText(RetentionKeys.convo_official_account_error_short_message), 
                                 null, 
                                 2f, 
                                 SFX.OfficialProfileOnTweet)
@@ -731,7 +734,7 @@ namespace Highrise.UI
                             PromoteUser(profile);
                         }
                     },
-                    Condition = () => _conversation.IsActiveAdmin(User.Current.id) && !profile.IsMe(),
+                    Condition = () => _conversation.IsAdmin(User.Current.Id) && !profile.IsMe(),
                     Display = () =>
                     {
                         return _conversation.IsGroup() && !profile.HasOfficialAccount && !profile.IsMe();
@@ -739,28 +742,28 @@ namespace Highrise.UI
                 },
                 new Highrise.ContextMenu.SectionData
                 {
-                    Title = Localization.getText(profile.IsBlocked() 
+                    Title = Localization.GetText(profile.IsBlocked() 
                         ? MultilingualString.ProfileAction_Unblock 
                         :MultilingualString.ProfileAction_Block),
                     OnAction = () => this.BlockUser(profile, !profile.IsBlocked()),
-                    Condition = () => _conversation.IsActiveAdmin(User.Current.id) && profile.IsActiveMember(_conversation) && !profile.IsMe()
+                    Condition = () => _conversation.IsAdmin(User.Current.Id) && profile.IsActiveMember(_conversation) && !profile.IsMe()
                 },
                 new Highrise.ContextMenu.SectionData
                 {
-                    Title = Localization.getText(MultilingualString.GroupProfile_RemoveFromGroup),
+                    Title = Localization.GetText(MultilingualString.GroupProfile_RemoveFromGroup),
                     OnAction = () => this.RemoveUser(profile),
-                    Condition = () => !profile.IsMe() && _conversation.IsGroup() && _conversation.IsActiveAdmin(User.Current.id) && profile.IsActiveMember(_conversation)
+                    Condition = () => !profile.IsMe() && _conversation.IsGroup() && _conversation.IsAdmin(User.Current.Id) && profile.IsActiveMember(_conversation)
                 },
                 new ContextMenu.SectionData
                 {
-                    Title = Localization.getText(profile.IsReported() 
+                    Title = Localization.GetText(profile.IsReported() 
                         ? MultilingualString.ProfileAction_Report_Already 
                         : MultilingualString.ProfileAction_Report_Button),
                     OnAction = () => this.ReportUser(profile),
-                    Condition = () => profile.id != User.Current.id && _conversation.IsActiveAdmin(User.Current.id) && profile.IsActiveMember(_conversation) 
+                    Condition = () => profile.id != User.Current.Id && _conversation.IsAdmin(User.Current.Id) && profile.IsActiveMember(_conversation) 
                 }
             };
-            this._contextMenu = UIService.Instance.ShowDropdownMenu(origin, options);
+            this._contextMenu = UIActionSheet.ShowDropdownMenu(origin, options);
         }
         
         /// <summary>
@@ -775,12 +778,12 @@ namespace Highrise.UI
             }
             this._contextMenu.OnCloseComplete += delegate()
             {
-                if (!this._conversation.IsActiveAdmin(User.Current.id))
+                if (!this._conversation.IsAdmin(User.Current.Id))
                 {
-                    UINotification.Show(UINotification.Type.Spotlight, Localization.getText(MultilingualString.GroupChat_ErrorMessage_AdminUserError), 2f);
+                    UINotification.Show(UINotification.Type.Spotlight, Localization.GetText(MultilingualString.GroupChat_ErrorMessage_AdminUserError), 2f);
                     return;
                 }
-                base.Push<UIChatUserReport>((it) => it.Configure(profile, this._conversation.id, true, this.name), false);
+                Controller.Push<UIChatUserReport>((it) => it.Configure(profile, this._conversation.Id, true, this.name), false);
             };
             this._contextMenu.Close();
         }
@@ -793,17 +796,17 @@ namespace Highrise.UI
             }
             this._contextMenu.OnCloseComplete += delegate()
             {
-                if (!this._conversation.IsActiveAdmin(User.Current.id))
+                if (!this._conversation.IsAdmin(User.Current.Id))
                 {
-                    UINotification.Show(UINotification.Type.Spotlight, Localization.getText(MultilingualString.GroupChat_ErrorMessage_AdminUserError), 2f);
+                    UINotification.Show(UINotification.Type.Spotlight, Localization.GetText(MultilingualString.GroupChat_ErrorMessage_AdminUserError), 2f);
                     return;
                 }
                 UIMessageBox.Show(_container, new UIMessageBox.Data
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
-                    Title = Localization.getText(MultilingualString.GroupProfile_RemoveFromGroup_Title),
-                    Message = $"{Localization.getText(MultilingualString.GroupProfile_RemoveFromGroup)} {profile.username}?",
+                    Title = Localization.GetText(MultilingualString.GroupProfile_RemoveFromGroup_Title),
+                    Message = $"{Localization.GetText(MultilingualString.GroupProfile_RemoveFromGroup)} {profile.username}?",
                     OnDone = doRemove =>
                     {
                         if (doRemove == null)
@@ -812,7 +815,7 @@ namespace Highrise.UI
                         }
                         // Removal goes through the shared update, with the profile id in the
                         // removed list.
-                        this.UpdateConversation(_conversation.id, _conversation.display_name, _conversation.mute != Inbox.Conversation.MuteNone, _pinToggle.value, new List<string>(), new List<string>() { profile.id }, new List<string>(), new List<string>());
+                        this.UpdateConversation(_conversation.Id, _conversation.Name, _conversation.mute != Highrise.Inbox.Conversation.MuteNone, _pinToggle.Value, new List<string>(), new List<string>() { profile.id }, new List<string>(), new List<string>());
                     }
                 });
             };
@@ -831,15 +834,15 @@ namespace Highrise.UI
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
-                    Title = Localization.getText(MultilingualString.ConversationUserInfo_RemoveAdmin_Title),
-                    Message = $"{Localization.getText(MultilingualString.ConversationUserInfo_RemoveAdmin)} {profile.username}?",
+                    Title = Localization.GetText(MultilingualString.ConversationUserInfo_RemoveAdmin_Title),
+                    Message = $"{Localization.GetText(MultilingualString.ConversationUserInfo_RemoveAdmin)} {profile.username}?",
                     OnDone = doPromote =>
                     {
                         if (doPromote == null)
                         {
                             return;
                         }
-                        this.UpdateConversation(_conversation.id, _conversation.display_name, _conversation.mute != Inbox.Conversation.MuteNone, _pinToggle.value, new List<string>(), new List<string>(), new List<string>(), new List<string>() { profile.id });
+                        this.UpdateConversation(_conversation.Id, _conversation.Name, _conversation.mute != Highrise.Inbox.Conversation.MuteNone, _pinToggle.Value, new List<string>(), new List<string>(), new List<string>(), new List<string>() { profile.id });
                     }
                 });
             };
@@ -874,7 +877,7 @@ namespace Highrise.UI
             {
                 // If the conversation is not muted at all, mute is forced to false. This covers
                 // callers that computed mute as mute != MuteNone from a null value.
-                if (this._conversation.mute == Inbox.Conversation.MuteNone)
+                if (this._conversation.mute == Highrise.Inbox.Conversation.MuteNone)
                 {
                     mute = false;
                 }
@@ -882,7 +885,7 @@ namespace Highrise.UI
                 // Nothing is sent when mute and pin match the current state and all four id lists
                 // are null or empty. The name is not part of this check, so a name change on its
                 // own is never sent from here.
-                if (mute == this._conversation.IsMuted() && (pin == (this._conversation.pin != null && this._conversation.pin.amount > 0))
+                if (mute == this._conversation.IsMuted && (pin == (this._conversation.IsPinned))
                     && (addedUsersIds == null || addedUsersIds.Count == 0)
                     && (removedUsersIds == null || removedUsersIds.Count == 0)
                     && (promotedAdminIds == null || promotedAdminIds.Count == 0)
@@ -929,15 +932,15 @@ namespace Highrise.UI
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
-                    Title = Localization.getText(MultilingualString.ConversationUserInfo_NewAdmin_Title),
-                    Message = $"{Localization.getText(MultilingualString.ConversationUserInfo_NewAdmin)} {profile.username}?",
+                    Title = Localization.GetText(MultilingualString.ConversationUserInfo_NewAdmin_Title),
+                    Message = $"{Localization.GetText(MultilingualString.ConversationUserInfo_NewAdmin)} {profile.username}?",
                     OnDone = doPromote =>
                     {
                         if (doPromote == null)
                         {
                             return;
                         }
-                        this.UpdateConversation(_conversation.id, _conversation.display_name, _conversation.mute != Inbox.Conversation.MuteNone, _pinToggle.value, new List<string>(), new List<string>(), new List<string>() { profile.id }, new List<string>());
+                        this.UpdateConversation(_conversation.Id, _conversation.Name, _conversation.mute != Highrise.Inbox.Conversation.MuteNone, _pinToggle.Value, new List<string>(), new List<string>(), new List<string>() { profile.id }, new List<string>());
                     }
                 });
             };
@@ -956,8 +959,8 @@ namespace Highrise.UI
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
-                    Title = Localization.getText(block ? MultilingualString.GroupProfile_BlockProfile_Title : MultilingualString.GroupProfile_UnblockProfile_Title),
-                    Message = $"{Localization.getText(block ? MultilingualString.GroupProfile_BlockProfile : MultilingualString.GroupProfile_UnblockProfile)} {profile.username}?",
+                    Title = Localization.GetText(block ? MultilingualString.GroupProfile_BlockProfile_Title : MultilingualString.GroupProfile_UnblockProfile_Title),
+                    Message = $"{Localization.GetText(block ? MultilingualString.GroupProfile_BlockProfile : MultilingualString.GroupProfile_UnblockProfile)} {profile.username}?",
                     OnDone = doBlock =>
                     {
                         if (doBlock == null)
@@ -966,7 +969,7 @@ namespace Highrise.UI
                         }
                         // Blocking is done by putting the profile id in the removed-users list,
                         // the same request that RemoveUser sends.
-                        this.UpdateConversation(_conversation.id, _conversation.display_name, _conversation.mute != Inbox.Conversation.MuteNone, _pinToggle.value, new List<string>(), new List<string>() { profile.id }, new List<string>(), new List<string>());
+                        this.UpdateConversation(_conversation.Id, _conversation.Name, _conversation.mute != Highrise.Inbox.Conversation.MuteNone, _pinToggle.Value, new List<string>(), new List<string>() { profile.id }, new List<string>(), new List<string>());
                     }
                 });
             };
@@ -989,7 +992,7 @@ namespace Highrise.UI
                     buttonsList.Add(
                         new Highrise.ContextMenu.SectionData
                         {
-                            Title = Localization.getText(this._conversation.requester.HasOfficialAccount 
+                            Title = Localization.GetText(this._conversation.requester.HasOfficialAccount 
                                 ? MultilingualString.Feed_reportOfficialUser_Button 
                                 : MultilingualString.Feed_reportUser_Button),
                             OnAction = () => this.OnReportAction()
@@ -998,25 +1001,25 @@ namespace Highrise.UI
 
                 // The mute and unmute entries are offered only to admins. Their conditions mean
                 // only the one matching the current mute state is active.
-                if (_conversation.IsAdmin(User.Current.id))
+                if (_conversation.IsAdmin(User.Current.Id))
                 {
                     buttonsList.Add(
                         new Highrise.ContextMenu.SectionData
                         {
-                            Title = Localization.getText(this._conversation.user_requested_membership 
+                            Title = Localization.GetText(this._conversation.user_requested_membership 
                                 ? MultilingualString.Feed_Mutefriendrequest 
                                 : MultilingualString.Feed_mutegroupchat),
                             OnAction = () => this.OnConversationNotificationsChanged(true),
-                            Condition = () => !this._conversation.IsMuted()
+                            Condition = () => !this._conversation.IsMuted
                         });
                     buttonsList.Add(
                         new Highrise.ContextMenu.SectionData
                         {
-                            Title = Localization.getText(this._conversation.user_requested_membership
+                            Title = Localization.GetText(this._conversation.user_requested_membership
                                 ? MultilingualString.Feed_Unmutefriendrequest
                                 : MultilingualString.Feed_unmutegroupchat),
                             OnAction = () => this.OnConversationNotificationsChanged(false),
-                            Condition = () => this._conversation.IsMuted()
+                            Condition = () => this._conversation.IsMuted
                         });
                 }
 
@@ -1024,8 +1027,8 @@ namespace Highrise.UI
                 // dropdown.
                 bool switchToBottomSheet = Device.isTablet && this._container.resolvedStyle.width <= 500;
                 _contextMenu = (switchToBottomSheet
-                    ? UIService.Instance.ShowBottomSheetMenu(buttonsList)
-                    : UIService.Instance.ShowDropdownMenu(_moreButton, buttonsList));
+                    ? UIActionSheet.ShowBottomSheetMenu(buttonsList)
+                    : UIActionSheet.ShowDropdownMenu(_moreButton, buttonsList));
             });
         }
 
@@ -1033,7 +1036,7 @@ namespace Highrise.UI
         {
             // Reports the first member who is not the current user. If no such member exists,
             // nothing happens.
-            InboxUser otherUser = _conversation.members.Find(it => it.user_id != User.Current.id);
+            User otherUser = _conversation.members.Find(it => it.user_id != User.Current.Id);
             if (otherUser == null)
             {
                 return;
@@ -1043,7 +1046,7 @@ namespace Highrise.UI
             _ = ctx.WrapAsync(async _ =>
             {
                 UserProfile profile = await NetworkManager.Routines.GetUserProfileAsync(otherUser.user_id);
-                base.Push<UIChatUserReport>((it) => it.Configure(profile, this._conversation.id, true, this.name), false);
+                Controller.Push<UIChatUserReport>((it) => it.Configure(profile, this._conversation.Id, true, this.name), false);
             });
         }
 
@@ -1053,10 +1056,10 @@ namespace Highrise.UI
         /// </summary>
         private void OnConversationNotificationsChanged(bool mute)
         {
-            this.UpdateConversationMuteNotification(mute ? NotificationMuteType.Always : NotificationMuteType.None);
+            this.UpdateConversationMuteNotification(mute ? NotificationMuteType.Forever : NotificationMuteType.None);
             this.UpdateConversation(
-                this._conversation.id,
-                _conversation.display_name,
+                this._conversation.Id,
+                _conversation.Name,
                 mute,
                 _pinToggle.Value);
         }
@@ -1066,7 +1069,7 @@ namespace Highrise.UI
             AsyncContext ctx = new AsyncContext();
             _ = ctx.WrapAsync(async (context) =>
             {
-                await NetworkManager.Conversation.UpdateConversationMuteNotification(context, _conversation.id, muteDuration.ToApiString());
+                await NetworkManager.Conversation.UpdateConversationMuteNotification(context, _conversation.Id, muteDuration.ToApiString());
             });
         }
     
@@ -1125,7 +1128,7 @@ namespace Highrise.UI
                         else
                         {
                             conversationUsers = conversationUsers
-                                .Where(user => user.id == _conversation.requester.user_id)
+                                .Where(user => user.Id == _conversation.requester.user_id)
                                 .ToArray();
                             
                             foreach (var oneToOneConversationUser in conversationUsers)
@@ -1144,8 +1147,8 @@ namespace Highrise.UI
 
                     foreach (var inboxInvite in _conversation.invites)
                     {
-                        var foundUser = Array.Find(items, it => it != null && it.id == inboxInvite.user_id);
-                        if (foundUser != null && !foundUser.id.Equals(_conversation.requester.user_id))
+                        var foundUser = Array.Find(items, it => it != null && it.Id == inboxInvite.user_id);
+                        if (foundUser != null && !foundUser.Id.Equals(_conversation.requester.user_id))
                         {
                             prefetchedUsers.AddItem(User.Create(
                                     inboxInvite.user_id,
@@ -1199,21 +1202,21 @@ namespace Highrise.UI
             protected override UIView AsyncCellForIndex(int index)
             {
                 // Indexes past the loaded items return no cell.
-                if (index >= this.items.Count)
+                if (index >= this._items.Count)
                 {
                     return null;
                 }
                 
-                User user = items[index];
+                User user = _items[index];
                 UserInfoCard userInfoCard = new UserInfoCard
                 {
                     stream = NetworkManager.Stream,
                     user = user,
 
-                    extensions = new UserCellCompactSecondaryText(_conversation, user, user.id != _conversation.requester.user_id),
+                    extensions = new UserCellCompactSecondaryText(_conversation, user, user.Id != _conversation.requester.user_id),
                     showEmote = user.IsActive,
                     showMagnifyingGlass = false,
-                    thumbnailContent = new UIToggleInteractable(user.id == User.Current.id, false)
+                    thumbnailContent = new UIToggleInteractable(user.Id == User.Current.Id, false)
                     {
                         style =
                         {
@@ -1238,18 +1241,18 @@ namespace Highrise.UI
 
                 // Tapping the requester's row does nothing. Any other row opens that user's
                 // profile.
-                userInfoCard.action = (user.id != _conversation.requester.user_id)
+                userInfoCard.action = (user.Id != _conversation.requester.user_id)
                     ? () => this._onUserClicked(user)
                     : () => { };
 
                 userInfoCard.Q("root").AddBlockingManipulator(UIButtonType.Default,
                     (origin) =>
                     {
-                        bool isAdmin = _conversation.IsAdmin(User.Current.id);
-                        bool isSelf = User.Current.id == user.id;
+                        bool isAdmin = _conversation.IsAdmin(User.Current.Id);
+                        bool isSelf = User.Current.Id == user.Id;
                         // This uses IsActiveAdmin, so despite its name, the flag is true only when
                         // the tapped user is an active admin.
-                        bool isActiveMember = _conversation.IsActiveAdmin(user.id);
+                        bool isActiveMember = _conversation.IsAdmin(user.Id);
 
                         // A non-admin cannot open options on their own row or on the row of an
                         // active admin.
@@ -1278,16 +1281,16 @@ namespace Highrise.UI
 
                 // If the current user is invited but not yet a member, their id is added after the
                 // invites.
-                if (!(this._conversation?.members?.Contains(User.Current.id) == true)
+                if (!(this._conversation?.MemberIds?.Contains(User.Current.Id) == true)
                     && User.Current.GetUserStatus(_conversation) is UserStatus.Invited)
                 {
-                    beginningIds.Add(User.Current.id);
+                    beginningIds.Add(User.Current.Id);
                 }
 
                 // Members are added after the invites, except those whose id is already in the
                 // conversation's users list.
                 beginningIds = beginningIds
-                    .Concat(conversation.members
+                    .Concat(conversation.MemberIds
                         .Where(pu => this._conversation?.users.Exists(user => user?.id == pu) != true))
                     .ToList();
 

@@ -12,5 +12,12 @@ namespace Highrise
         {
             return value != null ? map(value) : default;
         }
+
+        /// <summary>Runs action on the value when it is present.</summary>
+        public static void IfNotNull<T>(this T value, Action<T> action) where T : class
+        {
+            if (value != null)
+                action(value);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Highrise
 {
     /// <summary>
@@ -26,6 +28,25 @@ namespace Highrise
         public bool IsInvalid => User == null;
 
         public User User => userStatus?.User;
+
+        /// <summary>The id and the user name of the profile's user.</summary>
+        public string id => User?.Id;
+        public string username => User?.username;
+
+        /// <summary>Whether the profile is the local user's.</summary>
+        public bool IsMe() => User?.IsMe == true;
+
+        /// <summary>Whether the local user has blocked the profile's user.</summary>
+        public bool IsBlocked() => User?.IsBlocked == true;
+
+        /// <summary>Whether the profile's user is an official account.</summary>
+        public bool HasOfficialAccount => User?.Privilege == fbs.user.Privilege.Official;
+
+        /// <summary>Whether the profile's user is an admin of the conversation.</summary>
+        public bool IsAdmin(global::Highrise.Inbox.Conversation conversation) => conversation.IsAdmin(id);
+
+        /// <summary>Whether the profile's user is a member of the conversation.</summary>
+        public bool IsActiveMember(global::Highrise.Inbox.Conversation conversation) => conversation.MemberIds?.Contains(id) == true;
 
         public Outfit Outfit => User?.Outfit;
 

@@ -231,6 +231,27 @@ public partial class Conversation
 		return this.conversationType == fbs.inbox.ConversationType.Group;
 	}
 
+	/// <summary>A direct conversation between two users.</summary>
+	public bool IsOneToOne => this.conversationType == fbs.inbox.ConversationType.Direct;
+
+	/// <summary>A crew's conversation.</summary>
+	public bool IsTypeCrew => this.conversationType == fbs.inbox.ConversationType.Crew;
+
+	/// <summary>The members the conversation lists (its recent members); null when it lists none.</summary>
+	public System.Collections.Generic.List<User> members => this.recentMembers?.ToList();
+
+	/// <summary>A direct conversation that another user started and the local user has not joined.</summary>
+	public bool IsIncomingMessageRequest => IsOneToOne && !this.isJoined && this.fromId != User.Local?.Id;
+
+	/// <summary>The member who started the conversation (its sender); null when it is not among the listed members.</summary>
+	public User requester => this.recentMembers?.FirstOrDefault(member => member.Id == this.fromId);
+
+	/// <summary>Whether the local user is an admin.</summary>
+	public bool AmIAdmin => IsAdmin(User.Local?.Id);
+
+	/// <summary>How many admins the conversation has besides the user of exceptUserId.</summary>
+	public int GetAdminCount(string exceptUserId) => this.adminsIds?.Count(adminId => adminId != exceptUserId) ?? 0;
+
 	public string OtherUserDisplayName => this.recentMembers?.FirstOrDefault(it => it.Id != User.Local?.Id)?.DisplayName;
 
 	public int MaxMemberCount

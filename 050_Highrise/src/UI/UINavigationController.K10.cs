@@ -75,6 +75,15 @@ namespace Highrise.UI
 			return view;
 		}
 
+		/// <summary>Pushes a new TView, built from the layout named after its type, after setup has set it up.</summary>
+		public TView Push<TView>(System.Action<TView> setup, bool animated = true) where TView : UIView, new()
+		{
+			var view = UIView.Instantiate<TView>();
+			setup?.Invoke(view);
+			Push(view);
+			return view;
+		}
+
 		/// <summary>Pushes a view that the caller built.</summary>
 		public void Show(UIView view) => Push(view);
 

@@ -46,6 +46,12 @@ namespace Highrise.UI
             set => Value = value;
         }
 
+        /// <summary>Shows the switch on (or as on says), without raising a ChangeEvent.</summary>
+        public void SetOn(bool on = true) => SetValueWithoutNotify(on);
+
+        /// <summary>Shows the switch off, without raising a ChangeEvent.</summary>
+        public void SetOff() => SetValueWithoutNotify(false);
+
         /// <summary>
         /// Sets the state without raising a ChangeEvent.
         /// </summary>
