@@ -341,7 +341,7 @@ namespace Highrise.UI
                 return;
             }
             
-            UIMessageBox.Show(_container, new UIMessageBox.Data(UIMessageBox.Style.Modal)
+            UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data(UIMessageBox.Style.Modal)
             {
                 ContentType = UIMessageBox.ContentType.Text,
                 TitleType = UIMessageBox.TitleType.OKCancel,
@@ -357,7 +357,7 @@ namespace Highrise.UI
 
                     if (IsLastAdminLeaving())
                     {
-                        UIMessageBox.Show(_container, new UIMessageBox.Data
+                        UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data
                         {
                             ContentType = UIMessageBox.ContentType.Options,
                             ContentStyle = UIMessageBox.Style.Inline,
@@ -801,7 +801,7 @@ namespace Highrise.UI
                     UINotification.Show(UINotification.Type.Spotlight, Localization.GetText(MultilingualString.GroupChat_ErrorMessage_AdminUserError), 2f);
                     return;
                 }
-                UIMessageBox.Show(_container, new UIMessageBox.Data
+                UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
@@ -830,7 +830,7 @@ namespace Highrise.UI
             }
             this._contextMenu.OnCloseComplete += delegate()
             {
-                UIMessageBox.Show(_container, new UIMessageBox.Data
+                UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
@@ -928,7 +928,7 @@ namespace Highrise.UI
             }
             this._contextMenu.OnCloseComplete += delegate()
             {
-                UIMessageBox.Show(_container, new UIMessageBox.Data
+                UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
@@ -955,7 +955,7 @@ namespace Highrise.UI
             }
             this._contextMenu.OnCloseComplete += delegate()
             {
-                UIMessageBox.Show(_container, new UIMessageBox.Data
+                UIMessageBox.Show(NavigationContainer, new UIMessageBox.Data
                 {
                     ContentType = UIMessageBox.ContentType.Text,
                     TitleType = UIMessageBox.TitleType.OKCancel,
@@ -1025,7 +1025,7 @@ namespace Highrise.UI
 
                 // Tablets whose container is at most 500 wide show a bottom sheet instead of a
                 // dropdown.
-                bool switchToBottomSheet = Device.isTablet && this._container.resolvedStyle.width <= 500;
+                bool switchToBottomSheet = Device.isTablet && this.NavigationContainer.resolvedStyle.width <= 500;
                 _contextMenu = (switchToBottomSheet
                     ? UIActionSheet.ShowBottomSheetMenu(buttonsList)
                     : UIActionSheet.ShowDropdownMenu(_moreButton, buttonsList));
@@ -1282,7 +1282,7 @@ namespace Highrise.UI
                 // If the current user is invited but not yet a member, their id is added after the
                 // invites.
                 if (!(this._conversation?.MemberIds?.Contains(User.Current.Id) == true)
-                    && User.Current.GetUserStatus(_conversation) is UserStatus.Invited)
+                    && User.Current.GetUserStatus(_conversation) is Highrise.Inbox.MemberState.Invited)
                 {
                     beginningIds.Add(User.Current.Id);
                 }

@@ -37,6 +37,12 @@ namespace Highrise
 
         public bool IsVerifiedUser() => IsAnyVerified;
 
+        /// <summary>Where the user stands in the conversation: invited, a member (active), or neither.</summary>
+        public MemberState GetUserStatus(Conversation conversation) =>
+            conversation.IsInvited(Id) ? MemberState.Invited
+            : conversation.MemberIds != null && conversation.MemberIds.Contains(Id) ? MemberState.Active
+            : MemberState.None;
+
         /// <summary>The user's name as shown beside a streak: display name, streak and username.</summary>
         public string DisplayWith(string streakText, string displayName, string username) =>
             string.IsNullOrEmpty(streakText) ? $"{displayName} @{username}" : $"{displayName} {streakText} @{username}";

@@ -246,6 +246,11 @@ public partial class Conversation
 	/// <summary>The member who started the conversation (its sender); null when it is not among the listed members.</summary>
 	public User requester => this.recentMembers?.FirstOrDefault(member => member.Id == this.fromId);
 
+	private System.Collections.Generic.List<InboxInvite> invitesList;
+
+	/// <summary>The conversation's invites, one an invited id; a list the conversation keeps, so an invite added to it stays.</summary>
+	public System.Collections.Generic.List<InboxInvite> invites => this.invitesList ??= (this.InvitedIds ?? Array.Empty<string>()).Select(invitedId => new InboxInvite(invitedId)).ToList();
+
 	/// <summary>Whether the local user is an admin.</summary>
 	public bool AmIAdmin => IsAdmin(User.Local?.Id);
 
@@ -565,6 +570,7 @@ public partial class Conversation
 	public void UpdateInvitedIds(string[] invitedIds)
 	{
 		this.InvitedIds = invitedIds;
+		this.invitesList = null;
 	}
 
 	public void UpdateStreakInfo(Highrise.Streaks.StreakInfo info)

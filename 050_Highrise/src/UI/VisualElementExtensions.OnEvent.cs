@@ -10,5 +10,20 @@ namespace Highrise.UI
         {
             element.RegisterCallback<T>(_ => action());
         }
+
+        /// <summary>
+        /// A press on element, kept from its parents, runs action with element; the manipulator
+        /// that it adds.
+        /// </summary>
+        public static Clickable AddBlockingManipulator(this VisualElement element, UIButtonType type, Action<VisualElement> action)
+        {
+            var clickable = new Clickable(evt =>
+            {
+                evt.StopPropagation();
+                action(element);
+            });
+            element.AddManipulator(clickable);
+            return clickable;
+        }
     }
 }
