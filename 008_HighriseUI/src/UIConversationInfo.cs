@@ -980,7 +980,7 @@ namespace Highrise.UI
         {
             // The menu is built on the next update. The button may be gone by then, so the null
             // check must stay.
-            UnityScheduler.Default.InvokeOnNextUpdate(() =>
+            schedule.Execute(() =>
             {
                 if (_moreButton == null)
                     return;
@@ -1025,7 +1025,7 @@ namespace Highrise.UI
 
                 // Tablets whose container is at most 500 wide show a bottom sheet instead of a
                 // dropdown.
-                bool switchToBottomSheet = Device.isTablet && this.NavigationContainer.resolvedStyle.width <= 500;
+                bool switchToBottomSheet = DeviceUtility.IsTablet() && this.NavigationContainer.resolvedStyle.width <= 500;
                 _contextMenu = (switchToBottomSheet
                     ? UIActionSheet.ShowBottomSheetMenu(buttonsList)
                     : UIActionSheet.ShowDropdownMenu(_moreButton, buttonsList));

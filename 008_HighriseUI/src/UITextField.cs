@@ -1,3 +1,4 @@
+using System;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -78,6 +79,27 @@ namespace Highrise.UI
             RegisterCallback<KeyDownEvent>(OnKeyDown);
             UpdatePlaceholder();
         }
+
+        private Action<string> _onValueChanged;
+
+        /// <summary>Raised with the new text when the field's value changes.</summary>
+        public event Action<string> onValueChanged
+        {
+            add
+            {
+                if (_onValueChanged == null)
+                    this.RegisterValueChangedCallback(RaiseValueChanged);
+                _onValueChanged += value;
+            }
+            remove
+            {
+                _onValueChanged -= value;
+                if (_onValueChanged == null)
+                    this.UnregisterValueChangedCallback(RaiseValueChanged);
+            }
+        }
+
+        private void RaiseValueChanged(ChangeEvent<string> evt) => _onValueChanged?.Invoke(evt.newValue);
 
         /// <summary>
         /// Longer values are cut to the input length limit, and a ValueRejectedEvent tells the
