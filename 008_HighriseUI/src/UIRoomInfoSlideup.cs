@@ -199,7 +199,7 @@ namespace Highrise.UI
                 {
                     _moderatorsLabel.RemoveFromClassList("hidden");
                     _usersContainer.RemoveFromClassList("hidden");
-                    _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+                    _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.Key)}";
                 }
                 else
                 {
@@ -296,7 +296,7 @@ namespace Highrise.UI
             {
                 _moderatorsLabel.RemoveFromClassList("hidden");
                 _usersContainer.RemoveFromClassList("hidden");
-                _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+                _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.Key)}";
             }
             else
             {
@@ -766,7 +766,7 @@ namespace Highrise.UI
                                 ctx.IsLoading = false;
                                 ctx.Error =
                                     new Exception(Runtime.Localization.options.toString(LocalizationKeys
-                                        .ErrorRoomJoinInvalidPassword.key));
+                                        .ErrorRoomJoinInvalidPassword.Key));
                                 ctx.Error.LogException();
                                 errorContext.Cancel();
                                 // The toast is opened on the next UI update, not inside the form
@@ -851,7 +851,7 @@ namespace Highrise.UI
 
                 _cancelContext = null;
 
-                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.RoomInfo.InstanceId);
+                var room = new WorldRoom(Runtime.VW, _roomProfile.RoomInfo.InstanceId);
 
                 Action<RoomPrivilege> onPrivilegeChanged = privilege => { CanManagePermissions(privilege); };
 
@@ -874,9 +874,9 @@ namespace Highrise.UI
                 runningTask.Then(async ctx =>
                 {
                     await room.SubscribeModerationProperties();
-                    if (room.Exists(VirtualWorld.Room.ModerationPrivilegeProperty))
+                    if (room.Exists(WorldRoom.ModerationPrivilegeProperty))
                     {
-                        room[VirtualWorld.Room.ModerationPrivilegeProperty].OnChanged +=
+                        room[WorldRoom.ModerationPrivilegeProperty].OnChanged +=
                             onPrivilegeChanged;
                         onPrivilegeChanged(room.Privilege);
                     }
@@ -892,8 +892,8 @@ namespace Highrise.UI
 
                     if (exception is not OperationCanceledException)
                     {
-                        Confirm.ErrorToast(Client.LocalizationKeys.RoomJoinFailed1,
-                            Client.LocalizationKeys.RoomJoinFailed2).Open();
+                        Confirm.ErrorToast(LocalizationKeys.RoomJoinFailed1,
+                            LocalizationKeys.RoomJoinFailed2).Open();
                         exception.LogException();
                         PopCommand();
                     }
@@ -1017,11 +1017,11 @@ namespace Highrise.UI
                 roomNameAndOptionsContainer.title = info.World.name;
 
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
-                var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.key);
-                var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.key);
+                var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.Key);
+                var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.Key);
                 roomOwnerAndMembersContainer.title = $"{userRoleText}: {priviledgeText}";
                 roomOwnerAndMembersContainer.label =
-                    $"{info.World.memberCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.key)}";
+                    $"{info.World.memberCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer, null);
 
@@ -1036,7 +1036,7 @@ namespace Highrise.UI
                 Haptic("selection");
             });
 
-            worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.key);
+            worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.Key);
             worldButton.iconResource = "mainicon_settings";
 
             prompt.AddComponent(worldButton);
@@ -1051,7 +1051,7 @@ namespace Highrise.UI
                     Haptic("click");
                 });
 
-                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.key);
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.Key);
                 editButton.iconResource = "mainitem_edit";
             }
 
@@ -1072,7 +1072,7 @@ namespace Highrise.UI
                         () => PlayInteractionSoundEvent.Invoke(this, () =>
                             ShowCancelSubscriptionPrompt(info.OwnedRoom));
 
-                    cancelButton.title = Runtime.Localization.options.toString(LocalizationKeys.CancelRenewal.key);
+                    cancelButton.title = Runtime.Localization.options.toString(LocalizationKeys.CancelRenewal.Key);
                     cancelButton.iconResource = "main_icon_cancel";
                     break;
                 case UIButtonRenew.ButtonState.Delete:
@@ -1084,7 +1084,7 @@ namespace Highrise.UI
                             PopCommand();
                         });
 
-                    deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.key);
+                    deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.Key);
                     deleteButton.iconResource = "main_icon_delete";
                     break;
             }
@@ -1102,7 +1102,7 @@ namespace Highrise.UI
                     PopCommand();
                 });
 
-            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.key);
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.Key);
             shareButton.iconResource = "mainicon_share";
 
             prompt.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1114,8 +1114,8 @@ namespace Highrise.UI
             var buttonState = info.IsMain;
             
             starButton.title = buttonState
-                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.key)
-                : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.key);
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.Key)
+                : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.Key);
             
             var homeEmblemAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ?
                 buttonState ? "k_icon_star_filled" : "k_icon_star" :
@@ -1132,24 +1132,24 @@ namespace Highrise.UI
             var prompt = UIBottomDrawer.Instantiate();
 
             var cancelDescription =
-                Runtime.Localization.options.toString(LocalizationKeys.RefundDescriptionLabel.key, "", out _);
+                Runtime.Localization.options.toString(LocalizationKeys.RefundDescriptionLabel.Key, "", out _);
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var title));
-            title.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+            title.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var save));
-            save.Text = $"<b>{Runtime.Localization.options.toString(LocalizationKeys.Save.key)}</b>";
+            save.Text = $"<b>{Runtime.Localization.options.toString(LocalizationKeys.Save.Key)}</b>";
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
             description.Text = cancelDescription;
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
-            close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.key);
+            close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.Key);
             close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
             confirm.AddToClassList("button--red");
-            confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+            confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
             confirm.clicked +=
                 () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
 
@@ -1172,8 +1172,8 @@ namespace Highrise.UI
                         if (!x.HttpSucceeded)
                         {
                             var title =
-                                Runtime.Localization.options.toString(LocalizationKeys.UnableCancelWorldSubscription.key);
-                            var subtitle = Runtime.Localization.options.toString(LocalizationKeys.TryAgain.key);
+                                Runtime.Localization.options.toString(LocalizationKeys.UnableCancelWorldSubscription.Key);
+                            var subtitle = Runtime.Localization.options.toString(LocalizationKeys.TryAgain.Key);
 
                             UIRenew.EndLoading();
 
@@ -1232,36 +1232,36 @@ namespace Highrise.UI
                 : LocalizationKeys.BillingCyclePlan;
 
             var confirmationText = ownedRoom.plan == OwnedRoomPlan.Free
-                ? LocalizationKeys.EnableAutoRenewal.key
-                : LocalizationKeys.EnableAutoRenewalForPlan.text(
-                    parameters: Runtime.Localization.options.toString(plan.key).ToLower());
+                ? LocalizationKeys.EnableAutoRenewal.Key
+                : LocalizationKeys.EnableAutoRenewalForPlan.Format(
+                    Runtime.Localization.options.toString(plan.Key).ToLower());
 
             var prompt = UIBottomDrawer.Instantiate();
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var subscriptionTitle));
-            subscriptionTitle.Title = title.text(profile.Name, profile.owner.username);
+            subscriptionTitle.Title = title.Format(profile.Name, profile.owner.username);
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var planName));
-            planName.Text = $"<b>{plan.key}:</b>";
+            planName.Text = $"<b>{plan.Key}:</b>";
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
             if (ownedRoom.plan == OwnedRoomPlan.Free)
             {
-                description.Text = description2.key;
+                description.Text = description2.Key;
             }
             else
             {
                 string costText;
                 string billingCycle = ownedRoom.lifespan == OwnedRoomLifespan.Day
-                    ? Runtime.Localization.options.toString(LocalizationKeys.Daily.key).ToLower()
-                    : Runtime.Localization.options.toString(LocalizationKeys.Weekly.key).ToLower();
+                    ? Runtime.Localization.options.toString(LocalizationKeys.Daily.Key).ToLower()
+                    : Runtime.Localization.options.toString(LocalizationKeys.Weekly.Key).ToLower();
                 if (ownedRoom.currency == OwnedRoomCurrency.Coins)
                 {
                     // A weekly plan shows seven times the daily cost. For example, a daily cost of
                     // 20 displays as 140.
                     string amount = ownedRoom.lifespan == OwnedRoomLifespan.Day
-                        ? $"<b>{ownedRoom.dailyCost} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>"
-                        : $"<b>{ownedRoom.dailyCost * 7} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>";
+                        ? $"<b>{ownedRoom.dailyCost} {Runtime.Localization.options.toString(LocalizationKeys.Gold.Key).ToLower()}</b>"
+                        : $"<b>{ownedRoom.dailyCost * 7} {Runtime.Localization.options.toString(LocalizationKeys.Gold.Key).ToLower()}</b>";
 
-                    costText = description1.text(amount);
+                    costText = description1.Format(amount);
                 }
                 else
                 {
@@ -1269,14 +1269,14 @@ namespace Highrise.UI
                         ? $"<b>R$ {ownedRoom.dailyCost}</b>"
                         : $"<b>R$ {ownedRoom.dailyCost * 7}</b>";
 
-                    costText = description1.text(amount);
+                    costText = description1.Format(amount);
                 }
 
-                description.Text = $"{costText} {description2.text(billingCycle)}";
+                description.Text = $"{costText} {description2.Format(billingCycle)}";
             }
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
-            close.Title = LocalizationKeys.NotNow.key;
+            close.Title = LocalizationKeys.NotNow.Key;
             close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
@@ -1304,7 +1304,7 @@ namespace Highrise.UI
                 if (profileInfo.Res is not WorldProfile worldProfile) return;
 
                 var profileWorldInfo = worldProfile.Info;
-                var world = new VirtualWorld.Room(Runtime.VW, profileWorldInfo.InstanceID);
+                var world = new WorldRoom(Runtime.VW, profileWorldInfo.InstanceID);
                 var loadContext = new AsyncContext();
 
                 var placement = new UIWorldPlacement();
@@ -1366,13 +1366,13 @@ namespace Highrise.UI
                 if (ownedRoom == null)
                 {
                     var title =
-                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError1.key);
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError1.Key);
 
                     var platformText =
-                        Runtime.Localization.options.toString(LocalizationKeys.Platform.key).ToLower();
+                        Runtime.Localization.options.toString(LocalizationKeys.Platform.Key).ToLower();
 
                     var subtitle =
-                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError2.key, platformText,
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError2.Key, platformText,
                             out string _);
 
                     Confirm.ErrorToast(title, subtitle).Open();
@@ -1470,9 +1470,9 @@ namespace Highrise.UI
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
                 roomOwnerAndMembersContainer.title =
                     roomProfile.RoomInfo.Owner?.username ??
-                    Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.Key);
                 roomOwnerAndMembersContainer.label =
-                    $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
+                    $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.Key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer);
 
@@ -1487,8 +1487,8 @@ namespace Highrise.UI
                 () => FavoriteRoom(!isFavorited, roomProfile.roomInfo.id, false));
 
             favoriteButton.title = isFavorited
-                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.key)
-                : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.key);
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.Key)
+                : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.Key);
 
             favoriteButton.iconResource = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
                 isFavorited ? "k_icon_star_filled" : "k_icon_star" :  "mainicon_star";
@@ -1504,12 +1504,12 @@ namespace Highrise.UI
                 optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var editButton));
                 editButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => EditRoom(roomProfile));
 
-                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.EditRoom.key);
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.EditRoom.Key);
                 editButton.iconResource = "mainitem_edit";
             }
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var reportButton));
-            reportButton.title = Runtime.Localization.options.toString(LocalizationKeys.Report.key);
+            reportButton.title = Runtime.Localization.options.toString(LocalizationKeys.Report.Key);
             reportButton.iconResource = "main_safety_and_support";
             reportButton.clicked += () =>
                 PlayInteractionSoundEvent.Invoke(this, () =>
@@ -1526,7 +1526,7 @@ namespace Highrise.UI
                     PopCommand();
                 });
 
-            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.key);
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.Key);
             shareButton.iconResource = "mainicon_share";
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1539,7 +1539,7 @@ namespace Highrise.UI
                     PopCommand();
                 });
 
-            makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.key);
+            makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.Key);
             makeHomeButton.iconResource = "mainicon_add_home";
 
             if (roomInfo.privilege == RoomPrivilege.Owner || roomInfo.privilege == RoomPrivilege.Chief ||
@@ -1556,7 +1556,7 @@ namespace Highrise.UI
                 });
 
                 pickUpAllFurnitureButton.title =
-                    Runtime.Localization.options.toString(LocalizationKeys.PickUpAllFurniture.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpAllFurniture.Key);
 
                 pickUpAllFurnitureButton.iconResource = "icon_pickup";
 
@@ -1568,7 +1568,7 @@ namespace Highrise.UI
                     PopCommand();
                 });
 
-                deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.key);
+                deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.Key);
                 deleteRoomButton.iconResource = "mainitem_delete";
             }
             else
@@ -1585,7 +1585,7 @@ namespace Highrise.UI
                         });
 
                 pickUpMyFurnitureButton.title =
-                    Runtime.Localization.options.toString(LocalizationKeys.PickUpMyFurniture.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpMyFurniture.Key);
 
                 pickUpMyFurnitureButton.iconResource = "icon_pickup";
             }
@@ -1606,7 +1606,7 @@ namespace Highrise.UI
                 // shown.
                 if (isOwnedRoom)
                 {
-                    SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomYouDontOwnId.key));
+                    SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomYouDontOwnId.Key));
                     return;
                 }
 
@@ -1640,7 +1640,7 @@ namespace Highrise.UI
                 // more folders.
                 if (!(favoriteRoom.Folders?.Any() ?? false)) return;
 
-                var toastMessageText = Runtime.Localization.options.toString(LocalizationKeys.AddedRoomToFolder.key);
+                var toastMessageText = Runtime.Localization.options.toString(LocalizationKeys.AddedRoomToFolder.Key);
                 var folderNameText = favoriteRoom.Folders.First().Name;
 
                 var message = $"{toastMessageText} \"{folderNameText}\"";
@@ -1734,7 +1734,7 @@ namespace Highrise.UI
                     UIBottomNavbar.CurrentRoom = home.shortRoom;
                 });
 
-                SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.key));
+                SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.Key));
                 // The analytics event is "created" when the server made a new home room, and "set"
                 // otherwise.
                 Client.Analytics.Event(
@@ -1768,8 +1768,8 @@ namespace Highrise.UI
                 });
 
                 var title = Runtime.Localization.options.toString(
-                    isRoomHome ? LocalizationKeys.CustomRemovedHomeWorldToast.key : LocalizationKeys.CustomSetHomeWorldToast.key);
-                var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.key);
+                    isRoomHome ? LocalizationKeys.CustomRemovedHomeWorldToast.Key : LocalizationKeys.CustomSetHomeWorldToast.Key);
+                var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.Key);
 
                 var confirmation = Confirm.ConfirmationToast(title, description);
                 Nav.Push(confirmation);
@@ -1813,10 +1813,10 @@ namespace Highrise.UI
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
-            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.Key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -1870,10 +1870,10 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
                             var error = Client.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
                             Client.Analytics.Event(
@@ -1968,10 +1968,10 @@ namespace Highrise.UI
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
-            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.Key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -2013,10 +2013,10 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
                             var error = Client.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
                             Client.Analytics.Event(
@@ -2096,10 +2096,10 @@ namespace Highrise.UI
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomPromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomDescription.key);
-            var delete = Runtime.Localization.options.toString(LocalizationKeys.Delete.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomPromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomDescription.Key);
+            var delete = Runtime.Localization.options.toString(LocalizationKeys.Delete.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -2150,10 +2150,10 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.key, "", out _);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.Key, "", out _);
                             var error = Client.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.Key, "",
                                     out _);
 
                             Client.Analytics.Event(
@@ -2244,7 +2244,7 @@ namespace Highrise.UI
                             uiMainMenu?.RefreshOptions();
 
                             var title =
-                                Runtime.Localization.options.toString(toastMessage.key);
+                                Runtime.Localization.options.toString(toastMessage.id);
                             var confirmation = Confirm.ConfirmationToast(title);
                             Nav.Push(confirmation);
 

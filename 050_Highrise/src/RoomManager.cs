@@ -56,6 +56,9 @@ namespace Highrise
         
         public int PreviewLayer { get; private set; }
         public Room Room { get; private set; }
+
+        /// <summary>The current room when it is a world's room; null outside one.</summary>
+        public WorldRoom CurrentRoom => Room as WorldRoom;
         private IAnalyticsEvent _roomAnalytics;
         private bool _signalsRegistered;
 

@@ -80,6 +80,23 @@ namespace Highrise.Client
             return room;
         }
 
+        public WorldRoom()
+        {
+        }
+
+        /// <summary>
+        /// The room of a world's instance before it opens: the room manager that will hold it, and
+        /// the instance's address in its info.
+        /// </summary>
+        public WorldRoom(RoomManager manager, string instanceId)
+        {
+            Manager = manager;
+            Info = new RoomInfo(null, new RoomAddress(RoomAddressType.RoomId, null, instanceId: instanceId, roomType: fbs.room.RoomType.ThreeD), null);
+        }
+
+        /// <summary>The room manager that holds this room once it opens.</summary>
+        public RoomManager Manager { get; private set; }
+
         /// <summary>
         /// Each frame the room's clients run: they handle what their realm sessions received.
         /// </summary>

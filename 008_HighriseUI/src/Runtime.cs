@@ -1,0 +1,17 @@
+using Highrise.Localization;
+
+namespace Highrise.UI
+{
+    /// <summary>
+    /// The client's services as views find them: the localization lookup, the virtual world (the
+    /// room manager that holds the current room) and the web API.
+    /// </summary>
+    public static class Runtime
+    {
+        public static LocalizationManager Localization => LocalizationManager.Instance;
+
+        public static RoomManager VW => RoomManager.Instance;
+
+        public static ApiManager Web => ApiManager.Instance;
+    }
+}
