@@ -21,4 +21,16 @@ public class Param
         Value = value;
         Persistent = persistent;
     }
+
+    /// <summary>The room a request is about.</summary>
+    public static Param RoomId(string roomId) => new Param("room_id", roomId, false);
+
+    /// <summary>The instance of a world a request is about.</summary>
+    public static Param InstanceId(string instanceId) => new Param("instance_id", instanceId, false);
+
+    /// <summary>The room that a home was copied from.</summary>
+    public static Param CopyHome(string roomId) => new Param("copy_home", roomId, false);
+
+    /// <summary>The room that referred the copy of a home.</summary>
+    public static Param CopyReferrer(string roomId) => new Param("copy_referrer", roomId, false);
 }

@@ -172,7 +172,7 @@ namespace Highrise.UI
         {
             _roomOwner.clickable.clicked += OnRoomOwnerPressed;
 
-            if (worldProfile?.owner is { username: { } username })
+            if (worldProfile?.Owner is { username: { } username })
             {
                 _roomOwner.text = username;
             }
@@ -335,11 +335,11 @@ namespace Highrise.UI
                 return;
             }
 
-            if (!(worldProfile?.description).IsNullOrEmpty())
+            if (!(worldProfile?.Description).IsNullOrEmpty())
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = worldProfile?.description;
+                _description.TranslatedText = worldProfile?.Description;
                 return;
             }
 
@@ -794,9 +794,9 @@ namespace Highrise.UI
                                 // Records are immutable, so a new RoomProfile is built with the
                                 // access key. The next press then skips the password prompt,
                                 // because the key is no longer empty.
-                                _roomProfile = _roomProfile with
+                                _roomProfile = new RoomProfile(_roomProfile)
                                 {
-                                    roomInfo = _roomProfile.roomInfo with { accessKey = accessKey.key }
+                                    roomInfo = new RoomInfo(_roomProfile.roomInfo) { accessKey = accessKey.key }
                                 };
 
                                 submitContext.Cancel();
@@ -1238,7 +1238,7 @@ namespace Highrise.UI
 
             var prompt = UIBottomDrawer.Instantiate();
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var subscriptionTitle));
-            subscriptionTitle.Title = title.Format(profile.Name, profile.owner.username);
+            subscriptionTitle.Title = title.Format(profile.Name, profile.Owner.username);
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var planName));
             planName.Text = $"<b>{plan.Key}:</b>";
 

@@ -25,6 +25,10 @@ namespace Highrise
         public int CurrentCount { get; set; }
         public int MaxCount { get; set; }
         public int SpectatorCount { get; set; }
+        /// <summary>The same as CurrentCount.</summary>
+        public int userCount => CurrentCount;
+        /// <summary>The same as SpectatorCount.</summary>
+        public int spectatingUserCount => SpectatorCount;
         public int BoostCount { get; set; }
         public string Language { get; set; }
         /// <summary>
@@ -84,6 +88,12 @@ namespace Highrise
         /// The link that shares this room; set once the room is joined.
         /// </summary>
         public string ShareUrl { get; set; }
+        /// <summary>The same as ShareUrl.</summary>
+        public string JoinLink => ShareUrl;
+        /// <summary>
+        /// The key that joining this password-protected room gave; null until the password is given.
+        /// </summary>
+        public string accessKey { get; set; }
         /// <summary>
         /// The invite the room was reached through; null when none.
         /// </summary>
@@ -91,6 +101,13 @@ namespace Highrise
 
         public RoomInfo()
         {
+        }
+
+        /// <summary>A copy of other: every field as other holds it (the collections shared).</summary>
+        public RoomInfo(RoomInfo other)
+        {
+            foreach (var field in typeof(RoomInfo).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                field.SetValue(this, field.GetValue(other));
         }
 
         public RoomInfo(string name, RoomAddress address, string url)

@@ -11,12 +11,18 @@ namespace Highrise
     public partial class RoomProfile
     {
         public RoomInfo RoomInfo { get; private set; }
+        /// <summary>The same as RoomInfo.</summary>
+        public RoomInfo roomInfo { get => RoomInfo; init => RoomInfo = value; }
         public string Id => RoomInfo?.Id;
         public string Name => RoomInfo?.Name;
         public long CreatedAt { get; private set; }
         public string LayoutName { get; private set; }
 
         public string RoomDescription { get; set; }
+        /// <summary>Whether the user has the room among their favorites, as the room's card last set it.</summary>
+        public bool IsFavorite { get; set; }
+        /// <summary>The room's likes (its info's NumLikes); 0 without info.</summary>
+        public int likeCount => RoomInfo?.NumLikes ?? 0;
         public bool AllowsSpectating { get; private set; }
         public uint BannedUserCount { get; private set; }
         public bool CanEdit { get; }
@@ -55,6 +61,13 @@ namespace Highrise
         public RoomGoModeValue? RoomGoMode { get; set; }
 
         public RoomProfile() { }
+
+        /// <summary>A copy of other: every field as other holds it (the room info and collections shared).</summary>
+        public RoomProfile(RoomProfile other)
+        {
+            foreach (var field in typeof(RoomProfile).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                field.SetValue(this, field.GetValue(other));
+        }
 
         public string ToJson() => Newtonsoft.Json.JsonConvert.SerializeObject(this, new Newtonsoft.Json.JsonSerializerSettings { ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore });
 

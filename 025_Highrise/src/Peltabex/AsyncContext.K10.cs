@@ -11,6 +11,12 @@ namespace Peltabex
         /// </summary>
         public void OnCancel(Action action) => CancellationToken.Register(action);
 
+        /// <summary>Cancelling this context cancels other too.</summary>
+        public void Link(AsyncContext other) => OnCancel(() => other?.Cancel());
+
+        /// <summary>When this context is cancelled, other is cancelled after it.</summary>
+        public void ThenCancel(AsyncContext other) => Link(other);
+
         private static readonly System.Collections.Generic.HashSet<AsyncContext> s_rooted = new System.Collections.Generic.HashSet<AsyncContext>();
 
         /// <summary>
