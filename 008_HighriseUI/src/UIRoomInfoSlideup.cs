@@ -151,7 +151,7 @@ namespace Highrise.UI
 
             // Only free-plan worlds show the expiration badge.
             _expirationDateBadge.style.display =
-                worldRoom.OwnedRoom.plan == OwnedRoomPlan.Free
+                worldRoom.OwnedRoom.premiumType == PremiumType.Basic
                     ? DisplayStyle.Flex
                     : DisplayStyle.None;
             _expirationDateBadgeLabel.text = expirationText;
@@ -359,7 +359,7 @@ namespace Highrise.UI
 
             _friends.RemoveFromClassList("hidden");
             // The friends count is a fixed value, not read from the profile.
-            _friendsCount.text = 10000.ToCountDisplay();
+            _friendsCount.text = 10000.ToAbbreviatedString();
         }
 
         /// <summary>
@@ -405,21 +405,21 @@ namespace Highrise.UI
 
             if (!isScriptedRoom)
             {
-                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
 
                 // With no spectators, the avatar label is emptied and its margin is removed, and
                 // the spectator label shows the user count instead. With spectators, both counts
                 // show.
                 if (info.spectatingUserCount > 0)
                 {
-                    _avatarCount.text = info.userCount.ToCountDisplay();
+                    _avatarCount.text = info.userCount.ToAbbreviatedString();
                     _avatarCount.style.marginLeft = StyleKeyword.Null;
                 }
                 else
                 {
                     _avatarCount.text = "";
                     _avatarCount.style.marginLeft = new StyleLength(0f);
-                    _spectatorCount.text = info.userCount.ToCountDisplay();
+                    _spectatorCount.text = info.userCount.ToAbbreviatedString();
                 }
 
                 // When spectators exist, the spectator label is rewritten here with the spectator
@@ -430,7 +430,7 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                    _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
                     _spectatorIcon.RemoveFromClassList("hidden");
                 }
 
@@ -445,12 +445,12 @@ namespace Highrise.UI
             }
             else
             {
-                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
                 _spectatorIcon.RemoveFromClassList("hidden");
             }
 
-            _avatarCount.text = info.userCount.ToCountDisplay();
-            _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+            _avatarCount.text = info.userCount.ToAbbreviatedString();
+            _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
         }
 
         private void SetupName(RoomInfo info, WorldInfo worldRoom)
@@ -571,7 +571,7 @@ namespace Highrise.UI
             {
                 // For a world with an instance, ownership is decided by the owner's session id.
                 // Without an instance, only CanEdit decides owner versus visitor.
-                var isVisitingOwnedRoom = worldInfo.InstanceID != NullInstanceId;
+                var isVisitingOwnedRoom = worldInfo.InstanceId != NullInstanceId;
                 if (isVisitingOwnedRoom)
                 {
                     var profile = Runtime.VW.Profile;
@@ -662,9 +662,9 @@ namespace Highrise.UI
         protected override void Bind()
         {
             Inflate();
-            Client.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
-            Client.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
-            Client.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            Peltabex.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Peltabex.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Peltabex.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
             _drawer.Bind(OnDrawerStateChange);
             this.Center();
         }
@@ -684,9 +684,9 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            Client.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
-            Client.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
-            Client.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            Peltabex.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Peltabex.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Peltabex.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
             _drawer.Unbind(OnDrawerStateChange);
             _loadContext?.Cancel();
             _cancelContext?.Cancel();
@@ -916,7 +916,7 @@ namespace Highrise.UI
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     // A non-null _updateRoomContext means an edit is already loading or open, so
                     // repeated taps are ignored.
@@ -924,7 +924,7 @@ namespace Highrise.UI
                     EditOwnedRoom();
                     break;
                 }
-                case not null when _worldInfo.InstanceID != NullInstanceId:
+                case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
                     if (_updateRoomContext != null) return;
                     EditRoom(_worldInfo.World.profile);
@@ -937,12 +937,12 @@ namespace Highrise.UI
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     ShareOwnedRoom(_worldInfo);
                     break;
                 }
-                case not null when _worldInfo.InstanceID != NullInstanceId:
+                case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
                     ShareRoom(_worldInfo.World.profile);
                     break;
@@ -966,7 +966,7 @@ namespace Highrise.UI
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     // The new home state is the opposite of isMain. It is applied to the button
                     // right away, before the home request finishes.
@@ -1021,7 +1021,7 @@ namespace Highrise.UI
                 var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.Key);
                 roomOwnerAndMembersContainer.title = $"{userRoleText}: {priviledgeText}";
                 roomOwnerAndMembersContainer.label =
-                    $"{info.World.memberCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
+                    $"{info.World.memberCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer, null);
 
@@ -1213,25 +1213,25 @@ namespace Highrise.UI
 
         private void DoShowRenewSubscriptionPrompt(WorldProfile profile, OwnedRoom ownedRoom)
         {
-            var plan = ownedRoom.plan == OwnedRoomPlan.Free
+            var plan = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.Free
                 : LocalizationKeys.Premium;
 
             // The title key depends on whether the world has a running instance, and it takes the
             // world name and the owner name as parameters.
-            var title = NullInstanceId == profile.Info.InstanceID
+            var title = NullInstanceId == profile.Info.InstanceId
                 ? LocalizationKeys.RenewWorldSubscription1ByOwner2
                 : LocalizationKeys.RenewOwnWorldSubscription;
 
-            var description1 = ownedRoom.plan == OwnedRoomPlan.Free
+            var description1 = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.AutoRenewNoCostDescription
                 : LocalizationKeys.AutoRenewCostDescriptionAmount;
 
-            var description2 = ownedRoom.plan == OwnedRoomPlan.Free
+            var description2 = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.StandardWorldOperations
                 : LocalizationKeys.BillingCyclePlan;
 
-            var confirmationText = ownedRoom.plan == OwnedRoomPlan.Free
+            var confirmationText = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.EnableAutoRenewal.Key
                 : LocalizationKeys.EnableAutoRenewalForPlan.Format(
                     Runtime.Localization.options.toString(plan.Key).ToLower());
@@ -1243,7 +1243,7 @@ namespace Highrise.UI
             planName.Text = $"<b>{plan.Key}:</b>";
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
-            if (ownedRoom.plan == OwnedRoomPlan.Free)
+            if (ownedRoom.premiumType == PremiumType.Basic)
             {
                 description.Text = description2.Key;
             }
@@ -1304,7 +1304,7 @@ namespace Highrise.UI
                 if (profileInfo.Res is not WorldProfile worldProfile) return;
 
                 var profileWorldInfo = worldProfile.Info;
-                var world = new WorldRoom(Runtime.VW, profileWorldInfo.InstanceID);
+                var world = new WorldRoom(Runtime.VW, profileWorldInfo.InstanceId);
                 var loadContext = new AsyncContext();
 
                 var placement = new UIWorldPlacement();
@@ -1472,7 +1472,7 @@ namespace Highrise.UI
                     roomProfile.RoomInfo.Owner?.username ??
                     Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.Key);
                 roomOwnerAndMembersContainer.label =
-                    $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.Key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.Key)}";
+                    $"{roomProfile.RoomInfo.userCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.Key)}  •  {roomProfile.likeCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer);
 
@@ -1631,7 +1631,7 @@ namespace Highrise.UI
                     
                     _starButton.EnableInClassList("is-starred", favorite);
 
-                    Client.Signal.Send(new Signals.ItemFavoritedStatusChanged(
+                    Peltabex.Signal.Send(new Signals.ItemFavoritedStatusChanged(
                         roomId, _roomProfile.IsFavorite
                     ));
                 }
@@ -1841,7 +1841,7 @@ namespace Highrise.UI
             // For a world, the world name stands in as the room id in analytics and in the pick-up
             // message.
             var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
@@ -1986,7 +1986,7 @@ namespace Highrise.UI
 
             var worldInfoObject = worldInfo != null;
             var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
+            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)

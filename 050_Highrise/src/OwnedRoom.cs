@@ -20,6 +20,18 @@ namespace Highrise {
 		public bool Expired { get; }
 		public string Description { get; }
 		public bool WillAutoRenew { get; }
+
+		private DateTime? _renewalDate;
+
+		/// <summary>When the room's subscription renews: its expiry until a renewal sets it.</summary>
+		public DateTime renewalDate { get => _renewalDate ?? ExpiresAt; set => _renewalDate = value; }
+
+		/// <summary>The whole days left until the subscription renews; 0 once it is due.</summary>
+		public int availableDays => Math.Max(0, (int)(renewalDate - DateTime.UtcNow).TotalDays);
+
+		/// <summary>Whether the room is the user's home, as the room's card last set it.</summary>
+		public bool isMain { get; set; }
+
 		public User Owner { get; }
 		public DateTime CreatedAt { get; }
 		public bool IsFavorited { get; private set; }

@@ -79,6 +79,10 @@ namespace Highrise
         /// </summary>
         [CanBeNull]
         public OwnedRoom OwnedRoom => ownedRoom;
+        /// <summary>Whether the world's owned room is the user's home.</summary>
+        public bool IsMain => OwnedRoom?.isMain == true;
+        /// <summary>Whether the user may edit the world: it is theirs.</summary>
+        public bool CanEdit => WorldProfile?.OwnedByMe == true;
         public bool IsManagedRoom => false;
         public int TotalVotes => 0;
 
