@@ -700,7 +700,7 @@ namespace Highrise.UI
             if (signal == null || _roomProfile == null) return;
             var newStatus = signal.IsFavorited;
 
-            if (signal.Id == _roomProfile.RoomInfo.id)
+            if (signal.ItemId == _roomProfile.RoomInfo.id)
             {
                 _roomProfile.IsFavorite = newStatus;
                 // The profile state is updated even when the current room hides more options. Only
@@ -720,13 +720,13 @@ namespace Highrise.UI
                 _starButton.clicked -= oldStarClickedAction;
                 // The captured status is the one just received. Tapping again sends that same
                 // value, not its inverse, so the tap repeats the latest signalled state.
-                _starButton.clicked += () => FavoriteRoom(newStatus, signal.Id, false);
+                _starButton.clicked += () => FavoriteRoom(newStatus, signal.ItemId, false);
             }
         }
 
         private void OnRoomProfileUpdated(Highrise.Signals.RoomProfileUpdated signal)
         {
-            RoomProfileUpdated(signal.updatedRoom);
+            RoomProfileUpdated(signal.RoomProfile);
         }
 
         private void OnOptionsPressed()

@@ -188,6 +188,19 @@ namespace Highrise.Signals {
       this.itemId = itemId;
       this.itemType = itemType;
     }
+
+    /// <summary>A room's new favorite status.</summary>
+    public ItemFavoritedStatusChanged(string itemId, bool isFavorited) : this(isFavorited, itemId, fbs.networking.socket.user.ObjectFavoriteType.Room) { }
+
+    /// <summary>Two signals are equal when they carry the same item, type and status.</summary>
+    public static bool operator ==(ItemFavoritedStatusChanged a, ItemFavoritedStatusChanged b) =>
+      a.isFavorited == b.isFavorited && a.itemId == b.itemId && a.itemType == b.itemType;
+
+    public static bool operator !=(ItemFavoritedStatusChanged a, ItemFavoritedStatusChanged b) => !(a == b);
+
+    public override bool Equals(object obj) => obj is ItemFavoritedStatusChanged other && this == other;
+
+    public override int GetHashCode() => System.HashCode.Combine(isFavorited, itemId, itemType);
   }
 
   public struct HomeRoomChanged : ISignal {
