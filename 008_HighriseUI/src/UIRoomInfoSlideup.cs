@@ -249,7 +249,7 @@ namespace Highrise.UI
         {
             if (state == UIBottomDrawer.DrawerStateChange.Closed)
             {
-                PopCommand();
+                Pop();
             }
         }
 
@@ -675,7 +675,7 @@ namespace Highrise.UI
             // room is in progress, _updateRoomContext is set and the card stays open, so the
             // edit's own update does not dismiss it.
             if (_updateRoomContext != null) return;
-            PopCommand();
+            Pop();
         }
 
         /// <summary>
@@ -882,7 +882,7 @@ namespace Highrise.UI
                     }
 
                     RoomEvents.OnRoomEntered();
-                    PopCommand();
+                    Pop();
                 }).Catch(exception =>
                 {
                     LogUIView.LogCustomEvent(LogUIView.VirtualWorldLogEvents.RoomError, new Dictionary<string, object>
@@ -895,7 +895,7 @@ namespace Highrise.UI
                         Confirm.ErrorToast(LocalizationKeys.RoomJoinFailed1,
                             LocalizationKeys.RoomJoinFailed2).Open();
                         exception.LogException();
-                        PopCommand();
+                        Pop();
                     }
                 });
             }
@@ -1081,7 +1081,7 @@ namespace Highrise.UI
                         () => PlayInteractionSoundEvent.Invoke(this, () =>
                         {
                             ShowDeleteOwnedRoomPrompt(info);
-                            PopCommand();
+                            Pop();
                         });
 
                     deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.Key);
@@ -1099,7 +1099,7 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShareOwnedRoom(info);
-                    PopCommand();
+                    Pop();
                 });
 
             shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.Key);
@@ -1145,7 +1145,7 @@ namespace Highrise.UI
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
             close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.Key);
-            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => Pop());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
             confirm.AddToClassList("button--red");
@@ -1277,7 +1277,7 @@ namespace Highrise.UI
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
             close.Title = LocalizationKeys.NotNow.Key;
-            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => Pop());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
             confirm.AddToClassList("button--red");
@@ -1341,13 +1341,13 @@ namespace Highrise.UI
                 var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
                 uiMainMenu?.RefreshOptions();
                 var roomDetails = Runtime.UI.Nav.stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
-                roomDetails?.PopCommand();
+                roomDetails?.Pop();
                 var createWorld = Runtime.UI.Nav.stack.OfType<UICreateWorld>().FirstOrDefault();
                 createWorld?.PopCommand();
                 // This clears the whole navigation stack after the room info, main menu and
                 // create-world views are refreshed or popped. The royale create-world view then
                 // ends up as the only pushed screen.
-                PopAll();
+                PopToRoot();
                 Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
             }
 
@@ -1523,7 +1523,7 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShareRoom(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
             shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.Key);
@@ -1536,7 +1536,7 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     MakeRoomHome(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
             makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.Key);
@@ -1552,7 +1552,7 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShowPickUpAllFurniturePrompt(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
                 pickUpAllFurnitureButton.title =
@@ -1565,7 +1565,7 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShowDeleteRoomPrompt(roomProfile.roomInfo.id);
-                    PopCommand();
+                    Pop();
                 });
 
                 deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.Key);
@@ -1581,7 +1581,7 @@ namespace Highrise.UI
                         {
                             ShowPickUpMyFurniturePrompt(roomProfile,
                                 UITopNavbar.profile.sessionId);
-                            PopCommand();
+                            Pop();
                         });
 
                 pickUpMyFurnitureButton.title =
@@ -1800,7 +1800,7 @@ namespace Highrise.UI
             if (_roomProfile != null &&
                 string.Equals(updatedRoom.RoomInfo.id, _roomProfile.RoomInfo.id, StringComparison.Ordinal))
             {
-                PopCommand();
+                Pop();
             }
         }
 
