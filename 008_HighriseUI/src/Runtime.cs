@@ -4,7 +4,7 @@ namespace Highrise.UI
 {
     /// <summary>
     /// The client's services as views find them: the localization lookup, the virtual world (the
-    /// room manager that holds the current room) and the web API.
+    /// room manager that holds the current room), the web API and the screen (its navigation).
     /// </summary>
     public static class Runtime
     {
@@ -13,5 +13,7 @@ namespace Highrise.UI
         public static RoomManager VW => RoomManager.Instance;
 
         public static ApiManager Web => ApiManager.Instance;
+
+        public static Game UI => Game.Instance;
     }
 }

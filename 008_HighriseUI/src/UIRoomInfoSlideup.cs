@@ -98,7 +98,7 @@ namespace Highrise.UI
             {
                 // The world path reads its buttons, moderators, friends and description from the
                 // world profile. Badges come from the WorldInfo itself.
-                SetupWorldProfileData(worldRoom.World.profile);
+                SetupWorldProfileData(worldRoom.profile);
                 SetupOwnedRoomBadges(worldRoom);
             }
             else if (roomProfile != null)
@@ -113,7 +113,7 @@ namespace Highrise.UI
 
         private void SetupOwnedRoomBadges(WorldInfo worldRoom)
         {
-            var category = worldRoom.World.profile.category;
+            var category = worldRoom.profile.category;
             var hideCategoryBadge = category == AssetCategory.Uncategorized;
             _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
 
@@ -123,7 +123,7 @@ namespace Highrise.UI
             }
 
             // Date Badge
-            var createdDate = worldRoom.World.createdAt;
+            var createdDate = worldRoom.CreationDate;
             // Creation on today's local date uses a fixed "today" key. Any other date passes month
             // and short date as "~"-separated parameters of the localisation key.
             var createdText =
@@ -156,7 +156,7 @@ namespace Highrise.UI
                     : DisplayStyle.None;
             _expirationDateBadgeLabel.text = expirationText;
 
-            _languageBadgeLabel.text = worldRoom.World.profile.language.ToDisplayString().ToUpper();
+            _languageBadgeLabel.text = worldRoom.profile.language.ToDisplayString().ToUpper();
         }
 
         private void SetupWorldProfileData(WorldProfile worldProfile)
@@ -277,7 +277,7 @@ namespace Highrise.UI
         }
 
         private void ShowMiniProfile(User user) => UIMiniProfile.Open(user);
-        private void ShowFullProfile(User user) => Nav.Push(UIProfilePopup.Instantiate(user));
+        private void ShowFullProfile(User user) => Controller.Push(UIProfilePopup.Instantiate(user));
         
         private void SetupModerators(RoomProfile roomProfile)
         {
@@ -376,7 +376,7 @@ namespace Highrise.UI
         {
             var isOwnedWorld = worldRoom != null;
 
-            var url = worldRoom?.World.ImageUrl ?? info.ImageUrl;
+            var url = worldRoom?.ImageUrl ?? info.ImageUrl;
             // With no image URL, the placeholder animation is played and nothing is loaded.
             if (string.IsNullOrEmpty(url))
             {
@@ -462,7 +462,7 @@ namespace Highrise.UI
                     _roomName.text = info.name;
                     return;
                 case true:
-                    _roomName.text = worldRoom.World.name;
+                    _roomName.text = worldRoom.Name;
                     break;
             }
         }
@@ -575,7 +575,7 @@ namespace Highrise.UI
                 if (isVisitingOwnedRoom)
                 {
                     var profile = Runtime.VW.Profile;
-                    var isSelfSessionId = worldInfo.World.profile.owner.sessionId == profile.sessionId;
+                    var isSelfSessionId = worldInfo.profile.Owner.sessionId == profile.sessionId;
                     if (isSelfSessionId)
                     {
                         if (isInRoom)
@@ -907,9 +907,9 @@ namespace Highrise.UI
         {
             // The room profile's owner is preferred, then the world's owner. The profile's own
             // owner field is used when the first choice is null.
-            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.World.owner) ??
+            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.profile.Owner) ??
                         _roomProfile.owner;
-            Nav.Push(UIProfilePopup.Instantiate(owner));
+            Controller.Push(UIProfilePopup.Instantiate(owner));
         }
 
         private void OnEditButtonPressed()
@@ -927,7 +927,7 @@ namespace Highrise.UI
                 case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
                     if (_updateRoomContext != null) return;
-                    EditRoom(_worldInfo.World.profile);
+                    EditRoom(_worldInfo.profile);
                     break;
                 }
             }
@@ -944,7 +944,7 @@ namespace Highrise.UI
                 }
                 case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
-                    ShareRoom(_worldInfo.World.profile);
+                    ShareRoom(_worldInfo.profile);
                     break;
                 }
             }
@@ -1000,7 +1000,7 @@ namespace Highrise.UI
         {
             var prompt = UIBottomDrawer.Instantiate();
 
-            var imageUrl = info.World.imageUrl;
+            var imageUrl = info.ImageUrl;
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
@@ -1014,7 +1014,7 @@ namespace Highrise.UI
                 });
 
                 var roomNameAndOptionsContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
-                roomNameAndOptionsContainer.title = info.World.name;
+                roomNameAndOptionsContainer.title = info.Name;
 
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
                 var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.Key);
@@ -1124,7 +1124,7 @@ namespace Highrise.UI
             starButton.iconResource = homeEmblemAssetName;
 
             // The drawer is pushed as a popup route whose loader completes at once.
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), prompt));
         }
 
         private void ShowCancelSubscriptionPrompt(OwnedRoom ownedRoom)
@@ -1153,7 +1153,7 @@ namespace Highrise.UI
             confirm.clicked +=
                 () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
 
-            Nav.Push(new UIPopupRoute(Task.Yield, prompt));
+            Controller.Push(new UIPopupRoute(Task.Yield, prompt));
         }
 
         private void CancelSubscription(string ownedRoomId)
@@ -1197,7 +1197,7 @@ namespace Highrise.UI
 
         private void ShowRenewSubscriptionPrompt(WorldInfo world)
         {
-            var ownedRoomId = world.World.profile.id;
+            var ownedRoomId = world.profile.Id;
             async UniTask RenewSubscriptionPressed()
             {
                 _cancelContext = new AsyncContext();
@@ -1284,7 +1284,7 @@ namespace Highrise.UI
             confirm.Title = confirmationText;
             confirm.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => RenewSubscription(profile, ownedRoom));
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), prompt));
         }
 
         private void RenewSubscription(WorldProfile profile, OwnedRoom ownedRoom)
@@ -1338,17 +1338,17 @@ namespace Highrise.UI
                 // only. For example, 3 available days move it 6 days later. Any view holding this
                 // OwnedRoom sees the new date before the server refreshes it.
                 ownedRoom.renewalDate = ownedRoom.renewalDate.AddDays(ownedRoom.availableDays * 2);
-                var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                 uiMainMenu?.RefreshOptions();
-                var roomDetails = Runtime.UI.Nav.stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
+                var roomDetails = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
                 roomDetails?.Pop();
-                var createWorld = Runtime.UI.Nav.stack.OfType<UICreateWorld>().FirstOrDefault();
+                var createWorld = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UICreateWorld>().FirstOrDefault();
                 createWorld?.PopCommand();
                 // This clears the whole navigation stack after the room info, main menu and
                 // create-world views are refreshed or popped. The royale create-world view then
                 // ends up as the only pushed screen.
                 PopToRoot();
-                Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
+                Controller.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
             }
 
             RenewPressed();
@@ -1390,12 +1390,12 @@ namespace Highrise.UI
 
             var sharePrompt = UITakePhoto.InstantiateShareRoom(
                 previewImage,
-                world.World.name,
-                world.World.description,
+                world.Name,
+                world.Description,
                 ShareOwnedRoom
             );
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
         }
 
         private void ShowWorldInfo(WorldInfo worldInfo)
@@ -1414,9 +1414,9 @@ namespace Highrise.UI
                 // The context is created before the profile request. It blocks repeat edits and
                 // lets OnDispose cancel the fetch.
                 _updateRoomContext = new AsyncContext();
-                var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.World.profile.id, _updateRoomContext);
+                var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.profile.Id, _updateRoomContext);
 
-                Nav.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
+                Controller.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
                 editWorld.Set((WorldProfile)loaded.Res);
 
                 void OnDispose(UIViewBase _)
@@ -1590,7 +1590,7 @@ namespace Highrise.UI
                 pickUpMyFurnitureButton.iconResource = "icon_pickup";
             }
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), optionsDrawer));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), optionsDrawer));
         }
 
         private void FavoriteRoom(bool favorite, string roomId, bool isOwnedRoom)
@@ -1667,7 +1667,7 @@ namespace Highrise.UI
                 {
                     void PushReportRoomFlowScreen()
                     {
-                        Nav.Push(UIReportRoomFlowScreen.Instantiate(roomInfo));
+                        Controller.Push(UIReportRoomFlowScreen.Instantiate(roomInfo));
                     }
 
                     // The inventory slide-up is closed first, with the report screen pushed from
@@ -1684,7 +1684,7 @@ namespace Highrise.UI
                 {
                     void PushReportRoomDeletedOwnerFlowScreen()
                     {
-                        Nav.Push(UIReportRoomDeletedUserFlowScreen.Instantiate(roomInfo));
+                        Controller.Push(UIReportRoomDeletedUserFlowScreen.Instantiate(roomInfo));
                     }
 
                     if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
@@ -1717,7 +1717,7 @@ namespace Highrise.UI
                 shareRoomDialog.PopCommand();
             }
             
-            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.ImageUrl, roomProfile.RoomInfo.name, host, roomLink));
+            Controller.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.ImageUrl, roomProfile.RoomInfo.name, host, roomLink));
         }
 
         private void MakeRoomHome(RoomProfile roomProfile)
@@ -1753,7 +1753,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var isRoomHome = worldInfo.IsMain;
-                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.World.Room.id,
+                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
                     Client.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
@@ -1772,7 +1772,7 @@ namespace Highrise.UI
                 var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.Key);
 
                 var confirmation = Confirm.ConfirmationToast(title, description);
-                Nav.Push(confirmation);
+                Controller.Push(confirmation);
 
                 // The event is created first, then removed or set, based on the home state before
                 // the request.
@@ -1783,8 +1783,8 @@ namespace Highrise.UI
                             ? Events.HomeWorldRemoved
                             : Events.HomeWorldSet,
                     Param.RoomId(home.shortRoom.id),
-                    Param.CopyHome(worldInfo.World.Room.id),
-                    Param.CopyReferrer(worldInfo.World.Room.id)
+                    Param.CopyHome(worldInfo.RoomId),
+                    Param.CopyReferrer(worldInfo.RoomId)
                 );
             }
 
@@ -1840,8 +1840,8 @@ namespace Highrise.UI
             var worldInfoObject = worldInfo != null;
             // For a world, the world name stands in as the room id in analytics and in the pick-up
             // message.
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceId : roomProfile.RoomInfo.InstanceId;
+            var roomId = worldInfoObject ? worldInfo.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
@@ -1890,7 +1890,7 @@ namespace Highrise.UI
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
 
-                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Controller);
 
                 // After the confirmation finishes, stashed inventory views are restored if the
                 // slide-up is open.
@@ -1938,10 +1938,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
-                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ => new UnityEngine.Promise(
+            Controller.Push(_ => new UnityEngine.Promise(
                 (resolve, reject) => AwaitConfirm(_, reject, resolve)
             ), "PickUpAllFurnitureConfirmation");
         }
@@ -1961,7 +1961,7 @@ namespace Highrise.UI
         {
             var toast = Confirm.ConfirmationToast(message);
             // The toast bypasses skip handling, so it shows even while other routes are pending.
-            Nav.Push(toast, ignoreSkipHandling: true);
+            Controller.Push(toast, ignoreSkipHandling: true);
         }
 
         private void ShowPickUpMyFurniturePrompt(RoomProfile roomProfile, string userId, WorldInfo worldInfo = null)
@@ -1985,8 +1985,8 @@ namespace Highrise.UI
             );
 
             var worldInfoObject = worldInfo != null;
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceId : roomProfile.RoomInfo.InstanceId;
+            var roomId = worldInfoObject ? worldInfo.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
@@ -2033,7 +2033,7 @@ namespace Highrise.UI
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
 
-                Task runningTask = UIConfirmation.Client.OpenCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenCommand(confirmRoute, Controller);
 
                 runningTask.ContinueWith(_ =>
                 {
@@ -2073,10 +2073,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
-                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ => new UnityEngine.Promise(
+            Controller.Push(_ => new UnityEngine.Promise(
                 (resolve, reject) => AwaitConfirm(_, reject, resolve)
             ), "PickUpMyFurnitureConfirmation");
         }
@@ -2168,7 +2168,7 @@ namespace Highrise.UI
                 }
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, destructivePrompt);
-                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Controller);
             }
 
             void Cancel()
@@ -2201,10 +2201,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _deleteRoomContext);
-                var submitTask = UIConfirmation.Client.SubmitDestructiveCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitDestructiveCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ =>
+            Controller.Push(_ =>
                     new UnityEngine.Promise(
                         (resolve, reject) => AwaitConfirm(_, reject, resolve)), "DeleteRoomConfirmation"
                     );
@@ -2240,18 +2240,18 @@ namespace Highrise.UI
 
                         UINextUpdate.Schedule(() =>
                         {
-                            var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                            var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                             uiMainMenu?.RefreshOptions();
 
                             var title =
                                 Runtime.Localization.options.toString(toastMessage.id);
                             var confirmation = Confirm.ConfirmationToast(title);
-                            Nav.Push(confirmation);
+                            Controller.Push(confirmation);
 
                             // Navigation is reset to the rooms list right after the toast is
                             // pushed.
-                            Nav.PopAll();
-                            Nav.Push(UIRooms.Instantiate());
+                            Controller.PopToRoot();
+                            Controller.Push(UIRooms.Instantiate());
                         });
                     });
             }
@@ -2261,7 +2261,7 @@ namespace Highrise.UI
 
         private void EditRoom(RoomProfile roomProfile)
         {
-            Nav.Push(UIRoomSettings.Instantiate(roomProfile));
+            Controller.Push(UIRoomSettings.Instantiate(roomProfile));
 
             Client.Analytics.Event(
                 Events.EditRoomButton,
