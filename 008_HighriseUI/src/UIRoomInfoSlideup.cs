@@ -22,6 +22,8 @@ namespace Highrise.UI
         #region Constants
         private const string UssWideButton = "button-wide";
         private const string UssIsStarred = "is-starred";
+        /// <summary>The instance id of a world that has no running instance.</summary>
+        private const string NullInstanceId = null;
         #endregion
 
         #region Fields
@@ -523,7 +525,7 @@ namespace Highrise.UI
                     ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
                         ? "button-wide"
                         : "button-wide--red"));
-                _enterRoomButton.ShowLoader();
+                _enterRoomButton.Loading = true;
                 _enterRoomButton.clicked += OnEnterRoomPressed;
             }
             else
@@ -544,8 +546,8 @@ namespace Highrise.UI
                 // When the "k_navigation_icon_rooms" asset exists, filled or outline star icons
                 // are used. Otherwise a single star icon is used, and the state is shown only
                 // through tint and style classes.
-                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                        roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                        roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
 
                 _starButton.IconElement.EnableInClassList("white-star", roomProfile.IsFavorite);
                 _starButton.IconElement.EnableInClassList("primary-star", !roomProfile.IsFavorite);
@@ -708,8 +710,8 @@ namespace Highrise.UI
                 if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
                 _starButton.EnableInClassList("is-starred", newStatus);
                 _starButton.IconElement.style.unityBackgroundImageTintColor = newStatus ? Color.white : Color.clear;
-                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                    newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                 _starButton.IconElement.EnableInClassList("white-star", newStatus);
                 _starButton.IconElement.EnableInClassList("primary-star", !newStatus);
 
@@ -908,7 +910,7 @@ namespace Highrise.UI
             // The room profile's owner is preferred, then the world's owner. The profile's own
             // owner field is used when the first choice is null.
             var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.profile.Owner) ??
-                        _roomProfile.owner;
+                        _roomProfile.Creator;
             Controller.Push(UIProfilePopup.Instantiate(owner));
         }
 
@@ -986,8 +988,8 @@ namespace Highrise.UI
                     _starButton.IconElement.style.unityBackgroundImageTintColor =
                         Color.white;
                     _starButton.EnableInClassList("is-starred", buttonState);
-                    _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                            buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                    _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                            buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                     _starButton.IconElement.EnableInClassList("white-star", buttonState);
                     _starButton.IconElement.EnableInClassList("primary-star", !buttonState);
                     
@@ -1299,7 +1301,7 @@ namespace Highrise.UI
                 var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(_cancelContext);
                 // An empty renewal result stops the flow before any world is opened or built.
                 if (info.Res.OwnedRooms.Length <= 0) return;
-                var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.id));
+                var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.Id));
 
                 if (profileInfo.Res is not WorldProfile worldProfile) return;
 
@@ -1627,7 +1629,7 @@ namespace Highrise.UI
 
                     _starButton.IconElement.EnableInClassList("white-star", favorite);
                     _starButton.IconElement.EnableInClassList("primary-star", !favorite);
-                    _starButton.IconAssetName = success;
+                    _starButton.Icon(success);
                     
                     _starButton.EnableInClassList("is-starred", favorite);
 
