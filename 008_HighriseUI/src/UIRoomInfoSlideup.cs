@@ -1599,8 +1599,8 @@ namespace Highrise.UI
         {
             async UniTask FavoriteRoomPressed()
             {
-                Client.Analytics.Event(
-                    favorite ? Events.FavoriteRoom : Events.UnfavoriteRoom,
+                GameClient.Analytics.Event(
+                    favorite ? Highrise.Analytics.Events.EventNames.FavoriteRoom : Highrise.Analytics.Events.EventNames.UnfavoriteRoom,
                     Param.RoomId(roomId)
                 );
 
@@ -1613,7 +1613,7 @@ namespace Highrise.UI
                 }
 
                 var favoriteRoom = await Client.Api.Favorites.SetFavoriteRoom(
-                    favorite, roomId, Client.Analytics.StartRequest()
+                    favorite, roomId, GameClient.Analytics.StartRequest()
                 );
 
                 // Only a result for the room on this card updates its state and broadcasts the
@@ -1711,7 +1711,7 @@ namespace Highrise.UI
             var uri = new Uri(roomLink);
             var host = uri.Host;
 
-            Client.Analytics.StartRequest();
+            GameClient.Analytics.StartRequest();
 
             // Any open share dialog is closed first, so only one shows at a time.
             if (UIRoomShareDialog.IsOpen(out var shareRoomDialog))
@@ -1727,7 +1727,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
-                    Client.Analytics.StartRequest());
+                    GameClient.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
                 {
@@ -1739,8 +1739,8 @@ namespace Highrise.UI
                 SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.Key));
                 // The analytics event is "created" when the server made a new home room, and "set"
                 // otherwise.
-                Client.Analytics.Event(
-                    home.roomCreated! ? Events.HomeRoomCreated : Events.HomeRoomSet,
+                GameClient.Analytics.Event(
+                    home.roomCreated! ? Highrise.Analytics.Events.EventNames.HomeRoomCreated : Highrise.Analytics.Events.EventNames.HomeRoomSet,
                     Param.RoomId(home.shortRoom.id),
                     Param.CopyHome(roomProfile.RoomInfo.id),
                     Param.CopyReferrer(roomProfile.RoomInfo.id)
@@ -1756,7 +1756,7 @@ namespace Highrise.UI
             {
                 var isRoomHome = worldInfo.IsMain;
                 var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
-                    Client.Analytics.StartRequest());
+                    GameClient.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
                 {
@@ -1778,12 +1778,12 @@ namespace Highrise.UI
 
                 // The event is created first, then removed or set, based on the home state before
                 // the request.
-                Client.Analytics.Event(
+                GameClient.Analytics.Event(
                     home.roomCreated! 
-                        ? Events.HomeRoomCreated 
+                        ? Highrise.Analytics.Events.EventNames.HomeRoomCreated 
                         : isRoomHome
-                            ? Events.HomeWorldRemoved
-                            : Events.HomeWorldSet,
+                            ? Highrise.Analytics.Events.EventNames.HomeWorldRemoved
+                            : Highrise.Analytics.Events.EventNames.HomeWorldSet,
                     Param.RoomId(home.shortRoom.id),
                     Param.CopyHome(worldInfo.RoomId),
                     Param.CopyReferrer(worldInfo.RoomId)
@@ -1834,8 +1834,8 @@ namespace Highrise.UI
             destructivePrompt.Primary = pickUp;
             destructivePrompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.PickupFurniturePopup,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.PickupFurniturePopup,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
 
@@ -1848,8 +1848,8 @@ namespace Highrise.UI
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.PickupFurnitureConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
                         Param.RoomId(roomId),
                         Param.InstanceId(instanceId)
                     );
@@ -1862,8 +1862,8 @@ namespace Highrise.UI
                         try
                         {
                             PickUpAllFurniture(roomId, instanceId);
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureSuccess,
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
@@ -1873,13 +1873,13 @@ namespace Highrise.UI
                         {
                             var title =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
@@ -1909,9 +1909,9 @@ namespace Highrise.UI
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
-                Client.Analytics.Event(
-                    Events.PickupFurnitureCancel,
+                var str = GameClient.Analytics.StartRequest();
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.PickupFurnitureCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -1981,8 +1981,8 @@ namespace Highrise.UI
             prompt.Primary = pickUp;
             prompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.PickupFurniturePopup,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.PickupFurniturePopup,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
 
@@ -1993,8 +1993,8 @@ namespace Highrise.UI
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.PickupFurnitureConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
                         Param.RoomId(roomId),
                         Param.InstanceId(instanceId)
                     );
@@ -2005,8 +2005,8 @@ namespace Highrise.UI
                         try
                         {
                             PickUpMyFurniture(roomId, userId, instanceId);
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureSuccess,
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
@@ -2016,13 +2016,13 @@ namespace Highrise.UI
                         {
                             var title =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
@@ -2050,9 +2050,9 @@ namespace Highrise.UI
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
-                Client.Analytics.Event(
-                    Events.PickupFurnitureCancel,
+                var str = GameClient.Analytics.StartRequest();
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.PickupFurnitureCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -2117,8 +2117,8 @@ namespace Highrise.UI
             destructivePrompt.Primary = delete;
             destructivePrompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.DeleteRoomStart,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.DeleteRoomStart,
                 Param.RoomId(roomId)
             );
 
@@ -2126,8 +2126,8 @@ namespace Highrise.UI
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.DeleteRoomConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.DeleteRoomConfirm,
                         Param.RoomId(roomId)
                     );
 
@@ -2142,8 +2142,8 @@ namespace Highrise.UI
 
                             DeleteRoom(roomId);
 
-                            Client.Analytics.Event(
-                                Events.DeleteRoomSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.DeleteRoomSuccess,
                                 Param.RoomId(roomId)
                             );
 
@@ -2153,13 +2153,13 @@ namespace Highrise.UI
                         {
                             var title =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.Key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
                                 Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.DeleteRoomFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.DeleteRoomFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId)
                             );
@@ -2175,10 +2175,10 @@ namespace Highrise.UI
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
+                var str = GameClient.Analytics.StartRequest();
 
-                Client.Analytics.Event(
-                    Events.DeleteRoomCancel,
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.DeleteRoomCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -2265,8 +2265,8 @@ namespace Highrise.UI
         {
             Controller.Push(UIRoomSettings.Instantiate(roomProfile));
 
-            Client.Analytics.Event(
-                Events.EditRoomButton,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.EditRoomButton,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
         }

@@ -71,5 +71,27 @@ namespace Highrise.Client
             if (analyticsEvent != null)
                 Highrise.Analytics.AnalyticsManager.Track(analyticsEvent.Name, analyticsEvent.Properties);
         }
+
+        /// <summary>
+        /// Tracks the event of that name with its parameters: each Param under its key, and a
+        /// request's id (a string) as request_id.
+        /// </summary>
+        public void Event(string name, params object[] parameters)
+        {
+            if (!Highrise.Analytics.AnalyticsManager.IsLoaded)
+                return;
+            var properties = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (var parameter in parameters)
+            {
+                if (parameter is Param param)
+                    properties[param.Key] = param.Value;
+                else if (parameter is string requestId)
+                    properties["request_id"] = requestId;
+            }
+            Highrise.Analytics.AnalyticsManager.Instance.TrackEvent(name, properties);
+        }
+
+        /// <summary>A new request's id, which the request's events carry.</summary>
+        public string StartRequest() => System.Guid.NewGuid().ToString("N");
     }
 }

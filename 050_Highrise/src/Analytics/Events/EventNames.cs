@@ -25,5 +25,22 @@ namespace Highrise.Analytics.Events
         public const string ShopPageSeen = "Shop.PageSeen";
         public const string IapItemSelected = "Shop.IapItemSelected";
         public const string VoiceChannelAllowlistFailure = "VoiceChannel.AllowlistFailure";
+        public const string FavoriteRoom = "Room.Favorited";
+        public const string UnfavoriteRoom = "Room.Unfavorited";
+        public const string HomeRoomCreated = "Room.HomeRoomCreated";
+        public const string HomeRoomSet = "Room.HomeRoomSet";
+        public const string HomeWorldSet = "Room.HomeWorldSet";
+        public const string HomeWorldRemoved = "Room.HomeWorldRemoved";
+        public const string EditRoomButton = "Room.EditRoomButton";
+        public const string PickupFurniturePopup = "Room.PickupFurniturePopup";
+        public const string PickupFurnitureConfirm = "Room.PickupFurnitureConfirm";
+        public const string PickupFurnitureSuccess = "Room.PickupFurnitureSuccess";
+        public const string PickupFurnitureFail = "Room.PickupFurnitureFail";
+        public const string PickupFurnitureCancel = "Room.PickupFurnitureCancel";
+        public const string DeleteRoomStart = "Room.DeleteRoomStart";
+        public const string DeleteRoomConfirm = "Room.DeleteRoomConfirm";
+        public const string DeleteRoomSuccess = "Room.DeleteRoomSuccess";
+        public const string DeleteRoomFail = "Room.DeleteRoomFail";
+        public const string DeleteRoomCancel = "Room.DeleteRoomCancel";
     }
 }
