@@ -164,10 +164,10 @@ namespace Highrise.UI
         private void SetupWorldProfileData(WorldProfile worldProfile)
         {
             SetupWorldOwner(worldProfile);
-            SetUpButtons(worldProfile, worldProfile.Info);
+            SetUpButtons(worldProfile.GetRoomProfile(), worldProfile.Info);
             SetupWorldModerators(worldProfile.Info);
-            SetupFriends(worldProfile, worldProfile);
-            SetupDescription(worldProfile, worldProfile);
+            SetupFriends(worldProfile.GetRoomProfile(), worldProfile);
+            SetupDescription(worldProfile.GetRoomProfile(), worldProfile);
         }
 
         private void SetupWorldOwner(WorldProfile worldProfile)
@@ -333,7 +333,7 @@ namespace Highrise.UI
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = roomProfile?.RoomDescription;
+                _description.prelocalizedText = roomProfile?.RoomDescription;
                 return;
             }
 
@@ -341,7 +341,7 @@ namespace Highrise.UI
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = worldProfile?.Description;
+                _description.prelocalizedText = worldProfile?.Description;
                 return;
             }
 
@@ -929,7 +929,7 @@ namespace Highrise.UI
                 case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
                     if (_updateRoomContext != null) return;
-                    EditRoom(_worldInfo.profile);
+                    EditRoom(_worldInfo.profile.GetRoomProfile());
                     break;
                 }
             }
@@ -946,7 +946,7 @@ namespace Highrise.UI
                 }
                 case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
-                    ShareRoom(_worldInfo.profile);
+                    ShareRoom(_worldInfo.profile.GetRoomProfile());
                     break;
                 }
             }
