@@ -249,7 +249,7 @@ namespace Highrise.UI
         /// </summary>
         private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
         {
-            if (state == UIBottomDrawer.DrawerStateChange.Closed)
+            if (state.NewState == UIBottomDrawer.DrawerState.Collapsed)
             {
                 Pop();
             }
@@ -667,7 +667,7 @@ namespace Highrise.UI
             Peltabex.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
             Peltabex.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
             Peltabex.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
-            _drawer.Bind(OnDrawerStateChange);
+            _drawer.OnStateChange += OnDrawerStateChange;
             this.Center();
         }
 
@@ -689,7 +689,7 @@ namespace Highrise.UI
             Peltabex.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
             Peltabex.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
             Peltabex.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
-            _drawer.Unbind(OnDrawerStateChange);
+            _drawer.OnStateChange -= OnDrawerStateChange;
             _loadContext?.Cancel();
             _cancelContext?.Cancel();
             _updateRoomContext?.Cancel();
@@ -1006,7 +1006,7 @@ namespace Highrise.UI
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
-                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
                 UIImage.Load(imageUrl, out var tex, onReady: () =>
@@ -1457,7 +1457,7 @@ namespace Highrise.UI
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
-                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
                 UIImage.Load(imageUrl, out var tex, onReady: () =>
