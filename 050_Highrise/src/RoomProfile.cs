@@ -19,8 +19,10 @@ namespace Highrise
         public string LayoutName { get; private set; }
 
         public string RoomDescription { get; set; }
-        /// <summary>Whether the user has the room among their favorites, as the room's card last set it.</summary>
-        public bool IsFavorite { get; set; }
+        private bool? _isFavorite;
+
+        /// <summary>Whether the user has the room among their favorites: as the room's card last set it, else as the room's info says.</summary>
+        public bool IsFavorite { get => _isFavorite ?? RoomInfo?.IsFavorited == true; set => _isFavorite = value; }
         /// <summary>The room's likes (its info's NumLikes); 0 without info.</summary>
         public int likeCount => RoomInfo?.NumLikes ?? 0;
         public bool AllowsSpectating { get; private set; }
