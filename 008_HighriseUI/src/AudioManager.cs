@@ -33,6 +33,15 @@ namespace Highrise.UI
             Debug.Log($"[AudioManager] music {address?.Id} at {volume} (fade {fadeSeconds}s{(synched ? ", synched" : string.Empty)})");
         }
 
+        /// <summary>The channel (mixer group) the music plays on; null until one is set.</summary>
+        public string MusicChannel { get; private set; }
+
+        /// <summary>Plays the music from now on the channel of that name.</summary>
+        public void SetMusicChannel(string channel)
+        {
+            MusicChannel = channel;
+        }
+
         /// <summary>Plays the group's music (its first address).</summary>
         public void PlayMusic(MusicAddressGroup group) => PlayMusic(group?.Addresses.FirstOrDefault(), 1f, 0f, false);
 

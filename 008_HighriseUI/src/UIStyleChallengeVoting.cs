@@ -100,8 +100,8 @@ namespace Highrise.UI
 
 				if (theme.BackgroundMusic != null)
 				{
-					PlatformManager.Current.Platform.AudioManager.SetMusicChannel("Dance Dance");
-					PlatformManager.Current.Platform.AudioManager.Play(theme.BackgroundMusic);
+					AudioManager.Instance.SetMusicChannel("Dance Dance");
+					AudioManager.Instance.PlayMusic(theme.BackgroundMusic);
 				}
 			}
 
@@ -207,13 +207,13 @@ namespace Highrise.UI
 
 			// The counter is blurred and the button made unclickable when the player has fewer
 			// than 1 magic glasses.
-			_magicGlassesAmount.blur = Inventory.GetItemCount(InventoryItemType.MagicGlasses) < 1;
+			_magicGlassesAmount.blur = Inventory.Inventory.GetItemCount(InventoryItemType.MagicGlasses) < 1;
 			if (_magicGlassesAmount.blur)
 				_magicGlassesButton.Unclickable(_ => OnMagicGlassesPressed());
 			else
 				_magicGlassesButton.Clickable(_ => OnMagicGlassesPressed());
 
-			_magicGlassesAmount.SetText($"x {Formatter.FormatNumber(Inventory.GetItemCount(InventoryItemType.MagicGlasses, false))}");
+			_magicGlassesAmount.SetText($"x {Formatter.FormatNumber(Inventory.Inventory.GetItemCount(InventoryItemType.MagicGlasses, false))}");
 		}
 		
 		private void OnMagicGlassesPressed()

@@ -595,6 +595,36 @@ namespace Highrise.UI
             return Instantiate<TView>();
         }
 
+        /// <summary>The name of the element AddUnblockingForegroundBlocker puts over the view.</summary>
+        private const string UnblockingForegroundBlockerName = "unblocking-foreground-blocker";
+
+        /// <summary>
+        /// Puts an element over the whole view, in front of its content, that lets taps through
+        /// (a foreground that blocks no input); once a view, however often it is called.
+        /// </summary>
+        protected void AddUnblockingForegroundBlocker()
+        {
+            if (this.Q(UnblockingForegroundBlockerName) != null)
+                return;
+
+            var blocker = new VisualElement { name = UnblockingForegroundBlockerName, pickingMode = PickingMode.Ignore };
+            blocker.StretchToParent();
+            Add(blocker);
+        }
+
+        /// <summary>
+        /// Maps the taps on the element's parts to onTrigger: a tap calls it with the part tapped and
+        /// its name (the trigger's id).
+        /// </summary>
+        protected void RegisterMap(VisualElement element, Action<VisualElement, string> onTrigger)
+        {
+            element.RegisterCallback<ClickEvent>(evt =>
+            {
+                if (evt.target is VisualElement target)
+                    onTrigger(target, target.name);
+            });
+        }
+
         /// <summary>
         /// The nearest ancestor of type TAncestor, if any.
         /// </summary>

@@ -5,5 +5,7 @@ namespace Highrise
     {
         Outfit,
         Furniture,
+        /// <summary>The style event's magic glasses, which a vote can use.</summary>
+        MagicGlasses,
     }
 }

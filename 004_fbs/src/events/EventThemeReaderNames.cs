@@ -31,6 +31,16 @@ namespace fbs.events
 
 		/// <summary>The same as Ltb.</summary>
 		public LuckyTokenBoost? LuckyTokenBoost => Ltb;
+
+		/// <summary>
+		/// The address of the theme's background image, the scale (1 when unset) and offset its logo
+		/// shows at, and the id of its background music ("music/..."); the texts are null when unset.
+		/// </summary>
+		public string BackgroundImageUrl { get { int o = __p.__offset(36); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
+		public float LogoScale { get { int o = __p.__offset(38); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 1.0f; } }
+		public float LogoOffsetX { get { int o = __p.__offset(40); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
+		public float LogoOffsetY { get { int o = __p.__offset(42); return o != 0 ? __p.bb.GetFloat(o + __p.bb_pos) : 0; } }
+		public string BackgroundMusic { get { int o = __p.__offset(44); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
 	}
 
 	public partial struct ItemBoost

@@ -203,6 +203,12 @@ namespace Highrise.Event
         public void Join() => _ = RoomManager.Instance.JoinRoomAsync(EventRoomAddress);
 
         /// <summary>
+        /// The set-ups the event's room gives it (a JudgeEventConfiguration where a bot judges);
+        /// filled when the room's event info is fetched.
+        /// </summary>
+        public System.Collections.Generic.List<object> EventConfigurations { get; } = new System.Collections.Generic.List<object>();
+
+        /// <summary>
         /// The last judging the player did in the event (JudgeStyleChallengeAsync); null before any.
         /// </summary>
         public JudgeStyleChallengeResult MostRecentEventJudgingResult { get; set; }

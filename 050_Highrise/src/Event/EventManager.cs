@@ -1088,6 +1088,13 @@ namespace Highrise.Event
             {
                 EventRoomContentions.Add(ActiveEventInfo.EventId, eventRoom.RoomId, out _);
             }
+
+            // The style room's judge bot is the active event's judge configuration.
+            if (eventRoom.Content is StyleEventRoomInfo { JudgeBot: { } judgeBot } && ActiveEvent != null)
+            {
+                ActiveEvent.EventConfigurations.RemoveAll(x => x is JudgeEventConfiguration);
+                ActiveEvent.EventConfigurations.Add(new JudgeEventConfiguration(judgeBot.Id));
+            }
         }
 
         public float GetCurrentItemBoost()

@@ -117,6 +117,10 @@ namespace Highrise.Event
 
             MaxParticipationTierTickets = fbs.MaxParticipationTierTickets;
             ProgressRequiredToSubmitOutfit = fbs.ProgressRequiredToSubmitOutfit;
+            BackgroundImageUrl = fbs.BackgroundImageUrl;
+            LogoScale = fbs.LogoScale;
+            LogoOffset = new Vector2(fbs.LogoOffsetX, fbs.LogoOffsetY);
+            BackgroundMusic = string.IsNullOrEmpty(fbs.BackgroundMusic) ? null : new Highrise.UI.MusicAddressGroup(Highrise.UI.AudioAddress.GetById(fbs.BackgroundMusic));
 
             // Only style themes carry additional info; every other theme type leaves
             // AdditionalInfo null.
@@ -186,6 +190,46 @@ namespace Highrise.Event
             if (await Highrise.UI.AssetBundleCache.LoadBundleAsync(ImageUrl) is Texture2D logo)
                 _logos = new[] { logo };
         }
+
+        /// <summary>The address of the theme's background image; null when it has none.</summary>
+        public string BackgroundImageUrl { get; }
+
+        private Texture2D _backgroundImage;
+        private bool _backgroundImageRequested;
+
+        /// <summary>
+        /// The theme's background image once loaded (the first read starts the load); null before,
+        /// and when the theme has none.
+        /// </summary>
+        public Texture2D BackgroundImage
+        {
+            get
+            {
+                if (!_backgroundImageRequested)
+                {
+                    _backgroundImageRequested = true;
+                    _ = LoadBackgroundImageAsync();
+                }
+
+                return _backgroundImage;
+            }
+        }
+
+        private async System.Threading.Tasks.Task LoadBackgroundImageAsync()
+        {
+            _backgroundImage = await Highrise.UI.AssetBundleCache.LoadBundleAsync(BackgroundImageUrl) as Texture2D;
+        }
+
+        /// <summary>The address of the theme's logo: its image (see Logos).</summary>
+        public string LogoImage => ImageUrl;
+
+        /// <summary>The scale the theme's logo shows at (1 as it is) and its offset from its place, in pixels.</summary>
+        public float LogoScale { get; } = 1f;
+
+        public Vector2 LogoOffset { get; }
+
+        /// <summary>The music that plays while the theme shows; null when it has none.</summary>
+        public Highrise.UI.MusicAddressGroup BackgroundMusic { get; }
 
         /// <summary>The text of the theme's shop button.</summary>
         public ThemeText ShopText => new ThemeText(Highrise.UI.Strings.Get("event_shop_button", Title));

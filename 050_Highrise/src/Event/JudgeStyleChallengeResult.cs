@@ -136,7 +136,27 @@ namespace Highrise.Event {
 			wallet = fbs.EventWallet.Convert();
 			currentBaseTickets = fbs.CurrentBaseTickets;
 			VotedEntryId = votedEntryId;
+			ContestantATicketWeight = fbs.ContestantATicketWeight;
+			ContestantBTicketWeight = fbs.ContestantBTicketWeight;
+			TicketsPerfect = fbs.TicketsPerfect;
 		}
+
+		/// <summary>
+		/// The weight of the tickets voted for each side, counted among the votes, and whether the
+		/// judging gave the perfect tickets.
+		/// </summary>
+		public int ContestantATicketWeight { get; }
+
+		public int ContestantBTicketWeight { get; }
+
+		public bool TicketsPerfect { get; }
+
+		/// <summary>The tickets the judging gave, as the ticket views show them (all of them met).</summary>
+		public EventTicketData DisplayData() => new EventTicketData
+		{
+			tickets_owned = ticketsWon,
+			tickets_required = ticketsWon
+		};
 
 		/// <summary>The entry the player voted for.</summary>
 		public uint VotedEntryId { get; }

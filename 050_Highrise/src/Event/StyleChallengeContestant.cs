@@ -13,6 +13,20 @@ public class StyleChallengeContestant
   /// </summary>
   public string AvatarId => EntryId.ToString();
   public Outfit Outfit { get; private set; }
+  /// <summary>
+  /// The round's contestants: the running event's (its content as a style challenge); empty when
+  /// there is no such event.
+  /// </summary>
+  public static StyleChallengeContestant[] Collection =>
+    (EventManager.Instance?.ActiveEvent?.Content as Highrise.UI.StyleChallengeEventData)?.Contestants ?? System.Array.Empty<StyleChallengeContestant>();
+  /// <summary>
+  /// The name of the contestant's avatar in the room, and the id of that room; null when the
+  /// avatar is not in the current room.
+  /// </summary>
+  public string Name => Highrise.VirtualWorld.Room.Current?.GetAvatar(AvatarId)?.Name;
+  public string RoomId => Highrise.VirtualWorld.Room.Current?.GetAvatar(AvatarId) != null ? Highrise.VirtualWorld.Room.Current.Id : null;
+  /// <summary>The style class of the contestant's title text; null for none.</summary>
+  public string TitleTextStyle { get; set; }
   public Vector3 StartPosition { get; }
   public Vector3 EndPosition { get; }
   public StyleChallengeContestant(StyleContestant fbs)

@@ -29,6 +29,19 @@ namespace Highrise.Inventory
         public IEnumerable<EventBoostItem> EventBoostItems => _eventBoostItems;
 
         /// <summary>
+        /// How many items of the kind the user holds: the count of its event item (magic glasses by
+        /// their id), those from the lucky gacha counted unless includeLuckyGacha is false; 0 for a
+        /// kind with no such item, and before the inventory is loaded.
+        /// </summary>
+        public static int GetItemCount(InventoryItemType type, bool includeLuckyGacha = true)
+        {
+            var itemId = type == InventoryItemType.MagicGlasses ? Highrise.UI.EventConstants.MagicGlasses : null;
+            return Instance?._eventBoostItems
+                .Where(item => item.Item != null && item.Item.DescriptorId == itemId && (includeLuckyGacha || !item.FromLuckyGacha))
+                .Sum(item => item.Item.Count) ?? 0;
+        }
+
+        /// <summary>
         /// The user holds the boost's item.
         /// </summary>
         public bool CanAccessBoostItem(ItemBoost boost) => _eventBoostItems.Any(item => item.Item?.DescriptorId == boost.ItemId);

@@ -694,6 +694,9 @@ namespace Highrise.UI
         /// </summary>
         public string TruncationText { get; set; }
 
+        /// <summary>Takes the text style (its style class) off the label.</summary>
+        public void RemoveTextStyle(string textStyle) => RemoveFromClassList(textStyle);
+
         /// <summary>Whether the label shows blurred (its "blur" class), as a count of what the user lacks.</summary>
         public bool blur
         {

@@ -213,6 +213,45 @@ namespace Highrise.VirtualWorld
 			StopAnimation();
 		}
 
+		/// <summary>The mood the avatar shows over its own; null when none.</summary>
+		public AvatarCommon.Emotion? MoodOverride { get; private set; }
+
+		Coroutine _moodOverrideRoutine;
+
+		/// <summary>
+		/// Shows the emotion over the avatar's own mood (plays its animation, named after it) for
+		/// timeout seconds, then clears it.
+		/// </summary>
+		public void SetMoodOverride(AvatarCommon.Emotion emotion, float timeout)
+		{
+			if (_moodOverrideRoutine != null)
+				StopCoroutine(_moodOverrideRoutine);
+
+			MoodOverride = emotion;
+			PlayAnimation(emotion.ToString().ToLowerInvariant());
+			_moodOverrideRoutine = StartCoroutine(ClearMoodOverrideAfter(timeout));
+		}
+
+		System.Collections.IEnumerator ClearMoodOverrideAfter(float seconds)
+		{
+			yield return new WaitForSeconds(seconds);
+			_moodOverrideRoutine = null;
+			ClearMoodOverride();
+		}
+
+		/// <summary>Stops showing the mood set by SetMoodOverride; nothing when none shows.</summary>
+		public void ClearMoodOverride()
+		{
+			if (MoodOverride == null)
+				return;
+
+			if (_moodOverrideRoutine != null)
+				StopCoroutine(_moodOverrideRoutine);
+			_moodOverrideRoutine = null;
+			MoodOverride = null;
+			StopAnimation();
+		}
+
 		/// <summary>
 		/// A player was tapped in the room's sidebar: the avatar turns to face them.
 		/// </summary>
@@ -323,6 +362,19 @@ namespace Highrise.VirtualWorld
 			avatar.Id = id;
 			if (outfit != null)
 				avatar.SetOutfit(CharacterOutfit.CreateInstance(outfit));
+			return avatar;
+		}
+
+		/// <summary>
+		/// Makes a bot avatar of that user id that no server avatar stands behind (as
+		/// InstantiateDummy, undressed), facing as asked.
+		/// </summary>
+		public static Avatar2D InstantiateBot(Room room, string userId, Avatar2D prefab, Vector3 position, Quaternion rotation)
+		{
+			var avatar = InstantiateDummy(room, new ObjectId(userId), prefab, position, null);
+			avatar.transform.rotation = rotation;
+			avatar.User = new User(userId);
+			avatar.IsBot = true;
 			return avatar;
 		}
 

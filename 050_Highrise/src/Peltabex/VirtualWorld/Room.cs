@@ -206,6 +206,19 @@ namespace Highrise.VirtualWorld
             return null;
         }
 
+        /// <summary>
+        /// Spawns a bot of that user id into the room where options say, facing as they say, and
+        /// keeps it among the room's avatars (by its id's hash, as it has no player id); done with
+        /// the bot.
+        /// </summary>
+        public Task<Avatar2D> SpawnBot(string userId, SpawnOptions options)
+        {
+            var avatar = Avatar2D.InstantiateBot(this, userId, AvatarPrefab, options.position, options.rotation);
+            AddEntity(avatar);
+            Avatars[(uint)userId.GetHashCode()] = avatar;
+            return Task.FromResult(avatar);
+        }
+
         public EntityCollection Entities { get; } = new EntityCollection();
 
         /// <summary>

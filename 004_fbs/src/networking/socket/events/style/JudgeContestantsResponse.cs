@@ -30,6 +30,9 @@ public struct JudgeContestantsResponse : IFlatbufferObject
   public bool ContestantAIsWinner { get { int o = __p.__offset(28); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
   public fbs.events.EventWallet? EventWallet { get { int o = __p.__offset(30); return o != 0 ? (fbs.events.EventWallet?)(new fbs.events.EventWallet()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
   public uint CurrentBaseTickets { get { int o = __p.__offset(32); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0; } }
+  public int ContestantATicketWeight { get { int o = __p.__offset(34); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public int ContestantBTicketWeight { get { int o = __p.__offset(36); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+  public bool TicketsPerfect { get { int o = __p.__offset(38); return o != 0 ? 0 != __p.bb.Get(o + __p.bb_pos) : false; } }
 };
 
 
