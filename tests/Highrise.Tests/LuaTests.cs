@@ -692,6 +692,33 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesStyleScalesThroughTheNewOverloadTheirInvokerGlueResolvesAndSetsTheirKeyword()
+		{
+			(double result, string error) = Run(@"
+				local s = StyleScale:New(ev)
+				local t = StyleScale:New(ev)
+				local same = s == t
+				s.keyword = ev2.keyword
+				local changed = s ~= t
+				t.keyword = ev2.keyword
+				local okStatic, errStatic = pcall(function() return StyleScale.New(ev) end)
+				local okText, errText = pcall(function() return StyleScale:New('wide') end)
+				local okCall, errCall = pcall(function() return StyleRotate() end)
+				return (same and 1 or 0) + (changed and s == t and 10 or 0)
+					+ (not okStatic and errStatic:find('static access failure') and 100 or 0)
+					+ (not okText and errText:find('argument types do not match') and 1000 or 0)
+					+ (not okCall and errCall:find('function is not callable') and 10000 or 0)
+					+ (StyleTextShadow() ~= nil and 100000 or 0)
+			", new UnityEngine.Vector2(2, 3), 0, new UnityEngine.UIElements.StyleScale(UnityEngine.UIElements.StyleKeyword.Auto));
+			Assert.Null(error);
+			// Scales of one Vector2 are equal; setting one's keyword (from a scale that managed code
+			// pushed) changes it in place, and setting the other's makes them equal again. New
+			// without the static table, or with a text, raises; StyleRotate's bare call raises, and
+			// StyleTextShadow's makes one.
+			Assert.Equal(111111, result);
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

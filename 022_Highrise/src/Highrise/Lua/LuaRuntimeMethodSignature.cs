@@ -327,6 +327,69 @@ namespace Highrise.Lua
 			return LuaInterop.GetTypeCodeOfName(dot >= 0 ? typeName.Substring(dot + 1) : typeName);
 		}
 
+		/// <summary>The type whose static table a call of an overload made by Create is made on.</summary>
+		public ulong ReceiverTypeCode { get; private set; }
+
+		/// <summary>The call signature codes (LuaInterop.GenerateCallSignature) an overload made by Create takes.</summary>
+		public ulong[] Codes { get; private set; }
+
+		/// <summary>
+		/// An overload of a static function of a type (generic glue: StyleRotateGlue, ...), called
+		/// on the type's static table, that takes a call whose arguments have one of the codes.
+		/// </summary>
+		public static LuaRuntimeMethodSignature Create(ulong typeCode, params ulong[] codes)
+		{
+			return new LuaRuntimeMethodSignature(typeCode, codes.Length > 0 ? codes[0] : 0UL)
+			{
+				ReceiverTypeCode = typeCode,
+				Codes = codes,
+			};
+		}
+
+		/// <summary>Set while another overload of the name waits to be tried (State.RegisterType's overloads).</summary>
+		[ThreadStatic]
+		internal static bool s_nextOverloadWaits;
+
+		/// <summary>Set when Resolve has handed the running call on to the next overload.</summary>
+		[ThreadStatic]
+		internal static bool s_handedOn;
+
+		/// <summary>
+		/// How the running call stands to this overload: 2 when its arguments have one of its codes
+		/// and it is made on the static table; 1 when they have none and the call is handed on to
+		/// the next overload of the name; else 0 when it passes no arguments, -1 when they are of
+		/// other types, -2 when it is made without the static table, -3 when made on an instance.
+		/// </summary>
+		public unsafe int Resolve(LuaInterop.State* state)
+		{
+			bool waits = s_nextOverloadWaits;
+			s_nextOverloadWaits = false;
+			if (Codes == null || Array.IndexOf(Codes, LuaInterop.GetCallSignature(state)) < 0)
+			{
+				if (waits)
+				{
+					s_handedOn = true;
+					return 1;
+				}
+				int first = LuaRuntimeMethodParam.GlueTypeCodeAt(state, 1) != 0 ? 2 : 1;
+				return LuaInterop.lua_gettop(state) < first ? 0 : -1;
+			}
+			if (LuaRuntimeMethodParam.GlueTypeCodeAt(state, 1) == ReceiverTypeCode)
+			{
+				return 2;
+			}
+			return LuaInterop.ToTypeCode(state, 1) == ReceiverTypeCode ? -3 : -2;
+		}
+
+		/// <summary>The overload as errors name it: its type and the codes of the calls it takes.</summary>
+		public string DebugString => $"{LuaGlueRegistry.NameOfTypeCode(ReceiverTypeCode) ?? ReceiverTypeCode.ToString()} overload with call signature {string.Join(" or ", Codes ?? Array.Empty<ulong>())}";
+
+		/// <summary>The overload and the arguments of the running call, for a call it does not take.</summary>
+		public unsafe string GetDebugError(LuaInterop.State* state)
+		{
+			return $"{DebugString}, called with {DescribeArguments(state)}";
+		}
+
 		/// <summary>
 		/// Computes the call signature of the current invocation. When one of the overloads has
 		/// that code, it is returned in signature; otherwise signature describes the arguments as

@@ -94,6 +94,16 @@ namespace Highrise.Lua
         public bool writable;
 
         /// <summary>
+        /// The list as glue hands it to scripts (a wrapper that keeps raw values points it at value).
+        /// </summary>
+        protected List<T> glueValue;
+
+        /// <summary>
+        /// The id of the Lua state the value belongs to; a clone keeps it.
+        /// </summary>
+        public int luaStateId;
+
+        /// <summary>
         /// The code of this kind of property value (a list of T), apart from a single T's: glue
         /// registers its type's list property values under it.
         /// </summary>

@@ -10,6 +10,11 @@ namespace Highrise.Lua.Glue
         /// one and at most two decimals, so 1 becomes "1.0" and 1.236 becomes "1.24".
         /// </summary>
         internal static string ToString(this ref Vector2 value) => $"({value.x.ToString("0.0#", System.Globalization.CultureInfo.InvariantCulture)}, {value.y.ToString("0.0#", System.Globalization.CultureInfo.InvariantCulture)})";
+
+        /// <summary>
+        /// The Vector2 at the 1-based stack index; anything else is a bad-argument error.
+        /// </summary>
+        internal static unsafe Vector2 __glue_FromLua_Vector2(LuaInterop.State* state, int index) => (Vector2)ScriptBridge.GetValueType(state, index - 1, typeof(Vector2));
         #endregion
         #region Vector3
         internal static string ToString(this ref Vector3 value) => $"({value.x.ToString("0.0#", System.Globalization.CultureInfo.InvariantCulture)}, {value.y.ToString("0.0#", System.Globalization.CultureInfo.InvariantCulture)}, {value.z.ToString("0.0#", System.Globalization.CultureInfo.InvariantCulture)})";

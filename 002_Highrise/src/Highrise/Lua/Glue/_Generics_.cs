@@ -29,7 +29,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New11800951071430266991( State* __ptr )
 		{
-			// StyleRotate( (StyleValueKeyword,StyleValueKeyword) ) -> StyleRotate
+			// StyleRotate( (StyleKeyword,StyleKeyword) ) -> StyleRotate
 	
 			switch ( _New_11800951071430266991.Resolve( __ptr ) )
 			{
@@ -44,12 +44,12 @@ namespace Highrise.Lua.Glue
 	
 			// Stack slot 1 holds the static table the call was made on, so the real arguments
 			// start at slot 2.
-			var arg0 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 2 );
-			var arg1 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 3 );
+			var arg0 = (StyleKeyword)__ptr->GetValueCheckedAt( 2 );
+			var arg1 = (StyleKeyword)__ptr->GetValueCheckedAt( 3 );
 	
-			// The tuple is passed as one argument, so each keyword fills one element of it. If
+			// The first keyword makes the value, as a StyleRotate holds one keyword. If
 			// ReturnChecked fails, 0 is returned with nothing pushed.
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleRotate((arg0, arg1)) ))
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleRotate(arg0) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -72,7 +72,7 @@ namespace Highrise.Lua.Glue
 	
 			var arg0 = (Angle)__ptr->GetValueCheckedAt( 2 );
 	
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleRotate(arg0) ))
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleRotate(new Rotate(arg0)) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -143,7 +143,7 @@ namespace Highrise.Lua.Glue
 
 			// The write goes through the invoker, which holds the instance; the assignment is not
 			// done on a copy held elsewhere.
-			invoker.keyword = (StyleValueKeyword)__ptr->GetValueChecked( 3 );
+			invoker.keyword = (StyleKeyword)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -165,7 +165,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.value = (Angle)__ptr->GetValueChecked( 3 );
+			invoker.value = (Rotate)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -186,9 +186,9 @@ namespace Highrise.Lua.Glue
 			if ( __ptr->GetMetaTableNameFromValueAt(1) != LuaName )
 				return __ptr->ArgumentTypeMismatchError( 1, ErrorMessage.ExpectedType, LuaName, __ptr->GetMetaTableNameFromValueAt(1) );
 
-			// The userdata holds an instance id, not the struct, so the value itself is fetched
-			// from the instance table.
-			var instanceId = *(ulong*)lua_touserdata( __ptr, 1 );
+			// The instance id is the address of the struct's data in the userdata, so the value
+			// itself is read from there.
+			var instanceId = (ulong)ToStruct( __ptr, 1 );
 			var instance = __ptr->GetInstance<object>( instanceId, defaultValue: null, errorIfMissing: false );
 			// A missing id means the instance is gone; this is reported as an error instead of
 			// comparing against null.
@@ -250,7 +250,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New17637229171157490906( State* __ptr )
 		{
-			// StyleScale( (StyleValueKeyword,StyleValueKeyword) ) -> StyleScale
+			// StyleScale( (StyleKeyword,StyleKeyword) ) -> StyleScale
 	
 			switch ( _New_17637229171157490906.Resolve( __ptr ) )
 			{
@@ -261,10 +261,10 @@ namespace Highrise.Lua.Glue
 				case -3: return __ptr->Error( ErrorMessage.StaticAccessFailure, "instance", _New_17637229171157490906.GetDebugError( __ptr ) );
 			}
 	
-			var arg0 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 2 );
-			var arg1 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 3 );
+			var arg0 = (StyleKeyword)__ptr->GetValueCheckedAt( 2 );
+			var arg1 = (StyleKeyword)__ptr->GetValueCheckedAt( 3 );
 	
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleScale((arg0, arg1)) ))
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleScale(arg0) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -312,7 +312,7 @@ namespace Highrise.Lua.Glue
 			// which is why this overload is not a plain cast like the others.
 			var arg0 = VectorGlue.__glue_FromLua_Vector2( __ptr, 2 );
 	
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleScale(arg0) ))
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleScale(new Scale(arg0)) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -375,7 +375,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.keyword = (StyleValueKeyword)__ptr->GetValueChecked( 3 );
+			invoker.keyword = (StyleKeyword)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -411,7 +411,7 @@ namespace Highrise.Lua.Glue
 			if ( __ptr->GetMetaTableNameFromValueAt(1) != LuaName )
 				return __ptr->ArgumentTypeMismatchError( 1, ErrorMessage.ExpectedType, LuaName, __ptr->GetMetaTableNameFromValueAt(1) );
 
-			var instanceId = *(ulong*)lua_touserdata( __ptr, 1 );
+			var instanceId = (ulong)ToStruct( __ptr, 1 );
 			var instance = __ptr->GetInstance<object>( instanceId, defaultValue: null, errorIfMissing: false );
 			if ( instance == null )
 				return __ptr->Error( ErrorMessage.InvalidInstance, instanceId );
@@ -597,7 +597,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New12224221622445768391( State* __ptr )
 		{
-			// StyleTextShadow( (StyleValueKeyword,Color) ) -> StyleTextShadow
+			// StyleTextShadow( (StyleKeyword,Color) ) -> StyleTextShadow
 	
 			switch ( _New_12224221622445768391.Resolve( __ptr ) )
 			{
@@ -608,11 +608,11 @@ namespace Highrise.Lua.Glue
 				case -3: return __ptr->Error( ErrorMessage.StaticAccessFailure, "instance", _New_12224221622445768391.GetDebugError( __ptr ) );
 			}
 	
-			var arg0 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 2 );
+			var arg0 = (StyleKeyword)__ptr->GetValueCheckedAt( 2 );
 			var arg1 = (Color)__ptr->GetValueCheckedAt( 3 );
 	
-			// The keyword and colour are passed together as one tuple argument.
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTextShadow((arg0, arg1)) ))
+			// The keyword makes the value; a StyleTextShadow holds no colour beside a keyword.
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTextShadow(arg0) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -675,7 +675,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.keyword = (StyleValueKeyword)__ptr->GetValueChecked( 3 );
+			invoker.keyword = (StyleKeyword)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -711,7 +711,7 @@ namespace Highrise.Lua.Glue
 			if ( __ptr->GetMetaTableNameFromValueAt(1) != LuaName )
 				return __ptr->ArgumentTypeMismatchError( 1, ErrorMessage.ExpectedType, LuaName, __ptr->GetMetaTableNameFromValueAt(1) );
 
-			var instanceId = *(ulong*)lua_touserdata( __ptr, 1 );
+			var instanceId = (ulong)ToStruct( __ptr, 1 );
 			var instance = __ptr->GetInstance<object>( instanceId, defaultValue: null, errorIfMissing: false );
 			if ( instance == null )
 				return __ptr->Error( ErrorMessage.InvalidInstance, instanceId );
@@ -766,7 +766,7 @@ namespace Highrise.Lua.Glue
 		private static unsafe int New( State* __ptr )
 		{
 			// A count of 1 is the static table alone and gives a default origin; a count of 2 adds
-			// one Position. Other counts are rejected.
+			// one TransformOrigin. Other counts are rejected.
 			switch ( __ptr->GetArgumentCount() )
 			{
 				case 1:
@@ -777,7 +777,7 @@ namespace Highrise.Lua.Glue
 
 				case 2:
 				{
-					var arg0 = (Position)__ptr->GetValueCheckedAt( 2 );
+					var arg0 = (TransformOrigin)__ptr->GetValueCheckedAt( 2 );
 			
 					if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTransformOrigin(arg0) ))
 						return 0;
@@ -793,7 +793,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New14968228745396318131( State* __ptr )
 		{
-			// StyleTransformOrigin( Position ) -> StyleTransformOrigin
+			// StyleTransformOrigin( TransformOrigin ) -> StyleTransformOrigin
 	
 			switch ( _New_14968228745396318131.Resolve( __ptr ) )
 			{
@@ -804,7 +804,7 @@ namespace Highrise.Lua.Glue
 				case -3: return __ptr->Error( ErrorMessage.StaticAccessFailure, "instance", _New_14968228745396318131.GetDebugError( __ptr ) );
 			}
 	
-			var arg0 = (Position)__ptr->GetValueCheckedAt( 2 );
+			var arg0 = (TransformOrigin)__ptr->GetValueCheckedAt( 2 );
 	
 			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTransformOrigin(arg0) ))
 				return 0;
@@ -816,7 +816,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New12984717139932631464( State* __ptr )
 		{
-			// StyleTransformOrigin( (StyleValueKeyword,Position) ) -> StyleTransformOrigin
+			// StyleTransformOrigin( (StyleKeyword,Position) ) -> StyleTransformOrigin
 	
 			switch ( _New_12984717139932631464.Resolve( __ptr ) )
 			{
@@ -827,11 +827,11 @@ namespace Highrise.Lua.Glue
 				case -3: return __ptr->Error( ErrorMessage.StaticAccessFailure, "instance", _New_12984717139932631464.GetDebugError( __ptr ) );
 			}
 	
-			var arg0 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 2 );
+			var arg0 = (StyleKeyword)__ptr->GetValueCheckedAt( 2 );
 			var arg1 = (Position)__ptr->GetValueCheckedAt( 3 );
 	
-			// The keyword and Position are passed as one tuple argument.
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTransformOrigin((arg0, arg1)) ))
+			// The keyword makes the value; a StyleTransformOrigin holds no Position beside it.
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTransformOrigin(arg0) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -894,7 +894,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.keyword = (StyleValueKeyword)__ptr->GetValueChecked( 3 );
+			invoker.keyword = (StyleKeyword)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -916,7 +916,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.value = (Position)__ptr->GetValueChecked( 3 );
+			invoker.value = (TransformOrigin)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -930,7 +930,7 @@ namespace Highrise.Lua.Glue
 			if ( __ptr->GetMetaTableNameFromValueAt(1) != LuaName )
 				return __ptr->ArgumentTypeMismatchError( 1, ErrorMessage.ExpectedType, LuaName, __ptr->GetMetaTableNameFromValueAt(1) );
 
-			var instanceId = *(ulong*)lua_touserdata( __ptr, 1 );
+			var instanceId = (ulong)ToStruct( __ptr, 1 );
 			var instance = __ptr->GetInstance<object>( instanceId, defaultValue: null, errorIfMissing: false );
 			if ( instance == null )
 				return __ptr->Error( ErrorMessage.InvalidInstance, instanceId );
@@ -1013,7 +1013,7 @@ namespace Highrise.Lua.Glue
 		[MonoPInvokeCallback(typeof(MethodDelegate))]
 		private static unsafe int New6300285496575823884( State* __ptr )
 		{
-			// StyleTranslate( (StyleValueKeyword,StyleValueKeyword) ) -> StyleTranslate
+			// StyleTranslate( (StyleKeyword,StyleKeyword) ) -> StyleTranslate
 	
 			switch ( _New_6300285496575823884.Resolve( __ptr ) )
 			{
@@ -1024,10 +1024,10 @@ namespace Highrise.Lua.Glue
 				case -3: return __ptr->Error( ErrorMessage.StaticAccessFailure, "instance", _New_6300285496575823884.GetDebugError( __ptr ) );
 			}
 	
-			var arg0 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 2 );
-			var arg1 = (StyleValueKeyword)__ptr->GetValueCheckedAt( 3 );
+			var arg0 = (StyleKeyword)__ptr->GetValueCheckedAt( 2 );
+			var arg1 = (StyleKeyword)__ptr->GetValueCheckedAt( 3 );
 	
-			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTranslate((arg0, arg1)) ))
+			if (!__ptr->ReturnChecked( new UnityEngine.UIElements.StyleTranslate(arg0) ))
 				return 0;
 	
 			return __ptr->Return();
@@ -1090,7 +1090,7 @@ namespace Highrise.Lua.Glue
 				return __ptr->Error();
 			}
 
-			invoker.keyword = (StyleValueKeyword)__ptr->GetValueChecked( 3 );
+			invoker.keyword = (StyleKeyword)__ptr->GetValueChecked( 3 );
 
 			return 0;
 		}
@@ -1126,7 +1126,7 @@ namespace Highrise.Lua.Glue
 			if ( __ptr->GetMetaTableNameFromValueAt(1) != LuaName )
 				return __ptr->ArgumentTypeMismatchError( 1, ErrorMessage.ExpectedType, LuaName, __ptr->GetMetaTableNameFromValueAt(1) );
 
-			var instanceId = *(ulong*)lua_touserdata( __ptr, 1 );
+			var instanceId = (ulong)ToStruct( __ptr, 1 );
 			var instance = __ptr->GetInstance<object>( instanceId, defaultValue: null, errorIfMissing: false );
 			if ( instance == null )
 				return __ptr->Error( ErrorMessage.InvalidInstance, instanceId );
