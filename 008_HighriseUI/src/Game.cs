@@ -324,6 +324,9 @@ namespace Highrise.UI
         public bool IsJoiningRoom => _joinRoomContext != null;
 
         [Inject] private IAssetManager _assetManager;
+
+        /// <summary>The asset manager the game was given.</summary>
+        public IAssetManager AssetManager => _assetManager;
         protected bool FirstSession;
         protected bool FirstLoad;
         [Inject]

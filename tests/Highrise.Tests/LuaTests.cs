@@ -692,6 +692,47 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkGetsAGameObjectsComponentThroughGameObjectGlueExtByTypeGlobalOrName()
+		{
+			var go = new UnityEngine.GameObject("holder");
+			var filter = go.AddComponent<UnityEngine.MeshFilter>();
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// Nothing registers GameObjectGlueExt's call-heap handlers: the test hands the chunk one.
+				var handler = (LuaInterop.MethodDelegate)typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.GameObjectGlueExt")
+					.GetMethod("Instance_GetComponent", BindingFlags.Static | BindingFlags.NonPublic).CreateDelegate(typeof(LuaInterop.MethodDelegate));
+				LuaInterop.lua_pushcfunction(vm.Unmanaged, handler);
+				LuaInterop.SetGlobal(vm.Unmanaged, "getComponent");
+				LuaGlue.PushObject(vm.Unmanaged, go);
+				LuaInterop.SetGlobal(vm.Unmanaged, "go");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					byType = getComponent(go, MeshFilter)
+					byName = getComponent(go, 'MeshFilter')
+					local missing = getComponent(go, MeshCollider)
+					local alone, err = pcall(getComponent, go)
+					return (missing == nil and 10 or 0) + (not alone and err:find('wrong number of arguments') and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// An absent component is nil; a call without the type raises.
+					Assert.Equal(110, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					// The type's global and its name find the filter.
+					LuaInterop.GetGlobal(vm.Unmanaged, "byType");
+					Assert.Same(filter, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+					LuaInterop.GetGlobal(vm.Unmanaged, "byName");
+					Assert.Same(filter, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

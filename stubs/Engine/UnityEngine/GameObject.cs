@@ -224,6 +224,7 @@ namespace UnityEngine
 		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 		public static GameObject FindGameObjectWithTag(string tag) => LiveActive().FirstOrDefault(g => g.tag == tag);
 		public static GameObject[] FindGameObjectsWithTag(string tag) => LiveActive().Where(g => g.tag == tag).ToArray();
+		public static void FindGameObjectsWithTag(string tag, List<GameObject> results) { results.Clear(); results.AddRange(FindGameObjectsWithTag(tag)); }
 
 		public static GameObject CreatePrimitive(PrimitiveType type)
 		{

@@ -104,6 +104,16 @@ namespace Highrise.Lua
         {
             Extends = target;
         }
+
+        /// <summary>
+        /// An accessor of the target's member: the member's getter or setter.
+        /// </summary>
+        public LuaExtensionMethod(Type target, string member, LuaAccessor accessor)
+        {
+            Extends = target;
+            OverrideManagedMember = member;
+            MethodType = accessor == LuaAccessor.Get ? LuaMethodType.Get : LuaMethodType.Set;
+        }
     }
     public class LuaHookAttribute : Attribute
     {

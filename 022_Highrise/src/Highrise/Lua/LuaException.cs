@@ -10,5 +10,15 @@ namespace Highrise.Lua
 		public LuaException(string message) : base(message)
 		{
 		}
+
+		public LuaException(string message, Exception inner) : base(message, inner)
+		{
+		}
+
+		/// <summary>The exception that caused this one, if any.</summary>
+		public Exception Inner => InnerException;
+
+		/// <summary>The one-character code of the error that the glue reports with its message (0 for none).</summary>
+		public int ErrorCode { get; init; }
 	}
 }

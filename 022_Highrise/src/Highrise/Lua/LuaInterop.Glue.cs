@@ -97,6 +97,18 @@ namespace Highrise.Lua
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl, EntryPoint = "GetCompileError")]
 		private static extern IntPtr GetCompileErrorNative();
 
+		/// <summary>The error code of a message that carries none.</summary>
+		public const string CHAR_OK = "\0";
+
+		/// <summary>
+		/// Raises the message as the running glue call's error once the call returns (Error). The
+		/// code is the error's one-character kind; a Lua error carries only its text.
+		/// </summary>
+		public static unsafe void luaclr_error_message(IntPtr state, string message, string code = CHAR_OK)
+		{
+			Error((State*)state, message);
+		}
+
 		/// <summary>
 		/// The message of the error that ended the last Run or Call on this state, or null.
 		/// </summary>

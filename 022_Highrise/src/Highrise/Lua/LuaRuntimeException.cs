@@ -19,6 +19,16 @@ namespace Highrise.Lua
 			State = state;
 		}
 
+		public LuaRuntimeException(string message, Exception inner) : base(message, inner)
+		{
+		}
+
+		/// <summary>The exception that caused this one, if any.</summary>
+		public Exception Inner => InnerException;
+
+		/// <summary>The one-character code of the error that the glue reports with its message (0 for none).</summary>
+		public int ErrorCode { get; init; }
+
 		/// <summary>
 		/// Raises the message as the error of the argument at the 1-based index of the running
 		/// glue call.

@@ -64,6 +64,15 @@ namespace Highrise.Lua
 			Signature = signature;
 		}
 
+		/// <summary>
+		/// An overload known by its parameters' signature text alone (GameObjectGlueExt's "Type"
+		/// and "ManagedType").
+		/// </summary>
+		public LuaRuntimeMethodSignature(string signature)
+		{
+			Signature = signature;
+		}
+
 		/// <summary>The kinds of an overload's parameters and its result (null for none), known by them.</summary>
 		public LuaPropertyType[] ParameterKinds { get; }
 

@@ -96,5 +96,38 @@ namespace Highrise.Lua
 
 		[LuaIgnore]
 		public bool TryGetAttribute(string attributeName, out LuaProperty.Attribute attrib) { attrib = default; return false; }
+
+		private static readonly System.Collections.Generic.Dictionary<string, LuaScript> s_loaded = new System.Collections.Generic.Dictionary<string, LuaScript>();
+
+		/// <summary>
+		/// The script of a source file, compiled once: a file loaded before answers the script it
+		/// made. A project's file (gameScript false) makes a guest script. A file that does not
+		/// compile makes a script that has errors.
+		/// </summary>
+		public static unsafe LuaScript LoadNoReload(LuaScriptFile file, bool gameScript = true)
+		{
+			lock (s_loaded)
+			{
+				if (s_loaded.TryGetValue(file.Path, out LuaScript loaded) && loaded != null)
+				{
+					return loaded;
+				}
+				LuaScript script = CreateInstance<LuaScript>();
+				script.name = System.IO.Path.GetFileNameWithoutExtension(file.Path);
+				script._type = gameScript ? LuaScriptType.Client : LuaScriptType.GuestScript;
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(file.Source ?? string.Empty);
+				if (byteCode == null)
+				{
+					script._hasErrors = true;
+				}
+				else
+				{
+					script._code = new System.ReadOnlySpan<byte>(byteCode->Code, byteCode->Length).ToArray();
+					LuaInterop.FreeByteCode(byteCode);
+				}
+				s_loaded[file.Path] = script;
+				return script;
+			}
+		}
 	}
 }

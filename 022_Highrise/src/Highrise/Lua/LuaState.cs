@@ -51,5 +51,35 @@ namespace Highrise.Lua
 		/// The raw state pointer, as a property.
 		/// </summary>
 		public unsafe LuaInterop.State* State => (LuaInterop.State*)Ptr;
+
+		/// <summary>
+		/// A type named by its global (a type's class table), as a script passes it to
+		/// AddComponent or GetComponent.
+		/// </summary>
+		public sealed class TypeTag
+		{
+			public TypeTag(ulong typeCode, System.Type type)
+			{
+				TypeCode = typeCode;
+				Type = type;
+			}
+
+			public ulong TypeCode { get; }
+
+			/// <summary>The managed type of the code, or null for one that the glue does not know.</summary>
+			public System.Type Type { get; }
+		}
+
+		/// <summary>The state's address, as safe code holds it (zero for a default LuaState).</summary>
+		public System.IntPtr ptr => Ptr;
+
+		/// <summary>The running call's stack slots, read as managed values.</summary>
+		public LuaHeap Heap => new LuaHeap(this);
+
+		/// <summary>
+		/// The context of the scripts of the state's VM (their scene and project), or null for a
+		/// state of no VM or a VM that runs in none.
+		/// </summary>
+		public AssetContext ScriptContext => Ptr == System.IntPtr.Zero ? null : LuaVM.Get(this)?.ScriptContext;
 	}
 }

@@ -36,6 +36,15 @@ namespace Highrise.Lua
 		/// <summary>The kind of a parameter or result of the managed type T in a glue signature.</summary>
 		public static LuaPropertyType Get<T>() => LuaPropertyType.Of(typeof(T));
 
+		/// <summary>
+		/// Whether scripts name the type by another name: one that is not the type's own but that
+		/// the glue knows as the type's code.
+		/// </summary>
+		public static bool IsTypeAlias(string name, System.Type type)
+		{
+			return type != null && name != type.Name && Internal.LuaGlue.TypeNameToTypeCode(name) == Internal.LuaGlue.TypeToTypeCode(type);
+		}
+
 		public override string ToString() => Name;
 	}
 }

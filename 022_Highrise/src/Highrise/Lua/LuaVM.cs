@@ -81,6 +81,11 @@ namespace Highrise.Lua
         /// </summary>
         public unsafe LuaInterop.State* Unmanaged => _state;
 
+        /// <summary>
+        /// The context its scripts run in (their scenes and project); null for none.
+        /// </summary>
+        public AssetContext ScriptContext { get; set; }
+
         public unsafe void Dispose()
         {
             if (_isDisposed)

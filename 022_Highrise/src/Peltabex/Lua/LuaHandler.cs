@@ -46,7 +46,7 @@ namespace Peltabex.Lua {
 	public enum LuaMethodType {
 		Method, Get, Set, Constructor, Extension,
 		// Names the glue's LuaExtensionMethod attributes give the same kinds (nothing reads the kind at run time).
-		Static = Method, StaticMethod = Method, Instance = Method, InstanceMethod = Method, Tween = Method,
+		Static = Method, StaticMethod = Method, Default = Method, Instance = Method, InstanceMethod = Method, Tween = Method,
 		Getter = Get, GetMember = Get, PropertyGetter = Get, GetProperty = Get,
 		Setter = Set, SetMember = Set, PropertySetter = Set, SetProperty = Set
 	}

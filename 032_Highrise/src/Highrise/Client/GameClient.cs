@@ -1864,6 +1864,24 @@ namespace Highrise.Client
             }
         }
 
+        /// <summary>
+        /// Adds the active game objects of the client's scenes (its active scene, and its global
+        /// scene when that is another), roots and their active descendants.
+        /// </summary>
+        public void FindActiveGameObjects(List<GameObject> results)
+        {
+            foreach (var worldScene in new[] { ActiveScene, GlobalScene }.Distinct())
+            {
+                if (worldScene == null || !worldScene.Scene.IsValid())
+                    continue;
+                foreach (var root in worldScene.Scene.GetRootGameObjects())
+                {
+                    foreach (var transform in root.GetComponentsInChildren<Transform>(false))
+                        results.Add(transform.gameObject);
+                }
+            }
+        }
+
 
         public static event Action<string, object> LogMessageSend
         {

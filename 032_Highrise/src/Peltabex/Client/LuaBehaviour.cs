@@ -129,6 +129,54 @@ namespace Peltabex.Client
         public bool IsRunning => _running;
 
         /// <summary>
+        /// The Lua components of its game object: each behaviour there that has a script (this one
+        /// and its modules), with the type of its script.
+        /// </summary>
+        public IEnumerable<(System.Type Type, LuaBehaviour Instance)> Components =>
+            GetComponents<LuaBehaviour>().Where(b => b.Script != null).Select(b => (b.Script.GetType(), b));
+
+        /// <summary>
+        /// The types its script's type derives from, nearest first; null without a script.
+        /// </summary>
+        public IEnumerable<System.Type> BaseTypes
+        {
+            get
+            {
+                if (Script == null)
+                    return null;
+                var types = new List<System.Type>();
+                for (var type = Script.GetType().BaseType; type != null; type = type.BaseType)
+                    types.Add(type);
+                return types;
+            }
+        }
+
+        /// <summary>The names of its base types; null without a script.</summary>
+        public IEnumerable<string> BaseTypeNames => BaseTypes?.Select(t => t.Name);
+
+        /// <summary>Gives the behaviour the script to run.</summary>
+        public void ApplyScript(LuaScript script)
+        {
+            _script = script;
+        }
+
+        /// <summary>
+        /// Gives the behaviour the loaded script of the name (a path's file name without its
+        /// extension); an error is logged when none is loaded.
+        /// </summary>
+        public void ApplyScriptByName(string name)
+        {
+            var scriptName = System.IO.Path.GetFileNameWithoutExtension(name);
+            var script = Resources.FindObjectsOfTypeAll<LuaScript>().FirstOrDefault(s => s.name == scriptName);
+            if (script == null)
+            {
+                Debug.LogError($"No script named '{scriptName}' is loaded.");
+                return;
+            }
+            ApplyScript(script);
+        }
+
+        /// <summary>
         /// Called when the LuaBehaviour is disposed or deleted. This should handle cleaning up all resources allocated by
         /// the behavior.
         /// </summary>

@@ -10,6 +10,9 @@ namespace Peltabex.Assets
 
         /// <summary>Loads the assets that ship with the app, by name.</summary>
         ResourceAssetLoader Loader { get; }
+
+        /// <summary>The Lua file at the path among the app's own scripts; null when there is none.</summary>
+        Highrise.Lua.LuaScriptFile GetScriptFile(string path);
         int MaxCachedAssetSize { get; set; }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using AOT;
+using Highrise.Lua.Internal;
 using UnityEngine;
 
 namespace Highrise.Lua.Glue
@@ -10,10 +11,10 @@ namespace Highrise.Lua.Glue
         private static readonly LuaRuntimeMethodSignature _GetComponent_Type = new("Type");
         private static readonly LuaRuntimeMethodSignature _AddComponent_ManagedType = new("ManagedType");
         private static List<GameObject> s_gameObjects;
-        private static ulong GameObjectTypeCode = CodeGeneration.ExportType.GetTypeCode(typeof(GameObject));
-        private static ulong LuaScriptTypeCode = CodeGeneration.ExportType.GetTypeCode(typeof(LuaScript));
+        private static ulong GameObjectTypeCode = LuaGlue.TypeToTypeCode(typeof(GameObject));
+        private static ulong LuaScriptTypeCode = LuaGlue.TypeToTypeCode(typeof(LuaScript));
         private static readonly List<Component> s_components = new List<Component>();
-        private static readonly List<Client.LuaBehaviour> s_behaviours = new List<Client.LuaBehaviour>();
+        private static readonly List<Peltabex.Client.LuaBehaviour> s_behaviours = new List<Peltabex.Client.LuaBehaviour>();
 
         [LuaExtensionMethod(typeof(GameObject), OverrideManagedMember = nameof(GameObject.Find), MethodType = LuaMethodType.Default)]
         internal static GameObject __Static_Find(string name, LuaState state)
@@ -33,9 +34,9 @@ namespace Highrise.Lua.Glue
             return Find(null, name);
         }
 
-        private static GameObject FindInScene(Client.WorldScene scene, string name)
+        private static GameObject FindInScene(Highrise.Client.WorldScene scene, string name)
         {
-            var rootObjects = scene.InjectedScene.GetRootGameObjects();
+            var rootObjects = scene.Scene.GetRootGameObjects();
             for (var i = 0; i < rootObjects.Length; i++)
             {
                 var go = Find(rootObjects[i], name);
@@ -107,7 +108,7 @@ namespace Highrise.Lua.Glue
         { }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject FindWithTag([Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject FindWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
         {
 #if UNITY_WEBGL
             var cache = WebGLHelper.GetFindGameObjectsWithtagCache();
@@ -124,7 +125,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject FindGameObjectWithTag([Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject FindGameObjectWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
         {
 #if UNITY_WEBGL
             var cache = WebGLHelper.GetFindGameObjectsWithtagCache();
@@ -140,7 +141,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static GameObject[] FindGameObjectsWithTag([Client.MarshalAsTag] string tag, LuaState state)
+        internal static GameObject[] FindGameObjectsWithTag([Peltabex.Client.MarshalAsTag] string tag, LuaState state)
         {
             var results = ListExt.Get<GameObject>();
             GameObject.FindGameObjectsWithTag(tag, results);
@@ -151,7 +152,7 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject))]
-        internal static bool CompareTag(this GameObject gameObject, [Client.MarshalAsTag] string tag)
+        internal static bool CompareTag(this GameObject gameObject, [Peltabex.Client.MarshalAsTag] string tag)
         {
 #if UNITY_WEBGL
             return gameObject.tag == tag;
@@ -167,14 +168,14 @@ namespace Highrise.Lua.Glue
         }
 
         [LuaExtensionMethod(typeof(GameObject), nameof(GameObject.tag), LuaAccessor.Set)]
-        internal static string set_tag(this GameObject gameObject, [Client.MarshalAsTag] string value)
+        internal static string set_tag(this GameObject gameObject, [Peltabex.Client.MarshalAsTag] string value)
         {
             return gameObject.tag = value;
         }
 
         [LuaExtensionMethod(typeof(GameObject), MethodType = LuaMethodType.Instance)]
         [LuaDisableMarshalling("GameObjectGlueExt.Instance_AddScript")]
-        internal static Client.LuaBehaviour AddScript(this GameObject self, LuaScript script)
+        internal static Peltabex.Client.LuaBehaviour AddScript(this GameObject self, LuaScript script)
         {
             if (self == null)
                 throw new UnexpectedNullException("Instance method", "GameObject::AddScript", nameof(GameObject), "<obj>");
@@ -184,10 +185,10 @@ namespace Highrise.Lua.Glue
             // Need to check if this behaviour already exists.  You cannot
             // have a script that is executed multiple times.  Only one instance
             // of a given script per game object.
-            var behaviour = self.GetComponent<Client.LuaBehaviour>();
+            var behaviour = self.GetComponent<Peltabex.Client.LuaBehaviour>();
             if (behaviour == null)
             {
-                behaviour = self.AddComponent<Client.LuaBehaviour>();
+                behaviour = self.AddComponent<Peltabex.Client.LuaBehaviour>();
                 behaviour.ApplyScript(script);
             }
 
@@ -302,7 +303,7 @@ namespace Highrise.Lua.Glue
                 {
                     var name = __heap.Get<string>(__callIndex + 1);
 
-                    var behaviour = self.AddComponent<Client.LuaBehaviour>();
+                    var behaviour = self.AddComponent<Peltabex.Client.LuaBehaviour>();
                     behaviour.ApplyScriptByName(name);
                     return LuaGlue.__Heap_Set(state, __callIndex + 2, behaviour);
                 }
@@ -360,7 +361,7 @@ namespace Highrise.Lua.Glue
 
             if (AssetContext.IsDefault(state.ScriptContext))
             {
-                var scriptFile = Game.Instance.AssetManager.GetScriptFile(path + (hasExt ? null : ".lua"));
+                var scriptFile = UI.Game.Instance.AssetManager.GetScriptFile(path + (hasExt ? null : ".lua"));
                 if (scriptFile == null)
                     throw new Core.Result(Core.Error.AssetNotFound, "Asset not found '" + path + "'.");
 
@@ -503,7 +504,7 @@ namespace Highrise.Lua.Glue
                 var self = (GameObject)__heap[__callindex];
                 var name = __heap.Get<string>(__callindex + 1);
 
-                var result = GetComponent(self, LuaType.GetTypeCode(name));
+                var result = GetComponent(self, LuaGlue.TypeNameToTypeCode(name));
 
                 LuaGlue.__Heap_Set(__state, __callindex, result);
                 return result != null ? 1 : 0;
@@ -516,9 +517,9 @@ namespace Highrise.Lua.Glue
             }
         }
 
-        private static Component GetComponent(ulong typeCode, System.Func<System.Type, Component> getComponent, System.Action<List<Client.LuaBehaviour>> getBehaviours)
+        private static Component GetComponent(ulong typeCode, System.Func<System.Type, Component> getComponent, System.Action<List<Peltabex.Client.LuaBehaviour>> getBehaviours)
         {
-            var behaviours = ListExt.Get<Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
             getBehaviours(behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -526,7 +527,7 @@ namespace Highrise.Lua.Glue
                 var behaviour = behaviours[i];
                 foreach (var cmp in behaviour.Components)
                 {
-                    if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
+                    if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
                     {
                         behaviours.Release();
                         return cmp.Instance;
@@ -534,7 +535,7 @@ namespace Highrise.Lua.Glue
                 }
             }
 
-            var type = LuaGlue.__GetTypeByTypeCode(typeCode);
+            var type = LuaGlue.TypeCodeToType(typeCode);
             if (!type.IsOpenGeneric())
             {
                 var r = getComponent(type);
@@ -573,7 +574,7 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
             gameObject.GetComponents(behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -581,7 +582,7 @@ namespace Highrise.Lua.Glue
                 var behaviour = behaviours[i];
                 foreach (var cmp in behaviour.Components)
                 {
-                    if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
+                    if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
                     {
                         behaviours.Release();
                         return cmp.Instance;
@@ -589,7 +590,7 @@ namespace Highrise.Lua.Glue
                 }
             }
 
-            var type = LuaGlue.__GetTypeByTypeCode(typeCode);
+            var type = LuaGlue.TypeCodeToType(typeCode);
             if (!type.IsOpenGeneric())
             {
                 var r = gameObject.GetComponent(type);
@@ -627,7 +628,7 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Client.LuaBehaviour>();
+            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
             gameObject.GetComponentsInChildren(includeInactive, behaviours);
 
             for (var i = 0; i < behaviours.Count; i++)
@@ -635,7 +636,7 @@ namespace Highrise.Lua.Glue
                 var behaviour = behaviours[i];
                 foreach (var cmp in behaviour.Components)
                 {
-                    if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric() && (includeInactive || behaviour.enabled))
+                    if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric() && (includeInactive || behaviour.enabled))
                     {
                         behaviours.Release();
                         return cmp.Instance;
@@ -643,7 +644,7 @@ namespace Highrise.Lua.Glue
                 }
             }
 
-            var type = LuaGlue.__GetTypeByTypeCode(typeCode);
+            var type = LuaGlue.TypeCodeToType(typeCode);
             if (!type.IsOpenGeneric())
             {
                 var r = gameObject.GetComponentInChildren(type, includeInactive);
@@ -679,7 +680,7 @@ namespace Highrise.Lua.Glue
             if (gameObject == null)
                 return null;
 
-            var type = LuaGlue.__GetTypeByTypeCode(typeCode);
+            var type = LuaGlue.TypeCodeToType(typeCode);
             if (gameObject.transform.parent != null)
             {
                 var component = gameObject.transform.parent.GetComponent(type);
@@ -687,7 +688,7 @@ namespace Highrise.Lua.Glue
                     return component;
             }
 
-            if (Client.ScriptingRuntime.Instance != null)
+            if (Highrise.Client.GameClient.Current != null)
             {
                 var parentGameObjects = ListExt.Get<GameObject>();
                 gameObject.GetParentGameObjects(parentGameObjects);
@@ -699,7 +700,7 @@ namespace Highrise.Lua.Glue
                         continue;
                     foreach (var cmp in behaviour.Components)
                     {
-                        if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric() && (includeInactive || cmp.Instance.isActiveAndEnabled))
+                        if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric() && (includeInactive || cmp.Instance.isActiveAndEnabled))
                         {
                             parentGameObjects.Release();
                             return cmp.Instance;
@@ -735,11 +736,11 @@ namespace Highrise.Lua.Glue
 
             // Lua behaviours can match a Lua defined type, so we need to check those first.  We
             // don't prefer the actual component over the Lua defined component.
-            var behaviours = ListExt.Get<Client.LuaBehaviour>();
-            if (Client.ScriptingRuntime.Instance != null)
+            var behaviours = ListExt.Get<Peltabex.Client.LuaBehaviour>();
+            if (Highrise.Client.GameClient.Current != null)
             {
                 var parentGameObjects = ListExt.Get<GameObject>();
-                Client.ScriptingRuntime.Instance.FindActiveGameObjects(parentGameObjects);
+                Highrise.Client.GameClient.Current.FindActiveGameObjects(parentGameObjects);
 
                 for (var i = 0; i < parentGameObjects.Count; i++)
                 {
@@ -749,7 +750,7 @@ namespace Highrise.Lua.Glue
 
                     foreach (var cmp in behaviour.Components)
                     {
-                        if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
+                        if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
                         {
                             results.Add(behaviour);
                             break;
@@ -767,7 +768,7 @@ namespace Highrise.Lua.Glue
                 {
                     foreach (var baseType in behaviour.BaseTypes)
                     {
-                        if (CodeGeneration.ExportType.GetTypeCode(baseType) == typeCode && !baseType.IsOpenGeneric())
+                        if (LuaGlue.TypeToTypeCode(baseType) == typeCode && !baseType.IsOpenGeneric())
                         {
                             results.Add(behaviours[i]);
                             break;
@@ -776,7 +777,7 @@ namespace Highrise.Lua.Glue
                 }
             }
 
-            var type = LuaGlue.__GetTypeByTypeCode(typeCode);
+            var type = LuaGlue.TypeCodeToType(typeCode);
             if (!type.IsOpenGeneric())
             {
                 var cmpName = type.Name;
@@ -784,7 +785,7 @@ namespace Highrise.Lua.Glue
                 for (var i = 0; i < components.Length; i++)
                 {
                     var e = components[i];
-                    if ((!e.GetType().IsOpenGeneric() && e.GetType() != typeof(Client.LuaBehaviour) && e.GetType().Name == cmpName) || LuaType.IsTypeAlias(cmpName, type))
+                    if ((!e.GetType().IsOpenGeneric() && e.GetType() != typeof(Peltabex.Client.LuaBehaviour) && e.GetType().Name == cmpName) || LuaType.IsTypeAlias(cmpName, type))
                         results.Add(e);
                 }
             }
@@ -794,7 +795,7 @@ namespace Highrise.Lua.Glue
                 var behaviour = behaviours[i];
                 foreach (var cmp in behaviour.Components)
                 {
-                    if (CodeGeneration.ExportType.GetTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
+                    if (LuaGlue.TypeToTypeCode(cmp.Type) == typeCode && !cmp.Type.IsOpenGeneric())
                     {
                         results.Add(cmp.Instance);
                         break;
@@ -807,7 +808,7 @@ namespace Highrise.Lua.Glue
                 for (var i = 0; i < behaviours.Count; i++)
                 {
                     var behaviour = behaviours[i];
-                    var baseBehaviour = behaviour as Client.LuaBehaviour;
+                    var baseBehaviour = behaviour as Peltabex.Client.LuaBehaviour;
                     if (baseBehaviour != null && baseBehaviour.BaseTypeNames != null)
                     {
                         foreach (var baseType in baseBehaviour.BaseTypeNames)
@@ -831,7 +832,7 @@ namespace Highrise.Lua.Glue
                         {
                             foreach (var interfaceType in cmp2.Type.GetInterfaces())
                             {
-                                if (CodeGeneration.ExportType.GetTypeCode(interfaceType) == typeCode && !interfaceType.IsOpenGeneric())
+                                if (LuaGlue.TypeToTypeCode(interfaceType) == typeCode && !interfaceType.IsOpenGeneric())
                                 {
                                     results.Add(cmp2.Instance);
                                     break;
@@ -885,7 +886,7 @@ namespace Highrise.Lua.Glue
                 var self = (GameObject)__heap[__callindex];
                 var tag = (LuaState.TypeTag)__heap[__callindex + 1];
 
-                var result = GetComponent(self, CodeGeneration.ExportType.GetTypeCode(tag.Type));
+                var result = GetComponent(self, LuaGlue.TypeToTypeCode(tag.Type));
 
                 LuaGlue.__Heap_Set(__state, __callindex, result);
                 return result != null ? 1 : 0;
@@ -912,8 +913,8 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(__state);
                 var self = (GameObject)__heap[__callindex];
                 var typeCode = __heap[__callindex + 1] is LuaState.TypeTag __tag
-                    ? CodeGeneration.ExportType.GetTypeCode(__tag.Type)
-                    : LuaType.GetTypeCode(__heap.Get<string>(__callindex + 1));
+                    ? LuaGlue.TypeToTypeCode(__tag.Type)
+                    : LuaGlue.TypeNameToTypeCode(__heap.Get<string>(__callindex + 1));
 
                 var results = GetComponents(self, typeCode);
                 var result = results?.ToArray();
@@ -944,8 +945,8 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(__state);
                 var self = (GameObject)__heap[__callindex];
                 var typeCode = __heap[__callindex + 1] is LuaState.TypeTag __tag
-                    ? CodeGeneration.ExportType.GetTypeCode(__tag.Type)
-                    : LuaType.GetTypeCode(__heap.Get<string>(__callindex + 1));
+                    ? LuaGlue.TypeToTypeCode(__tag.Type)
+                    : LuaGlue.TypeNameToTypeCode(__heap.Get<string>(__callindex + 1));
                 var includeInactive = __heap[__callindex + 2] is bool __inactive && __inactive;
 
                 var result = GetComponentInChildren(self, typeCode, includeInactive);
@@ -975,8 +976,8 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(__state);
                 var self = (GameObject)__heap[__callindex];
                 var typeCode = __heap[__callindex + 1] is LuaState.TypeTag __tag
-                    ? CodeGeneration.ExportType.GetTypeCode(__tag.Type)
-                    : LuaType.GetTypeCode(__heap.Get<string>(__callindex + 1));
+                    ? LuaGlue.TypeToTypeCode(__tag.Type)
+                    : LuaGlue.TypeNameToTypeCode(__heap.Get<string>(__callindex + 1));
                 var includeInactive = __heap[__callindex + 2] is bool __inactive && __inactive;
 
                 var results = GetComponentsInChildren(self, typeCode, includeInactive);
@@ -1008,8 +1009,8 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(__state);
                 var self = (GameObject)__heap[__callindex];
                 var typeCode = __heap[__callindex + 1] is LuaState.TypeTag __tag
-                    ? CodeGeneration.ExportType.GetTypeCode(__tag.Type)
-                    : LuaType.GetTypeCode(__heap.Get<string>(__callindex + 1));
+                    ? LuaGlue.TypeToTypeCode(__tag.Type)
+                    : LuaGlue.TypeNameToTypeCode(__heap.Get<string>(__callindex + 1));
                 var includeInactive = __heap[__callindex + 2] is bool __inactive && __inactive;
 
                 var result = GetComponentInParent(self, typeCode, includeInactive);
@@ -1039,8 +1040,8 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(__state);
                 var self = (GameObject)__heap[__callindex];
                 var typeCode = __heap[__callindex + 1] is LuaState.TypeTag __tag
-                    ? CodeGeneration.ExportType.GetTypeCode(__tag.Type)
-                    : LuaType.GetTypeCode(__heap.Get<string>(__callindex + 1));
+                    ? LuaGlue.TypeToTypeCode(__tag.Type)
+                    : LuaGlue.TypeNameToTypeCode(__heap.Get<string>(__callindex + 1));
                 var includeInactive = __heap[__callindex + 2] is bool __inactive && __inactive;
 
                 var results = GetComponentsInParent(self, typeCode, includeInactive);

@@ -262,5 +262,55 @@ namespace Highrise.Lua.Internal
         {
             s_pushObject(state, obj);
         }
+
+        /// <summary>
+        /// Raises the error of a call that got another number of arguments than it takes.
+        /// </summary>
+        public static void __CheckArgumentCount(LuaCallIndex callIndex, int count)
+        {
+            if (callIndex.Count != count)
+            {
+                throw new LuaRuntimeException($"wrong number of arguments ({count} expected, got {callIndex.Count})");
+            }
+        }
+
+        /// <summary>
+        /// Makes room on the state's stack for the values a call pushes (LUA_MINSTACK, 20), or
+        /// raises a stack overflow.
+        /// </summary>
+        public static unsafe void __CheckStack(LuaState state)
+        {
+            if (LuaInterop.lua_checkstack(state, 20) == 0)
+            {
+                throw new LuaRuntimeException("stack overflow", (LuaInterop.State*)state);
+            }
+        }
+
+        /// <summary>
+        /// Writes a call's result into its stack slot at the index (nils fill the slots below
+        /// it), which becomes the top of the stack, and answers the count of results, 1.
+        /// </summary>
+        public static unsafe int __Heap_Set(LuaState state, int index, object value)
+        {
+            LuaInterop.State* L = state;
+            if (LuaInterop.lua_gettop(L) < index)
+            {
+                LuaInterop.lua_settop(L, index);
+            }
+            PushObject(L, value);
+            LuaInterop.lua_replace(L, index);
+            LuaInterop.lua_settop(L, index);
+            return 1;
+        }
+
+        /// <summary>
+        /// The script type of a project's Lua behaviour file (its file name without the .lua),
+        /// or null when the project has no such file or the glue knows no such type.
+        /// </summary>
+        public static Type __FindLuaBehaviourType(string path, LuaProject project)
+        {
+            bool known = project != null && project.Files.Any(f => f.Path == path || f.Path == path + ".lua");
+            return known ? TypeCodeToType(TypeNameToTypeCode(System.IO.Path.GetFileNameWithoutExtension(path))) : null;
+        }
     }
 }
