@@ -14,3 +14,4 @@ global using Asset = Peltabex.Assets.Asset;
 global using HapticFeedbackType = Peltabex.Haptics.HapticFeedbackType;
 global using PressEffect = Highrise.UI.PressEffect;
 global using UISlider = Highrise.UI.UISlider;
+global using static Peltabex.Lua.Glue.GlueExceptions;

@@ -733,6 +733,44 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkCompletesACellRequestThroughTheMembersItsGlueSetsOnTheRequestsMetatable()
+		{
+			var view = new Highrise.UI.UIView();
+			var request = new Peltabex.UI.UIDynamicCellAsyncRequest<Highrise.UI.UIView>(4);
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// The glue's RegisterType filled the metatable of its type's values (UICollectionDelegateAsyncRequest).
+				ScriptBridge.PushObject(vm.Unmanaged, request, LuaGlueRegistry.TypeCodeOfName("UICollectionDelegateAsyncRequest"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "request");
+				// No glue names UIView: the VM gets its record, so the script can hand the view over.
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				LuaGlue.PushObject(vm.Unmanaged, view);
+				LuaInterop.SetGlobal(vm.Unmanaged, "view");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					local members = getmetatable(request)
+					local before = members.isCancelled(request)
+					local offset = members.resultOffset(request)
+					local ok, err = pcall(members.CompleteRequest, request, 5)
+					members.CompleteRequest(request, view)
+					return (before == false and 1 or 0) + offset * 10 + (not ok and err:find('UIView expected') and 100 or 0) + (tostring(request):find('completed') and 1000 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// Not cancelled, offset 4; a number is no view and raises; the request prints as completed.
+					Assert.Equal(1141, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					Assert.Same(view, request.Task.Result);
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

@@ -34,6 +34,11 @@ namespace Highrise.Lua
 			/// Struct for a value type), worked out once; null until then.
 			/// </summary>
 			public int? Flags;
+			/// <summary>
+			/// Whether its RegisterType fills its values' metatable, which it expects on top of the
+			/// stack (glue that names the code of its userdata, UserDataType).
+			/// </summary>
+			public bool FillsMetatable;
 		}
 
 		/// <summary>
@@ -89,6 +94,7 @@ namespace Highrise.Lua
 					TypeCode = (ulong)typeCode.GetValue(null),
 					GlueClass = type,
 					Register = (RegisterTypeDelegate)register.CreateDelegate(typeof(RegisterTypeDelegate)),
+					FillsMetatable = type.GetField("UserDataType", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic) != null,
 				};
 				s_glueTypes.Add(glue);
 				s_glueTypeCodes.Add(glue.TypeCode);
@@ -109,6 +115,10 @@ namespace Highrise.Lua
 				try
 				{
 					DefineIfAbsent(state, glue);
+					if (glue.FillsMetatable)
+					{
+						PushTypeMetatable(state, glue.TypeCode);
+					}
 					LuaInterop.State* before = LuaGlueState.SetRegistering(state);
 					try
 					{
@@ -133,6 +143,21 @@ namespace Highrise.Lua
 				{
 					LuaInterop.Pop(state, extra);
 				}
+			}
+		}
+
+		/// <summary>
+		/// Pushes the metatable that values of the type get (its type record's); a type without
+		/// one raises, before glue would set fields on a value that is no table.
+		/// </summary>
+		private static unsafe void PushTypeMetatable(LuaInterop.State* state, ulong typeCode)
+		{
+			LuaInterop.lua_getfield(state, LuaInterop.LUA_REGISTRYINDEX, "hr.types");
+			int type = LuaInterop.lua_type(state, -1) == 5 ? LuaInterop.lua_rawgeti(state, -1, (long)typeCode) : 0;
+			LuaInterop.lua_remove(state, -2);
+			if (type != 5)
+			{
+				throw new InvalidOperationException($"type {typeCode} has no metatable");
 			}
 		}
 

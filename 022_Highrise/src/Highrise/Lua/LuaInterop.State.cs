@@ -112,6 +112,26 @@ namespace Highrise.Lua
 
 			public unsafe double ToNumber(int index) => LuaInterop.ToNumber(Ptr, index);
 
+			/// <summary>
+			/// The argument at the 1-based index as T; anything else raises a bad-argument error
+			/// that names the glue type of the code as the one expected.
+			/// </summary>
+			public unsafe T Get<T>(int index, ulong typeCode)
+			{
+				State* state = Ptr;
+				int at = lua_absindex(state, index);
+				object read = at >= 1 && at <= lua_gettop(state) ? ScriptBridge.GetObject(state, at - 1) : null;
+				if (read is T value)
+				{
+					return value;
+				}
+				string expected = LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeof(T).Name;
+				throw new LuaRuntimeException($"bad argument #{at} ({expected} expected, got {lua_typename(state, lua_type(state, at))})", state);
+			}
+
+			/// <summary>Raises the value on top (its text) as the call's error once the callback returns (lua_error).</summary>
+			public unsafe int Error() => lua_error(Ptr);
+
 			public unsafe void PushString(string value) => lua_pushstring(Ptr, value);
 
 			public unsafe void PushFunction(delegate*<State*, int> function)

@@ -4,7 +4,8 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
-using LuaException = Peltabex.Lua.LuaInterop.LuaException;
+using Highrise.UI;
+using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
 namespace Peltabex.Lua.Glue

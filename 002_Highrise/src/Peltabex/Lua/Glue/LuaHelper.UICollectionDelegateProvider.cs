@@ -4,7 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
-using LuaException = Peltabex.Lua.LuaInterop.LuaException;
+using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
 namespace Peltabex.Lua.Glue
@@ -17,7 +17,7 @@ namespace Peltabex.Lua.Glue
         [Serializable]
         internal class void_UIViewint : LuaFunction
         {
-            public void Invoke(global::Peltabex.UI.UIView arg1, int arg2)
+            public void Invoke(global::Highrise.UI.UIView arg1, int arg2)
             {
                 var L = GetState();
                 int oldTop;
@@ -46,18 +46,18 @@ namespace Peltabex.Lua.Glue
         [Serializable]
         internal class UIView_int : LuaFunction
         {
-            public global::Peltabex.UI.UIView Invoke(int arg)
+            public global::Highrise.UI.UIView Invoke(int arg)
             {
                 var L = GetState();
                 int oldTop;
-                global::Peltabex.UI.UIView result;
+                global::Highrise.UI.UIView result;
                 PushAndCall(1, out oldTop);
                 L.Push(arg);
                 // Asks for exactly one result. Lua pads with nil or truncates, so the result
                 // always sits at oldTop + 1.
                 L.Call(1, 1);
                 // The result must be read before SetTop, because resetting the top discards it.
-                result = L.To<global::Peltabex.UI.UIView>(oldTop + 1, UIViewType);
+                result = L.To<global::Highrise.UI.UIView>(oldTop + 1, UIViewType);
                 L.SetTop(oldTop);
                 return result;
             }

@@ -4,7 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
-using LuaException = Peltabex.Lua.LuaInterop.LuaException;
+using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
 namespace Peltabex.Lua.Glue
