@@ -719,6 +719,85 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkGetsAGameObjectsComponentThroughGameObjectGlueExtByTypeGlobalOrName()
+		{
+			var go = new UnityEngine.GameObject("holder");
+			var filter = go.AddComponent<UnityEngine.MeshFilter>();
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// Nothing registers GameObjectGlueExt's call-heap handlers: the test hands the chunk one.
+				var handler = (LuaInterop.MethodDelegate)typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.GameObjectGlueExt")
+					.GetMethod("Instance_GetComponent", BindingFlags.Static | BindingFlags.NonPublic).CreateDelegate(typeof(LuaInterop.MethodDelegate));
+				LuaInterop.lua_pushcfunction(vm.Unmanaged, handler);
+				LuaInterop.SetGlobal(vm.Unmanaged, "getComponent");
+				LuaGlue.PushObject(vm.Unmanaged, go);
+				LuaInterop.SetGlobal(vm.Unmanaged, "go");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					byType = getComponent(go, MeshFilter)
+					byName = getComponent(go, 'MeshFilter')
+					local missing = getComponent(go, MeshCollider)
+					local alone, err = pcall(getComponent, go)
+					return (missing == nil and 10 or 0) + (not alone and err:find('wrong number of arguments') and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// An absent component is nil; a call without the type raises.
+					Assert.Equal(110, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					// The type's global and its name find the filter.
+					LuaInterop.GetGlobal(vm.Unmanaged, "byType");
+					Assert.Same(filter, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+					LuaInterop.GetGlobal(vm.Unmanaged, "byName");
+					Assert.Same(filter, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
+		public unsafe void ChunkCompletesACellRequestThroughTheMembersItsGlueSetsOnTheRequestsMetatable()
+		{
+			var view = new Highrise.UI.UIView();
+			var request = new Peltabex.UI.UIDynamicCellAsyncRequest<Highrise.UI.UIView>(4);
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// The glue's RegisterType filled the metatable of its type's values (UICollectionDelegateAsyncRequest).
+				ScriptBridge.PushObject(vm.Unmanaged, request, LuaGlueRegistry.TypeCodeOfName("UICollectionDelegateAsyncRequest"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "request");
+				// No glue names UIView: the VM gets its record, so the script can hand the view over.
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				LuaGlue.PushObject(vm.Unmanaged, view);
+				LuaInterop.SetGlobal(vm.Unmanaged, "view");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					local members = getmetatable(request)
+					local before = members.isCancelled(request)
+					local offset = members.resultOffset(request)
+					local ok, err = pcall(members.CompleteRequest, request, 5)
+					members.CompleteRequest(request, view)
+					return (before == false and 1 or 0) + offset * 10 + (not ok and err:find('UIView expected') and 100 or 0) + (tostring(request):find('completed') and 1000 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// Not cancelled, offset 4; a number is no view and raises; the request prints as completed.
+					Assert.Equal(1141, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					Assert.Same(view, request.Task.Result);
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");
