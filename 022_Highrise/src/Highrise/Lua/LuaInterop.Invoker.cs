@@ -292,7 +292,7 @@ namespace Highrise.Lua
 
 			/// <summary>
 			/// The invoker of the value of the type code at the slot; null where the slot holds none,
-			/// with a bad-argument error raised when throwOnError.
+			/// with a bad-argument error raised when throwOnError (its text on top, for Error()).
 			/// </summary>
 			public unsafe TInvoker GetInstance<TInvoker>(int index, ulong typeCode, bool throwOnError) where TInvoker : LuaInvoker, new()
 			{
@@ -303,7 +303,7 @@ namespace Highrise.Lua
 				{
 					if (throwOnError)
 					{
-						LuaInterop.ArgError(state, index, string.Format(ErrorMessage.ExpectedType, Internal.LuaGlue.TypeCodeToType(typeCode)?.Name ?? typeCode.ToString(), lua_typename(state, lua_type(state, index))));
+						RaiseArgumentError(state, index, string.Format(ErrorMessage.ExpectedType, Internal.LuaGlue.TypeCodeToType(typeCode)?.Name ?? typeCode.ToString(), lua_typename(state, lua_type(state, index))));
 					}
 					return null;
 				}
@@ -337,16 +337,24 @@ namespace Highrise.Lua
 				return (T)Marshal.PtrToStructure((IntPtr)instanceId, type);
 			}
 
-			/// <summary>Raises the error already recorded, once the callback returns.</summary>
-			public int Error() => -1;
-
 			/// <summary>Raises the message made of the text and its arguments; answers -1.</summary>
 			public unsafe int Error(string format, params object[] args) => Error(string.Format(format, args));
 
-			/// <summary>Raises a bad-argument error of the text and its arguments; answers -1.</summary>
-			public unsafe int ArgumentError(int argument, string format, params object[] args) => ArgError(argument, string.Format(format, args));
+			/// <summary>
+			/// Raises a bad-argument error of the text and its arguments, once the callback returns,
+			/// and leaves its text on top, so that Error() raises it too; answers -1.
+			/// </summary>
+			public unsafe int ArgumentError(int argument, string format, params object[] args) => RaiseArgumentError(Ptr, argument, string.Format(format, args));
 
-			public unsafe int ArgumentNullError(int argument) => ArgError(argument, string.Format(ErrorMessage.ExpectedButReceived, "value", "nil"));
+			public unsafe int ArgumentNullError(int argument) => ArgumentError(argument, ErrorMessage.ExpectedButReceived, "value", "nil");
+
+			private static unsafe int RaiseArgumentError(State* state, int argument, string message)
+			{
+				string text = $"bad argument #{argument} ({message})";
+				LuaInterop.Error(state, text);
+				lua_pushstring(state, text);
+				return -1;
+			}
 
 			public unsafe int ArgumentTypeMismatchError(int argument, string format, params object[] args) => ArgumentError(argument, format, args);
 		}
