@@ -774,7 +774,7 @@ namespace Highrise.UI
                                 // The toast is opened on the next UI update, not inside the form
                                 // callback, so the prompt can finish its own state change first.
                                 // errorContext is replaced so an older toast can be cancelled.
-                                UINextUpdate.Schedule(async () =>
+                                UnityMainThreadDispatcher.Instance.Execute(async () =>
                                 {
                                     errorContext = new AsyncContext();
                                     await Confirm.ErrorToast(LocalizationKeys.InvalidRoomPasswordTitle,
@@ -812,7 +812,7 @@ namespace Highrise.UI
                                     ctx.IsLoading = false;
                                 }
 
-                                UINextUpdate.Schedule(async () =>
+                                UnityMainThreadDispatcher.Instance.Execute(async () =>
                                 {
                                     // This is checked again on the next update because the submit
                                     // context may have been cancelled between the failure and this
@@ -1153,7 +1153,7 @@ namespace Highrise.UI
             confirm.AddToClassList("button--red");
             confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
             confirm.clicked +=
-                () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
+                () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.Id));
 
             Controller.Push(new UIPopupRoute(Task.Yield, prompt));
         }
@@ -1166,7 +1166,7 @@ namespace Highrise.UI
 
                Engine.ApiClient.Subscriptions.CancelOwnedRoom(ownedRoomId, x =>
                 {
-                    UINextUpdate.Schedule(() =>
+                    UnityMainThreadDispatcher.Instance.Execute(() =>
                     {
                         // The API result is handled on the next UI update so that UIRenew and the
                         // toast are touched from the UI loop. A failure ends loading at once and
@@ -1729,7 +1729,7 @@ namespace Highrise.UI
                 var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
                     GameClient.Analytics.StartRequest());
 
-                UINextUpdate.Schedule(() =>
+                UnityMainThreadDispatcher.Instance.Execute(() =>
                 {
                     UITopNavbar.profile.roomInfo = home.shortRoom;
                     UITopNavbar.profile.homeRoomInfo = home.shortRoom;
@@ -1758,7 +1758,7 @@ namespace Highrise.UI
                 var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
                     GameClient.Analytics.StartRequest());
 
-                UINextUpdate.Schedule(() =>
+                UnityMainThreadDispatcher.Instance.Execute(() =>
                 {
                     // isMain is flipped on the next UI update so that other views read the new
                     // home state after the request completes.
@@ -2240,7 +2240,7 @@ namespace Highrise.UI
 
                         OwnedItemsUpdated.Raise();
 
-                        UINextUpdate.Schedule(() =>
+                        UnityMainThreadDispatcher.Instance.Execute(() =>
                         {
                             var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                             uiMainMenu?.RefreshOptions();
