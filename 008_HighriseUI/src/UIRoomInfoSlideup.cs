@@ -1846,7 +1846,7 @@ namespace Highrise.UI
             var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
-                async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult>  Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
@@ -1991,7 +1991,7 @@ namespace Highrise.UI
             var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
-                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult> Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
@@ -2124,7 +2124,7 @@ namespace Highrise.UI
 
             void DeleteRoomConfirmed()
             {
-                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult> Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.DeleteRoomConfirm,

@@ -13,5 +13,12 @@ namespace Highrise.UI
 
 		/// <summary>Shows view on top as a modal.</summary>
 		public void Present(UIView view) => Push(view, PresentationOrigin.Modal);
+
+		/// <summary>Shows the route's view as a modal once its loader has run.</summary>
+		public async void Push(UIPopupRoute route)
+		{
+			await route.Load();
+			Present(route.View);
+		}
 	}
 }

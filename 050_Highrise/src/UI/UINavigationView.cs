@@ -49,6 +49,19 @@ namespace Highrise.UI
 			return false;
 		}
 
+		/// <summary>
+		/// Runs a confirmed action in context: its reject ends the confirmation with that error, a
+		/// cancel of the context cancels it; else it ends confirmed once the action has run.
+		/// </summary>
+		protected System.Threading.Tasks.Task<UIConfirmation.ConfirmationContextResult> ContextualConfirm(System.Action<System.Action, System.Action<System.Exception>> action, AsyncContext context)
+		{
+			var result = new System.Threading.Tasks.TaskCompletionSource<UIConfirmation.ConfirmationContextResult>();
+			context?.OnCancel(() => result.TrySetCanceled());
+			action(() => result.TrySetResult(UIConfirmation.ConfirmationContextResult.Confirmed), e => result.TrySetException(e));
+			result.TrySetResult(UIConfirmation.ConfirmationContextResult.Confirmed);
+			return result.Task;
+		}
+
 		protected override void OnDispose()
 		{
 			// Clears the controller link before base disposal so a disposed view keeps no
