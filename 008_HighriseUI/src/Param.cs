@@ -28,6 +28,9 @@ public class Param
     /// <summary>The instance of a world a request is about.</summary>
     public static Param InstanceId(string instanceId) => new Param("instance_id", instanceId, false);
 
+    /// <summary>The error a request ended with.</summary>
+    public static Param Error(string error) => new Param("error", error, false);
+
     /// <summary>The room that a home was copied from.</summary>
     public static Param CopyHome(string roomId) => new Param("copy_home", roomId, false);
 

@@ -4,7 +4,8 @@ namespace Highrise.UI
 {
     /// <summary>
     /// The client's services as views find them: the localization lookup, the virtual world (the
-    /// room manager that holds the current room), the web API and the screen (its navigation).
+    /// room manager that holds the current room), the web API, the screen (its navigation) and
+    /// where assets are read from.
     /// </summary>
     public static class Runtime
     {
@@ -15,5 +16,7 @@ namespace Highrise.UI
         public static ApiManager Web => ApiManager.Instance;
 
         public static Game UI => Game.Instance;
+
+        public static Highrise.Assets.AssetFileSource AssetCatalog => AppState.World.AssetFileSource;
     }
 }

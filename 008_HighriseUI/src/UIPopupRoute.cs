@@ -14,13 +14,13 @@ namespace Highrise.UI
         private readonly Func<AsyncContext, Task<UIConfirmation.ConfirmationContextResult>> _confirm;
         private readonly Func<AsyncContext> _context;
 
-        public UIView View { get; }
+        public VisualElement View { get; }
 
         public VisualElement ParentView { get; private set; }
 
         public bool ShouldBeQueued => false;
 
-        public UIPopupRoute(Func<YieldAwaitable> load, UIView view)
+        public UIPopupRoute(Func<YieldAwaitable> load, VisualElement view)
         {
             _load = load;
             View = view;

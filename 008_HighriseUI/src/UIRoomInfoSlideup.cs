@@ -369,9 +369,9 @@ namespace Highrise.UI
         /// </summary>
         private void OnCellBind(UIUserThumbnail cell, User a)
         {
-            cell.Set(a);
+            cell.Load(a);
             cell.Size = new Vector2(64, 64);
-            cell.clicked += () => ShowFullProfile(a);
+            cell.clicked += _ => ShowFullProfile(a);
         }
 
         private void SetupImage(RoomInfo info, WorldInfo worldRoom)
@@ -546,7 +546,7 @@ namespace Highrise.UI
                 // When the "k_navigation_icon_rooms" asset exists, filled or outline star icons
                 // are used. Otherwise a single star icon is used, and the state is shown only
                 // through tint and style classes.
-                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                         roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
 
                 _starButton.IconElement.EnableInClassList("white-star", roomProfile.IsFavorite);
@@ -710,7 +710,7 @@ namespace Highrise.UI
                 if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
                 _starButton.EnableInClassList("is-starred", newStatus);
                 _starButton.IconElement.style.unityBackgroundImageTintColor = newStatus ? Color.white : Color.clear;
-                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                     newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                 _starButton.IconElement.EnableInClassList("white-star", newStatus);
                 _starButton.IconElement.EnableInClassList("primary-star", !newStatus);
@@ -988,7 +988,7 @@ namespace Highrise.UI
                     _starButton.IconElement.style.unityBackgroundImageTintColor =
                         Color.white;
                     _starButton.EnableInClassList("is-starred", buttonState);
-                    _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                             buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                     _starButton.IconElement.EnableInClassList("white-star", buttonState);
                     _starButton.IconElement.EnableInClassList("primary-star", !buttonState);
@@ -1119,7 +1119,7 @@ namespace Highrise.UI
                 ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.Key)
                 : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.Key);
             
-            var homeEmblemAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ?
+            var homeEmblemAssetName = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ?
                 buttonState ? "k_icon_star_filled" : "k_icon_star" :
                 buttonState ? "mainicon_star" : "icon_star_write";
 
@@ -1492,7 +1492,7 @@ namespace Highrise.UI
                 ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.Key)
                 : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.Key);
 
-            favoriteButton.iconResource = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+            favoriteButton.iconResource = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                 isFavorited ? "k_icon_star_filled" : "k_icon_star" :  "mainicon_star";
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1624,7 +1624,7 @@ namespace Highrise.UI
 
                     if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
 
-                    var success = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    var success = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                         favorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
 
                     _starButton.IconElement.EnableInClassList("white-star", favorite);

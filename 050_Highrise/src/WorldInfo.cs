@@ -81,6 +81,8 @@ namespace Highrise
         public OwnedRoom OwnedRoom => ownedRoom;
         /// <summary>Whether the world's owned room is the user's home.</summary>
         public bool IsMain => OwnedRoom?.isMain == true;
+        /// <summary>When the world's owned room expires; default without one.</summary>
+        public DateTime ExpirationDate => OwnedRoom?.ExpiresAt ?? default;
         /// <summary>Whether the user may edit the world: it is theirs.</summary>
         public bool CanEdit => WorldProfile?.OwnedByMe == true;
         public bool IsManagedRoom => false;

@@ -5,11 +5,16 @@ namespace Highrise.UI
 	public partial class UIButton {
 		/// <summary>
 		/// The engine button's name for OnPress: the same handlers, raised when the button is
-		/// clicked.
+		/// clicked. Reading it gives the handlers; setting it replaces them.
 		/// </summary>
-		public event Action clicked {
-			add => OnPress += value;
-			remove => OnPress -= value;
+		public Action clicked {
+			get => _onPress;
+			set {
+				if (_onPress != null)
+					OnPress -= _onPress;
+				if (value != null)
+					OnPress += value;
+			}
 		}
 	}
 }

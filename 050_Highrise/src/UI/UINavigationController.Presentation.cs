@@ -14,11 +14,20 @@ namespace Highrise.UI
 		/// <summary>Shows view on top as a modal.</summary>
 		public void Present(UIView view) => Push(view, PresentationOrigin.Modal);
 
-		/// <summary>Shows the route's view as a modal once its loader has run.</summary>
+		/// <summary>
+		/// Shows the route's view once its loader has run: a view as a modal, a drawer opened over
+		/// the top view.
+		/// </summary>
 		public async void Push(UIPopupRoute route)
 		{
 			await route.Load();
-			Present(route.View);
+			if (route.View is UIView view)
+				Present(view);
+			else if (route.View is UIBottomDrawer drawer)
+			{
+				drawer.Background = _views[_views.Count - 1];
+				drawer.Open();
+			}
 		}
 	}
 }
