@@ -369,9 +369,9 @@ namespace Highrise.UI
         /// </summary>
         private void OnCellBind(UIUserThumbnail cell, User a)
         {
-            cell.Set(a);
+            cell.Load(a);
             cell.Size = new Vector2(64, 64);
-            cell.clicked += () => ShowFullProfile(a);
+            cell.clicked += _ => ShowFullProfile(a);
         }
 
         private void SetupImage(RoomInfo info, WorldInfo worldRoom)
@@ -546,7 +546,7 @@ namespace Highrise.UI
                 // When the "k_navigation_icon_rooms" asset exists, filled or outline star icons
                 // are used. Otherwise a single star icon is used, and the state is shown only
                 // through tint and style classes.
-                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                         roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
 
                 _starButton.IconElement.EnableInClassList("white-star", roomProfile.IsFavorite);
@@ -710,7 +710,7 @@ namespace Highrise.UI
                 if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
                 _starButton.EnableInClassList("is-starred", newStatus);
                 _starButton.IconElement.style.unityBackgroundImageTintColor = newStatus ? Color.white : Color.clear;
-                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                     newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                 _starButton.IconElement.EnableInClassList("white-star", newStatus);
                 _starButton.IconElement.EnableInClassList("primary-star", !newStatus);
@@ -774,7 +774,7 @@ namespace Highrise.UI
                                 // The toast is opened on the next UI update, not inside the form
                                 // callback, so the prompt can finish its own state change first.
                                 // errorContext is replaced so an older toast can be cancelled.
-                                UINextUpdate.Schedule(async () =>
+                                UnityMainThreadDispatcher.Instance.Execute(async () =>
                                 {
                                     errorContext = new AsyncContext();
                                     await Confirm.ErrorToast(LocalizationKeys.InvalidRoomPasswordTitle,
@@ -812,7 +812,7 @@ namespace Highrise.UI
                                     ctx.IsLoading = false;
                                 }
 
-                                UINextUpdate.Schedule(async () =>
+                                UnityMainThreadDispatcher.Instance.Execute(async () =>
                                 {
                                     // This is checked again on the next update because the submit
                                     // context may have been cancelled between the failure and this
@@ -988,7 +988,7 @@ namespace Highrise.UI
                     _starButton.IconElement.style.unityBackgroundImageTintColor =
                         Color.white;
                     _starButton.EnableInClassList("is-starred", buttonState);
-                    _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    _starButton.Icon(Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                             buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                     _starButton.IconElement.EnableInClassList("white-star", buttonState);
                     _starButton.IconElement.EnableInClassList("primary-star", !buttonState);
@@ -1119,7 +1119,7 @@ namespace Highrise.UI
                 ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.Key)
                 : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.Key);
             
-            var homeEmblemAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ?
+            var homeEmblemAssetName = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ?
                 buttonState ? "k_icon_star_filled" : "k_icon_star" :
                 buttonState ? "mainicon_star" : "icon_star_write";
 
@@ -1153,7 +1153,7 @@ namespace Highrise.UI
             confirm.AddToClassList("button--red");
             confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
             confirm.clicked +=
-                () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
+                () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.Id));
 
             Controller.Push(new UIPopupRoute(Task.Yield, prompt));
         }
@@ -1166,7 +1166,7 @@ namespace Highrise.UI
 
                Engine.ApiClient.Subscriptions.CancelOwnedRoom(ownedRoomId, x =>
                 {
-                    UINextUpdate.Schedule(() =>
+                    UnityMainThreadDispatcher.Instance.Execute(() =>
                     {
                         // The API result is handled on the next UI update so that UIRenew and the
                         // toast are touched from the UI loop. A failure ends loading at once and
@@ -1492,7 +1492,7 @@ namespace Highrise.UI
                 ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.Key)
                 : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.Key);
 
-            favoriteButton.iconResource = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+            favoriteButton.iconResource = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                 isFavorited ? "k_icon_star_filled" : "k_icon_star" :  "mainicon_star";
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1624,7 +1624,7 @@ namespace Highrise.UI
 
                     if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
 
-                    var success = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    var success = Runtime.AssetCatalog.HasAsset("k_navigation_icon_rooms") ? 
                         favorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
 
                     _starButton.IconElement.EnableInClassList("white-star", favorite);
@@ -1729,7 +1729,7 @@ namespace Highrise.UI
                 var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
                     GameClient.Analytics.StartRequest());
 
-                UINextUpdate.Schedule(() =>
+                UnityMainThreadDispatcher.Instance.Execute(() =>
                 {
                     UITopNavbar.profile.roomInfo = home.shortRoom;
                     UITopNavbar.profile.homeRoomInfo = home.shortRoom;
@@ -1758,7 +1758,7 @@ namespace Highrise.UI
                 var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
                     GameClient.Analytics.StartRequest());
 
-                UINextUpdate.Schedule(() =>
+                UnityMainThreadDispatcher.Instance.Execute(() =>
                 {
                     // isMain is flipped on the next UI update so that other views read the new
                     // home state after the request completes.
@@ -1846,7 +1846,7 @@ namespace Highrise.UI
             var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
-                async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult>  Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
@@ -1991,7 +1991,7 @@ namespace Highrise.UI
             var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
-                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult> Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
@@ -2124,7 +2124,7 @@ namespace Highrise.UI
 
             void DeleteRoomConfirmed()
             {
-                async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
+                async Task<UIConfirmation.ConfirmationContextResult> Confirm(AsyncContext a)
                 {
                     GameClient.Analytics.Event(
                         Highrise.Analytics.Events.EventNames.DeleteRoomConfirm,
@@ -2240,7 +2240,7 @@ namespace Highrise.UI
 
                         OwnedItemsUpdated.Raise();
 
-                        UINextUpdate.Schedule(() =>
+                        UnityMainThreadDispatcher.Instance.Execute(() =>
                         {
                             var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                             uiMainMenu?.RefreshOptions();
