@@ -16,6 +16,22 @@ namespace Highrise.Networking
         /// <summary>The session's socket: requests in object form, sent through the default context.</summary>
         public static Peltabex.SocketClient Socket => AsyncContext.Default.SocketClient;
 
+        /// <summary>The conversation requests (update, pin, delete, mute) with their callbacks.</summary>
+        public static ConversationCalls Conversation { get; } = new ConversationCalls();
+
+        /// <summary>The user and profile fetches.</summary>
+        public static UserRoutines Routines { get; } = new UserRoutines();
+
+        /// <summary>The users the client already holds, by id.</summary>
+        public static ConversationUsers ConversationUsers { get; } = new ConversationUsers();
+
+        /// <summary>The remote configuration's whole number for key (0 when it sets none).</summary>
+        public static int PollConfigInt(string key) => Module.Config.Int(key);
+
+        /// <summary>The remote configuration's number for key; null when it sets none or it is no number.</summary>
+        public static float? PollConfigFloat(string key) =>
+            float.TryParse(Module.Config.Get(key), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value) ? value : null;
+
         /// <summary>The bundle identifier the client reports to the server.</summary>
         public string BundleId { get; private set; }
 

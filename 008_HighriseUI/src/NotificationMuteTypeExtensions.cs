@@ -11,5 +11,11 @@ namespace Highrise.UI
         {
             return TimeSpan.FromSeconds((int)muteType);
         }
+
+        /// <summary>The mute type as the conversation requests name it (its name in lower case).</summary>
+        public static string ToApiString(this NotificationMuteType muteType)
+        {
+            return muteType.ToString().ToLowerInvariant();
+        }
     }
 }

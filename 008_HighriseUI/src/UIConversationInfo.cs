@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Haptics;
 using Highrise.Signals;
+using Highrise.Networking;
 
 namespace Highrise.UI
 {

@@ -257,6 +257,15 @@ public partial class Conversation
 	/// <summary>How many admins the conversation has besides the user of exceptUserId.</summary>
 	public int GetAdminCount(string exceptUserId) => this.adminsIds?.Count(adminId => adminId != exceptUserId) ?? 0;
 
+	/// <summary>The mute value of a conversation that is not muted.</summary>
+	public const string MuteNone = "none";
+
+	/// <summary>The conversation's mute, as the mute requests name it: MuteNone, or muted for good.</summary>
+	public string mute => this.isMuted ? Highrise.UI.NotificationMuteTypeExtensions.ToApiString(Highrise.UI.NotificationMuteType.Forever) : MuteNone;
+
+	/// <summary>Whether the conversation waits for the local user to take it up (not joined yet).</summary>
+	public bool user_requested_membership => !this.isJoined;
+
 	public string OtherUserDisplayName => this.recentMembers?.FirstOrDefault(it => it.Id != User.Local?.Id)?.DisplayName;
 
 	public int MaxMemberCount
