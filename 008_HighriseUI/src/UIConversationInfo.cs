@@ -18,6 +18,10 @@ namespace Highrise.UI
     public class UIConversationInfo : UINavigationView
     {
         public const string UssConversationInfo = "conversation-info";
+
+        /// <summary>The last admin's leave options: the index of "leave" and of "promote".</summary>
+        private const int OPTIONS_OK = 2;
+        private const int OPTIONS_PROMOTE_ADMIN = 0;
     
         [Bind] private UILabel _title;
         [Bind] private UIUserThumbnail _chatImage;
