@@ -7,6 +7,7 @@ using UnityEngine.UIElements;
 using Highrise.Haptics;
 using Highrise.Signals;
 using Highrise.Networking;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {

@@ -96,6 +96,9 @@ namespace Highrise
 
         public bool IsStaff => Privilege == fbs.user.Privilege.Official || Privilege == fbs.user.Privilege.Admin;
 
+        /// <summary>Whether the account is an official one.</summary>
+        public bool HasOfficialAccount => Privilege == fbs.user.Privilege.Official;
+
         public bool IsSubscriber { get; private set; }
 
         /// <summary>

@@ -784,6 +784,15 @@ namespace Highrise {
         }
 
 
+        /// <summary>The ids of the users the local user has reported in this session.</summary>
+        private readonly HashSet<string> _reportedUserIds = new HashSet<string>();
+
+        /// <summary>Whether the local user has reported the user of that id in this session.</summary>
+        public bool HasReported(string userId) {
+            lock(_reportedUserIds)
+                return userId != null && _reportedUserIds.Contains(userId);
+        }
+
         /// <inheritdoc cref="IUserManager.Report(AsyncContext, ReportConfig)"/>
         public async Task Report(AsyncContext ctx, ReportConfig config) {
             var response = await ctx.Request<SomeFBS.networking.socket.user.ReportUserResponse>(
@@ -803,6 +812,9 @@ namespace Highrise {
             // Only a NONE status is treated as failure. Any other status returns normally.
             if(response.Status == SomeFBS.networking.socket.user.ReportUserStatus.NONE)
                 throw new Exception($"Failed to report user {config.UserId} for {config.Offense}");
+
+            lock(_reportedUserIds)
+                _reportedUserIds.Add(config.UserId);
         }
 
         /// <inheritdoc cref="IUserManager.ModerateAsync"/>

@@ -24,6 +24,21 @@ namespace Highrise
         {
         }
 
+        /// <summary>A profile of the user alone (nothing else of the profile is known).</summary>
+        private UserProfile(User user)
+        {
+            userStatus = new UserStatus { User = user };
+        }
+
+        /// <summary>A profile of the user alone (nothing else of the profile is known).</summary>
+        public static UserProfile FromUser(User user) => new UserProfile(user);
+
+        /// <summary>The block between the local user and this one (either way); null when the profile names no user.</summary>
+        public BlockingStatus blocking_status => User == null ? null : new BlockingStatus(User.IsBlocked || User.IsBlockedByTarget);
+
+        /// <summary>Whether the local user has reported this profile's user in this session.</summary>
+        public bool IsReported() => UserManager.Instance?.HasReported(id) == true;
+
         /// <summary>The profile names no user: the answer held no profile.</summary>
         public bool IsInvalid => User == null;
 

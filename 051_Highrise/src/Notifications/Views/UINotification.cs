@@ -49,6 +49,33 @@ namespace Highrise.Notifications.Views
             RegisterGestures();
         }
 
+        /// <summary>The kinds of notification that Show puts up; a spotlight one is centred.</summary>
+        public enum Type
+        {
+            Spotlight,
+            OfficialRoom
+        }
+
+        /// <summary>
+        /// Shows the text as a notification of the type on the app's root (nothing without one),
+        /// which it leaves after duration seconds.
+        /// </summary>
+        public static UINotification Show(Type type, string text, float duration)
+        {
+            var notification = new UINotification();
+            notification.AddToClassList($"notification--{type.ToString().ToLowerInvariant()}");
+            notification.Add(new UILabel { Text = text });
+            var root = UIApplication.Root;
+            if (root == null)
+            {
+                return notification;
+            }
+
+            root.Add(notification);
+            notification.schedule.Execute(() => notification.RemoveFromHierarchy()).StartingIn((long)(duration * 1000));
+            return notification;
+        }
+
         /// <summary>
         /// Dismisses a notification toast immediately.
         /// </summary>
