@@ -719,7 +719,7 @@ namespace Highrise.UI
                                 Localization.GetText(RetentionKeys.convo_official_account_error_short_message), 
                                 null, 
                                 2f, 
-                                SFX.OfficialProfileOnTweet)
+                                Core.Configs.SFX.OfficialProfileOnTweet)
                             {
                                 ImageData = new UINotificationImageData()
                                 {

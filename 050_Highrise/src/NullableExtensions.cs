@@ -13,6 +13,12 @@ namespace Highrise
             return value != null ? map(value) : default;
         }
 
+        /// <summary>Whether the value is present (for a string: present and not empty).</summary>
+        public static bool IsNotNullOrEmpty<T>(this T value) where T : class
+        {
+            return value is string text ? text.Length > 0 : value != null;
+        }
+
         /// <summary>Runs action on the value when it is present.</summary>
         public static void IfNotNull<T>(this T value, Action<T> action) where T : class
         {

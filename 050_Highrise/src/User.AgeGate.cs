@@ -7,6 +7,9 @@ namespace Highrise
         /// <summary>The user's age in years; null while it is not known.</summary>
         public int? Age { get; internal set; }
 
+        /// <summary>The user's date of birth; null while it is not known (the local user's, once set).</summary>
+        public System.DateTime? DateOfBirth { get; internal set; }
+
         /// <summary>Whether the user has allowed mature topics (an adult's setting).</summary>
         public bool AreMatureTopicsAllowed { get; internal set; }
 

@@ -1011,6 +1011,9 @@ namespace Highrise {
             var fbb = new FlatBufferBuilder(1024);
             FlatBufferSerializable.Serialize(fbb, SomeFBS.networking.socket.user.SetUserBirthdayRequest.CreateSetUserBirthdayRequest(fbb, fbb.CreateString(birthday)));
 
+            if(LocalUser != null && DateTime.TryParseExact(birthday, Highrise.UI.TrustAndSafetyUtils.DateFormat, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var dateOfBirth))
+                LocalUser.DateOfBirth = dateOfBirth;
+
             // Runs on the default context and passes the message type enum directly.
             return AsyncContext.Default.Request<SomeFBS.networking.socket.user.SetUserBirthdayResponse>(SomeFBS.networking.socket.MessageType.SetUserBirthdayRequest, fbb);
         }

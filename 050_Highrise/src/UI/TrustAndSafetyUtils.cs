@@ -20,6 +20,12 @@ namespace Highrise.UI
             return age;
         }
         
+        /// <summary>Whether the date of birth is known and 18 years or more ago.</summary>
+        public static bool IsAdult(this DateTime? dateOfBirth)
+        {
+            return dateOfBirth.HasValue && GetUserAge(dateOfBirth.Value) >= 18;
+        }
+
         public static string GetLocalizedMonthName(DateTime dateTime)
         {
             // This gets the short Month Name

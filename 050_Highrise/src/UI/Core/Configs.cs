@@ -13,6 +13,7 @@ namespace Highrise.UI.Core
             // The names follow the sound bank's "UI/<Name>" form; no file names them otherwise.
             public const string RadialMenuToggleOn = "UI/RadialMenu_Toggle_On";
             public const string RadialMenuToggleOff = "UI/RadialMenu_Toggle_Off";
+            public const string OfficialProfileOnTweet = "UI/OfficialProfile_OnTweet";
         }
     }
 }
