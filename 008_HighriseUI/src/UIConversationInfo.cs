@@ -1216,7 +1216,7 @@ namespace Highrise.UI
                 User user = _items[index];
                 UserInfoCard userInfoCard = new UserInfoCard
                 {
-                    stream = NetworkManager.Stream,
+                    stream = NetworkManager.Socket,
                     user = user,
 
                     extensions = new UserCellCompactSecondaryText(_conversation, user, user.Id != _conversation.requester.user_id),

@@ -96,6 +96,9 @@ namespace Highrise
 
         public bool IsStaff => Privilege == fbs.user.Privilege.Official || Privilege == fbs.user.Privilege.Admin;
 
+        /// <summary>Whether the user is in a room now, as their loaded profile says.</summary>
+        public bool IsActive => UserProfile?.UserStatus?.IsActive == true;
+
         /// <summary>Whether the account is an official one.</summary>
         public bool HasOfficialAccount => Privilege == fbs.user.Privilege.Official;
 

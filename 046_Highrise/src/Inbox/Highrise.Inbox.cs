@@ -257,6 +257,9 @@ public partial class Conversation
 	/// <summary>How many admins the conversation has besides the user of exceptUserId.</summary>
 	public int GetAdminCount(string exceptUserId) => this.adminsIds?.Count(adminId => adminId != exceptUserId) ?? 0;
 
+	/// <summary>The profiles the client holds of the listed members.</summary>
+	public System.Collections.Generic.List<UserProfile> users => (this.recentMembers ?? Array.Empty<User>()).Select(member => member.UserProfile).Where(profile => profile != null).ToList();
+
 	/// <summary>The mute value of a conversation that is not muted.</summary>
 	public const string MuteNone = "none";
 
