@@ -22,6 +22,8 @@ namespace Highrise.UI
         #region Constants
         private const string UssWideButton = "button-wide";
         private const string UssIsStarred = "is-starred";
+        /// <summary>The instance id of a world that has no running instance.</summary>
+        private const string NullInstanceId = null;
         #endregion
 
         #region Fields
@@ -98,7 +100,7 @@ namespace Highrise.UI
             {
                 // The world path reads its buttons, moderators, friends and description from the
                 // world profile. Badges come from the WorldInfo itself.
-                SetupWorldProfileData(worldRoom.World.profile);
+                SetupWorldProfileData(worldRoom.profile);
                 SetupOwnedRoomBadges(worldRoom);
             }
             else if (roomProfile != null)
@@ -113,7 +115,7 @@ namespace Highrise.UI
 
         private void SetupOwnedRoomBadges(WorldInfo worldRoom)
         {
-            var category = worldRoom.World.profile.category;
+            var category = worldRoom.profile.category;
             var hideCategoryBadge = category == AssetCategory.Uncategorized;
             _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
 
@@ -123,7 +125,7 @@ namespace Highrise.UI
             }
 
             // Date Badge
-            var createdDate = worldRoom.World.createdAt;
+            var createdDate = worldRoom.CreationDate;
             // Creation on today's local date uses a fixed "today" key. Any other date passes month
             // and short date as "~"-separated parameters of the localisation key.
             var createdText =
@@ -151,28 +153,28 @@ namespace Highrise.UI
 
             // Only free-plan worlds show the expiration badge.
             _expirationDateBadge.style.display =
-                worldRoom.OwnedRoom.plan == OwnedRoomPlan.Free
+                worldRoom.OwnedRoom.premiumType == PremiumType.Basic
                     ? DisplayStyle.Flex
                     : DisplayStyle.None;
             _expirationDateBadgeLabel.text = expirationText;
 
-            _languageBadgeLabel.text = worldRoom.World.profile.language.ToDisplayString().ToUpper();
+            _languageBadgeLabel.text = worldRoom.profile.language.ToDisplayString().ToUpper();
         }
 
         private void SetupWorldProfileData(WorldProfile worldProfile)
         {
             SetupWorldOwner(worldProfile);
-            SetUpButtons(worldProfile, worldProfile.Info);
+            SetUpButtons(worldProfile.GetRoomProfile(), worldProfile.Info);
             SetupWorldModerators(worldProfile.Info);
-            SetupFriends(worldProfile, worldProfile);
-            SetupDescription(worldProfile, worldProfile);
+            SetupFriends(worldProfile.GetRoomProfile(), worldProfile);
+            SetupDescription(worldProfile.GetRoomProfile(), worldProfile);
         }
 
         private void SetupWorldOwner(WorldProfile worldProfile)
         {
             _roomOwner.clickable.clicked += OnRoomOwnerPressed;
 
-            if (worldProfile?.owner is { username: { } username })
+            if (worldProfile?.Owner is { username: { } username })
             {
                 _roomOwner.text = username;
             }
@@ -199,7 +201,7 @@ namespace Highrise.UI
                 {
                     _moderatorsLabel.RemoveFromClassList("hidden");
                     _usersContainer.RemoveFromClassList("hidden");
-                    _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+                    _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.Key)}";
                 }
                 else
                 {
@@ -247,9 +249,9 @@ namespace Highrise.UI
         /// </summary>
         private void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange state)
         {
-            if (state == UIBottomDrawer.DrawerStateChange.Closed)
+            if (state.NewState == UIBottomDrawer.DrawerState.Collapsed)
             {
-                PopCommand();
+                Pop();
             }
         }
 
@@ -277,7 +279,7 @@ namespace Highrise.UI
         }
 
         private void ShowMiniProfile(User user) => UIMiniProfile.Open(user);
-        private void ShowFullProfile(User user) => Nav.Push(UIProfilePopup.Instantiate(user));
+        private void ShowFullProfile(User user) => Controller.Push(UIProfilePopup.Instantiate(user));
         
         private void SetupModerators(RoomProfile roomProfile)
         {
@@ -296,7 +298,7 @@ namespace Highrise.UI
             {
                 _moderatorsLabel.RemoveFromClassList("hidden");
                 _usersContainer.RemoveFromClassList("hidden");
-                _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.key)}";
+                _moderatorsLabel.text = $"{options.toString(LocalizationKeys.ModeratorName.Key)}";
             }
             else
             {
@@ -331,15 +333,15 @@ namespace Highrise.UI
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = roomProfile?.RoomDescription;
+                _description.prelocalizedText = roomProfile?.RoomDescription;
                 return;
             }
 
-            if (!(worldProfile?.description).IsNullOrEmpty())
+            if (!(worldProfile?.Description).IsNullOrEmpty())
             {
                 _description.parent.RemoveFromClassList("hidden");
                 _descriptionDivider.RemoveFromClassList("hidden");
-                _description.TranslatedText = worldProfile?.description;
+                _description.prelocalizedText = worldProfile?.Description;
                 return;
             }
 
@@ -359,7 +361,7 @@ namespace Highrise.UI
 
             _friends.RemoveFromClassList("hidden");
             // The friends count is a fixed value, not read from the profile.
-            _friendsCount.text = 10000.ToCountDisplay();
+            _friendsCount.text = 10000.ToAbbreviatedString();
         }
 
         /// <summary>
@@ -376,7 +378,7 @@ namespace Highrise.UI
         {
             var isOwnedWorld = worldRoom != null;
 
-            var url = worldRoom?.World.ImageUrl ?? info.ImageUrl;
+            var url = worldRoom?.ImageUrl ?? info.ImageUrl;
             // With no image URL, the placeholder animation is played and nothing is loaded.
             if (string.IsNullOrEmpty(url))
             {
@@ -405,21 +407,21 @@ namespace Highrise.UI
 
             if (!isScriptedRoom)
             {
-                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
 
                 // With no spectators, the avatar label is emptied and its margin is removed, and
                 // the spectator label shows the user count instead. With spectators, both counts
                 // show.
                 if (info.spectatingUserCount > 0)
                 {
-                    _avatarCount.text = info.userCount.ToCountDisplay();
+                    _avatarCount.text = info.userCount.ToAbbreviatedString();
                     _avatarCount.style.marginLeft = StyleKeyword.Null;
                 }
                 else
                 {
                     _avatarCount.text = "";
                     _avatarCount.style.marginLeft = new StyleLength(0f);
-                    _spectatorCount.text = info.userCount.ToCountDisplay();
+                    _spectatorCount.text = info.userCount.ToAbbreviatedString();
                 }
 
                 // When spectators exist, the spectator label is rewritten here with the spectator
@@ -430,7 +432,7 @@ namespace Highrise.UI
                 }
                 else
                 {
-                    _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                    _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
                     _spectatorIcon.RemoveFromClassList("hidden");
                 }
 
@@ -445,12 +447,12 @@ namespace Highrise.UI
             }
             else
             {
-                _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+                _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
                 _spectatorIcon.RemoveFromClassList("hidden");
             }
 
-            _avatarCount.text = info.userCount.ToCountDisplay();
-            _spectatorCount.text = info.spectatingUserCount.ToCountDisplay();
+            _avatarCount.text = info.userCount.ToAbbreviatedString();
+            _spectatorCount.text = info.spectatingUserCount.ToAbbreviatedString();
         }
 
         private void SetupName(RoomInfo info, WorldInfo worldRoom)
@@ -462,7 +464,7 @@ namespace Highrise.UI
                     _roomName.text = info.name;
                     return;
                 case true:
-                    _roomName.text = worldRoom.World.name;
+                    _roomName.text = worldRoom.Name;
                     break;
             }
         }
@@ -523,7 +525,7 @@ namespace Highrise.UI
                     ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
                         ? "button-wide"
                         : "button-wide--red"));
-                _enterRoomButton.ShowLoader();
+                _enterRoomButton.Loading = true;
                 _enterRoomButton.clicked += OnEnterRoomPressed;
             }
             else
@@ -544,8 +546,8 @@ namespace Highrise.UI
                 // When the "k_navigation_icon_rooms" asset exists, filled or outline star icons
                 // are used. Otherwise a single star icon is used, and the state is shown only
                 // through tint and style classes.
-                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                        roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                        roomProfile.IsFavorite ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
 
                 _starButton.IconElement.EnableInClassList("white-star", roomProfile.IsFavorite);
                 _starButton.IconElement.EnableInClassList("primary-star", !roomProfile.IsFavorite);
@@ -571,11 +573,11 @@ namespace Highrise.UI
             {
                 // For a world with an instance, ownership is decided by the owner's session id.
                 // Without an instance, only CanEdit decides owner versus visitor.
-                var isVisitingOwnedRoom = worldInfo.InstanceID != NullInstanceId;
+                var isVisitingOwnedRoom = worldInfo.InstanceId != NullInstanceId;
                 if (isVisitingOwnedRoom)
                 {
                     var profile = Runtime.VW.Profile;
-                    var isSelfSessionId = worldInfo.World.profile.owner.sessionId == profile.sessionId;
+                    var isSelfSessionId = worldInfo.profile.Owner.sessionId == profile.sessionId;
                     if (isSelfSessionId)
                     {
                         if (isInRoom)
@@ -662,10 +664,10 @@ namespace Highrise.UI
         protected override void Bind()
         {
             Inflate();
-            Client.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
-            Client.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
-            Client.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
-            _drawer.Bind(OnDrawerStateChange);
+            Peltabex.Signal.Subscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Peltabex.Signal.Subscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Peltabex.Signal.Subscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            _drawer.OnStateChange += OnDrawerStateChange;
             this.Center();
         }
 
@@ -675,7 +677,7 @@ namespace Highrise.UI
             // room is in progress, _updateRoomContext is set and the card stays open, so the
             // edit's own update does not dismiss it.
             if (_updateRoomContext != null) return;
-            PopCommand();
+            Pop();
         }
 
         /// <summary>
@@ -684,10 +686,10 @@ namespace Highrise.UI
         /// </summary>
         protected override void OnDispose()
         {
-            Client.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
-            Client.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
-            Client.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
-            _drawer.Unbind(OnDrawerStateChange);
+            Peltabex.Signal.Unsubscribe<Signals.OwnedRoomUpdated>(OnOwnedRoomUpdated);
+            Peltabex.Signal.Unsubscribe<Signals.ItemFavoritedStatusChanged>(OnFavoriteStatusChanged);
+            Peltabex.Signal.Unsubscribe<Signals.RoomProfileUpdated>(OnRoomProfileUpdated);
+            _drawer.OnStateChange -= OnDrawerStateChange;
             _loadContext?.Cancel();
             _cancelContext?.Cancel();
             _updateRoomContext?.Cancel();
@@ -700,7 +702,7 @@ namespace Highrise.UI
             if (signal == null || _roomProfile == null) return;
             var newStatus = signal.IsFavorited;
 
-            if (signal.Id == _roomProfile.RoomInfo.id)
+            if (signal.ItemId == _roomProfile.RoomInfo.id)
             {
                 _roomProfile.IsFavorite = newStatus;
                 // The profile state is updated even when the current room hides more options. Only
@@ -708,8 +710,8 @@ namespace Highrise.UI
                 if (!Runtime.VW.CurrentRoom.CanShowMoreOptions()) return;
                 _starButton.EnableInClassList("is-starred", newStatus);
                 _starButton.IconElement.style.unityBackgroundImageTintColor = newStatus ? Color.white : Color.clear;
-                _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                    newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                    newStatus ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                 _starButton.IconElement.EnableInClassList("white-star", newStatus);
                 _starButton.IconElement.EnableInClassList("primary-star", !newStatus);
 
@@ -720,13 +722,13 @@ namespace Highrise.UI
                 _starButton.clicked -= oldStarClickedAction;
                 // The captured status is the one just received. Tapping again sends that same
                 // value, not its inverse, so the tap repeats the latest signalled state.
-                _starButton.clicked += () => FavoriteRoom(newStatus, signal.Id, false);
+                _starButton.clicked += () => FavoriteRoom(newStatus, signal.ItemId, false);
             }
         }
 
         private void OnRoomProfileUpdated(Highrise.Signals.RoomProfileUpdated signal)
         {
-            RoomProfileUpdated(signal.updatedRoom);
+            RoomProfileUpdated(signal.RoomProfile);
         }
 
         private void OnOptionsPressed()
@@ -766,7 +768,7 @@ namespace Highrise.UI
                                 ctx.IsLoading = false;
                                 ctx.Error =
                                     new Exception(Runtime.Localization.options.toString(LocalizationKeys
-                                        .ErrorRoomJoinInvalidPassword.key));
+                                        .ErrorRoomJoinInvalidPassword.Key));
                                 ctx.Error.LogException();
                                 errorContext.Cancel();
                                 // The toast is opened on the next UI update, not inside the form
@@ -794,9 +796,9 @@ namespace Highrise.UI
                                 // Records are immutable, so a new RoomProfile is built with the
                                 // access key. The next press then skips the password prompt,
                                 // because the key is no longer empty.
-                                _roomProfile = _roomProfile with
+                                _roomProfile = new RoomProfile(_roomProfile)
                                 {
-                                    roomInfo = _roomProfile.roomInfo with { accessKey = accessKey.key }
+                                    roomInfo = new RoomInfo(_roomProfile.roomInfo) { accessKey = accessKey.key }
                                 };
 
                                 submitContext.Cancel();
@@ -851,7 +853,7 @@ namespace Highrise.UI
 
                 _cancelContext = null;
 
-                var room = new VirtualWorld.Room(Runtime.VW, _roomProfile.RoomInfo.InstanceId);
+                var room = new WorldRoom(Runtime.VW, _roomProfile.RoomInfo.InstanceId);
 
                 Action<RoomPrivilege> onPrivilegeChanged = privilege => { CanManagePermissions(privilege); };
 
@@ -874,15 +876,15 @@ namespace Highrise.UI
                 runningTask.Then(async ctx =>
                 {
                     await room.SubscribeModerationProperties();
-                    if (room.Exists(VirtualWorld.Room.ModerationPrivilegeProperty))
+                    if (room.Exists(WorldRoom.ModerationPrivilegeProperty))
                     {
-                        room[VirtualWorld.Room.ModerationPrivilegeProperty].OnChanged +=
+                        room[WorldRoom.ModerationPrivilegeProperty].OnChanged +=
                             onPrivilegeChanged;
                         onPrivilegeChanged(room.Privilege);
                     }
 
                     RoomEvents.OnRoomEntered();
-                    PopCommand();
+                    Pop();
                 }).Catch(exception =>
                 {
                     LogUIView.LogCustomEvent(LogUIView.VirtualWorldLogEvents.RoomError, new Dictionary<string, object>
@@ -892,10 +894,10 @@ namespace Highrise.UI
 
                     if (exception is not OperationCanceledException)
                     {
-                        Confirm.ErrorToast(Client.LocalizationKeys.RoomJoinFailed1,
-                            Client.LocalizationKeys.RoomJoinFailed2).Open();
+                        Confirm.ErrorToast(LocalizationKeys.RoomJoinFailed1,
+                            LocalizationKeys.RoomJoinFailed2).Open();
                         exception.LogException();
-                        PopCommand();
+                        Pop();
                     }
                 });
             }
@@ -907,16 +909,16 @@ namespace Highrise.UI
         {
             // The room profile's owner is preferred, then the world's owner. The profile's own
             // owner field is used when the first choice is null.
-            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.World.owner) ??
-                        _roomProfile.owner;
-            Nav.Push(UIProfilePopup.Instantiate(owner));
+            var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.profile.Owner) ??
+                        _roomProfile.Creator;
+            Controller.Push(UIProfilePopup.Instantiate(owner));
         }
 
         private void OnEditButtonPressed()
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     // A non-null _updateRoomContext means an edit is already loading or open, so
                     // repeated taps are ignored.
@@ -924,10 +926,10 @@ namespace Highrise.UI
                     EditOwnedRoom();
                     break;
                 }
-                case not null when _worldInfo.InstanceID != NullInstanceId:
+                case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
                     if (_updateRoomContext != null) return;
-                    EditRoom(_worldInfo.World.profile);
+                    EditRoom(_worldInfo.profile.GetRoomProfile());
                     break;
                 }
             }
@@ -937,14 +939,14 @@ namespace Highrise.UI
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     ShareOwnedRoom(_worldInfo);
                     break;
                 }
-                case not null when _worldInfo.InstanceID != NullInstanceId:
+                case not null when _worldInfo.InstanceId != NullInstanceId:
                 {
-                    ShareRoom(_worldInfo.World.profile);
+                    ShareRoom(_worldInfo.profile.GetRoomProfile());
                     break;
                 }
             }
@@ -966,7 +968,7 @@ namespace Highrise.UI
         {
             switch (_worldInfo)
             {
-                case not null when _worldInfo.InstanceID == NullInstanceId:
+                case not null when _worldInfo.InstanceId == NullInstanceId:
                 {
                     // The new home state is the opposite of isMain. It is applied to the button
                     // right away, before the home request finishes.
@@ -986,8 +988,8 @@ namespace Highrise.UI
                     _starButton.IconElement.style.unityBackgroundImageTintColor =
                         Color.white;
                     _starButton.EnableInClassList("is-starred", buttonState);
-                    _starButton.IconAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
-                            buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star";
+                    _starButton.Icon(Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
+                            buttonState ? "k_icon_star_filled" : "k_icon_star" : "mainicon_star");
                     _starButton.IconElement.EnableInClassList("white-star", buttonState);
                     _starButton.IconElement.EnableInClassList("primary-star", !buttonState);
                     
@@ -1000,11 +1002,11 @@ namespace Highrise.UI
         {
             var prompt = UIBottomDrawer.Instantiate();
 
-            var imageUrl = info.World.imageUrl;
+            var imageUrl = info.ImageUrl;
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
-                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
                 UIImage.Load(imageUrl, out var tex, onReady: () =>
@@ -1014,14 +1016,14 @@ namespace Highrise.UI
                 });
 
                 var roomNameAndOptionsContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
-                roomNameAndOptionsContainer.title = info.World.name;
+                roomNameAndOptionsContainer.title = info.Name;
 
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
-                var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.key);
-                var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.key);
+                var userRoleText = Runtime.Localization.options.toString(LocalizationKeys.UserRole.Key);
+                var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.Key);
                 roomOwnerAndMembersContainer.title = $"{userRoleText}: {priviledgeText}";
                 roomOwnerAndMembersContainer.label =
-                    $"{info.World.memberCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.key)}";
+                    $"{info.World.memberCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer, null);
 
@@ -1036,7 +1038,7 @@ namespace Highrise.UI
                 Haptic("selection");
             });
 
-            worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.key);
+            worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.Key);
             worldButton.iconResource = "mainicon_settings";
 
             prompt.AddComponent(worldButton);
@@ -1051,7 +1053,7 @@ namespace Highrise.UI
                     Haptic("click");
                 });
 
-                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.key);
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.Key);
                 editButton.iconResource = "mainitem_edit";
             }
 
@@ -1072,7 +1074,7 @@ namespace Highrise.UI
                         () => PlayInteractionSoundEvent.Invoke(this, () =>
                             ShowCancelSubscriptionPrompt(info.OwnedRoom));
 
-                    cancelButton.title = Runtime.Localization.options.toString(LocalizationKeys.CancelRenewal.key);
+                    cancelButton.title = Runtime.Localization.options.toString(LocalizationKeys.CancelRenewal.Key);
                     cancelButton.iconResource = "main_icon_cancel";
                     break;
                 case UIButtonRenew.ButtonState.Delete:
@@ -1081,10 +1083,10 @@ namespace Highrise.UI
                         () => PlayInteractionSoundEvent.Invoke(this, () =>
                         {
                             ShowDeleteOwnedRoomPrompt(info);
-                            PopCommand();
+                            Pop();
                         });
 
-                    deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.key);
+                    deleteButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.Key);
                     deleteButton.iconResource = "main_icon_delete";
                     break;
             }
@@ -1099,10 +1101,10 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShareOwnedRoom(info);
-                    PopCommand();
+                    Pop();
                 });
 
-            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.key);
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareThisWorld.Key);
             shareButton.iconResource = "mainicon_share";
 
             prompt.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1114,8 +1116,8 @@ namespace Highrise.UI
             var buttonState = info.IsMain;
             
             starButton.title = buttonState
-                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.key)
-                : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.key);
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromHome.Key)
+                : Runtime.Localization.options.toString(LocalizationKeys.SetAsHomeTeleport.Key);
             
             var homeEmblemAssetName = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ?
                 buttonState ? "k_icon_star_filled" : "k_icon_star" :
@@ -1124,7 +1126,7 @@ namespace Highrise.UI
             starButton.iconResource = homeEmblemAssetName;
 
             // The drawer is pushed as a popup route whose loader completes at once.
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), prompt));
         }
 
         private void ShowCancelSubscriptionPrompt(OwnedRoom ownedRoom)
@@ -1132,28 +1134,28 @@ namespace Highrise.UI
             var prompt = UIBottomDrawer.Instantiate();
 
             var cancelDescription =
-                Runtime.Localization.options.toString(LocalizationKeys.RefundDescriptionLabel.key, "", out _);
+                Runtime.Localization.options.toString(LocalizationKeys.RefundDescriptionLabel.Key, "", out _);
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var title));
-            title.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+            title.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var save));
-            save.Text = $"<b>{Runtime.Localization.options.toString(LocalizationKeys.Save.key)}</b>";
+            save.Text = $"<b>{Runtime.Localization.options.toString(LocalizationKeys.Save.Key)}</b>";
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
             description.Text = cancelDescription;
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
-            close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.key);
-            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+            close.Title = Runtime.Localization.options.toString(LocalizationKeys.KeepAutoRenewal.Key);
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => Pop());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
             confirm.AddToClassList("button--red");
-            confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.key);
+            confirm.Title = Runtime.Localization.options.toString(LocalizationKeys.CancelAutoRenewal.Key);
             confirm.clicked +=
                 () => PlayInteractionSoundEvent.Invoke(this, () => CancelSubscription(ownedRoom.id));
 
-            Nav.Push(new UIPopupRoute(Task.Yield, prompt));
+            Controller.Push(new UIPopupRoute(Task.Yield, prompt));
         }
 
         private void CancelSubscription(string ownedRoomId)
@@ -1172,8 +1174,8 @@ namespace Highrise.UI
                         if (!x.HttpSucceeded)
                         {
                             var title =
-                                Runtime.Localization.options.toString(LocalizationKeys.UnableCancelWorldSubscription.key);
-                            var subtitle = Runtime.Localization.options.toString(LocalizationKeys.TryAgain.key);
+                                Runtime.Localization.options.toString(LocalizationKeys.UnableCancelWorldSubscription.Key);
+                            var subtitle = Runtime.Localization.options.toString(LocalizationKeys.TryAgain.Key);
 
                             UIRenew.EndLoading();
 
@@ -1197,7 +1199,7 @@ namespace Highrise.UI
 
         private void ShowRenewSubscriptionPrompt(WorldInfo world)
         {
-            var ownedRoomId = world.World.profile.id;
+            var ownedRoomId = world.profile.Id;
             async UniTask RenewSubscriptionPressed()
             {
                 _cancelContext = new AsyncContext();
@@ -1213,55 +1215,55 @@ namespace Highrise.UI
 
         private void DoShowRenewSubscriptionPrompt(WorldProfile profile, OwnedRoom ownedRoom)
         {
-            var plan = ownedRoom.plan == OwnedRoomPlan.Free
+            var plan = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.Free
                 : LocalizationKeys.Premium;
 
             // The title key depends on whether the world has a running instance, and it takes the
             // world name and the owner name as parameters.
-            var title = NullInstanceId == profile.Info.InstanceID
+            var title = NullInstanceId == profile.Info.InstanceId
                 ? LocalizationKeys.RenewWorldSubscription1ByOwner2
                 : LocalizationKeys.RenewOwnWorldSubscription;
 
-            var description1 = ownedRoom.plan == OwnedRoomPlan.Free
+            var description1 = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.AutoRenewNoCostDescription
                 : LocalizationKeys.AutoRenewCostDescriptionAmount;
 
-            var description2 = ownedRoom.plan == OwnedRoomPlan.Free
+            var description2 = ownedRoom.premiumType == PremiumType.Basic
                 ? LocalizationKeys.StandardWorldOperations
                 : LocalizationKeys.BillingCyclePlan;
 
-            var confirmationText = ownedRoom.plan == OwnedRoomPlan.Free
-                ? LocalizationKeys.EnableAutoRenewal.key
-                : LocalizationKeys.EnableAutoRenewalForPlan.text(
-                    parameters: Runtime.Localization.options.toString(plan.key).ToLower());
+            var confirmationText = ownedRoom.premiumType == PremiumType.Basic
+                ? LocalizationKeys.EnableAutoRenewal.Key
+                : LocalizationKeys.EnableAutoRenewalForPlan.Format(
+                    Runtime.Localization.options.toString(plan.Key).ToLower());
 
             var prompt = UIBottomDrawer.Instantiate();
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerTitle>(out var subscriptionTitle));
-            subscriptionTitle.Title = title.text(profile.Name, profile.owner.username);
+            subscriptionTitle.Title = title.Format(profile.Name, profile.Owner.username);
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var planName));
-            planName.Text = $"<b>{plan.key}:</b>";
+            planName.Text = $"<b>{plan.Key}:</b>";
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerText>(out var description));
-            if (ownedRoom.plan == OwnedRoomPlan.Free)
+            if (ownedRoom.premiumType == PremiumType.Basic)
             {
-                description.Text = description2.key;
+                description.Text = description2.Key;
             }
             else
             {
                 string costText;
                 string billingCycle = ownedRoom.lifespan == OwnedRoomLifespan.Day
-                    ? Runtime.Localization.options.toString(LocalizationKeys.Daily.key).ToLower()
-                    : Runtime.Localization.options.toString(LocalizationKeys.Weekly.key).ToLower();
+                    ? Runtime.Localization.options.toString(LocalizationKeys.Daily.Key).ToLower()
+                    : Runtime.Localization.options.toString(LocalizationKeys.Weekly.Key).ToLower();
                 if (ownedRoom.currency == OwnedRoomCurrency.Coins)
                 {
                     // A weekly plan shows seven times the daily cost. For example, a daily cost of
                     // 20 displays as 140.
                     string amount = ownedRoom.lifespan == OwnedRoomLifespan.Day
-                        ? $"<b>{ownedRoom.dailyCost} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>"
-                        : $"<b>{ownedRoom.dailyCost * 7} {Runtime.Localization.options.toString(LocalizationKeys.Gold.key).ToLower()}</b>";
+                        ? $"<b>{ownedRoom.dailyCost} {Runtime.Localization.options.toString(LocalizationKeys.Gold.Key).ToLower()}</b>"
+                        : $"<b>{ownedRoom.dailyCost * 7} {Runtime.Localization.options.toString(LocalizationKeys.Gold.Key).ToLower()}</b>";
 
-                    costText = description1.text(amount);
+                    costText = description1.Format(amount);
                 }
                 else
                 {
@@ -1269,22 +1271,22 @@ namespace Highrise.UI
                         ? $"<b>R$ {ownedRoom.dailyCost}</b>"
                         : $"<b>R$ {ownedRoom.dailyCost * 7}</b>";
 
-                    costText = description1.text(amount);
+                    costText = description1.Format(amount);
                 }
 
-                description.Text = $"{costText} {description2.text(billingCycle)}";
+                description.Text = $"{costText} {description2.Format(billingCycle)}";
             }
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var close));
-            close.Title = LocalizationKeys.NotNow.key;
-            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => PopCommand());
+            close.Title = LocalizationKeys.NotNow.Key;
+            close.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => Pop());
 
             prompt.AddComponent(UIView.Instantiate<UIBottomDrawerButton>(out var confirm));
             confirm.AddToClassList("button--red");
             confirm.Title = confirmationText;
             confirm.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => RenewSubscription(profile, ownedRoom));
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), prompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), prompt));
         }
 
         private void RenewSubscription(WorldProfile profile, OwnedRoom ownedRoom)
@@ -1299,12 +1301,12 @@ namespace Highrise.UI
                 var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(_cancelContext);
                 // An empty renewal result stops the flow before any world is opened or built.
                 if (info.Res.OwnedRooms.Length <= 0) return;
-                var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.id));
+                var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.Id));
 
                 if (profileInfo.Res is not WorldProfile worldProfile) return;
 
                 var profileWorldInfo = worldProfile.Info;
-                var world = new VirtualWorld.Room(Runtime.VW, profileWorldInfo.InstanceID);
+                var world = new WorldRoom(Runtime.VW, profileWorldInfo.InstanceId);
                 var loadContext = new AsyncContext();
 
                 var placement = new UIWorldPlacement();
@@ -1338,17 +1340,17 @@ namespace Highrise.UI
                 // only. For example, 3 available days move it 6 days later. Any view holding this
                 // OwnedRoom sees the new date before the server refreshes it.
                 ownedRoom.renewalDate = ownedRoom.renewalDate.AddDays(ownedRoom.availableDays * 2);
-                var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                 uiMainMenu?.RefreshOptions();
-                var roomDetails = Runtime.UI.Nav.stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
-                roomDetails?.PopCommand();
-                var createWorld = Runtime.UI.Nav.stack.OfType<UICreateWorld>().FirstOrDefault();
+                var roomDetails = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIRoomInfoSlideup>().FirstOrDefault();
+                roomDetails?.Pop();
+                var createWorld = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UICreateWorld>().FirstOrDefault();
                 createWorld?.PopCommand();
                 // This clears the whole navigation stack after the room info, main menu and
                 // create-world views are refreshed or popped. The royale create-world view then
                 // ends up as the only pushed screen.
-                PopAll();
-                Nav.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
+                PopToRoot();
+                Controller.Push(UICreateWorld.MakeRoyale(ownedRoom.Id, true));
             }
 
             RenewPressed();
@@ -1366,13 +1368,13 @@ namespace Highrise.UI
                 if (ownedRoom == null)
                 {
                     var title =
-                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError1.key);
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError1.Key);
 
                     var platformText =
-                        Runtime.Localization.options.toString(LocalizationKeys.Platform.key).ToLower();
+                        Runtime.Localization.options.toString(LocalizationKeys.Platform.Key).ToLower();
 
                     var subtitle =
-                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError2.key, platformText,
+                        Runtime.Localization.options.toString(LocalizationKeys.WorldPublishingError2.Key, platformText,
                             out string _);
 
                     Confirm.ErrorToast(title, subtitle).Open();
@@ -1390,12 +1392,12 @@ namespace Highrise.UI
 
             var sharePrompt = UITakePhoto.InstantiateShareRoom(
                 previewImage,
-                world.World.name,
-                world.World.description,
+                world.Name,
+                world.Description,
                 ShareOwnedRoom
             );
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
         }
 
         private void ShowWorldInfo(WorldInfo worldInfo)
@@ -1414,9 +1416,9 @@ namespace Highrise.UI
                 // The context is created before the profile request. It blocks repeat edits and
                 // lets OnDispose cancel the fetch.
                 _updateRoomContext = new AsyncContext();
-                var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.World.profile.id, _updateRoomContext);
+                var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.profile.Id, _updateRoomContext);
 
-                Nav.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
+                Controller.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
                 editWorld.Set((WorldProfile)loaded.Res);
 
                 void OnDispose(UIViewBase _)
@@ -1455,7 +1457,7 @@ namespace Highrise.UI
             if (!string.IsNullOrEmpty(imageUrl))
             {
                 var headerContent = UIView.Instantiate<UIDialogBoxHeader>();
-                var dialogBoxImage = UIView.Instantiate<UIImage>();
+                var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
                 UIImage.Load(imageUrl, out var tex, onReady: () =>
@@ -1470,9 +1472,9 @@ namespace Highrise.UI
                 var roomOwnerAndMembersContainer = UIView.Instantiate<UIDialogBoxSelectableListItem>();
                 roomOwnerAndMembersContainer.title =
                     roomProfile.RoomInfo.Owner?.username ??
-                    Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.MiniProfileDeletedUser.Key);
                 roomOwnerAndMembersContainer.label =
-                    $"{roomProfile.RoomInfo.userCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.key)}  •  {roomProfile.likeCount.ToCountDisplay()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.key)}";
+                    $"{roomProfile.RoomInfo.userCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.UserInRoom.Key)}  •  {roomProfile.likeCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.UserLikeRoom.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer);
 
@@ -1487,8 +1489,8 @@ namespace Highrise.UI
                 () => FavoriteRoom(!isFavorited, roomProfile.roomInfo.id, false));
 
             favoriteButton.title = isFavorited
-                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.key)
-                : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.key);
+                ? Runtime.Localization.options.toString(LocalizationKeys.RemoveFromFavorite.Key)
+                : Runtime.Localization.options.toString(LocalizationKeys.AddToFavorite.Key);
 
             favoriteButton.iconResource = Runtime.AssetCatalog.Exists("k_navigation_icon_rooms") ? 
                 isFavorited ? "k_icon_star_filled" : "k_icon_star" :  "mainicon_star";
@@ -1504,12 +1506,12 @@ namespace Highrise.UI
                 optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var editButton));
                 editButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () => EditRoom(roomProfile));
 
-                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.EditRoom.key);
+                editButton.title = Runtime.Localization.options.toString(LocalizationKeys.EditRoom.Key);
                 editButton.iconResource = "mainitem_edit";
             }
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxButton>(out var reportButton));
-            reportButton.title = Runtime.Localization.options.toString(LocalizationKeys.Report.key);
+            reportButton.title = Runtime.Localization.options.toString(LocalizationKeys.Report.Key);
             reportButton.iconResource = "main_safety_and_support";
             reportButton.clicked += () =>
                 PlayInteractionSoundEvent.Invoke(this, () =>
@@ -1523,10 +1525,10 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShareRoom(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
-            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.key);
+            shareButton.title = Runtime.Localization.options.toString(LocalizationKeys.ShareRoom.Key);
             shareButton.iconResource = "mainicon_share";
 
             optionsDrawer.AddComponent(UIView.Instantiate<UIDialogBoxDivider>());
@@ -1536,10 +1538,10 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     MakeRoomHome(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
-            makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.key);
+            makeHomeButton.title = Runtime.Localization.options.toString(LocalizationKeys.MakeRoomHome.Key);
             makeHomeButton.iconResource = "mainicon_add_home";
 
             if (roomInfo.privilege == RoomPrivilege.Owner || roomInfo.privilege == RoomPrivilege.Chief ||
@@ -1552,11 +1554,11 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShowPickUpAllFurniturePrompt(roomProfile);
-                    PopCommand();
+                    Pop();
                 });
 
                 pickUpAllFurnitureButton.title =
-                    Runtime.Localization.options.toString(LocalizationKeys.PickUpAllFurniture.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpAllFurniture.Key);
 
                 pickUpAllFurnitureButton.iconResource = "icon_pickup";
 
@@ -1565,10 +1567,10 @@ namespace Highrise.UI
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     ShowDeleteRoomPrompt(roomProfile.roomInfo.id);
-                    PopCommand();
+                    Pop();
                 });
 
-                deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.key);
+                deleteRoomButton.title = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoom.Key);
                 deleteRoomButton.iconResource = "mainitem_delete";
             }
             else
@@ -1581,24 +1583,24 @@ namespace Highrise.UI
                         {
                             ShowPickUpMyFurniturePrompt(roomProfile,
                                 UITopNavbar.profile.sessionId);
-                            PopCommand();
+                            Pop();
                         });
 
                 pickUpMyFurnitureButton.title =
-                    Runtime.Localization.options.toString(LocalizationKeys.PickUpMyFurniture.key);
+                    Runtime.Localization.options.toString(LocalizationKeys.PickUpMyFurniture.Key);
 
                 pickUpMyFurnitureButton.iconResource = "icon_pickup";
             }
 
-            Nav.Push(new UIPopupRoute(() => Task.Yield(), optionsDrawer));
+            Controller.Push(new UIPopupRoute(() => Task.Yield(), optionsDrawer));
         }
 
         private void FavoriteRoom(bool favorite, string roomId, bool isOwnedRoom)
         {
             async UniTask FavoriteRoomPressed()
             {
-                Client.Analytics.Event(
-                    favorite ? Events.FavoriteRoom : Events.UnfavoriteRoom,
+                GameClient.Analytics.Event(
+                    favorite ? Highrise.Analytics.Events.EventNames.FavoriteRoom : Highrise.Analytics.Events.EventNames.UnfavoriteRoom,
                     Param.RoomId(roomId)
                 );
 
@@ -1606,12 +1608,12 @@ namespace Highrise.UI
                 // shown.
                 if (isOwnedRoom)
                 {
-                    SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomYouDontOwnId.key));
+                    SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomYouDontOwnId.Key));
                     return;
                 }
 
                 var favoriteRoom = await Client.Api.Favorites.SetFavoriteRoom(
-                    favorite, roomId, Client.Analytics.StartRequest()
+                    favorite, roomId, GameClient.Analytics.StartRequest()
                 );
 
                 // Only a result for the room on this card updates its state and broadcasts the
@@ -1627,11 +1629,11 @@ namespace Highrise.UI
 
                     _starButton.IconElement.EnableInClassList("white-star", favorite);
                     _starButton.IconElement.EnableInClassList("primary-star", !favorite);
-                    _starButton.IconAssetName = success;
+                    _starButton.Icon(success);
                     
                     _starButton.EnableInClassList("is-starred", favorite);
 
-                    Client.Signal.Send(new Signals.ItemFavoritedStatusChanged(
+                    Peltabex.Signal.Send(new Signals.ItemFavoritedStatusChanged(
                         roomId, _roomProfile.IsFavorite
                     ));
                 }
@@ -1640,7 +1642,7 @@ namespace Highrise.UI
                 // more folders.
                 if (!(favoriteRoom.Folders?.Any() ?? false)) return;
 
-                var toastMessageText = Runtime.Localization.options.toString(LocalizationKeys.AddedRoomToFolder.key);
+                var toastMessageText = Runtime.Localization.options.toString(LocalizationKeys.AddedRoomToFolder.Key);
                 var folderNameText = favoriteRoom.Folders.First().Name;
 
                 var message = $"{toastMessageText} \"{folderNameText}\"";
@@ -1667,7 +1669,7 @@ namespace Highrise.UI
                 {
                     void PushReportRoomFlowScreen()
                     {
-                        Nav.Push(UIReportRoomFlowScreen.Instantiate(roomInfo));
+                        Controller.Push(UIReportRoomFlowScreen.Instantiate(roomInfo));
                     }
 
                     // The inventory slide-up is closed first, with the report screen pushed from
@@ -1684,7 +1686,7 @@ namespace Highrise.UI
                 {
                     void PushReportRoomDeletedOwnerFlowScreen()
                     {
-                        Nav.Push(UIReportRoomDeletedUserFlowScreen.Instantiate(roomInfo));
+                        Controller.Push(UIReportRoomDeletedUserFlowScreen.Instantiate(roomInfo));
                     }
 
                     if (!(UIInventorySlideUp.IsOpen(out var inventorySlideUp) && inventorySlideUp != null))
@@ -1709,7 +1711,7 @@ namespace Highrise.UI
             var uri = new Uri(roomLink);
             var host = uri.Host;
 
-            Client.Analytics.StartRequest();
+            GameClient.Analytics.StartRequest();
 
             // Any open share dialog is closed first, so only one shows at a time.
             if (UIRoomShareDialog.IsOpen(out var shareRoomDialog))
@@ -1717,7 +1719,7 @@ namespace Highrise.UI
                 shareRoomDialog.PopCommand();
             }
             
-            Nav.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.ImageUrl, roomProfile.RoomInfo.name, host, roomLink));
+            Controller.Push(UIRoomShareDialog.Instantiate(roomProfile.RoomInfo.ImageUrl, roomProfile.RoomInfo.name, host, roomLink));
         }
 
         private void MakeRoomHome(RoomProfile roomProfile)
@@ -1725,7 +1727,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
-                    Client.Analytics.StartRequest());
+                    GameClient.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
                 {
@@ -1734,11 +1736,11 @@ namespace Highrise.UI
                     UIBottomNavbar.CurrentRoom = home.shortRoom;
                 });
 
-                SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.key));
+                SendConfirmationToast(Runtime.Localization.options.toString(LocalizationKeys.RoomSetAsHome.Key));
                 // The analytics event is "created" when the server made a new home room, and "set"
                 // otherwise.
-                Client.Analytics.Event(
-                    home.roomCreated! ? Events.HomeRoomCreated : Events.HomeRoomSet,
+                GameClient.Analytics.Event(
+                    home.roomCreated! ? Highrise.Analytics.Events.EventNames.HomeRoomCreated : Highrise.Analytics.Events.EventNames.HomeRoomSet,
                     Param.RoomId(home.shortRoom.id),
                     Param.CopyHome(roomProfile.RoomInfo.id),
                     Param.CopyReferrer(roomProfile.RoomInfo.id)
@@ -1753,8 +1755,8 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var isRoomHome = worldInfo.IsMain;
-                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.World.Room.id,
-                    Client.Analytics.StartRequest());
+                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
+                    GameClient.Analytics.StartRequest());
 
                 UINextUpdate.Schedule(() =>
                 {
@@ -1768,23 +1770,23 @@ namespace Highrise.UI
                 });
 
                 var title = Runtime.Localization.options.toString(
-                    isRoomHome ? LocalizationKeys.CustomRemovedHomeWorldToast.key : LocalizationKeys.CustomSetHomeWorldToast.key);
-                var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.key);
+                    isRoomHome ? LocalizationKeys.CustomRemovedHomeWorldToast.Key : LocalizationKeys.CustomSetHomeWorldToast.Key);
+                var description = Runtime.Localization.options.toString(LocalizationKeys.CustomHomeWorldToastDescription.Key);
 
                 var confirmation = Confirm.ConfirmationToast(title, description);
-                Nav.Push(confirmation);
+                Controller.Push(confirmation);
 
                 // The event is created first, then removed or set, based on the home state before
                 // the request.
-                Client.Analytics.Event(
+                GameClient.Analytics.Event(
                     home.roomCreated! 
-                        ? Events.HomeRoomCreated 
+                        ? Highrise.Analytics.Events.EventNames.HomeRoomCreated 
                         : isRoomHome
-                            ? Events.HomeWorldRemoved
-                            : Events.HomeWorldSet,
+                            ? Highrise.Analytics.Events.EventNames.HomeWorldRemoved
+                            : Highrise.Analytics.Events.EventNames.HomeWorldSet,
                     Param.RoomId(home.shortRoom.id),
-                    Param.CopyHome(worldInfo.World.Room.id),
-                    Param.CopyReferrer(worldInfo.World.Room.id)
+                    Param.CopyHome(worldInfo.RoomId),
+                    Param.CopyReferrer(worldInfo.RoomId)
                 );
             }
 
@@ -1800,7 +1802,7 @@ namespace Highrise.UI
             if (_roomProfile != null &&
                 string.Equals(updatedRoom.RoomInfo.id, _roomProfile.RoomInfo.id, StringComparison.Ordinal))
             {
-                PopCommand();
+                Pop();
             }
         }
 
@@ -1813,10 +1815,10 @@ namespace Highrise.UI
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
-            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.Key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -1832,22 +1834,22 @@ namespace Highrise.UI
             destructivePrompt.Primary = pickUp;
             destructivePrompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.PickupFurniturePopup,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.PickupFurniturePopup,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
 
             var worldInfoObject = worldInfo != null;
             // For a world, the world name stands in as the room id in analytics and in the pick-up
             // message.
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
+            var roomId = worldInfoObject ? worldInfo.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpFurniture()
             {
                 async UIConfirmation.ConfirmationContextResult  Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.PickupFurnitureConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
                         Param.RoomId(roomId),
                         Param.InstanceId(instanceId)
                     );
@@ -1860,8 +1862,8 @@ namespace Highrise.UI
                         try
                         {
                             PickUpAllFurniture(roomId, instanceId);
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureSuccess,
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
@@ -1870,14 +1872,14 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
@@ -1890,7 +1892,7 @@ namespace Highrise.UI
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
 
-                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Controller);
 
                 // After the confirmation finishes, stashed inventory views are restored if the
                 // slide-up is open.
@@ -1907,9 +1909,9 @@ namespace Highrise.UI
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
-                Client.Analytics.Event(
-                    Events.PickupFurnitureCancel,
+                var str = GameClient.Analytics.StartRequest();
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.PickupFurnitureCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -1938,10 +1940,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
-                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ => new UnityEngine.Promise(
+            Controller.Push(_ => new UnityEngine.Promise(
                 (resolve, reject) => AwaitConfirm(_, reject, resolve)
             ), "PickUpAllFurnitureConfirmation");
         }
@@ -1961,17 +1963,17 @@ namespace Highrise.UI
         {
             var toast = Confirm.ConfirmationToast(message);
             // The toast bypasses skip handling, so it shows even while other routes are pending.
-            Nav.Push(toast, ignoreSkipHandling: true);
+            Controller.Push(toast, ignoreSkipHandling: true);
         }
 
         private void ShowPickUpMyFurniturePrompt(RoomProfile roomProfile, string userId, WorldInfo worldInfo = null)
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.key);
-            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurniturePromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.PickUpFurnitureDescription.Key);
+            var pickUp = Runtime.Localization.options.toString(LocalizationKeys.PickUp.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -1979,20 +1981,20 @@ namespace Highrise.UI
             prompt.Primary = pickUp;
             prompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.PickupFurniturePopup,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.PickupFurniturePopup,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
 
             var worldInfoObject = worldInfo != null;
-            var roomId = worldInfoObject ? worldInfo.World.profile.name : roomProfile.RoomInfo.id;
-            var instanceId = worldInfoObject ? worldInfo.World.profile.worldInfo.InstanceID : roomProfile.RoomInfo.InstanceId;
+            var roomId = worldInfoObject ? worldInfo.profile.name : roomProfile.RoomInfo.id;
+            var instanceId = worldInfoObject ? worldInfo.profile.Info.InstanceId : roomProfile.RoomInfo.InstanceId;
             void PickUpMyFurnitureConfirmed()
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.PickupFurnitureConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.PickupFurnitureConfirm,
                         Param.RoomId(roomId),
                         Param.InstanceId(instanceId)
                     );
@@ -2003,8 +2005,8 @@ namespace Highrise.UI
                         try
                         {
                             PickUpMyFurniture(roomId, userId, instanceId);
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureSuccess,
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
@@ -2013,14 +2015,14 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItems.key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItems.Key, "", out _);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(Client.LocalizationKeys.ErrorPickupItemsDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorPickupItemsDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.PickupFurnitureFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.PickupFurnitureFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
@@ -2033,7 +2035,7 @@ namespace Highrise.UI
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, prompt);
 
-                Task runningTask = UIConfirmation.Client.OpenCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenCommand(confirmRoute, Controller);
 
                 runningTask.ContinueWith(_ =>
                 {
@@ -2048,9 +2050,9 @@ namespace Highrise.UI
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
-                Client.Analytics.Event(
-                    Events.PickupFurnitureCancel,
+                var str = GameClient.Analytics.StartRequest();
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.PickupFurnitureCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -2073,10 +2075,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _pickupFurnitureContext);
-                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ => new UnityEngine.Promise(
+            Controller.Push(_ => new UnityEngine.Promise(
                 (resolve, reject) => AwaitConfirm(_, reject, resolve)
             ), "PickUpMyFurnitureConfirmation");
         }
@@ -2096,10 +2098,10 @@ namespace Highrise.UI
         {
             var prompt = UIConfirmation.InstantiateUpdate();
 
-            var header = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomPromptHeader.key);
-            var description = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomDescription.key);
-            var delete = Runtime.Localization.options.toString(LocalizationKeys.Delete.key);
-            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.key);
+            var header = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomPromptHeader.Key);
+            var description = Runtime.Localization.options.toString(LocalizationKeys.DeleteRoomDescription.Key);
+            var delete = Runtime.Localization.options.toString(LocalizationKeys.Delete.Key);
+            var cancel = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
 
             prompt.DataIsImage = true;
             prompt.Header = header;
@@ -2115,8 +2117,8 @@ namespace Highrise.UI
             destructivePrompt.Primary = delete;
             destructivePrompt.Secondary = cancel;
 
-            Client.Analytics.Event(
-                Events.DeleteRoomStart,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.DeleteRoomStart,
                 Param.RoomId(roomId)
             );
 
@@ -2124,8 +2126,8 @@ namespace Highrise.UI
             {
                 async UIConfirmation.ConfirmationContextResult Confirm(AsyncContext a)
                 {
-                    Client.Analytics.Event(
-                        Events.DeleteRoomConfirm,
+                    GameClient.Analytics.Event(
+                        Highrise.Analytics.Events.EventNames.DeleteRoomConfirm,
                         Param.RoomId(roomId)
                     );
 
@@ -2140,8 +2142,8 @@ namespace Highrise.UI
 
                             DeleteRoom(roomId);
 
-                            Client.Analytics.Event(
-                                Events.DeleteRoomSuccess,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.DeleteRoomSuccess,
                                 Param.RoomId(roomId)
                             );
 
@@ -2150,14 +2152,14 @@ namespace Highrise.UI
                         catch (Exception exception)
                         {
                             var title =
-                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.key, "", out _);
-                            var error = Client.Analytics.GetErrorCode(exception.Message);
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoom.Key, "", out _);
+                            var error = GameClient.Analytics.GetErrorCode(exception.Message);
                             var subtitle =
-                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.key, "",
+                                Runtime.Localization.options.toString(LocalizationKeys.ErrorDeleteRoomDescription.Key, "",
                                     out _);
 
-                            Client.Analytics.Event(
-                                Events.DeleteRoomFail,
+                            GameClient.Analytics.Event(
+                                Highrise.Analytics.Events.EventNames.DeleteRoomFail,
                                 Param.Error(error),
                                 Param.RoomId(roomId)
                             );
@@ -2168,15 +2170,15 @@ namespace Highrise.UI
                 }
 
                 UIPopupRoute confirmRoute = new UIPopupRoute(Confirm, destructivePrompt);
-                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Nav);
+                Task runningTask = UIConfirmation.Client.OpenDestructiveCommand(confirmRoute, Controller);
             }
 
             void Cancel()
             {
-                var str = Client.Analytics.StartRequest();
+                var str = GameClient.Analytics.StartRequest();
 
-                Client.Analytics.Event(
-                    Events.DeleteRoomCancel,
+                GameClient.Analytics.Event(
+                    Highrise.Analytics.Events.EventNames.DeleteRoomCancel,
                     str, Param.RoomId(roomId)
                 );
             }
@@ -2201,10 +2203,10 @@ namespace Highrise.UI
                 }));
 
                 var promptRoute = new UIPopupRoute(() => _deleteRoomContext);
-                var submitTask = UIConfirmation.Client.SubmitDestructiveCommand(promptRoute, Nav);
+                var submitTask = UIConfirmation.Client.SubmitDestructiveCommand(promptRoute, Controller);
             }
 
-            Nav.Push(_ =>
+            Controller.Push(_ =>
                     new UnityEngine.Promise(
                         (resolve, reject) => AwaitConfirm(_, reject, resolve)), "DeleteRoomConfirmation"
                     );
@@ -2240,18 +2242,18 @@ namespace Highrise.UI
 
                         UINextUpdate.Schedule(() =>
                         {
-                            var uiMainMenu = Runtime.UI.Nav.stack.OfType<UIMainMenu>().FirstOrDefault();
+                            var uiMainMenu = Runtime.UI.CurrentTopNavigationController.Stack.OfType<UIMainMenu>().FirstOrDefault();
                             uiMainMenu?.RefreshOptions();
 
                             var title =
-                                Runtime.Localization.options.toString(toastMessage.key);
+                                Runtime.Localization.options.toString(toastMessage.id);
                             var confirmation = Confirm.ConfirmationToast(title);
-                            Nav.Push(confirmation);
+                            Controller.Push(confirmation);
 
                             // Navigation is reset to the rooms list right after the toast is
                             // pushed.
-                            Nav.PopAll();
-                            Nav.Push(UIRooms.Instantiate());
+                            Controller.PopToRoot();
+                            Controller.Push(UIRooms.Instantiate());
                         });
                     });
             }
@@ -2261,10 +2263,10 @@ namespace Highrise.UI
 
         private void EditRoom(RoomProfile roomProfile)
         {
-            Nav.Push(UIRoomSettings.Instantiate(roomProfile));
+            Controller.Push(UIRoomSettings.Instantiate(roomProfile));
 
-            Client.Analytics.Event(
-                Events.EditRoomButton,
+            GameClient.Analytics.Event(
+                Highrise.Analytics.Events.EventNames.EditRoomButton,
                 Param.RoomId(roomProfile.RoomInfo.id)
             );
         }

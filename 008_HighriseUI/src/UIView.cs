@@ -133,6 +133,15 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Fills section with cells made as TCell (collection cells) and bound by bindItem with
+        /// their index; the section starts empty (its count set later).
+        /// </summary>
+        protected void BindCollection<TCell>(UICollectionSection section, System.Action<UIView, int> bindItem) where TCell : UIView, new()
+        {
+            section?.SetData(0, _ => UICollectionCell.Instantiate<TCell>(), bindItem, false);
+        }
+
+        /// <summary>
         /// Binds every view of the hierarchy under element (element included) that is not bound
         /// yet, the inner views first so that an outer view's Bind() finds them ready.
         /// </summary>
@@ -593,6 +602,36 @@ namespace Highrise.UI
         protected static TView Create<TView>() where TView : UIView, new()
         {
             return Instantiate<TView>();
+        }
+
+        /// <summary>The name of the element AddUnblockingForegroundBlocker puts over the view.</summary>
+        private const string UnblockingForegroundBlockerName = "unblocking-foreground-blocker";
+
+        /// <summary>
+        /// Puts an element over the whole view, in front of its content, that lets taps through
+        /// (a foreground that blocks no input); once a view, however often it is called.
+        /// </summary>
+        protected void AddUnblockingForegroundBlocker()
+        {
+            if (this.Q(UnblockingForegroundBlockerName) != null)
+                return;
+
+            var blocker = new VisualElement { name = UnblockingForegroundBlockerName, pickingMode = PickingMode.Ignore };
+            blocker.StretchToParent();
+            Add(blocker);
+        }
+
+        /// <summary>
+        /// Maps the taps on the element's parts to onTrigger: a tap calls it with the part tapped and
+        /// its name (the trigger's id).
+        /// </summary>
+        protected void RegisterMap(VisualElement element, Action<VisualElement, string> onTrigger)
+        {
+            element.RegisterCallback<ClickEvent>(evt =>
+            {
+                if (evt.target is VisualElement target)
+                    onTrigger(target, target.name);
+            });
         }
 
         /// <summary>

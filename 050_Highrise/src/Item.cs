@@ -33,6 +33,9 @@ namespace Highrise {
             protected set => _descriptorId = value;
         }
 
+        /// <summary>The item's alias: its descriptor id.</summary>
+        public string Alias => DescriptorId;
+
         public abstract ItemType Type { get; }
         public abstract bool IsAccountBound { get; }
         public abstract ItemMetaData Metadata { get; }
@@ -44,6 +47,12 @@ namespace Highrise {
 
         /// <summary>Cards build from the item each time, so no UI state is kept to clear.</summary>
         public static void UICacheClear() { }
+
+        /// <summary>
+        /// The items of the store: each item the client knows (its catalog), as a store entry.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<StoreEntry> Store =>
+            System.Linq.Enumerable.Select(Highrise.Client.Catalog.All, item => new StoreEntry(item));
 
         /// <summary>The item's shop price; null when it has none.</summary>
         public CurrencyCost Cost => ShopAttributes?.Cost ?? Descriptor?.ShopAttributes?.Cost;

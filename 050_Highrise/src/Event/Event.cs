@@ -71,6 +71,12 @@ namespace Highrise.Event
         public string ItemCollectionId { get; }
 
         /// <summary>
+        /// The stages of the event's closet, in order; the protocol carries none, so it stays empty
+        /// until they are set.
+        /// </summary>
+        public EventClosetStage[] ClosetStages { get; set; } = Array.Empty<EventClosetStage>();
+
+        /// <summary>
         /// Replaced as a whole by UpdateEventItemIds.
         /// </summary>
         public string[] EventItemIds { get; private set; }
@@ -189,6 +195,26 @@ namespace Highrise.Event
             WallPanelHead = head;
             WallPanelSpaceId = head == null ? null : spaceId;
         }
+
+        /// <summary>Whether the player can still go into the event: it runs, and it has a room.</summary>
+        public bool PlayerCanStillJoin => IsActive && EventRoomAddress != null;
+
+        /// <summary>Takes the player into the event's room.</summary>
+        public void Join() => _ = RoomManager.Instance.JoinRoomAsync(EventRoomAddress);
+
+        /// <summary>
+        /// The set-ups the event's room gives it (a JudgeEventConfiguration where a bot judges);
+        /// filled when the room's event info is fetched.
+        /// </summary>
+        public System.Collections.Generic.List<object> EventConfigurations { get; } = new System.Collections.Generic.List<object>();
+
+        /// <summary>
+        /// The last judging the player did in the event (JudgeStyleChallengeAsync); null before any.
+        /// </summary>
+        public JudgeStyleChallengeResult MostRecentEventJudgingResult { get; set; }
+
+        /// <summary>The time the event has left, from now to its end; null once it is over.</summary>
+        public EventTimeframe GetRelativeTimeframe() => IsFinished ? null : new EventTimeframe(EndsAt);
 
         public void UpdateEventItemIds(fbs.networking.socket.events.EventItemIdsUpdatedEvent content)
         {

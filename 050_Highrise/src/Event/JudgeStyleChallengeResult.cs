@@ -39,6 +39,11 @@ namespace Highrise.Event {
 			get { return percentB; }
 		}
 
+		/// <summary>
+		/// The votes both sides' shares are out of: the two percentages together (100 once judged).
+		/// </summary>
+		public int NumTotalVotes => PercentA + PercentB;
+
 		public long TicketsWon {
 			get { return ticketsWon; }
 		}
@@ -105,5 +110,61 @@ namespace Highrise.Event {
 			YuuCoinsAwarded = yuuCoinsAwarded;
 			SkullsAwarded = skullsAwarded;
 		}
+
+		/// <summary>
+		/// The judging as the answer tells it (the pair judged before, the tickets, rank, combo,
+		/// rewards, the two contestants and who won), with the entry the player voted for.
+		/// </summary>
+		public JudgeStyleChallengeResult(fbs.networking.socket.events.style.JudgeContestantsResponse fbs, uint votedEntryId,
+			bool success, long yuuCoinsAwarded, long skullsAwarded) : this(success, yuuCoinsAwarded, skullsAwarded) {
+			usernameA = fbs.PreviousUsernameA;
+			percentA = fbs.PreviousPctA;
+			usernameB = fbs.PreviousUsernameB;
+			percentB = fbs.PreviousPctB;
+			ticketsWon = fbs.TicketsWon;
+			tickets = fbs.Tickets;
+			ranksAdvanced = fbs.RanksAdvanced;
+			rank = fbs.Rank;
+			combo = fbs.Combo;
+			actionRewards = new GameItem[fbs.ActionRewardsLength];
+			for (int it = 0; it < fbs.ActionRewardsLength; ++it) {
+				actionRewards[it] = fbs.ActionRewards(it).Value.Convert();
+			}
+			contestantA = fbs.ContestantA is { } a ? new StyleChallengeContestant(a) : null;
+			contestantB = fbs.ContestantB is { } b ? new StyleChallengeContestant(b) : null;
+			isContestantAWinner = fbs.ContestantAIsWinner;
+			wallet = fbs.EventWallet.Convert();
+			currentBaseTickets = fbs.CurrentBaseTickets;
+			VotedEntryId = votedEntryId;
+			ContestantATicketWeight = fbs.ContestantATicketWeight;
+			ContestantBTicketWeight = fbs.ContestantBTicketWeight;
+			TicketsPerfect = fbs.TicketsPerfect;
+		}
+
+		/// <summary>
+		/// The weight of the tickets voted for each side, counted among the votes, and whether the
+		/// judging gave the perfect tickets.
+		/// </summary>
+		public int ContestantATicketWeight { get; }
+
+		public int ContestantBTicketWeight { get; }
+
+		public bool TicketsPerfect { get; }
+
+		/// <summary>The tickets the judging gave, as the ticket views show them (all of them met).</summary>
+		public EventTicketData DisplayData() => new EventTicketData
+		{
+			tickets_owned = ticketsWon,
+			tickets_required = ticketsWon
+		};
+
+		/// <summary>The entry the player voted for.</summary>
+		public uint VotedEntryId { get; }
+
+		/// <summary>Whether the player voted for contestant A (the left one).</summary>
+		public bool LeftVotes => contestantA != null && VotedEntryId == contestantA.EntryId;
+
+		/// <summary>Whether the player voted for the winner.</summary>
+		public bool IsContestantCorrect => LeftVotes == isContestantAWinner;
 	}
 }
