@@ -127,8 +127,8 @@ namespace Highrise.UI
                         this._chatImage.SetUser(
                             OfficialAvatars.FromUser(
                                 it.user_id, 
-                                it.avatar, 
-                                it.active_outfit,
+                                it.PhotoUrl, 
+                                it.Outfit,
                                 it.official_avatars_featured));
                     });
                 }
@@ -1159,8 +1159,8 @@ namespace Highrise.UI
                             prefetchedUsers.AddItem(User.Create(
                                     inboxInvite.user_id,
                                     foundUser.username,
-                                    foundUser.Avatar,
-                                    foundUser.active_outfit,
+                                    foundUser.PhotoUrl,
+                                    foundUser.Outfit,
                                     inboxInvite.user_id,
                                     foundUser.GetOfficialAvatars())
                                 .AsInvited(invitee: inboxInvite.invitee
@@ -1184,8 +1184,8 @@ namespace Highrise.UI
                                 User apiUser = await ApiManager.GetUser(inboxInvite.user_id);
                                 userBuilder.AsInvited(
                                     apiUser.username,
-                                    apiUser.Avatar,
-                                    apiUser.active_outfit,
+                                    apiUser.PhotoUrl,
+                                    apiUser.Outfit,
                                         apiUser.GetOfficialAvatars(),
                                                     invitee: inboxInvite.invitee
                                                         ?? this._conversation.requester);

@@ -9,5 +9,49 @@ namespace Highrise
         /// </summary>
         public static UserInvite IsInvited(ContactType type, string value) =>
             UserInvite.Sent.FirstOrDefault(i => i.Type == type && i.Value == value);
+
+        /// <summary>Who invited the user into the conversation they are listed in; null when not invited.</summary>
+        public User InvitedBy { get; private set; }
+
+        /// <summary>
+        /// Starts a user of that id, name, picture and outfit, with the avatars featured with theirs
+        /// (the user id is the same as id; it stands in when id is null).
+        /// </summary>
+        public static Builder Create(string id, string username, string avatar, Outfit activeOutfit, string userId, OfficialAvatars officialAvatars = null) =>
+            new Builder(id ?? userId).AsUser(username, avatar, activeOutfit, officialAvatars);
+
+        /// <summary>Makes a user step by step; Build hands it out.</summary>
+        public class Builder
+        {
+            private readonly User _user;
+
+            public Builder(string id)
+            {
+                _user = new User(id);
+            }
+
+            /// <summary>Sets the user's name, picture, outfit and featured avatars.</summary>
+            public Builder AsUser(string username, string avatar, Outfit activeOutfit, OfficialAvatars officialAvatars)
+            {
+                _user.name = username;
+                _user.PhotoUrl = avatar;
+                _user.Outfit = activeOutfit;
+                _user.official_avatars_featured = officialAvatars;
+                return this;
+            }
+
+            /// <summary>Marks the user as invited by invitee.</summary>
+            public Builder AsInvited(User invitee)
+            {
+                _user.InvitedBy = invitee;
+                return this;
+            }
+
+            /// <summary>Sets the user's name, picture, outfit and featured avatars, and marks them as invited by invitee.</summary>
+            public Builder AsInvited(string username, string avatar, Outfit activeOutfit, OfficialAvatars officialAvatars, User invitee) =>
+                AsUser(username, avatar, activeOutfit, officialAvatars).AsInvited(invitee);
+
+            public User Build() => _user;
+        }
     }
 }

@@ -246,6 +246,30 @@ public partial class Conversation
 	/// <summary>The member who started the conversation (its sender); null when it is not among the listed members.</summary>
 	public User requester => this.recentMembers?.FirstOrDefault(member => member.Id == this.fromId);
 
+	/// <summary>The member whose avatar stands for the conversation: its owner, else its sender; null when neither is listed.</summary>
+	private User AvatarMember => this.recentMembers?.FirstOrDefault(member => member.Id == this.ownerId) ?? requester;
+
+	/// <summary>The id of the user whose avatar stands for the conversation (its owner's, else its sender's).</summary>
+	public string user_id => AvatarMember?.Id ?? this.ownerId ?? this.fromId;
+
+	/// <summary>The picture of the member whose avatar stands for the conversation; null when not known.</summary>
+	public string avatar => AvatarMember?.PhotoUrl;
+
+	/// <summary>The outfit of the member whose avatar stands for the conversation; null when not known.</summary>
+	public Outfit active_outfit => AvatarMember?.Outfit;
+
+	/// <summary>The listed members' avatars, as the conversation lists them.</summary>
+	public OfficialAvatars official_avatars_featured => new OfficialAvatars
+	{
+		official_avatars = (this.recentMembers ?? Array.Empty<User>()).Select(member => member.GetOfficialAvatars()).ToArray(),
+	};
+
+	/// <summary>The listed members' avatars, the other members' before the local user's.</summary>
+	public OfficialAvatars GetSortedOfficialAvatarFeatured() => new OfficialAvatars
+	{
+		official_avatars = official_avatars_featured.official_avatars.OrderBy(it => it.user_id == User.Local?.Id).ToArray(),
+	};
+
 	private System.Collections.Generic.List<InboxInvite> invitesList;
 
 	/// <summary>The conversation's invites, one an invited id; a list the conversation keeps, so an invite added to it stays.</summary>

@@ -36,6 +36,50 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Shows a user's own avatar (see Load(OfficialAvatars)). Returns the thumbnail.
+        /// </summary>
+        public UIUserThumbnail SetUser(OfficialAvatars avatars)
+        {
+            Load(avatars);
+            return this;
+        }
+
+        /// <summary>
+        /// Shows a group's avatars: the picture of the first that has one, in the crew's shape for
+        /// a crew; no avatars clear the thumbnail. Returns the thumbnail.
+        /// </summary>
+        public UIUserThumbnail SetUser(OfficialAvatars[] avatars, bool isCrew)
+        {
+            if (avatars == null || avatars.Length == 0)
+            {
+                Unload();
+                return this;
+            }
+
+            SetType(isCrew ? ImageType.Crew : ImageType.Group);
+            ShowPhoto(avatars.FirstOrDefault(it => !string.IsNullOrEmpty(it.avatar))?.avatar, 0);
+            return this;
+        }
+
+        /// <summary>
+        /// Shows a user's own avatar: their picture when there is one, else an avatar in their
+        /// outfit, else the photo loaded by their id.
+        /// </summary>
+        public void Load(OfficialAvatars avatars)
+        {
+            if (avatars == null)
+                Unload();
+            else if (!string.IsNullOrEmpty(avatars.avatar))
+                SetAvatarImage(avatars.avatar, null, avatars.user_id);
+            else if (avatars.active_outfit != null)
+                ShowForeground(avatars.active_outfit);
+            else if (avatars.user_id != null)
+                Load(avatars.user_id);
+            else
+                Unload();
+        }
+
+        /// <summary>
         /// Fetches the shown user's full record from the server and hands it to callback (the user
         /// as shown when the server has none).
         /// </summary>
