@@ -6,6 +6,8 @@ using UnityEngine;
 using UnityEngine.UIElements;
 using Highrise.Haptics;
 using Highrise.Signals;
+using Highrise.Networking;
+using Highrise.Notifications.Views;
 
 namespace Highrise.UI
 {
@@ -17,6 +19,10 @@ namespace Highrise.UI
     public class UIConversationInfo : UINavigationView
     {
         public const string UssConversationInfo = "conversation-info";
+
+        /// <summary>The last admin's leave options: the index of "leave" and of "promote".</summary>
+        private const int OPTIONS_OK = 2;
+        private const int OPTIONS_PROMOTE_ADMIN = 0;
     
         [Bind] private UILabel _title;
         [Bind] private UIUserThumbnail _chatImage;
@@ -121,8 +127,8 @@ namespace Highrise.UI
                         this._chatImage.SetUser(
                             OfficialAvatars.FromUser(
                                 it.user_id, 
-                                it.avatar, 
-                                it.active_outfit,
+                                it.PhotoUrl, 
+                                it.Outfit,
                                 it.official_avatars_featured));
                     });
                 }
@@ -713,7 +719,7 @@ namespace Highrise.UI
                                 Localization.GetText(RetentionKeys.convo_official_account_error_short_message), 
                                 null, 
                                 2f, 
-                                SFX.OfficialProfileOnTweet)
+                                Core.Configs.SFX.OfficialProfileOnTweet)
                             {
                                 ImageData = new UINotificationImageData()
                                 {
@@ -1153,8 +1159,8 @@ namespace Highrise.UI
                             prefetchedUsers.AddItem(User.Create(
                                     inboxInvite.user_id,
                                     foundUser.username,
-                                    foundUser.Avatar,
-                                    foundUser.active_outfit,
+                                    foundUser.PhotoUrl,
+                                    foundUser.Outfit,
                                     inboxInvite.user_id,
                                     foundUser.GetOfficialAvatars())
                                 .AsInvited(invitee: inboxInvite.invitee
@@ -1178,8 +1184,8 @@ namespace Highrise.UI
                                 User apiUser = await ApiManager.GetUser(inboxInvite.user_id);
                                 userBuilder.AsInvited(
                                     apiUser.username,
-                                    apiUser.Avatar,
-                                    apiUser.active_outfit,
+                                    apiUser.PhotoUrl,
+                                    apiUser.Outfit,
                                         apiUser.GetOfficialAvatars(),
                                                     invitee: inboxInvite.invitee
                                                         ?? this._conversation.requester);
@@ -1210,7 +1216,7 @@ namespace Highrise.UI
                 User user = _items[index];
                 UserInfoCard userInfoCard = new UserInfoCard
                 {
-                    stream = NetworkManager.Stream,
+                    stream = NetworkManager.Socket,
                     user = user,
 
                     extensions = new UserCellCompactSecondaryText(_conversation, user, user.Id != _conversation.requester.user_id),
