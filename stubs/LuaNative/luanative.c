@@ -514,7 +514,7 @@ static int object_gc(lua_State *L)
 	lua_getmetatable(L, 1);
 	int flags = (int)field_tc(L, -1, "__flags");
 	lua_pop(L, 1);
-	if (flags & TF_MANAGED) {
+	if ((flags & TF_MANAGED) && lua_type(L, 1) == LUA_TUSERDATA) {
 		VM *vm = getvm(L);
 		Header *h = (Header *)lua_touserdata(L, 1);
 		if (vm && vm->release) vm->release(L, *(int *)(h + 1));

@@ -771,6 +771,42 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkAsksACollectionProviderForItsCellsThroughTheMetatableItsGlueAttachesToItsGlobal()
+		{
+			var view = new Highrise.UI.UIView();
+			var bound = -1;
+			var provider = new Highrise.UI.UICollectionDelegateProvider(i => i == 2 ? view : null, (v, i) => bound = i);
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				ScriptBridge.PushObject(vm.Unmanaged, provider, LuaGlueRegistry.TypeCodeOfName("UICollectionProvider"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "provider");
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					cell = provider:CellForIndex(2)
+					provider:BindCell(cell, 7)
+					local ok, err = pcall(provider.CellForIndex, provider, 'two')
+					local cells = provider.cells(provider)
+					return (type(cells) == 'table' and #cells == 0 and 1 or 0) + (not ok and err:find('integer expected') and 10 or 0) + (getmetatable(UICollectionProvider) == getmetatable(provider) and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// An unbound provider's cells are an empty table; a text is no index and raises; the type's global shares its values' metatable.
+					Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					Assert.Equal(7, bound);
+					LuaInterop.GetGlobal(vm.Unmanaged, "cell");
+					Assert.Same(view, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public void WrongArgumentRaisesTheGlueArgumentMismatchError()
 		{
 			(double result, string error) = Run(@"return Angle.new('not a number')");

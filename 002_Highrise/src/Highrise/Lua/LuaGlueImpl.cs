@@ -36,7 +36,8 @@ namespace Highrise.Lua
 			public int? Flags;
 			/// <summary>
 			/// Whether its RegisterType fills its values' metatable, which it expects on top of the
-			/// stack (glue that names the code of its userdata, UserDataType).
+			/// stack with its type's global below (glue that names the code of its userdata,
+			/// UserDataType).
 			/// </summary>
 			public bool FillsMetatable;
 		}
@@ -117,6 +118,7 @@ namespace Highrise.Lua
 					DefineIfAbsent(state, glue);
 					if (glue.FillsMetatable)
 					{
+						LuaInterop.lua_getglobal(state, glue.LuaName);
 						PushTypeMetatable(state, glue.TypeCode);
 					}
 					LuaInterop.State* before = LuaGlueState.SetRegistering(state);

@@ -129,6 +129,31 @@ namespace Highrise.Lua
 				throw new LuaRuntimeException($"bad argument #{at} ({expected} expected, got {lua_typename(state, lua_type(state, at))})", state);
 			}
 
+			/// <summary>The argument at the 1-based index as a whole number; anything else raises.</summary>
+			public unsafe int ToInt32(int index)
+			{
+				int isInteger;
+				long value = lua_tointegerx(Ptr, index, &isInteger);
+				if (isInteger == 0)
+				{
+					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (integer expected, got {lua_typename(Ptr, lua_type(Ptr, index))})", Ptr);
+				}
+				return (int)value;
+			}
+
+			/// <summary>Pushes a table of the items (1 to n), each pushed as the glue pushes values; none makes it empty.</summary>
+			public unsafe void PushTable(System.Collections.IEnumerable items)
+			{
+				lua_newtable(Ptr);
+				long i = 0;
+				foreach (object item in items ?? Array.Empty<object>())
+				{
+					Internal.LuaGlue.PushObject(Ptr, item);
+					lua_rawseti(Ptr, -2, ++i);
+				}
+				s_pushed++;
+			}
+
 			/// <summary>Raises the value on top (its text) as the call's error once the callback returns (lua_error).</summary>
 			public unsafe int Error() => lua_error(Ptr);
 

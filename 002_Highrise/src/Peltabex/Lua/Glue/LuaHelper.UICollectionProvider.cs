@@ -4,6 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
+using Highrise.UI;
 using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
@@ -38,7 +39,7 @@ namespace Peltabex.Lua.Glue
                 var __self = L.Get<UICollectionProvider>(1, UserDataType);
                 // Converts the cells collection into a Lua table, so Lua receives a table rather
                 // than a userdata.
-                L.PushTable(__self.cells);
+                L.PushTable(__self.Cells?.Cells);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
