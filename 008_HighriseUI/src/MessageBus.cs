@@ -71,7 +71,7 @@ namespace Highrise.UI
         public void Subscribe<T>(Action<T> handler, AsyncContext context)
         {
             AddListener(context, handler);
-            context.CancellationToken.Register(() => UnsubscribeAll(context));
+            context.OnCancel(() => UnsubscribeAll(context));
         }
 
         private readonly Dictionary<AsyncContext, Queue<fbs.networking.socket.ISocketRequest>> _published = new Dictionary<AsyncContext, Queue<fbs.networking.socket.ISocketRequest>>();

@@ -5,8 +5,8 @@ using Highrise.UI;
 namespace Highrise
 {
     /// <summary>
-    /// A scale in whichever shape it was given: a Vector2, a Scale, a StyleScale or a Style of a
-    /// Scale (value).
+    /// A scale in whichever shape it was given: a Scale (a Vector3 becomes one) or a StyleScale
+    /// (value).
     /// </summary>
     public readonly struct TransformScale
     {
@@ -28,14 +28,10 @@ namespace Highrise
         {
             switch (value)
             {
-                case Vector2 v:
-                    return new StyleScale(new Scale(v));
                 case Scale s:
                     return s;
                 case StyleScale ss:
                     return ss;
-                case Style<Scale> st:
-                    return st.value;
                 default:
                     return StyleKeyword.Null;
             }

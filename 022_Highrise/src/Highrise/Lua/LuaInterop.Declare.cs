@@ -164,7 +164,7 @@ namespace Highrise.Lua
 				return;
 			}
 			lua_pop(L, 1);
-			PushDeclaredTypes(L);
+			PushRegistrySubTable(L, DeclaredTypesKey);
 			lua_getfield(L, -1, name);
 			long code = lua_tointeger(L, -1);
 			lua_pop(L, 2);
@@ -248,21 +248,10 @@ namespace Highrise.Lua
 
 		private static unsafe void Declare(State* L, string name, long code)
 		{
-			PushDeclaredTypes(L);
+			PushRegistrySubTable(L, DeclaredTypesKey);
 			lua_pushinteger(L, code);
 			lua_setfield(L, -2, name);
 			lua_pop(L, 1);
-		}
-
-		private static unsafe void PushDeclaredTypes(State* L)
-		{
-			if (lua_getfield(L, LUA_REGISTRYINDEX, DeclaredTypesKey) != LUA_TTABLE_54)
-			{
-				lua_pop(L, 1);
-				lua_newtable(L);
-				lua_pushvalue(L, -1);
-				lua_setfield(L, LUA_REGISTRYINDEX, DeclaredTypesKey);
-			}
 		}
 	}
 }
