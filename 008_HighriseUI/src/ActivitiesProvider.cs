@@ -159,7 +159,7 @@ namespace Highrise.UI
             // Assumes at least one skeleton cell exists, because it indexes element 0.
             _skeletonCells[0].Parent.SetFloat(UIControl.Property.ShadowOpacity, 0);
 
-            if (_tween.HasValue)
+            if (_tween != null)
                 _tween.Value.Cancel();
             base.Dispose();
         }

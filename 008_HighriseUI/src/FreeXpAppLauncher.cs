@@ -210,7 +210,7 @@ namespace Highrise.UI
                 return;
             
             // A new tween is made when none exists or the old one is no longer valid.
-            if(!_glowAnimation.HasValue || !_glowAnimation.Value.IsValid)
+            if(_glowAnimation == null || !_glowAnimation.Value.IsValid)
             {
                 _glowAnimation = Tween.Fork(cancellationToken: panel?.visualTree?.GetViewController()?.destroyCancellationToken ?? CancellationToken.None)
                     .Tween(this, (t, v) => t.SetBorderColor(v), UnityEngine.Color.white, UnityEngine.Color.white, App.Data.InteractableGlowSeconds);
@@ -228,7 +228,7 @@ namespace Highrise.UI
         {
             // Does nothing when there is no live tween, so calling it on every cooldown entry or
             // teardown is harmless.
-            if (!_glowAnimation.HasValue || !_glowAnimation.Value.IsValid)
+            if (_glowAnimation == null || !_glowAnimation.Value.IsValid)
                 return;
                 
             _glowAnimation.Value.Kill();

@@ -272,7 +272,7 @@ public class UISeasonHudContainer : UIView
 
       _phoneContainer.EnableInClassList(UI.UssClassName.Buzz, false);
 
-      if (_buzzTween.HasValue)
+      if (_buzzTween != null)
       {
          _buzzTween.Value.Cancel();
          _buzzTween = null;
@@ -342,7 +342,7 @@ public class UISeasonHudContainer : UIView
 
    private void AnimatePhoneContents(bool show, Action onStop)
    {
-      if (_phoneContentsTween.HasValue)
+      if (_phoneContentsTween != null)
       {
          _phoneContentsTween.Value.Cancel();
          _phoneContentsTween = null;

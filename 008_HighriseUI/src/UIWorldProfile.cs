@@ -260,7 +260,7 @@ namespace Highrise.UI
             // Clearing the bottom row makes room for its elements to move into the expanded
             // layout. It is skipped once the toolbar fade-in tween exists, which BindContent
             // creates.
-            if (change.NewState == UIBottomDrawer.DrawerState.Settling && !_toolbarAnimation.HasValue)
+            if (change.NewState == UIBottomDrawer.DrawerState.Settling && _toolbarAnimation == null)
             {
                 _drawer.BottomRow?.Clear();
             }

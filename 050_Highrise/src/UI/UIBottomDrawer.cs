@@ -1067,7 +1067,7 @@ namespace Highrise.UI
             }
 
             // A fade in already running is left to finish rather than restarted.
-            if (this._backgroundFadeIn.HasValue)
+            if (this._backgroundFadeIn != null)
             {
                 return;
             }
@@ -1078,7 +1078,7 @@ namespace Highrise.UI
             }
 
             // Fading in takes priority, so any fade out in progress is stopped first.
-            if (this._backgroundFadeOut.HasValue)
+            if (this._backgroundFadeOut != null)
             {
                 this._backgroundFadeOut.Value.Stop();
                 this._backgroundFadeOut = null;
@@ -1093,7 +1093,7 @@ namespace Highrise.UI
 
         private void AnimateParentBackgroundFadeOut()
         {
-            if (this._backgroundFadeIn.HasValue || this._backgroundFadeOut.HasValue || this.parent == null)
+            if (this._backgroundFadeIn != null || this._backgroundFadeOut != null || this.parent == null)
             {
                 return;
             }
@@ -1135,7 +1135,7 @@ namespace Highrise.UI
 
             // The colour follows the position only when no timed fade is running, so the two never
             // both write the colour.
-            if (!_backgroundFadeOut.HasValue && !_backgroundFadeIn.HasValue)
+            if (_backgroundFadeOut == null && _backgroundFadeIn == null)
             {
                 this.parent.style.backgroundColor = Color.Lerp(this.ParentBackgroundColor.Value, Color.clear, num);
             }

@@ -99,7 +99,6 @@ namespace CaltaNia.Tweening
 		public IReadOnlyList<Tween> Children => _children;
 
 		/// <summary>For callers that hold a tween as a nullable value.</summary>
-		public bool HasValue => true;
 		public Tween Value => this;
 
 		// ---- the frame loop ----
