@@ -30,7 +30,7 @@ namespace Highrise.UI
                 _colorSource = colorSource
             };
             cell.ApplyBackgroundColor(color);
-            cell.EnableInClassList(UssPremium, allowPremiumColors && colorId.IsPremium);
+            cell.EnableInClassList(UssPremium, !allowPremiumColors && colorId.IsPremium);
             cell.RegisterCallback<ClickEvent>(_ => cell.OnPress());
             cell.UpdateDisplay();
             return cell;
