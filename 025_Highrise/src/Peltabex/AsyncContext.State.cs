@@ -26,17 +26,16 @@ namespace Peltabex
         /// </summary>
         public bool IsActive => !_cancelled && !_disposed;
 
-        private int _openRequests;
-
         /// <summary>
-        /// Marks a request of the context's owner as under way (paired with EndRequest).
+        /// Marks a request of the context's owner as under way (paired with EndRequest); nothing
+        /// reads the mark.
         /// </summary>
-        public void StartRequest() => _openRequests++;
+        public void StartRequest() { }
 
         /// <summary>
         /// Marks the owner's request as done.
         /// </summary>
-        public void EndRequest() => _openRequests--;
+        public void EndRequest() { }
 
         /// <summary>
         /// Whether the context was cancelled or disposed, so that work resumed in it must stop.
