@@ -1,12 +1,9 @@
 // Namespaces that Lua glue files name in a `using` but that no file declares and nothing needs (DESIGN.md, "Builds").
 namespace ELROTIX.Core { }
-namespace ELROTIX.Core.Async { }
 namespace ELROTIX.Core.UI { }
-namespace ELROTIX.Highrise.Model { }
 namespace GameAsset { }
 namespace Highrise.Client.Gameplay { }
 namespace Highrise.CodeGeneration { }
-namespace Highrise.Game { }
 namespace Highrise.Game.Client { }
 namespace Highrise.Game.Client.Creature { }
 namespace Highrise.Game.Client.Lua { }

@@ -232,6 +232,7 @@ namespace UnityEngine
 		public int GetPassCountInSubshader(int subshaderIndex) => subshaderIndex == 0 ? 1 : throw new ArgumentOutOfRangeException(nameof(subshaderIndex));
 		public Shader GetDependency(string name) => null;
 		public bool FindTextureStack(int propertyIndex, out string stackName, out int layerIndex) { stackName = null; layerIndex = 0; return false; }
+		public bool FindTextureStack(string name, out int index) { index = -1; return false; }
 		// A blank shader declares no properties: counts are zero and an index is always out of range.
 		public int GetPropertyCount() => 0;
 		public int FindPropertyIndex(string propertyName) => -1;

@@ -161,6 +161,10 @@ namespace Highrise.Lua
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
 		public static extern unsafe byte* luaL_tolstring(State* L, int idx, UIntPtr* len);
 
+		/// <summary>Pushes the traceback of L1's calls from the level on, after msg when it is given.</summary>
+		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
+		public static extern unsafe void luaL_traceback(State* L, State* L1, [MarshalAs(UnmanagedType.LPUTF8Str)] string msg, int level);
+
 		[DllImport(LuaDll, CallingConvention = CallingConvention.Cdecl)]
 		public static extern unsafe void luaL_setmetatable(State* L, [MarshalAs(UnmanagedType.LPUTF8Str)] string tname);
 

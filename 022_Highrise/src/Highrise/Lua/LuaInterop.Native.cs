@@ -76,7 +76,7 @@ namespace Highrise.Lua
 				return -1;
 			}
 
-			private static unsafe bool TryRead<T>(State* state, int index, out T value)
+			internal static unsafe bool TryRead<T>(State* state, int index, out T value)
 			{
 				object read = index <= lua_gettop(state) ? ScriptBridge.GetObject(state, index - 1) : null;
 				Type type = typeof(T);

@@ -3,6 +3,7 @@ using Highrise.Game;
 using Highrise.Game.Client;
 using Highrise.Lua;
 using Highrise.Lua.Generated;
+using Highrise.Lua.Internal;
 using ELROTIX.Highrise.Model;
 using ELROTIX.Core;
 using ELROTIX.Core.Async;
@@ -448,7 +449,7 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public ShaderArrayLuaPropertyValue(List<UnityEngine.Shader> value) : base(null)
             {
-                Value = value;
+                InnerValue = value;
             }
             /// <summary>
             /// The copy has the same length as the source, and null slots stay null. In play mode
@@ -457,10 +458,10 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public override LuaPropertyValue Clone()
             {
-                var list = new List<UnityEngine.Shader>(Value.Count);
-                for (var i = 0; i < Value.Count; ++i)
+                var list = new List<UnityEngine.Shader>(InnerValue.Count);
+                for (var i = 0; i < InnerValue.Count; ++i)
                 {
-                    if (Value[i] == null)
+                    if (InnerValue[i] == null)
                     {
                         list.Add(null);
                         continue;
@@ -470,11 +471,11 @@ namespace Highrise.Lua.Glue
                     // receives null.
                     if (UnityEngine.Application.isPlaying)
                     {
-                        list.Add(Value[i]);
+                        list.Add(InnerValue[i]);
                     }
                     else
                     {
-                        list.Add(Object.Instantiate(Value[i]));
+                        list.Add(Object.Instantiate(InnerValue[i]));
                     }
                 }
                 return new ShaderArrayLuaPropertyValue(list);
@@ -1029,7 +1030,7 @@ namespace Highrise.Lua.Glue
         {
             public SkinnedMeshRendererArrayLuaPropertyValue(List<UnityEngine.SkinnedMeshRenderer> value) : base(null)
             {
-                Value = value;
+                InnerValue = value;
             }
             /// <summary>
             /// Follows the same rule as the Shader array clone. Null slots stay null, play mode
@@ -1037,10 +1038,10 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public override LuaPropertyValue Clone()
             {
-                var list = new List<UnityEngine.SkinnedMeshRenderer>(Value.Count);
-                for (var i = 0; i < Value.Count; ++i)
+                var list = new List<UnityEngine.SkinnedMeshRenderer>(InnerValue.Count);
+                for (var i = 0; i < InnerValue.Count; ++i)
                 {
-                    if (Value[i] == null)
+                    if (InnerValue[i] == null)
                     {
                         list.Add(null);
                         continue;
@@ -1048,11 +1049,11 @@ namespace Highrise.Lua.Glue
 
                     if (UnityEngine.Application.isPlaying)
                     {
-                        list.Add(Value[i]);
+                        list.Add(InnerValue[i]);
                     }
                     else
                     {
-                        list.Add(Object.Instantiate(Value[i]));
+                        list.Add(Object.Instantiate(InnerValue[i]));
                     }
                 }
                 return new SkinnedMeshRendererArrayLuaPropertyValue(list);

@@ -278,7 +278,7 @@ namespace Highrise.Lua.Internal
         /// Makes room on the state's stack for the values a call pushes (LUA_MINSTACK, 20), or
         /// raises a stack overflow.
         /// </summary>
-        public static unsafe void __CheckStack(LuaState state)
+        public static unsafe void __CheckStack(Lua.LuaState state)
         {
             if (LuaInterop.lua_checkstack(state, 20) == 0)
             {
@@ -290,7 +290,7 @@ namespace Highrise.Lua.Internal
         /// Writes a call's result into its stack slot at the index (nils fill the slots below
         /// it), which becomes the top of the stack, and answers the count of results, 1.
         /// </summary>
-        public static unsafe int __Heap_Set(LuaState state, int index, object value)
+        public static unsafe int __Heap_Set(Lua.LuaState state, int index, object value)
         {
             LuaInterop.State* L = state;
             if (LuaInterop.lua_gettop(L) < index)
@@ -312,5 +312,266 @@ namespace Highrise.Lua.Internal
             bool known = project != null && project.Files.Any(f => f.Path == path || f.Path == path + ".lua");
             return known ? TypeCodeToType(TypeNameToTypeCode(System.IO.Path.GetFileNameWithoutExtension(path))) : null;
         }
+
+        /// <summary>
+        /// The Lua state calls of generated glue that names the kinds of its values (Highrise_Lua_Glue).
+        /// </summary>
+        public static class LuaState
+        {
+            /// <summary>
+            /// The function that names a kind of value (Lua's type number, InteropExtension.GetType)
+            /// in the state it is given, or else in this one: Lua's own names, lua_typename.
+            /// </summary>
+            public static unsafe Func<IntPtr, int, string> TypenameIdToString(IntPtr state)
+            {
+                return (L, type) => LuaInterop.lua_typename((LuaInterop.State*)(L != IntPtr.Zero ? L : state), type);
+            }
+        }
+
+        /// <summary>
+        /// The calls of generated glue that reads its self and arguments by their kind
+        /// (Highrise_Lua_Glue): a read answers whether the slot holds a value of that kind, a push
+        /// pushes and answers the count of results, an error is raised once the callback returns.
+        /// </summary>
+        public static class InteropExtension
+        {
+            private const int LUA_TBOOLEAN = 1;
+            private const int LUA_TNUMBER = 3;
+            private const int LUA_TSTRING = 4;
+            private const int LUA_TTABLE = 5;
+            private const int LUA_TUSERDATA = 7;
+
+            public static unsafe bool TryToString(IntPtr state, int index, out string value)
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                value = LuaInterop.lua_type(L, index) == LUA_TSTRING ? LuaInterop.lua_tostring(L, index) : null;
+                return value != null;
+            }
+
+            /// <summary>A number with a whole value.</summary>
+            public static unsafe bool TryToInt(IntPtr state, int index, out int value)
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                int isInteger = 0;
+                long read = LuaInterop.lua_type(L, index) == LUA_TNUMBER ? LuaInterop.lua_tointegerx(L, index, &isInteger) : 0;
+                value = (int)read;
+                return isInteger != 0;
+            }
+
+            public static unsafe bool TryToBool(IntPtr state, int index, out bool value)
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                bool isBoolean = LuaInterop.lua_type(L, index) == LUA_TBOOLEAN;
+                value = isBoolean && LuaInterop.lua_toboolean(L, index);
+                return isBoolean;
+            }
+
+            public static unsafe bool TryToFloat(IntPtr state, int index, out float value)
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                bool isNumber = LuaInterop.lua_type(L, index) == LUA_TNUMBER;
+                value = isNumber ? (float)LuaInterop.lua_tonumber(L, index) : 0f;
+                return isNumber;
+            }
+
+            public static unsafe bool TryToVector3(IntPtr state, int index, out Vector3 value)
+            {
+                return LuaInterop.Native.TryRead((LuaInterop.State*)state, index, out value);
+            }
+
+            /// <summary>An engine object of the type; nil is none.</summary>
+            public static unsafe bool TryToUnityObject<T>(IntPtr state, int index, out T value) where T : UnityEngine.Object
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                value = null;
+                return LuaInterop.lua_isnoneornil(L, index) || UserdataTryToUnityObject(L, index, out value);
+            }
+
+            /// <summary>An array of engine objects of the type: a table of them (nil entries none), or such an array that managed code pushed.</summary>
+            public static unsafe bool TryToUnityObjectArray<T>(IntPtr state, int index, out T[] value) where T : UnityEngine.Object
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                value = null;
+                if (LuaInterop.lua_type(L, index) == LUA_TUSERDATA)
+                {
+                    value = ScriptBridge.GetObject(L, index - 1) as T[];
+                    return value != null;
+                }
+                if (LuaInterop.lua_type(L, index) != LUA_TTABLE)
+                {
+                    return false;
+                }
+                T[] items = new T[(int)LuaInterop.lua_rawlen(L, index)];
+                for (int i = 0; i < items.Length; i++)
+                {
+                    LuaInterop.lua_rawgeti(L, index, i + 1);
+                    bool read = TryToUnityObject((IntPtr)L, LuaInterop.lua_gettop(L), out items[i]);
+                    LuaInterop.lua_pop(L, 1);
+                    if (!read)
+                    {
+                        return false;
+                    }
+                }
+                value = items;
+                return true;
+            }
+
+            /// <summary>The engine object of the type that the userdata at the index holds (a live one).</summary>
+            public static unsafe bool UserdataTryToUnityObject<T>(LuaInterop.State* state, int index, out T value) where T : UnityEngine.Object
+            {
+                value = LuaInterop.lua_type(state, index) == LUA_TUSERDATA ? ScriptBridge.GetObject(state, index - 1) as T : null;
+                return value != null;
+            }
+
+            /// <summary>The managed value of the type that the userdata at the index holds.</summary>
+            public static unsafe bool UserdataTryToCSharpValue<T>(LuaInterop.State* state, int index, out T value)
+            {
+                value = default;
+                return LuaInterop.lua_type(state, index) == LUA_TUSERDATA && LuaInterop.Native.TryRead(state, index, out value);
+            }
+
+            /// <summary>Pushes the value as the glue pushes values.</summary>
+            public static unsafe int Push<T>(LuaInterop.State* state, T value)
+            {
+                PushObject(state, value);
+                return 1;
+            }
+
+            public static unsafe int Push(LuaInterop.State* state, int value)
+            {
+                LuaInterop.lua_pushinteger(state, value);
+                return 1;
+            }
+
+            /// <summary>Pushes a type code as an integer (all 64 bits of it).</summary>
+            public static unsafe int Push(LuaInterop.State* state, ulong value)
+            {
+                LuaInterop.lua_pushinteger(state, (long)value);
+                return 1;
+            }
+
+            /// <summary>Pushes an array as a table of its items (nil for none).</summary>
+            public static unsafe int Push<T>(LuaInterop.State* state, T[] values)
+            {
+                if (values == null)
+                {
+                    return Nil(state);
+                }
+                LuaInterop.lua_createtable(state, values.Length, 0);
+                for (int i = 0; i < values.Length; i++)
+                {
+                    PushObject(state, values[i]);
+                    LuaInterop.lua_rawseti(state, -2, i + 1);
+                }
+                return 1;
+            }
+
+            public static unsafe int String(LuaInterop.State* state, string value)
+            {
+                LuaInterop.lua_pushstring(state, value);
+                return 1;
+            }
+
+            public static unsafe int Nil(LuaInterop.State* state)
+            {
+                LuaInterop.lua_pushnil(state);
+                return 1;
+            }
+
+            /// <summary>Raises the message as the call's error once the callback returns.</summary>
+            public static unsafe int Error(LuaInterop.State* state, string message)
+            {
+                LuaInterop.Error(state, message);
+                return 0;
+            }
+
+            public static unsafe bool IsNil(LuaInterop.State* state, int index) => LuaInterop.lua_isnoneornil(state, index);
+
+            /// <summary>The kind of the value at the index: Lua's type number.</summary>
+            public static unsafe int GetType(LuaInterop.State* state, int index) => LuaInterop.lua_type(state, index);
+
+            /// <summary>The script calls that led to the running one, for an error's text (their traceback).</summary>
+            public static unsafe string GetHierarchyInfo(LuaInterop.State* state)
+            {
+                LuaInterop.luaL_traceback(state, state, null, 1);
+                string traceback = LuaInterop.lua_tostring(state, -1);
+                LuaInterop.lua_pop(state, 1);
+                return traceback;
+            }
+
+            /// <summary>Ends a setter: no results.</summary>
+            public static unsafe int MethodCallEnd(LuaInterop.State* state) => 0;
+
+            /// <summary>Ends a method that returns nothing: no results.</summary>
+            public static unsafe int Successful(LuaInterop.State* state) => 0;
+
+            /// <summary>
+            /// When the constructor call has count arguments and the type whose value factory runs
+            /// has a constructor that takes them: pops them and answers the new value.
+            /// </summary>
+            public static unsafe bool TryPopConstructorArgs(IntPtr state, int count, out object result)
+            {
+                LuaInterop.State* L = (LuaInterop.State*)state;
+                result = null;
+                Type type = LuaInterop.ConstructingType;
+                if (type == null || LuaInterop.lua_gettop(L) != count)
+                {
+                    return false;
+                }
+                System.Collections.Generic.List<object> arguments = new System.Collections.Generic.List<object>();
+                for (int i = 0; i < count; i++)
+                {
+                    arguments.Add(ScriptBridge.GetObject(L, i));
+                }
+                try
+                {
+                    result = new LuaRuntimeType(type).CreateInstance(arguments);
+                }
+                catch (LuaRuntimeException)
+                {
+                    return false;
+                }
+                LuaInterop.lua_pop(L, count);
+                return true;
+            }
+
+            /// <summary>
+            /// The overload whose callback has the name (Instance_ or Static_, the method's name, and
+            /// its id after the last underscore), taking parameterCount parameters after an
+            /// instance method's self; error is 0, or 1 for a name without an id. The flags are the
+            /// generator's.
+            /// </summary>
+            public static bool TryGetMethodSignature(IntPtr state, string name, int parameterCount, int flags, out LuaRuntimeMethodSignature signature, out int error)
+            {
+                ulong id;
+                if (!ulong.TryParse(name.Substring(name.LastIndexOf('_') + 1), out id))
+                {
+                    signature = null;
+                    error = 1;
+                    return false;
+                }
+                bool isInstance = name.StartsWith("Instance_", StringComparison.Ordinal);
+                signature = new LuaRuntimeMethodSignature(name, !isInstance, null)
+                {
+                    parCount = parameterCount + (isInstance ? 1 : 0),
+                    method_hash = id,
+                };
+                error = 0;
+                return true;
+            }
+
+            /// <summary>
+            /// The id of the overload whose count of parameters (with an instance method's self) the
+            /// running call's arguments have: 1 with it, 0 when neither takes them.
+            /// </summary>
+            public static unsafe int TryGetFunctionOverload(LuaInterop.State* state, LuaRuntimeMethodSignature first, LuaRuntimeMethodSignature second, out LuaRuntimeTypeId id)
+            {
+                int count = LuaInterop.lua_gettop(state);
+                LuaRuntimeMethodSignature taken = first != null && first.parCount == count ? first : second != null && second.parCount == count ? second : null;
+                id = taken != null ? new LuaRuntimeTypeId(taken.method_hash) : default;
+                return taken != null ? 1 : 0;
+            }
+        }
     }
 }
+
