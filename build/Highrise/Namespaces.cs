@@ -36,7 +36,6 @@ namespace Design { }
 namespace ELROTIX.Audio { }
 namespace ELROTIX.Collections { }
 namespace ELROTIX.Core { }
-namespace ELROTIX.Core.Async { }
 namespace ELROTIX.Core.Media { }
 namespace ELROTIX.Core.Services { }
 namespace ELROTIX.Core.UI { }

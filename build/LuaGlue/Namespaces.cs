@@ -4,6 +4,7 @@ namespace ELROTIX.Core.UI { }
 namespace GameAsset { }
 namespace Highrise.Client.Gameplay { }
 namespace Highrise.CodeGeneration { }
+namespace Highrise.Game { }
 namespace Highrise.Game.Client { }
 namespace Highrise.Game.Client.Creature { }
 namespace Highrise.Game.Client.Lua { }

@@ -638,6 +638,38 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReachesASkinnedMeshRendererShaderAndClickThroughTheMetatablesTheirGlueBuildsByMemberName()
+		{
+			var renderer = new UnityEngine.GameObject("skin").AddComponent<UnityEngine.SkinnedMeshRenderer>();
+			renderer.sharedMesh = new UnityEngine.Mesh { vertices = new[] { UnityEngine.Vector3.zero, UnityEngine.Vector3.up, UnityEngine.Vector3.right }, triangles = new[] { 0, 1, 2 } };
+			var baked = new UnityEngine.Mesh();
+			(double result, string error) = Run(@"
+				ev.updateWhenOffscreen = true
+				ev:SetBlendShapeWeight(2, 40)
+				ev:BakeMesh(ev2, true)
+				local noOverload = pcall(function() ev:BakeMesh(ev2, true, 1) end)
+				local wrong = pcall(function() ev:SetBlendShapeWeight('a', 1) end)
+				local id = Shader.PropertyToID('_Tint')
+				return ev:GetBlendShapeWeight(2) + (ev.updateWhenOffscreen and 1 or 0) + (tostring(ev):find('skin') and 100 or 0)
+					+ (noOverload and 1000 or 0) + (wrong and 10000 or 0) + (id == Shader.PropertyToID('_Tint') and 100000 or 0)
+			", renderer, 0, baked);
+			Assert.Null(error);
+			// Getters, setters, methods (BakeMesh by its overload of two parameters), __tostring and the
+			// global's static come from the callbacks' names; three arguments or a text index raise.
+			Assert.Equal(100141, result);
+			Assert.Equal((true, 40f, 3), (renderer.updateWhenOffscreen, renderer.GetBlendShapeWeight(2), baked.vertexCount));
+			var click = new ELROTIX.Highrise.Model.SingleClickEvent { EventTypeId = new ELROTIX.Core.Async.TypeId(0xAB) };
+			(result, error) = Run(@"
+				local before = ev.position
+				ev.position = Vector3.New(1, 2, 3)
+				return (before == nil and 1 or 0) + ev.position.y * 10 + (ev.eventTypeId == 'AB' and 100 or 0)
+			", click);
+			Assert.Null(error);
+			// A click has no position until one is set; its unknown event type reads as its value.
+			Assert.Equal(121, result);
+		}
+
+		[Fact]
 		public void ChunkReadsAndSetsAPinchGestureBegansFieldsThroughTheGettersItsGlueDeclaresOnTheStack()
 		{
 			var pinch = new Highrise.UI.PinchGestureBegan { DeltaPosition = new UnityEngine.Vector2(1, 2), Direction = new UnityEngine.Vector2(4, 5), Distance = 3, IsPinching = true };

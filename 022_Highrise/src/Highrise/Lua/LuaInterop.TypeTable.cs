@@ -25,7 +25,7 @@ namespace Highrise.Lua
 		[ThreadStatic]
 		private static Type s_constructingType;
 
-		/// <summary>The type whose value factory runs now on this thread (LuaGlue.InteropExtension.TryPopConstructorArgs makes it), or null.</summary>
+		/// <summary>The type whose value factory runs now on this thread (LuaGlue.InteropExtension.TryPopConstructorArgs makes a value of it), or null.</summary>
 		internal static Type ConstructingType => s_constructingType;
 
 		/// <summary>

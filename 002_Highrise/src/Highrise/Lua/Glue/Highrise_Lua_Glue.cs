@@ -75,7 +75,7 @@ namespace Highrise.Lua.Glue
 
             // The message names the actual Lua type of param 1, which helps when a script passes
             // the wrong kind of value.
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'isSupported' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'isSupported' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_maximumLOD(LuaInterop.State* __ptr)
@@ -91,7 +91,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_passCount(LuaInterop.State* __ptr)
@@ -107,7 +107,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_renderQueue(LuaInterop.State* __ptr)
@@ -123,7 +123,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_subshaderCount(LuaInterop.State* __ptr)
@@ -139,7 +139,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_maximumLOD(LuaInterop.State* __ptr)
@@ -529,7 +529,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on null instance of type 'SingleClickEvent'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_eventTypeId(LuaInterop.State* __ptr)
@@ -542,12 +542,12 @@ namespace Highrise.Lua.Glue
                 // neither is registered, the raw value is returned as a hexadecimal string.
                 global::ELROTIX.Core.Async.TypeId res = _this.EventTypeId;
                 {
-                    if (Game.LuaContext.TypeIdToTypeCode.TryGetValue(res, out var luaTypeCode))
+                    if (UI.Game.LuaContext.TypeIdToTypeCode.TryGetValue(res, out var luaTypeCode))
                     {
                         return LuaGlue.InteropExtension.Push(__ptr, luaTypeCode);
                     }
 
-                    if (Game.LuaContext.StringIdToString.TryGetValue(res.value, out var luaTypeName))
+                    if (UI.Game.LuaContext.StringIdToString.TryGetValue(res.value, out var luaTypeName))
                     {
                         return LuaGlue.InteropExtension.Push(__ptr, luaTypeName);
                     }
@@ -563,7 +563,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on null instance of type 'SingleClickEvent'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_position(LuaInterop.State* __ptr)
@@ -690,7 +690,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_forceMatrixRecalculationPerRender(LuaInterop.State* __ptr)
@@ -706,7 +706,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_rootBone(LuaInterop.State* __ptr)
@@ -722,7 +722,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_sharedMesh(LuaInterop.State* __ptr)
@@ -738,7 +738,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_skinnedMotionVectors(LuaInterop.State* __ptr)
@@ -754,7 +754,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_updateWhenOffscreen(LuaInterop.State* __ptr)
@@ -770,7 +770,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_bones(LuaInterop.State* __ptr)
