@@ -1,8 +1,6 @@
 // Namespaces that Lua glue files name in a `using` but that no file declares and nothing needs (DESIGN.md, "Builds").
 namespace ELROTIX.Core { }
-namespace ELROTIX.Core.Async { }
 namespace ELROTIX.Core.UI { }
-namespace ELROTIX.Highrise.Model { }
 namespace GameAsset { }
 namespace Highrise.Client.Gameplay { }
 namespace Highrise.CodeGeneration { }

@@ -3,6 +3,7 @@ using Highrise.Game;
 using Highrise.Game.Client;
 using Highrise.Lua;
 using Highrise.Lua.Generated;
+using Highrise.Lua.Internal;
 using ELROTIX.Highrise.Model;
 using ELROTIX.Core;
 using ELROTIX.Core.Async;
@@ -74,7 +75,7 @@ namespace Highrise.Lua.Glue
 
             // The message names the actual Lua type of param 1, which helps when a script passes
             // the wrong kind of value.
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'isSupported' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'isSupported' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_maximumLOD(LuaInterop.State* __ptr)
@@ -90,7 +91,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'maximumLOD' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_passCount(LuaInterop.State* __ptr)
@@ -106,7 +107,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'passCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_renderQueue(LuaInterop.State* __ptr)
@@ -122,7 +123,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'renderQueue' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_subshaderCount(LuaInterop.State* __ptr)
@@ -138,7 +139,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on null instance of type 'Shader'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'subshaderCount' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_maximumLOD(LuaInterop.State* __ptr)
@@ -448,7 +449,7 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public ShaderArrayLuaPropertyValue(List<UnityEngine.Shader> value) : base(null)
             {
-                Value = value;
+                InnerValue = value;
             }
             /// <summary>
             /// The copy has the same length as the source, and null slots stay null. In play mode
@@ -457,10 +458,10 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public override LuaPropertyValue Clone()
             {
-                var list = new List<UnityEngine.Shader>(Value.Count);
-                for (var i = 0; i < Value.Count; ++i)
+                var list = new List<UnityEngine.Shader>(InnerValue.Count);
+                for (var i = 0; i < InnerValue.Count; ++i)
                 {
-                    if (Value[i] == null)
+                    if (InnerValue[i] == null)
                     {
                         list.Add(null);
                         continue;
@@ -470,11 +471,11 @@ namespace Highrise.Lua.Glue
                     // receives null.
                     if (UnityEngine.Application.isPlaying)
                     {
-                        list.Add(Value[i]);
+                        list.Add(InnerValue[i]);
                     }
                     else
                     {
-                        list.Add(Object.Instantiate(Value[i]));
+                        list.Add(Object.Instantiate(InnerValue[i]));
                     }
                 }
                 return new ShaderArrayLuaPropertyValue(list);
@@ -528,7 +529,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on null instance of type 'SingleClickEvent'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'position' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_eventTypeId(LuaInterop.State* __ptr)
@@ -541,12 +542,12 @@ namespace Highrise.Lua.Glue
                 // neither is registered, the raw value is returned as a hexadecimal string.
                 global::ELROTIX.Core.Async.TypeId res = _this.EventTypeId;
                 {
-                    if (Game.LuaContext.TypeIdToTypeCode.TryGetValue(res, out var luaTypeCode))
+                    if (UI.Game.LuaContext.TypeIdToTypeCode.TryGetValue(res, out var luaTypeCode))
                     {
                         return LuaGlue.InteropExtension.Push(__ptr, luaTypeCode);
                     }
 
-                    if (Game.LuaContext.StringIdToString.TryGetValue(res.value, out var luaTypeName))
+                    if (UI.Game.LuaContext.StringIdToString.TryGetValue(res.value, out var luaTypeName))
                     {
                         return LuaGlue.InteropExtension.Push(__ptr, luaTypeName);
                     }
@@ -562,7 +563,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on null instance of type 'SingleClickEvent'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'eventTypeId' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_position(LuaInterop.State* __ptr)
@@ -689,7 +690,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'bones' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_forceMatrixRecalculationPerRender(LuaInterop.State* __ptr)
@@ -705,7 +706,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'forceMatrixRecalculationPerRender' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_rootBone(LuaInterop.State* __ptr)
@@ -721,7 +722,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'rootBone' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_sharedMesh(LuaInterop.State* __ptr)
@@ -737,7 +738,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'sharedMesh' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_skinnedMotionVectors(LuaInterop.State* __ptr)
@@ -753,7 +754,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'skinnedMotionVectors' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int get_updateWhenOffscreen(LuaInterop.State* __ptr)
@@ -769,7 +770,7 @@ namespace Highrise.Lua.Glue
                 return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on null instance of type 'SkinnedMeshRenderer'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
             }
 
-            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on invalid type '{LuaGlue.LuaState.TypenameIdToString(Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
+            return LuaGlue.InteropExtension.Error(__ptr, $"Attempt to index the property 'updateWhenOffscreen' on invalid type '{LuaGlue.LuaState.TypenameIdToString(UI.Game.LuaContext.State)((IntPtr)__ptr, LuaGlue.InteropExtension.GetType(__ptr, 1)).ToString()}'\n{LuaGlue.InteropExtension.GetHierarchyInfo(__ptr)}");
         }
         [MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
         private static unsafe int set_bones(LuaInterop.State* __ptr)
@@ -1029,7 +1030,7 @@ namespace Highrise.Lua.Glue
         {
             public SkinnedMeshRendererArrayLuaPropertyValue(List<UnityEngine.SkinnedMeshRenderer> value) : base(null)
             {
-                Value = value;
+                InnerValue = value;
             }
             /// <summary>
             /// Follows the same rule as the Shader array clone. Null slots stay null, play mode
@@ -1037,10 +1038,10 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public override LuaPropertyValue Clone()
             {
-                var list = new List<UnityEngine.SkinnedMeshRenderer>(Value.Count);
-                for (var i = 0; i < Value.Count; ++i)
+                var list = new List<UnityEngine.SkinnedMeshRenderer>(InnerValue.Count);
+                for (var i = 0; i < InnerValue.Count; ++i)
                 {
-                    if (Value[i] == null)
+                    if (InnerValue[i] == null)
                     {
                         list.Add(null);
                         continue;
@@ -1048,11 +1049,11 @@ namespace Highrise.Lua.Glue
 
                     if (UnityEngine.Application.isPlaying)
                     {
-                        list.Add(Value[i]);
+                        list.Add(InnerValue[i]);
                     }
                     else
                     {
-                        list.Add(Object.Instantiate(Value[i]));
+                        list.Add(Object.Instantiate(InnerValue[i]));
                     }
                 }
                 return new SkinnedMeshRendererArrayLuaPropertyValue(list);
