@@ -15,3 +15,4 @@ global using HapticFeedbackType = Peltabex.Haptics.HapticFeedbackType;
 global using PressEffect = Highrise.UI.PressEffect;
 global using UISlider = Highrise.UI.UISlider;
 global using static Peltabex.Lua.Glue.GlueExceptions;
+global using static Peltabex.Lua.TypeProxy;

@@ -798,6 +798,46 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkMakesADelegateProviderThroughTheNewItsGlueKeepsAndTheProviderCallsTheChunksFunctions()
+		{
+			var view = new Highrise.UI.UIView();
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				ScriptBridge.PushObject(vm.Unmanaged, view, LuaInterop.GetTypeCodeOfName("UIView"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "view");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					local New
+					for key in pairs(getmetatable(UICollectionDelegateProvider)) do
+						if type(key) == 'function' then New = key end
+					end
+					bound = -1
+					provider = New(nil, function(cell, index) bound = index end, function(index) return index == 2 and view or nil end)
+					cell = provider:CellForIndex(2)
+					provider:BindCell(cell, 7)
+					local ok, err = pcall(provider.CellForIndex, provider, 'two')
+					return (provider:CellForIndex(3) == nil and 1 or 0) + (not ok and err:find('integer expected') and 10 or 0) + (tostring(provider):find('UICollectionDelegateProvider') and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// The chunk's cell function makes the cells, its bind function binds them; a text is no index and raises.
+					Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					LuaInterop.GetGlobal(vm.Unmanaged, "bound");
+					Assert.Equal(7, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					LuaInterop.GetGlobal(vm.Unmanaged, "cell");
+					Assert.Same(view, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public unsafe void ChunkAsksACollectionProviderForItsCellsThroughTheMetatableItsGlueAttachesToItsGlobal()
 		{
 			var view = new Highrise.UI.UIView();

@@ -15,6 +15,10 @@ namespace Highrise.Lua
 		public const int LUA_MULTRET = -1;
 		public const int LUA_REGISTRYINDEX = -1000000 - 1000;
 		public const int LUA_TNONE = -1;
+		/// <summary>Lua 5.4's type numbers of numbers, tables and functions, as lua_type answers them.</summary>
+		public const int LUA_TNUMBER = 3;
+		public const int LUA_TTABLE = 5;
+		public const int LUA_TFUNCTION = 6;
 		public const int LUA_OK = 0;
 
 		/// <summary>Lua 5.4's type numbers of tables and functions (LuaType holds the VM's own).</summary>

@@ -141,6 +141,72 @@ namespace Highrise.Lua
 				return (int)value;
 			}
 
+			/// <summary>The argument at the 1-based index as a whole number; nil or none is the default.</summary>
+			public unsafe int OptionalInt32(int index, int defaultValue) => lua_isnoneornil(Ptr, index) ? defaultValue : ToInt32(index);
+
+			/// <summary>The argument at the 1-based index as a text (a number as its text); nil or none is the default, anything else raises.</summary>
+			public unsafe string OptionalString(int index, string defaultValue)
+			{
+				int type = lua_type(Ptr, index);
+				if (type <= 0)
+				{
+					return defaultValue;
+				}
+				if (type != LUA_TNUMBER && type != LUA_TSTRING_54)
+				{
+					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (string expected, got {lua_typename(Ptr, type)})", Ptr);
+				}
+				return lua_tostring(Ptr, index);
+			}
+
+			/// <summary>
+			/// The argument at the 1-based index as T: a function as a LuaFunction (or a glue's
+			/// typed wrapper of one), an object of T itself; nil or none is null, anything else raises.
+			/// </summary>
+			public unsafe T Get<T>(int index)
+			{
+				State* state = Ptr;
+				int at = lua_absindex(state, index);
+				if (lua_isnoneornil(state, at))
+				{
+					return default;
+				}
+				if (typeof(Highrise.Client.LuaFunction).IsAssignableFrom(typeof(T)) && lua_type(state, at) == LUA_TFUNCTION)
+				{
+					return (T)(object)Highrise.Client.LuaFunction.FromStack(typeof(T), state, at);
+				}
+				if (ScriptBridge.GetObject(state, at - 1) is T value)
+				{
+					return value;
+				}
+				throw new LuaRuntimeException($"bad argument #{at} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, at))})", state);
+			}
+
+			/// <summary>
+			/// The value at the 1-based index (negative from the top) as T, unchecked: a number as
+			/// a number type or enum, a function as a LuaFunction, an object of T; anything else is
+			/// T's default.
+			/// </summary>
+			public unsafe T To<T>(int index)
+			{
+				State* state = Ptr;
+				int at = lua_absindex(state, index);
+				if (typeof(T) == typeof(Highrise.Client.LuaFunction))
+				{
+					return lua_type(state, at) == LUA_TFUNCTION ? (T)(object)Highrise.Client.LuaFunction.FromStack(typeof(T), state, at) : default;
+				}
+				LuaInterop.Read(state, at, out T value);
+				return value;
+			}
+
+			/// <summary>The value at the 1-based index as T, the glue type of the code; anything else is null.</summary>
+			public unsafe T To<T>(int index, ulong typeCode) where T : class => To<T>(index);
+
+			/// <summary>Calls the function below the nargs arguments on top, leaving nresults results (lua_call).</summary>
+			public unsafe void Call(int nargs, int nresults) => lua_call(Ptr, nargs, nresults);
+
+			public unsafe void SetTop(int index) => lua_settop(Ptr, index);
+
 			/// <summary>Pushes a table of the items (1 to n), each pushed as the glue pushes values; none makes it empty.</summary>
 			public unsafe void PushTable(System.Collections.IEnumerable items)
 			{

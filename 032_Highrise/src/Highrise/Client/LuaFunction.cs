@@ -72,8 +72,35 @@ namespace Highrise.Client
             return function;
         }
 
+        /// <summary>
+        /// A function of the type (LuaFunction or a glue's typed wrapper) holding the function at
+        /// the stack index by a reference of its own; one holding none where the slot holds no function.
+        /// </summary>
+        public static unsafe LuaFunction FromStack(Type type, LuaInterop.State* state, int index)
+        {
+            LuaFunction function = (LuaFunction)Activator.CreateInstance(type, true);
+            function._state = state;
+            function._ref = LuaInterop.ToFunction(state, index);
+            function._owner = function._ref != 0 ? GameInterop.GetFunctionOwner(state, function._ref) : null;
+            return function;
+        }
+
         /// <summary>The state of the function's VM, as a typed wrapper calls it.</summary>
         protected unsafe LuaInterop.State* m_State => _state;
+
+        /// <summary>The state of the function's VM as a handle, for a typed wrapper's pushes and call.</summary>
+        protected unsafe LuaInterop.State GetState() => LuaInterop.State.FromPointer(_state);
+
+        /// <summary>
+        /// Starts a typed wrapper's call: oldTop is the stack's top before it, and the function is
+        /// pushed with room for its nargs arguments (nil once it holds no reference).
+        /// </summary>
+        protected unsafe void PushAndCall(int nargs, out int oldTop)
+        {
+            oldTop = LuaInterop.lua_gettop(_state);
+            LuaInterop.lua_checkstack(_state, nargs + 1);
+            LuaInterop.PushObject(_state, _ref);
+        }
 
         /// <summary>The function while it holds its reference; null once it holds none.</summary>
         protected LuaFunction m_Value => _ref != 0 ? this : null;

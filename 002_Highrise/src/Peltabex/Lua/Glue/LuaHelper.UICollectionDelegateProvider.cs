@@ -4,6 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
+using Highrise.UI;
 using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
@@ -86,12 +87,12 @@ namespace Peltabex.Lua.Glue
 
                 // The constructor takes viewProvider before dataSource, the reverse of the Lua
                 // argument order. Keep the two mappings in step when changing either side.
-                var result = new UIDynamicCellProvider<UIView>(viewProvider,dataSource,debugName,optionalCapacity);
+                var result = new UICollectionDelegateProvider(viewProvider.Invoke,dataSource.Invoke);
                 // Both types are known at compile time, so this is a constant test. Objects
                 // deriving from BaseObject are told which Lua state created them.
-                if (typeof(Peltabex.Lua.BaseObject).IsAssignableFrom(typeof(UIDynamicCellProvider<UIView>)))
+                if (typeof(Peltabex.Lua.BaseObject).IsAssignableFrom(typeof(UICollectionDelegateProvider)))
                     ((Peltabex.Lua.BaseObject)(object)result).SetLuaState(L.Pointer);
-                L.PushUserData(result, UserDataType);
+                L.Push(result, UserDataType);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -108,7 +109,7 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
-                var __self = L.Get<UIDynamicCellProvider<UIView>>(1, UserDataType);
+                var __self = L.Get<UICollectionDelegateProvider>(1, UserDataType);
                 L.Push(__self.ToString());
                 return 1;
             }
@@ -126,7 +127,7 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
-                var __self = L.Get<UIDynamicCellProvider<UIView>>(1, UserDataType);
+                var __self = L.Get<UICollectionDelegateProvider>(1, UserDataType);
                 var view = L.Get<UIView>(2, UIViewType);
                 // The index is passed through as given. No range check happens here.
                 var index = L.ToInt32(3);
@@ -147,7 +148,7 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
-                var __self = L.Get<UIDynamicCellProvider<UIView>>(1, UserDataType);
+                var __self = L.Get<UICollectionDelegateProvider>(1, UserDataType);
                 var index = L.ToInt32(2);
                 L.Push(__self.CellForIndex(index));
                 return 1;
@@ -166,7 +167,7 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
-                var __self = L.Get<UIDynamicCellProvider<UIView>>(1, UserDataType);
+                var __self = L.Get<UICollectionDelegateProvider>(1, UserDataType);
                 __self.Dispose();
                 return 0;
             }
@@ -208,8 +209,8 @@ namespace Peltabex.Lua.Glue
             var L = State.FromPointer(state);
             // Pushes New, then wraps the type proxy as an upvalue of StaticOverridingNew. The
             // rawset then stores that closure in the table under the New function as key.
-            L.PushCSFunction(New);
-            L.PushUserData(TypeProxy.FromType(typeof(UIDynamicCellProvider<UIView>)), 217);
+            L.Push(New);
+            L.Push(TypeProxy.FromType(typeof(UICollectionDelegateProvider)), 217);
             LuaInterop.lua_pushcclosure(state, StaticOverridingNew, 1);
             LuaInterop.lua_rawset(state, -3);
             // Pops the metatable and attaches it to the value below it. The pop then removes that
