@@ -838,6 +838,42 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkGivesACollectionSectionsAndReadsAndSetsItThroughItsGlue()
+		{
+			var collection = new Highrise.UI.UICollection();
+			var provider = new Highrise.UI.UICollectionDelegateProvider(i => null);
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				ScriptBridge.PushObject(vm.Unmanaged, collection, LuaGlueRegistry.TypeCodeOfName("UICollection"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "collection");
+				ScriptBridge.PushObject(vm.Unmanaged, provider, LuaGlueRegistry.TypeCodeOfName("UICollectionDelegateProvider"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "provider");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					collection:InitializeSections({ provider })
+					collection:Rebuild()
+					collection:recycleOnHide(true)
+					collection:PerformUpdates(function() end, function() done = true end)
+					local ok, err = pcall(collection.Rebuild, collection, 1, 2)
+					return (collection:isReversed() == false and collection:isPerformingUpdates() == false and 1 or 0) + (done and 10 or 0) + (not ok and err:find('None of the overloads matched the argument list: UICollection, number, number') and 100 or 0)
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// The completion runs after the updates; Rebuild has no overload of three arguments, and the error names their types (its self's first).
+					Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					Assert.True(collection.RecycleOnHide);
+					Assert.Same(provider, collection.Context);
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public unsafe void ChunkAsksACollectionProviderForItsCellsThroughTheMetatableItsGlueAttachesToItsGlobal()
 		{
 			var view = new Highrise.UI.UIView();

@@ -10,7 +10,16 @@ namespace Highrise.UI {
 		public new class UxmlFactory : UICollectionFactory<UnityEngine.UIElements.VisualElement.UxmlTraits> {
 			public UxmlFactory () { }
 		}
+		/// <summary>
+		/// The kind of content whose gestures the collection takes (scripts give it as a number).
+		/// </summary>
+		public enum GestureContentType {
+		}
 		private const string UssCollectionView = "collection";
+		/// <summary>
+		/// The duration of an animated scroll, as the scroll view's offset animates.
+		/// </summary>
+		private const Single AnimatedScrollDuration = 0.25f;
 		private List<UICollectionSection> _sections;
 		private List<UIView> _recycle;
 		private Vector2 _lastUpdateSize;
@@ -43,6 +52,7 @@ namespace Highrise.UI {
 		private bool _shouldRecycleOnHide;
 		private bool _hasGesturePriority;
 		private bool _firstTimeDisplay;
+		private readonly GestureContentType _gestureContentType;
 		/// <summary>
 		/// The sections go into the scroll view's content (the collection itself while its base
 		/// constructors run, before the scroll view is set).
@@ -92,6 +102,19 @@ namespace Highrise.UI {
 			hierarchy.Add(scrollView.View);
 		}
 		/// <summary>
+		/// A collection whose sections scroll in scrollView with the content view in its content,
+		/// taking gestures of the kind given; a priority (any member, none being 0) gives it gesture
+		/// priority.
+		/// </summary>
+		public UICollection (IScrollView scrollView, UIView content, GestureContentType gestureType, Highrise.GesturePriority gesturePriority, Boolean recycleOnHide = false, Boolean reversed = false) : this(scrollView) {
+			if (content != null)
+				contentContainer.Add(content);
+			_gestureContentType = gestureType;
+			GesturePriority = gesturePriority != 0;
+			RecycleOnHide = recycleOnHide;
+			IsReversed = reversed;
+		}
+		/// <summary>
 		/// The sections of the layout are bound to the collection.
 		/// </summary>
 		protected override void Bind () {
@@ -111,6 +134,13 @@ namespace Highrise.UI {
 		public TCell InstantiateCell<TCell> () where TCell : UIView { return default(TCell); }
 		public void PerformUpdates (Action updates) { }
 		/// <summary>
+		/// Performs the updates, then calls completion (none for null).
+		/// </summary>
+		public void PerformUpdates (Action updates, Action completion) {
+			PerformUpdates(updates);
+			completion?.Invoke();
+		}
+		/// <summary>
 		/// Lays every section's cells out again; invalidateSections first takes in the sections
 		/// added to the content since.
 		/// </summary>
@@ -124,6 +154,18 @@ namespace Highrise.UI {
 		public void ScrollToBeginning () { _scrollView.ScrollToBeginning(); }
 		public void ScrollToBeginning (Single animationDuration) { _scrollView.ScrollToBeginning(animationDuration); }
 		/// <summary>
+		/// Scrolls at once, or animated over the scroll view's animated duration.
+		/// </summary>
+		public void ScrollToBeginning (Boolean animated) { ScrollToBeginning(animated ? AnimatedScrollDuration : 0f); }
+		/// <summary>
+		/// Scrolls (as ScrollToBeginning(animated)), then calls callback (none for null).
+		/// </summary>
+		public void ScrollToBeginning (Boolean animated, Action callback) {
+			ScrollToBeginning(animated);
+			callback?.Invoke();
+		}
+		public void ScrollToEnd (Boolean animated) { _scrollView.ScrollToEnd(animated ? AnimatedScrollDuration : 0f); }
+		/// <summary>
 		/// Binds the sections of the content that the collection does not hold yet, in order.
 		/// </summary>
 		public void InitializeSections () {
@@ -134,6 +176,13 @@ namespace Highrise.UI {
 					section.Bind(this);
 				}
 			}
+		}
+		/// <summary>
+		/// Takes in a section of each provider, in order.
+		/// </summary>
+		public void InitializeSections (UICollectionProvider[] sections) {
+			foreach (var provider in sections)
+				new UICollectionSection(this, provider);
 		}
 		private Vector2 SetSectionPosition (UICollectionSection section, Vector2 postion) { return default(Vector2); }
 		private Vector2 GetSectionPosition (UICollectionSection section) { return default(Vector2); }

@@ -202,6 +202,71 @@ namespace Highrise.Lua
 			/// <summary>The value at the 1-based index as T, the glue type of the code; anything else is null.</summary>
 			public unsafe T To<T>(int index, ulong typeCode) where T : class => To<T>(index);
 
+			/// <summary>Raises unless the argument at the 1-based index is a value of the glue type of the code.</summary>
+			public unsafe void CheckType(int index, ulong typeCode)
+			{
+				int at = lua_absindex(Ptr, index);
+				Value value = *GetValue(Ptr, at - 1);
+				if ((value.Type != Value.ValueType.Object && value.Type != Value.ValueType.Struct) || value.TypeCode != typeCode)
+				{
+					throw new LuaRuntimeException($"bad argument #{at} ({LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeCode.ToString()} expected, got {value.TypeName})", Ptr);
+				}
+			}
+
+			/// <summary>Raises unless the argument at the 1-based index is of the Lua type (LUA_TNUMBER, ...).</summary>
+			public unsafe void CheckType(int index, int luaType)
+			{
+				int type = lua_type(Ptr, index);
+				if (type != luaType)
+				{
+					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} ({lua_typename(Ptr, luaType)} expected, got {lua_typename(Ptr, type)})", Ptr);
+				}
+			}
+
+			/// <summary>Raises unless the call has an argument (of any type, nil too) at the 1-based index.</summary>
+			public unsafe void CheckAnyNumberOfArgs(int index)
+			{
+				if (lua_type(Ptr, index) == LUA_TNONE)
+				{
+					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (value expected)", Ptr);
+				}
+			}
+
+			/// <summary>The argument at the 1-based index as Lua tests it: false for nil and false, true otherwise.</summary>
+			public unsafe bool ToBoolean(int index) => lua_toboolean(Ptr, index);
+
+			/// <summary>
+			/// The argument at the 1-based index as T: for an array type a table of its elements (1
+			/// to n), else an object of T; anything else raises.
+			/// </summary>
+			public unsafe T CheckCSObj<T>(int index)
+			{
+				State* state = Ptr;
+				int at = lua_absindex(state, index);
+				Type element = typeof(T).GetElementType();
+				if (typeof(T).IsArray && lua_type(state, at) == LUA_TTABLE)
+				{
+					Array items = Array.CreateInstance(element, (int)lua_rawlen(state, at));
+					for (int i = 0; i < items.Length; i++)
+					{
+						lua_rawgeti(state, at, i + 1);
+						object item = ScriptBridge.GetObject(state, lua_gettop(state) - 1);
+						lua_pop(state, 1);
+						if (item != null && !element.IsInstanceOfType(item))
+						{
+							throw new LuaRuntimeException($"bad argument #{at} ({element.Name} expected at [{i + 1}], got {item.GetType().Name})", state);
+						}
+						items.SetValue(item, i);
+					}
+					return (T)(object)items;
+				}
+				if (ScriptBridge.GetObject(state, at - 1) is T value)
+				{
+					return value;
+				}
+				throw new LuaRuntimeException($"bad argument #{at} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, at))})", state);
+			}
+
 			/// <summary>Calls the function below the nargs arguments on top, leaving nresults results (lua_call).</summary>
 			public unsafe void Call(int nargs, int nresults) => lua_call(Ptr, nargs, nresults);
 

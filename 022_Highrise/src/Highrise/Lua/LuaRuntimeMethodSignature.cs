@@ -65,6 +65,15 @@ namespace Highrise.Lua
 		}
 
 		/// <summary>
+		/// An overload known by the text of what it returns or makes ("void", "new Type") and of
+		/// its parameters (UICollectionGlue).
+		/// </summary>
+		public LuaRuntimeMethodSignature(string returns, string parameters)
+		{
+			Signature = $"{returns}, ({parameters})";
+		}
+
+		/// <summary>
 		/// An overload known by its parameters' signature text alone (GameObjectGlueExt's "Type"
 		/// and "ManagedType").
 		/// </summary>

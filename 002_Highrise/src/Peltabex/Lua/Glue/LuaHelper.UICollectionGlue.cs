@@ -4,6 +4,7 @@ using Peltabex.Client;
 using Peltabex.Lua;
 using Peltabex.Lua.Interop;
 using Peltabex.UI;
+using Highrise.UI;
 using LuaException = Highrise.Lua.LuaException;
 using Type = System.Type;
 
@@ -40,7 +41,7 @@ namespace Peltabex.Lua.Glue
             {
                 // Overloads are chosen only by argument count, including the receiver or debugName
                 // slot. The argument types play no part in the choice.
-                switch(LuaDLL.lua_gettop(__ptr))
+                switch(LuaInterop.lua_gettop(__ptr))
                 {
                     // Five arguments means (debugName, scrollView, content, gestureType,
                     // priority).
@@ -78,12 +79,12 @@ namespace Peltabex.Lua.Glue
                 var contentContainer = L.Get<UIView>(3, UIViewType);
                 // Enum values come from Lua numbers, which the checks on slots 4 and 5 guarantee.
                 var gestureType = L.To<UICollection.GestureContentType>(4);
-                var gesturePriority = L.To<UIRootView.GesturePriority>(5);
+                var gesturePriority = L.To<Highrise.GesturePriority>(5);
 
                 var result = new UICollection(scrollView,contentContainer,gestureType,gesturePriority);
                 if (typeof(Peltabex.Lua.BaseObject).IsAssignableFrom(typeof(UICollection)))
                     ((Peltabex.Lua.BaseObject)(object)result).SetLuaState(L.Pointer);
-                L.PushUserData(result, UserDataType);
+                L.Push(result, UserDataType);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -111,14 +112,14 @@ namespace Peltabex.Lua.Glue
                 var scrollView = L.Get<UIScrollView>(2, UIScrollViewType);
                 var contentView = L.Get<UIView>(3, UIViewType);
                 var gestureType = L.To<UICollection.GestureContentType>(4);
-                var gesturePriority = L.To<UIRootView.GesturePriority>(5);
+                var gesturePriority = L.To<Highrise.GesturePriority>(5);
                 var recycleOnHide = L.ToBoolean(6);
                 var reversed = L.ToBoolean(7);
 
                 var result = new UICollection(scrollView,contentView,gestureType,gesturePriority,recycleOnHide,reversed);
                 if (typeof(Peltabex.Lua.BaseObject).IsAssignableFrom(typeof(UICollection)))
                     ((Peltabex.Lua.BaseObject)(object)result).SetLuaState(L.Pointer);
-                L.PushUserData(result, UserDataType);
+                L.Push(result, UserDataType);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -172,7 +173,7 @@ namespace Peltabex.Lua.Glue
             {
                 var L = State.FromPointer(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
-                L.Push(__self.gesturePriority);
+                L.Push(__self.GesturePriority);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -190,7 +191,7 @@ namespace Peltabex.Lua.Glue
             {
                 var L = State.FromPointer(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
-                L.Push(__self.isPerformingUpdates);
+                L.Push(__self.IsPerformingUpdates);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -208,7 +209,7 @@ namespace Peltabex.Lua.Glue
             {
                 var L = State.FromPointer(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
-                L.Push(__self.isReversed);
+                L.Push(__self.IsReversed);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -226,7 +227,7 @@ namespace Peltabex.Lua.Glue
             {
                 var L = State.FromPointer(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
-                L.Push(__self.recycleOnHide);
+                L.Push(__self.RecycleOnHide);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -244,7 +245,7 @@ namespace Peltabex.Lua.Glue
             {
                 var L = State.FromPointer(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
-                L.Push(__self.scrollView);
+                L.Push(__self.ScrollView);
                 return 1;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -264,7 +265,7 @@ namespace Peltabex.Lua.Glue
                 var __self = L.Get<UICollection>(1, UserDataType);
                 // Reads the flag without a type check.
                 var recycleOnHide = L.ToBoolean(2);
-                __self.recycleOnHide = recycleOnHide;
+                __self.RecycleOnHide = recycleOnHide;
                 return 0;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -285,7 +286,7 @@ namespace Peltabex.Lua.Glue
                 // The sections must be a Lua table. CheckCSObj then converts it to a provider
                 // array.
                 L.CheckType(2, LuaInterop.LUA_TTABLE);
-                var sections = L.CheckCSObj<UIDynamicCellProvider<UIView>[]>(2);
+                var sections = L.CheckCSObj<UICollectionDelegateProvider[]>(2);
                 __self.InitializeSections(sections);
                 return 0;
             }
@@ -311,7 +312,7 @@ namespace Peltabex.Lua.Glue
                 // Builds a C# delegate over the Lua function at slot 3 so the collection can call
                 // it later.
                 var del = LuaDelegate<void_>.Create(L.Pointer,3);
-                __self.PerformUpdates(updates,del);
+                __self.PerformUpdates(updates.Invoke,del);
                 return 0;
             }
             catch (Exception e) when(exceptionCanBeHandled(e))
@@ -329,7 +330,7 @@ namespace Peltabex.Lua.Glue
             {
                 // As with New, the overload is picked by argument count: 1 means receiver only, 2
                 // means receiver plus one argument.
-                switch(LuaDLL.lua_gettop(__ptr))
+                switch(LuaInterop.lua_gettop(__ptr))
                 {
                     case 1: return InstanceRebuild568933952374445793(__ptr);
                     case 2: return InstanceRebuild1219487352025638540(__ptr);
@@ -349,7 +350,7 @@ namespace Peltabex.Lua.Glue
         {
             try
             {
-                switch(LuaDLL.lua_gettop(__ptr))
+                switch(LuaInterop.lua_gettop(__ptr))
                 {
                     // Four arguments and three arguments select different ScrollTo overloads.
                     case 4: return InstanceScrollTo3424950766302594886(__ptr);
@@ -371,7 +372,7 @@ namespace Peltabex.Lua.Glue
             try
             {
                 // Two arguments means (self, animated). Three means (self, animated, callback).
-                switch(LuaDLL.lua_gettop(__ptr))
+                switch(LuaInterop.lua_gettop(__ptr))
                 {
                     case 2: return Instance_ScrollToBeginning233325739120680892(__ptr);
                     case 3: return Instance_ScrollToBeginning668933354382199857(__ptr);
@@ -511,9 +512,9 @@ namespace Peltabex.Lua.Glue
             LuaInterop.lua_pushcclosure(state, Instance_ScrollToEnd, 0);
             LuaInterop.lua_rawset(state, -3);
             var L = State.FromPointer(state);
-            L.PushCSFunction(New);
+            L.Push(New);
             // The type proxy becomes the upvalue of StaticOverridingNew.
-            L.PushUserData(TypeProxy.FromType(typeof(UICollection)), 217);
+            L.Push(TypeProxy.FromType(typeof(UICollection)), 217);
             LuaInterop.lua_pushcclosure(state, StaticOverridingNew, 1);
             LuaInterop.lua_rawset(state, -3);
             // Attaches the metatable to the value below it. The pop then clears that value.
