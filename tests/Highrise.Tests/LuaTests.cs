@@ -414,6 +414,20 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkMakesUICollectionCellsAndAWrongArgumentRaisesFunctionNotFoundThroughItsFastCallGlue()
+		{
+			(double result, string error) = Run(@"
+				local cells = UICollectionCells.New()
+				local ok, message = pcall(function() cells:Select('first') end)
+				return (cells.cellCount == 0 and 1 or 0) + (cells:IsSelected(3) == false and 10 or 0) + ((not ok and tostring(message):find('FunctionNotFound')) and 100 or 0) + (cells.selectionCount == 0 and tostring(cells):find('^UICollectionCells') and 1000 or 0)
+			");
+			Assert.Null(error);
+			// No cells and no selection; a text is neither an index nor a cell, so no Select overload
+			// takes it and the call raises; the state goes on working after it.
+			Assert.Equal(1111, result);
+		}
+
+		[Fact]
 		public void ChunkSetsAMeshCollidersMeshFromAMeshFilterThroughTheMetatableItsGlueKeepsByTypeCode()
 		{
 			var collider = new UnityEngine.GameObject("rock").AddComponent<UnityEngine.MeshCollider>();

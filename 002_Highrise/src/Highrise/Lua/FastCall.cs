@@ -20,15 +20,23 @@ namespace Highrise.Lua
 		/// </summary>
 		public static unsafe T CheckType<T>(LuaInterop.State* state, string luaName) where T : class
 		{
-			if (LuaInterop.lua_type(state, 1) <= 0)
+			return CheckType<T>(state, 1, luaName);
+		}
+
+		/// <summary>
+		/// The value at the stack index as a T: null when it is nil; anything else raises, naming the type.
+		/// </summary>
+		public static unsafe T CheckType<T>(LuaInterop.State* state, int index, string luaName) where T : class
+		{
+			if (LuaInterop.lua_type(state, index) <= 0)
 			{
 				return null;
 			}
-			if (ScriptBridge.GetObject(state, 0) is T self)
+			if (ScriptBridge.GetObject(state, index - 1) is T value)
 			{
-				return self;
+				return value;
 			}
-			throw new LuaRuntimeException($"bad self: {luaName} expected, got {LuaInterop.lua_typename(state, LuaInterop.lua_type(state, 1))}", state);
+			throw new LuaRuntimeException($"bad {(index == 1 ? "self" : $"argument #{index - 1}")}: {luaName} expected, got {LuaInterop.lua_typename(state, LuaInterop.lua_type(state, index))}", state);
 		}
 	}
 }

@@ -14,6 +14,17 @@ namespace Highrise.Lua
 			return FastCall.CheckType<UIButton>((LuaInterop.State*)Unsafe.AsPointer(ref state), "UIButton");
 		}
 
+		public static unsafe UICollectionCells UICollectionCellsCheckType(this ref LuaInterop.State state)
+		{
+			return FastCall.CheckType<UICollectionCells>((LuaInterop.State*)Unsafe.AsPointer(ref state), "UICollectionCells");
+		}
+
+		/// <summary>The argument at a slot (`__dst[k]`) as a grid layout: null when it is nil; another value raises.</summary>
+		public static unsafe UICollectionGridLayout UICollectionGridLayoutCheckType(this ref LuaInterop.State slot)
+		{
+			return FastCall.CheckType<UICollectionGridLayout>(LuaInterop.CurrentState, LuaInterop.State.SlotIndexOf(in slot), "UICollectionGridLayout");
+		}
+
 		public static unsafe LuaUICollectionDelegateAsyncProvider LuaUICollectionDelegateAsyncProviderCheckType(this ref LuaInterop.State state)
 		{
 			return FastCall.CheckType<LuaUICollectionDelegateAsyncProvider>((LuaInterop.State*)Unsafe.AsPointer(ref state), "UICollectionDelegateAsyncProvider");

@@ -44,6 +44,11 @@ namespace Highrise.Lua
 			get => new LuaStackValue(_state, _base + n + 1);
 			set
 			{
+				if (LuaInterop.lua_gettop(_state) < _base + n + 1)
+				{
+					// A call without the argument: the slot is made (nil) first.
+					LuaInterop.lua_settop(_state, _base + n + 1);
+				}
 				value.Push(_state);
 				LuaInterop.lua_replace(_state, _base + n + 1);
 				LuaInterop.lua_settop(_state, _base + n + 1);
@@ -63,6 +68,26 @@ namespace Highrise.Lua
 			return Highrise.Client.LuaFunction.FromStack<T>(_state, _base + n + 1);
 		}
 
+		/// <summary>
+		/// Argument n as a value of T (a struct or enum): the default where it is none or nil;
+		/// another kind of value raises.
+		/// </summary>
+		public T GetArg<T>(int n, T defaultValue = default) where T : struct
+		{
+			int index = _base + n + 1;
+			if (LuaInterop.lua_isnoneornil(_state, index))
+			{
+				return defaultValue;
+			}
+			object read = ScriptBridge.GetObject(_state, index - 1);
+			if (!(read is T) && !(read is double && typeof(T).IsEnum))
+			{
+				throw new LuaRuntimeException($"bad argument #{n + 1}: {typeof(T).Name} expected, got {LuaInterop.lua_typename(_state, LuaInterop.lua_type(_state, index))}", _state);
+			}
+			LuaInterop.Read(_state, index, out T value);
+			return value;
+		}
+
 		/// <summary>Argument n as a whole number; anything but a number raises.</summary>
 		public int CheckInt(int n)
 		{
@@ -77,6 +102,20 @@ namespace Highrise.Lua
 		public bool OptBool(int n, bool defaultValue)
 		{
 			return LuaInterop.lua_isnoneornil(_state, _base + n + 1) ? defaultValue : LuaInterop.lua_toboolean(_state, _base + n + 1);
+		}
+
+		/// <summary>Argument n as a number, or the default where it is none or nil; another value raises.</summary>
+		public float OptFloat(int n, float defaultValue)
+		{
+			if (LuaInterop.lua_isnoneornil(_state, _base + n + 1))
+			{
+				return defaultValue;
+			}
+			if (LuaInterop.lua_isnumber(_state, _base + n + 1) == 0)
+			{
+				throw new LuaRuntimeException($"bad argument #{n + 1}: number expected, got {LuaInterop.lua_typename(_state, LuaInterop.lua_type(_state, _base + n + 1))}", _state);
+			}
+			return (float)LuaInterop.lua_tonumber(_state, _base + n + 1);
 		}
 
 		/// <summary>Argument n's object as a T: null for nil or another value.</summary>
@@ -100,6 +139,12 @@ namespace Highrise.Lua
 			BeginResults();
 			LuaGlue.PushObject(_state, value);
 		}
+
+		/// <summary>Pushes a value that glue hands as a script value.</summary>
+		public void PushValue(LuaInterop.LuaValue value) => PushValue(value.Value);
+
+		/// <summary>Pushes a whole number.</summary>
+		public void PushInt(int value) => PushValue(value);
 
 		/// <summary>
 		/// Makes a T with the constructor that takes the arguments and pushes it; raises when none does.

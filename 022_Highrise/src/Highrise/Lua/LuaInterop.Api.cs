@@ -44,6 +44,13 @@ namespace Highrise.Lua
 
 			public static explicit operator LuaValue(int value) => new LuaValue(value);
 
+			public static explicit operator LuaValue(bool value) => new LuaValue(value);
+
+			public static explicit operator LuaValue(Highrise.UI.UICollectionSection value) => new LuaValue(value);
+
+			/// <summary>Whether the value at a fast-call slot (`__dst[k]`) is a T (State.Is).</summary>
+			public static bool Is(in State slot, System.Type type) => System.Runtime.CompilerServices.Unsafe.AsRef(in slot).Is(type);
+
 			/// <summary>What a call's result holds; Undefined when no overload took the call.</summary>
 			public enum ContentType
 			{

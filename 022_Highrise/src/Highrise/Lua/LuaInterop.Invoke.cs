@@ -30,16 +30,29 @@ namespace Highrise.Lua
 			/// </summary>
 			public unsafe void InvokeValue_8(LuaFunction function, Handle self, LuaValue arg1, LuaValue arg2)
 			{
+				InvokeValue_8(function, self, new[] { arg1, arg2 });
+			}
+
+			/// <summary>The same with three arguments.</summary>
+			public unsafe void InvokeValue_8(LuaFunction function, Handle self, LuaValue arg1, LuaValue arg2, LuaValue arg3)
+			{
+				InvokeValue_8(function, self, new[] { arg1, arg2, arg3 });
+			}
+
+			private unsafe void InvokeValue_8(LuaFunction function, Handle self, LuaValue[] arguments)
+			{
 				State* state = Ptr;
 				int top = lua_gettop(state);
-				int count = 2;
+				int count = arguments.Length;
 				if (self.Ref != 0)
 				{
 					lua_rawgeti(state, LUA_REGISTRYINDEX, self.Ref);
 					count++;
 				}
-				Internal.LuaGlue.PushObject(state, arg1.Value);
-				Internal.LuaGlue.PushObject(state, arg2.Value);
+				foreach (LuaValue argument in arguments)
+				{
+					Internal.LuaGlue.PushObject(state, argument.Value);
+				}
 				function.Call(count, 1);
 				s_results = new[] { LuaStackValue.Of(ScriptBridge.GetObject(state, top)) };
 				lua_settop(state, top);

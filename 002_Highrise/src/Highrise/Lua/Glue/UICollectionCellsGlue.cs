@@ -76,7 +76,7 @@ namespace Highrise.Lua.Glue
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, true );
-			var __source = __stack.GetArgObject<ICollection<UICollectionCells>>(0);
+			var __source = __stack.GetArgObject<UICollectionLayout>(0);
 			__stack[0] = new UICollectionCells(__source);
 			return 1;
 		}
@@ -95,63 +95,63 @@ namespace Highrise.Lua.Glue
 		unsafe static int get_cellCount( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().cellCount );
+			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().CellCount );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_collection( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().collection );
+			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().Collection );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_hasLayout( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().hasLayout );
+			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().HasLayout );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_loading( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().loading );
+			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().Loading );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_provider( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().provider );
+			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().Provider );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_section( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().section );
+			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().Section );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_selection( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().selection );
+			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().Selection );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_selectionCount( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().selectionCount );
+			new LuaStackContext( __ptr, true ).PushValue( ( LuaValue )__dst->UICollectionCellsCheckType().SelectionCount );
 			return 1;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int get_visibleCells( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
-			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().visibleCells );
+			new LuaStackContext( __ptr, true ).PushValue( __dst->UICollectionCellsCheckType().VisibleCells );
 			return 1;
 		}
 		/// <summary>
@@ -163,8 +163,8 @@ namespace Highrise.Lua.Glue
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, false );
-			var value = __dst->GetObject<UICollectionLoadingBehaviour>(1);
-			__dst->UICollectionCellsCheckType().loading = value;
+			var value = __dst->GetObject<bool>(1);
+			__dst->UICollectionCellsCheckType().Loading = value;
 			return 0;
 		}
 		/// <summary>
@@ -177,7 +177,7 @@ namespace Highrise.Lua.Glue
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, false );
 			var value = __dst->GetObject<LuaUICollectionDelegateAsyncProvider>(1);
-			__dst->UICollectionCellsCheckType().provider = value;
+			__dst->UICollectionCellsCheckType().Provider = value;
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -187,7 +187,7 @@ namespace Highrise.Lua.Glue
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
 			var index = __stack.CheckInt(1);
-			self.AddCell(index);
+			self.InsertCell(index);
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -220,8 +220,8 @@ namespace Highrise.Lua.Glue
 				Instance_Deselect13860922080316132746( __ptr );
 				return __ptr->Return(0);
 			}
-			// No matching argument type: the call reports FunctionNotFound through the return-code
-			// slot and returns no values.
+			// No matching argument type: the call raises FunctionNotFound, the status put into its return-code
+			// slot.
 			__dst[FastCall.RETURN_CODE] = LuaStatusCode.FunctionNotFound;
 			return __ptr->Return(0);
 		}
@@ -335,7 +335,7 @@ namespace Highrise.Lua.Glue
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, true );
 			var self = __dst->UICollectionCellsCheckType();
-			var cell = __stack.GetArgObject<Highrise.UI.UIView>(1);
+			var cell = __stack.CheckInt(1);
 			__stack[0] = self.InstantiateCell(cell);
 			return 1;
 		}
@@ -389,7 +389,7 @@ namespace Highrise.Lua.Glue
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
 			var index = __stack.CheckInt(1);
-			self.ItemSizeChanged(index);
+			self.ItemSizeChanged(index, __stack.OptFloat(2, 0f), __stack.OptFloat(3, 0f));
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -408,7 +408,7 @@ namespace Highrise.Lua.Glue
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
 			var cell = __stack.GetArgObject<Highrise.UI.UIView>(1);
-			self.RecycleCell(cell);
+			self.RecycleCell(self.IndexOf(cell), cell);
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -454,7 +454,7 @@ namespace Highrise.Lua.Glue
 			var required = __stack.GetArgObject<Highrise.UI.UIView>(1);
 			var options = (__stack[2].Type == ValueType.Nil) ? new RectOffset() : (__stack.GetArgObject<UnityEngine.RectOffset>(2));
 			var scrollTime = __stack.OptFloat(3, 0.1f);
-			self.ScrollTo(required, options, scrollTime);
+			self.ScrollTo(self.IndexOf(required));
 			return 0;
 		}
 		/// <summary>
@@ -504,7 +504,7 @@ namespace Highrise.Lua.Glue
 			var cell = __stack.GetArgObject<Highrise.UI.UIView>(1);
 			var focus = __stack.OptBool(2, false);
 			var preview = __stack.OptBool(3, false);
-			self.Select(cell, focus, preview);
+			self.Select(self.IndexOf(cell), focus, preview);
 			return 0;
 		}
 		/// <summary>
@@ -517,19 +517,19 @@ namespace Highrise.Lua.Glue
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
 			var cell = __stack.GetArgObject<Highrise.UI.UIView>(1);
-			__stack.PushInt(self.SelectionIndexOf(cell));
+			__stack.PushInt(self.SelectionIndexOf(self.IndexOf(cell)));
 			return 1;
 		}
 		/// <summary>
 		/// The first overload is taken only when all three arguments match: a direction, a Vector2
-		/// and an integer. Anything else falls through to the GridLayoutGroup check.
+		/// and an integer. Anything else falls through to the grid layout check.
 		/// </summary>
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
 		unsafe static int Instance_SetLayout( LuaInterop.State* __ptr )
 		{
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			if (LuaValue.Is(
-				__dst[1], typeof(Highrise.UI.UIScrollViewDirection))
+				__dst[1], typeof(Highrise.UI.ScrollDirection))
 				&& LuaValue.Is(
 				__dst[2], typeof(UnityEngine.Vector2))
 				&& __dst[3].Is(typeof(System.Int32))
@@ -539,7 +539,7 @@ namespace Highrise.Lua.Glue
 				return 0;
 			}
 			if (LuaValue.Is(
-				__dst[1], typeof(UnityEngine.UI.GridLayoutGroup))
+				__dst[1], typeof(UICollectionGridLayout))
 			)
 			{
 				Instance_SetLayout335532226952634748( __ptr );
@@ -554,10 +554,10 @@ namespace Highrise.Lua.Glue
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
-			var direction = __stack.GetArg<Highrise.UI.UIScrollViewDirection>(1);
+			var direction = __stack.GetArg<Highrise.UI.ScrollDirection>(1);
 			var grid = __stack.GetArg<UnityEngine.Vector2>(2);
 			var columns = __stack.CheckInt(3);
-			self.SetLayout(direction, grid, columns);
+			self.SetLayout(new UICollectionGridLayout { Columns = columns, Spacing = grid });
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -566,9 +566,9 @@ namespace Highrise.Lua.Glue
 			var __dst = __ptr + FastCall.FIXED_ARG_COUNT;
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
-			// The grid argument is type-checked as a GridLayoutGroup when it is read, not through
+			// The grid argument is type-checked as a grid layout when it is read, not through
 			// the generic argument reader.
-			var grid = __dst[1].UnityEngine_UI_GridLayoutGroupCheckType();
+			var grid = __dst[1].UICollectionGridLayoutCheckType();
 			self.SetLayout(grid);
 			return 0;
 		}
@@ -603,7 +603,7 @@ namespace Highrise.Lua.Glue
 			var index = __stack.CheckInt(1);
 			var focus = __stack.OptBool(2, false);
 			var preview = __stack.OptBool(3, false);
-			self.Toggle(index, focus, preview);
+			self.Toggle(index, focus);
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -615,7 +615,7 @@ namespace Highrise.Lua.Glue
 			var cell = __stack.GetArgObject<Highrise.UI.UIView>(1);
 			var focus = __stack.OptBool(2, false);
 			var preview = __stack.OptBool(3, false);
-			self.Toggle(cell, focus, preview);
+			self.Toggle(cell, focus);
 			return 0;
 		}
 		[AOT.MonoPInvokeCallback( typeof( MethodDelegate ) )]
@@ -649,7 +649,7 @@ namespace Highrise.Lua.Glue
 			var __stack = new LuaStackContext( __ptr, false );
 			var self = __dst->UICollectionCellsCheckType();
 			var fromLayout = __stack.OptBool(1, false);
-			self.UpdateLayout(fromLayout);
+			self.UpdateLayout(0f, float.MaxValue);
 			return 0;
 		}
 		/// <summary>
