@@ -24,6 +24,10 @@ namespace UnityEngine.Rendering
 
 	public enum CullMode { Off = 0, Front = 1, Back = 2 }
 
+	public enum RenderBufferLoadAction { Load = 0 }
+
+	public enum RenderBufferStoreAction { Store = 0 }
+
 	[Flags]
 	public enum MeshUpdateFlags { Default = 0, DontValidateIndices = 1, DontResetBoneBounds = 2, DontNotifyMeshUsers = 4, DontRecalculateBounds = 8 }
 

@@ -130,15 +130,21 @@ namespace UnityEngine
 		}
 		public Color GetPixel(int x, int y) { int i = Index(x, y); return i < 0 ? Color.clear : (Color)m_Pixels[i]; }
 		public Color GetPixel(int x, int y, int mipLevel) => GetPixel(x, y);
+		public Color GetPixel(int x, int y, int mipLevel, int element) => GetPixel(x, y);
 		public Color GetPixelBilinear(float u, float v) => GetPixel(Mathf.FloorToInt(u * m_Width), Mathf.FloorToInt(v * m_Height));
+		public Color GetPixelBilinear(float u, float v, int mipLevel) => GetPixelBilinear(u, v);
+		public Color GetPixelBilinear(float u, float v, int mipLevel, int element) => GetPixelBilinear(u, v);
 		public void SetPixel(int x, int y, Color color)
 		{
 			if (x < 0 || y < 0 || x >= m_Width || y >= m_Height) return;
 			m_Pixels[y * m_Width + x] = color;
 		}
 		public void SetPixel(int x, int y, Color color, int mipLevel) => SetPixel(x, y, color);
+		public void SetPixel(int x, int y, Color color, int mipLevel, int element) => SetPixel(x, y, color);
 		public Color[] GetPixels() => Array.ConvertAll(m_Pixels, c => (Color)c);
 		public Color[] GetPixels(int miplevel) => GetPixels();
+		public Color[] GetPixels(int miplevel, int element) => GetPixels();
+		public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight, int miplevel) => GetPixels(x, y, blockWidth, blockHeight);
 		public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)
 		{
 			var result = new Color[blockWidth * blockHeight];
@@ -207,7 +213,37 @@ namespace UnityEngine
 		public void Apply() => Apply(true, false);
 		public void Apply(bool updateMipmaps) => Apply(updateMipmaps, false);
 		public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { IncrementUpdateCount(); if (makeNoLongerReadable) m_Readable = false; }
+		public void Apply(bool updateMipmaps, bool makeNoLongerReadable, bool updateStreaming) => Apply(updateMipmaps, makeNoLongerReadable);
 		public void Compress(bool highQuality) { }
+
+		// Mipmap streaming: nothing streams here, every level is loaded.
+		public bool streamingMipmaps { get; }
+		public int streamingMipmapsPriority { get; }
+		public bool vtOnly { get; }
+		public string mipmapLimitGroup { get; }
+		public bool ignoreMipmapLimit { get; set; }
+		public int activeMipmapLimit => ignoreMipmapLimit ? 0 : masterTextureLimit;
+		public int requestedMipmapLevel { get; set; }
+		public int minimumMipmapLevel { get; set; }
+		public int desiredMipmapLevel => requestedMipmapLevel;
+		public int calculatedMipmapLevel => requestedMipmapLevel;
+		public int loadingMipmapLevel => requestedMipmapLevel;
+		public int loadedMipmapLevel => requestedMipmapLevel;
+		public void ClearRequestedMipmapLevel() => requestedMipmapLevel = 0;
+		public void ClearMinimumMipmapLevel() => minimumMipmapLevel = 0;
+		public bool IsRequestedMipmapLevelLoaded() => loadedMipmapLevel == requestedMipmapLevel;
+
+		// Copies a block of the render texture's pixels; level 0 only.
+		public void CopyPixels(RenderTexture src, int srcX, int srcY, int srcWidth, int srcHeight, int dstMip) => CopyPixels(src, 0, srcX, srcY, srcWidth, srcHeight, dstMip, 0, 0);
+		public void CopyPixels(RenderTexture src, int srcX, int srcY, int srcWidth, int srcHeight, int dstMip, int dstX, int dstY) => CopyPixels(src, 0, srcX, srcY, srcWidth, srcHeight, dstMip, dstX, dstY);
+		public void CopyPixels(RenderTexture src, int srcMip, int srcX, int srcY, int srcWidth, int srcHeight, int dstMip, int dstX, int dstY)
+		{
+			Texture2D buffer = src?.m_Buffer;
+			if (buffer == null || srcMip != 0 || dstMip != 0) return;
+			for (int j = 0; j < srcHeight; j++)
+				for (int i = 0; i < srcWidth; i++)
+					SetPixel(dstX + i, dstY + j, buffer.GetPixel(srcX + i, srcY + j));
+		}
 
 		// Copies from RenderTexture.active, as the engine does.
 		public void ReadPixels(Rect source, int destX, int destY) => ReadPixels(source, destX, destY, true);
@@ -219,6 +255,9 @@ namespace UnityEngine
 				for (int i = 0; i < (int)source.width; i++)
 					SetPixel(destX + i, destY + j, src.GetPixel((int)source.x + i, (int)source.y + j));
 		}
+
+		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps, UnityEngine.Rendering.RenderBufferLoadAction loadAction) => ReadPixels(source, destX, destY, recalculateMipMaps);
+		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps, UnityEngine.Rendering.RenderBufferLoadAction loadAction, UnityEngine.Rendering.RenderBufferStoreAction storeAction) => ReadPixels(source, destX, destY, recalculateMipMaps);
 
 		internal void CopyScaledFrom(Texture2D src)
 		{

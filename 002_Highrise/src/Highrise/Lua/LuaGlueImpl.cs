@@ -316,7 +316,7 @@ namespace Highrise.Lua
 		/// </summary>
 		public static LuaPropertyValue TypeCodeToPropertyValue(ulong typeCode, object value)
 		{
-			LuaPropertyValue registered = Extensions.LuaObjectRegistry.CreatePropertyValue(typeCode, value);
+			LuaPropertyValue registered = Extensions.LuaObjectRegistry.CreatePropertyValue(typeCode, value) ?? LuaInterop.Native.CreateListValue(typeCode, value);
 			if (registered != null)
 			{
 				return registered;

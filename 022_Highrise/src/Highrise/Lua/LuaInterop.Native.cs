@@ -112,6 +112,147 @@ namespace Highrise.Lua
 
 			public static unsafe bool IsNoneOrNil(State* state, int index) => lua_type(state, index) <= 0;
 
+			/// <summary>Records the message as the call's error (raised once it returns); answers -1.</summary>
+			public static unsafe int Error(State* state, string message)
+			{
+				LuaInterop.Error(state, message);
+				return -1;
+			}
+
+			/// <summary>Records the exception as the call's error, as the callback guard does; answers -1.</summary>
+			public static unsafe int Error(State* state, Exception exception)
+			{
+				return Error(state, exception is LuaRuntimeException ? exception.Message : exception.GetType().Name + ": " + exception.Message);
+			}
+
+			public static unsafe int Errorf(State* state, string format, params object[] args)
+			{
+				return Error(state, args.Length == 0 ? format : string.Format(format, args));
+			}
+
+			/// <summary>Whether the value at the index is a T: a number for a number type (a whole one for an integer type) or enum, or a value or object of the type.</summary>
+			public static unsafe bool IsOfType(State* state, int index, Type type)
+			{
+				object read = index <= lua_gettop(state) ? ScriptBridge.GetObject(state, index - 1) : null;
+				if (read is double number)
+				{
+					bool fractional = type == typeof(float) || type == typeof(double) || type == typeof(decimal);
+					return type.IsEnum || (type.IsPrimitive && type != typeof(bool) && (fractional || number == Math.Truncate(number)));
+				}
+				if (type.IsInstanceOfType(read))
+				{
+					return true;
+				}
+				return read == null && type.IsValueType && index <= lua_gettop(state) && ToTypeCode(state, index) == LuaGlueRegistry.TypeCodeOf(type);
+			}
+
+			/// <summary>The object at the index (the self at 1) as a T; anything else raises.</summary>
+			public static unsafe T IndexObject<T>(State* state, int index) where T : class
+			{
+				object read = index <= lua_gettop(state) ? ScriptBridge.GetObject(state, index - 1) : null;
+				return read as T ?? throw new LuaRuntimeException($"bad argument #{index} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, index))})", state);
+			}
+
+			/// <summary>The value at the index as T (a struct such as a Rect or Color); anything else raises.</summary>
+			public static unsafe T ReadValue<T>(State* state, int index)
+			{
+				if (TryRead(state, index, out T value))
+				{
+					return value;
+				}
+				throw new LuaRuntimeException($"bad argument #{index} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, index))})", state);
+			}
+
+			/// <summary>The object at the index as a T: null for nil where allowNil; anything else raises.</summary>
+			public static unsafe T TryGet<T>(State* state, int index, bool allowNil) where T : class
+			{
+				if (allowNil && lua_type(state, index) <= 0)
+				{
+					return null;
+				}
+				return IndexObject<T>(state, index);
+			}
+
+			public static unsafe long ToInteger(State* state, int index) => (long)lua_tonumber(state, index);
+
+			public static unsafe double ToNumber(State* state, int index) => lua_tonumber(state, index);
+
+			public static unsafe bool ToBool(State* state, int index) => lua_toboolean(state, index);
+
+			/// <summary>The optional argument at the index as a boolean, or the default where it is none or nil.</summary>
+			public static unsafe bool TryGetBool(State* state, int index, bool defaultValue)
+			{
+				return lua_type(state, index) <= 0 ? defaultValue : lua_toboolean(state, index);
+			}
+
+			/// <summary>The optional argument at the index as an enum value, or the default where it is none or nil.</summary>
+			public static unsafe T TryGetEnum<T>(State* state, int index, T defaultValue) where T : struct, Enum
+			{
+				return lua_type(state, index) <= 0 ? defaultValue : ReadValue<T>(state, index);
+			}
+
+			public static unsafe int PushString(State* state, string value)
+			{
+				LuaInterop.lua_pushstring(state, value);
+				return 1;
+			}
+
+			/// <summary>Pushes a value as the glue pushes values; answers 1, its count.</summary>
+			public static unsafe int Push<T>(State* state, T value)
+			{
+				Internal.LuaGlue.PushObject(state, value);
+				return 1;
+			}
+
+			/// <summary>Pushes an engine object (nil for none); answers 1.</summary>
+			public static unsafe int Wrap<T>(State* state, T value) where T : UnityEngine.Object
+			{
+				Internal.LuaGlue.PushObject(state, value);
+				return 1;
+			}
+
+			private static readonly Dictionary<ulong, Func<object, LuaPropertyValue>> s_listValues = new Dictionary<ulong, Func<object, LuaPropertyValue>>();
+
+			/// <summary>
+			/// Registers an engine type: its type record under its name and code, and its members,
+			/// which the glue hands keyed by number (the generator's member ids, which no name maps
+			/// to), on its values' metatable under those numbers. A list of it that becomes a
+			/// property value is made by makeList, under the list's code.
+			/// </summary>
+			public static unsafe void RegisterUnityType<T>(State* state, ulong typeCode, string name, Dictionary<ulong, MethodDelegate> members, ulong listTypeCode, Func<List<T>, LuaPropertyValue> makeList) where T : UnityEngine.Object
+			{
+				DefineType(state, name, typeCode, 0, (int)TypeFlags.Managed, 0);
+				lock (s_listValues)
+				{
+					s_listValues[listTypeCode] = value => makeList(value as List<T> ?? new List<T>());
+				}
+				lua_getfield(state, LUA_REGISTRYINDEX, "hr.types");
+				if (lua_type(state, -1) == 5 && lua_rawgeti(state, -1, (long)typeCode) == 5)
+				{
+					foreach (KeyValuePair<ulong, MethodDelegate> member in members)
+					{
+						lua_pushcfunction(state, member.Value);
+						lua_rawseti(state, -2, (long)member.Key);
+					}
+					lua_pop(state, 1);
+				}
+				lua_pop(state, 1);
+			}
+
+			/// <summary>The property value that a list of a registered engine type's code is made into, or null.</summary>
+			public static LuaPropertyValue CreateListValue(ulong typeCode, object value)
+			{
+				Func<object, LuaPropertyValue> make;
+				lock (s_listValues)
+				{
+					if (!s_listValues.TryGetValue(typeCode, out make))
+					{
+						return null;
+					}
+				}
+				return make(value);
+			}
+
 			/// <summary>The kind of the argument at the index, as LuaType names it.</summary>
 			public static unsafe LuaType GetArgType(State* state, int index)
 			{

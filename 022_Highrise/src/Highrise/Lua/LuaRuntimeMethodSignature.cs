@@ -73,6 +73,55 @@ namespace Highrise.Lua
 			Signature = signature;
 		}
 
+		/// <summary>The parameters of an overload known by them, with their places and types.</summary>
+		public MethodArgType[] ArgTypes { get; }
+
+		/// <summary>
+		/// An overload known by its parameters (Texture2DGlue, which tries its overloads in turn with
+		/// Resolve).
+		/// </summary>
+		public LuaRuntimeMethodSignature(string methodName, MethodArgType[] argTypes)
+		{
+			MethodName = methodName;
+			ArgTypes = argTypes;
+		}
+
+		/// <summary>How the running call stands to an overload (Resolve's answer): Valid when it takes it.</summary>
+		public readonly struct Result
+		{
+			public readonly int Code;
+
+			private Result(int code)
+			{
+				Code = code;
+			}
+
+			public bool Valid => Code == 2;
+
+			public static implicit operator Result(int code) => new Result(code);
+		}
+
+		/// <summary>
+		/// The optional argument at the stack index (the self at 1) as a boolean, or the default
+		/// where the call leaves it out or passes nil.
+		/// </summary>
+		public unsafe bool TryGetBool(LuaInterop.State* state, int index, bool defaultValue)
+		{
+			return LuaInterop.lua_isnoneornil(state, index) ? defaultValue : LuaInterop.lua_toboolean(state, index);
+		}
+
+		/// <summary>The optional argument at the stack index as a whole number, or the default.</summary>
+		public unsafe long TryGetInteger(LuaInterop.State* state, int index, long defaultValue)
+		{
+			return LuaInterop.lua_isnoneornil(state, index) ? defaultValue : (long)LuaInterop.lua_tonumber(state, index);
+		}
+
+		/// <summary>The optional argument at the stack index as an enum value (its number), or the default.</summary>
+		public unsafe T TryGetEnum<T>(LuaInterop.State* state, int index, T defaultValue) where T : struct, Enum
+		{
+			return LuaInterop.Native.TryGetEnum(state, index, defaultValue);
+		}
+
 		/// <summary>The kinds of an overload's parameters and its result (null for none), known by them.</summary>
 		public LuaPropertyType[] ParameterKinds { get; }
 
@@ -364,13 +413,18 @@ namespace Highrise.Lua
 		internal static bool s_handedOn;
 
 		/// <summary>
-		/// How the running call stands to this overload: 2 when its arguments have one of its codes
+		/// How the running call stands to this overload. One known by its parameters: 2 when the
+		/// call's arguments are its parameters, else -1. Else: 2 when its arguments have one of its codes
 		/// and it is made on the static table; 1 when they have none and the call is handed on to
 		/// the next overload of the name; else 0 when it passes no arguments, -1 when they are of
 		/// other types, -2 when it is made without the static table, -3 when made on an instance.
 		/// </summary>
 		public unsafe int Resolve(LuaInterop.State* state)
 		{
+			if (ArgTypes != null)
+			{
+				return TakesArguments(state) ? 2 : -1;
+			}
 			bool waits = s_nextOverloadWaits;
 			s_nextOverloadWaits = false;
 			if (Codes == null || Array.IndexOf(Codes, LuaInterop.GetCallSignature(state)) < 0)
@@ -388,6 +442,36 @@ namespace Highrise.Lua
 				return 2;
 			}
 			return LuaInterop.ToTypeCode(state, 1) == ReceiverTypeCode ? -3 : -2;
+		}
+
+		/// <summary>
+		/// Whether the running call's arguments after its self are this overload's: no more than
+		/// its parameters, each of its type, and the ones left out optional.
+		/// </summary>
+		private unsafe bool TakesArguments(LuaInterop.State* state)
+		{
+			int count = LuaInterop.lua_gettop(state) - 1;
+			if (count > ArgTypes.Length)
+			{
+				return false;
+			}
+			foreach (MethodArgType arg in ArgTypes)
+			{
+				int index = arg.Index + 1;
+				if (index > count + 1 || LuaInterop.lua_type(state, index) <= 0)
+				{
+					if (!arg.Optional)
+					{
+						return false;
+					}
+					continue;
+				}
+				if (!LuaInterop.Native.IsOfType(state, index, arg.Type))
+				{
+					return false;
+				}
+			}
+			return true;
 		}
 
 		/// <summary>The overload as errors name it: its type and the codes of the calls it takes.</summary>

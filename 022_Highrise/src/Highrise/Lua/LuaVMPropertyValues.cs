@@ -173,6 +173,28 @@ namespace Highrise.Lua
         }
 
         /// <summary>
+        /// The list of T held, made empty where there is none yet (glue fills it).
+        /// </summary>
+        public List<T> Values => value ??= new List<T>();
+
+        /// <summary>
+        /// The items as a list of T: the list held, else each wrapped item's value (empty for none).
+        /// </summary>
+        protected List<T> ConvertArray()
+        {
+            if (value != null)
+            {
+                return value;
+            }
+            var items = new List<T>();
+            foreach (LuaPropertyValue item in _value ?? new List<LuaPropertyValue>())
+            {
+                items.Add(item?.RawValue is T t ? t : default);
+            }
+            return items;
+        }
+
+        /// <summary>
         /// A new list of the same items, or null for none.
         /// </summary>
         protected static List<TItem> CloneIList<TItem>(IList<TItem> source)

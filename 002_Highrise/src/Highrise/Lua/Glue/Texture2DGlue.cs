@@ -15,12 +15,12 @@ namespace Highrise.Lua.Glue
 			/// </summary>
 			public override LuaPropertyValue Clone()
 			{
-				Texture2D obj = AnyValue;
+				Texture2D obj = InnerValue;
 				if (obj != null)
 				{
 					return new Texture2DLuaPropertyValue
 					{
-						AnyValue = obj
+						InnerValue = obj
 					};
 				}
 				return new Texture2DLuaPropertyValue();
@@ -441,7 +441,7 @@ namespace Highrise.Lua.Glue
 			new MethodArgType
 			{
 				Index = 5,
-				Type = typeof(RenderBufferLoadAction),
+				Type = typeof(UnityEngine.Rendering.RenderBufferLoadAction),
 				Optional = true
 			}
 		});
@@ -472,13 +472,13 @@ namespace Highrise.Lua.Glue
 			new MethodArgType
 			{
 				Index = 5,
-				Type = typeof(RenderBufferLoadAction),
+				Type = typeof(UnityEngine.Rendering.RenderBufferLoadAction),
 				Optional = true
 			},
 			new MethodArgType
 			{
 				Index = 6,
-				Type = typeof(RenderBufferStoreAction),
+				Type = typeof(UnityEngine.Rendering.RenderBufferStoreAction),
 				Optional = true
 			}
 		});
@@ -1160,7 +1160,7 @@ namespace Highrise.Lua.Glue
 				// The Rect is read whole from slot 2, and the destination x and y come from slots
 				// 3 and 4. When omitted, recalculateMipMaps defaults to false and the load action
 				// defaults to Load.
-				LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ReadPixels(LuaInterop.Native.ReadValue<Rect>(__ptr, 2), (int)LuaInterop.Native.ToInteger(__ptr, 3), (int)LuaInterop.Native.ToInteger(__ptr, 4), _Instance_ReadPixels_8886140603364024558.TryGetBool(__ptr, 5, defaultValue: false), _Instance_ReadPixels_8886140603364024558.TryGetEnum(__ptr, 6, RenderBufferLoadAction.Load));
+				LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ReadPixels(LuaInterop.Native.ReadValue<Rect>(__ptr, 2), (int)LuaInterop.Native.ToInteger(__ptr, 3), (int)LuaInterop.Native.ToInteger(__ptr, 4), _Instance_ReadPixels_8886140603364024558.TryGetBool(__ptr, 5, defaultValue: false), _Instance_ReadPixels_8886140603364024558.TryGetEnum(__ptr, 6, UnityEngine.Rendering.RenderBufferLoadAction.Load));
 				return 0;
 			}
 			catch (Exception exception)
@@ -1175,7 +1175,7 @@ namespace Highrise.Lua.Glue
 			try
 			{
 				// Same as the shorter form, with the store action in slot 7 defaulting to Store.
-				LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ReadPixels(LuaInterop.Native.ReadValue<Rect>(__ptr, 2), (int)LuaInterop.Native.ToInteger(__ptr, 3), (int)LuaInterop.Native.ToInteger(__ptr, 4), _Instance_ReadPixels_9683906390624947088.TryGetBool(__ptr, 5, defaultValue: false), _Instance_ReadPixels_9683906390624947088.TryGetEnum(__ptr, 6, RenderBufferLoadAction.Load), _Instance_ReadPixels_9683906390624947088.TryGetEnum(__ptr, 7, RenderBufferStoreAction.Store));
+				LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ReadPixels(LuaInterop.Native.ReadValue<Rect>(__ptr, 2), (int)LuaInterop.Native.ToInteger(__ptr, 3), (int)LuaInterop.Native.ToInteger(__ptr, 4), _Instance_ReadPixels_9683906390624947088.TryGetBool(__ptr, 5, defaultValue: false), _Instance_ReadPixels_9683906390624947088.TryGetEnum(__ptr, 6, UnityEngine.Rendering.RenderBufferLoadAction.Load), _Instance_ReadPixels_9683906390624947088.TryGetEnum(__ptr, 7, UnityEngine.Rendering.RenderBufferStoreAction.Store));
 				return 0;
 			}
 			catch (Exception exception)
