@@ -64,21 +64,10 @@ namespace Highrise.Inbox
 		/// </summary>
 		public async Task<bool> InviteUsersAsync(string[] userIds, bool remote)
 		{
-			var fbb = new FlatBufferBuilder(1024);
-			var ids = InviteVoiceCallUsersRequest.CreateUserIdsVector(fbb, userIds.Select(fbb.CreateString).ToArray());
-			fbb.Finish(InviteVoiceCallUsersRequest.CreateInviteVoiceCallUsersRequest(fbb, fbb.CreateString(Id), ids).Value);
-
-			try
-			{
-				await AsyncContext.Default.Request<InviteVoiceCallUsersResponse>(fbb);
-			}
-			catch (Exception e) when (e is not OperationCanceledException)
-			{
-				Debug.LogWarning($"InviteVoiceCallUsers: {e.Message}");
-				return false;
-			}
-
-			return true;
+			var (success, error) = await InboxManager.Instance.VoiceCallInviteUsers(Id, userIds);
+			if (!success)
+				Debug.LogWarning($"InviteVoiceCallUsers: {error.Message}");
+			return success;
 		}
 
 		/// <summary>
