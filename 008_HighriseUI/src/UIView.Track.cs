@@ -4,25 +4,19 @@ namespace Highrise.UI
 {
     public partial class UIView
     {
-        /// <summary>
-        /// Tracks a value the view shows: runs onChange with it, as the view binds it. A pressed
-        /// state (a button's IsPressed) is tracked as it changes: onChange runs each time it turns
-        /// true.
-        /// </summary>
-        protected void Track<T>(T value, Action<T> onChange)
-        {
-            if (value is ReactiveProperty<bool> pressed)
-            {
-                pressed.Subscribe(isPressed =>
-                {
-                    if (isPressed)
-                        onChange?.Invoke(value);
-                });
-                return;
-            }
+        /// <summary>Tracks a value the view shows: runs onChange with it, as the view binds it.</summary>
+        protected void Track<T>(T value, Action<T> onChange) => onChange?.Invoke(value);
 
-            onChange?.Invoke(value);
-        }
+        /// <summary>
+        /// Tracks a pressed state (a button's IsPressed) as it changes: onChange runs each time it
+        /// turns true.
+        /// </summary>
+        protected void Track(ReactiveProperty<bool> pressed, Action<ReactiveProperty<bool>> onChange) =>
+            pressed.Subscribe(isPressed =>
+            {
+                if (isPressed)
+                    onChange?.Invoke(pressed);
+            });
 
         /// <summary>
         /// Binds a value that another view gives this one: runs onChange with it, as Track does.
