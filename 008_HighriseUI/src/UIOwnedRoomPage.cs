@@ -1,33 +1,9 @@
-using UnityEngine.UIElements;
-
 namespace Highrise.UI
 {
     /// <summary>
-    /// The page of an owned room: its name and description.
+    /// The page of an owned room: its name and description, as UIWorldPage shows a world's.
     /// </summary>
-    public class UIOwnedRoomPage : UIView
+    public class UIOwnedRoomPage : UIWorldPage
     {
-        private readonly Label _name = new Label();
-        private readonly Label _description = new Label();
-
-        public UIOwnedRoomPage()
-        {
-            Add(_name);
-            Add(_description);
-        }
-
-        /// <summary>The room the page shows.</summary>
-        public WorldInfo Data
-        {
-            get => _data;
-            set
-            {
-                _data = value;
-                _name.text = value?.Name;
-                _description.text = value?.Description;
-            }
-        }
-
-        private WorldInfo _data;
     }
 }
