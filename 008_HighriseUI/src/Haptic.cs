@@ -14,6 +14,19 @@ namespace Highrise.UI
 
         public static void Play(HapticType type) => Highrise.App.Haptics.Play(type.ToFeedbackType());
 
+        /// <summary>
+        /// Plays the haptic of that name: "click" a light impact, "selection" a selection tick, an
+        /// "error..." one an error notification, "success" and "warning" their notifications; any
+        /// other name the default feedback.
+        /// </summary>
+        public static void Play(string name) => Highrise.App.Haptics.Play(
+            name == "click" ? HapticFeedbackType.ImpactLight
+            : name == "selection" ? HapticFeedbackType.Selection
+            : name == "success" ? HapticFeedbackType.NotificationSuccess
+            : name == "warning" ? HapticFeedbackType.NotificationWarning
+            : name != null && name.StartsWith("error") ? HapticFeedbackType.NotificationError
+            : HapticFeedbackType.Default);
+
         private static readonly System.Collections.Generic.Dictionary<UIHapticEvent, HapticManager.UIHapticType> s_eventHaptics = new System.Collections.Generic.Dictionary<UIHapticEvent, HapticManager.UIHapticType>();
 
         /// <summary>The event plays the haptic from now on.</summary>

@@ -116,7 +116,7 @@ namespace Highrise.UI
         private void SetupOwnedRoomBadges(WorldInfo worldRoom)
         {
             var category = worldRoom.profile.category;
-            var hideCategoryBadge = category == AssetCategory.Uncategorized;
+            var hideCategoryBadge = category == fbs.room.directory.DirectoryRoomCategory.Uncategorized;
             _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
 
             if (!hideCategoryBadge)
@@ -185,7 +185,7 @@ namespace Highrise.UI
         /// </summary>
         private void SetupWorldModerators(WorldInfo worldInfo)
         {
-            if (worldInfo is { World: { moderators: { } worldModerators } })
+            if (worldInfo is { moderators: { } worldModerators })
             {
                 var validModerators = new Dictionary<User, int>();
                 // The moderators are copied into a new dictionary, so sorting and binding never
@@ -258,7 +258,7 @@ namespace Highrise.UI
         private void SetupRoomBadges(RoomProfile roomProfile)
         {
             var category = roomProfile.Category;
-            var hideCategoryBadge = category == AssetCategory.Uncategorized;
+            var hideCategoryBadge = category == fbs.room.directory.DirectoryRoomCategory.Uncategorized;
             _categoryBadge.style.display = hideCategoryBadge ? DisplayStyle.None : DisplayStyle.Flex;
 
             if (!hideCategoryBadge)
@@ -1023,7 +1023,7 @@ namespace Highrise.UI
                 var priviledgeText = Runtime.Localization.options.toString(LocalizationKeys.PrivilegeOwner.Key);
                 roomOwnerAndMembersContainer.title = $"{userRoleText}: {priviledgeText}";
                 roomOwnerAndMembersContainer.label =
-                    $"{info.World.memberCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
+                    $"{info.memberCount.ToAbbreviatedString()} {Runtime.Localization.options.toString(LocalizationKeys.PeopleAllowedAccess.Key)}";
 
                 headerContent.Set(dialogBoxImage, roomNameAndOptionsContainer, roomOwnerAndMembersContainer, null);
 
@@ -1035,7 +1035,7 @@ namespace Highrise.UI
             worldButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () =>
             {
                 ShowWorldInfo(info);
-                Haptic("selection");
+                Haptic.Play("selection");
             });
 
             worldButton.title = Runtime.Localization.options.toString(LocalizationKeys.WorldSettings.Key);
@@ -1050,7 +1050,7 @@ namespace Highrise.UI
                 editButton.clicked += () => PlayInteractionSoundEvent.Invoke(this, () =>
                 {
                     EditOwnedRoom();
-                    Haptic("click");
+                    Haptic.Play("click");
                 });
 
                 editButton.title = Runtime.Localization.options.toString(LocalizationKeys.Edit.Key);
@@ -1381,7 +1381,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                Haptic("click");
+                Haptic.Play("click");
             }
 
             // The share preview uses the local player's canvas, tinted grey.
@@ -1421,7 +1421,7 @@ namespace Highrise.UI
                 Controller.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
                 editWorld.Set((WorldProfile)loaded.Res);
 
-                void OnDispose(UIViewBase _)
+                void OnDispose(UIView _)
                 {
                     // The guard against opening a second editor is lifted only when the editor
                     // view is disposed. The handler also unhooks itself so it runs once.
@@ -1516,7 +1516,7 @@ namespace Highrise.UI
             reportButton.clicked += () =>
                 PlayInteractionSoundEvent.Invoke(this, () =>
                 {
-                    Haptic("errorSubtle");
+                    Haptic.Play("errorSubtle");
                     ReportRoom(roomProfile);
                 });
 
@@ -1867,7 +1867,7 @@ namespace Highrise.UI
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
-                            Haptic("click");
+                            Haptic.Play("click");
                         }
                         catch (Exception exception)
                         {
@@ -2010,7 +2010,7 @@ namespace Highrise.UI
                                 Param.RoomId(roomId),
                                 Param.InstanceId(instanceId)
                             );
-                            Haptic("click");
+                            Haptic.Play("click");
                         }
                         catch (Exception exception)
                         {

@@ -8,6 +8,9 @@ namespace Highrise
         private readonly string _displayName;
         public string DisplayName => _displayName;
 
+        /// <summary>The language's name as shown (its DisplayName).</summary>
+        public string ToDisplayString() => _displayName;
+
         private readonly string _code;
         public string Code => _code;
 

@@ -59,6 +59,9 @@ namespace Highrise
 
         /// <summary>The current room when it is a world's room; null outside one.</summary>
         public WorldRoom CurrentRoom => Room as WorldRoom;
+
+        /// <summary>The local user, as the rooms know them.</summary>
+        public User Profile => User.Local;
         private IAnalyticsEvent _roomAnalytics;
         private bool _signalsRegistered;
 

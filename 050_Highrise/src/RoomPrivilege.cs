@@ -60,5 +60,16 @@ namespace Highrise
 
         /// <summary>Whether a viewer of that rank may change the user's role: a moderator or above, on another user.</summary>
         public static bool CanModerate(User user, int privilege) => privilege > 0 && !user.IsLocal;
+
+        /// <summary>The roles, to compare a privilege's role with (==): the owner, a designer (chief), a moderator.</summary>
+        public static readonly RoomPrivilege Owner = new RoomPrivilege(null, false, false, true);
+        public static readonly RoomPrivilege Chief = new RoomPrivilege(null, true, false, false);
+        public static readonly RoomPrivilege Mod = new RoomPrivilege(null, false, true, false);
+
+        /// <summary>Two privileges are equal when they give the same role (GuestPrivilege), whoever holds them; null equals only null.</summary>
+        public static bool operator ==(RoomPrivilege a, RoomPrivilege b) =>
+            ReferenceEquals(a, b) || (a is not null && b is not null && a.GuestPrivilege == b.GuestPrivilege);
+
+        public static bool operator !=(RoomPrivilege a, RoomPrivilege b) => !(a == b);
     }
 }

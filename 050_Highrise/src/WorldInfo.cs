@@ -87,6 +87,19 @@ namespace Highrise
         public bool CanEdit => WorldProfile?.OwnedByMe == true;
         public bool IsManagedRoom => false;
         public int TotalVotes => 0;
+        /// <summary>The world's moderators with their role (0 the highest); null while unknown.</summary>
+        public Dictionary<User, int> moderators { get; set; }
+        /// <summary>How many people are allowed into the world.</summary>
+        public int memberCount { get; set; }
+        /// <summary>The world's settings.</summary>
+        public WorldConfig config { get; set; } = new WorldConfig();
+
+        /// <summary>A world's settings.</summary>
+        public class WorldConfig
+        {
+            /// <summary>How many players the world spawns at most (int.MaxValue: no limit).</summary>
+            public int spawns { get; set; }
+        }
 
         public string DisplayLikesCount
         {

@@ -60,5 +60,9 @@ namespace Highrise {
     public int OwnedRoomPlayerLimit => ownedRoomPlayerLimit;
     public bool IsArchived => isArchived;
     public fbs.itemdata.BilledItemPriceRange PriceRange { get; }
+    /// <summary>The world's room category; Uncategorized while none is set.</summary>
+    public fbs.room.directory.DirectoryRoomCategory category { get; set; } = fbs.room.directory.DirectoryRoomCategory.Uncategorized;
+    /// <summary>The language of the world's description (English when none is given).</summary>
+    public ContentLanguage language => string.IsNullOrEmpty(descriptionLanguage) ? ContentLanguage.English : new ContentLanguage(descriptionLanguage);
   }
 }

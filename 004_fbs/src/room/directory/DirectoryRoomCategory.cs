@@ -24,6 +24,7 @@ namespace fbs.room.directory
 		Sports,
 		Horror,
 		Competitive,
-		CreatorsLounge
+		CreatorsLounge,
+		Uncategorized
 	}
 }

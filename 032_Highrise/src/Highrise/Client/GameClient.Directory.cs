@@ -93,5 +93,17 @@ namespace Highrise.Client
 
         /// <summary>A new request's id, which the request's events carry.</summary>
         public string StartRequest() => System.Guid.NewGuid().ToString("N");
+
+        /// <summary>
+        /// The error code an error message reports under: its text before the first ':' ("code:
+        /// detail"), else the whole message; "unknown" for none.
+        /// </summary>
+        public string GetErrorCode(string message)
+        {
+            if (string.IsNullOrWhiteSpace(message))
+                return "unknown";
+            var colon = message.IndexOf(':');
+            return (colon > 0 ? message.Substring(0, colon) : message).Trim();
+        }
     }
 }
