@@ -29,6 +29,7 @@ namespace Highrise
         public static readonly Highrise.UI.LocalizationToken DeleteRoomDescription = new("delete_room_description");
         public static readonly Highrise.UI.LocalizationToken DeleteRoomPromptHeader = new("delete_room_prompt_header");
         public static readonly Highrise.UI.LocalizationToken DeleteWorld = new("delete_world");
+        public static readonly Highrise.UI.LocalizationToken DeleteWorldDescription = new("delete_world_description");
         public static readonly Highrise.UI.LocalizationToken Edit = new("edit");
         public static readonly Highrise.UI.LocalizationToken EditRoom = new("edit_room");
         public static readonly Highrise.UI.LocalizationToken EnableAutoRenewal = new("enable_auto_renewal");
@@ -79,6 +80,7 @@ namespace Highrise
         public static readonly Highrise.UI.LocalizationToken UserLikeRoom = new("user_like_room");
         public static readonly Highrise.UI.LocalizationToken UserRole = new("user_role");
         public static readonly Highrise.UI.LocalizationToken Weekly = new("weekly");
+        public static readonly Highrise.UI.LocalizationToken WorldDeleted = new("world_deleted");
         public static readonly Highrise.UI.LocalizationToken WorldPublishingError1 = new("world_publishing_error_1");
         public static readonly Highrise.UI.LocalizationToken WorldPublishingError2 = new("world_publishing_error_2");
         public static readonly Highrise.UI.LocalizationToken WorldSettings = new("world_settings");

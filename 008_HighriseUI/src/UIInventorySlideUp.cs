@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
@@ -20,6 +21,15 @@ namespace Highrise.UI
         {
             Pop();
             onClosed?.Invoke();
+        }
+
+        /// <summary>
+        /// The mood button's colour follows whether the player is in a room: its in-room style
+        /// class is on while a room is loaded.
+        /// </summary>
+        public void UpdateMoodButtonColor()
+        {
+            this.Q<VisualElement>("mood-button")?.EnableInClassList("mood-button--in-room", RoomManager.Instance?.Room != null);
         }
 
         /// <summary>Brings the slide-up back on top: pops the views stacked over it.</summary>

@@ -5,5 +5,8 @@ namespace Highrise.UI
     {
         /// <summary>How long the cover over a destination visit animates, in milliseconds.</summary>
         public const float DestinationVisitCoverAnimationLengthMS = 500f;
+
+        /// <summary>Redraws the menu's options, after what they show (the user's worlds) changed.</summary>
+        public void RefreshOptions() => MarkDirtyRepaint();
     }
 }

@@ -49,6 +49,9 @@ namespace Highrise.UI {
             return view;
         }
 
+        /// <summary>The local user's rooms, as their own directory page.</summary>
+        public static UIMyRooms Instantiate() => Instantiate(User.Local?.Id, Mode.Directory);
+
         private void Setup(string userId, Mode mode) 
         {
             _userId = userId;

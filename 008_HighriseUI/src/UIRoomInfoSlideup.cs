@@ -279,7 +279,7 @@ namespace Highrise.UI
         }
 
         private void ShowMiniProfile(User user) => UIMiniProfile.Open(user);
-        private void ShowFullProfile(User user) => Controller.Push(UIProfilePopup.Instantiate(user));
+        private void ShowFullProfile(User user) => Controller.Push(UIProfile.Instantiate(user));
         
         private void SetupModerators(RoomProfile roomProfile)
         {
@@ -386,7 +386,7 @@ namespace Highrise.UI
                 return;
             }
 
-            UIImage.Load(url, out var tex, onReady: () =>
+            UIImage.Load(url, onReady: tex =>
             {
                 _roomImage.SetTexture(tex);
                 _roomImage.Play();
@@ -520,7 +520,7 @@ namespace Highrise.UI
             {
                 // The entry button's style class is chosen once the instance load settles, with a
                 // loader shown meanwhile. A null instance id gives the plain wide style.
-                var loaded = Engine.LoadAsync(roomProfile.RoomInfo.InstanceId);
+                var loaded = Runtime.VW.LoadAsync(roomProfile.RoomInfo.InstanceId);
                 loaded.Then(
                     ctx => _enterRoomButton.AddToClassList(ctx.Res == NullInstanceId
                         ? "button-wide"
@@ -911,7 +911,7 @@ namespace Highrise.UI
             // owner field is used when the first choice is null.
             var owner = (_roomProfile != null ? _roomProfile.RoomInfo.Owner : _worldInfo.profile.Owner) ??
                         _roomProfile.Creator;
-            Controller.Push(UIProfilePopup.Instantiate(owner));
+            Controller.Push(UIProfile.Instantiate(owner));
         }
 
         private void OnEditButtonPressed()
@@ -1009,7 +1009,7 @@ namespace Highrise.UI
                 var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
-                UIImage.Load(imageUrl, out var tex, onReady: () =>
+                UIImage.Load(imageUrl, onReady: tex =>
                 {
                     dialogBoxImage.SetTexture(tex);
                     dialogBoxImage.Play();
@@ -1164,7 +1164,7 @@ namespace Highrise.UI
             {
                 UIRenew.CancelLoading();
 
-               Engine.ApiClient.Subscriptions.CancelOwnedRoom(ownedRoomId, x =>
+               Runtime.Web.Client.Subscriptions.CancelOwnedRoom(ownedRoomId, x =>
                 {
                     UnityMainThreadDispatcher.Instance.Execute(() =>
                     {
@@ -1185,7 +1185,7 @@ namespace Highrise.UI
                         {
                             // On success, loading ends only when the next OwnedRoomUpdated signal
                             // arrives. Take(1) keeps a single one-shot listener.
-                            Client.Signal
+                            Peltabex.Signal
                                 .OfType<Signals.OwnedRoomUpdated>()
                                 .Take(1)
                                 .Subscribe(signal => UIRenew.EndLoading());
@@ -1400,6 +1400,26 @@ namespace Highrise.UI
             Controller.Push(new UIPopupRoute(() => Task.Yield(), sharePrompt));
         }
 
+        /// <summary>
+        /// The world's info: its profile, opened as the world info popup.
+        /// </summary>
+        private void RefreshWorldInfo(WorldInfo worldInfo)
+        {
+            new RoomInfoPopupController().Push(worldInfo, null);
+        }
+
+        /// <summary>
+        /// The room's moderation privilege changed: the card's room takes it, so its options offer
+        /// what that privilege manages.
+        /// </summary>
+        private void CanManagePermissions(RoomPrivilege privilege)
+        {
+            if (_roomProfile != null)
+            {
+                _roomProfile.RoomInfo.privilege = privilege;
+            }
+        }
+
         private void ShowWorldInfo(WorldInfo worldInfo)
         {
             RefreshWorldInfo(worldInfo);
@@ -1460,7 +1480,7 @@ namespace Highrise.UI
                 var dialogBoxImage = new UIImage();
                 dialogBoxImage.AddToClassList("room-info__options-image");
                 dialogBoxImage.Play();
-                UIImage.Load(imageUrl, out var tex, onReady: () =>
+                UIImage.Load(imageUrl, onReady: tex =>
                 {
                     dialogBoxImage.SetTexture(tex);
                     dialogBoxImage.Play();
@@ -1612,7 +1632,7 @@ namespace Highrise.UI
                     return;
                 }
 
-                var favoriteRoom = await Client.Api.Favorites.SetFavoriteRoom(
+                var favoriteRoom = await HighriseClient.Instance.API.Favorites.SetFavoriteRoom(
                     favorite, roomId, GameClient.Analytics.StartRequest()
                 );
 
@@ -1659,7 +1679,7 @@ namespace Highrise.UI
             {
                 var roomInfo = roomProfile.RoomInfo;
                 _loadContext = new AsyncContext();
-                var safetyStatusesData = await Client.Api.Safety.GetStatuses(_loadContext);
+                var safetyStatusesData = await HighriseClient.Instance.API.Safety.GetStatuses(_loadContext);
 
                 // The safety statuses are stored on the profile before the report flow opens, so
                 // the report screen can read them.
@@ -1726,7 +1746,7 @@ namespace Highrise.UI
         {
             async UniTask MakeRoomHomePressed()
             {
-                var home = await Client.Api.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>
@@ -1755,7 +1775,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var isRoomHome = worldInfo.IsMain;
-                var home = await Client.Api.Home.PatchHomeRoom(worldInfo.RoomId,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(worldInfo.RoomId,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>
@@ -1952,7 +1972,7 @@ namespace Highrise.UI
         {
             async UniTask PickUpFurniturePressed()
             {
-                Engine.ApiClient.Mailboxes.SendMessage(MailBox.GetPickupAllItems(roomId, instanceId));
+                Runtime.Web.Client.Mailboxes.SendMessage(MailBox.GetPickupAllItems(roomId, instanceId));
                 RoomItemsUpdated.Raise();
             }
 
@@ -2087,7 +2107,7 @@ namespace Highrise.UI
         {
             async UniTask PickUpMyFurniturePressed()
             {
-                Engine.ApiClient.Mailboxes.SendMessage(MailBox.GetPickupMyItems(roomId, userId, instanceId));
+                Runtime.Web.Client.Mailboxes.SendMessage(MailBox.GetPickupMyItems(roomId, userId, instanceId));
                 RoomItemsUpdated.Raise();
             }
 
@@ -2216,7 +2236,7 @@ namespace Highrise.UI
         {
             async UniTask DeleteRoomPressed()
             {
-                await Engine.ApiClient.Rooms.DeleteRoom(roomId);
+                await Runtime.Web.Client.Rooms.DeleteRoom(roomId);
                 
                 OwnedItemsUpdated.Raise();
             }
@@ -2225,11 +2245,33 @@ namespace Highrise.UI
         }
 
 
+        /// <summary>
+        /// Asks whether to delete the world's owned room; a confirm deletes it, with a toast that the
+        /// world was deleted.
+        /// </summary>
+        private void ShowDeleteOwnedRoomPrompt(WorldInfo worldInfo)
+        {
+            var prompt = UIConfirmation.InstantiateDestructive();
+            prompt.Header = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorld.Key);
+            prompt.Description = Runtime.Localization.options.toString(LocalizationKeys.DeleteWorldDescription.Key);
+            prompt.Primary = Runtime.Localization.options.toString(LocalizationKeys.Delete.Key);
+            prompt.Secondary = Runtime.Localization.options.toString(LocalizationKeys.Cancel.Key);
+
+            Task<UIConfirmation.ConfirmationContextResult> Confirm(AsyncContext a)
+            {
+                DeleteOwnedRoom(worldInfo.OwnedRoom.Id,
+                    LocalizedString.WithArgs(LocalizationKeys.WorldDeleted.Key, Array.Empty<object>()));
+                return Task.FromResult(UIConfirmation.ConfirmationContextResult.Confirmed);
+            }
+
+            UIConfirmation.Client.OpenDestructiveCommand(new UIPopupRoute(Confirm, prompt), Controller);
+        }
+
         private void DeleteOwnedRoom(string roomId, LocalizedString toastMessage)
         {
             async UniTask DeleteOwnedRoomPressed()
             {
-                Engine.ApiClient.OwnedRooms.DeleteOwnedRoom(roomId, 
+                Runtime.Web.Client.OwnedRooms.DeleteOwnedRoom(roomId, 
                     webLoadResponse =>
                     {
                         // A failed HTTP delete changes nothing in the UI.
@@ -2253,7 +2295,7 @@ namespace Highrise.UI
                             // Navigation is reset to the rooms list right after the toast is
                             // pushed.
                             Controller.PopToRoot();
-                            Controller.Push(UIRooms.Instantiate());
+                            Controller.Push(UIMyRooms.Instantiate());
                         });
                     });
             }

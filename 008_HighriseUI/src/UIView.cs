@@ -133,6 +133,18 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Binds the views the view holds that are not bound yet (views added after its own
+        /// binding), the inner ones first.
+        /// </summary>
+        protected void Inflate()
+        {
+            foreach (var child in new List<VisualElement>(hierarchy.Children()))
+            {
+                BindHierarchy(child);
+            }
+        }
+
+        /// <summary>
         /// Fills section with cells made as TCell (collection cells) and bound by bindItem with
         /// their index; the section starts empty (its count set later).
         /// </summary>

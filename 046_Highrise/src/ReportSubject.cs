@@ -35,6 +35,9 @@ namespace Highrise
         /// <summary>A comment as the subject, with its author.</summary>
         public static ReportSubject FromComment(Comment comment) => new ReportSubject { ContentType = ReportedContentType.Comment, ContentID = comment.Id, UserID = comment.AuthorId, Chats = new string[0], Title = LocalizedString.None };
 
+        /// <summary>A room as the subject, with its owner (null when there is none to report).</summary>
+        public static ReportSubject FromRoom(RoomInfo room, User owner) => new ReportSubject { ContentType = ReportedContentType.Room, ContentID = room.Id, UserID = owner?.Id, Chats = new string[0], Title = LocalizedString.None };
+
         /// <summary>A user's voice in a room (ContentType Voice) or a world (WorldVoice), the room or world being the content.</summary>
         public static ReportSubject FromVoice(User user, ReportedContentType contentType, string contentId) => new ReportSubject { ContentType = contentType, ContentID = contentId, UserID = user.Id, Chats = new string[0], Title = LocalizedString.None, CanHaveVoiceHint = true };
     }

@@ -1,5 +1,10 @@
+using System;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using Google.FlatBuffers;
+using Highrise.Networking;
+using Newtonsoft.Json;
 
 namespace Highrise
 {
@@ -7,6 +12,32 @@ namespace Highrise
     {
         /// <summary>The web API's address in the current environment; null when none is set.</summary>
         public string ApiAddress => RemoteEnvironment.Current?.WebApiUrl;
+
+        private static readonly HttpClient s_http = new HttpClient { Timeout = TimeSpan.FromSeconds(15) };
+
+        /// <summary>
+        /// Sends a request to the web API's route (body, when given, as JSON), in ctx: answers
+        /// whether it went through, with the answer's status and body. Without a web API address,
+        /// or when the request fails to go out, it answers a failure with the reason.
+        /// </summary>
+        public async Task<HttpRequestResult> SendWebAsync(HttpMethod method, string route, object body, AsyncContext ctx)
+        {
+            if (string.IsNullOrEmpty(ApiAddress))
+                return new HttpRequestResult(false, 0, "no web API address", null);
+            using var request = new HttpRequestMessage(method, new Uri(new Uri(ApiAddress), route));
+            if (body != null)
+                request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+            try
+            {
+                using var response = await s_http.SendAsync(request, (ctx ?? AsyncContext.Default).CancellationToken);
+                var data = await response.Content.ReadAsByteArrayAsync();
+                return new HttpRequestResult(response.IsSuccessStatusCode, (long)response.StatusCode, response.IsSuccessStatusCode ? null : response.ReasonPhrase, data);
+            }
+            catch (Exception e) when (e is HttpRequestException || e is UriFormatException)
+            {
+                return new HttpRequestResult(false, 0, e.Message, null);
+            }
+        }
 
         /// <summary>
         /// Sends a request table (the root of its own buffer) as a socket request of the type named

@@ -15,6 +15,24 @@ namespace Highrise
     /// </summary>
     public partial class ApiClient
     {
+        /// <summary>The owned rooms' requests.</summary>
+        public OwnedRoomsApi OwnedRooms { get; } = new OwnedRoomsApi();
+
+        /// <summary>The worlds' requests.</summary>
+        public WorldsApi Worlds { get; } = new WorldsApi();
+
+        /// <summary>A room's requests.</summary>
+        public RoomApi Room { get; } = new RoomApi();
+
+        /// <summary>The rooms' requests.</summary>
+        public RoomsApi Rooms { get; } = new RoomsApi();
+
+        /// <summary>The owned rooms' subscriptions.</summary>
+        public SubscriptionsApi Subscriptions { get; } = new SubscriptionsApi();
+
+        /// <summary>The room mailboxes' messages.</summary>
+        public MailboxesApi Mailboxes { get; } = new MailboxesApi();
+
         /// <summary>
         /// An item file's url on the environment's item CDN, under the given image variant
         /// ("{cdn}/{variant}/{path}"); absolute urls and urls with no environment set stay as they are.

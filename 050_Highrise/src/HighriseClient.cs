@@ -35,6 +35,15 @@ namespace Highrise
             /// <summary>Worlds (venues) and their instances.</summary>
             public VenueApi Venue { get; } = new VenueApi();
 
+            /// <summary>The favourites.</summary>
+            public FavoritesApi Favorites { get; } = new FavoritesApi();
+
+            /// <summary>The safety service.</summary>
+            public SafetyApi Safety { get; } = new SafetyApi();
+
+            /// <summary>The home room.</summary>
+            public HomeApi Home { get; } = new HomeApi();
+
             /// <summary>The world's content: the profile backgrounds bound to it (GetWorldContentRequest).</summary>
             public async Task<WorldContent> LoadWorldAsync()
             {

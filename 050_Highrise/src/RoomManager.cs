@@ -62,6 +62,13 @@ namespace Highrise
 
         /// <summary>The local user, as the rooms know them.</summary>
         public User Profile => User.Local;
+
+        /// <summary>
+        /// The room instance of that id as loaded here: its id when it is the current room's
+        /// instance, else null.
+        /// </summary>
+        public AsyncTask<ApiResponse<string>> LoadAsync(string instanceId) =>
+            AsyncTask.Success(new ApiResponse<string>(instanceId != null && Room?.Address?.InstanceId == instanceId ? instanceId : null));
         private IAnalyticsEvent _roomAnalytics;
         private bool _signalsRegistered;
 

@@ -12,5 +12,8 @@ namespace Highrise
         /// it; null when not known.
         /// </summary>
         public RoomInfo roomInfo { get; set; }
+
+        /// <summary>The user's home room, as the view that set it last saw it; null when not known.</summary>
+        public RoomInfo homeRoomInfo { get; set; }
     }
 }

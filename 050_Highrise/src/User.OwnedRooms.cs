@@ -10,6 +10,9 @@ namespace Highrise
         /// <summary>The rooms the user hosts; null until they are known.</summary>
         public List<OwnedRoom> OwnedRooms { get; set; }
 
+        /// <summary>The rooms the user hosts (OwnedRooms); empty until they are known.</summary>
+        public List<OwnedRoom> ownedRooms => OwnedRooms ?? new List<OwnedRoom>();
+
         /// <summary>How many rooms a user may host in a world, as the last world read gave it.</summary>
         public static int MaxHostedRoomCount { get; set; }
     }

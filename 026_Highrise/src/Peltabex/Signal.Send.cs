@@ -32,6 +32,9 @@ namespace Peltabex
         /// <summary>Same as AddListener; Unsubscribe with the same handler removes it.</summary>
         public static void Subscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.AddListener(handler);
 
+        /// <summary>The signals of type TSignal, as a stream to take from and subscribe to.</summary>
+        public static SignalStream<TSignal> OfType<TSignal>() where TSignal : ISignal => new SignalStream<TSignal>();
+
         public static void Unsubscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.RemoveListener(handler);
 
         /// <summary>Listens for the signal while the context lives: cancelling it removes the handler.</summary>

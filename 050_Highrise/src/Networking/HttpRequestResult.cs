@@ -24,6 +24,12 @@ public sealed class HttpRequestResult
 
     public byte[] Data { get; }
 
+    /// <summary>Whether the request went through (IsSuccess).</summary>
+    public bool HttpSucceeded => IsSuccess;
+
+    /// <summary>The body as UTF-8 text; null without a body.</summary>
+    public string Text => Data == null ? null : System.Text.Encoding.UTF8.GetString(Data);
+
     /// <summary>
     /// The body's content as a T; false when the body is empty or holds no T.
     /// </summary>

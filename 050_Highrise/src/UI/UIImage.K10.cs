@@ -34,6 +34,54 @@ namespace Highrise.UI
             }
         }
 
+        /// <summary>
+        /// Loads url's picture; onReady gets its texture once it is loaded. A failed load runs
+        /// nothing.
+        /// </summary>
+        public static void Load(string url, System.Action<Texture2D> onReady)
+        {
+            ImageAsset.LoadAsync(url, null, ImageResizeMode.None, ImageCropArea.Full).Observe(asset =>
+            {
+                if (asset?.Texture is Texture2D loaded)
+                    onReady?.Invoke(loaded);
+            }, _ => { });
+        }
+
+        /// <summary>
+        /// Plays what the image shows: without a picture, the loading placeholder runs; with one,
+        /// the placeholder stops and the image's media player (if any) plays.
+        /// </summary>
+        public void Play()
+        {
+            var hasPicture = image != null;
+            ShowSkeletonInternal(!hasPicture);
+            if (hasPicture)
+                MediaPlayer?.Play();
+        }
+
+        /// <summary>
+        /// The colour around the texture's rounded corners: the mean of its edge pixels (clear for
+        /// no texture).
+        /// </summary>
+        public Color GetRoundedBorderColor(Texture2D texture)
+        {
+            if (texture == null || texture.width <= 0 || texture.height <= 0)
+                return Color.clear;
+            Color sum = Color.clear;
+            int count = 0;
+            for (int x = 0; x < texture.width; x++)
+            {
+                sum += texture.GetPixel(x, 0) + texture.GetPixel(x, texture.height - 1);
+                count += 2;
+            }
+            for (int y = 1; y < texture.height - 1; y++)
+            {
+                sum += texture.GetPixel(0, y) + texture.GetPixel(texture.width - 1, y);
+                count += 2;
+            }
+            return sum / count;
+        }
+
         /// <summary>Shows the sprite at that path of the asset sheet (loaded as SetImageAsync).</summary>
         public Task FetchAndSetSpriteFromAssetSheetAsync(string path) => SetImageAsync(path);
 

@@ -11,6 +11,36 @@ namespace Highrise.UI
 			Push(view);
 		}
 
+		/// <summary>
+		/// Shows view on top; a push that does not ignore skip handling is skipped while the
+		/// controller's pops are locked (a navigation is under way).
+		/// </summary>
+		public void Push(UIView view, bool ignoreSkipHandling)
+		{
+			if (_isPopLocked && !ignoreSkipHandling)
+				return;
+			Push(view);
+		}
+
+		/// <summary>
+		/// Runs the navigation step named name: step gets a context of its own (reporting name),
+		/// cancelled with the controller's lifetime, and answers the promise the step ends with.
+		/// </summary>
+		public UnityEngine.Promise Push(System.Func<AsyncContext, UnityEngine.Promise> step, string name)
+		{
+			var context = new AsyncContext();
+			Lifetime.Link(context);
+			context.Report(name);
+			return step(context);
+		}
+
+		/// <summary>Shows view on top (as Push(view)), and hands it back as pushed.</summary>
+		public void Push<TView>(TView view, out TView pushed) where TView : UIView
+		{
+			Push(view);
+			pushed = view;
+		}
+
 		/// <summary>Shows view on top as a modal.</summary>
 		public void Present(UIView view) => Push(view, PresentationOrigin.Modal);
 

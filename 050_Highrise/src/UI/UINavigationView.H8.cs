@@ -12,6 +12,9 @@ namespace Highrise.UI
             Dispose();
         }
 
+        /// <summary>Closes this view (Pop), for a caller outside it.</summary>
+        public void PopCommand() => Pop();
+
         /// <summary>
         /// Closes this view where it was put: popped from the navigation (the cash shop's) that
         /// holds it, else closed with its popup.

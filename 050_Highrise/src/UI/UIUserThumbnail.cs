@@ -29,6 +29,8 @@ namespace Highrise.UI
 
         private User _user;
         private Crew _crew;
+        /// <summary>The user whose photo the thumbnail shows; null for none.</summary>
+        public User User => _user;
         private bool _showOnlineIndicator;
         private VisualElement _onlineIndicator;
 

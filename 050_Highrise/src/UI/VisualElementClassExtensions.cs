@@ -92,6 +92,16 @@ namespace Highrise.UI
         }
 
         /// <summary>
+        /// Places the element in the middle of its parent, and its content in its own middle.
+        /// </summary>
+        public static void Center(this VisualElement element)
+        {
+            element.style.alignSelf = Align.Center;
+            element.style.justifyContent = Justify.Center;
+            element.style.alignItems = Align.Center;
+        }
+
+        /// <summary>
         /// Gives the element's position back to its style sheets (undoes StretchToParent and
         /// placements set in code).
         /// </summary>

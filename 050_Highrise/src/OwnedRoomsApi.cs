@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using fbs.networking.socket.world;
+using Google.FlatBuffers;
+using Highrise.Networking;
+
+namespace Highrise
+{
+    /// <summary>The owned rooms' requests.</summary>
+    public class OwnedRoomsApi
+    {
+        /// <summary>The rooms a renewal renewed.</summary>
+        public class RenewedRooms
+        {
+            public OwnedRoom[] OwnedRooms { get; }
+
+            public RenewedRooms(OwnedRoom[] ownedRooms)
+            {
+                OwnedRooms = ownedRooms;
+            }
+        }
+
+        /// <summary>An owned room after a change: its owner (the local user) with their owned rooms.</summary>
+        public class PatchedRoom
+        {
+            public User owner { get; }
+
+            public PatchedRoom(User owner)
+            {
+                this.owner = owner;
+            }
+        }
+
+        /// <summary>The profile of the world of that id (WorldDirectoryManager), asked in ctx.</summary>
+        public async Task<ApiResponse<WorldProfile>> GetProfile(string worldId, AsyncContext ctx) =>
+            new ApiResponse<WorldProfile>(await WorldDirectoryManager.Instance.GetWorldProfileAsync(ctx, worldId));
+
+        /// <summary>
+        /// Renews the local user's owned rooms that have no days left, each at its daily cost
+        /// (RenewOwnedRoomRequest), in ctx; answers the rooms renewed.
+        /// </summary>
+        public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(AsyncContext ctx)
+        {
+            var renewed = new List<OwnedRoom>();
+            foreach (var room in User.Local?.OwnedRooms?.Where(room => room.availableDays <= 0).ToArray() ?? Array.Empty<OwnedRoom>())
+            {
+                var fbb = new FlatBufferBuilder(64);
+                fbb.Finish(RenewOwnedRoomRequest.CreateRenewOwnedRoomRequest(fbb, fbb.CreateString(room.Id), room.dailyCost).Value);
+                await ctx.Request<RenewOwnedRoomResponse>(fbb);
+                renewed.Add(room);
+            }
+            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed.ToArray()));
+        }
+
+        /// <summary>
+        /// Opens the owned room to everyone, or closes it (UpdateOwnedRoomRequest), in ctx; answers
+        /// the room's owner, the local user.
+        /// </summary>
+        public async Task<ApiResponse<PatchedRoom>> PatchOwnedRoom(string ownedRoomId, bool openToAll, AsyncContext ctx)
+        {
+            var fbb = new FlatBufferBuilder(64);
+            var id = fbb.CreateString(ownedRoomId);
+            var access = fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, all: openToAll);
+            fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, id, accessOffset: access).Value);
+            await ctx.Request<UpdateOwnedRoomResponse>(fbb);
+            return new ApiResponse<PatchedRoom>(new PatchedRoom(User.Local));
+        }
+
+        /// <summary>
+        /// Deletes the owned room (DeleteOwnedRoomRequest); onDone gets whether it went through.
+        /// </summary>
+        public async void DeleteOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone)
+        {
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(DeleteOwnedRoomRequest.CreateDeleteOwnedRoomRequest(fbb, fbb.CreateString(ownedRoomId)).Value);
+            HttpRequestResult result;
+            try
+            {
+                await AsyncContext.Default.Request<DeleteOwnedRoomResponse>(fbb);
+                result = new HttpRequestResult(true, 200, null, null);
+            }
+            catch (Exception e)
+            {
+                result = new HttpRequestResult(false, 0, e.Message, null);
+            }
+            onDone?.Invoke(result);
+        }
+    }
+}
