@@ -1,10 +1,10 @@
-using Highrise.Analytics;
 using Cysharp.Threading.Tasks;
 using Highrise.Assets;
 using Highrise.Build;
 using Highrise.Client;
 using Highrise.Haptics;
 using Highrise.Localization;
+using Highrise.Messages;
 using Highrise.VirtualWorld;
 using System;
 using System.Collections.Generic;

@@ -80,6 +80,20 @@ namespace Highrise.UI
             UpdatePlaceholder();
         }
 
+        /// <summary>
+        /// A field made from model: its label and starting value. A required field is marked so
+        /// (style class ui-text-field--required); a password field masks what is typed.
+        /// </summary>
+        public UITextField(UITextFieldModel model, bool required, bool password) : this()
+        {
+            label = model.Label.Get();
+            value = model.Value;
+            isPasswordField = password;
+            EnableInClassList(UssRequired, required);
+        }
+
+        public static readonly string UssRequired = "ui-text-field--required";
+
         private Action<string> _onValueChanged;
 
         /// <summary>Raised with the new text when the field's value changes.</summary>

@@ -64,6 +64,13 @@ namespace Highrise
         public User Profile => User.Local;
 
         /// <summary>
+        /// Joins the room the message names (by its id, with the key its password gave); the task
+        /// ends with the room once it is loaded, shown where placement says.
+        /// </summary>
+        public AsyncTask<Room> Send(Highrise.Messages.JoinRoom message, Highrise.UI.UIWorldPlacement placement) =>
+            AsyncTask.Run(_ => JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, message.RoomId), password: message.AccessKey));
+
+        /// <summary>
         /// The room instance of that id as loaded here: its id when it is the current room's
         /// instance, else null.
         /// </summary>

@@ -73,8 +73,17 @@ namespace Peltabex
 
         private int _loadingChildren;
 
-        /// <summary>A child context made from this one (AsyncContext(parent)) is not disposed yet.</summary>
-        public bool IsLoading => _loadingChildren > 0;
+        private bool _isLoading;
+
+        /// <summary>
+        /// Whether the context loads: its work said so (set), or a child context made from this one
+        /// (AsyncContext(parent)) is not disposed yet.
+        /// </summary>
+        public bool IsLoading
+        {
+            get => _isLoading || _loadingChildren > 0;
+            set => _isLoading = value;
+        }
 
         /// <summary>A new context (as Create) that is cancelled when token is.</summary>
         public static AsyncContext Begin(CancellationToken token)

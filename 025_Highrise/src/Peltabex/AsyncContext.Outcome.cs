@@ -9,7 +9,14 @@ namespace Peltabex
     {
         public object Result { get; private set; }
 
-        public Exception Error { get; private set; }
+        private Exception _error;
+
+        /// <summary>The error the work ended with; setting it hands it back (SetError).</summary>
+        public Exception Error
+        {
+            get => _error;
+            set => SetError(value);
+        }
 
         /// <summary>Raised when the work hands back its result or its error.</summary>
         public event Action<AsyncContext> OutcomeSet;
@@ -17,13 +24,13 @@ namespace Peltabex
         public void SetResult(object result)
         {
             Result = result;
-            Error = null;
+            _error = null;
             OutcomeSet?.Invoke(this);
         }
 
         public void SetError(Exception error)
         {
-            Error = error;
+            _error = error;
             Result = null;
             Report(error != null ? error.Message : null);
             if (error != null)

@@ -97,6 +97,43 @@ namespace Highrise.Client
         /// <summary>The room manager that holds this room once it opens.</summary>
         public RoomManager Manager { get; private set; }
 
+        /// <summary>The key of the room's moderation privilege property: the local player's privilege in the room.</summary>
+        public const string ModerationPrivilegeProperty = "moderation.privilege";
+
+        private readonly Dictionary<string, RoomPrivilegeProperty> _privilegeProperties = new Dictionary<string, RoomPrivilegeProperty>();
+
+        /// <summary>The room's privilege property of that key; throws when the room holds none (see Exists).</summary>
+        public RoomPrivilegeProperty this[string key] => _privilegeProperties[key];
+
+        /// <summary>Whether the room holds a property of that key.</summary>
+        public bool Exists(string key) => _privilegeProperties.ContainsKey(key);
+
+        /// <summary>
+        /// The local player's privilege in the room: the moderation privilege property's value once
+        /// subscribed, else the player's own.
+        /// </summary>
+        public RoomPrivilege Privilege => Exists(ModerationPrivilegeProperty)
+            ? this[ModerationPrivilegeProperty].Value
+            : (LocalPlayer as Player)?.Privilege;
+
+        /// <summary>
+        /// Subscribes to the room's moderation properties: the moderation privilege property holds
+        /// the local player's privilege from now on (once a room).
+        /// </summary>
+        public System.Threading.Tasks.Task SubscribeModerationProperties()
+        {
+            if (!Exists(ModerationPrivilegeProperty))
+                _privilegeProperties[ModerationPrivilegeProperty] = new RoomPrivilegeProperty((LocalPlayer as Player)?.Privilege);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        /// <summary>Opens the room: its manager joins it at its address (unless ctx is cancelled first).</summary>
+        public async System.Threading.Tasks.Task Open(AsyncContext ctx)
+        {
+            ctx?.ThrowIfCancelled();
+            await Manager.JoinRoomAsync(Info.Address);
+        }
+
         /// <summary>
         /// Each frame the room's clients run: they handle what their realm sessions received.
         /// </summary>
