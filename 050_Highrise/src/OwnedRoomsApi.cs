@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Threading.Tasks;
 using fbs.networking.socket.world;
 using Google.FlatBuffers;
 using Highrise.Networking;
+using Newtonsoft.Json.Linq;
 
 namespace Highrise
 {
@@ -38,20 +40,18 @@ namespace Highrise
             new ApiResponse<WorldProfile>(await WorldDirectoryManager.Instance.GetWorldProfileAsync(ctx, worldId));
 
         /// <summary>
-        /// Renews the local user's owned rooms that have no days left, each at its daily cost
-        /// (RenewOwnedRoomRequest), in ctx; answers the rooms renewed.
+        /// Asks the web API to renew the local user's owned room ("owned-rooms/renew"), in ctx; the
+        /// server picks the room and the price. Answers the local user's owned rooms that the answer
+        /// lists as renewed (by id). A refused or failed request throws.
         /// </summary>
         public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(AsyncContext ctx)
         {
-            var renewed = new List<OwnedRoom>();
-            foreach (var room in User.Local?.OwnedRooms?.Where(room => room.availableDays <= 0).ToArray() ?? Array.Empty<OwnedRoom>())
-            {
-                var fbb = new FlatBufferBuilder(64);
-                fbb.Finish(RenewOwnedRoomRequest.CreateRenewOwnedRoomRequest(fbb, fbb.CreateString(room.Id), room.dailyCost).Value);
-                await ctx.Request<RenewOwnedRoomResponse>(fbb);
-                renewed.Add(room);
-            }
-            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed.ToArray()));
+            var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Post, "owned-rooms/renew", null, ctx);
+            if (!result.IsSuccess)
+                throw new InvalidOperationException(result.Error ?? $"renewal refused ({result.ResponseCode})");
+            var ids = (JObject.Parse(result.Text)["owned_rooms"] as JArray)?.Select(room => (string)room["id"]).ToHashSet() ?? new HashSet<string>();
+            var renewed = User.Local?.OwnedRooms?.Where(room => ids.Contains(room.Id)).ToArray() ?? Array.Empty<OwnedRoom>();
+            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed));
         }
 
         /// <summary>
