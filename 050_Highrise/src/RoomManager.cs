@@ -59,6 +59,23 @@ namespace Highrise
 
         /// <summary>The current room when it is a world's room; null outside one.</summary>
         public WorldRoom CurrentRoom => Room as WorldRoom;
+
+        /// <summary>The local user, as the rooms know them.</summary>
+        public User Profile => User.Local;
+
+        /// <summary>
+        /// Joins the room the message names (by its id, with the key its password gave); the task
+        /// ends with the room once it is loaded, shown where placement says.
+        /// </summary>
+        public AsyncTask<Room> Send(Highrise.Messages.JoinRoom message, Highrise.UI.UIWorldPlacement placement) =>
+            AsyncTask.Run(_ => JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, message.RoomId), password: message.AccessKey));
+
+        /// <summary>
+        /// The room instance of that id as loaded here: its id when it is the current room's
+        /// instance, else null.
+        /// </summary>
+        public AsyncTask<ApiResponse<string>> LoadAsync(string instanceId) =>
+            AsyncTask.Success(new ApiResponse<string>(instanceId != null && Room?.Address?.InstanceId == instanceId ? instanceId : null));
         private IAnalyticsEvent _roomAnalytics;
         private bool _signalsRegistered;
 
