@@ -206,6 +206,13 @@ namespace Highrise.UI
 		{
 		}
 
+		/// <summary>
+		/// The avatar's picture as the view shows it (null while it shows none) and the style it is
+		/// drawn with there (its colour and tint, set on the picture's element).
+		/// </summary>
+		public (Texture2D, AvatarCanvasStyle) GetCanvasData() =>
+			(_characterImage?.image as Texture2D, new AvatarCanvasStyle(_characterImage));
+
 		public void AddObserver(UIView observer, bool forceFront = false)
 		{
 		}

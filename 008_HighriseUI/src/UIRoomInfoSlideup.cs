@@ -1332,7 +1332,7 @@ namespace Highrise.UI
                     await world.LoadProperty("world.layer.0.grid.config", loadContext);
                     await world.LoadProperty("world.layer.0.grid.spaces", loadContext);
 
-                    await World.Build(world, placement, loadContext);
+                    await Client.World.Build(world, placement, loadContext);
                 }
 
                 UIRenew.EndLoading(profileWorldInfo);
@@ -1385,7 +1385,7 @@ namespace Highrise.UI
             }
 
             // The share preview uses the local player's canvas, tinted grey.
-            var canvasData = Runtime.UI.LocalPlayer.GetCanvasData();
+            var canvasData = Runtime.UI.AvatarView.GetCanvasData();
             canvasData.Item2.Color = Color.grey;
             canvasData.Item2.TintColor = Color.grey;
             var previewImage = new PreviewImage(canvasData.Item1);

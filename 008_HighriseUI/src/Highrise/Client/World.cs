@@ -22,6 +22,17 @@ namespace Highrise.Client
         public static readonly System.Action PlayerMicToggle = () =>
             Highrise.Voice.VoiceManager.Instance?.ActiveChannel?.UpdateProperties(channel => channel.Muted = !channel.Muted);
 
+        /// <summary>
+        /// Builds the world's room anew once its properties are loaded (WorldRoom.LoadProperty): the
+        /// room manager joins the room at its address again, which makes and loads the room from the
+        /// server's world, shown where placement says (unless ctx is cancelled first).
+        /// </summary>
+        public static async System.Threading.Tasks.Task Build(WorldRoom world, Highrise.UI.UIWorldPlacement placement, AsyncContext ctx)
+        {
+            ctx?.ThrowIfCancelled();
+            await RoomManager.Instance.JoinRoomAsync(world.Info.Address);
+        }
+
         /// <summary>What is this device's user's own.</summary>
         public static class Local
         {

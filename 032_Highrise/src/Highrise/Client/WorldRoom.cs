@@ -1,9 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Net.Http;
 using Highrise.Client;
 using Highrise.VirtualWorld;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UIElements;
+using Newtonsoft.Json.Linq;
 
 namespace Highrise.Client
 {
@@ -107,6 +110,22 @@ namespace Highrise.Client
 
         /// <summary>Whether the room holds a property of that key.</summary>
         public bool Exists(string key) => _privilegeProperties.ContainsKey(key);
+
+        private readonly Dictionary<string, JToken> _worldProperties = new Dictionary<string, JToken>();
+
+        /// <summary>
+        /// Loads the world's property of that key ("world", "world.model", "world.layer.0.grid", ...)
+        /// from the web API ("worlds/{world id}/properties/{key}"), in ctx, and keeps it under its key
+        /// (a reload replaces it). A refused or failed request throws.
+        /// </summary>
+        public async System.Threading.Tasks.Task LoadProperty(string key, AsyncContext ctx)
+        {
+            var route = $"worlds/{Uri.EscapeDataString(Info.Address.Id)}/properties/{Uri.EscapeDataString(key)}";
+            var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Get, route, null, ctx);
+            if (!result.IsSuccess)
+                throw new InvalidOperationException(result.Error ?? $"property {key} refused ({result.ResponseCode})");
+            _worldProperties[key] = JToken.Parse(result.Text);
+        }
 
         /// <summary>
         /// The local player's privilege in the room: the moderation privilege property's value once
