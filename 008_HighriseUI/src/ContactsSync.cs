@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using Google.FlatBuffers;
-using fbs.networking.socket.user;
 
 namespace Highrise.UI
 {
@@ -20,13 +17,7 @@ namespace Highrise.UI
             {
                 if (await OS.IsContactsPermissionGrantedAsync())
                 {
-                    var contacts = await Module.Get<INativePluginManager>().LoadContacts() ?? Array.Empty<Highrise.Inbox.Contact>();
-                    var fbb = new FlatBufferBuilder(256);
-                    var vector = UpdateContactsRequest.CreateContactsVector(fbb, contacts.Select(c => c.Serialize(fbb)).ToArray());
-                    UpdateContactsRequest.StartUpdateContactsRequest(fbb);
-                    UpdateContactsRequest.AddContacts(fbb, vector);
-                    fbb.Finish(UpdateContactsRequest.EndUpdateContactsRequest(fbb).Value);
-                    await AsyncContext.Default.Request<UpdateContactsResponse>(fbb);
+                    await Queries.UploadContacts();
                     HighriseModule.isContactsSyncEnabled = true;
                 }
             }
