@@ -119,7 +119,10 @@ namespace Highrise.Lua
 					if (glue.FillsMetatable)
 					{
 						LuaInterop.lua_getglobal(state, glue.LuaName);
-						PushTypeMetatable(state, glue.TypeCode);
+						if (!LuaInterop.PushTypeRecord(state, glue.TypeCode))
+						{
+							throw new InvalidOperationException($"type {glue.TypeCode} has no metatable");
+						}
 					}
 					LuaInterop.State* before = LuaGlueState.SetRegistering(state);
 					try
@@ -145,21 +148,6 @@ namespace Highrise.Lua
 				{
 					LuaInterop.Pop(state, extra);
 				}
-			}
-		}
-
-		/// <summary>
-		/// Pushes the metatable that values of the type get (its type record's); a type without
-		/// one raises, before glue would set fields on a value that is no table.
-		/// </summary>
-		private static unsafe void PushTypeMetatable(LuaInterop.State* state, ulong typeCode)
-		{
-			LuaInterop.lua_getfield(state, LuaInterop.LUA_REGISTRYINDEX, "hr.types");
-			int type = LuaInterop.lua_type(state, -1) == 5 ? LuaInterop.lua_rawgeti(state, -1, (long)typeCode) : 0;
-			LuaInterop.lua_remove(state, -2);
-			if (type != 5)
-			{
-				throw new InvalidOperationException($"type {typeCode} has no metatable");
 			}
 		}
 

@@ -105,7 +105,11 @@ namespace Highrise.Lua
 			lua_setfield(state, -2, "__newindex");
 		}
 
-		private static unsafe bool PushTypeRecord(State* state, ulong typeCode)
+		/// <summary>
+		/// Pushes the type's record (its values' metatable) and answers true, or pushes nothing
+		/// and answers false where it has none.
+		/// </summary>
+		public static unsafe bool PushTypeRecord(State* state, ulong typeCode)
 		{
 			lua_getfield(state, LUA_REGISTRYINDEX, "hr.types");
 			int type = lua_istable(state, -1) ? lua_rawgeti(state, -1, (long)typeCode) : 0;
