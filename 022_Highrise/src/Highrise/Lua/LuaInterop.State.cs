@@ -1,7 +1,6 @@
 namespace Highrise.Lua
 {
 	using System;
-	using System.Collections.Generic;
 	using System.Runtime.CompilerServices;
 
 	/// <summary>
@@ -15,8 +14,6 @@ namespace Highrise.Lua
 		{
 			[ThreadStatic]
 			private static int s_pushed;
-
-			private static readonly Dictionary<IntPtr, MethodDelegate> s_functions = new Dictionary<IntPtr, MethodDelegate>();
 
 			/// <summary>
 			/// The native state: this value's own address where it is the handle itself (a
@@ -292,16 +289,7 @@ namespace Highrise.Lua
 
 			public unsafe void PushFunction(delegate*<State*, int> function)
 			{
-				MethodDelegate method;
-				lock (s_functions)
-				{
-					if (!s_functions.TryGetValue((IntPtr)function, out method))
-					{
-						method = state => function(state);
-						s_functions[(IntPtr)function] = method;
-					}
-				}
-				lua_pushcclosure(Ptr, method, 0);
+				lua_pushcclosure(Ptr, function, 0);
 			}
 
 			public unsafe void SetTable(int index) => lua_settable(Ptr, index);
