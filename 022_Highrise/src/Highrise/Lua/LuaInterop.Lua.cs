@@ -198,6 +198,12 @@ namespace Highrise.Lua
 		/// </summary>
 		public static unsafe void lua_pushcclosure(State* L, delegate*<State*, int> fn, int n)
 		{
+			lua_pushcclosure(L, PointerDelegate(fn), n);
+		}
+
+		/// <summary>The delegate kept for a function pointer to a static managed function (one for each pointer).</summary>
+		public static unsafe MethodDelegate PointerDelegate(delegate*<State*, int> fn)
+		{
 			MethodDelegate method;
 			lock (s_pointerDelegates)
 			{
@@ -207,7 +213,7 @@ namespace Highrise.Lua
 					s_pointerDelegates[(IntPtr)fn] = method;
 				}
 			}
-			lua_pushcclosure(L, method, n);
+			return method;
 		}
 
 		public static unsafe void lua_pushcfunction(State* L, delegate*<State*, int> f) => lua_pushcclosure(L, f, 0);

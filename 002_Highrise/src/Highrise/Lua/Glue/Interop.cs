@@ -47,8 +47,6 @@ namespace Highrise.Lua.Glue
 		[ThreadStatic]
 		private static MethodScope s_scope;
 
-		private static readonly Dictionary<IntPtr, MethodDelegate> s_functions = new Dictionary<IntPtr, MethodDelegate>();
-
 		/// <summary>
 		/// Whether the call has exactly count arguments; if not, the call raises its error once
 		/// it returns.
@@ -103,16 +101,7 @@ namespace Highrise.Lua.Glue
 
 		public static unsafe void RegisterMetaMethod__tostring<T, TGlue>(State* state, delegate*<State*, int> function)
 		{
-			MethodDelegate method;
-			lock (s_functions)
-			{
-				if (!s_functions.TryGetValue((IntPtr)function, out method))
-				{
-					method = s => function(s);
-					s_functions[(IntPtr)function] = method;
-				}
-			}
-			AddMember(state, MemberKind.MetaMethod, "__tostring", method);
+			AddMember(state, MemberKind.MetaMethod, "__tostring", PointerDelegate(function));
 		}
 
 		private static unsafe Slot* NewSlot(int reference)
