@@ -194,19 +194,7 @@ namespace Highrise.Lua
 				LuaInterop.lua_pop(L, 2);
 			}
 			LuaInterop.lua_pop(L, 1);
-			if (code == 0)
-			{
-				return false;
-			}
-			LuaInterop.lua_getfield(L, LuaInterop.LUA_REGISTRYINDEX, "hr.types");
-			int type = LuaInterop.lua_type(L, -1) == LUA_TTABLE ? LuaInterop.lua_rawgeti(L, -1, code) : 0;
-			LuaInterop.lua_remove(L, -2);
-			if (type != LUA_TTABLE)
-			{
-				LuaInterop.lua_pop(L, 1);
-				return false;
-			}
-			return true;
+			return code != 0 && LuaInterop.PushTypeRecord(L, (ulong)code);
 		}
 
 		/// <summary>
