@@ -895,20 +895,29 @@ namespace Highrise.Tests
 				LuaInterop.SetGlobal(vm.Unmanaged, "collection");
 				ScriptBridge.PushObject(vm.Unmanaged, provider, LuaGlueRegistry.TypeCodeOfName("UICollectionDelegateProvider"));
 				LuaInterop.SetGlobal(vm.Unmanaged, "provider");
+				LuaInterop.DefineType(vm.Unmanaged, "UIScrollView", LuaInterop.GetTypeCodeOfName("UIScrollView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				LuaInterop.DefineType(vm.Unmanaged, "UIView", LuaInterop.GetTypeCodeOfName("UIView"), 0, (int)LuaInterop.TypeFlags.Managed, 0);
+				ScriptBridge.PushObject(vm.Unmanaged, new Highrise.UI.UIScrollView(), LuaInterop.GetTypeCodeOfName("UIScrollView"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "scrollView");
+				ScriptBridge.PushObject(vm.Unmanaged, new Highrise.UI.UIView(), LuaInterop.GetTypeCodeOfName("UIView"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "content");
 				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
 					collection:InitializeSections({ provider })
 					collection:Rebuild()
 					collection:recycleOnHide(true)
 					collection:PerformUpdates(function() end, function() done = true end)
 					local ok, err = pcall(collection.Rebuild, collection, 1, 2)
-					return (collection:isReversed() == false and collection:isPerformingUpdates() == false and 1 or 0) + (done and 10 or 0) + (not ok and err:find('None of the overloads matched the argument list: UICollection, number, number') and 100 or 0)
+					-- The glue keys UICollection.New by its own function on the metatable.
+					local made
+					for New in pairs(getmetatable(UICollection)) do if type(New) == 'function' then made = New('list', scrollView, content, 0, 0, true, true) end end
+					return (collection:isReversed() == false and collection:isPerformingUpdates() == false and 1 or 0) + (done and 10 or 0) + (not ok and err:find('None of the overloads matched the argument list: UICollection, number, number') and 100 or 0) + (made:isReversed() and 1000 or 0)
 				");
 				try
 				{
 					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
 					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
 					// The completion runs after the updates; Rebuild has no overload of three arguments, and the error names their types (its self's first).
-					Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					Assert.Equal(1111, LuaInterop.ToNumber(vm.Unmanaged, -1));
 					Assert.True(collection.RecycleOnHide);
 					Assert.Same(provider, collection.Context);
 				}

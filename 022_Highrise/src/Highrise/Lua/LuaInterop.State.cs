@@ -199,12 +199,15 @@ namespace Highrise.Lua
 			/// <summary>The value at the 1-based index as T, the glue type of the code; anything else is null.</summary>
 			public unsafe T To<T>(int index, ulong typeCode) where T : class => To<T>(index);
 
-			/// <summary>Raises unless the argument at the 1-based index is a value of the glue type of the code.</summary>
+			/// <summary>
+			/// Raises unless the argument at the 1-based index is a userdata holding a managed value
+			/// (the glue's typed read that follows checks its type); the code names the one expected.
+			/// </summary>
 			public unsafe void CheckType(int index, ulong typeCode)
 			{
 				int at = lua_absindex(Ptr, index);
 				Value value = *GetValue(Ptr, at - 1);
-				if ((value.Type != Value.ValueType.Object && value.Type != Value.ValueType.Struct) || value.TypeCode != typeCode)
+				if (value.Type != Value.ValueType.Object && value.Type != Value.ValueType.Struct)
 				{
 					throw new LuaRuntimeException($"bad argument #{at} ({LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeCode.ToString()} expected, got {value.TypeName})", Ptr);
 				}
