@@ -226,8 +226,7 @@ namespace Highrise.Lua
 				{
 					s_listValues[listTypeCode] = value => makeList(value as List<T> ?? new List<T>());
 				}
-				lua_getfield(state, LUA_REGISTRYINDEX, "hr.types");
-				if (lua_type(state, -1) == 5 && lua_rawgeti(state, -1, (long)typeCode) == 5)
+				if (PushTypeRecord(state, typeCode))
 				{
 					foreach (KeyValuePair<ulong, MethodDelegate> member in members)
 					{
@@ -236,7 +235,6 @@ namespace Highrise.Lua
 					}
 					lua_pop(state, 1);
 				}
-				lua_pop(state, 1);
 			}
 
 			/// <summary>The property value that a list of a registered engine type's code is made into, or null.</summary>
