@@ -929,6 +929,36 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkSetsAndReadsATexturesPropertiesAndAppliesItThroughItsGlue()
+		{
+			var texture = new UnityEngine.Texture2D(2, 2);
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				ScriptBridge.PushObject(vm.Unmanaged, texture, LuaGlueRegistry.TypeCodeOfName("Texture2D"));
+				LuaInterop.SetGlobal(vm.Unmanaged, "tex");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile(@"
+					local readable = tex.isReadable
+					tex.requestedMipmapLevel = 1
+					tex:Apply(false, true)
+					return readable .. tex.isReadable .. tex.requestedMipmapLevel .. '[' .. tex.mipmapLimitGroup .. ']'
+				");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// Its getters answer texts; Apply(false, true) makes it no longer readable.
+					Assert.Equal("TrueFalse1[]", LuaInterop.lua_tostring(vm.Unmanaged, -1));
+					Assert.Equal(1, texture.requestedMipmapLevel);
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public unsafe void ChunkAsksACollectionProviderForItsCellsThroughTheMetatableItsGlueAttachesToItsGlobal()
 		{
 			var view = new Highrise.UI.UIView();

@@ -220,7 +220,7 @@ namespace UnityEngine
 		public bool streamingMipmaps { get; }
 		public int streamingMipmapsPriority { get; }
 		public bool vtOnly { get; }
-		public string mipmapLimitGroup { get; }
+		public string mipmapLimitGroup { get; } = ""; // in no group: an empty name
 		public bool ignoreMipmapLimit { get; set; }
 		public int activeMipmapLimit => ignoreMipmapLimit ? 0 : masterTextureLimit;
 		public int requestedMipmapLevel { get; set; }

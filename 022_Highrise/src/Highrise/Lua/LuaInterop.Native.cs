@@ -214,10 +214,10 @@ namespace Highrise.Lua
 			private static readonly Dictionary<ulong, Func<object, LuaPropertyValue>> s_listValues = new Dictionary<ulong, Func<object, LuaPropertyValue>>();
 
 			/// <summary>
-			/// Registers an engine type: its type record under its name and code, and its members,
-			/// which the glue hands keyed by number (the generator's member ids, which no name maps
-			/// to), on its values' metatable under those numbers. A list of it that becomes a
-			/// property value is made by makeList, under the list's code.
+			/// Registers an engine type: its type record under its name and code, and its members
+			/// (keyed by the generator's member ids), each named by its callback as LuaPushMethodField
+			/// names it, in the record's getters (get_X), setters (set_X) or methods. A list of it
+			/// that becomes a property value is made by makeList, under the list's code.
 			/// </summary>
 			public static unsafe void RegisterUnityType<T>(State* state, ulong typeCode, string name, Dictionary<ulong, MethodDelegate> members, ulong listTypeCode, Func<List<T>, LuaPropertyValue> makeList) where T : UnityEngine.Object
 			{
@@ -230,8 +230,10 @@ namespace Highrise.Lua
 				{
 					foreach (KeyValuePair<ulong, MethodDelegate> member in members)
 					{
-						lua_pushcfunction(state, member.Value);
-						lua_rawseti(state, -2, (long)member.Key);
+						string kind = member.Value.Method.Name.Substring(0, member.Value.Method.Name.IndexOf('_') + 1);
+						lua_getfield(state, -1, s_memberTables[kind == "get_" ? 0 : kind == "set_" ? 1 : 2]);
+						LuaPushMethodField(state, member.Key, member.Value);
+						lua_pop(state, 1);
 					}
 					lua_pop(state, 1);
 				}
