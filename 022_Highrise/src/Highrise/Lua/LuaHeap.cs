@@ -9,8 +9,8 @@ namespace Highrise.Lua
 	/// </summary>
 	public readonly struct LuaHeap
 	{
-		private const int LUA_TSTRING = 4;
-		private const int LUA_TTABLE = 5;
+		private const int LUA_TSTRING = LuaInterop.LUA_TSTRING;
+		private const int LUA_TTABLE = LuaInterop.LUA_TTABLE;
 
 		private readonly LuaState _state;
 

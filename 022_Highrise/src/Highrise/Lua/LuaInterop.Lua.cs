@@ -15,15 +15,14 @@ namespace Highrise.Lua
 		public const int LUA_MULTRET = -1;
 		public const int LUA_REGISTRYINDEX = -1000000 - 1000;
 		public const int LUA_TNONE = -1;
-		/// <summary>Lua 5.4's type numbers of numbers, tables and functions, as lua_type answers them.</summary>
+		/// <summary>Lua 5.4's type numbers, as lua_type answers them (LuaType holds the VM's own).</summary>
+		public const int LUA_TBOOLEAN = 1;
 		public const int LUA_TNUMBER = 3;
+		public const int LUA_TSTRING = 4;
 		public const int LUA_TTABLE = 5;
 		public const int LUA_TFUNCTION = 6;
+		public const int LUA_TUSERDATA = 7;
 		public const int LUA_OK = 0;
-
-		/// <summary>Lua 5.4's type numbers of tables and functions (LuaType holds the VM's own).</summary>
-		private const int LUA_TTABLE_54 = 5;
-		private const int LUA_TFUNCTION_54 = 6;
 
 		/// <summary>lua_upvalueindex(i): the pseudo-index of the running closure's i-th upvalue.</summary>
 		public static int lua_upvalueindex(int i) => LUA_REGISTRYINDEX - i;
@@ -286,9 +285,9 @@ namespace Highrise.Lua
 
 		public static unsafe string lua_tostring(State* L, int idx) => Marshal.PtrToStringUTF8(lua_tolstring(L, idx, null));
 
-		public static unsafe bool lua_isfunction(State* L, int n) => lua_type(L, n) == LUA_TFUNCTION_54;
+		public static unsafe bool lua_isfunction(State* L, int n) => lua_type(L, n) == LUA_TFUNCTION;
 
-		public static unsafe bool lua_istable(State* L, int n) => lua_type(L, n) == LUA_TTABLE_54;
+		public static unsafe bool lua_istable(State* L, int n) => lua_type(L, n) == LUA_TTABLE;
 
 		public static unsafe bool lua_isnil(State* L, int n) => lua_type(L, n) == 0;
 

@@ -107,7 +107,7 @@ namespace Highrise.Lua
 			private int PushGlobal()
 			{
 				int top = lua_gettop(_state);
-				if (lua_getglobal(_state, Name) != LUA_TTABLE_54)
+				if (lua_getglobal(_state, Name) != LUA_TTABLE)
 				{
 					lua_settop(_state, top);
 					throw new LuaRuntimeException($"no global {Name} to add members to");

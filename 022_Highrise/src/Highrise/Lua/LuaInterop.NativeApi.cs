@@ -49,7 +49,7 @@ namespace Highrise.Lua
 			{
 				int top = lua_gettop(state);
 				string name = LuaGlueRegistry.NameOfTypeCode(typeCode);
-				if (name == null || lua_getglobal(state, name) != LUA_TTABLE_54)
+				if (name == null || lua_getglobal(state, name) != LUA_TTABLE)
 				{
 					lua_settop(state, top);
 					throw new LuaRuntimeException($"no global of type {typeCode} to register its methods on");

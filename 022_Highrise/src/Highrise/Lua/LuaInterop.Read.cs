@@ -114,7 +114,7 @@ namespace Highrise.Lua
 			lua_getfield(state, LUA_REGISTRYINDEX, "hr.types");
 			int type = lua_istable(state, -1) ? lua_rawgeti(state, -1, (long)typeCode) : 0;
 			lua_remove(state, -2);
-			if (type != LUA_TTABLE_54)
+			if (type != LUA_TTABLE)
 			{
 				lua_pop(state, 1);
 				return false;

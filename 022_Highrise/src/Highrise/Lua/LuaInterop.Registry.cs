@@ -49,7 +49,7 @@ namespace Highrise.Lua
 		/// <summary>Pushes the registry's table of that name, made if absent (the header's luaL_getsubtable).</summary>
 		private static unsafe void PushRegistrySubTable(State* state, string name)
 		{
-			if (lua_getfield(state, LUA_REGISTRYINDEX, name) != LUA_TTABLE_54)
+			if (lua_getfield(state, LUA_REGISTRYINDEX, name) != LUA_TTABLE)
 			{
 				lua_pop(state, 1);
 				lua_createtable(state, 0, 0);
@@ -108,7 +108,7 @@ namespace Highrise.Lua
 		public static unsafe void Highrise_Lua_RegistryTypes_PushArrayTable(State* state, Highrise_Lua_RegistryUserData* registry, ulong elementTypeCode)
 		{
 			PushRegistrySubTable(state, "hr.arrays");
-			if (lua_rawgeti(state, -1, (long)elementTypeCode) != LUA_TTABLE_54)
+			if (lua_rawgeti(state, -1, (long)elementTypeCode) != LUA_TTABLE)
 			{
 				lua_pop(state, 1);
 				lua_createtable(state, 0, 0);

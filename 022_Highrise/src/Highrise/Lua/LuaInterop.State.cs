@@ -149,7 +149,7 @@ namespace Highrise.Lua
 				{
 					return defaultValue;
 				}
-				if (type != LUA_TNUMBER && type != LUA_TSTRING_54)
+				if (type != LUA_TNUMBER && type != LUA_TSTRING)
 				{
 					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (string expected, got {lua_typename(Ptr, type)})", Ptr);
 				}

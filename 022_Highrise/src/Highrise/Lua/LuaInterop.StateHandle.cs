@@ -11,8 +11,6 @@ namespace Highrise.Lua
 	/// </summary>
 	public static partial class LuaInterop
 	{
-		private const int LUA_TSTRING_54 = 4;
-
 		public partial struct State
 		{
 			/// <summary>
@@ -91,7 +89,7 @@ namespace Highrise.Lua
 				{
 					SetTypeMember(state, at, false);
 				}
-				else if (lua_type(state, at) == LUA_TSTRING_54 && IsClassTable(state, at - 1))
+				else if (lua_type(state, at) == LUA_TSTRING && IsClassTable(state, at - 1))
 				{
 					SetTypeMember(state, at - 1, true);
 				}

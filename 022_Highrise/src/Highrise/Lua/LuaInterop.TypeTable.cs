@@ -63,7 +63,7 @@ namespace Highrise.Lua
 		/// <summary>Pushes the statics table of the type whose global has the name.</summary>
 		public static unsafe void LuaBeginGlobal(State* L, string name)
 		{
-			if (lua_getglobal(L, name) != LUA_TTABLE_54 || lua_getmetatable(L, -1) == 0 || lua_getfield(L, -1, "__smethods") != LUA_TTABLE_54)
+			if (lua_getglobal(L, name) != LUA_TTABLE || lua_getmetatable(L, -1) == 0 || lua_getfield(L, -1, "__smethods") != LUA_TTABLE)
 			{
 				throw new InvalidOperationException($"{name} is no type's global");
 			}

@@ -10,10 +10,10 @@ namespace Highrise.Lua
 	/// </summary>
 	public partial struct LuaState
 	{
-		private const int LUA_TSTRING = 4;
-		private const int LUA_TTABLE = 5;
-		private const int LUA_TFUNCTION = 6;
-		private const int LUA_TUSERDATA = 7;
+		private const int LUA_TSTRING = LuaInterop.LUA_TSTRING;
+		private const int LUA_TTABLE = LuaInterop.LUA_TTABLE;
+		private const int LUA_TFUNCTION = LuaInterop.LUA_TFUNCTION;
+		private const int LUA_TUSERDATA = LuaInterop.LUA_TUSERDATA;
 
 		public static unsafe LuaState FromIntPtr(LuaInterop.State* state)
 		{

@@ -10,7 +10,7 @@ namespace Highrise.Lua
 	/// </summary>
 	public sealed class LuaStateGlue
 	{
-		private const int LUA_TTABLE = 5;
+		private const int LUA_TTABLE = LuaInterop.LUA_TTABLE;
 
 		private readonly LuaState _state;
 

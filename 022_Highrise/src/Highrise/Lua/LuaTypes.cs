@@ -13,8 +13,8 @@ namespace Highrise.Lua
 	/// </summary>
 	public static class LuaTypes
 	{
-		private const int LUA_TTABLE = 5;
-		private const int LUA_TFUNCTION = 6;
+		private const int LUA_TTABLE = LuaInterop.LUA_TTABLE;
+		private const int LUA_TFUNCTION = LuaInterop.LUA_TFUNCTION;
 
 		/// <summary>
 		/// The argument counts that one overload takes, from min to max (State.CheckSignatureGroup).

@@ -335,11 +335,11 @@ namespace Highrise.Lua.Internal
         /// </summary>
         public static class InteropExtension
         {
-            private const int LUA_TBOOLEAN = 1;
-            private const int LUA_TNUMBER = 3;
-            private const int LUA_TSTRING = 4;
-            private const int LUA_TTABLE = 5;
-            private const int LUA_TUSERDATA = 7;
+            private const int LUA_TBOOLEAN = LuaInterop.LUA_TBOOLEAN;
+            private const int LUA_TNUMBER = LuaInterop.LUA_TNUMBER;
+            private const int LUA_TSTRING = LuaInterop.LUA_TSTRING;
+            private const int LUA_TTABLE = LuaInterop.LUA_TTABLE;
+            private const int LUA_TUSERDATA = LuaInterop.LUA_TUSERDATA;
 
             public static unsafe bool TryToString(IntPtr state, int index, out string value)
             {
