@@ -63,14 +63,7 @@ namespace Highrise.Client
         /// A T (a glue's typed wrapper) holding the function at the stack index by a reference of
         /// its own; one holding none where the slot holds no function.
         /// </summary>
-        public static unsafe T FromStack<T>(LuaInterop.State* state, int index) where T : LuaFunction, new()
-        {
-            T function = new T();
-            function._state = state;
-            function._ref = LuaInterop.ToFunction(state, index);
-            function._owner = function._ref != 0 ? GameInterop.GetFunctionOwner(state, function._ref) : null;
-            return function;
-        }
+        public static unsafe T FromStack<T>(LuaInterop.State* state, int index) where T : LuaFunction, new() => (T)FromStack(typeof(T), state, index);
 
         /// <summary>
         /// A function of the type (LuaFunction or a glue's typed wrapper) holding the function at
