@@ -24,11 +24,11 @@ namespace Highrise
         {
             if (string.IsNullOrEmpty(ApiAddress))
                 return new HttpRequestResult(false, 0, "no web API address", null);
-            using var request = new HttpRequestMessage(method, new Uri(new Uri(ApiAddress), route));
-            if (body != null)
-                request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
             try
             {
+                using var request = new HttpRequestMessage(method, new Uri(new Uri(ApiAddress), route));
+                if (body != null)
+                    request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
                 using var response = await s_http.SendAsync(request, (ctx ?? AsyncContext.Default).CancellationToken);
                 var data = await response.Content.ReadAsByteArrayAsync();
                 return new HttpRequestResult(response.IsSuccessStatusCode, (long)response.StatusCode, response.IsSuccessStatusCode ? null : response.ReasonPhrase, data);
