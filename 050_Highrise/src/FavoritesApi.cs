@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using fbs.networking.socket.user;
-using Google.FlatBuffers;
 
 namespace Highrise
 {
@@ -30,14 +29,12 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Favourites the room, or unfavourites it (SetObjectFavoriteRequest), for the request of
+        /// Favourites the room, or unfavourites it (UserManager.FavoriteObjectAsync), for the request of
         /// that id. The answer names no folders.
         /// </summary>
         public async Task<FavoriteRoomResult> SetFavoriteRoom(bool favorite, string roomId, string requestId)
         {
-            var fbb = new FlatBufferBuilder(64);
-            fbb.Finish(SetObjectFavoriteRequest.CreateSetObjectFavoriteRequest(fbb, fbb.CreateString(roomId), ObjectFavoriteType.Room, unfavorite: !favorite).Value);
-            await AsyncContext.Default.Request<SetObjectFavoriteResponse>(fbb);
+            await UserManager.Instance.FavoriteObjectAsync(roomId, ObjectFavoriteType.Room, favorite);
             return new FavoriteRoomResult(null);
         }
     }
