@@ -1746,7 +1746,7 @@ namespace Highrise.UI
         {
             async UniTask MakeRoomHomePressed()
             {
-                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(roomProfile,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>
@@ -1775,7 +1775,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var isRoomHome = worldInfo.IsMain;
-                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(worldInfo.RoomId,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(worldInfo,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>

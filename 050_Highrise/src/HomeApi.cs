@@ -1,7 +1,5 @@
 using System;
-using System.Net.Http;
 using System.Threading.Tasks;
-using Newtonsoft.Json.Linq;
 
 namespace Highrise
 {
@@ -22,19 +20,27 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Makes the room the user's home through the web API ("home", PATCH), for the request of
-        /// that id. A refused or failed request throws.
+        /// Makes the room the user's home (RoomManager2D.MakeHomeRoomRequestAsync), for the request
+        /// of that id: answers the room as the server now holds it. The request makes an existing
+        /// room home, it creates none. A refusal throws.
         /// </summary>
-        public async Task<HomeRoomResult> PatchHomeRoom(string roomId, string requestId)
+        public async Task<HomeRoomResult> PatchHomeRoom(RoomProfile roomProfile, string requestId)
         {
-            var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Patch, "home", new { room_id = roomId, request_id = requestId }, AsyncContext.Default);
-            if (!result.IsSuccess)
-                throw new InvalidOperationException(result.Error ?? $"home refused ({result.ResponseCode})");
-            var answer = JObject.Parse(result.Text);
-            var room = answer["short_room"];
-            return new HomeRoomResult(
-                new RoomInfo { Id = (string)room?["id"], Name = (string)room?["name"] },
-                (bool?)answer["room_created"] ?? false);
+            var profile = await VirtualWorld.RoomManager2D.Instance.MakeHomeRoomRequestAsync(AsyncContext.Default, roomProfile)
+                ?? throw new InvalidOperationException("home refused");
+            return new HomeRoomResult(profile.RoomInfo, false);
+        }
+
+        /// <summary>
+        /// Makes the world the user's home (RoomManager2D.MakeHomeRoomRequestAsync), for the request
+        /// of that id: answers its room (the world's id and name) as the server now holds it. The
+        /// request makes an existing world home, it creates none. A refusal throws.
+        /// </summary>
+        public async Task<HomeRoomResult> PatchHomeRoom(WorldInfo worldInfo, string requestId)
+        {
+            var world = await VirtualWorld.RoomManager2D.Instance.MakeHomeRoomRequestAsync(AsyncContext.Default, worldInfo)
+                ?? throw new InvalidOperationException("home refused");
+            return new HomeRoomResult(new RoomInfo { Id = world.RoomId, Name = world.Name }, false);
         }
     }
 }
