@@ -56,7 +56,8 @@ namespace Highrise
 
         /// <summary>
         /// Opens the owned room to everyone, or closes it (UpdateOwnedRoomRequest), in ctx; answers
-        /// the room's owner, the local user.
+        /// the room's owner, the local user, whose owned rooms hold the room as the answer gives it.
+        /// A refusal throws.
         /// </summary>
         public async Task<ApiResponse<PatchedRoom>> PatchOwnedRoom(string ownedRoomId, bool openToAll, AsyncContext ctx)
         {
@@ -64,8 +65,16 @@ namespace Highrise
             var id = fbb.CreateString(ownedRoomId);
             var access = fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, all: openToAll);
             fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, id, accessOffset: access).Value);
-            await ctx.Request<UpdateOwnedRoomResponse>(fbb);
-            return new ApiResponse<PatchedRoom>(new PatchedRoom(User.Local));
+            var response = await ctx.Request<UpdateOwnedRoomResponse>(fbb);
+            if (response.Result == fbs.networking.socket.room.Result.FAILURE)
+                throw new InvalidOperationException("owned room update refused");
+            // The answer's world holds the room as changed: it takes the room's place among the owner's.
+            var owner = User.Local;
+            var room = response.WorldInfo is { } world ? new WorldInfo(world).OwnedRoom : null;
+            var index = room == null ? -1 : owner?.OwnedRooms?.FindIndex(r => r.Id == room.Id) ?? -1;
+            if (index >= 0)
+                owner.OwnedRooms[index] = room;
+            return new ApiResponse<PatchedRoom>(new PatchedRoom(owner));
         }
 
         /// <summary>
