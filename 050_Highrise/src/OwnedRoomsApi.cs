@@ -78,17 +78,23 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Deletes the owned room (DeleteOwnedRoomRequest); onDone gets whether it went through.
+        /// Deletes the owned room (WorldDirectoryManager.DeleteOwnedRoomAsync); onDone gets whether
+        /// it went through.
         /// </summary>
-        public async void DeleteOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone)
+        public void DeleteOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone) =>
+            Report(WorldDirectoryManager.Instance.DeleteOwnedRoomAsync(AsyncContext.Default, ownedRoomId), onDone);
+
+        /// <summary>
+        /// Hands onDone whether the socket request went through: its answer came, or the error it
+        /// failed with. Its answer holds no result, and a socket answer no HTTP status: the code is 0.
+        /// </summary>
+        internal static async void Report(Task request, Action<HttpRequestResult> onDone)
         {
-            var fbb = new FlatBufferBuilder(64);
-            fbb.Finish(DeleteOwnedRoomRequest.CreateDeleteOwnedRoomRequest(fbb, fbb.CreateString(ownedRoomId)).Value);
             HttpRequestResult result;
             try
             {
-                await AsyncContext.Default.Request<DeleteOwnedRoomResponse>(fbb);
-                result = new HttpRequestResult(true, 200, null, null);
+                await request;
+                result = new HttpRequestResult(true, 0, null, null);
             }
             catch (Exception e)
             {

@@ -1,6 +1,4 @@
 using System;
-using fbs.networking.socket.world;
-using Google.FlatBuffers;
 using Highrise.Networking;
 
 namespace Highrise
@@ -9,24 +7,10 @@ namespace Highrise
     public class SubscriptionsApi
     {
         /// <summary>
-        /// Cancels the owned room's renewal (CancelOwnedRoomRequest); onDone gets whether it went
-        /// through.
+        /// Cancels the owned room's renewal (WorldDirectoryManager.CancelOwnedRoomAsync); onDone gets
+        /// whether it went through (OwnedRoomsApi.Report).
         /// </summary>
-        public async void CancelOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone)
-        {
-            var fbb = new FlatBufferBuilder(64);
-            fbb.Finish(CancelOwnedRoomRequest.CreateCancelOwnedRoomRequest(fbb, fbb.CreateString(ownedRoomId)).Value);
-            HttpRequestResult result;
-            try
-            {
-                await AsyncContext.Default.Request<CancelOwnedRoomResponse>(fbb);
-                result = new HttpRequestResult(true, 200, null, null);
-            }
-            catch (Exception e)
-            {
-                result = new HttpRequestResult(false, 0, e.Message, null);
-            }
-            onDone?.Invoke(result);
-        }
+        public void CancelOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone) =>
+            OwnedRoomsApi.Report(WorldDirectoryManager.Instance.CancelOwnedRoomAsync(ownedRoomId), onDone);
     }
 }
