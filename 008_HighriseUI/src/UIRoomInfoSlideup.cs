@@ -1298,7 +1298,7 @@ namespace Highrise.UI
                 _cancelContext = new AsyncContext();
                 EditOwnedRoom();
 
-                var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(_cancelContext);
+                var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(ownedRoom, _cancelContext);
                 // An empty renewal result stops the flow before any world is opened or built.
                 if (info.Res.OwnedRooms.Length <= 0) return;
                 var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.Id));

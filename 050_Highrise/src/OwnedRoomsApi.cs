@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using fbs.networking.socket.world;
 using Google.FlatBuffers;
 using Highrise.Networking;
-using Newtonsoft.Json.Linq;
 
 namespace Highrise
 {
@@ -40,18 +38,16 @@ namespace Highrise
             new ApiResponse<WorldProfile>(await WorldDirectoryManager.Instance.GetWorldProfileAsync(ctx, worldId));
 
         /// <summary>
-        /// Asks the web API to renew the local user's owned room ("owned-rooms/renew"), in ctx; the
-        /// server picks the room and the price. Answers the local user's owned rooms that the answer
-        /// lists as renewed (by id). A refused or failed request throws.
+        /// Renews the owned room at its daily cost (RenewOwnedRoomRequest), in ctx; answers the
+        /// renewed room as the answer's world holds it (none when the answer holds no world).
         /// </summary>
-        public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(AsyncContext ctx)
+        public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(OwnedRoom ownedRoom, AsyncContext ctx)
         {
-            var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Post, "owned-rooms/renew", null, ctx);
-            if (!result.IsSuccess)
-                throw new InvalidOperationException(result.Error ?? $"renewal refused ({result.ResponseCode})");
-            var ids = (JObject.Parse(result.Text)["owned_rooms"] as JArray)?.Select(room => (string)room["id"]).ToHashSet() ?? new HashSet<string>();
-            var renewed = User.Local?.OwnedRooms?.Where(room => ids.Contains(room.Id)).ToArray() ?? Array.Empty<OwnedRoom>();
-            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed));
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(RenewOwnedRoomRequest.CreateRenewOwnedRoomRequest(fbb, fbb.CreateString(ownedRoom.Id), ownedRoom.dailyCost).Value);
+            var response = await ctx.Request<RenewOwnedRoomResponse>(fbb);
+            var renewed = response.WorldInfo is { } world ? new WorldInfo(world).OwnedRoom : null;
+            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed == null ? Array.Empty<OwnedRoom>() : new[] { renewed }));
         }
 
         /// <summary>
