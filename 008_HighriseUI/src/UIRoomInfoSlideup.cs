@@ -1298,7 +1298,7 @@ namespace Highrise.UI
                 _cancelContext = new AsyncContext();
                 EditOwnedRoom();
 
-                var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(_cancelContext);
+                var info = await Runtime.Web.Client.OwnedRooms.RenewOwnedRoom(ownedRoom, _cancelContext);
                 // An empty renewal result stops the flow before any world is opened or built.
                 if (info.Res.OwnedRooms.Length <= 0) return;
                 var profileInfo = await Runtime.Web.Client.Worlds.GetProfileById(new IdParameter(profile.Id));
@@ -1746,7 +1746,7 @@ namespace Highrise.UI
         {
             async UniTask MakeRoomHomePressed()
             {
-                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(roomProfile.RoomInfo.id,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(roomProfile,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>
@@ -1775,7 +1775,7 @@ namespace Highrise.UI
             async UniTask MakeRoomHomePressed()
             {
                 var isRoomHome = worldInfo.IsMain;
-                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(worldInfo.RoomId,
+                var home = await HighriseClient.Instance.API.Home.PatchHomeRoom(worldInfo,
                     GameClient.Analytics.StartRequest());
 
                 UnityMainThreadDispatcher.Instance.Execute(() =>

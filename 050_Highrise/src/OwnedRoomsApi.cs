@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using fbs.networking.socket.world;
 using Google.FlatBuffers;
 using Highrise.Networking;
-using Newtonsoft.Json.Linq;
 
 namespace Highrise
 {
@@ -40,23 +38,22 @@ namespace Highrise
             new ApiResponse<WorldProfile>(await WorldDirectoryManager.Instance.GetWorldProfileAsync(ctx, worldId));
 
         /// <summary>
-        /// Asks the web API to renew the local user's owned room ("owned-rooms/renew"), in ctx; the
-        /// server picks the room and the price. Answers the local user's owned rooms that the answer
-        /// lists as renewed (by id). A refused or failed request throws.
+        /// Renews the owned room at its daily cost (RenewOwnedRoomRequest), in ctx; answers the
+        /// renewed room as the answer's world holds it (none when the answer holds no world).
         /// </summary>
-        public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(AsyncContext ctx)
+        public async Task<ApiResponse<RenewedRooms>> RenewOwnedRoom(OwnedRoom ownedRoom, AsyncContext ctx)
         {
-            var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Post, "owned-rooms/renew", null, ctx);
-            if (!result.IsSuccess)
-                throw new InvalidOperationException(result.Error ?? $"renewal refused ({result.ResponseCode})");
-            var ids = (JObject.Parse(result.Text)["owned_rooms"] as JArray)?.Select(room => (string)room["id"]).ToHashSet() ?? new HashSet<string>();
-            var renewed = User.Local?.OwnedRooms?.Where(room => ids.Contains(room.Id)).ToArray() ?? Array.Empty<OwnedRoom>();
-            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed));
+            var fbb = new FlatBufferBuilder(64);
+            fbb.Finish(RenewOwnedRoomRequest.CreateRenewOwnedRoomRequest(fbb, fbb.CreateString(ownedRoom.Id), ownedRoom.dailyCost).Value);
+            var response = await ctx.Request<RenewOwnedRoomResponse>(fbb);
+            var renewed = response.WorldInfo is { } world ? new WorldInfo(world).OwnedRoom : null;
+            return new ApiResponse<RenewedRooms>(new RenewedRooms(renewed == null ? Array.Empty<OwnedRoom>() : new[] { renewed }));
         }
 
         /// <summary>
         /// Opens the owned room to everyone, or closes it (UpdateOwnedRoomRequest), in ctx; answers
-        /// the room's owner, the local user.
+        /// the room's owner, the local user, whose owned rooms hold the room as the answer gives it.
+        /// A refusal throws.
         /// </summary>
         public async Task<ApiResponse<PatchedRoom>> PatchOwnedRoom(string ownedRoomId, bool openToAll, AsyncContext ctx)
         {
@@ -64,22 +61,36 @@ namespace Highrise
             var id = fbb.CreateString(ownedRoomId);
             var access = fbs.world.OwnedRoomAccess.CreateOwnedRoomAccess(fbb, all: openToAll);
             fbb.Finish(UpdateOwnedRoomRequest.CreateUpdateOwnedRoomRequest(fbb, id, accessOffset: access).Value);
-            await ctx.Request<UpdateOwnedRoomResponse>(fbb);
-            return new ApiResponse<PatchedRoom>(new PatchedRoom(User.Local));
+            var response = await ctx.Request<UpdateOwnedRoomResponse>(fbb);
+            if (response.Result == fbs.networking.socket.room.Result.FAILURE)
+                throw new InvalidOperationException("owned room update refused");
+            // The answer's world holds the room as changed: it takes the room's place among the owner's.
+            var owner = User.Local;
+            var room = response.WorldInfo is { } world ? new WorldInfo(world).OwnedRoom : null;
+            var index = room == null ? -1 : owner?.OwnedRooms?.FindIndex(r => r.Id == room.Id) ?? -1;
+            if (index >= 0)
+                owner.OwnedRooms[index] = room;
+            return new ApiResponse<PatchedRoom>(new PatchedRoom(owner));
         }
 
         /// <summary>
-        /// Deletes the owned room (DeleteOwnedRoomRequest); onDone gets whether it went through.
+        /// Deletes the owned room (WorldDirectoryManager.DeleteOwnedRoomAsync); onDone gets whether
+        /// it went through.
         /// </summary>
-        public async void DeleteOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone)
+        public void DeleteOwnedRoom(string ownedRoomId, Action<HttpRequestResult> onDone) =>
+            Report(WorldDirectoryManager.Instance.DeleteOwnedRoomAsync(AsyncContext.Default, ownedRoomId), onDone);
+
+        /// <summary>
+        /// Hands onDone whether the socket request went through: its answer came, or the error it
+        /// failed with. Its answer holds no result, and a socket answer no HTTP status: the code is 0.
+        /// </summary>
+        internal static async void Report(Task request, Action<HttpRequestResult> onDone)
         {
-            var fbb = new FlatBufferBuilder(64);
-            fbb.Finish(DeleteOwnedRoomRequest.CreateDeleteOwnedRoomRequest(fbb, fbb.CreateString(ownedRoomId)).Value);
             HttpRequestResult result;
             try
             {
-                await AsyncContext.Default.Request<DeleteOwnedRoomResponse>(fbb);
-                result = new HttpRequestResult(true, 200, null, null);
+                await request;
+                result = new HttpRequestResult(true, 0, null, null);
             }
             catch (Exception e)
             {
