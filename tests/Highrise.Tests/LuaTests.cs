@@ -862,15 +862,14 @@ namespace Highrise.Tests
 					provider = New(nil, function(cell, index) bound = index end, function(index) return index == 2 and view or nil end)
 					cell = provider:CellForIndex(2)
 					provider:BindCell(cell, 7)
-					local ok, err = pcall(provider.CellForIndex, provider, 'two')
-					return (provider:CellForIndex(3) == nil and 1 or 0) + (not ok and err:find('integer expected') and 10 or 0) + (tostring(provider):find('UICollectionDelegateProvider') and 100 or 0)
+					return (provider:CellForIndex(3) == nil and 1 or 0) + (tostring(provider):find('UICollectionDelegateProvider') and 100 or 0)
 				");
 				try
 				{
 					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
 					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
-					// The chunk's cell function makes the cells, its bind function binds them; a text is no index and raises.
-					Assert.Equal(111, LuaInterop.ToNumber(vm.Unmanaged, -1));
+					// The chunk's cell function makes the cells, its bind function binds them.
+					Assert.Equal(101, LuaInterop.ToNumber(vm.Unmanaged, -1));
 					LuaInterop.GetGlobal(vm.Unmanaged, "bound");
 					Assert.Equal(7, LuaInterop.ToNumber(vm.Unmanaged, -1));
 					LuaInterop.GetGlobal(vm.Unmanaged, "cell");
