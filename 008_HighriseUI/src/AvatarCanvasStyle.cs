@@ -1,29 +1,16 @@
 using UnityEngine;
-using UnityEngine.UIElements;
 
 namespace Highrise.UI
 {
     /// <summary>
-    /// How an avatar view draws its avatar's picture (UIAvatarView.GetCanvasData): the colour behind
-    /// the picture and the tint over it, set on the picture's element.
+    /// The style of an avatar picture's copy (UIAvatarView.GetCanvasData): the colour behind the
+    /// picture and the tint over it, as its holder (the share preview) sets them; the avatar view
+    /// itself keeps its own.
     /// </summary>
     public class AvatarCanvasStyle
     {
-        private readonly Image _canvas;
+        public Color Color { get; set; }
 
-        public AvatarCanvasStyle(Image canvas)
-        {
-            _canvas = canvas;
-        }
-
-        public Color Color
-        {
-            set => _canvas.style.backgroundColor = value;
-        }
-
-        public Color TintColor
-        {
-            set => _canvas.tintColor = value;
-        }
+        public Color TintColor { get; set; }
     }
 }

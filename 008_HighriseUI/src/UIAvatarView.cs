@@ -207,11 +207,11 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
-		/// The avatar's picture as the view shows it (null while it shows none) and the style it is
-		/// drawn with there (its colour and tint, set on the picture's element).
+		/// The avatar's picture as the view shows it (null while it shows none) and a style of its own
+		/// for the picture's holder (its colour and tint; the view's picture keeps its own).
 		/// </summary>
 		public (Texture2D, AvatarCanvasStyle) GetCanvasData() =>
-			(_characterImage?.image as Texture2D, new AvatarCanvasStyle(_characterImage));
+			(_characterImage?.image as Texture2D, new AvatarCanvasStyle());
 
 		public void AddObserver(UIView observer, bool forceFront = false)
 		{
