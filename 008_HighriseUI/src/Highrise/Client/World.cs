@@ -24,14 +24,10 @@ namespace Highrise.Client
 
         /// <summary>
         /// Builds the world's room anew once its properties are loaded (WorldRoom.LoadProperty): the
-        /// room manager joins the room at its address again, which makes and loads the room from the
-        /// server's world, shown where placement says (unless ctx is cancelled first).
+        /// room opens again (WorldRoom.Open), which makes and loads the room from the server's world.
         /// </summary>
-        public static async System.Threading.Tasks.Task Build(WorldRoom world, Highrise.UI.UIWorldPlacement placement, AsyncContext ctx)
-        {
-            ctx?.ThrowIfCancelled();
-            await RoomManager.Instance.JoinRoomAsync(world.Info.Address);
-        }
+        public static System.Threading.Tasks.Task Build(WorldRoom world, Highrise.UI.UIWorldPlacement placement, AsyncContext ctx) =>
+            world.Open(ctx);
 
         /// <summary>What is this device's user's own.</summary>
         public static class Local

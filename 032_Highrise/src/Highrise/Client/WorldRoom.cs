@@ -146,11 +146,14 @@ namespace Highrise.Client
             return System.Threading.Tasks.Task.CompletedTask;
         }
 
-        /// <summary>Opens the room: its manager joins it at its address (unless ctx is cancelled first).</summary>
+        /// <summary>
+        /// Opens the room: its manager (the game's room manager for a room made without one) joins it
+        /// at its address (unless ctx is cancelled first).
+        /// </summary>
         public async System.Threading.Tasks.Task Open(AsyncContext ctx)
         {
             ctx?.ThrowIfCancelled();
-            await Manager.JoinRoomAsync(Info.Address);
+            await (Manager ?? RoomManager.Instance).JoinRoomAsync(Info.Address);
         }
 
         /// <summary>
