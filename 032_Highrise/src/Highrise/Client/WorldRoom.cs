@@ -129,11 +129,12 @@ namespace Highrise.Client
 
         /// <summary>
         /// The local player's privilege in the room: the moderation privilege property's value once
-        /// subscribed, else the player's own.
+        /// subscribed, else the player's own (the current room's local player for a room made
+        /// without a client of its own).
         /// </summary>
         public RoomPrivilege Privilege => Exists(ModerationPrivilegeProperty)
             ? this[ModerationPrivilegeProperty].Value
-            : (LocalPlayer as Player)?.Privilege;
+            : ((LocalPlayer ?? Manager?.CurrentRoom?.LocalPlayer) as Player)?.Privilege;
 
         /// <summary>
         /// Subscribes to the room's moderation properties: the moderation privilege property holds
@@ -142,7 +143,7 @@ namespace Highrise.Client
         public System.Threading.Tasks.Task SubscribeModerationProperties()
         {
             if (!Exists(ModerationPrivilegeProperty))
-                _privilegeProperties[ModerationPrivilegeProperty] = new RoomPrivilegeProperty((LocalPlayer as Player)?.Privilege);
+                _privilegeProperties[ModerationPrivilegeProperty] = new RoomPrivilegeProperty(Privilege);
             return System.Threading.Tasks.Task.CompletedTask;
         }
 
