@@ -94,13 +94,13 @@ namespace Highrise
         /// The key that joining this password-protected room gave; null until the password is given.
         /// </summary>
         public string accessKey { get; set; }
-        /// <summary>Whether joining the room asks for a password; null while unknown.</summary>
-        public bool? passwordProtected { get; set; }
-        /// <summary>When the room was made; default while unknown.</summary>
+        /// <summary>Whether joining the room asks for a password (its access policy).</summary>
+        public bool? passwordProtected => AccessPolicy == AccessPolicy.PasswordRequired;
+        /// <summary>When the room was made (its profile's); default while unknown.</summary>
         public System.DateTime createdAt { get; set; }
-        /// <summary>The room's moderators with their role (0 the highest); null while unknown.</summary>
+        /// <summary>The room's moderators with their role (0 the highest; its profile's privileges); null while unknown.</summary>
         public Dictionary<User, int> moderators { get; set; }
-        /// <summary>The local user's role in the room; null when they have none.</summary>
+        /// <summary>The local user's role in the room (its profile's); null when they have none.</summary>
         public RoomPrivilege privilege { get; set; }
         /// <summary>The safety statuses a report of the room offers, as the safety service gave them.</summary>
         public Newtonsoft.Json.Linq.JObject reportAPI { get; set; }

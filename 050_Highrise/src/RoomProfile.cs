@@ -122,6 +122,12 @@ namespace Highrise
             // With no privileges in the source, Privileges stays null, and Update, AddPrivilege
             // and RemovePrivilege all enumerate it.
             if (roomProfile.PrivilegesLength > 0) Privileges = Enumerable.Range(0, roomProfile.PrivilegesLength).Select(i => new RoomPrivilege(roomProfile.Privileges(i).Value)).ToArray();
+            if (RoomInfo != null)
+            {
+                RoomInfo.createdAt = CreatedAt > 0 ? CreatedAt.ToDateTime() : default;
+                RoomInfo.moderators = Privileges?.ToDictionary(p => p.User, p => 3 - p.GuestPrivilege);
+                RoomInfo.privilege = CurrentPrivilege > 0 ? new RoomPrivilege(User.Local, CurrentPrivilege == 2, CurrentPrivilege == 1, CurrentPrivilege == 3) : null;
+            }
 
             LayoutName = profile.LayoutName;
             RoomDescription = profile.RoomDescription;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using fbs.room;
 using fbs.room.directory;
 using fbs.world;
@@ -87,10 +88,10 @@ namespace Highrise
         public bool CanEdit => WorldProfile?.OwnedByMe == true;
         public bool IsManagedRoom => false;
         public int TotalVotes => 0;
-        /// <summary>The world's moderators with their role (0 the highest); null while unknown.</summary>
-        public Dictionary<User, int> moderators { get; set; }
-        /// <summary>How many people are allowed into the world.</summary>
-        public int memberCount { get; set; }
+        /// <summary>The world's moderators with their role (0 the highest; its owned room's privileges); null while unknown.</summary>
+        public Dictionary<User, int> moderators => OwnedRoom?.RoomPrivileges()?.ToDictionary(p => p.User, p => 3 - p.GuestPrivilege);
+        /// <summary>How many people are allowed into the world (its owned room's most users).</summary>
+        public int memberCount => OwnedRoom?.MaxUsers ?? 0;
         /// <summary>The world's settings.</summary>
         public WorldConfig config { get; set; } = new WorldConfig();
 
