@@ -28,7 +28,8 @@ namespace Highrise.UI
         /// <summary>
         /// A prompt with a title, a description, a form and a submit and a close button: a submit
         /// hands the form's fields to onSubmit, with a new context of the submit; an error the
-        /// submit ends with (the context's Error) shows under the form.
+        /// submit ends with (the context's Error) shows under the form, and a result without error
+        /// closes the prompt on the next frame (after the caller's own handling of it).
         /// </summary>
         public class Prompt : UIView
         {
@@ -51,14 +52,19 @@ namespace Highrise.UI
             private void Submit(UIForm form, Action<AsyncContext, IEnumerable<UITextField>> onSubmit)
             {
                 var context = new AsyncContext();
-                context.OutcomeSet += submitted => ErrorLabel.text = submitted.Error?.Message;
+                context.OutcomeSet += submitted =>
+                {
+                    ErrorLabel.text = submitted.Error?.Message;
+                    if (submitted.Error == null)
+                        UnityMainThreadDispatcher.Instance.Execute(Close);
+                };
                 ErrorLabel.text = null;
                 onSubmit?.Invoke(context, form.Fields);
             }
 
             /// <summary>
             /// Shows the prompt on the top navigation controller; the task ends once it closes (its
-            /// close button, or a cancel of context).
+            /// close button, a submit's result, or a cancel of context).
             /// </summary>
             public Task Open(AsyncContext context)
             {

@@ -16,14 +16,17 @@ namespace Highrise
 
         /// <summary>
         /// Gives the room's password to the web API ("rooms/{id}/join"), in ctx; answers the key it
-        /// gave. A refused password or a failed request fails the task.
+        /// gave, which is ctx's result. A refused password or a failed request fails the task, with
+        /// its error ctx's.
         /// </summary>
         public AsyncTask<RoomAccess> JoinRoom(string roomId, string password, AsyncContext ctx) => AsyncTask.Run(async _ =>
         {
             var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Post, $"rooms/{Uri.EscapeDataString(roomId)}/join", new { password }, ctx);
             if (!result.IsSuccess)
-                throw new InvalidOperationException(result.Error ?? $"join refused ({result.ResponseCode})");
-            return JsonConvert.DeserializeObject<RoomAccess>(result.Text);
+                throw ctx.Error = new InvalidOperationException(result.Error ?? $"join refused ({result.ResponseCode})");
+            var access = JsonConvert.DeserializeObject<RoomAccess>(result.Text);
+            ctx.SetResult(access);
+            return access;
         });
     }
 }
