@@ -32,8 +32,7 @@ namespace Highrise.UI
                 return;
 
             asset.CloneTree(this);
-            foreach (var child in new System.Collections.Generic.List<VisualElement>(hierarchy.Children()))
-                BindHierarchy(child);
+            Inflate();
         }
     }
 }
