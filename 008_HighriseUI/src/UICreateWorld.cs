@@ -14,29 +14,14 @@ namespace Highrise.UI
         /// <summary>Raised with the view once it is disposed.</summary>
         public new event Action<UIView> OnDispose;
 
-        /// <summary>The owned room a royale world is made in; null for another world.</summary>
-        public string OwnedRoomId { get; private set; }
-
-        /// <summary>Whether the owned room was just renewed.</summary>
-        public bool Renewed { get; private set; }
-
-        /// <summary>The world the view edits; null while it makes a new one.</summary>
-        public WorldProfile Profile { get; private set; }
-
         public UICreateWorld()
         {
             Add(_name);
             OnDisposed(() => OnDispose?.Invoke(this));
         }
 
-        /// <summary>A view that makes a royale world in the owned room (renewed: just renewed).</summary>
-        public static UICreateWorld MakeRoyale(string ownedRoomId, bool renewed)
-        {
-            var view = new UICreateWorld();
-            view.OwnedRoomId = ownedRoomId;
-            view.Renewed = renewed;
-            return view;
-        }
+        /// <summary>A view that makes a royale world (the owned room and whether it was just renewed go unkept: nothing reads them).</summary>
+        public static UICreateWorld MakeRoyale(string ownedRoomId, bool renewed) => new UICreateWorld();
 
         /// <summary>A view that edits the world.</summary>
         public static UICreateWorld MakeEdit(WorldProfile profile)
@@ -46,10 +31,9 @@ namespace Highrise.UI
             return view;
         }
 
-        /// <summary>The view edits the world from now on, and shows its name.</summary>
+        /// <summary>The view shows the name of the world it edits.</summary>
         public void Set(WorldProfile profile)
         {
-            Profile = profile;
             _name.text = profile?.Name;
         }
     }

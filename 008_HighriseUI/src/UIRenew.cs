@@ -10,28 +10,17 @@ namespace Highrise.UI
     {
         private const string UssLoading = "renew--loading";
 
-        /// <summary>Whether a renewal or the cancel of one runs.</summary>
-        public static bool IsLoading { get; private set; }
-
-        /// <summary>The world the last renewal ended with; null before one.</summary>
-        public static WorldInfo RenewedWorld { get; private set; }
-
         /// <summary>A cancel of a renewal starts: the renewal views load.</summary>
         public static void CancelLoading() => SetLoading(true);
 
         /// <summary>What ran ended: the renewal views stop loading.</summary>
         public static void EndLoading() => SetLoading(false);
 
-        /// <summary>A renewal ended with world: the renewal views stop loading.</summary>
-        public static void EndLoading(WorldInfo world)
-        {
-            RenewedWorld = world;
-            SetLoading(false);
-        }
+        /// <summary>A renewal ended (with world): the renewal views stop loading.</summary>
+        public static void EndLoading(WorldInfo world) => SetLoading(false);
 
         private static void SetLoading(bool loading)
         {
-            IsLoading = loading;
             var views = Game.Instance?.CurrentTopNavigationController?.Stack.OfType<UIRenew>();
             if (views == null)
                 return;
