@@ -129,11 +129,12 @@ namespace Highrise.Client
 
         /// <summary>
         /// The local player's privilege in the room: the moderation privilege property's value once
-        /// subscribed, else the player's own.
+        /// subscribed, else the player's own (the current room's local player for a room made
+        /// without a client of its own).
         /// </summary>
         public RoomPrivilege Privilege => Exists(ModerationPrivilegeProperty)
             ? this[ModerationPrivilegeProperty].Value
-            : (LocalPlayer as Player)?.Privilege;
+            : ((LocalPlayer ?? Manager?.CurrentRoom?.LocalPlayer) as Player)?.Privilege;
 
         /// <summary>
         /// Subscribes to the room's moderation properties: the moderation privilege property holds
@@ -142,15 +143,18 @@ namespace Highrise.Client
         public System.Threading.Tasks.Task SubscribeModerationProperties()
         {
             if (!Exists(ModerationPrivilegeProperty))
-                _privilegeProperties[ModerationPrivilegeProperty] = new RoomPrivilegeProperty((LocalPlayer as Player)?.Privilege);
+                _privilegeProperties[ModerationPrivilegeProperty] = new RoomPrivilegeProperty(Privilege);
             return System.Threading.Tasks.Task.CompletedTask;
         }
 
-        /// <summary>Opens the room: its manager joins it at its address (unless ctx is cancelled first).</summary>
+        /// <summary>
+        /// Opens the room: its manager (the game's room manager for a room made without one) joins it
+        /// at its address (unless ctx is cancelled first).
+        /// </summary>
         public async System.Threading.Tasks.Task Open(AsyncContext ctx)
         {
             ctx?.ThrowIfCancelled();
-            await Manager.JoinRoomAsync(Info.Address);
+            await (Manager ?? RoomManager.Instance).JoinRoomAsync(Info.Address);
         }
 
         /// <summary>
