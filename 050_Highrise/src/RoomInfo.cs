@@ -99,8 +99,10 @@ namespace Highrise
         /// <summary>When the room was made (its profile's); default while unknown.</summary>
         public System.DateTime createdAt { get; set; }
         /// <summary>The room's moderators with their role (0 the highest; its profile's privileges); null while unknown.</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public Dictionary<User, int> moderators { get; set; }
         /// <summary>The local user's role in the room (its profile's); null when they have none.</summary>
+        [Newtonsoft.Json.JsonIgnore]
         public RoomPrivilege privilege { get; set; }
         /// <summary>The safety statuses a report of the room offers, as the safety service gave them.</summary>
         public Newtonsoft.Json.Linq.JObject reportAPI { get; set; }
