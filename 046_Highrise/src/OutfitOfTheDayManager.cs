@@ -353,7 +353,7 @@ namespace Highrise
 			{
 				// With includeOwned, ids are limited to non-mailboxable types that also appear in
 				// the challenge; type matching ignores case.
-				string[] array2 = ClothingManager.NonMailboxableTypes.Select((ClothingType i) => descriptorProvider.GetDescriptorForType<Peltabex.ClothingDescriptor>().type_fmt.F(i)).ToArray();
+				string[] array2 = ClothingManager.NonMailboxableTypes.Select((ClothingType i) => string.Format(descriptorProvider.GetDescriptorForType<Peltabex.ClothingDescriptor>().type_fmt, i)).ToArray();
 				array = descriptorProvider.GetAllInTypeGroup<Peltabex.ClothingDescriptor>().Select(delegate(ClothingDescriptorInfo i)
 				{
 					if (i.type != null)
