@@ -53,8 +53,7 @@ namespace Highrise
 		public bool Hidden { get; set; }
 
 		/// <summary>A slot's handle, its name in snake case (FullBody is "full_body"), as layers name their slots.</summary>
-		public static string GetHandle(AttachSlot slot) =>
-			System.Text.RegularExpressions.Regex.Replace(slot.ToString(), "(?<=[a-z])([A-Z])", "_$1").ToLowerInvariant();
+		public static string GetHandle(AttachSlot slot) => Highrise.UI.UITextExtensions.SnakeCase(slot.ToString());
 
 		public override bool IsAccountBound => false;
 		/// <summary>
