@@ -196,15 +196,7 @@ namespace Highrise.VirtualWorld
         }
 
         /// <summary>The avatar of the user of that id in the room (a player or a bot); null when it has none here.</summary>
-        public Avatar2D GetAvatar(string userId)
-        {
-            foreach (var avatar in Avatars.Values)
-            {
-                if (avatar != null && avatar.User != null && avatar.User.Id == userId)
-                    return avatar;
-            }
-            return null;
-        }
+        public Avatar2D GetAvatar(string userId) => userId == null ? null : GetPlayerById(userId) as Avatar2D;
 
         /// <summary>
         /// Spawns a bot of that user id into the room where options say, facing as they say, and
