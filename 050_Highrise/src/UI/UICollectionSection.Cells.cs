@@ -32,9 +32,6 @@ namespace Highrise.UI {
 		}
 
 		/// <summary>
-		/// Empties the section: its cells are taken out (the cells element, its child, stays).
-		/// </summary>
-		/// <summary>
 		/// Makes the section hold count cells: cells are added at its end or taken off it.
 		/// </summary>
 		public void SetCount(int count) {
@@ -45,6 +42,9 @@ namespace Highrise.UI {
 			}
 		}
 
+		/// <summary>
+		/// Empties the section: its cells are taken out (the cells element, its child, stays).
+		/// </summary>
 		public new void Clear() {
 			RemoveCells(0, CellCount);
 		}
