@@ -116,7 +116,7 @@ namespace Highrise.Lua
 		/// </summary>
 		public unsafe bool TryGetBool(LuaInterop.State* state, int index, bool defaultValue)
 		{
-			return LuaInterop.lua_isnoneornil(state, index) ? defaultValue : LuaInterop.lua_toboolean(state, index);
+			return LuaInterop.Native.TryGetBool(state, index, defaultValue);
 		}
 
 		/// <summary>The optional argument at the stack index as a whole number, or the default.</summary>
