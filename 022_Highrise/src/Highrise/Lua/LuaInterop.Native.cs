@@ -115,14 +115,13 @@ namespace Highrise.Lua
 			/// <summary>Records the message as the call's error (raised once it returns); answers -1.</summary>
 			public static unsafe int Error(State* state, string message)
 			{
-				LuaInterop.Error(state, message);
-				return -1;
+				return state->Error(message);
 			}
 
 			/// <summary>Records the exception as the call's error, as the callback guard does; answers -1.</summary>
 			public static unsafe int Error(State* state, Exception exception)
 			{
-				return Error(state, exception is LuaRuntimeException ? exception.Message : exception.GetType().Name + ": " + exception.Message);
+				return state->Error(exception);
 			}
 
 			public static unsafe int Errorf(State* state, string format, params object[] args)
