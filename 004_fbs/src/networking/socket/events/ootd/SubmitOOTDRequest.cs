@@ -10,14 +10,13 @@ public struct SubmitOOTDRequest : IFlatbufferObject, fbs.networking.socket.ISock
 {
   private Table __p;
   public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
-  private System.Collections.Generic.List<fbs.networking.socket.events.outfit.Outfit> _outfits;
 
   /// <summary>The outfits a request made in code submits: the first one is packed as its clothes.</summary>
-  public System.Collections.Generic.List<fbs.networking.socket.events.outfit.Outfit> outfits { get => _outfits; set => _outfits = value; }
+  public System.Collections.Generic.List<fbs.networking.socket.events.outfit.Outfit> outfits { get; set; }
 
   public int Pack(FlatBufferBuilder builder)
   {
-    var clothes = _outfits != null && _outfits.Count > 0 ? _outfits[0].Pack(builder) : fbs.clothing.ClothingEntityList.CreateClothingEntityList(builder);
+    var clothes = outfits != null && outfits.Count > 0 ? outfits[0].Pack(builder) : fbs.clothing.ClothingEntityList.CreateClothingEntityList(builder);
     return CreateSubmitOOTDRequest(builder, clothes).Value;
   }
 
