@@ -3,7 +3,7 @@ namespace fbs.networking.socket.user.season
 using Google.FlatBuffers;
 
 /// <summary>
-/// Table with four fields in slots 0 to 3; slot numbers are the wire contract and must match the
+/// Table with six fields in slots 0 to 5; slot numbers are the wire contract and must match the
 /// schema on the server.
 /// </summary>
 public struct ClaimSeasonTierRequest : IFlatbufferObject, fbs.networking.socket.ISocketRequest
@@ -45,7 +45,7 @@ public struct ClaimSeasonTierRequest : IFlatbufferObject, fbs.networking.socket.
       bool isFinal = false,
       StringOffset claimTrackTypeOffset = default(StringOffset),
       int claimAmount = 0) {
-    // The count passed to StartTable must cover the highest slot used, here slot 3, or adding that
+    // The count passed to StartTable must cover the highest slot used, here slot 5, or adding that
     // field fails.
     builder.StartTable(6);
     ClaimSeasonTierRequest.AddSeasonId(builder, seasonIdOffset);
