@@ -9,16 +9,18 @@ namespace Highrise.UI
         private static readonly ConditionalWeakTable<VisualElement, Clickable> Clicks = new ConditionalWeakTable<VisualElement, Clickable>();
 
         /// <summary>Runs onClick when the element is clicked, in place of what a click ran before; null leaves it inert.</summary>
-        public static void SetOnClick(this VisualElement element, Action onClick)
+        public static void SetOnClick(this VisualElement element, Action onClick) => ReplaceClick(element, onClick == null ? null : new Clickable(onClick));
+
+        /// <summary>Puts clickable on the element in place of the click SetOnClick or this gave it before; null leaves it inert.</summary>
+        internal static void ReplaceClick(this VisualElement element, Clickable clickable)
         {
             if (Clicks.TryGetValue(element, out var old))
             {
                 element.RemoveManipulator(old);
                 Clicks.Remove(element);
             }
-            if (onClick == null)
+            if (clickable == null)
                 return;
-            var clickable = new Clickable(onClick);
             element.AddManipulator(clickable);
             Clicks.Add(element, clickable);
         }
