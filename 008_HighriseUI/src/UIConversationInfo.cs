@@ -579,7 +579,7 @@ namespace Highrise.UI
                 { Analytics.Constants.AttributeConversationMemberCount, memberCount},
                 { Analytics.Constants.AttributeSource, Controller?.Root?.name ?? name }    
             };
-            Highrise.Analytics.AnalyticsManager.Track(_conversation.IsGroup() ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
+            LogUIView.LogCustomEvent(_conversation.IsGroup() ? Analytics.Events.GroupChatNameUpdate : Analytics.Events.ChatlineExchangedName, properties);
         }
         
         /// <summary>
