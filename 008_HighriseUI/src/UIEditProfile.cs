@@ -166,7 +166,7 @@ namespace Highrise.UI
         }
 
         /// <summary>Whether the user has HR+ (the subscription that the badge shows).</summary>
-        private bool IsPremiumUser() => global::Highrise.User.Local?.IsSubscriber == true;
+        private bool IsPremiumUser() => MainContext.MonetizationProvider.IsMemberHRPlus();
 
         private void SetupSocialLinks()
         {
