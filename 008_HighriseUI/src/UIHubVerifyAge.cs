@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 namespace Highrise.UI
 {
@@ -20,9 +19,8 @@ namespace Highrise.UI
             RunAsync(async ctx =>
             {
                 var url = await UserAccountStatusManager.Instance.GenerateVerifyAgeUrl();
-                if (ctx.ShouldCancel || string.IsNullOrEmpty(url))
-                    return;
-                Application.OpenURL(url);
+                if (!ctx.ShouldCancel)
+                    OpenWebpage(url);
             });
         }
 
