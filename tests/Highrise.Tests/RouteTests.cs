@@ -88,7 +88,9 @@ namespace Highrise.Tests
 			run.Input(() => log.ToString().Contains("post post-1 by ada: my #springfits look"), "tap tab-feed", "tap create-post-button", "type post-text my #springfits look", "tap share", "tap close");
 
 			// The event's hashtag (the server's outfit-of-the-day event: springfits) opens on its screen, which lists the posts whose
-			// caption holds it.
+			// caption holds it. The tap reads the banner's event, which the discover page asks for as it binds: wait for it.
+			var ootdInfo = typeof(UIDiscover).GetField("_ootdInfo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIDiscover>() is UIDiscover discover && ootdInfo.GetValue(discover) != null));
 			run.Input(() => UIApplication.Root.Q<UIHashtagOverview>()?.Query<UIPostThumbnailCell>().ToList().Any(c => (c.Post as Highrise.Feed.UserPost)?.Caption?.StartsWith("my #springfits look") == true) == true,
 				"tap view-looks");
 		}
