@@ -45,7 +45,7 @@ public static class Some
         public static UnityEngine.Camera Camera => UIApplication.ActiveCamera;
 
         /// <summary>The view on top of the app's views; null with none.</summary>
-        public static UIView ActiveView => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
+        public static UIView ActiveView => UIManager.Current;
 
         /// <summary>Pushes view on top of the app's views; completes with the result it pops with (UIView.PopView).</summary>
         public static Task<object> PushAsync(UIView view)

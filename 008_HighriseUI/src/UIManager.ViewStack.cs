@@ -28,13 +28,10 @@ namespace Highrise.UI
 		}
 
 		/// <summary>The app's top view: the one added to its views last (ViewCoordinator); null with none.</summary>
-		private static UIView Top => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
-
-		/// <summary>The app's top view; null with none.</summary>
-		public static UIView Current => Top;
+		public static UIView Current => ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
 
 		/// <summary>The name of the view on top, for analytics.</summary>
-		public static string ActiveLayerName => Top?.GetType().Name ?? string.Empty;
+		public static string ActiveLayerName => Current?.GetType().Name ?? string.Empty;
 
 		/// <summary>
 		/// Puts view on top of the app's views; a view already pushed moves to the top.
@@ -57,7 +54,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static void HideLoadingView()
 		{
-			if (Top?.name == UIView.LoadingScreen)
+			if (Current?.name == UIView.LoadingScreen)
 				PopView();
 		}
 
@@ -90,7 +87,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static void PopView()
 		{
-			if (Top is { } view)
+			if (Current is { } view)
 				ViewCoordinator.RemoveView(view);
 		}
 
@@ -102,7 +99,7 @@ namespace Highrise.UI
 		}
 
 		/// <summary>True while the top view is a TView.</summary>
-		public static bool IsViewActive<TView>() where TView : UIView => Top is TView;
+		public static bool IsViewActive<TView>() where TView : UIView => Current is TView;
 
 		/// <summary>True when the screen keeps insets clear of the UI (a notch, a home bar).</summary>
 		public static bool IsSafeArea

@@ -33,7 +33,7 @@ namespace Highrise.UI
         {
             get
             {
-                var top = ViewCoordinator.Views.Count == 0 ? null : ViewCoordinator.Views[ViewCoordinator.Views.Count - 1];
+                var top = UIManager.Current;
                 return (top, top as PageView);
             }
         }

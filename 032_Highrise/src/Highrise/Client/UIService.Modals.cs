@@ -1,4 +1,3 @@
-using System.Linq;
 using Highrise.UI;
 
 namespace Highrise.Client
@@ -9,6 +8,6 @@ namespace Highrise.Client
         /// Whether a modal (a banner) may show over the app here and now: not while the loading
         /// screen is on top.
         /// </summary>
-        public static bool CanviewModalLocal => ViewCoordinator.Views.LastOrDefault()?.name != UIView.LoadingScreen;
+        public static bool CanviewModalLocal => Highrise.UI.UIManager.Current?.name != UIView.LoadingScreen;
     }
 }
