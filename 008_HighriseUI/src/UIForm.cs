@@ -37,6 +37,9 @@ namespace Highrise.UI
             private readonly TaskCompletionSource<bool> _closed = new TaskCompletionSource<bool>();
             private UINavigationController _controller;
 
+            /// <summary>A prompt whose content the derived view adds (see UIConfirmToast).</summary>
+            protected Prompt() { }
+
             internal Prompt(string name, LocalizationToken title, LocalizationToken description, UIForm form,
                 Action<AsyncContext, IEnumerable<UITextField>> onSubmit)
             {
@@ -66,7 +69,7 @@ namespace Highrise.UI
             /// Shows the prompt on the top navigation controller; the task ends once it closes (its
             /// close button, a submit's result, or a cancel of context).
             /// </summary>
-            public Task Open(AsyncContext context)
+            public Task Open(AsyncContext context = null)
             {
                 _controller = Game.Instance?.CurrentTopNavigationController;
                 _controller?.Push(this, PresentationOrigin.Modal);
@@ -74,7 +77,7 @@ namespace Highrise.UI
                 return _closed.Task;
             }
 
-            private void Close()
+            protected void Close()
             {
                 if (!_closed.TrySetResult(true))
                     return;
