@@ -4,7 +4,6 @@ namespace Highrise.UI
     public static class ToastManager
     {
         /// <summary>Shows a toast of the title and its message, the message under the title.</summary>
-        public static void CreateEclipseToast(string title, string message) =>
-            Highrise.Notifications.Toast.Show(string.IsNullOrEmpty(message) ? title : $"{title}\n{message}");
+        public static void CreateEclipseToast(string title, string message) => UIOverlay.ShowToast(title, message);
     }
 }
