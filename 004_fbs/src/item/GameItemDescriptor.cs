@@ -18,10 +18,10 @@ public struct GameItemDescriptor : IFlatbufferObject
   /// </summary>
   public bool IsNull { get { return __p.bb == null; } }
   /// <summary>
-  /// The stored descriptor as a table of the union whose type is not read yet (null when none is
-  /// stored); DescriptorType names the table to read it as.
+  /// This table as the holder of its stored descriptor: __As&lt;T&gt;() reads the descriptor as the
+  /// table T that DescriptorType names, through Descriptor&lt;T&gt;().
   /// </summary>
-  public IFlatbufferObject Object { get { return Descriptor<fbs.UnionTable>(); } }
+  public IFlatbufferObject Object { get { return this; } }
   /// <summary>
   /// The stored tag is never compared with TTable here, so the caller has to choose the type based
   /// on DescriptorType.
