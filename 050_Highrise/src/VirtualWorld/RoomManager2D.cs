@@ -299,15 +299,8 @@ namespace Highrise.VirtualWorld {
         // Picks up all the furnitures that belong to user
         public async Task PickUpMyFurnitureRoomAsync(AsyncContext ctx, string roomID, string userID, string instanceID)
         {
-            var message = new FlatBufferBuilder(64);
-            
             // making request
-            message.Finish(PickupFurnitureRequest.CreatePickupFurnitureRequest(message,
-                roomIdOffset: message.CreateString(roomID),
-                pickupOption: FurniturePickupOption.ALL_MY_FURNITURE,
-                instanceIdOffset: message.CreateString(instanceID),
-                userIdOffset: message.CreateString(userID)
-            ).Value);
+            var message = MailBox.GetPickupMyItems(roomID, userID, instanceID);
             
             // waiting for response
             var response = await ctx.Request<PickupFurnitureResponse>(message);
@@ -362,14 +355,8 @@ namespace Highrise.VirtualWorld {
         /// </summary>
         public async Task PickUpAllFurnitureRoomAsync(AsyncContext ctx, string roomID, string instanceId)
         {
-            var message = new FlatBufferBuilder(64);
-            
             // making request
-            message.Finish(PickupFurnitureRequest.CreatePickupFurnitureRequest(message,
-                roomIdOffset: message.CreateString(roomID),
-                pickupOption: FurniturePickupOption.ALL_FURNITURE,
-                instanceIdOffset: message.CreateString(instanceId)
-            ).Value);
+            var message = MailBox.GetPickupAllItems(roomID, instanceId);
             
             // waiting for response
             var response = await ctx.Request<PickupFurnitureResponse>(message);
