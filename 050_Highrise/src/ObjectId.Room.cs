@@ -9,16 +9,11 @@ namespace Highrise
         public static readonly ObjectId Room = new ObjectId(0, 0, 1);
 
         /// <summary>
-        /// The avatar whose render each object shows as its sprite, by the object's id, with the id
-        /// of the room the avatar is in.
+        /// Asks that the object of this id show the render of the avatar (in that room) as its
+        /// sprite; nothing in the build reads that request, so nothing is kept.
         /// </summary>
-        public static readonly System.Collections.Generic.Dictionary<ObjectId, (string avatarId, string roomId)> RenderSprites =
-            new System.Collections.Generic.Dictionary<ObjectId, (string avatarId, string roomId)>();
-
-        /// <summary>Makes the object of this id show the render of the avatar (in that room) as its sprite.</summary>
         public void SetRenderSprite(string avatarId, string roomId)
         {
-            RenderSprites[this] = (avatarId, roomId);
         }
     }
 }
