@@ -5,8 +5,8 @@ namespace Highrise.Assets
 {
     internal partial class AssetManager
     {
-        /// <summary>The descriptors loaded by id, by the scope they are kept for.</summary>
-        private static readonly Dictionary<AssetCacheScope, Dictionary<string, object>> s_scopedAssets = new Dictionary<AssetCacheScope, Dictionary<string, object>>();
+        /// <summary>The descriptors loaded by id for the world (AssetCacheScope.World, the one scope).</summary>
+        private static Dictionary<string, object> s_scopedAssets = new Dictionary<string, object>();
 
         /// <summary>
         /// The descriptor of that id, loaded through the descriptor provider once and kept until
@@ -14,8 +14,7 @@ namespace Highrise.Assets
         /// </summary>
         public static async Task<TAsset> LoadAsync<TAsset>(string id, AssetCacheScope scope) where TAsset : class, IItemDescriptor
         {
-            if (!s_scopedAssets.TryGetValue(scope, out var assets))
-                s_scopedAssets[scope] = assets = new Dictionary<string, object>();
+            var assets = s_scopedAssets;
             if (assets.TryGetValue(id, out var cached) && cached is TAsset asset)
                 return asset;
 
@@ -25,10 +24,10 @@ namespace Highrise.Assets
             return asset;
         }
 
-        /// <summary>Drops the descriptors kept for the world (AssetCacheScope.World).</summary>
+        /// <summary>Drops the descriptors kept for the world (AssetCacheScope.World); a load still running keeps its descriptor in the dropped set.</summary>
         public static void EndWorld()
         {
-            s_scopedAssets.Remove(AssetCacheScope.World);
+            s_scopedAssets = new Dictionary<string, object>();
         }
     }
 }
