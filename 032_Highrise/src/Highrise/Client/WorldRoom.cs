@@ -111,12 +111,10 @@ namespace Highrise.Client
         /// <summary>Whether the room holds a property of that key.</summary>
         public bool Exists(string key) => _privilegeProperties.ContainsKey(key);
 
-        private readonly Dictionary<string, JToken> _worldProperties = new Dictionary<string, JToken>();
-
         /// <summary>
         /// Loads the world's property of that key ("world", "world.model", "world.layer.0.grid", ...)
-        /// from the web API ("worlds/{world id}/properties/{key}"), in ctx, and keeps it under its key
-        /// (a reload replaces it). A refused or failed request throws.
+        /// from the web API ("worlds/{world id}/properties/{key}"), in ctx; nothing keeps it. A refused
+        /// or failed request, or an answer that is no JSON, throws.
         /// </summary>
         public async System.Threading.Tasks.Task LoadProperty(string key, AsyncContext ctx)
         {
@@ -124,7 +122,7 @@ namespace Highrise.Client
             var result = await ApiManager.Instance.Client.SendWebAsync(HttpMethod.Get, route, null, ctx);
             if (!result.IsSuccess)
                 throw new InvalidOperationException(result.Error ?? $"property {key} refused ({result.ResponseCode})");
-            _worldProperties[key] = JToken.Parse(result.Text);
+            JToken.Parse(result.Text);
         }
 
         /// <summary>
