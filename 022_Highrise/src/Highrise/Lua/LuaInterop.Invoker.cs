@@ -72,8 +72,6 @@ namespace Highrise.Lua
 
 		private static readonly Dictionary<(IntPtr, string), MethodDelegate> s_invokerFunctions = new Dictionary<(IntPtr, string), MethodDelegate>();
 
-		private static readonly Dictionary<ulong, Type> s_invokerTypes = new Dictionary<ulong, Type>();
-
 		/// <summary>
 		/// The callback of a function pointer, once a pointer: a call starts with no results, and a
 		/// setter (key given) gets the property's name inserted at slot 2, so it is called as
@@ -164,9 +162,9 @@ namespace Highrise.Lua
 				State* state = Ptr;
 				bool isStruct = typeof(T).IsValueType;
 				DefineType(state, name, typeCode, 0, (int)(isStruct ? TypeFlags.Struct : TypeFlags.Managed), isStruct ? Marshal.SizeOf<T>() : 0);
-				lock (s_invokerTypes)
+				lock (Method.Types)
 				{
-					s_invokerTypes[typeCode] = typeof(T);
+					Method.Types[typeCode] = typeof(T);
 				}
 				AddInvokerMembers(state, typeCode, instance, false);
 				string global = name.Substring(name.LastIndexOf('.') + 1);
@@ -321,9 +319,9 @@ namespace Highrise.Lua
 				Type type = null;
 				if (instanceId != 0)
 				{
-					lock (s_invokerTypes)
+					lock (Method.Types)
 					{
-						s_invokerTypes.TryGetValue(((Struct*)instanceId - 1)->TypeCode, out type);
+						Method.Types.TryGetValue(((Struct*)instanceId - 1)->TypeCode, out type);
 					}
 				}
 				if (type == null)
