@@ -70,42 +70,29 @@ namespace Highrise.Lua
 			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 		}
 
-		private static readonly Dictionary<(IntPtr, string), MethodDelegate> s_invokerFunctions = new Dictionary<(IntPtr, string), MethodDelegate>();
+		private static readonly Dictionary<IntPtr, MethodDelegate> s_invokerFunctions = new Dictionary<IntPtr, MethodDelegate>();
 
 		/// <summary>
 		/// The callback of a function pointer, once a pointer: a call starts with no results, and a
-		/// setter (key given) gets the property's name inserted at slot 2, so it is called as
-		/// __newindex is: self, key, value.
+		/// setter (key given) gets the property's name inserted at slot 2 (NativeApi.SetterWithName),
+		/// so it is called as __newindex is: self, key, value.
 		/// </summary>
 		private static unsafe MethodDelegate InvokerFunction(IntPtr function, string setterKey = null)
 		{
 			lock (s_invokerFunctions)
 			{
 				MethodDelegate method;
-				if (!s_invokerFunctions.TryGetValue((function, setterKey), out method))
+				if (!s_invokerFunctions.TryGetValue(function, out method))
 				{
 					delegate*<State*, int> pointer = (delegate*<State*, int>)function;
-					if (setterKey == null)
+					method = state =>
 					{
-						method = state =>
-						{
-							State.StartCall();
-							return pointer(state);
-						};
-					}
-					else
-					{
-						method = state =>
-						{
-							State.StartCall();
-							lua_pushstring(state, setterKey);
-							lua_insert(state, 2);
-							return pointer(state);
-						};
-					}
-					s_invokerFunctions[(function, setterKey)] = method;
+						State.StartCall();
+						return pointer(state);
+					};
+					s_invokerFunctions[function] = method;
 				}
-				return method;
+				return setterKey == null ? method : NativeApi.SetterWithName(setterKey, method);
 			}
 		}
 

@@ -103,7 +103,7 @@ namespace Highrise.Lua
 			/// value at 3), where a value's __newindex calls a setter with its self and the value:
 			/// the name goes between them.
 			/// </summary>
-			private static unsafe MethodDelegate SetterWithName(string name, MethodDelegate setter)
+			internal static unsafe MethodDelegate SetterWithName(string name, MethodDelegate setter)
 			{
 				lock (s_settersWithName)
 				{
