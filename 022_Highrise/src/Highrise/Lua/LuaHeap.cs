@@ -59,7 +59,7 @@ namespace Highrise.Lua
 			{
 				return (T)Convert.ChangeType(number, typeof(T));
 			}
-			throw new LuaRuntimeException($"bad argument #{LuaInterop.lua_absindex(L, index)} ({typeof(T).Name} expected, got {LuaInterop.lua_typename(L, LuaInterop.lua_type(L, index))})", L);
+			throw new LuaArgumentException(L, LuaInterop.lua_absindex(L, index), typeof(T).Name);
 		}
 
 		/// <summary>

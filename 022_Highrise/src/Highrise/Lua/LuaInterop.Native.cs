@@ -149,7 +149,7 @@ namespace Highrise.Lua
 			public static unsafe T IndexObject<T>(State* state, int index) where T : class
 			{
 				object read = index <= lua_gettop(state) ? ScriptBridge.GetObject(state, index - 1) : null;
-				return read as T ?? throw new LuaRuntimeException($"bad argument #{index} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, index))})", state);
+				return read as T ?? throw new LuaArgumentException(state, index, typeof(T).Name);
 			}
 
 			/// <summary>The value at the index as T (a struct such as a Rect or Color); anything else raises.</summary>
@@ -159,7 +159,7 @@ namespace Highrise.Lua
 				{
 					return value;
 				}
-				throw new LuaRuntimeException($"bad argument #{index} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, index))})", state);
+				throw new LuaArgumentException(state, index, typeof(T).Name);
 			}
 
 			/// <summary>The object at the index as a T: null for nil where allowNil; anything else raises.</summary>

@@ -123,7 +123,7 @@ namespace Highrise.Lua
 					return value;
 				}
 				string expected = LuaGlueRegistry.NameOfTypeCode(typeCode) ?? typeof(T).Name;
-				throw new LuaRuntimeException($"bad argument #{at} ({expected} expected, got {lua_typename(state, lua_type(state, at))})", state);
+				throw new LuaArgumentException(state, at, expected);
 			}
 
 			/// <summary>The argument at the 1-based index as a whole number; anything else raises.</summary>
@@ -133,7 +133,7 @@ namespace Highrise.Lua
 				long value = lua_tointegerx(Ptr, index, &isInteger);
 				if (isInteger == 0)
 				{
-					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (integer expected, got {lua_typename(Ptr, lua_type(Ptr, index))})", Ptr);
+					throw new LuaArgumentException(Ptr, lua_absindex(Ptr, index), "integer");
 				}
 				return (int)value;
 			}
@@ -151,7 +151,7 @@ namespace Highrise.Lua
 				}
 				if (type != LUA_TNUMBER && type != LUA_TSTRING)
 				{
-					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} (string expected, got {lua_typename(Ptr, type)})", Ptr);
+					throw new LuaArgumentException(Ptr, lua_absindex(Ptr, index), "string");
 				}
 				return lua_tostring(Ptr, index);
 			}
@@ -176,7 +176,7 @@ namespace Highrise.Lua
 				{
 					return value;
 				}
-				throw new LuaRuntimeException($"bad argument #{at} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, at))})", state);
+				throw new LuaArgumentException(state, at, typeof(T).Name);
 			}
 
 			/// <summary>
@@ -219,7 +219,7 @@ namespace Highrise.Lua
 				int type = lua_type(Ptr, index);
 				if (type != luaType)
 				{
-					throw new LuaRuntimeException($"bad argument #{lua_absindex(Ptr, index)} ({lua_typename(Ptr, luaType)} expected, got {lua_typename(Ptr, type)})", Ptr);
+					throw new LuaArgumentException(Ptr, lua_absindex(Ptr, index), lua_typename(Ptr, luaType));
 				}
 			}
 
@@ -264,7 +264,7 @@ namespace Highrise.Lua
 				{
 					return value;
 				}
-				throw new LuaRuntimeException($"bad argument #{at} ({typeof(T).Name} expected, got {lua_typename(state, lua_type(state, at))})", state);
+				throw new LuaArgumentException(state, at, typeof(T).Name);
 			}
 
 			/// <summary>Calls the function below the nargs arguments on top, leaving nresults results (lua_call).</summary>

@@ -119,7 +119,7 @@ namespace Highrise.Lua
 				}
 			}
 			value = default;
-			return $"bad argument #{absolute} ({type.Name} expected, got {LuaInterop.lua_typename(L, LuaInterop.lua_type(L, absolute))})";
+			return new LuaArgumentException(L, absolute, type.Name).Message;
 		}
 
 		/// <summary>The value at the index as the enum: one of its values, as a whole number.</summary>
@@ -131,7 +131,7 @@ namespace Highrise.Lua
 				return null;
 			}
 			value = default;
-			return $"bad argument #{LuaInterop.lua_absindex(L, index)} ({typeof(T).Name} expected, got {LuaInterop.lua_typename(L, LuaInterop.lua_type(L, index))})";
+			return new LuaArgumentException(L, LuaInterop.lua_absindex(L, index), typeof(T).Name).Message;
 		}
 
 		/// <summary>The value at the index as T, or null for nil.</summary>

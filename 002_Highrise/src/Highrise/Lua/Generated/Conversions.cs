@@ -46,7 +46,7 @@ namespace Highrise.Lua.Generated
 		{
 			if (!LuaGlueCommon.TryGetProperty(state, index, null, out _, out T value))
 			{
-				throw new LuaRuntimeException($"bad argument #{index} ({typeof(T).Name} expected, got {LuaInterop.lua_typename(state, LuaInterop.lua_type(state, index))})");
+				throw new LuaArgumentException(state, index, typeof(T).Name);
 			}
 			return value;
 		}

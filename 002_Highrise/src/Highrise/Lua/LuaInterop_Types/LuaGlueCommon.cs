@@ -126,7 +126,7 @@ namespace Highrise.Lua.LuaInterop_Types
 		/// </summary>
 		public static unsafe void FailTypeConversion<T>(LuaInterop.State* state, int index)
 		{
-			LuaInterop.Error(state, $"bad argument #{index} ({typeof(T).Name} expected, got {TypeNameAt(state, index)})");
+			LuaInterop.Error(state, new LuaArgumentException(state, index, typeof(T).Name).Message);
 		}
 
 		public static unsafe void FailToInvoke(LuaInterop.State* state, string message)
