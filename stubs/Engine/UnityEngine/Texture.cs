@@ -247,14 +247,7 @@ namespace UnityEngine
 
 		// Copies from RenderTexture.active, as the engine does.
 		public void ReadPixels(Rect source, int destX, int destY) => ReadPixels(source, destX, destY, true);
-		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
-		{
-			Texture2D src = RenderTexture.active?.m_Buffer;
-			if (src == null) return;
-			for (int j = 0; j < (int)source.height; j++)
-				for (int i = 0; i < (int)source.width; i++)
-					SetPixel(destX + i, destY + j, src.GetPixel((int)source.x + i, (int)source.y + j));
-		}
+		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) => CopyPixels(RenderTexture.active, (int)source.x, (int)source.y, (int)source.width, (int)source.height, 0, destX, destY);
 
 		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps, UnityEngine.Rendering.RenderBufferLoadAction loadAction) => ReadPixels(source, destX, destY, recalculateMipMaps);
 		public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps, UnityEngine.Rendering.RenderBufferLoadAction loadAction, UnityEngine.Rendering.RenderBufferStoreAction storeAction) => ReadPixels(source, destX, destY, recalculateMipMaps);
