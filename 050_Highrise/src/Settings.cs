@@ -23,7 +23,6 @@ using CaltaNia.Tweening;
 using ObjectId = Highrise.ObjectId;
 using Appearance = Highrise.Appearance;
 using Task = System.Threading.Tasks.Task;
-using SignalBus = Peltabex.Signal;
 
 
 namespace Highrise

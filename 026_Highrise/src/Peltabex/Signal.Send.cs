@@ -23,12 +23,6 @@ namespace Peltabex
         /// <summary>Asks the request's question; its answer comes back to the caller.</summary>
         public static TResult Send<TResult>(ISignalRequest<TResult> request) => request.Answer();
 
-        /// <summary>Same as Send (the name SignalBus callers use).</summary>
-        public static void Trigger<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
-
-        /// <summary>Same as Send (the name SignalBus callers use).</summary>
-        public static void Push<TSignal>(TSignal signal) where TSignal : ISignal => Send(signal);
-
         /// <summary>Same as AddListener; Unsubscribe with the same handler removes it.</summary>
         public static void Subscribe<TSignal>(SignalDelegate<TSignal> handler) where TSignal : ISignal => Signal<TSignal>.AddListener(handler);
 
