@@ -71,7 +71,7 @@ namespace fbs.networking.socket.user
     /// <summary>Why the call failed (slot 1); null when it did not.</summary>
     public AccountDeletionError? Error
     {
-      get => _errorSet ? _error : __p.bb != null && __p.__offset(6) is var o and not 0 ? new AccountDeletionError().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
+      get => _errorSet ? _error : AccountDeletionError.InResponse(__p);
       set { _error = value; _errorSet = true; }
     }
 
@@ -98,7 +98,7 @@ namespace fbs.networking.socket.user
     /// <summary>Why the call failed (slot 1); null when it did not.</summary>
     public AccountDeletionError? Error
     {
-      get => _errorSet ? _error : __p.bb != null && __p.__offset(6) is var o and not 0 ? new AccountDeletionError().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
+      get => _errorSet ? _error : AccountDeletionError.InResponse(__p);
       set { _error = value; _errorSet = true; }
     }
 
@@ -120,7 +120,7 @@ namespace fbs.networking.socket.user
     /// <summary>Why the call failed (slot 1), e.g. an expired token; null when it did not.</summary>
     public AccountDeletionError? Error
     {
-      get => _errorSet ? _error : __p.bb != null && __p.__offset(6) is var o and not 0 ? new AccountDeletionError().__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
+      get => _errorSet ? _error : AccountDeletionError.InResponse(__p);
       set { _error = value; _errorSet = true; }
     }
 
