@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
-using Google.FlatBuffers;
 using UnityEngine;
-using fbs.networking.socket.inbox;
 
 namespace Highrise.Inbox
 {
@@ -76,27 +73,19 @@ namespace Highrise.Inbox
 		/// </summary>
 		public async Task<VoiceCall> CreateNewCallWithUsersAsync(string[] userIds)
 		{
-			var fbb = new FlatBufferBuilder(1024);
-			fbb.Finish(CreateVoiceCallRequest.CreateCreateVoiceCallRequest(fbb, Type, fbb.CreateString(ConversationId)).Value);
-
-			CreateVoiceCallResponse response;
-			try
+			var (made, error) = await InboxManager.Instance.VoiceCallCreate(ConversationId).Task;
+			if (error != null)
 			{
-				response = await AsyncContext.Default.Request<CreateVoiceCallResponse>(fbb);
-			}
-			catch (Exception e) when (e is not OperationCanceledException)
-			{
-				Debug.LogWarning($"CreateVoiceCall: {e.Message}");
+				Debug.LogWarning($"CreateVoiceCall: {error.Message}");
 				return null;
 			}
 
-			if (response.Call is not { } created)
+			if (made.call is not { } created)
 				return null;
 
-			var call = new VoiceCall(created.Id, created.ConversationId ?? ConversationId,
-				Enumerable.Range(0, created.ParticipantsLength).Select(i => new User(created.Participants(i))).ToArray(),
-				Enumerable.Range(0, created.InvitedLength).Select(i => new User(created.Invited(i))).ToArray(),
-				created.Type, DateTimeOffset.FromUnixTimeMilliseconds((long)created.CreatedAt).UtcDateTime, null)
+			// The call as the server made it, in this call's conversation, but without its host
+			// (InitiatorId) or end.
+			var call = new VoiceCall(created.Id, created.ConversationId ?? ConversationId, created.Participants, created.Invited, created.Type, created.CreatedAt, null)
 			{
 				_conversation = _conversation
 			};
