@@ -163,15 +163,7 @@ namespace Highrise.UI
                 User friend = await UserResources.Instance.GetById(friendId);
                 if (friend == null || (data.SubcontentFilter != null && !data.SubcontentFilter(friend)))
                     continue;
-                var toggle = new Toggle(friend.DisplayName ?? friend.Name);
-                toggle.RegisterValueChangedCallback(e =>
-                {
-                    if (e.newValue)
-                        picked.Add(friend);
-                    else
-                        picked.Remove(friend);
-                });
-                list.Add(toggle);
+                UIFriendsPicker.AddPick(list, new Toggle(friend.DisplayName ?? friend.Name), friend, picked);
             }
         }
 

@@ -32,24 +32,26 @@ namespace Highrise.UI
                 Add(new UILabel { text = arg.title });
 
             foreach (var userId in arg.userIds ?? new string[0])
-            {
-                var id = userId;
-                var toggle = new Toggle { text = User.Get(id)?.Username ?? id };
-                toggle.RegisterValueChangedCallback(evt =>
-                {
-                    if (evt.newValue)
-                        _picked.Add(id);
-                    else
-                        _picked.Remove(id);
-                });
-                Add(toggle);
-            }
+                AddPick(this, new Toggle { text = User.Get(userId)?.Username ?? userId }, userId, _picked);
 
             Add(new Button(() =>
             {
                 arg.callback?.Invoke(_picked.ToArray());
                 Close();
             }) { text = arg.actionText });
+        }
+
+        /// <summary>Adds the toggle of a user to parent: while it is on, user is in picked.</summary>
+        internal static void AddPick<T>(VisualElement parent, Toggle toggle, T user, List<T> picked)
+        {
+            toggle.RegisterValueChangedCallback(evt =>
+            {
+                if (evt.newValue)
+                    picked.Add(user);
+                else
+                    picked.Remove(user);
+            });
+            parent.Add(toggle);
         }
     }
 }
