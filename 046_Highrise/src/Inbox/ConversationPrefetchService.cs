@@ -31,19 +31,7 @@ namespace Highrise.Inbox
         /// The conversations of the ids, in their order: those kept, and the others fetched with
         /// fetch (then kept). An id that fetch gives no conversation for is left out.
         /// </summary>
-        public async Task<Entry[]> GetPrefetch(string[] ids, Func<string[], Task<List<Conversation>>> fetch)
-        {
-            var missing = ids.Where(id => id != null && !_conversations.ContainsKey(id)).Distinct().ToArray();
-            if (missing.Length > 0)
-            {
-                foreach (var conversation in await fetch(missing) ?? new List<Conversation>())
-                {
-                    if (conversation?.Id != null)
-                        _conversations[conversation.Id] = conversation;
-                }
-            }
-
-            return ids.Where(id => id != null && _conversations.ContainsKey(id)).Select(id => new Entry(id, _conversations[id])).ToArray();
-        }
+        public async Task<Entry[]> GetPrefetch(string[] ids, Func<string[], Task<List<Conversation>>> fetch) =>
+            (await UserPrefetchService.Prefetch(_conversations, ids, fetch, conversation => conversation?.Id)).Select(kept => new Entry(kept.Key, kept.Value)).ToArray();
     }
 }
