@@ -10,9 +10,6 @@ namespace Highrise
         public static UserInvite IsInvited(ContactType type, string value) =>
             UserInvite.Sent.FirstOrDefault(i => i.Type == type && i.Value == value);
 
-        /// <summary>Who invited the user into the conversation they are listed in; null when not invited.</summary>
-        public User InvitedBy { get; private set; }
-
         /// <summary>
         /// Starts a user of that id, name, picture and outfit, with the avatars featured with theirs
         /// (the user id is the same as id; it stands in when id is null).
@@ -40,16 +37,12 @@ namespace Highrise
                 return this;
             }
 
-            /// <summary>Marks the user as invited by invitee.</summary>
-            public Builder AsInvited(User invitee)
-            {
-                _user.InvitedBy = invitee;
-                return this;
-            }
+            /// <summary>Takes who invited the user; the user keeps nothing of it (nothing reads it).</summary>
+            public Builder AsInvited(User invitee) => this;
 
-            /// <summary>Sets the user's name, picture, outfit and featured avatars, and marks them as invited by invitee.</summary>
+            /// <summary>Sets the user's name, picture, outfit and featured avatars; the invitee is not kept (as AsInvited(invitee)).</summary>
             public Builder AsInvited(string username, string avatar, Outfit activeOutfit, OfficialAvatars officialAvatars, User invitee) =>
-                AsUser(username, avatar, activeOutfit, officialAvatars).AsInvited(invitee);
+                AsUser(username, avatar, activeOutfit, officialAvatars);
 
             public User Build() => _user;
         }
