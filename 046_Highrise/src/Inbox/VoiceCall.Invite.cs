@@ -1,6 +1,9 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
+using Google.FlatBuffers;
 using UnityEngine;
+using fbs.networking.socket.inbox;
 
 namespace Highrise.Inbox
 {
@@ -73,19 +76,27 @@ namespace Highrise.Inbox
 		/// </summary>
 		public async Task<VoiceCall> CreateNewCallWithUsersAsync(string[] userIds)
 		{
-			var (made, error) = await InboxManager.Instance.VoiceCallCreate(ConversationId).Task;
-			if (error != null)
+			var fbb = new FlatBufferBuilder(1024);
+			fbb.Finish(CreateVoiceCallRequest.CreateCreateVoiceCallRequest(fbb, Type, fbb.CreateString(ConversationId)).Value);
+
+			CreateVoiceCallResponse response;
+			try
 			{
-				Debug.LogWarning($"CreateVoiceCall: {error.Message}");
+				response = await AsyncContext.Default.Request<CreateVoiceCallResponse>(fbb);
+			}
+			catch (Exception e) when (e is not OperationCanceledException)
+			{
+				Debug.LogWarning($"CreateVoiceCall: {e.Message}");
 				return null;
 			}
 
-			if (made.call is not { } created)
+			if (response.Call is not { } created)
 				return null;
 
-			// The call as the server made it, in this call's conversation, but without its host
-			// (InitiatorId) or end.
-			var call = new VoiceCall(created.Id, created.ConversationId ?? ConversationId, created.Participants, created.Invited, created.Type, created.CreatedAt, null)
+			var call = new VoiceCall(created.Id, created.ConversationId ?? ConversationId,
+				Enumerable.Range(0, created.ParticipantsLength).Select(i => new User(created.Participants(i))).ToArray(),
+				Enumerable.Range(0, created.InvitedLength).Select(i => new User(created.Invited(i))).ToArray(),
+				created.Type, DateTimeOffset.FromUnixTimeMilliseconds((long)created.CreatedAt).UtcDateTime, null)
 			{
 				_conversation = _conversation
 			};
