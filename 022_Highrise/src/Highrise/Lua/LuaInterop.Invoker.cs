@@ -70,44 +70,29 @@ namespace Highrise.Lua
 			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 		}
 
-		private static readonly Dictionary<(IntPtr, string), MethodDelegate> s_invokerFunctions = new Dictionary<(IntPtr, string), MethodDelegate>();
-
-		private static readonly Dictionary<ulong, Type> s_invokerTypes = new Dictionary<ulong, Type>();
+		private static readonly Dictionary<IntPtr, MethodDelegate> s_invokerFunctions = new Dictionary<IntPtr, MethodDelegate>();
 
 		/// <summary>
 		/// The callback of a function pointer, once a pointer: a call starts with no results, and a
-		/// setter (key given) gets the property's name inserted at slot 2, so it is called as
-		/// __newindex is: self, key, value.
+		/// setter (key given) gets the property's name inserted at slot 2 (NativeApi.SetterWithName),
+		/// so it is called as __newindex is: self, key, value.
 		/// </summary>
 		private static unsafe MethodDelegate InvokerFunction(IntPtr function, string setterKey = null)
 		{
 			lock (s_invokerFunctions)
 			{
 				MethodDelegate method;
-				if (!s_invokerFunctions.TryGetValue((function, setterKey), out method))
+				if (!s_invokerFunctions.TryGetValue(function, out method))
 				{
 					delegate*<State*, int> pointer = (delegate*<State*, int>)function;
-					if (setterKey == null)
+					method = state =>
 					{
-						method = state =>
-						{
-							State.StartCall();
-							return pointer(state);
-						};
-					}
-					else
-					{
-						method = state =>
-						{
-							State.StartCall();
-							lua_pushstring(state, setterKey);
-							lua_insert(state, 2);
-							return pointer(state);
-						};
-					}
-					s_invokerFunctions[(function, setterKey)] = method;
+						State.StartCall();
+						return pointer(state);
+					};
+					s_invokerFunctions[function] = method;
 				}
-				return method;
+				return setterKey == null ? method : NativeApi.SetterWithName(setterKey, method);
 			}
 		}
 
@@ -164,9 +149,9 @@ namespace Highrise.Lua
 				State* state = Ptr;
 				bool isStruct = typeof(T).IsValueType;
 				DefineType(state, name, typeCode, 0, (int)(isStruct ? TypeFlags.Struct : TypeFlags.Managed), isStruct ? Marshal.SizeOf<T>() : 0);
-				lock (s_invokerTypes)
+				lock (Method.Types)
 				{
-					s_invokerTypes[typeCode] = typeof(T);
+					Method.Types[typeCode] = typeof(T);
 				}
 				AddInvokerMembers(state, typeCode, instance, false);
 				string global = name.Substring(name.LastIndexOf('.') + 1);
@@ -321,9 +306,9 @@ namespace Highrise.Lua
 				Type type = null;
 				if (instanceId != 0)
 				{
-					lock (s_invokerTypes)
+					lock (Method.Types)
 					{
-						s_invokerTypes.TryGetValue(((Struct*)instanceId - 1)->TypeCode, out type);
+						Method.Types.TryGetValue(((Struct*)instanceId - 1)->TypeCode, out type);
 					}
 				}
 				if (type == null)
