@@ -211,9 +211,24 @@ namespace GameServer
 			_socketPath = socketPath.TrimEnd('/');
 			_realmUrl = $"ws://{host}:{port}/realm/";
 			_stopping = new CancellationTokenSource();
-			_listener = new HttpListener();
-			_listener.Prefixes.Add($"http://{host}:{port}/");
-			_listener.Start();
+			// A connection that comes while HttpListener opens its socket can throw from Start (the
+			// accept runs before the listener's tables exist): the socket it left is closed by its
+			// finalizer, and the start is tried again.
+			for (int attempt = 1; ; attempt++)
+			{
+				_listener = new HttpListener();
+				_listener.Prefixes.Add($"http://{host}:{port}/");
+				try
+				{
+					_listener.Start();
+					break;
+				}
+				catch (ArgumentNullException) when (attempt < 10)
+				{
+					GC.Collect();
+					GC.WaitForPendingFinalizers();
+				}
+			}
 			_log?.WriteLine($"game server listening on http://{host}:{port}/ (socket {socketPath})");
 			var listener = _listener;
 			Task.Run(() => ListenAsync(listener));
