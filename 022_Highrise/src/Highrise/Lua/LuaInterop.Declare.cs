@@ -86,13 +86,18 @@ namespace Highrise.Lua
 			return type;
 		}
 
-		/// <summary>Pops a type's name and, below it, its code, and declares the type under that name.</summary>
+		/// <summary>
+		/// Pops a type's name and, below it, its code, declares the type under that name and pushes
+		/// its global: the glue's first slot (LuaIndices.STACK_BOTTOM + 1), whose metatable the
+		/// lookup table becomes, with the type table above it.
+		/// </summary>
 		public static unsafe void declare_type(State* L)
 		{
 			string name = lua_tostring(L, -1);
 			long code = lua_tointeger(L, -2);
 			lua_pop(L, 2);
 			Declare(L, name, code);
+			lua_getglobal(L, name);
 		}
 
 		/// <summary>

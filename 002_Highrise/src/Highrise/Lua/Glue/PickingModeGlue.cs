@@ -149,14 +149,14 @@ namespace Highrise.Lua.Glue
 		{
 			LuaRuntimeMethodSignature __signature;
 			// [Instance]:__tostring(number) : string
-			__signature = default(LuaRuntimeMethodSignature);
+			__signature = new LuaRuntimeMethodSignature();
 			// Single-parameter form: the enum value alone, sent as a number.
 			__signature.parCount = 1;
 			__signature.parLengths[0] = 1;
 			__signature.parTypes[0] = LuaType.NUMBER;
 			_Instance___tostring_2114714177753436438 = __signature;
 			// [Instance]:__tostring(number, string) : string
-			__signature = default(LuaRuntimeMethodSignature);
+			__signature = new LuaRuntimeMethodSignature();
 			__signature.parCount = 2;
 			__signature.parLengths[0] = 1;
 			__signature.parTypes[0] = LuaType.NUMBER;
