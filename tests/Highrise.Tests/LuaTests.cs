@@ -400,6 +400,32 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ChunkReadsPickingModeMembersPrintsOneAndFindsTheUILabelTypeWhoseGlueRegisters()
+		{
+			var failed = new System.Collections.Generic.List<string>();
+			UnityEngine.Application.LogCallback onLog = (condition, stack, type) =>
+			{
+				if (condition.StartsWith("Could not register Lua type")) failed.Add(condition);
+			};
+			UnityEngine.Application.logMessageReceived += onLog;
+			try
+			{
+				(double result, string error) = Run(@"
+					local ignore = PickingMode.Ignore()
+					return ignore + (PickingMode.__tostring(PickingMode.Position()) == 'Position' and 10 or 0) + (type(UILabel) == 'table' and 100 or 0)
+				");
+				Assert.Null(error);
+				// Ignore is 1; a picking mode prints as its name; the label type's glue registers with the others.
+				Assert.Equal(111, result);
+				Assert.Empty(failed);
+			}
+			finally
+			{
+				UnityEngine.Application.logMessageReceived -= onLog;
+			}
+		}
+
+		[Fact]
 		public void ChunkMakesAUIButtonThroughTheConstructorsAndPropertiesItsFastCallGlueRegisters()
 		{
 			(double result, string error) = Run(@"

@@ -8,8 +8,11 @@ namespace Highrise.Lua
 	{
 		public const int LUA_REGISTRYINDEX = LuaInterop.LUA_REGISTRYINDEX;
 
-		/// <summary>Lua 5.1's pseudo-index of the globals table, which this glue was written against.</summary>
-		public const int LUA_GLOBALSINDEX = -10002;
+		/// <summary>
+		/// Where this glue stores its last key and value: Lua 5.1's globals pseudo-index, which Lua
+		/// 5.4 lacks, so the registry (which holds the globals) takes them.
+		/// </summary>
+		public const int LUA_GLOBALSINDEX = LuaInterop.LUA_REGISTRYINDEX;
 
 		public const string NewMethodName = "New";
 

@@ -233,17 +233,33 @@ namespace Highrise.Lua
 
 		/// <summary>
 		/// The calls of glue that names its strings by handle (LuaString.GcHandle, UILabelGlue): the
-		/// handle's string is pushed or used as the key. A freed handle has none and throws.
+		/// handle's string is pushed or used as the key.
 		/// </summary>
 		public static unsafe IntPtr lua_pushstring(State* L, GCHandle s) => lua_pushstring(L, (string)s.Target);
 
-		public static unsafe void lua_setfield(State* L, int idx, GCHandle k) => lua_setfield(L, idx, (string)k.Target);
+		/// <summary>
+		/// The handle's field of the table at idx takes the value on top, which stays there (such
+		/// glue pushes no copy first: lua_setfield(L, -2, "__index") makes a metatable its own
+		/// __index). A slot that holds no table takes nothing.
+		/// </summary>
+		public static unsafe void lua_setfield(State* L, int idx, GCHandle k)
+		{
+			lua_pushvalue(L, -1);
+			if (-idx <= lua_gettop(L) && lua_istable(L, idx))
+			{
+				lua_setfield(L, idx, (string)k.Target);
+			}
+			else
+			{
+				lua_pop(L, 1);
+			}
+		}
 
 		public static unsafe int luaL_newmetatable(State* L, GCHandle tname) => luaL_newmetatable(L, (string)tname.Target);
 
 		private static readonly System.Collections.Generic.Dictionary<string, GCHandle> s_constantNames = new System.Collections.Generic.Dictionary<string, GCHandle>();
 
-		/// <summary>The handle of a constant name, made once and kept (those glue never releases).</summary>
+		/// <summary>The handle of a constant name, made once and kept (LuaString's names among them).</summary>
 		public static GCHandle luaL_addstring(string s)
 		{
 			lock (s_constantNames)
