@@ -112,10 +112,10 @@ namespace Highrise.Tests
 			// The room screens' layouts hold the widgets strip and the live button that their views bind;
 			// the room is not live (no live broadcast channel is on), so its live button shows inactive.
 			var screen = Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomPortrait>();
-			Assert.NotNull(screen.Q<Highrise.UI.UIView>("widgets"));
+			Assert.Same(screen.Q("widgets"), Assert.IsType<Highrise.UI.UIWidgets>(typeof(Highrise.UI.UIRoomPortrait).GetField("_widgets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen)));
 			var liveButton = screen.Q<Highrise.UI.UIRoomLiveButton>("live-button");
 			Assert.True(liveButton.ClassListContains("inactive") && !liveButton.ShouldBeVisible());
-			Assert.NotNull(Highrise.UI.UIRoomNotJoined.Instantiate().Q<Highrise.UI.UIView>("widgets"));
+			Assert.NotNull(Highrise.UI.UIRoomNotJoined.Instantiate().Q<Highrise.UI.UIWidgets>("widgets"));
 			var avatar = Room.Current.LocalAvatar;
 			Assert.Equal(fbs.geometry.IsoDirection.S, avatar.FacingDirection);
 			var before = avatar.transform.position;
