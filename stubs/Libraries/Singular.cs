@@ -1,5 +1,6 @@
-// Stand-in for the Singular analytics SDK's event calls (SingularRuntime.Track, SingularMobileProvider.Event): nothing is sent; each event handed over is kept, in order, for whoever reads Sent.
+// Stand-in for the Singular analytics SDK's event calls (SingularRuntime.Track, SingularMobileProvider.Event): nothing is sent; each event handed over is kept, in order, for whoever reads Sent, and written to the log as one line, `[Singular] name {attributes}`, as the SDK to its log.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Singular
 {
@@ -29,6 +30,7 @@ namespace Singular
 		public static void Track(string name, Dictionary<string, object> attributes)
 		{
 			lock (s_Sent) s_Sent.Add(new SingularEvent(name, attributes));
+			UnityEngine.Debug.Log($"[Singular] {name} {{{string.Join(", ", (attributes ?? new Dictionary<string, object>()).Select(a => $"{a.Key}: {a.Value}"))}}}");
 		}
 
 		public static void Clear()

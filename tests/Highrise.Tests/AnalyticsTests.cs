@@ -75,5 +75,16 @@ namespace Highrise.Tests
             }
             Assert.Null(managerType.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy).GetValue(null));
         }
+
+        [Fact]
+        public void TheStartsEnvironmentHandsTheEventsTheAppTracksToSingular()
+        {
+            // start/scene.json's environment lists the Singular provider: the session's steps on sign-up reach the SDK.
+            using var server = LoginTests.Run.Server(out int port);
+            using var run = new LoginTests.Run(port);
+            SingularRuntime.Clear();
+            run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+            Assert.Contains(SingularRuntime.Sent, sent => sent.Name == "SessionEvent");
+        }
     }
 }
