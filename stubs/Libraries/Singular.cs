@@ -29,8 +29,9 @@ namespace Singular
 
 		public static void Track(string name, Dictionary<string, object> attributes)
 		{
-			lock (s_Sent) s_Sent.Add(new SingularEvent(name, attributes));
-			UnityEngine.Debug.Log($"[Singular] {name} {{{string.Join(", ", (attributes ?? new Dictionary<string, object>()).Select(a => $"{a.Key}: {a.Value}"))}}}");
+			var sent = new SingularEvent(name, attributes);
+			lock (s_Sent) s_Sent.Add(sent);
+			UnityEngine.Debug.Log($"[Singular] {name} {{{string.Join(", ", sent.Attributes.Select(a => $"{a.Key}: {a.Value}"))}}}");
 		}
 
 		public static void Clear()
