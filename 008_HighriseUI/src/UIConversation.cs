@@ -311,6 +311,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
 
     private void SetupVoiceCallButton()
     {
+        _voiceCallJoinButton.BindConversationView(this);
     }
 
     private void SetUpScrollBack()

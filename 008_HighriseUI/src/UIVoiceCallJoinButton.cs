@@ -24,6 +24,7 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
+            this.OnClick(OnPress);
             VoiceCallClient.Instance.Signals.VoiceCallUpdated.AddListener(OnVoiceCallUpdated, Lifetime);
         }
 

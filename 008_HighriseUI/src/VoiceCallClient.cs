@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
-using Google.FlatBuffers;
 using Highrise.Inbox;
-using fbs.networking.socket.inbox;
+using Highrise.Voice;
 
 namespace Highrise.UI
 {
@@ -28,17 +27,61 @@ namespace Highrise.UI
 
         public readonly CallSignals Signals = new CallSignals();
 
-        /// <summary>Whether voice calling is on for the local user.</summary>
-        public readonly ReactiveProperty<bool> IsEnabled = new ReactiveProperty<bool>();
+        /// <summary>Whether voice calling is on for the local user (VoiceCallingPermission).</summary>
+        public ReactiveProperty<bool> IsEnabled => VoiceCallingPermission.Instance.Enabled;
 
-        /// <summary>Joins the conversation's active call from the view; a conversation without one has nothing to join.</summary>
+        private UIActiveVoiceCallHud _hud;
+
+        private VoiceCallClient() => Signal<ActiveVoiceCallChanged>.AddListener(OnActiveVoiceCallChanged);
+
+        /// <summary>
+        /// Joins the conversation's call from the view, and opens its sheet: the call going on, else
+        /// a new one (InboxManager.VoiceCallCreate); a call that has ended is no longer kept.
+        /// </summary>
         public async Task JoinconversationVoiceCall(UIView from, Conversation conversation)
         {
-            if (string.IsNullOrEmpty(conversation?.ActiveVoiceCallId))
+            if (conversation == null)
                 return;
-            var fbb = new FlatBufferBuilder(128);
-            fbb.Finish(JoinVoiceCallRequest.CreateJoinVoiceCallRequest(fbb, fbb.CreateString(conversation.ActiveVoiceCallId)).Value);
-            await (from?.Lifetime ?? AsyncContext.Foreground()).Request<JoinVoiceCallResponse>(fbb);
+            var callId = VoiceCallManager.Instance?.GetRoomById(conversation.VoiceCalls.GetFirstCall()?.Id)?.Id;
+            if (callId == null)
+            {
+                var created = InboxManager.Instance.VoiceCallCreate(conversation.Id);
+                await created.Task;
+                callId = created.Value.call?.Id;
+            }
+            if (callId != null)
+                await OpenVoiceCall(conversation.Id, callId, true);
+        }
+
+        /// <summary>
+        /// Opens the call's sheet over the game screen, once joined (VoiceController.JoinCallAsync)
+        /// where join is set; a call of no known conversation is the joined call's.
+        /// </summary>
+        public async Task OpenVoiceCall(string conversationId, string callId, bool join)
+        {
+            var call = join ? await VoiceController.Instance.JoinCallAsync(callId) : null;
+            Game.Instance?.OpenPopup(UIVoiceCallSheet.Instantiate(conversationId ?? call?.ConversationId, callId));
+        }
+
+        /// <summary>Shows the call badge over the game screen while the user is in a call.</summary>
+        private void OnActiveVoiceCallChanged(ActiveVoiceCallChanged signal)
+        {
+            if (signal.Call == null)
+            {
+                _hud?.Dismiss();
+                _hud = null;
+            }
+            else
+            {
+                // Once every listener has heard the call: the badge dismisses itself while VoiceController has none.
+                AsyncContext.RunOnMainThread(() =>
+                {
+                    if (_hud != null || Game.Instance == null || VoiceController.Instance.ActiveVoiceCall == null)
+                        return;
+                    _hud = UIView.Instantiate<UIActiveVoiceCallHud>();
+                    Game.Instance.Add(_hud);
+                });
+            }
         }
     }
 }

@@ -255,26 +255,30 @@ namespace GameServer
 
 		/// <summary>
 		/// fbs.inbox.Conversation { Id, Type Direct (a pair) or Group, DidJoin, UnreadCount (the viewer's),
-		/// RecentMembers, MemberCount, LastMessage, MemberIds, FromId (who opened it) }.
+		/// RecentMembers, MemberCount, LastMessage, MemberIds, ActiveVoiceCallId (the call that runs there), FromId (who opened it) }.
 		/// </summary>
 		private int ConversationTable(FlatBufferBuilder fbb, ConversationState conversation, string viewerId)
 		{
 			Account[] members;
 			MessageState last;
 			int unread;
+			VoiceCallState call;
 			lock (_gate)
 			{
 				members = conversation.Members.Select(m => _users.Find(u => u.Id == m)).ToArray();
 				last = conversation.Messages.LastOrDefault();
 				unread = Unread(conversation, viewerId);
+				call = ActiveVoiceCall(conversation.Id);
 			}
 			var conversationId = conversation.Id == null ? default : fbb.CreateString(conversation.Id);
 			var recentMembers = fbb.CreateVectorOfTables(members.Select(m => UserTable(fbb, m)).ToArray());
 			var lastMessage = last == null ? 0 : MessageTable(fbb, last);
 			var memberIds = Inbox.CreateConversationRequest.CreateMemberIdsVector(fbb, conversation.Members.Select(m => fbb.CreateString(m)).ToArray());
 			var fromId = fbb.CreateString(conversation.Members[0]);
+			var callId = call == null ? default : fbb.CreateString(call.Id);
 			fbb.StartTable(22);
 			fbb.AddOffset(21, fromId.Value, 0);
+			fbb.AddOffset(14, callId.Value, 0);
 			fbb.AddOffset(9, memberIds.Value, 0);
 			fbb.AddOffset(7, lastMessage, 0);
 			fbb.AddInt(6, members.Length, 0);

@@ -1,5 +1,5 @@
 // The game server's plain stand-in for the in-app notifications: where another user's act concerns
-// a user (a follow, a message to a conversation the user is in), it pushes an
+// a user (a follow, a message to a conversation the user is in, a voice call started there), it pushes an
 // InAppNotificationEvent to that user's sessions; and it answers GetConversationRequest (the
 // conversation of that id, as the asking member sees it) from the inbox it keeps.
 using System;

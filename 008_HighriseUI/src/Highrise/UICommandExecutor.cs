@@ -190,6 +190,11 @@ namespace Highrise
 					OpenConversationWithUser(route);
 					return default;
 				}
+				case RouteToVoiceCall route:
+				{
+					_ = VoiceCallClient.Instance.OpenVoiceCall(route.ConversationId, route.CallId, route.isAccepted);
+					return default;
+				}
 				case RouteToCrewProfile route:
 				{
 					return Execute(new RouteToCrewProfileWithId(route.Crew.Id));

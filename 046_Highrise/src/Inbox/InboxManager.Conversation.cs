@@ -155,7 +155,8 @@ namespace Highrise.Inbox
             {
                 var fbb = new FlatBufferBuilder(128);
                 fbb.Finish(GetVoiceCallRequest.CreateGetVoiceCallRequest(fbb, fbb.CreateString(callId ?? string.Empty)).Value);
-                var response = await ctx.Request<GetVoiceCallResponse>(fbb);
+                // ctx's own work is done once it has taken the outcome's listener, so the request runs on its own
+                var response = await AsyncContext.Default.Request<GetVoiceCallResponse>(fbb);
                 ctx.SetResult(response.Call is { } call ? VoiceCall.From(call) : null);
             }
             catch (System.Exception e)

@@ -94,9 +94,9 @@ namespace Highrise.Inbox
             fbb.Finish(GetMessagesRequest.CreateGetMessagesRequest(fbb, fbb.CreateString(conversationId), lastMessageIdOffset).Value);
             var result = await ctx.Request<GetMessagesResponse>(fbb);
 
-            // Voice calling is not part of this build, so every message in one page is filtered
+            // The permission is read once per call, so every message in one page is filtered
             // against the same value.
-            var voiceCallingEnabled = false;
+            var voiceCallingEnabled = VoiceCallingPermission.Instance.IsEnabled;
             // Voice-calling messages are removed while voice calling is disabled, so the returned
             // array can be shorter than the page the server sent.
             var defaultMessages = Enumerable.Range(0, result.MessagesLength)
@@ -119,8 +119,7 @@ namespace Highrise.Inbox
             var lastConversationIdOffset = lastConversationId != null ? fbb.CreateString(lastConversationId) : default;
             fbb.Finish(GetConversationsRequestV2.CreateGetConversationsRequestV2(fbb, filterType, lastConversationIdOffset).Value);
             var result = await ctx.Request<GetConversationsResponse>(fbs.networking.socket.inbox.AnyClientContent.GetConversationsRequestV2, fbb);
-            // Voice calling is not part of this build, so no conversation keeps a call id.
-            var conversations = new GetConversationsResult(result, voiceCallingEnabled: false);
+            var conversations = new GetConversationsResult(result, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
             OnConversationsFetched.Invoke();
             return conversations;
         }
@@ -137,7 +136,7 @@ namespace Highrise.Inbox
             Conversation returnedConversation = default;
             if (result.Conversation != null)
             {
-                returnedConversation = new Conversation(result.Conversation.Value, voiceCallingEnabled: false);
+                returnedConversation = new Conversation(result.Conversation.Value, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
             }
 
             return returnedConversation;
@@ -212,7 +211,7 @@ namespace Highrise.Inbox
             // Returns null when the server finds no matching conversation.
             if (conversation != null)
             {
-                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: false);
+                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
             }
 
             return returnedConversation;
@@ -237,7 +236,7 @@ namespace Highrise.Inbox
             Conversation returnedConversation = default;
             if (conversation != null)
             {
-                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: false);
+                returnedConversation = new Conversation(conversation.Value, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
             }
 
             return returnedConversation;
@@ -383,7 +382,7 @@ namespace Highrise.Inbox
             if (result.Conversation is not null)
             {
                 var conversation = result.Conversation.Value;
-                returnedConversation = new Conversation(conversation, voiceCallingEnabled: false);
+                returnedConversation = new Conversation(conversation, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
             }
 
             return returnedConversation;
@@ -622,7 +621,7 @@ namespace Highrise.Inbox
             if (result.Conversation != null)
             {
                 var conversation = result.Conversation.Value;
-                returnedConversation = new Conversation(conversation, voiceCallingEnabled: false);
+                returnedConversation = new Conversation(conversation, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
                 
                 // Analytics are reported only when the server returns a conversation, using the
                 // member count after the update.
@@ -820,7 +819,7 @@ namespace Highrise.Inbox
             // The conversation's users are the main thread's (UserManager), and so are the views told of it.
             await AsyncContext.SwitchToMainThread(null);
             // Events with no conversation are ignored.
-            var conversation = evt.Conversation.HasValue ? new Conversation(evt.Conversation.Value, voiceCallingEnabled: false) : null;
+            var conversation = evt.Conversation.HasValue ? new Conversation(evt.Conversation.Value, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled) : null;
             if (conversation == null)
                 return;
 
@@ -895,7 +894,7 @@ namespace Highrise.Inbox
             fbb.Finish(SearchConversationsRequest.CreateSearchConversationsRequest(fbb, fbb.CreateString(query)).Value);
             var result = await ctx.Request<SearchConversationsResponse>(fbb);
 
-            return new SearchConversationsResult(result, voiceCallingEnabled: false);
+            return new SearchConversationsResult(result, voiceCallingEnabled: VoiceCallingPermission.Instance.IsEnabled);
         }
         
         /// <summary>

@@ -20,6 +20,9 @@ namespace Highrise.Voice
 
         private readonly Dictionary<string, SpeakingUser> _speakers = new Dictionary<string, SpeakingUser>();
 
+        /// <summary>The voice channel of the call the user joined; null when none.</summary>
+        private VoiceChannel _callChannel;
+
         /// <summary>The call the user is in; null when none.</summary>
         public VoiceCall ActiveVoiceCall { get; private set; }
 
@@ -80,9 +83,20 @@ namespace Highrise.Voice
         /// <summary>The microphone picked with UseMicrophone; null for the device's default.</summary>
         public string activeMicrophoneGuid { get; private set; }
 
-        public void MuteLocalAudio() => VoiceManager.Instance?.ActiveChannel?.UpdateProperties(c => c.Muted = true);
+        public void MuteLocalAudio() => Tell(VoiceManager.Instance?.ActiveChannel, true, true);
 
-        public void UnmuteLocalAudio() => VoiceManager.Instance?.ActiveChannel?.UpdateProperties(c => c.Muted = false);
+        public void UnmuteLocalAudio() => Tell(VoiceManager.Instance?.ActiveChannel, true, false);
+
+        /// <summary>
+        /// Tells the voice manager that its channel is to be on (or off) and muted (or not): it
+        /// applies what differs from the channel it holds (VoiceChannelUpdated).
+        /// </summary>
+        private static void Tell(VoiceChannel channel, bool enabled, bool muted)
+        {
+            if (channel != null)
+                Signal.Send(new Highrise.Signals.VoiceChannelUpdated { ChannelId = channel.ChannelId, Type = channel.Type, NewChannelType = channel.Type, NewPriority = channel.Priority,
+                    IsEnabled = enabled, IsActiveUser = channel.Active, IsMuted = muted, IsSpeaker = channel.Speaker });
+        }
 
         /// <summary>Hands the device's microphones to callback.</summary>
         public void GetAvailableMicrophones(Action<IEnumerable<VoiceCallMicrophone>> callback) =>
@@ -92,17 +106,22 @@ namespace Highrise.Voice
 
         /// <summary>
         /// Joins the call (JoinVoiceCallRequest) and its voice channel, named by the call's id, with
-        /// the token the server gives.
+        /// the token the server gives; the call is then the user's (ActiveVoiceCallChanged).
         /// </summary>
-        public async System.Threading.Tasks.Task JoinCallAsync(string callId)
+        public async System.Threading.Tasks.Task<VoiceCall> JoinCallAsync(string callId)
         {
             var fbb = new Google.FlatBuffers.FlatBufferBuilder(128);
             fbb.Finish(fbs.networking.socket.inbox.JoinVoiceCallRequest.CreateJoinVoiceCallRequest(fbb, fbb.CreateString(callId)).Value);
             var response = await AsyncContext.Default.Request<fbs.networking.socket.inbox.JoinVoiceCallResponse>(fbb);
-            VoiceManager.Instance?.AddVoiceChannel(callId, Peltabex.Voice.VoiceChannelType.VoiceCall, true, false, false, 0, response.VoiceToken);
+            // Added off, then turned on as the voice manager hears it: that joins the voice SDK.
+            _callChannel = VoiceManager.Instance?.AddVoiceChannel(callId, Peltabex.Voice.VoiceChannelType.VoiceCall, false, false, false, 0, response.VoiceToken);
+            Tell(_callChannel, true, false);
+            var call = response.Call is { } joined ? VoiceCall.From(joined) : null;
+            Signal.Send(new ActiveVoiceCallChanged { Call = call });
+            return call;
         }
 
-        /// <summary>Leaves the call the user is in (LeaveVoiceCallRequest) and its voice channel.</summary>
+        /// <summary>Leaves the call the user is in (LeaveVoiceCallRequest) and its voice channel; the user is then in none.</summary>
         public async System.Threading.Tasks.Task EndCallAsync()
         {
             var call = ActiveVoiceCall;
@@ -111,7 +130,10 @@ namespace Highrise.Voice
             var fbb = new Google.FlatBuffers.FlatBufferBuilder(128);
             fbb.Finish(fbs.networking.socket.inbox.LeaveVoiceCallRequest.CreateLeaveVoiceCallRequest(fbb, fbb.CreateString(call.Id)).Value);
             await AsyncContext.Default.Request<fbs.networking.socket.inbox.LeaveVoiceCallResponse>(fbb);
-            VoiceManager.Instance?.LeaveVoiceChannel(call.Id);
+            if (_callChannel != null)
+                VoiceManager.Instance?.RemoveChannel(_callChannel);
+            _callChannel = null;
+            Signal.Send(new ActiveVoiceCallChanged { Call = null });
         }
     }
 }

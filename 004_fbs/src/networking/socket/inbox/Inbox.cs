@@ -201,8 +201,8 @@ namespace fbs.networking.socket.inbox
     public struct VoiceCallUpdatedEvent : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
-        public fbs.inbox.VoiceCall? Call => default;
-        public string DisconnectReason => null;
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public fbs.inbox.VoiceCall? Call { get { int o = __p.__offset(4); return o != 0 ? (fbs.inbox.VoiceCall?)(new fbs.inbox.VoiceCall()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null; } }
+        public string DisconnectReason { get { int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null; } }
     }
 }

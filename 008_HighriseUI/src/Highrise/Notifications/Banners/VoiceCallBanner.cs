@@ -19,13 +19,14 @@ namespace Highrise.Notifications.Banners
 		/// <summary>The banner made last; null before any.</summary>
 		public static VoiceCallBanner Instance { get; private set; }
 
-		/// <summary>The id of the call the banner shows; null until one is set.</summary>
+		/// <summary>The id of the call the banner shows: the notification's call.</summary>
 		public string DisplayedVoiceCall { get; set; }
 
 		public VoiceCallBanner(InAppNotification notification, bool isEnded, bool isAccepted) : base(notification)
 		{
 			IsEnded = isEnded;
 			IsAccepted = isAccepted;
+			DisplayedVoiceCall = notification?.VoiceCallStarted?.voice_call_id;
 			Instance = this;
 		}
 
@@ -41,15 +42,13 @@ namespace Highrise.Notifications.Banners
 			ParticipantCountChanged?.Invoke(count);
 		}
 
-		/// <summary>Accepts the call: joins it (JoinVoiceCallRequest) in the view's context.</summary>
+		/// <summary>Accepts the call: joins it and opens its sheet, from the view.</summary>
 		public async Task JoinVoiceCall(Highrise.UI.UIView from)
 		{
 			if (string.IsNullOrEmpty(DisplayedVoiceCall))
 				return;
 			IsAccepted = true;
-			var fbb = new FlatBufferBuilder(128);
-			fbb.Finish(JoinVoiceCallRequest.CreateJoinVoiceCallRequest(fbb, fbb.CreateString(DisplayedVoiceCall)).Value);
-			await (from?.Lifetime ?? AsyncContext.Foreground()).Request<JoinVoiceCallResponse>(fbb);
+			await Highrise.UI.VoiceCallClient.Instance.OpenVoiceCall(null, DisplayedVoiceCall, true);
 		}
 
 		/// <summary>Declines (or leaves) the call (LeaveVoiceCallRequest); the banner's call has ended for the user.</summary>
