@@ -46,7 +46,7 @@ namespace Highrise.Tests
 				Assert.True(LoginTests.Run.Until(() => VoiceCallManager.Instance.GetRoomById("call-1")?.ParticipantCount == 1), "ada did not hear bob leave");
 				run.Input(() => VoiceController.Instance.ActiveVoiceCall == null && log.ToString().Contains("voice call call-1 ends"), "tap call-end-button");
 				Assert.True(LoginTests.Run.Until(() => agora.Contains("[Agora] left channel call-1")), "the voice SDK did not leave the call's channel");
-				Assert.Null(VoiceCallManager.Instance.GetRoomById("call-1"));
+				Assert.True(LoginTests.Run.Until(() => VoiceCallManager.Instance.GetRoomById("call-1") == null), "ada did not hear the call end");
 				Assert.Null(Game.Instance.Q<UIActiveVoiceCallHud>());
 			});
 		}
