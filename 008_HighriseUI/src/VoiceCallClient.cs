@@ -42,7 +42,7 @@ namespace Highrise.UI
         {
             if (conversation == null)
                 return;
-            var callId = VoiceCallManager.Instance?.GetRoomById(conversation.VoiceCalls.GetFirstCall()?.Id)?.Id;
+            var callId = VoiceCallManager.Instance?.GetRoomById(conversation.ActiveVoiceCallId)?.Id;
             if (callId == null)
             {
                 var created = InboxManager.Instance.VoiceCallCreate(conversation.Id);

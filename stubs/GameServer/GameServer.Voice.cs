@@ -28,6 +28,9 @@ namespace GameServer
 		// Members of each room's voice channel, by room id, then user id.
 		private readonly Dictionary<string, Dictionary<string, ChannelMember>> _voiceMembers = new Dictionary<string, Dictionary<string, ChannelMember>>();
 
+		/// <summary>A fresh voice token, as a join of a room's channel or a conversation's call issues.</summary>
+		private static string NewVoiceToken() => Convert.ToBase64String(RandomNumberGenerator.GetBytes(24));
+
 		/// <summary>A room's one voice channel is named after the room.</summary>
 		private static string VoiceChannelId(RoomState room) => room.Id + "-voice";
 
@@ -53,7 +56,7 @@ namespace GameServer
 						_voiceMembers[room.Id] = members = new Dictionary<string, ChannelMember>();
 					if (!members.TryGetValue(connection.User.Id, out member))
 						members[connection.User.Id] = member = new ChannelMember { UserId = connection.User.Id };
-					member.VoiceToken = Convert.ToBase64String(RandomNumberGenerator.GetBytes(24));
+					member.VoiceToken = NewVoiceToken();
 					others = room.Present.Where(c => c != connection).ToArray();
 				}
 			}

@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Threading.Tasks;
 using fbs.networking.socket;
 using Google.FlatBuffers;
@@ -212,9 +211,6 @@ namespace GameServer
 			call.Participants.Add(userId);
 			return true;
 		}
-
-		/// <summary>A fresh voice token, as a voice channel's join issues.</summary>
-		private static string NewVoiceToken() => Convert.ToBase64String(RandomNumberGenerator.GetBytes(24));
 
 		/// <summary>Answers a voice call request with { Call, VoiceToken (when given) }.</summary>
 		private Task VoiceCallAnswerAsync(Connection connection, string id, Inbox.AnyServerContent type, VoiceCallState call, string token = null) =>
