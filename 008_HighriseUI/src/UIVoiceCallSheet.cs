@@ -263,6 +263,7 @@ namespace Highrise.UI
             else
             {
                 userCell = new UIVoiceCallSheetUserCell();
+                userCell.item = item;
                 cellView = userCell;
             }
 
@@ -736,6 +737,7 @@ namespace Highrise.UI
             else
             {
                 userCell = new UIVoiceCallSheetUserCell();
+                userCell.item = item;
                 cellView = userCell;
             }
 

@@ -1,9 +1,9 @@
 // The game server's plain stand-in for the inbox's voice calls: a conversation's member starts a
 // call (CreateVoiceCallRequest), the conversation carries it as its active call until it ends;
 // members (and users invited, InviteVoiceCallUsersRequest) join it (JoinVoiceCallRequest) with a
-// fresh voice token, and leave it (LeaveVoiceCallRequest); it ends when its last participant
-// leaves. Each change is pushed to the sessions of the conversation's members (VoiceCallUpdatedEvent),
-// and a start notifies the other members (InAppNotificationEvent VoiceCallStarted). GetVoiceCallRequest reads a call.
+// fresh voice token, and leave it (LeaveVoiceCallRequest; such a user who is not in it declines it);
+// it ends when its last participant leaves. Each change is pushed to the sessions of the
+// conversation's members (VoiceCallUpdatedEvent), and a start notifies the other members (InAppNotificationEvent VoiceCallStarted). GetVoiceCallRequest reads a call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -143,13 +143,14 @@ namespace GameServer
 		/// <summary>
 		/// LeaveVoiceCallRequest { VoiceCallId }: a participant leaves the call, which ends when its
 		/// last one leaves, LeaveVoiceCallResponse { Call }; the members' sessions get
-		/// VoiceCallUpdatedEvent. A user not in the call gets the error answer.
+		/// VoiceCallUpdatedEvent. A member of the call's conversation, or a user invited to it, who is
+		/// not in it declines it: it gets the call, which goes on. Another user gets the error answer.
 		/// </summary>
 		private async Task LeaveVoiceCallAsync(Connection connection, string id, Table request)
 		{
 			var callId = String(request, 0);
 			VoiceCallState call;
-			bool left;
+			bool left, declines = false;
 			int count = 0;
 			lock (_gate)
 			{
@@ -161,6 +162,14 @@ namespace GameServer
 					if (count == 0)
 						call.EndedAt = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 				}
+				else if (call != null)
+					declines = _conversations.Find(c => c.Id == call.ConversationId).Members.Contains(connection.User.Id) || call.Invited.Contains(connection.User.Id);
+			}
+			if (declines)
+			{
+				_log?.WriteLine($"voice call {call.Id}: {connection.User.Username} declines");
+				await VoiceCallAnswerAsync(connection, id, Inbox.AnyServerContent.LeaveVoiceCallResponse, call);
+				return;
 			}
 			if (!left)
 			{

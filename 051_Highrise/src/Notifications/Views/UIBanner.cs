@@ -46,11 +46,14 @@ namespace Highrise.Notifications.Views
         {
             base.OnDisplayBegin();
 
-            // The early return has no effect, since nothing follows it in this method.
+            // Without a duration the banner holds until it is tapped or dismissed.
             if(_bannerContent.BannerDuration <= 0)
             {
+                Animate(0, 0, float.PositiveInfinity);
                 return;
             }
+
+            Animate(0, 0, _bannerContent.BannerDuration);
         }
 
         protected override void OnClick()

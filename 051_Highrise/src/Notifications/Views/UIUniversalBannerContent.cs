@@ -1,3 +1,4 @@
+using System.Linq;
 using fbs.inbox;
 using Highrise.UI;
 using UnityEngine.UIElements;
@@ -73,6 +74,22 @@ public class UIUniversalBannerContent : UIBannerContent
 	public override void SetBannerContent(UniversalBanner banner) => Bind(banner);
 
 	/// <summary>
+	/// The banner's duration; zero or less keeps it until it is tapped or dismissed.
+	/// </summary>
+	public override float BannerDuration => Banner.Duration;
+
+	/// <summary>
+	/// A tap runs the content's command, where it has one.
+	/// </summary>
+	public override void OnClick()
+	{
+		if (Banner.Content.Command != null)
+		{
+			Module.Get<IAppCommandExecutor>().Execute(Banner.Content.Command);
+		}
+	}
+
+	/// <summary>
 	/// Shows the banner's title (styled as having none when it is empty) and message.
 	/// </summary>
 	protected virtual void Bind(UniversalBanner banner)
@@ -81,5 +98,32 @@ public class UIUniversalBannerContent : UIBannerContent
 		_titleLabel.text = banner.Content.Title;
 		EnableInClassList(UssNoTitle, string.IsNullOrEmpty(banner.Content.Title));
 		_messageLabel.text = banner.Content.Message;
+		SetUpRichContentsUI();
+	}
+
+	private void SetUpRichContentsUI()
+	{
+		SetUpRichContentsUI(InAppNotificationRichComponentPosition.Left, _leftColumn, _left);
+		SetUpRichContentsUI(InAppNotificationRichComponentPosition.Right, _rightColumn, _right);
+		SetUpRichContentsUI(InAppNotificationRichComponentPosition.Footer, _footerContainer, _footer);
+	}
+
+	/// <summary>
+	/// Fills the slot with the banner's custom component for the position, else with the content's
+	/// component of that position; with neither, the slot's container is hidden.
+	/// </summary>
+	private void SetUpRichContentsUI(InAppNotificationRichComponentPosition position, VisualElement container, UIUniversalBannerRichContent slot)
+	{
+		var component = Banner.Content.Components?.FirstOrDefault(c => c.Position == position);
+		if (Banner.TryCreateCustomComponent(position, out var view))
+		{
+			slot.BindCustom(view);
+		}
+		else if (component != null)
+		{
+			slot.Bind(component);
+		}
+
+		container.style.display = view != null || component != null ? DisplayStyle.Flex : DisplayStyle.None;
 	}
 }

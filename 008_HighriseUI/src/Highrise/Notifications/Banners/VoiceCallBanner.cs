@@ -30,6 +30,13 @@ namespace Highrise.Notifications.Banners
 			Instance = this;
 		}
 
+		/// <summary>The call's answer and decline controls, for this banner, on the banner's right.</summary>
+		public override bool TryCreateCustomComponent(fbs.inbox.InAppNotificationRichComponentPosition position, out Highrise.UI.UIView view)
+		{
+			view = position == fbs.inbox.InAppNotificationRichComponentPosition.Right ? Highrise.UI.UIView.Instantiate<Highrise.UI.UIVoiceCallBannerControls>((object)this) : null;
+			return view != null;
+		}
+
 		/// <summary>The participant count the banner shows; 0 until one is shown.</summary>
 		public int ParticipantCount { get; private set; }
 
