@@ -13,8 +13,8 @@ namespace Highrise.Tests
 {
 	/// <summary>
 	/// The notification manager's queue: one toast on screen at a time, the next when the last is
-	/// gone (after its hold, or at once on a tap), the queue's cap and clearing, and banner
-	/// suppression. The manager is bound as a module and unbound at the end of each test.
+	/// gone (after its hold, or at once on a tap), the queue's cap and clearing, banner
+	/// suppression, and banners held until a tap or for their duration. The manager is bound as a module and unbound at the end of each test.
 	/// </summary>
 	public class NotificationTests
 	{
@@ -104,6 +104,25 @@ namespace Highrise.Tests
 			// The slide-out takes 0.3 s; the hold would have kept it 3 s.
 			Assert.True(PlayerLoopRunner.RunUntil(() => Shown(toasts) == "next", 60));
 			Assert.True(toast.IsDisposed);
+		});
+
+		[Fact]
+		public Task ABannerWithoutADurationStaysUntilTappedThenTheNextShowsAndLeavesAfterItsDuration() => WithManager((manager, root) =>
+		{
+			manager.BannersContainer = root;
+			manager.Queue(new UniversalBanner(new UniversalBannerContent { Title = "first", Subtitle = "held" }));
+			manager.Queue(new UniversalBanner(new UniversalBannerContent { Title = "second", Subtitle = "timed" }, 1f));
+			var first = root.Q<UIBanner>();
+
+			PlayerLoopRunner.RunUntil(() => false, 600);
+			Assert.Same(first, root.Q<UIBanner>());
+
+			using (var click = ClickEvent.GetPooled())
+				first.SendEvent(click);
+			Assert.True(PlayerLoopRunner.RunUntil(() => root.Q<UIBanner>()?.Q<Highrise.UI.UILabel>("title-label").text == "second", 60));
+			Assert.True(first.IsDisposed);
+
+			Assert.True(PlayerLoopRunner.RunUntil(() => root.Q<UIBanner>() == null, 300));
 		});
 	}
 }

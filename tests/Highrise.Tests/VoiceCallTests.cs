@@ -22,32 +22,47 @@ namespace Highrise.Tests
 	public class VoiceCallTests
 	{
 		[Fact]
-		public void ACallStartedInTheConversationIsAcceptedFromItsBannerAndEndsWhenItsLastParticipantLeaves()
+		public void ACallStartedInTheConversationIsAnsweredFromItsBannerAndEndsWhenItsLastParticipantLeaves()
 		{
 			WithCall((run, bob, conversationId, log, agora) =>
 			{
-				// bob starts a call in the conversation (what his call button sends): ada's game shows its banner.
-				var fbb = new FlatBufferBuilder(64);
-				bob.Send(fbb, InboxService.CreateVoiceCallRequest.CreateCreateVoiceCallRequest(fbb, fbs.inbox.VoiceCallType.Conversation, fbb.CreateString(conversationId)));
-				Assert.True(LoginTests.Run.Until(() => VoiceCallBanner.Instance?.DisplayedVoiceCall == "call-1" && Game.Instance.Q("notifications").Q<UIBanner>() != null), "no call banner showed");
+				BobCalls(bob, conversationId);
 				Assert.False(VoiceCallBanner.Instance.IsEnded);
 
-				// She accepts it: she is in the call's participants and its voice channel, its sheet lists both, its badge shows.
-				_ = VoiceCallBanner.Instance.JoinVoiceCall(null);
-				Assert.True(LoginTests.Run.Until(() => agora.Any(l => l.StartsWith("[Agora] joined channel call-1 "))), "the voice SDK did not join the call's channel");
+				// She taps the banner's answer: she is in the call's participants and its voice channel, the banner
+				// leaves, its sheet shows both users, its badge shows.
+				run.Input(() => agora.Any(l => l.StartsWith("[Agora] joined channel call-1 ")), "tap answer");
 				Assert.True(LoginTests.Run.Until(() => Game.Instance.Q<UIVoiceCallSheet>()?.Query<UIVoiceCallSheetUserCell>().ToList().Count == 2), "the call sheet did not list both");
+				Assert.Equal(new[] { "bob", "ada" }, Game.Instance.Q<UIVoiceCallSheet>().Query<UIVoiceCallSheetUserCell>().ToList().Select(c => c.Q<UILabel>("name-label").text));
 				Assert.Equal(new[] { "bob", "ada" }, VoiceController.Instance.ActiveVoiceCall.Participants.Select(u => u.Name));
 				Assert.NotNull(Game.Instance.Q<UIActiveVoiceCallHud>());
 				Assert.Contains("voice call call-1: ada joins (2 in it)", log.ToString());
+				Assert.True(LoginTests.Run.Until(() => Game.Instance.Q("notifications").Q<UIBanner>() == null), "the banner stayed");
 
 				// bob leaves; the call goes on until she leaves too, and the badge goes.
-				fbb = new FlatBufferBuilder(64);
+				var fbb = new FlatBufferBuilder(64);
 				bob.Send(fbb, InboxService.LeaveVoiceCallRequest.CreateLeaveVoiceCallRequest(fbb, fbb.CreateString("call-1")));
 				Assert.True(LoginTests.Run.Until(() => VoiceCallManager.Instance.GetRoomById("call-1")?.ParticipantCount == 1), "ada did not hear bob leave");
 				run.Input(() => VoiceController.Instance.ActiveVoiceCall == null && log.ToString().Contains("voice call call-1 ends"), "tap call-end-button");
 				Assert.True(LoginTests.Run.Until(() => agora.Contains("[Agora] left channel call-1")), "the voice SDK did not leave the call's channel");
 				Assert.True(LoginTests.Run.Until(() => VoiceCallManager.Instance.GetRoomById("call-1") == null), "ada did not hear the call end");
 				Assert.Null(Game.Instance.Q<UIActiveVoiceCallHud>());
+			});
+		}
+
+		[Fact]
+		public void ACallDeclinedFromItsBannerGoesOnWithoutHerAndTheBannerLeaves()
+		{
+			WithCall((run, bob, conversationId, log, agora) =>
+			{
+				BobCalls(bob, conversationId);
+				run.Input(() => log.ToString().Contains("voice call call-1: ada declines"), "tap decline");
+				Assert.True(LoginTests.Run.Until(() => Game.Instance.Q("notifications").Q<UIBanner>() == null), "the banner stayed");
+				Assert.True(VoiceCallBanner.Instance.IsEnded);
+				Assert.Null(VoiceController.Instance.ActiveVoiceCall);
+				Assert.DoesNotContain("ada joins", log.ToString());
+				Assert.DoesNotContain("voice call call-1 ends", log.ToString());
+				Assert.DoesNotContain(agora, l => l.StartsWith("[Agora] joined channel call-1 "));
 			});
 		}
 
@@ -73,6 +88,14 @@ namespace Highrise.Tests
 				run.Input(() => VoiceController.Instance.ActiveVoiceCall?.Id == "call-2", "tap close-button", "tap voice-call-join-button");
 				Assert.Contains($"voice call call-2 in {conversationId}: ada starts it", log.ToString());
 			});
+		}
+
+		/// <summary>bob starts a call in the conversation (what his call button sends): ada's game shows its banner.</summary>
+		private static void BobCalls(Peer bob, string conversationId)
+		{
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateVoiceCallRequest.CreateCreateVoiceCallRequest(fbb, fbs.inbox.VoiceCallType.Conversation, fbb.CreateString(conversationId)));
+			Assert.True(LoginTests.Run.Until(() => VoiceCallBanner.Instance?.DisplayedVoiceCall == "call-1" && Game.Instance.Q("notifications").Q<UIBanner>() != null), "no call banner showed");
 		}
 
 		/// <summary>ada signed up in the game, bob by protocol, in the conversation she started with him.</summary>
