@@ -118,8 +118,7 @@ namespace GameServer
 			lock (_gate)
 			{
 				call = _voiceCalls.Find(c => c.Id == callId);
-				var conversation = call == null ? null : _conversations.Find(c => c.Id == call.ConversationId);
-				if (call == null || !conversation.Members.Contains(connection.User.Id) && !call.Invited.Contains(connection.User.Id))
+				if (call == null || !MayJoin(call, connection.User.Id))
 					refusal = $"no voice call {callId}";
 				else if (call.EndedAt != null)
 					refusal = $"voice call {callId} has ended";
@@ -163,7 +162,7 @@ namespace GameServer
 						call.EndedAt = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 				}
 				else if (call != null)
-					declines = _conversations.Find(c => c.Id == call.ConversationId).Members.Contains(connection.User.Id) || call.Invited.Contains(connection.User.Id);
+					declines = MayJoin(call, connection.User.Id);
 			}
 			if (declines)
 			{
@@ -211,6 +210,10 @@ namespace GameServer
 			_log?.WriteLine($"voice call {call.Id}: {connection.User.Username} invites {invited.Length} user(s)");
 			await VoiceCallAnswerAsync(connection, id, Inbox.AnyServerContent.InviteVoiceCallUsersResponse, call);
 		}
+
+		/// <summary>Whether the user is a member of the call's conversation or invited to it: who may join (or decline) it. Under _gate.</summary>
+		private bool MayJoin(VoiceCallState call, string userId) =>
+			_conversations.Find(c => c.Id == call.ConversationId).Members.Contains(userId) || call.Invited.Contains(userId);
 
 		/// <summary>Adds the user to the call's participants once; whether it was not in it.</summary>
 		private static bool JoinVoiceCall(VoiceCallState call, string userId)
