@@ -94,9 +94,7 @@ namespace Highrise
             // The outfit's list is built before StartLook, because FlatBuffers does not allow
             // nested builds inside an open table.
 
-            // The pose offset is a default, zero offset, so the stored Pose is not written by this
-            // method.
-            Offset<fbs.user.Pose> pose = new Offset<fbs.user.Pose>();
+            Offset<fbs.user.Pose> pose = _pose != null ? _pose.Serialize(fbb) : new Offset<fbs.user.Pose>();
             
             var outfitVector = _outfit.Serialize(fbb);
 

@@ -10,8 +10,8 @@ namespace fbs.events
         /// </summary>
         private Table __p;
 
-        public void __init(int _i, ByteBuffer _bb) { }
-        public EventInfoSection __assign(int _i, ByteBuffer _bb) { return default; }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public EventInfoSection __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
         public string Title { get { return null; } }
         public string Text { get { return null; } }

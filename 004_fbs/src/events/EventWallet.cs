@@ -7,8 +7,8 @@ namespace fbs.events
     {
         private Table __p;
 
-        public void __init(int _i, ByteBuffer _bb) { }
-        public EventWallet __assign(int _i, ByteBuffer _bb) { return default; }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
+        public EventWallet __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
         /// <summary>
         /// Unsigned, so the count can never be negative.

@@ -233,10 +233,10 @@ public struct DependentColors : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x6001809")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x600180A")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public DependentColors __assign(int _i, ByteBuffer _bb) { return default(DependentColors); }
+  public DependentColors __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006E0")]
   public fbs.clothing.ClothingType Type { [Cpp2ILInjected.Token(Token = "0x600180B")]
   [Cpp2ILInjected.Address(RVA = "0xF75970", Offset = "0xF74170", Length = "0x42")]

@@ -17,16 +17,16 @@ public partial struct Look : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x60017DF")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x60017E0")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public Look __assign(int _i, ByteBuffer _bb) { return default(Look); }
+  public Look __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
   [Cpp2ILInjected.Token(Token = "0x170006CC")]
   public string Id { [Cpp2ILInjected.Token(Token = "0x60017E1")]
   [Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
   get
   {
-    return null;
+    int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006CD")]
@@ -34,7 +34,7 @@ public partial struct Look : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xFE4AD0", Offset = "0xFE32D0", Length = "0x156")]
   get
   {
-    return default(clothing.ClothingEntityList? );
+    int o = __p.__offset(6); return o != 0 ? (clothing.ClothingEntityList?)(new clothing.ClothingEntityList()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006CE")]
@@ -42,7 +42,7 @@ public partial struct Look : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xFE4D90", Offset = "0xFE3590", Length = "0x156")]
   get
   {
-    return default(user.Pose? );
+    int o = __p.__offset(8); return o != 0 ? (user.Pose?)(new user.Pose()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006CF")]
@@ -50,7 +50,7 @@ public partial struct Look : IFlatbufferObject
   [Cpp2ILInjected.Address(RVA = "0xFE4C30", Offset = "0xFE3430", Length = "0x156")]
   get
   {
-    return default(character.CharacterEntity? );
+    int o = __p.__offset(10); return o != 0 ? (character.CharacterEntity?)(new character.CharacterEntity()).__assign(__p.__indirect(o + __p.bb_pos), __p.bb) : null;
   }
   }
   [Cpp2ILInjected.Token(Token = "0x170006D0")]
@@ -71,13 +71,13 @@ public partial struct Look : IFlatbufferObject
       Offset<profileBackground.ProfileBackground> profileBackgroundOffset = default(Offset<profileBackground.ProfileBackground>)) { return default(Offset<Look>); }
   [Cpp2ILInjected.Token(Token = "0x60017E7")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { }
+  public static void AddId(FlatBufferBuilder builder, StringOffset idOffset) { builder.AddOffset(0, idOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017E8")]
   [Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-  public static void AddOutfit(FlatBufferBuilder builder, Offset<clothing.ClothingEntityList> outfitOffset) { }
+  public static void AddOutfit(FlatBufferBuilder builder, Offset<clothing.ClothingEntityList> outfitOffset) { builder.AddOffset(1, outfitOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017E9")]
   [Cpp2ILInjected.Address(RVA = "0xF6F8E0", Offset = "0xF6E0E0", Length = "0x2C")]
-  public static void AddPose(FlatBufferBuilder builder, Offset<user.Pose> poseOffset) { }
+  public static void AddPose(FlatBufferBuilder builder, Offset<user.Pose> poseOffset) { builder.AddOffset(2, poseOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x60017EA")]
   [Cpp2ILInjected.Address(RVA = "0xF76F20", Offset = "0xF75720", Length = "0x2C")]
   public static void AddPet(FlatBufferBuilder builder, Offset<character.CharacterEntity> petOffset) { }
@@ -86,7 +86,10 @@ public partial struct Look : IFlatbufferObject
   public static void AddProfileBackground(FlatBufferBuilder builder, Offset<profileBackground.ProfileBackground> profileBackgroundOffset) { }
   [Cpp2ILInjected.Token(Token = "0x60017EC")]
   [Cpp2ILInjected.Address(RVA = "0xFE4A50", Offset = "0xFE3250", Length = "0x73")]
-  public static Offset<Look> EndLook(FlatBufferBuilder builder) { return default(Offset<Look>); }
+  public static Offset<Look> EndLook(FlatBufferBuilder builder) {
+    int o = builder.EndTable();
+    return new Offset<Look>(o);
+  }
 }
 
 }

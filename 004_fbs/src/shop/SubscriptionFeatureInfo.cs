@@ -6,7 +6,7 @@ namespace fbs.shop
     public struct SubscriptionFeatureInfo : Google.FlatBuffers.IFlatbufferObject
     {
         private Google.FlatBuffers.Table __p;
-        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { }
+        public void __init(int _i, Google.FlatBuffers.ByteBuffer _bb) { __p = new Google.FlatBuffers.Table(_i, _bb); }
         public SubscriptionFeatureInfo __assign(int _i, Google.FlatBuffers.ByteBuffer _bb) { return new SubscriptionFeatureInfo(); }
         public string IconUrl { get { return null; } }
         public string Title { get { return null; } }

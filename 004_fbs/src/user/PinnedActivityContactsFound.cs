@@ -10,6 +10,7 @@ public struct PinnedActivityContactsFound : IFlatbufferObject
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)
     {
+        __p = new Table(_i, _bb);
     }
 
     public uint Count => default(uint);

@@ -10,6 +10,7 @@ public struct PinnedActivityExpiringSubscription : IFlatbufferObject
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)
     {
+        __p = new Table(_i, _bb);
     }
 
     public int ExpiresInDays => default(int);

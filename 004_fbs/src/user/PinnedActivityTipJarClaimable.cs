@@ -10,6 +10,7 @@ public partial struct PinnedActivityTipJarClaimable : IFlatbufferObject
     private Table __p;
     public void __init(int _i, ByteBuffer _bb)
     {
+        __p = new Table(_i, _bb);
     }
 
     public fbs.room.RoomAddress? Room => default;

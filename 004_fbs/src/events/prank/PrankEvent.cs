@@ -15,7 +15,7 @@ public struct PrankEvent : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x6001BF8")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x170008D9")]
   public byte CurrentStreak
   {

@@ -15,7 +15,7 @@ public struct PrankEventRoomInfo : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x6001BFC")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x170008DC")]
   public ushort PrankCooldown
   {
@@ -25,13 +25,13 @@ public struct PrankEventRoomInfo : IFlatbufferObject
   }
   [Cpp2ILInjected.Token(Token = "0x6001BFE")]
   [Cpp2ILInjected.Address(RVA = "0xFF2630", Offset = "0xFF0E30", Length = "0x9C")]
-  public ushort StageTickets(int j) { return 0; }
+  public ushort StageTickets(int j) { int o = __p.__offset(6); return o != 0 ? __p.bb.GetUshort(__p.__vector(o) + j * 2) : (ushort)0; }
   [Cpp2ILInjected.Token(Token = "0x170008DD")]
   public int StageTicketsLength
   {
     [Cpp2ILInjected.Token(Token = "0x6001BFF")]
     [Cpp2ILInjected.Address(RVA = "0xF6E700", Offset = "0xF6CF00", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(6); return o != 0 ? __p.__vector_len(o) : 0; }
   }
   [Cpp2ILInjected.Token(Token = "0x170008DE")]
   public byte StageIx

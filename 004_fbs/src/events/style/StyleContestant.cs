@@ -16,7 +16,7 @@ public struct StyleContestant : IFlatbufferObject
   private Table __p;
   [Cpp2ILInjected.Token(Token = "0x6001BE3")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   [Cpp2ILInjected.Token(Token = "0x6001BE4")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
   public StyleContestant __assign(int _i, ByteBuffer _bb) { return default !; }

@@ -19,7 +19,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000578")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectoryExpiringLocation __assign(int _i, ByteBuffer _bb) {
-            return default(DirectoryExpiringLocation);
+            __init(_i, _bb); return this;
         }
 
         /// <summary>
@@ -143,6 +143,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000589")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectoryRoomBanner __assign(int _i, ByteBuffer _bb) {
-            return default(DirectoryRoomBanner);
+            __init(_i, _bb); return this;
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600058F")]
             [global::Cpp2ILInjected.Address(RVA = "0xF70D80", Offset = "0xF6F580", Length = "0x34")]
             get {
-                return 0;
+                int o = __p.__offset(12); return o != 0 ? __p.__vector_len(o) : 0;
             }
         }
 
@@ -40,7 +40,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x600058E")]
         [global::Cpp2ILInjected.Address(RVA = "0xF8B330", Offset = "0xF89B30", Length = "0x15D")]
         public RoomInfo? Rooms(int j) {
-            return null;
+            int o = __p.__offset(12); return o != 0 ? (RoomInfo?)(new RoomInfo()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null;
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600058D")]
             [global::Cpp2ILInjected.Address(RVA = "0xF70CF0", Offset = "0xF6F4F0", Length = "0x89")]
             get {
-                return 0;
+                int o = __p.__offset(10); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
             }
         }
 
@@ -64,7 +64,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600058C")]
             [global::Cpp2ILInjected.Address(RVA = "0xF708E0", Offset = "0xF6F0E0", Length = "0x89")]
             get {
-                return 0;
+                int o = __p.__offset(8); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0;
             }
         }
 
@@ -73,7 +73,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600058B")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6E1B0", Offset = "0xF6C9B0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(6); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -82,7 +82,7 @@ namespace fbs.room.directory
             [global::Cpp2ILInjected.Token(Token = "0x600058A")]
             [global::Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
             get {
-                return null;
+                int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
             }
         }
 
@@ -93,6 +93,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

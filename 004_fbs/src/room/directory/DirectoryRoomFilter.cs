@@ -19,7 +19,8 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000594")]
         [global::Cpp2ILInjected.Address(RVA = "0xF8B530", Offset = "0xF89D30", Length = "0x3E")]
         public static global::Google.FlatBuffers.Offset<DirectoryRoomFilter> EndDirectoryRoomFilter(FlatBufferBuilder builder) {
-            return default(global::Google.FlatBuffers.Offset<DirectoryRoomFilter>);
+            int o = builder.EndTable();
+            return new global::Google.FlatBuffers.Offset<DirectoryRoomFilter>(o);
         }
 
         /// <summary>
@@ -29,6 +30,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000593")]
         [global::Cpp2ILInjected.Address(RVA = "0xF80BA0", Offset = "0xF7F3A0", Length = "0x2D")]
         public static void AddFeature(FlatBufferBuilder builder, DirectoryRoomFeature feature) {
+            builder.AddByte(1, (byte)feature, 0);
         }
 
         /// <summary>
@@ -37,6 +39,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000592")]
         [global::Cpp2ILInjected.Address(RVA = "0xF773A0", Offset = "0xF75BA0", Length = "0x2A")]
         public static void AddCategory(FlatBufferBuilder builder, DirectoryRoomCategory category) {
+            builder.AddByte(0, (byte)category, 0);
         }
 
         /// <summary>
@@ -46,7 +49,10 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x6000591")]
         [global::Cpp2ILInjected.Address(RVA = "0xF8B490", Offset = "0xF89C90", Length = "0x9C")]
         public static global::Google.FlatBuffers.Offset<DirectoryRoomFilter> CreateDirectoryRoomFilter(FlatBufferBuilder builder, DirectoryRoomCategory category = DirectoryRoomCategory.Chat, DirectoryRoomFeature feature = DirectoryRoomFeature.NONE) {
-            return default(global::Google.FlatBuffers.Offset<DirectoryRoomFilter>);
+            builder.StartTable(2);
+            DirectoryRoomFilter.AddFeature(builder, feature);
+            DirectoryRoomFilter.AddCategory(builder, category);
+            return DirectoryRoomFilter.EndDirectoryRoomFilter(builder);
         }
 
         /// <summary>
@@ -56,6 +62,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

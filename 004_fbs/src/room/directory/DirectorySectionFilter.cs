@@ -15,7 +15,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Token(Token = "0x60005A6")]
         [global::Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
         public DirectorySectionFilter __assign(int _i, ByteBuffer _bb) {
-            return default(DirectorySectionFilter);
+            __init(_i, _bb); return this;
         }
 
         [global::Cpp2ILInjected.Token(Token = "0x17000350")]
@@ -46,6 +46,7 @@ namespace fbs.room.directory
         [global::Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
         public void __init(int _i, ByteBuffer _bb)
         {
+            __p = new Table(_i, _bb);
         }
     }
 }

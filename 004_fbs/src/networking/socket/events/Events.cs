@@ -22,7 +22,7 @@ public struct ClaimCrewChestCycleTierRequest : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001532")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Builds the whole table in one call. Both string offsets must already be created on the same
@@ -31,7 +31,7 @@ public struct ClaimCrewChestCycleTierRequest : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001533")]
   [Cpp2ILInjected.Address(RVA = "0xFCC650", Offset = "0xFCAE50", Length = "0xF2")]
-  public static Offset<ClaimCrewChestCycleTierRequest> CreateClaimCrewChestCycleTierRequest(FlatBufferBuilder builder, StringOffset eventIdOffset = default, StringOffset crewChestCycleIdOffset = default, byte tierIx = 0) { return default; }
+  public static Offset<ClaimCrewChestCycleTierRequest> CreateClaimCrewChestCycleTierRequest(FlatBufferBuilder builder, StringOffset eventIdOffset = default, StringOffset crewChestCycleIdOffset = default, byte tierIx = 0) { builder.StartTable(3); AddCrewChestCycleId(builder, crewChestCycleIdOffset); AddEventId(builder, eventIdOffset); AddTierIx(builder, tierIx); return EndClaimCrewChestCycleTierRequest(builder); }
 
   /// <summary>
   /// Used between a table start and EndClaimCrewChestCycleTierRequest. Calling it outside an open
@@ -39,24 +39,24 @@ public struct ClaimCrewChestCycleTierRequest : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001534")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { }
+  public static void AddEventId(FlatBufferBuilder builder, StringOffset eventIdOffset) { builder.AddOffset(0, eventIdOffset.Value, 0); }
   [Cpp2ILInjected.Token(Token = "0x6001535")]
   [Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-  public static void AddCrewChestCycleId(FlatBufferBuilder builder, StringOffset crewChestCycleIdOffset) { }
+  public static void AddCrewChestCycleId(FlatBufferBuilder builder, StringOffset crewChestCycleIdOffset) { builder.AddOffset(1, crewChestCycleIdOffset.Value, 0); }
   /// <summary>
   /// A tierIx equal to the schema default is normally left out of the buffer, and the reader gets
   /// the default back. That is indistinguishable from an explicit zero.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001536")]
   [Cpp2ILInjected.Address(RVA = "0xFA4E80", Offset = "0xFA3680", Length = "0x2D")]
-  public static void AddTierIx(FlatBufferBuilder builder, byte tierIx) { }
+  public static void AddTierIx(FlatBufferBuilder builder, byte tierIx) { builder.AddByte(2, tierIx, 0); }
   /// <summary>
   /// Closes the open table and returns its offset. Every Add call for this table must come before
   /// this one.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001537")]
   [Cpp2ILInjected.Address(RVA = "0xFCC750", Offset = "0xFCAF50", Length = "0x73")]
-  public static Offset<ClaimCrewChestCycleTierRequest> EndClaimCrewChestCycleTierRequest(FlatBufferBuilder builder) { return default; }
+  public static Offset<ClaimCrewChestCycleTierRequest> EndClaimCrewChestCycleTierRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<ClaimCrewChestCycleTierRequest>(o); }
 }
 
 /// <summary>
@@ -71,7 +71,7 @@ public struct ClaimCrewChestCycleTierResponse : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001538")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Reads reward j. It returns null when the rewards field is absent. Keep j in the range 0 to
@@ -79,7 +79,7 @@ public struct ClaimCrewChestCycleTierResponse : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001539")]
   [Cpp2ILInjected.Address(RVA = "0xFCC7D0", Offset = "0xFCAFD0", Length = "0x15D")]
-  public fbs.item.GameItem? Rewards(int j) { return default; }
+  public fbs.item.GameItem? Rewards(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
 
   /// <summary>
   /// Returns 0 when the rewards field is absent, so an empty list and a missing one read the same.
@@ -89,7 +89,7 @@ public struct ClaimCrewChestCycleTierResponse : IFlatbufferObject
   {
     [Cpp2ILInjected.Token(Token = "0x600153A")]
     [Cpp2ILInjected.Address(RVA = "0xF73A40", Offset = "0xF72240", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; }
   }
 }
 
@@ -106,7 +106,7 @@ public struct ClientContent : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600153B")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// contentOffset is the raw offset of an already finished table of the type named by
@@ -148,14 +148,14 @@ public struct CrewEventResult : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001541")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Same as __init but returns this struct, so a caller can reuse one value while walking a
   /// vector.
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001542")]
   [Cpp2ILInjected.Address(RVA = "0xF6C820", Offset = "0xF6B020", Length = "0x58")]
-  public CrewEventResult __assign(int _i, ByteBuffer _bb) { return default; }
+  public CrewEventResult __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
   /// Returns null when the field is absent. Callers must handle a missing id.
@@ -401,14 +401,14 @@ public struct GetCrewEventDetailsResponse : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x600155C")]
   [Cpp2ILInjected.Address(RVA = "0xFCF870", Offset = "0xFCE070", Length = "0x15D")]
-  public fbs.user.User? Members(int j) { return default; }
+  public fbs.user.User? Members(int j) { int o = __p.__offset(14); return o != 0 ? (fbs.user.User?)(new fbs.user.User()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
 
   [Cpp2ILInjected.Token(Token = "0x17000628")]
   public int MembersLength
   {
     [Cpp2ILInjected.Token(Token = "0x600155D")]
     [Cpp2ILInjected.Address(RVA = "0xF72210", Offset = "0xF70A10", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(14); return o != 0 ? __p.__vector_len(o) : 0; }
   }
 
   /// <summary>
@@ -417,14 +417,14 @@ public struct GetCrewEventDetailsResponse : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x600155E")]
   [Cpp2ILInjected.Address(RVA = "0xFCF9D0", Offset = "0xFCE1D0", Length = "0x6A")]
-  public ulong Tickets(int j) { return 0ul; }
+  public ulong Tickets(int j) { int o = __p.__offset(16); return o != 0 ? __p.bb.GetUlong(__p.__vector(o) + j * 8) : (ulong)0; }
 
   [Cpp2ILInjected.Token(Token = "0x17000629")]
   public int TicketsLength
   {
     [Cpp2ILInjected.Token(Token = "0x600155F")]
     [Cpp2ILInjected.Address(RVA = "0xF71DB0", Offset = "0xF705B0", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(16); return o != 0 ? __p.__vector_len(o) : 0; }
   }
 
   // After the last slot (Tickets, 6): each member's rank (7), and how many members reached each rank (8).
@@ -474,7 +474,7 @@ public struct GetCrewRecentEventPerformanceResponse : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001564")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Element j of the results vector, built on CrewEventResult.__assign. Returns null when the
@@ -482,14 +482,14 @@ public struct GetCrewRecentEventPerformanceResponse : IFlatbufferObject
   /// </summary>
   [Cpp2ILInjected.Token(Token = "0x6001565")]
   [Cpp2ILInjected.Address(RVA = "0xFD0220", Offset = "0xFCEA20", Length = "0x177")]
-  public CrewEventResult? Results(int j) { return default; }
+  public CrewEventResult? Results(int j) { int o = __p.__offset(4); return o != 0 ? (CrewEventResult?)(new CrewEventResult()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
 
   [Cpp2ILInjected.Token(Token = "0x1700062A")]
   public int ResultsLength
   {
     [Cpp2ILInjected.Token(Token = "0x6001566")]
     [Cpp2ILInjected.Address(RVA = "0xF73A40", Offset = "0xF72240", Length = "0x34")]
-    get { return 0; }
+    get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; }
   }
 }
 
@@ -555,19 +555,19 @@ public struct GetEventRoomInfoRequest : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x600156D")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   [Cpp2ILInjected.Token(Token = "0x600156E")]
   [Cpp2ILInjected.Address(RVA = "0xFD09F0", Offset = "0xFCF1F0", Length = "0x87")]
-  public static Offset<GetEventRoomInfoRequest> CreateGetEventRoomInfoRequest(FlatBufferBuilder builder, StringOffset codeNameOffset = default) { return default; }
+  public static Offset<GetEventRoomInfoRequest> CreateGetEventRoomInfoRequest(FlatBufferBuilder builder, StringOffset codeNameOffset = default) { builder.StartTable(1); AddCodeName(builder, codeNameOffset); return EndGetEventRoomInfoRequest(builder); }
 
   [Cpp2ILInjected.Token(Token = "0x600156F")]
   [Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-  public static void AddCodeName(FlatBufferBuilder builder, StringOffset codeNameOffset) { }
+  public static void AddCodeName(FlatBufferBuilder builder, StringOffset codeNameOffset) { builder.AddOffset(0, codeNameOffset.Value, 0); }
 
   [Cpp2ILInjected.Token(Token = "0x6001570")]
   [Cpp2ILInjected.Address(RVA = "0xFD0A80", Offset = "0xFCF280", Length = "0x60")]
-  public static Offset<GetEventRoomInfoRequest> EndGetEventRoomInfoRequest(FlatBufferBuilder builder) { return default; }
+  public static Offset<GetEventRoomInfoRequest> EndGetEventRoomInfoRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<GetEventRoomInfoRequest>(o); }
 }
 
 [Cpp2ILInjected.Token(Token = "0x20004CB")]
@@ -579,7 +579,7 @@ public struct GetEventRoomInfoResponse : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001571")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Null when the reply carries no room info.
@@ -606,7 +606,7 @@ public struct GetLeaderboardRequest : IFlatbufferObject
 
   [Cpp2ILInjected.Token(Token = "0x6001573")]
   [Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 }
 
 /// <summary>

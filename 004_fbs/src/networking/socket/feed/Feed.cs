@@ -9,7 +9,7 @@ namespace fbs.networking.socket.feed
     public struct ClientContent : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
         /// <summary>
         /// content_type and contentOffset form a pair: the offset must point to a table of the kind
@@ -83,6 +83,6 @@ namespace fbs.networking.socket.feed
     public struct CreatePostRequest : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     }
 }

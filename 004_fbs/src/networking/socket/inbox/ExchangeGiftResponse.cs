@@ -13,7 +13,7 @@ namespace fbs.networking.socket.inbox
         /// The index j should be in the range 0 to RewardsLength minus 1. Each entry may have no
         /// value.
         /// </summary>
-        public fbs.item.GameItem? Rewards(int j) { return null; }
-        public int RewardsLength { get { return 0; } }
+        public fbs.item.GameItem? Rewards(int j) { int o = __p.__offset(4); return o != 0 ? (fbs.item.GameItem?)(new fbs.item.GameItem()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : null; }
+        public int RewardsLength { get { int o = __p.__offset(4); return o != 0 ? __p.__vector_len(o) : 0; } }
     }
 }

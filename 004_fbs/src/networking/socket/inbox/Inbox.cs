@@ -8,7 +8,7 @@ namespace fbs.networking.socket.inbox
     public struct StartTradeRequest : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
         /// <summary>
         /// All offset arguments must already be written to the builder before this call, because
@@ -59,7 +59,7 @@ namespace fbs.networking.socket.inbox
     public struct TypingIndicatorEvent : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public string ConversationId => null;
         public string SenderName => null;
         public bool Show => false;
@@ -103,7 +103,7 @@ namespace fbs.networking.socket.inbox
     public struct UpdateMessageRequest : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
         /// <summary>
         /// Leaving an argument at default omits that field from the table, so readers see it as
@@ -146,7 +146,7 @@ namespace fbs.networking.socket.inbox
     public struct UpdateMessageResponse : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     }
 
     /// <summary>
@@ -156,7 +156,7 @@ namespace fbs.networking.socket.inbox
     {
         private Table __p;
 
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
         public static Offset<UpdateVoiceCallMuteStatusRequest> CreateUpdateVoiceCallMuteStatusRequest(
             FlatBufferBuilder builder,
@@ -184,14 +184,14 @@ namespace fbs.networking.socket.inbox
     public struct UpdateVoiceCallMuteStatusResponse : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
         public fbs.inbox.VoiceCall? Call => default;
     }
 
     public struct VoiceCallInvitedEvent : IFlatbufferObject
     {
         private Table __p;
-        public void __init(int _i, ByteBuffer _bb) { }
+        public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
     }
 
     /// <summary>

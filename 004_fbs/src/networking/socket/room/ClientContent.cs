@@ -32,12 +32,13 @@ public struct ClientContent : IFlatbufferObject
   /// The type tag decides how the content offset is read, so it must match the table built for
   /// contentOffset.
   /// </summary>
-  public static void AddContentType(FlatBufferBuilder builder, AnyClientContent contentType) { }
+  public static void AddContentType(FlatBufferBuilder builder, AnyClientContent contentType) { builder.AddByte(0, (byte)contentType, 0); }
 
-  public static void AddContent(FlatBufferBuilder builder, int contentOffset) { }
+  public static void AddContent(FlatBufferBuilder builder, int contentOffset) { builder.AddOffset(1, contentOffset, 0); }
 
   public static Offset<ClientContent> EndClientContent(FlatBufferBuilder builder) {
-    return default(Offset<ClientContent>);
+    int o = builder.EndTable();
+    return new Offset<ClientContent>(o);
   }
   /// <summary>
   /// Marks the finished ClientContent as the root of the builder's buffer.

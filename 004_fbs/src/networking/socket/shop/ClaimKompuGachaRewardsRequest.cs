@@ -8,6 +8,6 @@ namespace fbs.networking.socket.shop
 public struct ClaimKompuGachaRewardsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 }
 }

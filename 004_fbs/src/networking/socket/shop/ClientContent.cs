@@ -5,7 +5,7 @@ namespace fbs.networking.socket.shop
 public struct ClientContent : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Content is a union: content_type names the table kind and contentOffset points to it, so the
   /// two must match or readers cast to the wrong table.

@@ -5,7 +5,7 @@ namespace fbs.networking.socket.shop
 public struct GetActiveGrabsItemsRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Empty request; start and end with nothing added between them still produce a valid table.
   /// </summary>

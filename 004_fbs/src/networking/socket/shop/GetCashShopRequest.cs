@@ -5,7 +5,7 @@ namespace fbs.networking.socket.shop
 public struct GetCashShopRequest : IFlatbufferObject
 {
   private Table __p;
-  public void __init(int _i, ByteBuffer _bb) { }
+  public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
   /// <summary>
   /// Empty request; no fields to add between start and end.
   /// </summary>

@@ -12,7 +12,7 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// FlatBuffers forbids building strings or vectors while a table is open, so create both

@@ -11,7 +11,7 @@ namespace fbs.networking.socket.shop
   public static Offset<PetsFilter> CreatePetsFilter(FlatBufferBuilder builder, bool show) { if (!show) return default; builder.StartTable(0); return new Offset<PetsFilter>(builder.EndTable()); }
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
 
 

@@ -11,7 +11,7 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// Page is a byte, so only pages 0 to 255 can be sent. The query string must be created before
@@ -24,7 +24,10 @@ namespace fbs.networking.socket.shop
         byte page = 0
     )
     {
-      return default(Offset<SearchItemsRequest>);
+      builder.StartTable(2);
+      SearchItemsRequest.AddQuery(builder, queryOffset);
+      SearchItemsRequest.AddPage(builder, page);
+      return SearchItemsRequest.EndSearchItemsRequest(builder);
     }
 
 
@@ -33,7 +36,7 @@ namespace fbs.networking.socket.shop
         StringOffset queryOffset
     )
     {
-
+      builder.AddOffset(0, queryOffset.Value, 0);
     }
 
     /// <summary>
@@ -41,14 +44,15 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static void AddPage(FlatBufferBuilder builder, byte page)
     {
-
+      builder.AddByte(1, page, 0);
     }
 
     public static Offset<SearchItemsRequest> EndSearchItemsRequest(
         FlatBufferBuilder builder
     )
     {
-      return default(Offset<SearchItemsRequest>);
+      int o = builder.EndTable();
+      return new Offset<SearchItemsRequest>(o);
     }
   }
 }

@@ -11,7 +11,7 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// Build every item and its vector before this call, since vectors cannot be created while a
@@ -23,7 +23,9 @@ namespace fbs.networking.socket.shop
         VectorOffset itemsOffset = default(VectorOffset)
     )
     {
-      return default(Offset<SellItemsRequest>);
+      builder.StartTable(1);
+      SellItemsRequest.AddItems(builder, itemsOffset);
+      return SellItemsRequest.EndSellItemsRequest(builder);
     }
 
 
@@ -32,7 +34,7 @@ namespace fbs.networking.socket.shop
         VectorOffset itemsOffset
     )
     {
-
+      builder.AddOffset(0, itemsOffset.Value, 0);
     }
 
     /// <summary>
@@ -43,7 +45,9 @@ namespace fbs.networking.socket.shop
         Offset<fbs.item.GameItem>[] data
     )
     {
-      return default(VectorOffset);
+      builder.StartVector(4, data.Length, 4);
+      for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value);
+      return builder.EndVector();
     }
 
 
@@ -51,7 +55,8 @@ namespace fbs.networking.socket.shop
         FlatBufferBuilder builder
     )
     {
-      return default(Offset<SellItemsRequest>);
+      int o = builder.EndTable();
+      return new Offset<SellItemsRequest>(o);
     }
   }
 }

@@ -13,6 +13,7 @@ namespace fbs.networking.socket.shop
 
     public void __init(int _i, ByteBuffer _bb)
     {
+      __p = new Table(_i, _bb);
     }
   }
 }

@@ -10,6 +10,7 @@ namespace fbs.networking.socket.shop
 
     public void __init(int _i, ByteBuffer _bb)
     {
+      __p = new Table(_i, _bb);
     }
 
     /// <summary>
@@ -18,11 +19,15 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static Offset<SetWishListItemRequest> CreateSetWishListItemRequest(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset = default(Offset<fbs.item.GameItem>), bool remove = false)
     {
-      return default(Offset<SetWishListItemRequest>);
+      builder.StartTable(2);
+      SetWishListItemRequest.AddItem(builder, itemOffset);
+      SetWishListItemRequest.AddRemove(builder, remove);
+      return SetWishListItemRequest.EndSetWishListItemRequest(builder);
     }
 
     public static void AddItem(FlatBufferBuilder builder, Offset<fbs.item.GameItem> itemOffset)
     {
+      builder.AddOffset(0, itemOffset.Value, 0);
     }
 
     /// <summary>
@@ -31,11 +36,13 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static void AddRemove(FlatBufferBuilder builder, bool remove)
     {
+      builder.AddBool(1, remove, false);
     }
 
     public static Offset<SetWishListItemRequest> EndSetWishListItemRequest(FlatBufferBuilder builder)
     {
-      return default(Offset<SetWishListItemRequest>);
+      int o = builder.EndTable();
+      return new Offset<SetWishListItemRequest>(o);
     }
   }
 }

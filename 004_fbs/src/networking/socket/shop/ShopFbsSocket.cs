@@ -20,21 +20,22 @@ public struct GetGachaProbabilitiesRequest : IFlatbufferObject
         __p = new Table(_i, _bb);
     }
 
-  /// <summary>
-  /// Returns the default offset whatever the arguments are, so every request built here yields the
-  /// same offset value.
-  /// </summary>
   public static Offset<GetGachaProbabilitiesRequest> CreateGetGachaProbabilitiesRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset),
       VectorOffset secretItemsOffset = default(VectorOffset))
     {
-        return default(Offset<GetGachaProbabilitiesRequest>);
+        builder.StartTable(2);
+        GetGachaProbabilitiesRequest.AddSecretItems(builder, secretItemsOffset);
+        GetGachaProbabilitiesRequest.AddId(builder, idOffset);
+        return GetGachaProbabilitiesRequest.EndGetGachaProbabilitiesRequest(builder);
     }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+        builder.AddOffset(0, idOffset.Value, 0);
     }
   public static void AddSecretItems(FlatBufferBuilder builder, VectorOffset secretItemsOffset)
     {
+        builder.AddOffset(1, secretItemsOffset.Value, 0);
     }
   /// <summary>
   /// In FlatBuffers a vector can't be built while a table is open, so call this before starting the
@@ -42,11 +43,14 @@ public struct GetGachaProbabilitiesRequest : IFlatbufferObject
   /// </summary>
   public static VectorOffset CreateSecretItemsVector(FlatBufferBuilder builder, Offset<global::fbs.item.GameItem>[] data)
     {
-        return default(VectorOffset);
+        builder.StartVector(4, data.Length, 4);
+        for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value);
+        return builder.EndVector();
     }
   public static Offset<GetGachaProbabilitiesRequest> EndGetGachaProbabilitiesRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetGachaProbabilitiesRequest>);
+        int o = builder.EndTable();
+        return new Offset<GetGachaProbabilitiesRequest>(o);
     }
 }
 
@@ -139,14 +143,18 @@ public struct GetGachaSwapRewardsRequest : IFlatbufferObject
   public static Offset<GetGachaSwapRewardsRequest> CreateGetGachaSwapRewardsRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset))
     {
-        return default(Offset<GetGachaSwapRewardsRequest>);
+        builder.StartTable(1);
+        GetGachaSwapRewardsRequest.AddId(builder, idOffset);
+        return GetGachaSwapRewardsRequest.EndGetGachaSwapRewardsRequest(builder);
     }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+        builder.AddOffset(0, idOffset.Value, 0);
     }
   public static Offset<GetGachaSwapRewardsRequest> EndGetGachaSwapRewardsRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetGachaSwapRewardsRequest>);
+        int o = builder.EndTable();
+        return new Offset<GetGachaSwapRewardsRequest>(o);
     }
 }
 
@@ -269,14 +277,18 @@ public struct GetIAPSaleRequest : IFlatbufferObject
   public static Offset<GetIAPSaleRequest> CreateGetIAPSaleRequest(FlatBufferBuilder builder,
       StringOffset idOffset = default(StringOffset))
     {
-        return default(Offset<GetIAPSaleRequest>);
+        builder.StartTable(1);
+        GetIAPSaleRequest.AddId(builder, idOffset);
+        return GetIAPSaleRequest.EndGetIAPSaleRequest(builder);
     }
   public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+        builder.AddOffset(0, idOffset.Value, 0);
     }
   public static Offset<GetIAPSaleRequest> EndGetIAPSaleRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetIAPSaleRequest>);
+        int o = builder.EndTable();
+        return new Offset<GetIAPSaleRequest>(o);
     }
 }
 
@@ -382,17 +394,18 @@ public struct GetItemDetailsRequest : IFlatbufferObject
   public static Offset<GetItemDetailsRequest> CreateGetItemDetailsRequest(FlatBufferBuilder builder,
       Offset<global::fbs.item.GameItem> itemOffset = default(Offset<global::fbs.item.GameItem>))
     {
-        return default(Offset<GetItemDetailsRequest>);
+        builder.StartTable(1);
+        GetItemDetailsRequest.AddItem(builder, itemOffset);
+        return GetItemDetailsRequest.EndGetItemDetailsRequest(builder);
     }
   public static void AddItem(FlatBufferBuilder builder, Offset<global::fbs.item.GameItem> itemOffset)
     {
+        builder.AddOffset(0, itemOffset.Value, 0);
     }
-  /// <summary>
-  /// Returns the default offset, as the create method above does.
-  /// </summary>
   public static Offset<GetItemDetailsRequest> EndGetItemDetailsRequest(FlatBufferBuilder builder)
     {
-        return default(Offset<GetItemDetailsRequest>);
+        int o = builder.EndTable();
+        return new Offset<GetItemDetailsRequest>(o);
     }
 }
 }

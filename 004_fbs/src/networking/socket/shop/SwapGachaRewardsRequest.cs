@@ -10,6 +10,7 @@ namespace fbs.networking.socket.shop
 
     public void __init(int _i, ByteBuffer _bb)
     {
+      __p = new Table(_i, _bb);
     }
 
     /// <summary>
@@ -17,19 +18,26 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static Offset<SwapGachaRewardsRequest> CreateSwapGachaRewardsRequest(FlatBufferBuilder builder, StringOffset idOffset = default(StringOffset), StringOffset gachaIdOffset = default(StringOffset), VectorOffset itemsToBeSwappedOffset = default(VectorOffset))
     {
-      return default(Offset<SwapGachaRewardsRequest>);
+      builder.StartTable(3);
+      SwapGachaRewardsRequest.AddItemsToBeSwapped(builder, itemsToBeSwappedOffset);
+      SwapGachaRewardsRequest.AddGachaId(builder, gachaIdOffset);
+      SwapGachaRewardsRequest.AddId(builder, idOffset);
+      return SwapGachaRewardsRequest.EndSwapGachaRewardsRequest(builder);
     }
 
     public static void AddId(FlatBufferBuilder builder, StringOffset idOffset)
     {
+      builder.AddOffset(0, idOffset.Value, 0);
     }
 
     public static void AddGachaId(FlatBufferBuilder builder, StringOffset gachaIdOffset)
     {
+      builder.AddOffset(1, gachaIdOffset.Value, 0);
     }
 
     public static void AddItemsToBeSwapped(FlatBufferBuilder builder, VectorOffset itemsToBeSwappedOffset)
     {
+      builder.AddOffset(2, itemsToBeSwappedOffset.Value, 0);
     }
 
     /// <summary>
@@ -37,12 +45,15 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static VectorOffset CreateItemsToBeSwappedVector(FlatBufferBuilder builder, Offset<fbs.item.GameItem>[] data)
     {
-      return default(VectorOffset);
+      builder.StartVector(4, data.Length, 4);
+      for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value);
+      return builder.EndVector();
     }
 
     public static Offset<SwapGachaRewardsRequest> EndSwapGachaRewardsRequest(FlatBufferBuilder builder)
     {
-      return default(Offset<SwapGachaRewardsRequest>);
+      int o = builder.EndTable();
+      return new Offset<SwapGachaRewardsRequest>(o);
     }
   }
 }

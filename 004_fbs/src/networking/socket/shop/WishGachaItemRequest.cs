@@ -10,6 +10,7 @@ namespace fbs.networking.socket.shop
 
     public void __init(int _i, ByteBuffer _bb)
     {
+      __p = new Table(_i, _bb);
     }
 
     /// <summary>
@@ -17,20 +18,26 @@ namespace fbs.networking.socket.shop
     /// </summary>
     public static Offset<WishGachaItemRequest> CreateWishGachaItemRequest(FlatBufferBuilder builder, StringOffset gachaIdOffset = default(StringOffset), StringOffset itemIdOffset = default(StringOffset))
     {
-      return default(Offset<WishGachaItemRequest>);
+      builder.StartTable(2);
+      WishGachaItemRequest.AddItemId(builder, itemIdOffset);
+      WishGachaItemRequest.AddGachaId(builder, gachaIdOffset);
+      return WishGachaItemRequest.EndWishGachaItemRequest(builder);
     }
 
     public static void AddGachaId(FlatBufferBuilder builder, StringOffset gachaIdOffset)
     {
+      builder.AddOffset(0, gachaIdOffset.Value, 0);
     }
 
     public static void AddItemId(FlatBufferBuilder builder, StringOffset itemIdOffset)
     {
+      builder.AddOffset(1, itemIdOffset.Value, 0);
     }
 
     public static Offset<WishGachaItemRequest> EndWishGachaItemRequest(FlatBufferBuilder builder)
     {
-      return default(Offset<WishGachaItemRequest>);
+      int o = builder.EndTable();
+      return new Offset<WishGachaItemRequest>(o);
     }
   }
 }

@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct GetBatchUsersRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Build the id strings and their vector before calling this, because FlatBuffers cannot nest an
@@ -21,13 +21,14 @@ public struct GetBatchUsersRequest : IFlatbufferObject
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
   public static Offset<GetBatchUsersRequest> CreateGetBatchUsersRequest(FlatBufferBuilder builder,
       VectorOffset userIdsOffset = default(VectorOffset)) {
-    Offset<GetBatchUsersRequest> result = default(Offset<GetBatchUsersRequest>);
-    return result;
+    builder.StartTable(1);
+    GetBatchUsersRequest.AddUserIds(builder, userIdsOffset);
+    return GetBatchUsersRequest.EndGetBatchUsersRequest(builder);
   }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddUserIds(FlatBufferBuilder builder, VectorOffset userIdsOffset) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static void AddUserIds(FlatBufferBuilder builder, VectorOffset userIdsOffset) { builder.AddOffset(0, userIdsOffset.Value, 0); }
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
-  public static VectorOffset CreateUserIdsVector(FlatBufferBuilder builder, StringOffset[] data) { VectorOffset result = default(VectorOffset); return result; }
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetBatchUsersRequest> EndGetBatchUsersRequest(FlatBufferBuilder builder) { Offset<GetBatchUsersRequest> result = default(Offset<GetBatchUsersRequest>); return result; }
+  public static VectorOffset CreateUserIdsVector(FlatBufferBuilder builder, StringOffset[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddOffset(data[i].Value); return builder.EndVector(); }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public static Offset<GetBatchUsersRequest> EndGetBatchUsersRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<GetBatchUsersRequest>(o); }
 }
 
 

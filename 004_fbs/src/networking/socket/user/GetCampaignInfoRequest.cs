@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 public struct GetCampaignInfoRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// The campaign id string must be created on the builder before this table is opened.

@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 public partial struct GetCreatedItemsRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// A page of zero is the FlatBuffers default and is not stored in the buffer; the user id string

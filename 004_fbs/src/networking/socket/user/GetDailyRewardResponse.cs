@@ -12,7 +12,7 @@ using global::Google.FlatBuffers;
 public struct GetDailyRewardResponse : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 }
 
 

@@ -9,7 +9,7 @@ using global::Google.FlatBuffers;
 public struct GetDescriptorsRequest : IFlatbufferObject
 {
   private Table __p;
-  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { }
+  [MethodImpl(MethodImplOptions.AggressiveInlining)] public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
   /// <summary>
   /// Descriptor ids and their vector must be fully written before this table is opened, since

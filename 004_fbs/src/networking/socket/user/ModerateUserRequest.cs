@@ -20,7 +20,7 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008AD")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// One-call form of the Add* sequence. Each offset argument must already exist in the same
 		/// builder. A default offset of zero leaves that field out of the message. Resolution
@@ -36,25 +36,25 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008AF")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-		public static void AddOffenderId(FlatBufferBuilder builder, StringOffset offenderIdOffset) { }
+		public static void AddOffenderId(FlatBufferBuilder builder, StringOffset offenderIdOffset) { builder.AddOffset(0, offenderIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B0")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F2C0", Offset = "0xF6DAC0", Length = "0x2C")]
-		public static void AddOffense(FlatBufferBuilder builder, StringOffset offenseOffset) { }
+		public static void AddOffense(FlatBufferBuilder builder, StringOffset offenseOffset) { builder.AddOffset(1, offenseOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B1")]
 		[Cpp2ILInjected.Address(RVA = "0xF759C0", Offset = "0xF741C0", Length = "0x2D")]
-		public static void AddResolution(FlatBufferBuilder builder, ResolutionType resolution) { }
+		public static void AddResolution(FlatBufferBuilder builder, ResolutionType resolution) { builder.AddSbyte(2, (sbyte)resolution, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B2")]
 		[Cpp2ILInjected.Address(RVA = "0xF76F20", Offset = "0xF75720", Length = "0x2C")]
-		public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { }
+		public static void AddPostId(FlatBufferBuilder builder, StringOffset postIdOffset) { builder.AddOffset(3, postIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B3")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F200", Offset = "0xF6DA00", Length = "0x2C")]
-		public static void AddCommentId(FlatBufferBuilder builder, StringOffset commentIdOffset) { }
+		public static void AddCommentId(FlatBufferBuilder builder, StringOffset commentIdOffset) { builder.AddOffset(4, commentIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B4")]
 		[Cpp2ILInjected.Address(RVA = "0xF88950", Offset = "0xF87150", Length = "0x2C")]
-		public static void AddExplanation(FlatBufferBuilder builder, StringOffset explanationOffset) { }
+		public static void AddExplanation(FlatBufferBuilder builder, StringOffset explanationOffset) { builder.AddOffset(5, explanationOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008B5")]
 		[Cpp2ILInjected.Address(RVA = "0xF88920", Offset = "0xF87120", Length = "0x2C")]
-		public static void AddNotes(FlatBufferBuilder builder, StringOffset notesOffset) { }
+		public static void AddNotes(FlatBufferBuilder builder, StringOffset notesOffset) { builder.AddOffset(6, notesOffset.Value, 0); }
 		/// <summary>
 		/// The chats vector must be finished with the builder's end-vector call before this is
 		/// added, and before the table is started.
@@ -69,7 +69,7 @@ namespace fbs.networking.socket.user
 		/// </summary>
 		[Cpp2ILInjected.Token(Token = "0x60008B7")]
 		[Cpp2ILInjected.Address(RVA = "0xF9CD40", Offset = "0xF9B540", Length = "0x73")]
-		public static Offset<ModerateUserRequest> EndModerateUserRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.ModerateUserRequest>(); }
+		public static Offset<ModerateUserRequest> EndModerateUserRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<ModerateUserRequest>(o); }
 	}
 	/// <summary>
 	/// Carries no fields here, so receiving one only signals that the request was handled.
@@ -159,7 +159,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008BD")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x2000194")]
 	public struct NotifyDailyCampaignExpiredResponse : IFlatbufferObject
@@ -169,7 +169,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008BE")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x2000195")]
 	public struct NotifyQuestActionRequest : IFlatbufferObject
@@ -179,7 +179,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008BF")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x2000196")]
 	public struct NotifyQuestActionResponse : IFlatbufferObject
@@ -189,7 +189,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C0")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x2000199")]
 	public struct OpenDeeplinkEvent : IFlatbufferObject
@@ -199,7 +199,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C1")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// Null when the field is absent. Check for null before treating it as a link.
 		/// </summary>
@@ -222,7 +222,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C3")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x200019C")]
 	public struct QuestUpdatedEvent : IFlatbufferObject
@@ -232,7 +232,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C4")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x200019D")]
 	public struct RegistrationPopupEvent : IFlatbufferObject
@@ -242,7 +242,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C5")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	/// <summary>
 	/// Table with a single field. Build the user id string first, then call Create, or call Start,
@@ -256,7 +256,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008C6")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// A default userIdOffset omits the id, which produces a request naming no user.
 		/// </summary>
@@ -265,10 +265,10 @@ namespace fbs.networking.socket.user
 		public static Offset<RemoveFriendSuggestionRequest> CreateRemoveFriendSuggestionRequest(FlatBufferBuilder builder, StringOffset userIdOffset = default(StringOffset)) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveFriendSuggestionRequest>(); }
 		[Cpp2ILInjected.Token(Token = "0x60008C8")]
 		[Cpp2ILInjected.Address(RVA = "0xF6F290", Offset = "0xF6DA90", Length = "0x29")]
-		public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { }
+		public static void AddUserId(FlatBufferBuilder builder, StringOffset userIdOffset) { builder.AddOffset(0, userIdOffset.Value, 0); }
 		[Cpp2ILInjected.Token(Token = "0x60008C9")]
 		[Cpp2ILInjected.Address(RVA = "0xF9D680", Offset = "0xF9BE80", Length = "0x3E")]
-		public static Offset<RemoveFriendSuggestionRequest> EndRemoveFriendSuggestionRequest(FlatBufferBuilder builder) { return new global::Google.FlatBuffers.Offset<fbs.networking.socket.user.RemoveFriendSuggestionRequest>(); }
+		public static Offset<RemoveFriendSuggestionRequest> EndRemoveFriendSuggestionRequest(FlatBufferBuilder builder) { int o = builder.EndTable(); return new Offset<RemoveFriendSuggestionRequest>(o); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x200019F")]
 	public struct RemoveFriendSuggestionResponse : IFlatbufferObject
@@ -278,7 +278,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008CA")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A0")]
 	public partial struct RemoveRegistrationRequest : IFlatbufferObject
@@ -288,7 +288,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008CB")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// RegistrationType defaults to Email. Calling this without a type still sends Email, not
 		/// an empty value.
@@ -336,7 +336,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008D1")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// The saved outfit id string must be created in this builder before this call.
 		/// </summary>
@@ -358,7 +358,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008D5")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 	[Cpp2ILInjected.Token(Token = "0x20001A4")]
 	public struct RemoveStorefrontListingRequest : IFlatbufferObject
@@ -368,7 +368,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008D6")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// itemOffset points to a GameItem table. That table must be fully ended in this builder
 		/// before this request table is started, because tables cannot be built inside one another.
@@ -402,7 +402,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008DB")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// The character id, the new name and the nametag item must all be built beforehand in the
 		/// same builder. Any of them left at default is omitted from the message.
@@ -459,7 +459,7 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008E3")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 		/// <summary>
 		/// Both the survey id and the answer id strings must be created before this call. An
 		/// omitted one is sent as an absent field, not as an empty string.
@@ -485,6 +485,6 @@ namespace fbs.networking.socket.user
 		private Table __p;
 		[Cpp2ILInjected.Token(Token = "0x60008E8")]
 		[Cpp2ILInjected.Address(RVA = "0xF6C880", Offset = "0xF6B080", Length = "0x37")]
-		public void __init(int _i, ByteBuffer _bb) { }
+		public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 	}
 }
