@@ -56,6 +56,7 @@ namespace GameServer
 			public string SpaceId { get; set; }
 			public string CurrencyId { get; set; }
 			public string Deeplink { get; set; }
+			public TierBandDefinition[] Tiers { get; set; }
 		}
 
 		private sealed class EventsData

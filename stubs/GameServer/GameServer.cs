@@ -208,6 +208,11 @@ namespace GameServer
 			_socketRequests["marketplace_GetFeaturedContentRequest"] = FeaturedContentAsync;
 			_socketRequests["marketplace_GetHotItemsRequest"] = HotItemsAsync;
 			_socketRequests["TrackSessionBeginRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.TrackSessionBeginResponse);
+			// The currency shop, selling items, users in a batch and an event's tier rewards (GameServer.Lookups.cs).
+			_socketRequests["GetCurrencyShopRequest"] = CurrencyShopAsync;
+			_socketRequests["SellItemsRequest"] = SellItemsAsync;
+			_socketRequests["GetBatchUsersRequest"] = BatchUsersAsync;
+			_socketRequests["GetTierRewardsRequestV2"] = TierRewardsAsync;
 		}
 
 		/// <summary>Listens on http://host:port/; the websocket is at socketPath.</summary>

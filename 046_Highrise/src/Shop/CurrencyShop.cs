@@ -15,6 +15,10 @@ namespace Highrise.Shop
         
         public CurrencyShop(fbs.shop.CurrencyShop fbs)
         {
+            Currency = new CurrencyCost(fbs.Currency);
+            Pages = new ShopPageLink[fbs.PagesLength];
+            for (var i = 0; i < Pages.Length; i++)
+                Pages[i] = new ShopPageLink(fbs.Pages(i).Value);
         }
     }
 }

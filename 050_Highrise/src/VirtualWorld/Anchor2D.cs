@@ -214,18 +214,32 @@ namespace Highrise.VirtualWorld {
 
 		protected override void Start()
 		{
+			base.Start();
 			// The handler is refreshed both at start and whenever the parent changes, so it tracks
 			// re-parenting.
-			UpdateHandler();
+			if (_tapHandler != null)
+				UpdateHandler();
 		}
 
 		protected override void OnParentChanged()
 		{
-			UpdateHandler();
+			// The handler is realigned before the base class handles the parent change.
+			if (_tapHandler != null)
+				UpdateHandler();
+			base.OnParentChanged();
 		}
 
+		/// <summary>
+		/// Keeps the tap handler where it is in the world under this anchor: its position and
+		/// rotation made local to the anchor (without a parent its world rotation is taken as its
+		/// local one), its scale one.
+		/// </summary>
 		private void UpdateHandler()
 		{
+			var handler = _tapHandler.transform;
+			handler.localPosition = transform.worldToLocalMatrix.MultiplyPoint3x4(handler.position);
+			handler.localRotation = transform.parent == null ? handler.rotation : Quaternion.Inverse(transform.rotation) * handler.rotation;
+			handler.localScale = Vector3.one;
 		}
 
 		public void FireEnteredEvent(Character2D character)
