@@ -1,6 +1,7 @@
 // The game server's plain stand-in for the in-app notifications: where another user's act concerns
 // a user (a follow, a message to a conversation the user is in, a voice call started there), it pushes an
-// InAppNotificationEvent to that user's sessions; and it answers GetConversationRequest (the
+// InAppNotificationEvent to that user's sessions, unless the user turned in-app notifications off
+// (GameServer.NotificationSettings.cs); and it answers GetConversationRequest (the
 // conversation of that id, as the asking member sees it) from the inbox it keeps.
 using System;
 using System.Linq;
@@ -18,10 +19,15 @@ namespace GameServer
 		/// <summary>
 		/// Pushes fbs.inbox.InAppNotification { Identifier, Message, RichComponents (none), Title,
 		/// DeeplinkUrl (none), Type, EventParamsJson } in an InAppNotificationEvent to each session of
-		/// the user.
+		/// the user, whose in-app switch is on.
 		/// </summary>
 		private async Task NotifyAsync(Account user, InAppNotificationType type, string title, string message, object eventParams)
 		{
+			if (!InAppNotificationsOn(user))
+			{
+				_log?.WriteLine($"does not notify {user.Username} (in-app off): {type} \"{message}\"");
+				return;
+			}
 			Connection[] sessions;
 			lock (_gate)
 				sessions = _connections.Where(c => c.User == user).ToArray();

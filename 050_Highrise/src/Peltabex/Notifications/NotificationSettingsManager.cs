@@ -97,7 +97,8 @@ namespace Peltabex.Notifications
             fbb.Finish(offset.Value);
 
             var response = await _settingsContext.Request<GetNotificationSettingsResponse>(fbb);
-            return new NotificationSettings(response);
+            Settings = new NotificationSettings(response);
+            return Settings;
         }
 
         /// <summary>
@@ -207,12 +208,15 @@ namespace Peltabex.Notifications
         {
             var fbb = new FlatBufferBuilder(1);
 
-            // Only the per-setting entries go into the message. The push, in-app and SMS flags are
-            // applied to the cache below after the response.
+            // The push, in-app and SMS flags go with the per-setting entries; the cache takes them
+            // below after the response.
             var offset = fbs.networking.socket.user.SetNotificationSettingsRequest.CreateSetNotificationSettingsRequest(fbb,
+                pushEnabled: update.PushEnabled,
+                inAppEnabled: update.InAppEnabled,
                 valuesOffset: fbs.networking.socket.user.SetNotificationSettingsRequest.CreateValuesVector(fbb,
                     update.Settings.Map(s => s.Serialize(fbb))
-                )
+                ),
+                smsOptedIn: update.SmsOptedIn
             );
 
             fbb.Finish(offset.Value);
@@ -243,6 +247,17 @@ namespace Peltabex.Notifications
                 }
             }
 
+            // One changed setting names its types in the signal; a change of the flags names none.
+            var changed = update.Settings.Length == 1 ? Array.Find(serializedSettings, s => s.Identifier == update.Settings[0].Identifier) : null;
+            Signal.Send(new NotificationSettingsUpdated
+            {
+                Settings = Settings,
+                userType = changed?.UserType,
+                notificationType = changed?.NotificationType,
+                settingMask = (uint)highrise.module.notifications.getTypeMask(highrise.module.notifications.notificationTypeOfAlert,
+                    highrise.module.notifications.stringToNotificationType(changed?.NotificationType)),
+            });
+
             return new NotificationSettings
             {
                 InAppEnabled = update.InAppEnabled,
@@ -255,7 +270,9 @@ namespace Peltabex.Notifications
         private void SynchroniseSettings()
         {
             // This pushes the whole cached state, every flag and every setting, back to the
-            // server.
+            // server; before the first fetch there is none to push.
+            if (Settings == null)
+                return;
             _settingsDebouncer.Run(0.3f, async context => await DoSynchroniseSettingsAsync(Settings));
         }
         
