@@ -24,9 +24,10 @@ using UnityEngine.UI;
 /// </summary>
 public class PushNotificationManager : Module<PushNotificationManager>, IModule {
 
-    private PushNotificationProvider _provider;
+    /// <summary>The device's push service and its scheduler of local notifications: the module's serialized values.</summary>
+    [SerializeField] private PushNotificationProvider _provider;
 
-    private INotificationScheduler _notificationScheduler;
+    [SerializeReference] private INotificationScheduler _notificationScheduler;
 
     [SerializeField] private OneSignalConfig _oneSignalConfig;
 
@@ -46,29 +47,44 @@ public class PushNotificationManager : Module<PushNotificationManager>, IModule 
     }
 
     async Task IModule.LoadAsync(AsyncContext ctx) {
+        if (_provider != null) {
+            await _provider.LoadAsync(ctx);
+            _provider.OnNotification += OnNotification;
+            _provider.OnPermissionChanged += OnPermissionChanged;
+            _provider.OnNativePushTokenAssigned += OnNativePushTokenAssigned;
+        }
+        _notificationScheduler?.Initialize();
+
+        Signal.Add<SessionBegin>(OnSessionBegin);
+        Signal.Add<SessionEnd>(OnSessionEnd);
     }
 
+    /// <summary>
+    /// Every handler added in LoadAsync is removed here, which keeps signals from reaching a module
+    /// that is no longer loaded.
+    /// </summary>
     void IModule.Unload() {
+        if (_provider != null) {
+            _provider.OnNotification -= OnNotification;
+            _provider.OnPermissionChanged -= OnPermissionChanged;
+            _provider.OnNativePushTokenAssigned -= OnNativePushTokenAssigned;
+            _provider.Unload();
+        }
+        _notificationScheduler?.Dispose();
+
+        Signal.Remove<SessionBegin>(OnSessionBegin);
+        Signal.Remove<SessionEnd>(OnSessionEnd);
     }
 
+    /// <summary>Asks the device to let the app notify the user; its answer is told as PushNotificationsPermissionChanged.</summary>
     public void RequestPushNotificationsPermissionAsync() {
+        _provider?.RequestPermission(nativePermission => OnPermissionChanged(nativePermission == NativePermission.Authorized));
     }
 
-    public bool IsPermissionGranted
-    {
-        get
-        {
-            return false;
-        }
-    }
+    public bool IsPermissionGranted =>
+        NativePermission == NativePermission.Authorized;
 
-    public NativePermission NativePermission
-    {
-        get
-        {
-            return default(NativePermission);
-        }
-    }
+    public NativePermission NativePermission => _provider != null ? _provider.NativePermission() : NativePermission.NotDetermined;
     
     /// <summary>Whether the device lets the app notify the user (NativePermission), as an asynchronous read.</summary>
     public System.Threading.Tasks.Task<NativePermission> GetNotificationSettings() => System.Threading.Tasks.Task.FromResult(NativePermission);
@@ -90,22 +106,36 @@ public class PushNotificationManager : Module<PushNotificationManager>, IModule 
     private void OnSessionBegin(SessionBegin signal) {
     }
 
+    /// <summary>
+    /// Ending a session cancels every kind in LocalNotifications, so nothing scheduled outlives it.
+    /// </summary>
     private void OnSessionEnd(SessionEnd signal) {
+        foreach (LocalNotifications notification in Enum.GetValues(typeof(LocalNotifications)))
+            CancelScheduledNotification(notification);
     }
 
+    /// <summary>
+    /// The payload must carry a "d" key; a notification without it throws when the dictionary is
+    /// read.
+    /// </summary>
     private static void OnNotification(System.Collections.Generic.Dictionary<System.String, System.String> data) {
+        Instance.ShowScheduledNotificationAsBanner(data["d"]);
     }
 
     private static void OnPermissionChanged(bool granted) {
+        Signal.Send(new PushNotificationsPermissionChanged(granted));
     }
 
     private static void OnNativePushTokenAssigned(string token) {
     }
 
+    /// <summary>Has the device show the notification at fireTime; its kind is its id there, so a kind is scheduled once.</summary>
     public void ScheduleNotification(LocalNotifications notification, string message, DateTime fireTime, string mediaUrl, string deeplinkUrl) {
+        _notificationScheduler?.ScheduleNotification((int)notification, message, fireTime, deeplinkUrl);
     }
 
     public void CancelScheduledNotification(LocalNotifications notification) {
+        _notificationScheduler?.CancelScheduledNotification((int)notification);
     }
 
     private System.Threading.Tasks.Task<System.Boolean> CheckNotificationPermissions(LocalNotifications notification, bool remote) {
@@ -125,7 +155,9 @@ public class PushNotificationManager : Module<PushNotificationManager>, IModule 
         return false;
     }
 
+    /// <summary>A notification that the device shows while the app runs comes as a banner with its text.</summary>
     private void ShowScheduledNotificationAsBanner(string data) {
+        NotificationManager.Instance?.Queue(new UniversalBanner(new UniversalBannerContent { Identifier = Guid.NewGuid().ToString("N"), Subtitle = data }));
     }
 
 }
