@@ -15,7 +15,7 @@ namespace Highrise.App
         public static ConfigFeature FindFriendsPage { get; } = new ConfigFeature();
         public static ConfigFeature PrivacySettings { get; } = new ConfigFeature();
         public static ConfigFeature PromoCode { get; } = new ConfigFeature();
-        public static ConfigFeature NotificationSettings { get; } = new ConfigFeature();
+        public static ConfigFeature NotificationSettings { get; } = new ConfigFeature("NotificationSettings");
         public static ConfigFeature ConnectedAccounts { get; } = new ConfigFeature();
         public static ConfigFeature ShareUser { get; } = new ConfigFeature();
         public static ConfigFeature MarketplaceWarpedShowOutdatedItems { get; } = new ConfigFeature();

@@ -125,4 +125,74 @@ namespace Highrise.Tests
 			Assert.True(PlayerLoopRunner.RunUntil(() => root.Q<UIBanner>() == null, 300));
 		});
 	}
+	/// <summary>
+	/// The notification settings page (the settings' notifications entry, which start/scene.json's
+	/// local environment turns on) against the game server's stand-in, which keeps each user's settings, and the device's
+	/// local notifications.
+	/// </summary>
+	[Collection("Start")]
+	public class NotificationSettingsTests
+	{
+		private static void OpenNotificationSettings(LoginTests.Run run) =>
+			run.Input(() => UI.Game.Instance.Q<UI.UINotificationSettings>()?.Q<UI.UISettingButton>("category") != null,
+				"tap tab-profile", "tap more", "tap title-label", "tap notifications-button");
+
+		private static UI.UISettingToggle Toggle(string name) => UI.Game.Instance.Q<UI.UINotificationSettings>().Q<UI.UISettingToggle>(name);
+
+		[Fact]
+		public void TheNotificationsEntryShowsTheServersSettingsOpensACategoryAndKeepsPushesTurnedOff()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			OpenNotificationSettings(run);
+			Assert.True(Toggle("push-notifications-toggle").Value);
+			Assert.True(Toggle("in-app-notifications-toggle").Value);
+			var categories = UI.Game.Instance.Q<UI.UINotificationSettings>().Query<UI.UISettingButton>("category").ToList().Select(c => c.Title);
+			Assert.Equal(new[] { "Social", "Messages" }, categories);
+
+			// A category opens its group's settings, a row each.
+			run.Input(() => UI.Game.Instance.Q<UI.UINotificationGroupSettings>()?.Q<UI.UINotificationSettingCell>() != null, "tap category Messages");
+			Assert.Equal("New messages", UI.Game.Instance.Q<UI.UINotificationGroupSettings>().Q<UI.UILabel>("title-label").text);
+
+			// Pushes turned off are kept at the server and read back when the page opens again.
+			run.Input(() => UI.Game.Instance.Q<UI.UINotificationGroupSettings>() == null, "tap navigation-back");
+			run.Input(() => log.ToString().Contains("notification settings of ada: push off"), "tap toggle Push Notifications");
+			run.Input(() => UI.Game.Instance.Q<UI.UINotificationSettings>() == null, "tap navigation-back");
+			run.Input(() => UI.Game.Instance.Q<UI.UINotificationSettings>()?.Q<UI.UISettingButton>("category") != null, "tap notifications-button");
+			Assert.False(Toggle("push-notifications-toggle").Value);
+			Assert.True(Toggle("in-app-notifications-toggle").Value);
+		}
+
+		[Fact]
+		public void WithInAppNotificationsOffAMessageFromAnotherUserShowsNoBanner()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local?.Id != null && UI.Game.Instance?.Q("notifications") != null, "type username ada", "type password secret-1", "tap create-account-button");
+			OpenNotificationSettings(run);
+			run.Input(() => log.ToString().Contains("notification settings of ada: in-app off"), "tap toggle In-App Notifications");
+
+			using var bob = RoomTests.Peer.SignUp(port, "bob");
+			bob.Write(User.Local.Id, "hi ada");
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("does not notify ada (in-app off)")), "the message did not come");
+			Assert.False(PlayerLoopRunner.RunUntil(() => UI.Game.Instance.Q("notifications").Q<UIBanner>() != null, 120));
+		}
+
+		[Fact]
+		public void ALocalNotificationScheduledFiresWhenItsTimeComesAndShowsAsABanner()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local?.Id != null && UI.Game.Instance?.Q("notifications") != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			PushNotifications.PushNotificationManager.Instance.ScheduleNotification(PushNotifications.LocalNotifications.FreeBlindBox,
+				"Your free box is ready", DateTime.UtcNow.AddSeconds(1), null, null);
+			Assert.Null(UI.Game.Instance.Q("notifications").Q<UIBanner>());
+			Assert.True(LoginTests.Run.Until(() => UI.Game.Instance.Q("notifications").Q<UIBanner>() != null), "no banner showed");
+			Assert.Equal("Your free box is ready", UI.Game.Instance.Q("notifications").Q<UIBanner>().Q<Highrise.UI.UILabel>("message-label").text);
+		}
+	}
 }
