@@ -68,8 +68,8 @@ namespace Highrise.Voice.Agora
         private AsyncContext _proximityThreadContext;
 
         public override int WebcamDeviceCount => 0;
-        public override int DefaultVideoFrameRate => 0;
-        public override Vector2 DefaultLandscapeResolution => default;
+        public override int DefaultVideoFrameRate => VideoFrameRate;
+        public override Vector2 DefaultLandscapeResolution => LandscapeResolution;
 
         public override void Load(
             UpdateUsersSpeaking userSpeakingCallback,

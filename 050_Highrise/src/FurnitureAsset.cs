@@ -1206,8 +1206,10 @@ namespace Highrise
             return -1;
         }
 
+        /// <summary>The child item is owned by this asset and is disposed along with it.</summary>
         protected override void OnDispose()
         {
+            ChildAsset?.Dispose();
         }
 
         /// <summary>

@@ -621,7 +621,7 @@ namespace Highrise.UI {
             _textField.style.translate = new Translate(0, translation);
         }
 
-        public override int SortOrder => 0;
+        public override int SortOrder => 100;
 
         /// <summary>
         /// Returns null and hides the view for empty input or no slash command; also stores the
