@@ -59,8 +59,8 @@ namespace Highrise.UI
             // The hint heads the top section and the two switches make the global one.
             _topSection.SetItems(1, _ => _turnOnNotificationsHint, null);
             _globalSection.SetItems(2, index => index == 0 ? _pushNotificationsToggle : _inAppNotificationsToggle, null);
-            _turnOnNotificationsHint.SetText(Localize.Key("notifications_turn_on_hint"));
-            _turnOnNotificationsHint.SetLink(Localize.Key("notifications_turn_on"), OpenPushNotificationSettings);
+            _turnOnNotificationsHint.SetText(Localize.Key("notifications_enable_message"));
+            _turnOnNotificationsHint.SetLink(Localize.Key("notifications_enable_title"), OpenPushNotificationSettings);
             _turnOnNotificationsHint.SetDismissButton(true, OnDismissHintPressed);
 
             _pushNotificationsToggle.RegisterValueChangedCallbackOnce(OnPushNotificationsToggleValueChanged);
