@@ -31,43 +31,56 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
+            UpdateContent();
         }
 
         /// <summary>
-        /// Updates the timeline content
+        /// Updates the timeline content: asks for the announcements again, in a context of its own
+        /// (the one before it is cancelled).
         /// </summary>
         private void UpdateContent()
         {
+            _announcementContext?.Cancel();
+            _announcementContext = AsyncContext.Create();
+            _announcementContext.Push(UpdateAchievementsAsync, (ctx, ex) =>
+            {
+                if (!(ex is TaskCanceledException))
+                    Debug.LogException(ex);
+            });
         }
 
         /// <summary>
-        /// Updates the UI elements
+        /// Updates the UI elements: a cell an announcement.
         /// </summary>
         private void UpdateUI()
         {
+            _announcementCells.SetUp(ItemViewFactory, null);
+            _announcementCells.RecycleCells(_announcements?.Length ?? 0);
+            ItemCountDidChange();
         }
 
         /// <summary>
-        /// The context field is declared for this method, but the body does nothing and nothing
-        /// here calls it.
+        /// Loads the feed's announcements (Network.Feed.GetAnnouncementsAsync) and shows them.
         /// </summary>
         private async Task UpdateAchievementsAsync(AsyncContext ctx)
         {
-            
+            _announcements = await Network.Feed.GetAnnouncementsAsync(ctx);
+            ctx.Check();
+            UpdateUI();
         }
 
         /// <summary>
-        /// Returns null for any index, so the bound cell collection gets no item views from this
-        /// factory.
+        /// The cell of the announcement at idx.
         /// </summary>
         private UIView ItemViewFactory(int idx)
         {
-            return null;
+            return UIAnnouncementCell.Instantiate(_announcements[idx]);
         }
 
+        /// <summary>The cells show only while there are announcements.</summary>
         private void ItemCountDidChange()
         {
-            
+            _announcementCells.SetDisplay(_announcements?.Length > 0);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 // The game server's plain stand-in, its feed: the posts users make, their likes and comments, and
 // who follows whom (the feed service's posts, timeline, likes, comments and follows), kept in memory
-// and answered from there.
+// and answered from there; and the feed's announcements that data/announcements.json lists, each
+// a post by the house.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -42,6 +43,111 @@ namespace GameServer
 		// The ids of the users each user (by id) follows.
 		private readonly Dictionary<string, HashSet<string>> _follows = new Dictionary<string, HashSet<string>>();
 
+		/// <summary>An announcement (data/announcements.json): its kind, title, post text, image, and when it starts and ends (seconds from the server's start; none for no end).</summary>
+		private sealed class AnnouncementData
+		{
+			public fbs.feed.announcements.AnnouncementType Type { get; set; }
+			public string Title { get; set; }
+			public string Text { get; set; }
+			public string ThumbnailUrl { get; set; }
+			public int StartsIn { get; set; }
+			public int? EndsIn { get; set; }
+		}
+
+		private sealed class AnnouncementState
+		{
+			public AnnouncementData Data;
+			// The house's post that the announcement opens.
+			public PostState Post;
+			public DateTime StartsAt;
+			public DateTime? EndsAt;
+		}
+
+		private static readonly Account House = new Account { Id = "house", Username = "Highrise" };
+		private readonly AnnouncementState[] _announcements = DataFile<AnnouncementData[]>("announcements.json").Select((a, i) => new AnnouncementState
+		{
+			Data = a,
+			Post = new PostState { Id = $"announcement-{i + 1}", Author = House, Type = fbs.feed.PostType.Text, Text = a.Text, Caption = a.Text },
+			StartsAt = DateTime.UtcNow.AddSeconds(a.StartsIn),
+			EndsAt = a.EndsIn is { } end ? DateTime.UtcNow.AddSeconds(end) : null,
+		}).ToArray();
+		// The announcements (by their post's id) each user (by id) has had listed.
+		private readonly Dictionary<string, HashSet<string>> _announcementsRead = new Dictionary<string, HashSet<string>>();
+
+		private HashSet<string> AnnouncementsRead(string userId)
+		{
+			if (!_announcementsRead.TryGetValue(userId, out var read))
+				_announcementsRead[userId] = read = new HashSet<string>();
+			return read;
+		}
+
+		/// <summary>
+		/// GetAnnouncementListRequest: the announcements that have started, the latest first;
+		/// GetAnnouncementListResponse { AnnouncementList [Announcement { Type, ContentId (its post),
+		/// Title, ThumbnailUrl, StartsIn, EndsIn, IsUnread }] }. Once listed, they are read for the user.
+		/// </summary>
+		private Task AnnouncementsAsync(Connection connection, string id, Table request)
+		{
+			var now = DateTime.UtcNow;
+			AnnouncementState[] started;
+			HashSet<string> unread;
+			lock (_gate)
+			{
+				started = _announcements.Where(a => a.StartsAt <= now).OrderByDescending(a => a.StartsAt).ToArray();
+				var read = AnnouncementsRead(connection.User.Id);
+				unread = started.Select(a => a.Post.Id).Where(p => !read.Contains(p)).ToHashSet();
+				read.UnionWith(unread);
+			}
+			return PushAsync(connection, id, ServerServiceType.Feed, (byte)FeedService.AnyServerContent.GetAnnouncementListResponse, fbb =>
+			{
+				var list = fbb.CreateVectorOfTables(started.Select(a =>
+				{
+					var contentId = fbb.CreateString(a.Post.Id);
+					var title = fbb.CreateString(a.Data.Title ?? string.Empty);
+					var thumbnail = a.Data.ThumbnailUrl == null ? default : fbb.CreateString(a.Data.ThumbnailUrl);
+					var endsIn = a.EndsAt is { } end ? fbs.misc.NullableInt.CreateNullableInt(fbb, (int)(end - now).TotalSeconds).Value : 0;
+					fbb.StartTable(7);
+					fbb.AddBool(6, unread.Contains(a.Post.Id), false);
+					if (endsIn != 0)
+						fbb.AddOffset(5, endsIn, 0);
+					fbb.AddInt(4, (int)(a.StartsAt - now).TotalSeconds, 0);
+					fbb.AddOffset(3, thumbnail.Value, 0);
+					fbb.AddOffset(2, title.Value, 0);
+					fbb.AddOffset(1, contentId.Value, 0);
+					fbb.AddByte(0, (byte)a.Data.Type, 0);
+					return new Offset<fbs.feed.announcements.Announcement>(fbb.EndTable());
+				}).ToArray());
+				fbb.StartTable(1);
+				fbb.AddOffset(0, list.Value, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// The timeline's announcement bar: the latest started announcement's type and title, and how
+		/// many started ones the user has not had listed; null when none has started.
+		/// </summary>
+		private int AnnouncementBarTable(FlatBufferBuilder fbb, Account viewer)
+		{
+			var now = DateTime.UtcNow;
+			AnnouncementState latest;
+			int unread;
+			lock (_gate)
+			{
+				var started = _announcements.Where(a => a.StartsAt <= now).ToArray();
+				latest = started.OrderByDescending(a => a.StartsAt).FirstOrDefault();
+				unread = started.Count(a => !AnnouncementsRead(viewer.Id).Contains(a.Post.Id));
+			}
+			if (latest == null)
+				return 0;
+			var title = fbb.CreateString(latest.Data.Title ?? string.Empty);
+			fbb.StartTable(3);
+			fbb.AddInt(2, unread, 0);
+			fbb.AddOffset(1, title.Value, 0);
+			fbb.AddByte(0, (byte)latest.Data.Type, 0);
+			return fbb.EndTable();
+		}
+
 		private HashSet<string> Following(string userId)
 		{
 			if (!_follows.TryGetValue(userId, out var following))
@@ -82,21 +188,26 @@ namespace GameServer
 
 		/// <summary>
 		/// GetTimelineRequest { LastPostId, Page }: the posts of the users the connection's user
-		/// follows and its own, newest first, after LastPostId; GetTimelineResponse { Posts }.
+		/// follows and its own, newest first, after LastPostId; GetTimelineResponse { Posts,
+		/// AnnouncementBar (on the first page) }.
 		/// </summary>
 		private Task TimelineAsync(Connection connection, string id, Table request)
 		{
 			var viewer = connection.User;
+			var lastPostId = String(request, 0);
 			PostState[] posts;
 			lock (_gate)
 			{
 				var following = Following(viewer.Id);
-				posts = After(_posts.Where(p => p.Author == viewer || following.Contains(p.Author.Id)), String(request, 0));
+				posts = After(_posts.Where(p => p.Author == viewer || following.Contains(p.Author.Id)), lastPostId);
 			}
 			return PushAsync(connection, id, ServerServiceType.Feed, (byte)FeedService.AnyServerContent.GetTimelineResponse, fbb =>
 			{
 				var vector = PostsVector(fbb, posts, viewer);
-				fbb.StartTable(1);
+				var bar = lastPostId == null ? AnnouncementBarTable(fbb, viewer) : 0;
+				fbb.StartTable(2);
+				if (bar != 0)
+					fbb.AddOffset(1, bar, 0);
 				fbb.AddOffset(0, vector.Value, 0);
 				return fbb.EndTable();
 			});
@@ -162,15 +273,15 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// GetPostRequest { PostId }: the post of that id; GetPostResponse { Post }. A post it does not keep gets the
-		/// error answer.
+		/// GetPostRequest { PostId }: the post of that id (a user's, or an announcement's); GetPostResponse { Post }.
+		/// A post it does not keep gets the error answer.
 		/// </summary>
 		private async Task PostAsync(Connection connection, string id, Table request)
 		{
 			var postId = String(request, 0);
 			PostState post;
 			lock (_gate)
-				post = _posts.Find(p => p.Id == postId);
+				post = _posts.Find(p => p.Id == postId) ?? _announcements.FirstOrDefault(a => a.Post.Id == postId)?.Post;
 			if (post == null)
 			{
 				await ErrorAnswerAsync(connection, id, 404, $"no post {postId}");

@@ -118,6 +118,7 @@ namespace GameServer
 			_socketRequests["GetFollowsRequest"] = FollowsAsync;
 			_socketRequests["GetFriendsRequest"] = FriendsAsync;
 			_socketRequests["GetTaggedPostsRequest"] = TaggedPostsAsync;
+			_socketRequests["GetAnnouncementListRequest"] = AnnouncementsAsync;
 			// Crews (GameServer.Crews.cs): making one and joining one.
 			_socketRequests["CreateCrewRequest"] = CreateCrewAsync;
 			_socketRequests["JoinCrewRequest"] = JoinCrewAsync;

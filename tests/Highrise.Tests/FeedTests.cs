@@ -74,6 +74,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheFeedHeadersAnnouncementsListTheServersAnnouncementsAndATapOpensItsPost()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The timeline's first page tells the latest announcement (data/announcements.json), which the header shows.
+			run.Input(() => Game.Instance.Q<UIFeedHeader>()?.Q<UILabel>("title-label")?.text?.StartsWith("Spring Party") == true, "tap tab-feed");
+			run.Input(() => UIApplication.Root.Q<UIAnnouncements>()?.Q<UIAnnouncementCell>() != null, "tap announcements");
+			var cells = UIApplication.Root.Q<UIAnnouncements>().Query<UIAnnouncementCell>().ToList();
+			Assert.Equal(new[] { "Spring Party" }, cells.Select(c => c.Q<UILabel>("title").text));
+			Assert.Equal("Post", cells[0].Q<UILabel>("type-label").text);
+
+			// A tap on it opens its post, the house's, on the popups.
+			run.Input(() => Game.Instance.Q("popups").Q<UIPostComments>() != null && log.ToString().Contains("GetPostRequest ada"), "tap title Spring Party");
+		}
+
+		[Fact]
 		public void AFollowBackMakesAFriendThatTheProfilesFriendsListShows()
 		{
 			var log = new LoginTests.Log();

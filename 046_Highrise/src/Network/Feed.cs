@@ -178,6 +178,16 @@ namespace Highrise.Network
         }
 
         /// <summary>
+        /// The feed's announcements, in the server's order (GetAnnouncementListRequest, as
+        /// GameRequests.GetAnnouncements sends it).
+        /// </summary>
+        public static async Task<Highrise.Announcement[]> GetAnnouncementsAsync(AsyncContext ctx)
+        {
+            var announcements = await Highrise.UI.GameServices.Get().GetAnnouncements(ctx);
+            return announcements.Where(a => a.HasValue).Select(a => new Highrise.Announcement(a.Value)).ToArray();
+        }
+
+        /// <summary>
         /// A page of the local user's timeline: the page after the post lastPostId (null for the
         /// first), with the page number, through the session.
         /// </summary>
