@@ -59,7 +59,9 @@ namespace Highrise.UI
 
         protected override void Bind()
         {
-            
+            _filterButton.OnTap(() => OnFilterButtonClicked());
+            _searchButton.OnTap(() => OnSearchButtonClicked());
+            SetFilterCount(0);
         }
 
         /// <summary>Sets the label of the tab at index, when there is one.</summary>
@@ -72,58 +74,102 @@ namespace Highrise.UI
         /// <summary>Sets the tab labels. Creates text tabs for each item.</summary>
         public void SetTabs(IEnumerable<LocalizedString> labels)
         {
-         
+            _tabs.Clear();
+            var index = 0;
+            foreach (var label in labels)
+                _tabs.Add(CreateTextTab(label, index++));
+            SelectTab(_selectedTabIndex);
         }
 
         /// <summary>Sets icon-based tabs. Each string is a USS class name for the icon.</summary>
         public void SetIconTabs(IEnumerable<string> iconClasses)
         {
-           
+            _tabs.Clear();
+            var index = 0;
+            foreach (var iconClass in iconClasses)
+                _tabs.Add(CreateIconTab(iconClass, index++));
+            SelectTab(_selectedTabIndex);
         }
 
         /// <summary>Sets icon-based tabs with separators between groups.</summary>
         public void SetIconTabsWithSeparators(IEnumerable<(string iconClass, bool separatorBefore)> items)
         {
-        
+            _tabs.Clear();
+            var index = 0;
+            foreach (var (iconClass, separatorBefore) in items)
+            {
+                if (separatorBefore)
+                {
+                    var separator = new VisualElement();
+                    separator.AddToClassList(UssSeparator);
+                    _tabs.Add(separator);
+                }
+                _tabs.Add(CreateIconTab(iconClass, index++));
+            }
+            SelectTab(_selectedTabIndex);
         }
+
+        /// <summary>The tabs in their order (the separators between them left out).</summary>
+        private List<VisualElement> Tabs => _tabs.Query<VisualElement>(className: UssTab).ToList();
 
         private VisualElement CreateTextTab(LocalizedString label, int index)
         {
-            return null;
+            var tab = new Label(label);
+            tab.AddToClassList(UssTab);
+            tab.OnTap(() =>
+            {
+                SelectTab(index);
+                OnTabSelected?.Invoke(index);
+            });
+            return tab;
         }
 
         private VisualElement CreateIconTab(string iconClass, int index)
         {
-            return null;
+            var tab = new VisualElement();
+            tab.AddToClassList(UssTab);
+            tab.AddToClassList(iconClass);
+            tab.OnTap(() =>
+            {
+                SelectTab(index);
+                OnTabSelected?.Invoke(index);
+            });
+            return tab;
         }
 
         private void SelectTab(int index)
         {
-           
+            _selectedTabIndex = index;
+            var tabs = Tabs;
+            for (var i = 0; i < tabs.Count; i++)
+                tabs[i].EnableInClassList("selected", i == index);
         }
 
         /// <summary>Programmatically selects a tab by index.</summary>
         public void SetSelectedTab(int index)
         {
-           
+            SelectTab(index);
         }
 
         /// <summary>Clears all tab selections.</summary>
         public void ClearSelection()
         {
-            
+            SelectTab(-1);
         }
 
         /// <summary>Shows a count badge on the filter button when filters are active.</summary>
         public void SetFilterCount(int count)
         {
-        
+            _filterCountBadge.text = count.ToString();
+            _filterCountBadge.SetVisibleWithDisplay(count > 0);
         }
 
         /// <summary>Shows or hides the "new items" dot indicator on a tab.</summary>
         public void SetTabHasNewItems(int index, bool hasNew)
         {
-           
+            var tabs = Tabs;
+            if (index >= 0 && index < tabs.Count)
+                tabs[index].EnableInClassList(UssHasNewItems, hasNew);
         }
 
         /// <summary>Shows or hides the filter button.</summary>
@@ -143,10 +189,12 @@ namespace Highrise.UI
 
         private void OnFilterButtonClicked()
         {
+            OnFilterPressed?.Invoke();
         }
 
         private void OnSearchButtonClicked()
         {
+            OnSearchPressed?.Invoke();
         }
     }
 }

@@ -119,6 +119,9 @@ namespace Highrise.UI
         protected override void Bind()
         {
             base.Bind();
+            // The view is the element its floating buttons and search find as their ancestor's
+            // data (FindAncestorUserData), the one SetupFilters and the search show.
+            userData = this;
 
             _favoritesButton.RegisterExclusiveCallback(OnFavoritesPress);
             _rarityPicker.SelectionChanged += OnRaritySelected;
@@ -161,8 +164,8 @@ namespace Highrise.UI
         {
             SetUpRarityPicker();
             SetUpClothingGroupTypePicker();
-            // _clothingTypes is never assigned in this class, so this call gets null and the
-            // fit-type picker starts with no choices.
+            // The fit-type picker offers every fit type.
+            _clothingTypes = Enum.GetValues(typeof(ClothingType)).Cast<ClothingType>().ToList();
             SetUpClothingTypePicker(_clothingTypes);
             SetUpColorPicker();
             SetUpFurnitureTypePicker();
@@ -243,8 +246,6 @@ namespace Highrise.UI
                 _clothingTypePicker.Choices = new List<UIInlinePicker.Choice>();
             }
 
-            // This loop runs even when _clothingTypes is null. A null list here throws, because
-            // foreach does not skip a null collection.
             foreach (ClothingType type in _clothingTypes)
             {
                 // Saved fit types are added once each. The Contains check prevents duplicate ids

@@ -295,7 +295,7 @@ namespace Highrise.UI
             filtersView.SetupFilters(new MyItemsFilterConfiguration(
                 filters
                     .AvailableFiltersForContext(
-                        _context.Type is
+                        _context?.Type is
                             UIMyItems.MyItemsContext.Shop or
                             UIMyItems.MyItemsContext.EventShop
                             ? _context.ItemCategory

@@ -1,5 +1,7 @@
+using System.Linq;
 using Highrise.Client;
 using Highrise.UI;
+using UnityEngine.UIElements;
 using Xunit;
 
 namespace Highrise.Tests
@@ -8,6 +10,24 @@ namespace Highrise.Tests
 	[Collection("Start")]
 	public class InventoryTests
 	{
+		[Fact]
+		public void MyItemsTabBarShowsAKindATabAndItsFilterButtonOpensTheFilters()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+
+			// The inventory's tab bar: a tab a kind of item it lists, the first selected.
+			run.Input(() => Game.Instance.Q<UIItemsTabBar>()?.Query<Label>(className: "items-tab-bar__tab").ToList().Count > 0, "tap hamburger-button", "tap my-items-cell");
+			var tabs = Game.Instance.Q<UIItemsTabBar>().Query<Label>(className: "items-tab-bar__tab").ToList();
+			Assert.Equal(new[] { "Backpack", "PetInventory" }, tabs.Select(t => t.text));
+			Assert.Equal(new[] { true, false }, tabs.Select(t => t.ClassListContains("selected")));
+
+			// Its filter button opens the page's filters on the popups.
+			run.Input(() => Game.Instance.Q("popups").Q<UIMyItemsInlineFilters>() != null, "tap filter-button");
+		}
+
 		[Fact]
 		public void PickingACollectionAddsTheItemsToIt()
 		{

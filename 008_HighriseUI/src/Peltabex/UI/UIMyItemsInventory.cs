@@ -83,7 +83,7 @@ namespace Peltabex.UI
             // Search is ignored until the page view has a valid current page.
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
 
-            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
             _searchBar.QueryString = query;
 
             // A non-empty query hides the tab buttons. Clearing the query brings them back.
@@ -115,7 +115,7 @@ namespace Peltabex.UI
                   the input field does not actually clear and cause another
                   refresh, so we make sure to call it here too.
                 */
-                var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+                var page = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
                 page.ClearActiveSearchTerm();
            }
         }
@@ -134,7 +134,7 @@ namespace Peltabex.UI
         {
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
             
-            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
             page.ShowFilters(filters =>
             {
                 page.ActivateFilters(filters);
@@ -580,7 +580,7 @@ namespace Peltabex.UI
         {
             if (!_pages.IsValidIndex(_pageView.PageIndex)) return;
             
-            var activePage = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+            var activePage = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
             
             if (page == activePage)
                 UpdateFilterCounter(filterCount);
@@ -620,7 +620,7 @@ namespace Peltabex.UI
                 return;
             
             // Gets the list of all items on the current page with a count >1 
-            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
             var avatar = page.AvatarCache;
             var inventoryItems = Gateway.InventoryItems.GetItems(page.Type);
             var inventoryItemCounts = new Dictionary<string, int>();
@@ -710,7 +710,7 @@ namespace Peltabex.UI
                 return;
             
             // Gets the list of all unfavorited items on the current page
-            var page = (UIMyItemsPage)_pageView.Children().ElementAt(_pageView.PageIndex);
+            var page = (UIMyItemsPage)_pageView.GetPage(_pageView.PageIndex);
             var inventoryItems = Gateway.InventoryItems.GetItems(page.Type);
             var unfavoritedInventoryItems = inventoryItems.Where(i => !i.IsStarred);
             var ItemNotificationsManager = Singleton<ItemNotificationsManager>.Instance;
