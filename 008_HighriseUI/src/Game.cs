@@ -449,6 +449,7 @@ namespace Highrise.UI
             Signal.Bind<SubscriptionPurchased>(OnSubscriptionPurchased);
             Signal.Bind<SalePurchased>(OnSalePurchased);
             Signal.Bind<ShowSalePopupUI>(OnShowSalePopup);
+            Signal.Bind<OpenSalePopupUI>(OnOpenSalePopup);
             
             // Spam Signal
             Cncx.client.BindV2<SpamDetectedEventV2>(OnSpamDetectedEvent);
@@ -1016,6 +1017,13 @@ namespace Highrise.UI
         private void OnShowSalePopup(ShowSalePopupUI signal)
         {
             signal.OnWalletIconTap();
+        }
+
+        /// <summary>The sale's popup (its flow's turn): once it is closed, CloseSalePopupUI ends the flow.</summary>
+        private void OnOpenSalePopup(OpenSalePopupUI signal)
+        {
+            var sale = signal.Sale;
+            UICashShopSalePopup.Instantiate(sale, null).OnDisposed(() => Signal.Send(new CloseSalePopupUI(sale)));
         }
         
         private void OnGenericError(GenericError signal)

@@ -31,10 +31,11 @@ namespace Highrise.UI
 
 		public static UICashShopSalePopup Instantiate(IAPSaleV2 sale, IapSaleSource? source, DropAnalyticsData? dropAnalyticsData = null)
 		{
-			UICashShopSalePopup uICashShopSalePopup = UIView.Initialize<UICashShopSalePopup>("UISalePopup", UIApplication.Root);
-			// Binding happens right after creation, so the sale is set before display starts and
-			// LogSaleImpression reads it.
+			UICashShopSalePopup uICashShopSalePopup = UIView.Instantiate<UICashShopSalePopup>("UISalePopup");
+			// Binding happens right after creation, so the sale is set before display starts (as
+			// the popup is put under the app's root) and LogSaleImpression reads it.
 			uICashShopSalePopup.BindSale(sale, source, dropAnalyticsData);
+			UIApplication.Root.Add(uICashShopSalePopup);
 			return uICashShopSalePopup;
 		}
 

@@ -40,50 +40,115 @@ namespace Highrise
 
         async Task IModule.LoadAsync(AsyncContext context)
         {
+            _sessionStartQueue = new Queue<SessionPopupFlow>();
+            Signal<SessionBegin>.AddListener(OnSessionBegin);
+            Signal<SessionMetadata>.AddListener(OnSessionMetadata);
+            Signal<ShowSalePopup>.AddListener(OnShowSalePopup);
+            Signal<ServerMessage<ShowSurveyEvent>>.AddListener(OnShowSurveyEvent);
+            Signal<ServerMessage<OpenDeeplinkEvent>>.AddListener(OnOpenDeeplinkEvent);
+            Signal<SessionPopupFlowFinished>.AddListener(OnFlowFinished);
         }
 
         void IModule.Unload()
         {
+            Signal<SessionBegin>.RemoveListener(OnSessionBegin);
+            Signal<SessionMetadata>.RemoveListener(OnSessionMetadata);
+            Signal<ShowSalePopup>.RemoveListener(OnShowSalePopup);
+            Signal<ServerMessage<ShowSurveyEvent>>.RemoveListener(OnShowSurveyEvent);
+            Signal<ServerMessage<OpenDeeplinkEvent>>.RemoveListener(OnOpenDeeplinkEvent);
+            Signal<SessionPopupFlowFinished>.RemoveListener(OnFlowFinished);
+            ClearQueue();
+        }
+
+        /// <summary>Ends the running flow and drops the waiting ones.</summary>
+        private void ClearQueue()
+        {
+            while (_sessionStartQueue?.Count > 0)
+                _sessionStartQueue.Dequeue().Dispose();
+            _activeFlowId = null;
+        }
+
+        /// <summary>The running flow (the queue's head) reported its end.</summary>
+        private void OnFlowFinished(SessionPopupFlowFinished signal)
+        {
+            if (signal.FlowId == _activeFlowId)
+                FlowFinished(_sessionStartQueue.Peek());
         }
 
         private void OnAppFocusChanged(AppFocusChanged signal)
         {
         }
 
+        /// <summary>The session's what's-new post (the feed's metadata) shows once the flows before it end.</summary>
         private void OnSessionMetadata(SessionMetadata metadata)
         {
+            _whatsNewPostId = metadata.Feed.ByteBuffer == null ? null : metadata.Feed.WhatsNewPostId;
+            if (!string.IsNullOrEmpty(_whatsNewPostId))
+                Enqueue(new WhatsNewPopupFlow(_whatsNewPostId));
         }
 
+        /// <summary>
+        /// A new session's flows: the first session's (a first session only), then the delay
+        /// before any other popup; the previous session's flows end.
+        /// </summary>
         private void OnSessionBegin(SessionBegin signal)
         {
+            ClearQueue();
+            if (signal.FirstSession)
+                Enqueue(new FirstSessionPopupFlow());
+            Enqueue(new DelaySessionPopupFlow(_delayInSeconds));
         }
 
         private void Enqueue(SessionPopupFlow flow)
         {
+            _sessionStartQueue.Enqueue(flow);
+            StartNextFlow();
         }
 
+        /// <summary>Starts the flow at the queue's head unless one runs; it stays there until it finishes.</summary>
         private void StartNextFlow()
         {
+            if (_activeFlowId != null || _sessionStartQueue.Count == 0)
+                return;
+            var flow = _sessionStartQueue.Peek();
+            _activeFlowId = flow.FlowId;
+            flow.Start();
         }
 
         public void FlowFinished(SessionPopupFlow flow)
         {
+            if (flow == null || flow.FlowId != _activeFlowId)
+                return;
+            _sessionStartQueue.Dequeue();
+            _activeFlowId = null;
+            flow.Dispose();
+            StartNextFlow();
         }
 
         private void ProcessQueuedRewards()
         {
         }
 
+        /// <summary>The sale's popup opens once the flows before it end.</summary>
         private void OnShowSalePopup(ShowSalePopup signal)
         {
+            if (signal.Sale != null)
+                Enqueue(new SalePopupFlow(signal.Sale));
         }
 
         private void OnShowSurveyEvent(ServerMessage<ShowSurveyEvent> evt)
         {
+            Enqueue(new SurveyPopupFlow(new SurveyPopup(evt.Content)));
         }
 
+        /// <summary>The server's link opens (OpenDeeplinkFlow's wait) once the flows before it end.</summary>
         private void OnOpenDeeplinkEvent(ServerMessage<OpenDeeplinkEvent> signal)
         {
+            var url = signal.Content.DeeplinkUrl;
+            if (string.IsNullOrEmpty(url))
+                return;
+            var path = url.StartsWith(DeepLink.HIGHRISE_URL_SCHEMA) ? url.Substring(DeepLink.HIGHRISE_URL_SCHEMA.Length) : url;
+            Enqueue(new OpenDeeplinkFlow(new DeepLink(url, path, null, false)));
         }
 
         private void OnJoinedRoomWithExperienceLink(JoinedRoomWithExperienceLink signal)

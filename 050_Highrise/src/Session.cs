@@ -901,13 +901,15 @@ namespace Highrise
 
         private void OnSessionMetadataEvent(ServerMessage<fbs.networking.socket.system.SessionMetadataEvent> metadata)
         {
-            // Each area's metadata is a nested buffer; the user's and the events' are handed on with the event.
+            // Each area's metadata is a nested buffer; the user's, the feed's and the events' are handed on with the event.
             var user = metadata.Value.GetUserSessionMetadataArray();
             var events = metadata.Value.GetEventSessionMetadataArray();
+            var feed = metadata.Value.GetFeedSessionMetadataArray();
             Signals.Send(new SessionMetadata
             {
                 MetaData = metadata.Value,
                 User = user is { Length: > 0 } ? fbs.user.UserSessionMetadata.GetRootAsUserSessionMetadata(new ByteBuffer(user)) : default,
+                Feed = feed is { Length: > 0 } ? fbs.feed.FeedSessionMetadata.GetRootAsFeedSessionMetadata(new ByteBuffer(feed)) : default,
                 Event = events is { Length: > 0 } ? fbs.events.EventSessionMetadata.GetRootAsEventSessionMetadata(new ByteBuffer(events)) : default,
             });
 

@@ -2,15 +2,19 @@ using System;
 using System.Collections.Generic;
 using Google.FlatBuffers;
 using Highrise.Signals;
+using Highrise.UI;
 using UnityEngine;
+using UnityEngine.UIElements;
 using Xunit;
 
 namespace Highrise.Tests
 {
 	/// <summary>
-	/// Session popup flows (what's new, deep link) as the session's popup queue runs them, the user
-	/// support details' age rule and the closet purchase event built from its prices.
+	/// Session popup flows (what's new, deep link) as the session's popup queue runs them, the queue
+	/// itself (SessionPopupManager) as a session begins and a sale is asked for, the user support
+	/// details' age rule and the closet purchase event built from its prices.
 	/// </summary>
+	[Collection("Start")]
 	public class FlowTests
 	{
 		private static List<Guid> ListenForFinished(out SignalDelegate<SessionPopupFlowFinished> listener)
@@ -47,6 +51,42 @@ namespace Highrise.Tests
 			{
 				flow.Dispose();
 				SignalCenter.Get<ShowWhatsNewPopup>().Disconnect(onShow);
+				SignalCenter.Get<SessionPopupFlowFinished>().Disconnect(onFinished);
+			}
+		}
+
+		[Fact]
+		public void ASessionsBeginRunsTheFirstSessionFlowOnceAndTheWalletsSaleTapOpensTheSalePopup()
+		{
+			var finished = ListenForFinished(out var onFinished);
+			try
+			{
+				using var server = LoginTests.Run.Server(out int port);
+				using var run = new LoginTests.Run(port);
+				// The session's begin queues its flows one after another: the first session's, which ends at
+				// once (no install campaign dialog without the user's country), then the three seconds' delay.
+				run.Input(() => finished.Count == 2, "type username ada", "type password secret-1", "tap create-account-button");
+				Assert.Equal(1, run.SessionBegins);
+
+				// The first-session flow ended for good: a registration it would finish on ends no flow now.
+				SignalCenter.Get<RegistrationCompleted>().Dispatch(new RegistrationCompleted());
+				Assert.Equal(2, finished.Count);
+
+				// The wallet's sale tap (ShowSalePopupUI) asks for the sale's popup, which opens in its flow's
+				// turn; closed, it ends the flow.
+				var b = new FlatBufferBuilder(64);
+				var saleId = b.CreateString("sale-spring");
+				b.StartTable(1);
+				b.AddOffset(0, saleId.Value, 0);
+				b.Finish(b.EndTable());
+				var table = new fbs.shop.IAPSaleV2();
+				table.__init(b.DataBuffer.GetInt(b.DataBuffer.Position) + b.DataBuffer.Position, b.DataBuffer);
+				Peltabex.Signal.Send(new ShowSalePopupUI(new Highrise.Shop.IAPSaleV2(table)));
+				Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UICashShopSalePopup>() != null), "the sale's popup did not open");
+				run.Input(() => finished.Count == 3 && UIApplication.Root.Q<UICashShopSalePopup>() == null, "tap close-button");
+			}
+			finally
+			{
 				SignalCenter.Get<SessionPopupFlowFinished>().Disconnect(onFinished);
 			}
 		}

@@ -6,6 +6,8 @@ namespace fbs.feed
     {
         private Table __p;
 
+        public ByteBuffer ByteBuffer => __p.bb;
+
         /// <summary>
         /// Reads the root offset stored at the buffer's current position and views the table it
         /// points to.

@@ -6,7 +6,7 @@ namespace Highrise.Shop
     public struct ShowSalePopup : ISignal {
         public readonly IAPSaleV2 Sale;
         public ShowSalePopup(IAPSaleV2 sale) {
-            Sale = null;
+            Sale = sale;
         }
     }
 }
