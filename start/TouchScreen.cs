@@ -250,7 +250,7 @@ namespace Start
 
 		/// <summary>
 		/// Prints what the panels show: each shown element's name (or its type when unnamed),
-		/// classes and text, indented by depth; unnamed elements with no text and nothing shown
+		/// classes and text (a whole-number slider's value), indented by depth; unnamed elements with no text and nothing shown
 		/// below them are left out.
 		/// </summary>
 		public static void Print()
@@ -276,6 +276,7 @@ namespace Start
 			{
 				TextInputBaseField<string> f => f.isPasswordField ? new string(f.maskChar, f.value?.Length ?? 0) : f.value,
 				TextElement t => t.text,
+				SliderInt slider => slider.value.ToString(CultureInfo.InvariantCulture),
 				_ => null
 			};
 			// A field's own parts are shown by its value.

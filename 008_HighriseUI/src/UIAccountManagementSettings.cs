@@ -48,17 +48,14 @@ namespace Highrise.UI
 			_emailButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_EMAIL);
-				// With no email on file the link screen opens, otherwise the manage screen.
-				if(string.IsNullOrEmpty(AccountManagement.Email))
-					NavigationController.Push(UILinkEmail.Instantiate());
-				else
-					NavigationController.Push(UIManageEmail.Instantiate());
+				// The email page links an address when none is on file and manages the one there otherwise.
+				NavigationController.Push(UIEmailSettings.Instantiate());
 			});
 
 			_usernameButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_USERNAME);
-				NavigationController.Push(UIRequestUsernameChange.Instantiate());
+				NavigationController.Push(UIUsernameChange.Instantiate());
 			});
 			
 			_passwordButton.OnClick(() =>
@@ -70,13 +67,13 @@ namespace Highrise.UI
 			_safetyLockButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.UPDATE_SAFETY_LOCK);
-				NavigationController.Push(UILinkPhoneNumber.Instantiate(UILinkPhoneNumberSettingsEntryPoint.ACCOUNT_MANAGEMENT));
+				NavigationController.Push(UISafetyLockSettings.Instantiate());
 			});
 			
 			_deleteAccountButton.OnClick(() =>
 			{
 				AnalyticsService.Instance.Track(AnalyticsEvents.Settings.Navigation.EntryPointClick, AnalyticsEvents.Parameters.SETTINGS_SCREEN_LOCATION, AnalyticsEvents.Settings.Navigation.ScreenLocationOptions.MANAGE_ACCOUNT_SCREEN, AnalyticsEvents.Parameters.ENTRY_POINT, AnalyticsEvents.Settings.Navigation.EntryPointOptions.DELETE_ACCOUNT);
-				NavigationController.Push(UIDeleteAccountConfirmation.Instantiate());
+				NavigationController.Push(UIDeleteAccountSettings.Instantiate());
 			});
 		}
 

@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -15,23 +16,66 @@ namespace Highrise.UI
 
         public static UIPerformanceSettings Instantiate()
         {
-            return null;
+            return Instantiate<UIPerformanceSettings>();
         }
 
+        /// <summary>
+        /// Each row shows the kept setting; render scale and portrait are kept as they change.
+        /// </summary>
         protected override void Bind()
         {
+            base.Bind();
+
+            _renderScale.Initialize<RenderScale>(onValueChanged: scale => Settings.RenderScale = scale);
+            _renderScale.SetValue(Settings.RenderScale);
+
+            _graphicsQuality.Clicked += OnGraphicsQualityPressed;
+
+            _forcePortrait.SetValueWithoutNotify(Settings.ForcePortraitUI);
+            _forcePortrait.RegisterValueChangedCallback(OnForcePortraitValueChanged);
+
+            _clearCache.OnClick(ConfirmClearCache);
         }
         
         private void ConfirmClearCache()
         {
+            UIHelper.ShowConfirmModal(new ConfirmModalData
+            {
+                Title = Localization.Get("Settings.Performance.ClearCache.Title"),
+                Message = Localization.Get("Settings.Performance.ClearCache.Message"),
+                Action = new UIModalAction
+                {
+                    Text = Localization.Get("Settings.Performance.ClearCache.Button"),
+                    Callback = _ => OnClearCacheConfirmed()
+                }
+            });
         }
 
+        /// <summary>
+        /// Empties the downloaded assets kept on the device.
+        /// </summary>
         private void ClearCache()
         {
+            AssetCache.Cleanup();
         }
 
+        /// <summary>
+        /// The cleared cache is read again only by a new start, so the app asks to quit; nothing
+        /// else is offered.
+        /// </summary>
         private void ShowRestartPopup()
         {
+            UIHelper.ShowConfirmModal(new ConfirmModalData
+            {
+                Title = Localization.Get("Settings.Performance.Restart.Title"),
+                Message = Localization.Get("Settings.Performance.Restart.Message"),
+                Action = new UIModalAction
+                {
+                    Text = Localization.Get("Settings.Performance.Restart.Button"),
+                    Callback = _ => DoKillApp()
+                },
+                CancelVisible = false
+            });
         }
 
         /// <summary>
@@ -39,18 +83,23 @@ namespace Highrise.UI
         /// </summary>
         private void DoKillApp()
         {
+            Application.Quit();
         }
 
         private void OnGraphicsQualityPressed()
         {
+            NavigationController.Push(UIGraphicsQualitySettings.Instantiate());
         }
 
         private void OnForcePortraitValueChanged(ChangeEvent<bool> evt)
         {
+            Settings.ForcePortraitUI = evt.newValue;
         }
 
         private void OnClearCacheConfirmed()
         {
+            ClearCache();
+            ShowRestartPopup();
         }
 
         /// <summary>

@@ -203,12 +203,12 @@ namespace Highrise.UI
             
             _moderatorButton.RegisterCallback<ClickEvent>(_ => 
             {
-                NavigationController.Show<UIModerationMain>();
+                NavigationController.Show<UIModeratorSettings>();
             });
 
             _developerButton.RegisterCallback<ClickEvent>(_ => 
             {
-                NavigationController.Show<UIDeveloper>();
+                NavigationController.Show<UIDeveloperSettings>();
             });
 
             _grabsButton.RegisterCallback<ClickEvent>(_ =>
@@ -254,7 +254,7 @@ namespace Highrise.UI
 
             _redeemPromoCodeButton.RegisterCallback<ClickEvent>(_ =>
             {
-                NavigationController.Show<UIPromoCode>();
+                NavigationController.Show<UIRedeemPromoCode>();
             });
 
             _notificationsButton.RegisterCallback<ClickEvent>(_ =>
@@ -361,7 +361,7 @@ namespace Highrise.UI
         {
             ShowNotifier("UIMyRoomSubscriptions", "My Room Subscriptions", () =>
            {
-               NavigationController.Show<UIMyRoomSubscriptions>();
+               NavigationController.Show<UIRoomSubscriptions>();
            });  
         }
 
@@ -393,11 +393,11 @@ namespace Highrise.UI
 
             if (registered)
             {
-               NavigationController.Show<UIAccountManagement>();
+               NavigationController.Show<UIAccountManagementSettings>();
             } 
             else
             {
-               NavigationController.Show<UIAccountManagementUnregistered>();
+               NavigationController.Show<UIProfileRegistration>();
             }
         });
         }
@@ -424,7 +424,7 @@ namespace Highrise.UI
                         Notifier = true,
                         Callback = (_) =>
                         {
-                            NavigationController.Show<UIAccountManagementUnregistered>();
+                            NavigationController.Show<UIProfileRegistration>();
                         }
                     },
                     CancelVisible = false

@@ -88,10 +88,10 @@ namespace Highrise.UI
                 return null;
 
             var view = new UIUsernameChange();
-            view.Setup();
-
             var ctx = AsyncContext.Create();
             view.LoadUxml(layout, null, 1);
+            // Setup reaches the bound elements, which the layout's load binds.
+            view.Setup();
             // The info fetch runs as soon as the view is built, so the field and button stay inert
             // until it returns.
             ctx.TryRunAsync(view.FetchChangeInfoAsync);

@@ -19,14 +19,14 @@ namespace Highrise.UI
 
         public class RootViews
         {
-            /// <summary>Shows a confirmation screen of type TView in a popup, for the context it is given.</summary>
+            /// <summary>Shows a confirmation screen of type TView in a popup of the game screen, for the context it is given.</summary>
             public TView ShowConfirm<TView>(object context) where TView : UIView, new()
             {
                 var view = UIView.Instantiate<TView>();
                 if (view == null)
                     return null;
                 view.Parameter = context;
-                UIPopup.Open(view);
+                Game.Instance.OpenPopup(view);
                 return view;
             }
         }

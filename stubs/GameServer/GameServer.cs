@@ -106,7 +106,7 @@ namespace GameServer
 			_socketRequests["GetLeaderboardRequestV2"] = GetLeaderboardAsync;
 			_socketRequests["GetLocalRanksRequest"] = GetLocalRanksAsync;
 			_socketRequests["donate_DonateRequest"] = DonateAsync;
-			// The feed (GameServer.Feed.cs): posts, the timeline, likes, comments, follows, friends and a hashtag's posts.
+			// The feed (GameServer.Feed.cs): posts, the timeline, likes, comments, follows, friends, a hashtag's posts and the announcements.
 			_socketRequests["CreatePostRequestV2"] = CreatePostAsync;
 			_socketRequests["GetTimelineRequest"] = TimelineAsync;
 			_socketRequests["GetPostsRequest"] = PostsAsync;
@@ -200,6 +200,8 @@ namespace GameServer
 			_socketRequests["GetIAPSalesRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetIAPSalesResponse);
 			_socketRequests["GetSubscriptionFeatureInfoListRequest"] = (connection, id, request) => EmptyAnswerAsync(connection, id, ServerServiceType.Shop, (byte)fbs.networking.socket.shop.AnyServerContent.GetSubscriptionFeatureInfoListResponse);
 			_socketRequests["BuyItemRequest"] = BuyItemAsync;
+			// Promo codes (GameServer.Coupons.cs): a known code redeemed once.
+			_socketRequests["RedeemCouponCodeRequest"] = RedeemCouponCodeAsync;
 			_socketRequests["GetItemCollectionRequest"] = ItemCollectionAsync;
 			_socketRequests["GetGachaRequest"] = GachaAsync;
 			_socketRequests["SpinGachaRequestV2"] = SpinGachaAsync;

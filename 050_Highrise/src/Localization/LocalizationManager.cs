@@ -98,6 +98,10 @@ namespace Highrise.Localization
             // The instance load finishes before input language is applied, so input fields see the
             // newly loaded language.
             await GetInstance().LoadAllAsync();
+            // The language chosen in the settings (UILanguageSettings.Save keeps it) is the one
+            // shown from the start on.
+            if (UI.KeyValueCache.TryGetValue<Language>(UI.KeyValueCache.Language, out var language) && language != null)
+                Highrise.App.Loc.SetLanguage(language);
             TrySetInputLanguage();
         }
 

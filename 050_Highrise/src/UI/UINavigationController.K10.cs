@@ -49,12 +49,18 @@ namespace Highrise.UI
 			if (view is UINavigationView navigationView)
 				navigationView.NavigationController = this;
 			(_contentContainer ?? this).Add(view);
+			UpdateNavigation();
 		}
 
-		/// <summary>Puts the top navigation view's bar items (left, middle, right) into the header.</summary>
+		/// <summary>
+		/// Puts the top navigation view's bar items (left, middle, right) into the header; a view
+		/// pushed over another has the bar's back button on its left, which pops it, unless its item
+		/// hides it or has a left item of its own.
+		/// </summary>
 		public void UpdateNavigation()
 		{
 			var item = (_views.Count > 0 ? _views[_views.Count - 1] as UINavigationView : null)?.NavigationItem;
+			var left = item?.Left ?? (item != null && _views.Count > 1 && !item.HidesBackButton ? BackButton() : null);
 			if (_header == null)
 			{
 				_header = new VisualElement();
@@ -62,7 +68,7 @@ namespace Highrise.UI
 				hierarchy.Insert(0, _header);
 			}
 			_header.Clear();
-			foreach (var part in new[] { item?.Left, item?.Middle, item?.Right })
+			foreach (var part in new[] { left, item?.Middle, item?.Right })
 				if (part != null)
 					_header.Add(part);
 		}
@@ -110,8 +116,18 @@ namespace Highrise.UI
 
 			popped.RemoveFromHierarchy();
 			shown.style.display = DisplayStyle.Flex;
+			UpdateNavigation();
 			OnPop?.Invoke(popped, shown);
 			popped.Dispose();
+		}
+
+		/// <summary>The bar's back button: a tap pops the top view.</summary>
+		private UIButton BackButton()
+		{
+			var button = new UIButton { name = "navigation-back" };
+			button.AddToClassList(UssNavigationBack);
+			button.clicked += Pop;
+			return button;
 		}
 
 		/// <summary>Pops the top view of controller (see Pop()), as a navigation a view hands on.</summary>

@@ -313,6 +313,7 @@ namespace UnityEngine.UIElements
 			m_HighValue = end;
 			var dragContainer = new VisualElement { name = "unity-drag-container" };
 			dragContainer.AddToClassList(dragContainerUssClassName);
+			dragContainer.Add(new VisualElement { name = "unity-dragger-border" });
 			var dragElement = new VisualElement { name = "unity-dragger" };
 			dragElement.AddToClassList(draggerUssClassName);
 			dragContainer.Add(dragElement);

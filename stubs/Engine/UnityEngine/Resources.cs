@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Resources and JsonUtility: assets load as blank placeholders of the asked type
-// (one per path and type; a layout (VisualTreeAsset) reads its uxml, a style sheet its uss, a TextAsset its .json, .txt or .bytes file, from the program's Resources folder; a component's serialized Camera fields get a camera on its object; a ScriptableObject's serialized layouts read <its name>/<field>.uxml); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
+// (one per path and type; a layout (VisualTreeAsset) reads its uxml, a style sheet its uss, a TextAsset its .json, .txt or .bytes file, from the program's Resources folder; a component's serialized Camera fields get a camera on its object; a ScriptableObject's serialized layouts read <its name>/<field>.uxml, its other serialized fields its .json file); JsonUtility reads and writes public and [SerializeField] fields with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +29,8 @@ namespace UnityEngine
 					? new TextAsset(System.IO.File.ReadAllBytes(text)) { name = System.IO.Path.GetFileName(path) }
 					: CreatePlaceholder(systemTypeInstance, System.IO.Path.GetFileName(path));
 				if (asset is UIElements.VisualTreeAsset layout && System.IO.File.Exists(uxml)) layout.m_Uxml = System.IO.File.ReadAllText(uxml);
+				string json = System.IO.Path.ChangeExtension(uxml, "json");
+				if (asset is ScriptableObject && System.IO.File.Exists(json)) JsonUtility.FromJsonOverwrite(System.IO.File.ReadAllText(json), asset);
 				string uss = System.IO.Path.ChangeExtension(uxml, "uss");
 				if (asset is UIElements.StyleSheet sheet && System.IO.File.Exists(uss)) sheet.Read(System.IO.File.ReadAllText(uss));
 				if (asset != null) s_Loaded[(path, systemTypeInstance)] = asset;

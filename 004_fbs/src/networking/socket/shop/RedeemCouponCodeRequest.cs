@@ -11,7 +11,7 @@ namespace fbs.networking.socket.shop
 
     private Table __p;
 
-    public void __init(int _i, ByteBuffer _bb) { }
+    public void __init(int _i, ByteBuffer _bb) { __p = new Table(_i, _bb); }
 
     /// <summary>
     /// The code string has to be written to the builder before this call, because no table may be
@@ -23,7 +23,9 @@ namespace fbs.networking.socket.shop
         StringOffset codeOffset = default(StringOffset)
     )
     {
-      return default(Offset<RedeemCouponCodeRequest>);
+      builder.StartTable(1);
+      AddCode(builder, codeOffset);
+      return EndRedeemCouponCodeRequest(builder);
     }
 
 
@@ -32,7 +34,7 @@ namespace fbs.networking.socket.shop
         StringOffset codeOffset
     )
     {
-
+      builder.AddOffset(0, codeOffset.Value, 0);
     }
 
     /// <summary>
@@ -42,7 +44,7 @@ namespace fbs.networking.socket.shop
         FlatBufferBuilder builder
     )
     {
-      return default(Offset<RedeemCouponCodeRequest>);
+      return new Offset<RedeemCouponCodeRequest>(builder.EndTable());
     }
   }
 }

@@ -1,0 +1,160 @@
+using System.Linq;
+using Highrise.Localization;
+using Highrise.UI;
+using UnityEngine;
+using UnityEngine.UIElements;
+using Xunit;
+
+namespace Highrise.Tests
+{
+	/// <summary>
+	/// The settings page's entries as a user taps them (the profile's more menu, its settings
+	/// entry, then the entry), against the game server's stand-in.
+	/// </summary>
+	[Collection("Start")]
+	public class SettingsTests
+	{
+		/// <summary>Signs ada up and opens the settings page.</summary>
+		private static void OpenSettings(LoginTests.Run run)
+		{
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Game.Instance.Q<UIProfileDetails>()?.Q<TextElement>("name-label")?.text == "ada", "tap tab-profile");
+			run.Input(() => Game.Instance.Q<UISettings>() != null, "tap more", "tap title-label");
+		}
+
+		[Fact]
+		public void TheLanguagePageListsTheLanguagesAndASavedChoiceIsTheNextStartsLanguage()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			try
+			{
+				using (var run = new LoginTests.Run(port))
+				{
+					OpenSettings(run);
+					run.Input(() => Game.Instance.Q<UILanguageSettings>() != null, "tap language-button");
+					var page = Game.Instance.Q<UILanguageSettings>();
+					Assert.Equal(new[] { "English", "français", "Deutsch", "español" }, page.Query<UISettingButton>().ToList().Select(b => b.Title));
+					Assert.Equal("English", page.Q(className: "setting-group__subtitle").Q<TextElement>().text);
+
+					// French chosen and saved: it is the language now, and it is kept.
+					run.Input(() => App.Loc.CurrentLanguage.Code == "fr", "tap title français", "tap save");
+					Assert.Equal("fr", KeyValueCache.GetValue<string>(KeyValueCache.Language));
+				}
+
+				// The next start loads it.
+				using (var run = new LoginTests.Run(port))
+					Assert.Equal("fr", App.Loc.CurrentLanguage.Code);
+			}
+			finally
+			{
+				KeyValueCache.SetValue<string>(KeyValueCache.Language, null);
+				App.Loc.SetLanguage(null);
+			}
+		}
+
+		[Fact]
+		public void TheSoundPageShowsTheStoredVolumeAndKeepsAMovedSlidersValue()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			try
+			{
+				Settings.MusicVolume = 0.3f;
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UISoundSettingsContent>() != null, "tap sound-button");
+				var music = Game.Instance.Q<UISoundSettingsContent>().Q<UISlider>("music-volume-slider");
+				Assert.Equal(3, music.value);
+				Assert.Equal(0.3f, Settings.MusicVolume, 3);
+
+				// The user drags the slider to 7: the music volume follows and is kept.
+				music.Q<SliderInt>().value = 7;
+				Assert.Equal(7, music.value);
+				Assert.Equal(0.7f, Settings.MusicVolume, 3);
+				Assert.Equal(0.7f, PlayerPrefs.GetFloat("Highrise.Audio.MusicVolume", 1f), 3);
+			}
+			finally
+			{
+				Settings.MusicVolume = Settings.DefaultVolume;
+			}
+		}
+
+		[Fact]
+		public void TheRedeemPageGrantsAKnownCodeOnceAndShowsTheErrorForAUsedOrUnknownOne()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+
+			// The stand-in's code grants its item (data/coupons.json): the confirmation shows it and the inventory holds it.
+			run.Input(() => log.ToString().Contains("coupon WELCOME: ada redeems it") && Game.Instance.Q<ConfirmPromoCodeRedeemed>() != null,
+				"tap redeem-promo-code-button", "type redeem-text-field WELCOME", "tap redeem-button");
+			Assert.Equal("hat-n_shop_beret", Game.Instance.Q<ConfirmPromoCodeRedeemed>().Q<Label>().text);
+			var inventory = new InventoryItems().LoadAsync();
+			Assert.True(LoginTests.Run.Until(() => inventory.IsCompleted), "the inventory did not come");
+			Assert.Contains(inventory.Result, item => item.DescriptorId == "hat-n_shop_beret");
+
+			// The same code again is refused, and so is one the stand-in does not know: the page shows the answer's error.
+			var page = Game.Instance.Q<UIRedeemPromoCode>();
+			var error = page.Q<UILabel>("error-label");
+			run.Input(() => error.resolvedStyle.display == DisplayStyle.Flex, "type redeem-text-field welcome", "tap redeem-button");
+			Assert.Equal("This code is not valid or was already used.", error.text);
+			Assert.Contains("coupon welcome: ada is refused (AlreadyRedeemed)", log.ToString());
+			run.Input(() => error.resolvedStyle.display == DisplayStyle.Flex, "type redeem-text-field NOSUCHCODE", "tap redeem-button");
+			Assert.Contains("coupon NOSUCHCODE: ada is refused (Invalid)", log.ToString());
+		}
+
+		[Fact]
+		public void TheAccountEntryOpensTheRegistrationForANewUserAndTheAccountsPagesForARegisteredOne()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+
+			// A user who signed up with a name and password is not registered: the registration page opens.
+			run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
+
+			// Registered, the account page opens, and its email and username rows open their pages.
+			User.Local.IsRegistered = true;
+			run.Input(() => Game.Instance.Q<UIAccountManagementSettings>() != null, "tap navigation-back", "tap account-management-button");
+			run.Input(() => Game.Instance.Q<UIEmailSettings>() != null, "tap email-button");
+			run.Input(() => Game.Instance.Q<UIUsernameChange>() != null, "tap navigation-back", "tap username-button");
+		}
+
+		[Fact]
+		public void TheConnectedAccountsPageShowsACellAServiceThatOpensItsSettings()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+
+			run.Input(() => Game.Instance.Q<UIConnectedAccounts>() != null, "tap connected-accounts-button");
+			var cells = Game.Instance.Q<UIConnectedAccounts>().Query<UISettingsPreviewButton>().ToList().Where(c => c.Display);
+			Assert.Equal(new[] { "phone-number-cell", "facebook-cell", "google-cell", "apple-cell", "snapchat-cell" }, cells.Select(c => c.name));
+			Assert.All(cells, c => Assert.Equal("Settings.ConnectedAccounts.NotConnected", c.Q<UILabel>("ValueText").text));
+
+			run.Input(() => Game.Instance.Q<UIConnectedAccountSettings>() != null, "tap google-cell");
+		}
+
+		[Fact]
+		public void ThePerformancePageKeepsItsPortraitSwitch()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			try
+			{
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UIPerformanceSettings>() != null, "tap performance-button");
+				var portrait = Game.Instance.Q<UIPerformanceSettings>().Q<UISettingToggle>("force-portrait");
+				Assert.False(portrait.Value);
+
+				run.Input(() => Settings.ForcePortraitUI, "tap toggle");
+				run.Input(() => Game.Instance.Q<UIPerformanceSettings>()?.Q<UISettingToggle>("force-portrait").Value == true, "tap navigation-back", "tap performance-button");
+			}
+			finally
+			{
+				Settings.ForcePortraitUI = false;
+			}
+		}
+	}
+}
