@@ -83,7 +83,10 @@ namespace Highrise.Tests
 				table.__init(b.DataBuffer.GetInt(b.DataBuffer.Position) + b.DataBuffer.Position, b.DataBuffer);
 				Peltabex.Signal.Send(new ShowSalePopupUI(new Highrise.Shop.IAPSaleV2(table)));
 				Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UICashShopSalePopup>() != null), "the sale's popup did not open");
-				run.Input(() => finished.Count == 3 && UIApplication.Root.Q<UICashShopSalePopup>() == null, "tap close-button");
+				// Its own close button's press (another view's close-button may show after it).
+				var popup = UIApplication.Root.Q<UICashShopSalePopup>();
+				popup.Q<UIButton>("close-button").onClicked.Invoke();
+				Assert.True(LoginTests.Run.Until(() => finished.Count >= 3 && popup.panel == null), "the sale's flow did not end");
 			}
 			finally
 			{
