@@ -594,18 +594,21 @@ namespace Highrise.Tests
 		[Fact]
 		public void ChunkMakesAUISliderThroughTheMembersItsGeneratedGlueSetsOnItsGlobal()
 		{
+			// A slider the app made (bound: its inner slider holds the value), beside one the script makes.
 			(double result, string error) = Run(@"
-				local slider = UISlider.New()
+				local made = UISlider.New()
+				local slider = ev
 				slider.value = 2
 				slider:SetValueWithoutNotify(1)
 				local static = pcall(function() return UISlider.value end)
 				local wrong = pcall(function() slider.value = 'high' end)
-				return (tostring(slider):find('UISlider') and 1 or 0) + (static and 10 or 0) + (wrong and 100 or 0)
-			");
+				return (tostring(made):find('UISlider') and 1 or 0) + (static and 10 or 0) + (wrong and 100 or 0) + slider.value * 1000
+			", Highrise.UI.UISlider.Instantiate());
 			Assert.Null(error);
 			// A state kept in a local (new State(ptr)) reads its self and arguments; a property read
-			// on the global has no self and a text is no number, so both raise.
-			Assert.Equal(1, result);
+			// on the global has no self and a text is no number, so both raise. The bound slider
+			// keeps the value set last.
+			Assert.Equal(1001, result);
 		}
 
 		[Fact]
