@@ -32,7 +32,7 @@ namespace Highrise.Tests
 				// The home room's visit gives the menu its daily quests cell (the menu shows it only when the campaign has come before it opens).
 				run.Input(() => MissionsManager.Instance?.Campaigns?.Length > 0, "tap tab-directory", "tap home-button");
 				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap tab-profile", "tap hamburger-button", "tap saved-cell");
-				run.Input(() => opened.Contains("https://game.example/support"), "tap back-button", "tap hamburger-button", "tap creator-center-cell", "tap web-view-close", "tap hamburger-button", "tap support-center-cell");
+				run.Input(() => opened.Contains("https://game.example/support?lang=en"), "tap back-button", "tap hamburger-button", "tap creator-center-cell", "tap web-view-close", "tap hamburger-button", "tap support-center-cell");
 				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null, "tap web-view-close", "tap hamburger-button", "tap hr-plus-cell");
 				// The season's quests page, with the server's quests: its reveal folds its sections (the header's streak shows at
 				// its end), and a tap on the daily header unfolds its quests.
