@@ -8,8 +8,10 @@ namespace Highrise
     {
         /// <summary>
         /// The items the user holds, as the game server last listed them (the signed-in user's
-        /// inventory); empty for any other user, whose items the client does not keep.
+        /// inventory); empty for any other user, whose items the client does not keep. The inventory
+        /// service's, not the user's own data: a user written as JSON leaves them out.
         /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
         public List<Item> Inventory => IsLocal ? GameServices.CharacterInventory.Items.ToList() : new List<Item>();
 
         /// <summary>Takes one unit of the collectible of the id (one with those attributes) from the user's inventory.</summary>
