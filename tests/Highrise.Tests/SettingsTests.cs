@@ -39,6 +39,9 @@ namespace Highrise.Tests
 					// French chosen and saved: it is the language now, and it is kept.
 					run.Input(() => App.Loc.CurrentLanguage.Code == "fr", "tap title français", "tap save");
 					Assert.Equal("fr", KeyValueCache.GetValue<string>(KeyValueCache.Language));
+					// The save restarts the game, whose unload comes a second later: it comes within this run, not in a later one.
+					var restart = System.Diagnostics.Stopwatch.StartNew();
+					LoginTests.Run.Until(() => restart.ElapsedMilliseconds > 1500);
 				}
 
 				// The next start loads it.
