@@ -215,6 +215,9 @@ namespace Highrise.UI
             _avatarMenuDrawer.focusable = true;
             _outfitDrawer.focusable = true;
             _characterDrawer.focusable = true;
+            // The profile's content (its details and pages) rides in the profile drawer.
+            _profileDrawer.SetContent(_profileContent);
+            _profileDrawer.OnStateChange += OnProfileDrawerStateChange;
             
             SetUpAvatarMenuDrawer();
             _characterDrawerTabs.SetDisplay();

@@ -94,6 +94,13 @@ namespace Highrise.UI
 
         protected override void OnDisplayBegin()
         {
+            // The pages follow the drawer that holds them, found once they show in it.
+            if (_drawer == null && (_drawer = GetFirstAncestorOfType<UIBottomDrawer>()) != null)
+            {
+                _drawer.OnTranslationChange += OnDrawerTranslationChange;
+                _drawer.OnStateChange += OnDrawerStateChange;
+                OnDrawerStateChange(_drawer.MostRecentStateChange);
+            }
             // Guards the index because _views is only filled once SetUpTabs has run.
             if (_views != null && _activeTabIndex >= 0 && _activeTabIndex < _views.Length)
             {
@@ -157,6 +164,7 @@ namespace Highrise.UI
                 // Unsubscribes before collapsing so a translation change during the collapse
                 // cannot resize a disposed view.
                 _drawer.OnTranslationChange -= OnDrawerTranslationChange;
+                _drawer.OnStateChange -= OnDrawerStateChange;
                 _drawer.Collapse();
             }
         }
@@ -235,6 +243,10 @@ namespace Highrise.UI
             // before or after OnDisplayBegin.
             _tabPageView.ScrollWheelIgnore = IsDisplayed;
             _tabsSetUp = true;
+            if (_drawer != null)
+            {
+                OnDrawerStateChange(_drawer.MostRecentStateChange);
+            }
             UpdateTabViewHeight();
             UpdateTabs();
         }
@@ -287,6 +299,22 @@ namespace Highrise.UI
         public VisualElement TabForPage(int index)
         {
             return null;
+        }
+
+        /// <summary>
+        /// The lists show while the drawer is open, and the active one begins its display.
+        /// </summary>
+        void OnDrawerStateChange(UIBottomDrawer.DrawerStateChange change)
+        {
+            if (_posts == null)
+            {
+                return;
+            }
+            _posts.Visible = _looks.Visible = _drawer.IsOpen;
+            if (_views != null && _activeTabIndex >= 0 && _activeTabIndex < _views.Length)
+            {
+                _views[_activeTabIndex]?.UpdateDisplay();
+            }
         }
 
         void OnDrawerTranslationChange(float translation)

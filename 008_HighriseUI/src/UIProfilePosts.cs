@@ -39,7 +39,7 @@ namespace Highrise.UI
             posts.Setup(userProfile, mode, fetchDataOnSetup);
             posts._userPostsProvider = new UIFeedSharedPostBrowserProvider(posts._user?.Id, posts.PostsFetchFun,
                 posts.PostsCellFactory, () => new UIPostSkeletonCell(), posts.PostsCellBinder,
-                posts.OnCreatePostClicked, null, posts.EmptyState);
+                posts.OnCreatePostClicked, posts.RefreshPage, posts.EmptyState);
             BindHierarchy(posts);
             return posts;
         }
@@ -94,20 +94,30 @@ namespace Highrise.UI
 
          void RefreshPage()
          {
-             // Every refresh resets the flag to false and notifies listeners, so they must read
-             // UserHasPosts again after each call.
-             UserHasPosts = false; 
+             // Every refresh reads the flag from the posts loaded and notifies listeners, so they
+             // must read UserHasPosts again after each call.
+             UserHasPosts = _userPostsProvider.Items.Count > 0;
              this.UserHasPostsChanged?.Invoke();
          }
 
+        /// <summary>
+        /// Says the user has no posts; on the user's own profile its button opens the create post.
+        /// </summary>
         UIView EmptyState()
         {
-            return null;
+            var empty = Instantiate<UIEmptyState>().Bind(Localize.Key("ProfileScreen.NoPosts"), UssIconEmpty);
+            if (_user != null && _user.IsLocal)
+            {
+                var button = new UIButton { name = "create-post", text = Localize.Key("ProfileScreen.CreatePost").ToString() };
+                button.SetOnPress(OnCreatePostClicked);
+                empty.Add(button);
+            }
+            return empty;
         }
 
         void OnCreatePostClicked()
         {
-           
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToCreatePost());
         }
 
         void OnPageReset(PageReset evt)
@@ -147,7 +157,7 @@ namespace Highrise.UI
             {
                 return new UIPostThumbnailCell();
             }
-            return new UIPostThumbnailCell();
+            return new UILookThumbnailCell();
         }
 
         void PostsCellBinder(UIView view, UIFeedPostDisplayItem item)
@@ -163,11 +173,17 @@ namespace Highrise.UI
                 };
                 cell.BindPost(item.Post);
             }
+            else if (item != null && Cells != null && item.Post != null && view is UILookThumbnailCell lookCell)
+            {
+                lookCell.OnLongClick = _ => OnPostCellLongClicked(view, item);
+                lookCell.OnClick = _ => OnLookCellClicked(item);
+                lookCell.BindPost(item.Post);
+            }
         }
 
         void OnLookCellClicked(UIFeedPostDisplayItem item)
         {
-            
+            Module.Get<IAppCommandExecutor>().Execute(new RouteToPost(item.Post.Id));
         }
 
         void OnCellClicked(UIFeedPostDisplayItem item)
@@ -193,7 +209,7 @@ namespace Highrise.UI
 
         void OnPostCellLongClicked(VisualElement origin, UIFeedPostDisplayItem item)
         {
-            
+            OnCellClicked(item);
         }
 
         void OnPostPinStatusChanged(UserPost post)

@@ -62,6 +62,32 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheProfilesPostsPageListsThePostTheUserMadeAndATapOpensIt()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => UIApplication.Root.Q<UITimeline>()?.Q<UITextPostCell>() != null,
+				"tap tab-feed", "tap create-post-button", "type post-text hello profile", "tap share", "tap close");
+
+			// Her profile's menu button opens its drawer: the posts page shows, a cell her post.
+			run.Input(() => Posts()?.Q<UIPostThumbnailCell>() != null, "tap tab-profile", "tap hamburger-button");
+			Assert.True(Posts().UserHasPosts);
+
+			// A tap on the cell opens the post on its screen.
+			using (var click = ClickEvent.GetPooled())
+			{
+				click.target = Posts().Q<UIPostThumbnailCell>();
+				Posts().Q<UIPostThumbnailCell>().SendEvent(click);
+			}
+			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIPostComments>()?.panel != null), "the post did not open");
+		}
+
+		/// <summary>The game screen's profile's posts page, once it shows.</summary>
+		private static UIProfilePosts Posts() =>
+			Game.Instance?.Q<UIProfile>()?.Query<UIProfilePosts>().ToList().FirstOrDefault(posts => posts.IsDisplayed && posts.UserHasPostsChanged != null);
+
+		[Fact]
 		public void HapticsTurnedOffOnTheSoundSettingsStayOffInThePlayerPrefs()
 		{
 			using var server = LoginTests.Run.Server(out int port);

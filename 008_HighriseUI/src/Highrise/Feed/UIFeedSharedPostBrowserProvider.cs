@@ -110,6 +110,8 @@ namespace Highrise.Feed
 
         protected override UIView AsyncCellForIndex(int index)
         {
+            // A trailing cell past the posts (type 1) is a skeleton.
+            if (index >= Items.Count) return SkeletonCell;
             var view = _cellFactory(GetItem(index));
             // The index is stored on the view so ExpandItem can find the cell later by
             // CollectionIndex.
