@@ -210,7 +210,7 @@ namespace fbs.networking.socket.user
 			[Cpp2ILInjected.Address(RVA = "0xF6C9A0", Offset = "0xF6B1A0", Length = "0x37")]
 			get
 			{
-				return default(string);
+				int o = __p.__offset(4); return o != 0 ? __p.__string(o + __p.bb_pos) : null;
 			}
 		}
 	}
