@@ -42,6 +42,16 @@ namespace GameServer
 			return closet;
 		}
 
+		/// <summary>The amount of an item joins the user's closet (as a new entry where it holds none); returns what it holds now. Call under _gate.</summary>
+		private int GiveItem(Account user, ItemDefinition item)
+		{
+			var items = ClosetOf(user).Items;
+			var held = items.Find(i => i.Id == item.Id);
+			if (held == null)
+				items.Add(held = new ItemDefinition { Id = item.Id, Type = item.Type });
+			return held.Amount += item.Amount;
+		}
+
 		/// <summary>
 		/// GetInventoryRequest { Type }: GetInventoryResponse { Clothing [ClothingItem { DescriptorId, OwnedAmount }], Pets [CharacterItem { DescriptorId, OwnedAmount }],
 		/// Furniture (for All and Furniture), InventoryCollections } of the user, each collection { Id, Name, NumOfItems (of its items the user holds), Type }.

@@ -49,11 +49,7 @@ namespace GameServer
 							_gold[connection.User.Id] = Gold(connection.User) + (uint)reward.Amount;
 							continue;
 						}
-						var items = ClosetOf(connection.User).Items;
-						var held = items.Find(i => i.Id == reward.Id);
-						if (held == null)
-							items.Add(held = new ItemDefinition { Id = reward.Id, Type = reward.Type });
-						held.Amount += reward.Amount;
+						GiveItem(connection.User, reward);
 					}
 			}
 			_log?.WriteLine($"coupon {code}: {connection.User.Username} {(result == ShopService.RedeemCouponCodeResponseCode.Success ? "redeems it" : $"is refused ({result})")}");

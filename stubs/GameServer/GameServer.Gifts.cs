@@ -106,11 +106,7 @@ namespace GameServer
 				if (gift != null)
 				{
 					gift.Redeemed = true;
-					var items = ClosetOf(connection.User).Items;
-					var held = items.Find(i => i.Id == gift.Item.Id);
-					if (held == null)
-						items.Add(held = new ItemDefinition { Id = gift.Item.Id, Type = gift.Item.Type });
-					holds = held.Amount += gift.Item.Amount;
+					holds = GiveItem(connection.User, gift.Item);
 				}
 			}
 			if (gift == null)

@@ -93,8 +93,7 @@ namespace GameServer
 		/// <summary>GetBatchUsersRequest { UserIds [string] }: GetBatchUsersResponse { Users [User] } of the known users among them, in the order asked.</summary>
 		private Task BatchUsersAsync(Connection connection, string id, Table request)
 		{
-			var o = request.__offset(4);
-			var userIds = o == 0 ? new string[0] : Enumerable.Range(0, request.__vector_len(o)).Select(i => request.__string(request.__vector(o) + i * 4)).ToArray();
+			var userIds = Strings(request, 0);
 			Account[] users;
 			lock (_gate)
 				users = userIds.Select(userId => _users.FirstOrDefault(u => u.Id == userId)).Where(u => u != null).ToArray();

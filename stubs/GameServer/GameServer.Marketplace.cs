@@ -91,11 +91,7 @@ namespace GameServer
 				listing.Sold = true;
 				_gold[connection.User.Id] = buyerGold -= listing.Gold;
 				_gold[listing.Seller.Id] = sellerGold = Gold(listing.Seller) + listing.Gold;
-				var items = ClosetOf(connection.User).Items;
-				var held = items.Find(i => i.Id == listing.Item.Id);
-				if (held == null)
-					items.Add(held = new ItemDefinition { Id = listing.Item.Id, Type = listing.Item.Type });
-				holds = held.Amount += listing.Item.Amount;
+				holds = GiveItem(connection.User, listing.Item);
 			}
 			_log?.WriteLine($"listing {listing.Id}: {connection.User.Username} buys {listing.Item.Id} for {listing.Gold} gold (holds {holds}; {connection.User.Username} {buyerGold} gold, {listing.Seller.Username} {sellerGold} gold)");
 			return PushAsync(connection, id, ServerServiceType.Shop, (byte)ShopService.AnyServerContent.marketplace_BuyListingResponse, fbb =>
