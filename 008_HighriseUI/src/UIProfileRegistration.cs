@@ -44,37 +44,99 @@ namespace Highrise.UI
 		
 		public static UIProfileRegistration Instantiate()
 		{
-			return null;
+			return Instantiate<UIProfileRegistration>();
 		}
 
-		protected override void Bind() {}
+		protected override void Bind()
+		{
+			base.Bind();
+
+			SetUpRegistrationData();
+			SetUpNavigation();
+			SetUpSocialLogin();
+		}
 		
 		private void SetUpNavigation()
-		{}
+		{
+			_emailButton.ClickedWithAudio += OnEmailPress;
+			_termsAndPrivacy.OnLinkPress = OnLinkPress;
+		}
 
+		/// <summary>
+		/// The name-and-password route: its steps (display name, email, password, username) push
+		/// one another, the last one completes the registration.
+		/// </summary>
 		private void OnEmailPress()
-		{}
+		{
+			_registrationData.Type = AnyLoginType.EMAIL;
+			this.Push(UIProfileRegistrationDisplayName.Instantiate(this, _registrationData));
+		}
 		
 		private void OnLinkPress(string link)
-		{}
+		{
+			OpenWebpage(link);
+		}
 		
+		/// <summary>
+		/// The steps start from the user's current name.
+		/// </summary>
 		private void SetUpRegistrationData()
-		{}
+		{
+			_registrationData = new RegistrationData { DisplayName = User.Local?.DisplayName ?? User.Local?.Username };
+		}
 		
 		private void SetUpSocialLogin()
-		{}
+		{
+			_socialLogin.Bind(this);
+		}
 
 		public void SetInputEnabled(bool enabled)
-		{}
+		{
+			_emailButton.SetEnabled(enabled);
+			_socialLogin.SetEnabled(enabled);
+		}
 		
+		/// <summary>
+		/// A social account's credentials are what the registration takes; the steps collect the
+		/// rest.
+		/// </summary>
 		public void OnSocialLoginSuccess(LoginCredentials credentials)
-		{}
+		{
+			_registrationData.Type = credentials.LoginType;
+			_registrationData.Token = credentials.AccessToken;
+			_registrationData.Email = credentials.Email;
+			this.Push(UIProfileRegistrationDisplayName.Instantiate(this, _registrationData));
+		}
 
-		public void OnPhoneLoginPressed() {}
+		public void OnPhoneLoginPressed()
+		{
+			this.Push(new UIRegisterPhone(NavigationController, this, UIRegisterPhone.RegistrationType.LINK_PHONE_NUMBER_ONLY));
+		}
 		
-		public void OnSocialLoginUnavailable() {}
+		/// <summary>
+		/// Without social login only the email route is offered.
+		/// </summary>
+		public void OnSocialLoginUnavailable()
+		{
+			_socialLogin.style.display = DisplayStyle.None;
+			_orContainer.style.display = DisplayStyle.None;
+		}
 		
-		public void OnPhoneNumberVerified(VerifiedPhoneNumber phoneNumber) {}
-		public void OnPhoneNumberVerificationCancelled() {}
+		public void OnPhoneNumberVerified(VerifiedPhoneNumber phoneNumber)
+		{
+			OnPhoneNumberVerificationCancelled();
+			_registrationData.Type = AnyLoginType.PHONE_NUMBER;
+			_registrationData.PhoneNumber = phoneNumber;
+			_registrationData.Token = phoneNumber.AccessToken;
+			this.Push(UIProfileRegistrationDisplayName.Instantiate(this, _registrationData));
+		}
+
+		/// <summary>The phone number flow's pages leave, and this page shows again.</summary>
+		public void OnPhoneNumberVerificationCancelled()
+		{
+			var views = NavigationController?.Views;
+			for (int i = views?.Count ?? 0; i > 1 && views[i - 1] != this; i--)
+				NavigationController.Pop();
+		}
 	}
 }

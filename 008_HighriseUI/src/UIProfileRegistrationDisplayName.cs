@@ -23,6 +23,7 @@ namespace Highrise.UI
         public static UIProfileRegistrationDisplayName Instantiate(IPhoneNumberNavigator navigator, RegistrationData registrationData)
         {
             var container = new UIProfileRegistrationDisplayName();
+            container.Initialize();
             container.SetUpRegistrationData(navigator, registrationData);
             container.SetUpNavigation();
             return container;

@@ -20,6 +20,7 @@ namespace Highrise.UI
         {
             var container = new UIProfileRegistrationEmail();
             container.SetUpRegistrationData(navigator, registrationData);
+            container.Initialize();
             container.SetUpNavigation();
             container.SetUpNextButton();
             return container;

@@ -17,6 +17,7 @@ namespace Highrise.UI
         {
             var container = new UIProfileRegistrationPassword();
             container.SetUpRegistrationData(navigator, registrationData);
+            container.Initialize();
             container.SetUpNavigation();
             container.SetUpNextButton();
             return container;

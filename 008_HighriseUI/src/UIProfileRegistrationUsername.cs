@@ -26,6 +26,8 @@ namespace Highrise.UI
             RegistrationData registrationData)
         {
             var container = new UIProfileRegistrationUsername();
+            container._registrationData = registrationData;
+            container.Initialize();
             container.SetUpRegistrationData(navigator, registrationData);
             container.SetUpNavigation();
             container.SetUpFinishButton();

@@ -593,11 +593,12 @@ namespace Highrise {
             // Perform the request
             var fbb = new FlatBufferBuilder(1024);
 
-            FlatBufferSerializable.Serialize(fbb,
+            FlatBufferSerializable.Serialize(fbb, SomeFBS.networking.http.HTTPRequest.CreateHTTPRequest(fbb,
+                SomeFBS.networking.http.HTTPRequestContent.CheckUsernameRequest,
                 SomeFBS.networking.http.CheckUsernameRequest.CreateCheckUsernameRequest(fbb,
                     username: fbb.CreateString(username)
                 ).Value
-            );
+            ));
 
             var response = await ctx.RequestHttp(fbb, Highrise.Model.Config.Get("api/user/check_username"));
 

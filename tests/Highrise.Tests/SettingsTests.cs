@@ -108,18 +108,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
-		public void TheAccountEntryOpensTheRegistrationForANewUserAndTheAccountsPagesForARegisteredOne()
+		public void TheAccountEntryRegistersANewUserThroughItsStepsAndThenOpensTheAccountsPages()
 		{
-			using var server = LoginTests.Run.Server(out int port);
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
 			using var run = new LoginTests.Run(port);
 			OpenSettings(run);
 
 			// A user who signed up with a name and password is not registered: the registration page opens.
 			run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
 
+			// Its email route: a display name, an email, a password and a user name; the finish registers the user and leaves the steps.
+			run.Input(() => User.Local.IsRegistered && Game.Instance.Q<UIProfileRegistration>() == null,
+				"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada@example.com", "tap next-button",
+				"type password-field secret-2", "tap next-button", "type username-field ada.l", "tap finish-button");
+			Assert.Contains("registration LoginPassword: ada is registered", log.ToString());
+			Assert.Equal("ada@example.com", UserManager.Instance.RegistrationStatus.Email.Address);
+
 			// Registered, the account page opens, and its email and username rows open their pages.
-			User.Local.IsRegistered = true;
-			run.Input(() => Game.Instance.Q<UIAccountManagementSettings>() != null, "tap navigation-back", "tap account-management-button");
+			run.Input(() => Game.Instance.Q<UIAccountManagementSettings>() != null, "tap account-management-button");
 			run.Input(() => Game.Instance.Q<UIEmailSettings>() != null, "tap email-button");
 			run.Input(() => Game.Instance.Q<UIUsernameChange>() != null, "tap navigation-back", "tap username-button");
 		}
