@@ -73,6 +73,7 @@ namespace Highrise.Tests
 			// Her profile's menu button opens its drawer: the posts page shows, a cell her post.
 			run.Input(() => Posts()?.Q<UIPostThumbnailCell>() != null, "tap tab-profile", "tap hamburger-button");
 			Assert.True(Posts().UserHasPosts);
+			Assert.Null(Posts().Q<UIEmptyState>());
 
 			// A tap on the cell opens the post on its screen.
 			using (var click = ClickEvent.GetPooled())
@@ -81,6 +82,20 @@ namespace Highrise.Tests
 				Posts().Q<UIPostThumbnailCell>().SendEvent(click);
 			}
 			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIPostComments>()?.panel != null), "the post did not open");
+		}
+
+		[Fact]
+		public void TheProfilesPostsPageOfAUserWithNoPostsShowsItsEmptyStateWhoseButtonOpensTheCreatePost()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// She has written nothing: her posts page shows its empty state, with its create-post button.
+			run.Input(() => Posts()?.Q<UIEmptyState>()?.Q<UIButton>("create-post")?.panel != null, "tap tab-profile", "tap hamburger-button");
+			Assert.False(Posts().UserHasPosts);
+
+			run.Input(() => Game.Instance.Q<UICreatePost>()?.panel != null, "tap create-post");
 		}
 
 		/// <summary>The game screen's profile's posts page, once it shows.</summary>

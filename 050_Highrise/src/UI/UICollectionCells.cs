@@ -102,10 +102,10 @@ namespace Highrise.UI
         public event CellSelectionChangedDelegate CellSelectionChanged;
 
         /// <summary>
-        /// True only when a collection is present and reports empty; with no collection it is
-        /// false.
+        /// True only when a provider is bound and the cells it fills hold none; with no provider it
+        /// is false.
         /// </summary>
-        internal bool IsEmpty => Collection is { IsEmpty: true };
+        internal bool IsEmpty => _provider is { CellCount: 0 };
 
         public bool Loading
         {
@@ -220,7 +220,10 @@ namespace Highrise.UI
                             contentContainer.Remove(_emptyCell);
                     }
                     else
+                    {
                         AddToClassList(UssClassEmpty);
+                        contentContainer.Add(_emptyCell);
+                    }
                 }
                 else
                 {
@@ -263,6 +266,7 @@ namespace Highrise.UI
                 {
                     RecycleAllCells();
                     Section.ReloadReset();
+                    UpdateEmptyCell();
                 }
                 
                 void OnNeedsCellReload(int index)
@@ -346,7 +350,8 @@ namespace Highrise.UI
 
             if (_emptyCell != null)
             {
-                contentContainer.Remove(_emptyCell);
+                if (contentContainer.Contains(_emptyCell))
+                    contentContainer.Remove(_emptyCell);
                 _emptyCell = null;
             }
 
@@ -358,6 +363,22 @@ namespace Highrise.UI
             
             // Throws when no section is bound.
             Section.NotNull().RemoveCells(0, Section.CellCount);
+        }
+
+        /// <summary>
+        /// The empty cell stays in the container, with the "empty" class, only while the collection
+        /// is empty.
+        /// </summary>
+        void UpdateEmptyCell()
+        {
+            if (_emptyCell == null || IsEmpty == contentContainer.Contains(_emptyCell))
+                return;
+
+            EnableInClassList("empty", IsEmpty);
+            if (IsEmpty)
+                contentContainer.Add(_emptyCell);
+            else
+                contentContainer.Remove(_emptyCell);
         }
 
         public void RecycleAllCells()
@@ -755,6 +776,8 @@ namespace Highrise.UI
 
         public void InsertCells(int index, int count)
         {
+            UpdateEmptyCell();
+
             for (var i = index; i < index + count; ++i)
             {
                 var offset = i - index;

@@ -106,7 +106,7 @@ namespace Highrise.Feed
 
         protected override void OnItemUpdated(int itemIndex) { }
 
-        protected internal override UIView EmptyCell { get { return null; } }
+        protected internal override UIView EmptyCell { get { return _emptyState?.Invoke(); } }
 
         protected override UIView AsyncCellForIndex(int index)
         {
