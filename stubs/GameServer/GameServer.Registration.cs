@@ -63,9 +63,7 @@ namespace GameServer
 			_log?.WriteLine($"profile {account.Username}: display name {displayName ?? "-"}");
 			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.UpdateProfileResponse, fbb =>
 			{
-				var outfit = account.Outfit is { } items ? new Offset<fbs.clothing.ClothingEntityList>(OutfitTable(fbb, items)) : default;
-				var user = fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username), outfit,
-					displayNameOffset: displayName == null ? default : fbb.CreateString(displayName));
+				var user = UserTable(fbb, account, displayName);
 				fbb.StartTable(1);
 				fbb.AddOffset(0, user.Value, 0);
 				var status = fbb.EndTable();

@@ -1009,11 +1009,12 @@ namespace GameServer
 
 		#region Tables
 
-		/// <summary>fbs.user.User { Id, Username, Outfit (the one it saved, none before) }.</summary>
-		private static Offset<fbs.user.User> UserTable(FlatBufferBuilder fbb, Account account)
+		/// <summary>fbs.user.User { Id, Username, Outfit (the one it saved, none before), DisplayName (when given) }.</summary>
+		private static Offset<fbs.user.User> UserTable(FlatBufferBuilder fbb, Account account, string displayName = null)
 		{
 			var outfit = account.Outfit is { } items ? new Offset<fbs.clothing.ClothingEntityList>(OutfitTable(fbb, items)) : default;
-			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username), outfit);
+			return fbs.user.User.CreateUser(fbb, fbb.CreateString(account.Id), fbb.CreateString(account.Username), outfit,
+				displayNameOffset: displayName == null ? default : fbb.CreateString(displayName));
 		}
 
 		/// <summary>The error answer to request id: an Error frame of an ErrorResponse with code and message.</summary>
