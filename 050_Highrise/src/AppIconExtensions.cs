@@ -5,14 +5,16 @@ namespace Highrise
     /// </summary>
     public static class AppIconExtensions
     {
+        /// <summary>The icon's asset is named after its member (MaterialGold).</summary>
         public static string ToAddressableName(this AppIcon appIcon)
         {
-            return null;
+            return appIcon.ToString();
         }
 
+        /// <summary>The member's name in snake case, as analytics values go (material_gold).</summary>
         public static string AnalyticsName(this AppIcon appIcon)
         {
-            return null;
+            return Highrise.UI.UITextExtensions.SnakeCase(appIcon.ToString());
         }
     }
 }

@@ -166,5 +166,31 @@ namespace Highrise.Tests
 				Settings.ForcePortraitUI = false;
 			}
 		}
+
+		[Fact]
+		public void TheAppIconPageListsTheIconsAndATappedOneIsSelectedOnTheNextOpen()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			try
+			{
+				static string[] Selected(UIAppIconSelect page) => page.Query<UIAppIconSettingsCell>().Where(c => c.ClassListContains("app-icon-settings-cell--selected")).ToList().Select(c => c.name).ToArray();
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UIAppIconSelect>()?.Q<UIAppIconSettingsCell>() != null, "tap app-icon-button");
+				var page = Game.Instance.Q<UIAppIconSelect>();
+				Assert.Equal(System.Enum.GetNames(typeof(AppIcon)), page.Query<UIAppIconSettingsCell>().ToList().Select(c => c.name));
+				Assert.Equal(new[] { "Default" }, Selected(page));
+
+				// Mint tapped is the app's icon (kept by the provider), selected there and on the next open.
+				run.Input(() => AppIconProvider.Provide().GetCurrentAppIcon() == AppIcon.Mint, "tap Mint");
+				Assert.Equal(new[] { "Mint" }, Selected(page));
+				run.Input(() => Game.Instance.Q<UIAppIconSelect>() is { } next && next != page && next.Q<UIAppIconSettingsCell>() != null, "tap navigation-back", "tap app-icon-button");
+				Assert.Equal(new[] { "Mint" }, Selected(Game.Instance.Q<UIAppIconSelect>()));
+			}
+			finally
+			{
+				AppIconProvider.Provide().SetAppIcon(AppIcon.Default);
+			}
+		}
 	}
 }
