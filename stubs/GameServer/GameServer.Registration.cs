@@ -1,8 +1,9 @@
 // The game server's stand-in, registering an account (the profile's registration steps): whether a
 // user name may be taken (CheckUsernameRequest), the display name and bio a user sets
 // (UpdateProfileRequest), and a registration added to the account (AddRegistrationRequest: an
-// email, a social account or a phone number), which marks the user registered. The server keeps
-// each user's registration in memory and answers with its status.
+// email, a social account or a phone number), which marks the user registered, and a password
+// changed (SetPasswordRequest). The server keeps each user's registration in memory and answers
+// with its status.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -108,6 +109,33 @@ namespace GameServer
 				fbb.StartTable(3);
 				fbb.AddOffset(1, status, 0);
 				fbb.AddByte(2, (byte)UserService.AddRegistrationStatus.Success, 0);
+				return fbb.EndTable();
+			});
+		}
+
+		/// <summary>
+		/// SetPasswordRequest { OldPassword (slot 0), NewPassword (1) }: SetPasswordResponse { Status
+		/// (0): WrongPassword when the old one is not the account's, InvalidPassword for an empty new
+		/// one, else Success, and the account's next login takes the new one }.
+		/// </summary>
+		private Task SetPasswordAsync(Connection connection, string id, Table request)
+		{
+			string oldPassword = String(request, 0), newPassword = String(request, 1);
+			var status = UserService.SetPasswordStatus.Success;
+			lock (_gate)
+			{
+				if (connection.User.Password != oldPassword)
+					status = UserService.SetPasswordStatus.WrongPassword;
+				else if (string.IsNullOrEmpty(newPassword))
+					status = UserService.SetPasswordStatus.InvalidPassword;
+				else
+					connection.User.Password = newPassword;
+			}
+			_log?.WriteLine($"password of {connection.User.Username}: {(status == UserService.SetPasswordStatus.Success ? "changed" : status)}");
+			return PushAsync(connection, id, ServerServiceType.User, (byte)UserService.AnyServerContent.SetPasswordResponse, fbb =>
+			{
+				fbb.StartTable(1);
+				fbb.AddByte(0, (byte)status, 0);
 				return fbb.EndTable();
 			});
 		}

@@ -168,6 +168,37 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ThePasswordPageShowsTheErrorForAWrongCurrentPasswordAndChangesItWithTheRightOne()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using (var run = new LoginTests.Run(port))
+			{
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
+				run.Input(() => User.Local.IsRegistered && Game.Instance.Q<UIProfileRegistration>() == null,
+					"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada@example.com", "tap next-button",
+					"type password-field secret-2", "tap next-button", "type username-field ada.l", "tap finish-button");
+				run.Input(() => Game.Instance.Q<UIChangeAccountPassword>() != null, "tap account-management-button", "tap password-button");
+
+				// A wrong current password: the page shows the error and stays.
+				var error = Game.Instance.Q<UIChangeAccountPassword>().Q<UILabel>("error-label");
+				run.Input(() => error.resolvedStyle.display == DisplayStyle.Flex,
+					"type current-password-field wrong", "type new-password-field secret-3", "tap change-password-button");
+				Assert.Contains("password of ada: WrongPassword", log.ToString());
+
+				// The right one: the password is changed and the account page shows again.
+				run.Input(() => Game.Instance.Q<UIChangeAccountPassword>() == null && Game.Instance.Q<UIAccountManagementSettings>() != null,
+					"type current-password-field secret-1", "tap change-password-button");
+				Assert.Contains("password of ada: changed", log.ToString());
+			}
+
+			// The next login takes the new password.
+			using (var run = new LoginTests.Run(port))
+				run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-3", "tap login");
+		}
+
+		[Fact]
 		public void TheAppIconPageListsTheIconsAndATappedOneIsSelectedOnTheNextOpen()
 		{
 			using var server = LoginTests.Run.Server(out int port);
