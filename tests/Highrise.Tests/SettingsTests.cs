@@ -31,6 +31,8 @@ namespace Highrise.Tests
 				using (var run = new LoginTests.Run(port))
 				{
 					OpenSettings(run);
+					// No label whose key the database lacks (the profile's joined, ...) reads the database's first string, the promo code's error.
+					Assert.DoesNotContain(Game.Instance.Query<TextElement>().ToList(), t => t.text == "This code is not valid or was already used.");
 					run.Input(() => Game.Instance.Q<UILanguageSettings>() != null, "tap language-button");
 					var page = Game.Instance.Q<UILanguageSettings>();
 					Assert.Equal(new[] { "English", "français", "Deutsch", "español" }, page.Query<UISettingButton>().ToList().Select(b => b.Title));
