@@ -22,6 +22,19 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance.Q<UISettings>() != null, "tap more", "tap title-label");
 		}
 
+		/// <summary>
+		/// Registers ada from the settings page: a user who signed up with a name and password is not
+		/// registered, so the account entry opens the registration page; its email route takes a display
+		/// name, an email, a password and a user name, and the finish registers her and leaves the steps.
+		/// </summary>
+		private static void Register(LoginTests.Run run)
+		{
+			run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
+			run.Input(() => User.Local.IsRegistered && Game.Instance.Q<UIProfileRegistration>() == null,
+				"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada@example.com", "tap next-button",
+				"type password-field secret-2", "tap next-button", "type username-field ada.l", "tap finish-button");
+		}
+
 		[Fact]
 		public void TheLanguagePageListsTheLanguagesAndASavedChoiceIsTheNextStartsLanguage()
 		{
@@ -117,13 +130,7 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			OpenSettings(run);
 
-			// A user who signed up with a name and password is not registered: the registration page opens.
-			run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
-
-			// Its email route: a display name, an email, a password and a user name; the finish registers the user and leaves the steps.
-			run.Input(() => User.Local.IsRegistered && Game.Instance.Q<UIProfileRegistration>() == null,
-				"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada@example.com", "tap next-button",
-				"type password-field secret-2", "tap next-button", "type username-field ada.l", "tap finish-button");
+			Register(run);
 			Assert.Contains("registration LoginPassword: ada is registered", log.ToString());
 			Assert.Equal("ada@example.com", UserManager.Instance.RegistrationStatus.Email.Address);
 
@@ -177,10 +184,7 @@ namespace Highrise.Tests
 			using (var run = new LoginTests.Run(port))
 			{
 				OpenSettings(run);
-				run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
-				run.Input(() => User.Local.IsRegistered && Game.Instance.Q<UIProfileRegistration>() == null,
-					"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada@example.com", "tap next-button",
-					"type password-field secret-2", "tap next-button", "type username-field ada.l", "tap finish-button");
+				Register(run);
 				run.Input(() => Game.Instance.Q<UIChangeAccountPassword>() != null, "tap account-management-button", "tap password-button");
 
 				// A wrong current password: the page shows the error and stays.
