@@ -58,7 +58,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// fields, so the bytes are only reachable natively.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2362")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2362)]
     public struct ValueTypeNPrivateSealed1
     {
         /// <summary>
@@ -69,7 +69,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1653")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1653)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
