@@ -119,9 +119,13 @@ internal static partial class AnimationCurveGlue
 		{
 			return 0;
 		}
-		// A null receiver returns before the keyframe is read; the keyframe itself is used without
-		// a null check.
+		// A null receiver returns before the keyframe is read; a null keyframe also returns without
+		// adding a key.
 		KeyframeGlue.KeyframeLuaPropertyValue keyframe = (KeyframeGlue.KeyframeLuaPropertyValue)stack.GetProperty(2);
+		if (keyframe == null)
+		{
+			return 0;
+		}
 		// Returns the index the engine gives for the new key.
 		stack.Push(animationCurve.AddKey(keyframe.GetValue<Keyframe>()));
 		return 1;
