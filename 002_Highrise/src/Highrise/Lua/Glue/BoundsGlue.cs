@@ -50,7 +50,7 @@ namespace Highrise.Lua.Glue
         /// </summary>
         public class BoundsArrayLuaPropertyValue : Highrise.Lua.ArrayLuaPropertyValue<UnityEngine.Bounds>
         {
-            public BoundsArrayLuaPropertyValue(List<UnityEngine.Bounds> value) : base(null)
+            public BoundsArrayLuaPropertyValue(List<UnityEngine.Bounds> value) : base(value)
             {
             }
 
