@@ -34,7 +34,7 @@ namespace Highrise.Lua.Glue
         /// </summary>
         public class BoxColliderArrayLuaPropertyValue : Highrise.Lua.ArrayLuaPropertyValue<UnityEngine.BoxCollider>
         {
-            public BoxColliderArrayLuaPropertyValue(List<UnityEngine.BoxCollider> value) : base(null)
+            public BoxColliderArrayLuaPropertyValue(List<UnityEngine.BoxCollider> value) : base(value)
             {
             }
 
