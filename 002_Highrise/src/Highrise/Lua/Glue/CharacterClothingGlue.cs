@@ -148,8 +148,8 @@ namespace Highrise.Lua.Glue {
                 lua_pushstring(state, "new");
                 lua_getfield(state, -2, "New");
                 lua_settable(state, -3);
-                // Pops the extra global left over from the two copy steps.
-                lua_pop(state, 1);
+                // Pops both globals left over from the two copy steps.
+                lua_pop(state, 2);
                 lua_pushobject(state, typeof(Highrise.Client.Characters.CharacterClothing));
                 lua_setfield(state, -2, "__type");
                 // Pops the metatable after setting __type.
