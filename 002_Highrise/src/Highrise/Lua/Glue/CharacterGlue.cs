@@ -633,10 +633,9 @@ namespace Highrise.Lua.Glue
         public class CharacterArrayLuaPropertyValue : ArrayLuaPropertyValue<Character>
         {
             /// <summary>
-            /// Takes the characters as a List. The base constructor receives null rather than the
-            /// given list.
+            /// Takes the characters as a List. The base constructor receives the given list.
             /// </summary>
-            public CharacterArrayLuaPropertyValue(System.Collections.Generic.List<Character> value) : base(null)
+            public CharacterArrayLuaPropertyValue(System.Collections.Generic.List<Character> value) : base(value)
             {
             }
 
