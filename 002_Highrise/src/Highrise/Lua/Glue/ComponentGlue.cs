@@ -151,10 +151,10 @@ namespace Highrise.Lua.Glue
         public class ComponentArrayLuaPropertyValue : ArrayLuaPropertyValue<Component>
         {
             /// <summary>
-            /// The value argument is not passed on. The base class is built with null whatever list
-            /// is given.
+            /// The value argument is passed on. The base class is built with the list that is
+            /// given.
             /// </summary>
-            public ComponentArrayLuaPropertyValue(System.Collections.Generic.List<Component> value) : base(null)
+            public ComponentArrayLuaPropertyValue(System.Collections.Generic.List<Component> value) : base(value)
             {
             }
 
