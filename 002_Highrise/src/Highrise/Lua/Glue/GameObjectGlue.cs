@@ -269,9 +269,9 @@ namespace Highrise.Lua.Glue
         public class GameObjectArrayLuaPropertyValue : ArrayLuaPropertyValue<UnityEngine.GameObject>
         {
             /// <summary>
-            /// The list passed in is not handed on, since base receives null.
+            /// The list passed in is handed on to base.
             /// </summary>
-            public GameObjectArrayLuaPropertyValue(System.Collections.Generic.List<UnityEngine.GameObject> value) : base(null)
+            public GameObjectArrayLuaPropertyValue(System.Collections.Generic.List<UnityEngine.GameObject> value) : base(value)
             {
             }
 
