@@ -57,7 +57,7 @@ namespace Highrise.Lua.Glue
         {
             // The reference is created without an action; its action stays null until Set is
             // called.
-            var Value = new InputActionReference();
+            var Value = ScriptableObject.CreateInstance<InputActionReference>();
             LuaInterop.PushUnityObject(__ptr, Value);
             return 1;
         }
