@@ -31,7 +31,7 @@ internal static class LuaScriptGlue
 	public class LuaScriptArrayLuaPropertyValue : ArrayLuaPropertyValue<LuaScript>
 	{
 		public LuaScriptArrayLuaPropertyValue(List<LuaScript> value)
-			: base((object)null)
+			: base(value)
 		{
 		}
 
