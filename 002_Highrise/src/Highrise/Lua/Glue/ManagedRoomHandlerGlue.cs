@@ -484,12 +484,12 @@ namespace Highrise.Lua.Glue
             {
 				Highrise.Lua.LuaBinding __binding = Highrise.Client.GlueHelpers.Binding();
 				int __layer = __binding.PushNewLayer();
-				using (var __ref = Highrise.Client.GlueHelpers.MarshalDelegateInvoke(3, m_lua, false, m_fr, ref m_fn))
+				using (var __ref = Highrise.Client.GlueHelpers.MarshalDelegateInvoke(1, m_lua, false, m_fr, ref m_fn))
 				{
 					// The list object is passed as a single stack value, not spread into separate
 					// arguments.
 					__binding.PushStack(obj);
-					int __num_returns = LuaInterop.Call(__binding.Ptr, 3, __layer);
+					int __num_returns = LuaInterop.Call(__binding.Ptr, 1, __layer);
 					if (0 != __num_returns) {
 						__binding.ShowErrorAndRemoveLayer("Call");	
 						return;
@@ -508,12 +508,12 @@ namespace Highrise.Lua.Glue
             {
 				Highrise.Lua.LuaBinding __binding = Highrise.Client.GlueHelpers.Binding();
 				int __layer = __binding.PushNewLayer();
-				using (var __ref = Highrise.Client.GlueHelpers.MarshalDelegateInvoke(4, m_lua, false, m_fr, ref m_fn))
+				using (var __ref = Highrise.Client.GlueHelpers.MarshalDelegateInvoke(1, m_lua, false, m_fr, ref m_fn))
 				{
 					// A null texture is still pushed as an argument, so the script function is
 					// called even then.
 					__binding.PushStack(obj);
-					int __num_returns = LuaInterop.Call(__binding.Ptr, 4, __layer);
+					int __num_returns = LuaInterop.Call(__binding.Ptr, 1, __layer);
 					if (0 != __num_returns) {
 						__binding.ShowErrorAndRemoveLayer("Call");	
 						return;
