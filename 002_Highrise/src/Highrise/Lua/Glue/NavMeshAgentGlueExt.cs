@@ -73,9 +73,9 @@ namespace Highrise.Lua.Glue
 
         
         /// <summary>
-        /// This method is registered under NavMesh, even though its first parameter is the agent.
+        /// This method is registered under NavMeshAgent, matching its first parameter.
         /// </summary>
-        [LuaExtensionMethod(typeof(NavMesh))]
+        [LuaExtensionMethod(typeof(NavMeshAgent))]
         internal static System.Boolean Raycast(this UnityEngine.AI.NavMeshAgent self, [MarshalAsPosition()] UnityEngine.Vector3 targetPosition, [CustomLuaMarshaller(typeof(Peltabex.Client.MarshalNavMeshHit))] out UnityEngine.AI.NavMeshHit hit)
         {
             hit = default;
