@@ -38,7 +38,7 @@ internal static class PlaneGlue
         /// Emits normal x, y, z then distance, matching the four-float Plane constructor. For
         /// example, normal (0,1,0) with distance 2 gives "UnityEngine.Plane(0, 1, 0, 2)".
         /// </summary>
-        public override string ToCSharp() { return $"UnityEngine.Plane({value.normal.x}, {value.normal.y}, {value.normal.z}, {value.distance})"; }
+        public override string ToCSharp() { return FormattableString.Invariant($"UnityEngine.Plane({value.normal.x}, {value.normal.y}, {value.normal.z}, {value.distance})"); }
     }
 
     /// <summary>
