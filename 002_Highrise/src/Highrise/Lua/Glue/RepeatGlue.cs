@@ -84,7 +84,7 @@ internal static class RepeatGlue
                 if (__fnd1 == false && __sig1 == __sig) { __fnd1 = true; return Instance___tostring816324925204185162(__ptr); }
                 // When no overload id matches, both candidate ids are reported, and 0 is returned
                 // because nothing was pushed.
-                Conversions.ThrowMethodNotFound(__ptr, __sig0, 1, new [] { __sig0, __sig1, });
+                Conversions.ThrowMethodNotFound(__ptr, __sig, 1, new [] { __sig0, __sig1, });
                 return 0;
 			default:
 			    // Any count other than 1 is reported with 1 as the only accepted count.
