@@ -190,9 +190,8 @@ namespace Highrise.Lua.Glue
 			return 0;
 		}
 		/// <summary>
-		/// The two GetPixel signatures share three parameters, but the third is Integer in one and
-		/// Float in the other. Integer and Float must stay distinct param types, or these overloads
-		/// become ambiguous.
+		/// The two GetPixel signatures share three Integer parameters, and the second adds an
+		/// Integer mip level. The parameter count picks the overload.
 		/// </summary>
 		static readonly LuaRuntimeMethodSignature _Instance_GetPixel_5791639121327321898 = LuaRuntimeMethodSignature.Intern(
 			"GetPixel",
@@ -217,7 +216,8 @@ namespace Highrise.Lua.Glue
 			new System.ReadOnlySpan<LuaParamData>((LuaParamData[])[
 				new LuaParamData() { ParamType = LuaParamType.Integer, TypeName = "" },
 				new LuaParamData() { ParamType = LuaParamType.Integer, TypeName = "" },
-				new LuaParamData() { ParamType = LuaParamType.Float, TypeName = "" },
+				new LuaParamData() { ParamType = LuaParamType.Integer, TypeName = "" },
+				new LuaParamData() { ParamType = LuaParamType.Integer, TypeName = "" },
 			])
 		);
 		[MonoPInvokeCallback(typeof(LuaInterop.MethodDelegate))]
@@ -248,8 +248,8 @@ namespace Highrise.Lua.Glue
 			return 0;
 		}
 		/// <summary>
-		/// Both GetPixelBilinear signatures list the same three Float parameters. Only the suffix
-		/// in the field name tells them apart.
+		/// Both GetPixelBilinear signatures list the same three Float parameters. The second adds
+		/// an Integer mip level.
 		/// </summary>
 		static readonly LuaRuntimeMethodSignature _Instance_GetPixelBilinear_5759510486137592539 = LuaRuntimeMethodSignature.Intern(
 			"GetPixelBilinear",
@@ -257,6 +257,7 @@ namespace Highrise.Lua.Glue
 				new LuaParamData() { ParamType = LuaParamType.Float, TypeName = "" },
 				new LuaParamData() { ParamType = LuaParamType.Float, TypeName = "" },
 				new LuaParamData() { ParamType = LuaParamType.Float, TypeName = "" },
+				new LuaParamData() { ParamType = LuaParamType.Integer, TypeName = "" },
 			])
 		);
 		/// <summary>
