@@ -84,7 +84,7 @@ namespace Highrise.Lua.Glue
             /// </summary>
             public QuaternionArrayLuaPropertyValue(
                 List<UnityEngine.Quaternion> value
-            ) : base(null) { }
+            ) : base(value) { }
             #endregion
             #region Overrides
             /// <summary>
@@ -94,7 +94,7 @@ namespace Highrise.Lua.Glue
             {
                 // Each element is copied into the new list one by one, so the clone's list and
                 // this list can be edited on their own.
-                var list = new QuaternionArrayLuaPropertyValue(null);
+                var list = new QuaternionArrayLuaPropertyValue(new List<UnityEngine.Quaternion>());
                 foreach (var value in this.value)
                 {
                     list.value.Add(new UnityEngine.Quaternion(
