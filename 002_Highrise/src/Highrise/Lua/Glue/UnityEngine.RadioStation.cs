@@ -79,6 +79,10 @@ namespace Highrise.Lua.Glue
 
                 LuaApi.Pop(state, 1);
             }
+            else
+            {
+                LuaApi.Pop(state, 1);
+            }
         }
         #endregion
         #region Static Methods
