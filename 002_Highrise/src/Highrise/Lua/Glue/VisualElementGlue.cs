@@ -1,6 +1,7 @@
 using UnityEngine.UIElements;
 using Highrise.Client;
 using System;
+using System.Runtime.CompilerServices;
 using Highrise.UI;
 using UnityEngine;
 
@@ -57,6 +58,8 @@ namespace Highrise.Lua.Glue
     /// </summary>
     internal static class VisualElementGlueExt
     {
+        private static readonly ConditionalWeakTable<LuaCallback, Delegate> s_ChangeHandlers = new ConditionalWeakTable<LuaCallback, Delegate>();
+
         #region VisualElement
         /// <summary>
         /// Returns the first matching descendant, or null; either filter may be left null to ignore
@@ -121,10 +124,12 @@ namespace Highrise.Lua.Glue
             // The callback stored in the list is a separate object from the change-event wrapper
             // registered with the element, and only the stored one is returned.
             LuaCallback ret = VisualElementData.GetCallbackList(self, phase).Add(action, typeof(K));
+            EventCallback<ChangeEvent<T>> handler = new LuaChangeEventCallback<T,K>(action).Handler;
+            s_ChangeHandlers.Add(ret, handler);
             // UI Toolkit raises ChangeEvent<T>, so the wrapper converts each one into the
             // Lua-visible type K before calling the Lua function.
             self.RegisterCallback<ChangeEvent<T>>(
-                new LuaChangeEventCallback<T,K>(action).Handler
+                handler
             , 
                 phase);
             return ret;
@@ -176,11 +181,12 @@ namespace Highrise.Lua.Glue
 
         private static void UnregisterChangeEventCallback<TArgType, TChangeEventType>(this VisualElement self,LuaCallback callback) where TChangeEventType : LuaChangeEvent<TArgType>, new()
         {
-            // The returned callback comes from RegisterValueChangeCallback and is not a
-            // LuaChangeEventCallback, so when this check fails nothing is unregistered or removed.
-            if (callback is LuaChangeEventCallback<TArgType, TChangeEventType> luaChangeEventCallback)
+            // The returned callback comes from RegisterValueChangeCallback, which records the
+            // wrapper handler registered with the element against it.
+            if (s_ChangeHandlers.TryGetValue(callback, out Delegate handler))
             {
-                self.UnregisterCallback<ChangeEvent<TArgType>>(luaChangeEventCallback.Handler, callback.Phase);
+                self.UnregisterCallback((EventCallback<ChangeEvent<TArgType>>)handler, callback.Phase);
+                s_ChangeHandlers.Remove(callback);
                 VisualElementData.GetCallbackList(self, callback.Phase).Remove(callback);
             }
         }
