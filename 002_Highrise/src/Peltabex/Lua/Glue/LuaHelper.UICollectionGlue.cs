@@ -262,6 +262,8 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
+                if (LuaInterop.lua_gettop(__ptr) == 1)
+                    return get_recycleOnHide(__ptr);
                 var __self = L.Get<UICollection>(1, UserDataType);
                 // Reads the flag without a type check.
                 var recycleOnHide = L.ToBoolean(2);
