@@ -104,6 +104,8 @@ namespace Peltabex.Lua.Glue
             try
             {
                 var L = State.FromPointer(__ptr);
+                if (LuaInterop.lua_gettop(__ptr) == 1)
+                    return get_cellSizeProvider(__ptr);
                 var __self = L.Get<UICollectionGridLayout>(1, UserDataType);
                 // The value is stored as given. No type check runs before Get.
                 var value = L.Get<IUICellSizeProvider>(2);
