@@ -341,10 +341,10 @@ namespace Highrise.Plaza {
 
             PlayEmote(GetRandomEmoteItem());
 
-            // Moved under the shared emote items so they are positioned 0.36 units up in that
-            // space rather than following the character.
-            mpsRed.transform.SetParent(_emoteItems.transform);
-            mpsHappy.transform.SetParent(_emoteItems.transform);
+            // Moved directly under the character so they are positioned 0.36 units up from it and
+            // follow the character.
+            mpsRed.transform.SetParent(plazaCharacter.transform);
+            mpsHappy.transform.SetParent(plazaCharacter.transform);
             mpsRed.transform.localPosition = new Vector3(.0f, .36f, .0f);
             mpsHappy.transform.localPosition = new Vector3(.0f, .36f, .0f);
             mpsHappy.transform.localScale = new Vector3(2f, 2f, 1);
@@ -493,8 +493,9 @@ namespace Highrise.Plaza {
             // Layer mask -5 clears only bit 2, so every layer except layer 2 is hit; triggers are
             // ignored and at most 20 hits within 100 units are examined.
             int num = UnityEngine.Physics.RaycastNonAlloc( Camera.main.ScreenPointToRay( location ), this._raycastHits, 100f, -5, QueryTriggerInteraction.Ignore );
-            // RaycastNonAlloc does not sort hits by distance, so the first unpicked character
-            // found is returned, not necessarily the nearest.
+            // RaycastNonAlloc does not sort hits by distance, so they are sorted here and the
+            // nearest unpicked character is returned.
+            System.Array.Sort( this._raycastHits, 0, num, Comparer<RaycastHit>.Create( ( a, b ) => a.distance.CompareTo( b.distance ) ) );
             for ( int index = 0; index < num; ++index )
             {
                 PlazaCharacter componentInParent = this._raycastHits[index].transform.GetComponentInParent<PlazaCharacter>();
@@ -563,12 +564,12 @@ namespace Highrise.Plaza {
         {
             if (_worldFadeTween != null)
             {
-                // IsDone is read before Update, so the forced values are applied on the frame
-                // after the tween reports completion, not the frame it first reaches its end.
-                bool tweenDone = _worldFadeTween.IsDone();
+                // IsDone is read after Update, so the forced values are applied on the frame the
+                // tween first reaches its end.
                 _worldFadeTween.Update();
+                bool tweenDone = _worldFadeTween.IsDone();
                 
-                // Checked before this frame's Update so the final frame of a fade-out that reaches
+                // Checked after this frame's Update so the final frame of a fade-out that reaches
                 // its target still forces every tile material and the background to full fade
                 // strength.
                 if (tweenDone && ((MaterialTween)_worldFadeTween).To == 1)
@@ -918,7 +919,7 @@ namespace Highrise.Plaza {
         ///</summary>
         public void RemoveSelectedCharacterFocus()
         {
-            FadeSceneObjects(true);
+            FadeSceneObjects(false);
 
             /*
              * Reinstantiate the avatar for the original creator. Removing selected character focus normally, then destroying the avatar for him.
@@ -980,9 +981,9 @@ namespace Highrise.Plaza {
             if ( this._fadeCoroutine != null )
                 this.StopCoroutine( this._fadeCoroutine );
 
-            // Faded objects ramp from alpha 0.25 up to 0.5, unfaded ones from 1 down to 0.5; both
-            // end at 0.5 over 0.25 s.
-            this._fadeCoroutine = this.StartCoroutine( this.FadeObjectsCR( didFade ? 0.25f : 1f, 0.5f ) );
+            // Faded objects ramp from alpha 0.25 up to 0.5, unfaded ones from 0.5 up to 1; both
+            // ramps last 0.25 s.
+            this._fadeCoroutine = this.StartCoroutine( this.FadeObjectsCR( didFade ? 0.25f : 0.5f, didFade ? 0.5f : 1f ) );
         }
 
         private IEnumerator FadeObjectsCR( float from, float to )
@@ -1063,11 +1064,11 @@ namespace Highrise.Plaza {
         {
             // Records when the active camera was last reset.
             _lastActiveCameraScaleChange = Time.time;
-            // The selection camera is not reset by FOV; the current camera reference is switched
-            // to the panning camera without changing priorities.
+            // The selection camera is not reset by FOV; the view is switched back to the panning
+            // camera.
             if (virtCam == _selectionFocusCamera)
             {
-                _currentVirtualCamera = _panningCamera;
+                SetVirtualCamera(_panningCamera);
             }
             else
             {
