@@ -18,7 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// binds to, and it has no managed fields.
 	/// </summary>
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=48")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 48)]
 	public struct ValueTypeNPrivateSealed0
 	{
 		static ValueTypeNPrivateSealed0()
@@ -28,7 +28,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=836")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 836)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()
@@ -38,7 +38,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=987")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 987)]
 	public struct ValueTypeNPrivateSealed2
 	{
 		static ValueTypeNPrivateSealed2()
