@@ -37,10 +37,10 @@ public struct NotInterestedInPostRequest : IFlatbufferObject
   public static void AddShowLessFromUserId(FlatBufferBuilder builder, StringOffset showLessFromUserIdOffset) { builder.AddOffset(2, showLessFromUserIdOffset.Value, 0); }
   public static void AddReasons(FlatBufferBuilder builder, VectorOffset reasonsOffset) { builder.AddOffset(3, reasonsOffset.Value, 0); }
   /// <summary>
-  /// Reasons are stored as four-byte ints in the same reversed order so they are read back in array
+  /// Reasons are stored as single bytes in the same reversed order so they are read back in array
   /// order.
   /// </summary>
-  public static VectorOffset CreateReasonsVector(FlatBufferBuilder builder, fbs.networking.socket.feed.NotInterestedReason[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddInt((int)data[i]); return builder.EndVector(); }
+  public static VectorOffset CreateReasonsVector(FlatBufferBuilder builder, fbs.networking.socket.feed.NotInterestedReason[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte((byte)data[i]); return builder.EndVector(); }
   public static void StartNotInterestedInPostRequest(FlatBufferBuilder builder) { builder.StartTable(4); }
   public static Offset<fbs.networking.socket.feed.NotInterestedInPostRequest> EndNotInterestedInPostRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
