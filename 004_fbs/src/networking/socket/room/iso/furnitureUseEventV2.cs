@@ -24,7 +24,7 @@ public struct FurnitureUseEventV2 : IFlatbufferObject
   /// Returns null only when the field is absent. The caller has to pick TTable to match
   /// ContentType, because a wrong type is not detected.
   /// </summary>
-  public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(12); return o != 0 ? (TTable?)__p.__union<TTable>(o) : null; }
+  public TTable? Content<TTable>() where TTable : struct, IFlatbufferObject { int o = __p.__offset(12); return o != 0 ? (TTable?)__p.__union<TTable>(o + __p.bb_pos) : null; }
   /// <summary>
   /// The used item's definition and instance, the mailbox it was posted to, its properties (a JSON
   /// object), the boost multiplier, and its client bundles and boost client bundles (slots 5 to 11).
