@@ -18,7 +18,7 @@ public struct LogIAPSaleImpressionRequest : IFlatbufferObject
       global::fbs.networking.socket.shop.IAPSaleImpressionSource source = global::fbs.networking.socket.shop.IAPSaleImpressionSource.NONE) {
     builder.StartTable(2);
     LogIAPSaleImpressionRequest.AddSaleId(builder, saleIdOffset);
-    // AddInt skips any value equal to the default of 0, so a source that is 0 is not stored and
+    // AddByte skips any value equal to the default of 0, so a source that is 0 is not stored and
     // reads back as the reader's default.
     LogIAPSaleImpressionRequest.AddSource(builder, source);
     return LogIAPSaleImpressionRequest.EndLogIAPSaleImpressionRequest(builder);
@@ -42,9 +42,9 @@ public struct LogIAPSaleImpressionRequest : IFlatbufferObject
     return EndLogIAPSaleImpressionRequest(builder);
   }
   /// <summary>
-  /// The enum is written as a 4-byte int at field id 1.
+  /// The enum is written as a byte at field id 1.
   /// </summary>
-  public static void AddSource(FlatBufferBuilder builder, global::fbs.networking.socket.shop.IAPSaleImpressionSource source) { builder.AddInt(1, (int)source, 0); }
+  public static void AddSource(FlatBufferBuilder builder, global::fbs.networking.socket.shop.IAPSaleImpressionSource source) { builder.AddByte(1, (byte)source, 0); }
   public static Offset<global::fbs.networking.socket.shop.LogIAPSaleImpressionRequest> EndLogIAPSaleImpressionRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<global::fbs.networking.socket.shop.LogIAPSaleImpressionRequest>(o);
