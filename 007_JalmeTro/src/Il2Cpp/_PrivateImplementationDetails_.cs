@@ -62,7 +62,7 @@ namespace Il2Cpp
 		/// Explicit layout with no declared fields; the native size comes from the nested type
 		/// named below, 389 bytes.
 		/// </summary>
-		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 389)]
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=389")]
 		public unsafe struct ValueTypeNPrivateSealed0
 		{
@@ -77,7 +77,7 @@ namespace Il2Cpp
 		/// <summary>
 		/// Counterpart for the 397-byte block.
 		/// </summary>
-		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 397)]
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=397")]
 		public unsafe struct ValueTypeNPrivateSealed1
 		{
