@@ -683,6 +683,7 @@ public class Asset : AsyncScriptableObject
 		// Every field and method pointer below is resolved against this class handle. It must be
 		// assigned first, or the later lookups would search a null class.
 		Il2CppClassPointerStore<Asset>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.core.assets.dll", "Highrise.Assets", "Asset");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Asset>.NativeClassPtr);
 		NativeFieldInfoPtr_s_bundleExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Asset>.NativeClassPtr, "s_bundleExtension");
 		NativeFieldInfoPtr_s_subAssetMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Asset>.NativeClassPtr, "s_subAssetMarker");
 		NativeFieldInfoPtr__serializationFormat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Asset>.NativeClassPtr, "_serializationFormat");
