@@ -23,6 +23,7 @@ namespace Highrise.UI
 		protected Coroutine                                   _rotateCR;
 		private   Transform                                   _frontCardFX;
 		private   Transform                                   _backCardFX;
+		private   Coroutine                                   _rareSequenceCR;
 		public virtual bool CanDrag => false;
 		public bool        InAppearAnimation()    => _card.InAppearAnimation();
 		public virtual bool CanTap => false;
@@ -45,6 +46,12 @@ namespace Highrise.UI
 			{
 				_card.StopCoroutine(_rotateCR);
 				_rotateCR = null;
+			}
+
+			if (_rareSequenceCR != null)
+			{
+				_card.StopCoroutine(_rareSequenceCR);
+				_rareSequenceCR = null;
 			}
 
 			if (_frontCardFX != null)
@@ -498,7 +505,7 @@ namespace Highrise.UI
 						// playSound is read here when the end animation completes. By then
 						// BackCardExtras has already run and may have set it to false for
 						// Drop_Chance_Box.
-						_card.StartCoroutine(ItemRevealRareSequence(playSound));
+						_rareSequenceCR = _card.StartCoroutine(ItemRevealRareSequence(playSound));
 					}).StartingIn(550);
 				});
 				_card.Animator.SetBool("Opening", true);
@@ -704,7 +711,7 @@ namespace Highrise.UI
 
 				yield return new WaitUntil(() => Input.GetMouseButtonDown(0));
 
-				if (_card.Container.UsesMecanimAnimation("animator"))
+				if (_card.Container != null && _card.Container.UsesMecanimAnimation("animator"))
 				{
 					var end = _card.Container.Animator("animator").Info("end");
 
