@@ -26,9 +26,9 @@ namespace Highrise.UI
 			ProgressMax                = progressMax;
 			Title                      = title;
 			NewlyAcquiredItems         = newlyAcquiredItems;
-			// IsWon is fixed at construction from the wrapped progress, so IncrementProgress never
-			// changes it. A ProgressMax of 0 throws divide by zero.
-			IsWon                      = CurrentProgress() >= ProgressMax;
+			// IsWon is fixed at construction from the unwrapped progress, so IncrementProgress never
+			// changes it. CurrentProgress throws divide by zero when ProgressMax is 0.
+			IsWon                      = ProgressAt >= ProgressMax;
 			LimitedTimeKompu = limitedTimeKompu;
 
 			// A default reward type is treated as Spin.
