@@ -49,7 +49,13 @@ namespace Highrise.UI
       }
 
       _colors.RemoveAt(index);
-      _colors.Insert(0, color);
+      _colors.Insert(1, color);
+
+      foreach (var item in Cells?.VisibleCells ?? Enumerable.Empty<UIView>())
+      {
+        var icc = (UICrewFlagColorCell)item;
+        icc.SetSelected(icc.Color == color);
+      }
     }
 
     public void AddColor(Color color)
