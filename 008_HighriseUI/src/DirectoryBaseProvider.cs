@@ -25,7 +25,7 @@ namespace Highrise.UI
 
             if (data == null || index >= data.Length) return null;
 
-            return CellForEntry(Data[index]);
+            return CellForEntry(data[index]);
         }
 
         private UIView CellForEntry(IDirectoryProviderEntry entry)
