@@ -172,7 +172,7 @@ namespace Highrise.UI
                     content = uiMediaLayout != null ? uiMediaLayout.content : "",
                     caption = uiMediaLayout != null && uiMediaLayout.caption != null ? uiMediaLayout.caption.text : "",
                     captionColor = uiMediaLayout != null && uiMediaLayout.caption != null ? uiMediaLayout.caption.color : "",
-                    tag = directoryEntry.status.label,
+                    tag = directoryEntry.status?.label,
                     authorName = directoryEntry.user?.name,
                     playerCount = directoryEntry.engagement.active_users_count.ToString(),
                     likes = directoryEntry.engagement.likes.ToString(),
