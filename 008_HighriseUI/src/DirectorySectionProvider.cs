@@ -118,11 +118,16 @@ namespace Highrise.UI
 
         protected override void OnFilterChanged(DirectoryFilter filter)
         {
+            var previousFilter = _selectedFilter;
+            _selectedFilter = filter.uuid;
+            if (IsDefaultFilterSelected)
+                _selectedFilter = null;
+
             // Selecting "all" when no filter was set changes nothing, so the reload is skipped.
-            if (IsDefaultFilterSelected && (_selectedFilter == null || _selectedFilter == ""))
+            if (_selectedFilter == null && (previousFilter == null || previousFilter == ""))
                 return;
 
-            _selectedFilter = IsDefaultFilterSelected ? null : filter.uuid;
+            _nextPageId = null;
             Reload();
         }
 
@@ -133,6 +138,7 @@ namespace Highrise.UI
                 return;
 
             _selectedLanguages = languageCodes;
+            _nextPageId = null;
             Reload();
         }
 
@@ -143,7 +149,9 @@ namespace Highrise.UI
             if (!success)
                 return;
 
-            // The callback fires only after a successful load.
+            // The callbacks fire only after a successful load; the initial-load one fires once.
+            _onInitialLoad?.Invoke();
+            _onInitialLoad = null;
             _onLoadingFinished?.Invoke();      
         }
 
