@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Highrise.Catalog;
 using Highrise.Client;
@@ -69,17 +70,29 @@ namespace Highrise.UI
         
         /// <summary>
         /// Starts the sell and shows the wallet toast when the task finishes. The toast is queued
-        /// whether the sell task succeeded or faulted.
+        /// only when the sell task succeeded.
         /// </summary>
         private static void OnDelete(GameItem item, UIView parent)
         {
             var confirmTask = InventoryUI.Singleton.SellAsync(item);
             if (confirmTask != null)
             {
-                confirmTask.ContinueWith((task) =>
+                confirmTask.ContinueWith(async (task) =>
                 {
-                    ShowWalletUpdateToast(item);
-                });
+                    if (task.IsFaulted || task.IsCanceled)
+                    {
+                        HighriseLog.Error("Sell task failed");
+                        return;
+                    }
+                    try
+                    {
+                        await ShowWalletUpdateToast(item);
+                    }
+                    catch (Exception e)
+                    {
+                        HighriseLog.Error(e.ToString());
+                    }
+                }, TaskScheduler.FromCurrentSynchronizationContext());
             }
             else
             {
@@ -174,11 +187,11 @@ namespace Highrise.UI
             }
 
             // Truncated toward zero, so small amounts or multipliers can give a price of 0.
-            var baseCost = (int)(amount * multiplier);
+            var baseCost = (int)(amount * currencyDescriptor.Amount * multiplier);
             if (HRVersion.SupportsHalfAndQuarterPrices)
             {
-                var halfCost = (int)((amount * 0.5f) * multiplier);
-                var quarterCost = (int)((amount * 0.25f) * multiplier);
+                var halfCost = (int)((amount * currencyDescriptor.Amount * 0.5f) * multiplier);
+                var quarterCost = (int)((amount * currencyDescriptor.Amount * 0.25f) * multiplier);
                 // Full cost ignores the computed multiplier and uses only the fixed constant.
                 var fullCost = amount * HighriseConstants.RecyclePriceMultiplier;
 
