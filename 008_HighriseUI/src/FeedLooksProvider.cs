@@ -38,7 +38,7 @@ namespace Highrise.UI
             _cellHeight = cellHeight;
             _context = context;
             _onLoadingFinished = onLoadingFinished;
-            // Subscribed for the provider's lifetime; Dispose shown here does not unsubscribe.
+            // Subscribed for the provider's lifetime; Dispose unsubscribes.
             Peltabex.Signal.Subscribe<UserProfileFollowStateUpdated>(this.OnFollowStateUpdated);
         }
 
@@ -89,6 +89,7 @@ namespace Highrise.UI
                 _tracker = null;
             }
             _onLoadingFinished = null;
+            Peltabex.Signal.Unsubscribe<UserProfileFollowStateUpdated>(this.OnFollowStateUpdated);
             base.Dispose();
         }
 
