@@ -47,6 +47,8 @@ namespace Highrise.UI
         {
             UpdatePressBinding();
             StartUpdate();
+            var claimInfo = AppManager.Model?.Season?.FreeXpClaimInfo;
+            SetState(claimInfo == null ? State.ClaimReady : CalculateState(claimInfo), claimInfo);
 
             Signal<SeasonUpdated>.AddListener(OnSeasonUpdated);
         }
