@@ -24,9 +24,10 @@ namespace Highrise.UI
             // skipped.
             if (data != null)
             {
-                // The hash is appended so files with the same name from different messages do not
-                // overwrite each other.
-                string uniqueFileName = media.FileName + media.Hash;
+                // The hash is inserted before the extension so files with the same name from different
+                // messages do not overwrite each other.
+                string extension = System.IO.Path.GetExtension(media.FileName);
+                string uniqueFileName = media.FileName.Substring(0, media.FileName.Length - extension.Length) + media.Hash + extension;
                 savedFilePath = filePrefix + FilePicker.instance.SaveToAppFolder(uniqueFileName, data);
             }
 
