@@ -106,7 +106,8 @@ namespace Highrise.UI
 
             NetworkManager.Instance.SetBundleId(Application.identifier);
 
-            // Subscriptions are tied to ctx, so they last only as long as the start context does.
+            // Subscriptions are tied to ctx: they end when the start context is cancelled, which
+            // disposing it after this method has finished does not do.
             Signal.Subscribe<SessionBegin>(ctx, OnSessionBegin);
             Signal.Subscribe<SessionEnd>(ctx, OnSessionEnd);
             Signal.Subscribe<SessionConnectionLost>(ctx, OnSessionConnectionLost);
@@ -202,8 +203,8 @@ namespace Highrise.UI
 
             _gameLoaded = true;
 
-            // Disposing the start context ends the subscriptions made with it in StartAsync, so
-            // session signals stop being received after the first load completes.
+            // Disposing the start context releases it after the first load completes; its work
+            // has finished, so it is not cancelled and session signals keep being received.
             _startContext?.Dispose();
             _startContext = null;
         }
@@ -227,12 +228,12 @@ namespace Highrise.UI
                 case SessionEnd.ExitType.ReturnToLobby:
                     break;
                 case SessionEnd.ExitType.NewSession:
-                    // Registration opens only on the portable client with a registered self
+                    // Registration opens only on the portable client with an unregistered self
                     // profile. Any other case, including a null profile, falls through to the
                     // welcome-back screen.
                     if (PlatformConfig.Client.Mode == ClientMode.Client_Portable &&
                         Profile.Self != null &&
-                        Profile.Self.IsRegistered)
+                        !Profile.Self.IsRegistered)
                     {
                         Profile.Self.Handle.ReleaseHandle(); //Needed to clear handles like logging, etc. which have a feedback loop back to the server
                         OpenRegistration();
