@@ -23,16 +23,17 @@ namespace Highrise.UI
                 dateTime = gift.ExpiresAt.Value;
             }
 
-            TimeSpan timeOfDay = DateTime.Now.TimeOfDay;
+            DateTime now = DateTime.Now;
+            TimeSpan timeOfDay = now.TimeOfDay;
             DateTime dateTime2 = new DateTime(dateTime.Year, dateTime.Month, dateTime.Day, 0, 0, 0, DateTimeKind.Local);
-            // Adds today's elapsed time back and drops the leftover seconds. Example: expiry day
+            // Adds today's elapsed time back, giving whole days. Example: expiry day
             // is two days ahead and it is 15:00 now, so midnight is 33h away, plus 15h gives 48h.
-            TimeSpan t = ((dateTime2 - DateTime.Now) + timeOfDay).Subtract(new TimeSpan(0, 0, 0, (dateTime2 - DateTime.Now).Seconds));
+            TimeSpan t = (dateTime2 - now) + timeOfDay;
             if (t >= TimeSpan.Zero)
             {
-                // Both bounds are strict, so exactly 24h or 48h never lands here; exactly 48h
+                // The upper bound is strict, so exactly 24h lands here; exactly 48h
                 // falls to the dated branch below.
-                if (t < TimeSpan.FromHours(48.0) && t > TimeSpan.FromHours(24.0))
+                if (t < TimeSpan.FromHours(48.0) && t >= TimeSpan.FromHours(24.0))
                 {
                     return new ExpiresTomorrow();
                 }
