@@ -102,6 +102,10 @@ public static class HatchableHelper
                 ShowForceRenameDialog(pet, nametag);
                 return;
             }
+            if (string.IsNullOrEmpty(result?.Value))
+            {
+                return;
+            }
             await Some.EscapeRoom.RenamePet(pet, nametag, result.Value ?? "");
         });
     }
