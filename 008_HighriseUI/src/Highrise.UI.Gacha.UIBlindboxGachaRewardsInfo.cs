@@ -85,6 +85,9 @@ namespace Highrise.UI
         private Tween? _openCardTween;
         private Tween? _closeSwapInfoTween;
 
+        private readonly ConditionalWeakTable<UIItemCardRecyclable, StrongBox<(GachaReward Reward, bool IsSecret)>> _cellBindings =
+            new ConditionalWeakTable<UIItemCardRecyclable, StrongBox<(GachaReward Reward, bool IsSecret)>>();
+
         public static UIBlindboxGachaRewardsInfo Instantiate(Gacha gacha, GachaRewardsInfoMode mode)
         {
             AddressLoader<VisualTreeAsset> loader = GUISystem.Instance.VisualLoader;
@@ -260,9 +263,15 @@ namespace Highrise.UI
                 itemCell.ShowCardBack();
             }
 
-            // Recycled cells keep earlier handlers, since this adds a new one on each bind without
-            // removing the old.
-            itemCell.MouseUpEvent += () => { OnItemClicked(reward, isSecret); };
+            // Each cell gets one handler on its first bind; later binds only update the reward it reads.
+            if (!_cellBindings.TryGetValue(itemCell, out var binding))
+            {
+                binding = new StrongBox<(GachaReward Reward, bool IsSecret)>();
+                _cellBindings.Add(itemCell, binding);
+                itemCell.MouseUpEvent += () => { OnItemClicked(binding.Value.Reward, binding.Value.IsSecret); };
+            }
+
+            binding.Value = (reward, isSecret);
         }
 
         /// <summary>
@@ -399,9 +408,9 @@ namespace Highrise.UI
                 
                 if (!start)
                 {
-                    // Yields at most one frame here, whatever the remaining part of scrollDuration
-                    // is, and only before the first reward's row step.
-                    if (currentTime + scrollDuration > Time.fixedTime)
+                    // Waits out the remaining part of scrollDuration, only before the first
+                    // reward's row step.
+                    while (currentTime + scrollDuration > Time.fixedTime)
                     {
                         yield return null;
                     }
@@ -474,6 +483,7 @@ namespace Highrise.UI
             bonusRewardsContainer.style.flexWrap = Wrap.Wrap;
 
             bool wasAnyRewardAdded = false;
+            int shownCount = items.Count(reward => reward.PopupText != "");
             foreach (var item in items)
             {
                 // Rewards with an empty popup text are skipped and get no icon.
@@ -486,9 +496,8 @@ namespace Highrise.UI
 
                 UIImage rewardIcon =
                     UIItemCardStamp.Create(item.ItemId, item.ItemName, item.Quantity, item.LimitedEdition);
-                // Width is split over all items, including skipped ones, so with 4 items and one
-                // skipped each of the three icons takes 25%.
-                rewardIcon.style.width = Length.Percent(100f / items.Count());
+                // Width is split over the shown items only.
+                rewardIcon.style.width = Length.Percent(100f / shownCount);
                 rewardIcon.style.paddingBottom = 0f;
 
                 XText hintText = new XText();
