@@ -220,14 +220,14 @@ namespace Highrise.UI {
 
         /// <summary>
         /// Removes any earlier spin button first, so redraws after updates never leave two. When
-        /// the viewer is not an editor, none is re-added.
+        /// the viewer cannot claim, none is re-added.
         /// </summary>
         void PresentSpinButton() {
             if (_spinButton != null) {
                 _spinButtonContainer.Remove(_spinButton);
             }
 
-            if (!_canEdit) {
+            if (!_canClaim) {
                 return;
             }
 
@@ -549,7 +549,7 @@ namespace Highrise.UI {
         ) {
             string title =
                 LocalizationManagerSettings.instance
-                                           .GetString("whoops_something_went");
+                                           .GetString("whoops_something_went_wrong");
 
             string message = LocalizationManagerSettings.instance
                                                        .GetString(content);
