@@ -85,7 +85,7 @@ namespace Highrise
             {
                 elapsed += Time.deltaTime;
                 // Progress can pass 1 on the last frame, and Mathf.Lerp clamps it. A zero duration
-                // never enters the loop, so the alpha stays at startOpacity.
+                // never enters the loop; endOpacity is applied after it.
                 float progress = elapsed / duration;
                 color = Color.white;
                 color.a = Mathf.Lerp(startOpacity, endOpacity, progress);
@@ -93,11 +93,15 @@ namespace Highrise
                 _renderer.SetPropertyBlock(_propBlock);
                 yield return null;
             }
+            color = Color.white;
+            color.a = endOpacity;
+            _propBlock.SetColor(ColorProperty, color);
+            _renderer.SetPropertyBlock(_propBlock);
             
-            // _fadeCR is cleared after the callback. A fade started inside onComplete is then
-            // overwritten with null and cannot be stopped by Cleanup.
-            onComplete?.Invoke();
+            // _fadeCR is cleared before the callback, so a fade started inside onComplete keeps
+            // its handle and can be stopped by Cleanup.
             _fadeCR = null;
+            onComplete?.Invoke();
         }
     }
 }
