@@ -108,6 +108,7 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
 
     private Coroutine _spawnCardsCR;
     private Coroutine _fastForwardCR;
+    private float? _cachedFlipDuration;
     private Coroutine _zoomBackgroundCR;
 
     private bool _fastForward;
@@ -760,8 +761,7 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
     public void ResetUnflippedCards(bool playNextReveal, Action onComplete = null)
     {
         // Position indices are lowered starting from the card nearest the top. When playNextReveal
-        // is set, PlayCurrentCardReveal runs once per unflipped card, and each run flips every
-        // unflipped card again.
+        // is set, PlayCurrentCardReveal runs once, after the last index has been lowered.
         var cards = _cards.GetUnflippedCards().Reverse().ToArray();
         foreach (var card in cards)
         {
@@ -769,12 +769,15 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
 
             if (playNextReveal)
             {
-                PlayCurrentCardReveal();
-                Core.Audio.PlaySFX("HighriseSFX/Cards_presents_flip");
+                if (card == cards[^1])
+                {
+                    PlayCurrentCardReveal();
+                    Core.Audio.PlaySFX("HighriseSFX/Cards_presents_flip");
+                }
             }
             else
             {
-                card.StartCoroutine(WaitAndShowReminder());
+                StartReminderCoroutine();
             }
         }
 
@@ -832,7 +835,7 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
 
             if (shiftForward)
             {
-                card.StartCoroutine(WaitAndShowReminder());
+                StartReminderCoroutine();
             }
 
             if (!_fastForward)
@@ -847,8 +850,9 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
                     });
             }
 
-            // This subscribes on every reveal pass. ReleaseTopCardAndDispose removes only one
-            // subscription.
+            // The handler is detached before subscribing, so a card holds one subscription however
+            // many reveal passes it goes through.
+            card.OnFlipComplete -= OnCardRevealComplete;
             card.OnFlipComplete += OnCardRevealComplete;
             card.FlipCard();
         }
@@ -903,11 +907,18 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
         _reminderCR = null;
     }
 
+    private void StartReminderCoroutine()
+    {
+        if (_reminderCR != null)
+            StopCoroutine(_reminderCR);
+        _reminderCR = StartCoroutine(WaitAndShowReminder());
+    }
+
     protected void ShowSwipeReminder()
     {
-        // This stops every coroutine on the handler, including a running spawn, fast-forward
-        // restore or background zoom.
-        StopAllCoroutines();
+        // Only the pending swipe reminder coroutine is stopped here.
+        if (_reminderCR != null)
+            StopReminderCoroutine();
         
         if (_swipeReminderPrefab != null)
         {
@@ -959,6 +970,12 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
         if (_fastForwardCR != null)
             StopCoroutine(_fastForwardCR);
 
+        if (_cachedFlipDuration.HasValue)
+        {
+            GachaBoxCard.FlipDuration = _cachedFlipDuration.Value;
+            _cachedFlipDuration = null;
+        }
+
         _fastForwardCR = StartCoroutine(FastForwardCR());
     }
 
@@ -968,20 +985,23 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
         {
             GachaBoxCard.ActiveCard.SetCardActiveTween(true);
             GachaBoxCard.ActiveCard.transform.localPosition = Core.VirtualUI.BoxCardPosition;
-            GachaBoxCard.ActiveCard.StartCoroutine(WaitAndShowReminder());
+            StartReminderCoroutine();
         }
+
+        if (!_fastForward)
+            yield break;
 
         // The cached value is the duration in effect when this coroutine starts, not a fixed
         // default.
-        var cachedFlipDuration = GachaBoxCard.FlipDuration;
+        _cachedFlipDuration = GachaBoxCard.FlipDuration;
         // Fast forward shortens the shared static flip duration for every card, and the original
         // value is restored after _waitToFastForwardFlipTime. Calling SetFastForward again stops
-        // this coroutine before that restore runs, so the duration it caches on the next run may
-        // already be the shortened one.
+        // this coroutine and restores the cached duration before a new run starts.
         GachaBoxCard.FlipDuration /= _fastForwardAnimationSpeed;
         yield return new WaitForSeconds(_waitToFastForwardFlipTime);
 
-        GachaBoxCard.FlipDuration = cachedFlipDuration;
+        GachaBoxCard.FlipDuration = _cachedFlipDuration.Value;
+        _cachedFlipDuration = null;
     }
 
     /// <summary>
@@ -1346,9 +1366,9 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
         var startColor = new Color(1, 1, 1, from);
         var targetColor = new Color(1, 1, 1, to);
 
-        // The glow is updated in 0.1-second ticks. A duration of 5 gives 50 ticks, and the last
-        // colour set is one tick short of the target.
-        for(int i = 0; i < duration * 10; i++)
+        // The glow is updated in 0.1-second ticks. A duration of 5 gives 51 ticks, and the last
+        // colour set is the target.
+        for(int i = 0; i <= duration * 10; i++)
         {
             _cardWhiteGlow.material.color = Color.Lerp(startColor, targetColor, i/10f/duration);
 
