@@ -162,6 +162,7 @@ namespace Highrise
         private int _currentRewardIndex;
         private Coroutine _swipeOpenReminderCR;
         private Coroutine _tabFlapCR;
+        private Coroutine _tabsToStartCR;
         private Vector3[] _insideBoxPositions;
         private bool _readyToOpen;
         public bool ReadyToOpen => _readyToOpen;
@@ -570,6 +571,18 @@ namespace Highrise
                 _idleShakeTween = null;
             }
 
+            if (_idleFloatTween != null)
+            {
+                _idleFloatTween.Dispose();
+                _idleFloatTween = null;
+            }
+
+            if (_idleFloatRotateTween != null)
+            {
+                _idleFloatRotateTween.Dispose();
+                _idleFloatRotateTween = null;
+            }
+
             if (_tabFlapCR != null)
             {
                 StopCoroutine(_tabFlapCR);
@@ -743,8 +756,11 @@ namespace Highrise
                 }
                 else if (swipeProgress < 0.76f && _prevShownTabCount < 5)
                 {
-                    StopCoroutine(TweenRippedTabsToStart());
-                    StartCoroutine(TweenRippedTabsToStart());
+                    if (_tabsToStartCR != null)
+                    {
+                        StopCoroutine(_tabsToStartCR);
+                    }
+                    _tabsToStartCR = StartCoroutine(TweenRippedTabsToStart());
                 }
             }
 
@@ -759,12 +775,12 @@ namespace Highrise
                 Color.white : GachaManager.Inst.GetRarityGlowColor(reward.GetRarityForCoins());
             Vector3 start = _boxInsideAnchor.position + new Vector3(0f, _boxInsideAnchor.localScale.y * 0.5f, 0f);
             _insideBoxLineRenderer.startColor = _insideBoxLineRendererGlow.startColor = boxColor;
-            _insideBoxLineRenderer.startColor.SetAlpha(_swipeProgress);
-            _insideBoxLineRendererGlow.startColor.SetAlpha(_swipeProgress);
+            _insideBoxLineRenderer.startColor = WithAlpha(_insideBoxLineRenderer.startColor, _swipeProgress);
+            _insideBoxLineRendererGlow.startColor = WithAlpha(_insideBoxLineRendererGlow.startColor, _swipeProgress);
             _insideBoxLineRenderer.startWidth = _swipeProgress * 0.1f;
             _insideBoxLineRendererGlow.startWidth = _insideBoxLineRendererGlow.endWidth = _lineRendererGlowWidthMult * _swipeProgress;
-            _insideBoxLineRendererGlow.startColor.SetAlpha(Mathf.Max(0.4f, _swipeProgress));
-            _insideBoxLineRendererGlow.endColor.SetAlpha(Mathf.Max(0.4f, _swipeProgress));
+            _insideBoxLineRendererGlow.startColor = WithAlpha(_insideBoxLineRendererGlow.startColor, Mathf.Max(0.4f, _swipeProgress));
+            _insideBoxLineRendererGlow.endColor = WithAlpha(_insideBoxLineRendererGlow.endColor, Mathf.Max(0.4f, _swipeProgress));
 
             UpdateInsideBoxLine(start, _tabOpenAnchor.position, true);
             UpdateInsideBoxStarLine(new Vector3(start.x, start.y - _starGlowYOffset, start.z), _tabOpenAnchor.position);
@@ -1245,7 +1261,7 @@ namespace Highrise
 
                 horizontalDistance = Mathf.Abs(dragAngle);
 
-                if (dragAngle < 180)
+                if (dragAngle < 0)
                 {
                     dragAngle = Mathf.Min(dragAngle, -12);
                     dragAngle -= 25;
@@ -1502,6 +1518,12 @@ namespace Highrise
         {
             return this != null
                 && _allCards[1 % _allCards.Count].IsRevealReady;
+        }
+
+        private static Color WithAlpha(Color color, float alpha)
+        {
+            color.a = alpha;
+            return color;
         }
         #endregion
 
