@@ -224,9 +224,11 @@ namespace Highrise
                 {
                     case InAppNotificationType.VoiceCallStarted:
                     case InAppNotificationType.VoiceCallInvite:
-                        // Both voice types read VoiceCallStarted, which throws a null reference if
-                        // an invite-only notification lacks it.
-                        if (!VoiceCallManager.Instance.CanShowVoiceCallBanner(notification.VoiceCallStarted.voice_call_id))
+                        // Each voice type reads the call ID from its own payload.
+                        var voiceCallId = notification.Type == InAppNotificationType.VoiceCallInvite
+                            ? notification.VoiceCallInvite.voice_call_id
+                            : notification.VoiceCallStarted.voice_call_id;
+                        if (!VoiceCallManager.Instance.CanShowVoiceCallBanner(voiceCallId))
                         {
                             banner.Dismiss();
                             _notificationCache.Remove(id);
