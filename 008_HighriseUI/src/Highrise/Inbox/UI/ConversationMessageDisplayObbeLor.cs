@@ -63,11 +63,11 @@ namespace Highrise.Inbox.UI
                 bool shouldGroup = ShouldGroupMessages(message, previousMsg);
 
                 // Reuse is by position only, so if the new message list is offset from the old
-                // one, items are reused for different messages and their Group flag is not
-                // recomputed.
+                // one, items may be reused for different messages; an item whose Group flag
+                // differs is created anew instead.
                 var item = i < existingItems?.Count ? existingItems[i] as MessageDisplayItem : null;
 
-                MessageDisplayItem messageItem = item != null
+                MessageDisplayItem messageItem = item != null && item.Group == shouldGroup
                     ? item.UpdateMessage(message) as MessageDisplayItem
                     : new MessageDisplayItem(message, shouldGroup, MessageTimestampFormat.None, conversation);
 
