@@ -54,10 +54,9 @@ namespace Highrise
                 
                 if (!_fading)
                 {
-                    // Scale grows with life over the scale-up duration and is not capped, so e.g.
-                    // life 1.0 with duration 0.5 gives twice the target scale; a zero duration
-                    // divides by zero.
-                    transform.localScale = Vector3.one * _targetScale * (_life / _scaleUpDuration);
+                    // Scale grows with life over the scale-up duration and is capped at the target
+                    // scale; a zero duration divides by zero.
+                    transform.localScale = Vector3.one * _targetScale * Mathf.Clamp01(_life / _scaleUpDuration);
                 }
 
                 _life += Time.deltaTime;
