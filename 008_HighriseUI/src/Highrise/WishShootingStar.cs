@@ -46,6 +46,7 @@ namespace Highrise
             // The star starts tiny. MoveStar scales it up from this value to _starStartScale.
             _star.localScale = Vector3.one * 0.1f;
             _star.gameObject.SetActive(true);
+            _glow.gameObject.SetActive(true);
             _moveParent.gameObject.SetActive(true);
 
             var rStar = _star as RectTransform;
@@ -200,8 +201,8 @@ namespace Highrise
             _glow.transform.localPosition = Vector3.zero;
             _glow.SetAlpha( 1.0f );
             
-            // Every element is hidden afterwards. Only PlayAnimation reactivates the star and the
-            // parent, and nothing shown re-enables the glow.
+            // Every element is hidden afterwards. Only PlayAnimation reactivates the star, the glow
+            // and the parent.
             _miniStars.ForEach(m => m.gameObject.SetActive( false ));
             _star.gameObject.SetActive(false);
             _glow.gameObject.SetActive(false);
