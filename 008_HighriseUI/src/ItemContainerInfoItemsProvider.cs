@@ -110,7 +110,7 @@ namespace Highrise.UI
 
             var onTappedImpl = new System.Action<GameItem>((i) =>
             {
-                Items[index]
+                item
                     .TriggerEvent(new UIItemContainerInfoCell.ItemTapped(i, itemCell));
                 _onItemTapped?.Invoke(i);
             });
