@@ -8,8 +8,8 @@ namespace Highrise.UI
     {
 
         /// <summary>
-        /// Completes only when the hint's control is tapped; cancellationToken is accepted but
-        /// never observed here.
+        /// Completes when the hint's control is tapped; the task is cancelled if
+        /// cancellationToken is cancelled first.
         /// </summary>
         public static async Task ShowOnboardingHint(string message, CutsceneSpeaker speaker, CancellationToken cancellationToken, bool showTapIndicator = false)
         {
@@ -19,17 +19,19 @@ namespace Highrise.UI
             hintController.SetData(message, speaker);
             hintController.SetTapIndicatorVisible(showTapIndicator);
 
-            // The task completes on the first tap; a second tap would call SetResult again and
-            // throw.
+            // The task completes on the first tap; later taps are ignored.
             var completionSource = new TaskCompletionSource<VoidResult>();
             hintController.TapController(OnControllButtonPressed);
 
             void OnControllButtonPressed()
             {
-                completionSource.SetResult(new VoidResult());
+                completionSource.TrySetResult(new VoidResult());
             }
 
-            await completionSource.Task;
+            using (cancellationToken.Register(() => completionSource.TrySetCanceled()))
+            {
+                await completionSource.Task;
+            }
         }
     }
 }
