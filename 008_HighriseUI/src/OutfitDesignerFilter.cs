@@ -765,9 +765,8 @@ namespace Highrise.UI
 				case OutfitDesignerFilter.AccessoryType.Watch:
 					return "AccesoryDesigner_Watch".Loc();
 				case OutfitDesignerFilter.AccessoryType.Tattoo:
-					// Tattoo reuses the Watch localization key, so it shows the same label as
-					// Watch.
-					return "AccesoryDesigner_Watch".Loc();
+					// Tattoo uses its own localization key, so its label differs from Watch.
+					return "AccesoryDesigner_Tattoo".Loc();
 				default:
 					return accessoryType.ToString();
 			}
