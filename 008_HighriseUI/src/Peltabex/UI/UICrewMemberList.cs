@@ -110,8 +110,8 @@ namespace Peltabex.UI
 		}
 
 		/// <summary>
-		/// Disposes the join-request provider and clears the reference so a second dispose does
-		/// nothing. Then it drops this view's CrewDataUpdatedSignal subscription.
+		/// Disposes the join-request and sent-invite providers and clears the references so a second
+		/// dispose does nothing. Then it drops this view's CrewDataUpdatedSignal subscription.
 		/// </summary>
 		protected override void OnDispose()
 		{
@@ -119,6 +119,11 @@ namespace Peltabex.UI
 			{
 				this._requestCellProvider.Dispose();
 				this._requestCellProvider = null;
+			}
+			if (this._sentInviteCellProvider != null)
+			{
+				this._sentInviteCellProvider.Dispose();
+				this._sentInviteCellProvider = null;
 			}
 			Signal.Remove<CrewDataUpdatedSignal>(this);
 		}
@@ -176,8 +181,8 @@ namespace Peltabex.UI
 		}
 
 		/// <summary>
-		/// Only owners and co-owners load sent invites. This provider is not stored on the view, so
-		/// OnDispose does not dispose it.
+		/// Only owners and co-owners load sent invites. This provider is stored on the view, so
+		/// OnDispose disposes it.
 		/// </summary>
 		private void UpdateSentInviteCellProvider()
 		{
@@ -187,7 +192,7 @@ namespace Peltabex.UI
 			}
 			UICrewPendingRequestActions actions = new UICrewPendingRequestActions(new Action<User>(this.OnUserPressed), new Action<User>(this.OnAcceptJoinRequestClicked), new Action<User>(this.OnCancelInviteClicked));
 			UICrewPendingInviteCellProvider<UICrewPendingInviteCell> cellProvider = new UICrewPendingInviteCellProvider<UICrewPendingInviteCell>(LocalizedStrings.CrewList_Placeholder_NoInvites, this._sentInviteCells, actions);
-			UICrewPendingInviteCellProvider.CreateAndLoad(this._profile.id, cellProvider);
+			this._sentInviteCellProvider = UICrewPendingInviteCellProvider.CreateAndLoad(this._profile.id, cellProvider);
 		}
 
 		/// <summary>
@@ -354,13 +359,14 @@ namespace Peltabex.UI
 		}
 
 		/// <summary>
-		/// Replaces only the members container and refreshes section 0. Any container appended
-		/// after it by SetUpMemberCells is no longer part of the collection after this call.
+		/// Replaces the members container, appends the invite cell container again as
+		/// SetUpMemberCells does, and refreshes section 0.
 		/// </summary>
 		private void UpdateMembers(CrewMember[] members)
 		{
 			this._members = members;
 			this._memberCollection.SetDataContainer(new UIPopulatorCollection(this._memberCells, members, 0));
+			this._memberCollection.AddDataContainer(new UIPopulatorCollection(this._newInviteCells, this._profile, 0));
 			this._memberCollection.RefreshData(0);
 		}
 
@@ -371,6 +377,8 @@ namespace Peltabex.UI
 		private UICrewMemberList.Page _initialPage;
 
 		private UICrewPendingJoinRequestProvider<UICrewPendingJoinRequestCell> _requestCellProvider;
+
+		private UICrewPendingInviteCellProvider<UICrewPendingInviteCell> _sentInviteCellProvider;
 
 		[Bind]
 		private UICollection _memberCollection;
