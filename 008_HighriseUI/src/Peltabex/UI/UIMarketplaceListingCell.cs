@@ -26,6 +26,7 @@ namespace Peltabex.UI
 
         private MarketplaceListing _listing;
         private AsyncContext _context;
+        private string _nfiDefaultText;
 
         public static UIMarketplaceListingCell Instantiate()
         {
@@ -36,6 +37,7 @@ namespace Peltabex.UI
         protected override void Bind()
         {
             _buyButton.clicked += OnBuyPress;
+            _nfiDefaultText = _nfiLabel.text;
         }
 
         public void BindListing(MarketplaceListing listing)
@@ -67,6 +69,7 @@ namespace Peltabex.UI
             // show a larger price instead.
             bool isCash = factoryId?.Equals(GameItemIDs.GOLD) ?? false;
             _nfiLabel.EnableInClassList("hide", isCash);
+            _nfiLabel.text = _nfiDefaultText;
             _price.EnableInClassList("long", isCash);
             _price.UISize = isCash ? UICurrency.Size.XL : UICurrency.Size.M;
             _expirationLabel.style.display = isCash ? DisplayStyle.None : DisplayStyle.Flex;
