@@ -56,9 +56,9 @@ namespace Highrise.UI
 		{
 			IsBig = isBig;
 
-			// The rewards are rebuilt only when isBig is true, so setting it back to false keeps
-			// their existing flags.
-			if (isBig)
+			// The rewards are rebuilt whenever any of their flags differs from isBig, so they
+			// always match the item.
+			if (Rewards.Any(r => r.IsBig != isBig))
 			{
 				for (int i = 0; i < Rewards.Count; i++)
 				{
