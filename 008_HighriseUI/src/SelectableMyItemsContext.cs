@@ -242,7 +242,7 @@ namespace Highrise.UI
                         // value and stackableInventoryItem are the same object, so with 2 selected
                         // and diff 1 this gives 3; the change is ignored if it would go above the
                         // owned amount.
-                        int combinedAmount = stackableInventoryItem.Amount + Mathf.Min(value.Amount, diff);
+                        int combinedAmount = stackableInventoryItem.Amount + Mathf.Min(item.Amount, diff);
 
                         // we have max amount of this
                         if (combinedAmount > item.Amount)
