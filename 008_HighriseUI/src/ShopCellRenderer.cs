@@ -69,6 +69,7 @@ namespace Highrise.UI {
                 if (claimed || link.IsScarce && isLastTwelveHours) {
                     scarcityBadge.RemoveFromClassList("roster-hidden");
                     scarcityBadge.AddToClassList(UssUrgent);
+                    scarcityIcon.RemoveFromClassList(UssIconExclamation);
                     scarcityIcon.AddToClassList(UssIconClock);
                     var time = Math.Max(0L, remaining);
                     var txt = link.TimeRemainingText(time);
@@ -77,6 +78,7 @@ namespace Highrise.UI {
                 else if (!scarcity.IsScarce) {
                     scarcityBadge.RemoveFromClassList("roster-hidden");
                     scarcityBadge.RemoveFromClassList(UssUrgent);
+                    scarcityIcon.RemoveFromClassList(UssIconClock);
                     scarcityIcon.AddToClassList(UssIconExclamation);
                     scarcityLabel.text = Locale.Current.Shop.AdoptNow;
                 }
