@@ -103,6 +103,12 @@ namespace Highrise.UI
                     ));
                     break;
 
+                case ShopPageIdentifier.Drop:
+                    UINavigator.Instance.Push(new OpenShopCommand(
+                        UINavigator.NoAnimation,
+                        ShopPageIdentifier.Drop));
+                    break;
+
                 case ShopPageIdentifier.Category:
                     UINavigator.Instance.Push(new OpenShopCategoryCommand(
                         UINavigator.NoAnimation,
