@@ -120,13 +120,8 @@ namespace Highrise.UI
 
         public void UpdateProgress(int newProgress)
         {
-            // IsWon is computed before ProgressAt is lowered, so it compares against the
-            // milestone's own threshold.
+            // IsWon compares against the milestone's own threshold.
             this.IsWon = newProgress >= this.ProgressAt;
-            // ProgressAt only ever decreases to the newest progress, so later calls compare
-            // against the smaller value and an item once won stays won while progress does not
-            // drop.
-            this.ProgressAt = ((newProgress < this.ProgressAt) ? newProgress : this.ProgressAt);
         }
 
         private readonly GachaBonusRewardType _rewardType;
@@ -287,7 +282,7 @@ namespace Highrise.UI
             if (flag2)
             {
                 float num = this.CalculateProgressBarPercentage(this._currentProgress);
-                bool flag3 = float.IsNaN(num);
+                bool flag3 = float.IsNaN(num) || float.IsInfinity(num);
                 if (flag3)
                 {
                     num = 0f;
@@ -393,6 +388,7 @@ namespace Highrise.UI
                 // Refreshes IsBig and won state before the views are created so each view starts
                 // from the current progress.
                 this.UpdateDisplayItems(this._currentProgress);
+                this._itemsContainer.Clear();
                 this._availableWidth = this.GetAvailableItemSpace();
                 float num = 64f;
                 float itemDistance = (this._mode == UIBlindboxGachaProgressHeader.DisplayMode.SingleItem) ? SingleItemProgressBarWidth : this.GetItemDistance(this._availableWidth, this._displayItems.Count);
@@ -496,7 +492,7 @@ namespace Highrise.UI
             try
             {
                 // Guards the integer divisor only; a zero available width or bar width still
-                // yields Infinity or NaN, which is why UpdateProgress maps NaN to 0.
+                // yields Infinity or NaN, which is why UpdateProgress maps both to 0.
                 bool flag = num4 == 0;
                 if (!flag)
                 {
@@ -815,7 +811,7 @@ namespace Highrise.UI
                 {
                     this.RemoveFromClassList("blindbox-gacha-progress-item--big");
                 }
-                this._indicatorLabel.text = displayItem.ProgressMax.ToString();
+                this._indicatorLabel.text = displayItem.ProgressAt.ToString();
                 this.UpdateWith(displayItem);
             }
         }
