@@ -108,10 +108,13 @@ namespace Highrise.UI
 			// 4. Safety Lock
 			if (string.IsNullOrEmpty(AccountManagement.UnverifiedPhoneNumber))
 			{
-				// Unlike email, this only ever adds the badge. Nothing here removes it once the
-				// number is set.
+				// Like email, the badge is added while empty and removed once the number is set.
 				var StateUnverified = new System.Collections.Generic.List<string>() { UssWarningBadge };
 				_safetyLockButton.SetClasses(StateUnverified);
+			}
+			else
+			{
+				_safetyLockButton.SetClasses(new System.Collections.Generic.List<string>());
 			}
 		}
 
