@@ -97,9 +97,9 @@ namespace Highrise.UI
             {
                 if (friendsCount > itemMaxCount)
                 {
-                    // Re-adds cells from itemMaxCount onward because SetUpUsersContainer removed
-                    // those beyond the cap.
-                    for (var i = itemMaxCount; i < friendsCount; i += 1)
+                    // Re-adds the missing cells after the ones already present because
+                    // SetUpUsersContainer removed those beyond the cap.
+                    for (var i = Math.Max(itemMaxCount, _friendsContainer.childCount); i < friendsCount; i += 1)
                     {
                         var user = _users[i];
                         var avatar = UIFriendHereCell.Instantiate();
