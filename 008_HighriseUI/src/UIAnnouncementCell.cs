@@ -80,7 +80,8 @@ namespace Highrise.UI
             if (_announcement.behavior == Announcement.Behavior.PostOrProfileLink)
             {
                 // Link announcements show the event highlight instead of an ended state, and the
-                // ended style is left as it was.
+                // ended style is removed because reused cells may still carry it.
+                _typeLabel.RemoveFromClassList(UssAnnouncementCellEnded);
                 _endedLabel.text = _announcement.eventType?.Highlight;
             }
             else
