@@ -78,6 +78,9 @@ namespace Highrise.UI
 		/// </summary>
 		protected override void OnDispose()
 		{
+			_useContainerContext?.Dispose();
+			_useContainerContext = null;
+
 			if (_hatchButton != null && _hatchButton.OnPress != null)
 			{
 				_hatchButton.OnPress.RemoveAllListeners();
