@@ -167,7 +167,6 @@ namespace Highrise.UI
 			RegisterGestures();
 
 			LoadBoxScene();
-			UnregisterSwipeGestures();
 
 			_background.style.display = DisplayStyle.Flex;
 		}
@@ -189,6 +188,7 @@ namespace Highrise.UI
 
 		private void Close()
 		{
+			UnregisterSwipeGestures();
 			UIManager.Instance.RemoveWindow(ViewName);
 		}
 
@@ -296,7 +296,7 @@ namespace Highrise.UI
 			RewardAnimationSkipper.Instance.DisplaySkippedState(true);
 			IsSkipping = true;
 
-			if (!_canClose)
+			if (_canClose)
 			{
 				return;
 			}
