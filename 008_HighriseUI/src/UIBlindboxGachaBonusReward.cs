@@ -153,6 +153,10 @@ namespace Highrise.UI
             {
                 _progressBar.style.width = 120;
             }
+            else
+            {
+                _progressBar.style.width = StyleKeyword.Null;
+            }
             
             // The title width is reset to 100 px here; the compact branch below overrides it with
             // 90 px.
@@ -160,8 +164,8 @@ namespace Highrise.UI
             _title.style.minWidth = 100;
 
             // Re-add base styling
-            _rewardImage.style.display = DisplayStyle.None;
-            // The image stays hidden until UpdateProgressText shows it for an unclaimed item.
+            _rewardImage.style.display = DisplayStyle.Flex;
+            // The image is shown for every item, claimed or not.
             _rewardImage.style.height = _displayItem.Rarity == ItemRarity.LimitedKompu ? 65 : 60;
 
             _title.AddToClassList("uss-font-xxs-bold");
@@ -176,6 +180,8 @@ namespace Highrise.UI
             _claimedLabel.AddToClassList("uss-font-xs-bold");
 
             _title.text = displayItem.Rarity.GetNameLocalisedStringWithoutSuffix().AsFragment(displayItem.Rarity.GetColor()).ToString();
+
+            _rewardName.text = displayItem.Count > 1 ? $"x{displayItem.Count} {displayItem.Name}" : $"{displayItem.Name}";
 
             // If Compact design (doesn't matter Is it in progress or in claim state)...
             if (_isCompact)
@@ -213,12 +219,21 @@ namespace Highrise.UI
                 // If the display item item is of the type card...
                 if (displayItem.ItemRef is ItemRef.Card)
                 {
+                    if (_worldCardUI != null)
+                    {
+                        _worldCardUI.RemoveFromHierarchy();
+                        _worldCardUI.Dispose();
+                        _worldCardUI = null;
+                    }
+
                     // .. start creating the preview card
                     _createCardCR = StartCoroutine(CreateCardCR());
                 }
             }
             else  // If item doesn't get claimed...
             {
+                _progressContainer.style.visibility = Visibility.Visible;
+
                 // .. start the progress bar tween
                 TweenProgressBar();
 
