@@ -84,7 +84,8 @@ namespace Highrise.UI {
 
 		// Refresh
 		public void Refresh(Gacha gacha) {
-			// This reads the stored _gacha, not the gacha parameter.
+			// This stores the gacha parameter as _gacha before reading it.
+			_gacha = gacha;
 			var kompuRewards = _gacha.CompletionRewards.Where(it => !it.IsPermament&&it.Tags.Contains("kompu")).ToArray();
 			var limitedKompuReward = _gacha.CompletionRewards.Where(it => it.IsPermament && it.Tags.Contains("limited")).FirstOrDefault();
 			var limitedKomputRewards = limitedKompuReward != null 
