@@ -67,6 +67,7 @@ namespace Highrise.UI
 				return;
 			}
 
+			_scheduledItem?.Pause();
 			_cardTimer.style.display = DisplayStyle.None;
 		}
 
@@ -133,9 +134,9 @@ namespace Highrise.UI
 
 		private void SetUpTimer()
 		{
-			// A won card shows the timer area and gets the won class instead of a countdown; an
-			// unwon card hides it while the countdown runs.
-			_cardTimer.style.display = _displayItem.IsWon ? DisplayStyle.Flex : DisplayStyle.None;
+			// A won card hides the timer area and gets the won class instead of a countdown; an
+			// unwon card shows it while the countdown runs.
+			_cardTimer.style.display = _displayItem.IsWon ? DisplayStyle.None : DisplayStyle.Flex;
 
 			if (_displayItem.IsWon)
 			{
