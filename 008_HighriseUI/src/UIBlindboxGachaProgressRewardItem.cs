@@ -141,6 +141,11 @@ namespace Highrise.UI
 				return;
 			}
 
+			foreach (VisualElement staleCard in _container.Children().Where((VisualElement e) => e is UIBlindboxGachaProgressRewardCard && e != currentCard).ToList())
+			{
+				staleCard.RemoveFromHierarchy();
+			}
+
 			var view = UIBlindboxGachaProgressRewardCard.Instantiate(nextRewardItem);
 
 			view.ResetPressed();
@@ -494,10 +499,10 @@ namespace Highrise.UI
 
 			if (!up)
 			{
-				// The down step scales from the current scale to zero on x and y, keeping z at 1.
+				// The down step scales from the current scale back to one on x and y, keeping z at 1.
 				Vector3 from = card.transform.scale;
-				Vector2 zero = Vector2.zero;
-				Vector3 to = new Vector3(zero.x, zero.y, 1f);
+				Vector2 one = Vector2.one;
+				Vector3 to = new Vector3(one.x, one.y, 1f);
 				return PropertyTween.Get(1f, delegate (float p)
 				{
 					card.ScaleTo(Vector3.Lerp(from, to, p));
