@@ -390,6 +390,7 @@ namespace Highrise.UI
         
             if(_virtualScene !=null) _virtualScene.Stop();
             SaveArea.Remove<UISCardRewardReveal>();
+            SystemBackArbiter.Instance.UnregisterSystemBackHandler(OnSystemBackPress);
         }
         
         private bool OnSystemBackPress()
