@@ -78,9 +78,9 @@ namespace Highrise.UI
             // inside the cell width.
             float minusWidth = (_footer.contentRect.width + timeLeftLabelWidth) < _dimensions.Width ? 10f : 0f;
 
-            // Available width uses Width/100, not Width, so padding values here are subtracted
-            // from a scaled figure; keep units consistent if either side changes.
-            float availableWidth = (_dimensions.Width / 100f) - 5f - (_scalableContainer.hierarchy.parent.resolvedStyle.paddingLeft
+            // Available width uses the full Width, so padding values here are subtracted in the
+            // same units; keep units consistent if either side changes.
+            float availableWidth = _dimensions.Width - 5f - (_scalableContainer.hierarchy.parent.resolvedStyle.paddingLeft
                 + _scalableContainer.hierarchy.parent.resolvedStyle.paddingRight + _scalableContainer.style.paddingLeft.value.value + _scalableContainer.style.paddingRight.value.value + minusWidth);
             float spacingBetweenColumns = _rewardsSection.style.columnGap.value.value * (numOfRewards - 1);
 
@@ -337,11 +337,11 @@ namespace Highrise.UI
 
         private void PresentTimeLeft(bool hasEndTime, DateTime endsIn)
         {
-            // Countdown shows only when the end falls on today's day-of-month in UTC; a different
-            // month with the same day number also passes.
-            _timeLeft.style.display = hasEndTime && endsIn.Day == DateTime.UtcNow.Day ? DisplayStyle.Flex : DisplayStyle.None;
+            // Countdown shows only when the end is at most one day away.
+            var showTimeLeft = hasEndTime && endsIn.TotalSeconds() <= SecondsInADay;
+            _timeLeft.style.display = showTimeLeft ? DisplayStyle.Flex : DisplayStyle.None;
 
-            if (_timeLeft.enabledInHierarchy)
+            if (showTimeLeft)
             {
                 var footerWidth = _footer.contentRect.width + _timeLeft.contentRect.width;
                 // Footer side margin is a quarter of the leftover scaled width, expressed as a
@@ -359,7 +359,10 @@ namespace Highrise.UI
                 _rewardsSection.style.justifyContent = Justify.Center;
                 _rewardsSection.style.alignContent = Align.Center;
 
+                var isBanner = _timeLeftLabel.ClassListContains("hr-shop__sale--banner");
                 _timeLeftLabel.ClearClassList();
+                if (isBanner)
+                    _timeLeftLabel.AddToClassList("hr-shop__sale--banner");
                 // Effect class gets at most one day of seconds, so longer sales are treated like
                 // 86400.
                 var timeLeftLength = Mathf.Min(endsIn.TotalSeconds(), SecondsInADay);
