@@ -111,15 +111,14 @@ namespace Highrise.UI
             // Picking None replaces the selection with index 0.
             if (_options[index] == MarketplaceCategoryType.CategoryNone && _selectedIndices.Count > 0)
             { 
+                _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
                 _selectedIndices.Clear();
                 _selectedIndices.Add(0);
+                UpdatePickerItem(0, true);
             }
             else
             {
-                // Any other pick clears the previous selection and then toggles the picked one, so
-                // each pick leaves a single selection.
-                _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
-                _selectedIndices.Clear();
+                // Any other pick toggles the picked one and keeps the rest of the selection.
             
                 AddIndex(index);
             }
@@ -165,9 +164,10 @@ namespace Highrise.UI
                 _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
                 _selectedIndices.Clear();
                 _selectedIndices.Add(0);
+                UpdatePickerItem(0, true);
             }
-            else
-                _selectedIndices.Remove(0);
+            else if (_selectedIndices.Remove(0))
+                UpdatePickerItem(0, false);
         }
         
         private void OnApplyClick()
