@@ -26,13 +26,13 @@ namespace Highrise
             }
 
             /// <summary>
-            /// The first page of the local user's recommended friend suggestions, and the id of the
-            /// page after it.
+            /// The page of the local user's recommended friend suggestions after page (the first when
+            /// null), and the id of the page after it.
             /// </summary>
-            public async Task<(FriendSuggestion[] users, string page)> GetFriendSuggestionsAsync()
+            public async Task<(FriendSuggestion[] users, string page)> GetFriendSuggestionsAsync(string page = null)
             {
                 var ctx = AsyncContext.New();
-                return await UserManager.Instance.FindFriendsAsync(ctx, string.Empty, null, fbs.networking.socket.user.FriendSuggestionType.Recommended);
+                return await UserManager.Instance.FindFriendsAsync(ctx, string.Empty, page, fbs.networking.socket.user.FriendSuggestionType.Recommended);
             }
 
             /// <summary>

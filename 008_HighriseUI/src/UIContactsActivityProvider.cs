@@ -15,7 +15,7 @@ namespace Highrise.UI
 
         public override async Task<PrefetchResult<FriendSuggestion>?> FetchPageAsync(int pageIndex, FriendSuggestion lastKnownItem)
         {
-            var (users, page) = await ClientContext.ProxyClient.GetFriendSuggestionsAsync();
+            var (users, page) = await ClientContext.ProxyClient.GetFriendSuggestionsAsync(pageIndex == 0 ? null : _page);
             if (users == null || users.Length == 0)
                 return null;
 
