@@ -76,9 +76,10 @@ namespace Highrise.UI
 		private void OnEnableFindMePress()
 		{
 			EnableFindMe();
-			// Pop runs right after EnableFindMe starts the async work, so the action goes on after
-			// the view is gone.
-			Pop();
+			// Pop runs right away only when no action was started; a started action pops the view
+			// once it has succeeded.
+			if (!_actionContext.IsLoading)
+				Pop();
 		}
 
 		private void EnableFindMe()
@@ -101,6 +102,7 @@ namespace Highrise.UI
 						// response; a null response is dropped by ReportFlowAnalytics.
 						ReportFlowAnalytics(contactsResult, AttributionValues.FlowSource.edit, SceneFlowStep.complete.ToString(), contactsResult != null);
 						UpdateUI();
+						Pop();
 					}
 				});
 			}
@@ -123,11 +125,11 @@ namespace Highrise.UI
 		/// <summary>
 		/// Runs an action once no other action is in flight, asking for confirmation first only
 		/// when the current visibility is Everyone. Requires _settings to be loaded; until
-		/// LoadSettings completes, _settings is null and the switch throws.
+		/// LoadSettings completes, _settings is null and nothing is run.
 		/// </summary>
 		private async void DoAsyncAction(string confirmationTitle, System.Func<Task> action)
 		{
-			if (_actionContext.IsLoading)
+			if (_actionContext.IsLoading || _settings == null)
 				return;
 			
 			switch (_settings.Visibility)
