@@ -106,7 +106,7 @@ namespace Highrise.UI
             // Each load disposes the previous context first, so the privacy-updated signal can
             // fire repeatedly and only the newest query is awaited.
             this._loadContext?.Dispose();
-            this._loadContext = AsyncContext.New().BindTo(this.root);
+            var loadContext = this._loadContext = AsyncContext.New().BindTo(this.root);
 
             Func<Task> load = async () =>
             {
@@ -116,7 +116,7 @@ namespace Highrise.UI
                 {
                     settings = await Async.BlockUntilCompleted(
                         Queries.GetMyPrivacySettings(),
-                        this._loadContext
+                        loadContext
                     );
                 }
                 catch (System.Exception e)
@@ -124,10 +124,14 @@ namespace Highrise.UI
                     ex = e;
                 }
 
-                // A cancelled load reaches this alert too, not only a thrown query, so disposing
-                // the view or starting a new load while one is pending can also show it; _settings
-                // keeps its old value in both cases.
-                if (this._loadContext.IsCancelled || ex != null)
+                // A cancelled load returns quietly; only a thrown query shows this alert, and
+                // _settings keeps its old value in both cases.
+                if (loadContext.IsCancelled)
+                {
+                    return;
+                }
+
+                if (ex != null)
                 {
                     ElevatedAlertDialog.OpenWithPreset(
                         new ElevatedDialogButtonPreset(ElevatedButtonsType.OkButton),
@@ -155,7 +159,7 @@ namespace Highrise.UI
 
             this._removeSyncedContacts.text = "Remove synced contacts";
 
-            if (hasUploadedContacts)
+            if (!hasUploadedContacts)
             {
                 this._description.text =
                     "Highrise will ask permission to sync your phone contacts and inform you how many friends are Highrise members.\n" +
@@ -193,8 +197,8 @@ namespace Highrise.UI
                     }
 
                     // When verification can open, contacts are not uploaded here; this view only
-                    // becomes the navigator, and OnPhoneNumberVerified records a sub-flow without
-                    // uploading.
+                    // becomes the navigator, and OnPhoneNumberVerified records a sub-flow and
+                    // uploads.
                     var canOpenPhoneVerification = await UIPhoneNumberVerification.CanOpen();
                     if (canOpenPhoneVerification)
                     {
@@ -344,7 +348,7 @@ namespace Highrise.UI
         private void DoAsyncAction(string confirmationTitle, Func<Task> action, Action<Exception> onError = null)
         {
             this._actionContext?.Dispose();
-            this._actionContext = AsyncContext.New().BindTo(this.root);
+            var actionContext = this._actionContext = AsyncContext.New().BindTo(this.root);
 
             Func<Task> run = async () =>
             {
@@ -365,8 +369,8 @@ namespace Highrise.UI
                     exception = e;
                 }
 
-                this._actionContext.SetFeedback(false);
-                this._actionContext.SetConfirmationPopup(null);
+                actionContext.SetFeedback(false);
+                actionContext.SetConfirmationPopup(null);
                 
                 if (exception != null)
                 {
@@ -387,6 +391,7 @@ namespace Highrise.UI
             // new-user flow.
             var showDuringNuxFlow = false;
             this._flowTracker?.RecordSubFlow(LastStepId.ContactSyncPhoneVerification, showDuringNuxFlow);
+            this.UploadContacts();
         }
 
         public void OnPhoneNumberVerificationCancelled()
