@@ -79,18 +79,16 @@ namespace Highrise.UI
 		        PlayMediaAnimation();
             }
 
-            // Unmuting shows the button without checking connection or speaking, so it can show
-            // until the next speaking or connection change.
+            // Unmuting shows the button only while connected and speaking.
             haloAudioClient.IsMuted.Subscribe(isMuted =>
             {
-	            if (isMuted)
+	            if (isMuted || !haloAudioClient.IsConnected.Value || haloAudioClient.IsSpeaking.Value == false)
 		            _media.Hide();
 	            else
 		            _media.Show();
             }).DisposeWith(this);
 
-            // This is the only handler that checks all three voice flags together, so speaking is
-            // what decides whether the media button reappears.
+            // This handler checks all three voice flags together before showing the media button.
             haloAudioClient.IsSpeaking.Subscribe(isSpeaking =>
             {
 	            if (isSpeaking && haloAudioClient.IsMuted.Value == false && haloAudioClient.IsConnected.Value)
