@@ -98,6 +98,7 @@ namespace Highrise.UI
 		// -------------------------------------------------------------------
 		
 		CrewFlag _flag;
+		bool _collectionsSetUp;
 	
 
 		// -------------------------------------------------------------------
@@ -139,9 +140,13 @@ namespace Highrise.UI
 		
 		protected override void OnDisplayBegin()
 		{	
-			// Providers are created here and on each display, so each section gets new providers
-			// whenever the view is shown again.
-			SetUpCollections();
+			// Providers are created on the first display only, so sections are not filled again
+			// when the view is shown again.
+			if (!_collectionsSetUp)
+			{
+				_collectionsSetUp = true;
+				SetUpCollections();
+			}
 			SetUpNavigationItem();
 
 			// Draws the preview from the flag as given before any selection is made.
@@ -223,10 +228,13 @@ namespace Highrise.UI
 			UICustomColor customColor = UICustomColor.Instantiate((selectedColor) =>
 			{
 				// The colour entered is written into the first colour cell of the section and that
-				// cell is marked selected; the flag itself is not changed here.
+				// cell is marked selected; the flag is then updated for this section.
 				UICrewFlagColorCell firstCell = section.ContentContainer.Q<UICrewFlagColorCell>(index: 0);
 				firstCell.Color = selectedColor;
 				firstCell.IsSelected = true;
+				if (section == _backgroundSection) OnBackgroundSelected(selectedColor);
+				else if (section == _patternColorSection) OnPatternColorSelected(selectedColor);
+				else if (section == _emblemColorSection) OnEmblemColorSelected(selectedColor);
 			});
 			customColor.AddToClassList("dropdown");
 			section.ContentContainer.Add(customColor);
