@@ -201,7 +201,7 @@ namespace Highrise.UI
             _caption.RegisterValueChangedCallback((evt) =>
             {
                 _captionCounter.SetCount(_caption.ParsedText.Length);
-                _deleteButton.SetEnabled(string.IsNullOrEmpty(_caption.text) == false);
+                _deleteButton.SetEnabled(ImageCount > 0);
             });
 
             _textCommands = new UITextCommands(this, LoadingOverlay, OnTextCommandHeightChange, _caption, default, WorldInfo.Instance?.CreatesArray(w => w.ownerInfo.userId));
@@ -216,7 +216,7 @@ namespace Highrise.UI
             {
                 OnDeleteMedia();
             };
-            _deleteButton.SetEnabled(string.IsNullOrEmpty(_caption.text) == false);
+            _deleteButton.SetEnabled(ImageCount > 0);
         }
 
         private void OnMuteButtonPressed()
@@ -272,7 +272,7 @@ namespace Highrise.UI
             bool hasMedia = (_config?.Post?.Media ?? Array.Empty<MediaContent>()).Any();
             _captionCounter.SetMaxCount(_caption.MaxCharactersAllowed - (hasMedia ? _config.Post.Media.Max(m => m.Thumbnail != null ? m.AlbumDescription?.Length ?? 0 : 0) : 0));
 
-            _deleteButton.SetEnabled(string.IsNullOrEmpty(_caption.text) == false);
+            _deleteButton.SetEnabled(ImageCount > 0);
             _pageIndicator.Source = _media;
 
             string navTitle = (_config == null || string.IsNullOrEmpty(_config.NavigationTitle)) ? CommonTexts.Get(CommonTexts.Keys.PHOTO_TAKEN_TO_SOCIAL) : _config.NavigationTitle;
@@ -518,6 +518,7 @@ namespace Highrise.UI
             _pageIndicator.UpdateIndicators(1);
             _pageIndicator.Source = selectedAssets != null && selectedAssets?.Length > 1 ? null : _media;
             UpdatePageIndicator();
+            _deleteButton.SetEnabled(ImageCount > 0);
             UpdateUI();
         }
 
@@ -676,6 +677,7 @@ namespace Highrise.UI
             {
                 if (result.HasFaulted)
                 {
+                    HideLoadingOverlay();
                     ShowErrorMessage(result.Error.Message);
                     return;
                 }
@@ -706,7 +708,7 @@ namespace Highrise.UI
                     var contentArray = tempList.Select(file => GetContentFromAssetAsync(file)).ToArray();
                     await Task.WhenAll(contentArray);
                     var mediaArray = contentArray
-                       .Where(m => (_config?.CanChangeImages ?? false) && (m.Result.Thumbnail == null || m.Result.Thumbnail.Height == 0) || (_config?.CanChangeImages ?? false) == false)
+                       .Where(m => (_config?.CanChangeImages ?? false) && (m.Result.Thumbnail != null && m.Result.Thumbnail.Height != 0) || (_config?.CanChangeImages ?? false) == false)
                        .Select(content => content.Result).ToArray();
 
                     bool postingImages = mediaArray.Length != 0;
@@ -823,7 +825,10 @@ namespace Highrise.UI
                 if (message != messageArray[0])
                 {
                     fixedMessages.Add("UserToBlock", messageArray[1]);
-                    fixedMessages.Add("ProfilePicLevel", messageArray[2]);
+                    if (messageArray.Length > 2)
+                    {
+                        fixedMessages.Add("ProfilePicLevel", messageArray[2]);
+                    }
                 }
 
                 UIManager.ShowSimpleError(box.Title, box.Description, box.Buttons[0], fixedMessages);
