@@ -141,7 +141,7 @@ namespace Highrise.UI
                     break;
                 }
 
-                if (i % 3 == 0)
+                if (i % 3 == 2)
                 {
                     collumnNumber++;
                 }
