@@ -155,6 +155,7 @@ namespace Highrise.UI
                 }
 
                 case (int)ItemViewType.CREATION_COLLECTION_ITEM_CARDS:
+                case (int)ItemViewType.CREATION_COLLECTION_ITEM_ITEMS:
                 {
                     //Is card cell
                     if (item is UICreationsProvider.RoomsDisplayItem)
