@@ -55,6 +55,8 @@ namespace Highrise.UI
 
         private void PresentDetails()
         {
+            _headerLoaded = false;
+
             // The provider reports header data through OnHeaderLoaded when it fetches its first
             // page.
             _section.SetProvider(() => new DetailsProvider(_crew.CrewId, _eventResult.Event.EventId, OnHeaderLoaded));
@@ -66,7 +68,7 @@ namespace Highrise.UI
                     if (_headerLoaded) return;
 
                     // The first refresh waits for the header cell to be laid out and runs once per
-                    // view.
+                    // event shown.
                     _section.Refresh();
                     _headerLoaded = true;
                 });
