@@ -317,7 +317,7 @@ namespace Highrise.UI
             // Ignores signals about a different crew, and signals with no new crew. When the old
             // crew is this screen's crew, only members already shown are replaced in place. New
             // members are not added and removed members are not dropped.
-            if (_crew == signal.OldCrew || signal.NewCrew == null)
+            if (_crew != signal.OldCrew || signal.NewCrew == null || _members == null)
             {
                 return;
             }
@@ -327,7 +327,7 @@ namespace Highrise.UI
                 // Null elements are possible here: LoadSectionData presents six empty placeholder
                 // slots, so x can be null until real members arrive. Note also that _members is
                 // null straight after PresentCrewProfile.
-                var memberIndex = System.Array.FindIndex(_members, x => x.Id == memberFromCrewData.Id);
+                var memberIndex = System.Array.FindIndex(_members, x => x != null && x.Id == memberFromCrewData.Id);
                 if (memberIndex == -1)
                 {
                     continue;
@@ -368,9 +368,13 @@ namespace Highrise.UI
             {
                 // Captures a copy of the loop variable for use inside the call.
                 int index = i;
+                if (_members[index] == null)
+                {
+                    continue;
+                }
                 // The admin flag comes from _profile.AdminIds, so _profile must be set before
                 // members are presented.
-                _collectionView.Collection.ReusableCell(UIIndices.PAGE_CREW_MEMBERS, i, "member", UINavigationListCell.InstantiateMemberListCell, _members[index].ToData(_profile.AdminIds.Contains(_members[index].Id)), Populate);
+                _collectionView.Collection.ReusableCell(UIIndices.PAGE_CREW_MEMBERS, i, "member", UINavigationListCell.InstantiateMemberListCell, _members[index].ToData(_profile != null && _profile.AdminIds.Contains(_members[index].Id)), Populate);
             }
         }
 
@@ -391,9 +395,9 @@ namespace Highrise.UI
 
             // Non-members see the room section only when the crew has rooms. Members always get
             // the "Create Room" button.
-            if (_profile.IsMember || rooms.Length > 0)
+            if ((_profile != null && _profile.IsMember) || rooms.Length > 0)
             {
-                if (_profile.IsMember)
+                if (_profile != null && _profile.IsMember)
                 {
                     // "Create New Room" Button
                     _collectionView.Collection.Cell(UIIndices.PAGE_CREW_ROOMS, "create-new", () => UIButtonCell.Instantiate(OnCreateRoom, "Create Room"));
