@@ -53,7 +53,7 @@ namespace Highrise.UI
 
         private void OnClick()
         {
-            var prize = _metadata.prize;
+            var prize = _metadata?.prize;
             if (prize == null)
                 return;
 
