@@ -117,6 +117,8 @@ namespace Highrise.UI
             
             _loadingScreenContainer.visible = true;
             _loadingIndicator.visible = true;
+
+            _onClose?.Invoke();
         }
     }
 }
