@@ -83,9 +83,9 @@ namespace Highrise.UI
             var title = new Label(_deletion.Title);
             title.AddToClassList("heading");
 
-            // Tapping the view's heading area leaves the screen the same way the cancel button
+            // Tapping the back button leaves the screen the same way the cancel button
             // does.
-            Clicked += OnCancelButtonPress;
+            backButton.RegisterCallback<ClickEvent>(_ => OnCancelButtonPress());
 
             NavigationItem = new UINavigationItem(backButton, title);
         }
@@ -121,8 +121,7 @@ namespace Highrise.UI
 
         private void OnNextButtonPress()
         {
-            // Input stays disabled until the request either succeeds or fails remotely; any other
-            // exception leaves it disabled.
+            // Input stays disabled until the request either succeeds or fails.
             SetInputEnabled(false);
 
             var email = _passwordInput.value;
@@ -134,8 +133,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Fire-and-forget wrapper: the task is discarded, so only ApiRequestRemoteFailureException
-        /// is handled and shown to the player.
+        /// Fire-and-forget wrapper: the task is discarded, so failures are handled inside it;
+        /// ApiRequestRemoteFailureException is shown to the player and others are logged.
         /// </summary>
         private void TryLogIn(LoginCredentials credentials)
         {
@@ -157,6 +156,11 @@ namespace Highrise.UI
                 {
                     SetInputEnabled(true);
                     remoteFailureException.ShowErrorMessage();
+                }
+                catch (Exception exception)
+                {
+                    SetInputEnabled(true);
+                    Debug.LogException(exception);
                 }
             };
 
