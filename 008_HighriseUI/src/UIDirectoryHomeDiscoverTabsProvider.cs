@@ -7,7 +7,7 @@ namespace Highrise.UI
     public class UIDirectoryHomeDiscoverTabsProvider : INumberedTabsProvider
     {
         /// <summary>
-        /// Enum values are the page indices; the order must match the tab order the pager shows.
+        /// Enum values are the page indices when Home is shown; the order must match the tab order the pager shows.
         /// </summary>
         private enum Tab
         {
@@ -21,9 +21,9 @@ namespace Highrise.UI
         /// Creations.
         /// </summary>
         public UIView ViewForPage(int index) =>
-            index is (int)Tab.Home
+            TabIndex(index) is (int)Tab.Home
                 ? UITabPagesProviderUtility.CreateHomeTabView()
-                : index is (int)Tab.Discover
+                : TabIndex(index) is (int)Tab.Discover
                     ? UITabPagesProviderUtility.CreateDiscoverTabView()
                     : UITabPagesProviderUtility.CreateMyCreationsTabView();
         
@@ -34,7 +34,7 @@ namespace Highrise.UI
         /// null.
         /// </summary>
         public string TabTitleForPage(int index) =>
-            index switch
+            TabIndex(index) switch
             {
                 var i when i == (int)Tab.Home =>
                     Module.Config.Int(Settings.Keys.DirectoryShowHomeTab) == (int)Settings.Directory.HomeTab.ExistingImprovedHome
@@ -46,13 +46,16 @@ namespace Highrise.UI
             };
         
         /// <summary>
-        /// Only the two improved-home settings show the Home tab; any other value gives 2 tabs, so
-        /// index 0 then still builds the Home view while only two tabs are reported.
+        /// Only the two improved-home settings show the Home tab; any other value gives 2 tabs, and
+        /// page indices then skip the Home tab.
         /// </summary>
         public int NumberOfTabs =>
             Module.Config.Int(Settings.Keys.DirectoryShowHomeTab) == (int)Settings.Directory.HomeTab.ExistingImprovedHome ||
             Module.Config.Int(Settings.Keys.DirectoryShowHomeTab) == (int)Settings.Directory.HomeTab.NewImprovedHome
                 ? 3
                 : 2;
+
+        private int TabIndex(int index) =>
+            NumberOfTabs == 3 ? index : index + 1;
     }
 }
