@@ -277,9 +277,10 @@ namespace Highrise.UI
 
         private bool CanSaveChanges()
         {
-            // Saving is allowed when the two fields match or the opt-in changed. A mismatch alone
-            // does not block saving when the opt-in differs.
-            return !_isEmailVerificationInProgress && (_email == _repeatEmail || HasMarketingOptInChanged());
+            // Saving is allowed only when the two fields match and the typed address is valid,
+            // empty or the saved one.
+            return !_isEmailVerificationInProgress && _email == _repeatEmail &&
+                   (IsEmailValid || string.IsNullOrEmpty(_email) || _email == RegistrationStatus.Email.Address);
         }
 
         private bool CanVerifyEmail()
@@ -442,12 +443,15 @@ namespace Highrise.UI
             _sendVerificationEmailLabel.SetEnabled(true);
             _cooldownItem.Pause();
             _sendVerificationEmailLabel.Localize("UI/Email/Input/SendingVerificationEmail/Button");
+            _isEmailVerificationInProgress = false;
+            UpdateUI();
         }
 
         private void OnRegistrationStatusUpdated(RegistrationStatusUpdated signal)
         {
-            // Only the email field is refreshed; the input fields and the UI are left as they are.
-            _email = RegistrationStatus.Email.Address;
+            // The email field is re-read from the input, which is left as it is, and the UI is refreshed.
+            _email = _emailInput.value;
+            UpdateUI();
         }
 
         protected override void OnDispose()
