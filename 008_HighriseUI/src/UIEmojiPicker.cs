@@ -42,6 +42,15 @@ namespace Highrise.UI
         private float[] _categoryHeights;
         private float[] _categoryScrollOffsets;
 
+        // Section order of the collection, matching the entries of _categoryScrollOffsets.
+        private static readonly EmojiUtils.EmojiCategory[] SectionOrder =
+        {
+            EmojiUtils.EmojiCategory.FrequentlyUsed, EmojiUtils.EmojiCategory.Smileys,
+            EmojiUtils.EmojiCategory.Animals, EmojiUtils.EmojiCategory.Food,
+            EmojiUtils.EmojiCategory.Activities, EmojiUtils.EmojiCategory.Travel,
+            EmojiUtils.EmojiCategory.Objects, EmojiUtils.EmojiCategory.Symbols, EmojiUtils.EmojiCategory.Flags
+        };
+
         public static UIEmojiPicker Instantiate(Action<EmojiUtils.EmojiData> onEmojiSelected)
         {
             var ret = Instantiate<UIEmojiPicker>("ui_emoji_picker");
@@ -67,6 +76,9 @@ namespace Highrise.UI
         /// </summary>
         private void OnFrequentlyUsedGeometryChanged(GeometryChangedEvent evt)
         {
+            if (_allEmojis != null)
+                CalculateCategoryHeights(_allEmojis);
+
             EmojiUtils.Recent.QueryMostFrequentlyUsedEmojis();
 
             var topEmojisJson = KV.Game.GetString(EmojiUtils.TopEmojisKey, "[]");
@@ -244,9 +256,9 @@ namespace Highrise.UI
 
         private void OnCategorySelected(UIImage button, EmojiUtils.EmojiCategory category)
         {
-            var categoryIndex = Array.IndexOf(_allCategories, category);
+            var categoryIndex = Array.IndexOf(SectionOrder, category);
 
-            // A category missing from _allCategories gives -1, and index 0 is the first section;
+            // A category missing from SectionOrder gives -1, and index 0 is the first section;
             // both scroll to the top.
             if (categoryIndex <= 0)
             {
@@ -287,8 +299,7 @@ namespace Highrise.UI
         private void RenderEmojis(Dictionary<EmojiUtils.EmojiCategory, List<EmojiUtils.EmojiData>> emojiDict)
         {
             var categoryContents = new Dictionary<EmojiUtils.EmojiCategory, EmojiUtils.EmojiData[]>();
-            // Only non-empty categories are kept, in enum order; UpdateHighlightedTab later
-            // indexes this array with positions from _categoryScrollOffsets.
+            // Only non-empty categories are kept, in enum order.
             var allCategories = emojiDict.Where(kv => kv.Value.Any()).Select(kv => kv.Key).ToArray();
 
             var topEmojisJson = KV.Game.GetString(EmojiUtils.TopEmojisKey, "[]");
@@ -382,6 +393,7 @@ namespace Highrise.UI
             };
 
             Dictionary<EmojiUtils.EmojiCategory, float> categoryHeights = new();
+            var searching = !string.IsNullOrEmpty(_search.value?.Trim());
 
             for (var sectionIndex = 0; sectionIndex < availableCategories.Length; ++sectionIndex)
             {
@@ -390,7 +402,10 @@ namespace Highrise.UI
 
                 // Example: 50 emojis at 8 per row give 7 rows, with 6 gaps of 20 between them
                 // (120) plus the 40 title.
-                var rowCount = Mathf.CeilToInt(emojiDict[category].Count / (float)emojisPerRow);
+                var count = searching && category == EmojiUtils.EmojiCategory.Smileys
+                    ? emojiDict[EmojiUtils.EmojiCategory.All].Count
+                    : emojiDict[category].Count;
+                var rowCount = Mathf.CeilToInt(count / (float)emojisPerRow);
                 var k = rowCount <= 0 ? 0f : (rowCount - 1) * RowSpacing;
                 
                 categoryHeights[category] = section.style.display == DisplayStyle.Flex
@@ -433,7 +448,7 @@ namespace Highrise.UI
                 currentCategoryIndex = i;
             }
 
-            var currentCategory = _allCategories[currentCategoryIndex];
+            var currentCategory = SectionOrder[currentCategoryIndex];
 
             var tabIndex = 0;
             foreach (var it in _tabContainer.Children().OfType<UIImage>())
