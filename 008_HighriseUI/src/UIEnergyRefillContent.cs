@@ -66,9 +66,9 @@ namespace Highrise.UI
 
             if (energy == Local.Theme.EnergyRefills.Large)
             {
-                // The context is disposed as soon as this method returns, right after the signal
-                // is sent.
-                using var ctx = MasterAsync.NewContext();
+                // The context is handed to the offer flow and stays alive after this method
+                // returns.
+                var ctx = MasterAsync.NewContext();
                 new OpenRefillOffer {Item = energy, Context = ctx}.Send();
             }
 
