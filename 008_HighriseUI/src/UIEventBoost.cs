@@ -118,7 +118,7 @@ namespace Highrise.UI
             // The array length is EventBoostPage.Last, so page enum values double as array
             // indexes. Slots other than Model and Leaderboard stay null.
             _pages = new UIView[(int)EventBoostPage.Last];
-            _pages[(int)EventBoostPage.Model] = UIEventBoostItems.Instantiate(_theme.GetAccentColor());
+            _pages[(int)EventBoostPage.Model] = UIEventBoostItems.Instantiate(_theme?.GetAccentColor() ?? EventBoostPage.Model.ToColor());
             _pages[(int)EventBoostPage.Leaderboard] = UIEventBoostLeaderboard.Instantiate();
             
             _pageView = UIPageView.Instantiate(this);
