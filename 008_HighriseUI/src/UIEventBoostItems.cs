@@ -80,6 +80,7 @@ namespace Highrise.UI
             // The lucky gacha grid always receives one default item here, so its empty state stays
             // hidden.
             SetUpBoostItems(new[] { new Highrise.Event.EventBoostItem() }, _luckyGachaBoostItemsEmptyState, _activeLuckyGachaBoostItemsGrid);
+            SetUpBoostItems(GachaEstimationService.BoostItems.CurrentBoostItems, _emptyState, _activeBoostItemsGrid);
             
             // The integer part is computed first: (100 - 32) / 4 = 17. Subtracting 0.5 gives a
             // card size of 16.5% per cell.
