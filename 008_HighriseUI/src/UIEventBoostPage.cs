@@ -21,6 +21,8 @@ namespace Highrise.UI
         private EventBoostPage _page;
         private EventTheme _theme;
         private LuckyTokenBoost _luckyTokenBoost;
+        private VisualElement _backButton;
+        private VisualElement _luckyTokensView;
 
         #region Creation
 
@@ -67,12 +69,14 @@ namespace Highrise.UI
 
         /// <summary>
         /// Runs on creation and on every boost item update. Lists are cleared before they are
-        /// refilled, but the back button and the lucky token view are added again on each run.
+        /// refilled, and the back button and the lucky token view from the previous run are replaced.
         /// </summary>
         private void RefreshContent()
         {
             // Only the PrankerBrainrotCrisis style gets a back button; it goes into the hierarchy
             // directly rather than through the content container.
+            _backButton?.RemoveFromHierarchy();
+            _backButton = null;
             if (_page.Style.StyleName == EventStyleType.PrankerBrainrotCrisis)
             {
                 var backButton = new UIButton();
@@ -80,6 +84,7 @@ namespace Highrise.UI
                 backButton.AddToClassList("notification__content-element");
                 backButton.AddClickBackAction(_theme, () => NotificationManager.Instance.BackNotification(NowEventController.Instance.EventPanelCtl));
                 _content.hierarchy.Add(backButton);
+                _backButton = backButton;
             }
             
             //Lucky token boost
@@ -91,7 +96,9 @@ namespace Highrise.UI
             boost.OnUpgradePress = OnUpgradePressed;
             // Index 3 puts the lucky token view at a set place among the layout's children, so the
             // layout needs at least three children before it.
+            _luckyTokensView?.RemoveFromHierarchy();
             _content.Insert(3, boost);
+            _luckyTokensView = boost;
             
             var luckyGacha = _page.LuckyGachaLink;
             if (luckyGacha != null)
@@ -211,14 +218,19 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// True only when every boost item grab has a count of at least one; one unowned item makes
+        /// True only when every linked boost item grab has a count of at least one; one unowned item makes
         /// it false. With an empty list it is true.
         /// </summary>
         private static bool HasItemBoost(EventBoostPage page, EventTheme theme)
         {
             foreach (var shopLink in page.BoostItemGrabs!)
             {
-                // A grab with no page link passes null here.
+                // Grabs with no page link are not shown, so they are skipped here too.
+                if (shopLink.PageLink == null)
+                {
+                    continue;
+                }
+
                 var amount = Local.Inventory.GetItemCount(shopLink.PageLink?.Item.Item!);
 
                 // If we haven't purchased the item yet we return false
