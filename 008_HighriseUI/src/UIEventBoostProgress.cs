@@ -60,7 +60,7 @@ namespace Highrise.UI
             // px corner radius.
             _counter.RegisterCallback<GeometryChangedEvent>(evt =>
             {
-                _counter.style.height = _counter.style.width;
+                _counter.style.height = _counter.layout.width;
                 _counter.style.borderTopLeftRadius = _counter.layout.height / 2f;
                 _counter.style.borderTopRightRadius = _counter.layout.height / 2f;
                 _counter.style.borderBottomLeftRadius = _counter.layout.height / 2f;
@@ -78,7 +78,7 @@ namespace Highrise.UI
 
             _icon.RegisterCallback<GeometryChangedEvent>(evt =>
             {
-                _icon.style.height = _icon.style.width;
+                _icon.style.height = _icon.layout.width;
             });
 
             _counter.Add(_icon);
