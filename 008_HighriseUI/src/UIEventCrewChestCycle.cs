@@ -198,8 +198,7 @@ namespace Highrise.UI
 
                 Signal.Send(new InventoryUpdated { Delta = collectedItems });
 
-                // Only restyles the tier as disabled; the claim button stays attached until the
-                // view is rebuilt.
+                // Restyles the tier as disabled and detaches its claim button.
                 TierClaimed(tierIndex);
 
                 Signal.Send(new CrewChestyCollected { goalScore = crewChestCycle.goalScore });
@@ -212,6 +211,7 @@ namespace Highrise.UI
             if (_rewardsContainer.childCount > tierIndex)
             {
                 _rewardsContainer[tierIndex].AddClass("event-crew-chesty-cycle-block__coins-and-items-container--disabled");
+                _rewardsContainer[tierIndex].Q(className: "event-crew-chesty-cycle-block__reward-button")?.RemoveFromHierarchy();
             }
         }
 
