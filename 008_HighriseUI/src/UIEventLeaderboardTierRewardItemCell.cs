@@ -30,6 +30,7 @@ namespace Highrise.UI
         [Bind] private VisualElement _dropdown;
         private UIEventLeaderboardTierRewardItem _item;
         private bool _isStickyHeader;
+        private GameItem[] _boundRewards;
 
         /// <summary>
         /// The collapse action reads cell._item when pressed, not when wired, so it always reports
@@ -77,8 +78,9 @@ namespace Highrise.UI
             var rewardsArray = rewards.ToArray();
             var itemCellCount = _rewardsGrid.childCount;
 
-            if (itemCellCount != rewardsArray.Length)
+            if (_boundRewards == null || itemCellCount != rewardsArray.Length + 2 || !_boundRewards.SequenceEqual(rewardsArray))
             {
+                _boundRewards = rewardsArray;
                 _rewardsGrid.Clear();
                 _rewardsGrid.Add(new VisualElement()
                 {
