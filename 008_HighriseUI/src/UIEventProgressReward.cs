@@ -147,7 +147,7 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Always fills four slots: this rank first, then three ranks starting one below the
+        /// Always fills four slots: this rank first, then the three ranks that follow the
         /// current rank's position in the list.
         /// </summary>
         private void ShowProgressRewards()
@@ -156,10 +156,9 @@ namespace Highrise.UI
             ranks[0] = _rank;
 
             var rs = Game.Instance.ActiveEvent.RankInfo.Ranks;
-            // The index is shifted down by one so the following slots start at the rank just
-            // before this one; if the rank is not found, FindIndex returns -1 and the clamp sends
-            // it to 0.
-            var currentRankIndex = Mathf.Clamp(rs.FindIndex(r => r.RankIndex == _rank.RankIndex) - 1, 0, rs.Count - 1);
+            // The following slots start at the rank just after this one; if the rank is not
+            // found, FindIndex returns -1 and the clamp sends it to 0.
+            var currentRankIndex = Mathf.Clamp(rs.FindIndex(r => r.RankIndex == _rank.RankIndex), 0, rs.Count - 1);
 
             // Build the setup dynamically by clamping in the range
             for (int idx = 1; idx < ranks.Length; ++idx)
