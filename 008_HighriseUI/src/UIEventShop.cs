@@ -128,6 +128,7 @@ namespace Highrise.UI
 				e?.StopImmediatePropagation();
 
 				floatingPanel.AddToClassList("open");
+				floatingPanel.style.display = DisplayStyle.Flex;
 				floatingPanelButton.style.display = DisplayStyle.None;
 
 				// Items are grouped by asset file name. The keys list keeps first-seen order,
@@ -209,14 +210,15 @@ namespace Highrise.UI
 			{
 				VisualElement root = floatingPanel;
 				floatingPanel.RemoveFromClassList("open");
+				floatingPanelButton.style.display = DisplayStyle.Flex;
 				
 				// The panel is only hidden when the fade transition ends. This timer drops the
 				// listener after 999 ms in case that end event never fires.
-				floatingPanel.schedule.Execute(() => floatingPanelButton.UnregisterCallback<TransitionEndEvent>(OnFade)).ExecuteLater(999);
-				floatingPanelButton.RegisterCallback<TransitionEndEvent>(OnFade);
+				floatingPanel.schedule.Execute(() => floatingPanel.UnregisterCallback<TransitionEndEvent>(OnFade)).ExecuteLater(999);
+				floatingPanel.RegisterCallback<TransitionEndEvent>(OnFade);
 				void OnFade(TransitionEndEvent e)
 				{
-					floatingPanelButton.UnregisterCallback<TransitionEndEvent>(OnFade);
+					floatingPanel.UnregisterCallback<TransitionEndEvent>(OnFade);
 					root.style.display = DisplayStyle.None;
 					e?.StopPropagation();
 				}
@@ -271,6 +273,7 @@ namespace Highrise.UI
 				floatingPanelList.Clear();
 
 				floatingPanel.AddToClassList("open");
+				floatingPanel.style.display = DisplayStyle.Flex;
 				floatingPanelDragHandle.style.display = DisplayStyle.Flex;
 
 				var stateHandler = Factory.AttachUI<UIEventShopStateHandler>(floatingPanelList);
@@ -284,11 +287,11 @@ namespace Highrise.UI
 				
 				// This works the same way as the collection panel's close: the panel is hidden on
 				// transition end, with a 999 ms cleanup of the listener.
-				floatingPanel.schedule.Execute(() => floatingPanelButton.UnregisterCallback<TransitionEndEvent>(OnFade)).ExecuteLater(999);
-				floatingPanelButton.RegisterCallback<TransitionEndEvent>(OnFade);
+				floatingPanel.schedule.Execute(() => floatingPanel.UnregisterCallback<TransitionEndEvent>(OnFade)).ExecuteLater(999);
+				floatingPanel.RegisterCallback<TransitionEndEvent>(OnFade);
 				void OnFade(TransitionEndEvent e)
 				{
-					floatingPanelButton.UnregisterCallback<TransitionEndEvent>(OnFade);
+					floatingPanel.UnregisterCallback<TransitionEndEvent>(OnFade);
 					root.style.display = DisplayStyle.None;
 					e?.StopPropagation();
 				}
