@@ -77,28 +77,28 @@ namespace Highrise.UI
             _rankIcon.SetImage(EventManager.Instance.localEventRanks?.User?.IconUrl);
 
             // The order matters: newRank indexes straight into this array.
-            var EventRankIds = new[] { "events_key_event_progression_stat_rank_0", "events_key_event_progression_stat_rank_1", "ui_generic_gold_dot_sm", "events_key_event_progression_stat_rank_2" };
+            var EventRankIds = new[] { "events_key_event_progression_stat_rank_0", "events_key_event_progression_stat_rank_1", "events_key_event_progression_stat_rank_2", "events_key_event_progression_stat_rank_3" };
             var progressMessage = string.Empty;
             if (ranksAdvanced > 0)
             {
                 _rankDiffIcon.RemoveFromClassList("event-ticketAndRankResults__rankDifference--decreased");                      
 
-                // The format string carries no placeholders here, so the translated rank and count
-                // only appear if the translation lookup at the end supplies them.
-                var upDescription = string.Format((string)"RESULT_RANKS_ADVANCED", (string?)UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);
+                // The format key is translated first so its placeholders receive the translated rank
+                // and count.
+                var upDescription = string.Format((string)UIHelper.TranslateString("RESULT_RANKS_ADVANCED"), (string?)UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);
                 progressMessage = upDescription;
             }
             else if (ranksAdvanced < 0) {
                 _rankDiffIcon.AddToClassList("event-ticketAndRankResults__rankDifference--decreased");
-                var downDescription = string.Format((string)"RESULT_RANKS_DECREASED", UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);                      
+                var downDescription = string.Format((string)UIHelper.TranslateString("RESULT_RANKS_DECREASED"), UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);                      
                 progressMessage = downDescription;
             }
             else
             {
-                var description = string.Format((string)"RESULTS_RANKS_DIFFERENCE_DESCRIPTION", ranksAdvanced, UIHelper.TranslateString($"{EventRankIds[newRank]}"));
+                var description = string.Format((string)UIHelper.TranslateString("RESULTS_RANKS_DIFFERENCE_DESCRIPTION"), ranksAdvanced, UIHelper.TranslateString($"{EventRankIds[newRank]}"));
                 progressMessage = description;
             }
-            _rankDiff.text = UIHelper.TranslateString(progressMessage);
+            _rankDiff.text = progressMessage;
 
             // Without an action reward the container stays hidden and the reward label and icon
             // keep their previous values.
