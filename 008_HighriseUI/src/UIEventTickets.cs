@@ -99,6 +99,7 @@ namespace Highrise.UI
                 _equals.style.display = DisplayStyle.None;
 
                 // Only the result count stays visible, since the multiplier row is hidden.
+                _baseTicketCount.style.display = DisplayStyle.None;
                 _baseTicketCount.binding = null;
                 _resultTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", baseTickets);
                 if (isSuperBoost)
@@ -127,6 +128,7 @@ namespace Highrise.UI
 
                 _baseTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", 1);
                 _boostIcon.Bind(new ItemIconBinding(new ByRef<ItemId>(ItemId.Parse("combo_ticket_bonus")), isGameItem: true));
+                _superBoostContainer.style.display = DisplayStyle.None;
                 // Only the extra tickets are shown, truncated toward zero; e.g. 10 tickets at 1.25
                 // adds 2.
                 _boostTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN_PLUS", (long)(((float)baseTickets) * comboBonus - (float)baseTickets));
