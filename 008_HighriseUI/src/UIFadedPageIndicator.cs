@@ -151,6 +151,9 @@ namespace Highrise.UI
 
         public void UpdateSelectedIndex(int selectedIndex, bool animated)
         {
+            if (_pageCount == 0)
+                return;
+
             // The previous index decides whether an animated change is needed; selecting the same
             // page skips the tween.
             var last = _selectedIndex.HasValue ? _selectedIndex.Value : -1;
@@ -213,6 +216,7 @@ namespace Highrise.UI
                 for (var i = 0; i < indicators.Length; i++)
                 {
                     var child = indicators[i];
+                    child.style.transitionDuration = new StyleList<TimeValue>(new List<TimeValue> { new TimeValue(AnimationDuration, TimeUnit.Second) });
                     child.style.width = selectedIndex == i ? selectedWidth : deselectedWidth;
                     child.style.height = heightOfIndicator;
                     child.style.opacity = OpacityAtIndex(i, selectedIndex);
@@ -221,7 +225,7 @@ namespace Highrise.UI
                 // Setting the start value first gives the tween a known starting translate.
                 var tweenable = style.translate.value;
 
-                tweenable.x = new Length(translate.x);
+                tweenable.x = new Length(tweenable.x.value);
                 tweenable.y = new Length(translate.y);
                 
                 style.translate = tweenable;
@@ -363,7 +367,7 @@ namespace Highrise.UI
             }
 
             // Main positioning logic
-            var realIndex = (selectedIndex < _maxIndicatorCount - 1) ? selectedIndex : Mathf.Min(_pageCount - 1, Mathf.Max(1, selectedIndex - 1));
+            var realIndex = (selectedIndex < _maxIndicatorCount - 1) ? selectedIndex : Mathf.Min(_maxIndicatorCount - 2, Mathf.Max(1, selectedIndex - 1));
 
             if (index == realIndex)
             {
@@ -433,7 +437,7 @@ namespace Highrise.UI
                     {
                         // The last page shifts the strip by max count minus 2 dot widths so it
                         // lands next to the faded right edge; e.g. width 15 and 5 dots gives 45.
-                        var leftBound = deselectedWidth * (2 - _maxIndicatorCount);
+                        var leftBound = deselectedWidth * (_maxIndicatorCount - 2);
                         translate.x = -leftBound;
                     }
                     else
