@@ -197,7 +197,7 @@ namespace Highrise.UI
             {
                 // Tabs after the active one, and those before its predecessor, are marked as new
                 // pages; the one just before the active tab is left unmarked.
-                for (var i = tabs.Length - 1; i >= (int)activeTab; i--)
+                for (var i = tabs.Length - 1; i > (int)activeTab; i--)
                     tabs[i].AddClasses(UITabPageTitleView.UssNewPage, UITabPageTitleView.UssNewPageEnd);
 
                 for (var i = 0; i < (int)activeTab - 1; i++)
