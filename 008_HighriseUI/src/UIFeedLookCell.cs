@@ -62,6 +62,7 @@ namespace Highrise.UI
         private Highrise.Feed.Post _post;
         private AsyncContext _emoteContext;
         private Highrise.Look _avatarLook;
+        private VisualElement _thumbnailImage;
 
         public static UIFeedLookCell Instantiate(global::Feed.Looks.FeedLooksDwellTracker tracker, ScreenContext context)
         {
@@ -256,10 +257,8 @@ namespace Highrise.UI
                     }).FireAndForget();
             }
 
-            // _avatarLook keeps the previous post's look when the new post has no DefaultLook, so
-            // a recycled cell can render the previous member's outfit for such a post.
-            if (_post.DefaultLook != null)
-                _avatarLook = _post.DefaultLook.Look;
+            // _avatarLook falls back to the post's own look when the new post has no DefaultLook.
+            _avatarLook = _post.DefaultLook?.Look ?? Look;
             
             // Buttons, date and name are filled in even while the images are still loading; the
             // two image loads below only touch their own elements when they finish.
@@ -273,13 +272,15 @@ namespace Highrise.UI
             var follower = _post is Highrise.Feed.UserPost userPost ? userPost.user as IFollower : null;
             _follow.Bind(follower, UserFollow.Instance);
 
+            var thumbnailPost = _post;
             Utils.LoadMediumImage(_post.EffectiveThumbnail)
                 .ContinueWith(image =>
                 {
-                    // Each completed thumbnail load adds another child to the thumbnail element,
-                    // so reusing the cell for several posts stacks the images on top of each
-                    // other.
-                    _userThumbnail.Add(new VisualElement()
+                    // A completed thumbnail load replaces the previous image, and a load for a
+                    // post no longer bound to this cell is dropped.
+                    if (_post != thumbnailPost) return image;
+                    _thumbnailImage?.RemoveFromHierarchy();
+                    _userThumbnail.Add(_thumbnailImage = new VisualElement()
                     {
                         style =
                         {
@@ -426,16 +427,12 @@ namespace Highrise.UI
             //Dont let us to like twice the post just after double clicking
             _likeButton.SetEnabled(false);
 
-            LikePost(userPost);
+            LikePost(userPost, !_likeButton.ClassListContains("feed-liked"));
         }
 
         private void LikePost(Highrise.Feed.UserPost userPost, bool newLikeStatus = true)
         {
             AnimatePlaceholderFadeOut();
-            // Handlers are registered again on every like, so each like adds another click and
-            // long-press listener to the button.
-            _likeButton.OnClick(OnLike);
-            _likeButton.OnLongClick(OnLikeLongPress);
 
             ManagedTask.Do(async ctx =>
             {
@@ -467,6 +464,7 @@ namespace Highrise.UI
                 }
 
                 UpdateButtons();
+                _likeButton.SetEnabled(true);
             });
         }
 
@@ -602,9 +600,11 @@ namespace Highrise.UI
             _petCoroutine?.StopCoroutine();
             _petCoroutine = null;
             _moreButtonThrottler.AllowImmediately();
-            // Expects the avatar view to exist; on a cell that never created one this call has no
-            // view to read.
-            PlayIdlePetAnimation(_avatarView.GetPet(), false);
+            // Skipped when the cell has no avatar view or the avatar has no pet.
+            var pet = _avatarView?.GetPet();
+            if (pet != null)
+                PlayIdlePetAnimation(pet, false);
+            _likeButton.SetEnabled(true);
             _post = null;
         }
 
@@ -686,7 +686,7 @@ namespace Highrise.UI
                     avatarView.Render(new OutfitInspectorCharacter(), default, _avatarImageQuality)
                         .ContinueWith(t =>
                         {
-                            if (!_backgroundContext.IsValid)
+                            if (_backgroundContext == null || !_backgroundContext.IsValid)
                                 return;
 
                             // Hot outfit rows get the free character background; every other post
@@ -708,9 +708,9 @@ namespace Highrise.UI
 
         private void UpdateAvatar(Highrise.Look newLook)
         {
-            // Requires an avatar view that was already attached; the ! operators only silence
-            // warnings and do not guard a null.
-            var object_id = _avatarView!.AvatarView!.AvatarViewId;
+            // Nothing is updated until an avatar view has been attached.
+            if (_avatarView?.AvatarView == null) return;
+            var object_id = _avatarView.AvatarView.AvatarViewId;
             Ensure.WarningIf(string.IsNullOrWhiteSpace(object_id));
 
             _avatarImageQuality.Value()
@@ -855,7 +855,8 @@ namespace Highrise.UI
                 this._isIdle = _post != null;
                 _avatarView.SetCameraEnabled(this._isIdle);
 
-                // Replaces any earlier background context without disposing it.
+                // Replaces any earlier background context after disposing it.
+                this._backgroundContext?.Dispose();
                 this._backgroundContext = new AsyncContext(this._avatarView.AvatarView.destroyCancellationToken);
                 var avatar2d = this._avatarView.AvatarView.GetComponent<Highrise.VirtualWorld.Views.VirtualWorld>() is { } virtualWorld
                     ? virtualWorld.Attachments.OfType<Avatar2D>().FirstOrDefault()
