@@ -102,6 +102,7 @@ namespace Highrise.UI
 
         private void OnPageChanged(PageChanged evt) {
             SoundManager.PlaySound("Sounds/UI/Hub/back");
+            UpdateTabsAppearance();
         }
 
         protected override void Bind() {
