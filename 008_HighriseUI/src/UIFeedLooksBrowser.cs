@@ -94,8 +94,9 @@ namespace Highrise.UI
 			_cells.ItemIDLogic = FeedConfig.CompareUIDisplayItem;
 			// Scrolling and fetching need the cell height, so both wait until layout gives this
 			// view a height.
-			DoWhenHeightResolved((_) =>
+			DoWhenHeightResolved((height) =>
 			{
+				_cellHeight = height;
 				var postDisplayItem = new UIFeedPostDisplayItem(post);
 				_cells.ScrollTo(postDisplayItem);
 				// The single post is refetched so it comes back resolved to the local user's look;
@@ -141,8 +142,9 @@ namespace Highrise.UI
 			_existingPosts = existingPosts;
 			_cells.DataSource = CellFactory;
 			_cells.ItemIDLogic = FeedConfig.CompareUIDisplayItem;
-			DoWhenHeightResolved((_) =>
+			DoWhenHeightResolved((height) =>
 			{
+				_cellHeight = height;
 				// If no post matches startingPostId, a display item is built from null.
 				var postDisplayItem = new UIFeedPostDisplayItem(existingPosts.FirstOrDefault(it => it.PostId == startingPostId));
 				_cells.ScrollTo(postDisplayItem);
@@ -154,7 +156,7 @@ namespace Highrise.UI
 
 		private async Task<(Post[], bool)> FetchProfileLooksFun(AsyncContext ctx, string lastPostId, int page, Post[] existingPosts)
 		{
-			var posts = existingPosts ?? _existingPosts;
+			var posts = _existingPosts ?? existingPosts;
 			// Resumes after the last post the list already showed; if lastPostId is not found,
 			// SkipWhile consumes everything and remaining is empty, so the server is asked
 			// instead.
@@ -162,9 +164,9 @@ namespace Highrise.UI
 
 			const int pageSize = 25;
 
-			// With more than 25 cached posts left, a page is served locally and never marked done;
-			// only a short remainder falls through to the network.
-			if (remaining.Length > pageSize)
+			// While cached posts are left, a page of up to 25 is served locally and never marked done;
+			// only when none remain does paging fall through to the network.
+			if (remaining.Length > 0)
 				return (remaining.Take(pageSize).ToArray(), false);
 			else
 			{
@@ -224,8 +226,9 @@ namespace Highrise.UI
 			_cells.startDisplayIndex = 10;
 			_cells.DataSource = CellFactory;
 			_cells.ItemIDLogic = FeedConfig.CompareUIDisplayItem;
-			DoWhenHeightResolved((_) =>
+			DoWhenHeightResolved((height) =>
 			{
+				_cellHeight = height;
 				_cells.ScrollTo(scrollTo);
 				_cells.FetchPage(FetchFun);
 			});
@@ -382,9 +385,9 @@ namespace Highrise.UI
 
 		public void DoWhenHeightResolved(System.Action<float> action)
 		{
-			// A resolved height of zero means layout has not run yet, so the action waits for the
+			// A resolved height of zero or NaN means layout has not run yet, so the action waits for the
 			// first geometry change.
-			if (resolvedStyle.height != 0)
+			if (!float.IsNaN(resolvedStyle.height) && resolvedStyle.height != 0)
 			{
 				action(resolvedStyle.height);
 				return;
