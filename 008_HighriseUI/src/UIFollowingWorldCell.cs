@@ -121,39 +121,47 @@ namespace Highrise.UI
 
         private async Task ToggleFollowAsync(AsyncContext context)
         {
-            // The progress screen is pushed before the null check, so with no world it returns
-            // without ever popping it.
+            // The progress screen is pushed before the null check and popped in the finally block,
+            // so it is removed on every path.
             var progress = UIProgressScreen.Push();
-            progress.ImmediateUpdateLabelProgress(0);
-
-            if (_world == null)
+            try
             {
-                return;
-            }
+                progress.ImmediateUpdateLabelProgress(0);
 
-            if (_world.IsFollowing)
+                var world = _world;
+                if (world == null)
+                {
+                    return;
+                }
+
+                if (world.IsFollowing)
+                {
+                    // The button is updated only after the server call returns; if the call throws,
+                    // the button keeps its old state.
+                    await world.RemoveFollowAsync();
+                    if (_world == world)
+                        SetFollowing(false);
+                }
+                else
+                {
+                    await world.FollowAsync();
+                    if (_world == world)
+                        SetFollowing(true);
+                }
+
+                // Marks profile data dirty so other screens listening for profile changes reload.
+                AppState.MarkDirty(DirtyMask.Profile);
+                // Reads IsFollowing after the call, so the toast reflects whatever state the world
+                // object now holds.
+                UIToast.Show(world.IsFollowing ?
+                    UI.ToastMessageTerms.WorldFollowingMessage(world.Name).Value :
+                    UI.ToastMessageTerms.WorldUnfollowingMessage(world.Name).Value
+                );
+            }
+            finally
             {
-                // The button is updated only after the server call returns; if the call throws,
-                // the button keeps its old state and the progress screen stays up.
-                await _world.RemoveFollowAsync();
-                SetFollowing(false);
+                await UIProgressScreen.Pop();
             }
-            else
-            {
-                await _world.FollowAsync();
-                SetFollowing(true);
-            }
-
-            // Marks profile data dirty so other screens listening for profile changes reload.
-            AppState.MarkDirty(DirtyMask.Profile);
-            // Reads IsFollowing after the call, so the toast reflects whatever state the world
-            // object now holds.
-            UIToast.Show(_world.IsFollowing ?
-                UI.ToastMessageTerms.WorldFollowingMessage(_world.Name).Value :
-                UI.ToastMessageTerms.WorldUnfollowingMessage(_world.Name).Value
-            );
-
-            await UIProgressScreen.Pop();
         }
 
         private void SetFollowing(bool isFollowing)
