@@ -634,7 +634,10 @@ namespace Highrise.UI
                 _containerButtons.OnHeaderButtonPressed();
                 UIAsync.Run(async (ctx) =>
                 {
-                    APIManager.Instance.Auth.GetPlayerGameItemsCoroutine();
+                    await APIManager.Instance.BatchCommands(new IEnumerator[]
+                    {
+                        APIManager.Instance.Auth.GetPlayerGameItemsCoroutine()
+                    });
                     const int cacheResultsMS = 350;
                     // Waits 350 ms so the refreshed player items are likely cached before the shel
                     // flow looks at them.
@@ -962,9 +965,7 @@ namespace Highrise.UI
                     return default;
                 });
 
-                // The screen is popped before the summary is pushed, and both Close and
-                // ShowRewardSummary invoke _onClose.
-                Close();
+                // ShowRewardSummary pushes the summary, then pops this screen and invokes _onClose.
                 ShowRewardSummary();
             });
         }
@@ -1054,7 +1055,6 @@ namespace Highrise.UI
                 _finalRewards.AddRange(nestedRewards);
                 // This toggles the flag instead of setting it.
                 _showYouGotAGiftPopup = _showYouGotAGiftPopup == false;
-                Close();
                 UIAsync.Wait(TimeSpan.FromSeconds(0.8f), context =>
                 {
                     ShowRewardSummary();
@@ -1073,8 +1073,6 @@ namespace Highrise.UI
         
         private void OnOpenAllFlowFinishedWithItems(IEnumerable<RewardItem> nestedRewards)
         {
-            Close();
-            
             _finalRewards.AddRange(nestedRewards);
             
             UIAsync.Wait(TimeSpan.FromSeconds(0.8f), context =>
