@@ -66,6 +66,8 @@ namespace Highrise.UI
                 _itemImage.SetImageSize(new UnityEngine.Vector2(150f, 150f));
             }
 
+            UIElements.VisualElementExtensions.AddManipulator(this, new UIElements.Clickable(OnClick));
+
             Update(_gacha);
         }
 
