@@ -25,6 +25,7 @@ namespace Highrise.UI
                 return;
             }
 
+            DisplayIsHidden = false;
             _rewardsContainer.Clear();
             // The rows are sorted by spin count, ascending. Entries whose top reward has no Item
             // are dropped, because the row needs the Item to read its name.
