@@ -45,7 +45,7 @@ namespace Highrise.UI
             _gacha = gacha;
 
             // The pooled list is released when the using block ends. The TabPressed closures below
-            // still capture it and call IndexOf on it after that point.
+            // capture a copied index rather than the list.
             using (var Tabs = ListPool<UITabPage>.Get(out var tabs))
             {
                 for (var i = 0; i < GACHA_TABS_COUNT; i++)
@@ -74,9 +74,10 @@ namespace Highrise.UI
                             break;
                     }
                     
-                    // Each page resolves its own position at press time from the shared list
-                    // instead of capturing i.
-                    tabPage.TabPressed = (page) => _gachaInfoTabs.SelectTab(tabs.IndexOf(page));
+                    // Each page captures a copy of its own position, since the shared list is
+                    // released after Setup.
+                    var tabIndex = i;
+                    tabPage.TabPressed = (page) => _gachaInfoTabs.SelectTab(tabIndex);
                     tab.Add(tabPage);
 
                     tabs.Add(tabPage);
