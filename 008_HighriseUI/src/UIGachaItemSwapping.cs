@@ -129,7 +129,7 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         // in any of those cases the fetched rewards are thrown away.
         if (!ctx.IsCanceled)
         {
-            BindContent(rewards, gacha, swapRewardsId, swappableRarities);
+            BindContent(rewards, gacha, swapRewardsId, swappableRarities, _fromRewardsSummary);
         }
     }
 
@@ -213,7 +213,7 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         {
             int index = Array.FindIndex(_items, i => ReferenceEquals(i, itemsToSwap[0]));
 
-            _singleItemCell = _cells.GetView(index) as UIGachaItemSwappingCell;
+            _singleItemCell = _cells.GetVisibleCell(index) as UIGachaItemSwappingCell;
 
             SwapItem(itemsToSwap[0]);
         }
@@ -242,8 +242,8 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         BackgroundBehaviour.Instance.DimScreen(BackgroundColor);
         App.Instance.input.systemBack += OnSystemBackPress;
 
-        // Once displayed, any setup still in flight is canceled and its result will not be bound.
-        if (_setupContext != null)
+        // Once displayed with content bound, any setup still in flight is canceled and its result will not be bound.
+        if (_setupContext != null && _items != null)
             _setupContext.Cancel();
     }
 
@@ -311,28 +311,31 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
             return _items.Length;
         };
 
-        // A new drawer with the possible prizes is loaded on every bind. It receives the gacha and
+        // The drawer with the possible prizes is loaded on the first bind only. It receives the gacha and
         // the rarities that may be swapped.
-        _drawer = this.LoadPanelT<UIBottomDrawer>().As(_drawerContainer);
-        _drawer.AllowDismissal = true;
-        _drawer.ClientTag = "WhatCanIGet";
-        _drawer.TranslationChange += OnDrawerTranslationChange;
-        _drawer.StateChange += OnDrawerStateChange;
-        _drawer.Collapse += OnDrawerCollapse;
-
-        var drawerContent = this.LoadPanelT<UIGachaSwapDrawer>(new Dictionary<string, object>
+        if (_drawer == null)
         {
-            [UIGachaSwapDrawer.GachaKey] = gacha,
-            [UIGachaSwapDrawer.SwappableRarities] = swappableRarities
-        }).As(_drawer.contentContainer);
+            _drawer = this.LoadPanelT<UIBottomDrawer>().As(_drawerContainer);
+            _drawer.AllowDismissal = true;
+            _drawer.ClientTag = "WhatCanIGet";
+            _drawer.TranslationChange += OnDrawerTranslationChange;
+            _drawer.StateChange += OnDrawerStateChange;
+            _drawer.Collapse += OnDrawerCollapse;
 
-        // Pins the drawer content to all four edges of the drawer.
-        drawerContent.SetBottomMargin(0);
-        drawerContent.style.position = Position.Absolute;
-        drawerContent.style.left = 0;
-        drawerContent.style.right = 0;
-        drawerContent.style.top = 0;
-        drawerContent.style.bottom = 0;
+            var drawerContent = this.LoadPanelT<UIGachaSwapDrawer>(new Dictionary<string, object>
+            {
+                [UIGachaSwapDrawer.GachaKey] = gacha,
+                [UIGachaSwapDrawer.SwappableRarities] = swappableRarities
+            }).As(_drawer.contentContainer);
+
+            // Pins the drawer content to all four edges of the drawer.
+            drawerContent.SetBottomMargin(0);
+            drawerContent.style.position = Position.Absolute;
+            drawerContent.style.left = 0;
+            drawerContent.style.right = 0;
+            drawerContent.style.top = 0;
+            drawerContent.style.bottom = 0;
+        }
 
         // A zero-length fade sets the header fully opaque right away, so later fades start from a
         // known opacity.
@@ -354,7 +357,7 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         pendingTween?.Complete();
 
         _background.pickingMode = PickingMode.Position;
-        _background.RegisterCallback<MouseDownEvent>(e => OnScreenPressed());
+        _background.RegisterCallback<MouseDownEvent>(OnBackgroundMouseDown);
 
         FadeOutAnimation(_title, HeaderFadeInOutDuration).Ease(Ease.OutCubic).HandleAnimation(null);
         FadeOutAnimation(_whatCanIGet, HeaderFadeInOutDuration).Ease(Ease.OutCubic).HandleAnimation(null);
@@ -412,15 +415,28 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         SelectItem(item);
     }
 
-    private void RequestItemsSwap()
+    private async void RequestItemsSwap()
     {
-        _ = this.SwapSelectedItemsAsync(null);
+        try
+        {
+            await this.SwapSelectedItemsAsync(null);
+        }
+        catch (Exception e)
+        {
+            IsSwappingInProgress = false;
+            Debug.LogException(e);
+        }
+    }
+
+    private void OnBackgroundMouseDown(MouseDownEvent e)
+    {
+        OnScreenPressed();
     }
 
     private void OnScreenPressed()
     {
         _background.pickingMode = PickingMode.Ignore;
-        _background.UnregisterCallback<MouseDownEvent>(e => OnScreenPressed());
+        _background.UnregisterCallback<MouseDownEvent>(OnBackgroundMouseDown);
 
         FadeInAnimation(_title, HeaderFadeInOutDuration).Ease(Ease.OutCubic).HandleAnimation(null);
         FadeInAnimation(_whatCanIGet, HeaderFadeInOutDuration).Ease(Ease.OutCubic).HandleAnimation(null);
@@ -508,8 +524,8 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
             return;
         }
 
-        // The in-progress flag is set only on an item's first swap, and this disables closing.
-        IsSwappingInProgress = item.SwapCount == 0;
+        // The in-progress flag is set on every swap, and this disables closing.
+        IsSwappingInProgress = true;
 
         var index = Array.FindIndex(_items, i => ReferenceEquals(i, item));
         // Remaining swaps are the gacha's count minus the swaps this item has used before this
@@ -756,17 +772,18 @@ public class UIGachaItemSwapping : UINavigationView, IPanelConfigurator
         _background.pickingMode = _drawer.State == UIBottomDrawer.StateType.Open ? PickingMode.Position : PickingMode.Ignore;
 
         if (_drawer.State == UIBottomDrawer.StateType.Open)
-            _background.RegisterCallback<MouseDownEvent>(e => OnScreenPressed());
+            _background.RegisterCallback<MouseDownEvent>(OnBackgroundMouseDown);
         else
-            _background.UnregisterCallback<MouseDownEvent>(e => OnScreenPressed());
+            _background.UnregisterCallback<MouseDownEvent>(OnBackgroundMouseDown);
     }
 
     /// <summary>
-    /// Returning true reports the back press as handled after closing.
+    /// Returning true reports the back press as handled.
     /// </summary>
     private bool OnSystemBackPress()
     {
-        Close();
+        if (!IsSwappingInProgress)
+            TryCloseItemSwapping();
 
         return true;
     }
