@@ -38,6 +38,7 @@ namespace Highrise.UI
 
             _amount.text = string.Format("x{0}", probability.ItemAmount);
             _title.LocalizedText = probability.Item.Name;
+            _probability.text = probability.Formatted;
             
             // The class list is cleared first so rarity classes from a previous use of this
             // recycled cell do not carry over.
