@@ -141,7 +141,7 @@ namespace Highrise.UI
             {
                 _titleLabel.style.display = DisplayStyle.None;
                 _itemBackground.style.display = DisplayStyle.None;
-                _itemImage.style.display = DisplayStyle.None;
+                _itemImage.style.display = DisplayStyle.Flex;
                 
                 _itemImage.SetImageAsync(Api.GetRenderableImage(Reward.CustomImage.Url));
             }
