@@ -62,15 +62,17 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
 
     protected override void OnDispose()
     {
-        _gacha.GachaUpdated.RemoveListener(() => _pageView.PrepareForReuse());
+        _gacha.GachaUpdated.RemoveListener(OnGachaUpdated);
         base.OnDispose();
     }
+
+    private void OnGachaUpdated() => _pageView.PrepareForReuse();
 
     void SetUp()
     {
         // Recycled pages are reset when the gacha changes, so they rebuild with the current won
         // state.
-        _gacha.GachaUpdated.AddListener(() => _pageView.PrepareForReuse());
+        _gacha.GachaUpdated.AddListener(OnGachaUpdated);
 
         SetUpIndicator();
         ViewForPage(0);
@@ -145,7 +147,7 @@ public class UIGachaProgressRewardCell : UIView, UIPageViewProvider
         // reward. _tween holds only the last scheduled action.
         if (!_gacha.IsJackpotRewardWon(_type))
         {
-            DoSetCurrentPage(animated: false);
+            _pageView.PageIndex = 0;
 
             // 0.3 s gives 300 ms.
             const int durationMs = (int)(AnimationPageChangeDelay * 1000);
