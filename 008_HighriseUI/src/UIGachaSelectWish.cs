@@ -39,7 +39,7 @@ public class UIGachaSelectWish : UIView
         _confirmButton.UnregisterCallback<ClickEvent>(_ => OnConfirmButtonPressed());
         _cancelButton.UnregisterCallback<ClickEvent>(_ => OnCancelButtonPressed());
 
-        _gacha.GachaUpdated.RemoveListener(() => _cells.ReloadData(animate: false));
+        _gacha.GachaUpdated.RemoveListener(ReloadCellsWithoutAnimation);
         base.OnDispose();
     }
 
@@ -50,7 +50,12 @@ public class UIGachaSelectWish : UIView
         _provider.SetUp(gacha);
         _cells.Provider = _provider;
 
-        _gacha.GachaUpdated.AddListener(() => _cells.ReloadData(animate: false));
+        _gacha.GachaUpdated.AddListener(ReloadCellsWithoutAnimation);
+    }
+
+    private void ReloadCellsWithoutAnimation()
+    {
+        _cells.ReloadData(animate: false);
     }
 
     private void OnConfirmButtonPressed()
