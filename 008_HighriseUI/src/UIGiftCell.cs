@@ -225,6 +225,7 @@ namespace Highrise.UI
         {
             if (giftExpiration == null)
             {
+                RemoveFromClassList("gift-cell--expired");
                 return;
             }
 
