@@ -182,6 +182,7 @@ namespace Highrise.UI
         {
             _singleExchangeContainer.SetDisplayed(true);
             _singleItemCard.Set(_rewards[0]);
+            _selectedItems.Add(_rewards[0]);
             _singleItemCard.Layout = UIItemCard.LayoutMode.Horizontal;
         }
 
