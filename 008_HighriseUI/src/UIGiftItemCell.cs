@@ -76,9 +76,9 @@ namespace Highrise.UI
         //----------------------------
         private void OnClick()
         { 
-            // Enum.Parse throws if currency_name does not match a CurrencyType name, so clicking a
-            // cell with any other currency raises an exception rather than doing nothing.
-            var currencyGiven = System.Enum.Parse<CurrencyType>(_item.currency_name, true);
+            // If currency_name does not match a CurrencyType name, clicking the cell does nothing.
+            if (!System.Enum.TryParse<CurrencyType>(_item.currency_name, true, out var currencyGiven))
+                return;
             if(currencyGiven == CurrencyType.GOLD ||currencyGiven == CurrencyType.TOKEN)
             {
                 // The confirm text and the result text both use rarity * 0.8, while CashOut is
