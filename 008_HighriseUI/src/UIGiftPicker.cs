@@ -257,10 +257,10 @@ namespace Highrise.UI
         //--------------------------------
         private void OnInventoryUpdated(InventoryUpdated signal)
         {
-            // Refreshes only when a refresh is pending, and Refresh clears that flag once the
+            // An inventory change marks a refresh pending, and Refresh clears that flag once the
             // inventory has loaded.
-            if(_pendingRefresh)
-                Refresh();
+            _pendingRefresh = true;
+            Refresh();
         }
 
         #endregion
