@@ -269,6 +269,9 @@ public partial class UIGifts : UIView
 		// A fresh provider drops cached pages and the fetch cursor, so the next display behaves
 		// like a first load.
 		UIGiftsCellProvider uIGiftsCellProvider = new UIGiftsCellProvider();
+		uIGiftsCellProvider.OnFetchBegin = _provider.OnFetchBegin;
+		uIGiftsCellProvider.OnFetchEnd = _provider.OnFetchEnd;
+		uIGiftsCellProvider.OnClaim = _provider.OnClaim;
 		uIGiftsCellProvider.ReloadData();
 		_giftsSection.SetProvider(_provider = uIGiftsCellProvider);
 		_initialLoadEnded = false;
