@@ -105,7 +105,6 @@ public class UIHatchIntro : UIView
             _reward = items?.FirstOrDefault();
 
             // Completely hatch and jump immediately
-            _isHatching = true;
             Hatch();
             _state = State.Hatched;
             _containerImage.RemoveFromClassList("fully-hatched");
@@ -122,6 +121,7 @@ public class UIHatchIntro : UIView
             _shadow.AddToClassList("shadow-asset-animated");
 
             AnimatePetJump();
+            _isHatching = true;
 
             // Type 1 or 2 plays the small crack sound and type 3 the big one. Any other type plays
             // no sound.
@@ -627,9 +627,18 @@ public class UIHatchIntro : UIView
                             {
                                 AudioPlayer.PlayMutedUIAudio(UIAudioEvents.PetHatch);
                                 _containerImage.RemoveFromClassList("safe-margins");
-                                // The jump runs before Hatch. The jump needs _reward set, so a
-                                // manual hatch before the reward loads shows no jump.
-                                AnimatePetJump();
+                                // The jump needs _reward set, so the reward is fetched first
+                                // when it is not yet known.
+                                _ = new AsyncContext(async a =>
+                                {
+                                    if (_reward == null)
+                                    {
+                                        var (items, _) = await _containerItem.Id.GetRewardItemsAsync();
+                                        a.Synchronize();
+                                        _reward = items?.FirstOrDefault();
+                                    }
+                                    AnimatePetJump();
+                                });
                                 Hatch();
                             })
                             .Play();
