@@ -23,16 +23,10 @@ namespace Highrise.UI
         
         public static void Play(VisualElement element)
         {
-            // This is the panel-to-screen ratio for each axis. For example, a 390-wide panel on a
-            // 1170-pixel screen gives 0.333.
-            var screenPointX = element.panel.visualTree.worldBound.width / UITouchInput.SelectedScreen.width;
-            var screenPointY = element.panel.visualTree.worldBound.height / UITouchInput.SelectedScreen.height;
-            var screenPoint = new Vector2(screenPointX, screenPointY);
-
-            // The element's minimum edge is divided by that ratio, then half its size is added so
+            // The element's minimum edge is kept in panel units, then half its size is added so
             // the heart centres on the element.
-            var worldX = element.panel.visualTree.worldBound.xMin + (element.worldBound.xMin / screenPoint.x) + (element.worldBound.width / 2);
-            var worldY = element.panel.visualTree.worldBound.yMin + (element.worldBound.yMin / screenPoint.y) + (element.worldBound.height / 2);
+            var worldX = element.panel.visualTree.worldBound.xMin + element.worldBound.xMin + (element.worldBound.width / 2);
+            var worldY = element.panel.visualTree.worldBound.yMin + element.worldBound.yMin + (element.worldBound.height / 2);
             var worldPosition = new Vector2(worldX, worldY);
 
             Play(worldPosition);
