@@ -70,9 +70,9 @@ public class UIInlinePicker : UIView
             var tierIndex = i;
             tier.RegisterCallback<PointerDownEvent>(e =>
             {
-                // The handler reacts only when the event target is this option element itself, not
-                // one of its child elements.
-                if (e.target is VisualElement option && option.name == $"option-{tierIndex}")
+                // The handler reacts to taps on this option element and on any of its child
+                // elements.
+                if (e.currentTarget is VisualElement option && option.name == $"option-{tierIndex}")
                 {
                     e.StopImmediatePropagation();
                     if (MaxSelectionCount == 1)
@@ -84,7 +84,7 @@ public class UIInlinePicker : UIView
             var tier_Text_Container = new VisualElement();
             tier_Text_Container.AddToClassList("option__text-container");
             tier.Add(tier_Text_Container);
-            var option_Label = new UILabel { name = $"option-{i}--label" };
+            var option_Label = new UILabel { name = $"option-{i}--label", text = choiceKeys[i] };
             option_Label.AddToClassList("option__text");
             tier_Text_Container.Add(option_Label);
             _choiceContainer.Add(tier);
@@ -99,11 +99,11 @@ public class UIInlinePicker : UIView
         for (var i = 0; i < _choiceContainer.childCount; i++)
         {
             var choice = _choiceContainer[i];
-            // The "All" option is highlighted when the selection count equals the number of
-            // non-All options. With five choices, "All" is index 4 and lights up once four indices
-            // are selected.
+            // The "All" option is highlighted when it is selected or when the selection count equals
+            // the number of non-All options. With five choices, "All" is index 4 and lights up once
+            // four indices are selected.
             if (choice.name == $"option-{_choiceContainer.childCount - 1}") // All option
-                if (SelectedIndices.Count == _choiceContainer.childCount - 1)
+                if (SelectedIndices.Contains(i) || SelectedIndices.Count == _choiceContainer.childCount - 1)
                     choice.AddToClassList("option--is-selected");
                 else
                     choice.RemoveFromClassList("option--is-selected");
@@ -199,6 +199,7 @@ public class UIInlinePicker : UIView
         {
             if (_selectedIndices.Count == 1)
             {
+                _selectedIndices.Remove(index);
                 if (HasDefault == true)
                     _selectedIndices.Add(0);
                 else
@@ -225,8 +226,9 @@ public class UIInlinePicker : UIView
     }
 
     /// <summary>
-    /// Toggles "All": if it was selected, the selection becomes empty, otherwise "All" becomes the
-    /// only selected index. Callers remove the default beforehand.
+    /// Toggles "All": if it was selected, the selection falls back to the default, or stays on "All"
+    /// when there is no default, otherwise "All" becomes the only selected index. Callers remove
+    /// the default beforehand.
     /// </summary>
     private void HandleAllSelection()
     {
@@ -235,6 +237,8 @@ public class UIInlinePicker : UIView
         _selectedIndices.Clear();
         if (contains == false)
             _selectedIndices.Add(allIndex);
+        else
+            _selectedIndices.Add(HasDefault == true ? 0 : allIndex);
 
     }
 }
