@@ -101,7 +101,7 @@ namespace Highrise.UI
 
 			// Offers to switch when the player already belongs to a different crew than the one
 			// shown here.
-			if(_configuration == null && CrewManager.Crew != null && CrewManager.Crew.Id != _crew.Id)
+			if(_configuration == null && _crew != null && CrewManager.Crew != null && CrewManager.Crew.Id != _crew.Id)
 				PresentNavigation();
 		}
 
@@ -302,6 +302,8 @@ namespace Highrise.UI
 				else
 					_selectedIds.Remove(selectedUser.Id);
 				
+				_onUserSelected?.Invoke(selectedUser, cell.IsSelected);
+				
 				CameraShakeHaptic.Instance.Short();
 			}
 			
@@ -374,7 +376,7 @@ namespace Highrise.UI
 			
 			public FriendsProvider(Crew crew, List<string> selectedIds, Action<UserStatus, bool> onUserSelected)
 			{
-				_provider = new InviteToCrewProvider(crew, null, selectedIds, onUserSelected);
+				_provider = new InviteToCrewProvider(crew, Items, selectedIds, onUserSelected);
 			}
 			
 			public override async Task<PrefetchResult<UserStatus>?> FetchPageAsync(int pageIndex, UserStatus lastKnownItem)
@@ -409,7 +411,7 @@ namespace Highrise.UI
 			public SearchProvider(Crew crew, string query, List<string> selectedIds, Action<UserStatus, bool> onUserSelected)
 			{
 				_query = query;
-				_provider = new InviteToCrewProvider(crew, null, selectedIds, onUserSelected);
+				_provider = new InviteToCrewProvider(crew, Items, selectedIds, onUserSelected);
 			}
 			
 			public override async Task<PrefetchResult<UserStatus>?> FetchPageAsync(int pageIndex, UserStatus lastKnownItem)
