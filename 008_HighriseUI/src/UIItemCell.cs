@@ -169,10 +169,8 @@ namespace Highrise.UI
 				_amountContainer.style.display = DisplayStyle.Flex;
 				
 				// Show the style indicator dots
-				_styleIndicator.generateVisualContent += _ =>
-				{
-					_styleIndicator.Position();
-				};
+				_styleIndicator.generateVisualContent -= OnStyleIndicatorVisualContent;
+				_styleIndicator.generateVisualContent += OnStyleIndicatorVisualContent;
 				// At most four dots are drawn; with seven styles, four dots are visible while the
 				// page count stays seven.
 				_styleIndicator.VisiblePageCount = Math.Min(4, count);
@@ -192,6 +190,11 @@ namespace Highrise.UI
 			{
 				_multiStyleContainer.style.display = DisplayStyle.None;
 			}
+		}
+
+		private void OnStyleIndicatorVisualContent(MeshGenerationContext context)
+		{
+			_styleIndicator.Position();
 		}
 
 		private int StyleCount(ClothingItem item)
