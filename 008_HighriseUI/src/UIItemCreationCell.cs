@@ -68,7 +68,7 @@ namespace Highrise.UI
             };
 
             _itemCard.Bind(_item.Name, isWorn, userItemRef, isEquipped,
-                null, OnItemPress);
+                OnLongItemPress, OnItemPress);
         }
 
         private void OnLongItemPress()
