@@ -493,7 +493,7 @@ namespace Highrise.UI
       if (!_item.HasTag(ItemTags.GingPouch))
       {
         return hasCategoryName
-          ? nextCategory
+          ? nextCategoryResult
           : notecard;
       }
 
