@@ -128,7 +128,7 @@ namespace Highrise.UI
 
         /// <summary>
         /// Examples: 3d 5h gives localized "3" days; 2d 0h gives "2d"; 1d 4h gives "1d 4h"; 0d 23h
-        /// gives "1d 23h" because days are raised to 1; 5h gives "0d 5h"; 1h 30m gives "1h"; 45m
+        /// gives "0d 23h"; 5h gives "0d 5h"; 1h 30m gives "1h"; 45m
         /// gives "45m". Anything under a minute, including negative spans, gives "&lt;1m".
         /// </summary>
         private static string GetFormattedTimeSpan(TimeSpan timeSpan)
@@ -142,8 +142,8 @@ namespace Highrise.UI
             // Hours is always 0–23, so the 23–25 range only matches 23.
             if (timeSpan.Days == 1 || (timeSpan.Hours >= 23 && timeSpan.Hours <= 25))
             {
-                // Days are forced to at least 1, so 23 hours reads as "1d 23h".
-                var time = new TimeSpan(Math.Max(timeSpan.Days, 1), timeSpan.Hours, 0, 0);
+                // Days are kept as they are, so 23 hours reads as "0d 23h".
+                var time = new TimeSpan(timeSpan.Days, timeSpan.Hours, 0, 0);
                 var days = new TimeSpan(time.Days, 0, 0, 0);
                 var hours = new TimeSpan(time.Days, time.Hours % 24, 0, 0);
                 var timeText = hours.Hours == 0 ? $"{days.Days}d" : $"{days.Days}d {hours.Hours}h";
