@@ -52,6 +52,7 @@ namespace Highrise.UI
             _onClose = onClose;
             _onPreviewButtonClicked = onPreviewButtonClicked;
             _onAddToCollectionClicked = onAddToCollectionClicked;
+            SetUpAddToCollectionButton();
 
             switch(_configuration.Type)
             {
@@ -205,16 +206,12 @@ namespace Highrise.UI
             _tryItOnBigButton.SetDisplay(hasPreviewButton);
             if (hasPreviewButton)
             {
-                // Handlers are added on each call, so calling Setup again on the same instance
-                // stacks extra callbacks.
-                _tryItOnBigButton.RegisterCallback<ClickEvent>((e) =>
-                {
-                    OnPreviewButtonClicked();
-                });
-                _tryItOnBigButton.RegisterCallback<PointerDownEvent>((e) =>
-                {
-                    AudioManager.PlayOneShot(VeryMoney.MoneyPositive, 7);
-                });
+                // Handlers are removed before being added, so calling Setup again on the same
+                // instance keeps a single callback of each kind.
+                _tryItOnBigButton.UnregisterCallback<ClickEvent>(OnTryItOnClick);
+                _tryItOnBigButton.UnregisterCallback<PointerDownEvent>(OnTryItOnPointerDown);
+                _tryItOnBigButton.RegisterCallback<ClickEvent>(OnTryItOnClick);
+                _tryItOnBigButton.RegisterCallback<PointerDownEvent>(OnTryItOnPointerDown);
             }
             if (hasPreviewButton || _configuration.Mode == ItemInfoMode.Preview)
             {
@@ -227,8 +224,19 @@ namespace Highrise.UI
             _tryItOnBigLabel.SetText("UI.ItemInfo.TryItOn.Label");
         }
 
+        private void OnTryItOnClick(ClickEvent e)
+        {
+            OnPreviewButtonClicked();
+        }
+
+        private void OnTryItOnPointerDown(PointerDownEvent e)
+        {
+            AudioManager.PlayOneShot(VeryMoney.MoneyPositive, 7);
+        }
+
         private void SetUpAddToCollectionButton()
         {
+            _addToCollectionButton.clicked -= OnAddToCollectionClicked;
             _addToCollectionButton.clicked += OnAddToCollectionClicked;
         }
 
