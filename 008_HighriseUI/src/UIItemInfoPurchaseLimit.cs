@@ -42,6 +42,7 @@ namespace Highrise.UI
                 return;
             }
             var config = configuration.Value;
+            _limitInfoLabel.style.display = DisplayStyle.Flex;
             
             // Single
             if (config.collectionConfiguration.group == null || config.collectionConfiguration.group.Count == 0)
@@ -65,8 +66,7 @@ namespace Highrise.UI
                     }
                 }
                 
-                // The label is only ever hidden here, never shown again, so reusing the view after
-                // it is hidden keeps it hidden.
+                // No limit text applies, so the label is hidden.
                 _limitInfoLabel.style.display = DisplayStyle.None;
             }
             // Pack/Bundle
