@@ -500,9 +500,9 @@ namespace Highrise.UI
                         _ => _recycleItemsButtonAction.Invoke(1));
                 }
 
-                // Removing one copy, e.g. quantity 3 to 2, is allowed, so the whole quantity is
-                // passed to recycle.
-                var canRecycleAll = item.CanDecrementQuantityTo(item.Quantity - 1);
+                // When removing every copy, e.g. quantity 3 to 0, is allowed, the whole quantity
+                // is passed to recycle.
+                var canRecycleAll = item.CanDecrementQuantityTo(0);
                 if (canRecycleAll)
                 {
                     return new UIActionSheet.Button(
