@@ -68,7 +68,7 @@ namespace Highrise.UI
                 // The previous post is released before the field is replaced.
                 UnbindPost(_post);
 
-                // Non-UserPost posts become null here, so the log below would dereference null if
+                // Non-UserPost posts become null here, so the log below tolerates a null post if
                 // the thumbnail is missing.
                 _post = post as UserPost;
                 _showStats = showStats;
@@ -76,7 +76,7 @@ namespace Highrise.UI
                
                 if (url.IsNullOrEmpty())
                 {
-                    Debug.LogError($"Missing post thumbnail! PostId:{_post.PostId}");
+                    Debug.LogError($"Missing post thumbnail! PostId:{_post?.PostId}");
                     return;
                 }
 
