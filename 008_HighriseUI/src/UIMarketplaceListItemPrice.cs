@@ -187,10 +187,14 @@ namespace Highrise.UI
             var oldValue = change.previousValue;
             var newValue = change.newValue;
 
-            // An empty field is left as it is, so the controls and payout keep their last state
-            // until a number is typed.
+            // An empty field is left as it is, and the controls and payout are refreshed so
+            // nothing can be listed until a number is typed.
             if (newValue == null || newValue == "")
+            {
+                PresentControls();
+                UpdateAfterTaxLabel();
                 return;
+            }
 
             //Setting this value in another callback will put the caret at the front of the text
             _textField.SetValueWithoutNotify(newValue);
