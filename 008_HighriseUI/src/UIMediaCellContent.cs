@@ -244,6 +244,7 @@ namespace Highrise.UI {
                 // width 202 gives 100 and a height of 75.
                 float containerWidth = (width - ItemSpacing) / 2f;
                 height = containerWidth * 3f / 4f;
+                width = containerWidth;
             }
             return new Vector2(width, height);
         }
