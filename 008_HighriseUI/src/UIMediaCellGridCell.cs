@@ -54,6 +54,10 @@ namespace Highrise.UI
         /// Recorded when the cell leaves the screen.
         /// </summary>
         private bool _wasVideoPlaying;
+        /// <summary>
+        /// Thumbnail texture created by this cell, destroyed when replaced or on dispose.
+        /// </summary>
+        private Texture2D _thumbnailTexture;
 
         public static UIMediaCellGridCell Instantiate()
         {
@@ -96,6 +100,7 @@ namespace Highrise.UI
         {
             _image.AbortLoading();
             _image.Clear();
+            SetThumbnailTexture(null);
 
             if (_displayItem != null)
             {
@@ -260,7 +265,7 @@ namespace Highrise.UI
                     thumbnailTexture.SetPixelData(image.Data, 0, 0);
                     thumbnailTexture.Apply();
 
-                    _thumbnailImage.image = thumbnailTexture;
+                    SetThumbnailTexture(thumbnailTexture);
                     break;
                 }
                 
@@ -276,7 +281,7 @@ namespace Highrise.UI
                     var frameBuffer = gifPlayController.CreatePreviewFrameBuffer();
                     frameBuffer.ToTexture2DOrResize(ref frameTexture2D);
 
-                    _thumbnailImage.image = frameTexture2D;
+                    SetThumbnailTexture(frameTexture2D);
 
                     break;
                 }
@@ -287,6 +292,14 @@ namespace Highrise.UI
             batch.Dispose();
         }
         
+        private void SetThumbnailTexture(Texture2D texture)
+        {
+            if (_thumbnailTexture != null)
+                UnityEngine.Object.Destroy(_thumbnailTexture);
+            _thumbnailTexture = texture;
+            _thumbnailImage.image = texture;
+        }
+
         private void SetUpCellSize(Vector2 cellSize)
         {
             style.width = cellSize.x;
@@ -355,7 +368,6 @@ namespace Highrise.UI
                     _videoMuteIcon.image = SharedAssets.IconVolumeMuteWhite;
                     _image.VideoPlayer.Player.volume = 0;
                     ((VideoCompositionCaptureVideoPlayerAdapter)_image.VideoPlayer).MuteMicrophone();
-                    UpdateVideoMute();
                 }
 
                 // The full-screen viewer cannot be opened while uploading.
@@ -392,7 +404,7 @@ namespace Highrise.UI
 
             // After a successful upload the local media is reloaded from the message: a muted
             // video, an animated GIF, or a still texture.
-            if (_displayItem.Type == Type.Video && !_displayItem.HasBeenPlayed)
+            if (_displayItem.Type == Type.Video)
             {
                 _videoMuteIcon.image = SharedAssets.IconVolumeMuteBlackWhite;
                 _image.VideoPlayer.Player.volume = 0;
