@@ -76,9 +76,11 @@ namespace Highrise.UI
         public UIMediaPickerAsset(string path, MediaMetadata metadata)
         {
             Id = path;
-            // IsImageOrGif is read before Metadata is assigned, so it reflects the asset's state
-            // at that point, not the metadata passed in.
+            // IsImageOrGif is set from the metadata passed in, before Metadata is assigned.
+            IsImageOrGif = metadata?.mime_type == null || !metadata.mime_type.StartsWith("video/", StringComparison.Ordinal);
             SupportsCropping = IsImageOrGif && CanBeCropped(metadata);
+            IsVideo = metadata.IsVideo;
+            Duration = metadata.Duration;
             Metadata = metadata;
             MediaPath = path;
             // Processed fields start as the raw media, so an unprocessed asset still has a usable
