@@ -25,8 +25,8 @@ namespace Highrise.UI
         public void SetUp(UIMediaPickerDataSource dataSource, UIMediaPickerConfiguration config)
         {
             _dataSource = dataSource;
-            // The provider's OnErrorWithAsset is never forwarded, so this view's OnErrorWithAsset
-            // is not raised from the provider.
+            // The provider's OnErrorWithAsset is forwarded, so this view's OnErrorWithAsset
+            // is raised from the provider.
             _provider = new UIMediaPickerCollectionProvider(dataSource, config);
             _provider.OnAssetSelected = asset =>
             {
@@ -35,6 +35,10 @@ namespace Highrise.UI
             _provider.OnAddMediaPressed = () =>
             {
                 OnAddMediaPressed?.Invoke();
+            };
+            _provider.OnErrorWithAsset = error =>
+            {
+                OnErrorWithAsset?.Invoke(error);
             };
             // Initialize starts the asset fetch and the selection subscription, so it runs before
             // the provider is attached to the cells.
