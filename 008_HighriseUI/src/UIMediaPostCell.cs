@@ -85,10 +85,11 @@ namespace Highrise.UI
             }
             else
             {
-                // A link tapped in the header of a non-ad post is still logged as an ad click.
+                // A link tapped in the header of a non-ad post is logged as an ad click only when ad metadata is present.
                 _postHeader.Bind(_item, onAdLinkClicked: (url) =>
                 {
-                    LogAdClick(isLink: false);
+                    if (_item?.AdMetadata != null)
+                        LogAdClick(isLink: false);
                 });
                 _mediaContent.Bind(_item, _onExpand);
                 _roomLink.Bind(_item);
@@ -96,7 +97,8 @@ namespace Highrise.UI
 
             // This must run after the header is bound, because UpdateContent reads
             // _postHeader.RoomId.
-            UpdateContent();
+            if(!_reaction.IsNull)
+                UpdateContent();
             
             // The reaction bar may be absent from the layout, so it is bound only when present.
             if(!_reaction.IsNull)
@@ -181,9 +183,11 @@ namespace Highrise.UI
             } else
             {
                 // Icons ignore picking so taps land on the button beneath them.
-                _reaction.likeButton.Add(new Icon(FeedUIUtils.CLASS_LIKE_ICON) { pickingMode = PickingMode.Ignore });
+                if (_reaction.likeButton.Q(FeedUIUtils.CLASS_LIKE_ICON) == null)
+                    _reaction.likeButton.Add(new Icon(FeedUIUtils.CLASS_LIKE_ICON) { pickingMode = PickingMode.Ignore });
 
-                _reaction.commentButton.Add(new Icon(FeedUIUtils.CLASS_COMMENT_ICON) { pickingMode = PickingMode.Ignore });
+                if (_reaction.commentButton.Q(FeedUIUtils.CLASS_COMMENT_ICON) == null)
+                    _reaction.commentButton.Add(new Icon(FeedUIUtils.CLASS_COMMENT_ICON) { pickingMode = PickingMode.Ignore });
             }
         }
 
