@@ -123,7 +123,7 @@ namespace Highrise.UI
             // beginning. Types other than image or video yield no page.
             UIView view = media.Type switch
             {
-                MediaType.Image or MediaType.Video => UIMessageMediaViewerPage.Instantiate(_displayItem, media == _displayItem.SelectedMedia ? _videoTimestamp : null),
+                MediaType.Image or MediaType.Video => UIMessageMediaViewerPage.Instantiate(_displayItem, media.ID == _displayItem.SelectedMedia?.ID ? _videoTimestamp : null),
                 _ => null
             };
 
