@@ -68,14 +68,14 @@ namespace Highrise.UI
             _displayItem = displayItem;
             _videoTimestamp = videoTimestamp;
 
-            // Both resolutions are awaited in turn, and the low one is preferred whenever it
+            // Both resolutions are awaited in turn, and the medium one is preferred whenever it
             // exists.
             async PromiseTask<Texture2D> GetPreviewTexture()
             {
                 var media = _displayItem.SelectedMedia;
                 var low = await media.GetPngTexture(MediaResolution.Low);
                 var medium = await media.GetPngTexture(MediaResolution.Medium);
-                return low ?? medium;
+                return medium ?? low;
             }
 
             // The first texture set decides the path for a video: a player that is already open is
