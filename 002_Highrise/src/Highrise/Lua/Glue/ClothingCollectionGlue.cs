@@ -50,7 +50,7 @@ internal static class ClothingCollectionGlue
 	/// </summary>
 	public class ClothingCollectionArrayLuaPropertyValue : ArrayLuaPropertyValue<global::Peltabex.ClothingCollection>
 	{
-		public ClothingCollectionArrayLuaPropertyValue(List<global::Peltabex.ClothingCollection> value) : base(null!)
+		public ClothingCollectionArrayLuaPropertyValue(List<global::Peltabex.ClothingCollection> value) : base(value)
 		{
 		}
 

@@ -186,7 +186,7 @@ internal static class ColliderGlue
 	/// </summary>
 	public class ColliderArrayLuaPropertyValue : ArrayLuaPropertyValue<Collider>
 	{
-		public ColliderArrayLuaPropertyValue(List<Collider> value) : base(null!)
+		public ColliderArrayLuaPropertyValue(List<Collider> value) : base(value)
 		{
 		}
 

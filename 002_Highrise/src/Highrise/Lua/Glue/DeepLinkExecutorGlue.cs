@@ -52,9 +52,9 @@ namespace Highrise.Lua.Glue
         public class DeepLinkExecutorArrayLuaPropertyValue : ArrayLuaPropertyValue<DeepLinkExecutor>
         {
             /// <summary>
-            /// The list passed in is ignored. The base is always built with null.
+            /// The list passed in is handed on to base.
             /// </summary>
-            public DeepLinkExecutorArrayLuaPropertyValue(System.Collections.Generic.List<DeepLinkExecutor> value) : base(null)
+            public DeepLinkExecutorArrayLuaPropertyValue(System.Collections.Generic.List<DeepLinkExecutor> value) : base(value)
             {
             }
 

@@ -47,9 +47,9 @@ namespace Highrise.Lua.Glue
         public class GradientArrayLuaPropertyValue : ArrayLuaPropertyValue<UnityEngine.Gradient>
         {
             /// <summary>
-            /// The list passed in is not handed on, since base receives null.
+            /// The list passed in is handed on to base.
             /// </summary>
-            public GradientArrayLuaPropertyValue(System.Collections.Generic.List<UnityEngine.Gradient> value) : base(null)
+            public GradientArrayLuaPropertyValue(System.Collections.Generic.List<UnityEngine.Gradient> value) : base(value)
             {
             }
 

@@ -164,7 +164,7 @@ namespace Highrise.Lua.Glue
 		/// </summary>
 		public class NavMeshObstacleArrayLuaPropertyValue : ArrayLuaPropertyValue<NavMeshObstacle>
 		{
-			public NavMeshObstacleArrayLuaPropertyValue(List<NavMeshObstacle> value) : base(null)
+			public NavMeshObstacleArrayLuaPropertyValue(List<NavMeshObstacle> value) : base(value)
 			{
 			}
 

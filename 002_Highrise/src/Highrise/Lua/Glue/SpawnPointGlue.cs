@@ -48,7 +48,7 @@ namespace Highrise.Lua.Glue
 		/// </summary>
 		public class SpawnPointArrayLuaPropertyValue : ArrayLuaPropertyValue<SpawnPoint>
 		{
-			public SpawnPointArrayLuaPropertyValue(List<SpawnPoint> value) : base(null)
+			public SpawnPointArrayLuaPropertyValue(List<SpawnPoint> value) : base(value)
 			{
 			}
 

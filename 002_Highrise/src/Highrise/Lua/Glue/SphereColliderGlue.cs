@@ -77,11 +77,11 @@ namespace Highrise.Lua.Glue
 
 		/// <summary>
 		/// Wraps a SphereCollider list held as a script-editable property. The list passed to the
-		/// constructor is not forwarded to the base.
+		/// constructor is forwarded to the base.
 		/// </summary>
 		public class SphereColliderArrayLuaPropertyValue : ArrayLuaPropertyValue<SphereCollider>
 		{
-			public SphereColliderArrayLuaPropertyValue(List<SphereCollider> value) : base(null)
+			public SphereColliderArrayLuaPropertyValue(List<SphereCollider> value) : base(value)
 			{
 			}
 

@@ -33,7 +33,7 @@ namespace Peltabex.Lua.Glue
         /// </summary>
         public class EmoteAssetArrayLuaPropertyValue : ArrayLuaPropertyValue<Highrise.EmoteAsset>
         {
-            public EmoteAssetArrayLuaPropertyValue(List<Highrise.EmoteAsset> value) : base(null)
+            public EmoteAssetArrayLuaPropertyValue(List<Highrise.EmoteAsset> value) : base(value)
             {
             }
 
