@@ -25,10 +25,10 @@ public struct UpdatePrivacySettingsRequest : IFlatbufferObject
 
   public static void AddUpdatedFields(FlatBufferBuilder builder, VectorOffset updatedFieldsOffset) { builder.AddOffset(0, updatedFieldsOffset.Value, 0); }
   /// <summary>
-  /// Builds the vector back to front because FlatBuffers grows downward; the elements are int32
-  /// enum values, each 4 bytes with 4-byte alignment. An empty array still yields an empty vector.
+  /// Builds the vector back to front because FlatBuffers grows downward; the elements are the
+  /// byte enum's values, one byte each. An empty array still yields an empty vector.
   /// </summary>
-  public static VectorOffset CreateUpdatedFieldsVector(FlatBufferBuilder builder, PrivacySettingsField[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddInt((int)data[i]); return builder.EndVector(); }
+  public static VectorOffset CreateUpdatedFieldsVector(FlatBufferBuilder builder, PrivacySettingsField[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte((byte)data[i]); return builder.EndVector(); }
   /// <summary>
   /// A false value equals the default and is not written, so readers see the field as absent rather
   /// than false.
