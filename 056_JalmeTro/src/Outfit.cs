@@ -68,6 +68,7 @@ namespace JalmeTro
 			// The class pointer must be stored first, because every field and method lookup that
 			// follows reads it back from this store.
 			Il2CppClassPointerStore<Outfit>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise", "Outfit");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Outfit>.NativeClassPtr);
 			NativeFieldInfoPtr_s_defaultOutfit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Outfit>.NativeClassPtr, "s_defaultOutfit");
 			NativeFieldInfoPtr__clothing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Outfit>.NativeClassPtr, "_clothing");
 			NativeFieldInfoPtr__id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Outfit>.NativeClassPtr, "_id");

@@ -125,6 +125,7 @@ namespace JalmeTro.Testing
 		static IABTestingManager()
 		{
 			Il2CppClassPointerStore<IABTestingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise.Testing", "IABTestingManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IABTestingManager>.NativeClassPtr);
 			IABTestingManager.NativeFieldInfoPtr_FlagOn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IABTestingManager>.NativeClassPtr, "FlagOn");
 			IABTestingManager.NativeFieldInfoPtr_FlagEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IABTestingManager>.NativeClassPtr, "FlagEnabled");
 			IABTestingManager.NativeFieldInfoPtr_DirectoryV4Test = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IABTestingManager>.NativeClassPtr, "DirectoryV4Test");

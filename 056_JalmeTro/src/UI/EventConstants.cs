@@ -575,6 +575,7 @@ namespace JalmeTro.UI
             // interop code can find it. It must stay the first statement because all the field
             // lookups that follow read it back.
             Il2CppClassPointerStore<EventConstants>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.core.dll", "Highrise.UI", "EventConstants");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventConstants>.NativeClassPtr);
             // Each handle is looked up by the exact native field name. The string has to match the
             // runtime's field name, not the C# property name, even though the two are the same
             // here. A renamed native field leaves its handle unresolved, and the property that
