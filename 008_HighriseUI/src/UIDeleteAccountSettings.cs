@@ -68,6 +68,8 @@ namespace Highrise.UI
             var title = new Label(Loc.S("Delete Account"));
             title.AddToClassList("heading");
 
+            backButton.RegisterCallback<ClickEvent>(_ => Pop());
+
             NavigationItem = new UINavigationItem(backButton, title);
         }
 
