@@ -93,6 +93,31 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ValueChangeCallbackStopsReachingTheScriptOnceUnregistered()
+		{
+			using LuaVM vm = new LuaVM();
+			vm.RegisterGlueTypes();
+			LuaFunction onChange = Function(vm, "changes = 0 return function(e) changes = changes + 1 end");
+			VisualElement slider = new VisualElement();
+
+			LuaCallback callback = (LuaCallback)Glue("__RegisterCallback", slider, typeof(IntChangeEvent), onChange, TrickleDown.NoTrickleDown);
+			using (ChangeEvent<int> change = ChangeEvent<int>.GetPooled(1, 2))
+			{
+				slider.SendEvent(change);
+			}
+			Glue("__UnregisterCallback", slider, callback);
+			using (ChangeEvent<int> change = ChangeEvent<int>.GetPooled(2, 3))
+			{
+				slider.SendEvent(change);
+			}
+
+			// The change before unregistering reached the script, the one after did not.
+			LuaInterop.GetGlobal(vm.Unmanaged, "changes");
+			Assert.Equal(1, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			Assert.Empty(VisualElementData.GetCallbackList(slider, TrickleDown.NoTrickleDown));
+		}
+
+		[Fact]
 		public unsafe void ScriptSetsAndSwizzlesAGridThroughTheMembersItsGlueSetsOnTheGridMetatable()
 		{
 			using LuaVM vm = new LuaVM();

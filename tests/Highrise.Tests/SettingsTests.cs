@@ -229,5 +229,26 @@ namespace Highrise.Tests
 				AppIconProvider.Provide().SetAppIcon(AppIcon.Default);
 			}
 		}
+
+		[Fact]
+		public void TheEmailPageKeepsNextOffWhileTheRepeatedAddressDiffersEvenWithTheOptInChanged()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+			Register(run);
+			run.Input(() => Game.Instance.Q<UIEmailSettings>() != null, "tap account-management-button", "tap email-button");
+			var page = Game.Instance.Q<UIEmailSettings>();
+			var next = page.Q<UIButton>("next-button");
+
+			// ada changes the opt-in, then types a new address and a repeat that differs: Next stays off, so
+			// the unconfirmed address can't be saved.
+			run.Input(() => page.Q<UITextField>("repeat-email-input").value == "adal@example.com",
+				"tap marketing-opt-in-container", "type email-input ada.l@example.com", "type repeat-email-input adal@example.com");
+			Assert.False(next.enabledSelf);
+
+			// The repeat typed the same: Next is on.
+			run.Input(() => next.enabledSelf, "type repeat-email-input ada.l@example.com");
+		}
 	}
 }

@@ -132,5 +132,23 @@ namespace Highrise.Tests
 			Assert.True(third.PageEnabled);
 			Assert.Equal(2, changedTo);
 		}
+
+		[Fact]
+		public void AnInlinePickersOptionsShowTheirNamesAndKeepOneSelectedWhenAllIsTappedAgain()
+		{
+			var picker = TestPanel.On(new UIInlinePicker { MaxSelectionCount = 3 });
+			picker.SetChoices(new List<string> { "Common", "Rare", "All" });
+			Assert.Equal("Rare", picker.Q<UILabel>("option-1--label").text);
+
+			// A tap on an option's text picks that option.
+			Send<PointerDownEvent>(picker.Q("option-1--label"));
+			Assert.Equal(new List<int> { 1 }, picker.SelectedIndices);
+
+			// "All" replaces it, is shown selected, and a second tap on it keeps it (no default here).
+			Send<PointerDownEvent>(picker.Q("option-2"));
+			Assert.True(picker.Q("option-2").ClassListContains("option--is-selected"));
+			Send<PointerDownEvent>(picker.Q("option-2"));
+			Assert.Equal(2, picker.SelectedIndex);
+		}
 	}
 }
