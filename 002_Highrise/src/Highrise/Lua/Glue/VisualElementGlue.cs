@@ -1,7 +1,6 @@
 using UnityEngine.UIElements;
 using Highrise.Client;
 using System;
-using System.Runtime.CompilerServices;
 using Highrise.UI;
 using UnityEngine;
 
@@ -58,8 +57,6 @@ namespace Highrise.Lua.Glue
     /// </summary>
     internal static class VisualElementGlueExt
     {
-        private static readonly ConditionalWeakTable<LuaCallback, Delegate> s_ChangeHandlers = new ConditionalWeakTable<LuaCallback, Delegate>();
-
         #region VisualElement
         /// <summary>
         /// Returns the first matching descendant, or null; either filter may be left null to ignore
@@ -121,15 +118,14 @@ namespace Highrise.Lua.Glue
 
         private static LuaCallback RegisterValueChangeCallback<T, K>(VisualElement self, LuaFunction action, TrickleDown phase) where K : LuaChangeEvent<T>, new()
         {
-            // The callback stored in the list is a separate object from the change-event wrapper
-            // registered with the element, and only the stored one is returned.
-            LuaCallback ret = VisualElementData.GetCallbackList(self, phase).Add(action, typeof(K));
-            EventCallback<ChangeEvent<T>> handler = new LuaChangeEventCallback<T,K>(action).Handler;
-            s_ChangeHandlers.Add(ret, handler);
+            // The change-event wrapper registered with the element is the callback stored in the
+            // list and returned, so unregistering finds it.
+            LuaChangeEventCallback<T,K> ret = new LuaChangeEventCallback<T,K>(action) { Phase = phase };
+            VisualElementData.GetCallbackList(self, phase).Add(ret);
             // UI Toolkit raises ChangeEvent<T>, so the wrapper converts each one into the
             // Lua-visible type K before calling the Lua function.
             self.RegisterCallback<ChangeEvent<T>>(
-                handler
+                ret.Handler
             , 
                 phase);
             return ret;
@@ -181,12 +177,11 @@ namespace Highrise.Lua.Glue
 
         private static void UnregisterChangeEventCallback<TArgType, TChangeEventType>(this VisualElement self,LuaCallback callback) where TChangeEventType : LuaChangeEvent<TArgType>, new()
         {
-            // The returned callback comes from RegisterValueChangeCallback, which records the
-            // wrapper handler registered with the element against it.
-            if (s_ChangeHandlers.TryGetValue(callback, out Delegate handler))
+            // The returned callback comes from RegisterValueChangeCallback and is the
+            // LuaChangeEventCallback registered with the element.
+            if (callback is LuaChangeEventCallback<TArgType, TChangeEventType> luaChangeEventCallback)
             {
-                self.UnregisterCallback((EventCallback<ChangeEvent<TArgType>>)handler, callback.Phase);
-                s_ChangeHandlers.Remove(callback);
+                self.UnregisterCallback<ChangeEvent<TArgType>>(luaChangeEventCallback.Handler, callback.Phase);
                 VisualElementData.GetCallbackList(self, callback.Phase).Remove(callback);
             }
         }
