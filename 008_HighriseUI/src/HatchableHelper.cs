@@ -106,7 +106,7 @@ public static class HatchableHelper
             {
                 return;
             }
-            await Some.EscapeRoom.RenamePet(pet, nametag, result.Value ?? "");
+            await Some.EscapeRoom.RenamePet(pet, nametag, result.Value);
         });
     }
 }

@@ -338,7 +338,8 @@ namespace Highrise.UI
         private void PresentTimeLeft(bool hasEndTime, DateTime endsIn)
         {
             // Countdown shows only when the end is at most one day away.
-            var showTimeLeft = hasEndTime && endsIn.TotalSeconds() <= SecondsInADay;
+            var secondsLeft = endsIn.TotalSeconds();
+            var showTimeLeft = hasEndTime && secondsLeft <= SecondsInADay;
             _timeLeft.style.display = showTimeLeft ? DisplayStyle.Flex : DisplayStyle.None;
 
             if (showTimeLeft)
@@ -363,10 +364,7 @@ namespace Highrise.UI
                 _timeLeftLabel.ClearClassList();
                 if (isBanner)
                     _timeLeftLabel.AddToClassList("hr-shop__sale--banner");
-                // Effect class gets at most one day of seconds, so longer sales are treated like
-                // 86400.
-                var timeLeftLength = Mathf.Min(endsIn.TotalSeconds(), SecondsInADay);
-                _timeLeftLabel.AddEffectClassFor(timeLeftLength);
+                _timeLeftLabel.AddEffectClassFor(secondsLeft);
             }
         }
 

@@ -354,15 +354,15 @@ namespace Highrise.UI
             {
                 // Feedback and the confirmation popup are turned on for the action's whole
                 // duration and always turned off afterwards, including when the action throws.
-                this._actionContext.SetFeedback(true);
-                this._actionContext.SetConfirmationPopup(confirmationTitle);
+                actionContext.SetFeedback(true);
+                actionContext.SetConfirmationPopup(confirmationTitle);
 
                 Exception exception = null;
                 try
                 {
                     // The action's exception is caught so the cleanup below always runs; it is
                     // then passed to onError instead of being rethrown.
-                    await Async.BlockUntilCompleted(action(), this._actionContext);
+                    await Async.BlockUntilCompleted(action(), actionContext);
                 }
                 catch (Exception e)
                 {

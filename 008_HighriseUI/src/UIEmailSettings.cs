@@ -439,7 +439,6 @@ namespace Highrise.UI
 
         private void StopSendVerificationEmailButtonCooldown()
         {
-            _sendVerificationEmailButton.SetEnabled(true);
             _sendVerificationEmailLabel.SetEnabled(true);
             _cooldownItem.Pause();
             _sendVerificationEmailLabel.Localize("UI/Email/Input/SendingVerificationEmail/Button");

@@ -384,20 +384,13 @@ namespace Highrise.UI
                 _smileys, _animals, _food, _activities, _travel, _objects, _symbols, _flags
             };
 
-            EmojiUtils.EmojiCategory[] availableCategories =
-            {
-                EmojiUtils.EmojiCategory.Smileys, EmojiUtils.EmojiCategory.Animals,
-                EmojiUtils.EmojiCategory.Food, EmojiUtils.EmojiCategory.Activities,
-                EmojiUtils.EmojiCategory.Travel, EmojiUtils.EmojiCategory.Objects,
-                EmojiUtils.EmojiCategory.Symbols, EmojiUtils.EmojiCategory.Flags
-            };
-
             Dictionary<EmojiUtils.EmojiCategory, float> categoryHeights = new();
             var searching = !string.IsNullOrEmpty(_search.value?.Trim());
 
-            for (var sectionIndex = 0; sectionIndex < availableCategories.Length; ++sectionIndex)
+            // SectionOrder starts with FrequentlyUsed, which has no entry in sections.
+            for (var sectionIndex = 0; sectionIndex < sections.Length; ++sectionIndex)
             {
-                var category = availableCategories[sectionIndex];
+                var category = SectionOrder[sectionIndex + 1];
                 var section = sections[sectionIndex];
 
                 // Example: 50 emojis at 8 per row give 7 rows, with 6 gaps of 20 between them

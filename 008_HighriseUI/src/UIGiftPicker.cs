@@ -20,7 +20,6 @@ namespace Highrise.UI
         [Bind] private UIPullToRefresh _pullToRefresh;
 
         private string _userId;
-        private bool _pendingRefresh;
 
         #endregion
 
@@ -86,7 +85,6 @@ namespace Highrise.UI
             _pullToRefresh.BeginRefresh(() => {
                 GifteeRequest.GetAvailableGiftsMetadata(_userId,OnLinksFetched);
                 ItemRequests.GetOwnedItems(ItemTypeValues.ReceivableGiftItemTypes, (_inventoryItems) => {
-                    _pendingRefresh = false;
                     _inventoryCells.Items = _inventoryItems;
                     _pullToRefresh.EndRefresh();
                 });
@@ -257,9 +255,6 @@ namespace Highrise.UI
         //--------------------------------
         private void OnInventoryUpdated(InventoryUpdated signal)
         {
-            // An inventory change marks a refresh pending, and Refresh clears that flag once the
-            // inventory has loaded.
-            _pendingRefresh = true;
             Refresh();
         }
 

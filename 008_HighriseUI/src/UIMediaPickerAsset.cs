@@ -77,7 +77,7 @@ namespace Highrise.UI
         {
             Id = path;
             // IsImageOrGif is set from the metadata passed in, before Metadata is assigned.
-            IsImageOrGif = metadata?.mime_type == null || !metadata.mime_type.StartsWith("video/", StringComparison.Ordinal);
+            IsImageOrGif = metadata.IsImageOrGif;
             SupportsCropping = IsImageOrGif && CanBeCropped(metadata);
             IsVideo = metadata.IsVideo;
             Duration = metadata.Duration;
