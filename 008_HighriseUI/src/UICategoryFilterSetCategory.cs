@@ -111,10 +111,7 @@ namespace Highrise.UI
             // Picking None replaces the selection with index 0.
             if (_options[index] == MarketplaceCategoryType.CategoryNone && _selectedIndices.Count > 0)
             { 
-                _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
-                _selectedIndices.Clear();
-                _selectedIndices.Add(0);
-                UpdatePickerItem(0, true);
+                SelectOnlyNone();
             }
             else
             {
@@ -146,9 +143,7 @@ namespace Highrise.UI
             // After a None pick the selection is exactly [0].
             if (_options[index] == MarketplaceCategoryType.CategoryNone)
             {
-                _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
-                _selectedIndices.Clear();
-                _selectedIndices.Add(0);
+                SelectOnlyNone();
             }
 
             UpdatePickerItem(IndexFromType(_options[index]), _selectedIndices.Contains(index));
@@ -161,13 +156,21 @@ namespace Highrise.UI
             // categories.
             if (_selectedIndices.Count >= 3)
             {
-                _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
-                _selectedIndices.Clear();
-                _selectedIndices.Add(0);
-                UpdatePickerItem(0, true);
+                SelectOnlyNone();
             }
             else if (_selectedIndices.Remove(0))
                 UpdatePickerItem(0, false);
+        }
+        
+        /// <summary>
+        /// Deselects every selected item and leaves None (index 0) as the only, selected, one.
+        /// </summary>
+        private void SelectOnlyNone()
+        {
+            _selectedIndices.ForEach(i => UpdatePickerItem(i, false));
+            _selectedIndices.Clear();
+            _selectedIndices.Add(0);
+            UpdatePickerItem(0, true);
         }
         
         private void OnApplyClick()

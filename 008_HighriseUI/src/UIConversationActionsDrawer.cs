@@ -71,7 +71,10 @@ namespace Highrise.UI
 	        IHaloAudioClient haloAudioClient = Game.Instance.RoomDataServices.HaloAudioClient;
 	        // The media button shows only while unmuted, connected and speaking; any one of the
 	        // three failing hides it.
-	        if (haloAudioClient.IsMuted.Value || !haloAudioClient.IsConnected.Value || haloAudioClient.IsSpeaking.Value == false)
+	        bool ShowsMedia(bool isMuted, bool isSpeaking) =>
+		        !isMuted && haloAudioClient.IsConnected.Value && isSpeaking;
+
+	        if (!ShowsMedia(haloAudioClient.IsMuted.Value, haloAudioClient.IsSpeaking.Value))
 		        _media.Hide();
 	        else
 	        {
@@ -82,7 +85,7 @@ namespace Highrise.UI
             // Unmuting shows the button only while connected and speaking.
             haloAudioClient.IsMuted.Subscribe(isMuted =>
             {
-	            if (isMuted || !haloAudioClient.IsConnected.Value || haloAudioClient.IsSpeaking.Value == false)
+	            if (!ShowsMedia(isMuted, haloAudioClient.IsSpeaking.Value))
 		            _media.Hide();
 	            else
 		            _media.Show();
@@ -91,7 +94,7 @@ namespace Highrise.UI
             // This handler checks all three voice flags together before showing the media button.
             haloAudioClient.IsSpeaking.Subscribe(isSpeaking =>
             {
-	            if (isSpeaking && haloAudioClient.IsMuted.Value == false && haloAudioClient.IsConnected.Value)
+	            if (ShowsMedia(haloAudioClient.IsMuted.Value, isSpeaking))
 	            {
 		            _media.Show();
 		            PlayMediaAnimation();

@@ -163,21 +163,21 @@ namespace Highrise.UI
 			UICollectionProvider backgroundColorsProvider = new CrewFlagColorsProvider(OnBackgroundSelected);
 			// The custom colour entry is added before the provider, and DefaultCellsCount is
 			// raised by one to make room for it.
-			AddCustomColor(_backgroundSection);
+			AddCustomColor(_backgroundSection, OnBackgroundSelected);
 			_backgroundSection.AddProvider(backgroundColorsProvider);
 
 			UICollectionProvider patternsProvider = new CrewFlagPatternsProvider(OnPatternSelected);
 			_patternSection.AddProvider(patternsProvider);
 
 			UICollectionProvider patternColorsProvider = new CrewFlagColorsProvider(OnPatternColorSelected);
-			AddCustomColor(_patternColorSection);
+			AddCustomColor(_patternColorSection, OnPatternColorSelected);
 			_patternColorSection.AddProvider(patternColorsProvider);
 
 			UICollectionProvider emblemProvider = new CrewFlagEmblemsProvider(OnEmblemSelected);
 			_emblemSection.AddProvider(emblemProvider);
 
 			UICollectionProvider emblemColorsProvider = new CrewFlagColorsProvider(OnEmblemColorSelected);
-			AddCustomColor(_emblemColorSection);
+			AddCustomColor(_emblemColorSection, OnEmblemColorSelected);
 			_emblemColorSection.AddProvider(emblemColorsProvider);
 		}
 
@@ -220,7 +220,7 @@ namespace Highrise.UI
 			ReloadFlag();
 		}
 
-		void AddCustomColor(UICollectionSection section)
+		void AddCustomColor(UICollectionSection section, Action<Color?> onSelected)
 		{
 			// Counts the extra custom colour entry as one of the section's default cells.
 			section.DefaultCellsCount += 1;
@@ -228,13 +228,11 @@ namespace Highrise.UI
 			UICustomColor customColor = UICustomColor.Instantiate((selectedColor) =>
 			{
 				// The colour entered is written into the first colour cell of the section and that
-				// cell is marked selected; the flag is then updated for this section.
+				// cell is marked selected; the flag is then updated through onSelected.
 				UICrewFlagColorCell firstCell = section.ContentContainer.Q<UICrewFlagColorCell>(index: 0);
 				firstCell.Color = selectedColor;
 				firstCell.IsSelected = true;
-				if (section == _backgroundSection) OnBackgroundSelected(selectedColor);
-				else if (section == _patternColorSection) OnPatternColorSelected(selectedColor);
-				else if (section == _emblemColorSection) OnEmblemColorSelected(selectedColor);
+				onSelected(selectedColor);
 			});
 			customColor.AddToClassList("dropdown");
 			section.ContentContainer.Add(customColor);

@@ -359,14 +359,13 @@ namespace Peltabex.UI
 		}
 
 		/// <summary>
-		/// Replaces the members container, appends the invite cell container again as
-		/// SetUpMemberCells does, and refreshes section 0.
+		/// Sets up the member cells again with the new members (the members container, then the
+		/// invite cell container) and refreshes section 0.
 		/// </summary>
 		private void UpdateMembers(CrewMember[] members)
 		{
 			this._members = members;
-			this._memberCollection.SetDataContainer(new UIPopulatorCollection(this._memberCells, members, 0));
-			this._memberCollection.AddDataContainer(new UIPopulatorCollection(this._newInviteCells, this._profile, 0));
+			this.SetUpMemberCells();
 			this._memberCollection.RefreshData(0);
 		}
 
