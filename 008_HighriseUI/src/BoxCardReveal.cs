@@ -715,7 +715,7 @@ namespace Highrise.UI
 				{
 					var end = _card.Container.Animator("animator").Info("end");
 
-					if (_card.Container != null && end != null)
+					if (end != null)
 						_card.Container.PlayBoolAnimation("animator", "end", false, () =>
 						{
 							CompletedReveal();

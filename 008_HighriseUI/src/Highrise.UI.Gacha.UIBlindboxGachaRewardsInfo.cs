@@ -85,9 +85,6 @@ namespace Highrise.UI
         private Tween? _openCardTween;
         private Tween? _closeSwapInfoTween;
 
-        private readonly ConditionalWeakTable<UIItemCardRecyclable, StrongBox<(GachaReward Reward, bool IsSecret)>> _cellBindings =
-            new ConditionalWeakTable<UIItemCardRecyclable, StrongBox<(GachaReward Reward, bool IsSecret)>>();
-
         public static UIBlindboxGachaRewardsInfo Instantiate(Gacha gacha, GachaRewardsInfoMode mode)
         {
             AddressLoader<VisualTreeAsset> loader = GUISystem.Instance.VisualLoader;
@@ -263,15 +260,8 @@ namespace Highrise.UI
                 itemCell.ShowCardBack();
             }
 
-            // Each cell gets one handler on its first bind; later binds only update the reward it reads.
-            if (!_cellBindings.TryGetValue(itemCell, out var binding))
-            {
-                binding = new StrongBox<(GachaReward Reward, bool IsSecret)>();
-                _cellBindings.Add(itemCell, binding);
-                itemCell.MouseUpEvent += () => { OnItemClicked(binding.Value.Reward, binding.Value.IsSecret); };
-            }
-
-            binding.Value = (reward, isSecret);
+            // Assigned, not added, so a recycled cell keeps a single press handler.
+            itemCell.OnPress = () => OnItemClicked(reward, isSecret);
         }
 
         /// <summary>
@@ -482,22 +472,14 @@ namespace Highrise.UI
             bonusRewardsContainer.style.flexDirection = FlexDirection.Row;
             bonusRewardsContainer.style.flexWrap = Wrap.Wrap;
 
-            bool wasAnyRewardAdded = false;
-            int shownCount = items.Count(reward => reward.PopupText != "");
-            foreach (var item in items)
+            // Rewards with an empty popup text are skipped and get no icon.
+            var shown = items.Where(reward => reward.PopupText != "").ToList();
+            foreach (var item in shown)
             {
-                // Rewards with an empty popup text are skipped and get no icon.
-                if (item.PopupText == "")
-                {
-                    continue;
-                }
-
-                wasAnyRewardAdded = true;
-
                 UIImage rewardIcon =
                     UIItemCardStamp.Create(item.ItemId, item.ItemName, item.Quantity, item.LimitedEdition);
                 // Width is split over the shown items only.
-                rewardIcon.style.width = Length.Percent(100f / shownCount);
+                rewardIcon.style.width = Length.Percent(100f / shown.Count);
                 rewardIcon.style.paddingBottom = 0f;
 
                 XText hintText = new XText();
@@ -517,7 +499,7 @@ namespace Highrise.UI
 
             _progressHeader.SetCompleted(completedGacha);
 
-            if (!wasAnyRewardAdded)
+            if (shown.Count == 0)
             {
                 Debug.LogWarning("No rewards to show in UIBlindboxGachaRewardsInfo");
             }

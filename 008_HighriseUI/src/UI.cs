@@ -18,7 +18,7 @@ namespace Highrise.UI
             this._rewardType = rewardType;
             this._rewardItem = reward;
             this._expirationTime = expirationTime;
-            this.ProgressAt = progressAt;
+            this._progressAt = progressAt;
             this._progressMax = progressMax;
             this._isWon = false;
             this._isBig = isBig;
@@ -92,10 +92,6 @@ namespace Highrise.UI
             {
                 return this._progressAt;
             }
-            private set
-            {
-                this._progressAt = value;
-            }
         }
 
         public int ProgressMax
@@ -132,7 +128,7 @@ namespace Highrise.UI
 
         private bool _isBig;
 
-        private int _progressAt;
+        private readonly int _progressAt;
 
         private readonly int _progressMax;
 

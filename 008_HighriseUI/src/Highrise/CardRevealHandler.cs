@@ -766,14 +766,14 @@ public class CardRevealHandler : MonoBehaviour, IDisposable
         foreach (var card in cards)
         {
             card.SetPositionIndex(card.PositionIndex - 1);
+        }
 
+        if (cards.Length > 0)
+        {
             if (playNextReveal)
             {
-                if (card == cards[^1])
-                {
-                    PlayCurrentCardReveal();
-                    Core.Audio.PlaySFX("HighriseSFX/Cards_presents_flip");
-                }
+                PlayCurrentCardReveal();
+                Core.Audio.PlaySFX("HighriseSFX/Cards_presents_flip");
             }
             else
             {

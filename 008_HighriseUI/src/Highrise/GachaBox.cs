@@ -774,12 +774,10 @@ namespace Highrise
             Color boxColor = reward.Purchasable.ItemStack.Tier == ItemStack.ItemTier.TV ?
                 Color.white : GachaManager.Inst.GetRarityGlowColor(reward.GetRarityForCoins());
             Vector3 start = _boxInsideAnchor.position + new Vector3(0f, _boxInsideAnchor.localScale.y * 0.5f, 0f);
-            _insideBoxLineRenderer.startColor = _insideBoxLineRendererGlow.startColor = boxColor;
-            _insideBoxLineRenderer.startColor = WithAlpha(_insideBoxLineRenderer.startColor, _swipeProgress);
-            _insideBoxLineRendererGlow.startColor = WithAlpha(_insideBoxLineRendererGlow.startColor, _swipeProgress);
+            _insideBoxLineRenderer.startColor = WithAlpha(boxColor, _swipeProgress);
             _insideBoxLineRenderer.startWidth = _swipeProgress * 0.1f;
             _insideBoxLineRendererGlow.startWidth = _insideBoxLineRendererGlow.endWidth = _lineRendererGlowWidthMult * _swipeProgress;
-            _insideBoxLineRendererGlow.startColor = WithAlpha(_insideBoxLineRendererGlow.startColor, Mathf.Max(0.4f, _swipeProgress));
+            _insideBoxLineRendererGlow.startColor = WithAlpha(boxColor, Mathf.Max(0.4f, _swipeProgress));
             _insideBoxLineRendererGlow.endColor = WithAlpha(_insideBoxLineRendererGlow.endColor, Mathf.Max(0.4f, _swipeProgress));
 
             UpdateInsideBoxLine(start, _tabOpenAnchor.position, true);
