@@ -63,8 +63,9 @@ namespace Highrise.UI
 
         private void OnBlock()
         {
-            // Each action replaces the stored context without disposing the previous one, so only
-            // the latest one is disposed in OnDispose.
+            // Each action disposes the previous stored context before replacing it, so only
+            // the latest one is left for OnDispose.
+            _selectedActionContext?.Dispose();
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
@@ -92,6 +93,7 @@ namespace Highrise.UI
 
         private void OnAccept()
         {
+            _selectedActionContext?.Dispose();
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
@@ -113,6 +115,7 @@ namespace Highrise.UI
 
         private void OnDelete()
         {
+            _selectedActionContext?.Dispose();
             var actionContext = _selectedActionContext = AsyncContext.Create();
             actionContext.Schedule(async ctx =>
             {
