@@ -75,7 +75,10 @@ namespace Highrise.UI
 
         private void OnPress()
         {
-            _onChapterSelected?.Invoke();
+            if (_day.enabledSelf)
+            {
+                _onChapterSelected?.Invoke();
+            }
         }
 
         [Preserve]
