@@ -46,9 +46,9 @@ namespace Highrise.UI
             var progressWidth = outfit.Progress * 100;
             _progressBar.style.width = Length.Percent(progressWidth);
 
-            // Despite the name, this is true only when the outfit is completed, so partly done
-            // outfits stay dimmed to NoProgressOpacity.
-            var anyRewardCollected = outfit.IsCompleted();
+            // True once the outfit has any progress or is completed; outfits without progress
+            // stay dimmed to NoProgressOpacity.
+            var anyRewardCollected = outfit.Progress > 0 || outfit.IsCompleted();
             _progressBar.style.opacity = anyRewardCollected ? 1 : NoProgressOpacity;
             _progressBarBackground.style.opacity = anyRewardCollected ? 1 : NoProgressOpacity;
             _image.style.opacity = anyRewardCollected ? 1 : NoProgressOpacity;
