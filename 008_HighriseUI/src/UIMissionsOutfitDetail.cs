@@ -238,6 +238,7 @@ namespace Highrise.UI
                 .Add(_trackPopover, 0)
                 .SetDelay(0.3f)
                 .SetCurve(EasingType.EaseInOutBack);
+            _trackPopover = null;
         }
 
         private void ShowItemPopover(VisualElement origin, IEnumerable<VisualElement> itemViews)
@@ -262,6 +263,7 @@ namespace Highrise.UI
                 .Add(_itemPopover, 0)
                 .SetDelay(0.3f)
                 .SetCurve(EasingType.EaseInOutBack);
+            _itemPopover = null;
         }
 
         /// <summary>
@@ -366,7 +368,7 @@ namespace Highrise.UI
                 }
             }
 
-            var newPosition = origin.contentRect.position + origin.contentRect.size / 2f;
+            var newPosition = origin.localBound.center;
             var localBound = origin.localBound;
 
             // The popover sits above the pressed element's centre. Left is clamped to at least 13
