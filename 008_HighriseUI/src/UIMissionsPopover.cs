@@ -201,9 +201,9 @@ namespace Highrise.UI
             // Position
             _content.transform.position = Vector2.zero;
             var maxPositionY = containingRect.height - newRect.height;
-            // This is half the free width, not all of it, so clamped popovers stay within the left
-            // half of the free space.
-            var maxPositionX = (containingRect.width - newRect.width) / 2;
+            // This is all of the free width, so clamped popovers can reach the right edge of the
+            // bound.
+            var maxPositionX = containingRect.width - newRect.width;
             // The popover is centred vertically; a negative free height clamps the lower bound and
             // gives 0.
             var positionY = Mathf.Clamp(maxPositionY / 2, 0f, maxPositionY);
@@ -218,7 +218,7 @@ namespace Highrise.UI
             var carrotPositionX = originPositionX - positionX;
             // The carrot sits at the popover's bottom edge and points at the origin's centre,
             // measured relative to the popover.
-            var carrotPositionY = positionY + newRect.height;
+            var carrotPositionY = newRect.height;
             _carrot.transform.position = new Vector2(carrotPositionX, carrotPositionY);
         }
         
