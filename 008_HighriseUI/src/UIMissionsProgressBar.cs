@@ -117,7 +117,7 @@ namespace Highrise.UI
         public void UpdateNumberOfIntervals(int numberOfIntervals)
         {
             // Early exit: nothing to do anyway
-            if (numberOfIntervals == 0) return;
+            if (numberOfIntervals == 0 && _notches is not {childCount: > 0}) return;
 
             // Validate: if the notches existed to begin with
             if (_notches == null) return;
@@ -147,7 +147,7 @@ namespace Highrise.UI
             }
 
             // Determine: equal width for each individual notch, and the overlay's width as well
-            var progressWidth = _progress.worldBound.width;
+            var progressWidth = _progress.parent.worldBound.width;
             var numberOfNotches = _notches.childCount;
             // Every notch gets an equal share of the bar's width, e.g. 300 pixels over 3 gives 100
             // each.
