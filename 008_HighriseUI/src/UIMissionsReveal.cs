@@ -53,7 +53,7 @@ namespace Highrise.UI
             // itself.
             _revealButton.disableAnalytics = true;
             
-            UIMissionsCommon.SetupOutfitsButton(_outfitsButton, () => analytics.CurrentAnalytics.ClickRevealButton(NavigationManager.NavData.origin, "reveal"), OnOutfitsPress);
+            UIMissionsCommon.SetupOutfitsButton(_outfitsButton, () => { }, OnOutfitsPress);
             UIMissionsCommon.SetupExit(_closeButton, () => analytics.CurrentAnalytics.ClosePopup(NavigationManager.NavData.origin), OnClosePress);
             _revealButton.clicked += OnRevealPress;
             _popup.OnBackgroundPressed += OnBackgroundPress;
@@ -190,6 +190,9 @@ namespace Highrise.UI
         /// tween completes.
         /// </summary>
         private void CloseWithAnimation(System.Action onFinish = null) {
+            if (_closingTween != null) {
+                return;
+            }
             var startAnchorX = 40f;
             
             var tweenDuration = 0.5f;
