@@ -125,7 +125,7 @@ namespace Highrise.UI
             if (isCollectable)
                 return $"<color=#000000>{text}</color>";
 
-            return $"<voffset=-1><color=#C1C1C1>{text}</voffset>";
+            return $"<voffset=-1><color=#C1C1C1>{text}</color></voffset>";
         }
         
         void UpdatePosition()
