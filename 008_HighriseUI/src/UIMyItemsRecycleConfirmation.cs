@@ -231,10 +231,10 @@ namespace Highrise.UI
             {
                 var reward = sortedRewards[1];
                 var isBubble = reward.Type == fbs.item.CurrencyType.Bubbles;
-                // This overrides the container visibility set for the first reward, so only one of
-                // the two containers stays shown.
-                _totalBubbles.style.display = isBubble ? DisplayStyle.Flex : DisplayStyle.None;
-                _totalThreads.style.display = isBubble ? DisplayStyle.None : DisplayStyle.Flex;
+                // This shows the container for the second reward and keeps the one shown for the
+                // first reward.
+                if (isBubble) _totalBubbles.style.display = DisplayStyle.Flex;
+                else _totalThreads.style.display = DisplayStyle.Flex;
                 
                 var multiplier = containers[0].ClassListContains("multiplier");
                 var labelTarget = isBubble ? _totalBubblesLabel : (multiplier ? _totalThreadsLabel2 : _totalThreadsLabel1);
@@ -530,6 +530,7 @@ namespace Highrise.UI
             item.Amount = newAmount;
             PresentStepper(item);
             item.Amount = origAmount;
+            _youOwnLabel.label = $"You Own {origAmount:N0}";
             UpdateStepperQuantity();
 
             var summaryRows = _summaryRows.Query<UIMyItemsRecycleSummary>().ToList();
