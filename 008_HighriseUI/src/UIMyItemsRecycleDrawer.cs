@@ -44,6 +44,7 @@ namespace Highrise.UI
             base.Bind();
 
             _recycleButton.AddPressListener(HandleRecyclePress);
+            _moreButton.AddPressListener(() => OnMorePress?.Invoke(_moreButton));
             // Both a click on the drawer and a press on its expand receiver expand the drawer.
             _drawer.RegisterCallback<ClickEvent>(evt => Expand());
             _drawer.ExpandEventReceiver.AddPressListener(Expand, press: false);
