@@ -18,11 +18,10 @@ namespace Highrise.UI {
 			// totals.
 			var daysSinceLastLook = Game.Feed.UtcNow - Game.Feeds.OotdMaker.CreationTime;
 
-			// Exactly one day (e.g. 1 day 5 hours) fails Days > 1 and falls to the Hours check,
-			// which sees 5; 1 day 1 hour shows the recent text.
-			if (daysSinceLastLook.Days > 1)
+			// One day or more shows days; otherwise whole hours, or the recent text under an hour.
+			if (daysSinceLastLook.Days >= 1)
 				_subtitle.text = Loc.Get("looks_cell.last_look_days", daysSinceLastLook.Days);
-			else if (daysSinceLastLook.Hours > 1)
+			else if (daysSinceLastLook.Hours >= 1)
 				_subtitle.text = Loc.Get("looks_cell.last_look_hours", daysSinceLastLook.Hours);
 			else
 				_subtitle.text = Loc.Get("looks_cell.last_look_recent");
