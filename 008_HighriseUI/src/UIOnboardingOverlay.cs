@@ -44,6 +44,7 @@ namespace Highrise.UI
         private bool _allowMultipleTargets;
         private bool _showPointer;
         private readonly List<Tween> _animations = new();
+        private readonly List<VisualElement> _rings = new();
         private bool _wasDismissed;
         private bool _isAwaitingDataRefresh;
         private int _dismissDelay;
@@ -85,9 +86,11 @@ namespace Highrise.UI
                 return;
             if (cancellationToken.CanBeCanceled)
             {
-                // An already cancelled token throws here, after the overlay has been shown.
+                // An already cancelled token dismisses the overlay and throws here.
                 // Otherwise cancellation later routes through Dismiss, whose flag makes a repeated
                 // call harmless.
+                if (cancellationToken.IsCancellationRequested)
+                    instance.Dismiss();
                 cancellationToken.ThrowIfCancellationRequested();
                 cancellationToken.Register(() => instance.Dismiss());
             }
@@ -151,6 +154,7 @@ namespace Highrise.UI
             base.OnDispose();
             StopTweens();
             _animations.Clear();
+            RemoveRings();
             // Listeners are removed here so that a disposed overlay ignores later signals.
             Signal.RemoveListener<OnboardingOverlayTargetTapped>(OnTargetTapped);
             Signal.RemoveListener<OnboardingOverlayTargetDataRefreshed>(OnTargetDataRefreshed);
@@ -188,11 +192,13 @@ namespace Highrise.UI
 
         private void HighlightTargetElements()
         {
+            RemoveRings();
             var targets = TargetElementsQuery(_targetClass).ToList();
             foreach (var target in targets)
             {
                 var ring = CreateRing();
                 target.Add(ring);
+                _rings.Add(ring);
                 // While a data refresh is awaited, the ring stays invisible (opacity 0). Its
                 // animation starts from OnTargetDataRefreshed instead.
                 if (!_isAwaitingDataRefresh)
@@ -262,7 +268,7 @@ namespace Highrise.UI
                 centerX += offset.x;
                 centerY += offset.y;
             }
-            SetElementPosition(_maskContainer, centerX, _maskContainer.resolvedStyle.top);
+            SetElementPosition(_maskContainer, centerX, centerY);
         }
 
         private static VisualElement CreateRing()
@@ -537,14 +543,18 @@ namespace Highrise.UI
             {
                 // After a refresh, the ring animation starts after 1.2 s and the highlight class
                 // is reapplied after 2.6 s.
-                Invoke(() => AnimateOverlay(canvas.Q(_targetClass)), 1.2f);
+                Invoke(() =>
+                {
+                    foreach (var ring in _rings.ToList())
+                        AnimateOverlay(ring);
+                }, 1.2f);
                 Invoke(() => HighlightTargetClass(_targetClass, true), 2.6f);
                 _isAwaitingDataRefresh = false;
             }
 
-            if (!_allowMultipleTargets)
+            if (!_allowMultipleTargets && signal.TargetClass == _targetClass)
             {
-                // This fires on any matching or non-matching refresh when multiple targets are
+                // This fires on a matching refresh when multiple targets are
                 // off. It waits 2.6 s plus _dismissDelay, so a delay of 2 dismisses after 4.6 s.
                 Invoke(Dismiss, 1 + 1.6f + _dismissDelay);
             }
@@ -560,7 +570,15 @@ namespace Highrise.UI
             _wasDismissed = true;
             _onFinished?.Invoke();
 
+            RemoveRings();
             Overlay.Hide<UIOnboardingOverlay>();
+        }
+
+        private void RemoveRings()
+        {
+            foreach (var ring in _rings)
+                ring.RemoveFromHierarchy();
+            _rings.Clear();
         }
 
         private void StopTweens()
