@@ -96,9 +96,9 @@ namespace Highrise.UI
             {
                 field.style.minWidth = cellWidth;
                 field.style.width = cellWidth;
-                // Every field, the last one too, gets the right margin, so the row is one spacing
-                // wider than the widths add up to.
-                field.style.marginRight = HorizontalSpacing;
+                // Every field but the last gets the right margin, so the gaps match the spacing
+                // taken from the width above.
+                field.style.marginRight = field == _fields[^1] ? 0 : HorizontalSpacing;
             }
         }
 
@@ -151,15 +151,15 @@ namespace Highrise.UI
                     _fields[i].Text = pastedNumber[i].ToString();
                 }
 
-                // With no digits, this passes -1 and indexing the field array throws.
-                FocusField(pastedNumber.Length - 1);
+                // Focus goes to the field after the last digit, or the last field when all are filled.
+                FocusField(Math.Min(pastedNumber.Length, _fields.Length - 1));
                 return;
             }
             
             //Force on final char
             if (_focusedFieldIndex != _fields.Length - 1)
             {
-                FocusField(_focusedFieldIndex + 1);
+                FocusField(_focusedFieldIndex);
             }
             else
             {
@@ -251,10 +251,21 @@ namespace Highrise.UI
                         _fields[i].Focus();
                     }
                 }
+                NotifyIfComplete();
                 return;
             }
 
             OnOneTimeCodeChanged();
+            NotifyIfComplete();
+        }
+
+        private void NotifyIfComplete()
+        {
+            var oneTimeCode = OneTimeCode;
+            if (oneTimeCode.Length == _fields.Length)
+            {
+                _oneTimeCodeInput?.Invoke(oneTimeCode);
+            }
         }
 
         private void OnBackspaceEvent(BackspaceEvent evt)
@@ -309,8 +320,8 @@ namespace Highrise.UI
             {
                 foreach (var field in _fields)
                 {
-                    // Empty fields are filled with "0"; fields that already have text are kept.
-                    field.Text = IsNullOrEmpty(field.Text) ? field.Text.PadLeft(1, '0') : field.Text;
+                    // Every field is cleared.
+                    field.Text = string.Empty;
                     field.ResetCaret();
                 }
 
