@@ -212,9 +212,9 @@ namespace Highrise.UI
 		{
 			base.Bind();
 
-			// The handlers are lambdas, so each registration makes a new delegate instance.
-			_undoButton.RegisterCallback<ClickEvent>(evt => OnUndo());
-			_rotateButton.RegisterCallback<ClickEvent>(evt => RotateAvatar());
+			// The handlers are method groups, so Cleanup can unregister the same delegates.
+			_undoButton.RegisterCallback<ClickEvent>(OnUndoClicked);
+			_rotateButton.RegisterCallback<ClickEvent>(OnRotateClicked);
 		}
 
 		/// <summary>The configuration the designer was set up on.</summary>
@@ -501,18 +501,18 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
-		/// Each lambda here is a new delegate instance, separate from those registered in Bind.
+		/// Unregisters the same handlers that were registered in Bind.
 		/// </summary>
 		protected virtual void Cleanup()
 		{
 			if (_rotateButton != null)
 			{
-				_rotateButton.UnregisterCallback<ClickEvent>(evt => RotateAvatar());
+				_rotateButton.UnregisterCallback<ClickEvent>(OnRotateClicked);
 			}
 			
 			if (_undoButton != null)
 			{
-				_undoButton.UnregisterCallback<ClickEvent>(evt => OnUndo());
+				_undoButton.UnregisterCallback<ClickEvent>(OnUndoClicked);
 			}
 
 			if (_itemColorsGrid != null)
@@ -542,6 +542,10 @@ namespace Highrise.UI
 		private void RotateAvatar()
 		{
 		}
+
+		private void OnUndoClicked(ClickEvent evt) => OnUndo();
+
+		private void OnRotateClicked(ClickEvent evt) => RotateAvatar();
 		
 		protected virtual void HandleAvatarRotated() { }
 
