@@ -41,9 +41,6 @@ namespace Highrise.UI
 			var instance = new UIOutfitLayerCell();
 			instance._innerCell = UIItemCell.Instantiate<UIItemCell>();
 			instance._innerCell.AddToClassList(BaseStyle);
-			instance._innerCell.AddToClassList("cell-overlay");
-			instance._innerCell.AddToClassList("button");
-			instance._innerCell.AddToClassList("published");
 			instance.Add(instance._innerCell);
 			instance.interactable = true;
 			// OnPress must be set before the first press; HandlePress calls it without a null
