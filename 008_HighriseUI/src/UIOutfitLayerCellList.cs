@@ -159,6 +159,7 @@ namespace Highrise.UI
 			if (outfit == null)
 				return;
 
+			var previousItems = _items ?? new List<ClothingItem>();
 			ClearContent();
 			_items = outfit.ClothingItems;
 
@@ -169,7 +170,7 @@ namespace Highrise.UI
 
 			// The list is materialised here because AddUnequipped is an iterator. Its
 			// _selectedItem update runs only after this enumeration finishes.
-			_items = new List<ClothingItem>(AddUnequipped(equippedItems, _items));
+			_items = new List<ClothingItem>(AddUnequipped(equippedItems, previousItems));
 
 			_itemGrid.SetContent(_items);
 			_itemGrid.SetScroll(previousScrollPosition);
@@ -377,27 +378,31 @@ namespace Highrise.UI
 					sourceIdx++;
 				}
 				
+				// dropIdx is the visible position of the cell under the pointer, or -1 if there is none.
+				var (dropCell, dropIdx) = FindCellAndVisibleIndexAtPosition(cells, _lastEventPosition);
+				var dropItem = dropCell?.InnerCell.Item;
+
 				int targetIdx = 0;
 				int equippedIndex = 0;
 				int candidateIdx = 0;
 				
 				while (targetIdx < outfit.ClothingItems.Count) {
 					var item = outfit.ClothingItems[targetIdx];
-					// targetIdx becomes the outfit index of the sourceIdx-th item that is neither
-					// null nor mixable, or Count if there is no such item.
-					if (item != null && !_layerSource.IsMixable(item) && equippedIndex++ == sourceIdx) break;
+					// targetIdx becomes the outfit index of the dragged item, or Count if it is
+					// not in the outfit.
+					if (item != null && item == _selectedItem) break;
 					targetIdx++;
 				}
 				
 				while (candidateIdx < outfit.ClothingItems.Count) {
 					var item = outfit.ClothingItems[candidateIdx];
-					// candidateIdx is the index of the first mixable item, or Count if there is
-					// none. This call is not guarded against null items, unlike the check above.
-					if (_layerSource.IsMixable(item)) break;
+					// candidateIdx is the outfit index of the item under the pointer, or Count if
+					// there is none.
+					if (item != null && item == dropItem) break;
 					candidateIdx++;
 				}
 
-				if (_selectedItem != null && sourceIdx != targetIdx && targetIdx < outfit.ClothingItems.Count) {
+				if (_selectedItem != null && dropItem != null && candidateIdx != targetIdx && targetIdx < outfit.ClothingItems.Count && candidateIdx < outfit.ClothingItems.Count) {
 					var document = outfit;
 					if (document != null) {
 						outfit.ClothingItems.RemoveAt(targetIdx);
@@ -412,7 +417,7 @@ namespace Highrise.UI
 					}
 				}
 
-				MoveSelectedCell(cells, sourceIdx, targetIdx);
+				MoveSelectedCell(cells, sourceIdx, dropIdx < 0 ? sourceIdx : dropIdx);
 			}
 
 			_selectedCell = null;
