@@ -60,10 +60,10 @@ namespace Highrise.UI
             var okayButton = _okayButton;
             var itemGridCells = _itemGridCells.findVisualElement();
             
-            // Clears every class from the title, button and grid before the count class is added,
+            // Clears the count classes from the title, button and grid before the count class is added,
             // so a reused view never keeps a class from an earlier count.
             foreach (var outfitAlertClasses in new [] {_titleLabel.findVisualElement().classList, okayButton.findVisualElement().classList, itemGridCells.classList})
-                foreach (var outfitAlertClass in outfitAlertClasses)
+                foreach (var outfitAlertClass in new [] {UssOutfitNotOwnedOneLine, UssOutfitNotOwnedTwoLines, UssOutfitNotOwnedManyLines})
                     outfitAlertClasses.Remove(outfitAlertClass);
             
             // More than five items gets the many-lines layout and exactly one gets the one-line
