@@ -185,6 +185,7 @@ namespace Highrise.UI
                     : Localization.GetUIElementString(displayPaymentMethod.Method.Type == PaymentMethodType.Crypto
                                                           ? "buy_for"
                                                           : "get_more");
+            _buyButtonLabel.UpdateText();
             // This is the only place that enables the button, so it stays off until a method has
             // been chosen.
             _buyButton.SetEnabled(true);
