@@ -33,6 +33,7 @@ namespace Highrise.UI
 
     private Action _onConfirmClicked;
     private List<ClothingItem> _items;
+    private int _totalItemCount;
     private List<int> _itemSizeThresholds;
 
     protected override void Bind()
@@ -56,6 +57,7 @@ namespace Highrise.UI
     public void Setup(List<ClothingItem> items, Action onConfirmClicked)
     {
       _items = items;
+      _totalItemCount = items.Count;
       _onConfirmClicked = onConfirmClicked;
 
       // Must run before UpdatePaddingToCenterCollection, which reads the inline width set here and
@@ -113,8 +115,8 @@ namespace Highrise.UI
         gradientHeight = 45;
       }
 
-      // Replaces the caller's list with a trimmed copy; later code, including the label count,
-      // sees at most maxCells items.
+      // Replaces the caller's list with a trimmed copy; later layout code sees at most maxCells
+      // items, while the label uses the full count.
       _items = _items.Take(maxCells).ToList();
 
       // 互斥切换 bg class
@@ -240,10 +242,10 @@ namespace Highrise.UI
 
     private void UpdateItems()
     {
-      // The count in the text is the trimmed count, so it never exceeds the number of cells shown.
+      // The count in the text is the full count passed in, matching what the confirm callback binds.
       _bindLabel.text = _items.IsNullOrEmpty()
         ? "Bind any items to start your collection!"
-        : $"Are you sure you want to bind {"item".Pluralize(_items.Count)} to this pet?\n<b>This is permanent!</b>";
+        : $"Are you sure you want to bind {"item".Pluralize(_totalItemCount)} to this pet?\n<b>This is permanent!</b>";
     }
 
     private void OnBindItems()
