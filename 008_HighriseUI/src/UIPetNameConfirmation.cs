@@ -74,7 +74,7 @@ namespace Highrise.UI
                     _descriptionLabel.text =
                         Locale.Get(
                             !_nameLabel.text.Equals(currentNametag.Name, System.StringComparison.CurrentCultureIgnoreCase)
-                            ? "UIPetNameConfirmation.Descrfiption.Pet"
+                            ? "UIPetNameConfirmation.Description.Pet"
                             : "UIPetNameConfirmation.Description.PetNameNoun",
                             currentNametag.Name);
                     break;
