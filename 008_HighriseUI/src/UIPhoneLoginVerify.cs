@@ -77,9 +77,8 @@ namespace Highrise.UI
             UINavigationBarStyle barStyle)
         {
             // The retry time is pushed two seconds past the stored value, giving a margin on the
-            // resend countdown. As written it shifts the field's current value, which is still its
-            // default here, not the nextRetryTime argument.
-            _nextRetryTime = _nextRetryTime.AddSeconds(2);
+            // resend countdown. It shifts the nextRetryTime argument.
+            _nextRetryTime = nextRetryTime.AddSeconds(2);
 
             // UI is built before the timer starts so the first tick finds the resend button and
             // label ready.
@@ -91,7 +90,7 @@ namespace Highrise.UI
         {
             // Cancelling the resend request on dispose keeps a late response from touching a
             // disposed page.
-            _resendContext.Cancel();
+            _resendContext?.Cancel();
         }
 
         private void StartTimer()
