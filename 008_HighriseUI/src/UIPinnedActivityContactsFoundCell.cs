@@ -47,13 +47,15 @@ namespace Highrise.UI
                 return;
             
             var count = activity.contactsFound.Count;
-            // At most three contacts are taken. Only index 0 is passed as a parameter, yet the
-            // templates below refer to {2} and {3}.
+            // At most three contacts are taken; the templates below refer to {2} and {3}.
             var userArray = activity.contactsFound.Take(3).ToArray();
             
             _thumbnail.SetUp(activity.contactHead);
-            // Parameter {0} is the total count and {1} is the first username.
-            _subtitle.Parameters = new object[] { count, userArray[0].username };
+            // Parameter {0} is the total count, {1} and {2} are the first two usernames and {3} is
+            // the number of the others.
+            _subtitle.Parameters = new object[] { count, userArray[0].username,
+                userArray.Length > 1 ? userArray[1].username : string.Empty,
+                count - 2 };
 
             // The template chosen depends on the count, and each one is prefixed to the label's
             // existing text. With a count of 1 the subtitle is hidden instead.
