@@ -64,11 +64,15 @@ namespace Highrise.UI
             // The path is limited to a depth of 20 and lets the heart play on the matching
             // element.
             var elementPath = evt.elementTarget.GetElementPath(20);
-            // Re-emitted app-wide so every UIPostContent subscriber plays the heart for the path.
+            // Re-emitted app-wide so every UIPostContent subscriber showing this post plays the heart for the path.
             AppController.Emit(new PostDoubleClickEvent(_post, elementPath), true);
         }
 
-        private void OnPostDoubleClickEvent(PostDoubleClickEvent evt) => this.PlayHeartAnimationFromRelativePath(evt.ElementPath);
+        private void OnPostDoubleClickEvent(PostDoubleClickEvent evt)
+        {
+            if (evt.Post?.Id != _post?.Id) return;
+            this.PlayHeartAnimationFromRelativePath(evt.ElementPath);
+        }
 
         public new class UxmlFactory : UxmlViewFactory<UIPostContent, UxmlTraits> { }
     }
