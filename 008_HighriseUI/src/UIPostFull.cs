@@ -76,6 +76,8 @@ namespace Highrise.UI
 
             _contentContainer.OnTap(OnContentContainerTap, this);
 
+            UpdateCell();
+
             // Without a bound post cell there is no gesture to subscribe for hiding the keyboard.
             if (_postCell?.OnBind == null) return;
 
