@@ -83,10 +83,13 @@ namespace Highrise.UI {
 			_media.ResetLoadTime();
 			_media.State = (PostMetadata.Audience) context;
 
-			// Pages without a video set IsMuted to false, so a mix of image and video pages leaves
-			// the result to whichever page runs last.
+			// Only the current page sets IsMuted; when it has no video, IsMuted is set to false.
 			ForEachImage((img, index) => {
-				if(MediaIndex != index || !_post.Videos.TryGet(index, out var video)) {
+				if(MediaIndex != index) {
+					return;
+				}
+
+				if(!_post.Videos.TryGet(index, out var video)) {
 					_media.IsMuted = false;
 					UpdateMuteIcon();
 					return;
@@ -299,8 +302,8 @@ namespace Highrise.UI {
 		}
 
 		private void TryPlayVideo() {
-			// Plays only when the user paused or the view is in the viewport and not paused.
-			if(!(_media.userPaused || _media.inViewportAndUnpaused)) {
+			// Plays only when the user has not paused and the view is in the viewport and not paused.
+			if(_media.userPaused || !_media.inViewportAndUnpaused) {
 				return;
 			}
 
@@ -320,8 +323,6 @@ namespace Highrise.UI {
 					});
 				}
 
-				// Any mute toggle also pauses all players.
-				VideoPlayer.PauseAll();
 				UpdateMuteIcon();
 			}
 		}
@@ -385,7 +386,7 @@ namespace Highrise.UI {
 
 			_media.DisposeMediaReferences();
 
-			Carousel.UnloadUnusedPages();
+			Carousel?.UnloadUnusedPages();
 		}
 
 		private void SaveMediaState() {
