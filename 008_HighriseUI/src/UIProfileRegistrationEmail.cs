@@ -40,9 +40,8 @@ namespace Highrise.UI
 
             RegisterCallback<KeyDownEvent>(evt =>
             {
-                // Enter calls OnNextPress directly, so it advances even while the button is
-                // disabled for an invalid email.
-                if (evt.keyCode is KeyCode.Return or KeyCode.KeypadEnter)
+                // Enter calls OnNextPress directly, but only when the email is valid.
+                if (evt.keyCode is KeyCode.Return or KeyCode.KeypadEnter && IsEmailValid(_emailField.value))
                     OnNextPress();
             });
         }
