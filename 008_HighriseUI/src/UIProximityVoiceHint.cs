@@ -65,7 +65,7 @@ namespace Highrise.UI
             {
                 // Not awaited; the press handler carries on at once, and the join task re-enables
                 // the container when it finishes.
-                StartJoinTask();
+                StartJoinTask().ContinueWith(t => Debug.LogException(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
             }
             
             // Disabled immediately to block repeat presses while the fade-out runs.
@@ -154,7 +154,7 @@ namespace Highrise.UI
             }
             finally
             {
-                _joinContext.Dispose();
+                _joinContext?.Dispose();
                 _joinContext = null;
                 // Re-enabled even after a failed join so the player can try again.
                 _proximityHintContainer.SetEnabled(true);
