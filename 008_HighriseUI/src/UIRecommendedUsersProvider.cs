@@ -46,11 +46,18 @@ namespace Highrise.UI
 
                 uiFriendSuggestionCell.BindFriendSuggestion(item);
 
+                Social.OnRemoveFriendSuggestion -= OnSuggestionRemoved;
                 Social.OnRemoveFriendSuggestion += OnSuggestionRemoved;
             }
 
             // Passes true when the list is empty, so the caller can show an empty state.
             _onDataFetched?.Invoke(Items.Count == 0);
+        }
+
+        public override void Dispose()
+        {
+            Social.OnRemoveFriendSuggestion -= OnSuggestionRemoved;
+            base.Dispose();
         }
 
         /// <summary>
