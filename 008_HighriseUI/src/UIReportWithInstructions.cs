@@ -20,6 +20,8 @@ namespace Highrise.UI
             var content = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Screens/Report/UIReportWithInstructions").CloneTree();
             var screen = UIView.Find<UIReportWithInstructions>(content);
             screen._subject = subject;
+            screen.SetUpNavigationItem();
+            screen.SetUpSubviews();
             return screen;
         }
 
