@@ -161,6 +161,8 @@ namespace Highrise.UI
 
         private void Close(bool invokeCallbacks = true)
         {
+            if (_rewardAnimationsCoroutine != null)
+                StopCoroutine(_rewardAnimationsCoroutine);
             _rewardAnimationsCoroutine = null;
 
             NavigationContainer.PopView(this, invokeCallbacks);
@@ -240,8 +242,8 @@ namespace Highrise.UI
             
             if (_rewards.Length == 1)
             {
-                // A single reward that is an already-used future item is dropped here, so _rewards
-                // can become empty and the async block below would index past the end.
+                // A single reward that is an already-used future item is dropped here; with no
+                // reward left the view closes, as it does for no rewards.
                 _rewards = _rewards.ToList().FindAll(item =>
                 {
                     if (item is Highrise.Server.Futures.FutureGameItem futureItem)
@@ -249,6 +251,12 @@ namespace Highrise.UI
 
                     return true;
                 }).ToArray();
+
+                if (_rewards.Length == 0)
+                {
+                    NavigationContainer.PopView(this);
+                    return;
+                }
 
                 // This task finishes after BindContent returns, so _rewards may be swapped while
                 // the coroutine started in OnDisplayBegin is already running.
@@ -801,9 +809,9 @@ namespace Highrise.UI
 
         private void OnPetHatched(RewardItem petReward)
         {
-            // The inventory counts as full only when storage is unlocked and the stored count is
-            // already above capacity.
-            bool playersPetInventoryFull = PersistentSharedDataUtils.IsPetStorageUnlocked && ItemUtils.GetPetsStored() > PersistentSharedDataUtils.MaxPetCapacity;
+            // The inventory counts as full only when storage is unlocked and the stored count has
+            // reached capacity.
+            bool playersPetInventoryFull = PersistentSharedDataUtils.IsPetStorageUnlocked && ItemUtils.GetPetsStored() >= PersistentSharedDataUtils.MaxPetCapacity;
             UIHousing.Instantiate(NavigationContainer, GameState.Active.CoreProps.Session.Persona.GetEquippedHouseItem(), petReward, false, playersPetInventoryFull, isHatching: true, (petAfterHatch) => 
             {
                 if (petAfterHatch == null) // petAfterHatch is null if player got the same pet
@@ -931,10 +939,11 @@ namespace Highrise.UI
 
         private void OnContainerOpened(ContainerOpeningInfo openingInfo)
         {
-            _rewards = openingInfo.ClaimContainerRewards.ToArray();
+            var openedRewards = openingInfo.ClaimContainerRewards.ToArray();
             // An empty opening result leaves the current rewards and summary as they are.
-            if (_rewards.Length == 0)
+            if (openedRewards.Length == 0)
                 return;
+            _rewards = openedRewards;
             openingInfo.ApplyStateToButtons(_openAll, _containerButtons);
             ShowRewardSummary();
         }
