@@ -59,15 +59,19 @@ namespace Highrise.UI
             base.Bind();
 
             if (_swapItemsButton != null)
-                _swapItemsButton.RegisterCallback<ClickEvent>(_ => OnSwapClicked());
+                _swapItemsButton.RegisterCallback<ClickEvent>(OnSwapItemsClick);
 
             // Subscribed at bind time rather than on display, so gift exchanges are heard for the
             // whole life of the view. The matching unsubscribe is in OnDispose.
             Signal.Subscribe<Shop.GiftExchanged>(OnGiftExchanged);
 
             if (_exchangeGiftsButton != null)
-                _exchangeGiftsButton.RegisterCallback<ClickEvent>(_ => OnExchangeGiftsClicked());
+                _exchangeGiftsButton.RegisterCallback<ClickEvent>(OnExchangeGiftsClick);
         }
+
+        private void OnSwapItemsClick(ClickEvent _) => OnSwapClicked();
+
+        private void OnExchangeGiftsClick(ClickEvent _) => OnExchangeGiftsClicked();
 
         private void OnExchangeGiftsClicked()
         {
@@ -111,12 +115,12 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             if (_swapItemsButton != null)
-                _swapItemsButton.UnregisterCallback<ClickEvent>(_ => OnSwapClicked());
+                _swapItemsButton.UnregisterCallback<ClickEvent>(OnSwapItemsClick);
 
             Signal.Unsubscribe<Shop.GiftExchanged>(OnGiftExchanged);
 
             if (_exchangeGiftsButton != null)
-                _exchangeGiftsButton.UnregisterCallback<ClickEvent>(_ => OnExchangeGiftsClicked());
+                _exchangeGiftsButton.UnregisterCallback<ClickEvent>(OnExchangeGiftsClick);
         }
 
         private void BindContent(IEnumerable<RewardItem> rewards, Highrise.Shop.Gacha gacha, fbs.networking.socket.shop.SpinGachaResponseV2? spinResponse, string swapRewardsId,
