@@ -120,6 +120,8 @@ namespace Highrise.UI
                 pill.OnTap = OnCategorySelected;
                 _categoriesContainer.Add(pill);
             }
+            
+            UpdatePills();
         }
 
         /// <summary>
