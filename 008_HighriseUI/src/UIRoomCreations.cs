@@ -109,7 +109,7 @@ namespace Highrise.UI
             else
             {
                 UILocationRoomCell uILocationRoomCell;
-                // One cell per page index is cached and reused, so repeated calls append to the
+                // One cell per page index is cached and reused, so repeated calls rebuild the
                 // same container.
                 if (!_roomsPages.cellCache.TryGetValue(index, out var value))
                 {
@@ -125,6 +125,7 @@ namespace Highrise.UI
                 int num = RoomCellsPerPage * index;
                 int num2 = Math.Min(_rooms.Count, num + RoomCellsPerPage) - num;
                 uILocationRoomCell.style.height = RoomCellHeight * num2;
+                uILocationRoomCell.Clear();
                 foreach (UILocationRoomCell roomCell in _rooms.Skip(num).Take(num2).Select(CreateRoomCell))
                 {
                     uILocationRoomCell.Add(roomCell);
