@@ -170,6 +170,7 @@ namespace Highrise.UI
         {
             // Close and Home display logic
             _closeButton.Bind<DirectoryInProfile>();
+            _closeButton.RegisterCallback<ClickEvent>(_ => OnClosePress());
         }
 
         private void ReportExposure()
@@ -447,7 +448,7 @@ namespace Highrise.UI
         private void MoveLanguagesPicker(VisualElement to) {
             _languagesPicker.View.RemoveFromHierarchy();
             _languagesPicker.HidePicker();
-            _languagesPicker.View.SetVisibility(to == _stickyTopBar);
+            _languagesPicker.View.SetVisibility(to == _stickyLanguagesPickerContainer);
             to.Insert(0, _languagesPicker.View);
         }
 
@@ -499,14 +500,14 @@ namespace Highrise.UI
         }
 
         private static Tween FadeInAnimation(VisualElement target) {
-            // Opacity comes from Time.time, not from the tween value f, using a 0.4 s delay and a
-            // span of 1.0 s. For example, Time.time 0.9 gives (0.9-0.4)/1.0, an opacity of 0.5.
+            // Opacity follows the tween value f, clamped to the range 0 to 1, over the tween's
+            // 1.0 s span.
             CaltaNia.Tweening.Tween create() {
                 return CaltaNia.Tweening.Tween.To(
                     (float f) => {
                         var delay = 0.4f;
                         var duration = delay + 0.6f;
-                        var dT = Mathf.Clamp((Time.time - delay) / duration, 0f, 1f);
+                        var dT = Mathf.Clamp(f, 0f, 1f);
 
                         target.style.opacity = dT;
                     },
@@ -528,7 +529,7 @@ namespace Highrise.UI
                     (float f) => {
                         var delay = 0.4f;
                         var duration = delay + 0.6f;
-                        var dT = Mathf.Clamp((Time.time - delay) / duration, 0f, 1f);
+                        var dT = Mathf.Clamp(f, 0f, 1f);
 
                         target.style.opacity = 1f - dT;
                     },
