@@ -50,9 +50,11 @@ namespace Highrise.UI {
             _userThumbnail.SoundKey = "event:/UI/MainMenu/RoomInfoProfilePictureSelect";
             _userThumbnail.SetUser(roomPrivilege.User);
             if (roomPrivilege.User.IsSubscribedRoomCreator) {
-                // The class is only ever added and never removed, so a reused cell keeps the gold
-                // border from an earlier bind.
+                // The class is added or removed on every bind, so a reused cell matches the current
+                // user.
                 _userThumbnail.AddToClassList("gold-avatar-border");
+            } else {
+                _userThumbnail.RemoveFromClassList("gold-avatar-border");
             }
             _userName.Text = roomPrivilege.User.Username;
             Player local = LocalPlayer.Player;
@@ -101,9 +103,10 @@ namespace Highrise.UI {
             _userRole.Text = privilegesText;
             _ownerBadge.visible = false;
             if (roomPrivilege.User.IsAnyVerified) {
-                // Like the gold border, "verified" is only ever added here and is never removed on
-                // a rebind.
+                // Like the gold border, "verified" is added or removed on every bind.
                 _userName.AddToClassList("verified");
+            } else {
+                _userName.RemoveFromClassList("verified");
             }
             _userThumbnail.onClick = () => {
                 onUserClicked?.Invoke(user); 
