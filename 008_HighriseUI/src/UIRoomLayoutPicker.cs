@@ -53,9 +53,9 @@ namespace Highrise.UI
             var data = element._filteredLayouts.Select((v, i) => (v, i));
             element._layouts.SetDataSource(data, null, element.CreateLayoutCell, element.IsRoomTypeLayout); 
             // When nothing matches, FirstOrDefault yields a default tuple whose index is 0, so the
-            // first layout is chosen; an empty filtered list would make SelectLayout index out of
-            // range.
-            element.SelectLayout(data.FirstOrDefault(v => v.v == selected).i);
+            // first layout is chosen; with an empty filtered list nothing is selected.
+            if (element._filteredLayouts.Length > 0)
+                element.SelectLayout(data.FirstOrDefault(v => v.v == selected).i);
 
             return element;
         }
