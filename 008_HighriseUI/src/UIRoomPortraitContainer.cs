@@ -105,11 +105,11 @@ namespace Highrise.UI
             var portrait = this.Q<UIRoomPortrait>();
             if (portrait != null)
             {
-                // The wrapped callback hides room UI in Default mode before invoking the caller's
+                // The wrapped callback shows room UI in Default mode before invoking the caller's
                 // callback.
                 portrait.TakeRoomSnapshot(() =>
                 {
-                    HideRoomUI(RoomUIChangeMode.Default);
+                    ShowRoomUI(RoomUIChangeMode.Default);
                     onClosed?.Invoke();
                 });
             }
