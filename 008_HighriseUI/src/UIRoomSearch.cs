@@ -86,10 +86,17 @@ namespace Highrise.UI {
             // Perform the search
             _ = RoomManager.Instance.Search(_query)
             .ContinueWith(result => {
-                // Failed searches are silently ignored, which leaves both sections stuck in the
-                // loading state.
-                if (result.Exception != null)
+                // Failed searches leave the sections out of the loading state and forget the
+                // query so the same text can be searched again.
+                if (result.Exception != null) {
+                    Log.Error($"UIRoomSearch search failed: {result.Exception}");
+                    if (_query == text) {
+                        _query = null;
+                        _searchRooms.SetSplashState(UICollectionSection.SplashState.Empty);
+                        _recentRooms.SetSplashState(UICollectionSection.SplashState.None);
+                    }
                     return;
+                }
                 
                 // Defensive check if query still relevant
                 if (_query != text)
