@@ -105,7 +105,7 @@ namespace Highrise.UI
 
         /// <summary>
         /// Clearing the picker resets the thumbnail, while a pick whose asset is not yet completed
-        /// leaves the previous thumbnail in place but still replaces the remembered asset.
+        /// leaves the previous thumbnail and the remembered asset in place.
         /// </summary>
         private void OnRoomThumbnailChange(UIMediaPickerAsset asset)
         {
@@ -124,7 +124,8 @@ namespace Highrise.UI
 
             // Kept so the upload step can read the picked file; it must match the thumbnail marked
             // as "asset".
-            _selectedThumbnailAsset = asset;
+            if (asset == null || asset.GetState() == UIMediaPickerAsset.AssetState.Completed)
+                _selectedThumbnailAsset = asset;
         }
 
         protected override void OnDispose()
@@ -248,7 +249,14 @@ namespace Highrise.UI
                 // returns null in that case.
                 if (roomProfile.Thumbnail != null)
                 {
-                    await UploadThumbnailAssetIfNeeded();
+                    var asset = await UploadThumbnailAssetIfNeeded();
+                    if (asset != null)
+                    {
+                        roomProfile.Thumbnail = new MediaContent()
+                        {
+                            id = asset[0].FileKey
+                        };
+                    }
                 }
                 
                 // Stops before the server call if the view was disposed during the upload.
