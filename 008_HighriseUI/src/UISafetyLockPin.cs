@@ -176,9 +176,8 @@ namespace Highrise.UI
             if (state == SafetyLockState.Enabled)
             {
 
-                // Combined delegate: the resend analytics event fires first, then OnNext, on every
-                // Next click in Enabled state.
-                _nextButton.SetOnClick(resendCallback + OnNext);
+                // Next click in Enabled state runs OnNext only.
+                _nextButton.SetOnClick(OnNext);
                 _forgotPinButton.SetOnClick(OnForgotPin);
 
 
@@ -263,6 +262,10 @@ namespace Highrise.UI
                                     pinMatch = true;
                                 }
                                 _confirmationToggle.SetEnabled(pinMatch);
+                                if (!pinMatch)
+                                {
+                                    _confirmationToggle.SetValueWithoutNotify(false);
+                                }
 
                                 _nextButton.SetEnabled(IsNextButtonEnabled());
                                 break;
@@ -315,8 +318,10 @@ namespace Highrise.UI
         private void PresentIncorrectPinLabelIfNeeded()
         {
             // Reads the global SafetyLock.State, not this view's state, so the label shows
-            // whenever the lock is on and the field is at Enter, even before anything is typed.
-            if (SafetyLock.State == SafetyLockState.Enabled && _pinInput.Step == UIOneTimeCodeField.PinStep.Enter)
+            // when the lock is on, the field is at Enter and a complete code differs from the PIN.
+            if (SafetyLock.State == SafetyLockState.Enabled && _pinInput.Step == UIOneTimeCodeField.PinStep.Enter
+                && _pinInput.OneTimeCode.Length == 6
+                && !_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
             {
                 _incorrectPinLabel.style.display = DisplayStyle.Flex;
             }
