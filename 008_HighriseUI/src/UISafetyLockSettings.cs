@@ -28,7 +28,7 @@ namespace Highrise.UI
         private void RenderSafetyLock()
         {
             // Toggle shows on for every state except Disabled, so ChangePin also counts as on.
-            _safetyLockToggle.SetValue(SafetyLock.State != SafetyLockState.Disabled);
+            _safetyLockToggle.SetValueWithoutNotify(SafetyLock.State != SafetyLockState.Disabled);
             _safetyLockToggle.Description.text = SafetyLock.HasEmail
                              ? Strings["Safety.Lock.Description"].Format()
                              : Strings["Safety.Lock.Description2"].Format();
@@ -72,9 +72,8 @@ namespace Highrise.UI
 				else
 					EventSystem.Send(new UIClickRejectAlertEvent());
 
-				// Declining puts the toggle back, which raises another change event whose new and
-				// previous values differ.
-				_safetyLockToggle.SetValue(changeEvent.previousValue);
+				// Declining puts the toggle back without raising another change event.
+				_safetyLockToggle.SetValueWithoutNotify(changeEvent.previousValue);
 			}
 			void OnClick_AlertYes()
 			{
