@@ -39,8 +39,9 @@ namespace Highrise.UI
 
         protected override void OnDisplayBegin()
         {
-            // Subscribed on every display begin; nothing shown here unsubscribes, so repeated
-            // displays add more handlers.
+            // Subscribed on every display begin; any earlier subscription is removed first, so
+            // repeated displays keep a single handler.
+            SavedLooksManager.SavedPostsInvalidated -= Refresh;
             SavedLooksManager.SavedPostsInvalidated += Refresh;
             Refresh();
 
@@ -48,6 +49,12 @@ namespace Highrise.UI
                 UI.Screens.SavedLooks,
                 ScreenShowContextType.CameFromNavForwards
             );
+        }
+
+        protected override void OnDispose()
+        {
+            SavedLooksManager.SavedPostsInvalidated -= Refresh;
+            base.OnDispose();
         }
 
         private void OnDiscoverLooks() => VolumeService.Instance.ShowHomePage();
