@@ -82,6 +82,10 @@ namespace Highrise.UI
                 savedOutfits.SelectMany(o => o.item_ids),
                 includeUnavailableItems: true);
 
+            // A newer refresh or a reset replaced this request's context; its results are stale.
+            if (ctx != _outfitContext)
+                return;
+
             _outfits = savedOutfits;
             RenderOutfits(savedOutfits);
         }
