@@ -72,7 +72,7 @@ namespace Highrise.UI
         {
             base.Bind();
 
-            _image.RegisterCallback<ClickEvent>(_ => OnPress());
+            _image.RegisterCallback<ClickEvent>(OnImageClick);
 
             EventCallback<GeometryChangedEvent> onGeometryChanged = null;
             // Width is unknown until the first layout. This handler waits for a positive width,
@@ -91,7 +91,9 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            _image.UnregisterCallback<ClickEvent>(_ => OnPress());
+            _image.UnregisterCallback<ClickEvent>(OnImageClick);
+            _scrollBackAnimation?.Dispose();
+            _scrollBackAnimation = null;
             _scrollView?.scrollOffsetChanged?.Unsubscribe(OnScrollChange);
             _scrollView = null;
             _onTap = null;
@@ -112,6 +114,11 @@ namespace Highrise.UI
         private void OnPress()
         {
             _onTap?.Invoke();
+        }
+
+        private void OnImageClick(ClickEvent evt)
+        {
+            OnPress();
         }
 
         private void OnScrollChange(ChangeEvent<float> evt)
