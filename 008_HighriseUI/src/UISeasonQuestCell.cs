@@ -68,7 +68,7 @@ namespace Highrise.UI
             // The reward row is hidden when the quest has no name.
             _rewardItemContainer.EnableInClassList(UIElementExtensions.UssHidden, string.IsNullOrEmpty(item.name));
             // The title is drawn in the season color darkened halfway toward black.
-            SetState(item, Color.Lerp(season.Color, default, 0.5f));
+            SetState(item, Color.Lerp(season.Color, Color.black, 0.5f));
         }
 
         /// <summary>
