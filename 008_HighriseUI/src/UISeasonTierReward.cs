@@ -165,8 +165,8 @@ namespace Highrise.UI {
       _claimTween?.Stop();
 
       if(_claimIndicator != null) {
-        // Scales from 0 to 2 over 0.8 seconds; opacity switches to 0 only once v.x exceeds a tenth
-        // of the screen height.
+        // Scales from 0 to 2 over 0.8 seconds; opacity switches to 0 once v.x exceeds a tenth
+        // of the screen height, or when the tween completes.
         _claimTween = Tween.Start(this, Vector3.zero, new Vector3(2f, 2f, 0f), (v) => {
           if (_claimIndicator.resolvedStyle.opacity > 0 && v.x < 0.6f) {
             return;
@@ -174,6 +174,7 @@ namespace Highrise.UI {
           _claimIndicator.transform.scale = v;
           _claimIndicator.style.opacity   = Screen.height / 10.0f < v.x ? 0 : 1f;
         }, 0.8f, curve: Easing.Cubic.Out, onComplete: () => {
+          _claimIndicator.style.opacity = 0;
           _claimTween?.Stop();
           _claimTween = null;
         });
