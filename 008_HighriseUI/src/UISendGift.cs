@@ -64,6 +64,7 @@ public partial class UISendGift : UINavigationView
 	{
 		_userId = userId;
 		_ownedGiftItem = gift;
+		SetupReceiverData(_userId);
 		VisualElement visualElement = base._sceneRoot.Q<VisualElement>("itemContainer");
 		// Extra bottom padding applies only when the target frame rate is exactly 60.
 		if (FrameTiming.TargetFrameRate == 60)
@@ -97,9 +98,6 @@ public partial class UISendGift : UINavigationView
 			}
 		}
 		ImageLoader.LoadCat(element, gift.definition);
-		// Both the card area and the tap label toggle the same card state.
-		_giftContainer.AddManipulator(new Clickable(OnItemPress));
-		_tapLabel.AddManipulator(new Clickable(OnItemPress));
 		SetupAnimation();
 	}
 
@@ -121,8 +119,9 @@ public partial class UISendGift : UINavigationView
 		TimeProgress.Init();
 		_itemCard = _giftContainer.Q<VisualElement>("itemCard");
 		_tapLabel = _giftContainer.Q<VisualElement>("tap-label");
-		// Uses the current user id, which SetUp assigns only after the view is bound.
-		SetupReceiverData(_userId);
+		// Both the card area and the tap label toggle the same card state.
+		_giftContainer.AddManipulator(new Clickable(OnItemPress));
+		_tapLabel.AddManipulator(new Clickable(OnItemPress));
 		_wallet.Display = true;
 		_sendButton.clicked(OnSendButtonPress, Sound.ButtonConfirm);
 	}
