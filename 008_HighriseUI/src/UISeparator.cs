@@ -23,7 +23,8 @@ namespace Highrise.UI
 
         if (ve is UISeparator separator)
         {
-          separator._height = height.GetValueFromBag(bag, cc);
+          if (bag.TryGetAttributeValue(height.name, out _))
+            separator._height = height.GetValueFromBag(bag, cc);
         }
       }
     }
