@@ -9,7 +9,7 @@ namespace Highrise.UI
         const string UssSettingQuantity = "setting-quantity";
 
         readonly UITextField _quantityInput;
-        int _maxValue;
+        int _maxValue = int.MaxValue;
         int _value;
 
         public int Value
@@ -125,8 +125,7 @@ namespace Highrise.UI
 				uiSettingQuantity.SetTitle(title);
 
                 var maxValue = _maxValue.GetValueFromBag(bag, cc);
-                // The max is set only from markup; code-built instances keep 0, so every positive
-                // entry clamps to 0.
+                // The max is set only from markup; code-built instances keep int.MaxValue.
                 uiSettingQuantity._maxValue = maxValue;
             }
         }
