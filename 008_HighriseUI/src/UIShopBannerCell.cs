@@ -37,6 +37,11 @@ public class UIShopBannerCell : UIRecyclableCell
     {
         // Only shop link bindings navigate. Item collection and gacha bindings leave _link null.
         if (this._link == null) return;
+        if (_onClick != null)
+        {
+            _onClick(this._link);
+            return;
+        }
         var handler = new ShopHandler();
         handler.Handle(this._link, "store_banner");
     }
@@ -176,6 +181,7 @@ public class UIShopBannerCell : UIRecyclableCell
     private void SetupTimer()
     {
          // Ticks every 1000 ms. The immediate OnTick fills the text without waiting a second.
+         _scheduledTimer?.Pause();
          _scheduledTimer =  _price.schedule
             .Execute(OnTick)
             .Every(1000);
@@ -218,7 +224,10 @@ public class UIShopBannerCell : UIRecyclableCell
     /// </summary>
     public override void PrepareForReuse()
     {
-        // Only the bound data is cleared here. The scheduled timer is kept.
+        // The bound data and gacha layout are cleared here. The scheduled timer is kept.
+        _price.style.display = StyleKeyword.Null;
+        this.style.alignItems = StyleKeyword.Null;
+        this.style.justifyContent = StyleKeyword.Null;
         _link = null;
         _itemCollection = null;
         _marketplaceGacha = null;
