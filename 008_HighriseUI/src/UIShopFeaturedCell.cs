@@ -178,6 +178,7 @@ namespace Highrise.UI
             SetUpScarcityBadge(link);
             SetUpCaption(link);
             SetUpPrice(link);
+            _subscribedIcon?.SetVisible(link.IsNotificationSet);
             SetupNotifyButton(link);
 
             // The countdown is started only for event links with more than zero days left; event
