@@ -167,6 +167,8 @@ namespace Highrise.UI
                     {
                         featuredView.SetImage(entry.Link, imageUri, cellPlaceholderSprite);
                     }
+
+                    featuredView.OnClick(OnLinkClicked);
                     
                     // Mark as seen if new
                     featuredView.RefreshNewBadge();
