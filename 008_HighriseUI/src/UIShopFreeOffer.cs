@@ -103,6 +103,7 @@ namespace Highrise.UI
                 throw new ArgumentNullException("SetUp() must be called first");
             }
             
+            _indicator?.Dispose();
             _indicator = UIDirectoryCarouselIndicator.Instantiate();
             _indicator.SetResources(UIResources.DotIndicatorSelected, UIResources.DotIndicatorUnSelected);
             indicatorContainer.Add(_indicator.NativeObject);
