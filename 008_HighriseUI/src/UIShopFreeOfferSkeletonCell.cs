@@ -76,12 +76,13 @@ namespace Highrise.UI
                     
                     void OnGeometryChanged(GeometryChangedEvent x) {
                         v.parent.style.overflow = Overflow.Visible;
+                        VisualElement originalParent = v.parent;
 					    
                         VisualElement visualElement = new VisualElement();
                         visualElement.pickingMode = PickingMode.Ignore;
                         // Removal from the old parent is deferred one frame, because the tile is
                         // moved into the new wrapper within this same callback.
-                        v.schedule.Execute(() => v.parent.Remove(v)).ExecuteLater(0);
+                        v.schedule.Execute(() => { if (v.parent == originalParent) originalParent.Remove(v); }).ExecuteLater(0);
 
                         visualElement.AddToClassList("freeoffer_cell_wrap");
                             
@@ -92,7 +93,7 @@ namespace Highrise.UI
                         
                         visualElement.Add(childElement);
                         childElement.Add(v);
-                        v.parent.Add(visualElement);
+                        originalParent.Add(visualElement);
                         
 					    
                         v.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
