@@ -101,9 +101,12 @@ namespace Highrise.UI
                 SetUpUI();
             };
 
-            // The task is not awaited. A cancellation or failure ends inside the task and never
+            // The task is not awaited. A failure that is not a cancellation is logged, and neither
             // reaches the caller.
-            _ = load();
+            _ = load().ContinueWith(t =>
+            {
+                if (!loadContext.IsCanceled) Debug.LogException(t.Exception);
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private void SetUpUI()
