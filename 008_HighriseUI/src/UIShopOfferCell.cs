@@ -64,8 +64,8 @@ namespace Highrise.UI
         /// </summary>
         public static UIShopOfferCell Instantiate(Action<ShopPageOffer, ShopPageOfferEntry> onClick)
         {
-            // The click callback is set after loading and is cleared in PrepareForReuse, so a
-            // recycled cell has no callback until Instantiate assigns one again.
+            // The click callback is set after loading and is kept through PrepareForReuse, so a
+            // recycled cell still reports clicks after it is bound again.
             var cell = Instantiate<UIShopOfferCell>();
             cell._onClick = onClick;
             return cell;
@@ -108,7 +108,7 @@ namespace Highrise.UI
             _titleLabel.SetLocalizedKey(offer.GetDefaultLocalizationKey());
             
             // The title must be set up before SetUpUI. It may call SetUpDisabledState, which sets
-            // _isDisabled, and SetUpUI then reads it and overwrites it.
+            // _isDisabled, and SetUpUI then reads it.
             SetUpTitleUI();
             
             SetUpUI();
@@ -153,8 +153,8 @@ namespace Highrise.UI
             // On screen, the cell greys out only for expired offers on the evening-deals shop
             // page. Other expired offers stay active here, unless the title setup has already
             // disabled them.
-            _isDisabled = _offer.GetSecondsUntilEnd() <= 0 
-                          && ShopToolbarService.Instance.IsEveningDealsShop(_offer.ShopPage);
+            _isDisabled = _isDisabled || (_offer.GetSecondsUntilEnd() <= 0 
+                          && ShopToolbarService.Instance.IsEveningDealsShop(_offer.ShopPage));
 
             if (!_isDisabled)
             {
@@ -198,6 +198,7 @@ namespace Highrise.UI
             // Pauses any earlier schedule before a new one is created, so a rebound cell does not
             // keep two timers ticking.
             _timer?.Pause();
+            _isDisabled = false;
 
             var secondsUntilEnd = _offer.GetSecondsUntilEnd();
             
@@ -336,7 +337,6 @@ namespace Highrise.UI
         public override void PrepareForReuse()
         {
             _offer = null; 
-            _onClick = null;
             
             _leftEntry = null;
             _centerEntry = null;
