@@ -52,7 +52,8 @@ namespace Highrise.UI
 					case SocialLinkType.AppleMusic:
 						// The visit is reported before the link is opened, whether or not a user
 						// name gets copied.
-						ReportLinkVisit(link);
+						if (string.IsNullOrEmpty(link.username))
+							ReportLinkVisit(link);
 						VisitLink(link);
 						break;
 					case SocialLinkType.Instagram:
@@ -92,8 +93,7 @@ namespace Highrise.UI
 
 		private void CopyUsernameToClipboard(SocialLink link)
 		{
-			// The toast shows before the copy, and the visit is reported here, so links that route
-			// through VisitLink with a user name are reported twice.
+			// The toast shows before the copy, and the visit is reported here.
 			UIOverlay.ShowToast(Localize.Get("social-link-username-copied"), subtext: link.username);
 			GUIUtility.systemCopyBuffer = link.username;
 			ReportLinkVisit(link);
