@@ -31,6 +31,7 @@ namespace Highrise.UI
         /// </summary>
         protected override void Bind()
         {
+            _resetVolumeDefaults.onClick -= OnResetDefaults;
             _resetVolumeDefaults.onClick += OnResetDefaults;
             _musicVolumeSlider.UnregisterValueChangedCallback(OnMusicVolumeSliderValueChanged);
             _musicVolumeSlider.RegisterValueChangedCallback(OnMusicVolumeSliderValueChanged);
@@ -93,9 +94,10 @@ namespace Highrise.UI
             audioSettings.VoicesVolume = 0;
             App.SettingsService.AudioSettings = audioSettings;
             
-            // Only the service is changed here; the _hapticFeedback toggle is not updated to
+            // The service is changed here, and the _hapticFeedback toggle is updated to
             // match.
             App.HapticsService.Enabled = false;
+            _hapticFeedback.Value = false;
 
             // The slider change callbacks send 0 to the audio and voice services again.
             ResetSlider(_musicVolumeSlider);
