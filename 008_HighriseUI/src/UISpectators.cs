@@ -65,12 +65,16 @@ namespace Highrise.UI
 
         private void OnRoomCountsChanged(Highrise.Signals.RoomCountsChanged signal)
         {
-            // Only the first entry of the counts signal is compared, so an update for another room
+            // Every entry of the counts signal is checked for this room, so an update for another room
             // leaves the list and title unchanged.
-            if (_provider.RoomId == signal.RoomCountsByIds.Keys[0])
+            for (var i = 0; i < signal.RoomCountsByIds.Keys.Count; i++)
             {
-                _cells.Bind();
-                UpdateTitle(signal.RoomCountsByIds.Values[0].SpectatorCount);
+                if (_provider.RoomId == signal.RoomCountsByIds.Keys[i])
+                {
+                    _cells.Bind();
+                    UpdateTitle(signal.RoomCountsByIds.Values[i].SpectatorCount);
+                    break;
+                }
             }
         }
 
