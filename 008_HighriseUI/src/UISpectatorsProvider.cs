@@ -31,8 +31,14 @@ namespace Highrise.UI
             var spectators = response?.Spectators?.ToList();
             if (spectators.IsNullOrEmpty())
             {
-                // With no spectators returned, a room the local user is not in yields null, while
-                // the current room still lists the local user alone.
+                // An empty later page ends loading downward and adds nothing.
+                if (pageIndex > 0)
+                {
+                    ChangePaginationPossibility(UICollection.PaginationDirection.Bottom, false);
+                    return null;
+                }
+                // With no spectators returned on page 0, a room the local user is not in yields null,
+                // while the current room still lists the local user alone.
                 return _roomId != Client.World.Location.RoomId
                     ? null
                     : new PrefetchResult<User>()
