@@ -85,8 +85,9 @@ namespace Highrise.UI {
         item.Scale(key: 11, item.scale.value, item.scale.value, (long)delay);
 
 
-        // Without a default target the animation dismisses at once and no flight is scheduled.
-        if (target == null) {
+        // Without an end position or a default target the animation dismisses at once and no
+        // flight is scheduled.
+        if (target == null && endPosition == null) {
           target = GetDefaultEndTarget();
           if (target == null) {
             Dismiss();
@@ -99,10 +100,12 @@ namespace Highrise.UI {
           // Positions are read inside the delayed callback, after layout has settled from the
           // burst.
           item.style.position = Position.Relative;
-          target.style.position = Position.Relative;
+          if (target != null) {
+            target.style.position = Position.Relative;
+          }
           movingVisualCenter = new Vector2(item.layout.width / 2, item.layout.height / 2);
-          targetCenter = new Vector2(target.layout.width / 2, target.layout.height / 2);
-          var position = target.layout.position + targetCenter - item.layout.position - movingVisualCenter; // visual top/left to visual top/left
+          targetCenter = target != null ? new Vector2(target.layout.width / 2, target.layout.height / 2) : Vector2.zero;
+          var position = (target != null ? target.layout.position + targetCenter : Vector2.zero) - item.layout.position - movingVisualCenter; // visual top/left to visual top/left
           if (endPosition != null) {
             // A given end position overrides the target element's centre.
             position = endPosition.Value - item.layout.position - movingVisualCenter; // visual top/left to click point
