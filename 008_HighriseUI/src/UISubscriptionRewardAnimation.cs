@@ -18,6 +18,7 @@ namespace Highrise.UI
 		[Bind] private UIImage _rewardAnimation;
 		private IapItem _iap;
 		private int _amount;
+		private bool _rewardStarted;
 
 		public static UISubscriptionRewardAnimation Instantiate(IapItem item, int amount)
 		{
@@ -48,11 +49,14 @@ namespace Highrise.UI
 		}
 
 		/// <summary>
-		/// Reached from the click, from display end and from the end of SetUp, so it can run more
-		/// than once and open the next state repeatedly.
+		/// Reached from the click, from display end and from the end of SetUp; only the first call
+		/// runs the animation and opens the next state.
 		/// </summary>
 		private async void StartRewardAnimation()
 		{
+			if (_rewardStarted)
+				return;
+			_rewardStarted = true;
 			await _rewardAnimation.Delay(500);
 			// Two haptic units are played together: one for the reward and one for the gems.
 			var rewardJuice = new HapticFeedback(HapticFeedback.HapticUnits[37.HighriseHapticFeedbackHashCode()]);
