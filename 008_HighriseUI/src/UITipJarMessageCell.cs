@@ -71,10 +71,15 @@ namespace Highrise.UI
             var tipSender = AppUserManager.Shared.Find(tip.senderId);
             var tipReciever = AppUserManager.Shared.Find(tip.receiverId);
 
-            // Returns early when either user is not cached, leaving any text from the previous tip
+            // Returns early when either user is not cached, clearing any text from the previous tip
             // this cell showed.
             if (tipSender == null || tipReciever == null)
             {
+                _senderName.text = string.Empty;
+                _timestamp.text = string.Empty;
+                _amountTipped.text = string.Empty;
+                _tipMessage.text = string.Empty;
+                EnableInClassList(TipJarExpensive, false);
                 return;
             }
 
