@@ -53,9 +53,9 @@ namespace Highrise.UI
                 return null;
             }
 
-            // A full page of 12 says nothing about more content, so the callback is called only on
-            // a short page; an empty first page reports false.
-            if (page.tips.Length != 12)
+            // Content is known from the first page alone, so the callback is called only for it;
+            // an empty first page reports false.
+            if (pageIndex == 0)
             {
                 _onHasContent(page.tips.Length > 0);
             }
