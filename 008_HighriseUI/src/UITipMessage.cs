@@ -78,6 +78,8 @@ namespace Highrise.UI
 		{
 			ConfigureTextField();
 			PresentMessage();
+			PresentHint();
+			UpdateSaveButton();
 			FocusKeyboard();
 		}
 
