@@ -148,6 +148,9 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
+
+            SetUpReceiver();
+            SetUpTipOptions();
         }
 
         protected override void OnDisplayEnd()
