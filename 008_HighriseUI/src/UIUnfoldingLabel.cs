@@ -102,7 +102,10 @@ namespace Highrise.UI {
     /// </summary>
     public void SkipUnfolding() {
       // The callback runs at most once, since it is cleared right after being called.
-      _label.text = _fullText;
+      _label.SetEmojiPrelocalizedText(_fullText);
+      if (_fullText != null) {
+        _letterIndex = _fullText.Length;
+      }
       _label.visible = true;
 
       if (_onFinished != null) {
