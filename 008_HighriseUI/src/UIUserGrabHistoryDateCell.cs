@@ -17,8 +17,7 @@ namespace Highrise.UI
 
 		public static UIView Instantiate(UIUserGrabHistory.UserGrabHistoryItem.DateHeader item)
 		{
-			var go = Resources.Load($"prefabs/ui/common/UI_UserGrabView_DateHeader") as GameObject;
-			var cell = go.GetComponent<UIUserGrabHistoryDateCell>();
+			var cell = Instantiate<UIUserGrabHistoryDateCell>($"prefabs/ui/common/UI_UserGrabView_DateHeader");
 			cell.Bind(item);
 			return cell;
 		}
