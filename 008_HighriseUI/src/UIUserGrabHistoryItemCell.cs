@@ -65,8 +65,7 @@ namespace Highrise.UI
 
 		public static UIView Instantiate(UIUserGrabHistory.UserGrabHistoryItem.HistoryItem item)
 		{
-			var go = Resources.Load($"prefabs/ui/common/UI_UserGrabView_HistoryItem") as GameObject;
-			var cell = go.GetComponent<UIUserGrabHistoryItemCell>();
+			var cell = Instantiate<UIUserGrabHistoryItemCell>($"prefabs/ui/common/UI_UserGrabView_HistoryItem");
 			cell.Bind(item);
 			return cell;
 		}
