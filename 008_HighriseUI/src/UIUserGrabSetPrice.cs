@@ -97,9 +97,9 @@ namespace Highrise.UI
 
         private void SetUpNavigationItem()
         {
-            // This handler is added each time the view attaches to a panel, so repeated attachment
-            // adds more Close handlers.
-            OnSave += (_) => NavigationController.Close();
+            // Removed before adding so that repeated attachment keeps a single Close handler.
+            OnSave -= CloseOnSave;
+            OnSave += CloseOnSave;
 
             SetNavigationItem(mTitle: "Set Price", mActions: new List<NavigationAction> {
                 new NavigationAction(
@@ -107,6 +107,11 @@ namespace Highrise.UI
                     mIconPath: UIImages.Close,
                     mAction: () => NavigationController.Close())
             });
+        }
+
+        private void CloseOnSave(int _)
+        {
+            NavigationController.Close();
         }
 
         private void SetUpTextField()
