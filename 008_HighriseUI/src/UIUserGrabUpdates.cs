@@ -32,9 +32,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static UIUserGrabUpdateRow Instantiate(User user, GameItem item)
 		{
-			var go = Resources.Load("prefabs/ui/common/UI_UserGrabUpdateRow") as GameObject;
-
-			UIUserGrabUpdateRow gur = go.GetComponent<UIUserGrabUpdateRow>();
+			UIUserGrabUpdateRow gur = Instantiate<UIUserGrabUpdateRow>("prefabs/ui/common/UI_UserGrabUpdateRow");
 
 			gur._user = user;
 			gur._item = item;
