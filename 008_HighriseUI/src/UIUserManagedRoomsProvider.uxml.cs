@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Highrise.Client;
 using System.Threading.Tasks;
 using UnityEngine;
@@ -12,6 +13,7 @@ namespace Highrise.UI
     {
         private readonly string _userId;
         private readonly Action _onFetchEnd;
+        private readonly Dictionary<UIView, Action> _pressHandlers = new Dictionary<UIView, Action>();
 
         public UIUserManagedRoomsProvider(string userId, Action onFetchEnd = null)
         {
@@ -49,8 +51,12 @@ namespace Highrise.UI
             var detail  = (UIWorldDetail)cell;
             var world    = Items[index];
             detail.SetState(world);
-            // Adds a handler on each bind; a reused cell keeps any handlers attached earlier.
-            detail.OnPress += () => UIWorldDetailScreen.Show(new WorldDetailArgs(world, isMyWorld: true));
+            // Replaces the handler attached by any earlier bind of this cell.
+            if (_pressHandlers.TryGetValue(cell, out var previous))
+                detail.OnPress -= previous;
+            Action handler = () => UIWorldDetailScreen.Show(new WorldDetailArgs(world, isMyWorld: true));
+            _pressHandlers[cell] = handler;
+            detail.OnPress += handler;
         }
     }
 }
