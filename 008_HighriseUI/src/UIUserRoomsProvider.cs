@@ -139,8 +139,8 @@ namespace Highrise.UI
             int width = UIManager.Instance.Canvas.PixelSize.x;
             // Converts the menu's pixel position to a 0 to 1 screen fraction, with y flipped so 0
             // is the bottom; a point at y 300 on a 1200 px canvas gives 0.75.
-            var x = singleMenuData.x / width;
-            var y = 1f - singleMenuData.y / height;
+            var x = (float)singleMenuData.x / width;
+            var y = 1f - (float)singleMenuData.y / height;
             
             UIManager.Instance.PrewarmTapHold(x,y);
 
