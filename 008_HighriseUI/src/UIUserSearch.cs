@@ -213,8 +213,8 @@ namespace Highrise.UI
             protected internal override UIView EmptyCell {
                 get {
                     var cell = UIView.CreateCell<UISkeletonCell>();
-                    (cell as UISkeletonCell).Message = _searchText.Length > 2 ? "Oops, we couldn't find" : "Type name\nat least 3 characters";
-                    (cell as UISkeletonCell).ShowImage = _searchText.Length > 2;
+                    (cell as UISkeletonCell).Message = (_searchText?.Length ?? 0) > 2 ? "Oops, we couldn't find" : "Type name\nat least 3 characters";
+                    (cell as UISkeletonCell).ShowImage = (_searchText?.Length ?? 0) > 2;
                     return cell;
                 }
             }
