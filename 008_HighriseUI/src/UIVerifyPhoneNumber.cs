@@ -94,6 +94,7 @@ namespace Highrise.UI
 			_navigator = navigator;
 			_phoneNumber = phoneNumber;
 			_nextRetryTime = nextRetryTime;
+			SetUpResendButtonUI();
 		}
 
 		/// <summary>
@@ -156,7 +157,6 @@ namespace Highrise.UI
 		
 		private void SetUpUI()
 		{
-			SetUpResendButtonUI();
 			SetUpErrorUI();
 		}
 
@@ -209,7 +209,7 @@ namespace Highrise.UI
 
 		/// <summary>
 		/// Cancels any earlier resend request so only the latest response updates _nextRetryTime.
-		/// The countdown is not restarted here.
+		/// The countdown is restarted once the response arrives.
 		/// </summary>
 		private void OnResendButtonPressed()
 		{
@@ -224,6 +224,9 @@ namespace Highrise.UI
 			{
 				var response = await Services.AccountManagementAPI.SendPhoneVerificationCodeAsync(_phoneNumber);
 				_nextRetryTime = response.NextRetryTime.ToDateTime();
+				_resendButton.style.visibility = Visibility.Hidden;
+				_resendLabel.visible = true;
+				StartTimer();
 			});
 		}
 		
