@@ -71,11 +71,11 @@ namespace Highrise.UI
 
 		private void OnCustomRenderQualityChanged(ChangeEvent<bool> evt)
 		{
-			// On is mapped to Custom and off to Medium; comparing first skips SetPreset when the
+			// On is mapped to Custom and off to Low; comparing first skips SetPreset when the
 			// preset already matches.
-			if (App.GraphicsManager.Preset != (evt.newValue ? GraphicsQuality.Custom : GraphicsQuality.Medium))
+			if (App.GraphicsManager.Preset != (evt.newValue ? GraphicsQuality.Custom : GraphicsQuality.Low))
 			{
-				App.GraphicsManager.SetPreset(evt.newValue ? GraphicsQuality.Custom : GraphicsQuality.Medium);
+				App.GraphicsManager.SetPreset(evt.newValue ? GraphicsQuality.Custom : GraphicsQuality.Low);
 			}
 		}
 
