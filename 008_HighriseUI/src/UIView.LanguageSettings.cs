@@ -1,5 +1,6 @@
 using Highrise.Notifications;
 using Highrise.Localization;
+using System.Collections.Generic;
 using UnityEngine.UIElements;
 
 namespace Highrise.UI
@@ -17,6 +18,8 @@ namespace Highrise.UI
 		private UISettingGroup _languagesGroup;
 
 		private Language _currentLanguage;
+
+		private readonly List<UISettingButton> _languageButtons = new List<UISettingButton>();
 
 		public static UILanguageSettings Instantiate() {
 			return Instantiate<UILanguageSettings>(Constants.SettingsUIPanel);
@@ -46,10 +49,14 @@ namespace Highrise.UI
 		private void BuildLanguagesList()
 		{
 			var series = App.Loc.Languages;
+
+			foreach (var oldButton in _languageButtons)
+				oldButton.RemoveFromHierarchy();
+			_languageButtons.Clear();
 			
 			_languagesGroup.SetSubtitle(App.Loc.CurrentLanguage.DisplayName);
 
-			// Each call adds a new set of buttons to the group without removing existing ones, and
+			// Each call replaces the previous set of buttons in the group, and
 			// OnLanguageSelected calls it again.
 			foreach (var t in series)
 			{
@@ -70,6 +77,7 @@ namespace Highrise.UI
 					OnLanguageSelected(language);
 				});
 				_languagesGroup.Add(settingButton);
+				_languageButtons.Add(settingButton);
 			}
 		}
 
