@@ -115,7 +115,7 @@ namespace Highrise.UI
             // position.
             _scrollView.SetUpdates(new[]
             {
-                (_postContainer, new System.Action[] { () => _postContainer.transform.position = new Vector3(0f, Mathf.Min(-_scrollView.scrollOffset.y, _maxOffset), 0f) }),
+                (_postContainer, new System.Action[] { () => _postContainer.transform.position = new Vector3(0f, Mathf.Max(-_scrollView.scrollOffset.y, _maxOffset), 0f) }),
                 (_fixedHeaderContainer, new System.Action[] { () => SetHeaderFixed((_fixedHeaderThreshold + _scrollView.scrollOffset.y <= 0)) }),
                 (_fixedFooterContainer, new System.Action[] { () => SetFooterFixed(_scrollView.scrollOffset.y + _scrollView.contentContainer.layout.height <= _scrollView.layout.height + _fixedFooterContainer.layout.height) }),
                 (_headerBorder, new System.Action[] { () => _headerBorder.style.display = _headerBorderThreshold <= _scrollView.scrollOffset.y ? DisplayStyle.Flex : DisplayStyle.None }),
@@ -249,7 +249,7 @@ namespace Highrise.UI
         private void OnSwipeToClose(float remainingHeight, float duration)
         {
             var time = Time.timeAsDouble;
-            float lastHeight = remainingHeight;
+            float lastHeight = remainingHeight * 10000;
 
             this.LoopElementInView((elapsed, dt) =>
             {
