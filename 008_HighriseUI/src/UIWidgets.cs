@@ -61,7 +61,14 @@ namespace Highrise.UI
         public void Bind(IWidgetsProvider provider)
         {
             UnregisterEvents();
+            RegisterEvent<NewUserJourneyStateChanged>(OnNewUserJourneyStateChanged);
+            RegisterEvent<Highrise.Signals.SeasonPhoneShow>(OnSeasonPhoneShow);
             this._widgets = null;
+
+            if (this._provider != null)
+            {
+                this._provider.OnWidgetsUpdated = null;
+            }
 
             this._provider = provider;
 
@@ -104,11 +111,12 @@ namespace Highrise.UI
             // widgets are always shown.
             bool focusModesCallAttentionEnabled = _newUserJourneyManager == null ||
                 _newUserJourneyManager.IsCompleted();
-            // Materialised once because the list is enumerated several times below and kept for
-            // rebuilds triggered by signals.
-            this._widgets = focusModesCallAttentionEnabled
-                ? widgets.ToArray()
-                : widgets.Where(w => !(w is FocusModesWidget)).ToArray();
+            // Materialised once because the list is enumerated several times below; the full list
+            // is kept for rebuilds triggered by signals.
+            this._widgets = widgets.ToArray();
+            var shownWidgets = focusModesCallAttentionEnabled
+                ? this._widgets
+                : this._widgets.Where(w => !(w is FocusModesWidget)).ToArray();
 
             // Containers are cleared before repopulating, so calling this again with the same list
             // rebuilds rather than duplicates.
@@ -116,7 +124,7 @@ namespace Highrise.UI
             this._rightWidgetsContainer.Clear();
             this._overlayWidgetsContainer.Clear();
 
-            foreach (var w in this._widgets)
+            foreach (var w in shownWidgets)
             {
                 var container = GetContainer(w);
 
@@ -142,7 +150,7 @@ namespace Highrise.UI
                 }
             }
 
-            PopulateHudHeads(this._widgets);
+            PopulateHudHeads(shownWidgets);
         }
 
         /// <summary>
