@@ -90,9 +90,9 @@ namespace Highrise.UI
 
                 return w.ModelShortcode switch
                 {
-                    "npc_phone" when NotificationUIManager.IsNpcEnabled == false => null,
+                    "npc_phone" when NotificationUIManager.IsNpcEnabled == false => Enumerable.Empty<IWidget>(),
                     {} shortcode => WidgetsProvider.Load(new(container, shortcode), true, null),
-                    _ => null
+                    _ => Enumerable.Empty<IWidget>()
                 };
             }));
         }
@@ -140,9 +140,9 @@ namespace Highrise.UI
 
                 return w.ModelShortcode switch
                 {
-                    "npc_phone" when NotificationUIManager.IsNpcEnabled == false => null,
+                    "npc_phone" when NotificationUIManager.IsNpcEnabled == false => Enumerable.Empty<IWidget>(),
                     {} shortcode => WidgetsProvider.Load(new(container, shortcode), true, null),
-                    _ => null
+                    _ => Enumerable.Empty<IWidget>()
                 };
             }));
         }
