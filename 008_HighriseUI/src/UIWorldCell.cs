@@ -88,7 +88,10 @@ namespace Highrise.UI
             {
                 if (info.WorldProfile.IsUserWorld)
                 {
-                    _homeRoomBadge.style.display = DisplayStyle.Flex;
+                    if (_homeRoomBadge != null)
+                    {
+                        _homeRoomBadge.style.display = DisplayStyle.Flex;
+                    }
                 }
                 else if (info.WorldProfile.IsHostedRoom)
                 {
