@@ -73,10 +73,10 @@ namespace Highrise.UI
             _worldThumbnail.image = worldCreated.thumbnail;
 
             // The coroutine is started under the key "World-thumbnail", and its callback writes to
-            // this cell even if the cell has been rebound since.
+            // this cell only while the cell is still bound to the same world.
             if (!string.IsNullOrEmpty(worldCreated.thumbnailUrl))
                 StartCoroutine("World-thumbnail", StringUtils.LoadTextureFromUrl(worldCreated.thumbnailUrl,
-                    x => _worldThumbnail.image = x));
+                    x => { if (_worldId == worldCreated.worldId) _worldThumbnail.image = x; }));
             
             _worldId = worldCreated.worldId;
         }
