@@ -42,17 +42,17 @@ namespace Highrise.UI
             GetComponent<UIHeader>().OnBack = base.Pop;
             _profile = Get<WorldProfile>();
 
-            // Re-binds whenever the world data changes; the handler is removed in OnDispose so a
-            // disposed view is not updated.
-            Get<WorldProfile>().onHighriseBlockUpdated += BindContent;
-            BindContent(Get<WorldProfile>());
-
             // A playback manager exists only for viewers who neither follow nor own the world;
             // otherwise it stays null and cells skip video playback.
             if (!_profile.IsFollowingOrOwner)
             {
                 _playbackManager = new FeedVideoPlaybackManager(this);
             }
+
+            // Re-binds whenever the world data changes; the handler is removed in OnDispose so a
+            // disposed view is not updated.
+            Get<WorldProfile>().onHighriseBlockUpdated += BindContent;
+            BindContent(Get<WorldProfile>());
         }
 
         /// <summary>
@@ -69,9 +69,9 @@ namespace Highrise.UI
                 _pullToRefresh.SetScrollView(_cells.ScrollView);
                 _cells.ScrollView.verticalScroller.valueChanged += newValue => 
                 {
-                    // More posts are requested once the scroll position passes 0.65, so loading
-                    // starts before the end of the list is reached.
-                    postLoader.SetShouldLoadMorePosts(newValue > 0.65f);
+                    // More posts are requested once the scroll position passes 65% of the scroll
+                    // range, so loading starts before the end of the list is reached.
+                    postLoader.SetShouldLoadMorePosts(newValue > 0.65f * _cells.ScrollView.verticalScroller.highValue);
                 };
                 _pullToRefresh.OnRefreshStarted = () =>
                 {
