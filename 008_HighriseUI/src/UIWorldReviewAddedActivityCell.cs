@@ -55,6 +55,8 @@ namespace Highrise.UI
             {
                 return;
             }
+
+            this.activity = activity;
             
             // A missing owner id falls back to ObjectId.Empty rather than leaving the previous
             // cell's user in place.
@@ -94,11 +96,13 @@ namespace Highrise.UI
                 var thumbnailUrl = activity.Data.GetString("worldReviewedThumbnail");
                 if (!string.IsNullOrEmpty(thumbnailUrl))
                 {
+                    _worldThumbnail.RemoveFromClassList(UIWorldActivityCell.NoWorldThumbnailClass);
                     _worldThumbnail.AddToClassList(UIWorldActivityCell.WorldThumbnailClass);
                     _worldThumbnail.ImageUrl = thumbnailUrl;
                 }
                 else
                 {
+                    _worldThumbnail.RemoveFromClassList(UIWorldActivityCell.WorldThumbnailClass);
                     _worldThumbnail.AddToClassList(UIWorldActivityCell.NoWorldThumbnailClass);
                     _worldThumbnail.ImageUrl = UIThumbnail.NoWorldThumbnailUrl;
                     _worldThumbnail.SetTintColorForUrl(thumbnailUrl);
