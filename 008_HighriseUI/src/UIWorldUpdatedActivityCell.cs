@@ -49,6 +49,8 @@ namespace Highrise.UI
                 return;
             }
 
+            this.activity = activity;
+
             _titleLabel.text = activity.Data.GetString("eventMessage");
             _timeAgoLabel.text = activity.Data.GetStringValue("timeAgo");
             
