@@ -113,10 +113,10 @@ namespace Highrise.UI
             Assert.IsTrue(cell is UIWorldPostCell);
 
             UIWorldPostCell postCell = ((UIWorldPostCell)(cell));
-            var item = _fetchedItems[index];
+            var item = index < _fetchedItems.Count ? _fetchedItems[index] : null;
             // The expanded flag is stored on the item rather than the cell, so it survives when
             // the cell is reused for another row.
-            postCell.OnExpanded = () => item.IsExpanded = true;
+            postCell.OnExpanded = () => { if (item != null) item.IsExpanded = true; };
             postCell.Bind(item, IsLoading, _container, _playbackManager);
         }
 
