@@ -61,7 +61,7 @@ namespace Il2Cpp
         /// Explicit layout with no fields declared; the native name records that the type is 51
         /// bytes long.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 51)]
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=51")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -76,7 +76,7 @@ namespace Il2Cpp
         /// <summary>
         /// Same as above, but the native name records a size of 81 bytes.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 81)]
         [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=81")]
         public struct ValueTypeNPrivateSealed1
         {
