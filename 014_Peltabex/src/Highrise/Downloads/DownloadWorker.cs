@@ -128,12 +128,14 @@ internal class DownloadWorker : IAsyncQueueWorker<DownloadWork>
             else if (work.Path.EndsWith(".state"))
             {
                 // move file from tmp to target path
+                File.Delete(path);
                 File.Move(downloadPath, path);
                 // A fresh .state download removes the .animator file next to it.
                 File.Delete(path.Replace(".state", ".animator"));
             }
             else
             {
+                File.Delete(path);
                 File.Move(downloadPath, path);
             }
 
@@ -205,13 +207,14 @@ internal class DownloadWorker : IAsyncQueueWorker<DownloadWork>
 
             // ResponseHeadersRead returns after the headers, so the body is streamed rather than
             // buffered in memory.
-            HttpResponseMessage httpResponseMessage = await _http.SendAsync(httpRequestMessage,
+            using HttpResponseMessage httpResponseMessage = await _http.SendAsync(httpRequestMessage,
                 HttpCompletionOption.ResponseHeadersRead, ctx.CancellationToken);
-            // A non-success status is only logged; no .tmp file is written, so the later move of
-            // it fails.
+            // A non-success status is logged and thrown, so no .tmp file is written or moved.
             if (!httpResponseMessage.IsSuccessStatusCode)
             {
                 Debug.LogError($"Download Error: {httpResponseMessage.ReasonPhrase}");
+                throw new HttpRequestException(
+                    $"Download Error: {(int)httpResponseMessage.StatusCode} {httpResponseMessage.ReasonPhrase}");
             }
             else
             {
