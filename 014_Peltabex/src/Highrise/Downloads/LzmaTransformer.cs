@@ -12,8 +12,8 @@ internal static class LzmaTransformer
     public static async Task TransformAsync(string sourcePath, string targetPath)
     {
         var file = Module.Get<IFileManager>();
-        var source = await file.OpenReadStreamAsync(sourcePath);
-        var target = await file.OpenWriteStreamAsync(targetPath);
+        await using var source = await file.OpenReadStreamAsync(sourcePath);
+        await using var target = await file.OpenWriteStreamAsync(targetPath);
         const int propLength = 5;
         byte[] properties = new byte[propLength];
         await source.ReadAsync(properties, 0, propLength);
@@ -26,7 +26,7 @@ internal static class LzmaTransformer
 
         decoder.Code(source, target, source.Length, fileLength, null);
 
-        // Streams are disposed only on success; an exception from Code leaves them open.
+        // Streams are disposed here on success; the using declarations also dispose them if Code throws.
         await source.DisposeAsync();
         await target.DisposeAsync();
     }
