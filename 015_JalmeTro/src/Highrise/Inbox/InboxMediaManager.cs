@@ -57,9 +57,9 @@ namespace Highrise.Inbox
                 {
                     InboxManager.LogError(www.result + " " + www.error + " " + www.downloadHandler.text);
                 }
-                // Failures are logged, not rethrown, so the awaiting caller always sees the task
-                // complete normally.
+                // Failures are logged and rethrown so the awaiting caller observes them.
                 InboxManager.LogError("Failed to upload media file: " + ex);
+                throw;
             }
             finally
             {
