@@ -34,7 +34,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     public _PrivateImplementationDetails_(IntPtr pointer) : base(pointer) { }
     
     // Nested types
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 60)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=60")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -53,7 +53,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The size in the nested type name, here 244 bytes, is how many bytes the runtime expects this
     /// block to span.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 244)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=244")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -63,7 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12003)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12003")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -73,7 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12867)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12867")]
     public struct ValueTypeNPrivateSealed3
     {
