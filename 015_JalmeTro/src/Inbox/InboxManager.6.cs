@@ -56,7 +56,7 @@ namespace JalmeTro.Inbox{
                 return null;
             }
             GetConversationResponse response = await networkController.Send<GetConversationRequest, GetConversationResponse>(-1, new GetConversationRequest { q_conversation_id = conversationId }, INBOX_RPC.GetConversation, false);
-            if(ctx.isCancellationRequested) {
+            if(response == null || ctx.isCancellationRequested) {
                 return null;
             }
             // Only a successful lookup is converted and checked; every other result code falls
