@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using JalmeTro.Inbox;
 using JalmeTro.Media;
 using Il2CppSystem;
+using IntPtr = System.IntPtr;
 namespace JalmeTro.Inbox;
 
 /// <summary>
