@@ -17,7 +17,7 @@ namespace JalmeTro
         {
             // The event argument is a value type, so its unboxed data is passed rather than the
             // boxed wrapper; a null evt throws before any native call.
-            unsafe { var __args_native = stackalloc IntPtr[1]; *(IntPtr*) (__args_native + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SeasonQuestUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_native, out var exc)); }
+            unsafe { var __args_native = stackalloc IntPtr[1]; *(IntPtr*) (__args_native + 0) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(evt));IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SeasonQuestUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_native, out var exc);Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
 
         /// <summary>
