@@ -18,7 +18,7 @@ namespace JalmeTro
             // The native constructor runs against the unboxed data of this box, not the box
             // header; passing the boxed pointer would write fields at the wrong offset. A native
             // exception is rethrown as a managed one.
-            unsafe { var __args_native = stackalloc IntPtr[1]; *(IntPtr*) (__args_native + 0) = IL2CPP.Il2CppObjectBaseToPtr(requests);Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SeasonRequests_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args_native, out var exc)); }
+            unsafe { var __args_native = stackalloc IntPtr[1]; *(IntPtr*) (__args_native + 0) = IL2CPP.Il2CppObjectBaseToPtr(requests);IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SeasonRequests_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args_native, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
         }
 
         /// <summary>
