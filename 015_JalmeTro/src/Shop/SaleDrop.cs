@@ -65,7 +65,7 @@ namespace JalmeTro.Shop
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 541820, XrefRangeEnd = 541830, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe SaleDrop(Drop drop) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaleDrop>.NativeClassPtr))
+        public unsafe SaleDrop(global::Il2Cppfbs.shop.Drop drop) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaleDrop>.NativeClassPtr))
         {
             void** __args = stackalloc void*[1];
             // The drop is passed unboxed, so the native constructor receives its data address and
