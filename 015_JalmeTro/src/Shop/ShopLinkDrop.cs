@@ -80,7 +80,7 @@ namespace JalmeTro.Shop
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 541817, XrefRangeEnd = 541820, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe ShopLinkDrop(Drop drop) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopLinkDrop>.NativeClassPtr))
+        public unsafe ShopLinkDrop(global::Il2Cppfbs.shop.Drop drop) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShopLinkDrop>.NativeClassPtr))
         {
             void** __args = stackalloc void*[1];
             // The drop is unboxed and its data address is passed, so the native constructor gets
