@@ -350,7 +350,23 @@ namespace JalmeTro.Shop
                 }
             }
 
-            public unsafe GameItem item { get; set; }
+            public unsafe GameItem item {
+                get {
+                    IntPtr i = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShopManager._CheckIfItemIsOnWishlist_d__61.NativeFieldInfoPtr_item));
+                    GameItem result;
+                    if (i == IntPtr.Zero) {
+                        result = null;
+                    } else {
+                        result = Il2CppObjectPool.Get<GameItem>(i);
+                    }
+                    return result;
+                }
+
+                set {
+                    IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(ShopManager._CheckIfItemIsOnWishlist_d__61.NativeFieldInfoPtr_item), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 545817, XrefRangeEnd = 545837, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
