@@ -158,6 +158,19 @@ public partial class ShopManager : Module<ShopManager>
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr))
 		{
 		}
+
+		static _FetchShopOfferDetailsRequest_d__93()
+		{
+			Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShopManager>.NativeClassPtr, "<FetchShopOfferDetailsRequest>d__93");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_shopPage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "shopPage");
+			NativeFieldInfoPtr_offerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "offerId");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "<>u__1");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "MoveNext", 0);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.il2cpp_class_get_method_from_name(Il2CppClassPointerStore<_FetchShopOfferDetailsRequest_d__93>.NativeClassPtr, "SetStateMachine", 1);
+		}
 	}
 
 	/// <summary>
@@ -347,10 +360,22 @@ public partial class ShopManager : Module<ShopManager>
 		}
 
 		/// <summary>
-		/// This property keeps its value in managed memory only and never touches the native
-		/// context field, so the running operation does not see what is set here.
+		/// This property reads and writes the native context field, so the running operation sees
+		/// what is set here.
 		/// </summary>
-		public unsafe AsyncContext context { get; set; }
+		public unsafe AsyncContext context
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)));
+				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<AsyncContext>(value) : null;
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 546063, XrefRangeEnd = 546214, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
