@@ -87,7 +87,7 @@ namespace Highrise.Lua
 
         public override LuaPropertyValue Clone()
         {
-            return new GradientPropertyValue(Value);
+            return Value == null ? new GradientPropertyValue((object) null) : new GradientPropertyValue(Value);
         }
     }
 }
