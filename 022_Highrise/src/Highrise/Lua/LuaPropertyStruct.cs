@@ -174,7 +174,7 @@ namespace Highrise.Lua
             sb.Append(']');
 
             var value = sb.ToString();
-            // Any callback failure is swallowed, and the method falls through to return 1.
+            // Any callback failure is rethrown to the caller.
             try
             {
                 var ret = LuaWrapper.luaWrapper_callLuaCallback(state, value);
@@ -188,6 +188,7 @@ namespace Highrise.Lua
             }
             catch (Exception e)
             {
+                throw;
             }
 
             return 1;
