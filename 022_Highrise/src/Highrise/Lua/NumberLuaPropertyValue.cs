@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -67,12 +68,12 @@ namespace Highrise.Lua
         }
 
         /// <summary>
-        /// Convert.ToString follows the current culture, so the decimal separator depends on
-        /// culture settings.
+        /// Convert.ToString uses the invariant culture, so the decimal separator is always a
+        /// dot regardless of culture settings.
         /// </summary>
         public override string ToLua()
         {
-            return Convert.ToString(Value);
+            return Convert.ToString(Value, CultureInfo.InvariantCulture);
         }
 
         public override string ToCSharp()
