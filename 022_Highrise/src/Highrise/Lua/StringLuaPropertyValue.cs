@@ -55,7 +55,7 @@ namespace Highrise.Lua
             // The value is escaped before it is quoted, so a quote inside the text cannot end the
             // Lua literal early.
             var value = $"'{EscapeLuaString(Value)}'";
-            // Callback errors are caught and ignored, and the method returns 1 in that case.
+            // Callback errors are logged and passed on to the caller.
             try
             {
                 var ret = LuaWrapper.luaWrapper_callLuaCallback(state, value);
@@ -68,6 +68,8 @@ namespace Highrise.Lua
             }
             catch (Exception e)
             {
+                Debug.LogError($"Couldn't push string value to Lua: {e.Message}");
+                throw;
             }
 
             return 1;
