@@ -32,10 +32,13 @@ namespace Highrise.Lua
             get => _value;
             set
             {
-                // Only TObject instances are accepted, with no conversion; a null value fails the
-                // type test and throws when GetType is called on it.
+                // Only TObject instances are accepted, with no conversion; a null value clears the
+                // stored object.
                 switch (value)
                 {
+                    case null:
+                        _value = null;
+                        break;
                     case TObject t:
                         _value = t;
                         break;
