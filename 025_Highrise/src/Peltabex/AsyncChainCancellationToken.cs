@@ -14,6 +14,14 @@ public class AsyncChainCancellationToken
 		object @lock = this._lock;
 		lock (@lock)
 		{
+			if (this._isCancelled)
+			{
+				if (onCancelled != null)
+				{
+					onCancelled();
+				}
+				return;
+			}
 			this._onCancelled = onCancelled;
 		}
 	}
@@ -23,6 +31,14 @@ public class AsyncChainCancellationToken
 		object @lock = this._lock;
 		lock (@lock)
 		{
+			if (this._isCancelled)
+			{
+				if (activeTask != null)
+				{
+					activeTask.Cancel();
+				}
+				return;
+			}
 			this._activeTask = activeTask;
 		}
 	}
