@@ -22,6 +22,7 @@ namespace OneSignalSDK.InAppMessages.Internal
         }
         public InAppMessageActionUrlType UrlTarget {
             get {
+                System.Enum.TryParse(urlType, true, out _urlTarget);
                 return _urlTarget;
             }
         }
