@@ -153,14 +153,14 @@ namespace Il2CppAgora.Rtc
             IntPtr ex;
 
             // The handle must be non-null; the NotNull conversion rejects a null wrapper before
-            // the runtime is entered. The by-ref parameter is passed as the wrapper's object
-            // pointer.
+            // the runtime is entered. The by-ref struct is passed as the address of the wrapper's
+            // unboxed data, so the runtime fills the wrapper's own value.
             var ___eventHandlerHandle_native =  IL2CPP.Il2CppObjectBaseToPtrNotNull(eventHandlerHandle);
             // onEvent may be null and then goes to the runtime as a zero pointer.
             var ___onEvent_native = IL2CPP.Il2CppObjectBaseToPtr(onEvent);
             // Argument array in the runtime method's parameter order: handle first, then the
             // callback.
-            var ___methodParams = stackalloc IntPtr[] { ___eventHandlerHandle_native, ___onEvent_native };
+            var ___methodParams = stackalloc IntPtr[] { IL2CPP.il2cpp_object_unbox(___eventHandlerHandle_native), ___onEvent_native };
             // Static method, so the instance pointer is zero. The void result pointer is not used.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocEventHandlerHandle_Internal_Static_Void_byref_RtcEventHandlerHandle_Rtc_Func_Event_Native_0, IntPtr.Zero, (void**)___methodParams, out ex);
             // Rethrows a runtime exception on the managed side so failures are not silently
@@ -183,7 +183,7 @@ namespace Il2CppAgora.Rtc
 
             // A null handle is rejected here before the runtime call is made.
             var ___eventHandlerHandle_native =  IL2CPP.Il2CppObjectBaseToPtrNotNull(eventHandlerHandle);
-            var ___methodParams = stackalloc IntPtr[] { ___eventHandlerHandle_native };
+            var ___methodParams = stackalloc IntPtr[] { IL2CPP.il2cpp_object_unbox(___eventHandlerHandle_native) };
             // Static invoke with a zero instance pointer; there is no return value to read.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeEventHandlerHandle_Internal_Static_Void_byref_RtcEventHandlerHandle_0, IntPtr.Zero, (void**)___methodParams, out ex);
             // Converts a runtime exception into a managed one.
