@@ -51,7 +51,7 @@ public abstract class H265TranscoderObserverNative : Il2CppSystem.Object
 		IntPtr* args = stackalloc IntPtr[3];
 		// eventParam must not be null; this throws before any native call. jsonData on the next
 		// line may be null.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(eventParam);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eventParam));
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(jsonData);
 		// The managed string is copied into a new native string on every call.
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(@event);
