@@ -47,7 +47,7 @@ namespace Il2CppAgora.Rtc
 			IntPtr* args = stackalloc IntPtr[3];
 			// eventParam is passed by ref but converted with the NotNull helper, so a null cast
 			// result throws here before any native call is made.
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)eventParam);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)eventParam));
 			// jsonData may be null; the plain conversion passes IntPtr.Zero and leaves null
 			// handling to the native method.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jsonData);
