@@ -55,9 +55,9 @@ namespace Il2CppAgora.Rtc
         {
             nint* args = stackalloc nint[3];
             // The by-ref struct is passed through the object-to-pointer conversion that rejects
-            // null, so eventParam must not be null; its native value is what the engine method
-            // receives.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)eventParam);
+            // null, so eventParam must not be null; the engine method receives the address of
+            // its unboxed native value, which it reads and writes in place.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)eventParam));
             // jsonData may be null; it goes across as a zero pointer.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)jsonData);
             // The managed string is copied into a new native string for every call.
