@@ -53,7 +53,7 @@ namespace Highrise.Analytics.Providers
 
 			public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
 			{
-				var json = JsonConvert.SerializeObject(value);
+				var json = (string)value;
 				writer.WriteRawValue(json);
 			}
 		}
@@ -241,7 +241,14 @@ namespace Highrise.Analytics.Providers
 			};
 
 			Log($"Amplitude Exposure: {JsonConvert.SerializeObject(request.events)}");
-			LogMobileEvent(AnalyticsUtility.EventToString(evt), data);
+			if (CLUtil.IsMobile)
+			{
+				LogMobileEvent(AnalyticsUtility.EventToString(evt), data);
+			}
+			else
+			{
+				LogDesktopEvent("$exposure", data);
+			}
 		}
 
 		private void PopulateAverageFPSForPerformanceLevel(Dictionary<string, object> data)
@@ -347,7 +354,15 @@ namespace Highrise.Analytics.Providers
 
 		private string GetDesktopApiKey()
 		{
-			return _productionApiKey;
+			if (Configuration.Instance.Environment == CLSystem.Environment.Production)
+			{
+				return _productionApiKey;
+			}
+#if DEBUG
+			return _debugApiKey;
+#else
+			return _betaApiKey;
+#endif
 		}
 
 		private UserProperties GetUserProperties()
