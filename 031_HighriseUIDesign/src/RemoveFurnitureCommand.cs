@@ -13,9 +13,9 @@ namespace Highrise.UI.Design
 		}
 
 		/// <summary>
-		/// Overrides the base flag; it also reports false.
+		/// Overrides the base flag; it reports true.
 		/// </summary>
-		public override bool IsDestructive => false;
+		public override bool IsDestructive => true;
 
 		protected RemoveFurnitureCommand(IContext ctx, Furniture furniture)
 			: base(ctx, furniture)
