@@ -81,9 +81,9 @@ namespace Highrise.UI.Design
 					thumbnail = thumbnailFileKey,
 					image = imageFileKey,
 				};
-			// Not awaited: the address is returned without waiting for this save, and any failure
-			// in it is not seen here.
-			Context.Room.Server.SaveRoomAsync(room);
+			// Awaited: the address is returned only after this save completes, and any failure
+			// in it reaches the caller.
+			await Context.Room.Server.SaveRoomAsync(room);
 
 			return new RoomAddress() { name_space = response.roomId.namespaceId.ToString(), rid = response.roomId.roomId.ToString() };
 		}
