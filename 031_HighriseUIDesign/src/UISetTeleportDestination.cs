@@ -27,6 +27,7 @@ namespace Highrise.UI.Design
         private string _roomId;
         private Action<TeleportConfiguration> _onDestinationSet;
         private List<FurnitureEntity> _teleports;
+        private bool _bound;
         
         /// <summary>
         /// Pushes the view first, then fills its fields; Bind may run during the push, so it must
@@ -44,6 +45,7 @@ namespace Highrise.UI.Design
             view._roomId = roomId;
             view._startTeleport = startTeleport;
             view._onDestinationSet = onDestinationSet;
+            if (view._bound) view.LoadData();
             
             return view;
         }
@@ -70,7 +72,8 @@ namespace Highrise.UI.Design
                 }
             };
 
-            LoadData();
+            _bound = true;
+            if (_roomId != null) LoadData();
         }
 
         private void PresentTeleports()
