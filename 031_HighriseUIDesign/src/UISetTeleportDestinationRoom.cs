@@ -63,7 +63,7 @@ namespace Highrise.UI.Design
                 // Validation may swap in another teleporter, and the state change goes to that one
                 // rather than always the start.
                 var teleport = TeleportConfigurationValidator.ReassignTargetIfEmpty(_startTeleport, configuration, context);
-                teleport.ChangeStateAsync(TeleportFurnitureConstants.LinkedDestinationState, context);
+                await teleport.ChangeStateAsync(TeleportFurnitureConstants.LinkedDestinationState, context);
                 
                 // Returns to the Unity main thread before logging and moving on to UI work.
                 await Awaiters.UnityMainThread;
