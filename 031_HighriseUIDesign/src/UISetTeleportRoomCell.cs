@@ -43,9 +43,12 @@ namespace Highrise.UI.Design
             
             if (_roomInfo.IsDefault) // home icon takes the place of a snapshot
             {
-                // Only hidden for default rooms; nothing here shows it again for a later
-                // non-default room.
+                // Only hidden for default rooms; shown again for a later non-default room.
                 _image.SetDisplay(false);
+            }
+            else
+            {
+                _image.SetDisplay(true);
             }
         }
 
