@@ -701,7 +701,8 @@ namespace Highrise.Client.Characters
                     {
                         _usePathFinding = false;
                         EnableNavAgent(false);
-                        SetPosition(Agent.Position);
+                        if (Agent != null)
+                            SetPosition(Agent.Position);
                     }
                 }
             }
@@ -788,6 +789,12 @@ namespace Highrise.Client.Characters
             CheckPendingRigMigration();
             
             RegisterOutfitNotifications(false);
+
+            if (_pendingRoot != null)
+            {
+                Destroy(_pendingRoot.gameObject);
+                _pendingRoot = null;
+            }
             _lifetime.Cancel();
             Context.Dispose();
             
@@ -1323,6 +1330,7 @@ namespace Highrise.Client.Characters
                 else
                 {
                     Debug.LogError("CharacterNavigation.RenderCharacterNav called with no NavMesh Configured!");
+                    _usePathFinding = false;
                 }
             }
 
@@ -2196,6 +2204,8 @@ namespace Highrise.Client.Characters
                 return;
             }
             
+            _attachedObjects?.Remove(attachment);
+
             //Tween attachment back to character where it was not tweened home
             var pos = attachment.position;
             var rot = attachment.rotation;
