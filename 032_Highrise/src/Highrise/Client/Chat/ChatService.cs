@@ -198,7 +198,8 @@ public partial class ChatService : IDisposable
         _channels.Clear();
 
         // Signals are unbound only while the client is alive. The position handler added in the
-        // constructor is not removed here.
+        // constructor is always removed.
+        PositionKeeper.OnPositionChanged -= UpdateProximityChat;
         if (!_client.IsDisposed)
         {
             SignalManager.UnbindSignal<WorldLoaded>(OnWorldLoaded);
@@ -365,13 +366,22 @@ public partial class ChatService : IDisposable
             if (!_channels.TryGetValue(channelId, out ChannelInfo channel))
                 return;
 
-            // The channel is dropped from the map even when only a remote player left. For the
-            // local player it is not disposed here.
-            _channels.Remove(channelId);
+            bool localStillJoined = !(player.IsLocalPlayer || player.PlayerId == DataModelService.MyPlayerId)
+                                    && channel.JoinedUsers.Contains(DataModelService.MyPlayerId);
+
+            // The channel is dropped from the map unless a remote player left a channel the local
+            // player is still in. For the local player it is not disposed here.
+            if (!localStillJoined)
+            {
+                _channels.Remove(channelId);
+            }
 
             if (channel.ChannelId != 1ul)
             {
-                _joinedChannels.Remove(channel);
+                if (!localStillJoined)
+                {
+                    _joinedChannels.Remove(channel);
+                }
                 channel.OnPlayerLeftChannel(player);
             }
 
@@ -384,7 +394,10 @@ public partial class ChatService : IDisposable
                 RefreshDefaultTextChannel();
                 // The channel is disposed before scripts receive it in the event, so listeners get
                 // a channel whose users are already cleared.
-                DisposeChannel(channel);
+                if (!localStillJoined)
+                {
+                    DisposeChannel(channel);
+                }
             }
 
             if (DynValue.NewTable(state, 2, out var table, 0, 1))
@@ -663,14 +676,21 @@ public partial class ChatService : IDisposable
                     if (channel == null)
                     {
                         // This fallback is reached only for public-channel messages from a sender
-                        // with no whisper channel. It adds a channel named after the sender under
+                        // with no whisper channel. It builds a channel named after the sender under
                         // the public id.
                         channel = new ChannelInfo(channelId) {ChannelName = fromPlayer.Username};
                     }
 
-                    // Add throws when the id is already present. That can happen for the public
-                    // id, and the exception escapes before the try block.
-                    _channels.Add(channelId, channel);
+                    // When the id is already present, as can happen for the public id, the
+                    // existing channel is used instead.
+                    if (_channels.TryGetValue(channelId, out ChannelInfo existingChannel))
+                    {
+                        channel = existingChannel;
+                    }
+                    else
+                    {
+                        _channels.Add(channelId, channel);
+                    }
                 }
             }
             else
@@ -755,7 +775,7 @@ public partial class ChatService : IDisposable
             // The assignment changes the channel's own id in the same expression, so the
             // dictionary key and ChannelId stay equal. Any code holding the old id afterwards
             // misses the channel.
-            _channels.Add(ActiveChannel.ChannelId = channelId, oldPrevChan);
+            _channels.Add(oldPrevChan.ChannelId = channelId, oldPrevChan);
             return oldPrevChan;
         }
 
@@ -871,9 +891,9 @@ public partial class ChatService : IDisposable
                 continue;
             }
 
-            // A channel is also left when it holds the local player, even if the leaving player is
-            // someone else.
-            if (joinedChannel.JoinedUsers.Contains(player.PlayerId) || joinedChannel.JoinedUsers.Contains(DataModelService.MyPlayerId))
+            // A channel is also left when it holds the local player and the leaving player is
+            // flagged as local.
+            if (joinedChannel.JoinedUsers.Contains(player.PlayerId) || (player.IsLocalPlayer && joinedChannel.JoinedUsers.Contains(DataModelService.MyPlayerId)))
             {
                 _joinedChannels.Remove(joinedChannel);
                 joinedChannel.OnPlayerLeftChannel(player);
