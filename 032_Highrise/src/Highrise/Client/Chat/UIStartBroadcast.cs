@@ -124,6 +124,10 @@ namespace Highrise.Client.Chat {
             _backgroundDownloads = null;
 
             _backgrounds = null;
+
+            if (_disableVideoOnClose) {
+                ProximityBroadcastController.LocalPlayer.IsVideoEnabled = false;
+            }
         }
 
         private void SetupCameraDropdown() {
@@ -150,7 +154,7 @@ namespace Highrise.Client.Chat {
                 },
                 Values = (choices, state) =>  {
                     if (state.targetState.SelectedVideoDeviceInformation.DeviceName == "Arena Preview") {
-                        uint[] infos = new uint[choices.Length - 2];
+                        uint[] infos = new uint[choices.Length];
                         for (uint i = 0; i < infos.Length; ++i) {
                             infos[i] = i;
                         }
@@ -159,12 +163,13 @@ namespace Highrise.Client.Chat {
 
                         return infos;
                     } else {
-                        uint[] infos = new uint[choices.Length - 1];
+                        uint[] infos = new uint[choices.Length];
                         for (uint i = 0; i < infos.Length; ++i) {
                             infos[i] = i;
                         }
 
-                        infos[^1] = uint.MaxValue;
+                        if (infos.Length > 0)
+                            infos[^1] = uint.MaxValue;
                         return infos;
                     }
                 }
@@ -188,7 +193,8 @@ namespace Highrise.Client.Chat {
                 VoiceManager.VideoDeviceInformation.SelectedVideoDeviceInformation.DeviceName == "Arena Preview" &&
                 ProximityBroadcastController.LocalPlayer.DataTextures.RenderTexture == ProximityBroadcastController.LandscapeOutput;
 
-            _cameraOrientation.value = _isLandscape ? _cameraOrientation.Choices[1] : _cameraOrientation.Choices[0];
+            string orientation = _isLandscape ? "Landscape" : "Portrait";
+            _cameraOrientation.value = _cameraOrientation.Choices.Contains(orientation) ? orientation : (_cameraOrientation.Choices.FirstOrDefault() ?? "");
             _preview.AspectRatio = _isLandscape ? 1.78f : 0.5625f;
 
             _cameraOrientation.RegisterValueChangedCallback(OnOrientationChanged);
@@ -228,7 +234,7 @@ namespace Highrise.Client.Chat {
                         return _backgroundImageDropdownPaths[index];
                     }
                 },
-                Set = (value) => {
+                Set = async (value) => {
                     if (ProximityBroadcastController.LocalPlayer.VirtualBackgroundId.Key == MemberBroadcastState.VirtualBackgroundIdDefault) {
                         int index = _backgroundImageDropdown.Dropdown.index;
                         if (index == -1)
@@ -240,7 +246,7 @@ namespace Highrise.Client.Chat {
 
                         using var img = new AsyncImageComponent(val);
                         Task<Texture2D> task = img.GetAsync();
-                        while (!task.IsCompleted);
+                        await Task.WhenAny(task);
                         if (task.Status != TaskStatus.RanToCompletion)
                             return;
 
@@ -338,7 +344,7 @@ namespace Highrise.Client.Chat {
         private void ApplyBackgroundSelection(string selection) {
             var proxBroadcastLocalMember = ProximityBroadcastController.LocalPlayer;
             bool found = false;
-            foreach (VirtualBackground area in _backgrounds) {
+            foreach (VirtualBackground area in _backgrounds ?? Array.Empty<VirtualBackground>()) {
                 if (area.Key != selection) {
                     continue;
                 }
@@ -448,10 +454,13 @@ namespace Highrise.Client.Chat {
             return (sku, path);
         }
 
-        private void DownloadBackgrounds() {
+        private async void DownloadBackgrounds() {
             var raw = _backgroundDownloads.DownloadJsonDictionaryAsync("Backgrounds", Backgrounds_WorldMetaObserver);
-            while (!raw.IsCompleted);
+            await Task.WhenAny(raw);
             if (raw.Status != TaskStatus.RanToCompletion)
+                return;
+
+            if (ProximityBroadcastController.LocalPlayer.VirtualBackground == null)
                 return;
 
             var scripts = World.ReferenceAssetContentScripts(raw.Result[ProximityBroadcastController.LocalPlayer.VirtualBackground.Value.Key]);
