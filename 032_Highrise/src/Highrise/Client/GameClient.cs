@@ -145,10 +145,10 @@ namespace Highrise.Client
             {
                 lock (s_clients)
                 {
-                    GameClient s_client;
-                    if (s_clients.TryGetValue((nint)worldRoom.SessionId[0], out s_client))
+                    foreach (var s_client in s_clients.Values)
                     {
-                        return s_client;
+                        if (s_client.Room == worldRoom)
+                            return s_client;
                     }
                 }
             }
@@ -354,7 +354,7 @@ namespace Highrise.Client
 
         public unsafe void Dispose()
         {
-            if (_self.isValid) return;
+            if (!_self.isValid && VM == null) return;
             _self.isValid = false;
             Debug.Log($"[GAME CLIENT STATE RELEASED @${((IntPtr)ObjectRef)}]");
 
@@ -1250,11 +1250,9 @@ namespace Highrise.Client
             }
             catch (Exception err)
             {
+                Debug.LogException(err);
                 ObjectRegistry.Get(_playerId).RequestOwnership();
                 ObjectRegistry.ready.Remove(_enqueueContext);
-            }
-            finally
-            {
                 _enqueueContext.Cancel();
             }
         }
@@ -1436,12 +1434,28 @@ namespace Highrise.Client
 
         public void InviteSpeaker(User user)
         {
-            SendChangePlayerStatusIndicatorRequest(PlayerStatus.Speaker);
+            SendChangePlayerStatusIndicatorRequest(user, PlayerStatus.Speaker);
         }
 
         public void RemoveSpeaker(User user)
         {
-            SendChangePlayerStatusIndicatorRequest(PlayerStatus.None);
+            SendChangePlayerStatusIndicatorRequest(user, PlayerStatus.None);
+        }
+
+        private void SendChangePlayerStatusIndicatorRequest(User user, PlayerStatus status)
+        {
+            if (!TryGetPlayer(user, out var player))
+                return;
+
+            var fbb = new FlatBufferBuilder(1);
+            var message = fbs.game.PlayerIndicatorChanged.CreatePlayerIndicatorChanged(fbb, player.Id, (fbs.game.PlayerStatus)status);
+
+            fbs.game.Message.StartMessage(fbb);
+            fbs.game.Message.AddPayloadType(fbb, fbs.game.MessageContent.PlayerIndicatorChanged);
+            fbs.game.Message.AddPayload(fbb, message.Value);
+
+            fbs.game.Message.EndMessage(fbb);
+            PushMessage(fbb);
         }
 
         public void ModerateWorld(User user, fbs.game.WorldModerationAction moderationAction, int durationSec)
