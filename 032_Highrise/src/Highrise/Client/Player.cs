@@ -238,12 +238,14 @@ namespace Highrise.Client
                 if (!enableHead)
                 {
                     // An explicitly set position wins. If none is set, a remote player falls back
-                    // to the enabled speaker's position, which needs Parameters to be non-null at
-                    // that point.
+                    // to the enabled speaker's position, or to its own character's position when
+                    // there are no Parameters.
                     return _voicePosition ??
                            (IsLocal
                                ? Client.LocalCharacter.Position
-                               : Client.GetPlayer(Client.VoiceManager.Parameters.EnableSpeakerId).Character.Position);
+                               : Client.VoiceManager.Parameters == null
+                                   ? Character.Position
+                                   : Client.GetPlayer(Client.VoiceManager.Parameters.EnableSpeakerId).Character.Position);
                 }
 
                 Vector3 position = Character.Head.position;
@@ -417,9 +419,10 @@ namespace Highrise.Client
             if (User != null)
                 User.Outfit = outfit;
 
-            // An existing pet just takes the new outfit. Otherwise UpdatePet decides whether to
-            // create one or remove it.
-            if (Pet?.GameObject)
+            // An existing pet just takes the new outfit while the outfit still has a pet.
+            // Otherwise UpdatePet decides whether to create one or remove it.
+            if (Pet?.GameObject && outfit.Items.TryGetValue(OutfitConstants.Pet, out string petItemId) &&
+                petItemId != OutfitConstants.PetFallback)
                 Pet.SetOutfit(outfit);
             else
                 UpdatePet();
