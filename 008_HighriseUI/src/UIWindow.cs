@@ -36,6 +36,11 @@ namespace Highrise.UI
                 _documents.Add(document);
             }
         }
+
+        /// <summary>
+        /// Stops keeping the document.
+        /// </summary>
+        public void Remove(IDocument document) => _documents.Remove(document);
     }
 
     /// <summary>

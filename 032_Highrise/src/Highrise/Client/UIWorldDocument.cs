@@ -43,6 +43,7 @@ namespace Highrise.Client
 
     private void OnDisable()
     {
+      this._view?.UI().Window?.Remove((IDocument) this);
     }
 
     private void InitializeDocument()
