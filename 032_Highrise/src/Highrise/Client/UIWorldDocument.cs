@@ -29,7 +29,9 @@ namespace Highrise.Client
     {
       this._settings = settings;
       this._view = view;
-      new GameObject("Element").AddComponent<UIElement>().Bind(view, ref this._root);
+      UIElement element = new GameObject("Element").AddComponent<UIElement>();
+      element.transform.SetParent(this.transform, false);
+      element.Bind(view, ref this._root);
       if (settings.Renderer == null)
         return;
       this.InitializeDocument();

@@ -35,6 +35,11 @@ namespace Highrise.Client
       if (this._worldDocument == null)
         return;
       this._worldDocument.Dispose();
+      if (Application.isPlaying)
+        UnityEngine.Object.Destroy(this._worldDocument.gameObject);
+      else
+        UnityEngine.Object.DestroyImmediate(this._worldDocument.gameObject);
+      this._worldDocument = null;
     }
   }
 }
