@@ -80,7 +80,9 @@ public class UILocalizedOutlinedLabel : UIOutlinedLabel, ILocalizedLabel
     }
 
     public UILocalizedOutlinedLabel(string key, string param1 = "", string param2 = "", string param3 = "", string param4 = "", string param5 = "")
+        : this()
     {
+        SetKey(key, param1, param2, param3, param4, param5);
     }
 
     public void SetText(LocalizedString localizedString, string param1 = "", string param2 = "", string param3 = "", string param4 = "", string param5 = "")
