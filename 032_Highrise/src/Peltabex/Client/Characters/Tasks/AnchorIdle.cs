@@ -98,12 +98,11 @@ namespace Peltabex.Client.Characters.Tasks
                 // own position is used instead.
                 var position = Vector3.zero == animationSync.RootPosition ? CharacterTransform.position : animationSync.RootPosition;
 
-                // Because the vertical gap is added twice, the final height overshoots. For
-                // example, with the expected height at 1 and the position at 0, the result lands
-                // at 2, while the horizontal plane lands exactly on the expected point.
+                // The vertical gap and the horizontal gap are each added once, so the character
+                // lands exactly on the expected point.
                 CharacterTransform.position = position
                     + Vector3.up * (expectedPosition.y - position.y)
-                    + (expectedPosition - position);
+                    + Vector3.ProjectOnPlane(expectedPosition - position, Vector3.up);
 
                 // Only the y component of the quaternion is swapped in, with no renormalising, so
                 // this is not a true rotation about one axis.
