@@ -77,6 +77,7 @@ namespace Peltabex.Client.Characters.Tasks
 
         protected override void OnCancel()
         {
+            Rig.Animator.Target.speed = 1;
             Character.AnimationChanged -= OnAnimationFinished;
             Character.Components.Animation.Stop();
             _done = true;
