@@ -43,6 +43,7 @@ namespace Peltabex.Client
 
         private GameObject _visuals;
         private Tween _animation;
+        private Vector3 _animationOrigin;
 
         private void Update()
         {
@@ -58,9 +59,9 @@ namespace Peltabex.Client
             pos.y += _height;
             _visuals.transform.position = pos;
 
-            // The camera's height replaces the indicator's, so only horizontal distance counts,
+            // The indicator's height replaces the camera's, so only horizontal distance counts,
             // clamped to 1..20.
-            var dist = Vector3.Distance(_visuals.transform.position, new Vector3(pos.x, Camera.main.transform.position.y, pos.z));
+            var dist = Vector3.Distance(_visuals.transform.position, new Vector3(Camera.main.transform.position.x, pos.y, Camera.main.transform.position.z));
             dist = Mathf.Clamp(dist, 1f, 20);
             // With _size 0.1: at 5 units, 0.5; at 1 unit, 0.1 is raised to 0.15; at 20 units, 2 is
             // capped to 1.
@@ -85,6 +86,7 @@ namespace Peltabex.Client
             // StartAnimation.
             if (_animation != null) {
                 _animation.Kill();
+                transform.localPosition = _animationOrigin;
                 _animation = null;
             }
         }
@@ -180,6 +182,7 @@ namespace Peltabex.Client
 
                     var ugui = go.transform.CreateUIComponent();
                     var img = ugui.AddComponent<UnityEngine.UI.RawImage>();
+                    img.material = _material;
                     img.rectTransform.localScale = _size * Vector3.one;
                     var imgGroup = img.gameObject.AddComponent<CanvasGroup>();
                     imgGroup.interactable = _interactable;
@@ -192,6 +195,7 @@ namespace Peltabex.Client
                     var plane = go!.transform.GetOrAddUIComponent<UI.World3DUI>();
                     var attachment = go.transform.CreateUIComponent();
                     var img = attachment.AddComponent<UnityEngine.UI.RawImage>();
+                    img.material = _material;
                     img.AttachToPlane(plane);
                     break;
                 }
@@ -208,6 +212,7 @@ namespace Peltabex.Client
 
             // Need to bounce back and forth, but in a way that it _never_ stops.
             var initialPosition = transform.localPosition;
+            _animationOrigin = initialPosition;
 
             // Yoyo with -1 loops runs forever, easing up and back from the position captured here.
             _animation = Tween.LocalPosition(transform, initialPosition + new Vector3(0, AnimationBounceHeight, 0), AnimationBounceDuration, 0f, Ease.InOutSine)
