@@ -26,7 +26,7 @@ namespace Highrise.Client
         /// than by the native library; onChanged is kept with it (and alive) for as long as the
         /// value exists.
         /// </summary>
-        public static ObjectRef* IValue_CreateIntValue(long ownerId, int nameLength, int defaultValue, IntValueChangedDelegate onChanged)
+        public static ObjectRef* IValue_CreateIntValue(long ownerId, string name, int defaultValue, IntValueChangedDelegate onChanged)
         {
             var objectRef = (ObjectRef*)Marshal.AllocHGlobal(sizeof(ObjectRef));
             ObjectRef_Ctor(objectRef);

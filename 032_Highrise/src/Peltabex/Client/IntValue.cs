@@ -27,11 +27,11 @@ namespace Peltabex.Client
             {
                 Hook(GameInterop.IValue_CreateIntValue(
                         (long)owner.ObjectId,
-                        name.Length,
+                        name,
                         defaultValue,
                         OnValueChanged), id => GameInterop.IValue_Construct(id, GameInterop.IValue_CreateIntValue(
                                 (long)owner.ObjectId,
-                                name.Length,
+                                name,
                                 defaultValue,
                                 OnValueChanged))
                 );
