@@ -366,6 +366,10 @@ namespace Peltabex.Client
                     handleType, handleType.AllocHandle(ObjectId.Generate(),this));
             }
             
+            //This can be null on the server if owner fails to connect ownership for some reason.
+            if (_script == null)
+                return;
+            
             if (Object.FindFromScene<SceneComponent>(Scene, out var sceneComponent))
                 _script.InitializeScene(sceneComponent.Scene.customReference.ToString());
             
@@ -467,6 +471,7 @@ namespace Peltabex.Client
             if (_script == null)
                 return;
 
+            _running = true;
             CallSpecialMethod(GameInterop.SpecialMethod.Awake, null);
         }
 
@@ -511,8 +516,8 @@ namespace Peltabex.Client
             if (_script == null)
                 return;
 
-            _running = false;
             CallSpecialMethod(GameInterop.SpecialMethod.OnDisable, null);
+            _running = false;
         }
 
         internal override void WorldOnDestroy()
@@ -526,8 +531,8 @@ namespace Peltabex.Client
             if (_script == null)
                 return;
 
-            _running = false;
             CallSpecialMethod(GameInterop.SpecialMethod.OnDestroy, null);
+            _running = false;
         }
 
         /// <summary>
