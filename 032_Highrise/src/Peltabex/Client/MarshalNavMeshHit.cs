@@ -25,8 +25,8 @@ namespace Peltabex.Client {
       U.lua_getfield(state.State, stack, "mask");
       hit.mask = (int)state.ToNumber(-1);
       U.lua_getfield(state.State, stack, "hit");
-      // The hit flag is read as a number, and any nonzero value counts as true.
-      hit.hit = state.ToNumber(-1) != 0;
+      // The hit flag may be a number, where any nonzero value counts as true, or a boolean.
+      hit.hit = LuaInterop.lua_isnumber(state.State, -1) != 0 ? state.ToNumber(-1) != 0 : LuaInterop.lua_toboolean(state.State, -1);
       // Each lua_getfield pushes one value. Resetting the top to the table's index pops all five,
       // so the index has to be absolute, not negative.
       U.lua_settop(state.State, stack);
