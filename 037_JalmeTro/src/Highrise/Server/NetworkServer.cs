@@ -23,11 +23,19 @@ namespace Highrise.Server
         private List<TClient> _clients = new List<TClient>();
 
         /// <summary>
-        /// Hands out the live list without the lock, so enumerating it while a client connects or
-        /// disconnects can throw.
+        /// Hands out a copy of the list taken under the list lock, so it can be enumerated while
+        /// a client connects or disconnects.
         /// </summary>
         public IEnumerable<TClient> Clients
-          => this._clients;
+        {
+            get
+            {
+                lock (this._clients)
+                {
+                    return this._clients.ToArray();
+                }
+            }
+        }
 
         public void Connect(TClient client)
         {
