@@ -54,7 +54,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// The native type name gives this block a declared size of 81 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 81)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=81")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -69,7 +69,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Same pattern as ValueTypeNPrivateSealed0, with a declared size of 122 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 122)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=122")]
     public struct ValueTypeNPrivateSealed1
     {
