@@ -414,7 +414,7 @@ namespace Highrise.Media.Processing
             {
                 var line = output[i];
 
-                if (line.StartsWith(INPUT_TAG))
+                if (line.StartsWith(INPUT_TAG) || line.TrimStart().StartsWith(STREAM_TAG))
                 {
                     var pos = line.IndexOf(STREAM_TAG);
                     if (pos < 0) continue;
@@ -468,8 +468,9 @@ namespace Highrise.Media.Processing
             var currentString = line.Substring(idx + CURRENT_TIME_TAG.Length);
             const string DURATION_REGEX = "(\\d\\d:\\d\\d:\\d\\d.\\d\\d)";
             
+            idx = currentString.IndexOf(' ');
             if (idx > 0)
-                currentString = currentString.Substring(0, idx - 1);
+                currentString = currentString.Substring(0, idx);
             
             var match = Regex.Match(currentString, DURATION_REGEX);
             
