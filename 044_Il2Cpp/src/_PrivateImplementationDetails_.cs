@@ -57,7 +57,7 @@ namespace Il2Cpp
         /// Holds no members. It exists to register the nested native type's class pointer, and the
         /// full native name, size suffix included, is the lookup key.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 25)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=25")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -68,7 +68,7 @@ namespace Il2Cpp
             }
         }
 
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 47)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=47")]
         public struct ValueTypeNPrivateSealed1
         {
