@@ -35,7 +35,7 @@ public class BooBudAssetMigration : IMigration
             }
         }
 
-        if (iosFlag)
+        if (iosFlag && storyPackDescriptions != null)
         {
             foreach(var description in storyPackDescriptions)
             {
