@@ -110,7 +110,8 @@ namespace Highrise.Builder
         {
             // If none of the items is in the tree this returns -1. An empty sequence throws,
             // because Min has no value to return.
-            return items.Select(IndexOf).Min();
+            var indices = items.Select(IndexOf).ToList();
+            return indices.Any(i => i >= 0) ? indices.Where(i => i >= 0).Min() : indices.Min();
         }
 
         /// <summary>
@@ -251,7 +252,7 @@ namespace Highrise.Builder
                 // the first child that has no bound cell.
                 for (var i = 0; i < ti.Children.Count; i++)
                 {
-                    var childIndex = index + 1 + i;
+                    var childIndex = _items.IndexOf(ti.Children[i], index + 1);
                     var cell = Cells.GetCellAtIndex(childIndex);
 
                     if (cell == null) // Cell is not bound
