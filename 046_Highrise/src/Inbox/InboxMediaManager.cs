@@ -398,7 +398,7 @@ namespace Highrise.Inbox
         {
             {
                 Debug.Log($"Uploading image message 4/6");
-                var uploadRequest = new UnityWebRequest(uploadPath, "PUT")
+                using var uploadRequest = new UnityWebRequest(uploadPath, "PUT")
                 {
                     uploadHandler = new UploadHandlerFile(localPath),
                     downloadHandler = new DownloadHandlerBuffer()
