@@ -248,9 +248,7 @@ namespace Highrise.UI
 		/// </summary>
 		public static UIUserGrabHistory Instantiate(string grabId)
 		{
-			var go = Resources.Load("prefabs/ui/common/UI_GrabHistoryView") as GameObject;
-
-			var uuv = go.GetComponent<UIUserGrabHistory>();
+			var uuv = Instantiate<UIUserGrabHistory>("prefabs/ui/common/UI_GrabHistoryView");
 			uuv.EnableInClassList(Styles.GameGrabHistoryView, true);
 
 			uuv.Bind(grabId);
