@@ -85,7 +85,7 @@ public class UIMissionsQuesting : UIView {
 			Preview = true
 		};
 		
-		UIMissionsCommon.SetupOutfitsButton(_outfitsButton, () => analytics.CurrentAnalytics.ClickRevealButton(NavigationManager.NavData.origin, "rewards"), OnOutfitsPress);
+		UIMissionsCommon.SetupOutfitsButton(_outfitsButton, () => { }, OnOutfitsPress);
 		UIMissionsCommon.SetupExit(_closeButton, () => analytics.CurrentAnalytics.ClosePopup(NavigationManager.NavData.origin), OnClose);
 	}
 	
