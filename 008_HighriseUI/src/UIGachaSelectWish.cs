@@ -28,20 +28,24 @@ public class UIGachaSelectWish : UIView
 
         this.On<GachaUpdated>(OnGachaUpdated);
 
-        _confirmButton.RegisterCallback<ClickEvent>(_ => OnConfirmButtonPressed());
-        _cancelButton.RegisterCallback<ClickEvent>(_ => OnCancelButtonPressed());
+        _confirmButton.RegisterCallback<ClickEvent>(OnConfirmClick);
+        _cancelButton.RegisterCallback<ClickEvent>(OnCancelClick);
     }
 
     protected override void OnDispose()
     {
         _cells.Reset();
 
-        _confirmButton.UnregisterCallback<ClickEvent>(_ => OnConfirmButtonPressed());
-        _cancelButton.UnregisterCallback<ClickEvent>(_ => OnCancelButtonPressed());
+        _confirmButton.UnregisterCallback<ClickEvent>(OnConfirmClick);
+        _cancelButton.UnregisterCallback<ClickEvent>(OnCancelClick);
 
         _gacha.GachaUpdated.RemoveListener(ReloadCellsWithoutAnimation);
         base.OnDispose();
     }
+
+    private void OnConfirmClick(ClickEvent _) => OnConfirmButtonPressed();
+
+    private void OnCancelClick(ClickEvent _) => OnCancelButtonPressed();
 
     void SetUp(Gacha gacha)
     {
