@@ -12,7 +12,7 @@ namespace Il2Cpp;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 379)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=379")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -24,7 +24,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 577)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=577")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -7,7 +7,7 @@ namespace Il2Cpp {
     [ObfuscatedName("<PrivateImplementationDetails>")]
     public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 546)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=546")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -19,7 +19,7 @@ namespace Il2Cpp {
             }
         }
         
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 569)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=569")]
         public struct ValueTypeNPrivateSealed1
         {

@@ -61,7 +61,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with no declared fields, so the managed struct does not describe the native
 	/// data's contents.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 5725)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=5725")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -72,7 +72,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 7815)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=7815")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -61,7 +61,7 @@ namespace Il2Cpp
         /// Explicit layout with no declared fields; the nested type name fixes the native blob at
         /// 44 bytes, and only the runtime sees those bytes.
         /// </summary>
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 44)]
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=44")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -78,7 +78,7 @@ namespace Il2Cpp
         /// <summary>
         /// Same pattern as the 44 byte blob, for a 66 byte block.
         /// </summary>
-        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 66)]
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=66")]
         public struct ValueTypeNPrivateSealed1
         {

@@ -74,7 +74,7 @@ namespace Il2Cpp
         /// No fields are declared here; the type exists only so the static field reads above have a
         /// value type to copy into.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 1322)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1322")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -86,7 +86,7 @@ namespace Il2Cpp
             }
         }
 
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 1505)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1505")]
         public struct ValueTypeNPrivateSealed1
         {

@@ -39,7 +39,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 533)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=533")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -49,7 +49,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 821)]
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=821")]
     public struct ValueTypeNPrivateSealed1
     {

@@ -12,7 +12,7 @@ namespace Il2Cpp
 		/// data blocks a managed type name; the numbers 65 and 91 in the native names are those
 		/// sizes in bytes.
 		/// </summary>
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 65)]
 		[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=65")]
 		public struct ValueTypeNPrivateSealed0
 		{
@@ -24,7 +24,7 @@ namespace Il2Cpp
 			}
 		}
 
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 91)]
 		[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=91")]
 		public struct ValueTypeNPrivateSealed1
 		{

@@ -55,7 +55,7 @@ namespace Il2Cpp
         /// The explicit layout lets the struct's size mirror the native blob length given in its
         /// native type name.
         /// </summary>
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 1121)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1121")]
         public struct ValueTypeNPrivateSealed0
         {
@@ -67,7 +67,7 @@ namespace Il2Cpp
             }
         }
 
-        [StructLayout(LayoutKind.Explicit)]
+        [StructLayout(LayoutKind.Explicit, Size = 1383)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1383")]
         public struct ValueTypeNPrivateSealed1
         {
