@@ -53,7 +53,7 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Bind is resolved through the object's virtual table before the call, so a native
             // subclass that overrides it runs its own version rather than this class's.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -63,14 +63,14 @@ namespace JalmeTro.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // PresentItems is called directly by its method handle with no virtual lookup, since
             // it is private on the native side and cannot be overridden.
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr_PresentItems_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+            IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr_PresentItems_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 692651, XrefRangeEnd = 692662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe UIMarketplaceFeaturedHotCell() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMarketplaceFeaturedHotCell>.NativeClassPtr))
         {
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+            IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace JalmeTro.UI
         public unsafe void _PresentItems_b__5_0()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr__PresentItems_b__5_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+            IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.NativeMethodInfoPtr__PresentItems_b__5_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace JalmeTro.UI
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 692570, XrefRangeEnd = 692573, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe UxmlFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMarketplaceFeaturedHotCell.UxmlFactory>.NativeClassPtr))
             {
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+                IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.UxmlFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public UxmlFactory(IntPtr pointer) : base(pointer)
@@ -216,7 +216,7 @@ namespace JalmeTro.UI
             [CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMarketplaceFeaturedHotCell.__c>.NativeClassPtr))
             {
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+                IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public __c(IntPtr pointer) : base(pointer)
@@ -333,7 +333,7 @@ namespace JalmeTro.UI
             [CachedScanResults(RefRangeStart = 14, RefRangeEnd = 2711, XrefRangeStart = 14, XrefRangeEnd = 2711, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass4_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIMarketplaceFeaturedHotCell.__c__DisplayClass4_0>.NativeClassPtr))
             {
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+                IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
@@ -341,7 +341,7 @@ namespace JalmeTro.UI
             public unsafe void _Bind_b__2()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c__DisplayClass4_0.NativeMethodInfoPtr__Bind_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+                IL2CPP.il2cpp_runtime_invoke(UIMarketplaceFeaturedHotCell.__c__DisplayClass4_0.NativeMethodInfoPtr__Bind_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public __c__DisplayClass4_0(IntPtr pointer) : base(pointer)

@@ -34,7 +34,7 @@ public class UIMultiColorPickerItem : UIView
 			// No arguments are passed, so the argument array is null. A managed exception is
 			// raised here if the native constructor throws, after the native object has already
 			// been allocated.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num); Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
 		public UxmlFactory(IntPtr pointer)
@@ -158,7 +158,7 @@ public class UIMultiColorPickerItem : UIView
 		nint num = default(nint);
 		// Looks up the override on the object's actual native class before invoking it, so a
 		// subclass's Bind runs instead of this class's implementation.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num));
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Bind_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num); Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]
@@ -167,7 +167,7 @@ public class UIMultiColorPickerItem : UIView
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num); Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]
@@ -177,7 +177,7 @@ public class UIMultiColorPickerItem : UIView
 		nint num = default(nint);
 		// OnPress is private on the native side, so the handle is invoked directly without a
 		// virtual lookup.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num); Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	[CallerCount(0)]
@@ -188,7 +188,7 @@ public class UIMultiColorPickerItem : UIView
 		// Allocates the native object first through the pointer constructor, then runs the native
 		// parameterless constructor on it.
 		nint num = default(nint);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num); Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	/// <summary>
