@@ -29,12 +29,12 @@ namespace Highrise.Lua.Glue
                 // Components are written in x, y, z, w order to match the argument order of the
                 // Quaternion constructor, so the identity rotation comes out as
                 // "UnityEngine.Quaternion.New(0, 0, 0, 1)".
-                return 
+                return string.Create(System.Globalization.CultureInfo.InvariantCulture,
                     $"UnityEngine.Quaternion.New(" +
                     $"{value.x}, " +
                     $"{value.y}, " +
                     $"{value.z}, " +
-                    $"{value.w})";
+                    $"{value.w})");
             }
 
             /// <summary>
