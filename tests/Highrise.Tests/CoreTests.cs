@@ -185,5 +185,19 @@ namespace Highrise.Tests
             await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
             Assert.True(context.IsCancelled);
         }
+
+        [Fact]
+        public void AsyncTaskChainCancelledStopsItsLaterSteps()
+        {
+            AsyncTask<int> first = AsyncTask<int>.Pending(new AsyncChainCancellationToken(null));
+            first.CancelChain();
+            bool tapped = false;
+
+            AsyncTask<int> next = first.Tap(_ => tapped = true);
+
+            Assert.True(first.IsCancelled);
+            Assert.True(next.IsCancelled);
+            Assert.False(tapped);
+        }
     }
 }

@@ -100,6 +100,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void RemotePlayersMovingOnOrLeavingKeepTheChannelTheLocalPlayerIsIn()
+		{
+			var chat = s_client.Value.Chat;
+			ulong me = DataModelService.MyPlayerId;
+			var carl = new Player(new ChatUser(800, 800, "carl", true), s_client.Value);
+			var dan = new Player(new ChatUser(900, 900, "dan", true), s_client.Value);
+			try
+			{
+				chat.FirePlayerJoinedChannel(State, Channel(40, "den", me, 800), carl);
+				var den = chat.Channels[40];
+
+				// Dan joins the yard: the den holds the local player, not dan, and stays joined.
+				chat.FirePlayerJoinedChannel(State, Channel(41, "yard", 900), dan);
+				Assert.Contains(den, chat.JoinedChannels);
+
+				// Carl leaves the den: the local player is still in it, so it stays with its users.
+				chat.FirePlayerLeftChannel(State, 40, carl);
+				Assert.Same(den, chat.Channels[40]);
+				Assert.Equal(new[] { me }, den.JoinedUsers);
+			}
+			finally
+			{
+				chat.HandleChannelDestroyed(State, 41);
+				chat.HandleChannelDestroyed(State, 40);
+			}
+		}
+
+		[Fact]
 		public unsafe void ChatSentToAUserGoesToTheirChannelMaskedForWhoIsNoFriend()
 		{
 			var chat = s_client.Value.Chat;

@@ -171,6 +171,27 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void NumberPropertyWrittenAsLuaUnderACommaCultureReadsBackUnchanged()
+		{
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				LuaPropertyValue property = LuaGlue.CreatePropertyValue(typeof(double), 1.5);
+				using LuaVM vm = new LuaVM();
+
+				Run(vm, "return " + property.ToLua());
+
+				Assert.IsType<NumberLuaPropertyValue>(property);
+				Assert.Equal(1.5, LuaInterop.ToNumber(vm.Unmanaged, -1));
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public unsafe void Vector3PropertySetFromVector3IntIsClonedAndWrittenAsLuaTheGlueBuilds()
 		{
 			using LuaVM vm = new LuaVM();

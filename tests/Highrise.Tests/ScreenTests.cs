@@ -74,6 +74,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void OneTimeCodeTypedDigitByDigitIsReportedOnceAllSixAreIn()
+		{
+			var field = (UIOneTimeCodeField)new UIOneTimeCodeField.UxmlFactory().Create(new AttributeBag(), default(CreationContext));
+			TestPanel.On(field);
+			var reported = new List<string>();
+			field.OnCodeInput.RegisterCallback<ChangeEvent<string>>(e => reported.Add(e.newValue));
+			var digits = field.Query<UITextField>().ToList();
+
+			for (var i = 0; i < 6; i++)
+				digits[i].Text = (i + 1).ToString();
+
+			Assert.Equal(new[] { "123456" }, reported);
+		}
+
+		[Fact]
 		public void GrabPriceShowsTheEarningsAfterTaxAndSavesOnlyAPriceInRange()
 		{
 			var saved = new List<int>();
@@ -101,6 +116,17 @@ namespace Highrise.Tests
 			Assert.DoesNotContain("user-grab-set-price-error", price.GetClasses());
 			// Saving closes the prompt.
 			Assert.True(view.IsDisposed);
+		}
+
+		[Fact]
+		public void GrabHistoryDateHeaderCellShowsItsDate()
+		{
+			var header = UIUserGrabHistory.UserGrabHistoryItem.DateHeader.FromTimestamp(false, new System.DateTime(2024, 3, 5));
+
+			var cell = UIUserGrabHistoryDateCell.Instantiate(header);
+
+			Assert.Equal("3/5/2024", cell.Q<UILabel>("date-label").text);
+			Assert.Contains("game-grab-history__item--hide-top-date-separator", cell.Q("top-separator").GetClasses());
 		}
 	}
 }

@@ -71,6 +71,43 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ALanguageTappedOnTheLanguagePageLeavesEachLanguageListedOnce()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+			run.Input(() => Game.Instance.Q<UILanguageSettings>() != null, "tap language-button");
+			var page = Game.Instance.Q<UILanguageSettings>();
+
+			// French tapped, not saved: the list is built again, with each language once.
+			run.Input(() => page.Q("save").enabledSelf, "tap title français");
+			Assert.Equal(new[] { "English", "français", "Deutsch", "español" }, page.Query<UISettingButton>().ToList().Select(b => b.Title));
+		}
+
+		[Fact]
+		public void TheHighQualityToggleTurnedOffStaysOffAndSetsTheLowPreset()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			var preset = Settings.GraphicsQuality;
+			try
+			{
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UIGraphicsQualitySettings>() != null, "tap performance-button", "tap graphics-quality");
+				var toggle = Game.Instance.Q<UIGraphicsQualitySettings>().Q<UISettingToggle>("high-quality");
+
+				// The user turns high quality off: the preset is Low and the toggle stays off.
+				toggle.Value = false;
+				Assert.Equal(GraphicsQuality.Low, Settings.GraphicsQuality);
+				Assert.False(toggle.Value);
+			}
+			finally
+			{
+				Settings.GraphicsQuality = preset;
+			}
+		}
+
+		[Fact]
 		public void TheSoundPageShowsTheStoredVolumeAndKeepsAMovedSlidersValue()
 		{
 			using var server = LoginTests.Run.Server(out int port);
@@ -138,6 +175,24 @@ namespace Highrise.Tests
 			run.Input(() => Game.Instance.Q<UIAccountManagementSettings>() != null, "tap account-management-button");
 			run.Input(() => Game.Instance.Q<UIEmailSettings>() != null, "tap email-button");
 			run.Input(() => Game.Instance.Q<UIUsernameChange>() != null, "tap navigation-back", "tap username-button");
+		}
+
+		[Fact]
+		public void EnterOnTheEmailStepWithAnEmailWithoutAnAtStaysOnTheStep()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			OpenSettings(run);
+			run.Input(() => Game.Instance.Q<UIProfileRegistration>() != null, "tap account-management-button");
+			run.Input(() => Game.Instance.Q<UIProfileRegistrationEmail>() != null,
+				"tap email-button", "type display-name-field AdaL", "tap next-button", "type email-field ada");
+
+			// The next button is off for "ada", and Enter does not go on either: no password step opens.
+			using (var enter = KeyDownEvent.GetPooled('\n', KeyCode.Return, EventModifiers.None))
+				Game.Instance.Q<UIProfileRegistrationEmail>().SendEvent(enter);
+			int frames = 0;
+			LoginTests.Run.Until(() => ++frames > 30);
+			Assert.Null(Game.Instance.Q<UIProfileRegistrationPassword>());
 		}
 
 		[Fact]
