@@ -70,6 +70,8 @@ namespace Highrise.Client
             if (Character == null)
             {
                 var character = new GameObject().AddComponent<Character>();
+                character.gameObject.AddComponent<Animator>();
+                character.WorldConstructor();
                 character.Tracker.Id = Id;
                 Character = character;
             }
