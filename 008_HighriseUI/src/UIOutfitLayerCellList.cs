@@ -383,7 +383,6 @@ namespace Highrise.UI
 				var dropItem = dropCell?.InnerCell.Item;
 
 				int targetIdx = 0;
-				int equippedIndex = 0;
 				int candidateIdx = 0;
 				
 				while (targetIdx < outfit.ClothingItems.Count) {

@@ -505,8 +505,6 @@ namespace Highrise.UI
             CaltaNia.Tweening.Tween create() {
                 return CaltaNia.Tweening.Tween.To(
                     (float f) => {
-                        var delay = 0.4f;
-                        var duration = delay + 0.6f;
                         var dT = Mathf.Clamp(f, 0f, 1f);
 
                         target.style.opacity = dT;
@@ -527,8 +525,6 @@ namespace Highrise.UI
             CaltaNia.Tweening.Tween create() {
                 return CaltaNia.Tweening.Tween.To(
                     (float f) => {
-                        var delay = 0.4f;
-                        var duration = delay + 0.6f;
                         var dT = Mathf.Clamp(f, 0f, 1f);
 
                         target.style.opacity = 1f - dT;

@@ -150,9 +150,8 @@ namespace Highrise.UI
 
         private void SetUpUI()
         {
-            // On screen, the cell greys out only for expired offers on the evening-deals shop
-            // page. Other expired offers stay active here, unless the title setup has already
-            // disabled them.
+            // The disabled state set by the title setup (any expired offer) is kept; an expired
+            // offer on the evening-deals shop page is disabled here as well.
             _isDisabled = _isDisabled || (_offer.GetSecondsUntilEnd() <= 0 
                           && ShopToolbarService.Instance.IsEveningDealsShop(_offer.ShopPage));
 

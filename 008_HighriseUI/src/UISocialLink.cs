@@ -50,8 +50,8 @@ namespace Highrise.UI
 					case SocialLinkType.Spotify:
 					case SocialLinkType.Playlist:
 					case SocialLinkType.AppleMusic:
-						// The visit is reported before the link is opened, whether or not a user
-						// name gets copied.
+						// The visit is reported here only when no user name is copied; otherwise
+						// CopyUsernameToClipboard reports it. Either way it comes before the link opens.
 						if (string.IsNullOrEmpty(link.username))
 							ReportLinkVisit(link);
 						VisitLink(link);

@@ -25,9 +25,5 @@ internal static class LzmaTransformer
         decoder.SetDecoderProperties(properties);
 
         decoder.Code(source, target, source.Length, fileLength, null);
-
-        // Streams are disposed here on success; the using declarations also dispose them if Code throws.
-        await source.DisposeAsync();
-        await target.DisposeAsync();
     }
 }

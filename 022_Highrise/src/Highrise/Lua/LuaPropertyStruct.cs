@@ -190,8 +190,6 @@ namespace Highrise.Lua
             {
                 throw;
             }
-
-            return 1;
         }
     }
 }

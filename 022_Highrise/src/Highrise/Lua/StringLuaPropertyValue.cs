@@ -71,8 +71,6 @@ namespace Highrise.Lua
                 Debug.LogError($"Couldn't push string value to Lua: {e.Message}");
                 throw;
             }
-
-            return 1;
         }
 
         public override LuaPropertyValue Clone()
