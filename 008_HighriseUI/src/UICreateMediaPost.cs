@@ -201,7 +201,7 @@ namespace Highrise.UI
             _caption.RegisterValueChangedCallback((evt) =>
             {
                 _captionCounter.SetCount(_caption.ParsedText.Length);
-                _deleteButton.SetEnabled(ImageCount > 0);
+                _deleteButton.SetEnabled(HasMedia);
             });
 
             _textCommands = new UITextCommands(this, LoadingOverlay, OnTextCommandHeightChange, _caption, default, WorldInfo.Instance?.CreatesArray(w => w.ownerInfo.userId));
@@ -216,7 +216,7 @@ namespace Highrise.UI
             {
                 OnDeleteMedia();
             };
-            _deleteButton.SetEnabled(ImageCount > 0);
+            _deleteButton.SetEnabled(HasMedia);
         }
 
         private void OnMuteButtonPressed()
@@ -272,7 +272,7 @@ namespace Highrise.UI
             bool hasMedia = (_config?.Post?.Media ?? Array.Empty<MediaContent>()).Any();
             _captionCounter.SetMaxCount(_caption.MaxCharactersAllowed - (hasMedia ? _config.Post.Media.Max(m => m.Thumbnail != null ? m.AlbumDescription?.Length ?? 0 : 0) : 0));
 
-            _deleteButton.SetEnabled(ImageCount > 0);
+            _deleteButton.SetEnabled(HasMedia);
             _pageIndicator.Source = _media;
 
             string navTitle = (_config == null || string.IsNullOrEmpty(_config.NavigationTitle)) ? CommonTexts.Get(CommonTexts.Keys.PHOTO_TAKEN_TO_SOCIAL) : _config.NavigationTitle;
@@ -518,7 +518,7 @@ namespace Highrise.UI
             _pageIndicator.UpdateIndicators(1);
             _pageIndicator.Source = selectedAssets != null && selectedAssets?.Length > 1 ? null : _media;
             UpdatePageIndicator();
-            _deleteButton.SetEnabled(ImageCount > 0);
+            _deleteButton.SetEnabled(HasMedia);
             UpdateUI();
         }
 

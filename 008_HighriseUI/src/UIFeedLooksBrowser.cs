@@ -96,7 +96,6 @@ namespace Highrise.UI
 			// view a height.
 			DoWhenHeightResolved((height) =>
 			{
-				_cellHeight = height;
 				var postDisplayItem = new UIFeedPostDisplayItem(post);
 				_cells.ScrollTo(postDisplayItem);
 				// The single post is refetched so it comes back resolved to the local user's look;
@@ -144,7 +143,6 @@ namespace Highrise.UI
 			_cells.ItemIDLogic = FeedConfig.CompareUIDisplayItem;
 			DoWhenHeightResolved((height) =>
 			{
-				_cellHeight = height;
 				// If no post matches startingPostId, a display item is built from null.
 				var postDisplayItem = new UIFeedPostDisplayItem(existingPosts.FirstOrDefault(it => it.PostId == startingPostId));
 				_cells.ScrollTo(postDisplayItem);
@@ -228,7 +226,6 @@ namespace Highrise.UI
 			_cells.ItemIDLogic = FeedConfig.CompareUIDisplayItem;
 			DoWhenHeightResolved((height) =>
 			{
-				_cellHeight = height;
 				_cells.ScrollTo(scrollTo);
 				_cells.FetchPage(FetchFun);
 			});
@@ -386,10 +383,11 @@ namespace Highrise.UI
 		public void DoWhenHeightResolved(System.Action<float> action)
 		{
 			// A resolved height of zero or NaN means layout has not run yet, so the action waits for the
-			// first geometry change.
+			// first geometry change. The height is kept as the cell height before the action runs.
 			if (!float.IsNaN(resolvedStyle.height) && resolvedStyle.height != 0)
 			{
-				action(resolvedStyle.height);
+				_cellHeight = resolvedStyle.height;
+				action(_cellHeight);
 				return;
 
 			}
@@ -397,7 +395,8 @@ namespace Highrise.UI
 			EventCallback<GeometryChangedEvent> callback = null;
 			callback = evt =>
 			{
-				action(evt.newRect.height);
+				_cellHeight = evt.newRect.height;
+				action(_cellHeight);
 				// The callback removes itself so the action runs once, not on every later resize.
 				UnregisterCallback(callback, TrickleDown.NoTrickleDown);
 			};

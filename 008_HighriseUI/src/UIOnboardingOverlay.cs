@@ -86,13 +86,10 @@ namespace Highrise.UI
                 return;
             if (cancellationToken.CanBeCanceled)
             {
-                // An already cancelled token dismisses the overlay and throws here.
-                // Otherwise cancellation later routes through Dismiss, whose flag makes a repeated
-                // call harmless.
-                if (cancellationToken.IsCancellationRequested)
-                    instance.Dismiss();
-                cancellationToken.ThrowIfCancellationRequested();
+                // Cancellation routes through Dismiss, whose flag makes a repeated call harmless;
+                // an already cancelled token runs it at once in Register and then throws here.
                 cancellationToken.Register(() => instance.Dismiss());
+                cancellationToken.ThrowIfCancellationRequested();
             }
 
             await completionSource.Task;

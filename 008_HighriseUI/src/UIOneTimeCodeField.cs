@@ -130,7 +130,7 @@ namespace Highrise.UI
         /// <summary>
         /// Empty fields are skipped, so a gap in the middle moves later digits left.
         /// </summary>
-        internal string OneTimeCode => Join("", _fields[.._fields.Length].Where(field => !IsNullOrEmpty(field.Text)).Select(text => text.Text));
+        string OneTimeCode => Join("", _fields[.._fields.Length].Where(field => !IsNullOrEmpty(field.Text)).Select(text => text.Text));
         
         private void OnOneTimeCodeChanged()
         {

@@ -65,7 +65,7 @@ namespace Highrise.UI
             {
                 // Not awaited; the press handler carries on at once, and the join task re-enables
                 // the container when it finishes.
-                StartJoinTask().ContinueWith(t => Debug.LogException(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
+                StartJoinTask().WrapErrors();
             }
             
             // Disabled immediately to block repeat presses while the fade-out runs.

@@ -49,13 +49,9 @@ namespace Highrise.UI {
             userData = user;
             _userThumbnail.SoundKey = "event:/UI/MainMenu/RoomInfoProfilePictureSelect";
             _userThumbnail.SetUser(roomPrivilege.User);
-            if (roomPrivilege.User.IsSubscribedRoomCreator) {
-                // The class is added or removed on every bind, so a reused cell matches the current
-                // user.
-                _userThumbnail.AddToClassList("gold-avatar-border");
-            } else {
-                _userThumbnail.RemoveFromClassList("gold-avatar-border");
-            }
+            // The class is added or removed on every bind, so a reused cell matches the current
+            // user.
+            _userThumbnail.EnableInClassList("gold-avatar-border", roomPrivilege.User.IsSubscribedRoomCreator);
             _userName.Text = roomPrivilege.User.Username;
             Player local = LocalPlayer.Player;
             bool isLocalUser = local.EntityId == roomPrivilege.User.Id;
@@ -102,12 +98,8 @@ namespace Highrise.UI {
 
             _userRole.Text = privilegesText;
             _ownerBadge.visible = false;
-            if (roomPrivilege.User.IsAnyVerified) {
-                // Like the gold border, "verified" is added or removed on every bind.
-                _userName.AddToClassList("verified");
-            } else {
-                _userName.RemoveFromClassList("verified");
-            }
+            // Like the gold border, "verified" is added or removed on every bind.
+            _userName.EnableInClassList("verified", roomPrivilege.User.IsAnyVerified);
             _userThumbnail.onClick = () => {
                 onUserClicked?.Invoke(user); 
             };

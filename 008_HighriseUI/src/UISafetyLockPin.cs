@@ -320,7 +320,7 @@ namespace Highrise.UI
             // Reads the global SafetyLock.State, not this view's state, so the label shows
             // when the lock is on, the field is at Enter and a complete code differs from the PIN.
             if (SafetyLock.State == SafetyLockState.Enabled && _pinInput.Step == UIOneTimeCodeField.PinStep.Enter
-                && _pinInput.OneTimeCode.Length == 6
+                && _pinInput.IsComplete
                 && !_pinInput.Value.SequenceEqual(SafetyLock.Properties.SafetyLockPin.Pin))
             {
                 _incorrectPinLabel.style.display = DisplayStyle.Flex;

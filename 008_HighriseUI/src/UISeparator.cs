@@ -23,8 +23,8 @@ namespace Highrise.UI
 
         if (ve is UISeparator separator)
         {
-          if (bag.TryGetAttributeValue(height.name, out _))
-            separator._height = height.GetValueFromBag(bag, cc);
+          if (height.TryGetValueFromBag(bag, cc, out int h))
+            separator._height = h;
         }
       }
     }

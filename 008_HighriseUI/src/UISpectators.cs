@@ -67,12 +67,13 @@ namespace Highrise.UI
         {
             // Every entry of the counts signal is checked for this room, so an update for another room
             // leaves the list and title unchanged.
-            for (var i = 0; i < signal.RoomCountsByIds.Keys.Count; i++)
+            var countsByIds = signal.RoomCountsByIds;
+            for (var i = 0; i < countsByIds.Keys.Count; i++)
             {
-                if (_provider.RoomId == signal.RoomCountsByIds.Keys[i])
+                if (_provider.RoomId == countsByIds.Keys[i])
                 {
                     _cells.Bind();
-                    UpdateTitle(signal.RoomCountsByIds.Values[i].SpectatorCount);
+                    UpdateTitle(countsByIds.Values[i].SpectatorCount);
                     break;
                 }
             }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Highrise.Client;
 using System.Threading.Tasks;
 using UnityEngine;
@@ -13,7 +12,6 @@ namespace Highrise.UI
     {
         private readonly string _userId;
         private readonly Action _onFetchEnd;
-        private readonly Dictionary<UIView, Action> _pressHandlers = new Dictionary<UIView, Action>();
 
         public UIUserManagedRoomsProvider(string userId, Action onFetchEnd = null)
         {
@@ -52,11 +50,7 @@ namespace Highrise.UI
             var world    = Items[index];
             detail.SetState(world);
             // Replaces the handler attached by any earlier bind of this cell.
-            if (_pressHandlers.TryGetValue(cell, out var previous))
-                detail.OnPress -= previous;
-            Action handler = () => UIWorldDetailScreen.Show(new WorldDetailArgs(world, isMyWorld: true));
-            _pressHandlers[cell] = handler;
-            detail.OnPress += handler;
+            detail.OnPress = () => UIWorldDetailScreen.Show(new WorldDetailArgs(world, isMyWorld: true));
         }
     }
 }

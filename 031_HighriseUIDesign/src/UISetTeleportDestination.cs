@@ -27,7 +27,6 @@ namespace Highrise.UI.Design
         private string _roomId;
         private Action<TeleportConfiguration> _onDestinationSet;
         private List<FurnitureEntity> _teleports;
-        private bool _bound;
         
         /// <summary>
         /// Pushes the view first, then fills its fields; Bind may run during the push, so it must
@@ -45,7 +44,7 @@ namespace Highrise.UI.Design
             view._roomId = roomId;
             view._startTeleport = startTeleport;
             view._onDestinationSet = onDestinationSet;
-            if (view._bound) view.LoadData();
+            if (view.IsBound) view.LoadData();
             
             return view;
         }
@@ -72,7 +71,6 @@ namespace Highrise.UI.Design
                 }
             };
 
-            _bound = true;
             if (_roomId != null) LoadData();
         }
 

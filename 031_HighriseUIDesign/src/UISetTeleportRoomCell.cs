@@ -41,15 +41,9 @@ namespace Highrise.UI.Design
             _nameLabel.text = _roomInfo.Name;
             _homeRoom.SetDisplay(_roomInfo.IsDefault);
             
-            if (_roomInfo.IsDefault) // home icon takes the place of a snapshot
-            {
-                // Only hidden for default rooms; shown again for a later non-default room.
-                _image.SetDisplay(false);
-            }
-            else
-            {
-                _image.SetDisplay(true);
-            }
+            // The home icon takes the place of a snapshot: hidden for default rooms, shown again
+            // for a later non-default room.
+            _image.SetDisplay(!_roomInfo.IsDefault);
         }
 
         protected override void Bind()

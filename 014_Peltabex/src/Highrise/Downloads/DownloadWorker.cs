@@ -128,15 +128,13 @@ internal class DownloadWorker : IAsyncQueueWorker<DownloadWork>
             else if (work.Path.EndsWith(".state"))
             {
                 // move file from tmp to target path
-                File.Delete(path);
-                File.Move(downloadPath, path);
+                File.Move(downloadPath, path, overwrite: true);
                 // A fresh .state download removes the .animator file next to it.
                 File.Delete(path.Replace(".state", ".animator"));
             }
             else
             {
-                File.Delete(path);
-                File.Move(downloadPath, path);
+                File.Move(downloadPath, path, overwrite: true);
             }
 
 

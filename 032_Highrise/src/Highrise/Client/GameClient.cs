@@ -1448,13 +1448,7 @@ namespace Highrise.Client
                 return;
 
             var fbb = new FlatBufferBuilder(1);
-            var message = fbs.game.PlayerIndicatorChanged.CreatePlayerIndicatorChanged(fbb, player.Id, (fbs.game.PlayerStatus)status);
-
-            fbs.game.Message.StartMessage(fbb);
-            fbs.game.Message.AddPayloadType(fbb, fbs.game.MessageContent.PlayerIndicatorChanged);
-            fbs.game.Message.AddPayload(fbb, message.Value);
-
-            fbs.game.Message.EndMessage(fbb);
+            new PlayerStatusReq(player.Id, (byte)status).Write(fbb);
             PushMessage(fbb);
         }
 

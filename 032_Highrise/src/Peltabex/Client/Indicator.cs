@@ -61,7 +61,8 @@ namespace Peltabex.Client
 
             // The indicator's height replaces the camera's, so only horizontal distance counts,
             // clamped to 1..20.
-            var dist = Vector3.Distance(_visuals.transform.position, new Vector3(Camera.main.transform.position.x, pos.y, Camera.main.transform.position.z));
+            var cam = Camera.main.transform.position;
+            var dist = Vector3.Distance(_visuals.transform.position, new Vector3(cam.x, pos.y, cam.z));
             dist = Mathf.Clamp(dist, 1f, 20);
             // With _size 0.1: at 5 units, 0.5; at 1 unit, 0.1 is raised to 0.15; at 20 units, 2 is
             // capped to 1.
