@@ -358,9 +358,9 @@ namespace Highrise.Inbox
 
 		public string Preview(bool fromLocalUser, bool isGroupConversation, string senderName)
 		{
-			// Only a null MediaUrl skips this branch. An empty MediaUrl together with a non-blank
-			// Caption still takes it.
-			if (MediaUrl != null && !string.IsNullOrWhiteSpace(Caption))
+			// A null or empty MediaUrl skips this branch. Only a set MediaUrl together with a
+			// non-blank Caption takes it.
+			if (!string.IsNullOrEmpty(MediaUrl) && !string.IsNullOrWhiteSpace(Caption))
 			{
 				return CreateImageMessage(fromLocalUser, isGroupConversation, senderName);
 			}
