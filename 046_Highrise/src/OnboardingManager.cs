@@ -63,7 +63,7 @@ public class OnboardingManager : Module<OnboardingManager>, IModule
     /// </summary>
     public void LoadChapters(OnboardingChapter[] chapters)
     {
-        if (_chapters is { Count: > 0 })
+        if (_chapters is { Count: > 0 } || CurrentChapter != null)
             UnloadChapters();
 
         if (chapters.Length == 0)
@@ -76,10 +76,11 @@ public class OnboardingManager : Module<OnboardingManager>, IModule
 
     public void UnloadChapters()
     {
-        // Disposes only chapters that are still queued; the chapter that is running was already
-        // dequeued and does not get disposed here.
+        // Disposes chapters that are still queued, and the chapter that is running, which was
+        // already dequeued.
         while (_chapters?.TryDequeue(out OnboardingChapter chapter) == true)
             chapter.Dispose();
+        CurrentChapter?.Dispose();
         
         CurrentChapter = null;
         CurrentStep = null;
