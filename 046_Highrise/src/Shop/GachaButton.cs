@@ -210,8 +210,8 @@ namespace Highrise.Shop
                 var currencyBase = currencyCost.Amount;
 
                 // Counts down from 10, so affordable batches come out largest first. Every batch
-                // size from 10 to 1 that the balance covers gets its own button.
-                for (int i = 10; i > 0; i--)
+                // size from 10 to 2 that the balance covers gets its own button.
+                for (int i = 10; i > 1; i--)
                 {
                     var spinCost = currencyBase * i;
                     
