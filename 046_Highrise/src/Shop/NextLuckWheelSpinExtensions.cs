@@ -18,8 +18,8 @@ namespace Highrise.Shop
 			// Rounds to the nearest whole unit. For example, 90 minutes gives 2 hours and 25 hours
 			// gives 1 day.
 			long timeCount = Convert.ToInt32(Math.Round((double)timeSpan.Ticks / timeUnit.Ticks, 0));
-			// Zero only when less than half a second remains.
-			if (timeCount == 0)
+			// Zero or less only when less than half a second remains or the time has passed.
+			if (timeCount <= 0)
 			{
 				if (spin.Type != LuckyWheelSpinType.Free)
 				{
