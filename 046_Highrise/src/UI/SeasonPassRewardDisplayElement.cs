@@ -175,7 +175,8 @@ namespace Highrise.UI
             var subTypes = groups
                 .SelectMany(g => g.Value)
                 .OfType<Shop.IAPPackageSaleV2>()
-                .SelectMany(p => p.SubItems);
+                .SelectMany(p => p.SubItems)
+                .ToArray();
 
             foreach (var type in subTypes)
                 if (groups.ContainsKey(type.IAPId))
