@@ -17,11 +17,16 @@ namespace Highrise.UI
         private string _lastBlockedId;
 
         /// <summary>
-        /// Each call consumes the stored cursor, so pages must be requested in order; pageIndex is
-        /// not used.
+        /// Each call consumes the stored cursor, so pages must be requested in order; page zero
+        /// starts again from the first page.
         /// </summary>
         public sealed override async Task<PrefetchResult<User>?> FetchPageAsync(int pageIndex, User lastKnownUser)
         {
+            if (pageIndex == 0)
+            {
+                _lastBlockedId = null;
+            }
+
             (var blocked, var next) = await UserManager.Instance.GetBlockedUsers(AsyncContext.Default, _lastBlockedId ?? "");
 
             // The cursor returned by the server is kept for the next page; a null cursor starts
