@@ -17,7 +17,7 @@ namespace Highrise.UI
         private UIView _emptyStateView;
 
         public UIFollowsProvider(User user, bool followers, UIView emptyStateView,
-            Action<TCell, FollowerDisplayItem> bind = null) : base(null)
+            Action<TCell, FollowerDisplayItem> bind = null) : base(bind)
         {
             _user = user;
             _followers = followers;
