@@ -16,7 +16,7 @@ namespace Highrise.UI
         private Action<bool> _hasFriendsCallback;
 
         public UIFriendsProvider(User user, Action<TCell, UserStatus> bind = null, UIView emptyStateCell = null, Action<bool> hasFriendsCallback = null)
-            : base(null)
+            : base(bind)
         {
             _user = user;
             _emptyStateCell = emptyStateCell;
@@ -34,11 +34,11 @@ namespace Highrise.UI
 
             if (isLastPage)
             {
-                // When the last page is also the only page loaded, the callback receives false;
-                // otherwise it receives true.
+                // When the last page is also the only page loaded, the callback receives whether
+                // that page holds any friends; otherwise it receives true.
                 if (pageIndex + 1 == NumberOfPages)
                 {
-                    _hasFriendsCallback?.Invoke(false);
+                    _hasFriendsCallback?.Invoke(friends.Length > 0);
                 }
                 else
                 {
