@@ -14,7 +14,7 @@ namespace Highrise.UI
         private string _commentId;
 
         public UILikesProvider(string postId, string commentId = null, Action<TCell, UserStatus> bind = null)
-            : base(null)
+            : base(bind)
         {
             _postId = postId;
             _commentId = commentId;
@@ -23,8 +23,8 @@ namespace Highrise.UI
         protected override async Task<PrefetchResult<UserStatus>> FetchUsersAsync(AsyncContext ctx, int pageIndex,
             UserStatus lastKnownItem)
         {
-            // Always asks for offset 0, so every page holds the same first results.
-            var likes = await Network.Feed.LikesData(_postId, _commentId, 0);
+            // Asks for the offset where this page starts.
+            var likes = await Network.Feed.LikesData(_postId, _commentId, pageIndex * PageSize);
 
             // A page shorter than PageSize ends paging.
             var isLastPage = likes.Length < PageSize;
