@@ -202,18 +202,17 @@ namespace Highrise
             // exist in the room.
             if (randomFillerEmojis.Count < 20 - n)
             {
-                randomFillerEmojis.AddRange(_fallbackReactions.Take(20 - n - keysToExclude.Count));
+                randomFillerEmojis.AddRange(_fallbackReactions.Take(20 - n - randomFillerEmojis.Count));
             }
             
             var recentlyUsedEmojis = _emojiUsage.OrderByDescending(x => x.Value)
                 .Where(x => allAvailableEmojis.Contains(x.Key))
                 .Take(n).Select(kvp => kvp.Key).ToList();
             
-            // The padding count here comes from 20 - n - keysToExclude.Count, not from how many
-            // used emojis are missing.
+            // The padding count here is how many used emojis are missing.
             if (recentlyUsedEmojis.Count < n)
             {
-                recentlyUsedEmojis.AddRange(_fallbackReactions.Take(20 - n - keysToExclude.Count));
+                recentlyUsedEmojis.AddRange(_fallbackReactions.Take(n - recentlyUsedEmojis.Count));
             }
             
             // This check runs after all the lists are built, so with fewer than 7 entries that
