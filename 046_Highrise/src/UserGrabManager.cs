@@ -18,6 +18,7 @@ namespace Highrise
 	public class UserGrabManager : Module<UserGrabManager>, IModule
 	{
 		private int _userGrabTaxPercentage;
+		private Task _userGrabUpdateChain = Task.CompletedTask;
 
 		Task IModule.LoadAsync(AsyncContext context)
 		{
@@ -202,12 +203,15 @@ namespace Highrise
 				new UserGrabSpinRecord(response.Records(i), descriptorProvider)).ToArray();
 		}
 
-		private void OnUserGrabUpdatedEvent(ServerMessage<user_grab.UserGrabUpdatedEvent> signal)
+		private async void OnUserGrabUpdatedEvent(ServerMessage<user_grab.UserGrabUpdatedEvent> signal)
 		{
-			// The handler returns at once and the update is applied on a thread-pool task, so it
-			// can land after later events and runs off Unity's main thread. Exceptions thrown here
-			// are not observed by the caller.
-			Task.Run(async () => {
+			// The handler returns at its first await and the update continues on the caller's
+			// synchronization context. Updates are applied in the order their events arrived.
+			// Exceptions thrown here are reported through that context.
+			var previous = _userGrabUpdateChain;
+			var done = new TaskCompletionSource<bool>();
+			_userGrabUpdateChain = done.Task;
+			try {
 				var ctx = AsyncContext.New();
 
 				IDescriptorProvider descriptorProvider = new DescriptorDatabaseProvider();
@@ -216,6 +220,8 @@ namespace Highrise
 					PreloadCurrencyIds(signal.Event.Grab).ToArray());
 
 				var grab = new UserGrab(signal.Event.Grab, descriptorProvider);
+
+				await previous;
 
 				// A room-hosted update applies only when it names the room the session is in now;
 				// otherwise the entity id is tried, and an update whose item is not loaded is
@@ -232,7 +238,7 @@ namespace Highrise
 						item.SetUserGrab(grab);
 					}
 				}
-			});
+			} finally { done.SetResult(true); }
 		}
 
 		/// <summary>
