@@ -53,8 +53,15 @@ namespace Highrise
 			Log.Info("<b><color=#3be6d2>Support Details:</color></b> Requesting details from server...");
 			// The context is kept in a field so a session change can release it while the request
 			// is still pending.
-			_requestContext = new AsyncContext();
+			AsyncContext requestContext = new AsyncContext();
+			_requestContext = requestContext;
 			UserSupportDetails output = await LoadSupportDetailsInternalAsync();
+			if (_requestContext != requestContext)
+			{
+				// The session changed (or a newer request began) while the request was pending, so
+				// its result is not cached.
+				return output;
+			}
 			_requestContext?.ReleaseAsync();
 			_requestContext = null;
 			// A null result is cached as null, so the next call requests again.
