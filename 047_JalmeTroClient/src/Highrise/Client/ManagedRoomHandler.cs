@@ -131,12 +131,12 @@ namespace Highrise.Client
             if (AtlasBuilder.Instance == null || AtlasBuilder.Instance.Pending == 0)
                 return;
 
-            _updateContext = _updateContext.NewChild($"{nameof(LoadPendingAssets)}");
-
             // Unused furniture is captured before Dispose so that it can be handed back to
             // listeners after the atlas builder finishes.
             var pendingAssets = _furnitures.Where(kv => !kv.Value.Used).Select(kv => kv.Value).ToList();
             Dispose();
+
+            _updateContext = AsyncContext.Root.NewChild($"{nameof(LoadPendingAssets)}");
 
             // The context is captured before the async body runs, so Abort targets this call's
             // context even if _updateContext is replaced meanwhile.
