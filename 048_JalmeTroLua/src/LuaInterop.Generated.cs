@@ -107,6 +107,7 @@ namespace JalmeTro.Lua
             // set before any of them is initialised.
             Il2CppClassPointerStore<LuaInterop>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.pz.highrise.lua.dll", "Highrise.Lua", "LuaInterop");
             IntPtr classPtr = Il2CppClassPointerStore<LuaInterop>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_LuaDll = IL2CPP.GetIl2CppField(classPtr, "LuaDll");
             NativeFieldInfoPtr_s_signature = IL2CPP.GetIl2CppField(classPtr, "s_signature");
             NativeFieldInfoPtr_s_typeCodeToType = IL2CPP.GetIl2CppField(classPtr, "s_typeCodeToType");
@@ -518,15 +519,13 @@ namespace JalmeTro.Lua
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyMethodArray, (void*)&value);
-                // The field value copied into the local is itself treated as an address and read
-                // through once more. The getter therefore yields what that address holds, not the
-                // field value as stored.
-                return (Method*)(*(IntPtr*)value);
+                // The field value copied into the local is the array pointer itself, and the
+                // getter yields it as stored.
+                return (Method*)value;
             }
             set
             {
-                // The setter passes the Method* itself as the source buffer for the field, so the
-                // bytes written are whatever lies at that address.
+                // A pointer field is stored as given, so the Method* itself is passed and written.
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EmptyMethodArray, (void*)value);
             }
         }
