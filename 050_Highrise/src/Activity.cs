@@ -146,7 +146,8 @@ namespace Highrise
             WorldInfo world,
             ActivityContactFoundMetadata contactFoundMetadata,
             ActivityDropMetadata dropMetadata,
-            DeeplinkActivityMetadata deeplinkMetadata)
+            DeeplinkActivityMetadata deeplinkMetadata,
+            GrabCurrencyExpiredActivityMetadata grabCurrencyExpiredActivityMetadata)
         {
             this.Id = id;
             this.User = user;
@@ -162,6 +163,7 @@ namespace Highrise
             this.contactFoundMetadata = contactFoundMetadata;
             this.dropMetadata = dropMetadata;
             this.deeplinkMetadata = deeplinkMetadata;
+            this.grabCurrencyExpiredActivityMetadata = grabCurrencyExpiredActivityMetadata;
         }
 
         /// <summary>
@@ -170,8 +172,7 @@ namespace Highrise
         /// </summary>
         public Activity Updated(bool? isFollower = null, bool? isFollowing = null, fbs.user.ActivityType? activityType = null)
         {
-            // The private constructor takes no currency-expired metadata, so the copy's
-            // GrabCurrencyExpiredMetadata is always null.
+            // The currency-expired metadata is passed along so the copy keeps it.
             return new Activity(
                 this.Id,
                 this.User,
@@ -186,7 +187,8 @@ namespace Highrise
                 world,
                 contactFoundMetadata,
                 dropMetadata,
-                deeplinkMetadata
+                deeplinkMetadata,
+                grabCurrencyExpiredActivityMetadata
             );
         }
     }
@@ -256,16 +258,16 @@ namespace Highrise
         }
 
         /// <summary>
-        /// These checks compare UtcNow against times converted to local time.
+        /// These checks compare the local Now against times converted to local time.
         /// </summary>
         public bool HasStarted
         {
-            get =>  DateTime.UtcNow >= StartsAt;
+            get =>  DateTime.Now >= StartsAt;
         }
         
         public bool HasEnded
         {
-            get =>  DateTime.UtcNow >= ExpiresAt;
+            get =>  DateTime.Now >= ExpiresAt;
         }
         
         /// <summary>
@@ -273,7 +275,7 @@ namespace Highrise
         /// </summary>
         public bool HasRestock
         {
-            get =>  DateTime.UtcNow >= RestocksAt;
+            get =>  DateTime.Now >= RestocksAt;
         }
         
         /// <summary>
@@ -282,7 +284,7 @@ namespace Highrise
         /// </summary>
         public bool IsActive
         {
-            get =>  DateTime.UtcNow >= StartsAt && DateTime.UtcNow <= ExpiresAt;
+            get =>  DateTime.Now >= StartsAt && DateTime.Now <= ExpiresAt;
         }
     }
 }
