@@ -53,9 +53,10 @@ namespace Highrise
             if (items.Length == 0)
                 return null;
 
-            // AltType is kept on the outfit, not per entry, so each item is added with the alt
-            // type set by the latest alt-suffixed id seen so far, and later plain ids keep it.
+            // AltType is kept on the outfit, not per entry, so it is set from each id before the
+            // item is added, and plain ids restore the outfit's initial alt type.
             Outfit result = new Outfit(0);
+            var plainAltType = result.AltType;
 
             foreach (var i in items)
             {
@@ -72,6 +73,10 @@ namespace Highrise
                 else if (i.item_id.ToLower().Contains("_alt"))
                 {
                     result.AltType = item_id_extension.AltType.Texture1;
+                }
+                else
+                {
+                    result.AltType = plainAltType;
                 }
 
                 // Strips the alt-texture suffixes so only the base id is resolved; unresolved ids
