@@ -273,6 +273,8 @@ namespace Highrise
                 return;
             }
 
+            _activeRegularBoostItems.Clear();
+
             // This point is reached only without a locked event. Themed items are added with a 1.0
             // boost and no label.
             if (TryGetActiveTheme(out var theme))
@@ -315,7 +317,7 @@ namespace Highrise
                 if (item.Type == ItemType.Clothing)
                     continue;
 
-                // Regular boost items are not cleared first, so items that are both themed and
+                // Regular boost items get one entry per matching rule, so items that are both themed and
                 // boosted can end up listed more than once.
                 if (Array.Exists(_luckyGachaBoostItems, bi => bi == item.Id))
                 {
