@@ -141,10 +141,9 @@ namespace Highrise
                 const int FluffSortOrder = -2;
 
                 int bodyPartIndex = 0;
-                // When slot 0 has no attributes, the loop starts at the second outfit skeleton.
-                // The torso index still starts at 0, so the two counters move in step but are
-                // offset by one.
-                int skeletonIndex = _asset._renderSkeletons[0].Attributes == null ? 1 : 0;
+                // The loop starts at the first outfit skeleton and the torso index starts at 0
+                // too, so the two counters move in step.
+                int skeletonIndex = 0;
                 for (; skeletonIndex < _outfit.Content.Skeletons.Length; ++skeletonIndex, ++bodyPartIndex)
                 {
                     var skeleton = _outfit.Content.Skeletons[skeletonIndex];
@@ -421,7 +420,7 @@ namespace Highrise
                 // values. The first equal entry wins.
                 int skeletonIndex = Array.IndexOf(_asset._renderSkeletons, renderSkeleton);
                 // New bones are written from the current end of the bone buffer onward. The
-                // returned index is one past the last bone written.
+                // returned index is the position of the requested bone.
                 int boneIndex = _boneBuffer.LengthInt;
                 // Walks from this skeleton down to skeleton 1. Index 0 is never visited because it
                 // has no skeleton.
@@ -431,13 +430,13 @@ namespace Highrise
                     // parent.
                     if (currentSkeletonIndex == skeletonIndex)
                     {
-                        _boneBuffer[boneIndex++] = new CharacterAsset.Bone
+                        _boneBuffer.Add(new CharacterAsset.Bone
                         {
                             SkeletonIndex = skeletonIndex,
                             BoneIndex = skeletonBoneIndex,
                             RuntimeId = CharacterSkeleton.GetBoneRuntimeId(skeletonIndex, skeletonBoneIndex),
                             ParentIndex = -1
-                        };
+                        });
                         continue;
                     }
 
@@ -452,13 +451,13 @@ namespace Highrise
                             continue;
                         }
 
-                        _boneBuffer[boneIndex++] = new CharacterAsset.Bone
+                        _boneBuffer.Add(new CharacterAsset.Bone
                         {
                             SkeletonIndex = currentSkeletonIndex,
                             BoneIndex = skeletonBone,
                             RuntimeId = CharacterSkeleton.GetBoneRuntimeId(currentSkeletonIndex, skeletonBone),
                             ParentIndex = currentSkeletonIndex == skeletonIndex ? -1 : skeletonIndex
-                        };
+                        });
                         break;
                     }
                 }
@@ -545,7 +544,7 @@ namespace Highrise
                 }
 
                 // The list is reused to collect this skeleton's bones. It is flushed at the start
-                // of the next call.
+                // of the next call, or at the end of the last one.
                 bones.Clear();
                 var body = _outfit.Body;
 
@@ -728,6 +727,16 @@ namespace Highrise
                 {
                     this.InitializeBones(skeletonIndex + 1, bones, bonesByRuntimeId);
                 }
+                else
+                {
+                    foreach (var pendingBone in bones)
+                    {
+                        bonesByRuntimeId[pendingBone.RuntimeId] = _boneBuffer.Length;
+                        _boneBuffer.Add(pendingBone);
+                    }
+
+                    bones.Clear();
+                }
             }
 
             /// <summary>
@@ -822,7 +831,7 @@ namespace Highrise
                 for (int vertIndex = 0; vertIndex < vertices.Length; ++vertIndex)
                 {
                     ref readonly var slot = ref vertices.Ref(vertIndex);
-                    if (slot.Color.b == 0 && (math.all((float3)slot.Color.gba == 0) || vertices[vertIndex - 1].Color.b == 0))
+                    if (slot.Color.b == 0 && (math.all((float3)slot.Color.gba == 0) || (vertIndex > 0 && vertices[vertIndex - 1].Color.b == 0)))
                     {
                         continue;
                     }
@@ -896,15 +905,15 @@ namespace Highrise
 
                             return voidTask.FollowedBy(_ => loadTasks.Select(task => task.TryGetValue(out var val) && val != null).AwaitResults()).FollowedBy(exists =>
                             {
-                                for (int index = 0; index < exists.Length; ++index)
+                                for (int index = 0; index < exists.Length / 2; ++index)
                                 {
-                                    if (!exists[index])
+                                    if (!exists[index * 2] || !exists[index * 2 + 1])
                                     {
                                         continue;
                                     }
 
-                                    // Indexing uses index * 2. Each existence flag is read by
-                                    // emote, while exists itself is built one entry per load task.
+                                    // Indexing uses index * 2, because exists holds one entry per
+                                    // load task, front then back for each emote.
                                     var front = loadTasks[index * 2].Value;
                                     var back = loadTasks[index * 2 + 1].Value;
                                     var emote = part.Emotes[index];
@@ -1633,7 +1642,7 @@ namespace Highrise
                 _renderSkeletons = null;
             }
 
-            for (int animationType = 0; animationType < _animationsByType.Length; ++animationType)
+            for (int animationType = 0; animationType < (_animationsByType?.Length ?? 0); ++animationType)
             {
                 var animations = _animationsByType[animationType];
                 // Non-emote tables dispose only their two leading entries, and a null table is
@@ -1643,8 +1652,11 @@ namespace Highrise
                     case false when animations == null:
                         continue;
                     case false:
-                        animations[0].DisposeNoDestroy();
-                        animations[1].DisposeNoDestroy();
+                        for (int i = 0; i < animations.Count && i < 2; ++i)
+                        {
+                            animations[i].DisposeNoDestroy();
+                        }
+
                         continue;
                 }
 
