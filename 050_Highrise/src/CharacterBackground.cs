@@ -75,9 +75,11 @@ namespace Highrise
                 // the cache path rather than the network.
                 await AssetCache.LoadUrlIntoCacheAsync(url, assetCachePath);
 
-                // The image is shared by its cache path alone, so two backgrounds with different
-                // size or crop settings but the same file reuse whichever image loaded first.
-                var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>(assetCachePath.ToObjectId(), 
+                // The image is shared by its cache path together with size, resize mode and crop area,
+                // so backgrounds with different settings for the same file get separate images.
+                var imageSettingsId = ObjectId.Combine(assetCachePath, new ObjectId(size.HasValue ? (object)size.Value : null)
+                    .WithArguments(resizeMode).WithArguments(cropArea));
+                var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>($"{assetCachePath}/{imageSettingsId}".ToObjectId(), 
                     () => ImageAsset.LoadAssetAsync(assetCachePath, size, resizeMode, cropArea));
 
                 return CreateInstanceInternal(image).Do(x => x.Guid = id);
