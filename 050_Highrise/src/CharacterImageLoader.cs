@@ -118,6 +118,9 @@ namespace Highrise {
                 foreach (var asset in _clothingAssets) asset?.Dispose();
                 _clothingAssets = null;
             }
+
+            _skeleton?.Dispose();
+            _skeleton = null;
         }
 
         /// <summary>
@@ -391,7 +394,8 @@ namespace Highrise {
 
                 for (var fallbackIndex = 0; fallbackIndex < fallbackDescriptorIds.Length; ++fallbackIndex) {
                     ClothingEntity fallbackEntity = fallbackDescriptorIds[fallbackIndex];
-                    if (fallbackEntity != null)
+                    if (fallbackEntity != null &&
+                        !entities.Any(e => e.Descriptor.Id == fallbackEntity.Descriptor.Id))
                     {
                         loadAssetTasks[entities.Length + fallbackIndex] =
                             LoadClothingAsset(fallbackEntity, _quality);   
@@ -522,6 +526,7 @@ namespace Highrise {
             ColorSwap* colors, ref int colorCount, int colorCountMax)
         {
             Profiler.BeginSample(nameof(CreateGroups));
+            this._colorSwapDict.Clear();
             // Group 0 and slot 0 are reserved as a debug entry. The source stage rect of slot 0 is
             // also used to initialise every later group.
             ref var debugGroup = ref groups[groupCount++];
@@ -742,6 +747,8 @@ namespace Highrise {
                     }
                     else
                     {
+                        shape?.Dispose();
+                        geometry?.Dispose();
                         groupIndex = -1;
                     }
 
@@ -807,7 +814,6 @@ namespace Highrise {
 
             Profiler.EndSample();
 
-            this._colorSwapDict.Clear();
             for (var i = 0; i < colorCount; ++i)
             {
                 ref var colorSwap = ref colors[i];
@@ -866,7 +872,7 @@ namespace Highrise {
                         }
                         else
                         {
-                            switch (_palette.GetStateValue(stateProperty))
+                            switch (_palette?.GetStateValue(stateProperty))
                             {
                                 case 1:
                                 {
