@@ -74,7 +74,7 @@ namespace Highrise
 
         public bool Equals(CharacterInventoryItem other)
         {
-            return false;
+            return ReferenceEquals(this, other);
         }
 
         /// <summary>
