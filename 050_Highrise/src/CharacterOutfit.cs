@@ -241,7 +241,7 @@ namespace Highrise
         {
             // Version 0 the color is meaningless
             if (outfit.Version == 0)
-                return CreateInstance(outfit, CharacterSkeleton.GetById(skeletonId));
+                return CreateInstance(outfit.Select(i => i.Top).ToArray(), skeletonId);
 
             var characterOutfit = CreateInstance<CharacterOutfit>();
             // Names the asset after the skeleton id, which is not checked against known skeletons.
