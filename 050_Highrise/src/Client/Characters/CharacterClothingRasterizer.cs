@@ -121,9 +121,9 @@ namespace Highrise.Client.Characters
 					// it.
 					renderBuffer?.Release();
 
-					// When made non-readable, the palette image is wrapped in a new texture before
-					// being handed out.
-					return new ImageAsset(makeNonReadable ? new Texture2D(paletteImage) : paletteImage, false, ImageQuality.Full, "rasterized_character", true);
+					// The palette image is handed out directly; the non-readable choice is applied
+					// when it is generated.
+					return new ImageAsset(paletteImage, false, ImageQuality.Full, "rasterized_character", true);
 				});
 			});
 		}
