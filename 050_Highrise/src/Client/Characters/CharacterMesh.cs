@@ -153,9 +153,9 @@ namespace Highrise.Client.Characters {
                 // Index counts are cut to 16 bits, matching the 16-bit mesh index format.
                 submesh.IndexCount = (ushort)mesh.Indices.Length;
                 for (int j = 0, je = mesh.Indices.Length; j < je; ++j) {
-                    // Each index is shifted by the running total so every submesh addresses its
+                    // Each index is shifted by the submesh's index offset so every submesh addresses its
                     // own range in the shared buffer.
-                    _indices[indexCount] = (ushort)(mesh.Indices[j]+indexCount);
+                    _indices[indexCount] = (ushort)(mesh.Indices[j]+submesh.IndexOffset);
                     indexCount++;
                 }
 
