@@ -352,9 +352,12 @@ namespace Highrise.Client.Characters
             if (layer.AnimationId == -1)
                 return;
 
-            // StopAnimation fires the old completion callback and releases the bones; the layer is
-            // then rewritten here without a callback.
+            // StopAnimation fires the old completion callback and releases the bones; a layer left
+            // free is then rewritten here without a callback.
             StopAnimation (layer.Animation!);
+            if (_layers[layerIndex].AnimationId != -1)
+                return;
+
             _layers[layerIndex] = new()
             {
                 SkeletonIndex = skeletonIndex,
@@ -739,6 +742,10 @@ namespace Highrise.Client.Characters
                 if (animation.LayerIndex != layerIndex || 
                     animation.State.AnimationId != layer.AnimationId)
                 {
+                    if (animation.State.Timelines.IsCreated)
+                        UnsafeSpan.Free (animation.State.Timelines);
+                    if (animation.State.Frames.IsCreated)
+                        UnsafeSpan.Free (animation.State.Frames);
                     animation.State = CreateBoneAnimationState (layer.Animation, layer.Animation.BoneBindings[bindingIndex]);
                     animation.LayerIndex = layerIndex;
                     animation.BlendState = default;
@@ -799,7 +806,7 @@ namespace Highrise.Client.Characters
             var row0 = new float4(BoneMatrices[boneIndex].c0, 0);
             var row1 = new float4(BoneMatrices[boneIndex].c1, 0);
             var row2 = new float4(0.0f, 0.0f, 1.0f, 0);
-            var row3 = new float4(BoneMatrices[boneIndex].c2, 1);
+            var row3 = new float4(BoneMatrices[boneIndex].c2.xy, 0, 1);
 
             Matrix4x4 result = default;
             result[0, 0] = row0.x;
@@ -1157,8 +1164,8 @@ namespace Highrise.Client.Characters
             
             var skeleton = _skeletons![0];
             // The item animation of skeleton 0 is advanced every frame; a skeleton without an item
-            // animation would fail here.
-            skeleton.Animation!.UpdateFrames ();
+            // animation is skipped.
+            skeleton.Animation?.UpdateFrames ();
 
             // Update timeline frames
             for (var layerIndex = 0; layerIndex < MaxLayerCount; ++layerIndex)
