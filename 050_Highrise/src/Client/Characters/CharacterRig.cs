@@ -80,7 +80,7 @@ namespace Highrise.Client.Characters
 				var billboardCamera = _billboard.GetComponent<Camera>();
 
 				if (mainCamera != null &&
-					_renderer != null && billboardCamera.targetTexture != null &&
+					_renderer != null && billboardCamera != null && billboardCamera.targetTexture != null &&
 					_renderer.RenderTexture.width < Screen.width && _renderer.RenderTexture.height < Screen.height)
 					return mainCamera;
 
@@ -170,7 +170,8 @@ namespace Highrise.Client.Characters
 			}
 
 			// Recreate resources
-			_paletteMap = new ClothingPaletteMap();
+			if (_paletteMap == null)
+				_paletteMap = new ClothingPaletteMap();
 
 			if (_character != null)
 				UpdateOutfit();
@@ -249,18 +250,6 @@ namespace Highrise.Client.Characters
 				_updateOutfitContext.Dispose();
 			_updateOutfitContext = null;
 
-			if(_outfitDirty && _character != null && _animation != null)
-			{
-				if(_character is ICharacterWithOutfit charWithOutfit)
-				{
-					charWithOutfit.ClearDirtyOutfit();
-				}
-				else
-				{
-					throw new InvalidOperationException("The RunOutfitTask was dirty at time of cleanup. Find out why & fix it.");
-				}
-			}
-
 			if(_loadOutfitContext != null)
 				_loadOutfitContext.Dispose();
 			_loadOutfitContext = null;
@@ -275,6 +264,18 @@ namespace Highrise.Client.Characters
 			if(_pendingAnimation != null)
 				_pendingAnimation.Dispose();
 			_pendingAnimation = null;
+
+			if(_outfitDirty && _character != null && _animation != null)
+			{
+				if(_character is ICharacterWithOutfit charWithOutfit)
+				{
+					charWithOutfit.ClearDirtyOutfit();
+				}
+				else
+				{
+					throw new InvalidOperationException("The RunOutfitTask was dirty at time of cleanup. Find out why & fix it.");
+				}
+			}
 		}
 
 		internal void DoUpdate()
@@ -612,8 +613,9 @@ namespace Highrise.Client.Characters
 			if (variant == null || string.IsNullOrEmpty(variant.Name))
 				return false;
 
+			_animation = characterAnimation;
 			var desiredAnimation = characterAnimation;
-			var animation = GetAnimationOverride(desiredAnimation);
+			var animation = GetAnimationOverride(desiredAnimation) ?? desiredAnimation;
 
 			_renderer.LoopAnimation(animation.Id, loop, timeScale, normalizedTime, null, completeCallback, completeCallbackData, layer, completeOld);
 
@@ -871,7 +873,7 @@ namespace Highrise.Client.Characters
 				return false;
 
 			var desiredAnimation = _animation;
-			var animation = GetAnimationOverride(desiredAnimation);
+			var animation = GetAnimationOverride(desiredAnimation) ?? desiredAnimation;
 
 			_renderer.LoopAnimation(animation.Id, loop, timeScale, normalizedTime, null, completeCallback, completeCallbackData, layer, completeOld);
 
@@ -1241,7 +1243,7 @@ namespace Highrise.Client.Characters
 				}
 				case IsoDirection.N:
 				{
-					Look(_forward - _right);
+					Look(_back - _right);
 					break;
 				}
 				case IsoDirection.Ne:
@@ -1433,7 +1435,8 @@ namespace Highrise.Client.Characters
 					_facingToCamera = CharacterFacing.Back;
 					_activeTrackSide = CharacterSide.Back;
 
-					SetSkeleton(_backAsset.Skeleton);
+					if(_backAsset != null)
+						SetSkeleton(_backAsset.Skeleton);
 
 					_frontMaterialCache.Backing = false;
 					_backMaterialCache.Backing = false;
@@ -1469,7 +1472,8 @@ namespace Highrise.Client.Characters
 					_facingToCamera = CharacterFacing.Front;
 					_activeTrackSide = CharacterSide.Front;
 					
-					SetSkeleton(_frontAsset.Skeleton);
+					if(_frontAsset != null)
+						SetSkeleton(_frontAsset.Skeleton);
 
 					_frontMaterialCache.Backing = false;
 					_backMaterialCache.Backing = false;
@@ -1727,7 +1731,7 @@ namespace Highrise.Client.Characters
 			if (IsDisposed || outfit == null)
 				return;
 
-			_ = LoadOutfitAsync(outfit);
+			_ = LoadOutfitAsync(outfit).ThrowProtected();
 		}
 
 		async Task UpdateOutfitAsync()
@@ -1758,6 +1762,8 @@ namespace Highrise.Client.Characters
 
 		async Task LoadOutfitAsync(CharacterOutfit outfit)
 		{
+			var loadContext = _loadOutfitContext;
+
 			// Load the skeletons
 			var skeletonTasks = new List<Task<CharacterSkeleton>>();
 			var assetTasks = new List<Task<CharacterAsset>>();
@@ -1780,6 +1786,13 @@ namespace Highrise.Client.Characters
 			var backAsset = outfit.Type != CharacterOutfitType.FrontOnly ? assetTasks[0].Result : null;
 			var frontSkeleton = outfit.Type != CharacterOutfitType.BackOnly ? skeletonTasks[outfit.Type != CharacterOutfitType.FrontOnly ? 1 : 0].Result : null;
 			var backSkeleton = outfit.Type != CharacterOutfitType.FrontOnly ? skeletonTasks[0].Result : null;
+
+			if(IsDisposed || loadContext != _loadOutfitContext)
+			{
+				if(frontAsset != null && frontAsset != _frontAsset) ClothingAssetCache.Return(frontAsset);
+				if(backAsset != null && backAsset != _backAsset) ClothingAssetCache.Return(backAsset);
+				return;
+			}
 
 			// We use this to determine what version / skeleton we need to use when rendering a character.
 			
@@ -1807,15 +1820,25 @@ namespace Highrise.Client.Characters
 
 			// Release any assets we currently have that are not being used anymore
 			if(_frontAsset != null && _frontMaterial != null && _frontAsset != frontAsset)
+			{
 				ClothingAssetCache.Return(_frontAsset.Materials, _frontMaterial);
+				_frontMaterial = null;
+			}
 			
 			if(_backAsset != null && _backMaterial != null && _backAsset != backAsset)
+			{
 				ClothingAssetCache.Return(_backAsset.Materials, _backMaterial);
+				_backMaterial = null;
+			}
 
+			if(_frontAsset != null && _frontAsset != frontAsset)
+				ClothingAssetCache.Return(_frontAsset);
+			if(_backAsset != null && _backAsset != backAsset)
+				ClothingAssetCache.Return(_backAsset);
 			_frontAsset = frontAsset;
 			_backAsset = backAsset;
 
-			if(_frontMaterial == null || (_frontAsset != null && _frontAsset.Materials[0] != _frontMaterial.shader))
+			if(_frontAsset != null && (_frontMaterial == null || _frontAsset.Materials[0] != _frontMaterial.shader))
 			{
 				if(_frontMaterial != null)
 					ClothingAssetCache.Return(_frontAsset.Materials, _frontMaterial);
@@ -1824,7 +1847,7 @@ namespace Highrise.Client.Characters
 				_matFront = _frontMaterial;
 			}
 
-			if(_backMaterial == null || (_backAsset != null && _backAsset.Materials[0] != _backMaterial.shader))
+			if(_backAsset != null && (_backMaterial == null || _backAsset.Materials[0] != _backMaterial.shader))
 			{
 				if(_backMaterial != null)
 					ClothingAssetCache.Return(_backAsset.Materials, _backMaterial);
