@@ -488,9 +488,11 @@ namespace Highrise
                     .ContinueWith(t => AsyncTask<Asset>.FromResult(t.Result))
                 : DataProvider.GetDescriptorAsync<ClothingDescriptor>(id)
                     .ContinueWith(t => t.Exception != null
-                        ? AsyncTask<ClothingDescriptor>.FromResult(null)
+                        ? AsyncTask<ClothingDescriptor>.FromException(t.Exception)
                         : AsyncTask<ClothingDescriptor>.FromResult(t.Result))
-                    .ContinueWith(t => LoadClothingFromBundleAsync(t.Result, quality, styleIndex))
+                    .ContinueWith(t => t.Exception != null
+                        ? AsyncTask<ClothingAsset>.FromException(t.Exception)
+                        : LoadClothingFromBundleAsync(t.Result, quality, styleIndex))
                     .ContinueWith(t => t.Exception != null
                         ? AsyncTask<Asset>.FromException(t.Exception)
                         : AsyncTask<Asset>.FromResult(t.Result));
@@ -594,7 +596,8 @@ namespace Highrise
                 _skeletonId = _skeletonId,
                 _clothingSkeletonId = _clothingSkeletonId,
                 _runtimeSides = runtimeSides,
-                _clothingSkeletonRuntimeId = _clothingSkeletonRuntimeId
+                _clothingSkeletonRuntimeId = _clothingSkeletonRuntimeId,
+                DescriptorId = DescriptorId
             };
         }
     }
