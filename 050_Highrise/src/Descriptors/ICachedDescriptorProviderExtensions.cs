@@ -303,6 +303,15 @@ namespace Highrise.Descriptors
                 }
 
                 var linkedDescriptors = descriptor.linkedDescriptors;
+                var missingLinkedId = linkedDescriptors.Select(l => l.slotItemId)
+                    .FirstOrDefault(id => descriptors.Any(d => d is T && d.Id == id) == false);
+                if (missingLinkedId != null)
+                {
+                    throw new DescriptorNotFoundException(
+                        $"No linked descriptor found for: {descriptorId} (missing linked descriptor: {missingLinkedId})",
+                        missingLinkedId);
+                }
+
                 (T, T[]) result = (descriptor, linkedDescriptors.Length <= 0 ? Array.Empty<T>() :
                     linkedDescriptors.Select(l=> (T)descriptors.FirstOrDefault(d=>d.Id == l.slotItemId)).Where(d=>d!=null).ToArray());
                 return result;
@@ -395,9 +404,9 @@ namespace Highrise.Descriptors
                 var traitDescriptors = descriptors.OfType<ClothingDescriptor>().ToArray();
                 var traitsByIds = traitDescriptors.ToLookup(c => c.Id);
 
-                // Trait IDs are not deduplicated; an item listing the same trait twice needs two
-                // matching descriptors back to pass this check.
-                if (traitDescriptors.Length < item.traits.Length)
+                // Trait IDs are deduplicated for this check; an item listing the same trait twice
+                // needs only one matching descriptor back to pass it.
+                if (traitDescriptors.Length < item.traits.Select(t => t.id.ToString()).Distinct().Count())
                 {
                     var missingTraitDescriptor = item.traits
                         .Where(t => traitsByIds.Contains(t.id.ToString()) == false)
