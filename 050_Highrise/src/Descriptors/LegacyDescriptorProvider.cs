@@ -153,7 +153,7 @@ namespace Highrise.Descriptors {
 
 		private string DownloadPath(string tableId) {
 			var data = GetTableData(tableId).remoteURL;
-			return Path.Combine(InternalLocationPath, data);
+			return Path.Combine(InternalLocationPath, FileManager.GetFileNameFromURL(data) + ".download");
 		}
 
 		private string DownloadChecksumPath(string tableId) {
