@@ -90,7 +90,12 @@ namespace Highrise.Feed
             var hasType = value[^2] == ':';
             var unix = hasType ? value[2..^2] : value[2..];
             var type = hasType ? value[^1..] : string.Empty;
-            var date = DateTimeOffset.FromUnixTimeSeconds(long.Parse(unix)).LocalDateTime;
+            if (!long.TryParse(unix, out var seconds) || seconds > DateTimeOffset.MaxValue.ToUnixTimeSeconds())
+            {
+                return $"<{value}>";
+            }
+
+            var date = DateTimeOffset.FromUnixTimeSeconds(seconds).LocalDateTime;
 
             string result;
 
@@ -170,8 +175,8 @@ namespace Highrise.Feed
             format = culture.DateTimeFormat.ShortDatePattern
                 .Replace("MM", !format.Contains("MMMM") ? "MMM" : "MMMM")
                 .Replace(culture.DateTimeFormat.DateSeparator, "/")
-                .Replace("yy", "dd")
-                .Replace("dd", "yyyy");
+                .Replace("yyyy", "yy")
+                .Replace("yy", "yyyy");
 
             // Drops the separators when the pattern has neither a day nor a year part, so no stray
             // slashes are left.
@@ -205,7 +210,9 @@ namespace Highrise.Feed
                     span = span[..^2];
                 }
 
-                if (long.TryParse(span, out var timestamp))
+                if (long.TryParse(span, out var timestamp)
+                    && timestamp >= DateTimeOffset.MinValue.ToUnixTimeSeconds()
+                    && timestamp <= DateTimeOffset.MaxValue.ToUnixTimeSeconds())
                 {
                     string result;
 
