@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Highrise.Client.Gameplay.Universal;
 using Highrise.Containers;
 using Highrise.Lua;
@@ -39,8 +40,8 @@ namespace Highrise
 
             var rarity = xml.DocumentElement.GetAttribute("rarity");
             // GetAttribute returns an empty string, not null, for a missing attribute, so this
-            // check lets an item with no rarity through to the fields below.
-            if (rarity == null) return null;
+            // check tests for an empty value.
+            if (string.IsNullOrEmpty(rarity)) return null;
 
             var shopAttributes = new ShopAttributes
             {
@@ -196,14 +197,14 @@ namespace Highrise
         }
         
         /// <summary>
-        /// float.Parse uses the current culture and throws on text it cannot read. A value outside
+        /// float.Parse uses the invariant culture and throws on text it cannot read. A value outside
         /// the int range gives an unspecified result after the cast.
         /// </summary>
         private static int? GetFloatAsInt(string floatStr)
         {
             if (string.IsNullOrEmpty(floatStr)) return null;
 
-            return (int) float.Parse(floatStr);
+            return (int) float.Parse(floatStr, CultureInfo.InvariantCulture);
         }
         #endregion
 
