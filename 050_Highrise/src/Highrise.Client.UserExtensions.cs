@@ -3,6 +3,7 @@ using Highrise.Behaviours;
 using Highrise.Haptics;
 using Highrise.Networking;
 using Highrise.UI;
+using System.Globalization;
 using UnityEngine;
 
 namespace Highrise
@@ -48,17 +49,14 @@ namespace Highrise
             if (user.developerTransition)
                 nameWidth += RosterListScrollItemUI.DeveloperBadgeSize.x / 2.0;
             
-            var spacerText = "";
-            for(var i = 0; i < spacing; i++) spacerText += " ";
-
             // Only used when colorName is true, so ProcessMainColor always receives false here.
             var textColor = colorName
                     ? $"#{ColorUtility.ToHtmlStringRGBA(AvatarMasterColorManager.ProcessMainColor(user.GetAvatarInfo().GetMainColor(), !colorName))}"
                     : "white";
             
             // The transparent mark keeps the first username invisible so it only reserves space.
-            return $"{badgeText}<space={spacerText}><mark=#FFFFFF00><pos=0.5em>{user.username}</pos></mark>" +
-                   $"<space=-{nameWidth}em><cspace={nameWidth}em>{(string.IsNullOrEmpty(user.verboseBadge) ? ""    : $"<sprite=\"verbose_badge\" tint=\"1\" color=#{RosterListScrollItemUI.VerboseBadgeColorHex}>")}" +
+            return $"{badgeText}<space={spacing}><mark=#FFFFFF00><pos=0.5em>{user.username}</pos></mark>" +
+                   $"<space=-{nameWidth.ToString(CultureInfo.InvariantCulture)}em><cspace={nameWidth.ToString(CultureInfo.InvariantCulture)}em>{(string.IsNullOrEmpty(user.verboseBadge) ? ""    : $"<sprite=\"verbose_badge\" tint=\"1\" color=#{RosterListScrollItemUI.VerboseBadgeColorHex}>")}" +
                    $"{(user.verifiedCreator                     ? "<sprite=\"creator_mode_layered\" tint=\"1\">" : "")}" +
                    $"{(user.developerTransition                 ? "<sprite=\"highrise_developer\" tint=\"1\">"   : "")}" +
                    $"<font-weight=900><color={textColor}><pos=-0.5em>{user.username}</pos></color></font-weight></cspace></space>";
