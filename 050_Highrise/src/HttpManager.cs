@@ -103,7 +103,7 @@ namespace Highrise {
             var requestCompletion = new TaskCompletionSource<bool>();
 
             // Cancellation completes the wait early; the web request itself is not aborted here.
-            ctx.CancellationToken.Register(() =>
+            var registration = ctx.CancellationToken.Register(() =>
                 requestCompletion.TrySetCanceled(ctx.CancellationToken));
             try {
                 request.SendWebRequest().completed += a =>
@@ -130,6 +130,7 @@ namespace Highrise {
                     IsFlatBuffer = request.GetResponseHeader(HttpConstants.ContentTypeKey) == HttpConstants.ContentTypeValue
                 };
             } finally {
+                registration.Dispose();
                 request.Dispose();
             }
         }
