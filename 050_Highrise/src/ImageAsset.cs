@@ -33,6 +33,7 @@ namespace Highrise
 
 		private Texture _texture;
 		private AsyncOperationHandle _addressable;
+		private bool _released;
 		
 		public bool ShouldDestroy { get; set; } = true;
 
@@ -57,6 +58,7 @@ namespace Highrise
 		{
 			var tex = _texture;
 			_texture = null;
+			_released = true;
 			return tex;
 		}
 		
@@ -118,13 +120,15 @@ namespace Highrise
 				currentFrame = (currentFrame + 1) % frameDurations.Length;
 			}
 			
-			// Reached once _texture is null; the material and the frame array are destroyed here,
-			// because OnDispose only handles _texture.
+			// Reached once _texture is null; the material, the mesh and, unless it was released, the
+			// frame array are destroyed here, because OnDispose only handles _texture.
 			RenderPipelineManager.beginFrameRendering -= DrawAnimatedQuad;
 
 			UnityEngine.Object.Destroy(material);
+			UnityEngine.Object.Destroy(mesh);
 
-			UnityEngine.Object.Destroy(frames);
+			if (!_released)
+				UnityEngine.Object.Destroy(frames);
 		}
 
 		public static implicit operator Texture(ImageAsset a) => a._texture;
@@ -146,11 +150,11 @@ namespace Highrise
 			// Load the image
 	        var task = LoadAsyncInternal(url, size, resizeMode, cropArea, allowUpscale);
 
-			// The loaded asset's texture is moved into a cache instance keyed by the URL, so later
-			// calls with the same parameters return that instance.
+			// The loaded asset's texture is moved into a cache instance keyed by the full cache id,
+			// so later calls with the same parameters return that instance.
 			return task.Then<ImageAsset>(x =>
 			{
-				var a = CreateCacheInstance<ImageAsset>(url);
+				var a = CreateCacheInstance<ImageAsset>(cacheId);
 				a._texture = ((ImageAsset)x).Texture;
 				return a;
 			});
@@ -260,7 +264,8 @@ namespace Highrise
 
 			return task.Then<ImageAsset>(x =>
 			{
-				var a = CreateCacheInstance<ImageAsset>(addressableGuid);
+				var a = CreateCacheInstance<ImageAsset>(cacheId);
+				a._addressable = ((ImageAsset)x)._addressable;
 				a._texture = ((ImageAsset)x).Texture;
 				return a;
 			});
@@ -438,6 +443,11 @@ namespace Highrise
 				RenderTexture.active = rt;
 				Image.ReadPixels(new Rect(0, 0, Image.width, Image.height), 0, 0);
 				RenderTexture.active = null;
+				if (rt != texture)
+				{
+					rt.Release();
+					UnityEngine.Object.Destroy(rt);
+				}
 				Image.Apply();
 
 				texture = Image;
