@@ -446,7 +446,7 @@ namespace Highrise
             // At icon quality the image URI is loaded whenever there is no icon, so this branch
             // returns true unless an icon exists. At other qualities the image may be loaded after
             // the icon.
-            bool hasDescriptorIcon = descriptor.HasImageOrIcon;
+            bool hasDescriptorIcon = descriptor.HasIcon;
             switch (quality)
             {
                 case ImageQuality.Icon:
@@ -1379,6 +1379,13 @@ namespace Highrise
 
                 _rootChangeDebouncer?.Dispose();
                 UnregisterImageSizeCallbacks();
+
+                if (_renderTexture != null)
+                {
+                    _renderTexture.Release();
+                    UnityEngine.Object.Destroy(_renderTexture);
+                    _renderTexture = null;
+                }
             }
             /// <summary>
             /// The flag keeps the element callback and the bus listener registered at most once,
@@ -1400,7 +1407,7 @@ namespace Highrise
                 if (!_areImageCallbacksRegistered)
                     return;
 
-                Image.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
+                Image.UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged, TrickleDown.TrickleDown);
                 MessageBus.Default.RemoveListener<Highrise.Signals.RootGeometryChanged>(OnRootGeometryChanged);
 
                 _areImageCallbacksRegistered = false;
