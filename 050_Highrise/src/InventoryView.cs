@@ -176,14 +176,14 @@ namespace Highrise
         /// </summary>
         public IEnumerable<Item> AllItems(bool includeSetContents)
         {
-            return Clothing.Where(ShouldShowItem).Cast<Item>()
-                .Concat(Furniture.Where(ShouldShowItem))
+            return Clothing.Where(item => !item.PartOfSet).Where(ShouldShowItem).Cast<Item>()
+                .Concat(Furniture.Where(item => !item.PartOfSet).Where(ShouldShowItem))
                 .Concat(Emotes.Where(ShouldShowItem))
                 .Concat(Pets.Where(ShouldShowItem))
                 .Concat(ProfileBackgrounds.Where(ShouldShowItem))
-                .Concat(Accessories.Where(ShouldShowItem))
-                .Concat(Containers.Where(ShouldShowItem))
-                .Concat(Sets.Where(ShouldShowItem))
+                .Concat(Accessories.Where(item => !item.PartOfSet).Where(ShouldShowItem))
+                .Concat(Containers.Where(item => !item.PartOfSet).Where(ShouldShowItem))
+                .Concat(Sets.Where(item => !item.PartOfSet).Where(ShouldShowItem))
                 .Concat(includeSetContents
                     ? Clothing.Where(item => item.PartOfSet).Cast<Item>().Where(ShouldShowItem)
                     : Enumerable.Empty<Item>())
