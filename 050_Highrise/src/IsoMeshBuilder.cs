@@ -63,12 +63,12 @@ namespace Highrise
             }
 
             var width2d = atlasRect.width / IsoPixelsPerUnit.x * scale;
-            var height2d = atlasRect.height / IsoPixelsPerUnit.y * scale;
+            var height2d = atlasRect.height / IsoPixelsPerUnit.y;
 
             if (combinedExtrusionWorld > 0)
             {
-                width2d += combinedExtrusionWorld * scale;
-                height2d += combinedExtrusionWorld * scale;
+                width2d += combinedExtrusionWorld;
+                height2d += combinedExtrusionWorld;
             }
 
             // radiusX is half the extra width from extrusion and is zero when there is none,
@@ -98,10 +98,10 @@ namespace Highrise
             // https://en.wikipedia.org/wiki/Interpolation#/media/File:Barycentric_coordinates_3d.svg
             Vector2[] uvs = new Vector2[]
             {
-                new Vector2(isMirrored ? minY : minX, 1),
-                new Vector2(isMirrored ? minY : minX, 0),
-                new Vector2(isMirrored ? maxY : maxX, 0),
-                new Vector2(isMirrored ? maxY : maxX, 1)
+                new Vector2(isMirrored ? maxX : minX, 1),
+                new Vector2(isMirrored ? maxX : minX, 0),
+                new Vector2(isMirrored ? minX : maxX, 0),
+                new Vector2(isMirrored ? minX : maxX, 1)
             };
 
             var mesh = new Mesh()
