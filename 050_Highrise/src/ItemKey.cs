@@ -174,10 +174,11 @@ namespace Highrise
                              string.Equals(TokenId, other.TokenId, StringComparison.OrdinalIgnoreCase) &&
                              string.Equals(ContractId, other.ContractId, StringComparison.OrdinalIgnoreCase);
             // Two keys with the same non-empty TokenId and ContractId (ignoring case) are equal
-            // even if id, type, stack, set or binding differ; otherwise every listed field must
-            // match exactly.
+            // even if id, type, stack, set or binding differ; otherwise both keys must lack a
+            // TokenId and every listed field must match exactly.
             return tokenMatch ||
-                   (Id == other.Id && Type == other.Type && SetId == other.SetId &&
+                   (string.IsNullOrEmpty(TokenId) && string.IsNullOrEmpty(other.TokenId) &&
+                    Id == other.Id && Type == other.Type && SetId == other.SetId &&
                     StackId == other.StackId && IsAccountBound == other.IsAccountBound);
         }
 
@@ -194,13 +195,19 @@ namespace Highrise
         public static bool operator !=(ItemKey lhs, ItemKey rhs) => !lhs.Equals(rhs);
 
         /// <summary>
-        /// Hashes use only TokenId or Id with ContractId or Type, so keys differing only in stack,
-        /// set or binding share a bucket and Equals decides.
+        /// Hashes use TokenId with ContractId (ignoring case) for token keys, else Id with Type, so
+        /// keys differing only in stack, set or binding share a bucket and Equals decides.
         /// </summary>
         public override int GetHashCode()
         {
             // Use only token identity for possessed items
-            return HashCode.Combine(TokenId ?? Id, ContractId ?? Type?.ToString());
+            if (!string.IsNullOrEmpty(TokenId))
+            {
+                return HashCode.Combine(StringComparer.OrdinalIgnoreCase.GetHashCode(TokenId),
+                    StringComparer.OrdinalIgnoreCase.GetHashCode(ContractId ?? string.Empty));
+            }
+
+            return HashCode.Combine(Id, Type);
         }
 
         public override string ToString()
