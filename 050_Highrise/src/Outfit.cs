@@ -75,7 +75,7 @@ namespace Highrise {
           }
 
           ms.Flush();
-          bytes = ms.GetBuffer();
+          bytes = ms.ToArray();
         }
 
         // The id is recomputed from the serialized clothing on every access. Outfits with the same
@@ -599,6 +599,14 @@ namespace Highrise {
       if(variant == null || variant.Length == 0) {
         return false;
       }
+
+      // A palette of -1 means any variant of the descriptor counts as equipped.
+      if(item.Active_Palette == -1)
+        return variant.Any(v => equipped.Contains(new ItemKey() {
+          Category   = v.descriptor.category,
+          Descriptor = v.descriptor.id,
+          Piece      = v.piece
+        }));
 
       // A palette past the last variant cannot be equipped.
       if(item.Active_Palette >= variant.Length)
