@@ -90,7 +90,7 @@ namespace Highrise {
 			// A null moderator array is treated as having no moderators.
 			var moderators = Moderators ?? new User[0];
 
-			var designerIds = new HashSet<string>(moderators.Select(d => d.Id));
+			var designerIds = new HashSet<string>(new[] { Owner }.Select(d => d.Id));
 			var moderatorIds = new HashSet<string>(moderators.Select(m => m.Id));
 
 			// The owner is always the first entry before sorting, followed by the moderators in
