@@ -89,6 +89,7 @@ namespace Highrise.Palettes
             if(_appearance == Appearance.System)
             {
                 statusBar.Appearance = StatusBarAppearance.System;
+                _visualTree?.root.AddToClassList(RootUssClass);
             }
             else if(_appearance == Appearance.Dark)
             {
