@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Google.FlatBuffers;
 using pzsdk.networking.socket;
@@ -24,6 +25,11 @@ namespace Peltabex.Notifications
 
         private CallsDebouncer _settingsDebouncer;
         private AsyncContext _settingsContext;
+
+        private bool? _pendingPushEnabled;
+        private bool? _pendingInAppEnabled;
+        private bool? _pendingSmsOptedIn;
+        private readonly List<NotificationSettingUpdate> _pendingUpdates = new List<NotificationSettingUpdate>();
 
         private struct NotificationSettingsUpdate
         {
@@ -177,22 +183,32 @@ namespace Peltabex.Notifications
         {
             try
             {
+                if (PushEnabled != null) _pendingPushEnabled = PushEnabled;
+                if (InAppEnabled != null) _pendingInAppEnabled = InAppEnabled;
+                if (smsOptedIn != null) _pendingSmsOptedIn = smsOptedIn;
+                if (update != null)
+                {
+                    var pendingUpdate = update.Value;
+                    int index = _pendingUpdates.FindIndex(u => u.Identifier == pendingUpdate.Identifier);
+                    if (index >= 0) _pendingUpdates[index] = pendingUpdate;
+                    else _pendingUpdates.Add(pendingUpdate);
+                }
+
                 // Every change goes through the shared debouncer with a 0.3 second delay. Sync
                 // calls and setting updates share the same debouncer.
                 _settingsDebouncer.Run(0.3f, async context =>
                 {
                     NotificationSettingsUpdate settingsUpdate = new NotificationSettingsUpdate()
                     {
-                        PushEnabled = PushEnabled ?? Settings.PushEnabled,
-                        InAppEnabled = InAppEnabled ?? Settings.InAppEnabled,
-                        SmsOptedIn = smsOptedIn ?? Settings.SmsOptedIn,
-                        Settings = update != null
-                            ? new NotificationSettingUpdate[]
-                            {
-                                update.Value
-                            }
-                            : Array.Empty<NotificationSettingUpdate>()
+                        PushEnabled = _pendingPushEnabled ?? Settings.PushEnabled,
+                        InAppEnabled = _pendingInAppEnabled ?? Settings.InAppEnabled,
+                        SmsOptedIn = _pendingSmsOptedIn ?? Settings.SmsOptedIn,
+                        Settings = _pendingUpdates.ToArray()
                     };
+                    _pendingPushEnabled = null;
+                    _pendingInAppEnabled = null;
+                    _pendingSmsOptedIn = null;
+                    _pendingUpdates.Clear();
                     
                     await SetNotificationSettingsAsync(settingsUpdate);
                 });
@@ -296,7 +312,7 @@ namespace Peltabex.Notifications
             }
             catch (Exception e)
             {
-                Log.Error("NotificationSettingsManager.DoSynchroniseSettingsAsync", "Failed", this);
+                Log.Error("NotificationSettingsManager.DoSynchroniseSettingsAsync", "Failed: " + e, this);
             }
         }
 
