@@ -98,24 +98,24 @@ namespace Peltabex
 			var header = (PVRTexHeader)Marshal.PtrToStructure(gcHandle.AddrOfPinnedObject(), typeof ( PVRTexHeader ));
 			gcHandle.Free();
 
-			// The old header's last-but-one field overlaps the new layout's first field, so this
+			// The old header's first field overlaps the new layout's first field, so this
 			// value marks a v3 file.
-			if (header.pvrTag == 0x50565203)
+			if (header.headerLength == 0x03525650)
 			{
 				gcHandle = GCHandle.Alloc( buffer, GCHandleType.Pinned );
 
 				var headerV3 = (PVRTexHeaderV3)Marshal.PtrToStructure(gcHandle.AddrOfPinnedObject(), typeof ( PVRTexHeaderV3 ));
 				gcHandle.Free();
 
-				// The v3 data length is whatever remains in the stream after the 52 bytes. For
-				// example, a 1076-byte stream gives 1024.
+				// The v3 data length is whatever remains in the stream after the 52 bytes and the
+				// metadata. For example, a 1076-byte stream with no metadata gives 1024.
 				header = new PVRTexHeader
 				{
-					headerLength = (uint)headerSize,
+					headerLength = (uint)headerSize + headerV3.metaDataSize,
 					height = headerV3.height,
 					width = headerV3.width,
 					flags = 0,
-					dataLength = (uint)( stream.Length - stream.Position ),
+					dataLength = (uint)( stream.Length - stream.Position - headerV3.metaDataSize ),
 					bpp = 32
 				};
 			}
