@@ -46,6 +46,8 @@ namespace Peltabex
 						else // close tag
 						{
 							var endTag = input.IndexOf(">", i, StringComparison.Ordinal);
+							if (endTag == -1)
+								throw new Exception("No ending tag for closing tag!");
 							// The close tag's name is not compared with the open tag. Any close
 							// tag ends the innermost open tag.
 							var value = input.Substring(i+2, endTag-i-2);
@@ -77,9 +79,9 @@ namespace Peltabex
 				}
 			}
 
-			// Returns the root, which is the only node the merge yields because the root always
-			// has children or is flushed as a single node.
-			return MergeCharsIntoStrings(root).FirstOrDefault();
+			// Merges the root's children into strings and returns the root.
+			root.SetChildren(MergeCharsIntoStrings(root));
+			return root;
 		}
 
 		/// <summary>
@@ -101,7 +103,7 @@ namespace Peltabex
 				sb.Append(tag.Value);
 				sb.Append('>');
 			}
-			else 
+			else if (node.Value is not RootElement)
 				throw new Exception("unknown node type!" );
 			
 			
