@@ -124,12 +124,18 @@ namespace Peltabex
 		/// </summary>
 		static string RemoveUnsafeTagsInternal(string input, string[] allowedTags)
 		{
-				var output = s_richTextTagRegex.Replace( input, match => {
+				string output = input;
+				string previous;
+				do
+				{
+				previous = output;
+				output = s_richTextTagRegex.Replace( previous, match => {
 					string tag = match.Groups[ 2 ].Value;
 					bool isAllowedTag = allowedTags.Any( allowedTag => string.Equals( tag, allowedTag, StringComparison.OrdinalIgnoreCase ) );
 
 					return isAllowedTag ? match.Value : "";
 				} );
+				} while (output != previous);
 
 				return output;
 		}
@@ -140,6 +146,8 @@ namespace Peltabex
 		public static string RemoveAllTags(string input)
 		{
 				var output = s_richTextTagRegex.Replace( input, "" );
+				while (output != input)
+					output = s_richTextTagRegex.Replace( input = output, "" );
 				return output;
 		}
 
@@ -152,7 +160,7 @@ namespace Peltabex
 			input = UrlRegex.Replace( input, match => {
 				string link = match.Groups[1].Value;
 				string text = match.Groups[2].Value;
-				return $"[url:{link}|{text}]"; //unpack the URL
+				return $"[url:{link}|{text}]{match.Groups[3].Value}"; //unpack the URL
 			} );
 
 			/// also need to set the open and closing tags
