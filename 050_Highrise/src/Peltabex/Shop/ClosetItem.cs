@@ -317,6 +317,7 @@ namespace Peltabex.Shop
                 Price = item.Price;
                 AvailableInGrabId = null;
                 PreviousPrice = null;
+                _clothingEntity = null;
             }
             else
             {
