@@ -122,8 +122,8 @@ namespace Peltabex.UI
             if (_textField == null) return;
             
             var text = _textField.value;
-            // Removes the typed name after the slash; the slash stays, so the result holds the
-            // slash followed by the link.
+            // Removes the typed word including its slash, so the result holds the link in its
+            // place.
             if (_lastWord != null) text = text.Remove(text.Length - _lastWord.Length);
             // Throws when no suggestions are loaded, since _users is null after hiding and First
             // needs at least one user.
@@ -180,8 +180,13 @@ namespace Peltabex.UI
             Update(_textField.text);
         }
 
-        private void OnFocusOut(FocusOutEvent _)
+        private void OnFocusOut(FocusOutEvent evt)
         {
+            // Focus moving to a suggestion row keeps the list open.
+            if (evt.relatedTarget is VisualElement target && Contains(target))
+            {
+                return;
+            }
             HideUserSuggestions();
         }
 
@@ -236,9 +241,11 @@ namespace Peltabex.UI
             var matches = Regex.Matches(text, @$"/\S{{{MinQueryLength},}}[!–—]?");
             var lastMatch = matches.LastOrDefault();
             // A null previous value counts as ending with a space, so the first change after
-            // attaching can start a search. Only a plain space qualifies; the no-break space left
-            // after an inserted link does not.
-            var previousEndsWithSpace = _previousValue == null || _previousValue.EndsWith(" ");
+            // attaching can start a search; a word that starts the text or follows a space also
+            // counts. Only a plain space qualifies; the no-break space left after an inserted link
+            // does not.
+            var previousEndsWithSpace = _previousValue == null || _previousValue.EndsWith(" ")
+                || (lastMatch != null && (lastMatch.Index == 0 || text[lastMatch.Index - 1] == ' '));
             
             if (lastMatch != null && text.EndsWith(lastMatch.Value))
             {
@@ -302,6 +309,12 @@ namespace Peltabex.UI
             {
                 var users = await UserManager.Search(usernamePart, ctx);
 
+                // A search replaced by a newer one leaves all state to the newer one.
+                if (ctx != _fetchContext)
+                {
+                    return;
+                }
+
                 // Results are discarded when the search was cancelled or the field was detached
                 // while awaiting, so a stale answer never shows up after the user moved on.
                 if (ctx.IsCanceled || _textField == null || usernamePart.Length < MinQueryLength)
@@ -347,8 +360,8 @@ namespace Peltabex.UI
         }
 
         /// <summary>
-        /// lastWord here is the name part without the slash, so it becomes _lastWord; text removal
-        /// in ApplySuggestion and Autocomplete therefore leaves the slash in place.
+        /// lastWord here is the name part without the slash; _lastWord keeps the slash, so text
+        /// removal in ApplySuggestion and Autocomplete takes the whole typed word.
         /// </summary>
         private void ShowUserSuggestions(string lastWord, IEnumerable<User> users)
         {
@@ -368,7 +381,7 @@ namespace Peltabex.UI
             }
             
             _users = users;
-            _lastWord = lastWord;
+            _lastWord = "/" + lastWord;
             
             var textField = _textField;
             if (textField == null)
@@ -682,7 +695,7 @@ namespace Peltabex.UI
         {
             // Pending debounced calls are dropped and any running search is cancelled, so no late
             // result can show the list again after it was hidden.
-            _debouncer.CancelAll();
+            _debouncer?.CancelAll();
             
             _lastWord = null;
             _users = null;
@@ -698,14 +711,15 @@ namespace Peltabex.UI
 
         private void OnUserSuggestionClicked(User user)
         {
-            // Hiding first clears pending searches, but _lastWord is read afterwards by
-            // ApplySuggestion, so after this it is null and no typed text is removed.
-            HideUserSuggestions();
+            // The suggestion is applied before hiding, since ApplySuggestion reads _lastWord and
+            // hiding clears it along with pending searches.
             
             if (_applySuggestion)
             {
                 ApplySuggestion(user);
             }
+            
+            HideUserSuggestions();
             
             _callback?.Invoke(user);
         }
