@@ -184,7 +184,7 @@ namespace Peltabex
                         topPriority = current.Priority;
                 }
 
-                for (int i = 0; i < _cameras.Count; i++)
+                for (int i = _cameras.Count - 1; i >= 0; i--)
                 {
                     var current = _cameras[i];
 
@@ -224,7 +224,7 @@ namespace Peltabex
                 if (targetCamera == null || Application.isPlaying == false)
                     return;
 
-                if (_usedCamera != null)
+                if (_usedCamera != null && _usedCamera != targetCamera)
                     _usedCamera.enabled = false;
 
                 foreach (var camera in _cameras)
@@ -247,7 +247,7 @@ namespace Peltabex
                 if (_cameras.Count == 0)
                     return _blendedState;
 
-                var state = _cameras[0]._blendState;
+                var state = _cameras[0].CurrentBlendState;
 
                 int lastPriority = _cameras[0].Priority;
                 int lastCamera   = 0;
@@ -266,7 +266,7 @@ namespace Peltabex
                     {
                         lastPriority = camera.Priority;
                         lastCamera = i;
-                        state = camera._blendState;
+                        state = camera.CurrentBlendState;
                         totalWeight = 1.0f;
                         blendWeight = 1.0f;
                         continue;
@@ -278,7 +278,7 @@ namespace Peltabex
                     // weighted 1:1:2.
                     totalWeight += cameraWeight;
                     blendWeight = cameraWeight / totalWeight;
-                    state = VirtualCamera.State.Lerp(state, camera._blendState, blendWeight);
+                    state = VirtualCamera.State.Lerp(state, camera.CurrentBlendState, blendWeight);
                 }
 
                 var cameraToUse = _cameras[lastCamera];
@@ -434,6 +434,7 @@ namespace Peltabex
 
         private float Weight { get; set; }
         private float BlendWeight { get; set; }
+        private State CurrentBlendState => State.Lerp(_blendState, _state, BlendWeight);
         public Vector3 DefaultOffset => _offset;
         public float DefaultZoom => _zoom;
         public float ZoomMin => _zoomMin;
@@ -479,7 +480,7 @@ namespace Peltabex
         public Vector3 BlendedTarget => Vector3.Lerp(
             _blendState.Target + (_blendState.Yaw * _blendState.Offset) + (_blendState.Pitch * _blendState.Offset) + (_blendState.Fov * _blendState.Offset),
             Target + (_state.Yaw * _state.Offset) + (_state.Pitch * _state.Offset) + (_state.Fov * _state.Offset),
-            Weight);
+            BlendWeight);
 
         public float BlendTime
         {
