@@ -106,11 +106,12 @@ namespace Peltabex
                 var response = await ctx.SocketClient.SendRequestAsync<fbs.networking.socket.world.SearchWorldsResponse>(fbs.networking.socket.world.AnyClientContent.SearchWorldsRequest, request);
                 return response;
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
-                // Any exception is swallowed and null is returned, so callers must check for null.
+                // Any exception is logged and passed on to the caller.
                 // On success the raw FlatBuffers response is returned without being unpacked.
-                return default;
+                Log.Warning(e, "Failed to search worlds");
+                throw;
             }
         }
 
