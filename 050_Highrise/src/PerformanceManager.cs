@@ -339,7 +339,10 @@ namespace Highrise
 				{
 						// Adds and removes the requirement in the same call, so the level's count
 						// ends where it started.
+						// The frame stamp keeps the level required for RequirementFrameThreshold frames.
 						AddRequirement( level );
+						if( _lastRequirementFrame != null )
+								_lastRequirementFrame[(int)level] = Time.frameCount;
 						RemoveRequirement( level );
 				}
 
@@ -387,15 +390,14 @@ namespace Highrise
 				private bool CheckPerformanceLevel( PerformanceLevel level )
 				{
 						var result = _requirementCount[(int)level];
-						if( result == 0 )
-								return false;
+						if( result > 0 )
+						{
+								_lastRequirementFrame[(int)level] = Time.frameCount;
+								return true;
+						}
 
 						var last = _lastRequirementFrame[(int)level];
-						if( (Time.frameCount - last) < RequirementFrameThreshold )
-								return true;
-
-						_lastRequirementFrame[(int)level] = Time.frameCount;
-						return false;
+						return last > 0 && (Time.frameCount - last) < RequirementFrameThreshold;
 				}
 
 				/// <summary>
