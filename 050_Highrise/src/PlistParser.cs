@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Xml;
@@ -41,8 +42,8 @@ namespace Highrise
         /// </summary>
         private static readonly Regex RectRegex = new Regex(@"{{(?<P1>[0-9]+),(?<P2>[0-9]+)},{(?<P3>[0-9]+),(?<P4>[0-9]+)}}");
         /// <summary>
-        /// Accepts signed decimals such as "{-1.5,0.25}". Parsing uses the current culture, so a
-        /// comma-decimal locale can misread the values.
+        /// Accepts signed decimals such as "{-1.5,0.25}". Parsing uses the invariant culture, so a
+        /// comma-decimal locale reads the values the same way.
         /// </summary>
         private static readonly Regex Vector2Regex = new Regex(@"{(?<x>[-+]?[0-9]*\.?[0-9]+),(?<y>[-+]?[0-9]*\.?[0-9]+)}");
 
@@ -95,7 +96,7 @@ namespace Highrise
                 return defaultValue;
 
             var result = 0.0f;
-            if (!Single.TryParse(_node.InnerText, out result))
+            if (!Single.TryParse(_node.InnerText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result))
                 return defaultValue;
 
             return result;
@@ -133,8 +134,8 @@ namespace Highrise
 
             return new Vector2
             {
-                x = Single.Parse(match.Groups["x"].Value),
-                y = Single.Parse(match.Groups["y"].Value)
+                x = Single.Parse(match.Groups["x"].Value, CultureInfo.InvariantCulture),
+                y = Single.Parse(match.Groups["y"].Value, CultureInfo.InvariantCulture)
             };
         }
 
@@ -159,9 +160,9 @@ namespace Highrise
 
             while (node != null)
             {
-                // Value elements are compared too, so a string value equal to name can be taken
+                // Only key elements are compared, so a string value equal to name is not taken
                 // for a key.
-                if (node.InnerText == name)
+                if (node.Name == "key" && node.InnerText == name)
                     return new PlistNode(node.NextSibling);
 
                 node = node.NextSibling;
