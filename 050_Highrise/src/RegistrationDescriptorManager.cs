@@ -62,8 +62,8 @@ namespace Highrise
                     var length = i.GetBlobLength(0);
                     var blob = i.GetBlob(0);
 
-                    // The buffer is built from the blob and the blob length minus one.
-                    var bb = new ByteBuffer((byte[])blob, length - 1);
+                    // The buffer is built from the blob, positioned at its start.
+                    var bb = new ByteBuffer((byte[])blob, 0);
 
                     IItemDescriptor d = deserializer(bb);
                     if (d is null)
