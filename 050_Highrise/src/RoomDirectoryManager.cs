@@ -324,7 +324,15 @@ namespace Highrise
         {
             // Uses the placement of the last directory request, or Unknown if none has been made
             // yet, with no placement id.
-            await GetDirectoryAsync(_cachedPlacementType, null);
+            var response = await GetDirectoryAsync(_cachedPlacementType, null);
+
+            // A preload whose context was cancelled or replaced meanwhile must not leave its result cached.
+            if (!ReferenceEquals(_directoryPreloadingContext, context) &&
+                _directoryCacheEntry.HasValue &&
+                ReferenceEquals(_directoryCacheEntry.Value.Response, response))
+            {
+                _directoryCacheEntry = null;
+            }
         }
     }
 }
