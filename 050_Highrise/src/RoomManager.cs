@@ -272,8 +272,7 @@ namespace Highrise
         public void UnloadRoom(bool sessionEnded = false)
         {
             // Does nothing when no room is loaded, so calling it more than once is harmless. Room
-            // itself is never cleared here, so it still refers to the torn-down instance until the
-            // next join replaces it.
+            // is cleared here once the room has been torn down and the left signal sent.
             if (Room == null)
             {
                 return;
@@ -301,6 +300,7 @@ namespace Highrise
             
             // The signal receives the room that was just torn down.
             RoomLeftSignal.Dispatch(Room);
+            Room = null;
             _roomAnalytics = null;
             
             Log.Important(this, "Room Unloaded");
