@@ -612,7 +612,7 @@ namespace Highrise.Shop
             var index = 0;
             for (var i = 0; i < jointRewards.Length; ++i)
             {
-                if (unseenItems.Contains(jointRewards[i].id))
+                if (unseenItems.Remove(jointRewards[i].id))
                 {
                     result[index] = jointRewards[i];
                     ++index;
