@@ -72,16 +72,16 @@ namespace Highrise.Shop
             
             // Section fields below (start, expiration, free purchases) come from this first
             // section only; the lookup comes before the loop so it can be reused. With no sections
-            // it falls back to a default section struct.
-            var firstSection = itemCollection.Sections(0).GetValueOrDefault();
+            // they keep their defaults.
+            var firstSection = itemCollection.SectionsLength > 0 ? itemCollection.Sections(0) : null;
             _sections = new ItemCollectionSection[itemCollection.SectionsLength];
             for (int i = 0, c = itemCollection.SectionsLength; i < c; ++i)
                 _sections[i] = new ItemCollectionSection(itemCollection.Sections(i).GetValueOrDefault());
 
-            _startTime = firstSection.StartTime;
-            _hasExpiration = firstSection.HasExpiration;
-            _expirationTime = firstSection.ExpirationTime;
-            _numFreePurchases = firstSection.NumFreePurchases;
+            _startTime = firstSection?.StartTime ?? default;
+            _hasExpiration = firstSection?.HasExpiration ?? false;
+            _expirationTime = firstSection?.ExpirationTime ?? default;
+            _numFreePurchases = firstSection?.NumFreePurchases ?? 0;
             _backgroundColor = ColorExtensions.FromRGBA(itemCollection.BackgroundColor);
             _primaryImageUrl = itemCollection.PrimaryImageUrl;
             _secondaryImageUrl = itemCollection.SecondaryImageUrl;
