@@ -132,15 +132,17 @@ namespace Highrise
                 ? fbb.CreateString(_thumbnailSignatureImageUrl)
                 : new StringOffset();
             
+            var costVectorOffset = fbs.item.ShopAttributes.CreateCostVector(fbb, costOffsets);
+            var sellVectorOffset = fbs.item.ShopAttributes.CreateSellPriceVector(fbb, sellOffsets);
             var colorTagsOffset = fbs.item.ShopAttributes.CreateColorTagsVector(fbb, _colorTags);
 
             fbs.item.ShopAttributes.StartShopAttributes(fbb);
             // The cost and sell vectors are built from the offsets collected above. Their elements
             // are written before the table starts.
             fbs.item.ShopAttributes.AddCost(fbb,
-                fbs.item.ShopAttributes.CreateCostVector(fbb, costOffsets));
+                costVectorOffset);
             fbs.item.ShopAttributes.AddSellPrice(fbb,
-                fbs.item.ShopAttributes.CreateSellPriceVector(fbb, sellOffsets));
+                sellVectorOffset);
             fbs.item.ShopAttributes.AddExclude(fbb, _exclude);
             fbs.item.ShopAttributes.AddIsTradable(fbb, _isTradable);
             fbs.item.ShopAttributes.AddColorTags(fbb, colorTagsOffset);
