@@ -17,6 +17,7 @@ namespace Highrise
 
         public ShowLiveSessionToast(string message)
         {
+            this._message = message;
         }
     }
 }
