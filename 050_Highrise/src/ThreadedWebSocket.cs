@@ -206,8 +206,8 @@ namespace Highrise
             }
             
             // Once the socket is no longer open, the remaining messages are flushed without the
-            // age check.
-            while (_writeQueue.TryDequeue(out QueuedMessage data))
+            // age check while the socket can still send.
+            while (_socket.State == System.Net.WebSockets.WebSocketState.CloseReceived && _writeQueue.TryDequeue(out QueuedMessage data))
             {
                 if (data.Data == null)
                 {
@@ -291,18 +291,13 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Any code other than Normal is sent to the server as EndpointUnavailable. Both close
-        /// calls run without waiting, and the contexts and socket are disposed only after the
-        /// output close completes.
+        /// Any code other than Normal is sent to the server as EndpointUnavailable. The close
+        /// call runs without waiting, and the contexts and socket are disposed only after the
+        /// close completes.
         /// </summary>
         public override void Close(WebSocketCloseCode code)
         {
             TaskHelpers.Forget(_socket.CloseAsync(
-                code == WebSocketCloseCode.Normal
-                    ? WebSocketCloseStatus.NormalClosure
-                    : WebSocketCloseStatus.EndpointUnavailable, string.Empty, AsyncContext.None.Token));
-
-            TaskHelpers.Forget(_socket.CloseOutputAsync(
                     code == WebSocketCloseCode.Normal
                         ? WebSocketCloseStatus.NormalClosure
                         : WebSocketCloseStatus.EndpointUnavailable, string.Empty, AsyncContext.None.Token)
