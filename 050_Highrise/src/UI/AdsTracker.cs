@@ -118,6 +118,11 @@ namespace Highrise.UI
 
         private void UpdateTrackedCells()
         {
+            if (_collection == null)
+            {
+                return;
+            }
+
             var visibleRect = GetVisibleRect();
             var trackingCount = _trackedAds.Count;
             
@@ -133,12 +138,12 @@ namespace Highrise.UI
                     trackedAd.Stop();
                     _trackedAds.RemoveAt(i);
                     RemoveTrackedAd(cell);
-                    break;
+                    continue;
                 }
 
                 if (!_collection.CellRenderer.TryGetItem(cell, out var item))
                 {
-                    return;
+                    continue;
                 }
 
                 // A cell that has scrolled out of view loses its timer. Coming back into view
@@ -165,7 +170,7 @@ namespace Highrise.UI
 
                 if(!_collection.CellRenderer.TryGetItem(cell, out var cellItem))
                 {
-                    return;
+                    continue;
                 }
 
                 if(IsCellVisible(cell as UIView, visibleRect))
