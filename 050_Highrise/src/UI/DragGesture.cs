@@ -149,7 +149,7 @@ namespace Highrise.UI
                     // offset from start to last position, with no projection.
                     if (phase == GestureUpdatePhase.Complete) 
                     {
-                        var deltaPos = GetDelta(position, _lastPosition);
+                        var deltaPos = GetDelta(position, _startPosition);
                         var args = _helper.EndedEvent();
                         args.target = args.initialTarget = this.TargetElement; 
                         args.DeltaPosition = deltaPos;
@@ -251,7 +251,7 @@ namespace Highrise.UI
     {
         public bool Cancelled { get; set; }
 
-        /// <summary>How far the drag moved in its last step (DeltaPosition).</summary>
+        /// <summary>How far the drag moved from where it started (DeltaPosition).</summary>
         public Vector2 delta => DeltaPosition;
     }
 }
