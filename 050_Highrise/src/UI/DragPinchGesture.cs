@@ -93,7 +93,7 @@ namespace Highrise.UI
             {
                 SendChangedEvent(position, direction, distance, true);
             }
-            else if (_lastNumberOfTouches == 2)
+            else if (Mathf.Pow(distance - _initialDistance, 2) > _thresholdSqr)
             {
                 SendBeganEvent(position, direction, distance, true);
             }
@@ -129,11 +129,11 @@ namespace Highrise.UI
                     return GestureState.Recognized;
                 }
             }
-            else if (_lastNumberOfTouches != 1 || _lastPosition != touch.screenPosition)
+            else if (_lastNumberOfTouches != 1 || _lastPosition != _startPosition)
             {
                 SendChangedEvent(touch.screenPosition, Vector2.zero, 0f, false);
             }
-            else if (_lastNumberOfTouches == 1)
+            else if (touch.screenPosition != _startPosition)
             {
                 SendBeganEvent(touch.screenPosition, Vector2.zero, 0f, false);
             }
