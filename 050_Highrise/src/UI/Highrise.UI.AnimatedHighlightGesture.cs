@@ -97,7 +97,7 @@ namespace Highrise.UI
             _highlighted = true;
 
             // The fade-out is chained from the fade-in's completion and delayed by one frame;
-            // _highlighted is cleared only once the fade-out finishes.
+            // _highlighted stays set until the press is released, so a held press highlights once.
             var tween = FadeInTween().OnComplete(target =>
             {
                 var tween = Tween.Delay((VisualElement)target,
@@ -105,7 +105,6 @@ namespace Highrise.UI
                     HighlightFadeOutAnimationDuration);
 
                 tween.Inject(FadeOutTween());
-                tween.After(() => _highlighted = false);
 
                 target.Start(tween);
             }, this);
