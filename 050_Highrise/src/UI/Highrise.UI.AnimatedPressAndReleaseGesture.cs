@@ -129,8 +129,8 @@ namespace Highrise.UI
             // A component is -1 when the element sits nearer the left or top edge, which marks
             // that axis for an anchoring offset.
             return new Vector2(
-                worldLeftEdgeOffsetX >= -worldRightEdgeOffsetX ? -1 : 1f,
-                worldTopEdgeOffsetY >= -worldBottomEdgeOffsetY ? -1 : 1f);
+                worldLeftEdgeOffsetX >= worldRightEdgeOffsetX ? -1 : 1f,
+                worldTopEdgeOffsetY >= worldBottomEdgeOffsetY ? -1 : 1f);
         }
 
         protected override GestureState Update(
@@ -233,12 +233,13 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// The release animation resets only the timer, so _pressed stays true and a later hold
-        /// will not press the element again.
+        /// The release animation resets the timer and _pressed, so a later hold
+        /// will press the element again.
         /// </summary>
         private void ReleaseAnimation()
         {
             _firstPressTime = 0;
+            SetReleased();
 
             var tween = ReleaseTween();
             Assert.IsNotNull(tween);
@@ -410,8 +411,7 @@ namespace Highrise.UI
                         // While within the window, the scale blends from PressedScale back to 1;
                         // outside it, the corrected released scale is used.
                         var within = Progress.InRange(
-                            PressDownAnimationDurationSeconds,
-                            PressDownAnimationDurationSeconds +
+                            0.0f,
                             ReleaseAnimationDurationSeconds, now,
                             Time.realtimeSinceStartup,
                             0.0f, 1.0f, out var blendValueBetweenButtonStates,
