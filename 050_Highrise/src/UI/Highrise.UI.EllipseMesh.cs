@@ -110,7 +110,7 @@ namespace Highrise.UI {
 
             // This pass starts at triangle 2 and overwrites the entries written above from that
             // point on, fanning from vertex 1 across the rim.
-            for (i = 2; i < numPointsForEllipse; i++) {
+            for (i = 2; i < _numSteps; i++) {
                 if (_indices[i * 3] != 1) {
                     _indices[i * 3] = (ushort)(1);
                 }
