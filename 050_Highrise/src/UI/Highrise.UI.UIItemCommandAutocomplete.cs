@@ -72,7 +72,10 @@ namespace Highrise.UI
             _query = query;
             // Items is replaced before the provider is set, since the provider reads Items by
             // index on every bind.
-            Items = await GetItems(query);
+            var items = await GetItems(query);
+            if (_query != query)
+                return;
+            Items = items;
             
             if (Items.Length > 0)
             {
