@@ -42,7 +42,7 @@ namespace Highrise.UI
                 // We are not in phase 2 anymore (we don't have 2 touches)
                 // which means we were in one touch (PhaseInProgress) so
                 // fail or finish the sequence if its completed.
-                if (_lastDistance == 2)
+                if (phase != GestureUpdatePhase.StartTracking && _lastDistance > 0)
                 {
                     var args = PinchGestureEnded.GetPooled();
                     args.target = this.TargetElement;
@@ -63,11 +63,12 @@ namespace Highrise.UI
                 {
                     _initialDistance = distance;
                     _startPosition = position;
+                    _lastDistance = distance;
+                    _lastPosition = position;
 
                     var args = PinchGestureBegan.GetPooled();
                     args.target = this.TargetElement;
-                    // The last position may still hold a previous pinch's value or zero, so this
-                    // first delta is not relative to the current pinch.
+                    // The last position was just set to the current one, so this first delta is zero.
                     args.DeltaPosition = position - _lastPosition;
                     args.StartPosition = _startPosition;
                     args.Position = position;
@@ -119,7 +120,7 @@ namespace Highrise.UI
             args.StartPosition = _startPosition;
             args.Position = _lastPosition;
             args.Distance = _lastDistance - _initialDistance;
-            // If no Update ran, the last distance is zero and the scale comes out as 0 or NaN.
+            // If no Update ran, the last distance is the start distance and the scale comes out as 1.
             args.Scale = _lastDistance / _initialDistance;
             TargetElement.SendEvent(args);
         }
