@@ -27,6 +27,8 @@ namespace Highrise.UI {
             {
                 this._textField.value = this._textField.text;
             });
+            this._textInput.RegisterCallback<BlurEvent>(this.OnTextFieldBlur);
+            this._textField.RegisterCallback<ChangeEvent<string>>(this.OnTextFieldValueChanged);
             this._textInput.RegisterCallback<FocusEvent>(evt =>
             {
                 this._textField.PlaceCursorAtEnd();
