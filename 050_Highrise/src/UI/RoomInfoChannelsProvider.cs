@@ -77,6 +77,7 @@ namespace Highrise.UI
         public void EnableInstantUpdates()
         {
             _shouldUpdateInstantly = true;
+            AsyncContext.RunOnMainThread(PerformQueuedChanges);
         }
 
         public void DisableInstantUpdates()
@@ -125,8 +126,8 @@ namespace Highrise.UI
 
         /// <summary>
         /// Walks the freshly computed list against the current one, appending new rows and
-        /// replacing rows whose user reference changed. Rows past the end of the new list are never
-        /// removed, so a shorter list leaves stale trailing rows.
+        /// replacing rows whose user reference changed. Rows past the end of the new list are
+        /// removed.
         /// </summary>
         private void RebuildChannels()
         {
@@ -151,6 +152,12 @@ namespace Highrise.UI
                 }
 
                 ++index;
+            }
+
+            while (_items.Count > index)
+            {
+                _items.RemoveAt(_items.Count - 1);
+                _cells.RemoveCell(_items.Count);
             }
         }
 
@@ -229,7 +236,8 @@ namespace Highrise.UI
         /// </summary>
         private void OnRoomChannelsUpdated(RoomChannelsUpdated evt)
         {
-            _pendingEvents.Enqueue(evt);
+            lock (_pendingEvents)
+                _pendingEvents.Enqueue(evt);
             if (_shouldUpdateInstantly)
                 AsyncContext.RunOnMainThread(PerformQueuedChanges);
         }
@@ -243,9 +251,15 @@ namespace Highrise.UI
             if (channelManager == null)
                 return;
 
-            while (_pendingEvents.Count > 0)
+            while (true)
             {
-                var ev = _pendingEvents.Dequeue();
+                RoomChannelsUpdated ev;
+                lock (_pendingEvents)
+                {
+                    if (_pendingEvents.Count == 0)
+                        break;
+                    ev = _pendingEvents.Dequeue();
+                }
 
                 // A new marker is created for each event, so each one is profiled as its own
                 // sample.
@@ -257,7 +271,7 @@ namespace Highrise.UI
                     case RoomChannelUpdateType.ChannelListChanged:
                     case RoomChannelUpdateType.ChannelOrderChanged:
                         // These event types change the list structure, so the whole list is
-                        // recomputed without telling _cells about the new count or rows.
+                        // reloaded and OnResultsUpdated has the view rebuild its cells.
                         LoadChannels();
                         break;
                     default: PerformChange(ev, channelManager); break;
@@ -369,6 +383,8 @@ namespace Highrise.UI
                 }
 
                 // Find where this channel belongs alphabetically
+                if (_items[channelCellIndex].User.IsLocalPlayer)
+                    continue;
                 if (string.Compare(user.Username, _items[channelCellIndex].User.Username, StringComparison.Ordinal) < 0)
                     break;
             }
