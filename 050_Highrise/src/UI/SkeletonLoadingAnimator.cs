@@ -29,8 +29,7 @@ namespace Highrise.UI
         public const string UssSkeletonAnimatableClass = "skeleton-animatable";
 
         /// <summary>
-        /// Only the latest batch is held; a second Start call overwrites it without stopping the
-        /// earlier tweens.
+        /// Each Start call adds its batch to the held ones, so StopAnimation stops them all.
         /// </summary>
         private AnimatedElement[] _animations;
 
@@ -43,11 +42,12 @@ namespace Highrise.UI
                 element.style.opacity = AnimationLowOpacity;
             }
              
-            _animations = visualElements.Select(element => new AnimatedElement
+            var newAnimations = visualElements.Select(element => new AnimatedElement
             {
                 Element = element,
                 Tween = GetElementTween(element)
             }).ToArray();
+            _animations = _animations == null ? newAnimations : _animations.Concat(newAnimations).ToArray();
         }
         
         public void StartAnimationOnAnimatable(IEnumerable<VisualElement> elements)
@@ -61,11 +61,12 @@ namespace Highrise.UI
                 element.style.opacity = AnimationLowOpacity;
             }
              
-            _animations = visualElements.Select(element => new AnimatedElement
+            var newAnimations = visualElements.Select(element => new AnimatedElement
             {
                 Element = element,
                 Tween = GetElementTween(element)
             }).ToArray();
+            _animations = _animations == null ? newAnimations : _animations.Concat(newAnimations).ToArray();
         }
 
         /// <summary>False once disposed: a disposed animator starts nothing.</summary>
