@@ -106,9 +106,9 @@ namespace Highrise.UI
                     UpdateLastState(primary);
                     break;
                 case GestureUpdatePhase.Complete:
-                    // This returns Failed when the swipe went at least the minimum percentage, and
-                    // Recognized when it went less.
-                    return ShouldStartTracking(primary) ? GestureState.Failed : GestureState.Recognized;
+                    // This returns Recognized when the swipe went at least the minimum percentage, and
+                    // Failed when it went less.
+                    return ShouldStartTracking(primary) ? GestureState.Recognized : GestureState.Failed;
             }
 
             return GestureState.Possible;
