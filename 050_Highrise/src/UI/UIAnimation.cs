@@ -122,9 +122,9 @@ namespace Highrise.UI
         {
             // Slides use the layout read at call time, so the element must already have been laid
             // out. Before the first layout pass these values are not final. Here the element moves
-            // from x to x + width.
-            var start = element.layout.x;
-            var end = start + element.layout.width;
+            // from x - width to x.
+            var start = element.layout.x - element.layout.width;
+            var end = element.layout.x;
             element.transform.scale = new Vector3(AnimationScale, AnimationScale, AnimationScale);
             ElementAnimation.SetScale(element, new Vector3(AnimationScale, AnimationScale, AnimationScale));
 
@@ -538,12 +538,12 @@ namespace Highrise.UI
                                 // practice means it never ends.
                                 Tween.Sequence(
                                     indicator.WaitForSeconds(0.25f),
-                                    indicator.RepeatWithDelay(0f, 2147483647, delegate
+                                    indicator.RepeatWithDelay(duration, 2147483647, delegate
                                     {
-                                        indicator.MoveTo(new Vector2(indicator.layout.x, indicator.layout.y - offsetY), duration * 0.5f).SetAutoKill(autoKill: false).SetEase(Ease.QuadOut)
+                                        indicator.MoveTo(new Vector2(indicator.layout.x, indicator.layout.y - offsetY), duration * 0.5f).SetAutoKill(autoKill: true).SetEase(Ease.QuadOut)
                                             .OnComplete(delegate
                                             {
-                                                indicator.MoveTo(new Vector2(indicator.layout.x, indicator.layout.y), duration * 0.5f).SetAutoKill(autoKill: false).SetEase(Ease.QuadIn);
+                                                indicator.MoveTo(new Vector2(indicator.layout.x, indicator.layout.y), duration * 0.5f).SetAutoKill(autoKill: true).SetEase(Ease.QuadIn);
 
                                             });
                                     }));
