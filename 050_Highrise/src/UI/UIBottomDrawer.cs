@@ -49,7 +49,7 @@ namespace Highrise.UI
                 { name = nameof(CollapsedHeight).ToLower(), defaultValue = -1f };
 
             private readonly UxmlFloatAttributeDescription _halfExpandedPercentage = new()
-                { name = nameof(HalfExpandedHeight).ToLower(), defaultValue = -1f };
+                { name = nameof(HalfExpandedRatio).ToLower(), defaultValue = -1f };
 
             private readonly UxmlIntAttributeDescription _animationDuration =
                 new() { name = nameof(AnimationDuration).ToLower(), defaultValue = 200 };
@@ -131,7 +131,7 @@ namespace Highrise.UI
         /// an internal translation of 100 reads as 200, and any translation at or below the
         /// expanded position reads as 300.
         /// </summary>
-        public float Translation => MaxTranslation - Mathf.Clamp(_translationInternal, 0, MaxTranslation);
+        public float Translation => MaxTranslation - Mathf.Clamp(_translationInternal - ExpandedPosition, 0, MaxTranslation);
         
         public float ExpandedPosition
         {
@@ -549,6 +549,7 @@ namespace Highrise.UI
             parent.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
             parent.RegisterCallback<ClickEvent>(OnBackgroundClick);
 
+            _gestures?.Dispose();
             _gestures = new GestureRecognizer(evt.destinationPanel);
 
             _gestures.AddHandler<DragGestureBegan>(OnDragBegan);
@@ -1031,7 +1032,7 @@ namespace Highrise.UI
 
         public void UpdatePopupBackgroundElement()
         {
-            if (_state is DrawerState.Expanded or DrawerState.DraggingExpanded)
+            if (_state is DrawerState.Expanded or DrawerState.DraggingExpanded or DrawerState.Collapsed)
             {
                 _popupBackgroundElement?.RemoveFromHierarchy();
             }
