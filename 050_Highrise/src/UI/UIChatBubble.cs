@@ -170,11 +170,11 @@ namespace Highrise.UI
 
            var message = bypassTranslation ? evt.Message : ProcessUserMessage(evt.Message);
            AddEvent(message, evt.ChatBubbleTransform, evt.ReceivedAt, evt.Type, evt.IsWhisper, evt.BackgroundColorOverride, evt.FontColorOverride);
+           var addedMessage = this._currentMessages.LastOrDefault();
 
            if (!bypassTranslation)
            {
-               // The translation arrives later and is applied to the last message element, so a
-               // newer message added before the callback fires receives this translation instead.
+               // The translation arrives later and is applied to the message element added above.
                Game.OnBubbleChatMessageReceived.Invoke(evt.Message, (success, translation) =>
                {
                    // A null panel means the bubble has left the UI tree, so there is no label to
@@ -184,7 +184,7 @@ namespace Highrise.UI
                        return;
                    }
 
-                   var element = this._messages.Children().LastOrDefault();
+                   var element = addedMessage?.ChatMessageElement;
                    var label = element?.Q<UILabel>();
 
                    if (label != null)
@@ -505,11 +505,12 @@ namespace Highrise.UI
                return;
            }
 
-           // Walks up until an ancestor sits in a history cell; reaching a null parent means the
-           // element was already detached, so it is removed directly.
+           // Walks up until an ancestor sits in a history cell; reaching a parent that is not a
+           // world element means the element is detached or directly in the world, so it is
+           // removed directly.
            while (parent.parent is not UIChatHistoryCell)
            {
-               if (parent.parent == null)
+               if (parent.parent is not UIWorldElement)
                {
                    // This could happen due to the normal chat bubble life cycle or the Client's chat history element cleanup
                    this.RemoveMessageElement(element);
@@ -522,20 +523,24 @@ namespace Highrise.UI
            // The "remove" class starts a USS transition; the data and hierarchy are only removed
            // when that transition ends on this element.
            element.AddToClassList("remove");
-           this.RegisterCallback<TransitionEndEvent>((evt) =>
+           EventCallback<TransitionEndEvent> onTransitionEnd = null;
+           onTransitionEnd = (evt) =>
            {
                var msgData = this.GetMessageDataForElement(element);
                if (msgData == null)
                {
+                   this.UnregisterCallback(onTransitionEnd);
                    return;
                }
 
                if (element == evt.target as UIWorldElement)
                {
+                   this.UnregisterCallback(onTransitionEnd);
                    this.RemoveMessageElement(parent);
                    element.parent.RemoveFromHierarchy();
                }
-           });
+           };
+           this.RegisterCallback(onTransitionEnd);
        }
 
        private void RemoveMessageElement(UIWorldElement element)
@@ -625,11 +630,11 @@ namespace Highrise.UI
            }
 
            // Fade item to match animation
-           RecurringAlarmClock.Create(() =>
+           AlarmClock.Create(() =>
            {
-               // The indicator may have been detached before the delay ends; it is not activated
-               // then.
-               if (indicator == null || indicator.parent == null)
+               // The indicator may have been detached or replaced before the delay ends; it is not
+               // activated then.
+               if (indicator == null || indicator.parent == null || this._currentIndicator != indicator)
                {
                    return;
                }
