@@ -292,8 +292,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Geometry changes mark the position as stale only for Top and Right, the two Position
-        /// values.
+        /// Geometry changes mark the position as stale, and place the mark again when it has no
+        /// coach-mark container, only for Top and Right, the two Position values.
         /// </summary>
         protected override void OnGeometryChanged(GeometryChangedEvent evt)
         {
@@ -302,6 +302,10 @@ namespace Highrise.UI
                 case Position.Top:
                 case Position.Right:
                     _needsUpdate = true;
+                    if (_coachMarksContainer == null && _parentElement != null)
+                    {
+                        PositionInParent();
+                    }
                     break;
             }
         }
@@ -344,8 +348,8 @@ namespace Highrise.UI
                 setStyle: false
             );
 
-            // Later geometry changes of the parent only set _needsUpdate; the actual move happens
-            // where that flag is read.
+            // Later geometry changes of the parent run this placement again through
+            // OnGeometryChanged.
             this._parentElement.RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
         }
 
@@ -471,7 +475,7 @@ namespace Highrise.UI
                 if (coachMark._container.layout.width <= 1f) return;
 
                 // This overload never starts the positioning coroutine; it is placed once, and
-                // updates come from _needsUpdate and parent geometry events.
+                // updates come from parent geometry events.
                 ShowCoachMarkInView(coachMark, view);
             });
 
@@ -741,10 +745,10 @@ namespace Highrise.UI
             var inc = GetBounceAnimation(true, new Vector3(0f, BounceOffset * 2f, 0f));
             var dec = GetBounceAnimation(false, new Vector3());
 
-            // Both sequences write _container.transform.position, so they drive the same property
-            // side by side. inc is built with a raise of BounceOffset * 2 = 2 on y, and dec with
+            // Both sequences write _container.transform.position, so they run one after the
+            // other. inc is built with a raise of BounceOffset * 2 = 2 on y, and dec with
             // no raise.
-            return Tween.Parallel(inc, dec);
+            return Tween.Sequence(inc, dec);
         }
 
         /// <summary>
