@@ -593,9 +593,9 @@ namespace Highrise.UI
 
         public void RecycleCell(int index, UIView cell)
         {
-            // The returned index may point into either the visible or the scrapped list; only the
-            // visible case is removed here, and scrapped cells are simply added again below.
-            var visibleCell = TryGetCellInfoIndex(cell, out var previousIndex);
+            // Only a visible entry is removed here; an existing scrapped entry is replaced below.
+            var previousIndex = _visibleCells.FindIndex(i => i.Cell == cell);
+            var visibleCell = previousIndex >= 0;
             TryGetCellInfo(cell, out var previousInfo);
             
             if (visibleCell)
@@ -620,6 +620,8 @@ namespace Highrise.UI
             }
 
             var cellInfo = new CellInfo { Cell = cell, Index = index };
+            
+            _scrappedCells.RemoveAll(i => i.Cell == cell);
             
             _scrappedCells.Add(cellInfo);
         }
@@ -783,15 +785,18 @@ namespace Highrise.UI
                 var offset = i - index;
                 var cellIndex = index + offset;
                 
-                // With an empty cell present the selection is left unshifted; otherwise the first
+                // With an empty cell present the selection is left unshifted; otherwise every
                 // selected index at or after the insert point moves up by one.
-                if (_selection.FindIndex(i => i >= cellIndex) is var selectionIndex and >= 0 && _emptyCell != null == false)
+                if (_emptyCell != null == false)
                 {
-                    var cellSelectionIndex = _selection[selectionIndex];
-                    _selection[selectionIndex] = cellSelectionIndex + 1;
-                    
-                    if (_visibleCells.FindIndex(i => i.Index == cellSelectionIndex) is var infoIndex and >= 0)
-                        _visibleCells[infoIndex] = new CellInfo { Cell = _visibleCells[infoIndex].Cell, Index = cellSelectionIndex + 1 };
+                    foreach (var selectionIndex in Enumerable.Range(0, _selection.Count).Where(s => _selection[s] >= cellIndex).OrderByDescending(s => _selection[s]).ToList())
+                    {
+                        var cellSelectionIndex = _selection[selectionIndex];
+                        _selection[selectionIndex] = cellSelectionIndex + 1;
+                        
+                        if (_visibleCells.FindIndex(i => i.Index == cellSelectionIndex) is var infoIndex and >= 0)
+                            _visibleCells[infoIndex] = new CellInfo { Cell = _visibleCells[infoIndex].Cell, Index = cellSelectionIndex + 1 };
+                    }
                 }
                 
                 if (TryGetCellInfoIndex(cellIndex, out var cellInfoIndex) is false)
@@ -812,11 +817,12 @@ namespace Highrise.UI
 
                     // The first shifted cell moves by the insert offset, the rest by one, and each
                     // is pushed to the scrap pool with its new index.
-                    RecycleCell(_visibleCells[j].Index + (j == cellInfoIndex ? offset : 1), _visibleCells[j].Cell);
+                    var previousCellIndex = _visibleCells[j].Index;
+                    RecycleCell(previousCellIndex + (j == cellInfoIndex ? offset : 1), _visibleCells[j].Cell);
                     
                     if (childIndex != -1 && TryGetScrappedCell(0, out var cellInfo))
                     {
-                        _visibleCells.Add(new CellInfo { Cell = cellInfo.Cell, Index = _visibleCells[j].Index + 1});
+                        _visibleCells.Add(new CellInfo { Cell = cellInfo.Cell, Index = previousCellIndex + 1});
 
                         // Clamps the reinsertion slot to the last child when the container has
                         // shrunk.
@@ -839,7 +845,7 @@ namespace Highrise.UI
             
             // The cell for this index is obtained and immediately scrapped with that index, so the
             // next layout pass rebinds it.
-            RecycleCell(index, InstantiateCell(index));
+            RecycleCell(index, GetVisibleCell(index));
             DeselectInternal(new CellInfo{Index=-1});
 
             _layout?.LayoutUpdated();
@@ -1106,22 +1112,26 @@ namespace Highrise.UI
             if (!IsSelected(info.Index))
             {
                 _selection.Add(info.Index);
+                info.Cell.CellSelectionChange(this, info.Index, true);
                 CellSelectionChanged?.Invoke(info.Cell, info.Index, true);
             }
         }
 
         public void DeselectAll()
         {
-            // Deselect all Selected Cells
-            for (var i = 0; i < _selection.Count; ++i)
+            // Deselect all Selected Cells; listeners are told once the selection is empty
+            var selection = _selection.ToArray();
+            _selection.Clear();
+
+            for (var i = 0; i < selection.Length; ++i)
             {
-                var cellIndex = _selection[i];
+                var cellIndex = selection[i];
                 
                 if (_visibleCells.FindIndex(i => i.Index == cellIndex) is var cellInfoIndex and >= 0)
                     _visibleCells[cellInfoIndex].Cell.CellSelectionChange(this, cellIndex, false);
+                
+                CellSelectionChanged?.Invoke(_visibleCells.Find(c => c.Index == cellIndex).Cell, cellIndex, false);
             }
-            
-            _selection.Clear();
         }
 
         public void Deselect(UIView cell)
@@ -1263,6 +1273,7 @@ namespace Highrise.UI
                     scrappedCell.Cell.RemoveAllManipulators();
                     // Cells added here go to the front of both the visible list and the container,
                     // matching their lower indexes.
+                    _visibleCells.RemoveAll(c => c.Cell == scrappedCell.Cell);
                     _visibleCells.Insert(0, new CellInfo{Cell=scrappedCell.Cell, Index=i});
                     contentContainer.Insert(0, scrappedCell.Cell);
                     scrappedCell.Cell.SetLayout(new LayoutData { X = cellLoc.x, Y = cellLoc.y, Width = scrappedCell.Cell.MarginWidth(), Height = scrappedCell.Cell.MarginHeight() });
