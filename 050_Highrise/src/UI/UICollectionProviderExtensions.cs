@@ -66,11 +66,17 @@ namespace Highrise.UI
                 // left at partial alpha.
                 if (sameTimeCells.Count == sameTimeCellsCount)
                 {
-                    foreach (var readyCell in sameTimeCells.Where(finalCell => finalCell.gameObject != null))
+                    var readyCells = sameTimeCells.ToArray();
+                    animationSequence.InsertCallback(cellAnimationStart, () =>
                     {
-                        readyCell.GetComponent<UICanvasGroup>().Alpha = 1.0f;
-                        readyCell.Visible = true;
-                    }
+                        foreach (var readyCell in readyCells.Where(finalCell => finalCell.gameObject != null))
+                        {
+                            var readyCanvasGroup = readyCell.GetComponent<UICanvasGroup>();
+                            if (readyCanvasGroup != null)
+                                readyCanvasGroup.Alpha = 1.0f;
+                            readyCell.Visible = true;
+                        }
+                    });
 
                     sameTimeCells.Clear();
                 }
@@ -78,7 +84,14 @@ namespace Highrise.UI
                 var cell = provider.CellForIndex(newCellIndex);
                 var rectTransform = cell.transform as UnityEngine.RectTransform;
                 var canvasGroup = cell.GetComponent<UICanvasGroup>();
-                cell.Visible = false;
+
+                // The cell is hidden and zeroed once the fade-out has ended and the provider is refreshed.
+                animationSequence.InsertCallback(fadeOutAnimationTime + startDelay, () =>
+                {
+                    cell.Visible = false;
+                    if (canvasGroup != null)
+                        canvasGroup.Alpha = 0.0f;
+                });
 
                 sameTimeCells.Add(cell);
 
@@ -87,7 +100,6 @@ namespace Highrise.UI
                 var anchorPosY = rectTransform.anchoredPosition.y;
                 rectTransform.SetAnchorPosY(anchorPosY + 24f);
                 rectTransform.SetAnchorPosY(anchorPosY, cellInDuration).SetEase(Ease.InQuad).Delay(cellAnimationStart);
-                canvasGroup.Alpha = 0.0f;
 
                 // The cell stays hidden until its own start time, so it does not show at its final
                 // place before animating.
@@ -96,7 +108,8 @@ namespace Highrise.UI
                     cell.Visible = true;
                 });
 
-                canvasGroup.AlphaTo(1.0f, cellInDuration).SetEase(Ease.InQuad).Delay(cellAnimationStart);
+                if (canvasGroup != null)
+                    canvasGroup.AlphaTo(1.0f, cellInDuration).SetEase(Ease.InQuad).Delay(cellAnimationStart);
 
                 cellAnimationStart += cellInDelay;
             }
@@ -189,10 +202,8 @@ namespace Highrise.UI
                     var rectTransform = newCell.transform as UnityEngine.RectTransform;
                     var canvasGroup = newCell.GetComponent<UICanvasGroup>();
 
-                    // Uses the first cell's resting position for every cell, so all cells slide to
-                    // the same Y.
-                    if (targetCellY == 0f)
-                        targetCellY = rectTransform.anchoredPosition.y;
+                    // Uses each cell's own resting position as its slide target.
+                    targetCellY = rectTransform.anchoredPosition.y;
 
                     // animate offset
                     rectTransform.SetAnchorPosY(targetCellY + 24f);
