@@ -166,7 +166,7 @@ namespace Highrise.UI
                 // While skeletons show, the last index is NumberOfCells - 1, provided at least one
                 // skeleton exists.
                 var isLastSkeleton = SkeletonCells.Length > 0 && index == NumberOfCells - 1;
-                isLast = _showingSkeletonCells ? isLastSkeleton : base.IsLastCell(index);
+                isLast = _showingSkeletonCells ? isLastSkeleton : IsLast(index).Value;
             }
 
             return isLast;
