@@ -237,7 +237,7 @@ namespace Highrise.UI {
 			// the progress.
 			var paddingMargin = _configuration.Track == DonateTrack.none ? 3 : 0;
 			var currentProgress = _progressLabel.text.Length - paddingMargin;
-			var remainingProgress = _progressLabel.text.Length - currentProgress - paddingMargin;
+			var remainingProgress = _progressLabel.text.Length - currentProgress;
 			var oneStep = 1f / _progressLabel.text.Length;
 			_remoteImage.parent.style.backgroundImage = default(Background);
 			_remoteImage.parent.style.backgroundImage = _remoteImage.backgroundImage;
