@@ -208,8 +208,8 @@ namespace Highrise.UI
             {
                 return;
             }
-            // Looked up by name on the whole view rather than on _moveButton.
-            var moveIcon = Get<UIImage>("move-icon");
+            // Looked up by class inside _moveButton, where CreateButton put the icon.
+            var moveIcon = _moveButton.Q<VisualElement>(className: "furniture-toolbar-button__icon");
             // Values outside the four cases leave the icon classes unchanged.
             switch (moveDirection)
             {
