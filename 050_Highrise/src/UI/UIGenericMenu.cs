@@ -223,8 +223,10 @@ namespace Highrise.UI
             genericMenu.Initialize(
                 new[]
                 {
-                    Button.Cancel()
-                }, title ?? "Oops!", message, IconType.Alert, null, null);
+                    new Button { Type = ButtonType.Secondary, Text = okButtonText ?? "Cancel" }
+                }, title ?? "Oops!", null, IconType.Alert, null, null);
+            if (message != null)
+                genericMenu._content.Add(new Label(message));
 
             if (sound)
             {
