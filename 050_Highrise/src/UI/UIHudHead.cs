@@ -236,7 +236,7 @@ public partial class UIHudHead : UIView, ISizedHudHead
     {
         // Runs when the inline background colour changes. The light shade is the colour times
         // 170/255 (r 0.6 gives 0.4), clamped to 1, with alpha forced to 1.
-        if(style.backgroundColor != _backgroundColor)
+        if(style.backgroundColor.keyword == StyleKeyword.Undefined && style.backgroundColor.value != _backgroundColor)
         {
             _backgroundColor = style.backgroundColor.value;
 
