@@ -1339,8 +1339,8 @@ namespace Highrise.UI
                 return;
             }
 
-            // A null expiry leaves any shown container as it is, but the next tick of a
-            // still-running timer hides it.
+            // A null expiry hides any shown container, since the timer has been paused.
+            _expiryContainer.style.display = DisplayStyle.None;
             _expiresAt = null;
         }
 
