@@ -228,6 +228,7 @@ namespace Highrise.UI
 
         private bool _highlightUrls = false;
         private int? _lineHeight;
+        private string _undecoratedValue;
 
         private bool AutoSizing => _minFontSize > 0f || _autoSizingFontSize > 0f;
 
@@ -449,6 +450,7 @@ namespace Highrise.UI
 
         public virtual void SetValue(string newValue)
         {
+            _undecoratedValue = newValue;
             var finalValue = LineHeightDecorated(newValue);
             base.text = finalValue;
             AdjustFontSize();
@@ -623,7 +625,8 @@ namespace Highrise.UI
 
         private void OnPointerOutLink(PointerOutLinkTagEvent evt)
         {
-            OnLinkPressEnd();
+            _pointerDownTimestamp = -1;
+            _pendingLink = null;
         }
 
         private void OnPointerUpLink(PointerUpLinkTagEvent evt)
@@ -737,7 +740,7 @@ namespace Highrise.UI
             if (flag)
             {
                 this._lineHeight = new int?(num);
-                this.SetValue(this.text);
+                this.SetValue(_undecoratedValue ?? this.text);
             }
         }
 
@@ -760,7 +763,7 @@ namespace Highrise.UI
         {
             var label = new UILabel();
             label._emoji = true;
-            label.SetPrelocalizedText(text, skipRtlValidation);
+            label.SetEmojiPrelocalizedText(text, null, skipValidation);
             return label;
         }
     }
