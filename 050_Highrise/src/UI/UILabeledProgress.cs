@@ -78,9 +78,9 @@ namespace Highrise.UI
                 return;
 
             _progressFill.AddToClassList("clipped");
-            // The fill's width is driven by style.width; maxWidth is reset to 0 here and again in
-            // SetProgress.
-            _progressFill.style.maxWidth = 0f;
+            // The fill's width is driven by style.width; maxWidth is reset to full width here and
+            // again in SetProgress.
+            _progressFill.style.maxWidth = Length.Percent(100);
 
             var subTextClipper = new VisualElement
             {
@@ -115,7 +115,7 @@ namespace Highrise.UI
             {
                 // Example: current 3, max 4 gives a width of 75 percent.
                 SetProgressText((int)current, (int)max);
-                _progressFill.style.maxWidth = 0f;
+                _progressFill.style.maxWidth = Length.Percent(100);
                 _progressFill.style.width = Length.Percent(current * 100f / max);
             }
         }
@@ -130,12 +130,11 @@ namespace Highrise.UI
             }
             else
             {
-                // Both branches clear the text, so no count is shown whenever either value is
-                // negative.
+                // A positive count is shown on its own; otherwise the text is cleared.
                 if (progressAt > 0)
                 {
-                    _progressLabel.text = string.Empty;
-                    _progressFillLabel.text = string.Empty;
+                    _progressLabel.text = $"{progressAt}";
+                    _progressFillLabel.text = $"{progressAt}";
                 }
                 else
                 {
