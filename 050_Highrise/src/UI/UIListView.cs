@@ -107,7 +107,7 @@ namespace Highrise.UI
         }
 
         public UIScrollView ScrollView => _scrollView;
-        public int LayoutAxis => FixedItemSize < Mathf.Epsilon && FixedItemSize > -Mathf.Epsilon ? 1 : 0;
+        public int LayoutAxis => _itemsContainer.resolvedStyle.flexDirection == FlexDirection.Row ? 0 : 1;
 
         public bool IsVertical => LayoutAxis == 1;
 
@@ -156,6 +156,7 @@ namespace Highrise.UI
 
             // Sets the force flag as well, so a later RefreshItems still rebinds if this update
             // exits early.
+            ClearItems();
             _forceRefresh = true;
             UpdateItems(true);
         }
@@ -195,6 +196,12 @@ namespace Highrise.UI
 
             if (_itemsSource == null || _itemsSource.Count == 0)
             {
+                for (var i = _itemsContainer.childCount - 1; i >= 0; i--)
+                {
+                    var item = _itemsContainer.ElementAt(i);
+                    RecycleItem(item, (int)item.userData);
+                }
+
                 FirstVisibleItemIndex = 0;
                 VisibleItemCount = 0;
                 _forceRefresh = false;
@@ -307,7 +314,10 @@ namespace Highrise.UI
                 // Bind runs before the element enters the container, so the callback sees it
                 // detached.
                 element.userData = i;
-                _itemsContainer.Add(element);
+                var insertAt = 0;
+                while (insertAt < _itemsContainer.childCount && (int)_itemsContainer.ElementAt(insertAt).userData < i)
+                    insertAt++;
+                _itemsContainer.Insert(insertAt, element);
             }
 
             _forceRefresh = false;
