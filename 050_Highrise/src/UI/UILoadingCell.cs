@@ -31,6 +31,7 @@ namespace Highrise.UI
                     maxHeight = loadingBarWidth,
                     minWidth = loadingBarWidth,
                     maxWidth = loadingBarWidth,
+                    position = Position.Relative,
                     alignContent = Align.Center,
                     alignSelf = Align.Center
                 }
