@@ -152,8 +152,8 @@ namespace Highrise.UI
         });
       }
 
-      // Thin half-transparent divider; because it becomes the last child, the following swatches
-      // are added into it.
+      // Thin half-transparent divider, followed by a second wrapping column that becomes the last
+      // child, so the following swatches are added into it.
       _container.Add(new VisualElement
       {
         style =
@@ -161,6 +161,21 @@ namespace Highrise.UI
           width = new StyleLength(1),
           height = new StyleLength(new Length(100, LengthUnit.Percent)),
           backgroundColor = new StyleColor(new Color(1, 1, 1, .5f)),
+        },
+      });
+
+      _container.Add(new VisualElement
+      {
+        style =
+        {
+          height = new StyleLength(new Length(100, LengthUnit.Percent)),
+          flexDirection = FlexDirection.Column,
+          flexGrow = 1,
+          flexWrap = Wrap.Wrap,
+          paddingBottom = 4,
+          paddingLeft = 4,
+          paddingRight = 4,
+          paddingTop = 4,
         },
       });
 
