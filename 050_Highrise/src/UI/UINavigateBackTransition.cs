@@ -217,6 +217,7 @@ namespace Highrise.UI
             _rightView.style.top = StyleKeyword.Null;
             _rightView.style.bottom = StyleKeyword.Null;
             _rightView.style.width = StyleKeyword.Null;
+            _rightView.style.translate = StyleKeyword.Null;
             _rightView.visible = false;
         }
 
