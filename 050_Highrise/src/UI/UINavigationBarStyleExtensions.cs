@@ -102,7 +102,7 @@ namespace Highrise.UI
             {
                 UINavigationBarStyle.HeaderOnly => noLightMode
                     ? UIStyle.Color.Opacity(UIStyle.Color.White50, 0.5f)
-                    : UIStyle.Color.Opacity(UIStyle.Color.CaltaNiaWhite, 0.5f),
+                    : UIStyle.Color.CaltaNiaBlackTransparent,
 
                 UINavigationBarStyle.BackButtonAndHeader => noLightMode
                     ? UIStyle.Color.CaltaNiaWhite
