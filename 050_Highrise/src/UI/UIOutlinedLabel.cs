@@ -22,7 +22,7 @@ namespace Highrise.UI
         public override string text
         {
             get => _innerLabel.text;
-            set => _innerLabel.text = value;
+            set => _borderLabel.text = _shadowLabel.text = _innerLabel.text = value;
         }
 
         [LuaAPI(OverrideLuaName = "text")]
@@ -30,7 +30,7 @@ namespace Highrise.UI
         public string prelocalizedText
         {
             get => _innerLabel.text;
-            set => _innerLabel.prelocalizedText = value;
+            set => _borderLabel.prelocalizedText = _shadowLabel.prelocalizedText = _innerLabel.prelocalizedText = value;
         }
 
         public bool Uppercase
