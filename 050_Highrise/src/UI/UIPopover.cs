@@ -116,7 +116,7 @@ namespace Highrise.UI
                         {
                             //Offset the content
                             this.LayoutAbsolute(new StyleEnum<Position>(Position.Absolute),
-                            new StyleLength(screenBounds.x - deltaX),
+                            new StyleLength(originCenterWidth - panelRect.size.x * 0.5f),
                             new StyleLength(screenBounds.y));
 
 
@@ -394,7 +394,7 @@ namespace Highrise.UI
 
 
             //Calculate for the difference of the new position of the panel towards the origin element
-            float diffXc = Mathf.Abs(screenBounds.x - (originCenterWidth - panelRect.size.x * 0.5f));
+            float diffXc = screenBounds.x - (originCenterWidth - panelRect.size.x * 0.5f);
 
 
             //Offset to the center by the new difference of position
@@ -414,8 +414,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Centers the content; the top is set to half the screen height plus half the panel
-        /// height, which puts the panel's top below the screen middle.
+        /// Centers the content; the top is set to half the screen height minus half the panel
+        /// height, which centers the panel vertically.
         /// </summary>
         void PositionInCenter()
         {
@@ -432,7 +432,7 @@ namespace Highrise.UI
             //Center the content within the screen's bounds
             _content.LayoutAbsolute(new StyleEnum<Position>(Position.Absolute),
             new StyleLength(UIScreen.Width * 0.5f - panelCenterWidth),
-            new StyleLength(UIScreen.Height * 0.5f + panelCenterHeight));
+            new StyleLength(UIScreen.Height * 0.5f - panelCenterHeight));
 
 
             //Offset the carrot to the origin element upwards's position
