@@ -68,6 +68,7 @@ namespace Highrise.UI
                 // Re-assigning the derived index re-syncs _indices with the new colour and sends a
                 // change event only if the matching choice moved.
                 Index = Index;
+                RefreshState();
             }
         }
 
