@@ -381,9 +381,8 @@ namespace Highrise.UI
                         if (IsDisposed)
                             return;
 
-                        // With a default entry the popup index is shifted by one, e.g. popup index
-                        // 2 becomes Index 3.
-                        Index = hasDefault ? index + 1 : index;
+                        // The popup index maps directly to Index, with or without a default entry.
+                        Index = index;
                     });
 
             this.RemoveFromSelection();
