@@ -118,7 +118,7 @@ namespace Highrise.UI
             // Tapping the already selected choice closes the popup without changing it and clears
             // the fallback.
             if ((!_hasDefault && index == _selectedIndex) ||
-                (_hasDefault && index + 1 == _selectedIndex))
+                (_hasDefault && index == _selectedIndex))
             {
                 _fallbackIndex = null;
                 OnApply();
