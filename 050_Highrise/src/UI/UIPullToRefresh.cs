@@ -132,13 +132,15 @@ namespace Highrise.UI
             _scrollView.UnregisterCallback<DragGestureEnded>(OnPanEndedEvent, TrickleDown.TrickleDown);
             _animation?.Stop();
 
-            // Clearing removes every child, including the scroll view and container; _container
-            // still holds the removed element, so AddContainer will not add it again.
+            // Clearing removes every child; the scroll view is added back and _container is reset
+            // so AddContainer builds a new one on the next attach.
             if (_clearOnDetach)
             {
                 //refresh animation should be cleared when the game object is disabled, if not it leaves a stale copies of the widget
                 //alternatively can clear/remove only UIRefreshIndicator.style.scale.x, which seems to be the only left over
                 Clear();
+                _container = null;
+                Add((VisualElement)_scrollView);
             }
         }
         
@@ -174,11 +176,11 @@ namespace Highrise.UI
         /// <param name="callback">a callback that is called after it's completed (end of the animation)</param>
         public void SetRefreshing(bool refreshing, Action callback = null)
         {
-            // A start request that cannot run, for example with nothing pulled, falls through to
-            // StopRefreshing.
+            // A start request that cannot run because nothing is pulled falls through to
+            // StopRefreshing; one made while already refreshing is ignored.
             if (refreshing && CanPerformRefresh())
                 StartRefreshing(callback);
-            else
+            else if (!refreshing || !IsRefreshing)
                 StopRefreshing(callback);
         }
 
@@ -191,7 +193,9 @@ namespace Highrise.UI
             // Input is disabled during the manual start so a drag cannot fight the scroll
             // animation.
             _scrollView.SetEnabled(false);
-            SetState(RefreshState.Pulling);
+            // Set without RenderState, whose own scroll to the threshold would take the place of the
+            // one below that calls back.
+            _state = RefreshState.Refreshing;
             // Pretends a full pull so that the later stop takes the finish-animation branch.
             _pullLength = PullThreshold;
             ScrollToThreshold(callback); // wait until threshold animation is complete before finishing the refresh
@@ -322,9 +326,6 @@ namespace Highrise.UI
             if (_state == RefreshState.Refreshing) return;
             _pullLength = _scrollView.scrollOffset.y;
 
-            // OnRefresh fires on every qualifying drag step, not only once per release.
-            OnRefresh?.Invoke();
-
             // updates the indicator fx:
             _indicator.style.opacity = new StyleFloat(_pullLength / PullThreshold);
             _indicator.style.scale = new StyleScale(new Scale(new Vector2(_pullLength / PullThreshold, _pullLength / PullThreshold)));
@@ -339,7 +340,12 @@ namespace Highrise.UI
             // Releasing at 80 or more starts a refresh; anything less goes through the stop
             // branches chosen by depth.
             if (_pullLength >= PullThreshold) //if we are pulled enough to refresh
+            {
+                var canRefresh = CanPerformRefresh();
                 SetRefreshing(true); // we want to use SetRefreshing because it might be already refreshing.
+                if (canRefresh)
+                    OnRefresh?.Invoke();
+            }
             else // pull threshold not reached, but still pulled a bit down, so we scroll back up
                 SetRefreshing(false);
         }
@@ -395,9 +401,9 @@ namespace Highrise.UI
 
         private void ScrollToThreshold(Action onEnd)
         {
-            // Returns early once the last stored tween is complete; a null or still running tween
+            // Returns early while the last stored tween is still running; a null or completed tween
             // lets a new animation start.
-            if (_animation is { IsComplete: true })
+            if (_animation is { IsComplete: false })
             {
                 return;
             }
@@ -479,14 +485,14 @@ namespace Highrise.UI
             _indicator.Animate();
 
 
-            // The start value is captured once; both tweens read this fixed value, so the second
-            // tween starts from it rather than from 79.
+            // The start value is captured once for the first tween; the second tween reads the
+            // current margin so it starts from 79.
             float currentPos = style.marginTop.value.value;
 
             var sequence = Tween.Sequence(
                 Tween.Animate(() => currentPos, v => style.marginTop = v, PullThreshold - 1f,
                     AnimationDuration * 3, Ease.InCubic),
-                Tween.Animate(() => currentPos, v => style.marginTop = v, 0,
+                Tween.Animate(() => style.marginTop.value.value, v => style.marginTop = v, 0,
                     AnimationDuration, Ease.OutCubic).SetDelay(AnimationDuration / 2)
             ).OnComplete(() =>
             {
