@@ -240,6 +240,7 @@ namespace Highrise.UI
 
         private void OnDisableClick()
         {
+            _current = null;
             _updateWhenClosing = false;
             _search.Unfocus();
             _search.Blur();
