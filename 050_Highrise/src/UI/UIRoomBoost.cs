@@ -43,6 +43,8 @@ namespace Highrise.UI
         protected override void OnDispose()
         {
             _boostContext?.Cancel();
+            if (_provider != null)
+                _provider.OnBoostsChanged -= HandleBoostsChanged;
             base.OnDispose();
         }
 
@@ -51,6 +53,8 @@ namespace Highrise.UI
         /// </summary>
         public void Bind(IRoomInfoProvider provider)
         {
+            if (_provider != null)
+                _provider.OnBoostsChanged -= HandleBoostsChanged;
             _provider = provider;
             _roomBoostContent = new UIRoomBoostContent();
             SetUpUI();
@@ -68,7 +72,13 @@ namespace Highrise.UI
                 _boostButton.style.display = DisplayStyle.None;
             }
             // The handler reads the provider's Boosts at the moment the event fires.
-            _provider.OnBoostsChanged += () => UpdateBoosts(_provider.Boosts);
+            _provider.OnBoostsChanged -= HandleBoostsChanged;
+            _provider.OnBoostsChanged += HandleBoostsChanged;
+            UpdateBoosts(_provider.Boosts);
+        }
+
+        private void HandleBoostsChanged()
+        {
             UpdateBoosts(_provider.Boosts);
         }
 
