@@ -45,6 +45,8 @@ namespace Highrise.UI
             // Cancelling marks a removal still in flight as cancelled, so its success sound is not
             // played after the cell shows someone else.
             _removeContext?.Cancel();
+            _removeContext?.Dispose();
+            _removeContext = null;
 
             //force refresh
             _userThumbnail.Unload();
