@@ -40,6 +40,7 @@ namespace Highrise.UI
         private IVisualElementScheduledItem _timer;
         private AsyncContext _actionContext;
         private RadioStation _currentStation;
+        private RoomRadioTransport _radioTransport;
 
         #endregion
 
@@ -77,10 +78,10 @@ namespace Highrise.UI
         /// </summary>
         public void SetUpUI()
         {
-            SetUpCurrentStation();
-            // This overwrites whatever SetUpCurrentStation chose with the provider's current
-            // station.
+            // The provider's current station is the starting value, which SetUpCurrentStation
+            // may then replace.
             UpdateRadio(_provider.currentStation);
+            SetUpCurrentStation();
             SetUpRadioButtonUI();
             SetUpVoiceButtonsUI();
             // The channel manager may be null. Every step below that takes it must tolerate null.
@@ -95,6 +96,12 @@ namespace Highrise.UI
             _currentStation = station;
         }
 
+        private void OnRadioModeChange(RadioStation station)
+        {
+            UpdateRadio(station);
+            SetUpRadioButtonUI();
+        }
+
         #endregion
 
         #region Lifecycle
@@ -103,9 +110,11 @@ namespace Highrise.UI
         {
             SetUpUI();
             
-            // The radio transport may be absent, in which case mode changes are not tracked.
-            if (_provider.radioTransport != null)
-                _provider.radioTransport.onRadioModeChange += UpdateRadio;
+            // The radio transport may be absent, in which case mode changes are not tracked. The one
+            // subscribed to is kept, so the handler leaves it even after another provider is bound.
+            _radioTransport = _provider.radioTransport;
+            if (_radioTransport != null)
+                _radioTransport.onRadioModeChange += OnRadioModeChange;
 
            SignalBus.AddListener<RoomChannelsUpdated>(OnRoomChannelsUpdated);
 
@@ -122,12 +131,21 @@ namespace Highrise.UI
                 _timer.Pause();
                 _timer = null;
             }
+
+            if (_radioTransport != null)
+                _radioTransport.onRadioModeChange -= OnRadioModeChange;
+            _radioTransport = null;
+            SignalBus.RemoveListener<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+            SignalBus.RemoveListener<MusicVolumeChanged>(OnMusicVolumeChanged);
         }
 
         protected override void OnDispose()
         {
-            if (_provider?.radioTransport != null)
-                _provider.radioTransport.onRadioModeChange -= UpdateRadio;
+            if (_radioTransport != null)
+                _radioTransport.onRadioModeChange -= OnRadioModeChange;
+            _radioTransport = null;
+            SignalBus.RemoveListener<RoomChannelsUpdated>(OnRoomChannelsUpdated);
+            SignalBus.RemoveListener<MusicVolumeChanged>(OnMusicVolumeChanged);
             _provider = null;
         }
 
@@ -139,7 +157,7 @@ namespace Highrise.UI
         {
             if(_provider.hasSugggestedStation)
                 _currentStation = _provider.suggestedRadioStation;
-            else
+            else if (_provider.radioTransport != null)
             {
                 switch (_provider.radioTransport.mode)
                 {
@@ -277,7 +295,7 @@ namespace Highrise.UI
             switch (voiceActive)
             {
                 case true:
-                    StopCountdownIfNeeded(channelManager);
+                    _enableVoiceButton.clicked -= OnEnableVoicePress;
                     _enableVoiceButton.clicked += OnEnableVoicePress;
                     _enableVoiceButton.SetEnabled(true);
                     _enableVoiceLabel.text = "End Voice".SmartLocalize();
@@ -342,6 +360,9 @@ namespace Highrise.UI
             if (manager.initialized == false)
                 await manager.LoadChannels();
 
+            if (manager.liveChannels.Count == 0)
+                return;
+
             // The analytics call is awaited before selecting the first live channel.
             await _provider.Analyticsv2_LiveRoom();
             await manager.SelectChannel(manager.liveChannels[0]);
@@ -400,6 +421,10 @@ namespace Highrise.UI
                 
                 default:
                     StopCountdownIfNeeded(channelManager);
+                    if (liveChannel != null)
+                        _goLiveButton.clicked += OnGoLivePress;
+                    else
+                        _enableVoiceButton.clicked += OnEnableVoicePress;
                     _enableVoiceLabel.text = "Enable Voice".SmartLocalize();
                     _goLiveLabel.text = "Go Live".SmartLocalize();
                     _goLiveButton.SetEnabled(true);
