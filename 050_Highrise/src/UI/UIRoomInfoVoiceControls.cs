@@ -129,12 +129,20 @@ namespace Highrise.UI
 			IRoomChannelManager manager = Module.Get<IRoomChannelManager>();
 			// The manager is captured at press time and may be null if no room channel manager is
 			// current.
+			if (manager == null)
+			{
+				return;
+			}
 			RunAction(() => Mute(manager));
 		}
 
 		private void OnDeafenPressed()
 		{
 			IRoomChannelManager manager = Module.Get<IRoomChannelManager>();
+			if (manager == null)
+			{
+				return;
+			}
 			RunAction(() => Deafen(manager));
 		}
 
@@ -145,10 +153,16 @@ namespace Highrise.UI
 			_actionContext?.Dispose();
 			_actionContext = AsyncContext.Run(async a =>
 			{
-				await action();
-				// After the action finishes the buttons are rebuilt from the manager's current
-				// state, which re-enables the button the action disabled.
-				SetUpUI();
+				try
+				{
+					await action();
+				}
+				finally
+				{
+					// After the action finishes the buttons are rebuilt from the manager's current
+					// state, which re-enables the button the action disabled.
+					SetUpUI();
+				}
 			});
 		}
 
