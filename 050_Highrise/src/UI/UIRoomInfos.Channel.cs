@@ -127,8 +127,8 @@ namespace Highrise.UI
 
         private void OnAddButtonPressed()
         {
-            // The button is never turned back on here, so a second press cannot send the same
-            // members twice.
+            // The button is only turned back on if the request fails, so a second press cannot
+            // send the same members twice.
             _addButton.SetInteractable(false);
             //keep reference to the current add process so measures can be taken when the user wants to just close the chat
             _addContext = AddSelectedUsersAsync();
@@ -231,6 +231,7 @@ namespace Highrise.UI
             catch (Exception e)
             {
                 Debug.LogException(e);
+                _addButton.SetInteractable(true);
             }
         }
 
