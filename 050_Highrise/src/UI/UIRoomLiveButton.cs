@@ -127,6 +127,14 @@ namespace Highrise.UI
 				{
 					AnimateLive2();
 				}
+				else
+				{
+					ResetLive();
+				}
+			}
+			else
+			{
+				ResetLive();
 			}
 			EnableInClassList("inactive", !_isLive);
 			SetToolTip(this, new TooltipSpec
@@ -175,6 +183,18 @@ namespace Highrise.UI
 			}
 			// With no future end time the label is hidden and the pulse rests at normal scale.
 			_timeLabel.Text = "LIVE";
+			_timeLabel.style.display = DisplayStyle.None;
+			_pulse.style.scale = new Scale(new Vector2(1f, 1f));
+		}
+
+		private void ResetLive()
+		{
+			Tween? pulseAnimation = _pulseAnimation;
+			if (pulseAnimation != null)
+			{
+				pulseAnimation.GetValueOrDefault().Complete();
+			}
+			_pulseAnimation = null;
 			_timeLabel.style.display = DisplayStyle.None;
 			_pulse.style.scale = new Scale(new Vector2(1f, 1f));
 		}
