@@ -166,7 +166,7 @@ namespace Highrise.UI
 
         void OnDragGestureEnded(DragGestureEnded evt)
         {
-            _thumbDrag.CaptureMouse();
+            _thumb.ReleaseMouse();
             evt.PreventDefault();
             evt.StopImmediatePropagation();
         }

@@ -259,5 +259,12 @@ namespace UnityEngine.UIElements
 			using (var e = MouseCaptureEvent.GetPooled(handler, null, PointerId.mousePointerId)) handler.SendEvent(e);
 		}
 
+		public static void ReleaseMouse(this IEventHandler handler)
+		{
+			if (!handler.HasMouseCapture()) return;
+			handler.ReleasePointer(PointerId.mousePointerId);
+			using (var e = MouseCaptureOutEvent.GetPooled(handler, null, PointerId.mousePointerId)) handler.SendEvent(e);
+		}
+
 	}
 }
