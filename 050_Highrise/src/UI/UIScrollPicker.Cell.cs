@@ -81,15 +81,15 @@ namespace Highrise.UI {
             SetIndexSelected(_items.IndexOf(item), animated);
 
         private void SetIndexSelected(int index, bool animated) {
+            if (index < 0)
+                return;
+
             if (!ScrollView.initialized) {
                 // Before the scroll view has initialised, the index is stored and applied in
                 // Bind's scheduled callback.
                 _scrollToIndex = index;
                 return;
             }
-
-            if (index < 0)
-                return;
 
             index += _items.Count * 10;
             ScrollToIndex(index, animated);
@@ -145,8 +145,8 @@ namespace Highrise.UI {
         private void SetUpCollection() {
             _section.TryGetCollection(out var collection);
 
-            // Ten times the collection's item count; 0 when there is no collection.
-            var infiniteCount = collection?.ItemCount * 10 ?? 0;
+            // Ten times the bound item count; 0 when there is no collection.
+            var infiniteCount = collection != null ? _items.Count * 10 : 0;
 
             style.left = 0f;
             schedule.Execute(() => {
