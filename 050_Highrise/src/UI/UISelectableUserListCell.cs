@@ -71,8 +71,9 @@ namespace Highrise.UI
             _username.text = user.Username;
             _displayName.text = user.DisplayName;
             
-            // Selection is shown only through the "selected" class; the toggle's value is not set
-            // here, so a reused cell keeps whatever value it last had.
+            // Selection is shown through the "selected" class and the toggle's value, which is set
+            // here without raising a change.
+            _toggle.SetValueWithoutNotify(isSelected);
             if (isSelected)
                 _toggle.AddToClassList("selected");
             else
