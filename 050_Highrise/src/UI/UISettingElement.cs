@@ -15,8 +15,8 @@ namespace Highrise.UI
         protected readonly UILabel _title;
 
         /// <summary>
-        /// Returns false if any earlier sibling from index i that is a UISettingElement has display
-        /// Flex; a missing index counts as 0, so the row is first.
+        /// Returns false if any earlier sibling from index i that is a UISettingElement is
+        /// displayed; a missing index counts as 0, so the row is first.
         /// </summary>
         private bool IsFirst(int i)
         {
@@ -25,10 +25,9 @@ namespace Highrise.UI
             if (index < 0)
                 index = 0;
 
-            // Only an inline style of Flex counts; siblings whose style is unset do not stop this
-            // row being first.
+            // Any earlier setting row that is displayed stops this row being first.
             for (; i < index; i++)
-                if (parent[i] is UISettingElement settingElement && settingElement.style.display == DisplayStyle.Flex)
+                if (parent[i] is UISettingElement settingElement && settingElement.IsDisplayed())
                     return false;
 
             return true;
