@@ -30,9 +30,8 @@ namespace Highrise.UI {
 		public UIPageView PageView => _pageView;
 
 		public bool IsAnimated {
-			// HasFlag with a combined mask is true only when both Root and Disabled are present,
-			// so a disabled element that is not a root still reports animations as on.
-			get => _isAnimated && !GetPropagatingPseudoStates().HasFlag(PseudoStates.Root | PseudoStates.Disabled);
+			// A disabled element reports animations as off, whether or not it is a root.
+			get => _isAnimated && !GetPropagatingPseudoStates().HasFlag(PseudoStates.Disabled);
 			set => _isAnimated = value;
 		}
 		public new bool IsPerformingUpdates => _pageView.IsPerformingUpdates;
@@ -174,14 +173,15 @@ namespace Highrise.UI {
 		public void PerformUpdates(Action updates) {
 			// Animation stays off for the whole batch, and the tab strip is rebuilt once inside it
 			// after the page edits, so it ends with one tab per page.
+			var wasAnimated = _isAnimated;
 			_isAnimated = false;
 			_pageView.PerformUpdates(() => {
 				updates();
 				UpdateTabs();
 
 				// This runs only if the updates return normally; an exception leaves animation off
-				// until the next batch.
-				_isAnimated = true;
+				// until IsAnimated is set again.
+				_isAnimated = wasAnimated;
 			});
 		}
 		
