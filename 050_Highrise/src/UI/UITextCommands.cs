@@ -56,11 +56,11 @@ namespace Highrise.UI {
 
         /// <summary>
         /// Matches a slash that starts the text or follows whitespace, then the command word,
-        /// optional spacing and the rest of the line up to the next slash or newline. The trailing
+        /// optional spacing and the rest of the line up to a newline or a slash after whitespace. The trailing
         /// $ anchors the match to the end, so only a command still being typed is found; "a/b" does
         /// not match because the slash must follow a space or the start.
         /// </summary>
-        private const string CommandPattern = @"(^|\s)\/(\w*)(\s*)([^\/\n]*)$";
+        private const string CommandPattern = @"(^|\s)\/(\w*)(\s*)((?:[^\/\n]|(?<!\s)\/)*)$";
         private static readonly Regex CommandRegex = new Regex(CommandPattern);
 
         private readonly TextCommand[] _commands = {
@@ -171,7 +171,23 @@ namespace Highrise.UI {
                 }
             },
             new() { Name = "outfit", Description = "Changes outfit to the given indexed preset." },
-            new() { Name = "copy outfit", Description = "Copies the target player." },
+            new() {
+                Name = "copy outfit",
+                Description = "Copies the target player.",
+                Hint = "Enter a user id or leave empty to reset.",
+                Arguments = new[] {
+                    new TextCommandHint {
+                        Component = new[] {
+                            new Component {
+                                RequiredArguments = "Enter the user ID you want to copy outfit.",
+                                OptionalArguments = "Leave empty to reset outfit.",
+                                Type = TextCommandHintType.NUMERIC,
+                                DetectWhitespace = false,
+                            }
+                        }
+                    }
+                }
+            },
             new() {
                 Name = "delete account",
                 Description = "Will permanently erase your account.",
@@ -433,7 +449,7 @@ namespace Highrise.UI {
             // magnitude and the small class.
             int N = Mathf.CeilToInt(offset);
             style.paddingTop = offset >= 0 ? N - offset : 0;
-            style.paddingBottom = offset < 0 ? offset - N : 0;
+            style.paddingBottom = offset < 0 ? N - offset : 0;
 
             style.height = offset < 0
                 ? new StyleLength(new Length(Mathf.Abs(offset), LengthUnit.Pixel))
@@ -610,11 +626,13 @@ namespace Highrise.UI {
             var translation = Mathf.Max(0, up - lineTransform) / 2f;
 
             // Views taller than 120 px are scaled down evenly to fit 120; a 240 px view gets a
-            // scale of 0.5. Shorter views keep any scale set before.
+            // scale of 0.5. Shorter views are reset to their unscaled size.
             if (resolvedStyle.height > 120) {
                 var targetHeight = 120f;
                 var targetScale = targetHeight / resolvedStyle.height;
                 style.scale = new Scale(new Vector2(targetScale, targetScale));
+            } else {
+                style.scale = StyleKeyword.Null;
             }
             
             _textField.style.scale = new Scale(new Vector3(1, scaleY, 1));
