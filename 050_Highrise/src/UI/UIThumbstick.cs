@@ -66,10 +66,10 @@ public class UIThumbstick : UIView
             // Make sure the container fits within the screen.
             _containerCenter = ClampContainerCenter(value);
 
-            // Offsets by half the center value itself, not half the container size; a center of
-            // 200 places the left edge at 100.
-            _container.style.left = _containerCenter.x - _containerCenter.x / 2;
-            _container.style.top = _containerCenter.y - _containerCenter.y / 2;
+            // The center is already offset by half the container size when converted, so it is
+            // used directly as the left and top edges.
+            _container.style.left = _containerCenter.x;
+            _container.style.top = _containerCenter.y;
         }
     }
     private Vector2 _containerCenter;
@@ -79,15 +79,15 @@ public class UIThumbstick : UIView
         get => _knobPosition;
         set
         {
-            // Bounds use this element's content rect scaled by the container's scale, so a 100
+            // Bounds use the background's content rect scaled by the container's scale, so a 100
             // high rect at scale 1 limits the knob to -50..50 vertically.
-            Vector2 halfHeight = 0.5f * contentRect.height * _container.transform.scale * Vector2.up;
+            Vector2 halfHeight = 0.5f * _background.contentRect.height * _container.transform.scale * Vector2.up;
             
             // Calculate the allowable boundaries of the container based on the diameter of the background.
             Vector2 minHeightBounds = -halfHeight;
             Vector2 maxHeightBounds = halfHeight;
             
-            Vector2 halfWidth = 0.5f * contentRect.width * _container.transform.scale * Vector2.right;
+            Vector2 halfWidth = 0.5f * _background.contentRect.width * _container.transform.scale * Vector2.right;
             
             // Calculate the allowable boundaries of the container based on the width of the background.
             Vector2 minWidthBounds = -halfWidth;
@@ -173,6 +173,7 @@ public class UIThumbstick : UIView
     {
         // Move the container to the original position.
         ContainerCenter = _initialContainerCenter;
+        KnobPosition = Vector2.zero;
     }
 
     private void MoveContainerForBeganEvent(Vector2 eventPosition)
