@@ -115,7 +115,7 @@ namespace Highrise.UI
                     MaskLayerUvPositioning = true,
                 };
             }
-            else if (options.HasFlag(UITinyItemCardOptions.Square | UITinyItemCardOptions.Stairs | UITinyItemCardOptions.SquareStairs))
+            else if ((options & (UITinyItemCardOptions.Square | UITinyItemCardOptions.Stairs | UITinyItemCardOptions.SquareStairs)) != UITinyItemCardOptions.None)
             {
                 // use default pivot aspect ratio based on width
                 maskOptions = new ImageMask
