@@ -54,6 +54,9 @@ namespace Highrise.UI
             if (dot == null || dot.IsAttached() == false)
                 return;
 
+            // Each dot rises and falls one delay step after the previous one, within a shared cycle.
+            float cycle = DotAnimationDuration + DotAnimationDelay;
+
             // The cast assumes the panel is owned by a UIScreen; any other owner throws here.
             dot.Animate((UIScreen)dot.panel.ownerObject)
                 .Key(0.0f, dot => {
@@ -61,12 +64,12 @@ namespace Highrise.UI
                     dot.style.scale = new Scale(DotAnimationScaleMin * Vector3.one);
                     dot.AddToClassList("uityping-indicator_dot_first");
                 })
-                .Key(DotAnimationOpacityMax, dot => {
+                .Key((index + 1) * DotAnimationDelay / cycle, dot => {
                     dot.style.opacity = DotAnimationOpacityMax;
                     dot.style.scale = new Scale(DotAnimationScaleMax * Vector3.one);
                     dot.RemoveFromClassList("uityping-indicator_dot_first");
                 })
-                .Key(DotAnimationOpacityMax, dot => {
+                .Key((index + 2) * DotAnimationDelay / cycle, dot => {
                     dot.style.opacity = DotAnimationOpacityMin;
                     dot.style.scale = new Scale(DotAnimationScaleMin * Vector3.one);
                     dot.RemoveFromClassList("uityping-indicator_dot_first");
@@ -90,6 +93,8 @@ namespace Highrise.UI
         /// </summary>
         public void Dispose()
         {
+            StopAnimations();
+
             if (_dot1 is not System.IDisposable dot1)
                 return;
 
