@@ -185,6 +185,10 @@ namespace Highrise.UI
             {
                 var miniProfile = await MiniProfile.LoadAsync(userId);
 
+                // Another load started while the lookup was pending; its content must stay.
+                if (_userBeingLoaded != userId)
+                    return;
+
                 // After the await the view may have been unloaded or reused; a cancelled context
                 // must not overwrite newer content.
                 if (ctx.IsCancelled)
@@ -272,9 +276,8 @@ namespace Highrise.UI
                 context = Context,
                 task = async (ctx, url, name) =>
                 {
-                    // Every user in the group is processed; each later successful load replaces
-                    // the same image, so the last one to finish is shown.
-                    foreach (var user in users)
+                    // Only the first user in the group is loaded into the image.
+                    var user = firstUser;
                     {
                         BonusImageLoader.LoadBonusImages(user, async () =>
                         {
@@ -333,8 +336,7 @@ namespace Highrise.UI
 
                             try
                             {
-                                // broadcast is set on this load; failures are only logged so one
-                                // user's failure does not stop the others.
+                                // broadcast is set on this load; failures are only logged.
                                 await _image.LoadAsync(new UIImage.Params
                                 {
                                     url = userPhotoUrl,
@@ -397,12 +399,12 @@ namespace Highrise.UI
             _user = null;
             _crew = null;
 
+            // Each new type starts from the default image so the previous subject's picture is
+            // not shown while loading.
+            _image.RestoreDefault();
+
             if (_imageType != ImageType.None)
             {
-                // Each new type starts from the default image so the previous subject's picture is
-                // not shown while loading.
-                _image.RestoreDefault();
-
                 switch (_imageType)
                 {
                     case ImageType.User:
