@@ -121,7 +121,7 @@ namespace Highrise.UI
                 return;
 
             // Starting a new sound, play an indicator background animation
-            if (_animation == null)
+            if (_animation == null || _level == null)
                 PlayMainAnimation();
 
             // If it's the same level, don't worry about
@@ -150,11 +150,12 @@ namespace Highrise.UI
 
             // Stop resets the state first so the shrink tween replaces, not overlaps, the current
             // one.
+            var currentScale = _container.style.scale.value;
             Stop();
 
             // Hide the indicator animation
             _animation = new Tween()
-                .Scale(_container, to: Vector3.zero, duration: AnimationDuration * 2f)
+                .Scale(_container, from: currentScale, to: Vector3.zero, duration: AnimationDuration * 2f, easing: Easing.InOutQuad)
                 .Easing(Easing.InOutQuad);
         }
 
@@ -235,6 +236,7 @@ namespace Highrise.UI
 
             // Stops the running tween first so only one tween is tracked in _animation.
             _animation?.Stop();
+            _container.style.scale = Vector2.one;
             // Each bar tweens from its current inline height; the bar must have a height set
             // already or the read value may not be a real height.
             _animation = new Tween()
@@ -297,13 +299,14 @@ namespace Highrise.UI
 
             // Animate the bars in scale
             HeightAnimation(_bar1, from: bar1Start, to: bar1Scale,
-                durationModifier: barScaleDuration, delay: shrinkAndRiseDuration);
+                durationModifier: barScaleDuration, delay: shrinkAndRiseDelay + shrinkAndRiseDuration);
             HeightAnimation(_bar2, from: bar2Start, to: bar2Scale,
-                durationModifier: barScaleDuration, delay: shrinkAndRiseDuration);
+                durationModifier: barScaleDuration, delay: shrinkAndRiseDelay + shrinkAndRiseDuration);
             HeightAnimation(_bar3, from: bar3Start, to: bar3Scale,
-                durationModifier: barScaleDuration, delay: shrinkAndRiseDuration);
+                durationModifier: barScaleDuration, delay: shrinkAndRiseDelay + shrinkAndRiseDuration);
 
             // Animate the main container bouncing from 0 to 1 scale
+            _animation?.Stop();
             _animation = new Tween()
                 .Scale(_container,
                     from: _container.style.scale.value,
