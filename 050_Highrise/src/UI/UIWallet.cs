@@ -307,11 +307,12 @@ namespace Highrise.UI
 				// Naming the entry after its currency gives each currency one stable name.
 				uiCurrency.name = $"{uiCurrency.currency}";
 
-				// Removing then re-adding moves an existing entry to the end instead of adding it
-				// twice.
-				if ( Contains( uiCurrency ) )
+				// Removing any entry with the same name before adding keeps one entry per currency,
+				// placed at the end.
+				var existing = this.Q<UICurrency>( uiCurrency.name );
+				if ( existing != null )
 				{
-					Remove( uiCurrency );
+					existing.RemoveFromHierarchy();
 				}
 				Add( uiCurrency );
 			}
