@@ -218,7 +218,6 @@ public partial class UIWorld : UIView
 				UIElement.content.transform.scale = new Vector3(1f, 1f, 1f);
 			}
 			UIElement.SetPosition(new Vector2(offsetX, offsetY));
-			UIElement.SetVisible(true);
 		}
 
 		private void SetChatAttributes(UIWorldElement element, bool onTop)
@@ -331,7 +330,9 @@ public partial class UIWorld : UIView
 
 		public void ResolveOverlaps()
 		{
-			foreach (WorldElementEntry current in _state.Values)
+			List<WorldElementEntry> masterList = new List<WorldElementEntry>(_state.Values);
+			ProcessPriorState(ref masterList);
+			foreach (WorldElementEntry current in masterList)
 			{
 				Rect newRect = current.renderRect;
 				// Defaults to four times MaxMoveDistance, which is 480 px while Update sets 120.
@@ -346,7 +347,7 @@ public partial class UIWorld : UIView
 				{
 					// Converts the screen rect back to centre-relative offsets with y up, matching
 					// UpdatePosition.
-					current.UIElement.SetPosition(new Vector2(newRect.x - (float)_screenWidth * 0.5f, 0f - (newRect.y - (float)_screenHeight * 0.5f)));
+					current.UIElement.SetPosition(new Vector2(newRect.x - (float)_screenWidth * 0.5f, newRect.y - (float)_screenHeight * 0.5f));
 				}
 			}
 		}
@@ -649,7 +650,8 @@ public partial class UIWorld : UIView
 		{
 			BoundObject = transform.gameObject,
 			Pivot = pivot,
-			WorldPositionOffset = positionOffset
+			WorldPositionOffset = positionOffset,
+			OnLateUpdate = onLateUpdate
 		};
 		Add(worldElement);
 		// Absolute positioning lets SetPosition place the element without the flex layout of its
