@@ -445,7 +445,10 @@ namespace Highrise.UI
         if (uiManager.HasSheetsOpen)
           uiManager.CloseAll(immediately: true);
 
-        sheet.SetupWithItems(itemIds);
+        uiManager.Open(sheet, UIManager.GroupId.Sheet, () =>
+        {
+          sheet.SetupWithItems(itemIds);
+        });
       }
       else
       {
