@@ -492,7 +492,7 @@ namespace Highrise.UI
             intersection.yMin = Mathf.Max(intersection.yMin, rect.yMin);
             intersection.xMax = Mathf.Min(intersection.xMax, rect.xMax);
             intersection.yMax = Mathf.Min(intersection.yMax, rect.yMax);
-            var intersectionArea = intersection.width * intersection.height;
+            var intersectionArea = Mathf.Max(0f, intersection.width) * Mathf.Max(0f, intersection.height);
             // The threshold is a fraction of rect's area. Example: a 100x100 rect with a threshold
             // of 0.5 needs 5000 square pixels of overlap.
             var intersectionThresholdArea = rectArea * threshold;
