@@ -213,6 +213,7 @@ namespace Highrise.UI
             // both values are 2.
             _createdItemText.style.maxHeight = _createdItemText.style.top = _renderSize.y * .5f;
             _createdItemText.UIItemCard = _createdImage;
+            _createdImage.UIItemCard = _createdItemText;
 
             _createdRarityStars = new UIImage { name = "RarityEffect" };
             _createdRarityStars.UIItemCard = _createdItemText;
@@ -315,6 +316,7 @@ namespace Highrise.UI
                 _createdImage.style.scale = new Scale(Vector2.one);
                 _createdRarityStars.FadeIn(.25f);
                 _createdItemText.style.translate = new Translate(0, 0);
+                _frontRenderer.sharedMaterial.SetInt(MythicalProperty, 0);
                 if (glitter)
                     UpdateRarityEffects(_gameItem.Rarity);
                 else if (shineTexture)
@@ -339,7 +341,7 @@ namespace Highrise.UI
                 if (isSecret)
                     SetCardAsMystery(true);
                 else if (forceMystery)
-                    SetCardAsMystery(false);
+                    _frontDocument.gameObject.SetActive(false);
                 else
                     PlayGachaIdleAnim();
             }
@@ -627,7 +629,7 @@ namespace Highrise.UI
                      }
 
                      if (updateSize)
-                        _createdImage.style.backgroundImage = Background.FromTexture2D((Texture2D)ItemImageDownloader.GetBodyPartIconTexture(_itemQuality, reward.CurrentRarity, (int)((reward.CurrentItemDefinition.CurrentRarity as AvatarRarityDefinition)?.Slots.FirstOrDefault()?.AvatarPartType ?? ((BodyPartType)(-1)))));
+                        _createdImage.style.backgroundImage = Background.FromTexture2D((Texture2D)v);
                      else
                         _createdImage.image = v;
 
@@ -728,7 +730,7 @@ namespace Highrise.UI
         /// </summary>
         private IEnumerator FadeCardBackToWhite(bool setWhite)
         {
-            SetCardWhite(true);
+            _backDocument.gameObject.SetActive(false);
 
             float currentOverlayStrength = _frontRenderer.material.GetFloat(CardBackOverlayStrength);
             float t = currentOverlayStrength;
@@ -838,20 +840,6 @@ namespace Highrise.UI
                 _materialPropertyBlock.Clear();
             }
 
-            // This destroys the serialized shine textures, so later glitter cards on this instance
-            // receive a null texture.
-            if (_commonShineSprite != null)
-            {
-                Destroy(_commonShineSprite);
-                _commonShineSprite = null;
-            }
-
-            if (_rareShineSprite != null)
-            {
-                Destroy(_rareShineSprite);
-                _rareShineSprite = null;
-            }
-
             // Stops the fades and cancels the idle spin so that they cannot write to a card that
             // is being reused.
             StopAllCoroutines();
@@ -900,6 +888,7 @@ namespace Highrise.UI
             }
             else if (_shineTextureRarities.Contains(rarity))
             {
+                _createdRarityStars.fixedSizeMaterial.mainTexture = _commonShineSprite;
                 _createdRarityStars.style.opacity = opacity;
             }
             else
