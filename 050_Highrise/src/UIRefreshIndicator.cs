@@ -165,7 +165,7 @@ namespace Highrise
 
             // Grows the container by the bounce distance so parts moving down by 10 pixels stay
             // inside it. With a height of 40, for example, the container becomes 50.
-            _container.style.height = new StyleLength(moveDistance + style.height.value.value);
+            _container.style.height = new StyleLength(moveDistance + resolvedStyle.height);
 
             const float animationTime = 0.167f;
 
