@@ -28,6 +28,7 @@ namespace Highrise
         private List<StyleSheet> _savedStyles;
         private Material _worldUIMaterial;
         private RenderTexture _renderTexture;
+        private bool _ownsRenderTexture;
 
         public Renderer Renderer => _renderer;
         public Vector2Int Size { get => _size; set => _size = value; }
@@ -53,7 +54,10 @@ namespace Highrise
 
             // Create render texture
             if(this._renderTexture == null)
+            {
                 this._renderTexture = new RenderTexture(Size.x, Size.y, 0, RenderTextureFormat.ARGB32);
+                this._ownsRenderTexture = true;
+            }
             
             _panelSettings.targetTexture = this._renderTexture;
             
@@ -163,16 +167,23 @@ namespace Highrise
         public void SetRenderTexture(RenderTexture renderTexture)
         {
             this.DestroyDocument();
+            if (this._ownsRenderTexture && this._renderTexture != renderTexture)
+            {
+                if (this._renderTexture != null)
+                    Destroy(this._renderTexture);
+                this._ownsRenderTexture = false;
+            }
             this._renderTexture = renderTexture;
             this.Initialize();
             
             if (this._root == null)
                 return;
 
-            // Throws if nothing was ever saved. DestroyDocument does this only when a root already
-            // exists.
-            foreach (var entry in _savedElements)
-                this._root.Add(entry);
+            // Nothing is restored if nothing was ever saved. DestroyDocument saves only when a root
+            // already exists.
+            if (_savedElements != null)
+                foreach (var entry in _savedElements)
+                    this._root.Add(entry);
         }
         
         /// <summary>
@@ -199,7 +210,10 @@ namespace Highrise
             _root = _document.rootVisualElement;
 
             // Create render texture
+            if (this._ownsRenderTexture && this._renderTexture != null)
+                Destroy(this._renderTexture);
             this._renderTexture = new RenderTexture(Size.x, Size.y, 0, RenderTextureFormat.ARGB32);
+            this._ownsRenderTexture = true;
             _panelSettings.targetTexture = this._renderTexture;
             
             // Create an identical copy of the material so we can create a unique texture
@@ -256,12 +270,11 @@ namespace Highrise
         }
 
         /// <summary>
-        /// Teardown runs only once saving has started, so a component that was never re-enabled
-        /// keeps its document.
+        /// Saves the root's contents and tears down the document, so re-enabling can rebuild it.
         /// </summary>
         private void OnDisable()
         {
-            if (_savedElements == null)
+            if (_root == null)
                 return;
 
             DestroyDocument();
@@ -313,11 +326,17 @@ namespace Highrise
 
             if (this._document != null)
                 Destroy(this._document);
+
+            this._panelSettings = null;
+            this._worldUIMaterial = null;
+            this._document = null;
         }
 
         public void OnDestroy()
         {
             this.DestroyDocument();
+            if (this._ownsRenderTexture && this._renderTexture != null)
+                Destroy(this._renderTexture);
 
             // Clear saved elements
             if (this._savedElements != null)
