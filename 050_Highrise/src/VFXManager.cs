@@ -29,7 +29,7 @@ namespace Highrise
       
       _vfxPools = new Dictionary<string, ParticlePool>(10);
       // Resources are loaded only when no sources were assigned in the inspector.
-      _vfxSources ??= ClientResources.Get<VFXSource>("VFX");
+      if (_vfxSources == null || _vfxSources.Length == 0) _vfxSources = ClientResources.Get<VFXSource>("VFX");
 
       for (var i = 0; i < _vfxSources.Length; i++)
       {
