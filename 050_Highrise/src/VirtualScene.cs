@@ -357,9 +357,9 @@ namespace Highrise
         /// </summary>
         private void UpdateRenderSize()
         {
-            // The depth is only raised to the minimum in Awake. If no texture was made there, a
-            // depth below 16 reaches the textures created here.
-            var renderDepth = _renderDepth;
+            // The depth is raised to the minimum here as well as in Awake, so every texture
+            // created here has a depth buffer.
+            var renderDepth = Math.Max(_renderDepth, MinRenderDepth);
 
             // Size rules: a bound image always wins; with no image, a zero size falls back to the
             // screen, or to 1280x720 when the screen reports zero.
@@ -644,6 +644,7 @@ namespace Highrise
         /// </summary>
         protected virtual void LateUpdate()
         {
+            if (IsDisposed) return;
             // With two or more cameras a priority pass is needed; with a single camera it is
             // skipped.
             if (_virtualCameras.Count > 1)
