@@ -312,9 +312,8 @@ namespace Highrise
             
             _virtualScene.DoWithSkyboxMaterial(mat =>
             {
-                // The snapshot's material comes from the SkyboxSettings constructor, which always
-                // stores null, so this line depends on what SetSkyboxMaterial does with a null
-                // material.
+                // The snapshot's material is a copy taken by the SkyboxSettings constructor, so
+                // its shader and properties are put back first.
                 SetSkyboxMaterial(_previousSkyboxSettings.SkyboxMaterial, false);
                 // The stored values are written at once with no fade, and fades started earlier
                 // keep running until they end.
@@ -342,8 +341,8 @@ namespace Highrise
             
             _virtualScene.DoWithSkyboxMaterial(mat =>
             {
-                // The constructor sets every field to its empty value, and the initializer then
-                // fills in everything except SkyboxMaterial.
+                // The constructor keeps a copy of the material and sets every other field to its
+                // empty value, and the initializer then fills in the rest.
                 _previousSkyboxSettings = new SkyboxSettings(RenderSettings.skybox)
                 {
                     Valid = true,
@@ -472,7 +471,7 @@ namespace Highrise
             public SkyboxSettings(Material skyboxMaterial)
             {
                 Valid = false;
-                SkyboxMaterial = null;
+                SkyboxMaterial = skyboxMaterial != null ? new Material(skyboxMaterial) : null;
                 InsideColor = default;
                 OutsideColor = default;
                 BackdropTexture = null;
