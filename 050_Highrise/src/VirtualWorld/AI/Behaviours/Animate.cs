@@ -21,6 +21,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         private EmotePlayback _emoteContext;
         private System.Action _playCallback;
         private bool _waitForIdleLoop;
+        private System.Action _releaseSub;
         
         public Animate(string[] animations, bool loop = false, bool wait = true)
         {
@@ -211,12 +212,17 @@ namespace Highrise.VirtualWorld.AI.Behaviours
                     }
 
                     if (animation == null || animation.WrapMode.IsClampLike())
-                        self.Events.Subscribe(ClientCharacter.AnimationCompletedEvent, OnDone);
+                        idleSub = self.Events.Subscribe(ClientCharacter.AnimationCompletedEvent, OnDone);
                     else
-                        self.Events.Subscribe(ClientCharacter.AnimationStartedEvent, OnDone);
+                        idleSub = self.Events.Subscribe(ClientCharacter.AnimationStartedEvent, OnDone);
                 }
             }
             
+            if (idleSub != null)
+            {
+                _releaseSub = () => self.Events.Unsubscribe(idleSub);
+            }
+
             if (_emoteContext != null)
             {
                 _emoteContext.Play(self, () =>
@@ -240,6 +246,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             if (idleSub != null)
             {
                 self.Events.Unsubscribe(idleSub);
+                _releaseSub = null;
             }
         }
 
@@ -252,6 +259,9 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             }
             
             base.Dispose();
+
+            _releaseSub?.Invoke();
+            _releaseSub = null;
             
             
             if (_emoteContext != null)
