@@ -20,6 +20,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
         private List<Condition> _conditions;
         private Coroutine _coroutine;
         private State _state = State.None;
+        private bool _disposed;
 
         public BehaviourNode Parent { get; internal set; }
 
@@ -165,7 +166,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
         private IEnumerator RunAsyncInternal(Blackboard blackboard, IEnumerator enumerator)
         {
-            while (enumerator.MoveNext())
+            while (!_disposed && enumerator.MoveNext())
             {
                 // Cancel is checked after each MoveNext, so the step that was just taken still
                 // runs before the coroutine stops.
@@ -177,6 +178,9 @@ namespace Highrise.VirtualWorld.AI.Behaviours
 
                 yield return enumerator.Current;
             }
+
+            if (_disposed)
+                yield break;
 
             // Finishing the enumerator without a cancel counts as success.
             if (_state != State.Cancelling)
@@ -291,6 +295,8 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             }
 
             Parent = null;
+            _disposed = true;
+            _state = State.Done;
             // A disposed node always reports Failure, and no status-change callback is raised for
             // it.
             Status = RequestedStatus = BehaviourNodeStatus.Failure;
@@ -316,7 +322,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
                 }
                 catch (Exception e)
                 {
-                    Debug.LogException(e);
+                    UnityEngine.Debug.LogException(e);
                 }
             }
 
