@@ -37,7 +37,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
                 if (self.AnimationTargetController.Animations.Count > 0)
                 {
                     var target = self.AnimationTargetController.Animations[0].Player.ActiveState;
-                    if (target.GetType() == typeof(AnimationState) && 
+                    if (target != null && target.GetType() == typeof(AnimationState) && 
                         ((AnimationState) target).Animation == animation)
                         return true;
                 }
@@ -46,7 +46,7 @@ namespace Highrise.VirtualWorld.AI.Behaviours
             {
                 // Without a target only self's current state is checked.
                 var target = self.StateMachine.ActiveState;
-                if (target.GetType() == typeof(AnimationState) && 
+                if (target != null && target.GetType() == typeof(AnimationState) && 
                     ((AnimationState) target).Animation == animation)
                     return true;
             }
