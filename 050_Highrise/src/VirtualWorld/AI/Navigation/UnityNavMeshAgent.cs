@@ -24,7 +24,7 @@ namespace Highrise.VirtualWorld.AI.Navigation
         /// <summary>
         /// The current path the agent is following
         /// </summary>
-        public INavPath Path => _agent.hasPath ? new UnityNavMeshPath(_agent.path) : null;
+        public INavPath Path => _agent != null && _agent.hasPath ? new UnityNavMeshPath(_agent.path) : null;
 
         /// <summary>
         /// Is the agent stopped?
