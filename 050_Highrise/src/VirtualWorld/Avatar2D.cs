@@ -108,7 +108,13 @@ namespace Highrise.VirtualWorld
 
 		async Task LoadIdleEmote(string emoteId)
 		{
-			_idleEmote = await Catalog.GetEmoteAsset(emoteId);
+			var idleEmote = await Catalog.GetEmoteAsset(emoteId);
+
+			// A newer idle state was set while this load was pending; its own load applies it.
+			if (emoteId != _idleState)
+				return;
+
+			_idleEmote = idleEmote;
 
 			// Extra async operations check 
 			if (IsDestroyed || IsDisposed || _idleEmote == null || _idleEmote.Asset == null)
@@ -121,8 +127,8 @@ namespace Highrise.VirtualWorld
 			// If the avatar doesnt have the emote, we need to add it allocating extra memory in the animation dictioanry
 			if(IdleState != null && Animator.AnimationController != null)
 			{
-				// IdleState is read again after the await, so the state used is the latest one
-				// set, not necessarily the emoteId that was loaded.
+				// IdleState is read again after the await; it still matches the emoteId that
+				// was loaded.
 				var animState = IdleState;
 
 				// AddState returns a controller that is assigned back, so the idle emote is added
