@@ -27,6 +27,7 @@ namespace Highrise.VirtualWorld
         {
             public GameObject GameObject;
             public MeshRenderer Renderer;
+            public Mesh Mesh;
         }
         /// <summary>
         /// Every created plane is recorded here so Clear can destroy it.
@@ -41,6 +42,8 @@ namespace Highrise.VirtualWorld
                 // The object may already be gone, for example when the parent was destroyed first.
                 if (_planes[i].GameObject != null)
                     UnityEngine.Object.Destroy(_planes[i].GameObject);
+                if (_planes[i].Mesh != null)
+                    UnityEngine.Object.Destroy(_planes[i].Mesh);
             }
             // The list empties even though Destroy itself only takes effect at the end of the
             // frame.
@@ -244,6 +247,7 @@ namespace Highrise.VirtualWorld
             {
                 GameObject = planeGO,
                 Renderer = mr,
+                Mesh = mesh,
             });
         }
     }
