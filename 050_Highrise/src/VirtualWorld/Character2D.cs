@@ -382,12 +382,12 @@ namespace Highrise.VirtualWorld
                 case "SitToIdleBack":
 
                     // Up next
+                    string playedAnimation = null;
                     PlayAnimation("IdleFront", normalizedTime: 0.9f,
                         waitForDone: new WaitForDone((result, data) =>
                         {
                             // Did we become active in the meantime
-                            if (currentAnimation != "SitToIdleFront" &&
-                                currentAnimation != "SitToIdleBack")
+                            if (_rig.CurrentAnimationName != playedAnimation)
                             {
                                 return;
                             }
@@ -398,6 +398,7 @@ namespace Highrise.VirtualWorld
                             // Force look on idle
                             _rig.LookAtDirection(transform.position, false);
                         }, null));
+                    playedAnimation = _rig.CurrentAnimationName;
 
                     break;
 
@@ -990,7 +991,7 @@ namespace Highrise.VirtualWorld
 
             handler.CancelEmote();
 
-            PlayAnimation(_errorAnimation,
+            PlayAnimation(_errorAnimation, timeScale: timeScale,
                 waitForDone: new WaitForDone((result, data) =>
                 {
                     Log.Info($"PlayForDone from error - Avatar ({this.Name})");
@@ -1517,7 +1518,7 @@ namespace Highrise.VirtualWorld
             { 
                 // The transform was already set to position, so this vector is zero and facing is
                 // not changed in a meaningful way.
-                LookAt((position - transform.position).normalized); 
+                Look((position - transform.position).normalized); 
             }
             else
             {
