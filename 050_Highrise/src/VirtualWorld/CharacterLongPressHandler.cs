@@ -58,7 +58,7 @@ namespace Highrise.VirtualWorld
 
             // The character is recorded before the indicator step, so the release logic treats
             // this press as a grab.
-            _character = localCharacter;
+            _character = collider.GetComponentInParent<Character2D>();
             if(movable.Avatar.IsOwner() && collider.IsIndicatorCollider())
             {
                 // Falls back to the pressed collider when the current collider has no
