@@ -843,7 +843,7 @@ namespace Highrise.VirtualWorld
             /// <summary>
             /// Bitfield of what bone textures currently have job synced
             /// </summary>
-            private int _activeBoneTexture;
+            private int _activeBoneTexture = 1;
 
             /// <summary>
             /// Initializes the rendering manager, allocating all native memory.
@@ -884,6 +884,8 @@ namespace Highrise.VirtualWorld
                 // Any running job is completed first, because it may still be writing into the
                 // results arrays disposed below.
                 _job.Complete();
+                if (_characters.IsCreated)
+                    _characters.Dispose();
                 if (_charactersArray.IsCreated)
                     _charactersArray.Dispose();
 
@@ -1069,6 +1071,7 @@ namespace Highrise.VirtualWorld
                 // The job is completed before the frame ends, so its results array is fully
                 // written when the next frame uploads it.
                 WaitForCompletion();
+                _activeBoneTexture = _boneTextureID;
 
                 // The render IDs alternate 0, 1, 0, 1, so the next frame's job writes into the
                 // other results array while this one's texture is uploaded.
