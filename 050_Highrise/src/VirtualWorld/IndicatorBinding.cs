@@ -195,10 +195,10 @@ namespace Highrise.VirtualWorld
                     uiWorld.RemoveElement(updateLayer, element.WorldElement);
                 }
 
-                // The action element is dropped without Free, while the status element is freed.
-                // Removing an action marker therefore leaves its indicator unfreed.
+                // Whichever element is removed has its indicator freed.
                 if (element == _actionElement)
                 {
+                    _actionElement.Indicator.Free();
                     _actionElement = null;
                 }
                 else
@@ -259,7 +259,7 @@ namespace Highrise.VirtualWorld
                 // A donate, prank, scavenge or leave marker therefore replaces the status marker.
                 if (layer == IndicatorLayer.Action)
                 {
-                    if (_actionElement != null)
+                    if (_actionElement != null && _actionElement.Indicator != indicator)
                     {
                         _actionElement.Indicator.Free();
                     }
@@ -267,7 +267,7 @@ namespace Highrise.VirtualWorld
                 }
                 else
                 {
-                    if (_statusElement != null)
+                    if (_statusElement != null && _statusElement.Indicator != indicator)
                     {
                         _statusElement.Indicator.Free();
                     }
@@ -308,11 +308,11 @@ namespace Highrise.VirtualWorld
         public UserGrabClaimIndicator.Configuration UserGrabClaimConfiguration => _actionElement.UserGrabClaimConfiguration;
         /// <summary>
         /// Donate, prank and scavenge markers are stored in the status slot by SetIndicator. These
-        /// _actionElement reads only see them if such a marker became the action element.
+        /// reads fall back to the status element when the action element holds none.
         /// </summary>
-        public UIDonateIndicator.DonateConfiguration  DonateConfiguration => _actionElement?.DonateConfiguration;
-        public UIPrankIndicator.PrankConfiguration  PrankConfiguration => _actionElement?.PrankConfiguration;
-        public UIScavengeIndicator.ScavengeConfiguration ScavengeConfiguration => _actionElement?.ScavengeConfiguration;
+        public UIDonateIndicator.DonateConfiguration  DonateConfiguration => _actionElement?.DonateConfiguration ?? _statusElement?.DonateConfiguration;
+        public UIPrankIndicator.PrankConfiguration  PrankConfiguration => _actionElement?.PrankConfiguration ?? _statusElement?.PrankConfiguration;
+        public UIScavengeIndicator.ScavengeConfiguration ScavengeConfiguration => _actionElement?.ScavengeConfiguration ?? _statusElement?.ScavengeConfiguration;
 
         public void UpdateDonateConfiguration(DonateInfoUpdated signal)
         {
@@ -321,8 +321,8 @@ namespace Highrise.VirtualWorld
             {
                 return;
             }
-            var indicator = _actionElement.Indicator;
-            var uiWorld = _actionElement.WorldElement.UIWorld;
+            var indicator = (_actionElement ?? _statusElement).Indicator;
+            var uiWorld = (_actionElement ?? _statusElement).WorldElement.UIWorld;
             var donateConfiguration = new UIDonateIndicator.DonateConfiguration()
             {
                 SupporterCount = Client.OwnedDataLayer.DonateInfo[signal.Id].SupporterCount,
