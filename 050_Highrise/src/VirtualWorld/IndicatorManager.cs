@@ -249,7 +249,11 @@ namespace Highrise.VirtualWorld
         
         public ActionIndicator GetActionIndicator(ActionIndicator.ActionIndicatorType type)
         {
-            return IndicatorManager.Instance.GetType().GetField($"_{type.ToString().ToLower()}Indicator", Highrise.Lua.LuaAPI.BINDING_FLAGS).GetValue(IndicatorManager.Instance) as ActionIndicator;
+            if (type == ActionIndicator.ActionIndicatorType.Style)
+            {
+                return IndicatorManager.Instance._styleChallengeIndicator;
+            }
+            return IndicatorManager.Instance.GetType().GetField($"_{type.ToString().ToLower()}Indicator", Highrise.Lua.LuaAPI.BINDING_FLAGS)?.GetValue(IndicatorManager.Instance) as ActionIndicator;
         }
         
         public static ActionIndicator.ActionIndicatorType GetActionIndicatorType(string iconName)
