@@ -41,8 +41,7 @@ namespace Highrise.VirtualWorld
 
         public void HandleReaction(ReactionType reactionType, Vector3 start, Vector3 end, Room room, GameItem tipItem = null, string reactionId = null, float delay = 0)
         {
-            // Hidden until a sprite is chosen; if neither branch runs, the icon stays hidden and
-            // is never recycled.
+            // Hidden until a sprite is chosen; if neither branch runs, the icon is recycled.
             _sprite.enabled = false;
 
             if (Enum.IsDefined(typeof(ReactionType), reactionType))
@@ -54,6 +53,10 @@ namespace Highrise.VirtualWorld
                 // Only reached for undefined types, so GetSprite returns null here.
                 HandleReaction(GetSprite(reactionType), start, end, room, delay);
             }
+            else
+            {
+                gameObject.Recycle();
+            }
         }
 
         private void HandleReaction(ReactionType reactionType, Vector3 start, Vector3 end, Room room, GameItem tipItem = null, float delay = 0)
@@ -63,9 +66,17 @@ namespace Highrise.VirtualWorld
                 Task<Tuple<Sprite, ImageAsset>> spriteTask = GetTipSprite(room, tipItem);
 
                 // The continuation runs on the captured main-thread context because Unity objects
-                // must be touched there; a faulted task rethrows on Result.
+                // must be touched there; a task that did not complete recycles the icon.
                 spriteTask.ContinueWith(_ =>
                 {
+                    if (spriteTask.Status != TaskStatus.RanToCompletion)
+                    {
+                        if (spriteTask.Exception != null)
+                            Debug.LogException(spriteTask.Exception);
+                        gameObject.Recycle();
+                        return;
+                    }
+
                     var (sprite, imageAsset) = spriteTask.Result;
 
                     HandleReaction(sprite, start, end, room, delay);
@@ -115,7 +126,7 @@ namespace Highrise.VirtualWorld
             _sprite
                 .Sequence()
                 .Pause(_transitionTime + delay)
-                .Color(_sprite.color.AlphaMultiplied(1), _transitionTime)
+                .Color(new Color(_sprite.color.r, _sprite.color.g, _sprite.color.b, 1f), _transitionTime)
                 .OnKilled(() => onStop?.Invoke());
 
             // Grows to 0.625 (2.5/4), holds, then shrinks back to 0.2; the hold goes negative if
