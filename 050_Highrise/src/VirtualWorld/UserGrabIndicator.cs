@@ -56,12 +56,11 @@ namespace Highrise.VirtualWorld
             }
             else
             {
-                // The named collider is dereferenced without a null check, unlike the other
-                // indicators.
+                // The named collider may be missing from the entity.
                 collider = entity.Colliders[colliderName];
-                // A collider without a runner is logged with the entity path and scene name
-                // instead of being toggled.
-                if (collider.Runner == null)
+                // A missing collider or one without a runner is logged with the entity path and
+                // scene name instead of being toggled.
+                if (collider == null || collider.Runner == null)
                 {
                     Debug.LogErrorFormat(
                         "UserGrabIndicator has invalid Collider runner. Entity pathName is =>  {0}, current scene is =>  {1}",
