@@ -201,6 +201,13 @@ namespace Highrise.Voice
 			if (updates == null)
 				return;
 
+			// A nested call joins the open batch, which the outermost call dispatches.
+			if (_batch.HasValue)
+			{
+				updates(this);
+				return;
+			}
+
 			// An empty flag set, not null, opens the batch so that setters called inside the
 			// action accumulate rather than dispatch.
 			_batch = default(VoiceChannelProperty);
