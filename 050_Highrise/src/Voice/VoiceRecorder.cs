@@ -101,6 +101,7 @@ namespace Highrise.Voice
                 if (!encoder.Open(fileStream, Highrise.Voice.VoiceRecorder.Channels, Highrise.Voice.VoiceRecorder.SampleRate))
                 {
                     Debug.Log("FFMpeg (or otherencoder) could not be instantiated");
+                    fileStream.Dispose();
                     _isDone = true;
                     return;
                 }
