@@ -92,14 +92,19 @@ namespace Highrise.Voice
 
             var endTime = end ?? DateTime.UtcNow;
 
-            // The open span is logged up to endTime, so calling this repeatedly adds a new entry
-            // each time.
-            AddLog(_currentSpeakerIds, _currentSpeakerNames, _currentStartTime, endTime);
+            // The open span is included up to endTime without being stored in the log.
+            var open = new LogEntry
+            {
+                SpeakerIds = _currentSpeakerIds.ToArray(),
+                SpeakerNames = _currentSpeakerNames.ToArray(),
+                Start = _currentStartTime,
+                End = endTime
+            };
 
             var lines = new List<string>();
             TimeSpan? current = null;
 
-            foreach (var e in _log.Select(l => (l.SpeakerIds, l.SpeakerNames, l.Start - _startTime.Value, l.End - _startTime.Value))
+            foreach (var e in _log.Concat(new[] { open }).Select(l => (l.SpeakerIds, l.SpeakerNames, l.Start - _startTime.Value, l.End - _startTime.Value))
                     .Where(d => d.Item4 > TimeSpan.FromSeconds(0)))
             {
                 // With a limit, entries that start at or before endTime minus the limit are
