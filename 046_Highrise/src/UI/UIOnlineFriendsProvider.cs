@@ -17,7 +17,7 @@ namespace Highrise.UI
         private Func<UIView> _skeletonCellFactory;
 
         public UIOnlineFriendsProvider(User user, bool online = false, Action<TCell, User> bind = null,
-            Func<UIView> skeletonCellFactory = null) : base(null)
+            Func<UIView> skeletonCellFactory = null) : base(bind)
         {
             _user = user;
             _online = online;
