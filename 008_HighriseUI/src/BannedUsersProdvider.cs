@@ -71,9 +71,11 @@ namespace Highrise.UI
         }
         public override async Task<PrefetchResult<User>?> FetchPageAsync(int pageIndex, User lastKnownItem)
         {
+            // Page zero (a first load or a Refresh) starts again from the first page.
+            if (pageIndex == 0)
+                _nextPageId = null;
             var usersRespond = await Client.Instance.MetadataSocial.GetWorldAdvancedAdmin(_worldId, _ownedRoomId, GridPageSize, _nextPageId);
-            // Stored before returning, so the next FetchPageAsync continues after this page. The
-            // key is never reset in the code shown, including when Refresh reloads the list.
+            // Stored before returning, so the next FetchPageAsync continues after this page.
             _nextPageId = usersRespond.PagingKey;
             return new PrefetchResult<User>(usersRespond.BannedUsers, null);
         }
