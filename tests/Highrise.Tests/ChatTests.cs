@@ -88,6 +88,13 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AJoinCommandWithARoomLinkIsTakenAsTheCommand()
+		{
+			var commands = Highrise.UI.UITextCommands.Instantiate();
+			Assert.True(commands.Process("/join https://highrise.game/room/abc"));
+		}
+
+		[Fact]
 		public void TypingASlashCommandListsTheCommandsThatMatchIt()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -166,6 +166,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void PushAndInAppNotificationsTurnedOffOneRightAfterTheOtherAreBothKeptAtTheServer()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			OpenNotificationSettings(run);
+			run.Input(() => log.ToString().Contains("in-app off"), "tap toggle Push Notifications", "tap toggle In-App Notifications");
+			Assert.Contains("notification settings of ada: push off", log.ToString());
+		}
+
+		[Fact]
 		public void WithInAppNotificationsOffAMessageFromAnotherUserShowsNoBanner()
 		{
 			var log = new LoginTests.Log();

@@ -46,6 +46,21 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ALeftRoomIsNoLongerTheCurrentOneSoLeavingAgainIsRefused()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			Task<Room> join = RoomManager.Instance.JoinRoomAsync(new RoomAddress(RoomAddressType.RoomId, "lobby"), showLoading: false);
+			Assert.True(LoginTests.Run.Until(() => join.IsCompleted), "the room was not joined");
+
+			// The leave menu's step: the first leave succeeds, after it there is no room left to leave.
+			Assert.Equal(LeaveRoomResult.ResultCode.Success, RoomManager.Instance.LeaveRoom(RoomFlowData.LeaveRoomReason.PlayerExited).Code);
+			Assert.Null(RoomManager.Instance.Room);
+			Assert.Equal(LeaveRoomResult.ResultCode.Failed, RoomManager.Instance.LeaveRoom(RoomFlowData.LeaveRoomReason.PlayerExited).Code);
+		}
+
+		[Fact]
 		public void TwoSessionsInARoomSeeEachOtherJoinMoveEmoteAndLeave()
 		{
 			using var server = LoginTests.Run.Server(out int port);

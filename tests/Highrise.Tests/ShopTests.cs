@@ -147,6 +147,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AGachaPricedInGiftsShowsEachAffordableBatchAndItsSingleSpinButtonOnce()
+		{
+			// 10 gifts a spin with 30 gifts held: batches of 3 and 2 spins, and one single spin.
+			var gacha = new Highrise.Shop.Gacha("gift-grab", default, null, new[] { Highrise.Shop.Currency.Cost(Highrise.Shop.Currency.Of(fbs.item.CurrencyType.Gift), 10) }, null, 0, null, null, null, "Gift Grab",
+				false, false, false, default, null, null, null, null, null, null, null, 0, 0, 0, false, null, null, null, false, null, null);
+			var buttons = GachaButton.ButtonsFor(gacha, new Wallet(fbs.item.CurrencyType.Gift, 30));
+			Assert.Equal(new[] { 1, 2, 3 }, buttons.Select(b => b.Spins).OrderBy(s => s));
+		}
+
+		/// <summary>An inventory holding an amount of one currency and nothing else.</summary>
+		private class Wallet(fbs.item.CurrencyType type, int amount) : IInventoryStateReader
+		{
+			public int GetItemCount(fbs.item.CurrencyType currency, string customCurrencyId = null) => currency == type ? amount : 0;
+			public int GetItemCount(CurrencyCost cost) => GetItemCount(cost.Type);
+		}
+
+		[Fact]
 		public void TheGachaOpenedOverTheCashShopStaysOpenWhenTheCashShopReloads()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -98,6 +98,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void SelectingACellShowsItSelected()
+		{
+			var cells = new UICollectionCells(null) { Provider = new CountingProvider() };
+			new UICollectionSection(cells).InsertCells(0, 2);
+			UIView cell = cells.InstantiateCell(1);
+
+			cells.Select(1);
+			Assert.True(cell.ClassListContains("selected"));
+		}
+
+		[Fact]
+		public void SettingAnOutlinedLabelsTextShowsItOnEveryLayer()
+		{
+			var label = new UIOutlinedLabel { text = "Visit a room" };
+			Assert.Equal(new[] { "Visit a room", "Visit a room", "Visit a room" }, label.Query<UILabel>().ToList().ConvertAll(l => l.text));
+		}
+
+		[Fact]
 		public void ClosingFromInsideAPopupClosesTheNearestPopupAndItsContent()
 		{
 			var content = new UIView();
@@ -131,6 +149,36 @@ namespace Highrise.Tests
 			Assert.False(first.PageEnabled);
 			Assert.True(third.PageEnabled);
 			Assert.Equal(2, changedTo);
+		}
+
+		[Fact]
+		public void APullPastTheThresholdAsksForOneRefreshWhenLetGoAndHoldsWhileItRuns()
+		{
+			var scroll = new ScrollView();
+			scroll.Add(new VisualElement { style = { height = 1000f } });
+			var pull = new UIPullToRefresh();
+			pull.Add(scroll);
+			TestPanel.On(pull);
+			int refreshes = 0;
+			pull.OnRefresh = () => refreshes++;
+
+			// Pulled 100 px, past the 80 px threshold, over three drag steps, then let go.
+			scroll.scrollOffset = new Vector2(0f, 100f);
+			for (var i = 0; i < 3; i++)
+			{
+				using var changed = DragGestureChanged.GetPooled();
+				changed.target = scroll;
+				scroll.SendEvent(changed);
+			}
+			Assert.Equal(0, refreshes);
+			using (var ended = DragGestureEnded.GetPooled())
+			{
+				ended.target = scroll;
+				scroll.SendEvent(ended);
+			}
+
+			Assert.Equal(1, refreshes);
+			Assert.True(pull.IsRefreshing);
 		}
 
 		[Fact]

@@ -65,6 +65,42 @@ namespace Highrise.Tests
 			Assert.True(tree.Execute(new Success(), BehaviourNodePriority.High));
 		}
 
+		/// <summary>
+		/// An async node whose steps take two frames, recording its status changes.
+		/// </summary>
+		private sealed class TwoFrames : BehaviourNode
+		{
+			public readonly List<BehaviourNodeStatus> Seen = new List<BehaviourNodeStatus>();
+
+			protected override System.Collections.IEnumerator RunAsync(Blackboard blackboard)
+			{
+				yield return null;
+				yield return null;
+			}
+
+			protected override void OnStatusChanged(BehaviourNodeStatus oldStatus, BehaviourNodeStatus newStatus) => Seen.Add(newStatus);
+		}
+
+		[Fact]
+		public void ANodeDisposedWhileItsStepsRunStaysFailedAndReportsNoLaterChange()
+		{
+			var self = new GameObject("pet").AddComponent<Pet2D>();
+			try
+			{
+				var node = new TwoFrames();
+				new BehaviourTree(self, node).Run();
+				node.Dispose();
+				PlayerLoopRunner.Run(5);
+
+				Assert.Equal(BehaviourNodeStatus.Failure, node.Status);
+				Assert.Equal(new[] { BehaviourNodeStatus.Running }, node.Seen);
+			}
+			finally
+			{
+				UnityEngine.Object.Destroy(self.gameObject);
+			}
+		}
+
 		private static Subfloor NewFloor(Room room, ObjectId id)
 		{
 			var floor = new GameObject("floor").AddComponent<Subfloor>();
