@@ -6,11 +6,13 @@ namespace Highrise.Client.Characters
 	{
 		/// <summary>
 		/// Loads the outfit's skeletons and body assets and shows them; a load still running is
-		/// cancelled first. Nothing happens without an outfit or once disposed.
+		/// cancelled first. Nothing happens without an outfit, once disposed, or on a rig that
+		/// serves no character (one a Character2D adds for itself), which has nothing to load
+		/// its assets through.
 		/// </summary>
 		public void LoadOutfit(CharacterOutfit outfit)
 		{
-			if (IsDisposed || outfit == null)
+			if (IsDisposed || outfit == null || _character == null)
 				return;
 
 			_loadOutfitContext?.CancelWithStack();
