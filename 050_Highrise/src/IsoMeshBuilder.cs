@@ -31,8 +31,6 @@ namespace Highrise
         {
             var minX = (atlasRect.xMin) / textureSize.x;
             var maxX = (atlasRect.xMax) / textureSize.x;
-            var minY = (atlasRect.yMin) / textureSize.y;
-            var maxY = (atlasRect.yMax) / textureSize.y;
             var halfWidth = atlasRect.width * 0.5f / IsoPixelsPerUnit.x;
 
             var nudge = 0.001f;

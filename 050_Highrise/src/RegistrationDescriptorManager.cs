@@ -59,7 +59,6 @@ namespace Highrise
                     if (i is null)
                         continue;
 
-                    var length = i.GetBlobLength(0);
                     var blob = i.GetBlob(0);
 
                     // The buffer is built from the blob, positioned at its start.

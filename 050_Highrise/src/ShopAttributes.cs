@@ -137,8 +137,8 @@ namespace Highrise
             var colorTagsOffset = fbs.item.ShopAttributes.CreateColorTagsVector(fbb, _colorTags);
 
             fbs.item.ShopAttributes.StartShopAttributes(fbb);
-            // The cost and sell vectors are built from the offsets collected above. Their elements
-            // are written before the table starts.
+            // The cost and sell vectors, like their elements, were built above from the collected
+            // offsets, before the table starts.
             fbs.item.ShopAttributes.AddCost(fbb,
                 costVectorOffset);
             fbs.item.ShopAttributes.AddSellPrice(fbb,

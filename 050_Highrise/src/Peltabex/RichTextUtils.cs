@@ -145,10 +145,7 @@ namespace Peltabex
 		/// </summary>
 		public static string RemoveAllTags(string input)
 		{
-				var output = s_richTextTagRegex.Replace( input, "" );
-				while (output != input)
-					output = s_richTextTagRegex.Replace( input = output, "" );
-				return output;
+				return RemoveUnsafeTagsInternal( input, new string[0] );
 		}
 
 		/// <summary>

@@ -238,8 +238,7 @@ namespace Highrise.UI
         /// </summary>
         private void ReleaseAnimation()
         {
-            _firstPressTime = 0;
-            SetReleased();
+            Release();
 
             var tween = ReleaseTween();
             Assert.IsNotNull(tween);

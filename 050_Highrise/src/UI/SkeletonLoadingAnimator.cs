@@ -54,19 +54,7 @@ namespace Highrise.UI
         {
             // Only top-level elements that still carry the marker class count, so cells that
             // already animated this load are skipped.
-            var visualElements = GetAnimatableElements(elements.Where(e => e.ClassListContains(UssSkeletonAnimatableClass)));
-            
-            foreach (var element in visualElements)
-            {
-                element.style.opacity = AnimationLowOpacity;
-            }
-             
-            var newAnimations = visualElements.Select(element => new AnimatedElement
-            {
-                Element = element,
-                Tween = GetElementTween(element)
-            }).ToArray();
-            _animations = _animations == null ? newAnimations : _animations.Concat(newAnimations).ToArray();
+            StartAnimation(elements.Where(e => e.ClassListContains(UssSkeletonAnimatableClass)));
         }
 
         /// <summary>False once disposed: a disposed animator starts nothing.</summary>

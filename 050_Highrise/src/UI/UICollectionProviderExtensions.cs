@@ -193,8 +193,6 @@ namespace Highrise.UI
                 // wait until skeleton cells animation finished do remove cells from provider and bind cells with new data
                 provider.Bind();
 
-                var targetCellY = 0f;
-
                 // animate all new elements 
                 Enumerable.Range(0, newCellsCount).All((newCellIndex) =>
                 {
@@ -203,7 +201,7 @@ namespace Highrise.UI
                     var canvasGroup = newCell.GetComponent<UICanvasGroup>();
 
                     // Uses each cell's own resting position as its slide target.
-                    targetCellY = rectTransform.anchoredPosition.y;
+                    var targetCellY = rectTransform.anchoredPosition.y;
 
                     // animate offset
                     rectTransform.SetAnchorPosY(targetCellY + 24f);

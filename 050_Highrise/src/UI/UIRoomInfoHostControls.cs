@@ -141,11 +141,6 @@ namespace Highrise.UI
 
         protected override void OnDispose()
         {
-            if (_radioTransport != null)
-                _radioTransport.onRadioModeChange -= OnRadioModeChange;
-            _radioTransport = null;
-            SignalBus.RemoveListener<RoomChannelsUpdated>(OnRoomChannelsUpdated);
-            SignalBus.RemoveListener<MusicVolumeChanged>(OnMusicVolumeChanged);
             _provider = null;
         }
 

@@ -120,7 +120,7 @@ namespace Highrise.UI
 			if (_isLive)
 			{
 				// The end time counts as active only when set and not yet past; a null or past
-				// time leaves "active" off and skips the pulse.
+				// time leaves "active" off and resets the pulse.
 				bool value = _liveEndsAt.HasValue && !(_liveEndsAt < DateTime.Now);
 				EnableInClassList("active", value);
 				if (value)

@@ -76,7 +76,7 @@ namespace Highrise.UI
                 })
                 .Loop()
                 .LoopCount(int.MaxValue)
-                .Duration(DotAnimationDuration + DotAnimationDelay)
+                .Duration(cycle)
                 .Start()
                 ;
         }

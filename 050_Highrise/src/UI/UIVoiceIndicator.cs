@@ -155,7 +155,7 @@ namespace Highrise.UI
 
             // Hide the indicator animation
             _animation = new Tween()
-                .Scale(_container, from: currentScale, to: Vector3.zero, duration: AnimationDuration * 2f, easing: Easing.InOutQuad)
+                .Scale(_container, from: currentScale, to: Vector3.zero, duration: AnimationDuration * 2f)
                 .Easing(Easing.InOutQuad);
         }
 
