@@ -79,7 +79,7 @@ namespace Highrise
                 // so backgrounds with different settings for the same file get separate images.
                 var imageSettingsId = ObjectId.Combine(assetCachePath, new ObjectId(size.HasValue ? (object)size.Value : null)
                     .WithArguments(resizeMode).WithArguments(cropArea));
-                var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>($"{assetCachePath}/{imageSettingsId}".ToObjectId(), 
+                var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>(imageSettingsId, 
                     () => ImageAsset.LoadAssetAsync(assetCachePath, size, resizeMode, cropArea));
 
                 return CreateInstanceInternal(image).Do(x => x.Guid = id);

@@ -1127,10 +1127,10 @@ namespace Highrise.UI
             {
                 var cellIndex = selection[i];
                 
-                if (_visibleCells.FindIndex(i => i.Index == cellIndex) is var cellInfoIndex and >= 0)
-                    _visibleCells[cellInfoIndex].Cell.CellSelectionChange(this, cellIndex, false);
+                var cell = _visibleCells.Find(c => c.Index == cellIndex).Cell;
+                cell?.CellSelectionChange(this, cellIndex, false);
                 
-                CellSelectionChanged?.Invoke(_visibleCells.Find(c => c.Index == cellIndex).Cell, cellIndex, false);
+                CellSelectionChanged?.Invoke(cell, cellIndex, false);
             }
         }
 

@@ -1019,11 +1019,6 @@ namespace Highrise.VirtualWorld
                 _boneTexture[_activeBoneTexture].LoadRawTextureData(_boneTextureResults[_activeBoneTexture]);
                 _boneTexture[_activeBoneTexture].Apply();
                 RenderMaterial.SetTexture(0, _boneTexture[_activeBoneTexture]);
-
-                // The texture uploaded next frame is the one whose job was scheduled this frame.
-                // With _boneTextureID at 1, this frame uploads the results of the previous job and
-                // marks index 1 for the next upload.
-                _activeBoneTexture = _boneTextureID;
             }
 
             void PrepareForUpdate(List<CharacterRig> rigs)
@@ -1071,6 +1066,8 @@ namespace Highrise.VirtualWorld
                 // The job is completed before the frame ends, so its results array is fully
                 // written when the next frame uploads it.
                 WaitForCompletion();
+                // The texture uploaded next frame is the one whose job was scheduled this frame,
+                // also after a frame with no characters, whose upload was skipped.
                 _activeBoneTexture = _boneTextureID;
 
                 // The render IDs alternate 0, 1, 0, 1, so the next frame's job writes into the

@@ -196,14 +196,13 @@ namespace Highrise.VirtualWorld
                 }
 
                 // Whichever element is removed has its indicator freed.
+                element.Indicator.Free();
                 if (element == _actionElement)
                 {
-                    _actionElement.Indicator.Free();
                     _actionElement = null;
                 }
                 else
                 {
-                    _statusElement.Indicator.Free();
                     _statusElement = null;
                 }
             }
@@ -321,8 +320,9 @@ namespace Highrise.VirtualWorld
             {
                 return;
             }
-            var indicator = (_actionElement ?? _statusElement).Indicator;
-            var uiWorld = (_actionElement ?? _statusElement).WorldElement.UIWorld;
+            var element = _actionElement ?? _statusElement;
+            var indicator = element.Indicator;
+            var uiWorld = element.WorldElement.UIWorld;
             var donateConfiguration = new UIDonateIndicator.DonateConfiguration()
             {
                 SupporterCount = Client.OwnedDataLayer.DonateInfo[signal.Id].SupporterCount,
