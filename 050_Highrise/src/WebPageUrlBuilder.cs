@@ -70,7 +70,7 @@ namespace Highrise
             }
             
             var builder = new UriBuilder("https",
-                string.IsNullOrEmpty(hostPrefix) ? DefaultHost : $"https://{hostPrefix}/{DefaultHost}");
+                string.IsNullOrEmpty(hostPrefix) ? DefaultHost : $"{hostPrefix}.{DefaultHost}");
 
             builder.Path = TokenPath;
             builder.Query = $"token={token}";
