@@ -104,6 +104,11 @@ namespace Highrise
                         await Task.Delay(delay);
                         // Cancellation during the wait stops the prompt from showing after unload.
                         ctx.ThrowIfCancelled();
+                        if (_pendingReview == null)
+                        {
+                            continue;
+                        }
+
                         SetFirstTimeExperienceProvider.ShowFirstTimeExperienceReview(_pendingReview.WorldInfo);
                         // Cleared after showing so the same review is prompted only once; the loop
                         // then re-checks without the idle tick.
