@@ -107,7 +107,7 @@ namespace Highrise.Notifications
 			
 			// At the cap of 3 with entries A, B and C, queuing D removes A and leaves B, C and D.
 			// A cap of zero or less still adds the new entry.
-			if (_notifications.Count >= _queueSize)
+			if (_notifications.Count > 0 && _notifications.Count >= _queueSize)
 			{
 				// make room for most recent event which is likely most relevant
 				_notifications.RemoveAt(0);
