@@ -117,10 +117,14 @@ namespace Highrise.Notifications.Views
                 RegisterSwipeCallback(DismissDirection, OnSwipeToDismiss);
             }
 
-            // This handler runs OnClick on every tap, even a repeated one.
+            // This handler runs OnClick on every tap, even a repeated one, except for an exact
+            // UIButtonToast, whose OnClick runs from the second handler.
             RegisterCallback<ClickEvent>(_ =>
             {
-                OnClick();
+                if(this.GetType() != typeof(UIButtonToast))
+                {
+                    OnClick();
+                }
             });
 
             //This will allow a click to interrupt the notification animation and skip to the closing animation
