@@ -55,6 +55,11 @@ namespace Highrise
                 throw new InvalidOperationException(nameof(_partiallyLoaded));
             _partiallyLoaded = true;
 
+            HashSet<ModuleLoader> loaders = new HashSet<ModuleLoader>();
+            GetAllModules(loaders);
+            foreach (ModuleLoader loader in loaders)
+                loader._partiallyLoaded = true;
+
             foreach (Module module in GetAllModules())
             {
                 ctx.Report($"Loading module {module.name}");
