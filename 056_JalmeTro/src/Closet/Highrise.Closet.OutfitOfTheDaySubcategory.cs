@@ -93,9 +93,9 @@ public class OutfitOfTheDaySubcategory : Il2CppSystem.Object
 		IntPtr intPtr2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
-		// The tab is passed as a boxed copy made from this method's parameter. Later changes to
+		// The tab is passed as a pointer to this method's parameter copy. Later changes to
 		// the caller's variable do not reach the native object.
-		ptr[1] = (IntPtr)IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<MyClosetTab>.NativeClassPtr, (IntPtr)(&tab));
+		ptr[1] = (IntPtr)(&tab);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OutfitOfTheDaySubcategory.NativeMethodInfoPtr__ctor_Public_Void_OutfitOfTheDayInfo_MyClosetTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
