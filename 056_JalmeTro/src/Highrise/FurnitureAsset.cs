@@ -117,7 +117,7 @@ namespace Highrise
             for (int index = 0; index < this.States.Length; ++index)
             {
                 if (this.States[index] == state)
-                    return this.States[(index / 4 + 1) % this.States.Length];
+                    return this.States[(index / 4 * 4 + (index + 1) % 4) % this.States.Length];
             }
             return null;
         }
