@@ -188,11 +188,14 @@ public class NotificationSettingsManager : Module<NotificationSettingsManager>
             return update;
         })).ToArray();
 
-        // The result is ignored: NeedsSync is cleared and the cache saved even if the server call
-        // failed.
-        await SetNotificationSettingsAsync(totalUpdate);
+        // NeedsSync is cleared only when the server accepted the settings; the cache is saved
+        // either way.
+        var result = await SetNotificationSettingsAsync(totalUpdate);
 
-        settings.NeedsSync = false;
+        if (result != null)
+        {
+            settings.NeedsSync = false;
+        }
 
         FileStore.Instance.SaveAsync("UserFiles", Protocol.NotificationSettingsFileName, settings);
     }
