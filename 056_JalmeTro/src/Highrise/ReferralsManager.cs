@@ -140,14 +140,15 @@ namespace Highrise
                 return;
             }
 
-            var deeplinkParts           = referralUrl.Split(new[] { "/link/", "_" }, StringSplitOptions.None);
+            var deeplinkParts           = referralUrl.Split(new[] { "/link/", "_" }, 4, StringSplitOptions.None);
             var expectedUrlPartsCount   = 4; // 0 -> domain name, 1 -> UDL link prefix, 2 -> link variant, 3 -> source URL
             var hasEnoughParts          = deeplinkParts.Length >= expectedUrlPartsCount;
 
             if (hasEnoughParts)
             {
                 var sourceUrl = Uri.UnescapeDataString(deeplinkParts[3]);
-                var sharerId  = sourceUrl.Split('=')[1].Split('&')[0];
+                var queryParts = sourceUrl.Split('=');
+                var sharerId  = queryParts.Length > 1 ? queryParts[1].Split('&')[0] : string.Empty;
 
                 DeeplinkInfo = new ReferralDeeplinkInfo
                 {
@@ -204,7 +205,9 @@ namespace Highrise
                 var inviteGiftToSharedGiftItemIds   = response.InviteGiftsToSharedGiftItemsIds(i);
                 var inviteGiftId                    = inviteGiftToSharedGiftItemIds.VInviteGiftId.ToString();
                 var sharedGiftItemIds               = inviteGiftToSharedGiftItemIds.GetSharedGiftItemIdsBytes() ?? default;
-                var sharedGiftItemIdsString         = System.Text.Encoding.UTF8.GetString(sharedGiftItemIds.Array, sharedGiftItemIds.Offset, sharedGiftItemIds.Count);
+                var sharedGiftItemIdsString         = sharedGiftItemIds.Array != null
+                                                        ? System.Text.Encoding.UTF8.GetString(sharedGiftItemIds.Array, sharedGiftItemIds.Offset, sharedGiftItemIds.Count)
+                                                        : string.Empty;
 
                 inviteGiftsToSharedGiftItemsIds.Add(inviteGiftId, sharedGiftItemIdsString);
             }
