@@ -244,6 +244,10 @@ namespace Highrise
 
 		public void RemoveAll()
 		{
+			for (int i = 0; i < this._cells.Length; i++)
+			{
+				this._cells[i] = default(StackGrid<T>.Cell);
+			}
 			this.Count = 0;
 		}
 
