@@ -86,9 +86,12 @@ namespace Highrise.UI
             // chosen clears the filter. It works like a toggle between "everything" and "nothing".
             if (_selectedColors.Count < ssc.Count)
             {
-                // This replaces the list without calling UpdateUI or OnColorSelection, so the
-                // caption and listeners are not told about the select-all.
+                // This replaces the list, refreshes the caption, shows the palette and tells
+                // listeners about the select-all.
                 _selectedColors = ssc.ToList();
+                ShowPresentation(true);
+                UpdateUI();
+                OnColorSelection?.Invoke(_selectedColors);
             }
             else
             {
