@@ -153,8 +153,8 @@ namespace Highrise.UI
 				{
 					PerformUpdates(delegate
 					{
-						// For the first tab this asks for the bounds of page -1.
-						_scrollView.ScrollTo(PageView.GetPageBounds(captureIndex - 1));
+						// Scrolls to the bounds of the page this tab selects.
+						_scrollView.ScrollTo(PageView.GetPageBounds(captureIndex));
 						SetPage(captureIndex, resetIfForward: false);
 					});
 				});
