@@ -35,7 +35,7 @@ public class UITextCommands : UIView
     {
     }
 
-    public TextCommand[] Commands { get; } = null!;
+    public TextCommand[] Commands { get; } = TextCommandUtils.Instances.OfType<TextCommand>().ToArray();
 
     UITextCommandsSearch? _commandSearch;
     UITextCommandsAutocomplete? _commandAutocomplete;
