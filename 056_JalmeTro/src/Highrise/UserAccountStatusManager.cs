@@ -18,8 +18,8 @@ namespace Highrise
 
 		Task Highrise.IModule.LoadAsync(AsyncContext context)
 		{
-			context.Listen<SessionBegin>(UserAccountStatusUpdatedSignal.Id, OnSessionBegin);
-			context.Listen<SessionEnd>(UserAccountStatusUpdatedSignal.Id, OnSessionEnd);
+			context.Listen<SessionBegin>(SessionBegin.Id, OnSessionBegin);
+			context.Listen<SessionEnd>(SessionEnd.Id, OnSessionEnd);
 			context.ClientWebSocketService.Listen(UserAccountStatusUpdatedEvent.Id, OnUserAccountStatusUpdatedEvent);
 			return Task.CompletedTask;
 		}
@@ -49,15 +49,22 @@ namespace Highrise
 			// current status, which can still be null.
 			if (_fetchContext == null)
 			{
-				_fetchContext = AsyncContext.NewContext();
+				AsyncContext fetchContext = _fetchContext = AsyncContext.NewContext();
 				try
 				{
-					UpdateStatus(await FetchStatusInternalAsync());
+					UserAccountStatus fetched = await FetchStatusInternalAsync();
+					if (_fetchContext == fetchContext)
+					{
+						UpdateStatus(fetched);
+					}
 				}
 				finally
 				{
 					// Cleared even when the fetch throws, so a later call can start a new fetch.
-					_fetchContext = null;
+					if (_fetchContext == fetchContext)
+					{
+						_fetchContext = null;
+					}
 				}
 			}
 			return _status;
@@ -94,6 +101,7 @@ namespace Highrise
 			if (_fetchContext != null)
 			{
 				_fetchContext.Cancel();
+				_fetchContext = null;
 			}
 		}
 
