@@ -485,9 +485,9 @@ public class ItemDetails : Il2CppSystem.Object
 		IntPtr intPtr6 = IL2CPP.ManagedStringToIl2Cpp(ownerName);
 		IntPtr intPtr7 = IL2CPP.Il2CppObjectBaseToPtr(availableInSales);
 		// Argument order must match the native constructor signature exactly: item, grabs,
-		// inspired-by, description key, container, owner name, sales. Each slot holds the address
-		// of a local pointer, not the pointer itself, as il2cpp_runtime_invoke expects.
-		void** param = stackalloc void*[7] { (void*)(&intPtr), (void*)(&intPtr2), (void*)(&intPtr3), (void*)(&intPtr4), (void*)(&intPtr5), (void*)(&intPtr6), (void*)(&intPtr7) };
+		// inspired-by, description key, container, owner name, sales. Each slot holds the object
+		// pointer itself, as il2cpp_runtime_invoke expects for reference-type arguments.
+		void** param = stackalloc void*[7] { (void*)intPtr, (void*)intPtr2, (void*)intPtr3, (void*)intPtr4, (void*)intPtr5, (void*)intPtr6, (void*)intPtr7 };
 		IntPtr exc_ptr;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameItem_Il2CppStringArray_Il2CppStringArray_String_ContainerDetails_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(exc_ptr);
