@@ -177,7 +177,7 @@ public class RichError : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(((object)value == null) ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Color_Private_set_Void_Nullable_1_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -309,8 +309,8 @@ public class RichError : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(title);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
 		// The Nullable<Color> is passed by unboxed address because the native parameter is a value
-		// type. This uses the not-null conversion, unlike the buttons argument below.
-		ptr[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)color));
+		// type. A null value is passed as the address of a new zeroed Nullable<Color>, which has no value.
+		ptr[2] = (void*)IL2CPP.il2cpp_object_unbox(((object)color == null) ? IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr) : IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)color));
 		// Buttons is a reference type and goes through the null-tolerant conversion, so a null
 		// array reaches the native constructor as a zero pointer.
 		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)buttons);
