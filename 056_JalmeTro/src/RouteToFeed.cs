@@ -43,7 +43,7 @@ public class RouteToFeed : Il2CppSystem.Object
 		nint* arguments = stackalloc nint[1];
 		// The nullable struct is passed by address via unboxing, as native value-type arguments
 		// require.
-		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tab));
+		arguments[0] = IL2CPP.il2cpp_object_unbox((tab != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(tab) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.Feed.FeedTab>>.NativeClassPtr));
 		nint exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_FeedTab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
