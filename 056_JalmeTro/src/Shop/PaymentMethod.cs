@@ -92,15 +92,15 @@ namespace JalmeTro.Shop
             AnyPaymentMethod methodType = this.MethodType;
             string result;
             // Unsigned-style range test: only NONE and the value right after it take the currency
-            // branch; every other method type is reported as "web". That branch reads Cost.Type,
-            // so Cost must be set there.
+            // branch; every other method type is reported as "web". That branch reads Cost.Type
+            // when Cost is set and reports "web" otherwise.
             if (methodType - AnyPaymentMethod.NONE > 1)
             {
                 result = "web";
             }
             else
             {
-                result = this.Cost.Type.ToString();
+                result = this.Cost != null ? this.Cost.Type.ToString() : "web";
             }
             return result;
         }
