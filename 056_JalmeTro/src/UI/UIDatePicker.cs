@@ -47,6 +47,12 @@ namespace JalmeTro.UI
 		{
 			DateTime today = DateTime.Now;
 			int childCount = this._dayContainer.childCount;
+			// Entries already placed by an earlier call keep their order.
+			if (childCount > 0 && this._dayContainer.ElementAt(0).Pointer == this._sortedFirstDay)
+			{
+				this._dayPicker.SetCurrent(this._selectedDay);
+				return;
+			}
 			IList<UIDatePicker.Picker> list = new List<UIDatePicker.Picker>();
 			for (int i = 0; i < childCount; i++)
 			{
@@ -80,6 +86,7 @@ namespace JalmeTro.UI
 				UIDatePicker.Picker picker = enumerator.Current;
 				this._dayContainer.Add(picker.Element);
 			}
+			this._sortedFirstDay = childCount > 0 ? this._dayContainer.ElementAt(0).Pointer : IntPtr.Zero;
 			this._dayPicker.SetCurrent(this._selectedDay);
 		}
 
@@ -126,6 +133,8 @@ namespace JalmeTro.UI
 		{
 			// Month names are parsed with the current culture's full month names.
 			this._selectedMonth = DateTime.ParseExact(item.GetContent(), "MMMM", null).Month;
+			this._selectedDay = Math.Min(this._selectedDay, DateTime.DaysInMonth(this._selectedYear, this._selectedMonth));
+			this.SetNumberOfDays();
 			this.UpdateUI();
 		}
 
@@ -144,6 +153,8 @@ namespace JalmeTro.UI
 		public void OnYearChange(IScrollPickerItem item)
 		{
 			this._selectedYear = int.Parse(item.GetContent());
+			this._selectedDay = Math.Min(this._selectedDay, DateTime.DaysInMonth(this._selectedYear, this._selectedMonth));
+			this.SetNumberOfDays();
 			this.UpdateUI();
 		}
 
@@ -179,6 +190,8 @@ namespace JalmeTro.UI
 		public int _selectedMonth;
 
 		public int _selectedYear;
+
+		private IntPtr _sortedFirstDay;
 
 		public class UxmlFactory : UxmlViewFactory<UIDatePicker, VisualElement.UxmlTraits>
 		{
