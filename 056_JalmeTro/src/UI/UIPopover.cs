@@ -317,9 +317,9 @@ public class UIPopover : UIView
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(content);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
 		intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(origin);
-		// The navigation argument goes through the not-null conversion and is then unboxed, so the
-		// native method receives a pointer to the value's data rather than to a boxed object.
-		intPtr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation));
+		// The navigation argument is a value type, so the native method receives a pointer to its
+		// unboxed data; the default null stands for a zeroed (default) navigation.
+		intPtr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation ?? new UICommonNavigation()));
 		// Static methods pass a zero instance pointer; the four slots must stay in the native
 		// parameter order: content, parent, origin, navigation.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Static_Void_UIView_VisualElement_VisualElement_UICommonNavigation_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
