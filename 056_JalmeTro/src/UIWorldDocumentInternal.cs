@@ -201,9 +201,9 @@ public class UIWorldDocumentInternal : MonoBehaviour
     public unsafe PanelSettings CreatePanelSettings()
     {
         nint returnValue;
-        IL2CPP.il2cpp_runtime_invoke(UIWorldDocumentInternal.NativeMethodInfoPtr_CreatePanelSettings_Private_PanelSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIWorldDocumentInternal.NativeMethodInfoPtr_CreatePanelSettings_Private_PanelSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
         Il2CppException.RaiseExceptionIfNecessary(returnValue);
-        nint num = returnValue;
+        nint num = intPtr2;
         return (num == 0L) ? null : Il2CppObjectPool.Get<PanelSettings>(num);
     }
     
