@@ -140,8 +140,8 @@ public class IndicatorBinding : UnityEngine.MonoBehaviour
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(uiWorld);
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(setupIndicator);
         // The data is unboxed in place. The native method reads the configuration from the box
-        // that the managed wrapper holds.
-        intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(configuration));
+        // that the managed wrapper holds, or from a new zeroed box when none is given.
+        intPtr[2] = IL2CPP.il2cpp_object_unbox((configuration != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(configuration) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupIndicator.Configuration>.NativeClassPtr));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IndicatorBinding.NativeMethodInfoPtr_SetSetupIndicator_Public_Void_UIWorld_SetupIndicator_Configuration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr3);
         Il2CppException.RaiseExceptionIfNecessary(ptr3);
     }
