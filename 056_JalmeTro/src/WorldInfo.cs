@@ -606,10 +606,12 @@ namespace JalmeTro
         {
             IntPtr exception;
             // Each Nullable<int> is passed as a pointer to its unboxed data, because the native
-            // parameters are value types.
+            // parameters are value types. A null argument is passed as zeroed memory, which is a
+            // Nullable<int> without a value.
+            long noValue = 0;
             IntPtr* args = stackalloc IntPtr[2];
-            *args = UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(likesCount));
-            *(IntPtr*)((byte*)args + (nint)(1 * sizeof(IntPtr))) = UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(dislikesCount));
+            *args = likesCount is null ? (IntPtr)(&noValue) : UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(likesCount));
+            *(IntPtr*)((byte*)args + (nint)(1 * sizeof(IntPtr))) = dislikesCount is null ? (IntPtr)(&noValue) : UnhollowerRuntimeLib.IL2CPP.il2cpp_object_unbox(UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(dislikesCount));
             // The receiver is this instance. The result comes back as a separate pointer.
             IntPtr result = UnhollowerRuntimeLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_WorldInfo_Nullable_1_Int32_Nullable_1_Int32_0, UnhollowerRuntimeLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
