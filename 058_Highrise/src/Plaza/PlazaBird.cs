@@ -26,9 +26,9 @@ namespace Highrise.Plaza
         /// </summary>
         public void HandleTapOnBird()
         {
-            // The bird flies away from its current world position, and only upward, because the Y
+            // The bird flies away from its current local position, and only upward, because the Y
             // offset is never negated.
-            var bPos = transform.position;
+            var bPos = transform.localPosition;
 
             var randX = UnityEngine.Random.value * 40f;
             var randY = UnityEngine.Random.value * 15f;
