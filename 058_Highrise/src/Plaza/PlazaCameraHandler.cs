@@ -155,7 +155,7 @@ namespace Highrise.Plaza
             if (cameraPreset == null || cameraPreset.source == null ||
                 cameraPreset.presetData == null || CardboardManager.Instance != null && CardboardManager.Instance.isCardboard)
             {
-                _nextPanTime = Time.time + 5;
+                _nextPanTime = Mathf.Max(_nextPanTime, Time.time + 5);
             }
             else //Found and got a camera preset lets pan to it
             {
