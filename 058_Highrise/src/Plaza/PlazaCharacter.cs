@@ -245,10 +245,10 @@ namespace Highrise.Plaza
                     }
 
                     break;
-                // Leaving this state waits for _emotePlaying, which only PlayRandomEmote sets;
+                // Leaving this state waits until _emotePlaying is clear;
                 // OnAnimationComplete clears it before entering this state.
                 case CharacterState.WaitingToEmote:
-                    bool flag5 = this._emotePlaying;
+                    bool flag5 = !this._emotePlaying;
                     if (flag5)
                     {
                         this.ExitWaitingToEmoteState();
@@ -333,8 +333,14 @@ namespace Highrise.Plaza
                 this._room._2dBackgroundActivator.Push();
             }
 
-            // This requires _spawnData to be non-null for non-moving characters. The emote starts
-            // only in the callback, after the bundle is ready.
+            // With no spawn data the emote starts at once; otherwise it starts only in the
+            // callback, after the bundle is ready.
+            if (this._spawnData == null)
+            {
+                this._rig.PlayEmote(randomEmote.name, randomEmote.bundle, false, "", new Action<object>(this.OnAnimationComplete));
+                return;
+            }
+
             this._spawnData.SetCharacterBundle(path, base.gameObject.name, delegate
             {
                 this._rig.PlayEmote(randomEmote.name, randomEmote.bundle, false, "", new Action<object>(this.OnAnimationComplete));
@@ -459,12 +465,12 @@ namespace Highrise.Plaza
             position = Vector3.MoveTowards(position, this._targetMovePosition, 1f * deltaTime);
             // The pitch scales from 0 to 1; for example, a 45° tilt gives 0.5.
             float num = this.CalculateYScalerFromPitch(this._room.transform.rotation.eulerAngles.x);
-            // The arrival check uses a Y lowered by twice the floor offset plus the pitch factor,
-            // so arrival depends on these values as well as on X and Z.
+            // This adjusted position uses a Y lowered by twice the floor offset plus the pitch
+            // factor.
             Vector3 position2 = new Vector3(position.x, this._targetMovePosition.y - (this._room.FloorDepthOffset + num) * 2f, position.z);
             this._transform.position = position;
-            // The move ends when the adjusted position is within 0.01 units of the target.
-            bool flag = (double)Vector3.Distance(position2, this._targetMovePosition) < 0.01;
+            // The move ends when the moved position is within 0.01 units of the target.
+            bool flag = (double)Vector3.Distance(position, this._targetMovePosition) < 0.01;
             if (flag)
             {
                 this.OnMoveEnded();
@@ -514,7 +520,7 @@ namespace Highrise.Plaza
                 // a complete outfit.
                 this._rig.EquipOutfit(this._currentOutfit);
                 ClothingLayer glassSlot = this._rig.Outfit.GetClothingOfSlot(ClothingPartType.Glasses);
-                bool isSelected = this._spawnData.IsSelected;
+                bool isSelected = this._spawnData != null && this._spawnData.IsSelected;
                 if (isSelected)
                 {
                     bool flag2 = glassSlot != null;
@@ -625,11 +631,14 @@ namespace Highrise.Plaza
                 this._characterState = PlazaCharacter.CharacterState.Idle;
                 // Characters that play emotes are marked SatAndLeft; characters that move stay as
                 // Sat.
-                this._spawnData.HasSitted = PlazaSpawnData.SitBehavior.Sat;
-                bool characterBehavior = this._spawnData.CharacterBehavior == Behavior.PlayEmotes;
-                if (characterBehavior)
+                if (this._spawnData != null)
                 {
-                    this._spawnData.HasSitted = PlazaSpawnData.SitBehavior.SatAndLeft;
+                    this._spawnData.HasSitted = PlazaSpawnData.SitBehavior.Sat;
+                    bool characterBehavior = this._spawnData.CharacterBehavior == Behavior.PlayEmotes;
+                    if (characterBehavior)
+                    {
+                        this._spawnData.HasSitted = PlazaSpawnData.SitBehavior.SatAndLeft;
+                    }
                 }
             }
         }
@@ -663,15 +672,26 @@ namespace Highrise.Plaza
                 this._room.StopRendering();
                 this._room._3dBackgroundActivator.Pop();
                 this._room._2dBackgroundActivator.Push();
-                this._spawnData.IsOnIdle = false;
+                if (this._spawnData != null)
+                {
+                    this._spawnData.IsOnIdle = false;
+                }
             }
 
             // P2P spawns load the backdrop bundle; the others load the cached ChatGPT emote.
-            this._spawnData.SetCharacterBundle(this._spawnData.isCustomP2P ? Constants.p2pBackdropPath : PlazaUtils.GetCachedEmotePath(PlazaUtils.ChatGPTEmoteAnimation), base.gameObject.name, delegate
+            if (this._spawnData != null)
+            {
+                this._spawnData.SetCharacterBundle(this._spawnData.isCustomP2P ? Constants.p2pBackdropPath : PlazaUtils.GetCachedEmotePath(PlazaUtils.ChatGPTEmoteAnimation), base.gameObject.name, delegate
+                {
+                    this._rig.Look(this._transform.position + Vector3.forward * 1f);
+                    this._spawnData.IsOnIdle = false;
+                }, "ChatGPT emote " + PlazaUtils.ChatGPTEmoteAnimation);
+            }
+            else
             {
                 this._rig.Look(this._transform.position + Vector3.forward * 1f);
-                this._spawnData.IsOnIdle = false;
-            }, "ChatGPT emote " + PlazaUtils.ChatGPTEmoteAnimation);
+            }
+
             // The selection flag is set after the bundle request, so it is in place when
             // OnSitInComplete reads it.
             this.NotifyCharacterSelected(selected);
