@@ -42,6 +42,10 @@ namespace Highrise.UI
 
             //Handles server responses
             HandleRegistrationError(responseCode);
+            if (responseCode == CreateUserResponseCodeType.UserAgeIsTooLow || responseCode == CreateUserResponseCodeType.UserAgeIsTooHigh)
+            {
+                return userRejectedBecauseOfAge;
+            }
 
             //User was created successfully
             Module.Get<ILoginManager>().LoginAsync(new LoginOptions(false));
@@ -50,10 +54,10 @@ namespace Highrise.UI
 
             //Log our analytics events if we need to
             LogAnalyticsEvents(responseCode);
-            // Runs regardless of the response code, unlike the analytics call above.
+            // Runs for any response code that reaches this point, unlike the analytics call above.
             UpdateNewUserJourneyState();
 
-            // True only when the server reported UserAgeIsTooLow.
+            // False here: an age rejection has already returned above (true only for UserAgeIsTooLow).
             return userRejectedBecauseOfAge;
         }
 
