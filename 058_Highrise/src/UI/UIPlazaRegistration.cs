@@ -538,7 +538,7 @@ namespace Highrise.UI
             }
 
             messageContainerPosition10.x = 0;
-            messageContainerPosition11.x = 0;
+            messageContainerPosition11.x = ChatBubbleMaxMoveDistance;
             messageContainer.TweenLocalPosition(messageContainerPosition11, messageContainerPosition10, 0.25f);
 
             if (_referralsChatContext.IsInAbortedContext())
@@ -554,8 +554,15 @@ namespace Highrise.UI
             while (true)
             {
                 // Disposing the context cancels this delay through its token. That ends this async
-                // void method with a TaskCanceledException, which this method does not catch.
-                await Task.Delay(4000, _referralsChatContext.Token);
+                // void method through a TaskCanceledException, which is caught here.
+                try
+                {
+                    await Task.Delay(4000, _referralsChatContext.Token);
+                }
+                catch (OperationCanceledException)
+                {
+                    return;
+                }
 
                 if (_referralsChatContext.IsInAbortedContext())
                 {
@@ -565,7 +572,14 @@ namespace Highrise.UI
 
                 AddChatMessage(Strings.Get("UIPlazaRegistration.ReferralPrompt2"));
 
-                await Task.Delay(6000, _referralsChatContext.Token);
+                try
+                {
+                    await Task.Delay(6000, _referralsChatContext.Token);
+                }
+                catch (OperationCanceledException)
+                {
+                    return;
+                }
 
                 if (_referralsChatContext.IsInAbortedContext())
                 {
@@ -648,7 +662,7 @@ namespace Highrise.UI
             }
             else if (UITapRecenter.GetCameraZoomTargetIndex(_gestureHandler.BaseCameraZoom) > 1)
             {
-                SetBackgroundFocus().Forget();
+                UnsetBackgroundFocus(evt.Position);
             }
         }
         
@@ -882,7 +896,7 @@ namespace Highrise.UI
         {
             _defaultBottomContainer.MarkDirtyRepaint();
 
-            float startPosY = _defaultBottomContainer.worldBound.position.y;
+            float startPosY = _defaultBottomContainer.transform.position.y;
             // A container is at y = 0 when shown and at y = 100 when hidden. It starts from where
             // it is now, so an animation that was interrupted continues from its current spot.
             float endPosY = show ? 0f : 100f;
@@ -918,7 +932,7 @@ namespace Highrise.UI
         {
             _confirmSelectionContainer.MarkDirtyRepaint();
 
-            float startPosY = _confirmSelectionContainer.worldBound.position.y;
+            float startPosY = _confirmSelectionContainer.transform.position.y;
             float endPosY = show ? 0f : 100f;
 
             return _confirmSelectionContainer.TweenTranslate(time: .2f, startY: startPosY, endY: endPosY)
