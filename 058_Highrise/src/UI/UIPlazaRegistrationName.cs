@@ -168,7 +168,7 @@ namespace Highrise.UI
                 // If the field is empty, immediately set the status to empty and stop checking name validity.
                 if (string.IsNullOrEmpty(_name.value))
                 {
-                    DoPresentStatus(null);
+                    PresentStatus(NameStatus.Empty);
                 }
             }
             _name.RegisterCallback<FocusOutEvent>(x => NameFinishedTyping());
@@ -404,7 +404,7 @@ namespace Highrise.UI
             const string dotClassName = "PromptDot";
 
             const int targetResolutionWidth = 1080;
-            var scale = (float)Display.main.renderingHeight / targetResolutionWidth;
+            var scale = (float)Display.main.renderingWidth / targetResolutionWidth;
 
             // Set the choice prompt text
             var choicePromptLabel = new Label(LocalizationSettings.StringDatabase.GetLocalizedString(choicePrompt) + ":")
