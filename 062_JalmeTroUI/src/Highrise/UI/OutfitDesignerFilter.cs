@@ -745,14 +745,14 @@ namespace Highrise.UI
 				orderby i.Type
 				select i;
 			// Appending " N" only affects names that are prefixes of one another. Null names sort
-			// as "" and come before all others, and type breaks ties.
+			// as "" and come before all others (after them under ItemZ), and type breaks ties.
 			case FilterTypes.SortType.ItemN:
 				return from i in items
 				orderby (i.Name == null) ? "" : (i.Name + " N"), i.Type
 				select i;
 			case FilterTypes.SortType.ItemZ:
 				return from i in items
-				orderby (i.Name == null) ? "" : (i.Name + " N"), i.Type descending
+				orderby (i.Name == null) ? "" : (i.Name + " N") descending, i.Type descending
 				select i;
 			case FilterTypes.SortType.SoonLeaving:
 				return from item in items
@@ -843,7 +843,7 @@ namespace Highrise.UI
 				select i;
 			case FilterTypes.SortType.ItemZ:
 				return from i in items
-				orderby (i.Name == null) ? "" : (i.Name + " N"), i.Rarity descending
+				orderby (i.Name == null) ? "" : (i.Name + " N") descending, i.Rarity descending
 				select i;
 			case FilterTypes.SortType.SoonLeaving:
 				return from item in items
