@@ -407,6 +407,7 @@ public class UIFrameRate : VisualElement
 		// The class is looked up by assembly, namespace and name; every later lookup depends on
 		// this pointer being resolved first.
 		Il2CppClassPointerStore<UIFrameRate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Highrise.UI.dll", "Highrise.UI", "UIFrameRate");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIFrameRate>.NativeClassPtr);
 		NativeFieldInfoPtr_FPS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIFrameRate>.NativeClassPtr, "FPS");
 		NativeFieldInfoPtr__update = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIFrameRate>.NativeClassPtr, "_update");
 		NativeFieldInfoPtr__fpsLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIFrameRate>.NativeClassPtr, "_fpsLabel");
