@@ -103,11 +103,11 @@ public partial class UIItemInfoCountdown : UIView
             return;
         }
 
-        // A remaining time of zero or less shows as "0S", because GetFormattedTimeSpan clamps days
-        // to zero and the smaller units are then non-positive.
+        // An ended sale shows the time elapsed since its end, taken from the magnitude of its
+        // non-positive remaining time.
         bool hasEnded = _configuration.Value.HasLimitedSaleEnded;
         TimeSpan remainingTime = _configuration.Value.LimitedSaleRemainingTime;
-        string formattedString = GetFormattedTimeSpan(_configuration.Value.LimitedSaleRemainingTime);
+        string formattedString = GetFormattedTimeSpan(hasEnded ? remainingTime.Duration() : remainingTime);
 
         _limitedSaleStatusIcon.UssClasses = hasEnded ? "ico-history" : "ico-calendar";
         _limitedSaleStatusLabel.Text = hasEnded ? $"Ended {formattedString} ago" : $"Ends {formattedString}";
@@ -188,9 +188,9 @@ public partial class UIItemInfoCountdown : UIView
             }
             else
             {
-                // This shows the Seconds value with an "H" suffix, so 2d 0h 0m 45s renders "2D
-                // 45H".
-                label += $"<size=150%>{timeSpan.Days}</size>D {timeSpan.Seconds}H";
+                // This shows the Seconds value with an "S" suffix, so 2d 0h 0m 45s renders "2D
+                // 45S".
+                label += $"<size=150%>{timeSpan.Days}</size>D {timeSpan.Seconds}S";
             }
         }
         //Account for times being days and hours, but the Hour value is zero or greater than 24, IE 1d 32 hours(2days). 
@@ -201,12 +201,11 @@ public partial class UIItemInfoCountdown : UIView
         else if (timeSpan.Days >= 30)
         {
             // Example: 75 days gives "2 MONTHS" followed by "15D"; 45 days gives "1 MONTH"
-            // followed by "15D". Hours never reach 24, so the first branch of the conditional is
-            // never taken.
-            string monthString = timeSpan.Days > 61 ? "MONTHS" : "MONTH";
+            // followed by "15D". An exact multiple of 30 days shows the months only.
+            string monthString = timeSpan.Days >= 60 ? "MONTHS" : "MONTH";
             label = hasEnded ? "AVAILABLE IN\n" : "EXPIRES IN\n";
 
-            label += timeSpan.Hours >= 24 && timeSpan.Days % 30 == 0
+            label += timeSpan.Days % 30 == 0
                 ? $"<size=150%>{timeSpan.Days / 30}</size> {monthString}"
                 : $"<size=150%>{timeSpan.Days / 30}</size> {monthString}\n{timeSpan.Days % 30}D ";
         }
