@@ -188,9 +188,9 @@ public unsafe partial class UIMessageMediaViewer : UIView
         // Value-type arguments are passed as pointers to their unboxed data, which is what
         // il2cpp_runtime_invoke expects for struct parameters.
         ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayItem));
-        // The nullable is unboxed the same way. The wrapper passed in must itself be non-null for
-        // Il2CppObjectBaseToPtrNotNull to succeed.
-        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(videoTimestamp));
+        // The nullable is unboxed the same way. A null wrapper is passed as a freshly allocated,
+        // zeroed nullable, which has no value.
+        ptr[1] = (videoTimestamp == null) ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<double>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(videoTimestamp));
         IntPtr exc;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIMessageMediaViewer.NativeMethodInfoPtr_Instantiate_Public_Static_UIMessageMediaViewer_UIMessageMediaDisplayItem_Nullable_1_Double_0, IntPtr.Zero, (void**)ptr, out exc);
         // A native exception is surfaced as a managed exception here, so callers never see a
