@@ -110,23 +110,23 @@ namespace JalmeTro.UI
 
         private void OnValueChanged(ChangeEvent<string> evt)
         {
-            // The first box whose text differs from the incoming value takes it; if every box
-            // already holds that value, nothing is reported.
-            var textField = _fields.FirstOrDefault(f => f.value != evt.newValue);
+            // The box that raised the change takes the value; a change from anything other than
+            // one of the boxes is not reported.
+            var textField = _fields.FirstOrDefault(f => f == evt.target);
             if (textField == null)
                 return;
             
             // Setting without notify keeps this handler from firing again for its own write.
             textField.SetValueWithoutNotify(evt.newValue);
                 
-            textField.isPlaceholderActive = true;
+            textField.isPlaceholderActive = string.IsNullOrEmpty(evt.newValue);
             OnOneTimeCodeChanged();
         }
 
         private void OnBackspaceEvent(BackspaceEvent evt)
         {
-            var textField = _fields.FirstOrDefault(f => f.value != string.Empty);
-            if (textField != null)
+            var textField = _fields.ElementAtOrDefault(_focusedFieldIndex);
+            if (textField != null && textField.value != string.Empty)
             {
                 textField.isPlaceholderActive = true;
                 // FocusField ignores an out-of-range index, so backspace in the first box keeps
