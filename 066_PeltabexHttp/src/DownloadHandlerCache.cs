@@ -23,6 +23,7 @@ namespace Peltabex.Http
 		MD5 _md5;
 		string _path;
 		bool _useMD5;
+		bool _hashFinalized;
 		internal string DataPath;
 
 		public DownloadHandlerCache(string path, bool useMD5 = true)
@@ -44,7 +45,7 @@ namespace Peltabex.Http
 
 			if ((null != _path) && File.Exists(_path))
 			{
-				if (_useMD5)
+				if (_useMD5 && _hashFinalized)
 				{
 					// Base64 can contain '/', a path separator, so it becomes '_' before the hash
 					// goes into a file name.
@@ -90,6 +91,7 @@ namespace Peltabex.Http
 		{
 			// The hash is only readable after the final block, and Dispose reads it.
 			_md5?.TransformFinalBlock(FinalBlock, 0, 0);
+			_hashFinalized = true;
 			Dispose();
 		}
 	}
