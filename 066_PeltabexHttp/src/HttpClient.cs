@@ -15,7 +15,7 @@ namespace Peltabex.Http
             using (var request = new UnityWebRequest(url))
             {
                 // The URL's extension is appended to the temp name, for example ".json".
-                var newpath = $"{Path.GetTempFileName()}{Path.GetExtension(url)}";
+                var newpath = $"{Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())}{Path.GetExtension(url.Split('?', '#')[0])}";
 
                 var downloadHandler = new DownloadHandlerCache(newpath, useMD5);
                 request.downloadHandler = downloadHandler;
