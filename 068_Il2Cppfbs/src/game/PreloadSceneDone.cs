@@ -44,8 +44,8 @@ namespace Il2Cppfbs.game
             System.IntPtr* args = stackalloc System.IntPtr[2];
             args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Offset is a value type, so the native side takes a pointer to its unboxed contents
-            // rather than to the box; a default Offset is still boxed, never passed as null.
-            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(assetIdOffset));
+            // rather than to the box; a missing Offset is replaced by a boxed empty one, never passed as null.
+            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(assetIdOffset ?? new Il2CppGoogle.FlatBuffers.Offset<ObjectId>()));
             System.IntPtr exception = System.IntPtr.Zero;
             // Static method, so the instance pointer is zero.
             System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePreloadSceneDone_Public_Static_Offset_1_PreloadSceneDone_FlatBufferBuilder_Offset_1_ObjectId_0, System.IntPtr.Zero, (void**)args, out exception);
