@@ -17,7 +17,7 @@ namespace Highrise
         public ValueTask Connect(string url)
         {
 #if UNITY_WEBGL && !UNITY_EDITOR
-            _uri = new Uri(url.StartsWith("ws://") ? url : $"ws://{url}");
+            _uri = new Uri(url.Contains("://") ? url : $"wss://{url}");
 #else
             _uri = new System.Uri(url.Contains("://") ? url : $"wss://{url}");
 #endif
