@@ -204,8 +204,8 @@ public partial class UserGrabManager : Module<UserGrabManager>
         nint* args = stackalloc nint[2];
         // Each nullable value is passed as a pointer to its unboxed data, in the same way as the
         // message struct above.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(grab));
-        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(record));
+        args[0] = IL2CPP.il2cpp_object_unbox((grab != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(grab) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<Il2Cppfbs.shop.UserGrab>>.NativeClassPtr));
+        args[1] = IL2CPP.il2cpp_object_unbox((record != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(record) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<Il2Cppfbs.shop.UserGrabSpinRecord>>.NativeClassPtr));
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreloadCurrencyIds_Private_IEnumerable_1_String_Nullable_1_UserGrab_Nullable_1_UserGrabSpinRecord_0, instance, (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == 0 ? null : Il2CppObjectPool.Get<IEnumerable<string>>(result);

@@ -418,9 +418,9 @@ public class Activity : Il2CppSystem.Object
 		// Three slots, one for each parameter, in the native signature's order: follower,
 		// following, activity type.
 		nint* array = stackalloc nint[3];
-		*array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isFollower));
-		array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isFollowing));
-		array[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(activityType));
+		*array = IL2CPP.il2cpp_object_unbox((isFollower != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isFollower) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
+		array[1] = IL2CPP.il2cpp_object_unbox((isFollowing != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isFollowing) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
+		array[2] = IL2CPP.il2cpp_object_unbox((activityType != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(activityType) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<global::Il2Cppfbs.user.ActivityType>>.NativeClassPtr));
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Updated_Public_Activity_Nullable_1_Boolean_Nullable_1_Boolean_Nullable_1_ActivityType_0, ptr, (void**)array, out num);
 		Il2CppException.RaiseExceptionIfNecessary((nint)num);
 		// A zero result maps to null. Otherwise the returned object is wrapped through the object

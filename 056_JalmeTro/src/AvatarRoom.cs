@@ -302,7 +302,7 @@ public class AvatarRoom : CharacterRoom
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+		*arguments = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPhotoBoothCameraBlendTime_Public_Void_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -314,7 +314,7 @@ public class AvatarRoom : CharacterRoom
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+		*arguments = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPreviewCameraBlendTime_Public_Void_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -326,7 +326,7 @@ public class AvatarRoom : CharacterRoom
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+		*arguments = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPinchCameraBlendTime_Public_Void_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

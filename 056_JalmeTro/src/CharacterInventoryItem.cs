@@ -204,8 +204,8 @@ public class CharacterInventoryItem : ClothingItem
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(equipped));
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterBound));
+		*ptr = IL2CPP.il2cpp_object_unbox((equipped != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(equipped) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
+		ptr[1] = IL2CPP.il2cpp_object_unbox((characterBound != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(characterBound) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateItem_Public_Void_Nullable_1_Boolean_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -208,9 +208,9 @@ public class Crew : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[5];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(flag);
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(membersCount));
-		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxMembers));
-		ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isPublic));
+		ptr[2] = IL2CPP.il2cpp_object_unbox((membersCount != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(membersCount) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
+		ptr[3] = IL2CPP.il2cpp_object_unbox((maxMembers != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(maxMembers) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
+		ptr[4] = IL2CPP.il2cpp_object_unbox((isPublic != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isPublic) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		// The native return is a reference to a crew object, not a boxed value, so it goes through
 		// the pool rather than being unboxed.
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Updated_Public_Crew_String_CrewFlag_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -197,12 +197,12 @@ public class CrewProfile : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[6];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(crew);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(description);
-		// The nullable arguments go through the not-null conversion, so leaving creationDate, rank
-		// or pendingJoinRequestsCount at null throws before the call.
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(creationDate));
-		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rank));
+		// The not-null conversion throws on null, so creationDate, rank or
+		// pendingJoinRequestsCount left at null is sent as a new empty Nullable (no value).
+		ptr[2] = IL2CPP.il2cpp_object_unbox((creationDate != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(creationDate) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
+		ptr[3] = IL2CPP.il2cpp_object_unbox((rank != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(rank) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<CrewRank>>.NativeClassPtr));
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(permissions);
-		ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pendingJoinRequestsCount));
+		ptr[5] = IL2CPP.il2cpp_object_unbox((pendingJoinRequestsCount != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(pendingJoinRequestsCount) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Updated_Public_CrewProfile_Crew_String_Nullable_1_DateTime_Nullable_1_CrewRank_Il2CppStructArray_1_CrewPermission_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint num = intPtr2;

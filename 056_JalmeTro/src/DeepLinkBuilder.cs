@@ -177,10 +177,10 @@ public abstract class DeepLinkBuilder : Il2CppSystem.Object
 	{
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(gachaId);
-		// A null navigationType is passed through Il2CppObjectBaseToPtrNotNull, so this slot
-		// always needs a boxed Nullable object; the unboxed pointer is what the native call reads
-		// for a value-type parameter.
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(navigationType));
+		// This slot always needs a boxed Nullable object, since Il2CppObjectBaseToPtrNotNull
+		// throws on null: a null navigationType (the default) is sent as a new empty Nullable. The
+		// unboxed pointer is what the native call reads for a value-type parameter.
+		intPtr[1] = IL2CPP.il2cpp_object_unbox((navigationType != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(navigationType) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<NavigationWindowType>>.NativeClassPtr));
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildGachaLink_Public_Static_String_String_Nullable_1_NavigationWindowType_0, IntPtr.Zero, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(obj);

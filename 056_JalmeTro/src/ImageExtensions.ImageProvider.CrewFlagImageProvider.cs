@@ -212,7 +212,7 @@ public static partial class ImageExtensions
             // Two slots: the class name string, then a pointer to the unboxed nullable mask data.
             nint* param = stackalloc nint[2];
             *param = IL2CPP.ManagedStringToIl2Cpp(classname);
-            *(nint*)((nuint)(nint)param + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(mask));
+            *(nint*)((nuint)(nint)param + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox((mask != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(mask) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ImageMask>>.NativeClassPtr));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_String_Nullable_1_ImageMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -158,7 +158,7 @@ public static partial class ImageExtensions
 			// constructor declares them.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-			*(IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(mask));
+			*(IntPtr*)((nuint)(nint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox((mask != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(mask) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ImageMask>>.NativeClassPtr));
 			// Runs the native constructor on the object allocated by the chained constructor. Any
 			// managed exception it raised comes back through value and is rethrown by the next
 			// line.

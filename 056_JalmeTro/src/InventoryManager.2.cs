@@ -71,14 +71,13 @@ public partial class InventoryManager : Module<InventoryManager>
     public unsafe Item AddItemWithCachedDescriptor(Item item, ICachedDescriptorProvider descriptorProvider, AddItemContext context = null)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        // Item and provider go over as raw object pointers and may be zero, but the context is
-        // unboxed and must not be null, so the default of null for context always throws before
-        // the call.
+        // Item and provider go over as raw object pointers and may be zero; the context is
+        // unboxed, and the default null context stands for a fresh default context.
         nint* args = stackalloc nint[3]
         {
             IL2CPP.Il2CppObjectBaseToPtr(item),
             IL2CPP.Il2CppObjectBaseToPtr(descriptorProvider),
-            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context))
+            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context ?? new AddItemContext()))
         };
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItemWithCachedDescriptor_Private_Item_Item_ICachedDescriptorProvider_AddItemContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -313,8 +313,9 @@ namespace JalmeTro
             // ints by pointer to the struct.
             args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bonusRewardProgress));
             // The expiration time is handed over the same way as the other Nullables, through a
-            // pointer to the unboxed struct.
-            args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expirationTime));
+            // pointer to the unboxed struct; left at its null default, it is sent as a new empty
+            // Nullable (no value).
+            args[3] = IL2CPP.il2cpp_object_unbox((expirationTime != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(expirationTime) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(ItemInfoConfiguration.NativeMethodInfoPtr_Gacha_Public_Static_ItemInfoConfiguration_GameItem_Nullable_1_GachaBonusRewardType_ValueTuple_2_Int32_Int32_Nullable_1_DateTime_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return new ItemInfoConfiguration(result);
@@ -769,7 +770,7 @@ namespace JalmeTro
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(rewardItem);
                 args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bonusRewardType));
                 args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bonusRewardProgress));
-                args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expirationTime));
+                args[3] = IL2CPP.il2cpp_object_unbox((expirationTime != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(expirationTime) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
                 // Runs the native constructor on the unboxed data of the freshly allocated box, so
                 // the fields are set inside that box.
                 IL2CPP.il2cpp_runtime_invoke(ItemInfoConfiguration.GachaItemInfo.NativeMethodInfoPtr__ctor_Public_Void_GameItem_Nullable_1_GachaBonusRewardType_ValueTuple_2_Int32_Int32_Nullable_1_DateTime_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);

@@ -41,9 +41,9 @@ namespace JalmeTro
             // is passed as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(error);
-            // The time must be non-null here, even though the parameter defaults to null; it is
-            // passed as a pointer to the unboxed DateTime value.
-            ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+            // The time is passed as a pointer to the unboxed Nullable<DateTime> value; a null time
+            // (the default) is sent as a new empty Nullable, with no value.
+            ptr[1] = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
             // This is a native value type, so methods receive the unboxed data pointer instead of
             // the boxed object.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConnectionException_Nullable_1_DateTime_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);

@@ -64,7 +64,7 @@ public partial class ItemInfoTextLabel
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemInfoTextLabel.Nfi>.NativeClassPtr))
 		{
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(number));
+			*ptr = IL2CPP.il2cpp_object_unbox((number != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(number) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<System.Int32>>.NativeClassPtr));
 			IntPtr ptr2;
 			IL2CPP.il2cpp_runtime_invoke(ItemInfoTextLabel.Nfi.NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 			Il2CppException.RaiseExceptionIfNecessary(ptr2);

@@ -177,11 +177,11 @@ namespace JalmeTro
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(userId);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(channelId);
 			// Each flag goes through the NotNull conversion and is then unboxed, so the slot holds
-			// a pointer to the raw Nullable value and not to an object. The null defaults are not
-			// converted into a zero pointer here.
-			ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isSpeaker));
-			ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isMuted));
-			ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isDeafened));
+			// a pointer to the raw Nullable value and not to an object. A flag left at its null
+			// default is sent as a new empty Nullable (no value), not as a zero pointer.
+			ptr[2] = IL2CPP.il2cpp_object_unbox((isSpeaker != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isSpeaker) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
+			ptr[3] = IL2CPP.il2cpp_object_unbox((isMuted != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isMuted) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
+			ptr[4] = IL2CPP.il2cpp_object_unbox((isDeafened != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isDeafened) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomChannelManager.NativeMethodInfoPtr_UpdateChannelUser_Public_Void_String_String_Nullable_1_Boolean_Nullable_1_Boolean_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -286,9 +286,9 @@ namespace JalmeTro
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(channelId);
 			// The same NotNull-then-unbox marshalling is used for the three flags as in
 			// UpdateChannelUser.
-			ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isSpeaker));
-			ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isMuted));
-			ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isDeafened));
+			ptr[2] = IL2CPP.il2cpp_object_unbox((isSpeaker != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isSpeaker) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
+			ptr[3] = IL2CPP.il2cpp_object_unbox((isMuted != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isMuted) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
+			ptr[4] = IL2CPP.il2cpp_object_unbox((isDeafened != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isDeafened) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Nullable<bool>>.NativeClassPtr));
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(RoomChannelManager.NativeMethodInfoPtr_UpdateChannelUserInternal_Private_Task_String_String_Nullable_1_Boolean_Nullable_1_Boolean_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint intPtr3 = intPtr2;

@@ -62,7 +62,7 @@ public partial class Session : Module<Session>
 		IntPtr* intPtr2 = stackalloc IntPtr[3];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(fbb);
 		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope));
+		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 2) = IL2CPP.il2cpp_object_unbox((envelope != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.ClientServiceType>>.NativeClassPtr));
 		// The generic method pointer is looked up per TIn, so each distinct request type resolves
 		// its own instantiation.
 		IL2CPP.il2cpp_runtime_invoke(Session.MethodInfoStoreGeneric_Send_Public_Void_FlatBufferBuilder_Offset_1_TIn_Nullable_1_ClientServiceType_0<TIn>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
@@ -95,7 +95,7 @@ public partial class Session : Module<Session>
 		IntPtr* intPtr2 = stackalloc IntPtr[3];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(fbb);
 		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope));
+		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 2) = IL2CPP.il2cpp_object_unbox((envelope != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.ClientServiceType>>.NativeClassPtr));
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Session.MethodInfoStoreGeneric_SendAsync_Public_Task_FlatBufferBuilder_Offset_1_TIn_Nullable_1_ClientServiceType_0<TIn>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr obj = intPtr3;
@@ -127,7 +127,7 @@ public partial class Session : Module<Session>
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(ctx);
 		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(fbb);
 		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(offset));
-		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 3) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope));
+		*(IntPtr*)(intPtr2 + sizeof(IntPtr) / sizeof(IntPtr) * 3) = IL2CPP.il2cpp_object_unbox((envelope != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(envelope) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.ClientServiceType>>.NativeClassPtr));
 		// Resolved per TIn and TOut pair; the returned task completes with a TOut built from the
 		// reply.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Session.MethodInfoStoreGeneric_SendAsync_Public_Task_1_TOut_AsyncContext_FlatBufferBuilder_Offset_1_TIn_Nullable_1_ClientServiceType_0<TIn, TOut>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);

@@ -758,7 +758,7 @@ public class User : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fbs));
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isModerator));
+		args[1] = IL2CPP.il2cpp_object_unbox((isModerator != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(isModerator) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		IL2CPP.il2cpp_runtime_invoke(User.NativeMethodInfoPtr_Update_Public_Void_Avatar_Nullable_1_Boolean_0, thisPtr, (void**)args, out var arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}

@@ -27,9 +27,9 @@ namespace JalmeTro;
 public partial class UserManager : Module<UserManager>
 {
 	/// <summary>
-	/// Looks up the User for an avatar. Unlike the other wrappers, both arguments go through the
-	/// not-null conversion, so a null avatar or a null isModerator wrapper throws before the native
-	/// call.
+	/// Looks up the User for an avatar. Unlike the other wrappers, the avatar goes through the
+	/// not-null conversion, so a null avatar throws before the native call; a null isModerator
+	/// wrapper (the default) is sent as a new empty Nullable, with no value.
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 180114, RefRangeEnd = 180115, XrefRangeStart = 180098, XrefRangeEnd = 180114, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -43,7 +43,7 @@ public partial class UserManager : Module<UserManager>
 		// The 8-byte stride used below assumes a 64-bit process, so slot 1 starts at byte 8.
 		void** param = stackalloc void*[2];
 		*param = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)avatar));
-		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isModerator));
+		*(IntPtr*)((long)param + (nint)1 * (nint)8) = IL2CPP.il2cpp_object_unbox((isModerator != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isModerator) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 		// Native exceptions do not propagate through il2cpp_runtime_invoke. They come back in exc,
 		// and the return pointer should not be trusted until exc has been checked.
 		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UserManager.NativeMethodInfoPtr_GetUser_Public_User_Avatar_Nullable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);

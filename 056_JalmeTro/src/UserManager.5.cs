@@ -12,10 +12,10 @@ public unsafe partial class UserManager : Module<UserManager>
         // Receives the native exception object, if any; it stays zero when the call returns
         // normally.
         var Item2 = (System.IntPtr)0;
-        // Both nullable arguments are unboxed to point at their value data, so each is converted
-        // with the not-null check: the default of null makes that conversion throw before the
-        // native call is made.
-        var VirtualInvokeArgs = stackalloc System.IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(change)), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(check)) };
+        // Both nullable arguments are unboxed to point at their value data. The not-null check
+        // would throw on the default of null, so a null argument is sent as a new empty
+        // Nullable (no value) instead.
+        var VirtualInvokeArgs = stackalloc System.IntPtr[2] { Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((change != null) ? Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(change) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.user.GetChangeUsernameInfoResponse>>.NativeClassPtr)), Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((check != null) ? Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(check) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.user.CheckChangeUsernameResponse>>.NativeClassPtr)) };
         // The argument array is passed as void**, one slot per native parameter, so the slot order
         // must match the native signature exactly.
         var VirtualInvokeReturnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreloadCurrencies_Private_IEnumerable_1_String_Nullable_1_GetChangeUsernameInfoResponse_Nullable_1_CheckChangeUsernameResponse_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)VirtualInvokeArgs, out Item2);

@@ -550,13 +550,13 @@ public class WorldProfile : Il2CppSystem.Object
 		// Seven argument slots, filled in the exact parameter order of the native Copy signature.
 		// Reordering them would silently bind values to the wrong parameters.
 		IntPtr* ptr = stackalloc IntPtr[7];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isFollowed));
-		*(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)likeStatus));
-		*(nint*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)likesCount));
-		*(nint*)((nuint)ptr + (nuint)3u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)dislikesCount));
-		*(nint*)((nuint)ptr + (nuint)4u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)followerCount));
+		*ptr = IL2CPP.il2cpp_object_unbox((isFollowed != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)isFollowed) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr));
+		*(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox((likeStatus != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)likeStatus) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<global::Il2Cppfbs.world.LikeStatus>>.NativeClassPtr));
+		*(nint*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox((likesCount != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)likesCount) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
+		*(nint*)((nuint)ptr + (nuint)3u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox((dislikesCount != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)dislikesCount) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
+		*(nint*)((nuint)ptr + (nuint)4u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox((followerCount != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)followerCount) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
 		*(nint*)((nuint)ptr + (nuint)5u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(reviewId);
-		*(nint*)((nuint)ptr + (nuint)6u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)timeSpent));
+		*(nint*)((nuint)ptr + (nuint)6u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox((timeSpent != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)timeSpent) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr));
 		// Copy returns a profile object from the native side. The receiver itself is not the
 		// result.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_WorldProfile_Nullable_1_Boolean_Nullable_1_LikeStatus_Nullable_1_Int32_Nullable_1_Int32_Nullable_1_Int32_String_Nullable_1_TimeSpan_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);

@@ -125,13 +125,14 @@ public partial class GameLandscape : Game
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The four slots must stay in the native parameter order: view, onClosed, shouldClose,
 		// commonNavigation. The delegates and the view go through as object pointers, so null
-		// becomes a null pointer. The last slot is a pointer to unboxed value data.
+		// becomes a null pointer. The last slot is a pointer to unboxed value data; the default
+		// null stands for a zeroed (default) navigation.
 		void* intPtr = stackalloc void*[4]
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(view),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(onClosed),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(shouldClose),
-			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation))
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation ?? new UICommonNavigation()))
 		};
 		// This is a private, non-virtual call, so any override elsewhere is not consulted.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenNavigationInVW_Private_Void_UIView_OnClosedDelegate_ShouldCloseDelegate_UICommonNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var obj);

@@ -1168,9 +1168,9 @@ public class UIAvatarView : UIView
 		IntPtr* intPtr2 = stackalloc IntPtr[3];
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(outfit);
 		*intPtr2 = value;
-		// The nullable quality is passed as a pointer into its unboxed storage; the wrapper must
-		// be a live object, because the not-null conversion throws on a null reference.
-		intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(quality));
+		// The nullable quality is passed as a pointer into its unboxed storage; a null quality
+		// (the default) is sent as a new, empty nullable, since the not-null conversion throws.
+		intPtr2[1] = IL2CPP.il2cpp_object_unbox((quality != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(quality) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ImageQuality>>.NativeClassPtr));
 		// The managed string is copied into a new runtime string for the call; a null skeleton id
 		// is passed through as a null pointer.
 		intPtr2[2] = IL2CPP.ManagedStringToIl2Cpp(skeletonId);
@@ -1197,7 +1197,7 @@ public class UIAvatarView : UIView
 		*intPtr2 = value;
 		// Same argument packing as SetOutfit: outfit reference, pointer to the unboxed nullable
 		// quality, then the converted skeleton id, in that order.
-		intPtr2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(quality));
+		intPtr2[1] = IL2CPP.il2cpp_object_unbox((quality != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(quality) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ImageQuality>>.NativeClassPtr));
 		intPtr2[2] = IL2CPP.ManagedStringToIl2Cpp(skeletonId);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAdditionalCharacter_Public_Character2D_Outfit_Nullable_1_ImageQuality_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

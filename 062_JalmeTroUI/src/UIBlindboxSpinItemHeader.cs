@@ -228,7 +228,7 @@ public class UIBlindboxSpinItemHeader : UIView
         // Swapping them would hand a reference where struct data is expected.
         nint* array = stackalloc nint[2];
         *array = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gacha);
-        *(array + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(action));
+        *(array + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((action != null) ? Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(action) : Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Nullable<BlindboxSpinHeaderAction>>.NativeClassPtr));
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UIBlindboxSpinItemHeader.NativeMethodInfoPtr_SetUp_Public_Void_Gacha_Nullable_1_BlindboxSpinHeaderAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -61,10 +61,11 @@ public partial class UICashShop : UINavigationView
 		// Reordering them would pass the wrong value into each parameter.
 		IntPtr* argsRef = stackalloc IntPtr[3];
 		*argsRef = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(shopPage));
-		// A null sale is allowed and reaches native code as a null reference. The two Nullable
-		// arguments around it go through the not-null check instead.
+		// A null sale is allowed and reaches native code as a null reference. The page goes
+		// through the not-null check instead; a null source (the default) is sent as an empty
+		// Nullable.
 		argsRef[1] = IL2CPP.Il2CppObjectBaseToPtr(sale);
-		argsRef[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
+		argsRef[2] = IL2CPP.il2cpp_object_unbox((source != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(source) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<IapSaleSource>>.NativeClassPtr));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUp_Private_Void_Nullable_1_CashShopPage_IAPSaleV2_Nullable_1_IapSaleSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsRef, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -321,11 +321,11 @@ namespace JalmeTro.UI
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(group));
             // The nullable arguments are value types on the native side, so each one is unboxed to
             // a pointer to its raw data. The Il2CppObjectBaseToPtrNotNull calls throw on a null
-            // wrapper, so the dropAnalyticsData default of null is only a default in the
-            // signature, and callers must pass wrappers for all three nullables.
+            // wrapper, so callers must pass wrappers for availableWidth and source; a null
+            // dropAnalyticsData (its default) is sent as a new, empty Nullable.
             intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(availableWidth));
             intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
-            intPtr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData));
+            intPtr[3] = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<DropAnalyticsData>>.NativeClassPtr));
             IL2CPP.il2cpp_runtime_invoke(UICashShopSaleCell.NativeMethodInfoPtr_BindGroup_Public_Void_CashShopSaleGroup_Nullable_1_Single_Nullable_1_IapSaleSource_Nullable_1_DropAnalyticsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
             // Any exception raised inside the native BindGroup is returned through exceptionPtr
             // and rethrown here as a managed exception, so a failed bind surfaces at this call

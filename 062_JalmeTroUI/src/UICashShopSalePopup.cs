@@ -66,10 +66,9 @@ namespace JalmeTro.UI {
 			// instead of being read as "no value", so callers must pass a Nullable instance even
 			// when it holds no value.
 			__params[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
-			// The parameter defaults to null, but this line rejects null. A caller that leaves
-			// dropAnalyticsData out will get an exception, so it must always supply a Nullable
-			// wrapper, even an empty one.
-			__params[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData));
+			// The parameter defaults to null, which is sent as a new, empty Nullable (no value),
+			// so a caller may leave dropAnalyticsData out.
+			__params[2] = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.Analytics.Events.ShopTracking.DropAnalyticsData>>.NativeClassPtr));
 			// The null instance pointer marks this as a static native call. Any native exception
 			// is captured in __exception instead of unwinding through managed frames.
 			var __result = IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UICashShopSalePopup.NativeMethodInfoPtr_Instantiate_Public_Static_UICashShopSalePopup_IAPSaleV2_Nullable_1_IapSaleSource_Nullable_1_DropAnalyticsData_0, IntPtr.Zero, (void**)__params, out var __exception);
@@ -136,9 +135,9 @@ namespace JalmeTro.UI {
 			// Follows the same Nullable rules as Instantiate: a null wrapper throws, and an empty
 			// wrapper means no value.
 			__params[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
-			// The null default for dropAnalyticsData throws here. Callers must pass an explicit
-			// Nullable.
-			__params[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData));
+			// The null default for dropAnalyticsData is sent as a new, empty Nullable, as in
+			// Instantiate.
+			__params[2] = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.Analytics.Events.ShopTracking.DropAnalyticsData>>.NativeClassPtr));
 			var __result = IL2CPP.il2cpp_runtime_invoke(global::JalmeTro.UI.UICashShopSalePopup.NativeMethodInfoPtr_BindSale_Private_Void_IAPSaleV2_Nullable_1_IapSaleSource_Nullable_1_DropAnalyticsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out var __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}

@@ -230,9 +230,9 @@ namespace JalmeTro.UI
 			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(link);
 			// The nullable is passed as a boxed object and unboxed to a pointer to its payload,
 			// because the native method takes the struct by value. Il2CppObjectBaseToPtrNotNull
-			// throws when dropAnalyticsData is null, so the default of null cannot actually be
-			// used; callers must pass a constructed Nullable, even one with no value.
-			arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)dropAnalyticsData));
+			// throws on null, so a null dropAnalyticsData (the default) is sent as a new, empty
+			// Nullable instead.
+			arguments[1] = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<DropAnalyticsData>>.NativeClassPtr));
 			// Static methods are invoked with a zero instance pointer.
 			nint result = IL2CPP.il2cpp_runtime_invoke(UIGacha.NativeMethodInfoPtr_Instantiate_Public_Static_UIGacha_String_Nullable_1_DropAnalyticsData_0, (nint)0, (void**)arguments, out exception);
 			// Any managed exception thrown inside the native method comes back through the out
@@ -249,12 +249,12 @@ namespace JalmeTro.UI
 		{
 			nint exception;
 			nint* arguments = stackalloc nint[2];
-			// Unlike the analytics argument, a null gacha is allowed here and reaches the native
+			// Unlike the analytics argument, which is unboxed, a null gacha reaches the native
 			// method as a zero pointer; what the native side does with it is decided there.
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gacha);
-			// Same rule as the string overload: a null dropAnalyticsData throws before the native
-			// call, despite the null default in the signature.
-			arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)dropAnalyticsData));
+			// Same rule as the string overload: a null dropAnalyticsData, the default, is sent as
+			// an empty Nullable.
+			arguments[1] = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<DropAnalyticsData>>.NativeClassPtr));
 			nint result = IL2CPP.il2cpp_runtime_invoke(UIGacha.NativeMethodInfoPtr_Instantiate_Public_Static_UIGacha_Gacha_Nullable_1_DropAnalyticsData_0, (nint)0, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == 0) ? null : Il2CppObjectPool.Get<UIGacha>(result);

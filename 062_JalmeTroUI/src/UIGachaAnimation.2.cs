@@ -49,9 +49,10 @@ public partial class UIGachaAnimation : UINavigationView
 		ptr[1] = Il2CppObjectBaseToPtr(onClose);
 		ptr[2] = Il2CppObjectBaseToPtr(gacha);
 		// Nullable value types are passed as a pointer to their unboxed data, not as an object
-		// reference. The NotNull conversion throws if the wrapper itself is null.
+		// reference. The NotNull conversion throws if the spinResponse wrapper itself is null; a
+		// null bonusRewardType (the default) is sent as a new, empty Nullable.
 		ptr[3] = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(spinResponse));
-		ptr[4] = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(bonusRewardType));
+		ptr[4] = IL2CPP.il2cpp_object_unbox((bonusRewardType != null) ? Il2CppObjectBaseToPtrNotNull(bonusRewardType) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<GachaBonusRewardType>>.NativeClassPtr));
 		ptr[5] = IL2CPP.ManagedStringToIl2Cpp(swapRewardsId);
 		ptr[6] = Il2CppObjectBaseToPtr(swappableRarities);
 		IntPtr exc = default(IntPtr);

@@ -28,7 +28,7 @@ public unsafe partial class UIMessageMediaViewerPage : JalmeTro.UI.UIView
     {
         // A null display item throws here, before anything reaches the native side.
         var ptr = (IL2CPP.Il2CppObjectBaseToPtrNotNull(displayItem));
-        var ptra = (IL2CPP.Il2CppObjectBaseToPtrNotNull(videoTimestamp));
+        var ptra = ((videoTimestamp != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(videoTimestamp) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<double>>.NativeClassPtr));
         
         // Two argument slots, in the native signature's order: the display item first, then the
         // optional timestamp.

@@ -136,7 +136,8 @@ namespace JalmeTro.UI {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scrollOffset));
+            // A null wrapper is passed as a freshly allocated, zeroed nullable, which has no value.
+            *ptr = (void*)((scrollOffset == null) ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scrollOffset)));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Private_Void_Nullable_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -418,8 +418,8 @@ namespace JalmeTro.UI {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(rewards);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(gacha);
             // Value-type arguments are passed as a pointer to their data, not to the box, so the
-            // Nullable is unboxed first. This call throws if spinResponse is null.
-            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(spinResponse));
+            // Nullable is unboxed first; a null spinResponse is sent as a new empty Nullable.
+            args[2] = IL2CPP.il2cpp_object_unbox((spinResponse != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(spinResponse) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.networking.socket.shop.SpinGachaResponseV2>>.NativeClassPtr));
             // The managed string is turned into a newly allocated native string. A null string is
             // passed as zero.
             args[3] = IL2CPP.ManagedStringToIl2Cpp(swapRewardsId);

@@ -20,11 +20,10 @@ public class UIRewardsSummaryCell : UIView
 		IntPtr exc;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-		// Il2CppObjectBaseToPtrNotNull throws when isNewlyAcquired is null, so the default
-		// argument cannot be passed as is; callers must supply a Nullable. Unboxing hands the
-		// native method a pointer to the value inside the boxed Nullable, as a by-value struct
-		// argument expects.
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isNewlyAcquired));
+		// A null isNewlyAcquired is passed as a freshly allocated, zeroed Nullable, which has no
+		// value. Unboxing hands the native method a pointer to the value inside the boxed
+		// Nullable, as a by-value struct argument expects.
+		ptr[1] = (isNewlyAcquired == null) ? IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr)) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(isNewlyAcquired));
 		// Static method, so no instance pointer is passed.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Public_Static_UIRewardsSummaryCell_GameItem_Nullable_1_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Turns an exception thrown inside the native method into a managed throw before the

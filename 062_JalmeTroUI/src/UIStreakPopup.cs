@@ -447,7 +447,7 @@ public class UIStreakPopup : UINavigationView
         // sizeof(void*) + 1, which is 2 on both 32-bit and 64-bit runtimes.
         void** args = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr)) / sizeof(void*) + 1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(conversation);
-        *(IntPtr*)((ulong)(IntPtr)args + (ulong)((long)sizeof(IntPtr) * 1L)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStatus));
+        *(IntPtr*)((ulong)(IntPtr)args + (ulong)((long)sizeof(IntPtr) * 1L)) = IL2CPP.il2cpp_object_unbox((overrideStatus != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStatus) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2Cppfbs.streak.StreakStatus>>.NativeClassPtr));
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(UIStreakPopup.NativeMethodInfoPtr_Instantiate_Public_Static_UIStreakPopup_Conversation_Nullable_1_StreakStatus_0, IntPtr.Zero, args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = ret;

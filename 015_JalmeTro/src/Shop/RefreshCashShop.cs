@@ -61,7 +61,7 @@ namespace JalmeTro.Shop
             nint exception;
             // The native constructor takes one argument: a pointer to the unboxed Nullable value.
             nint* arguments = stackalloc nint[1];
-            *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(page));
+            *arguments = IL2CPP.il2cpp_object_unbox((page != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(page) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<CashShopPage>>.NativeClassPtr));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_CashShopPage_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
             // Turns a native exception thrown by the constructor into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);

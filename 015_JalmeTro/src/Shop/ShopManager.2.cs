@@ -148,9 +148,9 @@ namespace JalmeTro.Shop
             // Unlike the instance, the payment method uses the conversion that allows null, so
             // null goes to the native side as a zero pointer.
             var __local_method = IL2CPP.Il2CppObjectBaseToPtr(method);
-            // dropAnalyticsData defaults to a null wrapper, and NotNull throws on that. Callers
-            // must pass a value here.
-            var __local_dropAnalyticsData = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData));
+            // dropAnalyticsData defaults to a null wrapper; a null one is sent as a new empty
+            // Nullable (no value), since NotNull would throw on it.
+            var __local_dropAnalyticsData = IL2CPP.il2cpp_object_unbox((dropAnalyticsData != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(dropAnalyticsData) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<JalmeTro.Analytics.Events.ShopTracking.DropAnalyticsData>>.NativeClassPtr));
             // The order here differs from MakePurchase: saleId comes before method. Keep it
             // matched to this native signature, not to the other one.
             IntPtr* __args = stackalloc IntPtr[] { __local_saleId, __local_method, __local_dropAnalyticsData };

@@ -192,9 +192,9 @@ public class IconToast : Toast
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(userName);
 		// The native method takes the nullable value itself, not a boxed object, so the pointer to
-		// the boxed data is passed. iconTintColor must be a non-null wrapper, since
-		// Il2CppObjectBaseToPtrNotNull throws on null.
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		// the boxed data is passed. A null iconTintColor (the default) is sent as a new empty
+		// Nullable (no tint), since Il2CppObjectBaseToPtrNotNull throws on null.
+		intPtr[1] = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		// Static method, so IntPtr.Zero is passed as the instance.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateYouMutedUserToast_Public_Static_IconToast_String_Nullable_1_Color_0, IntPtr.Zero, (void**)intPtr, out var ret);
 		// A native exception is reported through ret and becomes a managed exception here, before
@@ -224,7 +224,7 @@ public class IconToast : Toast
 	{
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(userName);
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		intPtr[1] = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateYouUnmutedUserToast_Public_Static_IconToast_String_Nullable_1_Color_0, IntPtr.Zero, (void**)intPtr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		IntPtr intPtr3 = intPtr2;
@@ -247,7 +247,7 @@ public class IconToast : Toast
 	{
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(userName);
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		intPtr[1] = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserMutedToast_Public_Static_IconToast_String_Nullable_1_Color_0, IntPtr.Zero, (void**)intPtr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		IntPtr intPtr3 = intPtr2;
@@ -270,7 +270,7 @@ public class IconToast : Toast
 	{
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(userName);
-		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		intPtr[1] = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUserUnmutedToast_Public_Static_IconToast_String_Nullable_1_Color_0, IntPtr.Zero, (void**)intPtr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		IntPtr intPtr3 = intPtr2;
@@ -293,7 +293,7 @@ public class IconToast : Toast
 	{
 		// One slot only: this factory takes just the optional tint, with no user name.
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		*intPtr = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNoPermissionToSpeakToast_Public_Static_IconToast_Nullable_1_Color_0, IntPtr.Zero, (void**)intPtr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		IntPtr intPtr3 = intPtr2;
@@ -392,7 +392,7 @@ public class IconToast : Toast
 		IntPtr* intPtr = stackalloc IntPtr[3];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(message);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(iconClassName);
-		intPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor));
+		intPtr[2] = IL2CPP.il2cpp_object_unbox((iconTintColor != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(iconTintColor) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Color>>.NativeClassPtr));
 		// Instance call: the freshly allocated object is passed as the instance, and the call
 		// returns nothing.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_String_String_Nullable_1_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);

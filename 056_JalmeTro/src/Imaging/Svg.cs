@@ -97,10 +97,9 @@ namespace JalmeTro.Imaging
 			// order: markup, name, then the unboxed Nullable<bool>.
 			array[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(svg);
 			array[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-			// A null Nullable<bool> wrapper throws here before any native call, because
-			// Il2CppObjectBaseToPtrNotNull rejects null; pass an explicit instance even when no
-			// legacy preference is wanted.
-			array[2] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(legacy));
+			// Il2CppObjectBaseToPtrNotNull rejects null, so a null Nullable<bool> wrapper (the
+			// default, no legacy preference) is sent as a new empty instance.
+			array[2] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((legacy != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(legacy) : global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppSystem.Nullable<bool>>.NativeClassPtr));
 			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out ppException);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);
 		}

@@ -101,9 +101,9 @@ namespace JalmeTro.Shop
 			nint* arguments = stackalloc nint[3];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(rewards);
 			// The native constructor takes the nullable by value, so the boxed object is unboxed
-			// to a pointer at its payload; passing null for type throws here before the call,
-			// despite the default.
-			arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(type));
+			// to a pointer at its payload; a null type (the default) is sent as a new empty
+			// Nullable, since the not-null conversion throws on null.
+			arguments[1] = IL2CPP.il2cpp_object_unbox((type != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(type) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<GachaBonusRewardType>>.NativeClassPtr));
 			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(gacha);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_GameItem_Nullable_1_GachaBonusRewardType_Gacha_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

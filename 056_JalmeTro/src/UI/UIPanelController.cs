@@ -162,9 +162,9 @@ public class UIPanelController : UIView
         // onClose and view use the nullable conversion, so a null here reaches native code as a
         // zero pointer instead of throwing.
         intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(onClose);
-        // The navigation value is unboxed the same way as in Push. The box must be non-null at
-        // this point, since the pointer is taken with the NotNull check.
-        intPtrPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation));
+        // The navigation value is unboxed the same way as in Push; the default null stands for a
+        // zeroed (default) navigation.
+        intPtrPtr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commonNavigation ?? new UICommonNavigation()));
         nint nativeMethodInfo;
         IL2CPP.il2cpp_runtime_invoke(UIPanelController.NativeMethodInfoPtr_ShowDetails_Public_Void_UIView_Action_UICommonNavigation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out nativeMethodInfo);
         Il2CppException.RaiseExceptionIfNecessary(nativeMethodInfo);

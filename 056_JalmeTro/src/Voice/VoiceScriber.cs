@@ -452,9 +452,9 @@ public class VoiceScriber : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// A null time is still wrapped by pointer conversion before it is unboxed. The NotNull
-	/// conversion means the nullable wrapper object itself must be present, even when it holds no
-	/// value.
+	/// The NotNull conversion needs the nullable wrapper object itself, even when it holds no
+	/// value, so a null time (the default) is replaced by a new empty Nullable before it is
+	/// unboxed.
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 195233, RefRangeEnd = 195234, XrefRangeStart = 195204, XrefRangeEnd = 195233, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -464,7 +464,7 @@ public class VoiceScriber : Il2CppSystem.Object
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		// The native method takes the Nullable by value, so the boxed wrapper is unboxed to point
 		// at its payload.
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+		args[0] = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
 		System.IntPtr exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_Nullable_1_DateTime_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -483,7 +483,7 @@ public class VoiceScriber : Il2CppSystem.Object
 		// The array may be null here; it is passed as a zero pointer and the native side decides
 		// how to handle it.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(speakerIds);
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(time));
+		args[1] = IL2CPP.il2cpp_object_unbox((time != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(time) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
 		System.IntPtr exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSpeakers_Public_Void_Il2CppReferenceArray_1_ScriberUser_Nullable_1_DateTime_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -499,10 +499,10 @@ public class VoiceScriber : Il2CppSystem.Object
 	{
 		System.IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr* args = stackalloc System.IntPtr[2];
-		// Both optional arguments are unboxed to their payload addresses, so their wrappers must
-		// be non-null even when they hold no value.
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(maxDurationInSeconds));
-		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(end));
+		// Both optional arguments are unboxed to their payload addresses, so each needs a wrapper
+		// even when it holds no value: one left at null is sent as a new empty Nullable.
+		args[0] = IL2CPP.il2cpp_object_unbox((maxDurationInSeconds != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(maxDurationInSeconds) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr));
+		args[1] = IL2CPP.il2cpp_object_unbox((end != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(end) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
 		System.IntPtr exception;
 		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateTranscript_Public_Il2CppStringArray_Nullable_1_Int32_Nullable_1_DateTime_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -83,12 +83,12 @@ public sealed class Rect : Il2CppSystem.ValueType
         IntPtr* ptr = stackalloc IntPtr[3]
         {
             IL2CPP.Il2CppObjectBaseToPtr(builder),
-            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(originOffset)),
+            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(originOffset ?? new Offset<Vec2>())),
             default(IntPtr)
         };
         // Filled after the initializer, like the first offset, so each argument slot holds a
         // pointer to that offset's value data.
-        ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sizeOffset));
+        ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sizeOffset ?? new Offset<Vec2>()));
         // Static methods take a zero instance pointer.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRect_Public_Static_Offset_1_Rect_FlatBufferBuilder_Offset_1_Vec2_Offset_1_Vec2_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

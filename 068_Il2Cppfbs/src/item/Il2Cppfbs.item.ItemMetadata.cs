@@ -135,16 +135,15 @@ public sealed class ItemMetadata : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[8];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
 		// Each offset is a boxed value type, and unboxing hands the native method a pointer to its
-		// raw payload, as it expects for a struct argument. The default null from the parameter
-		// list is never replaced here, so an omitted offset fails in the not-null conversion
-		// before the native call is made.
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiMetadataOffset));
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiTemplateMetadataOffset));
-		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nftMetadataOffset));
-		ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(remoteRenderMetadataOffset));
-		ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(descriptorInfoOverrideOffset));
-		ptr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petMetadataOffset));
-		ptr[7] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setMetadataOffset));
+		// raw payload, as it expects for a struct argument. An omitted offset (the default null
+		// from the parameter list) is replaced by a boxed empty one, so that field is left out.
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<NFIItemMetadata>()));
+		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nfiTemplateMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<NFITemplateMetadata>()));
+		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(nftMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<NFTMetadata>()));
+		ptr[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(remoteRenderMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<RemoteRenderMetadata>()));
+		ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(descriptorInfoOverrideOffset ?? new Il2CppGoogle.FlatBuffers.Offset<DescriptorInfoOverride>()));
+		ptr[6] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<PetMetadata>()));
+		ptr[7] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<SetMetadata>()));
 		// The target is a static method, so the instance pointer is zero. The result is a boxed
 		// Offset, which the returned wrapper takes over.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemMetadata.NativeMethodInfoPtr_CreateItemMetadata_Public_Static_Offset_1_ItemMetadata_FlatBufferBuilder_Offset_1_NFIItemMetadata_Offset_1_NFITemplateMetadata_Offset_1_NFTMetadata_Offset_1_RemoteRenderMetadata_Offset_1_DescriptorInfoOverride_Offset_1_PetMetadata_Offset_1_SetMetadata_0, IntPtr.Zero, (void**)ptr, out zero);

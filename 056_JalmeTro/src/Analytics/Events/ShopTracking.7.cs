@@ -274,7 +274,7 @@ namespace JalmeTro.Analytics.Events
                 // constructor.
                 nint* ptr = stackalloc nint[3];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(sale);
-                *(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
+                *(ptr + 1) = IL2CPP.il2cpp_object_unbox((source != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(source) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<ShopTracking.IapSaleSource>>.NativeClassPtr));
                 *(ptr + 2) = IL2CPP.ManagedStringToIl2Cpp(saleId);
                 nint intPtr = IL2CPP.il2cpp_runtime_invoke(ShopTracking.SaleAnalyticsData.NativeMethodInfoPtr__ctor_Public_Void_IAPSaleV2_Nullable_1_IapSaleSource_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

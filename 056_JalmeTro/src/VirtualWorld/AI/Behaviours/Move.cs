@@ -104,11 +104,11 @@ namespace JalmeTro.VirtualWorld.AI.Behaviours
             nint* args = stackalloc nint[3];
             // A null path is passed as a zero pointer.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(path);
-            // The direction argument is passed through the non-null conversion, so the wrapper
-            // handed in must hold a native object; its boxed Nullable is then unboxed to hand the
-            // native constructor a pointer to the raw value, which is how a value-type argument
-            // travels through the runtime invoke call.
-            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(destinationDirection));
+            // The direction argument is passed through the non-null conversion, so a null one (the
+            // default) is replaced by a new empty Nullable; its boxed Nullable is then unboxed to
+            // hand the native constructor a pointer to the raw value, which is how a value-type
+            // argument travels through the runtime invoke call.
+            args[1] = IL2CPP.il2cpp_object_unbox((destinationDirection != null) ? IL2CPP.Il2CppObjectBaseToPtrNotNull(destinationDirection) : IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector3>>.NativeClassPtr));
             // The anchor is optional; when it is null a zero pointer is passed.
             args[2] = IL2CPP.Il2CppObjectBaseToPtr(destinationAnchor);
             nint exception;

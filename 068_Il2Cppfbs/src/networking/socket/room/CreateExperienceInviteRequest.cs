@@ -64,8 +64,8 @@ public sealed class CreateExperienceInviteRequest : Il2CppSystem.ValueType
     }
 
     /// <summary>
-    /// The default of null is not usable: Il2CppObjectBaseToPtrNotNull throws on null, so a real
-    /// Offset must always be passed.
+    /// The parameter defaults to null; a missing Offset is replaced by a boxed empty one, so the
+    /// address is left out.
     /// </summary>
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 574368, RefRangeEnd = 574369, XrefRangeStart = 574363, XrefRangeEnd = 574368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -77,7 +77,7 @@ public sealed class CreateExperienceInviteRequest : Il2CppSystem.ValueType
         *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
         // Offset is a value type, so native code expects a pointer to its unboxed data, not to the
         // box.
-        intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(addressOffset));
+        intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(addressOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.room.RoomAddress>()));
         // Builds the whole table in one call; the address offset must already be written to this
         // same builder.
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCreateExperienceInviteRequest_Public_Static_Offset_1_CreateExperienceInviteRequest_FlatBufferBuilder_Offset_1_RoomAddress_0, IntPtr.Zero, (void**)intPtr, out exception);

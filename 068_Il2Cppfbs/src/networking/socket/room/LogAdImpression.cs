@@ -42,15 +42,15 @@ public sealed class LogAdImpressionRequest : Il2CppSystem.ValueType {
   }
 
   /// <summary>
-  /// The default of null is not usable. The NotNull conversion below throws, so callers must always
-  /// pass an offset.
+  /// The parameter defaults to null; a missing offset is replaced by a boxed empty one, so the
+  /// ad metadata is left out.
   /// </summary>
   public static unsafe Il2CppGoogle.FlatBuffers.Offset<LogAdImpressionRequest> CreateLogAdImpressionRequest(Il2CppGoogle.FlatBuffers.FlatBufferBuilder builder, Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.ad.AdMetadata> adMetadataOffset = null) {
     nint* args = stackalloc nint[2];
     args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
     // The same unboxing rule as in AddAdMetadata applies: the native method takes the raw Offset
     // value, not the box.
-    args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(adMetadataOffset));
+    args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(adMetadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.ad.AdMetadata>()));
     nint exception = default;
     // Create builds and finishes the table in one call. Do not combine it with the add and end
     // calls for the same table.

@@ -33,7 +33,7 @@ namespace Il2Cppfbs.networking.socket.shop {
             System.IntPtr* args = stackalloc System.IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(builder);
             // Offset is a value type, so its unboxed data is passed, not the box.
-            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
+            args[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.item.GameItem>()));
             // Static method, so no instance pointer is supplied.
             System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBuyItemRequest_Public_Static_Offset_1_BuyItemRequest_FlatBufferBuilder_Offset_1_GameItem_0, default, (void**) args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);

@@ -66,7 +66,7 @@ namespace Il2Cppfbs.networking.socket.shop
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
+			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset ?? new Offset<GameItem>()));
 			// Builds and finishes the whole table in one native call, so no table may be open on
 			// the builder when calling this.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetItemDetailsRequest.NativeMethodInfoPtr_CreateGetItemDetailsRequest_Public_Static_Offset_1_GetItemDetailsRequest_FlatBufferBuilder_Offset_1_GameItem_0, (IntPtr)0, (void**)ptr, out intPtr);

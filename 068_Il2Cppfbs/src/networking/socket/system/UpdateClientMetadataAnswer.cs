@@ -43,9 +43,8 @@ public sealed class UpdateClientMetadataAnswer : Il2CppSystem.ValueType
         // unboxed offset value.
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-        // Although the parameter defaults to null, a null offset fails here, so callers must
-        // always pass a real offset.
-        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset);
+        // The parameter defaults to null; a missing offset is replaced by a boxed empty one.
+        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(metadataOffset ?? new Il2CppGoogle.FlatBuffers.Offset<ClientMetadata>());
         // Value-type arguments are passed as a pointer to their raw data, not to the boxed object,
         // hence the unbox.
         ptr[1] = IL2CPP.il2cpp_object_unbox(ptr2);

@@ -38,7 +38,7 @@ namespace Il2Cppfbs.networking.socket.user
             // in native parameter order.
             System.IntPtr* Il2CppStructInObjectPtr = stackalloc System.IntPtr[2];
             *Il2CppStructInObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
+            *(System.IntPtr*)((byte*)Il2CppStructInObjectPtr+1*System.IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.item.GameItem>()));
             // A static call, so the instance pointer is zero. A native exception comes back
             // through VirtualMethodPointer.
             System.IntPtr RuntimeMethodInfo_0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateAddStorefrontListingRequest_Public_Static_Offset_1_AddStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, (System.IntPtr)0, (void**)Il2CppStructInObjectPtr, out VirtualMethodPointer);

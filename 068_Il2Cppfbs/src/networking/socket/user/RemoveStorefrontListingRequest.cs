@@ -67,7 +67,7 @@ namespace Il2Cppfbs.networking.socket.user
             // Two argument slots: the builder pointer first, then the item offset passed by value.
             void** ptr = stackalloc void*[2];
             *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-            *(nint*)((byte*)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset));
+            *(nint*)((byte*)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.item.GameItem>()));
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRemoveStorefrontListingRequest_Public_Static_Offset_1_RemoveStorefrontListingRequest_FlatBufferBuilder_Offset_1_GameItem_0, IntPtr.Zero, (void**)ptr, out intPtr);
             // Rethrows a native failure as a managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

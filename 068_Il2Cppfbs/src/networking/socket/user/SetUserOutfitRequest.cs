@@ -44,10 +44,10 @@ namespace Il2Cppfbs.networking.socket.user {
 			nint* args = stackalloc nint[3];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Offsets are value types, so the boxed managed wrapper is unboxed to pass a pointer
-			// to its raw data. Despite the null defaults, a null offset throws here instead of
-			// being omitted.
-			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
-			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset));
+			// to its raw data. With the null defaults, a missing offset is replaced by a boxed
+			// empty one, so that field is omitted.
+			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.clothing.ClothingEntityList>()));
+			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(petOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.character.CharacterEntity>()));
 			// Static call, so the instance pointer is zero.
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSetUserOutfitRequest_Public_Static_Offset_1_SetUserOutfitRequest_FlatBufferBuilder_Offset_1_ClothingEntityList_Offset_1_CharacterEntity_0, 0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -58,7 +58,7 @@ public sealed class UpdateSavedOutfitRequest : Il2CppSystem.ValueType
 		// unboxed offset struct, in the order of the native parameters.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset));
+		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outfitOffset ?? new Il2CppGoogle.FlatBuffers.Offset<Il2Cppfbs.user.SavedOutfit>()));
 		// Static methods are invoked with a zero instance pointer.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateUpdateSavedOutfitRequest_Public_Static_Offset_1_UpdateSavedOutfitRequest_FlatBufferBuilder_Offset_1_SavedOutfit_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)intPtr);
