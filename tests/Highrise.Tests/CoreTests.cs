@@ -139,6 +139,21 @@ namespace Highrise.Tests
         }
 
         [Fact]
+        public async Task ModulesOfANestedLoaderAreUnboundWhenTheOuterLoaderUnloads()
+        {
+            var greeter = ScriptableObject.CreateInstance<GreeterModule>();
+            var consumer = ScriptableObject.CreateInstance<ConsumerModule>();
+            var inner = ModuleLoader.CreateInstance(new ModuleLoader[0], new Module[] { greeter, consumer });
+            var outer = ModuleLoader.CreateInstance(new[] { inner }, new Module[0]);
+
+            await TestModules.LoadAsync(outer);
+            outer.UnloadModules();
+
+            Assert.True(consumer.Unloaded);
+            Assert.False(ConsumerModule.IsLoaded);
+        }
+
+        [Fact]
         public async Task AsyncContextRunIsCancelled()
         {
             var started = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);

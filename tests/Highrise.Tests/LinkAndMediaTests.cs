@@ -155,5 +155,13 @@ namespace Highrise.Tests
 			Assert.Equal("hats", read.Result.Name);
 			Assert.Equal(new[] { 1, 2, 3 }, read.Result.Sizes);
 		}
+
+		[Fact]
+		public void ADownloadThatCannotConnectAnswersWithNoResponseCode()
+		{
+			var download = Peltabex.Http.HttpClient.DownloadAsync(new AsyncContext(), $"http://127.0.0.1:{Loopback.FreePort()}/manifest.json");
+			Loopback.WaitRunningEngine(download);
+			Assert.Equal(0L, download.Result.ResponseCode);
+		}
 	}
 }

@@ -47,5 +47,27 @@ namespace JalmeTro.Tests
 				IL2CPP.OnInvoke = null;
 			}
 		}
+
+		[Fact]
+		public unsafe void AValueArgumentReachesTheNativeCallAsItsValueAndALeftOutNullableAsNoValue()
+		{
+			JalmeTro.Closet.MyClosetTab tab = default;
+			bool hasValue = true;
+			IL2CPP.OnInvoke = (m, obj, args) => tab = *(JalmeTro.Closet.MyClosetTab*)((IntPtr*)args)[1];
+			try
+			{
+				new JalmeTro.Closet.OutfitOfTheDaySubcategory(null, JalmeTro.Closet.MyClosetTab.Shoes);
+				Assert.Equal(JalmeTro.Closet.MyClosetTab.Shoes, tab);
+
+				IL2CPP.OnInvoke = (m, obj, args) => hasValue = *(bool*)((IntPtr*)args)[0];
+				new RouteToFeed();
+				Assert.Equal(Handle(typeof(RouteToFeed), "NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_FeedTab_0"), IL2CPP.LastInvokedMethod);
+				Assert.False(hasValue);
+			}
+			finally
+			{
+				IL2CPP.OnInvoke = null;
+			}
+		}
 	}
 }
