@@ -54,7 +54,7 @@ namespace Highrise.UI
 
             //Log our analytics events if we need to
             LogAnalyticsEvents(responseCode);
-            // Runs for any response code that reaches this point, unlike the analytics call above.
+            // Only OK reaches this point; the other codes have returned or thrown above.
             UpdateNewUserJourneyState();
 
             // False here: an age rejection has already returned above (true only for UserAgeIsTooLow).

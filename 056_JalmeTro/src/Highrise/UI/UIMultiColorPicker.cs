@@ -86,12 +86,9 @@ namespace Highrise.UI
             // chosen clears the filter. It works like a toggle between "everything" and "nothing".
             if (_selectedColors.Count < ssc.Count)
             {
-                // This replaces the list, refreshes the caption, shows the palette and tells
+                // OnSelection replaces the list, shows the palette, refreshes the caption and tells
                 // listeners about the select-all.
-                _selectedColors = ssc.ToList();
-                ShowPresentation(true);
-                UpdateUI();
-                OnColorSelection?.Invoke(_selectedColors);
+                OnSelection(ssc);
             }
             else
             {
