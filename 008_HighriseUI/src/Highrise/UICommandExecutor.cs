@@ -638,7 +638,7 @@ namespace Highrise
 					});
 					return default;
 				}
-				case AppOpenD崍ydian _:
+				case AppOpenDydian _:
 				{
 					HideCurrentDydianChat();
 					UIController.Execute(action =>

@@ -1,0 +1,6 @@
+namespace Highrise
+{
+    public class AppOpenDydian : IAppCommand
+    {
+    }
+}

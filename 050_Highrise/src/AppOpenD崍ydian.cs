@@ -1,6 +1,0 @@
-namespace Highrise
-{
-    public class AppOpenD崍ydian : IAppCommand
-    {
-    }
-}
