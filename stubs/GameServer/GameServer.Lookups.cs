@@ -1,5 +1,5 @@
-// The game server's plain stand-in, the requests whose tables the protocol now builds and reads
-// (issue 83): the currency shop (each asked currency with its links, gold's the data file's item
+// The game server's plain stand-in, the requests whose tables the protocol now builds and reads:
+// the currency shop (each asked currency with its links, gold's the data file's item
 // collections), selling items (each leaves the user's closet and pays its catalog sell price in gold),
 // users fetched in a batch (the known users among the ids), and an event's tier rewards (the bands
 // of data/events.json, with the user's rank and points in the event).
