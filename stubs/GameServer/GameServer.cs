@@ -1,6 +1,6 @@
 // The game server's plain stand-in: the game servers' HTTP API (sign-on, sign-up, the device's
 // users) and their websocket session (the rooms: joining, leaving, moving, anchors, emotes and chat; the feed's posts, likes, comments and follows; crews and their members; the users' profiles, registrations, passwords, search, blocks, reports, privacy and notification settings; the inbox's conversations and messages, pushed to their members, in-app notifications of follows and messages, read marks, trades, and conversations' voice calls; gifts given, listed and claimed; the unseen indicators; the room directory and room search; world profiles and a room's station; each room's voice channel; the current event, its leaderboard of the users' donated points, and the season pass; the outfit-of-the-day event; invite links and referrals; each user's wallet; the inventory's collections, the user's outfit and pets' names; the missions' campaign and each user's quests; the item tables' downloads; a room's moderation, title and furniture by its owner; the worlds, their instances' realm sessions and world chat), on this machine. It
-// speaks the protocol through World A's 004_fbs tables and keeps users, sessions, tokens and rooms
+// speaks the protocol through World A's fbs tables (src/fbs) and keeps users, sessions, tokens and rooms
 // in memory, answering from them.
 using System;
 using System.Collections.Generic;

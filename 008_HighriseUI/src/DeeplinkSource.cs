@@ -1,8 +1,0 @@
-namespace Highrise.UI
-{
-    /// <summary>What a link was tapped in.</summary>
-    public enum DeeplinkSource
-    {
-        ActionableLink
-    }
-}
