@@ -493,7 +493,7 @@ namespace UnityEngine.UIElements.Experimental { }
 namespace UnityEngine.UIElements.StyleSheets { }
 namespace UnityEngine.UIElements.UIR { }
 namespace UnityEngineInternal { }
-namespace AllaFen.Unity { }
+namespace Singular.Unity { }
 namespace Il2CppAgora.Rtc.Structs { }
 namespace Il2CppAgora.Util { }
 namespace Il2CppOneSignalSDK.Debug { }

@@ -30,7 +30,7 @@ public class SingularLinkProcessor : Il2CppSystem.Object
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107719, XrefRangeEnd = 107739, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe virtual void OnSingularLinkResolved(AllaFen.SingularLinkParams linkParams)
+    public unsafe virtual void OnSingularLinkResolved(Singular.SingularLinkParams linkParams)
     {
         // Called first so a null or collected wrapper throws before any native argument is
         // marshalled.

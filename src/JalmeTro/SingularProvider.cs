@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecificImplementations;
 using JalmeTro.Analytics;
 using JalmeTro.AssetManagement;
 using JalmeTro.VirtualWorld;
-using AllaFen.Unity;
+using Singular.Unity;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 

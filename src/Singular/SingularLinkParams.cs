@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace AllaFen
+namespace Singular
 {
     /// <summary>
     /// Managed view of the native class Singular.SingularLinkParams; its members forward to the native object.

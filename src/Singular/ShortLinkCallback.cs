@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace AllaFen
+namespace Singular
 {
 	/// <summary>
 	/// Managed wrapper over a native delegate type; instances only wrap a native object pointer and
