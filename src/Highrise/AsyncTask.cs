@@ -37,7 +37,7 @@ namespace Highrise
 		private readonly AsyncChainCancellationToken _cancellation;
 
 		public AsyncTask()
-			: this((AsyncChainCancellationToken)null)
+			: this(null)
 		{
 		}
 

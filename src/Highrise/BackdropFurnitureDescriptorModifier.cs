@@ -17,7 +17,7 @@ namespace Highrise {
             _colors = new Color[fbs.OptionsLength];
             for(int i = 0; i<fbs.OptionsLength; ++i) {
                 // .Value throws if an option entry is missing within the reported length.
-                _colors[i] = new BackdropMaterialData(fbs.Options((int)i).Value).Color;
+                _colors[i] = new BackdropMaterialData(fbs.Options(i).Value).Color;
             }
             
             _portraitThumbnailUrl = fbs.OptionsPortraitThumbnailUrl;

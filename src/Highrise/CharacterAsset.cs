@@ -831,7 +831,7 @@ namespace Highrise
                 for (int vertIndex = 0; vertIndex < vertices.Length; ++vertIndex)
                 {
                     ref readonly var slot = ref vertices.Ref(vertIndex);
-                    if (slot.Color.b == 0 && (math.all((float3)slot.Color.gba == 0) || (vertIndex > 0 && vertices[vertIndex - 1].Color.b == 0)))
+                    if (slot.Color.b == 0 && (math.all(slot.Color.gba == 0) || (vertIndex > 0 && vertices[vertIndex - 1].Color.b == 0)))
                     {
                         continue;
                     }
@@ -1002,7 +1002,7 @@ namespace Highrise
                             _asset._animationsByType[(int)priority] = animations;
                         }
 
-                        return AsyncTask.Success((VoidResult)VoidResult.None);
+                        return AsyncTask.Success(VoidResult.None);
                     });
                 }
                 catch (Exception ex)
@@ -1550,7 +1550,7 @@ namespace Highrise
                 {
                     // Because XOR is order-independent, the same set of properties gives the same
                     // hash whatever order they are folded in.
-                    ids = ids.XOR(((1 << 1) | (int)property).ToHash());
+                    ids = ids.XOR(((1 << 1) | property).ToHash());
                     continue;
                 }
 
@@ -1561,7 +1561,7 @@ namespace Highrise
                     continue;
                 }
 
-                ids = ids.XOR(((1 << 1) | (int)property).ToHash());
+                ids = ids.XOR(((1 << 1) | property).ToHash());
             }
 
             // The shader, pass count and keywords become part of the key only when a matching

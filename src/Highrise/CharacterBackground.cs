@@ -77,7 +77,7 @@ namespace Highrise
 
                 // The image is shared by its cache path together with size, resize mode and crop area,
                 // so backgrounds with different settings for the same file get separate images.
-                var imageSettingsId = ObjectId.Combine(assetCachePath, new ObjectId(size.HasValue ? (object)size.Value : null)
+                var imageSettingsId = ObjectId.Combine(assetCachePath, new ObjectId(size.HasValue ? size.Value : null)
                     .WithArguments(resizeMode).WithArguments(cropArea));
                 var image = await AssetBundleCache.LoadSharedAssetAsync<ImageAsset>(imageSettingsId, 
                     () => ImageAsset.LoadAssetAsync(assetCachePath, size, resizeMode, cropArea));

@@ -58,7 +58,7 @@ namespace Highrise
         }
 
         /// <summary>Length in frames of the base pose (one second at the animation frame rate).</summary>
-        internal const ushort BasePoseDuration = (ushort)CharacterAnimation.FrameRate;
+        internal const ushort BasePoseDuration = CharacterAnimation.FrameRate;
 
         /// <summary>The rest pose of one bone, as an animation binds it.</summary>
         internal struct BaseBoneBinding

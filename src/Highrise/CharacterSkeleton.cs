@@ -501,7 +501,7 @@ namespace Highrise
                 // into the low 32, so sides of one skeleton share their low half and differ in the
                 // high half. For example, side id 0x00000002 and RuntimeId 0x00000007 give
                 // 0x0000000200000007.
-                runtimeSide.RuntimeId = ((ulong)sideRuntimeId << 32) | (ulong)RuntimeId;
+                runtimeSide.RuntimeId = ((ulong)sideRuntimeId << 32) | RuntimeId;
                 runtimeSide.SlotsById = new(side.Slots.Length);
                 runtimeSide.SlotsByName = new(side.Slots.Length);
                 runtimeSide.SlotsByRuntimeId = new(side.Slots.Length);
@@ -532,7 +532,7 @@ namespace Highrise
 
                 var vertexCount = 0;
                 foreach (var mesh in side.Meshes)
-                    vertexCount = (int)Mathf.Max(vertexCount, mesh.VertexOffset + mesh.VertexCount);
+                    vertexCount = Mathf.Max(vertexCount, mesh.VertexOffset + mesh.VertexCount);
 
                 runtimeSide.Vertices = new Vertex[vertexCount];
                 // CopyTo throws if side.Vertices is longer than the computed size, so the

@@ -276,7 +276,7 @@ namespace Highrise
                                 0,
                                 entity.ColorId,
                                 huePalette,
-                                (bool)entity.IsVibrant && isVibrant,
+                                entity.IsVibrant && isVibrant,
                                 rarity,
                                 noLightMode == true,
                                 clothingAsset);

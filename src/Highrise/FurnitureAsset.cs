@@ -1267,7 +1267,7 @@ namespace Highrise
                 {
                     var asset = (FurnitureAsset)a;
                     asset.Descriptor = descriptor;
-                    return asset as FurnitureAsset;
+                    return asset;
                 }
             );
         }

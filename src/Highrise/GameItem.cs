@@ -72,7 +72,7 @@ namespace Highrise
         /// <summary>The item this one was made from; null for an item read from the wire.</summary>
         public Item Source { get; }
         public bool IsBlindBoxSpinCurrency => default;
-        public DateTime? ExpiresAt => HasExpiration ? Expiration : (DateTime?)null;
+        public DateTime? ExpiresAt => HasExpiration ? Expiration : null;
         public bool IsExpired => HasExpiration && DateTime.UtcNow >= Expiration;
 
         /// <summary>

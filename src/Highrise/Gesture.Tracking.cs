@@ -13,7 +13,7 @@ namespace Highrise
         /// The element whose recognizer runs this gesture (while a drag is tracked, the element it
         /// went down on); the gesture's events go to it.
         /// </summary>
-        protected VisualElement TargetElement => _recognizer?.DragTarget ?? _recognizer?.target as VisualElement;
+        protected VisualElement TargetElement => _recognizer?.DragTarget ?? _recognizer?.target;
 
         /// <summary>
         /// Claims touch for this gesture.

@@ -48,7 +48,7 @@ namespace Highrise
             Type = cost.Type;
             // The wire amount is unsigned. The int cast wraps values above int.MaxValue to
             // negative numbers.
-            Amount = (int)cost.Amount;
+            Amount = cost.Amount;
             CustomCurrencyId = cost.CustomCurrencyId;
         }
 
@@ -58,7 +58,7 @@ namespace Highrise
             // Value is read.
             var c = cost!.Value;
             Type = c.Type;
-            Amount = (int)c.Amount;
+            Amount = c.Amount;
             CustomCurrencyId = c.CustomCurrencyId;
         }
 

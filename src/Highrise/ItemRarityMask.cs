@@ -9,12 +9,12 @@ namespace Highrise
     public enum ItemRarityMask
     {
         None = 0,
-        Common = 1 << (int)ItemRarity.Common,
-        Uncommon = 1 << (int)ItemRarity.Uncommon,
-        Rare = 1 << (int)ItemRarity.Rare,
-        Epic = 1 << (int)ItemRarity.Epic,
-        Legendary = 1 << (int)ItemRarity.Legendary,
-        Mythical =  1 << (int)ItemRarity.Mythical,
+        Common = 1 << ItemRarity.Common,
+        Uncommon = 1 << ItemRarity.Uncommon,
+        Rare = 1 << ItemRarity.Rare,
+        Epic = 1 << ItemRarity.Epic,
+        Legendary = 1 << ItemRarity.Legendary,
+        Mythical =  1 << ItemRarity.Mythical,
         /// <summary>
         /// All equals 126, every bit from 1 to 6.
         /// </summary>

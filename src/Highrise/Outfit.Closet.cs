@@ -28,7 +28,7 @@ namespace Highrise {
 
     public bool HasEmote(GameItem emote) => Has(emote);
 
-    public void Equip(CharacterInventoryItem item) => Add(item.ClothingEntity, (int)item.ClothingEntity.ColorId.Raw);
+    public void Equip(CharacterInventoryItem item) => Add(item.ClothingEntity, item.ClothingEntity.ColorId.Raw);
 
     /// <summary>An outfit of these pieces and body; its id follows from its pieces.</summary>
     public static Outfit Create(ObjectId id, string shape, IEnumerable<IItemDescriptor> items, string userId) =>

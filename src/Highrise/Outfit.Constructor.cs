@@ -9,7 +9,7 @@ namespace Highrise
     /// setting.
     /// </summary>
     public Outfit(ClothingEntity[] items, int count, Event.Environment environment)
-      : this((IEnumerable<ClothingEntity>)(items ?? new ClothingEntity[0]).Take(count)) {
+      : this((items ?? new ClothingEntity[0]).Take(count)) {
     }
   }
 }

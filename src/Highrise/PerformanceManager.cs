@@ -488,7 +488,7 @@ namespace Highrise
 												var pool = ByteBufferPool.pool;
 
 												usage.buffer.AppendLine( $"InUse: {ByteBufferPool.reclaimed}" );
-												usage.buffer.AppendLine( $"Bytes: {(long)pool.bytesAllocated / 1024:F2} K" );
+												usage.buffer.AppendLine( $"Bytes: {pool.bytesAllocated / 1024:F2} K" );
 												usage.buffer.AppendLine( $"Misses: {pool.misses}" );
 												usage.buffer.AppendLine( $"Buffers: {pool.totalBuffers}" );
 

@@ -72,7 +72,7 @@ namespace Highrise
             var equipped = info?.Info.Equipped;
             if (equipped.HasValue)
             {
-                UpdateOutfit(new Outfit(equipped, (fbs.character.CharacterEntity?)null, false));
+                UpdateOutfit(new Outfit(equipped, null, false));
             }
         }
 

@@ -62,7 +62,7 @@ namespace Highrise
                     var blob = i.GetBlob(0);
 
                     // The buffer is built from the blob, positioned at its start.
-                    var bb = new ByteBuffer((byte[])blob, 0);
+                    var bb = new ByteBuffer(blob, 0);
 
                     IItemDescriptor d = deserializer(bb);
                     if (d is null)

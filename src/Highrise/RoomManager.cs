@@ -439,7 +439,7 @@ namespace Highrise
                 // hit-test mask is OR-ed with the "Interactable" layer bit. If that layer name
                 // does not exist, NameToLayer returns -1 and the shift uses only the low five
                 // bits, so the bit set is bit 31.
-                int mask = layerMask ?? ((int)_hitTestMask | (1 << (int)LayerMask.NameToLayer("Interactable")));
+                int mask = layerMask ?? ((int)_hitTestMask | (1 << LayerMask.NameToLayer("Interactable")));
                 // Results are capped by the length of the caller's hits array, and hits beyond
                 // that are dropped silently.
                 int hitCount = Physics.RaycastNonAlloc(ray, hits, _hitTestLength, mask);

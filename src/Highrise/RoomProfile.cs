@@ -98,7 +98,7 @@ namespace Highrise
         public RoomProfile(fbs.room.RoomProfile roomProfile)
         {
             fbs.room.RoomProfile profile = roomProfile;
-            CreatedAt = (long) profile.CreatedAt;
+            CreatedAt = profile.CreatedAt;
             if (profile.Info?.Owner != null)
             {
                 RoomInfo = new RoomInfo(profile.Info.Value)

@@ -385,7 +385,7 @@ namespace Highrise
         public int FinalRewardProgressXp()
             => CollectedXp < CurrentTier().tier.MinXp
                 ? (int) CollectedXp
-                : (int)(((int) CollectedXp - (int) CurrentTier().tier.MinXp) % FinalRewardRepeatXp);
+                : ((int)CollectedXp - (int)CurrentTier().tier.MinXp) % FinalRewardRepeatXp;
 
         /// <summary>
         /// The tier's position in its section, or 0 when no section holds it.

@@ -92,9 +92,9 @@ namespace Highrise
             // seconds. A missing time (zero epoch) means no start or end date, so these properties
             // stay null instead of holding a 1970 date.
             long startsAtEpoch = fbs.StartsIn is { } startsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + startsIn.Value : 0;
-            StartsAt = ((startsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(startsAtEpoch)) : ((DateTime?)null));
+            StartsAt = ((startsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(startsAtEpoch)) : null);
             long endsAtEpoch = fbs.EndsIn is { } endsIn ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + endsIn.Value : 0;
-            EndsAt = ((endsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(endsAtEpoch)) : ((DateTime?)null));
+            EndsAt = ((endsAtEpoch > 0) ? new DateTime?(Epoch64.ToUTCDateTime(endsAtEpoch)) : null);
             TemplateId = fbs.TemplateId;
             IsRepeatable = fbs.Repeatable;
             int rewardsLength = fbs.RewardsLength;

@@ -15,7 +15,7 @@ namespace Highrise
 
         public SeasonQuestGroup(QuestGroup fbs)
         {
-            int questsLength = (int)fbs.QuestsLength;
+            int questsLength = fbs.QuestsLength;
             Quests = new SeasonQuest[questsLength];
             for (int i = 0; i < questsLength; i++)
             {

@@ -44,7 +44,7 @@ namespace Highrise
         public SeasonSection(fbs.season.SeasonSection fbs, int sectionIndex)
         {
             BannerUrl = fbs.BannerUrl;
-            int tiersLength = (int)fbs.TiersLength;
+            int tiersLength = fbs.TiersLength;
             Tiers = new SeasonSectionTier[tiersLength];
             for (int i = 0; i < tiersLength; i++)
             {

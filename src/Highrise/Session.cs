@@ -378,7 +378,7 @@ namespace Highrise
                     .AddItemId(builderBuffer.CreateString(avatar.ItemId))
                     .AddEquippableId(builderBuffer.CreateString(avatar.EquippableId))
                     .AddBodyTypeId(builderBuffer.CreateString(avatar.BodyTypeId))
-                    .AddGender((fbs.user.Gender)avatar.Gender)
+                    .AddGender(avatar.Gender)
                     .Finish();
             }
             

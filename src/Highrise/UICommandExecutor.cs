@@ -856,7 +856,7 @@ namespace Highrise
 				
 				case AppOpenWorldInfoPanel openWorldInfoPanel:
 				{
-					OpenRoomInfoSlideup((ILocationInfo) openWorldInfoPanel.RoomInfo);
+					OpenRoomInfoSlideup(openWorldInfoPanel.RoomInfo);
 					return default;
 				}
 				case AppOpenSafetyDashboard _:
@@ -1878,7 +1878,7 @@ namespace Highrise
 		private void ScavengeUser(Highrise.VirtualWorld.Avatar2D userAvatar)
 		{
 			// Assumes the avatar's user is a User; any other type throws an InvalidCastException.
-			CharacterOutfit outfit = CharacterOutfit.CreateInstance(((User)userAvatar.User).Outfit);
+			CharacterOutfit outfit = CharacterOutfit.CreateInstance(userAvatar.User.Outfit);
 		
 			CharacterDescriptor description = new CharacterDescriptor
 			{
@@ -2759,7 +2759,7 @@ namespace Highrise
 				
 				await ctx.OnMainThread();
 
-				User active = (User)User.Local;
+				User active = User.Local;
 				
 				UIPetMiniProfile miniProfileController = new UIPetMiniProfile();
 				miniProfileController.Config = miniProfileController.Config with { DismissTarget = PopupDismissStrategy.DismissModal, IsExperience = false };
@@ -3459,7 +3459,7 @@ namespace Highrise
 			var gameServices = GameServices.Get();
 			RunAsync(async _ =>
 			{
-				WorldInfo worldInfo = (WorldInfo)await gameServices.GetRoom(worldId);
+				WorldInfo worldInfo = await gameServices.GetRoom(worldId);
 				QueuedAction(() =>
 				{
 					WorldReviewController controller = new WorldReviewController(worldInfo);

@@ -83,7 +83,7 @@ namespace Highrise
                 _worldUIMaterial.SetTexture(MainTextureProperty, this._renderTexture);
 
             // Calculate scale for world space panel
-            var height = (float) Size.y * 2.0f / 3.0f;
+            var height = Size.y * 2.0f / 3.0f;
             var width = (float) Size.x;
 
             var scale = Mathf.Min(
@@ -245,7 +245,7 @@ namespace Highrise
             RenderTexture.active = null;
             
             // Calculate scale for world space panel
-            var height = (float) Size.y * 2.0f / 3.0f;
+            var height = Size.y * 2.0f / 3.0f;
             var width  = (float) Size.x;
 
             var scale = Mathf.Min(

@@ -684,10 +684,10 @@ namespace Highrise {
                     ClearedHomeRoom = settings.clearedHomeRoom,
                     FeatureMinorNotificationsFromThirdPartyClientUsage = settings.allowMinors,
                     ShowBirthday = settings.showBirthday,
-                    BirthdayPrivacy = (SomeFBS.CommonTypes.PrivacyType)settings.birthdayPrivacy,
+                    BirthdayPrivacy = settings.birthdayPrivacy,
                     IsPrivateAccount = settings.isPrivateAccount,
                     WorldInviteOptIn = settings.worldInviteOptIn,
-                    WorldInviteOptInV2 = (SomeFBS.networking.socket.user.WorldInviteOptInV2)settings.worldInviteOptInV2
+                    WorldInviteOptInV2 = settings.worldInviteOptInV2
                 }.Finish().Value)
             );
 
@@ -1202,7 +1202,7 @@ namespace Highrise {
 
             if(registrationStatus.HomeRoomAddress != null) {
                 HomeRoomAddress = new RoomAddress(
-                    (RoomType) registrationStatus.HomeRoomAddress.GetValueOrDefault().RoomType,
+                     registrationStatus.HomeRoomAddress.GetValueOrDefault().RoomType,
                     registrationStatus.HomeRoomAddress.GetValueOrDefault().RoomId.Value,
                     registrationStatus.HomeRoomAddress.GetValueOrDefault().PostId
                 );

@@ -24,7 +24,7 @@ namespace Highrise
             public T? Get()
             {
                 var raw = GetRaw();
-                return string.IsNullOrEmpty(raw) ? (T?)null : JsonConvert.DeserializeObject<T>(raw);
+                return string.IsNullOrEmpty(raw) ? null : JsonConvert.DeserializeObject<T>(raw);
             }
 
             public void Set(T value)

@@ -40,7 +40,7 @@ namespace Highrise
 			list.Add("Birthdate: " + (text2 ?? "null"));
 			TotalSpend = details.CumulativeSpend;
 			// TotalSpend is in cents; 1999 logs as $19.99.
-			list.Add($"Total Spend: ${(float)TotalSpend / 100f}");
+			list.Add($"Total Spend: ${TotalSpend / 100f}");
 			IsRecentSpender = details.IsRecentSpender;
 			list.Add($"Is Recent Spender: {IsRecentSpender}");
 			SessionCount = details.NumberOfSessions;

@@ -84,7 +84,7 @@ namespace Highrise
 
 		public void ShowFaq()
 		{
-			ModuleManager.Instance.OpenAsync<FaqModule>("HelpCenterFaq", (ModuleArgs)null);
+			ModuleManager.Instance.OpenAsync<FaqModule>("HelpCenterFaq", null);
 		}
 
 		public void ShowCommunityGuidelines()

@@ -189,7 +189,7 @@ namespace Agora.Rtc
                 return;
             }
             JsonData jsondata = (JsonData)AgoraParserEx.ParserOut(jsonDataPtr);
-            string @event = (string)jsondata[nameof(@event)]?.ToString();
+            string @event = jsondata[nameof(@event)]?.ToString();
             IrisRtcCEventParam eventParam = new IrisRtcCEventParam(true);
             OnEventGen(ref eventParam, jsondata, @event);
         }

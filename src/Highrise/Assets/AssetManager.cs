@@ -692,7 +692,7 @@ namespace Highrise.Assets
                 Debug.Assert(asset != null);
 
                 // Unity null check: skips assets whose native object is already destroyed.
-                if (asset as Object)
+                if (asset)
                 {
                     // Destroy the asset created with URL when caching is not enabled
                     if (cachedAsset.Url != null && !asset.EnableCaching)
@@ -922,7 +922,7 @@ namespace Highrise.Assets
             {
                 // Built-ins without InitialUrl get a URL from their instance id, unique only for
                 // this session.
-                url = $"{assetType.GetScheme()}://{(asset as Object).GetInstanceID()}/";
+                url = $"{assetType.GetScheme()}://{asset.GetInstanceID()}/";
             }
             else if (!url.EndsWith($"/{ext}/"))
             {

@@ -1712,7 +1712,7 @@ namespace Highrise.Client
                 AbstractUIPanel.TransitionHide(PanelNames.PlayerSidebarPanel);
                 return;
             }
-            PlayerSidebarPanel.DisplaySpecial(foundPlayer.Value as IPlayer);
+            PlayerSidebarPanel.DisplaySpecial(foundPlayer.Value);
         }
 
         public string OwnedRoomId { get; set; }

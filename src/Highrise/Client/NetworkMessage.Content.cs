@@ -49,7 +49,7 @@ namespace Highrise.Client
                 t_message = (GameInterop.Message*)Marshal.AllocHGlobal(sizeof(GameInterop.Message));
             if (t_capacity < bytes.Length)
             {
-                t_data = t_data == null ? (void*)Marshal.AllocHGlobal(bytes.Length) : (void*)Marshal.ReAllocHGlobal((IntPtr)t_data, (IntPtr)bytes.Length);
+                t_data = t_data == null ? (void*)Marshal.AllocHGlobal(bytes.Length) : (void*)Marshal.ReAllocHGlobal((IntPtr)t_data, bytes.Length);
                 t_capacity = bytes.Length;
             }
             new ReadOnlySpan<byte>(bytes).CopyTo(new Span<byte>(t_data, bytes.Length));

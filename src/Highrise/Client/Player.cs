@@ -317,7 +317,7 @@ namespace Highrise.Client
             Character = new GameObject().AddComponent<Character>();
 
             Character.Tracker.Id = Id;
-            Character.Tracker.OwnerInstanceType = (uint)client.CommunityId;
+            Character.Tracker.OwnerInstanceType = client.CommunityId;
 
             Character.Animator.runtimeAnimatorController = client.CurrentScene.AnimatorController;
             Character.SetLODGroup(client.CurrentScene.LODSettings);
@@ -507,7 +507,7 @@ namespace Highrise.Client
                 // The NullPlayer's room id is rebuilt as a RoomId and compared with the room id
                 // found in this scene.
                 return other != null && finder != null &&
-                       finder.RoomId == new RoomId((RoomType)other.RoomId.Type, other.RoomId.InstanceId);
+                       finder.RoomId == new RoomId(other.RoomId.Type, other.RoomId.InstanceId);
             }
 
             Player other2 = otherPlayer as Player;

@@ -45,14 +45,14 @@ namespace Highrise.Client
     {
       if (this.Scene == null)
         return;
-      this.Scene.Behaviours?.Add((IWorldBehaviour) this);
+      this.Scene.Behaviours?.Add(this);
     }
 
     protected virtual void OnDisable()
     {
       if (this.Scene == null)
         return;
-      this.Scene?.Behaviours?.Remove((IWorldBehaviour) this);
+      this.Scene?.Behaviours?.Remove(this);
     }
 
     /// <summary>
@@ -63,8 +63,8 @@ namespace Highrise.Client
     {
       if (this.Scene != null)
       {
-        this.Scene.PendingBehaviours?.Remove((IWorldBehaviour) this);
-        this.Scene.Behaviours?.Remove((IWorldBehaviour) this);
+        this.Scene.PendingBehaviours?.Remove(this);
+        this.Scene.Behaviours?.Remove(this);
       }
       this.Dispose();
     }
@@ -84,9 +84,9 @@ namespace Highrise.Client
       {
         if (this.IsStarted)
         {
-          scene?.Behaviours?.Remove((IWorldBehaviour) this);
+          scene?.Behaviours?.Remove(this);
         }
-        scene?.PendingBehaviours?.Remove((IWorldBehaviour) this);
+        scene?.PendingBehaviours?.Remove(this);
       }
       // Clearing both makes a second Dispose skip WorldOnDestroy and scene removal.
       this.IsStarted = false;

@@ -18,11 +18,11 @@ namespace Highrise.Client
     /// </summary>
     public static string GetWorldLink(string worldId, string ownedRoomId = null, string inviteId = null)
     {
-      string worldLink = string.Format("{0}worlds/{1}", (object) DeepLink.HIGHRISE_URL_SCHEMA, (object) worldId);
+      string worldLink = string.Format("{0}worlds/{1}", DeepLink.HIGHRISE_URL_SCHEMA, worldId);
       if (!string.IsNullOrEmpty(ownedRoomId))
-        worldLink = string.Format("{0}/{1}/{2}", (object) worldLink, (object) DeepLink.OWNED_ROOM_URL_KEY, (object) ownedRoomId);
+        worldLink = string.Format("{0}/{1}/{2}", worldLink, DeepLink.OWNED_ROOM_URL_KEY, ownedRoomId);
       if (!string.IsNullOrEmpty(inviteId))
-        worldLink = string.Format("{0}?{1}={2}", (object) worldLink, (object) DeepLink.INVITE_ID_URL_KEY, (object) inviteId);
+        worldLink = string.Format("{0}?{1}={2}", worldLink, DeepLink.INVITE_ID_URL_KEY, inviteId);
       return worldLink;
     }
 

@@ -32,7 +32,7 @@ namespace Highrise.Creations
                     id = room.WorldId,
                     name = room.Name,
                     thumbnailUrl = room.ImageUrl,
-                    type = (RoomType)room.Type
+                    type = room.Type
                 };
             }
         }

@@ -12,7 +12,7 @@ namespace Highrise.Feed
         /// <summary>What the activity shows: a FeedActivityLook or a FeedActivityMeetUp.</summary>
         public object ActivityItem { get; set; }
 
-        public FeedActivityPost() : base((string)null)
+        public FeedActivityPost() : base(null)
         {
         }
     }

@@ -116,7 +116,7 @@ namespace Highrise.Feed
 
 		public List<GameItem> OutfitItems { get; set; }
 
-		public UserPost() : base((string)null)
+		public UserPost() : base(null)
 		{
 		}
 

@@ -52,7 +52,7 @@ namespace Highrise.Imaging
                 // Pins the input so the native side can read it without the GC moving it.
                 fixed (byte* value = image)
                 {
-                    void* ptr = (void*)value;
+                    void* ptr = value;
                     ImageUtils.EncodedImage* encodedImage = ImageUtils.EncodeImage((byte*)ptr, (uint)image.Length, maxSize, encoding);
                     if (encodedImage == null)
                         result = null;
@@ -65,10 +65,10 @@ namespace Highrise.Imaging
                         {
                             fixed (byte* value2 = span)
                             {
-                                ptr = (void*)value2;
+                                ptr = value2;
                                 string message = "Source buffer has null pointer.";
                                 Debug.Assert(encodedImage->data != null, message);
-                                Buffer.MemoryCopy((void*)encodedImage->data, ptr, span.Length, span.Length);
+                                Buffer.MemoryCopy(encodedImage->data, ptr, span.Length, span.Length);
                                 result = span;
                             }
                         }

@@ -191,7 +191,7 @@ namespace Highrise.Inbox
 			}).ToArray();
 			IsLocallyGenerated = message.IsLocallyGenerated;
 			Caption = message.Caption ?? string.Empty;
-			EditCount = (int)message.EditCount;
+			EditCount = message.EditCount;
 			// A missing pin status means no pin state. One without a pinning user maps to UNPINNED,
 			// one with a pinning user to PINNED.
 			PinStatus = ((!message.PinStatus.HasValue) ? PinStatus.EMPTY : (string.IsNullOrEmpty(message.PinStatus.Value.PinnedByUserId) ? PinStatus.UNPINNED : PinStatus.PINNED));

@@ -73,7 +73,7 @@ namespace Highrise.Lua
 		/// <summary>Pushes a userdata that holds the type code, for a type's global.</summary>
 		public static unsafe void PushShortUserData(State* state, ulong typeCode)
 		{
-			*(ulong*)lua_newuserdatauv(state, (UIntPtr)sizeof(ulong), 0) = typeCode;
+			*(ulong*)lua_newuserdatauv(state, sizeof(ulong), 0) = typeCode;
 		}
 
 		/// <summary>

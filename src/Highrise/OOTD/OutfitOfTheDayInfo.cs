@@ -77,7 +77,7 @@ namespace Highrise.OOTD
             {
                 // The wire value is cast straight to ClothingType with no range check, so an
                 // unknown number from the server passes through unchanged.
-                InheritedTypes[i] = (ClothingType)fbs.InheritedTypes(i);
+                InheritedTypes[i] = fbs.InheritedTypes(i);
             }
 
             // StartesLength and Startes are the generated accessor names and must stay spelled

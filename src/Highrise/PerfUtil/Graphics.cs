@@ -82,7 +82,7 @@ namespace Highrise.PerfUtil
                 var body = colon < 0 ? text : text.Substring(colon + 1);
                 return kind switch
                 {
-                    "level" => System.Enum.TryParse<GraphicsSetting>(body, out var level) ? (object)level : null,
+                    "level" => System.Enum.TryParse<GraphicsSetting>(body, out var level) ? level : null,
                     "float" => float.Parse(body, System.Globalization.CultureInfo.InvariantCulture),
                     "int" => int.Parse(body, System.Globalization.CultureInfo.InvariantCulture),
                     _ => body,

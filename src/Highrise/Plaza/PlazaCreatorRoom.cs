@@ -187,9 +187,9 @@ namespace Highrise.Plaza {
             // Transition in is fixed at 1 s while the out transition follows the short fade
             // duration.
             coolTransitioner.transitionOutDuration = this._fadeProperties.GetFadeTime( FadeProperties.Duration.Short );
-            coolTransitioner.transition = (CoolTransitions.TransitionsBase)(ScriptableObject.CreateInstance<CoolTransitions.TransitionZoomIn>());
-            coolTransitioner.transitionOut = (CoolTransitions.TransitionsBase)(ScriptableObject.CreateInstance<CoolTransitions.TransitionZoomOut>());
-            coolTransitioner.transitionIn = (CoolTransitions.TransitionsBase)(ScriptableObject.CreateInstance<CoolTransitions.fade_in>());
+            coolTransitioner.transition = ScriptableObject.CreateInstance<CoolTransitions.TransitionZoomIn>();
+            coolTransitioner.transitionOut = ScriptableObject.CreateInstance<CoolTransitions.TransitionZoomOut>();
+            coolTransitioner.transitionIn = ScriptableObject.CreateInstance<CoolTransitions.fade_in>();
 
             Camera.main.gameObject.AddComponent<CameraBlurController>();
         }
@@ -264,7 +264,7 @@ namespace Highrise.Plaza {
                         // item ids drop everything up to and including the first colon, and ids
                         // without one stay whole.
                         IEnumerable<PlayerOutfit> pfOutfits = outfit.AvatarParts.Select(i =>
-                            new PlayerOutfit(((string)i.item_id).Substring(i.item_id.IndexOf(':') + 1), i.color));
+                            new PlayerOutfit(i.item_id.Substring(i.item_id.IndexOf(':') + 1), i.color));
                         var avatar = PlayerOutfit.ConvertOldOutfitToAvatar(pfOutfits);
                         appearance = new AppearanceDto(avatar.avatarBase.bodyType, avatar.avatarBase.labelStyle.ToString(),
                                                        avatar.avatarBase.skinTone, avatar.avatarBase.labelColor, avatar.avatarLayers.Select(l => new {
@@ -708,9 +708,9 @@ namespace Highrise.Plaza {
         {
             // Waits one spawn interval per character before fading in; e.g. 0.1 s and 4 characters
             // wait 0.4 s and fade over 0.6 s, never shorter than 0.15 s.
-            float num = base._SPAWN_INTERVAL * (float)this.CharacterCount;
-            this.transform.ActionDelayed(num, (Action)(() => 
-                this.FadeInCharactersExcept(-1, Mathf.Max(0.15f, 1f - num))));
+            float num = base._SPAWN_INTERVAL * CharacterCount;
+            this.transform.ActionDelayed(num, () =>
+                this.FadeInCharactersExcept(-1, Mathf.Max(0.15f, 1f - num)));
         }
 
         /// <summary> Object/character fade controller of the rest of the active&amp;open characters excluding index.
@@ -733,12 +733,12 @@ namespace Highrise.Plaza {
                     animatedParent.gameObject.SetActive(true);
                     tt.Vector3Tween vector3Tween = new tt.Vector3Tween()
                     {
-                        FromGetter = (Func<Vector3>) (() => animatedParent.localScale),
+                        FromGetter = () => animatedParent.localScale,
                         To = Vector3.one,
                         Duration = duration,
                         EasingFunction = Easing.EaseOutCubic,
-                        OnUpdateAction = (Func<Vector3, Vector3>) (value => animatedParent.localScale = value),
-                        OnComplete = (Action) (() => animatedParent.localScale = animatedParent.localScale)
+                        OnUpdateAction = value => animatedParent.localScale = value,
+                        OnComplete = () => animatedParent.localScale = animatedParent.localScale
                     };
                     animatedParent.GetComponent<TweenContainer>().AddTween((TweenBase) vector3Tween);
                 }
@@ -764,12 +764,12 @@ namespace Highrise.Plaza {
                 Transform animatedParent = this._referralCharacter.CharacterAvatar.AnimatedParent;
                 tt.Vector3Tween vector3Tween = new tt.Vector3Tween()
                 {
-                    FromGetter = (Func<Vector3>) (() => animatedParent.localScale),
+                    FromGetter = () => animatedParent.localScale,
                     To = Vector3.zero,
                     Duration = 0.25f,
                     EasingFunction = Easing.EaseOutCubic,
-                    OnUpdateAction = (Func<Vector3, Vector3>) (value => animatedParent.localScale = value),
-                    OnComplete = (Action) (() => animatedParent.localScale = animatedParent.localScale)
+                    OnUpdateAction = value => animatedParent.localScale = value,
+                    OnComplete = () => animatedParent.localScale = animatedParent.localScale
                 };
                 
                 animatedParent.GetComponent<TweenContainer>().AddTween((TweenBase) vector3Tween);
@@ -784,12 +784,12 @@ namespace Highrise.Plaza {
                     Transform animatedParent = this._characters[index1].CharacterAvatar.AnimatedParent;
                     tt.Vector3Tween vector3Tween = new tt.Vector3Tween()
                     {
-                        FromGetter = (Func<Vector3>) (() => animatedParent.localScale),
+                        FromGetter = () => animatedParent.localScale,
                         To = Vector3.zero,
                         Duration = duration,
                         EasingFunction = Easing.EaseOutCubic,
-                        OnUpdateAction = (Func<Vector3, Vector3>) (value => animatedParent.localScale = value),
-                        OnComplete = (Action) (() => animatedParent.gameObject.SetActive(false))
+                        OnUpdateAction = value => animatedParent.localScale = value,
+                        OnComplete = () => animatedParent.gameObject.SetActive(false)
                     };
                     animatedParent.GetComponent<TweenContainer>().AddTween((TweenBase) vector3Tween);
                 }
@@ -807,12 +807,12 @@ namespace Highrise.Plaza {
             Transform animatedParent = this.SelectedCharacter.CharacterAvatar.AnimatedParent;
             tt.Vector3Tween vector3Tween = new tt.Vector3Tween()
             {
-                FromGetter = (Func<Vector3>) (() => animatedParent.localScale),
+                FromGetter = () => animatedParent.localScale,
                 To = Vector3.one,
                 Duration = duration,
                 EasingFunction = Easing.EaseOutCubic,
-                OnUpdateAction = (Func<Vector3, Vector3>) (value => animatedParent.localScale = value),
-                OnComplete = (Action) (() => animatedParent.localScale = animatedParent.localScale)
+                OnUpdateAction = value => animatedParent.localScale = value,
+                OnComplete = () => animatedParent.localScale = animatedParent.localScale
             };
             animatedParent.GetComponent<TweenContainer>().AddTween((TweenBase) vector3Tween);
         }
@@ -1102,7 +1102,7 @@ namespace Highrise.Plaza {
             }
 
             PlazaSpeakerWrapper speakerView = _referralCharacter.GetComponentInChildren<PlazaSpeakerWrapper>( true );
-            if ( (bool)(UnityEngine.Object)speakerView )
+            if ( (bool)speakerView)
                 speakerView.SetBubbleMessageAtWorldPosition( _referralChatBubbleTransform, message );
         }
 

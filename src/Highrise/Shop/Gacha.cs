@@ -348,7 +348,7 @@ namespace Highrise.Shop
             }
             // A start time of zero means no start time was set. It is stored as null, which makes
             // HasStarted true.
-            _startsAt = gacha.startsAt != 0 ? DateTime.UnixEpoch.AddSeconds(gacha.startsAt).ToUniversalTime() : (DateTime?) null;
+            _startsAt = gacha.startsAt != 0 ? DateTime.UnixEpoch.AddSeconds(gacha.startsAt).ToUniversalTime() : null;
 
             _pityRewards = new GachaPityReward[gacha.pityRewardsLength];
             for (var i = 0; i < _pityRewards.Length; ++i)

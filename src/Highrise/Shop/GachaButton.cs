@@ -113,7 +113,7 @@ namespace Highrise.Shop
             // Per-spin price is the base price split across the batch and rounded. For example,
             // 100 over 3 spins gives 33.33, which rounds to 33. Math.Round rounds halves to even,
             // so 2.5 becomes 2.
-            var spinCost = basePrice / (float)spins;
+            var spinCost = basePrice / spins;
             var roundedCost = (float)Math.Round(spinCost);
 
             switch (itemCost.Currency.Type)
@@ -244,7 +244,7 @@ namespace Highrise.Shop
                 {
                     var coinCost = spinCost as CoinCost;
                     // The coin balance is truncated to int before dividing.
-                    var gold = (int)inventoryStateReader.Coins;
+                    var gold = inventoryStateReader.Coins;
                     // Integer division floors the spin count. For example, 250 coins at 30 per
                     // spin gives 8 spins costing 240. Unlike the currency branch below, this count
                     // is not capped at 10.
@@ -260,7 +260,7 @@ namespace Highrise.Shop
                 case CurrencyType.ItemFragment:
                 {
                     var currencyCost = spinCost;
-                    var balance = (int) inventoryStateReader.Currency(currencyCost.Currency);
+                    var balance = inventoryStateReader.Currency(currencyCost.Currency);
                     var amount = currencyCost.Amount;
 
                     // Capped at 10 spins. For example, a balance of 47 at 5 each gives 9 spins

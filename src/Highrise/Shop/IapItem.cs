@@ -261,7 +261,7 @@ namespace Highrise.Shop
             IsPaymentCard = true;
             IsPremiumPass = false;
 
-            PaymentMethods = card.PaymentMethodsLength.Loop().Select(it => (PaymentMethod)card.PaymentMethods(it)).ToArray();
+            PaymentMethods = card.PaymentMethodsLength.Loop().Select(it => card.PaymentMethods(it)).ToArray();
         }
 
         /// <summary>

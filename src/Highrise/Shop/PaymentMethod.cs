@@ -135,7 +135,7 @@ namespace Highrise.Shop {
 				methodOffset = fbs.shop.PremiumPaymentMethod.CreatePremiumPaymentMethod(fbb).Value;
 			} else if (MethodType == fbs.shop.AnyPaymentMethod.CurrencyPaymentMethod) {
 				methodOffset = fbs.shop.CurrencyPaymentMethod.CreateCurrencyPaymentMethod(fbb,
-					( int ) Cost.Amount,
+                       Cost.Amount,
 					Cost.ShopPriceType,
 					Cost.FallbackPaymentMethod switch {
 						PaymentMethodType.ALL => fbs.PaymentAnyMethod.ALL,

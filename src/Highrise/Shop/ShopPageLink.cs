@@ -60,7 +60,7 @@ namespace Highrise.Shop
             Badges = new ShopBadge[link.BadgesLength];
 
             for (var i = 0; i < link.BadgesLength; i++)
-                Badges[i] = (ShopBadge)((fbs.shop.ShopBadge)link.Badges(i)!);
+                Badges[i] = (ShopBadge)link.Badges(i)!;
 
             // Cost is required: a link without one throws at this point.
             Cost = new CurrencyCost(link.Cost!.Value);

@@ -175,7 +175,7 @@ namespace Highrise.UI
 
                 if(IsCellVisible(cell as UIView, visibleRect))
                 {
-                    OnCellDisplay(cell as ITrackableCell);
+                    OnCellDisplay(cell);
                 }
             }
         }

@@ -43,7 +43,7 @@ public class BlindboxGachaSecretRewardsSizeProvider : ICollectionCellSizeProvide
 		// Columns never exceed the reward count, so two rewards in 500 width give (500 - 12) / 2 =
 		// 244, clamped to 180. Zero rewards would divide by zero here.
 		int num = Mathf.Min(4, _rewardsCount);
-		float num2 = (width - (float)(num - 1) * 12f) / (float)num;
+		float num2 = (width - (num - 1) * 12f) / num;
 		if (num2 > 180f)
 		{
 			num2 = 180f;

@@ -68,7 +68,7 @@ public static class HatchableHelper
 
             // The dialog resolves to a boxed bool, and true means the player confirmed. The
             // callback runs only on confirm.
-            if ((bool)await Some.UI.PushAsync(dialog))
+            if (await Some.UI.PushAsync(dialog))
             {
                 onLaterPressConfirmation();
             }

@@ -173,12 +173,12 @@ namespace Highrise.UI
             {
                 if (BackgroundImageObj.IsForeground)
                 {
-                    bgColor = (Color)BackgroundImageObj.tintColor;
+                    bgColor = BackgroundImageObj.tintColor;
                     vm.FGTL = this;
                 }
                 else
                 {
-                    bgColor = (Color)Background.tintColor;
+                    bgColor = Background.tintColor;
                 }
             }
 

@@ -265,7 +265,7 @@ namespace Highrise.UI
             Vector2 multiplied;
             Vector2 added;
 
-            switch ((object)resolvedStyle.transform.scale.value)
+            switch (resolvedStyle.transform.scale.value)
             {
                 case Vector2 v:
                     // For scale 1 with correction 1, multiplied is 0.95 and added is 0.05, which

@@ -64,7 +64,7 @@ namespace Highrise.UI {
             
             int i;
             for (i = 0; i < numPointsForEllipse; i++) {
-                angle = (Mathf.PI * 2.0f * ((float)i / (float)_numSteps));
+                angle = (Mathf.PI * 2.0f * (i / (float)_numSteps));
                 var vert = _vertices[i + 2];
 
                 // Points are offset by 50 on each axis, so the ellipse is centred at (50, 50) in
@@ -103,8 +103,8 @@ namespace Highrise.UI {
                 _indices[baseIndex + 2] = (ushort)(i + 1);
             }
 
-            if (_indices[baseIndex] != (ushort)(2)) {
-                _indices[baseIndex] = (ushort)(2);
+            if (_indices[baseIndex] != 2) {
+                _indices[baseIndex] = 2;
 
             }
 
@@ -112,7 +112,7 @@ namespace Highrise.UI {
             // point on, fanning from vertex 1 across the rim.
             for (i = 2; i < _numSteps; i++) {
                 if (_indices[i * 3] != 1) {
-                    _indices[i * 3] = (ushort)(1);
+                    _indices[i * 3] = 1;
                 }
                 if (_indices[i * 3 + 1] != (ushort)(i + 1)) {
                     _indices[i * 3 + 1] = (ushort)(i + 1);

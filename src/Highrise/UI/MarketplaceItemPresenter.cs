@@ -32,7 +32,7 @@ namespace Highrise.UI
         public static void BindCell(UIItemCardRecyclable cell, MarketplaceItem item, Action onPress)
         {
             // The cheapest listing sets the price; an item with no listings shows no price.
-            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?)null : item.ListingPrices.MinBy(price => price.Amount);
+            var lowestListingPrice = item.ListingPrices.Count == 0 ? null : item.ListingPrices.MinBy(price => price.Amount);
             float? discount = SaleDiscount.FromItem(item);
             
             cell.BindMarketplaceItem(item.GameItem, null, item.IsNFI);
@@ -74,7 +74,7 @@ namespace Highrise.UI
         /// </summary>
         public static void Open(MarketplaceItem item, bool modal = true)
         {
-            var lowestListingPrice = item.ListingPrices.Count == 0 ? (CurrencyCost?) null : item.ListingPrices.MinBy(price => price.Amount);
+            var lowestListingPrice = item.ListingPrices.Count == 0 ? null : item.ListingPrices.MinBy(price => price.Amount);
             float? discount = SaleDiscount.FromItem(item);
             
             var gameItem = item.GameItem;

@@ -39,7 +39,7 @@ namespace Highrise.UI
             {
                 // Currency entries are removed once the amount drops below 1, so a single
                 // remaining unit still shows.
-                if ((int)item.Amount < 1)
+                if (item.Amount < 1)
                 {
                     _items.RemoveAt(index);
                     return new UpdateResult(UpdateResultAction.Delete, index);

@@ -21,7 +21,7 @@ namespace Highrise.UI
 			var setItems = SetSystem.Instance.GetItemsInSet(parentSetItem);
 			// Drops the item being viewed, so the list holds only the other set members; every
 			// match of it is removed, not just the first.
-			_items = setItems.Where(i => i != item).Select(i => (GameItem)i).ToArray();
+			_items = setItems.Where(i => i != item).Select(i => i).ToArray();
 			_provider = Module.Get<IDescriptorProvider>();
 			// The parent is told the count after filtering, so it never includes the viewed item.
 			parentSetItem.SetTotalItems(_items.Length);

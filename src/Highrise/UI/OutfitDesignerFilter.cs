@@ -142,7 +142,7 @@ namespace Highrise.UI
 			// Colors that ToColorTag cannot map are dropped by OfType, so they do not narrow the
 			// result. With no colours picked the array is empty, the check below passes, and every
 			// item matches.
-			var array = Colors.Select(tag => (fbs.item.ColorTag?)tag.ToColorTag()).OfType<fbs.item.ColorTag>().ToArray();
+			var array = Colors.Select(tag => tag.ToColorTag()).OfType<fbs.item.ColorTag>().ToArray();
 			// Picking None or DefaultBlacklist as a colour rejects every item, whatever its tags.
 			if (array.Any(t => t == fbs.item.ColorTag.None || t == fbs.item.ColorTag.DefaultBlacklist))
 			{

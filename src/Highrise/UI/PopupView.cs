@@ -44,7 +44,7 @@ public class PopupView
 
     public PopupView Ask(bool default_return_result, string source, Param param = null) => new PopupView(default_return_result, source, param);
 
-    public static void Navigate(PopupType type, Action<PopupParams> onClosed) => Instance.Navigate(type, onClosed, (User)null);
+    public static void Navigate(PopupType type, Action<PopupParams> onClosed) => Instance.Navigate(type, onClosed, null);
 
     public void Navigate(PopupType type, Action<PopupParams> onClosed = null, User target = null)
     {

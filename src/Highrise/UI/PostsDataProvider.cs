@@ -66,7 +66,7 @@ namespace Highrise.UI
 
             // Paging uses the last loaded post's id (null on the first page) and totalSize + 1;
             // with 40 items loaded the request is for page 41.
-            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.Post.Id, (int)(_totalSize + 1));
+            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.Post.Id, _totalSize + 1);
 
             if (posts == null)
                 return PrefetchResult<UIFeedPostDisplayItem>.Empty();

@@ -49,7 +49,7 @@ namespace Highrise.UI
         private static int OrderWithinType(GameItem item)
         {
             var derivation = GameItemTypeUtils.Derivation(item.GameItemType);
-            return item.GameItemType == GameItemType.Wearable ? (int)derivation : -(int)derivation;
+            return item.GameItemType == GameItemType.Wearable ? derivation : -derivation;
         }
 
         /// <summary>

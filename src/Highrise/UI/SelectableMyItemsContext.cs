@@ -140,7 +140,7 @@ namespace Highrise.UI
             {
                 var item = items[i];
                 // TryAdd keeps the first amount when two items share a key.
-                result.TryAdd(item.Key, (int)item.Amount);
+                result.TryAdd(item.Key, item.Amount);
             }
 
             return result;
@@ -231,7 +231,7 @@ namespace Highrise.UI
                 // The first selection of an item clones it and caps the amount at the amount
                 // owned; for example, 3 owned with diff 5 selects 3.
                 newValue.Amount = Mathf.Min(item.Amount, diff);
-                selectedItems[itemKey] = (GameItem)newValue;
+                selectedItems[itemKey] = newValue;
             }
             else
             {

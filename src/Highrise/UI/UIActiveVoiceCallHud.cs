@@ -153,7 +153,7 @@ namespace Highrise.UI
         private void SetBorderWidth(int width, bool animated)
         {
             var oldBorderWidth = _avatar.BorderWidth;
-            if (oldBorderWidth == (float)width)
+            if (oldBorderWidth == width)
             {
                 return;
             }

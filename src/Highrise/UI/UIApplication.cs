@@ -865,7 +865,7 @@ namespace Highrise.UI
 
         private void OnNativeKeyboardSizeChanged(NativeKeyboardSizeChanged signal)
         {
-            _keyboardHeight = (float)signal.To;
+            _keyboardHeight = signal.To;
         }
 
         private float _keyboardHeight;

@@ -28,7 +28,7 @@ namespace Highrise.UI
             // IsPremium keep whatever they were before.
             if (item == null || !item.HasIcon)
             {
-                _image?.SetImage((string)null);
+                _image?.SetImage(null);
                 // _premiumFrame is not null-checked, unlike _image.
                 _premiumFrame.style.display = DisplayStyle.None;
                 return this;

@@ -79,7 +79,7 @@ namespace Highrise.UI
         public void BindItem(GameItem item)
         {
             _item = item;
-            _maxQuantity = (int)_item.GetRestriction(Restriction.MaxQuantity);
+            _maxQuantity = _item.GetRestriction(Restriction.MaxQuantity);
             _quantityInput.value = _maxQuantity.ToString();
         }
         

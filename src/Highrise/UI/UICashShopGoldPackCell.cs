@@ -203,8 +203,8 @@ namespace Highrise.UI
                     // Amounts are cast to int, dropping any fraction; each entry ends with a space
                     // so entries run together on one line.
                     builder.Append(!string.IsNullOrEmpty(prefix)
-                                       ? $"<color=#fff>+</color> <color={colorHex}>{prefix} {content.Definition.Name} (+{(int)reward.Amount})</color> "
-                                       : $"<color={colorHex}>{content.Definition.Name} (+{(int)reward.Amount})</color> ");
+                                       ? $"<color=#fff>+</color> <color={colorHex}>{prefix} {content.Definition.Name} (+{reward.Amount})</color> "
+                                       : $"<color={colorHex}>{content.Definition.Name} (+{reward.Amount})</color> ");
                 }   
             }
         }

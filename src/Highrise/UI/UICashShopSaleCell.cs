@@ -113,7 +113,7 @@ namespace Highrise.UI
 			// Compares the truncated width with the stored width, so fractional changes within one
 			// pixel do not rebuild pages. Stored width is not truncated, so a fractional width
 			// still resizes each time.
-			if ((float)(int)availableWidth != _dimensions.Width)
+			if ((int)availableWidth != _dimensions.Width)
 			{
 				UpdateSize(availableWidth, useSecondaryAspectRatio);
 				_pageView.ManuallyUpdatePages();

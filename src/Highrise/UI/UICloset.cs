@@ -1813,7 +1813,7 @@ namespace Highrise.UI
                                 && c.CreateEntity() is ClothingItemEntity)
                     .Select(c => c.CreateEntity())
                     .GroupBy(o => o.AssetId)
-                    .Select(o => (ClothingItemEntity)o.First()).Where(ValidateClothing);
+                    .Select(o => o.First()).Where(ValidateClothing);
 
                 if (f.PageGroups.Length == 0)
                 {
@@ -1896,7 +1896,7 @@ namespace Highrise.UI
             {
                 // The pet is the item itself, or the selected variant of a character item's
                 // entity.
-                PetItem pet = item.ToItem() as PetItem ?? (item.ToItem() as CharacterItem)?.Entity.SelectedVariant as PetItem;
+                PetItem pet = item.ToItem() as PetItem ?? (item.ToItem() as CharacterItem)?.Entity.SelectedVariant;
                 // An owned pet becomes the current pet, is stored for its pool and has its look
                 // saved. An unowned pet sends the player to the pet shop.
                 if (GameServices.CharacterInventory.IsOwned(item))
@@ -2678,7 +2678,7 @@ namespace Highrise.UI
 
         #region Filtering
 
-        OutfitDesignerFilter IClosetItemsView.Filter => _outfitProvider.Filter as OutfitDesignerFilter;
+        OutfitDesignerFilter IClosetItemsView.Filter => _outfitProvider.Filter;
 
         #endregion
 

@@ -236,7 +236,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         User[] users = configuration.Users;
         // Keeps only the users who are not in the local player's friend list. The result is null
         // when the friend list is unknown, and then no request prompt is shown.
-        User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray() : null);
+        User[] array2 = ((array != null) ? users.Where((User it) => !Enumerable.Contains(array, it.Id)).ToArray() : null);
         if (array2 != null && array2.Length != 0)
         {
             _messageRequestPrompt.BindUserResponse(delegate(bool conversationJoined)
@@ -245,7 +245,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             });
             // Once the prompt is set up, the configuration keeps only the users who are friends,
             // so the title below names friends only.
-            configuration.Users = users.Where((User it) => Enumerable.Contains((IEnumerable<string>)array, it.Id)).ToArray();
+            configuration.Users = users.Where((User it) => Enumerable.Contains(array, it.Id)).ToArray();
         }
         SetupConversationTitle(configuration);
     }
@@ -565,7 +565,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ctx.Post(delegate
             {
-                ProfileParams profileParams = ((user == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray()).WithConversationId(_config.Id).WithConversationReferrer(_config.Referrer)) : ((ProfileParams)new UserProfileParams(user.Id, "inbox_chat").WithCurrentConversationId(_config.Id).WithCurrentConversationReferrer(_config.Referrer)));
+                ProfileParams profileParams = ((user == null) ? new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray()).WithConversationId(_config.Id).WithConversationReferrer(_config.Referrer) : new UserProfileParams(user.Id, "inbox_chat").WithCurrentConversationId(_config.Id).WithCurrentConversationReferrer(_config.Referrer));
                 KeepMediaPickingState keepMediaPickingState = (user?.RestoreVideoTabOnLoad ?? false) ? KeepMediaPickingState.VideoTabStayExpanded : KeepMediaPickingState.Non;
                 profileParams.ResumeVideoState = ((keepMediaPickingState == KeepMediaPickingState.VideoTabStayExpanded) ? VideoPlaybackState.Play : VideoPlaybackState.Pause);
                 profileParams.ResumeMediaPickingState = keepMediaPickingState;
@@ -1427,14 +1427,14 @@ public class UIConversation : UINavigationView, IConversationView, INotification
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail();
             return result;
         }).ToArray();
         Highrise.Inbox.SelectedMedia[] videos = media.Where((UIMediaPickerAsset asset) => asset.IsVideo).ToArray().Select(delegate(UIMediaPickerAsset m)
         {
             Highrise.Inbox.SelectedMedia result = default(Highrise.Inbox.SelectedMedia);
             result.Path = m.Path;
-            result.SelectedMediaThumbnail = m.Thumbnail() as Texture2D;
+            result.SelectedMediaThumbnail = m.Thumbnail();
             return result;
         }).ToArray();
         AsyncContext ctx = AsyncContext.Foreground();
@@ -1513,7 +1513,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ctx.Post(delegate
             {
-                PopupView.Params p = new PopupView.Params((BasePopup)UITipPopup.Instance.WithConfig(new UITipPopup.Config(_config.UsersWithoutLocalPlayer)));
+                PopupView.Params p = new PopupView.Params(UITipPopup.Instance.WithConfig(new UITipPopup.Config(_config.UsersWithoutLocalPlayer)));
                 p.extraVariations.Add(PopupView.Variation.Flat);
                 PopupView.Instance.Show(p, (!conversationAlreadyExists) ? Callback : delegate(PopupParams fcr)
                 {
@@ -1902,7 +1902,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 case RuntimePlatform.WebGLPlayer:
                     // Enter sends only when this query returns true. Otherwise text commands are
                     // checked.
-                    if (((bool?)await Query.HasFriendTier2SubscriptionAction(ctx, User.Local)) == true)
+                    if (await Query.HasFriendTier2SubscriptionAction(ctx, User.Local) == true)
                     {
                         SendCurrentInputMessage();
                         evt.StopPropagation();
@@ -2301,7 +2301,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
                 break;
             case StreakStatus.ActiveGifted:
                 // Progress for a gifted streak is shown against a fixed total of 10.
-                _streakInfo.DisplayProgress(conversation.StreakInfo.StreakCount, (long)conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
+                _streakInfo.DisplayProgress(conversation.StreakInfo.StreakCount, conversation.StreakInfo.NumberOfInteraction, 10L, forceUpdate: true);
                 _streakInfo.OpenPopupWithContent(_streakInfo.PopupContentContainers[2], delegate
                 {
                     _streakInfo.SayThanks = HavePlayerGiftedStreak();
@@ -2352,7 +2352,7 @@ public class UIConversation : UINavigationView, IConversationView, INotification
             }
             ctx.Post(delegate
             {
-                ProfileParams profileParams = ((mutualFriend == null) ? ((ProfileParams)new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray())) : ((ProfileParams)new UserProfileParams(mutualFriend.Id, "private_chat")));
+                ProfileParams profileParams = ((mutualFriend == null) ? new ConversationProfileParams().WithUserIds(_config.UsersWithoutLocalPlayer.Select((User it) => it.Id).ToArray()) : new UserProfileParams(mutualFriend.Id, "private_chat"));
                 profileParams.NavTo = NavigableSection.GiftStore;
                 RenderTexture activeVideoTexture;
                 string activeVideoPath = GetActiveVideoPath(out activeVideoTexture);

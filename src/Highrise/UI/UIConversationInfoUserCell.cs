@@ -24,7 +24,7 @@ namespace Highrise.UI
         
         public static UIConversationInfoUserCell Instantiate()
         {
-            return GetTemplateAsset<UIConversationInfoUserCell>().Instantiate() as UIConversationInfoUserCell;
+            return GetTemplateAsset<UIConversationInfoUserCell>().Instantiate();
         }
 
         public UIConversationInfoUserCell()

@@ -1043,7 +1043,7 @@ namespace Highrise.UI
             createPostLookView._rotationDirection = look.GetOutfit().NormalOutfit.ContainsKey(fbs.geometry.IsoDirection.SW)
                 ? fbs.geometry.IsoDirection.SW
                 : fbs.geometry.IsoDirection.SE;
-            createPostLookView._editedPost = post as UserPost;
+            createPostLookView._editedPost = post;
             createPostLookView._editedLook = look;
             createPostLookView._emotes = new List<EmoteItem>();
             return createPostLookView;
@@ -1593,7 +1593,7 @@ namespace Highrise.UI
         {
             // The cover editor starts from the texture currently shown as the preview's cover
             // image.
-            Texture2D texture = (Texture2D)_previewView.CommonElement("cover-image").style.backgroundImage.value.texture;
+            Texture2D texture = _previewView.CommonElement("cover-image").style.backgroundImage.value.texture;
             
             var options = MainContext.AntiClickSpamExtra.DefaultClickSpamProfile;
             options.PreventDoubleClick = true;
@@ -1703,7 +1703,7 @@ namespace Highrise.UI
                 view.FindCommonElement("cover-image").style.backgroundImage = 
                     _editedPost?.cover == null 
                 ? new StyleBackground(view.DefaultCoverTexture)
-                : new StyleBackground((Texture2D)_previewView.CommonElement("cover-image").style.backgroundImage.value.texture);
+                : new StyleBackground(_previewView.CommonElement("cover-image").style.backgroundImage.value.texture);
                     
                 if (_editedLook.IsPublicLook && _editCaptionView != null)
                 {

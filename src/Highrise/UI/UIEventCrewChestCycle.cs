@@ -185,7 +185,7 @@ namespace Highrise.UI
             // Anchors on the container at tier number minus one, so tier numbers are treated as
             // 1-based and in the same order as the list. A mismatch would point the popover at the
             // wrong element or go out of range.
-            _textPopover.Open(_rewardsContainer[(int)tier.tier - 1], true, image, title, content, itemName, Vector2.zero); 
+            _textPopover.Open(_rewardsContainer[tier.tier - 1], true, image, title, content, itemName, Vector2.zero); 
         }
 
         private void ClaimTierReward(CrewChestCycle crewChestCycle, int tierIndex)

@@ -237,7 +237,7 @@ namespace Highrise.UI
                 {
                     // Asks for page 0 around the tier's first rank. The response can include ranks
                     // from neighbouring tiers, so it is filtered below.
-                    EventLeaderboard leaderboardPage = await EventManager.Instance.GetLeaderboardAsync(ctx, LeaderboardType, _eventId, _themeIndex, (int)0);
+                    EventLeaderboard leaderboardPage = await EventManager.Instance.GetLeaderboardAsync(ctx, LeaderboardType, _eventId, _themeIndex, 0);
 
                     // On cancel or an empty response nothing is inserted, nothing is cached, and
                     // onExpanded is not called.

@@ -92,7 +92,7 @@ namespace Highrise.UI
                 _progressLabel?.Bind(null);
                 // Unlike the no-event branch, this passes the rank minimum rather than the next
                 // reward threshold, so the label shows tickets earned within the bucket.
-                ConfigureNoRewardDisplaying((uint)_rank.BucketMin, currentTickets);
+                ConfigureNoRewardDisplaying(_rank.BucketMin, currentTickets);
                 return;
             }
             

@@ -492,7 +492,7 @@ public class UIEventSuperBoostHudHead : UIView
         var expirationUtc = Client.Client.State.User.BoostExpirationUtc ?? DateTime.MinValue;
         var timeSpan = expirationUtc - DateTime.UtcNow;
         var current = total - timeSpan.TotalSeconds;
-        _progress.Progress = (float)current / (float)total;
+        _progress.Progress = (float)current / total;
 
         _progress.MetaText = "";
         _button.RemoveFromClassList(UssEventSuperBoostHudHeadNoBoostItem);

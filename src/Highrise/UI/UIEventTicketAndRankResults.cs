@@ -85,17 +85,17 @@ namespace Highrise.UI
 
                 // The format key is translated first so its placeholders receive the translated rank
                 // and count.
-                var upDescription = string.Format((string)UIHelper.TranslateString("RESULT_RANKS_ADVANCED"), (string?)UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);
+                var upDescription = string.Format(UIHelper.TranslateString("RESULT_RANKS_ADVANCED"), UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);
                 progressMessage = upDescription;
             }
             else if (ranksAdvanced < 0) {
                 _rankDiffIcon.AddToClassList("event-ticketAndRankResults__rankDifference--decreased");
-                var downDescription = string.Format((string)UIHelper.TranslateString("RESULT_RANKS_DECREASED"), UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);                      
+                var downDescription = string.Format(UIHelper.TranslateString("RESULT_RANKS_DECREASED"), UIHelper.TranslateString($"{EventRankIds[newRank]}"), ranksAdvanced);                      
                 progressMessage = downDescription;
             }
             else
             {
-                var description = string.Format((string)UIHelper.TranslateString("RESULTS_RANKS_DIFFERENCE_DESCRIPTION"), ranksAdvanced, UIHelper.TranslateString($"{EventRankIds[newRank]}"));
+                var description = string.Format(UIHelper.TranslateString("RESULTS_RANKS_DIFFERENCE_DESCRIPTION"), ranksAdvanced, UIHelper.TranslateString($"{EventRankIds[newRank]}"));
                 progressMessage = description;
             }
             _rankDiff.text = progressMessage;

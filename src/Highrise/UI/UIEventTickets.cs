@@ -107,7 +107,7 @@ namespace Highrise.UI
                     _superBoostContainer.style.display = DisplayStyle.Flex;
                     // The value is the boosted total, not the increase; e.g. 10 tickets at 1.5
                     // shows 15.
-                    _superBoostLabel.binding = new FormatNumberBinding("SUPER_BOOST_TICKET", (long)(((float)baseTickets) * superBoostBonus));
+                    _superBoostLabel.binding = new FormatNumberBinding("SUPER_BOOST_TICKET", (long)(baseTickets * superBoostBonus));
                 }
                 else
                 {
@@ -131,7 +131,7 @@ namespace Highrise.UI
                 _superBoostContainer.style.display = DisplayStyle.None;
                 // Only the extra tickets are shown, truncated toward zero; e.g. 10 tickets at 1.25
                 // adds 2.
-                _boostTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN_PLUS", (long)(((float)baseTickets) * comboBonus - (float)baseTickets));
+                _boostTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN_PLUS", (long)(baseTickets * comboBonus - baseTickets));
                 _resultTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", baseTickets);
             }
             // With an event boost, show the boost badge and the extra tickets it adds.
@@ -148,7 +148,7 @@ namespace Highrise.UI
                 // baseTickets without the boost.
                 _baseTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", 1);
                 _boostIcon.Bind(new BoostBadgeBinding(boost, 48));
-                _boostTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", (long)(((float)baseTickets) * boost - (float)baseTickets));
+                _boostTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", (long)(baseTickets * boost - baseTickets));
                 _resultTicketCount.binding = new FormatNumberBinding("TOKEN_SIGN", baseTickets);
                 _superBoostContainer.style.display = DisplayStyle.None;
             }

@@ -195,7 +195,7 @@ namespace Highrise.UI
         private void SetUpDrawer()
         {
             BottomSheetContainer bottomSheet = UIManager.Instance.HudLayout.BottomSheetContainer;
-            UIBottomDrawer drawer = bottomSheet.ActiveDrawer as UIBottomDrawer;
+            UIBottomDrawer drawer = bottomSheet.ActiveDrawer;
             if (drawer == null)
             {
                 // If no bottom drawer is already active, the current one is hidden and a new one

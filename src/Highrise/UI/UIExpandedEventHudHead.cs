@@ -221,9 +221,9 @@ namespace Highrise.UI
             {
                 Icon = data.currency.id,
                 BackgroundColor = customColors == null ? default : customColors.mainColor,
-                GradientColor = customColors == null ? (Color?) null : customColors.Item2,
-                CompetitionFrameColor =  customColors == null ? (Color?) null : customColors.Item2,
-                Gradient =  customColors == null ? (string) null : customColors.gradient,
+                GradientColor = customColors == null ? null : customColors.Item2,
+                CompetitionFrameColor =  customColors == null ? null : customColors.Item2,
+                Gradient =  customColors == null ? null : customColors.gradient,
                 ImageUrl = data.HudImageUrl,
                 Title = customColors?.title ?? data.Title,
                 AdditionalIconUrl = data.currency.id,

@@ -217,7 +217,7 @@ namespace Highrise.UI
             }
 
             var vt = UnityEngine.Resources.Load<VisualTreeAsset>("UI/Feed/FeedTab");
-            var tab = vt.Instantiate() as TemplateContainer;
+            var tab = vt.Instantiate();
 
             return tab;
         }

@@ -201,7 +201,7 @@ namespace Highrise.UI
 
         private void ShowAvatar()
         {
-            var user = _post is Highrise.Feed.UserPost userPost ? userPost.user as Person : null;
+            var user = _post is Highrise.Feed.UserPost userPost ? userPost.user : null;
             // Only user posts have a profile to open; other post types fail this check.
             Ensure.Instance.IsNotNull(user);
 

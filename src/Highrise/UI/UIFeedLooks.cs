@@ -128,7 +128,7 @@ namespace Highrise.UI
                     }
                 };
 
-                (Navigation as UINavigationController)?.AddLeaveListener(leaveEvent, true);
+                Navigation?.AddLeaveListener(leaveEvent, true);
 
                 Navigation.Pop();
                 if (b == 1)

@@ -242,7 +242,7 @@ namespace Highrise.UI
             schedule.Execute(t =>
             {
                 var remainingTime = _kompu?.RemainingTime ?? 0;
-                var remainingTimeSpan = TimeSpan.FromSeconds((int)remainingTime);
+                var remainingTimeSpan = TimeSpan.FromSeconds(remainingTime);
 
                 // The minutes are total minutes, not wrapped at 60. For example, 3725 seconds
                 // shows as 62:05.

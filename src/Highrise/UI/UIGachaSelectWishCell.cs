@@ -84,7 +84,7 @@ public class UIGachaSelectWishCell : UIRecyclableCell
             .Arrow(BubbleDirection.Left, the: this)
             .PushUntilCompleted(
                 UITutorial.Resume()
-                    .Parent((VisualElement)parent)
+                    .Parent(parent)
                     .Restrict(UITutorial.RestrictType.TapsOnly)
                     .Once());
     }

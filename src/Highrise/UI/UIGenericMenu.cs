@@ -380,7 +380,7 @@ namespace Highrise.UI
                     // Copied into a local so the click lambda captures this button's value, not
                     // the loop variable.
                     var button = item;
-                    var buttonElement = _buttons.CreateButton((string) button.Text, () =>
+                    var buttonElement = _buttons.CreateButton(button.Text, () =>
                     {
                         // Touch-and-hold buttons ignore plain clicks. Only the manipulator below
                         // fires their callback.

@@ -50,7 +50,7 @@ namespace Highrise.UI
 
         public static UIGifPicker Instantiate(Action<Gif> onGifSelected = null)
         {
-            var picker = GetTemplateAsset<UIGifPicker>().Instantiate() as UIGifPicker;
+            var picker = GetTemplateAsset<UIGifPicker>().Instantiate();
             picker._onGifSelected = onGifSelected;
             return picker;
         }

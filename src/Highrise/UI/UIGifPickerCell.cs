@@ -26,7 +26,7 @@ namespace Highrise.UI
         
         public static UIGifPickerCell Instantiate()
         {
-            return GetTemplateAsset<UIGifPickerCell>().Instantiate() as UIGifPickerCell;
+            return GetTemplateAsset<UIGifPickerCell>().Instantiate();
         }
 
         public void BindGif(Gif gif, float width, Action onPress)

@@ -75,7 +75,7 @@ namespace Highrise.UI
                 UIItemCell uIItemCell = (UIItemCell)(fef[index] = UIItemCell.Instantiate());
                 GameItem render = rewards;
                 // Bound with no item handle, so the cell only renders the item.
-                uIItemCell.Bind((ItemHandle)null, render);
+                uIItemCell.Bind(null, render);
 
                 return uIItemCell;
             }

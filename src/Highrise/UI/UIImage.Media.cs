@@ -23,7 +23,7 @@ namespace Highrise.UI
                 Debug.LogException(e);
                 return;
             }
-            SetTexture((Texture)result);
+            SetTexture(result);
             _onTextureSet?.Invoke();
         }
 

@@ -5,7 +5,7 @@ namespace Highrise.UI
     public partial class UIImage
     {
         /// <summary>Whether the image shows a video (through its video renderer).</summary>
-        public bool IsVideo => UQueryExtensions.Q<UIVideoRenderer>(this, (string)null, (string)null)?.IsVideo ?? false;
+        public bool IsVideo => UQueryExtensions.Q<UIVideoRenderer>(this, null, (string)null)?.IsVideo ?? false;
 
         /// <summary>An image to show by its address.</summary>
         public class TextureArgs

@@ -437,7 +437,7 @@ namespace Highrise.UI
 
 							item = (desiredIndex == 0 || custom.Styles.Length == 0)
 								? custom
-								: custom.Styles[desiredIndex - 1] ?? (ClothingItem) custom;
+								: custom.Styles[desiredIndex - 1] ?? custom;
 							
 							break;
 						}

@@ -115,12 +115,12 @@ namespace Highrise.UI
 			{
 				// Filter closet items
 				_filteredItems = _filter.Filter(_items,
-					item => _itemSource.Get(item.DescriptorId) ?? (ILoadable<ClothingItem>)item)
+					item => _itemSource.Get(item.DescriptorId) ?? item)
 					.ToList();
 
 				// Sort items
 				_filteredItems = _filter.Sort(_filteredItems,
-					item => _itemSource.Get(item.DescriptorId) ?? (ILoadable<ClothingItem>)item);
+					item => _itemSource.Get(item.DescriptorId) ?? item);
 
 				// Update collection
 				RunOnMainThread(UpdateContent);

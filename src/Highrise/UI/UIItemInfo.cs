@@ -356,7 +356,7 @@ namespace Highrise.UI
     void OnWishlistButtonPress()
     {
       Highrise.Analytics.AnalyticsManager.Track("WISHLIST", new { ItemId = _item.Id });
-      _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : (System.Threading.Tasks.Task)Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
+      _ = _isOnWishlist ? Highrise.Shop.ShopManager.Instance.RemoveFromWishlist(_item) : Highrise.Shop.ShopManager.Instance.AddToWishlist(_item);
     }
 
     void OnMoreButtonClick()

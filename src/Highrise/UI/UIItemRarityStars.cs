@@ -39,7 +39,7 @@ namespace Highrise.UI
             
             var args = configuration.arguments;
             
-            var gameItem = (GameItem)args.item;
+            var gameItem = args.item;
             SetUp(gameItem);
         }
         

@@ -12,7 +12,7 @@ namespace Highrise.UI
         /// </summary>
         private Tween FadeTo(StyleLengthMemberProvider<IStyle> provider, float to, float duration)
         {
-            return Tween.To(provider, (IStyle)style, new StyleLength(to), duration);
+            return Tween.To(provider, style, new StyleLength(to), duration);
         }
     }
 }

@@ -105,16 +105,16 @@ namespace Highrise.UI
                 if (float.IsNormal(max) == false)
                     max = -1;
 
-                SetProgressText((int)current, max);
+                SetProgressText(current, max);
                 _progressFill.style.maxWidth = 0f;
                 _progressFill.style.width = 0f;
             }
             else if (animateIncrement)
-                PlayIncrementAnimation((int)current, max);
+                PlayIncrementAnimation(current, max);
             else
             {
                 // Example: current 3, max 4 gives a width of 75 percent.
-                SetProgressText((int)current, (int)max);
+                SetProgressText(current, max);
                 _progressFill.style.maxWidth = Length.Percent(100);
                 _progressFill.style.width = Length.Percent(current * 100f / max);
             }

@@ -15,6 +15,6 @@ namespace Highrise.UI
 			UIApplication.Root?.Query<UIScreen>(name).First() ?? UIView.Instantiate<UIScreen>(name);
 
 		/// <summary>The menu the user is in: the app's top view, else the game screen.</summary>
-		public static UIView ActiveMenu => (UIView)Current ?? Game.Instance;
+		public static UIView ActiveMenu => Current ?? Game.Instance;
 	}
 }

@@ -257,8 +257,8 @@ namespace Highrise.UI
 			
 			// _width and _height are only read in this file and start at 0. While they are 0,
 			// these ratios are infinite or NaN.
-			var scaleX = ImageRect.width / (float)_width;
-			var scaleY = ImageRect.height / (float)_height;
+			var scaleX = ImageRect.width / _width;
+			var scaleY = ImageRect.height / _height;
 			
 			image.SetWH(
 				_width * scaleX,
@@ -497,11 +497,11 @@ namespace Highrise.UI
 
 		private Rect CalculateFitImageRect(int width, int height)
 		{
-			var scale = (float)width / (float)height;
+			var scale = width / (float)height;
 			
 			// Height is bounded by _width, and by _width divided by the aspect ratio. Example:
 			// with _width 500 and a 2:1 asset, the height is 250 and the width 500.
-			var heightCalc = Mathf.Min(_width, (float)_width / scale);
+			var heightCalc = Mathf.Min(_width, _width / scale);
 			var widthCalc = heightCalc * scale;
 			
 			var vpWidth = _imageContainer.resolvedStyle.width;
@@ -517,11 +517,11 @@ namespace Highrise.UI
 
 		private Rect CalculateFillImageRect(int width, int height)
 		{
-			var scale = (float)width / (float) height;
+			var scale = width / (float) height;
 			
 			// The same calculation as Fit, but bounded by _height. Example: with _height 500 and a
 			// 1:2 asset, the height is 500 and the width 250.
-			var heightCalc = Mathf.Min(_height, (float)_height / scale);
+			var heightCalc = Mathf.Min(_height, _height / scale);
 			var widthCalc = heightCalc * scale;
 			
 			var vpWidth = _imageContainer.resolvedStyle.width;

@@ -495,7 +495,7 @@ namespace Highrise.UI
 
                     // Assumes the button's first child is its label; a different first child would
                     // fail the cast.
-                    UILabel label = (UILabel)((VisualElement)_editButton).Children().First();
+                    UILabel label = (UILabel)_editButton.Children().First();
                     if (label != null)
                     {
                         if (_provider.InEditMode)

@@ -141,7 +141,7 @@ namespace Highrise.UI
       // Swatches go into the last child, which is the wrapping column just added.
       foreach (var color in _selectedColors.Take(columns).ToList())
       {
-        (_container[_container.childCount - 1] as VisualElement)?.Add(new VisualElement
+        _container[_container.childCount - 1]?.Add(new VisualElement
         {
           style =
           {
@@ -181,7 +181,7 @@ namespace Highrise.UI
 
       foreach (var color in _selectedColors.Skip(columns).ToList())
       {
-        (_container[_container.childCount - 1] as VisualElement)?.Add(new VisualElement
+        _container[_container.childCount - 1]?.Add(new VisualElement
         {
           style =
           {

@@ -179,7 +179,7 @@ namespace Highrise.UI
             // The tool from the context is applied only when the page shown is the one that
             // context targets. Forcing it also reapplies the drawer and visibility state when the
             // tool has not changed.
-            if (_pageView.PageIndex == ((int) context.Tab))
+            if (_pageView.PageIndex == context.Tab)
             {
                 SelectTool(context.Tool, true);
             }

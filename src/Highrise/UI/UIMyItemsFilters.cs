@@ -482,7 +482,7 @@ public class UIMyItemsFilters : UIView
     /// </summary>
     private VisualElement ViewForFilter(MyItemsFilterType filter)
     {
-        switch ((MyItemsFilterType)filter)
+        switch (filter)
         {
             case MyItemsFilterType.REWARDED_PICTURES:
                 return _rarityPicker;

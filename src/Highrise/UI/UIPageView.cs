@@ -1107,7 +1107,7 @@ namespace Highrise.UI
                     index++;
                 }
 
-                return vpi as UIView;
+                return vpi;
             }
             finally
             {

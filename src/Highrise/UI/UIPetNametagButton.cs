@@ -56,7 +56,7 @@ namespace Highrise.UI
             {
                 RemoveFromClassList(UssDisabled);
                 _titleLabel.text = isGoToClosetMode ? LocalizationManager.GetText("GoToCloset") : LocalizationManager.GetText("UseNametag");
-                _onUseTap = isGoToClosetMode ? (Action) GoToCloset : UseTag;
+                _onUseTap = isGoToClosetMode ? GoToCloset : UseTag;
             }
             else
             {

@@ -186,7 +186,7 @@ namespace Highrise.UI
             for (int i = 0; i < imageData.Length; i++)
             {
                 // Add 1000 to the room option to get the wanted room type
-                if ((int)imageData[i].roomOption + 1000 != (int)roomType)
+                if (imageData[i].roomOption + 1000 != roomType)
                 {
                     continue;
                 }

@@ -128,13 +128,13 @@ namespace Highrise.UI
             float height = contentRect.height;
             if (height <= 660f)
             {
-                num = (int)((float)num * 0.8f);
+                num = (int)(num * 0.8f);
             }
             float num2 = height;
             int num3 = ExpandedTopBarHeight + num;
             // With a drawer, the expanded height is 88 plus the bar, for example 180. If the panel
             // is shorter than that, the tabs take the whole height instead.
-            if (num2 >= (float)num3)
+            if (num2 >= num3)
             {
                 _tabPageView.style.height = ExpandedTopBarHeight + num;
                 if (_drawer != null)

@@ -140,7 +140,7 @@ namespace Highrise.UI
                 //alternatively can clear/remove only UIRefreshIndicator.style.scale.x, which seems to be the only left over
                 Clear();
                 _container = null;
-                Add((VisualElement)_scrollView);
+                Add(_scrollView);
             }
         }
         

@@ -875,7 +875,7 @@ namespace Highrise.UI
                             UIShopItem.ShowItemDetails(ctx, NavigationContainer, feeditem,
                                 showPickColors: true,
                                 modelView: PawMarketModelView.Portrait,
-                                gameItemForGiftGwp: (SerializableItem)item);
+                                gameItemForGiftGwp: item);
                         }
                         else
                         {

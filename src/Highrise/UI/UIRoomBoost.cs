@@ -135,7 +135,7 @@ namespace Highrise.UI
                         }
                         else
                         {
-                            var boostString = $"+{Math.Min((uint)amount, uint.MaxValue)}";
+                            var boostString = $"+{Math.Min(amount, uint.MaxValue)}";
                             _boostRoomLabel.text = $"BOOSTED {boostString}!";
                         }
                         _boostButton.AddToClassList(UssRoomBoostLive);

@@ -87,7 +87,7 @@ namespace Highrise.UI
                 _roomsPages.pageControl.Toggle(flag);
                 // Page count rounds up, so 7 rooms give ceil(7 / 3) = 3 pages with a single room
                 // on the last one.
-                int numOfPages = (int)Math.Ceiling((float)rooms.Count / 3f);
+                int numOfPages = (int)Math.Ceiling(rooms.Count / 3f);
                 _roomsPages.pageViewProvider = this;
                 _roomsPages.InitPages(numOfPages);
                 _roomsPages.PageIndex = targetPage;

@@ -1207,7 +1207,7 @@ namespace Highrise.UI
                 // The profile is cast to WorldProfile, so a different profile type throws here.
                 var info = await Runtime.Web.Client.OwnedRooms.GetProfile(ownedRoomId, _cancelContext);
 
-                DoShowRenewSubscriptionPrompt((WorldProfile)info.Res, world.OwnedRoom);
+                DoShowRenewSubscriptionPrompt(info.Res, world.OwnedRoom);
             }
 
             RenewSubscriptionPressed();
@@ -1439,7 +1439,7 @@ namespace Highrise.UI
                 var loaded = await Runtime.Web.Client.OwnedRooms.GetProfile(_worldInfo.profile.Id, _updateRoomContext);
 
                 Controller.Push(UICreateWorld.MakeEdit(loaded.Res), out var editWorld);
-                editWorld.Set((WorldProfile)loaded.Res);
+                editWorld.Set(loaded.Res);
 
                 void OnDispose(UIView _)
                 {

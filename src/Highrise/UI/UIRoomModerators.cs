@@ -304,7 +304,7 @@ namespace Highrise.UI {
         private void UpdateUserPrivilege(RoomPrivilege privilege, bool isDesigner, bool isModerator) {
             // The cell is looked up before the flags are written, but the flags are written even
             // when no cell is found.
-            UIRoomInfoMemberCell userCell = _container.Query<UIRoomInfoMemberCell>().Where(element => ((element as UIRoomInfoMemberCell)?.userData as User)?.Id == privilege.User.Id).First();
+            UIRoomInfoMemberCell userCell = _container.Query<UIRoomInfoMemberCell>().Where(element => (element?.userData as User)?.Id == privilege.User.Id).First();
             privilege.IsModerator = isModerator;
             privilege.IsDesigner = isDesigner;
             if (userCell == null) {

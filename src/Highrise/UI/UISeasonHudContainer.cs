@@ -182,7 +182,7 @@ public class UISeasonHudContainer : UIView
       // it up to whole milliseconds. Each value is scaled to seconds first, so 250ms becomes 0.25
       // and 0.4s stays 0.4. The larger, 0.4, then gives 400. Max throws if the element resolves no
       // transition durations.
-      return (int)Mathf.CeilToInt(element.resolvedStyle.transitionDuration.Max(t => t.value * (t.unit == TimeUnit.Millisecond ? 0.001f : 1f)) * 1000f);
+      return Mathf.CeilToInt(element.resolvedStyle.transitionDuration.Max(t => t.value * (t.unit == TimeUnit.Millisecond ? 0.001f : 1f)) * 1000f);
    }
    
    private void OnShowSeasonPhoneIntro(ShowSeasonPhoneIntro signal)

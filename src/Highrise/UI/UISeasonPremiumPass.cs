@@ -143,7 +143,7 @@ namespace Highrise.UI
             PremiumSeasonPassFeature bonusXpFeature = premiumPass.Features.FirstOrDefault(f => f.Type == PremiumSeasonPassFeatureType.BonusXpPercentage);
             // The cast truncates a fractional quantity, for example 12.7 becomes 12. A missing
             // feature gives 0.
-            int bonusXpPercentage = bonusXpFeature != null ? (int)bonusXpFeature.Quantity : 0;
+            int bonusXpPercentage = bonusXpFeature != null ? bonusXpFeature.Quantity : 0;
             // The bonus XP perk becomes its own display item only when it has no QuantityText. Its
             // Description is a format string that takes the percentage as {0}.
             List<PremiumPassDisplayItem> items = bonusXpFeature != null && bonusXpFeature.QuantityText == null ? new List<PremiumPassDisplayItem> {
@@ -630,7 +630,7 @@ namespace Highrise.UI
                         _perksSection.ContentContainer.Add(perkCell);
                         // As with the main screen, the description is formatted with the truncated
                         // integer quantity, for example 15.0 becomes "15".
-                        perkCell.BindPerk(perk.IconUrl, string.Format(perk.Text, (int)perk.Quantity));
+                        perkCell.BindPerk(perk.IconUrl, string.Format(perk.Text, perk.Quantity));
                         return perkCell;
                     }, null);
             }

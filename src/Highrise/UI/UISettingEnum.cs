@@ -52,7 +52,7 @@ namespace Highrise.UI
             _enumType = typeof(TEnum);
             // The boxed value is cast back to TEnum; passing a value of another enum type throws
             // InvalidCastException.
-            _toLocalizedString = toLocalizedString != null ? value => toLocalizedString((TEnum)value) : (Func<object, LocalizedString>)null;
+            _toLocalizedString = toLocalizedString != null ? value => toLocalizedString((TEnum)value) : null;
             // The wrapper is always set, so calling it is safe even when no callback was given.
             _valueChanged = value => onValueChanged?.Invoke((TEnum)value);
             _pickerTitle = pickerTitle;

@@ -130,7 +130,7 @@ namespace Highrise.UI
         {
             // Offers are hidden only when they are one-time-limited and already completed; every
             // other offer stays. The cast assumes each item is a CollectionOfferItem.
-            _collection.Items = _itemCollection.Items.Select(o => (CollectionOfferItem)o).Where(o => !o.OneTimePurchaseLimited || !o.OneTimePurchaseComplete).ToArray();
+            _collection.Items = _itemCollection.Items.Select(o => o).Where(o => !o.OneTimePurchaseLimited || !o.OneTimePurchaseComplete).ToArray();
         }
 
         private void SetUpUI(ItemCollection itemCollection, uint stock)

@@ -167,7 +167,7 @@ namespace Highrise.UI
 					// Pop open results after a short delay
 					_resultsContainer.schedule.Execute(() =>
 					{
-						ShowResults(activeEvent.MostRecentEventJudgingResult as JudgeStyleChallengeResult);
+						ShowResults(activeEvent.MostRecentEventJudgingResult);
 					}).ExecuteLater(1500);
 					break;
 			}
@@ -333,7 +333,7 @@ namespace Highrise.UI
 			_resultsContainer.schedule.Execute(async () =>
 			{
                 // Get the results
-                var result = await EventManager.Instance.JudgeStyleChallengeAsync(AsyncContext.New(), EventManager.Instance.ActiveEventId, contestant.EntryId) as JudgeStyleChallengeResult;
+                var result = await EventManager.Instance.JudgeStyleChallengeAsync(AsyncContext.New(), EventManager.Instance.ActiveEventId, contestant.EntryId);
                 // A null result counts as incorrect and plays the failure haptic.
                 var isCorrect = result is { IsContestantCorrect: true };
 

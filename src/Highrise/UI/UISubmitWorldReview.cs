@@ -243,7 +243,7 @@ namespace Highrise.UI
                                 Flags = ModerationType.Review.ToString(),
                                 Content = content2,
                                 ImageId = _world.ThumbnailKey,
-                                ImageSizeVariant = (long)ImageVariantSizeParse(_world.ThumbnailKey),
+                                ImageSizeVariant = ImageVariantSizeParse(_world.ThumbnailKey),
                                 Type = (int)PostType.DeepLink,
                                 TemplatesData = jsonTemplateData,
                                 DeepLink = new RouteToWorldProfile(_world.WorldId, null).ToDeepLink(),

@@ -192,7 +192,7 @@ namespace Highrise.UI
                 // An already-active tab screen registered under this title is reused before a new
                 // one is created.
                 return UIManager.GetActiveScreens(title) is { Count: > 0 } activeScreens ?
-                    (UIView)activeScreens[0] :
+                    activeScreens[0] :
                     new UIShopTab(_tabs[index].ShopPageId, _tabs[index].TabId);
             }
             else

@@ -210,7 +210,7 @@ namespace Highrise.UI
         void EndRefreshing() {
             // The refresh callback can arrive after the view has been torn down. The cast to
             // object does a plain reference null check, skipping any overloaded equality.
-            if (Root == null || (_pullToRefresh as object) == null) {
+            if (Root == null || _pullToRefresh == null) {
                 // timeline was deallocated
                 return;
             }

@@ -41,7 +41,7 @@ namespace Highrise.UI
         /// saved price is always inside the range even if validity was bypassed.
         /// </summary>
         private int SetPrice =>
-            (int)Mathf.Clamp(_priceTextField.value.ToInt(), MinimumPrice, MaximumPrice);
+            Mathf.Clamp(_priceTextField.value.ToInt(), MinimumPrice, MaximumPrice);
 
         /// <summary>
         /// Integer division truncates before the float conversion, so Floor only sees a whole

@@ -176,7 +176,7 @@ namespace Highrise.UI
                 );
 
                 // More pages remain while the reply says so (it carries no page total).
-                return new PrefetchResult<UserStatus>(result.SearchResult.Select(seed => (UserStatus)seed).ToArray(), result.HasMore);
+                return new PrefetchResult<UserStatus>(result.SearchResult.Select(seed => seed).ToArray(), result.HasMore);
             }
 
             protected override UIView AsyncCellForIndex(int index) {
@@ -213,8 +213,8 @@ namespace Highrise.UI
             protected internal override UIView EmptyCell {
                 get {
                     var cell = UIView.CreateCell<UISkeletonCell>();
-                    (cell as UISkeletonCell).Message = (_searchText?.Length ?? 0) > 2 ? "Oops, we couldn't find" : "Type name\nat least 3 characters";
-                    (cell as UISkeletonCell).ShowImage = (_searchText?.Length ?? 0) > 2;
+                    cell.Message = (_searchText?.Length ?? 0) > 2 ? "Oops, we couldn't find" : "Type name\nat least 3 characters";
+                    cell.ShowImage = (_searchText?.Length ?? 0) > 2;
                     return cell;
                 }
             }

@@ -21,7 +21,7 @@ namespace Highrise.UI {
         /// A default item gets the skeleton (empty-user) cell instead of a pooled user cell.
         /// </summary>
         protected override UIView AsyncCellForIndex(int index) {
-            return IsLast(index) == true ? SkeletonCell :  (UIView)Pool<TCell>.Instance.Get(root);
+            return IsLast(index) == true ? SkeletonCell : Pool<TCell>.Instance.Get(root);
         }
 
         public sealed override async Task<PrefetchResult<TUser> ? > FetchPageAsync(int pageIndex, TUser lastKnownItem ) {

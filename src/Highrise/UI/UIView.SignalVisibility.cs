@@ -17,7 +17,7 @@ namespace Highrise.UI
         protected void BindVisibility<TSignal>(VisualElement element) where TSignal : ISignal
         {
             element.style.display = DisplayStyle.None;
-            Signal.Remove<TSignal>((object)this);
+            Signal.Remove<TSignal>(this);
             Signal.Add<TSignal>(_ => element.style.display = DisplayStyle.Flex, this);
         }
     }

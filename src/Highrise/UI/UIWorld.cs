@@ -185,7 +185,7 @@ public partial class UIWorld : UIView
 			// flipped here. With a height of 1080 and elementRect.y of 200, position.y is 880 and
 			// offsetY is -340.
 			Vector2 position = new Vector2(elementRect.x, _screenHeight - elementRect.y);
-			float offsetY = 0f - (position.y - (float)_screenHeight * 0.5f);
+			float offsetY = 0f - (position.y - _screenHeight * 0.5f);
 			// A "ChatIndex" entry takes priority: only index 0 counts as on top. Without it, an
 			// element counts as on top when offsetY is positive.
 			bool onTop = (UIElement.TryGetData<int>("ChatIndex", out var chatIndex) ? (chatIndex == 0) : (offsetY > 0f));
@@ -207,8 +207,8 @@ public partial class UIWorld : UIView
 				source.size *= scale;
 				position = source.position + source.size * 0.5f;
 			}
-			float offsetX = position.x - (float)_screenWidth * 0.5f;
-			offsetY = 0f - (position.y - (float)_screenHeight * 0.5f);
+			float offsetX = position.x - _screenWidth * 0.5f;
+			offsetY = 0f - (position.y - _screenHeight * 0.5f);
 			if (_styleScale.keyword == StyleKeyword.Undefined && _scaleWithCamera)
 			{
 				UIElement.content.transform.scale = new Vector3(_styleScale.value.value.x, _styleScale.value.value.y, 1f);
@@ -347,7 +347,7 @@ public partial class UIWorld : UIView
 				{
 					// Converts the screen rect back to centre-relative offsets with y up, matching
 					// UpdatePosition.
-					current.UIElement.SetPosition(new Vector2(newRect.x - (float)_screenWidth * 0.5f, newRect.y - (float)_screenHeight * 0.5f));
+					current.UIElement.SetPosition(new Vector2(newRect.x - _screenWidth * 0.5f, newRect.y - _screenHeight * 0.5f));
 				}
 			}
 		}
@@ -539,22 +539,22 @@ public partial class UIWorld : UIView
 				float y = base.resolvedStyle.height;
 				bool centerY = CenterY;
 				element.content.experimental.animation.UpdateTransformAndBounds(out var iw, out var ih, out var pivotX, out var pivotY);
-				float width = element.resolvedStyle.width + (float)iw;
-				float height = element.resolvedStyle.height + (float)ih;
+				float width = element.resolvedStyle.width + iw;
+				float height = element.resolvedStyle.height + ih;
 				// Converts projected units to pixels, scaled by the content's current x scale.
-				float projectionScale = 0.016f * (float)element.content.transform.scale.x;
+				float projectionScale = 0.016f * element.content.transform.scale.x;
 				// A non-positive z after projection is treated as being behind the camera, so the
 				// element is hidden.
 				bool visible = boundPosition.z > 0f;
 				element.SetVisible(visible);
 				if (AllowOverlap)
 				{
-					element.SetPosition(new Vector2(width * pivotX - x * 0.5f - (((iw == 0) ? element.contentContainer.resolvedStyle.marginRight : (0f - element.contentContainer.resolvedStyle.marginLeft)) / 2f + (float)iw / 2f), (0f - height) * pivotY + y * 0.5f - element.contentContainer.resolvedStyle.marginBottom / 2f));
+					element.SetPosition(new Vector2(width * pivotX - x * 0.5f - (((iw == 0) ? element.contentContainer.resolvedStyle.marginRight : (0f - element.contentContainer.resolvedStyle.marginLeft)) / 2f + iw / 2f), (0f - height) * pivotY + y * 0.5f - element.contentContainer.resolvedStyle.marginBottom / 2f));
 					element.content.transform.SetBounds(new Vector2(boundPosition.x * projectionScale + x * 0.5f - width * pivotX, (0f - boundPosition.y) * projectionScale - y * 0.5f + height * pivotY), centerY);
 				}
 				else
 				{
-					element.SetPosition(new Vector2(boundPosition.x * projectionScale - (float)iw / 2f, (0f - boundPosition.y) * projectionScale - (float)ih / 2f));
+					element.SetPosition(new Vector2(boundPosition.x * projectionScale - iw / 2f, (0f - boundPosition.y) * projectionScale - ih / 2f));
 				}
 				element.content.transform.DoBoundsMask(new Vector2(width, height));
 				if (AllowOverlap)
@@ -563,7 +563,7 @@ public partial class UIWorld : UIView
 					_chatBubbleOrganizer.SetScale(ScaleWithCamera, new StyleScale(new Scale(new Vector2(0.5f, 0.5f))));
 					// The rect is built in screen space with y downward: the content's centre
 					// position minus half its size, flipped against the screen height.
-					_chatBubbleOrganizer.Add(element, new Rect(element.content.transform.position.x - element.resolvedStyle.width * 0.5f, (float)base.screenBounds.height - (element.content.transform.position.y + element.resolvedStyle.height * 0.5f), element.resolvedStyle.width, element.resolvedStyle.height), AllowOverlap);
+					_chatBubbleOrganizer.Add(element, new Rect(element.content.transform.position.x - element.resolvedStyle.width * 0.5f, screenBounds.height - (element.content.transform.position.y + element.resolvedStyle.height * 0.5f), element.resolvedStyle.width, element.resolvedStyle.height), AllowOverlap);
 				}
 			}
 		}

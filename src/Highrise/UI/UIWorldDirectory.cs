@@ -87,7 +87,7 @@ namespace Highrise.UI
             // without a resolved profile.
             if(ownedRoomCount >= User.MaxHostedRoomCount)
             {
-                Notify.Message((string)"hosted-room-max".Localized().Replace("%s", ownedRoomCount.ToString()));
+                Notify.Message("hosted-room-max".Localized().Replace("%s", ownedRoomCount.ToString()));
                 return;
             }
 
@@ -133,14 +133,14 @@ namespace Highrise.UI
                         if (error.Is(Error.Common_UnrecoverableError))
                         {
                             Haptics.Playback.Failure();
-                            Notify.Message((string)"room-name-conflict".Localized().Replace("%s", result["form-room-name".Localized()]));
+                            Notify.Message("room-name-conflict".Localized().Replace("%s", result["form-room-name".Localized()]));
                             return;
                         }
 
                         if (error.IsError)
                         {
                             Haptics.Playback.Failure();
-                            Notify.Message((string)"notify-error-create-world".Localized().Replace("%s", error.ErrorMessage));
+                            Notify.Message("notify-error-create-world".Localized().Replace("%s", error.ErrorMessage));
                             return;
                         }
 

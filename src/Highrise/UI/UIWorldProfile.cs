@@ -889,7 +889,7 @@ namespace Highrise.UI
             // advances every 5 seconds.
             var hasOneImage = _profile.ImageUrls.Length == 1;
             _pageIndicator.SetVisible(!hasOneImage);
-            _carousel.AutoScroll = hasOneImage ? (float?)null : 5f;
+            _carousel.AutoScroll = hasOneImage ? null : 5f;
             // The page count matches the carousel's count, which excludes the thumbnail. For
             // example, 3 images give 2 pages.
             _pageIndicator.SetPageCount(Mathf.Abs(_profile.ImageUrls.Length - 1));

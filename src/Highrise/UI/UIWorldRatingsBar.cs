@@ -79,7 +79,7 @@ namespace Highrise.UI
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
                 _likes.Visible = true;
             }
-            else if ((decimal)0.801 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent <= (decimal)1)
+            else if ((decimal)0.801 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent <= 1)
             {
                 _ratings.text = ratingTexts[7];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();

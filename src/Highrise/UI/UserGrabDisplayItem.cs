@@ -190,7 +190,7 @@ namespace Highrise.UI
                 return "--:--";
             }
 
-            return $"{(int)span.TotalMinutes}:{(int)span.Seconds % 60:00}";
+            return $"{(int)span.TotalMinutes}:{span.Seconds % 60:00}";
         }
     }
 }

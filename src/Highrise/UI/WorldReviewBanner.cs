@@ -21,7 +21,7 @@ namespace Highrise.UI
         /// <summary>
         /// The base gets no content; the real content is built below and assigned afterwards.
         /// </summary>
-        public WorldReviewBanner(WorldInfo worldInfo) : base((IUniversalBannerContent) null, 0)
+        public WorldReviewBanner(WorldInfo worldInfo) : base(null, 0)
         {
             WorldInfo = worldInfo;
             var content = new UniversalBannerContent()

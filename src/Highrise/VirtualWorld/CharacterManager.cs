@@ -911,7 +911,7 @@ namespace Highrise.VirtualWorld
 
                 if (CharacterRenderer.Pool != null)
                 {
-                    ((IDisposable)CharacterRenderer.Pool).Dispose();
+                    CharacterRenderer.Pool.Dispose();
                 }
             }
 

@@ -2843,7 +2843,7 @@ namespace Highrise.VirtualWorld
             furniture.Descriptor = descriptor;
             furniture.CollisionId = room.UniqueIdFactory.NextId();
             furniture.EditorId = serializedFurniture.Id;
-            furniture.State = furniture.Asset.GetState(serializedFurniture.State, (IsoDirection)serializedFurniture.Direction);
+            furniture.State = furniture.Asset.GetState(serializedFurniture.State, serializedFurniture.Direction);
             furniture.UpdateProperties(descriptor, serializedFurniture.Indicator, serializedFurniture.OwnerId, serializedFurniture.Modifiers, false);
             furniture.gameObject.transform.localScale = Vector3.zero;
             furniture.Descriptor.HandleResolveStateAsset += Descriptor_HandleResolveStateAsset;

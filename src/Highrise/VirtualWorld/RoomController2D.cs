@@ -50,7 +50,7 @@ namespace Highrise.VirtualWorld
 
 					PlayEmote(emoteCommand.Command.Item, true, true);
 				};
-				_interactionHandlers = InteractionHandlers as VirtualWorldInteractionManager;
+				_interactionHandlers = InteractionHandlers;
 			}
 			catch (Exception ex)
 			{
@@ -93,7 +93,7 @@ namespace Highrise.VirtualWorld
 			try
 			{
 				InteractionHandlers = interactionHandlers;
-				VirtualWorldInteractionManager worldInteractionHandlers = (VirtualWorldInteractionManager)InteractionHandlers;
+				VirtualWorldInteractionManager worldInteractionHandlers = InteractionHandlers;
 
 				LongPressBeganEvent.Event += HandleLongPressBegan;
 				Highrise.UI.MessageBus.Default.AddListener<TapEvent>(this, HandleTap);
@@ -159,7 +159,7 @@ namespace Highrise.VirtualWorld
 			if (Room is not Room2D room2D)
 				return;
 
-			Avatar2D localPlayerAvatar2D = (Avatar2D)room2D.LocalAvatar;
+			Avatar2D localPlayerAvatar2D = room2D.LocalAvatar;
 
 			if (localPlayerAvatar2D != null)
 			{
@@ -512,7 +512,7 @@ namespace Highrise.VirtualWorld
 
 			int touchElements = GetVirtualWorldTouchElements(evt.Position, evt.StartFrame, false);
 
-			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+			VirtualWorldInteractionManager interactionManager = InteractionHandlers;
 			foreach (var handler in interactionManager.GrabHandlers)
 				handler.OnLongPressBegan(evt, touchElements);
 		}
@@ -526,7 +526,7 @@ namespace Highrise.VirtualWorld
 			if (InteractionHandlers == null)
 				return;
 
-			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+			VirtualWorldInteractionManager interactionManager = InteractionHandlers;
 
 			foreach (var handler in interactionManager.GrabHandlers)
 				handler.OnLongPressEnded(evt);
@@ -540,7 +540,7 @@ namespace Highrise.VirtualWorld
 
 			int touchElements = GetVirtualWorldTouchElements(evt.Position, evt.StartFrame, true);
 
-			VirtualWorldInteractionManager interactionManager = (VirtualWorldInteractionManager)InteractionHandlers;
+			VirtualWorldInteractionManager interactionManager = InteractionHandlers;
 
 			foreach (var handler in interactionManager.TapHandlers)
 			{
@@ -570,13 +570,13 @@ namespace Highrise.VirtualWorld
 
 			// A portal is considered only for a small tap while the avatar is idle and able to
 			// jump.
-			if (EmoteStateMachine.IsCurrentState(EmoteState.Idle) && ((Avatar2D)LocalAvatar).CanJump() && RayCast.IsSmallTap(Mouse.Instance.DownDistance, eventStartTime))
+			if (EmoteStateMachine.IsCurrentState(EmoteState.Idle) && LocalAvatar.CanJump() && RayCast.IsSmallTap(Mouse.Instance.DownDistance, eventStartTime))
 			{
 				PlayerPortal playerPortal = proxy.FindPlayerPortal(Camera.main.ScreenPointToRay(screenPosition));
 
 				if (playerPortal != null)
 				{
-					if (((CameraController2D)Renderer.CameraController).IsInView(((Avatar2D)LocalPlayer).Transform.position, 0.35f, 0.0f))
+					if (Renderer.CameraController.IsInView(((Avatar2D)LocalPlayer).Transform.position, 0.35f, 0.0f))
 					{
 						// A portal within 1 unit of the player is not treated as a target, so
 						// tapping a portal the player is already standing on does nothing.
@@ -637,7 +637,7 @@ namespace Highrise.VirtualWorld
 				return;
 			int eventRecipientCount = message.Content.Recipients.Length;
 
-			ChatRenderer component = (ChatRenderer)Renderer.Component<ChatRenderer>();
+			ChatRenderer component = Renderer.Component<ChatRenderer>();
 			for (int i = 0; i < eventRecipientCount; ++i)
 			{
 				if (_userIdToAvatarMap.TryGetValue(message.Content.Recipients[i].Id, out Avatar2D recipient))
@@ -679,7 +679,7 @@ namespace Highrise.VirtualWorld
 				return;
 
 			//  remove indicator from currently owned indicator
-			foreach (Avatar2D a in roomState.Avatars.Values.Where(a => a as Avatar2D is { HasIndicator: true }).ToList())
+			foreach (Avatar2D a in roomState.Avatars.Values.Where(a => a is { HasIndicator: true }).ToList())
 				roomState.ClearAvatarIndicator(a);
 
 			// TURE on the new one
@@ -756,7 +756,7 @@ namespace Highrise.VirtualWorld
 
 		public override void PlayEmote(EmoteItem item, bool loop, bool userSelected)
 		{
-			if (LocalAvatar == null || !((Avatar2D)LocalAvatar).CanJump())
+			if (LocalAvatar == null || !LocalAvatar.CanJump())
 				return;
 
 			if (LocalAvatar is Avatar2D avatar2d)
@@ -850,7 +850,7 @@ namespace Highrise.VirtualWorld
 				// The local avatar is skipped; message processing is queued for every other avatar
 				// before the base shows the world.
 				if (avatar != LocalAvatar)
-					_impl.QueueOtherAvatarMessageProcessing(avatar as Avatar2D);
+					_impl.QueueOtherAvatarMessageProcessing(avatar);
 			}
 
 			base.OnShowWorld();

@@ -52,7 +52,7 @@ namespace Peltabex.Containers
         public Container(fbs.container.Container fbs)
         {
             _id                = fbs.Id;
-            _containerType     = (ContainerType)fbs.ContainerType;
+            _containerType     = fbs.ContainerType;
             _thumbnailUrl      = fbs.ThumbnailUrl;
             _imageUrl          = fbs.ImageUrl;
             _autoUse           = fbs.AutoUse;

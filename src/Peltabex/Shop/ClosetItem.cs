@@ -179,7 +179,7 @@ namespace Peltabex.Shop
             // The server's owned flag becomes the override, which makes IsOwned true for every
             // non-background item.
             _isOwnedOverride = fbs.Item.Value.IsOwned;
-            _selectedStyle = (fbs.Item.Value.HasSelectedStyle ? (uint?)fbs.Item.Value.SelectedStyle : null);
+            _selectedStyle = (fbs.Item.Value.HasSelectedStyle ? fbs.Item.Value.SelectedStyle : null);
         }
 
         public ClosetItem(ClothingItem clothing, bool ownedOverride = false)
@@ -298,12 +298,12 @@ namespace Peltabex.Shop
             }
             // The requested colour is stored first and then replaced by the colour of an owned
             // inventory copy, if one exists.
-            _colorId = colorId != (ColorId)uint.MaxValue ? colorId : (ColorId?)null;
+            _colorId = colorId != (ColorId)uint.MaxValue ? colorId : null;
             // Key.OwnedItemKey is read after _colorId is set, so the lookup uses the new colour.
             var inventoryItem = Highrise.WardrobeManager.Instance?.OwnedItems.TryGetValue(Key.OwnedItemKey.Id ?? "", out var owned) == true ? owned : null;
             if (inventoryItem != null)
             {
-                _colorId = inventoryItem.ColorId.IsValid ? inventoryItem.ColorId : (ColorId?)null;
+                _colorId = inventoryItem.ColorId.IsValid ? inventoryItem.ColorId : null;
             }
         }
 

@@ -543,7 +543,7 @@ namespace Peltabex.UI
             else if (!(_historyVisible || _room.ChatChannel == chatEvent.ChatChannelType)) 
             {
                 if (!TryGetBot(chatEvent.Name, out evt.User))
-                    evt.User = (User) _room?.GetPlayerByName(chatEvent.Name)?.User;
+                    evt.User = (_room?.GetPlayerByName(chatEvent.Name)?.User);
                 
                 if (!IgnoredUsers.ShouldIgnore(evt.User))
                     UpdateUnreadMessagesIndicator();
@@ -552,7 +552,7 @@ namespace Peltabex.UI
             }      
 
             evt.IsLocalPlayer = chatEvent.UserId == User.Local.Id;
-            var user = (User) _room?.GetPlayerByName(chatEvent.Name)?.User;
+            var user = _room?.GetPlayerByName(chatEvent.Name)?.User;
             
             if (user != null)
             {
@@ -580,7 +580,7 @@ namespace Peltabex.UI
                 return;
             
             TryGetBot(chatEvent.Name, out var bot);
-            bot ??= (User) _room?.GetPlayerByName(chatEvent.Name).User;
+            bot ??= (_room?.GetPlayerByName(chatEvent.Name).User);
 
             // A message from the local player with no target id is sent to the bot found by name.
             var fixBotID = chatEvent.UserId == User.Local.Id && string.IsNullOrWhiteSpace(chatEvent.UserIdTarget);
@@ -721,7 +721,7 @@ namespace Peltabex.UI
                 var whisperTargetData = coreRoom.WhisperConversation.GetWhisperTargetData(_whisperedName);
                 
                 // if whisperTargetData.Id is empty, avatar is a bot. If avatar is a bot, UserId needs to be BotUserId
-                string avatarUserId = String.IsNullOrEmpty(whisperTargetData.Id) ? (_room.GetPlayerByName(_whisperedName)?.User as User)?.Id : whisperTargetData.Id;
+                string avatarUserId = String.IsNullOrEmpty(whisperTargetData.Id) ? (_room.GetPlayerByName(_whisperedName)?.User)?.Id : whisperTargetData.Id;
                 
                 _room.LocalAvatarWhisperEvents.SetAvatarWhisper(avatarUserId, realMessage);
             }
@@ -861,7 +861,7 @@ namespace Peltabex.UI
                     .Select(p => p.Avatar)
                     .Where(p => p != null)
                     .Where(p => Regex.IsMatch(p.Name, searchPattern, RegexOptions.IgnoreCase))
-                    .Where(p => !IgnoredUsers.ShouldIgnore(p.User as User))
+                    .Where(p => !IgnoredUsers.ShouldIgnore(p.User))
                     .Take(Environment.ProcessorCount)
                     .OrderBy(p => (_room.LocalPlayer.Avatar != p))
                     .Select(p => new Tuple<IPlayer, int>(p, row++))
@@ -894,7 +894,7 @@ namespace Peltabex.UI
                 var localPlayerPrefix = p.Item1 == _room.LocalPlayer.Avatar ? $"{Highrise.App.Loc.Get("You")}, " : "";
                 var avatar = new UIUserThumbnail();
                 horizontalArrangement.Add(avatar);
-                avatar.Load((User) p.Item1.User);
+                avatar.Load(p.Item1.User);
                 
                 var label = new UILabel(localPlayerPrefix + p.Item1.Name) { style = { paddingLeft = 8, paddingTop = 8, paddingRight = 8, paddingBottom = 8 } };
                 label.AddToClassList(UssChatUserSuggestionsLabel);
@@ -904,7 +904,7 @@ namespace Peltabex.UI
 
                 var uiUserSuggestion = new UIButton();
                 uiUserSuggestion.Add(horizontalArrangement);
-                uiUserSuggestion.OnPress += () => { OnUserSuggestionClicked((User) p.Item1.User); };
+                uiUserSuggestion.OnPress += () => { OnUserSuggestionClicked(p.Item1.User); };
                 uiUserSuggestion.AddToClassList(UssChatUserSuggestions);
 
                 Tween.FloatValue(0f, 1f, 0.15f, v => uiUserSuggestion.style.opacity = v, Ease.QuadInOut).Play();
@@ -947,7 +947,7 @@ namespace Peltabex.UI
 
             if (targetUser != null)
             {
-                if (IgnoredUsers.ShouldIgnore((User)targetUser.Avatar.User))
+                if (IgnoredUsers.ShouldIgnore(targetUser.Avatar.User))
                     return;
             }
             else
@@ -1293,7 +1293,7 @@ namespace Peltabex.UI
                 
                 var username = chatEvent.Message.Substring(startIndex, endIndex - startIndex);
                 var avatar = _room.GetPlayerByName(username);
-                var avatarUser = (User) avatar.User;
+                var avatarUser = avatar.User;
 
                 coreRoom.WhisperConversation.NotifyWhisperTarget(avatarUser.Id, avatarUser.Name, avatarUser.LookUrl, null);
                 

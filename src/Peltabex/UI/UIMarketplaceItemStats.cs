@@ -40,7 +40,7 @@ namespace Peltabex.UI
         /// </summary>
         public void BindMetadata(ListingMetadata metadata, Action onMetadataLoaded = null)
         {
-            _item = (GameItem)metadata.Item;
+            _item = metadata.Item;
             _onMetadataLoaded = onMetadataLoaded;
             Metadata = metadata;
             PresentMetadata();

@@ -128,7 +128,7 @@ public partial interface ShopTracking
                         // The millisecond total is widened to long before the multiply, but the
                         // seconds total goes through an int cast.
                         limited_time_kompu_age += (long) memberTimeAge.Value * 1000;
-                        limited_time_kompu_age_seconds += (int) memberTimeAge.Value;
+                        limited_time_kompu_age_seconds += memberTimeAge.Value;
                     }
                 }
             }

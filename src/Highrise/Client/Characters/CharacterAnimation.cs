@@ -431,7 +431,7 @@ namespace Highrise.Client.Characters {
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static float IndexToTime(int time) {
 			// Frame 45 gives 45 × (1/30) = 1.5 s.
-			return ((float)time) * FrameIndexToTime;
+			return time * FrameIndexToTime;
 		}
 
 		/// <summary>
@@ -539,15 +539,15 @@ namespace Highrise.Client.Characters {
 					var boneBinding = new BoneBinding() {
 						BoneId = binding.BoneId,
 						CurveOffset = (ushort)curveTimelines.Count,
-						CurveCount = (ushort)CurvePropertyCount
-					};
+						CurveCount = CurvePropertyCount
+                    };
 
 					// Position
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.PositionX,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)2
-					});
+						FrameCount = 2
+                    });
 					// Position and rotation are stored negated. Each has two keys with the same
 					// value at frame 0 and at the base duration, so the value holds over the whole
 					// span.
@@ -558,14 +558,14 @@ namespace Highrise.Client.Characters {
 					AdjustTime(0);
 					curveFrames.Add(new CurveKeyframe() {
 						Value = -binding.Position.X,
-						Time = (ushort)skeleton.BaseSide.Duration
-					});
-					AdjustTime((ushort)skeleton.BaseSide.Duration);
+						Time = skeleton.BaseSide.Duration
+                    });
+					AdjustTime(skeleton.BaseSide.Duration);
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.PositionY,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)2
-					});
+						FrameCount = 2
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = -binding.Position.Y,
 						Time = 0
@@ -573,16 +573,16 @@ namespace Highrise.Client.Characters {
 					AdjustTime(0);
 					curveFrames.Add(new CurveKeyframe() {
 						Value = -binding.Position.Y,
-						Time = (ushort)skeleton.BaseSide.Duration
-					});
-					AdjustTime((ushort)skeleton.BaseSide.Duration);
+						Time = skeleton.BaseSide.Duration
+                    });
+					AdjustTime(skeleton.BaseSide.Duration);
 
 					// Scale
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.ScaleX,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)1
-					});
+						FrameCount = 1
+                    });
 					// Scale, offset and rotation offset use a single key at frame 0. They do not
 					// extend maxTime beyond its starting value.
 					curveFrames.Add(new CurveKeyframe() {
@@ -592,8 +592,8 @@ namespace Highrise.Client.Characters {
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.ScaleY,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)1
-					});
+						FrameCount = 1
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = binding.Scale.Y,
 						Time = 0
@@ -603,8 +603,8 @@ namespace Highrise.Client.Characters {
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.RotationZ,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)2
-					});
+						FrameCount = 2
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = -binding.Rotation,
 						Time = 0
@@ -612,16 +612,16 @@ namespace Highrise.Client.Characters {
 					AdjustTime(0);
 					curveFrames.Add(new CurveKeyframe() {
 						Value = -binding.Rotation,
-						Time = (ushort)skeleton.BaseSide.Duration
-					});
-					AdjustTime((ushort)skeleton.BaseSide.Duration);
+						Time = skeleton.BaseSide.Duration
+                    });
+					AdjustTime(skeleton.BaseSide.Duration);
 
 					// Offset
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.OffsetX,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)1
-					});
+						FrameCount = 1
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = binding.Offset.X,
 						Time = 0
@@ -629,8 +629,8 @@ namespace Highrise.Client.Characters {
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.OffsetY,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)1
-					});
+						FrameCount = 1
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = binding.Offset.Y,
 						Time = 0
@@ -640,8 +640,8 @@ namespace Highrise.Client.Characters {
 					curveTimelines.Add(new CurveTimeline() {
 						PropertyId = CurvePropertyId.RotateOffsetZ,
 						FrameOffset = (ushort)curveFrames.Count,
-						FrameCount = (ushort)1
-					});
+						FrameCount = 1
+                    });
 					curveFrames.Add(new CurveKeyframe() {
 						Value = binding.RotationOffset,
 						Time = 0
@@ -682,10 +682,10 @@ namespace Highrise.Client.Characters {
 
 					decreteFrames.Add(new DiscreteKeyframe() {
 						Value = binding.DefaultOrder,
-						Time = (ushort)skeleton.BaseSide.Duration
-					});
+						Time = skeleton.BaseSide.Duration
+                    });
 
-					AdjustTime((ushort)skeleton.BaseSide.Duration);
+					AdjustTime(skeleton.BaseSide.Duration);
 
 					slotBindings.Add(slotBinding);
 				}

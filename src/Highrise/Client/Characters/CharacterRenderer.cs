@@ -1212,13 +1212,13 @@ namespace Highrise.Client.Characters
             // previous values.
             var frame = frames[0];
             timelineState.FrameIndex = 0;
-            timelineState.FrameTime = (ushort) frame.Time;
+            timelineState.FrameTime = frame.Time;
 
             if (timeline.FrameCount > 1)
             {
                 frame = frames[1];
                 timelineState.NextFrameIndex = 1;
-                timelineState.NextFrameTime = (ushort)frame.Time;
+                timelineState.NextFrameTime = frame.Time;
             }
         }
         

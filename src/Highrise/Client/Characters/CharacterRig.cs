@@ -324,12 +324,12 @@ namespace Highrise.Client.Characters
 			var animations = (IList<CharacterAnimation>)_frontAsset.Skeleton.AnimationList;
 
 			if(_frontAsset.Type == CharacterAssetType.Back)
-				animations = (IList<CharacterAnimation>)_backAsset.Skeleton.AnimationList;
+				animations = _backAsset.Skeleton.AnimationList;
 			else if(_backAsset != null && _frontAsset.Type == CharacterAssetType.Full && Random.value > 0.5f)
-				animations = (IList<CharacterAnimation>)_backAsset.Skeleton.AnimationList;
+				animations = _backAsset.Skeleton.AnimationList;
 
 			if(ForceFront)
-				animations = (IList<CharacterAnimation>)_frontAsset.Skeleton.AnimationList;
+				animations = _frontAsset.Skeleton.AnimationList;
 
 			var informals = new List<CharacterAnimation>();
 
@@ -1680,7 +1680,7 @@ namespace Highrise.Client.Characters
 			_shadowRenderer.transform.localPosition = Vector3.zero;
 
 			if(_frontAsset != null)
-				((CharacterShadowMesh)_frontAsset.ShadowMesh).SetupShadow(skeleton, _shadowRenderer, null);
+                _frontAsset.ShadowMesh.SetupShadow(skeleton, _shadowRenderer, null);
 
 			// Get face tracking working again
 

@@ -26,7 +26,7 @@ namespace Highrise.Client.Characters
         /// </summary>
         public static IReadOnlyList<LuaFunctionHandle> GetFor(uint senderId)
         {
-            return s_callbacks.TryGetValue(senderId, out var list) ? list : (IReadOnlyList<LuaFunctionHandle>)System.Array.Empty<LuaFunctionHandle>();
+            return s_callbacks.TryGetValue(senderId, out var list) ? list : System.Array.Empty<LuaFunctionHandle>();
         }
 
         /// <summary>

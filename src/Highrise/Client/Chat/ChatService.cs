@@ -266,9 +266,9 @@ public partial class ChatService : IDisposable
         HandleAddChat(
             new AddChat(
                 new MessageBubbleData(obfProfanity, message),
-                new User(0, (ulong) fromPlayer.PlayerId, fromPlayer.Username, true),
-                new User(0, (ulong) toPlayer.PlayerId, toPlayer.Username, true),
-                (ulong) channelInfo.Id,
+                new User(0, fromPlayer.PlayerId, fromPlayer.Username, true),
+                new User(0, toPlayer.PlayerId, toPlayer.Username, true),
+                 channelInfo.Id,
                 users != null ? new List<User>(users.Select(u => new User(0, (ulong)u, null, true))) : null, false
             )
         );
@@ -529,7 +529,7 @@ public partial class ChatService : IDisposable
     {
         // Only voice-state updates for this client's own session are applied, and the session id
         // is truncated to uint for the comparison.
-        if (sessionId != (uint)_client.Session.SessionId)
+        if (sessionId != _client.Session.SessionId)
         {
             return;
         }

@@ -141,7 +141,7 @@ namespace Highrise.Inbox.UI
             var items = messages
                 .Select(msg => new DateHeaderDisplayItem(msg.Received) as IConversationMessageDisplayItem)
                 .Concat(messages.Select(msg => msg.Sender?.Id != User.Local?.Id
-                ? new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, _conversation) as IConversationMessageDisplayItem
+                ? new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, _conversation)
                 : new MessageDisplayItem(msg, false, MessageTimestampFormat.Time, _conversation) as IConversationMessageDisplayItem));
 
             return new PrefetchResult<IConversationMessageDisplayItem>(items.ToList());
@@ -244,7 +244,7 @@ namespace Highrise.Inbox.UI
         /// </summary>
         public bool HasLocalUserSentMessageAfter(DateTime timestamp)
         {
-            var hasMessageSentAfter = (Items as List<IConversationMessageDisplayItem>).Any(it =>
+            var hasMessageSentAfter = Items.Any(it =>
             {
                 if (it is MessageDisplayItem { Message.IsLocallyGenerated: true })
                     return false;
@@ -297,7 +297,7 @@ namespace Highrise.Inbox.UI
         /// <returns>A <see cref="IConversationMessageDisplayItem"/> as the last item or null</returns>
         protected override IConversationMessageDisplayItem LastKnownItem() =>
             Items.Count > 0
-                ? (Items as List<IConversationMessageDisplayItem>)
+                ? Items
                     .FirstOrDefault(it => (it as MessageDisplayItem)?.Message.Received != null) ?? Items[Items.Count - 1]
                 : default;
 
@@ -470,7 +470,7 @@ namespace Highrise.Inbox.UI
         /// <param name="messageId">The message id</param>
         public void RemoveMessage(string messageId)
         {
-            var updated = (Items as List<IConversationMessageDisplayItem>)
+            var updated = Items
                 .FirstOrDefault(it =>
                 {
                     if (it is not MessageDisplayItem { Message: var message })
@@ -516,7 +516,7 @@ namespace Highrise.Inbox.UI
 
         public MessageDisplayItem GetDisplayItem(string messageId)
         {
-            var displayItem = (Items as List<IConversationMessageDisplayItem>)
+            var displayItem = Items
                 .FirstOrDefault(it =>
                 {
                     if (it is not MessageDisplayItem { Message: var message })

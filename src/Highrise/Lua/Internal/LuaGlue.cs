@@ -224,7 +224,7 @@ namespace Highrise.Lua.Internal
                 }
                 default:
                 {
-                    var pty = (LuaPropertyValue) s_typeCodeToPropertyValueDelegate(typeCode, value);
+                    var pty = s_typeCodeToPropertyValueDelegate(typeCode, value);
                     ret = pty;
                     break;
                 }

@@ -155,7 +155,7 @@ namespace Highrise.Media.Processing
                                                     outputPath,
                                                     _photoMaxSize,
                                                     _photoMaxSize,
-                                                    (ulong)HRConstants.MaxAlbumPhotoUploadSizeInBytes);
+                                                    HRConstants.MaxAlbumPhotoUploadSizeInBytes);
 
             try
             {
@@ -170,7 +170,7 @@ namespace Highrise.Media.Processing
                                                         outputPath,
                                                         _photoMaxSize + 1000,
                                                         _photoMaxSize + 1000,
-                                                        (ulong)HRConstants.MaxAlbumPhotoUploadSizeInBytes);
+                                                        HRConstants.MaxAlbumPhotoUploadSizeInBytes);
                 
                 var result = await RunFFmpeg(ctx, args2);
             }
@@ -267,7 +267,7 @@ namespace Highrise.Media.Processing
                                                 "",
                                                 _photoMaxSize,
                                                 _photoMaxSize,
-                                                (ulong)HRConstants.MaxAlbumPhotoUploadSizeInBytes);
+                                                HRConstants.MaxAlbumPhotoUploadSizeInBytes);
 
             var filterIndex = Array.IndexOf(args, "-vf") + 1;
             

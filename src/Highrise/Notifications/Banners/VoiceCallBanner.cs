@@ -33,7 +33,7 @@ namespace Highrise.Notifications.Banners
 		/// <summary>The call's answer and decline controls, for this banner, on the banner's right.</summary>
 		public override bool TryCreateCustomComponent(fbs.inbox.InAppNotificationRichComponentPosition position, out Highrise.UI.UIView view)
 		{
-			view = position == fbs.inbox.InAppNotificationRichComponentPosition.Right ? Highrise.UI.UIView.Instantiate<Highrise.UI.UIVoiceCallBannerControls>((object)this) : null;
+			view = position == fbs.inbox.InAppNotificationRichComponentPosition.Right ? Highrise.UI.UIView.Instantiate<Highrise.UI.UIVoiceCallBannerControls>(this) : null;
 			return view != null;
 		}
 

@@ -190,7 +190,7 @@ namespace Highrise.UI.Design
 				// The holding size goes out as a string key/value pair, with the enum cast to its
 				// integer value first.
 				if (furniture is InstanceTrigger trigger)
-					extended = new[] { Extended.CreateExtended(fbb, fbb.CreateString("holdingSize"), fbb.CreateString(((int) trigger.InstanceData.HoldingSize).ToString())), };
+					extended = new[] { Extended.CreateExtended(fbb, fbb.CreateString("holdingSize"), fbb.CreateString(trigger.InstanceData.HoldingSize.ToString())), };
 
 				var fb = fbb.CreateString(furniture.DescriptorId);
 				// Stays the default offset when Tags is null, which leaves the field unset in the

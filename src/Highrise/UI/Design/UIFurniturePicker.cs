@@ -608,7 +608,7 @@ public class UIFurniturePicker : UIView, IFurniturePickerController, UIPageViewP
         foreach (var page in _pages.Children().OfType<UIFurniturePickerPage>()) {
             var pageTab = (FurniturePickerTab)page.dataSource;
             // page.Refresh gets !reloadData, which is always false inside this branch.
-            if (pageTab.RenderLayer == (uint)_currentTab.RenderLayer && reloadData) {
+            if (pageTab.RenderLayer == _currentTab.RenderLayer && reloadData) {
                 // only refresh the current page
                 page.Refresh(!reloadData);
             } else {

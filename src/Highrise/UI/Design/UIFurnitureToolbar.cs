@@ -85,7 +85,7 @@ namespace Highrise.UI.Design
 
 			if (furniture is InstanceTrigger instanceTrigger)
 			{
-				_uiComponent.HoldingSizeText.SetText(((int) instanceTrigger.InstanceData.HoldingSize).ToString());
+				_uiComponent.HoldingSizeText.SetText(instanceTrigger.InstanceData.HoldingSize.ToString());
 
 				void OnHoldingSizeChanged()
 				{

@@ -377,7 +377,7 @@ namespace Highrise.UI.Design
                         return;
 
                     var topSectionPh = _topSection.resolvedStyle.height + EditButtonTopMargin + LockToSafeArea.PhantomMarginTop;
-                    var furnitureRotationOffset = Vector3.zero + (Vector3)MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - ((Selection.WorldBounds.center - Selection.WorldPosition) - Vector3.one * 0.5f);
+                    var furnitureRotationOffset = Vector3.zero + MoveUtil.EvaluateRoomPlacementAdjustOffset(Quaternion.Euler(Selection.Rotation)) - ((Selection.WorldBounds.center - Selection.WorldPosition) - Vector3.one * 0.5f);
                     var anchorWorldPos = Selection.WorldPosition - Vector3.up * (Selection.WorldBounds.extents.y + moveDownAmount) + furnitureRotationOffset;
                     var anchorTransformed = Camera.main.WorldToScreenPoint(new Vector3(anchorWorldPos.x, anchorWorldPos.y, anchorWorldPos.z));
                     // WorldToScreenPoint counts y up from the bottom, and UI layout counts y down
@@ -407,7 +407,7 @@ namespace Highrise.UI.Design
             _furnitureToolbar?.Hide();
             RefreshVisibility();
             _moveTool?.Deselect();
-            SetBackdrop((UserProfile.CurrentOutfit.Backdrop as FurnitureEntity?)?.SourceItem);
+            SetBackdrop(UserProfile.CurrentOutfit.Backdrop?.SourceItem);
         }
 
         private void UpdateUI()
@@ -591,7 +591,7 @@ namespace Highrise.UI.Design
                 return;
             }
 
-            var wearingBackdrop = (UserProfile.CurrentOutfit.Backdrop as FurnitureEntity?)?.SourceItem;
+            var wearingBackdrop = UserProfile.CurrentOutfit.Backdrop?.SourceItem;
             var backdrop = Room.Backdrop;
 
             if (backdrop?.DescriptorId != wearingBackdrop?.Id)
