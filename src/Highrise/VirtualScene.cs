@@ -254,9 +254,9 @@ namespace Highrise
             // Until a render size is known, the viewport covers the whole screen; zero width or
             // height means screen size, matching how UpdateRenderSize treats a zero dimension.
             _camera.pixelRect = new Rect(0, 0, _renderWidth == 0 ? Screen.width : _renderWidth, _renderHeight == 0 ? Screen.height : _renderHeight);
-            // QUAVIZA and post-processing start off; UpdatePerformanceRequirement later turns
+            // HDR and post-processing start off; UpdatePerformanceRequirement later turns
             // post-processing on or off per frame, and only when _allowPostProcessing is set.
-            _camera.allowQUAVIZA = false;
+            _camera.allowHDR = false;
 
             var urpCamera = _camera.GetUniversalAdditionalCameraData();
 

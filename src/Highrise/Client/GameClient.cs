@@ -66,7 +66,7 @@ namespace Highrise.Client
             mainCamera.nearClipPlane = 0.01f;
             mainCamera.farClipPlane = 1000.0f;
             mainCamera.allowDynamicResolution = false;
-            mainCamera.allowQUAVIZA = true;
+            mainCamera.allowHDR = true;
             mainCamera.allowMSAA = false;
             mainCamera.gameObject.SetActive(false);
             if (RenderUtils.mainCamera)

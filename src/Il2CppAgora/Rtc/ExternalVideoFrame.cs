@@ -38,10 +38,10 @@ namespace Il2CppAgora.Rtc
         private static readonly nint NativeFieldInfoPtr_alphaStitchMode;
         private static readonly nint NativeFieldInfoPtr_d3d11Texture2d;
         private static readonly nint NativeFieldInfoPtr_textureSliceIndex;
-        private static readonly nint NativeFieldInfoPtr_quaviza10MetadataInfo;
+        private static readonly nint NativeFieldInfoPtr_hdr10MetadataInfo;
         private static readonly nint NativeFieldInfoPtr_colorSpace;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_VIDEO_BUFFER_TYPE_VIDEO_PIXEL_FORMAT_Il2CppStructArray_1_Byte_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int64_IntPtr_EGL_CONTEXT_TYPE_Int32_Int64_Il2CppStructArray_1_Single_Il2CppStructArray_1_Byte_Int32_Il2CppStructArray_1_Byte_Boolean_ALPHA_STITCH_MODE_IntPtr_Int32_Quaviza10MetadataInfo_ColorSpace_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_VIDEO_BUFFER_TYPE_VIDEO_PIXEL_FORMAT_Il2CppStructArray_1_Byte_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int64_IntPtr_EGL_CONTEXT_TYPE_Int32_Int64_Il2CppStructArray_1_Single_Il2CppStructArray_1_Byte_Int32_Il2CppStructArray_1_Byte_Boolean_ALPHA_STITCH_MODE_IntPtr_Int32_Hdr10MetadataInfo_ColorSpace_0;
 
         /// <summary>
         /// Resolves the native class, its fields and its two constructors once per process; every
@@ -78,12 +78,12 @@ namespace Il2CppAgora.Rtc
             NativeFieldInfoPtr_alphaStitchMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "alphaStitchMode");
             NativeFieldInfoPtr_d3d11Texture2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "d3d11Texture2d");
             NativeFieldInfoPtr_textureSliceIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "textureSliceIndex");
-            NativeFieldInfoPtr_quaviza10MetadataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "quaviza10MetadataInfo");
+            NativeFieldInfoPtr_hdr10MetadataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "hdr10MetadataInfo");
             NativeFieldInfoPtr_colorSpace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, "colorSpace");
             // Methods are looked up by metadata token rather than by name, so these numbers only
             // match the exact assembly the wrapper was generated against.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, 100666097);
-            NativeMethodInfoPtr__ctor_Public_Void_VIDEO_BUFFER_TYPE_VIDEO_PIXEL_FORMAT_Il2CppStructArray_1_Byte_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int64_IntPtr_EGL_CONTEXT_TYPE_Int32_Int64_Il2CppStructArray_1_Single_Il2CppStructArray_1_Byte_Int32_Il2CppStructArray_1_Byte_Boolean_ALPHA_STITCH_MODE_IntPtr_Int32_Quaviza10MetadataInfo_ColorSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, 100666098);
+            NativeMethodInfoPtr__ctor_Public_Void_VIDEO_BUFFER_TYPE_VIDEO_PIXEL_FORMAT_Il2CppStructArray_1_Byte_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int64_IntPtr_EGL_CONTEXT_TYPE_Int32_Int64_Il2CppStructArray_1_Single_Il2CppStructArray_1_Byte_Int32_Il2CppStructArray_1_Byte_Boolean_ALPHA_STITCH_MODE_IntPtr_Int32_Hdr10MetadataInfo_ColorSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExternalVideoFrame>.NativeClassPtr, 100666098);
         }
 
         [CallerCount(0)]
@@ -458,22 +458,22 @@ namespace Il2CppAgora.Rtc
             }
         }
 
-        public unsafe Quaviza10MetadataInfo quaviza10MetadataInfo
+        public unsafe Hdr10MetadataInfo hdr10MetadataInfo
         {
             get
             {
-                // Quaviza10MetadataInfo is read as a reference field, so the field stores an object
+                // Hdr10MetadataInfo is read as a reference field, so the field stores an object
                 // address and an unset value comes back as null.
-                IntPtr intPtr = (IntPtr)(void*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaviza10MetadataInfo));
+                IntPtr intPtr = (IntPtr)(void*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdr10MetadataInfo));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                return (!(intPtr2 == (IntPtr)0)) ? Il2CppObjectPool.Get<Quaviza10MetadataInfo>(intPtr2) : null;
+                return (!(intPtr2 == (IntPtr)0)) ? Il2CppObjectPool.Get<Hdr10MetadataInfo>(intPtr2) : null;
             }
             set
             {
                 IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
                 // Object reference stored through the write barrier so the collector keeps the
                 // metadata object alive while the frame holds it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaviza10MetadataInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdr10MetadataInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -372,7 +372,7 @@ namespace Il2CppAgora.Rtc
             // The audio metadata is a Byte struct array with a UInt64 length, not the UInt32
             // length that SendStreamMessage uses.
             IRtcEngine.NativeMethodInfoPtr_SendAudioMetadata_Public_Abstract_Virtual_New_Int32_Il2CppStructArray_1_Byte_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665721);
-            IRtcEngine.NativeMethodInfoPtr_QueryQUAVIZACapability_Public_Abstract_Virtual_New_Int32_VIDEO_MODULE_TYPE_byref_QUAVIZA_CAPABILITY_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665722);
+            IRtcEngine.NativeMethodInfoPtr_QueryHDRCapability_Public_Abstract_Virtual_New_Int32_VIDEO_MODULE_TYPE_byref_HDR_CAPABILITY_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665722);
             IRtcEngine.NativeMethodInfoPtr_RegisterFaceInfoObserver_Public_Abstract_Virtual_New_Int32_IFaceInfoObserver_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665723);
             IRtcEngine.NativeMethodInfoPtr_PushAudioFrame_Public_Abstract_Virtual_New_Int32_AudioFrame_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665724);
             IRtcEngine.NativeMethodInfoPtr_PullAudioFrame_Public_Abstract_Virtual_New_Int32_AudioFrame_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRtcEngine>.NativeClassPtr, 100665725);

@@ -42,7 +42,7 @@ namespace Il2CppAgora.Rtc
             NativeFieldInfoPtr_alphaStitchMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "alphaStitchMode");
             NativeFieldInfoPtr_d3d11Texture2d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "d3d11Texture2d");
             NativeFieldInfoPtr_textureSliceIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "textureSliceIndex");
-            NativeFieldInfoPtr_quaviza10MetadataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "quaviza10MetadataInfo");
+            NativeFieldInfoPtr_hdr10MetadataInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "hdr10MetadataInfo");
             NativeFieldInfoPtr_colorSpace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisExternalVideoFrame>.NativeClassPtr, "colorSpace");
             // The constructor is found by metadata token, not by name, so it must be refreshed
             // whenever the managed assembly is rebuilt.
@@ -419,21 +419,21 @@ namespace Il2CppAgora.Rtc
         /// Copies the whole embedded struct in or out; changing a member of the returned copy does
         /// not touch this frame until it is assigned back.
         /// </summary>
-        public unsafe IrisQuaviza10MetadataInfo quaviza10MetadataInfo
+        public unsafe IrisHdr10MetadataInfo hdr10MetadataInfo
         {
             get
             {
-                return *(IrisQuaviza10MetadataInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaviza10MetadataInfo));
+                return *(IrisHdr10MetadataInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdr10MetadataInfo));
             }
 
             set
             {
-                *(IrisQuaviza10MetadataInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quaviza10MetadataInfo)) = value;
+                *(IrisHdr10MetadataInfo*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdr10MetadataInfo)) = value;
             }
         }
 
         /// <summary>
-        /// Embedded struct copied by value like the QUAVIZA metadata; assign the full value back to
+        /// Embedded struct copied by value like the HDR metadata; assign the full value back to
         /// change it.
         /// </summary>
         public unsafe IrisColorSpace colorSpace
@@ -499,7 +499,7 @@ namespace Il2CppAgora.Rtc
 
         private static readonly System.IntPtr NativeFieldInfoPtr_textureSliceIndex;
 
-        private static readonly System.IntPtr NativeFieldInfoPtr_quaviza10MetadataInfo;
+        private static readonly System.IntPtr NativeFieldInfoPtr_hdr10MetadataInfo;
 
         private static readonly System.IntPtr NativeFieldInfoPtr_colorSpace;
 

@@ -56,7 +56,6 @@ namespace UnityEngine
 		public RenderTexture targetTexture { get; set; }
 		public int targetDisplay { get; set; }
 		public bool allowHDR { get; set; } = true;
-		public bool allowQUAVIZA { get; set; }
 		public bool allowMSAA { get; set; } = true;
 		public bool useOcclusionCulling { get; set; } = true;
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);

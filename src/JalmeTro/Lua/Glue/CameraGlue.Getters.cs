@@ -461,7 +461,7 @@ namespace JalmeTro.Lua.Glue
 
         [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 380519, XrefRangeEnd = 380531, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public unsafe static int set_allowQUAVIZA(LuaInterop.State* __ptr)
+        public unsafe static int set_allowHDR(LuaInterop.State* __ptr)
         {
             IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[]
@@ -470,7 +470,7 @@ namespace JalmeTro.Lua.Glue
             };
             // Same setter shape as set_allowDynamicResolution, bound to its own method info
             // pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CameraGlue.NativeMethodInfoPtr_set_allowQUAVIZA_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CameraGlue.NativeMethodInfoPtr_set_allowHDR_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)(IL2CPP.il2cpp_object_unbox(intPtr));
         }

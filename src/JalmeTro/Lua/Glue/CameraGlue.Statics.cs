@@ -19,7 +19,7 @@ public abstract partial class CameraGlue : Il2CppSystem.Object {
     internal static nint NativeMethodInfoPtr_Static_VerticalToHorizontalFieldOfView_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_Instance___tostring_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_allowDynamicResolution_Private_Static_Int32_ptr_State_0;
-    internal static nint NativeMethodInfoPtr_get_allowQUAVIZA_Private_Static_Int32_ptr_State_0;
+    internal static nint NativeMethodInfoPtr_get_allowHDR_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_allowMSAA_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_anamorphism_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_aperture_Private_Static_Int32_ptr_State_0;
@@ -69,7 +69,7 @@ public abstract partial class CameraGlue : Il2CppSystem.Object {
     internal static nint NativeMethodInfoPtr_get_velocity_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_worldToCameraMatrix_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_set_allowDynamicResolution_Private_Static_Int32_ptr_State_0;
-    internal static nint NativeMethodInfoPtr_set_allowQUAVIZA_Private_Static_Int32_ptr_State_0;
+    internal static nint NativeMethodInfoPtr_set_allowHDR_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_set_allowMSAA_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_focalLength_Private_Static_Int32_ptr_State_0;
     internal static nint NativeMethodInfoPtr_get_focusDistance_Private_Static_Int32_ptr_State_0;
@@ -308,9 +308,9 @@ public abstract partial class CameraGlue : Il2CppSystem.Object {
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379787, XrefRangeEnd = 379802, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public static unsafe int get_allowQUAVIZA(LuaInterop.State* __ptr) {
+    public static unsafe int get_allowHDR(LuaInterop.State* __ptr) {
         IntPtr ret; IntPtr* __args = stackalloc IntPtr[1]; *__args = (IntPtr)__ptr;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowQUAVIZA_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)__args, out ret); Il2CppException.RaiseExceptionIfNecessary(ret); 
+        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowHDR_Private_Static_Int32_ptr_State_0, IntPtr.Zero, (void**)__args, out ret); Il2CppException.RaiseExceptionIfNecessary(ret); 
         return *(int*) IL2CPP.il2cpp_object_unbox(__result);
     }
 

@@ -71,7 +71,7 @@ namespace JalmeTro.Lua.Glue
             // previousViewProjectionMatrix and velocity have getters but no setters, so they
             // cannot be changed from scripts.
             NativeMethodInfoPtr_get_allowDynamicResolution_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664173);
-            NativeMethodInfoPtr_get_allowQUAVIZA_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664174);
+            NativeMethodInfoPtr_get_allowHDR_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664174);
             NativeMethodInfoPtr_get_allowMSAA_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664175);
             NativeMethodInfoPtr_get_anamorphism_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664176);
             NativeMethodInfoPtr_get_aperture_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664177);
@@ -122,7 +122,7 @@ namespace JalmeTro.Lua.Glue
             // takes the script state pointer and returns an int, no matter which camera property
             // it touches.
             NativeMethodInfoPtr_set_allowDynamicResolution_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664220);
-            NativeMethodInfoPtr_set_allowQUAVIZA_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664221);
+            NativeMethodInfoPtr_set_allowHDR_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664221);
             NativeMethodInfoPtr_set_allowMSAA_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664222);
             NativeMethodInfoPtr_set_anamorphism_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664223);
             NativeMethodInfoPtr_set_aperture_Private_Static_Int32_ptr_State_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraGlue>.NativeClassPtr, 100664224);

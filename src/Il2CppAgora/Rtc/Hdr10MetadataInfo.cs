@@ -8,7 +8,7 @@ namespace Il2CppAgora.Rtc {
   /// object memory addressed by Pointer, so changes are seen immediately by native code holding the
   /// same object.
   /// </summary>
-  public class Quaviza10MetadataInfo : Il2CppSystem.Object {
+  public class Hdr10MetadataInfo : Il2CppSystem.Object {
     
     private static readonly IntPtr NativeFieldInfoPtr_redPrimaryX;
     
@@ -38,32 +38,32 @@ namespace Il2CppAgora.Rtc {
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt32_UInt32_UInt16_UInt16_0;
     
-    static Quaviza10MetadataInfo()
+    static Hdr10MetadataInfo()
     {
       // The class pointer must be resolved before any field or method lookup below, since every
       // lookup takes it as its first argument.
-      Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("agora.dll", "Agora.Rtc", "Quaviza10MetadataInfo");
+      Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("agora.dll", "Agora.Rtc", "Hdr10MetadataInfo");
       // Running the native static initializer here means field offsets and the constructors are
       // usable as soon as this wrapper type is first touched.
-      IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr);
-      NativeFieldInfoPtr_redPrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "redPrimaryX");
-      NativeFieldInfoPtr_redPrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "redPrimaryY");
-      NativeFieldInfoPtr_greenPrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "greenPrimaryX");
-      NativeFieldInfoPtr_greenPrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "greenPrimaryY");
-      NativeFieldInfoPtr_bluePrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "bluePrimaryX");
-      NativeFieldInfoPtr_bluePrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "bluePrimaryY");
-      NativeFieldInfoPtr_whitePointX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "whitePointX");
-      NativeFieldInfoPtr_whitePointY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "whitePointY");
-      NativeFieldInfoPtr_maxMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "maxMasteringLuminance");
-      NativeFieldInfoPtr_minMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "minMasteringLuminance");
-      NativeFieldInfoPtr_maxContentLightLevel = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "maxContentLightLevel");
-      NativeFieldInfoPtr_maxFrameAverageLightLevel = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, "maxFrameAverageLightLevel");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr);
+      NativeFieldInfoPtr_redPrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "redPrimaryX");
+      NativeFieldInfoPtr_redPrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "redPrimaryY");
+      NativeFieldInfoPtr_greenPrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "greenPrimaryX");
+      NativeFieldInfoPtr_greenPrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "greenPrimaryY");
+      NativeFieldInfoPtr_bluePrimaryX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "bluePrimaryX");
+      NativeFieldInfoPtr_bluePrimaryY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "bluePrimaryY");
+      NativeFieldInfoPtr_whitePointX = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "whitePointX");
+      NativeFieldInfoPtr_whitePointY = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "whitePointY");
+      NativeFieldInfoPtr_maxMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "maxMasteringLuminance");
+      NativeFieldInfoPtr_minMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "minMasteringLuminance");
+      NativeFieldInfoPtr_maxContentLightLevel = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "maxContentLightLevel");
+      NativeFieldInfoPtr_maxFrameAverageLightLevel = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, "maxFrameAverageLightLevel");
       // Constructors are resolved by metadata token rather than by name, because both overloads
       // share the name .ctor; these tokens are tied to the exact native assembly build.
-      NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, 100666095);
+      NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, 100666095);
       // The overload with twelve arguments takes eight ushort values, two uint values, then two
       // ushort values, matching the property types below in declaration order.
-      NativeMethodInfoPtr__ctor_Public_Void_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt32_UInt32_UInt16_UInt16_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr, 100666096);
+      NativeMethodInfoPtr__ctor_Public_Void_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt16_UInt32_UInt32_UInt16_UInt16_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr, 100666096);
     }
     
     /// <summary>
@@ -72,7 +72,7 @@ namespace Il2CppAgora.Rtc {
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47825, XrefRangeEnd = 47826, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Quaviza10MetadataInfo() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Quaviza10MetadataInfo>.NativeClassPtr))
+    public unsafe Hdr10MetadataInfo() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hdr10MetadataInfo>.NativeClassPtr))
     {
       IntPtr num;
       // The constructor takes no arguments, so the argument array is null; any native exception
@@ -87,7 +87,7 @@ namespace Il2CppAgora.Rtc {
     /// Wraps an existing native object without running any constructor; the pointer must refer to
     /// an instance of this native class, or the field offsets will address the wrong memory.
     /// </summary>
-    public Quaviza10MetadataInfo(IntPtr pointer) : base(pointer)
+    public Hdr10MetadataInfo(IntPtr pointer) : base(pointer)
     {
     }
     

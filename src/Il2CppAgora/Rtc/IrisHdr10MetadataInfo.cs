@@ -8,12 +8,12 @@
     namespace Il2CppAgora.Rtc
     {
         /// <summary>
-        /// Managed copy of the native QUAVIZA10 struct, passed by value across the interop boundary.
+        /// Managed copy of the native HDR10 struct, passed by value across the interop boundary.
         /// The explicit offsets must match the native layout exactly; reordering or resizing a
         /// field shifts every later one and corrupts the data read on either side.
         /// </summary>
         [StructLayout(LayoutKind.Explicit)]
-        public struct IrisQuaviza10MetadataInfo
+        public struct IrisHdr10MetadataInfo
         {
             [FieldOffset(0)]
             public ushort redPrimaryX;
@@ -72,35 +72,35 @@
             
             private static readonly IntPtr NativeFieldInfoPtr_maxFrameAverageLightLevel;
             
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Quaviza10MetadataInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Hdr10MetadataInfo_0;
             /// <summary>
             /// Runs once, on first use of the type, before any field pointer is read. The class
             /// must be resolved and initialised on the native side first, because every lookup
             /// below takes its pointer.
             /// </summary>
-            static IrisQuaviza10MetadataInfo()
+            static IrisHdr10MetadataInfo()
             {
                 // Looked up by assembly, namespace and type name; a renamed native type makes this
                 // pointer invalid and every later lookup fails.
-                Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("agora.dll", "Agora.Rtc", "IrisQuaviza10MetadataInfo");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr);
+                Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("agora.dll", "Agora.Rtc", "IrisHdr10MetadataInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr);
                 // Field handles are found by their native names, so the strings must match the
                 // native field names even if the managed fields are renamed.
-                NativeFieldInfoPtr_redPrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "redPrimaryX");
-                NativeFieldInfoPtr_redPrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "redPrimaryY");
-                NativeFieldInfoPtr_greenPrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "greenPrimaryX");
-                NativeFieldInfoPtr_greenPrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "greenPrimaryY");
-                NativeFieldInfoPtr_bluePrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "bluePrimaryX");
-                NativeFieldInfoPtr_bluePrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "bluePrimaryY");
-                NativeFieldInfoPtr_whitePointX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "whitePointX");
-                NativeFieldInfoPtr_whitePointY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "whitePointY");
-                NativeFieldInfoPtr_maxMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "maxMasteringLuminance");
-                NativeFieldInfoPtr_minMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "minMasteringLuminance");
-                NativeFieldInfoPtr_maxContentLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "maxContentLightLevel");
-                NativeFieldInfoPtr_maxFrameAverageLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, "maxFrameAverageLightLevel");
+                NativeFieldInfoPtr_redPrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "redPrimaryX");
+                NativeFieldInfoPtr_redPrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "redPrimaryY");
+                NativeFieldInfoPtr_greenPrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "greenPrimaryX");
+                NativeFieldInfoPtr_greenPrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "greenPrimaryY");
+                NativeFieldInfoPtr_bluePrimaryX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "bluePrimaryX");
+                NativeFieldInfoPtr_bluePrimaryY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "bluePrimaryY");
+                NativeFieldInfoPtr_whitePointX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "whitePointX");
+                NativeFieldInfoPtr_whitePointY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "whitePointY");
+                NativeFieldInfoPtr_maxMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "maxMasteringLuminance");
+                NativeFieldInfoPtr_minMasteringLuminance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "minMasteringLuminance");
+                NativeFieldInfoPtr_maxContentLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "maxContentLightLevel");
+                NativeFieldInfoPtr_maxFrameAverageLightLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, "maxFrameAverageLightLevel");
                 // Resolved by metadata token rather than name, so it depends on the exact native
                 // assembly this was generated against.
-                NativeMethodInfoPtr__ctor_Public_Void_Quaviza10MetadataInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IrisQuaviza10MetadataInfo>.NativeClassPtr, 100664771);
+                NativeMethodInfoPtr__ctor_Public_Void_Hdr10MetadataInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IrisHdr10MetadataInfo>.NativeClassPtr, 100664771);
             }
         }
     }
