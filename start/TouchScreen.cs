@@ -192,7 +192,7 @@ namespace Start
 		/// <summary>Text typed into a field: its value is set, which sends the ChangeEvent.</summary>
 		private static void Type(VisualElement target, string text)
 		{
-			var field = Below(target).OfType<TextInputBaseField<string>>().FirstOrDefault() as INotifyValueChanged<string> ?? target as INotifyValueChanged<string>;
+			var field = Below(target).OfType<TextInputBaseField<string>>().FirstOrDefault() ?? target as INotifyValueChanged<string>;
 			if (field == null)
 				Console.WriteLine($"[start] input: '{target.name}' takes no text");
 			else

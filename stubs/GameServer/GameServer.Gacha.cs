@@ -35,7 +35,7 @@ namespace GameServer
 		/// <summary>The shop page's links, one a gacha: ShopPageLink { LinkId and DataId (the gacha's id), Category Gacha, Title, Cost (its gold a spin), Style Big }.</summary>
 		private static Offset<fbs.shop.ShopPageLink>[] GachaLinks(FlatBufferBuilder fbb)
 		{
-			var links = GachaFile.Gachas.Select(gacha =>
+			return GachaFile.Gachas.Select(gacha =>
 			{
 				var linkId = fbb.CreateString(gacha.Id);
 				var title = fbb.CreateString(gacha.Title);
@@ -48,7 +48,6 @@ namespace GameServer
 				fbb.AddOffset(0, linkId.Value, 0);
 				return new Offset<fbs.shop.ShopPageLink>(fbb.EndTable());
 			}).ToArray();
-			return links;
 		}
 
 		/// <summary>GetGachaRequest { Id }: GetGachaResponse { Gacha (GachaTable) }.</summary>

@@ -126,8 +126,7 @@ namespace UnityEngine.AddressableAssets
 
 		public static AsyncOperationHandle<IList<TObject>> LoadAssetsAsync<TObject>(object key, Action<TObject> callback)
 		{
-			var result = new List<TObject>();
-			var op = new Operation { DebugName = key?.ToString(), Result = result, Status = AsyncOperationStatus.Succeeded };
+			var op = new Operation { DebugName = key?.ToString(), Result = new List<TObject>(), Status = AsyncOperationStatus.Succeeded };
 			return new AsyncOperationHandle<IList<TObject>>(op);
 		}
 

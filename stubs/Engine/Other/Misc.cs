@@ -26,8 +26,7 @@ namespace UnityEngine.Audio
 
 		public AudioMixerGroup[] FindMatchingGroups(string subPath)
 		{
-			var found = _groups.FindAll(g => string.IsNullOrEmpty(subPath) || g.name.Contains(subPath));
-			return found.ToArray();
+			return _groups.FindAll(g => string.IsNullOrEmpty(subPath) || g.name.Contains(subPath)).ToArray();
 		}
 
 		public AudioMixerGroup AddGroup(string name)

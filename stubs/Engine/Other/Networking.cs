@@ -347,8 +347,7 @@ namespace UnityEngine.Networking
 
 		public static UnityWebRequest Post(string uri, string postData, string contentType)
 		{
-			var request = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")) { contentType = contentType });
-			return request;
+			return new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")) { contentType = contentType });
 		}
 
 		public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)

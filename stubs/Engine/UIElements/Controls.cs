@@ -390,7 +390,7 @@ namespace UnityEngine.UIElements
 		private readonly long m_Delay;
 		private readonly long m_Interval;
 		private IVisualElementScheduledItem m_Repeater;
-		private int m_ActivePointerId = -1;
+		private int m_ActivePointerId = PointerId.invalidPointerId;
 
 		public event Action<EventBase> clickedWithEventInfo;
 		public event Action clicked;
@@ -462,7 +462,7 @@ namespace UnityEngine.UIElements
 		private void Stop()
 		{
 			if (m_ActivePointerId >= 0 && target != null) target.ReleasePointer(m_ActivePointerId);
-			m_ActivePointerId = -1;
+			m_ActivePointerId = PointerId.invalidPointerId;
 			active = false;
 			m_Repeater?.Pause();
 			m_Repeater = null;

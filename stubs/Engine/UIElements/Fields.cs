@@ -241,8 +241,7 @@ namespace UnityEngine.UIElements
 		protected BaseBoolField(string label) : base(label, null)
 		{
 			m_Label = new Label { pickingMode = PickingMode.Ignore };
-			var clickable = new Clickable(OnClickEvent);
-			this.AddManipulator(clickable);
+			this.AddManipulator(new Clickable(OnClickEvent));
 			RegisterCallback<NavigationSubmitEvent>(_ => ToggleValue());
 		}
 

@@ -77,8 +77,7 @@ namespace UnityEngine.UIElements
 		/// <summary>The topmost pickable element under a panel point.</summary>
 		public VisualElement Pick(Vector2 point)
 		{
-			var picked = new List<VisualElement>();
-			return PickAll(point, picked);
+			return PickAll(point, new List<VisualElement>());
 		}
 
 		/// <summary>Every pickable element under a panel point, topmost first; returns the topmost.</summary>

@@ -53,7 +53,7 @@ namespace UnityEngine.UIElements
 		public Vector3 position { get; protected set; }
 		public Vector3 localPosition
 		{
-			get => currentTarget is VisualElement ve ? (Vector3)ve.WorldToLocal((Vector2)position) : position;
+			get => currentTarget is VisualElement ve ? (Vector3)ve.WorldToLocal(position) : position;
 			protected set => position = value;
 		}
 		public Vector3 deltaPosition { get; protected set; }

@@ -61,8 +61,7 @@ namespace UnityEngine.UIElements
 		{
 			if (m_Element == null) yield break;
 			var filters = m_Filters;
-			IEnumerable<VisualElement> candidates = Walk(m_Element);
-			foreach (var e in candidates)
+			foreach (var e in Walk(m_Element))
 			{
 				if (!(e is T t)) continue;
 				bool ok = true;

@@ -670,8 +670,7 @@ namespace UnityEngine.UIElements
 		{
 			for (var e = this; e != null; e = e.m_Parent)
 			{
-				Rect b = e.localBound;
-				p += b.position;
+				p += e.localBound.position;
 			}
 			return p;
 		}

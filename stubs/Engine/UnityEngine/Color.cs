@@ -203,7 +203,7 @@ namespace UnityEngine
 
 		public Color Evaluate(float time)
 		{
-			Color c = EvaluateKeys(m_ColorKeys, time, k => k.time, k => (Vector4)k.color);
+			Color c = EvaluateKeys(m_ColorKeys, time, k => k.time, k => k.color);
 			c.a = EvaluateKeys(m_AlphaKeys, time, k => k.time, k => new Vector4(k.alpha, 0, 0, 0)).x;
 			return c;
 		}

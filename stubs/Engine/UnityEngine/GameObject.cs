@@ -94,8 +94,7 @@ namespace UnityEngine
 				Debug.LogWarning($"Can't add component '{componentType.Name}' to {name} because it does not allow multiple instances of the same type.");
 				return null;
 			}
-			var c = (Component)Activator.CreateInstance(componentType, true);
-			return AttachComponent(c);
+			return AttachComponent((Component)Activator.CreateInstance(componentType, true));
 		}
 
 		internal Component AttachComponent(Component c)

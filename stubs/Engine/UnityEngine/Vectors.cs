@@ -55,7 +55,7 @@ namespace UnityEngine
 		public static float Angle(Vector2 from, Vector2 to)
 		{
 			float den = MathF.Sqrt(from.sqrMagnitude * to.sqrMagnitude);
-			if (den < 1e-15f) return 0f;
+			if (den < Vector3.kEpsilonNormalSqrt) return 0f;
 			return MathF.Acos(Mathf.Clamp(Dot(from, to) / den, -1f, 1f)) * Mathf.Rad2Deg;
 		}
 		public static float SignedAngle(Vector2 from, Vector2 to) => Angle(from, to) * MathF.Sign(from.x * to.y - from.y * to.x);

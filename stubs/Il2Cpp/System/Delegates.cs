@@ -110,7 +110,7 @@ namespace Il2CppSystem
         {
             fixed (IntPtr* a = args)
             {
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(target, method), target, (void**)a, out IntPtr exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(target, method), target, a, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result;
             }
