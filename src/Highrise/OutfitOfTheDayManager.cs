@@ -260,8 +260,7 @@ namespace Highrise
 				ClothingItem[] array5 = (from it in ClothingManager.Registered
 					where it.usage == ClothingUsage.None && it.attach_slot.HasValue && allowedSlots.Contains(it.attach_slot.Value)
 					select new ClothingItem(it)).ToArray();
-				ClothingItem[] array6 = array5;
-				foreach (ClothingItem item in array6)
+				foreach (ClothingItem item in array5)
 				{
 					// Upper and lower body tabs go under Outfits, all others under Backpack; every
 					// tab shares the same grid of local items.
@@ -327,8 +326,7 @@ namespace Highrise
 			ClothingItem[] array3 = (from it in array2.Select((IItemDescriptor d) => new ClothingItem(d as Peltabex.ClothingDescriptor))
 				where includeOwned || Singleton<ClothingManager>.Instance.HasPossessed(it.Key)
 				select it).ToArray();
-			ClothingItem[] array4 = array3;
-			foreach (ClothingItem clothingItem in array4)
+			foreach (ClothingItem clothingItem in array3)
 			{
 				// Items not listed as owned are hidden but unlocked; Back slot items stay visible.
 				if (flag2 && !ootd.ownedClothingDescriptorIds.Contains(clothingItem.Key.Id.ToString()) && clothingItem.attachSlot != AttachSlot.Back)
@@ -396,8 +394,7 @@ namespace Highrise
 			{
 				// Empty entries are removed before trimming, so an entry of only spaces becomes an
 				// id with an empty part.
-				string[] array = ootd.emoteDescriptorIds.Split(',', StringSplitOptions.RemoveEmptyEntries);
-				foreach (string text in array)
+				foreach (string text in ootd.emoteDescriptorIds.Split(',', StringSplitOptions.RemoveEmptyEntries))
 				{
 					list.Add(string.Format(descriptorProvider.GetDescriptorForType<EmoteDescriptor>().id_fmt, text.Trim()));
 				}
@@ -458,8 +455,7 @@ namespace Highrise
 			// Avatar slots not used by any local hand item are filled with that slot's default
 			// descriptor, unlocked.
 			AttachSlot[] array2 = attachSlots.Where((AttachSlot slot) => !array.Any((ClothingItem it) => it.attachSlot == slot)).ToArray();
-			ClothingItem[] array3 = array2.Select((AttachSlot slot) => new ClothingItem(Singleton<ClothingManager>.Instance.GetDescriptorForSlot(slot, default(ClothingUsage)))).ToArray();
-			ClothingItem[] array4 = array3;
+			ClothingItem[] array4 = array2.Select((AttachSlot slot) => new ClothingItem(Singleton<ClothingManager>.Instance.GetDescriptorForSlot(slot, default(ClothingUsage)))).ToArray();
 			foreach (ClothingItem clothingItem in array4)
 			{
 				clothingItem.Locked = false;

@@ -20,8 +20,7 @@ namespace Peltabex
 				{
 					// Active while a load is running, while an outcome is stored, or while any
 					// connection is still open.
-					bool flag2 = this._loadTask == null && this._result == null;
-					bool flag3 = flag2;
+					bool flag3 = this._loadTask == null && this._result == null;
 					result = (!flag3 || this._activeConnections.Count > 0);
 				}
 				return result;
@@ -44,8 +43,7 @@ namespace Peltabex
 			{
 				// A new load starts only when no load is running and no outcome is stored, so
 				// concurrent callers share a single load.
-				bool flag2 = this._loadTask == null && this._result == null;
-				bool flag3 = flag2;
+				bool flag3 = this._loadTask == null && this._result == null;
 				if (flag3)
 				{
 					AsyncTask<T> task = this._loadTaskFactory();
@@ -57,8 +55,7 @@ namespace Peltabex
 						{
 							// Only the first outcome is recorded, so a late success or failure
 							// cannot overwrite it.
-							bool flag6 = this._result == null;
-							bool flag7 = flag6;
+							bool flag7 = this._result == null;
 							if (flag7)
 							{
 								this._result = new ValueTuple<T, Exception>(result, null);
@@ -70,8 +67,7 @@ namespace Peltabex
 						object lock3 = this._lock;
 						lock (lock3)
 						{
-							bool flag8 = this._result == null;
-							bool flag9 = flag8;
+							bool flag9 = this._result == null;
 							if (flag9)
 							{
 								this._result = new ValueTuple<T, Exception>(default(T), ex);
@@ -115,20 +111,17 @@ namespace Peltabex
 		/// </summary>
 		private void OnTaskResult(AsyncTask<T> task, T result, Exception error)
 		{
-			bool flag = error != null;
-			bool flag2 = flag;
+			bool flag2 = error != null;
 			if (flag2)
 			{
-				bool flag3 = this._onCancelled != null;
-				bool flag4 = flag3;
+				bool flag4 = this._onCancelled != null;
 				if (flag4)
 				{
 					this._onCancelled(error);
 				}
 				foreach (AsyncTask<T> asyncTask in this._activeConnections.Values)
 				{
-					bool flag5 = asyncTask != task;
-					bool flag6 = flag5;
+					bool flag6 = asyncTask != task;
 					if (flag6)
 					{
 						asyncTask.ReportException(error);
@@ -137,16 +130,14 @@ namespace Peltabex
 			}
 			else
 			{
-				bool flag7 = this._onSuccess != null;
-				bool flag8 = flag7;
+				bool flag8 = this._onSuccess != null;
 				if (flag8)
 				{
 					this._onSuccess(result);
 				}
 				foreach (AsyncTask<T> asyncTask2 in this._activeConnections.Values)
 				{
-					bool flag9 = asyncTask2 != task;
-					bool flag10 = flag9;
+					bool flag10 = asyncTask2 != task;
 					if (flag10)
 					{
 						asyncTask2.ReportResult(result);
@@ -165,14 +156,12 @@ namespace Peltabex
 			lock (@lock)
 			{
 				this._activeConnections.Remove(connectionId);
-				bool flag2 = this._activeConnections.Count <= 0;
-				bool flag3 = flag2;
+				bool flag3 = this._activeConnections.Count <= 0;
 				if (flag3)
 				{
 					AsyncTask<T> loadTask = this._loadTask;
 					this._loadTask = null;
-					bool flag4 = loadTask != null;
-					bool flag5 = flag4;
+					bool flag5 = loadTask != null;
 					if (flag5)
 					{
 						loadTask.Cancel();

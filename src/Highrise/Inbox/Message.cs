@@ -68,8 +68,7 @@ namespace Highrise.Inbox
 			/// </summary>
 			public static string MessageForKey(string key, bool fromLocalUser)
 			{
-				TradeMessage[] allMessages = AllMessages;
-				foreach (TradeMessage tradeMessage in allMessages)
+				foreach (TradeMessage tradeMessage in AllMessages)
 				{
 					if (string.Equals(tradeMessage.Key, key, StringComparison.OrdinalIgnoreCase))
 					{
@@ -274,8 +273,7 @@ namespace Highrise.Inbox
 				Type = MessageType.TRADE_COMPLETE;
 			}
 			// The list holds the one change the update made, if any.
-			TradeChange[] collection = ((updateSignal.Change == null) ? Array.Empty<TradeChange>() : new TradeChange[1] { updateSignal.Change });
-			TradeChanges = collection;
+			TradeChanges = ((updateSignal.Change == null) ? Array.Empty<TradeChange>() : new TradeChange[1] { updateSignal.Change });
 		}
 
 		public Message(CurrencyCostDescriptor tipValue, string tipMessage)
@@ -336,8 +334,7 @@ namespace Highrise.Inbox
 			MediaUrl = string.Empty;
 			Caption = string.Empty;
 			EditCount = 0;
-			StreakMetadata streakMetadata = new StreakMetadata(streakInfo.ActiveStreakId, streakInfo.Status, streakInfo.StreakCount);
-			StreakMetadata = streakMetadata;
+			StreakMetadata = new StreakMetadata(streakInfo.ActiveStreakId, streakInfo.Status, streakInfo.StreakCount);
 			// BREAK makes IsSystemMessage true, so Preview renders this message through
 			// FormattedContent.
 			Type = MessageType.BREAK;
@@ -601,8 +598,7 @@ namespace Highrise.Inbox
 				if (int.Parse(array[0]) < 24 && allowTimer)
 				{
 					string text = StreakMetadata.TimerCountdown;
-					string[] array2 = array;
-					foreach (string oldValue in array2)
+					foreach (string oldValue in array)
 					{
 						text = text.Replace(oldValue, I2.Loc.LocalizationManager.GetBoldString(oldValue));
 					}
@@ -647,8 +643,7 @@ namespace Highrise.Inbox
 				if (num < 24 && (num > 0 || num2 > 0))
 				{
 					text = StreakMetadata.TimerCountdown;
-					string[] array2 = array;
-					foreach (string oldValue in array2)
+					foreach (string oldValue in array)
 					{
 						text = text.Replace(oldValue, I2.Loc.LocalizationManager.GetBoldString(oldValue));
 					}
@@ -682,8 +677,7 @@ namespace Highrise.Inbox
 				if (num < 24 && StreakMetadata.Status == fbs.streak.StreakStatus.Resumable && (num > 0 || num2 > 0))
 				{
 					text = StreakMetadata.TimerCountdown;
-					string[] array2 = array;
-					foreach (string oldValue in array2)
+					foreach (string oldValue in array)
 					{
 						text = text.Replace(oldValue, I2.Loc.LocalizationManager.GetBoldString(oldValue));
 					}

@@ -228,11 +228,9 @@ namespace Highrise.Plaza
                 this._rig.View3DAnchor.position = ((this._rig.Skeleton != null) ? this._rig.Skeleton.Head.position : this._rig.View3DAnchor.position);
             }
 
-            CharacterState characterState = this._characterState;
-            CharacterState characterState2 = characterState;
+            CharacterState characterState2 = this._characterState;
             // The timer adds up in every state but is reset only when leaving Idle.
-            float num = this._stateTimer + Time.deltaTime;
-            this._stateTimer = num;
+            this._stateTimer = this._stateTimer + Time.deltaTime;
             switch (characterState2)
             {
                 case CharacterState.Idle:
@@ -294,8 +292,7 @@ namespace Highrise.Plaza
             // Any pending selection is cleared first, so SetSelected records its new value after
             // this.
             this.NotifyCharacterSelected(false);
-            CharacterState characterState = this._characterState;
-            CharacterState characterState2 = characterState;
+            CharacterState characterState2 = this._characterState;
             switch (characterState2)
             {
                 case CharacterState.Idle:
@@ -547,8 +544,7 @@ namespace Highrise.Plaza
                     {
                         // An item is removed only if it belongs to the stored outfit, matched by
                         // path.
-                        bool flag5 = this._currentOutfit.clothing.Any((ClothingLayer x) => x.path.Equals(glassSlot.path));
-                        bool flag6 = flag5;
+                        bool flag6 = this._currentOutfit.clothing.Any((ClothingLayer x) => x.path.Equals(glassSlot.path));
                         if (flag6)
                         {
                             this._rig.RemoveClothing(glassSlot);
