@@ -835,6 +835,39 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void ChunkAddsAComponentToAGameObjectThroughGameObjectGlueExtByTheTypesGlobal()
+		{
+			var go = new UnityEngine.GameObject("holder");
+			using (LuaVM vm = new LuaVM())
+			{
+				vm.RegisterGlueTypes();
+				// Nothing registers GameObjectGlueExt's call-heap handlers: the test hands the chunk one.
+				var addComponent = (System.Func<LuaState, int>)typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.GameObjectGlueExt")
+					.GetMethod("Instance_AddComponent", BindingFlags.Static | BindingFlags.NonPublic).CreateDelegate(typeof(System.Func<LuaState, int>));
+				LuaInterop.MethodDelegate handler = state => addComponent(state);
+				LuaInterop.lua_pushcfunction(vm.Unmanaged, handler);
+				LuaInterop.SetGlobal(vm.Unmanaged, "addComponent");
+				LuaGlue.PushObject(vm.Unmanaged, go);
+				LuaInterop.SetGlobal(vm.Unmanaged, "go");
+				LuaInterop.ByteCode* byteCode = LuaInterop.Compile("added = addComponent(go, MeshCollider)");
+				try
+				{
+					LuaInterop.Run(vm.Unmanaged, byteCode, 0);
+					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
+					// The type after the game object is the one added, and the call answers it.
+					var collider = go.GetComponent<UnityEngine.MeshCollider>();
+					Assert.NotNull(collider);
+					LuaInterop.GetGlobal(vm.Unmanaged, "added");
+					Assert.Same(collider, ScriptBridge.GetObject(vm.Unmanaged, LuaInterop.lua_gettop(vm.Unmanaged) - 1));
+				}
+				finally
+				{
+					LuaInterop.FreeByteCode(byteCode);
+				}
+			}
+		}
+
+		[Fact]
 		public unsafe void ChunkCompletesACellRequestThroughTheMembersItsGlueSetsOnTheRequestsMetatable()
 		{
 			var view = new Highrise.UI.UIView();

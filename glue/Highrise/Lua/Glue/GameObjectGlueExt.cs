@@ -283,7 +283,7 @@ namespace Highrise.Lua.Glue
                 LuaGlue.__CheckStack(state);
                 var self = __heap.Get<GameObject>(__callIndex);
 
-                if (TryGetComponentType(state, __callIndex, out var managedType, out var script))
+                if (TryGetComponentType(state, __callIndex + 1, out var managedType, out var script))
                 {
                     if (script != null)
                     {
