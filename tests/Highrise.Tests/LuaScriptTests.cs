@@ -192,6 +192,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AgentListPropertyClonedAndThenClearedLeavesTheOriginalsListAsItWas()
+		{
+			var agents = new System.Collections.Generic.List<UnityEngine.AI.NavMeshAgent> { new GameObject("agent").AddComponent<UnityEngine.AI.NavMeshAgent>() };
+			var property = (ArrayLuaPropertyValue<UnityEngine.AI.NavMeshAgent>)Activator.CreateInstance(
+				typeof(LuaGlueImpl).Assembly.GetType("Highrise.Lua.Glue.NavMeshAgentGlue+NavMeshAgentArrayLuaPropertyValue"), agents);
+			var copy = (ArrayLuaPropertyValue<UnityEngine.AI.NavMeshAgent>)property.Clone();
+
+			copy.Values.Clear();
+
+			Assert.Single(property.InnerValue);
+		}
+
+		[Fact]
 		public unsafe void Vector3PropertySetFromVector3IntIsClonedAndWrittenAsLuaTheGlueBuilds()
 		{
 			using LuaVM vm = new LuaVM();

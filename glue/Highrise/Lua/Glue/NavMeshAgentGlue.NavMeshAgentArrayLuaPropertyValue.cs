@@ -12,9 +12,9 @@ partial class NavMeshAgentGlue
         /// </summary>
         public NavMeshAgentArrayLuaPropertyValue(List<UnityEngine.AI.NavMeshAgent> value) : base(null) => this.value = value;
         /// <summary>
-        /// Clone shares the same List instance, so a change made through one copy is seen through
-        /// the other.
+        /// Clone holds a new list of the same agents, so a change made through one copy is not
+        /// seen through the other.
         /// </summary>
-        public override LuaPropertyValue Clone() => new NavMeshAgentArrayLuaPropertyValue(this.value);
+        public override LuaPropertyValue Clone() => new NavMeshAgentArrayLuaPropertyValue(CloneIList(this.value));
     } // End type NavMeshAgentArrayLuaPropertyValue
 }
