@@ -30,8 +30,8 @@ internal static class AnimationClipGlue
 
 		public override LuaPropertyValue Clone()
 		{
-			// The clone shares the same list object and is marked as not created from Lua.
-			return new AnimationClipArrayLuaPropertyValue(value) { created_lua = false };
+			// The clone holds a new list of the same clips and is marked as not created from Lua.
+			return new AnimationClipArrayLuaPropertyValue(CloneIList(value)) { created_lua = false };
 		}
 	}
 
