@@ -25,8 +25,8 @@ internal static partial class AnimationCurveGlue
 
 		public override LuaPropertyValue Clone()
 		{
-			// The clone shares the caller's list and is marked as not created from Lua.
-			return new AnimationCurveArrayLuaPropertyValue(value) { created_lua = false };
+			// The clone holds a new list of the same curves and is marked as not created from Lua.
+			return new AnimationCurveArrayLuaPropertyValue(CloneIList(value)) { created_lua = false };
 		}
 	}
 
