@@ -23,7 +23,7 @@ namespace Highrise.Lua.Glue
         public const ulong TypeCode = 11489290332203537463UL;
 
         /// <summary>
-        /// A list of animation events as one property value; the clone shares the list.
+        /// A list of animation events as one property value; the clone holds a new list of them.
         /// </summary>
         public class AnimationEventArrayLuaPropertyValue : ArrayLuaPropertyValue<AnimationEvent>
         {
@@ -31,7 +31,7 @@ namespace Highrise.Lua.Glue
             {
             }
 
-            public override LuaPropertyValue Clone() => new AnimationEventArrayLuaPropertyValue(value);
+            public override LuaPropertyValue Clone() => new AnimationEventArrayLuaPropertyValue(CloneIList(value));
         }
 
         /// <summary>
