@@ -35,7 +35,7 @@ internal static class AsyncScriptableObjectGlue
 
         public override LuaPropertyValue Clone()
         {
-            AsyncScriptableObjectArrayLuaPropertyValue? clone = (AsyncScriptableObjectArrayLuaPropertyValue) this.MemberwiseClone();
+            AsyncScriptableObjectArrayLuaPropertyValue? clone = (AsyncScriptableObjectArrayLuaPropertyValue) base.Clone();
             return clone != null ? clone : this;
         }
     }
