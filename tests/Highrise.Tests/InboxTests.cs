@@ -97,6 +97,34 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ACellRecycledFromAGroupToADirectConversationKeepsTheDirectConversationsPreview()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && Highrise.User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+			using var bob = Peer.SignUp(port, "bob");
+			using var cy = Peer.SignUp(port, "cy");
+
+			// bob writes to ada alone, then to ada and cy as a group.
+			bob.Write(Highrise.User.Local.Id, "hi ada");
+			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse);
+			var fbb = new FlatBufferBuilder(64);
+			bob.Send(fbb, InboxService.CreateConversationRequest.CreateCreateConversationRequest(fbb, InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString(Highrise.User.Local.Id), fbb.CreateString(cy.UserId) }), messageContentOffset: fbb.CreateString("hi all")));
+			bob.Wait(InboxService.AnyServerContent.CreateConversationResponse, c => c.Content<InboxService.CreateConversationResponse>().Value.Conversation.Value.LastMessage.Value.Content == "hi all");
+			var listed = InboxManager.Instance.GetConversationsAsync(new AsyncContext(nameof(InboxTests)));
+			Assert.True(LoginTests.Run.Until(() => listed.IsCompleted), "the conversations were not listed");
+
+			// A cell bound to the group is bound to the direct conversation before the group's sender shows:
+			// it keeps the direct conversation's preview.
+			var cell = Highrise.UI.UIConversationCell.Instantiate(default);
+			cell.BindConversation(listed.Result.Conversations.Single(c => c.IsGroup()), false);
+			cell.BindConversation(listed.Result.Conversations.Single(c => !c.IsGroup()), false);
+			int frames = 0;
+			LoginTests.Run.Until(() => ++frames > 10);
+			Assert.Equal("hi ada", cell.Q<Highrise.UI.UILabel>("preview-label").text);
+		}
+
+		[Fact]
 		public void AMessageFromAnotherUserShowsTheUnreadCountOnTheInboxTab()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -352,8 +352,9 @@ namespace Highrise.UI
 
                 // The cell may have been rebound or its context cancelled while the user lookup
                 // was pending. Writing the label after that would show another conversation's
-                // sender.
-                if (ctx.IsCanceled)
+                // sender. A cancel from outside the context lands only when the main-thread queue
+                // runs it, so a rebind is also told by the cell holding another context.
+                if (ctx.IsCanceled || ctx != _waveContext)
                     return;
 
                 if (member != null)
@@ -378,6 +379,11 @@ namespace Highrise.UI
         {
             // Direct messages always hide the wave button on bind.
             _waveButton.style.display = DisplayStyle.None;
+
+            // A group sender lookup still pending from an earlier bind of this recycled cell must
+            // not overwrite this conversation's preview.
+            _waveContext?.Cancel();
+            _waveContext = null;
 
             if (member.IsBlocked)
             {
