@@ -3345,7 +3345,7 @@ namespace Highrise.UI
             if (Mathf.Abs(velocity) < 10f || translation <= 0)
             {
                 //If we noticed the zooming into the face/feet/etc, but we let go of the drawer, we need to zoom the camera back out (so regular closet view)
-                if (_drawerHandleDragging != false || _isZoomed == false)
+                if (_drawerHandleDragging != true || _isZoomed == false)
                 {
                     return;
                 }
