@@ -428,6 +428,10 @@ namespace Highrise.UI
 
         private async Task LogSaleImpression()
         {
+            // A gold-pack cell holds no sale (its SetUp clears it), so it has no sale impression.
+            if (_sale == null)
+                return;
+
             // Sale id is cut to 50 characters before being sent to the tracker.
             var saleId = _sale.ContentId.Truncate(50);
             await ShopTracker.LogIapSaleImpression(
