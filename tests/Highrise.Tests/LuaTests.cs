@@ -1002,14 +1002,14 @@ namespace Highrise.Tests
 					local readable = tex.isReadable
 					tex.requestedMipmapLevel = 1
 					tex:Apply(false, true)
-					return readable .. tex.isReadable .. tex.requestedMipmapLevel .. '[' .. tex.mipmapLimitGroup .. ']'
+					return tostring(readable) .. tostring(tex.isReadable) .. type(tex.requestedMipmapLevel) .. '[' .. tex.mipmapLimitGroup .. ']'
 				");
 				try
 				{
 					LuaInterop.Run(vm.Unmanaged, byteCode, 1);
 					Assert.Null(LuaInterop.GetLastError(vm.Unmanaged));
-					// Its getters answer texts; Apply(false, true) makes it no longer readable.
-					Assert.Equal("TrueFalse1[]", LuaInterop.lua_tostring(vm.Unmanaged, -1));
+					// Its getters answer typed values; Apply(false, true) makes it no longer readable.
+					Assert.Equal("truefalsenumber[]", LuaInterop.lua_tostring(vm.Unmanaged, -1));
 					Assert.Equal(1, texture.requestedMipmapLevel);
 				}
 				finally

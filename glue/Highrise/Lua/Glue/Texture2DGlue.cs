@@ -597,9 +597,9 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				// Property getters push text, not typed values. An int comes back as its decimal
-				// string and a bool as "True" or "False", so scripts compare strings.
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).activeMipmapLimit.ToString());
+				// Property getters push typed values: an int comes back as a number and a bool as a
+				// boolean.
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).activeMipmapLimit);
 			}
 			catch (Exception exception)
 			{
@@ -612,7 +612,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).calculatedMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).calculatedMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -625,7 +625,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).desiredMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).desiredMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -638,7 +638,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ignoreMipmapLimit.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).ignoreMipmapLimit);
 			}
 			catch (Exception exception)
 			{
@@ -653,7 +653,7 @@ namespace Highrise.Lua.Glue
 			{
 				// Like the other getters, this returns "True" or "False" as a string rather than a
 				// Lua boolean.
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).isReadable.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).isReadable);
 			}
 			catch (Exception exception)
 			{
@@ -666,7 +666,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).loadedMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).loadedMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -679,7 +679,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).loadingMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).loadingMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -692,7 +692,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).minimumMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).minimumMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -718,7 +718,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).requestedMipmapLevel.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).requestedMipmapLevel);
 			}
 			catch (Exception exception)
 			{
@@ -731,7 +731,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).streamingMipmaps.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).streamingMipmaps);
 			}
 			catch (Exception exception)
 			{
@@ -744,7 +744,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).streamingMipmapsPriority.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).streamingMipmapsPriority);
 			}
 			catch (Exception exception)
 			{
@@ -757,7 +757,7 @@ namespace Highrise.Lua.Glue
 		{
 			try
 			{
-				return LuaInterop.Native.PushString(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).vtOnly.ToString());
+				return LuaInterop.Native.Push(__ptr, LuaInterop.Native.IndexObject<Texture2D>(__ptr, 1).vtOnly);
 			}
 			catch (Exception exception)
 			{
