@@ -26,12 +26,12 @@ namespace Highrise.Lua.Glue
             {
             }
             /// <summary>
-            /// This clone is shallow as well. Both copies share one List, so adding to or removing
-            /// from it through either copy is visible in the other.
+            /// The handlers are shared, but each copy holds its own List, so adding to or removing
+            /// from it through one copy is not visible in the other.
             /// </summary>
             public override LuaPropertyValue Clone()
             {
-                return (ManagedRoomHandlerArrayLuaPropertyValue)this.MemberwiseClone();
+                return (ManagedRoomHandlerArrayLuaPropertyValue)base.Clone();
             }
 
         }
