@@ -63,6 +63,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AClosetItemsRequestFilteredToBubblesCarriesItsCurrencyAndAllIsLeftAsTheDefault()
+		{
+			byte? Currency(fbs.networking.socket.shop.closet.ClosetCurrencyFilter currency)
+			{
+				var fbb = new FlatBufferBuilder(64);
+				fbb.Finish(fbs.networking.socket.shop.closet.GetClosetShopItemsRequest.CreateGetClosetShopItemsRequest(fbb, currency: currency).Value);
+				var bb = new ByteBuffer(fbb.SizedByteArray());
+				var table = new Google.FlatBuffers.Table(bb.GetInt(bb.Position) + bb.Position, bb);
+				// The currency is slot 5; a reader that finds it absent takes All.
+				var o = table.__offset(14);
+				return o != 0 ? bb.Get(o + table.bb_pos) : null;
+			}
+
+			Assert.Equal((byte)fbs.networking.socket.shop.closet.ClosetCurrencyFilter.Bubbles, Currency(fbs.networking.socket.shop.closet.ClosetCurrencyFilter.Bubbles));
+			Assert.Null(Currency(fbs.networking.socket.shop.closet.ClosetCurrencyFilter.All));
+		}
+
+		[Fact]
 		public void RequestGoesOutAsItsServicesClientContentInAClientMessage()
 		{
 			var fbb = new FlatBufferBuilder(64);

@@ -58,10 +58,10 @@ public struct GetClosetShopItemsRequest : IFlatbufferObject
   /// </summary>
   public static VectorOffset CreateRarityVector(FlatBufferBuilder builder, fbs.item.ItemRarity[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddSbyte((sbyte)data[i]); return builder.EndVector(); }
   /// <summary>
-  /// The schema default for currency is 2, so passing that value writes nothing and a reader falls
-  /// back to 2.
+  /// The schema default for currency is 0 (All), so passing All writes nothing and a reader falls
+  /// back to All; Bubbles (2) is written.
   /// </summary>
-  public static void AddCurrency(FlatBufferBuilder builder, fbs.networking.socket.shop.closet.ClosetCurrencyFilter currency) { builder.AddSbyte(5, (sbyte)currency, 2); }
+  public static void AddCurrency(FlatBufferBuilder builder, fbs.networking.socket.shop.closet.ClosetCurrencyFilter currency) { builder.AddSbyte(5, (sbyte)currency, 0); }
   public static void AddColorTag(FlatBufferBuilder builder, VectorOffset colorTagOffset) { builder.AddOffset(6, colorTagOffset.Value, 0); }
   public static VectorOffset CreateColorTagVector(FlatBufferBuilder builder, fbs.item.ColorTag[] data) { builder.StartVector(1, data.Length, 1); for (int i = data.Length - 1; i >= 0; i--) builder.AddByte((byte)data[i]); return builder.EndVector(); }
   public static void AddGender(FlatBufferBuilder builder, fbs.user.Gender gender) { builder.AddSbyte(7, (sbyte)gender, 0); }
