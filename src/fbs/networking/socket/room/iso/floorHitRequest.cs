@@ -25,10 +25,10 @@ public struct FloorHitRequest : IFlatbufferObject
   public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
   public static void AddLocations(FlatBufferBuilder builder, VectorOffset locationsOffset) { builder.AddOffset(1, locationsOffset.Value, 0); }
   /// <summary>
-  /// A direction equal to 3 is left out because 3 is the default, and readers restore it. Keep this
-  /// default in step with the FrontRight defaults on the read side.
+  /// A direction equal to 0 (FrontRight) is left out because 0 is the default, and readers restore
+  /// it. Keep this default in step with the FrontRight defaults on the read side.
   /// </summary>
-  public static void AddFaceDirection(FlatBufferBuilder builder, fbs.geometry.IsoDirection faceDirection) { builder.AddSbyte(2, (sbyte)faceDirection, 3); }
+  public static void AddFaceDirection(FlatBufferBuilder builder, fbs.geometry.IsoDirection faceDirection) { builder.AddSbyte(2, (sbyte)faceDirection, 0); }
   public static Offset<FloorHitRequest> EndFloorHitRequest(FlatBufferBuilder builder) {
     int o = builder.EndTable();
     return new Offset<FloorHitRequest>(o);
