@@ -893,7 +893,7 @@ namespace GameServer
 				{
 					var location = locations[0];
 					connection.Location = new[] { Float(location, 0), Float(location, 1), Float(location, 2) };
-					connection.FaceDirection = SByte(request, 2, 3);
+					connection.FaceDirection = SByte(request, 2, 0);
 				}
 			}
 			if (room == null)
