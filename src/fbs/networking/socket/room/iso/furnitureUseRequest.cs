@@ -27,10 +27,10 @@ public struct FurnitureUseRequest : IFlatbufferObject
   public static void AddRoomId(FlatBufferBuilder builder, StringOffset roomIdOffset) { builder.AddOffset(0, roomIdOffset.Value, 0); }
   public static void AddFurnitureId(FlatBufferBuilder builder, StringOffset furnitureIdOffset) { builder.AddOffset(1, furnitureIdOffset.Value, 0); }
   /// <summary>
-  /// An action whose value is 3 is not written because it equals the default. Readers must use the
-  /// same default of 3 to get it back.
+  /// An action whose value is 0 (RollDice) is not written because it equals the default. Readers
+  /// must use the same default of 0 to get it back.
   /// </summary>
-  public static void AddAction(FlatBufferBuilder builder, fbs.furniture.FurnitureVWAction action) { builder.AddSbyte(2, (sbyte)action, 3); }
+  public static void AddAction(FlatBufferBuilder builder, fbs.furniture.FurnitureVWAction action) { builder.AddSbyte(2, (sbyte)action, 0); }
   /// <summary>
   /// A false value is dropped as the default.
   /// </summary>
