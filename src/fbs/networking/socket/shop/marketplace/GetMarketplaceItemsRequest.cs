@@ -72,10 +72,10 @@ public struct GetMarketplaceItemsRequest : IFlatbufferObject
   public static void AddMinPrice(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> minPriceOffset) { builder.AddOffset(8, minPriceOffset.Value, 0); }
   public static void AddMaxPrice(FlatBufferBuilder builder, Offset<fbs.item.CurrencyCost> maxPriceOffset) { builder.AddOffset(9, maxPriceOffset.Value, 0); }
   /// <summary>
-  /// Unlike the other fields, the default here is 1, so a SortOption equal to 1 is dropped from the
-  /// buffer and must be treated as 1 by the reader.
+  /// The default here is 0 (NewestFirst), so a SortOption equal to 0 is dropped from the buffer and
+  /// must be treated as NewestFirst by the reader.
   /// </summary>
-  public static void AddSortBy(FlatBufferBuilder builder, SortOption sortBy) { builder.AddByte(10, (byte)sortBy, 1); }
+  public static void AddSortBy(FlatBufferBuilder builder, SortOption sortBy) { builder.AddByte(10, (byte)sortBy, 0); }
   /// <summary>
   /// Used together with LastEsIndex from the response to continue a listing after the last item
   /// already received.
