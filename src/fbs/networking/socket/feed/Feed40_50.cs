@@ -108,10 +108,10 @@ public struct GetCuratedPostsRequest : IFlatbufferObject
     return GetCuratedPostsRequest.EndGetCuratedPostsRequest(builder);
   }
   /// <summary>
-  /// The type goes on the wire as a signed byte with a default of 1. A value that casts to 1 is
-  /// omitted, and the reader falls back to that same value.
+  /// The type goes on the wire as a signed byte with a default of 0 (Discover). A value that casts
+  /// to 0 is omitted, and the reader falls back to that same value.
   /// </summary>
-  public static void AddType(FlatBufferBuilder builder, CuratedFeedType type) { builder.AddSbyte(0, (sbyte)type, 1); }
+  public static void AddType(FlatBufferBuilder builder, CuratedFeedType type) { builder.AddSbyte(0, (sbyte)type, 0); }
   public static void AddStartingPostId(FlatBufferBuilder builder, StringOffset startingPostIdOffset) { builder.AddOffset(1, startingPostIdOffset.Value, 0); }
   public static void AddLastSeenPostId(FlatBufferBuilder builder, StringOffset lastSeenPostIdOffset) { builder.AddOffset(2, lastSeenPostIdOffset.Value, 0); }
   public static void AddFilter(FlatBufferBuilder builder, Offset<fbs.feed.PostFilter> filterOffset) { builder.AddOffset(3, filterOffset.Value, 0); }
