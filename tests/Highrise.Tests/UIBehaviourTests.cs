@@ -109,6 +109,42 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AHeldActivityFoundAgainOnANewPageMovesToTheTopWithoutTakingItsNeighbourAlong()
+		{
+			// A follow activity as the server sends it: its id, the user who followed, its type.
+			static Activity Follow(string id)
+			{
+				var fbb = new Google.FlatBuffers.FlatBufferBuilder(64);
+				var user = fbs.user.User.CreateUser(fbb, fbb.CreateString("user-" + id));
+				var activityId = fbb.CreateString(id);
+				fbb.StartTable(15);
+				fbb.AddOffset(0, activityId.Value, 0);
+				fbb.AddOffset(1, user.Value, 0);
+				fbb.AddSbyte(2, (sbyte)fbs.user.ActivityType.Followed, 0);
+				fbb.Finish(fbb.EndTable());
+				var bb = fbb.DataBuffer;
+				return new Activity(new fbs.user.Activity().__assign(bb.GetInt(bb.Position) + bb.Position, bb));
+			}
+
+			var type = typeof(ActivitiesProvider).Assembly.GetType("Highrise.UI.ActivitySectionProvider");
+			var section = System.Activator.CreateInstance(type, new System.Func<ActivitiesProvider.DataLoaded, List<Activity>>(loaded => loaded.Today));
+			try
+			{
+				Activity a = Follow("a"), b = Follow("b"), c = Follow("c"), d = Follow("d");
+				Peltabex.Signal.Post(new ActivitiesProvider.DataLoaded { Today = new List<Activity> { a, b, c, d } });
+				// The next page holds a and c again: each moves to the top, b and d stay.
+				Peltabex.Signal.Post(new ActivitiesProvider.DataLoaded { Today = new List<Activity> { a, c } });
+
+				var held = (List<Activity>)type.GetField("_activities", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(section);
+				Assert.Equal(new[] { "c", "a", "b", "d" }, held.ConvertAll(activity => activity.Id));
+			}
+			finally
+			{
+				Peltabex.Signal.Clear(section);
+			}
+		}
+
+		[Fact]
 		public void SettingAnOutlinedLabelsTextShowsItOnEveryLayer()
 		{
 			var label = new UIOutlinedLabel { text = "Visit a room" };

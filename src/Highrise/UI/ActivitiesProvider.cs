@@ -216,12 +216,8 @@ namespace Highrise.UI
                     {
                         var inran = _activities.FindIndex(a => a == followActivity);
 
-                        var i = _activities.FindAll(a => newActivities.Contains(a)).IndexOf(followActivity);
-                        // Removes i + 1 items starting at the found position, where i is the
-                        // followed activity's position among the held items that are also in the
-                        // new page. For example, if it is the second such match and sits at
-                        // position 5, items 5 and 6 are removed.
-                        _activities.RemoveRange(inran, i + 1);
+                        // Removes only the followed activity, at its found position.
+                        _activities.RemoveAt(inran);
                         // New followable items whose Id is not already held are put at the front
                         // of the list.
                         _activities.InsertRange(0, newActivities.Where(a => a.CanFollow && !a.IsFollowing && 
