@@ -119,6 +119,34 @@ namespace Feed.Looks
         }
 
         /// <summary>
+        /// Posts left the feed, and posts are the ones still in it: the stat of each look whose post
+        /// is not among them is committed and forgotten, as RemovePost does for one post.
+        /// </summary>
+        public void RemovePostsNotIn(IEnumerable<Post> posts)
+        {
+            if (_disposed)
+                return;
+
+            var kept = new HashSet<string>();
+            foreach (var post in posts)
+                kept.Add(post?.Id);
+
+            foreach (var lookId in new List<string>(_stats.Keys))
+            {
+                if (kept.Contains(lookId))
+                    continue;
+
+                if (lookId == _activeLookId)
+                {
+                    AccumulateActive();
+                    _activeLookId = null;
+                }
+
+                Commit(lookId);
+            }
+        }
+
+        /// <summary>
         /// Commits every stat still held and stops tracking.
         /// </summary>
         public void Dispose()
