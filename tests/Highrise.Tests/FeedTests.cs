@@ -74,6 +74,36 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ALookRemovedFromTheLooksFeedCommitsOnlyItsOwnDwellStatAndTheLookOnScreenKeepsCounting()
+		{
+			static Highrise.Feed.Post Look(string id)
+			{
+				var fbb = new FlatBufferBuilder(64);
+				var postId = fbb.CreateString(id);
+				fbb.StartTable(1);
+				fbb.AddOffset(0, postId.Value, 0);
+				fbb.Finish(fbb.EndTable());
+				var bb = fbb.DataBuffer;
+				return new Highrise.Feed.UserPost(new fbs.feed.Post().__assign(bb.GetInt(bb.Position) + bb.Position, bb));
+			}
+
+			var looks = new[] { Look("look-1"), Look("look-2") };
+			var tracker = new global::Feed.Looks.FeedLooksDwellTracker(null);
+			var committed = new System.Collections.Generic.List<string>();
+			tracker.onCommit += stat => committed.Add(stat.PostId);
+			using var provider = new FeedLooksProvider((ctx, lastId, page) => System.Threading.Tasks.Task.FromResult((looks, true)), tracker, 100f, fbs.feed.ScreenContext.None);
+			_ = new UICollectionCells(null) { Provider = provider };
+			Assert.Equal(2, provider.Items.Count);
+
+			// look-1 is on screen; look-2 leaves the feed: only a look that left is committed.
+			tracker.OnShowLook("look-1");
+			provider.RemoveItem(1);
+			Assert.Empty(committed);
+			provider.RemoveItem(0);
+			Assert.Equal(new[] { "look-1" }, committed);
+		}
+
+		[Fact]
 		public void TheFeedHeadersAnnouncementsListTheServersAnnouncementsAndATapOpensItsPost()
 		{
 			var log = new LoginTests.Log();

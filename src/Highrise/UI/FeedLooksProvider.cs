@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Feed.Looks;
 using Highrise.Feed;
@@ -67,11 +68,9 @@ namespace Highrise.UI
             {
                 return;
             }
-            // Removes every current display item from the tracker, not only the one at itemIndex.
-            foreach (UIFeedPostDisplayItem displayItem in _displayItems)
-            {
-                _tracker.RemovePost(displayItem.Post);
-            }
+            // The removed item has already left the display items: only the posts no longer among
+            // them leave the tracker, and the ones still displayed keep their stats.
+            _tracker.RemovePostsNotIn(_displayItems.Select(displayItem => displayItem.Post));
         }
 
         public override void Dispose() 
