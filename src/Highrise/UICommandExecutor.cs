@@ -66,13 +66,17 @@ namespace Highrise
 		public void Unload()
 		{
 			// Cancels every background command still running so none of them touches UI after
-			// unload.
-			foreach (AsyncContext context in _contexts)
+			// unload. The list is locked, as workers remove from it, and a copy is walked, so a
+			// command that ends as it is cancelled does not change the list under the loop.
+			lock (_contexts)
 			{
-				context.Cancel();
+				foreach (AsyncContext context in _contexts.ToArray())
+				{
+					context.Cancel();
+				}
+
+				_contexts.Clear();
 			}
-			
-			_contexts.Clear();
 
 			// The handler is removed here to match the subscription made in LoadAsync, so a later
 			// load does not add it twice.
@@ -1217,7 +1221,8 @@ namespace Highrise
 			
 			// The context is registered before the task starts, so an Unload that runs while the
 			// task is starting still cancels it.
-			_contexts.Add(context);
+			lock (_contexts)
+				_contexts.Add(context);
 		
 			Task.Run(async () =>
 			{
@@ -1226,8 +1231,9 @@ namespace Highrise
 				try { await action(context); }
 				catch (Exception ex) { Debug.LogException(ex); }
 				finally { context.Cancel(); }
-				// This removal runs on the worker thread, not the main thread.
-				_contexts.Remove(context);
+				// This removal runs on the worker thread, not the main thread, so it takes the lock.
+				lock (_contexts)
+					_contexts.Remove(context);
 			});
 		}
 
