@@ -196,6 +196,14 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AConversationMutedForAnHourOrADayIsMutedThatLongNotForAFewSeconds()
+		{
+			// The mute duration the conversation's update request carries is the choice's time span in seconds.
+			Assert.Equal(TimeSpan.FromHours(1), Highrise.UI.NotificationMuteTypeExtensions.ToTimeSpan(Highrise.UI.NotificationMuteType.OneHour));
+			Assert.Equal(TimeSpan.FromHours(24), Highrise.UI.NotificationMuteTypeExtensions.ToTimeSpan(Highrise.UI.NotificationMuteType.TwentyFourHours));
+		}
+
+		[Fact]
 		public void ATradeOfferSetByOneSideReachesTheOther()
 		{
 			using var server = LoginTests.Run.Server(out int port);

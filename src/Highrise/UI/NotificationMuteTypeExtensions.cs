@@ -5,11 +5,19 @@ namespace Highrise.UI
     public static class NotificationMuteTypeExtensions
     {
         /// <summary>
-        /// The enum's numeric value is read as seconds, e.g. 3600 gives one hour.
+        /// How long the mute lasts, e.g. one hour for OneHour. None (not muted) and Forever (muted
+        /// with no end) have no duration: zero.
         /// </summary>
         public static TimeSpan ToTimeSpan(this NotificationMuteType muteType)
         {
-            return TimeSpan.FromSeconds((int)muteType);
+            return muteType switch
+            {
+                NotificationMuteType.FifteenMin => TimeSpan.FromMinutes(15),
+                NotificationMuteType.OneHour => TimeSpan.FromHours(1),
+                NotificationMuteType.EightHours => TimeSpan.FromHours(8),
+                NotificationMuteType.TwentyFourHours => TimeSpan.FromHours(24),
+                _ => TimeSpan.Zero
+            };
         }
 
         /// <summary>The mute type as the conversation requests name it (its name in lower case).</summary>
