@@ -80,6 +80,11 @@ namespace Peltabex.UI
 			{
 				return this._pendingTab;
 			}
+			if (page == UICrewMemberList.Page.Members)
+			{
+				// The Members page has no tab element of its own; the pager gives it a plain tab.
+				return null;
+			}
 			throw new ArgumentException("pending");
 		}
 
