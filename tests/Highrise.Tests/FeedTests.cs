@@ -45,6 +45,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ALooksListAsksForItsSecondPageByItsIndexAfterAFirstPageOfSeveralPosts()
+		{
+			// The looks list's cells fetch a first page of three posts, then the next and last one.
+			var pages = new System.Collections.Generic.List<int>();
+			var cells = new UICollectionCells();
+			cells.FetchPage((context, lastPostId, page) =>
+			{
+				pages.Add(page);
+				return System.Threading.Tasks.Task.FromResult((new Highrise.Feed.Post[] { new Highrise.Feed.UserPost(), new Highrise.Feed.UserPost(), new Highrise.Feed.UserPost() }, pages.Count == 2));
+			});
+			var provider = (UICollectionAsyncProvider<UIFeedPostDisplayItem>)cells.Provider;
+			Assert.True(LoginTests.Run.Until(() => provider.Items.Count >= 3), "the first page did not load");
+			cells.FetchMoreItemsIfNeccessary();
+			Assert.True(LoginTests.Run.Until(() => pages.Count == 2), "the second page was not asked for");
+			Assert.Equal(new[] { 0, 1 }, pages);
+		}
+
+		[Fact]
 		public void APostMadeOnTheFeedIsLikedAndCommentedOnFromItsCell()
 		{
 			var log = new LoginTests.Log();

@@ -64,9 +64,9 @@ namespace Highrise.UI
             if (this._sharedPostsProvider != null)
                 return await this._sharedPostsProvider.FetchPageAsync(pageIndex, lastKnownItem);
 
-            // Paging uses the last loaded post's id (null on the first page) and totalSize + 1;
-            // with 40 items loaded the request is for page 41.
-            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.Post.Id, _totalSize + 1);
+            // Paging uses the last loaded post's id (null on the first page) and the index of the
+            // page being loaded (0 for the first).
+            var (posts, isLast) = await _fetch(_ctx, lastKnownItem?.Post.Id, pageIndex);
 
             if (posts == null)
                 return PrefetchResult<UIFeedPostDisplayItem>.Empty();

@@ -55,7 +55,7 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// The page number comes from the provider as its current total size plus one. An empty
+        /// The page number comes from the provider as the index of the page it loads. An empty
         /// page is returned as (null, true).
         /// </summary>
         private async Task<(Post[],bool)> FetchFun(AsyncContext ctx, string lastPostId, int page)
