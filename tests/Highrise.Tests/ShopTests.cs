@@ -134,6 +134,22 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ABlindBoxSpinWithItsQuantityClearedShowsAToastInsteadOfFailingUnseen()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null && Game.Instance?.Q("notifications") != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// She clears the spin's quantity and spins: no quantity can be read, and a toast says so.
+			var buttons = UIManager.Instance.OpenBlindboxSpinUI(new GameItem("box-1", 1));
+			TestPanel.On(buttons.GetFirstAncestorOfType<UIPopup>());
+			buttons.Q<UITextField>("quantity-input").value = "";
+			run.Input(() => true, "tap spin-button");
+			string unreadable = Assert.Throws<System.FormatException>(() => int.Parse("")).Message;
+			Assert.True(LoginTests.Run.Until(() => Game.Instance.Q("notifications").Query<Highrise.Notifications.Views.UIToast>().ToList().Any(t => t.Message.text == unreadable)), "no toast tells of the spin that could not start");
+		}
+
+		[Fact]
 		public void TheShopPagesGachaLinkOpensTheGachaWithItsSpinButtons()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -142,11 +142,23 @@ namespace Highrise.UI
         async Task OpenBlindBoxSpinAsync()
         {
             // The field value has already been clamped to 1..max, but an empty field makes
-            // int.Parse throw inside this unawaited task.
-            var gacha = await FirebaseGameFunctions.Instance.OpenBlindboxSpin(int.Parse(_quantityInput.value),
-                _item.Id);
-            
-            _spinContext?.Cancel();
+            // int.Parse throw; that, like a failed server call, is shown as a toast, since no one
+            // awaits this task.
+            GameItem[] gacha;
+            try
+            {
+                gacha = await FirebaseGameFunctions.Instance.OpenBlindboxSpin(int.Parse(_quantityInput.value),
+                    _item.Id);
+            }
+            catch (Exception e)
+            {
+                Highrise.Notifications.Views.UIToast.Show(e.Message);
+                return;
+            }
+            finally
+            {
+                _spinContext?.Cancel();
+            }
             
             if (_useCurrentContainerFlow && RewardsOpened != null)
                 RewardsOpened(new ContainerOpeningInfo { BagItem = _item, NestedItems = gacha.ToList() });
