@@ -76,10 +76,11 @@ namespace Highrise.UI
 			{
 				_source = source;
 				_dropAnalyticsData = dropAnalyticsData;
+				// Stored before the pages are made again, since ViewForPage reads the group.
+				UpdateGroup(group);
 				_pageIndicator.SetPageCount(group.Sales.Length);
 				_pageView.SetPageCount(group.Sales.Length);
 				_pageView.ManuallyUpdatePages();
-				UpdateGroup(group);
 			}
 			if (availableWidth.HasValue)
 			{
