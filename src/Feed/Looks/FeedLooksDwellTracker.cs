@@ -102,25 +102,8 @@ namespace Feed.Looks
         }
 
         /// <summary>
-        /// The post left the feed: its stat is committed and forgotten.
-        /// </summary>
-        public void RemovePost(Post post)
-        {
-            if (_disposed || post == null || !_stats.ContainsKey(post.Id))
-                return;
-
-            if (post.Id == _activeLookId)
-            {
-                AccumulateActive();
-                _activeLookId = null;
-            }
-
-            Commit(post.Id);
-        }
-
-        /// <summary>
         /// Posts left the feed, and posts are the ones still in it: the stat of each look whose post
-        /// is not among them is committed and forgotten, as RemovePost does for one post.
+        /// is not among them is committed and forgotten.
         /// </summary>
         public void RemovePostsNotIn(IEnumerable<Post> posts)
         {
