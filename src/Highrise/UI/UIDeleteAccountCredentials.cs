@@ -124,7 +124,7 @@ namespace Highrise.UI
             // Input stays disabled until the request either succeeds or fails.
             SetInputEnabled(false);
 
-            var email = _passwordInput.value;
+            var email = User.Local.Username;
             var password = _passwordInput.value;
 
             var credentials = new LoginCredentials(email, password);
