@@ -232,6 +232,30 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ADrawToggleOfTheDeveloperPageTurnedOffAndOnAgainShowsItsSceneObjectAgain()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			var subfloor = new GameObject(DrawObject.Subfloor);
+			try
+			{
+				OpenSettings(run);
+				run.Input(() => Game.Instance.Q<UIDeveloperSettings>()?.Q<UISettingToggle>("draw-subfloor").Value == true, "tap developer-button");
+				var toggle = Game.Instance.Q<UIDeveloperSettings>().Q<UISettingToggle>("draw-subfloor");
+
+				// The user hides the subfloor, then shows it again: the scene's subfloor is shown again.
+				toggle.Value = false;
+				Assert.False(subfloor.activeSelf);
+				toggle.Value = true;
+				Assert.True(subfloor.activeSelf);
+			}
+			finally
+			{
+				UnityEngine.Object.Destroy(subfloor);
+			}
+		}
+
+		[Fact]
 		public void ThePasswordPageShowsTheErrorForAWrongCurrentPasswordAndChangesItWithTheRightOne()
 		{
 			var log = new LoginTests.Log();

@@ -192,9 +192,9 @@ namespace Highrise.UI
 
         private GameObject GetDrawObject(string objectName)
         {
-            // GameObject.Find searches the whole scene by name and returns only active objects, so
-            // once an object is hidden it cannot be found here again.
-            return GameObject.Find(objectName);
+            // Inactive objects are searched too, so an object hidden here can be found and shown
+            // again.
+            return System.Array.Find(GameObject.FindObjectsByType<GameObject>(FindObjectsInactive.Include, FindObjectsSortMode.None), o => o.name == objectName);
         }
         
         /// <summary>
@@ -211,10 +211,10 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// Reports whether the named object exists in the scene, not whether it is active;
-        /// GameObject.Find skips inactive objects, so a hidden object reads as false.
+        /// Reports whether the named object is in the scene and active; a hidden or missing object
+        /// reads as false.
         /// </summary>
-        private bool GetDrawState(string objectName) => GetDrawObject(objectName);
+        private bool GetDrawState(string objectName) => GetDrawObject(objectName) is { activeInHierarchy: true };
 
         #endregion
 
