@@ -326,7 +326,6 @@ namespace Highrise.UI
                                         fbs.networking.socket.user.FriendSuggestionType.mutual_and_popular_contact)
                                 {
                                     _type = fbs.networking.socket.user.FriendSuggestionType.global;
-                                    UpdateSuggestionType();
                                 }
                             }
 
