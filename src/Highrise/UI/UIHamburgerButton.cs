@@ -154,9 +154,9 @@ namespace Highrise.UI
                 return;
             }
 
-            // The dot is shown only when the view tree contains both nav bar variants; without
+            // The dot is shown only when the view tree contains either nav bar variant; without
             // either, the current indicator class is left unchanged.
-            if (Root.Q(classes: "overlay-nav-bar") == null || Root.Q(classes: "shape-screen-nav-bar") == null)
+            if (Root.Q(classes: "overlay-nav-bar") == null && Root.Q(classes: "shape-screen-nav-bar") == null)
             {
                 return;
             }
