@@ -96,6 +96,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheSearchAndFilterRouteOpensTheHashtagSearchWhoseTypedQueryReachesItsResults()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The route opens the hashtag search in a popup; a query of three letters or more is searched once typing pauses.
+			Module.Get<IAppCommandExecutor>().Execute(new SearchFilterPopup());
+			UIHashtagSearch search = null;
+			Assert.True(LoginTests.Run.Until(() => (search = UIApplication.Root.Q<UIHashtagSearch>())?.panel != null), "the hashtag search did not open");
+			search.UpdateQuery("dance");
+			var results = search.Q<UICollectionSection>("results").Provider;
+			var searchText = results.GetType().GetField("_searchText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			Assert.True(LoginTests.Run.Until(() => (string)searchText.GetValue(results) == "dance"), "the query did not reach the results");
+		}
+
+		[Fact]
 		public void TheFeedHeadersAnnouncementsOpenOverTheHeader()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -20,12 +20,12 @@ namespace Highrise.UI
         string _oldQuery;
         string _newQuery;
 
-        CallsDebouncer _debouncer;
+        CallsDebouncer _debouncer = new CallsDebouncer(0.4f);
 
         public static UIHashtagSearch Instantiate()
         {
             var view = new UIHashtagSearch();
-            view.Bind();
+            view.Initialize();
 
             return view;
         }
@@ -67,8 +67,8 @@ namespace Highrise.UI
 
         void PerformSearch()
         {
-            // With no debouncer the call does nothing, so the provider keeps its previous query
-            // and no refresh follows.
+            // Calls made while the user keeps typing replace the pending one, so only the latest
+            // query reaches the provider once typing pauses.
             _debouncer?.Call(() =>
             {
                 // The provider is registered in Bind as a HashtagSearchProvider, so this cast
