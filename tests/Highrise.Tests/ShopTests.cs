@@ -134,6 +134,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AGachasOddsTheServerFailsToGiveTakeTheLoadingOverlayDownAgain()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			var gacha = ShopManager.Instance.GetGachaAsync(Peltabex.AsyncContext.Default, "hat-grab");
+			Assert.True(LoginTests.Run.Until(() => gacha.IsCompleted), "the gacha did not come");
+
+			// The session's overlay closed with the game's load; a new one (as a session's start makes) shows while the odds are asked for.
+			UILoading.Instantiate();
+			Game.Instance.Add(UIGachaProbabilities.Instantiate(gacha.Result));
+			Assert.True(UILoading.IsOpened);
+			// The stand-in answers the odds' request with an error: the overlay goes all the same.
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("GetGachaProbabilitiesRequest") && !UILoading.IsOpened), "the loading overlay stayed");
+		}
+
+		[Fact]
 		public void ABlindBoxSpinWithItsQuantityClearedShowsAToastInsteadOfFailingUnseen()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -52,8 +52,8 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// This is async void, so any exception from the fetch is not returned to SetUp. If the
-        /// fetch throws, Loading.Hide is never reached.
+        /// This is async void, so any exception from the fetch is not returned to SetUp. The
+        /// loading overlay is popped whether the fetch answers, fails or is cancelled.
         /// </summary>
         private async void LoadProbabilities(Gacha gacha)
         {
@@ -63,11 +63,16 @@ namespace Highrise.UI
             // before this line finds it still default.
             _fetchProbabilitiesContext = AsyncContext.Create();
             
-            var probabilities = await gacha.Service.GetGachaProbabilities(gacha.Identifier, _fetchProbabilitiesContext);
+            try
+            {
+                var probabilities = await gacha.Service.GetGachaProbabilities(gacha.Identifier, _fetchProbabilitiesContext);
 
-            SetUpUI(gacha, probabilities);
-
-            UILoading.Pop();
+                SetUpUI(gacha, probabilities);
+            }
+            finally
+            {
+                UILoading.Pop();
+            }
         }
 
         private void SetUpUI(Gacha gacha, GachaProbabilitiesResponse response)
