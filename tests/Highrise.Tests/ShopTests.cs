@@ -361,6 +361,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheMarketplacesAllListingsPageAsksForItsListingsOnceAndNotAgainWhenTheyCome()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && User.Local?.Id != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The page asks for its first listings as it opens; a second after that it has asked no more.
+			int Asked() => log.ToString().Split('\n').Count(line => line.Contains("GetMarketplaceItemsRequest"));
+			TestPanel.On(UIMarketplaceAllListings.Instantiate());
+			Assert.True(LoginTests.Run.Until(() => Asked() > 0), "the listings were not asked for");
+			var clock = System.Diagnostics.Stopwatch.StartNew();
+			LoginTests.Run.Until(() => clock.Elapsed.TotalSeconds > 1);
+			Assert.Equal(1, Asked());
+		}
+
+		[Fact]
 		public void AGoldPackTheStoreDoesNotHoldShowsNoPriceButton()
 		{
 			using var server = LoginTests.Run.Server(out int port);

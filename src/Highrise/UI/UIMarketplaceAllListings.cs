@@ -494,7 +494,7 @@ namespace Highrise.UI
         /// <summary>
         /// Reapplies the layout after each fetch, because picker visibility depends on ViewState.
         /// </summary>
-        private void OnFetchEnd() => LoadData();
+        private void OnFetchEnd() => UpdatePickersVisibility();
         
         #region Pickers Callbacks
         private void OnSortOptionSelected()
