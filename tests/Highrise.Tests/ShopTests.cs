@@ -340,6 +340,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheMarketplacesFeaturedPagePulledWhileItsFetchFailsEndsItsRefresh()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+
+			// With no session connected yet the featured content's request fails; a pull past the threshold still ends.
+			var pull = TestPanel.On(UIMarketplaceFeatured.Instantiate()).Q<UIPullToRefresh>();
+			var scroll = pull.Q<ScrollView>();
+			scroll.Add(new VisualElement { style = { height = 1000f } });
+			scroll.scrollOffset = new UnityEngine.Vector2(0f, 100f);
+			using (var ended = DragGestureEnded.GetPooled())
+			{
+				ended.target = scroll;
+				scroll.SendEvent(ended);
+			}
+			Assert.True(pull.IsRefreshing);
+			Assert.True(LoginTests.Run.Until(() => !pull.IsRefreshing), "the refresh never ended");
+		}
+
+		[Fact]
 		public void AListingAnotherSessionMadeShowsOnTheMarketplacesAllListingsPageAtItsPrice()
 		{
 			var log = new LoginTests.Log();

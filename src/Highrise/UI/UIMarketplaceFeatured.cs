@@ -46,17 +46,23 @@ namespace Highrise.UI
             // ending the refresh then changes nothing.
             _pullToRefresh.OnRefresh = async () =>
             {
-                var response = await MarketplaceManager.Instance.GetFeaturedContentAsync(Peltabex.AsyncContext.Default);
-                // Without an answer the lists and sections stay as they were and the refresh is
-                // never ended.
-                if (response != null)
+                try
                 {
-                    // Copies are kept because the section callbacks read these fields later, not
-                    // the response.
-                    _hotItems = new List<MarketplaceItem>(response.HotItems);
-                    _newCollections = new List<MarketplaceGacha>(response.Gachas);
-                    PresentHot(response.HotItems);
-                    PresentNewCollections();
+                    var response = await MarketplaceManager.Instance.GetFeaturedContentAsync(Peltabex.AsyncContext.Default);
+                    // Without an answer the lists and sections stay as they were.
+                    if (response != null)
+                    {
+                        // Copies are kept because the section callbacks read these fields later, not
+                        // the response.
+                        _hotItems = new List<MarketplaceItem>(response.HotItems);
+                        _newCollections = new List<MarketplaceGacha>(response.Gachas);
+                        PresentHot(response.HotItems);
+                        PresentNewCollections();
+                    }
+                }
+                finally
+                {
+                    // The refresh ends whether the fetch answered or failed.
                     _pullToRefresh.SetRefreshing(false);
                 }
             };
