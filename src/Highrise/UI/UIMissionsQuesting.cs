@@ -66,7 +66,7 @@ public class UIMissionsQuesting : UIView {
 	/// displays it.
 	/// </summary>
 	public static UIMissionsQuesting Instantiate(CampaignV2 campaign) {
-		var view = new UIMissionsQuesting();
+		var view = Instantiate<UIMissionsQuesting>();
 		view.BindCampaign(campaign);
 		view.Dismiss(true);
 		return view;
