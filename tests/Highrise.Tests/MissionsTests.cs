@@ -42,5 +42,32 @@ namespace Highrise.Tests
 			Assert.Contains("quest visit-room: ada is refused (quest already claimed)", log.ToString());
 			RoomManager.Instance.UnloadRoom();
 		}
+
+		[Fact]
+		public void ACompletedQuestTappedOnTheDisplayedQuestingScreenIsClaimedOnceNotTwice()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Game.Instance.Q<UIRoom>() != null, "tap tab-directory", "tap home-button");
+			Assert.True(LoginTests.Run.Until(() => MissionsManager.Instance.Campaigns?.FirstOrDefault()?.Chapters[0].Quests[0].State == QuestV2State.Completed), "the joined room did not count for the quest");
+
+			// The questing screen is displayed with the campaign's quests; one tap on the completed one claims it, once.
+			var questing = TestPanel.On(UIMissionsQuesting.Instantiate(MissionsManager.Instance.Campaigns[0]));
+			questing.Show();
+			var cell = questing.Query<UIMissionsQuestCell>().ToList().Single(c => c.quest.Id == "visit-room");
+			using (var click = ClickEvent.GetPooled())
+			{
+				click.target = cell;
+				cell.SendEvent(click);
+			}
+			Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("quest visit-room: ada claims it")), "the quest was not claimed");
+			var clock = System.Diagnostics.Stopwatch.StartNew();
+			LoginTests.Run.Until(() => clock.Elapsed.TotalSeconds > 1);
+			Assert.DoesNotContain("quest visit-room: ada is refused", log.ToString());
+			questing.Dispose();
+			RoomManager.Instance.UnloadRoom();
+		}
 	}
 }

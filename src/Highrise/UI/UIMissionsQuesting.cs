@@ -174,6 +174,7 @@ public class UIMissionsQuesting : UIView {
 			// The second argument is true when the selected chapter is not the campaign's current
 			// chapter.
 			var cell = new UIMissionsQuestCell(quest, _selectedChapter != _campaign.CurrentChapter);
+			cell.Button.clicked += () => OnQuestPressed(cell.quest, cell);
 			tween = AddElement(tween, i, cell);
 			if (i == relevantQuests.Count - 1) {
 
@@ -262,13 +263,12 @@ public class UIMissionsQuesting : UIView {
 	}
 
 	/// <summary>
-	/// Adds the cell, wires its press handler and appends its entry steps to origin. The cell
+	/// Adds the cell and appends its entry steps to origin. The cell
 	/// starts at opacity 0 and becomes visible only when its action step runs. It is then snapped
 	/// to 0.1 scale and moved, rotated and scaled in.
 	/// </summary>
 	private Tween AddElement(Tween origin, int index, UIMissionsQuestCell cell) {
 		_quests.Add(cell);
-		cell.Button.clicked += () => OnQuestPressed(cell.quest, cell);
 
 		var quest = cell.quest;
 		float startAnchorX = 20.5f;
@@ -567,7 +567,7 @@ public class UIMissionsQuesting : UIView {
 			if (child is not UIMissionsQuestCell cell) { continue; }
 			_enterTween = _enterTween.Value.AppendDelay(delayTween, null, $"{cell.quest.Text.AsLocalize()}.Before");
 			// Every cell is added with index 1. Cells that already exist are added to _quests
-			// again, and their press handler is attached again.
+			// again; their press handler stays the one RefreshQuests attached.
 			AddElement(_enterTween.Value, 1, cell);
 		}
 		
