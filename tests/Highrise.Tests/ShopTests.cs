@@ -111,6 +111,32 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AnItemInfosShowcaseButtonSetUpForAnItemWithNoShowcaseAsksTheServerToChangeNoShowcase()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			var showcases = UnityEngine.ScriptableObject.CreateInstance<ShowcaseManager>();
+			Assert.True(showcases.BindAsync(new Peltabex.AsyncContext(nameof(ShopTests))).IsCompleted);
+			try
+			{
+				// The showcase button of a shop item's info (no showcase info) set up as the info's buttons set it up; the
+				// user's showcase asked for after it is the first showcase request the server hears.
+				var button = UIView.Instantiate<UIItemInfoShowcase>();
+				Game.Instance.Add(button);
+				button.SetUp(ItemInfoConfiguration.Shop(new GameItem("hat-n_starter_cap", 1)), () => { });
+				_ = showcases.GetShowcaseAsync(new Peltabex.AsyncContext(nameof(ShopTests)), User.Local.Id);
+				Assert.True(LoginTests.Run.Until(() => log.ToString().Contains("GetStorefrontRequest")), "the showcase was not asked for");
+				Assert.DoesNotContain("StorefrontListingRequest", log.ToString());
+			}
+			finally
+			{
+				showcases.Unbind();
+			}
+		}
+
+		[Fact]
 		public void ASessionSpinsAGachaWithGoldAndWinsOneOfItsItems()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -36,12 +36,9 @@ namespace Highrise.UI
 			_configuration = configuration;
 			_onClose = onClose;
 			
-			// With no showcase info the item is sent to the server at once with add false; the
-			// callback then returns early because ShowcaseInfo is empty.
+			// With no showcase info nothing is opened or sent; the configuration is only kept.
 			if (configuration.ShowcaseConfiguration.HasValue)
 				SetUp(configuration.ShowcaseConfiguration.Value);
-			else
-				AddToShowcase(configuration.Item, false);
 		}
 
 		private void SetUp(ItemInfoConfiguration.ShowcaseInfo showcaseInfo)
