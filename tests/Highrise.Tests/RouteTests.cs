@@ -143,5 +143,18 @@ namespace Highrise.Tests
 				return UIApplication.Root.Q<UIItemProperties>()?.panel != null;
 			}));
 		}
+
+		[Fact]
+		public void TheItemsPropertiesOpenedForTwoLabelsShowARowForEachOnceDisplayed()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The properties of an item with effects and more than one style, as its labels' press routes to them.
+			Module.Get<IAppCommandExecutor>().Execute(new RouteToItemProperties(new ItemInfoTextLabel[] { new ItemInfoTextLabel.Effects(), new ItemInfoTextLabel.MultiStyleItem() }));
+			Assert.True(LoginTests.Run.Until(() => UIApplication.Root.Q<UIItemProperties>() is { IsDisplayed: true } properties
+				&& properties.Query<UIItemPropertyLabel>().ToList().Count == 2), "the properties do not show a row for each label");
+		}
 	}
 }

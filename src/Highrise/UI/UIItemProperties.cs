@@ -17,12 +17,12 @@ namespace Highrise.UI
 
         public static UIItemProperties Instantiate(ItemInfoTextLabel[] textLabels)
         {
-            var itemProperties = new UIItemProperties();
+            var itemProperties = Instantiate<UIItemProperties>();
             itemProperties.SetUp(textLabels);
             return itemProperties;
         }
 
-        protected override void OnDisplayBegin()
+        protected override void Bind()
         {
             _contentContainer.Clear();
         }
