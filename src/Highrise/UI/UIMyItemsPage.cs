@@ -413,7 +413,7 @@ namespace Highrise.UI
                         item.SubCategory == ItemSubCategories.PETS
                         && (_filterSettings.SearchQuery == null || item.DescriptorId.Contains(_filterSettings.SearchQuery))
                         && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
-                        && (_filterSettings.Rarities is null || _filterSettings.Rarities.Contains(item.Rarity)))
+                        && (_filterSettings.Rarities is null or { Count: < 1 } || _filterSettings.Rarities.Contains(item.Rarity)))
                     .ToArray();
 
             switch (type)
