@@ -29,6 +29,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ThePetsPageSearchedWithNoTagOrRarityPickedListsThePetsItFinds()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+			var loaded = Gateway.InventoryItems.LoadAsync();
+			Assert.True(LoginTests.Run.Until(() => loaded.IsCompleted), "the inventory did not come");
+
+			// A new user's puppy (data/closet.json) on the pets page, its filters applied with no tag or rarity picked (empty lists), then searched for.
+			var page = UIMyItemsPage.Instantiate(MyItemsType.PetInventory, UIMyItems.MyItemsMode.Browser, null);
+			Game.Instance.Add(page);
+			var filters = MyItemsFilterSettings.Default();
+			filters.Tags = new System.Collections.Generic.List<string>();
+			page.ActivateFilters(filters);
+			page.UpdateSearchQuery("puppy");
+			Assert.True(LoginTests.Run.Until(() => page.Q("locked-pet-inventory-items").Query<UIItemCardRecyclable>().ToList().Count == 1), "the pets page does not list the puppy");
+		}
+
+		[Fact]
 		public void PickingACollectionAddsTheItemsToIt()
 		{
 			var log = new LoginTests.Log();

@@ -412,7 +412,7 @@ namespace Highrise.UI
                 : _highriseState.lockedItems.Where(item =>
                         item.SubCategory == ItemSubCategories.PETS
                         && (_filterSettings.SearchQuery == null || item.DescriptorId.Contains(_filterSettings.SearchQuery))
-                        && (_filterSettings.Tags is null || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
+                        && (_filterSettings.Tags is null or { Count: < 1 } || item.SortedTags.Any(tag => _filterSettings.Tags.Contains(tag)))
                         && (_filterSettings.Rarities is null or { Count: < 1 } || _filterSettings.Rarities.Contains(item.Rarity)))
                     .ToArray();
 
