@@ -121,6 +121,26 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheOutfitInspectorLaysOutTheHatsOfASectionInTheirOrderBesideTheSectionsBackground()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// Two hats of an outfit make one section, its set background first: the section takes its layout's size,
+			// the first hat placed before the second.
+			var inspector = UIView.Instantiate<UIOutfitInspector>();
+			Game.Instance.Add(inspector);
+			inspector.Setup(new Outfit(new ClothingEntity[0], includeFallbacks: false) { gameItems = new() {
+				["hat-n_one"] = GameItem.FromType(fbs.item.GameItemType.Clothing, "hat-n_one"),
+				["hat-n_two"] = GameItem.FromType(fbs.item.GameItemType.Clothing, "hat-n_two") } }, "ada");
+			var section = inspector.Q(className: UIOutfitInspector.UssOutfitInspectorSection);
+			Assert.True(section.style.width.value.value > 0, "the section was not laid out");
+			var hats = section.Query(className: UICollection.UssShimmering).ToList().Select(hat => (hat.transform.position.y, hat.transform.position.x)).ToList();
+			Assert.True(hats[0].CompareTo(hats[1]) < 0, $"the first hat stands at {hats[0]}, after the second at {hats[1]}");
+		}
+
+		[Fact]
 		public void ASavedOutfitIsListedAndRemoved()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -280,13 +280,12 @@ namespace Highrise.UI
                 var sectionLayout = sectionNode.children.Where(i => i.name == section.name).FirstOrDefault();
                 var index = 0;
 
-                // Children are walked in reverse while layout nodes are read forward, pairing the
-                // last child with the first node; a section with more children than nodes, such as
-                // one with a background, reads past the end.
-                section.Children().ForEachReverse(child =>
+                // Children and layout nodes are paired in order; a section's background has no
+                // node of its own and takes none.
+                section.ForEachChild(child =>
                 {
-                    var item = sectionLayout.children[index++];
-                    var outerRect = item.ComputedLocalRect;
+                    var item = child.ClassListContains(UssOutfitInspectorSetBackground) ? null : sectionLayout.children[index++];
+                    var outerRect = item?.ComputedLocalRect ?? default;
 
                     var assetSource = _user?.AssetFileSource ?? AppState.World.AssetFileSource;
                     if (child.ClassListContains("tween-anim-shimmer"))
