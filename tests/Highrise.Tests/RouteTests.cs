@@ -79,6 +79,20 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ALookPostMadeForAnOutfitSetsUpItsAvatarStepWhenFirstShownThoughItWasMadeInThatStep()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// Made for the outfit the user wears, its avatar step hides the Post button.
+			var view = UICreateLookPost.Instantiate(MainContext.PlayerProvider.SelectedOutfit, fbs.geometry.IsoDirection.SE);
+			UIApplication.Root.Add(view);
+			Assert.True(LoginTests.Run.Until(() => view.IsDisplayed));
+			Assert.Equal(DisplayStyle.None, view.Q("post-button").resolvedStyle.display);
+		}
+
+		[Fact]
 		public void TheDiscoverTabsViewLooksOpensTheEventsHashtagWithItsPosts()
 		{
 			var log = new LoginTests.Log();

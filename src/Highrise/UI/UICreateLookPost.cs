@@ -1063,9 +1063,10 @@ namespace Highrise.UI
         private void SetUp()
         {
             // The contest state is used only when there is a contest and the outfit has a normal
-            // outfit map. Otherwise setup starts in EditAvatar, with no animation.
+            // outfit map. Otherwise setup starts in EditAvatar, with no animation. It is set up even
+            // when the view was made in that state.
             UpdateState((_ootd != null && _outfit.NormalOutfit != null) ? State.OotdEditOutfit : State.EditAvatar,
-                animated: false);
+                animated: false, force: true);
             SetUpAvatar();
         }
         
@@ -1757,12 +1758,12 @@ namespace Highrise.UI
         }
                 
         /// <summary>
-        /// Setting the state the screen is already in does nothing. No buttons, drawers or views
-        /// are refreshed in that case.
+        /// Setting the state the screen is already in does nothing unless forced. No buttons,
+        /// drawers or views are refreshed in that case.
         /// </summary>
-        private void UpdateState(State state, bool animated = true)
+        private void UpdateState(State state, bool animated = true, bool force = false)
         {
-            if (_state == state)
+            if (_state == state && !force)
                 return;
 
             _state = state;
