@@ -115,9 +115,8 @@ public class UICreateLookPostEditCover : UIView
 		{
 			filterMode = FilterMode.Bilinear
 		};
-		// Reads twice the grid height in source pixels into a texture that is only 2 × grid height
-		// tall.
-		texture.ReadPixels(new Rect(x: gridRect.x * scale, y: scale * (avatarView.RenderTextureSize.y - gridRect.height * 2f - y), width: gridRect.width * scale, height: gridRect.height * (scale * 2f)), 0, 0);
+		// Reads the grid, from its top down, as many rows as the texture holds: 2 × grid height.
+		texture.ReadPixels(new Rect(x: gridRect.x * scale, y: scale * (avatarView.RenderTextureSize.y - gridRect.height - y), width: gridRect.width * scale, height: gridRect.height * scale), 0, 0);
 		texture.Apply();
 		RenderTexture.active = null;
 		renderTexture.DiscardContents();
