@@ -84,5 +84,31 @@ namespace Highrise.Tests
             Assert.Equal("A gift for you", view.Q<Label>("fromWrapper").text);
             Assert.True(view.IsDisplayed);
         }
+
+        [Fact]
+        public void SavingAPictureUnderTheNameOfAFileAlreadyThereWritesOverItOnlyOnceTheOverwriteIsConfirmed()
+        {
+            string name = "shot-" + System.Guid.NewGuid().ToString("N");
+            string file = System.IO.Path.Combine(Application.persistentDataPath, name + ".jpg");
+            System.IO.File.WriteAllText(file, "the earlier shot");
+            try
+            {
+                var view = TestPanel.On(UIImageSaveLocation.Instantiate(new Texture2D(2, 2)));
+                view.Q<UITextField>("file-name-field").value = name;
+                using (var click = ClickEvent.GetPooled())
+                    view.Q<UIButton>("save-button").SendEvent(click);
+                Assert.Equal("the earlier shot", System.IO.File.ReadAllText(file));
+
+                // The dialog it opens asks first: its confirm button writes the picture.
+                var dialog = (UIPopup)typeof(DialogManager).GetField("_open", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+                using (var click = ClickEvent.GetPooled())
+                    dialog.ContentView.Q<UIButton>("confirm").SendEvent(click);
+                Assert.NotEqual("the earlier shot", System.IO.File.ReadAllText(file));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }

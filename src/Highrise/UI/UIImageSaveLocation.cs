@@ -121,24 +121,30 @@ namespace Highrise.UI
                 // Read once into a local so the existence check and the write use the same path.
                 var filePath = FullSavePath;
                 if(File.Exists(filePath)) {
-                    ToastParameters savingToastParams = new ToastParameters(this,
-                        "image_save__dialog__title".Localized(),
-                        Locale.Replace("share_image__toast__overwrite", "fname", Path.GetFileName(FullSavePath)),
-                        "image_save__dialog__cancel".Localized(),
-                        "image_save__dialog__overwrite".Localized()
-                    );
-                            
-                    Toast.Instance.Show(savingToastParams);
+                    // The file is written over only once the player confirms; cancel leaves it.
+                    UIPopupConfirm overwritePopup = Instantiate<UIPopupConfirm>();
+                    overwritePopup.SetTitle("image_save__dialog__title".Localized());
+                    overwritePopup.SetContent(Locale.Replace("share_image__toast__overwrite", "fname", Path.GetFileName(FullSavePath)), string.Empty, string.Empty);
+                    overwritePopup.SetCancelLabel("image_save__dialog__cancel".Localized());
+                    overwritePopup.SetConfirmLabel("image_save__dialog__overwrite".Localized());
+                    overwritePopup.Confirmed += Save;
+                    overwritePopup.Display();
+                    return;
                 }
                 
-                // A null or empty result means nothing was recorded, so the folder history is left
-                // unchanged.
-                string resultPath = Screenshot.SaveToFile(_image, filePath);
-                if(!string.IsNullOrEmpty(resultPath))
-                    SaveFilePath(resultPath);
-                    
-                // Hides whether or not the save returned a path.
-                Hide();
+                Save();
+
+                void Save()
+                {
+                    // A null or empty result means nothing was recorded, so the folder history is
+                    // left unchanged.
+                    string resultPath = Screenshot.SaveToFile(_image, filePath);
+                    if(!string.IsNullOrEmpty(resultPath))
+                        SaveFilePath(resultPath);
+
+                    // Hides whether or not the save returned a path.
+                    Hide();
+                }
             }
         }
 
