@@ -33,6 +33,12 @@ namespace Highrise.Tests
 			}
 		}
 
+		private sealed class TwoPictures : UIMediaPickerDataSource
+		{
+			protected override System.Threading.Tasks.Task<UIMediaPickerAsset[]> Assets(Peltabex.AsyncContext ctx) =>
+				System.Threading.Tasks.Task.FromResult(new[] { new UIMediaPickerAsset("beach.jpg", 640, 480), new UIMediaPickerAsset("park.jpg", 640, 480) });
+		}
+
 		private sealed class ThreePages : UIPageViewProvider
 		{
 			public readonly List<string> Told = new List<string>();
@@ -106,6 +112,30 @@ namespace Highrise.Tests
 
 			cells.Select(1);
 			Assert.True(cell.ClassListContains("selected"));
+		}
+
+		[Fact]
+		public void APictureChosenAsAnAssetOfItsOwnShowsItsCellSelectedInTheMediaPickersGrid()
+		{
+			var pictures = new TwoPictures();
+			var provider = new UIMediaPickerCollectionProvider(pictures, UIMediaPickerConfiguration.Feed());
+			provider.Initialize();
+			var cells = TestPanel.On(new UICollectionCells(null) { Provider = provider });
+			new UICollectionSection(cells).InsertCells(0, 3);
+			UIView Shown(int index)
+			{
+				var cell = cells.InstantiateCell(index);
+				provider.BindCell(cell, index);
+				return cell;
+			}
+
+			// The gallery hands the chosen picture back as a new asset with the picture's id, and the grid shows its
+			// cells for the new selection; handed back again, the picture's cell is marked.
+			pictures.Selection = new[] { new UIMediaPickerAsset("park.jpg", 640, 480) };
+			UIView beach = Shown(0), park = Shown(1);
+			pictures.Selection = new[] { new UIMediaPickerAsset("park.jpg", 640, 480) };
+			Assert.True(park.ClassListContains("selected"));
+			Assert.False(beach.ClassListContains("selected"));
 		}
 
 		[Fact]

@@ -103,10 +103,10 @@ namespace Highrise.UI
         private AsyncContext _populateContext;
         private System.Collections.Generic.Dictionary<int, AsyncContext> _thumbnailContexts;
         /// <summary>
-        /// The first selected asset's id. Its Length and characters are what the code compares
-        /// against MaxSelectionCount and the selection.
+        /// The selected assets' ids, in selection order. Its Length is what the code compares
+        /// against MaxSelectionCount.
         /// </summary>
-        private string _selectedAssetId;
+        private string[] _selectedAssetId;
 
         public Action<UIMediaPickerAsset> OnAssetSelected;
         public Action OnAddMediaPressed;
@@ -129,7 +129,7 @@ namespace Highrise.UI
                     return _config.MaxSelectionCount > _selectedAssetId?.Length;
                 }
 
-                if (string.IsNullOrEmpty(_selectedAssetId))
+                if (_selectedAssetId == null || _selectedAssetId.Length == 0)
                 {
                     return true;
                 }
@@ -282,15 +282,13 @@ namespace Highrise.UI
 
         private void HandleSelectionUpdate()
         {
-            // This reads Selection[0] without checking length, so an empty Selection array throws
-            // here.
-            var selectedAssetId = _dataSource.Selection[0]?.Id;
-            // Refresh is skipped unless presence, length, first character or selection count
-            // differ from the stored value.
+            var selectedAssetId = _dataSource.Selection.Select(a => a?.Id).ToArray();
+            // Refresh is skipped unless presence, length, ids or selection count differ from the
+            // stored value.
             var hasChanged = (selectedAssetId == null) != (_selectedAssetId == null) ||
                              selectedAssetId?.Length != _selectedAssetId?.Length ||
                              selectedAssetId?.Length > 0 && _selectedAssetId?.Length > 0 &&
-                             (selectedAssetId[0] != _selectedAssetId[0] ||
+                             (!selectedAssetId.SequenceEqual(_selectedAssetId) ||
                               _dataSource.Selection.Length != _selectedAssetId.Length);
             if (hasChanged)
             {
