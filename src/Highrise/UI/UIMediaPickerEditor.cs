@@ -266,7 +266,7 @@ namespace Highrise.UI
 			image.transform.position = ImageRect.min;
 			image.transform.rotation = asset.transform.rotation;
 			
-			ImageRect = SelectedCropRect(_width, _height, ImageRect);
+			asset.CropRect = SelectedCropRect(_width, _height, ImageRect);
 
 			_infoLabel.text = $"{_selectedAsset.Width}x{_selectedAsset.Height}";
 
