@@ -228,7 +228,7 @@ namespace Highrise.UI
 					size = new Vector2(scale * (w - paddingW), scale * (h - paddingH)),
 				};
 
-				ImageRect = SelectedCropRect(_width, _height, ImageRect);
+				asset.CropRect = SelectedCropRect(_width, _height, ImageRect);
 
 				img.SetUp(ImageRect);
 				_infoLabel.text = $"{_selectedAsset.Width}x{_selectedAsset.Height}";
@@ -472,7 +472,7 @@ namespace Highrise.UI
 					rect.size -= new Vector2(paddingW, paddingH);
 					transform.position = rect.position;
 
-					rect = SelectedCropRect(_width, _height, rect);
+					_selectedAsset.CropRect = SelectedCropRect(_width, _height, rect);
 
 					break;
 				case UIMediaPickerConfiguration.Preview.Grid:
@@ -630,7 +630,7 @@ namespace Highrise.UI
 				ImageRect = CalculateFitImageRect(_selectedAsset.Width, _selectedAsset.Height);
 			}
 			
-			ImageRect = SelectedCropRect(_width, _height, ImageRect);
+			_selectedAsset.CropRect = SelectedCropRect(_width, _height, ImageRect);
 		}
 
 		private bool ShouldReverseImageRotation()
