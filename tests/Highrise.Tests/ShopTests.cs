@@ -416,11 +416,12 @@ namespace Highrise.Tests
 
 			// The page asks for its first listings as it opens; a second after that it has asked no more.
 			int Asked() => log.ToString().Split('\n').Count(line => line.Contains("GetMarketplaceItemsRequest"));
-			TestPanel.On(UIMarketplaceAllListings.Instantiate());
+			var listings = TestPanel.On(UIMarketplaceAllListings.Instantiate());
 			Assert.True(LoginTests.Run.Until(() => Asked() > 0), "the listings were not asked for");
 			var clock = System.Diagnostics.Stopwatch.StartNew();
 			LoginTests.Run.Until(() => clock.Elapsed.TotalSeconds > 1);
 			Assert.Equal(1, Asked());
+			listings.RemoveFromHierarchy();
 		}
 
 		[Fact]
