@@ -125,6 +125,33 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AMemberCellBoundAgainForAMemberWhoShowsTheirOnlineStatusShowsWhenTheyWereLastSeen()
+		{
+			// A group as the server sends it: bob hides his online status, cy shows hers; both were last active an hour ago.
+			var fbb = new FlatBufferBuilder(256);
+			var members = fbb.CreateVectorOfTables(new[]
+			{
+				fbs.user.User.CreateUser(fbb, fbb.CreateString("bob-id"), fbb.CreateString("bob"), lastActiveIn: 3600, hideOnlineStatus: true),
+				fbs.user.User.CreateUser(fbb, fbb.CreateString("cy-id"), fbb.CreateString("cy"), lastActiveIn: 3600),
+			});
+			var memberIds = InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString("bob-id"), fbb.CreateString("cy-id") });
+			var id = fbb.CreateString("group-1");
+			fbb.StartTable(22);
+			fbb.AddOffset(0, id.Value, 0);
+			fbb.AddOffset(5, members.Value, 0);
+			fbb.AddOffset(9, memberIds.Value, 0);
+			fbb.Finish(fbb.EndTable());
+			var bb = fbb.DataBuffer;
+			var group = new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
+
+			// The group info's cell shows bob without a last-seen line, then is bound again for cy: her last-seen line shows.
+			var cell = Highrise.UI.UIConversationInfoUserCell.Instantiate();
+			cell.Bind(group.RecentMembers[0], null, null, group);
+			cell.Bind(group.RecentMembers[1], null, null, group);
+			Assert.False(cell.Q<Highrise.UI.UILabel>("role").ClassListContains(Highrise.UI.USS.Hidden));
+		}
+
+		[Fact]
 		public void AMessageFromAnotherUserShowsTheUnreadCountOnTheInboxTab()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -68,8 +68,10 @@ namespace Highrise.UI
                             _role.style.color = lastSeenColor;
                             _role.text = TextUtils.LastSeenRelativeDays(date);
                             // The label is only displayed while last-active-date updates say so,
-                            // so the relative-days text set above can be hidden later.
+                            // so the relative-days text set above can be hidden later; a cell
+                            // hidden for an earlier user who hid their status is shown again.
                             _role.Bind(user.Id, Client.UserState.OnLastActiveDate, UxmlUtils.EnableDisplay(true), UxmlUtils.EnableDisplay(false));
+                            _role.EnableInClassList(USS.Hidden, false);
 
                             // Only Invited and Active set included; a matching membership in any
                             // other state leaves the cell to be released below.
