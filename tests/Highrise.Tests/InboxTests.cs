@@ -152,6 +152,18 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AGifCellOutOfViewBeforeItLoadedShowsItsPreviewNotTheFullGif()
+		{
+			var gif = new Gif { Url = "https://media.example/cat.gif", previewUrl = "https://media.example/cat-still.gif", Dimensions = new[] { 200, 100 } };
+
+			// The picker binds the cell, then finds it out of view and unloads it.
+			var cell = Highrise.UI.UIGifPickerCell.Instantiate();
+			cell.BindGif(gif, 342f, null);
+			cell.UnloadGif();
+			Assert.Equal(gif.previewUrl, cell.Q<Highrise.UI.UIImage>().Url);
+		}
+
+		[Fact]
 		public void AMessageFromAnotherUserShowsTheUnreadCountOnTheInboxTab()
 		{
 			using var server = LoginTests.Run.Server(out int port);

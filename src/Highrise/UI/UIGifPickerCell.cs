@@ -38,9 +38,10 @@ namespace Highrise.UI
             if (!Mathf.Approximately(gif.duration, 0f))
                 _image.audioMode = AudioMode.VideoAudioInView;
 
-            // Binding sets the full URL even though IsLoaded is still false, so the first
-            // UnloadGif swaps in the preview.
+            // Binding sets the full URL and marks it loaded, so the first UnloadGif swaps in the
+            // preview.
             _image.map.gif = gif.Url;
+            IsLoaded = true;
             _image.style.width = width;
             _image.style.height = width / gif.aspectRatio;
             // The cell is given its own height so column layout has the size before the image
