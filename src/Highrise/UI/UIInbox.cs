@@ -316,13 +316,12 @@ namespace Highrise.UI
         }
         
         /// <summary>
-        /// The page index is cast straight to InboxTab. That only matches the tab at that position
-        /// in Default mode. In NoConversationsGiftsTab, for example, index 1 is Gifts in Tabs but
-        /// casts to Activity.
+        /// The page index is looked up in Tabs, so in NoConversationsGiftsTab, for example, index 1
+        /// resets Gifts.
         /// </summary>
         private void OnPageChanged(PageChanged evt)
         {
-            ResetTab((InboxTab)evt.NewPage);
+            ResetTab(Tabs[evt.NewPage]);
         }
 
         private async void LoadIndicators()
