@@ -243,6 +243,15 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AnInboxOfActivityAndGiftsTurnedFromItsGiftsToItsActivityShowsItsActivityPage()
+		{
+			var inbox = TestPanel.On(Highrise.UI.UIInbox.Instantiate(Highrise.UI.UIInbox.InboxMode.NoConversationsGiftsTab));
+			inbox.OpenTab(Highrise.UI.UIInbox.InboxTab.Gifts);
+			inbox.OpenTab(Highrise.UI.UIInbox.InboxTab.Activity);
+			Assert.Equal(0, inbox.Q<Highrise.UI.UITabPageView>().PageIndex);
+		}
+
+		[Fact]
 		public void ATradeOfferSetByOneSideReachesTheOther()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -377,13 +377,13 @@ namespace Highrise.UI
         }
 
         /// <summary>
-        /// The tab is passed as a raw index, so it follows the same enum-to-position assumption as
-        /// SetUpTabs. The false argument is passed the same way as in SetUpTabs.
+        /// The tab is looked up in Tabs, so it opens the page that holds it in every mode. The false
+        /// argument is passed the same way as in SetUpTabs.
         /// </summary>
         public void OpenTab(InboxTab tab)
         {
-            _tabPageView.PageView.GetPage((int)tab);
-            _tabPageView.SetPage((int)tab, false);
+            _tabPageView.PageView.GetPage(Array.IndexOf(Tabs, tab));
+            _tabPageView.SetPage(Array.IndexOf(Tabs, tab), false);
         }
         
         private void OnMorePress()
