@@ -243,6 +243,14 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheInboxOpenedForTheActivityAloneShowsTheActivityNotTheConversations()
+		{
+			var inbox = TestPanel.On(Highrise.UI.UIInbox.Instantiate(Highrise.UI.UIInbox.InboxMode.NoConversations));
+			Assert.NotNull(inbox.Q<Highrise.UI.UIActivity>());
+			Assert.Null(inbox.Q<Highrise.UI.UIConversations>());
+		}
+
+		[Fact]
 		public void AnInboxOfActivityAndGiftsTurnedFromItsGiftsToItsActivityShowsItsActivityPage()
 		{
 			var inbox = TestPanel.On(Highrise.UI.UIInbox.Instantiate(Highrise.UI.UIInbox.InboxMode.NoConversationsGiftsTab));

@@ -28,8 +28,10 @@ namespace Highrise.UI
 
         public static UIInbox Instantiate(InboxMode mode = InboxMode.Default)
         {
-            var view = UIView.Instantiate<UIInbox>();
+            // The mode is set before the view binds, as binding sets up the mode's tabs.
+            var view = new UIInbox();
             view._mode = mode;
+            view.Initialize();
             return view;
         }
 
