@@ -457,13 +457,12 @@ namespace Highrise.UI
 
             cell.Object = item;
             cell.CheckToggle.SetVisible(true);
-            cell.CheckToggle.SetValueWithoutNotify(_checkedRemoteUserIds.Contains(item.UserId));
-            // Cells are recycled, so each rebind adds another handler on the same toggle. Older
-            // handlers capture earlier items, so one click can update several ids.
-            cell.CheckToggle.RegisterValueChangedCallback(v =>
+            // Cells are recycled, so the cell keeps only the handler of its latest bind: a click
+            // updates the id of the user it shows now.
+            cell.Bind(item, _checkedRemoteUserIds.Contains(item.UserId), isChecked =>
             {
                 var id = item.UserId;
-                if (v.newValue)
+                if (isChecked)
                 {
                     _checkedRemoteUserIds.Add(id);
                 }
