@@ -243,6 +243,36 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void SelectAllAfterMoreRequestsLoadedSelectsUpToTheCapAndAtTheCapATapDeselectsThemAll()
+		{
+			// A message request as the server sends it: its id.
+			static Highrise.Inbox.Conversation Request(int n)
+			{
+				var fbb = new FlatBufferBuilder(64);
+				var id = fbb.CreateString("request-" + n);
+				fbb.StartTable(22);
+				fbb.AddOffset(0, id.Value, 0);
+				fbb.Finish(fbb.EndTable());
+				var bb = fbb.DataBuffer;
+				return new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
+			}
+
+			var provider = new Highrise.UI.UIMessageRequestsList.UIMessageRequestsProvider(null, null, InboxService.ConversationFilterType.NORMAL);
+			_ = new Highrise.UI.UICollectionCells(null) { Provider = provider };
+
+			// Ten requests loaded are all selected; forty more load and select all takes them too, to the cap of fifty.
+			provider.Items.AddRange(Enumerable.Range(0, 10).Select(Request));
+			provider.SelectAll();
+			provider.Items.AddRange(Enumerable.Range(10, 40).Select(Request));
+			provider.SelectAll();
+			Assert.Equal(50, provider.SelectedConversations.Count);
+
+			// All fifty selected: select all deselects them.
+			provider.SelectAll();
+			Assert.Empty(provider.SelectedConversations);
+		}
+
+		[Fact]
 		public void TheInboxOpenedForTheActivityAloneShowsTheActivityNotTheConversations()
 		{
 			var inbox = TestPanel.On(Highrise.UI.UIInbox.Instantiate(Highrise.UI.UIInbox.InboxMode.NoConversations));

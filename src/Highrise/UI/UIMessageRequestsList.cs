@@ -168,25 +168,22 @@ namespace Highrise.UI
 
                 foreach (var conversation in Items)
                 {
-                    if (remainingCapacity <= 0)
-                    {
-                        break;
-                    }
-
                     if (!ConversationDeletion.IsConversationDeletable(conversation, _filter))
                     {
                         continue;
                     }
 
                     // Already-selected deletable items are recorded so the deselect branch can
-                    // remove them, and they still use up capacity in this pass.
+                    // remove them; the capacity counts them already, so only the others use it up.
                     if (_selectedConversations.Contains(conversation.Id))
                     {
                         conversationsToRemove.Add(conversation.Id);
                     }
-
-                    allValidConversations.Add(conversation.Id);
-                    remainingCapacity--;
+                    else if (remainingCapacity > 0)
+                    {
+                        allValidConversations.Add(conversation.Id);
+                        remainingCapacity--;
+                    }
                 }
 
                 // Any deletable item not yet selected means this is a select pass; removals here
