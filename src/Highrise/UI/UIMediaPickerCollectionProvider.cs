@@ -283,13 +283,8 @@ namespace Highrise.UI
         private void HandleSelectionUpdate()
         {
             var selectedAssetId = _dataSource.Selection.Select(a => a?.Id).ToArray();
-            // Refresh is skipped unless presence, length, ids or selection count differ from the
-            // stored value.
-            var hasChanged = (selectedAssetId == null) != (_selectedAssetId == null) ||
-                             selectedAssetId?.Length != _selectedAssetId?.Length ||
-                             selectedAssetId?.Length > 0 && _selectedAssetId?.Length > 0 &&
-                             (!selectedAssetId.SequenceEqual(_selectedAssetId) ||
-                              _dataSource.Selection.Length != _selectedAssetId.Length);
+            // Refresh is skipped unless the ids differ from the stored ones.
+            var hasChanged = _selectedAssetId == null || !selectedAssetId.SequenceEqual(_selectedAssetId);
             if (hasChanged)
             {
                 _selectedAssetId = selectedAssetId;
