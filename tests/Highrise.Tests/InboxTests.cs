@@ -124,6 +124,19 @@ namespace Highrise.Tests
 			Assert.Equal("hi ada", cell.Q<Highrise.UI.UILabel>("preview-label").text);
 		}
 
+		/// <summary>A conversation as the server sends it: its id, and its recent members and member ids where given.</summary>
+		private static Highrise.Inbox.Conversation Conversation(FlatBufferBuilder fbb, string id, VectorOffset members = default, VectorOffset memberIds = default)
+		{
+			var idOffset = fbb.CreateString(id);
+			fbb.StartTable(22);
+			fbb.AddOffset(0, idOffset.Value, 0);
+			fbb.AddOffset(5, members.Value, 0);
+			fbb.AddOffset(9, memberIds.Value, 0);
+			fbb.Finish(fbb.EndTable());
+			var bb = fbb.DataBuffer;
+			return new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
+		}
+
 		[Fact]
 		public void AMemberCellBoundAgainForAMemberWhoShowsTheirOnlineStatusShowsWhenTheyWereLastSeen()
 		{
@@ -135,14 +148,7 @@ namespace Highrise.Tests
 				fbs.user.User.CreateUser(fbb, fbb.CreateString("cy-id"), fbb.CreateString("cy"), lastActiveIn: 3600),
 			});
 			var memberIds = InboxService.CreateConversationRequest.CreateMemberIdsVector(fbb, new[] { fbb.CreateString("bob-id"), fbb.CreateString("cy-id") });
-			var id = fbb.CreateString("group-1");
-			fbb.StartTable(22);
-			fbb.AddOffset(0, id.Value, 0);
-			fbb.AddOffset(5, members.Value, 0);
-			fbb.AddOffset(9, memberIds.Value, 0);
-			fbb.Finish(fbb.EndTable());
-			var bb = fbb.DataBuffer;
-			var group = new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
+			var group = Conversation(fbb, "group-1", members, memberIds);
 
 			// The group info's cell shows bob without a last-seen line, then is bound again for cy: her last-seen line shows.
 			var cell = Highrise.UI.UIConversationInfoUserCell.Instantiate();
@@ -246,16 +252,7 @@ namespace Highrise.Tests
 		public void SelectAllAfterMoreRequestsLoadedSelectsUpToTheCapAndAtTheCapATapDeselectsThemAll()
 		{
 			// A message request as the server sends it: its id.
-			static Highrise.Inbox.Conversation Request(int n)
-			{
-				var fbb = new FlatBufferBuilder(64);
-				var id = fbb.CreateString("request-" + n);
-				fbb.StartTable(22);
-				fbb.AddOffset(0, id.Value, 0);
-				fbb.Finish(fbb.EndTable());
-				var bb = fbb.DataBuffer;
-				return new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
-			}
+			static Highrise.Inbox.Conversation Request(int n) => Conversation(new FlatBufferBuilder(64), "request-" + n);
 
 			var provider = new Highrise.UI.UIMessageRequestsList.UIMessageRequestsProvider(null, null, InboxService.ConversationFilterType.NORMAL);
 			_ = new Highrise.UI.UICollectionCells(null) { Provider = provider };
