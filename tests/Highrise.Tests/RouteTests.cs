@@ -29,11 +29,21 @@ namespace Highrise.Tests
 			{
 				using var run = new LoginTests.Run(port);
 				run.Input(() => Session.Instance.IsConnected && log.ToString().Contains("socket connected ada"), "type username ada", "type password secret-1", "tap create-account-button");
-				// The home room's visit gives the menu its daily quests cell (the menu shows it only when the campaign has come before it opens).
-				run.Input(() => MissionsManager.Instance?.Campaigns?.Length > 0, "tap tab-directory", "tap home-button");
-				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null, "tap tab-profile", "tap hamburger-button", "tap saved-cell");
-				run.Input(() => opened.Contains("https://game.example/support?lang=en"), "tap back-button", "tap hamburger-button", "tap creator-center-cell", "tap web-view-close", "tap hamburger-button", "tap support-center-cell");
-				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null, "tap web-view-close", "tap hamburger-button", "tap hr-plus-cell");
+				// The home room's visit gives the menu its daily quests cell (the menu shows it only when the campaign has come before it opens);
+				// the room's screen is waited for, as its coming closes the menu.
+				run.Input(() => MissionsManager.Instance?.Campaigns?.Length > 0 && Game.Instance.Q<UIRoom>() != null, "tap tab-directory", "tap home-button");
+				// A cell closes the menu and leaves the profile's drawer open: once the menu has gone, a tap on the
+				// hamburger button closes the drawer, and the next opens the menu again.
+				bool MenuGone() => UIApplication.Root.Q<UIHamburgerMenu>() == null;
+				bool DrawerClosed() => !((UIBottomDrawer)typeof(UIProfile).GetField("_profileDrawer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(Game.Instance.Q<UIProfile>())).IsOpen;
+				run.Input(() => UIApplication.Root.Q<UISavedItems>()?.panel != null && MenuGone(), "tap tab-profile", "tap hamburger-button", "tap saved-cell");
+				run.Input(DrawerClosed, "tap back-button", "tap hamburger-button");
+				run.Input(() => opened.Contains("https://game.example/create-your-own-portal?lang=en") && MenuGone(), "tap hamburger-button", "tap creator-center-cell");
+				run.Input(DrawerClosed, "tap web-view-close", "tap hamburger-button");
+				run.Input(() => opened.Contains("https://game.example/support?lang=en") && MenuGone(), "tap hamburger-button", "tap support-center-cell");
+				run.Input(DrawerClosed, "tap web-view-close", "tap hamburger-button");
+				run.Input(() => UIApplication.Root.Q<UIPremiumOverview>()?.panel != null && MenuGone(), "tap hamburger-button", "tap hr-plus-cell");
+				run.Input(DrawerClosed, "tap hamburger-button");
 				// The season's quests page, with the server's quests: its reveal folds its sections (the header's streak shows at
 				// its end), and a tap on the daily header unfolds its quests.
 				run.Input(() => UIApplication.Root.Q<UISeasonRequests>()?.Query<TextElement>().ToList().Any(t => t.text == "Visit a room today") == true

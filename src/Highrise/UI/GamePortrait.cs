@@ -939,8 +939,9 @@ namespace Highrise.UI
         
         public override void OpenHamburgerMenu()
         {
-            // The menu is created lazily once and then reused on every open.
-            _hamburgerMenu ??= new UIHamburgerMenu();
+            // The menu is created lazily and reused on every open until its popup's close disposes it.
+            if (_hamburgerMenu == null || _hamburgerMenu.IsDisposed)
+                _hamburgerMenu = new UIHamburgerMenu();
             this.OpenInFullScreen(_hamburgerMenu);
         }
 
