@@ -121,8 +121,9 @@ namespace Highrise.Tests
 			using var run = new LoginTests.Run(port);
 			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
 
-			// The directory tab's home button joins the home room, and the room view shows it with the room's gesture handler; the avatar faces front.
-			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() != null, "tap tab-directory", "tap home-button");
+			// The directory tab's home button joins the home room, and the room view, which slides in, shows it with the room's gesture
+			// handler (the tap below waits until the view lies under its point); the avatar faces front.
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoom>() is { } view && view.Contains(view.panel.Pick(new UnityEngine.Vector2(160, 280))), "tap tab-directory", "tap home-button");
 			Assert.IsType<Highrise.UI.RoomGestureHandler>(Highrise.UI.Game.Instance.Q<Highrise.UI.UIWorld>().GestureHandler);
 			// The room screens' layouts hold the widgets strip and the live button that their views bind;
 			// the room is not live (no live broadcast channel is on), so its live button shows inactive.
