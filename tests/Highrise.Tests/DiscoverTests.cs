@@ -120,6 +120,31 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheDirectorySearchsRoomsPageEndsItsResultsAtTheFirstEmptyPageSoScrollingToTheEndAgainAsksNoFurtherPage()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			using var bob = Peer(port, "bob", "terrace");
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+
+			// The rooms page lists bob's room; scrolling to the end of the results asks for page 2, which comes back empty.
+			Game.Instance.OpenModal(UIDirectorySearch.Instantiate(), true);
+			run.Input(() => Game.Instance.Q<UIRoomsSearch>()?.Q<UICollectionCells>("search-rooms-cells") is { CellCount: > 0 }, "tap tab-shop", "type search terr");
+			var cells = Game.Instance.Q<UIRoomsSearch>().Q<UICollectionCells>("search-rooms-cells");
+			var loads = 0;
+			cells.Provider.DataLoaded += () => loads++;
+			cells.FetchMoreItemsIfNeccessary();
+			Assert.True(LoginTests.Run.Until(() => loads == 1), "page 2 did not come");
+
+			// The empty page ended the results: scrolling to the end again asks nothing (the later search is answered after it).
+			cells.FetchMoreItemsIfNeccessary();
+			var later = RoomDirectoryManager.Instance.SearchRoomsAsync(Peltabex.AsyncContext.Default, "attic", 1);
+			Assert.True(LoginTests.Run.Until(() => later.IsCompleted), "the later search was not answered");
+			Assert.Single(log.ToString().Split('\n'), line => line.Contains("search rooms \"terr\" page 2 for ada: 0 found"));
+		}
+
+		[Fact]
 		public void TheDirectoryViewListsARoomAPeerIsInAndTappingItsCellJoinsIt()
 		{
 			var log = new LoginTests.Log();

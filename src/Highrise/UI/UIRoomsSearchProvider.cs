@@ -111,8 +111,8 @@ namespace Highrise.UI
                 }
             }
 
-            // Reports an empty, not-final page, both after the fallback and when it was skipped.
-            return new PrefetchResult<ILocationInfo>(null, 10, true);
+            // Reports an empty, final page, both after the fallback and when it was skipped.
+            return new PrefetchResult<ILocationInfo>(null, 10, false);
         }
 
         protected override UIView AsyncCellForIndex(int index)
