@@ -141,6 +141,24 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AWorldTopButtonAddedAtAnIndexPastTheFourSlotsOnceAllFourExistShowsInTheLastSlot()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0 && UserManager.Instance.LocalUser != null, "type username ada", "type password secret-1", "tap create-account-button");
+			run.Input(() => Room.Current != null && Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomPortrait>() != null, "tap tab-directory", "tap home-button");
+
+			// The world adds its top buttons at index 4: the first four make the four slots, the fifth goes to the last one.
+			var container = Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomPortraitContainer>();
+			var buttons = Enumerable.Range(0, 5).Select(_ => new Button()).ToList();
+			buttons.ForEach(button => container.AddWorldTopButton(button, 4));
+			var slots = Highrise.UI.Game.Instance.Q<Highrise.UI.UIRoomPortrait>().Q("room-custom").Children().ToList();
+			Assert.Equal(4, slots.Count);
+			Assert.Same(slots[3], buttons[4].parent);
+			RoomManager.Instance.UnloadRoom();
+		}
+
+		[Fact]
 		public void AnEmoteTappedInTheEmotesPanelPlaysForTheRoom()
 		{
 			using var server = LoginTests.Run.Server(out int port);

@@ -572,7 +572,7 @@ namespace Highrise.UI
                     btn.Clear();
                 }
 
-                var btnParent = _customButtons[index];
+                var btnParent = _customButtons[Mathf.Clamp(index, 0, _customButtons.Count - 1)];
                 button.RemoveFromHierarchy();
                 btnParent.Add(button);
             }
