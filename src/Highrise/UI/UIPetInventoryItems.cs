@@ -34,7 +34,7 @@ namespace Highrise.UI
         private UIButton _seeAllButton;
 
         private List<CharacterInventoryItem> _items;
-        private List<CharacterInventoryItem> _displayItems;
+        private List<CharacterInventoryItem> _displayItems = new List<CharacterInventoryItem>();
         private PetItem _petItem;
         private bool _canEditLook;
         private Action<PetItem> _onOpenPetCloset;
@@ -63,8 +63,8 @@ namespace Highrise.UI
             // the provider is assigned can resolve dependencies.
             _itemGrid.SetInjected(this);
 
-            // UpdateItems must fill _displayItems before any cell is bound, since InitCell indexes
-            // into it.
+            // Cells bound before UpdateItems fills _displayItems read it empty; its reload binds
+            // them again.
             _itemGrid.Provider = new UICollectionPetInventoryProvider(CreateCell, InitCell);
             UpdateContent();
             UpdateItems();
