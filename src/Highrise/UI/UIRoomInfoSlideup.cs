@@ -720,9 +720,9 @@ namespace Highrise.UI
                 // several times.
                 var oldStarClickedAction = _starButton.clicked;
                 _starButton.clicked -= oldStarClickedAction;
-                // The captured status is the one just received. Tapping again sends that same
-                // value, not its inverse, so the tap repeats the latest signalled state.
-                _starButton.clicked += () => FavoriteRoom(newStatus, signal.ItemId, false);
+                // The captured status is the one just received. Tapping again sends its inverse,
+                // so the tap toggles the latest signalled state.
+                _starButton.clicked += () => FavoriteRoom(!newStatus, signal.ItemId, false);
             }
         }
 
