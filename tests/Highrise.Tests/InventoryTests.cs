@@ -62,6 +62,23 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void ThePickersCloseCallbackRunsOnceWhenAPickedCollectionClosesItNotWhenItOpens()
+		{
+			using var server = LoginTests.Run.Server(out int port);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => User.Local != null, "type username ada", "type password secret-1", "tap create-account-button");
+
+			var view = UISelectInventoryCollection.Instantiate(new[] { new GameItem("pants-n_starter_jeans", 1) });
+			int closes = 0;
+			view.OnClose = () => closes++;
+			Game.Instance.Add(view);
+			Assert.True(LoginTests.Run.Until(() => view.IsDisplayed), "the picker did not open");
+			Assert.Equal(0, closes);
+			run.Input(() => view.IsDisposed, "tap title");
+			Assert.Equal(1, closes);
+		}
+
+		[Fact]
 		public void ACollectionMadeFromThePickerHoldsTheItems()
 		{
 			var log = new LoginTests.Log();

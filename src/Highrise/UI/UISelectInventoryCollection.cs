@@ -73,6 +73,7 @@ namespace Highrise.UI
         {
             base.OnDispose();
 
+            OnClose?.Invoke();
             OnClose = null;
             _loadContext?.Dispose();
             _loadContext = null;
@@ -82,7 +83,6 @@ namespace Highrise.UI
         protected override void OnDisplayBegin()
         {
             base.OnDisplayBegin();
-            OnClose?.Invoke();
         }
 
         private void SetUp(IEnumerable<GameItem> items)
