@@ -76,8 +76,13 @@ namespace Highrise.UI
 
                     // Place the cells once all the user profile data has come back from the server,
                     // this assures cells won't display incomplete/missing data.
-                    _tippersCells.PlaceCells(response.tippers,
-                        (tipper, index) => UITipJarTipperCell.Instantiate());
+                    _tippersCells.PlaceCells(response.tippers, (tipper, index) =>
+                    {
+                        // Rank is one-based, so index 0 shows as 1.
+                        var cell = UITipJarTipperCell.Instantiate();
+                        cell.Bind(tipper, index + 1);
+                        return cell;
+                    });
                 }
                 else
                 {
