@@ -146,6 +146,7 @@ namespace Highrise.UI
 				for(int i = 0; i < orderedAndFiltered.Length; ++i)
 				{
 					var s = orderedAndFiltered[i];
+					var previousItem = lastItem;
 
 					var insert = ! _headers.Contains(UserGrabHistoryItem.DateHeader.FromTimestamp(false, s.timestamp));
 					
@@ -158,7 +159,7 @@ namespace Highrise.UI
 					if (insert)
 					{
 						// Doing this so we can show a separator before the last top header. 
-						if (lastItem is UserGrabHistoryItem.HistoryItem)
+						if (previousItem is UserGrabHistoryItem.HistoryItem)
 						{
 							var header = new UserGrabHistoryItem.DateHeader
 								{ ShowTopSeparator = items.Count > 0, Day = lastHeader.Day, Month = lastHeader.Month, Year = lastHeader.Year };
