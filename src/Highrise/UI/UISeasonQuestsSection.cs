@@ -221,17 +221,17 @@ namespace Highrise.UI
             }   
             
             // Any other header that is not the last moves focus to the next group in place.
-            // GetNextQuest can still return null here, because its filtered list may be shorter
-            // than seasonQuests, and then nextQuest.Group throws.
-            if (_index < seasonQuests.Count - 1)
+            // GetNextQuest returns null when its filtered list has no group after this one (it may
+            // be shorter than seasonQuests); such a header then acts as the last one.
+            if (_index < seasonQuests.Count - 1 && GetNextQuest() is { } next)
             { 
-                var nextQuest = GetNextQuest();
-                UISeasonQuestsScreen.FocusedQuestGroup = nextQuest.Group;
+                UISeasonQuestsScreen.FocusedQuestGroup = next.Group;
                 return;
             }
             
-            // This path is reached only by the last header. Clearing FocusedQuestGroup removes the
-            // focus after returning to the root and the world camera.
+            // This path is reached by the last header, and by a header with no next group in the
+            // filtered list. Clearing FocusedQuestGroup removes the focus after returning to the
+            // root and the world camera.
             UINavigator.Instance.CloseAll();
             Close<UIAvatarView>();
 
