@@ -63,10 +63,11 @@ namespace Highrise.UI
 			if (_played)
 				return;
 			
-			// The close button stays disabled for the rest of the intro; only OnDisplayBegin
-			// re-enables it.
+			// The close button stays disabled for the rest of the intro; the intro's tween
+			// re-enables it when it ends.
 			_closeButton.SetEnabled(false);
 			_played = true;
+			_tween = Tween.Delay("SeasonInfoIntro", 1f, () => _closeButton.SetEnabled(true)).Start();
 
 			// Weeks 1 to 3 each highlight one step; any other value leaves all three steps
 			// unhighlighted.
