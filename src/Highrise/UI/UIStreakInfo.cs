@@ -35,6 +35,11 @@ namespace Highrise.UI
            _startDate.Hide();
            _riskIcon.Hide();
            _restoreIt.Show();
+
+            _restoreIt.RegisterPress(action => 
+            {
+                action.RegisterAction(OnRestoreItPress);
+            });
         }
 
         /// <summary>
@@ -77,13 +82,6 @@ namespace Highrise.UI
                 _duration.Hide();
                 _riskIcon.Show();
             }
-
-            // Runs on every Setup, including the re-run after the popup closes, so handlers pile
-            // up on the restore label.
-            _restoreIt.RegisterPress(action => 
-            {
-                action.RegisterAction(OnRestoreItPress);
-            });
         }
 
         /// <summary>
