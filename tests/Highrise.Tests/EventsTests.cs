@@ -141,6 +141,25 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheLastTierCellBoundAgainForAClaimedTierHidesTheClaimLabelItShowedWhileTheTierWasClaimable()
+		{
+			// A section of two tiers as the season's model gives them: the first reached but not collected, the second collected.
+			var section = new SeasonSection(new fbs.networking.bundle.SeasonSectionModel(0, new[]
+			{
+				new fbs.networking.bundle.SeasonSectionTierModel(0, 0, false, false),
+				new fbs.networking.bundle.SeasonSectionTierModel(0, 1, true, true),
+			}, null));
+			SeasonTierDisplayItem Item(int tier) => new SeasonTierDisplayItem(section.Tiers[tier], section, UnityEngine.Color.white, false, new GameItem("gold", 100), SeasonTierDisplayItem.TierState.LastReached);
+
+			// The cell shows its claim label for the claimable tier; bound again for the claimed one, the label goes.
+			var cell = UISeasonTierLastCell.Instantiate();
+			cell.BindTier(Item(0), null);
+			Assert.Equal(DisplayStyle.Flex, cell.Q("claim-label").style.display.value);
+			cell.BindTier(Item(1), null);
+			Assert.Equal(DisplayStyle.None, cell.Q("claim-label").style.display.value);
+		}
+
+		[Fact]
 		public void AnInviteLinkIsMadeAndCountedForItsMakerWhenANewUserSignsUpWithIt()
 		{
 			var log = new LoginTests.Log();

@@ -113,6 +113,7 @@ namespace Highrise.UI
                     _itemCard.RemoveFromClassList(UssSeasonTierLastCellClaimable);
                     _progress.SetDisplay(false);
                     _progress.Progress = 0;
+                    _claimLabel.SetDisplay(false);
                     break;
                 default:
                     throw new ArgumentException("TierCellState");
