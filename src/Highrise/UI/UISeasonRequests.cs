@@ -161,6 +161,7 @@ namespace Highrise.UI
                 
                 UpdateRequests(requests);
                 AnimateContentReveal(false, _header.ShowStreak);
+                _isFirstAppearance = false;
             }
             catch
             {
