@@ -125,13 +125,14 @@ namespace Highrise.Tests
 		}
 
 		/// <summary>A conversation as the server sends it: its id, and its recent members and member ids where given.</summary>
-		private static Highrise.Inbox.Conversation Conversation(FlatBufferBuilder fbb, string id, VectorOffset members = default, VectorOffset memberIds = default)
+		private static Highrise.Inbox.Conversation Conversation(FlatBufferBuilder fbb, string id, VectorOffset members = default, VectorOffset memberIds = default, int streak = 0)
 		{
 			var idOffset = fbb.CreateString(id);
 			fbb.StartTable(22);
 			fbb.AddOffset(0, idOffset.Value, 0);
 			fbb.AddOffset(5, members.Value, 0);
 			fbb.AddOffset(9, memberIds.Value, 0);
+			fbb.AddOffset(19, streak, 0);
 			fbb.Finish(fbb.EndTable());
 			var bb = fbb.DataBuffer;
 			return new Highrise.Inbox.Conversation(new fbs.inbox.Conversation().__assign(bb.GetInt(bb.Position) + bb.Position, bb), false);
@@ -155,6 +156,19 @@ namespace Highrise.Tests
 			cell.Bind(group.RecentMembers[0], null, null, group);
 			cell.Bind(group.RecentMembers[1], null, null, group);
 			Assert.False(cell.Q<Highrise.UI.UILabel>("role").ClassListContains(Highrise.UI.USS.Hidden));
+		}
+
+		[Fact]
+		public void TheStreakInfoMadeForAConversationWithAGoodStreakShowsItsCount()
+		{
+			// A conversation whose streak, good, counts five days.
+			var fbb = new FlatBufferBuilder(128);
+			fbb.StartTable(13);
+			fbb.AddSbyte(1, (sbyte)fbs.streak.StreakStatus.Good, 0);
+			fbb.AddInt(3, 5, 0);
+			var conversation = Conversation(fbb, "conversation-1", streak: fbb.EndTable());
+
+			Assert.Equal("5", Highrise.UI.UIStreakInfo.Instantiate(conversation).Q<Highrise.UI.UILabel>("duration").text);
 		}
 
 		[Fact]

@@ -24,7 +24,7 @@ namespace Highrise.UI
         
         public static UIStreakInfo Instantiate(Highrise.Inbox.Conversation conversation)
         {
-            return new UIStreakInfo().Self(it => it.Setup(conversation));
+            return Instantiate<UIStreakInfo>().Self(it => it.Setup(conversation));
         }
         
         protected override void Bind()
