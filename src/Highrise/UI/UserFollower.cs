@@ -136,7 +136,7 @@ namespace Highrise.UI
 			// popup is dismissed.
 			var result = new TaskCompletionSource<bool>();
 			var confirmUnfollow = new UIConfirmUnfollow.Builder();
-			confirmUnfollow.Message("blocklist.block-user-confirm?display_name=" + user.DisplayName);
+			confirmUnfollow.Message(Localize.Get("unfollow-user-confirm").Replace("{display_name}", user.DisplayName));
 			confirmUnfollow.LargeIcon(new LargeIconArgs(user));
 			confirmUnfollow.Image(new UIImage.TextureArgs(user.LookUrl));
 			confirmUnfollow.OnConfirm(() => result.SetResult(true)).OnCancel(() => result.SetResult(false));
