@@ -260,6 +260,22 @@ namespace Highrise.Tests
 			RoomManager.Instance.UnloadRoom();
 		}
 
+		[Fact]
+		public void AWorldWithTenReviewsOrMoreAndSeventyNinePercentLikesIsRatedEnthusiasticNotOverwhelminglyUnimpressed()
+		{
+			// The world's info as the server sends it: 11 likes and 3 dislikes.
+			var fbb = new FlatBufferBuilder(64);
+			fbb.StartTable(19);
+			fbb.AddUint(4, 11, 0);
+			fbb.AddUint(5, 3, 0);
+			fbb.Finish(fbb.EndTable());
+			var bb = fbb.DataBuffer;
+			var bar = new UIWorldRatingsBar();
+			UIView.BindHierarchy(bar);
+			bar.BindWorld(new WorldProfile(new WorldInfo(new fbs.world.WorldInfo().__assign(bb.GetInt(bb.Position) + bb.Position, bb))));
+			Assert.Equal(Strings.Get("WorldRating/EnthusiasticAbout"), bar.Q<UILabel>("ratings").text);
+		}
+
 		/// <summary>A second session that signs up and joins the room of that id.</summary>
 		private static RoomTests.Peer Peer(int port, string username, string roomId)
 		{

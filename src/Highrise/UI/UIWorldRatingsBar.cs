@@ -32,7 +32,7 @@ namespace Highrise.UI
         {
             _profile = profile;
 
-            // Only indices 0, 1, 2, 5 and 7 are read below, so the order of this array must stay
+            // Only indices 0, 1, 2, 4 and 7 are read below, so the order of this array must stay
             // fixed.
             String[] ratingTexts =
             {
@@ -75,7 +75,7 @@ namespace Highrise.UI
             }
             else if ((decimal)0.751 <= (decimal)stats.positiveReviewPercent && (decimal)stats.positiveReviewPercent < (decimal)0.801)
             {
-                _ratings.text = ratingTexts[5];
+                _ratings.text = ratingTexts[4];
                 _likes.text = Mathf.Round(stats.positiveReviewPercent * 100) + "%" + " " + I18nController.Text("World/Like")?.Invoke();
                 _likes.Visible = true;
             }
