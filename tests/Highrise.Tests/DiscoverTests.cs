@@ -261,6 +261,31 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AWorldsFollowersViewSummarizesItsFollowerCountNotItsVisits()
+		{
+			var log = new LoginTests.Log();
+			using var server = LoginTests.Run.Server(out int port, log);
+			using var run = new LoginTests.Run(port);
+			run.Input(() => run.GamesLoaded > 0, "type username ada", "type password secret-1", "tap create-account-button");
+			var previous = Highrise.Localization.LocalizationManager.Database;
+			try
+			{
+				LocalizationTests.Load("""
+					{ "_index": { "_keys": ["world-followers-summary"] },
+					  "_defaultStrings": { "_systemLanguage": 10, "_constants": ["{FOLLOW_COUNT} followers"], "_parts": [{ "Type": 0, "Index": 0 }],
+					    "_strings": [{ "Index": 0, "Count": 1 }], "_entries": [{ "Id": "world-followers-summary", "Index": 0 }] } }
+				""");
+				// A world of 12 followers that no one has visited yet.
+				var view = UIWorldFollowers.Instantiate(new WorldProfile(new WorldInfo("lounge", "Lounge")) { FollowerCount = 12 });
+				Assert.Equal("12 followers", view.Q<UILabel>("summary").text);
+			}
+			finally
+			{
+				Highrise.Localization.LocalizationManager.Database = previous;
+			}
+		}
+
+		[Fact]
 		public void AWorldWithTenReviewsOrMoreAndSeventyNinePercentLikesIsRatedEnthusiasticNotOverwhelminglyUnimpressed()
 		{
 			// The world's info as the server sends it: 11 likes and 3 dislikes.

@@ -18,7 +18,7 @@ namespace Highrise.Tests
 
 		public void Dispose() => LocalizationManager.Database = _previous;
 
-		private static void Load(string json)
+		internal static void Load(string json)
 		{
 			var database = ScriptableObject.CreateInstance<LocalizationDatabase>();
 			JsonUtility.FromJsonOverwrite(json, database);

@@ -20,10 +20,10 @@ namespace Highrise.UI
 
         private void BindContent(WorldProfile profile)
         {
-            // FOLLOW_COUNT is filled from VisitCount.
+            // FOLLOW_COUNT is filled from FollowerCount.
             _summary.SetTextLocalized("world-followers-summary", data: new()
             {
-                { "FOLLOW_COUNT", profile.VisitCount.ToAbbreviatedString() }
+                { "FOLLOW_COUNT", profile.FollowerCount.ToAbbreviatedString() }
             });
 
             _followers.BindProvider(new UIWorldFollowersProvider<UIFollowerCell>(profile.Id, (cell, item) =>
