@@ -51,6 +51,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void TheCallSheetOfAnAnsweredCallShowsTheCallsLengthAsAClockInItsLengthLabel()
+		{
+			WithCall((run, bob, conversationId, log, agora) =>
+			{
+				BobCalls(bob, conversationId);
+				run.Input(() => Game.Instance.Q<UIVoiceCallSheet>()?.Query<UIVoiceCallSheetUserCell>().ToList().Count == 2, "tap answer");
+				Assert.Matches(@"^\d+:\d\d(:\d\d)?$", Game.Instance.Q<UIVoiceCallSheet>().Q<UILabel>("call-length-label").text);
+				// She leaves the call through its end button, so no call of hers outlives the test.
+				run.Input(() => VoiceController.Instance.ActiveVoiceCall == null && agora.Contains("[Agora] left channel call-1"), "tap call-end-button");
+			});
+		}
+
+		[Fact]
 		public void ACallDeclinedFromItsBannerGoesOnWithoutHerAndTheBannerLeaves()
 		{
 			WithCall((run, bob, conversationId, log, agora) =>

@@ -321,7 +321,7 @@ namespace Highrise.UI
             // Update number format and length string
             var call = _call;
 
-            var localizedLengthClock = _numOfPeopleLabel.text.loc("keyword.peoplecount");
+            var localizedLengthClock = "{0}".loc("keyword.calllength");
 
             // Fractional seconds are dropped before formatting, so 90.7 elapsed seconds shows as
             // 90 seconds. A missing call shows 0.
