@@ -180,8 +180,8 @@ namespace Peltabex
                 {
                     return;
                 }
-                context._cancellationSource.Cancel();
                 context._cancelled = true;
+                context._cancellationSource.Cancel();
             });
         }
 

@@ -202,6 +202,26 @@ namespace Highrise.Tests
         }
 
         [Fact]
+        public async Task AsyncContextWaitingOnATaskIsCancelledFromOutsideAndStopsWithoutWaitingForTheTask()
+        {
+            var never = new TaskCompletionSource<bool>();
+            // Should the wait block on the task, the timer lets it go.
+            using var release = new Timer(_ => never.TrySetResult(true), null, 5000, Timeout.Infinite);
+            AsyncContext context = AsyncContext.Run(ctx =>
+            {
+                // A cancellation handler of the work's own that takes a moment: the woken wait runs meanwhile.
+                ctx.CancellationToken.Register(() => Thread.Sleep(200));
+                return ctx.Wait(never.Task);
+            });
+
+            context.Cancel();
+            MainThreadQueueRunner.Run();
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
+            Assert.False(never.Task.IsCompleted);
+        }
+
+        [Fact]
         public void AsyncTaskChainCancelledStopsItsLaterSteps()
         {
             AsyncTask<int> first = AsyncTask<int>.Pending(new AsyncChainCancellationToken(null));
