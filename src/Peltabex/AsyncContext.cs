@@ -167,8 +167,8 @@ namespace Peltabex
             // queue runs.
             if (s_current.Value == this)
             {
-                _cancellationSource.Cancel();
                 _cancelled = true;
+                _cancellationSource.Cancel();
                 return;
             }
             var context = this;

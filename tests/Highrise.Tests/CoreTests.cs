@@ -222,6 +222,25 @@ namespace Highrise.Tests
         }
 
         [Fact]
+        public async Task AsyncContextWaitingOnATaskIsCancelledFromItsOwnFlowAndStopsWithoutWaitingForTheTask()
+        {
+            var never = new TaskCompletionSource<bool>();
+            // Should the wait block on the task, the timer lets it go.
+            using var release = new Timer(_ => never.TrySetResult(true), null, 5000, Timeout.Infinite);
+            AsyncContext context = AsyncContext.Run(ctx =>
+            {
+                // A cancellation handler of the work's own that takes a moment: the woken wait runs meanwhile.
+                ctx.CancellationToken.Register(() => Thread.Sleep(200));
+                Task waiting = ctx.Wait(never.Task);
+                ctx.Cancel();
+                return waiting;
+            });
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await context);
+            Assert.False(never.Task.IsCompleted);
+        }
+
+        [Fact]
         public void AsyncTaskChainCancelledStopsItsLaterSteps()
         {
             AsyncTask<int> first = AsyncTask<int>.Pending(new AsyncChainCancellationToken(null));
