@@ -192,6 +192,17 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void LayerMaskPropertyPushedToAScriptIsOneIntegerHoldingItsMask()
+		{
+			using LuaVM vm = new LuaVM();
+
+			new LuaStack(vm.Unmanaged).Push(new LayerMaskPropertyValue((LayerMask)5));
+
+			Assert.Equal(1, LuaInterop.lua_gettop(vm.Unmanaged));
+			Assert.Equal(5, LuaInterop.ToNumber(vm.Unmanaged, -1));
+		}
+
+		[Fact]
 		public void AgentListPropertyClonedAndThenClearedLeavesTheOriginalsListAsItWas()
 		{
 			var agents = new System.Collections.Generic.List<UnityEngine.AI.NavMeshAgent> { new GameObject("agent").AddComponent<UnityEngine.AI.NavMeshAgent>() };

@@ -49,11 +49,12 @@ namespace Highrise.Lua
         }
 
         /// <summary>
-        /// Returns the raw mask bits, for example 5 for layers 0 and 2.
+        /// Pushes the raw mask bits, for example 5 for layers 0 and 2; one value pushed.
         /// </summary>
         public unsafe override int PushLuaValue(LuaInterop.State* state)
         {
-            return Value.value;
+            LuaInterop.PushInteger(state, Value.value);
+            return 1;
         }
 
         public override LuaPropertyValue Clone()
