@@ -28,6 +28,15 @@ namespace JalmeTro.Tests
 		}
 
 		[Fact]
+		public void AnExtensionMethodOfAStaticClassReachesItsNativeMethod()
+		{
+			JalmeTro.Shop.IapDefinitionExtensions.GetProduct(new Il2Cppfbs.shop.IAPDefinition());
+
+			Assert.NotEqual(IntPtr.Zero, IL2CPP.LastInvokedMethod);
+			Assert.Equal(Handle(typeof(JalmeTro.Shop.IapDefinitionExtensions), "NativeMethodInfoPtr_GetProduct_Public_Static_ProductDefinition_IAPDefinition_0"), IL2CPP.LastInvokedMethod);
+		}
+
+		[Fact]
 		public unsafe void ArgumentsReachTheNativeCallAsNativeValues()
 		{
 			string argument = null;

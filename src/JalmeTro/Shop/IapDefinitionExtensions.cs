@@ -7,6 +7,13 @@ public static class IapDefinitionExtensions
 {
     private static readonly nint NativeMethodInfoPtr_GetProduct_Public_Static_ProductDefinition_IAPDefinition_0;
 
+    static IapDefinitionExtensions()
+    {
+        nint klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Highrise.dll", "Highrise.Shop", "IapDefinitionExtensions");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetProduct_Public_Static_ProductDefinition_IAPDefinition_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_method_from_name(klass, "GetProduct", 1);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 543779, XrefRangeEnd = 543787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe UnityEngine.Purchasing.ProductDefinition GetProduct(this Il2Cppfbs.shop.IAPDefinition definition)
