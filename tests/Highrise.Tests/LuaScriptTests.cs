@@ -203,6 +203,17 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void NumberPropertyPushedToAScriptIsOneNumberHoldingItsValue()
+		{
+			using LuaVM vm = new LuaVM();
+
+			new LuaStack(vm.Unmanaged).Push(LuaGlue.CreatePropertyValue(typeof(double), 1.5));
+
+			Assert.Equal(1, LuaInterop.lua_gettop(vm.Unmanaged));
+			Assert.Equal(1.5, LuaInterop.ToNumber(vm.Unmanaged, -1));
+		}
+
+		[Fact]
 		public void AgentListPropertyClonedAndThenClearedLeavesTheOriginalsListAsItWas()
 		{
 			var agents = new System.Collections.Generic.List<UnityEngine.AI.NavMeshAgent> { new GameObject("agent").AddComponent<UnityEngine.AI.NavMeshAgent>() };

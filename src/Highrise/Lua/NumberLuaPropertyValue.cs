@@ -49,8 +49,7 @@ namespace Highrise.Lua
         }
 
         /// <summary>
-        /// Copies the double through a pinned one-element buffer and returns IntVal of it; the
-        /// state pointer is not used.
+        /// Copies the double through a pinned one-element buffer and pushes it; one value pushed.
         /// </summary>
         public unsafe override int PushLuaValue(LuaInterop.State* state)
         {
@@ -59,7 +58,8 @@ namespace Highrise.Lua
             {
                 Marshal.Copy(new[] {Value}, 0, (IntPtr) argPtr, 1);
             }
-            return arg[0].IntVal();
+            LuaInterop.PushNumber(state, arg[0]);
+            return 1;
         }
 
         public override LuaPropertyValue Clone()
