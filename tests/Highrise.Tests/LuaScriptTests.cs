@@ -214,6 +214,17 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public unsafe void BooleanPropertyPushedToAScriptIsOneBooleanHoldingItsValue()
+		{
+			using LuaVM vm = new LuaVM();
+
+			new LuaStack(vm.Unmanaged).Push(LuaGlue.CreatePropertyValue(typeof(bool), true));
+
+			Assert.Equal(1, LuaInterop.lua_gettop(vm.Unmanaged));
+			Assert.True(LuaInterop.ToBoolean(vm.Unmanaged, -1));
+		}
+
+		[Fact]
 		public void AgentListPropertyClonedAndThenClearedLeavesTheOriginalsListAsItWas()
 		{
 			var agents = new System.Collections.Generic.List<UnityEngine.AI.NavMeshAgent> { new GameObject("agent").AddComponent<UnityEngine.AI.NavMeshAgent>() };

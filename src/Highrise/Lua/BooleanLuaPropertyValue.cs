@@ -51,8 +51,8 @@ namespace Highrise.Lua
         }
 
         /// <summary>
-        /// The return value is 1 for true and 0 for false, written through a pinned one-element
-        /// buffer; the state pointer is not used.
+        /// Pushes the value, written as 1 for true and 0 for false through a pinned one-element
+        /// buffer; one value pushed.
         /// </summary>
         public unsafe override int PushLuaValue(LuaInterop.State* state)
         {
@@ -61,7 +61,8 @@ namespace Highrise.Lua
             {
                 Marshal.Copy(new[] {Value ? 1 : 0}, 0, (IntPtr) argPtr, 1);
             }
-            return arg[0];
+            LuaInterop.PushBoolean(state, arg[0] != 0);
+            return 1;
         }
 
         public override LuaPropertyValue Clone()
