@@ -146,5 +146,17 @@ namespace Highrise.Tests
 				chat.HandleChannelDestroyed(State, 30);
 			}
 		}
+
+		[Fact]
+		public void AModerationTheClientSendsGoesOutWithItsPayload()
+		{
+			s_client.Value.ModerateWorld(new Highrise.User("5f0d2c9a8b7e6d5c4b3a2910", "bob"), fbs.game.WorldModerationAction.Ban, 90);
+
+			var queue = (System.Collections.Concurrent.ConcurrentQueue<byte[]>)typeof(GameClient)
+				.GetField("_outgoingMessageQueue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(s_client.Value);
+			var sent = fbs.game.Message.GetSizePrefixedRootAsMessage(new ByteBuffer(queue.Last()));
+			Assert.Equal(fbs.game.MessageContent.ModerateWorld, sent.PayloadType);
+			Assert.Equal(90, sent.PayloadAs<fbs.game.ModerateWorld>().Value.DurationSec);
+		}
 	}
 }

@@ -843,19 +843,24 @@ namespace Highrise.Client
 
         private void PushMessage(FlatBufferBuilder fbb)
         {
-            var key_offset = new VectorOffset();
-            if (Chat.EncryptionKey != null)
+            // A builder its caller finished (Finish sets its position) holds the message to send;
+            // one that holds none, as the session start's, gets an empty message as its root.
+            if (fbb.DataBuffer.Position == 0)
             {
-                key_offset = fbs.game.Message.CreateKeyVector(fbb, Chat.EncryptionKey);
-                fbs.game.Message.StartMessage(fbb);
-                fbs.game.Message.AddKey(fbb, key_offset);
+                var key_offset = new VectorOffset();
+                if (Chat.EncryptionKey != null)
+                {
+                    key_offset = fbs.game.Message.CreateKeyVector(fbb, Chat.EncryptionKey);
+                    fbs.game.Message.StartMessage(fbb);
+                    fbs.game.Message.AddKey(fbb, key_offset);
+                }
+                else
+                {
+                    fbs.game.Message.StartMessage(fbb);
+                }
+                var message_offset = fbs.game.Message.EndMessage(fbb);
+                fbb.FinishSizePrefixed(message_offset.Value);
             }
-            else
-            {
-                fbs.game.Message.StartMessage(fbb);
-            }
-            var message_offset = fbs.game.Message.EndMessage(fbb);
-            fbb.FinishSizePrefixed(message_offset.Value);
 
             var bytes = fbb.DataBuffer.ToSizedArray();
             _outgoingMessageQueue.Enqueue(bytes);
