@@ -1488,6 +1488,7 @@ namespace Highrise.Client
             fbs.game.Message.AddPayload(fbb, offset.Value);
 
             var msgOffset = fbs.game.Message.EndMessage(fbb);
+            fbs.game.Message.FinishSizePrefixedMessageBuffer(fbb, msgOffset);
             PushMessage(fbb);
             RequestClientDump();
             _ = WaitForServerDumpAsync(new AsyncContext());
@@ -1639,6 +1640,7 @@ namespace Highrise.Client
             fbs.game.Message.AddPayload(fbb, message.Value);
 
             var msgOffset = fbs.game.Message.EndMessage(fbb);
+            fbs.game.Message.FinishSizePrefixedMessageBuffer(fbb, msgOffset);
             PushMessage(fbb);
         }
 

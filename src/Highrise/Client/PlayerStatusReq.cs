@@ -18,7 +18,7 @@ namespace Highrise.Client
         }
 
         /// <summary>
-        /// Writes the request as a game message: the player's indicator changed to the status.
+        /// Writes the request as a finished game message: the player's indicator changed to the status.
         /// </summary>
         public void Write(FlatBufferBuilder fbb)
         {
@@ -26,7 +26,7 @@ namespace Highrise.Client
             fbs.game.Message.StartMessage(fbb);
             fbs.game.Message.AddPayloadType(fbb, fbs.game.MessageContent.PlayerIndicatorChanged);
             fbs.game.Message.AddPayload(fbb, payload.Value);
-            fbs.game.Message.EndMessage(fbb);
+            fbs.game.Message.FinishSizePrefixedMessageBuffer(fbb, fbs.game.Message.EndMessage(fbb));
         }
     }
 }
