@@ -254,10 +254,10 @@ namespace Highrise
             
             // The value comes from the first non-null of coins, gold and diamonds, in that order.
             // This must match the currency chosen above, or the amount lands on the wrong currency
-            // type.
-            claimAmount.Amount = response.Response.Coins != null ? response.Response.Coins.Amount :
+            // type. It goes in a new cost of that currency, so the user's own entry keeps its amount.
+            claimAmount = new CurrencyCost(claimAmount.Type, response.Response.Coins != null ? response.Response.Coins.Amount :
                 response.Response.Gold != null ? response.Response.Gold.Amount :
-                response.Response.Diamonds.Amount;
+                response.Response.Diamonds.Amount);
             
             // Credits the claimed amount locally, so the balance is updated before analytics runs
             // and before the caller sees the result.
