@@ -40,7 +40,7 @@ public class OnboardingManager : Module<OnboardingManager>, IModule
                     Log.MinorError("[Onboarding] Going to next step");
                     OnboardingStep step = CurrentChapter.Steps.Dequeue();
                     CurrentStep = step;
-                    await step.DoExecute();
+                    await step.DoExecute(a);
 
                     // When CurrentStep changed during the await, the chapters were unloaded or
                     // replaced, so this run stops without completing the step.

@@ -9,8 +9,9 @@ public abstract class OnboardingStep
 {
 	private AsyncContext _context;
 
-	public Task DoExecute()
+	public Task DoExecute(AsyncContext context)
 	{
+		_context = context;
 		// Every run gets a fresh local token derived from the stored context, so cancelling that
 		// context cancels the step.
 		return Execute(_context.CreateLocal(out _).Token);

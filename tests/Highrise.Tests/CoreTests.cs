@@ -240,6 +240,40 @@ namespace Highrise.Tests
             Assert.False(never.Task.IsCompleted);
         }
 
+        /// <summary>An onboarding step that keeps the token it runs with.</summary>
+        private sealed class TokenStep : OnboardingStep
+        {
+            public CancellationToken Token;
+
+            public override Task Execute(CancellationToken cancellationToken)
+            {
+                Token = cancellationToken;
+                return Task.CompletedTask;
+            }
+        }
+
+        private sealed class OneStepChapter : OnboardingChapter
+        {
+            public OneStepChapter(OnboardingStep step) => Steps = new Queue<OnboardingStep>(new[] { step });
+
+            public override Queue<OnboardingStep> Steps { get; }
+        }
+
+        [Fact]
+        public void AnOnboardingStepRunsUnderTheManagersContextSoCancellingItCancelsTheStep()
+        {
+            var context = new AsyncContext();
+            var manager = new OnboardingManager();
+            ((IModule)manager).LoadAsync(context);
+            var step = new TokenStep();
+
+            manager.LoadChapters(new OnboardingChapter[] { new OneStepChapter(step) });
+            context.Cancel();
+            MainThreadQueueRunner.Run();
+
+            Assert.True(step.Token.IsCancellationRequested);
+        }
+
         [Fact]
         public void AsyncTaskChainCancelledStopsItsLaterSteps()
         {
