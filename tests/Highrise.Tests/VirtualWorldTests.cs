@@ -133,5 +133,35 @@ namespace Highrise.Tests
 				UnityEngine.Object.Destroy(room.gameObject);
 			}
 		}
+
+		/// <summary>A character's task that goes to a destination, or stays where it is (null).</summary>
+		private sealed class Step : Peltabex.Client.Characters.CharacterTask
+		{
+			private readonly Vector3? _destination;
+
+			public Step(Highrise.Client.Characters.Character character, Vector3? destination) : base(character) => _destination = destination;
+
+			public override bool HasDestination => _destination.HasValue;
+
+			public override Vector3 Destination => _destination ?? default;
+
+			protected override bool OnUpdate(float deltaTime) => true;
+		}
+
+		[Fact]
+		public void ACharacterWalkingThenEmotingWhereItStandsEndsAtTheWalksDestination()
+		{
+			var character = new GameObject("walker").AddComponent<Highrise.Client.Characters.Character>();
+			try
+			{
+				var walk = new Step(character, new Vector3(3, 0, 4)).Then(new Step(character, null));
+
+				Assert.Equal(new Vector3(3, 0, 4), walk.GetFinalDestination());
+			}
+			finally
+			{
+				UnityEngine.Object.Destroy(character.gameObject);
+			}
+		}
 	}
 }

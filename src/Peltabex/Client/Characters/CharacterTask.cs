@@ -169,9 +169,12 @@ namespace Peltabex.Client.Characters
                 return CharacterTransform.position;
 
             var task = this;
+            var dest = Destination;
             for(; ; )
             {
-                var dest = task.Destination;
+                // a task without a destination keeps the last one (eg: walk then emote)
+                if (task.HasDestination)
+                    dest = task.Destination;
                 
                 if(task.Next == null)
                     return dest;
