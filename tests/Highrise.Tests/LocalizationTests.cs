@@ -92,6 +92,19 @@ namespace Highrise.Tests
 		}
 
 		[Fact]
+		public void AMomentToComeAScriptShowsIsToldAsTimeInNotTimeAgo()
+		{
+			Load("""
+				{ "_index": { "_keys": ["app.localized-value.time-ago", "app.localized-value.time-in"] },
+				  "_defaultStrings": { "_systemLanguage": 10, "_constants": ["{duration} ago", "in {duration}"],
+				    "_parts": [{ "Type": 0, "Index": 0 }, { "Type": 0, "Index": 1 }],
+				    "_strings": [{ "Index": 0, "Count": 1 }, { "Index": 1, "Count": 1 }],
+				    "_entries": [{ "Id": "app.localized-value.time-ago", "Index": 0 }, { "Id": "app.localized-value.time-in", "Index": 1 }] } }
+				""");
+			Assert.StartsWith("in ", Highrise.Client.LocalizedValueUtility.TimeIn(DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3 * 3600));
+		}
+
+		[Fact]
 		public void FormatTicketsShortensByTheLargestThresholdReached()
 		{
 			Assert.Equal("2.5M", EventUtils.FormatTickets(2500000));

@@ -38,18 +38,18 @@ namespace Highrise.Client
         
         /// <summary>
         /// Mirror of TimeAgo with the arguments swapped, so "now" is the start and the future
-        /// moment the end; it reuses the time-ago format key.
+        /// moment the end; its format is the time-in key.
         /// </summary>
         public static string TimeIn(double time, bool shortForm = true)
             => shortForm
-                ? Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
+                ? Highrise.UI.Localization.Format("app.localized-value.time-in", new[]
                 {
                     ("duration", new LocalizedTimeSpanDurationString(
                         DateTime.UtcNow,
                         LuaTimeToDateTime(time),
                         LocalizationUtility.SHORT_DATE_PRECISION)),
                 })
-                : Highrise.UI.Localization.Format("app.localized-value.time-ago", new[]
+                : Highrise.UI.Localization.Format("app.localized-value.time-in", new[]
                 {
                     ("duration", new LocalizedDateTimeDurationString(
                         DateTime.UtcNow,
